@@ -17,7 +17,7 @@ using SOLRIFEN.P2P.Client.BusinessProcess;
 using SOLRIFEN.P2P.PublicPackage.GlobalBusiness;
 using SOLRIFEN.P2P.PublicPackage;
 using SOLRIFEN.P2P.PublicPackage.CommunEventArgs;
-using SOLRIFEN.P2P.PublicPackage.EnumFactory;
+using static SOLRIFEN.P2P.PublicPackage.EnumFactory;
 
 namespace SOLRIFEN.P2P.Client
 {
@@ -1172,7 +1172,7 @@ namespace SOLRIFEN.P2P.Client
                 else if (obj is MessageEntity)
                 {
                     MessageEntity msg = obj as MessageEntity;
-                    if (msg.MsgType == MessageType.Register)
+                    if (msg.MsgType == MessageType.StringMessage)
                     {
                         string str = FormatterHelper.deserialize(msg.Content).ToString();
                         if (str.Equals("0"))
@@ -1220,11 +1220,11 @@ namespace SOLRIFEN.P2P.Client
                     {
                         msgLen = recMsg.Content.Length.ToString();
                     }
-                    Log.Error(string.Format("【IMClient】接收到消息。源用户ID={0},IP地址={1},目标用户ID={2},IP地址={3},消息类型={4},消息长度={5}",fromUserID,fromUserEndPoint,toUserID,toUserEndPoint,msgType,msgLen));
+                    Log.Error(string.Format("【IMClient】接收到消息。源用户ID={0},IP地址={1},目标用户ID={2},IP地址={3},消息类型={4},消息长度={5}",fromUserID,fromUserEndPoint,toUserID,toUserEndPoint,msgType,msgLen), null);
                 }
                 else
                 {
-                    Log.Error("【IMClient】接收到消息为null");
+                    Log.Error("【IMClient】接收到消息为null", null);
                 }
                 if (recMsg.MsgType == MessageType.FIRSTFILE || recMsg.MsgType == MessageType.ENDFILE || recMsg.MsgType == MessageType.RELEASEFILE)
                 {
@@ -1257,7 +1257,7 @@ namespace SOLRIFEN.P2P.Client
                         }
                     }
                 }
-                else if (recMsg.MsgType == MessageType.FileEvent||recMsg.MsgName.Trim() == "OpenForm")
+                else if (recMsg.MsgType == MessageType.OpenForm||recMsg.MsgName.Trim() == "OpenForm")
                 {
                     if (this.ActiveUseCase != null)
                     {
@@ -1269,7 +1269,7 @@ namespace SOLRIFEN.P2P.Client
                         this.ActiveUseCase(this, dialogArgs);
                     }
                 }
-                else if (recMsg.MsgType == MessageType.MessageEvent||recMsg.MsgName.Trim() == "OpenMessage")
+                else if (recMsg.MsgType == MessageType.OpenMessage||recMsg.MsgName.Trim() == "OpenMessage")
                 {
                     if (this.ActiveMessage != null)
                     {
@@ -1278,7 +1278,7 @@ namespace SOLRIFEN.P2P.Client
                         this.ActiveMessage(this, eventArgs);
                     }
                 }
-                else if (recMsg.MsgType == MessageType.TEXT||recMsg.MsgType==MessageType.SYSMESSAGE||recMsg.MsgType==MessageType.SYSINTERVENT)
+                else if (recMsg.MsgType == MessageType.OnLineRelayMsg||recMsg.MsgType==MessageType.OffLineMsg||recMsg.MsgType==MessageType.ConnectServerRelayPort)
                 {
                     if (RuntimeConfig.LocalUsersInfo.ContainsKey(recMsg.FromUser.NDID))
                     {

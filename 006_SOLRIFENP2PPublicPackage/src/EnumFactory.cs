@@ -20,12 +20,35 @@ namespace SOLRIFEN.P2P.PublicPackage
             Group,
             UseCase,
             OpenForm,
-            OpenMessage
+            OpenMessage,
+            // 以下是客户端收发的其余消息：确认、中转、离线追加、文件分块、会话内容和服务器的文字应答
+            ACKMessage,
+            ConnectServerRelayPort,
+            TransferPicMsg,
+            DataTransferPicMsg,
+            NotifyAppendOLMsg,
+            ResSendFile,
+            ReSendFile,
+            SendFileMsg,
+            FIRSTFILE,
+            ENDFILE,
+            RELEASEFILE,
+            _FILE,
+            _FILE_REPLY,
+            _FILE_REREPLY,
+            FolderMessage,
+            FontMessage,
+            EmotionMessage,
+            ShakeMessage,
+            ScreenMessage,
+            RTFMessage,
+            StringMessage
         }
 
         public enum LanguageType
         {
-            ZH_CN = 0
+            ZH_CN = 0,
+            English
         }
 
         public enum UserState

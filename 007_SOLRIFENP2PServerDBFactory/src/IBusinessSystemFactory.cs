@@ -1,4 +1,3 @@
-using SOLRIFEN.P2P.Common.FactoryCreate;
 
 namespace SOLRIFEN.P2P.ServerDBFactory
 {

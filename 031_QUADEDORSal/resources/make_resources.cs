@@ -2,7 +2,7 @@
 // .resx files that held them are not in the tree, so each image, icon and image list is a blank
 // placeholder (16x16, transparent), and a grid's DynamicColumnTable an empty table. Run from the part's folder:
 //   mcs -r:System.Drawing -r:System.Windows.Forms resources/make_resources.cs -out:/tmp/make_resources.exe
-//   xvfb-run -a mono /tmp/make_resources.exe src/UI_SAL_ORD_6110_YS.Designer.cs src/UI_SAL_ORD_9032.cs
+//   xvfb-run -a mono /tmp/make_resources.exe src/UI_SAL_ORD_6110_YS.Designer.cs src/UI_SAL_ORD_9032.cs src/UI_SAL_ORD_9031.Designer.cs
 // Each designer file gives resources/<namespace>.<class>.resources (read back by Mono; written with
 // Mono's binary serialization).
 using System;

@@ -60,14 +60,14 @@ namespace QUADEDOR.Sal
         #region GetButtons
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, 
-                                                    ToolButton.eLoad,
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh,
                                                     ToolButton.Save,
                                                     ToolButton.ExportToExcel,
                                                     ToolButton.Delete,
                                                     ToolButton.Modify,
                                                     
                                                   };
+            SelfDefineButtons = new string[][] { new string[] { "eLoad" } };
         }
         #endregion
 

@@ -42,8 +42,8 @@ namespace QUADEDOR.Sal
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Switch, ToolButton.Save, ToolButton.Confirm, ToolButton.Drop, ToolButton.Close };
-            SelfDefineButtons = new string[][] { new string[] { "Reset" } };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Save, ToolButton.Confirm, ToolButton.Close };
+            SelfDefineButtons = new string[][] { new string[] { "Reset" }, new string[] { "Drop" }, new string[] { "Switch" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)

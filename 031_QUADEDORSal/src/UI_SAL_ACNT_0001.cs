@@ -115,14 +115,12 @@ namespace QUADEDOR.Sal
                 SOLRIFEN.UI.Common.ToolButton.Delete,
                 SOLRIFEN.UI.Common.ToolButton.Cancel,
                 SOLRIFEN.UI.Common.ToolButton.Save,
-                SOLRIFEN.UI.Common.ToolButton.Print,
-                SOLRIFEN.UI.Common.ToolButton.Change,   
+                SOLRIFEN.UI.Common.ToolButton.Print,   
                 SOLRIFEN.UI.Common.ToolButton.Close,
                 SOLRIFEN.UI.Common.ToolButton.Help
             };
             this.SelfDefineButtons = new string[][] {
-                new string[]{"TURNTOKEYACCOUNT"}
-            };
+                new string[]{"TURNTOKEYACCOUNT"}, new string[] { "Change" } };
         }
         /// <summary>
         /// 点击工具栏按钮
@@ -199,8 +197,8 @@ namespace QUADEDOR.Sal
             this.dtcDOPERATE.ControlValue = SOLRIFEN.UI.Global.GlobalClass.GetSysDate();
             // A new record always starts at the first state in the list.
             this.cobVFINISHSTATE.SelectedIndex = 0;
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.DistributorOrganization
-                || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.SecondaryAgentOrganization)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "DistributorOrganization"
+                || QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "SecondaryAgentOrganization")
             {
                 // This uses personOrgInfo, which InitOrgInfo fills at load for the same two
                 // organisation types. A new record starts with the user's own dealer, locked.
@@ -466,10 +464,10 @@ namespace QUADEDOR.Sal
         /// </summary>
         void InitOrgInfo()
         {
-            if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.DistributorOrganization
-                || RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SecondaryAgentOrganization)
+            if (RunTimeInformation.BusinessOrganization.ToString() == "DistributorOrganization"
+                || RunTimeInformation.BusinessOrganization.ToString() == "SecondaryAgentOrganization")
             {
-                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.DistributorOrganization)
+                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "DistributorOrganization")
                 {
                     personOrgInfo = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
                     this.qsNDEALERID.ControlValue = new string[] { personOrgInfo.NOrgID.ToString(), personOrgInfo.VOrgName, personOrgInfo.VOrgCode };
@@ -487,7 +485,7 @@ namespace QUADEDOR.Sal
                 n_dealerid = personOrgInfo.NOrgID;
                 n_organ = 0;
             }
-            else if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SaleOrganization)
+            else if (RunTimeInformation.BusinessOrganization.ToString() == "SaleOrganization")
             {
                 personOrgInfo = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
                 string[] condition = { RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString(), "%", personOrgInfo.NOrgID.ToString(), "0", "0" };

@@ -280,7 +280,7 @@ namespace QUADEDOR.Sal
         /// </summary>
         void GetBEs()
         {
-            List<SALB171D1> list = this.generalGrid1.GetAllRowsFromGrid<SALB171D1>();
+            List<SALB171D1> list = this.GetAllRowsFromGrid<SALB171D1>(this.generalGrid1);
             // If the grid is empty, beList is not cleared and keeps the rows from the last load or
             // save, which are then sent again.
             if (list != null && list.Count > 0)

@@ -110,7 +110,8 @@ namespace QUADEDOR.Sal
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Close, ToolButton.Save, ToolButton.Cancel,ToolButton.Refresh,ToolButton.TIP,ToolButton.Print,ToolButton.Browse};
+            this.CommonButtons = new ToolButton[] { ToolButton.Close, ToolButton.Save, ToolButton.Cancel,ToolButton.Refresh,ToolButton.Print,ToolButton.Browse};
+            SelfDefineButtons = new string[][] { new string[] { "TIP" } };
         }
 
         /// <summary>

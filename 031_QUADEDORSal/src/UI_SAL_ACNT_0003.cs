@@ -137,7 +137,8 @@ namespace QUADEDOR.Sal
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new[] { ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.Print, ToolButton.Row, ToolButton.Preview };
+            CommonButtons = new[] { ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.Print, ToolButton.Preview };
+            SelfDefineButtons = new string[][] { new string[] { "Row" } };
         }
 
         /// <summary>
@@ -247,10 +248,10 @@ namespace QUADEDOR.Sal
         private void InitOrgInfo()
         {
             //如果为经销商身份，则不需要切换机构级别
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SaleChannelDealer ||
-                RunTimeInformation.BusinessOrganization == BusinessOrganization.ServiceChannelDealer)
+            if (RunTimeInformation.BusinessOrganization.ToString() == "SaleChannelDealer" ||
+                RunTimeInformation.BusinessOrganization.ToString() == "ServiceChannelDealer")
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SaleChannelDealer)
+                if (RunTimeInformation.BusinessOrganization.ToString() == "SaleChannelDealer")
                 {
                     // B00:销售通路
                     personOrgInfo = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
@@ -270,7 +271,7 @@ namespace QUADEDOR.Sal
             }
 
             //如果为通路公司身份，则需判断切换机构级别
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.COCChannel)
+            if (RunTimeInformation.BusinessOrganization.ToString() == "COCChannel")
             {
                 //取得机构名
                 personOrgInfo = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
@@ -343,7 +344,7 @@ namespace QUADEDOR.Sal
                     var loginKey = GetLoginKey<QUADEDOR.Proxy.DealerSVCProxy.LoginKey>();
                     var sysLoginKey = GetLoginKey<SystemSVC.LoginKey>();
                     var dealerDc = new DealerDC();
-                    BusinessInstitutionDC busDc = new BusinessInstitutionDC();
+                    QUADEDOR.Proxy.SystemSvcProxy.BusinessInstitutionDC busDc = new QUADEDOR.Proxy.SystemSvcProxy.BusinessInstitutionDC(); // the system service's own DC
 
                     using (var dealerClient = ProxyInstance.GetDealerSvcClient())
                     {

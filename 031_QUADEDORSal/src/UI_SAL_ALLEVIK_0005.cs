@@ -68,10 +68,11 @@ namespace QUADEDOR.Sal
 	 {
 		 ToolButton.Print,
 		 ToolButton.ExportToExcel,
-		 ToolButton.Layout,
 		 ToolButton.Close
 	 };
 			CommonButtons = tbarray;
+			// Layout has no ToolButton member: it stands as a self-defined button (91)
+			SelfDefineButtons = new string[][] { new string[] { "Layout" } };
 		}
 
 		#endregion
@@ -117,7 +118,7 @@ namespace QUADEDOR.Sal
 			finally
 			{
 				if (proxy != null)
-					proxy.Dispose();
+					((IDisposable)proxy).Dispose();
 			}
 			// Both grids are bound only when at least two tables come back. With fewer tables
 			// nothing is bound, yet the method still returns true.

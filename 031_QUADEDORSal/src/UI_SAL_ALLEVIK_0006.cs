@@ -137,7 +137,7 @@ namespace QUADEDOR.Sal
 			finally
 			{
 				if (proxy != null)
-					proxy.Dispose();
+					((IDisposable)proxy).Dispose();
 			}
 			// An empty or missing result returns false and leaves the grid unchanged.
 			if (ds != null && ds.Tables.Count > 0)

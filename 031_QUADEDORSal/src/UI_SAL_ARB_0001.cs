@@ -146,7 +146,7 @@ namespace QUADEDOR.Sal
         /// </summary>
         private void IdentifyJudge()
         {
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer || RunTimeInformation.BusinessOrganization == BusinessOrganization.Branch)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer || RunTimeInformation.BusinessOrganization.ToString() == "Branch")
             {
                 if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
                 {
@@ -686,7 +686,7 @@ namespace QUADEDOR.Sal
                 ChangeToolStripButtonVisible(ToolButton.Delete.ToString(), true);
                 ChangeToolStripButtonVisible(ToolButton.Refresh.ToString(), true);
                 ChangeToolStripButtonVisible(ToolButton.Confirm.ToString(), true);
-                ChangeToolStripButtonVisible(ToolButton.BTNCANCELCOMMIT.ToString(), true);
+                ChangeToolStripButtonVisible("BTNCANCELCOMMIT", true);
                 ChangeToolStripButtonVisible(ToolButton.Cancel.ToString(), true);
                 ChangeToolStripButtonVisible(ToolButton.Save.ToString(), false);
                 ChangeToolStripButtonVisible("AddProduct", false);
@@ -698,7 +698,7 @@ namespace QUADEDOR.Sal
                 ChangeToolStripButtonVisible(ToolButton.Delete.ToString(), true);
                 ChangeToolStripButtonVisible(ToolButton.Refresh.ToString(), false);
                 ChangeToolStripButtonVisible(ToolButton.Confirm.ToString(), false);
-                ChangeToolStripButtonVisible(ToolButton.BTNCANCELCOMMIT.ToString(), false);
+                ChangeToolStripButtonVisible("BTNCANCELCOMMIT", false);
                 ChangeToolStripButtonVisible(ToolButton.Cancel.ToString(), false);
                 ChangeToolStripButtonVisible(ToolButton.Save.ToString(), true);
                 ChangeToolStripButtonVisible("AddProduct", true);
@@ -1698,13 +1698,13 @@ namespace QUADEDOR.Sal
                 case ToolButton.Confirm:
                     break;
 
-                case ToolButton.BTNCANCELCOMMIT:
+                case (ToolButton)92: // BTNCANCELCOMMIT (self-defined)
                     break;
 
                 case ToolButton.Print:
                     break;
 
-                case ToolButton.BTNCONFIRMRETURN:
+                case (ToolButton)93: // BTNCONFIRMRETURN (self-defined)
                     break;
 
                 case ToolButton.Cancel:
@@ -1732,12 +1732,10 @@ namespace QUADEDOR.Sal
                 ToolButton.Delete,
                 ToolButton.Refresh,
                 ToolButton.Confirm,
-                ToolButton.BTNCANCELCOMMIT,
                 ToolButton.Cancel,
                 ToolButton.Save,
                 ToolButton.Print,
-                ToolButton.SubDelete,
-                ToolButton.BTNCONFIRMRETURN
+                ToolButton.SubDelete
                 
             };
             this.SelfDefineButtons = new string[][] {
@@ -1745,9 +1743,7 @@ namespace QUADEDOR.Sal
                     
                  "AddProduct"
 
-                }
-                
-            };
+                }, new string[] { "BTNCANCELCOMMIT" }, new string[] { "BTNCONFIRMRETURN" } };
         }
         #endregion
 

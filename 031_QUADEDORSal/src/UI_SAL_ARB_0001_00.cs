@@ -192,7 +192,7 @@ namespace QUADEDOR.Sal
                 this.ChangeToolStripButtonEnabled(ToolButton.Delete, true);
                 this.ChangeToolStripButtonEnabled("AddDetail", true);
                 this.ChangeToolStripButtonEnabled(ToolButton.SubDelete, true);
-                this.ChangeToolStripButtonEnabled(ToolButton.ButtonAdjust, true);
+                this.ChangeToolStripButtonEnabled("ButtonAdjust", true);
             }
             else if (finishState == "10")
             {
@@ -200,7 +200,7 @@ namespace QUADEDOR.Sal
                 this.ChangeToolStripButtonEnabled(ToolButton.Delete, false);
                 this.ChangeToolStripButtonEnabled("AddDetail", false);
                 this.ChangeToolStripButtonEnabled(ToolButton.SubDelete, false);
-                this.ChangeToolStripButtonEnabled(ToolButton.ButtonAdjust, false);
+                this.ChangeToolStripButtonEnabled("ButtonAdjust", false);
             }
             else if (finishState == "30")
             {
@@ -208,7 +208,7 @@ namespace QUADEDOR.Sal
                 this.ChangeToolStripButtonEnabled(ToolButton.Delete, false);
                 this.ChangeToolStripButtonEnabled("AddDetail", false);
                 this.ChangeToolStripButtonEnabled(ToolButton.SubDelete, false);
-                this.ChangeToolStripButtonEnabled(ToolButton.ButtonAdjust, false);
+                this.ChangeToolStripButtonEnabled("ButtonAdjust", false);
             }
         }
 
@@ -218,9 +218,9 @@ namespace QUADEDOR.Sal
             {
                 ChangeToolStripButtonVisible(ToolButton.Add.ToString(), true);
                 ChangeToolStripButtonVisible(ToolButton.Delete.ToString(), true);
-                ChangeToolStripButtonVisible(ToolButton.ButtonUpdateGrid.ToString(), true);
-                ChangeToolStripButtonVisible(ToolButton.ButtonActive.ToString(), true);
-                ChangeToolStripButtonVisible(ToolButton.ButtonPause.ToString(), true);
+                ChangeToolStripButtonVisible("ButtonUpdateGrid", true);
+                ChangeToolStripButtonVisible("ButtonActive", true);
+                ChangeToolStripButtonVisible("ButtonPause", true);
                 ChangeToolStripButtonVisible(ToolButton.Cancel.ToString(), true);
                 ChangeToolStripButtonVisible(ToolButton.Save.ToString(), false);
                 ChangeToolStripButtonVisible("AddDetail", false);
@@ -230,9 +230,9 @@ namespace QUADEDOR.Sal
             {
                 ChangeToolStripButtonVisible(ToolButton.Add.ToString(), true);
                 ChangeToolStripButtonVisible(ToolButton.Delete.ToString(), true);
-                ChangeToolStripButtonVisible(ToolButton.ButtonUpdateGrid.ToString(), false);
-                ChangeToolStripButtonVisible(ToolButton.ButtonActive.ToString(), false);
-                ChangeToolStripButtonVisible(ToolButton.ButtonPause.ToString(), false);
+                ChangeToolStripButtonVisible("ButtonUpdateGrid", false);
+                ChangeToolStripButtonVisible("ButtonActive", false);
+                ChangeToolStripButtonVisible("ButtonPause", false);
                 ChangeToolStripButtonVisible(ToolButton.Cancel.ToString(), false);
                 ChangeToolStripButtonVisible(ToolButton.Save.ToString(), true);
                 ChangeToolStripButtonVisible("AddDetail", true);
@@ -244,7 +244,7 @@ namespace QUADEDOR.Sal
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.ButtonUpdateGrid:
+                case (ToolButton)93: // ButtonUpdateGrid (self-defined)
                     RetrieveMasterList();
                     break;
                 case ToolButton.Add:
@@ -266,15 +266,15 @@ namespace QUADEDOR.Sal
                     return DeleteClick();
                 case ToolButton.SubDelete:
                     return SubDeleteClick();
-                case ToolButton.ButtonAdjust:
+                case (ToolButton)92: // ButtonAdjust (self-defined)
                     break;
                 case ToolButton.Cancel:
                     break;
-                case ToolButton.ButtonPause:
+                case (ToolButton)95: // ButtonPause (self-defined)
                     break;
-                case ToolButton.ButtonActive:
+                case (ToolButton)94: // ButtonActive (self-defined)
                     break;
-                case ToolButton.ButtonConfirmReturn:
+                case (ToolButton)96: // ButtonConfirmReturn (self-defined)
                     break;
                 default:
                     // Item 91 is the added-detail button.
@@ -293,15 +293,10 @@ namespace QUADEDOR.Sal
         {
             CommonButtons = new ToolButton[]{ToolButton.Add, 
                                                             ToolButton.Delete, 
-                                                            ToolButton.ButtonUpdateGrid, 
-                                                            ToolButton.ButtonActive, 
-                                                            ToolButton.ButtonPause, 
                                                             ToolButton.Cancel,
                                                             ToolButton.Save, 
-                                                            ToolButton.ButtonAdjust, 
-                                                            ToolButton.SubDelete, 
-                                                            ToolButton.ButtonConfirmReturn};
-            SelfDefineButtons = new[] { new[] { "AddDetail" } };
+                                                            ToolButton.SubDelete};
+            SelfDefineButtons = new[] { new[] { "AddDetail" }, new[] { "ButtonAdjust" }, new[] { "ButtonUpdateGrid" }, new[] { "ButtonActive" }, new[] { "ButtonPause" }, new[] { "ButtonConfirmReturn" } }; // after AddDetail: buttons with no ToolButton member
         }
 
 
@@ -335,15 +330,15 @@ namespace QUADEDOR.Sal
         private void IdentifyJudge()
         {
             //本部角色		
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.BIZ_DEPT_B00
-                || RunTimeInformation.BusinessOrganization == BusinessOrganization.BIZ_DEPT_B10)
+            if (RunTimeInformation.BusinessOrganization.ToString() == "BIZ_DEPT_B00"
+                || RunTimeInformation.BusinessOrganization.ToString() == "BIZ_DEPT_B10")
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.BIZ_DEPT_B00)
+                if (RunTimeInformation.BusinessOrganization.ToString() == "BIZ_DEPT_B00")
                 {
                     //获取用户绑定到的单位
                     personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B00");
                 }
-                else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.BIZ_DEPT_B10)
+                else if (RunTimeInformation.BusinessOrganization.ToString() == "BIZ_DEPT_B10")
                 {
                     personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B10");
                 }

@@ -8,7 +8,7 @@ using QUADEDOR.Proxy;
 using System.ComponentModel;
 using SOLRIFEN.UI.Common;
 using System.ServiceModel;
-using LoginKey = QUADEDOR.Proxy.AppropriationRequisitionSVCProxy.LoginKey;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
 namespace QUADEDOR.Sal
 {
     /// <summary>

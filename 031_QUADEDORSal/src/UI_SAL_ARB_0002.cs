@@ -100,7 +100,7 @@ namespace QUADEDOR.Sal
             this.pnlToolStrip.Controls.Add(this.workFlowToolBar1);
             string[] style = new string[] { "StateFlow" };
             this.workFlowToolBar1.WKInit(this.Name, this.loginKey.OperatorId, "salb072c", "ARB2", style);
-            string[] tempList = this.workFlowToolBar1.PrepareWKState;           
+            string[] tempList = new string[] { this.workFlowToolBar1.PrepareWKState }; // PrepareWKState is one string on this tool bar           
             this.pnlToolStrip.Size = new Size(792, 25);
             this.workFlowToolBar1.Visible = false;
             this.workFlowToolBar1.BeforeToolBarButtonClick += new WorkFlowToolBar.BeforeToolBarButtonClickEventHander(workFlowToolBar1_BeforeToolBarButtonClick);
@@ -116,7 +116,7 @@ namespace QUADEDOR.Sal
         /// </summary>
         private void SetUserLogin() 
         {
-            PersonsRelatingOrganizationDC personOrgDC = GlobalClassTDS.GetPersonRelatingOrg(this.loginKey.OperatorId, DepartmentType.B10.ToString());
+            PersonsRelatingOrganizationDC personOrgDC = GlobalClassTDS.GetPersonRelatingOrg(this.loginKey.OperatorId, "B10");
             if (personOrgDC.VChoiceFlag)
             {
                 using (DealerClient client = ProxyInstance.GetDealerSvcClient())
@@ -149,7 +149,7 @@ namespace QUADEDOR.Sal
             }
             else
             {
-                PersonsRelatingOrganizationDC subOrgDC = GlobalClassTDS.GetPersonRelatingOrg(this.loginKey.OperatorId, DepartmentType.A10.ToString());
+                PersonsRelatingOrganizationDC subOrgDC = GlobalClassTDS.GetPersonRelatingOrg(this.loginKey.OperatorId, "A10");
                 vOperatorFlag = "2";
                 this.nOrgID = subOrgDC.NOrgID;
             }
@@ -303,8 +303,8 @@ namespace QUADEDOR.Sal
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Refresh,ToolButton.Confirm,
-                ToolButton.CancelConfirm,ToolButton.Close,ToolButton.CancelReturn};
+            CommonButtons = new ToolButton[] { ToolButton.Refresh,ToolButton.Confirm,ToolButton.Close};
+            SelfDefineButtons = new string[][] { new string[] { "CancelConfirm" }, new string[] { "CancelReturn" } };
         }
 
         private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
@@ -344,14 +344,14 @@ namespace QUADEDOR.Sal
                 ChangeToolStripButtonVisible(ToolButton.Refresh.ToString(), true);
                 ChangeToolStripButtonVisible(ToolButton.Close.ToString(), true);
                 ChangeToolStripButtonVisible(ToolButton.Confirm.ToString(), true);
-                ChangeToolStripButtonVisible(ToolButton.CancelConfirm.ToString(), true);
+                ChangeToolStripButtonVisible("CancelConfirm", true);
             }
             else if (tabControl1.SelectedIndex == 1)
             {
                 ChangeToolStripButtonVisible(ToolButton.Refresh.ToString(), false);
                 ChangeToolStripButtonVisible(ToolButton.Close.ToString(), false);
                 ChangeToolStripButtonVisible(ToolButton.Confirm.ToString(), false);
-                ChangeToolStripButtonVisible(ToolButton.CancelConfirm.ToString(), false);
+                ChangeToolStripButtonVisible("CancelConfirm", false);
             }
         }
 

@@ -170,9 +170,8 @@ namespace QUADEDOR.Sal
             ToolButton id = (ToolButton)itemIndex;
             switch (id)
             {
-                case ToolButton.buttonSelect:
-                    this.RetrieveMasterList();
-                    break;
+                // ToolButton.buttonSelect has no member and the screen lists no such button: its
+                // case (RetrieveMasterList) is left out
             }
             return true;
         }
@@ -191,7 +190,7 @@ namespace QUADEDOR.Sal
             // Dealer and branch users are pinned to their own organisation (flag "1"), and
             // everyone else picks a dealer freely (flag "2"); BindingDealerM branches on this
             // flag, so it must be set first.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer || RunTimeInformation.BusinessOrganization == BusinessOrganization.Branch)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer || RunTimeInformation.BusinessOrganization.ToString() == "Branch")
             {
                 if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
                 {
@@ -659,7 +658,7 @@ namespace QUADEDOR.Sal
         {
             if (tabControl1.SelectedIndex == 0)
             {
-                this.ChangeToolStripButtonVisible(ToolButton.buttonSelect.ToString(), true);
+                this.ChangeToolStripButtonVisible("buttonSelect", true);
                 this.ChangeToolStripButtonVisible(ToolButton.Add.ToString(), true);
                 this.ChangeToolStripButtonVisible(ToolButton.Save.ToString(), true);
                 this.ChangeToolStripButtonVisible(ToolButton.Cancel.ToString(), true);
@@ -667,7 +666,7 @@ namespace QUADEDOR.Sal
             }
             else if (tabControl1.SelectedIndex == 1)
             {
-                this.ChangeToolStripButtonVisible(ToolButton.buttonSelect.ToString(), true);
+                this.ChangeToolStripButtonVisible("buttonSelect", true);
                 this.ChangeToolStripButtonVisible(ToolButton.Add.ToString(), false);
                 this.ChangeToolStripButtonVisible(ToolButton.Save.ToString(), false);
                 this.ChangeToolStripButtonVisible(ToolButton.Cancel.ToString(), false);

@@ -68,10 +68,10 @@ namespace QUADEDOR.Sal
                 ToolButton.Add,
                 ToolButton.Modify,
                 ToolButton.Delete,
-                ToolButton.Undelete,
                 ToolButton.Save,
                 ToolButton.Close
             };
+            SelfDefineButtons = new string[][] { new string[] { "Undelete" } };
         }
         /// <summary>
         /// 工具栏点击事件

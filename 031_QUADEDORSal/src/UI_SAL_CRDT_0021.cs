@@ -263,8 +263,7 @@ namespace QUADEDOR.Sal
             //基础菜单栏，不含通用
             CommonButtons = new ToolButton[] {   ToolButton.Cancel, 
                                                      ToolButton.Refresh, 
-                                                     ToolButton.Print, 
-                                                     ToolButton.Process,            
+                                                     ToolButton.Print,            
                                                      ToolButton.NextRecord,
                                                    
                                                     };
@@ -274,9 +273,7 @@ namespace QUADEDOR.Sal
                                                       new string[]{"PreMoney"},    
                                                       new string[]{"VCURRENTFLAG"},
                                                       new string[]{"OrderUse"},    //在途订单占用              
-                                                      new string[]{"CreditQuery"},
-                                                 
-                                                     };
+                                                      new string[]{"CreditQuery"}, new string[] { "Process" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)

@@ -343,13 +343,14 @@ namespace QUADEDOR.Sal
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Close, ToolButton.Refresh, ToolButton.ReSend, ToolButton.ExportToExcel };
+            this.CommonButtons = new ToolButton[] { ToolButton.Close, ToolButton.Refresh, ToolButton.ExportToExcel };
             // Each self-defined button is an array holding one name.
-            this.SelfDefineButtons = new string[4][];
+            this.SelfDefineButtons = new string[5][];
             this.SelfDefineButtons[0] = new string[] { "Reset" };
             this.SelfDefineButtons[1] = new string[] { "Query" };
             this.SelfDefineButtons[2] = new string[] { "GetMoneyDetail" };
             this.SelfDefineButtons[3] = new string[] { "UseDetail" };
+            this.SelfDefineButtons[4] = new string[] { "ReSend" }; // no ToolButton member: self-defined
         }
     }
 }

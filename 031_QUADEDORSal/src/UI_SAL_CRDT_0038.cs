@@ -275,10 +275,7 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             base.CommonButtons = new ToolButton[]{
-            ToolButton.Generic4,
-            ToolButton.Generic5,
             ToolButton.Refresh,
-            ToolButton.Generic6,
             ToolButton.Print,ToolButton.Save,                
             };
             base.SelfDefineButtons = new string[][]{
@@ -288,7 +285,7 @@ namespace QUADEDOR.Sal
             new string[] { "InvoicenDetail" },
             new string[] { "OrderUse" },
             new string[] { "SpecialCom" },
-            new string[] { "ReturnProfit" }};
+            new string[] { "ReturnProfit" }, new string[] { "Generic4" }, new string[] { "Generic5" }, new string[] { "Generic6" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)

@@ -139,8 +139,8 @@ namespace QUADEDOR.Sal
                 ToolButton.ExportToExcel,
                 ToolButton.CopyRecord,
                 ToolButton.Close,
-                ToolButton.ColumnSet,
             };
+            SelfDefineButtons = new string[][] { new string[] { "ColumnSet" } };
 
         }
 

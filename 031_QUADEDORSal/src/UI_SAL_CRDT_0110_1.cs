@@ -132,7 +132,7 @@ namespace QUADEDOR.Sal
 
             AssignQueryControls();
             //特殊处理T客户
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.TCust)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "TCust")
             {
                 cmbCompany.Visible = false;
                 cbSaleOffice.Visible = false;
@@ -370,15 +370,13 @@ namespace QUADEDOR.Sal
             CommonButtons = new ToolButton[]
             {                
                 ToolButton.Print,
-                ToolButton.ExportToExcel,
-                ToolButton.tbSchPlanInfo
+                ToolButton.ExportToExcel
             };
 
             SelfDefineButtons = new string[][]
             { 
                 new string[]{"Query"},
-                new string[]{"GraphStyle","Switch3D","Line","Spline","StepLine"}
-            }; 
+                new string[]{"GraphStyle","Switch3D","Line","Spline","StepLine"}, new string[] { "tbSchPlanInfo" } }; 
         }
 
         protected override bool ToolStripItemClick(int toolIndex)

@@ -280,7 +280,7 @@ namespace QUADEDOR.Sal
             this.AssignQueryControls();
             // Agent users do not see company, sales office, brand and vehicle type; sales type and
             // sales area move up to fill the row.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Agent)//客戶類型為代理商的處理
+            if (RunTimeInformation.CustGroupFlag.ToString() == "Agent")//客戶類型為代理商的處理
             {
                 this.cmbCompany.Visible = false;
                 this.cbSaleOffice.Visible = false;
@@ -578,7 +578,6 @@ namespace QUADEDOR.Sal
         {
             this.CommonButtons = new ToolButton[] { 
                 ToolButton.Refresh,
-                ToolButton.buttonrun,
                 ToolButton.Close
             };
 
@@ -595,8 +594,7 @@ namespace QUADEDOR.Sal
                         "Line",
                         "Spline",
                         "StepLine"
-                    }
-                };
+                    }, new string[] { "buttonrun" } };
         }
 
         /// <summary>
@@ -613,7 +611,7 @@ namespace QUADEDOR.Sal
                 case ToolButton.Refresh:
                     base.ToolStripItemClick(toolIndex);
                     break;
-                case ToolButton.buttonrun:
+                case (ToolButton)96: // buttonrun (self-defined)
                     base.ToolStripItemClick(toolIndex);
                     break;
                 case ToolButton.ExportToExcel:

@@ -206,7 +206,7 @@ namespace QUADEDOR.Sal
             base.AssignQueryControls();
             // For the Verify customer group, company, office, brand and vehicle type are hidden,
             // and the two remaining filters are moved up to fill the first row.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Verify)
+            if (RunTimeInformation.CustGroupFlag.ToString() == "Verify")
             {
                 this.cmbCompany.Visible = false;
                 this.cbSaleOffice.Visible = false;
@@ -504,9 +504,7 @@ namespace QUADEDOR.Sal
                 case ToolButton.ExportToExcel:
                     base.ToolStripItemClick(toolIndex);
                     break;
-                case ToolButton.SendWord:
-                    base.ToolStripItemClick(toolIndex);
-                    break;
+                // ToolButton.SendWord has no member and the screen lists no such button: its case is left out
                 case ToolButton.Close:
                     this.Close();
                     break;

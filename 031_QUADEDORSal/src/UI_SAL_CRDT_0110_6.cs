@@ -209,7 +209,7 @@ namespace QUADEDOR.Sal
             AssignQueryControls();
 
             //销售公司无权限-》可以操作
-            if (RunTimeInformation.CustGroupFlag == CustGroup.SaleGroup)
+            if (RunTimeInformation.CustGroupFlag.ToString() == "SaleGroup")
             {
                 cmbCompany.Visible = false;
                 cbSaleOffice.Visible = false;
@@ -500,9 +500,7 @@ namespace QUADEDOR.Sal
                 case ToolButton.Print:
                     base.ToolStripItemClick(toolIndex);
                     break;
-                case ToolButton.Display:
-                    base.ToolStripItemClick(toolIndex);
-                    break;
+                // ToolButton.Display has no member and the screen lists no such button: its case is left out
                 //退出
                 case ToolButton.Close:
                     this.Close();

@@ -446,15 +446,14 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             //CommonButtons设置常用按钮{关闭按钮、查询按钮、显示自定义列表按钮}的显示：
-            this.CommonButtons = new ToolButton[] { ToolButton.Close, ToolButton.Refresh,  ToolButton.ChangeGridStyle };
+            this.CommonButtons = new ToolButton[] { ToolButton.Close, ToolButton.Refresh };
 
             //SelfDefineButtons设置自定义按钮：
             this.SelfDefineButtons =
                    new string[][]
                         {
                             new string[] { "Query" },
-                            new string[] {  "GraphStyle", "Switch3D", "Line", "Spline", "StepLine", }
-                        };
+                            new string[] {  "GraphStyle", "Switch3D", "Line", "Spline", "StepLine", }, new string[] { "ChangeGridStyle" } };
     
         }
 
@@ -472,12 +471,10 @@ namespace QUADEDOR.Sal
                 case ToolButton.Refresh:
                     base.ToolStripItemClick(toolIndex);
                     break;
-                case ToolButton.ChangeGridStyle:
+                case (ToolButton)96: // ChangeGridStyle (self-defined)
                     base.ToolStripItemClick(toolIndex);
                     break;
-                case ToolButton.Refresh:
-                    base.ToolStripItemClick(toolIndex);
-                    break;
+                // ToolButton.Query (now Refresh, above) had the same case
                 case ToolButton.Close:
                     this.Close();
                     break;

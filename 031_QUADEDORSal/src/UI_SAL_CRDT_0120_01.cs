@@ -80,7 +80,8 @@ namespace QUADEDOR.Sal
         #region 按钮属性
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.Print, ToolButton.Refresh, ToolButton.Cancel, ToolButton.buttonClear };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.Print, ToolButton.Refresh, ToolButton.Cancel };
+            SelfDefineButtons = new string[][] { new string[] { "buttonClear" } };
         }
         #endregion
 

@@ -58,7 +58,7 @@ namespace QUADEDOR.Sal
 
             #region 时间初始化
             //按产品线分流管理,该客户组使用系统工作日历(开始日期+结束日期)。其它情况开始日期为当月第一天,结束日期为当月最后一天
-            if (RunTimeInformation.CustGroupFlag == CustGroup.OMA)
+            if (RunTimeInformation.CustGroupFlag.ToString() == "OMA")
             {
                 // This customer group takes every date range from the system working calendar. All
                 // other groups default to the first through the last day of the current month.
@@ -508,7 +508,7 @@ namespace QUADEDOR.Sal
                                                               ,this.personOrgDealer.NOrgID.ToString() };
                 this.cbcSaleArea.BindingSource("104758", inParamsCombo, "VSaleAreaName", "VSaleArea",true);
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Department)
+            else if (RunTimeInformation.BusinessOrganization.ToString() == "Department")
             {                
                 this.personOrgDealer = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
 

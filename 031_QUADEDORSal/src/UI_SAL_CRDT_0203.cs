@@ -67,8 +67,9 @@ namespace QUADEDOR.Sal
             // handled by the base form.
             CommonButtons = new ToolButton[] 
             {
-                ToolButton.Refresh,ToolButton.Print,ToolButton.Preview,ToolButton.ExportToExcel,ToolButton.Close,ToolButton.btnVersions
+                ToolButton.Refresh,ToolButton.Print,ToolButton.Preview,ToolButton.ExportToExcel,ToolButton.Close
             };
+            SelfDefineButtons = new string[][] { new string[] { "btnVersions" } };
         }
 
         /// <summary>

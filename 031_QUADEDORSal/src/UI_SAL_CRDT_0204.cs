@@ -270,9 +270,10 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             AddButtons = true;
-            base.CommonButtons = new ToolButton[] { ToolButton.Refresh,ToolButton.btnDETAILS,ToolButton.Import
+            base.CommonButtons = new ToolButton[] { ToolButton.Refresh,ToolButton.Import
                                                     ,ToolButton.ExportToExcel,ToolButton.Close,ToolButton.Print
                                                   };
+            SelfDefineButtons = new string[][] { new string[] { "btnDETAILS" } };
         }
 
         #endregion

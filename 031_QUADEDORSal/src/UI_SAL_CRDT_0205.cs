@@ -56,10 +56,9 @@ namespace QUADEDOR.Sal
                 ToolButton.Refresh,
                 ToolButton.Print,
                 ToolButton.ExportToExcel,
-                ToolButton.tbSchPlanInfo,
-                ToolButton.Delete,
-                ToolButton.tbSchRetOrDest
+                ToolButton.Delete
             };
+            SelfDefineButtons = new string[][] { new string[] { "tbSchPlanInfo" }, new string[] { "tbSchRetOrDest" } };
         }
 
         /// <summary>

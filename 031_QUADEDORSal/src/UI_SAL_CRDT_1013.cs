@@ -151,7 +151,7 @@ namespace QUADEDOR.Sal
             finally
             {
                 // The client is disposed on both the success path and the error path.
-                if (query != null) query.Dispose();
+                if (query != null) ((IDisposable)query).Dispose();
             }
         }
 
@@ -296,7 +296,7 @@ namespace QUADEDOR.Sal
             CommonButtons = new ToolButton[]
                 { ToolButton.Refresh
                 , ToolButton.Save
-                , ToolButton.Select
+                
                 , ToolButton.Cancel
                 , ToolButton.Insert
                 , ToolButton.ExportToExcel
@@ -305,7 +305,7 @@ namespace QUADEDOR.Sal
             // Self-defined buttons are given as an array of name arrays. "Reset" is the one
             // handled in ToolStripItemClick.
             SelfDefineButtons = new string[][] {                
-                    new string[] {  "Reset"}};
+                    new string[] {  "Reset"}, new string[] { "Select" } };
         }
         #endregion
 

@@ -74,7 +74,7 @@ namespace QUADEDOR.Sal
             this.V_YM.CustomFormat = "";
             this.V_YM.DisplayOnly = false;
             this.V_YM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
-            this.V_YM.ErroCode = SOLRIFEN.UI.UserControls.CommonDefinition.CONTROL_ERROR_CODE.NONERROR;
+            this.V_YM.ErroCode = 0; // CONTROL_ERROR_CODE.NONERROR: no error, as the other designer files write it
             this.V_YM.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.V_YM.LabelWidth = 100;
             this.V_YM.LanguageColumn = "VDate";
@@ -99,7 +99,7 @@ namespace QUADEDOR.Sal
             this.comboBoxControl1.DisplayOnly = false;
             this.comboBoxControl1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
-            this.comboBoxControl1.ErroCode = SOLRIFEN.UI.UserControls.CommonDefinition.CONTROL_ERROR_CODE.NONERROR;
+            this.comboBoxControl1.ErroCode = 0; // CONTROL_ERROR_CODE.NONERROR: no error, as the other designer files write it
             this.comboBoxControl1.LabelWidth = 100;
             this.comboBoxControl1.LanguageColumn = "Company";
             this.comboBoxControl1.LanguageTable = "P_SAL92_DLRSTAT18";

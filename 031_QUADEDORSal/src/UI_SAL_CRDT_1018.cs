@@ -238,14 +238,12 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
              base.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { 
-                SOLRIFEN.UI.Common.ToolButton.更新          ,  
                 SOLRIFEN.UI.Common.ToolButton.Refresh    ,  
                 SOLRIFEN.UI.Common.ToolButton.Save      ,  
-                SOLRIFEN.UI.Common.ToolButton.Delete          ,  
-                SOLRIFEN.UI.Common.ToolButton.明细      ,  
+                SOLRIFEN.UI.Common.ToolButton.Delete                ,  
                 SOLRIFEN.UI.Common.ToolButton.Close  
             };
-            this.SelfDefineButtons = new string[][] { new string[] { "Reset" } };
+            this.SelfDefineButtons = new string[][] { new string[] { "Reset" }, new string[] { "更新" }, new string[] { "明细" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -384,7 +382,7 @@ namespace QUADEDOR.Sal
             {
                 using (QueryTemplateClient client = ProxyInstance.GetQueryTemplateClient())
                 {
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.POS)
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "POS")
                     {
                         // POS customer groups run a different query ID. Both queries use the same
                         // date, company, language and user parameters.

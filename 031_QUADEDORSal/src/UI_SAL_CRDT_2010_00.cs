@@ -205,16 +205,13 @@ namespace QUADEDOR.Sal
                                     SOLRIFEN.UI.Common.ToolButton.Save,
                                     SOLRIFEN.UI.Common.ToolButton.Refresh,
                                     SOLRIFEN.UI.Common.ToolButton.Delete,
-                                    SOLRIFEN.UI.Common.ToolButton.buttonReceive,
                                     SOLRIFEN.UI.Common.ToolButton.ExportToExcel,
-                                    SOLRIFEN.UI.Common.ToolButton.Print,
-                                    SOLRIFEN.UI.Common.ToolButton.buttonIdentity
+                                    SOLRIFEN.UI.Common.ToolButton.Print
                                 };
 
             SelfDefineButtons = new string[][]
                                     {
-                                        new string[] {"ImportFromExcel"}
-                                    };
+                                        new string[] {"ImportFromExcel"}, new string[] { "buttonReceive" }, new string[] { "buttonIdentity" } };
         }
 
         /// <summary>
@@ -227,7 +224,7 @@ namespace QUADEDOR.Sal
             {
                 case SOLRIFEN.UI.Common.ToolButton.Add:
                     return this.AddClick();
-                case SOLRIFEN.UI.Common.ToolButton.buttonReceive:
+                case (ToolButton)92: // buttonReceive (self-defined)
                     this.RefreshClick(true);
                     break;
                 case SOLRIFEN.UI.Common.ToolButton.Save:
@@ -615,7 +612,7 @@ namespace QUADEDOR.Sal
                 this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.ExportToExcel, true);
                 this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Refresh, false);
                 this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Save, false);
-                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.buttonReceive, true);
+                this.ChangeToolStripButtonVisible("buttonReceive", true);
             }
             else
             {
@@ -623,7 +620,7 @@ namespace QUADEDOR.Sal
                 this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.ExportToExcel, false);
                 this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Refresh, true);
                 this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Save, true);
-                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.buttonReceive, false);
+                this.ChangeToolStripButtonVisible("buttonReceive", false);
             }
         }
 
@@ -1254,7 +1251,7 @@ namespace QUADEDOR.Sal
         {
             // The end-date editability check applies only to the TFSCGROUP customer group. For
             // other groups the end-date control keeps whatever edit mode it already has.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.TFSCGROUP)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "TFSCGROUP")
             {
                 string isendflag = "0";
                 //单位结束标识:isendflag

@@ -50,7 +50,7 @@ namespace QUADEDOR.Sal
             s_flowStats = workFlowBar.PrepareWKState;
             cbState.FilterString = "vitemcode in (" + s_flowStats + ")";
             cbState.BindingSource("PROFITRULE");
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Sample)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "Sample")
             {
                 DataTable ds = SOLRIFEN.UI.Global.GlobalClass.GetDictionnaryBycode("VFINREGIONTYPE");
                 // Select() returns a snapshot array, so rows can be removed from the table while
@@ -65,7 +65,7 @@ namespace QUADEDOR.Sal
                 VAPPLYTYPE.BindingSource(ds, "VItemName", "VItemCode", false);
 
             }
-            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.RalraLin)
+            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "RalraLin")
             {
                 // The leading space and the quoted codes are part of the filter expression that
                 // BindingSource applies.
@@ -174,12 +174,12 @@ namespace QUADEDOR.Sal
                 SOLRIFEN.UI.Common.ToolButton.Maintain,
                 SOLRIFEN.UI.Common.ToolButton.Save,
                 SOLRIFEN.UI.Common.ToolButton.CheckAll,
-                SOLRIFEN.UI.Common.ToolButton.SelectOther,
                 SOLRIFEN.UI.Common.ToolButton.Panel,
                 SOLRIFEN.UI.Common.ToolButton.Preview,
                 SOLRIFEN.UI.Common.ToolButton.Print,
                 SOLRIFEN.UI.Common.ToolButton.Close
             };
+            SelfDefineButtons = new string[][] { new string[] { "SelectOther" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -205,7 +205,7 @@ namespace QUADEDOR.Sal
                     case SOLRIFEN.UI.Common.ToolButton.CheckAll:
                         dgvSTSPBrowse.SelectAllRow(true);
                         break;
-                    case SOLRIFEN.UI.Common.ToolButton.SelectOther:
+                    case (ToolButton)91: // SelectOther (self-defined)
                         dgvSTSPBrowse.SelectAllRow(false);
                         break;
                     case SOLRIFEN.UI.Common.ToolButton.Panel:
@@ -336,7 +336,7 @@ namespace QUADEDOR.Sal
             cobSaleInst.ControlValue = " ";
             // For these customer groups quantity ranges are off by default. Everyone else starts
             // with them on.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Sample || QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.RalraLin || QUADEDOR.Global.RunTimeInformation.CustomerGroupID == 15)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "Sample" || QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "RalraLin" || QUADEDOR.Global.RunTimeInformation.CustomerGroupID == 15)
             {
                 VNUMFLAG.Checked = false;
                 NENDQTY.Enabled = false;

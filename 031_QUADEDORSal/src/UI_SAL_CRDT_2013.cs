@@ -86,7 +86,7 @@ namespace QUADEDOR.Sal
 
         protected override void GetButtons()
         {
-            CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Preview, SOLRIFEN.UI.Common.ToolButton.Print, SOLRIFEN.UI.Common.ToolButton.IDMenuStBrPrintSetup, SOLRIFEN.UI.Common.ToolButton.Close ,SOLRIFEN.UI.Common.ToolButton.ExportToExcel,SOLRIFEN.UI.Common.ToolButton.CheckAll,SOLRIFEN.UI.Common.ToolButton.UncheckAll};
+            CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Preview, SOLRIFEN.UI.Common.ToolButton.Print, SOLRIFEN.UI.Common.ToolButton.Panel, SOLRIFEN.UI.Common.ToolButton.Close ,SOLRIFEN.UI.Common.ToolButton.ExportToExcel,SOLRIFEN.UI.Common.ToolButton.CheckAll,SOLRIFEN.UI.Common.ToolButton.UncheckAll};
         }
 
         /// <summary>
@@ -111,7 +111,7 @@ namespace QUADEDOR.Sal
                     case ToolButton.UncheckAll:
                         dgvSTSPBrowse.SelectAllRow(false);
                         break;
-                    case ToolButton.IDMenuStBrPrintSetup:
+                    case ToolButton.Panel:
                         dgvSTDPBrowse.SetPanel();
                         break;
                     case ToolButton.Preview:

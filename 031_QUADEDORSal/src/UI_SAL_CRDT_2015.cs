@@ -200,7 +200,7 @@ namespace QUADEDOR.Sal
             { 
                 #region 通用按钮
 
-                ToolButton.Refresh, ToolButton.Add, ToolButton.Save, ToolButton.CopyRecord, ToolButton.Print, ToolButton.Help, ToolButton.Cancel,ToolButton.Cancel,ToolButton.ExportToExcel,ToolButton.ExportTemplate,ToolButton.Import
+                ToolButton.Refresh, ToolButton.Add, ToolButton.Save, ToolButton.CopyRecord, ToolButton.Print, ToolButton.Help, ToolButton.Cancel,ToolButton.Cancel,ToolButton.ExportToExcel,ToolButton.Import
 
                 #endregion 通用按钮
             };
@@ -216,6 +216,8 @@ namespace QUADEDOR.Sal
                 new string[] { "ExcelTable"},
                 new string[] { "ImportToExcel"},
                 
+
+                new string[] { "ExportTemplate" }, // no ToolButton member: self-defined (97)
 
                 #endregion 自定义按钮
             };

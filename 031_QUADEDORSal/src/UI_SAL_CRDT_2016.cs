@@ -87,10 +87,10 @@ namespace QUADEDOR.Sal
             // Each business organization looks up the user's organization under its own code and
             // shows only that organization's dealers. general and Dealer pass "0" as the
             // organization id.
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.OverSeas
-                      || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Officially)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "OverSeas"
+                      || QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "Officially")
             {
-                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.OverSeas)
+                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "OverSeas")
                 {
                     // personOrgDealer.NOrgID is read straight after the lookup, with no null
                     // check.
@@ -103,12 +103,12 @@ namespace QUADEDOR.Sal
                     this.qsR_Vcustomercode.BindingSource("100191", new string[] { loginKey.LanguageCode, loginKey.CompanyId.ToString(), personOrgDealer.NOrgID.ToString() }, "ndealerid", "VDealerShortName", "VDealerCode", true);//绑定客户信息
                 }
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Domestic)
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "Domestic")
             {
                 personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "A10");
                 this.qsR_Vcustomercode.BindingSource("100191", new string[] { loginKey.LanguageCode, loginKey.CompanyId.ToString(), personOrgDealer.NOrgID.ToString() }, "ndealerid", "VDealerShortName", "VDealerCode", true);//绑定客户信息
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.general 
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "general" 
                 || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer)
             {
                 this.qsR_Vcustomercode.BindingSource("100191", new string[] { loginKey.LanguageCode, loginKey.CompanyId.ToString(), "0" }, "ndealerid", "VDealerShortName", "VDealerCode", true);//绑定客户信息
@@ -118,8 +118,8 @@ namespace QUADEDOR.Sal
         // 工具栏按钮
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.Refresh, ToolButton.Close, ToolButton.Menu };
-            this.SelfDefineButtons = new string[][] {   new string[]{"Confirm"} };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.Refresh, ToolButton.Close };
+            this.SelfDefineButtons = new string[][] {   new string[]{"Confirm"}, new string[] { "Menu" } };
         }
 
         // 工具栏按钮响应函数

@@ -532,10 +532,10 @@ namespace QUADEDOR.Sal
         private void SetDealer()
         {
 
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.DistrictAgent ||
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "DistrictAgent" ||
                 QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.GroupDealer)
             {
-                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.DistrictAgent)
+                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "DistrictAgent")
                 {
                     personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "B00");
                 }
@@ -553,8 +553,8 @@ namespace QUADEDOR.Sal
                 string[] array = new string[] { QUADEDOR.Global.RunTimeInformation.Language, QUADEDOR.Global.RunTimeInformation.CompanyId.ToString(), "%", personOrgDealer.NOrgID.ToString(), "%", "0" };
                 qs_NDealerID.BindingSource("100344", array, "NDealerId", "vDealerName", "VDealer");
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.KeyAccount ||
-                QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.KeyAccountGroup)
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "KeyAccount" ||
+                QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "KeyAccountGroup")
             {
                 string[] array = new string[] { QUADEDOR.Global.RunTimeInformation.Language, QUADEDOR.Global.RunTimeInformation.CompanyId.ToString(), "%", QUADEDOR.Global.RunTimeInformation.Userid.ToString(), "%", "0" };
                 qs_NDealerID.BindingSource("26839", array, "NDealerId", "vDealerName", "VDealer");
@@ -568,10 +568,10 @@ namespace QUADEDOR.Sal
         private void SetDealer2()
         {
 
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.DistrictAgent ||
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "DistrictAgent" ||
                 QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.GroupDealer)
             {
-                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.DistrictAgent)
+                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "DistrictAgent")
                 {
                     personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "B00");
                 }
@@ -589,8 +589,8 @@ namespace QUADEDOR.Sal
                 string[] array = new string[] { QUADEDOR.Global.RunTimeInformation.Language, QUADEDOR.Global.RunTimeInformation.CompanyId.ToString(), "%", personOrgDealer.NOrgID.ToString(), "%", "0" };
                 qs_NDealerID1.BindingSource("100344", array, "NDealerId", "vDealerName", "VDealer");
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.KeyAccount ||
-                QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.KeyAccountGroup)
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "KeyAccount" ||
+                QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "KeyAccountGroup")
             {
                 string[] array = new string[] { QUADEDOR.Global.RunTimeInformation.Language, QUADEDOR.Global.RunTimeInformation.CompanyId.ToString(), "%", QUADEDOR.Global.RunTimeInformation.Userid.ToString(), "%", "0" };
                 qs_NDealerID1.BindingSource("26839", array, "NDealerId", "vDealerName", "VDealer");
@@ -696,7 +696,7 @@ namespace QUADEDOR.Sal
             finally
             {
                 proxy.Close();
-                proxy.Dispose();
+                ((IDisposable)proxy).Dispose();
             }
             BindingList<MonitorQuotaDetail> detail;
             // After a search, the per-area quotas are loaded for the current row's dealer to match

@@ -376,7 +376,7 @@ namespace QUADEDOR.Sal
                     // Batch mode: DocId is cleared and the parallel arrays DocIds and Dtstamps
                     // carry one entry per ticked row, in the same order, so ids[i] and dtstamps[i]
                     // always belong to the same receipt.
-                    this.workFlowBar.DocId = null;
+                    this.workFlowBar.DocId = 0; // cleared (DocId is a decimal)
                     this.workFlowBar.DocIds = ids;
                     this.workFlowBar.Dtstamps = dtstamps;
                 }

@@ -623,16 +623,17 @@ namespace QUADEDOR.Sal
             // The order of SelfDefineButtons sets the indexes 91 to 94 that ToolStripItemClick
             // checks.
             CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save ,ToolButton.Delete,ToolButton.SubDelete
-                ,ToolButton.Refresh,ToolButton.tlbUnRetrieve, ToolButton.Maintain, ToolButton.ModifyLog, ToolButton.Preview, ToolButton.Print
-                ,ToolButton.ExportToExcel,ToolButton.tlbDictionary
+                ,ToolButton.Refresh, ToolButton.Maintain, ToolButton.ModifyLog, ToolButton.Preview, ToolButton.Print
+                ,ToolButton.ExportToExcel
             };
             //自定义按钮
-            SelfDefineButtons = new string[4][] { 
+            SelfDefineButtons = new string[6][] { 
                 new string[] { "SubAdd" } ,//添加明细
                 new string[] { "GatheringDetail" },
                 new string[] { "UseDetail" },
-                new string[] { "OccuptDetail" }
-               
+                new string[] { "OccuptDetail" },
+                new string[] { "tlbUnRetrieve" }, // no ToolButton member: self-defined
+                new string[] { "tlbDictionary" } // no ToolButton member: self-defined
             };
 
         }

@@ -67,7 +67,6 @@ private DataSet tipds;
         {
             this.CommonButtons = new ToolButton[]
 		{
-			ToolButton.BSQueryOne,
 			ToolButton.Add,
 			ToolButton.Save,
 			ToolButton.Print,
@@ -75,15 +74,13 @@ private DataSet tipds;
 			ToolButton.SubDelete,
 			ToolButton.Panel,
 			ToolButton.SubAdd,
-            ToolButton.BSSubDelAll,
             ToolButton.Preview
 		};
            this.SelfDefineButtons = new string[][]                
            {                     
                new string[]                 {"AddDetail"},               
                new string[]                 {"PrintDealerIndent"},
-               new string[]                 {"ExportDealerIndent"}
-            };      
+               new string[]                 {"ExportDealerIndent"}, new string[] { "BSQueryOne" }, new string[] { "BSSubDelAll" } };      
         }
         
         private void Initialization()
@@ -268,7 +265,7 @@ private DataSet tipds;
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.BSQueryOne:   
+                case (ToolButton)94: // BSQueryOne (self-defined)   
                     this.RetrieveMasterList();
                     break;
 

@@ -139,7 +139,7 @@ namespace QUADEDOR.Sal
             QueryTemplateClient _proxy = ProxyInstance.GetQueryTemplateClient();
             try
             {
-                DataSet ds = _proxy.GetQueryResultsByQueryID(20041674, searchCondition, this.Key);
+                DataSet ds = _proxy.GetQueryResultsByQueryID(20041674, searchCondition, GetLoginKey<QUADEDOR.Proxy.QueryTemplate.LoginKey>() /* the query service takes its own LoginKey */);
 
                 if (ds != null && ds.Tables.Count != 0)
                 {

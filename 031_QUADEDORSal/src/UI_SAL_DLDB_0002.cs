@@ -239,8 +239,7 @@ namespace QUADEDOR.Sal
                     break;
                 case ToolButton.Delete:
                     break;
-                case ToolButton.Add:
-                    break;
+                // ToolButton.New (now Add, listed above) had an empty case of its own
             }
             return true;
         }

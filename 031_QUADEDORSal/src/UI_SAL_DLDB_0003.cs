@@ -119,7 +119,8 @@ namespace QUADEDOR.Sal
 
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Save, ToolButton.Print, ToolButton.Preview, ToolButton.ColumnNames, ToolButton.Close };
+            base.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Save, ToolButton.Print, ToolButton.Preview, ToolButton.Close };
+            SelfDefineButtons = new string[][] { new string[] { "ColumnNames" } };
         }
 
         private Proxy.DealerSVCProxy.DealerForBranchDC GetBranInfo(decimal branchid)
@@ -958,7 +959,7 @@ namespace QUADEDOR.Sal
             // vdealerflage becomes "1" only for dealer users. It decides which organization
             // mapping is loaded below, and from then on only one of personorgdcfordealer and
             // personorgdcforsale is set.
-            if (CommonControlSourceTDS.ReturnPersonIdentity().PersonIdentity == PersonIdentity.DealerUser)
+            if (CommonControlSourceTDS.ReturnPersonIdentity().PersonIdentity == PersonIdentity.Dealer)
             {
                 this.vdealerflage = "1";
             }

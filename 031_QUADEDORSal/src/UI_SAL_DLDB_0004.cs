@@ -395,11 +395,11 @@ namespace QUADEDOR.Sal
         #region Methods
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Close, ToolButton.Cancel, ToolButton.toolbtnTransfer, ToolButton.toolbtnCustom, ToolButton.ExportToExcel }; //快捷方式
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Close, ToolButton.Cancel, ToolButton.ExportToExcel }; //快捷方式
 
             // This adds one custom button labelled by the "TransferNamt" key, next to the common
             // buttons listed above.
-            this.SelfDefineButtons = new string[][] { new string[]{"TransferNamt"} };
+            this.SelfDefineButtons = new string[][] { new string[]{"TransferNamt"}, new string[] { "toolbtnTransfer" }, new string[] { "toolbtnCustom" } };
         }
 
         private void Initialization()
@@ -436,7 +436,7 @@ namespace QUADEDOR.Sal
             this.branchForDeal.VBrandCode = "";
             // Dealer staff get vdealerflage "1" and are looked up under "B10". Everyone else is
             // looked up under "A10". Only one of the two organisation fields is set.
-            if (SOLRIFEN.UI.Common.TDS.Global.CommonControlSourceTDS.ReturnPersonIdentity().PersonIdentity == SOLRIFEN.UI.Common.TDS.Global.PersonIdentity.经销商)
+            if (SOLRIFEN.UI.Common.TDS.Global.CommonControlSourceTDS.ReturnPersonIdentity().PersonIdentity == SOLRIFEN.UI.Common.TDS.Global.PersonIdentity.Dealer)
             //如果是经销商，根据经销商组织ID,查找经销商和品牌
             {
                 vdealerflage = "1";

@@ -400,7 +400,7 @@ namespace QUADEDOR.Sal
             }
             // Lines can only be added once the header is committed and no longer in New or Add
             // state.
-            if (this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.New
+            if (this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Add
                 ||
                 this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Add)
             {
@@ -909,7 +909,7 @@ namespace QUADEDOR.Sal
             {
                 return;
             }
-            if (this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.New
+            if (this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Add
                 ||
                 this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Add)
             {
@@ -988,14 +988,14 @@ namespace QUADEDOR.Sal
         {
             if (tabControl1.SelectedIndex == 0)  //综合查询页
             {
-                ChangeToolStripButtonVisible(ToolButton.New.ToString(), true);
+                ChangeToolStripButtonVisible(ToolButton.Add.ToString(), true);
                 ChangeToolStripButtonVisible(ToolButton.Refresh.ToString(), false);
                 ChangeToolStripButtonVisible(ToolButton.Delete.ToString(), false);
-                ChangeToolStripButtonVisible(ToolButton.Retrieve.ToString(), true);
+                ChangeToolStripButtonVisible(ToolButton.Refresh.ToString(), true);
                 ChangeToolStripButtonVisible(ToolButton.Confirm.ToString(), true);
-                ChangeToolStripButtonVisible(ToolButton.Last.ToString(), true);
-                ChangeToolStripButtonVisible(ToolButton.ExitUI.ToString(), true);
-                ChangeToolStripButtonVisible(ToolButton.Next.ToString(), true);
+                ChangeToolStripButtonVisible("Last", true);
+                ChangeToolStripButtonVisible("ExitUI", true);
+                ChangeToolStripButtonVisible("Next", true);
                 ChangeToolStripButtonVisible(ToolButton.Save.ToString(), false);
 
                 ChangeToolStripButtonVisible("SubAdd2", false);
@@ -1006,14 +1006,14 @@ namespace QUADEDOR.Sal
             }
             else if (tabControl1.SelectedIndex == 1)     //维护页
             {
-                ChangeToolStripButtonVisible(ToolButton.New.ToString(), true);
+                ChangeToolStripButtonVisible(ToolButton.Add.ToString(), true);
                 ChangeToolStripButtonVisible(ToolButton.Refresh.ToString(), true);
                 ChangeToolStripButtonVisible(ToolButton.Delete.ToString(), true);
-                ChangeToolStripButtonVisible(ToolButton.Retrieve.ToString(), true);
+                ChangeToolStripButtonVisible(ToolButton.Refresh.ToString(), true);
                 ChangeToolStripButtonVisible(ToolButton.Confirm.ToString(), false);
-                ChangeToolStripButtonVisible(ToolButton.Last.ToString(), false);
-                ChangeToolStripButtonVisible(ToolButton.ExitUI.ToString(), false);
-                ChangeToolStripButtonVisible(ToolButton.Next.ToString(), true);
+                ChangeToolStripButtonVisible("Last", false);
+                ChangeToolStripButtonVisible("ExitUI", false);
+                ChangeToolStripButtonVisible("Next", true);
                 ChangeToolStripButtonVisible(ToolButton.Save.ToString(), true);
 
                 ChangeToolStripButtonVisible("SubAdd2", true);
@@ -1027,15 +1027,15 @@ namespace QUADEDOR.Sal
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     RetrieveMasterList();
                     break;
-                case ToolButton.New:
+                case ToolButton.Add:
                     return AddClick();
                 case ToolButton.Save:
                     // Save sends the header while it is new. Otherwise only new or added detail
                     // rows are saved, and modified-only rows fall through with no save.
-                    if (CurrentRowState == ContainerState.New
+                    if (CurrentRowState == ContainerState.Add
                         ||
                         CurrentRowState == ContainerState.Add)
                     {
@@ -1043,7 +1043,7 @@ namespace QUADEDOR.Sal
                     }
                     else
                     {
-                        if (SlaveryRowState == ContainerState.New
+                        if (SlaveryRowState == ContainerState.Add
                             || SlaveryRowState == ContainerState.Add)
                         {
                             return SaveDetailList();
@@ -1078,22 +1078,19 @@ namespace QUADEDOR.Sal
         {
             //本UI中所需要的按钮集合
             this.CommonButtons = new ToolButton[] { 
-                    ToolButton.Retrieve,
-                    ToolButton.New,
+                    ToolButton.Refresh,
+                    ToolButton.Add,
                     ToolButton.Save,
                     ToolButton.Refresh,
                     ToolButton.Delete, 
                     ToolButton.SubDelete, 
                     ToolButton.Cancel, 
-                    ToolButton.Confirm, 
-                    ToolButton.Last, 
-                    ToolButton.Next, 
-                    ToolButton.ExitUI};
+                    ToolButton.Confirm};
 
             //本UI扩展按钮
             this.SelfDefineButtons = new string[][] { new string[] { "SubAdd2" },
                                                      new string[]{"InvoiceAbolish"},
-                                                      new string[]{"CollectChange"}};
+                                                      new string[]{"CollectChange"}, new string[] { "Last" }, new string[] { "ExitUI" }, new string[] { "Next" } };
         }
         #endregion
 
@@ -1108,7 +1105,7 @@ namespace QUADEDOR.Sal
                 {
                     return false;
                 }
-                if (CurrentRowState == ContainerState.New
+                if (CurrentRowState == ContainerState.Add
                     ||
                     CurrentRowState == ContainerState.Add)
                 {
@@ -1117,7 +1114,7 @@ namespace QUADEDOR.Sal
                 }
                 // The merge is refused while the header or the detail rows are still unsaved,
                 // because rows are matched and saved back below.
-                if (SlaveryRowState == ContainerState.New
+                if (SlaveryRowState == ContainerState.Add
                     ||
                     SlaveryRowState == ContainerState.Add)
                 {
@@ -1208,7 +1205,7 @@ namespace QUADEDOR.Sal
                 }
             }
             // In Browse state the grid is updated but not saved.
-            if (SlaveryRowState == ContainerState.Browse)
+            if (SlaveryRowState == ContainerState.NotModify)
             {
                 return;
             }
@@ -1279,9 +1276,9 @@ namespace QUADEDOR.Sal
             }
         }
 
-        protected override void AfterRefresh()
+        // MTMF has no refresh hook: the screen's own Refresh case reloads the list
+        protected void AfterRefresh()
         {
-            base.AfterRefresh();
             SetControlStateByIsAbolishAndFinanceFlag();
         }
 
@@ -1490,7 +1487,7 @@ namespace QUADEDOR.Sal
             this.qsVendorIDQ.ControlDataCol = "id|vvendorname|vvendorcode";
             this.qsVendorIDQ.ControlLabel = "Nvendorid";
             this.qsVendorIDQ.DisplayOnly = false;
-            this.qsVendorIDQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.qsVendorIDQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsVendorIDQ.ErroCode = 0;
             this.qsVendorIDQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVendorIDQ.IsShowError = true;
@@ -1515,7 +1512,7 @@ namespace QUADEDOR.Sal
             this.txtInvoiceNo1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtInvoiceNo1.ControlLabel = "VInvoiceNo1";
             this.txtInvoiceNo1.DisplayOnly = false;
-            txtInvoiceNo1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            txtInvoiceNo1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtInvoiceNo1.ErroCode = 0;
             this.txtInvoiceNo1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtInvoiceNo1.LabelWidth = 100;
@@ -1540,7 +1537,7 @@ namespace QUADEDOR.Sal
             this.txtInvoiceNo2.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtInvoiceNo2.ControlLabel = "VInvoiceNo2";
             this.txtInvoiceNo2.DisplayOnly = false;
-            txtInvoiceNo2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            txtInvoiceNo2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtInvoiceNo2.ErroCode = 0;
             this.txtInvoiceNo2.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtInvoiceNo2.LabelWidth = 100;
@@ -1564,7 +1561,7 @@ namespace QUADEDOR.Sal
             this.dtBeginDate.ControlDataCol = "";
             this.dtBeginDate.ControlLabel = "DBegin";
             this.dtBeginDate.DisplayOnly = false;
-            dtBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            dtBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtBeginDate.ErroCode = 0;
             this.dtBeginDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBeginDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1578,7 +1575,7 @@ namespace QUADEDOR.Sal
             this.dtBeginDate.ShowUpDown = false;
             this.dtBeginDate.Size = new System.Drawing.Size(220, 27);
             this.dtBeginDate.TabIndex = 25;
-            this.dtBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsVendor
             // 
@@ -1587,7 +1584,7 @@ namespace QUADEDOR.Sal
             this.qsVendor.ControlDataCol = "Nvendorid|Vvendorname|Vvendercode";
             this.qsVendor.ControlLabel = "*Nvendorid";
             this.qsVendor.DisplayOnly = true;
-            this.qsVendor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsVendor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVendor.ErroCode = 0;
             this.qsVendor.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVendor.IsShowError = true;
@@ -1616,7 +1613,7 @@ namespace QUADEDOR.Sal
             this.cobInvoiceType.ControlLabel = "*VInvoiceType";
             this.cobInvoiceType.DisplayOnly = false;
             this.cobInvoiceType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobInvoiceType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobInvoiceType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobInvoiceType.ErroCode = 0;
             this.cobInvoiceType.LabelWidth = 100;
             this.cobInvoiceType.LanguageColumn = "VInvoiceTypeCode";
@@ -1639,7 +1636,7 @@ namespace QUADEDOR.Sal
             this.txtInvoiceNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtInvoiceNo.ControlLabel = "*Vinvoiceno";
             this.txtInvoiceNo.DisplayOnly = false;
-            txtInvoiceNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            txtInvoiceNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtInvoiceNo.ErroCode = 0;
             this.txtInvoiceNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtInvoiceNo.LabelWidth = 100;
@@ -1663,7 +1660,7 @@ namespace QUADEDOR.Sal
             this.dtInvoiceDate.ControlDataCol = "Dinvoicedate";
             this.dtInvoiceDate.ControlLabel = "Dinvoicedate";
             this.dtInvoiceDate.DisplayOnly = false;
-            dtInvoiceDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            dtInvoiceDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtInvoiceDate.ErroCode = 0;
             this.dtInvoiceDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtInvoiceDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1678,7 +1675,7 @@ namespace QUADEDOR.Sal
             this.dtInvoiceDate.Size = new System.Drawing.Size(232, 27);
             this.dtInvoiceDate.TabIndex = 4;
             this.dtInvoiceDate.TabStop = false;
-            this.dtInvoiceDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtInvoiceDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // nuTaxRate
             // 
@@ -1687,7 +1684,7 @@ namespace QUADEDOR.Sal
             this.nuTaxRate.ControlLabel = "*Ntaxate";
             this.nuTaxRate.DecimalPlaces = 2;
             this.nuTaxRate.DisplayOnly = false;
-            this.nuTaxRate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.nuTaxRate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nuTaxRate.ErroCode = 0;
             this.nuTaxRate.LabelWidth = 100;
             this.nuTaxRate.LanguageColumn = "Ntaxate";
@@ -1710,7 +1707,7 @@ namespace QUADEDOR.Sal
             this.nuTaxRate.TabStop = false;
             this.nuTaxRate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nuTaxRate.ThousandSeparator = false;
-            this.nuTaxRate.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.nuTaxRate.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // nuNamt
             // 
@@ -1719,7 +1716,7 @@ namespace QUADEDOR.Sal
             this.nuNamt.ControlLabel = "Namt";
             this.nuNamt.DecimalPlaces = 2;
             this.nuNamt.DisplayOnly = false;
-            this.nuNamt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.nuNamt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.nuNamt.ErroCode = 0;
             this.nuNamt.LabelWidth = 100;
             this.nuNamt.LanguageColumn = "Namt";
@@ -1742,7 +1739,7 @@ namespace QUADEDOR.Sal
             this.nuNamt.TabStop = false;
             this.nuNamt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nuNamt.ThousandSeparator = false;
-            this.nuNamt.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.nuNamt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // nuNtax
             // 
@@ -1751,7 +1748,7 @@ namespace QUADEDOR.Sal
             this.nuNtax.ControlLabel = "Ntax";
             this.nuNtax.DecimalPlaces = 2;
             this.nuNtax.DisplayOnly = false;
-            this.nuNtax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.nuNtax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.nuNtax.ErroCode = 0;
             this.nuNtax.LabelWidth = 100;
             this.nuNtax.LanguageColumn = "Ntax";
@@ -1774,7 +1771,7 @@ namespace QUADEDOR.Sal
             this.nuNtax.TabStop = false;
             this.nuNtax.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nuNtax.ThousandSeparator = false;
-            this.nuNtax.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.nuNtax.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtRamark
             // 
@@ -1783,7 +1780,7 @@ namespace QUADEDOR.Sal
             this.txtRamark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtRamark.ControlLabel = "Vremark";
             this.txtRamark.DisplayOnly = false;
-            txtRamark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            txtRamark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtRamark.ErroCode = 0;
             this.txtRamark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtRamark.LabelWidth = 100;
@@ -1808,7 +1805,7 @@ namespace QUADEDOR.Sal
             this.nuID.ControlLabel = "ID";
             this.nuID.DecimalPlaces = 0;
             this.nuID.DisplayOnly = false;
-            nuID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            nuID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.nuID.ErroCode = 0;
             this.nuID.LabelWidth = 100;
             this.nuID.LanguageColumn = "ID";
@@ -1830,7 +1827,7 @@ namespace QUADEDOR.Sal
             this.nuID.TabIndex = 10;
             this.nuID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nuID.ThousandSeparator = false;
-            this.nuID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.nuID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.nuID.Visible = false;
             // 
             // chkVfinance
@@ -1839,7 +1836,7 @@ namespace QUADEDOR.Sal
             this.chkVfinance.ControlDataCol = "Vfinance";
             this.chkVfinance.ControlLabel = "Vfinance";
             this.chkVfinance.DisplayOnly = false;
-            this.chkVfinance.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.chkVfinance.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.chkVfinance.ErroCode = 0;
             this.chkVfinance.LabelLeft = true;
             this.chkVfinance.LabelWidth = 100;
@@ -1859,7 +1856,7 @@ namespace QUADEDOR.Sal
             this.dtEndDate.ControlDataCol = "";
             this.dtEndDate.ControlLabel = "DEnd";
             this.dtEndDate.DisplayOnly = false;
-            dtEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            dtEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtEndDate.ErroCode = 0;
             this.dtEndDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEndDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1873,7 +1870,7 @@ namespace QUADEDOR.Sal
             this.dtEndDate.ShowUpDown = false;
             this.dtEndDate.Size = new System.Drawing.Size(220, 27);
             this.dtEndDate.TabIndex = 30;
-            this.dtEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtIsAbolish
             // 
@@ -1882,7 +1879,7 @@ namespace QUADEDOR.Sal
             this.txtIsAbolish.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtIsAbolish.ControlLabel = "Visabolish";
             this.txtIsAbolish.DisplayOnly = false;
-            txtIsAbolish.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            txtIsAbolish.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtIsAbolish.ErroCode = 0;
             this.txtIsAbolish.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtIsAbolish.LabelWidth = 100;
@@ -1908,7 +1905,7 @@ namespace QUADEDOR.Sal
             this.chkIsAbolish.ControlDataCol = "Visabolish";
             this.chkIsAbolish.ControlLabel = "Visabolish";
             this.chkIsAbolish.DisplayOnly = false;
-            chkIsAbolish.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            chkIsAbolish.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.chkIsAbolish.ErroCode = 0;
             this.chkIsAbolish.LabelLeft = true;
             this.chkIsAbolish.LabelWidth = 100;
@@ -1932,7 +1929,7 @@ namespace QUADEDOR.Sal
             this.comb_Vinvoicecategory.ControlLabel = "userLabel1";
             this.comb_Vinvoicecategory.DisplayOnly = false;
             this.comb_Vinvoicecategory.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            comb_Vinvoicecategory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            comb_Vinvoicecategory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.comb_Vinvoicecategory.ErroCode = 0;
             this.comb_Vinvoicecategory.LabelWidth = 100;
             this.comb_Vinvoicecategory.LanguageColumn = "Vinvoicecategory";

@@ -82,7 +82,6 @@ namespace QUADEDOR.Sal
             this.CommonButtons = new ToolButton[]
             {
                 ToolButton.Refresh,
-                ToolButton.Buttom_Clear,
                 ToolButton.Add,
                 ToolButton.Save,
                 ToolButton.Delete,
@@ -91,13 +90,14 @@ namespace QUADEDOR.Sal
                 ToolButton.ExportToExcel,
                 ToolButton.Close 
             };
+            SelfDefineButtons = new string[][] { new string[] { "Buttom_Clear" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Buttom_Clear:
+                case (ToolButton)91: // Buttom_Clear (self-defined)
                     this.numLimitAmt.ControlValue = 0.0;
                     // Clear sets the amounts and rates back to zero, but the line-count limit goes
                     // back to _defaultnum (8) instead.

@@ -166,14 +166,12 @@ namespace QUADEDOR.Sal
         {
             //1.设定界面基本按钮
             this.CommonButtons = new ToolButton[] {
-                    ToolButton.Refresh, ToolButton.Save, ToolButton.Insert,
-                    ToolButton.StopUsing, ToolButton.Print,
-                    ToolButton.Subtract,ToolButton.Refresh,
+                    ToolButton.Refresh, ToolButton.Save, ToolButton.Insert, ToolButton.Print,ToolButton.Refresh,
                     ToolButton.CopyRecord, ToolButton.ExportToExcel,
                     ToolButton.Close, ToolButton.PrevRecord,
                     ToolButton.NextRecord };
             //2.设定界面自定义按钮
-            this.SelfDefineButtons = new string[13][];
+            this.SelfDefineButtons = new string[15][];
             // Each custom button sits in its own one-element array; the outer array size must
             // match the number of entries.
             this.SelfDefineButtons[0] = new String[1] { "SubAdd2" };
@@ -190,6 +188,8 @@ namespace QUADEDOR.Sal
             this.SelfDefineButtons[10] = new String[1] { "DoPrintFill" };
             this.SelfDefineButtons[11] = new String[1] { "InvoiceAbolishSk" };
             this.SelfDefineButtons[12] = new String[1] { "AutoSave" };
+            this.SelfDefineButtons[13] = new string[] { "StopUsing" }; // no ToolButton member: self-defined
+            this.SelfDefineButtons[14] = new string[] { "Subtract" }; // no ToolButton member: self-defined
         }
 
 
@@ -246,7 +246,7 @@ namespace QUADEDOR.Sal
             string visabolish = "%";
             decimal nSaleOffice = this.cbc_NSaleOffice.ControlValueDecimal;
 
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.FenvaTec)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "FenvaTec")
                 visabolish = "1";
             else
                 visabolish = "%";
@@ -262,7 +262,7 @@ namespace QUADEDOR.Sal
                               vinvoicetypecode, differentFlag, visabolish, loginKey);
                     // The check-box column starts cleared for one customer group and ticked for
                     // all others, so the default batch selection differs by group.
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.FenvaTec)
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "FenvaTec")
                     {
                         foreach (QUADEDOR.Proxy.SalInvoiceSVCProxy.SaleInvoicecDC m in gatheringmainDCList)
                         {
@@ -509,11 +509,11 @@ namespace QUADEDOR.Sal
             if (this.comb_Vinvoicecategory.ComboxItemsCount > 0) comb_Vinvoicecategory.SelectedIndex = 0;
             // One customer group gets the category read-only here, while another always gets it
             // editable on a new invoice.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.DordeTec)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "DordeTec")
             {
                 this.comb_Vinvoicecategory.EditMode = ControlEditMode.NoEdit;
             }
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.FenvaTec)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "FenvaTec")
             {
                 //在新增界面设置开票类型可修改
                 this.comb_Vinvoicecategory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
@@ -612,7 +612,7 @@ namespace QUADEDOR.Sal
                 try
                 {
                     //销售处理操作人获取登录用户
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.DordeTec)
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "DordeTec")
                     {
                         // For categories "5" and "7" the invoice is marked as exported and
                         // imported by the current user at save time; other categories have those
@@ -686,7 +686,7 @@ namespace QUADEDOR.Sal
                 this.gpbMaintain.Enabled = true;
                 this.dgvChildMaintain.ReadOnly = false;
             }
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.DordeTec)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "DordeTec")
             {
                 // For one customer group the category stays read-only until the invoice has at
                 // least one detail line, ignoring the total row.

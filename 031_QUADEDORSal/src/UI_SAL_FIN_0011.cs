@@ -177,13 +177,13 @@ namespace QUADEDOR.Sal
                     DataSet ds = null;
                     // Simple-enterprise customers use a different query. Both queries take the
                     // same three parameters in the same order.
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.SimpleEnterprise)
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "SimpleEnterprise")
                     {
-                        ds = client.GetQueryResultsByQueryID(21072499, strArray, key);
+                        ds = client.GetQueryResultsByQueryID(21072499, strArray, GetLoginKey<QUADEDOR.Proxy.QueryTemplate.LoginKey>() /* the query service takes its own LoginKey */);
                     }
                     else
                     {
-                        ds = client.GetQueryResultsByQueryID(39383, strArray, key);
+                        ds = client.GetQueryResultsByQueryID(39383, strArray, GetLoginKey<QUADEDOR.Proxy.QueryTemplate.LoginKey>() /* the query service takes its own LoginKey */);
                     }
 
                     if (ds != null && ds.Tables.Count > 0)
@@ -199,7 +199,7 @@ namespace QUADEDOR.Sal
                         this.dgvMaintain.SetDataSource("DO_SALESETTLE", ds.Tables[0]);
                         dgvMaintain.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.DisplayedCells);
                         this.dgvMaintain.Columns["VCHOOSE"].DisplayIndex = 0;
-                        if (RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.TalneFen)
+                        if (RunTimeInformation.CustGroupFlag.ToString() == "TalneFen")
                         {
                             // The totals row is added only for TalneFen and sums the listed
                             // columns, which must exist in that query's result.
@@ -383,7 +383,7 @@ namespace QUADEDOR.Sal
                 // For TalneFen, lines are grouped by fact price and sale type. The count of
                 // distinct groups must not exceed nLimitNum, and the sum of fact prices must not
                 // exceed nLimitAmt.
-                if (RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.TalneFen)
+                if (RunTimeInformation.CustGroupFlag.ToString() == "TalneFen")
                 {
                     decimal  total = 0m;
                     for (int index = 0; index < invoicedetails.Count; index++)
@@ -451,7 +451,7 @@ namespace QUADEDOR.Sal
                 }
 
                 #region 开票，车辆不能被开2遍
-                if (RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.TalneFen)
+                if (RunTimeInformation.CustGroupFlag.ToString() == "TalneFen")
                 {
                     // Starts the list with '0' so the IN-style parameter is never empty. Quotes in
                     // a VIN are doubled: A and B'C give '0','A','B''C'.
@@ -474,7 +474,7 @@ namespace QUADEDOR.Sal
                         try
                         {
                             decimal id = 21265495;//UI_SAL_FIN_0011 查询这个VIN开过票没
-                            DataSet dsQueryResult = client.GetQueryResultsByQueryID(id, strArray, key);
+                            DataSet dsQueryResult = client.GetQueryResultsByQueryID(id, strArray, GetLoginKey<QUADEDOR.Proxy.QueryTemplate.LoginKey>() /* the query service takes its own LoginKey */);
                             // Any returned row means one of the VINs has already been invoiced.
                             // Only the first VIN found is named in the message.
                             if (dsQueryResult != null && dsQueryResult.Tables[0].Rows.Count > 0)
@@ -582,7 +582,7 @@ namespace QUADEDOR.Sal
                 // sum.
                 rate_profit += Convert.ToDecimal(dr.Cells["NProfit"].Value);
             }
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.NorvifenCC)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "NorvifenCC")
             {
                 if (!Convert.IsDBNull(dr.Cells["nprice"].Value))
                 {
@@ -602,7 +602,7 @@ namespace QUADEDOR.Sal
                     detail.Nprice = Convert.ToDecimal(dr.Cells["nprice"].Value);
                 }
             }
-            if(RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.TalneFen)
+            if(RunTimeInformation.CustGroupFlag.ToString() == "TalneFen")
             {
                 // Sale type is read only for TalneFen, the only branch that groups lines by it.
                 if (!Convert.IsDBNull(dr.Cells["VSalType"].Value))

@@ -133,7 +133,7 @@ namespace QUADEDOR.Sal
                 case SOLRIFEN.UI.Common.ToolButton.Close:
                     Cancel();
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.Dynamic:
+                case (SOLRIFEN.UI.Common.ToolButton)91: // Dynamic: the first self-defined button (Affirm)
                     // Affirm runs only after the group box accepts the input, so the MustFill date
                     // fields are checked first.
                     if (groupBoxControl1.ValidateUserInput())
@@ -141,7 +141,7 @@ namespace QUADEDOR.Sal
                         this.Affirm();
                     }
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.Dynamic + 1:  //取消
+                case (SOLRIFEN.UI.Common.ToolButton)91 + 1:  //取消
                         this.Cancel();
                     break;
             }
@@ -154,7 +154,8 @@ namespace QUADEDOR.Sal
            
             // The array sizes must match the two SelfDefineButtons entries, which map to Dynamic
             // and Dynamic + 1 in ToolStripItemClick.
-            CommonButtons = new SOLRIFEN.UI.Common.ToolButton[2] { SOLRIFEN.UI.Common.ToolButton.Close, SOLRIFEN.UI.Common.ToolButton.Dynamic + 1 };
+            // Dynamic names the first self-defined button (91), which ToolButton has no member for
+            CommonButtons = new SOLRIFEN.UI.Common.ToolButton[2] { SOLRIFEN.UI.Common.ToolButton.Close, (SOLRIFEN.UI.Common.ToolButton)91 + 1 };
             SelfDefineButtons = new string[2][] { new string[] { "Affirm" }, new string[] { "Cancel" } };
         }
 

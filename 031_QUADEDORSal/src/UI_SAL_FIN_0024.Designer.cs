@@ -701,8 +701,8 @@ namespace QUADEDOR.Sal
       /// </summary>
       protected override void GetButtons()
       {
-            base.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Cancel, ToolButton.Restore, ToolButton.Save, ToolButton.Close,ToolButton.Print };
-            this.SelfDefineButtons = new string[][] { new String[] { "ImportFromExcel" } };
+            base.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Cancel, ToolButton.Save, ToolButton.Close,ToolButton.Print };
+            this.SelfDefineButtons = new string[][] { new String[] { "ImportFromExcel" }, new string[] { "Restore" } };
       }
 
         /// <summary>
@@ -719,7 +719,7 @@ namespace QUADEDOR.Sal
                     break;              
                 case ToolButton.Save:
                     return this.SaveRecord();
-                case ToolButton.Restore:
+                case (ToolButton)92: // Restore (self-defined)
                       //重写原因：Restore时将condition的数据清空
 
                         this.qsMDealer.ControlValue = new string[] { "", "", "" };

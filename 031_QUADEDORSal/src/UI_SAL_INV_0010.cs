@@ -89,7 +89,8 @@ namespace QUADEDOR.Sal
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Refresh, ToolButton.Add, ToolButton.Discard, ToolButton.Delete, ToolButton.Close, ToolButton.Help };
+            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Refresh, ToolButton.Add, ToolButton.Delete, ToolButton.Close, ToolButton.Help };
+            SelfDefineButtons = new string[][] { new string[] { "Discard" } };
         }
 
         /// <summary>
@@ -268,10 +269,10 @@ namespace QUADEDOR.Sal
             // Region and Province users are both treated as dealers, "Delear". The first related
             // org row gives the dealer id, name and code. If that list is empty, nDealerId stays 0
             // and vDealerName and vDealerCode stay null, but the identity is still "Delear".
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Region || RunTimeInformation.BusinessOrganization == BusinessOrganization.Province)
+            if (RunTimeInformation.BusinessOrganization.ToString() == "Region" || RunTimeInformation.BusinessOrganization.ToString() == "Province")
             {
                 //如果是区域或省份，则登陆者所属的经销商即为维护窗口所指定的经销商
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Region)
+                if (RunTimeInformation.BusinessOrganization.ToString() == "Region")
                 {
                     personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B00");
                 }
@@ -288,7 +289,7 @@ namespace QUADEDOR.Sal
                 }
                 vIdentity = "Delear";
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.HQ)
+            else if (RunTimeInformation.BusinessOrganization.ToString() == "HQ")
             {
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("A10");
                 if (personorgList.Count > 0)
@@ -298,7 +299,7 @@ namespace QUADEDOR.Sal
                 }
                 vIdentity = "Inst";
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company || RunTimeInformation.BusinessOrganization == BusinessOrganization.LocalCompany)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company || RunTimeInformation.BusinessOrganization.ToString() == "LocalCompany")
             {
                 vIdentity = "LocalCompany";
             }

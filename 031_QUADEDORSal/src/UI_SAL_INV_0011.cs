@@ -83,7 +83,8 @@ namespace QUADEDOR.Sal
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Save ,ToolButton.Refresh,ToolButton.buClear,ToolButton.buResume,ToolButton.Cancel,ToolButton.buMove,ToolButton.buDistribute};
+            this.CommonButtons = new ToolButton[] { ToolButton.Save ,ToolButton.Refresh,ToolButton.Cancel};
+            SelfDefineButtons = new string[][] { new string[] { "buClear" }, new string[] { "buResume" }, new string[] { "buMove" }, new string[] { "buDistribute" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -244,9 +245,9 @@ namespace QUADEDOR.Sal
         {
             // Retail and trade logins count as dealers and differ only in the organisation type
             // queried.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.nRetail || RunTimeInformation.BusinessOrganization == BusinessOrganization.NTrade)
+            if (RunTimeInformation.BusinessOrganization.ToString() == "nRetail" || RunTimeInformation.BusinessOrganization.ToString() == "NTrade")
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.nRetail)
+                if (RunTimeInformation.BusinessOrganization.ToString() == "nRetail")
                 {
                     personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B00");
                 }
@@ -265,7 +266,7 @@ namespace QUADEDOR.Sal
                 // The spelling "Delear" must match the checks in SetSalOffice, Load and Shown.
                 vIdentity = "Delear";
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.nInst)//公司登陆
+            else if (RunTimeInformation.BusinessOrganization.ToString() == "nInst")//公司登陆
             {
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("A10");
                 if (personorgList.Count > 0)
@@ -274,7 +275,7 @@ namespace QUADEDOR.Sal
                 }
                 vIdentity = "Inst";
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.nFinance || RunTimeInformation.BusinessOrganization == BusinessOrganization.nCompanyBranch)//分支机构或财务角色
+            else if (RunTimeInformation.BusinessOrganization.ToString() == "nFinance" || RunTimeInformation.BusinessOrganization.ToString() == "nCompanyBranch")//分支机构或财务角色
             {
                 vIdentity = "LocalCompany";
             }

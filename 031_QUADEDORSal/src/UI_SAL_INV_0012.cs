@@ -132,7 +132,8 @@ namespace QUADEDOR.Sal
         {
             // Only Search and Save are handled in ToolStripItemClick; other buttons fall through
             // and return true.
-            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Refresh, ToolButton.Save, ToolButton.Modify, ToolButton.Approved, ToolButton.NoApproved, ToolButton.Close };
+            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Refresh, ToolButton.Save, ToolButton.Modify, ToolButton.Close };
+            SelfDefineButtons = new string[][] { new string[] { "Approved" }, new string[] { "NoApproved" } };
         }
 
         /// <summary>
@@ -308,12 +309,12 @@ namespace QUADEDOR.Sal
              // Sets vIdentity to "Delear", "Inst" or "LocalCompany"; any other organization type
              // leaves it as it was, empty on first run, which the Load and Shown handlers treat as
              // not a dealer.
-             if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SubDealer || RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+             if (RunTimeInformation.BusinessOrganization.ToString() == "SubDealer" || RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
             {
                 // Sub-dealers and dealers read different organization lists; only the first entry
                 // is used, and an empty list leaves nDealerId at zero while the user is still
                 // marked as a dealer.
-                personorgList = BusinessOrganization.SubDealer == RunTimeInformation.BusinessOrganization ? GlobalClassTDS.GetPersonRelatingOrgList("B00") : GlobalClassTDS.GetPersonRelatingOrgList("B10");
+                personorgList = "SubDealer" == RunTimeInformation.BusinessOrganization.ToString() ? GlobalClassTDS.GetPersonRelatingOrgList("B00") : GlobalClassTDS.GetPersonRelatingOrgList("B10");
 
                 if (personorgList.Count > 0)
                 {
@@ -324,7 +325,7 @@ namespace QUADEDOR.Sal
 
                 vIdentity = "Delear";
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Institution)
+            else if (RunTimeInformation.BusinessOrganization.ToString() == "Institution")
             {
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("A10");//获取机构的组织树
                 if (personorgList.Count > 0)
@@ -333,7 +334,7 @@ namespace QUADEDOR.Sal
                 }
                 vIdentity = "Inst";
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CKD || RunTimeInformation.BusinessOrganization == BusinessOrganization.DT)
+            else if (RunTimeInformation.BusinessOrganization.ToString() == "CKD" || RunTimeInformation.BusinessOrganization.ToString() == "DT")
             {
                 vIdentity = "LocalCompany";
             }

@@ -1645,10 +1645,10 @@ namespace QUADEDOR.Sal
             // The branches pick the person-organization type for each kind of business
             // organization; for other organization kinds the final branch reads personOrgInfo,
             // which no earlier branch set on that path.
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Mine || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.WholesaleDepartment)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "Mine" || QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "WholesaleDepartment")
             {
 
-                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Mine)
+                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "Mine")
                 {
                     personOrgInfo = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "B00");
                     this.cbc_NSaleOffice.BindingSource("26554", new string[] { QUADEDOR.Global.RunTimeInformation.Language, QUADEDOR.Global.RunTimeInformation.Userid.ToString(), personOrgInfo.NOrgID.ToString() }, "vtext", "nhqid", false);
@@ -1681,7 +1681,7 @@ namespace QUADEDOR.Sal
                     this.qsNORGQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 }
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Corporation)
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "Corporation")
             {
                 personOrgInfo = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "A10");
                 // "%" and the two "0" values are positional arguments to query "26838"; both
@@ -1869,19 +1869,17 @@ namespace QUADEDOR.Sal
                 SOLRIFEN.UI.Common.ToolButton.Refresh,
                 SOLRIFEN.UI.Common.ToolButton.Add,
                 SOLRIFEN.UI.Common.ToolButton.Save,
-                SOLRIFEN.UI.Common.ToolButton.Delete,
-                SOLRIFEN.UI.Common.ToolButton.BrowseGrid,            // 浏览
+                SOLRIFEN.UI.Common.ToolButton.Delete,            // 浏览
                 SOLRIFEN.UI.Common.ToolButton.Print,     // 打印
-                SOLRIFEN.UI.Common.ToolButton.PageIndex,// 页数
+                // 页数
                 SOLRIFEN.UI.Common.ToolButton.Close,// 退出
             };
 
             this.SelfDefineButtons = new string[][]
             {
-                new string[] {     SalButtonEnum.LookPic.ToString()  
+                new string[] {     "LookPic"  
 
-						,}
-            };
+						,}, new string[] { "BrowseGrid" }, new string[] { "PageIndex" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)

@@ -115,14 +115,14 @@ namespace QUADEDOR.Sal
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.buttonLook, ToolButton.FirstRecord, ToolButton.PrevRecord, ToolButton.Save, ToolButton.NextRecord };
+            this.CommonButtons = new ToolButton[] { ToolButton.FirstRecord, ToolButton.PrevRecord, ToolButton.Save, ToolButton.NextRecord };
             // The order of these custom buttons ties them to the item indexes checked in
             // ToolStripItemClick.
-            this.SelfDefineButtons = new string[2][]
+            this.SelfDefineButtons = new string[3][]
             {
                  new string[]{ "LookPic"},
-                 new string[]{"deleterow"}
-                 
+                 new string[]{"deleterow"},
+                new string[] { "buttonLook" } // no ToolButton member: self-defined
             };
         }
 

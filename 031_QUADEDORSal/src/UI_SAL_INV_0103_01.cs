@@ -105,11 +105,12 @@ namespace QUADEDOR.Sal
         {
             if (bFlag)
             {
-                CommonButtons = new[] { SOLRIFEN.UI.Common.ToolButton.Save, SOLRIFEN.UI.Common.ToolButton.Show, SOLRIFEN.UI.Common.ToolButton.Close };
+                CommonButtons = new[] { SOLRIFEN.UI.Common.ToolButton.Save, SOLRIFEN.UI.Common.ToolButton.Close };
+            SelfDefineButtons = new string[][] { new string[] { "Show" }, new string[] { "Show" } };
             }
             else
             {
-                CommonButtons = new[] { SOLRIFEN.UI.Common.ToolButton.Show, SOLRIFEN.UI.Common.ToolButton.Close };
+                CommonButtons = new[] { SOLRIFEN.UI.Common.ToolButton.Close };
             }
         }
 

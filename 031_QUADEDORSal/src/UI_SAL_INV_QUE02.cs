@@ -307,16 +307,15 @@ public class UI_SAL_INV_QUE02 : DGMF
 
 	protected override void GetButtons()
 	{
-		base.CommonButtons = new ToolButton[6]
+		base.CommonButtons = new ToolButton[5]
 		{
 			ToolButton.Refresh,
 			ToolButton.ExportToExcel,
 			ToolButton.Print,
 			ToolButton.Preview,
-			ToolButton.buttonColSet,
 			ToolButton.Close
 		};
-		base.SelfDefineButtons = new string[1][] { new string[1] { "LookPic" } };
+		base.SelfDefineButtons = new string[2][] { new string[1] { "LookPic" }, new string[] { "buttonColSet" } }; // buttonColSet: no ToolButton member, self-defined
 	}
 
 	protected override bool ToolStripItemClick(int itemIndex)

@@ -238,16 +238,15 @@ namespace QUADEDOR.Sal
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] 
             { 
-                SOLRIFEN.UI.Common.ToolButton.QueryDetail, 
-                SOLRIFEN.UI.Common.ToolButton.Detail, 
                 SOLRIFEN.UI.Common.ToolButton.ExportToExcel,
-                SOLRIFEN.UI.Common.ToolButton.SplitLine,
                 SOLRIFEN.UI.Common.ToolButton.Close            
             };
 
-            this.SelfDefineButtons = new string[1][]    //  单一添加按钮，可以避免在其他表单出现此按钮
+            this.SelfDefineButtons = new string[4][]    //  单一添加按钮，可以避免在其他表单出现此按钮
             {
-                new string[1] {"LookPic"}
+                new string[1] {"LookPic"},
+                // QueryDetail, Detail and SplitLine have no ToolButton member: self-defined buttons
+                new string[] { "QueryDetail" }, new string[] { "Detail" }, new string[] { "SplitLine" }
             };
         }
 

@@ -70,9 +70,9 @@ namespace QUADEDOR.Sal
             base.CommonButtons = new ToolButton[] { ToolButton.Add, 
                                                   ToolButton.Delete,ToolButton.Modify,
                                                   ToolButton.Save,ToolButton.Print,
-                                                  ToolButton.Cancel,ToolButton.Close,
-                                                  ToolButton.buttonCancelAll
+                                                  ToolButton.Cancel,ToolButton.Close
             };
+            SelfDefineButtons = new string[][] { new string[] { "buttonCancelAll" } };
         }
 
         /// <summary>

@@ -47,8 +47,8 @@ namespace QUADEDOR.Sal
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Delete, ToolButton.Save, ToolButton.Cancel, ToolButton.ExportToExcel, ToolButton.Close, ToolButton.WFMaintain, ToolButton.WorkFlowTaskList };
-            this.SelfDefineButtons = new string[][] { new string[] { "CONFIGLIST" } };
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Delete, ToolButton.Save, ToolButton.Cancel, ToolButton.ExportToExcel, ToolButton.Close, ToolButton.WorkFlowTaskList };
+            this.SelfDefineButtons = new string[][] { new string[] { "CONFIGLIST" }, new string[] { "WFMaintain" } };
         }
 
         protected override bool ToolStripItemClick(int btnIndex)

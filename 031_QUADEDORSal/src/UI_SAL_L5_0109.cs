@@ -90,11 +90,9 @@ namespace QUADEDOR.Sal
             this.CommonButtons = new ToolButton[] { 
                 ToolButton.CheckAll, 
                 ToolButton.UncheckAll, 
-                ToolButton.EXPORTEXCELCUSTOM, 
-                ToolButton.PRINTCUSTOM, 
-                ToolButton.Preview, 
-                ToolButton.PAGESET 
+                ToolButton.Preview 
             };
+            SelfDefineButtons = new string[][] { new string[] { "EXPORTEXCELCUSTOM" }, new string[] { "PRINTCUSTOM" }, new string[] { "PAGESET" } };
         }
 
         /// <summary>

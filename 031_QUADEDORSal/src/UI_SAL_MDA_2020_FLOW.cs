@@ -1192,7 +1192,7 @@ namespace QUADEDOR.Sal
 				this.loginkey.LanguageCode,
 				this.loginkey.CompanyId.ToString()
 			}, "vcurname", "vcur", false);
-			if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.SP)
+			if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "SP")
 			{
 				this.cobBank.BindingSource(GlobalClass.GetDictionnaryBycode("OPERATEBANK"), "VItemName", "VItemCode");
 				this.cobBank1.BindingSource(GlobalClass.GetDictionnaryBycode("OPERATEBANK"), "VItemName", "VItemCode", true);
@@ -1214,7 +1214,7 @@ namespace QUADEDOR.Sal
 			base.ShowWorkFlowBar = true;
 			this.workFlowBar.WKInit("UI_SAL_MDA_2020_FLOW", QUADEDOR.Global.RunTimeInformation.Userid, "SALB061", "GATHERING", null);
 			this.cob_VFinishState.BindingSource("GATHERING");
-			if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.SPA)
+			if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "SPA")
 			{
 				this.cobIsConfirmQ.FilterControlValue = new string[]
 				{
@@ -1228,7 +1228,7 @@ namespace QUADEDOR.Sal
 			else
 			{
 				this.txtVFinanceNO.Visible = false;
-				if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.HQ)
+				if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "HQ")
 				{
 					this.cobIsConfirmQ.BindingSource("GATHERING", true);
 				}
@@ -1310,7 +1310,7 @@ namespace QUADEDOR.Sal
 				// sent.
 				BindingList<QUADEDOR.Proxy.CreditSVCProxy.CreditBillDC> allRowsNotHaveSumRow = this.dgvSTDPBrowse.GetAllRowsNotHaveSumRow2<QUADEDOR.Proxy.CreditSVCProxy.CreditBillDC>();
 				BindingList<QUADEDOR.Proxy.CreditSVCProxy.CreditBillDC> bindingList = new BindingList<QUADEDOR.Proxy.CreditSVCProxy.CreditBillDC>();
-				using (BindingList<QUADEDOR.Proxy.CreditSVCProxy.CreditBillDC>.Enumerator enumerator = allRowsNotHaveSumRow.GetEnumerator())
+				using (System.Collections.Generic.IEnumerator<QUADEDOR.Proxy.CreditSVCProxy.CreditBillDC> enumerator = allRowsNotHaveSumRow.GetEnumerator())
 				{
 					while (enumerator.MoveNext())
 					{
@@ -1343,7 +1343,7 @@ namespace QUADEDOR.Sal
 				decimal[] array = new decimal[bindingList.Count];
 				DateTime[] array2 = new DateTime[bindingList.Count];
 				int num = 0;
-				using (BindingList<QUADEDOR.Proxy.CreditSVCProxy.CreditBillDC>.Enumerator enumerator2 = bindingList.GetEnumerator())
+				using (System.Collections.Generic.IEnumerator<QUADEDOR.Proxy.CreditSVCProxy.CreditBillDC> enumerator2 = bindingList.GetEnumerator())
 				{
 					while (enumerator2.MoveNext())
 					{
@@ -1355,7 +1355,7 @@ namespace QUADEDOR.Sal
 						num++;
 					}
 				}
-				this.workFlowBar.DocId = null;
+				this.workFlowBar.DocId = 0; // cleared (DocId is a decimal)
 				this.workFlowBar.DocIds = array;
 				this.workFlowBar.Dtstamps = array2;
 				return;

@@ -105,7 +105,7 @@ namespace QUADEDOR.Sal
                 // office combos depend on the user's organisation.
                 SetUserDestiny();
 
-                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.SaleFlag)
+                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "SaleFlag")
                 {
                     cobVSpecialOrderType.BindingSource("SpecialOrderType", true);
                 }
@@ -356,7 +356,7 @@ namespace QUADEDOR.Sal
 
             // A sales company may not change its sales office, so the office combo stays disabled
             // for it on every new order.
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SaleCompany)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "SaleCompany")
             {
                 ((SOLRIFEN.UI.UserControls.ComboBoxCommonControl)cob_VSaleOffice).Enabled = false;
             }
@@ -445,7 +445,7 @@ namespace QUADEDOR.Sal
                 VPlanAttrDesc.SelectedIndex = 0;
             }
 
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.SaleFlag)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "SaleFlag")
             {
                 vremark.Enabled = true;
             }

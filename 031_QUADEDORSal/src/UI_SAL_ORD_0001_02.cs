@@ -13,7 +13,7 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.OrderSVC;
 using QUADEDOR.Proxy.QueryTemplate;
 using System.Data.SqlTypes;
-using LoginKey = QUADEDOR.Proxy.OrderSVC.LoginKey;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
 namespace QUADEDOR.Sal
 {
     public partial class UI_SAL_ORD_0001_02 : DGMF
@@ -121,7 +121,7 @@ namespace QUADEDOR.Sal
                 else
                 {
                     queryID = 37040;
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Dealer)
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "Dealer")
                     {
                         // Only dealer users get the grid's TransGroup set from the order.
                         this.dgvMaintain.TransGroup = orderDC.VTransGroup;

@@ -68,10 +68,12 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
 
-            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.buttonClear, ToolButton.Close };
+            // buttonClear has no ToolButton member: it stands as the third self-defined button (93)
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Close };
             SelfDefineButtons = new String[][] {
                                          new String[]{"Confirm"},
-                                         new String[]{"AfficheDetail"}
+                                         new String[]{"AfficheDetail"},
+                                         new String[]{"buttonClear"}
                                         };
         }
 
@@ -85,7 +87,7 @@ namespace QUADEDOR.Sal
             switch ((ToolButton)itemIndex)
             {
                 // Clear needs no extra work here and still reports success.
-                case ToolButton.buttonClear:
+                case (ToolButton)93:
                     break;
                 //确定
                 case (ToolButton)91:

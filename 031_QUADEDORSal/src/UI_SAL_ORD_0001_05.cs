@@ -45,15 +45,15 @@ namespace QUADEDOR.Sal
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Retreat, ToolButton.Close };
-            this.SelfDefineButtons = new string[][] { new string[] { "SelectAll" }, new string[] { "CanleAll" }, new string[] { "Affirm" } };
+            this.CommonButtons = new ToolButton[] { ToolButton.Close };
+            this.SelfDefineButtons = new string[][] { new string[] { "SelectAll" }, new string[] { "CanleAll" }, new string[] { "Affirm" }, new string[] { "Retreat" } };
         }
         protected override bool ToolStripItemClick(int itemIndex)
         {
             bool bolReturn = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retreat:
+                case (ToolButton)94: // Retreat (self-defined)
                     // Retreat reloads the list, dropping any ticks the user made.
                     GetProductList(); break;
                 case ToolButton.Close: break;
@@ -221,7 +221,7 @@ namespace QUADEDOR.Sal
                 string[] myparam ={ this.nPlanID.ToString(), lk.LanguageCode, this.nPropertyWhID.ToString(), this.vCreditAcct, this.nDealerID.ToString(), lk.CompanyId.ToString() };
                 try
                 {
-                    DataSet ds = client.GetQueryResultsByQueryID(20744844M, myparam, lk);
+                    DataSet ds = client.GetQueryResultsByQueryID(20744844M, myparam, GetLoginKey<QUADEDOR.Proxy.QueryTemplate.LoginKey>() /* the query service takes its own LoginKey */);
                     // The select column is added before binding so it sits alongside the result
                     // columns, unticked.
                     dgvMaintain.AddSelectField2("FlagSelect", false);

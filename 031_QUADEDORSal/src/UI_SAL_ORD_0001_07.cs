@@ -146,7 +146,7 @@ namespace QUADEDOR.Sal
 
             switch (itemButton)
             {
-                case ToolButton.OfMFCancel:
+                case ToolButton.Cancel:
                     break;
                 default:
                     // Any button other than Cancel falls through to here; only index 91 runs the
@@ -166,7 +166,7 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {                 
-                ToolButton.OfMFCancel             
+                ToolButton.Cancel             
             };
             // This adds the Confirm button to the toolbar next to Cancel.
             SelfDefineButtons = new string[][]{

@@ -90,7 +90,7 @@ namespace QUADEDOR.Sal
               
                 case ToolButton.Close:
                     break;
-                case ToolButton.MyDefineIndex0://Confirm
+                case (ToolButton)91://Confirm (the first self-defined button)
                     result = ConfirmData();
                     break;
             }

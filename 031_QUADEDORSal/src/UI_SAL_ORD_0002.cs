@@ -47,7 +47,7 @@ namespace QUADEDOR.Sal
             string[] o = new string[] { RunTimeInformation.Language, loginKey.CompanyId.ToString() };
             qsDealer.BindingSource("5735", o, "NDealerID", "VDealerShortText", "VDealerCode");
             //拿到责任经销商的售车点
-            SaleOffice so = GlobalClassTDS.GetSaleOfficeByPerson(QUADEDOR.Global.RunTimeInformation.Userid);
+            var so = GlobalClassTDS.GetSaleOfficeByPerson(QUADEDOR.Global.RunTimeInformation.Userid);
             nSaleOfficeID = so.ID;
             //拿到品牌
             qsBrand.BindingSource("6122", new string[] { loginKey.LanguageCode, nSaleOfficeID.ToString() }, "NBrand", "VBrandText", "VBrand");
@@ -77,9 +77,11 @@ namespace QUADEDOR.Sal
         /// </summary>  
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Add, ToolButton.Delete, ToolButton.Import, ToolButton.ExportToExcel, ToolButton.Separator };
-            string[][] DefineButton = new string[1][];
+            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Add, ToolButton.Delete, ToolButton.Import, ToolButton.ExportToExcel };
+            // Separator has no ToolButton member: it stands as a self-defined button after BatchSet
+            string[][] DefineButton = new string[2][];
             DefineButton[0] = new string[] { "BatchSet" };
+            DefineButton[1] = new string[] { "Separator" };
             SelfDefineButtons = DefineButton;
         }
         /// <summary>

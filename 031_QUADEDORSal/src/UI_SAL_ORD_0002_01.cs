@@ -216,7 +216,8 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             // Six buttons are offered, but ToolStripItemClick acts only on Save.
-            base.CommonButtons = new ToolButton[] { ToolButton.tbLocate, ToolButton.Save, ToolButton.Close, ToolButton.Add, ToolButton.Delete, ToolButton.Confirm };
+            base.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Close, ToolButton.Add, ToolButton.Delete, ToolButton.Confirm };
+            SelfDefineButtons = new string[][] { new string[] { "tbLocate" } };
         }
         /// <summary>
         /// 按钮点击响应事件

@@ -113,9 +113,9 @@ namespace QUADEDOR.Sal
             protected override void GetButtons()
             {
                 //声明系统默认按钮，并且指定使用哪些按钮
-                this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.ExportToExcel, ToolButton.buttonExportModel, ToolButton.Import,ToolButton.Cancel,ToolButton.ExportToExcel };
+                this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.ExportToExcel, ToolButton.Import,ToolButton.Cancel,ToolButton.ExportToExcel };
                 //声明本窗口自定义的按钮
-                this.SelfDefineButtons = new string[][] { new string[]{ "创建订单"} };       
+                this.SelfDefineButtons = new string[][] { new string[]{ "创建订单"}, new string[] { "buttonExportModel" } };       
             }
 
 

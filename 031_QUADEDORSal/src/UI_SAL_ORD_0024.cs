@@ -108,13 +108,11 @@ namespace QUADEDOR.Sal
         {
             CommonButtons = new ToolButton[]
             {ToolButton.Refresh,
-            ToolButton.self,
             ToolButton.Delete,
             ToolButton.Save, 
             ToolButton.Close};
             SelfDefineButtons = new string[][] { new string[] { "ResourceList" }, new string[] { "RelatingBill" }
-            , new string[] { "RelatingReq" }
-            };
+            , new string[] { "RelatingReq" }, new string[] { "self" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)

@@ -106,15 +106,13 @@ namespace QUADEDOR.Sal
                 ToolButton.SubDelete,
                 ToolButton.Save,
                 ToolButton.Print,
-                ToolButton.buttonSelect,
                 ToolButton.FirstRecord,
                 ToolButton.PrevRecord,
                 ToolButton.NextRecord,
                 ToolButton.LastRecord,
                 ToolButton.Close};
             this.SelfDefineButtons = new string[][] { 
-                new string[] { "SubAdd"}
-            };
+                new string[] { "SubAdd"}, new string[] { "buttonSelect" } };
         }
 
         /// <summary>
@@ -135,7 +133,7 @@ namespace QUADEDOR.Sal
                 case ToolButton.SubDelete:            //<子项删除
                     result = Do_SubDelete();
                     break;
-                case ToolButton.buttonSelect:               //查询
+                case (ToolButton)92: // buttonSelect (self-defined)               //查询
                     result = RetrieveData();
                     break;
                 case ToolButton.Save:                 //保存
@@ -999,7 +997,7 @@ namespace QUADEDOR.Sal
 
             // Dealer users get their user ID as an extra query argument, so the vendor lists are
             // narrowed for them. Other users get the two-argument form.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Dealer)
+            if (RunTimeInformation.CustGroupFlag.ToString() == "Dealer")
             {
                 //方法返回结果集[供方经销商] 查询条件[LoginKey包括]
                 this.cbc_VVendorQ.BindingSource("24410", new string[] { RunTimeInformation.CompanyId.ToString(), RunTimeInformation.Language, RunTimeInformation.Userid.ToString() }, "VVendorName", "NVendorID");

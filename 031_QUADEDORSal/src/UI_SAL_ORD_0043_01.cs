@@ -77,11 +77,11 @@ namespace QUADEDOR.Sal
         {
             // Pagination is listed with the standard buttons; Confirm is added separately below as
             // a self-defined button.
-            this.CommonButtons = new ToolButton[] { ToolButton.CheckAll, ToolButton.UncheckAll, ToolButton.Close, ToolButton.Pagination};
+            this.CommonButtons = new ToolButton[] { ToolButton.CheckAll, ToolButton.UncheckAll, ToolButton.Close};
 
             //自定义按钮：格式：新增按钮标识 + 按钮的显示文字
             this.SelfDefineButtons = new string[][] {
-                new string[]{"Confirm", SOLRIFEN.UI.Global.LabelText.GetButtonName("Confirm")}};
+                new string[]{"Confirm", SOLRIFEN.UI.Global.LabelText.GetButtonName("Confirm")}, new string[] { "Pagination" } };
         }
 
         //重载按钮响应函数
@@ -146,7 +146,7 @@ namespace QUADEDOR.Sal
                 {                    
                     // The transaction group is set before the data source is bound.
                     dgvMaintain.TransGroup = "SAL11";
-                    DataSet dsResult = proxy.GetQueryResultsByQueryID(20606700, param, loginkey);
+                    DataSet dsResult = proxy.GetQueryResultsByQueryID(20606700, param, GetLoginKey<QUADEDOR.Proxy.QueryTemplate.LoginKey>() /* the query service takes its own LoginKey */);
 
                     if (dsResult != null && dsResult.Tables.Count > 0)
                     {

@@ -30,7 +30,7 @@ namespace QUADEDOR.Sal
             this.PurSettlementBillDetailDCBindingSource.DataSource = detailList;
             this.ReportSettlementBillCBindingSource.DataSource = reportList;
             this.ReportPurSettlementBillBindingSource.DataSource = reportList1;
-            this.PaperType = SOLRIFEN.UI.Common.UserPaperSize.报表纸;
+            this.PaperType = SOLRIFEN.UI.Common.UserPaperSize.A4; // 报表纸: no member of its own, report paper is A4
             this.ReportName = "PurSettlementBillReport.rdlc";
         }
 

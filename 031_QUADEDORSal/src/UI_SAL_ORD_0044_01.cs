@@ -102,10 +102,8 @@ namespace QUADEDOR.Sal
         {
             this.CommonButtons = new ToolButton[] 
             {
-                ToolButton.Add, 
-                ToolButton.buttonCut,
-                ToolButton.Close, 
-                ToolButton.buttonZoomIn,
+                ToolButton.Add,
+                ToolButton.Close,
             };
 
             this.SelfDefineButtons = new string[][]
@@ -113,8 +111,7 @@ namespace QUADEDOR.Sal
                 new string[] 
                 { 
                     "Confirm",
-                },
-            };
+                }, new string[] { "buttonCut" }, new string[] { "buttonZoomIn" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -125,7 +122,7 @@ namespace QUADEDOR.Sal
                 case ToolButton.Add:
                     result = this.DoCheckAll();
                     break;
-                case ToolButton.buttonCut:
+                case (ToolButton)92: // buttonCut (self-defined)
                     result = this.DoUnCheckAll();
                     break;
                 case ToolButton.Close:

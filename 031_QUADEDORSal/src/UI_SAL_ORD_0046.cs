@@ -168,8 +168,8 @@ namespace QUADEDOR.Sal
         #endregion
         protected override void GetButtons()
         {
-			   base.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {ToolButton.Refresh,  ToolButton.Save, ToolButton.ModifyLog, ToolButton.ExportToExcel, ToolButton.Print, ToolButton.Preview, ToolButton.ButtonPrintSetup, ToolButton.Close};
-				  base.SelfDefineButtons = new string[][] {  new string [] { "DownSerial"} };
+			   base.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {ToolButton.Refresh,  ToolButton.Save, ToolButton.ModifyLog, ToolButton.ExportToExcel, ToolButton.Print, ToolButton.Preview, ToolButton.Close};
+				  base.SelfDefineButtons = new string[][] {  new string [] { "DownSerial"}, new string[] { "ButtonPrintSetup" } };
              
         }
         protected override bool ToolStripItemClick(int itemIndex)

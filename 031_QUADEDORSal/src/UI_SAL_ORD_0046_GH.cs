@@ -185,9 +185,9 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             base.CommonButtons = new ToolButton[]
-                { ToolButton.Refresh, ToolButton.Save, ToolButton.Modify,ToolButton.ShowDetail, ToolButton.PrevRecord,ToolButton.NextRecord, ToolButton.Modify, ToolButton.Delete };
+                { ToolButton.Refresh, ToolButton.Save, ToolButton.Modify, ToolButton.PrevRecord,ToolButton.NextRecord, ToolButton.Modify, ToolButton.Delete };
             // The custom "DownSerial" button is reached through the default branch below.
-            base.SelfDefineButtons = new string[][] { new string[] { "DownSerial" } };
+            base.SelfDefineButtons = new string[][] { new string[] { "DownSerial" }, new string[] { "ShowDetail" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)

@@ -91,8 +91,8 @@ namespace QUADEDOR.Sal
 
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Preview, ToolButton.Check, ToolButton.ViewDetail, ToolButton.Close };
-            base.SelfDefineButtons = new string[][] { new string[] { "SettlementAffirm" }, new string[] { "SettlementAffirmCancel" }, new string[] { "PrintSettlement" } };
+            base.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Preview, ToolButton.Check, ToolButton.Close };
+            base.SelfDefineButtons = new string[][] { new string[] { "SettlementAffirm" }, new string[] { "SettlementAffirmCancel" }, new string[] { "PrintSettlement" }, new string[] { "ViewDetail" } };
         }
 
         private void Initialization()
@@ -1198,7 +1198,7 @@ namespace QUADEDOR.Sal
             {
                 try
                 {
-                    print.UserPaperKind = SOLRIFEN.UI.Common.TDS.Global.UserPaperSize.A4;
+                    print.UserPaperKind = SOLRIFEN.UI.Common.UserPaperSize.A4;
                     print.Print();
                     flag2 = true;
                 }
@@ -1491,7 +1491,7 @@ namespace QUADEDOR.Sal
             {
                 base.ChangeToolStripButtonVisible(ToolButton.Close.ToString(), true);
                 base.ChangeToolStripButtonVisible(ToolButton.Check.ToString(), true);
-                base.ChangeToolStripButtonVisible(ToolButton.ViewDetail.ToString(), true);
+                base.ChangeToolStripButtonVisible("ViewDetail", true);
                 base.ChangeToolStripButtonVisible(ToolButton.Preview.ToString(), true);
                 base.ChangeToolStripButtonVisible(ToolButton.Refresh.ToString(), true);
                 base.ChangeToolStripButtonVisible("SettlementAffirm", true);
@@ -1501,7 +1501,7 @@ namespace QUADEDOR.Sal
             else if (this.tabControl1.SelectedIndex == 1)
             {
                 base.ChangeToolStripButtonVisible(ToolButton.Check.ToString(), false);
-                base.ChangeToolStripButtonVisible(ToolButton.ViewDetail.ToString(), false);
+                base.ChangeToolStripButtonVisible("ViewDetail", false);
                 base.ChangeToolStripButtonVisible(ToolButton.Close.ToString(), true);
                 base.ChangeToolStripButtonVisible(ToolButton.Preview.ToString(), true);
                 base.ChangeToolStripButtonVisible(ToolButton.Refresh.ToString(), false);

@@ -458,7 +458,7 @@ namespace QUADEDOR.Sal
         /// <param name="e"></param>
         private void UI_SAL_ORD_0203_Load(object sender, EventArgs e)
         {
-            if (RunTimeInformation.CustGroupFlag == CustGroup.GALTANIA)
+            if (RunTimeInformation.CustGroupFlag.ToString() == "GALTANIA")
             {
                 txtVProductCode.Visible = true;
             }

@@ -195,7 +195,7 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             //ToolButton:枚举类型,包含FORM上要用到的所有按钮
-            ToolButton[] ucButtons = { ToolButton.Save, ToolButton.dataSync, ToolButton.Print, ToolButton.Close };
+            ToolButton[] ucButtons = { ToolButton.Save, ToolButton.Print, ToolButton.Close };
             this.CommonButtons = ucButtons;
 
             string[][] arrUCSelfDefineButtons;
@@ -203,7 +203,8 @@ namespace QUADEDOR.Sal
             // Adds a single self-defined "adjust" button alongside the common buttons.
             arrUCSelfDefineButtons = new string[][]
             {
-                new string[]{"adjust"}
+                new string[]{"adjust"},
+                new string[]{"dataSync"} // no ToolButton member: self-defined (92)
             };
             this.SelfDefineButtons = arrUCSelfDefineButtons;
         }

@@ -71,8 +71,10 @@ namespace QUADEDOR.Sal
         /// </summary>
         protected override void GetButtons()
         {
-            ToolButton[] ucButtons = { ToolButton.encryption,ToolButton.Save, ToolButton.dataSync, ToolButton.Print, ToolButton.Close };
+            // encryption and dataSync have no ToolButton member: they stand as self-defined buttons (91, 92)
+            ToolButton[] ucButtons = { ToolButton.Save, ToolButton.Print, ToolButton.Close };
             this.CommonButtons = ucButtons;
+            this.SelfDefineButtons = new string[][] { new string[] { "encryption" }, new string[] { "dataSync" } };
         }
         /// <summary>
         /// 点击单击操作

@@ -366,8 +366,8 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             // The self-defined "SelectNote" button is handled as item 91 in ToolStripItemClick.
-            this.CommonButtons = new ToolButton[] {ToolButton.Modify,ToolButton.Detail,ToolButton.Close,ToolButton.Refresh};
-            this.SelfDefineButtons = new string[][] {new string[] { "SelectNote" } };
+            this.CommonButtons = new ToolButton[] {ToolButton.Modify,ToolButton.Close,ToolButton.Refresh};
+            this.SelfDefineButtons = new string[][] {new string[] { "SelectNote" }, new string[] { "Detail" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)

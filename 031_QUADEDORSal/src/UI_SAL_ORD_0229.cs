@@ -57,14 +57,12 @@ namespace QUADEDOR.Sal
         #region ToolStrip
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[3] { ToolButton.buttonClear, ToolButton.Add, ToolButton.Refresh };
+            CommonButtons = new ToolButton[2] { ToolButton.Add, ToolButton.Refresh };
 
             //自定义button
             SelfDefineButtons = new string[][]
             {
-            new string[] { "ChangeCarButton" },
-
-            };
+            new string[] { "ChangeCarButton" }, new string[] { "buttonClear" } };
         }
 
         //button事件点击

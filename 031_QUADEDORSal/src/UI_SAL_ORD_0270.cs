@@ -51,11 +51,12 @@ namespace QUADEDOR.Sal
                         ToolButton.Save,     //保存
                         ToolButton.ExportToExcel,    //导出
                         ToolButton.Close,      //退出
-                        ToolButton.BTN_MESSAGE,   //消息
                         ToolButton.Help      //帮助
                     };
 
       this.CommonButtons = tbsButtons;
+      // BTN_MESSAGE (消息) has no ToolButton member: it stands as a self-defined button (91)
+      this.SelfDefineButtons = new string[][] { new string[] { "BTN_MESSAGE" } };
     }
 
     #region Toolstrip 事件处理==================

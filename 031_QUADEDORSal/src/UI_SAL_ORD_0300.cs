@@ -277,11 +277,11 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[]{  ToolButton.Refresh, ToolButton.Add,
-                                               ToolButton.Save   ,ToolButton.ToolButtonSaveAs, 
-                                               ToolButton.Delete , ToolButton.ToolButtonTransfer,ToolButton.Print,
+                                               ToolButton.Save   , 
+                                               ToolButton.Delete ,ToolButton.Print,
                                                ToolButton.ExportToExcel ,ToolButton.Close };
 
-            SelfDefineButtons = new string[][] { new string[] { "BatchSet" } };
+            SelfDefineButtons = new string[][] { new string[] { "BatchSet" }, new string[] { "ToolButtonSaveAs" }, new string[] { "ToolButtonTransfer" } };
         }
         /// <param name="itemIndex"></param>
         /// <returns></returns>
@@ -304,7 +304,7 @@ namespace QUADEDOR.Sal
                 case ToolButton.Close:
                     Close();
                     break;
-                case ToolButton.ToolButtonTransfer:
+                case (ToolButton)93: // ToolButtonTransfer (self-defined)
                     // Transfer also rebinds the maintain fields, so the same fraction-to-percent
                     // scaling is repeated here.
                     nudcNPayRate.ControlValue = nudcNPayRate.ControlValueDecimal * 100;

@@ -322,7 +322,7 @@ namespace QUADEDOR.Sal
             // never removed by mistake.
             if (gpbMaintain.IsControlsChanged())
             {
-                MessageBoxHelper.MessageBoxWarning(GlossaryService.GetGLDescription("1191"));
+                MessageBoxHelper.MessageBoxWarning("1191" /* GlossaryService.GetGLDescription: the message helper looks the code up itself */);
                 deleteResult = false;
                 return deleteResult;
             }
@@ -340,7 +340,7 @@ namespace QUADEDOR.Sal
                         deleteResult = proxy.SaveSalFundsUser1List(ref saveList, false, loginkey);
                         if (deleteResult)
                         {
-                            MessageBoxHelper.MessageBoxOK(GlossaryService.GetGLDescription("10090"));
+                            MessageBoxHelper.MessageBoxOK("10090" /* GlossaryService.GetGLDescription: the message helper looks the code up itself */);
                             dgvMaintain.DeleteDataRow(dgvMaintain.CurrentRow.Index);
                             // If rows remain, the detail grids are reloaded for the deleted
                             // record's SAP number and document type. If none remain, both detail
@@ -420,7 +420,7 @@ namespace QUADEDOR.Sal
                         saveResult = proxy.SaveSalFundsUser1List(ref saveList, true, loginkey);
                         if (saveResult)
                         {
-                            AddRowToGridView<SalFundsUser1SVCProxy.SalFundsUser1>(saveList[0], dgvMaintain);
+                            AddRowToGridView<SalFundsUser1SVCProxy.SalFundsUser1>(saveList[0], ContainerState.Add, dgvMaintain);
                             // Close_Click reads this flag after triggering a save, to decide
                             // whether the form may close.
                             SaveSuccessfully = true;//save成功
@@ -550,9 +550,9 @@ namespace QUADEDOR.Sal
             // Linking the panel to the main grid lets SetValueToUserControl fill the panel from
             // grid rows by index.
             gpbMaintain.GeneralGrid = dgvMaintain;
-            gbRetrieve.Text = Wait1.StringParser("gpbRetrieve");
-            gbBrowse.Text = Wait1.StringParser("gpbMaintain");
-            gbDetail.Text = Wait1.StringParser("gpbBillDetail");
+            gbRetrieve.Text = SOLRIFEN.UI.Global.LabelText.GetFormLayoutControlText("gpbRetrieve");
+            gbBrowse.Text = SOLRIFEN.UI.Global.LabelText.GetFormLayoutControlText("gpbMaintain");
+            gbDetail.Text = SOLRIFEN.UI.Global.LabelText.GetFormLayoutControlText("gpbBillDetail");
 
 
             btnRetrieve.ButtonClick += new EventAndDelegate.ButtonClickeHanlder(btnRetrieve_ButtonClick);

@@ -82,7 +82,8 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Refresh, ToolButton.Maintain
-            ,ToolButton.Save, ToolButton.Abnegate };           
+            ,ToolButton.Save };
+            SelfDefineButtons = new string[][] { new string[] { "Abnegate" } };           
         }
         /// <summary>
         /// 按钮操作

@@ -211,7 +211,7 @@ namespace QUADEDOR.Sal
                     // when there is at least one id to send in DocIds.
                     if (ListDocId.Count > 0)
                     {
-                        this.workFlowToolBar.DocId = null;
+                        this.workFlowToolBar.DocId = 0; // cleared (DocId is a decimal)
                         this.workFlowToolBar.DocIds = ListDocId.ToArray();
                         this.workFlowToolBar.Dtstamps = ListDtStamp.ToArray();
                     }

@@ -158,11 +158,9 @@ namespace QUADEDOR.Sal
                 SOLRIFEN.UI.Common.ToolButton.ExportToExcel,
                 SOLRIFEN.UI.Common.ToolButton.Refresh,
                 SOLRIFEN.UI.Common.ToolButton.Close,
-                SOLRIFEN.UI.Common.ToolButton.gridset,
-                SOLRIFEN.UI.Common.ToolButton.Print,
-                SOLRIFEN.UI.Common.ToolButton.PageSetting,
-                SOLRIFEN.UI.Common.ToolButton.TgHelp
+                SOLRIFEN.UI.Common.ToolButton.Print
             };
+            SelfDefineButtons = new string[][] { new string[] { "gridset" }, new string[] { "PageSetting" }, new string[] { "TgHelp" } };
 
         }
 

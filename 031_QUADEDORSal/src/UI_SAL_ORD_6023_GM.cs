@@ -146,7 +146,7 @@ namespace QUADEDOR.Sal
             // For this customer group the sale type and brand filters are hidden and the
             // ready-for-delivery filter is shown. The query id in RetrieveData depends on the same
             // test.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.B实施项目中心)
+            if (RunTimeInformation.CustGroupFlag.ToString() == "B实施项目中心")
             {
                 cbSaleType.Visible = false;
                 cbBrand.Visible = false;
@@ -169,10 +169,9 @@ namespace QUADEDOR.Sal
             this.CommonButtons = new ToolButton[] { 
             ToolButton.Refresh ,
             ToolButton.Refresh,ToolButton.ExportToExcel,
-            ToolButton.ExpressSearch,ToolButton.ExpressSearchClear,
-            ToolButton.Close,
-            ToolButton.More
+            ToolButton.Close
             };
+            SelfDefineButtons = new string[][] { new string[] { "ExpressSearch" }, new string[] { "ExpressSearchClear" }, new string[] { "More" } };
         }
 
 
@@ -194,7 +193,7 @@ namespace QUADEDOR.Sal
                 return false;
             }
             decimal queryID = new decimal(0);
-            if (RunTimeInformation.CustGroupFlag == CustGroup.B实施项目中心)
+            if (RunTimeInformation.CustGroupFlag.ToString() == "B实施项目中心")
             {
                 queryID = 21709283;
             }

@@ -189,10 +189,9 @@ namespace QUADEDOR.Sal
                 ToolButton.Refresh,
                 ToolButton.Print,
                 ToolButton.ExportToExcel,
-                ToolButton.Share2007,
-                ToolButton.Close,
-                ToolButton.More
+                ToolButton.Close
             };
+            SelfDefineButtons = new string[][] { new string[] { "Share2007" }, new string[] { "More" } };
         }
 
 

@@ -161,7 +161,8 @@ namespace QUADEDOR.Sal
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Header1, ToolButton.Refresh, ToolButton.Close, ToolButton.ExportToExcel, ToolButton.Feedback1, ToolButton.Refresh, ToolButton.Feedback2 };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Close, ToolButton.ExportToExcel, ToolButton.Refresh };
+            SelfDefineButtons = new string[][] { new string[] { "Feedback1" }, new string[] { "Feedback2" }, new string[] { "Header1" } };
         }
         /// <summary>
         /// 头行功能按钮

@@ -141,7 +141,8 @@ namespace QUADEDOR.Sal
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.Print, ToolButton.Modify, ToolButton.BntMachine, ToolButton.Close, ToolButton.BtnClone };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.Print, ToolButton.Modify, ToolButton.Close };
+            SelfDefineButtons = new string[][] { new string[] { "BntMachine" }, new string[] { "BtnClone" } };
         }
 
         /// <summary>

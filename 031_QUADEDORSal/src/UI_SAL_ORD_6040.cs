@@ -127,18 +127,19 @@ namespace QUADEDOR.Sal
         {
             // Query, reset, layout save, layout and quit come from the base form; the two entries
             // below are this screen's own buttons.
-            CommonButtons = new ToolButton[5]{ToolButton.Refresh,
+            CommonButtons = new ToolButton[3]{ToolButton.Refresh,
                     ToolButton.Cancel,
-                    ToolButton.TBSaveLayout,
-                    ToolButton.TBLayOut,
                     ToolButton.Close};
-            SelfDefineButtons = new string[2][] { 
+            SelfDefineButtons = new string[4][] { 
                     new string[2] { "Query", 
                               "&查询"
                               },
                     new string[2] { "QueryAvailStock", 
                               "&库存日期设置"
-                              } };
+                              },
+                new string[] { "TBSaveLayout" }, // no ToolButton member: self-defined
+                new string[] { "TBLayOut" } // no ToolButton member: self-defined
+            };
         }
         protected override bool ToolStripItemClick(int toolIndex)
         {
@@ -150,10 +151,10 @@ namespace QUADEDOR.Sal
                 case ToolButton.Cancel:
                     base.ToolStripItemClick(toolIndex);
                     break;
-                case ToolButton.TBSaveLayout:
+                case (ToolButton)93: // TBSaveLayout (self-defined, after the two drop-down items)
                     base.ToolStripItemClick(toolIndex);
                     break;
-                case ToolButton.TBLayOut:
+                case (ToolButton)94: // TBLayOut (self-defined)
                     base.ToolStripItemClick(toolIndex);
                     break;
                 case ToolButton.Close:

@@ -495,9 +495,7 @@ namespace QUADEDOR.Sal
                 case ToolButton.ExportToExcel:
                     base.ToolStripItemClick(toolIndex);
                     break;
-                case ToolButton.Refresh:
-                    base.ToolStripItemClick(toolIndex);
-                    break;
+                // ToolButton.Query (now Refresh, above) had the same case
                 case ToolButton.Close:
                     Close();
                     break;

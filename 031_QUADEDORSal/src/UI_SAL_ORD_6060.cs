@@ -320,12 +320,12 @@ namespace QUADEDOR.Sal
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Display, ToolButton.Add };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Add };
 
 
             this.SelfDefineButtons = new string[][] { 
 				new[] {"Query"}, 
-				new[] {"GraphStyle", "Switch3D", "LightToDark", "Cylinder", "Emboss", "Wedge", "Default"} };
+				new[] {"GraphStyle", "Switch3D", "LightToDark", "Cylinder", "Emboss", "Wedge", "Default"}, new string[] { "Display" } };
         }
 
         protected override void SetParameters2()
@@ -350,7 +350,7 @@ namespace QUADEDOR.Sal
                 case ToolButton.Refresh:
                     base.ToolStripItemClick(toolIndex);
                     break;
-                case ToolButton.Display:
+                case (ToolButton)91: // Display (self-defined)
                     base.ToolStripItemClick(toolIndex);
                     break;
                 // The Add button closes this form.

@@ -335,9 +335,7 @@ namespace QUADEDOR.Sal
                 case ToolButton.Print:
                     base.ToolStripItemClick(toolIndex);
                     break;
-                case ToolButton.Graph:
-                    base.ToolStripItemClick(toolIndex);
-                    break;
+                // ToolButton.Graph has no member and the screen lists no such button: its case is left out
                 case ToolButton.Close:
                     this.Close();
                     break;

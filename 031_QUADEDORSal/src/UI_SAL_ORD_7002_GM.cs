@@ -130,8 +130,9 @@ namespace QUADEDOR.Sal
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.TOOL_SEPARATOR,ToolButton.Refresh,ToolButton.Modify,ToolButton.TOOL_DATAASSISTANT,   
+            CommonButtons = new ToolButton[] { ToolButton.Refresh,ToolButton.Modify,   
                 ToolButton.Add, ToolButton.Close, ToolButton.Print };
+            SelfDefineButtons = new string[][] { new string[] { "TOOL_DATAASSISTANT" }, new string[] { "TOOL_SEPARATOR" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -181,7 +182,7 @@ namespace QUADEDOR.Sal
                                 };
 
             LoginKey loginKey = GetLoginKey<LoginKey>();
-            using (Proxy.QueryTemplateClient proxy = QUADEDOR.Proxy.ProxyInstance.GetQueryTemplateClient())
+            using (Proxy.QueryTemplate.QueryTemplateClient proxy = QUADEDOR.Proxy.ProxyInstance.GetQueryTemplateClient())
             {
                 try
                 {

@@ -147,7 +147,8 @@ namespace QUADEDOR.Sal
         {
 
             // Only Retrieve is acted on; every other toolbar button returns true and does nothing.
-            CommonButtons = new ToolButton[] { ToolButton.Print,ToolButton.Refresh,  ToolButton.Save, ToolButton.Cancel, ToolButton.Appraise, ToolButton.Confirm,ToolButton.Close };
+            CommonButtons = new ToolButton[] { ToolButton.Print,ToolButton.Refresh,  ToolButton.Save, ToolButton.Cancel, ToolButton.Confirm,ToolButton.Close };
+            SelfDefineButtons = new string[][] { new string[] { "Appraise" } };
 
         }
         /// <summary>

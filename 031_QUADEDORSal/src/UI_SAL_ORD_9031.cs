@@ -686,15 +686,13 @@ namespace QUADEDOR.Sal
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{
                 SOLRIFEN.UI.Common.ToolButton.Print,
                 SOLRIFEN.UI.Common.ToolButton.ExportToExcel,
-                SOLRIFEN.UI.Common.ToolButton.CopyToClipboard,
                 SOLRIFEN.UI.Common.ToolButton.Close
             };
             this.SelfDefineButtons = new string[][] 
 			 {
 				 //按钮菜单，多个时第一个参数为菜单，其后的参数为子菜单选项
 				new string[]{ "Query" },
-                 new string[]{ "GraphStyle", "Switch3D", "Line", "Spline", "StepLine"}
-			 };
+                 new string[]{ "GraphStyle", "Switch3D", "Line", "Spline", "StepLine"}, new string[] { "CopyToClipboard" } };
         }
         #endregion
 
@@ -715,7 +713,7 @@ namespace QUADEDOR.Sal
                 case SOLRIFEN.UI.Common.ToolButton.Print:
                     base.ToolStripItemClick(toolIndex);
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.CopyToClipboard:
+                case (ToolButton)96: // CopyToClipboard (self-defined)
                     base.ToolStripItemClick(toolIndex);
                     break;
                 case SOLRIFEN.UI.Common.ToolButton.Close:

@@ -173,10 +173,10 @@ namespace QUADEDOR.Sal
             this.CommonButtons = new ToolButton[] { 
                 ToolButton.Delete,//删除按钮
                 ToolButton.Save,  //保存按钮                              
-                ToolButton.CheckAll,
-                ToolButton.ClearAll,//清除
+                ToolButton.CheckAll,//清除
                 ToolButton.Close
             };
+            SelfDefineButtons = new string[][] { new string[] { "ClearAll" } };
         }
 
 
@@ -196,7 +196,7 @@ namespace QUADEDOR.Sal
                 case ToolButton.CheckAll:
                     CheckAll(true);
                     break;
-                case ToolButton.ClearAll:
+                case (ToolButton)91: // ClearAll (self-defined)
                     CheckAll(false);
                     break;
                 case ToolButton.Close:

@@ -88,10 +88,10 @@ namespace QUADEDOR.Sal
               SOLRIFEN.UI.Common.ToolButton.Refresh,
               SOLRIFEN.UI.Common.ToolButton.Modify,
               SOLRIFEN.UI.Common.ToolButton.Add,
-              SOLRIFEN.UI.Common.ToolButton.Clear,
               SOLRIFEN.UI.Common.ToolButton.Delete,
               SOLRIFEN.UI.Common.ToolButton.Browse
             };
+            SelfDefineButtons = new string[][] { new string[] { "Clear" } };
     }
 
     /// <summary>

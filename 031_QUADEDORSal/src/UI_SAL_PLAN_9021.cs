@@ -348,7 +348,7 @@ namespace QUADEDOR.Sal
             }
 
             //根据Header调整Grid中的Header显示
-            generalGrid3.AutoResizeColumnHeadersHeight();
+            generalGrid3.InnerGrid.AutoResizeColumnHeadersHeight();
         }
 
         /// <summary>
@@ -443,7 +443,7 @@ namespace QUADEDOR.Sal
             this.dt_vfillym = (DateTimeControl)this.GetCommonEditor("vfillym");
             this.tb_ntimes = (TextBoxControl)this.GetCommonEditor("ntimes");
 
-            TipControlSoruce tip = CommonControlSourceTDS.SetSalOfficeSource();
+            SOLRIFEN.UI.Common.TipControlSoruce tip = CommonControlSourceTDS.SetSalOfficeSource();
             ((ComboBoxCommonControl)this.cb_salinst).BindingSource(tip.DataSource,tip.DisplayName,tip.ValueName);
             
             //解决选中长期计划时计划类型下拉框的值与提交时的值不同的bug

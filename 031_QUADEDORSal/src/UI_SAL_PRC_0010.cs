@@ -113,9 +113,9 @@ namespace QUADEDOR.Sal
                 ToolButton.Delete,
                 ToolButton.Import,
                 ToolButton.ExportToExcel,
-                ToolButton.Filter,
-                ToolButton.buttonLanguageLocale
+                ToolButton.Filter
             };
+            SelfDefineButtons = new string[][] { new string[] { "buttonLanguageLocale" } };
         }
         #region 加载
         /// <summary>
@@ -275,7 +275,7 @@ namespace QUADEDOR.Sal
                         DataRetrieve();
                         SubDataRetrieve(GetMainId());
                         break;
-                    case ToolButton.buttonLanguageLocale:
+                    case (ToolButton)91: // buttonLanguageLocale (self-defined)
                         OpenMultiLanguageForm();
                         break;
                     default:
@@ -375,7 +375,7 @@ namespace QUADEDOR.Sal
             }
             // Codes longer than 5 characters are rejected unless the customer group is ZJBX. This
             // matches the MaxLength of 5 set on textBoxControl1.
-            if (RunTimeInformation.CustGroupFlag != CustGroup.ZJBX && dc.VPRICESTRATEGY.Length > 5)
+            if (RunTimeInformation.CustGroupFlag.ToString() != "ZJBX" && dc.VPRICESTRATEGY.Length > 5)
             {
                 MessageBoxHelper.MessageBoxWarning("12144");
                 return false;

@@ -130,13 +130,12 @@ namespace QUADEDOR.Sal
                             ToolButton.SubDelete,
                             ToolButton.Save,
                             ToolButton.Cancel,
-                            ToolButton.DataView,
-                            ToolButton.FunctionImporting,
                             ToolButton.Close,
                             ToolButton.MultiLanguage,
                             ToolButton.Close,
                             ToolButton.Import
-            }; 
+            };
+            SelfDefineButtons = new string[][] { new string[] { "DataView" }, new string[] { "FunctionImporting" } }; 
 
         }
         /// <summary>
@@ -156,10 +155,7 @@ namespace QUADEDOR.Sal
                     // the base class does not continue its own handling of these buttons.
                     Issave = true;
                     break;
-                //保存
-                case ToolButton.Save:
-                    Issave = true;
-                    break;
+                //保存 (the listed save button is DataSave, now Save, handled below; this case of the unlisted Save is left out)
                 // 删除
                 case ToolButton.Delete:
                     // The row index comes from ToBeDeletedRowIndex and not from the current row.
@@ -235,7 +231,7 @@ namespace QUADEDOR.Sal
                         DataSave();
                     }
                     break;
-                case ToolButton.DataView:
+                case (ToolButton)91: // DataView (self-defined)
                     DataView();
                     break;
 

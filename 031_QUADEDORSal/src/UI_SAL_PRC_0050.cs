@@ -1003,7 +1003,8 @@ namespace QUADEDOR.Sal
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Refresh, ToolButton.CopyRecord, ToolButton.Save, ToolButton.Preview, ToolButton.Print, ToolButton.Separator, ToolButton.Cancel, ToolButton.ExportToExcel };
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Refresh, ToolButton.CopyRecord, ToolButton.Save, ToolButton.Preview, ToolButton.Print, ToolButton.Cancel, ToolButton.ExportToExcel };
+            SelfDefineButtons = new string[][] { new string[] { "Separator" } };
         }
 
         private void dgvLeft_CellDoubleClick(object sender, DataGridViewCellEventArgs e)

@@ -273,9 +273,9 @@ namespace QUADEDOR.Sal
                 ToolButton.Preview,
                 ToolButton.Print,
                 ToolButton.Print ,
-                ToolButton.MultiLanguage ,
-                ToolButton.DepWindow ,
+                ToolButton.MultiLanguage  ,
             };
+            SelfDefineButtons = new string[][] { new string[] { "DepWindow" } };
         }
         #endregion 窗體起始設定
 

@@ -140,12 +140,10 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             SelfDefineButtons = new string[][]{
-           new string[] { "vCostDetail" }
-           };
+           new string[] { "vCostDetail" }, new string[] { "ColumnSet" } };
             //定义需要要启动的窗体左上角的按钮
             CommonButtons = new ToolButton[]{
-            ToolButton.ColumnSet,
-                ToolButton.Refresh
+            ToolButton.Refresh
             };
         }
 

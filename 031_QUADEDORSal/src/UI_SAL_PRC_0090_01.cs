@@ -53,7 +53,8 @@ namespace QUADEDOR.Sal
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Extension9, ToolButton.Extension10, ToolButton.Extension11, ToolButton.Save, ToolButton.Extension12 };
+            this.CommonButtons = new ToolButton[] { ToolButton.Save };
+            SelfDefineButtons = new string[][] { new string[] { "Extension11" }, new string[] { "Extension12" }, new string[] { "Extension9" }, new string[] { "Extension10" } };
         }
     }
 }

@@ -71,10 +71,9 @@ namespace QUADEDOR.Sal
                 ToolButton.Add,
                 ToolButton.Close,
                 ToolButton.Refresh,
-                ToolButton.ExportToExcel,
-                ToolButton.buExportSet,
-                ToolButton.buClear
-            };      
+                ToolButton.ExportToExcel
+            };
+            SelfDefineButtons = new string[][] { new string[] { "buExportSet" }, new string[] { "buClear" } };      
         }
         #endregion
 

@@ -84,10 +84,9 @@ namespace QUADEDOR.Sal
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { 
                                     SOLRIFEN.UI.Common.ToolButton.Refresh, 
                                     SOLRIFEN.UI.Common.ToolButton.Save, 
-                                    SOLRIFEN.UI.Common.ToolButton.Add,  
-                                    SOLRIFEN.UI.Common.ToolButton.Separator, SOLRIFEN.UI.Common.ToolButton.Report,
-                                    SOLRIFEN.UI.Common.ToolButton.Separator, SOLRIFEN.UI.Common.ToolButton.Close
-             }; 
+                                    SOLRIFEN.UI.Common.ToolButton.Add, SOLRIFEN.UI.Common.ToolButton.Close
+             };
+            SelfDefineButtons = new string[][] { new string[] { "Report" }, new string[] { "Separator" }, new string[] { "Separator" } }; 
         } 
         /// <summary>
         /// 窗体查询

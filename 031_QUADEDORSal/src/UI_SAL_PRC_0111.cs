@@ -192,11 +192,11 @@ namespace QUADEDOR.Sal
         /// </summary>
         private void InitOrgInfo()
         {
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SaleFiliale || RunTimeInformation.BusinessOrganization == BusinessOrganization.SaleOffice)
+            if (RunTimeInformation.BusinessOrganization.ToString() == "SaleFiliale" || RunTimeInformation.BusinessOrganization.ToString() == "SaleOffice")
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SaleFiliale)
+                if (RunTimeInformation.BusinessOrganization.ToString() == "SaleFiliale")
                 {
-                    personOrgInfo = QUADEDOR.Proxy.ProxyInstance.GetCommonServiceClient().GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
+                    personOrgInfo = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
                     this.cbc_NSaleOffice.BindingSource("26554",
                     new string[] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString(), personOrgInfo.NOrgID.ToString() }, "vtext", "nhqid", false);
 
@@ -210,7 +210,7 @@ namespace QUADEDOR.Sal
                 }
                 else
                 {
-                    personOrgInfo = QUADEDOR.Proxy.ProxyInstance.GetCommonServiceClient().GetPersonRelatingOrg(RunTimeInformation.Userid, "B10");
+                    personOrgInfo = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B10");
                     this.cbc_NSaleOffice.BindingSource("26554",
                     new string[] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString(), personOrgInfo.NOrgID.ToString() }, "vtext", "nhqid", false);
 
@@ -229,9 +229,9 @@ namespace QUADEDOR.Sal
                 }
 
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SaleCompany)
+            else if (RunTimeInformation.BusinessOrganization.ToString() == "SaleCompany")
             {
-                personOrgInfo = QUADEDOR.Proxy.ProxyInstance.GetCommonServiceClient().GetPersonRelatingOrg(RunTimeInformation.Userid,"A10");
+                personOrgInfo = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid,"A10");
                 // SaleCompany users share one parameter array for both dealer lists, so the query
                 // and maintain selectors offer the same dealers.
                 string[] _sRetValues = new string[]{RunTimeInformation.Language,RunTimeInformation.CompanyId.ToString(),"%",personOrgInfo.NOrgID.ToString(),"0","0"};
@@ -462,11 +462,9 @@ namespace QUADEDOR.Sal
                     ToolButton.Add,
                     ToolButton.Delete,
                     ToolButton.CopyRecord,
-                    ToolButton.buttonTemplet,
-                    ToolButton.buttonAssistant,
-                    ToolButton.Print,
-                    ToolButton.buttonGotoStorm
+                    ToolButton.Print
                 };
+            SelfDefineButtons = new string[][] { new string[] { "buttonTemplet" }, new string[] { "buttonAssistant" }, new string[] { "buttonGotoStorm" } };
         }
 
         /// <summary>

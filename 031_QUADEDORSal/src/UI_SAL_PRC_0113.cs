@@ -84,7 +84,7 @@ namespace QUADEDOR.Sal
         //初始化关联的公司，本部情况下为办事处，分公司情况下为分公司，经销商情况下为经销商
         private void InitOrgInfo()
         {
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Suppliers || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Branch)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Suppliers || QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "Branch")
             {
                 //分公司情况下，获取当前登录用户所在的分公司(与分销商不同的地方是需要先获取从属本部)
                 if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Suppliers)
@@ -114,7 +114,7 @@ namespace QUADEDOR.Sal
                     qsNORGQ.EditMode = ControlEditMode.NoEdit;
                 }
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Distributor)
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "Distributor")
             {
                 //获取当前登录用户所在经销商
                 personOrgInfo = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "A10");
@@ -276,12 +276,11 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             //需要使用的系统按钮
-            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.Delete, ToolButton.ExportToExcel, ToolButton.Print, ToolButton.Row, ToolButton.Help, ToolButton.TechSupport };
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.Delete, ToolButton.ExportToExcel, ToolButton.Print, ToolButton.Help };
             //自定义按钮
             this.SelfDefineButtons = new string[][]
             {
-			new string[] {"INUSECARINFO"}
-            };
+			new string[] {"INUSECARINFO"}, new string[] { "Row" }, new string[] { "TechSupport" } };
 
         }
 

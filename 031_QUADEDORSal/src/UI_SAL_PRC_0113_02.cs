@@ -603,11 +603,9 @@ namespace QUADEDOR.Sal
 					ToolButton.Save,
 					ToolButton.Refresh,
                     ToolButton.Close,
-                    ToolButton.PrintSetup,
-                    ToolButton.Refresh,
-                    ToolButton.SaveSubj,
-                    ToolButton.ResumeSubj
+                    ToolButton.Refresh
 			};
+            SelfDefineButtons = new string[][] { new string[] { "PrintSetup" }, new string[] { "SaveSubj" }, new string[] { "ResumeSubj" } };
         }
         #endregion
 
@@ -635,12 +633,11 @@ namespace QUADEDOR.Sal
                     break;
                 case ToolButton.Preview:
                     break;
-                case ToolButton.SaveSubj:
+                case (ToolButton)92: // SaveSubj (self-defined)
                     break;
-                case ToolButton.ResumeSubj:
+                case (ToolButton)93: // ResumeSubj (self-defined)
                     break;
-                case ToolButton.Refresh:
-                    break;
+                // ToolButton.Search (now Refresh, above) had an empty case
                 case ToolButton.Close:
                     break;
             }
@@ -670,7 +667,7 @@ namespace QUADEDOR.Sal
             {
                 try
                 {
-                    string userid = RunTimeInformation.Userid;
+                    string userid = RunTimeInformation.Userid.ToString();
                     DateTime sysdt = GlobalClass.GetSysDate();
                     p = this.GetSingleDC<QUADEDOR.Proxy.PriceREQBillSVCProxy.SpecialCustomVisitBillD>();
 

@@ -1020,10 +1020,10 @@ namespace QUADEDOR.Sal
         private void InitOrgInfo()
         {
             //集团或事业部
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Div || RunTimeInformation.BusinessOrganization == BusinessOrganization.Macgic)
+            if (RunTimeInformation.BusinessOrganization.ToString() == "Div" || RunTimeInformation.BusinessOrganization.ToString() == "Macgic")
             {
                 //集团级
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Div)
+                if (RunTimeInformation.BusinessOrganization.ToString() == "Div")
                 {
                     personOrgInfo = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
                     this.cbc_NSaleOffice.BindingSource("26554", new string[] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString(), this.personOrgInfo.NOrgID.ToString() }, "vtext", "nhqID", false);
@@ -1306,7 +1306,6 @@ namespace QUADEDOR.Sal
         {
             this.CommonButtons = new ToolButton[] {
                                                     ToolButton.Add,
-                                                    ToolButton.Add,
                                                     ToolButton.Delete,
                                                     ToolButton.CopyRecord,
                                                     ToolButton.Modify,
@@ -1314,6 +1313,8 @@ namespace QUADEDOR.Sal
                                                     ToolButton.Cancel,
                                                     ToolButton.Close
             };
+            // buttonNew stands beside buttonAdd (now Add) and has no member of its own: a self-defined button (91)
+            this.SelfDefineButtons = new string[][] { new string[] { "buttonNew" } };
         }
         /// <summary>
         /// 根据工具栏按钮设置的属性显示工具栏按钮显示EditModeChange事件
@@ -1329,7 +1330,7 @@ namespace QUADEDOR.Sal
             {
                 case ToolButton.Modify:
                     break;
-                case ToolButton.Add:
+                case (ToolButton)91: // buttonNew (self-defined)
                     break;
                 case ToolButton.Add:
                     flag = DOAdd();

@@ -314,12 +314,12 @@ namespace QUADEDOR.Sal
                 saleOrganization.Clear();
                 qsNDealer.Clear();
 
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.HQ || RunTimeInformation.BusinessOrganization == BusinessOrganization.HQSALEDLR)
+                if (RunTimeInformation.BusinessOrganization.ToString() == "HQ" || RunTimeInformation.BusinessOrganization.ToString() == "HQSALEDLR")
                 {
                     // HQ users get the "B00" organization and HQSALEDLR users get "B10". The
                     // result is placed in the dealer fields and fixed, so these roles cannot pick
                     // another dealer.
-                    personOrgDCforDealer = RunTimeInformation.BusinessOrganization == BusinessOrganization.HQ
+                    personOrgDCforDealer = RunTimeInformation.BusinessOrganization.ToString() == "HQ"
                                                         ? GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00")
                                                         : GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B10");
 
@@ -348,7 +348,7 @@ namespace QUADEDOR.Sal
                     }
                     SetDealer1Value_SAL0127();
                 }
-                else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.RO || RunTimeInformation.BusinessOrganization == BusinessOrganization.BO)
+                else if (RunTimeInformation.BusinessOrganization.ToString() == "RO" || RunTimeInformation.BusinessOrganization.ToString() == "BO")
                 {
                     this.saleOrganization.BindingSource("vtext", "Vinstcode", "ID", "nparentinstid", "5744",
                         new string[] { RunTimeInformation.Language, cobNSaleOffice.ControlValueDecimal.ToString() }, "Vinstcode");
@@ -371,9 +371,9 @@ namespace QUADEDOR.Sal
             // The dealer is cleared whenever the office changes so a dealer from a different
             // office cannot stay selected.
             qsNDealer.Clear();
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.HQ || RunTimeInformation.BusinessOrganization == BusinessOrganization.HQSALEDLR)
+            if (RunTimeInformation.BusinessOrganization.ToString() == "HQ" || RunTimeInformation.BusinessOrganization.ToString() == "HQSALEDLR")
             {
-                personOrgDCforDealer = RunTimeInformation.BusinessOrganization == BusinessOrganization.HQ
+                personOrgDCforDealer = RunTimeInformation.BusinessOrganization.ToString() == "HQ"
                                                         ? GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00")
                                                         : GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B10");
 
@@ -391,7 +391,7 @@ namespace QUADEDOR.Sal
                 return;
             }
 
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.RO || RunTimeInformation.BusinessOrganization == BusinessOrganization.BO)
+            if (RunTimeInformation.BusinessOrganization.ToString() == "RO" || RunTimeInformation.BusinessOrganization.ToString() == "BO")
             {
                 SetDealer1Value_SAL0128();
                 return;
@@ -403,9 +403,9 @@ namespace QUADEDOR.Sal
             decimal parentInstID;
             bool isOperatorRelatingSaleOffice;
 
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.HQ || RunTimeInformation.BusinessOrganization == BusinessOrganization.HQSALEDLR)
+            if (RunTimeInformation.BusinessOrganization.ToString() == "HQ" || RunTimeInformation.BusinessOrganization.ToString() == "HQSALEDLR")
             {
-                personOrgDCforDealer = RunTimeInformation.BusinessOrganization == BusinessOrganization.HQ
+                personOrgDCforDealer = RunTimeInformation.BusinessOrganization.ToString() == "HQ"
                                                         ? GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00")
                                                         : GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B10");
                 this.cobNSaleOffice.BindingSource("26554", new string[] { RunTimeInformation.Language,
@@ -449,7 +449,7 @@ namespace QUADEDOR.Sal
                 return;
             }
 
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.RO || RunTimeInformation.BusinessOrganization == BusinessOrganization.BO)
+            if (RunTimeInformation.BusinessOrganization.ToString() == "RO" || RunTimeInformation.BusinessOrganization.ToString() == "BO")
             {
                 this.cobNSaleOffice.BindingSource("26510", new string[] { RunTimeInformation.Language,
                                                 RunTimeInformation.Userid.ToString(),RunTimeInformation.CompanyId.ToString() }, "vtext", "nhqid");
@@ -534,7 +534,7 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.Delete, ToolButton.Cancel,
-                                                    ToolButton.Cancel, ToolButton.Print, ToolButton.Close, ToolButton.Execport};
+                                                    ToolButton.Cancel, ToolButton.Print, ToolButton.Close, ToolButton.ExportToExcel};
             // The order of this array fixes the item indices 91 and 92 handled in
             // ToolStripItemClick; reordering it swaps what the two buttons do.
             this.SelfDefineButtons = new string[][] { new string[] {"addpolicyset"}, new string[] { "deletevin" } };

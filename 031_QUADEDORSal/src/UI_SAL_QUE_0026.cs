@@ -139,7 +139,7 @@ namespace QUADEDOR.Sal
                 {
                     if (client != null)
                     {
-                        client.Dispose();
+                        ((IDisposable)client).Dispose();
                     }
                 }
             }

@@ -94,7 +94,8 @@ namespace QUADEDOR.Sal
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.btnOpen, ToolButton.Save, ToolButton.ExportToExcel, ToolButton.Close };
+            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.ExportToExcel, ToolButton.Close };
+            SelfDefineButtons = new string[][] { new string[] { "btnOpen" } };
         } 
 
 
@@ -107,7 +108,7 @@ namespace QUADEDOR.Sal
         {
             //取经销商公司
             if ((QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer) ||
-                (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Subsidiary))
+                (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "Subsidiary"))
             {
                 if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer)
                 {
@@ -127,7 +128,7 @@ namespace QUADEDOR.Sal
                 vIdentity = "Delear";
             }
             //取总监
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Service)
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "Service")
             {
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("A10");
                 if (personorgList.Count >= 1)
@@ -140,7 +141,7 @@ namespace QUADEDOR.Sal
             }
             //取大区
             else if ((QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Company)
-                || (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.LocalCompany))
+                || (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "LocalCompany"))
             {
                 // Company users get no default region here; BindingRegion lets them pick from the
                 // regions under the chosen sales headquarters.
@@ -345,11 +346,11 @@ namespace QUADEDOR.Sal
 
                     DataSet ds = new DataSet();
                     // Customer groups other than ECP use the same query as DATA.
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.DATA)
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "DATA")
                     {
                         ds = client.GetQueryResultsByQueryID(21295475, param, loginkey);
                     }
-                    else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.ECP)
+                    else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "ECP")
                         ds = client.GetQueryResultsByQueryID(21447217, param, loginkey);
                     else
                     {

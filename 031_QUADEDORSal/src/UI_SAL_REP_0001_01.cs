@@ -66,7 +66,8 @@ namespace QUADEDOR.Sal
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[]{ToolButton.Browse,ToolButton.Print,ToolButton.Execute,ToolButton.Close};
+            CommonButtons = new ToolButton[]{ToolButton.Browse,ToolButton.Print,ToolButton.Close};
+            SelfDefineButtons = new string[][] { new string[] { "Execute" } };
         }
 
         protected override bool ToolStripItemClick(int btnIndex)

@@ -452,10 +452,8 @@ namespace QUADEDOR.Sal
                                               
                                               ToolButton.Save,
                                               ToolButton.ExportToExcel,
-
-                                              ToolButton.Pagination,
-                                              ToolButton.FormatSetting,
                                               ToolButton.Close};
+            SelfDefineButtons = new string[][] { new string[] { "Pagination" }, new string[] { "FormatSetting" } };
         }
 
         /// <summary>

@@ -327,15 +327,12 @@ namespace QUADEDOR.Sal
             CommonButtons = new ToolButton[]
             {
                 ToolButton.Refresh,
-                ToolButton.EXCEPTION,
                 ToolButton.Import,
                 ToolButton.Save
             };
              SelfDefineButtons = new string[][]
             {
-                new string[] { UICheckLiteral.L5WEEKCARIMPEXCEL.ToString(), UICheckLiteral.L5WEEKCARIMPEXCEL.ToString() },
-               
-            };
+                new string[] { UICheckLiteral.L5WEEKCARIMPEXCEL.ToString(), UICheckLiteral.L5WEEKCARIMPEXCEL.ToString() }, new string[] { "EXCEPTION" } };
         }
 
         protected override bool ToolStripItemClick(int btnIndex)
@@ -543,13 +540,13 @@ namespace QUADEDOR.Sal
             // Sales-office and dealer users get sale areas filtered by their related organisation
             // id. Users with no organisation pass "0". For any other organisation type the combo
             // stays unbound.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SaleOffice
+            if (RunTimeInformation.BusinessOrganization.ToString() == "SaleOffice"
                 || RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
             {
 
                 // The "B00" relation is used for sales offices and "B10" for dealers. Its NOrgID
                 // is the last query argument.
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SaleOffice)
+                if (RunTimeInformation.BusinessOrganization.ToString() == "SaleOffice")
                 {
                     personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
                 }
@@ -567,7 +564,7 @@ namespace QUADEDOR.Sal
                      };
                 cbcSaleArea.BindingSource("104758", args, "VSaleAreaName", "VSaleArea");
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.None)
+            else if (RunTimeInformation.BusinessOrganization.ToString() == "None")
             {
                 string[] args = new string[] 
                     {   RunTimeInformation.Language ,

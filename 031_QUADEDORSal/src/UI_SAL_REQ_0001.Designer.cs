@@ -87,7 +87,7 @@ namespace QUADEDOR.Sal
 
             #region 工作流
 
-            this.workFlowBar.WKInit(new decimal(78764),
+            this.workFlowBar.WKInit(new decimal(78764).ToString(),
                                 loginKey.OperatorId,
                                 "salb040c",
                                 "DDR");

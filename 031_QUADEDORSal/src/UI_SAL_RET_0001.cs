@@ -63,11 +63,15 @@ namespace QUADEDOR.Sal
         // 工具栏状态
         protected override void GetButtons()
         {
+            // Retrieve stands beside Refresh (which resets the stop flag) and Divider is a separator:
+            // neither has a ToolButton member, so Retrieve is a self-defined button (91) and the
+            // dividers are left out
             CommonButtons = new ToolButton[] {
-                ToolButton.Add,         ToolButton.Save,            ToolButton.Refresh,
-                ToolButton.Delete,      ToolButton.Refresh,          ToolButton.Divider, 
-                ToolButton.Filter,      ToolButton.Divider,         ToolButton.Close
+                ToolButton.Add,         ToolButton.Save,
+                ToolButton.Delete,      ToolButton.Refresh,
+                ToolButton.Filter,      ToolButton.Close
             };
+            SelfDefineButtons = new string[][] { new string[] { "Retrieve" } };
         }
 
         // 工具栏按钮事件
@@ -86,7 +90,7 @@ namespace QUADEDOR.Sal
                     cbVStop.ControlValue = "0";
                     dtcDStop.ControlValue = new DateTime(1900, 1, 1);
                     break;
-                case ToolButton.Refresh:
+                case (ToolButton)91: // Retrieve (self-defined)
                     DataRetrieve();
                     break;
                 case ToolButton.Save:

@@ -102,10 +102,9 @@ namespace QUADEDOR.Sal
                                      ToolButton.Add,
                                      ToolButton.ExportToExcel,
                                      ToolButton.Print,
-                                     ToolButton.Check,
-                                     ToolButton.buttonMakeVouch
+                                     ToolButton.Check
                                  };
-            base.SelfDefineButtons = new string[][] { new string[] { "File" } };
+            base.SelfDefineButtons = new string[][] { new string[] { "File" }, new string[] { "buttonMakeVouch" } };
         }
 
         protected override bool ToolStripItemClick(int btnIndex)
@@ -373,7 +372,7 @@ namespace QUADEDOR.Sal
             // New activities default to next month. The begin date is the first day of next month.
             dtVMonth.ControlValue = GlobalClass.TruncDateTime(dtDBegin, DateTimeType.MonthBegin).AddMonths(1);
             dtDBeginDate.ControlValue = GlobalClass.TruncDateTime(dtDBegin, DateTimeType.MonthBegin).AddMonths(1);
-            dtDEndDate.ControlValue = GlobalClass.TruncDateTime(dtDBegin.AddMonths(1), DateTimeType.NextMonthFirstDay);
+            dtDEndDate.ControlValue = GlobalClass.TruncDateTime(dtDBegin.AddMonths(1), DateTimeType.MonthBegin).AddMonths(1); // NextMonthFirstDay: the first day of the next month
             this.dtDOperator.ControlValue = dtDBegin;
             this.SetDealer();
             this.qsNOperator.SetDefaultControlValue(this.loginKey.OperatorId.ToString(), QUADEDOR.Global.RunTimeInformation.UserName, QUADEDOR.Global.RunTimeInformation.UserCode);

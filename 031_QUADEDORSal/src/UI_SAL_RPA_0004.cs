@@ -90,12 +90,12 @@ namespace QUADEDOR.Sal
                 ToolButton.Save,                
                 ToolButton.Confirm,
                 ToolButton.Cancel,
-                ToolButton.btnCancelCommit,
                 ToolButton.Add,
                 ToolButton.Delete,
                 ToolButton.Refresh,
                 ToolButton.Print
             };
+            SelfDefineButtons = new string[][] { new string[] { "btnCancelCommit" } };
         }
         /// <summary>
         /// 操作工具条触发动作【如果要改变基类默认动作，那么在必须重载的方法里进行】

@@ -71,8 +71,8 @@ namespace QUADEDOR.Sal
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Delete, ToolButton.STBRef, ToolButton.STBCan, ToolButton.Add, ToolButton.STBColumTag };
-            SelfDefineButtons = new string[][] { new string[] { "File" } };
+            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Delete, ToolButton.Add };
+            SelfDefineButtons = new string[][] { new string[] { "File" }, new string[] { "STBCan" }, new string[] { "STBColumTag" }, new string[] { "STBRef" } };
         }
         protected override bool ToolStripItemClick(int itemIndex)
         {

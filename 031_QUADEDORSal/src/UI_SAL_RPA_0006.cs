@@ -216,12 +216,10 @@ namespace QUADEDOR.Sal
         {
             CommonButtons = new ToolButton[] {
        ToolButton.Refresh,
-       ToolButton.BUTTON_Select, 
-       ToolButton.BUTTON_Finish,
        ToolButton.ExportToExcel,
        ToolButton.Refresh,
-       ToolButton.BUTTON_Clear,
        };
+            SelfDefineButtons = new string[][] { new string[] { "BUTTON_Select" }, new string[] { "BUTTON_Finish" }, new string[] { "BUTTON_Clear" } };
         }
 
         /// <summary>

@@ -2023,9 +2023,9 @@ namespace QUADEDOR.Sal
 
         private void JudgeIdentity()
         {
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SERVICE || RunTimeInformation.BusinessOrganization == BusinessOrganization.HEAD_BRANCH)
+            if (RunTimeInformation.BusinessOrganization.ToString() == "SERVICE" || RunTimeInformation.BusinessOrganization.ToString() == "HEAD_BRANCH")
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SERVICE)
+                if (RunTimeInformation.BusinessOrganization.ToString() == "SERVICE")
                 {
                     personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B00");
                 }
@@ -2038,7 +2038,7 @@ namespace QUADEDOR.Sal
                 if (personorgList.Count >= 1)
                     nOrgID = personorgList[0].NOrgID;
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.HEAD_OFFICE)
+            else if (RunTimeInformation.BusinessOrganization.ToString() == "HEAD_OFFICE")
             {
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("A10");
 
@@ -2470,7 +2470,7 @@ namespace QUADEDOR.Sal
             // DocId, the timestamp and the remark are filled only after the state check has
             // passed. They describe the record currently held in the maintain panel, not the grid
             // row that was clicked.
-            workFlowToolBar1.DocId = (object)retReqDC.ID;
+            workFlowToolBar1.DocId = retReqDC.ID;
             workFlowToolBar1.Dtstamp = retReqDC.DTstamp;
             workFlowToolBar1.Remark = tbRemark.ControlValueString;
         }

@@ -326,8 +326,8 @@ namespace QUADEDOR.Sal
             {
                 vDealerFlag = "1";
             }
-            else if (SOLRIFEN.UI.Common.TDS.Global.CommonControlSourceTDS.ReturnPersonIdentity().PersonIdentity == PersonIdentity.DealerSales ||
-                SOLRIFEN.UI.Common.TDS.Global.CommonControlSourceTDS.ReturnPersonIdentity().PersonIdentity == PersonIdentity.DLRSalesadministrator)
+            else if (SOLRIFEN.UI.Common.TDS.Global.CommonControlSourceTDS.ReturnPersonIdentity().PersonIdentity == PersonIdentity.Dealer ||
+                SOLRIFEN.UI.Common.TDS.Global.CommonControlSourceTDS.ReturnPersonIdentity().PersonIdentity == PersonIdentity.Dealer)
             {
                 vDealerFlag = "2";
             }
@@ -825,7 +825,7 @@ namespace QUADEDOR.Sal
         {
             CommonButtons = new ToolButton[]
             {
-                ToolButton.Save,ToolButton.Cancel, ToolButton.Close,ToolButton.AdvanceSelect
+                ToolButton.Save,ToolButton.Cancel, ToolButton.Close
             };
             //自定义按钮
             SelfDefineButtons = new string[][] { 
@@ -836,7 +836,8 @@ namespace QUADEDOR.Sal
                  new string[] { "ConfirmBuy" },//买方确认交易
                  new string[] { "ConfirmBuyCancel" },//买方确认交易取消
                  new string[] { "confirmOut" }, //确认出库
-                 new string[] { "billDetailEx" }  //批售批信息
+                 new string[] { "billDetailEx" },  //批售批信息
+                 new string[] { "AdvanceSelect" } // no ToolButton member: self-defined (99)
             };
         }
 

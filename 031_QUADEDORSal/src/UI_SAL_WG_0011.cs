@@ -272,9 +272,9 @@ namespace QUADEDOR.Sal
                     break;
                 case ToolButton.Print://打印
                     break;
-                case ToolButton.OrderBill://应收单
+                case (ToolButton)95: // OrderBill (self-defined)//应收单
                     break;
-                case ToolButton.Attchment://工具箱
+                case (ToolButton)96: // Attchment (self-defined)//工具箱
                     break;
                 default:
                     // Self-defined buttons arrive as indexes 91 to 97. Adding and voiding detail
@@ -318,9 +318,9 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             //设置工具条按钮
-            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Add, ToolButton.Modify, ToolButton.Attchment, ToolButton.Delete, ToolButton.OrderBill, ToolButton.Print, ToolButton.ExportToExcel, ToolButton.Close, ToolButton.CheckAll, ToolButton.UncheckAll };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Add, ToolButton.Modify, ToolButton.Delete, ToolButton.Print, ToolButton.ExportToExcel, ToolButton.Close, ToolButton.CheckAll, ToolButton.UncheckAll };
             //自定义按钮事件，x行，3列，第一列对应按钮，第二列popmenu位置（0空开始），第三列对应点击方法
-            this.SelfDefineButtons = new string[][] { new string[] { "SubAdd2" }, new string[] { "InvoiceAbolish" }, new string[] { "PrintInvoiceDetail" }, new string[] { "RedInvoice" } };
+            this.SelfDefineButtons = new string[][] { new string[] { "SubAdd2" }, new string[] { "InvoiceAbolish" }, new string[] { "PrintInvoiceDetail" }, new string[] { "RedInvoice" }, new string[] { "OrderBill" }, new string[] { "Attchment" } };
         }
         #endregion
 
@@ -534,7 +534,7 @@ namespace QUADEDOR.Sal
         {
             // The "alladd" button is shown only for the CRM customer group, whatever flag is
             // passed.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.CRM)
+            if (RunTimeInformation.CustGroupFlag.ToString() == "CRM")
             {
                 ChangeToolStripButtonVisible("alladd", flag);
             }

@@ -176,15 +176,15 @@ namespace QUADEDOR.Sal
         {
             if (this.tabControl1.SelectedIndex == 0)
             {
-                base.ChangeToolStripButtonVisible(ToolButton.Add2.ToString(), true);
+                base.ChangeToolStripButtonVisible("Add2", true);
                 base.ChangeToolStripButtonVisible(ToolButton.Cancel.ToString(), false);
                 base.ChangeToolStripButtonVisible(ToolButton.Delete.ToString(), false);
-                base.ChangeToolStripButtonVisible(ToolButton.Retrieve.ToString(), true);
+                base.ChangeToolStripButtonVisible(ToolButton.Refresh.ToString(), true);
 
                 base.ChangeToolStripButtonVisible(ToolButton.Print.ToString(), true);
-                base.ChangeToolStripButtonVisible(ToolButton.Export.ToString(), true);
+                base.ChangeToolStripButtonVisible(ToolButton.ExportToExcel.ToString(), true);
                 base.ChangeToolStripButtonVisible(ToolButton.Browse.ToString(), true);
-                base.ChangeToolStripButtonVisible(ToolButton.ExportGrid.ToString(), true);
+                base.ChangeToolStripButtonVisible("ExportGrid", true);
 
                 base.ChangeToolStripButtonVisible(ToolButton.Save.ToString(), false);
 
@@ -195,15 +195,15 @@ namespace QUADEDOR.Sal
             }
             else if (this.tabControl1.SelectedIndex == 1)
             {
-                base.ChangeToolStripButtonVisible(ToolButton.Add2.ToString(), true);
+                base.ChangeToolStripButtonVisible("Add2", true);
                 base.ChangeToolStripButtonVisible(ToolButton.Cancel.ToString(), true);
                 base.ChangeToolStripButtonVisible(ToolButton.Delete.ToString(), true);
-                base.ChangeToolStripButtonVisible(ToolButton.Retrieve.ToString(), true);
+                base.ChangeToolStripButtonVisible(ToolButton.Refresh.ToString(), true);
 
                 base.ChangeToolStripButtonVisible(ToolButton.Print.ToString(), false);
-                base.ChangeToolStripButtonVisible(ToolButton.Export.ToString(), false);
+                base.ChangeToolStripButtonVisible(ToolButton.ExportToExcel.ToString(), false);
                 base.ChangeToolStripButtonVisible(ToolButton.Browse.ToString(), false);
-                base.ChangeToolStripButtonVisible(ToolButton.ExportGrid.ToString(), false);
+                base.ChangeToolStripButtonVisible("ExportGrid", false);
 
                 base.ChangeToolStripButtonVisible(ToolButton.Save.ToString(), true);
 
@@ -222,22 +222,22 @@ namespace QUADEDOR.Sal
             bool functionResult = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     functionResult = RetrieveMasterList();
                     break;
-                case ToolButton.Add2:
+                case (ToolButton)94: // Add2 (self-defined)
                     functionResult = AddClick();
                     break;
                 case ToolButton.Save:
 
                     // The header is saved before the detail lines, because SaveDetailList refuses
                     // to run while the header ID is still 0.
-                    if (CurrentRowState == ContainerState.NewCreate || CurrentRowState == ContainerState.Modify)
+                    if (CurrentRowState == ContainerState.Add || CurrentRowState == ContainerState.Modify)
                     {
                         functionResult = SaveMaster();
                     }
 
-                    if (SlaveryRowState == ContainerState.Modify || SlaveryRowState == ContainerState.NewCreate)
+                    if (SlaveryRowState == ContainerState.Modify || SlaveryRowState == ContainerState.Add)
                     {
                         // When both parts are dirty, the detail result overwrites the header
                         // result, so a header failure can be masked by a detail success.
@@ -252,7 +252,7 @@ namespace QUADEDOR.Sal
                     functionResult = SubDeleteClick();
                     break;
 
-                case ToolButton.ExportGrid:
+                case (ToolButton)95: // ExportGrid (self-defined)
                     this.dgvMaster.ExportToExcel();
                     break;
 
@@ -288,16 +288,14 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {
-										   ToolButton.Retrieve,
-                                           ToolButton.Add2,
+										   ToolButton.Refresh,
 										   ToolButton.Save,
 										   ToolButton.Cancel,
 										   ToolButton.Delete,
                                            ToolButton.SubDelete,
-										   ToolButton.Exit,
+										   ToolButton.Close,
 										   ToolButton.Print,
-										   ToolButton.Export,
-										   ToolButton.ExportGrid,
+										   ToolButton.ExportToExcel,
 										   ToolButton.Browse,
 			};
 
@@ -308,8 +306,7 @@ namespace QUADEDOR.Sal
 							     new string[] {"SubAdd2"},
                                  new string[] {"InvoiceAbolish"},
 
-                                 new string[] {"CollectChange"},
-        };
+                                 new string[] {"CollectChange"}, new string[] { "Add2" }, new string[] { "ExportGrid" } };
         }
 
         #endregion
@@ -731,7 +728,7 @@ namespace QUADEDOR.Sal
         private bool AddClick()
         {
             // 设置发票类型可编辑
-            comb_Vinvoicecategory.EditMode = ControlEditMode.Update;
+            comb_Vinvoicecategory.EditMode = ControlEditMode.AnyEdit;
 
             dtInvoiceDate.ControlValue = GlobalClass.GetSysDate();
 
@@ -761,7 +758,7 @@ namespace QUADEDOR.Sal
             {
                 return functionResult;
             }
-            if (CurrentRowState == ContainerState.Modify || CurrentRowState == ContainerState.NewCreate)
+            if (CurrentRowState == ContainerState.Modify || CurrentRowState == ContainerState.Add)
             {
                 MessageBoxHelper.MessageBoxWarning("10428");
                 return functionResult;
@@ -978,7 +975,7 @@ namespace QUADEDOR.Sal
                         base.SetValueToGrid<StockInvoiceCDC>(newMaster);
 
                         // 保存完后设置发票类型不可编辑
-                        comb_Vinvoicecategory.EditMode = ControlEditMode.Browse;
+                        comb_Vinvoicecategory.EditMode = ControlEditMode.NoEdit;
                     }
                     else
                     {
@@ -1239,7 +1236,7 @@ namespace QUADEDOR.Sal
                 return;
             }
 
-            if (CurrentRowState == ContainerState.Modify || CurrentRowState == ContainerState.NewCreate)
+            if (CurrentRowState == ContainerState.Modify || CurrentRowState == ContainerState.Add)
             {
                 MessageBoxHelper.MessageBoxWarning("2003");
                 return;
@@ -1309,12 +1306,12 @@ namespace QUADEDOR.Sal
                 {
                     return false;
                 }
-                if (CurrentRowState == ContainerState.Modify || CurrentRowState == ContainerState.NewCreate)
+                if (CurrentRowState == ContainerState.Modify || CurrentRowState == ContainerState.Add)
                 {
                     MessageBoxHelper.MessageBoxWarning("2003");
                     return false;
                 }
-                if (SlaveryRowState == ContainerState.Modify || SlaveryRowState == ContainerState.NewCreate)
+                if (SlaveryRowState == ContainerState.Modify || SlaveryRowState == ContainerState.Add)
                 {
                     MessageBoxHelper.MessageBoxWarning("2002");
                     return false;
@@ -1408,7 +1405,7 @@ namespace QUADEDOR.Sal
 
             // Nothing is saved while the line grid is still in browse state. The changed values
             // then stay in the grid.
-            if(base.SlaveryRowState == ContainerState.Browse)
+            if(base.SlaveryRowState == ContainerState.NotModify)
             {
                 return;
             }
@@ -1464,9 +1461,9 @@ namespace QUADEDOR.Sal
             }
         }
 
-        protected override void AfterRefresh()
+        // MTMF has no refresh hook: the screen's own Refresh case reloads the list
+        protected void AfterRefresh()
         {
-            base.AfterRefresh();
             SetControlStateByIsAbolishAndFinanceFlag();
         }
         #endregion
@@ -1669,7 +1666,7 @@ namespace QUADEDOR.Sal
             this.qsVendorIDQ.ControlDataCol = "id|vvendorname|vvendorcode";
             this.qsVendorIDQ.ControlLabel = "Nvendorid";
             this.qsVendorIDQ.DisplayOnly = false;
-            this.qsVendorIDQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.qsVendorIDQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVendorIDQ.ErroCode = 0;
             this.qsVendorIDQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVendorIDQ.IsShowError = true;
@@ -1694,7 +1691,7 @@ namespace QUADEDOR.Sal
             this.txtInvoiceNo1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtInvoiceNo1.ControlLabel = "VInvoiceNo1";
             this.txtInvoiceNo1.DisplayOnly = false;
-            this.txtInvoiceNo1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtInvoiceNo1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtInvoiceNo1.ErroCode = 0;
             this.txtInvoiceNo1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtInvoiceNo1.LabelWidth = 100;
@@ -1719,7 +1716,7 @@ namespace QUADEDOR.Sal
             this.txtInvoiceNo2.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtInvoiceNo2.ControlLabel = "VInvoiceNo2";
             this.txtInvoiceNo2.DisplayOnly = false;
-            this.txtInvoiceNo2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtInvoiceNo2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtInvoiceNo2.ErroCode = 0;
             this.txtInvoiceNo2.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtInvoiceNo2.LabelWidth = 80;
@@ -1743,7 +1740,7 @@ namespace QUADEDOR.Sal
             this.dtBeginDate.ControlDataCol = "";
             this.dtBeginDate.ControlLabel = "DBegin";
             this.dtBeginDate.DisplayOnly = false;
-            this.dtBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.dtBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBeginDate.ErroCode = 0;
             this.dtBeginDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBeginDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1757,7 +1754,7 @@ namespace QUADEDOR.Sal
             this.dtBeginDate.ShowUpDown = false;
             this.dtBeginDate.Size = new System.Drawing.Size(220, 27);
             this.dtBeginDate.TabIndex = 3;
-            this.dtBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsVendor
             // 
@@ -1766,7 +1763,7 @@ namespace QUADEDOR.Sal
             this.qsVendor.ControlDataCol = "Nvendorid|Vvendorname|Vvendercode";
             this.qsVendor.ControlLabel = "*Nvendorid";
             this.qsVendor.DisplayOnly = true;
-            this.qsVendor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsVendor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsVendor.ErroCode = 0;
             this.qsVendor.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVendor.IsShowError = true;
@@ -1795,7 +1792,7 @@ namespace QUADEDOR.Sal
             this.cobInvoiceType.ControlLabel = "*VInvoiceType";
             this.cobInvoiceType.DisplayOnly = false;
             this.cobInvoiceType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobInvoiceType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobInvoiceType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobInvoiceType.ErroCode = 0;
             this.cobInvoiceType.LabelWidth = 100;
             this.cobInvoiceType.LanguageColumn = "VInvoiceTypeCode";
@@ -1817,7 +1814,7 @@ namespace QUADEDOR.Sal
             this.txtInvoiceNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtInvoiceNo.ControlLabel = "*Vinvoiceno";
             this.txtInvoiceNo.DisplayOnly = false;
-            this.txtInvoiceNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtInvoiceNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtInvoiceNo.ErroCode = 0;
             this.txtInvoiceNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtInvoiceNo.LabelWidth = 100;
@@ -1841,7 +1838,7 @@ namespace QUADEDOR.Sal
             this.dtInvoiceDate.ControlDataCol = "Dinvoicedate";
             this.dtInvoiceDate.ControlLabel = "Dinvoicedate";
             this.dtInvoiceDate.DisplayOnly = false;
-            this.dtInvoiceDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtInvoiceDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtInvoiceDate.ErroCode = 0;
             this.dtInvoiceDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtInvoiceDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1856,7 +1853,7 @@ namespace QUADEDOR.Sal
             this.dtInvoiceDate.Size = new System.Drawing.Size(232, 27);
             this.dtInvoiceDate.TabIndex = 4;
             this.dtInvoiceDate.TabStop = false;
-            this.dtInvoiceDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtInvoiceDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // nuTaxRate
             // 
@@ -1865,7 +1862,7 @@ namespace QUADEDOR.Sal
             this.nuTaxRate.ControlLabel = "*Ntaxate";
             this.nuTaxRate.DecimalPlaces = 2;
             this.nuTaxRate.DisplayOnly = false;
-            this.nuTaxRate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.nuTaxRate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.nuTaxRate.ErroCode = 0;
             this.nuTaxRate.LabelWidth = 100;
             this.nuTaxRate.LanguageColumn = "Ntaxate";
@@ -1888,7 +1885,7 @@ namespace QUADEDOR.Sal
             this.nuTaxRate.TabStop = false;
             this.nuTaxRate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nuTaxRate.ThousandSeparator = false;
-            this.nuTaxRate.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.nuTaxRate.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // nuNamt
             // 
@@ -1897,7 +1894,7 @@ namespace QUADEDOR.Sal
             this.nuNamt.ControlLabel = "Namt";
             this.nuNamt.DecimalPlaces = 2;
             this.nuNamt.DisplayOnly = false;
-            this.nuNamt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.nuNamt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.nuNamt.ErroCode = 0;
             this.nuNamt.LabelWidth = 100;
             this.nuNamt.LanguageColumn = "Namt";
@@ -1920,7 +1917,7 @@ namespace QUADEDOR.Sal
             this.nuNamt.TabStop = false;
             this.nuNamt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nuNamt.ThousandSeparator = true;
-            this.nuNamt.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.nuNamt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // nuNtax
             // 
@@ -1929,7 +1926,7 @@ namespace QUADEDOR.Sal
             this.nuNtax.ControlLabel = "Ntax";
             this.nuNtax.DecimalPlaces = 2;
             this.nuNtax.DisplayOnly = false;
-            this.nuNtax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.nuNtax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.nuNtax.ErroCode = 0;
             this.nuNtax.LabelWidth = 100;
             this.nuNtax.LanguageColumn = "Ntax";
@@ -1952,7 +1949,7 @@ namespace QUADEDOR.Sal
             this.nuNtax.TabStop = false;
             this.nuNtax.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nuNtax.ThousandSeparator = true;
-            this.nuNtax.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.nuNtax.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtRamark
             // 
@@ -1961,7 +1958,7 @@ namespace QUADEDOR.Sal
             this.txtRamark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtRamark.ControlLabel = "Vremark";
             this.txtRamark.DisplayOnly = false;
-            this.txtRamark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtRamark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtRamark.ErroCode = 0;
             this.txtRamark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtRamark.LabelWidth = 100;
@@ -1986,7 +1983,7 @@ namespace QUADEDOR.Sal
             this.nuID.ControlLabel = "ID";
             this.nuID.DecimalPlaces = 0;
             this.nuID.DisplayOnly = false;
-            this.nuID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.nuID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nuID.ErroCode = 0;
             this.nuID.LabelWidth = 100;
             this.nuID.LanguageColumn = "ID";
@@ -2008,7 +2005,7 @@ namespace QUADEDOR.Sal
             this.nuID.TabIndex = 10;
             this.nuID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nuID.ThousandSeparator = false;
-            this.nuID.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.nuID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.nuID.Visible = false;
             // 
             // chkVfinance
@@ -2017,7 +2014,7 @@ namespace QUADEDOR.Sal
             this.chkVfinance.ControlDataCol = "Vfinance";
             this.chkVfinance.ControlLabel = "Vfinance";
             this.chkVfinance.DisplayOnly = false;
-            this.chkVfinance.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.chkVfinance.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkVfinance.ErroCode = 0;
             this.chkVfinance.LabelLeft = true;
             this.chkVfinance.LabelWidth = 100;
@@ -2037,7 +2034,7 @@ namespace QUADEDOR.Sal
             this.dtEndDate.ControlDataCol = "";
             this.dtEndDate.ControlLabel = "DEnd";
             this.dtEndDate.DisplayOnly = false;
-            this.dtEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.dtEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEndDate.ErroCode = 0;
             this.dtEndDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEndDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -2051,7 +2048,7 @@ namespace QUADEDOR.Sal
             this.dtEndDate.ShowUpDown = false;
             this.dtEndDate.Size = new System.Drawing.Size(200, 27);
             this.dtEndDate.TabIndex = 4;
-            this.dtEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtIsAbolish
             // 
@@ -2060,7 +2057,7 @@ namespace QUADEDOR.Sal
             this.txtIsAbolish.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtIsAbolish.ControlLabel = "Visabolish";
             this.txtIsAbolish.DisplayOnly = false;
-            this.txtIsAbolish.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtIsAbolish.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtIsAbolish.ErroCode = 0;
             this.txtIsAbolish.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtIsAbolish.LabelWidth = 100;
@@ -2086,7 +2083,7 @@ namespace QUADEDOR.Sal
             this.chkIsAbolish.ControlDataCol = "Visabolish";
             this.chkIsAbolish.ControlLabel = "Visabolish";
             this.chkIsAbolish.DisplayOnly = false;
-            this.chkIsAbolish.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.chkIsAbolish.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.chkIsAbolish.ErroCode = 0;
             this.chkIsAbolish.LabelLeft = true;
             this.chkIsAbolish.LabelWidth = 100;
@@ -2110,7 +2107,7 @@ namespace QUADEDOR.Sal
             this.comb_Vinvoicecategory.ControlLabel = "userLabel1";
             this.comb_Vinvoicecategory.DisplayOnly = false;
             this.comb_Vinvoicecategory.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comb_Vinvoicecategory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.comb_Vinvoicecategory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.comb_Vinvoicecategory.ErroCode = 0;
             this.comb_Vinvoicecategory.LabelWidth = 100;
             this.comb_Vinvoicecategory.LanguageColumn = "VInvoiceClassCode";

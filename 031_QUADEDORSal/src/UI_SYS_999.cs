@@ -67,14 +67,12 @@ namespace QUADEDOR.Sal
             this.CommonButtons = new ToolButton[] {
                 ToolButton.Refresh,
                 ToolButton.Delete,
-                ToolButton.Clear,
                 ToolButton.Save,
                 ToolButton.Cancel,
             };
 
             this.SelfDefineButtons = new string[][]{
-                new string[] { "AddPerson"},
-            };
+                new string[] { "AddPerson"}, new string[] { "Clear" } };
         }
 
         /// <summary>

@@ -219,11 +219,11 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNOrgId.ControlDataCol = "|";
             this.qsNOrgId.ControlLabel = "事业部";
             this.qsNOrgId.DisplayOnly = false;
-            this.qsNOrgId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNOrgId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNOrgId.ErroCode = 0;
             this.qsNOrgId.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOrgId.IsShowError = true;
-            this.qsNOrgId.LabelWidth = 80F;
+            this.qsNOrgId.LabelWidth = 80;
             this.qsNOrgId.LanguageColumn = "";
             this.qsNOrgId.LanguageTable = "";
             this.qsNOrgId.Location = new System.Drawing.Point(3, 3);
@@ -235,7 +235,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNOrgId.Size = new System.Drawing.Size(349, 27);
             this.qsNOrgId.SubordinateLength = 163;
             this.qsNOrgId.TabIndex = 315;
-            this.qsNOrgId.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.qsNOrgId.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobSaleAreaQ
             // 
@@ -247,9 +247,9 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobSaleAreaQ.ControlLabel = "销售域1";
             this.cobSaleAreaQ.DisplayOnly = false;
             this.cobSaleAreaQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSaleAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobSaleAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSaleAreaQ.ErroCode = 0;
-            this.cobSaleAreaQ.LabelWidth = 80F;
+            this.cobSaleAreaQ.LabelWidth = 80;
             this.cobSaleAreaQ.LanguageColumn = "VSaleArea";
             this.cobSaleAreaQ.LanguageTable = "CashRebateApp";
             this.cobSaleAreaQ.Location = new System.Drawing.Point(3, 36);
@@ -259,7 +259,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobSaleAreaQ.SelectedIndex = -1;
             this.cobSaleAreaQ.Size = new System.Drawing.Size(255, 27);
             this.cobSaleAreaQ.TabIndex = 314;
-            this.cobSaleAreaQ.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.cobSaleAreaQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNDealerIdQ
             // 
@@ -268,11 +268,11 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNDealerIdQ.ControlDataCol = "|";
             this.qsNDealerIdQ.ControlLabel = "客户1";
             this.qsNDealerIdQ.DisplayOnly = false;
-            this.qsNDealerIdQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNDealerIdQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDealerIdQ.ErroCode = 0;
             this.qsNDealerIdQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDealerIdQ.IsShowError = true;
-            this.qsNDealerIdQ.LabelWidth = 80F;
+            this.qsNDealerIdQ.LabelWidth = 80;
             this.qsNDealerIdQ.LanguageColumn = "ncus";
             this.qsNDealerIdQ.LanguageTable = "CashRebateApp";
             this.qsNDealerIdQ.Location = new System.Drawing.Point(340, 3);
@@ -284,7 +284,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNDealerIdQ.Size = new System.Drawing.Size(326, 27);
             this.qsNDealerIdQ.SubordinateLength = 170;
             this.qsNDealerIdQ.TabIndex = 313;
-            this.qsNDealerIdQ.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.qsNDealerIdQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtdappdateQ
             // 
@@ -292,10 +292,10 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtdappdateQ.ControlDataCol = "";
             this.dtdappdateQ.ControlLabel = "单据日期1";
             this.dtdappdateQ.DisplayOnly = false;
-            this.dtdappdateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtdappdateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtdappdateQ.ErroCode = 0;
             this.dtdappdateQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
-            this.dtdappdateQ.LabelWidth = 80F;
+            this.dtdappdateQ.LabelWidth = 80;
             this.dtdappdateQ.LanguageColumn = "dappdate";
             this.dtdappdateQ.LanguageTable = "CashRebateApp";
             this.dtdappdateQ.Location = new System.Drawing.Point(3, 69);
@@ -305,7 +305,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtdappdateQ.ShowUpDown = false;
             this.dtdappdateQ.Size = new System.Drawing.Size(182, 27);
             this.dtdappdateQ.TabIndex = 312;
-            this.dtdappdateQ.validType = SOLRIFEN.UI.UserControls.ValidType.Time_Date;
+            this.dtdappdateQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtend
             // 
@@ -313,10 +313,10 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtend.ControlDataCol = "";
             this.dtend.ControlLabel = "--";
             this.dtend.DisplayOnly = false;
-            this.dtend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtend.ErroCode = 0;
             this.dtend.LabelForeColor = System.Drawing.SystemColors.ControlText;
-            this.dtend.LabelWidth = 10F;
+            this.dtend.LabelWidth = 10;
             this.dtend.LanguageColumn = "";
             this.dtend.LanguageTable = "CashRebateApp";
             this.dtend.Location = new System.Drawing.Point(187, 69);
@@ -326,7 +326,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtend.ShowUpDown = false;
             this.dtend.Size = new System.Drawing.Size(127, 27);
             this.dtend.TabIndex = 311;
-            this.dtend.validType = SOLRIFEN.UI.UserControls.ValidType.Time_Date;
+            this.dtend.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVBILLNOQ
             // 
@@ -335,10 +335,10 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVBILLNOQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBILLNOQ.ControlLabel = "申请单号1";
             this.txtVBILLNOQ.DisplayOnly = false;
-            this.txtVBILLNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVBILLNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBILLNOQ.ErroCode = 0;
             this.txtVBILLNOQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
-            this.txtVBILLNOQ.LabelWidth = 80F;
+            this.txtVBILLNOQ.LabelWidth = 80;
             this.txtVBILLNOQ.LanguageColumn = "vappno";
             this.txtVBILLNOQ.LanguageTable = "CashRebateApp";
             this.txtVBILLNOQ.Location = new System.Drawing.Point(340, 69);
@@ -363,9 +363,9 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVFINISHSTATEQ.ControlLabel = "单据状态1";
             this.cobVFINISHSTATEQ.DisplayOnly = false;
             this.cobVFINISHSTATEQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFINISHSTATEQ.ErroCode = 0;
-            this.cobVFINISHSTATEQ.LabelWidth = 80F;
+            this.cobVFINISHSTATEQ.LabelWidth = 80;
             this.cobVFINISHSTATEQ.LanguageColumn = "vfinishstatename";
             this.cobVFINISHSTATEQ.LanguageTable = "CashRebateApp";
             this.cobVFINISHSTATEQ.Location = new System.Drawing.Point(340, 36);
@@ -375,7 +375,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVFINISHSTATEQ.SelectedIndex = -1;
             this.cobVFINISHSTATEQ.Size = new System.Drawing.Size(326, 27);
             this.cobVFINISHSTATEQ.TabIndex = 309;
-            this.cobVFINISHSTATEQ.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.cobVFINISHSTATEQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobNSaleOffice
             // 
@@ -387,9 +387,9 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobNSaleOffice.ControlLabel = "销售总部";
             this.cobNSaleOffice.DisplayOnly = false;
             this.cobNSaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browser;
+            this.cobNSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobNSaleOffice.ErroCode = 0;
-            this.cobNSaleOffice.LabelWidth = 80F;
+            this.cobNSaleOffice.LabelWidth = 80;
             this.cobNSaleOffice.LanguageColumn = "";
             this.cobNSaleOffice.LanguageTable = "";
             this.cobNSaleOffice.Location = new System.Drawing.Point(103, 18);
@@ -400,7 +400,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobNSaleOffice.Size = new System.Drawing.Size(249, 27);
             this.cobNSaleOffice.TabIndex = 316;
             this.cobNSaleOffice.TabStop = false;
-            this.cobNSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.cobNSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobNSaleOffice.Visible = false;
             // 
             // cobSaleArea
@@ -413,9 +413,9 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobSaleArea.ControlLabel = "*销售域1";
             this.cobSaleArea.DisplayOnly = false;
             this.cobSaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browser;
+            this.cobSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobSaleArea.ErroCode = 0;
-            this.cobSaleArea.LabelWidth = 110F;
+            this.cobSaleArea.LabelWidth = 110;
             this.cobSaleArea.LanguageColumn = "VSaleArea";
             this.cobSaleArea.LanguageTable = "CashRebateApp";
             this.cobSaleArea.Location = new System.Drawing.Point(7, 33);
@@ -426,7 +426,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobSaleArea.Size = new System.Drawing.Size(326, 27);
             this.cobSaleArea.TabIndex = 325;
             this.cobSaleArea.TabStop = false;
-            this.cobSaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.cobSaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNDealerId
             // 
@@ -435,11 +435,11 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNDealerId.ControlDataCol = "ncuSid|vcusname|vcus";
             this.qsNDealerId.ControlLabel = "*客户1";
             this.qsNDealerId.DisplayOnly = false;
-            this.qsNDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browser;
+            this.qsNDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNDealerId.ErroCode = 0;
             this.qsNDealerId.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDealerId.IsShowError = true;
-            this.qsNDealerId.LabelWidth = 100F;
+            this.qsNDealerId.LabelWidth = 100;
             this.qsNDealerId.LanguageColumn = "ncus";
             this.qsNDealerId.LanguageTable = "CashRebateApp";
             this.qsNDealerId.Location = new System.Drawing.Point(334, 3);
@@ -452,7 +452,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNDealerId.SubordinateLength = 170;
             this.qsNDealerId.TabIndex = 324;
             this.qsNDealerId.TabStop = false;
-            this.qsNDealerId.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.qsNDealerId.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numnrebate
             // 
@@ -461,9 +461,9 @@ namespace QUADEDOR.SAL.BRADALOR
             this.numnrebate.ControlLabel = "返利额度";
             this.numnrebate.DecimalPlaces = 2;
             this.numnrebate.DisplayOnly = false;
-            this.numnrebate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browser;
+            this.numnrebate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numnrebate.ErroCode = 0;
-            this.numnrebate.LabelWidth = 100F;
+            this.numnrebate.LabelWidth = 100;
             this.numnrebate.LanguageColumn = "nrebate";
             this.numnrebate.LanguageTable = "CashRebateApp";
             this.numnrebate.Location = new System.Drawing.Point(334, 33);
@@ -484,7 +484,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.numnrebate.TabStop = false;
             this.numnrebate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numnrebate.ThousandSeparator = false;
-            this.numnrebate.validType = SOLRIFEN.UI.UserControls.ValidType.Double;
+            this.numnrebate.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVBILLNO
             // 
@@ -493,10 +493,10 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVBILLNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBILLNO.ControlLabel = "申请单号1";
             this.txtVBILLNO.DisplayOnly = false;
-            this.txtVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browser;
+            this.txtVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBILLNO.ErroCode = 0;
             this.txtVBILLNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
-            this.txtVBILLNO.LabelWidth = 110F;
+            this.txtVBILLNO.LabelWidth = 110;
             this.txtVBILLNO.LanguageColumn = "vbillno";
             this.txtVBILLNO.LanguageTable = "CashRebateApp";
             this.txtVBILLNO.Location = new System.Drawing.Point(7, 3);
@@ -519,11 +519,11 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsOperator.ControlDataCol = "noperator|voperatorname|voperator";
             this.qsOperator.ControlLabel = "操作员1";
             this.qsOperator.DisplayOnly = false;
-            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browser;
+            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsOperator.ErroCode = 0;
             this.qsOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOperator.IsShowError = true;
-            this.qsOperator.LabelWidth = 110F;
+            this.qsOperator.LabelWidth = 110;
             this.qsOperator.LanguageColumn = "noperator";
             this.qsOperator.LanguageTable = "CashRebateApp";
             this.qsOperator.Location = new System.Drawing.Point(7, 183);
@@ -536,7 +536,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsOperator.SubordinateLength = 137;
             this.qsOperator.TabIndex = 322;
             this.qsOperator.TabStop = false;
-            this.qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDTStamp
             // 
@@ -544,10 +544,10 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDTStamp.ControlDataCol = "DTStamp";
             this.dtcDTStamp.ControlLabel = "时间戳1";
             this.dtcDTStamp.DisplayOnly = false;
-            this.dtcDTStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtcDTStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTStamp.ErroCode = 0;
             this.dtcDTStamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
-            this.dtcDTStamp.LabelWidth = 100F;
+            this.dtcDTStamp.LabelWidth = 100;
             this.dtcDTStamp.LanguageColumn = "DTStamp";
             this.dtcDTStamp.LanguageTable = "CashRebateApp";
             this.dtcDTStamp.Location = new System.Drawing.Point(558, 164);
@@ -557,7 +557,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDTStamp.ShowUpDown = false;
             this.dtcDTStamp.Size = new System.Drawing.Size(121, 27);
             this.dtcDTStamp.TabIndex = 321;
-            this.dtcDTStamp.validType = SOLRIFEN.UI.UserControls.ValidType.Time_Date;
+            this.dtcDTStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTStamp.Visible = false;
             // 
             // numID
@@ -567,9 +567,9 @@ namespace QUADEDOR.SAL.BRADALOR
             this.numID.ControlLabel = "ID1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
-            this.numID.LabelWidth = 100F;
+            this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
             this.numID.LanguageTable = "CashRebateApp";
             this.numID.Location = new System.Drawing.Point(532, 151);
@@ -589,7 +589,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.numID.TabIndex = 320;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Double;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // RtxtVINSTRUCTION
@@ -599,10 +599,10 @@ namespace QUADEDOR.SAL.BRADALOR
             this.RtxtVINSTRUCTION.ControlDataCol = "VINSTRUCTION";
             this.RtxtVINSTRUCTION.ControlLabel = "*备注1";
             this.RtxtVINSTRUCTION.DisplayOnly = false;
-            this.RtxtVINSTRUCTION.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browser;
+            this.RtxtVINSTRUCTION.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.RtxtVINSTRUCTION.ErroCode = 0;
             this.RtxtVINSTRUCTION.ForceLengthLimit = false;
-            this.RtxtVINSTRUCTION.LabelWidth = 110F;
+            this.RtxtVINSTRUCTION.LabelWidth = 110;
             this.RtxtVINSTRUCTION.LanguageColumn = "vinstruction";
             this.RtxtVINSTRUCTION.LanguageTable = "CashRebateApp";
             this.RtxtVINSTRUCTION.Location = new System.Drawing.Point(7, 69);
@@ -613,7 +613,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.RtxtVINSTRUCTION.Size = new System.Drawing.Size(676, 70);
             this.RtxtVINSTRUCTION.TabIndex = 319;
             this.RtxtVINSTRUCTION.TabStop = false;
-            this.RtxtVINSTRUCTION.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.RtxtVINSTRUCTION.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVFINISHSTATE
             // 
@@ -625,9 +625,9 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVFINISHSTATE.ControlLabel = "单据状态1";
             this.cobVFINISHSTATE.DisplayOnly = false;
             this.cobVFINISHSTATE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browser;
+            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFINISHSTATE.ErroCode = 0;
-            this.cobVFINISHSTATE.LabelWidth = 110F;
+            this.cobVFINISHSTATE.LabelWidth = 110;
             this.cobVFINISHSTATE.LanguageColumn = "vfinishstatename";
             this.cobVFINISHSTATE.LanguageTable = "CashRebateApp";
             this.cobVFINISHSTATE.Location = new System.Drawing.Point(7, 150);
@@ -638,7 +638,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVFINISHSTATE.Size = new System.Drawing.Size(326, 27);
             this.cobVFINISHSTATE.TabIndex = 316;
             this.cobVFINISHSTATE.TabStop = false;
-            this.cobVFINISHSTATE.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.cobVFINISHSTATE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtdappdate
             // 
@@ -646,10 +646,10 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtdappdate.ControlDataCol = "DAPPDATE";
             this.dtdappdate.ControlLabel = "申请日期1";
             this.dtdappdate.DisplayOnly = false;
-            this.dtdappdate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browser;
+            this.dtdappdate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtdappdate.ErroCode = 0;
             this.dtdappdate.LabelForeColor = System.Drawing.SystemColors.ControlText;
-            this.dtdappdate.LabelWidth = 100F;
+            this.dtdappdate.LabelWidth = 100;
             this.dtdappdate.LanguageColumn = "dappdate";
             this.dtdappdate.LanguageTable = "CashRebateApp";
             this.dtdappdate.Location = new System.Drawing.Point(334, 183);
@@ -660,7 +660,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtdappdate.Size = new System.Drawing.Size(188, 27);
             this.dtdappdate.TabIndex = 318;
             this.dtdappdate.TabStop = false;
-            this.dtdappdate.validType = SOLRIFEN.UI.UserControls.ValidType.Time_Date;
+            this.dtdappdate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SAL_OTH_0033_BRADALOR
             // 

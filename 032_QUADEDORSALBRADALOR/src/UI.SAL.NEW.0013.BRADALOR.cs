@@ -2,9 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DMSClient;
 using SOLRIFEN.UI.UserControls;
-using QUADEDOR.UIWorker.Common;
 
 namespace QUADEDOR.SAL.BRADALOR
 {
@@ -79,11 +77,11 @@ namespace QUADEDOR.SAL.BRADALOR
             // makes it read-only.
             if (v == "22")
             {
-                this.txtVsalofficememo.EditMode = ControlEditMode.Add;
+                this.txtVsalofficememo.EditMode = ControlEditMode.NewEdit;
             }
             else
             {
-                this.txtVsalofficememo.EditMode = ControlEditMode.ReadOnly;
+                this.txtVsalofficememo.EditMode = ControlEditMode.NoEdit;
             }
 
             return true;

@@ -14,26 +14,26 @@ namespace QUADEDOR.SAL.BRADALOR
 
             // These fields are locked on every status change, so nothing the base class unlocked
             // stays editable here.
-            txtVtaskbill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
-            numNdefinite.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
-            txtVdefinitememo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
-            dtcDdefinite.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
-            txtVsuggestmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
-            txtVreviewmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
-            txtVreviewperson.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            txtVtaskbill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+            numNdefinite.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+            txtVdefinitememo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+            dtcDdefinite.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+            txtVsuggestmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+            txtVreviewmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+            txtVreviewperson.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 
             // Only status "10", the first in the filter list and the default, unlocks the
             // development-support note and the sales-commit flag. Every other status, including an
             // empty value, leaves them read-only.
             if (cobVfinishstateValue == "10")
             {
-                txtVsupportdevelopmentmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
-                cbVsalcommitflag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+                txtVsupportdevelopmentmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                cbVsalcommitflag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             }
             else
             {
-                txtVsupportdevelopmentmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
-                cbVsalcommitflag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+                txtVsupportdevelopmentmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                cbVsalcommitflag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
             return true;
         }

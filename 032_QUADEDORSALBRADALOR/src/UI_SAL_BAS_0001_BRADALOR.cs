@@ -4,9 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
-using SOLRIFEN.UI.DMSDataGridView;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.IO;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
@@ -19,7 +17,7 @@ namespace QUADEDOR.SAL.BRADALOR
 {
     public class UI_SAL_BAS_0001_BRADALOR : DGMF
     {
-        private OtherSVC_BRADALORProxy.LoginKey loginKey;
+        private QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.LoginKey loginKey;
         private System.ComponentModel.IContainer components = null;
         private DateTimeControl dtDate;
 
@@ -41,7 +39,7 @@ namespace QUADEDOR.SAL.BRADALOR
         private void UI_SAL_BAS_0001_BRADALOR_Load(object sender, EventArgs e)
         {
             // The login key is read at load time and passed to every service call on this screen.
-            this.loginKey = this.GetLoginKey<OtherSVC_BRADALORProxy.LoginKey>();
+            this.loginKey = this.GetLoginKey<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.LoginKey>();
 
             string year = GlobalClassTDS.GetParameter(loginKey.CompanyId, "CURRENTY");
             string month = GlobalClassTDS.GetParameter(loginKey.CompanyId, "CURRENTM");
@@ -62,8 +60,8 @@ namespace QUADEDOR.SAL.BRADALOR
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Import,
-                ToolButton.ExportToTxt, ToolButton.ExportToXml, ToolButton.Table, ToolButton.ModifyLog };
+            this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Import, ToolButton.ModifyLog };
+            SelfDefineButtons = new string[][] { new string[] { "ExportToTxt" }, new string[] { "ExportToXml" }, new string[] { "Table" } };
         }
 
         /// <summary>
@@ -81,7 +79,7 @@ namespace QUADEDOR.SAL.BRADALOR
         private bool RetrieveData()
         {
             bool result = true;
-            using (OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient Retrieve = ProxyInstance.GetOtherSVC_BRADALORClient())
+            using (QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient Retrieve = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetOtherSVC_BRADALORClient())
             {
                 try
                 {
@@ -116,7 +114,7 @@ namespace QUADEDOR.SAL.BRADALOR
         private bool SaveData()
         {
             bool result = true;
-            using (OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient Save = ProxyInstance.GetOtherSVC_BRADALORClient())
+            using (QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient Save = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetOtherSVC_BRADALORClient())
             {
                 try
                 {
@@ -286,7 +284,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtDate.ControlLabel = "年月";
             this.dtDate.CustomFormat = "yyyy年MM月";
             this.dtDate.DisplayOnly = false;
-            this.dtDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDate.ErroCode = 0;
             this.dtDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDate.LabelWidth = 100;
@@ -299,7 +297,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtDate.ShowUpDown = false;
             this.dtDate.Size = new System.Drawing.Size(232, 27);
             this.dtDate.TabIndex = 2;
-            this.dtDate.validType = SOLRIFEN.UI.UserControls.ValidType.ValidatingDate;
+            this.dtDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SAL_BAS_0001_BRADALOR
             // 

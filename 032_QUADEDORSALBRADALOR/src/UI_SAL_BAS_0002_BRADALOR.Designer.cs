@@ -143,7 +143,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.numId.ControlLabel = "Id";
             this.numId.DecimalPlaces = 2;
             this.numId.DisplayOnly = false;
-            this.numId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numId.ErroCode = 0;
             this.numId.LabelWidth = 100;
             this.numId.LanguageColumn = "Id";
@@ -165,7 +165,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.numId.TabIndex = 0;
             this.numId.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numId.ThousandSeparator = false;
-            this.numId.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.numId.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numId.Visible = false;
             // 
             // dtcDTStamp
@@ -174,7 +174,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDTStamp.ControlDataCol = "DTStamp";
             this.dtcDTStamp.ControlLabel = "DTStamp";
             this.dtcDTStamp.DisplayOnly = false;
-            this.dtcDTStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtcDTStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTStamp.ErroCode = 0;
             this.dtcDTStamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTStamp.LabelWidth = 60;
@@ -197,7 +197,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNDepartment.ControlDataCol = "NDepartment|VDepartmentText|VDepartment";
             this.qsNDepartment.ControlLabel = "NDepartment";
             this.qsNDepartment.DisplayOnly = false;
-            this.qsNDepartment.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNDepartment.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDepartment.ErroCode = 0;
             this.qsNDepartment.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDepartment.IsShowError = true;
@@ -213,7 +213,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNDepartment.Size = new System.Drawing.Size(369, 27);
             this.qsNDepartment.SubordinateLength = 163;
             this.qsNDepartment.TabIndex = 2;
-            this.qsNDepartment.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.qsNDepartment.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsNDepartment2
             // 
@@ -222,7 +222,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNDepartment2.ControlDataCol = "NDepartment2|VDepartmentText2|VDepartment2";
             this.qsNDepartment2.ControlLabel = "NDepartment2";
             this.qsNDepartment2.DisplayOnly = false;
-            this.qsNDepartment2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNDepartment2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDepartment2.ErroCode = 0;
             this.qsNDepartment2.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDepartment2.IsShowError = true;
@@ -238,7 +238,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNDepartment2.Size = new System.Drawing.Size(369, 27);
             this.qsNDepartment2.SubordinateLength = 163;
             this.qsNDepartment2.TabIndex = 3;
-            this.qsNDepartment2.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.qsNDepartment2.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsNFlat
             // 
@@ -247,7 +247,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNFlat.ControlDataCol = "NFlat|VFlatText|VFlat";
             this.qsNFlat.ControlLabel = "NFlat";
             this.qsNFlat.DisplayOnly = false;
-            this.qsNFlat.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNFlat.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNFlat.ErroCode = 0;
             this.qsNFlat.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNFlat.IsShowError = true;
@@ -263,7 +263,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNFlat.Size = new System.Drawing.Size(369, 27);
             this.qsNFlat.SubordinateLength = 163;
             this.qsNFlat.TabIndex = 4;
-            this.qsNFlat.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.qsNFlat.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsNPdtseries
             // 
@@ -272,7 +272,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNPdtseries.ControlDataCol = "NPdtseries|VPdtseriesText|VPdtseries";
             this.qsNPdtseries.ControlLabel = "NPdtseries";
             this.qsNPdtseries.DisplayOnly = false;
-            this.qsNPdtseries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNPdtseries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNPdtseries.ErroCode = 0;
             this.qsNPdtseries.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNPdtseries.IsShowError = true;
@@ -288,7 +288,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNPdtseries.Size = new System.Drawing.Size(369, 27);
             this.qsNPdtseries.SubordinateLength = 163;
             this.qsNPdtseries.TabIndex = 5;
-            this.qsNPdtseries.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.qsNPdtseries.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsNDealer
             // 
@@ -297,7 +297,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNDealer.ControlDataCol = "NDealer|VDealerText|VDealer";
             this.qsNDealer.ControlLabel = "NDealer";
             this.qsNDealer.DisplayOnly = false;
-            this.qsNDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDealer.ErroCode = 0;
             this.qsNDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDealer.IsShowError = true;
@@ -313,7 +313,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNDealer.Size = new System.Drawing.Size(369, 27);
             this.qsNDealer.SubordinateLength = 163;
             this.qsNDealer.TabIndex = 6;
-            this.qsNDealer.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.qsNDealer.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsNDepartmentS
             // 
@@ -322,7 +322,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNDepartmentS.ControlDataCol = "NDepartment|VDepartmentText|VDepartment";
             this.qsNDepartmentS.ControlLabel = "NDepartment";
             this.qsNDepartmentS.DisplayOnly = false;
-            this.qsNDepartmentS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNDepartmentS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDepartmentS.ErroCode = 0;
             this.qsNDepartmentS.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDepartmentS.IsShowError = true;
@@ -338,7 +338,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNDepartmentS.Size = new System.Drawing.Size(369, 27);
             this.qsNDepartmentS.SubordinateLength = 163;
             this.qsNDepartmentS.TabIndex = 7;
-            this.qsNDepartmentS.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.qsNDepartmentS.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsNDepartment2S
             // 
@@ -347,7 +347,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNDepartment2S.ControlDataCol = "NDepartment2|VDepartmentText2|VDepartment2";
             this.qsNDepartment2S.ControlLabel = "NDepartment2";
             this.qsNDepartment2S.DisplayOnly = false;
-            this.qsNDepartment2S.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNDepartment2S.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDepartment2S.ErroCode = 0;
             this.qsNDepartment2S.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDepartment2S.IsShowError = true;
@@ -363,7 +363,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNDepartment2S.Size = new System.Drawing.Size(369, 27);
             this.qsNDepartment2S.SubordinateLength = 163;
             this.qsNDepartment2S.TabIndex = 8;
-            this.qsNDepartment2S.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.qsNDepartment2S.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsNFlatS
             // 
@@ -372,7 +372,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNFlatS.ControlDataCol = "NFlat|VFlatText|VFlat";
             this.qsNFlatS.ControlLabel = "NFlat";
             this.qsNFlatS.DisplayOnly = false;
-            this.qsNFlatS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNFlatS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNFlatS.ErroCode = 0;
             this.qsNFlatS.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNFlatS.IsShowError = true;
@@ -388,7 +388,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNFlatS.Size = new System.Drawing.Size(369, 27);
             this.qsNFlatS.SubordinateLength = 163;
             this.qsNFlatS.TabIndex = 9;
-            this.qsNFlatS.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.qsNFlatS.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsNPdtseriesS
             // 
@@ -397,7 +397,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNPdtseriesS.ControlDataCol = "NPdtseries|VPdtseriesText|VPdtseries";
             this.qsNPdtseriesS.ControlLabel = "NPdtseries";
             this.qsNPdtseriesS.DisplayOnly = false;
-            this.qsNPdtseriesS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNPdtseriesS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNPdtseriesS.ErroCode = 0;
             this.qsNPdtseriesS.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNPdtseriesS.IsShowError = true;
@@ -413,7 +413,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNPdtseriesS.Size = new System.Drawing.Size(369, 27);
             this.qsNPdtseriesS.SubordinateLength = 163;
             this.qsNPdtseriesS.TabIndex = 10;
-            this.qsNPdtseriesS.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.qsNPdtseriesS.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsNDealerS
             // 
@@ -422,7 +422,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNDealerS.ControlDataCol = "NDealer|VDealerText|VDealer";
             this.qsNDealerS.ControlLabel = "NDealer";
             this.qsNDealerS.DisplayOnly = false;
-            this.qsNDealerS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNDealerS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDealerS.ErroCode = 0;
             this.qsNDealerS.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDealerS.IsShowError = true;
@@ -438,7 +438,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNDealerS.Size = new System.Drawing.Size(369, 27);
             this.qsNDealerS.SubordinateLength = 163;
             this.qsNDealerS.TabIndex = 11;
-            this.qsNDealerS.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.qsNDealerS.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SAL_BAS_0002_BRADALOR
             // 

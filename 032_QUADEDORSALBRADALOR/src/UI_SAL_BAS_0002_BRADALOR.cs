@@ -8,6 +8,7 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy.BRADALOR;
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SAL.BRADALOR
 {
@@ -15,7 +16,7 @@ namespace QUADEDOR.SAL.BRADALOR
     {
         #region 附加模块变量定义
 
-        private OtherSVC_BRADALORProxy.LoginKey loginKey;
+        private QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.LoginKey loginKey;
 
         #endregion
 
@@ -30,7 +31,7 @@ namespace QUADEDOR.SAL.BRADALOR
 
         private void MyInit()
         {
-            base.SelectedStyle = STStyle.SpecBV;                        // 1式Browse-View 3式:Grid_Modify_Style
+            base.SelectedStyle = STStyle.STSP;                        // 1式Browse-View 3式:Grid_Modify_Style
             base.PrimaryKey = "Id";
 
             this.Load += new System.EventHandler(UI_SAL_BAS_0002_BRADALOR_Load);
@@ -41,7 +42,7 @@ namespace QUADEDOR.SAL.BRADALOR
         /// </summary>
         private void UI_SAL_BAS_0002_BRADALOR_Load(object sender, EventArgs e)
         {
-            loginKey = this.GetLoginKey<OtherSVC_BRADALORProxy.LoginKey>();
+            loginKey = this.GetLoginKey<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.LoginKey>();
 
             qsNDepartmentS.BindingSource("104368", 
                 new string[] { QUADEDOR.Global.RunTimeInformation.Language, QUADEDOR.Global.RunTimeInformation.CompanyId.ToString() },
@@ -103,11 +104,11 @@ namespace QUADEDOR.SAL.BRADALOR
         private bool btnRetrieveSTSP_ButtonClick(object sender, EventArgs e)
         {
             bool Result = true;
-            using (OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient theSvrMgr = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetOtherSVC_BRADALORClient())
+            using (QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient theSvrMgr = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetOtherSVC_BRADALORClient())
             {
                 try
                 {
-                    BindingList<OtherSVC_BRADALORProxy.SalWorkingRelationShip> theDOs = new BindingList<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.SalWorkingRelationShip>();
+                    BindingList<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.SalWorkingRelationShip> theDOs = new BindingList<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.SalWorkingRelationShip>();
 
                     // Each filter is passed as its decimal value; a picker left empty still takes
                     // part in the call, and the service decides how an unset filter is treated.
@@ -115,7 +116,7 @@ namespace QUADEDOR.SAL.BRADALOR
                                     qsNDepartment2S.ControlValueDecimal, qsNFlatS.ControlValueDecimal,
                                     qsNPdtseriesS.ControlValueDecimal, qsNDealerS.ControlValueDecimal,  loginKey);
                     //检索数据
-                    dgvSTSPBrowse.SetDataSource<OtherSVC_BRADALORProxy.SalWorkingRelationShip>("DO_SalWorkingRelationShip", theDOs);
+                    dgvSTSPBrowse.SetDataSource<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.SalWorkingRelationShip>("DO_SalWorkingRelationShip", theDOs);
                 }
                 catch (Exception ex)
                 {
@@ -176,8 +177,8 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             // 设置显示的button
             //基本维护窗体Buttons列表 
-            base.CommonButtons = new ToolButton[] {ToolButton.buttonNew,ToolButton.buttonDelete,ToolButton.buttonCancel
-                                                     , ToolButton.buttonSave, ToolButton.buttonModify, ToolButton.buttonPrint};
+            base.CommonButtons = new ToolButton[] {ToolButton.Add,ToolButton.Delete,ToolButton.Cancel
+                                                     , ToolButton.Save, ToolButton.Modify, ToolButton.Print};
         }
 
         /// <summary>
@@ -188,19 +189,19 @@ namespace QUADEDOR.SAL.BRADALOR
             ToolButton btn = (ToolButton)itemIndex;
             switch (btn)
             {
-                case ToolButton.buttonNew:
+                case ToolButton.Add:
                     // AddClick does nothing and returns true, leaving new-record handling to the
                     // base form.
                     return AddClick();
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     // Save only goes to the service while the row is being edited or is new;
                     // otherwise the case breaks out and the click reports success without saving.
-                    if (this.CurrentRowState == ContainerState.EDIT || this.CurrentRowState == ContainerState.NEW)
+                    if (this.CurrentRowState == ContainerState.Modify || this.CurrentRowState == ContainerState.Add)
                     {
                         return SaveClick();
                     }
                     break;
-                case ToolButton.buttonDelete:
+                case ToolButton.Delete:
                     return DeleteClick();
             }
 
@@ -223,11 +224,11 @@ namespace QUADEDOR.SAL.BRADALOR
         private bool SaveClick()
         {
             bool Result = true;
-            using (OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient theSvrMgr = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetOtherSVC_BRADALORClient())
+            using (QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient theSvrMgr = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetOtherSVC_BRADALORClient())
             {
                 try
                 {
-                    OtherSVC_BRADALORProxy.SalWorkingRelationShip theDO = this.GetSingleDC<OtherSVC_BRADALORProxy.SalWorkingRelationShip>();
+                    QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.SalWorkingRelationShip theDO = this.GetSingleDC<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.SalWorkingRelationShip>();
                     // Company, operator and operation time are stamped on the client just before
                     // saving, overwriting whatever the form held for these fields.
                     theDO.NCompanyId = QUADEDOR.Global.RunTimeInformation.CompanyId;
@@ -236,7 +237,7 @@ namespace QUADEDOR.SAL.BRADALOR
                     // The record is passed by ref so values the service sets, such as Id and
                     // DTStamp, come back and are written into the grid row.
                     Result = theSvrMgr.SaveSalWorkingRelationShip(ref theDO, loginKey);
-                    this.SetValueToGrid<OtherSVC_BRADALORProxy.SalWorkingRelationShip>(theDO);
+                    this.SetValueToGrid<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.SalWorkingRelationShip>(theDO);
                 }
                 catch (Exception ex)
                 {
@@ -260,11 +261,11 @@ namespace QUADEDOR.SAL.BRADALOR
         private bool DeleteClick()
         {
             bool Result = true;
-            using (OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient theSvrMgr = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetOtherSVC_BRADALORClient())
+            using (QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient theSvrMgr = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetOtherSVC_BRADALORClient())
             {
                 try
                 {
-                    OtherSVC_BRADALORProxy.SalWorkingRelationShip theDO = this.GetSingleDC<OtherSVC_BRADALORProxy.SalWorkingRelationShip>();
+                    QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.SalWorkingRelationShip theDO = this.GetSingleDC<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.SalWorkingRelationShip>();
                     // Delete sends the current single record as loaded into the form, and the
                     // service result decides whether deletion succeeded.
                     Result = theSvrMgr.DeleteSalWorkingRelationShip(theDO, loginKey);

@@ -9,6 +9,7 @@ using QUADEDOR.Global;
 using QUADEDOR.SYS03;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.BRADALOR;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SAL.BRADALOR
 {
@@ -25,7 +26,7 @@ namespace QUADEDOR.SAL.BRADALOR
         /// <summary>
         /// 登录key
         /// </summary>
-        private OtherSVC_BRADALORProxy.LoginKey loginKey2 = new OtherSVC_BRADALORProxy.LoginKey();
+        private QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.LoginKey loginKey2 = new QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.LoginKey();
         
         /// <summary>
         /// 构造函数
@@ -54,7 +55,7 @@ namespace QUADEDOR.SAL.BRADALOR
             // checks it, but only for rows whose flag is ticked.
             dgvMaintain.SetColumnMustFill("VREASON");
 
-            btnRetrieve.ButtonClick += new EventAndDelegate.ButtonClickeHanlder(btnQuery_ButtonClick);
+            btnRetrieve.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(btnQuery_ButtonClick);
         }
 
         /// <summary>
@@ -63,13 +64,12 @@ namespace QUADEDOR.SAL.BRADALOR
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] {
-                ToolButton.Save,ToolButton.ModifyLog,ToolButton.Artifice,
-                ToolButton.Edit,ToolButton.Exit,ToolButton.Refresh
+                ToolButton.Save,ToolButton.ModifyLog,
+                ToolButton.Modify,ToolButton.Close,ToolButton.Refresh
             };
             SelfDefineButtons = new string[][] { 
                 new string[] { "Save"},// 保存
-
-            };
+                new string[] { "Artifice" } };
         }
 
         /// <summary>
@@ -97,7 +97,7 @@ namespace QUADEDOR.SAL.BRADALOR
             {
                 OpenModifyLogForm();
             }
-            else if (itemIndex == (int)ToolButton.User + (int)SelfDefineButton.Save)
+            else if (itemIndex == 91) // Save (self-defined)
             {
                 returnValue = DoSave();
             }
@@ -116,12 +116,12 @@ namespace QUADEDOR.SAL.BRADALOR
         private void UI_SAL_BAS_0003_BRADALOR_Load(object sender, EventArgs e)
         {
             loginKey = GetLoginKey<LoginKey>();
-            loginKey2 = GetLoginKey<OtherSVC_BRADALORProxy.LoginKey>();
+            loginKey2 = GetLoginKey<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.LoginKey>();
 
             // The product list depends on the machine model, so the model control is bound before
             // the product control is bound with its value.
             qsSalType.BindingSource("104448", new string[] { loginKey.LanguageCode }, "nsaltype", "vsaltypetext", "VSalType"); 
-            qsSalType.AfterSelectedData += new EventAndDelegate.TipControlSelectHanlder(qsSalType_AfterSelectedData);
+            qsSalType.AfterSelectedData += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlSelectHanlder(qsSalType_AfterSelectedData);
 
             dgvMaintain.CellValueChanged += new DataGridViewCellEventHandler(dgvMaintain_CellValueChanged);
             dgvMaintain.CurrentCellDirtyStateChanged += new EventHandler(dgvMaintain_CurrentCellDirtyStateChanged);
@@ -229,14 +229,14 @@ namespace QUADEDOR.SAL.BRADALOR
 
             // Only new and changed rows are sent. Each one is stamped with the operator and the
             // system date before the call.
-            BindingList<OtherSVC_BRADALORProxy.ProductLimitFlag> blFlag = this.dgvMaintain.GetNewAndModifyRows2<OtherSVC_BRADALORProxy.ProductLimitFlag>();
+            BindingList<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.ProductLimitFlag> blFlag = this.dgvMaintain.GetNewAndModifyRows2<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.ProductLimitFlag>();
             foreach (var item in blFlag)
             {
                 item.NOPERATOR = loginKey2.OperatorId;
                 item.DOPERATE = GlobalClass.GetSysDate();
             }
 
-            using (OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient proxy = ProxyInstance.GetOtherSVC_BRADALORClient())
+            using (QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient proxy = ProxyInstance.GetOtherSVC_BRADALORClient())
             {
                 try
                 {
@@ -248,7 +248,7 @@ namespace QUADEDOR.SAL.BRADALOR
                     {
                         foreach (var item in blFlag)
                         {
-                            this.dgvMaintain.AddRowToGridView(item, ContainerState.UNMODIFY, "ID", 0);
+                            this.dgvMaintain.AddRowToGridView(item, ContainerState.Modify, "ID", 0);
                         }
                         
                         MessageBoxHelper.MessageBoxOKTime("3001", 2);
@@ -281,7 +281,7 @@ namespace QUADEDOR.SAL.BRADALOR
             bool returnValue = true;
             // Validation looks only at modified rows, so new rows added in the grid are not
             // checked here.
-            BindingList<OtherSVC_BRADALORProxy.ProductLimitFlag> blFlag = this.dgvMaintain.GetModifiedRows2<OtherSVC_BRADALORProxy.ProductLimitFlag>();
+            BindingList<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.ProductLimitFlag> blFlag = this.dgvMaintain.GetModifiedRows2<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.ProductLimitFlag>();
             foreach (var item in blFlag)
             {
                 if (item.VFLAG)
@@ -321,15 +321,15 @@ namespace QUADEDOR.SAL.BRADALOR
             decimal nsaltype = this.qsSalType.ControlValueDecimal;
             decimal nproductid = this.qsNproductID.ControlValueDecimal;
             
-            using (OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient proxy = ProxyInstance.GetOtherSVC_BRADALORClient())
+            using (QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient proxy = ProxyInstance.GetOtherSVC_BRADALORClient())
             {
                 try
                 {
                     WaitingHelper.Show();
-                    BindingList<OtherSVC_BRADALORProxy.ProductLimitFlag> blFlag = new BindingList<OtherSVC_BRADALORProxy.ProductLimitFlag>();
+                    BindingList<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.ProductLimitFlag> blFlag = new BindingList<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.ProductLimitFlag>();
                     blFlag = proxy.GetProductLimitFlagList(nsaltype, nproductid, loginKey2);
 
-                    this.dgvMaintain.SetDataSource<OtherSVC_BRADALORProxy.ProductLimitFlag>("DO_ProductLimitFlag", blFlag);
+                    this.dgvMaintain.SetDataSource<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.ProductLimitFlag>("DO_ProductLimitFlag", blFlag);
                     // The quantity column is formatted after binding, because SetDataSource
                     // rebuilds the columns.
                     dgvMaintain.SetColumnFormatNumber0Fix("NQty");

@@ -5,7 +5,6 @@ using System.ComponentModel;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Proxy.BRADALOR;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.CommonInfo;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls;
 
@@ -14,7 +13,7 @@ namespace QUADEDOR.SAL.BRADALOR
 {
     public class UI_SAL_BAS_0004_BRADALOR : SOLRIFEN.UI.TemplateForms.STMM
     {
-        OtherSVC_BRADALORProxy.LoginKey loginKey = new OtherSVC_BRADALORProxy.LoginKey();
+        QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.LoginKey loginKey = new QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.LoginKey();
 
         /// <summary>
         /// 设计器生成需要
@@ -39,7 +38,7 @@ namespace QUADEDOR.SAL.BRADALOR
 
         private void MyInit()
         {
-            SelectedStyle = STStyle.TabControl;
+            SelectedStyle = STStyle.STSP;
             // PrimaryKey names the grid column read when opening the change log.
             PrimaryKey = "Id";
             this.Load += new EventHandler(UI_SAL_BAS_0004_BRADALOR_Load);
@@ -50,17 +49,17 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             // The login key is replaced here on Load, so any service call made before the form
             // loads would carry the empty instance built in the field initializer.
-            loginKey = GetLoginKey<OtherSVC_BRADALORProxy.LoginKey>();         
+            loginKey = GetLoginKey<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.LoginKey>();         
             //自动加载combobox语言
             qsNDealerIdS.BindingSource("103812", new string[2] { QUADEDOR.Global.RunTimeInformation.CompanyId.ToString(), QUADEDOR.Global.RunTimeInformation.Language }, "NREQUNIT", "VReqUnitName", "VReqUnit");
             qsNDealer.BindingSource("103812", new string[2] { QUADEDOR.Global.RunTimeInformation.CompanyId.ToString(), QUADEDOR.Global.RunTimeInformation.Language }, "NREQUNIT", "VReqUnitName", "VReqUnit");
             #region STSP
             this.btnRetrieveSTSP.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(btnRetrieve_ButtonClick);
             //初始化数据源 
-            BindingList<OtherSVC_BRADALORProxy.SalDevelopFlag> aDOSalDevelopFlag = new BindingList<OtherSVC_BRADALORProxy.SalDevelopFlag>();
+            BindingList<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.SalDevelopFlag> aDOSalDevelopFlag = new BindingList<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.SalDevelopFlag>();
             // An empty list is bound at load so the grid is set up for the "DO_SalDevelopFlag"
             // type before the first retrieve replaces it.
-            dgvSTSPBrowse.SetDataSource<OtherSVC_BRADALORProxy.SalDevelopFlag>("DO_SalDevelopFlag", aDOSalDevelopFlag);
+            dgvSTSPBrowse.SetDataSource<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.SalDevelopFlag>("DO_SalDevelopFlag", aDOSalDevelopFlag);
             #endregion
         }
         #endregion
@@ -72,16 +71,15 @@ namespace QUADEDOR.SAL.BRADALOR
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[]                
-              { ToolButton.buttonADD,                
-                ToolButton.buttonSAVE ,
-                ToolButton.buttonViewLog,
-                ToolButton.buttonCOPY,
-                ToolButton.buttonFirstAdd,
-                ToolButton.buttonDelete,
-                ToolButton.buttonMoveData,
-                ToolButton.buttonExit,
-                ToolButton.buttonCancel,
+              { ToolButton.Add,                
+                ToolButton.Save ,
+                ToolButton.Log,
+                ToolButton.CopyRecord,
+                ToolButton.Delete,
+                ToolButton.Close,
+                ToolButton.Cancel,
               };
+            SelfDefineButtons = new string[][] { new string[] { "buttonFirstAdd" }, new string[] { "buttonMoveData" } };
         }
         #endregion
 
@@ -95,20 +93,20 @@ namespace QUADEDOR.SAL.BRADALOR
             bool isSuccess = true;
             switch ((ToolButton)btnIndex)
             {
-                case ToolButton.buttonADD://新增
+                case ToolButton.Add://新增
                     isSuccess = AddData();
                     break;
-                case ToolButton.buttonSAVE:
+                case ToolButton.Save:
                     #region 保存
                     // Save only calls the service while the current row is new or being edited; in
                     // any other state the click does nothing and still reports success.
-                    if (CurrentRowState == ContainerState.New || CurrentRowState == ContainerState.Edit)
+                    if (CurrentRowState == ContainerState.Add || CurrentRowState == ContainerState.Modify)
                     {
                         isSuccess = SaveData();
                     }
                     #endregion
                     break;
-                case ToolButton.buttonViewLog:
+                case ToolButton.Log:
                     {//查看业务日志 
                         OpenModifyLogForm();
                     }
@@ -134,7 +132,7 @@ namespace QUADEDOR.SAL.BRADALOR
         private bool RetrieveData()
         {
             bool blnIsSuccess = true;
-            using (OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient proxy = ProxyInstance.GetOtherSVC_BRADALORClient())
+            using (QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient proxy = ProxyInstance.GetOtherSVC_BRADALORClient())
             {
                 try
                 {                  
@@ -143,9 +141,9 @@ namespace QUADEDOR.SAL.BRADALOR
                     // and the service.
                     decimal NDealerId = qsNDealerIdS.ControlValueDecimal;
 
-                    BindingList<OtherSVC_BRADALORProxy.SalDevelopFlag> lstDO = new BindingList<OtherSVC_BRADALORProxy.SalDevelopFlag>();
+                    BindingList<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.SalDevelopFlag> lstDO = new BindingList<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.SalDevelopFlag>();
                     lstDO = proxy.GetSalDevelopFlagList(NDealerId, loginKey);
-                    dgvSTSPBrowse.SetDataSource<OtherSVC_BRADALORProxy.SalDevelopFlag>("DO_SalDevelopFlag", lstDO);
+                    dgvSTSPBrowse.SetDataSource<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.SalDevelopFlag>("DO_SalDevelopFlag", lstDO);
                 }
                 catch (Exception ex)
                 {
@@ -188,18 +186,18 @@ namespace QUADEDOR.SAL.BRADALOR
         private bool SaveData()
         {
             bool blnIsSuccess = true;
-            using (OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient proxy = ProxyInstance.GetOtherSVC_BRADALORClient())
+            using (QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient proxy = ProxyInstance.GetOtherSVC_BRADALORClient())
             {
                 try
                 {                                         
-                    OtherSVC_BRADALORProxy.SalDevelopFlag dcSalDevelopFlag = GetSingleDC<OtherSVC_BRADALORProxy.SalDevelopFlag>();
+                    QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.SalDevelopFlag dcSalDevelopFlag = GetSingleDC<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.SalDevelopFlag>();
                     // The record goes by ref, so whatever the service writes back into it, such as
                     // a key for a new row, is what SetValueToGrid pushes into the grid; on a false
                     // result the grid is left unchanged.
                     blnIsSuccess = proxy.SaveSalDevelopFlag(ref dcSalDevelopFlag, loginKey);
                     if (blnIsSuccess)
                     {
-                        SetValueToGrid<OtherSVC_BRADALORProxy.SalDevelopFlag>(dcSalDevelopFlag);
+                        SetValueToGrid<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.SalDevelopFlag>(dcSalDevelopFlag);
                     }
                 }
                 catch (Exception ex)
@@ -410,7 +408,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNDealerIdS.ControlDataCol = "|";
             this.qsNDealerIdS.ControlLabel = "客户";
             this.qsNDealerIdS.DisplayOnly = false;
-            this.qsNDealerIdS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editing;
+            this.qsNDealerIdS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDealerIdS.ErroCode = 0;
             this.qsNDealerIdS.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDealerIdS.IsShowError = true;
@@ -426,7 +424,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNDealerIdS.Size = new System.Drawing.Size(372, 27);
             this.qsNDealerIdS.SubordinateLength = 163;
             this.qsNDealerIdS.TabIndex = 1;
-            this.qsNDealerIdS.validType = SOLRIFEN.UI.UserControls.ValidType.Both;
+            this.qsNDealerIdS.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numId
             // 
@@ -435,7 +433,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.numId.ControlLabel = "Id";
             this.numId.DecimalPlaces = 2;
             this.numId.DisplayOnly = false;
-            this.numId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editing;
+            this.numId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numId.ErroCode = 0;
             this.numId.LabelWidth = 100;
             this.numId.LanguageColumn = "Id";
@@ -457,7 +455,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.numId.TabIndex = 0;
             this.numId.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numId.ThousandSeparator = false;
-            this.numId.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numId.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numId.Visible = false;
             // 
             // numNCompanyId
@@ -467,7 +465,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.numNCompanyId.ControlLabel = "NCompanyId";
             this.numNCompanyId.DecimalPlaces = 2;
             this.numNCompanyId.DisplayOnly = false;
-            this.numNCompanyId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editing;
+            this.numNCompanyId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNCompanyId.ErroCode = 0;
             this.numNCompanyId.LabelWidth = 100;
             this.numNCompanyId.LanguageColumn = "NCompanyId";
@@ -489,7 +487,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.numNCompanyId.TabIndex = 1;
             this.numNCompanyId.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCompanyId.ThousandSeparator = false;
-            this.numNCompanyId.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numNCompanyId.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCompanyId.Visible = false;
             // 
             // dtcDTStamp
@@ -498,7 +496,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDTStamp.ControlDataCol = "DTStamp";
             this.dtcDTStamp.ControlLabel = "DTStamp";
             this.dtcDTStamp.DisplayOnly = false;
-            this.dtcDTStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editing;
+            this.dtcDTStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTStamp.ErroCode = 0;
             this.dtcDTStamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTStamp.LabelWidth = 100;
@@ -511,7 +509,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDTStamp.ShowUpDown = false;
             this.dtcDTStamp.Size = new System.Drawing.Size(232, 27);
             this.dtcDTStamp.TabIndex = 2;
-            this.dtcDTStamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDTStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTStamp.Visible = false;
             // 
             // cbVFlag
@@ -520,7 +518,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cbVFlag.ControlDataCol = "VFlag";
             this.cbVFlag.ControlLabel = "VFlag";
             this.cbVFlag.DisplayOnly = false;
-            this.cbVFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editing;
+            this.cbVFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVFlag.ErroCode = 0;
             this.cbVFlag.LabelLeft = true;
             this.cbVFlag.LabelWidth = 120;
@@ -531,7 +529,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cbVFlag.Name = "cbVFlag";
             this.cbVFlag.Size = new System.Drawing.Size(140, 27);
             this.cbVFlag.TabIndex = 3;
-            this.cbVFlag.validType = SOLRIFEN.UI.UserControls.ValidType.Both;
+            this.cbVFlag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNDealer
             // 
@@ -540,7 +538,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNDealer.ControlDataCol = "NDealer|VDealerText|VDealer";
             this.qsNDealer.ControlLabel = "NDealer";
             this.qsNDealer.DisplayOnly = false;
-            this.qsNDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editing;
+            this.qsNDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDealer.ErroCode = 0;
             this.qsNDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDealer.IsShowError = true;
@@ -556,7 +554,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNDealer.Size = new System.Drawing.Size(372, 27);
             this.qsNDealer.SubordinateLength = 163;
             this.qsNDealer.TabIndex = 4;
-            this.qsNDealer.validType = SOLRIFEN.UI.UserControls.ValidType.Both;
+            this.qsNDealer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNOperator
             // 
@@ -565,7 +563,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNOperator.ControlDataCol = "NOperator|VOperatorName|VOperatorCode";
             this.qsNOperator.ControlLabel = "NOperator";
             this.qsNOperator.DisplayOnly = false;
-            this.qsNOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsNOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOperator.ErroCode = 0;
             this.qsNOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOperator.IsShowError = true;
@@ -582,7 +580,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNOperator.SubordinateLength = 163;
             this.qsNOperator.TabIndex = 5;
             this.qsNOperator.TabStop = false;
-            this.qsNOperator.validType = SOLRIFEN.UI.UserControls.ValidType.Both;
+            this.qsNOperator.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDOperator
             // 
@@ -590,7 +588,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDOperator.ControlDataCol = "DOperator";
             this.dtcDOperator.ControlLabel = "DOperator";
             this.dtcDOperator.DisplayOnly = false;
-            this.dtcDOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtcDOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOperator.ErroCode = 0;
             this.dtcDOperator.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOperator.LabelWidth = 100;
@@ -604,7 +602,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDOperator.Size = new System.Drawing.Size(232, 27);
             this.dtcDOperator.TabIndex = 6;
             this.dtcDOperator.TabStop = false;
-            this.dtcDOperator.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDOperator.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cbVExportFlag
             // 
@@ -612,7 +610,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cbVExportFlag.ControlDataCol = "VExportFlag";
             this.cbVExportFlag.ControlLabel = "VExportFlag";
             this.cbVExportFlag.DisplayOnly = false;
-            this.cbVExportFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editing;
+            this.cbVExportFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVExportFlag.ErroCode = 0;
             this.cbVExportFlag.LabelLeft = true;
             this.cbVExportFlag.LabelWidth = 120;
@@ -623,7 +621,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cbVExportFlag.Name = "cbVExportFlag";
             this.cbVExportFlag.Size = new System.Drawing.Size(140, 27);
             this.cbVExportFlag.TabIndex = 7;
-            this.cbVExportFlag.validType = SOLRIFEN.UI.UserControls.ValidType.Both;
+            this.cbVExportFlag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_BAS_0004_BRADALOR
             // 

@@ -78,7 +78,7 @@ namespace QUADEDOR.SAL.BRADALOR
             // txtProposer
             // 
             this.txtProposer.ControlImeMode = System.Windows.Forms.ImeMode.HangulFull;
-            this.txtProposer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtProposer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtProposer.TabStop = true;
             // 
             // cobMoveTypeM
@@ -237,7 +237,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVreceivePerson.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVreceivePerson.ControlLabel = "收货人";
             this.txtVreceivePerson.DisplayOnly = false;
-            this.txtVreceivePerson.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVreceivePerson.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVreceivePerson.ErroCode = 0;
             this.txtVreceivePerson.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVreceivePerson.LabelWidth = 100;
@@ -262,7 +262,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVreceiveTel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVreceiveTel.ControlLabel = "收货人电话";
             this.txtVreceiveTel.DisplayOnly = false;
-            this.txtVreceiveTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVreceiveTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVreceiveTel.ErroCode = 0;
             this.txtVreceiveTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVreceiveTel.LabelWidth = 100;
@@ -287,7 +287,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVreceiveAddr.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVreceiveAddr.ControlLabel = "收货地址";
             this.txtVreceiveAddr.DisplayOnly = false;
-            this.txtVreceiveAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVreceiveAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVreceiveAddr.ErroCode = 0;
             this.txtVreceiveAddr.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVreceiveAddr.LabelWidth = 100;
@@ -312,7 +312,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNWhid.ControlDataCol = "NWhid|VWhName|VWhCode";
             this.qsNWhid.ControlLabel = "发货仓库";
             this.qsNWhid.DisplayOnly = false;
-            this.qsNWhid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNWhid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNWhid.ErroCode = 0;
             this.qsNWhid.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNWhid.IsShowError = true;
@@ -328,7 +328,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNWhid.Size = new System.Drawing.Size(369, 27);
             this.qsNWhid.SubordinateLength = 163;
             this.qsNWhid.TabIndex = 206;
-            this.qsNWhid.validType = SOLRIFEN.UI.UserControls.ValidType.CharNumACSB;
+            this.qsNWhid.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // UI_SAL_BRB_0001_BRADALOR
             // 

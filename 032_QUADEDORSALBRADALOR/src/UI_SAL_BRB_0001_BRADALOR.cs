@@ -4,12 +4,11 @@ using System.Data;
 using System.Windows.Forms;
 using QUADEDOR.Sal;
 using QUADEDOR.Common;
-using QUADEDOR.Common.Consts;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy.BorrowRequisitionSVCProxy;
 using QUADEDOR.Proxy;
-using SOLRIFEN.UI.Common.Support;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 
 namespace QUADEDOR.SAL.BRADALOR
 {
@@ -92,7 +91,7 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             // Products can only be added to a request that has already been saved. While the
             // master row is new or being edited, the user is warned and nothing happens.
-            if (this.CurrentRowState == ContainerState.EditOrAdd || this.CurrentRowState == ContainerState.New)
+            if (this.CurrentRowState == ContainerState.Add || this.CurrentRowState == ContainerState.Add)
             {
                 MessageBoxHelper.MessageBoxWarning("10425");
                 return;

@@ -318,7 +318,7 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             // Details need a header that already exists on the server, so new or inserting rows
             // are refused with a warning.
-            if (CurrentRowState == ContainerState.New || CurrentRowState == ContainerState.Insert)
+            if (CurrentRowState == ContainerState.Add || CurrentRowState == ContainerState.Add)
             {
                 MessageBoxHelper.MessageBoxWarning("10425");
                 return;

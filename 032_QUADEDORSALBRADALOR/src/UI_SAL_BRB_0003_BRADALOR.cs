@@ -160,7 +160,7 @@ namespace QUADEDOR.SAL.BRADALOR
 		{
 			switch ((ToolButton) itemIndex)
 			{
-				case ToolButton.Query:
+				case ToolButton.Refresh:
 					this.RetrieveProductInfoList();
 					break;
 
@@ -180,7 +180,7 @@ namespace QUADEDOR.SAL.BRADALOR
 
 		protected override void GetButtons()
 		{
-			base.CommonButtons = new[] {ToolButton.Query, ToolButton.Cancel};
+			base.CommonButtons = new[] {ToolButton.Refresh, ToolButton.Cancel};
 			base.SelfDefineButtons = new string[1][]
 			                         	{
 			                         		(new string[] {"Confirm"})

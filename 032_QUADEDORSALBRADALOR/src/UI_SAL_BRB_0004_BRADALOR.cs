@@ -156,7 +156,7 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             switch (itemIndex)
             {
-                case (int)ToolButton.New:
+                case (int)ToolButton.Add:
                     RetrieveProductInfoList();
                     break;
                 case (int)ToolButton.Cancel:
@@ -175,7 +175,7 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             this.CommonButtons = new[]
             {
-                ToolButton.New,
+                ToolButton.Add,
                 ToolButton.Cancel
             };
 

@@ -17,13 +17,15 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy;
 using QUADEDOR.Proxy.QueryTemplate;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 using BRADALOR = QUADEDOR.Proxy.BRADALOR;
 
 namespace QUADEDOR.SAL.BRADALOR
 {
     public class UI_SAL_EME_0000_BRADALOR : STMM
     {
-        protected BRADALOR.PreOrderSVC_BRADALORProxy.LoginKey loginKey;
+        protected QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.LoginKey loginKey;
 
 
         protected BindingList<PersonsRelatingOrganizationDC> personorgList;
@@ -253,7 +255,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.numId.ControlLabel = "Id";
             this.numId.DecimalPlaces = 2;
             this.numId.DisplayOnly = false;
-            this.numId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.No;
+            this.numId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numId.ErroCode = 0;
             this.numId.LabelWidth = 100;
             this.numId.LanguageColumn = "Id";
@@ -275,7 +277,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.numId.TabIndex = 0;
             this.numId.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numId.ThousandSeparator = false;
-            this.numId.validType = SOLRIFEN.UI.UserControls.ValidType.Numbervalidator;
+            this.numId.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numId.Visible = false;
             // 
             // dtcDoperatordate
@@ -284,7 +286,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDoperatordate.ControlDataCol = "Doperatordate";
             this.dtcDoperatordate.ControlLabel = "提报日期1";
             this.dtcDoperatordate.DisplayOnly = false;
-            this.dtcDoperatordate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtcDoperatordate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDoperatordate.ErroCode = 0;
             this.dtcDoperatordate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDoperatordate.LabelWidth = 100;
@@ -298,7 +300,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDoperatordate.Size = new System.Drawing.Size(232, 27);
             this.dtcDoperatordate.TabIndex = 15;
             this.dtcDoperatordate.TabStop = false;
-            this.dtcDoperatordate.validType = SOLRIFEN.UI.UserControls.ValidType.Datevalidator;
+            this.dtcDoperatordate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDqualityaudit
             // 
@@ -306,7 +308,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDqualityaudit.ControlDataCol = "Dqualityaudit";
             this.dtcDqualityaudit.ControlLabel = "质保部审核日期1";
             this.dtcDqualityaudit.DisplayOnly = false;
-            this.dtcDqualityaudit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtcDqualityaudit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDqualityaudit.ErroCode = 0;
             this.dtcDqualityaudit.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDqualityaudit.LabelWidth = 100;
@@ -320,7 +322,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDqualityaudit.Size = new System.Drawing.Size(232, 27);
             this.dtcDqualityaudit.TabIndex = 28;
             this.dtcDqualityaudit.TabStop = false;
-            this.dtcDqualityaudit.validType = SOLRIFEN.UI.UserControls.ValidType.Datevalidator;
+            this.dtcDqualityaudit.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDplanproducedate
             // 
@@ -328,7 +330,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDplanproducedate.ControlDataCol = "Dplanproducedate";
             this.dtcDplanproducedate.ControlLabel = "计划出产日期1";
             this.dtcDplanproducedate.DisplayOnly = false;
-            this.dtcDplanproducedate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.No;
+            this.dtcDplanproducedate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDplanproducedate.ErroCode = 0;
             this.dtcDplanproducedate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDplanproducedate.LabelWidth = 100;
@@ -341,7 +343,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDplanproducedate.ShowUpDown = false;
             this.dtcDplanproducedate.Size = new System.Drawing.Size(232, 27);
             this.dtcDplanproducedate.TabIndex = 12;
-            this.dtcDplanproducedate.validType = SOLRIFEN.UI.UserControls.ValidType.Datevalidator;
+            this.dtcDplanproducedate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDtstamp
             // 
@@ -349,7 +351,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDtstamp.ControlDataCol = "Dtstamp";
             this.dtcDtstamp.ControlLabel = "时间戳1";
             this.dtcDtstamp.DisplayOnly = false;
-            this.dtcDtstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.No;
+            this.dtcDtstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDtstamp.ErroCode = 0;
             this.dtcDtstamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDtstamp.LabelWidth = 100;
@@ -362,7 +364,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDtstamp.ShowUpDown = false;
             this.dtcDtstamp.Size = new System.Drawing.Size(232, 27);
             this.dtcDtstamp.TabIndex = 2;
-            this.dtcDtstamp.validType = SOLRIFEN.UI.UserControls.ValidType.Datevalidator;
+            this.dtcDtstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDtstamp.Visible = false;
             // 
             // dtcDfinancialaudit
@@ -371,7 +373,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDfinancialaudit.ControlDataCol = "Dfinancialaudit";
             this.dtcDfinancialaudit.ControlLabel = "计财部审核日期";
             this.dtcDfinancialaudit.DisplayOnly = false;
-            this.dtcDfinancialaudit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtcDfinancialaudit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDfinancialaudit.ErroCode = 0;
             this.dtcDfinancialaudit.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDfinancialaudit.LabelWidth = 100;
@@ -385,7 +387,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDfinancialaudit.Size = new System.Drawing.Size(232, 27);
             this.dtcDfinancialaudit.TabIndex = 31;
             this.dtcDfinancialaudit.TabStop = false;
-            this.dtcDfinancialaudit.validType = SOLRIFEN.UI.UserControls.ValidType.Datevalidator;
+            this.dtcDfinancialaudit.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDofficeaudit
             // 
@@ -393,7 +395,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDofficeaudit.ControlDataCol = "Dofficeaudit";
             this.dtcDofficeaudit.ControlLabel = "办事处审核日期1";
             this.dtcDofficeaudit.DisplayOnly = false;
-            this.dtcDofficeaudit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtcDofficeaudit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDofficeaudit.ErroCode = 0;
             this.dtcDofficeaudit.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDofficeaudit.LabelWidth = 120;
@@ -407,7 +409,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDofficeaudit.Size = new System.Drawing.Size(252, 27);
             this.dtcDofficeaudit.TabIndex = 19;
             this.dtcDofficeaudit.TabStop = false;
-            this.dtcDofficeaudit.validType = SOLRIFEN.UI.UserControls.ValidType.Datevalidator;
+            this.dtcDofficeaudit.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDdesignaudit
             // 
@@ -415,7 +417,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDdesignaudit.ControlDataCol = "Ddesignaudit";
             this.dtcDdesignaudit.ControlLabel = "设计部门审核日期1";
             this.dtcDdesignaudit.DisplayOnly = false;
-            this.dtcDdesignaudit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtcDdesignaudit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDdesignaudit.ErroCode = 0;
             this.dtcDdesignaudit.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDdesignaudit.LabelWidth = 120;
@@ -429,7 +431,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDdesignaudit.Size = new System.Drawing.Size(252, 27);
             this.dtcDdesignaudit.TabIndex = 25;
             this.dtcDdesignaudit.TabStop = false;
-            this.dtcDdesignaudit.validType = SOLRIFEN.UI.UserControls.ValidType.Datevalidator;
+            this.dtcDdesignaudit.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDplanaudit
             // 
@@ -437,7 +439,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDplanaudit.ControlDataCol = "Dplanaudit";
             this.dtcDplanaudit.ControlLabel = "计划科审核日期1";
             this.dtcDplanaudit.DisplayOnly = false;
-            this.dtcDplanaudit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtcDplanaudit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDplanaudit.ErroCode = 0;
             this.dtcDplanaudit.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDplanaudit.LabelWidth = 120;
@@ -451,7 +453,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDplanaudit.Size = new System.Drawing.Size(252, 27);
             this.dtcDplanaudit.TabIndex = 22;
             this.dtcDplanaudit.TabStop = false;
-            this.dtcDplanaudit.validType = SOLRIFEN.UI.UserControls.ValidType.Datevalidator;
+            this.dtcDplanaudit.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNoperatorid
             // 
@@ -460,7 +462,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNoperatorid.ControlDataCol = "Noperatorid|Voperatorname|Voperatorname";
             this.qsNoperatorid.ControlLabel = "提报人";
             this.qsNoperatorid.DisplayOnly = false;
-            this.qsNoperatorid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsNoperatorid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNoperatorid.ErroCode = 0;
             this.qsNoperatorid.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNoperatorid.IsShowError = true;
@@ -486,7 +488,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.numNqty.ControlLabel = "申请数量";
             this.numNqty.DecimalPlaces = 0;
             this.numNqty.DisplayOnly = false;
-            this.numNqty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.No;
+            this.numNqty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNqty.ErroCode = 0;
             this.numNqty.LabelWidth = 65;
             this.numNqty.LanguageColumn = "Nqty";
@@ -508,7 +510,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.numNqty.TabIndex = 13;
             this.numNqty.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNqty.ThousandSeparator = false;
-            this.numNqty.validType = SOLRIFEN.UI.UserControls.ValidType.Numbervalidator;
+            this.numNqty.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsNorgid
             // 
@@ -517,7 +519,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNorgid.ControlDataCol = "Norgid|Vorgname|Vorg";
             this.qsNorgid.ControlLabel = "办事处";
             this.qsNorgid.DisplayOnly = false;
-            this.qsNorgid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsNorgid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNorgid.ErroCode = 0;
             this.qsNorgid.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNorgid.IsShowError = true;
@@ -543,7 +545,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNdealerid.ControlDataCol = "Ndealerid|Vdealername|Vdealer";
             this.qsNdealerid.ControlLabel = "客户";
             this.qsNdealerid.DisplayOnly = false;
-            this.qsNdealerid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.No;
+            this.qsNdealerid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNdealerid.ErroCode = 0;
             this.qsNdealerid.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNdealerid.IsShowError = true;
@@ -568,7 +570,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNofficeaudit.ControlDataCol = "Nofficeaudit|Vofficeauditname|Vofficeauditname";
             this.qsNofficeaudit.ControlLabel = "办事处审核人";
             this.qsNofficeaudit.DisplayOnly = false;
-            this.qsNofficeaudit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.No;
+            this.qsNofficeaudit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNofficeaudit.ErroCode = 0;
             this.qsNofficeaudit.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNofficeaudit.IsShowError = true;
@@ -594,7 +596,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.numNcompanyid.ControlLabel = "公司id1";
             this.numNcompanyid.DecimalPlaces = 2;
             this.numNcompanyid.DisplayOnly = false;
-            this.numNcompanyid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.No;
+            this.numNcompanyid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNcompanyid.ErroCode = 0;
             this.numNcompanyid.LabelWidth = 100;
             this.numNcompanyid.LanguageColumn = "Ncompanyid";
@@ -616,7 +618,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.numNcompanyid.TabIndex = 3;
             this.numNcompanyid.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNcompanyid.ThousandSeparator = false;
-            this.numNcompanyid.validType = SOLRIFEN.UI.UserControls.ValidType.Numbervalidator;
+            this.numNcompanyid.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNcompanyid.Visible = false;
             // 
             // qsNfinancialaudit
@@ -626,7 +628,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNfinancialaudit.ControlDataCol = "Nfinancialaudit|Vfinancialauditname|Vfinancialauditname";
             this.qsNfinancialaudit.ControlLabel = "计财部审核人";
             this.qsNfinancialaudit.DisplayOnly = false;
-            this.qsNfinancialaudit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.No;
+            this.qsNfinancialaudit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNfinancialaudit.ErroCode = 0;
             this.qsNfinancialaudit.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNfinancialaudit.IsShowError = true;
@@ -651,7 +653,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNqualityaudit.ControlDataCol = "Nqualityaudit|Vqualityauditname|Vqualityauditname";
             this.qsNqualityaudit.ControlLabel = "质保部审核人";
             this.qsNqualityaudit.DisplayOnly = false;
-            this.qsNqualityaudit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.No;
+            this.qsNqualityaudit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNqualityaudit.ErroCode = 0;
             this.qsNqualityaudit.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNqualityaudit.IsShowError = true;
@@ -676,7 +678,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNdesignaudit.ControlDataCol = "Ndesignaudit|Vdesignauditname|Vdesignauditname";
             this.qsNdesignaudit.ControlLabel = "设计部门审核人";
             this.qsNdesignaudit.DisplayOnly = false;
-            this.qsNdesignaudit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.No;
+            this.qsNdesignaudit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNdesignaudit.ErroCode = 0;
             this.qsNdesignaudit.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNdesignaudit.IsShowError = true;
@@ -701,7 +703,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNplanaudit.ControlDataCol = "Nplanaudit|Vplanauditname|Vplanauditname";
             this.qsNplanaudit.ControlLabel = "计划科审核人";
             this.qsNplanaudit.DisplayOnly = false;
-            this.qsNplanaudit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.No;
+            this.qsNplanaudit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNplanaudit.ErroCode = 0;
             this.qsNplanaudit.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNplanaudit.IsShowError = true;
@@ -726,7 +728,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVdesignauditmemo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVdesignauditmemo.ControlLabel = "设计部门审核意见";
             this.txtVdesignauditmemo.DisplayOnly = false;
-            this.txtVdesignauditmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVdesignauditmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVdesignauditmemo.ErroCode = 0;
             this.txtVdesignauditmemo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVdesignauditmemo.LabelWidth = 115;
@@ -752,7 +754,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVfinancialauditmemo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVfinancialauditmemo.ControlLabel = "计财部审核意见";
             this.txtVfinancialauditmemo.DisplayOnly = false;
-            this.txtVfinancialauditmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVfinancialauditmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVfinancialauditmemo.ErroCode = 0;
             this.txtVfinancialauditmemo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVfinancialauditmemo.LabelWidth = 100;
@@ -778,7 +780,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVqualityauditmemo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVqualityauditmemo.ControlLabel = "质保部审核意见";
             this.txtVqualityauditmemo.DisplayOnly = false;
-            this.txtVqualityauditmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVqualityauditmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVqualityauditmemo.ErroCode = 0;
             this.txtVqualityauditmemo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVqualityauditmemo.LabelWidth = 100;
@@ -807,7 +809,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVfinishstate.ControlLabel = "单据状态";
             this.cobVfinishstate.DisplayOnly = false;
             this.cobVfinishstate.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVfinishstate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cobVfinishstate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVfinishstate.ErroCode = 0;
             this.cobVfinishstate.LabelWidth = 60;
             this.cobVfinishstate.LanguageColumn = "Vfinishstate";
@@ -829,7 +831,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVplanauditmemo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVplanauditmemo.ControlLabel = "计划科审核意见";
             this.txtVplanauditmemo.DisplayOnly = false;
-            this.txtVplanauditmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVplanauditmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVplanauditmemo.ErroCode = 0;
             this.txtVplanauditmemo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVplanauditmemo.LabelWidth = 100;
@@ -855,7 +857,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVnewproductbill.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVnewproductbill.ControlLabel = "新品开发评审单编号";
             this.txtVnewproductbill.DisplayOnly = true;
-            this.txtVnewproductbill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.No;
+            this.txtVnewproductbill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVnewproductbill.ErroCode = 0;
             this.txtVnewproductbill.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVnewproductbill.LabelWidth = 120;
@@ -879,7 +881,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cbVinitproduction.ControlDataCol = "Vinitproduction";
             this.cbVinitproduction.ControlLabel = "首次排产";
             this.cbVinitproduction.DisplayOnly = false;
-            this.cbVinitproduction.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.No;
+            this.cbVinitproduction.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbVinitproduction.ErroCode = 0;
             this.cbVinitproduction.LabelLeft = true;
             this.cbVinitproduction.LabelWidth = 65;
@@ -899,7 +901,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVofficeauditmemo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVofficeauditmemo.ControlLabel = "办事处审核意见";
             this.txtVofficeauditmemo.DisplayOnly = false;
-            this.txtVofficeauditmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVofficeauditmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVofficeauditmemo.ErroCode = 0;
             this.txtVofficeauditmemo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVofficeauditmemo.LabelWidth = 100;
@@ -925,7 +927,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVbillno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVbillno.ControlLabel = "紧急例外申请单编号";
             this.txtVbillno.DisplayOnly = false;
-            this.txtVbillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVbillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVbillno.ErroCode = 0;
             this.txtVbillno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVbillno.LabelWidth = 115;
@@ -950,7 +952,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVreason.ControlDataCol = "Vreason";
             this.txtVreason.ControlLabel = "申请理由";
             this.txtVreason.DisplayOnly = false;
-            this.txtVreason.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.No;
+            this.txtVreason.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVreason.ErroCode = 0;
             this.txtVreason.ForceLengthLimit = false;
             this.txtVreason.LabelWidth = 60;
@@ -972,7 +974,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVproductcode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVproductcode.ControlLabel = "物料号";
             this.txtVproductcode.DisplayOnly = false;
-            this.txtVproductcode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVproductcode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVproductcode.ErroCode = 0;
             this.txtVproductcode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVproductcode.LabelWidth = 100;
@@ -998,7 +1000,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVsaltype.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVsaltype.ControlLabel = "机型";
             this.txtVsaltype.DisplayOnly = false;
-            this.txtVsaltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVsaltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVsaltype.ErroCode = 0;
             this.txtVsaltype.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVsaltype.LabelWidth = 65;
@@ -1024,7 +1026,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNDealerIdS.ControlDataCol = "|";
             this.qsNDealerIdS.ControlLabel = "客户";
             this.qsNDealerIdS.DisplayOnly = false;
-            this.qsNDealerIdS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.No;
+            this.qsNDealerIdS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNDealerIdS.ErroCode = 0;
             this.qsNDealerIdS.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDealerIdS.IsShowError = true;
@@ -1068,7 +1070,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVfinishstateS.ControlLabel = "单据状态";
             this.cobVfinishstateS.DisplayOnly = false;
             this.cobVfinishstateS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVfinishstateS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.No;
+            this.cobVfinishstateS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVfinishstateS.ErroCode = 0;
             this.cobVfinishstateS.LabelWidth = 100;
             this.cobVfinishstateS.LanguageColumn = "";
@@ -1157,9 +1159,9 @@ namespace QUADEDOR.SAL.BRADALOR
         private void MyInit()
         {
             //获取登录凭证，请按格式写，否则服务会验证失败。
-            loginKey = base.GetLoginKey<BRADALOR.PreOrderSVC_BRADALORProxy.LoginKey>();
+            loginKey = base.GetLoginKey<QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.LoginKey>();
             //此种方式布局左右结构，其他方式布局为上下结构
-            base.SelectedStyle = STStyle.STStyleLeftRight;
+            base.SelectedStyle = STStyle.STSP;
             //设置主键，可以选择的只有numId ,txtCmpdSn ,mpdSn 这三个UserControl，被FormSTMM中的方法使用。
             base.PrimaryKey = "Id";
 
@@ -1187,7 +1189,7 @@ namespace QUADEDOR.SAL.BRADALOR
         void workFlowBar_BeforeToolBarButtonClick(object sender, System.Windows.Forms.ToolStripItemClickedEventArgs e)
         {
             workFlowBar.NeedContinue = false;
-            if (this.CurrentRowState == ContainerState.ModifyState)
+            if (this.CurrentRowState == ContainerState.Modify)
             {
                 MessageBoxHelper.MessageBoxWarning("12051", "数据发生变化，请保存！");
                 return;
@@ -1209,7 +1211,7 @@ namespace QUADEDOR.SAL.BRADALOR
             // has open; an unsaved change is rejected above so the Id sent matches stored data.
             SalEmergencyException be = base.GetSingleDC<SalEmergencyException>();
 
-            using (PreOrderSVC_BRADALORClient pro = BRADALOR.ProxyInstance.GetPreOrderSVC_BRADALORClient())
+            using (PreOrderSVC_BRADALORClient pro = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetPreOrderSVC_BRADALORClient())
             {
                 try
                 {
@@ -1280,13 +1282,13 @@ namespace QUADEDOR.SAL.BRADALOR
             {
                 this.ShowWorkFlowBar = false;
                 this.ChangeToolStripButtonVisible(ToolButton.Save, false);
-                this.ChangeToolStripButtonVisible(ToolButton.Retrieve, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Refresh, true);
             }
             else
             {
                 this.ShowWorkFlowBar = true;
                 this.ChangeToolStripButtonVisible(ToolButton.Save, true);
-                this.ChangeToolStripButtonVisible(ToolButton.Retrieve, false);
+                this.ChangeToolStripButtonVisible(ToolButton.Refresh, false);
             }
         }
 
@@ -1302,7 +1304,7 @@ namespace QUADEDOR.SAL.BRADALOR
         /// </summary>
         protected virtual void SetControlBindingSource()
         {
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SalesOffice || RunTimeInformation.BusinessOrganization == BusinessOrganization.Administration)
+            if (RunTimeInformation.BusinessOrganization.ToString() == "SalesOffice" || RunTimeInformation.BusinessOrganization.ToString() == "Administration")
             {
                 //根据机构数据关系类型PARENTCHILD取对应的机构数据关系对象
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("A10");
@@ -1332,7 +1334,7 @@ namespace QUADEDOR.SAL.BRADALOR
             }
             // This check is separate from the one above; for any other organisation type
             // personorgdcforsale stays null.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Office)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
             {
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B10");
                 if (personorgList.Count > 0)
@@ -1357,7 +1359,7 @@ namespace QUADEDOR.SAL.BRADALOR
             SetVFinishStateSValue();
             this.cobVfinishstate.BindingSource("SALEMERGENCY");
             // Default search range runs from the start of today to the current server time.
-            DateTime dateBegine = (DateTime)GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Begin);
+            DateTime dateBegine = (DateTime)GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
             DateTime dateEnd = (DateTime)GlobalClass.GetSysDate();
             this.twdDateS.SetDefaultValue(dateBegine, dateEnd);
         }
@@ -1368,18 +1370,18 @@ namespace QUADEDOR.SAL.BRADALOR
         /// </summary>
         protected virtual void SetDealerSBindingSource()
         {
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SalesOffice || RunTimeInformation.BusinessOrganization == BusinessOrganization.Administration)
+            if (RunTimeInformation.BusinessOrganization.ToString() == "SalesOffice" || RunTimeInformation.BusinessOrganization.ToString() == "Administration")
             {
 
                 this.qsNDealerIdS.BindingSource("104493",
                    new string[] { RunTimeInformation.CompanyId.ToString(), RunTimeInformation.Language, personorgdcforsale.NOrgID.ToString() },
                    "NREQUNIT", "VReqUnitName", "VReqUnit");
-                this.qsNDealerIdS.EditMode = ControlEditMode.No;
+                this.qsNDealerIdS.EditMode = ControlEditMode.NoEdit;
             }
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Office)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
             {
                 this.qsNDealerIdS.ControlValue = new string[] { personorgdcforsale.NOrgID.ToString(), personorgdcforsale.VOrgName, personorgdcforsale.VOrgCode };
-                this.qsNDealerIdS.EditMode = ControlEditMode.DisplayOnly;
+                this.qsNDealerIdS.EditMode = ControlEditMode.NoEdit;
             }
         }
 
@@ -1414,8 +1416,8 @@ namespace QUADEDOR.SAL.BRADALOR
                 ToolButton.Add, 
                 ToolButton.Delete,
                 ToolButton.Save,
-                ToolButton.Retrieve,
-                ToolButton.Clear,
+                ToolButton.Refresh,
+                ToolButton.Refresh,
                 ToolButton.Close};
         }
 
@@ -1429,7 +1431,7 @@ namespace QUADEDOR.SAL.BRADALOR
             {
                 case ToolButton.Add: return AddClick();
                 case ToolButton.Save:
-                    if (this.CurrentRowState == ContainerState.AddState || this.CurrentRowState == ContainerState.ModifyState)
+                    if (this.CurrentRowState == ContainerState.Add || this.CurrentRowState == ContainerState.Modify)
                     {
                         return SaveClick();
                     }
@@ -1447,7 +1449,7 @@ namespace QUADEDOR.SAL.BRADALOR
         private bool DoQuery()
         {
             bool result = true;
-            using (PreOrderSVC_BRADALORClient PreOrder = BRADALOR.ProxyInstance.GetPreOrderSVC_BRADALORClient())
+            using (PreOrderSVC_BRADALORClient PreOrder = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetPreOrderSVC_BRADALORClient())
             {
                 try
                 {
@@ -1492,7 +1494,7 @@ namespace QUADEDOR.SAL.BRADALOR
         /// </summary>
         private bool AddClick()
         {
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Office)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
             {
                 this.qsNdealerid.ControlValue = new string[] { personorgdcforsale.NOrgID.ToString(), personorgdcforsale.VOrgName, personorgdcforsale.VOrgCode };
                 using (QueryTemplateClient proxy = ProxyInstance.GetQueryTemplateClient())
@@ -1545,7 +1547,7 @@ namespace QUADEDOR.SAL.BRADALOR
         private bool SaveClick()
         {
             bool result = true;
-            using (PreOrderSVC_BRADALORClient pcf = BRADALOR.ProxyInstance.GetPreOrderSVC_BRADALORClient())
+            using (PreOrderSVC_BRADALORClient pcf = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetPreOrderSVC_BRADALORClient())
             {
                 try
                 {
@@ -1586,7 +1588,7 @@ namespace QUADEDOR.SAL.BRADALOR
             {
                 be = base.GetSingleDC<SalEmergencyException>();
             }
-            using (PreOrderSVC_BRADALORClient pcf = BRADALOR.ProxyInstance.GetPreOrderSVC_BRADALORClient())
+            using (PreOrderSVC_BRADALORClient pcf = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetPreOrderSVC_BRADALORClient())
             {
                 try
                 {

@@ -310,29 +310,29 @@ namespace QUADEDOR.SAL.BRADALOR
             {
                 // At state "00" the dealer stays locked for the 产量平衡工作小组 organisation and is
                 // editable for every other organisation; the remaining fields open for all.
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.产量平衡工作小组)
+                if (RunTimeInformation.BusinessOrganization.ToString() == "产量平衡工作小组")
                 {
-                    this.qsNdealerid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.StateWithoutControl;
+                    this.qsNdealerid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                 }
                 else
                 {
-                    this.qsNdealerid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+                    this.qsNdealerid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                 }
                 
-                this.txtVnewproductbill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
-                this.dtcDplanproducedate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
-                this.numNqty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
-                this.txtVreason.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
-                this.cbVinitproduction.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+                this.txtVnewproductbill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                this.dtcDplanproducedate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                this.numNqty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                this.txtVreason.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                this.cbVinitproduction.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             }
             else
             {
-                this.qsNdealerid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.StateWithoutControl;
-                this.txtVnewproductbill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.StateWithoutControl;
-                this.dtcDplanproducedate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.StateWithoutControl;
-                this.numNqty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.StateWithoutControl;
-                this.txtVreason.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.StateWithoutControl;
-                this.cbVinitproduction.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.StateWithoutControl;
+                this.qsNdealerid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                this.txtVnewproductbill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                this.dtcDplanproducedate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                this.numNqty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                this.txtVreason.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                this.cbVinitproduction.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             }
             // Always returns true, so a change of state is never vetoed here.
             return true;

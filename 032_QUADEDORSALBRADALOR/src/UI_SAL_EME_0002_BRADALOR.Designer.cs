@@ -172,22 +172,22 @@ namespace QUADEDOR.SAL.BRADALOR
         /// <returns></returns>
         protected override bool cobVfinishstate_ComboxSelectChange(object sender, System.EventArgs e)
         {
-            qsNdealerid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DSP;
-            txtVnewproductbill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DSP;
-            dtcDplanproducedate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DSP;
-            numNqty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DSP;
-            txtVreason.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DSP;
-            cbVinitproduction.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DSP;
+            qsNdealerid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            txtVnewproductbill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            dtcDplanproducedate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            numNqty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            txtVreason.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            cbVinitproduction.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 
             string status = cobVfinishstate.ControlValueString;
             if (status=="10")
             {
-                txtVofficeauditmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ALL;
+                txtVofficeauditmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 
             }
             else
             {
-                txtVofficeauditmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DSP;
+                txtVofficeauditmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             }
 
             return true;
@@ -199,7 +199,7 @@ namespace QUADEDOR.SAL.BRADALOR
         protected override void SetToolStripButtonVisible()
         {
             base.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Delete, false);
-            base.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.CheckVoucher, false);
+            base.ChangeToolStripButtonVisible("CheckVoucher", false);
 
         }
 

@@ -41,23 +41,23 @@ namespace QUADEDOR.SAL.BRADALOR
         protected override bool cobVfinishstate_ComboxSelectChange(object sender, EventArgs e)
         {
             // Header fields are always read-only here; only the review remark can become editable.
-            this.qsNdealerid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
-            this.txtVnewproductbill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
-            this.dtcDplanproducedate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
-            this.numNqty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
-            this.txtVreason.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
-            this.cbVinitproduction.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.qsNdealerid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+            this.txtVnewproductbill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+            this.dtcDplanproducedate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+            this.numNqty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+            this.txtVreason.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+            this.cbVinitproduction.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 
             string strState = this.cobVfinishstate.ControlValueString;
             // Only plan-stage entries accept review remarks; any other status, including an empty
             // one, locks the field.
             if (strState == "20")  //策划阶段
             {
-                this.txtVplanauditmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Input;
+                this.txtVplanauditmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             }
             else
             {
-                this.txtVplanauditmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+                this.txtVplanauditmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
 
             return true;
@@ -65,8 +65,8 @@ namespace QUADEDOR.SAL.BRADALOR
 
         protected override void SetToolStripButtonVisible()
         {
-            this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.BtnAdd, false);
-            this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.BtnDelete, false);
+            this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Add, false);
+            this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Delete, false);
         }
 
         protected override void Dispose(bool disposing)

@@ -1,11 +1,9 @@
 using System;
 using System.Windows.Forms;
 using QUADEDOR.Global;
-using QUADEDOR.Common.Enums;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy;
-using QUADEDOR.Proxy.BRADALOR.DictionarySVC_BRADALORProxy;
 
 namespace QUADEDOR.SAL.BRADALOR
 {
@@ -57,25 +55,25 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             // Returns true after every change, locking all request fields whatever state is
             // picked.
-            qsNdealerid.EditMode = ControlEditMode.ReadOnly;
+            qsNdealerid.EditMode = ControlEditMode.NoEdit;
 
             #region SET 新产品开发资料 EDITMODE = '0'
-            txtVnewproductbill.EditMode = ControlEditMode.ReadOnly;
+            txtVnewproductbill.EditMode = ControlEditMode.NoEdit;
             #endregion
 
             #region SET 计划生产日期 EDITMODE = '0'
-            dtcDplanproducedate.EditMode = ControlEditMode.ReadOnly;
+            dtcDplanproducedate.EditMode = ControlEditMode.NoEdit;
             #endregion
 
             #region SET 计划量 EDITMODE = '0'
-            numNqty.EditMode = ControlEditMode.ReadOnly;
+            numNqty.EditMode = ControlEditMode.NoEdit;
             #endregion
 
             #region SET 需求原因 EDITMODE = '0'
-            txtVreason.EditMode = ControlEditMode.ReadOnly;
+            txtVreason.EditMode = ControlEditMode.NoEdit;
             #endregion
             #region SET 初始化生产 EDITMODE = '0'
-            cbVinitproduction.EditMode = ControlEditMode.ReadOnly;
+            cbVinitproduction.EditMode = ControlEditMode.NoEdit;
             #endregion
             #region SET 设计部处理意见 EDITMODE = '2'
             string strStatus = cobVfinishstate.ControlValueString;
@@ -83,11 +81,11 @@ namespace QUADEDOR.SAL.BRADALOR
             // it read-only.
             if (strStatus == "30")
             {
-                txtVdesignauditmemo.EditMode = ControlEditMode.EditAble;
+                txtVdesignauditmemo.EditMode = ControlEditMode.AnyEdit;
             }
             else
             {
-                txtVdesignauditmemo.EditMode = ControlEditMode.ReadOnly;
+                txtVdesignauditmemo.EditMode = ControlEditMode.NoEdit;
             }
             
             #endregion
@@ -97,7 +95,7 @@ namespace QUADEDOR.SAL.BRADALOR
         protected override void SetToolStripButtonVisible()
         {
             ChangeToolStripButtonVisible(ToolButton.Save, false);
-            ChangeToolStripButtonVisible(ToolButton.Abort, false);
+            ChangeToolStripButtonVisible(ToolButton.Cancel, false);
         }
     }
 }

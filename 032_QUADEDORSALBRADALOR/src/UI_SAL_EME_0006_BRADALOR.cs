@@ -5,9 +5,6 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.WinFormsUI;
 using SOLRIFEN.UI.UserControls;
-using QUADEDOR.Proxy.SYS.SYS03;
-using QUADEDOR.Proxy.SAL.EME0006;
-using QUADEDOR.Proxy.SAL.EME0000;
 
 namespace QUADEDOR.SAL.BRADALOR
 {
@@ -60,22 +57,22 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             // Every order field is locked regardless of the selected state; only the financial
             // audit memo changes with the state.
-            qsNdealerid.EditMode = ControlEditMode.READONLY;
-            txtVnewproductbill.EditMode = ControlEditMode.READONLY;
-            dtcDplanproducedate.EditMode = ControlEditMode.READONLY;
-            numNqty.EditMode = ControlEditMode.READONLY;
-            txtVreason.EditMode = ControlEditMode.READONLY;
-            cbVinitproduction.EditMode = ControlEditMode.READONLY;
+            qsNdealerid.EditMode = ControlEditMode.NoEdit;
+            txtVnewproductbill.EditMode = ControlEditMode.NoEdit;
+            dtcDplanproducedate.EditMode = ControlEditMode.NoEdit;
+            numNqty.EditMode = ControlEditMode.NoEdit;
+            txtVreason.EditMode = ControlEditMode.NoEdit;
+            cbVinitproduction.EditMode = ControlEditMode.NoEdit;
             string vFinishState = this.cobVfinishstate.ControlValueString;
             switch (vFinishState)
             {
                 case "50":
                     // The audit memo is mandatory only in state "50"; any other or empty state
                     // makes it read-only.
-                    txtVfinancialauditmemo.EditMode = ControlEditMode.MUST_INPUT;
+                    txtVfinancialauditmemo.EditMode = ControlEditMode.AnyEdit;
                     break;
                 default:
-                    txtVfinancialauditmemo.EditMode = ControlEditMode.READONLY;
+                    txtVfinancialauditmemo.EditMode = ControlEditMode.NoEdit;
                     break;
             }
             // Returns true on every state.
@@ -88,7 +85,7 @@ namespace QUADEDOR.SAL.BRADALOR
         protected override void SetToolStripButtonVisible()
         {
             ChangeToolStripButtonVisible(ToolButton.Print, false);
-            ChangeToolStripButtonVisible(ToolButton.Export, false);
+            ChangeToolStripButtonVisible(ToolButton.ExportToExcel, false);
         }
 
 

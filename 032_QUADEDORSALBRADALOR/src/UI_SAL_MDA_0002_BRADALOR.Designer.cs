@@ -152,7 +152,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsVbrandQ.ControlDataCol = "|";
             this.qsVbrandQ.ControlLabel = "品牌1";
             this.qsVbrandQ.DisplayOnly = false;
-            this.qsVbrandQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.qsVbrandQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVbrandQ.ErroCode = 0;
             this.qsVbrandQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVbrandQ.IsShowError = true;
@@ -177,7 +177,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.QsVflatQ.ControlDataCol = "|";
             this.QsVflatQ.ControlLabel = "产品平台1";
             this.QsVflatQ.DisplayOnly = false;
-            this.QsVflatQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.QsVflatQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.QsVflatQ.ErroCode = 0;
             this.QsVflatQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.QsVflatQ.IsShowError = true;
@@ -202,7 +202,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsPdtseries.ControlDataCol = "npdtseries|vpdtseriestext|Vpdtseries";
             this.qsPdtseries.ControlLabel = "产品系列1";
             this.qsPdtseries.DisplayOnly = false;
-            this.qsPdtseries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.qsPdtseries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPdtseries.ErroCode = 0;
             this.qsPdtseries.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPdtseries.IsShowError = true;
@@ -227,7 +227,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVBASENOQ.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVBASENOQ.ControlLabel = "[基本型代号]";
             this.txtVBASENOQ.DisplayOnly = false;
-            this.txtVBASENOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.txtVBASENOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBASENOQ.ErroCode = 0;
             this.txtVBASENOQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBASENOQ.LabelWidth = 80;
@@ -252,7 +252,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVBASENO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVBASENO.ControlLabel = "[基本型代号]";
             this.txtVBASENO.DisplayOnly = false;
-            this.txtVBASENO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVBASENO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVBASENO.ErroCode = 0;
             this.txtVBASENO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBASENO.LabelWidth = 80;
@@ -278,7 +278,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsVbrand.ControlDataCol = "nbrand|vbrandtext|vbrand";
             this.qsVbrand.ControlLabel = "品牌1";
             this.qsVbrand.DisplayOnly = false;
-            this.qsVbrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.qsVbrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVbrand.ErroCode = 0;
             this.qsVbrand.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVbrand.IsShowError = true;
@@ -303,7 +303,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsPdtseriesQ.ControlDataCol = "|";
             this.qsPdtseriesQ.ControlLabel = "产品系列";
             this.qsPdtseriesQ.DisplayOnly = false;
-            this.qsPdtseriesQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.qsPdtseriesQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPdtseriesQ.ErroCode = 0;
             this.qsPdtseriesQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPdtseriesQ.IsShowError = true;
@@ -328,7 +328,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.QsVflat.ControlDataCol = "nprodflat|vprodflat|vprodflatcode";
             this.QsVflat.ControlLabel = "产品平台1";
             this.QsVflat.DisplayOnly = false;
-            this.QsVflat.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.QsVflat.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.QsVflat.ErroCode = 0;
             this.QsVflat.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.QsVflat.IsShowError = true;
@@ -353,7 +353,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsvemissiontypetext.ControlDataCol = "nemissiontype|vemissiontypetext|vemissiontype";
             this.qsvemissiontypetext.ControlLabel = "排放等级1";
             this.qsvemissiontypetext.DisplayOnly = false;
-            this.qsvemissiontypetext.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.qsvemissiontypetext.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsvemissiontypetext.ErroCode = 0;
             this.qsvemissiontypetext.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsvemissiontypetext.IsShowError = true;
@@ -378,7 +378,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsvfueltypetext.ControlDataCol = "nfueltype|vfueltypetext|vfueltype";
             this.qsvfueltypetext.ControlLabel = "燃料品种1";
             this.qsvfueltypetext.DisplayOnly = false;
-            this.qsvfueltypetext.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.qsvfueltypetext.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsvfueltypetext.ErroCode = 0;
             this.qsvfueltypetext.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsvfueltypetext.IsShowError = true;
@@ -403,7 +403,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsvburnsystem.ControlDataCol = "nburnsystem|vburnsystem|vburnsystemcode";
             this.qsvburnsystem.ControlLabel = "燃料系统1";
             this.qsvburnsystem.DisplayOnly = false;
-            this.qsvburnsystem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.qsvburnsystem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsvburnsystem.ErroCode = 0;
             this.qsvburnsystem.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsvburnsystem.IsShowError = true;
@@ -428,7 +428,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsvinairform.ControlDataCol = "ninairform|vinairform|vinairformcode";
             this.qsvinairform.ControlLabel = "进气方式1";
             this.qsvinairform.DisplayOnly = false;
-            this.qsvinairform.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.qsvinairform.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsvinairform.ErroCode = 0;
             this.qsvinairform.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsvinairform.IsShowError = true;
@@ -453,7 +453,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsvtechnology.ControlDataCol = "ntechnology|vtechnology|vtechnologycode";
             this.qsvtechnology.ControlLabel = "技术路线1";
             this.qsvtechnology.DisplayOnly = false;
-            this.qsvtechnology.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.qsvtechnology.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsvtechnology.ErroCode = 0;
             this.qsvtechnology.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsvtechnology.IsShowError = true;
@@ -478,7 +478,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsvmanufacturertext.ControlDataCol = "nmanufacturer|vmanufacturertext|vmanufacturer";
             this.qsvmanufacturertext.ControlLabel = "配套厂家1";
             this.qsvmanufacturertext.DisplayOnly = false;
-            this.qsvmanufacturertext.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.qsvmanufacturertext.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsvmanufacturertext.ErroCode = 0;
             this.qsvmanufacturertext.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsvmanufacturertext.IsShowError = true;
@@ -503,7 +503,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsvcertcolortext.ControlDataCol = "ncertcolor|vcertcolortext|vcertcolor";
             this.qsvcertcolortext.ControlLabel = "应用领域1";
             this.qsvcertcolortext.DisplayOnly = false;
-            this.qsvcertcolortext.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.qsvcertcolortext.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsvcertcolortext.ErroCode = 0;
             this.qsvcertcolortext.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsvcertcolortext.IsShowError = true;
@@ -528,7 +528,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsvpowertext.ControlDataCol = "npower|vpowertext|vpower";
             this.qsvpowertext.ControlLabel = "功率1";
             this.qsvpowertext.DisplayOnly = false;
-            this.qsvpowertext.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.qsvpowertext.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsvpowertext.ErroCode = 0;
             this.qsvpowertext.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsvpowertext.IsShowError = true;

@@ -30,7 +30,7 @@ namespace QUADEDOR.SAL.BRADALOR
             // both depend on it.
             loginKey = GetLoginKey<LoginKey>();
 
-            this.SelectedStyle = STStyle.DPMain_SPBottom;
+            this.SelectedStyle = STStyle.STDP;
 
             //指定主键
             this.PrimaryKey = "ID";
@@ -67,7 +67,8 @@ namespace QUADEDOR.SAL.BRADALOR
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[]
-                {ToolButton.修改, ToolButton.保存, ToolButton.修改日志, ToolButton.主档设定, ToolButton.从档新增, ToolButton.从档删除, ToolButton.汇出Excel, ToolButton.关闭};
+                {ToolButton.Modify, ToolButton.Save, ToolButton.ModifyLog, ToolButton.SubAdd, ToolButton.SubDelete, ToolButton.ExportToExcel, ToolButton.Close};
+            SelfDefineButtons = new string[][] { new string[] { "主档设定" } };
         }
 
         /// <summary>
@@ -79,10 +80,10 @@ namespace QUADEDOR.SAL.BRADALOR
             bool bRes = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.保存:
+                case ToolButton.Save:
                     bRes = DoSave();
                     break;
-                case ToolButton.修改日志:
+                case ToolButton.ModifyLog:
                     OpenModifyLogForm();
                     break;
                 default:

@@ -7,7 +7,6 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 
 using QUADEDOR.Common;
-using QUADEDOR.Mda.DS.XC;
 using QUADEDOR.Proxy;
 
 namespace QUADEDOR.SAL.BRADALOR {
@@ -237,7 +236,7 @@ namespace QUADEDOR.SAL.BRADALOR {
       this.numId.ControlLabel = "Id";
       this.numId.DecimalPlaces = 2;
       this.numId.DisplayOnly = false;
-      this.numId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+      this.numId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
       this.numId.ErroCode = 0;
       this.numId.LabelWidth = 100;
       this.numId.LanguageColumn = "Id";
@@ -259,7 +258,7 @@ namespace QUADEDOR.SAL.BRADALOR {
       this.numId.TabIndex = 0;
       this.numId.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
       this.numId.ThousandSeparator = false;
-      this.numId.validType = SOLRIFEN.UI.UserControls.ValidType.NumberRight;
+      this.numId.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
       this.numId.Visible = false;
       // 
       // txtVbillno
@@ -269,7 +268,7 @@ namespace QUADEDOR.SAL.BRADALOR {
       this.txtVbillno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
       this.txtVbillno.ControlLabel = "Vbillno";
       this.txtVbillno.DisplayOnly = false;
-      this.txtVbillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullSet;
+      this.txtVbillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
       this.txtVbillno.ErroCode = 0;
       this.txtVbillno.LabelForeColor = System.Drawing.SystemColors.ControlText;
       this.txtVbillno.LabelWidth = 100;
@@ -298,7 +297,7 @@ namespace QUADEDOR.SAL.BRADALOR {
       this.cobVfinishstate.ControlLabel = "Vfinishstate";
       this.cobVfinishstate.DisplayOnly = false;
       this.cobVfinishstate.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-      this.cobVfinishstate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullSet;
+      this.cobVfinishstate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
       this.cobVfinishstate.ErroCode = 0;
       this.cobVfinishstate.LabelWidth = 100;
       this.cobVfinishstate.LanguageColumn = "Vfinishstate";
@@ -311,7 +310,7 @@ namespace QUADEDOR.SAL.BRADALOR {
       this.cobVfinishstate.Size = new System.Drawing.Size(232, 27);
       this.cobVfinishstate.TabIndex = 2;
       this.cobVfinishstate.TabStop = false;
-      this.cobVfinishstate.validType = SOLRIFEN.UI.UserControls.ValidType.NotNull;
+      this.cobVfinishstate.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
       // 
       // txtVplanno
       // 
@@ -320,7 +319,7 @@ namespace QUADEDOR.SAL.BRADALOR {
       this.txtVplanno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
       this.txtVplanno.ControlLabel = "Vplanno";
       this.txtVplanno.DisplayOnly = false;
-      this.txtVplanno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullSet;
+      this.txtVplanno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
       this.txtVplanno.ErroCode = 0;
       this.txtVplanno.LabelForeColor = System.Drawing.SystemColors.ControlText;
       this.txtVplanno.LabelWidth = 100;
@@ -349,7 +348,7 @@ namespace QUADEDOR.SAL.BRADALOR {
       this.cobVsalearea.ControlLabel = "Vsalearea";
       this.cobVsalearea.DisplayOnly = false;
       this.cobVsalearea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-      this.cobVsalearea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullSet;
+      this.cobVsalearea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
       this.cobVsalearea.ErroCode = 0;
       this.cobVsalearea.LabelWidth = 65;
       this.cobVsalearea.LanguageColumn = "Vsalearea";
@@ -362,7 +361,7 @@ namespace QUADEDOR.SAL.BRADALOR {
       this.cobVsalearea.Size = new System.Drawing.Size(183, 27);
       this.cobVsalearea.TabIndex = 4;
       this.cobVsalearea.TabStop = false;
-      this.cobVsalearea.validType = SOLRIFEN.UI.UserControls.ValidType.NotNull;
+      this.cobVsalearea.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
       // 
       // cobVpackage
       // 
@@ -374,7 +373,7 @@ namespace QUADEDOR.SAL.BRADALOR {
       this.cobVpackage.ControlLabel = "Vpackage";
       this.cobVpackage.DisplayOnly = false;
       this.cobVpackage.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-      this.cobVpackage.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullSet;
+      this.cobVpackage.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
       this.cobVpackage.ErroCode = 0;
       this.cobVpackage.LabelWidth = 65;
       this.cobVpackage.LanguageColumn = "Vpackage";
@@ -387,7 +386,7 @@ namespace QUADEDOR.SAL.BRADALOR {
       this.cobVpackage.Size = new System.Drawing.Size(157, 27);
       this.cobVpackage.TabIndex = 5;
       this.cobVpackage.TabStop = false;
-      this.cobVpackage.validType = SOLRIFEN.UI.UserControls.ValidType.NotNull;
+      this.cobVpackage.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
       // 
       // qsNdealerid
       // 
@@ -396,7 +395,7 @@ namespace QUADEDOR.SAL.BRADALOR {
       this.qsNdealerid.ControlDataCol = "Ndealerid|Vdealername|Vdealer";
       this.qsNdealerid.ControlLabel = "Ndealerid";
       this.qsNdealerid.DisplayOnly = false;
-      this.qsNdealerid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullSet;
+      this.qsNdealerid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
       this.qsNdealerid.ErroCode = 0;
       this.qsNdealerid.ImeMode = System.Windows.Forms.ImeMode.Disable;
       this.qsNdealerid.IsShowError = true;
@@ -413,7 +412,7 @@ namespace QUADEDOR.SAL.BRADALOR {
       this.qsNdealerid.SubordinateLength = 163;
       this.qsNdealerid.TabIndex = 6;
       this.qsNdealerid.TabStop = false;
-      this.qsNdealerid.validType = SOLRIFEN.UI.UserControls.ValidType.NotNull;
+      this.qsNdealerid.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
       // 
       // qsNoldproductid
       // 
@@ -422,7 +421,7 @@ namespace QUADEDOR.SAL.BRADALOR {
       this.qsNoldproductid.ControlDataCol = "Noldproductid|Voldproducttext|Voldproductcode";
       this.qsNoldproductid.ControlLabel = "Noldproductid";
       this.qsNoldproductid.DisplayOnly = false;
-      this.qsNoldproductid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullSet;
+      this.qsNoldproductid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
       this.qsNoldproductid.ErroCode = 0;
       this.qsNoldproductid.ImeMode = System.Windows.Forms.ImeMode.Disable;
       this.qsNoldproductid.IsShowError = true;
@@ -439,7 +438,7 @@ namespace QUADEDOR.SAL.BRADALOR {
       this.qsNoldproductid.SubordinateLength = 163;
       this.qsNoldproductid.TabIndex = 7;
       this.qsNoldproductid.TabStop = false;
-      this.qsNoldproductid.validType = SOLRIFEN.UI.UserControls.ValidType.NotNull;
+      this.qsNoldproductid.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
       // 
       // txtVoldsaltype
       // 
@@ -448,7 +447,7 @@ namespace QUADEDOR.SAL.BRADALOR {
       this.txtVoldsaltype.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
       this.txtVoldsaltype.ControlLabel = "Voldsaltype";
       this.txtVoldsaltype.DisplayOnly = false;
-      this.txtVoldsaltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullSet;
+      this.txtVoldsaltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
       this.txtVoldsaltype.ErroCode = 0;
       this.txtVoldsaltype.LabelForeColor = System.Drawing.SystemColors.ControlText;
       this.txtVoldsaltype.LabelWidth = 100;
@@ -474,7 +473,7 @@ namespace QUADEDOR.SAL.BRADALOR {
       this.qsNproductid.ControlDataCol = "Nproductid|Vproducttext|Vproductcode";
       this.qsNproductid.ControlLabel = "Nproductid";
       this.qsNproductid.DisplayOnly = false;
-      this.qsNproductid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+      this.qsNproductid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
       this.qsNproductid.ErroCode = 0;
       this.qsNproductid.ImeMode = System.Windows.Forms.ImeMode.Disable;
       this.qsNproductid.IsShowError = true;
@@ -490,7 +489,7 @@ namespace QUADEDOR.SAL.BRADALOR {
       this.qsNproductid.Size = new System.Drawing.Size(369, 27);
       this.qsNproductid.SubordinateLength = 163;
       this.qsNproductid.TabIndex = 9;
-      this.qsNproductid.validType = SOLRIFEN.UI.UserControls.ValidType.NotNull;
+      this.qsNproductid.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
       // 
       // txtVsaltype
       // 
@@ -499,7 +498,7 @@ namespace QUADEDOR.SAL.BRADALOR {
       this.txtVsaltype.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
       this.txtVsaltype.ControlLabel = "Vsaltype";
       this.txtVsaltype.DisplayOnly = false;
-      this.txtVsaltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullSet;
+      this.txtVsaltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
       this.txtVsaltype.ErroCode = 0;
       this.txtVsaltype.LabelForeColor = System.Drawing.SystemColors.ControlText;
       this.txtVsaltype.LabelWidth = 100;
@@ -524,7 +523,7 @@ namespace QUADEDOR.SAL.BRADALOR {
       this.dtcDplandate.ControlDataCol = "Dplandate";
       this.dtcDplandate.ControlLabel = "Dplandate";
       this.dtcDplandate.DisplayOnly = false;
-      this.dtcDplandate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullSet;
+      this.dtcDplandate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
       this.dtcDplandate.ErroCode = 0;
       this.dtcDplandate.LabelForeColor = System.Drawing.SystemColors.ControlText;
       this.dtcDplandate.LabelWidth = 100;
@@ -538,7 +537,7 @@ namespace QUADEDOR.SAL.BRADALOR {
       this.dtcDplandate.Size = new System.Drawing.Size(232, 27);
       this.dtcDplandate.TabIndex = 11;
       this.dtcDplandate.TabStop = false;
-      this.dtcDplandate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+      this.dtcDplandate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
       // 
       // numNplanqty
       // 
@@ -547,7 +546,7 @@ namespace QUADEDOR.SAL.BRADALOR {
       this.numNplanqty.ControlLabel = "Nplanqty";
       this.numNplanqty.DecimalPlaces = 0;
       this.numNplanqty.DisplayOnly = false;
-      this.numNplanqty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullSet;
+      this.numNplanqty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
       this.numNplanqty.ErroCode = 0;
       this.numNplanqty.LabelWidth = 100;
       this.numNplanqty.LanguageColumn = "Nplanqty";
@@ -570,7 +569,7 @@ namespace QUADEDOR.SAL.BRADALOR {
       this.numNplanqty.TabStop = false;
       this.numNplanqty.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
       this.numNplanqty.ThousandSeparator = false;
-      this.numNplanqty.validType = SOLRIFEN.UI.UserControls.ValidType.NumberRight;
+      this.numNplanqty.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
       // 
       // numNqty
       // 
@@ -579,7 +578,7 @@ namespace QUADEDOR.SAL.BRADALOR {
       this.numNqty.ControlLabel = "Nqty";
       this.numNqty.DecimalPlaces = 0;
       this.numNqty.DisplayOnly = false;
-      this.numNqty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+      this.numNqty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
       this.numNqty.ErroCode = 0;
       this.numNqty.LabelWidth = 100;
       this.numNqty.LanguageColumn = "Nqty";
@@ -601,7 +600,7 @@ namespace QUADEDOR.SAL.BRADALOR {
       this.numNqty.TabIndex = 13;
       this.numNqty.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
       this.numNqty.ThousandSeparator = false;
-      this.numNqty.validType = SOLRIFEN.UI.UserControls.ValidType.NumberRight;
+      this.numNqty.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
       // 
       // cobVproductmode
       // 
@@ -613,7 +612,7 @@ namespace QUADEDOR.SAL.BRADALOR {
       this.cobVproductmode.ControlLabel = "Vproductmode";
       this.cobVproductmode.DisplayOnly = false;
       this.cobVproductmode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-      this.cobVproductmode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+      this.cobVproductmode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
       this.cobVproductmode.ErroCode = 0;
       this.cobVproductmode.LabelWidth = 100;
       this.cobVproductmode.LanguageColumn = "Vproductmode";
@@ -625,7 +624,7 @@ namespace QUADEDOR.SAL.BRADALOR {
       this.cobVproductmode.SelectedIndex = -1;
       this.cobVproductmode.Size = new System.Drawing.Size(232, 27);
       this.cobVproductmode.TabIndex = 14;
-      this.cobVproductmode.validType = SOLRIFEN.UI.UserControls.ValidType.NotNull;
+      this.cobVproductmode.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
       // 
       // txtVnameplate
       // 
@@ -634,7 +633,7 @@ namespace QUADEDOR.SAL.BRADALOR {
       this.txtVnameplate.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
       this.txtVnameplate.ControlLabel = "Vnameplate";
       this.txtVnameplate.DisplayOnly = false;
-      this.txtVnameplate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+      this.txtVnameplate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
       this.txtVnameplate.ErroCode = 0;
       this.txtVnameplate.LabelForeColor = System.Drawing.SystemColors.ControlText;
       this.txtVnameplate.LabelWidth = 100;
@@ -659,7 +658,7 @@ namespace QUADEDOR.SAL.BRADALOR {
       this.txtVfactory.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
       this.txtVfactory.ControlLabel = "Vfactory";
       this.txtVfactory.DisplayOnly = false;
-      this.txtVfactory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+      this.txtVfactory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
       this.txtVfactory.ErroCode = 0;
       this.txtVfactory.LabelForeColor = System.Drawing.SystemColors.ControlText;
       this.txtVfactory.LabelWidth = 65;
@@ -684,7 +683,7 @@ namespace QUADEDOR.SAL.BRADALOR {
       this.txtVmemo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
       this.txtVmemo.ControlLabel = "Vmemo";
       this.txtVmemo.DisplayOnly = false;
-      this.txtVmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+      this.txtVmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
       this.txtVmemo.ErroCode = 0;
       this.txtVmemo.LabelForeColor = System.Drawing.SystemColors.ControlText;
       this.txtVmemo.LabelWidth = 100;
@@ -708,7 +707,7 @@ namespace QUADEDOR.SAL.BRADALOR {
       this.dtcDtstamp.ControlDataCol = "Dtstamp";
       this.dtcDtstamp.ControlLabel = "Dtstamp";
       this.dtcDtstamp.DisplayOnly = false;
-      this.dtcDtstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+      this.dtcDtstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
       this.dtcDtstamp.ErroCode = 0;
       this.dtcDtstamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
       this.dtcDtstamp.LabelWidth = 100;
@@ -721,7 +720,7 @@ namespace QUADEDOR.SAL.BRADALOR {
       this.dtcDtstamp.ShowUpDown = false;
       this.dtcDtstamp.Size = new System.Drawing.Size(197, 27);
       this.dtcDtstamp.TabIndex = 18;
-      this.dtcDtstamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+      this.dtcDtstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
       this.dtcDtstamp.Visible = false;
       // 
       // dtcDoperate
@@ -730,7 +729,7 @@ namespace QUADEDOR.SAL.BRADALOR {
       this.dtcDoperate.ControlDataCol = "Doperate";
       this.dtcDoperate.ControlLabel = "Doperate";
       this.dtcDoperate.DisplayOnly = false;
-      this.dtcDoperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullSet;
+      this.dtcDoperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
       this.dtcDoperate.ErroCode = 0;
       this.dtcDoperate.LabelForeColor = System.Drawing.SystemColors.ControlText;
       this.dtcDoperate.LabelWidth = 100;
@@ -744,7 +743,7 @@ namespace QUADEDOR.SAL.BRADALOR {
       this.dtcDoperate.Size = new System.Drawing.Size(232, 27);
       this.dtcDoperate.TabIndex = 19;
       this.dtcDoperate.TabStop = false;
-      this.dtcDoperate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+      this.dtcDoperate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
       // 
       // qsNoperatorid
       // 
@@ -753,7 +752,7 @@ namespace QUADEDOR.SAL.BRADALOR {
       this.qsNoperatorid.ControlDataCol = "Noperatorid|Voperator|Voperatorcode";
       this.qsNoperatorid.ControlLabel = "Noperatorid";
       this.qsNoperatorid.DisplayOnly = false;
-      this.qsNoperatorid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullSet;
+      this.qsNoperatorid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
       this.qsNoperatorid.ErroCode = 0;
       this.qsNoperatorid.ImeMode = System.Windows.Forms.ImeMode.Disable;
       this.qsNoperatorid.IsShowError = true;
@@ -770,7 +769,7 @@ namespace QUADEDOR.SAL.BRADALOR {
       this.qsNoperatorid.SubordinateLength = 163;
       this.qsNoperatorid.TabIndex = 20;
       this.qsNoperatorid.TabStop = false;
-      this.qsNoperatorid.validType = SOLRIFEN.UI.UserControls.ValidType.NotNull;
+      this.qsNoperatorid.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
       // 
       // txtVauditmemo
       // 
@@ -779,7 +778,7 @@ namespace QUADEDOR.SAL.BRADALOR {
       this.txtVauditmemo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
       this.txtVauditmemo.ControlLabel = "Vauditmemo";
       this.txtVauditmemo.DisplayOnly = false;
-      this.txtVauditmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+      this.txtVauditmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
       this.txtVauditmemo.ErroCode = 0;
       this.txtVauditmemo.LabelForeColor = System.Drawing.SystemColors.ControlText;
       this.txtVauditmemo.LabelWidth = 100;
@@ -805,7 +804,7 @@ namespace QUADEDOR.SAL.BRADALOR {
       this.txtVpaint.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
       this.txtVpaint.ControlLabel = "Vpaint";
       this.txtVpaint.DisplayOnly = false;
-      this.txtVpaint.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+      this.txtVpaint.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
       this.txtVpaint.ErroCode = 0;
       this.txtVpaint.LabelForeColor = System.Drawing.SystemColors.ControlText;
       this.txtVpaint.LabelWidth = 100;
@@ -830,7 +829,7 @@ namespace QUADEDOR.SAL.BRADALOR {
       this.qsNunitid.ControlDataCol = "Nunitid|Vunitname|Vunitcode";
       this.qsNunitid.ControlLabel = "Nunitid";
       this.qsNunitid.DisplayOnly = false;
-      this.qsNunitid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+      this.qsNunitid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
       this.qsNunitid.ErroCode = 0;
       this.qsNunitid.ImeMode = System.Windows.Forms.ImeMode.Disable;
       this.qsNunitid.IsShowError = true;
@@ -846,7 +845,7 @@ namespace QUADEDOR.SAL.BRADALOR {
       this.qsNunitid.Size = new System.Drawing.Size(369, 27);
       this.qsNunitid.SubordinateLength = 163;
       this.qsNunitid.TabIndex = 24;
-      this.qsNunitid.validType = SOLRIFEN.UI.UserControls.ValidType.NotNull;
+      this.qsNunitid.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
       this.qsNunitid.Visible = false;
       // 
       // cobNsaleoffice
@@ -859,7 +858,7 @@ namespace QUADEDOR.SAL.BRADALOR {
       this.cobNsaleoffice.ControlLabel = "Nsaleoffice";
       this.cobNsaleoffice.DisplayOnly = false;
       this.cobNsaleoffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-      this.cobNsaleoffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullSet;
+      this.cobNsaleoffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
       this.cobNsaleoffice.ErroCode = 0;
       this.cobNsaleoffice.LabelWidth = 100;
       this.cobNsaleoffice.LanguageColumn = "Nsaleoffice";
@@ -872,7 +871,7 @@ namespace QUADEDOR.SAL.BRADALOR {
       this.cobNsaleoffice.Size = new System.Drawing.Size(232, 27);
       this.cobNsaleoffice.TabIndex = 25;
       this.cobNsaleoffice.TabStop = false;
-      this.cobNsaleoffice.validType = SOLRIFEN.UI.UserControls.ValidType.NotNull;
+      this.cobNsaleoffice.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
       // 
       // cobVFinishStateS
       // 
@@ -884,7 +883,7 @@ namespace QUADEDOR.SAL.BRADALOR {
       this.cobVFinishStateS.ControlLabel = "单据状态";
       this.cobVFinishStateS.DisplayOnly = false;
       this.cobVFinishStateS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-      this.cobVFinishStateS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+      this.cobVFinishStateS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
       this.cobVFinishStateS.ErroCode = 0;
       this.cobVFinishStateS.LabelWidth = 100;
       this.cobVFinishStateS.LanguageColumn = "";
@@ -896,7 +895,7 @@ namespace QUADEDOR.SAL.BRADALOR {
       this.cobVFinishStateS.SelectedIndex = -1;
       this.cobVFinishStateS.Size = new System.Drawing.Size(232, 27);
       this.cobVFinishStateS.TabIndex = 4;
-      this.cobVFinishStateS.validType = SOLRIFEN.UI.UserControls.ValidType.NotNull;
+      this.cobVFinishStateS.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
       // 
       // tdcDate
       // 
@@ -921,7 +920,7 @@ namespace QUADEDOR.SAL.BRADALOR {
       this.txtVTechnicalState.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
       this.txtVTechnicalState.ControlLabel = "VTechnicalState";
       this.txtVTechnicalState.DisplayOnly = false;
-      this.txtVTechnicalState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullSet;
+      this.txtVTechnicalState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
       this.txtVTechnicalState.ErroCode = 0;
       this.txtVTechnicalState.LabelForeColor = System.Drawing.SystemColors.ControlText;
       this.txtVTechnicalState.LabelWidth = 100;
@@ -947,7 +946,7 @@ namespace QUADEDOR.SAL.BRADALOR {
       this.txtVTechnicalMemo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
       this.txtVTechnicalMemo.ControlLabel = "VTechnicalMemo";
       this.txtVTechnicalMemo.DisplayOnly = false;
-      this.txtVTechnicalMemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullSet;
+      this.txtVTechnicalMemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
       this.txtVTechnicalMemo.ErroCode = 0;
       this.txtVTechnicalMemo.LabelForeColor = System.Drawing.SystemColors.ControlText;
       this.txtVTechnicalMemo.LabelWidth = 100;

@@ -6,10 +6,11 @@ using SOLRIFEN.UI.Global;
 using QUADEDOR.Common;
 using System.Collections.Generic;
 using System.ComponentModel;
-using QUADEDOR.Proxy.Common;
-using QUADEDOR.Proxy.SYS03;
 using QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy;
 using SOLRIFEN.UI.Common;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
+using LabelText = QUADEDOR.Global.LabelText;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SAL.BRADALOR
 {
@@ -254,7 +255,7 @@ namespace QUADEDOR.SAL.BRADALOR
             cobVFinishStateS.BindingSource("INVMODIFYSTATUS_XC", true);
             // The default date range runs from the first day of the current month to the system
             // date. For example, a system date of the 17th gives the 1st to the 17th.
-            DateTime firstDateOfMonth = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthFirstDate);
+            DateTime firstDateOfMonth = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
             DateTime lastDateOfMonth = GlobalClass.GetSysDate();
             tdcDate.SetDefaultValue(firstDateOfMonth, lastDateOfMonth);
             // The sales office list is bound with the organisation id passed to the constructor.
@@ -325,7 +326,7 @@ namespace QUADEDOR.SAL.BRADALOR
         private void workFlowBar_BeforeToolBarButtonClick(object sender, ToolStripItemClickedEventArgs e)
         {
             //把之前的datagridview没保存不能工作流解决了，加上验证验证datagridview的
-            if (CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Edit)
+            if (CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Modify)
             {
                 // A workflow action on a master row with unsaved edits is cancelled. The workflow
                 // must act on what the service holds.
@@ -336,7 +337,7 @@ namespace QUADEDOR.SAL.BRADALOR
 
             // Unsaved child rows block the workflow only in product mode "02". In other modes,
             // child edits do not stop it.
-            if ((cobVproductmode.ControlValueString == "02") && SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.Edit)
+            if ((cobVproductmode.ControlValueString == "02") && SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.Modify)
             {
                 MessageBoxHelper.MessageBoxWarning("12051", new string[] { "数据发生变化，请保存！" });
                 this.workFlowBar.NeedContinue = false;
@@ -417,26 +418,26 @@ namespace QUADEDOR.SAL.BRADALOR
             // state makes them read-only.
             if (cobVfinishstate.ControlValueString == "00")
             {
-                this.numNqty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
-                this.txtVnameplate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
-                this.txtVfactory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
-                this.qsNproductid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
-                this.txtVmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
-                this.txtVpaint.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
-                this.cobVproductmode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+                this.numNqty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                this.txtVnameplate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                this.txtVfactory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                this.qsNproductid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                this.txtVmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                this.txtVpaint.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                this.cobVproductmode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 
                 this.dgvChildMaintain.Columns["Vmodify"].ReadOnly = false;
                 this.dgvChildMaintain.Columns["Vvin"].ReadOnly = false;
             }
             else
             {
-                this.numNqty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
-                this.txtVnameplate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
-                this.txtVfactory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
-                this.qsNproductid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
-                this.txtVmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
-                this.txtVpaint.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
-                this.cobVproductmode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+                this.numNqty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                this.txtVnameplate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                this.txtVfactory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                this.qsNproductid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                this.txtVmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                this.txtVpaint.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                this.cobVproductmode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 
                 // The same mode "02" rule as in AfterSetDataSourceToChildMaintainGrid applies
                 // here, so changing the state and rebinding the child grid give the same column
@@ -477,16 +478,16 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             // The list tab shows no workflow bar, Save or Delete. These act on the single order on
             // the maintain tab.
-            if (tabControl1.SelectedIndex == (int)TabPages.DataListTap)
+            if (tabControl1.SelectedIndex == 0) // DataListTap: the list tab
             {
                 this.ShowWorkFlowBar = false;
-                this.ChangeToolStripButtonVisible(ToolButton.DeleteRow, false);
+                this.ChangeToolStripButtonVisible(ToolButton.SubDelete, false);
                 this.ChangeToolStripButtonVisible(ToolButton.Save, false);
             }
             else
             {
                 this.ShowWorkFlowBar = true;
-                this.ChangeToolStripButtonVisible(ToolButton.DeleteRow, true);
+                this.ChangeToolStripButtonVisible(ToolButton.SubDelete, true);
                 this.ChangeToolStripButtonVisible(ToolButton.Save, true);
             }
         }
@@ -494,9 +495,9 @@ namespace QUADEDOR.SAL.BRADALOR
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {
-                ToolButton.DeleteRow,
+                ToolButton.SubDelete,
                 ToolButton.Save,
-                PrintButton
+                ToolButton.Print
             };
         }
 
@@ -504,19 +505,19 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.DeleteRow:
+                case ToolButton.SubDelete:
                     return DeleteClick();
                 case ToolButton.Save:
                     {
                         // The master row is checked first. If both the master and the child rows
                         // are being edited, this click saves only the master, and the child rows
                         // need a second Save.
-                        if (this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Edit || this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Add)
+                        if (this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Modify || this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Add)
                         {
                             //保存库存整改明细
                             return SaveClick();
                         }
-                        else if (this.SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.Edit || this.SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.Add)
+                        else if (this.SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.Modify || this.SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.Add)
                         {
                             //保存库存整改设备详细
                             return SaveSubClick();

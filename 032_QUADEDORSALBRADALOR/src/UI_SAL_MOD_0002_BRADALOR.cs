@@ -1,3 +1,4 @@
+using System.ServiceModel;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -12,18 +13,15 @@ using QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.WorkFLow;
-using SOLRIFEN.UI.Controls;
-using SOLRIFEN.UI.UserControls.Helper;
 using SOLRIFEN.UI.WinFormsUI;
-using System.ServiceModel;
-using DMS;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 
 namespace QUADEDOR.SAL.BRADALOR
 {
     public partial class UI_SAL_MOD_0002_BRADALOR : UI_SAL_MOD_0000_BRADALOR
     {
-        PreOrderSVC_BRADALORProxy.LoginKey loginKey;
+        QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.LoginKey loginKey;
         BindingList<PersonsRelatingOrganizationDC> personorgList;
         PersonsRelatingOrganizationDC personorgdcforsale;
 
@@ -42,13 +40,13 @@ namespace QUADEDOR.SAL.BRADALOR
             this.SlaveryForeignKey = "NmainId";
             this.ChildGridDOCode = "DO_SalModOrderE";
 
-            this.loginKey = GetLoginKey<PreOrderSVC_BRADALORProxy.LoginKey>();
+            this.loginKey = GetLoginKey<QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.LoginKey>();
             this.Load += new EventHandler(UI_SAL_MOD_0002_BRADALOR_Load);
         }
 
         void UI_SAL_MOD_0002_BRADALOR_Load(object sender, EventArgs e)
         {
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.主机公司)
+            if (RunTimeInformation.BusinessOrganization.ToString() == "主机公司")
             {
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("A10");
                 if (personorgList.Count > 0)
@@ -67,7 +65,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 this.cobNsaleoffice.BindingSource("26588", new string[] { RunTimeInformation.Language, personorgdcforsale.NOrgID.ToString() }, "vtext", "nfathinstid");
             }
 
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.营销管理单位)
+            if (RunTimeInformation.BusinessOrganization.ToString() == "营销管理单位")
             {
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B10");
                 if (personorgList.Count > 0)
@@ -83,7 +81,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVFinishStateS.FilterControlValue = new[] { "00", "10", "25", "35", "40" };
             this.cobVFinishStateS.BindingSource("INVMODIFYSTATUS_XC", true);
 
-            DateTime BeginDate = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Month);
+            DateTime BeginDate = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
             DateTime EndDate = GlobalClass.GetSysDate();
             this.tdcDate.SetDefaultValue(BeginDate, EndDate);
 
@@ -138,14 +136,14 @@ namespace QUADEDOR.SAL.BRADALOR
 
         private void workFlowBar_BeforeToolBarButtonClick(object sender, System.Windows.Forms.ToolStripItemClickedEventArgs e)
         {
-            if (this.CurrentRowState == ContainerState.Update)
+            if (this.CurrentRowState == ContainerState.Modify)
             {
                 MessageBoxHelper.MessageBoxWarning("12051", new[] { "数据发生变化，请保存！" });
                 this.workFlowBar.NeedContinue = false;
                 return;
             }
 
-            if (cobVproductmode.ControlValueString == "02" && this.SlaveryRowState == ContainerState.Update)
+            if (cobVproductmode.ControlValueString == "02" && this.SlaveryRowState == ContainerState.Modify)
             {
                 MessageBoxHelper.MessageBoxWarning("12051", new[] { "数据发生变化，请保存！" });
                 this.workFlowBar.NeedContinue = false;
@@ -222,25 +220,25 @@ namespace QUADEDOR.SAL.BRADALOR
     {
         if (this.cobVfinishstate.ControlValueString=="00")
         {
-            this.numNqty.EditMode = ControlEditMode.AddOrUpdate;
-            this.txtVnameplate.EditMode = ControlEditMode.AddOrUpdate;
-            this.txtVfactory.EditMode = ControlEditMode.AddOrUpdate;
-            this.qsNproductid.EditMode = ControlEditMode.AddOrUpdate;
-            this.txtVmemo.EditMode = ControlEditMode.AddOrUpdate;
-            this.txtVpaint.EditMode = ControlEditMode.AddOrUpdate;
-            this.cobVproductmode.EditMode = ControlEditMode.AddOrUpdate;
+            this.numNqty.EditMode = ControlEditMode.AnyEdit;
+            this.txtVnameplate.EditMode = ControlEditMode.AnyEdit;
+            this.txtVfactory.EditMode = ControlEditMode.AnyEdit;
+            this.qsNproductid.EditMode = ControlEditMode.AnyEdit;
+            this.txtVmemo.EditMode = ControlEditMode.AnyEdit;
+            this.txtVpaint.EditMode = ControlEditMode.AnyEdit;
+            this.cobVproductmode.EditMode = ControlEditMode.AnyEdit;
             this.dgvChildMaintain.Columns["Vmodify"].ReadOnly = false;
             this.dgvChildMaintain.Columns["Vvin"].ReadOnly = false;
         }
         else
         {
-            this.numNqty.EditMode = ControlEditMode.ReadOnly;
-            this.txtVnameplate.EditMode = ControlEditMode.ReadOnly;
-            this.txtVfactory.EditMode = ControlEditMode.ReadOnly;
-            this.qsNproductid.EditMode = ControlEditMode.ReadOnly;
-            this.txtVmemo.EditMode = ControlEditMode.ReadOnly;
-            this.txtVpaint.EditMode = ControlEditMode.ReadOnly;
-            this.cobVproductmode.EditMode = ControlEditMode.ReadOnly;
+            this.numNqty.EditMode = ControlEditMode.NoEdit;
+            this.txtVnameplate.EditMode = ControlEditMode.NoEdit;
+            this.txtVfactory.EditMode = ControlEditMode.NoEdit;
+            this.qsNproductid.EditMode = ControlEditMode.NoEdit;
+            this.txtVmemo.EditMode = ControlEditMode.NoEdit;
+            this.txtVpaint.EditMode = ControlEditMode.NoEdit;
+            this.cobVproductmode.EditMode = ControlEditMode.NoEdit;
             if (this.cobVproductmode.ControlValueString=="02")
             {
                 this.dgvChildMaintain.Columns["Vmodify"].ReadOnly = true;
@@ -295,24 +293,24 @@ namespace QUADEDOR.SAL.BRADALOR
     #region 界面交互相关方法
     protected override void GetButtons()
     {
-        this.CommonButtons = new ToolButton[] { ToolButton.buSearch, ToolButton.buSave,ToolButton.buDel,ToolButton.buOpen};
+        this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Save,ToolButton.Delete,ToolButton.Browse};
     }
 
     protected override bool ToolStripItemClick(int itemIndex)
     {
         switch ((ToolButton)itemIndex)
         {
-            case ToolButton.buSave:
-                if (this.CurrentRowState == ContainerState.Insert || this.CurrentRowState == ContainerState.Update)
+            case ToolButton.Save:
+                if (this.CurrentRowState == ContainerState.Add || this.CurrentRowState == ContainerState.Modify)
                 {
                     return this.SaveClick();
                 }
-                else if (this.SlaveryRowState == ContainerState.Update || this.SlaveryRowState == ContainerState.Insert)
+                else if (this.SlaveryRowState == ContainerState.Modify || this.SlaveryRowState == ContainerState.Add)
                 {
                     return this.SaveSubClick();
                 }
                 break;
-            case ToolButton.buDel:
+            case ToolButton.Delete:
                 return this.DeleteClick();
         }
         return true;

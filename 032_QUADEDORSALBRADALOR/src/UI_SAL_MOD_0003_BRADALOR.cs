@@ -10,12 +10,13 @@ using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.Common;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SAL.BRADALOR
 {
     public partial class UI_SAL_MOD_0003_BRADALOR : UI_SAL_MOD_0000_BRADALOR
     {
-        LoginKey loginKey;
+        QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.LoginKey loginKey;
 
         #region 定义LIST
          private BindingList<PersonsRelatingOrganizationDC> personorgList;
@@ -35,14 +36,14 @@ namespace QUADEDOR.SAL.BRADALOR
             SlaveryKey = "Id";
             SlaveryForeignKey = "NmainId";
             ChildGridDOCode = "DO_SalModOrderE";
-            loginKey = GetLoginKey<LoginKey>();
+            loginKey = GetLoginKey<QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.LoginKey>();
             this.Load+=new EventHandler(UI_SAL_MOD_0003_BRADALOR_Load);
         }
 
         private void UI_SAL_MOD_0003_BRADALOR_Load(object sender, EventArgs e)
         {
             //绑定营销大区
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SmartBrand)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "SmartBrand")
             {
                 personorgList = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrgList("A10");
                 if (personorgList.Count > 0) personorgdcforsale = personorgList[0];
@@ -59,7 +60,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 cobNsaleoffice.BindingSource("26588",new string[]{QUADEDOR.Global.RunTimeInformation.Language,personorgdcforsale.NOrgID.ToString()},"vtext","nfathinstid");
             }
 
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Hiker)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "Hiker")
             {
                 personorgList = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrgList("B10");
                 if (personorgList.Count > 0) personorgdcforsale = personorgList[0];
@@ -76,7 +77,7 @@ namespace QUADEDOR.SAL.BRADALOR
             cobVFinishStateS.FilterControlValue = new string[] { "10", "20", "25" }; ;
             cobVFinishStateS.BindingSource("INVMODIFYSTATUS_XC", true);
 
-            DateTime dt1 = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.BeginningOfYear);
+            DateTime dt1 = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.YearBegin);
             DateTime dt2 = GlobalClass.GetSysDate();
             tdcDate.SetDefaultValue(dt1, dt2);
 
@@ -169,25 +170,25 @@ namespace QUADEDOR.SAL.BRADALOR
 
         private bool cobVfinishstate_ComboxSelectChange(object sender, EventArgs e)
         {
-            numNqty.EditMode = ControlEditMode.ReadOnly;
-            txtVnameplate.EditMode = ControlEditMode.ReadOnly;
-            txtVfactory.EditMode = ControlEditMode.ReadOnly;
-            qsNproductid.EditMode = ControlEditMode.ReadOnly;
-            txtVmemo.EditMode = ControlEditMode.ReadOnly;
-            txtVpaint.EditMode = ControlEditMode.ReadOnly;
-            cobVproductmode.EditMode = ControlEditMode.ReadOnly;
-            qsNunitid.EditMode = ControlEditMode.ReadOnly;
+            numNqty.EditMode = ControlEditMode.NoEdit;
+            txtVnameplate.EditMode = ControlEditMode.NoEdit;
+            txtVfactory.EditMode = ControlEditMode.NoEdit;
+            qsNproductid.EditMode = ControlEditMode.NoEdit;
+            txtVmemo.EditMode = ControlEditMode.NoEdit;
+            txtVpaint.EditMode = ControlEditMode.NoEdit;
+            cobVproductmode.EditMode = ControlEditMode.NoEdit;
+            qsNunitid.EditMode = ControlEditMode.NoEdit;
 
             dgvChildMaintain.Columns["Vmodify"].ReadOnly = true;
             dgvChildMaintain.Columns["Vvin"].ReadOnly = true;
 
             if(cobVfinishstate.ControlValueString == "10")
             {
-                txtVauditmemo.EditMode = ControlEditMode.Modify;
+                txtVauditmemo.EditMode = ControlEditMode.AnyEdit;
             }
             else
             {
-                txtVauditmemo.EditMode = ControlEditMode.ReadOnly;
+                txtVauditmemo.EditMode = ControlEditMode.NoEdit;
             }
 
             return true;
@@ -223,9 +224,9 @@ namespace QUADEDOR.SAL.BRADALOR
 
             this.CommonButtons = new ToolButton[] {
                     ToolButton.Save,
-                    ToolButton.Verify,
-                    ToolButton.NoVerify
+                    ToolButton.Check
                     };
+            SelfDefineButtons = new string[][] { new string[] { "NoVerify" } };
         }
 
         /// <summary>

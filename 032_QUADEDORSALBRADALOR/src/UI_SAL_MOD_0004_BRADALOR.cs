@@ -10,15 +10,13 @@ using QUADEDOR.Proxy.BRADALOR;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS;
-using SOLRIFEN.UI.Common.TDS.DataObjects;
 
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.UserControls.CustomControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using SOLRIFEN.UI.UserControls.TDSDataGridView;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.Common.TDS.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SAL.BRADALOR
 {
@@ -28,7 +26,7 @@ namespace QUADEDOR.SAL.BRADALOR
         #region Private Field
 
         private System.ComponentModel.IContainer components;
-        PreOrderSVC_BRADALORProxy.LoginKey loginKey;
+        QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.LoginKey loginKey;
         BindingList<PersonsRelatingOrganizationDC> personorgList;
         PersonsRelatingOrganizationDC personorgdcforsale;  //组织机构关系  
 
@@ -204,7 +202,7 @@ namespace QUADEDOR.SAL.BRADALOR
             SlaveryKey = "Id";
             SlaveryForeignKey = "NmainId";
             ChildGridDOCode = "DO_SalModOrderE";
-            loginKey = GetLoginKey<PreOrderSVC_BRADALORProxy.LoginKey>();
+            loginKey = GetLoginKey<QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.LoginKey>();
             this.Load += new EventHandler(UI_SAL_MOD_0004_BRADALOR_Load);
         }
         #endregion
@@ -214,7 +212,7 @@ namespace QUADEDOR.SAL.BRADALOR
             // The sales-office list depends on the business organization: one organization tries
             // code "A10" and falls back to "C10", the other uses only "B10". In each case the
             // first related organization is taken.
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.商品营运中心)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "商品营运中心")
             {
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("A10"); //生产基地
                 if (personorgList.Count > 0)
@@ -241,7 +239,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 // passes the user id, so the parameter order must match each query code.
                 cobNsaleoffice.BindingSource("26588", new string[] { RunTimeInformation.Language, personorgdcforsale.NOrgID.ToString() }, "vtext", "nfathinstid");
             }
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.品牌事业部)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "品牌事业部")
             {
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B10");
                 if (personorgList.Count > 0)
@@ -263,20 +261,20 @@ namespace QUADEDOR.SAL.BRADALOR
             cobVFinishStateS.FilterControlValue = new string[] { "20" };
             cobVFinishStateS.BindingSource("INVMODIFYSTATUS_XC", true);
             // The default date range runs from the start of today to the current system time.
-            DateTime currentDate = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Begin);
+            DateTime currentDate = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
             DateTime currentTime = GlobalClass.GetSysDate();
             tdcDate.SetDefaultValue(currentDate, currentTime);
             cobVfinishstate.BindingSource("INVMODIFYSTATUS_XC");
             cobVpackage.BindingSource("PACKING_XC");
             cobVproductmode.BindingSource("PRODUCTMODE_XC");
             cobVsalearea.BindingSource("5728", new string[] { loginKey.CompanyId.ToString(), loginKey.LanguageCode }, "VTEXT", "VSALEAREA");
-            dgvMaster.SetDataSource("DO_SalModOrderAudit", new BindingList<PreOrderSVC_BRADALORProxy.SalModOrder>());
+            dgvMaster.SetDataSource("DO_SalModOrderAudit", new BindingList<QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.SalModOrder>());
             dgvMaster.ChangeToComboBoxCell("Vfinishstate", "INVMODIFYSTATUS_XC");
             dgvMaster.ChangeToComboBoxCell("Vproductmode", "PRODUCTMODE_XC");
             dgvMaster.ChangeToComboBoxCell("Vpackage", "PACKING_XC");
             qsNunitid.BindingSource("104618", new string[] { RunTimeInformation.Language, Global.RunTimeInformation.CompanyId.ToString() }, "Nunitid", "Vunitname", "Vunitcode");
-            dgvChildMaintain.SetDataSource(ChildGridDOCode, new BindingList<PreOrderSVC_BRADALORProxy.SalModOrderE>());
-            dgvChildBrowse.SetDataSource(ChildGridDOCode, new BindingList<PreOrderSVC_BRADALORProxy.SalModOrderE>());
+            dgvChildMaintain.SetDataSource(ChildGridDOCode, new BindingList<QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.SalModOrderE>());
+            dgvChildBrowse.SetDataSource(ChildGridDOCode, new BindingList<QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.SalModOrderE>());
             this.tabControl1.SelectedIndexChanged += new EventHandler(tabControl1_SelectedIndexChanged);
             cobVfinishstate.ComboxSelectChange += new ComboxSelectChangeHanlder(cobVfinishstate_ComboxSelectChange);
             this.btnBaseRetrieve.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(btnRetrieveSTDP_ButtonClick);
@@ -300,24 +298,24 @@ namespace QUADEDOR.SAL.BRADALOR
         /// </summary>
         private bool cobVfinishstate_ComboxSelectChange(object sender, EventArgs e)
         {
-            numNqty.EditMode = ControlEditMode.ReadOnly;
-            txtVnameplate.EditMode = ControlEditMode.ReadOnly;
-            txtVfactory.EditMode = ControlEditMode.ReadOnly;
-            qsNproductid.EditMode = ControlEditMode.ReadOnly;
-            txtVmemo.EditMode = ControlEditMode.ReadOnly;
-            txtVpaint.EditMode = ControlEditMode.ReadOnly;
-            cobVproductmode.EditMode = ControlEditMode.ReadOnly;
-            txtVauditmemo.EditMode = ControlEditMode.ReadOnly;
+            numNqty.EditMode = ControlEditMode.NoEdit;
+            txtVnameplate.EditMode = ControlEditMode.NoEdit;
+            txtVfactory.EditMode = ControlEditMode.NoEdit;
+            qsNproductid.EditMode = ControlEditMode.NoEdit;
+            txtVmemo.EditMode = ControlEditMode.NoEdit;
+            txtVpaint.EditMode = ControlEditMode.NoEdit;
+            cobVproductmode.EditMode = ControlEditMode.NoEdit;
+            txtVauditmemo.EditMode = ControlEditMode.NoEdit;
             this.dgvChildMaintain.Columns["Vmodify"].ReadOnly = true;
             this.dgvChildMaintain.Columns["Vvin"].ReadOnly = true;
             // Any status other than "20", including an empty selection, leaves the unit read-only.
             if (cobVfinishstate.ControlValueString == "20")
             {
-                qsNunitid.EditMode = ControlEditMode.Modify;
+                qsNunitid.EditMode = ControlEditMode.AnyEdit;
             }
             else
             {
-                qsNunitid.EditMode = ControlEditMode.ReadOnly;
+                qsNunitid.EditMode = ControlEditMode.NoEdit;
             }
             return true;
         }
@@ -325,7 +323,7 @@ namespace QUADEDOR.SAL.BRADALOR
         #region Implementation of  UI_SAL_MOD_0000
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Search, ToolButton.Close };
+            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Refresh, ToolButton.Close };
         }
         #endregion
 
@@ -339,7 +337,7 @@ namespace QUADEDOR.SAL.BRADALOR
             {
                 // Save only runs for a new or modified row; in any other state the click is
                 // accepted and nothing is sent.
-                if (CurrentRowState == ContainerState.AddNew || CurrentRowState == ContainerState.Modify)
+                if (CurrentRowState == ContainerState.Add || CurrentRowState == ContainerState.Modify)
                 {
                     return SaveClick();
                 }
@@ -361,12 +359,12 @@ namespace QUADEDOR.SAL.BRADALOR
             if (tabControl1.SelectedIndex == 0)
             {
                 ChangeToolStripButtonVisible(ToolButton.Save, false);
-                ChangeToolStripButtonVisible(ToolButton.Search, true);
+                ChangeToolStripButtonVisible(ToolButton.Refresh, true);
             }
             else
             {
                 ChangeToolStripButtonVisible(ToolButton.Save, true);
-                ChangeToolStripButtonVisible(ToolButton.Search, false);
+                ChangeToolStripButtonVisible(ToolButton.Refresh, false);
             }
 
         }
@@ -378,7 +376,7 @@ namespace QUADEDOR.SAL.BRADALOR
         private bool Search()
         {
             bool retVal = true;
-            using (PreOrderSVC_BRADALORProxy.PreOrderSVC_BRADALORClient client = ProxyInstance.GetPreOrderSVC_BRADALORClient())
+            using (QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.PreOrderSVC_BRADALORClient client = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetPreOrderSVC_BRADALORClient())
             {
                 try
                 {
@@ -400,7 +398,7 @@ namespace QUADEDOR.SAL.BRADALOR
                     string dtpBeginTime = tdcDate.GetFullBeginValueD().ToString("yyyy\\/MM\\/dd");
                     string dtpEndTime = tdcDate.GetFullEndValueD().ToString("yyyy\\/MM\\/dd");
 
-                    BindingList<PreOrderSVC_BRADALORProxy.SalModOrder> dataResultSource = new BindingList<QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.SalModOrder>();
+                    BindingList<QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.SalModOrder> dataResultSource = new BindingList<QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.SalModOrder>();
                     dataResultSource = client.GetSalModOrderList(vfinishstate, dtpBeginTime, dtpEndTime, loginKey);
                     dgvMaster.SetDataSource("DO_SalModOrderAudit", dataResultSource);
                 }
@@ -426,12 +424,12 @@ namespace QUADEDOR.SAL.BRADALOR
         private bool SaveClick()
         {
             bool retVal = true;
-            using (PreOrderSVC_BRADALORProxy.PreOrderSVC_BRADALORClient client = ProxyInstance.GetPreOrderSVC_BRADALORClient())
+            using (QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.PreOrderSVC_BRADALORClient client = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetPreOrderSVC_BRADALORClient())
             {
                 try
                 {
                     //设置主表值
-                    PreOrderSVC_BRADALORProxy.SalModOrder dcSalModOrder = GetSingleDC<PreOrderSVC_BRADALORProxy.SalModOrder>();
+                    QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.SalModOrder dcSalModOrder = GetSingleDC<QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.SalModOrder>();
                     // The order is passed by ref so the service can hand back the saved record,
                     // whose Id is then used to reload the detail lines.
                     retVal = client.SaveSalModOrder(ref dcSalModOrder, loginKey);
@@ -440,7 +438,7 @@ namespace QUADEDOR.SAL.BRADALOR
                         SetValueToGrid(dcSalModOrder);
                         // Both child grids are rebound to the same list fetched after the save, so
                         // browse and maintain show identical rows.
-                        BindingList<PreOrderSVC_BRADALORProxy.SalModOrderE> newChildDO = new BindingList<QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.SalModOrderE>();
+                        BindingList<QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.SalModOrderE> newChildDO = new BindingList<QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.SalModOrderE>();
                         newChildDO = client.GetSalModOrderEListById(dcSalModOrder.Id, loginKey);
                         dgvChildMaintain.SetDataSource(ChildGridDOCode, newChildDO);
                         this.dgvChildBrowse.SetDataSource(ChildGridDOCode, newChildDO);
@@ -473,10 +471,10 @@ namespace QUADEDOR.SAL.BRADALOR
         /// On a service error the message is shown and an empty list is still bound to the browse
         /// grid, clearing lines from the previous order.
         /// </summary>
-        private BindingList<PreOrderSVC_BRADALORProxy.SalModOrderE> SearchDetail(Decimal masterID)
+        private BindingList<QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.SalModOrderE> SearchDetail(Decimal masterID)
         {
-            BindingList<PreOrderSVC_BRADALORProxy.SalModOrderE> result = new BindingList<PreOrderSVC_BRADALORProxy.SalModOrderE>();
-            using (PreOrderSVC_BRADALORProxy.PreOrderSVC_BRADALORClient client = ProxyInstance.GetPreOrderSVC_BRADALORClient())
+            BindingList<QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.SalModOrderE> result = new BindingList<QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.SalModOrderE>();
+            using (QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.PreOrderSVC_BRADALORClient client = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetPreOrderSVC_BRADALORClient())
             {
                 try
                 {

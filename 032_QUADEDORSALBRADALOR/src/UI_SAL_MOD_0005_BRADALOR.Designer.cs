@@ -103,7 +103,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobProductionMode.ControlLabel = "生产方式";
             this.cobProductionMode.DisplayOnly = false;
             this.cobProductionMode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobProductionMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DingingingOnly;
+            this.cobProductionMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobProductionMode.ErroCode = 0;
             this.cobProductionMode.LabelWidth = 100;
             this.cobProductionMode.LanguageColumn = "";
@@ -124,7 +124,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.rbExportFlag.ControlDataCol = "";
             this.rbExportFlag.ControlLabel = "";
             this.rbExportFlag.DisplayOnly = false;
-            this.rbExportFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DingingingOnly;
+            this.rbExportFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rbExportFlag.ErroCode = 0;
             this.rbExportFlag.ItemLanguagecode1 = "";
             this.rbExportFlag.ItemLanguagecode2 = "";

@@ -11,6 +11,7 @@ using QUADEDOR.Proxy;
 using SOLRIFEN.UI.UserControls;
 using System.ComponentModel;
 using QUADEDOR.Proxy.QueryTemplate;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SAL.BRADALOR
 {
@@ -52,7 +53,7 @@ namespace QUADEDOR.SAL.BRADALOR
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Clear, ToolButton.Export };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.ExportToExcel };
         }
 
         bool btnRetrieve_ButtonClick(object sender, System.EventArgs e)

@@ -13,141 +13,39 @@ namespace QUADEDOR.SAL.BRADALOR
       /// Hidden and kept on the form only so the record's Id column stays bound. It occupies the
       /// same spot as numNcompanyid, which is also hidden.
       /// </summary>
-      SOLRIFEN.UI.UserControls.NumericUpDownControl numId;
-      SOLRIFEN.UI.UserControls.DateTimeControl dtcDbusiness;
-      SOLRIFEN.UI.UserControls.DateTimeControl dtcDdesigndepartaduit;
-      SOLRIFEN.UI.UserControls.DateTimeControl dtcDdesigndepartapprove;
-      SOLRIFEN.UI.UserControls.DateTimeControl dtcDcostcontrol;
-      SOLRIFEN.UI.UserControls.DateTimeControl dtcDcostcontroladuit;
-      SOLRIFEN.UI.UserControls.DateTimeControl dtcDeconomicplan;
-      SOLRIFEN.UI.UserControls.DateTimeControl dtcDeconomicplanaduit;
-      SOLRIFEN.UI.UserControls.DateTimeControl dtcDarbitrate;
-      SOLRIFEN.UI.UserControls.DateTimeControl dtcDbusinessarbitrat;
-      SOLRIFEN.UI.UserControls.DateTimeControl dtcDsalmanagerarbitrate;
-      SOLRIFEN.UI.UserControls.DateTimeControl dtcDsaloffice;
-      SOLRIFEN.UI.UserControls.DateTimeControl dtcDtstamp;
-      SOLRIFEN.UI.UserControls.DateTimeControl dtcDdeliverytime;
-      SOLRIFEN.UI.UserControls.DateTimeControl dtcDoperator;
-      SOLRIFEN.UI.UserControls.DateTimeControl dtcDauditing;
-      SOLRIFEN.UI.UserControls.DateTimeControl dtcDbusinessaudit;
-      SOLRIFEN.UI.UserControls.DateTimeControl dtcDdesigndepart;
       /// <summary>
       /// Quick selects bind three columns joined by '|' in the order id, name, code. Changing this
       /// order moves the values into the wrong columns.
       /// </summary>
-      SOLRIFEN.UI.UserControls.QuickSelect qsNbusinessaudit;
-      SOLRIFEN.UI.UserControls.QuickSelect qsNdesigndepart;
-      SOLRIFEN.UI.UserControls.QuickSelect qsNdesigndepartaduit;
-      SOLRIFEN.UI.UserControls.QuickSelect qsNdesigndepartapprove;
-      SOLRIFEN.UI.UserControls.QuickSelect qsNcostcontrol;
-      SOLRIFEN.UI.UserControls.QuickSelect qsNcostcontroladuit;
-      SOLRIFEN.UI.UserControls.QuickSelect qsNeconomicplan;
-      SOLRIFEN.UI.UserControls.QuickSelect qsNeconomicplanaduit;
-      SOLRIFEN.UI.UserControls.QuickSelect qsNarbitrate;
-      SOLRIFEN.UI.UserControls.QuickSelect qsNbusinessarbitrate;
-      SOLRIFEN.UI.UserControls.QuickSelect qsNsalmanagerarbitrate;
-      SOLRIFEN.UI.UserControls.QuickSelect qsNsaloffice;
       /// <summary>
       /// Hidden binding for Ncompanyid; it takes the same wide decimal range as numId.
       /// </summary>
-      SOLRIFEN.UI.UserControls.NumericUpDownControl numNcompanyid;
-      SOLRIFEN.UI.UserControls.QuickSelect qsNorgid;
       /// <summary>
       /// Required field with a range of 0 to 9999 and no decimals.
       /// </summary>
-      SOLRIFEN.UI.UserControls.NumericUpDownControl numNqty;
       /// <summary>
       /// The three yearly sales quantities are each required, whole numbers and range from 0 to
       /// 999999999.
       /// </summary>
-      SOLRIFEN.UI.UserControls.NumericUpDownControl numNsalqty1;
-      SOLRIFEN.UI.UserControls.NumericUpDownControl numNsalqty2;
-      SOLRIFEN.UI.UserControls.NumericUpDownControl numNsalqty3;
       /// <summary>
       /// Bound to Nprice and required (MustFill). It shows two decimals but is validated as Int32.
       /// </summary>
-      SOLRIFEN.UI.UserControls.NumericUpDownControl numNprice;
-      SOLRIFEN.UI.UserControls.NumericUpDownControl numNcompetitorprice;
-      SOLRIFEN.UI.UserControls.QuickSelect qsNsaldepartment;
-      SOLRIFEN.UI.UserControls.QuickSelect qsNoperator;
-      SOLRIFEN.UI.UserControls.QuickSelect qsNauditing;
-      SOLRIFEN.UI.UserControls.QuickSelect qsNbusiness;
-      SOLRIFEN.UI.UserControls.CheckBoxControl cbVdesigndevelop;
-      SOLRIFEN.UI.UserControls.TextBoxControl txtVbusinessauditmemo;
-      SOLRIFEN.UI.UserControls.TextBoxControl txtVmainparts;
-      SOLRIFEN.UI.UserControls.TextBoxControl txtVreopenparts;
-      SOLRIFEN.UI.UserControls.TextBoxControl txtVnewfulesystem;
-      SOLRIFEN.UI.UserControls.ComboBoxControl cobVemission;
-      SOLRIFEN.UI.UserControls.TextBoxControl txtVenginedescription;
-      SOLRIFEN.UI.UserControls.TextBoxControl txtVdesigndepartmemo;
-      SOLRIFEN.UI.UserControls.TextBoxControl txtVdesigndepartaduitmemo;
-      SOLRIFEN.UI.UserControls.TextBoxControl txtVdesigndepartapprovememo;
-      SOLRIFEN.UI.UserControls.TextBoxControl txtVcostcontrolmemo;
-      SOLRIFEN.UI.UserControls.TextBoxControl txtVcostcontroladuitmemo;
-      SOLRIFEN.UI.UserControls.CheckBoxControl cbVeconomicdevelop;
-      SOLRIFEN.UI.UserControls.TextBoxControl txtVeconomicplanmemo;
-      SOLRIFEN.UI.UserControls.TextBoxControl txtVeconomicplanaduitmemo;
-      SOLRIFEN.UI.UserControls.TextBoxControl txtVcompanyarbitrate;
-      SOLRIFEN.UI.UserControls.TextBoxControl txtVbusinessarbitratememo;
-      SOLRIFEN.UI.UserControls.TextBoxControl txtVsalmanagerarbitratememo;
-      SOLRIFEN.UI.UserControls.TextBoxControl txtVsalofficememo;
-      SOLRIFEN.UI.UserControls.CheckBoxControl cbVpicsend;
-      SOLRIFEN.UI.UserControls.TextBoxControl txtVnewsaltype;
-      SOLRIFEN.UI.UserControls.TextBoxControl txtVproductcode;
-      SOLRIFEN.UI.UserControls.TextBoxControl txtVbillno;
-      SOLRIFEN.UI.UserControls.TextBoxControl txtVlinkman;
-      SOLRIFEN.UI.UserControls.TextBoxControl txtVtel;
-      SOLRIFEN.UI.UserControls.TextBoxControl txtVsaltype;
-      SOLRIFEN.UI.UserControls.TextBoxControl txtVmatchingmodel;
-      SOLRIFEN.UI.UserControls.CheckBoxControl cbVnewmodelmatching;
-      SOLRIFEN.UI.UserControls.CheckBoxControl cbVexcpotflag;
-      SOLRIFEN.UI.UserControls.TextBoxControl txtVexcpotcountry;
-      SOLRIFEN.UI.UserControls.ComboBoxControl cobVpackagingstatus;
-      SOLRIFEN.UI.UserControls.TextBoxControl txtVcompetitorfactory;
-      SOLRIFEN.UI.UserControls.TextBoxControl txtVcompetitorsaltype;
-      SOLRIFEN.UI.UserControls.TextBoxControl txtVauditingmemo;
-      SOLRIFEN.UI.UserControls.ComboBoxControl cobVdesignteam;
-      SOLRIFEN.UI.UserControls.TextBoxControl txtVbusinessmemo;
-      SOLRIFEN.UI.UserControls.ComboBoxControl cobVoutfactoryreview;
-      SOLRIFEN.UI.UserControls.QuickSelect qsNdealerid;
-      SOLRIFEN.UI.UserControls.ComboBoxControl cobVfinishstate;
-      SOLRIFEN.UI.UserControls.ComboBoxControl cobVvehicleuse;
       /// <summary>
       /// The next three controls are search filters in the retrieve group and are bound to no
       /// column; the state and customer filters are set to LimitedEdit.
       /// </summary>
-      SOLRIFEN.UI.UserControls.ComboBoxControl cobVfinishstateS;
       /// <summary>
       /// The date-range filter fills itself with a default value (IsSetDefaultValue), so a search
       /// is limited by date unless the user changes it.
       /// </summary>
-      SOLRIFEN.UI.UserControls.TwoDateControl twdDateS;
-      SOLRIFEN.UI.UserControls.QuickSelect qsNDealerIdS;
       /// <summary>
       /// Hidden and bound to no data column (ControlDataCol is empty). It sits at the same point as
       /// numNprice and shares its label, so showing it stacks the two controls.
       /// </summary>
-      SOLRIFEN.UI.UserControls.TextBoxControl txtNprice;
-      SOLRIFEN.UI.UserControls.CheckBoxControl cbVdesignconstructsflag;
-      SOLRIFEN.UI.UserControls.TextBoxControl txtVdesignconstructsmemo;
       /// <summary>
       /// The four design-role quick selects map their last two parts to the same name column and
       /// are set to LimitedEdit, unlike the other handler selects.
       /// </summary>
-      SOLRIFEN.UI.UserControls.QuickSelect qsNdesignconstructs;
-      SOLRIFEN.UI.UserControls.DateTimeControl dtcDdesignconstructs;
-      SOLRIFEN.UI.UserControls.CheckBoxControl cbVdesignperformanceflag;
-      SOLRIFEN.UI.UserControls.TextBoxControl txtVdesignperformancememo;
-      SOLRIFEN.UI.UserControls.QuickSelect qsNdesignperformance;
-      SOLRIFEN.UI.UserControls.DateTimeControl dtcDdesignperformance;
-      SOLRIFEN.UI.UserControls.CheckBoxControl cbVdesignelectricflag;
-      SOLRIFEN.UI.UserControls.TextBoxControl txtVdesignelectricmemo;
-      SOLRIFEN.UI.UserControls.QuickSelect qsNdesignelectric;
-      SOLRIFEN.UI.UserControls.DateTimeControl dtcDdesignelectric;
-      SOLRIFEN.UI.UserControls.CheckBoxControl cbVdesigntreatementflag;
-      SOLRIFEN.UI.UserControls.TextBoxControl txtVdesigntreatementmemo;
-      SOLRIFEN.UI.UserControls.QuickSelect qsNdesigntreatement;
-      SOLRIFEN.UI.UserControls.DateTimeControl dtcDdesigntreatement;
       #endregion
       #endregion
 
@@ -493,7 +391,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.numId.ControlLabel = "ID";
          this.numId.DecimalPlaces = 2;
          this.numId.DisplayOnly = false;
-         this.numId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.numId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.numId.ErroCode = 0;
          this.numId.LabelWidth = 30;
          this.numId.LanguageColumn = "Id";
@@ -516,7 +414,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.numId.TabStop = false;
          this.numId.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
          this.numId.ThousandSeparator = false;
-         this.numId.validType = SOLRIFEN.UI.UserControls.ValidType.Int32;
+         this.numId.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
          this.numId.Visible = false;
          // 
          // dtcDbusiness
@@ -525,7 +423,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.dtcDbusiness.ControlDataCol = "Dbusiness";
          this.dtcDbusiness.ControlLabel = "业务科室经办日期";
          this.dtcDbusiness.DisplayOnly = false;
-         this.dtcDbusiness.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.dtcDbusiness.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.dtcDbusiness.ErroCode = 0;
          this.dtcDbusiness.LabelForeColor = System.Drawing.SystemColors.ControlText;
          this.dtcDbusiness.LabelWidth = 120;
@@ -539,7 +437,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.dtcDbusiness.Size = new System.Drawing.Size(235, 27);
          this.dtcDbusiness.TabIndex = 34;
          this.dtcDbusiness.TabStop = false;
-         this.dtcDbusiness.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+         this.dtcDbusiness.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
          // 
          // dtcDdesigndepartaduit
          // 
@@ -547,7 +445,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.dtcDdesigndepartaduit.ControlDataCol = "Ddesigndepartaduit";
          this.dtcDdesigndepartaduit.ControlLabel = "设计部门审核日期";
          this.dtcDdesigndepartaduit.DisplayOnly = false;
-         this.dtcDdesigndepartaduit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.dtcDdesigndepartaduit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.dtcDdesigndepartaduit.ErroCode = 0;
          this.dtcDdesigndepartaduit.LabelForeColor = System.Drawing.SystemColors.ControlText;
          this.dtcDdesigndepartaduit.LabelWidth = 115;
@@ -561,7 +459,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.dtcDdesigndepartaduit.Size = new System.Drawing.Size(225, 27);
          this.dtcDdesigndepartaduit.TabIndex = 50;
          this.dtcDdesigndepartaduit.TabStop = false;
-         this.dtcDdesigndepartaduit.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+         this.dtcDdesigndepartaduit.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
          // 
          // dtcDdesigndepartapprove
          // 
@@ -569,7 +467,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.dtcDdesigndepartapprove.ControlDataCol = "Ddesigndepartapprove";
          this.dtcDdesigndepartapprove.ControlLabel = "设计部门批准日期";
          this.dtcDdesigndepartapprove.DisplayOnly = false;
-         this.dtcDdesigndepartapprove.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.dtcDdesigndepartapprove.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.dtcDdesigndepartapprove.ErroCode = 0;
          this.dtcDdesigndepartapprove.LabelForeColor = System.Drawing.SystemColors.ControlText;
          this.dtcDdesigndepartapprove.LabelWidth = 115;
@@ -583,7 +481,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.dtcDdesigndepartapprove.Size = new System.Drawing.Size(225, 27);
          this.dtcDdesigndepartapprove.TabIndex = 53;
          this.dtcDdesigndepartapprove.TabStop = false;
-         this.dtcDdesigndepartapprove.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+         this.dtcDdesigndepartapprove.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
          // 
          // dtcDcostcontrol
          // 
@@ -591,7 +489,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.dtcDcostcontrol.ControlDataCol = "Dcostcontrol";
          this.dtcDcostcontrol.ControlLabel = "成本控制室经办日期";
          this.dtcDcostcontrol.DisplayOnly = false;
-         this.dtcDcostcontrol.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.dtcDcostcontrol.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.dtcDcostcontrol.ErroCode = 0;
          this.dtcDcostcontrol.LabelForeColor = System.Drawing.SystemColors.ControlText;
          this.dtcDcostcontrol.LabelWidth = 115;
@@ -605,7 +503,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.dtcDcostcontrol.Size = new System.Drawing.Size(225, 27);
          this.dtcDcostcontrol.TabIndex = 56;
          this.dtcDcostcontrol.TabStop = false;
-         this.dtcDcostcontrol.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+         this.dtcDcostcontrol.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
          // 
          // dtcDcostcontroladuit
          // 
@@ -613,7 +511,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.dtcDcostcontroladuit.ControlDataCol = "Dcostcontroladuit";
          this.dtcDcostcontroladuit.ControlLabel = "成本控制室审核日期";
          this.dtcDcostcontroladuit.DisplayOnly = false;
-         this.dtcDcostcontroladuit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.dtcDcostcontroladuit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.dtcDcostcontroladuit.ErroCode = 0;
          this.dtcDcostcontroladuit.LabelForeColor = System.Drawing.SystemColors.ControlText;
          this.dtcDcostcontroladuit.LabelWidth = 115;
@@ -627,7 +525,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.dtcDcostcontroladuit.Size = new System.Drawing.Size(225, 27);
          this.dtcDcostcontroladuit.TabIndex = 59;
          this.dtcDcostcontroladuit.TabStop = false;
-         this.dtcDcostcontroladuit.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+         this.dtcDcostcontroladuit.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
          // 
          // dtcDeconomicplan
          // 
@@ -635,7 +533,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.dtcDeconomicplan.ControlDataCol = "Deconomicplan";
          this.dtcDeconomicplan.ControlLabel = "经济计划室经办日期";
          this.dtcDeconomicplan.DisplayOnly = false;
-         this.dtcDeconomicplan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.dtcDeconomicplan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.dtcDeconomicplan.ErroCode = 0;
          this.dtcDeconomicplan.LabelForeColor = System.Drawing.SystemColors.ControlText;
          this.dtcDeconomicplan.LabelWidth = 115;
@@ -649,7 +547,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.dtcDeconomicplan.Size = new System.Drawing.Size(225, 27);
          this.dtcDeconomicplan.TabIndex = 63;
          this.dtcDeconomicplan.TabStop = false;
-         this.dtcDeconomicplan.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+         this.dtcDeconomicplan.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
          // 
          // dtcDeconomicplanaduit
          // 
@@ -657,7 +555,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.dtcDeconomicplanaduit.ControlDataCol = "Deconomicplanaduit";
          this.dtcDeconomicplanaduit.ControlLabel = "经济计划室审核日期";
          this.dtcDeconomicplanaduit.DisplayOnly = false;
-         this.dtcDeconomicplanaduit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.dtcDeconomicplanaduit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.dtcDeconomicplanaduit.ErroCode = 0;
          this.dtcDeconomicplanaduit.LabelForeColor = System.Drawing.SystemColors.ControlText;
          this.dtcDeconomicplanaduit.LabelWidth = 115;
@@ -671,7 +569,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.dtcDeconomicplanaduit.Size = new System.Drawing.Size(225, 27);
          this.dtcDeconomicplanaduit.TabIndex = 66;
          this.dtcDeconomicplanaduit.TabStop = false;
-         this.dtcDeconomicplanaduit.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+         this.dtcDeconomicplanaduit.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
          // 
          // dtcDarbitrate
          // 
@@ -679,7 +577,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.dtcDarbitrate.ControlDataCol = "Darbitrate";
          this.dtcDarbitrate.ControlLabel = "仲裁申请日期";
          this.dtcDarbitrate.DisplayOnly = false;
-         this.dtcDarbitrate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.dtcDarbitrate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.dtcDarbitrate.ErroCode = 0;
          this.dtcDarbitrate.LabelForeColor = System.Drawing.SystemColors.ControlText;
          this.dtcDarbitrate.LabelWidth = 115;
@@ -693,7 +591,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.dtcDarbitrate.Size = new System.Drawing.Size(225, 27);
          this.dtcDarbitrate.TabIndex = 69;
          this.dtcDarbitrate.TabStop = false;
-         this.dtcDarbitrate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+         this.dtcDarbitrate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
          // 
          // dtcDbusinessarbitrat
          // 
@@ -701,7 +599,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.dtcDbusinessarbitrat.ControlDataCol = "Dbusinessarbitrat";
          this.dtcDbusinessarbitrat.ControlLabel = "业务科室主任仲裁日期";
          this.dtcDbusinessarbitrat.DisplayOnly = false;
-         this.dtcDbusinessarbitrat.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.dtcDbusinessarbitrat.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.dtcDbusinessarbitrat.ErroCode = 0;
          this.dtcDbusinessarbitrat.LabelForeColor = System.Drawing.SystemColors.ControlText;
          this.dtcDbusinessarbitrat.LabelWidth = 125;
@@ -715,7 +613,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.dtcDbusinessarbitrat.Size = new System.Drawing.Size(235, 27);
          this.dtcDbusinessarbitrat.TabIndex = 72;
          this.dtcDbusinessarbitrat.TabStop = false;
-         this.dtcDbusinessarbitrat.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+         this.dtcDbusinessarbitrat.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
          // 
          // dtcDsalmanagerarbitrate
          // 
@@ -723,7 +621,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.dtcDsalmanagerarbitrate.ControlDataCol = "Dsalmanagerarbitrate";
          this.dtcDsalmanagerarbitrate.ControlLabel = "销售公司总经理仲裁日期";
          this.dtcDsalmanagerarbitrate.DisplayOnly = false;
-         this.dtcDsalmanagerarbitrate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.dtcDsalmanagerarbitrate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.dtcDsalmanagerarbitrate.ErroCode = 0;
          this.dtcDsalmanagerarbitrate.LabelForeColor = System.Drawing.SystemColors.ControlText;
          this.dtcDsalmanagerarbitrate.LabelWidth = 140;
@@ -737,7 +635,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.dtcDsalmanagerarbitrate.Size = new System.Drawing.Size(250, 27);
          this.dtcDsalmanagerarbitrate.TabIndex = 75;
          this.dtcDsalmanagerarbitrate.TabStop = false;
-         this.dtcDsalmanagerarbitrate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+         this.dtcDsalmanagerarbitrate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
          // 
          // dtcDsaloffice
          // 
@@ -745,7 +643,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.dtcDsaloffice.ControlDataCol = "Dsaloffice";
          this.dtcDsaloffice.ControlLabel = "厂部仲裁日期1";
          this.dtcDsaloffice.DisplayOnly = false;
-         this.dtcDsaloffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.dtcDsaloffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.dtcDsaloffice.ErroCode = 0;
          this.dtcDsaloffice.LabelForeColor = System.Drawing.SystemColors.ControlText;
          this.dtcDsaloffice.LabelWidth = 115;
@@ -759,7 +657,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.dtcDsaloffice.Size = new System.Drawing.Size(225, 27);
          this.dtcDsaloffice.TabIndex = 78;
          this.dtcDsaloffice.TabStop = false;
-         this.dtcDsaloffice.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+         this.dtcDsaloffice.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
          // 
          // dtcDtstamp
          // 
@@ -767,7 +665,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.dtcDtstamp.ControlDataCol = "Dtstamp";
          this.dtcDtstamp.ControlLabel = "时间戳";
          this.dtcDtstamp.DisplayOnly = false;
-         this.dtcDtstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.dtcDtstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.dtcDtstamp.ErroCode = 0;
          this.dtcDtstamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
          this.dtcDtstamp.LabelWidth = 70;
@@ -781,7 +679,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.dtcDtstamp.Size = new System.Drawing.Size(202, 27);
          this.dtcDtstamp.TabIndex = 27;
          this.dtcDtstamp.TabStop = false;
-         this.dtcDtstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+         this.dtcDtstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
          this.dtcDtstamp.Visible = false;
          // 
          // dtcDdeliverytime
@@ -790,7 +688,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.dtcDdeliverytime.ControlDataCol = "Ddeliverytime";
          this.dtcDdeliverytime.ControlLabel = "交货时间";
          this.dtcDdeliverytime.DisplayOnly = false;
-         this.dtcDdeliverytime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.dtcDdeliverytime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.dtcDdeliverytime.ErroCode = 0;
          this.dtcDdeliverytime.LabelForeColor = System.Drawing.SystemColors.ControlText;
          this.dtcDdeliverytime.LabelWidth = 100;
@@ -804,7 +702,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.dtcDdeliverytime.Size = new System.Drawing.Size(232, 27);
          this.dtcDdeliverytime.TabIndex = 16;
          this.dtcDdeliverytime.TabStop = false;
-         this.dtcDdeliverytime.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+         this.dtcDdeliverytime.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
          // 
          // dtcDoperator
          // 
@@ -812,7 +710,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.dtcDoperator.ControlDataCol = "Doperator";
          this.dtcDoperator.ControlLabel = "提报日期";
          this.dtcDoperator.DisplayOnly = false;
-         this.dtcDoperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.dtcDoperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.dtcDoperator.ErroCode = 0;
          this.dtcDoperator.LabelForeColor = System.Drawing.SystemColors.ControlText;
          this.dtcDoperator.LabelWidth = 80;
@@ -826,7 +724,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.dtcDoperator.Size = new System.Drawing.Size(211, 27);
          this.dtcDoperator.TabIndex = 25;
          this.dtcDoperator.TabStop = false;
-         this.dtcDoperator.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+         this.dtcDoperator.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
          // 
          // dtcDauditing
          // 
@@ -834,7 +732,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.dtcDauditing.ControlDataCol = "Dauditing";
          this.dtcDauditing.ControlLabel = "送审部门审核日期";
          this.dtcDauditing.DisplayOnly = false;
-         this.dtcDauditing.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.dtcDauditing.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.dtcDauditing.ErroCode = 0;
          this.dtcDauditing.LabelForeColor = System.Drawing.SystemColors.ControlText;
          this.dtcDauditing.LabelWidth = 120;
@@ -848,7 +746,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.dtcDauditing.Size = new System.Drawing.Size(235, 27);
          this.dtcDauditing.TabIndex = 30;
          this.dtcDauditing.TabStop = false;
-         this.dtcDauditing.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+         this.dtcDauditing.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
          // 
          // dtcDbusinessaudit
          // 
@@ -856,7 +754,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.dtcDbusinessaudit.ControlDataCol = "Dbusinessaudit";
          this.dtcDbusinessaudit.ControlLabel = "业务科室审核日期";
          this.dtcDbusinessaudit.DisplayOnly = false;
-         this.dtcDbusinessaudit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.dtcDbusinessaudit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.dtcDbusinessaudit.ErroCode = 0;
          this.dtcDbusinessaudit.LabelForeColor = System.Drawing.SystemColors.ControlText;
          this.dtcDbusinessaudit.LabelWidth = 120;
@@ -870,7 +768,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.dtcDbusinessaudit.Size = new System.Drawing.Size(235, 27);
          this.dtcDbusinessaudit.TabIndex = 37;
          this.dtcDbusinessaudit.TabStop = false;
-         this.dtcDbusinessaudit.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+         this.dtcDbusinessaudit.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
          // 
          // dtcDdesigndepart
          // 
@@ -878,7 +776,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.dtcDdesigndepart.ControlDataCol = "Ddesigndepart";
          this.dtcDdesigndepart.ControlLabel = "设计部门经办日期";
          this.dtcDdesigndepart.DisplayOnly = false;
-         this.dtcDdesigndepart.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.dtcDdesigndepart.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.dtcDdesigndepart.ErroCode = 0;
          this.dtcDdesigndepart.LabelForeColor = System.Drawing.SystemColors.ControlText;
          this.dtcDdesigndepart.LabelWidth = 115;
@@ -892,7 +790,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.dtcDdesigndepart.Size = new System.Drawing.Size(225, 27);
          this.dtcDdesigndepart.TabIndex = 47;
          this.dtcDdesigndepart.TabStop = false;
-         this.dtcDdesigndepart.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+         this.dtcDdesigndepart.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
          // 
          // qsNbusinessaudit
          // 
@@ -901,7 +799,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.qsNbusinessaudit.ControlDataCol = "Nbusinessaudit|Vbusinessauditname|Vbusinessaudit";
          this.qsNbusinessaudit.ControlLabel = "业务科室审核人";
          this.qsNbusinessaudit.DisplayOnly = false;
-         this.qsNbusinessaudit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.qsNbusinessaudit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.qsNbusinessaudit.ErroCode = 0;
          this.qsNbusinessaudit.ImeMode = System.Windows.Forms.ImeMode.Disable;
          this.qsNbusinessaudit.IsShowError = true;
@@ -927,7 +825,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.qsNdesigndepart.ControlDataCol = "Ndesigndepart|Vdesigndepartname|Vdesigndepart";
          this.qsNdesigndepart.ControlLabel = "设计部门经办人";
          this.qsNdesigndepart.DisplayOnly = false;
-         this.qsNdesigndepart.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.qsNdesigndepart.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.qsNdesigndepart.ErroCode = 0;
          this.qsNdesigndepart.ImeMode = System.Windows.Forms.ImeMode.Disable;
          this.qsNdesigndepart.IsShowError = true;
@@ -953,7 +851,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.qsNdesigndepartaduit.ControlDataCol = "Ndesigndepartaduit|Vdesigndepartaduitname|Vdesigndepartaduit";
          this.qsNdesigndepartaduit.ControlLabel = "设计部门审核人";
          this.qsNdesigndepartaduit.DisplayOnly = false;
-         this.qsNdesigndepartaduit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.qsNdesigndepartaduit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.qsNdesigndepartaduit.ErroCode = 0;
          this.qsNdesigndepartaduit.ImeMode = System.Windows.Forms.ImeMode.Disable;
          this.qsNdesigndepartaduit.IsShowError = true;
@@ -979,7 +877,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.qsNdesigndepartapprove.ControlDataCol = "Ndesigndepartapprove|Vdesigndepartapprovename|Vdesigndepartapprove";
          this.qsNdesigndepartapprove.ControlLabel = "设计部门批准人";
          this.qsNdesigndepartapprove.DisplayOnly = false;
-         this.qsNdesigndepartapprove.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.qsNdesigndepartapprove.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.qsNdesigndepartapprove.ErroCode = 0;
          this.qsNdesigndepartapprove.ImeMode = System.Windows.Forms.ImeMode.Disable;
          this.qsNdesigndepartapprove.IsShowError = true;
@@ -1005,7 +903,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.qsNcostcontrol.ControlDataCol = "Ncostcontrol|Vcostcontrolname|Vcostcontrol";
          this.qsNcostcontrol.ControlLabel = "成本控制室经办人";
          this.qsNcostcontrol.DisplayOnly = false;
-         this.qsNcostcontrol.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.qsNcostcontrol.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.qsNcostcontrol.ErroCode = 0;
          this.qsNcostcontrol.ImeMode = System.Windows.Forms.ImeMode.Disable;
          this.qsNcostcontrol.IsShowError = true;
@@ -1031,7 +929,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.qsNcostcontroladuit.ControlDataCol = "Ncostcontroladuit|Vcostcontroladuitname|Vcostcontroladuit";
          this.qsNcostcontroladuit.ControlLabel = "成本控制室审核人";
          this.qsNcostcontroladuit.DisplayOnly = false;
-         this.qsNcostcontroladuit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.qsNcostcontroladuit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.qsNcostcontroladuit.ErroCode = 0;
          this.qsNcostcontroladuit.ImeMode = System.Windows.Forms.ImeMode.Disable;
          this.qsNcostcontroladuit.IsShowError = true;
@@ -1057,7 +955,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.qsNeconomicplan.ControlDataCol = "Neconomicplan|Veconomicplanname|Veconomicplan";
          this.qsNeconomicplan.ControlLabel = "经济计划室经办人";
          this.qsNeconomicplan.DisplayOnly = false;
-         this.qsNeconomicplan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.qsNeconomicplan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.qsNeconomicplan.ErroCode = 0;
          this.qsNeconomicplan.ImeMode = System.Windows.Forms.ImeMode.Disable;
          this.qsNeconomicplan.IsShowError = true;
@@ -1083,7 +981,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.qsNeconomicplanaduit.ControlDataCol = "Neconomicplanaduit|Veconomicplanaduitname|Veconomicplanaduit";
          this.qsNeconomicplanaduit.ControlLabel = "经济计划室审核人";
          this.qsNeconomicplanaduit.DisplayOnly = false;
-         this.qsNeconomicplanaduit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.qsNeconomicplanaduit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.qsNeconomicplanaduit.ErroCode = 0;
          this.qsNeconomicplanaduit.ImeMode = System.Windows.Forms.ImeMode.Disable;
          this.qsNeconomicplanaduit.IsShowError = true;
@@ -1109,7 +1007,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.qsNarbitrate.ControlDataCol = "Narbitrate|Varbitratename|Varbitrate";
          this.qsNarbitrate.ControlLabel = "仲裁申请人";
          this.qsNarbitrate.DisplayOnly = false;
-         this.qsNarbitrate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.qsNarbitrate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.qsNarbitrate.ErroCode = 0;
          this.qsNarbitrate.ImeMode = System.Windows.Forms.ImeMode.Disable;
          this.qsNarbitrate.IsShowError = true;
@@ -1135,7 +1033,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.qsNbusinessarbitrate.ControlDataCol = "Nbusinessarbitrate|Vbusinessarbitratename|Vbusinessarbitrate";
          this.qsNbusinessarbitrate.ControlLabel = "业务科室主任仲裁人";
          this.qsNbusinessarbitrate.DisplayOnly = false;
-         this.qsNbusinessarbitrate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.qsNbusinessarbitrate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.qsNbusinessarbitrate.ErroCode = 0;
          this.qsNbusinessarbitrate.ImeMode = System.Windows.Forms.ImeMode.Disable;
          this.qsNbusinessarbitrate.IsShowError = true;
@@ -1161,7 +1059,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.qsNsalmanagerarbitrate.ControlDataCol = "Nsalmanagerarbitrate|Vsalmanagerarbitratename|Vsalmanagerarbitrate";
          this.qsNsalmanagerarbitrate.ControlLabel = "销售公司总经理仲裁人";
          this.qsNsalmanagerarbitrate.DisplayOnly = false;
-         this.qsNsalmanagerarbitrate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.qsNsalmanagerarbitrate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.qsNsalmanagerarbitrate.ErroCode = 0;
          this.qsNsalmanagerarbitrate.ImeMode = System.Windows.Forms.ImeMode.Disable;
          this.qsNsalmanagerarbitrate.IsShowError = true;
@@ -1187,7 +1085,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.qsNsaloffice.ControlDataCol = "Nsaloffice|Vsalofficename|Vsaloffice";
          this.qsNsaloffice.ControlLabel = "厂部仲裁人";
          this.qsNsaloffice.DisplayOnly = false;
-         this.qsNsaloffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.qsNsaloffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.qsNsaloffice.ErroCode = 0;
          this.qsNsaloffice.ImeMode = System.Windows.Forms.ImeMode.Disable;
          this.qsNsaloffice.IsShowError = true;
@@ -1213,7 +1111,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.numNcompanyid.ControlLabel = "公司id1";
          this.numNcompanyid.DecimalPlaces = 2;
          this.numNcompanyid.DisplayOnly = false;
-         this.numNcompanyid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.numNcompanyid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.numNcompanyid.ErroCode = 0;
          this.numNcompanyid.LabelWidth = 100;
          this.numNcompanyid.LanguageColumn = "Ncompanyid";
@@ -1236,7 +1134,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.numNcompanyid.TabStop = false;
          this.numNcompanyid.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
          this.numNcompanyid.ThousandSeparator = false;
-         this.numNcompanyid.validType = SOLRIFEN.UI.UserControls.ValidType.Int32;
+         this.numNcompanyid.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
          this.numNcompanyid.Visible = false;
          // 
          // qsNorgid
@@ -1246,7 +1144,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.qsNorgid.ControlDataCol = "Norgid|Vorgname|Vorg";
          this.qsNorgid.ControlLabel = "送审部门";
          this.qsNorgid.DisplayOnly = false;
-         this.qsNorgid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.qsNorgid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.qsNorgid.ErroCode = 0;
          this.qsNorgid.ImeMode = System.Windows.Forms.ImeMode.Disable;
          this.qsNorgid.IsShowError = true;
@@ -1272,7 +1170,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.numNqty.ControlLabel = "数量";
          this.numNqty.DecimalPlaces = 0;
          this.numNqty.DisplayOnly = false;
-         this.numNqty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.numNqty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.numNqty.ErroCode = 0;
          this.numNqty.LabelWidth = 100;
          this.numNqty.LanguageColumn = "Nqty";
@@ -1295,7 +1193,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.numNqty.TabStop = false;
          this.numNqty.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
          this.numNqty.ThousandSeparator = false;
-         this.numNqty.validType = SOLRIFEN.UI.UserControls.ValidType.Int32;
+         this.numNqty.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
          // 
          // numNsalqty1
          // 
@@ -1304,7 +1202,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.numNsalqty1.ControlLabel = "第1年销量";
          this.numNsalqty1.DecimalPlaces = 0;
          this.numNsalqty1.DisplayOnly = false;
-         this.numNsalqty1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.numNsalqty1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.numNsalqty1.ErroCode = 0;
          this.numNsalqty1.LabelWidth = 100;
          this.numNsalqty1.LanguageColumn = "Nsalqty1";
@@ -1327,7 +1225,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.numNsalqty1.TabStop = false;
          this.numNsalqty1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
          this.numNsalqty1.ThousandSeparator = false;
-         this.numNsalqty1.validType = SOLRIFEN.UI.UserControls.ValidType.Int32;
+         this.numNsalqty1.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
          // 
          // numNsalqty2
          // 
@@ -1336,7 +1234,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.numNsalqty2.ControlLabel = "第2年销量";
          this.numNsalqty2.DecimalPlaces = 0;
          this.numNsalqty2.DisplayOnly = false;
-         this.numNsalqty2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.numNsalqty2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.numNsalqty2.ErroCode = 0;
          this.numNsalqty2.LabelWidth = 70;
          this.numNsalqty2.LanguageColumn = "Nsalqty2";
@@ -1359,7 +1257,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.numNsalqty2.TabStop = false;
          this.numNsalqty2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
          this.numNsalqty2.ThousandSeparator = false;
-         this.numNsalqty2.validType = SOLRIFEN.UI.UserControls.ValidType.Int32;
+         this.numNsalqty2.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
          // 
          // numNsalqty3
          // 
@@ -1368,7 +1266,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.numNsalqty3.ControlLabel = "第3年销量";
          this.numNsalqty3.DecimalPlaces = 0;
          this.numNsalqty3.DisplayOnly = false;
-         this.numNsalqty3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.numNsalqty3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.numNsalqty3.ErroCode = 0;
          this.numNsalqty3.LabelWidth = 70;
          this.numNsalqty3.LanguageColumn = "Nsalqty3";
@@ -1391,7 +1289,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.numNsalqty3.TabStop = false;
          this.numNsalqty3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
          this.numNsalqty3.ThousandSeparator = false;
-         this.numNsalqty3.validType = SOLRIFEN.UI.UserControls.ValidType.Int32;
+         this.numNsalqty3.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
          // 
          // numNprice
          // 
@@ -1400,7 +1298,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.numNprice.ControlLabel = "建议销售价格";
          this.numNprice.DecimalPlaces = 2;
          this.numNprice.DisplayOnly = false;
-         this.numNprice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.numNprice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.numNprice.ErroCode = 0;
          this.numNprice.LabelWidth = 100;
          this.numNprice.LanguageColumn = "Nprice";
@@ -1423,7 +1321,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.numNprice.TabStop = false;
          this.numNprice.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
          this.numNprice.ThousandSeparator = false;
-         this.numNprice.validType = SOLRIFEN.UI.UserControls.ValidType.Int32;
+         this.numNprice.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
          // 
          // numNcompetitorprice
          // 
@@ -1432,7 +1330,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.numNcompetitorprice.ControlLabel = "竞争对手售价";
          this.numNcompetitorprice.DecimalPlaces = 2;
          this.numNcompetitorprice.DisplayOnly = false;
-         this.numNcompetitorprice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.numNcompetitorprice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.numNcompetitorprice.ErroCode = 0;
          this.numNcompetitorprice.LabelWidth = 100;
          this.numNcompetitorprice.LanguageColumn = "Ncompetitorprice";
@@ -1455,7 +1353,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.numNcompetitorprice.TabStop = false;
          this.numNcompetitorprice.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
          this.numNcompetitorprice.ThousandSeparator = false;
-         this.numNcompetitorprice.validType = SOLRIFEN.UI.UserControls.ValidType.Int32;
+         this.numNcompetitorprice.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
          // 
          // qsNsaldepartment
          // 
@@ -1464,7 +1362,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.qsNsaldepartment.ControlDataCol = "Nsaldepartment|Vsaldepartmentname|Vsaldepartment";
          this.qsNsaldepartment.ControlLabel = "销售公司业务科室";
          this.qsNsaldepartment.DisplayOnly = false;
-         this.qsNsaldepartment.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.qsNsaldepartment.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.qsNsaldepartment.ErroCode = 0;
          this.qsNsaldepartment.ImeMode = System.Windows.Forms.ImeMode.Disable;
          this.qsNsaldepartment.IsShowError = true;
@@ -1490,7 +1388,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.qsNoperator.ControlDataCol = "Noperator|Voperatorname|Voperator";
          this.qsNoperator.ControlLabel = "提报人";
          this.qsNoperator.DisplayOnly = false;
-         this.qsNoperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.qsNoperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.qsNoperator.ErroCode = 0;
          this.qsNoperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
          this.qsNoperator.IsShowError = true;
@@ -1516,7 +1414,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.qsNauditing.ControlDataCol = "Nauditing|Vauditingname|Vauditing";
          this.qsNauditing.ControlLabel = "送审部门审核人";
          this.qsNauditing.DisplayOnly = false;
-         this.qsNauditing.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.qsNauditing.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.qsNauditing.ErroCode = 0;
          this.qsNauditing.ImeMode = System.Windows.Forms.ImeMode.Disable;
          this.qsNauditing.IsShowError = true;
@@ -1542,7 +1440,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.qsNbusiness.ControlDataCol = "Nbusiness|Vbusinessname|Vbusiness";
          this.qsNbusiness.ControlLabel = "业务科室经办人";
          this.qsNbusiness.DisplayOnly = false;
-         this.qsNbusiness.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.qsNbusiness.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.qsNbusiness.ErroCode = 0;
          this.qsNbusiness.ImeMode = System.Windows.Forms.ImeMode.Disable;
          this.qsNbusiness.IsShowError = true;
@@ -1567,7 +1465,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.cbVdesigndevelop.ControlDataCol = "Vdesigndevelop";
          this.cbVdesigndevelop.ControlLabel = "设计部门同意开发";
          this.cbVdesigndevelop.DisplayOnly = false;
-         this.cbVdesigndevelop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.cbVdesigndevelop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.cbVdesigndevelop.ErroCode = 0;
          this.cbVdesigndevelop.LabelLeft = true;
          this.cbVdesigndevelop.LabelWidth = 120;
@@ -1588,7 +1486,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.txtVbusinessauditmemo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
          this.txtVbusinessauditmemo.ControlLabel = "业务科室审核人意见";
          this.txtVbusinessauditmemo.DisplayOnly = false;
-         this.txtVbusinessauditmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.txtVbusinessauditmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.txtVbusinessauditmemo.ErroCode = 0;
          this.txtVbusinessauditmemo.LabelForeColor = System.Drawing.SystemColors.ControlText;
          this.txtVbusinessauditmemo.LabelWidth = 120;
@@ -1614,7 +1512,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.txtVmainparts.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
          this.txtVmainparts.ControlLabel = "主要专用件";
          this.txtVmainparts.DisplayOnly = false;
-         this.txtVmainparts.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.txtVmainparts.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.txtVmainparts.ErroCode = 0;
          this.txtVmainparts.LabelForeColor = System.Drawing.SystemColors.ControlText;
          this.txtVmainparts.LabelWidth = 100;
@@ -1640,7 +1538,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.txtVreopenparts.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
          this.txtVreopenparts.ControlLabel = "预计需要重新开模的专用件";
          this.txtVreopenparts.DisplayOnly = false;
-         this.txtVreopenparts.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.txtVreopenparts.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.txtVreopenparts.ErroCode = 0;
          this.txtVreopenparts.LabelForeColor = System.Drawing.SystemColors.ControlText;
          this.txtVreopenparts.LabelWidth = 150;
@@ -1666,7 +1564,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.txtVnewfulesystem.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
          this.txtVnewfulesystem.ControlLabel = "新品机型燃油系统概述";
          this.txtVnewfulesystem.DisplayOnly = false;
-         this.txtVnewfulesystem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.txtVnewfulesystem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.txtVnewfulesystem.ErroCode = 0;
          this.txtVnewfulesystem.LabelForeColor = System.Drawing.SystemColors.ControlText;
          this.txtVnewfulesystem.LabelWidth = 125;
@@ -1695,7 +1593,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.cobVemission.ControlLabel = "排放标准";
          this.cobVemission.DisplayOnly = false;
          this.cobVemission.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-         this.cobVemission.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.cobVemission.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.cobVemission.ErroCode = 0;
          this.cobVemission.LabelWidth = 100;
          this.cobVemission.LanguageColumn = "Vemission";
@@ -1717,7 +1615,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.txtVenginedescription.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
          this.txtVenginedescription.ControlLabel = "发动机外附件说明";
          this.txtVenginedescription.DisplayOnly = false;
-         this.txtVenginedescription.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.txtVenginedescription.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.txtVenginedescription.ErroCode = 0;
          this.txtVenginedescription.LabelForeColor = System.Drawing.SystemColors.ControlText;
          this.txtVenginedescription.LabelWidth = 125;
@@ -1743,7 +1641,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.txtVdesigndepartmemo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
          this.txtVdesigndepartmemo.ControlLabel = "设计部门经办人意见";
          this.txtVdesigndepartmemo.DisplayOnly = false;
-         this.txtVdesigndepartmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.txtVdesigndepartmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.txtVdesigndepartmemo.ErroCode = 0;
          this.txtVdesigndepartmemo.LabelForeColor = System.Drawing.SystemColors.ControlText;
          this.txtVdesigndepartmemo.LabelWidth = 130;
@@ -1769,7 +1667,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.txtVdesigndepartaduitmemo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
          this.txtVdesigndepartaduitmemo.ControlLabel = "设计部门审核人意见";
          this.txtVdesigndepartaduitmemo.DisplayOnly = false;
-         this.txtVdesigndepartaduitmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.txtVdesigndepartaduitmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.txtVdesigndepartaduitmemo.ErroCode = 0;
          this.txtVdesigndepartaduitmemo.LabelForeColor = System.Drawing.SystemColors.ControlText;
          this.txtVdesigndepartaduitmemo.LabelWidth = 120;
@@ -1795,7 +1693,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.txtVdesigndepartapprovememo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
          this.txtVdesigndepartapprovememo.ControlLabel = "设计部门批准人意见";
          this.txtVdesigndepartapprovememo.DisplayOnly = false;
-         this.txtVdesigndepartapprovememo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.txtVdesigndepartapprovememo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.txtVdesigndepartapprovememo.ErroCode = 0;
          this.txtVdesigndepartapprovememo.LabelForeColor = System.Drawing.SystemColors.ControlText;
          this.txtVdesigndepartapprovememo.LabelWidth = 120;
@@ -1821,7 +1719,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.txtVcostcontrolmemo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
          this.txtVcostcontrolmemo.ControlLabel = "成本控制室经办人意见";
          this.txtVcostcontrolmemo.DisplayOnly = false;
-         this.txtVcostcontrolmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.txtVcostcontrolmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.txtVcostcontrolmemo.ErroCode = 0;
          this.txtVcostcontrolmemo.LabelForeColor = System.Drawing.SystemColors.ControlText;
          this.txtVcostcontrolmemo.LabelWidth = 127;
@@ -1847,7 +1745,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.txtVcostcontroladuitmemo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
          this.txtVcostcontroladuitmemo.ControlLabel = "成本控制室审核意见";
          this.txtVcostcontroladuitmemo.DisplayOnly = false;
-         this.txtVcostcontroladuitmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.txtVcostcontroladuitmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.txtVcostcontroladuitmemo.ErroCode = 0;
          this.txtVcostcontroladuitmemo.LabelForeColor = System.Drawing.SystemColors.ControlText;
          this.txtVcostcontroladuitmemo.LabelWidth = 130;
@@ -1872,7 +1770,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.cbVeconomicdevelop.ControlDataCol = "Veconomicdevelop";
          this.cbVeconomicdevelop.ControlLabel = "经济计划室同意开发";
          this.cbVeconomicdevelop.DisplayOnly = false;
-         this.cbVeconomicdevelop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.cbVeconomicdevelop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.cbVeconomicdevelop.ErroCode = 0;
          this.cbVeconomicdevelop.LabelLeft = true;
          this.cbVeconomicdevelop.LabelWidth = 120;
@@ -1893,7 +1791,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.txtVeconomicplanmemo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
          this.txtVeconomicplanmemo.ControlLabel = "经济计划室经办人意见";
          this.txtVeconomicplanmemo.DisplayOnly = false;
-         this.txtVeconomicplanmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.txtVeconomicplanmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.txtVeconomicplanmemo.ErroCode = 0;
          this.txtVeconomicplanmemo.LabelForeColor = System.Drawing.SystemColors.ControlText;
          this.txtVeconomicplanmemo.LabelWidth = 130;
@@ -1919,7 +1817,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.txtVeconomicplanaduitmemo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
          this.txtVeconomicplanaduitmemo.ControlLabel = "经济计划室审核意见";
          this.txtVeconomicplanaduitmemo.DisplayOnly = false;
-         this.txtVeconomicplanaduitmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.txtVeconomicplanaduitmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.txtVeconomicplanaduitmemo.ErroCode = 0;
          this.txtVeconomicplanaduitmemo.LabelForeColor = System.Drawing.SystemColors.ControlText;
          this.txtVeconomicplanaduitmemo.LabelWidth = 125;
@@ -1945,7 +1843,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.txtVcompanyarbitrate.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
          this.txtVcompanyarbitrate.ControlLabel = "销售公司仲裁说明";
          this.txtVcompanyarbitrate.DisplayOnly = false;
-         this.txtVcompanyarbitrate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.txtVcompanyarbitrate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.txtVcompanyarbitrate.ErroCode = 0;
          this.txtVcompanyarbitrate.LabelForeColor = System.Drawing.SystemColors.ControlText;
          this.txtVcompanyarbitrate.LabelWidth = 120;
@@ -1971,7 +1869,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.txtVbusinessarbitratememo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
          this.txtVbusinessarbitratememo.ControlLabel = "业务科室主任仲裁意见";
          this.txtVbusinessarbitratememo.DisplayOnly = false;
-         this.txtVbusinessarbitratememo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.txtVbusinessarbitratememo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.txtVbusinessarbitratememo.ErroCode = 0;
          this.txtVbusinessarbitratememo.LabelForeColor = System.Drawing.SystemColors.ControlText;
          this.txtVbusinessarbitratememo.LabelWidth = 125;
@@ -1997,7 +1895,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.txtVsalmanagerarbitratememo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
          this.txtVsalmanagerarbitratememo.ControlLabel = "销售公司总经理仲裁意见";
          this.txtVsalmanagerarbitratememo.DisplayOnly = false;
-         this.txtVsalmanagerarbitratememo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.txtVsalmanagerarbitratememo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.txtVsalmanagerarbitratememo.ErroCode = 0;
          this.txtVsalmanagerarbitratememo.LabelForeColor = System.Drawing.SystemColors.ControlText;
          this.txtVsalmanagerarbitratememo.LabelWidth = 140;
@@ -2023,7 +1921,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.txtVsalofficememo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
          this.txtVsalofficememo.ControlLabel = "厂部仲裁意见";
          this.txtVsalofficememo.DisplayOnly = false;
-         this.txtVsalofficememo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.txtVsalofficememo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.txtVsalofficememo.ErroCode = 0;
          this.txtVsalofficememo.LabelForeColor = System.Drawing.SystemColors.ControlText;
          this.txtVsalofficememo.LabelWidth = 100;
@@ -2048,7 +1946,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.cbVpicsend.ControlDataCol = "Vpicsend";
          this.cbVpicsend.ControlLabel = "图样已发";
          this.cbVpicsend.DisplayOnly = false;
-         this.cbVpicsend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.cbVpicsend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.cbVpicsend.ErroCode = 0;
          this.cbVpicsend.LabelLeft = true;
          this.cbVpicsend.LabelWidth = 100;
@@ -2070,7 +1968,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.txtVnewsaltype.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
          this.txtVnewsaltype.ControlLabel = "实际生产机型";
          this.txtVnewsaltype.DisplayOnly = false;
-         this.txtVnewsaltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.txtVnewsaltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.txtVnewsaltype.ErroCode = 0;
          this.txtVnewsaltype.LabelForeColor = System.Drawing.SystemColors.ControlText;
          this.txtVnewsaltype.LabelWidth = 100;
@@ -2097,7 +1995,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.txtVproductcode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
          this.txtVproductcode.ControlLabel = "实际生产物料号";
          this.txtVproductcode.DisplayOnly = false;
-         this.txtVproductcode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.txtVproductcode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.txtVproductcode.ErroCode = 0;
          this.txtVproductcode.LabelForeColor = System.Drawing.SystemColors.ControlText;
          this.txtVproductcode.LabelWidth = 100;
@@ -2124,7 +2022,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.txtVbillno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
          this.txtVbillno.ControlLabel = "新品开发评审单编号";
          this.txtVbillno.DisplayOnly = false;
-         this.txtVbillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.txtVbillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.txtVbillno.ErroCode = 0;
          this.txtVbillno.LabelForeColor = System.Drawing.SystemColors.ControlText;
          this.txtVbillno.LabelWidth = 120;
@@ -2150,7 +2048,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.txtVlinkman.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
          this.txtVlinkman.ControlLabel = "联系人";
          this.txtVlinkman.DisplayOnly = false;
-         this.txtVlinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.txtVlinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.txtVlinkman.ErroCode = 0;
          this.txtVlinkman.LabelForeColor = System.Drawing.SystemColors.ControlText;
          this.txtVlinkman.LabelWidth = 80;
@@ -2176,7 +2074,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.txtVtel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
          this.txtVtel.ControlLabel = "电话";
          this.txtVtel.DisplayOnly = false;
-         this.txtVtel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.txtVtel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.txtVtel.ErroCode = 0;
          this.txtVtel.LabelForeColor = System.Drawing.SystemColors.ControlText;
          this.txtVtel.LabelWidth = 80;
@@ -2202,7 +2100,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.txtVsaltype.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
          this.txtVsaltype.ControlLabel = "机型";
          this.txtVsaltype.DisplayOnly = false;
-         this.txtVsaltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.txtVsaltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.txtVsaltype.ErroCode = 0;
          this.txtVsaltype.LabelForeColor = System.Drawing.SystemColors.ControlText;
          this.txtVsaltype.LabelWidth = 100;
@@ -2228,7 +2126,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.txtVmatchingmodel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
          this.txtVmatchingmodel.ControlLabel = "配套车型";
          this.txtVmatchingmodel.DisplayOnly = false;
-         this.txtVmatchingmodel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.txtVmatchingmodel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.txtVmatchingmodel.ErroCode = 0;
          this.txtVmatchingmodel.LabelForeColor = System.Drawing.SystemColors.ControlText;
          this.txtVmatchingmodel.LabelWidth = 100;
@@ -2253,7 +2151,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.cbVnewmodelmatching.ControlDataCol = "Vnewmodelmatching";
          this.cbVnewmodelmatching.ControlLabel = "新车型配套";
          this.cbVnewmodelmatching.DisplayOnly = false;
-         this.cbVnewmodelmatching.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.cbVnewmodelmatching.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.cbVnewmodelmatching.ErroCode = 0;
          this.cbVnewmodelmatching.LabelLeft = true;
          this.cbVnewmodelmatching.LabelWidth = 100;
@@ -2273,7 +2171,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.cbVexcpotflag.ControlDataCol = "Vexcpotflag";
          this.cbVexcpotflag.ControlLabel = "出口";
          this.cbVexcpotflag.DisplayOnly = false;
-         this.cbVexcpotflag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.cbVexcpotflag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.cbVexcpotflag.ErroCode = 0;
          this.cbVexcpotflag.LabelLeft = true;
          this.cbVexcpotflag.LabelWidth = 100;
@@ -2294,7 +2192,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.txtVexcpotcountry.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
          this.txtVexcpotcountry.ControlLabel = "出口国家或地区";
          this.txtVexcpotcountry.DisplayOnly = false;
-         this.txtVexcpotcountry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.txtVexcpotcountry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.txtVexcpotcountry.ErroCode = 0;
          this.txtVexcpotcountry.LabelForeColor = System.Drawing.SystemColors.ControlText;
          this.txtVexcpotcountry.LabelWidth = 100;
@@ -2323,7 +2221,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.cobVpackagingstatus.ControlLabel = "*包装状态";
          this.cobVpackagingstatus.DisplayOnly = false;
          this.cobVpackagingstatus.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-         this.cobVpackagingstatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.cobVpackagingstatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.cobVpackagingstatus.ErroCode = 0;
          this.cobVpackagingstatus.LabelWidth = 70;
          this.cobVpackagingstatus.LanguageColumn = "";
@@ -2345,7 +2243,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.txtVcompetitorfactory.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
          this.txtVcompetitorfactory.ControlLabel = "竞争对手厂家";
          this.txtVcompetitorfactory.DisplayOnly = false;
-         this.txtVcompetitorfactory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.txtVcompetitorfactory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.txtVcompetitorfactory.ErroCode = 0;
          this.txtVcompetitorfactory.LabelForeColor = System.Drawing.SystemColors.ControlText;
          this.txtVcompetitorfactory.LabelWidth = 100;
@@ -2371,7 +2269,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.txtVcompetitorsaltype.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
          this.txtVcompetitorsaltype.ControlLabel = "竞争对手机型";
          this.txtVcompetitorsaltype.DisplayOnly = false;
-         this.txtVcompetitorsaltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.txtVcompetitorsaltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.txtVcompetitorsaltype.ErroCode = 0;
          this.txtVcompetitorsaltype.LabelForeColor = System.Drawing.SystemColors.ControlText;
          this.txtVcompetitorsaltype.LabelWidth = 80;
@@ -2397,7 +2295,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.txtVauditingmemo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
          this.txtVauditingmemo.ControlLabel = "送审部门意见";
          this.txtVauditingmemo.DisplayOnly = false;
-         this.txtVauditingmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.txtVauditingmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.txtVauditingmemo.ErroCode = 0;
          this.txtVauditingmemo.LabelForeColor = System.Drawing.SystemColors.ControlText;
          this.txtVauditingmemo.LabelWidth = 100;
@@ -2426,7 +2324,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.cobVdesignteam.ControlLabel = "设计部门评审小组";
          this.cobVdesignteam.DisplayOnly = false;
          this.cobVdesignteam.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-         this.cobVdesignteam.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.cobVdesignteam.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.cobVdesignteam.ErroCode = 0;
          this.cobVdesignteam.LabelWidth = 120;
          this.cobVdesignteam.LanguageColumn = "Vdesignteam";
@@ -2448,7 +2346,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.txtVbusinessmemo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
          this.txtVbusinessmemo.ControlLabel = "业务科室经办人意见";
          this.txtVbusinessmemo.DisplayOnly = false;
-         this.txtVbusinessmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.txtVbusinessmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.txtVbusinessmemo.ErroCode = 0;
          this.txtVbusinessmemo.LabelForeColor = System.Drawing.SystemColors.ControlText;
          this.txtVbusinessmemo.LabelWidth = 120;
@@ -2477,7 +2375,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.cobVoutfactoryreview.ControlLabel = "出厂评审方式";
          this.cobVoutfactoryreview.DisplayOnly = false;
          this.cobVoutfactoryreview.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-         this.cobVoutfactoryreview.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.cobVoutfactoryreview.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.cobVoutfactoryreview.ErroCode = 0;
          this.cobVoutfactoryreview.LabelWidth = 100;
          this.cobVoutfactoryreview.LanguageColumn = "Voutfactoryreview";
@@ -2499,7 +2397,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.qsNdealerid.ControlDataCol = "Ndealerid|Vdealername|Vdealer";
          this.qsNdealerid.ControlLabel = "客户";
          this.qsNdealerid.DisplayOnly = false;
-         this.qsNdealerid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.qsNdealerid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.qsNdealerid.ErroCode = 0;
          this.qsNdealerid.ImeMode = System.Windows.Forms.ImeMode.Disable;
          this.qsNdealerid.IsShowError = true;
@@ -2528,7 +2426,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.cobVfinishstate.ControlLabel = "单据状态";
          this.cobVfinishstate.DisplayOnly = false;
          this.cobVfinishstate.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-         this.cobVfinishstate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.cobVfinishstate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.cobVfinishstate.ErroCode = 0;
          this.cobVfinishstate.LabelWidth = 100;
          this.cobVfinishstate.LanguageColumn = "Vfinishstate";
@@ -2553,7 +2451,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.cobVvehicleuse.ControlLabel = "*车型用途";
          this.cobVvehicleuse.DisplayOnly = false;
          this.cobVvehicleuse.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-         this.cobVvehicleuse.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.cobVvehicleuse.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.cobVvehicleuse.ErroCode = 0;
          this.cobVvehicleuse.LabelWidth = 70;
          this.cobVvehicleuse.LanguageColumn = "";
@@ -2578,7 +2476,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.cobVfinishstateS.ControlLabel = "单据状态";
          this.cobVfinishstateS.DisplayOnly = false;
          this.cobVfinishstateS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-         this.cobVfinishstateS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.LimitedEdit;
+         this.cobVfinishstateS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.cobVfinishstateS.ErroCode = 0;
          this.cobVfinishstateS.LabelWidth = 100;
          this.cobVfinishstateS.LanguageColumn = "";
@@ -2615,7 +2513,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.qsNDealerIdS.ControlDataCol = "|";
          this.qsNDealerIdS.ControlLabel = "客户";
          this.qsNDealerIdS.DisplayOnly = false;
-         this.qsNDealerIdS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.LimitedEdit;
+         this.qsNDealerIdS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.qsNDealerIdS.ErroCode = 0;
          this.qsNDealerIdS.ImeMode = System.Windows.Forms.ImeMode.Disable;
          this.qsNDealerIdS.IsShowError = true;
@@ -2640,7 +2538,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.txtNprice.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
          this.txtNprice.ControlLabel = "建议销售价格";
          this.txtNprice.DisplayOnly = false;
-         this.txtNprice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.txtNprice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.txtNprice.ErroCode = 0;
          this.txtNprice.LabelForeColor = System.Drawing.SystemColors.ControlText;
          this.txtNprice.LabelWidth = 100;
@@ -2666,7 +2564,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.cbVdesignconstructsflag.ControlDataCol = "Vdesignconstructsflag";
          this.cbVdesignconstructsflag.ControlLabel = "设计(结构)处理标识";
          this.cbVdesignconstructsflag.DisplayOnly = false;
-         this.cbVdesignconstructsflag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.cbVdesignconstructsflag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.cbVdesignconstructsflag.ErroCode = 0;
          this.cbVdesignconstructsflag.LabelLeft = true;
          this.cbVdesignconstructsflag.LabelWidth = 120;
@@ -2687,7 +2585,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.txtVdesignconstructsmemo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
          this.txtVdesignconstructsmemo.ControlLabel = "设计(结构)意见";
          this.txtVdesignconstructsmemo.DisplayOnly = false;
-         this.txtVdesignconstructsmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.txtVdesignconstructsmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.txtVdesignconstructsmemo.ErroCode = 0;
          this.txtVdesignconstructsmemo.LabelForeColor = System.Drawing.SystemColors.ControlText;
          this.txtVdesignconstructsmemo.LabelWidth = 110;
@@ -2713,7 +2611,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.qsNdesignconstructs.ControlDataCol = "Ndesignconstructs|Vdesignconstructsname|Vdesignconstructsname";
          this.qsNdesignconstructs.ControlLabel = "设计(结构)经办人";
          this.qsNdesignconstructs.DisplayOnly = false;
-         this.qsNdesignconstructs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.LimitedEdit;
+         this.qsNdesignconstructs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.qsNdesignconstructs.ErroCode = 0;
          this.qsNdesignconstructs.ImeMode = System.Windows.Forms.ImeMode.Disable;
          this.qsNdesignconstructs.IsShowError = true;
@@ -2737,7 +2635,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.dtcDdesignconstructs.ControlDataCol = "Ddesignconstructs";
          this.dtcDdesignconstructs.ControlLabel = "设计(结构)经办日期";
          this.dtcDdesignconstructs.DisplayOnly = false;
-         this.dtcDdesignconstructs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.dtcDdesignconstructs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.dtcDdesignconstructs.ErroCode = 0;
          this.dtcDdesignconstructs.LabelForeColor = System.Drawing.SystemColors.ControlText;
          this.dtcDdesignconstructs.LabelWidth = 125;
@@ -2751,7 +2649,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.dtcDdesignconstructs.Size = new System.Drawing.Size(235, 27);
          this.dtcDdesignconstructs.TabIndex = 86;
          this.dtcDdesignconstructs.TabStop = false;
-         this.dtcDdesignconstructs.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+         this.dtcDdesignconstructs.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
          // 
          // cbVdesignperformanceflag
          // 
@@ -2759,7 +2657,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.cbVdesignperformanceflag.ControlDataCol = "Vdesignperformanceflag";
          this.cbVdesignperformanceflag.ControlLabel = "设计(性能)处理标识";
          this.cbVdesignperformanceflag.DisplayOnly = false;
-         this.cbVdesignperformanceflag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.cbVdesignperformanceflag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.cbVdesignperformanceflag.ErroCode = 0;
          this.cbVdesignperformanceflag.LabelLeft = true;
          this.cbVdesignperformanceflag.LabelWidth = 120;
@@ -2780,7 +2678,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.txtVdesignperformancememo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
          this.txtVdesignperformancememo.ControlLabel = "设计(性能)意见";
          this.txtVdesignperformancememo.DisplayOnly = false;
-         this.txtVdesignperformancememo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.txtVdesignperformancememo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.txtVdesignperformancememo.ErroCode = 0;
          this.txtVdesignperformancememo.LabelForeColor = System.Drawing.SystemColors.ControlText;
          this.txtVdesignperformancememo.LabelWidth = 110;
@@ -2806,7 +2704,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.qsNdesignperformance.ControlDataCol = "Ndesignperformance|Vdesignperformancename|Vdesignperformancename";
          this.qsNdesignperformance.ControlLabel = "设计(性能)经办人";
          this.qsNdesignperformance.DisplayOnly = false;
-         this.qsNdesignperformance.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.LimitedEdit;
+         this.qsNdesignperformance.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.qsNdesignperformance.ErroCode = 0;
          this.qsNdesignperformance.ImeMode = System.Windows.Forms.ImeMode.Disable;
          this.qsNdesignperformance.IsShowError = true;
@@ -2830,7 +2728,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.dtcDdesignperformance.ControlDataCol = "Ddesignperformance";
          this.dtcDdesignperformance.ControlLabel = "设计(性能)经办日期";
          this.dtcDdesignperformance.DisplayOnly = false;
-         this.dtcDdesignperformance.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.dtcDdesignperformance.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.dtcDdesignperformance.ErroCode = 0;
          this.dtcDdesignperformance.LabelForeColor = System.Drawing.SystemColors.ControlText;
          this.dtcDdesignperformance.LabelWidth = 125;
@@ -2844,7 +2742,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.dtcDdesignperformance.Size = new System.Drawing.Size(235, 27);
          this.dtcDdesignperformance.TabIndex = 90;
          this.dtcDdesignperformance.TabStop = false;
-         this.dtcDdesignperformance.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+         this.dtcDdesignperformance.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
          // 
          // cbVdesignelectricflag
          // 
@@ -2852,7 +2750,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.cbVdesignelectricflag.ControlDataCol = "Vdesignelectricflag";
          this.cbVdesignelectricflag.ControlLabel = "设计(电控)处理标识";
          this.cbVdesignelectricflag.DisplayOnly = false;
-         this.cbVdesignelectricflag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.cbVdesignelectricflag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.cbVdesignelectricflag.ErroCode = 0;
          this.cbVdesignelectricflag.LabelLeft = true;
          this.cbVdesignelectricflag.LabelWidth = 120;
@@ -2873,7 +2771,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.txtVdesignelectricmemo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
          this.txtVdesignelectricmemo.ControlLabel = "设计(电控)意见";
          this.txtVdesignelectricmemo.DisplayOnly = false;
-         this.txtVdesignelectricmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.txtVdesignelectricmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.txtVdesignelectricmemo.ErroCode = 0;
          this.txtVdesignelectricmemo.LabelForeColor = System.Drawing.SystemColors.ControlText;
          this.txtVdesignelectricmemo.LabelWidth = 110;
@@ -2899,7 +2797,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.qsNdesignelectric.ControlDataCol = "Ndesignelectric|Vdesignelectricname|Vdesignelectricname";
          this.qsNdesignelectric.ControlLabel = "设计(电控)经办人";
          this.qsNdesignelectric.DisplayOnly = false;
-         this.qsNdesignelectric.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.LimitedEdit;
+         this.qsNdesignelectric.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.qsNdesignelectric.ErroCode = 0;
          this.qsNdesignelectric.ImeMode = System.Windows.Forms.ImeMode.Disable;
          this.qsNdesignelectric.IsShowError = true;
@@ -2923,7 +2821,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.dtcDdesignelectric.ControlDataCol = "Ddesignelectric";
          this.dtcDdesignelectric.ControlLabel = "设计(电控)经办日期";
          this.dtcDdesignelectric.DisplayOnly = false;
-         this.dtcDdesignelectric.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.dtcDdesignelectric.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.dtcDdesignelectric.ErroCode = 0;
          this.dtcDdesignelectric.LabelForeColor = System.Drawing.SystemColors.ControlText;
          this.dtcDdesignelectric.LabelWidth = 125;
@@ -2937,7 +2835,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.dtcDdesignelectric.Size = new System.Drawing.Size(235, 27);
          this.dtcDdesignelectric.TabIndex = 94;
          this.dtcDdesignelectric.TabStop = false;
-         this.dtcDdesignelectric.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+         this.dtcDdesignelectric.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
          // 
          // cbVdesigntreatementflag
          // 
@@ -2945,7 +2843,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.cbVdesigntreatementflag.ControlDataCol = "Vdesigntreatementflag";
          this.cbVdesigntreatementflag.ControlLabel = "设计(后处理)处理标识";
          this.cbVdesigntreatementflag.DisplayOnly = false;
-         this.cbVdesigntreatementflag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.cbVdesigntreatementflag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.cbVdesigntreatementflag.ErroCode = 0;
          this.cbVdesigntreatementflag.LabelLeft = true;
          this.cbVdesigntreatementflag.LabelWidth = 125;
@@ -2966,7 +2864,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.txtVdesigntreatementmemo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
          this.txtVdesigntreatementmemo.ControlLabel = "设计(后处理)意见";
          this.txtVdesigntreatementmemo.DisplayOnly = false;
-         this.txtVdesigntreatementmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.txtVdesigntreatementmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.txtVdesigntreatementmemo.ErroCode = 0;
          this.txtVdesigntreatementmemo.LabelForeColor = System.Drawing.SystemColors.ControlText;
          this.txtVdesigntreatementmemo.LabelWidth = 110;
@@ -2992,7 +2890,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.qsNdesigntreatement.ControlDataCol = "Ndesigntreatement|Vdesigntreatementname|Vdesigntreatementname";
          this.qsNdesigntreatement.ControlLabel = "设计(后处理)经办人";
          this.qsNdesigntreatement.DisplayOnly = false;
-         this.qsNdesigntreatement.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.LimitedEdit;
+         this.qsNdesigntreatement.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.qsNdesigntreatement.ErroCode = 0;
          this.qsNdesigntreatement.ImeMode = System.Windows.Forms.ImeMode.Disable;
          this.qsNdesigntreatement.IsShowError = true;
@@ -3016,7 +2914,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.dtcDdesigntreatement.ControlDataCol = "Ddesigntreatement";
          this.dtcDdesigntreatement.ControlLabel = "设计(后处理)经办日期";
          this.dtcDdesigntreatement.DisplayOnly = false;
-         this.dtcDdesigntreatement.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+         this.dtcDdesigntreatement.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
          this.dtcDdesigntreatement.ErroCode = 0;
          this.dtcDdesigntreatement.LabelForeColor = System.Drawing.SystemColors.ControlText;
          this.dtcDdesigntreatement.LabelWidth = 125;
@@ -3030,7 +2928,7 @@ namespace QUADEDOR.SAL.BRADALOR
          this.dtcDdesigntreatement.Size = new System.Drawing.Size(235, 27);
          this.dtcDdesigntreatement.TabIndex = 98;
          this.dtcDdesigntreatement.TabStop = false;
-         this.dtcDdesigntreatement.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+         this.dtcDdesigntreatement.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
          // 
          // UI_SAL_NEW_0000_BRADALOR
          // 

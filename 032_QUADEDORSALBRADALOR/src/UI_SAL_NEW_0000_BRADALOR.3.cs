@@ -4,14 +4,11 @@ using System.Data;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.I;
-using SOLRIFEN.UI.Common.I.RemoteCommon;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.WorkFLow;
-using SOLRIFEN.UI.WorkFLow.I;
-using SOLRIFEN.UI.WorkFLow.I.Models;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.BRADALOR;
 using QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy;
@@ -28,7 +25,7 @@ namespace QUADEDOR.SAL.BRADALOR
 
             // Initialization only runs when CurrentDirectory is set; without it the form keeps
             // only its designer state, with no login key, handlers or workflow bar.
-            if (!string.IsNullOrEmpty(PublicFunctions.PublicClass.CurrentDirectory))
+            if (!string.IsNullOrEmpty(SOLRIFEN.UI.Common.I.PublicFunctions.PublicClass.CurrentDirectory))
             {
                 MyInit();
                 WKInit();
@@ -38,9 +35,9 @@ namespace QUADEDOR.SAL.BRADALOR
         private void MyInit()
         {
             // The login key is taken once here and passed on every service call from this form.
-            loginKey = GetLoginKey<PreOrderSVC_BRADALORProxy.LoginKey>();
+            loginKey = GetLoginKey<QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.LoginKey>();
 
-            SelectedStyle = STStyle.SingleForm;
+            SelectedStyle = STStyle.STSP;
 
             PrimaryKey = "Id";
 
@@ -86,7 +83,7 @@ namespace QUADEDOR.SAL.BRADALOR
 
             // Unsaved edits must be saved first, because the state update works on the record's Id
             // and the edits would not reach the server with the state change.
-            if (this.CurrentRowState == ContainerState.Edit)
+            if (this.CurrentRowState == ContainerState.Modify)
             {
                 SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarning("12051", "数据发生变化，请保存！");
                 return;
@@ -114,7 +111,7 @@ namespace QUADEDOR.SAL.BRADALOR
 
             SalNewProductDevelop be;
             be = GetSingleDC<SalNewProductDevelop>();
-            using (PreOrderSVC_BRADALORProxy.PreOrderSVC_BRADALORClient proxy = ProxyInstance.GetPreOrderSVC_BRADALORClient())
+            using (QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.PreOrderSVC_BRADALORClient proxy = ProxyInstance.GetPreOrderSVC_BRADALORClient())
             {
                 try
                 {
@@ -148,12 +145,12 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             ToolButton[] btn = new ToolButton[6];
 
-            btn[0] = ToolButton.tbtnAdd;
-            btn[1] = ToolButton.tbtnDelete;
-            btn[2] = ToolButton.tbtnSave;
-            btn[3] = ToolButton.tbtnReset;
-            btn[4] = ToolButton.tbtnClose;
-            btn[5] = ToolButton.tbtnPrint;
+            btn[0] = ToolButton.Add;
+            btn[1] = ToolButton.Delete;
+            btn[2] = ToolButton.Save;
+            btn[3] = ToolButton.Cancel;
+            btn[4] = ToolButton.Close;
+            btn[5] = ToolButton.Print;
 
             this.CommonButtons = btn;
         }
@@ -162,17 +159,17 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.tbtnAdd:
+                case ToolButton.Add:
                     return AddClick();
-                case ToolButton.tbtnSave:
+                case ToolButton.Save:
                     // Save is ignored unless the current row is being added or edited; in any
                     // other state the click still returns true.
-                    if (CurrentRowState == ContainerState.Add || CurrentRowState == ContainerState.Edit)
+                    if (CurrentRowState == ContainerState.Add || CurrentRowState == ContainerState.Modify)
                     {
                         return SaveClick();
                     }
                     break;
-                case ToolButton.tbtnDelete:
+                case ToolButton.Delete:
                     return DeleteClick();
 
             }
@@ -202,14 +199,14 @@ namespace QUADEDOR.SAL.BRADALOR
             if (tabSTDP.SelectedIndex == 0)
             {
                 this.ShowWorkFlowBar = false;
-                this.ChangeToolStripButtonVisible(ToolButton.tbtnSave, false);
-                this.ChangeToolStripButtonVisible(ToolButton.tbtnReset, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Save, false);
+                this.ChangeToolStripButtonVisible(ToolButton.Cancel, true);
             }
             else
             {
                 this.ShowWorkFlowBar = true;
-                this.ChangeToolStripButtonVisible(ToolButton.tbtnSave, true);
-                this.ChangeToolStripButtonVisible(ToolButton.tbtnReset, false);
+                this.ChangeToolStripButtonVisible(ToolButton.Save, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Cancel, false);
             }
         }
 
@@ -225,9 +222,9 @@ namespace QUADEDOR.SAL.BRADALOR
 
         protected virtual void SetToolButtonVisible()
         {
-            this.ChangeToolStripButtonVisible(ToolButton.tbtnAdd, false);
-            this.ChangeToolStripButtonVisible(ToolButton.tbtnDelete, false);
-            this.ChangeToolStripButtonVisible(ToolButton.tbtnSave, false);
+            this.ChangeToolStripButtonVisible(ToolButton.Add, false);
+            this.ChangeToolStripButtonVisible(ToolButton.Delete, false);
+            this.ChangeToolStripButtonVisible(ToolButton.Save, false);
         }
 
         protected virtual string SetWKStepNO(string vStepNO)
@@ -245,7 +242,7 @@ namespace QUADEDOR.SAL.BRADALOR
             // The requesting-unit lookup depends on the operator's organization level. Association
             // users are matched to an "A10" org first and then to a "C10" org; the first match is
             // used.
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Association)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "Association")
             {
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("A10");
                 if (personorgList.Count > 0)
@@ -270,17 +267,17 @@ namespace QUADEDOR.SAL.BRADALOR
                 qsNdealerid.BindingSource("104573", new string[] { QUADEDOR.Global.RunTimeInformation.CompanyId.ToString(), QUADEDOR.Global.RunTimeInformation.Language, personorgdcforsale.NOrgID.ToString() }, "NREQUNIT", "VReqUnitName", "VReqUnit");
             }
 
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.RegionalCompany)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "RegionalCompany")
             {
                 // IsOperatorRelatingSaleOffice fills this value through ref; it stays 0 when
                 // nothing is written back.
                 decimal isSaleOffice;
                 isSaleOffice = 0;
-                GlobalClassTDS.IsOperatorRelatingSaleOffice(ref isSaleOffice);
+                GlobalClassTDS.IsOperatorRelatingSaleOffice(out isSaleOffice);
                 qsNdealerid.BindingSource("104573", new string[] { QUADEDOR.Global.RunTimeInformation.CompanyId.ToString(), QUADEDOR.Global.RunTimeInformation.Language, isSaleOffice.ToString() }, "NREQUNIT", "VReqUnitName", "VReqUnit");
             }
 
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SaleOffice)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
             {
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B10");
                 if (personorgList.Count > 0)
@@ -307,7 +304,7 @@ namespace QUADEDOR.SAL.BRADALOR
 
             // The begin date is the system date truncated with the EndOfMonth mode; the end date
             // is the current system date.
-            DateTime dtBeginTime = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.EndOfMonth);
+            DateTime dtBeginTime = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.MonthEnd);
             DateTime dtEndTime = SOLRIFEN.UI.Global.GlobalClass.GetSysDate();
             twdDateS.SetDefaultValue(dtBeginTime, dtEndTime);
                     
@@ -321,27 +318,27 @@ namespace QUADEDOR.SAL.BRADALOR
 
         protected virtual void SetDealerSBindingSource()
         {
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Association)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "Association")
             {
                 // This uses personorgdcforsale as set in SetControlBindingSource, so that method
                 // must run first. If it returned early, the field is not set.
                 qsNDealerIdS.BindingSource("104493", new string[] { QUADEDOR.Global.RunTimeInformation.CompanyId.ToString(), QUADEDOR.Global.RunTimeInformation.Language, personorgdcforsale.NOrgID.ToString() }, "NREQUNIT", "VReqUnitName", "VReqUnit");
-                qsNDealerIdS.EditMode = ControlEditMode.DataGridEdit;
+                qsNDealerIdS.EditMode = ControlEditMode.AnyEdit;
 
             }
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.RegionalCompany)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "RegionalCompany")
             {
                 decimal isSaleOffice;
                 isSaleOffice = 0;
-                GlobalClassTDS.IsOperatorRelatingSaleOffice(ref isSaleOffice);
+                GlobalClassTDS.IsOperatorRelatingSaleOffice(out isSaleOffice);
                 qsNDealerIdS.BindingSource("104573", new string[] { QUADEDOR.Global.RunTimeInformation.CompanyId.ToString(), QUADEDOR.Global.RunTimeInformation.Language, isSaleOffice.ToString() }, "NREQUNIT", "VReqUnitName", "VReqUnit");
-                qsNDealerIdS.EditMode = ControlEditMode.DataGridEdit;
+                qsNDealerIdS.EditMode = ControlEditMode.AnyEdit;
             }
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SaleOffice)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
             {
                 // Sale-office users cannot change the unit filter; it is locked to their own org.
                 qsNDealerIdS.ControlValue = new string[] { personorgdcforsale.NOrgID.ToString(), personorgdcforsale.VOrgName, personorgdcforsale.VOrgCode };
-                qsNDealerIdS.EditMode = ControlEditMode.ReadOnly;
+                qsNDealerIdS.EditMode = ControlEditMode.NoEdit;
             }
         }
 
@@ -388,7 +385,7 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             bool result = true;
 
-            using (PreOrderSVC_BRADALORProxy.PreOrderSVC_BRADALORClient proxy = ProxyInstance.GetPreOrderSVC_BRADALORClient())
+            using (QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.PreOrderSVC_BRADALORClient proxy = ProxyInstance.GetPreOrderSVC_BRADALORClient())
             {
                 try
                 {
@@ -444,7 +441,7 @@ namespace QUADEDOR.SAL.BRADALOR
         private bool AddClick()
         {
             //添加时带出默认组织机构
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SaleOffice)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
             {
                 // Sale-office users get their own org as the requesting unit. This must be set
                 // before the query below, which reads it back as a parameter.
@@ -512,18 +509,18 @@ namespace QUADEDOR.SAL.BRADALOR
             result = DoCheckMustFill();
             if (!result) return result;
 
-            using (PreOrderSVC_BRADALORProxy.PreOrderSVC_BRADALORClient proxy = ProxyInstance.GetPreOrderSVC_BRADALORClient())
+            using (QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.PreOrderSVC_BRADALORClient proxy = ProxyInstance.GetPreOrderSVC_BRADALORClient())
             {
                 try
                 {
-                    PreOrderSVC_BRADALORProxy.SalNewProductDevelop be = GetSingleDC<PreOrderSVC_BRADALORProxy.SalNewProductDevelop>();
+                    QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.SalNewProductDevelop be = GetSingleDC<QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.SalNewProductDevelop>();
                     SetBEDefaultValue(be);
                     // The record is passed by ref so that server-assigned values, such as a new
                     // Id, come back before the grid row is updated.
                     result = proxy.SaveNewProductDevelop(ref be, loginKey);
                     if (result)
                     {
-                        SetValueToGrid<PreOrderSVC_BRADALORProxy.SalNewProductDevelop>(be);
+                        SetValueToGrid<QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.SalNewProductDevelop>(be);
                     }
                 }
                 catch (Exception ex)
@@ -543,16 +540,16 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             bool result = true;
 
-            PreOrderSVC_BRADALORProxy.SalNewProductDevelop delSalNewProductDevelop = new PreOrderSVC_BRADALORProxy.SalNewProductDevelop();
+            QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.SalNewProductDevelop delSalNewProductDevelop = new QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.SalNewProductDevelop();
             // On the browse tab the record comes from the selected grid row; on the other tab it
             // comes from the edit form.
             if (tabSTDP.SelectedIndex == 0)
             {
-                delSalNewProductDevelop = GetSingleDCFromGrid<PreOrderSVC_BRADALORProxy.SalNewProductDevelop>(dgvSTDPBrowse, dgvSTDPBrowse.CurrentRow.Index);
+                delSalNewProductDevelop = GetSingleDCFromGrid<QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.SalNewProductDevelop>(dgvSTDPBrowse, dgvSTDPBrowse.CurrentRow.Index);
             }
             else
             {
-                delSalNewProductDevelop = GetSingleDC<PreOrderSVC_BRADALORProxy.SalNewProductDevelop>();
+                delSalNewProductDevelop = GetSingleDC<QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.SalNewProductDevelop>();
             }
 
             //如订单下达则不允许删除
@@ -562,7 +559,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarning("12051", "只有录入状态的单据可以删除！");
                 return result;
             }
-            using (PreOrderSVC_BRADALORProxy.PreOrderSVC_BRADALORClient proxy = ProxyInstance.GetPreOrderSVC_BRADALORClient())
+            using (QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.PreOrderSVC_BRADALORClient proxy = ProxyInstance.GetPreOrderSVC_BRADALORClient())
             {
                 try
                 {
@@ -592,7 +589,7 @@ namespace QUADEDOR.SAL.BRADALOR
             return true;
         }
 
-        protected virtual bool DoCheckMemoMustFill(string vStepNO, PreOrderSVC_BRADALORProxy.SalNewProductDevelop be)
+        protected virtual bool DoCheckMemoMustFill(string vStepNO, QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.SalNewProductDevelop be)
         {
             return true;
         }
@@ -602,7 +599,7 @@ namespace QUADEDOR.SAL.BRADALOR
             txtVbillno.Focus();
         }
 
-        protected override void BeforeClickCell()
+        protected override void Before_dgvSTDPBrowse_CellDoubleClick()
         {
             SetDesignTeamValue();
         }

@@ -194,11 +194,11 @@ namespace QUADEDOR.SAL.BRADALOR
             string vfinishstate = cobVfinishstate.ControlValueString;
             if (vfinishstate == "01")//签报初稿意见待反馈
             {
-                this.txtVauditingmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.TXTEDIT;
+                this.txtVauditingmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             }
             else
             {
-                this.txtVauditingmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NONEDIT;
+                this.txtVauditingmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             }
            
             return true;

@@ -226,21 +226,21 @@ namespace QUADEDOR.SAL.BRADALOR
 
             if (vfinishstate == "02")//设计方案初核
             {
-                this.cobVdesignteam.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.TXTEDIT;//文本列表控件编辑状态
-                this.txtVbusinessmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.TXTEDIT;
+                this.cobVdesignteam.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;//文本列表控件编辑状态
+                this.txtVbusinessmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             }
             else
             {
-                this.cobVdesignteam.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NONEDIT;//文本列表控件ReadOnly状态
-                this.txtVbusinessmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NONEDIT;
+                this.cobVdesignteam.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;//文本列表控件ReadOnly状态
+                this.txtVbusinessmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             }
              if (vfinishstate == "21")//方案修改中
             {
-                this.txtVcompanyarbitrate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.TXTEDIT;
+                this.txtVcompanyarbitrate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             }
              else
              {
-                 this.txtVcompanyarbitrate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NONEDIT;
+                 this.txtVcompanyarbitrate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
              }
             return true;
         }

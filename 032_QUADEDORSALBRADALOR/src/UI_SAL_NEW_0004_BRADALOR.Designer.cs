@@ -184,19 +184,19 @@ namespace QUADEDOR.SAL.BRADALOR
             string sVfinishstate = this.cobVfinishstate.ControlValueString;
             if (sVfinishstate == "05")
             {
-                this.txtVbusinessauditmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditMode;
+                this.txtVbusinessauditmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             }
             else
             {
-                this.txtVbusinessauditmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.RenditionMode;
+                this.txtVbusinessauditmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             }
             if (sVfinishstate == "07")
             {
-                this.txtVbusinessarbitratememo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditMode;
+                this.txtVbusinessarbitratememo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             }
             else
             {
-                this.txtVbusinessarbitratememo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.RenditionMode;
+                this.txtVbusinessarbitratememo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             }
             return true;
         }

@@ -1,19 +1,12 @@
 using System;
 using System.Windows.Forms;
-using DMS.Business;
-using DMS.DBConnect;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.BaseForm;
 using System.ServiceModel;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
 
-using QUADEDOR.Proxy.Common;
-using QUADEDOR.SYS03.Common;
 using SOLRIFEN.UI.Common.TDS;
-using QUADEDOR.Proxy.BRADALOR.DMSCommonService_BRADALOR;
-using QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALOR;
 namespace QUADEDOR.SAL.BRADALOR
 {
     public class UI_SAL_NEW_0005_01_BRADALOR : QUADEDOR.SAL.BRADALOR.UI_SAL_NEW_0000_BRADALOR
@@ -71,22 +64,22 @@ namespace QUADEDOR.SAL.BRADALOR
             // the two are swapped.
             if (this.tabSTDP.SelectedIndex == 0)
             {
-                ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Create, false);
+                ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Add, false);
 
-                ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.DesignPerformenceCancel, true);
+                ChangeToolStripButtonVisible("DesignPerformenceCancel", true);
             }
             else
             {
-                ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Create, true);
+                ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Add, true);
 
-                ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.DesignPerformenceCancel, false);
+                ChangeToolStripButtonVisible("DesignPerformenceCancel", false);
 
             }
         }
 
         protected override void SetControlEditStatus()
         {
-            this.txtVdesignperformancememo.EditMode = ControlEditMode.Modify;
+            this.txtVdesignperformancememo.EditMode = ControlEditMode.AnyEdit;
         }
 
         /// <summary>

@@ -4,6 +4,7 @@ using SOLRIFEN.UI.Global;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.BRADALOR;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SAL.BRADALOR
 {
@@ -64,13 +65,13 @@ namespace QUADEDOR.SAL.BRADALOR
             // the modify button.
             if (this.tabSTDP.SelectedIndex == 0)
             {
-                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.BtnModify, false);
-                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.BtnBrowseAndUpdate, true);
+                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Modify, false);
+                this.ChangeToolStripButtonVisible("BtnBrowseAndUpdate", true);
             }
             else
             {
-                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.BtnModify, true);
-                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.BtnBrowseAndUpdate, false);
+                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Modify, true);
+                this.ChangeToolStripButtonVisible("BtnBrowseAndUpdate", false);
             }
         }
 
@@ -79,7 +80,7 @@ namespace QUADEDOR.SAL.BRADALOR
         /// </summary>
         protected override void SetControlEditStatus()
         {
-            this.txtVdesignelectricmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Input;
+            this.txtVdesignelectricmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
         }
 
         /// <summary>

@@ -1,11 +1,9 @@
 using System;
 using System.Windows.Forms;
 using QUADEDOR.Global;
-using QUADEDOR.Common.Enums;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy;
-using QUADEDOR.Proxy.BRADALOR.DictionarySVC_BRADALORProxy;
 
 namespace QUADEDOR.SAL.BRADALOR
 {
@@ -67,13 +65,13 @@ namespace QUADEDOR.SAL.BRADALOR
            // only Edit does.
            if(tabSTDP.SelectedIndex == 0)
            {
-               ChangeToolStripButtonVisible(ToolButton.Edit, false);
-               ChangeToolStripButtonVisible(ToolButton.Query, true);
+               ChangeToolStripButtonVisible(ToolButton.Modify, false);
+               ChangeToolStripButtonVisible(ToolButton.Refresh, true);
            }
            else
            {
-               ChangeToolStripButtonVisible(ToolButton.Edit, true);
-               ChangeToolStripButtonVisible(ToolButton.Query, false);
+               ChangeToolStripButtonVisible(ToolButton.Modify, true);
+               ChangeToolStripButtonVisible(ToolButton.Refresh, false);
            }
         }
         #endregion
@@ -81,7 +79,7 @@ namespace QUADEDOR.SAL.BRADALOR
         protected override void SetControlEditStatus()
         {
             //SET 产品设计阶段处理意见  EDITMODE = '2'
-            txtVdesigntreatementmemo.EditMode = ControlEditMode.EditAble;
+            txtVdesigntreatementmemo.EditMode = ControlEditMode.AnyEdit;
         }
 
         /// <summary>

@@ -6,22 +6,15 @@ using System.Windows.Forms;
 
 using Microsoft.Reporting.WinForms;
 
-using DMS.Model;
-using DMS.ProxyFactory;
-using DMS.BusinessProxy.PreOrderSVC_BRADALOR;
-using DMS.CodeRule;
 
 using QUADEDOR.Global;
-using QUADEDOR.Sal.SAL0005;
-using QUADEDOR.Sal.Common;
 using QUADEDOR.Sal;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.DynamicControls;
-using DMS.DBHelper;
 using SOLRIFEN.UI;
 using QUADEDOR.Mda;
 using QUADEDOR.Proxy.BRADALOR;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 
 namespace QUADEDOR.SAL.BRADALOR
@@ -101,35 +94,35 @@ namespace QUADEDOR.SAL.BRADALOR
             // branches to stay in step.
             if (state == "09")
             {
-                cbVdesigndevelop.EditMode = ControlEditMode.ReadOnly;
-                cobVoutfactoryreview.EditMode = ControlEditMode.ReadOnly;
-                txtVmainparts.EditMode = ControlEditMode.ReadOnly;
-                txtVreopenparts.EditMode = ControlEditMode.ReadOnly;
-                txtVnewfulesystem.EditMode = ControlEditMode.ReadOnly;
-                cobVemission.EditMode = ControlEditMode.ReadOnly;
-                txtVenginedescription.EditMode = ControlEditMode.ReadOnly;
-                txtVdesigndepartmemo.EditMode = ControlEditMode.ReadOnly;
-                txtVdesignconstructsmemo.EditMode = ControlEditMode.ReadOnly;
-                cbVdesignconstructsflag.EditMode = ControlEditMode.ReadOnly;
-                cbVdesignelectricflag.EditMode = ControlEditMode.ReadOnly;
-                cbVdesignperformanceflag.EditMode = ControlEditMode.ReadOnly;
-                cbVdesigntreatementflag.EditMode = ControlEditMode.ReadOnly;
+                cbVdesigndevelop.EditMode = ControlEditMode.NoEdit;
+                cobVoutfactoryreview.EditMode = ControlEditMode.NoEdit;
+                txtVmainparts.EditMode = ControlEditMode.NoEdit;
+                txtVreopenparts.EditMode = ControlEditMode.NoEdit;
+                txtVnewfulesystem.EditMode = ControlEditMode.NoEdit;
+                cobVemission.EditMode = ControlEditMode.NoEdit;
+                txtVenginedescription.EditMode = ControlEditMode.NoEdit;
+                txtVdesigndepartmemo.EditMode = ControlEditMode.NoEdit;
+                txtVdesignconstructsmemo.EditMode = ControlEditMode.NoEdit;
+                cbVdesignconstructsflag.EditMode = ControlEditMode.NoEdit;
+                cbVdesignelectricflag.EditMode = ControlEditMode.NoEdit;
+                cbVdesignperformanceflag.EditMode = ControlEditMode.NoEdit;
+                cbVdesigntreatementflag.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
-                cbVdesigndevelop.EditMode = ControlEditMode.UnEdit;
-                cobVoutfactoryreview.EditMode = ControlEditMode.UnEdit;
-                txtVmainparts.EditMode = ControlEditMode.UnEdit;
-                txtVreopenparts.EditMode = ControlEditMode.UnEdit;
-                txtVnewfulesystem.EditMode = ControlEditMode.UnEdit;
-                cobVemission.EditMode = ControlEditMode.UnEdit;
-                txtVenginedescription.EditMode = ControlEditMode.UnEdit;
-                txtVdesigndepartmemo.EditMode = ControlEditMode.UnEdit;
-                txtVdesignconstructsmemo.EditMode = ControlEditMode.UnEdit;
-                cbVdesignconstructsflag.EditMode = ControlEditMode.UnEdit;
-                cbVdesignelectricflag.EditMode = ControlEditMode.UnEdit;
-                cbVdesignperformanceflag.EditMode = ControlEditMode.UnEdit;
-                cbVdesigntreatementflag.EditMode = ControlEditMode.UnEdit;
+                cbVdesigndevelop.EditMode = ControlEditMode.NoEdit;
+                cobVoutfactoryreview.EditMode = ControlEditMode.NoEdit;
+                txtVmainparts.EditMode = ControlEditMode.NoEdit;
+                txtVreopenparts.EditMode = ControlEditMode.NoEdit;
+                txtVnewfulesystem.EditMode = ControlEditMode.NoEdit;
+                cobVemission.EditMode = ControlEditMode.NoEdit;
+                txtVenginedescription.EditMode = ControlEditMode.NoEdit;
+                txtVdesigndepartmemo.EditMode = ControlEditMode.NoEdit;
+                txtVdesignconstructsmemo.EditMode = ControlEditMode.NoEdit;
+                cbVdesignconstructsflag.EditMode = ControlEditMode.NoEdit;
+                cbVdesignelectricflag.EditMode = ControlEditMode.NoEdit;
+                cbVdesignperformanceflag.EditMode = ControlEditMode.NoEdit;
+                cbVdesigntreatementflag.EditMode = ControlEditMode.NoEdit;
             }
 
             return true;

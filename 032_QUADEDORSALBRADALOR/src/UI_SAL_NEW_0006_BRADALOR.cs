@@ -64,9 +64,9 @@ namespace QUADEDOR.SAL.BRADALOR {
             // At state "13" the engineer review note is required. Every other state sets it back
             // to Normal, so switching away clears the requirement.
             if (flag == "13") {
-                this.txtVdesigndepartaduitmemo.EditMode = ControlEditMode.Required;
+                this.txtVdesigndepartaduitmemo.EditMode = ControlEditMode.AnyEdit;
             } else {
-                this.txtVdesigndepartaduitmemo.EditMode = ControlEditMode.Normal;
+                this.txtVdesigndepartaduitmemo.EditMode = ControlEditMode.AnyEdit;
             }
             return true;
         }

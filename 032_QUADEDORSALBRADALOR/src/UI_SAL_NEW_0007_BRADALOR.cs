@@ -112,11 +112,11 @@ namespace QUADEDOR.SAL.BRADALOR
             {
                 // The review memo is writable only while the selected state is "14"; every other
                 // value, including an empty selection, falls to read-only.
-                txtVdesigndepartapprovememo.EditMode = ControlEditMode.Insert;
+                txtVdesigndepartapprovememo.EditMode = ControlEditMode.NewEdit;
             }
             else
             {
-                txtVdesigndepartapprovememo.EditMode = ControlEditMode.Read;
+                txtVdesigndepartapprovememo.EditMode = ControlEditMode.NoEdit;
             }
             // Returns true so the selection change is accepted.
             return true;

@@ -86,11 +86,11 @@ namespace QUADEDOR.SAL.BRADALOR
             // including an empty value, makes it read-only.
             if (finishState == "16")
             {
-                txtVcostcontroladuitmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+                txtVcostcontroladuitmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             }
             else
             { 
-                txtVcostcontroladuitmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+                txtVcostcontroladuitmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
             // Always returns true, so a state change never stops the base class's own handling.
             return true;

@@ -4,13 +4,9 @@ using System.ServiceModel;
 using QUADEDOR.Global;
 using QUADEDOR.Mda;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.SAL.BRADALOR;
 using SOLRIFEN.UI;
 using SOLRIFEN.UI.UserControls;
-using DMS.Grid;
-using DMS.Grid.Base;
 using QUADEDOR.Common;
-using DMS.Utils;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.Excel;
 using System.Linq;
@@ -86,13 +82,13 @@ namespace QUADEDOR.SAL.BRADALOR
             // including empty, disables them.
             if (vfinishstate == "17")
             {
-                txtVeconomicplanmemo.EditMode = ControlEditMode.UpdateOnly;
-                cbVeconomicdevelop.EditMode = ControlEditMode.UpdateOnly;
+                txtVeconomicplanmemo.EditMode = ControlEditMode.NoEdit;
+                cbVeconomicdevelop.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
-                txtVeconomicplanmemo.EditMode = ControlEditMode.Disable;
-                cbVeconomicdevelop.EditMode = ControlEditMode.Disable;
+                txtVeconomicplanmemo.EditMode = ControlEditMode.NoEdit;
+                cbVeconomicdevelop.EditMode = ControlEditMode.NoEdit;
             }
 
             return true;

@@ -1,7 +1,4 @@
 using System;
-using SOLRIFEN.UI.Extended;
-using QUADEDOR.Sal.XC;
-using SOLRIFEN.UI.Module;
 
 namespace QUADEDOR.SAL.BRADALOR
 {
@@ -82,11 +79,11 @@ namespace QUADEDOR.SAL.BRADALOR
             // empty, disables it.
             if (state == "11")
             {
-                this.txtVsalmanagerarbitratememo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+                this.txtVsalmanagerarbitratememo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
             else
             { 
-                this.txtVsalmanagerarbitratememo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+                this.txtVsalmanagerarbitratememo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
             // Always reports the change as accepted.
             return true;

@@ -101,15 +101,15 @@ namespace QUADEDOR.SAL.BRADALOR
             // Returning true lets the base handler continue.
             if (vfinishstate != "25")
             {
-                cbVpicsend.EditMode = ControlEditMode.Disable;
-                txtVproductcode.EditMode = ControlEditMode.Disable;
-                txtVnewsaltype.EditMode = ControlEditMode.Disable;
+                cbVpicsend.EditMode = ControlEditMode.NoEdit;
+                txtVproductcode.EditMode = ControlEditMode.NoEdit;
+                txtVnewsaltype.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
-                cbVpicsend.EditMode = ControlEditMode.Enable;
-                txtVproductcode.EditMode = ControlEditMode.Enable;
-                txtVnewsaltype.EditMode = ControlEditMode.Enable;
+                cbVpicsend.EditMode = ControlEditMode.AnyEdit;
+                txtVproductcode.EditMode = ControlEditMode.AnyEdit;
+                txtVnewsaltype.EditMode = ControlEditMode.AnyEdit;
             }
             return true;
         }
@@ -127,11 +127,11 @@ namespace QUADEDOR.SAL.BRADALOR
             // maintenance tab changes where Activate appears.
             if (this.tabSTDP.SelectedIndex == 0)
             {
-                this.ChangeToolStripButtonVisible((ToolButton)ButtonIndex.Activate, false);
+                this.ChangeToolStripButtonVisible("Activate", false);
             }
             else
             {
-                this.ChangeToolStripButtonVisible((ToolButton)ButtonIndex.Activate, true);
+                this.ChangeToolStripButtonVisible("Activate", true);
             }
         }
 

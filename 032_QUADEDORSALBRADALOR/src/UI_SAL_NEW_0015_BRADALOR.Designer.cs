@@ -86,7 +86,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNDealerIdS.ControlDataCol = "|";
             this.qsNDealerIdS.ControlLabel = "客户";
             this.qsNDealerIdS.DisplayOnly = false;
-            this.qsNDealerIdS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNDealerIdS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDealerIdS.ErroCode = 0;
             this.qsNDealerIdS.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDealerIdS.IsShowError = true;
@@ -102,7 +102,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNDealerIdS.Size = new System.Drawing.Size(369, 27);
             this.qsNDealerIdS.SubordinateLength = 163;
             this.qsNDealerIdS.TabIndex = 6;
-            this.qsNDealerIdS.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNDealerIdS.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // twdDateS
             // 
@@ -130,7 +130,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVfinishstateS.ControlLabel = "单据状态";
             this.cobVfinishstateS.DisplayOnly = false;
             this.cobVfinishstateS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVfinishstateS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVfinishstateS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVfinishstateS.ErroCode = 0;
             this.cobVfinishstateS.LabelWidth = 100;
             this.cobVfinishstateS.LanguageColumn = "";
@@ -142,7 +142,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVfinishstateS.SelectedIndex = -1;
             this.cobVfinishstateS.Size = new System.Drawing.Size(232, 27);
             this.cobVfinishstateS.TabIndex = 4;
-            this.cobVfinishstateS.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVfinishstateS.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_NEW_0015_BRADALOR
             // 

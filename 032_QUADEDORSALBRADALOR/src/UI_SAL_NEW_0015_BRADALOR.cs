@@ -11,6 +11,7 @@ using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.BRADALOR;
 using QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SAL.BRADALOR
 {
@@ -37,7 +38,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNDealerIdS.BindingSource("103812", new string[] { RunTimeInformation.CompanyId.ToString(), RunTimeInformation.Language }, "NREQUNIT", "VReqUnitName", "VReqUnit");
             // The default range runs from the start of the current month, as truncated by
             // TruncDateTime, to the current system time.
-            DateTime date1 = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Month);
+            DateTime date1 = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
             DateTime date2 = GlobalClass.GetSysDate();
             this.twdDateS.SetDefaultValue(date1, date2);
             // The filter value is set before BindingSource so that it applies to the state list
@@ -61,14 +62,12 @@ namespace QUADEDOR.SAL.BRADALOR
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] { 
-                ToolButton.buttonFind, 
-                ToolButton.buttonExcel, 
-                ToolButton.buttonWordMatch
+                ToolButton.Refresh, 
+                ToolButton.ExportToExcel
             };
 
             this.SelfDefineButtons = new string[][] { 
-                                        new string[]{"CreatePlaOrderBill"} 
-                                        };
+                                        new string[]{"CreatePlaOrderBill"}, new string[] { "buttonWordMatch" } };
         }
 
 
@@ -105,7 +104,7 @@ namespace QUADEDOR.SAL.BRADALOR
                     {
                         // The service writes the new pre-order id into decSalPreOrderCId through
                         // ref. That id is only read when the call returns true.
-                        blnSuccess = proxy.CreatePLAOrder(ref decSalPreOrderCId, decId, loginKey);
+                        blnSuccess = proxy.CreatePLAOrder(out decSalPreOrderCId, decId, loginKey);
                         if (blnSuccess)
                         {
                             QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.SalPreOrderC preOrderC = new QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.SalPreOrderC();

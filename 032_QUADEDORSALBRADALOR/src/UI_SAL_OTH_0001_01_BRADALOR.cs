@@ -10,9 +10,7 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.TemplateForms.BasePanels;
 using SOLRIFEN.UI.Interfaces;
-using SOLRIFEN.UI.SpecialForms;
 using QUADEDOR.Proxy.BRADALOR;
 
 namespace QUADEDOR.SAL.BRADALOR
@@ -100,7 +98,7 @@ namespace QUADEDOR.SAL.BRADALOR
         /// <returns></returns>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.New, ToolButton.Retrieve, ToolButton.Export, ToolButton.Help };
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.Help };
 
             //自定义的按钮名称和显示文本。
             this.SelfDefineButtons = new string[][] {
@@ -120,7 +118,7 @@ namespace QUADEDOR.SAL.BRADALOR
 
             switch (eToolButton)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     Retrieve();
                     break;
             }
@@ -414,7 +412,7 @@ namespace QUADEDOR.SAL.BRADALOR
                     // subBE is passed by ref so that the row added to the grid carries the values
                     // the service writes back, such as its ID.
                     client.SaveNoSellReturnAppD1(ref subBE, fileBytes, vAttachmentType, loginkey);
-                    dgvMaintain.AddRowToGridView<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.NoSellReturnAppD1>(subBE, ContainerState.Review);
+                    dgvMaintain.AddRowToGridView<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.NoSellReturnAppD1>(subBE, ContainerState.NotModify);
                     AfterSave();
                 }
                 catch (Exception ex)

@@ -14,6 +14,7 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.BRADALOR;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SAL.BRADALOR
 {
@@ -128,7 +129,7 @@ namespace QUADEDOR.SAL.BRADALOR
             qsSalType.ControlDataCol = "|";
             qsSalType.ControlLabel = "机型";
             qsSalType.DisplayOnly = false;
-            qsSalType.EditMode = ControlEditMode.Edit;
+            qsSalType.EditMode = ControlEditMode.AnyEdit;
             qsSalType.ErroCode = 0;
             qsSalType.ImeMode = ImeMode.Disable;
             qsSalType.IsShowError = true;
@@ -153,7 +154,7 @@ namespace QUADEDOR.SAL.BRADALOR
             qsNproductID.ControlDataCol = "|";
             qsNproductID.ControlLabel = "[物料号]";
             qsNproductID.DisplayOnly = false;
-            qsNproductID.EditMode = ControlEditMode.Edit;
+            qsNproductID.EditMode = ControlEditMode.AnyEdit;
             qsNproductID.ErroCode = 0;
             qsNproductID.ImeMode = ImeMode.Disable;
             qsNproductID.IsShowError = true;
@@ -211,7 +212,7 @@ namespace QUADEDOR.SAL.BRADALOR
 
         private void UI_SAL_OTH_0001_02_BRADALOR_Load(object sender, EventArgs e)
         {
-            loginKey = GetLoginKey<LoginKey>();
+            loginKey = GetLoginKey<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.LoginKey>();
 
             qsSalType.BindingSource("104448", new[] { loginKey.LanguageCode }, "nsaltype", "vsaltypetext",
                 "VSalType");
@@ -247,7 +248,7 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             CommonButtons = new[]
             {
-                 ToolButton.Retrieve, 
+                 ToolButton.Refresh, 
                  ToolButton.Close
             };
 
@@ -368,14 +369,14 @@ namespace QUADEDOR.SAL.BRADALOR
             decimal _salTypeID = qsSalType.ControlValueDecimal;
             decimal _productID = qsNproductID.ControlValueDecimal;
 
-            using (QueryTemplateClient client = ProxyInstance.GetQueryTemplateClient())
+            using (QueryTemplateClient client = QUADEDOR.Proxy.ProxyInstance.GetQueryTemplateClient())
             {
                 try
                 {
                     // Condition order is positional for query 21516908: request ID, machine type,
                     // product, company, language.
                     string[] conditions = new[] { Be.ID.ToString(), _salTypeID.ToString(),_productID.ToString(), RunTimeInformation.CompanyId.ToString(), RunTimeInformation.Language };
-                    DataSet ds = client.GetQueryResultsByQueryID(21516908, conditions, loginKey);
+                    DataSet ds = client.GetQueryResultsByQueryID(21516908, conditions, GetLoginKey<QUADEDOR.Proxy.QueryTemplate.LoginKey>());
                     // Each retrieve replaces the grid contents, so ticks and quantities entered
                     // before are lost.
                     dgvMaintain.SetDataSource("DO_NoSellReturnApplyD", ds.Tables[0]);
@@ -409,7 +410,7 @@ namespace QUADEDOR.SAL.BRADALOR
 
         private NoSellReturnApp Be;
 
-        private LoginKey loginKey = new LoginKey();
+        private QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.LoginKey loginKey = new QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.LoginKey();
 
         #endregion Properties
     }

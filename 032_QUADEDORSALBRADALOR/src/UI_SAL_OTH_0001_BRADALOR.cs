@@ -6,7 +6,6 @@ using System.ComponentModel;
 
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
-using QUADEDOR.SYS03.Sub;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls;
@@ -62,7 +61,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVFINISHSTATEQ.BindingSource("NOSELLRETURNAPP", true);
             this.cobVFINISHSTATE.BindingSource("NOSELLRETURNAPP");
             // The default search covers today, from midnight to the current time.
-            this.dtdappdateQ.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), DateTimeType.DateOnly);
+            this.dtdappdateQ.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), DateTimeType.DayBegin);
             this.dtend.ControlValue = SOLRIFEN.UI.Global.GlobalClass.GetSysDate();
 
             this.Load += new EventHandler(UI_SAL_OTH_0001_BRADALOR_Load);
@@ -80,22 +79,19 @@ namespace QUADEDOR.SAL.BRADALOR
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{    ToolButton.tbAdd,
-                                                                    ToolButton.tbRetrieve,
-                                                                    ToolButton.tbSave,
-                                                                    ToolButton.tbDelete,
-                                                                    ToolButton.tbDeleteMaster,
-                                                                    ToolButton.tbRefresh,
-                                                                    ToolButton.tbConfig,
-                                                                    ToolButton.tbExportToExcel,
-                                                                    ToolButton.tbPrint,
-                                                                    ToolButton.tbSave2
+            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{    ToolButton.Add,
+                                                                    ToolButton.Refresh,
+                                                                    ToolButton.Save,
+                                                                    ToolButton.Delete,
+                                                                    ToolButton.SubDelete,
+                                                                    ToolButton.Refresh,
+                                                                    ToolButton.ExportToExcel,
+                                                                    ToolButton.Print
                                                                 };
 
 
             this.SelfDefineButtons = new string[][] { new string[]{"AddProductXC"},
-                                                      new string[]{"UpLoadAttachment"}
-                                                        };
+                                                      new string[]{"UpLoadAttachment"}, new string[] { "tbConfig" }, new string[] { "tbSave2" } };
         }
 
 
@@ -106,36 +102,36 @@ namespace QUADEDOR.SAL.BRADALOR
             bool isSuccessed = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.tbAdd:    //新增方法
+                case ToolButton.Add:    //新增方法
                     isSuccessed = DOAdd();
                     break;
-                case ToolButton.tbRetrieve:  //查询方法
+                case ToolButton.Refresh:  //查询方法
                     RetrieveMasterList();
                     break;
 
-                case ToolButton.tbSave:   //保存方法
+                case ToolButton.Save:   //保存方法
                     {
                         // A master change is saved first and returns at once; item lines are saved
                         // only when the master is unchanged, so one click never saves both.
-                        if (CurrentRowState == ContainerState.NEW || CurrentRowState == ContainerState.MODIFIED)
+                        if (CurrentRowState == ContainerState.Add || CurrentRowState == ContainerState.Modify)
                         {
                             return DoSaveMaster();
                         }
                         else
-                            if (SlaveryRowState == ContainerState.MODIFIED || SlaveryRowState == ContainerState.NEW)
+                            if (SlaveryRowState == ContainerState.Modify || SlaveryRowState == ContainerState.Add)
                             {
                                 return DoSaveDetails();
                             }
                     }
                     break;
 
-                case ToolButton.tbDelete: //删除方法
+                case ToolButton.Delete: //删除方法
                     isSuccessed = DoDelete();
                     break;
-                case ToolButton.tbDeleteMaster://明细删除
+                case ToolButton.SubDelete://明细删除
                     isSuccessed = DoSubDelete();
                     break;
-                case ToolButton.tbExportToExcel://导出
+                case ToolButton.ExportToExcel://导出
                     {
                         if (dgvMaster.Rows.Count > 0)
                         {
@@ -163,7 +159,7 @@ namespace QUADEDOR.SAL.BRADALOR
                     if (this.cobVFINISHSTATE.ControlValueString == "05")  //只有审批中(需要提交才可以修改申请单）单据才允许程修改
                     {
                         //表头数据是否已经修改，是否有新纪录添加也是否修改
-                        if (this.CurrentRowState == ContainerState.NEW || this.CurrentRowState == ContainerState.MODIFIED)
+                        if (this.CurrentRowState == ContainerState.Add || this.CurrentRowState == ContainerState.Modify)
                         {
                             MessageBoxHelper.MessageBoxWarning("12051", "数据发生变化，请保存！");
                             return false;
@@ -175,7 +171,7 @@ namespace QUADEDOR.SAL.BRADALOR
             else if (itemIndex == 92 && this.tabControl1.SelectedIndex == 1)//上传附件
             {
                 //表头数据是否已经修改，是否有新纪录添加也是否修改
-                if (this.CurrentRowState == ContainerState.NEW || this.CurrentRowState == ContainerState.MODIFIED)
+                if (this.CurrentRowState == ContainerState.Add || this.CurrentRowState == ContainerState.Modify)
                 {
                     MessageBoxHelper.MessageBoxWarning("12051", "数据发生变化，请保存！");
                     return false;
@@ -292,13 +288,13 @@ namespace QUADEDOR.SAL.BRADALOR
                 string vbillno = this.txtVBILLNOQ.ControlValueString;
                 BindingList<NoSellReturnApp> list = new BindingList<NoSellReturnApp>();
                 WaitingHelper.ShowByRule("10205");
-                using (OtherSVC proxy = ProxyInstance.GetOtherSVC_BRADALORClient())
+                using (OtherSVC proxy = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetOtherSVC_BRADALORClient())
                 {
                     // The start date is cut to the beginning of its day and the end date to the
                     // end of its day, so a search from a date to the same date returns every
                     // request raised on that day.
-                    list = proxy.GetNoSellReturnAppList(SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(this.dtdappdateQ.ControlValueDateTime, DateTimeType.BeginOfDay),
-                                                        SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(this.dtend.ControlValueDateTime, DateTimeType.EndOfDay),
+                    list = proxy.GetNoSellReturnAppList(SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(this.dtdappdateQ.ControlValueDateTime, DateTimeType.DayBegin),
+                                                        SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(this.dtend.ControlValueDateTime, DateTimeType.DayEnd),
                                                         vfinishstate, ndep, vbillno, TransCode, loginKey);
                     dgvMaster.SetDataSource("DO_NoSellReturnApply_1", list);
                 }
@@ -328,15 +324,15 @@ namespace QUADEDOR.SAL.BRADALOR
 
             if (this.tabControl1.SelectedTab == this.tapBrowse)
             {
-                ChangeToolStripButtonVisible(ToolButton.tbDeleteMaster, false);
+                ChangeToolStripButtonVisible(ToolButton.SubDelete, false);
                 ChangeToolStripButtonVisible("AddProductXC", false);
                 ChangeToolStripButtonVisible("UpLoadAttachment", false);
                 ShowWorkFlowBar = false;
             }
             else
             {
-                ChangeToolStripButtonVisible(ToolButton.tbAddMater, true);
-                ChangeToolStripButtonVisible(ToolButton.tbDeleteMaster, true);
+                ChangeToolStripButtonVisible("tbAddMater", true);
+                ChangeToolStripButtonVisible(ToolButton.SubDelete, true);
 
                 rt = GetSingleDC<NoSellReturnApp>();
                 // Statuses "00" and "05" allow editing; other statuses still show the upload
@@ -346,14 +342,14 @@ namespace QUADEDOR.SAL.BRADALOR
                 {
                     ChangeToolStripButtonVisible("AddProductXC", true);
                     ChangeToolStripButtonVisible("UpLoadAttachment", true);
-                    RtxtVRETURNREASON.EditMode = ControlEditMode.FullEdit;
+                    RtxtVRETURNREASON.EditMode = ControlEditMode.AnyEdit;
                     this.EditAreaRo(false);
                 }
                 else
                 {
                     ChangeToolStripButtonVisible("AddProductXC", false);
                     ChangeToolStripButtonVisible("UpLoadAttachment", true);
-                    RtxtVRETURNREASON.EditMode = ControlEditMode.ReadOnly;
+                    RtxtVRETURNREASON.EditMode = ControlEditMode.NoEdit;
                     this.EditAreaRo(true);
                 }
 
@@ -406,15 +402,15 @@ namespace QUADEDOR.SAL.BRADALOR
             {
                 gpbMaintain.Enabled = false;
                 ChangeToolStripButtonVisible("AddProductXC", false);
-                ChangeToolStripButtonVisible(ToolButton.tbDeleteMaster, false);
+                ChangeToolStripButtonVisible(ToolButton.SubDelete, false);
             }
             else
             {
                 gpbMaintain.Enabled = true;
                 ChangeToolStripButtonVisible("AddProductXC", true);
-                ChangeToolStripButtonVisible(ToolButton.tbDeleteMaster, true);
-                this.qsNDEPID.EditMode = ControlEditMode.FullEdit;
-                this.RtxtVRETURNREASON.EditMode = ControlEditMode.FullEdit;
+                ChangeToolStripButtonVisible(ToolButton.SubDelete, true);
+                this.qsNDEPID.EditMode = ControlEditMode.AnyEdit;
+                this.RtxtVRETURNREASON.EditMode = ControlEditMode.AnyEdit;
             }
         }
         #endregion
@@ -424,7 +420,7 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             // Any unsaved change to the master blocks the workflow, because the flow works from
             // the stored row and its stamp.
-            if(this.CurrentRowState != ContainerState.UNCHANGED)
+            if(this.CurrentRowState != ContainerState.Modify)
             {
                 MessageBoxHelper.MessageBoxWarning("70739");  //保存的时候或者提示请保存
                 this.workFlowBar.NeedContinue = false;
@@ -461,7 +457,7 @@ namespace QUADEDOR.SAL.BRADALOR
                     // The confirmer fields are set before the save so they are stored with the row
                     // the workflow then picks up.
                     SetBeInfoByTransCode(rt, e);
-                    using (OtherSVC proxy = ProxyInstance.GetOtherSVC_BRADALORClient())
+                    using (OtherSVC proxy = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetOtherSVC_BRADALORClient())
                     {
                         try
                         {
@@ -591,7 +587,7 @@ namespace QUADEDOR.SAL.BRADALOR
                     m.NMAINID = mainrt.ID;
                 }
             }
-            using (OtherSVC proxy = ProxyInstance.GetOtherSVC_BRADALORClient())
+            using (OtherSVC proxy = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetOtherSVC_BRADALORClient())
             {
                 try
                 {
@@ -662,7 +658,7 @@ namespace QUADEDOR.SAL.BRADALOR
                     decimal v = 0;
                     decimal.TryParse(masterKeyValue, out v);
 
-                    using (OtherSVC proxy = ProxyInstance.GetOtherSVC_BRADALORClient())
+                    using (OtherSVC proxy = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetOtherSVC_BRADALORClient())
                     {
                         list = proxy.GetNoSellReturnAppDList(v, loginKey);
                     }
@@ -688,7 +684,7 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             bool returnsssss = false;
             //检测当前状态，退库数据不能新增 
-            if (this.CurrentRowState != ContainerState.UNCHANGED || this.SlaveryRowState != ContainerState.UNCHANGED)
+            if (this.CurrentRowState != ContainerState.Modify || this.SlaveryRowState != ContainerState.Modify)
             {
                 MessageBoxHelper.MessageBoxWarning("11228");
                 return false;
@@ -730,7 +726,7 @@ namespace QUADEDOR.SAL.BRADALOR
                     return false;
                 }
                 NoSellReturnApp rt = base.GetSingleDC<NoSellReturnApp>();
-                using (OtherSVC proxy = ProxyInstance.GetOtherSVC_BRADALORClient())
+                using (OtherSVC proxy = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetOtherSVC_BRADALORClient())
                 {
                     // Operator, application date and company are set only for a new request;
                     // saving an existing one keeps the stored values.
@@ -778,12 +774,12 @@ namespace QUADEDOR.SAL.BRADALOR
             rt = GetSingleDC<NoSellReturnApp>();
             if (rt.VFINISHSTATE == "00" || rt.VFINISHSTATE == "05")
             {
-                this.RtxtVRETURNREASON.EditMode = ControlEditMode.FullEdit;
+                this.RtxtVRETURNREASON.EditMode = ControlEditMode.AnyEdit;
                 this.RtxtVRETURNREASON.ImeMode = System.Windows.Forms.ImeMode.HangulFull;
             }
             else
             {
-                this.RtxtVRETURNREASON.EditMode = ControlEditMode.ReadOnly;
+                this.RtxtVRETURNREASON.EditMode = ControlEditMode.NoEdit;
             }
 
         }
@@ -850,7 +846,7 @@ namespace QUADEDOR.SAL.BRADALOR
                         return false;
                     }
                 }
-                using (OtherSVC proxy = ProxyInstance.GetOtherSVC_BRADALORClient())
+                using (OtherSVC proxy = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetOtherSVC_BRADALORClient())
                 {
                     isSuccessed = proxy.DeleteNoSellReturnApp(rt, loginKey);
                 }
@@ -876,7 +872,7 @@ namespace QUADEDOR.SAL.BRADALOR
 
                 // The line to delete is picked from the grid by its single key column.
                 NoSellReturnAppD rt = GetDCFromGrid<NoSellReturnAppD>();//这个控件默认只有一个主键，这样写没问题  
-                using (OtherSVC proxy = ProxyInstance.GetOtherSVC_BRADALORClient())
+                using (OtherSVC proxy = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetOtherSVC_BRADALORClient())
                 {
                     isSuccessed = proxy.DeleteNoSellReturnAppD(rt, loginKey);
                 }
@@ -955,7 +951,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 BindingList<NoSellReturnAppD> list = frm.Details;
 
                 //保存选择的列表
-                using (OtherSVC proxy2 = ProxyInstance.GetOtherSVC_BRADALORClient())
+                using (OtherSVC proxy2 = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetOtherSVC_BRADALORClient())
                 {
                     try
                     {
@@ -993,7 +989,7 @@ namespace QUADEDOR.SAL.BRADALOR
             // An empty list is returned when the service call fails, so callers never receive
             // null.
             BindingList<NoSellReturnAppD> list = new BindingList<NoSellReturnAppD>();
-            using (OtherSVC proxy = ProxyInstance.GetOtherSVC_BRADALORClient())
+            using (OtherSVC proxy = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetOtherSVC_BRADALORClient())
             {
                 try
                 {
@@ -1142,7 +1138,7 @@ namespace QUADEDOR.SAL.BRADALOR
             qsNDEPQ.ControlDataCol = "NDEP|VDEPNAME|VDEP";
             qsNDEPQ.ControlLabel = "申请部门1";
             qsNDEPQ.DisplayOnly = false;
-            qsNDEPQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullEdit;
+            qsNDEPQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             qsNDEPQ.ErroCode = 0;
             qsNDEPQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             qsNDEPQ.IsShowError = true;
@@ -1158,7 +1154,7 @@ namespace QUADEDOR.SAL.BRADALOR
             qsNDEPQ.Size = new System.Drawing.Size(315, 27);
             qsNDEPQ.SubordinateLength = 159;
             qsNDEPQ.TabIndex = 86;
-            qsNDEPQ.validType = SOLRIFEN.UI.UserControls.ValidType.By_DB;
+            qsNDEPQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVBILLNOQ
             // 
@@ -1167,7 +1163,7 @@ namespace QUADEDOR.SAL.BRADALOR
             txtVBILLNOQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             txtVBILLNOQ.ControlLabel = "申请单号1";
             txtVBILLNOQ.DisplayOnly = false;
-            txtVBILLNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullEdit;
+            txtVBILLNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             txtVBILLNOQ.ErroCode = 0;
             txtVBILLNOQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             txtVBILLNOQ.LabelWidth = 100;
@@ -1195,7 +1191,7 @@ namespace QUADEDOR.SAL.BRADALOR
             cobVFINISHSTATEQ.ControlLabel = "单据状态1";
             cobVFINISHSTATEQ.DisplayOnly = false;
             cobVFINISHSTATEQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullEdit;
+            cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             cobVFINISHSTATEQ.ErroCode = 0;
             cobVFINISHSTATEQ.LabelWidth = 100;
             cobVFINISHSTATEQ.LanguageColumn = "vfinishstatename";
@@ -1207,7 +1203,7 @@ namespace QUADEDOR.SAL.BRADALOR
             cobVFINISHSTATEQ.SelectedIndex = -1;
             cobVFINISHSTATEQ.Size = new System.Drawing.Size(308, 27);
             cobVFINISHSTATEQ.TabIndex = 84;
-            cobVFINISHSTATEQ.validType = SOLRIFEN.UI.UserControls.ValidType.By_DB;
+            cobVFINISHSTATEQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtdappdateQ
             // 
@@ -1215,7 +1211,7 @@ namespace QUADEDOR.SAL.BRADALOR
             dtdappdateQ.ControlDataCol = "";
             dtdappdateQ.ControlLabel = "申请日期1";
             dtdappdateQ.DisplayOnly = false;
-            dtdappdateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullEdit;
+            dtdappdateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             dtdappdateQ.ErroCode = 0;
             dtdappdateQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             dtdappdateQ.LabelWidth = 80;
@@ -1228,7 +1224,7 @@ namespace QUADEDOR.SAL.BRADALOR
             dtdappdateQ.ShowUpDown = false;
             dtdappdateQ.Size = new System.Drawing.Size(182, 27);
             dtdappdateQ.TabIndex = 83;
-            dtdappdateQ.validType = SOLRIFEN.UI.UserControls.ValidType.By_DB_Date;
+            dtdappdateQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtend
             // 
@@ -1236,7 +1232,7 @@ namespace QUADEDOR.SAL.BRADALOR
             dtend.ControlDataCol = "";
             dtend.ControlLabel = "--";
             dtend.DisplayOnly = false;
-            dtend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullEdit;
+            dtend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             dtend.ErroCode = 0;
             dtend.LabelForeColor = System.Drawing.SystemColors.ControlText;
             dtend.LabelWidth = 10;
@@ -1249,7 +1245,7 @@ namespace QUADEDOR.SAL.BRADALOR
             dtend.ShowUpDown = false;
             dtend.Size = new System.Drawing.Size(127, 27);
             dtend.TabIndex = 82;
-            dtend.validType = SOLRIFEN.UI.UserControls.ValidType.By_DB_Date;
+            dtend.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNDEPID
             // 
@@ -1258,7 +1254,7 @@ namespace QUADEDOR.SAL.BRADALOR
             qsNDEPID.ControlDataCol = "NDEP|VDEPNAME|VDEP";
             qsNDEPID.ControlLabel = "*申请部门1";
             qsNDEPID.DisplayOnly = false;
-            qsNDEPID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullEdit;
+            qsNDEPID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             qsNDEPID.ErroCode = 0;
             qsNDEPID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             qsNDEPID.IsShowError = true;
@@ -1274,7 +1270,7 @@ namespace QUADEDOR.SAL.BRADALOR
             qsNDEPID.Size = new System.Drawing.Size(313, 27);
             qsNDEPID.SubordinateLength = 137;
             qsNDEPID.TabIndex = 89;
-            qsNDEPID.validType = SOLRIFEN.UI.UserControls.ValidType.By_DB;
+            qsNDEPID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVBILLNO
             // 
@@ -1283,7 +1279,7 @@ namespace QUADEDOR.SAL.BRADALOR
             txtVBILLNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             txtVBILLNO.ControlLabel = "申请单号1";
             txtVBILLNO.DisplayOnly = false;
-            txtVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            txtVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             txtVBILLNO.ErroCode = 0;
             txtVBILLNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             txtVBILLNO.LabelWidth = 100;
@@ -1312,7 +1308,7 @@ namespace QUADEDOR.SAL.BRADALOR
             cobVFINISHSTATE.ControlLabel = "单据状态1";
             cobVFINISHSTATE.DisplayOnly = false;
             cobVFINISHSTATE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             cobVFINISHSTATE.ErroCode = 0;
             cobVFINISHSTATE.LabelWidth = 100;
             cobVFINISHSTATE.LanguageColumn = "vfinishstatename";
@@ -1325,7 +1321,7 @@ namespace QUADEDOR.SAL.BRADALOR
             cobVFINISHSTATE.Size = new System.Drawing.Size(320, 27);
             cobVFINISHSTATE.TabIndex = 87;
             cobVFINISHSTATE.TabStop = false;
-            cobVFINISHSTATE.validType = SOLRIFEN.UI.UserControls.ValidType.By_DB;
+            cobVFINISHSTATE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtdappdate
             // 
@@ -1333,7 +1329,7 @@ namespace QUADEDOR.SAL.BRADALOR
             dtdappdate.ControlDataCol = "DAPPDATE";
             dtdappdate.ControlLabel = "申请日期1";
             dtdappdate.DisplayOnly = false;
-            dtdappdate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            dtdappdate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             dtdappdate.ErroCode = 0;
             dtdappdate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             dtdappdate.LabelWidth = 100;
@@ -1347,7 +1343,7 @@ namespace QUADEDOR.SAL.BRADALOR
             dtdappdate.Size = new System.Drawing.Size(188, 27);
             dtdappdate.TabIndex = 90;
             dtdappdate.TabStop = false;
-            dtdappdate.validType = SOLRIFEN.UI.UserControls.ValidType.By_DB_Date;
+            dtdappdate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobVRETURNPROPERTY
             // 
@@ -1359,7 +1355,7 @@ namespace QUADEDOR.SAL.BRADALOR
             cobVRETURNPROPERTY.ControlLabel = "*退库性质1";
             cobVRETURNPROPERTY.DisplayOnly = false;
             cobVRETURNPROPERTY.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            cobVRETURNPROPERTY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            cobVRETURNPROPERTY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             cobVRETURNPROPERTY.ErroCode = 0;
             cobVRETURNPROPERTY.LabelWidth = 100;
             cobVRETURNPROPERTY.LanguageColumn = "vreturnpropertyname";
@@ -1372,7 +1368,7 @@ namespace QUADEDOR.SAL.BRADALOR
             cobVRETURNPROPERTY.Size = new System.Drawing.Size(241, 27);
             cobVRETURNPROPERTY.TabIndex = 91;
             cobVRETURNPROPERTY.TabStop = false;
-            cobVRETURNPROPERTY.validType = SOLRIFEN.UI.UserControls.ValidType.By_DB;
+            cobVRETURNPROPERTY.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // RtxtVRETURNREASON
             // 
@@ -1381,7 +1377,7 @@ namespace QUADEDOR.SAL.BRADALOR
             RtxtVRETURNREASON.ControlDataCol = "VRETURNREASON";
             RtxtVRETURNREASON.ControlLabel = "*退库理由1";
             RtxtVRETURNREASON.DisplayOnly = false;
-            RtxtVRETURNREASON.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullEdit;
+            RtxtVRETURNREASON.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             RtxtVRETURNREASON.ErroCode = 0;
             RtxtVRETURNREASON.ForceLengthLimit = false;
             RtxtVRETURNREASON.LabelWidth = 100;
@@ -1394,7 +1390,7 @@ namespace QUADEDOR.SAL.BRADALOR
             RtxtVRETURNREASON.SelectionStart = 0;
             RtxtVRETURNREASON.Size = new System.Drawing.Size(658, 90);
             RtxtVRETURNREASON.TabIndex = 92;
-            RtxtVRETURNREASON.validType = SOLRIFEN.UI.UserControls.ValidType.By_DB;
+            RtxtVRETURNREASON.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDTStamp
             // 
@@ -1402,7 +1398,7 @@ namespace QUADEDOR.SAL.BRADALOR
             dtcDTStamp.ControlDataCol = "DTStamp";
             dtcDTStamp.ControlLabel = "时间戳1";
             dtcDTStamp.DisplayOnly = false;
-            dtcDTStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullEdit;
+            dtcDTStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             dtcDTStamp.ErroCode = 0;
             dtcDTStamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             dtcDTStamp.LabelWidth = 100;
@@ -1415,7 +1411,7 @@ namespace QUADEDOR.SAL.BRADALOR
             dtcDTStamp.ShowUpDown = false;
             dtcDTStamp.Size = new System.Drawing.Size(121, 27);
             dtcDTStamp.TabIndex = 94;
-            dtcDTStamp.validType = SOLRIFEN.UI.UserControls.ValidType.By_DB_Date;
+            dtcDTStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             dtcDTStamp.Visible = false;
             // 
             // numID
@@ -1425,7 +1421,7 @@ namespace QUADEDOR.SAL.BRADALOR
             numID.ControlLabel = "ID1";
             numID.DecimalPlaces = 2;
             numID.DisplayOnly = false;
-            numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullEdit;
+            numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             numID.ErroCode = 0;
             numID.LabelWidth = 100;
             numID.LanguageColumn = "ID";
@@ -1439,7 +1435,7 @@ namespace QUADEDOR.SAL.BRADALOR
             numID.TabIndex = 93;
             numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             numID.ThousandSeparator = false;
-            numID.validType = SOLRIFEN.UI.UserControls.ValidType.By_DB_Number;
+            numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             numID.Visible = false;
             // 
             // qsOperator
@@ -1449,7 +1445,7 @@ namespace QUADEDOR.SAL.BRADALOR
             qsOperator.ControlDataCol = "noperator|voperatorname|voperator";
             qsOperator.ControlLabel = "操作员1";
             qsOperator.DisplayOnly = false;
-            qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             qsOperator.ErroCode = 0;
             qsOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             qsOperator.IsShowError = true;
@@ -1466,7 +1462,7 @@ namespace QUADEDOR.SAL.BRADALOR
             qsOperator.SubordinateLength = 137;
             qsOperator.TabIndex = 95;
             qsOperator.TabStop = false;
-            qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.By_DB;
+            qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rtxtvadtopinion1
             // 
@@ -1475,7 +1471,7 @@ namespace QUADEDOR.SAL.BRADALOR
             rtxtvadtopinion1.ControlDataCol = "vadtopinion1";
             rtxtvadtopinion1.ControlLabel = "综合管理室审批意见1";
             rtxtvadtopinion1.DisplayOnly = false;
-            rtxtvadtopinion1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            rtxtvadtopinion1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             rtxtvadtopinion1.ErroCode = 0;
             rtxtvadtopinion1.ForceLengthLimit = false;
             rtxtvadtopinion1.LabelWidth = 100;
@@ -1489,7 +1485,7 @@ namespace QUADEDOR.SAL.BRADALOR
             rtxtvadtopinion1.Size = new System.Drawing.Size(658, 36);
             rtxtvadtopinion1.TabIndex = 106;
             rtxtvadtopinion1.TabStop = false;
-            rtxtvadtopinion1.validType = SOLRIFEN.UI.UserControls.ValidType.By_DB;
+            rtxtvadtopinion1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rtxtvadtopinion2
             // 
@@ -1498,7 +1494,7 @@ namespace QUADEDOR.SAL.BRADALOR
             rtxtvadtopinion2.ControlDataCol = "vadtopinion2";
             rtxtvadtopinion2.ControlLabel = "总经理审批意见1";
             rtxtvadtopinion2.DisplayOnly = false;
-            rtxtvadtopinion2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            rtxtvadtopinion2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             rtxtvadtopinion2.ErroCode = 0;
             rtxtvadtopinion2.ForceLengthLimit = false;
             rtxtvadtopinion2.LabelWidth = 100;
@@ -1512,7 +1508,7 @@ namespace QUADEDOR.SAL.BRADALOR
             rtxtvadtopinion2.Size = new System.Drawing.Size(658, 36);
             rtxtvadtopinion2.TabIndex = 115;
             rtxtvadtopinion2.TabStop = false;
-            rtxtvadtopinion2.validType = SOLRIFEN.UI.UserControls.ValidType.By_DB;
+            rtxtvadtopinion2.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rtxtvadtopinion3
             // 
@@ -1521,7 +1517,7 @@ namespace QUADEDOR.SAL.BRADALOR
             rtxtvadtopinion3.ControlDataCol = "vadtopinion3";
             rtxtvadtopinion3.ControlLabel = "计财部部长审批意见1";
             rtxtvadtopinion3.DisplayOnly = false;
-            rtxtvadtopinion3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            rtxtvadtopinion3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             rtxtvadtopinion3.ErroCode = 0;
             rtxtvadtopinion3.ForceLengthLimit = false;
             rtxtvadtopinion3.LabelWidth = 100;
@@ -1535,7 +1531,7 @@ namespace QUADEDOR.SAL.BRADALOR
             rtxtvadtopinion3.Size = new System.Drawing.Size(658, 36);
             rtxtvadtopinion3.TabIndex = 124;
             rtxtvadtopinion3.TabStop = false;
-            rtxtvadtopinion3.validType = SOLRIFEN.UI.UserControls.ValidType.By_DB;
+            rtxtvadtopinion3.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_OTH_0001_BRADALOR
             // 

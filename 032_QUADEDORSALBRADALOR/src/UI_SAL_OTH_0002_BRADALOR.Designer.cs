@@ -211,7 +211,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVBILLNOQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBILLNOQ.ControlLabel = "申请单号1";
             this.txtVBILLNOQ.DisplayOnly = false;
-            this.txtVBILLNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtVBILLNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBILLNOQ.ErroCode = 0;
             this.txtVBILLNOQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBILLNOQ.LabelWidth = 100;
@@ -239,7 +239,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVFINISHSTATEQ.ControlLabel = "单据状态1";
             this.cobVFINISHSTATEQ.DisplayOnly = false;
             this.cobVFINISHSTATEQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFINISHSTATEQ.ErroCode = 0;
             this.cobVFINISHSTATEQ.LabelWidth = 100;
             this.cobVFINISHSTATEQ.LanguageColumn = "vfinishstatename";
@@ -251,7 +251,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVFINISHSTATEQ.SelectedIndex = -1;
             this.cobVFINISHSTATEQ.Size = new System.Drawing.Size(308, 27);
             this.cobVFINISHSTATEQ.TabIndex = 89;
-            this.cobVFINISHSTATEQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVFINISHSTATEQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNDEPQ
             // 
@@ -260,7 +260,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNDEPQ.ControlDataCol = "NDEP|VDEPNAME|VDEP";
             this.qsNDEPQ.ControlLabel = "申请部门1";
             this.qsNDEPQ.DisplayOnly = false;
-            this.qsNDEPQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsNDEPQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDEPQ.ErroCode = 0;
             this.qsNDEPQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDEPQ.IsShowError = true;
@@ -276,7 +276,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNDEPQ.Size = new System.Drawing.Size(315, 27);
             this.qsNDEPQ.SubordinateLength = 159;
             this.qsNDEPQ.TabIndex = 93;
-            this.qsNDEPQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNDEPQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtdappdateQ
             // 
@@ -284,7 +284,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtdappdateQ.ControlDataCol = "";
             this.dtdappdateQ.ControlLabel = "申请日期1";
             this.dtdappdateQ.DisplayOnly = false;
-            this.dtdappdateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.dtdappdateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtdappdateQ.ErroCode = 0;
             this.dtdappdateQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtdappdateQ.LabelWidth = 80;
@@ -297,7 +297,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtdappdateQ.ShowUpDown = false;
             this.dtdappdateQ.Size = new System.Drawing.Size(182, 27);
             this.dtdappdateQ.TabIndex = 92;
-            this.dtdappdateQ.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtdappdateQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtend
             // 
@@ -305,7 +305,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtend.ControlDataCol = "";
             this.dtend.ControlLabel = "--";
             this.dtend.DisplayOnly = false;
-            this.dtend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.dtend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtend.ErroCode = 0;
             this.dtend.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtend.LabelWidth = 10;
@@ -318,7 +318,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtend.ShowUpDown = false;
             this.dtend.Size = new System.Drawing.Size(127, 27);
             this.dtend.TabIndex = 91;
-            this.dtend.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtend.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // rtxtvadtopinion3
             // 
@@ -327,7 +327,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.rtxtvadtopinion3.ControlDataCol = "vadtopinion3";
             this.rtxtvadtopinion3.ControlLabel = "计财部部长审批意见1";
             this.rtxtvadtopinion3.DisplayOnly = false;
-            this.rtxtvadtopinion3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.rtxtvadtopinion3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtxtvadtopinion3.ErroCode = 0;
             this.rtxtvadtopinion3.ForceLengthLimit = false;
             this.rtxtvadtopinion3.LabelWidth = 100;
@@ -341,7 +341,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.rtxtvadtopinion3.Size = new System.Drawing.Size(658, 36);
             this.rtxtvadtopinion3.TabIndex = 136;
             this.rtxtvadtopinion3.TabStop = false;
-            this.rtxtvadtopinion3.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.rtxtvadtopinion3.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rtxtvadtopinion2
             // 
@@ -350,7 +350,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.rtxtvadtopinion2.ControlDataCol = "vadtopinion2";
             this.rtxtvadtopinion2.ControlLabel = "总经理审批意见1";
             this.rtxtvadtopinion2.DisplayOnly = false;
-            this.rtxtvadtopinion2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.rtxtvadtopinion2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtxtvadtopinion2.ErroCode = 0;
             this.rtxtvadtopinion2.ForceLengthLimit = false;
             this.rtxtvadtopinion2.LabelWidth = 100;
@@ -364,7 +364,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.rtxtvadtopinion2.Size = new System.Drawing.Size(658, 36);
             this.rtxtvadtopinion2.TabIndex = 135;
             this.rtxtvadtopinion2.TabStop = false;
-            this.rtxtvadtopinion2.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.rtxtvadtopinion2.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rtxtvadtopinion1
             // 
@@ -373,7 +373,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.rtxtvadtopinion1.ControlDataCol = "vadtopinion1";
             this.rtxtvadtopinion1.ControlLabel = "*综合管理室审批意见1";
             this.rtxtvadtopinion1.DisplayOnly = false;
-            this.rtxtvadtopinion1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.rtxtvadtopinion1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtxtvadtopinion1.ErroCode = 0;
             this.rtxtvadtopinion1.ForceLengthLimit = false;
             this.rtxtvadtopinion1.LabelWidth = 100;
@@ -387,7 +387,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.rtxtvadtopinion1.Size = new System.Drawing.Size(658, 36);
             this.rtxtvadtopinion1.TabIndex = 134;
             this.rtxtvadtopinion1.TabStop = false;
-            this.rtxtvadtopinion1.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.rtxtvadtopinion1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVBILLNO
             // 
@@ -396,7 +396,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVBILLNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBILLNO.ControlLabel = "申请单号1";
             this.txtVBILLNO.DisplayOnly = false;
-            this.txtVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBILLNO.ErroCode = 0;
             this.txtVBILLNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBILLNO.LabelWidth = 100;
@@ -422,7 +422,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsOperator.ControlDataCol = "noperator|voperatorname|voperator";
             this.qsOperator.ControlLabel = "操作员1";
             this.qsOperator.DisplayOnly = false;
-            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsOperator.ErroCode = 0;
             this.qsOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOperator.IsShowError = true;
@@ -439,7 +439,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsOperator.SubordinateLength = 137;
             this.qsOperator.TabIndex = 133;
             this.qsOperator.TabStop = false;
-            this.qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDTStamp
             // 
@@ -447,7 +447,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDTStamp.ControlDataCol = "DTStamp";
             this.dtcDTStamp.ControlLabel = "时间戳1";
             this.dtcDTStamp.DisplayOnly = false;
-            this.dtcDTStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.dtcDTStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTStamp.ErroCode = 0;
             this.dtcDTStamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTStamp.LabelWidth = 100;
@@ -460,7 +460,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDTStamp.ShowUpDown = false;
             this.dtcDTStamp.Size = new System.Drawing.Size(121, 27);
             this.dtcDTStamp.TabIndex = 132;
-            this.dtcDTStamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDTStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTStamp.Visible = false;
             // 
             // numID
@@ -470,7 +470,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.numID.ControlLabel = "ID1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -492,7 +492,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.numID.TabIndex = 131;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Num;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // RtxtVRETURNREASON
@@ -502,7 +502,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.RtxtVRETURNREASON.ControlDataCol = "VRETURNREASON";
             this.RtxtVRETURNREASON.ControlLabel = "*退库理由1";
             this.RtxtVRETURNREASON.DisplayOnly = false;
-            this.RtxtVRETURNREASON.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.RtxtVRETURNREASON.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.RtxtVRETURNREASON.ErroCode = 0;
             this.RtxtVRETURNREASON.ForceLengthLimit = false;
             this.RtxtVRETURNREASON.LabelWidth = 100;
@@ -516,7 +516,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.RtxtVRETURNREASON.Size = new System.Drawing.Size(658, 90);
             this.RtxtVRETURNREASON.TabIndex = 130;
             this.RtxtVRETURNREASON.TabStop = false;
-            this.RtxtVRETURNREASON.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.RtxtVRETURNREASON.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVRETURNPROPERTY
             // 
@@ -528,7 +528,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVRETURNPROPERTY.ControlLabel = "*退库性质1";
             this.cobVRETURNPROPERTY.DisplayOnly = false;
             this.cobVRETURNPROPERTY.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVRETURNPROPERTY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.cobVRETURNPROPERTY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVRETURNPROPERTY.ErroCode = 0;
             this.cobVRETURNPROPERTY.LabelWidth = 100;
             this.cobVRETURNPROPERTY.LanguageColumn = "vreturnpropertyname";
@@ -541,7 +541,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVRETURNPROPERTY.Size = new System.Drawing.Size(241, 27);
             this.cobVRETURNPROPERTY.TabIndex = 129;
             this.cobVRETURNPROPERTY.TabStop = false;
-            this.cobVRETURNPROPERTY.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVRETURNPROPERTY.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVFINISHSTATE
             // 
@@ -553,7 +553,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVFINISHSTATE.ControlLabel = "单据状态1";
             this.cobVFINISHSTATE.DisplayOnly = false;
             this.cobVFINISHSTATE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFINISHSTATE.ErroCode = 0;
             this.cobVFINISHSTATE.LabelWidth = 100;
             this.cobVFINISHSTATE.LanguageColumn = "vfinishstatename";
@@ -566,7 +566,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVFINISHSTATE.Size = new System.Drawing.Size(320, 27);
             this.cobVFINISHSTATE.TabIndex = 125;
             this.cobVFINISHSTATE.TabStop = false;
-            this.cobVFINISHSTATE.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVFINISHSTATE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtdappdate
             // 
@@ -574,7 +574,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtdappdate.ControlDataCol = "DAPPDATE";
             this.dtdappdate.ControlLabel = "申请日期1";
             this.dtdappdate.DisplayOnly = false;
-            this.dtdappdate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtdappdate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtdappdate.ErroCode = 0;
             this.dtdappdate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtdappdate.LabelWidth = 100;
@@ -588,7 +588,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtdappdate.Size = new System.Drawing.Size(188, 27);
             this.dtdappdate.TabIndex = 128;
             this.dtdappdate.TabStop = false;
-            this.dtdappdate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtdappdate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNDEPID
             // 
@@ -597,7 +597,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNDEPID.ControlDataCol = "NDEP|VDEPNAME|VDEP";
             this.qsNDEPID.ControlLabel = "*申请部门1";
             this.qsNDEPID.DisplayOnly = false;
-            this.qsNDEPID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.qsNDEPID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNDEPID.ErroCode = 0;
             this.qsNDEPID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDEPID.IsShowError = true;
@@ -614,7 +614,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNDEPID.SubordinateLength = 137;
             this.qsNDEPID.TabIndex = 127;
             this.qsNDEPID.TabStop = false;
-            this.qsNDEPID.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNDEPID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_OTH_0002_BRADALOR
             // 

@@ -8,6 +8,7 @@ using QUADEDOR.Common;
 using QUADEDOR.Proxy.BRADALOR;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common.TDS;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SAL.BRADALOR
 {
@@ -22,7 +23,7 @@ namespace QUADEDOR.SAL.BRADALOR
         /// Replaced in MyInit with the session's login key; every service call on this screen
         /// passes it, so it must be set before any retrieve or save runs.
         /// </summary>
-        OtherSVC_BRADALORProxy.LoginKey loginKey = new OtherSVC_BRADALORProxy.LoginKey();
+        QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.LoginKey loginKey = new QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.LoginKey();
         //判断工作流类型
         private string vAttachmentType = "NoSell";
 
@@ -36,7 +37,7 @@ namespace QUADEDOR.SAL.BRADALOR
 
         private void MyInit()
         {
-            loginKey = GetLoginKey<OtherSVC_BRADALORProxy.LoginKey>();
+            loginKey = GetLoginKey<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.LoginKey>();
             //1. 控件初始化
             //1.1 页面相关属性
             this.MasterKey = "ID";//主表主键名
@@ -62,7 +63,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVFINISHSTATE.BindingSource("NOSELLRETURNAPP");
 
             //1.6 检索条件默认值设置
-            dtdappdateQ.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthStartTime);
+            dtdappdateQ.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
             dtend.ControlValue = GlobalClass.GetSysDate();
                        
              //2. 控件事件
@@ -84,10 +85,9 @@ namespace QUADEDOR.SAL.BRADALOR
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Save, SOLRIFEN.UI.Common.ToolButton.Retrieve, SOLRIFEN.UI.Common.ToolButton.Export, SOLRIFEN.UI.Common.ToolButton.Print, SOLRIFEN.UI.Common.ToolButton.Locating };
+            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Save, SOLRIFEN.UI.Common.ToolButton.Refresh, SOLRIFEN.UI.Common.ToolButton.ExportToExcel, SOLRIFEN.UI.Common.ToolButton.Print };
             this.SelfDefineButtons = new string[][] { 
-                new string[] { "CheckAttachment", "查看附件" },
-            };
+                new string[] { "CheckAttachment", "查看附件" }, new string[] { "Locating" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -95,25 +95,25 @@ namespace QUADEDOR.SAL.BRADALOR
             bool result = true;
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
-                case SOLRIFEN.UI.Common.ToolButton.Retrieve:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     this.RetrieveMasterList();
                     break;
                 case SOLRIFEN.UI.Common.ToolButton.Save:
                    
                     // Master changes are saved ahead of line changes; when both are pending, one
                     // click saves only the master.
-                    if (this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.New ||
+                    if (this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Add ||
                        this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Modify)
                         {
                             return DoSaveMaster();
                         }
                         else if (this.SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.Modify ||
-                                 this.SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.New)
+                                 this.SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.Add)
                         {
                             return DoSaveDetails();
                         }                    
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.Export:
+                case SOLRIFEN.UI.Common.ToolButton.ExportToExcel:
                     if (this.dgvMaster.Rows.Count > 0)
                     {
                         try
@@ -158,9 +158,9 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             // Empty sources bind the grid columns before any search, so the grids have a layout
             // before the first retrieve.
-            this.dgvMaster.SetDataSource<OtherSVC_BRADALORProxy.NoSellReturnApp>("DO_NoSellReturnApply_2", new List<OtherSVC_BRADALORProxy.NoSellReturnApp>());
-            this.dgvChildBrowse.SetDataSource<OtherSVC_BRADALORProxy.NoSellReturnAppD>("DO_NoSellReturnApplyD_RO", new List<OtherSVC_BRADALORProxy.NoSellReturnAppD>());
-            this.dgvChildMaintain.SetDataSource<OtherSVC_BRADALORProxy.NoSellReturnAppD>("DO_NoSellReturnApplyD_RO", new List<OtherSVC_BRADALORProxy.NoSellReturnAppD>());
+            this.dgvMaster.SetDataSource<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.NoSellReturnApp>("DO_NoSellReturnApply_2", new List<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.NoSellReturnApp>());
+            this.dgvChildBrowse.SetDataSource<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.NoSellReturnAppD>("DO_NoSellReturnApplyD_RO", new List<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.NoSellReturnAppD>());
+            this.dgvChildMaintain.SetDataSource<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.NoSellReturnAppD>("DO_NoSellReturnApplyD_RO", new List<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.NoSellReturnAppD>());
 
             SetToolButtonVisble();
             SetCobVFINISHSTATEQ();
@@ -175,7 +175,7 @@ namespace QUADEDOR.SAL.BRADALOR
 
         private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
         {
-            OtherSVC_BRADALORProxy.NoSellReturnApp be = new OtherSVC_BRADALORProxy.NoSellReturnApp();
+            QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.NoSellReturnApp be = new QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.NoSellReturnApp();
             
             if (tabControl1.SelectedTab == this.tapBrowse)//浏览tab
             {
@@ -219,14 +219,14 @@ namespace QUADEDOR.SAL.BRADALOR
         private void workFlowBar_BeforeToolBarButtonClick(object sender, ToolStripItemClickedEventArgs e)
         {
             //检查单据状态，不符合时提示并中止审批
-            if (this.CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.Browse)
+            if (this.CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.NotModify)
             {
                 SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarning("70739");
                 this.workFlowBar.NeedContinue = false;
                 return;
             }
 
-            OtherSVC_BRADALORProxy.NoSellReturnApp dcAccounting = GetSingleDC<OtherSVC_BRADALORProxy.NoSellReturnApp>();
+            QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.NoSellReturnApp dcAccounting = GetSingleDC<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.NoSellReturnApp>();
 
             // Buttons named "09997" and the task-list button skip the check and the save; every
             // other workflow action saves the request first.
@@ -251,7 +251,7 @@ namespace QUADEDOR.SAL.BRADALOR
                     }
 
                     //2.先保存
-                    using (OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient proxy = ProxyInstance.GetOtherSVC_BRADALORClient())
+                    using (QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient proxy = ProxyInstance.GetOtherSVC_BRADALORClient())
                     {
                         try
                         {
@@ -262,7 +262,7 @@ namespace QUADEDOR.SAL.BRADALOR
                            proxy.SaveNoSellReturnApp(ref dcAccounting, loginKey);
                             //2.赋值到界面上
                             this.SetValueToGrid(dcAccounting);
-                            this.SetValueToUserControl<OtherSVC_BRADALORProxy.NoSellReturnApp>(dcAccounting);
+                            this.SetValueToUserControl<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.NoSellReturnApp>(dcAccounting);
 
                         }
                         catch (Exception ee)
@@ -299,7 +299,7 @@ namespace QUADEDOR.SAL.BRADALOR
                     return;
                 }
 
-                OtherSVC_BRADALORProxy.NoSellReturnApp dcAccounting = GetSingleDC<OtherSVC_BRADALORProxy.NoSellReturnApp>();
+                QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.NoSellReturnApp dcAccounting = GetSingleDC<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.NoSellReturnApp>();
 
                 dcAccounting.VFINISHSTATE = workFlowBar.Vfinishstate;
                 dcAccounting.DTSTAMP = workFlowBar.Dtstamp;
@@ -318,7 +318,7 @@ namespace QUADEDOR.SAL.BRADALOR
         /// clears the first-handler fields, setting the date to GlobalClass.GetStopDateInit(); any
         /// other text stamps the current user and system date.
         /// </summary>
-        private void SetBeInfoByTransCode(OtherSVC_BRADALORProxy.NoSellReturnApp be, ToolStripItemClickedEventArgs e)
+        private void SetBeInfoByTransCode(QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.NoSellReturnApp be, ToolStripItemClickedEventArgs e)
         {
             if (this.TransCode == "UI_SAL_OTH_0002_BRADALOR")
             {
@@ -342,8 +342,8 @@ namespace QUADEDOR.SAL.BRADALOR
         //根据当前审批操作流程确定是否禁用
         private void SetAppInfo()
         {
-            OtherSVC_BRADALORProxy.NoSellReturnApp dcPolicyMaster = new OtherSVC_BRADALORProxy.NoSellReturnApp();
-            dcPolicyMaster = GetSingleDC<OtherSVC_BRADALORProxy.NoSellReturnApp>();
+            QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.NoSellReturnApp dcPolicyMaster = new QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.NoSellReturnApp();
+            dcPolicyMaster = GetSingleDC<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.NoSellReturnApp>();
 
             if (dcPolicyMaster.VFINISHSTATE == "10" || dcPolicyMaster.VFINISHSTATE == "20")
             {
@@ -367,7 +367,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 // The designer sets this box to Browse, so this is the only place it becomes
                 // editable; it is never switched back here, and later locking relies on disabling
                 // the group.
-                this.rtxtvadtopinion1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+                this.rtxtvadtopinion1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             }
         }
         #endregion
@@ -391,8 +391,8 @@ namespace QUADEDOR.SAL.BRADALOR
                     return false;
                 }
 
-                OtherSVC_BRADALORProxy.NoSellReturnApp dcPolicyMaster = GetSingleDC<OtherSVC_BRADALORProxy.NoSellReturnApp>();
-                OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient client = ProxyInstance.GetOtherSVC_BRADALORClient();
+                QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.NoSellReturnApp dcPolicyMaster = GetSingleDC<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.NoSellReturnApp>();
+                QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient client = ProxyInstance.GetOtherSVC_BRADALORClient();
                 try
                 {
                     //保存新增档
@@ -409,7 +409,7 @@ namespace QUADEDOR.SAL.BRADALOR
                     if (bresult)
                     {
                         //1.赋值到界面上
-                        this.SetValueToGrid<OtherSVC_BRADALORProxy.NoSellReturnApp>(dcPolicyMaster);
+                        this.SetValueToGrid<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.NoSellReturnApp>(dcPolicyMaster);
                         this.workFlowBar.DocId = dcPolicyMaster.ID;
                         this.workFlowBar.VReadyStep = dcPolicyMaster.VREADYSTEP;
                         this.workFlowBar.VLastStep = dcPolicyMaster.VLASTSTEP;
@@ -440,10 +440,10 @@ namespace QUADEDOR.SAL.BRADALOR
 
             try
             {
-                List<OtherSVC_BRADALORProxy.NoSellReturnAppD> ldcDetails = this.dgvChildMaintain.GetNewAndModifyRows<OtherSVC_BRADALORProxy.NoSellReturnAppD>();
-                List<OtherSVC_BRADALORProxy.NoSellReturnAppD> ldcDetails2 = this.dgvChildMaintain.GetAllRows<OtherSVC_BRADALORProxy.NoSellReturnAppD>();
+                List<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.NoSellReturnAppD> ldcDetails = this.dgvChildMaintain.GetNewAndModifyRows<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.NoSellReturnAppD>();
+                List<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.NoSellReturnAppD> ldcDetails2 = this.dgvChildMaintain.GetAllRows<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.NoSellReturnAppD>();
 
-                foreach (OtherSVC_BRADALORProxy.NoSellReturnAppD item in ldcDetails)
+                foreach (QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.NoSellReturnAppD item in ldcDetails)
                 {
                     if (!bresult)
                     {
@@ -469,12 +469,12 @@ namespace QUADEDOR.SAL.BRADALOR
             }
 
             bool bresult = false;
-            OtherSVC_BRADALORProxy.NoSellReturnApp dcMasterMaintain = GetSingleDC<OtherSVC_BRADALORProxy.NoSellReturnApp>();
-            BindingList<OtherSVC_BRADALORProxy.NoSellReturnAppD> bdcDetails = this.dgvChildMaintain.GetAllRows2<OtherSVC_BRADALORProxy.NoSellReturnAppD>();
+            QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.NoSellReturnApp dcMasterMaintain = GetSingleDC<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.NoSellReturnApp>();
+            BindingList<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.NoSellReturnAppD> bdcDetails = this.dgvChildMaintain.GetAllRows2<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.NoSellReturnAppD>();
 
             // New lines take the master ID from the form; when the master has not been saved yet
             // this is still 0.
-            foreach (OtherSVC_BRADALORProxy.NoSellReturnAppD item in bdcDetails)
+            foreach (QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.NoSellReturnAppD item in bdcDetails)
             {
                 if (item.ID == 0)
                 {
@@ -482,7 +482,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 }
             }           
 
-            using (OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient proxy = ProxyInstance.GetOtherSVC_BRADALORClient())
+            using (QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient proxy = ProxyInstance.GetOtherSVC_BRADALORClient())
             {
                 try
                 {
@@ -529,18 +529,18 @@ namespace QUADEDOR.SAL.BRADALOR
                 string vbillno = this.txtVBILLNOQ.ControlValueString;
                 
                 //查询结果创建容器
-                BindingList<OtherSVC_BRADALORProxy.NoSellReturnApp> ldcmaster = new BindingList<OtherSVC_BRADALORProxy.NoSellReturnApp>();
+                BindingList<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.NoSellReturnApp> ldcmaster = new BindingList<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.NoSellReturnApp>();
                 SOLRIFEN.UI.Global.WaitingHelper.ShowByRule("10205");
-                using (OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient proxy = ProxyInstance.GetOtherSVC_BRADALORClient())
+                using (QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient proxy = ProxyInstance.GetOtherSVC_BRADALORClient())
                 {
                     // The start date is truncated to the start of its day and the end date to the
                     // end of its day, so both dates are fully included. For example, the 1st to
                     // the 15th covers the 1st at 00:00 through the end of the 15th.
                     ldcmaster = proxy.GetNoSellReturnAppList(
-                        GlobalClass.TruncDateTime(this.dtdappdateQ.ControlValueDateTime, DateTimeType.StartTime),
-                        GlobalClass.TruncDateTime(this.dtend.ControlValueDateTime, DateTimeType.EndTime),
+                        GlobalClass.TruncDateTime(this.dtdappdateQ.ControlValueDateTime, DateTimeType.DayBegin),
+                        GlobalClass.TruncDateTime(this.dtend.ControlValueDateTime, DateTimeType.DayEnd),
                         VFINISHSTATE, NDEP, vbillno, this.TransCode, loginKey);
-                    this.dgvMaster.SetDataSource<OtherSVC_BRADALORProxy.NoSellReturnApp>("DO_NoSellReturnApply_2", ldcmaster);
+                    this.dgvMaster.SetDataSource<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.NoSellReturnApp>("DO_NoSellReturnApply_2", ldcmaster);
                 }
             }
             catch (Exception ee)
@@ -560,7 +560,7 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             // Lines come from the cache when present, so the service is called only on a cache
             // miss. If the service fails, null is returned and the child grid keeps its old rows.
-            BindingList<OtherSVC_BRADALORProxy.NoSellReturnAppD> ldcChildMaintainApproveDetails = this.FindDetailFromCache2<OtherSVC_BRADALORProxy.NoSellReturnAppD>(masterKeyValue);
+            BindingList<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.NoSellReturnAppD> ldcChildMaintainApproveDetails = this.FindDetailFromCache2<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.NoSellReturnAppD>(masterKeyValue);
             //子档的检索，主要是检索出子档的数据源
             if (ldcChildMaintainApproveDetails == null)
             {
@@ -569,7 +569,7 @@ namespace QUADEDOR.SAL.BRADALOR
                     decimal decmasterID = 0;
                     // A key that cannot be parsed leaves the ID at 0.
                     decimal.TryParse(masterKeyValue, out decmasterID);
-                    using (OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient proxy = ProxyInstance.GetOtherSVC_BRADALORClient())
+                    using (QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient proxy = ProxyInstance.GetOtherSVC_BRADALORClient())
                     {                       
                         ldcChildMaintainApproveDetails = proxy.GetNoSellReturnAppDList(decmasterID, loginKey);
                     }
@@ -583,7 +583,7 @@ namespace QUADEDOR.SAL.BRADALOR
             //把检索出来的值放到dgvChildBrowse
             if (ldcChildMaintainApproveDetails != null)
             {
-                SetDataSourceToChildBrowse<OtherSVC_BRADALORProxy.NoSellReturnAppD>(ChildGridDOCode, ldcChildMaintainApproveDetails);
+                SetDataSourceToChildBrowse<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.NoSellReturnAppD>(ChildGridDOCode, ldcChildMaintainApproveDetails);
             }
 
             return ldcChildMaintainApproveDetails;
@@ -602,16 +602,16 @@ namespace QUADEDOR.SAL.BRADALOR
                 {
                     return false;
                 }
-                OtherSVC_BRADALORProxy.NoSellReturnApp be = new OtherSVC_BRADALORProxy.NoSellReturnApp();
+                QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.NoSellReturnApp be = new QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.NoSellReturnApp();
                 if (tabControl1.SelectedTab == this.tapBrowse)//浏览tab
                 {
                     // In the browse tab the highlighted grid row is used; in the maintain tab the
                     // record bound to the edit controls is used.
-                    be = GetSingleDCFromGrid<OtherSVC_BRADALORProxy.NoSellReturnApp>(dgvMaster, dgvMaster.CurrentRow.Index);
+                    be = GetSingleDCFromGrid<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.NoSellReturnApp>(dgvMaster, dgvMaster.CurrentRow.Index);
                 }
                 else//维护tab
                 {
-                    be = GetSingleDC<OtherSVC_BRADALORProxy.NoSellReturnApp>();
+                    be = GetSingleDC<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.NoSellReturnApp>();
                 }
 
                 // vAttachmentType, the request ID and its finish state are passed to the
@@ -631,10 +631,10 @@ namespace QUADEDOR.SAL.BRADALOR
         }
 
 
-        private BindingList<OtherSVC_BRADALORProxy.NoSellReturnAppD> SearchDetail(decimal masterID)
+        private BindingList<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.NoSellReturnAppD> SearchDetail(decimal masterID)
         {
-            BindingList<OtherSVC_BRADALORProxy.NoSellReturnAppD> dc = new BindingList<OtherSVC_BRADALORProxy.NoSellReturnAppD>();
-            using (OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient proxy = ProxyInstance.GetOtherSVC_BRADALORClient())
+            BindingList<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.NoSellReturnAppD> dc = new BindingList<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.NoSellReturnAppD>();
+            using (QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient proxy = ProxyInstance.GetOtherSVC_BRADALORClient())
             {
                 try
                 {

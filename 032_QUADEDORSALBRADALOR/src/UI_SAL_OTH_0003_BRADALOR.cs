@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.I;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
@@ -30,7 +29,7 @@ namespace QUADEDOR.SAL.BRADALOR
     {
         private System.ComponentModel.IContainer components = null;
         //登录key 客户端与服务器传值的标准容器,包含表头类,如登录操作员,机构等信息
-       private OtherSVC_BRADALORProxy.LoginKey loginKey = new OtherSVC_BRADALORProxy.LoginKey();
+       private QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.LoginKey loginKey = new QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.LoginKey();
        /// <summary>
        /// This attachment type is passed to the attachment window so that it only works with this
        /// kind of document's files.
@@ -51,7 +50,7 @@ namespace QUADEDOR.SAL.BRADALOR
         private void MyInit()
         {
             //获取客户端登录容器,调用基类方法前,必须设定clientKeyType对象
-            this.loginKey = this.GetLoginKey<OtherSVC_BRADALORProxy.LoginKey>();
+            this.loginKey = this.GetLoginKey<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.LoginKey>();
 
             #region 键属性
             //设置主键
@@ -91,7 +90,7 @@ namespace QUADEDOR.SAL.BRADALOR
             // The default search range runs from the first day of the current month to today.
             // RetrieveMasterList later widens it to the start of the first day and the end of the
             // last day.
-            dtdappdateQ.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), DateTimeType.MonthStart);
+            dtdappdateQ.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
             dtend.ControlValue = SOLRIFEN.UI.Global.GlobalClass.GetSysDate();
             
 
@@ -117,15 +116,14 @@ namespace QUADEDOR.SAL.BRADALOR
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[]{
-            ToolButton.buttonNew,
-            ToolButton.buttonModify,
-            ToolButton.buttonExcel,
-            ToolButton.buttonExit,
-            ToolButton.buttonQuickInput};
+            ToolButton.Add,
+            ToolButton.Modify,
+            ToolButton.ExportToExcel,
+            ToolButton.Close};
 
             // This adds the CheckAttachment button to the tool strip. Its click arrives in
             // ToolStripItemClick with an index outside the standard ToolButton values.
-            this.SelfDefineButtons = new string[][]{new string[] { "CheckAttachment" }};
+            this.SelfDefineButtons = new string[][]{new string[] { "CheckAttachment" }, new string[] { "buttonQuickInput" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -135,26 +133,26 @@ namespace QUADEDOR.SAL.BRADALOR
             {
                 // Modify reloads the master list, so editing starts from the latest server copy of
                 // the rows.
-                case ToolButton.buttonModify:
+                case ToolButton.Modify:
                     this.RetrieveMasterList();
                     break;
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     {
                         // A pending master change is saved first, and the details are then left
                         // unsaved on this click. Details are saved only when the master is
                         // unchanged.
-                        if (this.CurrentRowState == ContainerState.Modify || this.CurrentRowState == ContainerState.Insert)
+                        if (this.CurrentRowState == ContainerState.Modify || this.CurrentRowState == ContainerState.Add)
                         {
                             //主表保存
                             return DoSaveMaster();
                         }
-                        else if (this.SlaveryRowState == ContainerState.Insert || this.SlaveryRowState == ContainerState.Modify)
+                        else if (this.SlaveryRowState == ContainerState.Add || this.SlaveryRowState == ContainerState.Modify)
                         {
                             return this.DoSaveDetails();
                         }
                         break;
                     }
-                case ToolButton.buttonExcel:
+                case ToolButton.ExportToExcel:
                     // With an empty grid, nothing is exported and the click still returns true.
                     if (this.dgvMaster.Rows.Count > 0)//判断是否有数据
                     {
@@ -257,15 +255,15 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             // Workflow actions are allowed only on a saved record. Any unsaved edit stops the
             // action before it reaches the server.
-            if (this.CurrentRowState != ContainerState.Save)
+            if (this.CurrentRowState != ContainerState.NotModify)
             {
-                MessageBoxHelper.MessageBoxWarning(MessageBoxHelper.GetWebServiceValueByCode("70739"));
+                MessageBoxHelper.MessageBoxWarning("70739");
                 this.workFlowBar.NeedContinue = false;
                 return;
             }
             // This is the record being routed. It is re-saved below so the server holds the
             // current opinion text and stamp.
-            OtherSVC_BRADALORProxy.NoSellReturnApp be = GetSingleDC<NoSellReturnApp>();
+            QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.NoSellReturnApp be = GetSingleDC<NoSellReturnApp>();
 
             // Items named "09997" and the task-list item skip all checks and saving, and pass
             // straight through to the bar.
@@ -289,7 +287,7 @@ namespace QUADEDOR.SAL.BRADALOR
                             // This matches the MustFill flag on rtxtvadtopinion2.
                             if (String.IsNullOrEmpty( be.VADTOPINION2))
                             {
-                                MessageBoxHelper.MessageBoxWarning(MessageBoxHelper.GetWebServiceValueByCode("12316"));
+                                MessageBoxHelper.MessageBoxWarning("12316");
                                 this.workFlowBar.NeedContinue = false;
                                 return;
                             }
@@ -340,7 +338,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 }
                 else
                 {
-                    OtherSVC_BRADALORProxy.NoSellReturnApp g = this.GetSingleDC<NoSellReturnApp>();
+                    QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.NoSellReturnApp g = this.GetSingleDC<NoSellReturnApp>();
                     g.VFINISHSTATE = this.workFlowBar.Vfinishstate;
                     g.DTSTAMP = this.workFlowBar.Dtstamp;
                     g.VLASTSTEP = this.workFlowBar.VLastStep;
@@ -355,7 +353,7 @@ namespace QUADEDOR.SAL.BRADALOR
         }
 
         ///根据操作员rejectionlog置信息
-        private void SetBeInfoByTransCode(OtherSVC_BRADALORProxy.NoSellReturnApp be, ToolStripItemClickedEventArgs e)
+        private void SetBeInfoByTransCode(QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.NoSellReturnApp be, ToolStripItemClickedEventArgs e)
         {
             // This applies only when the screen runs under its own transaction code. Other codes
             // leave the approver fields untouched.
@@ -388,7 +386,7 @@ namespace QUADEDOR.SAL.BRADALOR
         /// </summary>
         private void SetAppInfo()
         {
-            OtherSVC_BRADALORProxy.NoSellReturnApp BE = new OtherSVC_BRADALORProxy.NoSellReturnApp();
+            QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.NoSellReturnApp BE = new QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.NoSellReturnApp();
             BE = this.GetSingleDC<NoSellReturnApp>();
             // Only states "30" and "40" unlock the edit group. In those states only the general
             // manager's opinion is switched to editable. Every other state, including a null one,
@@ -414,7 +412,7 @@ namespace QUADEDOR.SAL.BRADALOR
             else
             {
                 this.gpbMaintain.Enabled = true;
-                rtxtvadtopinion2.EditMode = ControlEditMode.Modify;
+                rtxtvadtopinion2.EditMode = ControlEditMode.AnyEdit;
             }
         }
         #endregion
@@ -429,8 +427,8 @@ namespace QUADEDOR.SAL.BRADALOR
             bool flag = true;
             try
             {
-                List<OtherSVC_BRADALORProxy.NoSellReturnAppD> addList = dgvChildMaintain.GetNewAndModifyRows<OtherSVC_BRADALORProxy.NoSellReturnAppD>();//新增或修改的行数据源
-                List<OtherSVC_BRADALORProxy.NoSellReturnAppD> allList = dgvChildMaintain.GetAllRows<OtherSVC_BRADALORProxy.NoSellReturnAppD>();//DataGridView数据集
+                List<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.NoSellReturnAppD> addList = dgvChildMaintain.GetNewAndModifyRows<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.NoSellReturnAppD>();//新增或修改的行数据源
+                List<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.NoSellReturnAppD> allList = dgvChildMaintain.GetAllRows<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.NoSellReturnAppD>();//DataGridView数据集
                 foreach (var item in addList)
                 {
                     if (!flag)
@@ -460,12 +458,12 @@ namespace QUADEDOR.SAL.BRADALOR
             bool brl = false;
 
 
-            OtherSVC_BRADALORProxy.NoSellReturnApp MasterDC = GetSingleDC<OtherSVC_BRADALORProxy.NoSellReturnApp>();
+            QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.NoSellReturnApp MasterDC = GetSingleDC<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.NoSellReturnApp>();
             //取出所有子表dataGridView里面的记录
-            BindingList<OtherSVC_BRADALORProxy.NoSellReturnAppD> ChildDCList = dgvChildMaintain.GetAllRows2<OtherSVC_BRADALORProxy.NoSellReturnAppD>();
+            BindingList<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.NoSellReturnAppD> ChildDCList = dgvChildMaintain.GetAllRows2<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.NoSellReturnAppD>();
             // New detail rows (ID 0) are linked to the current master before sending. Rows that
             // already exist keep their stored parent.
-            foreach (OtherSVC_BRADALORProxy.NoSellReturnAppD childDC in ChildDCList)
+            foreach (QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.NoSellReturnAppD childDC in ChildDCList)
             {
                 if (childDC.ID == 0)
                 {
@@ -482,7 +480,7 @@ namespace QUADEDOR.SAL.BRADALOR
                     brl = otherSVC_BRADALORClient.SaveNoSellReturnAppDList(ref ChildDCList, this.loginKey);
                     if (brl == true)
                     {
-                        dgvChildMaintain.SetDataSource<OtherSVC_BRADALORProxy.NoSellReturnAppD>(this.ChildGridDOCode, ChildDCList);
+                        dgvChildMaintain.SetDataSource<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.NoSellReturnAppD>(this.ChildGridDOCode, ChildDCList);
                     }
                 }
                 catch (Exception ex)
@@ -508,14 +506,14 @@ namespace QUADEDOR.SAL.BRADALOR
                 decimal noperator = this.qsOperator.ControlValueDecimal;
                 decimal ndept = qsNDEPQ.ControlValueDecimal;
                 string vfinishstate = txtVBILLNOQ.ControlValueString;
-                BindingList<OtherSVC_BRADALORProxy.NoSellReturnApp> bls = new BindingList<OtherSVC_BRADALORProxy.NoSellReturnApp>();
+                BindingList<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.NoSellReturnApp> bls = new BindingList<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.NoSellReturnApp>();
                 // The waiting window is closed in finally on every path. The extra close in catch
                 // comes first, so the error box is not hidden behind the waiting window.
                 SOLRIFEN.UI.Global.WaitingHelper.ShowByRule("10205");
                 using (dms.OtherSVC_BRADALORClient otherSVC_BRADALORClient = Proxy_BRADALOR.ProxyInstance.GetOtherSVC_BRADALORClient())
                 {
                     //加载主表内容
-                    bls = otherSVC_BRADALORClient.GetNoSellReturnAppList(SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(this.dtdappdateQ.ControlValueDateTime, DateTimeType.Start), SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(this.dtend.ControlValueDateTime, DateTimeType.End), vbillno, ndept, vfinishstate, TransCode, this.loginKey);
+                    bls = otherSVC_BRADALORClient.GetNoSellReturnAppList(SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(this.dtdappdateQ.ControlValueDateTime, DateTimeType.DayBegin), SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(this.dtend.ControlValueDateTime, DateTimeType.DayEnd), vbillno, ndept, vfinishstate, TransCode, this.loginKey);
                 
                     //bind源
                     this.dgvMaster.SetDataSource<NoSellReturnApp>("DO_NoSellReturnApply_3", bls);
@@ -542,7 +540,7 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             // Cached details are reused, so moving between master rows that were already viewed
             // makes no service call.
-            BindingList<OtherSVC_BRADALORProxy.NoSellReturnAppD> noSellReturnAppD = FindDetailFromCache2<OtherSVC_BRADALORProxy.NoSellReturnAppD>(masterKeyValue);
+            BindingList<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.NoSellReturnAppD> noSellReturnAppD = FindDetailFromCache2<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.NoSellReturnAppD>(masterKeyValue);
             if (noSellReturnAppD == null)
             {
                 try
@@ -565,7 +563,7 @@ namespace QUADEDOR.SAL.BRADALOR
             // null is returned to the base form.
             if (noSellReturnAppD != null)//子表浏览界面绑定子表数据源
             {//公共方法
-                this.SetDataSourceToChildBrowse<OtherSVC_BRADALORProxy.NoSellReturnAppD>(this.ChildGridDOCode, noSellReturnAppD);
+                this.SetDataSourceToChildBrowse<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.NoSellReturnAppD>(this.ChildGridDOCode, noSellReturnAppD);
             }
             return noSellReturnAppD;//返回子表查询数据
         }
@@ -595,8 +593,8 @@ namespace QUADEDOR.SAL.BRADALOR
                 {
                     return false;
                 }
-                OtherSVC_BRADALORProxy.NoSellReturnApp MasterDC = GetSingleDC<OtherSVC_BRADALORProxy.NoSellReturnApp>();
-                OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient TurnSaleSVCClient = new OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient();
+                QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.NoSellReturnApp MasterDC = GetSingleDC<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.NoSellReturnApp>();
+                QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient TurnSaleSVCClient = new QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient();
                 // The operator, application date and company are filled in only on the first save.
                 // Later saves keep the original values.
                 if (MasterDC.ID == 0)
@@ -614,7 +612,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 if (flag)
                 {
                     //保存成功之后更新单据状态，防止异步操作时导致的数据不一致问题
-                    this.SetValueToGrid<OtherSVC_BRADALORProxy.NoSellReturnApp>(MasterDC);
+                    this.SetValueToGrid<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.NoSellReturnApp>(MasterDC);
                     this.workFlowBar.DocId = MasterDC.ID;
                     this.workFlowBar.VReadyStep = MasterDC.VREADYSTEP;
                     this.workFlowBar.VLastStep = MasterDC.VLASTSTEP;
@@ -642,10 +640,10 @@ namespace QUADEDOR.SAL.BRADALOR
                 }
                 // The browse tab reads the highlighted grid row, and the maintain tab reads the
                 // record bound to the edit controls.
-                OtherSVC_BRADALORProxy.NoSellReturnApp g = new NoSellReturnApp();
+                QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.NoSellReturnApp g = new NoSellReturnApp();
                 if (this.tabControl1.SelectedTab == this.tapBrowse)
                 {
-                    g = GetSingleDCFromGrid<OtherSVC_BRADALORProxy.NoSellReturnApp>(this.dgvMaster, this.dgvMaster.CurrentRow.Index);
+                    g = GetSingleDCFromGrid<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.NoSellReturnApp>(this.dgvMaster, this.dgvMaster.CurrentRow.Index);
                 }
                 else
                 {
@@ -680,7 +678,7 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             // On a service error, the empty list is bound, which clears the browse detail grid.
             BindingList<NoSellReturnAppD> bls = new BindingList<NoSellReturnAppD>();
-            using (OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient client = Proxy_BRADALOR.ProxyInstance.GetOtherSVC_BRADALORClient())
+            using (QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient client = Proxy_BRADALOR.ProxyInstance.GetOtherSVC_BRADALORClient())
             {
                 try
                 {
@@ -892,7 +890,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVBILLNOQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBILLNOQ.ControlLabel = "申请单号1";
             this.txtVBILLNOQ.DisplayOnly = false;
-            this.txtVBILLNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtVBILLNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBILLNOQ.ErroCode = 0;
             this.txtVBILLNOQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBILLNOQ.LabelWidth = 100;
@@ -920,7 +918,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVFINISHSTATEQ.ControlLabel = "单据状态1";
             this.cobVFINISHSTATEQ.DisplayOnly = false;
             this.cobVFINISHSTATEQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFINISHSTATEQ.ErroCode = 0;
             this.cobVFINISHSTATEQ.LabelWidth = 100;
             this.cobVFINISHSTATEQ.LanguageColumn = "vfinishstatename";
@@ -932,7 +930,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVFINISHSTATEQ.SelectedIndex = -1;
             this.cobVFINISHSTATEQ.Size = new System.Drawing.Size(308, 27);
             this.cobVFINISHSTATEQ.TabIndex = 94;
-            this.cobVFINISHSTATEQ.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.cobVFINISHSTATEQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNDEPQ
             // 
@@ -941,7 +939,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNDEPQ.ControlDataCol = "NDEP|VDEPNAME|VDEP";
             this.qsNDEPQ.ControlLabel = "申请部门1";
             this.qsNDEPQ.DisplayOnly = false;
-            this.qsNDEPQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsNDEPQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDEPQ.ErroCode = 0;
             this.qsNDEPQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDEPQ.IsShowError = true;
@@ -957,7 +955,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNDEPQ.Size = new System.Drawing.Size(315, 27);
             this.qsNDEPQ.SubordinateLength = 159;
             this.qsNDEPQ.TabIndex = 98;
-            this.qsNDEPQ.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.qsNDEPQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtdappdateQ
             // 
@@ -965,7 +963,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtdappdateQ.ControlDataCol = "";
             this.dtdappdateQ.ControlLabel = "申请日期1";
             this.dtdappdateQ.DisplayOnly = false;
-            this.dtdappdateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.dtdappdateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtdappdateQ.ErroCode = 0;
             this.dtdappdateQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtdappdateQ.LabelWidth = 80;
@@ -978,7 +976,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtdappdateQ.ShowUpDown = false;
             this.dtdappdateQ.Size = new System.Drawing.Size(182, 27);
             this.dtdappdateQ.TabIndex = 97;
-            this.dtdappdateQ.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtdappdateQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtend
             // 
@@ -986,7 +984,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtend.ControlDataCol = "";
             this.dtend.ControlLabel = "--";
             this.dtend.DisplayOnly = false;
-            this.dtend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.dtend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtend.ErroCode = 0;
             this.dtend.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtend.LabelWidth = 10;
@@ -999,7 +997,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtend.ShowUpDown = false;
             this.dtend.Size = new System.Drawing.Size(127, 27);
             this.dtend.TabIndex = 96;
-            this.dtend.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtend.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // rtxtvadtopinion3
             // 
@@ -1008,7 +1006,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.rtxtvadtopinion3.ControlDataCol = "vadtopinion3";
             this.rtxtvadtopinion3.ControlLabel = "计财部部长审批意见1";
             this.rtxtvadtopinion3.DisplayOnly = false;
-            this.rtxtvadtopinion3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.rtxtvadtopinion3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtxtvadtopinion3.ErroCode = 0;
             this.rtxtvadtopinion3.ForceLengthLimit = false;
             this.rtxtvadtopinion3.LabelWidth = 100;
@@ -1022,7 +1020,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.rtxtvadtopinion3.Size = new System.Drawing.Size(658, 36);
             this.rtxtvadtopinion3.TabIndex = 136;
             this.rtxtvadtopinion3.TabStop = false;
-            this.rtxtvadtopinion3.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.rtxtvadtopinion3.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rtxtvadtopinion2
             // 
@@ -1031,7 +1029,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.rtxtvadtopinion2.ControlDataCol = "vadtopinion2";
             this.rtxtvadtopinion2.ControlLabel = "*总经理审批意见1";
             this.rtxtvadtopinion2.DisplayOnly = false;
-            this.rtxtvadtopinion2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.rtxtvadtopinion2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtxtvadtopinion2.ErroCode = 0;
             this.rtxtvadtopinion2.ForceLengthLimit = false;
             this.rtxtvadtopinion2.LabelWidth = 100;
@@ -1045,7 +1043,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.rtxtvadtopinion2.Size = new System.Drawing.Size(658, 36);
             this.rtxtvadtopinion2.TabIndex = 135;
             this.rtxtvadtopinion2.TabStop = false;
-            this.rtxtvadtopinion2.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.rtxtvadtopinion2.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rtxtvadtopinion1
             // 
@@ -1054,7 +1052,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.rtxtvadtopinion1.ControlDataCol = "vadtopinion1";
             this.rtxtvadtopinion1.ControlLabel = "综合管理室审批意见1";
             this.rtxtvadtopinion1.DisplayOnly = false;
-            this.rtxtvadtopinion1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.rtxtvadtopinion1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtxtvadtopinion1.ErroCode = 0;
             this.rtxtvadtopinion1.ForceLengthLimit = false;
             this.rtxtvadtopinion1.LabelWidth = 100;
@@ -1068,7 +1066,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.rtxtvadtopinion1.Size = new System.Drawing.Size(658, 36);
             this.rtxtvadtopinion1.TabIndex = 134;
             this.rtxtvadtopinion1.TabStop = false;
-            this.rtxtvadtopinion1.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.rtxtvadtopinion1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVBILLNO
             // 
@@ -1077,7 +1075,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVBILLNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBILLNO.ControlLabel = "申请单号1";
             this.txtVBILLNO.DisplayOnly = false;
-            this.txtVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBILLNO.ErroCode = 0;
             this.txtVBILLNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBILLNO.LabelWidth = 100;
@@ -1103,7 +1101,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsOperator.ControlDataCol = "noperator|voperatorname|voperator";
             this.qsOperator.ControlLabel = "操作员1";
             this.qsOperator.DisplayOnly = false;
-            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsOperator.ErroCode = 0;
             this.qsOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOperator.IsShowError = true;
@@ -1120,7 +1118,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsOperator.SubordinateLength = 137;
             this.qsOperator.TabIndex = 133;
             this.qsOperator.TabStop = false;
-            this.qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDTStamp
             // 
@@ -1128,7 +1126,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDTStamp.ControlDataCol = "DTStamp";
             this.dtcDTStamp.ControlLabel = "时间戳1";
             this.dtcDTStamp.DisplayOnly = false;
-            this.dtcDTStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.dtcDTStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTStamp.ErroCode = 0;
             this.dtcDTStamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTStamp.LabelWidth = 100;
@@ -1141,7 +1139,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDTStamp.ShowUpDown = false;
             this.dtcDTStamp.Size = new System.Drawing.Size(121, 27);
             this.dtcDTStamp.TabIndex = 132;
-            this.dtcDTStamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDTStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTStamp.Visible = false;
             // 
             // numID
@@ -1151,7 +1149,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.numID.ControlLabel = "ID1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -1173,7 +1171,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.numID.TabIndex = 131;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // RtxtVRETURNREASON
@@ -1183,7 +1181,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.RtxtVRETURNREASON.ControlDataCol = "VRETURNREASON";
             this.RtxtVRETURNREASON.ControlLabel = "*退库理由1";
             this.RtxtVRETURNREASON.DisplayOnly = false;
-            this.RtxtVRETURNREASON.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.RtxtVRETURNREASON.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.RtxtVRETURNREASON.ErroCode = 0;
             this.RtxtVRETURNREASON.ForceLengthLimit = false;
             this.RtxtVRETURNREASON.LabelWidth = 100;
@@ -1197,7 +1195,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.RtxtVRETURNREASON.Size = new System.Drawing.Size(658, 90);
             this.RtxtVRETURNREASON.TabIndex = 130;
             this.RtxtVRETURNREASON.TabStop = false;
-            this.RtxtVRETURNREASON.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.RtxtVRETURNREASON.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVRETURNPROPERTY
             // 
@@ -1209,7 +1207,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVRETURNPROPERTY.ControlLabel = "*退库性质1";
             this.cobVRETURNPROPERTY.DisplayOnly = false;
             this.cobVRETURNPROPERTY.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVRETURNPROPERTY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobVRETURNPROPERTY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVRETURNPROPERTY.ErroCode = 0;
             this.cobVRETURNPROPERTY.LabelWidth = 100;
             this.cobVRETURNPROPERTY.LanguageColumn = "vreturnpropertyname";
@@ -1222,7 +1220,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVRETURNPROPERTY.Size = new System.Drawing.Size(241, 27);
             this.cobVRETURNPROPERTY.TabIndex = 129;
             this.cobVRETURNPROPERTY.TabStop = false;
-            this.cobVRETURNPROPERTY.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.cobVRETURNPROPERTY.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVFINISHSTATE
             // 
@@ -1234,7 +1232,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVFINISHSTATE.ControlLabel = "单据状态1";
             this.cobVFINISHSTATE.DisplayOnly = false;
             this.cobVFINISHSTATE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFINISHSTATE.ErroCode = 0;
             this.cobVFINISHSTATE.LabelWidth = 100;
             this.cobVFINISHSTATE.LanguageColumn = "vfinishstatename";
@@ -1247,7 +1245,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVFINISHSTATE.Size = new System.Drawing.Size(320, 27);
             this.cobVFINISHSTATE.TabIndex = 125;
             this.cobVFINISHSTATE.TabStop = false;
-            this.cobVFINISHSTATE.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.cobVFINISHSTATE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtdappdate
             // 
@@ -1255,7 +1253,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtdappdate.ControlDataCol = "DAPPDATE";
             this.dtdappdate.ControlLabel = "申请日期1";
             this.dtdappdate.DisplayOnly = false;
-            this.dtdappdate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtdappdate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtdappdate.ErroCode = 0;
             this.dtdappdate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtdappdate.LabelWidth = 100;
@@ -1269,7 +1267,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtdappdate.Size = new System.Drawing.Size(188, 27);
             this.dtdappdate.TabIndex = 128;
             this.dtdappdate.TabStop = false;
-            this.dtdappdate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtdappdate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNDEPID
             // 
@@ -1278,7 +1276,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNDEPID.ControlDataCol = "NDEP|VDEPNAME|VDEP";
             this.qsNDEPID.ControlLabel = "*申请部门1";
             this.qsNDEPID.DisplayOnly = false;
-            this.qsNDEPID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNDEPID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNDEPID.ErroCode = 0;
             this.qsNDEPID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDEPID.IsShowError = true;
@@ -1295,7 +1293,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNDEPID.SubordinateLength = 137;
             this.qsNDEPID.TabIndex = 127;
             this.qsNDEPID.TabStop = false;
-            this.qsNDEPID.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.qsNDEPID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_OTH_0003_BRADALOR
             // 

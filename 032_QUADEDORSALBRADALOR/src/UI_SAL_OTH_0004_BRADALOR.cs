@@ -108,17 +108,15 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             CommonButtons = new ToolButton[] 
                 {
-                    ToolButton.buttonSave,
-                    ToolButton.buttonRetrieve,
-                    ToolButton.buttonExcel,
-                    ToolButton.buttonExit,
-                    ToolButton.LButtonCheckAttachment
+                    ToolButton.Save,
+                    ToolButton.Refresh,
+                    ToolButton.ExportToExcel,
+                    ToolButton.Close
                 };
 
             SelfDefineButtons = new string[][] 
             { 
-                new string[] { "CheckAttachment"}
-            };
+                new string[] { "CheckAttachment"}, new string[] { "LButtonCheckAttachment" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -126,22 +124,22 @@ namespace QUADEDOR.SAL.BRADALOR
             bool bRes = true;
             switch (itemIndex)
             {
-                case (int)ToolButton.buttonRetrieve:
+                case (int)ToolButton.Refresh:
                     RetrieveMasterList();
                     break;
-                case (int)ToolButton.buttonSave:
+                case (int)ToolButton.Save:
                     // A changed header is saved first, and the detail grid is not saved on that
                     // click. Detail rows are saved only when the header is unchanged.
-                    if (CurrentRowState == ContainerState.NEW || CurrentRowState == ContainerState.MODIFY)
+                    if (CurrentRowState == ContainerState.Add || CurrentRowState == ContainerState.Modify)
                     {
                         return DoSaveMaster();
                     }
-                    else if (SlaveryRowState == ContainerState.MODIFY || SlaveryRowState == ContainerState.NEW)
+                    else if (SlaveryRowState == ContainerState.Modify || SlaveryRowState == ContainerState.Add)
                     {
                         return DoSaveDetails();
                     }
                     break;
-                case (int)ToolButton.buttonExcel:
+                case (int)ToolButton.ExportToExcel:
                     try
                     {
                         if (dgvMaster.Rows.Count > 0)
@@ -241,7 +239,7 @@ namespace QUADEDOR.SAL.BRADALOR
             // A workflow step may only run while the current header is in view state, so unsaved
             // edits are never pushed through approval; NeedContinue = false stops the toolbar from
             // going on.
-            if (CurrentRowState != ContainerState.VIEWSTATE)
+            if (CurrentRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("70739");
                 workFlowBar.NeedContinue = false;
@@ -396,7 +394,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 // When the area is unlocked, the third approval opinion is switched from its
                 // designer read-only mode to editable, so the approver can type the opinion the
                 // workflow check requires.
-                rtxtvadtopinion3.EditMode = ControlEditMode.UserControlEdit;    //部长审批意见
+                rtxtvadtopinion3.EditMode = ControlEditMode.AnyEdit;    //部长审批意见
             }
         }
 		#endregion
@@ -458,8 +456,8 @@ namespace QUADEDOR.SAL.BRADALOR
                     // The start date is truncated to the beginning of its day and the end date to
                     // the end of its day. For example, a range from the 1st to the 15th returns
                     // requests through the whole of the 15th.
-                    listMaster = client.GetNoSellReturnAppList(GlobalClass.TruncDateTime(dtdappdateQ.ControlValueDateTime, DateTimeType.Begin),
-                                                               GlobalClass.TruncDateTime(dtend.ControlValueDateTime, DateTimeType.End), sFinishstate, decDept, sBillno, TransCode, loginKey);
+                    listMaster = client.GetNoSellReturnAppList(GlobalClass.TruncDateTime(dtdappdateQ.ControlValueDateTime, DateTimeType.DayBegin),
+                                                               GlobalClass.TruncDateTime(dtend.ControlValueDateTime, DateTimeType.DayEnd), sFinishstate, decDept, sBillno, TransCode, loginKey);
                     dgvMaster.SetDataSource("DO_NoSellReturnApply", listMaster);
                 }
             }
@@ -903,7 +901,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVBILLNOQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBILLNOQ.ControlLabel = "申请单号1";
             this.txtVBILLNOQ.DisplayOnly = false;
-            this.txtVBILLNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UserControlEdit;
+            this.txtVBILLNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBILLNOQ.ErroCode = 0;
             this.txtVBILLNOQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBILLNOQ.LabelWidth = 100;
@@ -931,7 +929,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVFINISHSTATEQ.ControlLabel = "单据状态1";
             this.cobVFINISHSTATEQ.DisplayOnly = false;
             this.cobVFINISHSTATEQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UserControlEdit;
+            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFINISHSTATEQ.ErroCode = 0;
             this.cobVFINISHSTATEQ.LabelWidth = 100;
             this.cobVFINISHSTATEQ.LanguageColumn = "vfinishstatename";
@@ -943,7 +941,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVFINISHSTATEQ.SelectedIndex = -1;
             this.cobVFINISHSTATEQ.Size = new System.Drawing.Size(308, 27);
             this.cobVFINISHSTATEQ.TabIndex = 99;
-            this.cobVFINISHSTATEQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVFINISHSTATEQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNDEPQ
             // 
@@ -952,7 +950,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNDEPQ.ControlDataCol = "NDEP|VDEPNAME|VDEP";
             this.qsNDEPQ.ControlLabel = "申请部门1";
             this.qsNDEPQ.DisplayOnly = false;
-            this.qsNDEPQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UserControlEdit;
+            this.qsNDEPQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDEPQ.ErroCode = 0;
             this.qsNDEPQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDEPQ.IsShowError = true;
@@ -968,7 +966,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNDEPQ.Size = new System.Drawing.Size(315, 27);
             this.qsNDEPQ.SubordinateLength = 159;
             this.qsNDEPQ.TabIndex = 103;
-            this.qsNDEPQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNDEPQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtdappdateQ
             // 
@@ -976,7 +974,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtdappdateQ.ControlDataCol = "";
             this.dtdappdateQ.ControlLabel = "申请日期1";
             this.dtdappdateQ.DisplayOnly = false;
-            this.dtdappdateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UserControlEdit;
+            this.dtdappdateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtdappdateQ.ErroCode = 0;
             this.dtdappdateQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtdappdateQ.LabelWidth = 80;
@@ -989,7 +987,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtdappdateQ.ShowUpDown = false;
             this.dtdappdateQ.Size = new System.Drawing.Size(182, 27);
             this.dtdappdateQ.TabIndex = 102;
-            this.dtdappdateQ.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtdappdateQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtend
             // 
@@ -997,7 +995,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtend.ControlDataCol = "";
             this.dtend.ControlLabel = "--";
             this.dtend.DisplayOnly = false;
-            this.dtend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UserControlEdit;
+            this.dtend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtend.ErroCode = 0;
             this.dtend.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtend.LabelWidth = 10;
@@ -1010,7 +1008,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtend.ShowUpDown = false;
             this.dtend.Size = new System.Drawing.Size(127, 27);
             this.dtend.TabIndex = 101;
-            this.dtend.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtend.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // rtxtvadtopinion3
             // 
@@ -1019,7 +1017,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.rtxtvadtopinion3.ControlDataCol = "vadtopinion3";
             this.rtxtvadtopinion3.ControlLabel = "*计财部部长审批意见1";
             this.rtxtvadtopinion3.DisplayOnly = false;
-            this.rtxtvadtopinion3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UserControlReadOnly;
+            this.rtxtvadtopinion3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtxtvadtopinion3.ErroCode = 0;
             this.rtxtvadtopinion3.ForceLengthLimit = false;
             this.rtxtvadtopinion3.LabelWidth = 100;
@@ -1033,7 +1031,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.rtxtvadtopinion3.Size = new System.Drawing.Size(658, 36);
             this.rtxtvadtopinion3.TabIndex = 148;
             this.rtxtvadtopinion3.TabStop = false;
-            this.rtxtvadtopinion3.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.rtxtvadtopinion3.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rtxtvadtopinion2
             // 
@@ -1042,7 +1040,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.rtxtvadtopinion2.ControlDataCol = "vadtopinion2";
             this.rtxtvadtopinion2.ControlLabel = "总经理审批意见1";
             this.rtxtvadtopinion2.DisplayOnly = false;
-            this.rtxtvadtopinion2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UserControlReadOnly;
+            this.rtxtvadtopinion2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtxtvadtopinion2.ErroCode = 0;
             this.rtxtvadtopinion2.ForceLengthLimit = false;
             this.rtxtvadtopinion2.LabelWidth = 100;
@@ -1056,7 +1054,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.rtxtvadtopinion2.Size = new System.Drawing.Size(658, 36);
             this.rtxtvadtopinion2.TabIndex = 147;
             this.rtxtvadtopinion2.TabStop = false;
-            this.rtxtvadtopinion2.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.rtxtvadtopinion2.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rtxtvadtopinion1
             // 
@@ -1065,7 +1063,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.rtxtvadtopinion1.ControlDataCol = "vadtopinion1";
             this.rtxtvadtopinion1.ControlLabel = "综合管理室审批意见1";
             this.rtxtvadtopinion1.DisplayOnly = false;
-            this.rtxtvadtopinion1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UserControlReadOnly;
+            this.rtxtvadtopinion1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtxtvadtopinion1.ErroCode = 0;
             this.rtxtvadtopinion1.ForceLengthLimit = false;
             this.rtxtvadtopinion1.LabelWidth = 100;
@@ -1079,7 +1077,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.rtxtvadtopinion1.Size = new System.Drawing.Size(658, 36);
             this.rtxtvadtopinion1.TabIndex = 146;
             this.rtxtvadtopinion1.TabStop = false;
-            this.rtxtvadtopinion1.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.rtxtvadtopinion1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVBILLNO
             // 
@@ -1088,7 +1086,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVBILLNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBILLNO.ControlLabel = "申请单号1";
             this.txtVBILLNO.DisplayOnly = false;
-            this.txtVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UserControlReadOnly;
+            this.txtVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBILLNO.ErroCode = 0;
             this.txtVBILLNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBILLNO.LabelWidth = 100;
@@ -1114,7 +1112,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsOperator.ControlDataCol = "noperator|voperatorname|voperator";
             this.qsOperator.ControlLabel = "操作员1";
             this.qsOperator.DisplayOnly = false;
-            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UserControlReadOnly;
+            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsOperator.ErroCode = 0;
             this.qsOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOperator.IsShowError = true;
@@ -1131,7 +1129,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsOperator.SubordinateLength = 137;
             this.qsOperator.TabIndex = 145;
             this.qsOperator.TabStop = false;
-            this.qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDTStamp
             // 
@@ -1139,7 +1137,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDTStamp.ControlDataCol = "DTStamp";
             this.dtcDTStamp.ControlLabel = "时间戳1";
             this.dtcDTStamp.DisplayOnly = false;
-            this.dtcDTStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UserControlEdit;
+            this.dtcDTStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTStamp.ErroCode = 0;
             this.dtcDTStamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTStamp.LabelWidth = 100;
@@ -1152,7 +1150,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDTStamp.ShowUpDown = false;
             this.dtcDTStamp.Size = new System.Drawing.Size(121, 27);
             this.dtcDTStamp.TabIndex = 144;
-            this.dtcDTStamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDTStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTStamp.Visible = false;
             // 
             // numID
@@ -1162,7 +1160,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.numID.ControlLabel = "ID1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UserControlEdit;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -1184,7 +1182,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.numID.TabIndex = 143;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Num;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // RtxtVRETURNREASON
@@ -1194,7 +1192,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.RtxtVRETURNREASON.ControlDataCol = "VRETURNREASON";
             this.RtxtVRETURNREASON.ControlLabel = "*退库理由1";
             this.RtxtVRETURNREASON.DisplayOnly = false;
-            this.RtxtVRETURNREASON.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UserControlReadOnly;
+            this.RtxtVRETURNREASON.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.RtxtVRETURNREASON.ErroCode = 0;
             this.RtxtVRETURNREASON.ForceLengthLimit = false;
             this.RtxtVRETURNREASON.LabelWidth = 100;
@@ -1208,7 +1206,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.RtxtVRETURNREASON.Size = new System.Drawing.Size(658, 90);
             this.RtxtVRETURNREASON.TabIndex = 142;
             this.RtxtVRETURNREASON.TabStop = false;
-            this.RtxtVRETURNREASON.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.RtxtVRETURNREASON.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVRETURNPROPERTY
             // 
@@ -1220,7 +1218,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVRETURNPROPERTY.ControlLabel = "*退库性质1";
             this.cobVRETURNPROPERTY.DisplayOnly = false;
             this.cobVRETURNPROPERTY.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVRETURNPROPERTY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UserControlReadOnly;
+            this.cobVRETURNPROPERTY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVRETURNPROPERTY.ErroCode = 0;
             this.cobVRETURNPROPERTY.LabelWidth = 100;
             this.cobVRETURNPROPERTY.LanguageColumn = "vreturnpropertyname";
@@ -1233,7 +1231,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVRETURNPROPERTY.Size = new System.Drawing.Size(241, 27);
             this.cobVRETURNPROPERTY.TabIndex = 141;
             this.cobVRETURNPROPERTY.TabStop = false;
-            this.cobVRETURNPROPERTY.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVRETURNPROPERTY.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVFINISHSTATE
             // 
@@ -1245,7 +1243,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVFINISHSTATE.ControlLabel = "单据状态1";
             this.cobVFINISHSTATE.DisplayOnly = false;
             this.cobVFINISHSTATE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UserControlReadOnly;
+            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFINISHSTATE.ErroCode = 0;
             this.cobVFINISHSTATE.LabelWidth = 100;
             this.cobVFINISHSTATE.LanguageColumn = "vfinishstatename";
@@ -1258,7 +1256,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVFINISHSTATE.Size = new System.Drawing.Size(320, 27);
             this.cobVFINISHSTATE.TabIndex = 137;
             this.cobVFINISHSTATE.TabStop = false;
-            this.cobVFINISHSTATE.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVFINISHSTATE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtdappdate
             // 
@@ -1266,7 +1264,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtdappdate.ControlDataCol = "DAPPDATE";
             this.dtdappdate.ControlLabel = "申请日期1";
             this.dtdappdate.DisplayOnly = false;
-            this.dtdappdate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UserControlReadOnly;
+            this.dtdappdate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtdappdate.ErroCode = 0;
             this.dtdappdate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtdappdate.LabelWidth = 100;
@@ -1280,7 +1278,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtdappdate.Size = new System.Drawing.Size(188, 27);
             this.dtdappdate.TabIndex = 140;
             this.dtdappdate.TabStop = false;
-            this.dtdappdate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtdappdate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNDEPID
             // 
@@ -1289,7 +1287,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNDEPID.ControlDataCol = "NDEP|VDEPNAME|VDEP";
             this.qsNDEPID.ControlLabel = "*申请部门1";
             this.qsNDEPID.DisplayOnly = false;
-            this.qsNDEPID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UserControlReadOnly;
+            this.qsNDEPID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNDEPID.ErroCode = 0;
             this.qsNDEPID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDEPID.IsShowError = true;
@@ -1306,7 +1304,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNDEPID.SubordinateLength = 137;
             this.qsNDEPID.TabIndex = 139;
             this.qsNDEPID.TabStop = false;
-            this.qsNDEPID.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNDEPID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_OTH_0004_BRADALOR
             // 

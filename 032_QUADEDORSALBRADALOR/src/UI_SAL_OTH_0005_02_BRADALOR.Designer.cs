@@ -102,7 +102,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNproductID.ControlDataCol = "|";
             this.qsNproductID.ControlLabel = "[物料号]";
             this.qsNproductID.DisplayOnly = false;
-            this.qsNproductID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyByClick;
+            this.qsNproductID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNproductID.ErroCode = 0;
             this.qsNproductID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNproductID.IsShowError = true;
@@ -118,7 +118,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNproductID.Size = new System.Drawing.Size(329, 27);
             this.qsNproductID.SubordinateLength = 163;
             this.qsNproductID.TabIndex = 26;
-            this.qsNproductID.validType = SOLRIFEN.UI.UserControls.ValidType.IsNumber;
+            this.qsNproductID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsSalType
             // 
@@ -127,7 +127,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsSalType.ControlDataCol = "|";
             this.qsSalType.ControlLabel = "机型";
             this.qsSalType.DisplayOnly = false;
-            this.qsSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyByClick;
+            this.qsSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsSalType.ErroCode = 0;
             this.qsSalType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSalType.IsShowError = true;
@@ -143,7 +143,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsSalType.Size = new System.Drawing.Size(329, 27);
             this.qsSalType.SubordinateLength = 163;
             this.qsSalType.TabIndex = 25;
-            this.qsSalType.validType = SOLRIFEN.UI.UserControls.ValidType.IsNumber;
+            this.qsSalType.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // UI_SAL_OTH_0005_02_BRADALOR
             // 

@@ -7,7 +7,6 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using SOLRIFEN.UI.Utility;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.BRADALOR;
@@ -75,7 +74,7 @@ namespace QUADEDOR.SAL.BRADALOR
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.buttonRetrieve, ToolButton.buttonExit };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Close };
             SelfDefineButtons = new string[][] {
                 new string[] { "Confirm" }
             };
@@ -91,7 +90,7 @@ namespace QUADEDOR.SAL.BRADALOR
             bool flg = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonExit:
+                case ToolButton.Close:
                     break;
 
                 default:
@@ -134,7 +133,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 // text "True", so a null cell throws here, and any other text counts as unticked.
                 if (row.Cells["VCHOOSE"].Value.ToString()=="True")
                 {
-                    OtherSVC_BRADALORProxy.SelledReturnAppD obj = new OtherSVC_BRADALORProxy.SelledReturnAppD();
+                    QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.SelledReturnAppD obj = new QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.SelledReturnAppD();
                     // When the row has no product ID, the product code and machine type are left
                     // unset on the detail line.
                     if (!Convert.IsDBNull(row.Cells["NPRODUCTID"].Value))
@@ -179,7 +178,7 @@ namespace QUADEDOR.SAL.BRADALOR
             bool flg = true;
             decimal nsaltype = this.qsSalType.ControlValueDecimal;
             decimal nproductid = this.qsNproductID.ControlValueDecimal;
-            using (QueryTemplateClient proxy = ProxyInstance.GetQueryTemplateClient())
+            using (QueryTemplateClient proxy = QUADEDOR.Proxy.ProxyInstance.GetQueryTemplateClient())
             {
                 try
                 {

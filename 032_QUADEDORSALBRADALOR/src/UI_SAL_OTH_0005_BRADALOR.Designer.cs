@@ -202,7 +202,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVBILLNOQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBILLNOQ.ControlLabel = "申请单号1";
             this.txtVBILLNOQ.DisplayOnly = false;
-            this.txtVBILLNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVBILLNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBILLNOQ.ErroCode = 0;
             this.txtVBILLNOQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBILLNOQ.LabelWidth = 100;
@@ -230,7 +230,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVFINISHSTATEQ.ControlLabel = "单据状态1";
             this.cobVFINISHSTATEQ.DisplayOnly = false;
             this.cobVFINISHSTATEQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFINISHSTATEQ.ErroCode = 0;
             this.cobVFINISHSTATEQ.LabelWidth = 100;
             this.cobVFINISHSTATEQ.LanguageColumn = "vfinishstatename";
@@ -251,7 +251,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVBILLNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBILLNO.ControlLabel = "申请单号1";
             this.txtVBILLNO.DisplayOnly = false;
-            this.txtVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBILLNO.ErroCode = 0;
             this.txtVBILLNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBILLNO.LabelWidth = 100;
@@ -277,7 +277,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsOperator.ControlDataCol = "noperator|voperatorname|voperator";
             this.qsOperator.ControlLabel = "操作员1";
             this.qsOperator.DisplayOnly = false;
-            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsOperator.ErroCode = 0;
             this.qsOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOperator.IsShowError = true;
@@ -302,7 +302,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDTStamp.ControlDataCol = "DTStamp";
             this.dtcDTStamp.ControlLabel = "时间戳1";
             this.dtcDTStamp.DisplayOnly = false;
-            this.dtcDTStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtcDTStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTStamp.ErroCode = 0;
             this.dtcDTStamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTStamp.LabelWidth = 100;
@@ -315,7 +315,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDTStamp.ShowUpDown = false;
             this.dtcDTStamp.Size = new System.Drawing.Size(121, 27);
             this.dtcDTStamp.TabIndex = 103;
-            this.dtcDTStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDTStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTStamp.Visible = false;
             // 
             // numID
@@ -325,7 +325,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.numID.ControlLabel = "ID1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -347,7 +347,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.numID.TabIndex = 102;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // RtxtVRETURNREASON
@@ -357,7 +357,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.RtxtVRETURNREASON.ControlDataCol = "VRETURNREASON";
             this.RtxtVRETURNREASON.ControlLabel = "*退库理由1";
             this.RtxtVRETURNREASON.DisplayOnly = false;
-            this.RtxtVRETURNREASON.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.RtxtVRETURNREASON.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.RtxtVRETURNREASON.ErroCode = 0;
             this.RtxtVRETURNREASON.ForceLengthLimit = false;
             this.RtxtVRETURNREASON.LabelWidth = 100;
@@ -382,7 +382,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVRETURNPROPERTY.ControlLabel = "*退库性质1";
             this.cobVRETURNPROPERTY.DisplayOnly = false;
             this.cobVRETURNPROPERTY.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVRETURNPROPERTY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cobVRETURNPROPERTY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVRETURNPROPERTY.ErroCode = 0;
             this.cobVRETURNPROPERTY.LabelWidth = 100;
             this.cobVRETURNPROPERTY.LanguageColumn = "vreturnpropertyname";
@@ -407,7 +407,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVFINISHSTATE.ControlLabel = "单据状态1";
             this.cobVFINISHSTATE.DisplayOnly = false;
             this.cobVFINISHSTATE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFINISHSTATE.ErroCode = 0;
             this.cobVFINISHSTATE.LabelWidth = 100;
             this.cobVFINISHSTATE.LanguageColumn = "vfinishstatename";
@@ -428,7 +428,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtdappdate.ControlDataCol = "DAPPDATE";
             this.dtdappdate.ControlLabel = "申请日期1";
             this.dtdappdate.DisplayOnly = false;
-            this.dtdappdate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtdappdate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtdappdate.ErroCode = 0;
             this.dtdappdate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtdappdate.LabelWidth = 100;
@@ -442,7 +442,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtdappdate.Size = new System.Drawing.Size(188, 27);
             this.dtdappdate.TabIndex = 99;
             this.dtdappdate.TabStop = false;
-            this.dtdappdate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtdappdate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNDEPID
             // 
@@ -451,7 +451,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNDEPID.ControlDataCol = "NDEP|VDEPNAME|VDEP";
             this.qsNDEPID.ControlLabel = "*申请部门1";
             this.qsNDEPID.DisplayOnly = false;
-            this.qsNDEPID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNDEPID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDEPID.ErroCode = 0;
             this.qsNDEPID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDEPID.IsShowError = true;
@@ -476,7 +476,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNDEPQ.ControlDataCol = "NDEP|VDEPNAME|VDEP";
             this.qsNDEPQ.ControlLabel = "申请部门1";
             this.qsNDEPQ.DisplayOnly = false;
-            this.qsNDEPQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNDEPQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDEPQ.ErroCode = 0;
             this.qsNDEPQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDEPQ.IsShowError = true;
@@ -500,7 +500,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtdappdateQ.ControlDataCol = "";
             this.dtdappdateQ.ControlLabel = "申请日期1";
             this.dtdappdateQ.DisplayOnly = false;
-            this.dtdappdateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtdappdateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtdappdateQ.ErroCode = 0;
             this.dtdappdateQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtdappdateQ.LabelWidth = 80;
@@ -513,7 +513,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtdappdateQ.ShowUpDown = false;
             this.dtdappdateQ.Size = new System.Drawing.Size(182, 27);
             this.dtdappdateQ.TabIndex = 98;
-            this.dtdappdateQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtdappdateQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtend
             // 
@@ -521,7 +521,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtend.ControlDataCol = "";
             this.dtend.ControlLabel = "--";
             this.dtend.DisplayOnly = false;
-            this.dtend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtend.ErroCode = 0;
             this.dtend.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtend.LabelWidth = 10;
@@ -534,7 +534,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtend.ShowUpDown = false;
             this.dtend.Size = new System.Drawing.Size(127, 27);
             this.dtend.TabIndex = 97;
-            this.dtend.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtend.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // rtxtvadtopinion1
             // 
@@ -543,7 +543,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.rtxtvadtopinion1.ControlDataCol = "vadtopinion1";
             this.rtxtvadtopinion1.ControlLabel = "业务部室审批意见1";
             this.rtxtvadtopinion1.DisplayOnly = false;
-            this.rtxtvadtopinion1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.rtxtvadtopinion1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtxtvadtopinion1.ErroCode = 0;
             this.rtxtvadtopinion1.ForceLengthLimit = false;
             this.rtxtvadtopinion1.LabelWidth = 100;
@@ -566,7 +566,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.rtxtvadtopinion2.ControlDataCol = "vadtopinion2";
             this.rtxtvadtopinion2.ControlLabel = "总经理审批意见1";
             this.rtxtvadtopinion2.DisplayOnly = false;
-            this.rtxtvadtopinion2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.rtxtvadtopinion2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtxtvadtopinion2.ErroCode = 0;
             this.rtxtvadtopinion2.ForceLengthLimit = false;
             this.rtxtvadtopinion2.LabelWidth = 100;
@@ -589,7 +589,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.rtxtvadtopinion3.ControlDataCol = "vadtopinion3";
             this.rtxtvadtopinion3.ControlLabel = "计财部部长审批意见1";
             this.rtxtvadtopinion3.DisplayOnly = false;
-            this.rtxtvadtopinion3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.rtxtvadtopinion3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtxtvadtopinion3.ErroCode = 0;
             this.rtxtvadtopinion3.ForceLengthLimit = false;
             this.rtxtvadtopinion3.LabelWidth = 100;
@@ -612,7 +612,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.rtxtvadtopinion4.ControlDataCol = "vadtopinion4";
             this.rtxtvadtopinion4.ControlLabel = "分管厂长审批意见1";
             this.rtxtvadtopinion4.DisplayOnly = false;
-            this.rtxtvadtopinion4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.rtxtvadtopinion4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtxtvadtopinion4.ErroCode = 0;
             this.rtxtvadtopinion4.ForceLengthLimit = false;
             this.rtxtvadtopinion4.LabelWidth = 100;
@@ -635,7 +635,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.rtxtvadtopinion5.ControlDataCol = "vadtopinion5";
             this.rtxtvadtopinion5.ControlLabel = "厂长审批意见1";
             this.rtxtvadtopinion5.DisplayOnly = false;
-            this.rtxtvadtopinion5.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.rtxtvadtopinion5.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtxtvadtopinion5.ErroCode = 0;
             this.rtxtvadtopinion5.ForceLengthLimit = false;
             this.rtxtvadtopinion5.LabelWidth = 100;

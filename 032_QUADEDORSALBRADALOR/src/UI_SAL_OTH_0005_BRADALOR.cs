@@ -54,7 +54,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVFINISHSTATE.BindingSource("SELLEDRETURNAPP");
 
             // The search range starts at the first day of the current month and ends today.
-            dtdappdateQ.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthStartTime);
+            dtdappdateQ.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
             dtend.ControlValue = GlobalClass.GetSysDate();
 
             this.Load += new EventHandler(UI_SAL_OTH_0005_BRADALOR_Load);
@@ -73,7 +73,7 @@ namespace QUADEDOR.SAL.BRADALOR
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.New, SOLRIFEN.UI.Common.ToolButton.Refresh, SOLRIFEN.UI.Common.ToolButton.Save, SOLRIFEN.UI.Common.ToolButton.Delete, SOLRIFEN.UI.Common.ToolButton.SubDelete, SOLRIFEN.UI.Common.ToolButton.ExportToExcel, SOLRIFEN.UI.Common.ToolButton.DOQuery };
+            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Add, SOLRIFEN.UI.Common.ToolButton.Refresh, SOLRIFEN.UI.Common.ToolButton.Save, SOLRIFEN.UI.Common.ToolButton.Delete, SOLRIFEN.UI.Common.ToolButton.SubDelete, SOLRIFEN.UI.Common.ToolButton.ExportToExcel, SOLRIFEN.UI.Common.ToolButton.Refresh };
 
             this.SelfDefineButtons = new string[][]{
                 new string[] { "AddProductXC" },
@@ -89,7 +89,7 @@ namespace QUADEDOR.SAL.BRADALOR
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
                 ////新建
-                case SOLRIFEN.UI.Common.ToolButton.New:
+                case SOLRIFEN.UI.Common.ToolButton.Add:
                     bl = this.DOAdd();
                     break;
 
@@ -102,12 +102,12 @@ namespace QUADEDOR.SAL.BRADALOR
                 case SOLRIFEN.UI.Common.ToolButton.Save:
                     // A changed master is saved first and the method returns at once, so changed
                     // item lines are saved on a later Save click, not in the same click.
-                    if (this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.NewStatus || this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Modify)
+                    if (this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Add || this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Modify)
                     {
                         return DoSaveMaster();
                     }
 
-                    if (this.SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.Modify || this.SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.NewStatus)
+                    if (this.SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.Modify || this.SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.Add)
                     {
                         return DoSaveDetails();
                     }
@@ -145,7 +145,7 @@ namespace QUADEDOR.SAL.BRADALOR
                         // "05"; the master must be saved first so the lines get a real parent ID.
                         if (tabControl1.SelectedIndex == 1 && this.cobVFINISHSTATE.ControlValueString == "05")
                         {
-                            if (this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.NewStatus || this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Modify)
+                            if (this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Add || this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Modify)
                             {
                                 MessageBoxHelper.MessageBoxWarning("12051", new string[] { "数据发生变化，请保存！" });
                                 return false;
@@ -161,7 +161,7 @@ namespace QUADEDOR.SAL.BRADALOR
                         // the record's ID and state.
                         if (tabControl1.SelectedIndex == 1)
                         {
-                            if (this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.NewStatus || this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Modify)
+                            if (this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Add || this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Modify)
                             {
                                 MessageBoxHelper.MessageBoxWarning("12051", new string[] { "数据发生变化，请保存！" });
                                 return false;
@@ -293,14 +293,14 @@ namespace QUADEDOR.SAL.BRADALOR
                 {
                     ChangeToolStripButtonVisible("AddProductXC", true);
                     ChangeToolStripButtonVisible("UpLoadAttachment", true);
-                    RtxtVRETURNREASON.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+                    RtxtVRETURNREASON.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                     this.EditAreaRo(false);
                 }
                 else
                 {
                     ChangeToolStripButtonVisible("AddProductXC", false);
                     ChangeToolStripButtonVisible("UpLoadAttachment", true);
-                    RtxtVRETURNREASON.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                    RtxtVRETURNREASON.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                     this.EditAreaRo(true);
                 }
                 //////明细状态设置
@@ -364,8 +364,8 @@ namespace QUADEDOR.SAL.BRADALOR
                 ChangeToolStripButtonVisible("AddProductXC", true);
                 ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.SubDelete, true);
 
-                this.qsNDEPID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
-                this.RtxtVRETURNREASON.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit; 
+                this.qsNDEPID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                this.RtxtVRETURNREASON.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit; 
             }
          }
 
@@ -374,7 +374,7 @@ namespace QUADEDOR.SAL.BRADALOR
             // Workflow actions run only when the form has no unsaved edits, because the record
             // sent below is read from the form and would otherwise carry unsaved values to the
             // service.
-            if (this.CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.NoneStatus)
+            if (this.CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("70739");
                 workFlowBar.NeedContinue = false;
@@ -590,7 +590,7 @@ namespace QUADEDOR.SAL.BRADALOR
                     // The start date is cut to the start of its day and the end date to the end of
                     // its day, so both whole days are included; for example, 1st to 3rd covers 1st
                     // 00:00 through the end of the 3rd.
-                    beInfoList = client.GetSelledReturnAppList(GlobalClass.TruncDateTime(this.dtdappdateQ.ControlValueDateTime, DateTimeType.StartTime), GlobalClass.TruncDateTime(this.dtend.ControlValueDateTime, DateTimeType.EndTime),
+                    beInfoList = client.GetSelledReturnAppList(GlobalClass.TruncDateTime(this.dtdappdateQ.ControlValueDateTime, DateTimeType.DayBegin), GlobalClass.TruncDateTime(this.dtend.ControlValueDateTime, DateTimeType.DayEnd),
                                  vFlag, mNDEP, vBILLNO, this.TransCode, loginKey);
                     dgvMaster.SetDataSource<SelledReturnApp>("DO_SelledReturnApply_1", beInfoList);
                 }
@@ -648,7 +648,7 @@ namespace QUADEDOR.SAL.BRADALOR
             bool bFlag = false;
 
             // A new line cannot be added while the master or any line has unsaved edits.
-            if (this.CurrentRowState != ContainerState.NoneStatus || this.SlaveryRowState != ContainerState.NoneStatus)
+            if (this.CurrentRowState != ContainerState.NotModify || this.SlaveryRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("11228");
                 return false;
@@ -728,12 +728,12 @@ namespace QUADEDOR.SAL.BRADALOR
 
             if (be.VFINISHSTATE == "00" || be.VFINISHSTATE == "05")
             {
-                this.RtxtVRETURNREASON.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+                this.RtxtVRETURNREASON.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                 this.RtxtVRETURNREASON.ImeMode = System.Windows.Forms.ImeMode.HangulFull;
             }
             else
             {
-                this.RtxtVRETURNREASON.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                this.RtxtVRETURNREASON.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
 
         }

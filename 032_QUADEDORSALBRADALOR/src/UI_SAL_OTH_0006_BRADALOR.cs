@@ -83,8 +83,8 @@ namespace QUADEDOR.SAL.BRADALOR
             //the new common buttons.
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
                 SOLRIFEN.UI.Common.ToolButton.Save, 
-                SOLRIFEN.UI.Common.ToolButton.Retrieve, 
-                SOLRIFEN.UI.Common.ToolButton.Export, 
+                SOLRIFEN.UI.Common.ToolButton.Refresh, 
+                SOLRIFEN.UI.Common.ToolButton.ExportToExcel, 
                 SOLRIFEN.UI.Common.ToolButton.Print,
                 SOLRIFEN.UI.Common.ToolButton.Close
             };
@@ -103,18 +103,18 @@ namespace QUADEDOR.SAL.BRADALOR
             bool transResult = true;
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
-                case SOLRIFEN.UI.Common.ToolButton.Retrieve:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     RetrieveMasterList();
                     break;
                 case SOLRIFEN.UI.Common.ToolButton.Save:
                     // A header change takes priority. The detail lines are saved only when the
                     // header is not new or modified, so one press saves one level.
-                    if (this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.New || this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Modify)
+                    if (this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Add || this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Modify)
                     { return DoSaveMaster(); }
-                    else if (this.SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.Modify || this.SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.New)
+                    else if (this.SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.Modify || this.SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.Add)
                     { return DoSaveDetails(); }
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.Export:
+                case SOLRIFEN.UI.Common.ToolButton.ExportToExcel:
                     if (this.dgvMaster.Rows.Count > 0)
                     {
                         try
@@ -372,7 +372,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 this.gpbMaintain.Enabled = true;//使编辑区可写
                 // When the area is writable, the department opinion box is set to Modify so it
                 // accepts input.
-                rtxtvadtopinion1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+                rtxtvadtopinion1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 
             }
         }
@@ -478,7 +478,7 @@ namespace QUADEDOR.SAL.BRADALOR
 
                     // The start date is cut to the start of its day and the end date to the end of
                     // its day. A range of one day to the same day therefore covers that whole day.
-                    qList = client.GetSelledReturnAppList(this.dtdappdateQ.ControlValueDateTime.TruncDateTime(SOLRIFEN.UI.Global.DateTimeType.Begin), this.dtend.ControlValueDateTime.TruncDateTime(SOLRIFEN.UI.Global.DateTimeType.End), status, tnDpt, tbillno, this.TransCode, loginKey);
+                    qList = client.GetSelledReturnAppList(SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(this.dtdappdateQ.ControlValueDateTime, SOLRIFEN.UI.Global.DateTimeType.DayBegin), SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(this.dtend.ControlValueDateTime, SOLRIFEN.UI.Global.DateTimeType.DayEnd), status, tnDpt, tbillno, this.TransCode, loginKey);
                     dgvMaster.SetDataSource("DO_SelledReturnApply_2", qList);
 
                 }

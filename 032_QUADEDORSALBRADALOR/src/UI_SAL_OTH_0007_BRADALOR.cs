@@ -75,10 +75,10 @@ namespace QUADEDOR.SAL.BRADALOR
             cobVFINISHSTATEQ.BindingSource("SELLEDRETURNAPP", true);
             cobVFINISHSTATE.BindingSource("SELLEDRETURNAPP");
             // The default query range runs from the start of the current month to today.
-            dtdappdateQ.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.MonthStart);
+            dtdappdateQ.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.MonthBegin);
             dtend.ControlValue = GlobalClass.GetSysDate();
             Load += new System.EventHandler(this.UI_SAL_OTH_0007_BRADALOR_Load);
-            btnBaseRetrieve.ButtonClick += new EventAndDelegate.ButtonClickeHanlder(btnBaseRetrieve_ButtonClick);
+            btnBaseRetrieve.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(btnBaseRetrieve_ButtonClick);
             tabControl1.SelectedIndexChanged += new System.EventHandler(this.tabControl1_SelectedIndexChanged);
             workFlowBar.WFGrid = dgvMaster;
             // The workflow bar follows the master grid. It stays hidden until the maintain tab is
@@ -90,8 +90,8 @@ namespace QUADEDOR.SAL.BRADALOR
         }
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.buttonSave, ToolButton.buttonRetrieve, ToolButton.buttonExport, ToolButton.buttonExit, ToolButton.buttonDLFIs };
-           base.SelfDefineButtons = new string[][] { new string[] { "CheckAttachment" } };
+            base.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.Close };
+           base.SelfDefineButtons = new string[][] { new string[] { "CheckAttachment" }, new string[] { "buttonDLFIs" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -99,22 +99,22 @@ namespace QUADEDOR.SAL.BRADALOR
             bool toReturn = true;
            switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonRetrieve:
+                case ToolButton.Refresh:
                     RetrieveMasterList();
                     break;
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     // A pending master change wins. In that case the detail lines are not saved on
                     // the same click, so a second Save is needed for them.
-                    if (CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.New || CurrentRowState == ContainerState.Update)
+                    if (CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Add || CurrentRowState == ContainerState.Modify)
                     {
                         return DoSaveMaster();
                     }
-                    else if (SlaveryRowState == ContainerState.New || SlaveryRowState == ContainerState.Update)
+                    else if (SlaveryRowState == ContainerState.Add || SlaveryRowState == ContainerState.Modify)
                     {
                         return DoSaveDetails();
                     }
                     break;
-                case ToolButton.buttonExport:
+                case ToolButton.ExportToExcel:
                     if (this.dgvMaster.Rows.Count > 0)
                     {
                         try
@@ -176,13 +176,13 @@ namespace QUADEDOR.SAL.BRADALOR
             SelledReturnApp app = new SelledReturnApp();
             if (this.tabControl1.SelectedTab == tapBrowse)
             {
-                ChangeToolStripButtonVisible(ToolButton.buttonSave, false);
+                ChangeToolStripButtonVisible(ToolButton.Save, false);
                 ChangeToolStripButtonVisible("UpLoadAttachment", false);
                 ShowWorkFlowBar = false;
             }
             else
             {
-                ChangeToolStripButtonVisible(ToolButton.buttonSave, true);
+                ChangeToolStripButtonVisible(ToolButton.Save, true);
                 ChangeToolStripButtonVisible("UpLoadAttachment", true);
                 ShowWorkFlowBar = true;
                 // On entering the maintain tab, the editable state is recomputed from the current
@@ -204,7 +204,7 @@ namespace QUADEDOR.SAL.BRADALOR
         void workFlowBar_BeforeToolBarButtonClick(object sender, ToolStripItemClickedEventArgs e)
         {
 
-            if (this.CurrentRowState != ContainerState.Browse)
+            if (this.CurrentRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("70739");//请先保存单据！
                 workFlowBar.NeedContinue = false;
@@ -331,7 +331,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 this.gpbMaintain.Enabled = true;
                 // When the area is enabled, only the top manager's opinion is switched to Update
                 // mode. The other opinion boxes keep the Browse mode set in the designer.
-                rtxtvadtopinion2.EditMode = ControlEditMode.Update;
+                rtxtvadtopinion2.EditMode = ControlEditMode.AnyEdit;
             }
         }
         private bool BeforeDetailSave()
@@ -422,7 +422,7 @@ namespace QUADEDOR.SAL.BRADALOR
                     // The start date is truncated to the start of the day and the end date to the
                     // end of the day. That makes both days inclusive; for example, the 1st through
                     // the 5th covers the whole of the 5th.
-                    beList = client.GetSelledReturnAppList(GlobalClass.TruncDateTime(this.dtdappdateQ.ControlValueDateTime, DateTimeType.Start), GlobalClass.TruncDateTime(this.dtend.ControlValueDateTime, DateTimeType.End), finishState, nDept, VBILLNO, this.TransCode, loginKey);
+                    beList = client.GetSelledReturnAppList(GlobalClass.TruncDateTime(this.dtdappdateQ.ControlValueDateTime, DateTimeType.DayBegin), GlobalClass.TruncDateTime(this.dtend.ControlValueDateTime, DateTimeType.DayEnd), finishState, nDept, VBILLNO, this.TransCode, loginKey);
                     this.dgvMaster.SetDataSource<SelledReturnApp>("DO_SelledReturnApply_3", beList);
                 }
             }
@@ -786,8 +786,8 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNDEPQ.ControlDataCol = "NDEP|VDEPNAME|VDEP";
             this.qsNDEPQ.ControlLabel = "申请部门1";
             this.qsNDEPQ.DisplayOnly = false;
-            this.qsNDEPQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
-            this.qsNDEPQ.ErroCode = ((long)(0));
+            this.qsNDEPQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            this.qsNDEPQ.ErroCode = 0;
             this.qsNDEPQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDEPQ.IsShowError = true;
             this.qsNDEPQ.LabelWidth = 80;
@@ -802,7 +802,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNDEPQ.Size = new System.Drawing.Size(310, 27);
             this.qsNDEPQ.SubordinateLength = 154;
             this.qsNDEPQ.TabIndex = 101;
-            this.qsNDEPQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNDEPQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVBILLNOQ
             // 
@@ -811,8 +811,8 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVBILLNOQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBILLNOQ.ControlLabel = "申请单号1";
             this.txtVBILLNOQ.DisplayOnly = false;
-            this.txtVBILLNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
-            this.txtVBILLNOQ.ErroCode = ((long)(0));
+            this.txtVBILLNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            this.txtVBILLNOQ.ErroCode = 0;
             this.txtVBILLNOQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBILLNOQ.LabelWidth = 100;
             this.txtVBILLNOQ.LanguageColumn = "vbillno";
@@ -839,8 +839,8 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVFINISHSTATEQ.ControlLabel = "单据状态1";
             this.cobVFINISHSTATEQ.DisplayOnly = false;
             this.cobVFINISHSTATEQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
-            this.cobVFINISHSTATEQ.ErroCode = ((long)(0));
+            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            this.cobVFINISHSTATEQ.ErroCode = 0;
             this.cobVFINISHSTATEQ.LabelWidth = 100;
             this.cobVFINISHSTATEQ.LanguageColumn = "vfinishstatename";
             this.cobVFINISHSTATEQ.LanguageTable = "NoSellReturnApply";
@@ -851,7 +851,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVFINISHSTATEQ.SelectedIndex = -1;
             this.cobVFINISHSTATEQ.Size = new System.Drawing.Size(308, 27);
             this.cobVFINISHSTATEQ.TabIndex = 99;
-            this.cobVFINISHSTATEQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVFINISHSTATEQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtdappdateQ
             // 
@@ -859,8 +859,8 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtdappdateQ.ControlDataCol = "";
             this.dtdappdateQ.ControlLabel = "申请日期1";
             this.dtdappdateQ.DisplayOnly = false;
-            this.dtdappdateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
-            this.dtdappdateQ.ErroCode = ((long)(0));
+            this.dtdappdateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            this.dtdappdateQ.ErroCode = 0;
             this.dtdappdateQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtdappdateQ.LabelWidth = 80;
             this.dtdappdateQ.LanguageColumn = "dappdate";
@@ -872,7 +872,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtdappdateQ.ShowUpDown = false;
             this.dtdappdateQ.Size = new System.Drawing.Size(182, 27);
             this.dtdappdateQ.TabIndex = 98;
-            this.dtdappdateQ.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtdappdateQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtend
             // 
@@ -880,8 +880,8 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtend.ControlDataCol = "";
             this.dtend.ControlLabel = "--";
             this.dtend.DisplayOnly = false;
-            this.dtend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
-            this.dtend.ErroCode = ((long)(0));
+            this.dtend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            this.dtend.ErroCode = 0;
             this.dtend.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtend.LabelWidth = 10;
             this.dtend.LanguageColumn = "";
@@ -893,7 +893,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtend.ShowUpDown = false;
             this.dtend.Size = new System.Drawing.Size(127, 27);
             this.dtend.TabIndex = 97;
-            this.dtend.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtend.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // rtxtvadtopinion5
             // 
@@ -902,8 +902,8 @@ namespace QUADEDOR.SAL.BRADALOR
             this.rtxtvadtopinion5.ControlDataCol = "vadtopinion5";
             this.rtxtvadtopinion5.ControlLabel = "厂长审批意见1";
             this.rtxtvadtopinion5.DisplayOnly = false;
-            this.rtxtvadtopinion5.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
-            this.rtxtvadtopinion5.ErroCode = ((long)(0));
+            this.rtxtvadtopinion5.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+            this.rtxtvadtopinion5.ErroCode = 0;
             this.rtxtvadtopinion5.ForceLengthLimit = false;
             this.rtxtvadtopinion5.LabelWidth = 100;
             this.rtxtvadtopinion5.LanguageColumn = "vadtopinion5";
@@ -916,7 +916,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.rtxtvadtopinion5.Size = new System.Drawing.Size(658, 36);
             this.rtxtvadtopinion5.TabIndex = 179;
             this.rtxtvadtopinion5.TabStop = false;
-            this.rtxtvadtopinion5.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.rtxtvadtopinion5.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rtxtvadtopinion4
             // 
@@ -925,8 +925,8 @@ namespace QUADEDOR.SAL.BRADALOR
             this.rtxtvadtopinion4.ControlDataCol = "vadtopinion4";
             this.rtxtvadtopinion4.ControlLabel = "分管厂长审批意见1";
             this.rtxtvadtopinion4.DisplayOnly = false;
-            this.rtxtvadtopinion4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
-            this.rtxtvadtopinion4.ErroCode = ((long)(0));
+            this.rtxtvadtopinion4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+            this.rtxtvadtopinion4.ErroCode = 0;
             this.rtxtvadtopinion4.ForceLengthLimit = false;
             this.rtxtvadtopinion4.LabelWidth = 100;
             this.rtxtvadtopinion4.LanguageColumn = "vadtopinion4";
@@ -939,7 +939,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.rtxtvadtopinion4.Size = new System.Drawing.Size(658, 36);
             this.rtxtvadtopinion4.TabIndex = 178;
             this.rtxtvadtopinion4.TabStop = false;
-            this.rtxtvadtopinion4.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.rtxtvadtopinion4.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rtxtvadtopinion3
             // 
@@ -948,8 +948,8 @@ namespace QUADEDOR.SAL.BRADALOR
             this.rtxtvadtopinion3.ControlDataCol = "vadtopinion3";
             this.rtxtvadtopinion3.ControlLabel = "计财部部长审批意见1";
             this.rtxtvadtopinion3.DisplayOnly = false;
-            this.rtxtvadtopinion3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
-            this.rtxtvadtopinion3.ErroCode = ((long)(0));
+            this.rtxtvadtopinion3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+            this.rtxtvadtopinion3.ErroCode = 0;
             this.rtxtvadtopinion3.ForceLengthLimit = false;
             this.rtxtvadtopinion3.LabelWidth = 100;
             this.rtxtvadtopinion3.LanguageColumn = "vadtopinion3";
@@ -962,7 +962,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.rtxtvadtopinion3.Size = new System.Drawing.Size(658, 36);
             this.rtxtvadtopinion3.TabIndex = 177;
             this.rtxtvadtopinion3.TabStop = false;
-            this.rtxtvadtopinion3.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.rtxtvadtopinion3.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rtxtvadtopinion2
             // 
@@ -971,8 +971,8 @@ namespace QUADEDOR.SAL.BRADALOR
             this.rtxtvadtopinion2.ControlDataCol = "vadtopinion2";
             this.rtxtvadtopinion2.ControlLabel = "*总经理审批意见1";
             this.rtxtvadtopinion2.DisplayOnly = false;
-            this.rtxtvadtopinion2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
-            this.rtxtvadtopinion2.ErroCode = ((long)(0));
+            this.rtxtvadtopinion2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+            this.rtxtvadtopinion2.ErroCode = 0;
             this.rtxtvadtopinion2.ForceLengthLimit = false;
             this.rtxtvadtopinion2.LabelWidth = 100;
             this.rtxtvadtopinion2.LanguageColumn = "vadtopinion2";
@@ -985,7 +985,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.rtxtvadtopinion2.Size = new System.Drawing.Size(658, 36);
             this.rtxtvadtopinion2.TabIndex = 176;
             this.rtxtvadtopinion2.TabStop = false;
-            this.rtxtvadtopinion2.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.rtxtvadtopinion2.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rtxtvadtopinion1
             // 
@@ -994,8 +994,8 @@ namespace QUADEDOR.SAL.BRADALOR
             this.rtxtvadtopinion1.ControlDataCol = "vadtopinion1";
             this.rtxtvadtopinion1.ControlLabel = "业务部室审批意见1";
             this.rtxtvadtopinion1.DisplayOnly = false;
-            this.rtxtvadtopinion1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
-            this.rtxtvadtopinion1.ErroCode = ((long)(0));
+            this.rtxtvadtopinion1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+            this.rtxtvadtopinion1.ErroCode = 0;
             this.rtxtvadtopinion1.ForceLengthLimit = false;
             this.rtxtvadtopinion1.LabelWidth = 100;
             this.rtxtvadtopinion1.LanguageColumn = "vadtopinion1";
@@ -1008,7 +1008,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.rtxtvadtopinion1.Size = new System.Drawing.Size(658, 36);
             this.rtxtvadtopinion1.TabIndex = 175;
             this.rtxtvadtopinion1.TabStop = false;
-            this.rtxtvadtopinion1.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.rtxtvadtopinion1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVBILLNO
             // 
@@ -1017,8 +1017,8 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVBILLNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBILLNO.ControlLabel = "申请单号1";
             this.txtVBILLNO.DisplayOnly = false;
-            this.txtVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
-            this.txtVBILLNO.ErroCode = ((long)(0));
+            this.txtVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+            this.txtVBILLNO.ErroCode = 0;
             this.txtVBILLNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBILLNO.LabelWidth = 100;
             this.txtVBILLNO.LanguageColumn = "vbillno";
@@ -1043,8 +1043,8 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsOperator.ControlDataCol = "noperator|voperatorname|voperator";
             this.qsOperator.ControlLabel = "操作员1";
             this.qsOperator.DisplayOnly = false;
-            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
-            this.qsOperator.ErroCode = ((long)(0));
+            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+            this.qsOperator.ErroCode = 0;
             this.qsOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOperator.IsShowError = true;
             this.qsOperator.LabelWidth = 80;
@@ -1060,7 +1060,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsOperator.SubordinateLength = 137;
             this.qsOperator.TabIndex = 174;
             this.qsOperator.TabStop = false;
-            this.qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDTStamp
             // 
@@ -1068,8 +1068,8 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDTStamp.ControlDataCol = "DTStamp";
             this.dtcDTStamp.ControlLabel = "时间戳1";
             this.dtcDTStamp.DisplayOnly = false;
-            this.dtcDTStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
-            this.dtcDTStamp.ErroCode = ((long)(0));
+            this.dtcDTStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            this.dtcDTStamp.ErroCode = 0;
             this.dtcDTStamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTStamp.LabelWidth = 100;
             this.dtcDTStamp.LanguageColumn = "DTStamp";
@@ -1081,7 +1081,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDTStamp.ShowUpDown = false;
             this.dtcDTStamp.Size = new System.Drawing.Size(121, 27);
             this.dtcDTStamp.TabIndex = 173;
-            this.dtcDTStamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDTStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTStamp.Visible = false;
             // 
             // numID
@@ -1091,8 +1091,8 @@ namespace QUADEDOR.SAL.BRADALOR
             this.numID.ControlLabel = "ID1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
-            this.numID.ErroCode = ((long)(0));
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
             this.numID.LanguageTable = "SelledReturnApply";
@@ -1113,7 +1113,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.numID.TabIndex = 172;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // RtxtVRETURNREASON
@@ -1123,8 +1123,8 @@ namespace QUADEDOR.SAL.BRADALOR
             this.RtxtVRETURNREASON.ControlDataCol = "VRETURNREASON";
             this.RtxtVRETURNREASON.ControlLabel = "*退库理由1";
             this.RtxtVRETURNREASON.DisplayOnly = false;
-            this.RtxtVRETURNREASON.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
-            this.RtxtVRETURNREASON.ErroCode = ((long)(0));
+            this.RtxtVRETURNREASON.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+            this.RtxtVRETURNREASON.ErroCode = 0;
             this.RtxtVRETURNREASON.ForceLengthLimit = false;
             this.RtxtVRETURNREASON.LabelWidth = 100;
             this.RtxtVRETURNREASON.LanguageColumn = "vreturnreason";
@@ -1137,7 +1137,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.RtxtVRETURNREASON.Size = new System.Drawing.Size(658, 90);
             this.RtxtVRETURNREASON.TabIndex = 171;
             this.RtxtVRETURNREASON.TabStop = false;
-            this.RtxtVRETURNREASON.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.RtxtVRETURNREASON.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVRETURNPROPERTY
             // 
@@ -1149,8 +1149,8 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVRETURNPROPERTY.ControlLabel = "*退库性质1";
             this.cobVRETURNPROPERTY.DisplayOnly = false;
             this.cobVRETURNPROPERTY.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVRETURNPROPERTY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
-            this.cobVRETURNPROPERTY.ErroCode = ((long)(0));
+            this.cobVRETURNPROPERTY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+            this.cobVRETURNPROPERTY.ErroCode = 0;
             this.cobVRETURNPROPERTY.LabelWidth = 100;
             this.cobVRETURNPROPERTY.LanguageColumn = "vreturnpropertyname";
             this.cobVRETURNPROPERTY.LanguageTable = "SelledReturnApply";
@@ -1162,7 +1162,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVRETURNPROPERTY.Size = new System.Drawing.Size(241, 27);
             this.cobVRETURNPROPERTY.TabIndex = 170;
             this.cobVRETURNPROPERTY.TabStop = false;
-            this.cobVRETURNPROPERTY.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVRETURNPROPERTY.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVFINISHSTATE
             // 
@@ -1174,8 +1174,8 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVFINISHSTATE.ControlLabel = "单据状态1";
             this.cobVFINISHSTATE.DisplayOnly = false;
             this.cobVFINISHSTATE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
-            this.cobVFINISHSTATE.ErroCode = ((long)(0));
+            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+            this.cobVFINISHSTATE.ErroCode = 0;
             this.cobVFINISHSTATE.LabelWidth = 100;
             this.cobVFINISHSTATE.LanguageColumn = "vfinishstatename";
             this.cobVFINISHSTATE.LanguageTable = "SelledReturnApply";
@@ -1187,7 +1187,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVFINISHSTATE.Size = new System.Drawing.Size(320, 27);
             this.cobVFINISHSTATE.TabIndex = 166;
             this.cobVFINISHSTATE.TabStop = false;
-            this.cobVFINISHSTATE.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVFINISHSTATE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtdappdate
             // 
@@ -1195,8 +1195,8 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtdappdate.ControlDataCol = "DAPPDATE";
             this.dtdappdate.ControlLabel = "申请日期1";
             this.dtdappdate.DisplayOnly = false;
-            this.dtdappdate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
-            this.dtdappdate.ErroCode = ((long)(0));
+            this.dtdappdate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+            this.dtdappdate.ErroCode = 0;
             this.dtdappdate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtdappdate.LabelWidth = 100;
             this.dtdappdate.LanguageColumn = "dappdate";
@@ -1209,7 +1209,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtdappdate.Size = new System.Drawing.Size(188, 27);
             this.dtdappdate.TabIndex = 169;
             this.dtdappdate.TabStop = false;
-            this.dtdappdate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtdappdate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNDEPID
             // 
@@ -1218,8 +1218,8 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNDEPID.ControlDataCol = "NDEP|VDEPNAME|VDEP";
             this.qsNDEPID.ControlLabel = "*申请部门1";
             this.qsNDEPID.DisplayOnly = false;
-            this.qsNDEPID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
-            this.qsNDEPID.ErroCode = ((long)(0));
+            this.qsNDEPID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+            this.qsNDEPID.ErroCode = 0;
             this.qsNDEPID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDEPID.IsShowError = true;
             this.qsNDEPID.LabelWidth = 100;
@@ -1235,7 +1235,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNDEPID.SubordinateLength = 137;
             this.qsNDEPID.TabIndex = 168;
             this.qsNDEPID.TabStop = false;
-            this.qsNDEPID.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNDEPID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_OTH_0007_BRADALOR
             // 

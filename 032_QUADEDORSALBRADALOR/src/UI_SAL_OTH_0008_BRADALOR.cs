@@ -12,6 +12,7 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Proxy.BRADALOR;
 using QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy;
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SAL.BRADALOR
 {
@@ -62,7 +63,7 @@ namespace QUADEDOR.SAL.BRADALOR
             cobVFINISHSTATE.BindingSource("SELLEDRETURNAPP");
 
             // By default the query runs from the start of today up to the current time.
-            dtdappdateQ.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate());
+            dtdappdateQ.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
             dtend.ControlValue = GlobalClass.GetSysDate();
             Load += new EventHandler(UI_SAL_OTH_0008_BRADALOR_Load);
             btnBaseRetrieve.ButtonClick += new ButtonClickeHanlder(btnBaseRetrieve_ButtonClick);
@@ -82,8 +83,8 @@ namespace QUADEDOR.SAL.BRADALOR
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Update, ToolButton.Retrieve, ToolButton.Export, ToolButton.Action, ToolButton.Attachment };
-            this.SelfDefineButtons = new string[][] { new string[] { "CheckAttachment" } };
+            this.CommonButtons = new ToolButton[] { ToolButton.Modify, ToolButton.Refresh, ToolButton.ExportToExcel };
+            this.SelfDefineButtons = new string[][] { new string[] { "CheckAttachment" }, new string[] { "Action" }, new string[] { "Attachment" } };
         }
 
         /// <summary>
@@ -94,10 +95,10 @@ namespace QUADEDOR.SAL.BRADALOR
             bool b = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     RetrieveMasterList();
                     break;
-                case ToolButton.Update:
+                case ToolButton.Modify:
                     // An edited header takes priority. Detail rows are saved only when the header
                     // is unchanged, so one click never saves both.
                     if (this.CurrentRowState == ContainerState.Add || this.CurrentRowState == ContainerState.Modify)
@@ -109,7 +110,7 @@ namespace QUADEDOR.SAL.BRADALOR
                         return DoSaveDetails();
                     }
                     break;
-                case ToolButton.Export:
+                case ToolButton.ExportToExcel:
                     if (this.dgvMaster.Rows.Count > 0)
                     {
 
@@ -175,13 +176,13 @@ namespace QUADEDOR.SAL.BRADALOR
             SelledReturnApp masterDC = new SelledReturnApp();
             if (tabControl1.SelectedTab == tapBrowse)
             { 
-                ChangeToolStripButtonVisible(ToolButton.Update, false);
+                ChangeToolStripButtonVisible(ToolButton.Modify, false);
                 ChangeToolStripButtonVisible("UpLoadAttachment", false);
                 this.ShowWorkFlowBar = false;
             }
             else
             { 
-                ChangeToolStripButtonVisible(ToolButton.Update, true);
+                ChangeToolStripButtonVisible(ToolButton.Modify, true);
                 ChangeToolStripButtonVisible("UpLoadAttachment", true); 
                 this.ShowWorkFlowBar = true;
 
@@ -209,7 +210,7 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             // The workflow may only run on a record that is being browsed. Unsaved edits would
             // otherwise be bypassed or overwritten by the save below.
-            if (CurrentRowState != ContainerState.Browse)
+            if (CurrentRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("70739");
                 workFlowBar.NeedContinue = false;
@@ -354,7 +355,7 @@ namespace QUADEDOR.SAL.BRADALOR
             else
             {
                 gpbMaintain.Enabled = true;
-                rtxtvadtopinion3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;  ////计财部部长的审批意见
+                rtxtvadtopinion3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;  ////计财部部长的审批意见
             }
         }
 
@@ -370,7 +371,7 @@ namespace QUADEDOR.SAL.BRADALOR
             try
             {
                 List<SelledReturnAppD> rowDataAdd = dgvChildMaintain.GetNewAndModifyRows<SelledReturnAppD>();
-                BindingList<SelledReturnAppD> rowAllDataAdd = dgvChildMaintain.GetAllRows<SelledReturnAppD>();
+                BindingList<SelledReturnAppD> rowAllDataAdd = new BindingList<SelledReturnAppD>(dgvChildMaintain.GetAllRows<SelledReturnAppD>());
 
                 foreach (SelledReturnAppD u in rowDataAdd)
                 {
@@ -462,8 +463,8 @@ namespace QUADEDOR.SAL.BRADALOR
                 {
                     // The from date is widened to the start of its day and the to date to the end
                     // of its day. This way records from the whole last day are included.
-                    blSelledReturnApp = client.GetSelledReturnAppList( dtdappdateQ.ControlValueDateTime.TruncDateTime(SOLRIFEN.UI.Global.DateTimeType.BeginTime),
-                                                                       dtend.ControlValueDateTime.TruncDateTime(SOLRIFEN.UI.Global.DateTimeType.EndTime), 
+                    blSelledReturnApp = client.GetSelledReturnAppList( SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtdappdateQ.ControlValueDateTime, SOLRIFEN.UI.Global.DateTimeType.DayBegin),
+                                                                       SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtend.ControlValueDateTime, SOLRIFEN.UI.Global.DateTimeType.DayEnd), 
                                                                        vState, nDepId, vBillNo, TransCode, loginKey);
 
                     dgvMaster.SetDataSource<SelledReturnApp>("DO_SelledReturnApply_4", blSelledReturnApp);

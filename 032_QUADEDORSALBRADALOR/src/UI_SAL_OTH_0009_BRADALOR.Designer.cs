@@ -212,7 +212,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNDEPQ.ControlDataCol = "NDEP|VDEPNAME|VDEP";
             this.qsNDEPQ.ControlLabel = "申请部门1";
             this.qsNDEPQ.DisplayOnly = false;
-            this.qsNDEPQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.qsNDEPQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNDEPQ.ErroCode = 0;
             this.qsNDEPQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDEPQ.IsShowError = true;
@@ -228,7 +228,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNDEPQ.Size = new System.Drawing.Size(310, 27);
             this.qsNDEPQ.SubordinateLength = 154;
             this.qsNDEPQ.TabIndex = 111;
-            this.qsNDEPQ.validType = SOLRIFEN.UI.UserControls.ValidType.NormalCheck;
+            this.qsNDEPQ.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtVBILLNOQ
             // 
@@ -237,7 +237,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVBILLNOQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBILLNOQ.ControlLabel = "申请单号1";
             this.txtVBILLNOQ.DisplayOnly = false;
-            this.txtVBILLNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.txtVBILLNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVBILLNOQ.ErroCode = 0;
             this.txtVBILLNOQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBILLNOQ.LabelWidth = 100;
@@ -265,7 +265,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVFINISHSTATEQ.ControlLabel = "单据状态1";
             this.cobVFINISHSTATEQ.DisplayOnly = false;
             this.cobVFINISHSTATEQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVFINISHSTATEQ.ErroCode = 0;
             this.cobVFINISHSTATEQ.LabelWidth = 100;
             this.cobVFINISHSTATEQ.LanguageColumn = "vfinishstatename";
@@ -277,7 +277,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVFINISHSTATEQ.SelectedIndex = -1;
             this.cobVFINISHSTATEQ.Size = new System.Drawing.Size(308, 27);
             this.cobVFINISHSTATEQ.TabIndex = 109;
-            this.cobVFINISHSTATEQ.validType = SOLRIFEN.UI.UserControls.ValidType.NormalCheck;
+            this.cobVFINISHSTATEQ.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dtdappdateQ
             // 
@@ -285,7 +285,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtdappdateQ.ControlDataCol = "";
             this.dtdappdateQ.ControlLabel = "申请日期1";
             this.dtdappdateQ.DisplayOnly = false;
-            this.dtdappdateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.dtdappdateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtdappdateQ.ErroCode = 0;
             this.dtdappdateQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtdappdateQ.LabelWidth = 80;
@@ -298,7 +298,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtdappdateQ.ShowUpDown = false;
             this.dtdappdateQ.Size = new System.Drawing.Size(182, 27);
             this.dtdappdateQ.TabIndex = 108;
-            this.dtdappdateQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateOrNothing;
+            this.dtdappdateQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtend
             // 
@@ -306,7 +306,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtend.ControlDataCol = "";
             this.dtend.ControlLabel = "--";
             this.dtend.DisplayOnly = false;
-            this.dtend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.dtend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtend.ErroCode = 0;
             this.dtend.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtend.LabelWidth = 10;
@@ -319,7 +319,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtend.ShowUpDown = false;
             this.dtend.Size = new System.Drawing.Size(127, 27);
             this.dtend.TabIndex = 107;
-            this.dtend.validType = SOLRIFEN.UI.UserControls.ValidType.DateOrNothing;
+            this.dtend.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // rtxtvadtopinion5
             // 
@@ -328,7 +328,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.rtxtvadtopinion5.ControlDataCol = "vadtopinion5";
             this.rtxtvadtopinion5.ControlLabel = "厂长审批意见1";
             this.rtxtvadtopinion5.DisplayOnly = false;
-            this.rtxtvadtopinion5.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnlyAll;
+            this.rtxtvadtopinion5.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtxtvadtopinion5.ErroCode = 0;
             this.rtxtvadtopinion5.ForceLengthLimit = false;
             this.rtxtvadtopinion5.LabelWidth = 100;
@@ -342,7 +342,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.rtxtvadtopinion5.Size = new System.Drawing.Size(658, 36);
             this.rtxtvadtopinion5.TabIndex = 207;
             this.rtxtvadtopinion5.TabStop = false;
-            this.rtxtvadtopinion5.validType = SOLRIFEN.UI.UserControls.ValidType.NormalCheck;
+            this.rtxtvadtopinion5.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // rtxtvadtopinion4
             // 
@@ -351,7 +351,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.rtxtvadtopinion4.ControlDataCol = "vadtopinion4";
             this.rtxtvadtopinion4.ControlLabel = "*分管厂长审批意见1";
             this.rtxtvadtopinion4.DisplayOnly = false;
-            this.rtxtvadtopinion4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnlyAll;
+            this.rtxtvadtopinion4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtxtvadtopinion4.ErroCode = 0;
             this.rtxtvadtopinion4.ForceLengthLimit = false;
             this.rtxtvadtopinion4.LabelWidth = 100;
@@ -365,7 +365,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.rtxtvadtopinion4.Size = new System.Drawing.Size(658, 36);
             this.rtxtvadtopinion4.TabIndex = 206;
             this.rtxtvadtopinion4.TabStop = false;
-            this.rtxtvadtopinion4.validType = SOLRIFEN.UI.UserControls.ValidType.NormalCheck;
+            this.rtxtvadtopinion4.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // rtxtvadtopinion3
             // 
@@ -374,7 +374,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.rtxtvadtopinion3.ControlDataCol = "vadtopinion3";
             this.rtxtvadtopinion3.ControlLabel = "计财部部长审批意见1";
             this.rtxtvadtopinion3.DisplayOnly = false;
-            this.rtxtvadtopinion3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnlyAll;
+            this.rtxtvadtopinion3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtxtvadtopinion3.ErroCode = 0;
             this.rtxtvadtopinion3.ForceLengthLimit = false;
             this.rtxtvadtopinion3.LabelWidth = 100;
@@ -388,7 +388,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.rtxtvadtopinion3.Size = new System.Drawing.Size(658, 36);
             this.rtxtvadtopinion3.TabIndex = 205;
             this.rtxtvadtopinion3.TabStop = false;
-            this.rtxtvadtopinion3.validType = SOLRIFEN.UI.UserControls.ValidType.NormalCheck;
+            this.rtxtvadtopinion3.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // rtxtvadtopinion2
             // 
@@ -397,7 +397,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.rtxtvadtopinion2.ControlDataCol = "vadtopinion2";
             this.rtxtvadtopinion2.ControlLabel = "总经理审批意见1";
             this.rtxtvadtopinion2.DisplayOnly = false;
-            this.rtxtvadtopinion2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnlyAll;
+            this.rtxtvadtopinion2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtxtvadtopinion2.ErroCode = 0;
             this.rtxtvadtopinion2.ForceLengthLimit = false;
             this.rtxtvadtopinion2.LabelWidth = 100;
@@ -411,7 +411,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.rtxtvadtopinion2.Size = new System.Drawing.Size(658, 36);
             this.rtxtvadtopinion2.TabIndex = 204;
             this.rtxtvadtopinion2.TabStop = false;
-            this.rtxtvadtopinion2.validType = SOLRIFEN.UI.UserControls.ValidType.NormalCheck;
+            this.rtxtvadtopinion2.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // rtxtvadtopinion1
             // 
@@ -420,7 +420,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.rtxtvadtopinion1.ControlDataCol = "vadtopinion1";
             this.rtxtvadtopinion1.ControlLabel = "业务部室审批意见1";
             this.rtxtvadtopinion1.DisplayOnly = false;
-            this.rtxtvadtopinion1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnlyAll;
+            this.rtxtvadtopinion1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtxtvadtopinion1.ErroCode = 0;
             this.rtxtvadtopinion1.ForceLengthLimit = false;
             this.rtxtvadtopinion1.LabelWidth = 100;
@@ -434,7 +434,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.rtxtvadtopinion1.Size = new System.Drawing.Size(658, 36);
             this.rtxtvadtopinion1.TabIndex = 203;
             this.rtxtvadtopinion1.TabStop = false;
-            this.rtxtvadtopinion1.validType = SOLRIFEN.UI.UserControls.ValidType.NormalCheck;
+            this.rtxtvadtopinion1.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtVBILLNO
             // 
@@ -443,7 +443,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVBILLNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBILLNO.ControlLabel = "申请单号1";
             this.txtVBILLNO.DisplayOnly = false;
-            this.txtVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnlyAll;
+            this.txtVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBILLNO.ErroCode = 0;
             this.txtVBILLNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBILLNO.LabelWidth = 100;
@@ -469,7 +469,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsOperator.ControlDataCol = "noperator|voperatorname|voperator";
             this.qsOperator.ControlLabel = "操作员1";
             this.qsOperator.DisplayOnly = false;
-            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnlyAll;
+            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsOperator.ErroCode = 0;
             this.qsOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOperator.IsShowError = true;
@@ -486,7 +486,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsOperator.SubordinateLength = 137;
             this.qsOperator.TabIndex = 202;
             this.qsOperator.TabStop = false;
-            this.qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.NormalCheck;
+            this.qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dtcDTStamp
             // 
@@ -494,7 +494,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDTStamp.ControlDataCol = "DTStamp";
             this.dtcDTStamp.ControlLabel = "时间戳1";
             this.dtcDTStamp.DisplayOnly = false;
-            this.dtcDTStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.dtcDTStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDTStamp.ErroCode = 0;
             this.dtcDTStamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTStamp.LabelWidth = 100;
@@ -507,7 +507,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDTStamp.ShowUpDown = false;
             this.dtcDTStamp.Size = new System.Drawing.Size(121, 27);
             this.dtcDTStamp.TabIndex = 201;
-            this.dtcDTStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateOrNothing;
+            this.dtcDTStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTStamp.Visible = false;
             // 
             // numID
@@ -517,7 +517,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.numID.ControlLabel = "ID1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -539,7 +539,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.numID.TabIndex = 200;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // RtxtVRETURNREASON
@@ -549,7 +549,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.RtxtVRETURNREASON.ControlDataCol = "VRETURNREASON";
             this.RtxtVRETURNREASON.ControlLabel = "*退库理由1";
             this.RtxtVRETURNREASON.DisplayOnly = false;
-            this.RtxtVRETURNREASON.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnlyAll;
+            this.RtxtVRETURNREASON.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.RtxtVRETURNREASON.ErroCode = 0;
             this.RtxtVRETURNREASON.ForceLengthLimit = false;
             this.RtxtVRETURNREASON.LabelWidth = 100;
@@ -563,7 +563,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.RtxtVRETURNREASON.Size = new System.Drawing.Size(658, 90);
             this.RtxtVRETURNREASON.TabIndex = 199;
             this.RtxtVRETURNREASON.TabStop = false;
-            this.RtxtVRETURNREASON.validType = SOLRIFEN.UI.UserControls.ValidType.NormalCheck;
+            this.RtxtVRETURNREASON.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobVRETURNPROPERTY
             // 
@@ -575,7 +575,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVRETURNPROPERTY.ControlLabel = "*退库性质1";
             this.cobVRETURNPROPERTY.DisplayOnly = false;
             this.cobVRETURNPROPERTY.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVRETURNPROPERTY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnlyAll;
+            this.cobVRETURNPROPERTY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVRETURNPROPERTY.ErroCode = 0;
             this.cobVRETURNPROPERTY.LabelWidth = 100;
             this.cobVRETURNPROPERTY.LanguageColumn = "vreturnpropertyname";
@@ -588,7 +588,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVRETURNPROPERTY.Size = new System.Drawing.Size(241, 27);
             this.cobVRETURNPROPERTY.TabIndex = 198;
             this.cobVRETURNPROPERTY.TabStop = false;
-            this.cobVRETURNPROPERTY.validType = SOLRIFEN.UI.UserControls.ValidType.NormalCheck;
+            this.cobVRETURNPROPERTY.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobVFINISHSTATE
             // 
@@ -600,7 +600,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVFINISHSTATE.ControlLabel = "单据状态1";
             this.cobVFINISHSTATE.DisplayOnly = false;
             this.cobVFINISHSTATE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnlyAll;
+            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFINISHSTATE.ErroCode = 0;
             this.cobVFINISHSTATE.LabelWidth = 100;
             this.cobVFINISHSTATE.LanguageColumn = "vfinishstatename";
@@ -613,7 +613,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVFINISHSTATE.Size = new System.Drawing.Size(320, 27);
             this.cobVFINISHSTATE.TabIndex = 194;
             this.cobVFINISHSTATE.TabStop = false;
-            this.cobVFINISHSTATE.validType = SOLRIFEN.UI.UserControls.ValidType.NormalCheck;
+            this.cobVFINISHSTATE.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dtdappdate
             // 
@@ -621,7 +621,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtdappdate.ControlDataCol = "DAPPDATE";
             this.dtdappdate.ControlLabel = "申请日期1";
             this.dtdappdate.DisplayOnly = false;
-            this.dtdappdate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnlyAll;
+            this.dtdappdate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtdappdate.ErroCode = 0;
             this.dtdappdate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtdappdate.LabelWidth = 100;
@@ -635,7 +635,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtdappdate.Size = new System.Drawing.Size(188, 27);
             this.dtdappdate.TabIndex = 197;
             this.dtdappdate.TabStop = false;
-            this.dtdappdate.validType = SOLRIFEN.UI.UserControls.ValidType.DateOrNothing;
+            this.dtdappdate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNDEPID
             // 
@@ -644,7 +644,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNDEPID.ControlDataCol = "NDEP|VDEPNAME|VDEP";
             this.qsNDEPID.ControlLabel = "*申请部门1";
             this.qsNDEPID.DisplayOnly = false;
-            this.qsNDEPID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnlyAll;
+            this.qsNDEPID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNDEPID.ErroCode = 0;
             this.qsNDEPID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDEPID.IsShowError = true;
@@ -661,7 +661,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNDEPID.SubordinateLength = 137;
             this.qsNDEPID.TabIndex = 196;
             this.qsNDEPID.TabStop = false;
-            this.qsNDEPID.validType = SOLRIFEN.UI.UserControls.ValidType.NormalCheck;
+            this.qsNDEPID.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SAL_OTH_0009_BRADALOR
             // 

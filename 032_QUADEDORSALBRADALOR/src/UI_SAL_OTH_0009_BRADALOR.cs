@@ -8,13 +8,8 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Global;
-using DMS.Shared.Interface.Sal;
-using DMS.Shared.Interface.Sys03;
-using DMS.Base.Util;
-using SOLRIFEN.UI.Panels;
 using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using QUADEDOR.Proxy.Sal;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.BRADALOR;
 
@@ -80,10 +75,10 @@ namespace QUADEDOR.SAL.BRADALOR
             this.CommonButtons = new ToolButton[]
             {
                 ToolButton.Save, 
-                ToolButton.Retrieve, 
-                ToolButton.Export, 
+                ToolButton.Refresh, 
+                ToolButton.ExportToExcel, 
                 ToolButton.Add, 
-                ToolButton.UpLoadAttachment
+                ToolButton.Import
             };
             this.SelfDefineButtons = new string[1][] 
             {  
@@ -101,18 +96,18 @@ namespace QUADEDOR.SAL.BRADALOR
             bool result = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     this.RetrieveMasterList();
                     break;
                 case ToolButton.Save:
                     // A master that is being added or edited is saved in preference to the detail
                     // lines. The details are saved only when the master is unchanged.
-                    if (base.CurrentRowState == ContainerState.Append || base.CurrentRowState == ContainerState.Edit)
+                    if (base.CurrentRowState == ContainerState.Add || base.CurrentRowState == ContainerState.Modify)
                         return this.DoSaveMaster();
-                    else if (SlaveryRowState == ContainerState.Append || SlaveryRowState == ContainerState.Edit)
+                    else if (SlaveryRowState == ContainerState.Add || SlaveryRowState == ContainerState.Modify)
                         return this.DoSaveDetails();
                     break;
-                case ToolButton.Export:
+                case ToolButton.ExportToExcel:
                     if (this.dgvMaster.Rows.Count > 0)
                     {
                         try
@@ -220,7 +215,7 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             // Workflow actions are blocked while the current record is being added or edited, so
             // the step never runs on unsaved values.
-            if (base.CurrentRowState != ContainerState.Normal)
+            if (base.CurrentRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("70739");
                 workFlowBar.NeedContinue = false;
@@ -381,7 +376,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 this.gpbMaintain.Enabled = true;
                 // Switching to AddOnly is what makes the opinion box editable, because the
                 // designer sets it to ReadOnlyAll. The enabled branch never switches it back.
-                this.rtxtvadtopinion4.EditMode = ControlEditMode.AddOnly;//分管厂长的审批意见，必须填写
+                this.rtxtvadtopinion4.EditMode = ControlEditMode.NewEdit;//分管厂长的审批意见，必须填写
             }
         }
 
@@ -480,8 +475,8 @@ namespace QUADEDOR.SAL.BRADALOR
                     // the end of its day. For example, a range of the 1st to the 5th covers all of
                     // the 5th. qsOperator is read above but is not passed to the query.
                     tempList = client.GetSelledReturnAppList(
-                        GlobalClass.TruncDateTime(this.dtdappdateQ.ControlValueDateTime, SOLRIFEN.UI.Global.DateTimeType.Begin),
-                        GlobalClass.TruncDateTime(this.dtend.ControlValueDateTime, SOLRIFEN.UI.Global.DateTimeType.End),
+                        GlobalClass.TruncDateTime(this.dtdappdateQ.ControlValueDateTime, SOLRIFEN.UI.Global.DateTimeType.DayBegin),
+                        GlobalClass.TruncDateTime(this.dtend.ControlValueDateTime, SOLRIFEN.UI.Global.DateTimeType.DayEnd),
                         vfinishstate, ndep, billno, this.TransCode, loginKey);
                     dgvMaster.SetDataSource("DO_SelledReturnApply_5", tempList);
                 }

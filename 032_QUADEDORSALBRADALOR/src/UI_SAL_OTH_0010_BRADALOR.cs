@@ -1,3 +1,4 @@
+using System.Collections;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -8,12 +9,10 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
-using MTMSDO;
-using DMS.Common;
-using System.Collections;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.BRADALOR;
 using SOLRIFEN.UI.WorkFLow;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 
 namespace QUADEDOR.SAL.BRADALOR
@@ -21,7 +20,7 @@ namespace QUADEDOR.SAL.BRADALOR
     public partial class UI_SAL_OTH_0010_BRADALOR : MTMF
     {
         //登录用户key
-        private OtherSVC_BRADALORProxy.LoginKey loginKey = new OtherSVC_BRADALORProxy.LoginKey();
+        private QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.LoginKey loginKey = new QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.LoginKey();
 
         //附件类型默认值
         private string vAttachmentType = "Selled";
@@ -37,7 +36,7 @@ namespace QUADEDOR.SAL.BRADALOR
 
         private void MyInit()
         {
-            loginKey = this.GetLoginKey<OtherSVC_BRADALORProxy.LoginKey>();
+            loginKey = this.GetLoginKey<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.LoginKey>();
             // The master and detail keys, plus the foreign key NMAINID, are how the template links
             // detail rows to the selected master.
             MasterKey = "ID"; // DO 中的 Primary Key
@@ -66,11 +65,11 @@ namespace QUADEDOR.SAL.BRADALOR
             cobVFINISHSTATE.BindingSource("SELLEDRETURNAPP");
               // The default range runs from the start of today to now, and the query widens the
               // end to end of day. Opened at 14:30, it covers today from 00:00 to 23:59:59.
-              dtdappdateQ.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.OFF);
+              dtdappdateQ.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
               dtend.ControlValue = GlobalClass.GetSysDate();
 
               this.Load += new EventHandler(UI_SAL_OTH_0010_BRADALOR_Load);
-              this.btnBaseRetrieve.ButtonClick += new EventAndDelegate.ButtonClickeHanlder(btnBaseRetrieve_ButtonClick);
+              this.btnBaseRetrieve.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(btnBaseRetrieve_ButtonClick);
               this.tabControl1.SelectedIndexChanged += new EventHandler(tabControl1_SelectedIndexChanged);
 
               workFlowBar.WFGrid = dgvMaster;
@@ -90,17 +89,17 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             CommonButtons = new ToolButton[]     // 需要显示哪些通用按钮
                 {
-                    ToolButton.buttonSave
-                    , ToolButton.buttonRetrieve
-                    , ToolButton.buttonExport
-                    , ToolButton.buttonExit
-                    , ToolButton.buttonSeeAttachment
+                    ToolButton.Save
+                    , ToolButton.Refresh
+                    , ToolButton.ExportToExcel
+                    , ToolButton.Close
+                    
                 };
 
             SelfDefineButtons = new string[][]
                 {
-                    new string[] {"CheckAttachment"}  //附件
-                };
+                    new string[] {"CheckAttachment"},  //附件
+                    new string[] { "buttonSeeAttachment" } };
         } 
         #endregion
 
@@ -112,22 +111,22 @@ namespace QUADEDOR.SAL.BRADALOR
             bool blnResult = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonRetrieve:
+                case ToolButton.Refresh:
                     RetrieveMasterList();
                     break;
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     // Master changes take precedence. Detail rows are saved only when the master
                     // row is neither added nor modified, so both are never saved in one click.
-                    if (CurrentRowState == ContainerState.ADD || CurrentRowState == ContainerState.MODIFY)
+                    if (CurrentRowState == ContainerState.Add || CurrentRowState == ContainerState.Modify)
                     {
                         return DoSaveMaster();
                     }
-                    if (SlaveryRowState == ContainerState.MODIFY || SlaveryRowState == ContainerState.ADD)
+                    if (SlaveryRowState == ContainerState.Modify || SlaveryRowState == ContainerState.Add)
                     {
                         return DoSaveDetails();
                     }
                     break;
-                case ToolButton.buttonExport:
+                case ToolButton.ExportToExcel:
                     if (dgvMaster.Rows.Count > 0)
                     {
                         try
@@ -168,9 +167,9 @@ namespace QUADEDOR.SAL.BRADALOR
 
         void UI_SAL_OTH_0010_BRADALOR_Load(object sender, EventArgs e)
         {
-            dgvMaster.SetDataSource<OtherSVC_BRADALORProxy.SelledReturnApp>("DO_SelledReturnApply", new List<OtherSVC_BRADALORProxy.SelledReturnApp>());
-            dgvChildBrowse.SetDataSource<OtherSVC_BRADALORProxy.SelledReturnAppD>("DO_SelledReturnApplyD_RO", new List<OtherSVC_BRADALORProxy.SelledReturnAppD>());
-            dgvChildMaintain.SetDataSource<OtherSVC_BRADALORProxy.SelledReturnAppD>("DO_SelledReturnApplyD_RO", new List<OtherSVC_BRADALORProxy.SelledReturnAppD>());
+            dgvMaster.SetDataSource<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.SelledReturnApp>("DO_SelledReturnApply", new List<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.SelledReturnApp>());
+            dgvChildBrowse.SetDataSource<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.SelledReturnAppD>("DO_SelledReturnApplyD_RO", new List<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.SelledReturnAppD>());
+            dgvChildMaintain.SetDataSource<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.SelledReturnAppD>("DO_SelledReturnApplyD_RO", new List<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.SelledReturnAppD>());
             SetToolButtonVisble();
             SetCobVFINISHSTATEQ();
             SetAppInfo();
@@ -183,19 +182,19 @@ namespace QUADEDOR.SAL.BRADALOR
 
         void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
         {
-            OtherSVC_BRADALORProxy.SelledReturnApp wb = new OtherSVC_BRADALORProxy.SelledReturnApp();
+            QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.SelledReturnApp wb = new QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.SelledReturnApp();
             if (tabControl1.SelectedTab == tapBrowse)
             {
                 // On the browse tab, save and upload are hidden. The maintenance tab shows them
                 // and refreshes the edit-area lock for the current record.
-                ChangeToolStripButtonVisible(ToolButton.buttonSave, false);
+                ChangeToolStripButtonVisible(ToolButton.Save, false);
                 ChangeToolStripButtonVisible("UpLoadAttachment", false);
 
                 this.ShowWorkFlowBar = false;
             }
             else
             {
-                ChangeToolStripButtonVisible(ToolButton.buttonSave, true);
+                ChangeToolStripButtonVisible(ToolButton.Save, true);
                 ChangeToolStripButtonVisible("UpLoadAttachment", true);
                 this.ShowWorkFlowBar = true;
                 SetAppInfo();
@@ -222,13 +221,13 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             // Workflow actions are allowed only when the form is in modify state. Setting
             // NeedContinue to false stops the workflow bar from carrying out the clicked action.
-            if (CurrentRowState != ContainerState.MODIFY)
+            if (CurrentRowState != ContainerState.Modify)
             {
                 MessageBoxHelper.MessageBoxWarning("70739");//表单非修改状态！
                 workFlowBar.NeedContinue = false;
                 return;
             }
-            OtherSVC_BRADALORProxy.SelledReturnApp wb = this.GetSingleDC<OtherSVC_BRADALORProxy.SelledReturnApp>();
+            QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.SelledReturnApp wb = this.GetSingleDC<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.SelledReturnApp>();
             if (e.ClickedItem.Name == "09997")//打印按钮
             {
                 return;
@@ -256,7 +255,7 @@ namespace QUADEDOR.SAL.BRADALOR
                     return;
                 }
 
-                using (OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient proxy = ProxyInstance.GetOtherSVC_BRADALORClient())
+                using (QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient proxy = ProxyInstance.GetOtherSVC_BRADALORClient())
                 {
                     try
                     {
@@ -265,9 +264,9 @@ namespace QUADEDOR.SAL.BRADALOR
                         // throws, the error is shown, but DocId and Dtstamp are still taken from
                         // the local object and the action continues.
                         proxy.SaveSelledReturnApp(ref wb, loginKey);
-                        this.SetValueToGrid<OtherSVC_BRADALORProxy.SelledReturnApp>(wb);
+                        this.SetValueToGrid<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.SelledReturnApp>(wb);
 
-                        this.SetValueToUserControl<OtherSVC_BRADALORProxy.SelledReturnApp>(wb);
+                        this.SetValueToUserControl<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.SelledReturnApp>(wb);
                     }
                     catch (Exception ex)
                     {
@@ -298,19 +297,19 @@ namespace QUADEDOR.SAL.BRADALOR
                 // After the workflow step, the new state, timestamp and steps are copied from the
                 // bar back into the grid row. SetAppInfo then re-decides whether the edit area is
                 // enabled.
-                OtherSVC_BRADALORProxy.SelledReturnApp wp = this.GetSingleDC<OtherSVC_BRADALORProxy.SelledReturnApp>();
+                QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.SelledReturnApp wp = this.GetSingleDC<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.SelledReturnApp>();
                 wp.VFINISHSTATE = workFlowBar.Vfinishstate;
                 wp.DTSTAMP = workFlowBar.Dtstamp;
                 wp.VLASTSTEP = workFlowBar.VLastStep;
                 wp.VREADYSTEP = workFlowBar.VReadyStep;
-                this.SetValueToGrid<OtherSVC_BRADALORProxy.SelledReturnApp>(wp);
+                this.SetValueToGrid<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.SelledReturnApp>(wp);
                 this.SetAppInfo();
 
                 this.gpbMaintain.Reset();
             }
         }
 
-        private void SetBeInfoByTransCode(OtherSVC_BRADALORProxy.SelledReturnApp be, ToolStripItemClickedEventArgs e)
+        private void SetBeInfoByTransCode(QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.SelledReturnApp be, ToolStripItemClickedEventArgs e)
         {
             // Approver stamping applies only when the form runs under its own transaction code.
             if (TransCode == "UI_SAL_OTH_0010_BRADALOR")
@@ -332,8 +331,8 @@ namespace QUADEDOR.SAL.BRADALOR
         //根据单据状态设置编辑区域是否可用
         private void SetAppInfo()
         {
-            OtherSVC_BRADALORProxy.SelledReturnApp wb = new OtherSVC_BRADALORProxy.SelledReturnApp();
-            wb = this.GetSingleDC<OtherSVC_BRADALORProxy.SelledReturnApp>();
+            QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.SelledReturnApp wb = new QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.SelledReturnApp();
+            wb = this.GetSingleDC<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.SelledReturnApp>();
             // Status "75" is the only state that opens the edit area, and then only the final
             // opinion box becomes editable. All other states lock the whole group box.
             if (wb.VFINISHSTATE == "75")
@@ -359,7 +358,7 @@ namespace QUADEDOR.SAL.BRADALOR
             {
                 this.gpbMaintain.Enabled = true;
 
-                rtxtvadtopinion5.EditMode = ControlEditMode.Modify;
+                rtxtvadtopinion5.EditMode = ControlEditMode.AnyEdit;
             }
 
         }
@@ -373,8 +372,8 @@ namespace QUADEDOR.SAL.BRADALOR
 
             try
             {
-                List<OtherSVC_BRADALORProxy.SelledReturnAppD> changedList = dgvChildMaintain.GetNewAndModifyRows<OtherSVC_BRADALORProxy.SelledReturnAppD>();
-                List<OtherSVC_BRADALORProxy.SelledReturnAppD> currentList = dgvChildMaintain.GetAllRows<OtherSVC_BRADALORProxy.SelledReturnAppD>();
+                List<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.SelledReturnAppD> changedList = dgvChildMaintain.GetNewAndModifyRows<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.SelledReturnAppD>();
+                List<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.SelledReturnAppD> currentList = dgvChildMaintain.GetAllRows<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.SelledReturnAppD>();
 
                 foreach (var item in changedList)
                 {
@@ -407,9 +406,9 @@ namespace QUADEDOR.SAL.BRADALOR
             }
 
             bool blnResult = false;
-            OtherSVC_BRADALORProxy.SelledReturnApp wb = this.GetSingleDC<OtherSVC_BRADALORProxy.SelledReturnApp>();
+            QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.SelledReturnApp wb = this.GetSingleDC<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.SelledReturnApp>();
 
-            BindingList<OtherSVC_BRADALORProxy.SelledReturnAppD> details = dgvChildMaintain.GetAllRows2<OtherSVC_BRADALORProxy.SelledReturnAppD>();
+            BindingList<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.SelledReturnAppD> details = dgvChildMaintain.GetAllRows2<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.SelledReturnAppD>();
             foreach (var item in details)
             {
 
@@ -420,7 +419,7 @@ namespace QUADEDOR.SAL.BRADALOR
                     item.NMAINID = wb.ID;
                 }
             }
-            using (OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient proxy = ProxyInstance.GetOtherSVC_BRADALORClient())
+            using (QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient proxy = ProxyInstance.GetOtherSVC_BRADALORClient())
             {
                 try
                 {
@@ -430,7 +429,7 @@ namespace QUADEDOR.SAL.BRADALOR
                     {
                         // Rebinding with the returned list shows server-assigned IDs, so a second
                         // save does not re-add them as new rows.
-                        this.dgvChildMaintain.SetDataSource<OtherSVC_BRADALORProxy.SelledReturnAppD>(this.ChildGridDOCode, details, GeneralGrid.DataSourceUpdateMode.OnPropertyChanged);
+                        this.dgvChildMaintain.SetDataSource<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.SelledReturnAppD>(this.ChildGridDOCode, details);
                     }
                 }
                 catch (Exception ex)
@@ -458,17 +457,17 @@ namespace QUADEDOR.SAL.BRADALOR
                 decimal nDepart = qsNDEPQ.ControlValueDecimal;
 
                 string vBillNo = txtVBILLNOQ.ControlValueString;
-                BindingList<OtherSVC_BRADALORProxy.SelledReturnApp> cusDoEBeforeGetList = new BindingList<OtherSVC_BRADALORProxy.SelledReturnApp>();
+                BindingList<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.SelledReturnApp> cusDoEBeforeGetList = new BindingList<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.SelledReturnApp>();
                 
                 WaitingHelper.ShowByRule("10205");
-                using (OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient proxy = ProxyInstance.GetOtherSVC_BRADALORClient())
+                using (QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient proxy = ProxyInstance.GetOtherSVC_BRADALORClient())
                 {
                     // The start date is truncated with OFF and the end date with EON, so both
                     // boundary days are fully included whatever time the pickers hold.
-                    cusDoEBeforeGetList = proxy.GetSelledReturnAppList(GlobalClass.TruncDateTime(dtdappdateQ.ControlValueDateTime, DateTimeType.OFF), 
-                        GlobalClass.TruncDateTime(dtend.ControlValueDateTime, DateTimeType.EON), stringFINISHSTATE,
+                    cusDoEBeforeGetList = proxy.GetSelledReturnAppList(GlobalClass.TruncDateTime(dtdappdateQ.ControlValueDateTime, DateTimeType.DayBegin), 
+                        GlobalClass.TruncDateTime(dtend.ControlValueDateTime, DateTimeType.DayEnd), stringFINISHSTATE,
                         nDepart, vBillNo, TransCode, loginKey);
-                    dgvMaster.SetDataSource<OtherSVC_BRADALORProxy.SelledReturnApp>("DO_SelledReturnApply", cusDoEBeforeGetList);
+                    dgvMaster.SetDataSource<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.SelledReturnApp>("DO_SelledReturnApply", cusDoEBeforeGetList);
                 }
 
             }
@@ -489,17 +488,17 @@ namespace QUADEDOR.SAL.BRADALOR
 
         protected override IList RetrieveDetail(string masterKeyValue)
         {
-            BindingList<OtherSVC_BRADALORProxy.SelledReturnAppD> appD = null;
+            BindingList<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.SelledReturnAppD> appD = null;
             // The cache is checked first, so the service is called only for a master not yet
             // loaded. If the key does not parse, TryParse leaves masterID at 0.
-            appD = this.FindDetailFromCache2<OtherSVC_BRADALORProxy.SelledReturnAppD>(masterKeyValue);
+            appD = this.FindDetailFromCache2<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.SelledReturnAppD>(masterKeyValue);
             if (appD == null)
             {
                 try
                 {
                     decimal masterID;
                     decimal.TryParse(masterKeyValue, out masterID);
-                    using (OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient proxy = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetOtherSVC_BRADALORClient())
+                    using (QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient proxy = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetOtherSVC_BRADALORClient())
                     {
                         appD = proxy.GetSelledReturnAppDList(masterID,loginKey);
                     }
@@ -543,8 +542,8 @@ namespace QUADEDOR.SAL.BRADALOR
                     return false;
                 }
 
-                OtherSVC_BRADALORProxy.SelledReturnApp wb = this.GetSingleDC<OtherSVC_BRADALORProxy.SelledReturnApp>();
-                using (OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient proxy = ProxyInstance.GetOtherSVC_BRADALORClient())
+                QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.SelledReturnApp wb = this.GetSingleDC<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.SelledReturnApp>();
+                using (QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient proxy = ProxyInstance.GetOtherSVC_BRADALORClient())
                 {
                     // Operator, application date and company are filled only for a new record.
                     // Later saves keep the original values.
@@ -557,7 +556,7 @@ namespace QUADEDOR.SAL.BRADALOR
                     blnResult = proxy.SaveSelledReturnApp(ref wb, loginKey);
                     if (blnResult)
                     {
-                        this.SetValueToGrid<OtherSVC_BRADALORProxy.SelledReturnApp>(wb);
+                        this.SetValueToGrid<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.SelledReturnApp>(wb);
                         // The workflow bar is given the saved ID and steps so its buttons match
                         // the stored record.
                         workFlowBar.DocId = wb.ID;
@@ -588,16 +587,16 @@ namespace QUADEDOR.SAL.BRADALOR
                 {
                     return false;
                 }
-                OtherSVC_BRADALORProxy.SelledReturnApp appMaster = new OtherSVC_BRADALORProxy.SelledReturnApp();
+                QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.SelledReturnApp appMaster = new QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.SelledReturnApp();
                 // On the browse tab the record comes from the selected grid row; otherwise it
                 // comes from the maintenance controls.
                 if (tabControl1.SelectedTab == tapBrowse)
                 {
-                    appMaster = this.GetSingleDCFromGrid<OtherSVC_BRADALORProxy.SelledReturnApp>(this.dgvMaster, dgvMaster.CurrentRow.Index);
+                    appMaster = this.GetSingleDCFromGrid<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.SelledReturnApp>(this.dgvMaster, dgvMaster.CurrentRow.Index);
                 }
                 else
                 {
-                    appMaster = this.GetSingleDC<OtherSVC_BRADALORProxy.SelledReturnApp>();
+                    appMaster = this.GetSingleDC<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.SelledReturnApp>();
                 }
 
                 // The attachment form receives the fixed type "Selled", the application ID and its
@@ -622,10 +621,10 @@ namespace QUADEDOR.SAL.BRADALOR
         /// <summary>
         /// 查询子表
         /// </summary>
-        private BindingList<OtherSVC_BRADALORProxy.SelledReturnAppD> SearchDetail(decimal masterID)
+        private BindingList<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.SelledReturnAppD> SearchDetail(decimal masterID)
         {
-            BindingList<OtherSVC_BRADALORProxy.SelledReturnAppD> detail = new BindingList<OtherSVC_BRADALORProxy.SelledReturnAppD>();
-            using (OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient proxy = ProxyInstance.GetOtherSVC_BRADALORClient())
+            BindingList<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.SelledReturnAppD> detail = new BindingList<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.SelledReturnAppD>();
+            using (QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient proxy = ProxyInstance.GetOtherSVC_BRADALORClient())
             {
                 try
                 {

@@ -41,7 +41,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.Load += new EventHandler(UI_SAL_OTH_0011_02_BRADALOR_Load);
         }
 
-        private LoginKey loginKey = new LoginKey();
+        private QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.LoginKey loginKey = new QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.LoginKey();
 
         private UsedReturnApp Be;
 
@@ -54,16 +54,16 @@ namespace QUADEDOR.SAL.BRADALOR
 
         private void UI_SAL_OTH_0011_02_BRADALOR_Load(object sender, EventArgs e)
         {
-            loginKey = this.GetLoginKey<LoginKey>();
+            loginKey = this.GetLoginKey<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.LoginKey>();
             decimal VSalType;
 
-            qsSalType.BindingSource("104448", "nsaltype", "vsaltypetext", "VSalType", loginKey.LanguageCode);
+            qsSalType.BindingSource("104448", new string[] { loginKey.LanguageCode }, "nsaltype", "vsaltypetext", "VSalType");
 
            VSalType = qsSalType.ControlValueDecimal;
 
            // The product list is filtered by the model selected at load time. It is rebound
            // whenever the model changes.
-           qsNproductID.BindingSource("104443", "NProductID", "VProductText", "VProductCode", true,loginKey.LanguageCode, VSalType.ToString());
+           qsNproductID.BindingSource("104443", new string[] { loginKey.LanguageCode, VSalType.ToString() }, "NProductID", "VProductText", "VProductCode", true);
             qsSalType.AfterSelectedData += new TipControlSelectHanlder(qsSalType_AfterSelectedData);
             this.btnRetrieve.ButtonClick+=new ButtonClickeHanlder(btnRetrieve_ButtonClick);
         }
@@ -81,13 +81,13 @@ namespace QUADEDOR.SAL.BRADALOR
             qsNproductID.Clear();
             decimal VSalType;
             VSalType = qsSalType.ControlValueDecimal;
-            qsNproductID.BindingSource("104443", "NProductID", "VProductText", "VProductCode", true, loginKey.LanguageCode, VSalType.ToString());
+            qsNproductID.BindingSource("104443", new string[] { loginKey.LanguageCode, VSalType.ToString() }, "NProductID", "VProductText", "VProductCode", true);
 
         }
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.buttonConfirm, ToolButton.buttonExit };
+            CommonButtons = new ToolButton[] { ToolButton.Confirm, ToolButton.Close };
             SelfDefineButtons = new string[][] { new string[] { "Confirm" } };
         }
 
@@ -95,7 +95,7 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             bool result = true;
             ToolButton currentButton = (ToolButton)itemIndex;
-            if (currentButton != ToolButton.buttonExit)
+            if (currentButton != ToolButton.Close)
             {
                 ///确认
                 if (itemIndex == 91)
@@ -207,7 +207,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 , QUADEDOR.Global.RunTimeInformation.CompanyId.ToString(), QUADEDOR.Global.RunTimeInformation.Language
                    };
 
-                   DataSet DataSetProduct = proxy.GetQueryResultsByQueryID(21531608, parameter, loginKey);
+                   DataSet DataSetProduct = proxy.GetQueryResultsByQueryID(21531608, parameter, GetLoginKey<QUADEDOR.Proxy.QueryTemplate.LoginKey>());
 
                    dgvMaintain.SetDataSource("DO_UsedReturnApplyD", DataSetProduct.Tables[0]);
                    // Runs after SetDataSource, because the VCHOOSE column exists only once the

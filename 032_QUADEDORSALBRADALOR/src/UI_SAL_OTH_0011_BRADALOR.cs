@@ -3,21 +3,21 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using DMS.Model;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Global.Common;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.WorkFLow;
 using QUADEDOR.Common;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
-using QUADEDOR.Global.Common;
 using QUADEDOR.Proxy.BRADALOR;
 using QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy;
 using OtherSVC_BRADALORProxy = QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy;
 using SOLRIFEN.UI.TemplateForms;
+using WaitingHelper = SOLRIFEN.UI.Global.WaitingHelper;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SAL.BRADALOR
 {
@@ -27,7 +27,7 @@ namespace QUADEDOR.SAL.BRADALOR
     /// </summary>
     public partial class UI_SAL_OTH_0011_BRADALOR : MTMF
     {
-        private OtherSVC_BRADALORProxy.LoginKey loginKey = new OtherSVC_BRADALORProxy.LoginKey();
+        private QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.LoginKey loginKey = new QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.LoginKey();
 
         string vAttachmentType = "Used";            // 附件类别 格式（使用模块名称）
         public UI_SAL_OTH_0011_BRADALOR()
@@ -37,7 +37,7 @@ namespace QUADEDOR.SAL.BRADALOR
         }
         private void MyInit()
         {
-            this.loginKey = GetLoginKey<OtherSVC_BRADALORProxy.LoginKey>();
+            this.loginKey = GetLoginKey<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.LoginKey>();
 
             this.MasterKey = "ID";
             this.SlaveryKey = "ID";
@@ -59,7 +59,7 @@ namespace QUADEDOR.SAL.BRADALOR
 
             this.cobVFINISHSTATE.BindingSource("USERETURNAPP");
 
-            this.dtdappdateQ.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate());
+            this.dtdappdateQ.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
             this.dtend.ControlValue = GlobalClass.GetSysDate();
 
             this.Load += new EventHandler(UI_SAL_OTH_0011_BRADALOR_Load);
@@ -82,16 +82,16 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             this.CommonButtons = new ToolButton[]
 			                         	{
-			                         		ToolButton.buAdd,
-			                         		ToolButton.buRefresh,
-			                         		ToolButton.buSave,
-			                         		ToolButton.buDelete,
-			                         		ToolButton.buSubDelete,
-			                         		ToolButton.buPrint,
-			                         		ToolButton.buExit,
-			                         		ToolButton.buExport,
-			                         		ToolButton.buHistory,
-			                         		ToolButton.buAudit
+			                         		ToolButton.Add,
+			                         		ToolButton.Refresh,
+			                         		ToolButton.Save,
+			                         		ToolButton.Delete,
+			                         		ToolButton.SubDelete,
+			                         		ToolButton.Print,
+			                         		ToolButton.Close,
+			                         		ToolButton.ExportToExcel,
+			                         		ToolButton.Log,
+			                         		ToolButton.Check
 			                         	};
             this.SelfDefineButtons = new string[][]{
                                                         new string[] { "AddProductXC" },
@@ -109,15 +109,15 @@ namespace QUADEDOR.SAL.BRADALOR
             bool result = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buAdd:
+                case ToolButton.Add:
                     result = DOAdd();
                     break;
                 // Only the header or the detail lines are saved per click: when the header is in
                 // Add or Modify, pending detail edits stay unsaved until the next Save.
-                case ToolButton.buRefresh:
+                case ToolButton.Refresh:
                     RetrieveMasterList();
                     break;
-                case ToolButton.buSave:
+                case ToolButton.Save:
                     if (this.CurrentRowState == ContainerState.Add || this.CurrentRowState == ContainerState.Modify)
                     {
                         return this.DoSaveMaster();
@@ -127,14 +127,14 @@ namespace QUADEDOR.SAL.BRADALOR
                         return this.DoSaveDetails();
                     }
                     break;
-                case ToolButton.buDelete:
+                case ToolButton.Delete:
                     result = DoDelete();
                     break;
-                case ToolButton.buSubDelete:
+                case ToolButton.SubDelete:
                     result = DoSubDelete();
                     break;
 
-                case ToolButton.buExport:
+                case ToolButton.ExportToExcel:
                     if (this.dgvMaster.Rows.Count > 0)
                     {
                         try
@@ -225,7 +225,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 // numID carries the header ID bound to column "ID"; it is hidden and used as the
                 // cache key for the detail lines.
                 string docwhidvar = numID.ControlValueDecimal.ToString();
-                BindingList<OtherSVC_BRADALORProxy.UsedReturnAppD> details = this.FindDetailFromCache2<OtherSVC_BRADALORProxy.UsedReturnAppD>(docwhidvar);
+                BindingList<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnAppD> details = this.FindDetailFromCache2<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnAppD>(docwhidvar);
                 if (details != null)
                 {
                     switch (strValue)
@@ -236,14 +236,14 @@ namespace QUADEDOR.SAL.BRADALOR
                         case "05": this.ChildGridDOCode = "DO_UsedReturnApplyD"; break;
                         default: this.ChildGridDOCode = "DO_UsedReturnApplyD_RO"; break;
                     }
-                    this.dgvChildMaintain.SetDataSource<OtherSVC_BRADALORProxy.UsedReturnAppD>(this.ChildGridDOCode, details);
+                    this.dgvChildMaintain.SetDataSource<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnAppD>(this.ChildGridDOCode, details);
                 }
             }
             else
             {
                 if (dgvMaster.CurrentRow != null)
                 {
-                    OtherSVC_BRADALORProxy.UsedReturnApp be = this.GetSingleDCFromGrid<OtherSVC_BRADALORProxy.UsedReturnApp>(this.dgvMaster, this.dgvMaster.CurrentRow.Index);
+                    QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnApp be = this.GetSingleDCFromGrid<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnApp>(this.dgvMaster, this.dgvMaster.CurrentRow.Index);
                     if (be.VFINISHSTATE == "00" || be.VFINISHSTATE == "05")
                     {
                         this.EditAreaRo(false);
@@ -267,9 +267,9 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             // Empty lists bind each grid to its column definition before any query, so the columns
             // show and later SetDataSource calls do not start from an unbound grid.
-            this.dgvMaster.SetDataSource<OtherSVC_BRADALORProxy.UsedReturnApp>("DO_UsedReturnApply_1", new List<OtherSVC_BRADALORProxy.UsedReturnApp>());
-            this.dgvChildBrowse.SetDataSource<OtherSVC_BRADALORProxy.UsedReturnAppD>("DO_UsedReturnApplyD", new List<OtherSVC_BRADALORProxy.UsedReturnAppD>());
-            this.dgvChildMaintain.SetDataSource<OtherSVC_BRADALORProxy.UsedReturnAppD>("DO_UsedReturnApplyD", new List<OtherSVC_BRADALORProxy.UsedReturnAppD>());
+            this.dgvMaster.SetDataSource<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnApp>("DO_UsedReturnApply_1", new List<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnApp>());
+            this.dgvChildBrowse.SetDataSource<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnAppD>("DO_UsedReturnApplyD", new List<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnAppD>());
+            this.dgvChildMaintain.SetDataSource<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnAppD>("DO_UsedReturnApplyD", new List<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnAppD>());
             // The maintain area starts disabled until a row is selected or Add is clicked.
             EditAreaRo(true);
             SetCobVFINISHSTATEQ();
@@ -284,35 +284,35 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             // This fresh instance is replaced by GetSingleDC on the maintain tab and is unused on
             // the browse tab.
-            OtherSVC_BRADALORProxy.UsedReturnApp be = new OtherSVC_BRADALORProxy.UsedReturnApp();
+            QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnApp be = new QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnApp();
             if (this.tabControl1.SelectedTab == tapBrowse)
             {
-                this.ChangeToolStripButtonVisible(ToolButton.buSave, false);
-                this.ChangeToolStripButtonVisible(ToolButton.buSubDelete, false);
+                this.ChangeToolStripButtonVisible(ToolButton.Save, false);
+                this.ChangeToolStripButtonVisible(ToolButton.SubDelete, false);
                 this.ChangeToolStripButtonVisible("AddProductXC", false);
                 this.ChangeToolStripButtonVisible("UpLoadAttachment", false);
                 this.ShowWorkFlowBar = false;
             }
             else
             {
-                this.ChangeToolStripButtonVisible(ToolButton.buSave, true);
-                this.ChangeToolStripButtonVisible(ToolButton.buSubAdd, true);
-                this.ChangeToolStripButtonVisible(ToolButton.buSubDelete, true);
-                be = this.GetSingleDC<OtherSVC_BRADALORProxy.UsedReturnApp>();
+                this.ChangeToolStripButtonVisible(ToolButton.Save, true);
+                this.ChangeToolStripButtonVisible(ToolButton.SubAdd, true);
+                this.ChangeToolStripButtonVisible(ToolButton.SubDelete, true);
+                be = this.GetSingleDC<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnApp>();
                 // Upload stays visible in both branches so attachments can still be viewed after
                 // submission; only picking goods depends on the editable states.
                 if (be.VFINISHSTATE == "00" || be.VFINISHSTATE == "05")
                 {
                     this.ChangeToolStripButtonVisible("AddProductXC", true);
                     this.ChangeToolStripButtonVisible("UpLoadAttachment", true);
-                    this.RtxtVRETURNREASON.EditMode = ControlEditMode.ADD;
+                    this.RtxtVRETURNREASON.EditMode = ControlEditMode.NewEdit;
                     this.EditAreaRo(false);
                 }
                 else
                 {
                     this.ChangeToolStripButtonVisible("AddProductXC", false);
                     this.ChangeToolStripButtonVisible("UpLoadAttachment", true);
-                    this.RtxtVRETURNREASON.EditMode = ControlEditMode.READONLY;
+                    this.RtxtVRETURNREASON.EditMode = ControlEditMode.NoEdit;
                     this.EditAreaRo(true);
                 }
                 // Rebinds the detail grid with the editable or read-only definition matching the
@@ -373,15 +373,15 @@ namespace QUADEDOR.SAL.BRADALOR
             {
                 gpbMaintain.Enabled = false;
                 ChangeToolStripButtonVisible("AddProductXC", false);
-                this.ChangeToolStripButtonVisible(ToolButton.buSubDelete, false);
+                this.ChangeToolStripButtonVisible(ToolButton.SubDelete, false);
             }
             else
             {
                 gpbMaintain.Enabled = true;
                 this.ChangeToolStripButtonVisible("AddProductXC", true);
-                this.ChangeToolStripButtonVisible(ToolButton.buSubDelete, true);
-                this.qsNDEPID.EditMode = ControlEditMode.ADD;
-                this.RtxtVRETURNREASON.EditMode = ControlEditMode.ADD;
+                this.ChangeToolStripButtonVisible(ToolButton.SubDelete, true);
+                this.qsNDEPID.EditMode = ControlEditMode.NewEdit;
+                this.RtxtVRETURNREASON.EditMode = ControlEditMode.NewEdit;
             }
         }
         /// <summary>
@@ -392,7 +392,7 @@ namespace QUADEDOR.SAL.BRADALOR
         private void workFlowBar_BeforeToolBarButtonClick(object sender, ToolStripItemClickedEventArgs e)
         {
             // Workflow actions act on the saved record, so any unsaved header edit blocks them.
-            if (this.CurrentRowState != ContainerState.Browse)
+            if (this.CurrentRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("70739");
                 this.workFlowBar.NeedContinue = false;
@@ -400,9 +400,9 @@ namespace QUADEDOR.SAL.BRADALOR
             }
             else
             {
-                OtherSVC_BRADALORProxy.UsedReturnApp be = this.GetSingleDC<OtherSVC_BRADALORProxy.UsedReturnApp>();
+                QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnApp be = this.GetSingleDC<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnApp>();
                 //检查是否存在退库物料
-                BindingList<OtherSVC_BRADALORProxy.UsedReturnAppD> details = this.FindDetailFromCache2<OtherSVC_BRADALORProxy.UsedReturnAppD>(be.ID.ToString());
+                BindingList<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnAppD> details = this.FindDetailFromCache2<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnAppD>(be.ID.ToString());
                 // An application with no detail lines cannot enter the workflow.
                 if (details == null || details.Count == 0)
                 {
@@ -427,7 +427,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 {
                     this.SetBeInfoByTransCode(be, e);
 
-                    using (OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient client = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetOtherSVC_BRADALORClient())
+                    using (QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient client = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetOtherSVC_BRADALORClient())
                     {
                         try
                         {
@@ -466,7 +466,7 @@ namespace QUADEDOR.SAL.BRADALOR
             {
                 return;
             }
-            OtherSVC_BRADALORProxy.UsedReturnApp be = this.GetSingleDC<OtherSVC_BRADALORProxy.UsedReturnApp>();
+            QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnApp be = this.GetSingleDC<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnApp>();
             // The workflow bar holds the state, timestamp and steps after the action; copying them
             // back keeps the grid row from going stale for the next save.
             be.VFINISHSTATE = this.workFlowBar.Vfinishstate;
@@ -493,7 +493,7 @@ namespace QUADEDOR.SAL.BRADALOR
         /// 根据界面的TransCode设置Be的相关信息
         /// </summary>
         /// <param name="be"></param>
-        private void SetBeInfoByTransCode(OtherSVC_BRADALORProxy.UsedReturnApp be, ToolStripItemClickedEventArgs e)
+        private void SetBeInfoByTransCode(QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnApp be, ToolStripItemClickedEventArgs e)
         {
             if (this.TransCode == "UI_SAL_OTH_0011_BRADALOR")
             {
@@ -524,10 +524,10 @@ namespace QUADEDOR.SAL.BRADALOR
 
             bool result = false;
 
-            OtherSVC_BRADALORProxy.UsedReturnApp be = this.GetSingleDC<OtherSVC_BRADALORProxy.UsedReturnApp>();
+            QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnApp be = this.GetSingleDC<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnApp>();
 
-            BindingList<OtherSVC_BRADALORProxy.UsedReturnAppD> details = this.dgvChildMaintain.GetAllRows2<OtherSVC_BRADALORProxy.UsedReturnAppD>();
-            foreach (OtherSVC_BRADALORProxy.UsedReturnAppD de in details)
+            BindingList<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnAppD> details = this.dgvChildMaintain.GetAllRows2<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnAppD>();
+            foreach (QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnAppD de in details)
             {
                 // Only new lines (ID 0) get the header ID as their foreign key; existing lines
                 // keep theirs.
@@ -536,7 +536,7 @@ namespace QUADEDOR.SAL.BRADALOR
                     de.NMAINID = be.ID;
                 }
             }
-            using (OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient client = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetOtherSVC_BRADALORClient())
+            using (QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient client = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetOtherSVC_BRADALORClient())
             {
                 try
                 {
@@ -545,7 +545,7 @@ namespace QUADEDOR.SAL.BRADALOR
                     result = client.SaveUsedReturnAppDList(ref details, this.loginKey);
                     if (result)
                     {
-                        this.dgvChildMaintain.SetDataSource<OtherSVC_BRADALORProxy.UsedReturnAppD>(this.ChildGridDOCode, details);
+                        this.dgvChildMaintain.SetDataSource<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnAppD>(this.ChildGridDOCode, details);
                     }
                 }
                 catch (Exception exp)
@@ -564,9 +564,9 @@ namespace QUADEDOR.SAL.BRADALOR
             {
                 // Only new or changed lines are checked; untouched lines with a zero quantity
                 // pass.
-                List<OtherSVC_BRADALORProxy.UsedReturnAppD> acRows = this.dgvChildMaintain.GetNewAndModifyRows<OtherSVC_BRADALORProxy.UsedReturnAppD>();
-                List<OtherSVC_BRADALORProxy.UsedReturnAppD> allRows = this.dgvChildMaintain.GetAllRows<OtherSVC_BRADALORProxy.UsedReturnAppD>();
-                foreach (OtherSVC_BRADALORProxy.UsedReturnAppD de in acRows)
+                List<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnAppD> acRows = this.dgvChildMaintain.GetNewAndModifyRows<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnAppD>();
+                List<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnAppD> allRows = this.dgvChildMaintain.GetAllRows<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnAppD>();
+                foreach (QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnAppD de in acRows)
                 {
                     // A return quantity of zero or less rejects the whole save on the first such
                     // line.
@@ -605,17 +605,17 @@ namespace QUADEDOR.SAL.BRADALOR
 
                 string vbillno = this.txtVBILLNOQ.ControlValueString;       //申请单号
 
-                BindingList<OtherSVC_BRADALORProxy.UsedReturnApp> queryBLL = new BindingList<OtherSVC_BRADALORProxy.UsedReturnApp>();
+                BindingList<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnApp> queryBLL = new BindingList<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnApp>();
 
                 WaitingHelper.ShowByRule("10205");
-                using (OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient client = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetOtherSVC_BRADALORClient())
+                using (QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient client = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetOtherSVC_BRADALORClient())
                 {
                     // The start date is truncated to the start of its day and the end date to the
                     // end of its day, so both whole days are included.
-                    queryBLL = client.GetUsedReturnAppList(dtdappdateQ.ControlValueDateTime.TruncDateTime(DateTimeType.StartTime), dtend.ControlValueDateTime.TruncDateTime(DateTimeType.EndTime),
+                    queryBLL = client.GetUsedReturnAppList(GlobalClass.TruncDateTime(dtdappdateQ.ControlValueDateTime, DateTimeType.DayBegin), GlobalClass.TruncDateTime(dtend.ControlValueDateTime, DateTimeType.DayEnd),
                                         vfinishstate, ndeptID, vbillno, this.TransCode, this.loginKey);
 
-                    this.dgvMaster.SetDataSource<OtherSVC_BRADALORProxy.UsedReturnApp>("DO_UsedReturnApply_1", queryBLL);
+                    this.dgvMaster.SetDataSource<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnApp>("DO_UsedReturnApply_1", queryBLL);
                 }
             }
             catch (Exception exp)
@@ -639,7 +639,7 @@ namespace QUADEDOR.SAL.BRADALOR
         protected override IList RetrieveDetail(string masterKeyValue)
         {
             // Cached detail lines are used first; the service is called only on a cache miss.
-            BindingList<OtherSVC_BRADALORProxy.UsedReturnAppD> detailDcs = this.FindDetailFromCache2<OtherSVC_BRADALORProxy.UsedReturnAppD>(masterKeyValue);
+            BindingList<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnAppD> detailDcs = this.FindDetailFromCache2<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnAppD>(masterKeyValue);
             if (detailDcs == null)
             {
                 try
@@ -647,7 +647,7 @@ namespace QUADEDOR.SAL.BRADALOR
                     decimal id;
                     // The TryParse result is ignored: a key that does not parse queries with ID 0.
                     decimal.TryParse(masterKeyValue, out id);
-                    using (OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient client = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetOtherSVC_BRADALORClient())
+                    using (QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient client = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetOtherSVC_BRADALORClient())
                     {
                         detailDcs = client.GetUsedReturnAppDList(id, this.loginKey);
                     }
@@ -659,7 +659,7 @@ namespace QUADEDOR.SAL.BRADALOR
             }
             if (detailDcs != null)
             {
-                this.SetDataSourceToChildBrowse<OtherSVC_BRADALORProxy.UsedReturnAppD>(this.ChildGridDOCode, detailDcs);
+                this.SetDataSourceToChildBrowse<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnAppD>(this.ChildGridDOCode, detailDcs);
             }
             return detailDcs;
         }
@@ -674,13 +674,13 @@ namespace QUADEDOR.SAL.BRADALOR
 
             // New detail rows are allowed only when the header and details are both in Browse,
             // i.e. saved.
-            if (this.CurrentRowState != ContainerState.Browse || this.SlaveryRowState != ContainerState.Browse)
+            if (this.CurrentRowState != ContainerState.NotModify || this.SlaveryRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("11228");
                 return false;
             }
 
-            OtherSVC_BRADALORProxy.UsedReturnApp be = this.GetSingleDC<OtherSVC_BRADALORProxy.UsedReturnApp>();
+            QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnApp be = this.GetSingleDC<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnApp>();
             switch (be.VFINISHSTATE)
             {
                 case "00":
@@ -717,9 +717,9 @@ namespace QUADEDOR.SAL.BRADALOR
                     return false;
                 }
 
-                OtherSVC_BRADALORProxy.UsedReturnApp currentDr = this.GetSingleDC<OtherSVC_BRADALORProxy.UsedReturnApp>();
+                QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnApp currentDr = this.GetSingleDC<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnApp>();
 
-                OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient proxy = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetOtherSVC_BRADALORClient();
+                QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient proxy = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetOtherSVC_BRADALORClient();
 
                 using (proxy)
                 {
@@ -737,7 +737,7 @@ namespace QUADEDOR.SAL.BRADALOR
                     succeed = proxy.SaveUsedReturnApp(ref currentDr, this.loginKey);
                     if (succeed)
                     {
-                        this.SetValueToGrid<OtherSVC_BRADALORProxy.UsedReturnApp>(currentDr);
+                        this.SetValueToGrid<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnApp>(currentDr);
                         this.workFlowBar.DocId = currentDr.ID;
                         this.workFlowBar.VReadyStep = currentDr.VREADYSTEP;
                         this.workFlowBar.VLastStep = currentDr.VLASTSTEP;
@@ -763,17 +763,17 @@ namespace QUADEDOR.SAL.BRADALOR
         private void SetAppInfo()
         {
             this.MaintainContainer.FirstFocusControl = qsNDEPID;//设置默认焦点
-            OtherSVC_BRADALORProxy.UsedReturnApp be = new OtherSVC_BRADALORProxy.UsedReturnApp();
-            be = this.GetSingleDC<OtherSVC_BRADALORProxy.UsedReturnApp>();
+            QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnApp be = new QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnApp();
+            be = this.GetSingleDC<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnApp>();
             // The return reason can be typed only in editable states "00" and "05".
             if (be.VFINISHSTATE == "00" || be.VFINISHSTATE == "05")
             {
-                this.RtxtVRETURNREASON.EditMode = ControlEditMode.ADD;
+                this.RtxtVRETURNREASON.EditMode = ControlEditMode.NewEdit;
                 RtxtVRETURNREASON.ImeMode = System.Windows.Forms.ImeMode.HangulFull;
             }
             else
             {
-                this.RtxtVRETURNREASON.EditMode = ControlEditMode.READONLY;
+                this.RtxtVRETURNREASON.EditMode = ControlEditMode.NoEdit;
             }
         }
 
@@ -782,8 +782,8 @@ namespace QUADEDOR.SAL.BRADALOR
         /// </summary>
         private void SetChildGridRO()
         {
-            OtherSVC_BRADALORProxy.UsedReturnApp be = this.GetSingleDC<OtherSVC_BRADALORProxy.UsedReturnApp>();
-            BindingList<OtherSVC_BRADALORProxy.UsedReturnAppD> details1 = this.FindDetailFromCache2<OtherSVC_BRADALORProxy.UsedReturnAppD>(be.ID.ToString());
+            QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnApp be = this.GetSingleDC<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnApp>();
+            BindingList<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnAppD> details1 = this.FindDetailFromCache2<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnAppD>(be.ID.ToString());
             // With no cached lines for this header, the grid keeps its current definition and
             // data.
             if (details1 != null)
@@ -796,7 +796,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 {
                     this.ChildGridDOCode = "DO_UsedReturnApplyD_RO";
                 }
-                this.dgvChildMaintain.SetDataSource<OtherSVC_BRADALORProxy.UsedReturnAppD>(this.ChildGridDOCode, details1);
+                this.dgvChildMaintain.SetDataSource<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnAppD>(this.ChildGridDOCode, details1);
             }
         }
         /// <summary>
@@ -811,17 +811,17 @@ namespace QUADEDOR.SAL.BRADALOR
                 {
                     return false;
                 }
-                OtherSVC_BRADALORProxy.UsedReturnApp be = new OtherSVC_BRADALORProxy.UsedReturnApp();
+                QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnApp be = new QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnApp();
 
                 if (this.tabControl1.SelectedTab == tapBrowse)
                 {
                     // On the browse tab the row pending deletion comes from ToBeDeletedRowIndex
                     // instead of the current row.
-                    be = this.dgvMaster.GetSingleDCFromGrid<OtherSVC_BRADALORProxy.UsedReturnApp>(this.ToBeDeletedRowIndex);
+                    be = this.dgvMaster.GetSingleDCFromGrid<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnApp>(this.ToBeDeletedRowIndex);
                 }
                 else
                 {
-                    be = this.GetSingleDC<OtherSVC_BRADALORProxy.UsedReturnApp>();
+                    be = this.GetSingleDC<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnApp>();
                 }
 
                 // Unsaved applications and those outside states "00" and "05" show the same
@@ -837,7 +837,7 @@ namespace QUADEDOR.SAL.BRADALOR
                     return false;
                 }
 
-                using (OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient client = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetOtherSVC_BRADALORClient())
+                using (QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient client = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetOtherSVC_BRADALORClient())
                 {
                     success = client.DeleteUsedReturnApp(be, this.loginKey);
                 }
@@ -859,8 +859,8 @@ namespace QUADEDOR.SAL.BRADALOR
             {
                 // No state check is done here; EditAreaRo hides this button outside the editable
                 // states.
-                OtherSVC_BRADALORProxy.UsedReturnAppD de = this.GetDCFromGrid<OtherSVC_BRADALORProxy.UsedReturnAppD>();
-                using (OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient client = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetOtherSVC_BRADALORClient())
+                QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnAppD de = this.GetDCFromGrid<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnAppD>();
+                using (QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient client = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetOtherSVC_BRADALORClient())
                 {
                     success = client.DeleteUsedReturnAppD(de, this.loginKey);
                 }
@@ -890,14 +890,14 @@ namespace QUADEDOR.SAL.BRADALOR
                     return false;
                 }
                 //获取主信息
-                OtherSVC_BRADALORProxy.UsedReturnApp be = new OtherSVC_BRADALORProxy.UsedReturnApp();
+                QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnApp be = new QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnApp();
                 if (this.tabControl1.SelectedTab == tapBrowse)
                 {
-                    be = this.GetSingleDCFromGrid<OtherSVC_BRADALORProxy.UsedReturnApp>(this.dgvMaster,this.dgvMaster.CurrentRow.Index);
+                    be = this.GetSingleDCFromGrid<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnApp>(this.dgvMaster,this.dgvMaster.CurrentRow.Index);
                 }
                 else
                 {
-                    be = this.GetSingleDC<OtherSVC_BRADALORProxy.UsedReturnApp>();
+                    be = this.GetSingleDC<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnApp>();
                 }
 
                 decimal docwhidvar = be.ID;//数据ID
@@ -932,7 +932,7 @@ namespace QUADEDOR.SAL.BRADALOR
         private bool SubAddClick()
         {
             bool succeed = true;
-            OtherSVC_BRADALORProxy.UsedReturnApp Master_DC = this.GetSingleDC<OtherSVC_BRADALORProxy.UsedReturnApp>();
+            QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnApp Master_DC = this.GetSingleDC<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnApp>();
             //先判断主表是否已保存：没有返回
             if (Master_DC.ID == 0)
             {
@@ -951,8 +951,8 @@ namespace QUADEDOR.SAL.BRADALOR
             if (subIncreaseChoose.ShowDialog() == DialogResult.OK)
             {
                 //获取选择画面返回的数据 //重新取从表的数据 
-                BindingList<OtherSVC_BRADALORProxy.UsedReturnAppD> details = subIncreaseChoose.Details;
-                using (OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient client = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetOtherSVC_BRADALORClient())
+                BindingList<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnAppD> details = subIncreaseChoose.Details;
+                using (QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient client = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetOtherSVC_BRADALORClient())
                 {
                     try
                     {
@@ -960,7 +960,7 @@ namespace QUADEDOR.SAL.BRADALOR
                         // of reusing the returned list.
                         if (client.SaveUsedReturnAppDList(ref details, this.loginKey))
                         {
-                            this.dgvChildMaintain.SetDataSource<OtherSVC_BRADALORProxy.UsedReturnAppD>(this.ChildGridDOCode, SearchDetail(Master_DC.ID));
+                            this.dgvChildMaintain.SetDataSource<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnAppD>(this.ChildGridDOCode, SearchDetail(Master_DC.ID));
                             //保存成功提示
                             MessageBoxHelper.MessageBoxOK("12051", "保存成功！");
                         }
@@ -976,11 +976,11 @@ namespace QUADEDOR.SAL.BRADALOR
             return succeed;
 
         }
-        private BindingList<OtherSVC_BRADALORProxy.UsedReturnAppD> SearchDetail(decimal masterID)
+        private BindingList<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnAppD> SearchDetail(decimal masterID)
         {
-            BindingList<OtherSVC_BRADALORProxy.UsedReturnAppD> details = new BindingList<OtherSVC_BRADALORProxy.UsedReturnAppD>();
+            BindingList<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnAppD> details = new BindingList<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnAppD>();
             // On a service error an empty list is returned and bound to the browse grid.
-            using (OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient client = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetOtherSVC_BRADALORClient())
+            using (QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient client = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetOtherSVC_BRADALORClient())
             {
                 try
                 {
@@ -991,7 +991,7 @@ namespace QUADEDOR.SAL.BRADALOR
                     MessageBoxHelper.MessageBoxError(this, exp);
                 }
             }
-            this.SetDataSourceToChildBrowse<OtherSVC_BRADALORProxy.UsedReturnAppD>(this.ChildGridDOCode, details);
+            this.SetDataSourceToChildBrowse<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnAppD>(this.ChildGridDOCode, details);
             return details;
         }
         //增行代码E------------------------------------------

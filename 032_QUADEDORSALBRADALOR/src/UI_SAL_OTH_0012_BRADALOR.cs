@@ -17,7 +17,7 @@ namespace QUADEDOR.SAL.BRADALOR
     /// </summary>
     public partial class UI_SAL_OTH_0012_BRADALOR : MTMF
     {
-        OtherSVC_BRADALORProxy.LoginKey loginKey = new OtherSVC_BRADALORProxy.LoginKey();
+        QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.LoginKey loginKey = new QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.LoginKey();
 
         /// <summary>
         /// 用于上传附件用
@@ -33,7 +33,7 @@ namespace QUADEDOR.SAL.BRADALOR
 
         private void MyInit()
         {
-            loginKey = GetLoginKey<OtherSVC_BRADALORProxy.LoginKey>();
+            loginKey = GetLoginKey<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.LoginKey>();
             //给主Grid设置使用的拉明表名利主键列名
             this.MasterKey = "ID";
             this.SlaveryKey = "ID";
@@ -54,7 +54,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVFINISHSTATEQ.FilterControlValue = new string[] { "10", "20", "30", "40" };
             this.cobVFINISHSTATEQ.BindingSource("USERETURNAPP", true);
             this.cobVFINISHSTATE.BindingSource("USERETURNAPP");
-            dtdappdateQ.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBeginDateTime);
+            dtdappdateQ.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
             dtend.ControlValue = GlobalClass.GetSysDate();
             this.Load += new EventHandler(UI_SAL_OTH_0012_BRADALOR_Load);
             this.btnBaseRetrieve.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(btnBaseRetrieve_ButtonClick);
@@ -80,11 +80,11 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             //底层会自动判断当前插入的Button集，会智能插入需要的Button。
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { 
-                SOLRIFEN.UI.Common.ToolButton.ButtonNew, 
-                SOLRIFEN.UI.Common.ToolButton.ButtonQuery, 
-                SOLRIFEN.UI.Common.ToolButton.ButtonExcelOut, 
-                SOLRIFEN.UI.Common.ToolButton.ButtonSave, 
-                SOLRIFEN.UI.Common.ToolButton.ButtonUpLoadAttachment
+                SOLRIFEN.UI.Common.ToolButton.Add, 
+                SOLRIFEN.UI.Common.ToolButton.Refresh, 
+                SOLRIFEN.UI.Common.ToolButton.ExportToExcel, 
+                SOLRIFEN.UI.Common.ToolButton.Save, 
+                SOLRIFEN.UI.Common.ToolButton.Import
             };
             //自定义按钮根据需要调整
             this.SelfDefineButtons = new string[][] { 
@@ -105,19 +105,19 @@ namespace QUADEDOR.SAL.BRADALOR
             // upload-attachment button.
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
-                case SOLRIFEN.UI.Common.ToolButton.ButtonQuery:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     this.RetrieveMasterList();//按钮查询
                     break;
 
-                case SOLRIFEN.UI.Common.ToolButton.ButtonSave:
+                case SOLRIFEN.UI.Common.ToolButton.Save:
                     // A save writes either the master record or the detail lines, never both in
                     // one click. The master takes precedence whenever it is appended or modified,
                     // so pending line edits wait for a second save.
-                    if (this.CurrentRowState == ContainerState.Append || this.CurrentRowState == ContainerState.Modify)
+                    if (this.CurrentRowState == ContainerState.Add || this.CurrentRowState == ContainerState.Modify)
                     {
                         return this.DoSaveMaster();
                     }
-                    else if (this.SlaveryRowState == ContainerState.Append || this.SlaveryRowState == ContainerState.Modify)
+                    else if (this.SlaveryRowState == ContainerState.Add || this.SlaveryRowState == ContainerState.Modify)
                     {
                         return this.DoSaveDetails();
                     }
@@ -127,7 +127,7 @@ namespace QUADEDOR.SAL.BRADALOR
                         // contacting the service.
                         return bflag;
                     }
-                case SOLRIFEN.UI.Common.ToolButton.ButtonExcelOut:
+                case SOLRIFEN.UI.Common.ToolButton.ExportToExcel:
                     if (this.dgvMaster.Rows.Count > 0)
                     {
                         try
@@ -173,9 +173,9 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             // The grids are bound to empty lists with their display object codes, so their columns
             // exist before any query is run.
-            this.dgvMaster.SetDataSource("DO_UsedReturnApply_2", new List<OtherSVC_BRADALORProxy.UsedReturnApp>());
-            this.dgvChildBrowse.SetDataSource("DO_UsedReturnApplyD_RO", new List<OtherSVC_BRADALORProxy.UsedReturnAppD>());
-            this.dgvChildMaintain.SetDataSource("DO_UsedReturnApplyD_RO", new List<OtherSVC_BRADALORProxy.UsedReturnAppD>());
+            this.dgvMaster.SetDataSource("DO_UsedReturnApply_2", new List<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnApp>());
+            this.dgvChildBrowse.SetDataSource("DO_UsedReturnApplyD_RO", new List<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnAppD>());
+            this.dgvChildMaintain.SetDataSource("DO_UsedReturnApplyD_RO", new List<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnAppD>());
             SetToolButtonVisble();
             SetCobVFINISHSTATEQ();
             SetAppInfo();
@@ -201,18 +201,18 @@ namespace QUADEDOR.SAL.BRADALOR
         /// <param name="e"></param>
         void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
         {
-            OtherSVC_BRADALORProxy.UsedReturnApp be = new OtherSVC_BRADALORProxy.UsedReturnApp();
+            QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnApp be = new QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnApp();
             // The Browse tab hides Save, attachment upload and the workflow bar. Switching to the
             // Maintain tab shows them again and reapplies the state-based locking for the current
             // record.
             if (this.tabControl1.SelectedTab == this.tapBrowse)
             {
-                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.ButtonSave, false);
+                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Save, false);
                 this.ChangeToolStripButtonVisible("UpLoadAttachment", false);
                 base.ShowWorkFlowBar = false;
                 return;
             }
-            this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.ButtonSave, true);
+            this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Save, true);
             this.ChangeToolStripButtonVisible("UpLoadAttachment", true);
             base.ShowWorkFlowBar = true;
             SetAppInfo();
@@ -253,13 +253,13 @@ namespace QUADEDOR.SAL.BRADALOR
             // Workflow actions are refused while the record is being appended or modified. Setting
             // NeedContinue to false stops the workflow bar from running its own action after this
             // handler returns.
-            if (this.CurrentRowState != ContainerState.Browse)
+            if (this.CurrentRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("70739");
                 this.workFlowBar.NeedContinue = false;
                 return;
             }
-            OtherSVC_BRADALORProxy.UsedReturnApp be = this.GetSingleDC<OtherSVC_BRADALORProxy.UsedReturnApp>();
+            QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnApp be = this.GetSingleDC<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnApp>();
 
             // Items named "09997" and the item titled "任务列表" skip the opinion check and the save
             // below. Every other workflow button first persists the record so the workflow acts on
@@ -288,7 +288,7 @@ namespace QUADEDOR.SAL.BRADALOR
                     }
 
                     //验证通过更新界面或更新数据库状态 并刷新界面
-                    using (OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient otherClient = ProxyInstance.GetOtherSVC_BRADALORClient())
+                    using (QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient otherClient = ProxyInstance.GetOtherSVC_BRADALORClient())
                     {
                         try
                         {
@@ -337,7 +337,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 if (e.ClickedItem.Text == "任务列表")
                     return;
 
-                OtherSVC_BRADALORProxy.UsedReturnApp be = this.GetSingleDC<OtherSVC_BRADALORProxy.UsedReturnApp>();
+                QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnApp be = this.GetSingleDC<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnApp>();
                 be.VFINISHSTATE = this.workFlowBar.Vfinishstate;
                 be.DTSTAMP = this.workFlowBar.Dtstamp;
                 be.VLASTSTEP = this.workFlowBar.VLastStep;
@@ -354,7 +354,7 @@ namespace QUADEDOR.SAL.BRADALOR
         /// 设置审核界面BE属性对应赋值（一级审核人信息）
         /// </summary>
         /// <param name="be"></param>
-        private void SetBeInfoByTransCode(OtherSVC_BRADALORProxy.UsedReturnApp be, ToolStripItemClickedEventArgs e)
+        private void SetBeInfoByTransCode(QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnApp be, ToolStripItemClickedEventArgs e)
         {
             // The approver fields are touched only when the form runs under its own transaction
             // code. Under any other code the record is saved with whatever approver values it
@@ -387,8 +387,8 @@ namespace QUADEDOR.SAL.BRADALOR
         /// </summary>
         private void SetAppInfo()
         {
-            OtherSVC_BRADALORProxy.UsedReturnApp be = new OtherSVC_BRADALORProxy.UsedReturnApp();
-            be = this.GetSingleDC<OtherSVC_BRADALORProxy.UsedReturnApp>();
+            QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnApp be = new QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnApp();
+            be = this.GetSingleDC<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnApp>();
             // Only states "10" and "20" leave the edit area enabled, and in those states the
             // department opinion box is set read-only. Every other state, including a record with
             // no state, disables the whole edit area.
@@ -417,7 +417,7 @@ namespace QUADEDOR.SAL.BRADALOR
             else
             {
                 this.gpbMaintain.Enabled = true;
-                rtxtvadtopinion1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+                rtxtvadtopinion1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
         }
         #endregion
@@ -433,12 +433,12 @@ namespace QUADEDOR.SAL.BRADALOR
             try
             {
                 //获取Grid中新增与经过修改的新的DC数据。
-                List<OtherSVC_BRADALORProxy.UsedReturnAppD> details = this.dgvChildMaintain.GetNewAndModifyRows<OtherSVC_BRADALORProxy.UsedReturnAppD>();
+                List<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnAppD> details = this.dgvChildMaintain.GetNewAndModifyRows<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnAppD>();
                 //获取Grid中所有的DC数据
-                List<OtherSVC_BRADALORProxy.UsedReturnAppD> allDetails = this.dgvChildMaintain.GetAllRows<OtherSVC_BRADALORProxy.UsedReturnAppD>();
+                List<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnAppD> allDetails = this.dgvChildMaintain.GetAllRows<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnAppD>();
 
                 //进行逐条验证
-                foreach (OtherSVC_BRADALORProxy.UsedReturnAppD detail in details)
+                foreach (QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnAppD detail in details)
                 {
                     if (bflag == false)
                     {
@@ -466,13 +466,13 @@ namespace QUADEDOR.SAL.BRADALOR
                 return false;
             }
             bool isSave = false;
-            OtherSVC_BRADALORProxy.UsedReturnApp be = this.GetSingleDC<OtherSVC_BRADALORProxy.UsedReturnApp>();
-            BindingList<OtherSVC_BRADALORProxy.UsedReturnAppD> beList = this.dgvChildMaintain.GetAllRows2<OtherSVC_BRADALORProxy.UsedReturnAppD>();
+            QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnApp be = this.GetSingleDC<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnApp>();
+            BindingList<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnAppD> beList = this.dgvChildMaintain.GetAllRows2<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnAppD>();
 
             // New lines, those with ID 0, are linked to the current master before saving. Lines
             // that already have an ID keep their stored NMAINID. A master that has never been
             // saved would give new lines an NMAINID of 0.
-            foreach (OtherSVC_BRADALORProxy.UsedReturnAppD ds in beList)
+            foreach (QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnAppD ds in beList)
             {
                 if (ds.ID == 0)
                 {
@@ -480,7 +480,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 }
             }
 
-            using (OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient otherClient = ProxyInstance.GetOtherSVC_BRADALORClient())
+            using (QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient otherClient = ProxyInstance.GetOtherSVC_BRADALORClient())
             {
                 try
                 {
@@ -524,16 +524,16 @@ namespace QUADEDOR.SAL.BRADALOR
                 decimal operator1 = qsOperator.ControlValueDecimal;
                 decimal iDept = qsNDEPQ.ControlValueDecimal;
                 string bill = txtVBILLNOQ.ControlValueString;
-                BindingList<OtherSVC_BRADALORProxy.UsedReturnApp> listDCAll = new BindingList<OtherSVC_BRADALORProxy.UsedReturnApp>();
+                BindingList<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnApp> listDCAll = new BindingList<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnApp>();
                 SOLRIFEN.UI.Global.WaitingHelper.ShowByRule("10205");
-                using (OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient otherClient = ProxyInstance.GetOtherSVC_BRADALORClient())
+                using (QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient otherClient = ProxyInstance.GetOtherSVC_BRADALORClient())
                 {
                     // The start date is truncated to the beginning of its day and the end date to
                     // the end of its day, so both boundary days are included in full. qsOperator
                     // is read above but is not passed to the query.
                     listDCAll = otherClient.GetUsedReturnAppList
-                        (GlobalClass.TruncDateTime(dtdappdateQ.ControlValueDateTime, DateTimeType.BeginDateTime),
-                         GlobalClass.TruncDateTime(dtend.ControlValueDateTime, DateTimeType.EndDateTime), iStatus, iDept, bill,
+                        (GlobalClass.TruncDateTime(dtdappdateQ.ControlValueDateTime, DateTimeType.DayBegin),
+                         GlobalClass.TruncDateTime(dtend.ControlValueDateTime, DateTimeType.DayEnd), iStatus, iDept, bill,
                     this.TransCode, loginKey);
                     this.dgvMaster.SetDataSource("DO_UsedReturnApply_2", listDCAll);
                 }
@@ -556,7 +556,7 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             // Detail lines come from the base form's cache when they are present there. Otherwise
             // they are fetched from the service.
-            BindingList<OtherSVC_BRADALORProxy.UsedReturnAppD> beList = FindDetailFromCache2<OtherSVC_BRADALORProxy.UsedReturnAppD>(masterKeyValue);
+            BindingList<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnAppD> beList = FindDetailFromCache2<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnAppD>(masterKeyValue);
             if (beList == null)
             {
                 try
@@ -565,7 +565,7 @@ namespace QUADEDOR.SAL.BRADALOR
                     // If masterKeyValue does not parse, TryParse leaves LMainID at 0 and lines for
                     // master ID 0 are requested.
                     decimal.TryParse(masterKeyValue, out LMainID);
-                    using (OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient otherClient = ProxyInstance.GetOtherSVC_BRADALORClient())
+                    using (QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient otherClient = ProxyInstance.GetOtherSVC_BRADALORClient())
                     {
                         beList = otherClient.GetUsedReturnAppDList(LMainID, loginKey);
                     }
@@ -610,8 +610,8 @@ namespace QUADEDOR.SAL.BRADALOR
                     return false;
                 }
 
-                OtherSVC_BRADALORProxy.UsedReturnApp be = this.GetSingleDC<OtherSVC_BRADALORProxy.UsedReturnApp>();
-                using (OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient otherClient = ProxyInstance.GetOtherSVC_BRADALORClient())
+                QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnApp be = this.GetSingleDC<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnApp>();
+                using (QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient otherClient = ProxyInstance.GetOtherSVC_BRADALORClient())
                 {
                     // The operator, application date and company are set only for a new record.
                     // Later saves keep the values first stored.
@@ -661,16 +661,16 @@ namespace QUADEDOR.SAL.BRADALOR
                 }
                 else
                 {
-                    OtherSVC_BRADALORProxy.UsedReturnApp be = new OtherSVC_BRADALORProxy.UsedReturnApp();
+                    QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnApp be = new QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnApp();
                     // On the Browse tab the record comes from the selected grid row. On the
                     // Maintain tab it comes from the bound edit controls.
                     if (this.tabControl1.SelectedTab == tapBrowse)
                     {
-                        be = this.GetSingleDCFromGrid<OtherSVC_BRADALORProxy.UsedReturnApp>(this.dgvMaster, this.dgvMaster.CurrentRow.Index);
+                        be = this.GetSingleDCFromGrid<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnApp>(this.dgvMaster, this.dgvMaster.CurrentRow.Index);
                     }
                     else
                     {
-                        be = this.GetSingleDC<OtherSVC_BRADALORProxy.UsedReturnApp>();
+                        be = this.GetSingleDC<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnApp>();
                     }
                     // The attachment form receives the record's state, which allows it to act
                     // differently depending on how far the request has advanced in the workflow.
@@ -694,10 +694,10 @@ namespace QUADEDOR.SAL.BRADALOR
         /// <summary>
         ///SearchDetail 查询明细
         /// </summary>
-        private BindingList<OtherSVC_BRADALORProxy.UsedReturnAppD> SearchDetail(decimal masterID)
+        private BindingList<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnAppD> SearchDetail(decimal masterID)
         {
-            BindingList<OtherSVC_BRADALORProxy.UsedReturnAppD> beList = new BindingList<OtherSVC_BRADALORProxy.UsedReturnAppD>();
-            using (OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient otherClient = ProxyInstance.GetOtherSVC_BRADALORClient())
+            BindingList<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnAppD> beList = new BindingList<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.UsedReturnAppD>();
+            using (QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient otherClient = ProxyInstance.GetOtherSVC_BRADALORClient())
             {
                 try
                 {

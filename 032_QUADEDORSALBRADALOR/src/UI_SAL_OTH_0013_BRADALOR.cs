@@ -10,6 +10,7 @@ using System.Collections;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.BRADALOR;
 using QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SAL.BRADALOR
 {
@@ -44,9 +45,9 @@ namespace QUADEDOR.SAL.BRADALOR
 
             this.dgvChildMaintain.SetColumnMustFill(new string[] { "VAPPENDIXTYPE", "VAPPENDIXTYPEDESC" });
             this.qsNDEPQ.BindingSource("103348", new string[] { this.loginKey.CompanyId.ToString(), this.loginKey.LanguageCode }, "NDEPT",
-                                new string[] { "VDEPTNAME", "VDEPTCODE" }); //查询部门
+                                "VDEPTNAME", "VDEPTCODE"); //查询部门
             this.qsNDEPID.BindingSource("103348", new string[] { this.loginKey.CompanyId.ToString(), this.loginKey.LanguageCode }, "NDEPT",
-                                   new string[] { "VDEPTNAME", "VDEPTCODE" });
+                                   "VDEPTNAME", "VDEPTCODE");
             // Only return property "03" is offered.
             this.cobVRETURNPROPERTY.FilterControlValue = new string[] { "03" };
             this.cobVRETURNPROPERTY.BindingSource("RETURNPROPERTY");
@@ -76,8 +77,8 @@ namespace QUADEDOR.SAL.BRADALOR
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { ToolButton.Query, ToolButton.Save, ToolButton.Export, ToolButton.Exit, ToolButton.SAP };
-            this.SelfDefineButtons = new string[][] { new string[] { "CheckAttachment" } };
+            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { ToolButton.Refresh, ToolButton.Save, ToolButton.ExportToExcel, ToolButton.Close };
+            this.SelfDefineButtons = new string[][] { new string[] { "CheckAttachment" }, new string[] { "SAP" } };
         }
 
         /// <summary>
@@ -92,26 +93,26 @@ namespace QUADEDOR.SAL.BRADALOR
             {
                 // Only the Query, Save and Export buttons are handled here. Self-defined buttons
                 // fall through to the numeric switch below.
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     RetrieveMasterList();
                     break;
                 case ToolButton.Save:
                     // The master row is saved in preference to the detail rows. When both are
                     // dirty, only the master is saved on this click, and the detail edits wait for
                     // a later Save.
-                    if (this.CurrentRowState == ContainerState.Create || this.CurrentRowState == ContainerState.Modify)
+                    if (this.CurrentRowState == ContainerState.Add || this.CurrentRowState == ContainerState.Modify)
                     {
                         // Returns at once, so the self-defined button switch below never runs for
                         // a Save.
                         return DoSaveMaster();
                     }
-                    else if (this.SlaveryRowState == ContainerState.Create || this.SlaveryRowState == ContainerState.Modify)
+                    else if (this.SlaveryRowState == ContainerState.Add || this.SlaveryRowState == ContainerState.Modify)
                     {
                         return DoSaveDetails();
                     }
 
                     break;
-                case ToolButton.Export:
+                case ToolButton.ExportToExcel:
                     if (this.dgvMaster.Rows.Count > 0)
                     {
                         try
@@ -204,7 +205,7 @@ namespace QUADEDOR.SAL.BRADALOR
 
             // Any workflow action is refused unless the maintain area holds a row (InMaintain).
             // Setting NeedContinue to false stops the workflow bar from going on with the action.
-            if (this.CurrentRowState != ContainerState.InMaintain)
+            if (this.CurrentRowState != ContainerState.NotModify)
             {
                 SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarning("70739");
                 this.workFlowBar.NeedContinue = false;
@@ -224,7 +225,7 @@ namespace QUADEDOR.SAL.BRADALOR
                     return;
                 }
 
-                using (OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient bizLogic = ProxyInstance.GetOtherSVC_BRADALORClient())
+                using (QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient bizLogic = ProxyInstance.GetOtherSVC_BRADALORClient())
                 {
                     try
                     {
@@ -346,7 +347,7 @@ namespace QUADEDOR.SAL.BRADALOR
             else
             {
                 this.gpbMaintain.Enabled = true;
-                this.rtxtvadtopinion2.EditMode = ControlEditMode.AlwaysEdit;
+                this.rtxtvadtopinion2.EditMode = ControlEditMode.AnyEdit;
             }
         }
 
@@ -396,7 +397,7 @@ namespace QUADEDOR.SAL.BRADALOR
                     d.NMAINID = t.ID;
                 }
             }
-            using (OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient bizLogic = ProxyInstance.GetOtherSVC_BRADALORClient())
+            using (QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient bizLogic = ProxyInstance.GetOtherSVC_BRADALORClient())
             {
                 try
                 {
@@ -452,11 +453,11 @@ namespace QUADEDOR.SAL.BRADALOR
                 string vbillno = txtVBILLNOQ.ControlValueString;
                 BindingList<UsedReturnApp> list = new BindingList<UsedReturnApp>();
                 WaitingHelper.ShowByRule("10205");
-                using (OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient bizLogic = ProxyInstance.GetOtherSVC_BRADALORClient())
+                using (QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient bizLogic = ProxyInstance.GetOtherSVC_BRADALORClient())
                 {
                     // The start date is cut to the start of its day and the end date to the end of
                     // its day. For example, 1 to 5 covers all of the 5th.
-                    list = bizLogic.GetUsedReturnAppList(GlobalClass.TruncDateTime(this.dtdappdateQ.ControlValueDateTime, DateTimeType.Begin), GlobalClass.TruncDateTime(this.dtend.ControlValueDateTime, DateTimeType.End), vfinishstate, nndpart, vbillno, TransCode, this.loginKey);
+                    list = bizLogic.GetUsedReturnAppList(GlobalClass.TruncDateTime(this.dtdappdateQ.ControlValueDateTime, DateTimeType.DayBegin), GlobalClass.TruncDateTime(this.dtend.ControlValueDateTime, DateTimeType.DayEnd), vfinishstate, nndpart, vbillno, TransCode, this.loginKey);
                     this.dgvMaster.SetDataSource<UsedReturnApp>("DO_UsedReturnApply_2", list);
                 }
             }
@@ -490,7 +491,7 @@ namespace QUADEDOR.SAL.BRADALOR
                     // A key that cannot be parsed gives a master ID of 0, so the service is
                     // queried with 0.
                     decimal.TryParse(masterKeyValue, out masterID);
-                    using (OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient bizLogic = ProxyInstance.GetOtherSVC_BRADALORClient())
+                    using (QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient bizLogic = ProxyInstance.GetOtherSVC_BRADALORClient())
                     {
                         list1 = bizLogic.GetUsedReturnAppDList(masterID, this.loginKey);
                     }
@@ -528,7 +529,7 @@ namespace QUADEDOR.SAL.BRADALOR
             {
                 if (!this.BeforeMasterSave()) return false;
                 UsedReturnApp bi = this.GetSingleDC<UsedReturnApp>();
-                using (OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient bizLogic = ProxyInstance.GetOtherSVC_BRADALORClient())
+                using (QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient bizLogic = ProxyInstance.GetOtherSVC_BRADALORClient())
                 {
                     // A new application (ID 0) is stamped with the operator, the system date and
                     // the company before its first save.
@@ -605,7 +606,7 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             BindingList<UsedReturnAppD> list = new BindingList<UsedReturnAppD>();
 
-            using (OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient bizLogic = ProxyInstance.GetOtherSVC_BRADALORClient())
+            using (QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient bizLogic = ProxyInstance.GetOtherSVC_BRADALORClient())
             {
                 try
                 {

@@ -5,26 +5,17 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using QUADEDOR.Common.Function;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.CommonForm;
-using SOLRIFEN.UI.Con;
-using SOLRIFEN.UI.EventAndDelegate;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Global.Enum;
-using SOLRIFEN.UI.Global.GlobalClass;
 using SOLRIFEN.UI.Interfaces;
-using SOLRIFEN.UI.Mediator;
-using SOLRIFEN.UI.Message;
-using SOLRIFEN.UI.Template;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.WorkFLow;
-using SOLRIFEN.UI.WorkFLow.Global.Class;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.BRADALOR;
 using QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy;
 using QUADEDOR.SAL.BRADALOR;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SAL.BRADALOR
 {
@@ -96,9 +87,9 @@ namespace QUADEDOR.SAL.BRADALOR
             dtdappdateQ.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
             dtend.ControlValue = GlobalClass.GetSysDate();
             this.Load += new EventHandler(UI_SAL_OTH_0014_BRADALOR_Load);
-            this.btnBaseRetrieve.ButtonClick += new EventAndDelegate.ButtonClickeHanlder(btnBaseRetrieve_ButtonClick);
+            this.btnBaseRetrieve.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(btnBaseRetrieve_ButtonClick);
             this.tabControl1.SelectedIndexChanged += new EventHandler(tabControl1_SelectedIndexChanged);
-            this.gpbMaintain.AfterSetValueToUserControl+=new EventAndDelegate.AfterSetValueToUserControlHandler(gpbMaintain_AfterSetValueToUserControl);
+            this.gpbMaintain.AfterSetValueToUserControl+=new SOLRIFEN.UI.UserControls.EventAndDelegate.AfterSetValueToUserControlHandler(gpbMaintain_AfterSetValueToUserControl);
 
             this.workFlowBar.WFGrid = this.dgvMaster;
             this.workFlowBar.WKInit(TransCode, RunTimeInformation.Userid, "SALB314C", "GUARANTEE", null);
@@ -109,18 +100,16 @@ namespace QUADEDOR.SAL.BRADALOR
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[10] {
-                ToolButton.buttonAdd,
-                ToolButton.buttonCancel,
-                ToolButton.buttonSave,
-                ToolButton.buttonDelete,
-                ToolButton.buttonSubDelete,
-                ToolButton.buttonSend,
-                ToolButton.buttonWithdraw,
-                ToolButton.buttonExcel,
-                ToolButton.buttonExit,
-                ToolButton.buttonMoreQuery
+            this.CommonButtons = new ToolButton[] {
+                ToolButton.Add,
+                ToolButton.Cancel,
+                ToolButton.Save,
+                ToolButton.Delete,
+                ToolButton.SubDelete,
+                ToolButton.ExportToExcel,
+                ToolButton.Close
             };
+            SelfDefineButtons = new string[][] { new string[] { "buttonMoreQuery" }, new string[] { "buttonSend" }, new string[] { "buttonWithdraw" } };
             #region 添加物料明细按钮，上传附件按钮
 
             this.SelfDefineButtons = new string[2][];
@@ -138,33 +127,33 @@ namespace QUADEDOR.SAL.BRADALOR
             bool result = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonAdd:
+                case ToolButton.Add:
                     result = this.DOAdd();
                     break;
-                case ToolButton.buttonCancel:
+                case ToolButton.Cancel:
                     this.RetrieveMasterList();
                     break;
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     //主表/内容表保存
-                    if (this.CurrentRowState == ContainerState.Add || this.CurrentRowState == ContainerState.Edit)
+                    if (this.CurrentRowState == ContainerState.Add || this.CurrentRowState == ContainerState.Modify)
                     {
                         return this.DoSaveMaster();
                     }
 
-                    if (this.SlaveryRowState == ContainerState.Add || this.SlaveryRowState == ContainerState.Edit)
+                    if (this.SlaveryRowState == ContainerState.Add || this.SlaveryRowState == ContainerState.Modify)
                     {
                         return this.DoSaveDetails();
                     }
                     break;
-                case ToolButton.buttonDelete:
+                case ToolButton.Delete:
                     result = this.DoDelete();
                     break;
 
-                case ToolButton.buttonSubDelete:
+                case ToolButton.SubDelete:
                     result = this.DoSubDelete();
                     break;
 
-                case ToolButton.buttonExcel:
+                case ToolButton.ExportToExcel:
                     if (this.dgvMaster.Rows.Count > 0)
                     {
                         try
@@ -186,7 +175,7 @@ namespace QUADEDOR.SAL.BRADALOR
                         case 91:
                             if (this.tabControl1.SelectedIndex == 1 && this.cobVFINISHSTATE.ControlValueString == "05")
                             {
-                                if (this.CurrentRowState == ContainerState.Add || this.CurrentRowState == ContainerState.Edit)
+                                if (this.CurrentRowState == ContainerState.Add || this.CurrentRowState == ContainerState.Modify)
                                 {
                                     MessageBoxHelper.MessageBoxWarning("12051", "数据发生变化，请保存！");
                                     return false;
@@ -199,7 +188,7 @@ namespace QUADEDOR.SAL.BRADALOR
                         case 92:
                             if (this.tabControl1.SelectedIndex == 1)
                             {
-                                if (this.CurrentRowState == ContainerState.Add || this.CurrentRowState == ContainerState.Edit)
+                                if (this.CurrentRowState == ContainerState.Add || this.CurrentRowState == ContainerState.Modify)
                                 {
                                     MessageBoxHelper.MessageBoxWarning("12051", "数据发生变化，请保存！");
                                     return false;
@@ -230,7 +219,7 @@ namespace QUADEDOR.SAL.BRADALOR
         /// Runs after the maintain panel is filled from a record. States "00" and "05" are the only
         /// editable ones, and that rule is repeated in every place that locks or unlocks the form.
         /// </summary>
-        private void gpbMaintain_AfterSetValueToUserControl(object sender, EventAndDelegate.SetValueToUserControlArgs e)
+        private void gpbMaintain_AfterSetValueToUserControl(object sender, SOLRIFEN.UI.UserControls.EventAndDelegate.SetValueToUserControlArgs e)
         {
             if (this.tabControl1.SelectedIndex == 1)
             {
@@ -323,30 +312,30 @@ namespace QUADEDOR.SAL.BRADALOR
             GuaranteeReturnApp rApp = new GuaranteeReturnApp();
             if (this.tabControl1.SelectedTab == this.tapBrowse)
             {
-                this.ChangeToolStripButtonVisible(ToolButton.buttonSave, false);
-                this.ChangeToolStripButtonVisible(ToolButton.buttonSubDelete, false);
+                this.ChangeToolStripButtonVisible(ToolButton.Save, false);
+                this.ChangeToolStripButtonVisible(ToolButton.SubDelete, false);
                 this.ChangeToolStripButtonVisible("AddProductXC", false);
                 this.ChangeToolStripButtonVisible("UpLoadAttachment", false);
                 this.ShowWorkFlowBar = false;
             }
             else
             {
-                this.ChangeToolStripButtonVisible(ToolButton.buttonSave, true);
-                this.ChangeToolStripButtonVisible(ToolButton.buttonReject, true);
-                this.ChangeToolStripButtonVisible(ToolButton.buttonSubDelete, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Save, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Remove, true);
+                this.ChangeToolStripButtonVisible(ToolButton.SubDelete, true);
                 rApp = this.GetSingleDC<GuaranteeReturnApp>();
                 if (rApp.VFINISHSTATE == "00" || rApp.VFINISHSTATE == "05")
                 {
                     this.ChangeToolStripButtonVisible("AddProductXC", true);
                     this.ChangeToolStripButtonVisible("UpLoadAttachment", true);
-                    this.RtxtVRETURNREASON.EditMode = ControlEditMode.Edit;
+                    this.RtxtVRETURNREASON.EditMode = ControlEditMode.AnyEdit;
                     this.EditAreaRo(false);
                 }
                 else
                 {
                     this.ChangeToolStripButtonVisible("AddProductXC", false);
                     this.ChangeToolStripButtonVisible("UpLoadAttachment", true);
-                    this.RtxtVRETURNREASON.EditMode = ControlEditMode.ReadOnly;
+                    this.RtxtVRETURNREASON.EditMode = ControlEditMode.NoEdit;
                     this.EditAreaRo(true);
                 }
                 this.SetChildGridRO();
@@ -391,15 +380,15 @@ namespace QUADEDOR.SAL.BRADALOR
             {
                 this.gpbMaintain.Enabled = false;
                 this.ChangeToolStripButtonVisible("AddProductXC", false);
-                this.ChangeToolStripButtonVisible(ToolButton.buttonSubDelete, false);
+                this.ChangeToolStripButtonVisible(ToolButton.SubDelete, false);
             }
             else
             {
                 this.gpbMaintain.Enabled = true;
                 this.ChangeToolStripButtonVisible("AddProductXC", true);
-                this.ChangeToolStripButtonVisible(ToolButton.buttonSubDelete, true);
-                this.qsNDEPID.EditMode = ControlEditMode.Edit;
-                this.RtxtVRETURNREASON.EditMode = ControlEditMode.Edit;
+                this.ChangeToolStripButtonVisible(ToolButton.SubDelete, true);
+                this.qsNDEPID.EditMode = ControlEditMode.AnyEdit;
+                this.RtxtVRETURNREASON.EditMode = ControlEditMode.AnyEdit;
             }
         }
 
@@ -410,7 +399,7 @@ namespace QUADEDOR.SAL.BRADALOR
         private void workFlowBar_BeforeToolBarButtonClick(object sender, ToolStripItemClickedEventArgs e)
         {
 
-            if (this.CurrentRowState != ContainerState.SaveOk)
+            if (this.CurrentRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("70739");
                 this.workFlowBar.NeedContinue = false;
@@ -442,7 +431,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 // workflow bar then receives the returned DTSTAMP, so it works on the stamp just
                 // written and not the older one.
                 this.SetBeInfoByTransCode(be, e);
-                using (OtherSVC_BRADALORClient client = ProxyInstance.GetOtherSVC_BRADALORClient())
+                using (OtherSVC_BRADALORClient client = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetOtherSVC_BRADALORClient())
                 {
                     try
                     {
@@ -543,7 +532,7 @@ namespace QUADEDOR.SAL.BRADALOR
                     item.NMAINID = rApp.ID;
                 }
             }
-            using (OtherSVC_BRADALORClient client = ProxyInstance.GetOtherSVC_BRADALORClient())
+            using (OtherSVC_BRADALORClient client = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetOtherSVC_BRADALORClient())
             {
                 try
                 {
@@ -614,10 +603,10 @@ namespace QUADEDOR.SAL.BRADALOR
                 string vBillno = this.txtVBILLNOQ.ControlValueString;
                 BindingList<GuaranteeReturnApp> bnMaster = new BindingList<GuaranteeReturnApp>();
                 WaitingHelper.ShowByRule("10205");
-                using (OtherSVC_BRADALORClient client = ProxyInstance.GetOtherSVC_BRADALORClient())
+                using (OtherSVC_BRADALORClient client = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetOtherSVC_BRADALORClient())
                 {
-                    bnMaster = client.GetGuaranteeReturnAppList(GlobalClass.TruncDateTime(this.dtdappdateQ.ControlValueDateTime, DateTimeType.Begin),
-                                                                    GlobalClass.TruncDateTime(this.dtend.ControlValueDateTime, DateTimeType.End),
+                    bnMaster = client.GetGuaranteeReturnAppList(GlobalClass.TruncDateTime(this.dtdappdateQ.ControlValueDateTime, DateTimeType.DayBegin),
+                                                                    GlobalClass.TruncDateTime(this.dtend.ControlValueDateTime, DateTimeType.DayEnd),
                                                                     vFinishState, nDept, vBillno, TransCode, loginKey);
                     this.dgvMaster.SetDataSource<GuaranteeReturnApp>("DO_GuaranteeReturnApply_1", bnMaster);
                 }
@@ -651,7 +640,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 {
                     decimal id = 0;
                     decimal.TryParse(masterKeyValue, out id);
-                    using (OtherSVC_BRADALORClient client = ProxyInstance.GetOtherSVC_BRADALORClient())
+                    using (OtherSVC_BRADALORClient client = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetOtherSVC_BRADALORClient())
                     {
                         bn = client.GetGuaranteeReturnAppDList(id, loginKey);
                     }
@@ -676,7 +665,7 @@ namespace QUADEDOR.SAL.BRADALOR
         protected override bool BeforeAddSubRow()
         {
             bool result = false;
-            if (this.CurrentRowState != ContainerState.SaveOk || this.SlaveryRowState != ContainerState.SaveOk)
+            if (this.CurrentRowState != ContainerState.NotModify || this.SlaveryRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("11228");
                 return false;
@@ -715,7 +704,7 @@ namespace QUADEDOR.SAL.BRADALOR
                     return false;
                 }
                 GuaranteeReturnApp rApp = this.GetSingleDC<GuaranteeReturnApp>();
-                using (OtherSVC_BRADALORClient client = ProxyInstance.GetOtherSVC_BRADALORClient())
+                using (OtherSVC_BRADALORClient client = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetOtherSVC_BRADALORClient())
                 {
                     // Operator, date and company are stamped only when the master is first
                     // created. Later saves keep the original values.
@@ -757,12 +746,12 @@ namespace QUADEDOR.SAL.BRADALOR
             rApp = this.GetSingleDC<GuaranteeReturnApp>();
             if (rApp.VFINISHSTATE == "00" || rApp.VFINISHSTATE == "05")
             {
-                this.RtxtVRETURNREASON.EditMode = ControlEditMode.Edit;
+                this.RtxtVRETURNREASON.EditMode = ControlEditMode.AnyEdit;
                 this.RtxtVRETURNREASON.ImeMode = ImeMode.HangulFull;
             }
             else
             {
-                this.RtxtVRETURNREASON.EditMode = ControlEditMode.ReadOnly;
+                this.RtxtVRETURNREASON.EditMode = ControlEditMode.NoEdit;
             }
         }
 
@@ -823,7 +812,7 @@ namespace QUADEDOR.SAL.BRADALOR
                     MessageBoxHelper.MessageBoxOK("30093");
                     return false;
                 }
-                using (OtherSVC_BRADALORClient client = ProxyInstance.GetOtherSVC_BRADALORClient())
+                using (OtherSVC_BRADALORClient client = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetOtherSVC_BRADALORClient())
                 {
                     result = client.DeleteGuaranteeReturnApp(rApp, loginKey);
                 }
@@ -843,7 +832,7 @@ namespace QUADEDOR.SAL.BRADALOR
             try
             {
                 GuaranteeReturnAppD rAppD = this.GetDCFromGrid<GuaranteeReturnAppD>();
-                using (OtherSVC_BRADALORClient client = ProxyInstance.GetOtherSVC_BRADALORClient())
+                using (OtherSVC_BRADALORClient client = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetOtherSVC_BRADALORClient())
                 {
                     result = client.DeleteGuaranteeReturnAppD(rAppD, loginKey);
                 }
@@ -919,7 +908,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 if (form.ShowDialog() == DialogResult.OK)
                 {
                     BindingList<GuaranteeReturnAppD> bnD = form.Details;
-                    using (OtherSVC_BRADALORClient client = ProxyInstance.GetOtherSVC_BRADALORClient())
+                    using (OtherSVC_BRADALORClient client = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetOtherSVC_BRADALORClient())
                     {
                         try
                         {
@@ -953,7 +942,7 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             BindingList<GuaranteeReturnAppD> bnDetail = new BindingList<GuaranteeReturnAppD>();
 
-            using (OtherSVC_BRADALORClient client = ProxyInstance.GetOtherSVC_BRADALORClient())
+            using (OtherSVC_BRADALORClient client = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetOtherSVC_BRADALORClient())
             {
                 try
                 {
@@ -1181,7 +1170,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNDEPQ.ControlDataCol = "NDEP|VDEPNAME|VDEP";
             this.qsNDEPQ.ControlLabel = "申请部门1";
             this.qsNDEPQ.DisplayOnly = false;
-            this.qsNDEPQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNDEPQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDEPQ.ErroCode = ((short)(0));
             this.qsNDEPQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDEPQ.IsShowError = true;
@@ -1197,7 +1186,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNDEPQ.Size = new System.Drawing.Size(310, 27);
             this.qsNDEPQ.SubordinateLength = 154;
             this.qsNDEPQ.TabIndex = 109;
-            this.qsNDEPQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNDEPQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtdappdateQ
             // 
@@ -1205,7 +1194,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtdappdateQ.ControlDataCol = "";
             this.dtdappdateQ.ControlLabel = "申请日期1";
             this.dtdappdateQ.DisplayOnly = false;
-            this.dtdappdateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtdappdateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtdappdateQ.ErroCode = ((short)(0));
             this.dtdappdateQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtdappdateQ.LabelWidth = 80;
@@ -1218,7 +1207,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtdappdateQ.ShowUpDown = false;
             this.dtdappdateQ.Size = new System.Drawing.Size(182, 27);
             this.dtdappdateQ.TabIndex = 108;
-            this.dtdappdateQ.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtdappdateQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtend
             // 
@@ -1226,7 +1215,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtend.ControlDataCol = "";
             this.dtend.ControlLabel = "--";
             this.dtend.DisplayOnly = false;
-            this.dtend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtend.ErroCode = ((short)(0));
             this.dtend.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtend.LabelWidth = 10;
@@ -1239,7 +1228,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtend.ShowUpDown = false;
             this.dtend.Size = new System.Drawing.Size(127, 27);
             this.dtend.TabIndex = 107;
-            this.dtend.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtend.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVBILLNOQ
             // 
@@ -1248,7 +1237,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVBILLNOQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBILLNOQ.ControlLabel = "申请单号1";
             this.txtVBILLNOQ.DisplayOnly = false;
-            this.txtVBILLNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVBILLNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBILLNOQ.ErroCode = ((short)(0));
             this.txtVBILLNOQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBILLNOQ.LabelWidth = 100;
@@ -1276,7 +1265,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVFINISHSTATEQ.ControlLabel = "单据状态1";
             this.cobVFINISHSTATEQ.DisplayOnly = false;
             this.cobVFINISHSTATEQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFINISHSTATEQ.ErroCode = ((short)(0));
             this.cobVFINISHSTATEQ.LabelWidth = 100;
             this.cobVFINISHSTATEQ.LanguageColumn = "vfinishstatename";
@@ -1288,7 +1277,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVFINISHSTATEQ.SelectedIndex = -1;
             this.cobVFINISHSTATEQ.Size = new System.Drawing.Size(308, 27);
             this.cobVFINISHSTATEQ.TabIndex = 105;
-            this.cobVFINISHSTATEQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVFINISHSTATEQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numnleavefactory
             // 
@@ -1297,7 +1286,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.numnleavefactory.ControlLabel = "*出厂月数";
             this.numnleavefactory.DecimalPlaces = 2;
             this.numnleavefactory.DisplayOnly = false;
-            this.numnleavefactory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numnleavefactory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numnleavefactory.ErroCode = ((short)(0));
             this.numnleavefactory.LabelWidth = 100;
             this.numnleavefactory.LanguageColumn = "nleavefactory";
@@ -1319,7 +1308,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.numnleavefactory.TabIndex = 133;
             this.numnleavefactory.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numnleavefactory.ThousandSeparator = false;
-            this.numnleavefactory.validType = SOLRIFEN.UI.UserControls.ValidType.Float;
+            this.numnleavefactory.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVBILLNO
             // 
@@ -1328,7 +1317,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVBILLNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBILLNO.ControlLabel = "申请单号1";
             this.txtVBILLNO.DisplayOnly = false;
-            this.txtVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBILLNO.ErroCode = ((short)(0));
             this.txtVBILLNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBILLNO.LabelWidth = 100;
@@ -1354,7 +1343,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsOperator.ControlDataCol = "noperator|voperatorname|voperator";
             this.qsOperator.ControlLabel = "操作员1";
             this.qsOperator.DisplayOnly = false;
-            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsOperator.ErroCode = ((short)(0));
             this.qsOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOperator.IsShowError = true;
@@ -1371,7 +1360,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsOperator.SubordinateLength = 137;
             this.qsOperator.TabIndex = 132;
             this.qsOperator.TabStop = false;
-            this.qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDTStamp
             // 
@@ -1379,7 +1368,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDTStamp.ControlDataCol = "DTStamp";
             this.dtcDTStamp.ControlLabel = "时间戳1";
             this.dtcDTStamp.DisplayOnly = false;
-            this.dtcDTStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtcDTStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTStamp.ErroCode = ((short)(0));
             this.dtcDTStamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTStamp.LabelWidth = 100;
@@ -1392,7 +1381,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDTStamp.ShowUpDown = false;
             this.dtcDTStamp.Size = new System.Drawing.Size(121, 27);
             this.dtcDTStamp.TabIndex = 131;
-            this.dtcDTStamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDTStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTStamp.Visible = false;
             // 
             // numID
@@ -1402,7 +1391,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.numID.ControlLabel = "ID1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = ((short)(0));
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -1424,7 +1413,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.numID.TabIndex = 130;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Float;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // RtxtVRETURNREASON
@@ -1434,7 +1423,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.RtxtVRETURNREASON.ControlDataCol = "VRETURNREASON";
             this.RtxtVRETURNREASON.ControlLabel = "*退库理由1";
             this.RtxtVRETURNREASON.DisplayOnly = false;
-            this.RtxtVRETURNREASON.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.RtxtVRETURNREASON.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.RtxtVRETURNREASON.ErroCode = ((short)(0));
             this.RtxtVRETURNREASON.ForceLengthLimit = false;
             this.RtxtVRETURNREASON.LabelWidth = 100;
@@ -1447,7 +1436,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.RtxtVRETURNREASON.SelectionStart = 0;
             this.RtxtVRETURNREASON.Size = new System.Drawing.Size(658, 90);
             this.RtxtVRETURNREASON.TabIndex = 129;
-            this.RtxtVRETURNREASON.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.RtxtVRETURNREASON.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVRETURNPROPERTY
             // 
@@ -1459,7 +1448,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVRETURNPROPERTY.ControlLabel = "*退库性质1";
             this.cobVRETURNPROPERTY.DisplayOnly = false;
             this.cobVRETURNPROPERTY.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVRETURNPROPERTY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobVRETURNPROPERTY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVRETURNPROPERTY.ErroCode = ((short)(0));
             this.cobVRETURNPROPERTY.LabelWidth = 100;
             this.cobVRETURNPROPERTY.LanguageColumn = "vreturnpropertyname";
@@ -1472,7 +1461,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVRETURNPROPERTY.Size = new System.Drawing.Size(241, 27);
             this.cobVRETURNPROPERTY.TabIndex = 128;
             this.cobVRETURNPROPERTY.TabStop = false;
-            this.cobVRETURNPROPERTY.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVRETURNPROPERTY.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVFINISHSTATE
             // 
@@ -1484,7 +1473,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVFINISHSTATE.ControlLabel = "单据状态1";
             this.cobVFINISHSTATE.DisplayOnly = false;
             this.cobVFINISHSTATE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFINISHSTATE.ErroCode = ((short)(0));
             this.cobVFINISHSTATE.LabelWidth = 100;
             this.cobVFINISHSTATE.LanguageColumn = "vfinishstatename";
@@ -1497,7 +1486,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVFINISHSTATE.Size = new System.Drawing.Size(320, 27);
             this.cobVFINISHSTATE.TabIndex = 124;
             this.cobVFINISHSTATE.TabStop = false;
-            this.cobVFINISHSTATE.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVFINISHSTATE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtdappdate
             // 
@@ -1505,7 +1494,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtdappdate.ControlDataCol = "DAPPDATE";
             this.dtdappdate.ControlLabel = "申请日期1";
             this.dtdappdate.DisplayOnly = false;
-            this.dtdappdate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtdappdate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtdappdate.ErroCode = ((short)(0));
             this.dtdappdate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtdappdate.LabelWidth = 100;
@@ -1519,7 +1508,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtdappdate.Size = new System.Drawing.Size(188, 27);
             this.dtdappdate.TabIndex = 127;
             this.dtdappdate.TabStop = false;
-            this.dtdappdate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtdappdate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNDEPID
             // 
@@ -1528,7 +1517,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNDEPID.ControlDataCol = "NDEP|VDEPNAME|VDEP";
             this.qsNDEPID.ControlLabel = "*申请部门1";
             this.qsNDEPID.DisplayOnly = false;
-            this.qsNDEPID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNDEPID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDEPID.ErroCode = ((short)(0));
             this.qsNDEPID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDEPID.IsShowError = true;
@@ -1544,7 +1533,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNDEPID.Size = new System.Drawing.Size(313, 27);
             this.qsNDEPID.SubordinateLength = 137;
             this.qsNDEPID.TabIndex = 126;
-            this.qsNDEPID.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNDEPID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rtxtvadtopinion3
             // 
@@ -1553,7 +1542,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.rtxtvadtopinion3.ControlDataCol = "vadtopinion3";
             this.rtxtvadtopinion3.ControlLabel = "计财部部长审批意见1";
             this.rtxtvadtopinion3.DisplayOnly = false;
-            this.rtxtvadtopinion3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.rtxtvadtopinion3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtxtvadtopinion3.ErroCode = ((short)(0));
             this.rtxtvadtopinion3.ForceLengthLimit = false;
             this.rtxtvadtopinion3.LabelWidth = 100;
@@ -1567,7 +1556,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.rtxtvadtopinion3.Size = new System.Drawing.Size(658, 36);
             this.rtxtvadtopinion3.TabIndex = 159;
             this.rtxtvadtopinion3.TabStop = false;
-            this.rtxtvadtopinion3.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.rtxtvadtopinion3.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rtxtvadtopinion2
             // 
@@ -1576,7 +1565,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.rtxtvadtopinion2.ControlDataCol = "vadtopinion2";
             this.rtxtvadtopinion2.ControlLabel = "总经理审批意见1";
             this.rtxtvadtopinion2.DisplayOnly = false;
-            this.rtxtvadtopinion2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.rtxtvadtopinion2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtxtvadtopinion2.ErroCode = ((short)(0));
             this.rtxtvadtopinion2.ForceLengthLimit = false;
             this.rtxtvadtopinion2.LabelWidth = 100;
@@ -1590,7 +1579,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.rtxtvadtopinion2.Size = new System.Drawing.Size(658, 36);
             this.rtxtvadtopinion2.TabIndex = 158;
             this.rtxtvadtopinion2.TabStop = false;
-            this.rtxtvadtopinion2.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.rtxtvadtopinion2.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rtxtvadtopinion1
             // 
@@ -1599,7 +1588,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.rtxtvadtopinion1.ControlDataCol = "vadtopinion1";
             this.rtxtvadtopinion1.ControlLabel = "分管领导审批意见1";
             this.rtxtvadtopinion1.DisplayOnly = false;
-            this.rtxtvadtopinion1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.rtxtvadtopinion1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtxtvadtopinion1.ErroCode = ((short)(0));
             this.rtxtvadtopinion1.ForceLengthLimit = false;
             this.rtxtvadtopinion1.LabelWidth = 100;
@@ -1613,7 +1602,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.rtxtvadtopinion1.Size = new System.Drawing.Size(658, 36);
             this.rtxtvadtopinion1.TabIndex = 157;
             this.rtxtvadtopinion1.TabStop = false;
-            this.rtxtvadtopinion1.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.rtxtvadtopinion1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_OTH_0014_BRADALOR
             // 

@@ -13,6 +13,7 @@ using SOLRIFEN.UI.WorkFLow;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.BRADALOR;
 using QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SAL.BRADALOR {
     public partial class UI_SAL_OTH_0015_BRADALOR : SOLRIFEN.UI.TemplateForms.MTMF {
@@ -44,10 +45,10 @@ namespace QUADEDOR.SAL.BRADALOR {
             cobVFINISHSTATEQ.FilterControlValue = new string[] { "10", "20", "30", "40" };
             this.cobVFINISHSTATEQ.BindingSource("GUARANTEERETURNAPP", true);
             this.cobVFINISHSTATE.BindingSource("GUARANTEERETURNAPP");
-            dtdappdateQ.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegining);
+            dtdappdateQ.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
             dtend.ControlValue = GlobalClass.GetSysDate();
             this.Load += new EventHandler(UI_SAL_OTH_0015_BRADALOR_Load);
-            this.btnBaseRetrieve.ButtonClick += new EventAndDelegate.ButtonClickeHanlder(btnBaseRetrieve_ButtonClick);
+            this.btnBaseRetrieve.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(btnBaseRetrieve_ButtonClick);
             this.tabControl1.SelectedIndexChanged += new EventHandler(tabControl1_SelectedIndexChanged);
             this.gpbMaintain.AfterSetValueToUserControl += new AfterSetValueToUserControlHandler(gpbMaintain_AfterSetValueToUserControl);
             //工作流
@@ -61,7 +62,7 @@ namespace QUADEDOR.SAL.BRADALOR {
         }
 
         protected override void GetButtons() {
-            base.CommonButtons = new ToolButton[] { ToolButton.buttonSelect, ToolButton.buttonCreate, ToolButton.buttonExcel, ToolButton.buttonDelete, ToolButton.buttonSave };
+            base.CommonButtons = new ToolButton[] { ToolButton.CheckAll, ToolButton.Add, ToolButton.ExportToExcel, ToolButton.Delete, ToolButton.Save };
 
             base.SelfDefineButtons = new string[][] {
             //查看附件
@@ -74,10 +75,10 @@ namespace QUADEDOR.SAL.BRADALOR {
         protected override bool ToolStripItemClick(int itemIndex) {
             bool result = true;
             switch ((ToolButton)itemIndex) {
-                case ToolButton.buttonSelect:
+                case ToolButton.CheckAll:
                     RetrieveMasterList();
                     break;
-                case ToolButton.buttonExcel:
+                case ToolButton.ExportToExcel:
                     if (this.dgvMaster.Rows.Count > 0) {
                         try {
                             this.dgvMaster.ExportToExcel();
@@ -147,11 +148,11 @@ namespace QUADEDOR.SAL.BRADALOR {
             GuaranteeReturnApp Guarantee = new GuaranteeReturnApp();
 
             if (tabControl1.SelectedTab == tapBrowse) {
-                base.ChangeToolStripButtonVisible(ToolButton.buttonSave, false);
+                base.ChangeToolStripButtonVisible(ToolButton.Save, false);
                 base.ChangeToolStripButtonVisible("UpLoadAttachment", false);
                 base.ShowWorkFlowBar = false;
             } else {
-                base.ChangeToolStripButtonVisible(ToolButton.buttonSave, true);
+                base.ChangeToolStripButtonVisible(ToolButton.Save, true);
                 base.ChangeToolStripButtonVisible("UpLoadAttachment", true);
                 Guarantee = base.GetSingleDC<GuaranteeReturnApp>();
                 //实现保存之后状态由新建变为审核中，控制工具栏
@@ -186,7 +187,7 @@ namespace QUADEDOR.SAL.BRADALOR {
                 // Opening the area also makes the leader opinion editable, because the designer
                 // starts it as NONE_EDIT. Disabling again does not reset this edit mode and relies
                 // only on the group's Enabled flag.
-                rtxtvadtopinion1.EditMode = ControlEditMode.ALL_ENABLE;
+                rtxtvadtopinion1.EditMode = ControlEditMode.AnyEdit;
             }
         }
         /// <summary>
@@ -208,7 +209,7 @@ namespace QUADEDOR.SAL.BRADALOR {
         private void workFlowBar_BeforeToolBarButtonClick(object sender, ToolStripItemClickedEventArgs e) {
             // Workflow buttons act only while the current row is in edit state. Otherwise
             // NeedContinue is set to false so the toolbar does not carry on with its own action.
-            if (base.CurrentRowState != ContainerState.EDIT) {
+            if (base.CurrentRowState != ContainerState.Modify) {
                 MessageBoxHelper.MessageBoxWarning("70739");
                 this.workFlowBar.NeedContinue = false;
                 return;
@@ -327,8 +328,8 @@ namespace QUADEDOR.SAL.BRADALOR {
                     // The start date is truncated to the beginning and the end date to the end, so
                     // both boundary days are included whole. For example, a range from the 1st to
                     // the 15th covers the 1st at its start through all of the 15th.
-                    list = proxy.GetGuaranteeReturnAppList(GlobalClass.TruncDateTime(dtdappdateQ.ControlValueDateTime, DateTimeType.Begining)
-                        , GlobalClass.TruncDateTime(dtend.ControlValueDateTime, DateTimeType.End), vFinishstate, nDep, vBillNo, base.TransCode, loginKey);
+                    list = proxy.GetGuaranteeReturnAppList(GlobalClass.TruncDateTime(dtdappdateQ.ControlValueDateTime, DateTimeType.DayBegin)
+                        , GlobalClass.TruncDateTime(dtend.ControlValueDateTime, DateTimeType.DayEnd), vFinishstate, nDep, vBillNo, base.TransCode, loginKey);
                     dgvMaster.SetDataSource<GuaranteeReturnApp>("DO_GuaranteeReturnApply_2", list);
                 }
             } catch (Exception ex) {

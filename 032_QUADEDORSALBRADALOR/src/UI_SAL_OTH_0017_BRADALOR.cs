@@ -11,8 +11,7 @@ using QUADEDOR.Proxy.BRADALOR;
 using System.ComponentModel;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.WorkFLow;
-using SOLRIFEN.UI.StateMachine;
-using SOLRIFEN.UI.CommonForms;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SAL.BRADALOR
 {
@@ -30,7 +29,7 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             // loginKey must be read first, because the department lookups below pass its CompanyId
             // and LanguageCode.
-            loginKey = GetLoginKey<OtherSVC_BRADALORProxy.LoginKey>();
+            loginKey = GetLoginKey<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.LoginKey>();
             MasterKey = "ID";
             SlaveryKey = "ID";
             SlaveryForeignKey = "NMAINID";
@@ -48,7 +47,7 @@ namespace QUADEDOR.SAL.BRADALOR
             cobVFINISHSTATEQ.BindingSource("GUARANTEERETURNAPP", true);
             cobVFINISHSTATE.BindingSource("GUARANTEERETURNAPP");
             //申请日期初始化
-            dtdappdateQ.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthStart);
+            dtdappdateQ.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
             dtend.ControlValue = GlobalClass.GetSysDate();
             //查询和事件绑定初始化
             this.Load += new EventHandler(UI_SAL_OTH_0017_BRADALOR_Load);
@@ -70,7 +69,7 @@ namespace QUADEDOR.SAL.BRADALOR
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new SOLRIFEN.UI.Common.ToolButton[5] { ToolButton.buRetrieve, ToolButton.buRetrieveHead, ToolButton.buExportExcel, ToolButton.buPrint, ToolButton.buDetail };
+            CommonButtons = new SOLRIFEN.UI.Common.ToolButton[5] { ToolButton.Refresh, ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.Print, ToolButton.Browse };
             SelfDefineButtons = new string[][] { new string[] { "CheckAttachment" } };
         }
         #endregion
@@ -84,10 +83,10 @@ namespace QUADEDOR.SAL.BRADALOR
             bool bResult = true;
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
-                case ToolButton.buRetrieveHead:
+                case ToolButton.Refresh:
                     this.RetrieveMasterList();
                     break;
-                case ToolButton.buExportExcel:
+                case ToolButton.ExportToExcel:
                     if (dgvMaster.Rows.Count > 0)
                     {
                         try
@@ -100,7 +99,7 @@ namespace QUADEDOR.SAL.BRADALOR
                         }
                     }
                     break;
-                case ToolButton.buPrint:
+                case ToolButton.Print:
                     break;
                 default:
                     break;
@@ -142,9 +141,9 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             // Empty lists are bound on load so the grids have their columns before the first
             // search.
-            this.dgvMaster.SetDataSource<OtherSVC_BRADALORProxy.GuaranteeReturnApp>("DO_GuaranteeReturnApply", new List<OtherSVC_BRADALORProxy.GuaranteeReturnApp>());
-            this.dgvChildBrowse.SetDataSource<OtherSVC_BRADALORProxy.GuaranteeReturnAppD>(ChildGridDOCode, new List<OtherSVC_BRADALORProxy.GuaranteeReturnAppD>());
-            this.dgvChildMaintain.SetDataSource<OtherSVC_BRADALORProxy.GuaranteeReturnAppD>(ChildGridDOCode, new List<OtherSVC_BRADALORProxy.GuaranteeReturnAppD>());
+            this.dgvMaster.SetDataSource<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.GuaranteeReturnApp>("DO_GuaranteeReturnApply", new List<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.GuaranteeReturnApp>());
+            this.dgvChildBrowse.SetDataSource<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.GuaranteeReturnAppD>(ChildGridDOCode, new List<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.GuaranteeReturnAppD>());
+            this.dgvChildMaintain.SetDataSource<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.GuaranteeReturnAppD>(ChildGridDOCode, new List<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.GuaranteeReturnAppD>());
             // The maintenance group starts disabled until a row's state allows editing.
             EditAreaRo(true);
             this.SetToolButtonVisble();
@@ -160,15 +159,15 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             if (this.tabControl1.SelectedTab == tapBrowse)
             {
-                this.ChangeToolStripButtonVisible(ToolButton.buRetrieve, false);
+                this.ChangeToolStripButtonVisible(ToolButton.Refresh, false);
                 this.ChangeToolStripButtonVisible("UpLoadAttachment", false);
                 this.ShowWorkFlowBar = false;
             }
             else
             {
-                this.ChangeToolStripButtonVisible(ToolButton.buRetrieve, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Refresh, true);
                 this.ChangeToolStripButtonVisible("UpLoadAttachment", true);
-                OtherSVC_BRADALORProxy.GuaranteeReturnApp dr = GetSingleDC<OtherSVC_BRADALORProxy.GuaranteeReturnApp>();
+                QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.GuaranteeReturnApp dr = GetSingleDC<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.GuaranteeReturnApp>();
                 // The state is taken from the current row whenever the maintenance tab is opened.
                 this.DisplayByState(dr.VFINISHSTATE);
                 this.ShowWorkFlowBar = true;
@@ -205,7 +204,7 @@ namespace QUADEDOR.SAL.BRADALOR
             else
             {
                 this.gpbMaintain.Enabled = true;
-                this.rtxtvadtopinion3.EditMode = ControlEditMode.Editable;//部长审批意见
+                this.rtxtvadtopinion3.EditMode = ControlEditMode.AnyEdit;//部长审批意见
             }
         }
 
@@ -232,7 +231,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 workFlowBar.NeedContinue = false;
                 return;
             }
-            OtherSVC_BRADALORProxy.GuaranteeReturnApp aGuaranteeReturnApp = GetSingleDC<OtherSVC_BRADALORProxy.GuaranteeReturnApp>();
+            QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.GuaranteeReturnApp aGuaranteeReturnApp = GetSingleDC<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.GuaranteeReturnApp>();
             // A button named "09997" skips the save and all checks below. The "任务列表" button
             // returns without clearing NeedContinue, so the bar handles it as usual.
             if (e.ClickedItem.Name != "09997")
@@ -256,7 +255,7 @@ namespace QUADEDOR.SAL.BRADALOR
                         workFlowBar.NeedContinue = false;
                         return;
                     }
-                    using (OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient proxy = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetOtherSVC_BRADALORClient())
+                    using (QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient proxy = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetOtherSVC_BRADALORClient())
                     {
                         try
                         {
@@ -299,7 +298,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 // The bar's results after the step are copied back onto the row in the grid. This
                 // keeps state, timestamp and step fields in line with the server without a new
                 // query.
-                OtherSVC_BRADALORProxy.GuaranteeReturnApp app = GetSingleDC<OtherSVC_BRADALORProxy.GuaranteeReturnApp>();
+                QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.GuaranteeReturnApp app = GetSingleDC<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.GuaranteeReturnApp>();
                 // 赋值给VFINISHSTATE
                 app.VFINISHSTATE = this.workFlowBar.Vfinishstate;
                 // 赋值给Dtstamp
@@ -316,7 +315,7 @@ namespace QUADEDOR.SAL.BRADALOR
             }
         }
 
-        private void SetBeInfoByTransCode(OtherSVC_BRADALORProxy.GuaranteeReturnApp be, ToolStripItemClickedEventArgs e)
+        private void SetBeInfoByTransCode(QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.GuaranteeReturnApp be, ToolStripItemClickedEventArgs e)
         {
             // The third-approver fields are only touched when this form runs under its own
             // transaction code.
@@ -358,21 +357,21 @@ namespace QUADEDOR.SAL.BRADALOR
                 decimal nDepID = this.qsNDEPQ.ControlValueDecimal;
                 string vBillno = this.txtVBILLNOQ.ControlValueString;
 
-                BindingList<OtherSVC_BRADALORProxy.GuaranteeReturnApp> list = new BindingList<OtherSVC_BRADALORProxy.GuaranteeReturnApp>();
+                BindingList<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.GuaranteeReturnApp> list = new BindingList<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.GuaranteeReturnApp>();
                 WaitingHelper.ShowByRule("10205");
-                using (OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient proxy = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetOtherSVC_BRADALORClient())
+                using (QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient proxy = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetOtherSVC_BRADALORClient())
                 {
                     // The start date is cut to the start of its day and the end date to the end of
                     // its day, so both whole days are included. By default this runs from the
                     // first of the month to today.
-                    list = proxy.GetGuaranteeReturnAppList(GlobalClass.TruncDateTime(dtdappdateQ.ControlValueDateTime, DateTimeType.Start),
-                                                            GlobalClass.TruncDateTime(dtend.ControlValueDateTime, DateTimeType.End),
+                    list = proxy.GetGuaranteeReturnAppList(GlobalClass.TruncDateTime(dtdappdateQ.ControlValueDateTime, DateTimeType.DayBegin),
+                                                            GlobalClass.TruncDateTime(dtend.ControlValueDateTime, DateTimeType.DayEnd),
                                                             vFinishstate,
                                                             nDepID,
                                                             vBillno,
                                                             TransCode,
                                                             loginKey);
-                    this.dgvMaster.SetDataSource<OtherSVC_BRADALORProxy.GuaranteeReturnApp>("DO_GuaranteeReturnApply", list);
+                    this.dgvMaster.SetDataSource<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.GuaranteeReturnApp>("DO_GuaranteeReturnApply", list);
                 }
             }
             catch (Exception ex)
@@ -393,7 +392,7 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             // Detail lines come from the cache first. The service is only called when nothing is
             // cached for this master key.
-            System.ComponentModel.BindingList<OtherSVC_BRADALORProxy.GuaranteeReturnAppD> _dcCollection = FindDetailFromCache2<OtherSVC_BRADALORProxy.GuaranteeReturnAppD>(masterKeyValue);
+            System.ComponentModel.BindingList<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.GuaranteeReturnAppD> _dcCollection = FindDetailFromCache2<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.GuaranteeReturnAppD>(masterKeyValue);
             if (_dcCollection == null)
             {
                 try
@@ -402,7 +401,7 @@ namespace QUADEDOR.SAL.BRADALOR
                     // If the key does not parse, nmainid stays 0 and the service is asked for
                     // master ID 0.
                     decimal.TryParse(masterKeyValue, out nmainid);
-                    using (OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient proxy = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetOtherSVC_BRADALORClient())
+                    using (QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient proxy = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetOtherSVC_BRADALORClient())
                     {
                         _dcCollection = proxy.GetGuaranteeReturnAppDList(nmainid, loginKey);
                     }
@@ -415,7 +414,7 @@ namespace QUADEDOR.SAL.BRADALOR
 
             // When the lookup fails, the child grid keeps its previous rows and null is returned.
             if (_dcCollection != null)
-                SetDataSourceToChildBrowse<OtherSVC_BRADALORProxy.GuaranteeReturnAppD>(ChildGridDOCode, _dcCollection);
+                SetDataSourceToChildBrowse<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.GuaranteeReturnAppD>(ChildGridDOCode, _dcCollection);
             return _dcCollection;
         }
         private bool NoSellReturn_UPLoad()
@@ -425,14 +424,14 @@ namespace QUADEDOR.SAL.BRADALOR
                 if (dgvMaster.CurrentRow == null)
                     return false;
 
-                OtherSVC_BRADALORProxy.GuaranteeReturnApp pat = new OtherSVC_BRADALORProxy.GuaranteeReturnApp();
+                QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.GuaranteeReturnApp pat = new QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.GuaranteeReturnApp();
                 if (tabControl1.SelectedTab == tapBrowse)
                 {
-                    pat = GetSingleDCFromGrid<OtherSVC_BRADALORProxy.GuaranteeReturnApp>(dgvMaster, dgvMaster.CurrentRow.Index);
+                    pat = GetSingleDCFromGrid<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.GuaranteeReturnApp>(dgvMaster, dgvMaster.CurrentRow.Index);
                 }
                 else
                 {
-                    pat = GetSingleDC<OtherSVC_BRADALORProxy.GuaranteeReturnApp>();
+                    pat = GetSingleDC<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.GuaranteeReturnApp>();
                 }
 
                 // The attachment form is disposed as soon as PopUpForm returns. It receives the ID
@@ -453,10 +452,10 @@ namespace QUADEDOR.SAL.BRADALOR
         /// The cache is not used here; detail lines are always fetched again. On a service error an
         /// empty list is bound and returned.
         /// </summary>
-        private BindingList<OtherSVC_BRADALORProxy.GuaranteeReturnAppD> SearchDetail(decimal masterID)
+        private BindingList<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.GuaranteeReturnAppD> SearchDetail(decimal masterID)
         {
-            BindingList<OtherSVC_BRADALORProxy.GuaranteeReturnAppD> blDedailList = new BindingList<OtherSVC_BRADALORProxy.GuaranteeReturnAppD>();
-            using (OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient proxy = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetOtherSVC_BRADALORClient())
+            BindingList<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.GuaranteeReturnAppD> blDedailList = new BindingList<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.GuaranteeReturnAppD>();
+            using (QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient proxy = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetOtherSVC_BRADALORClient())
             {
                 try
                 {
@@ -471,7 +470,7 @@ namespace QUADEDOR.SAL.BRADALOR
                     proxy.Close();
                 }
             }
-            this.SetDataSourceToChildBrowse<OtherSVC_BRADALORProxy.GuaranteeReturnAppD>(ChildGridDOCode, blDedailList);
+            this.SetDataSourceToChildBrowse<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.GuaranteeReturnAppD>(ChildGridDOCode, blDedailList);
             return blDedailList;
         }
         #endregion

@@ -15,6 +15,7 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.BRADALOR;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SAL.BRADALOR
 {
@@ -25,15 +26,15 @@ namespace QUADEDOR.SAL.BRADALOR
         private QuickSelect qsSalType;
 
         private LoginKey loginKey = new LoginKey();
-        private BindingList<OtherSVC_BRADALORProxy.ProtoReturnAppD> details = new BindingList<OtherSVC_BRADALORProxy.ProtoReturnAppD>();
-        public BindingList<OtherSVC_BRADALORProxy.ProtoReturnAppD> Details
+        private BindingList<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.ProtoReturnAppD> details = new BindingList<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.ProtoReturnAppD>();
+        public BindingList<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.ProtoReturnAppD> Details
         {
             get { return this.details; }
             set { this.details = value; }
         }
 
         //创建业务对象
-        private OtherSVC_BRADALORProxy.ProtoReturnApp Be;
+        private QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.ProtoReturnApp Be;
 
         #region 构造函数
         public UI_SAL_OTH_0018_02_BRADALOR()
@@ -45,7 +46,7 @@ namespace QUADEDOR.SAL.BRADALOR
         /// Only this constructor calls MyInit, so the Load handler and Be are set only when a
         /// business object is passed in.
         /// </summary>
-        public UI_SAL_OTH_0018_02_BRADALOR(OtherSVC_BRADALORProxy.ProtoReturnApp tempBe)
+        public UI_SAL_OTH_0018_02_BRADALOR(QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.ProtoReturnApp tempBe)
             : this()
         {
             Be = tempBe;
@@ -138,7 +139,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNproductID.ControlDataCol = "|";
             this.qsNproductID.ControlLabel = "[物料号]";
             this.qsNproductID.DisplayOnly = false;
-            this.qsNproductID.EditMode = ControlEditMode.All;
+            this.qsNproductID.EditMode = ControlEditMode.AnyEdit;
             this.qsNproductID.ErroCode = 0;
             this.qsNproductID.ImeMode = ImeMode.Disable;
             this.qsNproductID.IsShowError = true;
@@ -163,7 +164,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsSalType.ControlDataCol = "|";
             this.qsSalType.ControlLabel = "机型";
             this.qsSalType.DisplayOnly = false;
-            this.qsSalType.EditMode = ControlEditMode.All;
+            this.qsSalType.EditMode = ControlEditMode.AnyEdit;
             this.qsSalType.ErroCode = 0;
             this.qsSalType.ImeMode = ImeMode.Disable;
             this.qsSalType.IsShowError = true;
@@ -225,8 +226,8 @@ namespace QUADEDOR.SAL.BRADALOR
             qsNproductID.BindingSource("104443", new string[] { loginKey.LanguageCode, nsaltype.ToString() }, "NProductID"
                 , "VProductText", "VProductCode", true);
             //注册所有事件
-            qsSalType.AfterSelectedData += new EventAndDelegate.TipControlSelectHanlder(qsSalType_AfterSelectedData);
-            btnRetrieve.ButtonClick += new EventAndDelegate.ButtonClickeHanlder(btnRetrieve_ButtonClick);
+            qsSalType.AfterSelectedData += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlSelectHanlder(qsSalType_AfterSelectedData);
+            btnRetrieve.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(btnRetrieve_ButtonClick);
 
         }
         
@@ -249,7 +250,8 @@ namespace QUADEDOR.SAL.BRADALOR
         #region IFS规范
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[2] { ToolButton.TButton_Data,ToolButton.TButton_Retrieve };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh };
+            SelfDefineButtons = new string[][] { new string[] { "TButton_Data" } };
             SelfDefineButtons = new string[1][] { new string[] { "Confirm" } };
         }
 
@@ -262,7 +264,7 @@ namespace QUADEDOR.SAL.BRADALOR
             {
                 // The retrieve toolbar button does nothing here; loading runs from btnRetrieve
                 // instead.
-                case ToolButton.TButton_Retrieve:
+                case ToolButton.Refresh:
                     break;
                     
                 default:
@@ -316,7 +318,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 // the text of a ticked check box cell set up in AddProduct.
                 if (_row.Cells["VCHOOSE"].Value.ToString() == "True")
                 {
-                    OtherSVC_BRADALORProxy.ProtoReturnAppD _report = new OtherSVC_BRADALORProxy.ProtoReturnAppD();
+                    QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.ProtoReturnAppD _report = new QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.ProtoReturnAppD();
                     if (!Convert.IsDBNull(_row.Cells["NPRODUCTID"].Value))
                     {
                         _report.NPRODUCTID = Convert.ToDecimal(_row.Cells["NPRODUCTID"].Value);
@@ -368,7 +370,7 @@ namespace QUADEDOR.SAL.BRADALOR
             decimal nsaltype = qsSalType.ControlValueDecimal;
             decimal nnproduct = qsNproductID.ControlValueDecimal;
 
-            using (QueryTemplateClient client = ProxyInstance.GetQueryTemplateClient())
+            using (QueryTemplateClient client = QUADEDOR.Proxy.ProxyInstance.GetQueryTemplateClient())
             {
                 try
                 {

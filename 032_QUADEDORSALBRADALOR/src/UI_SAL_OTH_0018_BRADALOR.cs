@@ -13,7 +13,6 @@ using QUADEDOR.Proxy.BRADALOR;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.WorkFLow;
-using QUADEDOR.SAL.BRADALOR.BSA;
 using SOLRIFEN.UI.Global;
 
 namespace QUADEDOR.SAL.BRADALOR
@@ -56,7 +55,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVFINISHSTATE.BindingSource("ANNOUNCEPROTORETURNAPP"); //作业状态
 
             // The search starts at the beginning of today and ends at the current time.
-            this.dtdappdateQ.ControlValue = (DateTime)GlobalClass.GetSysDate().TruncDateTime(SOLRIFEN.UI.Global.DateTimeType.DateAndTimeBegin);
+            this.dtdappdateQ.ControlValue = (DateTime)SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.DayBegin);
             this.dtend.ControlValue = GlobalClass.GetSysDate();
 
             //事件注册
@@ -79,11 +78,10 @@ namespace QUADEDOR.SAL.BRADALOR
         #region overrides
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.New, ToolButton.Retrieve, ToolButton.Input, ToolButton.Delete, ToolButton.SubDelete, ToolButton.OutputExcel, ToolButton.Print, ToolButton.Confirm, ToolButton.Cancel };
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Refresh, ToolButton.Delete, ToolButton.SubDelete, ToolButton.ExportToExcel, ToolButton.Print, ToolButton.Confirm, ToolButton.Cancel };
             this.SelfDefineButtons = new string[][]{
                 new string[]{"AddProductXC"},
-                new string[]{ "UpLoadAttachment"}
-            };
+                new string[]{ "UpLoadAttachment"}, new string[] { "Input" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -91,13 +89,13 @@ namespace QUADEDOR.SAL.BRADALOR
             bool bSucceed = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.New:
+                case ToolButton.Add:
                     bSucceed = DOAdd();
                     break;
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     this.RetrieveMasterList();
                     break;
-                case ToolButton.Input:
+                case (ToolButton)93: // Input (self-defined)
                     // Header edits are saved before line edits. While the header is being added or
                     // modified, pending line changes wait for a later Input click.
                     if (this.CurrentRowState == ContainerState.Add || this.CurrentRowState == ContainerState.Modify)
@@ -111,7 +109,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 case ToolButton.SubDelete:
                     bSucceed = DoSubDelete();
                     break;
-                case ToolButton.OutputExcel:
+                case ToolButton.ExportToExcel:
                     if (this.dgvMaster.Rows.Count > 0)
                     {
                         try
@@ -252,7 +250,7 @@ namespace QUADEDOR.SAL.BRADALOR
             QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.ProtoReturnApp dpApp = new QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.ProtoReturnApp();
             if (this.tabControl1.SelectedTab == this.tapBrowse)
             {
-                this.ChangeToolStripButtonVisible(ToolButton.Input, false);
+                this.ChangeToolStripButtonVisible("Input", false);
                 this.ChangeToolStripButtonVisible(ToolButton.SubDelete, false);
                 this.ChangeToolStripButtonVisible("AddProductXC", false);
                 this.ChangeToolStripButtonVisible("UpLoadAttachment", false);
@@ -260,7 +258,7 @@ namespace QUADEDOR.SAL.BRADALOR
             }
             else
             {
-                this.ChangeToolStripButtonVisible(ToolButton.Input, true);
+                this.ChangeToolStripButtonVisible("Input", true);
                 this.ChangeToolStripButtonVisible(ToolButton.Confirm, true);
                 this.ChangeToolStripButtonVisible(ToolButton.SubDelete, true);
                 dpApp = this.GetSingleDC<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.ProtoReturnApp>();
@@ -270,14 +268,14 @@ namespace QUADEDOR.SAL.BRADALOR
                 {
                     this.ChangeToolStripButtonVisible("AddProductXC", true);
                     this.ChangeToolStripButtonVisible("UpLoadAttachment", true);
-                    this.RtxtVRETURNREASON.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UpdateOnly;
+                    this.RtxtVRETURNREASON.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                     this.EditAreaRo(false);
                 }
                 else
                 {
                     this.ChangeToolStripButtonVisible("AddProductXC", false);
                     this.ChangeToolStripButtonVisible("UpLoadAttachment", true);
-                    this.RtxtVRETURNREASON.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ViewOnly;
+                    this.RtxtVRETURNREASON.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                     this.EditAreaRo(true);
                 } 
                 // The line grid layout is chosen again each time the maintain tab opens, because
@@ -343,8 +341,8 @@ namespace QUADEDOR.SAL.BRADALOR
                 this.ChangeToolStripButtonVisible(ToolButton.SubDelete, true);
                 // When unlocking, the department and reason fields are reset to editable because
                 // other paths may have set them to ViewOnly.
-                this.qsNDEPID.EditMode = ControlEditMode.UpdateOnly;
-                this.RtxtVRETURNREASON.EditMode = ControlEditMode.UpdateOnly;
+                this.qsNDEPID.EditMode = ControlEditMode.NoEdit;
+                this.RtxtVRETURNREASON.EditMode = ControlEditMode.NoEdit;
             }
         }
 
@@ -353,7 +351,7 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             // Workflow actions run only when the header is in view state, so the saved header, not
             // unsaved edits, goes into the workflow.
-            if (this.CurrentRowState != ContainerState.View)
+            if (this.CurrentRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("70739");
                 this.workFlowBar.NeedContinue = false;
@@ -558,7 +556,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 {
                     // The range runs from the start of the from-date to the end of the to-date, so
                     // applications made during the last day are included.
-                    bl = client.GetProtoReturnAppList(this.dtdappdateQ.ControlValueDateTime.TruncDateTime(SOLRIFEN.UI.Global.DateTimeType.DateBegin), this.dtend.ControlValueDateTime.TruncDateTime(SOLRIFEN.UI.Global.DateTimeType.DateEnd), state, companyDept, vBill, this.TransCode, loginKey);
+                    bl = client.GetProtoReturnAppList(SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(this.dtdappdateQ.ControlValueDateTime, SOLRIFEN.UI.Global.DateTimeType.DayBegin), SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(this.dtend.ControlValueDateTime, SOLRIFEN.UI.Global.DateTimeType.DayEnd), state, companyDept, vBill, this.TransCode, loginKey);
                     this.dgvMaster.SetDataSource<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.ProtoReturnApp>("DO_ProtoReturnApply_1", bl);
                 }
             }
@@ -617,7 +615,7 @@ namespace QUADEDOR.SAL.BRADALOR
             bool blag = false;
             // Adding a line needs both the header and the lines to be in view state, so no unsaved
             // edit is mixed with the new row.
-            if (this.CurrentRowState != ContainerState.View || this.SlaveryRowState != ContainerState.View)
+            if (this.CurrentRowState != ContainerState.NotModify || this.SlaveryRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("11228");
                 return false;
@@ -705,12 +703,12 @@ namespace QUADEDOR.SAL.BRADALOR
             dp = this.GetSingleDC<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.ProtoReturnApp>();
             if (dp.VFINISHSTATE == "00" || dp.VFINISHSTATE == "05")
             {
-                this.RtxtVRETURNREASON.EditMode = ControlEditMode.UpdateOnly;
+                this.RtxtVRETURNREASON.EditMode = ControlEditMode.NoEdit;
                 this.RtxtVRETURNREASON.ImeMode = ImeMode.HangulFull;
             }
             else
             {
-                this.RtxtVRETURNREASON.EditMode = ControlEditMode.ViewOnly;
+                this.RtxtVRETURNREASON.EditMode = ControlEditMode.NoEdit;
             }
         }
 

@@ -231,7 +231,7 @@ namespace QUADEDOR.SAL.BRADALOR
 			this.qsNDEPQ.ControlDataCol = "NDEP|VDEPNAME|VDEP";
 			this.qsNDEPQ.ControlLabel = "申请部门1";
 			this.qsNDEPQ.DisplayOnly = false;
-			this.qsNDEPQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+			this.qsNDEPQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.qsNDEPQ.ErroCode = ((short)(0));
 			this.qsNDEPQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.qsNDEPQ.IsShowError = true;
@@ -247,7 +247,7 @@ namespace QUADEDOR.SAL.BRADALOR
 			this.qsNDEPQ.Size = new System.Drawing.Size(315, 27);
 			this.qsNDEPQ.SubordinateLength = 159;
 			this.qsNDEPQ.TabIndex = 98;
-			this.qsNDEPQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.qsNDEPQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// dtdappdateQ
 			// 
@@ -255,7 +255,7 @@ namespace QUADEDOR.SAL.BRADALOR
 			this.dtdappdateQ.ControlDataCol = "";
 			this.dtdappdateQ.ControlLabel = "申请日期1";
 			this.dtdappdateQ.DisplayOnly = false;
-			this.dtdappdateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+			this.dtdappdateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.dtdappdateQ.ErroCode = ((short)(0));
 			this.dtdappdateQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.dtdappdateQ.LabelWidth = 80;
@@ -268,7 +268,7 @@ namespace QUADEDOR.SAL.BRADALOR
 			this.dtdappdateQ.ShowUpDown = false;
 			this.dtdappdateQ.Size = new System.Drawing.Size(182, 27);
 			this.dtdappdateQ.TabIndex = 97;
-			this.dtdappdateQ.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+			this.dtdappdateQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 			// 
 			// dtend
 			// 
@@ -276,7 +276,7 @@ namespace QUADEDOR.SAL.BRADALOR
 			this.dtend.ControlDataCol = "";
 			this.dtend.ControlLabel = "--";
 			this.dtend.DisplayOnly = false;
-			this.dtend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+			this.dtend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.dtend.ErroCode = ((short)(0));
 			this.dtend.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.dtend.LabelWidth = 10;
@@ -289,7 +289,7 @@ namespace QUADEDOR.SAL.BRADALOR
 			this.dtend.ShowUpDown = false;
 			this.dtend.Size = new System.Drawing.Size(127, 27);
 			this.dtend.TabIndex = 96;
-			this.dtend.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+			this.dtend.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 			// 
 			// txtVBILLNOQ
 			// 
@@ -298,7 +298,7 @@ namespace QUADEDOR.SAL.BRADALOR
 			this.txtVBILLNOQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtVBILLNOQ.ControlLabel = "申请单号1";
 			this.txtVBILLNOQ.DisplayOnly = false;
-			this.txtVBILLNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+			this.txtVBILLNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtVBILLNOQ.ErroCode = ((short)(0));
 			this.txtVBILLNOQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtVBILLNOQ.LabelWidth = 100;
@@ -326,7 +326,7 @@ namespace QUADEDOR.SAL.BRADALOR
 			this.cobVFINISHSTATEQ.ControlLabel = "单据状态1";
 			this.cobVFINISHSTATEQ.DisplayOnly = false;
 			this.cobVFINISHSTATEQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+			this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.cobVFINISHSTATEQ.ErroCode = ((short)(0));
 			this.cobVFINISHSTATEQ.LabelWidth = 100;
 			this.cobVFINISHSTATEQ.LanguageColumn = "vfinishstatename";
@@ -338,7 +338,7 @@ namespace QUADEDOR.SAL.BRADALOR
 			this.cobVFINISHSTATEQ.SelectedIndex = -1;
 			this.cobVFINISHSTATEQ.Size = new System.Drawing.Size(308, 27);
 			this.cobVFINISHSTATEQ.TabIndex = 94;
-			this.cobVFINISHSTATEQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.cobVFINISHSTATEQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// rtxtvadtopinion3
 			// 
@@ -347,7 +347,7 @@ namespace QUADEDOR.SAL.BRADALOR
 			this.rtxtvadtopinion3.ControlDataCol = "vadtopinion3";
 			this.rtxtvadtopinion3.ControlLabel = "计财部部长审批意见1";
 			this.rtxtvadtopinion3.DisplayOnly = false;
-			this.rtxtvadtopinion3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+			this.rtxtvadtopinion3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.rtxtvadtopinion3.ErroCode = ((short)(0));
 			this.rtxtvadtopinion3.ForceLengthLimit = false;
 			this.rtxtvadtopinion3.LabelWidth = 100;
@@ -361,7 +361,7 @@ namespace QUADEDOR.SAL.BRADALOR
 			this.rtxtvadtopinion3.Size = new System.Drawing.Size(658, 36);
 			this.rtxtvadtopinion3.TabIndex = 169;
 			this.rtxtvadtopinion3.TabStop = false;
-			this.rtxtvadtopinion3.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.rtxtvadtopinion3.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// rtxtvadtopinion2
 			// 
@@ -370,7 +370,7 @@ namespace QUADEDOR.SAL.BRADALOR
 			this.rtxtvadtopinion2.ControlDataCol = "vadtopinion2";
 			this.rtxtvadtopinion2.ControlLabel = "总经理审批意见1";
 			this.rtxtvadtopinion2.DisplayOnly = false;
-			this.rtxtvadtopinion2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+			this.rtxtvadtopinion2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.rtxtvadtopinion2.ErroCode = ((short)(0));
 			this.rtxtvadtopinion2.ForceLengthLimit = false;
 			this.rtxtvadtopinion2.LabelWidth = 100;
@@ -384,7 +384,7 @@ namespace QUADEDOR.SAL.BRADALOR
 			this.rtxtvadtopinion2.Size = new System.Drawing.Size(658, 36);
 			this.rtxtvadtopinion2.TabIndex = 168;
 			this.rtxtvadtopinion2.TabStop = false;
-			this.rtxtvadtopinion2.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.rtxtvadtopinion2.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// rtxtvadtopinion1
 			// 
@@ -393,7 +393,7 @@ namespace QUADEDOR.SAL.BRADALOR
 			this.rtxtvadtopinion1.ControlDataCol = "vadtopinion1";
 			this.rtxtvadtopinion1.ControlLabel = "*分管领导审批意见1";
 			this.rtxtvadtopinion1.DisplayOnly = false;
-			this.rtxtvadtopinion1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+			this.rtxtvadtopinion1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.rtxtvadtopinion1.ErroCode = ((short)(0));
 			this.rtxtvadtopinion1.ForceLengthLimit = false;
 			this.rtxtvadtopinion1.LabelWidth = 100;
@@ -407,7 +407,7 @@ namespace QUADEDOR.SAL.BRADALOR
 			this.rtxtvadtopinion1.Size = new System.Drawing.Size(658, 36);
 			this.rtxtvadtopinion1.TabIndex = 167;
 			this.rtxtvadtopinion1.TabStop = false;
-			this.rtxtvadtopinion1.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.rtxtvadtopinion1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// numnleavefactory
 			// 
@@ -416,7 +416,7 @@ namespace QUADEDOR.SAL.BRADALOR
 			this.numnleavefactory.ControlLabel = "*出厂月数";
 			this.numnleavefactory.DecimalPlaces = 2;
 			this.numnleavefactory.DisplayOnly = false;
-			this.numnleavefactory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+			this.numnleavefactory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.numnleavefactory.ErroCode = ((short)(0));
 			this.numnleavefactory.LabelWidth = 100;
 			this.numnleavefactory.LanguageColumn = "nleavefactory";
@@ -439,7 +439,7 @@ namespace QUADEDOR.SAL.BRADALOR
 			this.numnleavefactory.TabStop = false;
 			this.numnleavefactory.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.numnleavefactory.ThousandSeparator = false;
-			this.numnleavefactory.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+			this.numnleavefactory.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
 			// 
 			// txtVBILLNO
 			// 
@@ -448,7 +448,7 @@ namespace QUADEDOR.SAL.BRADALOR
 			this.txtVBILLNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtVBILLNO.ControlLabel = "申请单号1";
 			this.txtVBILLNO.DisplayOnly = false;
-			this.txtVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+			this.txtVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtVBILLNO.ErroCode = ((short)(0));
 			this.txtVBILLNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtVBILLNO.LabelWidth = 100;
@@ -474,7 +474,7 @@ namespace QUADEDOR.SAL.BRADALOR
 			this.qsOperator.ControlDataCol = "noperator|voperatorname|voperator";
 			this.qsOperator.ControlLabel = "操作员1";
 			this.qsOperator.DisplayOnly = false;
-			this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+			this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.qsOperator.ErroCode = ((short)(0));
 			this.qsOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.qsOperator.IsShowError = true;
@@ -491,7 +491,7 @@ namespace QUADEDOR.SAL.BRADALOR
 			this.qsOperator.SubordinateLength = 137;
 			this.qsOperator.TabIndex = 165;
 			this.qsOperator.TabStop = false;
-			this.qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// dtcDTStamp
 			// 
@@ -499,7 +499,7 @@ namespace QUADEDOR.SAL.BRADALOR
 			this.dtcDTStamp.ControlDataCol = "DTStamp";
 			this.dtcDTStamp.ControlLabel = "时间戳1";
 			this.dtcDTStamp.DisplayOnly = false;
-			this.dtcDTStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+			this.dtcDTStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.dtcDTStamp.ErroCode = ((short)(0));
 			this.dtcDTStamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.dtcDTStamp.LabelWidth = 100;
@@ -512,7 +512,7 @@ namespace QUADEDOR.SAL.BRADALOR
 			this.dtcDTStamp.ShowUpDown = false;
 			this.dtcDTStamp.Size = new System.Drawing.Size(121, 27);
 			this.dtcDTStamp.TabIndex = 164;
-			this.dtcDTStamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+			this.dtcDTStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 			this.dtcDTStamp.Visible = false;
 			// 
 			// numID
@@ -522,7 +522,7 @@ namespace QUADEDOR.SAL.BRADALOR
 			this.numID.ControlLabel = "ID1";
 			this.numID.DecimalPlaces = 2;
 			this.numID.DisplayOnly = false;
-			this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+			this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.numID.ErroCode = ((short)(0));
 			this.numID.LabelWidth = 100;
 			this.numID.LanguageColumn = "ID";
@@ -544,7 +544,7 @@ namespace QUADEDOR.SAL.BRADALOR
 			this.numID.TabIndex = 163;
 			this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.numID.ThousandSeparator = false;
-			this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+			this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
 			this.numID.Visible = false;
 			// 
 			// RtxtVRETURNREASON
@@ -554,7 +554,7 @@ namespace QUADEDOR.SAL.BRADALOR
 			this.RtxtVRETURNREASON.ControlDataCol = "VRETURNREASON";
 			this.RtxtVRETURNREASON.ControlLabel = "*退库理由1";
 			this.RtxtVRETURNREASON.DisplayOnly = false;
-			this.RtxtVRETURNREASON.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+			this.RtxtVRETURNREASON.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.RtxtVRETURNREASON.ErroCode = ((short)(0));
 			this.RtxtVRETURNREASON.ForceLengthLimit = false;
 			this.RtxtVRETURNREASON.LabelWidth = 100;
@@ -568,7 +568,7 @@ namespace QUADEDOR.SAL.BRADALOR
 			this.RtxtVRETURNREASON.Size = new System.Drawing.Size(658, 90);
 			this.RtxtVRETURNREASON.TabIndex = 162;
 			this.RtxtVRETURNREASON.TabStop = false;
-			this.RtxtVRETURNREASON.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.RtxtVRETURNREASON.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// cobVRETURNPROPERTY
 			// 
@@ -580,7 +580,7 @@ namespace QUADEDOR.SAL.BRADALOR
 			this.cobVRETURNPROPERTY.ControlLabel = "*退库性质1";
 			this.cobVRETURNPROPERTY.DisplayOnly = false;
 			this.cobVRETURNPROPERTY.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.cobVRETURNPROPERTY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+			this.cobVRETURNPROPERTY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.cobVRETURNPROPERTY.ErroCode = ((short)(0));
 			this.cobVRETURNPROPERTY.LabelWidth = 100;
 			this.cobVRETURNPROPERTY.LanguageColumn = "vreturnpropertyname";
@@ -593,7 +593,7 @@ namespace QUADEDOR.SAL.BRADALOR
 			this.cobVRETURNPROPERTY.Size = new System.Drawing.Size(241, 27);
 			this.cobVRETURNPROPERTY.TabIndex = 161;
 			this.cobVRETURNPROPERTY.TabStop = false;
-			this.cobVRETURNPROPERTY.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.cobVRETURNPROPERTY.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// cobVFINISHSTATE
 			// 
@@ -605,7 +605,7 @@ namespace QUADEDOR.SAL.BRADALOR
 			this.cobVFINISHSTATE.ControlLabel = "单据状态1";
 			this.cobVFINISHSTATE.DisplayOnly = false;
 			this.cobVFINISHSTATE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+			this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.cobVFINISHSTATE.ErroCode = ((short)(0));
 			this.cobVFINISHSTATE.LabelWidth = 100;
 			this.cobVFINISHSTATE.LanguageColumn = "vfinishstatename";
@@ -618,7 +618,7 @@ namespace QUADEDOR.SAL.BRADALOR
 			this.cobVFINISHSTATE.Size = new System.Drawing.Size(320, 27);
 			this.cobVFINISHSTATE.TabIndex = 157;
 			this.cobVFINISHSTATE.TabStop = false;
-			this.cobVFINISHSTATE.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.cobVFINISHSTATE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// dtdappdate
 			// 
@@ -626,7 +626,7 @@ namespace QUADEDOR.SAL.BRADALOR
 			this.dtdappdate.ControlDataCol = "DAPPDATE";
 			this.dtdappdate.ControlLabel = "申请日期1";
 			this.dtdappdate.DisplayOnly = false;
-			this.dtdappdate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+			this.dtdappdate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.dtdappdate.ErroCode = ((short)(0));
 			this.dtdappdate.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.dtdappdate.LabelWidth = 100;
@@ -640,7 +640,7 @@ namespace QUADEDOR.SAL.BRADALOR
 			this.dtdappdate.Size = new System.Drawing.Size(188, 27);
 			this.dtdappdate.TabIndex = 160;
 			this.dtdappdate.TabStop = false;
-			this.dtdappdate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+			this.dtdappdate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 			// 
 			// qsNDEPID
 			// 
@@ -649,7 +649,7 @@ namespace QUADEDOR.SAL.BRADALOR
 			this.qsNDEPID.ControlDataCol = "NDEP|VDEPNAME|VDEP";
 			this.qsNDEPID.ControlLabel = "*申请部门1";
 			this.qsNDEPID.DisplayOnly = false;
-			this.qsNDEPID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+			this.qsNDEPID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.qsNDEPID.ErroCode = ((short)(0));
 			this.qsNDEPID.ImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.qsNDEPID.IsShowError = true;
@@ -666,7 +666,7 @@ namespace QUADEDOR.SAL.BRADALOR
 			this.qsNDEPID.SubordinateLength = 137;
 			this.qsNDEPID.TabIndex = 159;
 			this.qsNDEPID.TabStop = false;
-			this.qsNDEPID.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.qsNDEPID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// UI_SAL_OTH_0019_BRADALOR
 			// 

@@ -16,6 +16,7 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.BRADALOR;
 using QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 using OtherSVC_BRADALORProxy = QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy;
 
@@ -28,7 +29,7 @@ namespace QUADEDOR.SAL.BRADALOR
     {
         #region 成员变量(Member Variables)
 
-	      private OtherSVC_BRADALORProxy.LoginKey loginKey = new OtherSVC_BRADALORProxy.LoginKey();
+	      private QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.LoginKey loginKey = new QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.LoginKey();
         
         /// <summary>
         /// 附件对象
@@ -54,7 +55,7 @@ namespace QUADEDOR.SAL.BRADALOR
         //自定义的一些函数。
         private void MyInit()
         {
-            loginKey = GetLoginKey<OtherSVC_BRADALORProxy.LoginKey>();
+            loginKey = GetLoginKey<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.LoginKey>();
 
             //设置规则——（为了符合当前项目的固定写法）
             MasterKey = "ID";
@@ -83,7 +84,7 @@ namespace QUADEDOR.SAL.BRADALOR
             cobVFINISHSTATE.BindingSource("ANNOUNCEPROTORETURNAPP");
 
             // The query range defaults to the start of today through now.
-            dtdappdateQ.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MIN);
+            dtdappdateQ.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
             //默认截止日期为当日
             dtend.ControlValue = GlobalClass.GetSysDate();
 
@@ -127,12 +128,12 @@ namespace QUADEDOR.SAL.BRADALOR
         protected override void GetButtons()
         {
             CommonButtons = new[]{ 
-                              ToolButton.tlbAdd, 
-                              ToolButton.tlbReload, 
-                              ToolButton.tlbExport,
-                              ToolButton.tlbDelete,
-                              ToolButton.tlbConfirmToPrint
+                              ToolButton.Add, 
+                              ToolButton.Refresh, 
+                              ToolButton.ExportToExcel,
+                              ToolButton.Delete
                              };
+            SelfDefineButtons = new string[][] { new string[] { "tlbConfirmToPrint" } };
 
             SelfDefineButtons = new[]
                 {
@@ -154,12 +155,12 @@ namespace QUADEDOR.SAL.BRADALOR
             switch ((ToolButton)itemIndex)
             {
                     // 如果是"刷新"
-                case ToolButton.tlbReload:
+                case ToolButton.Refresh:
                     RetrieveMasterList();
                     break;
 
                     // 如果是"导出EXCEL"
-                case ToolButton.tlbExport:
+                case ToolButton.ExportToExcel:
                     if (dgvMaster.Rows.Count > 0)
                     {
                         try
@@ -238,13 +239,13 @@ namespace QUADEDOR.SAL.BRADALOR
             var item = new ProtoReturnApp();
             if (tabControl1.SelectedTab == tapBrowse)
             {
-                ChangeToolStripButtonVisible(ToolButton.tlbAdd, false);
+                ChangeToolStripButtonVisible(ToolButton.Add, false);
                 ChangeToolStripButtonVisible("UpLoadAttachment", false);
                 ShowWorkFlowBar = false;
             }
             else
             {
-                ChangeToolStripButtonVisible(ToolButton.tlbAdd, true);
+                ChangeToolStripButtonVisible(ToolButton.Add, true);
                 ChangeToolStripButtonVisible("UpLoadAttachment", true);
 
                 // The row's finish state decides whether the edit area can be edited when the user
@@ -291,7 +292,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 // to editable so it can be filled in before approval.
                 gpbMaintain.Enabled = true;
                 //审批意见
-                rtxtvadtopinion1.EditMode = ControlEditMode.Editable;
+                rtxtvadtopinion1.EditMode = ControlEditMode.AnyEdit;
             }
         }
 
@@ -320,7 +321,7 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             // Workflow actions are allowed only while the current row is in edit state. Setting
             // NeedContinue to false stops the bar from running the action.
-            if (CurrentRowState != ContainerState.Edit)
+            if (CurrentRowState != ContainerState.Modify)
             {
                 MessageBoxHelper.MessageBoxWarning("70739");
                 workFlowBar.NeedContinue = false;
@@ -352,7 +353,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 return;
             }
 
-            using (var svc = ProxyInstance.GetOtherSVC_BRADALORClient())
+            using (var svc = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetOtherSVC_BRADALORClient())
             {
                 try
                 {
@@ -450,12 +451,12 @@ namespace QUADEDOR.SAL.BRADALOR
                 BindingList<ProtoReturnApp> list = new BindingList<ProtoReturnApp>();
 
                 WaitingHelper.ShowByRule("10205");
-                using (var svc = ProxyInstance.GetOtherSVC_BRADALORClient())
+                using (var svc = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetOtherSVC_BRADALORClient())
                 {
                     // The start date is truncated to the start of its day and the end date to the
                     // end of its day, so both whole days are included.
-                    list = svc.GetProtoReturnAppList(GlobalClass.TruncDateTime(dtdappdateQ.ControlValueDateTime, DateTimeType.Start),
-                                                 GlobalClass.TruncDateTime(dtend.ControlValueDateTime, DateTimeType.End),
+                    list = svc.GetProtoReturnAppList(GlobalClass.TruncDateTime(dtdappdateQ.ControlValueDateTime, DateTimeType.DayBegin),
+                                                 GlobalClass.TruncDateTime(dtend.ControlValueDateTime, DateTimeType.DayEnd),
                                                  vstate, ndep, vbillno, TransCode, loginKey);
                     dgvMaster.SetDataSource("DO_ProtoReturnApply_2", list);
                 }
@@ -491,7 +492,7 @@ namespace QUADEDOR.SAL.BRADALOR
                     // If the key does not parse, TempNId stays 0 and the service is asked for
                     // master ID 0.
                     Decimal.TryParse(masterKeyValue, out TempNId);
-                    using (var svc = ProxyInstance.GetOtherSVC_BRADALORClient())
+                    using (var svc = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetOtherSVC_BRADALORClient())
                     {
                         detail = svc.GetProtoReturnAppDList(TempNId, loginKey);
                     }
@@ -564,7 +565,7 @@ namespace QUADEDOR.SAL.BRADALOR
         private BindingList<ProtoReturnAppD> SearchDetail(decimal masterID)
         {
             BindingList<ProtoReturnAppD> dcs = new BindingList<ProtoReturnAppD>();
-            using (var svc = ProxyInstance.GetOtherSVC_BRADALORClient())
+            using (var svc = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetOtherSVC_BRADALORClient())
             {
                 try
                 {

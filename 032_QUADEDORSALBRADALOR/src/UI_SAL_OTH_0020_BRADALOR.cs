@@ -5,10 +5,8 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.TemplateForms.Class;
 using SOLRIFEN.UI.Interfaces;
 using QUADEDOR.Common;
-using QUADEDOR.Common.Utility;
 using QUADEDOR.Proxy.BRADALOR;
 using QUADEDOR.Proxy;
 using System.ComponentModel;
@@ -21,7 +19,7 @@ namespace QUADEDOR.SAL.BRADALOR
     public partial class UI_SAL_OTH_0020_BRADALOR : SOLRIFEN.UI.TemplateForms.MTMF
     {
         //登陆
-        OtherSVC_BRADALORProxy.LoginKey loginKey = new OtherSVC_BRADALORProxy.LoginKey();
+        QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.LoginKey loginKey = new QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.LoginKey();
         string vAttachmentType = "Proto";//附件文件类型
 
 
@@ -35,7 +33,7 @@ namespace QUADEDOR.SAL.BRADALOR
         private void MyInit()
         {
 
-            loginKey = GetLoginKey<OtherSVC_BRADALORProxy.LoginKey>();
+            loginKey = GetLoginKey<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.LoginKey>();
 
             this.MasterKey = "ID";
             this.SlaveryKey = "ID";
@@ -60,7 +58,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVFINISHSTATE.BindingSource("ANNOUNCEPROTORETURNAPP");
 
             //日期初始化
-            this.dtdappdateQ.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Start);
+            this.dtdappdateQ.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
             this.dtend.ControlValue = GlobalClass.GetSysDate();
 
             #region 事件
@@ -81,13 +79,12 @@ namespace QUADEDOR.SAL.BRADALOR
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] {  ToolButton.Retrieve, ToolButton.Browse,  ToolButton.Export, ToolButton.Cancellation ,  ToolButton.ChangeToMaintainStateNoAdd};
+            this.CommonButtons = new ToolButton[] {  ToolButton.Refresh, ToolButton.Browse,  ToolButton.ExportToExcel, ToolButton.Cancel };
 
             this.SelfDefineButtons = new string[][]
             {
                 //附件
-                new string[]      { "CheckAttachment"        },
-            };
+                new string[]      { "CheckAttachment"        }, new string[] { "ChangeToMaintainStateNoAdd" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -97,12 +94,12 @@ namespace QUADEDOR.SAL.BRADALOR
             switch ((ToolButton)itemIndex)
             {
                 //检索
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     this.RetrieveMasterList();
                     break;
 
                 //导出
-                case ToolButton.Export:
+                case ToolButton.ExportToExcel:
                 // Export is skipped on an empty grid; export errors are shown as a warning instead
                 // of being thrown.
                 if ((this.dgvMaster.Rows.Count > 0))
@@ -117,7 +114,7 @@ namespace QUADEDOR.SAL.BRADALOR
                     }
                 }
                     break;
-                case ToolButton.Cancellation:
+                case ToolButton.Cancel:
                     break;
 
                 //附件上传
@@ -159,9 +156,9 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             // Empty lists bind the column layouts before the first search, so the grids show
             // headers without data.
-            this.dgvMaster.SetDataSource<OtherSVC_BRADALORProxy.ProtoReturnApp>("DO_ProtoReturnApply_3", new List<OtherSVC_BRADALORProxy.ProtoReturnApp>());
-            this.dgvChildBrowse.SetDataSource<OtherSVC_BRADALORProxy.ProtoReturnAppD>("DO_ProtoReturnApplyD_RO", new List<OtherSVC_BRADALORProxy.ProtoReturnAppD>());
-            this.dgvChildMaintain.SetDataSource<OtherSVC_BRADALORProxy.ProtoReturnAppD>("DO_ProtoReturnApplyD_RO", new List<OtherSVC_BRADALORProxy.ProtoReturnAppD>());
+            this.dgvMaster.SetDataSource<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.ProtoReturnApp>("DO_ProtoReturnApply_3", new List<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.ProtoReturnApp>());
+            this.dgvChildBrowse.SetDataSource<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.ProtoReturnAppD>("DO_ProtoReturnApplyD_RO", new List<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.ProtoReturnAppD>());
+            this.dgvChildMaintain.SetDataSource<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.ProtoReturnAppD>("DO_ProtoReturnApplyD_RO", new List<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.ProtoReturnAppD>());
 
             EditAreaRo(true);
             SetToolButtonVisble();
@@ -179,20 +176,20 @@ namespace QUADEDOR.SAL.BRADALOR
         //维护区分
         private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)
         {
-            OtherSVC_BRADALORProxy.ProtoReturnApp be = new OtherSVC_BRADALORProxy.ProtoReturnApp();
+            QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.ProtoReturnApp be = new QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.ProtoReturnApp();
             if (this.tabControl1.SelectedTab == tapBrowse)
             {
-                this.ChangeToolStripButtonVisible(ToolButton.ChangeToMaintainStateNoAdd, false);
+                this.ChangeToolStripButtonVisible("ChangeToMaintainStateNoAdd", false);
                 this.ChangeToolStripButtonVisible("UpLoadAttachment", false);
                 this.ShowWorkFlowBar = false;
             }
             else
             {
-                this.ChangeToolStripButtonVisible(ToolButton.ChangeToMaintainStateNoAdd, true);
+                this.ChangeToolStripButtonVisible("ChangeToMaintainStateNoAdd", true);
                 this.ChangeToolStripButtonVisible("UpLoadAttachment", true);
                 // Entering the maintain tab re-reads the bound record so the edit area follows its
                 // current state.
-                be = GetSingleDC<OtherSVC_BRADALORProxy.ProtoReturnApp>();
+                be = GetSingleDC<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.ProtoReturnApp>();
                 DisplayByState(be.VFINISHSTATE);
 
                 this.ShowWorkFlowBar = true;
@@ -227,7 +224,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 this.gpbMaintain.Enabled = true;
                 // Once the area is editable, the second approval opinion is switched from browse
                 // to an editable, optional field.
-                this.rtxtvadtopinion2.EditMode = ControlEditMode.NoFill;
+                this.rtxtvadtopinion2.EditMode = ControlEditMode.NoEdit;
             }
         }
 
@@ -258,14 +255,14 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             // Workflow actions are refused while the row is being edited, so that unsaved edits
             // cannot be sent along with the request.
-            if (this.CurrentRowState != ContainerState.Browse)
+            if (this.CurrentRowState != ContainerState.NotModify)
             {
                 SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarning("70739");
                 workFlowBar.NeedContinue = false;
                 return;
             }
 
-            OtherSVC_BRADALORProxy.ProtoReturnApp be = GetSingleDC<OtherSVC_BRADALORProxy.ProtoReturnApp>();
+            QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.ProtoReturnApp be = GetSingleDC<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.ProtoReturnApp>();
 
             //非赋值
             if (!(e.ClickedItem.Name == "09997"))
@@ -291,7 +288,7 @@ namespace QUADEDOR.SAL.BRADALOR
                         return;
                     }
 
-                    using (OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient client = ProxyInstance.GetOtherSVC_BRADALORClient())
+                    using (QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient client = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetOtherSVC_BRADALORClient())
                     {
                         try
                         {
@@ -330,7 +327,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 {
                     return;
                 }
-                OtherSVC_BRADALORProxy.ProtoReturnApp be = GetSingleDC<OtherSVC_BRADALORProxy.ProtoReturnApp>();
+                QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.ProtoReturnApp be = GetSingleDC<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.ProtoReturnApp>();
                 // State, timestamp and step values are copied back from the workflow bar so the
                 // grid row matches the record the workflow just updated; DTSTAMP must follow the
                 // latest save or the next save will work from an outdated timestamp.
@@ -346,7 +343,7 @@ namespace QUADEDOR.SAL.BRADALOR
             }
         }
 
-        private void SetBeInfoByTransCode(OtherSVC_BRADALORProxy.ProtoReturnApp be, ToolStripItemClickedEventArgs e)
+        private void SetBeInfoByTransCode(QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.ProtoReturnApp be, ToolStripItemClickedEventArgs e)
         {
             // Only this transaction code writes the second-approver fields; under any other code
             // the entity is left as it was.
@@ -398,17 +395,17 @@ namespace QUADEDOR.SAL.BRADALOR
                 //申请单号
                 string vBillno = this.txtVBILLNOQ.ControlValueString;
 
-                BindingList<OtherSVC_BRADALORProxy.ProtoReturnApp> list = new BindingList<OtherSVC_BRADALORProxy.ProtoReturnApp>();
+                BindingList<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.ProtoReturnApp> list = new BindingList<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.ProtoReturnApp>();
 
                 //遮罩
                 SOLRIFEN.UI.Global.WaitingHelper.ShowByRule("10205");
-                using (OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient client = ProxyInstance.GetOtherSVC_BRADALORClient())
+                using (QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient client = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetOtherSVC_BRADALORClient())
                 {
                     // The start date is truncated to the start of its day and the end date to the
                     // end of its day, so a range of one calendar day still returns that whole
                     // day's requests. The operator value read above is not passed to the service.
-                    list = client.GetProtoReturnAppList(SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtdappdateQ.ControlValueDateTime, SOLRIFEN.UI.Global.DateTimeType.Start), SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtend.ControlValueDateTime, SOLRIFEN.UI.Global.DateTimeType.End), vFinishState, nDept, vBillno, this.TransCode, loginKey);
-                    dgvMaster.SetDataSource<OtherSVC_BRADALORProxy.ProtoReturnApp>("DO_ProtoReturnApply_3", list);
+                    list = client.GetProtoReturnAppList(SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtdappdateQ.ControlValueDateTime, SOLRIFEN.UI.Global.DateTimeType.DayBegin), SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtend.ControlValueDateTime, SOLRIFEN.UI.Global.DateTimeType.DayEnd), vFinishState, nDept, vBillno, this.TransCode, loginKey);
+                    dgvMaster.SetDataSource<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.ProtoReturnApp>("DO_ProtoReturnApply_3", list);
                 }
             }
             catch (Exception ex)
@@ -433,8 +430,8 @@ namespace QUADEDOR.SAL.BRADALOR
         /// <returns></returns>
         protected override System.Collections.IList RetrieveDetail(string masterKeyValue)
         {
-            BindingList<OtherSVC_BRADALORProxy.ProtoReturnAppD> list
-                = this.FindDetailFromCache2<OtherSVC_BRADALORProxy.ProtoReturnAppD>(masterKeyValue);
+            BindingList<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.ProtoReturnAppD> list
+                = this.FindDetailFromCache2<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.ProtoReturnAppD>(masterKeyValue);
             // The service is queried only on a cache miss. A non-numeric key parses to 0. If the
             // call fails, the list stays null, the child grid keeps its old rows and null is
             // returned.
@@ -444,7 +441,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 {
                     decimal key = 0;
                     decimal.TryParse(masterKeyValue, out key);
-                    using (OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient client = ProxyInstance.GetOtherSVC_BRADALORClient())
+                    using (QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient client = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetOtherSVC_BRADALORClient())
                     {
                         list = client.GetProtoReturnAppDList(key, loginKey);
                     }
@@ -456,7 +453,7 @@ namespace QUADEDOR.SAL.BRADALOR
             }
             if (list != null)
             {
-                this.SetDataSourceToChildBrowse<OtherSVC_BRADALORProxy.ProtoReturnAppD>(this.ChildGridDOCode, list);
+                this.SetDataSourceToChildBrowse<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.ProtoReturnAppD>(this.ChildGridDOCode, list);
             }
             return list;
         }
@@ -475,16 +472,16 @@ namespace QUADEDOR.SAL.BRADALOR
                 // returned without opening the dialog.
                 if (dgvMaster.CurrentRow == null)
                     return false;
-                OtherSVC_BRADALORProxy.ProtoReturnApp be = new OtherSVC_BRADALORProxy.ProtoReturnApp();
+                QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.ProtoReturnApp be = new QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.ProtoReturnApp();
                 // On the browse tab the request comes from the selected grid row; on the maintain
                 // tab it comes from the bound edit area.
                 if (this.tabControl1.SelectedTab == tapBrowse)
                 {
-                    be = GetSingleDCFromGrid<OtherSVC_BRADALORProxy.ProtoReturnApp>(this.dgvMaster, this.dgvMaster.CurrentRow.Index);
+                    be = GetSingleDCFromGrid<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.ProtoReturnApp>(this.dgvMaster, this.dgvMaster.CurrentRow.Index);
                 }
                 else
                 {
-                    be = GetSingleDC<OtherSVC_BRADALORProxy.ProtoReturnApp>();
+                    be = GetSingleDC<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.ProtoReturnApp>();
                 }
                 decimal nDocID = be.ID;
 
@@ -502,10 +499,10 @@ namespace QUADEDOR.SAL.BRADALOR
             return true;
         }
 
-        private BindingList<OtherSVC_BRADALORProxy.ProtoReturnAppD> SearchDetail(decimal masterID)
+        private BindingList<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.ProtoReturnAppD> SearchDetail(decimal masterID)
         {
-            BindingList<OtherSVC_BRADALORProxy.ProtoReturnAppD> bll = new BindingList<OtherSVC_BRADALORProxy.ProtoReturnAppD>();
-            using (OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient proxy = ProxyInstance.GetOtherSVC_BRADALORClient())
+            BindingList<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.ProtoReturnAppD> bll = new BindingList<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.ProtoReturnAppD>();
+            using (QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient proxy = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetOtherSVC_BRADALORClient())
             {
                 try
                 {
@@ -516,7 +513,7 @@ namespace QUADEDOR.SAL.BRADALOR
                     SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxError(this, ex);
                 }
             }
-            this.SetDataSourceToChildBrowse<OtherSVC_BRADALORProxy.ProtoReturnAppD>(this.ChildGridDOCode, bll);
+            this.SetDataSourceToChildBrowse<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.ProtoReturnAppD>(this.ChildGridDOCode, bll);
             return bll;
         }
     }

@@ -8,7 +8,6 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy;
-using TDS.Common.Global;
 using SOLRIFEN.UI.Common;
 
 namespace QUADEDOR.SAL.BRADALOR
@@ -47,7 +46,7 @@ namespace QUADEDOR.SAL.BRADALOR
             cobVFINISHSTATE.BindingSource("ANNOUNCEPROTORETURNAPP");
             // The default query range runs from the start of the current month to the current
             // system time.
-            dtdappdateQ.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Month);
+            dtdappdateQ.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
             dtend.ControlValue = GlobalClass.GetSysDate();
 
             this.Load += UI_SAL_OTH_0021_BRADALOR_Load;
@@ -67,8 +66,8 @@ namespace QUADEDOR.SAL.BRADALOR
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.buttonRetrieve, ToolButton.buttonExit, 
-                                   ToolButton.buttonUpload, ToolButton.buttonExcel, ToolButton.buttonCancle};
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Close, 
+                                   ToolButton.Import, ToolButton.ExportToExcel, ToolButton.Cancel};
             this.SelfDefineButtons = new string[][] { new string[] { "CheckAttachment" } };
         }
         /// <summary>
@@ -80,10 +79,10 @@ namespace QUADEDOR.SAL.BRADALOR
             bool flag = true;
             switch (((ToolButton)itemIndex))
             {
-                case ToolButton.buttonRetrieve:
+                case ToolButton.Refresh:
                     this.RetrieveMasterList();
                     break;
-                case ToolButton.buttonExcel:
+                case ToolButton.ExportToExcel:
                     // The Excel export runs only when the master grid has rows, and an export
                     // error only raises a warning.
                     if (dgvMaster.Rows.Count > 0)
@@ -98,7 +97,7 @@ namespace QUADEDOR.SAL.BRADALOR
                         }
                     }
                     break;
-                case ToolButton.buttonCancle:
+                case ToolButton.Cancel:
                     break;
                 default:
                     switch (itemIndex)
@@ -157,13 +156,13 @@ namespace QUADEDOR.SAL.BRADALOR
             // reapplies the lock rule from the selected record's state.
             if (this.tabControl1.SelectedTab == this.tapBrowse)
             {
-                base.ChangeToolStripButtonVisible(ToolButton.buttonSave, false);
+                base.ChangeToolStripButtonVisible(ToolButton.Save, false);
                 base.ChangeToolStripButtonVisible("UpLoadAttachment", false);
                 base.ShowWorkFlowBar = false;
             }
             else
             {
-                base.ChangeToolStripButtonVisible(ToolButton.buttonSave, true);
+                base.ChangeToolStripButtonVisible(ToolButton.Save, true);
                 base.ChangeToolStripButtonVisible("UpLoadAttachment", true);
                 singleDC = base.GetSingleDC<ProtoReturnApp>();
                 string vFinishstate = singleDC.VFINISHSTATE;
@@ -196,7 +195,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 this.gpbMaintain.Enabled = true;
                 // The finance head's opinion box is the one field switched to AddNew when the area
                 // opens.
-                this.rtxtvadtopinion3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+                this.rtxtvadtopinion3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             }
         }
         /// <summary>
@@ -225,7 +224,7 @@ namespace QUADEDOR.SAL.BRADALOR
         /// </summary>
         private void workFlowBar_BeforeToolBarButtonClick(object sender, ToolStripItemClickedEventArgs e)
         {
-            if (this.CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.CommandRow)
+            if (this.CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("70739");
                 this.workFlowBar.NeedContinue = false;
@@ -360,8 +359,8 @@ namespace QUADEDOR.SAL.BRADALOR
                 {
                     // The start date is passed without truncation. The end date is truncated to
                     // the day, and GetProtoReturnAppList gets both with its other filters.
-                    ret = proxyall.GetProtoReturnAppList(GlobalClass.TruncDateTime(this.dtdappdateQ.ControlValueDateTime, DateTimeType.None),
-                        GlobalClass.TruncDateTime(this.dtend.ControlValueDateTime, DateTimeType.Day), vFinishstate, ndep, vbillno, TransCode, loginKey);
+                    ret = proxyall.GetProtoReturnAppList(this.dtdappdateQ.ControlValueDateTime,
+                        GlobalClass.TruncDateTime(this.dtend.ControlValueDateTime, DateTimeType.DayBegin), vFinishstate, ndep, vbillno, TransCode, loginKey);
                     this.dgvMaster.SetDataSource<ProtoReturnApp>("DO_ProtoReturnApply", ret);
                 }
             }

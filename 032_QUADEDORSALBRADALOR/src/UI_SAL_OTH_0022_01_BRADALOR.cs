@@ -189,13 +189,13 @@ namespace QUADEDOR.SAL.BRADALOR
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.btnSave, ToolButton.btnRetrieve, ToolButton.btnCancel, ToolButton.btnPrint };
+            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Refresh, ToolButton.Cancel, ToolButton.Print };
             SelfDefineButtons = new string[][] { new string[] { LabelText.GetToolButtonText("UpLdWarranty") }, new string[] { LabelText.GetToolButtonText("UpLdCommitment") }, new string[] { LabelText.GetToolButtonText("DwonLoadAttachment") }, new string[] { LabelText.GetToolButtonText("DeleteAttachment") } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
         {
-            if ((ToolButton)itemIndex == ToolButton.btnRetrieve)
+            if ((ToolButton)itemIndex == ToolButton.Refresh)
             {
                 this.Retrieve();
             }
@@ -515,7 +515,7 @@ namespace QUADEDOR.SAL.BRADALOR
 
                 if (saveFileDialog1.ShowDialog() == DialogResult.OK)
                 {
-                    File.WriteAllBytes(saveFileDialog1.FileName, downInfo.BPic);
+                    File.WriteAllBytes(saveFileDialog1.FileName, (byte[])downInfo.BPic);
                     DialogResult res = MessageBoxHelper.MessageBoxYesNo("12297", saveFileDialog1.FileName);
                     if (res == DialogResult.Yes)
                     {

@@ -34,7 +34,7 @@ namespace QUADEDOR.SAL.BRADALOR
             : this()
         {
             Text = vFormText;
-            PaperType = Global.UserPaperSize.A4;
+            PaperType = SOLRIFEN.UI.Common.UserPaperSize.A4;
             ReportName = "SProtocol.rdlc";
             // This binding source feeds the report data source named "SProtocol", which the rdlc
             // reads rows from.
@@ -51,14 +51,14 @@ namespace QUADEDOR.SAL.BRADALOR
 
             switch (tbi)
             {
-                case ToolButton.BUTTON_Print:
+                case ToolButton.Print:
                     {
                         // Setting DialogResult closes the modal window. The result is OK only if
                         // PrintReport has run first; otherwise it stays Cancel.
                         DialogResult = print;
                         break;
                     }
-                case ToolButton.BUTTON_ExportExecl:
+                case ToolButton.ExportToExcel:
                     {
                         ExportToExcel();
                         break;

@@ -19,7 +19,7 @@ namespace QUADEDOR.SAL.BRADALOR
         private decimal nBeID;
         private string vDataFlag;
 
-        OtherSVC_BRADALORProxy.LoginKey loginkey = new OtherSVC_BRADALORProxy.LoginKey();
+        QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.LoginKey loginkey = new QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.LoginKey();
         string vBeVfinishstate = "";
         string vAttachmentType = "";
 
@@ -56,7 +56,7 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             // The login key is fetched once during construction and reused for every service call
             // this dialog makes.
-            loginkey = GetLoginKey<OtherSVC_BRADALORProxy.LoginKey>();
+            loginkey = GetLoginKey<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.LoginKey>();
             this.HasRetrievePanel = false;
             this.Text = LabelText.GetFormLayoutControlText("vAttachment");
             this.Load += new EventHandler(UI_SAL_OTH_0029_01_BRADALOR_Load);
@@ -88,7 +88,7 @@ namespace QUADEDOR.SAL.BRADALOR
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.TOOLBARBUTTON_MODIFY,  ToolButton.TOOLBARBUTTON_REFRESH,  ToolButton.TOOLBARBUTTON_DELETE};
+            CommonButtons = new ToolButton[] { ToolButton.Modify,  ToolButton.Refresh,  ToolButton.Delete};
             SelfDefineButtons = new string[][] { 
                 new string[] { "UpLoadAttachment" },
                 new string[] { "DwonLoadAttachment" },
@@ -102,7 +102,7 @@ namespace QUADEDOR.SAL.BRADALOR
             // buttons are matched by their raw indexes 91 to 93, in the order declared in
             // SelfDefineButtons.
             ToolButton mItem = (ToolButton)itemIndex;
-            if (mItem == ToolButton.TOOLBARBUTTON_REFRESH)
+            if (mItem == ToolButton.Refresh)
             {
                 Retrieve();
             }
@@ -131,12 +131,12 @@ namespace QUADEDOR.SAL.BRADALOR
         /// </summary>
         private void Retrieve()
         {
-            using (OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient client = ProxyInstance.GetOtherSVC_BRADALORClient())
+            using (QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient client = ProxyInstance.GetOtherSVC_BRADALORClient())
             {
                 try
                 {
-                    BindingList<OtherSVC_BRADALORProxy.CashRebateAppAccessory> list = client.GetCashRebateAppAccessoryList(nBeID, loginkey);
-                    this.dgvMaintain.SetDataSource<OtherSVC_BRADALORProxy.CashRebateAppAccessory>("DO_PolicyApprovalInfoD", list);
+                    BindingList<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.CashRebateAppAccessory> list = client.GetCashRebateAppAccessoryList(nBeID, loginkey);
+                    this.dgvMaintain.SetDataSource<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.CashRebateAppAccessory>("DO_PolicyApprovalInfoD", list);
 
                 }
                 catch (Exception ex)
@@ -233,7 +233,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 //转为二进制
                 byte[] fileBytes = File.ReadAllBytes(fileName);
 
-                OtherSVC_BRADALORProxy.CashRebateAppAccessory newBEAtt = new OtherSVC_BRADALORProxy.CashRebateAppAccessory();
+                QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.CashRebateAppAccessory newBEAtt = new QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.CashRebateAppAccessory();
                 newBEAtt.NMAINID = nBeID;
                 newBEAtt.VAPPENDIXTYPE = vType;
                 string showstr = "";
@@ -275,12 +275,12 @@ namespace QUADEDOR.SAL.BRADALOR
         /// <summary>
         /// 判断是否存在相同名字文件
         /// </summary>
-        private bool GetAttachment(OtherSVC_BRADALORProxy.CashRebateAppAccessory BE)
+        private bool GetAttachment(QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.CashRebateAppAccessory BE)
         {
             // Starts as true, so the result is true only if the service call returns true, and
             // false if the call throws.
             bool isExist = true;
-            using (OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient client = ProxyInstance.GetOtherSVC_BRADALORClient())
+            using (QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient client = ProxyInstance.GetOtherSVC_BRADALORClient())
             {
                 try
                 {
@@ -346,8 +346,8 @@ namespace QUADEDOR.SAL.BRADALOR
         private bool DoDownPic(decimal branchID, string vAttachmentType, string vFileName)
         {
             bool bResult = false;
-            OtherSVC_BRADALORProxy.DealerPic oDealerPic = new OtherSVC_BRADALORProxy.DealerPic();
-            using (OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient client = ProxyInstance.GetOtherSVC_BRADALORClient())
+            QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.DealerPic oDealerPic = new QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.DealerPic();
+            using (QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient client = ProxyInstance.GetOtherSVC_BRADALORClient())
             {
                 try
                 {
@@ -376,7 +376,7 @@ namespace QUADEDOR.SAL.BRADALOR
         /// </summary>
         /// <param name="downInfo"></param>
         /// <param name="vFileName"></param>
-        private void SaveFile(OtherSVC_BRADALORProxy.DealerPic downInfo, string vFileName)
+        private void SaveFile(QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.DealerPic downInfo, string vFileName)
         {
             // LastIndexOf returns -1 for a name with no dot, and Substring(-1) then throws. Names
             // reaching this point come from the grid's VFILENAME cell.
@@ -394,7 +394,7 @@ namespace QUADEDOR.SAL.BRADALOR
                     // An existing target file is silently replaced once the overwrite prompt has
                     // been confirmed. The file opens in its associated program only if the user
                     // answers yes.
-                    File.WriteAllBytes(sfd.FileName, downInfo.BPic);
+                    File.WriteAllBytes(sfd.FileName, (byte[])downInfo.BPic);
                     DialogResult result = MessageBoxHelper.MessageBoxYesNo("12297", new string[] { sfd.FileName });
                     if (result == DialogResult.Yes)
                     {
@@ -408,9 +408,9 @@ namespace QUADEDOR.SAL.BRADALOR
         ///添加自表数据至服务器
         /// </summary>
         /// <returns></returns>
-        private void SubAddClick(OtherSVC_BRADALORProxy.CashRebateAppAccessory subBE, byte[] fileBytes)
+        private void SubAddClick(QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.CashRebateAppAccessory subBE, byte[] fileBytes)
         {
-            using (OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient client = ProxyInstance.GetOtherSVC_BRADALORClient())
+            using (QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient client = ProxyInstance.GetOtherSVC_BRADALORClient())
             {
                 try
                 {
@@ -418,7 +418,7 @@ namespace QUADEDOR.SAL.BRADALOR
 
                     // subBE is passed by ref, so the row added here holds whatever the service
                     // wrote back into the record, not only the fields filled in before the call.
-                    this.dgvMaintain.AddRowToGridView(subBE, ContainerState.ReadOnly);
+                    this.dgvMaintain.AddRowToGridView(subBE, ContainerState.NotModify);
 
                     AfterSave();
                 }
@@ -455,9 +455,9 @@ namespace QUADEDOR.SAL.BRADALOR
             // The delete request is sent without asking the user to confirm first.
             try
             {
-                OtherSVC_BRADALORProxy.CashRebateAppAccessory BE = GetSingleDCFromGrid<OtherSVC_BRADALORProxy.CashRebateAppAccessory>(this.dgvMaintain, this.dgvMaintain.CurrentRow.Index);
+                QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.CashRebateAppAccessory BE = GetSingleDCFromGrid<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.CashRebateAppAccessory>(this.dgvMaintain, this.dgvMaintain.CurrentRow.Index);
 
-                using (OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient client = ProxyInstance.GetOtherSVC_BRADALORClient())
+                using (QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient client = ProxyInstance.GetOtherSVC_BRADALORClient())
                 {
                     bFlag = client.DeleteCashRebateAppAccessory(BE, this.vAttachmentType, loginkey);
                 }

@@ -1,3 +1,4 @@
+using System.Data;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
@@ -5,15 +6,11 @@ using System.Windows.Forms;
 using System.ComponentModel;
 
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.DataGridViewAssistant;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.TDS;
 using SOLRIFEN.UI.UserControls;
-using DMS.CacheDataHandle;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
-using System.Data;
 using QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy;
 
 namespace QUADEDOR.SAL.BRADALOR
@@ -21,7 +18,7 @@ namespace QUADEDOR.SAL.BRADALOR
     public partial class UI_SAL_OTH_0029_02_BRADALOR : DGMF
     {
         //保存一些参数
-        LoginKey loginKey = new LoginKey();
+        QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.LoginKey loginKey = new QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.LoginKey();
         private CashRebateApp Be;
         private BindingList<CashRebateAppD> details = new BindingList<CashRebateAppD>();
         /// <summary>
@@ -63,7 +60,7 @@ namespace QUADEDOR.SAL.BRADALOR
         private void UI_SAL_OTH_0029_02_BRADALOR_Load(object sender, EventArgs e)
         {
             //获取用户信息
-            loginKey = base.GetLoginKey<LoginKey>();
+            loginKey = base.GetLoginKey<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.LoginKey>();
 
             //获取条件
             qsSalType.BindingSource("104448", new string[] { loginKey.LanguageCode }
@@ -108,7 +105,7 @@ namespace QUADEDOR.SAL.BRADALOR
         #region SelfDefineButtons
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.tsbSave, ToolButton.tsbExit };
+            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Close };
             SelfDefineButtons = new string[][] { new string[] { "Confirm" } };
         }
 
@@ -119,7 +116,7 @@ namespace QUADEDOR.SAL.BRADALOR
             bool res = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.tsbExit:
+                case ToolButton.Close:
                     break;
             }
 
@@ -251,7 +248,7 @@ namespace QUADEDOR.SAL.BRADALOR
                         , QUADEDOR.Global.RunTimeInformation.Language};
                     // Parameters are positional: application ID, sales model type, product,
                     // company, language. A product of 0 is sent when none is picked.
-                    DataSet resData = client.GetQueryResultsByQueryID(21551708, value, loginKey);
+                    DataSet resData = client.GetQueryResultsByQueryID(21551708, value, GetLoginKey<QUADEDOR.Proxy.QueryTemplate.LoginKey>());
 
                     var sourceTable = resData.Tables[0];
                     // Each load replaces the grid contents, so ticks from a previous load are

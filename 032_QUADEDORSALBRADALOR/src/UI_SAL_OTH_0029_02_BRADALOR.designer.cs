@@ -91,7 +91,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNproductID.ControlDataCol = "|";
             this.qsNproductID.ControlLabel = "[物料号]";
             this.qsNproductID.DisplayOnly = false;
-            this.qsNproductID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.qsNproductID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNproductID.ErroCode = ((short)(0));
             this.qsNproductID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNproductID.IsShowError = true;
@@ -107,7 +107,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNproductID.Size = new System.Drawing.Size(329, 27);
             this.qsNproductID.SubordinateLength = 163;
             this.qsNproductID.TabIndex = 34;
-            this.qsNproductID.validType = SOLRIFEN.UI.UserControls.ValidType.NullAllowed;
+            this.qsNproductID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsSalType
             // 
@@ -116,7 +116,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsSalType.ControlDataCol = "|";
             this.qsSalType.ControlLabel = "机型";
             this.qsSalType.DisplayOnly = false;
-            this.qsSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.qsSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSalType.ErroCode = ((short)(0));
             this.qsSalType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSalType.IsShowError = true;
@@ -132,7 +132,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsSalType.Size = new System.Drawing.Size(329, 27);
             this.qsSalType.SubordinateLength = 163;
             this.qsSalType.TabIndex = 33;
-            this.qsSalType.validType = SOLRIFEN.UI.UserControls.ValidType.NullAllowed;
+            this.qsSalType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_OTH_0029_02_BRADALOR
             // 

@@ -182,7 +182,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtdappdateQ.ControlDataCol = "";
             this.dtdappdateQ.ControlLabel = "单据日期1";
             this.dtdappdateQ.DisplayOnly = false;
-            this.dtdappdateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.dtdappdateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtdappdateQ.ErroCode = 0;
             this.dtdappdateQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtdappdateQ.LabelWidth = 80;
@@ -195,7 +195,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtdappdateQ.ShowUpDown = false;
             this.dtdappdateQ.Size = new System.Drawing.Size(182, 27);
             this.dtdappdateQ.TabIndex = 113;
-            this.dtdappdateQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtdappdateQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtend
             // 
@@ -203,7 +203,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtend.ControlDataCol = "";
             this.dtend.ControlLabel = "--";
             this.dtend.DisplayOnly = false;
-            this.dtend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.dtend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtend.ErroCode = 0;
             this.dtend.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtend.LabelWidth = 10;
@@ -216,7 +216,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtend.ShowUpDown = false;
             this.dtend.Size = new System.Drawing.Size(127, 27);
             this.dtend.TabIndex = 112;
-            this.dtend.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtend.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVBILLNOQ
             // 
@@ -225,7 +225,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVBILLNOQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBILLNOQ.ControlLabel = "申请单号1";
             this.txtVBILLNOQ.DisplayOnly = false;
-            this.txtVBILLNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtVBILLNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBILLNOQ.ErroCode = 0;
             this.txtVBILLNOQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBILLNOQ.LabelWidth = 80;
@@ -253,7 +253,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVFINISHSTATEQ.ControlLabel = "单据状态1";
             this.cobVFINISHSTATEQ.DisplayOnly = false;
             this.cobVFINISHSTATEQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFINISHSTATEQ.ErroCode = 0;
             this.cobVFINISHSTATEQ.LabelWidth = 100;
             this.cobVFINISHSTATEQ.LanguageColumn = "vfinishstatename";
@@ -265,7 +265,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVFINISHSTATEQ.SelectedIndex = -1;
             this.cobVFINISHSTATEQ.Size = new System.Drawing.Size(346, 27);
             this.cobVFINISHSTATEQ.TabIndex = 110;
-            this.cobVFINISHSTATEQ.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.cobVFINISHSTATEQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numnrebate
             // 
@@ -274,7 +274,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.numnrebate.ControlLabel = "返利额度";
             this.numnrebate.DecimalPlaces = 2;
             this.numnrebate.DisplayOnly = false;
-            this.numnrebate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numnrebate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numnrebate.ErroCode = 0;
             this.numnrebate.LabelWidth = 100;
             this.numnrebate.LanguageColumn = "nrebate";
@@ -297,7 +297,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.numnrebate.TabStop = false;
             this.numnrebate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numnrebate.ThousandSeparator = false;
-            this.numnrebate.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numnrebate.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVBILLNO
             // 
@@ -306,7 +306,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVBILLNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBILLNO.ControlLabel = "申请单号1";
             this.txtVBILLNO.DisplayOnly = false;
-            this.txtVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBILLNO.ErroCode = 0;
             this.txtVBILLNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBILLNO.LabelWidth = 110;
@@ -332,7 +332,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsOperator.ControlDataCol = "noperator|voperatorname|voperator";
             this.qsOperator.ControlLabel = "操作员1";
             this.qsOperator.DisplayOnly = false;
-            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsOperator.ErroCode = 0;
             this.qsOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOperator.IsShowError = true;
@@ -349,7 +349,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsOperator.SubordinateLength = 137;
             this.qsOperator.TabIndex = 142;
             this.qsOperator.TabStop = false;
-            this.qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDTStamp
             // 
@@ -357,7 +357,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDTStamp.ControlDataCol = "DTStamp";
             this.dtcDTStamp.ControlLabel = "时间戳1";
             this.dtcDTStamp.DisplayOnly = false;
-            this.dtcDTStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.dtcDTStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTStamp.ErroCode = 0;
             this.dtcDTStamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTStamp.LabelWidth = 100;
@@ -370,7 +370,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDTStamp.ShowUpDown = false;
             this.dtcDTStamp.Size = new System.Drawing.Size(121, 27);
             this.dtcDTStamp.TabIndex = 141;
-            this.dtcDTStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDTStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTStamp.Visible = false;
             // 
             // numID
@@ -380,7 +380,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.numID.ControlLabel = "ID1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -402,7 +402,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.numID.TabIndex = 140;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // RtxtVINSTRUCTION
@@ -412,7 +412,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.RtxtVINSTRUCTION.ControlDataCol = "VINSTRUCTION";
             this.RtxtVINSTRUCTION.ControlLabel = "*备注1";
             this.RtxtVINSTRUCTION.DisplayOnly = false;
-            this.RtxtVINSTRUCTION.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.RtxtVINSTRUCTION.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.RtxtVINSTRUCTION.ErroCode = 0;
             this.RtxtVINSTRUCTION.ForceLengthLimit = false;
             this.RtxtVINSTRUCTION.LabelWidth = 110;
@@ -425,7 +425,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.RtxtVINSTRUCTION.SelectionStart = 0;
             this.RtxtVINSTRUCTION.Size = new System.Drawing.Size(676, 70);
             this.RtxtVINSTRUCTION.TabIndex = 139;
-            this.RtxtVINSTRUCTION.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.RtxtVINSTRUCTION.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVFINISHSTATE
             // 
@@ -437,7 +437,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVFINISHSTATE.ControlLabel = "单据状态1";
             this.cobVFINISHSTATE.DisplayOnly = false;
             this.cobVFINISHSTATE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFINISHSTATE.ErroCode = 0;
             this.cobVFINISHSTATE.LabelWidth = 110;
             this.cobVFINISHSTATE.LanguageColumn = "vfinishstatename";
@@ -450,7 +450,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVFINISHSTATE.Size = new System.Drawing.Size(326, 27);
             this.cobVFINISHSTATE.TabIndex = 134;
             this.cobVFINISHSTATE.TabStop = false;
-            this.cobVFINISHSTATE.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.cobVFINISHSTATE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtdappdate
             // 
@@ -458,7 +458,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtdappdate.ControlDataCol = "DAPPDATE";
             this.dtdappdate.ControlLabel = "申请日期1";
             this.dtdappdate.DisplayOnly = false;
-            this.dtdappdate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtdappdate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtdappdate.ErroCode = 0;
             this.dtdappdate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtdappdate.LabelWidth = 100;
@@ -472,7 +472,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtdappdate.Size = new System.Drawing.Size(188, 27);
             this.dtdappdate.TabIndex = 137;
             this.dtdappdate.TabStop = false;
-            this.dtdappdate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtdappdate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNDealerId
             // 
@@ -481,7 +481,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNDealerId.ControlDataCol = "ncuSid|vcusname|vcus";
             this.qsNDealerId.ControlLabel = "*客户1";
             this.qsNDealerId.DisplayOnly = false;
-            this.qsNDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsNDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDealerId.ErroCode = 0;
             this.qsNDealerId.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDealerId.IsShowError = true;
@@ -497,7 +497,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNDealerId.Size = new System.Drawing.Size(346, 27);
             this.qsNDealerId.SubordinateLength = 170;
             this.qsNDealerId.TabIndex = 282;
-            this.qsNDealerId.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.qsNDealerId.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNDealerIdQ
             // 
@@ -506,7 +506,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNDealerIdQ.ControlDataCol = "|";
             this.qsNDealerIdQ.ControlLabel = "客户1";
             this.qsNDealerIdQ.DisplayOnly = false;
-            this.qsNDealerIdQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsNDealerIdQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDealerIdQ.ErroCode = 0;
             this.qsNDealerIdQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDealerIdQ.IsShowError = true;
@@ -522,7 +522,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNDealerIdQ.Size = new System.Drawing.Size(309, 27);
             this.qsNDealerIdQ.SubordinateLength = 153;
             this.qsNDealerIdQ.TabIndex = 283;
-            this.qsNDealerIdQ.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.qsNDealerIdQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobSaleAreaQ
             // 
@@ -534,7 +534,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobSaleAreaQ.ControlLabel = "销售域1";
             this.cobSaleAreaQ.DisplayOnly = false;
             this.cobSaleAreaQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSaleAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cobSaleAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSaleAreaQ.ErroCode = 0;
             this.cobSaleAreaQ.LabelWidth = 80;
             this.cobSaleAreaQ.LanguageColumn = "VSaleArea";
@@ -546,7 +546,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobSaleAreaQ.SelectedIndex = -1;
             this.cobSaleAreaQ.Size = new System.Drawing.Size(255, 27);
             this.cobSaleAreaQ.TabIndex = 284;
-            this.cobSaleAreaQ.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.cobSaleAreaQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobSaleArea
             // 
@@ -558,7 +558,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobSaleArea.ControlLabel = "*销售域1";
             this.cobSaleArea.DisplayOnly = false;
             this.cobSaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cobSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSaleArea.ErroCode = 0;
             this.cobSaleArea.LabelWidth = 110;
             this.cobSaleArea.LanguageColumn = "VSaleArea";
@@ -570,7 +570,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobSaleArea.SelectedIndex = -1;
             this.cobSaleArea.Size = new System.Drawing.Size(326, 27);
             this.cobSaleArea.TabIndex = 285;
-            this.cobSaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.cobSaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNOrgId
             // 
@@ -579,7 +579,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNOrgId.ControlDataCol = "|";
             this.qsNOrgId.ControlLabel = "事业部";
             this.qsNOrgId.DisplayOnly = false;
-            this.qsNOrgId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsNOrgId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNOrgId.ErroCode = 0;
             this.qsNOrgId.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOrgId.IsShowError = true;
@@ -595,7 +595,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNOrgId.Size = new System.Drawing.Size(126, 27);
             this.qsNOrgId.SubordinateLength = 10;
             this.qsNOrgId.TabIndex = 293;
-            this.qsNOrgId.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.qsNOrgId.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsNOrgId.Visible = false;
             // 
             // cobNSaleOffice
@@ -608,7 +608,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobNSaleOffice.ControlLabel = "销售总部";
             this.cobNSaleOffice.DisplayOnly = false;
             this.cobNSaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobNSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobNSaleOffice.ErroCode = 0;
             this.cobNSaleOffice.LabelWidth = 80;
             this.cobNSaleOffice.LanguageColumn = "";
@@ -621,7 +621,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobNSaleOffice.Size = new System.Drawing.Size(115, 27);
             this.cobNSaleOffice.TabIndex = 294;
             this.cobNSaleOffice.TabStop = false;
-            this.cobNSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.Other;
+            this.cobNSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobNSaleOffice.Visible = false;
             // 
             // UI_SAL_OTH_0029_BRADALOR

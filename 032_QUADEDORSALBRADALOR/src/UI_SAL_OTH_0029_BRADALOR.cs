@@ -43,7 +43,7 @@ namespace QUADEDOR.SAL.BRADALOR
             // Load binds it again after those are set.
             this.cobSaleAreaQ.BindingSource("104138", new string[] { QUADEDOR.Global.RunTimeInformation.Language, QUADEDOR.Global.RunTimeInformation.Userid.ToString(), this.qsNDealerIdQ.ControlValueDecimal.ToString(), this.cobNSaleOffice.ControlValueDecimal.ToString() }, "VSaleAreaDesc", "VSaleArea");
 
-            this.dtdappdateQ.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), DateTimeType.MonthBeginDate);
+            this.dtdappdateQ.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
             this.dtend.ControlValue = SOLRIFEN.UI.Global.GlobalClass.GetSysDate();
             this.Load += new EventHandler(UI_SAL_OTH_0029_BRADALOR_Load);
             this.btnBaseRetrieve.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(btnBaseRetrieve_ButtonClick);
@@ -65,11 +65,11 @@ namespace QUADEDOR.SAL.BRADALOR
 
         protected override void GetButtons()
         {
-            CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.New, SOLRIFEN.UI.Common.ToolButton.Retrieve,
+            CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Add, SOLRIFEN.UI.Common.ToolButton.Refresh,
                SOLRIFEN.UI.Common.ToolButton.Save, SOLRIFEN.UI.Common.ToolButton.Delete,SOLRIFEN.UI.Common.ToolButton.SubDelete, SOLRIFEN.UI.Common.ToolButton.Print, SOLRIFEN.UI.Common.ToolButton.Browse,
-                SOLRIFEN.UI.Common.ToolButton.Excel,SOLRIFEN.UI.Common.ToolButton.OneKeyToCondition,SOLRIFEN.UI.Common.ToolButton.WorkFlow};
+                SOLRIFEN.UI.Common.ToolButton.ExportToExcel,SOLRIFEN.UI.Common.ToolButton.WorkFlowTaskList};
 
-            SelfDefineButtons = new string[][] { new string[] { "AddProductXC"}, new string[] { "UpLoadAttachment" }};
+            SelfDefineButtons = new string[][] { new string[] { "AddProductXC"}, new string[] { "UpLoadAttachment" }, new string[] { "OneKeyToCondition" } };
         }
 
 
@@ -78,12 +78,12 @@ namespace QUADEDOR.SAL.BRADALOR
             bool bReturn = true;
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
-                case SOLRIFEN.UI.Common.ToolButton.New:
+                case SOLRIFEN.UI.Common.ToolButton.Add:
 
                     bReturn = DOAdd();
 
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.Retrieve:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
 
                     this.RetrieveMasterList();
 
@@ -91,11 +91,11 @@ namespace QUADEDOR.SAL.BRADALOR
                 case SOLRIFEN.UI.Common.ToolButton.Save:
                     // A header edit takes priority over a line edit. If both are dirty, only the
                     // header is saved on this click.
-                    if (this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.New || this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Modify)
+                    if (this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Add || this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Modify)
                     {
                         return this.DoSaveMaster();
                     }
-                    else if (this.SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.Modify || this.SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.New)
+                    else if (this.SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.Modify || this.SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.Add)
                     {
                         return this.DoSaveDetails();
                     }
@@ -110,7 +110,7 @@ namespace QUADEDOR.SAL.BRADALOR
                     bReturn = this.DoSubDelete();
 
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.Excel:
+                case SOLRIFEN.UI.Common.ToolButton.ExportToExcel:
 
                     if (this.dgvMaster.Rows.Count > 0)
                     {
@@ -134,7 +134,7 @@ namespace QUADEDOR.SAL.BRADALOR
                         {
                             // Unsaved header changes must be saved first, because both actions
                             // depend on the stored header ID.
-                            if (this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.New || this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Modify)
+                            if (this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Add || this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Modify)
                             {
                                 SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarning("12051", "数据发生变化，请保存！");
                                 return false;
@@ -146,7 +146,7 @@ namespace QUADEDOR.SAL.BRADALOR
                     {
                         if (tabControl1.SelectedIndex == 1)
                         {
-                            if (this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.New || this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Modify)
+                            if (this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Add || this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Modify)
                             {
                                 SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarning("12051", "数据发生变化，请保存！");
                                 return false;
@@ -281,7 +281,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dgvChildBrowse.SetDataSource("DO_CashRebateAppD", new List<CashRebateAppD>());
             this.dgvChildMaintain.SetDataSource("DO_CashRebateAppD", new List<CashRebateAppD>());
 
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Retail)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "Retail")
             {
 
                 personorgList = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrgList("A10");
@@ -299,7 +299,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 this.cobNSaleOffice.BindingSource("26588", new string[] { QUADEDOR.Global.RunTimeInformation.Language, personorgdcforsale.NOrgID.ToString() }, "vtext", "nfathinstid");
 
                 decimal outVal = 0;
-                bool bsaleflag = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.IsOperatorRelatingSaleOffice(ref outVal);
+                bool bsaleflag = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.IsOperatorRelatingSaleOffice(out outVal);
                 // Operators tied to a sale office can pick the division and any dealer. Everyone
                 // else is fixed to their own organisation.
                 if (bsaleflag)
@@ -312,14 +312,14 @@ namespace QUADEDOR.SAL.BRADALOR
                 else
                 {
                     this.qsNOrgId.ControlValue = new string[] { personorgdcforsale.NOrgID.ToString(), personorgdcforsale.VOrgName, personorgdcforsale.VOrgCode };
-                    this.qsNOrgId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+                    this.qsNOrgId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 }
 
             }
 
 
 
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Sale)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "Sale")
             {
                 personorgList = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrgList("B10");
                 if (personorgList.Count > 0)
@@ -372,7 +372,7 @@ namespace QUADEDOR.SAL.BRADALOR
                                 sVORGNAME = dsData.Tables[0].Rows[0]["vorgname"].ToString();
                             }
                             this.qsNOrgId.ControlValue = new string[] { sNORGID, sVORGNAME, sVORGCODE };
-                            this.qsNOrgId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+                            this.qsNOrgId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 
                         }
                     }
@@ -444,14 +444,14 @@ namespace QUADEDOR.SAL.BRADALOR
                 {
                     this.ChangeToolStripButtonVisible("AddProductXC", true);
                     this.ChangeToolStripButtonVisible("UpLoadAttachment", true);
-                    this.RtxtVINSTRUCTION.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+                    this.RtxtVINSTRUCTION.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                     EditAreaRo(false);
                 }
                 else
                 {
                     this.ChangeToolStripButtonVisible("AddProductXC", false);
                     this.ChangeToolStripButtonVisible("UpLoadAttachment", true);
-                    this.RtxtVINSTRUCTION.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+                    this.RtxtVINSTRUCTION.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                     EditAreaRo(true);
                 }
                 SetChildGridRO();
@@ -515,9 +515,9 @@ namespace QUADEDOR.SAL.BRADALOR
                 this.gpbMaintain.Enabled = true;
                 this.ChangeToolStripButtonVisible("AddProductXC", true);
                 this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.SubDelete, true);
-                this.qsNDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
-                this.cobSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
-                this.RtxtVINSTRUCTION.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+                this.qsNDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                this.cobSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                this.RtxtVINSTRUCTION.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             }
             else
             {
@@ -525,9 +525,9 @@ namespace QUADEDOR.SAL.BRADALOR
                 this.gpbMaintain.Enabled = true;
                 this.ChangeToolStripButtonVisible("AddProductXC", true);
                 this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.SubDelete, true);
-                this.qsNDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
-                this.cobSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
-                this.RtxtVINSTRUCTION.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+                this.qsNDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                this.cobSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                this.RtxtVINSTRUCTION.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             }
         }
 
@@ -536,7 +536,7 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             // The workflow is blocked while the header has unsaved edits, and also when the
             // application has no lines.
-            if (this.CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.Normal)
+            if (this.CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.NotModify)
             {
                 SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarning("70739");
                 workFlowBar.NeedContinue = false;
@@ -652,7 +652,7 @@ namespace QUADEDOR.SAL.BRADALOR
         /// </summary>
         private void qsNOrgId_TextChanged()
         {
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Retail)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "Retail")
             {
                 this.qsNDealerIdQ.Clear();
                 this.cobSaleAreaQ.Clear();
@@ -816,8 +816,8 @@ namespace QUADEDOR.SAL.BRADALOR
 
                 // The range covers whole days, from the start of the begin date to the end of the
                 // end date.
-                DateTime dtBegin = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(this.dtdappdateQ.ControlValueDateTime, SOLRIFEN.UI.Global.DateTimeType.BeginDate);
-                DateTime dtEnd = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(this.dtend.ControlValueDateTime, SOLRIFEN.UI.Global.DateTimeType.EndDate);
+                DateTime dtBegin = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(this.dtdappdateQ.ControlValueDateTime, SOLRIFEN.UI.Global.DateTimeType.DayBegin);
+                DateTime dtEnd = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(this.dtend.ControlValueDateTime, SOLRIFEN.UI.Global.DateTimeType.DayEnd);
 
                 BindingList<CashRebateApp> list = new BindingList<CashRebateApp>();
 
@@ -892,7 +892,7 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             bool bReturn = false;
 
-            if (this.CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.Normal || this.SlaveryRowState != SOLRIFEN.UI.UserControls.ContainerState.Normal)
+            if (this.CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.NotModify || this.SlaveryRowState != SOLRIFEN.UI.UserControls.ContainerState.NotModify)
             {
                 SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarning("11228");
                 return false;
@@ -978,13 +978,13 @@ namespace QUADEDOR.SAL.BRADALOR
             be = GetSingleDC<CashRebateApp>();
             if (be.VFINISHSTATE == "00" || be.VFINISHSTATE == "05")
             {
-                this.RtxtVINSTRUCTION.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+                this.RtxtVINSTRUCTION.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                 // HangulFull is the IME mode set for the remark box while it is editable.
                 this.RtxtVINSTRUCTION.ImeMode = System.Windows.Forms.ImeMode.HangulFull;
             }
             else
             {
-                this.RtxtVINSTRUCTION.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+                this.RtxtVINSTRUCTION.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
 
         }

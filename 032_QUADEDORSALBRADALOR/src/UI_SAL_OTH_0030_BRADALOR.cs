@@ -22,6 +22,7 @@ namespace QUADEDOR.SAL.BRADALOR
     using QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy;
     using QUADEDOR.Proxy.QueryTemplate;
     using QUADEDOR.SAL.BRADALOR;
+    using GlobalClass = QUADEDOR.Global.GlobalClass;
 
     public class UI_SAL_OTH_0030_BRADALOR : MTMF
     {
@@ -117,8 +118,8 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             // "CheckAttachment" is the custom attachment button. It is hidden on Load and on the
             // browse tab, and shown on the maintain tab.
-            this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Retrieve, ToolButton.LookUp, ToolButton.Export, ToolButton.Cancel, ToolButton.Exit };
-            this.SelfDefineButtons = new string[][] { new string[] { "CheckAttachment" } };
+            this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.Cancel, ToolButton.Close };
+            this.SelfDefineButtons = new string[][] { new string[] { "CheckAttachment" }, new string[] { "LookUp" } };
         }
 
         private void InitializeComponent()
@@ -243,7 +244,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobSaleAreaQ.ControlLabel = "销售域1";
             this.cobSaleAreaQ.DisplayOnly = false;
             this.cobSaleAreaQ.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobSaleAreaQ.EditMode = ControlEditMode.ReadWrite;
+            this.cobSaleAreaQ.EditMode = ControlEditMode.AnyEdit;
             this.cobSaleAreaQ.ErroCode = 0;
             this.cobSaleAreaQ.LabelWidth = 80;
             this.cobSaleAreaQ.LanguageColumn = "VSaleArea";
@@ -255,13 +256,13 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobSaleAreaQ.SelectedIndex = -1;
             this.cobSaleAreaQ.Size = new Size(0xff, 0x1b);
             this.cobSaleAreaQ.TabIndex = 290;
-            this.cobSaleAreaQ.validType = ValidType.Text;
+            this.cobSaleAreaQ.validType = ValidType.DefaultValidate;
             this.qsNDealerIdQ.CharacterCase = CharacterCasing.Upper;
             this.qsNDealerIdQ.ChildControlName = "none";
             this.qsNDealerIdQ.ControlDataCol = "|";
             this.qsNDealerIdQ.ControlLabel = "客户1";
             this.qsNDealerIdQ.DisplayOnly = false;
-            this.qsNDealerIdQ.EditMode = ControlEditMode.ReadWrite;
+            this.qsNDealerIdQ.EditMode = ControlEditMode.AnyEdit;
             this.qsNDealerIdQ.ErroCode = 0;
             this.qsNDealerIdQ.ImeMode = ImeMode.Disable;
             this.qsNDealerIdQ.IsShowError = true;
@@ -277,12 +278,12 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNDealerIdQ.Size = new Size(0x146, 0x1b);
             this.qsNDealerIdQ.SubordinateLength = 170;
             this.qsNDealerIdQ.TabIndex = 0x121;
-            this.qsNDealerIdQ.validType = ValidType.Text;
+            this.qsNDealerIdQ.validType = ValidType.DefaultValidate;
             this.dtdappdateQ.CharacterCase = CharacterCasing.Normal;
             this.dtdappdateQ.ControlDataCol = "";
             this.dtdappdateQ.ControlLabel = "单据日期1";
             this.dtdappdateQ.DisplayOnly = false;
-            this.dtdappdateQ.EditMode = ControlEditMode.ReadWrite;
+            this.dtdappdateQ.EditMode = ControlEditMode.AnyEdit;
             this.dtdappdateQ.ErroCode = 0;
             this.dtdappdateQ.LabelForeColor = SystemColors.ControlText;
             this.dtdappdateQ.LabelWidth = 80;
@@ -295,12 +296,12 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtdappdateQ.ShowUpDown = false;
             this.dtdappdateQ.Size = new Size(0xb6, 0x1b);
             this.dtdappdateQ.TabIndex = 0x120;
-            this.dtdappdateQ.validType = ValidType.DateTime;
+            this.dtdappdateQ.validType = ValidType.DateTimeValidate;
             this.dtend.CharacterCase = CharacterCasing.Normal;
             this.dtend.ControlDataCol = "";
             this.dtend.ControlLabel = "--";
             this.dtend.DisplayOnly = false;
-            this.dtend.EditMode = ControlEditMode.ReadWrite;
+            this.dtend.EditMode = ControlEditMode.AnyEdit;
             this.dtend.ErroCode = 0;
             this.dtend.LabelForeColor = SystemColors.ControlText;
             this.dtend.LabelWidth = 10;
@@ -313,13 +314,13 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtend.ShowUpDown = false;
             this.dtend.Size = new Size(0x7f, 0x1b);
             this.dtend.TabIndex = 0x11f;
-            this.dtend.validType = ValidType.DateTime;
+            this.dtend.validType = ValidType.DateTimeValidate;
             this.txtVBILLNOQ.CharacterCase = CharacterCasing.Upper;
             this.txtVBILLNOQ.ControlDataCol = "";
             this.txtVBILLNOQ.ControlImeMode = ImeMode.Hangul;
             this.txtVBILLNOQ.ControlLabel = "申请单号1";
             this.txtVBILLNOQ.DisplayOnly = false;
-            this.txtVBILLNOQ.EditMode = ControlEditMode.ReadWrite;
+            this.txtVBILLNOQ.EditMode = ControlEditMode.AnyEdit;
             this.txtVBILLNOQ.ErroCode = 0;
             this.txtVBILLNOQ.LabelForeColor = SystemColors.ControlText;
             this.txtVBILLNOQ.LabelWidth = 80;
@@ -344,7 +345,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVFINISHSTATEQ.ControlLabel = "单据状态1";
             this.cobVFINISHSTATEQ.DisplayOnly = false;
             this.cobVFINISHSTATEQ.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATEQ.EditMode = ControlEditMode.ReadWrite;
+            this.cobVFINISHSTATEQ.EditMode = ControlEditMode.AnyEdit;
             this.cobVFINISHSTATEQ.ErroCode = 0;
             this.cobVFINISHSTATEQ.LabelWidth = 80;
             this.cobVFINISHSTATEQ.LanguageColumn = "vfinishstatename";
@@ -356,13 +357,13 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVFINISHSTATEQ.SelectedIndex = -1;
             this.cobVFINISHSTATEQ.Size = new Size(0x146, 0x1b);
             this.cobVFINISHSTATEQ.TabIndex = 0x11d;
-            this.cobVFINISHSTATEQ.validType = ValidType.Text;
+            this.cobVFINISHSTATEQ.validType = ValidType.DefaultValidate;
             this.qsNOrgId.CharacterCase = CharacterCasing.Upper;
             this.qsNOrgId.ChildControlName = "none";
             this.qsNOrgId.ControlDataCol = "|";
             this.qsNOrgId.ControlLabel = "事业部";
             this.qsNOrgId.DisplayOnly = false;
-            this.qsNOrgId.EditMode = ControlEditMode.ReadWrite;
+            this.qsNOrgId.EditMode = ControlEditMode.AnyEdit;
             this.qsNOrgId.ErroCode = 0;
             this.qsNOrgId.ImeMode = ImeMode.Disable;
             this.qsNOrgId.IsShowError = true;
@@ -378,7 +379,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNOrgId.Size = new Size(0x15d, 0x1b);
             this.qsNOrgId.SubordinateLength = 0xa3;
             this.qsNOrgId.TabIndex = 0x123;
-            this.qsNOrgId.validType = ValidType.Text;
+            this.qsNOrgId.validType = ValidType.DefaultValidate;
             this.cobNSaleOffice.BindingAndSetOriginalValue = false;
             this.cobNSaleOffice.CharacterCase = CharacterCasing.Normal;
             this.cobNSaleOffice.ChildControlName = "none";
@@ -387,7 +388,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobNSaleOffice.ControlLabel = "销售总部";
             this.cobNSaleOffice.DisplayOnly = false;
             this.cobNSaleOffice.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobNSaleOffice.EditMode = ControlEditMode.ReadOnly;
+            this.cobNSaleOffice.EditMode = ControlEditMode.NoEdit;
             this.cobNSaleOffice.ErroCode = 0;
             this.cobNSaleOffice.LabelWidth = 80;
             this.cobNSaleOffice.LanguageColumn = "";
@@ -400,7 +401,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobNSaleOffice.Size = new Size(0xf9, 0x1b);
             this.cobNSaleOffice.TabIndex = 0x124;
             this.cobNSaleOffice.TabStop = false;
-            this.cobNSaleOffice.validType = ValidType.Text;
+            this.cobNSaleOffice.validType = ValidType.DefaultValidate;
             this.cobNSaleOffice.Visible = false;
             this.cobSaleArea.BindingAndSetOriginalValue = false;
             this.cobSaleArea.CharacterCase = CharacterCasing.Normal;
@@ -410,7 +411,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobSaleArea.ControlLabel = "*销售域1";
             this.cobSaleArea.DisplayOnly = false;
             this.cobSaleArea.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobSaleArea.EditMode = ControlEditMode.ReadOnly;
+            this.cobSaleArea.EditMode = ControlEditMode.NoEdit;
             this.cobSaleArea.ErroCode = 0;
             this.cobSaleArea.LabelWidth = 110;
             this.cobSaleArea.LanguageColumn = "VSaleArea";
@@ -423,13 +424,13 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobSaleArea.Size = new Size(0x146, 0x1b);
             this.cobSaleArea.TabIndex = 0x127;
             this.cobSaleArea.TabStop = false;
-            this.cobSaleArea.validType = ValidType.Text;
+            this.cobSaleArea.validType = ValidType.DefaultValidate;
             this.qsNDealerId.CharacterCase = CharacterCasing.Upper;
             this.qsNDealerId.ChildControlName = "none";
             this.qsNDealerId.ControlDataCol = "ncuSid|vcusname|vcus";
             this.qsNDealerId.ControlLabel = "*客户1";
             this.qsNDealerId.DisplayOnly = false;
-            this.qsNDealerId.EditMode = ControlEditMode.ReadOnly;
+            this.qsNDealerId.EditMode = ControlEditMode.NoEdit;
             this.qsNDealerId.ErroCode = 0;
             this.qsNDealerId.ImeMode = ImeMode.Disable;
             this.qsNDealerId.IsShowError = true;
@@ -446,13 +447,13 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNDealerId.SubordinateLength = 170;
             this.qsNDealerId.TabIndex = 0x126;
             this.qsNDealerId.TabStop = false;
-            this.qsNDealerId.validType = ValidType.Text;
+            this.qsNDealerId.validType = ValidType.DefaultValidate;
             this.numnrebate.CharacterCase = CharacterCasing.Normal;
             this.numnrebate.ControlDataCol = "nrebate";
             this.numnrebate.ControlLabel = "返利额度";
             this.numnrebate.DecimalPlaces = 2;
             this.numnrebate.DisplayOnly = false;
-            this.numnrebate.EditMode = ControlEditMode.ReadOnly;
+            this.numnrebate.EditMode = ControlEditMode.NoEdit;
             this.numnrebate.ErroCode = 0;
             this.numnrebate.LabelWidth = 100;
             this.numnrebate.LanguageColumn = "nrebate";
@@ -467,13 +468,13 @@ namespace QUADEDOR.SAL.BRADALOR
             this.numnrebate.TabStop = false;
             this.numnrebate.TextAlign = HorizontalAlignment.Right;
             this.numnrebate.ThousandSeparator = false;
-            this.numnrebate.validType = ValidType.decimalValue;
+            this.numnrebate.validType = ValidType.NumberValidate;
             this.txtVBILLNO.CharacterCase = CharacterCasing.Upper;
             this.txtVBILLNO.ControlDataCol = "VBILLNO";
             this.txtVBILLNO.ControlImeMode = ImeMode.Hangul;
             this.txtVBILLNO.ControlLabel = "申请单号1";
             this.txtVBILLNO.DisplayOnly = false;
-            this.txtVBILLNO.EditMode = ControlEditMode.ReadOnly;
+            this.txtVBILLNO.EditMode = ControlEditMode.NoEdit;
             this.txtVBILLNO.ErroCode = 0;
             this.txtVBILLNO.LabelForeColor = SystemColors.ControlText;
             this.txtVBILLNO.LabelWidth = 110;
@@ -496,7 +497,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsOperator.ControlDataCol = "noperator|voperatorname|voperator";
             this.qsOperator.ControlLabel = "操作员1";
             this.qsOperator.DisplayOnly = false;
-            this.qsOperator.EditMode = ControlEditMode.ReadOnly;
+            this.qsOperator.EditMode = ControlEditMode.NoEdit;
             this.qsOperator.ErroCode = 0;
             this.qsOperator.ImeMode = ImeMode.Disable;
             this.qsOperator.IsShowError = true;
@@ -513,12 +514,12 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsOperator.SubordinateLength = 0x89;
             this.qsOperator.TabIndex = 0x124;
             this.qsOperator.TabStop = false;
-            this.qsOperator.validType = ValidType.Text;
+            this.qsOperator.validType = ValidType.DefaultValidate;
             this.dtcDTStamp.CharacterCase = CharacterCasing.Normal;
             this.dtcDTStamp.ControlDataCol = "DTStamp";
             this.dtcDTStamp.ControlLabel = "时间戳1";
             this.dtcDTStamp.DisplayOnly = false;
-            this.dtcDTStamp.EditMode = ControlEditMode.ReadWrite;
+            this.dtcDTStamp.EditMode = ControlEditMode.AnyEdit;
             this.dtcDTStamp.ErroCode = 0;
             this.dtcDTStamp.LabelForeColor = SystemColors.ControlText;
             this.dtcDTStamp.LabelWidth = 100;
@@ -531,14 +532,14 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDTStamp.ShowUpDown = false;
             this.dtcDTStamp.Size = new Size(0x79, 0x1b);
             this.dtcDTStamp.TabIndex = 0x123;
-            this.dtcDTStamp.validType = ValidType.DateTime;
+            this.dtcDTStamp.validType = ValidType.DateTimeValidate;
             this.dtcDTStamp.Visible = false;
             this.numID.CharacterCase = CharacterCasing.Normal;
             this.numID.ControlDataCol = "ID";
             this.numID.ControlLabel = "ID1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = ControlEditMode.ReadWrite;
+            this.numID.EditMode = ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -552,14 +553,14 @@ namespace QUADEDOR.SAL.BRADALOR
             this.numID.TabIndex = 0x122;
             this.numID.TextAlign = HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = ValidType.decimalValue;
+            this.numID.validType = ValidType.NumberValidate;
             this.numID.Visible = false;
             this.RtxtVINSTRUCTION.AutoScroll = true;
             this.RtxtVINSTRUCTION.CharacterCase = CharacterCasing.Normal;
             this.RtxtVINSTRUCTION.ControlDataCol = "VINSTRUCTION";
             this.RtxtVINSTRUCTION.ControlLabel = "*备注1";
             this.RtxtVINSTRUCTION.DisplayOnly = false;
-            this.RtxtVINSTRUCTION.EditMode = ControlEditMode.ReadOnly;
+            this.RtxtVINSTRUCTION.EditMode = ControlEditMode.NoEdit;
             this.RtxtVINSTRUCTION.ErroCode = 0;
             this.RtxtVINSTRUCTION.ForceLengthLimit = false;
             this.RtxtVINSTRUCTION.LabelWidth = 110;
@@ -573,7 +574,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.RtxtVINSTRUCTION.Size = new Size(0x2a4, 70);
             this.RtxtVINSTRUCTION.TabIndex = 0x121;
             this.RtxtVINSTRUCTION.TabStop = false;
-            this.RtxtVINSTRUCTION.validType = ValidType.Text;
+            this.RtxtVINSTRUCTION.validType = ValidType.DefaultValidate;
             this.cobVFINISHSTATE.BindingAndSetOriginalValue = false;
             this.cobVFINISHSTATE.CharacterCase = CharacterCasing.Normal;
             this.cobVFINISHSTATE.ChildControlName = "none";
@@ -582,7 +583,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVFINISHSTATE.ControlLabel = "单据状态1";
             this.cobVFINISHSTATE.DisplayOnly = false;
             this.cobVFINISHSTATE.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATE.EditMode = ControlEditMode.ReadOnly;
+            this.cobVFINISHSTATE.EditMode = ControlEditMode.NoEdit;
             this.cobVFINISHSTATE.ErroCode = 0;
             this.cobVFINISHSTATE.LabelWidth = 110;
             this.cobVFINISHSTATE.LanguageColumn = "vfinishstatename";
@@ -595,12 +596,12 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVFINISHSTATE.Size = new Size(0x146, 0x1b);
             this.cobVFINISHSTATE.TabIndex = 0x11e;
             this.cobVFINISHSTATE.TabStop = false;
-            this.cobVFINISHSTATE.validType = ValidType.Text;
+            this.cobVFINISHSTATE.validType = ValidType.DefaultValidate;
             this.dtdappdate.CharacterCase = CharacterCasing.Normal;
             this.dtdappdate.ControlDataCol = "DAPPDATE";
             this.dtdappdate.ControlLabel = "申请日期1";
             this.dtdappdate.DisplayOnly = false;
-            this.dtdappdate.EditMode = ControlEditMode.ReadOnly;
+            this.dtdappdate.EditMode = ControlEditMode.NoEdit;
             this.dtdappdate.ErroCode = 0;
             this.dtdappdate.LabelForeColor = SystemColors.ControlText;
             this.dtdappdate.LabelWidth = 100;
@@ -614,7 +615,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtdappdate.Size = new Size(0xbc, 0x1b);
             this.dtdappdate.TabIndex = 0x120;
             this.dtdappdate.TabStop = false;
-            this.dtdappdate.validType = ValidType.DateTime;
+            this.dtdappdate.validType = ValidType.DateTimeValidate;
             this.AutoScaleDimensions = new SizeF(6f, 12f);
             this.AutoScaleMode = AutoScaleMode.Font;
             base.ClientSize = new Size(0x310, 0x239);
@@ -685,9 +686,9 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtdappdateQ.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
             this.dtend.ControlValue = GlobalClass.GetSysDate();
             base.Load += new EventHandler(this.UI_SAL_OTH_0030_BRADALOR_Load);
-            this.qsNOrgId.TextChanged += new EventAndDelegate.TipCOntrolSelectChanged(this.qsNOrgId_TextChanged);
-            this.qsNDealerIdQ.TextChanged += new EventAndDelegate.TipCOntrolSelectChanged(this.qsNDealerIdQ_TextChanged);
-            this.btnBaseRetrieve.ButtonClick += new EventAndDelegate.ButtonClickeHanlder(this.btnBaseRetrieve_ButtonClick);
+            this.qsNOrgId.TextChanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipCOntrolSelectChanged(this.qsNOrgId_TextChanged);
+            this.qsNDealerIdQ.TextChanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipCOntrolSelectChanged(this.qsNDealerIdQ_TextChanged);
+            this.btnBaseRetrieve.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(this.btnBaseRetrieve_ButtonClick);
             this.tabControl1.SelectedIndexChanged += new EventHandler(this.tabControl1_SelectedIndexChanged);
             this.workFlowBar.WFGrid = this.dgvMaster;
             // The workflow bar is tied to the master grid and started for this transaction and the
@@ -715,7 +716,7 @@ namespace QUADEDOR.SAL.BRADALOR
 
         private void qsNOrgId_TextChanged()
         {
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.LSD)
+            if (RunTimeInformation.BusinessOrganization.ToString() == "LSD")
             {
                 // Changing the division clears the dealer and the sale area, because both depend
                 // on it.
@@ -758,7 +759,7 @@ namespace QUADEDOR.SAL.BRADALOR
                     // The start date is truncated to the beginning of its day and the end date to
                     // the end of its day. This makes both boundary days fully included, so a range
                     // from the 1st to the 5th covers the 5th up to its last moment.
-                    dalist = client.GetCashRebateAppList(GlobalClass.TruncDateTime(this.dtdappdateQ.ControlValueDateTime, DateTimeType.Begin), GlobalClass.TruncDateTime(this.dtend.ControlValueDateTime, DateTimeType.End), str, num2, vBillNO, base.TransCode, num3, this.loginKey);
+                    dalist = client.GetCashRebateAppList(GlobalClass.TruncDateTime(this.dtdappdateQ.ControlValueDateTime, DateTimeType.DayBegin), GlobalClass.TruncDateTime(this.dtend.ControlValueDateTime, DateTimeType.DayEnd), str, num2, vBillNO, base.TransCode, num3, this.loginKey);
                     this.dgvMaster.SetDataSource<CashRebateApp>("DO_CashRebateApp_2", dalist);
                 }
             }
@@ -923,7 +924,7 @@ namespace QUADEDOR.SAL.BRADALOR
             // Unsaved edits, whether the row is new or modified, block it until the user saves.
             if ((itemIndex == 0x5b) && (this.tabControl1.SelectedIndex == 1))
             {
-                if ((base.CurrentRowState == ContainerState.Modified) || (base.CurrentRowState == ContainerState.New))
+                if ((base.CurrentRowState == ContainerState.Modify) || (base.CurrentRowState == ContainerState.Add))
                 {
                     MessageBoxHelper.MessageBoxWarning("12051", new string[] { "数据发生变化，请保存！" });
                     return false;
@@ -946,7 +947,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dgvChildMaintain.SetDataSource<CashRebateAppD>("DO_CashRebateAppD_RO", new List<CashRebateAppD>());
             this.SetCobVFINISHSTATEQ();
             base.ChangeToolStripButtonVisible("CheckAttachment", false);
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.LSD)
+            if (RunTimeInformation.BusinessOrganization.ToString() == "LSD")
             {
                 this.personorgList = GlobalClassTDS.GetPersonRelatingOrgList("A10");
                 // With no related organization, Load stops after the warning. The sales office,
@@ -962,7 +963,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 }
                 this.cobNSaleOffice.BindingSource("26588", new string[] { RunTimeInformation.Language, this.personorgdcforsale.NOrgID.ToString() }, "vtext", "nfathinstid");
                 decimal decimalValue = 0M;
-                bool flag = GlobalClassTDS.IsOperatorRelatingSaleOffice(ref  decimalValue);
+                bool flag = GlobalClassTDS.IsOperatorRelatingSaleOffice(out  decimalValue);
                 // An operator linked to a sales office can choose a division from those under that
                 // office. Any other user is fixed to their own organization and cannot change it.
                 if (flag)
@@ -972,11 +973,11 @@ namespace QUADEDOR.SAL.BRADALOR
                 else
                 {
                     this.qsNOrgId.ControlValue = new string[] { this.personorgdcforsale.NOrgID.ToString(), this.personorgdcforsale.VOrgName, this.personorgdcforsale.VOrgCode };
-                    this.qsNOrgId.EditMode = ControlEditMode.ReadOnly;
+                    this.qsNOrgId.EditMode = ControlEditMode.NoEdit;
                 }
             }
             // A dealer user is locked to their own dealer in both the query and maintain pickers.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
             {
                 this.personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B10");
                 if (this.personorgList.Count > 0)
@@ -1022,7 +1023,7 @@ namespace QUADEDOR.SAL.BRADALOR
                             this.qsNOrgId.ControlValue = new string[] { str, str3, str2 };
                             // Once the dealer's division is known it is made read-only, so
                             // retrieves stay limited to it.
-                            this.qsNOrgId.EditMode = ControlEditMode.ReadOnly;
+                            this.qsNOrgId.EditMode = ControlEditMode.NoEdit;
                         }
                     }
                     catch (Exception exception)
@@ -1064,7 +1065,7 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             // Workflow buttons act only while the current row is in workflow state. In any other
             // state they are cancelled with a warning.
-            if (base.CurrentRowState != ContainerState.WorkFlowState)
+            if (base.CurrentRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("70739");
                 this.workFlowBar.NeedContinue = false;

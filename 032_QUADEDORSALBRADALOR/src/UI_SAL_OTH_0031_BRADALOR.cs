@@ -15,6 +15,7 @@ using QUADEDOR.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 using ToolButton = SOLRIFEN.UI.Common.ToolButton;
 using LoginKey = QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.LoginKey;
 namespace QUADEDOR.SAL.BRADALOR
@@ -59,7 +60,7 @@ namespace QUADEDOR.SAL.BRADALOR
             // The default search range runs from the start of the current month to now.
             // RetrieveMasterList truncates the start to the minute and extends the end with
             // DateTimeType.End.
-            dtdappdateQ.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.StartMonth);//默认为当月月初        
+            dtdappdateQ.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);//默认为当月月初        
             dtend.ControlValue = GlobalClass.GetSysDate();//默认为系统时间
             this.Load += new EventHandler(UI_SAL_OTH_0031_BRADALOR_Load);//加载事件
             qsNOrgId.TextChanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipCOntrolSelectChanged(qsNOrgId_TextChanged);
@@ -80,7 +81,7 @@ namespace QUADEDOR.SAL.BRADALOR
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Retrieve, ToolButton.Export, ToolButton.WorkFlow, ToolButton.Print, ToolButton.PrintPreview };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.WorkFlowTaskList, ToolButton.Print, ToolButton.Preview };
 
             this.SelfDefineButtons = new string[][] {            
             new string[] {"CheckAttachment"},        
@@ -92,10 +93,10 @@ namespace QUADEDOR.SAL.BRADALOR
             bool result = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve://检索
+                case ToolButton.Refresh://检索
                     RetrieveMasterList();
                     break;
-                case ToolButton.Export:
+                case ToolButton.ExportToExcel:
                     if (dgvMaster.Rows.Count > 0)
                     {
                         try
@@ -116,7 +117,7 @@ namespace QUADEDOR.SAL.BRADALOR
                     {
                         // Attachments are opened only for a saved row, so the attachment form sees
                         // the stored ID and state.
-                        if (this.CurrentRowState == ContainerState.ChangeNotSave || this.CurrentRowState == ContainerState.AddNotSave)
+                        if (this.CurrentRowState == ContainerState.Modify || this.CurrentRowState == ContainerState.Add)
                         {
                             MessageBoxHelper.MessageBoxWarning("12051", "数据发生变化，请保存！");
                             return false;
@@ -150,7 +151,7 @@ namespace QUADEDOR.SAL.BRADALOR
 
             // Only organizations A and B get default filters. For any other BusinessOrganization
             // the division, customer and sales-area lists stay unbound.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.A)
+            if (RunTimeInformation.BusinessOrganization.ToString() == "A")
             {
                 personorgList = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrgList("A10");
                 // The first related organization is used as the user's own. With none, Load stops
@@ -166,7 +167,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 }
                 cobNSaleOffice.BindingSource("26588", new string[] { RunTimeInformation.Language, personorgdcforsale.NOrgID.ToString() }, "vtext", "nfathinstid");
                 decimal pnNOrgID=0;
-                bool be = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.IsOperatorRelatingSaleOffice(ref pnNOrgID);//根据当前操作员初始化 是否事业部人员
+                bool be = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.IsOperatorRelatingSaleOffice(out pnNOrgID);//根据当前操作员初始化 是否事业部人员
                 //判断是否事业部下的操作员
                 if (be)
                 {
@@ -175,11 +176,11 @@ namespace QUADEDOR.SAL.BRADALOR
                 else
                 {
                     qsNOrgId.ControlValue = new string[] { personorgdcforsale.NOrgID.ToString(), personorgdcforsale.VOrgName, personorgdcforsale.VOrgCode };
-                    qsNOrgId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+                    qsNOrgId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 }
             }
 
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.B)
+            if (RunTimeInformation.BusinessOrganization.ToString() == "B")
             {
                 personorgList = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrgList("B10");
                 if (personorgList.Count > 0)
@@ -230,7 +231,7 @@ namespace QUADEDOR.SAL.BRADALOR
                             }
                 
                             qsNOrgId.ControlValue = new string[] { norgid, vorgname, vorgcode };
-                            qsNOrgId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+                            qsNOrgId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                         }
                     }
                     catch (Exception ex)
@@ -258,7 +259,7 @@ namespace QUADEDOR.SAL.BRADALOR
         //考核事业部改变事件
         private void qsNOrgId_TextChanged()
         {
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.A)
+            if (RunTimeInformation.BusinessOrganization.ToString() == "A")
             {
                 // For organization A, changing the division resets the customer and sales area so
                 // no stale pair stays selected.
@@ -324,7 +325,7 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             // A workflow action is allowed only when the current row is saved and unchanged.
             // Otherwise the click is cancelled through NeedContinue so the bar does not go on.
-            if (CurrentRowState != ContainerState.ChangeAndSave)
+            if (CurrentRowState != ContainerState.Modify)
             {
                 MessageBoxHelper.MessageBoxWarning("70739");
                 workFlowBar.NeedContinue = false;
@@ -468,7 +469,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 using (OtherSVC_BRADALORClient client = ProxyInstance.GetOtherSVC_BRADALORClient())
                 {
                     blsCashRebateApp = client.GetCashRebateAppList(GlobalClass.TruncDateTime(dtdappdateQ.ControlValueDateTime, DateTimeType.Minute),
-                        GlobalClass.TruncDateTime(dtend.ControlValueDateTime, DateTimeType.End),
+                        GlobalClass.TruncDateTime(dtend.ControlValueDateTime, DateTimeType.DayEnd),
                         finshstate,
                         ndealid,
                         vappno,

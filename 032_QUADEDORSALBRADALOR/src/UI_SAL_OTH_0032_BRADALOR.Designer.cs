@@ -219,7 +219,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNOrgId.ControlDataCol = "|";
             this.qsNOrgId.ControlLabel = "事业部";
             this.qsNOrgId.DisplayOnly = false;
-            this.qsNOrgId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnlimitAdd;
+            this.qsNOrgId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNOrgId.ErroCode = 0;
             this.qsNOrgId.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOrgId.IsShowError = true;
@@ -235,7 +235,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNOrgId.Size = new System.Drawing.Size(349, 27);
             this.qsNOrgId.SubordinateLength = 163;
             this.qsNOrgId.TabIndex = 307;
-            this.qsNOrgId.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNOrgId.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobSaleAreaQ
             // 
@@ -247,7 +247,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobSaleAreaQ.ControlLabel = "销售域1";
             this.cobSaleAreaQ.DisplayOnly = false;
             this.cobSaleAreaQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSaleAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnlimitAdd;
+            this.cobSaleAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobSaleAreaQ.ErroCode = 0;
             this.cobSaleAreaQ.LabelWidth = 80;
             this.cobSaleAreaQ.LanguageColumn = "VSaleArea";
@@ -259,7 +259,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobSaleAreaQ.SelectedIndex = -1;
             this.cobSaleAreaQ.Size = new System.Drawing.Size(255, 27);
             this.cobSaleAreaQ.TabIndex = 306;
-            this.cobSaleAreaQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobSaleAreaQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNDealerIdQ
             // 
@@ -268,7 +268,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNDealerIdQ.ControlDataCol = "|";
             this.qsNDealerIdQ.ControlLabel = "客户1";
             this.qsNDealerIdQ.DisplayOnly = false;
-            this.qsNDealerIdQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnlimitAdd;
+            this.qsNDealerIdQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNDealerIdQ.ErroCode = 0;
             this.qsNDealerIdQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDealerIdQ.IsShowError = true;
@@ -284,7 +284,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNDealerIdQ.Size = new System.Drawing.Size(326, 27);
             this.qsNDealerIdQ.SubordinateLength = 170;
             this.qsNDealerIdQ.TabIndex = 305;
-            this.qsNDealerIdQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNDealerIdQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtdappdateQ
             // 
@@ -292,7 +292,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtdappdateQ.ControlDataCol = "";
             this.dtdappdateQ.ControlLabel = "单据日期1";
             this.dtdappdateQ.DisplayOnly = false;
-            this.dtdappdateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnlimitAdd;
+            this.dtdappdateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtdappdateQ.ErroCode = 0;
             this.dtdappdateQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtdappdateQ.LabelWidth = 80;
@@ -305,7 +305,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtdappdateQ.ShowUpDown = false;
             this.dtdappdateQ.Size = new System.Drawing.Size(182, 27);
             this.dtdappdateQ.TabIndex = 304;
-            this.dtdappdateQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtdappdateQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtend
             // 
@@ -313,7 +313,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtend.ControlDataCol = "";
             this.dtend.ControlLabel = "--";
             this.dtend.DisplayOnly = false;
-            this.dtend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnlimitAdd;
+            this.dtend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtend.ErroCode = 0;
             this.dtend.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtend.LabelWidth = 10;
@@ -326,7 +326,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtend.ShowUpDown = false;
             this.dtend.Size = new System.Drawing.Size(127, 27);
             this.dtend.TabIndex = 303;
-            this.dtend.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtend.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVBILLNOQ
             // 
@@ -335,7 +335,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVBILLNOQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBILLNOQ.ControlLabel = "申请单号1";
             this.txtVBILLNOQ.DisplayOnly = false;
-            this.txtVBILLNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnlimitAdd;
+            this.txtVBILLNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVBILLNOQ.ErroCode = 0;
             this.txtVBILLNOQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBILLNOQ.LabelWidth = 80;
@@ -363,7 +363,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVFINISHSTATEQ.ControlLabel = "单据状态1";
             this.cobVFINISHSTATEQ.DisplayOnly = false;
             this.cobVFINISHSTATEQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnlimitAdd;
+            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVFINISHSTATEQ.ErroCode = 0;
             this.cobVFINISHSTATEQ.LabelWidth = 80;
             this.cobVFINISHSTATEQ.LanguageColumn = "vfinishstatename";
@@ -375,7 +375,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVFINISHSTATEQ.SelectedIndex = -1;
             this.cobVFINISHSTATEQ.Size = new System.Drawing.Size(326, 27);
             this.cobVFINISHSTATEQ.TabIndex = 301;
-            this.cobVFINISHSTATEQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVFINISHSTATEQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobNSaleOffice
             // 
@@ -387,7 +387,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobNSaleOffice.ControlLabel = "销售总部";
             this.cobNSaleOffice.DisplayOnly = false;
             this.cobNSaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.cobNSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobNSaleOffice.ErroCode = 0;
             this.cobNSaleOffice.LabelWidth = 80;
             this.cobNSaleOffice.LanguageColumn = "";
@@ -400,7 +400,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobNSaleOffice.Size = new System.Drawing.Size(249, 27);
             this.cobNSaleOffice.TabIndex = 308;
             this.cobNSaleOffice.TabStop = false;
-            this.cobNSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobNSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobNSaleOffice.Visible = false;
             // 
             // cobSaleArea
@@ -413,7 +413,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobSaleArea.ControlLabel = "*销售域1";
             this.cobSaleArea.DisplayOnly = false;
             this.cobSaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.cobSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobSaleArea.ErroCode = 0;
             this.cobSaleArea.LabelWidth = 110;
             this.cobSaleArea.LanguageColumn = "VSaleArea";
@@ -426,7 +426,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobSaleArea.Size = new System.Drawing.Size(326, 27);
             this.cobSaleArea.TabIndex = 315;
             this.cobSaleArea.TabStop = false;
-            this.cobSaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobSaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNDealerId
             // 
@@ -435,7 +435,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNDealerId.ControlDataCol = "ncuSid|vcusname|vcus";
             this.qsNDealerId.ControlLabel = "*客户1";
             this.qsNDealerId.DisplayOnly = false;
-            this.qsNDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.qsNDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNDealerId.ErroCode = 0;
             this.qsNDealerId.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDealerId.IsShowError = true;
@@ -452,7 +452,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNDealerId.SubordinateLength = 170;
             this.qsNDealerId.TabIndex = 314;
             this.qsNDealerId.TabStop = false;
-            this.qsNDealerId.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNDealerId.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numnrebate
             // 
@@ -461,7 +461,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.numnrebate.ControlLabel = "返利额度";
             this.numnrebate.DecimalPlaces = 2;
             this.numnrebate.DisplayOnly = false;
-            this.numnrebate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.numnrebate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numnrebate.ErroCode = 0;
             this.numnrebate.LabelWidth = 100;
             this.numnrebate.LanguageColumn = "nrebate";
@@ -484,7 +484,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.numnrebate.TabStop = false;
             this.numnrebate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numnrebate.ThousandSeparator = false;
-            this.numnrebate.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numnrebate.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVBILLNO
             // 
@@ -493,7 +493,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVBILLNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBILLNO.ControlLabel = "申请单号1";
             this.txtVBILLNO.DisplayOnly = false;
-            this.txtVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.txtVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBILLNO.ErroCode = 0;
             this.txtVBILLNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBILLNO.LabelWidth = 110;
@@ -519,7 +519,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsOperator.ControlDataCol = "noperator|voperatorname|voperator";
             this.qsOperator.ControlLabel = "操作员1";
             this.qsOperator.DisplayOnly = false;
-            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsOperator.ErroCode = 0;
             this.qsOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOperator.IsShowError = true;
@@ -536,7 +536,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsOperator.SubordinateLength = 137;
             this.qsOperator.TabIndex = 312;
             this.qsOperator.TabStop = false;
-            this.qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDTStamp
             // 
@@ -544,7 +544,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDTStamp.ControlDataCol = "DTStamp";
             this.dtcDTStamp.ControlLabel = "时间戳1";
             this.dtcDTStamp.DisplayOnly = false;
-            this.dtcDTStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnlimitAdd;
+            this.dtcDTStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDTStamp.ErroCode = 0;
             this.dtcDTStamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTStamp.LabelWidth = 100;
@@ -557,7 +557,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDTStamp.ShowUpDown = false;
             this.dtcDTStamp.Size = new System.Drawing.Size(121, 27);
             this.dtcDTStamp.TabIndex = 311;
-            this.dtcDTStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDTStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTStamp.Visible = false;
             // 
             // numID
@@ -567,7 +567,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.numID.ControlLabel = "ID1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnlimitAdd;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -589,7 +589,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.numID.TabIndex = 310;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // RtxtVINSTRUCTION
@@ -599,7 +599,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.RtxtVINSTRUCTION.ControlDataCol = "VINSTRUCTION";
             this.RtxtVINSTRUCTION.ControlLabel = "*备注1";
             this.RtxtVINSTRUCTION.DisplayOnly = false;
-            this.RtxtVINSTRUCTION.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.RtxtVINSTRUCTION.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.RtxtVINSTRUCTION.ErroCode = 0;
             this.RtxtVINSTRUCTION.ForceLengthLimit = false;
             this.RtxtVINSTRUCTION.LabelWidth = 110;
@@ -613,7 +613,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.RtxtVINSTRUCTION.Size = new System.Drawing.Size(676, 70);
             this.RtxtVINSTRUCTION.TabIndex = 309;
             this.RtxtVINSTRUCTION.TabStop = false;
-            this.RtxtVINSTRUCTION.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.RtxtVINSTRUCTION.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVFINISHSTATE
             // 
@@ -625,7 +625,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVFINISHSTATE.ControlLabel = "单据状态1";
             this.cobVFINISHSTATE.DisplayOnly = false;
             this.cobVFINISHSTATE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFINISHSTATE.ErroCode = 0;
             this.cobVFINISHSTATE.LabelWidth = 110;
             this.cobVFINISHSTATE.LanguageColumn = "vfinishstatename";
@@ -638,7 +638,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVFINISHSTATE.Size = new System.Drawing.Size(326, 27);
             this.cobVFINISHSTATE.TabIndex = 306;
             this.cobVFINISHSTATE.TabStop = false;
-            this.cobVFINISHSTATE.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVFINISHSTATE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtdappdate
             // 
@@ -646,7 +646,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtdappdate.ControlDataCol = "DAPPDATE";
             this.dtdappdate.ControlLabel = "申请日期1";
             this.dtdappdate.DisplayOnly = false;
-            this.dtdappdate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.dtdappdate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtdappdate.ErroCode = 0;
             this.dtdappdate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtdappdate.LabelWidth = 100;
@@ -660,7 +660,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtdappdate.Size = new System.Drawing.Size(188, 27);
             this.dtdappdate.TabIndex = 308;
             this.dtdappdate.TabStop = false;
-            this.dtdappdate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtdappdate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SAL_OTH_0032_BRADALOR
             // 

@@ -15,15 +15,12 @@ using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using System.ServiceModel;
-using QUADEDOR.Proxy.ConfigSVCProxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using SOLRIFEN.UI;
-using QUADEDOR.Proxy.SAL;
-using QUADEDOR.Proxy.Common;
 using QUADEDOR.Proxy.QueryTemplate;
-using QUADEDOR.Proxy.EmailBox;
 using QUADEDOR.Mda;
 using QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 using OtherSVC_BRADALORProxy = QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy;
 namespace QUADEDOR.SAL.BRADALOR
 {
@@ -33,7 +30,7 @@ namespace QUADEDOR.SAL.BRADALOR
     public partial class UI_SAL_OTH_0032_BRADALOR : MTMF
     {
         #region
-        private OtherSVC_BRADALORProxy.LoginKey loginKey = new QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.LoginKey();
+        private QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.LoginKey loginKey = new QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.LoginKey();
 
         #endregion
         #region 自建附件编号
@@ -48,7 +45,7 @@ namespace QUADEDOR.SAL.BRADALOR
         //初始化
         private void MyInit()
         {
-            this.loginKey = GetLoginKey<OtherSVC_BRADALORProxy.LoginKey>();
+            this.loginKey = GetLoginKey<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.LoginKey>();
             this.MasterKey = "ID";
             this.SlaveryKey = "ID";
             this.SlaveryForeignKey = "NMAINID";
@@ -64,11 +61,11 @@ namespace QUADEDOR.SAL.BRADALOR
             dtend.ControlValue = SOLRIFEN.UI.Global.GlobalClass.GetSysDate();
             this.Load += new EventHandler(UI_SAL_OTH_0032_BRADALOR_Load);
             //初始化组织名称
-            qsNOrgId.TextChanged += new EventAndDelegate.TipCOntrolSelectChanged(qsNOrgId_TextChanged);
+            qsNOrgId.TextChanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipCOntrolSelectChanged(qsNOrgId_TextChanged);
             //交易对象
-            qsNDealerIdQ.TextChanged += new EventAndDelegate.TipCOntrolSelectChanged(qsNDealerIdQ_TextChanged);
+            qsNDealerIdQ.TextChanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipCOntrolSelectChanged(qsNDealerIdQ_TextChanged);
             //查询
-            btnBaseRetrieve.ButtonClick += new EventAndDelegate.ButtonClickeHanlder(btnBaseRetrieve_ButtonClick);
+            btnBaseRetrieve.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(btnBaseRetrieve_ButtonClick);
             //页签切换
             tabControl1.SelectedIndexChanged += new EventHandler(tabControl1_SelectedIndexChanged);
             //工作流
@@ -89,14 +86,13 @@ namespace QUADEDOR.SAL.BRADALOR
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[]{ ToolButton.Retrieve,
+            this.CommonButtons = new ToolButton[]{ ToolButton.Refresh,
                                                         
-                                                        ToolButton.Export,   
-                                                        ToolButton.Attachment,
+                                                        ToolButton.ExportToExcel,
                                                         ToolButton.Help
                                                         };
             //自建按钮
-            this.SelfDefineButtons = new string[][] { new string[] { "CheckAttachment" }};
+            this.SelfDefineButtons = new string[][] { new string[] { "CheckAttachment" }, new string[] { "Attachment" } };
         
         }
         protected override bool ToolStripItemClick(int itemIndex)
@@ -105,13 +101,13 @@ namespace QUADEDOR.SAL.BRADALOR
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     {
                         RetrieveMasterList();
                         break;
                     }
 
-                case ToolButton.Export:
+                case ToolButton.ExportToExcel:
                     {
                         if (this.dgvMaster.Rows.Count > 0)
                         {
@@ -179,7 +175,7 @@ namespace QUADEDOR.SAL.BRADALOR
             if (RunTimeInformation.BusinessOrganization == RunTimeInformation.PersonOcganization.Manufacturer)
             {
                 //销售总部
-                personorgList = GlobalClassTDS.GetPersonRelatingOrgList(RunTimeInformation.ORGANIZATIONCODE_A10);
+                personorgList = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrgList(RunTimeInformation.ORGANIZATIONCODE_A10);
                 // An empty organisation list stops setup here, and every later step of the load,
                 // including the sales area filter, is skipped.
                 if (personorgList.Count > 0)
@@ -194,7 +190,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 }
                 cobNSaleOffice.BindingSource("26588", new string[] { RunTimeInformation.Language, personorgdcforsale.NOrgID.ToString() }, "vtext", "nfathinstid");
                 decimal tempLocalBur = 0;
-                bool isrel = GlobalClassTDS.IsOperatorRelatingSaleOffice(ref tempLocalBur);
+                bool isrel = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.IsOperatorRelatingSaleOffice(out tempLocalBur);
                 if (isrel)
                 {
                     // Operators linked to a sales office may choose a division under it, and all
@@ -204,12 +200,12 @@ namespace QUADEDOR.SAL.BRADALOR
                 else
                 {
                     qsNOrgId.ControlValue = new String[] { personorgdcforsale.NOrgID.ToString(), personorgdcforsale.VOrgName, personorgdcforsale.VOrgCode };
-                    qsNOrgId.EditMode = ControlEditMode.Display;
+                    qsNOrgId.EditMode = ControlEditMode.NoEdit;
                 }
             }
             if (RunTimeInformation.BusinessOrganization == RunTimeInformation.PersonOcganization.Dealer)
             {
-                personorgList = GlobalClassTDS.GetPersonRelatingOrgList(RunTimeInformation.ORGANIZATIONCODE_B10);
+                personorgList = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrgList(RunTimeInformation.ORGANIZATIONCODE_B10);
                 if (personorgList.Count > 0)
                 {
                     personorgdcforsale = personorgList[0];
@@ -258,7 +254,7 @@ namespace QUADEDOR.SAL.BRADALOR
                         }
                         //要编辑的数据
                         qsNOrgId.ControlValue = new string[] { ndealerid, vdealercode, vdealershortname };
-                        qsNOrgId.EditMode = ControlEditMode.Display;
+                        qsNOrgId.EditMode = ControlEditMode.NoEdit;
                     }
                 }
                 catch (Exception ex)
@@ -382,7 +378,7 @@ namespace QUADEDOR.SAL.BRADALOR
         void workFlowBar_BeforeToolBarButtonClick(object sender, ToolStripItemClickedEventArgs e)
         {
             //判断状态是否正常，有无关联数据
-            if (this.CurrentRowState != ContainerState.Browse)
+            if (this.CurrentRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("70739");
                 workFlowBar.NeedContinue = false;
@@ -418,7 +414,7 @@ namespace QUADEDOR.SAL.BRADALOR
                                 // grid and handed to the workflow bar.
                                 proxyOtherSVCClient.SaveCashRebateApp(ref be, loginKey);
                                 //保存成功后，在当前DataGridView手动更新
-                                this.SetValueToGrid<OtherSVC_BRADALORProxy.CashRebateApp>(be);
+                                this.SetValueToGrid<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.CashRebateApp>(be);
                             }
                             catch (Exception ex)
                             {
@@ -461,7 +457,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 be.DTSTAMP = workFlowBar.Dtstamp;
                 be.VLASTSTEP = workFlowBar.VLastStep;
                 be.VREADYSTEP = workFlowBar.VReadyStep;
-                base.SetValueToGrid<OtherSVC_BRADALORProxy.CashRebateApp>(be);
+                base.SetValueToGrid<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.CashRebateApp>(be);
                 // 清空主表数据（除控制项）
                 gpbMaintain.Reset();
                 SetChildGridRO();
@@ -510,15 +506,15 @@ namespace QUADEDOR.SAL.BRADALOR
 
 
 
-                BindingList<OtherSVC_BRADALORProxy.CashRebateApp> beList = new BindingList<OtherSVC_BRADALORProxy.CashRebateApp>();
+                BindingList<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.CashRebateApp> beList = new BindingList<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.CashRebateApp>();
                 SOLRIFEN.UI.Global.WaitingHelper.ShowByRule("10205");//获得返利申请信息 
-                using (OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient proxyOtherSVCClient = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetOtherSVC_BRADALORClient())
+                using (QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.OtherSVC_BRADALORClient proxyOtherSVCClient = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetOtherSVC_BRADALORClient())
                 {
                     // The start date is truncated to the first of its month and the end date to
                     // the last of its month, so whole months are always fetched, for example 17
                     // Mar to 5 Apr becomes 1 Mar to 30 Apr.
                     beList = proxyOtherSVCClient.GetCashRebateAppList(QUADEDOR.Global.RunTimeInformation.serviceTimeStamp.TruncDateTime(dtdappdateQ.ControlValueDateTime, SOLRIFEN.UI.Global.DateTimeType.FirstMonth), QUADEDOR.Global.RunTimeInformation.serviceTimeStamp.TruncDateTime(dtend.ControlValueDateTime, SOLRIFEN.UI.Global.DateTimeType.LastMonth), vfinishstate, dlrid, billno, this.TransCode, cobNSaleOffice.ControlValueDecimal, loginKey);
-                    this.dgvMaster.SetDataSource<OtherSVC_BRADALORProxy.CashRebateApp>("DO_CashRebateApp_4", beList);
+                    this.dgvMaster.SetDataSource<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.CashRebateApp>("DO_CashRebateApp_4", beList);
                 }
             }
             catch (Exception ex)

@@ -12,6 +12,9 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.BRADALOR;
 using QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy;
+using WaitingHelper = SOLRIFEN.UI.Global.WaitingHelper;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SAL.BRADALOR
 {
@@ -102,11 +105,11 @@ namespace QUADEDOR.SAL.BRADALOR
         protected override void GetButtons()
         {
             //标准按钮
-            this.CommonButtons = new ToolButton[] { ToolButton.buttonView, ToolButton.buttonBack, ToolButton.buttonNext
-                                                   , ToolButton.buttonExport, ToolButton.buttonRefresh, ToolButton.buttonLog };
+            this.CommonButtons = new ToolButton[] { ToolButton.Browse, ToolButton.NextRecord
+                                                   , ToolButton.ExportToExcel, ToolButton.Refresh, ToolButton.ModifyLog };
 
             //自定义按钮
-            this.SelfDefineButtons = new string[][] { new string[] { "CheckAttachment"} };
+            this.SelfDefineButtons = new string[][] { new string[] { "CheckAttachment"}, new string[] { "buttonBack" } };
         }
 
         /// <summary>
@@ -120,11 +123,11 @@ namespace QUADEDOR.SAL.BRADALOR
 
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
-                case SOLRIFEN.UI.Common.ToolButton.buttonView: //查询
+                case SOLRIFEN.UI.Common.ToolButton.Browse: //查询
                     RetrieveMasterList();
                     break;
 
-                case SOLRIFEN.UI.Common.ToolButton.buttonExport: //导出到Excel
+                case SOLRIFEN.UI.Common.ToolButton.ExportToExcel: //导出到Excel
                     // Export is skipped when the grid is empty. An export failure is shown as a
                     // warning and the click still counts as handled.
                     if (this.dgvMaster.Rows.Count > 0)
@@ -146,7 +149,7 @@ namespace QUADEDOR.SAL.BRADALOR
                     // always opens on a saved record.
                     if (91 == itemIndex && this.tabControl1.SelectedIndex == 1)
                     {
-                        if (CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.AddNew || CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Edit)
+                        if (CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Add || CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Modify)
                         {
                             MessageBoxHelper.MessageBoxWarning("12051", new string[] { "数据发生变化，请保存！" });
                             return false;
@@ -191,7 +194,7 @@ namespace QUADEDOR.SAL.BRADALOR
             base.ChangeToolStripButtonVisible("CheckAttachment", false);
 
             //体系
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SEL)
+            if (RunTimeInformation.BusinessOrganization.ToString() == "SEL")
             {
                 //获取人员关联组织
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("A10");
@@ -211,7 +214,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 decimal nOrgId = 0;
                 // Operators tied to a sale office may pick any business unit under that office.
                 // All others are locked to their own organization.
-                Boolean flag = GlobalClassTDS.IsOperatorRelatingSaleOffice(ref nOrgId);
+                Boolean flag = GlobalClassTDS.IsOperatorRelatingSaleOffice(out nOrgId);
                 if (flag)
                 {
                     this.qsNOrgId.BindingSource("vtext", "Vinstcode", "ID", "nparentinstid", "5744", new[] { RunTimeInformation.Language, cobNSaleOffice.ControlValueDecimal.ToString() }, "Vinstcode");
@@ -219,11 +222,11 @@ namespace QUADEDOR.SAL.BRADALOR
                 else
                 {
                     this.qsNOrgId.ControlValue = new string[] { personorgdcforsale.NOrgID.ToString(), personorgdcforsale.VOrgName, personorgdcforsale.VOrgCode };
-                    this.qsNOrgId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browser;
+                    this.qsNOrgId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 }
             }
             //分销
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.DST)
+            if (RunTimeInformation.BusinessOrganization.ToString() == "DST")
             {
                 //获取人员关联组织
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B10");
@@ -280,7 +283,7 @@ namespace QUADEDOR.SAL.BRADALOR
                         }
 
                         this.qsNOrgId.ControlValue = new string[] { vorgid, vorgname, vorgcode };
-                        this.qsNOrgId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browser;
+                        this.qsNOrgId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 
                     }
                 }
@@ -295,7 +298,7 @@ namespace QUADEDOR.SAL.BRADALOR
                     if (proxy != null)
                     {
                         proxy.Close();
-                        proxy.Dispose();
+                        ((System.IDisposable)proxy).Dispose();
                     }
                 }
 
@@ -318,7 +321,7 @@ namespace QUADEDOR.SAL.BRADALOR
             // In SEL mode, changing the business unit clears the dealer and sale area so no stale
             // choice stays behind. When the business unit is empty, the dealer list falls back to
             // the user's own organization.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SEL)
+            if (RunTimeInformation.BusinessOrganization.ToString() == "SEL")
             {
                 qsNDealerIdQ.Clear();
                 cobSaleAreaQ.Clear();
@@ -393,7 +396,7 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             // Workflow actions run only in browse state, so unsaved edits cannot be sent into
             // approval.
-            if (CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.Browse)
+            if (CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("70739");
                 workFlowBar.NeedContinue = false;
@@ -532,7 +535,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 {
                     // The start date is truncated to the beginning of its day and the end date to
                     // the end of its day, so the whole last day is included.
-                    listResult = client.GetCashRebateAppList(GlobalClass.TruncDateTime(dtdappdateQ.ControlValueDateTime, DateTimeType.Begin), GlobalClass.TruncDateTime(dtend.ControlValueDateTime, DateTimeType.End)
+                    listResult = client.GetCashRebateAppList(GlobalClass.TruncDateTime(dtdappdateQ.ControlValueDateTime, DateTimeType.DayBegin), GlobalClass.TruncDateTime(dtend.ControlValueDateTime, DateTimeType.DayEnd)
                                                               , vfinishstate, dcDealer, vbillno, TransCode, norgid, loginKey);
                     dgvMaster.SetDataSource<CashRebateApp>("DO_CashRebateApp_5", listResult);
                 }

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.WinFormsUI.QueryTemplate;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.Global;
@@ -20,6 +19,7 @@ using QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.BRADALOR;
 using SOLRIFEN.UI.Common.TDS.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SAL.BRADALOR
 {
@@ -78,7 +78,7 @@ namespace QUADEDOR.SAL.BRADALOR
 
             cobVFINISHSTATE.BindingSource("CASHREBATEAPPSTATE");
             // The default date range runs from the first day of the current month to today.
-            dtdappdateQ.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Month);
+            dtdappdateQ.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
             dtend.ControlValue = GlobalClass.GetSysDate();
             this.Load += new EventHandler(UI_SAL_OTH_0034_BRADALOR_Load);
             qsNOrgId.TextChanged += new TipCOntrolSelectChanged(qsNOrgId_TextChanged);
@@ -110,18 +110,16 @@ namespace QUADEDOR.SAL.BRADALOR
         protected override void GetButtons()
         {
             CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { 
-            SOLRIFEN.UI.Common.ToolButton.Retrieve,
-            SOLRIFEN.UI.Common.ToolButton.Query,
-            SOLRIFEN.UI.Common.ToolButton.NextProcess,
-            SOLRIFEN.UI.Common.ToolButton.ExportExcel,
-            SOLRIFEN.UI.Common.ToolButton.Print,
-            SOLRIFEN.UI.Common.ToolButton.FirstProcess
+            SOLRIFEN.UI.Common.ToolButton.Refresh,
+            SOLRIFEN.UI.Common.ToolButton.Refresh,
+            SOLRIFEN.UI.Common.ToolButton.ExportToExcel,
+            SOLRIFEN.UI.Common.ToolButton.Print
             };
             //自定义按钮	
             SelfDefineButtons = new string[][]
             {
-               new string[]{"CheckAttachment"	}//#1上传附件
-            };
+               new string[]{"CheckAttachment"	},//#1上传附件
+               new string[] { "FirstProcess" }, new string[] { "NextProcess" } };
 
         }
         /// <summary>
@@ -134,10 +132,10 @@ namespace QUADEDOR.SAL.BRADALOR
             bool bRet = true;
             switch (itemIndex)
             {
-                case (int)SOLRIFEN.UI.Common.ToolButton.Retrieve:// 查找
+                case (int)SOLRIFEN.UI.Common.ToolButton.Refresh:// 查找
                     RetrieveMasterList();
                     break;
-                case (int)SOLRIFEN.UI.Common.ToolButton.ExportExcel:// 导出Excel
+                case (int)SOLRIFEN.UI.Common.ToolButton.ExportToExcel:// 导出Excel
                     // Export runs only when there are rows, and export errors are shown as
                     // warnings instead of being thrown.
                     if (this.dgvMaster.Rows.Count > 0)
@@ -155,12 +153,12 @@ namespace QUADEDOR.SAL.BRADALOR
                     break;
                 default:
                     //文件上传
-                    if (itemIndex == (int)SOLRIFEN.UI.Common.TDS.Global.GlobEnumClass.BRADALOR_ButtonRuleS.CheckAttachment
+                    if (itemIndex == 91 /* CheckAttachment (self-defined) */
                         && tabControl1.SelectedIndex == 1)
                     {
                         // Attachments open only from the maintain tab (index 1), and only when
                         // there are no unsaved changes.
-                        if (CurrentRowState == ContainerState.WaitInsert || CurrentRowState == ContainerState.WaitModify)
+                        if (CurrentRowState == ContainerState.Add || CurrentRowState == ContainerState.Modify)
                         {
                             MessageBoxHelper.MessageBoxWarning("12051", "数据发生变化，请保存！");
                             return false;
@@ -214,14 +212,14 @@ namespace QUADEDOR.SAL.BRADALOR
             SetCobVFINISHSTATEQ();
 
             //初始化
-            this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.TDS.Global.GlobEnumClass.BRADALOR_ButtonRuleS.CheckAttachment.ToString(), false);
+            this.ChangeToolStripButtonVisible("CheckAttachment", false);
 
             #region 事业部的选择和客户编码默认赋值
 
             // Business-department users get the division picker; distributor users take the branch
             // below. Any other organisation type binds neither, so the division and customer
             // filters stay empty.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.BusinessDept)
+            if (RunTimeInformation.BusinessOrganization.ToString() == "BusinessDept")
             {
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("A10");
                 // Only the first related organisation is used. With none, loading stops here and
@@ -240,7 +238,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 cobNSaleOffice.BindingSource("26588", new string[] { RunTimeInformation.Language, personorgdcforsale.NOrgID.ToString() }, "vtext", "nfathinstid");
 
                 decimal ndepartid = 0;
-                bool exist = GlobalClassTDS.IsOperatorRelatingSaleOffice(ref ndepartid);
+                bool exist = GlobalClassTDS.IsOperatorRelatingSaleOffice(out ndepartid);
 
                 // Operators tied to a sales office may choose any division under it. Everyone else
                 // is fixed to their own organisation with the picker set to display only.
@@ -253,14 +251,14 @@ namespace QUADEDOR.SAL.BRADALOR
                 else
                 {
                     qsNOrgId.ControlValue = new string[] { personorgdcforsale.NOrgID.ToString(), personorgdcforsale.VOrgName, personorgdcforsale.VOrgCode };
-                    qsNOrgId.EditMode = ControlEditMode.DisplayOnly;
+                    qsNOrgId.EditMode = ControlEditMode.NoEdit;
                 }
             }
             #endregion
 
             #region 分销商的选择和客户编码默认赋值
 
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Distributor)
+            if (RunTimeInformation.BusinessOrganization.ToString() == "Distributor")
             {
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B10");
                 if (personorgList.Count > 0)
@@ -309,7 +307,7 @@ namespace QUADEDOR.SAL.BRADALOR
                                 vorgname = ds.Tables[0].Rows[0]["vorgname"].ToString();
                             }
                             qsNOrgId.ControlValue = new string[] { vorgid, vorgname, vorgcode };
-                            qsNOrgId.EditMode = ControlEditMode.DisplayOnly;
+                            qsNOrgId.EditMode = ControlEditMode.NoEdit;
                         }
                     }
                     catch (Exception ex)
@@ -344,7 +342,7 @@ namespace QUADEDOR.SAL.BRADALOR
             // Changing the division clears the dealer and sales area, then rebinds the dealer list
             // for that division. If the division is empty, the user's own organisation is used,
             // and an empty sales office is passed as "0".
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.BusinessDept)
+            if (RunTimeInformation.BusinessOrganization.ToString() == "BusinessDept")
             {
                 this.qsNDealerIdQ.Clear();
                 cobSaleAreaQ.Clear();
@@ -390,14 +388,14 @@ namespace QUADEDOR.SAL.BRADALOR
             var curMaster = new CashRebateApp();
             if (tabControl1.SelectedTab == tapBrowse)
             {
-                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.TDS.Global.GlobEnumClass.BRADALOR_ButtonRuleS.CheckAttachment.ToString(), false);
+                this.ChangeToolStripButtonVisible("CheckAttachment", false);
 
                 //工作流义按钮处理如下
                 this.ShowWorkFlowBar = false;
             }
             else
             {
-                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.TDS.Global.GlobEnumClass.BRADALOR_ButtonRuleS.CheckAttachment.ToString(), true);
+                this.ChangeToolStripButtonVisible("CheckAttachment", true);
 
                 //工作流义按钮处理如下
 
@@ -431,7 +429,7 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             // Workflow actions run only on a saved record in browse state. Pending inserts or
             // edits would be sent to the service without being saved first.
-            if (this.CurrentRowState != ContainerState.Browse)
+            if (this.CurrentRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("70739");
                 this.workFlowBar.NeedContinue = false;
@@ -582,8 +580,8 @@ namespace QUADEDOR.SAL.BRADALOR
                     // The start date is cut to the start of its day and the end date is pushed to
                     // the end of its day, so both end days are included. For example, 1 Mar to 31
                     // Mar covers 00:00 on 1 Mar through the end of 31 Mar.
-                    list = SVC.GetCashRebateAppList(SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtdappdateQ.ControlValueDateTime, DateTimeType.MinTime),
-                        SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtend.ControlValueDateTime, DateTimeType.MaxTime),
+                    list = SVC.GetCashRebateAppList(SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtdappdateQ.ControlValueDateTime, DateTimeType.DayBegin),
+                        SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtend.ControlValueDateTime, DateTimeType.DayEnd),
                         vstate, ncus, vbillno, TransCode, norgid, loginKey);
                     dgvMaster.SetDataSource<CashRebateApp>("DO_CashRebateApp_6", list);
                 }

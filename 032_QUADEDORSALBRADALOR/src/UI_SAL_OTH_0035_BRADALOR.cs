@@ -13,6 +13,7 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy;
 using QUADEDOR.Proxy.QueryTemplate;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 namespace QUADEDOR.SAL.BRADALOR
 {
     public partial class UI_SAL_OTH_0035_BRADALOR : SOLRIFEN.UI.TemplateForms.MTMF
@@ -39,12 +40,12 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVFINISHSTATEQ.BindingSource("CASHREBATEAPPSTATE", true);
             this.cobVFINISHSTATE.BindingSource("CASHREBATEAPPSTATE");
             // The default filter runs from the first day of the current month to today.
-            this.dtdappdateQ.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.BegOfMonth);
+            this.dtdappdateQ.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
             this.dtend.ControlValue = GlobalClass.GetSysDate();
             this.Load += new EventHandler(UI_SAL_OTH_0035_BRADALOR_Load);
-            this.qsNOrgId.TextChanged += new EventAndDelegate.TipCOntrolSelectChanged(qsNOrgId_TextChanged);
-            this.qsNDealerIdQ.TextChanged += new EventAndDelegate.TipCOntrolSelectChanged(qsNDealerIdQ_TextChanged);
-            this.btnBaseRetrieve.ButtonClick += new EventAndDelegate.ButtonClickeHanlder(btnBaseRetrieve_ButtonClick);
+            this.qsNOrgId.TextChanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipCOntrolSelectChanged(qsNOrgId_TextChanged);
+            this.qsNDealerIdQ.TextChanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipCOntrolSelectChanged(qsNDealerIdQ_TextChanged);
+            this.btnBaseRetrieve.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(btnBaseRetrieve_ButtonClick);
             this.tabControl1.SelectedIndexChanged += new System.EventHandler(this.tabControl1_SelectedIndexChanged);
             this.workFlowBar.WFGrid = this.dgvMaster;
             this.workFlowBar.WKInit(this.TransCode, QUADEDOR.Global.RunTimeInformation.Userid, "SALB317C", "REBATE");
@@ -58,8 +59,8 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             //新增-7、删除-10、修改-11、保存-9、取消-8、导出-12
             base.CommonButtons = new ToolButton[] {
-                    ToolButton.New,ToolButton.Delete,ToolButton.Modify,
-                    ToolButton.Save,ToolButton.Cancel,ToolButton.Export
+                    ToolButton.Add,ToolButton.Delete,ToolButton.Modify,
+                    ToolButton.Save,ToolButton.Cancel,ToolButton.ExportToExcel
                 };
             base.SelfDefineButtons = new string[][] { new string[] { "CheckAttachment" } };
         }
@@ -68,7 +69,7 @@ namespace QUADEDOR.SAL.BRADALOR
             bool toReturn = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.New:
+                case ToolButton.Add:
                     this.RetrieveMasterList();
                     break;
                 case ToolButton.Save:
@@ -90,7 +91,7 @@ namespace QUADEDOR.SAL.BRADALOR
                     {
                         // Uploading while a record is being added or modified is refused, so
                         // attachments are never tied to unsaved data.
-                        if (this.CurrentRowState == ContainerState.Modifying || this.CurrentRowState == ContainerState.Adding)
+                        if (this.CurrentRowState == ContainerState.Modify || this.CurrentRowState == ContainerState.Add)
                         {
                             MessageBoxHelper.MessageBoxWarning("12051", new string[] { "数据发生变化，请保存！" });
                             return false;
@@ -120,7 +121,7 @@ namespace QUADEDOR.SAL.BRADALOR
             ChangeToolStripButtonVisible("CheckAttachment", false);
             // Each business organization uses a different org list and lookup chain. Any other
             // organization leaves the org, customer and sales-area filters unbound.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Rjsph)
+            if (RunTimeInformation.BusinessOrganization.ToString() == "Rjsph")
             {
                 this.personorgList = GlobalClassTDS.GetPersonRelatingOrgList("A10");
                 // With no related organization the load stops here, and later bindings that rely
@@ -137,7 +138,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 }
                 this.cobNSaleOffice.BindingSource("26588", new string[] { RunTimeInformation.Language, personorgdcforsale.NOrgID.ToString() }, "vtext", "nfathinstid");
                 decimal VDealerCode = 0;
-                bool IsTeams = GlobalClassTDS.IsOperatorRelatingSaleOffice(ref VDealerCode);
+                bool IsTeams = GlobalClassTDS.IsOperatorRelatingSaleOffice(out VDealerCode);
                 // Operators tied to a sales office may pick any org under that office. Everyone
                 // else is fixed to their own org, and the control is made read-only.
                 if (IsTeams)
@@ -147,10 +148,10 @@ namespace QUADEDOR.SAL.BRADALOR
                 else
                 {
                     this.qsNOrgId.ControlValue = new string[] { personorgdcforsale.NOrgID.ToString(), personorgdcforsale.VOrgName, personorgdcforsale.VOrgCode };
-                    this.qsNOrgId.EditMode = ControlEditMode.Readonly;
+                    this.qsNOrgId.EditMode = ControlEditMode.NoEdit;
                 }
             }
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Pfsph)
+            if (RunTimeInformation.BusinessOrganization.ToString() == "Pfsph")
             {
                 this.personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B10");
                 if (this.personorgList.Count > 0)
@@ -201,7 +202,7 @@ namespace QUADEDOR.SAL.BRADALOR
                                 vorgname = ds.Tables[0].Rows[0]["vorgname"].ToString();
                             }
                             this.qsNOrgId.ControlValue = new string[] { vorgid, vorgname, vorgcode };
-                            this.qsNOrgId.EditMode = ControlEditMode.Readonly;
+                            this.qsNOrgId.EditMode = ControlEditMode.NoEdit;
                         }
 
                     }
@@ -225,7 +226,7 @@ namespace QUADEDOR.SAL.BRADALOR
         }
         private void qsNOrgId_TextChanged()
         {
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Rjsph)
+            if (RunTimeInformation.BusinessOrganization.ToString() == "Rjsph")
             {
                 // A change of division clears the customer and sales area, which belonged to the
                 // old division. Then the customer list is rebound for the new division.
@@ -286,7 +287,7 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             // Workflow steps run only while browsing, so unsaved edits are never pushed through a
             // step. NeedContinue = false stops the workflow bar from going on.
-            if (this.CurrentRowState != ContainerState.Browsing)
+            if (this.CurrentRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("70739");
                 this.workFlowBar.NeedContinue = false;

@@ -11,6 +11,7 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SAL.BRADALOR
 {
@@ -46,7 +47,7 @@ namespace QUADEDOR.SAL.BRADALOR
             cobVFINISHSTATE.BindingSource("CASHREBATEAPPSTATE");
 
             // By default the query covers the first day of the current month up to today.
-            dtdappdateQ.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Month);
+            dtdappdateQ.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
             dtend.ControlValue = GlobalClass.GetSysDate();
             #endregion
             #region 事件注册
@@ -54,12 +55,12 @@ namespace QUADEDOR.SAL.BRADALOR
             this.Load += new EventHandler(UI_SAL_OTH_0036_BRADALOR_Load);
 
             //事业部改变
-            this.qsNOrgId.TextChanged += new EventAndDelegate.TipCOntrolSelectChanged(qsNOrgId_TextChanged);
+            this.qsNOrgId.TextChanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipCOntrolSelectChanged(qsNOrgId_TextChanged);
             //客户改变
-            this.qsNDealerIdQ.TextChanged += new EventAndDelegate.TipCOntrolSelectChanged(qsNDealerIdQ_TextChanged);
+            this.qsNDealerIdQ.TextChanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipCOntrolSelectChanged(qsNDealerIdQ_TextChanged);
 
             //查询按钮
-            btnBaseRetrieve.ButtonClick += new EventAndDelegate.ButtonClickeHanlder(btnBaseRetrieve_ButtonClick);
+            btnBaseRetrieve.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(btnBaseRetrieve_ButtonClick);
             //页签改变
             tabControl1.SelectedIndexChanged += new EventHandler(tabControl1_SelectedIndexChanged);
             #endregion
@@ -82,11 +83,11 @@ namespace QUADEDOR.SAL.BRADALOR
             // The base class shows only the buttons listed here. Del is listed so the base can
             // hide it itself. CheckAttachment is added as a custom button and starts hidden until
             // the maintain tab is opened.
-            CommonButtons = new ToolButton[] {  ToolButton.Query,
-                                                ToolButton.Del,
+            CommonButtons = new ToolButton[] {  ToolButton.Refresh,
+                                                ToolButton.Delete,
 
-                                                ToolButton.New,
-                                                ToolButton.ExportExcel,
+                                                ToolButton.Add,
+                                                ToolButton.ExportToExcel,
                                                 ToolButton.Modify,
                                                 ToolButton.Close
                                             };
@@ -103,11 +104,11 @@ namespace QUADEDOR.SAL.BRADALOR
             bool rtn = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     RetrieveMasterList();
                     break;
 
-                case ToolButton.ExportExcel:
+                case ToolButton.ExportToExcel:
                     if (dgvMaster.Rows.Count > 0)
                     {
                         try
@@ -124,11 +125,11 @@ namespace QUADEDOR.SAL.BRADALOR
 
             // Attachments can only be opened from the maintain tab, and only once pending changes
             // are saved. This way the attachment form receives a stored ID and state.
-            if (itemIndex == (int)TDSLocalButton.CheckAttachment)//查看附件
+            if (itemIndex == 91) // CheckAttachment (self-defined) //查看附件
             {
                 if (tabControl1.SelectedIndex == 1)
                 {
-                    if (CurrentRowState == ContainerState.InsertNew || CurrentRowState == ContainerState.ModifyOld)
+                    if (CurrentRowState == ContainerState.Add || CurrentRowState == ContainerState.Modify)
                     {
                         MessageBoxHelper.MessageBoxWarning("12051", "数据发生变化，请保存！");
                         return false;
@@ -173,7 +174,7 @@ namespace QUADEDOR.SAL.BRADALOR
             ChangeToolStripButtonVisible("CheckAttachment", false);
 
             //销售事业部
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SalesBG)
+            if (RunTimeInformation.BusinessOrganization.ToString() == "SalesBG")
             {
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("A10");
                 if (personorgList.Count > 0)
@@ -191,19 +192,19 @@ namespace QUADEDOR.SAL.BRADALOR
                 // An operator tied to a sales office picks a division from that office's list.
                 // Everyone else is fixed to their own organisation, and the field is made
                 // read-only.
-                if (GlobalClassTDS.IsOperatorRelatingSaleOffice(ref saleOfficeId))
+                if (GlobalClassTDS.IsOperatorRelatingSaleOffice(out saleOfficeId))
                 {
                     qsNOrgId.BindingSource("vtext", "Vinstcode", "ID", "nparentinstid", "5744", new string[] { RunTimeInformation.Language, cobNSaleOffice.ControlValueDecimal.ToString() }, "Vinstcode");
                 }
                 else
                 {
                     qsNOrgId.ControlValue = new string[] { personorgdcforsale.NOrgID.ToString(), personorgdcforsale.VOrgName, personorgdcforsale.VOrgCode };
-                    qsNOrgId.EditMode = ControlEditMode.Delete;
+                    qsNOrgId.EditMode = ControlEditMode.NoEdit;
                 }
             }
 
             //经销商
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
             {
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B10");
                 if (personorgList.Count > 0)
@@ -249,7 +250,7 @@ namespace QUADEDOR.SAL.BRADALOR
                                 vorgname = row["vorgname"].ToString();
                             }
                             qsNOrgId.ControlValue = new string[] { norgid, vorgname, vorgcode };
-                            qsNOrgId.EditMode = ControlEditMode.Delete;
+                            qsNOrgId.EditMode = ControlEditMode.NoEdit;
                         }
                     }
                     catch (Exception err)
@@ -279,7 +280,7 @@ namespace QUADEDOR.SAL.BRADALOR
             // This only takes effect for head office users. Changing the division clears the
             // chosen customer and sales area, then reloads the customers for the division. With no
             // division chosen, the user's own organisation is used.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SalesBG)
+            if (RunTimeInformation.BusinessOrganization.ToString() == "SalesBG")
             {
                 qsNDealerIdQ.Clear();
                 cobSaleAreaQ.Clear();
@@ -354,7 +355,7 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             // Workflow actions run only on a browsed row. Unsaved inserts or edits are refused and
             // NeedContinue is set to false, so the bar does not go on with its own action.
-            if (this.CurrentRowState != ContainerState.Browsed)
+            if (this.CurrentRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("70739");
                 workFlowBar.NeedContinue = false;
@@ -483,8 +484,8 @@ namespace QUADEDOR.SAL.BRADALOR
                 decimal norgid = qsNOrgId.ControlValueDecimal;
                 // The start date is cut to the start of its day and the end date to the end of its
                 // day, so both boundary days are included in full.
-                DateTime sqlBegin = GlobalClass.TruncDateTime(dtdappdateQ.ControlValueDateTime, DateTimeType.Start);
-                DateTime sqlEnd = GlobalClass.TruncDateTime(dtend.ControlValueDateTime, DateTimeType.End);
+                DateTime sqlBegin = GlobalClass.TruncDateTime(dtdappdateQ.ControlValueDateTime, DateTimeType.DayBegin);
+                DateTime sqlEnd = GlobalClass.TruncDateTime(dtend.ControlValueDateTime, DateTimeType.DayEnd);
 
                 BindingList<Proxy.BRADALOR.OtherSVC_BRADALORProxy.CashRebateApp> grids = new BindingList<Proxy.BRADALOR.OtherSVC_BRADALORProxy.CashRebateApp>();
                 WaitingHelper.ShowByRule("10205");

@@ -16,9 +16,9 @@ using QUADEDOR.Proxy.QueryTemplate;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy.CommonServiceProxy;
-using QUADEDOR.Common.Codes;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 using LoginKey = QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.LoginKey;
 
 
@@ -56,9 +56,9 @@ namespace QUADEDOR.SAL.BRADALOR
             dtend.ControlValue = GlobalClass.GetSysDate();
 
             this.Load += new EventHandler(UI_SAL_OTH_0037_BRADALOR_Load);
-            qsNOrgId.TextChanged += new EventAndDelegate.TipCOntrolSelectChanged(qsNOrgId_TextChanged);
-            qsNDealerIdQ.TextChanged += new EventAndDelegate.TipCOntrolSelectChanged(qsNDealerIdQ_TextChanged);
-            this.btnBaseRetrieve.ButtonClick += new EventAndDelegate.ButtonClickeHanlder(btnBaseRetrieve_ButtonClick);
+            qsNOrgId.TextChanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipCOntrolSelectChanged(qsNOrgId_TextChanged);
+            qsNDealerIdQ.TextChanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipCOntrolSelectChanged(qsNDealerIdQ_TextChanged);
+            this.btnBaseRetrieve.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(btnBaseRetrieve_ButtonClick);
             tabControl1.SelectedIndexChanged += new EventHandler(tabControl1_SelectedIndexChanged);
             this.workFlowBar.WFGrid = this.dgvMaster;
             // The workflow bar runs on the master grid's current row.
@@ -70,7 +70,7 @@ namespace QUADEDOR.SAL.BRADALOR
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.New, ToolButton.Save, ToolButton.Delete, ToolButton.Retrieve, ToolButton.ExportExcel, ToolButton.Close };
+            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.Delete, ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.Close };
             this.SelfDefineButtons = new string[][] { new string[] { "CheckAttachment", "附件" } };
         }
 
@@ -81,10 +81,10 @@ namespace QUADEDOR.SAL.BRADALOR
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     RetrieveMasterList();
                     break;
-                case ToolButton.ExportExcel:
+                case ToolButton.ExportToExcel:
                     // Export is skipped when the master grid has no rows; an export error is shown
                     // as a warning and does not fail the click.
                     if (dgvMaster.Rows.Count > 0)
@@ -105,7 +105,7 @@ namespace QUADEDOR.SAL.BRADALOR
                     // data.
                     if (itemIndex == 91 && this.tabControl1.SelectedIndex == 1)
                     {
-                        if (this.CurrentRowState == ContainerState.New || this.CurrentRowState == ContainerState.Edit)
+                        if (this.CurrentRowState == ContainerState.Add || this.CurrentRowState == ContainerState.Modify)
                         {
                             MessageBoxHelper.MessageBoxWarning("12051", "数据发生变化，请保存！");
                             return false;
@@ -148,7 +148,7 @@ namespace QUADEDOR.SAL.BRADALOR
             // browse tab.
             this.ChangeToolStripButtonVisible("CheckAttachment", false);
             //个人版判断组织机构分类
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dmos)
+            if (RunTimeInformation.BusinessOrganization.ToString() == "Dmos")
             {
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("A10");//个人组织机构
                 // Without a related organisation the load stops here, and none of the later query
@@ -180,11 +180,11 @@ namespace QUADEDOR.SAL.BRADALOR
                 else
                 {
                     qsNOrgId.ControlValue = new string[] { personorgdcforsale.NOrgID.ToString(), personorgdcforsale.VOrgName, personorgdcforsale.VOrgCode };
-                    qsNOrgId.EditMode = ControlEditMode.Lock;
+                    qsNOrgId.EditMode = ControlEditMode.NoEdit;
                 }
             }
             //商用车
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Cv)
+            if (RunTimeInformation.BusinessOrganization.ToString() == "Cv")
             {
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B10");//个人组织机构
                 if (personorgList.Count > 0)
@@ -241,7 +241,7 @@ namespace QUADEDOR.SAL.BRADALOR
                             qsNOrgId.ControlValue = new string[] { norgid, vOrgName, vOrgCode };
                             // Once the brand organisation is loaded it is locked so the query
                             // stays within it.
-                            qsNOrgId.EditMode = ControlEditMode.Lock;
+                            qsNOrgId.EditMode = ControlEditMode.NoEdit;
                         }
                     }
                     catch (Exception ex)
@@ -268,7 +268,7 @@ namespace QUADEDOR.SAL.BRADALOR
         /// </summary>
         void qsNOrgId_TextChanged()
         {
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dmos)
+            if (RunTimeInformation.BusinessOrganization.ToString() == "Dmos")
             {
                 // Changing the organisation clears the dealer and sales area, so a dealer from
                 // another organisation cannot stay selected.
@@ -358,7 +358,7 @@ namespace QUADEDOR.SAL.BRADALOR
 
             // Workflow steps run only while the row is locked; a row being edited must be saved
             // before it can move through approval.
-            if (this.CurrentRowState != ContainerState.Lock)
+            if (this.CurrentRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("70739");
                 this.workFlowBar.NeedContinue = false;
@@ -483,7 +483,7 @@ namespace QUADEDOR.SAL.BRADALOR
                     // The start date is widened to the first day of its year and the end date to
                     // the last day of its month, so a start in mid-March becomes January 1 of that
                     // year and an end on the 15th becomes the last day of that month.
-                    items = client.GetCashRebateAppList(dtdappdateQ.ControlValueDateTime.TruncDateTime(DateTimeType.YearBegin), dtend.ControlValueDateTime.TruncDateTime(DateTimeType.MonthEnd), vStatus, norg, VBillno, TransCode, nsaleoffice, loginKey);
+                    items = client.GetCashRebateAppList(GlobalClass.TruncDateTime(dtdappdateQ.ControlValueDateTime, DateTimeType.YearBegin), GlobalClass.TruncDateTime(dtend.ControlValueDateTime, DateTimeType.MonthEnd), vStatus, norg, VBillno, TransCode, nsaleoffice, loginKey);
 
                     dgvMaster.SetDataSource<CashRebateApp>(this.MasterDOCode, items);
                 }

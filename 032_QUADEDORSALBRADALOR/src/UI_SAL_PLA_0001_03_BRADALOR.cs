@@ -19,7 +19,7 @@ namespace QUADEDOR.SAL.BRADALOR
         /// <summary>
         /// 对Excel导入中数据存储
         /// </summary>
-        private List<PreOrderSVC_BRADALORProxy.SalPreOrderExcel> SalPreOrderExcelList;
+        private List<QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.SalPreOrderExcel> SalPreOrderExcelList;
 
         private System.ComponentModel.IContainer components;
 
@@ -34,7 +34,7 @@ namespace QUADEDOR.SAL.BRADALOR
         /// <summary>
         /// Initializes a new instance of the <see cref="UI_SAL_PLA_0001_03_BRADALOR" /> class.
         /// </summary>
-        public UI_SAL_PLA_0001_03_BRADALOR(List<PreOrderSVC_BRADALORProxy.SalPreOrderExcel> list)
+        public UI_SAL_PLA_0001_03_BRADALOR(List<QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.SalPreOrderExcel> list)
         {
             this.InitializeComponent();
             this.SalPreOrderExcelList = list;
@@ -74,7 +74,7 @@ namespace QUADEDOR.SAL.BRADALOR
         private void UI_SAL_PLA_0001_03_BRADALOR_Load(object sender, System.EventArgs e)
         {
             //绑定数据
-            this.dgvMaintain.SetDataSource<PreOrderSVC_BRADALORProxy.SalPreOrderExcel>("DO_SalPreOrderExcel", this.SalPreOrderExcelList);
+            this.dgvMaintain.SetDataSource<QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.SalPreOrderExcel>("DO_SalPreOrderExcel", this.SalPreOrderExcelList);
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -120,15 +120,15 @@ namespace QUADEDOR.SAL.BRADALOR
 
             // All grid rows are collected, including edits made after load, rather than the list
             // passed to the constructor.
-            BindingList<PreOrderSVC_BRADALORProxy.SalPreOrderExcel> entities = this.dgvMaintain.GetAllRows2<PreOrderSVC_BRADALORProxy.SalPreOrderExcel>();
+            BindingList<QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.SalPreOrderExcel> entities = this.dgvMaintain.GetAllRows2<QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.SalPreOrderExcel>();
 
-            using (PreOrderSVC_BRADALORProxy.PreOrderSVC_BRADALORClient client = ProxyInstance.GetPreOrderSVC_BRADALORClient())
+            using (QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.PreOrderSVC_BRADALORClient client = ProxyInstance.GetPreOrderSVC_BRADALORClient())
             {
                 try
                 {
                     // The rows are passed by ref because the service sends them back with per-row
                     // error details.
-                    flag = client.ImportSalPreOrderExcel(ref entities, this.GetLoginKey<PreOrderSVC_BRADALORProxy.LoginKey>());
+                    flag = client.ImportSalPreOrderExcel(ref entities, this.GetLoginKey<QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.LoginKey>());
                     if (flag == false)
                     {
                         MessageBoxHelper.MessageBoxWarning("12051", new string[] { "导入预订单数据有错误！" });

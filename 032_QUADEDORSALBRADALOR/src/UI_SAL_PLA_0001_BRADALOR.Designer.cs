@@ -209,7 +209,7 @@ namespace QUADEDOR.SAL.BRADALOR {
             this.numId.ControlLabel = "Id";
             this.numId.DecimalPlaces = 2;
             this.numId.DisplayOnly = false;
-            this.numId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditEnabled;
+            this.numId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numId.ErroCode = 0;
             this.numId.LabelWidth = 100;
             this.numId.LanguageColumn = "Id";
@@ -231,7 +231,7 @@ namespace QUADEDOR.SAL.BRADALOR {
             this.numId.TabIndex = 0;
             this.numId.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numId.ThousandSeparator = false;
-            this.numId.validType = SOLRIFEN.UI.UserControls.ValidType.PositiveInt;
+            this.numId.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numId.Visible = false;
             // 
             // txtVPlanNo
@@ -241,7 +241,7 @@ namespace QUADEDOR.SAL.BRADALOR {
             this.txtVPlanNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPlanNo.ControlLabel = "VPlanNo";
             this.txtVPlanNo.DisplayOnly = false;
-            this.txtVPlanNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditDisabled;
+            this.txtVPlanNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVPlanNo.ErroCode = 0;
             this.txtVPlanNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPlanNo.LabelWidth = 80;
@@ -270,7 +270,7 @@ namespace QUADEDOR.SAL.BRADALOR {
             this.cobVSaleArea.ControlLabel = "VSaleArea";
             this.cobVSaleArea.DisplayOnly = false;
             this.cobVSaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditEnabled;
+            this.cobVSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSaleArea.ErroCode = 0;
             this.cobVSaleArea.LabelWidth = 80;
             this.cobVSaleArea.LanguageColumn = "VSaleArea";
@@ -282,7 +282,7 @@ namespace QUADEDOR.SAL.BRADALOR {
             this.cobVSaleArea.SelectedIndex = -1;
             this.cobVSaleArea.Size = new System.Drawing.Size(212, 27);
             this.cobVSaleArea.TabIndex = 3;
-            this.cobVSaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.AllValid;
+            this.cobVSaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNOrgId
             // 
@@ -291,7 +291,7 @@ namespace QUADEDOR.SAL.BRADALOR {
             this.qsNOrgId.ControlDataCol = "NOrgId|VDealerName|VDealerCode";
             this.qsNOrgId.ControlLabel = "NOrgId";
             this.qsNOrgId.DisplayOnly = false;
-            this.qsNOrgId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditEnabled;
+            this.qsNOrgId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNOrgId.ErroCode = 0;
             this.qsNOrgId.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOrgId.IsShowError = true;
@@ -307,7 +307,7 @@ namespace QUADEDOR.SAL.BRADALOR {
             this.qsNOrgId.Size = new System.Drawing.Size(349, 27);
             this.qsNOrgId.SubordinateLength = 163;
             this.qsNOrgId.TabIndex = 4;
-            this.qsNOrgId.validType = SOLRIFEN.UI.UserControls.ValidType.AllValid;
+            this.qsNOrgId.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVSalPlanType
             // 
@@ -319,7 +319,7 @@ namespace QUADEDOR.SAL.BRADALOR {
             this.cobVSalPlanType.ControlLabel = "VSalPlanType";
             this.cobVSalPlanType.DisplayOnly = false;
             this.cobVSalPlanType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSalPlanType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditEnabled;
+            this.cobVSalPlanType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSalPlanType.ErroCode = 0;
             this.cobVSalPlanType.LabelWidth = 100;
             this.cobVSalPlanType.LanguageColumn = "VSalPlanType";
@@ -331,7 +331,7 @@ namespace QUADEDOR.SAL.BRADALOR {
             this.cobVSalPlanType.SelectedIndex = -1;
             this.cobVSalPlanType.Size = new System.Drawing.Size(232, 27);
             this.cobVSalPlanType.TabIndex = 5;
-            this.cobVSalPlanType.validType = SOLRIFEN.UI.UserControls.ValidType.AllValid;
+            this.cobVSalPlanType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVFinishState
             // 
@@ -343,7 +343,7 @@ namespace QUADEDOR.SAL.BRADALOR {
             this.cobVFinishState.ControlLabel = "VFinishState";
             this.cobVFinishState.DisplayOnly = false;
             this.cobVFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditDisabled;
+            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFinishState.ErroCode = 0;
             this.cobVFinishState.LabelWidth = 80;
             this.cobVFinishState.LanguageColumn = "VFinishState";
@@ -356,7 +356,7 @@ namespace QUADEDOR.SAL.BRADALOR {
             this.cobVFinishState.Size = new System.Drawing.Size(212, 27);
             this.cobVFinishState.TabIndex = 6;
             this.cobVFinishState.TabStop = false;
-            this.cobVFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.AllValid;
+            this.cobVFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVPlanProdYM
             // 
@@ -368,7 +368,7 @@ namespace QUADEDOR.SAL.BRADALOR {
             this.cobVPlanProdYM.ControlLabel = "VPlanProdYM";
             this.cobVPlanProdYM.DisplayOnly = false;
             this.cobVPlanProdYM.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVPlanProdYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditEnabled;
+            this.cobVPlanProdYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVPlanProdYM.ErroCode = 0;
             this.cobVPlanProdYM.LabelWidth = 80;
             this.cobVPlanProdYM.LanguageColumn = "VPlanProdYM";
@@ -380,7 +380,7 @@ namespace QUADEDOR.SAL.BRADALOR {
             this.cobVPlanProdYM.SelectedIndex = -1;
             this.cobVPlanProdYM.Size = new System.Drawing.Size(212, 27);
             this.cobVPlanProdYM.TabIndex = 7;
-            this.cobVPlanProdYM.validType = SOLRIFEN.UI.UserControls.ValidType.AllValid;
+            this.cobVPlanProdYM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVCashTrade
             // 
@@ -392,7 +392,7 @@ namespace QUADEDOR.SAL.BRADALOR {
             this.cobVCashTrade.ControlLabel = "VCashTrade";
             this.cobVCashTrade.DisplayOnly = false;
             this.cobVCashTrade.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVCashTrade.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditDisabled;
+            this.cobVCashTrade.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVCashTrade.ErroCode = 0;
             this.cobVCashTrade.LabelWidth = 100;
             this.cobVCashTrade.LanguageColumn = "VCashTrade";
@@ -405,7 +405,7 @@ namespace QUADEDOR.SAL.BRADALOR {
             this.cobVCashTrade.Size = new System.Drawing.Size(232, 27);
             this.cobVCashTrade.TabIndex = 8;
             this.cobVCashTrade.TabStop = false;
-            this.cobVCashTrade.validType = SOLRIFEN.UI.UserControls.ValidType.AllValid;
+            this.cobVCashTrade.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDOperate
             // 
@@ -413,7 +413,7 @@ namespace QUADEDOR.SAL.BRADALOR {
             this.dtcDOperate.ControlDataCol = "DOperate";
             this.dtcDOperate.ControlLabel = "DOperate";
             this.dtcDOperate.DisplayOnly = false;
-            this.dtcDOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditDisabled;
+            this.dtcDOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDOperate.ErroCode = 0;
             this.dtcDOperate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOperate.LabelWidth = 80;
@@ -427,7 +427,7 @@ namespace QUADEDOR.SAL.BRADALOR {
             this.dtcDOperate.Size = new System.Drawing.Size(212, 27);
             this.dtcDOperate.TabIndex = 9;
             this.dtcDOperate.TabStop = false;
-            this.dtcDOperate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDOperate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNOperatorId
             // 
@@ -436,7 +436,7 @@ namespace QUADEDOR.SAL.BRADALOR {
             this.qsNOperatorId.ControlDataCol = "NOperatorId|VPersonName|VPersonCode";
             this.qsNOperatorId.ControlLabel = "NOperatorId";
             this.qsNOperatorId.DisplayOnly = false;
-            this.qsNOperatorId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditDisabled;
+            this.qsNOperatorId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNOperatorId.ErroCode = 0;
             this.qsNOperatorId.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOperatorId.IsShowError = true;
@@ -453,7 +453,7 @@ namespace QUADEDOR.SAL.BRADALOR {
             this.qsNOperatorId.SubordinateLength = 163;
             this.qsNOperatorId.TabIndex = 10;
             this.qsNOperatorId.TabStop = false;
-            this.qsNOperatorId.validType = SOLRIFEN.UI.UserControls.ValidType.AllValid;
+            this.qsNOperatorId.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVSalNO
             // 
@@ -462,7 +462,7 @@ namespace QUADEDOR.SAL.BRADALOR {
             this.txtVSalNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSalNO.ControlLabel = "VSalNO";
             this.txtVSalNO.DisplayOnly = false;
-            this.txtVSalNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditDisabled;
+            this.txtVSalNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSalNO.ErroCode = 0;
             this.txtVSalNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSalNO.LabelWidth = 105;
@@ -488,7 +488,7 @@ namespace QUADEDOR.SAL.BRADALOR {
             this.txtVSapNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSapNO.ControlLabel = "VSapNO";
             this.txtVSapNO.DisplayOnly = false;
-            this.txtVSapNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditDisabled;
+            this.txtVSapNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSapNO.ErroCode = 0;
             this.txtVSapNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSapNO.LabelWidth = 120;
@@ -513,7 +513,7 @@ namespace QUADEDOR.SAL.BRADALOR {
             this.dtcDTStamp.ControlDataCol = "DTStamp";
             this.dtcDTStamp.ControlLabel = "DTStamp";
             this.dtcDTStamp.DisplayOnly = false;
-            this.dtcDTStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditEnabled;
+            this.dtcDTStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTStamp.ErroCode = 0;
             this.dtcDTStamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTStamp.LabelWidth = 100;
@@ -526,7 +526,7 @@ namespace QUADEDOR.SAL.BRADALOR {
             this.dtcDTStamp.ShowUpDown = false;
             this.dtcDTStamp.Size = new System.Drawing.Size(232, 27);
             this.dtcDTStamp.TabIndex = 14;
-            this.dtcDTStamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDTStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTStamp.Visible = false;
             // 
             // cobVUrgency
@@ -539,7 +539,7 @@ namespace QUADEDOR.SAL.BRADALOR {
             this.cobVUrgency.ControlLabel = "VUrgency";
             this.cobVUrgency.DisplayOnly = false;
             this.cobVUrgency.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVUrgency.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditEnabled;
+            this.cobVUrgency.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVUrgency.ErroCode = 0;
             this.cobVUrgency.LabelWidth = 80;
             this.cobVUrgency.LanguageColumn = "VUrgency";
@@ -551,7 +551,7 @@ namespace QUADEDOR.SAL.BRADALOR {
             this.cobVUrgency.SelectedIndex = -1;
             this.cobVUrgency.Size = new System.Drawing.Size(212, 27);
             this.cobVUrgency.TabIndex = 15;
-            this.cobVUrgency.validType = SOLRIFEN.UI.UserControls.ValidType.AllValid;
+            this.cobVUrgency.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // groupBox1
             // 
@@ -581,7 +581,7 @@ namespace QUADEDOR.SAL.BRADALOR {
             this.cobNSaleOffice.ControlLabel = "NSaleOffice";
             this.cobNSaleOffice.DisplayOnly = false;
             this.cobNSaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditDisabled;
+            this.cobNSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSaleOffice.ErroCode = 0;
             this.cobNSaleOffice.LabelWidth = 80;
             this.cobNSaleOffice.LanguageColumn = "NSaleOffice";
@@ -594,7 +594,7 @@ namespace QUADEDOR.SAL.BRADALOR {
             this.cobNSaleOffice.Size = new System.Drawing.Size(212, 27);
             this.cobNSaleOffice.TabIndex = 18;
             this.cobNSaleOffice.TabStop = false;
-            this.cobNSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.AllValid;
+            this.cobNSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // groupBox2
             // 
@@ -618,7 +618,7 @@ namespace QUADEDOR.SAL.BRADALOR {
             this.txtVMemo.ControlDataCol = "VMemo";
             this.txtVMemo.ControlLabel = "VMemo";
             this.txtVMemo.DisplayOnly = false;
-            this.txtVMemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditEnabled;
+            this.txtVMemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVMemo.ErroCode = 0;
             this.txtVMemo.ForceLengthLimit = false;
             this.txtVMemo.LabelWidth = 100;
@@ -631,7 +631,7 @@ namespace QUADEDOR.SAL.BRADALOR {
             this.txtVMemo.SelectionStart = 0;
             this.txtVMemo.Size = new System.Drawing.Size(570, 63);
             this.txtVMemo.TabIndex = 19;
-            this.txtVMemo.validType = SOLRIFEN.UI.UserControls.ValidType.AllValid;
+            this.txtVMemo.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobNSaleOfficeS
             // 
@@ -643,7 +643,7 @@ namespace QUADEDOR.SAL.BRADALOR {
             this.cobNSaleOfficeS.ControlLabel = "销售总部";
             this.cobNSaleOfficeS.DisplayOnly = false;
             this.cobNSaleOfficeS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSaleOfficeS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditEnabled;
+            this.cobNSaleOfficeS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSaleOfficeS.ErroCode = 0;
             this.cobNSaleOfficeS.LabelWidth = 100;
             this.cobNSaleOfficeS.LanguageColumn = "";
@@ -655,7 +655,7 @@ namespace QUADEDOR.SAL.BRADALOR {
             this.cobNSaleOfficeS.SelectedIndex = -1;
             this.cobNSaleOfficeS.Size = new System.Drawing.Size(232, 27);
             this.cobNSaleOfficeS.TabIndex = 1;
-            this.cobNSaleOfficeS.validType = SOLRIFEN.UI.UserControls.ValidType.AllValid;
+            this.cobNSaleOfficeS.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVSaleAreaS
             // 
@@ -667,7 +667,7 @@ namespace QUADEDOR.SAL.BRADALOR {
             this.cobVSaleAreaS.ControlLabel = "销售域";
             this.cobVSaleAreaS.DisplayOnly = false;
             this.cobVSaleAreaS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSaleAreaS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditEnabled;
+            this.cobVSaleAreaS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSaleAreaS.ErroCode = 0;
             this.cobVSaleAreaS.LabelWidth = 100;
             this.cobVSaleAreaS.LanguageColumn = "";
@@ -679,7 +679,7 @@ namespace QUADEDOR.SAL.BRADALOR {
             this.cobVSaleAreaS.SelectedIndex = -1;
             this.cobVSaleAreaS.Size = new System.Drawing.Size(232, 27);
             this.cobVSaleAreaS.TabIndex = 2;
-            this.cobVSaleAreaS.validType = SOLRIFEN.UI.UserControls.ValidType.AllValid;
+            this.cobVSaleAreaS.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVSalPlanTypeS
             // 
@@ -691,7 +691,7 @@ namespace QUADEDOR.SAL.BRADALOR {
             this.cobVSalPlanTypeS.ControlLabel = "销售计划类型";
             this.cobVSalPlanTypeS.DisplayOnly = false;
             this.cobVSalPlanTypeS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSalPlanTypeS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditEnabled;
+            this.cobVSalPlanTypeS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSalPlanTypeS.ErroCode = 0;
             this.cobVSalPlanTypeS.LabelWidth = 100;
             this.cobVSalPlanTypeS.LanguageColumn = "";
@@ -703,7 +703,7 @@ namespace QUADEDOR.SAL.BRADALOR {
             this.cobVSalPlanTypeS.SelectedIndex = -1;
             this.cobVSalPlanTypeS.Size = new System.Drawing.Size(232, 27);
             this.cobVSalPlanTypeS.TabIndex = 3;
-            this.cobVSalPlanTypeS.validType = SOLRIFEN.UI.UserControls.ValidType.AllValid;
+            this.cobVSalPlanTypeS.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVFinishStateS
             // 
@@ -715,7 +715,7 @@ namespace QUADEDOR.SAL.BRADALOR {
             this.cobVFinishStateS.ControlLabel = "单据状态";
             this.cobVFinishStateS.DisplayOnly = false;
             this.cobVFinishStateS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinishStateS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditEnabled;
+            this.cobVFinishStateS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFinishStateS.ErroCode = 0;
             this.cobVFinishStateS.LabelWidth = 100;
             this.cobVFinishStateS.LanguageColumn = "";
@@ -727,7 +727,7 @@ namespace QUADEDOR.SAL.BRADALOR {
             this.cobVFinishStateS.SelectedIndex = -1;
             this.cobVFinishStateS.Size = new System.Drawing.Size(232, 27);
             this.cobVFinishStateS.TabIndex = 4;
-            this.cobVFinishStateS.validType = SOLRIFEN.UI.UserControls.ValidType.AllValid;
+            this.cobVFinishStateS.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNOrgIdS
             // 
@@ -736,7 +736,7 @@ namespace QUADEDOR.SAL.BRADALOR {
             this.qsNOrgIdS.ControlDataCol = "|";
             this.qsNOrgIdS.ControlLabel = "客户";
             this.qsNOrgIdS.DisplayOnly = false;
-            this.qsNOrgIdS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditEnabled;
+            this.qsNOrgIdS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNOrgIdS.ErroCode = 0;
             this.qsNOrgIdS.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOrgIdS.IsShowError = true;
@@ -752,7 +752,7 @@ namespace QUADEDOR.SAL.BRADALOR {
             this.qsNOrgIdS.Size = new System.Drawing.Size(369, 27);
             this.qsNOrgIdS.SubordinateLength = 163;
             this.qsNOrgIdS.TabIndex = 5;
-            this.qsNOrgIdS.validType = SOLRIFEN.UI.UserControls.ValidType.AllValid;
+            this.qsNOrgIdS.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tdcDOperate
             // 

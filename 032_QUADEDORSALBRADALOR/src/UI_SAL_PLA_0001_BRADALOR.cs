@@ -26,7 +26,7 @@ namespace QUADEDOR.SAL.BRADALOR
 
         private string vFlag = string.Empty;//UI_SAL_PLA_0002调该页面传过来的值
         private BindingList<SalPreOrderC> SalPreOrderCList = new BindingList<SalPreOrderC>();//UI_SAL_PLA_0002调该页面传过来的值
-        private LoginKey loginKey;
+        private QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.LoginKey loginKey;
         private BindingList<PersonsRelatingOrganizationDC> personorgList;
         private PersonsRelatingOrganizationDC personorgdcforsale;
         #endregion
@@ -65,7 +65,7 @@ namespace QUADEDOR.SAL.BRADALOR
             
             
             
-            loginKey = GetLoginKey<LoginKey>();
+            loginKey = GetLoginKey<QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.LoginKey>();
 
             DoCodeMasterGrid = "DO_SalPreOrderC";
             ChildGridDOCode = "DO_SalPreOrderD";
@@ -122,14 +122,14 @@ namespace QUADEDOR.SAL.BRADALOR
         //工作流按钮前处理
         void workFlowBar_BeforeToolBarButtonClick(object sender, ToolStripItemClickedEventArgs e)
         {
-            if (base.CurrentRowState == ContainerState.IsAdd || base.CurrentRowState == ContainerState.IsModified)
+            if (base.CurrentRowState == ContainerState.Add || base.CurrentRowState == ContainerState.Modify)
             {
                 MessageBoxHelper.MessageBoxWarning("12051", "数据发生变化，请保存！");
                 workFlowBar.NeedContinue = false;
                 return;
             }
 
-            if (base.SlaveryRowState == ContainerState.IsModified)
+            if (base.SlaveryRowState == ContainerState.Modify)
             {
                 MessageBoxHelper.MessageBoxWarning("12051", "数据发生变化，请保存！");
                 workFlowBar.NeedContinue = false;
@@ -171,7 +171,7 @@ namespace QUADEDOR.SAL.BRADALOR
 
         private void UI_SAL_PLA_0001_BRADALOR_Load(object sender, EventArgs e)
         {
-            if (Global.RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.HQ)
+            if (Global.RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.Group)
             {
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("A10");
                 if (personorgList.Count > 0)
@@ -200,7 +200,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 qsNOrgIdS.BindingSource("104493", new string[] { Global.RunTimeInformation.CompanyId.ToString(), Global.RunTimeInformation.Language, personorgdcforsale.NOrgID.ToString() }, "NREQUNIT", "VReqUnitName", "VReqUnit");
             }
 
-            if (Global.RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.SaleRegion)
+            if (Global.RunTimeInformation.BusinessOrganization.ToString() == "SaleRegion")
             {
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B10");//销售区域的，一个login只可能属于一个销售区域
                 if (personorgList.Count > 0)
@@ -397,12 +397,12 @@ namespace QUADEDOR.SAL.BRADALOR
             CommonButtons = new ToolButton[] {            
                 ToolButton.Add,
                 ToolButton.Delete,
-                ToolButton.SearchMaster,
+                ToolButton.Refresh,
                 ToolButton.SubDelete,
                 ToolButton.Save,
-                ToolButton.Create,
+                ToolButton.Add,
                 ToolButton.Print,
-                ToolButton.Exit
+                ToolButton.Close
             };
 
             SelfDefineButtons = new string[][]{
@@ -424,14 +424,14 @@ namespace QUADEDOR.SAL.BRADALOR
 
                 case ToolButton.Save:
                     {
-                        if (base.CurrentRowState == ContainerState.IsAdd
-                            || base.CurrentRowState == ContainerState.IsModified)
+                        if (base.CurrentRowState == ContainerState.Add
+                            || base.CurrentRowState == ContainerState.Modify)
                         {
                             return SaveMaster();
                         }
 
-                        if (base.SlaveryRowState == ContainerState.IsModified
-                            || base.SlaveryRowState == ContainerState.IsAdd)
+                        if (base.SlaveryRowState == ContainerState.Modify
+                            || base.SlaveryRowState == ContainerState.Add)
                         {
                             return SaveDetailList();
                         }
@@ -455,13 +455,11 @@ namespace QUADEDOR.SAL.BRADALOR
                 #endregion
 
                 #region 工具栏第三排
-                case ToolButton.Undo:
+                case ToolButton.Cancel:
                     break;
                 case ToolButton.Browse:
                     break;
                 case ToolButton.Print:
-                    break;
-                case ToolButton.Create:
                     break;
 
                 #endregion
@@ -471,8 +469,8 @@ namespace QUADEDOR.SAL.BRADALOR
                     {
                         if (tabControl1.SelectedIndex == 1 && cobVFinishState.ControlValueString == "00")
                         {
-                            if (base.CurrentRowState == ContainerState.IsAdd
-                                       || base.CurrentRowState == ContainerState.IsModified)
+                            if (base.CurrentRowState == ContainerState.Add
+                                       || base.CurrentRowState == ContainerState.Modify)
                             {
                                 MessageBoxHelper.MessageBoxWarning("12051", "数据发生变化，请保存！");
                                 return false;
@@ -578,7 +576,7 @@ namespace QUADEDOR.SAL.BRADALOR
         //检索主表维护的处理
         private void AddClick()
         {
-            if (Global.RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.HQ)
+            if (Global.RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.Group)
             {
                 cobNSaleOffice.BindingSource("26588", new string[] { Global.RunTimeInformation.Language, personorgdcforsale.NOrgID.ToString() }, "vtext", "nfathinstid");
                 qsNOrgId.Clear();
@@ -586,7 +584,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 
             }
 
-            if (Global.RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.SaleRegion)
+            if (Global.RunTimeInformation.BusinessOrganization.ToString() == "SaleRegion")
             {
                 cobNSaleOffice.BindingSource("26554", new string[] { Global.RunTimeInformation.Language, Global.RunTimeInformation.Userid.ToString(), personorgdcforsale.NOrgID.ToString() }, "vtext", "nhqid");
                 qsNOrgId.ControlValue = new string[] { personorgdcforsale.NOrgID.ToString(), personorgdcforsale.VOrgName, personorgdcforsale.VOrgCode };
@@ -606,14 +604,14 @@ namespace QUADEDOR.SAL.BRADALOR
 
 
             SetControlState();
-            if (Global.RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.SaleRegion)
+            if (Global.RunTimeInformation.BusinessOrganization.ToString() == "SaleRegion")
             {
-                qsNOrgId.EditMode = ControlEditMode.EditDisabled;
+                qsNOrgId.EditMode = ControlEditMode.AnyEdit;
                 
             }
             else
             {
-                qsNOrgId.EditMode = ControlEditMode.EditEnabled;
+                qsNOrgId.EditMode = ControlEditMode.AnyEdit;
             }
             
             dgvChildMaintain.ReadOnly = false;
@@ -636,7 +634,7 @@ namespace QUADEDOR.SAL.BRADALOR
                         dcmf.DOperate = GlobalClass.GetSysDate();
                     }
 
-                    flag = c.SaveSalPreOrderC(ref dcmf, base.GetLoginKey<LoginKey>());
+                    flag = c.SaveSalPreOrderC(ref dcmf, base.GetLoginKey<QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.LoginKey>());
                     if (flag)
                     {
                         SetValueToGrid<SalPreOrderC>(dcmf);
@@ -812,7 +810,7 @@ namespace QUADEDOR.SAL.BRADALOR
                     //明细数据存入数据库
                     try
                     {
-                        flag = c.SaveSalPreOrderD(DList, GetLoginKey<LoginKey>());
+                        flag = c.SaveSalPreOrderD(DList, GetLoginKey<QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.LoginKey>());
                     }
                     catch (Exception ee)
                     {
@@ -963,34 +961,34 @@ namespace QUADEDOR.SAL.BRADALOR
                 if (dgvChildMaintain.RowCount > 0)
                 {
 
-                    qsNOrgId.EditMode = ControlEditMode.EditDisabled;
-                    cobVSalPlanType.EditMode = ControlEditMode.EditDisabled;
-                    cobVSaleArea.EditMode = ControlEditMode.EditDisabled;
-                    cobVUrgency.EditMode = ControlEditMode.EditDisabled;
-                    cobVPlanProdYM.EditMode = ControlEditMode.EditDisabled;
+                    qsNOrgId.EditMode = ControlEditMode.AnyEdit;
+                    cobVSalPlanType.EditMode = ControlEditMode.AnyEdit;
+                    cobVSaleArea.EditMode = ControlEditMode.AnyEdit;
+                    cobVUrgency.EditMode = ControlEditMode.AnyEdit;
+                    cobVPlanProdYM.EditMode = ControlEditMode.AnyEdit;
                 }
                 else
                 {
-                    qsNOrgId.EditMode = ControlEditMode.EditEnabled;
-                    cobVSalPlanType.EditMode = ControlEditMode.EditEnabled;
-                    cobVSaleArea.EditMode = ControlEditMode.EditEnabled;
-                    cobVUrgency.EditMode = ControlEditMode.EditEnabled;
-                    cobVPlanProdYM.EditMode = ControlEditMode.EditEnabled;
+                    qsNOrgId.EditMode = ControlEditMode.AnyEdit;
+                    cobVSalPlanType.EditMode = ControlEditMode.AnyEdit;
+                    cobVSaleArea.EditMode = ControlEditMode.AnyEdit;
+                    cobVUrgency.EditMode = ControlEditMode.AnyEdit;
+                    cobVPlanProdYM.EditMode = ControlEditMode.AnyEdit;
                 }
-                txtVMemo.EditMode = ControlEditMode.EditEnabled;
+                txtVMemo.EditMode = ControlEditMode.AnyEdit;
                 ChangeToolStripButtonEnabled("AddProductXC", true);
                 dgvChildMaintain.ReadOnly = false;
             }
             else
             {//如果单据状态不是录入，锁死
 
-                qsNOrgId.EditMode = ControlEditMode.EditDisabled;
-                cobVSaleArea.EditMode = ControlEditMode.EditDisabled;
-                cobVSalPlanType.EditMode = ControlEditMode.EditDisabled;
-                cobVUrgency.EditMode = ControlEditMode.EditDisabled;
-                txtVMemo.EditMode = ControlEditMode.EditDisabled;
+                qsNOrgId.EditMode = ControlEditMode.AnyEdit;
+                cobVSaleArea.EditMode = ControlEditMode.AnyEdit;
+                cobVSalPlanType.EditMode = ControlEditMode.AnyEdit;
+                cobVUrgency.EditMode = ControlEditMode.AnyEdit;
+                txtVMemo.EditMode = ControlEditMode.AnyEdit;
                 
-                cobVPlanProdYM.EditMode = ControlEditMode.EditDisabled;
+                cobVPlanProdYM.EditMode = ControlEditMode.AnyEdit;
 
                 ChangeToolStripButtonEnabled("AddProductXC", false);
                 dgvChildMaintain.ReadOnly = true;

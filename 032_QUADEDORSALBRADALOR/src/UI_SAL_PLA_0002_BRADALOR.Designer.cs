@@ -134,7 +134,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNOrgIdS.ControlDataCol = "|";
             this.qsNOrgIdS.ControlLabel = "客户";
             this.qsNOrgIdS.DisplayOnly = false;
-            this.qsNOrgIdS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.qsNOrgIdS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNOrgIdS.ErroCode = 0;
             this.qsNOrgIdS.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOrgIdS.IsShowError = true;
@@ -162,7 +162,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVFinishStateS.ControlLabel = "单据状态";
             this.cobVFinishStateS.DisplayOnly = false;
             this.cobVFinishStateS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinishStateS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.cobVFinishStateS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFinishStateS.ErroCode = 0;
             this.cobVFinishStateS.LabelWidth = 70;
             this.cobVFinishStateS.LanguageColumn = "";
@@ -186,7 +186,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVSaleAreaS.ControlLabel = "销售域";
             this.cobVSaleAreaS.DisplayOnly = false;
             this.cobVSaleAreaS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSaleAreaS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.cobVSaleAreaS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSaleAreaS.ErroCode = 0;
             this.cobVSaleAreaS.LabelWidth = 50;
             this.cobVSaleAreaS.LanguageColumn = "";
@@ -210,7 +210,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobNSaleOfficeS.ControlLabel = "销售总部";
             this.cobNSaleOfficeS.DisplayOnly = false;
             this.cobNSaleOfficeS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSaleOfficeS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.cobNSaleOfficeS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSaleOfficeS.ErroCode = 0;
             this.cobNSaleOfficeS.LabelWidth = 70;
             this.cobNSaleOfficeS.LanguageColumn = "";
@@ -231,7 +231,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtPlanYMS.ControlLabel = "排产年月";
             this.dtPlanYMS.CustomFormat = "yyyy年MM月";
             this.dtPlanYMS.DisplayOnly = false;
-            this.dtPlanYMS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.dtPlanYMS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtPlanYMS.ErroCode = 0;
             this.dtPlanYMS.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtPlanYMS.LabelWidth = 70;
@@ -244,7 +244,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtPlanYMS.ShowUpDown = false;
             this.dtPlanYMS.Size = new System.Drawing.Size(173, 27);
             this.dtPlanYMS.TabIndex = 10;
-            this.dtPlanYMS.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtPlanYMS.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobVCashTradeS
             // 
@@ -256,7 +256,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVCashTradeS.ControlLabel = "生产方式";
             this.cobVCashTradeS.DisplayOnly = false;
             this.cobVCashTradeS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVCashTradeS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.cobVCashTradeS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVCashTradeS.ErroCode = 0;
             this.cobVCashTradeS.LabelWidth = 70;
             this.cobVCashTradeS.LanguageColumn = "";
@@ -324,7 +324,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtAuditing.ControlDataCol = "";
             this.dtAuditing.ControlLabel = "统计日期";
             this.dtAuditing.DisplayOnly = false;
-            this.dtAuditing.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.dtAuditing.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtAuditing.ErroCode = 0;
             this.dtAuditing.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtAuditing.LabelWidth = 100;
@@ -337,7 +337,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtAuditing.ShowUpDown = false;
             this.dtAuditing.Size = new System.Drawing.Size(232, 27);
             this.dtAuditing.TabIndex = 0;
-            this.dtAuditing.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtAuditing.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // panel2
             // 
@@ -368,7 +368,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dgvAuditing.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvAuditing.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvAuditing.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvAuditing.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvAuditing.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvAuditing.HideColumnsUndefinedInDataObject = true;
             this.dgvAuditing.IfHideZero = false;
             this.dgvAuditing.IsShowRowNumber = true;

@@ -20,6 +20,7 @@ using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.BRADALOR;
 using QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy;
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SAL.BRADALOR
 {
@@ -85,7 +86,7 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             this.pnlToolStrip.Size = new System.Drawing.Size(pnlToolStrip.Size.Width, 52);
             this.workFlowToolBar1.Visible = true;
-            if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Administration)
+            if (RunTimeInformation.BusinessOrganization.ToString() == "Administration")
             {
                 // Administration users take the first "A10" relation and fall back to "C10" if
                 // there is none. Only the first entry of the list is used.
@@ -113,7 +114,7 @@ namespace QUADEDOR.SAL.BRADALOR
 
                 qsNOrgIdS.BindingSource("103812", new string[] { RunTimeInformation.CompanyId.ToString(), RunTimeInformation.Language }, "NREQUNIT", "VReqUnitName", "VReqUnit");
             }
-            if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SalesPlace)
+            if (RunTimeInformation.BusinessOrganization.ToString() == "SalesPlace")
             {
                 // Sales-place users are tied to the first "B10" relation. Their customer filter is
                 // preset to that organisation.
@@ -247,8 +248,8 @@ namespace QUADEDOR.SAL.BRADALOR
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Retrieve, ToolButton.Save, ToolButton.Select, ToolButton.ShowField };
-            SelfDefineButtons = new string[][] { new string[] { "SelectAll" }, new string[] { "CanleAll" }, new string[] { "CreateInvModBill" }};
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Save, ToolButton.CheckAll };
+            SelfDefineButtons = new string[][] { new string[] { "SelectAll" }, new string[] { "CanleAll" }, new string[] { "CreateInvModBill" }, new string[] { "ShowField" } };
         }
 
         /// <summary>
@@ -640,7 +641,7 @@ namespace QUADEDOR.SAL.BRADALOR
                     var docid = ids.ToArray();
                     var dtstamp = dtstamps.ToArray();
                     // DocId is cleared so that the toolbar acts on the DocIds list.
-                    this.workFlowToolBar1.DocId = null;
+                    this.workFlowToolBar1.DocId = 0;
                     this.workFlowToolBar1.DocIds = docid;
                     this.workFlowToolBar1.Dtstamps = dtstamp;
                 }

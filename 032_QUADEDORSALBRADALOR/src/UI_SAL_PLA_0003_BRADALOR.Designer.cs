@@ -91,7 +91,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNOrgIdS.ControlDataCol = "|";
             this.qsNOrgIdS.ControlLabel = "客户";
             this.qsNOrgIdS.DisplayOnly = false;
-            this.qsNOrgIdS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InputNeed;
+            this.qsNOrgIdS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNOrgIdS.ErroCode = 0;
             this.qsNOrgIdS.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOrgIdS.IsShowError = true;
@@ -107,7 +107,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNOrgIdS.Size = new System.Drawing.Size(280, 27);
             this.qsNOrgIdS.SubordinateLength = 104;
             this.qsNOrgIdS.TabIndex = 9;
-            this.qsNOrgIdS.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNOrgIdS.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsNOrgIdS.Visible = false;
             // 
             // cobVFinishStateS
@@ -120,7 +120,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVFinishStateS.ControlLabel = "单据状态";
             this.cobVFinishStateS.DisplayOnly = false;
             this.cobVFinishStateS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinishStateS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InputNeed;
+            this.cobVFinishStateS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFinishStateS.ErroCode = 0;
             this.cobVFinishStateS.LabelWidth = 70;
             this.cobVFinishStateS.LanguageColumn = "";
@@ -132,7 +132,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVFinishStateS.SelectedIndex = -1;
             this.cobVFinishStateS.Size = new System.Drawing.Size(202, 27);
             this.cobVFinishStateS.TabIndex = 8;
-            this.cobVFinishStateS.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVFinishStateS.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVSaleAreaS
             // 
@@ -144,7 +144,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVSaleAreaS.ControlLabel = "销售域";
             this.cobVSaleAreaS.DisplayOnly = false;
             this.cobVSaleAreaS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSaleAreaS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InputNeed;
+            this.cobVSaleAreaS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSaleAreaS.ErroCode = 0;
             this.cobVSaleAreaS.LabelWidth = 70;
             this.cobVSaleAreaS.LanguageColumn = "";
@@ -156,7 +156,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVSaleAreaS.SelectedIndex = -1;
             this.cobVSaleAreaS.Size = new System.Drawing.Size(202, 27);
             this.cobVSaleAreaS.TabIndex = 7;
-            this.cobVSaleAreaS.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVSaleAreaS.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobNSaleOfficeS
             // 
@@ -168,7 +168,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobNSaleOfficeS.ControlLabel = "销售总部";
             this.cobNSaleOfficeS.DisplayOnly = false;
             this.cobNSaleOfficeS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSaleOfficeS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InputNeed;
+            this.cobNSaleOfficeS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSaleOfficeS.ErroCode = 0;
             this.cobNSaleOfficeS.LabelWidth = 100;
             this.cobNSaleOfficeS.LanguageColumn = "";
@@ -180,7 +180,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobNSaleOfficeS.SelectedIndex = -1;
             this.cobNSaleOfficeS.Size = new System.Drawing.Size(232, 27);
             this.cobNSaleOfficeS.TabIndex = 6;
-            this.cobNSaleOfficeS.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobNSaleOfficeS.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtPlanYMS
             // 
@@ -189,7 +189,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtPlanYMS.ControlLabel = "排产年月";
             this.dtPlanYMS.CustomFormat = "yyyy年MM月";
             this.dtPlanYMS.DisplayOnly = false;
-            this.dtPlanYMS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InputNeed;
+            this.dtPlanYMS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtPlanYMS.ErroCode = 0;
             this.dtPlanYMS.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtPlanYMS.LabelWidth = 70;
@@ -202,7 +202,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtPlanYMS.ShowUpDown = false;
             this.dtPlanYMS.Size = new System.Drawing.Size(173, 27);
             this.dtPlanYMS.TabIndex = 10;
-            this.dtPlanYMS.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtPlanYMS.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobVCashTradeS
             // 
@@ -214,7 +214,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVCashTradeS.ControlLabel = "生产方式";
             this.cobVCashTradeS.DisplayOnly = false;
             this.cobVCashTradeS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVCashTradeS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InputNeed;
+            this.cobVCashTradeS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVCashTradeS.ErroCode = 0;
             this.cobVCashTradeS.LabelWidth = 70;
             this.cobVCashTradeS.LanguageColumn = "";
@@ -226,7 +226,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVCashTradeS.SelectedIndex = -1;
             this.cobVCashTradeS.Size = new System.Drawing.Size(155, 27);
             this.cobVCashTradeS.TabIndex = 11;
-            this.cobVCashTradeS.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVCashTradeS.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobVCashTradeS.Visible = false;
             // 
             // workFlowToolBar1

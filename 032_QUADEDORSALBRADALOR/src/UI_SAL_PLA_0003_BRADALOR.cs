@@ -20,7 +20,7 @@ namespace QUADEDOR.SAL.BRADALOR
 {
     public partial class UI_SAL_PLA_0003_BRADALOR : DGMF
     {
-        PreOrderSVC_BRADALORProxy.LoginKey loginKey;
+        QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.LoginKey loginKey;
         BindingList<PersonsRelatingOrganizationDC> personorgList;
         PersonsRelatingOrganizationDC personorgdcforsale;
         bool IsModify = false;
@@ -48,7 +48,7 @@ namespace QUADEDOR.SAL.BRADALOR
         private void MyInit()
         {
             // The login key must be loaded before WKInit, which reads its Transcode.
-            loginKey = GetLoginKey<PreOrderSVC_BRADALORProxy.LoginKey>();
+            loginKey = GetLoginKey<QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.LoginKey>();
             this.Load += new EventHandler(UI_SAL_PLA_0003_BRADALOR_Load);
             dgvMaintain.SetDataSource("DO_SalPreOrder2");
         }
@@ -64,7 +64,7 @@ namespace QUADEDOR.SAL.BRADALOR
             // users use only "B10". If none is found, loading stops before the remaining filters
             // and the grid change handler are bound, and personorgdcforsale stays null, so Search
             // will fail.
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.DC)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "DC")
             {
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("A10");
                 if (personorgList.Count > 0)
@@ -88,7 +88,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 qsNOrgIdS.BindingSource("103812", new string[] { RunTimeInformation.CompanyId.ToString(), RunTimeInformation.Language }, "NREQUNIT", "VReqUnitName", "VReqUnit");      //客户
             }
 
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.EBU)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "EBU")
             {
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B10");
                 if(personorgList.Count>0)
@@ -150,7 +150,7 @@ namespace QUADEDOR.SAL.BRADALOR
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.buAdd, ToolButton.buSave, ToolButton.buCopy, ToolButton.buDelete };
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.CopyRecord, ToolButton.Delete };
             this.SelfDefineButtons = new string[][] { 
                  new string[]{"SelectAll"},   //全选
                  new string[]{"CanleAll"},      //全消
@@ -164,7 +164,7 @@ namespace QUADEDOR.SAL.BRADALOR
             {
                 // Save returns the service result directly, so a failed save reports false to the
                 // base form; every other button falls through and reports true.
-                case SOLRIFEN.UI.Common.ToolButton.buSave://保存
+                case SOLRIFEN.UI.Common.ToolButton.Save://保存
 
                     return Save_Click();
                 default:
@@ -196,7 +196,7 @@ namespace QUADEDOR.SAL.BRADALOR
         private bool Search()
         {
             bool ret = true;
-            using (QueryTemplate.QueryTemplateClient client = QUADEDOR.Proxy.ProxyInstance.GetQueryTemplateClient())
+            using (QUADEDOR.Proxy.QueryTemplate.QueryTemplateClient client = QUADEDOR.Proxy.ProxyInstance.GetQueryTemplateClient())
             {
                 try
                 {
@@ -221,15 +221,15 @@ namespace QUADEDOR.SAL.BRADALOR
                     string[] param = new string[] { dymd, personorgdcforsale.NOrgID.ToString(), vreqUnit, SaleArea, IsFinishState, CashTrade,"2",QUADEDOR.Global.RunTimeInformation.Userid.ToString(),QUADEDOR.Global.RunTimeInformation.CompanyId.ToString(), RunTimeInformation.Language };
 
                     SOLRIFEN.UI.Global.WaitingHelper.ShowByRule("10205");
-                    DataSet stickerReprintTable = client.GetQueryResultsByQueryID(decimal.Parse("21516408"), param, base.GetLoginKey<QueryTemplate.LoginKey>());
+                    DataSet stickerReprintTable = client.GetQueryResultsByQueryID(decimal.Parse("21516408"), param, base.GetLoginKey<QUADEDOR.Proxy.QueryTemplate.LoginKey>());
                     if (stickerReprintTable.Tables.Count != 0)
                     {
                         // The grid's cell conversions below are redone after each rebind because
                         // SetDataSource rebuilds the columns.
-                        List<PreOrderSVC_BRADALORProxy.SalPreOrder> matchResults = new List<PreOrderSVC_BRADALORProxy.SalPreOrder>();
+                        List<QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.SalPreOrder> matchResults = new List<QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.SalPreOrder>();
                       
-                        matchResults = PublicClass.ReConvert<PreOrderSVC_BRADALORProxy.SalPreOrder>(stickerReprintTable.Tables[0]);
-                        dgvMaintain.SetDataSource<PreOrderSVC_BRADALORProxy.SalPreOrder>("DO_SalPreOrder2", matchResults);
+                        matchResults = PublicClass.ReConvert<QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.SalPreOrder>(stickerReprintTable.Tables[0]);
+                        dgvMaintain.SetDataSource<QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.SalPreOrder>("DO_SalPreOrder2", matchResults);
 
                         dgvMaintain.ChangeToCheckBoxCell("VSelect");
                         dgvMaintain.ChangeToComboBoxCell("VFinishState", "PLANORDSTATUS_XC");
@@ -265,9 +265,9 @@ namespace QUADEDOR.SAL.BRADALOR
         public bool Save_Click()
         {
             bool ret = true;
-            BindingList<PreOrderSVC_BRADALORProxy.SalPreOrder> datalist = dgvMaintain.GetAllRowsNotHaveSumRow2<PreOrderSVC_BRADALORProxy.SalPreOrder >();
-            BindingList<PreOrderSVC_BRADALORProxy.SalPreOrder> datalist1 = new BindingList<PreOrderSVC_BRADALORProxy.SalPreOrder>();
-            foreach (PreOrderSVC_BRADALORProxy.SalPreOrder model in datalist)
+            BindingList<QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.SalPreOrder> datalist = dgvMaintain.GetAllRowsNotHaveSumRow2<QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.SalPreOrder >();
+            BindingList<QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.SalPreOrder> datalist1 = new BindingList<QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.SalPreOrder>();
+            foreach (QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.SalPreOrder model in datalist)
             {          
                 if (model.VSelect)
                 {
@@ -294,7 +294,7 @@ namespace QUADEDOR.SAL.BRADALOR
             }
             if (datalist1.Count > 0)
             {
-                using (PreOrderSVC_BRADALORProxy.PreOrderSVC_BRADALORClient mainclient = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetPreOrderSVC_BRADALORClient())
+                using (QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.PreOrderSVC_BRADALORClient mainclient = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetPreOrderSVC_BRADALORClient())
                 {
                     try
                     {
@@ -360,13 +360,13 @@ namespace QUADEDOR.SAL.BRADALOR
             }
             this.AcceptText();
             //循环取值
-            BindingList<PreOrderSVC_BRADALORProxy.SalPreOrder> datalist = dgvMaintain.GetAllRowsNotHaveSumRow2<PreOrderSVC_BRADALORProxy.SalPreOrder>();
+            BindingList<QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.SalPreOrder> datalist = dgvMaintain.GetAllRowsNotHaveSumRow2<QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.SalPreOrder>();
             //判断保存数据
             List<decimal> Main = new List<decimal>();//存选中的数据
             List<DateTime> dateTimeBookStamps = new List<DateTime>();//存时间戳
             int rownum = 1;
 
-            foreach (PreOrderSVC_BRADALORProxy.SalPreOrder entity in datalist)
+            foreach (QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.SalPreOrder entity in datalist)
             {
                 if (entity.VSelect && string.IsNullOrEmpty(entity.VAffirmMark))
                 {
@@ -405,7 +405,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 DateTime[] dtstamps = dateTimeBookStamps.ToArray();
                 // DocId is cleared so the toolbar acts only on the DocIds list built here and not
                 // on a document from an earlier click.
-                workFlowToolBar1.DocId = null;//清空旧数据
+                workFlowToolBar1.DocId = 0;//清空旧数据
                 workFlowToolBar1.DocIds = docIds;
                 workFlowToolBar1.Dtstamps = dtstamps;
 

@@ -83,7 +83,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNOrgIdS.ControlDataCol = "|";
             this.qsNOrgIdS.ControlLabel = "客户";
             this.qsNOrgIdS.DisplayOnly = false;
-            this.qsNOrgIdS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNOrgIdS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNOrgIdS.ErroCode = 0;
             this.qsNOrgIdS.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOrgIdS.IsShowError = true;
@@ -111,7 +111,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVFinishStateS.ControlLabel = "单据状态";
             this.cobVFinishStateS.DisplayOnly = false;
             this.cobVFinishStateS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinishStateS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVFinishStateS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFinishStateS.ErroCode = 0;
             this.cobVFinishStateS.LabelWidth = 70;
             this.cobVFinishStateS.LanguageColumn = "";
@@ -135,7 +135,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVSaleAreaS.ControlLabel = "销售域";
             this.cobVSaleAreaS.DisplayOnly = false;
             this.cobVSaleAreaS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSaleAreaS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVSaleAreaS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSaleAreaS.ErroCode = 0;
             this.cobVSaleAreaS.LabelWidth = 70;
             this.cobVSaleAreaS.LanguageColumn = "";
@@ -159,7 +159,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobNSaleOfficeS.ControlLabel = "销售总部";
             this.cobNSaleOfficeS.DisplayOnly = false;
             this.cobNSaleOfficeS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSaleOfficeS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobNSaleOfficeS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSaleOfficeS.ErroCode = 0;
             this.cobNSaleOfficeS.LabelWidth = 100;
             this.cobNSaleOfficeS.LanguageColumn = "";
@@ -180,7 +180,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtPlanYMS.ControlLabel = "排产年月";
             this.dtPlanYMS.CustomFormat = "yyyy年MM月";
             this.dtPlanYMS.DisplayOnly = false;
-            this.dtPlanYMS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtPlanYMS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtPlanYMS.ErroCode = 0;
             this.dtPlanYMS.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtPlanYMS.LabelWidth = 70;
@@ -193,7 +193,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtPlanYMS.ShowUpDown = false;
             this.dtPlanYMS.Size = new System.Drawing.Size(173, 27);
             this.dtPlanYMS.TabIndex = 10;
-            this.dtPlanYMS.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtPlanYMS.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // workFlowToolBar1
             // 
@@ -213,7 +213,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.rbVType.ControlDataCol = "";
             this.rbVType.ControlLabel = "";
             this.rbVType.DisplayOnly = false;
-            this.rbVType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.rbVType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rbVType.ErroCode = 0;
             this.rbVType.ItemLanguagecode1 = "";
             this.rbVType.ItemLanguagecode2 = "";

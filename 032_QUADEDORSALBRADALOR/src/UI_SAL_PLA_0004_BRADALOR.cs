@@ -13,15 +13,14 @@ using QUADEDOR.Global;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy.QueryTemplate;
-using SOLRIFEN.UI.Common.Global.GlobalClassTDS;
 using SOLRIFEN.UI.WorkFLow;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.Common;
 using QUADEDOR.Proxy.CommonServiceProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 #endregion
 
 
@@ -77,7 +76,7 @@ namespace QUADEDOR.SAL.BRADALOR
 
             // For finished goods, the organisation is looked up under A10 first and under C10 if
             // that is empty. The first entry becomes the default organisation.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.FinishedGoods)
+            if (RunTimeInformation.BusinessOrganization.ToString() == "FinishedGoods")
             {
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("A10");
 
@@ -107,7 +106,7 @@ namespace QUADEDOR.SAL.BRADALOR
 
             // Finished vehicles use B10 only, and the customer filter is preset to that
             // organisation.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.FinishedVehicle)
+            if (RunTimeInformation.BusinessOrganization.ToString() == "FinishedVehicle")
             {
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B10");
 
@@ -127,7 +126,7 @@ namespace QUADEDOR.SAL.BRADALOR
             cobVSaleAreaS.BindingSource("5728", new string[] { loginKey.CompanyId.ToString(), loginKey.LanguageCode, }, "VTEXT", "VSALEAREA", true);
 
             //排产年月
-            dtPlanYMS.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Month);
+            dtPlanYMS.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
             //状态下拉框过滤
             cobVFinishStateS.FilterControlValue = new string[] { "30", "40", "65" };
             cobVFinishStateS.BindingSource("PLANORDSTATUS_XC", true);
@@ -246,7 +245,7 @@ namespace QUADEDOR.SAL.BRADALOR
 
             CommonButtons = new ToolButton[]
             {
-                ToolButton.Retrieve,//查询               
+                ToolButton.Refresh,//查询               
                 ToolButton.Save, // 保存
                 ToolButton.Insert, // 增行
                 ToolButton.Delete // 删行
@@ -490,7 +489,7 @@ namespace QUADEDOR.SAL.BRADALOR
             DateTime[] dts = tss.ToArray();
             // DocId is cleared before the list of document ids and their matching timestamps is
             // set.
-            workFlowToolBar1.DocId = null;
+            workFlowToolBar1.DocId = 0;
             workFlowToolBar1.DocIds = docids;
             workFlowToolBar1.Dtstamps = dts;
             #endregion

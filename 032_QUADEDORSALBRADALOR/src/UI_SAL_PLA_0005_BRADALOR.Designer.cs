@@ -104,7 +104,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtPlanYM.ControlLabel = "确认入库月份";
             this.dtPlanYM.CustomFormat = "yyyy年MM月";
             this.dtPlanYM.DisplayOnly = false;
-            this.dtPlanYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtPlanYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtPlanYM.ErroCode = 0;
             this.dtPlanYM.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtPlanYM.LabelWidth = 100;
@@ -117,7 +117,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtPlanYM.ShowUpDown = false;
             this.dtPlanYM.Size = new System.Drawing.Size(204, 27);
             this.dtPlanYM.TabIndex = 1;
-            this.dtPlanYM.validType = SOLRIFEN.UI.UserControls.ValidType.Year;
+            this.dtPlanYM.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // rbVType
             // 
@@ -126,7 +126,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.rbVType.ControlDataCol = "";
             this.rbVType.ControlLabel = "";
             this.rbVType.DisplayOnly = false;
-            this.rbVType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.rbVType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rbVType.ErroCode = 0;
             this.rbVType.ItemLanguagecode1 = "";
             this.rbVType.ItemLanguagecode2 = "";
@@ -143,7 +143,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.rbVType.RadioBorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.rbVType.Size = new System.Drawing.Size(356, 29);
             this.rbVType.TabIndex = 12;
-            this.rbVType.validType = SOLRIFEN.UI.UserControls.ValidType._N;
+            this.rbVType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVCashTrade
             // 
@@ -155,7 +155,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVCashTrade.ControlLabel = "生产方式";
             this.cobVCashTrade.DisplayOnly = false;
             this.cobVCashTrade.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVCashTrade.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobVCashTrade.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVCashTrade.ErroCode = 0;
             this.cobVCashTrade.LabelWidth = 100;
             this.cobVCashTrade.LanguageColumn = "";
@@ -168,7 +168,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVCashTrade.Size = new System.Drawing.Size(204, 27);
             this.cobVCashTrade.TabIndex = 13;
             this.cobVCashTrade.TabStop = false;
-            this.cobVCashTrade.validType = SOLRIFEN.UI.UserControls.ValidType._N;
+            this.cobVCashTrade.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_PLA_0005_BRADALOR
             // 

@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.BRADALOR;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SAL.BRADALOR
 {
@@ -35,7 +36,7 @@ namespace QUADEDOR.SAL.BRADALOR
 
         private void UI_SAL_PLA_0005_BRADALOR_Load(object sender, EventArgs e)
         {
-            dtPlanYM.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Month);
+            dtPlanYM.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
             // The filter is set before BindingSource, presumably so that the production mode list
             // bound next is limited to code "01".
             cobVCashTrade.FilterControlValue = new string[] { "01" };
@@ -142,8 +143,8 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]
             {
-                SOLRIFEN.UI.Common.ToolButton.Retrieve,
-                SOLRIFEN.UI.Common.ToolButton.ExportExcel,
+                SOLRIFEN.UI.Common.ToolButton.Refresh,
+                SOLRIFEN.UI.Common.ToolButton.ExportToExcel,
                 SOLRIFEN.UI.Common.ToolButton.Print,
             };
         }

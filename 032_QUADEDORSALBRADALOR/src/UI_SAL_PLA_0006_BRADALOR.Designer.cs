@@ -122,7 +122,7 @@ namespace QUADEDOR.SAL.BRADALOR {
             this.cobSaleArea.ControlLabel = "销售域";
             this.cobSaleArea.DisplayOnly = false;
             this.cobSaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SupportAll;
+            this.cobSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSaleArea.ErroCode = 0;
             this.cobSaleArea.LabelWidth = 80;
             this.cobSaleArea.LanguageColumn = "";
@@ -134,7 +134,7 @@ namespace QUADEDOR.SAL.BRADALOR {
             this.cobSaleArea.SelectedIndex = -1;
             this.cobSaleArea.Size = new System.Drawing.Size(212, 27);
             this.cobSaleArea.TabIndex = 2;
-            this.cobSaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.cobSaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsFlat
             // 
@@ -143,7 +143,7 @@ namespace QUADEDOR.SAL.BRADALOR {
             this.qsFlat.ControlDataCol = "|";
             this.qsFlat.ControlLabel = "平台";
             this.qsFlat.DisplayOnly = false;
-            this.qsFlat.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SupportAll;
+            this.qsFlat.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsFlat.ErroCode = 0;
             this.qsFlat.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFlat.IsShowError = true;
@@ -159,7 +159,7 @@ namespace QUADEDOR.SAL.BRADALOR {
             this.qsFlat.Size = new System.Drawing.Size(338, 27);
             this.qsFlat.SubordinateLength = 132;
             this.qsFlat.TabIndex = 3;
-            this.qsFlat.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.qsFlat.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsDealer
             // 
@@ -168,7 +168,7 @@ namespace QUADEDOR.SAL.BRADALOR {
             this.qsDealer.ControlDataCol = "|";
             this.qsDealer.ControlLabel = "客户";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SupportAll;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -184,7 +184,7 @@ namespace QUADEDOR.SAL.BRADALOR {
             this.qsDealer.Size = new System.Drawing.Size(329, 27);
             this.qsDealer.SubordinateLength = 163;
             this.qsDealer.TabIndex = 4;
-            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // UI_SAL_PLA_0006_BRADALOR
             // 

@@ -11,6 +11,7 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.QueryTemplate;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SAL.BRADALOR {
     /// <summary>
@@ -52,7 +53,7 @@ namespace QUADEDOR.SAL.BRADALOR {
         void UI_SAL_PLA_0006_BRADALOR_Load(object sender, EventArgs e)
         {
             ///客户端获取交易组织
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CP)
+            if (RunTimeInformation.BusinessOrganization.ToString() == "CP")
             {
                 ///成品库
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("A10");
@@ -89,7 +90,7 @@ namespace QUADEDOR.SAL.BRADALOR {
 
             // Under DT the customer box is filled directly with the user's own organization (ID,
             // name, code) instead of being bound to a lookup list.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.DT)
+            if (RunTimeInformation.BusinessOrganization.ToString() == "DT")
             {
                 // 成品库
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B10");
@@ -119,7 +120,7 @@ namespace QUADEDOR.SAL.BRADALOR {
             //平台
             qsFlat.BindingSource("101204", new string[] { "023", RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString()}, "id", "vtext", "vitemcode");           
             //默认值显示
-            DateTime dtbegin = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.FirstDayOfMonth);
+            DateTime dtbegin = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
             // By default the range runs from the first day of the current month to the current
             // system date.
             DateTime dtend = GlobalClass.GetSysDate();
@@ -222,9 +223,9 @@ namespace QUADEDOR.SAL.BRADALOR {
         {
             // Only query, delete and save appear on the common toolbar.
             this.CommonButtons = new ToolButton[] {
-                ToolButton.query,
-                ToolButton.delete,
-                ToolButton.save
+                ToolButton.Refresh,
+                ToolButton.Delete,
+                ToolButton.Save
             };
         }
     }

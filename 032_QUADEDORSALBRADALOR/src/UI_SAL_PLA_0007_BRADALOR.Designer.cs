@@ -81,7 +81,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtDate.ControlLabel = "确认入库月份";
             this.dtDate.CustomFormat = "yyyy年MM月";
             this.dtDate.DisplayOnly = false;
-            this.dtDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDate.ErroCode = 0;
             this.dtDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDate.LabelWidth = 100;
@@ -94,7 +94,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtDate.ShowUpDown = false;
             this.dtDate.Size = new System.Drawing.Size(206, 27);
             this.dtDate.TabIndex = 1;
-            this.dtDate.validType = SOLRIFEN.UI.UserControls.ValidType.Must;
+            this.dtDate.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // qsNDealer
             // 
@@ -103,7 +103,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNDealer.ControlDataCol = "|";
             this.qsNDealer.ControlLabel = "客户";
             this.qsNDealer.DisplayOnly = false;
-            this.qsNDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDealer.ErroCode = 0;
             this.qsNDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDealer.IsShowError = true;

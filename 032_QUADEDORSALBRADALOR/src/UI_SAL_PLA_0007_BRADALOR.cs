@@ -14,6 +14,7 @@ using QUADEDOR.Proxy.QueryTemplate;
 using System.Data;
 using System.ComponentModel;
 using SOLRIFEN.UI.UserControls;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SAL.BRADALOR
 {
@@ -53,7 +54,7 @@ namespace QUADEDOR.SAL.BRADALOR
             qsNDealer.BindingSource("103812", new string[] { RunTimeInformation.CompanyId.ToString(), RunTimeInformation.Language }, "NREQUNIT", "VReqUnitName", "VReqUnit");
 
             //界面初始化
-            dtDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Month);
+            dtDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
             #endregion
 
             #region -----添加事件-----
@@ -82,9 +83,9 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             //定义通用按钮控制的方法列表
             CommonButtons = new[] {
-                ToolButton.BtnAdd,
-                ToolButton.BtnCancel,
-                ToolButton.BtnSave
+                ToolButton.Add,
+                ToolButton.Cancel,
+                ToolButton.Save
             };
             //定义自定义按钮控制的方法列表
             SelfDefineButtons = new[]
@@ -106,7 +107,7 @@ namespace QUADEDOR.SAL.BRADALOR
             switch (toolButton)
             {
                 // Cancel does nothing here and still returns true.
-                case ToolButton.BtnCancel:   //取消
+                case ToolButton.Cancel:   //取消
                     break;
                 default:
                     switch (itemIndex)

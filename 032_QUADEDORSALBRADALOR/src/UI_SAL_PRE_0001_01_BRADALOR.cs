@@ -39,7 +39,7 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             CommonButtons = new ToolButton[]
             {
-                ToolButton.buttonPrint,ToolButton.buttonExport,ToolButton.buttonDelete,ToolButton.buttonExit
+                ToolButton.Print,ToolButton.ExportToExcel,ToolButton.Delete,ToolButton.Close
             };
         }
         private void UI_SAL_PRE_0001_01_BRADALOR_Load(object sender, EventArgs e)

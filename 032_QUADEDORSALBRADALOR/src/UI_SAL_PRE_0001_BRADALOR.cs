@@ -29,14 +29,12 @@ namespace QUADEDOR.SAL.BRADALOR
         protected override void GetButtons()
         {
             this.CommonButtons = new[] { 
-                    ToolButton.Retrieve,
+                    ToolButton.Refresh,
                     ToolButton.Modify,
                     ToolButton.Save,
-                    ToolButton.Export, 
-                    ToolButton.Sign};
+                    ToolButton.ExportToExcel};
             this.SelfDefineButtons = new string[][]{
-                new string[] { "ImportFromExcel" }
-            };
+                new string[] { "ImportFromExcel" }, new string[] { "Sign" } };
         }
 
         private void MyInit()
@@ -69,7 +67,7 @@ namespace QUADEDOR.SAL.BRADALOR
             bool retVal = true;
             switch ((int)btnIndex)
             {
-                case (int)ToolButton.Retrieve://查询
+                case (int)ToolButton.Refresh://查询
                     retVal = RetrieveData();
                     break;
 
@@ -286,7 +284,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtDate.ControlLabel = "*年月(N月)";
             this.dtDate.CustomFormat = "yyyy年MM月";
             this.dtDate.DisplayOnly = false;
-            this.dtDate.EditMode = ControlEditMode.Retrieve;
+            this.dtDate.EditMode = ControlEditMode.AnyEdit;
             this.dtDate.ErroCode = 0;
             this.dtDate.LabelForeColor = SystemColors.ControlText;
             this.dtDate.LabelWidth = 100;
@@ -299,7 +297,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtDate.ShowUpDown = false;
             this.dtDate.Size = new Size(232, 27);
             this.dtDate.TabIndex = 1;
-            this.dtDate.validType = ValidType.Date;
+            this.dtDate.validType = ValidType.DateTimeValidate;
             // 
             // UI_SAL_PRE_0001_BRADALOR
             // 

@@ -25,7 +25,7 @@ namespace QUADEDOR.SAL.BRADALOR
             InitializeComponent();
         }
 
-        private RequisitionSVC_BRADALORProxy.LoginKey loginKey;
+        private QUADEDOR.Proxy.BRADALOR.RequisitionSVC_BRADALORProxy.LoginKey loginKey;
         // 预发主表Id
         private decimal nId;
         /// <summary>
@@ -40,7 +40,7 @@ namespace QUADEDOR.SAL.BRADALOR
 
         private void MyInit()
         {
-            loginKey = GetLoginKey<RequisitionSVC_BRADALORProxy.LoginKey>();
+            loginKey = GetLoginKey<QUADEDOR.Proxy.BRADALOR.RequisitionSVC_BRADALORProxy.LoginKey>();
 
             // This dialog has no query panel, because the material list is loaded at once from
             // nId.
@@ -55,7 +55,7 @@ namespace QUADEDOR.SAL.BRADALOR
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Exit };
+            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Close };
             SelfDefineButtons = new string[][] { 
                 new string[] { "Confirm"},
             };
@@ -67,7 +67,7 @@ namespace QUADEDOR.SAL.BRADALOR
             
             // Confirm is the first self-defined button, so its index is ToolButton.User plus its
             // position.
-            if (itemIndex == (int)ToolButton.User + (int)SelfDefineButton.Confirm)///Confirm 确认
+            if (itemIndex == 91) // Confirm (self-defined)///Confirm 确认
             {
                 returnValue = DoConfirm();
                 if (returnValue)
@@ -124,14 +124,14 @@ namespace QUADEDOR.SAL.BRADALOR
                 return returnValue;
             }
 
-            BindingList<RequisitionSVC_BRADALORProxy.SalPrePlanD> blInfo = new BindingList<RequisitionSVC_BRADALORProxy.SalPrePlanD>();
+            BindingList<QUADEDOR.Proxy.BRADALOR.RequisitionSVC_BRADALORProxy.SalPrePlanD> blInfo = new BindingList<QUADEDOR.Proxy.BRADALOR.RequisitionSVC_BRADALORProxy.SalPrePlanD>();
             
             for (int i = 0; i < dgvMaintain.Rows.Count; i++)
             {
                 DataGridViewRow dgvRow = dgvMaintain.Rows[i];
                 if (Convert.ToBoolean(dgvRow.Cells["FlagSelect"].Value))
                 {
-                    RequisitionSVC_BRADALORProxy.SalPrePlanD cp = new QUADEDOR.Proxy.BRADALOR.RequisitionSVC_BRADALORProxy.SalPrePlanD();
+                    QUADEDOR.Proxy.BRADALOR.RequisitionSVC_BRADALORProxy.SalPrePlanD cp = new QUADEDOR.Proxy.BRADALOR.RequisitionSVC_BRADALORProxy.SalPrePlanD();
                     
                     // Id 0 marks each line as new; the server assigns the real Id.
                     cp.Id = 0;
@@ -146,11 +146,11 @@ namespace QUADEDOR.SAL.BRADALOR
             // OK without saving.
             if (blInfo.Count > 0)
             {
-                using (RequisitionSVC_BRADALORProxy.RequisitionSVC_BRADALORClient proxy = ProxyInstance.GetRequisitionSVC_BRADALORClient())
+                using (QUADEDOR.Proxy.BRADALOR.RequisitionSVC_BRADALORProxy.RequisitionSVC_BRADALORClient proxy = ProxyInstance.GetRequisitionSVC_BRADALORClient())
                 {
                     try
                     {
-                        BindingList<RequisitionSVC_BRADALORProxy.SalPrePlanD> exceptionLists = new BindingList<RequisitionSVC_BRADALORProxy.SalPrePlanD>();
+                        BindingList<QUADEDOR.Proxy.BRADALOR.RequisitionSVC_BRADALORProxy.SalPrePlanD> exceptionLists = new BindingList<QUADEDOR.Proxy.BRADALOR.RequisitionSVC_BRADALORProxy.SalPrePlanD>();
                         
                         // The server may fill exceptionLists with rejected lines, but only the
                         // boolean result decides whether the dialog closes.

@@ -70,7 +70,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.rtxtVMemo.ControlDataCol = "";
             this.rtxtVMemo.ControlLabel = "*计财部评审意见";
             this.rtxtVMemo.DisplayOnly = false;
-            this.rtxtVMemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.多行文本框;
+            this.rtxtVMemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtxtVMemo.ErroCode = 0;
             this.rtxtVMemo.ForceLengthLimit = false;
             this.rtxtVMemo.LabelWidth = 100;
@@ -83,7 +83,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.rtxtVMemo.SelectionStart = 0;
             this.rtxtVMemo.Size = new System.Drawing.Size(405, 36);
             this.rtxtVMemo.TabIndex = 0;
-            this.rtxtVMemo.validType = SOLRIFEN.UI.UserControls.ValidType.无验证;
+            this.rtxtVMemo.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtVoperator
             // 
@@ -92,7 +92,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVoperator.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVoperator.ControlLabel = "操作员";
             this.txtVoperator.DisplayOnly = false;
-            this.txtVoperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.文本框;
+            this.txtVoperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVoperator.ErroCode = 0;
             this.txtVoperator.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVoperator.LabelWidth = 60;
@@ -117,7 +117,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtDoperator.ControlDataCol = "";
             this.dtDoperator.ControlLabel = "操作日期";
             this.dtDoperator.DisplayOnly = false;
-            this.dtDoperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.文本框;
+            this.dtDoperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDoperator.ErroCode = 0;
             this.dtDoperator.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDoperator.LabelWidth = 60;
@@ -131,7 +131,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtDoperator.Size = new System.Drawing.Size(192, 27);
             this.dtDoperator.TabIndex = 2;
             this.dtDoperator.TabStop = false;
-            this.dtDoperator.validType = SOLRIFEN.UI.UserControls.ValidType.日期型;
+            this.dtDoperator.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SAL_PRE_0005_01_BRADALOR
             // 

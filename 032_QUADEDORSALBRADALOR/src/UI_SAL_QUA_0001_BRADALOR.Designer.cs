@@ -100,7 +100,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNDealerIdS.Size = new System.Drawing.Size(332, 27);
             this.qsNDealerIdS.SubordinateLength = 163;
             this.qsNDealerIdS.TabIndex = 1;
-            this.qsNDealerIdS.validType = SOLRIFEN.UI.UserControls.ValidType.CharAndNum;
+            this.qsNDealerIdS.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNSalTypeS
             // 
@@ -125,7 +125,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNSalTypeS.Size = new System.Drawing.Size(322, 27);
             this.qsNSalTypeS.SubordinateLength = 163;
             this.qsNSalTypeS.TabIndex = 2;
-            this.qsNSalTypeS.validType = SOLRIFEN.UI.UserControls.ValidType.CharAndNum;
+            this.qsNSalTypeS.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNProductIdS
             // 
@@ -150,7 +150,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNProductIdS.Size = new System.Drawing.Size(332, 27);
             this.qsNProductIdS.SubordinateLength = 163;
             this.qsNProductIdS.TabIndex = 3;
-            this.qsNProductIdS.validType = SOLRIFEN.UI.UserControls.ValidType.CharAndNum;
+            this.qsNProductIdS.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_QUA_0001_BRADALOR
             // 

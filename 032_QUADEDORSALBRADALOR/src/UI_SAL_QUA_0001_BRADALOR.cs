@@ -9,7 +9,6 @@ using SOLRIFEN.UI.Common.I.PublicFunctions;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.WinFormsUI.PublicFunctions;
 
 using QUADEDOR.Common;
 using QUADEDOR.Global;
@@ -17,6 +16,8 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.BRADALOR;
 using QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy;
 using QUADEDOR.Proxy.QueryTemplate;
+using WaitingHelper = SOLRIFEN.UI.Global.WaitingHelper;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 
 namespace QUADEDOR.SAL.BRADALOR
 {
@@ -41,7 +42,7 @@ namespace QUADEDOR.SAL.BRADALOR
 
             Load += new EventHandler(UI_SAL_QUA_0001_BRADALOR_Load);
 
-            btnRetrieve.ButtonClick += new EventAndDelegate.ButtonClickeHanlder(btnRetrieve_ButtonClick);
+            btnRetrieve.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(btnRetrieve_ButtonClick);
 
         }
 
@@ -87,7 +88,7 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             CommonButtons = new ToolButton[]
             {
-                ToolButton.buttonSave,ToolButton.buttonDelete,ToolButton.buttonPrint,ToolButton.buttonExit
+                ToolButton.Save,ToolButton.Delete,ToolButton.Print,ToolButton.Close
             };
         }
         /// <summary>
@@ -99,7 +100,7 @@ namespace QUADEDOR.SAL.BRADALOR
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     result = SaveClick();
                     break;
                 default:

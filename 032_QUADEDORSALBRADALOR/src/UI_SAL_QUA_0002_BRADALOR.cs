@@ -204,7 +204,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.numId.ControlLabel = "s_salb0071";
             this.numId.DecimalPlaces = 2;
             this.numId.DisplayOnly = false;
-            this.numId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Adding;
+            this.numId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numId.ErroCode = 0;
             this.numId.LabelWidth = 100;
             this.numId.LanguageColumn = "Id";
@@ -218,7 +218,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.numId.TabIndex = 0;
             this.numId.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numId.ThousandSeparator = false;
-            this.numId.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numId.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numId.Visible = false;
             // 
             // dtcDtstamp
@@ -227,7 +227,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDtstamp.ControlDataCol = "Dtstamp";
             this.dtcDtstamp.ControlLabel = "时间戳1";
             this.dtcDtstamp.DisplayOnly = false;
-            this.dtcDtstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Adding;
+            this.dtcDtstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDtstamp.ErroCode = 0;
             this.dtcDtstamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDtstamp.LabelWidth = 100;
@@ -240,7 +240,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDtstamp.ShowUpDown = false;
             this.dtcDtstamp.Size = new System.Drawing.Size(232, 27);
             this.dtcDtstamp.TabIndex = 1;
-            this.dtcDtstamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDtstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDtstamp.Visible = false;
             // 
             // numNcompanyid
@@ -250,7 +250,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.numNcompanyid.ControlLabel = "公司Id1";
             this.numNcompanyid.DecimalPlaces = 2;
             this.numNcompanyid.DisplayOnly = false;
-            this.numNcompanyid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Adding;
+            this.numNcompanyid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNcompanyid.ErroCode = 0;
             this.numNcompanyid.LabelWidth = 100;
             this.numNcompanyid.LanguageColumn = "Ncompanyid";
@@ -264,7 +264,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.numNcompanyid.TabIndex = 2;
             this.numNcompanyid.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNcompanyid.ThousandSeparator = false;
-            this.numNcompanyid.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNcompanyid.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNcompanyid.Visible = false;
             // 
             // qsNoperator
@@ -274,7 +274,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNoperator.ControlDataCol = "Noperator|Voperator|Voperator";
             this.qsNoperator.ControlLabel = "经办人1";
             this.qsNoperator.DisplayOnly = false;
-            this.qsNoperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.qsNoperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNoperator.ErroCode = 0;
             this.qsNoperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNoperator.IsShowError = true;
@@ -299,7 +299,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDoperator.ControlDataCol = "Doperator";
             this.dtcDoperator.ControlLabel = "提报日期1";
             this.dtcDoperator.DisplayOnly = false;
-            this.dtcDoperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtcDoperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDoperator.ErroCode = 0;
             this.dtcDoperator.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDoperator.LabelWidth = 100;
@@ -313,7 +313,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDoperator.Size = new System.Drawing.Size(232, 27);
             this.dtcDoperator.TabIndex = 4;
             this.dtcDoperator.TabStop = false;
-            this.dtcDoperator.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDoperator.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVbillno
             // 
@@ -322,7 +322,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVbillno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVbillno.ControlLabel = "任务书编号1";
             this.txtVbillno.DisplayOnly = false;
-            this.txtVbillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVbillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVbillno.ErroCode = 0;
             this.txtVbillno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVbillno.LabelWidth = 100;
@@ -348,7 +348,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVplanno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVplanno.ControlLabel = "预订单编号1";
             this.txtVplanno.DisplayOnly = true;
-            this.txtVplanno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Adding;
+            this.txtVplanno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVplanno.ErroCode = 0;
             this.txtVplanno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVplanno.LabelWidth = 100;
@@ -373,7 +373,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVnewproductbill.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVnewproductbill.ControlLabel = "新品开发评审单编号1";
             this.txtVnewproductbill.DisplayOnly = false;
-            this.txtVnewproductbill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVnewproductbill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVnewproductbill.ErroCode = 0;
             this.txtVnewproductbill.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVnewproductbill.LabelWidth = 120;
@@ -399,7 +399,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVsaltype.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVsaltype.ControlLabel = "跟踪机型1";
             this.txtVsaltype.DisplayOnly = false;
-            this.txtVsaltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Adding;
+            this.txtVsaltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVsaltype.ErroCode = 0;
             this.txtVsaltype.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVsaltype.LabelWidth = 100;
@@ -424,7 +424,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNdealerid.ControlDataCol = "Ndealerid|Vdealername|Vdealername";
             this.qsNdealerid.ControlLabel = "配套厂家1";
             this.qsNdealerid.DisplayOnly = false;
-            this.qsNdealerid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.qsNdealerid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNdealerid.ErroCode = 0;
             this.qsNdealerid.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNdealerid.IsShowError = true;
@@ -450,7 +450,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.numNqty.ControlLabel = "柴油机数量1";
             this.numNqty.DecimalPlaces = 2;
             this.numNqty.DisplayOnly = false;
-            this.numNqty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.numNqty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNqty.ErroCode = 0;
             this.numNqty.LabelWidth = 100;
             this.numNqty.LanguageColumn = "Nqty";
@@ -465,7 +465,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.numNqty.TabStop = false;
             this.numNqty.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNqty.ThousandSeparator = false;
-            this.numNqty.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNqty.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVvin
             // 
@@ -474,7 +474,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVvin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVvin.ControlLabel = "柴油机编号1";
             this.txtVvin.DisplayOnly = false;
-            this.txtVvin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVvin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVvin.ErroCode = 0;
             this.txtVvin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVvin.LabelWidth = 100;
@@ -503,7 +503,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobNdesign.ControlLabel = "设计部门1";
             this.cobNdesign.DisplayOnly = false;
             this.cobNdesign.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNdesign.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Adding;
+            this.cobNdesign.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobNdesign.ErroCode = 0;
             this.cobNdesign.LabelWidth = 100;
             this.cobNdesign.LanguageColumn = "Ndesign";
@@ -527,7 +527,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVreview.ControlLabel = "评审方式1";
             this.cobVreview.DisplayOnly = false;
             this.cobVreview.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVreview.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Adding;
+            this.cobVreview.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVreview.ErroCode = 0;
             this.cobVreview.LabelWidth = 100;
             this.cobVreview.LanguageColumn = "Vreview";
@@ -547,7 +547,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVremark.ControlDataCol = "Vremark";
             this.txtVremark.ControlLabel = "顾客特殊要求1";
             this.txtVremark.DisplayOnly = false;
-            this.txtVremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Adding;
+            this.txtVremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVremark.ErroCode = 0;
             this.txtVremark.ForceLengthLimit = false;
             this.txtVremark.LabelWidth = 100;
@@ -572,7 +572,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVfinishstate.ControlLabel = "单据状态1";
             this.cobVfinishstate.DisplayOnly = false;
             this.cobVfinishstate.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVfinishstate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.cobVfinishstate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVfinishstate.ErroCode = 0;
             this.cobVfinishstate.LabelWidth = 100;
             this.cobVfinishstate.LanguageColumn = "Vfinishstate";
@@ -594,7 +594,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNaudit.ControlDataCol = "Naudit|Vaudit|Vaudit";
             this.qsNaudit.ControlLabel = "审核人1";
             this.qsNaudit.DisplayOnly = false;
-            this.qsNaudit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Adding;
+            this.qsNaudit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNaudit.ErroCode = 0;
             this.qsNaudit.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNaudit.IsShowError = true;
@@ -619,7 +619,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDaudit.ControlDataCol = "Daudit";
             this.dtcDaudit.ControlLabel = "审核日期1";
             this.dtcDaudit.DisplayOnly = false;
-            this.dtcDaudit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Adding;
+            this.dtcDaudit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDaudit.ErroCode = 0;
             this.dtcDaudit.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDaudit.LabelWidth = 100;
@@ -632,7 +632,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDaudit.ShowUpDown = false;
             this.dtcDaudit.Size = new System.Drawing.Size(232, 27);
             this.dtcDaudit.TabIndex = 18;
-            this.dtcDaudit.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDaudit.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDaudit.Visible = false;
             // 
             // qsNcornish
@@ -642,7 +642,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNcornish.ControlDataCol = "Ncornish|Vcornish|Vcornish";
             this.qsNcornish.ControlLabel = "下达人1";
             this.qsNcornish.DisplayOnly = false;
-            this.qsNcornish.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Adding;
+            this.qsNcornish.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNcornish.ErroCode = 0;
             this.qsNcornish.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNcornish.IsShowError = true;
@@ -667,7 +667,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDcornish.ControlDataCol = "Dcornish";
             this.dtcDcornish.ControlLabel = "下达日期1";
             this.dtcDcornish.DisplayOnly = false;
-            this.dtcDcornish.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Adding;
+            this.dtcDcornish.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDcornish.ErroCode = 0;
             this.dtcDcornish.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDcornish.LabelWidth = 100;
@@ -680,7 +680,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDcornish.ShowUpDown = false;
             this.dtcDcornish.Size = new System.Drawing.Size(232, 27);
             this.dtcDcornish.TabIndex = 20;
-            this.dtcDcornish.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDcornish.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDcornish.Visible = false;
             // 
             // txtVyearmonth
@@ -690,7 +690,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVyearmonth.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVyearmonth.ControlLabel = "报交日期1";
             this.txtVyearmonth.DisplayOnly = false;
-            this.txtVyearmonth.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVyearmonth.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVyearmonth.ErroCode = 0;
             this.txtVyearmonth.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVyearmonth.LabelWidth = 100;
@@ -719,7 +719,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVfinishstateS.ControlLabel = "单据状态";
             this.cobVfinishstateS.DisplayOnly = false;
             this.cobVfinishstateS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVfinishstateS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Adding;
+            this.cobVfinishstateS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVfinishstateS.ErroCode = 0;
             this.cobVfinishstateS.LabelWidth = 65;
             this.cobVfinishstateS.LanguageColumn = "";
@@ -803,7 +803,7 @@ namespace QUADEDOR.SAL.BRADALOR
             // The initialisation runs only when a current directory is set, so the form can be
             // built without it, for example in a designer, without touching login data or the
             // workflow service.
-            if (!string.IsNullOrEmpty(PublicFunctions.PublicClass.CurrentDirectory))
+            if (!string.IsNullOrEmpty(SOLRIFEN.UI.Common.I.PublicFunctions.PublicClass.CurrentDirectory))
             {
                 MyInit();
                 WKInit();
@@ -815,7 +815,7 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             //设置窗体参数
             loginKey = GetLoginKey<LoginKey>();
-            SelectedStyle = STStyle.Col2_Right1;
+            SelectedStyle = STStyle.STSP;
             PrimaryKey = "Id";
             this.Load += UI_SAL_QUA_0002_BRADALOR_Load;
         }
@@ -862,19 +862,19 @@ namespace QUADEDOR.SAL.BRADALOR
             var state = cobVfinishstate.ControlValueString;
             if (state == "00")//录入状态
             {
-                txtVplanno.EditMode = ControlEditMode.Adding;//计划编号
-                txtVsaltype.EditMode = ControlEditMode.Adding;//跟踪机型
-                cobNdesign.EditMode = ControlEditMode.Adding;
-                cobVreview.EditMode = ControlEditMode.Adding;
-                txtVremark.EditMode = ControlEditMode.Adding;
+                txtVplanno.EditMode = ControlEditMode.NewEdit;//计划编号
+                txtVsaltype.EditMode = ControlEditMode.NewEdit;//跟踪机型
+                cobNdesign.EditMode = ControlEditMode.NewEdit;
+                cobVreview.EditMode = ControlEditMode.NewEdit;
+                txtVremark.EditMode = ControlEditMode.NewEdit;
             }
             else
             {
-                txtVplanno.EditMode = ControlEditMode.Browse;//计划编号
-                txtVsaltype.EditMode = ControlEditMode.Browse;//跟踪机型
-                cobNdesign.EditMode = ControlEditMode.Browse;
-                cobVreview.EditMode = ControlEditMode.Browse;
-                txtVremark.EditMode = ControlEditMode.Browse;
+                txtVplanno.EditMode = ControlEditMode.NoEdit;//计划编号
+                txtVsaltype.EditMode = ControlEditMode.NoEdit;//跟踪机型
+                cobNdesign.EditMode = ControlEditMode.NoEdit;
+                cobVreview.EditMode = ControlEditMode.NoEdit;
+                txtVremark.EditMode = ControlEditMode.NoEdit;
             }
             return true;
         }
@@ -947,7 +947,7 @@ namespace QUADEDOR.SAL.BRADALOR
 
             // Unsaved edits block the workflow step, so a status change is never applied on top of
             // data the server has not yet stored.
-            if (CurrentRowState == ContainerState.DataChanged)
+            if (CurrentRowState == ContainerState.Modify)
             {
                 MessageBoxHelper.MessageBoxWarning("12051", "数据发生变化，请保存！");
                 return;
@@ -1004,7 +1004,7 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             CommonButtons = new[]
                             {
-                                ToolButton.New,
+                                ToolButton.Add,
                                 ToolButton.Delete,
                                 ToolButton.Save,
                                 ToolButton.Close,
@@ -1017,12 +1017,12 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             switch ((ToolButton) (itemIndex))
             {
-                case ToolButton.New://增行
+                case ToolButton.Add://增行
                     return AddClick();
                 case ToolButton.Save://保存
                     // Save is only sent when the current row is new or changed; otherwise the
                     // click falls through and returns true without calling the service.
-                    if (CurrentRowState == ContainerState.DataAdding || CurrentRowState == ContainerState.DataChanged)
+                    if (CurrentRowState == ContainerState.Add || CurrentRowState == ContainerState.Modify)
                     {
                         return SaveClick();
                     }

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.Global;
 using SOLRIFEN.UI.Global;
-using QUADEDOR.Common.Global;
 using QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy;
 using PreOrderSVC_BRADALORProxy = QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy;
 
@@ -29,7 +28,7 @@ namespace QUADEDOR.SAL.BRADALOR {
         }
 
         protected override void GetButtons() {
-            this.CommonButtons = new ToolButton[] { ToolButton.buttonAdd, ToolButton.buttonUpdate, ToolButton.buttonPrint };
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Modify, ToolButton.Print };
             // This custom button is handled in ToolStripItemClick under item index 91.
             this.SelfDefineButtons = new string[][] { new string[] { "PrintTaskBill" } };
         }
@@ -53,17 +52,17 @@ namespace QUADEDOR.SAL.BRADALOR {
 
             // With no current row the method returns true and prints nothing.
             if (this.dgvSTDPBrowse.CurrentRow != null) {
-                PreOrderSVC_BRADALORProxy.SalNewProductTrack tmp = new PreOrderSVC_BRADALORProxy.SalNewProductTrack();
+                QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.SalNewProductTrack tmp = new QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.SalNewProductTrack();
 
                 // On the browse tab the record comes from the selected grid row. On any other tab
                 // it comes from the bound record.
                 if (tabSTDP.SelectedIndex == 0) {
-                    tmp = GetSingleDCFromGrid<PreOrderSVC_BRADALORProxy.SalNewProductTrack>(this.dgvSTDPBrowse, this.dgvSTDPBrowse.CurrentRow.Index);
+                    tmp = GetSingleDCFromGrid<QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.SalNewProductTrack>(this.dgvSTDPBrowse, this.dgvSTDPBrowse.CurrentRow.Index);
                 } else {
-                    tmp = GetSingleDC<PreOrderSVC_BRADALORProxy.SalNewProductTrack>();
+                    tmp = GetSingleDC<QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.SalNewProductTrack>();
                 }
 
-                using (PreOrderSVC_BRADALORProxy.PreOrderSVC_BRADALORClient proxy = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetPreOrderSVC_BRADALORClient()) {
+                using (QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.PreOrderSVC_BRADALORClient proxy = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetPreOrderSVC_BRADALORClient()) {
                     try {
                         //只有审核或者下达状态的才能打印新品工作任务书
                         if (tmp.Vfinishstate == "20" || tmp.Vfinishstate == "30") {

@@ -27,7 +27,7 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             this.Text = vFormText;
 
-            this.PaperType = Global.UserPaperSize.A4;
+            this.PaperType = SOLRIFEN.UI.Common.UserPaperSize.A4;
 
             this.ReportName = "SalNewProductTrack.rdlc";
 

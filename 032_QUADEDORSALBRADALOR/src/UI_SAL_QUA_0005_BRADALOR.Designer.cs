@@ -106,7 +106,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVfinishstateS.ControlLabel = "单据状态";
             this.cobVfinishstateS.DisplayOnly = false;
             this.cobVfinishstateS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVfinishstateS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cobVfinishstateS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVfinishstateS.ErroCode = 0;
             this.cobVfinishstateS.LabelWidth = 65;
             this.cobVfinishstateS.LanguageColumn = "";

@@ -16,6 +16,7 @@ using QUADEDOR.Proxy.BRADALOR;
 using QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy;
 
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 namespace QUADEDOR.SAL.BRADALOR
 {
     public partial class UI_SAL_QUA_0005_BRADALOR : DGMF
@@ -95,7 +96,7 @@ namespace QUADEDOR.SAL.BRADALOR
             {
                 // One client serves all updates in this action and is closed even when a call
                 // throws.
-                using (PreOrderSVC_BRADALORClient client = ProxyInstance.GetPreOrderSVC_BRADALORClient())
+                using (PreOrderSVC_BRADALORClient client = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetPreOrderSVC_BRADALORClient())
                 {
                     try
                     {
@@ -137,7 +138,7 @@ namespace QUADEDOR.SAL.BRADALOR
             cobVfinishstateS.FilterControlValue = new string[] { "20", "30" };
             this.dgvMaintain.SetDataSource("DO_SalNewProductTrack2");
             this.cobVfinishstateS.BindingSource("NEWPRODUCTTRACK", true);
-            DateTime today = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DateOnly);
+            DateTime today = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
             DateTime now = GlobalClass.GetSysDate();
             // The default range runs from midnight today to the current system time.
             tdcDateS.SetDefaultValue(today, now);
@@ -149,7 +150,7 @@ namespace QUADEDOR.SAL.BRADALOR
         }
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Delete, ToolButton.Excel };
+            this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Delete, ToolButton.ExportToExcel };
         }
         private bool btnRetrieve_ButtonClick(object sender, EventArgs e)
         {
@@ -158,7 +159,7 @@ namespace QUADEDOR.SAL.BRADALOR
         private bool DoQuery()
         {
             bool ret = true;
-            using (PreOrderSVC_BRADALORClient client = ProxyInstance.GetPreOrderSVC_BRADALORClient())
+            using (PreOrderSVC_BRADALORClient client = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetPreOrderSVC_BRADALORClient())
             {
                 try
                 {

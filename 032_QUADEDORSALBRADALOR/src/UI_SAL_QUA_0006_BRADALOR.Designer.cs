@@ -258,7 +258,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVfinishstateS.ControlLabel = "单据状态";
             this.cobVfinishstateS.DisplayOnly = false;
             this.cobVfinishstateS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVfinishstateS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVfinishstateS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVfinishstateS.ErroCode = 0;
             this.cobVfinishstateS.LabelWidth = 65;
             this.cobVfinishstateS.LanguageColumn = "";
@@ -270,7 +270,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVfinishstateS.SelectedIndex = -1;
             this.cobVfinishstateS.Size = new System.Drawing.Size(197, 27);
             this.cobVfinishstateS.TabIndex = 3;
-            this.cobVfinishstateS.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVfinishstateS.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsDealerIdS
             // 
@@ -279,7 +279,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsDealerIdS.ControlDataCol = "|";
             this.qsDealerIdS.ControlLabel = "配套厂家";
             this.qsDealerIdS.DisplayOnly = false;
-            this.qsDealerIdS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsDealerIdS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealerIdS.ErroCode = 0;
             this.qsDealerIdS.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealerIdS.IsShowError = true;
@@ -295,7 +295,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsDealerIdS.Size = new System.Drawing.Size(334, 27);
             this.qsDealerIdS.SubordinateLength = 163;
             this.qsDealerIdS.TabIndex = 5;
-            this.qsDealerIdS.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsDealerIdS.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numId
             // 
@@ -304,7 +304,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.numId.ControlLabel = "s_salb0081";
             this.numId.DecimalPlaces = 2;
             this.numId.DisplayOnly = false;
-            this.numId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numId.ErroCode = 0;
             this.numId.LabelWidth = 60;
             this.numId.LanguageColumn = "Id";
@@ -326,7 +326,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.numId.TabIndex = 0;
             this.numId.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numId.ThousandSeparator = false;
-            this.numId.validType = SOLRIFEN.UI.UserControls.ValidType.Num;
+            this.numId.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numId.Visible = false;
             // 
             // dtcDtstamp
@@ -335,7 +335,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDtstamp.ControlDataCol = "Dtstamp";
             this.dtcDtstamp.ControlLabel = "时间戳1";
             this.dtcDtstamp.DisplayOnly = false;
-            this.dtcDtstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtcDtstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDtstamp.ErroCode = 0;
             this.dtcDtstamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDtstamp.LabelWidth = 60;
@@ -348,7 +348,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDtstamp.ShowUpDown = false;
             this.dtcDtstamp.Size = new System.Drawing.Size(136, 27);
             this.dtcDtstamp.TabIndex = 1;
-            this.dtcDtstamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDtstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDtstamp.Visible = false;
             // 
             // numNcompanyid
@@ -358,7 +358,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.numNcompanyid.ControlLabel = "公司Id1";
             this.numNcompanyid.DecimalPlaces = 2;
             this.numNcompanyid.DisplayOnly = false;
-            this.numNcompanyid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNcompanyid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNcompanyid.ErroCode = 0;
             this.numNcompanyid.LabelWidth = 60;
             this.numNcompanyid.LanguageColumn = "Ncompanyid";
@@ -380,7 +380,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.numNcompanyid.TabIndex = 2;
             this.numNcompanyid.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNcompanyid.ThousandSeparator = false;
-            this.numNcompanyid.validType = SOLRIFEN.UI.UserControls.ValidType.Num;
+            this.numNcompanyid.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNcompanyid.Visible = false;
             // 
             // txtVbillno
@@ -390,7 +390,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVbillno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVbillno.ControlLabel = "质量评审表编号1";
             this.txtVbillno.DisplayOnly = false;
-            this.txtVbillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayText;
+            this.txtVbillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVbillno.ErroCode = 0;
             this.txtVbillno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVbillno.LabelWidth = 100;
@@ -416,7 +416,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVtaskbill.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVtaskbill.ControlLabel = "任务书编号1";
             this.txtVtaskbill.DisplayOnly = true;
-            this.txtVtaskbill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVtaskbill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVtaskbill.ErroCode = 0;
             this.txtVtaskbill.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVtaskbill.LabelWidth = 100;
@@ -444,7 +444,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVfinishstate.ControlLabel = "单据状态1";
             this.cobVfinishstate.DisplayOnly = false;
             this.cobVfinishstate.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVfinishstate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayText;
+            this.cobVfinishstate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVfinishstate.ErroCode = 0;
             this.cobVfinishstate.LabelWidth = 100;
             this.cobVfinishstate.LanguageColumn = "Vfinishstate";
@@ -457,7 +457,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVfinishstate.Size = new System.Drawing.Size(232, 27);
             this.cobVfinishstate.TabIndex = 5;
             this.cobVfinishstate.TabStop = false;
-            this.cobVfinishstate.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVfinishstate.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVreview
             // 
@@ -469,7 +469,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVreview.ControlLabel = "评审方式1";
             this.cobVreview.DisplayOnly = false;
             this.cobVreview.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVreview.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayText;
+            this.cobVreview.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVreview.ErroCode = 0;
             this.cobVreview.LabelWidth = 100;
             this.cobVreview.LanguageColumn = "Vreview";
@@ -482,7 +482,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVreview.Size = new System.Drawing.Size(232, 27);
             this.cobVreview.TabIndex = 6;
             this.cobVreview.TabStop = false;
-            this.cobVreview.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVreview.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNdealerid
             // 
@@ -491,7 +491,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNdealerid.ControlDataCol = "Ndealerid|Vdealername|Vdealername";
             this.qsNdealerid.ControlLabel = "配套厂家1";
             this.qsNdealerid.DisplayOnly = false;
-            this.qsNdealerid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayText;
+            this.qsNdealerid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNdealerid.ErroCode = 0;
             this.qsNdealerid.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNdealerid.IsShowError = true;
@@ -508,7 +508,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNdealerid.SubordinateLength = 0;
             this.qsNdealerid.TabIndex = 7;
             this.qsNdealerid.TabStop = false;
-            this.qsNdealerid.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNdealerid.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVsaltype
             // 
@@ -517,7 +517,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVsaltype.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVsaltype.ControlLabel = "跟踪机型1";
             this.txtVsaltype.DisplayOnly = false;
-            this.txtVsaltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayText;
+            this.txtVsaltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVsaltype.ErroCode = 0;
             this.txtVsaltype.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVsaltype.LabelWidth = 100;
@@ -543,7 +543,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.numNqty.ControlLabel = "柴油机数量1";
             this.numNqty.DecimalPlaces = 0;
             this.numNqty.DisplayOnly = false;
-            this.numNqty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayText;
+            this.numNqty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNqty.ErroCode = 0;
             this.numNqty.LabelWidth = 100;
             this.numNqty.LanguageColumn = "Nqty";
@@ -566,7 +566,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.numNqty.TabStop = false;
             this.numNqty.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNqty.ThousandSeparator = false;
-            this.numNqty.validType = SOLRIFEN.UI.UserControls.ValidType.Num;
+            this.numNqty.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNdefinite
             // 
@@ -575,7 +575,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.numNdefinite.ControlLabel = "配试数量1";
             this.numNdefinite.DecimalPlaces = 0;
             this.numNdefinite.DisplayOnly = false;
-            this.numNdefinite.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNdefinite.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNdefinite.ErroCode = 0;
             this.numNdefinite.LabelWidth = 100;
             this.numNdefinite.LanguageColumn = "Ndefinite";
@@ -597,7 +597,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.numNdefinite.TabIndex = 10;
             this.numNdefinite.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNdefinite.ThousandSeparator = false;
-            this.numNdefinite.validType = SOLRIFEN.UI.UserControls.ValidType.Num;
+            this.numNdefinite.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dtcDdefinite
             // 
@@ -605,7 +605,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDdefinite.ControlDataCol = "Ddefinite";
             this.dtcDdefinite.ControlLabel = "配试日期1";
             this.dtcDdefinite.DisplayOnly = false;
-            this.dtcDdefinite.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtcDdefinite.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDdefinite.ErroCode = 0;
             this.dtcDdefinite.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDdefinite.LabelWidth = 100;
@@ -618,7 +618,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDdefinite.ShowUpDown = false;
             this.dtcDdefinite.Size = new System.Drawing.Size(232, 27);
             this.dtcDdefinite.TabIndex = 11;
-            this.dtcDdefinite.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDdefinite.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cbVsalcommitflag
             // 
@@ -626,7 +626,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cbVsalcommitflag.ControlDataCol = "Vsalcommitflag";
             this.cbVsalcommitflag.ControlLabel = "整车匹配评审报告提交标识1";
             this.cbVsalcommitflag.DisplayOnly = false;
-            this.cbVsalcommitflag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayText;
+            this.cbVsalcommitflag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbVsalcommitflag.ErroCode = 0;
             this.cbVsalcommitflag.LabelLeft = true;
             this.cbVsalcommitflag.LabelWidth = 155;
@@ -638,7 +638,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cbVsalcommitflag.Size = new System.Drawing.Size(175, 27);
             this.cbVsalcommitflag.TabIndex = 12;
             this.cbVsalcommitflag.TabStop = false;
-            this.cbVsalcommitflag.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbVsalcommitflag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVdefinitememo
             // 
@@ -646,7 +646,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVdefinitememo.ControlDataCol = "Vdefinitememo";
             this.txtVdefinitememo.ControlLabel = "配试情况1";
             this.txtVdefinitememo.DisplayOnly = false;
-            this.txtVdefinitememo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVdefinitememo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVdefinitememo.ErroCode = 0;
             this.txtVdefinitememo.ForceLengthLimit = false;
             this.txtVdefinitememo.LabelWidth = 100;
@@ -659,7 +659,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVdefinitememo.SelectionStart = 0;
             this.txtVdefinitememo.Size = new System.Drawing.Size(708, 46);
             this.txtVdefinitememo.TabIndex = 13;
-            this.txtVdefinitememo.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtVdefinitememo.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVsuggestmemo
             // 
@@ -667,7 +667,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVsuggestmemo.ControlDataCol = "Vsuggestmemo";
             this.txtVsuggestmemo.ControlLabel = "改进建议1";
             this.txtVsuggestmemo.DisplayOnly = false;
-            this.txtVsuggestmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVsuggestmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVsuggestmemo.ErroCode = 0;
             this.txtVsuggestmemo.ForceLengthLimit = false;
             this.txtVsuggestmemo.LabelWidth = 100;
@@ -680,7 +680,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVsuggestmemo.SelectionStart = 0;
             this.txtVsuggestmemo.Size = new System.Drawing.Size(708, 45);
             this.txtVsuggestmemo.TabIndex = 14;
-            this.txtVsuggestmemo.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtVsuggestmemo.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVreviewmemo
             // 
@@ -688,7 +688,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVreviewmemo.ControlDataCol = "Vreviewmemo";
             this.txtVreviewmemo.ControlLabel = "评审结论1";
             this.txtVreviewmemo.DisplayOnly = false;
-            this.txtVreviewmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVreviewmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVreviewmemo.ErroCode = 0;
             this.txtVreviewmemo.ForceLengthLimit = false;
             this.txtVreviewmemo.LabelWidth = 100;
@@ -701,7 +701,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVreviewmemo.SelectionStart = 0;
             this.txtVreviewmemo.Size = new System.Drawing.Size(470, 44);
             this.txtVreviewmemo.TabIndex = 15;
-            this.txtVreviewmemo.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtVreviewmemo.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNoperator
             // 
@@ -710,7 +710,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNoperator.ControlDataCol = "Noperator|Voperator|Voperator";
             this.qsNoperator.ControlLabel = "提报人1";
             this.qsNoperator.DisplayOnly = false;
-            this.qsNoperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayText;
+            this.qsNoperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNoperator.ErroCode = 0;
             this.qsNoperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNoperator.IsShowError = true;
@@ -727,7 +727,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNoperator.SubordinateLength = 0;
             this.qsNoperator.TabIndex = 17;
             this.qsNoperator.TabStop = false;
-            this.qsNoperator.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNoperator.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDoperator
             // 
@@ -735,7 +735,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDoperator.ControlDataCol = "Doperator";
             this.dtcDoperator.ControlLabel = "提报日期1";
             this.dtcDoperator.DisplayOnly = false;
-            this.dtcDoperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayText;
+            this.dtcDoperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDoperator.ErroCode = 0;
             this.dtcDoperator.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDoperator.LabelWidth = 100;
@@ -749,7 +749,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDoperator.Size = new System.Drawing.Size(232, 27);
             this.dtcDoperator.TabIndex = 18;
             this.dtcDoperator.TabStop = false;
-            this.dtcDoperator.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDoperator.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNaudit
             // 
@@ -758,7 +758,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNaudit.ControlDataCol = "Naudit|Vaudit|Vaudit";
             this.qsNaudit.ControlLabel = "办事处审核人1";
             this.qsNaudit.DisplayOnly = false;
-            this.qsNaudit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayText;
+            this.qsNaudit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNaudit.ErroCode = 0;
             this.qsNaudit.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNaudit.IsShowError = true;
@@ -775,7 +775,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNaudit.SubordinateLength = 0;
             this.qsNaudit.TabIndex = 19;
             this.qsNaudit.TabStop = false;
-            this.qsNaudit.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNaudit.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDaudit
             // 
@@ -783,7 +783,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDaudit.ControlDataCol = "Daudit";
             this.dtcDaudit.ControlLabel = "办事处审核日期1";
             this.dtcDaudit.DisplayOnly = false;
-            this.dtcDaudit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayText;
+            this.dtcDaudit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDaudit.ErroCode = 0;
             this.dtcDaudit.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDaudit.LabelWidth = 100;
@@ -797,7 +797,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDaudit.Size = new System.Drawing.Size(232, 27);
             this.dtcDaudit.TabIndex = 20;
             this.dtcDaudit.TabStop = false;
-            this.dtcDaudit.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDaudit.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVauditmemo
             // 
@@ -806,7 +806,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVauditmemo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVauditmemo.ControlLabel = "办事处审核意见1";
             this.txtVauditmemo.DisplayOnly = false;
-            this.txtVauditmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayText;
+            this.txtVauditmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVauditmemo.ErroCode = 0;
             this.txtVauditmemo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVauditmemo.LabelWidth = 100;
@@ -832,7 +832,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNsupportdevelopment.ControlDataCol = "Nsupportdevelopment|Vsupportdevelopment|Vsupportdevelopment";
             this.qsNsupportdevelopment.ControlLabel = "配套开发室审核人1";
             this.qsNsupportdevelopment.DisplayOnly = false;
-            this.qsNsupportdevelopment.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayText;
+            this.qsNsupportdevelopment.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNsupportdevelopment.ErroCode = 0;
             this.qsNsupportdevelopment.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNsupportdevelopment.IsShowError = true;
@@ -849,7 +849,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNsupportdevelopment.SubordinateLength = 0;
             this.qsNsupportdevelopment.TabIndex = 22;
             this.qsNsupportdevelopment.TabStop = false;
-            this.qsNsupportdevelopment.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNsupportdevelopment.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDsupportdevelopment
             // 
@@ -857,7 +857,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDsupportdevelopment.ControlDataCol = "Dsupportdevelopment";
             this.dtcDsupportdevelopment.ControlLabel = "配套开发室审核日期1";
             this.dtcDsupportdevelopment.DisplayOnly = false;
-            this.dtcDsupportdevelopment.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayText;
+            this.dtcDsupportdevelopment.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDsupportdevelopment.ErroCode = 0;
             this.dtcDsupportdevelopment.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDsupportdevelopment.LabelWidth = 120;
@@ -871,7 +871,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDsupportdevelopment.Size = new System.Drawing.Size(252, 27);
             this.dtcDsupportdevelopment.TabIndex = 23;
             this.dtcDsupportdevelopment.TabStop = false;
-            this.dtcDsupportdevelopment.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDsupportdevelopment.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVsupportdevelopmentmemo
             // 
@@ -880,7 +880,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVsupportdevelopmentmemo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVsupportdevelopmentmemo.ControlLabel = "配套开发室审核意见1";
             this.txtVsupportdevelopmentmemo.DisplayOnly = false;
-            this.txtVsupportdevelopmentmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayText;
+            this.txtVsupportdevelopmentmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVsupportdevelopmentmemo.ErroCode = 0;
             this.txtVsupportdevelopmentmemo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVsupportdevelopmentmemo.LabelWidth = 120;
@@ -906,7 +906,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNquality.ControlDataCol = "Nquality|Vquality|Vquality";
             this.qsNquality.ControlLabel = "质保部审核人1";
             this.qsNquality.DisplayOnly = false;
-            this.qsNquality.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayText;
+            this.qsNquality.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNquality.ErroCode = 0;
             this.qsNquality.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNquality.IsShowError = true;
@@ -923,7 +923,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNquality.SubordinateLength = 0;
             this.qsNquality.TabIndex = 25;
             this.qsNquality.TabStop = false;
-            this.qsNquality.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNquality.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDquality
             // 
@@ -931,7 +931,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDquality.ControlDataCol = "Dquality";
             this.dtcDquality.ControlLabel = "质保部审核日期1";
             this.dtcDquality.DisplayOnly = false;
-            this.dtcDquality.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayText;
+            this.dtcDquality.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDquality.ErroCode = 0;
             this.dtcDquality.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDquality.LabelWidth = 100;
@@ -945,7 +945,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDquality.Size = new System.Drawing.Size(232, 27);
             this.dtcDquality.TabIndex = 26;
             this.dtcDquality.TabStop = false;
-            this.dtcDquality.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDquality.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVqualitymemo
             // 
@@ -954,7 +954,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVqualitymemo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVqualitymemo.ControlLabel = "质保部审核意见1";
             this.txtVqualitymemo.DisplayOnly = false;
-            this.txtVqualitymemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayText;
+            this.txtVqualitymemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVqualitymemo.ErroCode = 0;
             this.txtVqualitymemo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVqualitymemo.LabelWidth = 100;
@@ -979,7 +979,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVreviewperson.ControlDataCol = "Vreviewperson";
             this.txtVreviewperson.ControlLabel = "评审人员1";
             this.txtVreviewperson.DisplayOnly = false;
-            this.txtVreviewperson.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVreviewperson.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVreviewperson.ErroCode = 0;
             this.txtVreviewperson.ForceLengthLimit = false;
             this.txtVreviewperson.LabelWidth = 60;
@@ -992,7 +992,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVreviewperson.SelectionStart = 0;
             this.txtVreviewperson.Size = new System.Drawing.Size(232, 44);
             this.txtVreviewperson.TabIndex = 29;
-            this.txtVreviewperson.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtVreviewperson.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbVreviewclosed
             // 
@@ -1000,7 +1000,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cbVreviewclosed.ControlDataCol = "Vreviewclosed";
             this.cbVreviewclosed.ControlLabel = "评审闭环标识";
             this.cbVreviewclosed.DisplayOnly = false;
-            this.cbVreviewclosed.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbVreviewclosed.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVreviewclosed.ErroCode = 0;
             this.cbVreviewclosed.LabelLeft = true;
             this.cbVreviewclosed.LabelWidth = 100;
@@ -1011,7 +1011,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cbVreviewclosed.Name = "cbVreviewclosed";
             this.cbVreviewclosed.Size = new System.Drawing.Size(120, 27);
             this.cbVreviewclosed.TabIndex = 30;
-            this.cbVreviewclosed.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbVreviewclosed.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbVreviewclosed.Visible = false;
             // 
             // UI_SAL_QUA_0006_BRADALOR

@@ -12,6 +12,7 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.CommonServiceProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SAL.BRADALOR
 {
@@ -25,7 +26,7 @@ namespace QUADEDOR.SAL.BRADALOR
         /// <summary>
         /// 权限Key
         /// </summary>
-        protected LoginKey loginKey;
+        protected QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.LoginKey loginKey;
 
         /// <summary>
         /// 用户登录组织机构
@@ -63,10 +64,10 @@ namespace QUADEDOR.SAL.BRADALOR
         private void MyInit()
         {
             //初始化权限Key
-            loginKey = GetLoginKey<LoginKey>();
+            loginKey = GetLoginKey<QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.LoginKey>();
 
             //画面风格
-            this.SelectedStyle = STStyle.STRM;
+            this.SelectedStyle = STStyle.STSP;
 
             //主键
             this.PrimaryKey = "Id";
@@ -102,7 +103,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.workFlowBar.NeedContinue = false;
 
             //数据状态为修改后未保存，则不可以提交
-            if (this.CurrentRowState == ContainerState.HaveChangeInOldData)
+            if (this.CurrentRowState == ContainerState.Modify)
             {
                 MessageBoxHelper.MessageBoxWarning("12051", "数据发生变化，请保存！");
                 return;
@@ -188,23 +189,23 @@ namespace QUADEDOR.SAL.BRADALOR
             // them read-only.
             if (Vfinishstate == "00")
             {
-                txtVtaskbill.EditMode = ControlEditMode.Edit;
-                numNdefinite.EditMode = ControlEditMode.Edit;
-                txtVdefinitememo.EditMode = ControlEditMode.Edit;
-                dtcDdefinite.EditMode = ControlEditMode.Edit;
-                txtVsuggestmemo.EditMode = ControlEditMode.Edit;
-                txtVreviewmemo.EditMode = ControlEditMode.Edit;
-                txtVreviewperson.EditMode = ControlEditMode.Edit;
+                txtVtaskbill.EditMode = ControlEditMode.AnyEdit;
+                numNdefinite.EditMode = ControlEditMode.AnyEdit;
+                txtVdefinitememo.EditMode = ControlEditMode.AnyEdit;
+                dtcDdefinite.EditMode = ControlEditMode.AnyEdit;
+                txtVsuggestmemo.EditMode = ControlEditMode.AnyEdit;
+                txtVreviewmemo.EditMode = ControlEditMode.AnyEdit;
+                txtVreviewperson.EditMode = ControlEditMode.AnyEdit;
             }
             else
             {
-                txtVtaskbill.EditMode = ControlEditMode.DisplayText;
-                numNdefinite.EditMode = ControlEditMode.DisplayText;
-                txtVdefinitememo.EditMode = ControlEditMode.DisplayText;
-                dtcDdefinite.EditMode = ControlEditMode.DisplayText;
-                txtVsuggestmemo.EditMode = ControlEditMode.DisplayText;
-                txtVreviewmemo.EditMode = ControlEditMode.DisplayText;
-                txtVreviewperson.EditMode = ControlEditMode.DisplayText;
+                txtVtaskbill.EditMode = ControlEditMode.NoEdit;
+                numNdefinite.EditMode = ControlEditMode.NoEdit;
+                txtVdefinitememo.EditMode = ControlEditMode.NoEdit;
+                dtcDdefinite.EditMode = ControlEditMode.NoEdit;
+                txtVsuggestmemo.EditMode = ControlEditMode.NoEdit;
+                txtVreviewmemo.EditMode = ControlEditMode.NoEdit;
+                txtVreviewperson.EditMode = ControlEditMode.NoEdit;
             }
             return true;
         }
@@ -259,12 +260,12 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             //可用按钮
             this.CommonButtons = new ToolButton[] {
-                ToolButton.New,
+                ToolButton.Add,
                 ToolButton.Delete,
                 ToolButton.Save,
                 ToolButton.Browse,
-                ToolButton.Maintenance,
-                ToolButton.Exit
+                ToolButton.Maintain,
+                ToolButton.Close
                 };
 
             //自定义按钮
@@ -283,13 +284,13 @@ namespace QUADEDOR.SAL.BRADALOR
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.New:
+                case ToolButton.Add:
                     result = this.AddClick();
                     break;
                 case ToolButton.Save:
                     // Save only calls the server when the new or existing row has changes.
                     // Otherwise result stays true.
-                    if (this.CurrentRowState == ContainerState.HaveChangeInNewData || this.CurrentRowState == ContainerState.HaveChangeInOldData)
+                    if (this.CurrentRowState == ContainerState.Add || this.CurrentRowState == ContainerState.Modify)
                     {
                         result = SaveClick();
                     }
@@ -342,7 +343,7 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             #region 组织机构部分
             //销售公司         
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.BO_SaleCompany || RunTimeInformation.BusinessOrganization == BusinessOrganization.BO_MXSaleCompany)
+            if (RunTimeInformation.BusinessOrganization.ToString() == "BO_SaleCompany" || RunTimeInformation.BusinessOrganization.ToString() == "BO_MXSaleCompany")
             {
                 // The sales company list is tried first. If it is empty, the "C10" list is used.
                 // In both cases only the first entry is taken.
@@ -372,7 +373,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 qsDealerIdS.BindingSource("104493", new String[3] { RunTimeInformation.CompanyId.ToString(), RunTimeInformation.Language,personorgdcforsale.NOrgID.ToString() }, "NREQUNIT", "VReqUnitName", "VReqUnit");
             }
             //厂家
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.BO_FactoryDept)
+            if (RunTimeInformation.BusinessOrganization.ToString() == "BO_FactoryDept")
             {
                 // A factory user gets the dealer search box preset to their own organization,
                 // given as id, name and code.
@@ -404,7 +405,7 @@ namespace QUADEDOR.SAL.BRADALOR
 
             #region 日期
             // The default search range runs from the start of today to the current time.
-            DateTime dateStart = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Begin);
+            DateTime dateStart = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
             DateTime dateEnd = GlobalClass.GetSysDate();
             tdcDateS.SetDefaultValue(dateStart, dateEnd);
             #endregion

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using SOLRIFEN.UI.UserControls;
-using QUADEDOR.Proxy.BRADALOR.Service.SAL.QUA;
 
 namespace QUADEDOR.SAL.BRADALOR
 {
@@ -27,23 +26,23 @@ namespace QUADEDOR.SAL.BRADALOR
             string vFinishState = cobVfinishstate.ControlValueString;
             // All detail fields are locked on every selection change, whatever the state, so this
             // screen only ever edits the audit note.
-            txtVtaskbill.EditMode = ControlEditMode.ReadOnly;                //任务通知书编码
-            numNdefinite.EditMode = ControlEditMode.ReadOnly;                //不良审判表数量
-            txtVdefinitememo.EditMode = ControlEditMode.ReadOnly;            //不良审判备注
-            dtcDdefinite.EditMode = ControlEditMode.ReadOnly;                //不良审判日
-            txtVsuggestmemo.EditMode = ControlEditMode.ReadOnly;             //检讨明细
-            txtVreviewmemo.EditMode = ControlEditMode.ReadOnly;              //恢复措施
-            txtVreviewperson.EditMode = ControlEditMode.ReadOnly;            //填报人
+            txtVtaskbill.EditMode = ControlEditMode.NoEdit;                //任务通知书编码
+            numNdefinite.EditMode = ControlEditMode.NoEdit;                //不良审判表数量
+            txtVdefinitememo.EditMode = ControlEditMode.NoEdit;            //不良审判备注
+            dtcDdefinite.EditMode = ControlEditMode.NoEdit;                //不良审判日
+            txtVsuggestmemo.EditMode = ControlEditMode.NoEdit;             //检讨明细
+            txtVreviewmemo.EditMode = ControlEditMode.NoEdit;              //恢复措施
+            txtVreviewperson.EditMode = ControlEditMode.NoEdit;            //填报人
 
             // Only state "05" opens the QA audit note for editing; every other state, including an
             // empty value, leaves it read-only.
             if ( vFinishState == "05" )
             {
-                txtVauditmemo.EditMode = ControlEditMode.Modify;             //QA审核备注
+                txtVauditmemo.EditMode = ControlEditMode.AnyEdit;             //QA审核备注
             }
             else
             {
-                txtVauditmemo.EditMode = ControlEditMode.ReadOnly;           //QA审核备注
+                txtVauditmemo.EditMode = ControlEditMode.NoEdit;           //QA审核备注
             }
             return true;
         }

@@ -1,16 +1,11 @@
 using System;
 using System.Windows.Forms;
-using DMS.Business;
-using DMS.DBConnect;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.BaseForm;
 using System.ServiceModel;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
 
-using QUADEDOR.Proxy.Common;
-using QUADEDOR.SYS03.Common;
 using SOLRIFEN.UI.Common.TDS;
 namespace QUADEDOR.SAL.BRADALOR
 {
@@ -29,26 +24,26 @@ namespace QUADEDOR.SAL.BRADALOR
             
             // Every other detail field is forced to Browse first, whatever the state, so only the
             // two fields below can ever become editable on this screen.
-            txtVtaskbill.EditMode = ControlEditMode.Browse;
-            numNdefinite.EditMode = ControlEditMode.Browse;
-            txtVdefinitememo.EditMode = ControlEditMode.Browse;
-            dtcDdefinite.EditMode = ControlEditMode.Browse;
+            txtVtaskbill.EditMode = ControlEditMode.NoEdit;
+            numNdefinite.EditMode = ControlEditMode.NoEdit;
+            txtVdefinitememo.EditMode = ControlEditMode.NoEdit;
+            dtcDdefinite.EditMode = ControlEditMode.NoEdit;
 
-            txtVsuggestmemo.EditMode = ControlEditMode.Browse;
-            txtVreviewmemo.EditMode = ControlEditMode.Browse;
-            txtVreviewperson.EditMode = ControlEditMode.Browse;
+            txtVsuggestmemo.EditMode = ControlEditMode.NoEdit;
+            txtVreviewmemo.EditMode = ControlEditMode.NoEdit;
+            txtVreviewperson.EditMode = ControlEditMode.NoEdit;
 
             // Only state "20" opens the closing memo and the closed checkbox for editing; any
             // other value, including an empty selection, leaves both read-only.
             if (vstate == "20")
             {
-                txtVqualitymemo.EditMode = ControlEditMode.Modify;
-                cbVreviewclosed.EditMode = ControlEditMode.Modify;
+                txtVqualitymemo.EditMode = ControlEditMode.AnyEdit;
+                cbVreviewclosed.EditMode = ControlEditMode.AnyEdit;
             }
             else
             {
-                txtVqualitymemo.EditMode = ControlEditMode.Browse;
-                cbVreviewclosed.EditMode = ControlEditMode.Browse;
+                txtVqualitymemo.EditMode = ControlEditMode.NoEdit;
+                cbVreviewclosed.EditMode = ControlEditMode.NoEdit;
             }
             return true;
 

@@ -87,7 +87,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsPdtseries.ControlDataCol = "|";
             this.qsPdtseries.ControlLabel = "产品系列";
             this.qsPdtseries.DisplayOnly = false;
-            this.qsPdtseries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Search;
+            this.qsPdtseries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPdtseries.ErroCode = 0;
             this.qsPdtseries.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPdtseries.IsShowError = true;
@@ -103,7 +103,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsPdtseries.Size = new System.Drawing.Size(342, 27);
             this.qsPdtseries.SubordinateLength = 163;
             this.qsPdtseries.TabIndex = 2;
-            this.qsPdtseries.validType = SOLRIFEN.UI.UserControls.ValidType.ReturnString;
+            this.qsPdtseries.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // QsVflat
             // 
@@ -112,7 +112,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.QsVflat.ControlDataCol = "|";
             this.QsVflat.ControlLabel = "产品系列";
             this.QsVflat.DisplayOnly = false;
-            this.QsVflat.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Search;
+            this.QsVflat.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.QsVflat.ErroCode = 0;
             this.QsVflat.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.QsVflat.IsShowError = true;
@@ -128,7 +128,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.QsVflat.Size = new System.Drawing.Size(342, 27);
             this.QsVflat.SubordinateLength = 163;
             this.QsVflat.TabIndex = 3;
-            this.QsVflat.validType = SOLRIFEN.UI.UserControls.ValidType.ReturnString;
+            this.QsVflat.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsVsaltype
             // 
@@ -137,7 +137,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsVsaltype.ControlDataCol = "|";
             this.qsVsaltype.ControlLabel = "机型";
             this.qsVsaltype.DisplayOnly = false;
-            this.qsVsaltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Search;
+            this.qsVsaltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVsaltype.ErroCode = 0;
             this.qsVsaltype.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVsaltype.IsShowError = true;
@@ -153,7 +153,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsVsaltype.Size = new System.Drawing.Size(342, 27);
             this.qsVsaltype.SubordinateLength = 163;
             this.qsVsaltype.TabIndex = 4;
-            this.qsVsaltype.validType = SOLRIFEN.UI.UserControls.ValidType.ReturnString;
+            this.qsVsaltype.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsVbrand
             // 
@@ -162,7 +162,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsVbrand.ControlDataCol = "|";
             this.qsVbrand.ControlLabel = "品牌";
             this.qsVbrand.DisplayOnly = false;
-            this.qsVbrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Search;
+            this.qsVbrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVbrand.ErroCode = 0;
             this.qsVbrand.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVbrand.IsShowError = true;
@@ -178,7 +178,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsVbrand.Size = new System.Drawing.Size(342, 27);
             this.qsVbrand.SubordinateLength = 163;
             this.qsVbrand.TabIndex = 5;
-            this.qsVbrand.validType = SOLRIFEN.UI.UserControls.ValidType.ReturnString;
+            this.qsVbrand.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_QUE_0001_BRADALOR
             // 

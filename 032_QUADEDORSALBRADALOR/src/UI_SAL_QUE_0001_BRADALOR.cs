@@ -36,7 +36,7 @@ namespace QUADEDOR.SAL.BRADALOR
             //规定显示哪些工具栏按钮
             this.CommonButtons = new[]
             {
-                ToolButton.Retrieve,  
+                ToolButton.Refresh,  
                 ToolButton.Save,
                 ToolButton.Add,
                 ToolButton.Remove,
@@ -85,7 +85,7 @@ namespace QUADEDOR.SAL.BRADALOR
             switch ((ToolButton)btnIndex)
             {
                 //点击检索按钮
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     // Any other toolbar button falls through and reports success without doing
                     // anything.
                     result = RetrieveData();

@@ -71,7 +71,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcBegin.ControlLabel = "查询年月";
             this.dtcBegin.CustomFormat = "yyyy年MM月dd日";
             this.dtcBegin.DisplayOnly = false;
-            this.dtcBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Modify_Cancel;
+            this.dtcBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcBegin.ErroCode = 0;
             this.dtcBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcBegin.LabelWidth = 100;
@@ -82,7 +82,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcBegin.ShowUpDown = false;
             this.dtcBegin.Size = new System.Drawing.Size(232, 27);
             this.dtcBegin.TabIndex = 103;
-            this.dtcBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.dtcBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcYM
             // 
@@ -90,7 +90,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcYM.ControlLabel = "查询年月";
             this.dtcYM.CustomFormat = "yyyy年MM月dd日";
             this.dtcYM.DisplayOnly = false;
-            this.dtcYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Modify_Cancel;
+            this.dtcYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcYM.ErroCode = 0;
             this.dtcYM.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcYM.LabelWidth = 100;
@@ -101,7 +101,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcYM.ShowUpDown = false;
             this.dtcYM.Size = new System.Drawing.Size(232, 27);
             this.dtcYM.TabIndex = 103;
-            this.dtcYM.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.dtcYM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcEnd
             // 
@@ -109,7 +109,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcEnd.ControlLabel = "---";
             this.dtcEnd.CustomFormat = "yyyy年MM月dd日";
             this.dtcEnd.DisplayOnly = false;
-            this.dtcEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Modify_Cancel;
+            this.dtcEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcEnd.ErroCode = 0;
             this.dtcEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcEnd.LabelWidth = 30;
@@ -120,7 +120,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcEnd.ShowUpDown = false;
             this.dtcEnd.Size = new System.Drawing.Size(162, 27);
             this.dtcEnd.TabIndex = 104;
-            this.dtcEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.dtcEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVfinishstate
             // 
@@ -130,7 +130,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVfinishstate.ControlLabel = "单据状态";
             this.cobVfinishstate.DisplayOnly = false;
             this.cobVfinishstate.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVfinishstate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add_Modify_Cancel;
+            this.cobVfinishstate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVfinishstate.ErroCode = 0;
             this.cobVfinishstate.LabelWidth = 100;
             this.cobVfinishstate.Location = new System.Drawing.Point(12, 40);

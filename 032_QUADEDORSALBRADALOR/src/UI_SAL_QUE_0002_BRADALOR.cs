@@ -5,12 +5,11 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using SOLRIFEN.UI.Utility;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.QueryTemplate;
-using QUADEDOR.Common.BLL;
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SAL.BRADALOR
 {
@@ -18,7 +17,7 @@ namespace QUADEDOR.SAL.BRADALOR
     public partial class UI_SAL_QUE_0002_BRADALOR : SOLRIFEN.UI.TemplateForms.DGMF 
     {
         private PersonProxy.PersonsRelatingOrganizationDC personOrgDCforDealer;
-        private LoginKey loginKey;
+        private QUADEDOR.Proxy.QueryTemplate.LoginKey loginKey;
 
         public UI_SAL_QUE_0002_BRADALOR()
         {
@@ -27,7 +26,7 @@ namespace QUADEDOR.SAL.BRADALOR
         }
         private void MyInit()
         {
-            loginKey = base.GetLoginKey<LoginKey>();
+            loginKey = base.GetLoginKey<QUADEDOR.Proxy.QueryTemplate.LoginKey>();
             this.Load += new EventHandler(UI_SAL_QUE_0002_BRADALOR_Load);
             btnRetrieve.ButtonClick += new ButtonClickeHanlder(btnRetrieve_ButtonClick);
             this.dgvMaintain.RegisterCellPaintingEvent();
@@ -53,8 +52,8 @@ namespace QUADEDOR.SAL.BRADALOR
         private void BindingSource()
         {
             //指定日期范围为当前系统日期
-            dtcBegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Begin);
-            dtcEnd.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.End);
+            dtcBegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
+            dtcEnd.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayEnd);
 
             // Only statuses "00" and "10" are offered; the filter is set before the list is bound
             // from BRBSTATUS.
@@ -67,10 +66,10 @@ namespace QUADEDOR.SAL.BRADALOR
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] {
-                       ToolButton.Retrieve,
-        ToolButton.New,
-        ToolButton.Exit,
-        ToolButton.e_Print
+                       ToolButton.Refresh,
+        ToolButton.Add,
+        ToolButton.Close,
+        ToolButton.Print
             };
         }
         #endregion
@@ -83,7 +82,7 @@ namespace QUADEDOR.SAL.BRADALOR
             // Only Exit is handled here; other toolbar buttons still return true.
             switch (toolButton)
             {
-                case ToolButton.Exit:
+                case ToolButton.Close:
                     Close();
                     break;
             }

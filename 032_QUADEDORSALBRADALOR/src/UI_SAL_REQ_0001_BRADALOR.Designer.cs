@@ -173,7 +173,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.numID.ControlLabel = "ID";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanAll;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -195,7 +195,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.numID.TabIndex = 0;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NoSpace;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.numID.Visible = false;
             // 
             // txtVReqNO
@@ -207,7 +207,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVReqNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVReqNO.ControlLabel = "单据编号";
             this.txtVReqNO.DisplayOnly = false;
-            this.txtVReqNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVReqNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVReqNO.ErroCode = 0;
             this.txtVReqNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVReqNO.LabelWidth = 100;
@@ -238,7 +238,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVFinishState.ControlLabel = "单据状态";
             this.cobVFinishState.DisplayOnly = false;
             this.cobVFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFinishState.ErroCode = 0;
             this.cobVFinishState.LabelWidth = 100;
             this.cobVFinishState.LanguageColumn = "";
@@ -251,7 +251,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVFinishState.Size = new System.Drawing.Size(232, 27);
             this.cobVFinishState.TabIndex = 2;
             this.cobVFinishState.TabStop = false;
-            this.cobVFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.NoCongiguration;
+            this.cobVFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobVMoveType
             // 
@@ -265,7 +265,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVMoveType.ControlLabel = "*单据类型";
             this.cobVMoveType.DisplayOnly = false;
             this.cobVMoveType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVMoveType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanAll;
+            this.cobVMoveType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVMoveType.ErroCode = 0;
             this.cobVMoveType.LabelWidth = 100;
             this.cobVMoveType.LanguageColumn = "";
@@ -277,7 +277,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVMoveType.SelectedIndex = -1;
             this.cobVMoveType.Size = new System.Drawing.Size(232, 27);
             this.cobVMoveType.TabIndex = 3;
-            this.cobVMoveType.validType = SOLRIFEN.UI.UserControls.ValidType.NoCongiguration;
+            this.cobVMoveType.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobVSaleArea
             // 
@@ -291,7 +291,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVSaleArea.ControlLabel = "销售域";
             this.cobVSaleArea.DisplayOnly = false;
             this.cobVSaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanAll;
+            this.cobVSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSaleArea.ErroCode = 0;
             this.cobVSaleArea.LabelWidth = 100;
             this.cobVSaleArea.LanguageColumn = "";
@@ -303,7 +303,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVSaleArea.SelectedIndex = -1;
             this.cobVSaleArea.Size = new System.Drawing.Size(232, 27);
             this.cobVSaleArea.TabIndex = 5;
-            this.cobVSaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.NoCongiguration;
+            this.cobVSaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.cobVSaleArea.Visible = false;
             // 
             // qsNWHID
@@ -315,7 +315,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNWHID.ControlDataCol = "NWHID|VWHName|VWHCode";
             this.qsNWHID.ControlLabel = "*发运仓库";
             this.qsNWHID.DisplayOnly = false;
-            this.qsNWHID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanAll;
+            this.qsNWHID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNWHID.ErroCode = 0;
             this.qsNWHID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNWHID.IsShowError = true;
@@ -331,7 +331,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNWHID.Size = new System.Drawing.Size(369, 27);
             this.qsNWHID.SubordinateLength = 163;
             this.qsNWHID.TabIndex = 6;
-            this.qsNWHID.validType = SOLRIFEN.UI.UserControls.ValidType.NoCongiguration;
+            this.qsNWHID.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobVPickUpType
             // 
@@ -345,7 +345,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVPickUpType.ControlLabel = "提货方式";
             this.cobVPickUpType.DisplayOnly = false;
             this.cobVPickUpType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVPickUpType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cobVPickUpType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVPickUpType.ErroCode = 0;
             this.cobVPickUpType.LabelWidth = 100;
             this.cobVPickUpType.LanguageColumn = "";
@@ -358,7 +358,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVPickUpType.Size = new System.Drawing.Size(232, 27);
             this.cobVPickUpType.TabIndex = 7;
             this.cobVPickUpType.TabStop = false;
-            this.cobVPickUpType.validType = SOLRIFEN.UI.UserControls.ValidType.NoCongiguration;
+            this.cobVPickUpType.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsNOperator
             // 
@@ -369,7 +369,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNOperator.ControlDataCol = "NOperator|VOperatorName|VOperatorCode";
             this.qsNOperator.ControlLabel = "操作员";
             this.qsNOperator.DisplayOnly = false;
-            this.qsNOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsNOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOperator.ErroCode = 0;
             this.qsNOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOperator.IsShowError = true;
@@ -386,7 +386,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNOperator.SubordinateLength = 163;
             this.qsNOperator.TabIndex = 8;
             this.qsNOperator.TabStop = false;
-            this.qsNOperator.validType = SOLRIFEN.UI.UserControls.ValidType.NoCongiguration;
+            this.qsNOperator.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dtcDOperateTime
             // 
@@ -396,7 +396,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDOperateTime.ControlDataCol = "DOperateTime";
             this.dtcDOperateTime.ControlLabel = "操作日期";
             this.dtcDOperateTime.DisplayOnly = false;
-            this.dtcDOperateTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtcDOperateTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOperateTime.ErroCode = 0;
             this.dtcDOperateTime.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOperateTime.LabelWidth = 100;
@@ -410,7 +410,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDOperateTime.Size = new System.Drawing.Size(232, 27);
             this.dtcDOperateTime.TabIndex = 9;
             this.dtcDOperateTime.TabStop = false;
-            this.dtcDOperateTime.validType = SOLRIFEN.UI.UserControls.ValidType.NoSpace;
+            this.dtcDOperateTime.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtVRemark
             // 
@@ -421,7 +421,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRemark.ControlLabel = "备注";
             this.txtVRemark.DisplayOnly = false;
-            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanAll;
+            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVRemark.ErroCode = 0;
             this.txtVRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRemark.LabelWidth = 100;
@@ -451,7 +451,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobNSaleOffice.ControlLabel = "销售总部";
             this.cobNSaleOffice.DisplayOnly = false;
             this.cobNSaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cobNSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobNSaleOffice.ErroCode = 0;
             this.cobNSaleOffice.LabelWidth = 100;
             this.cobNSaleOffice.LanguageColumn = "";
@@ -464,7 +464,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobNSaleOffice.Size = new System.Drawing.Size(232, 27);
             this.cobNSaleOffice.TabIndex = 11;
             this.cobNSaleOffice.TabStop = false;
-            this.cobNSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.NoCongiguration;
+            this.cobNSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dtcDTstamp
             // 
@@ -474,7 +474,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDTstamp.ControlDataCol = "DTstamp";
             this.dtcDTstamp.ControlLabel = "DTstamp";
             this.dtcDTstamp.DisplayOnly = false;
-            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanAll;
+            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTstamp.ErroCode = 0;
             this.dtcDTstamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTstamp.LabelWidth = 100;
@@ -487,7 +487,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDTstamp.ShowUpDown = false;
             this.dtcDTstamp.Size = new System.Drawing.Size(232, 27);
             this.dtcDTstamp.TabIndex = 12;
-            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.NoSpace;
+            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.dtcDTstamp.Visible = false;
             // 
             // cobNSaleOfficeS
@@ -502,7 +502,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobNSaleOfficeS.ControlLabel = "销售总部";
             this.cobNSaleOfficeS.DisplayOnly = false;
             this.cobNSaleOfficeS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSaleOfficeS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cobNSaleOfficeS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobNSaleOfficeS.ErroCode = 0;
             this.cobNSaleOfficeS.LabelWidth = 100;
             this.cobNSaleOfficeS.LanguageColumn = "";
@@ -515,7 +515,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobNSaleOfficeS.Size = new System.Drawing.Size(232, 27);
             this.cobNSaleOfficeS.TabIndex = 1;
             this.cobNSaleOfficeS.TabStop = false;
-            this.cobNSaleOfficeS.validType = SOLRIFEN.UI.UserControls.ValidType.NoCongiguration;
+            this.cobNSaleOfficeS.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobVSaleAreaS
             // 
@@ -529,7 +529,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVSaleAreaS.ControlLabel = "销售域";
             this.cobVSaleAreaS.DisplayOnly = false;
             this.cobVSaleAreaS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSaleAreaS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanAll;
+            this.cobVSaleAreaS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSaleAreaS.ErroCode = 0;
             this.cobVSaleAreaS.LabelWidth = 50;
             this.cobVSaleAreaS.LanguageColumn = "";
@@ -541,7 +541,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVSaleAreaS.SelectedIndex = -1;
             this.cobVSaleAreaS.Size = new System.Drawing.Size(116, 27);
             this.cobVSaleAreaS.TabIndex = 2;
-            this.cobVSaleAreaS.validType = SOLRIFEN.UI.UserControls.ValidType.NoCongiguration;
+            this.cobVSaleAreaS.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.cobVSaleAreaS.Visible = false;
             // 
             // cobVMoveTypeS
@@ -556,7 +556,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVMoveTypeS.ControlLabel = "单据类型";
             this.cobVMoveTypeS.DisplayOnly = false;
             this.cobVMoveTypeS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVMoveTypeS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanAll;
+            this.cobVMoveTypeS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVMoveTypeS.ErroCode = 0;
             this.cobVMoveTypeS.LabelWidth = 100;
             this.cobVMoveTypeS.LanguageColumn = "";
@@ -568,7 +568,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVMoveTypeS.SelectedIndex = -1;
             this.cobVMoveTypeS.Size = new System.Drawing.Size(232, 27);
             this.cobVMoveTypeS.TabIndex = 3;
-            this.cobVMoveTypeS.validType = SOLRIFEN.UI.UserControls.ValidType.NoCongiguration;
+            this.cobVMoveTypeS.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtVReqNOS
             // 
@@ -579,7 +579,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVReqNOS.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVReqNOS.ControlLabel = "单据编号";
             this.txtVReqNOS.DisplayOnly = false;
-            this.txtVReqNOS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanAll;
+            this.txtVReqNOS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVReqNOS.ErroCode = 0;
             this.txtVReqNOS.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVReqNOS.LabelWidth = 80;
@@ -609,7 +609,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVMoveType1.ControlLabel = "单据类型1";
             this.cobVMoveType1.DisplayOnly = false;
             this.cobVMoveType1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVMoveType1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanAll;
+            this.cobVMoveType1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVMoveType1.ErroCode = 0;
             this.cobVMoveType1.LabelWidth = 60;
             this.cobVMoveType1.LanguageColumn = "";
@@ -621,7 +621,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVMoveType1.SelectedIndex = -1;
             this.cobVMoveType1.Size = new System.Drawing.Size(123, 27);
             this.cobVMoveType1.TabIndex = 13;
-            this.cobVMoveType1.validType = SOLRIFEN.UI.UserControls.ValidType.NoCongiguration;
+            this.cobVMoveType1.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.cobVMoveType1.Visible = false;
             // 
             // cobVMoveType2
@@ -636,7 +636,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVMoveType2.ControlLabel = "单据类型2";
             this.cobVMoveType2.DisplayOnly = false;
             this.cobVMoveType2.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVMoveType2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanAll;
+            this.cobVMoveType2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVMoveType2.ErroCode = 0;
             this.cobVMoveType2.LabelWidth = 60;
             this.cobVMoveType2.LanguageColumn = "";
@@ -648,7 +648,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVMoveType2.SelectedIndex = -1;
             this.cobVMoveType2.Size = new System.Drawing.Size(123, 27);
             this.cobVMoveType2.TabIndex = 14;
-            this.cobVMoveType2.validType = SOLRIFEN.UI.UserControls.ValidType.NoCongiguration;
+            this.cobVMoveType2.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.cobVMoveType2.Visible = false;
             // 
             // qsNReqUnit
@@ -660,7 +660,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNReqUnit.ControlDataCol = "NReqUnit|VReqUnitName|VReqUnit";
             this.qsNReqUnit.ControlLabel = "*客户";
             this.qsNReqUnit.DisplayOnly = false;
-            this.qsNReqUnit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanAll;
+            this.qsNReqUnit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNReqUnit.ErroCode = 0;
             this.qsNReqUnit.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNReqUnit.IsShowError = true;
@@ -676,7 +676,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNReqUnit.Size = new System.Drawing.Size(369, 27);
             this.qsNReqUnit.SubordinateLength = 163;
             this.qsNReqUnit.TabIndex = 15;
-            this.qsNReqUnit.validType = SOLRIFEN.UI.UserControls.ValidType.NoCongiguration;
+            this.qsNReqUnit.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tdcDate
             // 
@@ -706,7 +706,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVFinishStateS.ControlLabel = "单据状态";
             this.cobVFinishStateS.DisplayOnly = false;
             this.cobVFinishStateS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinishStateS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanAll;
+            this.cobVFinishStateS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFinishStateS.ErroCode = 0;
             this.cobVFinishStateS.LabelWidth = 80;
             this.cobVFinishStateS.LanguageColumn = "";
@@ -718,7 +718,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVFinishStateS.SelectedIndex = -1;
             this.cobVFinishStateS.Size = new System.Drawing.Size(176, 27);
             this.cobVFinishStateS.TabIndex = 7;
-            this.cobVFinishStateS.validType = SOLRIFEN.UI.UserControls.ValidType.NoCongiguration;
+            this.cobVFinishStateS.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobFACTORYTYPE
             // 
@@ -732,7 +732,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobFACTORYTYPE.ControlLabel = "*生产厂";
             this.cobFACTORYTYPE.DisplayOnly = false;
             this.cobFACTORYTYPE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobFACTORYTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanAll;
+            this.cobFACTORYTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobFACTORYTYPE.ErroCode = 0;
             this.cobFACTORYTYPE.LabelWidth = 60;
             this.cobFACTORYTYPE.LanguageColumn = "";
@@ -744,7 +744,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobFACTORYTYPE.SelectedIndex = -1;
             this.cobFACTORYTYPE.Size = new System.Drawing.Size(160, 27);
             this.cobFACTORYTYPE.TabIndex = 2;
-            this.cobFACTORYTYPE.validType = SOLRIFEN.UI.UserControls.ValidType.NoCongiguration;
+            this.cobFACTORYTYPE.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SAL_REQ_0001_BRADALOR
             // 

@@ -12,7 +12,6 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.WorkFLow;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.Global.Export;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 using QUADEDOR.Global;
@@ -22,6 +21,7 @@ using QUADEDOR.Proxy.BRADALOR.RequisitionSVC_BRADALORProxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 
 using SOLRIFEN.UI.Common.TDS.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 
 namespace QUADEDOR.SAL.BRADALOR
@@ -32,7 +32,7 @@ namespace QUADEDOR.SAL.BRADALOR
     public partial class UI_SAL_REQ_0001_BRADALOR : MTMF
     {
         #region 成员变量
-        RequisitionSVC_BRADALORProxy.LoginKey loginKey;
+        QUADEDOR.Proxy.BRADALOR.RequisitionSVC_BRADALORProxy.LoginKey loginKey;
 
         private BindingList<PersonsRelatingOrganizationDC> personorgList;
         private PersonsRelatingOrganizationDC personorgdcforsale;
@@ -57,7 +57,7 @@ namespace QUADEDOR.SAL.BRADALOR
             SlaveryKey = "ID";
             SlaveryForeignKey = "NMainId";
 
-            loginKey = GetLoginKey<RequisitionSVC_BRADALORProxy.LoginKey>();
+            loginKey = GetLoginKey<QUADEDOR.Proxy.BRADALOR.RequisitionSVC_BRADALORProxy.LoginKey>();
 
             DoCodeMasterGrid = "DO_REQUISITION_XC";
             ChildGridDOCode = "DO_REQUISITIONDETAIL_XC";
@@ -81,16 +81,16 @@ namespace QUADEDOR.SAL.BRADALOR
         /// </summary>
         private void workFlowBar_AfterToolBarButtonClick(object sender, ToolStripItemClickedEventArgs e)
         {
-            using (RequisitionSVC_BRADALORProxy.RequisitionSVC_BRADALORClient client = ProxyInstance.GetRequisitionSVC_BRADALORClient())
+            using (QUADEDOR.Proxy.BRADALOR.RequisitionSVC_BRADALORProxy.RequisitionSVC_BRADALORClient client = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetRequisitionSVC_BRADALORClient())
             {
                 try
                 {
                     // numID is a hidden control bound to ID. It is the only place the form reads
                     // the current document ID from for this reload.
                     decimal ydDocId = numID.ControlValueDecimal;
-                    RequisitionSVC_BRADALORProxy.RequisitionDC ydDc = new RequisitionDC();
+                    QUADEDOR.Proxy.BRADALOR.RequisitionSVC_BRADALORProxy.RequisitionDC ydDc = new RequisitionDC();
                     ydDc = client.GetRequisitionById_XC(ydDocId, loginKey);
-                    SetValueToGrid<RequisitionSVC_BRADALORProxy.RequisitionDC>(ydDc);
+                    SetValueToGrid<QUADEDOR.Proxy.BRADALOR.RequisitionSVC_BRADALORProxy.RequisitionDC>(ydDc);
                     SetControlState();
 
                 }
@@ -109,7 +109,7 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             // The workflow is blocked while the header has unsaved edits or no lines. Setting
             // NeedContinue to false cancels the toolbar action.
-            if (CurrentRowState == ContainerState.ADDNEW || CurrentRowState == ContainerState.UPDATE)
+            if (CurrentRowState == ContainerState.Add || CurrentRowState == ContainerState.Modify)
             {
                 MessageBoxHelper.MessageBoxWarning("12051", "数据发生变化，请保存！");
                 workFlowBar.NeedContinue = false;
@@ -140,12 +140,12 @@ namespace QUADEDOR.SAL.BRADALOR
             CommonButtons
                 = new ToolButton[] 
                   {
-                      ToolButton.New,
+                      ToolButton.Add,
                       ToolButton.Delete,
-                      ToolButton.Exit,
+                      ToolButton.Close,
                       ToolButton.SubDelete,
                       ToolButton.Save,
-                      ToolButton.Query
+                      ToolButton.Refresh
                   };
 
             SelfDefineButtons = new string[][] 
@@ -158,17 +158,17 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.New:
+                case ToolButton.Add:
                     AddClick();
                     break;
                 case ToolButton.Save:
                     // Header changes take priority over line changes. When both are pending, only
                     // the header is saved on this click.
-                    if (CurrentRowState == ContainerState.ADDNEW || CurrentRowState == ContainerState.UPDATE)
+                    if (CurrentRowState == ContainerState.Add || CurrentRowState == ContainerState.Modify)
                     {
                         return SaveMaster();
                     }
-                    else if (SlaveryRowState == ContainerState.UPDATE || SlaveryRowState == ContainerState.ADDNEW)
+                    else if (SlaveryRowState == ContainerState.Modify || SlaveryRowState == ContainerState.Add)
                     {
                         return SaveDetailList();
                     }
@@ -186,7 +186,7 @@ namespace QUADEDOR.SAL.BRADALOR
                         case 91://AddProductXC为新增物料
                             if (tabControl1.SelectedIndex == 1 && cobVFinishState.ControlValueString == "00")
                             {
-                                if (CurrentRowState == ContainerState.ADDNEW || CurrentRowState == ContainerState.UPDATE)
+                                if (CurrentRowState == ContainerState.Add || CurrentRowState == ContainerState.Modify)
                                 {
                                     MessageBoxHelper.MessageBoxWarning("12051", "数据发生变化，请保存！");
                                     return false;
@@ -211,7 +211,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNWHID.UserBeforeDoubleClick += new TipControlEventHanlder1(qsNWHID_UserBeforeDoubleClick);
             #region 绑定数据
             //登陆用户的组织机构
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Sale)
+            if (RunTimeInformation.BusinessOrganization.ToString() == "Sale")
             {
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("A10");
                 if (personorgList.Count > 0)
@@ -233,7 +233,7 @@ namespace QUADEDOR.SAL.BRADALOR
             }
             // Business-organisation users take their org from "B10". That org is also fixed as the
             // customer, which is why AddClick locks qsNReqUnit for them.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Business)
+            if (RunTimeInformation.BusinessOrganization.ToString() == "Business")
             {
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B10");
                 if (personorgList.Count > 0)
@@ -251,7 +251,7 @@ namespace QUADEDOR.SAL.BRADALOR
 
             // The default search range runs from the first day of the current month to today. For
             // example, on the 17th the range is the 1st through the 17th.
-            DateTime queryDateStart = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthFirstDay);
+            DateTime queryDateStart = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
             DateTime queryDateEnd = GlobalClass.GetSysDate();
             this.tdcDate.SetDefaultValue(queryDateStart, queryDateEnd);
 
@@ -289,7 +289,7 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             // Customer and warehouse lists depend on the factory, so changing the factory clears
             // both. Business users keep the customer, since it is their own org.
-            if (RunTimeInformation.BusinessOrganization != BusinessOrganization.Business)
+            if (RunTimeInformation.BusinessOrganization.ToString() != "Business")
             {
                 qsNReqUnit.ControlValue = new string[] { "", "", "" };
                 qsNWHID.ControlValue = new string[] { "", "", "" };
@@ -406,17 +406,17 @@ namespace QUADEDOR.SAL.BRADALOR
                 //主表状态
                 if (dgvChildMaintain.RowCount > 0)
                 {
-                    this.qsNReqUnit.EditMode = ControlEditMode.DisplayOnly;
-                    this.cobVMoveType.EditMode = ControlEditMode.DisplayOnly;
-                    this.qsNWHID.EditMode = ControlEditMode.DisplayOnly;
+                    this.qsNReqUnit.EditMode = ControlEditMode.NoEdit;
+                    this.cobVMoveType.EditMode = ControlEditMode.NoEdit;
+                    this.qsNWHID.EditMode = ControlEditMode.NoEdit;
                 }
                 else
                 {
-                    this.qsNReqUnit.EditMode = ControlEditMode.CanAll;
-                    this.cobVMoveType.EditMode = ControlEditMode.CanAll;
-                    this.qsNWHID.EditMode = ControlEditMode.CanAll;
+                    this.qsNReqUnit.EditMode = ControlEditMode.AnyEdit;
+                    this.cobVMoveType.EditMode = ControlEditMode.AnyEdit;
+                    this.qsNWHID.EditMode = ControlEditMode.AnyEdit;
                 }
-                this.txtVRemark.EditMode = ControlEditMode.CanAll;
+                this.txtVRemark.EditMode = ControlEditMode.AnyEdit;
 
                 //子表不为空的话操作也没变，只是多几行数据而已
                 ChangeToolStripButtonEnabled("AddProductXC", true);
@@ -424,10 +424,10 @@ namespace QUADEDOR.SAL.BRADALOR
             else
             {
                 //主表状态
-                this.qsNReqUnit.EditMode = ControlEditMode.DisplayOnly;
-                this.cobVMoveType.EditMode = ControlEditMode.DisplayOnly;
-                this.qsNWHID.EditMode = ControlEditMode.DisplayOnly;
-                this.txtVRemark.EditMode = ControlEditMode.DisplayOnly;
+                this.qsNReqUnit.EditMode = ControlEditMode.NoEdit;
+                this.cobVMoveType.EditMode = ControlEditMode.NoEdit;
+                this.qsNWHID.EditMode = ControlEditMode.NoEdit;
+                this.txtVRemark.EditMode = ControlEditMode.NoEdit;
                 //子表状态
                 //不管子表啥状态，只要主表状态不是录入，都不能做任何操作
                 ChangeToolStripButtonEnabled("AddProductXC", false);
@@ -462,7 +462,7 @@ namespace QUADEDOR.SAL.BRADALOR
         private bool Search()
         {
             bool isOK = true;
-            using (RequisitionSVC_BRADALORProxy.RequisitionSVC_BRADALORClient client = ProxyInstance.GetRequisitionSVC_BRADALORClient())
+            using (QUADEDOR.Proxy.BRADALOR.RequisitionSVC_BRADALORProxy.RequisitionSVC_BRADALORClient client = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetRequisitionSVC_BRADALORClient())
             {
                 try
                 {
@@ -515,7 +515,7 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             //子表的DataGridView的数据源
             BindingList<RequisitionDetailDC> bindingListSub = new BindingList<RequisitionDetailDC>();
-            using (RequisitionSVC_BRADALORClient client = ProxyInstance.GetRequisitionSVC_BRADALORClient())
+            using (RequisitionSVC_BRADALORClient client = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetRequisitionSVC_BRADALORClient())
             {
                 try
                 {
@@ -544,7 +544,7 @@ namespace QUADEDOR.SAL.BRADALOR
         {
 
             //登陆用户的组织机构
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Sale)
+            if (RunTimeInformation.BusinessOrganization.ToString() == "Sale")
             {
                 //添加销售总部                
                 this.cobNSaleOffice.BindingSource("26588", new string[] { RunTimeInformation.Language, personorgdcforsale.NOrgID.ToString() }, "vtext", "nfathinstid");
@@ -552,7 +552,7 @@ namespace QUADEDOR.SAL.BRADALOR
 
 
             }
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Business)
+            if (RunTimeInformation.BusinessOrganization.ToString() == "Business")
             {
                 this.cobNSaleOffice.BindingSource("26554", new string[] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString(), personorgdcforsale.NOrgID.ToString() }, "vtext", "nhqid");
                 qsNReqUnit.ControlValue = new string[] { personorgdcforsale.NOrgID.ToString(), personorgdcforsale.VOrgName, personorgdcforsale.VOrgCode };
@@ -579,13 +579,13 @@ namespace QUADEDOR.SAL.BRADALOR
             SetControlState();
             // Set after SetControlState, this overrides its customer edit mode: Business users can
             // never change the customer, and others always can.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Business)
+            if (RunTimeInformation.BusinessOrganization.ToString() == "Business")
             {
-                qsNReqUnit.EditMode = ControlEditMode.DisplayOnly;
+                qsNReqUnit.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
-                qsNReqUnit.EditMode = ControlEditMode.CanAll;
+                qsNReqUnit.EditMode = ControlEditMode.AnyEdit;
             }
         }
         /// <summary>
@@ -618,7 +618,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 if (ui.ShowDialog() == DialogResult.OK)
                 {
                     BindingList<RequisitionDetailDC> dcList = ui.Details;
-                    using (RequisitionSVC_BRADALORClient client = ProxyInstance.GetRequisitionSVC_BRADALORClient())
+                    using (RequisitionSVC_BRADALORClient client = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetRequisitionSVC_BRADALORClient())
                     {
                         try
                         {
@@ -647,7 +647,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 if (ui.ShowDialog() == DialogResult.OK)
                 {
                     BindingList<RequisitionDetailDC> dcList = ui.Details; //ui查询出来的产品明细
-                    using (RequisitionSVC_BRADALORClient client = ProxyInstance.GetRequisitionSVC_BRADALORClient())
+                    using (RequisitionSVC_BRADALORClient client = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetRequisitionSVC_BRADALORClient())
                     {
                         try
                         {
@@ -685,7 +685,7 @@ namespace QUADEDOR.SAL.BRADALOR
         private bool SaveMaster()
         {
             bool isOk = true;
-            using (RequisitionSVC_BRADALORClient client = ProxyInstance.GetRequisitionSVC_BRADALORClient())
+            using (RequisitionSVC_BRADALORClient client = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetRequisitionSVC_BRADALORClient())
             {
                 try
                 {
@@ -723,7 +723,7 @@ namespace QUADEDOR.SAL.BRADALOR
             // still counts as success.
             dcList = GetChildModifiedRows2<RequisitionDetailDC>();
             string moveType = cobVMoveType.ControlValueString;
-            using (RequisitionSVC_BRADALORClient client = ProxyInstance.GetRequisitionSVC_BRADALORClient())
+            using (RequisitionSVC_BRADALORClient client = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetRequisitionSVC_BRADALORClient())
             {
                 try
                 {
@@ -770,7 +770,7 @@ namespace QUADEDOR.SAL.BRADALOR
             // call is made.
             if (mdc.VFinishState == "00")
             {
-                using (RequisitionSVC_BRADALORClient client = ProxyInstance.GetRequisitionSVC_BRADALORClient())
+                using (RequisitionSVC_BRADALORClient client = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetRequisitionSVC_BRADALORClient())
                 {
                     try
                     {
@@ -824,7 +824,7 @@ namespace QUADEDOR.SAL.BRADALOR
             {
                 return false;
             }
-            using (RequisitionSVC_BRADALORClient client = ProxyInstance.GetRequisitionSVC_BRADALORClient())
+            using (RequisitionSVC_BRADALORClient client = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetRequisitionSVC_BRADALORClient())
             {
                 try
                 {

@@ -91,7 +91,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVIN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVIN.ControlLabel = "原交货单号";
             this.txtVIN.DisplayOnly = false;
-            this.txtVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVIN.ErroCode = 0;
             this.txtVIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVIN.LabelWidth = 75;

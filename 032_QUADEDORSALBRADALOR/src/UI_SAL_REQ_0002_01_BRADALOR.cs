@@ -13,6 +13,7 @@ using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.BRADALOR.RequisitionSVC_BRADALORProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SAL.BRADALOR
 {
@@ -27,7 +28,7 @@ namespace QUADEDOR.SAL.BRADALOR
         //交货单可以冲销的天数
         double nDays = 0;
         
-        private LoginKey loginKey = new LoginKey();
+        private QUADEDOR.Proxy.BRADALOR.RequisitionSVC_BRADALORProxy.LoginKey loginKey = new QUADEDOR.Proxy.BRADALOR.RequisitionSVC_BRADALORProxy.LoginKey();
 		private BindingList<RequisitionDetailDC> details = new BindingList<RequisitionDetailDC>();
 		public BindingList<RequisitionDetailDC> Details
 		{
@@ -68,7 +69,7 @@ namespace QUADEDOR.SAL.BRADALOR
 
         private void UI_SAL_REQ_0002_01_BRADALOR_Load(object sender, EventArgs e)
         {
-            this.loginKey = GetLoginKey<LoginKey>();
+            this.loginKey = GetLoginKey<QUADEDOR.Proxy.BRADALOR.RequisitionSVC_BRADALORProxy.LoginKey>();
 
             double.TryParse(GlobalClass.GetParameter("OFFSETLIMITDAYS"), out nDays);
             // Default search window ends today and starts nDays earlier, e.g. 7 days back from
@@ -85,7 +86,7 @@ namespace QUADEDOR.SAL.BRADALOR
         /// </summary>
         protected override void GetButtons()
 		{
-			this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Exit};
+			this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Close};
 			this.SelfDefineButtons = new string[][]{
                 new string[] { "Confirm"},
                 new string[] { "ImportEngineNO"}
@@ -272,7 +273,7 @@ namespace QUADEDOR.SAL.BRADALOR
                             RunTimeInformation.CompanyId.ToString(),
                             RunTimeInformation.Language
 			            };
-                    DataSet ds = client.GetQueryResultsByQueryID(21456332m, queryParams, loginKey);
+                    DataSet ds = client.GetQueryResultsByQueryID(21456332m, queryParams, GetLoginKey<QUADEDOR.Proxy.QueryTemplate.LoginKey>());
                     if (ds.Tables.Count != 0)
                     {
                         // Search results start unticked; the user picks which rows to reverse.
@@ -362,7 +363,7 @@ namespace QUADEDOR.SAL.BRADALOR
 			            	RunTimeInformation.CompanyId.ToString(),
                             RunTimeInformation.Language
 			            };
-                    DataSet ds = client.GetQueryResultsByQueryID(21456331m, queryParams, loginKey);
+                    DataSet ds = client.GetQueryResultsByQueryID(21456331m, queryParams, GetLoginKey<QUADEDOR.Proxy.QueryTemplate.LoginKey>());
                     // Table 1 holds one flag row; "0" means the file passed and all rows come
                     // pre-ticked, otherwise the result layout is shown with the selection column
                     // hidden.

@@ -176,7 +176,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.numID.ControlLabel = "ID";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -198,7 +198,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.numID.TabIndex = 0;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // txtVReqNO
@@ -210,7 +210,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVReqNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVReqNO.ControlLabel = "单据编号";
             this.txtVReqNO.DisplayOnly = false;
-            this.txtVReqNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVReqNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVReqNO.ErroCode = 0;
             this.txtVReqNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVReqNO.LabelWidth = 100;
@@ -241,7 +241,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVFinishState.ControlLabel = "单据状态";
             this.cobVFinishState.DisplayOnly = false;
             this.cobVFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFinishState.ErroCode = 0;
             this.cobVFinishState.LabelWidth = 100;
             this.cobVFinishState.LanguageColumn = "";
@@ -254,7 +254,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVFinishState.Size = new System.Drawing.Size(232, 27);
             this.cobVFinishState.TabIndex = 2;
             this.cobVFinishState.TabStop = false;
-            this.cobVFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.cobVFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVMoveType
             // 
@@ -268,7 +268,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVMoveType.ControlLabel = "*单据类型";
             this.cobVMoveType.DisplayOnly = false;
             this.cobVMoveType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVMoveType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.cobVMoveType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVMoveType.ErroCode = 0;
             this.cobVMoveType.LabelWidth = 100;
             this.cobVMoveType.LanguageColumn = "";
@@ -280,7 +280,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVMoveType.SelectedIndex = -1;
             this.cobVMoveType.Size = new System.Drawing.Size(232, 27);
             this.cobVMoveType.TabIndex = 3;
-            this.cobVMoveType.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.cobVMoveType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVSaleArea
             // 
@@ -294,7 +294,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVSaleArea.ControlLabel = "销售域";
             this.cobVSaleArea.DisplayOnly = false;
             this.cobVSaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.cobVSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVSaleArea.ErroCode = 0;
             this.cobVSaleArea.LabelWidth = 100;
             this.cobVSaleArea.LanguageColumn = "";
@@ -306,7 +306,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVSaleArea.SelectedIndex = -1;
             this.cobVSaleArea.Size = new System.Drawing.Size(232, 27);
             this.cobVSaleArea.TabIndex = 5;
-            this.cobVSaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.cobVSaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobVSaleArea.Visible = false;
             // 
             // cobVPickUpType
@@ -321,7 +321,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVPickUpType.ControlLabel = "提货方式";
             this.cobVPickUpType.DisplayOnly = false;
             this.cobVPickUpType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVPickUpType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.cobVPickUpType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVPickUpType.ErroCode = 0;
             this.cobVPickUpType.LabelWidth = 100;
             this.cobVPickUpType.LanguageColumn = "";
@@ -334,7 +334,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVPickUpType.Size = new System.Drawing.Size(232, 27);
             this.cobVPickUpType.TabIndex = 7;
             this.cobVPickUpType.TabStop = false;
-            this.cobVPickUpType.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.cobVPickUpType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobVPickUpType.Visible = false;
             // 
             // qsNOperator
@@ -346,7 +346,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNOperator.ControlDataCol = "NOperator|VOperatorName|VOperatorCode";
             this.qsNOperator.ControlLabel = "操作员";
             this.qsNOperator.DisplayOnly = false;
-            this.qsNOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.qsNOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOperator.ErroCode = 0;
             this.qsNOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOperator.IsShowError = true;
@@ -363,7 +363,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNOperator.SubordinateLength = 163;
             this.qsNOperator.TabIndex = 8;
             this.qsNOperator.TabStop = false;
-            this.qsNOperator.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.qsNOperator.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDOperateTime
             // 
@@ -373,7 +373,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDOperateTime.ControlDataCol = "DOperateTime";
             this.dtcDOperateTime.ControlLabel = "操作日期";
             this.dtcDOperateTime.DisplayOnly = false;
-            this.dtcDOperateTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtcDOperateTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOperateTime.ErroCode = 0;
             this.dtcDOperateTime.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOperateTime.LabelWidth = 100;
@@ -387,7 +387,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDOperateTime.Size = new System.Drawing.Size(232, 27);
             this.dtcDOperateTime.TabIndex = 9;
             this.dtcDOperateTime.TabStop = false;
-            this.dtcDOperateTime.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDOperateTime.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVRemark
             // 
@@ -398,7 +398,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRemark.ControlLabel = "备注";
             this.txtVRemark.DisplayOnly = false;
-            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVRemark.ErroCode = 0;
             this.txtVRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRemark.LabelWidth = 100;
@@ -428,7 +428,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobNSaleOffice.ControlLabel = "销售总部";
             this.cobNSaleOffice.DisplayOnly = false;
             this.cobNSaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.cobNSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobNSaleOffice.ErroCode = 0;
             this.cobNSaleOffice.LabelWidth = 100;
             this.cobNSaleOffice.LanguageColumn = "";
@@ -441,7 +441,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobNSaleOffice.Size = new System.Drawing.Size(232, 27);
             this.cobNSaleOffice.TabIndex = 11;
             this.cobNSaleOffice.TabStop = false;
-            this.cobNSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.cobNSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDTstamp
             // 
@@ -451,7 +451,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDTstamp.ControlDataCol = "DTstamp";
             this.dtcDTstamp.ControlLabel = "DTstamp";
             this.dtcDTstamp.DisplayOnly = false;
-            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDTstamp.ErroCode = 0;
             this.dtcDTstamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTstamp.LabelWidth = 100;
@@ -464,7 +464,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDTstamp.ShowUpDown = false;
             this.dtcDTstamp.Size = new System.Drawing.Size(232, 27);
             this.dtcDTstamp.TabIndex = 12;
-            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTstamp.Visible = false;
             // 
             // cobNSaleOfficeS
@@ -479,7 +479,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobNSaleOfficeS.ControlLabel = "销售总部";
             this.cobNSaleOfficeS.DisplayOnly = false;
             this.cobNSaleOfficeS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSaleOfficeS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.cobNSaleOfficeS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobNSaleOfficeS.ErroCode = 0;
             this.cobNSaleOfficeS.LabelWidth = 100;
             this.cobNSaleOfficeS.LanguageColumn = "";
@@ -492,7 +492,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobNSaleOfficeS.Size = new System.Drawing.Size(232, 27);
             this.cobNSaleOfficeS.TabIndex = 1;
             this.cobNSaleOfficeS.TabStop = false;
-            this.cobNSaleOfficeS.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.cobNSaleOfficeS.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVSaleAreaS
             // 
@@ -506,7 +506,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVSaleAreaS.ControlLabel = "销售域";
             this.cobVSaleAreaS.DisplayOnly = false;
             this.cobVSaleAreaS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSaleAreaS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.cobVSaleAreaS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVSaleAreaS.ErroCode = 0;
             this.cobVSaleAreaS.LabelWidth = 100;
             this.cobVSaleAreaS.LanguageColumn = "";
@@ -518,7 +518,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVSaleAreaS.SelectedIndex = -1;
             this.cobVSaleAreaS.Size = new System.Drawing.Size(162, 27);
             this.cobVSaleAreaS.TabIndex = 2;
-            this.cobVSaleAreaS.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.cobVSaleAreaS.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobVSaleAreaS.Visible = false;
             // 
             // cobVMoveTypeS
@@ -533,7 +533,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVMoveTypeS.ControlLabel = "单据类型";
             this.cobVMoveTypeS.DisplayOnly = false;
             this.cobVMoveTypeS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVMoveTypeS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.cobVMoveTypeS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVMoveTypeS.ErroCode = 0;
             this.cobVMoveTypeS.LabelWidth = 100;
             this.cobVMoveTypeS.LanguageColumn = "";
@@ -545,7 +545,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVMoveTypeS.SelectedIndex = -1;
             this.cobVMoveTypeS.Size = new System.Drawing.Size(232, 27);
             this.cobVMoveTypeS.TabIndex = 3;
-            this.cobVMoveTypeS.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.cobVMoveTypeS.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVReqNOS
             // 
@@ -556,7 +556,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVReqNOS.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVReqNOS.ControlLabel = "单据编号";
             this.txtVReqNOS.DisplayOnly = false;
-            this.txtVReqNOS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.txtVReqNOS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVReqNOS.ErroCode = 0;
             this.txtVReqNOS.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVReqNOS.LabelWidth = 80;
@@ -586,7 +586,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVMoveType1.ControlLabel = "单据类型1";
             this.cobVMoveType1.DisplayOnly = false;
             this.cobVMoveType1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVMoveType1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.cobVMoveType1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVMoveType1.ErroCode = 0;
             this.cobVMoveType1.LabelWidth = 60;
             this.cobVMoveType1.LanguageColumn = "";
@@ -598,7 +598,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVMoveType1.SelectedIndex = -1;
             this.cobVMoveType1.Size = new System.Drawing.Size(123, 27);
             this.cobVMoveType1.TabIndex = 13;
-            this.cobVMoveType1.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.cobVMoveType1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobVMoveType1.Visible = false;
             // 
             // cobVMoveType2
@@ -613,7 +613,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVMoveType2.ControlLabel = "单据类型2";
             this.cobVMoveType2.DisplayOnly = false;
             this.cobVMoveType2.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVMoveType2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.cobVMoveType2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVMoveType2.ErroCode = 0;
             this.cobVMoveType2.LabelWidth = 60;
             this.cobVMoveType2.LanguageColumn = "";
@@ -625,7 +625,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVMoveType2.SelectedIndex = -1;
             this.cobVMoveType2.Size = new System.Drawing.Size(123, 27);
             this.cobVMoveType2.TabIndex = 14;
-            this.cobVMoveType2.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.cobVMoveType2.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobVMoveType2.Visible = false;
             // 
             // qsNReqUnit
@@ -637,7 +637,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNReqUnit.ControlDataCol = "NReqUnit|VReqUnitName|VReqUnit";
             this.qsNReqUnit.ControlLabel = "*客户";
             this.qsNReqUnit.DisplayOnly = false;
-            this.qsNReqUnit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.qsNReqUnit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNReqUnit.ErroCode = 0;
             this.qsNReqUnit.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNReqUnit.IsShowError = true;
@@ -653,7 +653,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNReqUnit.Size = new System.Drawing.Size(369, 27);
             this.qsNReqUnit.SubordinateLength = 163;
             this.qsNReqUnit.TabIndex = 15;
-            this.qsNReqUnit.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.qsNReqUnit.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNDealerId
             // 
@@ -664,7 +664,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNDealerId.ControlDataCol = "NDealerId|VDeptName|VDeptCode";
             this.qsNDealerId.ControlLabel = "*入库仓库";
             this.qsNDealerId.DisplayOnly = false;
-            this.qsNDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.qsNDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNDealerId.ErroCode = 0;
             this.qsNDealerId.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDealerId.IsShowError = true;
@@ -680,7 +680,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNDealerId.Size = new System.Drawing.Size(369, 27);
             this.qsNDealerId.SubordinateLength = 163;
             this.qsNDealerId.TabIndex = 16;
-            this.qsNDealerId.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.qsNDealerId.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVFinishStateS
             // 
@@ -694,7 +694,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVFinishStateS.ControlLabel = "单据状态";
             this.cobVFinishStateS.DisplayOnly = false;
             this.cobVFinishStateS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinishStateS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.cobVFinishStateS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVFinishStateS.ErroCode = 0;
             this.cobVFinishStateS.LabelWidth = 80;
             this.cobVFinishStateS.LanguageColumn = "";
@@ -706,7 +706,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVFinishStateS.SelectedIndex = -1;
             this.cobVFinishStateS.Size = new System.Drawing.Size(176, 27);
             this.cobVFinishStateS.TabIndex = 9;
-            this.cobVFinishStateS.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.cobVFinishStateS.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tdcDate
             // 
@@ -736,7 +736,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobFACTORYTYPE.ControlLabel = "*生产厂";
             this.cobFACTORYTYPE.DisplayOnly = false;
             this.cobFACTORYTYPE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobFACTORYTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.cobFACTORYTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobFACTORYTYPE.ErroCode = 0;
             this.cobFACTORYTYPE.LabelWidth = 60;
             this.cobFACTORYTYPE.LanguageColumn = "";
@@ -748,7 +748,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobFACTORYTYPE.SelectedIndex = -1;
             this.cobFACTORYTYPE.Size = new System.Drawing.Size(160, 27);
             this.cobFACTORYTYPE.TabIndex = 2;
-            this.cobFACTORYTYPE.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.cobFACTORYTYPE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_REQ_0002_BRADALOR
             // 

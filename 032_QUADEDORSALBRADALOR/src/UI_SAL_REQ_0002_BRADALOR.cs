@@ -54,8 +54,8 @@ namespace QUADEDOR.SAL.BRADALOR
             //初始化工作流权限
             workFlowBar.WKInit(loginKey.Transcode, RunTimeInformation.Userid,
                 "SALB040C","DDR", null);
-            workFlowBar.BeforeToolBarButtonClick += new WorkFlowToolBar.BeforeToolBarButtonClickEventHander(workFlowBar_BeforeToolBarButtonClick);
-            workFlowBar.AfterToolBarButtonClick += new WorkFlowToolBar.AfterToolBarButtonClickEventHander(workFlowBar_AfterToolBarButtonClick);
+            workFlowBar.BeforeToolBarButtonClick += new SOLRIFEN.UI.WorkFLow.WorkFlowToolBar.BeforeToolBarButtonClickEventHander(workFlowBar_BeforeToolBarButtonClick);
+            workFlowBar.AfterToolBarButtonClick += new SOLRIFEN.UI.WorkFLow.WorkFlowToolBar.AfterToolBarButtonClickEventHander(workFlowBar_AfterToolBarButtonClick);
         }
 
         #endregion
@@ -69,7 +69,7 @@ namespace QUADEDOR.SAL.BRADALOR
         void workFlowBar_AfterToolBarButtonClick(object sender, ToolStripItemClickedEventArgs e)
         {
             //更新状态
-            using (RequisitionSVC_BRADALORClient client = ProxyInstance.GetRequisitionSVC_BRADALORClient())
+            using (RequisitionSVC_BRADALORClient client = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetRequisitionSVC_BRADALORClient())
             {
                 try
                 {
@@ -96,7 +96,7 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             // A header that is new or being edited must be saved first; setting NeedContinue to
             // false stops the workflow action before anything reaches the server.
-            if (CurrentRowState == ContainerState.Editing || CurrentRowState == ContainerState.New)
+            if (CurrentRowState == ContainerState.Modify || CurrentRowState == ContainerState.Add)
             {
                 MessageBoxHelper.MessageBoxWarning("12051", "数据发生变化，请保存！");
                 workFlowBar.NeedContinue = false;
@@ -123,7 +123,7 @@ namespace QUADEDOR.SAL.BRADALOR
         protected override void GetButtons()
         {
             //添加按钮
-            this.CommonButtons = new ToolButton[] { ToolButton.buttonAdd, ToolButton.buttonDelete, ToolButton.buttonSubAdd, ToolButton.buttonSubDelete, ToolButton.buttonSave,ToolButton.buttonPrint };
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Delete, ToolButton.SubAdd, ToolButton.SubDelete, ToolButton.Save,ToolButton.Print };
             //自定义按钮
             this.SelfDefineButtons = new string[][] { 
                  new string[]{"AddProductXC"}
@@ -135,35 +135,35 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonAdd:
+                case ToolButton.Add:
                     AddClick();
                     break;
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     // Save goes to the header when the header is new or edited, otherwise to the
                     // detail lines; a header edit always takes priority, and with neither pending
                     // nothing is saved and true is returned.
-                    if (CurrentRowState == ContainerState.New || CurrentRowState == ContainerState.Editing)
+                    if (CurrentRowState == ContainerState.Add || CurrentRowState == ContainerState.Modify)
                     {
                         return SaveMaster();
                     }
-                    else if (SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.New || SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.Editing)
+                    else if (SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.Add || SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.Modify)
                     {
                         return SaveDetailList();
                     }
                     break;
-                case ToolButton.buttonDelete:
+                case ToolButton.Delete:
                     // Delete and detail delete return their own result, so a failed delete reports
                     // false to the base form.
                     return DeleteClick();
-                case ToolButton.buttonSubDelete:
+                case ToolButton.SubDelete:
                     return SubDeleteClick();
-                case ToolButton.buttonRefresh:
+                case ToolButton.Refresh:
                     break;
-                case ToolButton.buttonFilter:
+                case ToolButton.Filter:
                     break;
-                case ToolButton.buttonPrint:
+                case ToolButton.Print:
                     break;
-                case ToolButton.buttonSubAdd:
+                case ToolButton.SubAdd:
                     break;
                 default:
                     // This branch runs only for item index 91, only while the maintain tab (index
@@ -173,7 +173,7 @@ namespace QUADEDOR.SAL.BRADALOR
                     {
                         // An unsaved header blocks adding detail, because the detail save needs
                         // the header ID that only a saved header has.
-                        if (CurrentRowState == ContainerState.Editing || CurrentRowState == ContainerState.New)
+                        if (CurrentRowState == ContainerState.Modify || CurrentRowState == ContainerState.Add)
                         {
                             MessageBoxHelper.MessageBoxWarning("12051", "数据发生变化，请保存！");
                             return false;
@@ -265,7 +265,7 @@ namespace QUADEDOR.SAL.BRADALOR
 
             // Organisation-dependent setup: DSC users take their sales organisation from the "A10"
             // list, falling back to "C10"; NMC users take it from "B10".
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.DSC)
+            if (RunTimeInformation.BusinessOrganization.ToString() == "DSC")
             {
                 //查询出必要的权限组织
                 //销售
@@ -309,7 +309,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 
             }
 
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.NMC)
+            if (RunTimeInformation.BusinessOrganization.ToString() == "NMC")
             {
                 //查询出必要的权限组织
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B10");
@@ -383,14 +383,14 @@ namespace QUADEDOR.SAL.BRADALOR
             BindingList<RequisitionDetailDC> childList = new BindingList<RequisitionDetailDC>();
             SetDataSourceToChildBrowse(ChildGridDOCode, childList);
             //此单据不能修改
-            ChangeToolStripButtonVisible(ToolButton.buttonSave, false);
+            ChangeToolStripButtonVisible(ToolButton.Save, false);
         }
 
         bool cobFACTORYTYPE_ComboxSelectChange(object sender, EventArgs e)
         {
             // For any organisation other than NMC, changing the factory clears customer and
             // warehouse, since both lookups are filtered by factory; NMC keeps its fixed customer.
-            if (RunTimeInformation.BusinessOrganization != BusinessOrganization.NMC)
+            if (RunTimeInformation.BusinessOrganization.ToString() != "NMC")
             {
                 //清空客户和入库仓库
                 //清空当前值
@@ -416,14 +416,14 @@ namespace QUADEDOR.SAL.BRADALOR
             {
                 this.ShowWorkFlowBar = false;
                 //保存按钮不可见
-                ChangeToolStripButtonVisible(ToolButton.buttonSave, false);
+                ChangeToolStripButtonVisible(ToolButton.Save, false);
                 ChangeToolStripButtonEnabled("AddProductXC", true);
             }
             else
             {
                 this.ShowWorkFlowBar = true;
                 //保存按钮可见
-                ChangeToolStripButtonVisible(ToolButton.buttonSave, true);
+                ChangeToolStripButtonVisible(ToolButton.Save, true);
                 RequisitionDC dc = GetSingleDC<RequisitionDC>();
                 // Adding a detail line is enabled only for documents in status "00".
                 if (dc.VFinishState == "00")
@@ -453,25 +453,25 @@ namespace QUADEDOR.SAL.BRADALOR
             {
                 if (dgvChildMaintain.RowCount > 0)
                 {
-                    qsNReqUnit.EditMode = ControlEditMode.Browse;
-                    cobVMoveType.EditMode = ControlEditMode.Browse;
-                    qsNDealerId.EditMode = ControlEditMode.Browse;
+                    qsNReqUnit.EditMode = ControlEditMode.NoEdit;
+                    cobVMoveType.EditMode = ControlEditMode.NoEdit;
+                    qsNDealerId.EditMode = ControlEditMode.NoEdit;
                 }
                 else
                 {
-                    qsNReqUnit.EditMode = ControlEditMode.New;
-                    cobVMoveType.EditMode = ControlEditMode.New;
-                    qsNDealerId.EditMode = ControlEditMode.New;
+                    qsNReqUnit.EditMode = ControlEditMode.NewEdit;
+                    cobVMoveType.EditMode = ControlEditMode.NewEdit;
+                    qsNDealerId.EditMode = ControlEditMode.NewEdit;
                 }
-                txtVRemark.EditMode = ControlEditMode.New;
+                txtVRemark.EditMode = ControlEditMode.NewEdit;
                 ChangeToolStripButtonEnabled("AddProductXC", true);
             }
             else
             {
-                qsNReqUnit.EditMode = ControlEditMode.Browse;
-                cobVMoveType.EditMode = ControlEditMode.Browse;
-                qsNDealerId.EditMode = ControlEditMode.Browse;
-                txtVRemark.EditMode = ControlEditMode.Browse;
+                qsNReqUnit.EditMode = ControlEditMode.NoEdit;
+                cobVMoveType.EditMode = ControlEditMode.NoEdit;
+                qsNDealerId.EditMode = ControlEditMode.NoEdit;
+                txtVRemark.EditMode = ControlEditMode.NoEdit;
                 ChangeToolStripButtonEnabled("AddProductXC", false);
             }
         }
@@ -497,7 +497,7 @@ namespace QUADEDOR.SAL.BRADALOR
         private bool Search()
         {
             bool result = true;
-            using (RequisitionSVC_BRADALORClient client = ProxyInstance.GetRequisitionSVC_BRADALORClient())
+            using (RequisitionSVC_BRADALORClient client = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetRequisitionSVC_BRADALORClient())
             {
                 try
                 {
@@ -543,7 +543,7 @@ namespace QUADEDOR.SAL.BRADALOR
         private BindingList<RequisitionDetailDC> SearchDetail(decimal masterID)
         {
             BindingList<RequisitionDetailDC> list = new BindingList<RequisitionDetailDC>();
-            using (RequisitionSVC_BRADALORClient client = ProxyInstance.GetRequisitionSVC_BRADALORClient())
+            using (RequisitionSVC_BRADALORClient client = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetRequisitionSVC_BRADALORClient())
             {
                 try
                 {
@@ -571,7 +571,7 @@ namespace QUADEDOR.SAL.BRADALOR
         private void AddClick()
         {
             //使用VSM权限查询
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.DSC)
+            if (RunTimeInformation.BusinessOrganization.ToString() == "DSC")
             {
                 //公司
                 cobNSaleOffice.BindingSource(
@@ -583,10 +583,10 @@ namespace QUADEDOR.SAL.BRADALOR
                 qsNReqUnit.BindingSource("103812",
                     new string[] { RunTimeInformation.CompanyId.ToString(),
                         RunTimeInformation.Language}, "NREQUNIT", "VReqUnitName", "VReqUnit");
-                qsNReqUnit.EditMode = ControlEditMode.New;
+                qsNReqUnit.EditMode = ControlEditMode.NewEdit;
             }
            
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.NMC)
+            if (RunTimeInformation.BusinessOrganization.ToString() == "NMC")
             {
                 //公司
                 cobNSaleOffice.BindingSource(
@@ -601,7 +601,7 @@ namespace QUADEDOR.SAL.BRADALOR
                     new string[] { personorgdcforsale.NOrgID.ToString(), personorgdcforsale.VOrgName, personorgdcforsale.VOrgCode };
 
                 // For NMC the customer is fixed and read-only.
-                qsNReqUnit.EditMode = ControlEditMode.Browse;
+                qsNReqUnit.EditMode = ControlEditMode.NoEdit;
             }
             cobVMoveType.FilterControlValue = new string[] { "WITHDRAWALBRETAIL2" };
             cobVMoveType.BindingSource("5745", new string[] { 
@@ -649,7 +649,7 @@ namespace QUADEDOR.SAL.BRADALOR
             {
 
                 BindingList<RequisitionDetailDC> dcList = frm.Details;
-                using (RequisitionSVC_BRADALORClient client = ProxyInstance.GetRequisitionSVC_BRADALORClient())
+                using (RequisitionSVC_BRADALORClient client = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetRequisitionSVC_BRADALORClient())
                 {
                     //执行方法
                     try
@@ -685,7 +685,7 @@ namespace QUADEDOR.SAL.BRADALOR
         private bool SaveMaster()
         {
             bool result = true;
-            using (RequisitionSVC_BRADALORClient client = ProxyInstance.GetRequisitionSVC_BRADALORClient())
+            using (RequisitionSVC_BRADALORClient client = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetRequisitionSVC_BRADALORClient())
             {
                 try
                 {
@@ -720,7 +720,7 @@ namespace QUADEDOR.SAL.BRADALOR
             BindingList<RequisitionDetailDC> list = new BindingList<RequisitionDetailDC>();
             list = GetChildModifiedRows2<RequisitionDetailDC>();
             string beginMoveType = cobVMoveType.ControlValueString;
-            using (RequisitionSVC_BRADALORClient client = ProxyInstance.GetRequisitionSVC_BRADALORClient())
+            using (RequisitionSVC_BRADALORClient client = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetRequisitionSVC_BRADALORClient())
             {
                 try
                 {
@@ -764,7 +764,7 @@ namespace QUADEDOR.SAL.BRADALOR
             //得到单据状态
             if (dc.VFinishState == "00")
             {
-                using (RequisitionSVC_BRADALORClient client = ProxyInstance.GetRequisitionSVC_BRADALORClient())
+                using (RequisitionSVC_BRADALORClient client = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetRequisitionSVC_BRADALORClient())
                 {
                     try
                     {
@@ -818,7 +818,7 @@ namespace QUADEDOR.SAL.BRADALOR
             {
                 return false;
             }
-            using (QUADEDOR.Proxy.BRADALOR.RequisitionSVC_BRADALORProxy.RequisitionSVC_BRADALORClient client = ProxyInstance.GetRequisitionSVC_BRADALORClient())
+            using (QUADEDOR.Proxy.BRADALOR.RequisitionSVC_BRADALORProxy.RequisitionSVC_BRADALORClient client = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetRequisitionSVC_BRADALORClient())
             {
                 //执行方法
                 try

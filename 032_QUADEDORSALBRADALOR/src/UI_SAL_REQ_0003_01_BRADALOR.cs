@@ -26,7 +26,7 @@ namespace QUADEDOR.SAL.BRADALOR
         /// </summary>
         RequisitionDC Be;
 
-        private LoginKey loginKey = new LoginKey();
+        private QUADEDOR.Proxy.BRADALOR.RequisitionSVC_BRADALORProxy.LoginKey loginKey = new QUADEDOR.Proxy.BRADALOR.RequisitionSVC_BRADALORProxy.LoginKey();
 		private BindingList<RequisitionDetailDC> details = new BindingList<RequisitionDetailDC>();
 		/// <summary>
 		/// Filled by ConfirmData when the dialog closes with OK; the caller reads the built lines
@@ -71,7 +71,7 @@ namespace QUADEDOR.SAL.BRADALOR
 
         private void UI_SAL_REQ_0003_01_BRADALOR_Load(object sender, EventArgs e)
         {
-            this.loginKey = GetLoginKey<LoginKey>();
+            this.loginKey = GetLoginKey<QUADEDOR.Proxy.BRADALOR.RequisitionSVC_BRADALORProxy.LoginKey>();
 
             //设置DataGridView的数据源
             this.dgvMaintain.SetDataSource("DO_REQUISITIONDETAIL_05_XC");
@@ -83,7 +83,7 @@ namespace QUADEDOR.SAL.BRADALOR
         /// </summary>
         protected override void GetButtons()
 		{
-			this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Exit};
+			this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Close};
 			this.SelfDefineButtons = new string[][]{
                 new string[] { "Confirm"},
                 new string[] { "ImportEngineNO"}
@@ -102,7 +102,7 @@ namespace QUADEDOR.SAL.BRADALOR
             ToolButton item = (ToolButton)itemIndex;
             switch (item)
             {
-                case ToolButton.Exit:
+                case ToolButton.Close:
                     break;
                 default:
                     // 91 and 92 are the positions of the self-defined Confirm and ImportEngineNO
@@ -282,7 +282,7 @@ namespace QUADEDOR.SAL.BRADALOR
 			            	RunTimeInformation.CompanyId.ToString(),
                             RunTimeInformation.Language
 			            };
-                    DataSet ds = client.GetQueryResultsByQueryID(21486366m, queryParams, loginKey);
+                    DataSet ds = client.GetQueryResultsByQueryID(21486366m, queryParams, GetLoginKey<QUADEDOR.Proxy.QueryTemplate.LoginKey>());
                     // Table 1 carries a single flag row; "0" picks the normal layout, any other
                     // value the layout used to show rejected lines.
                     string strflag = ds.Tables[1].Rows[0][0].ToString();

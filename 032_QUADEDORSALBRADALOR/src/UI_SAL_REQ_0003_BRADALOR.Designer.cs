@@ -165,7 +165,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.numID.ControlLabel = "ID";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New_Update;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -187,7 +187,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.numID.TabIndex = 0;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // txtVReqNO
@@ -199,7 +199,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVReqNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVReqNO.ControlLabel = "单据编号";
             this.txtVReqNO.DisplayOnly = false;
-            this.txtVReqNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Only_View;
+            this.txtVReqNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVReqNO.ErroCode = 0;
             this.txtVReqNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVReqNO.LabelWidth = 100;
@@ -230,7 +230,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVFinishState.ControlLabel = "单据状态";
             this.cobVFinishState.DisplayOnly = false;
             this.cobVFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Only_View;
+            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFinishState.ErroCode = 0;
             this.cobVFinishState.LabelWidth = 100;
             this.cobVFinishState.LanguageColumn = "";
@@ -257,7 +257,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVMoveType.ControlLabel = "*单据类型";
             this.cobVMoveType.DisplayOnly = false;
             this.cobVMoveType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVMoveType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New_Update;
+            this.cobVMoveType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVMoveType.ErroCode = 0;
             this.cobVMoveType.LabelWidth = 100;
             this.cobVMoveType.LanguageColumn = "";
@@ -283,7 +283,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVSaleArea.ControlLabel = "销售域";
             this.cobVSaleArea.DisplayOnly = false;
             this.cobVSaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New_Update;
+            this.cobVSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSaleArea.ErroCode = 0;
             this.cobVSaleArea.LabelWidth = 100;
             this.cobVSaleArea.LanguageColumn = "";
@@ -310,7 +310,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVPickUpType.ControlLabel = "提货方式";
             this.cobVPickUpType.DisplayOnly = false;
             this.cobVPickUpType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVPickUpType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Only_View;
+            this.cobVPickUpType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVPickUpType.ErroCode = 0;
             this.cobVPickUpType.LabelWidth = 60;
             this.cobVPickUpType.LanguageColumn = "";
@@ -335,7 +335,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNOperator.ControlDataCol = "NOperator|VOperatorName|VOperatorCode";
             this.qsNOperator.ControlLabel = "操作员";
             this.qsNOperator.DisplayOnly = false;
-            this.qsNOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Only_View;
+            this.qsNOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOperator.ErroCode = 0;
             this.qsNOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOperator.IsShowError = true;
@@ -362,7 +362,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDOperateTime.ControlDataCol = "DOperateTime";
             this.dtcDOperateTime.ControlLabel = "操作日期";
             this.dtcDOperateTime.DisplayOnly = false;
-            this.dtcDOperateTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Only_View;
+            this.dtcDOperateTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOperateTime.ErroCode = 0;
             this.dtcDOperateTime.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOperateTime.LabelWidth = 100;
@@ -376,7 +376,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDOperateTime.Size = new System.Drawing.Size(232, 27);
             this.dtcDOperateTime.TabIndex = 9;
             this.dtcDOperateTime.TabStop = false;
-            this.dtcDOperateTime.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDOperateTime.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVRemark
             // 
@@ -387,7 +387,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRemark.ControlLabel = "备注";
             this.txtVRemark.DisplayOnly = false;
-            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New_Update;
+            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVRemark.ErroCode = 0;
             this.txtVRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRemark.LabelWidth = 100;
@@ -417,7 +417,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobNSaleOffice.ControlLabel = "销售总部";
             this.cobNSaleOffice.DisplayOnly = false;
             this.cobNSaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Only_View;
+            this.cobNSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobNSaleOffice.ErroCode = 0;
             this.cobNSaleOffice.LabelWidth = 100;
             this.cobNSaleOffice.LanguageColumn = "";
@@ -440,7 +440,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDTstamp.ControlDataCol = "DTstamp";
             this.dtcDTstamp.ControlLabel = "DTstamp";
             this.dtcDTstamp.DisplayOnly = false;
-            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New_Update;
+            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTstamp.ErroCode = 0;
             this.dtcDTstamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTstamp.LabelWidth = 100;
@@ -453,7 +453,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDTstamp.ShowUpDown = false;
             this.dtcDTstamp.Size = new System.Drawing.Size(232, 27);
             this.dtcDTstamp.TabIndex = 12;
-            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTstamp.Visible = false;
             // 
             // cobNSaleOfficeS
@@ -468,7 +468,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobNSaleOfficeS.ControlLabel = "销售总部";
             this.cobNSaleOfficeS.DisplayOnly = false;
             this.cobNSaleOfficeS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSaleOfficeS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Only_View;
+            this.cobNSaleOfficeS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobNSaleOfficeS.ErroCode = 0;
             this.cobNSaleOfficeS.LabelWidth = 100;
             this.cobNSaleOfficeS.LanguageColumn = "";
@@ -495,7 +495,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVSaleAreaS.ControlLabel = "销售域";
             this.cobVSaleAreaS.DisplayOnly = false;
             this.cobVSaleAreaS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSaleAreaS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New_Update;
+            this.cobVSaleAreaS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSaleAreaS.ErroCode = 0;
             this.cobVSaleAreaS.LabelWidth = 50;
             this.cobVSaleAreaS.LanguageColumn = "";
@@ -522,7 +522,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVMoveTypeS.ControlLabel = "单据类型";
             this.cobVMoveTypeS.DisplayOnly = false;
             this.cobVMoveTypeS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVMoveTypeS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New_Update;
+            this.cobVMoveTypeS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVMoveTypeS.ErroCode = 0;
             this.cobVMoveTypeS.LabelWidth = 100;
             this.cobVMoveTypeS.LanguageColumn = "";
@@ -545,7 +545,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVReqNOS.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVReqNOS.ControlLabel = "单据编号";
             this.txtVReqNOS.DisplayOnly = false;
-            this.txtVReqNOS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New_Update;
+            this.txtVReqNOS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVReqNOS.ErroCode = 0;
             this.txtVReqNOS.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVReqNOS.LabelWidth = 80;
@@ -575,7 +575,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVMoveType1.ControlLabel = "单据类型1";
             this.cobVMoveType1.DisplayOnly = false;
             this.cobVMoveType1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVMoveType1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New_Update;
+            this.cobVMoveType1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVMoveType1.ErroCode = 0;
             this.cobVMoveType1.LabelWidth = 60;
             this.cobVMoveType1.LanguageColumn = "";
@@ -602,7 +602,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVMoveType2.ControlLabel = "单据类型2";
             this.cobVMoveType2.DisplayOnly = false;
             this.cobVMoveType2.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVMoveType2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New_Update;
+            this.cobVMoveType2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVMoveType2.ErroCode = 0;
             this.cobVMoveType2.LabelWidth = 60;
             this.cobVMoveType2.LanguageColumn = "";
@@ -626,7 +626,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNReqUnit.ControlDataCol = "NReqUnit|VReqUnitName|VReqUnit";
             this.qsNReqUnit.ControlLabel = "*客户";
             this.qsNReqUnit.DisplayOnly = false;
-            this.qsNReqUnit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New_Update;
+            this.qsNReqUnit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNReqUnit.ErroCode = 0;
             this.qsNReqUnit.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNReqUnit.IsShowError = true;
@@ -653,7 +653,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNDealerId.ControlDataCol = "NDealerId|VDeptName|VDeptCode";
             this.qsNDealerId.ControlLabel = "*入库仓库";
             this.qsNDealerId.DisplayOnly = false;
-            this.qsNDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New_Update;
+            this.qsNDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDealerId.ErroCode = 0;
             this.qsNDealerId.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDealerId.IsShowError = true;
@@ -699,7 +699,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVFinishStateS.ControlLabel = "单据状态";
             this.cobVFinishStateS.DisplayOnly = false;
             this.cobVFinishStateS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinishStateS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New_Update;
+            this.cobVFinishStateS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFinishStateS.ErroCode = 0;
             this.cobVFinishStateS.LabelWidth = 80;
             this.cobVFinishStateS.LanguageColumn = "";
@@ -725,7 +725,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobFACTORYTYPE.ControlLabel = "*生产厂";
             this.cobFACTORYTYPE.DisplayOnly = false;
             this.cobFACTORYTYPE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobFACTORYTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New_Update;
+            this.cobFACTORYTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobFACTORYTYPE.ErroCode = 0;
             this.cobFACTORYTYPE.LabelWidth = 60;
             this.cobFACTORYTYPE.LanguageColumn = "";

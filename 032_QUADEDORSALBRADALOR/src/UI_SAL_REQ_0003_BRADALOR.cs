@@ -14,6 +14,7 @@ using QUADEDOR.Proxy.BRADALOR;
 using QUADEDOR.Proxy.BRADALOR.RequisitionSVC_BRADALORProxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 
 namespace QUADEDOR.SAL.BRADALOR
@@ -22,7 +23,7 @@ namespace QUADEDOR.SAL.BRADALOR
     {
         #region Common
 
-        private RequisitionSVC_BRADALORProxy.LoginKey loginKey;
+        private QUADEDOR.Proxy.BRADALOR.RequisitionSVC_BRADALORProxy.LoginKey loginKey;
         BindingList<PersonsRelatingOrganizationDC> personorgList;
         PersonsRelatingOrganizationDC personorgdcforsale;
 
@@ -40,7 +41,7 @@ namespace QUADEDOR.SAL.BRADALOR
             SlaveryForeignKey = "NMainId";
             // The login key is read once at construction and reused by every service call on this
             // form.
-            loginKey = GetLoginKey<RequisitionSVC_BRADALORProxy.LoginKey>();
+            loginKey = GetLoginKey<QUADEDOR.Proxy.BRADALOR.RequisitionSVC_BRADALORProxy.LoginKey>();
             DoCodeMasterGrid = "DO_RREQUISITION_XC";
             ChildGridDOCode = "DO_REQUISITIONDETAIL_XC";
             this.Load += new EventHandler(UI_SAL_REQ_0003_BRADALOR_Load);           
@@ -61,7 +62,7 @@ namespace QUADEDOR.SAL.BRADALOR
         /// </summary>
         void workFlowBar_AfterToolBarButtonClick(object sender, System.Windows.Forms.ToolStripItemClickedEventArgs e)
         {
-            using (RequisitionSVC_BRADALORClient client = ProxyInstance.GetRequisitionSVC_BRADALORClient())
+            using (RequisitionSVC_BRADALORClient client = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetRequisitionSVC_BRADALORClient())
             {
                 try
                 {
@@ -70,7 +71,7 @@ namespace QUADEDOR.SAL.BRADALOR
                     decimal id = numID.ControlValueDecimal;
                     RequisitionDC dc = new RequisitionDC();
                     dc = client.GetRequisitionById_XC(id, loginKey);
-                    SetValueToGrid<RequisitionSVC_BRADALORProxy.RequisitionDC>(dc);
+                    SetValueToGrid<QUADEDOR.Proxy.BRADALOR.RequisitionSVC_BRADALORProxy.RequisitionDC>(dc);
                     SetControlState();
                 }
                 catch (Exception ex)
@@ -86,8 +87,8 @@ namespace QUADEDOR.SAL.BRADALOR
 
         void workFlowBar_BeforeToolBarButtonClick(object sender, System.Windows.Forms.ToolStripItemClickedEventArgs e)
         {
-            if (CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.New ||
-              CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Update)
+            if (CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Add ||
+              CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Modify)
             {
                 // Blocks the workflow action while the header has unsaved changes, so the approval
                 // step never runs against a document that differs from what the server holds.
@@ -117,12 +118,12 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             CommonButtons = new ToolButton[] 
             { 
-                ToolButton.buAdd, 
-                ToolButton.buDelete, 
-                ToolButton.buSave,                  
-                ToolButton.buSubDelete,
-                ToolButton.buPrint, 
-                ToolButton.buPrintOut
+                ToolButton.Add, 
+                ToolButton.Delete, 
+                ToolButton.Save,                  
+                ToolButton.SubDelete,
+                ToolButton.Print, 
+                ToolButton.Print
             };
 
             SelfDefineButtons = new string[][] 
@@ -137,31 +138,29 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             switch (itemIndex)
             {
-                case (int)ToolButton.buAdd:
+                case (int)ToolButton.Add:
                     AddClick();
                     break;
-                case (int)ToolButton.buSave:
+                case (int)ToolButton.Save:
                     // Header changes take priority: if both header and lines are dirty, only the
                     // header is saved on this click.
-                    if (CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.New ||
-                        CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Update)
+                    if (CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Add ||
+                        CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Modify)
                     {
                         return SaveMaster();
                     }
-                   else if( SlaveryRowState== SOLRIFEN.UI.UserControls.ContainerState.New ||
-                        SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.Update)
+                   else if( SlaveryRowState== SOLRIFEN.UI.UserControls.ContainerState.Add ||
+                        SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.Modify)
                     {
                         return SaveDetailList();
                     }
                     // Save with nothing dirty falls through and reports success.
                     break;
-                case (int)ToolButton.buDelete:
+                case (int)ToolButton.Delete:
                     return DeleteClick();
-                case (int)ToolButton.buSubDelete:
+                case (int)ToolButton.SubDelete:
 					return SubDeleteClick();
-                case (int)ToolButton.buPrint:
-                    break;
-                case (int)ToolButton.buPrintOut:
+                case (int)ToolButton.Print:
                     break;
                 default:
                     // Custom toolbar index 91 adds item lines, but only on the maintain tab and
@@ -172,8 +171,8 @@ namespace QUADEDOR.SAL.BRADALOR
                         {
                             // The header must be saved first, because SubAddClick needs a
                             // server-assigned ID.
-                            if (CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.New ||
-                                CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Update)
+                            if (CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Add ||
+                                CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Modify)
                             {
                                 MessageBoxHelper.MessageBoxWarning("12051", "数据发生变化，请保存！");
                                 return false;
@@ -254,7 +253,7 @@ namespace QUADEDOR.SAL.BRADALOR
             // Logistics users take their organisation from "A10", falling back to "C10"; if both
             // are empty the rest of Load is skipped, leaving combos unbound and personorgdcforsale
             // null, which AddClick later dereferences.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Logistics)
+            if (RunTimeInformation.BusinessOrganization.ToString() == "Logistics")
             {
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("A10");
                 if (personorgList.Count > 0)
@@ -282,7 +281,7 @@ namespace QUADEDOR.SAL.BRADALOR
 
             // Dealer users must have a "B10" organisation; the customer is fixed to that
             // organisation rather than chosen.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
             {
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B10");
                 if (personorgList.Count > 0)
@@ -302,7 +301,7 @@ namespace QUADEDOR.SAL.BRADALOR
 
             // timeFrom is the end of today's truncation and timeTo is the current system time;
             // both come from the server clock via GetSysDate, not the local machine.
-            DateTime timeFrom = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.End);
+            DateTime timeFrom = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayEnd);
             DateTime timeTo = GlobalClass.GetSysDate();
 
             tdcDate.SetDefaultValue(timeFrom, timeTo);
@@ -335,7 +334,7 @@ namespace QUADEDOR.SAL.BRADALOR
             SetDataSourceToChildBrowse(ChildGridDOCode, detailList);
 
             // Save stays hidden on the browse tab and is shown only on the maintain tab.
-            ChangeToolStripButtonVisible(ToolButton.buSave, false);
+            ChangeToolStripButtonVisible(ToolButton.Save, false);
 
         }
 
@@ -347,7 +346,7 @@ namespace QUADEDOR.SAL.BRADALOR
         bool cobFACTORYTYPE_ComboxSelectChange(object sender, EventArgs e)
         {
 
-            if (RunTimeInformation.BusinessOrganization != BusinessOrganization.Dealer)
+            if (RunTimeInformation.BusinessOrganization != BusinessOrganization.CompanyDealer)
             {
                 // Each lookup holds three values: id, name and code.
                 qsNReqUnit.ControlValue = new string[] { "", "", "" };
@@ -376,14 +375,14 @@ namespace QUADEDOR.SAL.BRADALOR
             if (tabControl1.SelectedIndex == 0)
             {
                 ShowWorkFlowBar = false;
-                ChangeToolStripButtonVisible(ToolButton.buSave, false);
+                ChangeToolStripButtonVisible(ToolButton.Save, false);
                 ChangeToolStripButtonEnabled("AddProductXC", true);
             }
             else
             {
                
                 ShowWorkFlowBar = true;
-                ChangeToolStripButtonVisible(ToolButton.buSave, true);
+                ChangeToolStripButtonVisible(ToolButton.Save, true);
                 RequisitionDC dc = new RequisitionDC();
                 dc = GetSingleDC<RequisitionDC>();
                 // Adding lines is enabled only while the header status is "00", the same state
@@ -411,26 +410,26 @@ namespace QUADEDOR.SAL.BRADALOR
             {
                 if (dgvChildMaintain.RowCount > 0)
                 {
-                    qsNReqUnit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Only_View;
-                    cobVMoveType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Only_View;
-                    qsNDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Only_View;
+                    qsNReqUnit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                    cobVMoveType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                    qsNDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 }
                 else
                 {
-                    qsNReqUnit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New_Update;
-                    cobVMoveType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New_Update;
-                    qsNDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New_Update;
+                    qsNReqUnit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                    cobVMoveType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                    qsNDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                 }
-               txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New_Update;
+               txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                 ChangeToolStripButtonEnabled("AddProductXC", true);
 
             }
             else
             {
-                qsNReqUnit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Only_View;
-                cobVMoveType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Only_View;
-                qsNDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Only_View;
-                txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Only_View; 
+                qsNReqUnit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                cobVMoveType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                qsNDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit; 
                 ChangeToolStripButtonEnabled("AddProductXC", false);
             }
         }
@@ -455,7 +454,7 @@ namespace QUADEDOR.SAL.BRADALOR
         private bool Search()
         {
             bool isSuccessful = true;
-            using (RequisitionSVC_BRADALORClient client = ProxyInstance.GetRequisitionSVC_BRADALORClient())
+            using (RequisitionSVC_BRADALORClient client = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetRequisitionSVC_BRADALORClient())
             {
                 try
                 {
@@ -500,7 +499,7 @@ namespace QUADEDOR.SAL.BRADALOR
         private BindingList<RequisitionDetailDC> SearchDetail(decimal masterID)
         {
             BindingList<RequisitionDetailDC> list = new BindingList<RequisitionDetailDC>();
-            using (RequisitionSVC_BRADALORClient client = ProxyInstance.GetRequisitionSVC_BRADALORClient())
+            using (RequisitionSVC_BRADALORClient client = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetRequisitionSVC_BRADALORClient())
             {
                 try
                 {
@@ -529,18 +528,18 @@ namespace QUADEDOR.SAL.BRADALOR
         /// </summary>
         private void AddClick()
         {
-            if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Logistics)
+            if (RunTimeInformation.BusinessOrganization.ToString() == "Logistics")
             {
                 cobNSaleOffice.BindingSource("26588", new string[] { RunTimeInformation.Language, personorgdcforsale.NOrgID.ToString() }, "vtext", "nfathinstid");
                 qsNReqUnit.Clear();
                 qsNReqUnit.BindingSource("103812", new string[] { RunTimeInformation.CompanyId.ToString(), RunTimeInformation.Language }, "NREQUNIT", "VReqUnitName", "VReqUnit");
-                qsNReqUnit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New_Update;
+                qsNReqUnit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             }
-            if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Dealer)
+            if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer)
             {
                 cobNSaleOffice.BindingSource("26554", new string[] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString(), personorgdcforsale.NOrgID.ToString() }, "vtext", "nhqid");
                 qsNReqUnit.ControlValue = new string[] { personorgdcforsale.NOrgID.ToString(), personorgdcforsale.VOrgName, personorgdcforsale.VOrgCode };
-                qsNReqUnit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Only_View;
+                qsNReqUnit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 
             }
 
@@ -580,7 +579,7 @@ namespace QUADEDOR.SAL.BRADALOR
             {
                 BindingList<RequisitionDetailDC> list;
                 list = detailModify.Details;
-                using (RequisitionSVC_BRADALORClient client = ProxyInstance.GetRequisitionSVC_BRADALORClient())
+                using (RequisitionSVC_BRADALORClient client = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetRequisitionSVC_BRADALORClient())
                 {
                     try
                     {
@@ -620,7 +619,7 @@ namespace QUADEDOR.SAL.BRADALOR
         private bool SaveMaster()
         {
             bool isSuccessful = true;
-            using (RequisitionSVC_BRADALORClient client = ProxyInstance.GetRequisitionSVC_BRADALORClient())
+            using (RequisitionSVC_BRADALORClient client = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetRequisitionSVC_BRADALORClient())
             {
                 try
                 {
@@ -656,7 +655,7 @@ namespace QUADEDOR.SAL.BRADALOR
             // as success.
             list = GetChildModifiedRows2<RequisitionDetailDC>();
             string VMoveType = cobVMoveType.ControlValueString;
-            using (RequisitionSVC_BRADALORClient client = ProxyInstance.GetRequisitionSVC_BRADALORClient())
+            using (RequisitionSVC_BRADALORClient client = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetRequisitionSVC_BRADALORClient())
             {
                 try
                 {
@@ -706,7 +705,7 @@ namespace QUADEDOR.SAL.BRADALOR
              // returns false.
              if (dc.VFinishState == "00")
                 {
-                    using (RequisitionSVC_BRADALORClient client = ProxyInstance.GetRequisitionSVC_BRADALORClient())
+                    using (RequisitionSVC_BRADALORClient client = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetRequisitionSVC_BRADALORClient())
                     {
                         try
                         {
@@ -760,7 +759,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 return false;
 
 
-            using (RequisitionSVC_BRADALORClient client = ProxyInstance.GetRequisitionSVC_BRADALORClient())
+            using (RequisitionSVC_BRADALORClient client = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetRequisitionSVC_BRADALORClient())
             {
                 try
                 {

@@ -79,7 +79,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtImportExcelPath.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtImportExcelPath.ControlLabel = "导入路径";
             this.txtImportExcelPath.DisplayOnly = false;
-            this.txtImportExcelPath.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllowEdit;
+            this.txtImportExcelPath.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtImportExcelPath.ErroCode = 0;
             this.txtImportExcelPath.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtImportExcelPath.LabelWidth = 100;

@@ -4,13 +4,14 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Excel;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.References;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Common;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.ReceivedPaymentsSVCProxy;
+using WaitingHelper = SOLRIFEN.UI.Global.WaitingHelper;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 
 namespace QUADEDOR.SAL.BRADALOR
 {
@@ -75,7 +76,7 @@ namespace QUADEDOR.SAL.BRADALOR
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Execute };
+            this.CommonButtons = new ToolButton[] { ToolButton.Confirm };
             this.SelfDefineButtons = new string[][] { new string[] { "ExecuteImport", } };
         }
 
@@ -84,8 +85,8 @@ namespace QUADEDOR.SAL.BRADALOR
             bool result = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.New: break; //新增
-                case ToolButton.Export: break; //导出
+                case ToolButton.Add: break; //新增
+                case ToolButton.ExportToExcel: break; //导出
                 case ToolButton.Help: break; //帮助
                 default:
                     // Any index not handled above reaches here; only 91 starts the import, and

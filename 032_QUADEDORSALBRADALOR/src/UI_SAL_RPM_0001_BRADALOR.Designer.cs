@@ -1,4 +1,3 @@
-using SOLRIFEN.UI.CommonTool;
 using SOLRIFEN.UI.UserControls;
 namespace QUADEDOR.SAL.BRADALOR
 {
@@ -81,7 +80,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtmQueryDate.ControlLabel = "应回款年月";
             this.dtmQueryDate.CustomFormat = "yyyy年MM月";
             this.dtmQueryDate.DisplayOnly = false;
-            this.dtmQueryDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ClickToEdit;
+            this.dtmQueryDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtmQueryDate.ErroCode = 0;
             this.dtmQueryDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtmQueryDate.LabelWidth = 100;
@@ -94,7 +93,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtmQueryDate.ShowUpDown = false;
             this.dtmQueryDate.Size = new System.Drawing.Size(190, 27);
             this.dtmQueryDate.TabIndex = 1;
-            this.dtmQueryDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime_yyyyMM;
+            this.dtmQueryDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SAL_RPT_0001_BRADALOR
             // 

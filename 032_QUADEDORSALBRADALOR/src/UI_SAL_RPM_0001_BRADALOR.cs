@@ -34,17 +34,16 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             CommonButtons = new ToolButton[] 
             {
-                 ToolButton.buttonimportExcel
-                 ,ToolButton.buttonExportExcel 
-                 ,ToolButton.buttonDataImport
-                 ,ToolButton.buttonDataExport
-                 ,ToolButton.buttonFind
-                 ,ToolButton.buttonClearContent
+                 ToolButton.Import
+                 ,ToolButton.ExportToExcel 
+                 ,ToolButton.Import
+                 ,ToolButton.ExportToExcel
+                 ,ToolButton.Refresh
+                 
             };
             SelfDefineButtons = new string[][] 
             {
-                new string[] {"ImportToExcel",}
-            }
+                new string[] {"ImportToExcel",}, new string[] { "buttonClearContent" } }
                 ;
         }
 
@@ -53,14 +52,14 @@ namespace QUADEDOR.SAL.BRADALOR
             bool result = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonSelect:
+                case ToolButton.CheckAll:
                     RetrieveData();
                     break;
-                case ToolButton.buttonDataImport:
+                case ToolButton.Import:
                     break;
-                case ToolButton.buttonDataExport:
+                case ToolButton.ExportToExcel:
                     break;
-                case ToolButton.buttonClearContent:
+                case (ToolButton)92: // buttonClearContent (self-defined)
                     break;
                 default:
                     // Index 91 is the self-defined "ImportToExcel" button from GetButtons; it has

@@ -3,9 +3,10 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.UserControls.Grid.Enum;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.CreditSVCProxy;
+using LabelText = QUADEDOR.Global.LabelText;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SAL.BRADALOR
 {
@@ -23,7 +24,7 @@ namespace QUADEDOR.SAL.BRADALOR
         private void MyInit()
         {
             this.loginKey = this.GetLoginKey<LoginKey>();
-            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.OnlyOneMaintainTable;
+            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STSP;
             this.HasRetrievePanel = false;
             // The template form identifies grid rows by the "Id" column. Save relies on this same
             // Id being 0 for new rows.
@@ -39,7 +40,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 SOLRIFEN.UI.Common.ToolButton.Insert, 
                 SOLRIFEN.UI.Common.ToolButton.Cancel, 
                 SOLRIFEN.UI.Common.ToolButton.Save, 
-                SOLRIFEN.UI.Common.ToolButton.Retrive, 
+                SOLRIFEN.UI.Common.ToolButton.Refresh, 
                 SOLRIFEN.UI.Common.ToolButton.Close, 
                 SOLRIFEN.UI.Common.ToolButton.Delete, 
                 SOLRIFEN.UI.Common.ToolButton.Print
@@ -220,7 +221,7 @@ namespace QUADEDOR.SAL.BRADALOR
 
             // Commit is allowed only when the current row is in the expectancy state. Any other
             // state is refused with a warning before the record is touched.
-            if (base.CurrentRowState != ContainerState.expectancy)
+            if (base.CurrentRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("9138");
                 return false;
@@ -281,7 +282,7 @@ namespace QUADEDOR.SAL.BRADALOR
             if (MessageBoxHelper.MessageBoxYesNo(vInformationCode, param) != System.Windows.Forms.DialogResult.Yes)
                 return false;
 
-            if (base.CurrentRowState != ContainerState.expectancy)
+            if (base.CurrentRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("9138");
                 return false;

@@ -125,7 +125,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVBillUser.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBillUser.ControlLabel = "汇票出票人名字";
             this.txtVBillUser.DisplayOnly = false;
-            this.txtVBillUser.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVBillUser.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBillUser.ErroCode = 0;
             this.txtVBillUser.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBillUser.LabelWidth = 100;
@@ -150,7 +150,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVBillBank.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBillBank.ControlLabel = "付款行全称1";
             this.txtVBillBank.DisplayOnly = false;
-            this.txtVBillBank.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVBillBank.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBillBank.ErroCode = 0;
             this.txtVBillBank.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBillBank.LabelWidth = 100;
@@ -175,7 +175,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVBillNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBillNO.ControlLabel = "票据编号1";
             this.txtVBillNO.DisplayOnly = false;
-            this.txtVBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBillNO.ErroCode = 0;
             this.txtVBillNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBillNO.LabelWidth = 100;
@@ -199,7 +199,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtDPayDate.ControlDataCol = "DPAYDATE";
             this.dtDPayDate.ControlLabel = "汇票签发日1";
             this.dtDPayDate.DisplayOnly = false;
-            this.dtDPayDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtDPayDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDPayDate.ErroCode = 0;
             this.dtDPayDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDPayDate.LabelWidth = 100;
@@ -212,7 +212,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtDPayDate.ShowUpDown = false;
             this.dtDPayDate.Size = new System.Drawing.Size(232, 27);
             this.dtDPayDate.TabIndex = 2;
-            this.dtDPayDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDPayDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtDDueDate
             // 
@@ -220,7 +220,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtDDueDate.ControlDataCol = "DDUEDATE";
             this.dtDDueDate.ControlLabel = "汇票到期日1";
             this.dtDDueDate.DisplayOnly = false;
-            this.dtDDueDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtDDueDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDDueDate.ErroCode = 0;
             this.dtDDueDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDDueDate.LabelWidth = 100;
@@ -233,7 +233,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtDDueDate.ShowUpDown = false;
             this.dtDDueDate.Size = new System.Drawing.Size(232, 27);
             this.dtDDueDate.TabIndex = 3;
-            this.dtDDueDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDDueDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numNBalance
             // 
@@ -242,7 +242,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.numNBalance.ControlLabel = "汇票金额1";
             this.numNBalance.DecimalPlaces = 2;
             this.numNBalance.DisplayOnly = false;
-            this.numNBalance.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNBalance.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNBalance.ErroCode = 0;
             this.numNBalance.LabelWidth = 100;
             this.numNBalance.LanguageColumn = "NBALANCE";
@@ -264,7 +264,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.numNBalance.TabIndex = 5;
             this.numNBalance.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNBalance.ThousandSeparator = false;
-            this.numNBalance.validType = SOLRIFEN.UI.UserControls.ValidType.Double;
+            this.numNBalance.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // UI_SAL_RPM_0002_01_BRADALOR
             // 

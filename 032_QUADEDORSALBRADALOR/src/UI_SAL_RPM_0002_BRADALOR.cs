@@ -127,7 +127,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNorgan.ControlDataCol = "|";
             this.qsNorgan.ControlLabel = "事业部1";
             this.qsNorgan.DisplayOnly = false;
-            this.qsNorgan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNorgan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNorgan.ErroCode = 0;
             this.qsNorgan.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNorgan.IsShowError = true;
@@ -143,7 +143,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNorgan.Size = new System.Drawing.Size(339, 27);
             this.qsNorgan.SubordinateLength = 163;
             this.qsNorgan.TabIndex = 1;
-            this.qsNorgan.validType = SOLRIFEN.UI.UserControls.ValidType.Null;
+            this.qsNorgan.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dtNYM
             // 
@@ -152,7 +152,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtNYM.ControlLabel = "应回款年月1";
             this.dtNYM.CustomFormat = "yyyy年MM月";
             this.dtNYM.DisplayOnly = false;
-            this.dtNYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtNYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtNYM.ErroCode = 0;
             this.dtNYM.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtNYM.LabelWidth = 80;
@@ -165,7 +165,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtNYM.ShowUpDown = false;
             this.dtNYM.Size = new System.Drawing.Size(170, 27);
             this.dtNYM.TabIndex = 2;
-            this.dtNYM.validType = SOLRIFEN.UI.UserControls.ValidType.Data;
+            this.dtNYM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVdealerText
             // 
@@ -174,7 +174,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVdealerText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVdealerText.ControlLabel = "客户单位名称1";
             this.txtVdealerText.DisplayOnly = false;
-            this.txtVdealerText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVdealerText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVdealerText.ErroCode = 0;
             this.txtVdealerText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVdealerText.LabelWidth = 100;
@@ -202,7 +202,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobNSaleOffice.ControlLabel = "userLabel1";
             this.cobNSaleOffice.DisplayOnly = false;
             this.cobNSaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobNSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSaleOffice.ErroCode = 0;
             this.cobNSaleOffice.LabelWidth = 100;
             this.cobNSaleOffice.LanguageColumn = "";
@@ -214,7 +214,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobNSaleOffice.SelectedIndex = -1;
             this.cobNSaleOffice.Size = new System.Drawing.Size(72, 27);
             this.cobNSaleOffice.TabIndex = 5;
-            this.cobNSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.Null;
+            this.cobNSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.cobNSaleOffice.Visible = false;
             // 
             // label1
@@ -233,7 +233,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.labelControl1.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.labelControl1.ControlDataCol = "";
             this.labelControl1.ControlLabel = "实际回款小于应回款金额的90%，请填写“未回款情况说明”！！！";
-            this.labelControl1.DataType = SOLRIFEN.UI.UserControls.DataType.Char;
+            this.labelControl1.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.labelControl1.ErroCode = 0;
             this.labelControl1.ForeColor = System.Drawing.Color.Red;
             this.labelControl1.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -243,7 +243,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.labelControl1.Name = "labelControl1";
             this.labelControl1.Size = new System.Drawing.Size(443, 22);
             this.labelControl1.TabIndex = 7;
-            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Null;
+            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SAL_RPM_0002_BRADALOR
             // 
@@ -303,11 +303,11 @@ namespace QUADEDOR.SAL.BRADALOR
         protected override void GetButtons()
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{ 
-                SOLRIFEN.UI.Common.ToolButton.Retrieve,
+                SOLRIFEN.UI.Common.ToolButton.Refresh,
                 SOLRIFEN.UI.Common.ToolButton.Modify,
-                SOLRIFEN.UI.Common.ToolButton.Create,
+                SOLRIFEN.UI.Common.ToolButton.Add,
                 SOLRIFEN.UI.Common.ToolButton.Delete,
-                SOLRIFEN.UI.Common.ToolButton.Export,
+                SOLRIFEN.UI.Common.ToolButton.ExportToExcel,
                 SOLRIFEN.UI.Common.ToolButton.Close
             };
             this.SelfDefineButtons = new string[][]{
@@ -330,7 +330,7 @@ namespace QUADEDOR.SAL.BRADALOR
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
 
-                case SOLRIFEN.UI.Common.ToolButton.Create:
+                case SOLRIFEN.UI.Common.ToolButton.Add:
                     break;
                 case SOLRIFEN.UI.Common.ToolButton.Delete:
                     break;
@@ -424,7 +424,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 // The proxy is closed in finally so a faulted call still releases the channel. If
                 // Close throws on a faulted channel, Dispose is skipped.
                 proxy.Close();
-                proxy.Dispose();
+                ((System.IDisposable)proxy).Dispose();
             }
         }
 
@@ -467,10 +467,10 @@ namespace QUADEDOR.SAL.BRADALOR
             // is looked up under relation code "B00" for StoreDealer and "B10" for TDealer. Its
             // NOrgID becomes _nDealerID, which every later query sends. Other roles leave
             // _nDealerID at 0.
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.StoreDealer
-               || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.TDealer)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "StoreDealer"
+               || QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "TDealer")
             {
-                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.StoreDealer)
+                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "StoreDealer")
                 {
                     //获取经销商隶属于当前登陆
                     personOrgDCforDealer =
@@ -497,11 +497,11 @@ namespace QUADEDOR.SAL.BRADALOR
                 SetOrganValue(_nDealerID);//设置销售事务部名称为所属销售事务部
                 // Locked so a dealer user cannot widen the query to another division; the value
                 // has already been filled in by SetOrganValue.
-                qsNorgan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+                qsNorgan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 
             }
             //事务部，财务人员
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SADep)
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "SADep")
             {
                 // SADep users get their own organisation under relation code "A10". This may come
                 // back null; only the combo binding below is guarded against that.
@@ -533,13 +533,13 @@ namespace QUADEDOR.SAL.BRADALOR
                     //如果不是事务部模型，则选中他所属的事务部节点机构
                     this.qsNorgan.ControlValue = new string[] { personOrgDCforDealer.NOrgID.ToString(), personOrgDCforDealer.VOrgName, personOrgDCforDealer.VOrgCode };
                     //设置不能修改
-                    this.qsNorgan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+                    this.qsNorgan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 
                 }
 
 
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SAComp || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SAOrg)
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "SAComp" || QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "SAOrg")
             {
                 // SAComp and SAOrg users choose among all offices of their company. The division
                 // picker stays editable and is seeded from the first office.
@@ -616,7 +616,7 @@ namespace QUADEDOR.SAL.BRADALOR
             finally
             {
                 proxy.Close();
-                proxy.Dispose();
+                ((System.IDisposable)proxy).Dispose();
             }
 
         }

@@ -128,7 +128,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNorgan.ControlDataCol = "|";
             this.qsNorgan.ControlLabel = "事业部1";
             this.qsNorgan.DisplayOnly = false;
-            this.qsNorgan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.LockedAndMustFill;
+            this.qsNorgan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNorgan.ErroCode = 0;
             this.qsNorgan.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNorgan.IsShowError = true;
@@ -144,7 +144,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNorgan.Size = new System.Drawing.Size(339, 27);
             this.qsNorgan.SubordinateLength = 163;
             this.qsNorgan.TabIndex = 2;
-            this.qsNorgan.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.qsNorgan.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtNYM
             // 
@@ -153,7 +153,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtNYM.ControlLabel = "应回款年月1";
             this.dtNYM.CustomFormat = "yyyy年MM月";
             this.dtNYM.DisplayOnly = false;
-            this.dtNYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.LockedAndMustFill;
+            this.dtNYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtNYM.ErroCode = 0;
             this.dtNYM.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtNYM.LabelWidth = 80;
@@ -166,7 +166,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtNYM.ShowUpDown = false;
             this.dtNYM.Size = new System.Drawing.Size(170, 27);
             this.dtNYM.TabIndex = 1;
-            this.dtNYM.validType = SOLRIFEN.UI.UserControls.ValidType.DataOnly;
+            this.dtNYM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVFinishState
             // 
@@ -178,7 +178,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVFinishState.ControlLabel = "状态1";
             this.cobVFinishState.DisplayOnly = false;
             this.cobVFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.LockedAndMustFill;
+            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFinishState.ErroCode = 0;
             this.cobVFinishState.LabelWidth = 60;
             this.cobVFinishState.LanguageColumn = "VFINISHSTATE";
@@ -190,7 +190,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVFinishState.SelectedIndex = -1;
             this.cobVFinishState.Size = new System.Drawing.Size(143, 27);
             this.cobVFinishState.TabIndex = 3;
-            this.cobVFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.cobVFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // groupBoxControl1
             // 
@@ -286,7 +286,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dgvPaymented.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvPaymented.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvPaymented.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvPaymented.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Mutilple;
+            this.dgvPaymented.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvPaymented.HideColumnsUndefinedInDataObject = true;
             this.dgvPaymented.IfHideZero = false;
             this.dgvPaymented.IsShowRowNumber = true;
@@ -323,7 +323,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dgvNotPaymented.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvNotPaymented.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvNotPaymented.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvNotPaymented.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Mutilple;
+            this.dgvNotPaymented.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvNotPaymented.HideColumnsUndefinedInDataObject = true;
             this.dgvNotPaymented.IfHideZero = false;
             this.dgvNotPaymented.IsShowRowNumber = true;
@@ -361,7 +361,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobNSaleOffice.ControlLabel = "userLabel1";
             this.cobNSaleOffice.DisplayOnly = false;
             this.cobNSaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.LockedAndMustFill;
+            this.cobNSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobNSaleOffice.ErroCode = 0;
             this.cobNSaleOffice.LabelWidth = 100;
             this.cobNSaleOffice.LanguageColumn = "";
@@ -373,7 +373,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobNSaleOffice.SelectedIndex = -1;
             this.cobNSaleOffice.Size = new System.Drawing.Size(72, 27);
             this.cobNSaleOffice.TabIndex = 6;
-            this.cobNSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.cobNSaleOffice.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobNSaleOffice.Visible = false;
             // 
             // UI_SAL_RPM_0003_BRADALOR

@@ -12,6 +12,8 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.CreditSVCProxy;
 using QUADEDOR.Proxy.QueryTemplate;
+using LabelText = QUADEDOR.Global.LabelText;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SAL.BRADALOR 
 {
@@ -52,7 +54,7 @@ namespace QUADEDOR.SAL.BRADALOR
             // The key is fetched once and reused for every credit-service call on this form.
             loginKey = GetLoginKey<QUADEDOR.Proxy.CreditSVCProxy.LoginKey>();
             Load += new EventHandler(UI_SAL_RPM_0003_BRADALOR_Load);
-            this.btnRetrieve.ButtonClick += new EventAndDelegate.ButtonClickeHanlder(btnRetrieve_ButtonClick);
+            this.btnRetrieve.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(btnRetrieve_ButtonClick);
             tabMain.SelectedIndexChanged += new EventHandler(tabMain_SelectedIndexChanged);
             this.dgvPaymented.CellValueChanged += new DataGridViewCellEventHandler(dgvPaymented_CellValueChanged);
             this.dgvNotPaymented.CellDoubleClick += new DataGridViewCellEventHandler(dgvNotPaymented_CellDoubleClick);
@@ -64,13 +66,13 @@ namespace QUADEDOR.SAL.BRADALOR
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { (ToolButton.buttonSave),
-                                              (ToolButton.buttonExportExcel),
-                                              (ToolButton.buttonPanel),
-                                              (ToolButton.buttonAdd),
-                                              (ToolButton.buttonEdit),
-                                              (ToolButton.buttonRefresh),
-                                              (ToolButton.buttonExit)
+            CommonButtons = new ToolButton[] { (ToolButton.Save),
+                                              (ToolButton.ExportToExcel),
+                                              (ToolButton.Panel),
+                                              (ToolButton.Add),
+                                              (ToolButton.Modify),
+                                              (ToolButton.Refresh),
+                                              (ToolButton.Close)
                                             };
 
 
@@ -91,15 +93,15 @@ namespace QUADEDOR.SAL.BRADALOR
             bool result = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonSave: //保存
+                case ToolButton.Save: //保存
                     // Only save, confirm and cancel-confirm report a result. Export, column panel
                     // and unhandled buttons leave it true.
                     result = DoSave();
                     break;
-                case ToolButton.buttonExportExcel://导出
+                case ToolButton.ExportToExcel://导出
                     DoExportExcel();
                     break;
-                case ToolButton.buttonPanel://显示列
+                case ToolButton.Panel://显示列
                     DoPanel();
                     break;
                 default:
@@ -562,11 +564,11 @@ namespace QUADEDOR.SAL.BRADALOR
             // Sale and sale-branch users are tied to their own organisation. Its id becomes
             // _nDealerID, the organisation picker is filled and locked, and the method returns
             // early.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Sale
-                || RunTimeInformation.BusinessOrganization == BusinessOrganization.SaleBranch)
+            if (RunTimeInformation.BusinessOrganization.ToString() == "Sale"
+                || RunTimeInformation.BusinessOrganization.ToString() == "SaleBranch")
             {
                 //自定义经销商经营范围
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Sale)
+                if (RunTimeInformation.BusinessOrganization.ToString() == "Sale")
                 {
                     // The organisation type code depends on the role: "B00" for sale, "B10" for
                     // sale branch.
@@ -589,10 +591,10 @@ namespace QUADEDOR.SAL.BRADALOR
                 // For the other roles _nDealerID stays 0, and that 0 is what the query sends.
                 _nDealerID = personOrgDCforDealer.NOrgID;
                 SetOrganValue(_nDealerID);
-                qsNorgan.EditMode = ControlEditMode.Locked;
+                qsNorgan.EditMode = ControlEditMode.NoEdit;
                 return;
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.AfterSale)
+            else if (RunTimeInformation.BusinessOrganization.ToString() == "AfterSale")
             {
                 // After-sale users are looked up with type "A10". The sale office list is only
                 // filled when the lookup returns a row.
@@ -608,7 +610,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 decimal nOrgID = 0;
 
                 //判断登陆人所在售后公司是否为区域经理
-                bool flag = GlobalClassTDS.IsOperatorRelatingSaleOffice(ref nOrgID);
+                bool flag = GlobalClassTDS.IsOperatorRelatingSaleOffice(out nOrgID);
                 // Area managers get an organisation picker limited to the offices under the first
                 // sale office. Other after-sale users are fixed to their own organisation and
                 // cannot change it.
@@ -623,12 +625,12 @@ namespace QUADEDOR.SAL.BRADALOR
                         personOrgDCforDealer.NOrgID.ToString(), 
                         personOrgDCforDealer.VOrgName,
                         personOrgDCforDealer.VOrgCode};
-                    qsNorgan.EditMode = ControlEditMode.Locked;
+                    qsNorgan.EditMode = ControlEditMode.NoEdit;
                     return;
                 }
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.OtherCompany
-                || RunTimeInformation.BusinessOrganization == BusinessOrganization.MeteCompanyCorporation)
+            else if (RunTimeInformation.BusinessOrganization.ToString() == "OtherCompany"
+                || RunTimeInformation.BusinessOrganization.ToString() == "MeteCompanyCorporation")
             {
                 //统控、集团上市公司权限：可以看销售公司负责所有销售
                 cobNSaleOffice.BindingSource("26510", new string[] { RunTimeInformation.Language, 

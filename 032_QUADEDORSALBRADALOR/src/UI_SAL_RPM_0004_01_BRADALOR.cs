@@ -34,11 +34,11 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             this.CommonButtons = new ToolButton[] 
              { 
-                ToolButton.Retrieve,
+                ToolButton.Refresh,
                 ToolButton.Save,
                 ToolButton.Delete,
                 ToolButton.Insert,
-                ToolButton.Search,
+                ToolButton.Refresh,
                 ToolButton.Print,
                 ToolButton.Cancel
              };
@@ -54,7 +54,7 @@ namespace QUADEDOR.SAL.BRADALOR
             // success.
             switch (button)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     DoRetrieve();
                 break;
             }
@@ -80,7 +80,7 @@ namespace QUADEDOR.SAL.BRADALOR
                     // service returns is what gets bound, including an empty list.
                     c = biz.GetSALB561D2ListConfirm(_nMainID, loginKey);
                     var exp = new List<SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCompute>();
-                    exp.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("NBALANCE", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.SUM));
+                    exp.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("NBALANCE", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
                     // Binding with the SUM expression on NBALANCE makes the grid show a total of
                     // the balance column, recomputed on each retrieve.
                     dgvMaintain.SetDataSource("DO_UI_SAL_RPM_0004_01_BRADALOR", c, exp);

@@ -105,7 +105,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNorgan.ControlDataCol = "|";
             this.qsNorgan.ControlLabel = "事业部1";
             this.qsNorgan.DisplayOnly = false;
-            this.qsNorgan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.qsNorgan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNorgan.ErroCode = 0;
             this.qsNorgan.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNorgan.IsShowError = true;
@@ -130,7 +130,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsDealer.ControlDataCol = "|";
             this.qsDealer.ControlLabel = "客户1";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -158,7 +158,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobNSaleOffice.ControlLabel = "userLabel1";
             this.cobNSaleOffice.DisplayOnly = false;
             this.cobNSaleOffice.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.cobNSaleOffice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSaleOffice.ErroCode = 0;
             this.cobNSaleOffice.LabelWidth = 100;
             this.cobNSaleOffice.LanguageColumn = "";

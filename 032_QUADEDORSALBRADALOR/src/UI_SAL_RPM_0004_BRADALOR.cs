@@ -47,8 +47,8 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             // btnSave appears twice in the list. Save, Edit and Cancel are handled as no-ops in
             // ToolStripItemClick.
-            ToolButton[] toolz = new ToolButton[] { ToolButton.btnSave, ToolButton.btnEdit,ToolButton.btnNew, ToolButton.btnDelete ,
-            ToolButton.btnCancel,ToolButton.btnSave};
+            ToolButton[] toolz = new ToolButton[] { ToolButton.Save, ToolButton.Modify,ToolButton.Add, ToolButton.Delete ,
+            ToolButton.Cancel,ToolButton.Save};
             this.CommonButtons = toolz;
 
             // Each inner array defines one custom toolbar button. "PaymentList" is expected to
@@ -68,11 +68,11 @@ namespace QUADEDOR.SAL.BRADALOR
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.btnSave:
+                case ToolButton.Save:
                     break;
-                case ToolButton.btnEdit:
+                case ToolButton.Modify:
                     break;
-                case ToolButton.btnCancel:
+                case ToolButton.Cancel:
                     break;
                 default:
                     // 91 is the index the base form gives the "PaymentList" button. If
@@ -135,9 +135,9 @@ namespace QUADEDOR.SAL.BRADALOR
 
             // SC and XC users are tied to one dealer. The dealer is set again from their own
             // organisation and stays locked, so the division change has no effect for them.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SC || RunTimeInformation.BusinessOrganization == BusinessOrganization.XC)
+            if (RunTimeInformation.BusinessOrganization.ToString() == "SC" || RunTimeInformation.BusinessOrganization.ToString() == "XC")
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SC)
+                if (RunTimeInformation.BusinessOrganization.ToString() == "SC")
                 {
                     // "B00" is the organisation type looked up for SC users, and "B10" the type
                     // for XC users. BindingMySource uses the same codes.
@@ -148,19 +148,19 @@ namespace QUADEDOR.SAL.BRADALOR
                     personOrgDCforDealer = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B10");
                 }
                 this.qsDealer.ControlValue = new string[] { personOrgDCforDealer.NOrgID.ToString(), personOrgDCforDealer.VOrgName, personOrgDCforDealer.VOrgCode };
-                this.qsDealer.EditMode = ControlEditMode.ReadOnly;
+                this.qsDealer.EditMode = ControlEditMode.NoEdit;
 
 
                 return;
             }
 
 
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SP)
+            if (RunTimeInformation.BusinessOrganization.ToString() == "SP")
             {
                 SetDealer1Value_SAL0127();
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SCHQ
-                  || RunTimeInformation.BusinessOrganization == BusinessOrganization.SPHQ)
+            else if (RunTimeInformation.BusinessOrganization.ToString() == "SCHQ"
+                  || RunTimeInformation.BusinessOrganization.ToString() == "SPHQ")
             {
                 SetDealer1Value_SAL0128();
             }
@@ -221,9 +221,9 @@ namespace QUADEDOR.SAL.BRADALOR
         /// </summary>
         private void BindingMySource()
         {
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SC || RunTimeInformation.BusinessOrganization == BusinessOrganization.XC)
+            if (RunTimeInformation.BusinessOrganization.ToString() == "SC" || RunTimeInformation.BusinessOrganization.ToString() == "XC")
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SC)
+                if (RunTimeInformation.BusinessOrganization.ToString() == "SC")
                 {
                     personOrgDCforDealer = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
                 }
@@ -242,16 +242,16 @@ namespace QUADEDOR.SAL.BRADALOR
                 }
 
                 this.qsDealer.ControlValue = new string[] { personOrgDCforDealer.NOrgID.ToString(), personOrgDCforDealer.VOrgName, personOrgDCforDealer.VOrgCode };
-                this.qsDealer.EditMode = ControlEditMode.ReadOnly;
+                this.qsDealer.EditMode = ControlEditMode.NoEdit;
                 // This looks up the division of the user's dealer organisation and shows it in the
                 // locked division field.
                 SetOrganValue(personOrgDCforDealer.NOrgID);
-                this.qsNorgan.EditMode = ControlEditMode.ReadOnly;
+                this.qsNorgan.EditMode = ControlEditMode.NoEdit;
 
                 return;
             }
 
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SP)
+            if (RunTimeInformation.BusinessOrganization.ToString() == "SP")
             {
                 personOrgDCforDealer = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
 
@@ -270,7 +270,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 decimal norgan = 0;
                 // norgan is filled by reference but not read afterwards. Only the true or false
                 // result decides whether the division can be chosen.
-                bool isOperatorRelatingDealer = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.IsOperatorRelatingSaleOffice(ref norgan);
+                bool isOperatorRelatingDealer = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.IsOperatorRelatingSaleOffice(out norgan);
                 if (isOperatorRelatingDealer)
                 {
                     // The division list is filtered by the sale office selected just above. If the
@@ -282,7 +282,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 {
                     // This dereferences personOrgDCforDealer without the null check used above.
                     this.qsNorgan.ControlValue = new string[] { personOrgDCforDealer.NOrgID.ToString(), personOrgDCforDealer.VOrgName, personOrgDCforDealer.VOrgCode };
-                    this.qsNorgan.EditMode = ControlEditMode.ReadOnly;
+                    this.qsNorgan.EditMode = ControlEditMode.NoEdit;
 
                 }
                 SetDealer1Value_SAL0127();
@@ -292,8 +292,8 @@ namespace QUADEDOR.SAL.BRADALOR
             }
 
 
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SCHQ
-                  || RunTimeInformation.BusinessOrganization == BusinessOrganization.SPHQ)
+            if (RunTimeInformation.BusinessOrganization.ToString() == "SCHQ"
+                  || RunTimeInformation.BusinessOrganization.ToString() == "SPHQ")
             {
                 this.cobNSaleOffice.BindingSource("26510", new string[] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString(),RunTimeInformation.CompanyId.ToString () },
                 "vtext", "nhqid");

@@ -222,7 +222,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNDealerIdS.ControlDataCol = "|";
             this.qsNDealerIdS.ControlLabel = "客户";
             this.qsNDealerIdS.DisplayOnly = false;
-            this.qsNDealerIdS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNDealerIdS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDealerIdS.ErroCode = 0;
             this.qsNDealerIdS.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDealerIdS.IsShowError = true;
@@ -238,7 +238,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNDealerIdS.Size = new System.Drawing.Size(369, 27);
             this.qsNDealerIdS.SubordinateLength = 163;
             this.qsNDealerIdS.TabIndex = 6;
-            this.qsNDealerIdS.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.qsNDealerIdS.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // twdDateS
             // 
@@ -266,7 +266,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVfinishstateS.ControlLabel = "单据状态";
             this.cobVfinishstateS.DisplayOnly = false;
             this.cobVfinishstateS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVfinishstateS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVfinishstateS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVfinishstateS.ErroCode = 0;
             this.cobVfinishstateS.LabelWidth = 100;
             this.cobVfinishstateS.LanguageColumn = "";
@@ -278,7 +278,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVfinishstateS.SelectedIndex = -1;
             this.cobVfinishstateS.Size = new System.Drawing.Size(232, 27);
             this.cobVfinishstateS.TabIndex = 4;
-            this.cobVfinishstateS.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.cobVfinishstateS.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numId
             // 
@@ -287,7 +287,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.numId.ControlLabel = "s_salb0021";
             this.numId.DecimalPlaces = 2;
             this.numId.DisplayOnly = false;
-            this.numId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numId.ErroCode = 0;
             this.numId.LabelWidth = 100;
             this.numId.LanguageColumn = "Id";
@@ -309,7 +309,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.numId.TabIndex = 0;
             this.numId.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numId.ThousandSeparator = false;
-            this.numId.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numId.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numId.Visible = false;
             // 
             // dtcDtstamp
@@ -318,7 +318,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDtstamp.ControlDataCol = "Dtstamp";
             this.dtcDtstamp.ControlLabel = "时间戳1";
             this.dtcDtstamp.DisplayOnly = false;
-            this.dtcDtstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtcDtstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDtstamp.ErroCode = 0;
             this.dtcDtstamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDtstamp.LabelWidth = 100;
@@ -331,7 +331,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDtstamp.ShowUpDown = false;
             this.dtcDtstamp.Size = new System.Drawing.Size(232, 27);
             this.dtcDtstamp.TabIndex = 1;
-            this.dtcDtstamp.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.dtcDtstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.dtcDtstamp.Visible = false;
             // 
             // dtcDdeliverytime
@@ -340,7 +340,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDdeliverytime.ControlDataCol = "Ddeliverytime";
             this.dtcDdeliverytime.ControlLabel = "交货时间1";
             this.dtcDdeliverytime.DisplayOnly = false;
-            this.dtcDdeliverytime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.dtcDdeliverytime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDdeliverytime.ErroCode = 0;
             this.dtcDdeliverytime.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDdeliverytime.LabelWidth = 100;
@@ -354,7 +354,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDdeliverytime.Size = new System.Drawing.Size(232, 27);
             this.dtcDdeliverytime.TabIndex = 2;
             this.dtcDdeliverytime.TabStop = false;
-            this.dtcDdeliverytime.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.dtcDdeliverytime.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDoperator
             // 
@@ -362,7 +362,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDoperator.ControlDataCol = "Doperator";
             this.dtcDoperator.ControlLabel = "提报日期1";
             this.dtcDoperator.DisplayOnly = false;
-            this.dtcDoperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.dtcDoperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDoperator.ErroCode = 0;
             this.dtcDoperator.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDoperator.LabelWidth = 100;
@@ -376,7 +376,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDoperator.Size = new System.Drawing.Size(232, 27);
             this.dtcDoperator.TabIndex = 3;
             this.dtcDoperator.TabStop = false;
-            this.dtcDoperator.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.dtcDoperator.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDbusinessaudit
             // 
@@ -384,7 +384,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDbusinessaudit.ControlDataCol = "Dbusinessaudit";
             this.dtcDbusinessaudit.ControlLabel = "业务科室审核日期1";
             this.dtcDbusinessaudit.DisplayOnly = false;
-            this.dtcDbusinessaudit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.dtcDbusinessaudit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDbusinessaudit.ErroCode = 0;
             this.dtcDbusinessaudit.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDbusinessaudit.LabelWidth = 110;
@@ -398,7 +398,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dtcDbusinessaudit.Size = new System.Drawing.Size(242, 27);
             this.dtcDbusinessaudit.TabIndex = 4;
             this.dtcDbusinessaudit.TabStop = false;
-            this.dtcDbusinessaudit.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.dtcDbusinessaudit.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNbusinessaudit
             // 
@@ -407,7 +407,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNbusinessaudit.ControlDataCol = "Nbusinessaudit|Vbusinessauditname|Vbusinessauditname";
             this.qsNbusinessaudit.ControlLabel = "业务科室审核人1";
             this.qsNbusinessaudit.DisplayOnly = false;
-            this.qsNbusinessaudit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.qsNbusinessaudit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNbusinessaudit.ErroCode = 0;
             this.qsNbusinessaudit.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNbusinessaudit.IsShowError = true;
@@ -424,7 +424,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNbusinessaudit.SubordinateLength = 0;
             this.qsNbusinessaudit.TabIndex = 5;
             this.qsNbusinessaudit.TabStop = false;
-            this.qsNbusinessaudit.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.qsNbusinessaudit.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numNcompanyid
             // 
@@ -433,7 +433,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.numNcompanyid.ControlLabel = "公司id1";
             this.numNcompanyid.DecimalPlaces = 2;
             this.numNcompanyid.DisplayOnly = false;
-            this.numNcompanyid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNcompanyid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNcompanyid.ErroCode = 0;
             this.numNcompanyid.LabelWidth = 100;
             this.numNcompanyid.LanguageColumn = "Ncompanyid";
@@ -455,7 +455,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.numNcompanyid.TabIndex = 6;
             this.numNcompanyid.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNcompanyid.ThousandSeparator = false;
-            this.numNcompanyid.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numNcompanyid.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNcompanyid.Visible = false;
             // 
             // qsNdealerid
@@ -465,7 +465,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNdealerid.ControlDataCol = "Ndealerid|Vdealername|Vdealer";
             this.qsNdealerid.ControlLabel = "客户1";
             this.qsNdealerid.DisplayOnly = false;
-            this.qsNdealerid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.qsNdealerid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNdealerid.ErroCode = 0;
             this.qsNdealerid.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNdealerid.IsShowError = true;
@@ -482,7 +482,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNdealerid.SubordinateLength = 163;
             this.qsNdealerid.TabIndex = 7;
             this.qsNdealerid.TabStop = false;
-            this.qsNdealerid.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.qsNdealerid.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNorgid
             // 
@@ -491,7 +491,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNorgid.ControlDataCol = "Norgid|Vorgname|Vorg";
             this.qsNorgid.ControlLabel = "送审部门1";
             this.qsNorgid.DisplayOnly = false;
-            this.qsNorgid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.qsNorgid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNorgid.ErroCode = 0;
             this.qsNorgid.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNorgid.IsShowError = true;
@@ -508,7 +508,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNorgid.SubordinateLength = 163;
             this.qsNorgid.TabIndex = 8;
             this.qsNorgid.TabStop = false;
-            this.qsNorgid.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.qsNorgid.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numNqty
             // 
@@ -517,7 +517,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.numNqty.ControlLabel = "数量1";
             this.numNqty.DecimalPlaces = 0;
             this.numNqty.DisplayOnly = false;
-            this.numNqty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.numNqty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNqty.ErroCode = 0;
             this.numNqty.LabelWidth = 40;
             this.numNqty.LanguageColumn = "Nqty";
@@ -540,7 +540,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.numNqty.TabStop = false;
             this.numNqty.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNqty.ThousandSeparator = false;
-            this.numNqty.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numNqty.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsNsaldepartment
             // 
@@ -549,7 +549,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNsaldepartment.ControlDataCol = "Nsaldepartment|Vsaldepartmentname|Vsaldepartment";
             this.qsNsaldepartment.ControlLabel = "销售公司业务科室1";
             this.qsNsaldepartment.DisplayOnly = false;
-            this.qsNsaldepartment.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.qsNsaldepartment.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNsaldepartment.ErroCode = 0;
             this.qsNsaldepartment.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNsaldepartment.IsShowError = true;
@@ -566,7 +566,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNsaldepartment.SubordinateLength = 163;
             this.qsNsaldepartment.TabIndex = 10;
             this.qsNsaldepartment.TabStop = false;
-            this.qsNsaldepartment.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.qsNsaldepartment.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVbusinessauditmemo
             // 
@@ -575,7 +575,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVbusinessauditmemo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVbusinessauditmemo.ControlLabel = "业务科室审核人意见1";
             this.txtVbusinessauditmemo.DisplayOnly = false;
-            this.txtVbusinessauditmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.txtVbusinessauditmemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVbusinessauditmemo.ErroCode = 0;
             this.txtVbusinessauditmemo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVbusinessauditmemo.LabelWidth = 120;
@@ -600,7 +600,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cbVpicsend.ControlDataCol = "Vpicsend";
             this.cbVpicsend.ControlLabel = "图样已发1";
             this.cbVpicsend.DisplayOnly = false;
-            this.cbVpicsend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbVpicsend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVpicsend.ErroCode = 0;
             this.cbVpicsend.LabelLeft = true;
             this.cbVpicsend.LabelWidth = 100;
@@ -611,7 +611,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cbVpicsend.Name = "cbVpicsend";
             this.cbVpicsend.Size = new System.Drawing.Size(120, 27);
             this.cbVpicsend.TabIndex = 13;
-            this.cbVpicsend.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.cbVpicsend.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbVpicsend.Visible = false;
             // 
             // txtVnewsaltype
@@ -621,7 +621,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVnewsaltype.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVnewsaltype.ControlLabel = "实际生产机型1";
             this.txtVnewsaltype.DisplayOnly = false;
-            this.txtVnewsaltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVnewsaltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVnewsaltype.ErroCode = 0;
             this.txtVnewsaltype.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVnewsaltype.LabelWidth = 100;
@@ -647,7 +647,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVproductcode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVproductcode.ControlLabel = "实际生产物料号1";
             this.txtVproductcode.DisplayOnly = false;
-            this.txtVproductcode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVproductcode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVproductcode.ErroCode = 0;
             this.txtVproductcode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVproductcode.LabelWidth = 100;
@@ -673,7 +673,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVbillno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVbillno.ControlLabel = "新品开发评审单编号1";
             this.txtVbillno.DisplayOnly = false;
-            this.txtVbillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.txtVbillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVbillno.ErroCode = 0;
             this.txtVbillno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVbillno.LabelWidth = 120;
@@ -699,7 +699,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVlinkman.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVlinkman.ControlLabel = "联系人1";
             this.txtVlinkman.DisplayOnly = false;
-            this.txtVlinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.txtVlinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVlinkman.ErroCode = 0;
             this.txtVlinkman.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVlinkman.LabelWidth = 60;
@@ -725,7 +725,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVtel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVtel.ControlLabel = "电话1";
             this.txtVtel.DisplayOnly = false;
-            this.txtVtel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.txtVtel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVtel.ErroCode = 0;
             this.txtVtel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVtel.LabelWidth = 60;
@@ -751,7 +751,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVmatchingmodel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVmatchingmodel.ControlLabel = "配套车型1";
             this.txtVmatchingmodel.DisplayOnly = false;
-            this.txtVmatchingmodel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.txtVmatchingmodel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVmatchingmodel.ErroCode = 0;
             this.txtVmatchingmodel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVmatchingmodel.LabelWidth = 65;
@@ -780,7 +780,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVvehicleuse.ControlLabel = "车型用途1";
             this.cobVvehicleuse.DisplayOnly = false;
             this.cobVvehicleuse.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVvehicleuse.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.cobVvehicleuse.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVvehicleuse.ErroCode = 0;
             this.cobVvehicleuse.LabelWidth = 65;
             this.cobVvehicleuse.LanguageColumn = "Vvehicleuse";
@@ -793,7 +793,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVvehicleuse.Size = new System.Drawing.Size(197, 27);
             this.cobVvehicleuse.TabIndex = 21;
             this.cobVvehicleuse.TabStop = false;
-            this.cobVvehicleuse.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.cobVvehicleuse.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbVnewmodelmatching
             // 
@@ -801,7 +801,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cbVnewmodelmatching.ControlDataCol = "Vnewmodelmatching";
             this.cbVnewmodelmatching.ControlLabel = "新车型配套1";
             this.cbVnewmodelmatching.DisplayOnly = false;
-            this.cbVnewmodelmatching.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.cbVnewmodelmatching.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbVnewmodelmatching.ErroCode = 0;
             this.cbVnewmodelmatching.LabelLeft = true;
             this.cbVnewmodelmatching.LabelWidth = 100;
@@ -813,7 +813,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cbVnewmodelmatching.Size = new System.Drawing.Size(120, 27);
             this.cbVnewmodelmatching.TabIndex = 22;
             this.cbVnewmodelmatching.TabStop = false;
-            this.cbVnewmodelmatching.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.cbVnewmodelmatching.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbVexcpotflag
             // 
@@ -821,7 +821,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cbVexcpotflag.ControlDataCol = "Vexcpotflag";
             this.cbVexcpotflag.ControlLabel = "出口1";
             this.cbVexcpotflag.DisplayOnly = false;
-            this.cbVexcpotflag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.cbVexcpotflag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbVexcpotflag.ErroCode = 0;
             this.cbVexcpotflag.LabelLeft = true;
             this.cbVexcpotflag.LabelWidth = 60;
@@ -833,7 +833,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cbVexcpotflag.Size = new System.Drawing.Size(80, 27);
             this.cbVexcpotflag.TabIndex = 23;
             this.cbVexcpotflag.TabStop = false;
-            this.cbVexcpotflag.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.cbVexcpotflag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVexcpotcountry
             // 
@@ -842,7 +842,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVexcpotcountry.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVexcpotcountry.ControlLabel = "出口国家或地区1";
             this.txtVexcpotcountry.DisplayOnly = false;
-            this.txtVexcpotcountry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.txtVexcpotcountry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVexcpotcountry.ErroCode = 0;
             this.txtVexcpotcountry.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVexcpotcountry.LabelWidth = 100;
@@ -871,7 +871,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVpackagingstatus.ControlLabel = "包装状态1";
             this.cobVpackagingstatus.DisplayOnly = false;
             this.cobVpackagingstatus.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVpackagingstatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.cobVpackagingstatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVpackagingstatus.ErroCode = 0;
             this.cobVpackagingstatus.LabelWidth = 65;
             this.cobVpackagingstatus.LanguageColumn = "Vpackagingstatus";
@@ -884,7 +884,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVpackagingstatus.Size = new System.Drawing.Size(197, 27);
             this.cobVpackagingstatus.TabIndex = 25;
             this.cobVpackagingstatus.TabStop = false;
-            this.cobVpackagingstatus.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.cobVpackagingstatus.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVdesignteam
             // 
@@ -896,7 +896,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVdesignteam.ControlLabel = "设计部门评审小组1";
             this.cobVdesignteam.DisplayOnly = false;
             this.cobVdesignteam.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVdesignteam.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.cobVdesignteam.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVdesignteam.ErroCode = 0;
             this.cobVdesignteam.LabelWidth = 110;
             this.cobVdesignteam.LanguageColumn = "Vdesignteam";
@@ -909,7 +909,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVdesignteam.Size = new System.Drawing.Size(242, 27);
             this.cobVdesignteam.TabIndex = 26;
             this.cobVdesignteam.TabStop = false;
-            this.cobVdesignteam.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.cobVdesignteam.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNoperator
             // 
@@ -918,7 +918,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNoperator.ControlDataCol = "Noperator|Voperatorname|Voperatorname";
             this.qsNoperator.ControlLabel = "提报人1";
             this.qsNoperator.DisplayOnly = false;
-            this.qsNoperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.qsNoperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNoperator.ErroCode = 0;
             this.qsNoperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNoperator.IsShowError = true;
@@ -935,7 +935,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNoperator.SubordinateLength = 0;
             this.qsNoperator.TabIndex = 27;
             this.qsNoperator.TabStop = false;
-            this.qsNoperator.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.qsNoperator.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVfinishstate
             // 
@@ -947,7 +947,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVfinishstate.ControlLabel = "单据状态1";
             this.cobVfinishstate.DisplayOnly = false;
             this.cobVfinishstate.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVfinishstate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.cobVfinishstate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVfinishstate.ErroCode = 0;
             this.cobVfinishstate.LabelWidth = 60;
             this.cobVfinishstate.LanguageColumn = "Vfinishstate";
@@ -960,7 +960,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVfinishstate.Size = new System.Drawing.Size(192, 27);
             this.cobVfinishstate.TabIndex = 28;
             this.cobVfinishstate.TabStop = false;
-            this.cobVfinishstate.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.cobVfinishstate.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVsaltype
             // 
@@ -969,7 +969,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.txtVsaltype.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVsaltype.ControlLabel = "机型1";
             this.txtVsaltype.DisplayOnly = false;
-            this.txtVsaltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.txtVsaltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVsaltype.ErroCode = 0;
             this.txtVsaltype.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVsaltype.LabelWidth = 60;

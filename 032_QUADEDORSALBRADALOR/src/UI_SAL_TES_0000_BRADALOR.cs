@@ -13,13 +13,14 @@ using QUADEDOR.Proxy.CommonServiceProxy;
 using SOLRIFEN.UI.WorkFLow;
 using QUADEDOR.Proxy.BRADALOR;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace  QUADEDOR.SAL.BRADALOR
 {
     public partial class UI_SAL_TES_0000_BRADALOR : STMM
     {
         #region 声明变量
-        protected LoginKey loginKey;
+        protected QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.LoginKey loginKey;
         //组织机构
         protected BindingList<PersonsRelatingOrganizationDC> personorgList;
         protected PersonsRelatingOrganizationDC personorgdcforsale = null;
@@ -45,11 +46,11 @@ namespace  QUADEDOR.SAL.BRADALOR
 
         private void MyInit()
         {
-            loginKey = GetLoginKey<LoginKey>();
+            loginKey = GetLoginKey<QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.LoginKey>();
 
             // Id is the key used to match grid rows with the maintenance form, and VObjectName
             // names the object used for attachments.
-            SelectedStyle = STStyle.AREA_PARENT;
+            SelectedStyle = STStyle.STSP;
             // 这个地方给维护表设置主键
             PrimaryKey = @"Id";
             Load += UI_SAL_TES_0000_BRADALOR_Load;
@@ -109,7 +110,7 @@ namespace  QUADEDOR.SAL.BRADALOR
             workFlowBar.NeedContinue = false;
             // Unsaved edits block every workflow step, so a step can never run against a record
             // that differs from the stored one.
-            if (CurrentRowState == ContainerState.EDIT)
+            if (CurrentRowState == ContainerState.Modify)
             {
                 SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarning("12051", new string[] { "数据发生变化，请保存！" });
                 return;
@@ -171,10 +172,10 @@ namespace  QUADEDOR.SAL.BRADALOR
                 ToolButton.Add,
                 ToolButton.Delete,
                 ToolButton.Save,
-                ToolButton.UploadFile,
-                ToolButton.DownloadFile,
-                ToolButton.Exit
+                ToolButton.Import,
+                ToolButton.Close
             };
+            SelfDefineButtons = new string[][] { new string[] { "DownloadFile" } };
         }
         #endregion
         protected override bool ToolStripItemClick(int itemIndex)
@@ -186,7 +187,7 @@ namespace  QUADEDOR.SAL.BRADALOR
                 case ToolButton.Save:
                     // Save does nothing outside the ADD and EDIT states; the break then falls
                     // through to return true.
-                    if (CurrentRowState == ContainerState.ADD || CurrentRowState == ContainerState.EDIT)
+                    if (CurrentRowState == ContainerState.Add || CurrentRowState == ContainerState.Modify)
                     {
                         return SaveClick();
                     }
@@ -216,13 +217,13 @@ namespace  QUADEDOR.SAL.BRADALOR
                 //界面权限改变不可见区域
                 ShowWorkFlowBar = false;
                 ChangeToolStripButtonVisible(ToolButton.Save, false);
-                ChangeToolStripButtonVisible(ToolButton.UploadFile, true);
+                ChangeToolStripButtonVisible(ToolButton.Import, true);
             }
             else
             {
                 ShowWorkFlowBar = true;
                 ChangeToolStripButtonVisible(ToolButton.Save, true);
-                ChangeToolStripButtonVisible(ToolButton.UploadFile, false);
+                ChangeToolStripButtonVisible(ToolButton.Import, false);
             }
         }
 
@@ -269,7 +270,7 @@ namespace  QUADEDOR.SAL.BRADALOR
         {
             #region 经销店
             //经销店
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CCompany)
+            if (RunTimeInformation.BusinessOrganization.ToString() == "CCompany")
             {
                 // C companies look up the "A10" relation first and fall back to "C10", always
                 // taking the first entry.
@@ -302,19 +303,19 @@ namespace  QUADEDOR.SAL.BRADALOR
                     "VReqUnitName",
                     "VReqUnit");
             }
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SellCompany)
+            if (RunTimeInformation.BusinessOrganization.ToString() == "SellCompany")
             {
                 decimal orgId = 0;//销售公司关联的组织机构ID
                 // orgId is passed by reference and starts at 0; the dealer list is filtered by
                 // whatever value it holds afterwards.
-                GlobalClassTDS.IsOperatorRelatingSaleOffice(ref orgId);
+                GlobalClassTDS.IsOperatorRelatingSaleOffice(out orgId);
                 qsNdealerid.BindingSource("104573",
                    new string[] { RunTimeInformation.CompanyId.ToString(), RunTimeInformation.Language, orgId.ToString() },
                    "NREQUNIT",
                    "VReqUnitName",
                    "VReqUnit");
             }
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.BCompany)
+            if (RunTimeInformation.BusinessOrganization.ToString() == "BCompany")
             {
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B10");
                 if (personorgList.Count > 0)
@@ -351,7 +352,7 @@ namespace  QUADEDOR.SAL.BRADALOR
             SetVFinishStateSValue();
 
             // 默认当月
-            DateTime dtBegin = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(),DateTimeType.FirstDayOfCurrentMonth);
+            DateTime dtBegin = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(),DateTimeType.MonthBegin);
             DateTime dtEnd = GlobalClass.GetSysDate();
             twdDateS.SetDefaultValue(dtBegin, dtEnd);
 
@@ -368,7 +369,7 @@ namespace  QUADEDOR.SAL.BRADALOR
         {
             #region 经销店
             //经销店
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CCompany)
+            if (RunTimeInformation.BusinessOrganization.ToString() == "CCompany")
             {
                 qsNDealerIdS.BindingSource("104493",
                 new string[] { RunTimeInformation.CompanyId.ToString(), RunTimeInformation.Language, personorgdcforsale.NOrgID.ToString() },
@@ -377,21 +378,21 @@ namespace  QUADEDOR.SAL.BRADALOR
                     "VReqUnit");
                 // Every organisation type may pick any dealer in the search list except B
                 // companies, which are locked to their own organisation below.
-                qsNDealerIdS.EditMode = ControlEditMode.Edit;//任何组织查询都可选经销商
+                qsNDealerIdS.EditMode = ControlEditMode.AnyEdit;//任何组织查询都可选经销商
             }
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SellCompany)
+            if (RunTimeInformation.BusinessOrganization.ToString() == "SellCompany")
             {
                 decimal orgId = 0;//销售公司关联的组织机构ID
-                GlobalClassTDS.IsOperatorRelatingSaleOffice(ref orgId);
+                GlobalClassTDS.IsOperatorRelatingSaleOffice(out orgId);
                 qsNDealerIdS.BindingSource("104573",
                     new string[] { RunTimeInformation.CompanyId.ToString(), RunTimeInformation.Language, orgId.ToString() },
                     "NREQUNIT",
                     "VReqUnitName",
                     "VReqUnit");
-                qsNDealerIdS.EditMode = ControlEditMode.Edit;
+                qsNDealerIdS.EditMode = ControlEditMode.AnyEdit;
             }
 
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.BCompany)
+            if (RunTimeInformation.BusinessOrganization.ToString() == "BCompany")
             {
                 //仅查询自己登陆组织
                 qsNDealerIdS.ControlValue = new string[] {
@@ -400,7 +401,7 @@ namespace  QUADEDOR.SAL.BRADALOR
                     personorgdcforsale.VOrgCode
                 };
                 // The search control is disabled so a B company can only query its own records.
-                qsNDealerIdS.EditMode = ControlEditMode.Disable;
+                qsNDealerIdS.EditMode = ControlEditMode.NoEdit;
             }
             #endregion
         }
@@ -517,7 +518,7 @@ namespace  QUADEDOR.SAL.BRADALOR
         private bool AddClick()
         {
             // 客户默认值
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.BCompany)
+            if (RunTimeInformation.BusinessOrganization.ToString() == "BCompany")
             {
                 // The customer is filled from the login organisation before the query below, which
                 // reads it back as its third parameter.
@@ -701,7 +702,7 @@ namespace  QUADEDOR.SAL.BRADALOR
         /// <summary>
         /// 表格单击事件处理
         /// </summary>
-        protected override void BeforeClickCell()
+        protected override void Before_dgvSTDPBrowse_CellDoubleClick()
         {
             SetDesignTeamValue();
         }

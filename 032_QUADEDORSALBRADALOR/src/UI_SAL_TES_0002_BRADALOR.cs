@@ -72,13 +72,13 @@ namespace QUADEDOR.SAL.BRADALOR
             // unlocks them.
             if (status == "01")
             {
-                txtVbusinessauditmemo.EditMode = ControlEditMode.Not;
-                cobVdesignteam.EditMode = ControlEditMode.Not;
+                txtVbusinessauditmemo.EditMode = ControlEditMode.NoEdit;
+                cobVdesignteam.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
-                txtVbusinessauditmemo.EditMode = ControlEditMode.Frist;
-                cobVdesignteam.EditMode = ControlEditMode.Frist;
+                txtVbusinessauditmemo.EditMode = ControlEditMode.AnyEdit;
+                cobVdesignteam.EditMode = ControlEditMode.AnyEdit;
             }
             return true;
         }

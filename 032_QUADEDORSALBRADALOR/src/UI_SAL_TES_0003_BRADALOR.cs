@@ -75,15 +75,15 @@ namespace QUADEDOR.SAL.BRADALOR
             // empty selection, leaves them read-only.
             if (str != "25")
             {
-                this.cbVpicsend.EditMode = ControlEditMode.ReadOnly;
-                this.txtVproductcode.EditMode = ControlEditMode.ReadOnly;
-                this.txtVnewsaltype.EditMode = ControlEditMode.ReadOnly;
+                this.cbVpicsend.EditMode = ControlEditMode.NoEdit;
+                this.txtVproductcode.EditMode = ControlEditMode.NoEdit;
+                this.txtVnewsaltype.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
-                this.cbVpicsend.EditMode = ControlEditMode.ReadWrite;
-                this.txtVproductcode.EditMode = ControlEditMode.ReadWrite;
-                this.txtVnewsaltype.EditMode = ControlEditMode.ReadWrite;
+                this.cbVpicsend.EditMode = ControlEditMode.AnyEdit;
+                this.txtVproductcode.EditMode = ControlEditMode.AnyEdit;
+                this.txtVnewsaltype.EditMode = ControlEditMode.AnyEdit;
             }
 
             // Always returns true, so a selection change is never rejected here.
@@ -263,7 +263,7 @@ namespace QUADEDOR.SAL.BRADALOR
         /// 开模状态默认为25
         /// </summary>
         /// <param name="be"></param>
-        protected override void SetBEDefaultValue(PreOrderSVC_BRADALORProxy.SalNewProductDevelop be)
+        protected override void SetBEDefaultValue(QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy.SalNewProductDevelop be)
         {
             base.SetBEDefaultValue(be);
             // Set after the base call so that this screen's default of "25" overrides any finish

@@ -80,7 +80,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNDealerIdS.ControlDataCol = "|";
             this.qsNDealerIdS.ControlLabel = "客户";
             this.qsNDealerIdS.DisplayOnly = false;
-            this.qsNDealerIdS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.qsNDealerIdS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDealerIdS.ErroCode = 0;
             this.qsNDealerIdS.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDealerIdS.IsShowError = true;
@@ -124,7 +124,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.cobVfinishstateS.ControlLabel = "单据状态";
             this.cobVfinishstateS.DisplayOnly = false;
             this.cobVfinishstateS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVfinishstateS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.cobVfinishstateS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVfinishstateS.ErroCode = 0;
             this.cobVfinishstateS.LabelWidth = 100;
             this.cobVfinishstateS.LanguageColumn = "";

@@ -12,6 +12,7 @@ using QUADEDOR.Proxy.QueryTemplate;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy.BRADALOR.PreOrderSVC_BRADALORProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 using DataSet = System.Data.DataSet;
 
 #endregion
@@ -54,7 +55,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 RunTimeInformation.Language}, "NREQUNIT", "VReqUnitName", "VReqUnit");
             //日期
             DateTime beginDate = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(),
-                DateTimeType.MonthBeginning);
+                DateTimeType.MonthBegin);
             // Default range is the first day of the current month through today.
             DateTime endDate = GlobalClass.GetSysDate();
             twdDateS.SetDefaultValue(beginDate, endDate);
@@ -92,9 +93,8 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             CommonButtons = new[]
                                 {
-                                    ToolButton.Excel,
-                                    ToolButton.Retrieve,
-                                    ToolButton.Users
+                                    ToolButton.ExportToExcel,
+                                    ToolButton.Refresh
                                 };
 
             //自定义按钮，多个用逗号隔开
@@ -108,8 +108,7 @@ namespace QUADEDOR.SAL.BRADALOR
                                                 null,
                                                 null,
                                                 ""
-                                            }
-                                    };
+                                            }, new string[] { "Users" } };
         }
         #endregion
 
@@ -150,7 +149,7 @@ namespace QUADEDOR.SAL.BRADALOR
                     {
                         // The service fills npreorderidc through ref with the id of the new
                         // pre-order plan; it stays 0 if the call leaves it untouched.
-                        flag = proxy.CreatePLAOrder(ref npreorderidc, nDemandPlanIdC, loginKey);
+                        flag = proxy.CreatePLAOrder(out npreorderidc, nDemandPlanIdC, loginKey);
 
                         if (flag)
                         {

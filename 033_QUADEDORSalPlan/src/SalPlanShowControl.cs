@@ -974,7 +974,7 @@ namespace QUADEDOR.SalPlan
                     // columns.
                     _groupcolodef.Add(new ExpGroupColumn("VBrand", "VBrandText", "VBrand", "VBrandOrder"));
                 }
-                else if (RunTimeInformation.CustGroupFlag == CustGroup.RENRORIX)
+                else if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                 {
                     // This customer group puts brand before series and groups by sale type instead
                     // of emission and vehicle type.
@@ -1052,7 +1052,7 @@ namespace QUADEDOR.SalPlan
                         }
                     }
                 }
-                _CommonGenneralGrid.AutoResizeColumnHeadersHeight();
+                _CommonGenneralGrid.InnerGrid.AutoResizeColumnHeadersHeight();
                 this._PlanShowDataTable.Clear();
 
                 if (_TransGroup == "SAL51")

@@ -8,6 +8,8 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.ReqPlanSvcProxy;
 using QUADEDOR.Global;
 
+using System.Collections.Generic;
+using SOLRIFEN.UI.UserControls.Grid.Expression;
 namespace QUADEDOR.SalPlan
 {
     /// <summary>
@@ -452,7 +454,7 @@ namespace QUADEDOR.SalPlan
             generalGrid1.ClearAttributeOfDeleteDataRow();
             generalGrid1.ClearAttributeOfNewDataRow();
             generalGrid1.ClearAttributeOfModifiedDataRow();
-            generalGrid1.AutoResizeColumnHeadersHeight();
+            generalGrid1.InnerGrid.AutoResizeColumnHeadersHeight();
             generalGrid1.AllowUserToDeleteRows = false;
             generalGrid1.AllowUserToAddRows = false;
         }
@@ -965,7 +967,7 @@ namespace QUADEDOR.SalPlan
                         generalGrid1.TransGroup = vgroup;
                         BindingList<ReqPlanDMDC> planList;
                         result = client.GetReqPlanDMList(out planList, ndealerid, vsalearea, vfillym, ntimes, vplantype, vplanym, saleOffice, loginKey);
-                        generalGrid1.SetDataSource<ReqPlanDMDC>("DO_REQPLANDM", planList, NONameList);
+                        generalGrid1.SetDataSource<ReqPlanDMDC>("DO_REQPLANDM", planList, new List<CellExpCompute>(CellExpCommon.Create(NONameList, CellExpCommon.eExpression.Sum)));
                     }
                     if (vplanmode == "W")
                     {
@@ -979,16 +981,16 @@ namespace QUADEDOR.SalPlan
                         {
                             if (loginKey.Transcode == "UI_SAL_PLAN_0007")
                             {
-                                generalGrid1.SetDataSource<ReqPlanDWDC>("ReqPlanDWDC", planList, new string[] { "M1", "M2", "M3", "M4", "M5", "M6", "X1", "D1", "Sum1", "NPlanCurrency", "Nqty" });
+                                generalGrid1.SetDataSource<ReqPlanDWDC>("ReqPlanDWDC", planList, new List<CellExpCompute>(CellExpCommon.Create(new string[] { "M1", "M2", "M3", "M4", "M5", "M6", "X1", "D1", "Sum1", "NPlanCurrency", "Nqty" }, CellExpCommon.eExpression.Sum)));
                             }
                             else
                             {
-                                generalGrid1.SetDataSource<ReqPlanDWDC>("ReqPlanDWDC", planList, new string[] { "M1", "M2", "M3", "M4", "M5", "M6" });
+                                generalGrid1.SetDataSource<ReqPlanDWDC>("ReqPlanDWDC", planList, new List<CellExpCompute>(CellExpCommon.Create(new string[] { "M1", "M2", "M3", "M4", "M5", "M6" }, CellExpCommon.eExpression.Sum)));
                             }
                         }
                         else
                         {
-                            generalGrid1.SetDataSource<ReqPlanDWDC>("ReqPlanDWDC", planList, new string[] { "M1", "M2", "M3", "M4", "M5", "M6" });
+                            generalGrid1.SetDataSource<ReqPlanDWDC>("ReqPlanDWDC", planList, new List<CellExpCompute>(CellExpCommon.Create(new string[] { "M1", "M2", "M3", "M4", "M5", "M6" }, CellExpCommon.eExpression.Sum)));
                         }
                     }
                     if (vplanmode == "C")
@@ -996,7 +998,7 @@ namespace QUADEDOR.SalPlan
                         generalGrid1.TransGroup = vgroup;
                         BindingList<ReqPlanDDDC> planList;
                         result = client.GetReqPlanDDList(out planList, ndealerid, vsalearea, vfillym, ntimes, vplantype, vplanym, saleOffice, loginKey);
-                        generalGrid1.SetDataSource<ReqPlanDDDC>("ReqPlanDDDC", planList, new string[] { "M1", "M2", "M3", "M4", "M5", "M6", "M7", "M8", "M9", "M10", "M11", "M12", "M13", "M14", "M15", "M16", "M17", "M18", "M19", "M20", "M21", "M22", "M23", "M24", "M25", "M26", "M27", "M28", "M29", "M30", "M31" });
+                        generalGrid1.SetDataSource<ReqPlanDDDC>("ReqPlanDDDC", planList, new List<CellExpCompute>(CellExpCommon.Create(new string[] { "M1", "M2", "M3", "M4", "M5", "M6", "M7", "M8", "M9", "M10", "M11", "M12", "M13", "M14", "M15", "M16", "M17", "M18", "M19", "M20", "M21", "M22", "M23", "M24", "M25", "M26", "M27", "M28", "M29", "M30", "M31" }, CellExpCommon.eExpression.Sum)));
                     }
                     // Columns are set up after SetDataSource, so the binding does not reset the
                     // visibility and order set here.

@@ -35,14 +35,14 @@ namespace QUADEDOR.SalPlan
                                                              SOLRIFEN.UI.Common.ToolButton.Refresh,
                                                              SOLRIFEN.UI.Common.ToolButton.ExportToExcel,
                                                              SOLRIFEN.UI.Common.ToolButton.Import,
-                                                             SOLRIFEN.UI.Common.ToolButton.Clear,
+                                                             
                                                              SOLRIFEN.UI.Common.ToolButton.Close,
                                                              SOLRIFEN.UI.Common.ToolButton.Help
                                                           };
 
             SelfDefineButtons = new string[][] {
                                                    new string[] { "vGetVehPlan" }
-                                               };
+                                               , new string[] { "Clear" } };
         }
 
         /// <summary>
@@ -215,7 +215,7 @@ namespace QUADEDOR.SalPlan
                     // sent.
                     pv.SavSaleAreaAuditPlanList(ref source, loginKey);
                     //更新界面
-                    this.SetValueToGrid<Proxy.ReqPlanSvcProxy.AuditSaleAreaReqPlanBE>(source, "ID");
+                    this.SetValueToGrid(source, "ID");
                     SetDataFormat();
                 }
                 catch (Exception ex)

@@ -137,8 +137,8 @@ namespace QUADEDOR.SalPlan
                     List<CellExpCompute> cellComputes = new List<CellExpCompute>();
                     // Both quantity columns are marked IgnoreExp, so no grid expression is
                     // evaluated on them.
-                    cellComputes.Add(new CellExpCommon("nQty1", CellExpCommon.eExpression.IgnoreExp));
-                    cellComputes.Add(new CellExpCommon("nQty", CellExpCommon.eExpression.IgnoreExp));
+                    cellComputes.Add(new CellExpCommon("nQty1", CellExpCommon.eExpression.Sum));
+                    cellComputes.Add(new CellExpCommon("nQty", CellExpCommon.eExpression.Sum));
 
                     // This must match vTaskYM in MyInit: the year in VMissiony with the month
                     // digits from the enum name, such as Month03 giving 03.
@@ -177,7 +177,7 @@ namespace QUADEDOR.SalPlan
                     BindingList<OrgDistributeSalTaskBE> be = dgvMaintain.GetModifiedRows2<OrgDistributeSalTaskBE>();
                     result = client.SaveOrgDistributeSalTask(ref be, loginKey);
                     // On failure the grid keeps the user's edits unchanged.
-                    if (result) this.SetValueToGrid<OrgDistributeSalTaskBE>(be, "Id");
+                    if (result) this.SetValueToGrid(be, "Id");
                 }
                 catch (Exception ex)
                 {

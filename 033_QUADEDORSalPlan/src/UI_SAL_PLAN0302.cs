@@ -114,8 +114,8 @@ namespace QUADEDOR.SalPlan
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.CopyRecord, ToolButton.Cancel, ToolButton.Close, ToolButton.buCRUDtemp };
-            this.SelfDefineButtons = new string[][] { new string[] { "SelectProduct" } };
+            this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.CopyRecord, ToolButton.Cancel, ToolButton.Close };
+            this.SelfDefineButtons = new string[][] { new string[] { "SelectProduct" } , new string[] { "buCRUDtemp" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -233,7 +233,7 @@ namespace QUADEDOR.SalPlan
                 {
                     // Rows are passed with NProductID as the key column; nothing is written when
                     // every selected product was already present.
-                    this.SetValueToGrid<SalTaskToPressureBalanceSVCProxy.ProdDistributeSalTaskBE>(setValue, "NProductID");
+                    this.SetValueToGrid(setValue, "NProductID");
                 }
             }
             return result;

@@ -81,9 +81,9 @@ namespace QUADEDOR.SalPlan
         {
             // Query, sort, print and exit are the standard buttons. The self-defined entry opens
             // the balancing dialog.
-            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{ToolButton.BTNDO_QUERY, 
-                            ToolButton.BTNDO_SORT,ToolButton.BTNDO_PRINT,ToolButton.BTNDO_EXIT};
-            this.SelfDefineButtons = new string[][]{new string[]{SOLRIFEN.UI.Interfaces.DefaultToolButtonStyle.SelfDefine_Uncommit_TaskOrg}};
+            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{ToolButton.Refresh, 
+                            ToolButton.Print,ToolButton.Close};
+            this.SelfDefineButtons = new string[][]{new string[]{"SelfDefine_Uncommit_TaskOrg"}, new string[] { "BTNDO_SORT" } };
         }
         /// <summary>
         /// 工具栏按钮点击

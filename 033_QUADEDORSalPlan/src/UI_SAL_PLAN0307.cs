@@ -15,6 +15,7 @@ using SalTaskToPressureBalanceProxy = QUADEDOR.Proxy.ProxyInstance;
 using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 using LabelText = QUADEDOR.Global.LabelText;
 
+using ProxyInstance = QUADEDOR.Proxy.ProxyInstance;
 namespace QUADEDOR.SalPlan
 {
     /// <summary>

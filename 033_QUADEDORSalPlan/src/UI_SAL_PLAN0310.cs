@@ -217,7 +217,7 @@ namespace QUADEDOR.SalPlan
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Delete, ToolButton.Cancel, ToolButton.Save, ToolButton.Appoint, ToolButton.ExportToExcel, ToolButton.Print, ToolButton.Close };
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Delete, ToolButton.Cancel, ToolButton.Save,  ToolButton.ExportToExcel, ToolButton.Print, ToolButton.Close }; SelfDefineButtons = new string[][] { new string[] { "Appoint" } };
         }
    
 

@@ -17,7 +17,7 @@ using QUADEDOR.Proxy.PlanMasterDataSvcProxy;
 using QUADEDOR.Proxy.ReqPlanSvcProxy;
 using QUADEDOR.Proxy.YearSalPlanSVCProxy;
 using QUADEDOR.Proxy;
-using PlanModePeriodCDC = QUADEDOR.Proxy.ReqPlanSvcProxy.PlanModePeriodCDC;
+using PlanModePeriodCDC = QUADEDOR.Proxy.PlanMasterDataSvcProxy.PlanModePeriodCDC;
 using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 namespace QUADEDOR.SalPlan
 {

@@ -262,61 +262,61 @@ namespace QUADEDOR.SalPlan
                         {
                             if (!String.IsNullOrEmpty(dr["NEXTYM1"].ToString()))
                             {
-                                cellExpComputeList1.Add(new CellExpCommon("nextym1"));
+                                cellExpComputeList1.Add(new CellExpCommon("nextym1", CellExpCommon.eExpression.Sum));
                             }
                             if (!String.IsNullOrEmpty(dr["NEXTYM2"].ToString()))
                             {
-                                cellExpComputeList1.Add(new CellExpCommon("nextym2"));
+                                cellExpComputeList1.Add(new CellExpCommon("nextym2", CellExpCommon.eExpression.Sum));
                             }
                             if (!String.IsNullOrEmpty(dr["NEXTYM3"].ToString()))
                             {
-                                cellExpComputeList1.Add(new CellExpCommon("nextym3"));
+                                cellExpComputeList1.Add(new CellExpCommon("nextym3", CellExpCommon.eExpression.Sum));
                             }
                             if (!String.IsNullOrEmpty(dr["NEXTYM4"].ToString()))
                             {
-                                cellExpComputeList1.Add(new CellExpCommon("nextym4"));
+                                cellExpComputeList1.Add(new CellExpCommon("nextym4", CellExpCommon.eExpression.Sum));
                             }
                             if (!String.IsNullOrEmpty(dr["NEXTYM5"].ToString()))
                             {
-                                cellExpComputeList1.Add(new CellExpCommon("nextym5"));
+                                cellExpComputeList1.Add(new CellExpCommon("nextym5", CellExpCommon.eExpression.Sum));
                             }
                             if (!String.IsNullOrEmpty(dr["NEXTYM6"].ToString()))
                             {
-                                cellExpComputeList1.Add(new CellExpCommon("nextym6"));
+                                cellExpComputeList1.Add(new CellExpCommon("nextym6", CellExpCommon.eExpression.Sum));
                             }
                             if (!String.IsNullOrEmpty(dr["NEXTYM7"].ToString()))
                             {
-                                cellExpComputeList1.Add(new CellExpCommon("nextym7"));
+                                cellExpComputeList1.Add(new CellExpCommon("nextym7", CellExpCommon.eExpression.Sum));
                             }
                             if (!String.IsNullOrEmpty(dr["NEXTYM8"].ToString()))
                             {
-                                cellExpComputeList1.Add(new CellExpCommon("nextym8"));
+                                cellExpComputeList1.Add(new CellExpCommon("nextym8", CellExpCommon.eExpression.Sum));
                             }
                             if (!String.IsNullOrEmpty(dr["NEXTYM9"].ToString()))
                             {
-                                cellExpComputeList1.Add(new CellExpCommon("nextym9"));
+                                cellExpComputeList1.Add(new CellExpCommon("nextym9", CellExpCommon.eExpression.Sum));
                             }
                             if (!String.IsNullOrEmpty(dr["NEXTYM10"].ToString()))
                             {
-                                cellExpComputeList1.Add(new CellExpCommon("nextym10"));
+                                cellExpComputeList1.Add(new CellExpCommon("nextym10", CellExpCommon.eExpression.Sum));
                             }
                             if (!String.IsNullOrEmpty(dr["NEXTYM11"].ToString()))
                             {
-                                cellExpComputeList1.Add(new CellExpCommon("nextym11"));
+                                cellExpComputeList1.Add(new CellExpCommon("nextym11", CellExpCommon.eExpression.Sum));
                             }
                             if (!String.IsNullOrEmpty(dr["NEXTYM12"].ToString()))
                             {
-                                cellExpComputeList1.Add(new CellExpCommon("nextym12"));
+                                cellExpComputeList1.Add(new CellExpCommon("nextym12", CellExpCommon.eExpression.Sum));
                             }
                         }
 
-                        cellExpComputeList1.Add(new CellExpCommon("nsalb027"));
-                        cellExpComputeList1.Add(new CellExpCommon("nsptb022"));
-                        cellExpComputeList1.Add(new CellExpCommon("nsalb155"));
-                        cellExpComputeList1.Add(new CellExpCommon("nsalb001c"));
-                        cellExpComputeList1.Add(new CellExpCommon("nls1"));
-                        cellExpComputeList1.Add(new CellExpCommon("nls2"));
-                        cellExpComputeList1.Add(new CellExpCommon("nls3"));
+                        cellExpComputeList1.Add(new CellExpCommon("nsalb027", CellExpCommon.eExpression.Sum));
+                        cellExpComputeList1.Add(new CellExpCommon("nsptb022", CellExpCommon.eExpression.Sum));
+                        cellExpComputeList1.Add(new CellExpCommon("nsalb155", CellExpCommon.eExpression.Sum));
+                        cellExpComputeList1.Add(new CellExpCommon("nsalb001c", CellExpCommon.eExpression.Sum));
+                        cellExpComputeList1.Add(new CellExpCommon("nls1", CellExpCommon.eExpression.Sum));
+                        cellExpComputeList1.Add(new CellExpCommon("nls2", CellExpCommon.eExpression.Sum));
+                        cellExpComputeList1.Add(new CellExpCommon("nls3", CellExpCommon.eExpression.Sum));
                         #endregion
 
                         #region 分组列处理
@@ -324,7 +324,7 @@ namespace QUADEDOR.SalPlan
                         // The SGMWDL customer group groups only by brand, sale type and dealer.
                         // Every other group also groups by emission and vehicle type. Tab 2 always
                         // uses the full five-level grouping.
-                        if (RunTimeInformation.CustGroupFlag == CustGroup.SGMWDL)
+                        if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                         {
                             expGroupColumnList1.Add(new ExpGroupColumn("VBrandText", "VBrandText", "VBrand"));
                             expGroupColumnList1.Add(new ExpGroupColumn("VSalType", "VSalType", "VSalType"));
@@ -521,63 +521,63 @@ namespace QUADEDOR.SalPlan
                         #region 普通列处理
                         List<CellExpCompute> cellExpComputeList2 = new List<CellExpCompute>();
 
-                        cellExpComputeList2.Add(new CellExpCommon("nsalb027"));
-                        cellExpComputeList2.Add(new CellExpCommon("nsptb022"));
-                        cellExpComputeList2.Add(new CellExpCommon("nsalb155"));
-                        cellExpComputeList2.Add(new CellExpCommon("nsalb001c"));
-                        cellExpComputeList2.Add(new CellExpCommon("nls1"));
-                        cellExpComputeList2.Add(new CellExpCommon("nls2"));
-                        cellExpComputeList2.Add(new CellExpCommon("nls3"));
+                        cellExpComputeList2.Add(new CellExpCommon("nsalb027", CellExpCommon.eExpression.Sum));
+                        cellExpComputeList2.Add(new CellExpCommon("nsptb022", CellExpCommon.eExpression.Sum));
+                        cellExpComputeList2.Add(new CellExpCommon("nsalb155", CellExpCommon.eExpression.Sum));
+                        cellExpComputeList2.Add(new CellExpCommon("nsalb001c", CellExpCommon.eExpression.Sum));
+                        cellExpComputeList2.Add(new CellExpCommon("nls1", CellExpCommon.eExpression.Sum));
+                        cellExpComputeList2.Add(new CellExpCommon("nls2", CellExpCommon.eExpression.Sum));
+                        cellExpComputeList2.Add(new CellExpCommon("nls3", CellExpCommon.eExpression.Sum));
 
                         foreach (DataRow dr in resultDS02.Tables[1].Rows)
                         {
                             if (!String.IsNullOrEmpty(dr["NEXTYM1"].ToString()))
                             {
-                                cellExpComputeList2.Add(new CellExpCommon("nextym1"));
+                                cellExpComputeList2.Add(new CellExpCommon("nextym1", CellExpCommon.eExpression.Sum));
                             }
                             if (!String.IsNullOrEmpty(dr["NEXTYM2"].ToString()))
                             {
-                                cellExpComputeList2.Add(new CellExpCommon("nextym2"));
+                                cellExpComputeList2.Add(new CellExpCommon("nextym2", CellExpCommon.eExpression.Sum));
                             }
                             if (!String.IsNullOrEmpty(dr["NEXTYM3"].ToString()))
                             {
-                                cellExpComputeList2.Add(new CellExpCommon("nextym3"));
+                                cellExpComputeList2.Add(new CellExpCommon("nextym3", CellExpCommon.eExpression.Sum));
                             }
                             if (!String.IsNullOrEmpty(dr["NEXTYM4"].ToString()))
                             {
-                                cellExpComputeList2.Add(new CellExpCommon("nextym4"));
+                                cellExpComputeList2.Add(new CellExpCommon("nextym4", CellExpCommon.eExpression.Sum));
                             }
                             if (!String.IsNullOrEmpty(dr["NEXTYM5"].ToString()))
                             {
-                                cellExpComputeList2.Add(new CellExpCommon("nextym5"));
+                                cellExpComputeList2.Add(new CellExpCommon("nextym5", CellExpCommon.eExpression.Sum));
                             }
                             if (!String.IsNullOrEmpty(dr["NEXTYM6"].ToString()))
                             {
-                                cellExpComputeList2.Add(new CellExpCommon("nextym6"));
+                                cellExpComputeList2.Add(new CellExpCommon("nextym6", CellExpCommon.eExpression.Sum));
                             }
                             if (!String.IsNullOrEmpty(dr["NEXTYM7"].ToString()))
                             {
-                                cellExpComputeList2.Add(new CellExpCommon("nextym7"));
+                                cellExpComputeList2.Add(new CellExpCommon("nextym7", CellExpCommon.eExpression.Sum));
                             }
                             if (!String.IsNullOrEmpty(dr["NEXTYM8"].ToString()))
                             {
-                                cellExpComputeList2.Add(new CellExpCommon("nextym8"));
+                                cellExpComputeList2.Add(new CellExpCommon("nextym8", CellExpCommon.eExpression.Sum));
                             }
                             if (!String.IsNullOrEmpty(dr["NEXTYM9"].ToString()))
                             {
-                                cellExpComputeList2.Add(new CellExpCommon("nextym9"));
+                                cellExpComputeList2.Add(new CellExpCommon("nextym9", CellExpCommon.eExpression.Sum));
                             }
                             if (!String.IsNullOrEmpty(dr["NEXTYM10"].ToString()))
                             {
-                                cellExpComputeList2.Add(new CellExpCommon("nextym10"));
+                                cellExpComputeList2.Add(new CellExpCommon("nextym10", CellExpCommon.eExpression.Sum));
                             }
                             if (!String.IsNullOrEmpty(dr["NEXTYM11"].ToString()))
                             {
-                                cellExpComputeList2.Add(new CellExpCommon("nextym11"));
+                                cellExpComputeList2.Add(new CellExpCommon("nextym11", CellExpCommon.eExpression.Sum));
                             }
                             if (!String.IsNullOrEmpty(dr["NEXTYM12"].ToString()))
                             {
-                                cellExpComputeList2.Add(new CellExpCommon("nextym12"));
+                                cellExpComputeList2.Add(new CellExpCommon("nextym12", CellExpCommon.eExpression.Sum));
                             }
                         }
                         #endregion
@@ -735,12 +735,12 @@ namespace QUADEDOR.SalPlan
         protected override void GetButtons()
         {
             base.CommonButtons = new ToolButton[]{
-				ToolButton.SaveLayOut,
+				
                 ToolButton.Preview,
                 ToolButton.Print,
-                ToolButton.ExportExecl
+                ToolButton.ExportToExcel
              
-			};
+			}; SelfDefineButtons = new string[][] { new string[] { "SaveLayOut" } };
         }
 
         /// <summary>
@@ -751,7 +751,7 @@ namespace QUADEDOR.SalPlan
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.ExportExecl:
+                case ToolButton.ExportToExcel:
                     if (tabControl1.SelectedTab == tabPage1)
                     {
                         dgvView1.ExportToExcel();
@@ -874,7 +874,7 @@ namespace QUADEDOR.SalPlan
         /// </summary>
         private bool GetMidPlanPara()
         {
-            if (RunTimeInformation.CustGroupFlag == CustGroup.SGMWDL)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 return false;
             }

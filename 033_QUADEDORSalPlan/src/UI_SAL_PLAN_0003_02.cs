@@ -235,18 +235,18 @@ namespace QUADEDOR.SalPlan
                 // Each of the twelve month quantity columns, nqty1 to nqty12, gets a sum row. Any
                 // month column missing from this list gets no total.
                 List<CellExpCompute> lsCount = new List<CellExpCompute>();
-                lsCount.Add(new CellExpCommon("nqty1", CellExpCommon.eExpression.sum));
-                lsCount.Add(new CellExpCommon("nqty2", CellExpCommon.eExpression.sum));
-                lsCount.Add(new CellExpCommon("nqty3", CellExpCommon.eExpression.sum));
-                lsCount.Add(new CellExpCommon("nqty4", CellExpCommon.eExpression.sum));
-                lsCount.Add(new CellExpCommon("nqty5", CellExpCommon.eExpression.sum));
-                lsCount.Add(new CellExpCommon("nqty6", CellExpCommon.eExpression.sum));
-                lsCount.Add(new CellExpCommon("nqty7", CellExpCommon.eExpression.sum));
-                lsCount.Add(new CellExpCommon("nqty8", CellExpCommon.eExpression.sum));
-                lsCount.Add(new CellExpCommon("nqty9", CellExpCommon.eExpression.sum));
-                lsCount.Add(new CellExpCommon("nqty10", CellExpCommon.eExpression.sum));
-                lsCount.Add(new CellExpCommon("nqty11", CellExpCommon.eExpression.sum));
-                lsCount.Add(new CellExpCommon("nqty12", CellExpCommon.eExpression.sum));
+                lsCount.Add(new CellExpCommon("nqty1", CellExpCommon.eExpression.Sum));
+                lsCount.Add(new CellExpCommon("nqty2", CellExpCommon.eExpression.Sum));
+                lsCount.Add(new CellExpCommon("nqty3", CellExpCommon.eExpression.Sum));
+                lsCount.Add(new CellExpCommon("nqty4", CellExpCommon.eExpression.Sum));
+                lsCount.Add(new CellExpCommon("nqty5", CellExpCommon.eExpression.Sum));
+                lsCount.Add(new CellExpCommon("nqty6", CellExpCommon.eExpression.Sum));
+                lsCount.Add(new CellExpCommon("nqty7", CellExpCommon.eExpression.Sum));
+                lsCount.Add(new CellExpCommon("nqty8", CellExpCommon.eExpression.Sum));
+                lsCount.Add(new CellExpCommon("nqty9", CellExpCommon.eExpression.Sum));
+                lsCount.Add(new CellExpCommon("nqty10", CellExpCommon.eExpression.Sum));
+                lsCount.Add(new CellExpCommon("nqty11", CellExpCommon.eExpression.Sum));
+                lsCount.Add(new CellExpCommon("nqty12", CellExpCommon.eExpression.Sum));
                 List<ExpGroupColumn> lsgroupcolumn = new List<ExpGroupColumn>();
                 // Rows are grouped first by product series, then by dealer code within each
                 // series, so totals nest in that order.
@@ -263,7 +263,7 @@ namespace QUADEDOR.SalPlan
 
                 // Only list printing, export and help are offered here. The collect buttons with
                 // indexes 91 and 92 arrive through the default branch of ToolStripItemClick.
-                this.CommonButtons = new ToolButton[] { ToolButton.PrintList, ToolButton.ExportList, ToolButton.PrintListPreview, ToolButton.PrintListDirect, ToolButton.Help };
+                this.CommonButtons = new ToolButton[] { ToolButton.Print, ToolButton.ExportToExcel, ToolButton.Preview, ToolButton.Print, ToolButton.Help };
          
 
         }
@@ -272,7 +272,7 @@ namespace QUADEDOR.SalPlan
 
             switch ((ToolButton)itemIndex)
             {
-               case ToolButton.ExportList:
+               case ToolButton.ExportToExcel:
                         // Export, preview and print act on the show control of the selected tab,
                         // not on dgvView1.
                         if (tabControl1.SelectedTab == tabPage1)
@@ -284,7 +284,7 @@ namespace QUADEDOR.SalPlan
                             salPlanShowControl2.CommonGenneralGrid.ExportToExcel();
                         }
                         break;
-                    case ToolButton.PrintListPreview:
+                    case ToolButton.Preview:
                         if (tabControl1.SelectedTab == tabPage1)
                         {
                             salPlanShowControl1.CommonGenneralGrid.PrintPreview();
@@ -294,7 +294,7 @@ namespace QUADEDOR.SalPlan
                             salPlanShowControl2.CommonGenneralGrid.PrintPreview();
                         }
                         break;
-                    case ToolButton.PrintListDirect:
+                    case ToolButton.Print:
                         if (tabControl1.SelectedTab == tabPage1)
                         {
                             salPlanShowControl1.CommonGenneralGrid.Print();
@@ -507,7 +507,7 @@ namespace QUADEDOR.SalPlan
             this.dgvView1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvView1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvView1.EditMode = System.Windows.Forms.DataGridViewEditMode.EditProgrammatically;
-            this.dgvView1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.TreeList;
+            this.dgvView1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvView1.HideColumnsUndefinedInDataObject = true;
             this.dgvView1.IfHideZero = false;
             this.dgvView1.IsShowRowNumber = true;

@@ -301,7 +301,7 @@ namespace QUADEDOR.SalPlan
         {
             CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
                 SOLRIFEN.UI.Common.ToolButton.ExportToExcel,
-                SOLRIFEN.UI.Common.ToolButton.Verify,
+                SOLRIFEN.UI.Common.ToolButton.Check,
                 SOLRIFEN.UI.Common.ToolButton.Preview,
                 SOLRIFEN.UI.Common.ToolButton.Print ,
                 SOLRIFEN.UI.Common.ToolButton.Print ,

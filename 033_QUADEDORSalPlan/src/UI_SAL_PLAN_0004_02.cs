@@ -217,23 +217,23 @@ FillTimes.ToString()
 
                 // One SumValue expression per month column nqty1 to nqty12; a column missing here
                 // gets no group total.
-                List<UserControls.Grid.Expression.CellExpCompute> cellExpComputeList = new List<UserControls.Grid.Expression.CellExpCompute>();
-                cellExpComputeList.Add(new UserControls.Grid.Expression.CellExpCommon("nqty1", UserControls.Grid.Expression.CellExpCommon.eExpression.SumValue));
-                cellExpComputeList.Add(new UserControls.Grid.Expression.CellExpCommon("nqty2", UserControls.Grid.Expression.CellExpCommon.eExpression.SumValue));
-                cellExpComputeList.Add(new UserControls.Grid.Expression.CellExpCommon("nqty3", UserControls.Grid.Expression.CellExpCommon.eExpression.SumValue));
-                cellExpComputeList.Add(new UserControls.Grid.Expression.CellExpCommon("nqty4", UserControls.Grid.Expression.CellExpCommon.eExpression.SumValue));
-                cellExpComputeList.Add(new UserControls.Grid.Expression.CellExpCommon("nqty5", UserControls.Grid.Expression.CellExpCommon.eExpression.SumValue));
-                cellExpComputeList.Add(new UserControls.Grid.Expression.CellExpCommon("nqty6", UserControls.Grid.Expression.CellExpCommon.eExpression.SumValue));
-                cellExpComputeList.Add(new UserControls.Grid.Expression.CellExpCommon("nqty7", UserControls.Grid.Expression.CellExpCommon.eExpression.SumValue));
-                cellExpComputeList.Add(new UserControls.Grid.Expression.CellExpCommon("nqty8", UserControls.Grid.Expression.CellExpCommon.eExpression.SumValue));
-                cellExpComputeList.Add(new UserControls.Grid.Expression.CellExpCommon("nqty9", UserControls.Grid.Expression.CellExpCommon.eExpression.SumValue));
-                cellExpComputeList.Add(new UserControls.Grid.Expression.CellExpCommon("nqty10", UserControls.Grid.Expression.CellExpCommon.eExpression.SumValue));
-                cellExpComputeList.Add(new UserControls.Grid.Expression.CellExpCommon("nqty11", UserControls.Grid.Expression.CellExpCommon.eExpression.SumValue));
-                cellExpComputeList.Add(new UserControls.Grid.Expression.CellExpCommon("nqty12", UserControls.Grid.Expression.CellExpCommon.eExpression.SumValue));
+                List<SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCompute> cellExpComputeList = new List<SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCompute>();
+                cellExpComputeList.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nqty1", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                cellExpComputeList.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nqty2", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                cellExpComputeList.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nqty3", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                cellExpComputeList.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nqty4", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                cellExpComputeList.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nqty5", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                cellExpComputeList.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nqty6", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                cellExpComputeList.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nqty7", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                cellExpComputeList.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nqty8", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                cellExpComputeList.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nqty9", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                cellExpComputeList.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nqty10", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                cellExpComputeList.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nqty11", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                cellExpComputeList.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nqty12", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
 
-                List<UserControls.Grid.Expression.ExpGroupColumn> expGroupColumnList = new List<UserControls.Grid.Expression.ExpGroupColumn>();
-                expGroupColumnList.Add(new UserControls.Grid.Expression.ExpGroupColumn("vpdtseries", "vpdtseries", "vpdtseries"));
-                expGroupColumnList.Add(new UserControls.Grid.Expression.ExpGroupColumn("vdealercode", "vdealercode", "vdealercode"));
+                List<SOLRIFEN.UI.UserControls.Grid.Expression.ExpGroupColumn> expGroupColumnList = new List<SOLRIFEN.UI.UserControls.Grid.Expression.ExpGroupColumn>();
+                expGroupColumnList.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.ExpGroupColumn("vpdtseries", "vpdtseries", "vpdtseries"));
+                expGroupColumnList.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.ExpGroupColumn("vdealercode", "vdealercode", "vdealercode"));
                 // Rows are grouped first by product series, then by dealer, and each group sums
                 // the twelve monthly quantity columns set up above; ds.Tables[0] must exist or
                 // this throws and the error is shown.
@@ -249,7 +249,7 @@ FillTimes.ToString()
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[]{ ToolButton.mbtExport,  ToolButton.mbtExit };
+            this.CommonButtons = new ToolButton[]{ ToolButton.ExportToExcel,  ToolButton.Close };
             this.SelfDefineButtons = new string[][] { 
 
                   new string[] { "Collect" }
@@ -260,7 +260,7 @@ FillTimes.ToString()
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.mbtExport:
+                case ToolButton.ExportToExcel:
                     {
                         this.dgvView1.ExportToExcel();
 

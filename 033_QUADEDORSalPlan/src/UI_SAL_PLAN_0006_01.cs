@@ -16,7 +16,7 @@ using QUADEDOR.Proxy.YearSalPlanSVCProxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.Common.TDS.Global;
-using PlanModePeriodCDC = QUADEDOR.Proxy.ReqPlanSvcProxy.PlanModePeriodCDC;
+using PlanModePeriodCDC = QUADEDOR.Proxy.PlanMasterDataSvcProxy.PlanModePeriodCDC;
 using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SalPlan
@@ -285,7 +285,7 @@ namespace QUADEDOR.SalPlan
         protected override void GetButtons()
         {
             //添加保存按钮
-            this.CommonButtons = new ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Save, SOLRIFEN.UI.Common.ToolButton.ExportToExcel, SOLRIFEN.UI.Common.ToolButton.Preview, SOLRIFEN.UI.Common.ToolButton.Print, SOLRIFEN.UI.Common.ToolButton.btnHelp };
+            this.CommonButtons = new ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Save, SOLRIFEN.UI.Common.ToolButton.ExportToExcel, SOLRIFEN.UI.Common.ToolButton.Preview, SOLRIFEN.UI.Common.ToolButton.Print, SOLRIFEN.UI.Common.ToolButton.Help };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)

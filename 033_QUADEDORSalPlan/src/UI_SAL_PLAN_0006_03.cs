@@ -156,11 +156,11 @@ namespace QUADEDOR.SalPlan
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.ExportToExcel, ToolButton.Preview, ToolButton.Print,ToolButton.TransContract };
+            this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.ExportToExcel, ToolButton.Preview, ToolButton.Print };
 
             // These two buttons are matched by their array position; ToolStripItemClick receives
             // them as 91 and 92.
-            this.SelfDefineButtons = new string[][] { new string[] { "Collect" }, new string[] { "CanleCollect" } };
+            this.SelfDefineButtons = new string[][] { new string[] { "Collect" }, new string[] { "CanleCollect" } , new string[] { "TransContract" } };
         }
 
 
@@ -203,7 +203,7 @@ namespace QUADEDOR.SalPlan
                             }
                             catch (Exception ex)
                             {
-                                ex.Message.MessageBoxWarning();
+                                MessageBoxHelper.MessageBoxWarning(ex.Message);
                                 // On failure the buttons keep their state, so the user can retry
                                 // the same action.
                                 return false;
@@ -213,7 +213,7 @@ namespace QUADEDOR.SalPlan
                                 proxy.Close();
                             }
 
-                            "10242".MessageBoxOK();
+                            MessageBoxHelper.MessageBoxOK("10242");
                             // Confirm and cancel are mutually exclusive: after one succeeds only
                             // the other stays enabled.
                             ChangeToolStripButtonEnabled("Collect", false);
@@ -228,7 +228,7 @@ namespace QUADEDOR.SalPlan
                             }
                             catch (Exception ex)
                             {
-                                ex.Message.MessageBoxWarning();
+                                MessageBoxHelper.MessageBoxWarning(ex.Message);
                                 return false;
                             }
                             finally
@@ -236,7 +236,7 @@ namespace QUADEDOR.SalPlan
                                 proxy.Close();
                             }
 
-                            "10242".MessageBoxOK();
+                            MessageBoxHelper.MessageBoxOK("10242");
                             ChangeToolStripButtonEnabled("CanleCollect", false);
                             ChangeToolStripButtonEnabled("Collect", true);
                         }  
@@ -272,11 +272,11 @@ namespace QUADEDOR.SalPlan
                 {
 
                     proxy.SavAuditPlan(AreaID, PlanType, SaleArea, FillYM, FillTimes, auditReqPlanList,loginkey);
-                    "3001".MessageBoxOK();
+                    MessageBoxHelper.MessageBoxOK("3001");
                 }
                 catch (Exception ex)
                 {
-                    ex.Message.MessageBoxWarning();
+                    MessageBoxHelper.MessageBoxWarning(ex.Message);
                     // The return skips nothing after it; it only keeps the success message from
                     // showing after a warning.
                     return;
@@ -323,20 +323,20 @@ namespace QUADEDOR.SalPlan
                 List<CellExpCompute> CloumnsMark = new List<CellExpCompute>();
                 // Period, total and stock columns are aggregated on group rows using the same
                 // expression kind.
-                CloumnsMark.Add(new CellExpCommon("nperiod1", CellExpCommon.eExpression.发运));
-                CloumnsMark.Add(new CellExpCommon("nperiod2", CellExpCommon.eExpression.发运));
-                CloumnsMark.Add(new CellExpCommon("nperiod3", CellExpCommon.eExpression.发运));
-                CloumnsMark.Add(new CellExpCommon("nperiod4", CellExpCommon.eExpression.发运));
-                CloumnsMark.Add(new CellExpCommon("nperiod5", CellExpCommon.eExpression.发运));
-                CloumnsMark.Add(new CellExpCommon("nperiod6", CellExpCommon.eExpression.发运));
-                CloumnsMark.Add(new CellExpCommon("nsumplanqty", CellExpCommon.eExpression.发运));
-                CloumnsMark.Add(new CellExpCommon("nsalb027", CellExpCommon.eExpression.发运));
-                CloumnsMark.Add(new CellExpCommon("nsptb022", CellExpCommon.eExpression.发运));
-                CloumnsMark.Add(new CellExpCommon("nsalb155", CellExpCommon.eExpression.发运));
-                CloumnsMark.Add(new CellExpCommon("nsalb001c", CellExpCommon.eExpression.发运));
-                CloumnsMark.Add(new CellExpCommon("nls1", CellExpCommon.eExpression.发运));
-                CloumnsMark.Add(new CellExpCommon("nls2", CellExpCommon.eExpression.发运));
-                CloumnsMark.Add(new CellExpCommon("nls3", CellExpCommon.eExpression.发运));
+                CloumnsMark.Add(new CellExpCommon("nperiod1", CellExpCommon.eExpression.Sum));
+                CloumnsMark.Add(new CellExpCommon("nperiod2", CellExpCommon.eExpression.Sum));
+                CloumnsMark.Add(new CellExpCommon("nperiod3", CellExpCommon.eExpression.Sum));
+                CloumnsMark.Add(new CellExpCommon("nperiod4", CellExpCommon.eExpression.Sum));
+                CloumnsMark.Add(new CellExpCommon("nperiod5", CellExpCommon.eExpression.Sum));
+                CloumnsMark.Add(new CellExpCommon("nperiod6", CellExpCommon.eExpression.Sum));
+                CloumnsMark.Add(new CellExpCommon("nsumplanqty", CellExpCommon.eExpression.Sum));
+                CloumnsMark.Add(new CellExpCommon("nsalb027", CellExpCommon.eExpression.Sum));
+                CloumnsMark.Add(new CellExpCommon("nsptb022", CellExpCommon.eExpression.Sum));
+                CloumnsMark.Add(new CellExpCommon("nsalb155", CellExpCommon.eExpression.Sum));
+                CloumnsMark.Add(new CellExpCommon("nsalb001c", CellExpCommon.eExpression.Sum));
+                CloumnsMark.Add(new CellExpCommon("nls1", CellExpCommon.eExpression.Sum));
+                CloumnsMark.Add(new CellExpCommon("nls2", CellExpCommon.eExpression.Sum));
+                CloumnsMark.Add(new CellExpCommon("nls3", CellExpCommon.eExpression.Sum));
 
                 //对grid列聚合的定义 实例表grid中vvehicletypetext合计id vvehicletype 显示为vvehicletypetext
                 List<ExpGroupColumn> ColsGroupItem = new List<ExpGroupColumn>();

@@ -108,7 +108,7 @@ namespace QUADEDOR.SalPlan
             this.textBoxControl1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textBoxControl1.ControlLabel = "userLabel1";
             this.textBoxControl1.DisplayOnly = false;
-            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.无;
+            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.textBoxControl1.ErroCode = 0;
             this.textBoxControl1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.textBoxControl1.LabelWidth = 100;
@@ -136,7 +136,7 @@ namespace QUADEDOR.SalPlan
             this.comboBoxControl1.ControlLabel = "userLabel1";
             this.comboBoxControl1.DisplayOnly = false;
             this.comboBoxControl1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.无;
+            this.comboBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.comboBoxControl1.ErroCode = 0;
             this.comboBoxControl1.LabelWidth = 100;
             this.comboBoxControl1.LanguageColumn = "VAuditCheck";
@@ -148,7 +148,7 @@ namespace QUADEDOR.SalPlan
             this.comboBoxControl1.SelectedIndex = -1;
             this.comboBoxControl1.Size = new System.Drawing.Size(232, 27);
             this.comboBoxControl1.TabIndex = 2;
-            this.comboBoxControl1.validType = SOLRIFEN.UI.UserControls.ValidType.编码;
+            this.comboBoxControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qs_area
             // 
@@ -157,7 +157,7 @@ namespace QUADEDOR.SalPlan
             this.qs_area.ControlDataCol = "|";
             this.qs_area.ControlLabel = "userLabel1";
             this.qs_area.DisplayOnly = false;
-            this.qs_area.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.无;
+            this.qs_area.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_area.Enabled = false;
             this.qs_area.ErroCode = 0;
             this.qs_area.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -174,7 +174,7 @@ namespace QUADEDOR.SalPlan
             this.qs_area.Size = new System.Drawing.Size(369, 27);
             this.qs_area.SubordinateLength = 163;
             this.qs_area.TabIndex = 1;
-            this.qs_area.validType = SOLRIFEN.UI.UserControls.ValidType.编码;
+            this.qs_area.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tabControl1
             // 
@@ -217,7 +217,7 @@ namespace QUADEDOR.SalPlan
             this.dgvView1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvView1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvView1.EditMode = System.Windows.Forms.DataGridViewEditMode.EditProgrammatically;
-            this.dgvView1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.WithStatistics;
+            this.dgvView1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.SupportGroupData;
             this.dgvView1.HideColumnsUndefinedInDataObject = true;
             this.dgvView1.IfHideZero = false;
             this.dgvView1.IsShowRowNumber = true;

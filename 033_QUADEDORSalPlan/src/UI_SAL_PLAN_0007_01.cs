@@ -9,6 +9,8 @@ using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy.ReqPlanSvcProxy;
 using SOLRIFEN.UI.Common;
 
+using System.Collections.Generic;
+using SOLRIFEN.UI.UserControls.Grid.Expression;
 namespace QUADEDOR.SalPlan
 {
     public partial class UI_SAL_PLAN_0007_01 : LRGT
@@ -247,7 +249,7 @@ namespace QUADEDOR.SalPlan
                     BindingList<SalInputPlanTDC> planInfo = new BindingList<SalInputPlanTDC>();
                     planInfo = client.GetSalInputPlanTList(nMainID, nDealerID, nProductID, vPlanYM,vFillYM, loginKey);
                     // Binds the plan rows, passing "NQty" to the grid's SetDataSource.
-                    dgvRight.SetDataSource<SalInputPlanTDC>("DO_SalInputPlanT", planInfo,"NQty");                    
+                    dgvRight.SetDataSource<SalInputPlanTDC>("DO_SalInputPlanT", planInfo, new List<CellExpCompute>(CellExpCommon.Create(new string[] { "NQty" }, CellExpCommon.eExpression.Sum)));                    
                 }
                 catch (Exception ex)
                 {

@@ -44,8 +44,7 @@ namespace QUADEDOR.SalPlan
                 SOLRIFEN.UI.Common.ToolButton.Add,
                 SOLRIFEN.UI.Common.ToolButton.Delete,
                 SOLRIFEN.UI.Common.ToolButton.Modify,
-                SOLRIFEN.UI.Common.ToolButton.Save,
-                SOLRIFEN.UI.Common.ToolButton.None };
+                SOLRIFEN.UI.Common.ToolButton.Save };
            base.SelfDefineButtons = new string[][] {
        
      };

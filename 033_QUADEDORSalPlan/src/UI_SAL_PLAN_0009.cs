@@ -179,7 +179,7 @@ namespace QUADEDOR.SalPlan
                 case ToolButton.Refresh:
                     RetrieveData();
                     break;
-                case ToolButton.SelfDefine1:
+                case (ToolButton)91:
                     UI_SAL_PLAN_0009_1 frm9 = new UI_SAL_PLAN_0009_1();
                     frm9.Text = LabelText.GetFormLayoutControlText("UI_SAL_PLAN_0009_1");
                     if (frm9.ShowDialog() == DialogResult.OK)
@@ -190,7 +190,7 @@ namespace QUADEDOR.SalPlan
                         listItem = frm9.list_item;
                     }
                     break;
-                case ToolButton.SelfDefine2:
+                case (ToolButton)92:
                     UI_SAL_PLAN_0009_2 frm1 = new UI_SAL_PLAN_0009_2();
                     frm1.Text = LabelText.GetFormLayoutControlText("UI_SAL_PLAN_0009_2");
                     if (frm1.ShowDialog() == DialogResult.OK)
@@ -198,7 +198,7 @@ namespace QUADEDOR.SalPlan
                         listProduct = frm1.list_Product;
                     }
                     break;
-                case ToolButton.SelfDefine3:
+                case (ToolButton)93:
                     UI_SAL_PLAN_0009_3 frm = new UI_SAL_PLAN_0009_3();
                     frm.Text = LabelText.GetFormLayoutControlText("UI_SAL_PLAN_0009_3");
                     if (frm.ShowDialog()==DialogResult.OK)
@@ -206,10 +206,10 @@ namespace QUADEDOR.SalPlan
                         listDealer = frm.list_dealer;
                     }
                     break;
-                case ToolButton.SelfDefine4:
+                case (ToolButton)94:
                     AddData();
                     break;
-                case ToolButton.SelfDefine5:
+                case (ToolButton)95:
                     DeleteData();
                     break; 
                 default:

@@ -65,8 +65,8 @@ namespace QUADEDOR.SalPlan
             cb_nFactoryId.BindingSource(@"5730", param, "VTEXT", "NFactoryId");
             cb_nFactoryIdmaintain.BindingSource(@"5730", param, "VTEXT", "NFactoryId");
             dt_VExeYM.ControlValue = new DateTime(Convert.ToInt32(QUADEDOR.Global.RunTimeInformation.CurrentYear), Convert.ToInt32(QUADEDOR.Global.RunTimeInformation.CurrentMonth), 1);
-            cb_vVerTypemaintain.BindingSource<DataDictionaryItemDC>((IList<DataDictionaryItemDC>)SOLRIFEN.UI.Common.NORLAVEX.Global.GlobalClassNORLAVEX.GetDictionnaryBycode("PRODPLANTYPE"), "VITEMNAME", "VITEMCODE");
-            cb_Vstatus.BindingSource<DataDictionaryItemDC>((IList<DataDictionaryItemDC>)SOLRIFEN.UI.Common.NORLAVEX.Global.GlobalClassNORLAVEX.GetDictionnaryBycode("PRODPLANSTATUS"), "VITEMNAME", "VITEMCODE");
+            cb_vVerTypemaintain.BindingSource<DataDictionaryItemDC>((IList<DataDictionaryItemDC>)SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetDictionnaryBycode("PRODPLANTYPE"), "VITEMNAME", "VITEMCODE");
+            cb_Vstatus.BindingSource<DataDictionaryItemDC>((IList<DataDictionaryItemDC>)SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetDictionnaryBycode("PRODPLANSTATUS"), "VITEMNAME", "VITEMCODE");
             this.tabPage1.Text = LabelText.GetFormLayoutControlText("TapMaintain");
             this.tabPage2.Text = LabelText.GetFormLayoutControlText("TapBrowse");
             generalGrid1.AllowUserToAddRows = false;
@@ -498,7 +498,7 @@ namespace QUADEDOR.SalPlan
                 SOLRIFEN.UI.Common.ToolButton.Save, 
                 SOLRIFEN.UI.Common.ToolButton.Print, 
                 SOLRIFEN.UI.Common.ToolButton.Preview, 
-                SOLRIFEN.UI.Common.ToolButton.Set, 
+                 
                 SOLRIFEN.UI.Common.ToolButton.ExportToExcel, 
                 SOLRIFEN.UI.Common.ToolButton.Close, 
                 SOLRIFEN.UI.Common.ToolButton.Refresh,
@@ -506,7 +506,7 @@ namespace QUADEDOR.SalPlan
             this.SelfDefineButtons = new string[][]{
                 new string[]{"AddVer"},new string[]{"SelectProduct"},new string []{"Transfer"}
                 ,new string[]{"PrdImp"}//自定义导入方式
-            };
+            , new string[] { "Set" } };
         }
 
 
@@ -632,7 +632,7 @@ namespace QUADEDOR.SalPlan
                         generalGrid2.ExportToExcel();
                     }
                     return this.Issave;
-                case SOLRIFEN.UI.Common.ToolButton.Set:
+                case ((SOLRIFEN.UI.Common.ToolButton)95):
                     if (tabControl1.SelectedTab == tabPage1)
                     {
                         if (generalGrid1.RowCount == 0)

@@ -31,11 +31,11 @@ namespace QUADEDOR.SalPlan
             this.CommonButtons = new ToolButton[]
             {
                 ToolButton.Ok,
-                ToolButton.FastView,
+                
                 ToolButton.Filter,
                 ToolButton.Cancel,
                 ToolButton.Preview
-            };
+            }; SelfDefineButtons = new string[][] { new string[] { "FastView" } };
         }
 
 

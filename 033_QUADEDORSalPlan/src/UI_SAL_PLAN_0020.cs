@@ -113,7 +113,7 @@ namespace QUADEDOR.SalPlan
             CommonButtons = new ToolButton[] 
                 { 
                     ToolButton.Save, ToolButton.Preview, ToolButton.Print,
-                    ToolButton.PrintSetup, ToolButton.ExportToExcel,ToolButton.Close
+                     ToolButton.ExportToExcel,ToolButton.Close
                 };
             SelfDefineButtons = new string[][]{
                                               new string[]{"SearchDetail"},
@@ -122,7 +122,7 @@ namespace QUADEDOR.SalPlan
                                               new string[]{"CancelTransfer"},
                                               new string[]{"SaveDis"},
                                               new string[]{"NewDealer"}
-                                              };
+                                              , new string[] { "PrintSetup" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -131,7 +131,7 @@ namespace QUADEDOR.SalPlan
             {
                 SaveNAvailableAssign();
             }
-            else if ((ToolButton)itemIndex == ToolButton.PrintSetup)
+            else if ((ToolButton)itemIndex == ((ToolButton)97))
             {
                 if (tabControl1.SelectedTab == tp_total)
                 {

@@ -78,10 +78,10 @@ namespace QUADEDOR.SalPlan
                                     ToolButton.Modify,
                                     ToolButton.Save,
                                     
-                                    ToolButton.btnSelect,
+                                    
                                     ToolButton.Print,
                                     ToolButton.Close
-                                  };
+                                  }; SelfDefineButtons = new string[][] { new string[] { "btnSelect" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -95,7 +95,7 @@ namespace QUADEDOR.SalPlan
                     break;
                 case ToolButton.Refresh:
                     break;
-                case ToolButton.btnSelect:
+                case ((ToolButton)91):
                     break;
                
             }

@@ -90,12 +90,12 @@ namespace QUADEDOR.SalPlan
         #endregion Event handler
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.btnSaveLayout,
-                                               ToolButton.btnCreateGridLayout,
+            CommonButtons = new ToolButton[] { 
+                                               
                                                ToolButton.Print,
                                                ToolButton.ExportToExcel,
                                                ToolButton.Import
-                                             };
+                                             }; SelfDefineButtons = new string[][] { new string[] { "btnSaveLayout" }, new string[] { "btnCreateGridLayout" } };
         }
 
     }

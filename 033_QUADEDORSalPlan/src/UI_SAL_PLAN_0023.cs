@@ -98,15 +98,14 @@ namespace QUADEDOR.SalPlan
             //ť
             this.CommonButtons = new ToolButton[]
             {
-                ToolButton.ExportToExcel,ToolButton.Design,ToolButton.Submit,ToolButton.Refresh,ToolButton.Close,
-                ToolButton.NullButton
+                ToolButton.ExportToExcel,ToolButton.Submit,ToolButton.Refresh,ToolButton.Close
             };
 
             this.SelfDefineButtons = new string[][]
                 {
                     new string[]{"CheckAll"},//ȫѡ
                     new string[]{"UncheckAll"}//ȫ 
-                };
+                , new string[] { "Design" } };
         }
 
         /// <summary>

@@ -110,13 +110,13 @@ namespace QUADEDOR.SalPlan
         {
             // The self-defined buttons are reached in ToolStripItemClick as indices 91, 92 and 93,
             // in the order listed here: NewDealer, Transfer, CancelTransfer.
-            this.CommonButtons = new ToolButton[] { ToolButton.Save,ToolButton.Retr
-                                                       , ToolButton.ClearGrid, ToolButton.PrintReview, ToolButton.Print,  ToolButton.Exc, ToolButton.Close };
+            this.CommonButtons = new ToolButton[] { ToolButton.Save,ToolButton.Refresh
+                                                       ,  ToolButton.Preview, ToolButton.Print,  ToolButton.ExportToExcel, ToolButton.Close };
             this.SelfDefineButtons = new string[][] { 
                                                            new string[] { "NewDealer" },
                                                            new string[] { "Transfer" },
                                                            new string[] { "CancelTransfer" }
-                                                            };
+                                                            , new string[] { "ClearGrid" } };
         }
 
         /// <summary>
@@ -144,7 +144,7 @@ namespace QUADEDOR.SalPlan
                         }
                     }
                     break;
-                case ToolButton.Retr:
+                case ToolButton.Refresh:
                     try                    
                     {
                         RetrieveMaster();// 执行回显操作
@@ -154,13 +154,13 @@ namespace QUADEDOR.SalPlan
                         MessageBoxHelper.MessageBoxWarning(ex.Message);
                     }
                     break;
-                case ToolButton.ClearGrid:
+                case ((ToolButton)94):
                     if (tabControl1.SelectedIndex == 0)
                        dgvMaster.SetPanel();
                     if (tabControl1.SelectedIndex == 1)
                         dgvDetail.SetPanel();
                     break;
-                case ToolButton.PrintReview:
+                case ToolButton.Preview:
                     if (tabControl1.SelectedIndex == 0)
                         dgvMaster.PrintPreview();
                     if (tabControl1.SelectedIndex == 1)
@@ -175,7 +175,7 @@ namespace QUADEDOR.SalPlan
                 case ToolButton.Close:
                     this.Close();
                     break;
-                case ToolButton.Exc:
+                case ToolButton.ExportToExcel:
                     break;
                 default:
                     // 91 is NewDealer. An empty area falls back to the sale office ID, the same

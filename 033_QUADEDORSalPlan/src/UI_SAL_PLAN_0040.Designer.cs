@@ -86,7 +86,7 @@ namespace QUADEDOR.SalPlan
             this.FillYM.ShowUpDown = true;
             this.FillYM.Size = new System.Drawing.Size(216, 27);
             this.FillYM.TabIndex = 63;
-            this.FillYM.validType = SOLRIFEN.UI.UserControls.ValidType.DateYM;
+            this.FillYM.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cbSaleOffice
             // 
@@ -143,7 +143,7 @@ namespace QUADEDOR.SalPlan
             this.qsOrgan.ControlDataCol = "nInstId|VInstName|VInstCode";
             this.qsOrgan.ControlLabel = "区域";
             this.qsOrgan.DisplayOnly = false;
-            this.qsOrgan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.qsOrgan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsOrgan.ErroCode = 0;
             this.qsOrgan.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOrgan.IsShowError = true;

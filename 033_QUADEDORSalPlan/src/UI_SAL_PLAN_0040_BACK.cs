@@ -172,10 +172,10 @@ namespace QUADEDOR.SalPlan
 
         protected override void GetButtons()
         {
-            this.CommonButtons  = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Save,SOLRIFEN.UI.Common.ToolButton.Print,SOLRIFEN.UI.Common.ToolButton.Preview,SOLRIFEN.UI.Common.ToolButton.BtnConvertFile,
+            this.CommonButtons  = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Save,SOLRIFEN.UI.Common.ToolButton.Print,SOLRIFEN.UI.Common.ToolButton.Preview,
                 SOLRIFEN.UI.Common.ToolButton.Refresh,SOLRIFEN.UI.Common.ToolButton.Close};
 
-            this.SelfDefineButtons = new string[][] { new string[] { "Submission" }, new string[] { "UnSubmission" } };
+            this.SelfDefineButtons = new string[][] { new string[] { "Submission" }, new string[] { "UnSubmission" } , new string[] { "BtnConvertFile" } };
            
         }
         protected override bool ToolStripItemClick(int itemIndex)
@@ -205,7 +205,7 @@ namespace QUADEDOR.SalPlan
                 case SOLRIFEN.UI.Common.ToolButton.Preview:
                     break;
 
-                case SOLRIFEN.UI.Common.ToolButton.BtnConvertFile:
+                case ((SOLRIFEN.UI.Common.ToolButton)93):
                     break;
 
                 default:
@@ -268,7 +268,7 @@ namespace QUADEDOR.SalPlan
             decimal nDealerId = Convert.ToDecimal(Dealer.ControlValue.ToString());
             string vFillYM = FillYM.ControlValue.ToString();
             string vSaleArea = SaleArea1.ControlValue.ToString();
-            QUADEDOR.Proxy.CommonServiceProxy.SaleOfficeDC objSalerOffice = TDSGlobal.GetSaleOfficeByPerson(RunTimeInformation.Userid);
+            QUADEDOR.Proxy.CommonServiceProxy.BusinessInstitutionDC objSalerOffice = TDSGlobal.GetSaleOfficeByPerson(RunTimeInformation.Userid);
 
 
             QUADEDOR.Proxy.PreAssignSVC.PreAssignSVCClient clientPreAssign = QUADEDOR.Proxy.ProxyInstance.GetPreAssignSVCClient();

@@ -359,7 +359,7 @@ namespace QUADEDOR.SalPlan
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { ToolButton.Refresh, ToolButton.Print, ToolButton.Priview, ToolButton.Close };
+            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { ToolButton.Refresh, ToolButton.Print, ToolButton.Preview, ToolButton.Close };
             this.SelfDefineButtons = new string[][] { 
                  new string[] { "Collect" }//汇总
                                                     };
@@ -378,7 +378,7 @@ namespace QUADEDOR.SalPlan
                         gg_shortplan.Print();//打印
                     }
                     break;
-                case ToolButton.Priview:
+                case ToolButton.Preview:
                     if (this.gg_shortplan.Rows.Count > 0)
                     {
                         gg_shortplan.PrintPreview();//打印预览
@@ -406,7 +406,7 @@ namespace QUADEDOR.SalPlan
                 return;
             }
             //取销售办事处
-            SalesOfficeDC saleDC = GlobalClassTDS.GetSaleOfficeByPerson(RunTimeInformation.Userid);
+            BusinessInstitutionDC saleDC = GlobalClassTDS.GetSaleOfficeByPerson(RunTimeInformation.Userid);
             // The office comes from the logged-in user, not from the picked organisation, while
             // qs_area_UserAfterDoubleClick finds its office from the picked organisation.
             nSalOfficeID = saleDC.ID;

@@ -416,7 +416,7 @@ namespace QUADEDOR.SalPlan
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.buttonReset, ToolButton.Refresh, ToolButton.buttonDetail, ToolButton.ExportToExcel, ToolButton.Print, ToolButton.Close };
+            this.CommonButtons = new ToolButton[] {  ToolButton.Refresh, ToolButton.Browse, ToolButton.ExportToExcel, ToolButton.Print, ToolButton.Close };
             this.SelfDefineButtons = new string[][]
             {
                 new string[]{"Reset"},
@@ -428,7 +428,7 @@ namespace QUADEDOR.SalPlan
                 new string[]{"OutTheSale"},
                 new string[]{"vimpcredit"}
                 
-            };
+            , new string[] { "buttonReset" } };
         }
 
         /// <summary>

@@ -110,7 +110,7 @@ namespace QUADEDOR.SalPlan
 		{
             // This form offers only view, export and print actions and no editing buttons.
             CommonButtons = new ToolButton[]{ToolButton.Refresh,
-												ToolButton.ExportToExcel,ToolButton.Browse,ToolButton.Print,ToolButton.Close,ToolButton.JesperReport};
+												ToolButton.ExportToExcel,ToolButton.Browse,ToolButton.Print,ToolButton.Close}; SelfDefineButtons = new string[][] { new string[] { "JesperReport" } };
 		}
         protected override void SetParameters2()
         {

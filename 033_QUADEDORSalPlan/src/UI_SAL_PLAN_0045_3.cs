@@ -10,6 +10,9 @@ using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Global;
 using LabelText = QUADEDOR.Global.LabelText;
 
+using System.Linq;
+using System.Collections.Generic;
+using SOLRIFEN.UI.UserControls.Grid.Expression;
 namespace QUADEDOR.SalPlan
 {
     public partial class UI_SAL_PLAN_0045_3 : FreeBaseForm
@@ -51,7 +54,7 @@ namespace QUADEDOR.SalPlan
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.ExportToExcel, ToolButton.Print, ToolButton.Panel, ToolButton.tbDirectPrint, ToolButton.Close };
+            CommonButtons = new ToolButton[] { ToolButton.ExportToExcel, ToolButton.Print, ToolButton.Panel, ToolButton.Close }; SelfDefineButtons = new string[][] { new string[] { "tbDirectPrint" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -70,7 +73,7 @@ namespace QUADEDOR.SalPlan
                 case ToolButton.Panel:
                     dgvGrid.SetPanel();
                     break;
-                case ToolButton.tbDirectPrint:
+                case (ToolButton)91:
                     dgvGrid.Print();
                     break;
                 case ToolButton.Close:
@@ -111,7 +114,7 @@ namespace QUADEDOR.SalPlan
                     string[] strcurrency = new string[] { "nprice", "nfee" };
                     // "DoMonitorDealMoney03" names the grid layout; the summary-colour and
                     // code-description column lists must match the columns that layout defines.
-                    dgvGrid.SetDataSource("DoMonitorDealMoney03", dt, strcurrency, strEnt, strDesc, strCodeDesc, true);
+                    dgvGrid.SetDataSource("DoMonitorDealMoney03", dt, new List<CellExpCompute>(CellExpCommon.Create(strcurrency, CellExpCommon.eExpression.Sum)), strEnt.Select((col, i) => new ExpGroupColumn(col, strDesc[i], strCodeDesc[i])).ToList(), true);
                     dgvGrid.SetColumnFormatCurrency(new string[] { "nprice", "nfee" });
                 }
                 WaitingHelper.Close();

@@ -10,6 +10,9 @@ using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Global;
 using LabelText = QUADEDOR.Global.LabelText;
 
+using System.Linq;
+using System.Collections.Generic;
+using SOLRIFEN.UI.UserControls.Grid.Expression;
 namespace QUADEDOR.SalPlan
 {
     public partial class UI_SAL_PLAN_0045_4 : FreeBaseForm
@@ -53,7 +56,7 @@ namespace QUADEDOR.SalPlan
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.ExportToExcel, ToolButton.Print, ToolButton.Panel, ToolButton.tbDirectPrint, ToolButton.Close };
+            CommonButtons = new ToolButton[] { ToolButton.ExportToExcel, ToolButton.Print, ToolButton.Panel, ToolButton.Close }; SelfDefineButtons = new string[][] { new string[] { "tbDirectPrint" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -72,7 +75,7 @@ namespace QUADEDOR.SalPlan
                 case ToolButton.Panel:
                     dgvGrid.SetPanel();
                     break;
-                case ToolButton.tbDirectPrint:
+                case (ToolButton)91:
                     dgvGrid.Print();
                     break;
                 case ToolButton.Close:
@@ -114,7 +117,7 @@ namespace QUADEDOR.SalPlan
                     string[] strcurrency = new string[] { "ndealerbuyprice", "nretailamt" };
                     // Any column named here that the query does not return is left out, because
                     // the grid hides columns not defined in the layout.
-                    dgvGrid.SetDataSource("DOAREAMONITOR_MORE_04", dt, strcurrency, strEnt, strDesc, strCodeDesc, true);
+                    dgvGrid.SetDataSource("DOAREAMONITOR_MORE_04", dt, new List<CellExpCompute>(CellExpCommon.Create(strcurrency, CellExpCommon.eExpression.Sum)), strEnt.Select((col, i) => new ExpGroupColumn(col, strDesc[i], strCodeDesc[i])).ToList(), true);
                     dgvGrid.SetColumnFormatCurrency(new string[] { "ndealerbuyprice", "nretailamt", "ncompanyprice", "ncompanyamt" });
                 }
                 WaitingHelper.Close();

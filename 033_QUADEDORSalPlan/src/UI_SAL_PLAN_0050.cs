@@ -528,9 +528,6 @@ namespace QUADEDOR.SalPlan
                 case ToolButton.Refresh:
                     RefreshClick();
                     break;
-                case ToolButton.Refresh:
-                    RefreshClick();
-                    break;
                 case ToolButton.Delete:
                     DeleteClick();
                     break;

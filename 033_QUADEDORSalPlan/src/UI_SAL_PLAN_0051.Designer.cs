@@ -92,9 +92,9 @@ namespace QUADEDOR.SalPlan
             this.tbxPlanY.cuteColor2 = System.Drawing.SystemColors.ButtonFace;
             this.tbxPlanY.cuteTransparent1 = 64;
             this.tbxPlanY.cuteTransparent2 = 64;
-            this.tbxPlanY.DataType = SOLRIFEN.UI.UserControls.DataType.None;
+            this.tbxPlanY.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tbxPlanY.DisplayOnly = false;
-            this.tbxPlanY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Yeah;
+            this.tbxPlanY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbxPlanY.ErroCode = 0;
             this.tbxPlanY.IsChanged = false;
             this.tbxPlanY.LanguageColumn = "VPlanY";
@@ -134,9 +134,9 @@ namespace QUADEDOR.SalPlan
             this.dtPlanYear.ControlLabel = "VPlanY";
             this.dtPlanYear.ControlValue = new System.DateTime(2007, 7, 3, 0, 0, 0, 0);
             this.dtPlanYear.CustomFormat = "yyyy";
-            this.dtPlanYear.DataType = SOLRIFEN.UI.UserControls.DataType.None;
+            this.dtPlanYear.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dtPlanYear.DisplayOnly = false;
-            this.dtPlanYear.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Yeah;
+            this.dtPlanYear.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtPlanYear.ErroCode = 0;
             this.dtPlanYear.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtPlanYear.IsChanged = false;

@@ -608,7 +608,7 @@ namespace QUADEDOR.SalPlan
             // The Save button index is matched separately from the common toolbar buttons.
             switch (itemIndex)
             {
-                case (int)Button.Save:
+                case 91:
                     SavePlanModePeriodDClick();
                     break;
             }
@@ -625,7 +625,7 @@ namespace QUADEDOR.SalPlan
                 ToolButton.Cancel
             };
 
-            this.SelfDefineButtons = new[] { new[] { Button.Save.ToString() }};
+            this.SelfDefineButtons = new[] { new[] { "Save" }};
 
         }
         #endregion 界面按钮设定

@@ -95,13 +95,13 @@ namespace QUADEDOR.SalPlan
                 SOLRIFEN.UI.Common.ToolButton.Delete, 
                 SOLRIFEN.UI.Common.ToolButton.Add,  
                
-                SOLRIFEN.UI.Common.ToolButton.EditTableSchema, 
-                  SOLRIFEN.UI.Common.ToolButton.Listing, 
+                 
+                   
                 SOLRIFEN.UI.Common.ToolButton.Refresh
                 
             };
             this.SelfDefineButtons = new string[][]{
-                new string[] { "活动消息范围" } };
+                new string[] { "活动消息范围" } , new string[] { "EditTableSchema" }, new string[] { "Listing" } };
         }
         /// <summary>
         /// Sets the search range to the whole current month. For February 2024 this gives

@@ -9,6 +9,7 @@ using QUADEDOR.Proxy;
 using SOLRIFEN.UI.Interfaces;
 using System.ComponentModel;
 
+using SOLRIFEN.UI.UserControls;
 namespace QUADEDOR.SalPlan
 {
     public partial class UI_SAL_PLAN_0061 : DGMF

@@ -72,7 +72,7 @@ namespace QUADEDOR.SalPlan
         {
             #region 生成表达式
             List<CellExpCompute> sortExpLists = new List<CellExpCompute>();
-            sortExpLists.Add(new CellExpCommon("Nqz", CellExpCommon.eExpression.SortAsc));
+            sortExpLists.Add(new CellExpCommon("Nqz", CellExpCommon.eExpression.Sum));
 
             #endregion
 

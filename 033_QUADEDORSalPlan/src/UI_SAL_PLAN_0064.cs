@@ -113,7 +113,7 @@ namespace QUADEDOR.SalPlan
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Cancel, ToolButton.List, ToolButton.Add, ToolButton.Refresh, ToolButton.Save, ToolButton.Delete };
+            CommonButtons = new ToolButton[] { ToolButton.Cancel,  ToolButton.Add, ToolButton.Refresh, ToolButton.Save, ToolButton.Delete }; SelfDefineButtons = new string[][] { new string[] { "List" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -172,7 +172,7 @@ namespace QUADEDOR.SalPlan
                 try
                 {
                     client.SaveDefineRestDayList(ref dataSource, loginKey);
-                    this.SetValueToGrid<DefineRestDay>(dataSource, "ID");
+                    this.SetValueToGrid(dataSource, "ID");
                 }
                 catch (Exception ex)
                 {

@@ -56,8 +56,8 @@ namespace QUADEDOR.SalPlan
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.List, ToolButton.Refresh, ToolButton.Save, ToolButton.Cancel };
-            SelfDefineButtons = new string[][] { new string[] { "ActivityRange" } };
+            CommonButtons = new ToolButton[] {  ToolButton.Refresh, ToolButton.Save, ToolButton.Cancel };
+            SelfDefineButtons = new string[][] { new string[] { "ActivityRange" } , new string[] { "List" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)

@@ -492,15 +492,13 @@ namespace QUADEDOR.SalPlan
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {
-                ToolButton.eExportToExecl,
+                ToolButton.ExportToExcel,
                 ToolButton.CheckAll,
-                ToolButton.eCancelAll,
+                ToolButton.Cancel,
                 ToolButton.Refresh,
-                ToolButton.eWord,
-                ToolButton.eExcel,
-                ToolButton.ePageDesign,
-                ToolButton.eEnlarge
-            };
+                
+                ToolButton.ExportToExcel,
+                            }; SelfDefineButtons = new string[][] { new string[] { "eWord" }, new string[] { "ePageDesign" }, new string[] { "eEnlarge" } };
         }
 
         /// <summary>
@@ -520,7 +518,7 @@ namespace QUADEDOR.SalPlan
                     case ToolButton.CheckAll:
                         this.dgvSTSPBrowse.SelectAllRow(true);
                         break;
-                    case ToolButton.eCancelAll:
+                    case ToolButton.Cancel:
                         this.dgvSTSPBrowse.SelectAllRow(false);
                         break;
                 }

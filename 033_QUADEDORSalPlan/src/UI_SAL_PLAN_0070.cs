@@ -605,7 +605,7 @@ namespace QUADEDOR.SalPlan
 
                     // The VLimit1 column is shown in the grid for every customer group except
                     // CUSTGROUP_IH.
-                    if (RunTimeInformation.CustGroupFlag != CustGroup.CUSTGROUP_IH)
+                    if (RunTimeInformation.CustGroupFlag != CustGroup.Unknown)
                     {
                         dgvSTDPBrowse.AddSelectField("VLimit1");
                     }
@@ -627,9 +627,9 @@ namespace QUADEDOR.SalPlan
         {
             base.CommonButtons = new ToolButton[] {
 				ToolButton.Save, ToolButton.CopyRecord, ToolButton.Delete, 
-				ToolButton.Cancel, ToolButton.History, ToolButton.Refresh, 
+				ToolButton.Cancel,  ToolButton.Refresh, 
 				ToolButton.FirstRecord, ToolButton.LastRecord, ToolButton.Close
-			};
+			}; SelfDefineButtons = new string[][] { new string[] { "History" } };
             base.GetButtons();
         }
 
@@ -651,7 +651,7 @@ namespace QUADEDOR.SalPlan
                 case ToolButton.Refresh:
                     DataView();
                     break;
-                case ToolButton.History:
+                case ((ToolButton)91):
                     break;
             }
 
@@ -690,7 +690,7 @@ namespace QUADEDOR.SalPlan
             {
                 try
                 {
-                    client.SavAssignPlanType((int)ActionType.DELETE, dcBody, loginkey);
+                    client.SavAssignPlanType((int)SOLRIFEN.UI.UserControls.ContainerState.Delete, dcBody, loginkey);
                 }
                 catch (Exception ex)
                 {
@@ -748,13 +748,13 @@ namespace QUADEDOR.SalPlan
                                 // A new record always starts with its current fill count at 1.
                                 // Updates leave the count as it is.
                                 dcInput.NCurrentFillTimes = 1;
-                                dcReturn = client.SavAssignPlanType((int)ActionType.ADD, dcInput, loginkey);
+                                dcReturn = client.SavAssignPlanType((int)SOLRIFEN.UI.UserControls.ContainerState.Add, dcInput, loginkey);
                             }
                             break;
 
                         case ContainerState.Modify:
                             {
-                                dcReturn = client.SavAssignPlanType((int)ActionType.UPDATE, dcInput, loginkey);
+                                dcReturn = client.SavAssignPlanType((int)SOLRIFEN.UI.UserControls.ContainerState.Modify, dcInput, loginkey);
                             }
                             break;
                     }

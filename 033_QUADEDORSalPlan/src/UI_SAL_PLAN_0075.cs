@@ -149,9 +149,9 @@ namespace QUADEDOR.SalPlan {
         protected override void GetButtons() {
             this.CommonButtons = new ToolButton[] { ToolButton.Save,
                                                      ToolButton.Refresh, ToolButton.CheckAll,
-                                                     ToolButton.UncheckAll, ToolButton.Top,
-                                                     ToolButton.Bottom, ToolButton.Import,
-                                                     ToolButton.ExportToExcel };
+                                                     ToolButton.UncheckAll, 
+                                                      ToolButton.Import,
+                                                     ToolButton.ExportToExcel }; SelfDefineButtons = new string[][] { new string[] { "Top" }, new string[] { "Bottom" } };
         }
         /// <summary>
         /// 处理工具栏事件

@@ -151,16 +151,16 @@ namespace QUADEDOR.SalPlan
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] { 
-                ToolButton.eRetrieve,
-                ToolButton.eAdd,
+                ToolButton.Refresh,
+                ToolButton.Add,
                 ToolButton.Save,
-                ToolButton.eExit,
-                ToolButton.eDelete,
-                ToolButton.ePrint,
-                ToolButton.eFirstData,
-                ToolButton.eNextData,
-                ToolButton.ePreData,
-                ToolButton.eLastData };
+                ToolButton.Close,
+                ToolButton.Delete,
+                ToolButton.Print,
+                ToolButton.FirstRecord,
+                ToolButton.NextRecord,
+                ToolButton.PrevRecord,
+                ToolButton.LastRecord };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -169,10 +169,10 @@ namespace QUADEDOR.SalPlan
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.eAdd:
+                case ToolButton.Add:
                     result = Add_Click();
                     break;
-                case ToolButton.eRetrieve:
+                case ToolButton.Refresh:
                     result = Refresh_Click();
                     break;
                 case ToolButton.Save:
@@ -191,7 +191,7 @@ namespace QUADEDOR.SalPlan
                         result = SaveDetailList();
                     }
                     break;
-                case ToolButton.eDelete:
+                case ToolButton.Delete:
                     result = DeleteMaster();
                     break;
                 default:

@@ -17,6 +17,8 @@ using QUADEDOR.Proxy.QueryTemplate;
 using SOLRIFEN.UI.Common.TDS.Global;
 using GlobalClass = QUADEDOR.Global.GlobalClass;
 
+using System.Collections.Generic;
+using SOLRIFEN.UI.UserControls.Grid.Expression;
 namespace QUADEDOR.SalPlan
 {
     public class UI_SAL_PLAN_0090 : DGMF
@@ -218,7 +220,7 @@ namespace QUADEDOR.SalPlan
                         // quantity columns.
                         this.dgvMaintain.TransGroup = "SAL60";
                         string[] sFields = new string[] { "CurrentCanUse", "NoProcduce", "NPreProduce", "Nproduce", "Nproduced", "NAdjustNum", "ExPlan", "NLockedPlanQty" };
-                        this.dgvMaintain.SetDataSource<OrgProducePlanDC>("OrgProducePlanDCNew", Planql, sFields);  //控制设定列
+                        this.dgvMaintain.SetDataSource<OrgProducePlanDC>("OrgProducePlanDCNew", Planql, new List<CellExpCompute>(CellExpCommon.Create(sFields, CellExpCommon.eExpression.Sum)));  //控制设定列
 
                         RetriveVisable(); //检索后，改变按钮的可用性
                                           //设置数量列数据格式，使不显示为小数位
@@ -442,12 +444,12 @@ namespace QUADEDOR.SalPlan
         {
             // Corporate sales and marketing users choose from the offices under their related
             // organisation; "B00" and "B10" choose which relation is looked up.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CorpSaleDepartment ||
-                RunTimeInformation.BusinessOrganization == BusinessOrganization.CorpMarketDepartment)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization ||
+                RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
             {
 
                 QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC vDoc;
-                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CorpSaleDepartment)
+                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
                     vDoc = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
                 else
                     vDoc = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B10");
@@ -457,7 +459,7 @@ namespace QUADEDOR.SalPlan
                                                 , "vtext", "NSALEOFFICE");
 
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Saleofficemanagedepartment)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
             {//销售公司管理部的用户销售公司可以不锁定
                 QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC vDoc = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
                 cob_SaleOffice.BindingSource("26588", new string[] { QUADEDOR.Global.RunTimeInformation.Language, vDoc.NOrgID.ToString() }
@@ -688,7 +690,7 @@ namespace QUADEDOR.SalPlan
             this.DTVPlanYM.ShowUpDown = false;
             this.DTVPlanYM.Size = new System.Drawing.Size(232, 27);
             this.DTVPlanYM.TabIndex = 3;
-            this.DTVPlanYM.validType = SOLRIFEN.UI.UserControls.ValidType.Years;
+            this.DTVPlanYM.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cob_SaleOffice
             // 

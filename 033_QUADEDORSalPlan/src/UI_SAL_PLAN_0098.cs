@@ -13,10 +13,10 @@ using QUADEDOR.Proxy.PlanCurrencySVCProxy;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Global;
-using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.SystemSvcProxy.PersonsRelatingOrganizationDC;
+using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC;
 using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 using GlobalClass = QUADEDOR.Global.GlobalClass;
-using BusinessInstitutionDC = QUADEDOR.Proxy.SystemSvcProxy.BusinessInstitutionDC;
+using BusinessInstitutionDC = QUADEDOR.Proxy.CommonServiceProxy.BusinessInstitutionDC;
 
 namespace QUADEDOR.SalPlan
 {
@@ -737,12 +737,12 @@ namespace QUADEDOR.SalPlan
         {
            
             this.PrimaryKey = "ID";   //主键
-            this.SelectedStyle = STStyle.Multiselect;
+            this.SelectedStyle = STStyle.STSP;
             this.HasRetrievePanel = false;
 
             // The sale office is read from the current user when the form is built, before Load
             // picks the unit.
-            BusinessInstitutionDC objRelatedInstitution = SOLRIFEN.UI.Common.NORLAVEX.Global.GlobalClassNORLAVEX.GetSaleOfficeByPerson(RunTimeInformation.Userid);
+            BusinessInstitutionDC objRelatedInstitution = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetSaleOfficeByPerson(RunTimeInformation.Userid);
 
             nSaleOfficeID = objRelatedInstitution.ID;
             nUserID = RunTimeInformation.Userid;
@@ -838,11 +838,11 @@ namespace QUADEDOR.SalPlan
 							ToolButton.Cancel,
 							ToolButton.Delete,
 							ToolButton.FirstRecord,
-							ToolButton.buttonPrevious,
-							ToolButton.buttonNext,
+							ToolButton.PrevRecord,
+							ToolButton.NextRecord,
 							ToolButton.LastRecord,
 							ToolButton.Help,
-							ToolButton.buttonLeave};
+							ToolButton.Close};
 
 
             this.SelfDefineButtons = new string[][]
@@ -871,7 +871,7 @@ namespace QUADEDOR.SalPlan
                     //设置默认按选择批次
                     cbFlag.ControlValue = "Z";
                     break;
-                case ToolButton.buttonLeave:
+                case ToolButton.Close:
                     this.Close();
                     break;
                 case ToolButton.Save:       //保存按钮
@@ -1264,14 +1264,14 @@ private bool qsVehicle_UserAfterDoubleClick()
         private void SetUserDestiny()
         {
             PersonsRelatingOrganizationDC objInstitution =
-                SOLRIFEN.UI.Common.NORLAVEX.Global.GlobalClassNORLAVEX.GetPersonRelatingOrg(nUserID, "B10");
+                SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(nUserID, "B10");
             // The "B10" relation is checked first and wins: a user flagged there gets "3" even if
             // the "A10" relation would also match.
             if (objInstitution.VChoiceFlag) identify = "3";
             else
             {
                 objInstitution =
-                    SOLRIFEN.UI.Common.NORLAVEX.Global.GlobalClassNORLAVEX.GetPersonRelatingOrg(nUserID, "A10");
+                    SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(nUserID, "A10");
                 if (objInstitution.VChoiceFlag)
                 {
                     using (QUADEDOR.Proxy.SystemSvcProxy.SystemClient client = ProxyInstance.GetSystemSvcClient())

@@ -68,10 +68,6 @@ namespace QUADEDOR.SalPlan
                 case ToolButton.Close:
                     this.Close();
                     break;
-                case ToolButton.SwitchTabs:
-                    break;
-                case ToolButton.Switch:
-                    break;
             }
             return methodReturn;
         }

@@ -96,7 +96,7 @@ namespace QUADEDOR.SalPlan
 
             // The SOLTEZA customer group uses a different workflow code, so that group's plans
             // follow their own approval route.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.SOLTEZA)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             { workFlowToolBar1.WKInit("UI_SAL_PLAN_0201", RunTimeInformation.Userid, "SALB001C", "YDD_CYVELIN"); }
             else
             {
@@ -128,7 +128,7 @@ namespace QUADEDOR.SalPlan
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[]{ToolButton.Refresh,ToolButton.Add,ToolButton.Save,ToolButton.Delete,
-                                            ToolButton.DetailDelete,ToolButton.ExportToExcel,ToolButton.Print,ToolButton.CardFirst, ToolButton.CardLast, ToolButton.Close};
+                                            ToolButton.SubDelete,ToolButton.ExportToExcel,ToolButton.Print,ToolButton.FirstRecord, ToolButton.LastRecord, ToolButton.Close};
 
             SelfDefineButtons = new string[][] { new string[] { "AddDetail" }, new string[] { "ZeroDeposit" } };
         }
@@ -184,7 +184,7 @@ namespace QUADEDOR.SalPlan
                         IsZeroDeposit = false;
                     }
                     break;
-                case ToolButton.DetailDelete:
+                case ToolButton.SubDelete:
                     flag = SubDelete();
                     if (flag)
                     {
@@ -258,7 +258,7 @@ namespace QUADEDOR.SalPlan
         {
             base.AfterCancel();
             decimal NDESDeal = qs_dealer.ControlValueDecimal;
-            if (RunTimeInformation.CustGroupFlag != CustGroup.SOLTEZA)
+            if (RunTimeInformation.CustGroupFlag != CustGroup.Unknown)
             {
                 cbc_curr.BindingSource("23372", new string[] { NDESDeal.ToString(), QUADEDOR.Global.RunTimeInformation.Language, QUADEDOR.Global.RunTimeInformation.CompanyId.ToString() }, "VCurDesc", "VCurType");
             }
@@ -276,7 +276,7 @@ namespace QUADEDOR.SalPlan
 
             // The deposit-strategy list is loaded only for the BRIRIREN customer group, and the
             // currency list for every group except SOLTEZA.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.BRIRIREN)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.BRIRIVEX)
             {
                 cbc_priceStra.BindingSource("23370", new string[] { NDESDeal.ToString(), QUADEDOR.Global.RunTimeInformation.Language, QUADEDOR.Global.RunTimeInformation.CompanyId.ToString(), cob_VSaleArea.ControlValueString }, "VDepositStrategyDesc", "VDepositStrategy");
             }
@@ -552,7 +552,7 @@ namespace QUADEDOR.SalPlan
         {
             base.Before_dgvMaster_CellDoubleClick();
             ReqPlanC1 dc = this.GetSingleDCFromGrid<ReqPlanC1>(this.dgvMaster, this.dgvMaster.CurrentRow.Index);
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.BRIRIREN)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.BRIRIVEX)
             {
                 this.cbc_priceStra.BindingSource("23370", new string[] { dc.NOrgId.ToString(), QUADEDOR.Global.RunTimeInformation.Language, QUADEDOR.Global.RunTimeInformation.CompanyId.ToString(),dc.VSaleArea }, "VDepositStrategyDesc", "VDepositStrategy");
             }

@@ -133,8 +133,8 @@ namespace QUADEDOR.SalPlan
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new[] { ToolButton.Refresh, ToolButton.Add, ToolButton.Save, ToolButton.Cancel, ToolButton.Delete, ToolButton.SubDelete, ToolButton.Approval, ToolButton.UnApproval, ToolButton.Close, ToolButton.Help };
-            SelfDefineButtons = new[] { new[] { "AddDetail" }, new[] { "ZeroDeposit" }, new[] { "QueryWH" }, new[] { "QueryMD" } };
+            CommonButtons = new[] { ToolButton.Refresh, ToolButton.Add, ToolButton.Save, ToolButton.Cancel, ToolButton.Delete, ToolButton.SubDelete, ToolButton.Confirm,  ToolButton.Close, ToolButton.Help };
+            SelfDefineButtons = new[] { new[] { "AddDetail" }, new[] { "ZeroDeposit" }, new[] { "QueryWH" }, new[] { "QueryMD" } , new string[] { "UnApproval" } };
         }
         /// <summary>
         /// 按钮点击
@@ -164,6 +164,7 @@ namespace QUADEDOR.SalPlan
                     break;
                 case (int)ToolButton.Refresh:
                     successfulFinish = DoQuery();
+                    AfterRefresh();
                     break;
                 case (int)ToolButton.Delete:
                     successfulFinish = DoDelete();
@@ -353,8 +354,8 @@ namespace QUADEDOR.SalPlan
             // them.
             if (numID.ControlValueDecimal > 0)
             {
-                qsNORGID.EditMode = ControlEditMode.DataReadOnly;
-                cobVSALEAREA.EditMode = ControlEditMode.DataReadOnly;
+                qsNORGID.EditMode = ControlEditMode.NoEdit;
+                cobVSALEAREA.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
@@ -407,8 +408,8 @@ namespace QUADEDOR.SalPlan
             // for a saved plan.
             if (dgvChildMaintain != null && dgvChildMaintain.DataSource != null && dgvChildMaintain.RowCount > 0)
             {
-                qsNORGID.EditMode = ControlEditMode.DataReadOnly;
-                cobVSALEAREA.EditMode = ControlEditMode.DataReadOnly;
+                qsNORGID.EditMode = ControlEditMode.NoEdit;
+                cobVSALEAREA.EditMode = ControlEditMode.NoEdit;
             }
             // The total sum row is added after the grid is bound, so the save and delete code has
             // to skip it.
@@ -529,7 +530,7 @@ namespace QUADEDOR.SalPlan
                 }
 
                 //非美规车，periodNo取分期具体日期的day
-                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag != QUADEDOR.Global.CustGroup.QUADEDOR)
+                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag != QUADEDOR.Global.CustGroup.Unknown)
                 {
                     // For every customer group except QUADEDOR, the period number is taken from the
                     // day of the plan date. A plan date on the 15th gives NPERIOD 15.
@@ -813,7 +814,7 @@ namespace QUADEDOR.SalPlan
             else
             {
                 //禁用所有编辑控件
-                gpbMaintain.ChangeEditMode(ControlEditMode.DataReadOnly);
+                gpbMaintain.ChangeEditMode(ControlEditMode.NoEdit);
                 dgvChildMaintain.ReadOnly = true;
             }
             SetControlSate();
@@ -858,7 +859,7 @@ namespace QUADEDOR.SalPlan
             cobPlanProdYM.BindingSource(GetPlanProdYM(), "VPlanProdYM", "VPlanProdYM");//分期PPC月份 
             // vdealerFlag records whether the query dealer is fixed. DoAdd uses it to pre-bind
             // dealer data.
-            if (qsNORGIDQ.EditMode == ControlEditMode.DataReadOnly)
+            if (qsNORGIDQ.EditMode == ControlEditMode.NoEdit)
             {
                 vdealerFlag = "Y";
             }
@@ -964,8 +965,8 @@ namespace QUADEDOR.SalPlan
             }
             else
             {
-                cobVFINISHSTATEQ.EditMode = ControlEditMode.DataReadOnly;
-                dtcDateQ.EditMode = ControlEditMode.DataReadOnly;
+                cobVFINISHSTATEQ.EditMode = ControlEditMode.NoEdit;
+                dtcDateQ.EditMode = ControlEditMode.NoEdit;
             }
         }
         /// <summary>
@@ -1293,9 +1294,8 @@ namespace QUADEDOR.SalPlan
 
         #endregion
 
-        protected override void AfterRefresh()
+        private void AfterRefresh()
         {
-            base.AfterRefresh();
             // After each refresh, the edit locks are applied again for the newly shown plan.
             SetControlSate();
         }
@@ -1542,7 +1542,7 @@ namespace QUADEDOR.SalPlan
             this.dgvOthers.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvOthers.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvOthers.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvOthers.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.ForSimpleQuery;
+            this.dgvOthers.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvOthers.HideColumnsUndefinedInDataObject = true;
             this.dgvOthers.IfHideZero = false;
             this.dgvOthers.IsShowRowNumber = true;
@@ -1567,7 +1567,7 @@ namespace QUADEDOR.SalPlan
             this.numID.ControlLabel = "ID1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Produce;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -1598,7 +1598,7 @@ namespace QUADEDOR.SalPlan
             this.dtcDTSTAMP.ControlDataCol = "DTSTAMP";
             this.dtcDTSTAMP.ControlLabel = "DTSTAMP1";
             this.dtcDTSTAMP.DisplayOnly = false;
-            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Produce;
+            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTSTAMP.ErroCode = 0;
             this.dtcDTSTAMP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTSTAMP.LabelWidth = 100;
@@ -1620,7 +1620,7 @@ namespace QUADEDOR.SalPlan
             this.dtcDOPERATE.ControlDataCol = "DOPERATE";
             this.dtcDOPERATE.ControlLabel = "操作日期1";
             this.dtcDOPERATE.DisplayOnly = false;
-            this.dtcDOPERATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataReadOnly;
+            this.dtcDOPERATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOPERATE.ErroCode = 0;
             this.dtcDOPERATE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOPERATE.LabelWidth = 100;
@@ -1643,7 +1643,7 @@ namespace QUADEDOR.SalPlan
             this.qsNORGID.ControlDataCol = "NORGID|VORGNAME|VORG";
             this.qsNORGID.ControlLabel = "经销商id1";
             this.qsNORGID.DisplayOnly = false;
-            this.qsNORGID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Produce;
+            this.qsNORGID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNORGID.ErroCode = 0;
             this.qsNORGID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNORGID.IsShowError = true;
@@ -1668,7 +1668,7 @@ namespace QUADEDOR.SalPlan
             this.numNADAPTBILLID.ControlLabel = "适应性产品单号1";
             this.numNADAPTBILLID.DecimalPlaces = 2;
             this.numNADAPTBILLID.DisplayOnly = false;
-            this.numNADAPTBILLID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Produce;
+            this.numNADAPTBILLID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNADAPTBILLID.ErroCode = 0;
             this.numNADAPTBILLID.LabelWidth = 100;
             this.numNADAPTBILLID.LanguageColumn = "NADAPTBILLID";
@@ -1700,7 +1700,7 @@ namespace QUADEDOR.SalPlan
             this.numNCOMPANYID.ControlLabel = "公司ID1";
             this.numNCOMPANYID.DecimalPlaces = 2;
             this.numNCOMPANYID.DisplayOnly = false;
-            this.numNCOMPANYID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Produce;
+            this.numNCOMPANYID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNCOMPANYID.ErroCode = 0;
             this.numNCOMPANYID.LabelWidth = 100;
             this.numNCOMPANYID.LanguageColumn = "NCOMPANYID";
@@ -1735,7 +1735,7 @@ namespace QUADEDOR.SalPlan
             this.cobNFACTORYID.ControlLabel = "生产厂id1";
             this.cobNFACTORYID.DisplayOnly = false;
             this.cobNFACTORYID.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNFACTORYID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Produce;
+            this.cobNFACTORYID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNFACTORYID.ErroCode = 0;
             this.cobNFACTORYID.LabelWidth = 100;
             this.cobNFACTORYID.LanguageColumn = "NFACTORYID";
@@ -1756,7 +1756,7 @@ namespace QUADEDOR.SalPlan
             this.qsNOPERATORID.ControlDataCol = "NOPERATORID|VOPERATORNAME|VOPERATOR";
             this.qsNOPERATORID.ControlLabel = "操作员id1";
             this.qsNOPERATORID.DisplayOnly = false;
-            this.qsNOPERATORID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataReadOnly;
+            this.qsNOPERATORID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOPERATORID.ErroCode = 0;
             this.qsNOPERATORID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOPERATORID.IsShowError = true;
@@ -1785,7 +1785,7 @@ namespace QUADEDOR.SalPlan
             this.cobNSALEOFFICE.ControlLabel = "销售总部1";
             this.cobNSALEOFFICE.DisplayOnly = false;
             this.cobNSALEOFFICE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSALEOFFICE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataReadOnly;
+            this.cobNSALEOFFICE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobNSALEOFFICE.ErroCode = 0;
             this.cobNSALEOFFICE.LabelWidth = 70;
             this.cobNSALEOFFICE.LanguageColumn = "NSALEOFFICE";
@@ -1810,7 +1810,7 @@ namespace QUADEDOR.SalPlan
             this.cobVFINISHSTATE.ControlLabel = "完成状态1";
             this.cobVFINISHSTATE.DisplayOnly = false;
             this.cobVFINISHSTATE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataReadOnly;
+            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFINISHSTATE.ErroCode = 0;
             this.cobVFINISHSTATE.LabelWidth = 70;
             this.cobVFINISHSTATE.LanguageColumn = "VFINISHSTATE";
@@ -1835,7 +1835,7 @@ namespace QUADEDOR.SalPlan
             this.cobVCREDITACCT.ControlLabel = "信用账户1";
             this.cobVCREDITACCT.DisplayOnly = false;
             this.cobVCREDITACCT.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVCREDITACCT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Produce;
+            this.cobVCREDITACCT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVCREDITACCT.ErroCode = 0;
             this.cobVCREDITACCT.LabelWidth = 100;
             this.cobVCREDITACCT.LanguageColumn = "VCREDITACCT";
@@ -1856,7 +1856,7 @@ namespace QUADEDOR.SalPlan
             this.txtVPLANNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPLANNO.ControlLabel = "预订单编号1";
             this.txtVPLANNO.DisplayOnly = false;
-            this.txtVPLANNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataReadOnly;
+            this.txtVPLANNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVPLANNO.ErroCode = 0;
             this.txtVPLANNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPLANNO.LabelWidth = 80;
@@ -1881,7 +1881,7 @@ namespace QUADEDOR.SalPlan
             this.cbVAGREEADJUST.ControlDataCol = "VAGREEADJUST";
             this.cbVAGREEADJUST.ControlLabel = "是否同意公司调整1";
             this.cbVAGREEADJUST.DisplayOnly = false;
-            this.cbVAGREEADJUST.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Produce;
+            this.cbVAGREEADJUST.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVAGREEADJUST.ErroCode = 0;
             this.cbVAGREEADJUST.LabelLeft = true;
             this.cbVAGREEADJUST.LabelWidth = 100;
@@ -1901,7 +1901,7 @@ namespace QUADEDOR.SalPlan
             this.txtVMEMO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVMEMO.ControlLabel = "备注1";
             this.txtVMEMO.DisplayOnly = false;
-            this.txtVMEMO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Produce;
+            this.txtVMEMO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVMEMO.ErroCode = 0;
             this.txtVMEMO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMEMO.LabelWidth = 100;
@@ -1929,7 +1929,7 @@ namespace QUADEDOR.SalPlan
             this.cobVSALPLANTYPE.ControlLabel = "销售计划类型1";
             this.cobVSALPLANTYPE.DisplayOnly = false;
             this.cobVSALPLANTYPE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSALPLANTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Produce;
+            this.cobVSALPLANTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSALPLANTYPE.ErroCode = 0;
             this.cobVSALPLANTYPE.LabelWidth = 100;
             this.cobVSALPLANTYPE.LanguageColumn = "VSALPLANTYPE";
@@ -1953,7 +1953,7 @@ namespace QUADEDOR.SalPlan
             this.cobVSALEAREA.ControlLabel = "销售域1";
             this.cobVSALEAREA.DisplayOnly = false;
             this.cobVSALEAREA.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSALEAREA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Produce;
+            this.cobVSALEAREA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSALEAREA.ErroCode = 0;
             this.cobVSALEAREA.LabelWidth = 100;
             this.cobVSALEAREA.LanguageColumn = "VSALEAREA";
@@ -1977,7 +1977,7 @@ namespace QUADEDOR.SalPlan
             this.cobVFACBASE.ControlLabel = "生产基地1";
             this.cobVFACBASE.DisplayOnly = false;
             this.cobVFACBASE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFACBASE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Produce;
+            this.cobVFACBASE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFACBASE.ErroCode = 0;
             this.cobVFACBASE.LabelWidth = 90;
             this.cobVFACBASE.LanguageColumn = "VFACBASE";
@@ -1997,7 +1997,7 @@ namespace QUADEDOR.SalPlan
             this.cbVCASHTRADE.ControlDataCol = "VCASHTRADE";
             this.cbVCASHTRADE.ControlLabel = "是否直发提车1";
             this.cbVCASHTRADE.DisplayOnly = false;
-            this.cbVCASHTRADE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Produce;
+            this.cbVCASHTRADE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVCASHTRADE.ErroCode = 0;
             this.cbVCASHTRADE.LabelLeft = true;
             this.cbVCASHTRADE.LabelWidth = 100;
@@ -2017,7 +2017,7 @@ namespace QUADEDOR.SalPlan
             this.txtVADAPTBILLNAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVADAPTBILLNAME.ControlLabel = "适应性产品单号1";
             this.txtVADAPTBILLNAME.DisplayOnly = false;
-            this.txtVADAPTBILLNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Produce;
+            this.txtVADAPTBILLNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVADAPTBILLNAME.ErroCode = 0;
             this.txtVADAPTBILLNAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVADAPTBILLNAME.LabelWidth = 100;
@@ -2141,7 +2141,7 @@ namespace QUADEDOR.SalPlan
             this.cobVCURTYPE.ControlLabel = "币符1";
             this.cobVCURTYPE.DisplayOnly = false;
             this.cobVCURTYPE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVCURTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Produce;
+            this.cobVCURTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVCURTYPE.ErroCode = 0;
             this.cobVCURTYPE.LabelWidth = 90;
             this.cobVCURTYPE.LanguageColumn = "VCURTYPE";
@@ -2165,7 +2165,7 @@ namespace QUADEDOR.SalPlan
             this.cobVDEPOSITSTRATEGY.ControlLabel = "定金价格策略1";
             this.cobVDEPOSITSTRATEGY.DisplayOnly = false;
             this.cobVDEPOSITSTRATEGY.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVDEPOSITSTRATEGY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataReadOnly;
+            this.cobVDEPOSITSTRATEGY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVDEPOSITSTRATEGY.ErroCode = 0;
             this.cobVDEPOSITSTRATEGY.LabelWidth = 100;
             this.cobVDEPOSITSTRATEGY.LanguageColumn = "VDEPOSITSTRATEGY";
@@ -2228,7 +2228,7 @@ namespace QUADEDOR.SalPlan
             this.cobPlanProdYM.ControlLabel = "*排产月份@";
             this.cobPlanProdYM.DisplayOnly = false;
             this.cobPlanProdYM.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobPlanProdYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Produce;
+            this.cobPlanProdYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobPlanProdYM.ErroCode = 0;
             this.cobPlanProdYM.LabelWidth = 70;
             this.cobPlanProdYM.LanguageColumn = "VPlanProdYM";
@@ -2252,7 +2252,7 @@ namespace QUADEDOR.SalPlan
             this.cobVTRANSITTYPENAME.ControlLabel = "运输方式名称1";
             this.cobVTRANSITTYPENAME.DisplayOnly = false;
             this.cobVTRANSITTYPENAME.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVTRANSITTYPENAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Produce;
+            this.cobVTRANSITTYPENAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVTRANSITTYPENAME.ErroCode = 0;
             this.cobVTRANSITTYPENAME.LabelWidth = 90;
             this.cobVTRANSITTYPENAME.LanguageColumn = "VTRANSITTYPE";
@@ -2277,7 +2277,7 @@ namespace QUADEDOR.SalPlan
             this.cobVPICKUPTYPENAME.ControlLabel = "提货方式名称1";
             this.cobVPICKUPTYPENAME.DisplayOnly = false;
             this.cobVPICKUPTYPENAME.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVPICKUPTYPENAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Produce;
+            this.cobVPICKUPTYPENAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVPICKUPTYPENAME.ErroCode = 0;
             this.cobVPICKUPTYPENAME.LabelWidth = 100;
             this.cobVPICKUPTYPENAME.LanguageColumn = "VPICKUPTYPE";
@@ -2299,7 +2299,7 @@ namespace QUADEDOR.SalPlan
             this.qsNORGIDQ.ControlDataCol = "NORGID";
             this.qsNORGIDQ.ControlLabel = "经销商id1";
             this.qsNORGIDQ.DisplayOnly = false;
-            this.qsNORGIDQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Produce;
+            this.qsNORGIDQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNORGIDQ.ErroCode = 0;
             this.qsNORGIDQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNORGIDQ.IsShowError = true;
@@ -2327,7 +2327,7 @@ namespace QUADEDOR.SalPlan
             this.cobNSALEOFFICEQ.ControlLabel = "销售总部1";
             this.cobNSALEOFFICEQ.DisplayOnly = false;
             this.cobNSALEOFFICEQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSALEOFFICEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Produce;
+            this.cobNSALEOFFICEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSALEOFFICEQ.ErroCode = 0;
             this.cobNSALEOFFICEQ.LabelWidth = 70;
             this.cobNSALEOFFICEQ.LanguageColumn = "NSALEOFFICE";
@@ -2351,7 +2351,7 @@ namespace QUADEDOR.SalPlan
             this.cobVFINISHSTATEQ.ControlLabel = "完成状态1";
             this.cobVFINISHSTATEQ.DisplayOnly = false;
             this.cobVFINISHSTATEQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataReadOnly;
+            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFINISHSTATEQ.ErroCode = 0;
             this.cobVFINISHSTATEQ.LabelWidth = 70;
             this.cobVFINISHSTATEQ.LanguageColumn = "VFINISHSTATE";
@@ -2376,7 +2376,7 @@ namespace QUADEDOR.SalPlan
             this.cobVSALPLANTYPEQ.ControlLabel = "销售计划类型1";
             this.cobVSALPLANTYPEQ.DisplayOnly = false;
             this.cobVSALPLANTYPEQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSALPLANTYPEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Produce;
+            this.cobVSALPLANTYPEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSALPLANTYPEQ.ErroCode = 0;
             this.cobVSALPLANTYPEQ.LabelWidth = 100;
             this.cobVSALPLANTYPEQ.LanguageColumn = "VSALPLANTYPE";
@@ -2400,7 +2400,7 @@ namespace QUADEDOR.SalPlan
             this.cobVSALEAREAQ.ControlLabel = "销售域1";
             this.cobVSALEAREAQ.DisplayOnly = false;
             this.cobVSALEAREAQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSALEAREAQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Produce;
+            this.cobVSALEAREAQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSALEAREAQ.ErroCode = 0;
             this.cobVSALEAREAQ.LabelWidth = 100;
             this.cobVSALEAREAQ.LanguageColumn = "VSALEAREA";
@@ -2420,7 +2420,7 @@ namespace QUADEDOR.SalPlan
             this.chkMore.ControlDataCol = "";
             this.chkMore.ControlLabel = "更多数据查询";
             this.chkMore.DisplayOnly = false;
-            this.chkMore.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Produce;
+            this.chkMore.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkMore.ErroCode = 0;
             this.chkMore.LabelLeft = true;
             this.chkMore.LabelWidth = 100;
@@ -2437,7 +2437,7 @@ namespace QUADEDOR.SalPlan
             // 
             this.dtcDateQ.ControlLabel = "操作日期";
             this.dtcDateQ.DateBoxLength = 208;
-            this.dtcDateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataReadOnly;
+            this.dtcDateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDateQ.IsSetDefaultValue = true;
             this.dtcDateQ.IsShowDirection = true;
             this.dtcDateQ.IsValidateDate = false;
@@ -2457,7 +2457,7 @@ namespace QUADEDOR.SalPlan
             this.qsORG.ControlDataCol = "NORGID";
             this.qsORG.ControlLabel = "销售组织机构1";
             this.qsORG.DisplayOnly = false;
-            this.qsORG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Produce;
+            this.qsORG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsORG.ErroCode = 0;
             this.qsORG.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsORG.IsShowError = true;
@@ -2486,7 +2486,7 @@ namespace QUADEDOR.SalPlan
             this.cbVexportvehicleS.ControlLabel = "出口车标识";
             this.cbVexportvehicleS.DisplayOnly = false;
             this.cbVexportvehicleS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbVexportvehicleS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Produce;
+            this.cbVexportvehicleS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVexportvehicleS.ErroCode = 0;
             this.cbVexportvehicleS.LabelWidth = 70;
             this.cbVexportvehicleS.LanguageColumn = "Vexportvehicle";
@@ -2507,7 +2507,7 @@ namespace QUADEDOR.SalPlan
             this.cbVexportvehicle.ControlDataCol = "Vexportvehicle";
             this.cbVexportvehicle.ControlLabel = "出口车标识";
             this.cbVexportvehicle.DisplayOnly = false;
-            this.cbVexportvehicle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Produce;
+            this.cbVexportvehicle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVexportvehicle.ErroCode = 0;
             this.cbVexportvehicle.LabelLeft = true;
             this.cbVexportvehicle.LabelWidth = 100;
@@ -2528,7 +2528,7 @@ namespace QUADEDOR.SalPlan
             this.txtVexportcontract.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVexportcontract.ControlLabel = "出口合同号";
             this.txtVexportcontract.DisplayOnly = false;
-            this.txtVexportcontract.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataReadOnly;
+            this.txtVexportcontract.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVexportcontract.ErroCode = 0;
             this.txtVexportcontract.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVexportcontract.LabelWidth = 100;
@@ -2555,7 +2555,7 @@ namespace QUADEDOR.SalPlan
             this.txtVexportcountries.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVexportcountries.ControlLabel = "出口国家";
             this.txtVexportcountries.DisplayOnly = false;
-            this.txtVexportcountries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataReadOnly;
+            this.txtVexportcountries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVexportcountries.ErroCode = 0;
             this.txtVexportcountries.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVexportcountries.LabelWidth = 100;

@@ -71,15 +71,15 @@ namespace QUADEDOR.SalPlan
          {
              CommonButtons = new ToolButton[]
              { 
-                 ToolButton.TBITEM_INSERT,
-                 ToolButton.TBITEM_SAVEAS,ToolButton.TBITEM_QUERY,
-                 ToolButton.TBITEM_PRINT,ToolButton.TBITEM_PRINTPREVIEW,ToolButton.TBITEM_UNDO
+                 ToolButton.Insert,
+                 ToolButton.Refresh,
+                 ToolButton.Print,ToolButton.Preview,ToolButton.Cancel
              };
 
              SelfDefineButtons = new string[][]
              {
                  new string[]{"SelectDef"}
-             };
+             , new string[] { "TBITEM_SAVEAS" } };
          }
         
 
@@ -134,7 +134,7 @@ namespace QUADEDOR.SalPlan
          {
              switch ((ToolButton)itemIndex)
              {
-                 case ToolButton.TBITEM_PRINT:
+                 case ToolButton.Print:
                      if (this.dgvTechnique.ContainsFocus && this.dgvTechnique.RowCount > 0)
                      {
                          this.dgvTechnique.Print();
@@ -144,7 +144,7 @@ namespace QUADEDOR.SalPlan
                          this.dgvProduct.Print();
                      }
                      break;
-                 case ToolButton.TBITEM_PRINTPREVIEW:
+                 case ToolButton.Preview:
                      if (this.dgvTechnique.ContainsFocus &&this.dgvTechnique.RowCount > 0)
                      {
                          this.dgvTechnique.PrintPreview();
@@ -154,10 +154,10 @@ namespace QUADEDOR.SalPlan
                          this.dgvProduct.PrintPreview();
                      }
                      break;
-                 case ToolButton.TBITEM_UNDO:
+                 case ToolButton.Cancel:
                     this.Close();
                      break;
-                 case ToolButton.TBITEM_INSERT:
+                 case ToolButton.Insert:
                      if (this.dgvTechnique.ContainsFocus && this.dgvTechnique.RowCount > 0)
                      {
                          this.dgvTechnique.SetPanel();
@@ -167,7 +167,7 @@ namespace QUADEDOR.SalPlan
                          this.dgvProduct.SetPanel();
                      }
                      break;
-                 case ToolButton.TBITEM_QUERY:
+                 case ToolButton.Refresh:
 
                      this.RetrieveData();
                      break;
@@ -257,7 +257,7 @@ namespace QUADEDOR.SalPlan
                  ProductItemSelect nProductItemId = this.dgvTechnique.GetSingleDCFromGrid<ProductItemSelect>(e.RowIndex);
                
                   //获取相同父ID的行
-                 List<ProductItemSelect> recordList = this.dgvTechnique.GetAllRowsFromGrid<ProductItemSelect>();
+                 List<ProductItemSelect> recordList = this.dgvTechnique.GetAllRows<ProductItemSelect>();
                  ProductItemSelect productRow = recordList.Find(row => row.NProductItemId == nProductItemId.NParentid);
 
                  //productRow不为null,重新设置父的条件   为0的 依旧无限制

@@ -195,11 +195,11 @@ namespace QUADEDOR.SalPlan
             string vOperatorDate = this.d_operator.ToString("yyyy\\/MM\\/dd");//本月
             // Window start: three months back, snapped to that month's first day. From 2024/05/17
             // this gives 2024/02/01.
-            string vOperatorDateMin = this.d_operator.AddMonths(-3).TruncDateTime(DateTimeType.MonthBegin).ToString("yyyy\\/MM\\/dd");//前3个月的第一天
+            string vOperatorDateMin = GlobalClass.TruncDateTime(this.d_operator.AddMonths(-3), DateTimeType.MonthBegin).ToString("yyyy\\/MM\\/dd");//前3个月的第一天
             // Window end: one month back, snapped to that month's last day. From 2024/05/17 this
             // gives 2024/04/30, so the current month is left out and the window spans three whole
             // months.
-            string vOperatorDateMax = this.d_operator.AddMonths(-1).TruncDateTime(DateTimeType.MonthEnd).ToString("yyyy\\/MM\\/dd");//前1个月的最后一天
+            string vOperatorDateMax = GlobalClass.TruncDateTime(this.d_operator.AddMonths(-1), DateTimeType.MonthEnd).ToString("yyyy\\/MM\\/dd");//前1个月的最后一天
 
             // These are positional query parameters for query 20571540. The order must match the
             // query's own parameter order, so add or move entries only together with the query.
@@ -268,7 +268,7 @@ namespace QUADEDOR.SalPlan
         protected override void GetButtons()
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{
-            SOLRIFEN.UI.Common.ToolButton.BUTTON_新增, SOLRIFEN.UI.Common.ToolButton.BUTTON_查询};
+            SOLRIFEN.UI.Common.ToolButton.Add, SOLRIFEN.UI.Common.ToolButton.Refresh};
 
             this.SelfDefineButtons = new string[][] { new string[] { "Confirm" } };
 

@@ -145,8 +145,8 @@ using GlobalClass = QUADEDOR.Global.GlobalClass;
 
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Modify, ToolButton.Cancel, ToolButton.Save, ToolButton.ExportToExcel, ToolButton.Refresh, ToolButton.Log, ToolButton.Close, ToolButton.Print_EDMS, ToolButton.Print, ToolButton.Preview };
-            base.SelfDefineButtons = new string[][] { new string[] { "Delete" } };
+            base.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Modify, ToolButton.Cancel, ToolButton.Save, ToolButton.ExportToExcel, ToolButton.Refresh, ToolButton.Log, ToolButton.Close,  ToolButton.Print, ToolButton.Preview };
+            base.SelfDefineButtons = new string[][] { new string[] { "Delete" } , new string[] { "Print_EDMS" } };
         }
 
         private void Init()
@@ -272,7 +272,7 @@ using GlobalClass = QUADEDOR.Global.GlobalClass;
             this.qsNConfigItemID.SubordinateLength = 100;
             this.qsNConfigItemID.TabIndex = 0;
             this.qsNConfigItemID.TabStop = false;
-            this.qsNConfigItemID.validType = ValidType.InI;
+            this.qsNConfigItemID.validType = ValidType.DefaultValidate;
             this.qsNConifigItemValueID.CharacterCase = CharacterCasing.Upper;
             this.qsNConifigItemValueID.ChildControlName = "none";
             this.qsNConifigItemValueID.ControlDataCol = "NConfigItemValueID|vConfigItemValueText|VConfigItemValue";
@@ -295,7 +295,7 @@ using GlobalClass = QUADEDOR.Global.GlobalClass;
             this.qsNConifigItemValueID.SubordinateLength = 100;
             this.qsNConifigItemValueID.TabIndex = 1;
             this.qsNConifigItemValueID.TabStop = false;
-            this.qsNConifigItemValueID.validType = ValidType.InI;
+            this.qsNConifigItemValueID.validType = ValidType.DefaultValidate;
             this.numNQty.CharacterCase = CharacterCasing.Normal;
             this.numNQty.ControlDataCol = "NQty";
             this.numNQty.ControlLabel = "NQty";
@@ -338,7 +338,7 @@ using GlobalClass = QUADEDOR.Global.GlobalClass;
             this.qsNOperatorID.SubordinateLength = 100;
             this.qsNOperatorID.TabIndex = 4;
             this.qsNOperatorID.TabStop = false;
-            this.qsNOperatorID.validType = ValidType.InI;
+            this.qsNOperatorID.validType = ValidType.DefaultValidate;
             this.dtcDOperate.CharacterCase = CharacterCasing.Normal;
             this.dtcDOperate.ControlDataCol = "DOperate";
             this.dtcDOperate.ControlLabel = "DOperate";
@@ -380,7 +380,7 @@ using GlobalClass = QUADEDOR.Global.GlobalClass;
             this.qsNInstID.SubordinateLength = 0xa3;
             this.qsNInstID.TabIndex = 6;
             this.qsNInstID.TabStop = false;
-            this.qsNInstID.validType = ValidType.InI;
+            this.qsNInstID.validType = ValidType.DefaultValidate;
             this.cbcYMQuery.CharacterCase = CharacterCasing.Normal;
             this.cbcYMQuery.ControlDataCol = "";
             this.cbcYMQuery.ControlLabel = "userLabel1";
@@ -463,7 +463,7 @@ using GlobalClass = QUADEDOR.Global.GlobalClass;
             this.cobVSaleArea.Size = new System.Drawing.Size(0xe8, 0x1b);
             this.cobVSaleArea.TabIndex = 10;
             this.cobVSaleArea.TabStop = false;
-            this.cobVSaleArea.validType = ValidType.InI;
+            this.cobVSaleArea.validType = ValidType.DefaultValidate;
             this.txtVFinishState.CharacterCase = CharacterCasing.Upper;
             this.txtVFinishState.ControlDataCol = "VFinishState";
             this.txtVFinishState.ControlImeMode = ImeMode.Hangul;
@@ -527,7 +527,7 @@ using GlobalClass = QUADEDOR.Global.GlobalClass;
             this.cbcStateQuery.SelectedIndex = -1;
             this.cbcStateQuery.Size = new System.Drawing.Size(0xe8, 0x1b);
             this.cbcStateQuery.TabIndex = 3;
-            this.cbcStateQuery.validType = ValidType.InI;
+            this.cbcStateQuery.validType = ValidType.DefaultValidate;
             base.AutoScaleDimensions = new System.Drawing.SizeF(6f, 12f);
             base.AutoScaleMode = AutoScaleMode.Font;
             base.ClientSize = new System.Drawing.Size(790, 0x23b);

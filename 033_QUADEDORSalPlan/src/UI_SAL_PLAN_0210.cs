@@ -857,10 +857,10 @@ namespace QUADEDOR.SalPlan
                     QUADEDOR.Global.RunTimeInformation.Language, cbc_NSaleOffice.ControlValueString ,cbc_salArea.ControlValue.ToString()
                 };
             cbc_planType.BindingSource("103947", param, "VSalPlanTypeDesc", "VSalPlanType", false);
-            QUADEDOR.UserControls.ComboBoxItem indexArea1 = new QUADEDOR.UserControls.ComboBoxItem("操作日期", "01");
-            QUADEDOR.UserControls.ComboBoxItem indexArea2 = new QUADEDOR.UserControls.ComboBoxItem("提交日期", "02");
-            QUADEDOR.UserControls.ComboBoxItem indexArea3 = new QUADEDOR.UserControls.ComboBoxItem("一审日期", "03");
-            QUADEDOR.UserControls.ComboBoxItem indexArea4 = new QUADEDOR.UserControls.ComboBoxItem("二审日期", "04");
+            SOLRIFEN.UI.UserControls.ComboBoxItem indexArea1 = new SOLRIFEN.UI.UserControls.ComboBoxItem("操作日期", "01");
+            SOLRIFEN.UI.UserControls.ComboBoxItem indexArea2 = new SOLRIFEN.UI.UserControls.ComboBoxItem("提交日期", "02");
+            SOLRIFEN.UI.UserControls.ComboBoxItem indexArea3 = new SOLRIFEN.UI.UserControls.ComboBoxItem("一审日期", "03");
+            SOLRIFEN.UI.UserControls.ComboBoxItem indexArea4 = new SOLRIFEN.UI.UserControls.ComboBoxItem("二审日期", "04");
             this.cobDatetype.AddItem(indexArea1);
             this.cobDatetype.AddItem(indexArea2);
             this.cobDatetype.AddItem(indexArea3);
@@ -880,10 +880,10 @@ namespace QUADEDOR.SalPlan
             // use organisation type "B00" and provincial users use "B10", and both preselect the
             // first office. Dealers get only their parent office, with the box disabled. Sales
             // managers and sales administration get the company list. Other roles bind nothing.
-            if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.NationalSales ||
-              RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.ProvincialSales )
+            if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Group ||
+              RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization )
             {
-                if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.NationalSales)
+                if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Group)
                 {
                     personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "B00");
                     //可销售经销商
@@ -910,7 +910,7 @@ namespace QUADEDOR.SalPlan
             }
            
             else
-                if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Dealer)
+                if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer)
                 {
 
                     personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "A10");
@@ -923,8 +923,8 @@ namespace QUADEDOR.SalPlan
                 }
                 else
                 {
-                    if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SalesManager
-                        || RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SalesAdministration)
+                    if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization
+                        || RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
                     {
                         //可销售经销商
                         string[] param2 = new string[] { 
@@ -1200,7 +1200,7 @@ namespace QUADEDOR.SalPlan
             string vsysdate = date.ToString("yyyy\\/MM\\/dd");
             // Same window as in RetrieveData: from the first day of the month three months back to
             // the last day of the previous month, with the current date passed first.
-            string vdate = GlobalClass.TruncDateTime(date.AddMonths(-3), DateTimeType.YearMonth).ToString("yyyy\\/MM\\/dd");//年月开始
+            string vdate = GlobalClass.TruncDateTime(date.AddMonths(-3), DateTimeType.MonthBegin).ToString("yyyy\\/MM\\/dd");//年月开始
             string vdate1 = GlobalClass.TruncDateTime(date.AddMonths(-1), DateTimeType.MonthEnd).ToString("yyyy\\/MM\\/dd");//年月结束
             GetUnPlanResource(orgid, productid, period, vsalarea, vplanym, vplantype, vsysdate, vdate, vdate1);
             GetCreditAcct(orgid, vsalarea);
@@ -1456,7 +1456,7 @@ namespace QUADEDOR.SalPlan
             {
                 // Every other button works in batch. DocId is cleared, and DocIds and Dtstamps are
                 // filled in parallel, so index i of one array matches index i of the other.
-                workFlowToolBar1.DocId = null;
+                workFlowToolBar1.DocId = 0;
                 workFlowToolBar1.DocIds = new decimal[indexs];
                 workFlowToolBar1.Dtstamps = new DateTime[indexs];
                 for (int i = 0; i < indexs; i++)
@@ -2342,9 +2342,9 @@ namespace QUADEDOR.SalPlan
                 // The resource query covers the three months before the current one. The start is
                 // the first day of the month three months back, and the end is the last day of the
                 // previous month. The current date is also passed, in yyyy/MM/dd form.
-                string vdate = GlobalClass.TruncDateTime(date.AddMonths(-3), DateTimeType.YearMonth).ToString("yyyy\\/MM\\/dd");//年月开始
-                string vdate1 = GlobalClass.TruncDateTime(date.AddMonths(-1), DateTimeType.MonthEnd).ToString("yyyy\\/MM\\/dd");//年月结束
-                GetUnPlanResource(ndealer, nproduct, nPeriod, vSaleArea, vPlanYm, vPlanType, vsysdate, vdate, vdate1);
+                string vdate = GlobalClass.TruncDateTime(date.AddMonths(-3), DateTimeType.MonthBegin).ToString("yyyy\\/MM\\/dd");//年月开始
+                string vdate1End = GlobalClass.TruncDateTime(date.AddMonths(-1), DateTimeType.MonthEnd).ToString("yyyy\\/MM\\/dd");//年月结束
+                GetUnPlanResource(ndealer, nproduct, nPeriod, vSaleArea, vPlanYm, vPlanType, vsysdate, vdate, vdate1End);
                 GetCreditAcct(ndealer, vSaleArea);
             }
             return isSuccess;
@@ -2592,9 +2592,9 @@ namespace QUADEDOR.SalPlan
                 vPlanType = dgv_order.Rows[1].Cells["VPlanType"].Value.ToString();//计划类别
                 DateTime date = GlobalClass.GetSysDate();
                 string vsysdate = date.ToString("yyyy\\/MM\\/dd");
-                string vdate = GlobalClass.TruncDateTime(date.AddMonths(-3), DateTimeType.YearMonth).ToString("yyyy\\/MM\\/dd");//年月开始
-                string vdate1 = GlobalClass.TruncDateTime(date.AddMonths(-1), DateTimeType.MonthEnd).ToString("yyyy\\/MM\\/dd");//年月结束
-                GetUnPlanResource(ndealer, nproduct, nPeriod, vSaleArea, vPlanYm, vPlanType, vsysdate, vdate, vdate1);
+                string vdate = GlobalClass.TruncDateTime(date.AddMonths(-3), DateTimeType.MonthBegin).ToString("yyyy\\/MM\\/dd");//年月开始
+                string vdate1End = GlobalClass.TruncDateTime(date.AddMonths(-1), DateTimeType.MonthEnd).ToString("yyyy\\/MM\\/dd");//年月结束
+                GetUnPlanResource(ndealer, nproduct, nPeriod, vSaleArea, vPlanYm, vPlanType, vsysdate, vdate, vdate1End);
                 GetCreditAcct(ndealer, vSaleArea);
             }
             return isSuccess;

@@ -165,13 +165,13 @@ namespace QUADEDOR.SalPlan
             CommonButtons = new ToolButton[] { 
                 ToolButton.Save, 
                 ToolButton.Refresh, 
-                ToolButton.btnPrepare, 
+                 
                 ToolButton.ExportToExcel, 
                 ToolButton.Print, 
                 ToolButton.Preview, 
-                ToolButton.btnAbort,
+                
                 ToolButton.CheckAll,
-                ToolButton.btnCancelAll
+                ToolButton.Cancel
             };
             SelfDefineButtons = new string[][]{ 
                 new string[] {"QueryWH"}
@@ -179,7 +179,7 @@ namespace QUADEDOR.SalPlan
                 ,new string[] {"QueryJXSMD"}
                 ,new string[] {"SALB001K"}
                 ,new string[]{"SumShow"}
-            };
+            , new string[] { "btnPrepare" }, new string[] { "btnAbort" } };
         }
 
         /// <summary>
@@ -213,7 +213,7 @@ namespace QUADEDOR.SalPlan
                 case ToolButton.CheckAll:
                     retrun = btnSelectAll_ButtonClick();
                     break;
-                case ToolButton.btnCancelAll:
+                case ToolButton.Cancel:
                     retrun = btnCancelAll_ButtonClick();
                     break;
             }
@@ -485,9 +485,9 @@ namespace QUADEDOR.SalPlan
         {
             // BU and RBU users choose from the offices of their own organisation, which is looked
             // up with code B00 or B10. The first office is preselected.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.BU || RunTimeInformation.BusinessOrganization == BusinessOrganization.RBU)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.BU)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
                 {
                     personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
                     this.cobNSaleOffice.BindingSource("26554", new string[] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString(), personOrgDealer.NOrgID.ToString() }
@@ -504,7 +504,7 @@ namespace QUADEDOR.SalPlan
                         this.cobNSaleOffice.SelectedIndex = 0;
                 }
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
             {
                 personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");  //19  经销商工作小组
                 this.cobNSaleOffice.BindingSource("26588", new string[] { RunTimeInformation.Language, personOrgDealer.NOrgID.ToString() }
@@ -512,7 +512,7 @@ namespace QUADEDOR.SalPlan
                 // Dealer users get a fixed office list limited to their dealer working group.
                 this.cobNSaleOffice.EditMode = ControlEditMode.AnyEdit;
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SalesOffice || RunTimeInformation.BusinessOrganization == BusinessOrganization.SalesTeam)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
             {
                 this.cobNSaleOffice.BindingSource("26510", new string[] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString(), RunTimeInformation.CompanyId.ToString() }
                                                    , "vtext", "nhqid", true);
@@ -536,9 +536,9 @@ namespace QUADEDOR.SalPlan
         /// </summary>
         private void SetDealerValue()
         {
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.BU || RunTimeInformation.BusinessOrganization == BusinessOrganization.RBU)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.BU)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
                     personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
                 else
                     personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B10");
@@ -546,7 +546,7 @@ namespace QUADEDOR.SalPlan
                 this.qsNDealerId.ControlValue = new string[] { personOrgDealer.NOrgID.ToString(), personOrgDealer.VOrgName, personOrgDealer.VOrgCode };
                 this.qsNDealerId.EditMode = ControlEditMode.AnyEdit;
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
             {
                 personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10"); //19  经销商工作小组
                 //所有经销商工作小组对应的经销商  
@@ -561,7 +561,7 @@ namespace QUADEDOR.SalPlan
                 };
                 qsNDealerId.BindingSource("26838", proxyArgs, "NDealerId", "VDealerShortName", "VDealerCode");
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SalesOffice || RunTimeInformation.BusinessOrganization == BusinessOrganization.SalesTeam)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
             {
                 //所有经销商
                 string vSaleArea = string.IsNullOrEmpty(this.cobVSaleArea.ControlValueString) ? "%" : this.cobVSaleArea.ControlValueString;
@@ -874,7 +874,7 @@ namespace QUADEDOR.SalPlan
                     }
                     // DocId is cleared so the toolbar works on the DocIds and Dtstamps batch
                     // instead.
-                    this.workFlowToolBar1.DocId = null;
+                    this.workFlowToolBar1.DocId = 0;
                     this.workFlowToolBar1.DocIds = docIdArr;
                     this.workFlowToolBar1.Dtstamps = dtStampArr;
                 }
@@ -1028,7 +1028,7 @@ namespace QUADEDOR.SalPlan
             // 0:00:00"; a shorter value makes Substring throw.
             string dtStr = vPlanYM.Substring(0, 4) + "-" + vPlanYM.Substring(4, 2) + "-01 0:00:00";
             DateTime dtTime = Convert.ToDateTime(dtStr);
-            DateTime dt = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtTime, DateTimeType.Month);
+            DateTime dt = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtTime, DateTimeType.MonthBegin);
 
             // 动态输出当月天数
             int days = dt.Day;

@@ -95,7 +95,7 @@ namespace QUADEDOR.SalPlan
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Close, ToolButton.Save, ToolButton.Print, ToolButton.ToolPRINTGL, ToolButton.Help };
+            this.CommonButtons = new ToolButton[] { ToolButton.Close, ToolButton.Save, ToolButton.Print,  ToolButton.Help }; SelfDefineButtons = new string[][] { new string[] { "ToolPRINTGL" } };
         }
 
       

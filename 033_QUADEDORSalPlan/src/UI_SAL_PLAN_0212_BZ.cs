@@ -61,7 +61,7 @@ namespace QUADEDOR.SalPlan
         {
             Retrieve.Text = string.Empty;
             numId.Visible = false;
-            dtVPlanYM.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.TruncDay);
+            dtVPlanYM.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
 
 
 
@@ -104,9 +104,9 @@ namespace QUADEDOR.SalPlan
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.ToolButtonViewReport, ToolButton.ToolButtonPreViewPrint,
-         ToolButton.Print,ToolButton.ToolButtonUpload,ToolButton.Refresh,ToolButton.Add};
-            this.SelfDefineButtons = new String[][] { new string[] { "Save" }, new string[] { "Import" }, new string[] {"Delete"},new string[]{"Query"} };
+            this.CommonButtons = new ToolButton[] { ToolButton.Save,  ToolButton.Preview,
+         ToolButton.Print,ToolButton.Refresh,ToolButton.Add};
+            this.SelfDefineButtons = new String[][] { new string[] { "Save" }, new string[] { "Import" }, new string[] {"Delete"},new string[]{"Query"} , new string[] { "ToolButtonViewReport" }, new string[] { "ToolButtonUpload" } };
         }
 
         #region ToolStripItemClick
@@ -482,7 +482,7 @@ namespace QUADEDOR.SalPlan
                         DateTime dtVPLANYM = dtVPlanYM.ControlValueDateTime;
                         // Assumes TruncMonth yields the month's last day; for a plan month of
                         // 202403 the row would get day 29 and year-month 202402.
-                        DateTime dtLastD = GlobalClass.TruncDateTime(dtVPLANYM.AddMonths(-1), DateTimeType.TruncMonth);
+                        DateTime dtLastD = GlobalClass.TruncDateTime(dtVPLANYM.AddMonths(-1), DateTimeType.MonthBegin);
                         strV6 = dtLastD.Day.ToString();
                         PlanYMValue = dtLastD.ToString("yyyyMM");
                     }
@@ -600,7 +600,7 @@ namespace QUADEDOR.SalPlan
                                 // On success the grid is replaced with the list returned by the
                                 // service, not edited in place.
                                 result = client.DeleteAdvanceOrderExcel_JF(PlanYMValue, PLANEDITValue, LASTFLAGValue, currentRow,
-                            out list, loginKey);
+                            ref list, loginKey);
                                 if (result)
                                 {
                                     isImport = false;

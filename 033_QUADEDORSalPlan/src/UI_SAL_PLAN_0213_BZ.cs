@@ -81,7 +81,7 @@ namespace QUADEDOR.SalPlan
 
             // The plan month defaults to the first of the current month, to match the yyyyMM
             // format of the date control.
-            this.dtVPlanYM.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Month);
+            this.dtVPlanYM.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
             dgvMaintain.SetDataSource("DO_ImportNoPlan");
             dgvMaintain.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             dgvMaintain.SetColumnFormat("NQty", "N0");

@@ -87,7 +87,7 @@ namespace QUADEDOR.SalPlan
             CommonButtons = new ToolButton[] 
             {
                 ToolButton.Refresh
-                ,ToolButton.Trans
+                
                 ,ToolButton.Print
                 ,ToolButton.Preview
                 ,ToolButton.Close 
@@ -96,7 +96,7 @@ namespace QUADEDOR.SalPlan
             SelfDefineButtons = new string[][]
                          {
                             new string[]{"Confirm"}
-                         };
+                         , new string[] { "Trans" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)

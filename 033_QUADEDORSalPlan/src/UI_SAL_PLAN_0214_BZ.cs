@@ -189,9 +189,9 @@ namespace QUADEDOR.SalPlan
 
             // A dealer user gets their own organisation filled in as the dealer filter. Other
             // users are already refused by ICanOpenForm.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
             {
-                personOrgDealer = GlobalClassNORLAVEX.GetPersonRelatingOrg(RunTimeInformation.Userid, "B10");
+                personOrgDealer = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B10");
                 qsNDealerId.ControlValue = new string[] { personOrgDealer.NOrgID.ToString(), personOrgDealer.VOrgName, personOrgDealer.VOrgCode };
             }
 
@@ -218,8 +218,8 @@ namespace QUADEDOR.SalPlan
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Save, ToolButton.Delete, ToolButton.buttonUnion, ToolButton.Close };
-            this.SelfDefineButtons = new string[][] { new string[] { "ExeNoPlan_1" }, new string[] { "ExeNoPlan_0" } };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Save, ToolButton.Delete,  ToolButton.Close };
+            this.SelfDefineButtons = new string[][] { new string[] { "ExeNoPlan_1" }, new string[] { "ExeNoPlan_0" } , new string[] { "buttonUnion" } };
         }
 
         /// <summary>
@@ -437,7 +437,7 @@ namespace QUADEDOR.SalPlan
         public override bool ICanOpenForm()
         {
             bool result = true;
-            if (RunTimeInformation.BusinessOrganization != QUADEDOR.Global.BusinessOrganization.Dealer)
+            if (RunTimeInformation.BusinessOrganization != QUADEDOR.Global.BusinessOrganization.CompanyDealer)
             {
                 MessageBoxHelper.MessageBoxWarning("11534");
                 result = false;

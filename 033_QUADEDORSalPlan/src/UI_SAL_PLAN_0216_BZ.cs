@@ -40,7 +40,7 @@ namespace QUADEDOR.SalPlan
                 ToolButton.Add,
                 ToolButton.Save,
                 ToolButton.Refresh,
-                ToolButton.buttonCopyNew,
+                ToolButton.CopyRecord,
                 ToolButton.Cancel,
                 ToolButton.Help
             };

@@ -58,25 +58,25 @@ namespace QUADEDOR.SalPlan
             #region 具体格式请不要随意删除
             CommonButtons = new ToolButton[]
             {
-                ToolButton.tbbBaseRetrieve,//查询按钮
+                ToolButton.Refresh,//查询按钮
                 ToolButton.Add,
 
                 ToolButton.Save,
-                ToolButton.tbbBaseDelete,
+                ToolButton.Delete,
 
                 ToolButton.SubDelete,
 
                 ToolButton.ModifyLog,
-                ToolButton.tbbBaseShowWay,
+                
                 ToolButton.Print,
-                ToolButton.tbbPageDown,
+                ToolButton.NextPage,
                 ToolButton.Preview,  //打印预览
-                ToolButton.tbbPageUp,
+                ToolButton.PrevPage,
             };
             SelfDefineButtons = new String[][]{
                /*s[0]*/ new string[]{"DoSubAdd",},//表身添加
                /*s[1]*/ new string[]{"DoNextValue",},//复制
-            };
+               new string[] { "tbbBaseShowWay" } };
             #endregion
         }
 
@@ -89,7 +89,7 @@ namespace QUADEDOR.SalPlan
             bool result = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.tbbBaseRetrieve:
+                case ToolButton.Refresh:
                     {
                         result = RetrieveData();
                     }
@@ -119,7 +119,7 @@ namespace QUADEDOR.SalPlan
                         }
                     }
                     break;
-                case ToolButton.tbbBaseDelete:
+                case ToolButton.Delete:
                     {
                         result = DeleteMaster();
                     }
@@ -314,7 +314,7 @@ namespace QUADEDOR.SalPlan
         private void UI_SAL_PLAN_0219_Load(object sender, EventArgs e)
         {
             this.dtcVYMS.ControlValue = GlobalClass.TruncDateTime(
-                GlobalClass.GetSysDate(), DateTimeType.Month);
+                GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
             //生产标示
             this.cobVFinishStateS.BindingSource("23750", new string[]{
                     "ASMQUOTA",
@@ -659,7 +659,7 @@ namespace QUADEDOR.SalPlan
 
             this.cobVFinishState.ControlValue = "00";
             this.dtcVYM.ControlValue = GlobalClass.TruncDateTime(
-                GlobalClass.GetSysDate(), DateTimeType.Month);
+                GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
             this.dtcDOperate.ControlValue = GlobalClass.GetSysDate();
             this.qsNOperatorID.ControlValue = new string[]{
                 QUADEDOR.Global.RunTimeInformation.Userid.ToString(),

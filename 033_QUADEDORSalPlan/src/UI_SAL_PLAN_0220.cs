@@ -55,7 +55,7 @@ namespace QUADEDOR.SalPlan
 
             this.groupBox1.Text = SOLRIFEN.UI.Global.LabelText.GetFormLayoutControlText("GpbRetrieve");
 
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Business)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 dtc_outbegin.Visible = true;
                 dtc_outend.Visible = true;
@@ -245,9 +245,9 @@ namespace QUADEDOR.SalPlan
             // Three date strings go to the unplanned-stock query: today, a point three months back
             // truncated with Next, and a point one month back truncated with Last. All use the
             // yyyy/MM/dd form with literal slashes.
-            DateTime dt3 = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtNow.AddMonths(-3), SOLRIFEN.UI.Global.DateTimeType.Next);
+            DateTime dt3 = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtNow.AddMonths(-3), SOLRIFEN.UI.Global.DateTimeType.MonthBegin);
             string dtNow_str3 = dt3.ToString(@"yyyy\/MM\/dd");
-            DateTime dt1 = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtNow.AddMonths(-1), SOLRIFEN.UI.Global.DateTimeType.Last);
+            DateTime dt1 = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtNow.AddMonths(-1), SOLRIFEN.UI.Global.DateTimeType.MonthEnd);
             string dtNow_str2 = dt1.ToString(@"yyyy\/MM\/dd");
             GetUnPlanResource(nOrgID, nProductID, nPeriod, vSaleArea, vPlanYM, vPlanType, dtNow_str, dtNow_str3, dtNow_str2);
             GetCreditAcct(nOrgID, vSaleArea);
@@ -528,7 +528,7 @@ namespace QUADEDOR.SalPlan
                         // Zoom customer groups. A server error ends the handler before DocIds are
                         // set.
                         case "00061":
-                            if (RunTimeInformation.CustGroupFlag != CustGroup.Business && RunTimeInformation.CustGroupFlag != CustGroup.Zoom)
+                            if (RunTimeInformation.CustGroupFlag != CustGroup.Unknown && RunTimeInformation.CustGroupFlag != CustGroup.Unknown)
                             {
                                 using (AdvanceOrderSVCClient Proxy = ProxyInstance.GetAdvanceOrderSVCClient())
                                 {
@@ -549,7 +549,7 @@ namespace QUADEDOR.SalPlan
                             break;
                         // 10061 cancels scheduling on the server first, except for the Zoom group.
                         case "10061":
-                            if (RunTimeInformation.CustGroupFlag != CustGroup.Zoom)
+                            if (RunTimeInformation.CustGroupFlag != CustGroup.Unknown)
                             {
                                 using (AdvanceOrderSVCClient client = ProxyInstance.GetAdvanceOrderSVCClient())
                                 {
@@ -576,7 +576,7 @@ namespace QUADEDOR.SalPlan
                     }
                     // For the Business group each ticked row is checked with CheckPlanX3. A failed
                     // query ends the handler.
-                    if (RunTimeInformation.CustGroupFlag == CustGroup.Business)
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                     {
                         if (!CheckPlanX3(ReqPlanc1.ID))
                         {
@@ -616,7 +616,7 @@ namespace QUADEDOR.SalPlan
                 }
                 // DocId is cleared so the toolbar acts on the DocIds array. Both arrays are sized
                 // by cout and filled pairwise, so each ID keeps the timestamp of its first row.
-                workFlowToolBar1.DocId = null;
+                workFlowToolBar1.DocId = 0;
                 workFlowToolBar1.DocIds = new decimal[cout];
                 workFlowToolBar1.Dtstamps = new DateTime[cout];
                 for (int i = 0; i < cout; i++)
@@ -708,7 +708,7 @@ namespace QUADEDOR.SalPlan
             // The Business group sends three extra trailing values (the checkbox and the
             // receive-date range) and uses its own query. The order of entries must match the
             // query's parameter order.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Business)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
              conditions = new string[] 
 					{ 
@@ -755,7 +755,7 @@ namespace QUADEDOR.SalPlan
                 DataSet queryResultSet = new DataSet();
                 try
                 {
-                    if (RunTimeInformation.CustGroupFlag == CustGroup.Business)
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                     {
                         queryResultSet = client.GetQueryResultsByQueryID(21583008, conditions, loginKey);
                     }
@@ -780,7 +780,7 @@ namespace QUADEDOR.SalPlan
                         this.dgv_order.SetColumnFormatDateTime("DOPERATE");
                         this.dgv_order.SetColumnFormatDateTime("DFIRSTAuditDate");
                         this.dgv_order.SetColumnFormatDateTime("DSecondAuditDate");
-                        if (RunTimeInformation.CustGroupFlag == CustGroup.Business)
+                        if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                         {
                             this.dgv_order.SetColumnFormatDateTime("doutdate");
                             this.dgv_order.ChangeToComboBoxCell("VEnough", "ORDERENOUGH");
@@ -834,9 +834,9 @@ namespace QUADEDOR.SalPlan
                 vPlanType = dgv_order.Rows[0].Cells["VPlanType"].Value.ToString();
                 DateTime dtNow = SOLRIFEN.UI.Global.GlobalClass.GetSysDate();
                 string dtNow_str = dtNow.ToString(@"yyyy\/MM\/dd");
-                DateTime dt3 = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtNow.AddMonths(-3), SOLRIFEN.UI.Global.DateTimeType.Next);
+                DateTime dt3 = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtNow.AddMonths(-3), SOLRIFEN.UI.Global.DateTimeType.MonthBegin);
                 string dtNow_str3 = dt3.ToString(@"yyyy\/MM\/dd");
-                DateTime dt1 = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtNow.AddMonths(-1), SOLRIFEN.UI.Global.DateTimeType.Last);
+                DateTime dt1 = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtNow.AddMonths(-1), SOLRIFEN.UI.Global.DateTimeType.MonthEnd);
                 string dtNow_str2 = dt1.ToString(@"yyyy\/MM\/dd");
                 //为表格控件绑定查询显示的数据源
 
@@ -1222,10 +1222,10 @@ namespace QUADEDOR.SalPlan
         {
             // The office list and its default depend on the user's organisation level. For Company
             // users the list is bound once and locked.
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.Office
-                || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDist)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization
+                || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
             {
-                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.Office)
+                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
                 {
                     personOrgDealer = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "B00");
 
@@ -1261,8 +1261,8 @@ namespace QUADEDOR.SalPlan
                     personOrgDealer.NOrgID.ToString() }, "vtext", "nfathinstid", false);
                 cbc_NSaleOffice.Enabled = false;
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.SaleBranch
-                || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.BranchSup)
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization
+                || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
             {
                 
                 cbc_NSaleOffice.BindingSource("26510", new string[] {  

@@ -61,7 +61,7 @@ namespace QUADEDOR.SalPlan
         /// <access> protected </access>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Close, ToolButton.buTPlExcel, ToolButton.buTORExcel, ToolButton.Refresh, ToolButton.Refresh };
+            this.CommonButtons = new ToolButton[] { ToolButton.Close,   ToolButton.Refresh, ToolButton.Refresh }; SelfDefineButtons = new string[][] { new string[] { "buTPlExcel" }, new string[] { "buTORExcel" } };
         }
 
         /// <access> protected </access>

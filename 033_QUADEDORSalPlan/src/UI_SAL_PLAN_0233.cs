@@ -421,10 +421,10 @@ namespace QUADEDOR.SalPlan
                 SOLRIFEN.UI.Common.ToolButton.Refresh,//查询
                 SOLRIFEN.UI.Common.ToolButton.Add,//新增
                 SOLRIFEN.UI.Common.ToolButton.Save,//保存
-                SOLRIFEN.UI.Common.ToolButton.Discard,//删除
-                SOLRIFEN.UI.Common.ToolButton.Discard1,//数据取消
+                SOLRIFEN.UI.Common.ToolButton.Cancel,//删除
+                //数据取消
                 SOLRIFEN.UI.Common.ToolButton.Modify,//数据修改
-                SOLRIFEN.UI.Common.ToolButton.Help};
+                SOLRIFEN.UI.Common.ToolButton.Help}; SelfDefineButtons = new string[][] { new string[] { "Discard1" } };
         }
 
         /// <summary>
@@ -446,7 +446,7 @@ namespace QUADEDOR.SalPlan
                 case ToolButton.Save:
                     result = Save_Data();
                     break;
-                case ToolButton.Discard:
+                case ToolButton.Cancel:
                     result = Delete_Data();
                     break;
                 default:

@@ -358,14 +358,14 @@ namespace QUADEDOR.SalPlan
         {
             // These are the standard toolbar buttons shown on this form.
             this.CommonButtons = new ToolButton[] {						
-                                  ToolButton.buttonRetrieveSTDP,
-                                  ToolButton.buttonSaveSTDP,           
-                                  ToolButton.buttonAddSTDP,     
+                                  
+                                             
+                                       
                                     ToolButton.Close,
-                                  ToolButton.buttonDeleteSTDP,
-                                  ToolButton.buttonBrowseSTDP,
+                                  
+                                  
                                   ToolButton.Refresh
-				};
+				}; SelfDefineButtons = new string[][] { new string[] { "buttonRetrieveSTDP" }, new string[] { "buttonSaveSTDP" }, new string[] { "buttonAddSTDP" }, new string[] { "buttonDeleteSTDP" }, new string[] { "buttonBrowseSTDP" } };
         }
 
         /// <summary>
@@ -380,11 +380,11 @@ namespace QUADEDOR.SalPlan
             bool blnIsSuccessful = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonRetrieveSTDP:
+                case ((ToolButton)91):
                     blnIsSuccessful = this.RetrieveData();
                     break;
 
-                case ToolButton.buttonSaveSTDP:
+                case ((ToolButton)92):
                     blnIsSuccessful = this.Save_Data();
                     break;
 
@@ -589,7 +589,7 @@ namespace QUADEDOR.SalPlan
                 finally
                 {
                     // The dealer client is disposed here, whether or not the call failed.
-                    if (client != null) client.Dispose();
+                    if (client != null) ((IDisposable)client).Dispose();
                 }
             }
 

@@ -699,7 +699,7 @@ namespace QUADEDOR.SalPlan
             this.cbc_NSaleOfficeid.ControlLabel = "销售总部";
             this.cbc_NSaleOfficeid.DisplayOnly = false;
             this.cbc_NSaleOfficeid.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_NSaleOfficeid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Use;
+            this.cbc_NSaleOfficeid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_NSaleOfficeid.ErroCode = 0;
             this.cbc_NSaleOfficeid.LabelWidth = 70;
             this.cbc_NSaleOfficeid.LanguageColumn = "NSaleOffice";

@@ -51,7 +51,7 @@ namespace QUADEDOR.SalPlan
         }
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Delete, ToolButton.Add, ToolButton.Reset, ToolButton.ExportToExcel
+            this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Delete, ToolButton.Add,  ToolButton.ExportToExcel
             , ToolButton.Import, ToolButton.Refresh, ToolButton.Print };
 
             this.SelfDefineButtons = new string[][]
@@ -60,7 +60,7 @@ namespace QUADEDOR.SalPlan
                 new string[]{"SelectComTime"},
                 new string[]{"ImportFromExcel"},
 
-            };
+             new string[] { "Reset" } };
 
         }
         protected override bool ToolStripItemClick(int itemIndex)

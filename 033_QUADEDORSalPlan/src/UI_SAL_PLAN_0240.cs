@@ -42,9 +42,9 @@ namespace QUADEDOR.SalPlan
         {
             this.dgvSTSPBrowse.CellDoubleClick += new DataGridViewCellEventHandler(dgvSTSPBrowse_CellDoubleClick);
             DateTime now = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(),
-                            DateTimeType.DateAndTime);
+                            DateTimeType.DayBegin);
             DateTime date = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(),
-                            DateTimeType.Date);
+                            DateTimeType.DayBegin);
             this.tellavexDPRODUCTDATE.SetDefaultValue(date, now);
             this.cobNSALEOFFICEQ.ComboxSelectChange += new SOLRIFEN.UI.UserControls.EventAndDelegate.ComboxSelectChangeHanlder(cobNSALEOFFICEQ_ComboxSelectChange);
             workFlowBar.WKInit(this.TransCode, RunTimeInformation.Userid, "SALB207", "AOA");
@@ -148,10 +148,10 @@ namespace QUADEDOR.SalPlan
         /// </summary>
         private void SetUserDestiny()
         {
-            if ((RunTimeInformation.BusinessOrganization == BusinessOrganization.Province) ||
-                (RunTimeInformation.BusinessOrganization == BusinessOrganization.City))//销售公司省份角色
+            if ((RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization) ||
+                (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization))//销售公司省份角色
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Province)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
                 {
 
                     // personorgdcfordealer is set only when the list has rows, but it is
@@ -185,7 +185,7 @@ namespace QUADEDOR.SalPlan
                 this.qsNORGIDQ.Enabled = false;
                 n_organ = Convert.ToDecimal(0);
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SaleCompany)//销售公司
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company)//销售公司
             {
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("A10");
                 if (personorgList.Count > 0)
@@ -204,8 +204,8 @@ namespace QUADEDOR.SalPlan
                 this.cobNSALEOFFICEQ.Enabled = false;
                 SetDealerValue_SAL0127();
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Area
-              || RunTimeInformation.BusinessOrganization == BusinessOrganization.Region)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization
+              || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
             {
                 cobNSALEOFFICEQ.BindingSource("26510", new string[] { QUADEDOR.Global.RunTimeInformation.Language, RunTimeInformation.Userid.ToString(), RunTimeInformation.CompanyId.ToString() }, "vtext", "nhqid", true);
                 SetDealerValue_SAL0128();
@@ -460,7 +460,7 @@ namespace QUADEDOR.SalPlan
                     }
                     // DocId is cleared so that only the DocIds and Dtstamps lists describe the
                     // target documents.
-                    this.workFlowBar.DocId = null;
+                    this.workFlowBar.DocId = 0;
                     this.workFlowBar.DocIds = docids;
                     this.workFlowBar.Dtstamps = dtstamps;
                 }

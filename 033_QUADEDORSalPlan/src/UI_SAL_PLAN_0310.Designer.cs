@@ -288,7 +288,7 @@ namespace QUADEDOR.SalPlan
             this.dgv_maintain.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgv_maintain.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgv_maintain.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgv_maintain.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.SortAndFilterAndClip;
+            this.dgv_maintain.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgv_maintain.HideColumnsUndefinedInDataObject = true;
             this.dgv_maintain.IfHideZero = false;
             this.dgv_maintain.IsShowRowNumber = true;

@@ -150,7 +150,7 @@ namespace QUADEDOR.SalPlan
             //绑定产品
             BindingProduct();
             //交易方式
-            cobTradeMode.BindingSource(DMSComboType.EXCHANGETYPE.ToString());
+            cobTradeMode.BindingSource("EXCHANGETYPE");
             // The trade mode and order type are preset and their controls are read-only, so every
             // query runs with these values.
             cobTradeMode.ControlValue = "1";
@@ -162,7 +162,7 @@ namespace QUADEDOR.SalPlan
             dtYearMonth.CustomFormat = "yyyyMM";
             this.dtYearMonth.ControlValue = new DateTime(Convert.ToInt32(GlobalClass.GetSysDate().Year), Convert.ToInt32(GlobalClass.GetSysDate().Month), 1);
             //订单类型
-            cobSALERECTYPE.BindingSource(DMSComboType.VSALERECTYPE.ToString(), false);
+            cobSALERECTYPE.BindingSource("VSALERECTYPE", false);
             cobSALERECTYPE.ControlValue = "01";
         }
 
@@ -203,11 +203,11 @@ namespace QUADEDOR.SalPlan
         /// </summary>
         public void SetBindingControl()
         {
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SalesHQ || RunTimeInformation.BusinessOrganization == BusinessOrganization.SalesArea)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SalesHQ)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group)
                 {
-                    personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, Global.DMSOrgType.B00.ToString());
+                    personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
                     this.cobSaleOffice.BindingSource("26554", new string[] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString(), personOrgDealer.NOrgID.ToString() }, "vtext", "nhqid");
                     if (cobSaleOffice.ComboxItemsCount > 0)
                     {
@@ -216,7 +216,7 @@ namespace QUADEDOR.SalPlan
                 }
                 else
                 {
-                    personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, Global.DMSOrgType.B10.ToString());
+                    personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B10");
                     this.cobSaleOffice.BindingSource("26554", new string[] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString(), personOrgDealer.NOrgID.ToString() }, "vtext", "nhqid");
                     if (cobSaleOffice.ComboxItemsCount > 0)
                     {
@@ -231,15 +231,15 @@ namespace QUADEDOR.SalPlan
                     this.qsVdealer.EditMode = ControlEditMode.NoEdit;
                 }
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)//经销商
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)//经销商
             {
-                personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, Global.DMSOrgType.A10.ToString());
+                personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
                 this.cobSaleOffice.BindingSource("26588", new string[] { RunTimeInformation.Language, personOrgDealer.NOrgID.ToString() }, "vtext", "nfathinstid", false);
                 this.cobSaleOffice.Enabled = false;
                 string[] strCondition = new string[] { RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString(), "%", personOrgDealer.NOrgID.ToString(), "%", "0" }; //车厂级
                 this.qsVdealer.BindingSource("26838", strCondition, "NDealerId", "VDealerShortName", "VDealerCode");
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SalesDept || RunTimeInformation.BusinessOrganization == BusinessOrganization.SalesTeam)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
             {
                 this.cobSaleOffice.BindingSource("26510", new string[] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString(), RunTimeInformation.CompanyId.ToString() }, "vtext", "nhqid");
                 if (cobSaleOffice.ComboxItemsCount > 0)
@@ -377,7 +377,7 @@ namespace QUADEDOR.SalPlan
             }
 
 
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SalesHQ || RunTimeInformation.BusinessOrganization == BusinessOrganization.SalesArea)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
             {
                 if (personOrgDealer.VOrgName != null && personOrgDealer.VOrgCode != null)
                 {
@@ -385,13 +385,13 @@ namespace QUADEDOR.SalPlan
                     qsVdealer.EditMode = ControlEditMode.NoEdit;
                 }
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)//经销商
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)//经销商
             {
-                personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, Global.DMSOrgType.A10.ToString());
+                personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
                 string[] strCondition = new string[] { RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString(), "%", personOrgDealer.NOrgID.ToString(), "%", "0" }; //车厂级
                 this.qsVdealer.BindingSource("26838", strCondition, "NDealerId", "VDealerShortName", "VDealerCode");
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SalesDept || RunTimeInformation.BusinessOrganization == BusinessOrganization.SalesTeam)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
             {
                 string[] strCondition = new string[] { RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString(), "%", RunTimeInformation.Userid.ToString(), "%", "0" };  //人员级
                 this.qsVdealer.BindingSource("26839", strCondition, "NDealerId", "VDealerShortName", "VDealerCode");

@@ -43,7 +43,7 @@ namespace QUADEDOR.SalPlan
             this.Load += new EventHandler(UI_SAL_PLAN_0311_Load);    
             dgv_maintain.DataError += new DataGridViewDataErrorEventHandler(dgv_maintain_DataError);//处理dgv控件中的异常
 
-            QUADEDOR.Proxy.CommonServiceProxy.BusinessInstitutionDC sale = SOLRIFEN.UI.Common.NORLAVEX.Global.GlobalClassNORLAVEX.GetSaleOfficeByPerson(loginKey.OperatorId);
+            QUADEDOR.Proxy.CommonServiceProxy.BusinessInstitutionDC sale = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetSaleOfficeByPerson(loginKey.OperatorId);
             if (sale != null)
             {
                 saleofficeid = sale.ID;
@@ -79,14 +79,14 @@ namespace QUADEDOR.SalPlan
         private void UI_SAL_PLAN_0311_Load(object sender, EventArgs e)
         {
             //判断是否有录入销售明细权限  
-            authFlag = SOLRIFEN.UI.Common.NORLAVEX.Global.GlobalClassNORLAVEX.IsExistPersonRelatingOperationAuthority(loginKey.OperatorId, "ADVANCEORDERTRADE", "01");
+            authFlag = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.IsExistPersonRelatingOperationAuthority(loginKey.OperatorId, "ADVANCEORDERTRADE", "01");
             // Without the authority, or for the exclusive group, the trade-detail button is
             // hidden. Both checks run on every Load.
             if (!authFlag)//没有权限
             {
                 ChangeToolStripButtonVisible("selectDetail", false);
             }
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.独家)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
             {//独家不需要明细
                 ChangeToolStripButtonVisible("selectDetail", false);
             }
@@ -536,8 +536,8 @@ namespace QUADEDOR.SalPlan
             {
                 try
                 {
-                    dc1 = SOLRIFEN.UI.Common.NORLAVEX.Global.GlobalClassNORLAVEX.GetPersonRelatingOrg(loginKey2.OperatorId, "B10");//生产工厂
-                    dc2 = SOLRIFEN.UI.Common.NORLAVEX.Global.GlobalClassNORLAVEX.GetPersonRelatingOrg(loginKey2.OperatorId, "A10");//经销商
+                    dc1 = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(loginKey2.OperatorId, "B10");//生产工厂
+                    dc2 = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(loginKey2.OperatorId, "A10");//经销商
                     if (dc1.VChoiceFlag)
                     {
                         // This sets 3, which SetBindingControl does not handle.
@@ -579,10 +579,10 @@ namespace QUADEDOR.SalPlan
                 BindingList<Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC> list = new BindingList<Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC>();
                 if (identity == 1)
                 {
-                    list = SOLRIFEN.UI.Common.NORLAVEX.Global.GlobalClassNORLAVEX.GetPersonRelatingOrgList("B00");
+                    list = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrgList("B00");
                 }
                 else {
-                    list = SOLRIFEN.UI.Common.NORLAVEX.Global.GlobalClassNORLAVEX.GetPersonRelatingOrgList("B10");
+                    list = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrgList("B10");
                 }
                 if (list.Count > 0)
                 {
@@ -604,7 +604,7 @@ namespace QUADEDOR.SalPlan
             else if (identity == 0)//不是以上身份
             {
                 BindingList<Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC> list = new BindingList<Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC>();
-                list = SOLRIFEN.UI.Common.NORLAVEX.Global.GlobalClassNORLAVEX.GetPersonRelatingOrgList("A10");
+                list = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrgList("A10");
                 if (list.Count > 0)
                 {
                     dId = list[0].NOrgID;

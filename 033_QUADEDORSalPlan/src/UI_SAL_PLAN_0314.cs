@@ -73,7 +73,7 @@ namespace QUADEDOR.SalPlan
             loginKey = GetLoginKey<QUADEDOR.Proxy.ReqPlanSvcProxy.LoginKey>();
             // The begin date starts the day and the end date closes it, so the default range
             // covers the whole current day.
-            dtBeginDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Day);
+            dtBeginDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
             dtEndDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayEnd);
             this.Text = LabelText.GetFormLayoutControlText("UI_SAL_PLAN_0314");
         }
@@ -96,10 +96,10 @@ namespace QUADEDOR.SalPlan
              ToolButton.ExportToExcel,
              ToolButton.Print,
              ToolButton.Preview,
-             ToolButton.btnSetCondition,
+             
              ToolButton.Refresh,
              ToolButton.Close
-            };
+            }; SelfDefineButtons = new string[][] { new string[] { "btnSetCondition" } };
             base.GetButtons();
         }
 

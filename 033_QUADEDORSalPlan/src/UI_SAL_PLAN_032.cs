@@ -671,11 +671,11 @@ namespace QUADEDOR.SalPlan
             // The sale office here is looked up from the selected dealer. It is separate from the
             // d_SaleOfficeID field, which is taken from the logged-in person and passed to
             // GetMaxPeriod.
-            d_SaleOfficeID = GlobalClassNORLAVEX.GetSaleOfficeByDealerID(Convert.ToDecimal(qsDealer.ControlValue.ToString())).ID;
+            d_SaleOfficeID = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetSaleOfficeByDealerID(Convert.ToDecimal(qsDealer.ControlValue.ToString())).ID;
             //取得请求开始时间
-            string s_StartDay = GlobalClassNORLAVEX.GetPara(d_SaleOfficeID, cbSaleArea.ControlValue.ToString(), "PICKPLANSTARTTIME"); ;
+            string s_StartDay = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPara(d_SaleOfficeID, cbSaleArea.ControlValue.ToString(), "PICKPLANSTARTTIME"); ;
             //取得请求结束时间
-            string s_EndDay = GlobalClassNORLAVEX.GetPara(d_SaleOfficeID, cbSaleArea.ControlValue.ToString(), "PICKPLANENDTIME"); ;
+            string s_EndDay = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPara(d_SaleOfficeID, cbSaleArea.ControlValue.ToString(), "PICKPLANENDTIME"); ;
             DateTime dtToday = GlobalClass.GetSysDate();
             // "t" is the short time pattern of the current culture, so the text is "dd H:mm" or
             // "dd HH:mm". It is 7 characters for a one-digit hour and 8 for a two-digit hour, and
@@ -853,7 +853,7 @@ namespace QUADEDOR.SalPlan
         private decimal GetSaleOfficeID()
         {
             QUADEDOR.Proxy.CommonServiceProxy.BusinessInstitutionDC busInstDcy = new Proxy.CommonServiceProxy.BusinessInstitutionDC();
-            busInstDcy = GlobalClassNORLAVEX.GetSaleOfficeByPerson(d_Operator);
+            busInstDcy = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetSaleOfficeByPerson(d_Operator);
             return busInstDcy.ID;
         }
 
@@ -884,8 +884,8 @@ namespace QUADEDOR.SalPlan
             {
                 try
                 {
-                    performanceResult = GlobalClassNORLAVEX.GetPersonRelatingOrg(d_Operator, "B10");
-                    businessStrategyDepartmentResult = GlobalClassNORLAVEX.GetPersonRelatingOrg(d_Operator, "A10");
+                    performanceResult = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(d_Operator, "B10");
+                    businessStrategyDepartmentResult = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(d_Operator, "A10");
 
                     if (performanceResult.VChoiceFlag == true)//网络销售管理部
                     {

@@ -113,13 +113,13 @@ namespace QUADEDOR.SalPlan
                 ToolButton.SubAdd,
                 ToolButton.Delete,
                 ToolButton.SubDelete,
-                ToolButton.CheckData,
+                ToolButton.Check,
                 ToolButton.CopyRecord,
-                ToolButton.PasteAdd,
                 ToolButton.ExportToExcel
                 };
-            this.SelfDefineButtons = new string[1][];
+            this.SelfDefineButtons = new string[2][];
             this.SelfDefineButtons[0] = new string[] { "PrintExportPlan" };
+            this.SelfDefineButtons[1] = new string[] { "PasteAdd" };
         }
         protected override bool ToolStripItemClick(int itemIndex)
         {
@@ -345,7 +345,7 @@ namespace QUADEDOR.SalPlan
             {
                 if (client != null)
                 {
-                    client.Dispose();
+                    ((IDisposable)client).Dispose();
                 }
             }
             return result;
@@ -397,7 +397,7 @@ namespace QUADEDOR.SalPlan
             {
                 if (client != null)
                 {
-                    client.Dispose();
+                    ((IDisposable)client).Dispose();
                 }
             }
             return result;
@@ -443,7 +443,7 @@ namespace QUADEDOR.SalPlan
             {
                 if (client != null)
                 {
-                    client.Dispose();
+                    ((IDisposable)client).Dispose();
                 }
             }
             return result;
@@ -515,7 +515,7 @@ namespace QUADEDOR.SalPlan
             {
                 if (client != null)
                 {
-                    client.Dispose();
+                    ((IDisposable)client).Dispose();
                 }
             }
             return result;

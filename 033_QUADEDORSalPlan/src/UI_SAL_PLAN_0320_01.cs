@@ -124,7 +124,7 @@ namespace QUADEDOR.SalPlan
                 case (int)ToolButton.Cancel:
                     break;
                 
-                case (int)ToolButton.Select:
+                case 91:
 
                     if (GetBillList())
                     {
@@ -148,7 +148,7 @@ namespace QUADEDOR.SalPlan
             };
 
             SelfDefineButtons =
-                new string[][] { new string[] { ((int)ToolButton.Select).ToString() } };
+                new string[][] { new string[] { "Select" } };
         }
 
         #endregion

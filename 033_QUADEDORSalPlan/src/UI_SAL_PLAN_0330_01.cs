@@ -59,7 +59,7 @@ namespace QUADEDOR.SalPlan
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.PrintReport, ToolButton.ExportData, ToolButton.Refresh };
+            CommonButtons = new ToolButton[] { ToolButton.Print, ToolButton.ExportToExcel, ToolButton.Refresh };
             SelfDefineButtons = new string[][] {
 				new string[] { "PrintSetup" },
 				new string[] {"ExportWord"},

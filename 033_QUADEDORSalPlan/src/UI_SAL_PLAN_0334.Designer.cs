@@ -217,13 +217,13 @@ namespace QUADEDOR.SalPlan {
             this.dtDate.ShowUpDown = true;
             this.dtDate.Size = new System.Drawing.Size(88, 27);
             this.dtDate.TabIndex = 8;
-            this.dtDate.validType = SOLRIFEN.UI.UserControls.ValidType.HaveValueAndCanEqualZero;
+            this.dtDate.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullNumberValidate;
             // 
             // labelControl1
             // 
             this.labelControl1.ControlDataCol = "";
             this.labelControl1.ControlLabel = "";
-            this.labelControl1.DataType = SOLRIFEN.UI.UserControls.DataType.Normal;
+            this.labelControl1.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.labelControl1.ErroCode = 0;
             this.labelControl1.ForeColor = System.Drawing.Color.Red;
             this.labelControl1.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;

@@ -74,7 +74,7 @@ namespace QUADEDOR.SalPlan {
             SetOrgValue();
             SetDealerValue();
             // The month defaults to the current month, cut back to its first day.
-            dtDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Month);
+            dtDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
             cobVType.BindingSource("ORDERRELEASETYPE");
             string[] argsParameter = { RunTimeInformation.Language, RunTimeInformation.Userid.ToString(),cobNSalOffice.ControlValueString, "2" };
             // The sales office value is read right after SetSalOfficeValue binds it, so the sales

@@ -98,9 +98,9 @@ namespace QUADEDOR.SalPlan
             qsNDealer.Clear();
             // NSC and sale-office users are tied to one organisation, looked up by role code B00
             // or B10. The dealer box is filled with that organisation and locked.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.NSC || RunTimeInformation.BusinessOrganization == BusinessOrganization.SaleOffice)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.NSC)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group)
                 {
                     personOrgDCforDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
                 }
@@ -115,13 +115,13 @@ namespace QUADEDOR.SalPlan
 
                 this.qsNDealer.EditMode = ControlEditMode.NoEdit;
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Area)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
             {
                 // Area users get their dealer list reloaded for the newly chosen sale
                 // organisation.
                 SetDealer1Value_SAL0127();
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.DLR || RunTimeInformation.BusinessOrganization == BusinessOrganization.DLRNoInvo)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization || RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
             {
                 SetDealer1Value_SAL0128();
             }
@@ -139,9 +139,9 @@ namespace QUADEDOR.SalPlan
 
         private void BindingSource()
         {
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.NSC || RunTimeInformation.BusinessOrganization == BusinessOrganization.SaleOffice)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.NSC)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group)
                 {
                     personOrgDCforDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
                 }
@@ -170,7 +170,7 @@ namespace QUADEDOR.SalPlan
                 this.qsNDealer.EditMode = ControlEditMode.NoEdit;
                 this.saleOrganization.EditMode = ControlEditMode.NoEdit;
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Area)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
             {
                 // Area users: the parent sale office comes from the A10 relation. If the lookup
                 // returns null, the office combo stays unbound. The else branch below and
@@ -198,7 +198,7 @@ namespace QUADEDOR.SalPlan
                 }
                 this.SetDealer1Value_SAL0127();
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.DLR || RunTimeInformation.BusinessOrganization == BusinessOrganization.DLRNoInvo)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization || RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
             {
                 this.cobNSaleOffice.BindingSource(
                         "26510",
@@ -225,14 +225,14 @@ namespace QUADEDOR.SalPlan
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] {
-                ToolButton.WERKS_CLASS_APPLY,
-                ToolButton.PLAN_APPLY,
-                ToolButton.CHANGE_APPLY,
-                ToolButton.CONFO_PLAN,
+                
+                
+                
+                
                 ToolButton.ExportToExcel,
                 ToolButton.Refresh,
                 ToolButton.Print
-            };
+            }; SelfDefineButtons = new string[][] { new string[] { "WERKS_CLASS_APPLY" }, new string[] { "PLAN_APPLY" }, new string[] { "CHANGE_APPLY" }, new string[] { "CONFO_PLAN" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -351,19 +351,19 @@ namespace QUADEDOR.SalPlan
                         // These cells are passed to SetDataSource together with the grid's total
                         // rows; SetCellColor assumes rows flagged "Total".
                         List<CellExpCompute> cell = new List<CellExpCompute>();
-                        cell.Add(new CellExpCommon("w1"));
-                        cell.Add(new CellExpCommon("w2"));
-                        cell.Add(new CellExpCommon("w3"));
-                        cell.Add(new CellExpCommon("w4"));
-                        cell.Add(new CellExpCommon("w5"));
-                        cell.Add(new CellExpCommon("w6"));
-                        cell.Add(new CellExpCommon("m1"));
-                        cell.Add(new CellExpCommon("m2"));
-                        cell.Add(new CellExpCommon("m3"));
-                        cell.Add(new CellExpCommon("m4"));
-                        cell.Add(new CellExpCommon("m5"));
-                        cell.Add(new CellExpCommon("m6"));
-                        cell.Add(new CellExpCommon("NSALEQTY"));
+                        cell.Add(new CellExpCommon("w1", CellExpCommon.eExpression.Sum));
+                        cell.Add(new CellExpCommon("w2", CellExpCommon.eExpression.Sum));
+                        cell.Add(new CellExpCommon("w3", CellExpCommon.eExpression.Sum));
+                        cell.Add(new CellExpCommon("w4", CellExpCommon.eExpression.Sum));
+                        cell.Add(new CellExpCommon("w5", CellExpCommon.eExpression.Sum));
+                        cell.Add(new CellExpCommon("w6", CellExpCommon.eExpression.Sum));
+                        cell.Add(new CellExpCommon("m1", CellExpCommon.eExpression.Sum));
+                        cell.Add(new CellExpCommon("m2", CellExpCommon.eExpression.Sum));
+                        cell.Add(new CellExpCommon("m3", CellExpCommon.eExpression.Sum));
+                        cell.Add(new CellExpCommon("m4", CellExpCommon.eExpression.Sum));
+                        cell.Add(new CellExpCommon("m5", CellExpCommon.eExpression.Sum));
+                        cell.Add(new CellExpCommon("m6", CellExpCommon.eExpression.Sum));
+                        cell.Add(new CellExpCommon("NSALEQTY", CellExpCommon.eExpression.Sum));
 
                         List<ExpGroupColumn> group = new List<ExpGroupColumn>();
                         DataColumn vstcode = new DataColumn("NBL");

@@ -77,14 +77,14 @@ namespace QUADEDOR.SalPlan
                 ToolButton.Modify,
                 ToolButton.Delete,
                 ToolButton.Print,
-                ToolButton.ToolPrintAll,
+                
                 ToolButton.Help,
-                ToolButton.ToolWorkFlow,
+                
                 ToolButton.Close
              };
             SelfDefineButtons = new string[][]{new String[]{
                                
-                                                                          "allset" }};
+                                                                          "allset" }, new string[] { "ToolPrintAll" }, new string[] { "ToolWorkFlow" } };
 
 
         }

@@ -85,7 +85,7 @@ namespace QUADEDOR.SalPlan
         {
             this.PrimaryKey = "ID";
             this.HasRetrievePanel = true;
-            this.SelectedStyle = STStyle.TopCustomAndBottomBrowse;
+            this.SelectedStyle = STStyle.STSP;
 
             loginkey = this.GetLoginKey<QUADEDOR.Proxy.AdvanceOrderSVCProxy.LoginKey>();
 
@@ -123,9 +123,9 @@ namespace QUADEDOR.SalPlan
 
             // Dealer and maintenance users cannot change the organization. It is fixed to their
             // own organization's children, and strFlag lets an empty value through in DoQuery.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Business || RunTimeInformation.BusinessOrganization == BusinessOrganization.Maintain)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Business)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group)
                 {
                     personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
                     qs_area.BindingSource("vtext", "ID", "nparentinstid", "5744", new string[] { RunTimeInformation.Language, personOrgDealer.NOrgID.ToString() }, "Vinstcode");
@@ -140,7 +140,7 @@ namespace QUADEDOR.SalPlan
                 qs_area.MustFill = false;
                 strFlag = true;
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.HQ)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group)
             {
                 personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
                 // Users with the VSALDSTRFORDDY authority get the user-aware organization list
@@ -155,7 +155,7 @@ namespace QUADEDOR.SalPlan
                 }
                 qs_area.MustFill = true;
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SOffice || RunTimeInformation.BusinessOrganization == BusinessOrganization.SSSP)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
             {                
                 if (vSalDstrForDDY)
                 {
@@ -179,11 +179,11 @@ namespace QUADEDOR.SalPlan
                 ToolButton.Refresh,//查询
                 ToolButton.Close,//退出
                 ToolButton.ExportToExcel,//导出
-                ToolButton.Clear,//清空
-                ToolButton.PrintDocuments,//打印
-                ToolButton.DynamicColumn,//动态列
-                ToolButton.ExportQueryItems//导出查询条件
-            };
+                //清空
+                ToolButton.Print,//打印
+                //动态列
+                //导出查询条件
+            }; SelfDefineButtons = new string[][] { new string[] { "Clear" }, new string[] { "DynamicColumn" }, new string[] { "ExportQueryItems" } };
         }
 
         /// <summary>
@@ -255,9 +255,9 @@ namespace QUADEDOR.SalPlan
         private void SetUserDestiny()
         {
             //如果是经销商，经销商表等于为不可用，销售总部等于为自己的总部
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Business || RunTimeInformation.BusinessOrganization == BusinessOrganization.Maintain)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Business)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group)
                 {
                     personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B00");
                     if (personorgList.Count > 0)
@@ -291,7 +291,7 @@ namespace QUADEDOR.SalPlan
 
                 n_organ = 0;
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.HQ)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group)
             {
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("A10");
                 if (personorgList.Count > 0)
@@ -310,7 +310,7 @@ namespace QUADEDOR.SalPlan
                 SetDealerValue_SAL0127();
             }
             //如果是销售总部或整合角色，经销商表等于为默认为所有，销售总部等于为自己的总部，采取选用
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SOffice || RunTimeInformation.BusinessOrganization == BusinessOrganization.SSSP)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
             {
                 //获取销售总部 
                 this.cobNSALEOFFICEQ.BindingSource("26510", new string[] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString(), RunTimeInformation.CompanyId.ToString() }, "vtext", "nhqid", true);
@@ -468,13 +468,13 @@ namespace QUADEDOR.SalPlan
         void qs_area_AfterSelectedData(object sender, TipSelectEventArgs e)
         {
             this.qsNORGIDQ.Clear();
-            if (RunTimeInformation.CustGroupFlag == CustGroup.BusinessComponents)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
 
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Business || RunTimeInformation.BusinessOrganization == BusinessOrganization.Maintain)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
                 {
                     //如果是经销商
-                    if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Business)
+                    if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group)
                     {
                         personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
                     }
@@ -485,21 +485,21 @@ namespace QUADEDOR.SalPlan
                     this.qsNORGIDQ.ControlValue = new string[]{personOrgDealer.NOrgID.ToString(),personOrgDealer.VOrgName,
                                                                 personOrgDealer.VOrgCode};
                 }
-                else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.HQ)
+                else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group)
                 {
                     SetDealer1ValueXY();
                 }
-                else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SOffice || RunTimeInformation.BusinessOrganization == BusinessOrganization.SSSP)
+                else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
                 {
                     SetDealer1ValueXY();
                 }
             }
             else
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Business || RunTimeInformation.BusinessOrganization == BusinessOrganization.Maintain)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
                 {
                     //如果是经销商
-                    if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Business)
+                    if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group)
                     {
                         personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
                     }
@@ -510,11 +510,11 @@ namespace QUADEDOR.SalPlan
                     this.qsNORGIDQ.ControlValue = new string[]{personOrgDealer.NOrgID.ToString(),personOrgDealer.VOrgName,
                                                                 personOrgDealer.VOrgCode};
                 }
-                else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.HQ)
+                else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group)
                 {
                     SetDealerValue_SAL0127();
                 }
-                else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SOffice || RunTimeInformation.BusinessOrganization == BusinessOrganization.SSSP)
+                else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
                 {
                     SetDealerValue_SAL0128();
                 }

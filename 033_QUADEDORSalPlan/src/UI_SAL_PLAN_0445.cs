@@ -59,7 +59,7 @@ namespace QUADEDOR.SalPlan
             this.PrimaryKey = "ID";//主键
             this.HasRetrievePanel = true;//启用查询栏	
 
-            this.SelectedStyle = STMM.STStyle.NoEdit;
+            this.SelectedStyle = STMM.STStyle.STSP;
             loginkey = this.GetLoginKey<QUADEDOR.Proxy.AdvanceOrderSVCProxy.LoginKey>();
 
             this.Load += new EventHandler(UI_SAL_PLAN_0445_Load);
@@ -102,9 +102,9 @@ namespace QUADEDOR.SalPlan
             // organisation. Heads see a fixed, display-only list under their B00 or B10
             // organisation. A sales office must fill the field. Branch offices and stock offices
             // bind the list using the selected sales headquarters.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CMCHead || RunTimeInformation.BusinessOrganization == BusinessOrganization.BEHead)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group || RunTimeInformation.BusinessOrganization == BusinessOrganization.Group)
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CMCHead)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group)
                 {
                     personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
                     qs_area.BindingSource("vtext", "ID", "nparentinstid", "5744", new string[] { RunTimeInformation.Language, personOrgDealer.NOrgID.ToString() }, "Vinstcode");
@@ -118,7 +118,7 @@ namespace QUADEDOR.SalPlan
                 qs_area.MustFill = false;
                 strFlag = true;
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SalesOffice)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
             {
                 personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
                 // With the VSALDSTRFORDDY authority, query 103902 also filters by user id. Without
@@ -133,7 +133,7 @@ namespace QUADEDOR.SalPlan
                 }
                 qs_area.MustFill = true;
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.StockOffice || RunTimeInformation.BusinessOrganization == BusinessOrganization.SubCompany)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization || RunTimeInformation.BusinessOrganization == BusinessOrganization.Company)
             {
                 if (vSalDstrForDDY)
                 {
@@ -165,9 +165,9 @@ namespace QUADEDOR.SalPlan
         {
             this.CommonButtons =  new ToolButton[] {
 				ToolButton.Refresh,
-				ToolButton.Separator,
+				
 				ToolButton.Add,
-				ToolButton.Separator,
+				
                 ToolButton.ExportToExcel,		
 			};
         }
@@ -195,10 +195,10 @@ namespace QUADEDOR.SalPlan
             // Heads are pinned to the first organisation linked to them, and the dealer control is
             // locked to it. The lookup at index 0 is guarded by the count check, but the NOrgID
             // read that follows is not.
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CMCHead
-                || RunTimeInformation.BusinessOrganization == BusinessOrganization.BEHead)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Group
+                || RunTimeInformation.BusinessOrganization == BusinessOrganization.Group)
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CMCHead)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group)
                 {
                     this.personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B00");
                     if (this.personorgList.Count > 0)
@@ -228,7 +228,7 @@ namespace QUADEDOR.SalPlan
                 n_organ = 0;
                 return;
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SalesOffice) //销售组织
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization) //销售组织
             {
                 this.personorgList = GlobalClassTDS.GetPersonRelatingOrgList("A10");
                 if (this.personorgList.Count > 0)
@@ -250,8 +250,8 @@ namespace QUADEDOR.SalPlan
                 this.SetDealerValue_SAL0127();
                 return;
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SubCompany
-                || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.StockOffice)//分公司
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Company
+                || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)//分公司
             {
                 //分公司组织表的N_BO_TYPE = '101501'的值
                 this.cobNSALEOFFICEQ.BindingSource("26510", new string[] { QUADEDOR.Global.RunTimeInformation.Language,
@@ -336,13 +336,13 @@ namespace QUADEDOR.SalPlan
             // Cooperation users get their dealer list from SetDealer1Value, which also takes the
             // sales area into account. Other users get the list from the SAL0127 or SAL0128
             // lookups.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.CooperationUser)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
-                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CMCHead
-                    || RunTimeInformation.BusinessOrganization == BusinessOrganization.BEHead)
+                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Group
+                    || RunTimeInformation.BusinessOrganization == BusinessOrganization.Group)
                 {
 
-                    if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CMCHead)
+                    if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group)
                     {
                         personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
 
@@ -355,13 +355,13 @@ namespace QUADEDOR.SalPlan
                     qsNORGIDQ.ControlValue = new string[] { personOrgDealer.NOrgID.ToString(), personOrgDealer.VOrgName, personOrgDealer.VOrgCode };
                     return;
                 }
-                else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SalesOffice)
+                else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
                 {
                     this.SetDealer1Value();
                     return;
                 }
-                else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SubCompany
-                    || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.StockOffice)
+                else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Company
+                    || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
                 {
                     this.SetDealer1Value();
                     return;
@@ -369,10 +369,10 @@ namespace QUADEDOR.SalPlan
             }
             else
             {
-                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CMCHead
-                     || RunTimeInformation.BusinessOrganization == BusinessOrganization.BEHead)
+                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Group
+                     || RunTimeInformation.BusinessOrganization == BusinessOrganization.Group)
                 {                  
-                    if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CMCHead)
+                    if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group)
                     {
                         personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
 
@@ -385,13 +385,13 @@ namespace QUADEDOR.SalPlan
                     qsNORGIDQ.ControlValue = new string[] { personOrgDealer.NOrgID.ToString(), personOrgDealer.VOrgName, personOrgDealer.VOrgCode };
                     return;
                 }
-                else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SalesOffice)
+                else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
                 {
                     this.SetDealerValue_SAL0127();
                     return;
                 }
-                else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SubCompany
-                    || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.StockOffice)
+                else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Company
+                    || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
                 {
                     this.SetDealerValue_SAL0128();
                     return;
@@ -675,7 +675,7 @@ namespace QUADEDOR.SalPlan
             this.qs_area.Size = new System.Drawing.Size(369, 27);
             this.qs_area.SubordinateLength = 163;
             this.qs_area.TabIndex = 8;
-            this.qs_area.validType = SOLRIFEN.UI.UserControls.ValidType.LetterAndNum;
+            this.qs_area.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNORGIDQ
             // 
@@ -700,7 +700,7 @@ namespace QUADEDOR.SalPlan
             this.qsNORGIDQ.Size = new System.Drawing.Size(296, 27);
             this.qsNORGIDQ.SubordinateLength = 140;
             this.qsNORGIDQ.TabIndex = 12;
-            this.qsNORGIDQ.validType = SOLRIFEN.UI.UserControls.ValidType.LetterAndNum;
+            this.qsNORGIDQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobNSALEOFFICEQ
             // 
@@ -724,7 +724,7 @@ namespace QUADEDOR.SalPlan
             this.cobNSALEOFFICEQ.SelectedIndex = -1;
             this.cobNSALEOFFICEQ.Size = new System.Drawing.Size(210, 27);
             this.cobNSALEOFFICEQ.TabIndex = 13;
-            this.cobNSALEOFFICEQ.validType = SOLRIFEN.UI.UserControls.ValidType.LetterAndNum;
+            this.cobNSALEOFFICEQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobNSALEOFFICEQ.Visible = false;
             // 
             // cobVSALEAREAQ
@@ -749,7 +749,7 @@ namespace QUADEDOR.SalPlan
             this.cobVSALEAREAQ.SelectedIndex = -1;
             this.cobVSALEAREAQ.Size = new System.Drawing.Size(232, 27);
             this.cobVSALEAREAQ.TabIndex = 15;
-            this.cobVSALEAREAQ.validType = SOLRIFEN.UI.UserControls.ValidType.LetterAndNum;
+            this.cobVSALEAREAQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dt_YM
             // 
@@ -795,7 +795,7 @@ namespace QUADEDOR.SalPlan
             this.cobVweekQ.SelectedIndex = -1;
             this.cobVweekQ.Size = new System.Drawing.Size(181, 27);
             this.cobVweekQ.TabIndex = 35;
-            this.cobVweekQ.validType = SOLRIFEN.UI.UserControls.ValidType.LetterAndNum;
+            this.cobVweekQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsSaleType
             // 
@@ -820,7 +820,7 @@ namespace QUADEDOR.SalPlan
             this.qsSaleType.Size = new System.Drawing.Size(369, 27);
             this.qsSaleType.SubordinateLength = 163;
             this.qsSaleType.TabIndex = 36;
-            this.qsSaleType.validType = SOLRIFEN.UI.UserControls.ValidType.LetterAndNum;
+            this.qsSaleType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsvProductcode
             // 
@@ -845,7 +845,7 @@ namespace QUADEDOR.SalPlan
             this.qsvProductcode.Size = new System.Drawing.Size(296, 27);
             this.qsvProductcode.SubordinateLength = 140;
             this.qsvProductcode.TabIndex = 12;
-            this.qsvProductcode.validType = SOLRIFEN.UI.UserControls.ValidType.LetterAndNum;
+            this.qsvProductcode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkHideTClassProd
             // 
@@ -864,7 +864,7 @@ namespace QUADEDOR.SalPlan
             this.chkHideTClassProd.Name = "chkHideTClassProd";
             this.chkHideTClassProd.Size = new System.Drawing.Size(120, 27);
             this.chkHideTClassProd.TabIndex = 37;
-            this.chkHideTClassProd.validType = SOLRIFEN.UI.UserControls.ValidType.LetterAndNum;
+            this.chkHideTClassProd.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_PLAN_0445
             // 

@@ -373,7 +373,7 @@ namespace QUADEDOR.SalPlan
             this.HasRetrievePanel = true;
 
             //设置多选界面
-            SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.AllTab;
+            SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STDP;
 
             //该登记机构的设定
             loginkey = GetLoginKey<QUADEDOR.Proxy.AdvanceOrderSVCProxy.LoginKey>();
@@ -409,7 +409,7 @@ namespace QUADEDOR.SalPlan
             cobVItem.BindingSource(dtSource, "DisplayName", "ValueName");
 
             //查询年份.
-            DateTime selectDate = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.DateOnly);
+            DateTime selectDate = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.DayBegin);
             // Only the year part is used; the picker shows "yyyy" and DoQuery formats the date
             // back to four digits.
             dtcDate.ControlValue = selectDate;
@@ -429,10 +429,10 @@ namespace QUADEDOR.SalPlan
             qsNORGIDQ.BindingSource("25233", new string[] { NoSaleOffice, loginkey.CompanyId.ToString(), loginkey.LanguageCode, loginkey.OperatorId.ToString() }, "ndealerid", "VDealerShortName", "VDealerCode");
 
             //设置代理商.
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.DP ||
-                QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Fitting)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization ||
+                QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
             {
-                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.DP)
+                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
                 {
                     //代理商.
                     personOrgDealer = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "B00");
@@ -449,7 +449,7 @@ namespace QUADEDOR.SalPlan
                 // organisation.
                 qs_area.EditMode = ControlEditMode.NoEdit;
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Sal)
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Group)
             {
                 //获取A10个人与组织机构对象
                 personOrgDealer = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "A10");
@@ -465,8 +465,8 @@ namespace QUADEDOR.SalPlan
                     qs_area.BindingSource("vtext", "ID", "nparentinstid", "5744", new string[] { QUADEDOR.Global.RunTimeInformation.Language, personOrgDealer.NOrgID.ToString() }, "Vinstcode");
                 }
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.HQ ||
-                QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SalHQ)
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Group ||
+                QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Group)
             {
                 if (vSalDstrForDDY)
                 {
@@ -493,13 +493,13 @@ namespace QUADEDOR.SalPlan
         {
 
             //数组中依次排放按钮序列号：检索、添加、删除、保存、审核、打印、附件
-            this.CommonButtons = new ToolButton[] {ToolButton.buttonRetrieveSTSP
-                                                  ,ToolButton.Add
+            this.CommonButtons = new ToolButton[] {
+                                                  ToolButton.Add
                                                   ,ToolButton.Delete
                                                   ,ToolButton.Save
-                                                  ,ToolButton.buttonAudit
+                                                  ,ToolButton.Confirm
                                                   ,ToolButton.Print
-                                                  ,ToolButton.buttonAttachment};
+                                                  }; SelfDefineButtons = new string[][] { new string[] { "buttonRetrieveSTSP" }, new string[] { "buttonAttachment" } };
         }
         /// <summary>
         /// 工具按钮触发事件
@@ -514,7 +514,7 @@ namespace QUADEDOR.SalPlan
 
             switch ((SOLRIFEN.UI.Common.ToolButton)(itemIndex))
             {
-                case ToolButton.buttonRetrieveSTSP:
+                case ((ToolButton)91):
                     result = this.DoQuery();
                     break;
             }
@@ -528,9 +528,9 @@ namespace QUADEDOR.SalPlan
         private void SetUserDestiny()
         {
             #region 代理商
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.DP || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Fitting)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
             {
-                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.DP)
+                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
                 {
                     #region B00_代理商
 
@@ -657,7 +657,7 @@ namespace QUADEDOR.SalPlan
             }
             #endregion
             #region 销售公司,总部
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Sal)
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Group)
             {
 
                 personorgList = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrgList("A10");
@@ -683,7 +683,7 @@ namespace QUADEDOR.SalPlan
                 #endregion
                 SetDealerValue_SAL0127();
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.HQ || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SalHQ)
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Group || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Group)
             {
                 #region 设定销售组织
                 cobNSALEOFFICEQ.BindingSource("26510",
@@ -793,12 +793,12 @@ namespace QUADEDOR.SalPlan
             // For the CGIRAN customer group, sales and HQ users get their dealer list from
             // SetDealer1Value, which is filtered by sales domain. Other groups use the SAL0127 and
             // SAL0128 queries.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.CGIRAN)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
             {
                 #region 代理商
-                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.DP || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Fitting)
+                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
                 {
-                    if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.DP)
+                    if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
                     {
                         //获取B00个人与组织机构对象
                         personOrgDealer = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "B00");
@@ -814,13 +814,13 @@ namespace QUADEDOR.SalPlan
                 }
                 #endregion
                 #region 销售公司,总部
-                else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Sal)
+                else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Group)
                 {
                     //当输入区域时，需要控制经销商查询条件
                     
                     SetDealer1Value();
                 }
-                else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.HQ || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SalHQ)
+                else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Group || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Group)
                 {
                     SetDealer1Value();
                 }
@@ -829,9 +829,9 @@ namespace QUADEDOR.SalPlan
             else
             {
                 #region 代理商
-                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.DP || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Fitting)
+                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
                 {
-                    if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.DP)
+                    if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
                     {
                         //获取B00个人与组织机构对象
                         personOrgDealer = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "B00");
@@ -845,11 +845,11 @@ namespace QUADEDOR.SalPlan
                 }
                 #endregion
                 #region 销售公司,总部
-                else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Sal)
+                else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Group)
                 {
                     SetDealerValue_SAL0127();
                 }
-                else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.HQ || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SalHQ)
+                else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Group || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Group)
                 {
                     SetDealerValue_SAL0128();
                 }

@@ -229,7 +229,7 @@ namespace QUADEDOR.SalPlan
         {
             this.PrimaryKey = "ID";
             this.HasRetrievePanel = true;
-            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.Left;
+            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STSP;
             this.loginkey = base.GetLoginKey<QUADEDOR.Proxy.AdvanceOrderSVCProxy.LoginKey>();
             this.Load += new EventHandler(UI_SAL_PLAN_0447_Load);
                        
@@ -270,7 +270,7 @@ namespace QUADEDOR.SalPlan
         {
             // The year field shows only "yyyy", so the default is the current system date
             // truncated to the start of its month.
-            DateTime Date = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Month);
+            DateTime Date = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
             dtcDate.ControlValue = Date;
 
             this.QsPdtseries.BindingSource("22911", new string[] { RunTimeInformation.CompanyId.ToString(), RunTimeInformation.Language, "014" }, "NValueID", "vitemvaluetext", "VProductItemValue", true);
@@ -282,9 +282,9 @@ namespace QUADEDOR.SalPlan
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Refresh, 
                                                            SOLRIFEN.UI.Common.ToolButton.Close,
                                                            SOLRIFEN.UI.Common.ToolButton.Print,
-                                                           SOLRIFEN.UI.Common.ToolButton.Selective,
+                                                           
                                                            SOLRIFEN.UI.Common.ToolButton.CheckAll,
-            };
+            }; SelfDefineButtons = new string[][] { new string[] { "Selective" } };
         }
 
         private bool btnRetrieveSTSP_ButtonClick(Object sender, EventArgs e)

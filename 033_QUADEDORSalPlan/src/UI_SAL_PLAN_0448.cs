@@ -71,7 +71,7 @@ namespace QUADEDOR.SalPlan
         {
             PrimaryKey = "ID";
             HasRetrievePanel = true;
-            SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.RowStyle;
+            SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STSP;
             loginkey = GetLoginKey<AdvanceOrderSVCProxy.LoginKey>();
             this.Load += new EventHandler(UI_SAL_PLAN_0448_Load);
             btnRetrieveSTSP.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(btnRetrieveSTSP_ButtonClick);
@@ -86,10 +86,10 @@ namespace QUADEDOR.SalPlan
         }
         protected override void GetButtons()
         {
-            CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{SOLRIFEN.UI.Common.ToolButton.IuputTxt
-                , SOLRIFEN.UI.Common.ToolButton.DataExport
-                , SOLRIFEN.UI.Common.ToolButton.ColumnSetup
-                , SOLRIFEN.UI.Common.ToolButton.MenuClose};//(ToolButton)   1表示保存本次策略  8导出数据  7影藏策略面板  12列设置  9列投影第一个  10表头下移 11表头置顶
+            CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{
+                SOLRIFEN.UI.Common.ToolButton.ExportToExcel
+                
+                , SOLRIFEN.UI.Common.ToolButton.Close}; SelfDefineButtons = new string[][] { new string[] { "IuputTxt" }, new string[] { "ColumnSetup" } };//(ToolButton)   1表示保存本次策略  8导出数据  7影藏策略面板  12列设置  9列投影第一个  10表头下移 11表头置顶
         }
         //点查询,
         private bool btnRetrieveSTSP_ButtonClick(object sender, EventArgs e)

@@ -43,7 +43,7 @@ namespace QUADEDOR.SalPlan
         {
             InitializeComponent();
             loginKey = GetLoginKey<PlanExchangeSVC.LoginKey>();
-            this.FormSize = BaseForm.FormMeasure.BaseSize;
+            this.FormSize = BaseForm.FormMeasure.Normal;
             ndealerid = Ndealerid;
             vsalearea = Vsalearea;
             vexchangetype = Vexchangetype;

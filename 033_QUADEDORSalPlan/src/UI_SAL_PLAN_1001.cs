@@ -110,11 +110,10 @@ namespace QUADEDOR.SalPlan
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[]{
-                ToolButton.Modify,ToolButton.Delete,ToolButton.Refresh,ToolButton.InputCondition,ToolButton.SelfDefine
-            };
+                ToolButton.Modify,ToolButton.Delete,ToolButton.Refresh,            };
             SelfDefineButtons = new string[][]{
                 new string[]{"InputCondition"},new string[]{"selectdealer"},new string[]{"ImportTarget"}
-            };
+            , new string[] { "InputCondition" }, new string[] { "SelfDefine" } };
         }
 
         /// <summary>

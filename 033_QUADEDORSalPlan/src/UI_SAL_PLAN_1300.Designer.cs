@@ -62,7 +62,7 @@ namespace QUADEDOR.SalPlan
             this.dtYM.CustomFormat = "yyyy";
             this.dtYM.DataType = SOLRIFEN.UI.UserControls.DataType.DayTime;
             this.dtYM.DisplayOnly = false;
-            this.dtYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBind;
+            this.dtYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtYM.ErroCode = 0;
             this.dtYM.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtYM.IsChanged = false;
@@ -79,7 +79,7 @@ namespace QUADEDOR.SalPlan
             this.dtYM.TableName = "";
             this.dtYM.TipID = 0;
             this.dtYM.ToolTip = "";
-            this.dtYM.validType = SOLRIFEN.UI.UserControls.ValidType.ID;
+            this.dtYM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SAL_PLAN_1300
             // 

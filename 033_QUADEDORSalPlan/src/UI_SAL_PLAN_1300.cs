@@ -22,7 +22,7 @@ namespace QUADEDOR.SalPlan
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Preview, ToolButton.Print, ToolButton.Modify, ToolButton.Cancel, ToolButton.BillInquiry };
+            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Preview, ToolButton.Print, ToolButton.Modify, ToolButton.Cancel }; SelfDefineButtons = new string[][] { new string[] { "BillInquiry" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)

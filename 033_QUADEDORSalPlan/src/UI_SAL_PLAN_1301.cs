@@ -23,7 +23,7 @@ namespace QUADEDOR.SalPlan
         /// on the base form.
         /// </summary>
         protected override void GetButtons() {
-            CommonButtons = new ToolButton[]{ToolButton.Save, ToolButton.Preview, ToolButton.Print, ToolButton.Filter, ToolButton.Trans, ToolButton.Close};
+            CommonButtons = new ToolButton[]{ToolButton.Save, ToolButton.Preview, ToolButton.Print, ToolButton.Filter,  ToolButton.Close}; SelfDefineButtons = new string[][] { new string[] { "Trans" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex) {

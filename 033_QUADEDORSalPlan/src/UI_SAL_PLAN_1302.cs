@@ -91,7 +91,7 @@ namespace QUADEDOR.SalPlan
             this.comboBoxControl1.ControlDataCol = "VSalerea";
             this.comboBoxControl1.ControlLabel = "userLabel1";
             this.comboBoxControl1.ControlValue = "";
-            this.comboBoxControl1.DataType = SOLRIFEN.UI.UserControls.DataType.OtherType;
+            this.comboBoxControl1.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.comboBoxControl1.DisplayOnly = false;
             this.comboBoxControl1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
@@ -120,7 +120,7 @@ namespace QUADEDOR.SalPlan
             this.dateTimeControl1.ControlLabel = "userLabel1";
             this.dateTimeControl1.ControlValue = new System.DateTime(2007, 7, 3, 0, 0, 0, 0);
             this.dateTimeControl1.CustomFormat = "yyyy";
-            this.dateTimeControl1.DataType = SOLRIFEN.UI.UserControls.DataType.OtherType;
+            this.dateTimeControl1.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dateTimeControl1.DisplayOnly = false;
             this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dateTimeControl1.ErroCode = 0;
@@ -139,7 +139,7 @@ namespace QUADEDOR.SalPlan
             this.dateTimeControl1.TableName = "";
             this.dateTimeControl1.TipID = 0;
             this.dateTimeControl1.ToolTip = "";
-            this.dateTimeControl1.validType= SOLRIFEN.UI.UserControls.ValidType.DateDigital;
+            this.dateTimeControl1.validType= SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SAL_PLAN_1302
             // 
@@ -199,7 +199,7 @@ namespace QUADEDOR.SalPlan
                 
                 ToolButton.Submit,
                 ToolButton.Submit,
-                ToolButton.buAudit};
+                ToolButton.Confirm};
 
             this.SelfDefineButtons = new string[][] { 
                  new string[] { "commit" }

@@ -54,8 +54,8 @@ namespace QUADEDOR.SalPlan
         {
             // The custom buttons "commit", "UnSubmission" and "SelectProduct" arrive in
             // ToolStripItemClick as indexes 91, 92 and 93.
-            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Submit, ToolButton.BtnUnSubmission, ToolButton.Cancel, ToolButton.Add };
-            SelfDefineButtons = new string[][] { new string[] { "commit" }, new String[] { "UnSubmission" }, new String[] { "SelectProduct" } };//自定义的按钮
+            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Submit,  ToolButton.Cancel, ToolButton.Add };
+            SelfDefineButtons = new string[][] { new string[] { "commit" }, new String[] { "UnSubmission" }, new String[] { "SelectProduct" } , new string[] { "BtnUnSubmission" } };//自定义的按钮
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -557,9 +557,9 @@ namespace QUADEDOR.SalPlan
         {
             // The office list source and its parameters depend on the user's business
             // organisation. HQPeople get a single fixed office and the combo is disabled.
-            if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.A10 || RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.B10)
+            if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization || RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
             {
-                if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.A10)
+                if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
                 {
                     personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
                 }
@@ -570,7 +570,7 @@ namespace QUADEDOR.SalPlan
 
                 cob_nSaleOfficeId.BindingSource("26554", new string[] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString(), personOrgDealer.NOrgID.ToString() }, "vtext", "Nhqid");
             }
-            else if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.HQPeople)
+            else if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
             {
                 personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
                 cob_nSaleOfficeId.BindingSource("26588", new string[] { RunTimeInformation.Language, personOrgDealer.NOrgID.ToString() }, "vtext", "nfathinstid");

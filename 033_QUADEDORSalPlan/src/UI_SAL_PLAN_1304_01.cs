@@ -243,7 +243,7 @@ namespace QUADEDOR.SalPlan
                     // The tracking is cleared right after the service call, whatever the call
                     // returned. If the service throws, the clear is skipped and the same rows are
                     // sent again on the next save.
-                    dgvLeft.ModifiedDataRow.Clear();
+                    dgvLeft.InnerGrid.ModifiedDataRow.Clear();
                     return tmpResult;
                 }
                 catch (Exception ex)
@@ -284,11 +284,11 @@ namespace QUADEDOR.SalPlan
                     {
                         // The confirmation names the selected reviewing office through
                         // qsOrgID.ValueName.
-                        MessageBoxHelper.MessageBoxOK("6053", new string[] { qsOrgID.ValueName.ToString() });
+                        MessageBoxHelper.MessageBoxOK("6053", new string[] { qsOrgID.DisplayValue.ToString() });
                     }
                     // Edits still pending in the grid are discarded after a roll-up, even if the
                     // roll-up returned false.
-                    dgvLeft.ModifiedDataRow.Clear();
+                    dgvLeft.InnerGrid.ModifiedDataRow.Clear();
                 }
                 catch (Exception ex)
                 {

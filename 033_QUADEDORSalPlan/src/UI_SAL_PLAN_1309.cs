@@ -91,7 +91,7 @@ private void UI_SAL_PLAN_1309_Load(object sender, EventArgs e)
 
             // The AfterSelect handler is wired only for this customer group, because only
             // DoAllNext, reached from that group's extra buttons, reads selectNode.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.负责客户)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 //UI_SAL_PLAN_1309.负责客户定位节点
                 tvOrgAndDealer.AfterSelect += new TreeViewEventHandler(tvOrgAndDealer_AfterSelect);
@@ -199,9 +199,9 @@ private void UI_SAL_PLAN_1309_Load(object sender, EventArgs e)
         protected override void GetButtons()
         {
             base.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Refresh, ToolButton.Add, ToolButton.Delete, 
-                ToolButton.Close, ToolButton.None};
+                ToolButton.Close};
 
-            if (RunTimeInformation.CustGroupFlag == CustGroup.负责客户)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 base.SelfDefineButtons = new string[][] { new string[] { "SelectAllNext" }, new string[] { "CanleAllNext" } };
             }
@@ -237,9 +237,6 @@ private void UI_SAL_PLAN_1309_Load(object sender, EventArgs e)
 
                 case ToolButton.Close:
                     this.Close();
-                    break;
-
-                case ToolButton.buClear:
                     break;
 
                 default:
@@ -432,7 +429,7 @@ private void UI_SAL_PLAN_1309_Load(object sender, EventArgs e)
             // DoAllNext sets this flag before ticking children, so the first AfterCheck it causes
             // is swallowed and that node does not cascade further. Only that first event is
             // skipped; later siblings in the same loop still cascade.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.负责客户 && selectNodeFlag)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown && selectNodeFlag)
             {
                 selectNodeFlag = false;
                 return;
@@ -441,7 +438,7 @@ private void UI_SAL_PLAN_1309_Load(object sender, EventArgs e)
             TreeNode node = e.Node;
 
             bool checkState = node.Checked;
-            if (RunTimeInformation.CustGroupFlag != CustGroup.负责客户)
+            if (RunTimeInformation.CustGroupFlag != CustGroup.Unknown)
             {
 
                 // For other customer groups, checking a node whose children already include a

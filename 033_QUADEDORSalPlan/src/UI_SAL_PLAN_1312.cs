@@ -431,19 +431,19 @@ namespace QUADEDOR.SalPlan
                     // with the NULL expression.
                     List<SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCompute> cellComputeList = new List<SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCompute>();
 
-                    cellComputeList.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nqtysum", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.NULL));
-                    cellComputeList.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nqty1", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.NULL));
-                    cellComputeList.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nqty2", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.NULL));
-                    cellComputeList.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nqty3", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.NULL));
-                    cellComputeList.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nqty4", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.NULL));
-                    cellComputeList.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nqty5", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.NULL));
-                    cellComputeList.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nqty6", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.NULL));
-                    cellComputeList.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nqty7", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.NULL));
-                    cellComputeList.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nqty8", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.NULL));
-                    cellComputeList.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nqty9", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.NULL));
-                    cellComputeList.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nqty10", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.NULL));
-                    cellComputeList.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nqty11", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.NULL));
-                    cellComputeList.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nqty12", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.NULL));                    
+                    cellComputeList.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nqtysum", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                    cellComputeList.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nqty1", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                    cellComputeList.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nqty2", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                    cellComputeList.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nqty3", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                    cellComputeList.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nqty4", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                    cellComputeList.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nqty5", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                    cellComputeList.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nqty6", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                    cellComputeList.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nqty7", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                    cellComputeList.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nqty8", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                    cellComputeList.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nqty9", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                    cellComputeList.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nqty10", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                    cellComputeList.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nqty11", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                    cellComputeList.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nqty12", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));                    
 
                     this.dgvMaintain.SetDataSource("DOSAL01_QUERYYEARPLAN", dataSet.Tables[0], cellComputeList, groupExpress, true);
                 }
@@ -486,9 +486,9 @@ namespace QUADEDOR.SalPlan
             // Staff of an other company or first-level organisation get the sales offices tied to
             // their own organisation. The relation code is "B00" for an other company and "B10"
             // otherwise.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.OtherCompany || RunTimeInformation.BusinessOrganization == BusinessOrganization.OneLevel)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.OtherCompany)//一级 TDS
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company)//一级 TDS
                     personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
                 else//二级
                     personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B10");
@@ -496,7 +496,7 @@ namespace QUADEDOR.SalPlan
                 // default value and the query decides what that returns.
                 cob_nSaleOfficeId.BindingSource("26554", new string[] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString(), personOrgDealer.NOrgID.ToString() }, "vtext", "Nhqid");
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.GroupCompany)//经销商查询自己的信息  销售处
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)//经销商查询自己的信息  销售处
             {
                 personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
                 cob_nSaleOfficeId.BindingSource("26588", new string[] { RunTimeInformation.Language, personOrgDealer.NOrgID.ToString() }, "vtext", "nfathinstid");

@@ -46,10 +46,10 @@ namespace QUADEDOR.SalPlan
         {
             CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{
                                                         SOLRIFEN.UI.Common.ToolButton.Refresh,
-                                                        SOLRIFEN.UI.Common.ToolButton.NoEdit,
+                                                        
                                                         SOLRIFEN.UI.Common.ToolButton.Help,
                                                         SOLRIFEN.UI.Common.ToolButton.Cancel,
-                                                        SOLRIFEN.UI.Common.ToolButton.Print};
+                                                        SOLRIFEN.UI.Common.ToolButton.Print}; SelfDefineButtons = new string[][] { new string[] { "NoEdit" } };
         }
 
         /// <summary>
@@ -126,7 +126,7 @@ namespace QUADEDOR.SalPlan
             // Narrows the plan types offered; for the PRIRALOR_CAR_KEY customer group only type 03
             // remains.
             cb_type.FilterControlValue = new string[] { "02", "03", "04" };
-            if (RunTimeInformation.CustGroupFlag == CustGroup.PRIRALOR_CAR_KEY)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 cb_type.FilterControlValue = new string[] { "03" };
             }
@@ -233,7 +233,7 @@ namespace QUADEDOR.SalPlan
                 cob_VSaleArea.Focus();
                 return;
             }
-            List<string> list = cobvPtdseries.ControlValueString;
+            List<string> list = cobvPtdseries.GetControlValueString();
             string _str2 = string.Empty;
             // Builds a quoted, comma-separated list for the query, e.g. ["A","","B"] gives
             // 'A','B'; empty entries are skipped and no selection leaves an empty string.

@@ -42,14 +42,13 @@ namespace QUADEDOR.SalPlan
                                 ToolButton.Modify,
                                 ToolButton.Cancel,
                                 ToolButton.Save,
-                                ToolButton.buttonBrowse,
+                                ToolButton.Browse,
                                 ToolButton.Close,
-                                ToolButton.buttonUndo,
-                                ToolButton.buttonOther          
+                                ToolButton.Cancel          
                             };
             base.SelfDefineButtons = new string[][]{ 
                                                     new string[]{ "MainTainChangeRate"}
-                                                };
+                                                , new string[] { "buttonOther" } };
         }
         
         protected override Boolean ToolStripItemClick(int itemIndex)
@@ -64,7 +63,7 @@ namespace QUADEDOR.SalPlan
                     SetSaleArea();
                     break;
 
-                case ToolButton.buttonUndo:   
+                case ToolButton.Cancel:   
                     issave = true;                 
                     break;
 

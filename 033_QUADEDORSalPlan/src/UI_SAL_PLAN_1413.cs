@@ -108,7 +108,7 @@ namespace QUADEDOR.SalPlan
             this.SelfDefineButtons = new string[][]   
             {
                 new string[]{
-                    CommonSelfDefinedButton.Affirm
+                    "Affirm"
                    }
             };
 

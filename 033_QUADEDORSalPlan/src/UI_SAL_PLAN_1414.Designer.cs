@@ -523,7 +523,7 @@ namespace QUADEDOR.SalPlan
             this.textBoxControl2.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.textBoxControl2.ControlLabel = "userLabel1";
             this.textBoxControl2.DisplayOnly = false;
-            this.textBoxControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.MASTER;
+            this.textBoxControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textBoxControl2.ErroCode = 0;
             this.textBoxControl2.ForceLengthLimit = false;
             this.textBoxControl2.LabelForeColor = System.Drawing.SystemColors.ControlText;

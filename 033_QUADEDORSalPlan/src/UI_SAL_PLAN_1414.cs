@@ -52,7 +52,7 @@ namespace QUADEDOR.SalPlan
 
             this.HasRetrievePanel = false;
             this.PrimaryKey = "ID";
-            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.MDMBrowse;
+            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STSP;
             this.FormSize = SOLRIFEN.UI.TemplateForms.BaseForm.FormMeasure.Big;
             this.configid = nmainid;
             this.officeid = offid;
@@ -91,10 +91,10 @@ namespace QUADEDOR.SalPlan
             this.CommonButtons = new ToolButton[]
             { 
             ToolButton.Refresh,ToolButton.Add,ToolButton.Delete,ToolButton.Save,ToolButton.Submit,
-            ToolButton.Review,ToolButton.Scrap,ToolButton.Close   };
+            ToolButton.Close   };
             this.SelfDefineButtons = new string[][]{
             new string[]{   "Query"  }
-            };
+            , new string[] { "Review" }, new string[] { "Scrap" } };
         }
         private void UI_SAL_PLAN_1414_Load(object sender, EventArgs e)
         {

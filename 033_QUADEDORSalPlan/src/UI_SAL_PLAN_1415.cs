@@ -58,7 +58,7 @@ namespace QUADEDOR.SalPlan
 
             // Leaving a row with unsaved left-grid changes is refused, because the reload below
             // would overwrite them.
-            if (dgvLeft.GetModifiedDataRow() != null || dgvLeft.GetNewDataRow() != null || dgvLeft.GetDeleteDataRow() != null)
+            if (dgvLeft.GetModifiedDataRow() != null || dgvLeft.GetNewDataRow() != null || dgvLeft.InnerGrid.DeletedDataRow != null)
             {
                 MessageBoxHelper.MessageBoxWarning("10731");
                 return;

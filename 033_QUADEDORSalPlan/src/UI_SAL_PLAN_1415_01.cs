@@ -7,6 +7,7 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.MissionSVCProxy;
 using SOLRIFEN.UI.Global;
 
+using SOLRIFEN.UI.Common;
 namespace QUADEDOR.SalPlan
 {
     public partial class UI_SAL_PLAN_1415_01 : DGMF
@@ -35,9 +36,9 @@ namespace QUADEDOR.SalPlan
         protected override void GetButtons()
         {
             base.CommonButtons = new ToolButton[]
-                { ToolButton.save, 
-                  ToolButton.refresh, 
-                  ToolButton.other, 
+                { ToolButton.Save, 
+                  ToolButton.Refresh, 
+                  ToolButton.Close, 
                 };
             base.SelfDefineButtons = new string[][]{ 
                 new string[] { "confirmselect" }, 
@@ -51,13 +52,13 @@ namespace QUADEDOR.SalPlan
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.save:
+                case ToolButton.Save:
                     GetSalMissionItemDCList();
                     break;
-                case ToolButton.other:
+                case ToolButton.Close:
                     this.Close();
                     break;
-                case ToolButton.refresh:
+                case ToolButton.Refresh:
 
                     break;
                 default:

@@ -82,10 +82,8 @@ namespace QUADEDOR.SalPlan
                 ToolButton.Refresh,
                 ToolButton.ExportToExcel,
                 ToolButton.Print,
-                ToolButton.ShowFilter,
-                ToolButton.ClearFilter,
-                ToolButton.ShowExpGrouprColumn
-            };
+                ToolButton.Filter,
+                            }; SelfDefineButtons = new string[][] { new string[] { "ClearFilter" }, new string[] { "ShowExpGrouprColumn" } };
         }
 
         /// <summary>
@@ -186,7 +184,7 @@ namespace QUADEDOR.SalPlan
         private void UI_SAL_PLAN_1500_Load(object sender, EventArgs e)
         {
             // 销售总部下拉框绑定
-            DMS.PublicBusinessEntity.TipControlSoruce salOfficeSource = CommonControlSourceTDS.SetSalOfficeSource();
+            SOLRIFEN.UI.Common.TipControlSoruce salOfficeSource = CommonControlSourceTDS.SetSalOfficeSource();
             this.cobSalOffice.BindingSource(salOfficeSource.DataSource, salOfficeSource.DisplayName, salOfficeSource.ValueName);
 
             // 销售域下拉框绑定
@@ -195,7 +193,7 @@ namespace QUADEDOR.SalPlan
             // area list is loaded for 0. The area source is bound only once, at load, for whatever
             // headquarters is selected then.
             decimal.TryParse(this.cobSalOffice.ControlValue.ToString(), out salOffice);
-            DMS.PublicBusinessEntity.TipControlSoruce salAreaSource = CommonControlSourceTDS.SetSalAreaSource(salOffice);
+            SOLRIFEN.UI.Common.TipControlSoruce salAreaSource = CommonControlSourceTDS.SetSalAreaSource(salOffice);
             this.cobSalArea.BindingSource(salAreaSource.DataSource, salAreaSource.DisplayName, salAreaSource.ValueName);
         }
 

@@ -83,7 +83,7 @@ namespace QUADEDOR.SalPlan
         protected override void GetButtons()
         {
             CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { 
-                SOLRIFEN.UI.Common.ToolButton.Create, 
+                SOLRIFEN.UI.Common.ToolButton.Add, 
                 SOLRIFEN.UI.Common.ToolButton.Delete, 
                 SOLRIFEN.UI.Common.ToolButton.Save, 
                 SOLRIFEN.UI.Common.ToolButton.Print, 
@@ -95,7 +95,7 @@ namespace QUADEDOR.SalPlan
         {
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
-                case SOLRIFEN.UI.Common.ToolButton.Create:       //新增
+                case SOLRIFEN.UI.Common.ToolButton.Add:       //新增
                     break;
                 case SOLRIFEN.UI.Common.ToolButton.Save:         //保存                  
                      

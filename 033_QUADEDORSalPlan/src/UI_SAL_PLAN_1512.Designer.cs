@@ -150,7 +150,7 @@ namespace QUADEDOR.SalPlan
             this.cb_VMode.TableName = "";
             this.cb_VMode.TipID = 0;
             this.cb_VMode.ToolTip = "";
-            this.cb_VMode.validType = SOLRIFEN.UI.UserControls.ValidType.NotKeyWord;
+            this.cb_VMode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cb_VMode.ComboxSelectChange += new SOLRIFEN.UI.UserControls.EventAndDelegate.ComboxSelectChangeHanlder(this.cb_VMode_ComboxSelectChange);
             // 
             // nm_NPower

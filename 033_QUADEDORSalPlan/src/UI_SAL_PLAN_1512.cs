@@ -38,7 +38,7 @@ namespace QUADEDOR.SalPlan
 		{
 			InitializeComponent();
 			// 设置界面样式
-			this.SelectedStyle = STStyle.ModelSTMM;
+			this.SelectedStyle = STStyle.STSP;
 			loginkey = this.GetLoginKey<LoginKey>();
 			this.HasRetrievePanel = false;
 			// configcid is the parent key. Every save call sends it, and new rows are stamped with
@@ -110,7 +110,7 @@ namespace QUADEDOR.SalPlan
 										 ToolButton.ExportToExcel,
 										 ToolButton.Print,
 										 ToolButton.Close,
-										 ToolButton.UnDo,
+										 ToolButton.Cancel,
 										 ToolButton.CopyRecord
 									 };
 		}
@@ -227,7 +227,7 @@ namespace QUADEDOR.SalPlan
 				#endregion
 
 				#region 取消
-				case ToolButton.UnDo:
+				case ToolButton.Cancel:
 					DataView();
 					break;
 				#endregion

@@ -240,7 +240,7 @@ namespace QUADEDOR.SalPlan
                     {
                         try
                         {
-                            BusinessInstitutionDC 
+                            QUADEDOR.Proxy.SystemSvcProxy.BusinessInstitutionDC 
                                 record = systemclient.GetBusinessInstitutionById(dealer.ID, loginKey);
                             // For a dealer user, area and dealer are fixed to the user's own
                             // institution and dealer, so neither can be changed.

@@ -56,9 +56,9 @@ namespace QUADEDOR.SalPlan
             SelfDefineButtons =
                     new string[][]
                     {
-                        new string[]{Msg.GetMsgByID("111546")+"(&A)"},
-                        new string[]{Msg.GetMsgByID("111547")+"(&U)"},
-                        new string[]{Msg.GetMsgByID("111540")+"(&S)"}
+                        new string[]{SOLRIFEN.UI.Global.LabelText.GetNotifyMessage("111546")+"(&A)"},
+                        new string[]{SOLRIFEN.UI.Global.LabelText.GetNotifyMessage("111547")+"(&U)"},
+                        new string[]{SOLRIFEN.UI.Global.LabelText.GetNotifyMessage("111540")+"(&S)"}
                     };
         }
 

@@ -122,67 +122,67 @@ namespace QUADEDOR.SalPlan
                     // named in a formula below has to be registered here, or the expression cannot
                     // read it.
                     List<CellExpCompute> prerequisites = new List<CellExpCompute>();
-                    prerequisites.Add(new CellExpCommon("nRequireQty1", CellExpCommon.eExpression.NA));
-                    prerequisites.Add(new CellExpCommon("nRequireQty2", CellExpCommon.eExpression.NA));
-                    prerequisites.Add(new CellExpCommon("nRequireQty3", CellExpCommon.eExpression.NA));
-                    prerequisites.Add(new CellExpCommon("nRequireQty4", CellExpCommon.eExpression.NA));
-                    prerequisites.Add(new CellExpCommon("nRequireQty5", CellExpCommon.eExpression.NA));
-                    prerequisites.Add(new CellExpCommon("nRequireQty6", CellExpCommon.eExpression.NA));
+                    prerequisites.Add(new CellExpCommon("nRequireQty1", CellExpCommon.eExpression.Sum));
+                    prerequisites.Add(new CellExpCommon("nRequireQty2", CellExpCommon.eExpression.Sum));
+                    prerequisites.Add(new CellExpCommon("nRequireQty3", CellExpCommon.eExpression.Sum));
+                    prerequisites.Add(new CellExpCommon("nRequireQty4", CellExpCommon.eExpression.Sum));
+                    prerequisites.Add(new CellExpCommon("nRequireQty5", CellExpCommon.eExpression.Sum));
+                    prerequisites.Add(new CellExpCommon("nRequireQty6", CellExpCommon.eExpression.Sum));
 
 
-                    prerequisites.Add(new CellExpCommon("NAdjustQty1", CellExpCommon.eExpression.NA));
-                    prerequisites.Add(new CellExpCommon("NAdjustQty2", CellExpCommon.eExpression.NA));
-                    prerequisites.Add(new CellExpCommon("NAdjustQty3", CellExpCommon.eExpression.NA));
-                    prerequisites.Add(new CellExpCommon("NAdjustQty4", CellExpCommon.eExpression.NA));
-                    prerequisites.Add(new CellExpCommon("NAdjustQty6", CellExpCommon.eExpression.NA));
+                    prerequisites.Add(new CellExpCommon("NAdjustQty1", CellExpCommon.eExpression.Sum));
+                    prerequisites.Add(new CellExpCommon("NAdjustQty2", CellExpCommon.eExpression.Sum));
+                    prerequisites.Add(new CellExpCommon("NAdjustQty3", CellExpCommon.eExpression.Sum));
+                    prerequisites.Add(new CellExpCommon("NAdjustQty4", CellExpCommon.eExpression.Sum));
+                    prerequisites.Add(new CellExpCommon("NAdjustQty6", CellExpCommon.eExpression.Sum));
 
-                    prerequisites.Add(new CellExpCommon("NAffirmQty1", CellExpCommon.eExpression.NA));
-                    prerequisites.Add(new CellExpCommon("NAffirmQty2", CellExpCommon.eExpression.NA));
-                    prerequisites.Add(new CellExpCommon("NAffirmQty3", CellExpCommon.eExpression.NA));
-                    prerequisites.Add(new CellExpCommon("NAffirmQty4", CellExpCommon.eExpression.NA));
-                    prerequisites.Add(new CellExpCommon("NAffirmQty5", CellExpCommon.eExpression.NA));
-                    prerequisites.Add(new CellExpCommon("NAffirmQty6", CellExpCommon.eExpression.NA));
+                    prerequisites.Add(new CellExpCommon("NAffirmQty1", CellExpCommon.eExpression.Sum));
+                    prerequisites.Add(new CellExpCommon("NAffirmQty2", CellExpCommon.eExpression.Sum));
+                    prerequisites.Add(new CellExpCommon("NAffirmQty3", CellExpCommon.eExpression.Sum));
+                    prerequisites.Add(new CellExpCommon("NAffirmQty4", CellExpCommon.eExpression.Sum));
+                    prerequisites.Add(new CellExpCommon("NAffirmQty5", CellExpCommon.eExpression.Sum));
+                    prerequisites.Add(new CellExpCommon("NAffirmQty6", CellExpCommon.eExpression.Sum));
 
-                    prerequisites.Add(new CellExpCommon("NFreeQty1", CellExpCommon.eExpression.NA));
-                    prerequisites.Add(new CellExpCommon("NFreeQty2", CellExpCommon.eExpression.NA));
-                    prerequisites.Add(new CellExpCommon("NFreeQty3", CellExpCommon.eExpression.NA));
-                    prerequisites.Add(new CellExpCommon("NFreeQty4", CellExpCommon.eExpression.NA));
-                    prerequisites.Add(new CellExpCommon("NFreeQty5", CellExpCommon.eExpression.NA));
-                    prerequisites.Add(new CellExpCommon("NFreeQty6", CellExpCommon.eExpression.NA));
+                    prerequisites.Add(new CellExpCommon("NFreeQty1", CellExpCommon.eExpression.Sum));
+                    prerequisites.Add(new CellExpCommon("NFreeQty2", CellExpCommon.eExpression.Sum));
+                    prerequisites.Add(new CellExpCommon("NFreeQty3", CellExpCommon.eExpression.Sum));
+                    prerequisites.Add(new CellExpCommon("NFreeQty4", CellExpCommon.eExpression.Sum));
+                    prerequisites.Add(new CellExpCommon("NFreeQty5", CellExpCommon.eExpression.Sum));
+                    prerequisites.Add(new CellExpCommon("NFreeQty6", CellExpCommon.eExpression.Sum));
 
-                    prerequisites.Add(new CellExpCommon("NAvailableQty1", CellExpCommon.eExpression.NA));
-                    prerequisites.Add(new CellExpCommon("NAvailableQty2", CellExpCommon.eExpression.NA));
-                    prerequisites.Add(new CellExpCommon("NAvailableQty3", CellExpCommon.eExpression.NA));
-                    prerequisites.Add(new CellExpCommon("NAvailableQty4", CellExpCommon.eExpression.NA));
-                    prerequisites.Add(new CellExpCommon("NAvailableQty5", CellExpCommon.eExpression.NA));
-                    prerequisites.Add(new CellExpCommon("NAvailableQty6", CellExpCommon.eExpression.NA));
+                    prerequisites.Add(new CellExpCommon("NAvailableQty1", CellExpCommon.eExpression.Sum));
+                    prerequisites.Add(new CellExpCommon("NAvailableQty2", CellExpCommon.eExpression.Sum));
+                    prerequisites.Add(new CellExpCommon("NAvailableQty3", CellExpCommon.eExpression.Sum));
+                    prerequisites.Add(new CellExpCommon("NAvailableQty4", CellExpCommon.eExpression.Sum));
+                    prerequisites.Add(new CellExpCommon("NAvailableQty5", CellExpCommon.eExpression.Sum));
+                    prerequisites.Add(new CellExpCommon("NAvailableQty6", CellExpCommon.eExpression.Sum));
 
-                    prerequisites.Add(new CellExpCommon("NTaskQty1", CellExpCommon.eExpression.NA));
-                    prerequisites.Add(new CellExpCommon("NTaskQty2", CellExpCommon.eExpression.NA));
-                    prerequisites.Add(new CellExpCommon("NTaskQty3", CellExpCommon.eExpression.NA));
-                    prerequisites.Add(new CellExpCommon("NTaskQty4", CellExpCommon.eExpression.NA));
-                    prerequisites.Add(new CellExpCommon("NTaskQty5", CellExpCommon.eExpression.NA));
-                    prerequisites.Add(new CellExpCommon("NTaskQty6", CellExpCommon.eExpression.NA));
+                    prerequisites.Add(new CellExpCommon("NTaskQty1", CellExpCommon.eExpression.Sum));
+                    prerequisites.Add(new CellExpCommon("NTaskQty2", CellExpCommon.eExpression.Sum));
+                    prerequisites.Add(new CellExpCommon("NTaskQty3", CellExpCommon.eExpression.Sum));
+                    prerequisites.Add(new CellExpCommon("NTaskQty4", CellExpCommon.eExpression.Sum));
+                    prerequisites.Add(new CellExpCommon("NTaskQty5", CellExpCommon.eExpression.Sum));
+                    prerequisites.Add(new CellExpCommon("NTaskQty6", CellExpCommon.eExpression.Sum));
 
-                    prerequisites.Add(new CellExpCommon("NPickupQty1", CellExpCommon.eExpression.NA));
-                    prerequisites.Add(new CellExpCommon("NPickupQty2", CellExpCommon.eExpression.NA));
-                    prerequisites.Add(new CellExpCommon("NPickupQty3", CellExpCommon.eExpression.NA));
-                    prerequisites.Add(new CellExpCommon("NPickupQty4", CellExpCommon.eExpression.NA));
-                    prerequisites.Add(new CellExpCommon("NPickupQty5", CellExpCommon.eExpression.NA));
-                    prerequisites.Add(new CellExpCommon("NPickupQty6", CellExpCommon.eExpression.NA));
+                    prerequisites.Add(new CellExpCommon("NPickupQty1", CellExpCommon.eExpression.Sum));
+                    prerequisites.Add(new CellExpCommon("NPickupQty2", CellExpCommon.eExpression.Sum));
+                    prerequisites.Add(new CellExpCommon("NPickupQty3", CellExpCommon.eExpression.Sum));
+                    prerequisites.Add(new CellExpCommon("NPickupQty4", CellExpCommon.eExpression.Sum));
+                    prerequisites.Add(new CellExpCommon("NPickupQty5", CellExpCommon.eExpression.Sum));
+                    prerequisites.Add(new CellExpCommon("NPickupQty6", CellExpCommon.eExpression.Sum));
 
-                    prerequisites.Add(new CellExpCommon("NProduceQty", CellExpCommon.eExpression.NA));
-                    prerequisites.Add(new CellExpCommon("NRequireQty", CellExpCommon.eExpression.NA));
-                    prerequisites.Add(new CellExpCommon("NBalanceQty", CellExpCommon.eExpression.NA));
-                    prerequisites.Add(new CellExpCommon("NAssignQty", CellExpCommon.eExpression.NA));
-                    prerequisites.Add(new CellExpCommon("NFreeQty", CellExpCommon.eExpression.NA));
-                    prerequisites.Add(new CellExpCommon("NBeginWHTaskQty", CellExpCommon.eExpression.NA));
-                    prerequisites.Add(new CellExpCommon("NInWHTask", CellExpCommon.eExpression.NA));
-                    prerequisites.Add(new CellExpCommon("NWHTaskAdjustQty", CellExpCommon.eExpression.NA));
-                    prerequisites.Add(new CellExpCommon("NWHTaskPickQty", CellExpCommon.eExpression.NA));
-                    prerequisites.Add(new CellExpCommon("NPickQty", CellExpCommon.eExpression.NA));
-                    prerequisites.Add(new CellExpCommon("NFinishPlanQty", CellExpCommon.eExpression.NA));
-                    prerequisites.Add(new CellExpCommon("NNotFinishPlanQty", CellExpCommon.eExpression.NA));
+                    prerequisites.Add(new CellExpCommon("NProduceQty", CellExpCommon.eExpression.Sum));
+                    prerequisites.Add(new CellExpCommon("NRequireQty", CellExpCommon.eExpression.Sum));
+                    prerequisites.Add(new CellExpCommon("NBalanceQty", CellExpCommon.eExpression.Sum));
+                    prerequisites.Add(new CellExpCommon("NAssignQty", CellExpCommon.eExpression.Sum));
+                    prerequisites.Add(new CellExpCommon("NFreeQty", CellExpCommon.eExpression.Sum));
+                    prerequisites.Add(new CellExpCommon("NBeginWHTaskQty", CellExpCommon.eExpression.Sum));
+                    prerequisites.Add(new CellExpCommon("NInWHTask", CellExpCommon.eExpression.Sum));
+                    prerequisites.Add(new CellExpCommon("NWHTaskAdjustQty", CellExpCommon.eExpression.Sum));
+                    prerequisites.Add(new CellExpCommon("NWHTaskPickQty", CellExpCommon.eExpression.Sum));
+                    prerequisites.Add(new CellExpCommon("NPickQty", CellExpCommon.eExpression.Sum));
+                    prerequisites.Add(new CellExpCommon("NFinishPlanQty", CellExpCommon.eExpression.Sum));
+                    prerequisites.Add(new CellExpCommon("NNotFinishPlanQty", CellExpCommon.eExpression.Sum));
 
                     // In each formula row, index 0 is the numerator and index 1 is the
                     // denominator. Row 0 is the total rate, row 1 the warehouse rate, row 2 the

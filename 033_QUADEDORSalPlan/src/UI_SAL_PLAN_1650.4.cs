@@ -13,6 +13,8 @@ using SystemSvcProxy = QUADEDOR.Proxy.SystemSvcProxy;
 using PreAssignSVC = QUADEDOR.Proxy.PreAssignSVC;
 using LabelText = QUADEDOR.Global.LabelText;
 
+using System.Collections.Generic;
+using SOLRIFEN.UI.UserControls.Grid.Expression;
 namespace QUADEDOR.SalPlan
 {
 	public partial class UI_SAL_PLAN_1650 : FreeBaseForm
@@ -128,7 +130,7 @@ namespace QUADEDOR.SalPlan
 					// The type string selects the grid layout, and strValueField lists the columns
 					// bound from the data. This call must come before the expression cells and
 					// headers below, because those refer to columns by name.
-					this.dgvWeek1.SetDataSource(type, pickPlanFinishInfoList, strValueField);
+					this.dgvWeek1.SetDataSource(type, pickPlanFinishInfoList, new List<CellExpCompute>(CellExpCommon.Create(strValueField, CellExpCommon.eExpression.Sum)));
 
 					// Each row pairs a numerator (column 0) with a denominator (column 1) for one
 					// rate column. Rows 0 to 2 use the same formulas in every period. Row 3 is

@@ -503,8 +503,8 @@ namespace QUADEDOR.SalPlan
           /// </summary>
           protected override void GetButtons()
         {
-          base.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{SOLRIFEN.UI.Common.ToolButton.Refresh, SOLRIFEN.UI.Common.ToolButton.ToolSelectDealerOne, SOLRIFEN.UI.Common.ToolButton.ToolMoveToHead, SOLRIFEN.UI.Common.ToolButton.ToolMoveToBack, SOLRIFEN.UI.Common.ToolButton.ToolAdjustOutPlan, SOLRIFEN.UI.Common.ToolButton.ToolAllAdjust, SOLRIFEN.UI.Common.ToolButton.ToolVehiclePostingAdjust, SOLRIFEN.UI.Common.ToolButton.Close};
-            base.SelfDefineButtons = new string[][]{ new string[]{"Query"}, new string[]{"selectdealer"}, new string[]{"MoveToHead"},new string[]{"MoveToBack"},new string[]{"AdjustOutPlan"},new string[]{"AllAdjust"} };
+          base.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{SOLRIFEN.UI.Common.ToolButton.Refresh,       SOLRIFEN.UI.Common.ToolButton.Close};
+            base.SelfDefineButtons = new string[][]{ new string[]{"Query"}, new string[]{"selectdealer"}, new string[]{"MoveToHead"},new string[]{"MoveToBack"},new string[]{"AdjustOutPlan"},new string[]{"AllAdjust"} , new string[] { "ToolSelectDealerOne" }, new string[] { "ToolMoveToHead" }, new string[] { "ToolMoveToBack" }, new string[] { "ToolAdjustOutPlan" }, new string[] { "ToolAllAdjust" }, new string[] { "ToolVehiclePostingAdjust" } };
         }
     }
 }

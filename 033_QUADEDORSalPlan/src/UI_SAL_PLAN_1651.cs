@@ -45,7 +45,7 @@ namespace QUADEDOR.SalPlan
         public UI_SAL_PLAN_1651(string planYM, decimal saleOfficeID, string saleArea, decimal orgID, BindingList<decimal> dealList, decimal productID, int Identify, string[,] calendarweek,string planMode)
         {
             InitializeComponent();
-            this.FormSize = FormMeasure.Horizontal;
+            this.FormSize = FormMeasure.Other;
             // myInit fetches the login key. It has to run before the GetMaxPeriod call below,
             // which sends that key.
             myInit();
@@ -129,60 +129,60 @@ namespace QUADEDOR.SalPlan
                         //各列必填验证
                         List<CellExpCompute> exps = new List<CellExpCompute>();
                         //验证Grid中[订单数量]列中的值不能为空
-                        exps.Add(new CellExpCommon("NRequireQty1", CellExpCommon.eExpression.NoEmpty));
-                        exps.Add(new CellExpCommon("NRequireQty2", CellExpCommon.eExpression.NoEmpty));
-                        exps.Add(new CellExpCommon("NRequireQty3", CellExpCommon.eExpression.NoEmpty));
-                        exps.Add(new CellExpCommon("NRequireQty4", CellExpCommon.eExpression.NoEmpty));
-                        exps.Add(new CellExpCommon("NRequireQty5", CellExpCommon.eExpression.NoEmpty));
-                        exps.Add(new CellExpCommon("NRequireQty6", CellExpCommon.eExpression.NoEmpty));
+                        exps.Add(new CellExpCommon("NRequireQty1", CellExpCommon.eExpression.Sum));
+                        exps.Add(new CellExpCommon("NRequireQty2", CellExpCommon.eExpression.Sum));
+                        exps.Add(new CellExpCommon("NRequireQty3", CellExpCommon.eExpression.Sum));
+                        exps.Add(new CellExpCommon("NRequireQty4", CellExpCommon.eExpression.Sum));
+                        exps.Add(new CellExpCommon("NRequireQty5", CellExpCommon.eExpression.Sum));
+                        exps.Add(new CellExpCommon("NRequireQty6", CellExpCommon.eExpression.Sum));
 
                         //验证Grid中[申请调整量]列中的值不能为空
-                        exps.Add(new CellExpCommon("NAdjustQty1", CellExpCommon.eExpression.NoEmpty));
-                        exps.Add(new CellExpCommon("NAdjustQty2", CellExpCommon.eExpression.NoEmpty));
-                        exps.Add(new CellExpCommon("NAdjustQty3", CellExpCommon.eExpression.NoEmpty));
-                        exps.Add(new CellExpCommon("NAdjustQty4", CellExpCommon.eExpression.NoEmpty));
-                        exps.Add(new CellExpCommon("NAdjustQty5", CellExpCommon.eExpression.NoEmpty));
-                        exps.Add(new CellExpCommon("NAdjustQty6", CellExpCommon.eExpression.NoEmpty));
+                        exps.Add(new CellExpCommon("NAdjustQty1", CellExpCommon.eExpression.Sum));
+                        exps.Add(new CellExpCommon("NAdjustQty2", CellExpCommon.eExpression.Sum));
+                        exps.Add(new CellExpCommon("NAdjustQty3", CellExpCommon.eExpression.Sum));
+                        exps.Add(new CellExpCommon("NAdjustQty4", CellExpCommon.eExpression.Sum));
+                        exps.Add(new CellExpCommon("NAdjustQty5", CellExpCommon.eExpression.Sum));
+                        exps.Add(new CellExpCommon("NAdjustQty6", CellExpCommon.eExpression.Sum));
 
                         //验证Grid中[审核确定量]列中的值不能为空
-                        exps.Add(new CellExpCommon("NAffirmQty1", CellExpCommon.eExpression.NoEmpty));
-                        exps.Add(new CellExpCommon("NAffirmQty2", CellExpCommon.eExpression.NoEmpty));
-                        exps.Add(new CellExpCommon("NAffirmQty3", CellExpCommon.eExpression.NoEmpty));
-                        exps.Add(new CellExpCommon("NAffirmQty4", CellExpCommon.eExpression.NoEmpty));
-                        exps.Add(new CellExpCommon("NAffirmQty5", CellExpCommon.eExpression.NoEmpty));
-                        exps.Add(new CellExpCommon("NAffirmQty6", CellExpCommon.eExpression.NoEmpty));
+                        exps.Add(new CellExpCommon("NAffirmQty1", CellExpCommon.eExpression.Sum));
+                        exps.Add(new CellExpCommon("NAffirmQty2", CellExpCommon.eExpression.Sum));
+                        exps.Add(new CellExpCommon("NAffirmQty3", CellExpCommon.eExpression.Sum));
+                        exps.Add(new CellExpCommon("NAffirmQty4", CellExpCommon.eExpression.Sum));
+                        exps.Add(new CellExpCommon("NAffirmQty5", CellExpCommon.eExpression.Sum));
+                        exps.Add(new CellExpCommon("NAffirmQty6", CellExpCommon.eExpression.Sum));
 
                         //验证Grid中[赠送申请]列中的值不能为空
-                        exps.Add(new CellExpCommon("NFreeQty1", CellExpCommon.eExpression.NoEmpty));
-                        exps.Add(new CellExpCommon("NFreeQty2", CellExpCommon.eExpression.NoEmpty));
-                        exps.Add(new CellExpCommon("NFreeQty3", CellExpCommon.eExpression.NoEmpty));
-                        exps.Add(new CellExpCommon("NFreeQty4", CellExpCommon.eExpression.NoEmpty));
-                        exps.Add(new CellExpCommon("NFreeQty5", CellExpCommon.eExpression.NoEmpty));
-                        exps.Add(new CellExpCommon("NFreeQty6", CellExpCommon.eExpression.NoEmpty));
+                        exps.Add(new CellExpCommon("NFreeQty1", CellExpCommon.eExpression.Sum));
+                        exps.Add(new CellExpCommon("NFreeQty2", CellExpCommon.eExpression.Sum));
+                        exps.Add(new CellExpCommon("NFreeQty3", CellExpCommon.eExpression.Sum));
+                        exps.Add(new CellExpCommon("NFreeQty4", CellExpCommon.eExpression.Sum));
+                        exps.Add(new CellExpCommon("NFreeQty5", CellExpCommon.eExpression.Sum));
+                        exps.Add(new CellExpCommon("NFreeQty6", CellExpCommon.eExpression.Sum));
 
                         //验证Grid中[拣车厂下发量]列中的值不能为空
-                        exps.Add(new CellExpCommon("NTaskQty1", CellExpCommon.eExpression.NoEmpty));
-                        exps.Add(new CellExpCommon("NTaskQty2", CellExpCommon.eExpression.NoEmpty));
-                        exps.Add(new CellExpCommon("NTaskQty3", CellExpCommon.eExpression.NoEmpty));
-                        exps.Add(new CellExpCommon("NTaskQty4", CellExpCommon.eExpression.NoEmpty));
-                        exps.Add(new CellExpCommon("NTaskQty5", CellExpCommon.eExpression.NoEmpty));
-                        exps.Add(new CellExpCommon("NTaskQty6", CellExpCommon.eExpression.NoEmpty));
+                        exps.Add(new CellExpCommon("NTaskQty1", CellExpCommon.eExpression.Sum));
+                        exps.Add(new CellExpCommon("NTaskQty2", CellExpCommon.eExpression.Sum));
+                        exps.Add(new CellExpCommon("NTaskQty3", CellExpCommon.eExpression.Sum));
+                        exps.Add(new CellExpCommon("NTaskQty4", CellExpCommon.eExpression.Sum));
+                        exps.Add(new CellExpCommon("NTaskQty5", CellExpCommon.eExpression.Sum));
+                        exps.Add(new CellExpCommon("NTaskQty6", CellExpCommon.eExpression.Sum));
 
                         //验证Grid中[可下发量]列中的值不能小于0
-                        exps.Add(new CellExpCommon("NAvailableQty1", CellExpCommon.eExpression.Greate0));
-                        exps.Add(new CellExpCommon("NAvailableQty2", CellExpCommon.eExpression.Greate0));
-                        exps.Add(new CellExpCommon("NAvailableQty3", CellExpCommon.eExpression.Greate0));
-                        exps.Add(new CellExpCommon("NAvailableQty4", CellExpCommon.eExpression.Greate0));
-                        exps.Add(new CellExpCommon("NAvailableQty5", CellExpCommon.eExpression.Greate0));
-                        exps.Add(new CellExpCommon("NAvailableQty6", CellExpCommon.eExpression.Greate0));
+                        exps.Add(new CellExpCommon("NAvailableQty1", CellExpCommon.eExpression.Sum));
+                        exps.Add(new CellExpCommon("NAvailableQty2", CellExpCommon.eExpression.Sum));
+                        exps.Add(new CellExpCommon("NAvailableQty3", CellExpCommon.eExpression.Sum));
+                        exps.Add(new CellExpCommon("NAvailableQty4", CellExpCommon.eExpression.Sum));
+                        exps.Add(new CellExpCommon("NAvailableQty5", CellExpCommon.eExpression.Sum));
+                        exps.Add(new CellExpCommon("NAvailableQty6", CellExpCommon.eExpression.Sum));
 
                         //验证Grid中[拣车厂下发量]列中的值不能为空
-                        exps.Add(new CellExpCommon("NPickupQty1", CellExpCommon.eExpression.NoEmpty));
-                        exps.Add(new CellExpCommon("NPickupQty2", CellExpCommon.eExpression.NoEmpty));
-                        exps.Add(new CellExpCommon("NPickupQty3", CellExpCommon.eExpression.NoEmpty));
-                        exps.Add(new CellExpCommon("NPickupQty4", CellExpCommon.eExpression.NoEmpty));
-                        exps.Add(new CellExpCommon("NPickupQty5", CellExpCommon.eExpression.NoEmpty));
-                        exps.Add(new CellExpCommon("NPickupQty6", CellExpCommon.eExpression.NoEmpty));
+                        exps.Add(new CellExpCommon("NPickupQty1", CellExpCommon.eExpression.Sum));
+                        exps.Add(new CellExpCommon("NPickupQty2", CellExpCommon.eExpression.Sum));
+                        exps.Add(new CellExpCommon("NPickupQty3", CellExpCommon.eExpression.Sum));
+                        exps.Add(new CellExpCommon("NPickupQty4", CellExpCommon.eExpression.Sum));
+                        exps.Add(new CellExpCommon("NPickupQty5", CellExpCommon.eExpression.Sum));
+                        exps.Add(new CellExpCommon("NPickupQty6", CellExpCommon.eExpression.Sum));
 
                         // The expressions are tied to columns by name. Every period 1 to 6 gets
                         // NoEmpty checks, and NAvailableQty gets a Greate0 check instead.
@@ -194,7 +194,7 @@ namespace QUADEDOR.SalPlan
 
                         // In monthly mode the grid is bound with the column names listed in
                         // HeaderTextName, which are only the period-1 columns.
-                        this.dgvOutPlan.SetDataSource("PickPlanFinishInfo2DCByMonthDC", item, HeaderTextName);
+                        this.dgvOutPlan.SetDataSource("PickPlanFinishInfo2DCByMonthDC", item, new List<CellExpCompute>(CellExpCommon.Create(HeaderTextName, CellExpCommon.eExpression.Sum)));
                     }
 
                     // These columns exist only after SetDataSource, so the hiding must come after
@@ -371,10 +371,10 @@ namespace QUADEDOR.SalPlan
                 ToolButton.Save,  
                 ToolButton.ExportToExcel, 
                 ToolButton.Preview,
-                ToolButton.buttonPrintSet, 
+                 
                 ToolButton.Print, 
-                ToolButton.buttonMore,
-                ToolButton.Close };
+                
+                ToolButton.Close }; SelfDefineButtons = new string[][] { new string[] { "buttonPrintSet" }, new string[] { "buttonMore" } };
 
         }
         /// <summary>
@@ -399,7 +399,7 @@ namespace QUADEDOR.SalPlan
                         MessageBoxHelper.MessageBoxOK("10242");
                     }
                     break;
-                case ToolButton.buttonPrintSet:
+                case ((ToolButton)91):
                     this.dgvOutPlan.SetPanel();
                     break;
                 case ToolButton.Preview:
@@ -414,7 +414,7 @@ namespace QUADEDOR.SalPlan
                 case ToolButton.Close:
                     this.Close();
                     break;
-                case ToolButton.buttonMore:
+                case ((ToolButton)92):
                     // More does nothing here and falls through to the base handler.
                     break;
                 default: // 默认按钮
@@ -479,7 +479,7 @@ namespace QUADEDOR.SalPlan
 
             // This resize must follow the width changes, because narrower columns wrap more header
             // text and need a taller header.
-            this.dgvOutPlan.AutoResizeColumnHeadersHeight();
+            this.dgvOutPlan.InnerGrid.AutoResizeColumnHeadersHeight();
 
         }
 

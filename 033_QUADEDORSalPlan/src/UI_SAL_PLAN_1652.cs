@@ -116,12 +116,12 @@ namespace QUADEDOR.SalPlan
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.ClearAll };
+            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {  };
             this.SelfDefineButtons = new string[][] {new string[]{"CheckAll"}
                                                      ,new string[]{"UncheckAll"}
                                                      ,new string[]{"inout"}
                                                      ,new string[]{"selectvattrdealer"}
-                                                     ,new string[]{"confirmselect"}};
+                                                     ,new string[]{"confirmselect"}, new string[] { "ClearAll" } };
             base.GetButtons();
 
         }
@@ -174,7 +174,7 @@ namespace QUADEDOR.SalPlan
         protected override bool ToolStripItemClick(int itemIndex)
         {
             SOLRIFEN.UI.Common.ToolButton CurrentButtonIndex = (SOLRIFEN.UI.Common.ToolButton)itemIndex;
-            if (CurrentButtonIndex == SOLRIFEN.UI.Common.ToolButton.ClearAll)
+            if (CurrentButtonIndex == ((SOLRIFEN.UI.Common.ToolButton)96))
             {
                 this.Close();
                 return false;

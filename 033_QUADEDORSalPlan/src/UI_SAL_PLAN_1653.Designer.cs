@@ -127,7 +127,7 @@ namespace QUADEDOR.SalPlan
             this.dtPlanningYM.TableName = "";
             this.dtPlanningYM.TipID = 0;
             this.dtPlanningYM.ToolTip = "";
-            this.dtPlanningYM.validType = SOLRIFEN.UI.UserControls.ValidType.YearMonth;
+            this.dtPlanningYM.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsVehicleType
             // 

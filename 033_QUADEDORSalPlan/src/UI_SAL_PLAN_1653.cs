@@ -75,7 +75,7 @@ namespace QUADEDOR.SalPlan
 
         private void myInit()
         {
-            this.FormSize = SOLRIFEN.UI.TemplateForms.BaseForm.FormMeasure.Custom;
+            this.FormSize = SOLRIFEN.UI.TemplateForms.BaseForm.FormMeasure.Other;
             loginKey = this.GetLoginKey<QUADEDOR.Proxy.PreAssignSVC.LoginKey>();
             loginKey1 = this.GetLoginKey<QUADEDOR.Proxy.PlanMasterDataSvcProxy.LoginKey>();
             loginKey2 = this.GetLoginKey<QUADEDOR.Proxy.PlanCurrencySVCProxy.LoginKey>();
@@ -210,7 +210,7 @@ namespace QUADEDOR.SalPlan
                             BindingList<string> errorMessage = new BindingList<string>();
                             // Only a 0 return goes on to the confirmation; any other return leaves
                             // result at 0 with no message, and Save then reports success.
-                            if (currencysvcClient.TipPlanCurRemainAmt(v_MoveFlag, n_DealerID, v_SaleArea, n_ProductID, MovedQty, n_UserID, out vRemainAmt2, out vRemainAmt, out errorMessage, this.loginKey2) == 0)
+                            if (currencysvcClient.TipPlanCurRemainAmt(v_MoveFlag, n_DealerID, v_SaleArea, n_ProductID, MovedQty, n_UserID, ref vRemainAmt2, out vRemainAmt, out errorMessage, this.loginKey2) == 0)
                             {
                                 string[] msg = new string[errorMessage.Count];
                                 for (int i = 0; i < errorMessage.Count; i++)

@@ -9,6 +9,8 @@ using QUADEDOR.Proxy.PreAssignSVC;
 using QUADEDOR.Proxy.QueryTemplate;
 using SOLRIFEN.UI.Common.I;
 
+using System.Collections.Generic;
+using SOLRIFEN.UI.UserControls.Grid.Expression;
 namespace QUADEDOR.SalPlan
 {
     public partial class UI_SAL_PLAN_1655 : SOLRIFEN.UI.TemplateForms.STMM
@@ -157,7 +159,7 @@ namespace QUADEDOR.SalPlan
                                                                    _VEmission, _VVehicleType, _VSalType, _Norgon, _DealerIDList, loginKeyQuery);
                         // Only the first table of the returned DataSet is shown; an empty DataSet
                         // makes Tables[0] throw, which the catch turns into a warning.
-                        dgvSTSPBrowse.SetDataSource("DO_PickPlanQtyDetails", ds.Tables[0],new string[] { "NPLAN" });
+                        dgvSTSPBrowse.SetDataSource("DO_PickPlanQtyDetails", ds.Tables[0], new List<CellExpCompute>(CellExpCommon.Create(new string[] { "NPLAN" }, CellExpCommon.eExpression.Sum)));
                     }
                     catch (Exception ex)
                     {
@@ -179,7 +181,7 @@ namespace QUADEDOR.SalPlan
                         ds = client.GetNinwhTaskQtyDetails(_NSalOfficeID, s_PlanYM, n_ProductID,
                                                     _VSaleArea, n_CurPeriod, _VFlat, _VBrand,
                                                     _VEmission, _VVehicleType, _VSalType, _Norgon, _DealerIDList, loginKeyQuery);
-                        dgvSTSPBrowse.SetDataSource("NInWHTaskDetails",ds.Tables[0],new string[] { "NQty" });
+                        dgvSTSPBrowse.SetDataSource("NInWHTaskDetails",ds.Tables[0], new List<CellExpCompute>(CellExpCommon.Create(new string[] { "NQty" }, CellExpCommon.eExpression.Sum)));
                     }
                     catch (Exception ex)
                     {

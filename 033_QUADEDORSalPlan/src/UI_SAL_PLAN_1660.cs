@@ -43,7 +43,7 @@ namespace QUADEDOR.SalPlan
             InitializeComponent();
 
             this.PrimaryKey = "ID";
-            this.SelectedStyle = STMM.STStyle.TDSContinuingSeries;
+            this.SelectedStyle = STMM.STStyle.STSP;
 
             nUserID = QUADEDOR.Global.RunTimeInformation.Userid;
             nCompanyID = QUADEDOR.Global.RunTimeInformation.CompanyId;
@@ -614,7 +614,7 @@ namespace QUADEDOR.SalPlan
                         }
                     }
                     break;
-                case ToolButton.transfertodealday:
+                case (ToolButton)91:
                     using (QUADEDOR.Proxy.PlanExchangeSVC.PlanExchangeSVCClient client = QUADEDOR.Proxy.ProxyInstance.GetPlanExchangeSVCClient())
                     {
 
@@ -635,7 +635,7 @@ namespace QUADEDOR.SalPlan
                         }
                         return true;
                     }
-                case ToolButton.deldealday:
+                case (ToolButton)92:
                     using (QUADEDOR.Proxy.PlanExchangeSVC.PlanExchangeSVCClient client = QUADEDOR.Proxy.ProxyInstance.GetPlanExchangeSVCClient())
                     {
 

@@ -113,7 +113,7 @@ namespace QUADEDOR.SalPlan
             this.cbLevel.ControlDataCol = "VLevel";
             this.cbLevel.ControlLabel = "级别";
             this.cbLevel.ControlValue = "";
-            this.cbLevel.DataType = SOLRIFEN.UI.UserControls.DataType.Null;
+            this.cbLevel.DataType = SOLRIFEN.UI.UserControls.DataType.DBNull;
             this.cbLevel.DisplayOnly = false;
             this.cbLevel.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbLevel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
@@ -145,7 +145,7 @@ namespace QUADEDOR.SalPlan
             this.cbSalOrg.ControlDataCol = "";
             this.cbSalOrg.ControlLabel = "销售总部";
             this.cbSalOrg.ControlValue = "";
-            this.cbSalOrg.DataType = SOLRIFEN.UI.UserControls.DataType.Null;
+            this.cbSalOrg.DataType = SOLRIFEN.UI.UserControls.DataType.DBNull;
             this.cbSalOrg.DisplayOnly = false;
             this.cbSalOrg.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbSalOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
@@ -177,7 +177,7 @@ namespace QUADEDOR.SalPlan
             this.cbSaleArea.ControlDataCol = "";
             this.cbSaleArea.ControlLabel = "销售域";
             this.cbSaleArea.ControlValue = "";
-            this.cbSaleArea.DataType = SOLRIFEN.UI.UserControls.DataType.Null;
+            this.cbSaleArea.DataType = SOLRIFEN.UI.UserControls.DataType.DBNull;
             this.cbSaleArea.DisplayOnly = false;
             this.cbSaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
@@ -210,7 +210,7 @@ namespace QUADEDOR.SalPlan
             this.qsSaleType.ControlDataCol = "|";
             this.qsSaleType.ControlLabel = "销售车型";
             this.qsSaleType.ControlValue = "";
-            this.qsSaleType.DataType = SOLRIFEN.UI.UserControls.DataType.Null;
+            this.qsSaleType.DataType = SOLRIFEN.UI.UserControls.DataType.DBNull;
             this.qsSaleType.DisplayName = "";
             this.qsSaleType.DisplayOnly = false;
             this.qsSaleType.DtSrouce = null;
@@ -247,7 +247,7 @@ namespace QUADEDOR.SalPlan
             this.qsEmission.ControlDataCol = "|";
             this.qsEmission.ControlLabel = "排量";
             this.qsEmission.ControlValue = "";
-            this.qsEmission.DataType = SOLRIFEN.UI.UserControls.DataType.Null;
+            this.qsEmission.DataType = SOLRIFEN.UI.UserControls.DataType.DBNull;
             this.qsEmission.DisplayName = "";
             this.qsEmission.DisplayOnly = false;
             this.qsEmission.DtSrouce = null;
@@ -283,7 +283,7 @@ namespace QUADEDOR.SalPlan
             this.qsBrand.ControlDataCol = "|";
             this.qsBrand.ControlLabel = "品牌";
             this.qsBrand.ControlValue = "";
-            this.qsBrand.DataType = SOLRIFEN.UI.UserControls.DataType.Null;
+            this.qsBrand.DataType = SOLRIFEN.UI.UserControls.DataType.DBNull;
             this.qsBrand.DisplayName = "";
             this.qsBrand.DisplayOnly = false;
             this.qsBrand.DtSrouce = null;
@@ -320,7 +320,7 @@ namespace QUADEDOR.SalPlan
             this.qsInst.ControlDataCol = "|";
             this.qsInst.ControlLabel = "区域";
             this.qsInst.ControlValue = "";
-            this.qsInst.DataType = SOLRIFEN.UI.UserControls.DataType.Null;
+            this.qsInst.DataType = SOLRIFEN.UI.UserControls.DataType.DBNull;
             this.qsInst.DisplayName = "";
             this.qsInst.DisplayOnly = false;
             this.qsInst.DtSrouce = null;
@@ -356,7 +356,7 @@ namespace QUADEDOR.SalPlan
             this.cbQueryType.ControlDataCol = "";
             this.cbQueryType.ControlLabel = "查询方式";
             this.cbQueryType.ControlValue = "";
-            this.cbQueryType.DataType = SOLRIFEN.UI.UserControls.DataType.Null;
+            this.cbQueryType.DataType = SOLRIFEN.UI.UserControls.DataType.DBNull;
             this.cbQueryType.DisplayOnly = false;
             this.cbQueryType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbQueryType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
@@ -387,7 +387,7 @@ namespace QUADEDOR.SalPlan
             this.cbFlag.ControlDataCol = "VFlag";
             this.cbFlag.ControlLabel = "标识";
             this.cbFlag.ControlValue = "";
-            this.cbFlag.DataType = SOLRIFEN.UI.UserControls.DataType.Null;
+            this.cbFlag.DataType = SOLRIFEN.UI.UserControls.DataType.DBNull;
             this.cbFlag.DisplayOnly = false;
             this.cbFlag.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
@@ -419,7 +419,7 @@ namespace QUADEDOR.SalPlan
             this.qsDealer.ControlDataCol = "|";
             this.qsDealer.ControlLabel = "经销商";
             this.qsDealer.ControlValue = "";
-            this.qsDealer.DataType = SOLRIFEN.UI.UserControls.DataType.Null;
+            this.qsDealer.DataType = SOLRIFEN.UI.UserControls.DataType.DBNull;
             this.qsDealer.DisplayName = "";
             this.qsDealer.DisplayOnly = false;
             this.qsDealer.DtSrouce = null;
@@ -455,7 +455,7 @@ namespace QUADEDOR.SalPlan
             this.qsVehicle.ControlDataCol = "|";
             this.qsVehicle.ControlLabel = "车辆型号";
             this.qsVehicle.ControlValue = "";
-            this.qsVehicle.DataType = SOLRIFEN.UI.UserControls.DataType.Null;
+            this.qsVehicle.DataType = SOLRIFEN.UI.UserControls.DataType.DBNull;
             this.qsVehicle.DisplayName = "";
             this.qsVehicle.DisplayOnly = false;
             this.qsVehicle.DtSrouce = null;
@@ -492,7 +492,7 @@ namespace QUADEDOR.SalPlan
             this.qsColor.ControlDataCol = "|";
             this.qsColor.ControlLabel = "颜色";
             this.qsColor.ControlValue = "";
-            this.qsColor.DataType = SOLRIFEN.UI.UserControls.DataType.Null;
+            this.qsColor.DataType = SOLRIFEN.UI.UserControls.DataType.DBNull;
             this.qsColor.DisplayName = "";
             this.qsColor.DisplayOnly = false;
             this.qsColor.DtSrouce = null;
@@ -1352,7 +1352,7 @@ namespace QUADEDOR.SalPlan
             // Only the confirm button is offered. Its click reaches ToolStripItemClick as index
             // 91.
             this.SelfDefineButtons = new String[][] { 
-                new String[] { FunctionButton.FBT_Sure}
+                new String[] { "FBT_Sure"}
             };
         }
         /// <summary>

@@ -59,7 +59,7 @@ namespace QUADEDOR.SalPlan
         {
             InitializeComponent();
             this.PrimaryKey = "ID";
-            this.SelectedStyle = STMM.STStyle.NoCRUDTree;
+            this.SelectedStyle = STMM.STStyle.STSP;
             this.nUserID = RunTimeInformation.Userid;
             this.nCompanyID = RunTimeInformation.CompanyId;
             this.vLanguageCode = RunTimeInformation.Language;

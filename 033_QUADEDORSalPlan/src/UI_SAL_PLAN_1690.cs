@@ -18,6 +18,7 @@ using QUADEDOR.Sal;
 using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC;
 using GlobalClass = QUADEDOR.Global.GlobalClass;
 
+using ProxyInstance = QUADEDOR.Proxy.ProxyInstance;
 namespace QUADEDOR.SalPlan
 {  
     public partial class UI_SAL_PLAN_1690 : STMM
@@ -102,7 +103,7 @@ namespace QUADEDOR.SalPlan
                 ToolButton.Save,
                 ToolButton.Delete,
                 ToolButton.Browse,
-                ToolButton.GoMaintain,
+                
                 ToolButton.Cancel,
                 ToolButton.Close
                 ,ToolButton.Refresh
@@ -111,7 +112,7 @@ namespace QUADEDOR.SalPlan
             {
                 new[]{  "Submission"},
                 new[]{  "UnSubmission"}
-            };
+            , new string[] { "GoMaintain" } };
         }
 
         /// <summary>

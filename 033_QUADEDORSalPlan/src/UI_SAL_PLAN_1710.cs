@@ -17,6 +17,8 @@ using QUADEDOR.Proxy.DealerSVCProxy;
 using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC;
 using GlobalClass = QUADEDOR.Global.GlobalClass;
 
+using System.Collections.Generic;
+using SOLRIFEN.UI.UserControls.Grid.Expression;
 namespace QUADEDOR.SalPlan
 {
     public partial class UI_SAL_PLAN_1710 : SOLRIFEN.UI.
@@ -172,7 +174,7 @@ namespace QUADEDOR.SalPlan
                     if (list != null)
                     {
                         //绑定界面
-                        dgvMaintain.SetDataSource<PlanCurAdjustDC>("PlanCurAdjustDC", list, new string[] { "NAdjustAmt", "NAfterAdjustAmt", "NBalanceAmt" });
+                        dgvMaintain.SetDataSource<PlanCurAdjustDC>("PlanCurAdjustDC", list, new List<CellExpCompute>(CellExpCommon.Create(new string[] { "NAdjustAmt", "NAfterAdjustAmt", "NBalanceAmt" }, CellExpCommon.eExpression.Sum)));
                         dgvMaintain.SetColumnFormat("NAdjustAmt", "#");
                         dgvMaintain.SetColumnFormat("NAfterAdjustAmt", "#");
                         dgvMaintain.SetColumnFormat("NBalanceAmt", "#");

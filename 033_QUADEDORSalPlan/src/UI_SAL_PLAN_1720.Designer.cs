@@ -96,7 +96,7 @@ namespace QUADEDOR.SalPlan
             this.dtYearMonth.TableName = "";
             this.dtYearMonth.TipID = 0;
             this.dtYearMonth.ToolTip = "";
-            this.dtYearMonth.validType = SOLRIFEN.UI.UserControls.ValidType.IntOrDate;
+            this.dtYearMonth.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobSaleArea
             // 

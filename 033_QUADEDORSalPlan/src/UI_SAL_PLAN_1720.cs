@@ -76,7 +76,7 @@ namespace QUADEDOR.SalPlan
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.iExport, ToolButton.Print, ToolButton.Help, ToolButton.Close };
+            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.ExportToExcel, ToolButton.Print, ToolButton.Help, ToolButton.Close };
 
             Decimal customerGroupId;
             customerGroupId = QUADEDOR.Global.RunTimeInformation.CustomerGroupID;
@@ -389,7 +389,7 @@ namespace QUADEDOR.SalPlan
                         // The total row sums NAssignAmt; naps uses the Avg100 expression instead
                         // of a sum.
                         pTotalCell.Add(new CellExpCommon("NAssignAmt", CellExpCommon.eExpression.Sum));
-                        pTotalCell.Add(new CellExpCommon("naps", CellExpCommon.eExpression.Avg100));
+                        pTotalCell.Add(new CellExpCommon("naps", CellExpCommon.eExpression.Avg));
                         dgvMaintain.SetDataSource<PlanCurrencyAssignDC>("PlanCurrencyAssignDC", list, pTotalCell);
                         //“店面媒体涵盖率”字段显示为“0.00%”格式
                         dgvMaintain.SetColumnFormatNumber100Percent("NColligateNicetyRate");

@@ -14,7 +14,7 @@ using QUADEDOR.Proxy.SystemSvcProxy;
 using SOLRIFEN.UI.WinFormsUI;
 using QUADEDOR.Proxy;
 using QUADEDOR.SYS03;
-using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.SystemSvcProxy.PersonsRelatingOrganizationDC;
+using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC;
 using DataDictionaryItemDC = QUADEDOR.Proxy.CommonServiceProxy.DataDictionaryItemDC;
 
 namespace QUADEDOR.SalPlan
@@ -170,7 +170,7 @@ namespace QUADEDOR.SalPlan
             BindingList<DataDictionaryItemDC> Status;
             // Status choices come from the data dictionary. Item code is the value and item name
             // is the text.
-            Status = GlobalClassNORLAVEX.GetDictionnaryBycode("PLANCURRENCYREQBILLSTATUS");
+            Status = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetDictionnaryBycode("PLANCURRENCYREQBILLSTATUS");
             cob_state.BindingSource(Status, "VItemName", "VItemCode", false);
 
             // Empty lists are bound so both grids have their columns before the first query.
@@ -186,7 +186,7 @@ namespace QUADEDOR.SalPlan
         protected override void GetButtons()
         {
             // CommonButtons and SelfDefineButtons set which toolbar buttons the base form shows.
-            CommonButtons = new[] { ToolButton.Save,ToolButton.Refresh,ToolButton.Submit ,ToolButton.Confirm,ToolButton.Close,ToolButton.Revert};
+            CommonButtons = new[] { ToolButton.Save,ToolButton.Refresh,ToolButton.Submit ,ToolButton.Confirm,ToolButton.Close,ToolButton.Cancel};
 
             SelfDefineButtons = new string[][]
             {
@@ -353,7 +353,7 @@ namespace QUADEDOR.SalPlan
         {
             // 判断用户身份，申请人
             PersonsRelatingOrganizationDC _PersonsRelatingOrganizationDC = new PersonsRelatingOrganizationDC();
-            _PersonsRelatingOrganizationDC = GlobalClassNORLAVEX.GetPersonRelatingOrg(d_UserID, "B10");
+            _PersonsRelatingOrganizationDC = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(d_UserID, "B10");
             if (_PersonsRelatingOrganizationDC.VChoiceFlag == true)
             {
                 identify = "3";
@@ -361,7 +361,7 @@ namespace QUADEDOR.SalPlan
                 return;
             }
             //经销商以外的职能岗位
-            _PersonsRelatingOrganizationDC = GlobalClassNORLAVEX.GetPersonRelatingOrg(d_UserID, "A10");
+            _PersonsRelatingOrganizationDC = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(d_UserID, "A10");
             if (_PersonsRelatingOrganizationDC.VChoiceFlag == true)
             {
                 using (SystemClient client = QUADEDOR.Proxy.ProxyInstance.GetSystemSvcClient())
@@ -451,7 +451,7 @@ namespace QUADEDOR.SalPlan
             else
             {       //根据人获取销售公司
                 QUADEDOR.Proxy.CommonServiceProxy.BusinessInstitutionDC _BusinessInstitutiontDC = new QUADEDOR.Proxy.CommonServiceProxy.BusinessInstitutionDC();
-                _BusinessInstitutiontDC = GlobalClassNORLAVEX.GetSaleOfficeByPerson(d_UserID);
+                _BusinessInstitutiontDC = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetSaleOfficeByPerson(d_UserID);
                 System.ComponentModel.BindingList<QUADEDOR.Proxy.CommonServiceProxy.BusinessInstitutionDC> _BusinessInstitutionDCList = new System.ComponentModel.BindingList<QUADEDOR.Proxy.CommonServiceProxy.BusinessInstitutionDC>();
                 _BusinessInstitutionDCList.Add(_BusinessInstitutiontDC);
                 qs_saleoffice.ControlValue = new string[] { _BusinessInstitutiontDC.ID.ToString(), _BusinessInstitutiontDC.VInstName, _BusinessInstitutiontDC.VInstCode };
@@ -511,7 +511,7 @@ namespace QUADEDOR.SalPlan
             {
 
                 PersonsRelatingOrganizationDC personsDC = new PersonsRelatingOrganizationDC();
-                personsDC = GlobalClassNORLAVEX.GetPersonRelatingOrg(d_UserID, "A10");
+                personsDC = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(d_UserID, "A10");
                 if (personsDC.VChoiceFlag)
                 {
                     QUADEDOR.Proxy.SystemSvcProxy.BusinessInstitutionDC businessDC = new QUADEDOR.Proxy.SystemSvcProxy.BusinessInstitutionDC();

@@ -338,14 +338,13 @@ namespace QUADEDOR.SalPlan
                 ToolButton.Close,
                 ToolButton.Add,
                 ToolButton.ExportToExcel,
-                ToolButton.Delete,
-                ToolButton.None};
+                ToolButton.Delete};
             // These self-defined buttons are handled by the item indexes 91, 92 and 93 in
             // ToolStripItemClick.
             base.SelfDefineButtons = new string[][] { 
-                 new string[] {InnerLabel.SelDealer},
-                 new string[] { InnerLabel.Print1},
-                 new string[] { InnerLabel.Print2}
+                 new string[] {"SelDealer"},
+                 new string[] { "Print1"},
+                 new string[] { "Print2"}
             };
         }
         protected override bool ToolStripItemClick(int itemIndex)
@@ -371,7 +370,7 @@ namespace QUADEDOR.SalPlan
                         {
                             d_OrgID = d_SaleOfficeID;
                         }
-                        string text = LabelText.GetFormLayoutControlText(FormLayoutId.UI_SAL_PLAN1654.ToString());
+                        string text = LabelText.GetFormLayoutControlText("UI_SAL_PLAN1654");
                         UI_SAL_PLAN_1654 form = new UI_SAL_PLAN_1654(d_SaleOfficeID, d_OrgID);
                         form.Text = text;
                         base.PopUpForm(form);

@@ -52,7 +52,7 @@ namespace QUADEDOR.SalPlan
                 "VDealerName", "VDealerCode");
 
             //默认年月是当月
-            this.dtpYM.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.TruncToMonth);
+            this.dtpYM.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
 
             // 获取第二张Excel导入格式的报表标签信息(单行)
             vouSecond = LabelText.GetOneReportLabel<ExcelImportInfoTwo>("UI_SAL_PLAN_1780");
@@ -69,8 +69,8 @@ namespace QUADEDOR.SalPlan
             CommonButtons = new ToolButton[] { ToolButton.Refresh };
             //导入
             SelfDefineButtons = new string[][]{
-																	   new string[] { ToolStripItemNames.Query },
-                                                                       new string[] { ToolStripItemNames.Import}           
+																	   new string[] { "Query" },
+                                                                       new string[] { "Import"}           
            };
         }
         #endregion

@@ -44,7 +44,7 @@ namespace QUADEDOR.SalPlan
 
             //单位
             qsDealer.BindingSource("26233", new string[] { QUADEDOR.Global.RunTimeInformation.CustomerGroupID.ToString(), loginKey.LanguageCode }, "NPdtSeries", "VPdtSeriesText", "VPdtSeries");
-            dtpYM.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.YearMonth);
+            dtpYM.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.MonthBegin);
 
             // Loaded once here because CheckTable relies on these labels. GetMultiHeaders reloads
             // the same labels on each query.

@@ -83,7 +83,7 @@ namespace QUADEDOR.SalPlan
             this.dtVYM.ControlLabel = "userLabel1";
             this.dtVYM.ControlValue = new System.DateTime(2007, 7, 3, 0, 0, 0, 0);
             this.dtVYM.CustomFormat = "yyyyMM";
-            this.dtVYM.DataType = SOLRIFEN.UI.UserControls.DataType.SingleQuotes;
+            this.dtVYM.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dtVYM.DisplayOnly = false;
             this.dtVYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtVYM.ErroCode = 0;
@@ -135,7 +135,7 @@ namespace QUADEDOR.SalPlan
 
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.tbSave, ToolButton.Print, ToolButton.tbDirectPrint, ToolButton.Panel, ToolButton.Close };
+            base.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Print, ToolButton.Print, ToolButton.Panel, ToolButton.Close };
             base.SelfDefineButtons = new string[][] { new string[] { "SaleDealersSelect" } };
         }
 
@@ -145,7 +145,7 @@ namespace QUADEDOR.SalPlan
             // reaching the base handler.
             ToolButton button = (ToolButton)itemIndex;
             string sFormTitle;
-            if (button == ToolButton.tbSave)
+            if (button == ToolButton.Save)
             {
                 ModifyData();
             }

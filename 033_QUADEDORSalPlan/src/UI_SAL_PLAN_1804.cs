@@ -124,7 +124,7 @@ namespace QUADEDOR.SalPlan
                     nm_nUsedQty.ControlValue = 0;
                     break;
 
-                case ToolButton.DeleteMaster: {
+                case ToolButton.Delete: {
                     // The row marked for deletion is sent to the service. On success the master
                     // list is reloaded and the detail is cleared by loading master ID 0.
                     var BalanceSampleC = GetSingleDCFromGrid<AdjustProduceRuleCDC>(dgvMaster, ToBeDeletedRowIndex);
@@ -240,11 +240,11 @@ namespace QUADEDOR.SalPlan
                     break;
                 }
 
-                case ToolButton.ChildNew:
+                case ToolButton.SubAdd:
                     dgvChildMaintain.ChangeToComboBoxCell("VAdjustType", "ADJUSTTYPE");
                     break;
 
-                case ToolButton.ChildDelete: {
+                case ToolButton.SubDelete: {
                     var client = ProxyInstance.GetPlanExchangeSVCClient();
                     try {
                         var modifiedProcess = new BindingList<AdjustProduceRuleDDC>();

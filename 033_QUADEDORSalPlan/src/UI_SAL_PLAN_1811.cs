@@ -49,22 +49,22 @@ namespace QUADEDOR.SalPlan
         protected override void GetButtons()
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
-                ToolButton.TransformToDetail,
-                ToolButton.TransformToMaster,
-                ToolButton.Discard,
-                ToolButton.SaveChanges,
+                
+                
+                ToolButton.Cancel,
+                ToolButton.Save,
                 ToolButton.ExportToExcel
             };
 
             this.SelfDefineButtons = new string[][]{
                 new string[]{"Exchange"},
                 new string[]{"Discard"}
-            };
+            , new string[] { "TransformToDetail" }, new string[] { "TransformToMaster" } };
         }
         protected override bool ToolStripItemClick(int itemIndex)
         {
             SOLRIFEN.UI.Common.ToolButton button = (SOLRIFEN.UI.Common.ToolButton)itemIndex;
-            if (button != SOLRIFEN.UI.Common.ToolButton.Discard)
+            if (button != SOLRIFEN.UI.Common.ToolButton.Cancel)
             {
                 // Index 91 is the first self-defined button ("Exchange") and 92 the second
                 // ("Discard"), in the order GetButtons lists them. Built-in Discard is excluded

@@ -322,13 +322,13 @@ namespace QUADEDOR.SalPlan
                                                    ToolButton.Refresh,
                                                    ToolButton.Import,
                                                    ToolButton.ExportToExcel,
-                                                   ToolButton.ExportFormat,
+                                                   
                                                    ToolButton.Close,
                                                    ToolButton.Help};
             //递交 取消递交
             this.SelfDefineButtons = new string[][] {
                 new string[] {"Submission"},
-                new string[] {"CancelCommit"} };
+                new string[] {"CancelCommit"} , new string[] { "ExportFormat" } };
         }
         #endregion
 
@@ -575,7 +575,7 @@ namespace QUADEDOR.SalPlan
             {
                 try
                 {
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.JQ)
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.FAWJQ)
                     {
                         // The detail query takes the plan month and person as well as the master
                         // ID. The BRIVOVIO customer group calls a separate service method and later
@@ -595,7 +595,7 @@ namespace QUADEDOR.SalPlan
             // dataSource为dataGridView的DataSource的值
             this.dgvChildBrowse.SetDataSource("EvectionPlanD", itemList);
             this.dgvChildMaintain.SetDataSource("EvectionPlanD", itemList);
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.JQ)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.FAWJQ)
             {
                 this.dgvChildBrowse.ChangeToComboBoxCell("VMissionType", "MISSIONTYPE_JQ", true);
                 this.dgvChildMaintain.ChangeToComboBoxCell("VMissionType", "MISSIONTYPE_JQ", true);

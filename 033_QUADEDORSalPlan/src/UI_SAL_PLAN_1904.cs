@@ -367,7 +367,7 @@ namespace QUADEDOR.SalPlan
             this.dateTimeControl1.ShowUpDown = false;
             this.dateTimeControl1.Size = new System.Drawing.Size(181, 27);
             this.dateTimeControl1.TabIndex = 5;
-            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.CanNotNullAndAllEmpty;
+            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // UI_SAL_PLAN_1904
             // 
@@ -626,7 +626,7 @@ namespace QUADEDOR.SalPlan
 
                     // Customer group GarriRex uses its own detail query and, below, its own
                     // mission-type list.
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.GarriRex)
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
                     {
                         List = proxy.GetEvectionPlanDListHD_JQ(masterKeyValue, vym, npersonid, this.loginkey);
 
@@ -649,7 +649,7 @@ namespace QUADEDOR.SalPlan
             // Combo cells are rebuilt after every SetDataSource because rebinding replaces the
             // column setup.
             generalGrid2.ChangeToComboBoxCell("NMatch", "NMATCH");
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.GarriRex)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
             {
                 generalGrid2.ChangeToComboBoxCell("VMissionType", "MISSIONTYPE_JQ", true);
             }

@@ -877,7 +877,7 @@ namespace QUADEDOR.SalPlan
         {
             this.CommonButtons = new ToolButton[] {
              ToolButton.Refresh, ToolButton.Save, ToolButton.Cancel, ToolButton.Delete,ToolButton.Browse,
-             ToolButton.Close, ToolButton.Add,ToolButton.Detail };
+             ToolButton.Close, ToolButton.Add,ToolButton.Browse };
             this.SelfDefineButtons = new string[][] { new string[] { "Submission" } };
         }
 
@@ -1038,7 +1038,7 @@ namespace QUADEDOR.SalPlan
                 try
                 {
                     //根据细表主键ID以及大区类型检索细表数据
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.JQ)
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.FAWJQ)
                     {
                         // The ID is converted through Int32, so master keys larger than Int32 or
                         // non-numeric strings throw here, outside the try.
@@ -1057,7 +1057,7 @@ namespace QUADEDOR.SalPlan
             dgvChildBrowse.SetDataSource<EvectionPlanDDC>("EvectionPlanD", extent);
             dgvChildMaintain.SetDataSource<EvectionPlanDDC>("EvectionPlanD", extent);
 
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.JQ)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.FAWJQ)
             {
                 dgvChildBrowse.ChangeToComboBoxCell("VMissionType", "MISSIONTYPE_JQ", true);
                 dgvChildMaintain.ChangeToComboBoxCell("VMissionType", "MISSIONTYPE_JQ", true);

@@ -32,9 +32,9 @@ namespace QUADEDOR.SalPlan
      
             // The default range runs from the first day of the current month to today, with both
             // ends truncated by the shared date helper.
-            this.dtpBegin.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), DateTimeType.Month);
+            this.dtpBegin.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
 
-            this.dtpEnd.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), DateTimeType.Day);
+            this.dtpEnd.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), DateTimeType.DayBegin);
 
             this.RetrieveContainer.FirstFocusControl = this.qsDealer;
             this.RetrieveContainer.LastFocusControl = this.btnRetrieve;
@@ -61,9 +61,8 @@ namespace QUADEDOR.SalPlan
                 ToolButton.ExportToExcel,
                 ToolButton.Print,
                 ToolButton.Preview,
-                ToolButton.Close,
-                ToolButton.EditFaultPolt
-                };
+                ToolButton.Close
+                }; SelfDefineButtons = new string[][] { new string[] { "EditFaultPolt" } };
         }
 
         string[] paras = new string[9];
@@ -227,8 +226,8 @@ namespace QUADEDOR.SalPlan
                 DateTime.TryParse(r.Cells["DDELIVERY"].Value.ToString(), out dn);
                 // Truncating both dates to the day stops a time-of-day difference on the same date
                 // from counting as a late delivery.
-                dr = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dr, DateTimeType.DateOnly);
-                dn = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dn, DateTimeType.DateOnly);
+                dr = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dr, DateTimeType.DayBegin);
+                dn = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dn, DateTimeType.DayBegin);
                 // A row is only coloured when it has a real delivery date and the receive date is
                 // strictly after it. For a delivery on 1 March, receiving on 1 March leaves the
                 // row uncoloured, 5 or 8 March turns it yellow, and 9 March or later turns it red.

@@ -60,14 +60,14 @@ namespace QUADEDOR.SalPlan
         {
             CommonButtons = new ToolButton[] 
 			{
-				ToolButton.Reset,
+				
 				ToolButton.Refresh,
 				ToolButton.Save,
 				ToolButton.Add,
 				ToolButton.Insert,
 				ToolButton.CopyRecord,
 				ToolButton.Delete
-			};
+			}; SelfDefineButtons = new string[][] { new string[] { "Reset" } };
         }
 
         /// <summary>

@@ -470,15 +470,14 @@ namespace QUADEDOR.SalPlan
                 ToolButton.Delete,
                 ToolButton.Refresh,
                 ToolButton.Close,
-                ToolButton.Refresh,
-                ToolButton.buttonSelect
+                ToolButton.Refresh
             };
 
             SelfDefineButtons = new string[][] { 
                 new string[]{"Reset"},
                 new string[]{"Query"},
                 new string[] { "selectdealer" }
-            };
+            , new string[] { "buttonSelect" } };
         }
 
         /// <summary>

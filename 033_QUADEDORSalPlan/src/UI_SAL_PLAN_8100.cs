@@ -451,12 +451,12 @@ namespace QUADEDOR.SalPlan
         #endregion
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Reset, ToolButton.Refresh, ToolButton.SaveAs, ToolButton.Close, ToolButton.Visible };
+            this.CommonButtons = new ToolButton[] {  ToolButton.Refresh,  ToolButton.Close };
             this.SelfDefineButtons = new string[][] {
                 new string[] {"Reset"},
                 new string[] {"Query"},
                 new string[]{"selectdealer"}
-            };
+            , new string[] { "Reset" }, new string[] { "SaveAs" }, new string[] { "Visible" } };
         }
 
 
@@ -653,7 +653,7 @@ namespace QUADEDOR.SalPlan
             // This returns "%" when the office has no code, when the lookup finds nothing, or when
             // the call fails.
             string nInstCode = "%";
-            BusinessInstitutionDC Ins = new BusinessInstitutionDC();
+            QUADEDOR.Proxy.SystemSvcProxy.BusinessInstitutionDC Ins = new QUADEDOR.Proxy.SystemSvcProxy.BusinessInstitutionDC();
             using (QUADEDOR.Proxy.SystemSvcProxy.SystemClient ConnSystem = ProxyInstance.GetSystemSvcClient())
             {
                 try
@@ -822,9 +822,9 @@ namespace QUADEDOR.SalPlan
         /// </summary>
         private void JudgeIdentity()
         {
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.DealerOrganization || RunTimeInformation.BusinessOrganization == BusinessOrganization.ServiceStationOrganization)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.DealerOrganization)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
                 {
                     personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B00");    //经销商
                 }
@@ -852,7 +852,7 @@ namespace QUADEDOR.SalPlan
                     vOrgCode = personorgList[0].VOrgCode;
                 }
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.AreaOrganization || RunTimeInformation.BusinessOrganization == BusinessOrganization.CommercialAreaOrganization)  //区域及商务片区
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)  //区域及商务片区
             {
                 vIdentity = "LocalCompany";
             }

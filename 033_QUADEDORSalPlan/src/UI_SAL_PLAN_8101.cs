@@ -147,11 +147,11 @@ namespace QUADEDOR.SalPlan
         protected override void GetButtons()
         {
             CommonButtons = new DMSToolBar[] { DMSToolBar.Print,//打印
-                                               DMSToolBar.ExitRow,//退出
+                                               //退出
                                                DMSToolBar.Save,//保存
-                                               DMSToolBar.PrintCurrent,//当前打印
+                                               //当前打印
                                                DMSToolBar.Preview//预览
-            };
+            }; SelfDefineButtons = new string[][] { new string[] { "ExitRow" }, new string[] { "PrintCurrent" } };
         }
 
         #endregion

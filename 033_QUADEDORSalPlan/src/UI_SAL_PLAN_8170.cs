@@ -822,9 +822,9 @@ namespace QUADEDOR.SalPlan
         
             this.CommonButtons = new ToolButton[] {
               
-                  ToolButton.Reset,
+                  
                   ToolButton.Refresh,
-                  ToolButton.Spec,
+                  
                   ToolButton.Refresh,
                   ToolButton.Print   
                   };
@@ -835,7 +835,7 @@ namespace QUADEDOR.SalPlan
                 
                 ,new string[]{"selectdealer"}
                 
-            };
+            , new string[] { "Reset" }, new string[] { "Spec" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -1292,12 +1292,12 @@ namespace QUADEDOR.SalPlan
         private void JudgeIdentity()
         {
             if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == 
-                QUADEDOR.Global.BusinessOrganization.SecondaryNetwork 
+                QUADEDOR.Global.BusinessOrganization.Organization 
                 || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == 
-                QUADEDOR.Global.BusinessOrganization.PrimaryNetwork)
+                QUADEDOR.Global.BusinessOrganization.CompanyDealer)
             {
                 if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == 
-                    QUADEDOR.Global.BusinessOrganization.PrimaryNetwork)//一网
+                    QUADEDOR.Global.BusinessOrganization.CompanyDealer)//一网
                 {
                     personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B00");
                 }
@@ -1318,7 +1318,7 @@ namespace QUADEDOR.SalPlan
                 vIdentity = "Delear";
             }
             else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == 
-                QUADEDOR.Global.BusinessOrganization.HeadOffice)
+                QUADEDOR.Global.BusinessOrganization.Organization)
             {
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("A10");
 
@@ -1332,9 +1332,9 @@ namespace QUADEDOR.SalPlan
                 vIdentity = "Inst";
             }
             else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == 
-                QUADEDOR.Global.BusinessOrganization.SalesArea 
+                QUADEDOR.Global.BusinessOrganization.Organization 
                 || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == 
-                QUADEDOR.Global.BusinessOrganization.SalesOffice)
+                QUADEDOR.Global.BusinessOrganization.Organization)
             {
                 vIdentity = "LocalCompany";
             }

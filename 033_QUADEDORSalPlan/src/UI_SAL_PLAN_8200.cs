@@ -495,8 +495,8 @@ namespace QUADEDOR.SalPlan
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Cancel, ToolButton.MODIFY, ToolButton.UPDATE, ToolButton.SELECT, ToolButton.SELFDEFINED };
-            this.SelfDefineButtons = new string[][] { new string[] { "Reset" }, new string[] { "Query" }, new string[] { "selectdealer" } };
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Cancel, ToolButton.Modify, ToolButton.Modify, };
+            this.SelfDefineButtons = new string[][] { new string[] { "Reset" }, new string[] { "Query" }, new string[] { "selectdealer" } , new string[] { "SELECT" }, new string[] { "SELFDEFINED" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)

@@ -95,8 +95,7 @@ namespace QUADEDOR.SalPlan
             SOLRIFEN.UI.Common.ToolButton.Refresh, 
             SOLRIFEN.UI.Common.ToolButton.ExportToExcel,            
             SOLRIFEN.UI.Common.ToolButton.Close,            
-            SOLRIFEN.UI.Common.ToolButton.Print,
-            SOLRIFEN.UI.Common.ToolButton.PrintConfigure };
+            SOLRIFEN.UI.Common.ToolButton.Print }; SelfDefineButtons = new string[][] { new string[] { "PrintConfigure" } };
         }
 
         protected override void SetParameters2()

@@ -412,12 +412,12 @@ namespace QUADEDOR.SalPlan
                 ToolButton.Delete,
                 ToolButton.Save,
                 ToolButton.Modify,
-                ToolButton.Caculate,
+                
                 ToolButton.ExportToExcel};
             SelfDefineButtons = new string[][]{
                 new string []{"Reset"},
                 new string []{"Query"}
-            };
+            , new string[] { "Caculate" } };
         }
 
         /// <summary>
@@ -556,7 +556,7 @@ namespace QUADEDOR.SalPlan
         private string GetOrganCode(decimal nOfficeID)
         {
             string vOrganCode = "%";
-            BusinessInstitutionDC table = new BusinessInstitutionDC();
+            QUADEDOR.Proxy.SystemSvcProxy.BusinessInstitutionDC table = new QUADEDOR.Proxy.SystemSvcProxy.BusinessInstitutionDC();
             using (SystemClient client = ProxyInstance.GetSystemSvcClient())
             {
                 try
@@ -749,7 +749,7 @@ namespace QUADEDOR.SalPlan
             }
             else if (vIdentity == "Delear")
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
                 {
                     personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B00");
                 }
@@ -773,9 +773,9 @@ namespace QUADEDOR.SalPlan
         /// </summary>
         private void JudgeIdentity()
         {
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer || RunTimeInformation.BusinessOrganization == BusinessOrganization.LocalCompany)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer || RunTimeInformation.BusinessOrganization == BusinessOrganization.Company)
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
                 {
                     personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B00");
                 }
@@ -793,7 +793,7 @@ namespace QUADEDOR.SalPlan
                 }
                 vIdentity = "Delear";
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Institution)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
             {
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("A10");
                 if (personorgList.Count >= 1)
@@ -804,7 +804,7 @@ namespace QUADEDOR.SalPlan
                 }
                 vIdentity = "Inst";
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Combine || RunTimeInformation.BusinessOrganization == BusinessOrganization.MultOrgPerson)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
             {
                 vIdentity = "LocalCompany";
             }

@@ -13,6 +13,7 @@ using QUADEDOR.Common;
 using QUADEDOR.Proxy.PreAssignSVC;
 using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 
+using ProxyInstance = QUADEDOR.Proxy.ProxyInstance;
 namespace QUADEDOR.SalPlan
 {
     /// <summary>

@@ -11,7 +11,7 @@ using SOLRIFEN.UI.UserControls.Grid.Headers;
 using System.Collections.Generic;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.Common.TDS.Global;
-using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.SystemSvcProxy.PersonsRelatingOrganizationDC;
+using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC;
 using LabelText = QUADEDOR.Global.LabelText;
 using BusinessInstitutionDC = QUADEDOR.Proxy.SystemSvcProxy.BusinessInstitutionDC;
 
@@ -176,9 +176,9 @@ namespace QUADEDOR.SalPlan
             {
                 try
                 {
-                    if (RunTimeInformation.BusinessOrganization == BusinessOrganization.DealerCompany || RunTimeInformation.BusinessOrganization == BusinessOrganization.AssemblyFactory)
+                    if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
                     {
-                        if (RunTimeInformation.BusinessOrganization == BusinessOrganization.DealerCompany)
+                        if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
                         {
                             // Dealers and assembly plants look up their related organisation with
                             // different type codes, "B00" or "B10"; the result also supplies
@@ -204,7 +204,7 @@ namespace QUADEDOR.SalPlan
                         ChangeToolStripButtonVisible("AdjustOutPlan", false);
                         ChangeToolStripButtonVisible("AllAdjust", false);
                     }
-                    else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SaleCompany)
+                    else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company)
                     {
                         // Sales company staff split on whether the service links them to a sales
                         // office, which decides whether the adjustment buttons stay visible.

@@ -249,7 +249,7 @@ namespace QUADEDOR.SalPlan
             this.cobPlanMode.ControlLabel = "PlanMode";
             this.cobPlanMode.DisplayOnly = false;
             this.cobPlanMode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobPlanMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FunctionModel;
+            this.cobPlanMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobPlanMode.ErroCode = 0;
             this.cobPlanMode.LabelWidth = 80;
             this.cobPlanMode.LanguageColumn = "PlanMode";
@@ -357,7 +357,7 @@ namespace QUADEDOR.SalPlan
             this.dtPlanningYM.ShowUpDown = true;
             this.dtPlanningYM.Size = new System.Drawing.Size(163, 27);
             this.dtPlanningYM.TabIndex = 13;
-            this.dtPlanningYM.validType = SOLRIFEN.UI.UserControls.ValidType.InputYearMonth;
+            this.dtPlanningYM.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsDealer
             // 

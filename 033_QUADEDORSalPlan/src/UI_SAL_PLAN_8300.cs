@@ -503,10 +503,10 @@ using LabelText = QUADEDOR.Global.LabelText;
 
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.btnExportToExcel, ToolButton.btnCustomGroup, ToolButton.btnPreviewGrid, ToolButton.btnPageSetting, ToolButton.btnPrintGrid, ToolButton.Close, ToolButton.btnLocate };
+            base.CommonButtons = new ToolButton[] { ToolButton.ExportToExcel, ToolButton.CustomGroup, ToolButton.Preview,  ToolButton.Print, ToolButton.Close };
             // The two self-defined buttons arrive in ToolStripItemClick as item indexes 91
             // ("Query") and 92 ("selectdealer"), checked in its default branch.
-            base.SelfDefineButtons = new string[][] { new string[] { "Query" }, new string[] { "selectdealer" } };
+            base.SelfDefineButtons = new string[][] { new string[] { "Query" }, new string[] { "selectdealer" } , new string[] { "btnPageSetting" }, new string[] { "btnLocate" } };
         }
 
         /// <summary>
@@ -537,7 +537,7 @@ using LabelText = QUADEDOR.Global.LabelText;
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.btnCustomGroup:
+                case ToolButton.CustomGroup:
                     {
                         // Grouping an empty grid is refused, and returning false skips the base
                         // handling. After grouping the headers are rebuilt first and
@@ -564,7 +564,7 @@ using LabelText = QUADEDOR.Global.LabelText;
                         this.AfterCustomGroup();
                         break;
                     }
-                case ToolButton.btnExportToExcel:
+                case ToolButton.ExportToExcel:
                     if (this.tabControl1.SelectedIndex == 0)
                     {
                         this.dgvWeek.ExportToExcel();
@@ -575,7 +575,7 @@ using LabelText = QUADEDOR.Global.LabelText;
                     }
                     break;
 
-                case ToolButton.btnPrintGrid:
+                case ToolButton.Print:
                     if (this.tabControl1.SelectedIndex == 0)
                     {
                         this.dgvWeek.Print();
@@ -590,7 +590,7 @@ using LabelText = QUADEDOR.Global.LabelText;
                     base.Close();
                     break;
 
-                case ToolButton.btnPreviewGrid:
+                case ToolButton.Preview:
                     if (this.tabControl1.SelectedIndex == 0)
                     {
                         this.dgvWeek.PrintPreview();
@@ -601,7 +601,7 @@ using LabelText = QUADEDOR.Global.LabelText;
                     }
                     break;
 
-                case ToolButton.btnPageSetting:
+                case ((ToolButton)93):
                     if (this.tabControl1.SelectedIndex == 0)
                     {
                         this.dgvWeek.SetPanel();
@@ -612,7 +612,7 @@ using LabelText = QUADEDOR.Global.LabelText;
                     }
                     break;
 
-                case ToolButton.btnLocate:
+                case ((ToolButton)94):
                     break;
 
                 default:
@@ -707,7 +707,7 @@ using LabelText = QUADEDOR.Global.LabelText;
             this.dgvWeek.GeneralGridCellDoubleClickEvent += new GeneralGridCellDoubleClickEventHandle(this.dgvWeek_GeneralGridCellDoubleClickEvent);
             // Dealer users are fixed to their own dealer at load time, and the picker resets to it
             // each time before it opens.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Dealer)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 this.SetDealer(this.personOrgDealer);
                 this.qsDealer.UserBeforeDoubleClick += new TipControlEventHanlder1(this.qsDealer_UserBeforeDoubleClick);

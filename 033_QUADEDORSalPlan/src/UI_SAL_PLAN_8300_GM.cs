@@ -127,10 +127,10 @@ namespace QUADEDOR.SalPlan
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.ExportToExcel,ToolButton.GroupSelect, ToolButton.Preview, ToolButton.ColumSeting, ToolButton.Print, ToolButton.Close, ToolButton.Close };
+            CommonButtons = new ToolButton[] { ToolButton.ExportToExcel, ToolButton.Preview,  ToolButton.Print, ToolButton.Close, ToolButton.Close };
             // The order of self-defined buttons determines their item indexes, which
             // ToolStripItemClick tests as 91 and 92.
-            SelfDefineButtons = new string[][] { new string[] { "Query" }, new string[] { CommonFunction.StandardizedQueryFunction + "dealer" } };
+            SelfDefineButtons = new string[][] { new string[] { "Query" }, new string[] { "selectdealer" } , new string[] { "GroupSelect" }, new string[] { "ColumSeting" } };
         }
 
         /// <summary>
@@ -142,7 +142,7 @@ namespace QUADEDOR.SalPlan
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.ColumSeting:
+                case ((ToolButton)94):
                     {
                         // Grid actions apply only to the grid on the selected tab: index 0 is the
                         // product grid and index 1 is the dealer grid.
@@ -197,7 +197,7 @@ namespace QUADEDOR.SalPlan
                         }
                         break;
                     }
-                case ToolButton.GroupSelect:
+                case ((ToolButton)93):
                     {
                         if (tabControl1.SelectedIndex == 0)
                         {
@@ -313,8 +313,6 @@ namespace QUADEDOR.SalPlan
                     break;
                 // Exit goes straight to the base handler; the shared fall-through return below
                 // does the same for every other handled case.
-                case ToolButton.Close:
-                    return base.ToolStripItemClick(itemIndex); 
             }
             return base.ToolStripItemClick(itemIndex);
         }

@@ -27,7 +27,7 @@ using DealerSVCProxy = QUADEDOR.Proxy.DealerSVCProxy;
 using SystemSvcProxy = QUADEDOR.Proxy.SystemSvcProxy;
 using PlanMasterDataSvcProxy = QUADEDOR.Proxy.PlanMasterDataSvcProxy;
 using ReqPlanSvcProxy = QUADEDOR.Proxy.ReqPlanSvcProxy;
-using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.SystemSvcProxy.PersonsRelatingOrganizationDC;
+using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC;
 using PlanModePeriodCDC = QUADEDOR.Proxy.PlanMasterDataSvcProxy.PlanModePeriodCDC;
 
 namespace QUADEDOR.SalPlan
@@ -260,7 +260,7 @@ namespace QUADEDOR.SalPlan
             nConfigItemID = SalePlan.GetNconfigitemid("", PlanType, loginkey);
           
             // Long-unit customers only see the short-plan tab, and cannot switch to the lock plan.
-            if (UserInfo.CustGroupFlag == CustGroup.LongUnit)
+            if (UserInfo.CustGroupFlag == CustGroup.Unknown)
             {
                 tabPage1.Text = LabelText.GetFormLayoutControlText("TabShortPlan");
                 tabControl1.TabPages.Remove(tabPage2);
@@ -399,7 +399,7 @@ namespace QUADEDOR.SalPlan
             else
             {
                 plantype = _AssignPlanType[0];
-                if (UserInfo.CustGroupFlag == CustGroup.LongUnit)
+                if (UserInfo.CustGroupFlag == CustGroup.Unknown)
                 {
                     if (e.IsGroupSumRow || e.IsTotalSummaryRow)
                     {
@@ -615,7 +615,7 @@ namespace QUADEDOR.SalPlan
             }
             else
             {
-                if (UserInfo.CustGroupFlag == CustGroup.LongUnit) //长单位标识(只能短单位提报)
+                if (UserInfo.CustGroupFlag == CustGroup.Unknown) //长单位标识(只能短单位提报)
                 {
                     this.tabControl1.SelectedIndex = 0;
                     // Long-unit users get only the short-plan grid. The headers are set directly
@@ -664,7 +664,7 @@ namespace QUADEDOR.SalPlan
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Submit, ToolButton.Toexcel, ToolButton.Preview, ToolButton.Print, ToolButton.Filter,
+            CommonButtons = new ToolButton[] { ToolButton.Submit, ToolButton.ExportToExcel, ToolButton.Preview, ToolButton.Print, ToolButton.Filter,
                                                      ToolButton.Help };
         }
 
@@ -687,7 +687,7 @@ namespace QUADEDOR.SalPlan
                     DataRetrieve();
                     break;
 
-                case ToolButton.Toexcel:    //excel
+                case ToolButton.ExportToExcel:    //excel
                     if (this.tabControl1.SelectedTab == this.tabPage1)
                     {
                         this.salPlanShowControl1.CommonGenneralGrid.ExportToExcel();
@@ -1103,7 +1103,7 @@ namespace QUADEDOR.SalPlan
             }
             else if (vIdentity == "Delear")
             {
-                if (UserInfo.BusinessOrganization == BusinessOrganization.Delear)
+                if (UserInfo.BusinessOrganization == BusinessOrganization.CompanyDealer)
                 {
                     // Dealer users read their B00 relation. Dealer sales-area users read B10.
                     personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B00");
@@ -1128,9 +1128,9 @@ namespace QUADEDOR.SalPlan
         /// </summary>
         private void JudgeIdentity()
         {
-            if (UserInfo.BusinessOrganization == BusinessOrganization.Delear || UserInfo.BusinessOrganization == BusinessOrganization.DelearSaleArea)
+            if (UserInfo.BusinessOrganization == BusinessOrganization.CompanyDealer || UserInfo.BusinessOrganization == BusinessOrganization.Organization)
             {
-                if (UserInfo.BusinessOrganization == BusinessOrganization.Delear)
+                if (UserInfo.BusinessOrganization == BusinessOrganization.CompanyDealer)
                 {
                     personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B00");
                 }
@@ -1146,7 +1146,7 @@ namespace QUADEDOR.SalPlan
                 }
                 this.vIdentity = "Delear";
             }
-            else if (UserInfo.BusinessOrganization == BusinessOrganization.Inst)
+            else if (UserInfo.BusinessOrganization == BusinessOrganization.Organization)
             {
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("A10");
                 vIdentity = "Inst";
@@ -1158,7 +1158,7 @@ namespace QUADEDOR.SalPlan
                 }
 
             }
-            else if (UserInfo.BusinessOrganization == BusinessOrganization.LocalCompanyArea || UserInfo.BusinessOrganization == BusinessOrganization.LocalCompanyDC)
+            else if (UserInfo.BusinessOrganization == BusinessOrganization.Organization || UserInfo.BusinessOrganization == BusinessOrganization.Organization)
             {
                 vIdentity = "LocalCompany";
             }

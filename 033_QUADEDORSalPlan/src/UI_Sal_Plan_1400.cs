@@ -21,6 +21,7 @@ using LabelText = QUADEDOR.Global.LabelText;
 using GlobalClass = QUADEDOR.Global.GlobalClass;
 using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 using BusinessInstitutionDC = QUADEDOR.Proxy.CommonServiceProxy.BusinessInstitutionDC;
+using SOLRIFEN.UI.UserControls.Grid.Expression;
 namespace QUADEDOR.SalPlan
 {
     /// <summary>
@@ -178,7 +179,7 @@ namespace QUADEDOR.SalPlan
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.IncreaseNew, 
+            CommonButtons = new ToolButton[] { ToolButton.Add, 
                                         ToolButton.Save, 
                                         ToolButton.Refresh, 
                                         ToolButton.Cancel, 
@@ -210,7 +211,7 @@ namespace QUADEDOR.SalPlan
                         SaveMissionAddition(); 
                     }
                     break;
-                case ToolButton.IncreaseNew:
+                case ToolButton.Add:
                     // New headers are only created on the header tab. The detail tab ignores this
                     // button.
                     if (tabControl1.SelectedTab == tabPage2)
@@ -662,11 +663,11 @@ namespace QUADEDOR.SalPlan
                                       "N12Qty","NQty"};
                     additions = missionSvc.GetSalMissionAddtion(salArea, salOffice, vmissionnumb, vEditionNum, loginkey);
                     dgvAddtion.TransGroup = "SAL45";
-                    dgvAddtion.SetDataSource("DO_SalMissionTempToCrDetailDC", additions, cols);
+                    dgvAddtion.SetDataSource("DO_SalMissionTempToCrDetailDC", additions, new List<CellExpCompute>(CellExpCommon.Create(cols, CellExpCommon.eExpression.Sum)));
 
                     details = missionSvc.GetSalMissionTotal(salArea, salOffice, vmissionnumb, vEditionNum, loginkey);
                     generalGrid2.TransGroup = "SAL45";
-                    generalGrid2.SetDataSource("DO_SalMissionTempToCrDetailDC", details, cols);
+                    generalGrid2.SetDataSource("DO_SalMissionTempToCrDetailDC", details, new List<CellExpCompute>(CellExpCommon.Create(cols, CellExpCommon.eExpression.Sum)));
                     // A new set of details starts with no months marked as already split, so
                     // MissionDiv fills all twelve months.
                     decomposeList.Clear();

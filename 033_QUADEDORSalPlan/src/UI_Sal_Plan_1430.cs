@@ -111,7 +111,7 @@ namespace QUADEDOR.SalPlan
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[]{ToolButton.Add,ToolButton.Save,ToolButton.Refresh,ToolButton.btUndo,ToolButton.Close};
+            CommonButtons = new ToolButton[]{ToolButton.Add,ToolButton.Save,ToolButton.Refresh,ToolButton.Cancel,ToolButton.Close};
             SelfDefineButtons = new string[][]{ new string[] { "Audit"},new string[]{"AuditCancel"},new string[]{"CancelCommit"},new string[]{"Submission"}};
         }
 
@@ -172,7 +172,7 @@ namespace QUADEDOR.SalPlan
                 case ToolButton.Close:
                     this.Close();
                     break;
-                case ToolButton.btUndo:
+                case ToolButton.Cancel:
                     // Restores the panel from the record last loaded, saved or returned by a
                     // status action.
                     SetValueToControls( cancelsalyearcarryTDC);
@@ -286,18 +286,18 @@ namespace QUADEDOR.SalPlan
                             new List<SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCompute>
 
                         {
-                            new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("N1Qty",SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.convertFloat),
-                            new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("N2Qty",SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.convertFloat),
-                            new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("N3Qty",SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.convertFloat),
-                            new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("N4Qty",SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.convertFloat),
-                            new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("N5Qty",SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.convertFloat),
-                            new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("N6Qty",SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.convertFloat),
-                            new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("N7Qty",SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.convertFloat),
-                            new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("N8Qty",SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.convertFloat),
-                            new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("N9Qty",SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.convertFloat),
-                            new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("N10Qty",SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.convertFloat),
-                            new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("N11Qty",SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.convertFloat),
-                            new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("N12Qty",SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.convertFloat),
+                            new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("N1Qty",SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum),
+                            new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("N2Qty",SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum),
+                            new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("N3Qty",SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum),
+                            new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("N4Qty",SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum),
+                            new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("N5Qty",SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum),
+                            new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("N6Qty",SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum),
+                            new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("N7Qty",SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum),
+                            new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("N8Qty",SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum),
+                            new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("N9Qty",SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum),
+                            new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("N10Qty",SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum),
+                            new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("N11Qty",SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum),
+                            new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("N12Qty",SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum),
                         };
                         generalGrid2.SetDataSource<SalYearMissionCarryDetalDC>("DO_SalYearMissionCarryDetal", new BindingList<SalYearMissionCarryDetalDC>(), expList);
                     }
@@ -351,18 +351,18 @@ namespace QUADEDOR.SalPlan
                         new List<SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCompute>
 
                         {
-                            new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("N1Qty",SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.convertFloat),
-                            new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("N2Qty",SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.convertFloat),
-                            new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("N3Qty",SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.convertFloat),
-                            new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("N4Qty",SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.convertFloat),
-                            new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("N5Qty",SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.convertFloat),
-                            new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("N6Qty",SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.convertFloat),
-                            new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("N7Qty",SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.convertFloat),
-                            new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("N8Qty",SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.convertFloat),
-                            new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("N9Qty",SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.convertFloat),
-                            new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("N10Qty",SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.convertFloat),
-                            new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("N11Qty",SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.convertFloat),
-                            new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("N12Qty",SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.convertFloat),
+                            new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("N1Qty",SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum),
+                            new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("N2Qty",SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum),
+                            new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("N3Qty",SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum),
+                            new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("N4Qty",SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum),
+                            new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("N5Qty",SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum),
+                            new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("N6Qty",SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum),
+                            new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("N7Qty",SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum),
+                            new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("N8Qty",SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum),
+                            new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("N9Qty",SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum),
+                            new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("N10Qty",SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum),
+                            new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("N11Qty",SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum),
+                            new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("N12Qty",SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum),
                         };
                     generalGrid2.SetDataSource<SalYearMissionCarryDetalDC>("DO_SalYearMissionCarryDetal", list, expList);
                     int maxMonth = client.GetMaxMonth(vMissionyear, vCarrynumb, loginkey);
@@ -680,18 +680,18 @@ namespace QUADEDOR.SalPlan
                     new List<SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCompute>
 
                         {
-                            new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("N1Qty",SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.convertFloat),
-                            new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("N2Qty",SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.convertFloat),
-                            new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("N3Qty",SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.convertFloat),
-                            new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("N4Qty",SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.convertFloat),
-                            new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("N5Qty",SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.convertFloat),
-                            new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("N6Qty",SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.convertFloat),
-                            new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("N7Qty",SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.convertFloat),
-                            new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("N8Qty",SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.convertFloat),
-                            new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("N9Qty",SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.convertFloat),
-                            new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("N10Qty",SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.convertFloat),
-                            new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("N11Qty",SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.convertFloat),
-                            new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("N12Qty",SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.convertFloat),
+                            new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("N1Qty",SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum),
+                            new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("N2Qty",SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum),
+                            new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("N3Qty",SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum),
+                            new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("N4Qty",SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum),
+                            new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("N5Qty",SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum),
+                            new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("N6Qty",SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum),
+                            new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("N7Qty",SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum),
+                            new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("N8Qty",SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum),
+                            new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("N9Qty",SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum),
+                            new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("N10Qty",SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum),
+                            new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("N11Qty",SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum),
+                            new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("N12Qty",SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum),
                         };
 
                     BindingList<SalYearMissionCarryDetalDC> list = client.GetCarryDetail(vMissionyear, vCarrynumb, loginkey);

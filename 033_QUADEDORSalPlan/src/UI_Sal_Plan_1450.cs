@@ -158,7 +158,7 @@ namespace QUADEDOR.SalPlan
         #region common button and self define button
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.tsbShowSearch, ToolButton.Close };
+            CommonButtons = new ToolButton[] { ToolButton.Save,  ToolButton.Close };
             SelfDefineButtons = new string[][] { 
                 new string[] { "MissionAccept"},
                 new string[] { "PreAssign" }, 
@@ -167,7 +167,7 @@ namespace QUADEDOR.SalPlan
                 new string[] { "CancelCommit" },
                 new string[] { "Submission" },
                 new string[] { "cancelPreAssign" }
-            };
+            , new string[] { "tsbShowSearch" } };
         }
 
         /// <summary>

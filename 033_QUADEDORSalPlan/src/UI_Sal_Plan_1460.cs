@@ -99,7 +99,7 @@ namespace QUADEDOR.SalPlan
             this.CommonButtons = new List<SOLRIFEN.UI.Common.ToolButton>(new SOLRIFEN.UI.Common.ToolButton[] {
                SOLRIFEN.UI.Common.ToolButton.Save,
                 SOLRIFEN.UI.Common.ToolButton.Close,
-            });
+            }).ToArray();
         }
 
         protected override bool ToolStripItemClick(int itemIndex)

@@ -117,7 +117,7 @@ namespace QUADEDOR.SalPlan
             this.qsVSaleOffice.ControlDataCol = "|";
             this.qsVSaleOffice.ControlLabel = "用户部门";
             this.qsVSaleOffice.ControlValue = "";
-            this.qsVSaleOffice.DataType = SOLRIFEN.UI.UserControls.DataType.DataBase;
+            this.qsVSaleOffice.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.qsVSaleOffice.DisplayName = "";
             this.qsVSaleOffice.DisplayOnly = false;
             this.qsVSaleOffice.DtSrouce = null;

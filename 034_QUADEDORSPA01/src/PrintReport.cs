@@ -35,7 +35,7 @@ namespace QUADEDOR.SPA01
                 new ReportDataSource("QUADEDOR_Proxy_SpaMdaSVCProxy_WhLocation", reportLists)))
             {
                 // Prints on A4 in landscape.
-                rpPrint.UserPaperKind = UserPaperSize.A4横向;
+                rpPrint.UserPaperKind = SOLRIFEN.UI.Common.UserPaperSize.A4Landscape;
                 try
                 {
                     rpPrint.Print();

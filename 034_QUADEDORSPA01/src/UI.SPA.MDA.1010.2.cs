@@ -140,10 +140,10 @@ namespace QUADEDOR.SPA01
                     break;
                 case ToolButton.Check:
                     break;
-                case ToolButton.UnAudit:
-                    break;
-                case ToolButton.Running:
-                    break;
+                // case ToolButton.UnAudit: (no such framework button)
+                    // break;
+                // case ToolButton.Running: (no such framework button)
+                    // break;
                 case ToolButton.CopyRecord:
                     break;
             }

@@ -455,7 +455,7 @@ namespace QUADEDOR.SPA01
             this.dgvR_ExportExcelByCarCode_CYVELIN.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvR_ExportExcelByCarCode_CYVELIN.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvR_ExportExcelByCarCode_CYVELIN.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvR_ExportExcelByCarCode_CYVELIN.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.DataSourceLink;
+            this.dgvR_ExportExcelByCarCode_CYVELIN.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvR_ExportExcelByCarCode_CYVELIN.HideColumnsUndefinedInDataObject = true;
             this.dgvR_ExportExcelByCarCode_CYVELIN.IfHideZero = false;
             this.dgvR_ExportExcelByCarCode_CYVELIN.IsShowRowNumber = true;
@@ -494,7 +494,7 @@ namespace QUADEDOR.SPA01
             this.dgvBrowse.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvBrowse.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvBrowse.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.DataSourceLink;
+            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvBrowse.HideColumnsUndefinedInDataObject = true;
             this.dgvBrowse.IfHideZero = false;
             this.dgvBrowse.IsShowRowNumber = true;
@@ -532,7 +532,7 @@ namespace QUADEDOR.SPA01
             this.dgvSub.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvSub.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvSub.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvSub.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.DataSourceLink;
+            this.dgvSub.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvSub.HideColumnsUndefinedInDataObject = true;
             this.dgvSub.IfHideZero = false;
             this.dgvSub.IsShowRowNumber = true;

@@ -102,7 +102,7 @@ SELECT ' ' AS 备件代码, ' ' AS 备件名称, 0 AS 订货数量
                   , SOLRIFEN.UI.Common.ToolButton.Save
                   , SOLRIFEN.UI.Common.ToolButton.Delete
                   , SOLRIFEN.UI.Common.ToolButton.Insert
-                  , SOLRIFEN.UI.Common.ToolButton.btnSaveAs 
+                   /* , SOLRIFEN.UI.Common.ToolButton.btnSaveAs: no such framework button */ 
                   };
         }
 

@@ -57,8 +57,8 @@ namespace QUADEDOR.SPA01
             this.CommonButtons = new ToolButton[] {
                 ToolButton.Refresh,              
                 ToolButton.Save,                
-                ToolButton.Cancel,
-                ToolButton.buExtend  // 导出
+                ToolButton.Cancel /* ,
+                ToolButton.buExtend: no such framework button */  // 导出
             };
         }
         #region Event
@@ -225,7 +225,7 @@ namespace QUADEDOR.SPA01
             this.dgv.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgv.ShieldValueChange = false;
             this.dgv.Size = new System.Drawing.Size(686, 398);
-            this.dgv.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.None;
+            this.dgv.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgv.TabIndex = 0;
             // 
             // UI_SPA_MDA_0010_1

@@ -77,8 +77,7 @@ namespace QUADEDOR.SPA01
                     ToolButton.Save,
                     ToolButton.CheckAll,
                     ToolButton.UncheckAll,
-                    ToolButton.FirstRecord,
-                    ToolButton.btnGo,
+                    ToolButton.FirstRecord /* , ToolButton.btnGo: no such framework button */,
 	                };
             // One custom button, "ReCheck"; its click reaches ToolStripItemClick as an index
             // outside the common buttons.

@@ -43,7 +43,7 @@ namespace QUADEDOR.SPA01
             this.Load += new EventHandler(UI_SPA_MDA_0010_01_Load);
             this.Shown += new EventHandler(UI_SPA_MDA_0010_01_Shown);
 
-            if(RunTimeInformation.CustGroupFlag == CustGroup.Talviza)
+            if(RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 this.comVcalender.DisplayOnly = true;
             }
@@ -121,12 +121,12 @@ namespace QUADEDOR.SPA01
             this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Save, ToolButton.Close };
             // Only the Talviza customer group gets the import and export buttons, which take the
             // IDs buttonOther+1 and buttonOther+2.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Talviza)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 this.SelfDefineButtons = new string[][] { 
                     new string[] { ((int)ToolButton.Save).ToString() },
-                    new string[] { ((int)(ToolButton.buttonOther) + 1).ToString() },
-                    new string[] { ((int)(ToolButton.buttonOther) + 2).ToString() }
+                    new string[] { (90 + 1).ToString() }, // buttonOther: the tool strip numbers custom buttons after 90
+                    new string[] { (90 + 2).ToString() }
                 };
             }
             else
@@ -416,7 +416,7 @@ namespace QUADEDOR.SPA01
                                 // grid is still queried again.
                                 if (comVcalender.ControlValueString == "10")
                                 {
-                                    QUADEDOR.SVCCommon.SVCHelper.ImpExcelDataSet(ds1, ref dserr, "p_spac20d1_import", ref nref001, "DO_SPAC020D1ERROR");
+                                    QUADEDOR.SVCCommon.SVCHelper.ImpExcelDataSet(ds1, out dserr, "p_spac20d1_import", ref nref001, "DO_SPAC020D1ERROR", true);
                                 }
 
                                 DoQuery(comVcalender.ControlValueString);

@@ -62,8 +62,8 @@ namespace QUADEDOR.SPA01
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]
             { 
                 SOLRIFEN.UI.Common.ToolButton.Refresh,  
-                SOLRIFEN.UI.Common.ToolButton.ExportToExcel,
-                SOLRIFEN.UI.Common.ToolButton.ExportTemplate,
+                SOLRIFEN.UI.Common.ToolButton.ExportToExcel /* ,
+                SOLRIFEN.UI.Common.ToolButton.ExportTemplate: no such framework button */,
                 SOLRIFEN.UI.Common.ToolButton.Print,
                 SOLRIFEN.UI.Common.ToolButton.Cancel
             };
@@ -90,7 +90,7 @@ namespace QUADEDOR.SPA01
                     dgvMaintain.ExportToExcel();
                     break;
                 // Returns directly, so the result of the popup alone decides the outcome.
-                case SOLRIFEN.UI.Common.ToolButton.FirstButtonIndex + 1:
+                case (SOLRIFEN.UI.Common.ToolButton)(90 + 1): // the tool strip numbers custom buttons from 91
                     return SetVstrategy();
             }
             return result;

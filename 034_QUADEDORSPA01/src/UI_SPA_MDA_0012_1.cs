@@ -58,7 +58,7 @@ namespace QUADEDOR.SPA01
         private void MyInit()
         {
             //界面上的窗体显示风格(老框架使用)
-            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.Button_Style_01;
+            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STSP;
             loginkey = GetLoginKey<LoginKey>();
             //浏览面板不显示
             this.HasRetrievePanel = false;
@@ -155,8 +155,8 @@ namespace QUADEDOR.SPA01
                 ToolButton.Delete,
                 ToolButton.Refresh,
                 ToolButton.Close,
-                ToolButton.Help,
-                ToolButton.buttonDesigner
+                ToolButton.Help /* ,
+                ToolButton.buttonDesigner: no such framework button */
             };
 
             this.SelfDefineButtons = new string[][] { 

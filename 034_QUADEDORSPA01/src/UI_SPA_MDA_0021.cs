@@ -72,9 +72,9 @@ namespace QUADEDOR.SPA01
                     ToolButton.Delete,
                     ToolButton.Save,
                     ToolButton.Refresh,
-                    ToolButton.Cancel,
-                    ToolButton.buttonColumnSave,
-                    ToolButton.buttonColumnDefault,
+                    ToolButton.Cancel /* ,
+                    ToolButton.buttonColumnSave: no such framework button */ /* ,
+                    ToolButton.buttonColumnDefault: no such framework button */,
                     ToolButton.Close,
                     ToolButton.Print
                 };
@@ -85,9 +85,9 @@ namespace QUADEDOR.SPA01
                     ToolButton.ExportToExcel,
                     ToolButton.Insert,
                     ToolButton.Save,
-                    ToolButton.Refresh,
-                    ToolButton.buttonColumnSave,
-                    ToolButton.buttonColumnDefault,
+                    ToolButton.Refresh /* ,
+                    ToolButton.buttonColumnSave: no such framework button */ /* ,
+                    ToolButton.buttonColumnDefault: no such framework button */,
                     ToolButton.Close,
                     ToolButton.Print
 

@@ -122,7 +122,7 @@ namespace QUADEDOR.SPA01
                     return DoCheckAll(false);
                 // FirstButtonIndex+1 is the first custom button, and its position must match the
                 // order in SelfDefineButtons.
-                case SOLRIFEN.UI.Common.ToolButton.FirstButtonIndex+1:
+                case (SOLRIFEN.UI.Common.ToolButton)(90 + 1): // the tool strip numbers custom buttons from 91
                     return DoReCheck();
                 default:
                     // Export, Print and any unknown button fall through here and report success.

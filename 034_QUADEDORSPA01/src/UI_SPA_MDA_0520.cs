@@ -162,8 +162,8 @@ namespace QUADEDOR.SPA01
                  ToolButton.Modify,   //修改
                  ToolButton.Save,     //保存
                  ToolButton.Refresh,    //查询
-                 ToolButton.SBLock,     //锁定
-                 ToolButton.SBUnlock,   //解锁
+                 /* ToolButton.SBLock, no such framework button */      //锁定
+                 /* ToolButton.SBUnlock, no such framework button */    //解锁
                  ToolButton.MultiLanguage  //多语言
              };
             string[][] sSelfDefineButtons = new string[][]

@@ -85,7 +85,7 @@ using SpaBaseMdaSVCProxy = QUADEDOR.Proxy.SpaBaseMdaSVCProxy;
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.FirstRecord, ToolButton.Refresh, ToolButton.Save, ToolButton.ExportToExcel, ToolButton.Print, ToolButton.Close, ToolButton.Set };
+            this.CommonButtons = new ToolButton[] { ToolButton.FirstRecord, ToolButton.Refresh, ToolButton.Save, ToolButton.ExportToExcel, ToolButton.Print, ToolButton.Close /* , ToolButton.Set: no such framework button */ };
         }
 
         private void Myinit()

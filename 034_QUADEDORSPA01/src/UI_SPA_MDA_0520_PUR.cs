@@ -107,8 +107,7 @@ namespace QUADEDOR.SPA01 {
         }
 
         protected override void GetButtons() {
-            this.CommonButtons = new ToolButton[] {ToolButton.Add, ToolButton.Save, ToolButton.Delete,ToolButton.Refresh,
-                ToolButton.buttonShowMsg, ToolButton.Close, ToolButton.MultiLanguage};
+            this.CommonButtons = new ToolButton[] {ToolButton.Add, ToolButton.Save, ToolButton.Delete,ToolButton.Refresh /* , ToolButton.buttonShowMsg: no such framework button */, ToolButton.Close, ToolButton.MultiLanguage};
             string[][] fbi = new string[5][];
             fbi[0] = new string[] { "CreditGroup" };
             fbi[1] = new string[] { "InvoiceType" };

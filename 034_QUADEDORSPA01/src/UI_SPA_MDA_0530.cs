@@ -114,7 +114,7 @@ namespace QUADEDOR.SPA01
         {
             // Button order here decides what appears on the toolbar; Retrieve and Save are handled
             // below.
-            CommonButtons = new ToolButton[4] { ToolButton.Save, ToolButton.Refresh, ToolButton.buttonSeparator, ToolButton.buttonFreeze };
+            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Refresh /* , ToolButton.buttonSeparator, ToolButton.buttonFreeze: no such framework buttons */ };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)

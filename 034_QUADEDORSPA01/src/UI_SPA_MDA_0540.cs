@@ -46,8 +46,10 @@ namespace QUADEDOR.SPA01
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[7]{ ToolButton.Refresh, ToolButton.Save
-                ,ToolButton.buttonSeparator, ToolButton.buttonFreeze, ToolButton.Help, ToolButton.Check, ToolButton.buttonCancelCheck };
+            CommonButtons = new ToolButton[]{ ToolButton.Refresh, ToolButton.Save
+                /* ,ToolButton.buttonSeparator, ToolButton.buttonFreeze: no such framework buttons */, ToolButton.Help, ToolButton.Check };
+            // buttonCancelCheck: no such framework button, so the screen builds it itself (item 91)
+            SelfDefineButtons = new string[][] { new string[] { "buttonCancelCheck" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -65,7 +67,7 @@ namespace QUADEDOR.SPA01
                 case (int)ToolButton.Check:
                     Do_Check(true);
                     break;
-                case (int)ToolButton.buttonCancelCheck:
+                case 91: // buttonCancelCheck
                     Do_Check(false);
                     break;
                 default:

@@ -201,7 +201,7 @@ namespace QUADEDOR.SPA01
                     ToolButton.Delete,
                     ToolButton.Refresh,    //Query
                     ToolButton.ModifyLog,  //ModifyLog
-                    ToolButton.buttonMargin,   //Check
+                    /* ToolButton.buttonMargin, no such framework button */    //Check
                     ToolButton.Cancel,
                     ToolButton.MultiLanguage
                 };

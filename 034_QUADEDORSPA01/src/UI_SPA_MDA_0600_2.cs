@@ -91,7 +91,7 @@ namespace QUADEDOR.SPA01
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { CmnButton.SAVE, CmnButton.QUERY, CmnButton.NULLIFY, CmnButton.CLEAR, CmnButton.FIND, CmnButton.CLOSE, CmnButton.EXIT };
+            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Refresh, ToolButton.CheckAll /* NULLIFY */, ToolButton.UncheckAll /* CLEAR */, /* FIND: no such framework button */ ToolButton.Close /* CLOSE, EXIT */ };
             SelfDefineButtons = new string[][] { 
                 new string[] { "ReCheck" }};
         }
@@ -107,9 +107,9 @@ namespace QUADEDOR.SPA01
                     return DoSave();
                 case ToolButton.CheckAll:
                     return DoCheckAll(true);
-                case ToolButton.CLEAR:
+                case ToolButton.UncheckAll:
                     return DoCheckAll(false);
-                case (ToolButton)SelfButton.ReCheck:
+                case (ToolButton)91: // ReCheck, the first custom button
                     return DoReCheck();
             }
             return true;

@@ -136,7 +136,7 @@ namespace QUADEDOR.SPA01
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.APP, ToolButton.CheckAll, ToolButton.Cancel, ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.Close };
+            this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.CheckAll, ToolButton.Cancel, ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.Close };
             this.SelfDefineButtons = new string[][] { new string[] { "inout" } };
         }
 
@@ -163,7 +163,7 @@ namespace QUADEDOR.SPA01
                     bCheckAll = false;
                     return DoCheck(bCheckAll);
 
-                case ToolButton.APP:
+                case ToolButton.Save:
                     return DoSave();
                 default:
                     // Self-defined button 91 inverts every row's tick.

@@ -355,8 +355,8 @@ namespace QUADEDOR.SPA01
             CommonButtons = new ToolButton[] {
 				                      ToolButton.Add, 
                                       ToolButton.Modify,
-                                      ToolButton.Refresh,
-                                      ToolButton.Cmd,
+                                      ToolButton.Refresh /* ,
+                                      ToolButton.Cmd: no such framework button */,
                                       ToolButton.Save,
                                       ToolButton.ExportToExcel,
                                       ToolButton.Close
@@ -422,7 +422,7 @@ namespace QUADEDOR.SPA01
                     // returning false.
                     if (isVaild != null )
                     {
-                        dgvSTSP.SetValueToRow<SpaNobenenfitDusk>(dsp);
+                        this.SetValueToGrid<SpaNobenenfitDusk>(dsp);
                         Result = true;
                     }
                 }

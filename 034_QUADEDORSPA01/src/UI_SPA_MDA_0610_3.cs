@@ -73,9 +73,9 @@ namespace QUADEDOR.SPA01
                                                ToolButton.Modify, 
                                                ToolButton.Refresh, 
                                                ToolButton.Confirm, 
-                                               ToolButton.Save, 
-                                               ToolButton.LEFT_OUT,
-                                               ToolButton.RIGHT_OUT
+                                               ToolButton.Save /* , 
+                                               ToolButton.LEFT_OUT: no such framework button */ /* ,
+                                               ToolButton.RIGHT_OUT: no such framework button */
                                               };
         }
         //新的ToolButton事件

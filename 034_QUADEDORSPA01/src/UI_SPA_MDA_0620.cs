@@ -36,9 +36,9 @@ namespace QUADEDOR.SPA01
             CommonButtons = new ToolButton[] {
                 ToolButton.Save,
                 ToolButton.Delete,
-                ToolButton.Refresh,
-                ToolButton.BACK,
-                ToolButton.GET,
+                ToolButton.Refresh /* ,
+                ToolButton.BACK: no such framework button */ /* ,
+                ToolButton.GET: no such framework button */,
                 ToolButton.Modify,
                 ToolButton.Close
             };

@@ -50,7 +50,7 @@ namespace QUADEDOR.SPA01 {
             this.CommonButtons = new ToolButton[] {
                 ToolButton.Add, ToolButton.Save, ToolButton.Refresh,
                 ToolButton.Delete, ToolButton.CopyRecord,
-                ToolButton.Import, ToolButton.ShowMulti, ToolButton.btnLev,
+                ToolButton.Import, ToolButton.MultiLanguage /* , ToolButton.btnLev: no such framework button */,
                 ToolButton.Cancel
             };
 
@@ -73,7 +73,7 @@ namespace QUADEDOR.SPA01 {
                     return DoSave();
                 case (int)ToolButton.Refresh:
                     return DoQuery();
-                case (int)ToolButton.ShowMulti:
+                case (int)ToolButton.MultiLanguage:
                     return this.ShowMulti();
                 case (int)ToolButton.CopyRecord:
                     return DoCopy();

@@ -57,7 +57,7 @@ namespace QUADEDOR.SPA01
         protected override void GetButtons()//5按钮的使用1025F8
         {
             // 设置保存 查询 关闭按钮可用
-            this.CommonButtons = new ToolButton[] { ToolButton.APP, ToolButton.Refresh, ToolButton.Close };
+            this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Refresh, ToolButton.Close };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -68,7 +68,7 @@ namespace QUADEDOR.SPA01
                     return DoQueryByButton();
 
                      // The APP button is the save action for this screen.
-                     case (int)ToolButton.APP:
+                     case (int)ToolButton.Save:
                     return DoSave();
                 default:
                     return true;
@@ -113,7 +113,7 @@ namespace QUADEDOR.SPA01
 
         }
 
-        protected override bool DoRetrieveR(int rowIndexL)
+        protected bool DoRetrieveR(int rowIndexL)
         {
             bool bResult = true;
             try

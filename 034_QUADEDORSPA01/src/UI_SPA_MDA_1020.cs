@@ -75,7 +75,7 @@ return this.DoQuery();
 
 protected override void GetButtons()
 {
-this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.Cancel, ToolButton.Delete, ToolButton.CopyRecord, ToolButton.Refresh, ToolButton.buttonMulti, ToolButton.Close };
+this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.Cancel, ToolButton.Delete, ToolButton.CopyRecord, ToolButton.Refresh, ToolButton.MultiLanguage, ToolButton.Close };
 //这个界面的单独处理，使频道内注意批量护住按钮!!!!!
 this.SelfDefineButtons = new string[][] { new string[] { "BatchStop" } };
 }
@@ -90,7 +90,7 @@ case ToolButton.Save:
 return this.DoSave();
 case ToolButton.Refresh:
 return this.DoQuery();
-case ToolButton.buttonMulti:
+case ToolButton.MultiLanguage:
 return this.ShowMulti();
 case ToolButton.Add:
 return this.DoAdd();
@@ -189,7 +189,7 @@ try
 using (QUADEDOR.Proxy.SpaMdaSVCProxy.SpaMdaSVCClient proxy = QUADEDOR.Proxy.ProxyInstance.GetSpaMdaSVCClient())
 {
 BindingList<QUADEDOR.Proxy.SpaMdaSVCProxy.WhArea> results = proxy.GetAreaList(qsR_Vwh.CodeValue, qsR_Vwhname.CodeValue, this.loginKey);
-((SOLRIFEN.UI.UserControls.CommonDataGridView)dgvSTSPBrowse).SetDataSource("DO_WhArea", results);
+((SOLRIFEN.UI.UserControls.GeneralGrid)dgvSTSPBrowse).SetDataSource("DO_WhArea", results);
 isSave = true;
 }
 }
@@ -237,7 +237,7 @@ return isMulti;
 /// </summary>
 private void Page_Load(object sender, EventArgs e)
 {
-((SOLRIFEN.UI.UserControls.CommonDataGridView)dgvSTSPBrowse).SetDataSource("DO_WhArea", new BindingList<QUADEDOR.Proxy.SpaMdaSVCProxy.WhArea>());
+((SOLRIFEN.UI.UserControls.GeneralGrid)dgvSTSPBrowse).SetDataSource("DO_WhArea", new BindingList<QUADEDOR.Proxy.SpaMdaSVCProxy.WhArea>());
 }
 
 private void chkVSTOP_CheckedChanged(string controlName)
@@ -304,11 +304,11 @@ return true;
 /// </summary>
 private void GetUserAuth()
 {
-if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Headquarter)
+if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Company)
 {
 this.userAuth = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "B00");
 }
-else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Dealer)
+else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer)
 {
 this.userAuth = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "B10");
 // If no organisation is found for a dealer, nDlr_Auth stays 0 and the screen uses the unrestricted
@@ -318,7 +318,7 @@ if (this.userAuth != null)
 nDlr_Auth = this.userAuth.NOrgID;
 }
 }
-else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Division)
+else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
 {
 this.userAuth = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "A20");
 }

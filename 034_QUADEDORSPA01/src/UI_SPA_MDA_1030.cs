@@ -124,12 +124,12 @@ namespace QUADEDOR.SPA01
             this.CommonButtons = new ToolButton[] {
             ToolButton.CopyRecord,
             ToolButton.Save, 
-            ToolButton.buttonLocate, 
-            ToolButton.Delete, 
-            ToolButton.buttonSelect,
+            ToolButton.Refresh, 
+            ToolButton.Delete /* , 
+            ToolButton.buttonSelect: no such framework button */,
             ToolButton.CheckAll,
-            ToolButton.Print,
-            ToolButton.buttonPrintMore,
+            ToolButton.Print /* ,
+            ToolButton.buttonPrintMore: no such framework button */,
             ToolButton.CopyRecord,
             ToolButton.Close,
             ToolButton.Check
@@ -138,37 +138,37 @@ namespace QUADEDOR.SPA01
             // Six button groups. Their order decides the item indexes 91 to 96 that
             // ToolStripItemClick dispatches on. Inserting or reordering groups shifts those
             // numbers.
-            SelfDefineToolButton[][] newSelfInfo = new SelfDefineToolButton[6][];
+            string[][] newSelfInfo = new string[6][];
 
             //规划标签打印
-            newSelfInfo[0] = new SelfDefineToolButton[]{
-             new  SelfDefineToolButton( "LocPrint")
+            newSelfInfo[0] = new string[] {
+             "LocPrint"
             };
 
             //规划标签批量打印
-            newSelfInfo[1] = new SelfDefineToolButton[]{
-             new  SelfDefineToolButton( "LocPrintMore")
+            newSelfInfo[1] = new string[] {
+             "LocPrintMore"
             };
 
             //Excel模板
-            newSelfInfo[2] = new SelfDefineToolButton[] {
-                new SelfDefineToolButton( "ExcelModel")
+            newSelfInfo[2] = new string[] {
+                "ExcelModel"
             };
 
             //从Excel导入
-            newSelfInfo[3] = new SelfDefineToolButton[] {
-                new SelfDefineToolButton( "ImportFromExcel")
+            newSelfInfo[3] = new string[] {
+                "ImportFromExcel"
             };
 
             //批量生成
-            newSelfInfo[4] = new SelfDefineToolButton[] { 
-                new SelfDefineToolButton( "LocMaker") 
+            newSelfInfo[4] = new string[] { 
+                "LocMaker" 
             };
 
          
             //批量停用/启用
-            newSelfInfo[5] = new SelfDefineToolButton[] {
-                new SelfDefineToolButton( "BatchStop") 
+            newSelfInfo[5] = new string[] {
+                "BatchStop" 
             };
 
             this.SelfDefineButtons = newSelfInfo;
@@ -190,7 +190,7 @@ namespace QUADEDOR.SPA01
                     return DoSave();
 
                 //查询                
-                case ToolButton.buttonLocate:
+                case ToolButton.Refresh:
                     return DoQuery();
                 
                 //删除                
@@ -235,7 +235,7 @@ namespace QUADEDOR.SPA01
                                 // A row state of 0 or 1 means an add or edit is pending. The user
                                 // must save first, because the batch form works on the grid rows
                                 // as they are now.
-                                if (this.CurrentRowState == 0 || this.CurrentRowState == 1)  //增加 修改
+                                if (this.CurrentRowState == ContainerState.Add || this.CurrentRowState == ContainerState.Modify)  //增加 修改
                                 {
                                     string[] aStrings = new string[1];
                                     aStrings[0] = "数据发生变化，请保存！";
@@ -354,7 +354,7 @@ namespace QUADEDOR.SPA01
                     // The row to delete comes from ToBeDeletedRowIndex, which the base form sets,
                     // not from CurrentRow. CurrentRow is checked only to make sure some row
                     // exists.
-                    WhLocation wl = GetSingleDCFromGrid<WhLocation>(this.dgvSTSPBrowse as IGeneralGrid, this.ToBeDeletedRowIndex);
+                    WhLocation wl = GetSingleDCFromGrid<WhLocation>(this.dgvSTSPBrowse, this.ToBeDeletedRowIndex);
                     flag = client.DeleteWhLocation(wl, loginKey);
 
                 }
@@ -388,7 +388,7 @@ namespace QUADEDOR.SPA01
             WhLocation location = new WhLocation();
             // CurrentRow is not null-checked here. The count test above only ensures that the grid
             // has rows.
-            location = GetSingleDCFromGrid<WhLocation>(this.dgvSTSPBrowse as IGeneralGrid, this.dgvSTSPBrowse.CurrentRow.Index);
+            location = GetSingleDCFromGrid<WhLocation>(this.dgvSTSPBrowse, this.dgvSTSPBrowse.CurrentRow.Index);
 
             if (location == null) return false;
             try
@@ -411,7 +411,7 @@ namespace QUADEDOR.SPA01
             if (this.dgvSTSPBrowse.Rows.Count <= 0) return false;
              
             BindingList< WhLocation> locations = new BindingList<WhLocation> ();
-            locations = GetAllRowsFromGrid2<WhLocation>(this.dgvSTSPBrowse as IGeneralGrid);
+            locations = GetAllRowsFromGrid2<WhLocation>(this.dgvSTSPBrowse);
 
             BindingList<WhLocation> aWhbrows = new BindingList<WhLocation>();
 
@@ -715,11 +715,11 @@ namespace QUADEDOR.SPA01
             // Each organisation type looks up its relation with a different code. Only the dealer
             // branch sets nDlr_Auth. If no relation is found, nDlr_Auth stays 0 and the
             // unrestricted warehouse tip is used.
-            if (RunTimeInformation.BusinessOrganization ==  BusinessOrganization.ZENVEVIK)
+            if (RunTimeInformation.BusinessOrganization ==  BusinessOrganization.Company)
             {
                 userAuth = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
             {
                 userAuth = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B10");
                 if (userAuth != null)
@@ -727,7 +727,7 @@ namespace QUADEDOR.SPA01
                     nDlr_Auth = userAuth.NOrgID;
                 }
             }
-            else if (RunTimeInformation.BusinessOrganization ==  BusinessOrganization.Logistics)
+            else if (RunTimeInformation.BusinessOrganization ==  BusinessOrganization.CarriWareHouseingBusinessiers)
             {
                 userAuth = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A20");
             }

@@ -128,12 +128,12 @@ namespace QUADEDOR.SPA01
         {
             this.CommonButtons = new ToolButton[]
             {
-                ToolButton.buttonSelect,
-                ToolButton.buttonAllRow,
-                ToolButton.buttonNotAllRow,
-                ToolButton.Save,
-                ToolButton.buttonVerify,
-                ToolButton.buttonCancelVerify
+                ToolButton.Refresh,
+                ToolButton.CheckAll,
+                ToolButton.UncheckAll,
+                ToolButton.Save /* ,
+                ToolButton.buttonVerify: no such framework button */ /* ,
+                ToolButton.buttonCancelVerify: no such framework button */
             };
             this.SelfDefineButtons = new string[][] 
             {
@@ -147,11 +147,11 @@ namespace QUADEDOR.SPA01
             //定义新增，修改实行界面转换
             switch ( (ToolButton)itemIndex )
             {
-                case ToolButton.buttonSelect://在Templet已实行，这里仅作参考
+                case ToolButton.Refresh://在Templet已实行，这里仅作参考
                     return DoQuery();
-                case ToolButton.buttonAllRow:
+                case ToolButton.CheckAll:
                     return DoSelectAllRow( true );
-                case ToolButton.buttonNotAllRow:
+                case ToolButton.UncheckAll:
                     return DoSelectAllRow( false );
                 default:
                     // 91 is the index this toolbar assigns to the self-defined "Save" button from
@@ -467,11 +467,11 @@ namespace QUADEDOR.SPA01
             // Each organisation type looks up the user's organisation with its own code. Only the
             // DLR branch sets nDlr_Auth, and only when a match is found. For other types it stays
             // 0, which means no restriction.
-            if ( RunTimeInformation.BusinessOrganization == BusinessOrganization.DMS )
+            if ( RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization )
             {
                 this.userAuth = GlobalClassTDS.GetPersonRelatingOrg( RunTimeInformation.Userid, "B00" );
             }
-            else if ( RunTimeInformation.BusinessOrganization == BusinessOrganization.DLR )
+            else if ( RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer )
             {
                 this.userAuth = GlobalClassTDS.GetPersonRelatingOrg( RunTimeInformation.Userid, "B10" );
                 if ( this.userAuth != null )
@@ -479,7 +479,7 @@ namespace QUADEDOR.SPA01
                     this.nDlr_Auth = this.userAuth.NOrgID;
                 }
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SP)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Suppliers)
             {
                 this.userAuth = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A20");
             }

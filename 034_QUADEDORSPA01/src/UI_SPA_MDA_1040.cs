@@ -114,14 +114,14 @@ namespace QUADEDOR.SPA01
                 ToolButton.Modify,
                 ToolButton.Delete,
                 ToolButton.Import,
-                ToolButton.Cancel, 
-                ToolButton.buTurn, //刷新按钮
-                ToolButton.buExtend // 导出
+                ToolButton.Cancel /* , 
+                ToolButton.buTurn: no such framework button */, //刷新按钮
+                /* ToolButton.buExtend: no such framework button */ // 导出
             };
 
             // The authorisation button exists only for this customer group, and ToolStripItemClick
             // maps index 91 to it.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.SEN)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
             {
                 this.SelfDefineButtons = new string[][] 
             {

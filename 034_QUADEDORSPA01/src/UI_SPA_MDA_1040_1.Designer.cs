@@ -1580,7 +1580,7 @@ namespace QUADEDOR.SPA01
             // 
             this.labelControl1.ControlDataCol = "";
             this.labelControl1.ControlLabel = "label1";
-            this.labelControl1.DataType = SOLRIFEN.UI.UserControls.DataType.Text;
+            this.labelControl1.DataType = SOLRIFEN.UI.UserControls.DataType.text;
             this.labelControl1.ErroCode = 0;
             this.labelControl1.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labelControl1.LanguageColumn = "hours";

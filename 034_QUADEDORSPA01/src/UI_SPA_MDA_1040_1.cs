@@ -221,7 +221,7 @@ namespace QUADEDOR.SPA01
             InitializeComponent();
             // MyInit only runs when the current directory is known, so the designer can build the
             // form without a login key or service calls.
-            if (!System.String.IsNullOrEmpty(PublicFunctions.PublicClass.CurrentDirectory))
+            if (!System.String.IsNullOrEmpty(SOLRIFEN.UI.Common.I.PublicFunctions.PublicClass.CurrentDirectory))
             {
                 MyInit();            
             }
@@ -286,7 +286,7 @@ namespace QUADEDOR.SPA01
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] 
 			{
 				 SOLRIFEN.UI.Common.ToolButton.Add, SOLRIFEN.UI.Common.ToolButton.Cancel, SOLRIFEN.UI.Common.ToolButton.Save,  
-                  SOLRIFEN.UI.Common.ToolButton.Preview, SOLRIFEN.UI.Common.ToolButton.ConnectionCheck,  SOLRIFEN.UI.Common.ToolButton.Close
+                  SOLRIFEN.UI.Common.ToolButton.Preview /* , SOLRIFEN.UI.Common.ToolButton.ConnectionCheck: no such framework button */,  SOLRIFEN.UI.Common.ToolButton.Close
 			};
         }
 
@@ -314,7 +314,7 @@ namespace QUADEDOR.SPA01
                     return DoPreview();
                 case SOLRIFEN.UI.Common.ToolButton.Print:
                     return DoPrint(); 
-                case SOLRIFEN.UI.Common.ToolButton.ShowMulti:
+                case SOLRIFEN.UI.Common.ToolButton.MultiLanguage:
                     return ShowMulti();
                 case SOLRIFEN.UI.Common.ToolButton.ModifyLog:
                     ViewModifyLog();
@@ -419,7 +419,7 @@ namespace QUADEDOR.SPA01
                
 
             // This class selector is only visible for one customer group.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Wonderful)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 comvvdrclass.Visible = true;
             }

@@ -97,13 +97,13 @@ namespace QUADEDOR.SPA01
              {
              ToolButton.Insert,
              ToolButton.Delete,
-             ToolButton.Sum,
+             ToolButton.GroupCollect,
              ToolButton.Modify,
              ToolButton.Save,
              ToolButton.Refresh,
              ToolButton.Browse,
-             ToolButton.Close,
-             ToolButton.Code,
+             ToolButton.Close /* ,
+             ToolButton.Code: no such framework button */,
              ToolButton.ModifyLog
              };
         }
@@ -134,7 +134,7 @@ namespace QUADEDOR.SPA01
                     break;
                 case ToolButton.Modify:
                     break;
-                case ToolButton.Sum:
+                case ToolButton.GroupCollect:
                     break;
                 default:
                     break;

@@ -49,7 +49,7 @@ namespace QUADEDOR.SPA01
         {
             
             base.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Modify, ToolButton.Save, ToolButton.Cancel
-                , ToolButton.Delete, ToolButton.BtnUndelete, ToolButton.CopyRecord, ToolButton.Refresh};
+                , ToolButton.Delete /* , ToolButton.BtnUndelete: no such framework button */, ToolButton.CopyRecord, ToolButton.Refresh};
 
         }
         protected override Boolean ToolStripItemClick(int itemIndex)

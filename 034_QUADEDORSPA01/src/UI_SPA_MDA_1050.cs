@@ -137,7 +137,7 @@ namespace QUADEDOR.SPA01
             if (!displayFlag && addFlag)
             {
                 // SWC customer groups get the same buttons as the others, but without ShowData.
-                if (RunTimeInformation.CustGroupFlag == CustGroup.SWC)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                 {
                     this.CommonButtons = new[] 
                     { 
@@ -156,8 +156,8 @@ namespace QUADEDOR.SPA01
                     this.CommonButtons = new[] 
                     { 
                         ToolButton.Add, 
-                        ToolButton.Refresh, 
-                        ToolButton.ShowData, 
+                        ToolButton.Refresh /* , 
+                        ToolButton.ShowData: no such framework button */, 
                         ToolButton.MultiLanguage, 
                         ToolButton.Save, 
                         ToolButton.Cancel, 
@@ -170,7 +170,7 @@ namespace QUADEDOR.SPA01
             }
             else
             {
-                if (RunTimeInformation.CustGroupFlag == CustGroup.SWC)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                 {
                     this.CommonButtons = new[] 
                     { 
@@ -187,8 +187,8 @@ namespace QUADEDOR.SPA01
                 {
                     this.CommonButtons = new[] 
                     { 
-                        ToolButton.Refresh, 
-                        ToolButton.ShowData, 
+                        ToolButton.Refresh /* , 
+                        ToolButton.ShowData: no such framework button */, 
                         ToolButton.MultiLanguage, 
                         ToolButton.Save, 
                         ToolButton.Cancel, 
@@ -470,7 +470,7 @@ namespace QUADEDOR.SPA01
                     }
                     else
                     {
-                        if (RunTimeInformation.CustGroupFlag == CustGroup.SWC)
+                        if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                         {
                             // Columns are renamed by position, so the sheet must keep the
                             // template's column order. With fewer than 4 columns nothing is
@@ -530,7 +530,7 @@ namespace QUADEDOR.SPA01
                         // whole import.
                         if (dt1.Rows.Count != 0)
                         {
-                            if (RunTimeInformation.CustGroupFlag == CustGroup.SWC)
+                            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                             {
                                 foreach (DataRow dr8 in dt1.Rows)
                                 {
@@ -834,7 +834,7 @@ namespace QUADEDOR.SPA01
                                         // The fixed-position layouts are sent to different service
                                         // methods, and the SWC layout carries only its four
                                         // renamed columns.
-                                        if (RunTimeInformation.CustGroupFlag == CustGroup.SWC)
+                                        if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                                         {
                                             result = spaCommonProxy.MasterExcelToST(ds, loginkeySet, out ds1);
                                         }

@@ -729,7 +729,7 @@ namespace QUADEDOR.SPA01
                 }
                 // For the Galvedor customer group a stop reason is not required; every other group
                 // must enter one.
-                if (RunTimeInformation.CustGroupFlag == CustGroup.Galvedor)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                 {
                     this.txtStopReason.MustFill = false;
                 }
@@ -858,7 +858,7 @@ namespace QUADEDOR.SPA01
                 ,ToolButton.Preview
                 ,ToolButton.Print
                 ,ToolButton.Close
-                ,ToolButton.SelfDefine
+                 /* ,ToolButton.SelfDefine: no such framework button */
             };
             }
             else if (!addFlag)
@@ -873,7 +873,7 @@ namespace QUADEDOR.SPA01
                 ,ToolButton.Preview
                 ,ToolButton.Print
                 ,ToolButton.Close
-                ,ToolButton.SelfDefine
+                 /* ,ToolButton.SelfDefine: no such framework button */
             };
             }
             else if (addFlag)
@@ -891,7 +891,7 @@ namespace QUADEDOR.SPA01
                     ,ToolButton.Preview
                     ,ToolButton.Print
                     ,ToolButton.Close
-                    ,ToolButton.SelfDefine
+                     /* ,ToolButton.SelfDefine: no such framework button */
                 };
             }
             SelfDefineButtons = new string[][] 

@@ -107,7 +107,7 @@ namespace QUADEDOR.SPA01
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new[] { ToolButton.Save, ToolButton.Refresh, ToolButton.MainID, ToolButton.Add, ToolButton.ExportToExcel, ToolButton.Delete, ToolButton.CopyRecord, ToolButton.Filter };
+            this.CommonButtons = new[] { ToolButton.Save, ToolButton.Refresh /* , ToolButton.MainID: no such framework button */, ToolButton.Add, ToolButton.ExportToExcel, ToolButton.Delete, ToolButton.CopyRecord, ToolButton.Filter };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)

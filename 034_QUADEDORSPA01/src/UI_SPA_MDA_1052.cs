@@ -49,7 +49,7 @@ namespace QUADEDOR.SPA01
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { CmnButton.ADD, CmnButton.DELETE, CmnButton.SAVE, CmnButton.EXIT };
+            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Delete, ToolButton.Save, ToolButton.Close };
 
             //自定义工具栏
             SelfDefineButtons = new string[][] { 
@@ -62,15 +62,15 @@ namespace QUADEDOR.SPA01
         #region 事件响应
         protected override bool ToolStripItemClick(int itemIndex)
         {
-            if (itemIndex == (int)SelfButton.ExportFromExcel)
+            if (itemIndex == 91 /* ImportFromExcel, the first custom button */)
             {
                 return DoImport();
             }
-            if (itemIndex == (int)SelfButton.Excute)
+            if (itemIndex == 92 /* ExcuteModify */)
             {
                 return DoExcute();
             }
-            if (itemIndex == (int)SelfButton.ExcelModel)
+            if (itemIndex == 93 /* ExcelModel */)
             {
                 return DoExcelModel();
             }

@@ -1266,9 +1266,10 @@ namespace QUADEDOR.SPA01
                                     ToolButton.Cancel ,
                                     ToolButton.Check,
                                     ToolButton.ModifyLog ,
-                                    ToolButton.Halt,
+                                    /* ToolButton.Halt: no such framework button, built below */
                                     ToolButton.Import
                                 };
+            SelfDefineButtons = new string[][] { new string[] { "Halt" } };
 
             SelfDefineButtons = new[]{
                                       new[] { "ExcelModel" },new[] { "ImportFromExcel" }
@@ -1826,7 +1827,7 @@ namespace QUADEDOR.SPA01
                 ChangeToolStripButtonVisible(ToolButton.Cancel, true);
                 ChangeToolStripButtonVisible(ToolButton.Check, true);
                 ChangeToolStripButtonVisible(ToolButton.ModifyLog, true);
-                ChangeToolStripButtonVisible(ToolButton.Halt, true);
+                ChangeToolStripButtonVisible("Halt", true);
                 ChangeToolStripButtonVisible(ToolButton.Import, true);
                 ChangeToolStripButtonVisible("ExcelModel", true);
                 ChangeToolStripButtonVisible("ImportFromExcel", true);
@@ -1842,7 +1843,7 @@ namespace QUADEDOR.SPA01
                 ChangeToolStripButtonVisible(ToolButton.Cancel, false);
                 ChangeToolStripButtonVisible(ToolButton.Check, true);
                 ChangeToolStripButtonVisible(ToolButton.ModifyLog, true);
-                ChangeToolStripButtonVisible(ToolButton.Halt, true);
+                ChangeToolStripButtonVisible("Halt", true);
                 ChangeToolStripButtonVisible(ToolButton.Import, true);
                 ChangeToolStripButtonVisible("ExcelModel", false);
                 ChangeToolStripButtonVisible("ImportFromExcel", false);

@@ -541,7 +541,7 @@ namespace QUADEDOR.SPA01
             this.txtVMobil.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVMobil.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVMobil.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVMobil.validType = SOLRIFEN.UI.UserControls.ValidType.Mobil;
+            this.txtVMobil.validType = SOLRIFEN.UI.UserControls.ValidType.Mobile;
             // 
             // txtVTEL
             // 
@@ -700,7 +700,7 @@ namespace QUADEDOR.SPA01
             this.nudNDiscount.TabIndex = 61;
             this.nudNDiscount.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudNDiscount.ThousandSeparator = false;
-            this.nudNDiscount.validType = SOLRIFEN.UI.UserControls.ValidType.NoNegative;
+            this.nudNDiscount.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNRetailer
             // 
@@ -1267,9 +1267,10 @@ namespace QUADEDOR.SPA01
         {
             CommonButtons = new ToolButton[] { 
                                   ToolButton.Add, ToolButton.Save, ToolButton.Refresh, ToolButton.Delete, 
-                                  ToolButton.Cancel, ToolButton.Import, ToolButton.Attachment, ToolButton.DbcLookback,
-                                  ToolButton.Undelete, ToolButton.Print, ToolButton.Close
+                                  ToolButton.Cancel, ToolButton.Import, /* ToolButton.Attachment, ToolButton.DbcLookback,
+                                  ToolButton.Undelete: no such framework buttons, built below */ ToolButton.Print, ToolButton.Close
                                   };
+            SelfDefineButtons = new string[][] { new string[] { "Attachment" }, new string[] { "DbcLookback" }, new string[] { "Undelete" } };
 
             SelfDefineButtons = new string[][]{new string[]{"ConfigUserInfo"}};
         }
@@ -1525,9 +1526,9 @@ namespace QUADEDOR.SPA01
                 ChangeToolStripButtonVisible(ToolButton.Delete, false);
                 ChangeToolStripButtonVisible(ToolButton.Cancel, true);
                 ChangeToolStripButtonVisible(ToolButton.Import, false);
-                ChangeToolStripButtonVisible(ToolButton.Attachment, true);
-                ChangeToolStripButtonVisible(ToolButton.DbcLookback, true);
-                ChangeToolStripButtonVisible(ToolButton.Undelete, true);
+                ChangeToolStripButtonVisible("Attachment", true);
+                ChangeToolStripButtonVisible("DbcLookback", true);
+                ChangeToolStripButtonVisible("Undelete", true);
                 ChangeToolStripButtonVisible(ToolButton.Print, true);
                 ChangeToolStripButtonVisible(ToolButton.Close, true);
                 ChangeToolStripButtonVisible("ConfigUserInfo", false);
@@ -1540,9 +1541,9 @@ namespace QUADEDOR.SPA01
                 ChangeToolStripButtonVisible(ToolButton.Delete, true);
                 ChangeToolStripButtonVisible(ToolButton.Cancel, false);
                 ChangeToolStripButtonVisible(ToolButton.Import, true);
-                ChangeToolStripButtonVisible(ToolButton.Attachment, false);
-                ChangeToolStripButtonVisible(ToolButton.DbcLookback, true);
-                ChangeToolStripButtonVisible(ToolButton.Undelete, true);
+                ChangeToolStripButtonVisible("Attachment", false);
+                ChangeToolStripButtonVisible("DbcLookback", true);
+                ChangeToolStripButtonVisible("Undelete", true);
                 ChangeToolStripButtonVisible(ToolButton.Print, true);
                 ChangeToolStripButtonVisible(ToolButton.Close, true);
                 ChangeToolStripButtonVisible("ConfigUserInfo", true);

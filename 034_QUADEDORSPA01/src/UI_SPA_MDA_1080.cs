@@ -93,17 +93,17 @@ using GlobalClass = QUADEDOR.Global.GlobalClass;
         /// </summary>
         protected override void GetButtons()
         {
-            if (RunTimeInformation.CustGroupFlag == CustGroup.HI)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 this.CommonButtons = new ToolButton[] {
                            ToolButton.Save
                           ,ToolButton.Add
                           ,ToolButton.Refresh
                           ,ToolButton.Delete
-                          ,ToolButton.toolButtonReset
+                           /* ,ToolButton.toolButtonReset: no such framework button */
                           ,ToolButton.CopyRecord
                           ,ToolButton.Close
-                          ,ToolButton.toolButtonProp } ;
+                           /* ,ToolButton.toolButtonProp: no such framework button */ } ;
             }
             else
             {
@@ -112,11 +112,11 @@ using GlobalClass = QUADEDOR.Global.GlobalClass;
                           ,ToolButton.Add
                           ,ToolButton.Refresh
                           ,ToolButton.Delete
-                          ,ToolButton.toolButtonReset
+                           /* ,ToolButton.toolButtonReset: no such framework button */
                           ,ToolButton.CopyRecord
                           ,ToolButton.MultiLanguage
                           ,ToolButton.Close
-                          ,ToolButton.toolButtonProp } ;
+                           /* ,ToolButton.toolButtonProp: no such framework button */ } ;
             }
         }
 

@@ -286,10 +286,10 @@ namespace QUADEDOR.SPA01
 					ToolButton.Delete, 
 					ToolButton.Browse, 
 					ToolButton.Submit, 
-					ToolButton.Check, 
-					ToolButton.Cancelaudit, 
-					ToolButton.Print, 
-					ToolButton.White, 
+					ToolButton.Check /* , 
+					ToolButton.Cancelaudit: no such framework button */, 
+					ToolButton.Print /* , 
+					ToolButton.White: no such framework button */, 
 				};
 
 			this.SelfDefineButtons = new[] { new[] { "ImportFromExcel" } };
@@ -499,7 +499,7 @@ namespace QUADEDOR.SPA01
 				{
 					// Column names differ by group. The HI group also limits the three optional
 					// text fields to 100 bytes.
-					if (RunTimeInformation.CustGroupFlag == CustGroup.HI)
+					if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
 					{
 						 foreach (DataRow dr in dtt.Rows)
 						    {

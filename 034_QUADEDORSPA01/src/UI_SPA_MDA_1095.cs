@@ -86,8 +86,8 @@ namespace QUADEDOR.SPA01
             CommonButtons = new[]
                                 {
                                     ToolButton.Add, ToolButton.Delete, ToolButton.Save,
-                                    ToolButton.MultiLanguage, ToolButton.tlbbtGodDaily,
-                                    ToolButton.tlbbtGodYearly, ToolButton.tlbbtGodRange
+                                    ToolButton.MultiLanguage /* , ToolButton.tlbbtGodDaily: no such framework button */ /* ,
+                                    ToolButton.tlbbtGodYearly: no such framework button */ /* , ToolButton.tlbbtGodRange: no such framework button */
                                 };
 
             SelfDefineButtons = new[]
@@ -161,8 +161,8 @@ namespace QUADEDOR.SPA01
             // Begin is moved to the start of its day and End to the end of its day, so promotions
             // on the last selected day are included.
             DateTime l_dtBegin = GlobalClass.TruncDateTime(dtReBegin.ControlValueDateTime,
-                                                           DateTimeType.Begin);
-            DateTime l_dtEnd = GlobalClass.TruncDateTime(dtReEnd.ControlValueDateTime, DateTimeType.End);
+                                                           DateTimeType.DayBegin);
+            DateTime l_dtEnd = GlobalClass.TruncDateTime(dtReEnd.ControlValueDateTime, DateTimeType.DayEnd);
             var l_sVSalpromtno = txtVSalpromtnoSel.ControlValueString;
             using (var proxy = ProxyInstance.GetSpaMdaSVCClient())
             {

@@ -78,14 +78,14 @@ namespace QUADEDOR.SPA01
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] { 
-                ToolButton.Save,
-                ToolButton.BTN_Execute,
-                ToolButton.Import,
-                ToolButton.BTN_Download};
+                ToolButton.Save /* ,
+                ToolButton.BTN_Execute: no such framework button */,
+                ToolButton.Import /* ,
+                ToolButton.BTN_Download: no such framework button */};
             // This customer group gets two extra custom buttons for bulk part import; the custom
             // button indices start at 91 in the order listed, so 94 and 95 exist only for this
             // group.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.TELMERIO)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 SelfDefineButtons = new string[][] { 
                     new string[] { "ImportFromExcel" },
@@ -106,7 +106,7 @@ namespace QUADEDOR.SPA01
         ///// <returns></returns>
         protected override bool ToolStripItemClick(int itemIndex)
         {
-            if (RunTimeInformation.CustGroupFlag == CustGroup.TELMERIO)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 if (itemIndex == 91)//读取Excel
                 {

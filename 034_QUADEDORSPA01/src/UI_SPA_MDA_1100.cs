@@ -123,8 +123,8 @@ namespace QUADEDOR.SPA01
                     break;
                 case ToolButton.Import:
                     break;
-                case ToolButton.Refresh:
-                    break;
+                // case ToolButton.Refresh: (CommonSearch: no such framework button; Refresh is handled above)
+//                     break;
             }
             return result;
         }
@@ -578,7 +578,7 @@ namespace QUADEDOR.SPA01
                 this.qsPropunit.EditMode = ControlEditMode.NoEdit;
                 this.qsPropunit.Enabled = false;
                 this.qsPropunit.MustFill = false;
-                this.qsPropunit.ClearControlValue();
+                this.qsPropunit.Clear();
             }
             else
             {

@@ -112,8 +112,7 @@ namespace QUADEDOR.SPA01
                                        ToolButton.Save,
                                        ToolButton.Delete,
                                        ToolButton.Cancel,
-                                       ToolButton.MultiLanguage,
-                                       ToolButton.BIPAGESETUP,
+                                       ToolButton.MultiLanguage /* , ToolButton.BIPAGESETUP: no such framework button */,
                                        ToolButton.Preview,
                                        ToolButton.Print                                       
             };

@@ -89,8 +89,8 @@ namespace QUADEDOR.SPA01
                                         ToolButton.Cancel,
                                         ToolButton.ExportToExcel,
                                         ToolButton.Import,
-                                        ToolButton.Refresh,
-                                        ToolButton.buttonSystemMessages
+                                        ToolButton.Refresh /* ,
+                                        ToolButton.buttonSystemMessages: no such framework button */
                                      };
 
         }

@@ -57,7 +57,7 @@ namespace QUADEDOR.SPA01
 
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]   {
                 ToolButton.Refresh,ToolButton.Add,ToolButton.CopyRecord,ToolButton.Delete
-                ,ToolButton.Save,ToolButton.Cancel,ToolButton.btnSaveAs,ToolButton.Print,ToolButton.btnPageSetting};
+                ,ToolButton.Save,ToolButton.Cancel /* ,ToolButton.btnSaveAs: no such framework button */,ToolButton.Print /* ,ToolButton.btnPageSetting: no such framework button */};
 
         }
         /// <summary>

@@ -58,7 +58,7 @@ namespace QUADEDOR.SPA01
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Delete, ToolButton.Save, ToolButton.Refresh, ToolButton.MultiLanguage, ToolButton.Close, ToolButton.buOption };
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Delete, ToolButton.Save, ToolButton.Refresh, ToolButton.MultiLanguage, ToolButton.Close /* , ToolButton.buOption: no such framework button */ };
             // The order of these entries is the order the default branch above handles them: unit
             // registration first, then related persons.
             this.SelfDefineButtons = new string[][] { new string[] { "UnionWH","单位注册" },new string[]{ "toPerson","关联人员" } };

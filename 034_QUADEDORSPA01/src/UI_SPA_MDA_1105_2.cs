@@ -156,7 +156,7 @@ namespace QUADEDOR.SPA01
 
         protected override void GetButtons()
         {
-            ToolButton[] toolButtons = new ToolButton[] { ToolButton.OpenQuery, ToolButton.Save, ToolButton.Cancel, ToolButton.Close, ToolButton.ExportToExcel };
+            ToolButton[] toolButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Save, ToolButton.Cancel, ToolButton.Close, ToolButton.ExportToExcel };
             base.CommonButtons = toolButtons;
             string[][] strArray = new string[1][];
             string[] textArray1 = new string[] { "Save" };
@@ -268,7 +268,7 @@ namespace QUADEDOR.SPA01
             switch (button)
             {
                 // OpenQuery reloads the list and discards any unsaved ticks.
-                case ToolButton.OpenQuery:
+                case ToolButton.Refresh:
                     this.DoQuery();
                     return true;
 

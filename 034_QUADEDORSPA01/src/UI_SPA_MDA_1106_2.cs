@@ -11,6 +11,7 @@ using QUADEDOR.Global;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Interfaces;
 using SpaMdaSVCProxy = QUADEDOR.Proxy.SpaMdaSVCProxy;
+using QueryTemplate = QUADEDOR.Proxy.QueryTemplate;
 namespace QUADEDOR.SPA01
 {
     public partial class UI_SPA_MDA_1106_2 : SOLRIFEN.UI.TemplateForms.DGMF
@@ -73,7 +74,7 @@ namespace QUADEDOR.SPA01
             // A zero sub-group means no parent was given, so nothing is queried.
             if (subGroup == 0)
                 return false;
-            QUADEDOR.Global.RunTimeInformation.ShowWaitingByRule("10205");
+            SOLRIFEN.UI.Global.WaitingHelper.ShowByRule("10205");
             bool bRetrieved = true;
             // Argument order for query 20654947: sub-group, state flag, language, company ID.
             string[] args = new string[4] { subGroup.ToString(), stateFlag, RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString() };
@@ -87,7 +88,7 @@ namespace QUADEDOR.SPA01
                 }
                 catch (Exception ex)
                 {
-                    QUADEDOR.Global.RunTimeInformation.ShowWaiting("Close");
+                    SOLRIFEN.UI.Global.WaitingHelper.Close();
                     MessageBoxHelper.MessageBoxError(this, ex);
                     bRetrieved = false;
                 }
@@ -106,7 +107,7 @@ namespace QUADEDOR.SPA01
             {
                 this.dgvMaintain.DataSource = null;
             }
-            QUADEDOR.Global.RunTimeInformation.ShowWaiting("Close");
+            SOLRIFEN.UI.Global.WaitingHelper.Close();
             Activate();
             return bRetrieved;
         }
@@ -116,7 +117,7 @@ namespace QUADEDOR.SPA01
             BindingList<SpaMdaSVCProxy.ProductAndSubGroup> blPAndSubGroup = dgvMaintain.GetModifiedRows2<SpaMdaSVCProxy.ProductAndSubGroup>();
             if (blPAndSubGroup.Count == 0)
                 return false;
-            QUADEDOR.Global.RunTimeInformation.ShowWaitingByRule("70648");
+            SOLRIFEN.UI.Global.WaitingHelper.ShowByRule("70648");
             // Every modified row is stamped with this form's sub-group before sending.
             foreach (SpaMdaSVCProxy.ProductAndSubGroup data in blPAndSubGroup)
             {
@@ -133,14 +134,14 @@ namespace QUADEDOR.SPA01
                 }
                 catch (Exception ex)
                 {
-                    QUADEDOR.Global.RunTimeInformation.ShowWaiting("Close");
+                    SOLRIFEN.UI.Global.WaitingHelper.Close();
                     MessageBoxHelper.MessageBoxError(this, ex);
                 }
                 // Change tracking is reset only after a successful save, so rows from a failed
                 // save stay modified and can be sent again.
                 if (bRtn)
                     dgvMaintain.ResetGridState();
-                QUADEDOR.Global.RunTimeInformation.ShowWaiting("Close");
+                SOLRIFEN.UI.Global.WaitingHelper.Close();
                 Activate();
                 return bRtn;
             }

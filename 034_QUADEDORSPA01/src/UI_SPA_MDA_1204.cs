@@ -45,17 +45,17 @@ namespace QUADEDOR.SPA01
         #region  Tool Strip event
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.tbtn_Save, ToolButton.tbtn_Retrieve, ToolButton.tbtn_DataSourceNew, ToolButton.tbtn_DataSourceDelete};
+            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Refresh /* , ToolButton.tbtn_DataSourceNew: no such framework button */ /* , ToolButton.tbtn_DataSourceDelete: no such framework button */};
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.tbtn_Retrieve:
+                case ToolButton.Refresh:
                     return DoQuery();
 
-                case ToolButton.tbtn_Save:
+                case ToolButton.Save:
                     return DoSave();
 
                 default:
@@ -103,7 +103,7 @@ namespace QUADEDOR.SPA01
         /// Replaces the right grid with the product groups of the area in the given left row; on a
         /// service error it shows the error and returns false.
         /// </summary>
-        protected override bool DoRetrieveR(int rowIndexL)
+        protected bool DoRetrieveR(int rowIndexL)
         {
             bool ret = true;
             try

@@ -45,8 +45,7 @@ namespace QUADEDOR.SPA01
                 ToolButton.Refresh, //查询
                 ToolButton.Delete,//删除
                 ToolButton.CheckAll,
-                ToolButton.UncheckAll,
-                ToolButton.Blank,
+                ToolButton.UncheckAll /* , ToolButton.Blank: no such framework button */,
                 ToolButton.Close
             };
         }

@@ -131,7 +131,9 @@ namespace QUADEDOR.SPA01
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.buttonSaveQuit, ToolButton.Refresh, ToolButton.Save, ToolButton.Close};
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Save, ToolButton.Close};
+            // buttonSaveQuit: no such framework button, so the screen builds it itself (item 91)
+            this.SelfDefineButtons = new string[][] { new string[] { "buttonSaveQuit" } };
 
         }
 
@@ -143,7 +145,7 @@ namespace QUADEDOR.SPA01
                     return DoQuery();
                 // Save-and-quit performs the save only; every other button falls through and
                 // returns true.
-                case ToolButton.buttonSaveQuit:
+                case (ToolButton)91: // buttonSaveQuit
                     return DoSave();
 
             }
@@ -185,7 +187,7 @@ namespace QUADEDOR.SPA01
             return true;
         }
 
-        protected override bool DoRetrieveR(int rowIndexL)
+        protected bool DoRetrieveR(int rowIndexL)
         {
             bool result = true;
 

@@ -697,8 +697,8 @@ namespace QUADEDOR.SPA01
                 ToolButton.Import,
 
                 ToolButton.Check,
-                ToolButton.Submit,
-                ToolButton.History
+                ToolButton.Submit /* ,
+                ToolButton.History: no such framework button */
             };
         }
 
@@ -761,8 +761,8 @@ namespace QUADEDOR.SPA01
         {
             // Only the province lookups are bound at load; city and county lists depend on the
             // parent choice and are bound just before each opens.
-            this.qsbeginProvince.BindingSource("103757", new string[2] { loginkey.CompanyId.ToString(), loginkey.LanguageCode }, new string[3] { "NBEGINPROVINCE", "VBEGINPROVINCENAME", "VBEGINPROVINCE" });
-            this.qsEndProvince.BindingSource("103758", new string[2] { loginkey.CompanyId.ToString(), loginkey.LanguageCode }, new string[3] { "NENDPROVINCE", "VENDPROVINCENAME", "VENDPROVINCE" });
+            this.qsbeginProvince.BindingSource("103757", new string[2] { loginkey.CompanyId.ToString(), loginkey.LanguageCode }, "NBEGINPROVINCE", "VBEGINPROVINCENAME", "VBEGINPROVINCE");
+            this.qsEndProvince.BindingSource("103758", new string[2] { loginkey.CompanyId.ToString(), loginkey.LanguageCode }, "NENDPROVINCE", "VENDPROVINCENAME", "VENDPROVINCE");
             this.qsbegincity.UserBeforeDoubleClick += new TipControlEventHanlder1(qsbegincity_UserBeforeDoubleClick);
             this.qsEndCity.UserBeforeDoubleClick += new TipControlEventHanlder1(qsEndCity_UserBeforeDoubleClick);
             this.qsbeginCounty.UserBeforeDoubleClick += new TipControlEventHanlder1(qsbeginCounty_UserBeforeDoubleClick);
@@ -926,7 +926,7 @@ namespace QUADEDOR.SPA01
                 bool bResult = false;
                 if (tabSTDP.SelectedIndex == 0)
                 {
-                    List<SpaTrasPath> listG1 = this.GetAllRowsFromGrid2<SpaTrasPath>(this.dgvSTDPBrowse);
+                    List<SpaTrasPath> listG1 = new List<SpaTrasPath>(this.GetAllRowsFromGrid2<SpaTrasPath>(this.dgvSTDPBrowse));
                     using (SpaMdaSVCClient client = ProxyInstance.GetSpaMdaSVCClient())
                     {
                         try
@@ -998,7 +998,7 @@ namespace QUADEDOR.SPA01
             // The city list is rebound on every open so it always reflects the province selected
             // at that moment; the guard above stops an unfiltered lookup.
             this.qsbegincity.BindingSource("103759", new string[2] { this.qsbeginProvince.ControlValueDecimal.ToString(), this.loginkey.LanguageCode }
-                , new string[3] { "NbeginCity", "VbeginCityName", "VbeginCity" }, true);
+                , "NbeginCity", "VbeginCityName", "VbeginCity", true);
             return true;
         }
         private bool qsEndCity_UserBeforeDoubleClick()
@@ -1010,7 +1010,7 @@ namespace QUADEDOR.SPA01
             }
 
             this.qsEndCity.BindingSource("103760", new string[2] { this.qsEndProvince.ControlValueDecimal.ToString(), this.loginkey.LanguageCode }
-                , new string[3] { "NendCity", "VendCityName", "VendCity" }, true);
+                , "NendCity", "VendCityName", "VendCity", true);
             return true;
         }
         private bool qsbeginCounty_UserBeforeDoubleClick()
@@ -1024,7 +1024,7 @@ namespace QUADEDOR.SPA01
             // as a further parameter, and the order of these three values must match source
             // 103761.
             this.qsbeginCounty.BindingSource("103761", new string[3] { this.loginkey.LanguageCode, this.qsbegincity.ControlValueDecimal.ToString(), this.qsEndCounty.ControlValueDecimal.ToString() }
-                , new string[3] { "NbeginCounty", "VbeginCountyName", "VbeginCounty" }, true);
+                , "NbeginCounty", "VbeginCountyName", "VbeginCounty", true);
             return true;
         }
         private bool qsEndCounty_UserBeforeDoubleClick()
@@ -1037,7 +1037,7 @@ namespace QUADEDOR.SPA01
             // This mirrors the begin county lookup with begin and end swapped, and the order must
             // match source 103762.
             this.qsEndCounty.BindingSource("103762", new string[3] { this.loginkey.LanguageCode, this.qsEndCity.ControlValueDecimal.ToString(), this.qsbeginCounty.ControlValueDecimal.ToString() }
-                , new string[3] { "NENDCOUNTY", "VENDCountyName", "VENDCounty" }, true);
+                , "NENDCOUNTY", "VENDCountyName", "VENDCounty", true);
             return true;
         }
 

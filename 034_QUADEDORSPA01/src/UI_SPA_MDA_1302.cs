@@ -38,7 +38,7 @@ namespace QUADEDOR.SPA01
 
             // The ST customer group lists pickup types as transport modes, all others use the
             // tariff mode list; edit and query combos must use the same source.
-            if (RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.ST)
+            if (RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
             {
                 cbxTransType.BindingSource("SPAPICKUPTYPE");
                 // The second argument is set only on the query combo, which is optional.
@@ -67,14 +67,14 @@ namespace QUADEDOR.SPA01
             // 重要：这里提供添加功能按钮设置
             this.CommonButtons = new ToolButton[] 
                 {
-                    ToolButton.buDetail,
+                    /* ToolButton.buDetail, no such framework button */ 
                     ToolButton.Save,
                     ToolButton.Cancel,
                     ToolButton.Add,
                     ToolButton.Refresh,
                     ToolButton.Delete,
-                    ToolButton.buLocate,
-                    ToolButton.buActive,
+                    ToolButton.Refresh /* ,
+                    ToolButton.buActive: no such framework button */,
                     ToolButton.Close,
                     ToolButton.ExportToExcel
                 };

@@ -193,7 +193,7 @@ namespace QUADEDOR.SPA01
             this.txtvBillno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtvBillno.ControlLabel = "单据编号1";
             this.txtvBillno.DisplayOnly = false;
-            this.txtvBillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CannotEdit;
+            this.txtvBillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtvBillno.ErroCode = ((short)(0));
             this.txtvBillno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtvBillno.LabelWidth = 80;
@@ -297,7 +297,7 @@ namespace QUADEDOR.SPA01
             this.txtFILENAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtFILENAME.ControlLabel = "附件标题1";
             this.txtFILENAME.DisplayOnly = false;
-            this.txtFILENAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CannotEdit;
+            this.txtFILENAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtFILENAME.ErroCode = ((short)(0));
             this.txtFILENAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtFILENAME.LabelWidth = 80;
@@ -373,7 +373,7 @@ namespace QUADEDOR.SPA01
             this.dtUpload.ControlDataCol = "DUpload";
             this.dtUpload.ControlLabel = "上传日期1";
             this.dtUpload.DisplayOnly = false;
-            this.dtUpload.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CannotEdit;
+            this.dtUpload.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtUpload.ErroCode = ((short)(0));
             this.dtUpload.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtUpload.LabelWidth = 100;
@@ -396,7 +396,7 @@ namespace QUADEDOR.SPA01
             this.txtVOprtorText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVOprtorText.ControlLabel = "上传人1";
             this.txtVOprtorText.DisplayOnly = false;
-            this.txtVOprtorText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CannotEdit;
+            this.txtVOprtorText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVOprtorText.ErroCode = ((short)(0));
             this.txtVOprtorText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVOprtorText.LabelWidth = 100;

@@ -10,6 +10,8 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Interfaces;
 
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 using QUADEDOR.Proxy;
 using System.Diagnostics;
 using System.IO;
@@ -22,7 +24,7 @@ namespace QUADEDOR.SPA01
 		private int allowUploadAccessoryTotalSize =0;
         private string vBillNo="";
         private string vBillType = "";
-        private Proxy.SpaMdaSVCProxy.NorlavexFileInfo norlavexFileInfo;
+        private Proxy.SpaMdaSVCProxy.TdsFileInfo norlavexFileInfo;
         private string vWriteFlag="";
         private decimal nBillID;
         private decimal nDlr;
@@ -52,11 +54,11 @@ namespace QUADEDOR.SPA01
 
         private void myInit()
         {
-            this.SelectedStyle = STStyle.OnlyDetail;
+            this.SelectedStyle = STStyle.STSP;
             this.PrimaryKey = "ID";
             loginKey = GetLoginKey<Proxy.SpaMdaSVCProxy.LoginKey>();
             HasRetrievePanel = false;
-            norlavexFileInfo = new Proxy.SpaMdaSVCProxy.NorlavexFileInfo();
+            norlavexFileInfo = new Proxy.SpaMdaSVCProxy.TdsFileInfo();
             if (vWriteFlag == "1")
             {
                 gpbSTSPMaintain.Enabled = false;
@@ -73,13 +75,13 @@ namespace QUADEDOR.SPA01
         {
             if (vWriteFlag == "1")
             {
-                this.CommonButtons = new ToolButton[] { ToolButton.buttonDetailQuery, ToolButton.Cancel, ToolButton.Print};
+                this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Cancel, ToolButton.Print};
 
                 this.SelfDefineButtons = new string[][] { new string[] { "OpenFile" }, new string[] { "Download" }, };
             }
             else
             {
-                this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.buttonDetailQuery, ToolButton.Save, ToolButton.Delete, ToolButton.Cancel ,ToolButton.Print };
+                this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Refresh, ToolButton.Save, ToolButton.Delete, ToolButton.Cancel ,ToolButton.Print };
 
                 this.SelfDefineButtons = new string[][] { new string[] { "OpenFile" }, new string[] { "Download" }, };
             }
@@ -91,7 +93,7 @@ namespace QUADEDOR.SPA01
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonDetailQuery:
+                case ToolButton.Refresh:
 
                     retValue = DoQuery();
                     break;
@@ -171,7 +173,7 @@ namespace QUADEDOR.SPA01
 				{
 					folderPath = fbd.SelectedPath;
 					string path;
-					Proxy.SpaMdaSVCProxy.NorlavexFileInfo norlavexFileInfo = new Proxy.SpaMdaSVCProxy.NorlavexFileInfo();
+					Proxy.SpaMdaSVCProxy.TdsFileInfo norlavexFileInfo = new Proxy.SpaMdaSVCProxy.TdsFileInfo();
 					try
 					{
 						norlavexFileInfo = Client.DownFile(SPAFile, loginKey);
@@ -196,7 +198,7 @@ namespace QUADEDOR.SPA01
 			}
             finally
 			{
-				if (Client != null) Client.Dispose();
+				if (Client != null) ((IDisposable)Client).Dispose();
             }
             return retValue;
         }
@@ -219,7 +221,7 @@ namespace QUADEDOR.SPA01
 				try
 				{
 					 SPAFile = this.GetSingleDCFromGrid<Proxy.SpaMdaSVCProxy.SPAFile>(dgvSTSPBrowse, dgvSTSPBrowse.CurrentRow.Index);
-					 Proxy.SpaMdaSVCProxy.NorlavexFileInfo norlavexFileInfo = new Proxy.SpaMdaSVCProxy.NorlavexFileInfo();
+					 Proxy.SpaMdaSVCProxy.TdsFileInfo norlavexFileInfo = new Proxy.SpaMdaSVCProxy.TdsFileInfo();
 					 norlavexFileInfo = Client.DownFile(SPAFile, loginKey);
 					 string fileName = Path.GetFileName(SPAFile.VFileName);
 					 string filePath = Path.Combine(path, fileName);
@@ -237,7 +239,7 @@ namespace QUADEDOR.SPA01
 				}
 				finally
 				{
-					if (Client != null) Client.Dispose();
+					if (Client != null) ((IDisposable)Client).Dispose();
 				}
 			}
 			catch (System.ComponentModel.Win32Exception ex)
@@ -362,7 +364,7 @@ namespace QUADEDOR.SPA01
                 }
                 finally
                 {
-                    if (Client != null) Client.Dispose();
+                    if (Client != null) ((IDisposable)Client).Dispose();
                 }
             }
             catch (Exception ex)

@@ -55,16 +55,16 @@ namespace QUADEDOR.SPA01
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] {
-               ToolButton.Add,
-               ToolButton.Clean,
+               ToolButton.Add /* ,
+               ToolButton.Clean: no such framework button */,
                ToolButton.Refresh, 
                ToolButton.Save, 
                ToolButton.Filter,           
                ToolButton.FirstRecord,  
-               ToolButton.LastRecord, 
-               ToolButton.DATest,
-               ToolButton.Close,
-               ToolButton.DataProcess,
+               ToolButton.LastRecord /* , 
+               ToolButton.DATest: no such framework button */,
+               ToolButton.Close /* ,
+               ToolButton.DataProcess: no such framework button */,
                ToolButton.Delete
             };
         }

@@ -74,7 +74,7 @@ namespace QUADEDOR.SPA01
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.Delete,
-                                                    ToolButton.Refresh,ToolButton.Print,ToolButton.ExportToExcel,ToolButton.Print,ToolButton.Close,ToolButton.Reset};
+                                                    ToolButton.Refresh,ToolButton.Print,ToolButton.ExportToExcel,ToolButton.Print,ToolButton.Close /* ,ToolButton.Reset: no such framework button */};
         }
 
         /// <summary> Tools the strip item click.</summary>

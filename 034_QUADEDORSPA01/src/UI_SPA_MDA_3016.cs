@@ -76,12 +76,12 @@ namespace QUADEDOR.SPA01
                 SOLRIFEN.UI.Common.ToolButton.Add
                 , ToolButton.Save
                 , SOLRIFEN.UI.Common.ToolButton.Delete
-                , SOLRIFEN.UI.Common.ToolButton.QueryArea
+                 /* , SOLRIFEN.UI.Common.ToolButton.QueryArea: no such framework button */
                
                 , SOLRIFEN.UI.Common.ToolButton.Refresh
 
 
-				,SOLRIFEN.UI.Common.ToolButton.CellWidthAutoSet
+				 /* ,SOLRIFEN.UI.Common.ToolButton.CellWidthAutoSet: no such framework button */
                 , SOLRIFEN.UI.Common.ToolButton.ExportToExcel
                 , SOLRIFEN.UI.Common.ToolButton.Close};
 

@@ -278,7 +278,7 @@ namespace QUADEDOR.SPA01
             bool flag = false;
             nSysNhx = "";
             string ls_tipid = "105413";
-            DataSet ds = CommonControlSource.GetDataSourceByTipId(ls_tipid);
+            DataSet ds = CommonControlSource.GetDataSourceByTipId(ls_tipid, new string[0]);
             // Accepts the week value only when the tip returns exactly one row. Any other shape
             // leaves nSysNhx empty.
             if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0 && ds.Tables[0].Rows.Count == 1)

@@ -61,8 +61,7 @@ namespace QUADEDOR.SPA01
                 ToolButton.Cancel,
                 ToolButton.Preview,
                 ToolButton.NextRecord,
-                ToolButton.Close,
-                ToolButton.Remark};
+                ToolButton.Close /* , ToolButton.Remark: no such framework button */};
         }
 
         protected override bool ToolStripItemClick(int itemIndex)

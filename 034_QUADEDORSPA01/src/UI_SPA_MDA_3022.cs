@@ -82,8 +82,7 @@ namespace QUADEDOR.SPA01
                                                    ToolButton.Save,
                                                    ToolButton.Refresh,
                                                    ToolButton.Refresh,
-                                                   ToolButton.Close,
-                                                   ToolButton.buttonStockTransfer
+                                                   ToolButton.Close /* , ToolButton.buttonStockTransfer: no such framework button */
                                                };
         }
 

@@ -77,7 +77,7 @@ namespace QUADEDOR.SPA01
         /// <param name="formText">标题</param>
         /// <param name="doName">数据库对应</param>
         /// <param name="msgs">数据</param>
-        public void ShowMessage<T>(string formText, string doName, BindingList<T> msgs) where T : class
+        public void ShowMessage<T>(string formText, string doName, BindingList<T> msgs) where T : class, new()
         {
             this.Text = formText;
             // A null or empty doName keeps the previous name, so the first call falls back to

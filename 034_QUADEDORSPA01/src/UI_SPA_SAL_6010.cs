@@ -117,9 +117,9 @@ namespace QUADEDOR.SPA01
         {
             CommonButtons = new ToolButton[] { 
                 ToolButton.Save,
-                ToolButton.BTN_Execute,
-                ToolButton.Import,
-                ToolButton.BTN_Download,
+                ToolButton.Refresh,
+                ToolButton.Import /* ,
+                ToolButton.BTN_Download: no such framework button */,
                 ToolButton.CheckAll,
                 ToolButton.UncheckAll};
             // The custom "ReCheck" button arrives in ToolStripItemClick as index 91, the first
@@ -131,7 +131,7 @@ namespace QUADEDOR.SPA01
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.BTN_Execute:
+                case ToolButton.Refresh:
                     return DoQuery();                    
                 case ToolButton.Save:
                     return  DoSave();       

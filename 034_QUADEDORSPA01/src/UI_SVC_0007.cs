@@ -165,14 +165,15 @@ namespace QUADEDOR.SPA01
                 ToolButton.Insert,
                 ToolButton.Delete,
                 ToolButton.Refresh,
-                ToolButton.buttonBrow,
+                /* ToolButton.buttonBrow: no such framework button, built below */
                 ToolButton.Save,
-                ToolButton.buttonIgnore,
+                /* ToolButton.buttonIgnore: no such framework button, built below */
                 ToolButton.Cancel,
                 ToolButton.Close,
                 ToolButton.Refresh,
                 ToolButton.Help
                 };
+            SelfDefineButtons = new string[][] { new string[] { "buttonBrow" }, new string[] { "buttonIgnore" } };
         }
 
         #endregion
@@ -440,14 +441,14 @@ namespace QUADEDOR.SPA01
                 ChangeToolStripButtonVisible(ToolButton.Delete, false);
                 ChangeToolStripButtonVisible(ToolButton.Save, false);
                 ChangeToolStripButtonVisible(ToolButton.Refresh, true);
-                ChangeToolStripButtonVisible(ToolButton.buttonBrow, true);
+                ChangeToolStripButtonVisible("buttonBrow", true);
             }
             else if (this.tabSTDP.SelectedIndex == 1)
             {
                 ChangeToolStripButtonVisible(ToolButton.Delete, true);
                 ChangeToolStripButtonVisible(ToolButton.Save, true);
                 ChangeToolStripButtonVisible(ToolButton.Refresh, false);
-                ChangeToolStripButtonVisible(ToolButton.buttonBrow, false);
+                ChangeToolStripButtonVisible("buttonBrow", false);
             }
         }
 

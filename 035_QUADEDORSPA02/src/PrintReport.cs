@@ -1,4 +1,3 @@
-using SOLRIFEN.UI.Common.TDS.Filter;
 using System.ServiceModel;
 using System.ComponentModel;
 using System;
@@ -10,6 +9,7 @@ using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.SYS03;
 using QUADEDOR.Proxy.SpaInvoiceSVCProxy;
+using UserPaperSize = SOLRIFEN.UI.Common.UserPaperSize;
 
 namespace QUADEDOR.SPA02
 {
@@ -44,7 +44,7 @@ namespace QUADEDOR.SPA02
                 {
                     // The paper size is set before Print so the print job uses the credit-bill
                     // size rather than the ReportPrint default.
-                    report.UserPaperKind = UserPaperSize.Credit;
+                    report.UserPaperKind = UserPaperSize.Other;
                     report.Print();
                 }
                 catch (Exception ex)
@@ -84,7 +84,7 @@ namespace QUADEDOR.SPA02
             {
                 // All three sales-invoice layouts print on the same LeftMarginA5 paper size; they
                 // differ only in template file.
-                report.UserPaperKind = UserPaperSize.LeftMarginA5;
+                report.UserPaperKind = UserPaperSize.Other;
                 report.Print();
 
             }
@@ -122,7 +122,7 @@ namespace QUADEDOR.SPA02
                                     );
             try
             {
-                report.UserPaperKind = UserPaperSize.LeftMarginA5;
+                report.UserPaperKind = UserPaperSize.Other;
                 report.Print();
 
             }
@@ -157,7 +157,7 @@ namespace QUADEDOR.SPA02
                                     );
             try
             {
-                report.UserPaperKind = UserPaperSize.LeftMarginA5;
+                report.UserPaperKind = UserPaperSize.Other;
                 report.Print();
 
             }

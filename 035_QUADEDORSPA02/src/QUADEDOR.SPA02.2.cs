@@ -94,7 +94,7 @@ namespace QUADEDOR.SPA02
             this.txtPriceTable.ControlImeMode = ImeMode.Disable;
             this.txtPriceTable.ControlLabel = "vPriceTable";
             this.txtPriceTable.DisplayOnly = false;
-            this.txtPriceTable.EditMode = ControlEditMode.Search;
+            this.txtPriceTable.EditMode = ControlEditMode.AnyEdit;
             this.txtPriceTable.ErroCode = 0;
             this.txtPriceTable.ForceLengthLimit = false;
             this.txtPriceTable.LabelForeColor = SystemColors.ControlText;
@@ -119,7 +119,7 @@ namespace QUADEDOR.SPA02
             this.txtPriceTableName.ControlImeMode = ImeMode.Hangul;
             this.txtPriceTableName.ControlLabel = "vPriceTableName";
             this.txtPriceTableName.DisplayOnly = false;
-            this.txtPriceTableName.EditMode = ControlEditMode.Insert;
+            this.txtPriceTableName.EditMode = ControlEditMode.NewEdit;
             this.txtPriceTableName.ErroCode = 0;
             this.txtPriceTableName.ForceLengthLimit = false;
             this.txtPriceTableName.LabelForeColor = SystemColors.ControlText;
@@ -143,7 +143,7 @@ namespace QUADEDOR.SPA02
             this.txtID.ControlImeMode = ImeMode.Hangul;
             this.txtID.ControlLabel = "id";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = ControlEditMode.Insert;
+            this.txtID.EditMode = ControlEditMode.NewEdit;
             this.txtID.ErroCode = 0;
             this.txtID.ForceLengthLimit = false;
             this.txtID.LabelForeColor = SystemColors.ControlText;
@@ -168,7 +168,7 @@ namespace QUADEDOR.SPA02
             this.dtStamp.ControlLabel = "stm";
             this.dtStamp.CustomFormat = "";
             this.dtStamp.DisplayOnly = false;
-            this.dtStamp.EditMode = ControlEditMode.Insert;
+            this.dtStamp.EditMode = ControlEditMode.NewEdit;
             this.dtStamp.ErroCode = 0;
             this.dtStamp.Format = DateTimePickerFormat.Long;
             this.dtStamp.LabelWidth = 30;
@@ -181,14 +181,14 @@ namespace QUADEDOR.SPA02
             this.dtStamp.ShowUpDown = false;
             this.dtStamp.Size = new Size(0x5f, 0x1b);
             this.dtStamp.TabIndex = 4;
-            this.dtStamp.validType = ValidType.DateTime;
+            this.dtStamp.validType = ValidType.DateTimeValidate;
             this.dtStamp.Visible = false;
             this.txtCompanyID.CharacterCase = CharacterCasing.Upper;
             this.txtCompanyID.ControlDataCol = "NCo";
             this.txtCompanyID.ControlImeMode = ImeMode.Hangul;
             this.txtCompanyID.ControlLabel = "com";
             this.txtCompanyID.DisplayOnly = false;
-            this.txtCompanyID.EditMode = ControlEditMode.Insert;
+            this.txtCompanyID.EditMode = ControlEditMode.NewEdit;
             this.txtCompanyID.ErroCode = 0;
             this.txtCompanyID.ForceLengthLimit = false;
             this.txtCompanyID.LabelForeColor = SystemColors.ControlText;
@@ -216,7 +216,7 @@ namespace QUADEDOR.SPA02
             this.cobEffectMode.ControlLabel = "终审生效方式1";
             this.cobEffectMode.DisplayOnly = false;
             this.cobEffectMode.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobEffectMode.EditMode = ControlEditMode.Insert;
+            this.cobEffectMode.EditMode = ControlEditMode.NewEdit;
             this.cobEffectMode.ErroCode = 0;
             this.cobEffectMode.LabelWidth = 100;
             this.cobEffectMode.LanguageColumn = "vEffectMode";
@@ -396,7 +396,7 @@ namespace QUADEDOR.SPA02
 
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Delete, ToolButton.Edit, ToolButton.SubAdd, ToolButton.SubDelete, ToolButton.Save, ToolButton.Retrieve, ToolButton.ToExcel, ToolButton.Export, ToolButton.MultiLanguage, ToolButton.FIRST, ToolButton.ModifyLog };
+            base.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Delete, ToolButton.Modify, ToolButton.SubAdd, ToolButton.SubDelete, ToolButton.Save, ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.ExportToExcel, ToolButton.MultiLanguage /* , ToolButton.FIRST: no such framework button */, ToolButton.ModifyLog };
             string[][] strArray = new string[1][];
             string[][] strArray2 = new string[1][];
             strArray2[0] = new string[] { "MenuRelatingPerson" };
@@ -433,7 +433,7 @@ namespace QUADEDOR.SPA02
                     this.DoModifyLog();
                     return true;
 
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     this.DoRetrieve();
                     return true;
 
@@ -576,13 +576,13 @@ namespace QUADEDOR.SPA02
         private bool DoSave()
         {
             bool flag = false;
-            if ((base.CurrentRowState == ContainerState.Adding) || (base.CurrentRowState == ContainerState.Editing))
+            if ((base.CurrentRowState == ContainerState.Add) || (base.CurrentRowState == ContainerState.Modify))
             {
                 flag = this.DoSaveRecord();
             }
             // This check is not an else. When both master and detail are dirty, both saves run,
             // and the returned flag reflects only the detail save.
-            if ((base.SlaveryRowState == ContainerState.Adding) || (base.SlaveryRowState == ContainerState.Editing))
+            if ((base.SlaveryRowState == ContainerState.Add) || (base.SlaveryRowState == ContainerState.Modify))
             {
                 flag = this.DoSaveDetail();
             }
@@ -670,7 +670,7 @@ namespace QUADEDOR.SPA02
             {
                 // No log is shown while a detail line is being edited, or when the detail grid has
                 // no lines.
-                if (base.SlaveryRowState == ContainerState.Editing)
+                if (base.SlaveryRowState == ContainerState.Modify)
                 {
                     return;
                 }

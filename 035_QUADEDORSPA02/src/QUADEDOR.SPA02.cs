@@ -9,9 +9,11 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Components;
 using SOLRIFEN.UI.WorkFLow;
 using SOLRIFEN.UI.UserControls;
+using SpaPriceSVCProxy = QUADEDOR.Proxy.SpaPriceSVCProxy;
+using SystemSvcProxy = QUADEDOR.Proxy.SystemSvcProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SPA02
 {
@@ -66,7 +68,7 @@ namespace QUADEDOR.SPA02
             dtReEnd.ControlValue = new DateTime(nYear, nMonth, DateTime.DaysInMonth(nYear, nMonth));
 
             //组别
-            if (RunTimeInformation.CustGroupFlag == CustGroup.GroupStaff)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 // Group staff see only states 20, 26, 40 and 99. Other groups see every state
                 // except 00 and 10. The filter must be set before BindingSource, which loads the
@@ -94,7 +96,7 @@ namespace QUADEDOR.SPA02
             SlaveryForeignKey = "NMainId";
 
             //设置DO
-            if (RunTimeInformation.CustGroupFlag == CustGroup.GroupProduction)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 // Production groups use a different child grid layout. Page_Load reads
                 // ChildGridDOCode, so it must be set here, before the form loads.
@@ -472,7 +474,7 @@ namespace QUADEDOR.SPA02
             this.txtReBillNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtReBillNo.ControlLabel = "采购合同编号";
             this.txtReBillNo.DisplayOnly = false;
-            this.txtReBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtReBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtReBillNo.ErroCode = 0;
             this.txtReBillNo.LabelWidth = 90;
             this.txtReBillNo.LanguageColumn = "VBillNo";
@@ -486,7 +488,7 @@ namespace QUADEDOR.SPA02
             this.txtReBillNo.TabIndex = 16;
             this.txtReBillNo.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtReBillNo.TextBoxBackColor = System.Drawing.SystemColors.Window;
-            this.txtReBillNo.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtReBillNo.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobReFinishState
             // 
@@ -498,7 +500,7 @@ namespace QUADEDOR.SPA02
             this.cobReFinishState.ControlLabel = "状态";
             this.cobReFinishState.DisplayOnly = false;
             this.cobReFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobReFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobReFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobReFinishState.ErroCode = 0;
             this.cobReFinishState.LabelWidth = 47;
             this.cobReFinishState.LanguageColumn = "VFinishStateName";
@@ -510,7 +512,7 @@ namespace QUADEDOR.SPA02
             this.cobReFinishState.SelectedIndex = -1;
             this.cobReFinishState.Size = new System.Drawing.Size(127, 27);
             this.cobReFinishState.TabIndex = 15;
-            this.cobReFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobReFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtReEnd
             // 
@@ -519,7 +521,7 @@ namespace QUADEDOR.SPA02
             this.dtReEnd.ControlLabel = "";
             this.dtReEnd.CustomFormat = "yyyy-mm-dd 23:59:59";
             this.dtReEnd.DisplayOnly = false;
-            this.dtReEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtReEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtReEnd.ErroCode = 0;
             this.dtReEnd.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtReEnd.LabelWidth = 0;
@@ -532,7 +534,7 @@ namespace QUADEDOR.SPA02
             this.dtReEnd.ShowUpDown = false;
             this.dtReEnd.Size = new System.Drawing.Size(95, 27);
             this.dtReEnd.TabIndex = 14;
-            this.dtReEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtReEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtReBegin
             // 
@@ -541,7 +543,7 @@ namespace QUADEDOR.SPA02
             this.dtReBegin.ControlLabel = "操作日期";
             this.dtReBegin.CustomFormat = "yyyy-mm-dd 00:00:00";
             this.dtReBegin.DisplayOnly = false;
-            this.dtReBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtReBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtReBegin.ErroCode = 0;
             this.dtReBegin.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtReBegin.LabelWidth = 80;
@@ -554,13 +556,13 @@ namespace QUADEDOR.SPA02
             this.dtReBegin.ShowUpDown = false;
             this.dtReBegin.Size = new System.Drawing.Size(175, 27);
             this.dtReBegin.TabIndex = 13;
-            this.dtReBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtReBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // labelControl1
             // 
             this.labelControl1.ControlDataCol = "";
             this.labelControl1.ControlLabel = "-";
-            this.labelControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.labelControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.labelControl1.ErroCode = 0;
             this.labelControl1.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labelControl1.LanguageColumn = "";
@@ -569,7 +571,7 @@ namespace QUADEDOR.SPA02
             this.labelControl1.Name = "labelControl1";
             this.labelControl1.Size = new System.Drawing.Size(12, 27);
             this.labelControl1.TabIndex = 20;
-            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SPA_PRC_1565
             // 

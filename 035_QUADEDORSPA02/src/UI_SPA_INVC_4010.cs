@@ -1,6 +1,5 @@
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.Model;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Excel;
 using System;
@@ -11,13 +10,14 @@ using System.Collections;
 using System.ServiceModel;
 using System.ComponentModel;
 using System.Linq;
-using SOLRIFEN.UI.BaseForms;
 using SOLRIFEN.UI.TemplateForms;
 
 using QUADEDOR.Proxy;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.SpaInvoiceSVCProxy;
 using QUADEDOR.SPA01;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 
 namespace QUADEDOR.SPA02
@@ -137,15 +137,15 @@ namespace QUADEDOR.SPA02
             if (queryBillID == 0 || maintainFlag == "1")
             {
                 base.CommonButtons = new ToolButton[] { 
-                         ToolButton.Retrieval,
+                         ToolButton.Refresh,
                          ToolButton.Add,
                          ToolButton.Save,
-                         ToolButton.Delete,
-                         ToolButton.Submission,
-                         ToolButton.UnSubmission,
-                         ToolButton.Workflow,
-                         ToolButton.FindAll, 
-                         ToolButton.Exit};
+                         ToolButton.Delete /* ,
+                         ToolButton.Submission: no such framework button */ /* ,
+                         ToolButton.UnSubmission: no such framework button */ /* ,
+                         ToolButton.Workflow: no such framework button */ /* ,
+                         ToolButton.FindAll: no such framework button */, 
+                         ToolButton.Close};
 
                 base.SelfDefineButtons = new string[][] { 
                          new string[] { "DetailAdd" },
@@ -159,7 +159,7 @@ namespace QUADEDOR.SPA02
             if (queryBillID > 0 && maintainFlag == "0")
             {
                 base.CommonButtons = new ToolButton[] { 
-                        ToolButton.Exit };
+                        ToolButton.Close };
             }
         }
 
@@ -169,7 +169,7 @@ namespace QUADEDOR.SPA02
             bool IsCancel = true;
             switch ((ToolButton)btnIndex)
             {
-                case ToolButton.Retrieval:
+                case ToolButton.Refresh:
                     Do_Query();
                     break;
                 case ToolButton.Add:
@@ -336,7 +336,7 @@ namespace QUADEDOR.SPA02
             {
                 return false;
             }
-            if (this.CurrentRowState != ContainerState.Browse || this.SlaveryRowState != ContainerState.Browse)
+            if (this.CurrentRowState != ContainerState.NotModify || this.SlaveryRowState != ContainerState.NotModify)
             {
                 //导入之前需要先保存采购发票
                 MessageBoxHelper.MessageBoxWarning("20023");
@@ -370,7 +370,7 @@ namespace QUADEDOR.SPA02
                     
                     try
                     {
-                        dataSetClient.PurInvoiceImport_JF(ds, txtM_NId.ControlValueDecimal, this.GetLoginKey<QUADEDOR.Proxy.SPADataSetSVCProxy.LoginKey>(), ref de);
+                        dataSetClient.PurInvoiceImport_JF(ds, txtM_NId.ControlValueDecimal, this.GetLoginKey<QUADEDOR.Proxy.SPADataSetSVCProxy.LoginKey>(), out de);
                     }
                     catch (Exception ex)
                     {
@@ -554,7 +554,7 @@ namespace QUADEDOR.SPA02
                 // Operators tied to a supplier get that supplier filled in and locked.
                 if (bVDR)
                 {
-                    qsVDRMaintain.EditMode = ControlEditMode.OnlyShow;
+                    qsVDRMaintain.EditMode = ControlEditMode.NoEdit;
                     qsVDRMaintain.ControlValue = new string[] { vdrID.ToString(), vdrName, vdrCode };
                 }
                 if (cbInvcType.ComboxItemsCount > 0)
@@ -573,7 +573,7 @@ namespace QUADEDOR.SPA02
                 {
                     cobBlnMode.ControlValue = "BYBLN";
                 }
-                cobBlnMode.EditMode = ControlEditMode.Modify;
+                cobBlnMode.EditMode = ControlEditMode.AnyEdit;
                 dgvM_SubSummary.SetDataSource<PurInvoiceD>(this.doName_SubSummary, new BindingList<PurInvoiceD>());
 
             }
@@ -590,7 +590,7 @@ namespace QUADEDOR.SPA02
             if (purInvc.VFinishState != "20")
             {
                 //有可能在添加子单之前会新增一张发票，所以切换当前主单的状态
-                if (this.CurrentRowState != ContainerState.Browse)
+                if (this.CurrentRowState != ContainerState.NotModify)
                 {
                     //"发票品项不可增加,请选择已保存的发票！",
                     MessageBoxHelper.MessageBoxWarning("2003");
@@ -656,11 +656,11 @@ namespace QUADEDOR.SPA02
             // before any detail changes, so a single Save never does both.
             if (purInvc.VFinishState != "20")
             {
-                if (this.CurrentRowState == ContainerState.Addnew || this.CurrentRowState == ContainerState.Modify)
+                if (this.CurrentRowState == ContainerState.Add || this.CurrentRowState == ContainerState.Modify)
                 {
                     return Do_Save();
                 }
-                if (this.SlaveryRowState == ContainerState.Modify || this.SlaveryRowState == ContainerState.Addnew)
+                if (this.SlaveryRowState == ContainerState.Modify || this.SlaveryRowState == ContainerState.Add)
                 {
                     return Do_SaveSub();
                 }
@@ -813,7 +813,7 @@ namespace QUADEDOR.SPA02
                         delnMainId = purInvoiceD.NMainId;
 
                         PurInvoiceC ddResult = new PurInvoiceC();
-                        result = client.DeletePurInvcD(ref purInvoiceD, ref ddResult, loginKey);
+                        result = client.DeletePurInvcD(ref purInvoiceD, out ddResult, loginKey);
                         if (!result)
                         {
                             delnMainId = 0;
@@ -942,18 +942,18 @@ namespace QUADEDOR.SPA02
             {
                 dgvMaster.SetDataSource<PurInvoiceC>(this.doName, new BindingList<PurInvoiceC>());
                 RetrieveDetail("0");
-                if (RunTimeInformation.CustGroupFlag == CustGroup.S3HZZP)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                 {
-                    this.qsBlnBill.EditMode = ControlEditMode.Modify;
+                    this.qsBlnBill.EditMode = ControlEditMode.AnyEdit;
                     this.qsBlnBill.MustFill = true;
                 }
             }
             else
             {
                 Do_Query();
-                if (RunTimeInformation.CustGroupFlag == CustGroup.S3HZZP)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                 {
-                    this.qsBlnBill.EditMode = ControlEditMode.Modify;
+                    this.qsBlnBill.EditMode = ControlEditMode.AnyEdit;
                     this.qsBlnBill.MustFill = true;
                 }
             }
@@ -982,19 +982,19 @@ namespace QUADEDOR.SPA02
             {
                 // Settling by "BYSHD", or by any mode other than "BYBLN", makes the settlement
                 // bill read-only, not required, and cleared. "BYBLN" makes it required.
-                qsBlnBill.EditMode = ControlEditMode.OnlyShow;
+                qsBlnBill.EditMode = ControlEditMode.NoEdit;
                 qsBlnBill.MustFill = false;
                 qsBlnBill.Clear();
 
             }
             else if (cobBlnMode.ControlValueString == "BYBLN")
             {
-                qsBlnBill.EditMode = ControlEditMode.Modify;
+                qsBlnBill.EditMode = ControlEditMode.AnyEdit;
                 qsBlnBill.MustFill = true;
             }
             else
             {
-                qsBlnBill.EditMode = ControlEditMode.OnlyShow;
+                qsBlnBill.EditMode = ControlEditMode.NoEdit;
                 qsBlnBill.MustFill = false;
                 qsBlnBill.Clear();
             }
@@ -1002,11 +1002,11 @@ namespace QUADEDOR.SPA02
 
             // For the S3HZZP customer group, the settlement bill is always required and the mode
             // is locked, whatever mode was chosen above.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.S3HZZP)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
-                this.qsBlnBill.EditMode = ControlEditMode.Modify;
+                this.qsBlnBill.EditMode = ControlEditMode.AnyEdit;
                 this.qsBlnBill.MustFill = true;
-                this.cobBlnMode.EditMode = ControlEditMode.OnlyShow;
+                this.cobBlnMode.EditMode = ControlEditMode.NoEdit;
             }
 
             qsBlnBill.ReloadLabel();
@@ -1065,18 +1065,18 @@ namespace QUADEDOR.SPA02
             base.AfterDoubleClickCell();
             if (cobBlnMode.ControlValueString == "BYSHD")
             {
-                qsBlnBill.EditMode = ControlEditMode.OnlyShow;
+                qsBlnBill.EditMode = ControlEditMode.NoEdit;
                 qsBlnBill.MustFill = false;
                
             }
             else if (cobBlnMode.ControlValueString == "BYBLN")
             {
-                qsBlnBill.EditMode = ControlEditMode.Modify;
+                qsBlnBill.EditMode = ControlEditMode.AnyEdit;
                 qsBlnBill.MustFill = true;
             }
             else
             {
-                qsBlnBill.EditMode = ControlEditMode.OnlyShow;
+                qsBlnBill.EditMode = ControlEditMode.NoEdit;
                 qsBlnBill.MustFill = false;
                 
             }
@@ -1357,7 +1357,7 @@ namespace QUADEDOR.SPA02
             qsVDRQuery.BindingSource("20726", argsNUnit, "NUnit", "VUnitName", "VUnit");
             if (bVDR)
             {
-                qsVDRQuery.EditMode = ControlEditMode.OnlyShow;
+                qsVDRQuery.EditMode = ControlEditMode.NoEdit;
                 qsVDRQuery.ControlValue = new string[] { vdrID.ToString(), vdrName, vdrCode };
             }
             qsVDRMaintain.BindingSource("20901", argsNUnit, "NVdr", "VVdrName", "VVdr");
@@ -1402,13 +1402,13 @@ namespace QUADEDOR.SPA02
         {
             if (dgvChildMaintain.Rows.Count > 0)
             {
-                cobBlnMode.EditMode = ControlEditMode.OnlyShow;
-                qsBlnBill.EditMode = ControlEditMode.OnlyShow;
+                cobBlnMode.EditMode = ControlEditMode.NoEdit;
+                qsBlnBill.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
-                cobBlnMode.EditMode = ControlEditMode.Modify;
-                qsBlnBill.EditMode = ControlEditMode.Modify;
+                cobBlnMode.EditMode = ControlEditMode.AnyEdit;
+                qsBlnBill.EditMode = ControlEditMode.AnyEdit;
             }
         }
 
@@ -1604,7 +1604,7 @@ namespace QUADEDOR.SPA02
             this.dtBillBegin.ControlDataCol = "";
             this.dtBillBegin.ControlLabel = "发票Date";
             this.dtBillBegin.DisplayOnly = false;
-            this.dtBillBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.dtBillBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBillBegin.ErroCode = 0;
             this.dtBillBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBillBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1618,7 +1618,7 @@ namespace QUADEDOR.SPA02
             this.dtBillBegin.ShowUpDown = false;
             this.dtBillBegin.Size = new System.Drawing.Size(155, 27);
             this.dtBillBegin.TabIndex = 1;
-            this.dtBillBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBillBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtBillEnd
             // 
@@ -1626,7 +1626,7 @@ namespace QUADEDOR.SPA02
             this.dtBillEnd.ControlDataCol = "";
             this.dtBillEnd.ControlLabel = "";
             this.dtBillEnd.DisplayOnly = false;
-            this.dtBillEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.dtBillEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBillEnd.ErroCode = 0;
             this.dtBillEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBillEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1640,14 +1640,14 @@ namespace QUADEDOR.SPA02
             this.dtBillEnd.ShowUpDown = false;
             this.dtBillEnd.Size = new System.Drawing.Size(95, 27);
             this.dtBillEnd.TabIndex = 2;
-            this.dtBillEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBillEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // lblSeperator
             // 
             this.lblSeperator.AutoSize = true;
             this.lblSeperator.ControlDataCol = "";
             this.lblSeperator.ControlLabel = "-";
-            this.lblSeperator.DataType = SOLRIFEN.UI.UserControls.DataType.StringType;
+            this.lblSeperator.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.lblSeperator.ErroCode = 0;
             this.lblSeperator.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblSeperator.LanguageColumn = "";
@@ -1657,7 +1657,7 @@ namespace QUADEDOR.SPA02
             this.lblSeperator.Size = new System.Drawing.Size(8, 27);
             this.lblSeperator.TabIndex = 7;
             this.lblSeperator.TabStop = false;
-            this.lblSeperator.validType = SOLRIFEN.UI.UserControls.ValidType.NonValidate;
+            this.lblSeperator.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsVDRQuery
             // 
@@ -1666,7 +1666,7 @@ namespace QUADEDOR.SPA02
             this.qsVDRQuery.ControlDataCol = "|";
             this.qsVDRQuery.ControlLabel = "供应商";
             this.qsVDRQuery.DisplayOnly = false;
-            this.qsVDRQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsVDRQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVDRQuery.ErroCode = 0;
             this.qsVDRQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVDRQuery.IsShowError = true;
@@ -1682,7 +1682,7 @@ namespace QUADEDOR.SPA02
             this.qsVDRQuery.Size = new System.Drawing.Size(266, 27);
             this.qsVDRQuery.SubordinateLength = 120;
             this.qsVDRQuery.TabIndex = 3;
-            this.qsVDRQuery.validType = SOLRIFEN.UI.UserControls.ValidType.NonValidate;
+            this.qsVDRQuery.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cbStatusQuery
             // 
@@ -1694,7 +1694,7 @@ namespace QUADEDOR.SPA02
             this.cbStatusQuery.ControlLabel = "Status";
             this.cbStatusQuery.DisplayOnly = false;
             this.cbStatusQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbStatusQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cbStatusQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbStatusQuery.ErroCode = 0;
             this.cbStatusQuery.LabelWidth = 60D;
             this.cbStatusQuery.LanguageColumn = "VFinishState";
@@ -1706,7 +1706,7 @@ namespace QUADEDOR.SPA02
             this.cbStatusQuery.SelectedIndex = -1;
             this.cbStatusQuery.Size = new System.Drawing.Size(192, 27);
             this.cbStatusQuery.TabIndex = 4;
-            this.cbStatusQuery.validType = SOLRIFEN.UI.UserControls.ValidType.NonValidate;
+            this.cbStatusQuery.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtBillNOQuery
             // 
@@ -1715,7 +1715,7 @@ namespace QUADEDOR.SPA02
             this.txtBillNOQuery.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBillNOQuery.ControlLabel = "发票NO";
             this.txtBillNOQuery.DisplayOnly = false;
-            this.txtBillNOQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtBillNOQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBillNOQuery.ErroCode = 0;
             this.txtBillNOQuery.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBillNOQuery.LabelWidth = 60D;
@@ -1740,7 +1740,7 @@ namespace QUADEDOR.SPA02
             this.qsVDRMaintain.ControlDataCol = "NVdr|VVdrName|VVdr";
             this.qsVDRMaintain.ControlLabel = "*供应商";
             this.qsVDRMaintain.DisplayOnly = false;
-            this.qsVDRMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.qsVDRMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsVDRMaintain.ErroCode = 0;
             this.qsVDRMaintain.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVDRMaintain.IsShowError = true;
@@ -1757,7 +1757,7 @@ namespace QUADEDOR.SPA02
             this.qsVDRMaintain.SubordinateLength = 110;
             this.qsVDRMaintain.TabIndex = 1;
             this.qsVDRMaintain.TabStop = false;
-            this.qsVDRMaintain.validType = SOLRIFEN.UI.UserControls.ValidType.NonValidate;
+            this.qsVDRMaintain.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cbInvcType
             // 
@@ -1769,7 +1769,7 @@ namespace QUADEDOR.SPA02
             this.cbInvcType.ControlLabel = "*发票Type";
             this.cbInvcType.DisplayOnly = false;
             this.cbInvcType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbInvcType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cbInvcType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbInvcType.ErroCode = 0;
             this.cbInvcType.LabelWidth = 70D;
             this.cbInvcType.LanguageColumn = "VInvcType";
@@ -1781,7 +1781,7 @@ namespace QUADEDOR.SPA02
             this.cbInvcType.SelectedIndex = -1;
             this.cbInvcType.Size = new System.Drawing.Size(155, 27);
             this.cbInvcType.TabIndex = 2;
-            this.cbInvcType.validType = SOLRIFEN.UI.UserControls.ValidType.NonValidate;
+            this.cbInvcType.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cbInvcClass
             // 
@@ -1793,7 +1793,7 @@ namespace QUADEDOR.SPA02
             this.cbInvcClass.ControlLabel = "*发票Class";
             this.cbInvcClass.DisplayOnly = false;
             this.cbInvcClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbInvcClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cbInvcClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbInvcClass.ErroCode = 0;
             this.cbInvcClass.LabelWidth = 70D;
             this.cbInvcClass.LanguageColumn = "VInvcClass";
@@ -1805,7 +1805,7 @@ namespace QUADEDOR.SPA02
             this.cbInvcClass.SelectedIndex = -1;
             this.cbInvcClass.Size = new System.Drawing.Size(195, 27);
             this.cbInvcClass.TabIndex = 3;
-            this.cbInvcClass.validType = SOLRIFEN.UI.UserControls.ValidType.NonValidate;
+            this.cbInvcClass.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cbCur
             // 
@@ -1817,7 +1817,7 @@ namespace QUADEDOR.SPA02
             this.cbCur.ControlLabel = "*币符";
             this.cbCur.DisplayOnly = false;
             this.cbCur.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyShow;
+            this.cbCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbCur.ErroCode = 0;
             this.cbCur.LabelWidth = 65D;
             this.cbCur.LanguageColumn = "VMoney";
@@ -1830,7 +1830,7 @@ namespace QUADEDOR.SPA02
             this.cbCur.Size = new System.Drawing.Size(138, 27);
             this.cbCur.TabIndex = 4;
             this.cbCur.TabStop = false;
-            this.cbCur.validType = SOLRIFEN.UI.UserControls.ValidType.NonValidate;
+            this.cbCur.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtBillNOMaintain
             // 
@@ -1839,7 +1839,7 @@ namespace QUADEDOR.SPA02
             this.txtBillNOMaintain.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBillNOMaintain.ControlLabel = "发票NO";
             this.txtBillNOMaintain.DisplayOnly = false;
-            this.txtBillNOMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtBillNOMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBillNOMaintain.ErroCode = 0;
             this.txtBillNOMaintain.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBillNOMaintain.LabelWidth = 60D;
@@ -1863,7 +1863,7 @@ namespace QUADEDOR.SPA02
             this.dtInvc.ControlDataCol = "DInvc";
             this.dtInvc.ControlLabel = "*发票Date";
             this.dtInvc.DisplayOnly = false;
-            this.dtInvc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.dtInvc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtInvc.ErroCode = 0;
             this.dtInvc.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtInvc.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1877,7 +1877,7 @@ namespace QUADEDOR.SPA02
             this.dtInvc.ShowUpDown = false;
             this.dtInvc.Size = new System.Drawing.Size(163, 27);
             this.dtInvc.TabIndex = 6;
-            this.dtInvc.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtInvc.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numTaxRate
             // 
@@ -1886,7 +1886,7 @@ namespace QUADEDOR.SPA02
             this.numTaxRate.ControlLabel = "*税率";
             this.numTaxRate.DecimalPlaces = 0;
             this.numTaxRate.DisplayOnly = false;
-            this.numTaxRate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyShow;
+            this.numTaxRate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numTaxRate.ErroCode = 0;
             this.numTaxRate.LabelWidth = 60D;
             this.numTaxRate.LanguageColumn = "NTaxRate";
@@ -1909,7 +1909,7 @@ namespace QUADEDOR.SPA02
             this.numTaxRate.TabStop = false;
             this.numTaxRate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numTaxRate.ThousandSeparator = false;
-            this.numTaxRate.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numTaxRate.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cbStatusMaintain
             // 
@@ -1921,7 +1921,7 @@ namespace QUADEDOR.SPA02
             this.cbStatusMaintain.ControlLabel = "*Status";
             this.cbStatusMaintain.DisplayOnly = false;
             this.cbStatusMaintain.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbStatusMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyShow;
+            this.cbStatusMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbStatusMaintain.ErroCode = 0;
             this.cbStatusMaintain.LabelWidth = 60D;
             this.cbStatusMaintain.LanguageColumn = "VFinishState";
@@ -1934,7 +1934,7 @@ namespace QUADEDOR.SPA02
             this.cbStatusMaintain.Size = new System.Drawing.Size(164, 27);
             this.cbStatusMaintain.TabIndex = 8;
             this.cbStatusMaintain.TabStop = false;
-            this.cbStatusMaintain.validType = SOLRIFEN.UI.UserControls.ValidType.NonValidate;
+            this.cbStatusMaintain.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtRemark
             // 
@@ -1943,7 +1943,7 @@ namespace QUADEDOR.SPA02
             this.txtRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtRemark.ControlLabel = "Remark";
             this.txtRemark.DisplayOnly = false;
-            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtRemark.ErroCode = 0;
             this.txtRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtRemark.LabelWidth = 60D;
@@ -1971,7 +1971,7 @@ namespace QUADEDOR.SPA02
             this.cbInvcFlag.ControlLabel = "发票Flag";
             this.cbInvcFlag.DisplayOnly = false;
             this.cbInvcFlag.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbInvcFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyShow;
+            this.cbInvcFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbInvcFlag.ErroCode = 0;
             this.cbInvcFlag.LabelWidth = 70D;
             this.cbInvcFlag.LanguageColumn = "VInvcFlag";
@@ -1984,7 +1984,7 @@ namespace QUADEDOR.SPA02
             this.cbInvcFlag.Size = new System.Drawing.Size(172, 27);
             this.cbInvcFlag.TabIndex = 10;
             this.cbInvcFlag.TabStop = false;
-            this.cbInvcFlag.validType = SOLRIFEN.UI.UserControls.ValidType.NonValidate;
+            this.cbInvcFlag.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtOptName
             // 
@@ -1993,7 +1993,7 @@ namespace QUADEDOR.SPA02
             this.txtOptName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtOptName.ControlLabel = "Operator";
             this.txtOptName.DisplayOnly = false;
-            this.txtOptName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyShow;
+            this.txtOptName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtOptName.ErroCode = 0;
             this.txtOptName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtOptName.LabelWidth = 70D;
@@ -2019,7 +2019,7 @@ namespace QUADEDOR.SPA02
             this.numAmt.ControlLabel = "发票AMT";
             this.numAmt.DecimalPlaces = 2;
             this.numAmt.DisplayOnly = false;
-            this.numAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyShow;
+            this.numAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numAmt.ErroCode = 0;
             this.numAmt.LabelWidth = 60D;
             this.numAmt.LanguageColumn = "NAmt";
@@ -2042,7 +2042,7 @@ namespace QUADEDOR.SPA02
             this.numAmt.TabStop = false;
             this.numAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numAmt.ThousandSeparator = false;
-            this.numAmt.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numTax
             // 
@@ -2051,7 +2051,7 @@ namespace QUADEDOR.SPA02
             this.numTax.ControlLabel = "发票税额";
             this.numTax.DecimalPlaces = 2;
             this.numTax.DisplayOnly = false;
-            this.numTax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyShow;
+            this.numTax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numTax.ErroCode = 0;
             this.numTax.LabelWidth = 60D;
             this.numTax.LanguageColumn = "NTax";
@@ -2074,7 +2074,7 @@ namespace QUADEDOR.SPA02
             this.numTax.TabStop = false;
             this.numTax.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numTax.ThousandSeparator = false;
-            this.numTax.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numTax.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dtOprt
             // 
@@ -2082,7 +2082,7 @@ namespace QUADEDOR.SPA02
             this.dtOprt.ControlDataCol = "DOprt";
             this.dtOprt.ControlLabel = "操作Date";
             this.dtOprt.DisplayOnly = false;
-            this.dtOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyShow;
+            this.dtOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtOprt.ErroCode = 0;
             this.dtOprt.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtOprt.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -2097,7 +2097,7 @@ namespace QUADEDOR.SPA02
             this.dtOprt.Size = new System.Drawing.Size(158, 27);
             this.dtOprt.TabIndex = 14;
             this.dtOprt.TabStop = false;
-            this.dtOprt.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtOprt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtM_NId
             // 
@@ -2106,7 +2106,7 @@ namespace QUADEDOR.SPA02
             this.txtM_NId.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtM_NId.ControlLabel = "NId 发票编号";
             this.txtM_NId.DisplayOnly = false;
-            this.txtM_NId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyShow;
+            this.txtM_NId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtM_NId.ErroCode = 0;
             this.txtM_NId.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtM_NId.LabelWidth = 20D;
@@ -2132,7 +2132,7 @@ namespace QUADEDOR.SPA02
             this.dtStamp.ControlDataCol = "DTstamp";
             this.dtStamp.ControlLabel = "Stamp";
             this.dtStamp.DisplayOnly = false;
-            this.dtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyShow;
+            this.dtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtStamp.ErroCode = 0;
             this.dtStamp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtStamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -2147,7 +2147,7 @@ namespace QUADEDOR.SPA02
             this.dtStamp.Size = new System.Drawing.Size(61, 27);
             this.dtStamp.TabIndex = 100;
             this.dtStamp.TabStop = false;
-            this.dtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtStamp.Visible = false;
             // 
             // txtOptID
@@ -2157,7 +2157,7 @@ namespace QUADEDOR.SPA02
             this.txtOptID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtOptID.ControlLabel = "OptID";
             this.txtOptID.DisplayOnly = false;
-            this.txtOptID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyShow;
+            this.txtOptID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtOptID.ErroCode = 0;
             this.txtOptID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtOptID.LabelWidth = 35D;
@@ -2184,7 +2184,7 @@ namespace QUADEDOR.SPA02
             this.txtOptCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtOptCode.ControlLabel = "OptCode";
             this.txtOptCode.DisplayOnly = false;
-            this.txtOptCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyShow;
+            this.txtOptCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtOptCode.ErroCode = 0;
             this.txtOptCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtOptCode.LabelWidth = 47D;
@@ -2208,7 +2208,7 @@ namespace QUADEDOR.SPA02
             // 
             this.labelControl1.ControlDataCol = "";
             this.labelControl1.ControlLabel = "%";
-            this.labelControl1.DataType = SOLRIFEN.UI.UserControls.DataType.StringType;
+            this.labelControl1.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.labelControl1.ErroCode = 0;
             this.labelControl1.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labelControl1.LanguageColumn = "";
@@ -2217,7 +2217,7 @@ namespace QUADEDOR.SPA02
             this.labelControl1.Name = "labelControl1";
             this.labelControl1.Size = new System.Drawing.Size(24, 27);
             this.labelControl1.TabIndex = 205;
-            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.NonValidate;
+            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobBlnMode
             // 
@@ -2229,7 +2229,7 @@ namespace QUADEDOR.SPA02
             this.cobBlnMode.ControlLabel = "结算方式1";
             this.cobBlnMode.DisplayOnly = false;
             this.cobBlnMode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobBlnMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cobBlnMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobBlnMode.ErroCode = 0;
             this.cobBlnMode.LabelWidth = 60D;
             this.cobBlnMode.LanguageColumn = "VBlnModeName";
@@ -2241,7 +2241,7 @@ namespace QUADEDOR.SPA02
             this.cobBlnMode.SelectedIndex = -1;
             this.cobBlnMode.Size = new System.Drawing.Size(179, 27);
             this.cobBlnMode.TabIndex = 15;
-            this.cobBlnMode.validType = SOLRIFEN.UI.UserControls.ValidType.NonValidate;
+            this.cobBlnMode.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsBlnBill
             // 
@@ -2250,7 +2250,7 @@ namespace QUADEDOR.SPA02
             this.qsBlnBill.ControlDataCol = "NBlnBill|VBlnBill|VBlnBill";
             this.qsBlnBill.ControlLabel = "结算单号1";
             this.qsBlnBill.DisplayOnly = false;
-            this.qsBlnBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsBlnBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBlnBill.ErroCode = 0;
             this.qsBlnBill.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBlnBill.IsShowError = true;
@@ -2266,7 +2266,7 @@ namespace QUADEDOR.SPA02
             this.qsBlnBill.Size = new System.Drawing.Size(184, 27);
             this.qsBlnBill.SubordinateLength = 0;
             this.qsBlnBill.TabIndex = 16;
-            this.qsBlnBill.validType = SOLRIFEN.UI.UserControls.ValidType.NonValidate;
+            this.qsBlnBill.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // numM_NAmtNoTax
             // 
@@ -2275,7 +2275,7 @@ namespace QUADEDOR.SPA02
             this.numM_NAmtNoTax.ControlLabel = "NAmtNoTax 发票金额(不含税)";
             this.numM_NAmtNoTax.DecimalPlaces = 2;
             this.numM_NAmtNoTax.DisplayOnly = false;
-            this.numM_NAmtNoTax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyShow;
+            this.numM_NAmtNoTax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numM_NAmtNoTax.ErroCode = 0;
             this.numM_NAmtNoTax.LabelWidth = 100D;
             this.numM_NAmtNoTax.LanguageColumn = "NAmtNoTax";
@@ -2298,7 +2298,7 @@ namespace QUADEDOR.SPA02
             this.numM_NAmtNoTax.TabStop = false;
             this.numM_NAmtNoTax.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numM_NAmtNoTax.ThousandSeparator = false;
-            this.numM_NAmtNoTax.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numM_NAmtNoTax.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dgvM_Sub
             // 
@@ -2319,7 +2319,7 @@ namespace QUADEDOR.SPA02
             this.dgvM_Sub.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvM_Sub.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvM_Sub.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvM_Sub.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Default;
+            this.dgvM_Sub.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvM_Sub.HideColumnsUndefinedInDataObject = true;
             this.dgvM_Sub.IfHideZero = false;
             this.dgvM_Sub.IsShowRowNumber = true;
@@ -2356,7 +2356,7 @@ namespace QUADEDOR.SPA02
             this.dgvM_SubSummary.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvM_SubSummary.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvM_SubSummary.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvM_SubSummary.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Default;
+            this.dgvM_SubSummary.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvM_SubSummary.HideColumnsUndefinedInDataObject = true;
             this.dgvM_SubSummary.IfHideZero = false;
             this.dgvM_SubSummary.IsShowRowNumber = true;

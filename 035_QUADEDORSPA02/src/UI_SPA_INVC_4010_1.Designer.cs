@@ -94,7 +94,7 @@ namespace QUADEDOR.SPA02
             this.txtSpaCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSpaCode.ControlLabel = "Spa代码";
             this.txtSpaCode.DisplayOnly = false;
-            this.txtSpaCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SetReadOnlyWhenRowIsNull;
+            this.txtSpaCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtSpaCode.ErroCode = 0;
             this.txtSpaCode.ForceLengthLimit = false;
             this.txtSpaCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -112,7 +112,7 @@ namespace QUADEDOR.SPA02
             this.txtSpaCode.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtSpaCode.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtSpaCode.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtSpaCode.validType = SOLRIFEN.UI.UserControls.ValidType.TextBoxControlValidate;
+            this.txtSpaCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsSpaClass
             // 
@@ -121,7 +121,7 @@ namespace QUADEDOR.SPA02
             this.qsSpaClass.ControlDataCol = "|";
             this.qsSpaClass.ControlLabel = "Spa分类";
             this.qsSpaClass.DisplayOnly = false;
-            this.qsSpaClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SetReadOnlyWhenRowIsNull;
+            this.qsSpaClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsSpaClass.ErroCode = 0;
             this.qsSpaClass.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSpaClass.IsShowError = true;
@@ -136,7 +136,7 @@ namespace QUADEDOR.SPA02
             this.qsSpaClass.Size = new System.Drawing.Size(266, 27);
             this.qsSpaClass.SubordinateLength = 120;
             this.qsSpaClass.TabIndex = 33;
-            this.qsSpaClass.validType = SOLRIFEN.UI.UserControls.ValidType.TextBoxControlValidate;
+            this.qsSpaClass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtEnd
             // 
@@ -145,7 +145,7 @@ namespace QUADEDOR.SPA02
             this.dtEnd.ControlLabel = "";
             this.dtEnd.CustomFormat = "yyyy-MM-dd";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SetReadOnlyWhenRowIsNull;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtEnd.LabelWidth = 0;
@@ -158,7 +158,7 @@ namespace QUADEDOR.SPA02
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(95, 27);
             this.dtEnd.TabIndex = 32;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeControlValidate;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtBegin
             // 
@@ -167,7 +167,7 @@ namespace QUADEDOR.SPA02
             this.dtBegin.ControlLabel = "Date";
             this.dtBegin.CustomFormat = "yyyy-MM-dd";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SetReadOnlyWhenRowIsNull;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtBegin.LabelWidth = 60;
@@ -180,14 +180,14 @@ namespace QUADEDOR.SPA02
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(155, 27);
             this.dtBegin.TabIndex = 31;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeControlValidate;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // lblSeperator
             // 
             this.lblSeperator.AutoSize = true;
             this.lblSeperator.ControlDataCol = "";
             this.lblSeperator.ControlLabel = "-";
-            this.lblSeperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.lblSeperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.lblSeperator.ErroCode = 0;
             this.lblSeperator.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblSeperator.LanguageColumn = "";
@@ -197,7 +197,7 @@ namespace QUADEDOR.SPA02
             this.lblSeperator.Size = new System.Drawing.Size(8, 27);
             this.lblSeperator.TabIndex = 101;
             this.lblSeperator.TabStop = false;
-            this.lblSeperator.validType = SOLRIFEN.UI.UserControls.ValidType.TextBoxControlValidate;
+            this.lblSeperator.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtSpaName
             // 
@@ -206,7 +206,7 @@ namespace QUADEDOR.SPA02
             this.txtSpaName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSpaName.ControlLabel = "Spa名称";
             this.txtSpaName.DisplayOnly = false;
-            this.txtSpaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SetReadOnlyWhenRowIsNull;
+            this.txtSpaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtSpaName.ErroCode = 0;
             this.txtSpaName.ForceLengthLimit = false;
             this.txtSpaName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -224,7 +224,7 @@ namespace QUADEDOR.SPA02
             this.txtSpaName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtSpaName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtSpaName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtSpaName.validType = SOLRIFEN.UI.UserControls.ValidType.TextBoxControlValidate;
+            this.txtSpaName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // panel1
             // 
@@ -256,7 +256,7 @@ namespace QUADEDOR.SPA02
             this.dgvSHD.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvSHD.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvSHD.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvSHD.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.BizGrid;
+            this.dgvSHD.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvSHD.HideColumnsUndefinedInDataObject = true;
             this.dgvSHD.IfHideZero = false;
             this.dgvSHD.IsShowRowNumber = true;
@@ -272,7 +272,7 @@ namespace QUADEDOR.SPA02
             this.dgvSHD.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvSHD.ShieldValueChange = false;
             this.dgvSHD.Size = new System.Drawing.Size(146, 424);
-            this.dgvSHD.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Bizgrid;
+            this.dgvSHD.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvSHD.TabIndex = 0;
             // 
             // UI_SPA_INVC_4010_1

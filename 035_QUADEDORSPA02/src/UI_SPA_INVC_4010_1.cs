@@ -11,6 +11,7 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Proxy.SpaInvoiceSVCProxy;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Global;
+using LabelText = QUADEDOR.Global.LabelText;
 
 
 namespace QUADEDOR.SPA02
@@ -73,7 +74,7 @@ namespace QUADEDOR.SPA02
 
             this.Text = LabelText.GetFormLayoutControlText("UI_SPA_INVC_4010_1");
 
-            this.FormSize = FormMeasure.OnlyRetrieveContainer;
+            this.FormSize = FormMeasure.Normal;
             this.RetrieveContainer.FirstFocusControl = this.dtBegin;
             this.RetrieveContainer.LastFocusControl = this.txtSpaName;
 
@@ -98,13 +99,14 @@ namespace QUADEDOR.SPA02
         {
             this.CommonButtons = new ToolButton[] {
                             ToolButton.Check,
-                            ToolButton.UnCheck,
-                            ToolButton.Edit                        };
+                            /* ToolButton.UnCheck: no such framework button, built below as item 94 */
+                            ToolButton.Modify                        };
 
             this.SelfDefineButtons = new string[][] {
                                                        new string[]{"ReChoose"},
                                                        new string[]{"Save"},
-                                                       new string[]{"Collect"} //汇总
+                                                       new string[]{"Collect"}, //汇总
+                                                       new string[]{"UnCheck"}
                                                           };
         }
 
@@ -121,7 +123,7 @@ namespace QUADEDOR.SPA02
                 case ToolButton.Check:
                     this.Do_Check(true);
                     break;
-                case ToolButton.UnCheck:
+                case (ToolButton)94: // UnCheck
                     this.Do_Check(false);
                     break;
             }
@@ -180,8 +182,8 @@ namespace QUADEDOR.SPA02
                     cellExps.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("NTAmt", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
 
                     Results = client.GetPurInvcIDX(nMainId,
-                                                   dtBegin.ControlValueDateTime.TruncDateTime(SOLRIFEN.UI.Global.DateTimeType.BeginTime),
-                                                   dtEnd.ControlValueDateTime.TruncDateTime(SOLRIFEN.UI.Global.DateTimeType.EndTime),
+                                                   SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtBegin.ControlValueDateTime, SOLRIFEN.UI.Global.DateTimeType.DayBegin),
+                                                   SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtEnd.ControlValueDateTime, SOLRIFEN.UI.Global.DateTimeType.DayEnd),
                                                    this.qsSpaClass.ControlValueString,
                                                    txtSpaCode.ControlValueString,
                                                    this.txtSpaName.ControlValueString,
@@ -229,7 +231,7 @@ namespace QUADEDOR.SPA02
 
                     // The customer group lock is applied after Grid_AfterChecked, because that
                     // method unlocks the cells of ticked rows.
-                    if (RunTimeInformation.CustGroupFlag == CustGroup.CustGroup_TALBENO)
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                     {
                         dgvMaintain.Columns["NTQty"].ReadOnly = true;
                         dgvMaintain.Columns["NQty"].ReadOnly = true;
@@ -498,7 +500,7 @@ namespace QUADEDOR.SPA02
                                 // quantity times price.
                                 if (vStdBsnsType == "CGTC")
                                 {
-                                    if (RunTimeInformation.CustGroupFlag == CustGroup.CustGroup_TALBENO)
+                                    if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                                     {
                                         row.Cells["NTQty"].Value = Convert.ToDecimal(row.Cells["NQty"].Value) - Convert.ToDecimal(row.Cells["NInvcQty"].Value); //扣补作业收货单所有剩余 不管货单匹配数量                                   
                                     }
@@ -526,7 +528,7 @@ namespace QUADEDOR.SPA02
                                 row.Cells["NTTax"].Value = Math.Round(Convert.ToDecimal(row.Cells["NTAmtNoTax"].Value) * (beInfoMain.NTaxRate / 100), 2);
                                 row.Cells["NTAmt"].Value = Convert.ToDecimal(row.Cells["NTAmtNoTax"].Value) + Convert.ToDecimal(row.Cells["NTTax"].Value);
 
-                                if (RunTimeInformation.CustGroupFlag == CustGroup.CustGroup_TALBENO)
+                                if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                                 {
                                     row.Cells["NTQty"].ReadOnly = true;
                                 }
@@ -632,7 +634,7 @@ namespace QUADEDOR.SPA02
                             // For this customer group an edited gross amount drives the net amount
                             // as gross minus tax, e.g. 113.00 minus 13.00 gives 100.00; the
                             // quantity-based helper is reused because it is a plain subtraction.
-                            if (RunTimeInformation.CustGroupFlag == CustGroup.CustGroup_TALBENO)
+                            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                             { 
                                 dgvMaintain.Rows[dgv.CurrentCell.RowIndex].Cells["NTAmtNoTax"].Value = ComputeTQtyByQtyAndInvcQty(Convert.ToDecimal(dgvMaintain.Rows[dgv.CurrentCell.RowIndex].Cells["NTAmt"].Value), Convert.ToDecimal(dgvMaintain.Rows[dgv.CurrentCell.RowIndex].Cells["NTTax"].Value));
 
@@ -652,7 +654,7 @@ namespace QUADEDOR.SPA02
                                 Convert.ToDecimal(dgvMaintain.Rows[dgv.CurrentCell.RowIndex].Cells["NPrice"].Value));
                         }
                     }
-                    if (RunTimeInformation.CustGroupFlag == CustGroup.CustGroup_TALBENO)
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                     {
                         dgvMaintain.Rows[iRow].Cells["NTQty"].ReadOnly = true;
                     }
@@ -807,7 +809,7 @@ namespace QUADEDOR.SPA02
                         //默认为检测计量数量
                         if (vStdBsnsType == "CGTC")
                         {
-                            if (RunTimeInformation.CustGroupFlag == CustGroup.CustGroup_TALBENO)
+                            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                             {
                                 // Same rule as the single-line path: the full remaining quantity
                                 // for TALBENO, otherwise zero for "CGTC".
@@ -838,7 +840,7 @@ namespace QUADEDOR.SPA02
                         dgvMaintain.Rows[iRow].Cells["NTAmt"].Value = Convert.ToDecimal(dgvMaintain.Rows[iRow].Cells["NTAmtNoTax"].Value) + Convert.ToDecimal(dgvMaintain.Rows[iRow].Cells["NTTax"].Value);
 
 
-                        if (RunTimeInformation.CustGroupFlag == CustGroup.CustGroup_TALBENO)
+                        if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                         {
                             dgvMaintain.Rows[iRow].Cells["NTQty"].ReadOnly = true;
                         }

@@ -70,10 +70,10 @@ namespace QUADEDOR.SPA02
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] { 
-                ToolButton.buttonInsert,
-                ToolButton.buttonCopy,
-                ToolButton.buttonAuditing,
-                ToolButton.buttonPrint
+                ToolButton.Insert,
+                ToolButton.CopyRecord /* ,
+                ToolButton.buttonAuditing: no such framework button */,
+                ToolButton.Print
 			};
             this.SelfDefineButtons = new string[0][];
         }
@@ -83,10 +83,10 @@ namespace QUADEDOR.SPA02
             bool result = true;
             switch ((ToolButton)btnIndex)
             {
-                case ToolButton.buttonPrint:
+                case ToolButton.Print:
                     dgvMaintain.ExportToExcel();
                     break;
-                case ToolButton.buttonInsert:
+                case ToolButton.Insert:
                     // Pushes the current summary rows back to the invoice screen; closing the form
                     // sends them again through Page_Disposed.
                     parentForm.Do_SyncBySummary(this.GetAllRowsFromGrid2<PurInvoiceD>(dgvMaintain));

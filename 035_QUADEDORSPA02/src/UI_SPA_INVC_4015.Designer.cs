@@ -79,7 +79,7 @@ namespace QUADEDOR.SPA02
             this.txtBillNOQuery.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBillNOQuery.ControlLabel = "发票NO";
             this.txtBillNOQuery.DisplayOnly = false;
-            this.txtBillNOQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtBillNOQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBillNOQuery.ErroCode = 0;
             this.txtBillNOQuery.LabelWidth = 60;
             this.txtBillNOQuery.LanguageColumn = "VInvcNO";
@@ -105,7 +105,7 @@ namespace QUADEDOR.SPA02
             this.cbStatusQuery.ControlLabel = "Status";
             this.cbStatusQuery.DisplayOnly = false;
             this.cbStatusQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbStatusQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbStatusQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbStatusQuery.ErroCode = 0;
             this.cbStatusQuery.LabelWidth = 60;
             this.cbStatusQuery.LanguageColumn = "VFinishState";
@@ -126,7 +126,7 @@ namespace QUADEDOR.SPA02
             this.qsVDRQuery.ControlDataCol = "|";
             this.qsVDRQuery.ControlLabel = "供应商";
             this.qsVDRQuery.DisplayOnly = false;
-            this.qsVDRQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsVDRQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVDRQuery.ErroCode = 0;
             this.qsVDRQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVDRQuery.IsShowError = true;
@@ -150,7 +150,7 @@ namespace QUADEDOR.SPA02
             this.dtBillEnd.ControlLabel = "";
             this.dtBillEnd.CustomFormat = "yyyy-MM-dd";
             this.dtBillEnd.DisplayOnly = false;
-            this.dtBillEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtBillEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBillEnd.ErroCode = 0;
             this.dtBillEnd.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtBillEnd.LabelWidth = 0;
@@ -163,7 +163,7 @@ namespace QUADEDOR.SPA02
             this.dtBillEnd.ShowUpDown = false;
             this.dtBillEnd.Size = new System.Drawing.Size(95, 27);
             this.dtBillEnd.TabIndex = 9;
-            this.dtBillEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBillEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtBillBegin
             // 
@@ -172,7 +172,7 @@ namespace QUADEDOR.SPA02
             this.dtBillBegin.ControlLabel = "发票Date";
             this.dtBillBegin.CustomFormat = "yyyy-MM-dd";
             this.dtBillBegin.DisplayOnly = false;
-            this.dtBillBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtBillBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBillBegin.ErroCode = 0;
             this.dtBillBegin.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtBillBegin.LabelWidth = 60;
@@ -185,14 +185,14 @@ namespace QUADEDOR.SPA02
             this.dtBillBegin.ShowUpDown = false;
             this.dtBillBegin.Size = new System.Drawing.Size(155, 27);
             this.dtBillBegin.TabIndex = 8;
-            this.dtBillBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBillBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // lblSeperator
             // 
             this.lblSeperator.AutoSize = true;
             this.lblSeperator.ControlDataCol = "";
             this.lblSeperator.ControlLabel = "-";
-            this.lblSeperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.lblSeperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.lblSeperator.ErroCode = 0;
             this.lblSeperator.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblSeperator.LanguageColumn = "";

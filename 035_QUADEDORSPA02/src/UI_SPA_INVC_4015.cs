@@ -10,6 +10,8 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 namespace QUADEDOR.SPA02
 {
     /// <summary>
@@ -86,20 +88,20 @@ namespace QUADEDOR.SPA02
         //设置页面标准按钮
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.btnRetrieve, ToolButton.btnPrintReport, ToolButton.btnSaveGridLayout, ToolButton.btnExit };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Print, /* ToolButton.btnSaveGridLayout: no such framework button */ ToolButton.Close };
         }
         protected override bool ToolStripItemClick(int itemIndex)
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.btnRetrieve:
+                case ToolButton.Refresh:
                     this.RetrieveMaster();
                     break;
-                case ToolButton.btnSaveGridLayout:
+                // case ToolButton.btnSaveGridLayout: (no such framework button)
                     break;
-                case ToolButton.btnPrintReport:
+                case ToolButton.Print:
                     break;
-                case ToolButton.btnExit:
+                case ToolButton.Close:
                     break;
             }
             return true;
@@ -243,7 +245,7 @@ namespace QUADEDOR.SPA02
             {
                 // A vendor user cannot change this filter. RetrieveMaster sends its CodeValue, so
                 // their queries always carry their own vendor.
-                qsVDRQuery.EditMode = ControlEditMode.DisplayOnly;
+                qsVDRQuery.EditMode = ControlEditMode.NoEdit;
                 // The values go in the same order as the columns bound above: the "NUnit" value
                 // first, then the "VUnitName" display text, then the "VUnit" code.
                 qsVDRQuery.ControlValue = new string[] { vdrID.ToString(), vdrName, vdrCode };

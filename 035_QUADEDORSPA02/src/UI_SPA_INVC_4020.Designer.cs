@@ -284,7 +284,7 @@ namespace QUADEDOR.SPA02
             this.dtBillEnd.ControlDataCol = "";
             this.dtBillEnd.ControlLabel = "";
             this.dtBillEnd.DisplayOnly = false;
-            this.dtBillEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtBillEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBillEnd.ErroCode = 0;
             this.dtBillEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtBillEnd.LabelWidth = 0;
@@ -297,7 +297,7 @@ namespace QUADEDOR.SPA02
             this.dtBillEnd.ShowUpDown = false;
             this.dtBillEnd.Size = new System.Drawing.Size(95, 27);
             this.dtBillEnd.TabIndex = 2;
-            this.dtBillEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Time;
+            this.dtBillEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtBillBegin
             // 
@@ -305,7 +305,7 @@ namespace QUADEDOR.SPA02
             this.dtBillBegin.ControlDataCol = "";
             this.dtBillBegin.ControlLabel = "发票Date";
             this.dtBillBegin.DisplayOnly = false;
-            this.dtBillBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtBillBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBillBegin.ErroCode = 0;
             this.dtBillBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtBillBegin.LabelWidth = 70;
@@ -318,14 +318,14 @@ namespace QUADEDOR.SPA02
             this.dtBillBegin.ShowUpDown = false;
             this.dtBillBegin.Size = new System.Drawing.Size(165, 27);
             this.dtBillBegin.TabIndex = 1;
-            this.dtBillBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Time;
+            this.dtBillBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // lblSeperator
             // 
             this.lblSeperator.AutoSize = true;
             this.lblSeperator.ControlDataCol = "";
             this.lblSeperator.ControlLabel = "-";
-            this.lblSeperator.DataType = SOLRIFEN.UI.UserControls.DataType.AllData;
+            this.lblSeperator.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.lblSeperator.ErroCode = 0;
             this.lblSeperator.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblSeperator.LanguageColumn = "";
@@ -335,7 +335,7 @@ namespace QUADEDOR.SPA02
             this.lblSeperator.Size = new System.Drawing.Size(8, 27);
             this.lblSeperator.TabIndex = 10;
             this.lblSeperator.TabStop = false;
-            this.lblSeperator.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.lblSeperator.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsDLRQuery
             // 
@@ -344,7 +344,7 @@ namespace QUADEDOR.SPA02
             this.qsDLRQuery.ControlDataCol = "|";
             this.qsDLRQuery.ControlLabel = "经销商";
             this.qsDLRQuery.DisplayOnly = false;
-            this.qsDLRQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsDLRQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDLRQuery.ErroCode = 0;
             this.qsDLRQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDLRQuery.IsShowError = true;
@@ -360,7 +360,7 @@ namespace QUADEDOR.SPA02
             this.qsDLRQuery.Size = new System.Drawing.Size(276, 27);
             this.qsDLRQuery.SubordinateLength = 120;
             this.qsDLRQuery.TabIndex = 3;
-            this.qsDLRQuery.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.qsDLRQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbSalAreaQuery
             // 
@@ -372,7 +372,7 @@ namespace QUADEDOR.SPA02
             this.cbSalAreaQuery.ControlLabel = "SaleArea";
             this.cbSalAreaQuery.DisplayOnly = false;
             this.cbSalAreaQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbSalAreaQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbSalAreaQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbSalAreaQuery.ErroCode = 0;
             this.cbSalAreaQuery.LabelWidth = 70;
             this.cbSalAreaQuery.LanguageColumn = "VSalArea";
@@ -384,7 +384,7 @@ namespace QUADEDOR.SPA02
             this.cbSalAreaQuery.SelectedIndex = -1;
             this.cbSalAreaQuery.Size = new System.Drawing.Size(166, 27);
             this.cbSalAreaQuery.TabIndex = 4;
-            this.cbSalAreaQuery.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.cbSalAreaQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbInvcFlagQuery
             // 
@@ -396,7 +396,7 @@ namespace QUADEDOR.SPA02
             this.cbInvcFlagQuery.ControlLabel = "发票Flag";
             this.cbInvcFlagQuery.DisplayOnly = false;
             this.cbInvcFlagQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbInvcFlagQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbInvcFlagQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbInvcFlagQuery.ErroCode = 0;
             this.cbInvcFlagQuery.LabelWidth = 70;
             this.cbInvcFlagQuery.LanguageColumn = "VInvcFlag";
@@ -408,7 +408,7 @@ namespace QUADEDOR.SPA02
             this.cbInvcFlagQuery.SelectedIndex = -1;
             this.cbInvcFlagQuery.Size = new System.Drawing.Size(166, 27);
             this.cbInvcFlagQuery.TabIndex = 5;
-            this.cbInvcFlagQuery.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.cbInvcFlagQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbCreditAcctQuery
             // 
@@ -420,7 +420,7 @@ namespace QUADEDOR.SPA02
             this.cbCreditAcctQuery.ControlLabel = "Credit帐户";
             this.cbCreditAcctQuery.DisplayOnly = false;
             this.cbCreditAcctQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbCreditAcctQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbCreditAcctQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbCreditAcctQuery.ErroCode = 0;
             this.cbCreditAcctQuery.LabelWidth = 70;
             this.cbCreditAcctQuery.LanguageColumn = "VCreditAcct";
@@ -432,7 +432,7 @@ namespace QUADEDOR.SPA02
             this.cbCreditAcctQuery.SelectedIndex = -1;
             this.cbCreditAcctQuery.Size = new System.Drawing.Size(165, 27);
             this.cbCreditAcctQuery.TabIndex = 6;
-            this.cbCreditAcctQuery.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.cbCreditAcctQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsOperator
             // 
@@ -441,7 +441,7 @@ namespace QUADEDOR.SPA02
             this.qsOperator.ControlDataCol = "|";
             this.qsOperator.ControlLabel = "Operator";
             this.qsOperator.DisplayOnly = false;
-            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsOperator.ErroCode = 0;
             this.qsOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOperator.IsShowError = true;
@@ -457,7 +457,7 @@ namespace QUADEDOR.SPA02
             this.qsOperator.Size = new System.Drawing.Size(276, 27);
             this.qsOperator.SubordinateLength = 120;
             this.qsOperator.TabIndex = 7;
-            this.qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtInvcNOBegin
             // 
@@ -466,7 +466,7 @@ namespace QUADEDOR.SPA02
             this.txtInvcNOBegin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtInvcNOBegin.ControlLabel = "发票NO";
             this.txtInvcNOBegin.DisplayOnly = false;
-            this.txtInvcNOBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtInvcNOBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtInvcNOBegin.ErroCode = 0;
             this.txtInvcNOBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtInvcNOBegin.LabelWidth = 70;
@@ -489,7 +489,7 @@ namespace QUADEDOR.SPA02
             this.lblSeperator1.AutoSize = true;
             this.lblSeperator1.ControlDataCol = "";
             this.lblSeperator1.ControlLabel = "-";
-            this.lblSeperator1.DataType = SOLRIFEN.UI.UserControls.DataType.AllData;
+            this.lblSeperator1.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.lblSeperator1.ErroCode = 0;
             this.lblSeperator1.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblSeperator1.LanguageColumn = "";
@@ -499,7 +499,7 @@ namespace QUADEDOR.SPA02
             this.lblSeperator1.Size = new System.Drawing.Size(8, 27);
             this.lblSeperator1.TabIndex = 17;
             this.lblSeperator1.TabStop = false;
-            this.lblSeperator1.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.lblSeperator1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtInvcNOEnd
             // 
@@ -508,7 +508,7 @@ namespace QUADEDOR.SPA02
             this.txtInvcNOEnd.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtInvcNOEnd.ControlLabel = "";
             this.txtInvcNOEnd.DisplayOnly = false;
-            this.txtInvcNOEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtInvcNOEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtInvcNOEnd.ErroCode = 0;
             this.txtInvcNOEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtInvcNOEnd.LabelWidth = 0;
@@ -533,7 +533,7 @@ namespace QUADEDOR.SPA02
             this.txtBatchNOBegin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBatchNOBegin.ControlLabel = "BatchNO";
             this.txtBatchNOBegin.DisplayOnly = false;
-            this.txtBatchNOBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtBatchNOBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBatchNOBegin.ErroCode = 0;
             this.txtBatchNOBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBatchNOBegin.LabelWidth = 70;
@@ -556,7 +556,7 @@ namespace QUADEDOR.SPA02
             this.lblSeperator2.AutoSize = true;
             this.lblSeperator2.ControlDataCol = "";
             this.lblSeperator2.ControlLabel = "-";
-            this.lblSeperator2.DataType = SOLRIFEN.UI.UserControls.DataType.AllData;
+            this.lblSeperator2.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.lblSeperator2.ErroCode = 0;
             this.lblSeperator2.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblSeperator2.LanguageColumn = "";
@@ -566,7 +566,7 @@ namespace QUADEDOR.SPA02
             this.lblSeperator2.Size = new System.Drawing.Size(8, 27);
             this.lblSeperator2.TabIndex = 20;
             this.lblSeperator2.TabStop = false;
-            this.lblSeperator2.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.lblSeperator2.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtBatchNOEnd
             // 
@@ -575,7 +575,7 @@ namespace QUADEDOR.SPA02
             this.txtBatchNOEnd.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBatchNOEnd.ControlLabel = "";
             this.txtBatchNOEnd.DisplayOnly = false;
-            this.txtBatchNOEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtBatchNOEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBatchNOEnd.ErroCode = 0;
             this.txtBatchNOEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBatchNOEnd.LabelWidth = 0;
@@ -603,7 +603,7 @@ namespace QUADEDOR.SPA02
             this.cbSalAreaMaintain.ControlLabel = "*SaleArea";
             this.cbSalAreaMaintain.DisplayOnly = false;
             this.cbSalAreaMaintain.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbSalAreaMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Adding;
+            this.cbSalAreaMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbSalAreaMaintain.ErroCode = 0;
             this.cbSalAreaMaintain.LabelWidth = 70;
             this.cbSalAreaMaintain.LanguageColumn = "VSalArea";
@@ -616,7 +616,7 @@ namespace QUADEDOR.SPA02
             this.cbSalAreaMaintain.Size = new System.Drawing.Size(166, 27);
             this.cbSalAreaMaintain.TabIndex = 1;
             this.cbSalAreaMaintain.TabStop = false;
-            this.cbSalAreaMaintain.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.cbSalAreaMaintain.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtInvcName
             // 
@@ -625,7 +625,7 @@ namespace QUADEDOR.SPA02
             this.txtInvcName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtInvcName.ControlLabel = "*发票Name";
             this.txtInvcName.DisplayOnly = false;
-            this.txtInvcName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Adding;
+            this.txtInvcName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtInvcName.ErroCode = 0;
             this.txtInvcName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtInvcName.LabelWidth = 70;
@@ -651,7 +651,7 @@ namespace QUADEDOR.SPA02
             this.qsDLRMaintain.ControlDataCol = "NDLRID|VDLRNAME|VDLR";
             this.qsDLRMaintain.ControlLabel = "*经销商";
             this.qsDLRMaintain.DisplayOnly = false;
-            this.qsDLRMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Adding;
+            this.qsDLRMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsDLRMaintain.ErroCode = 0;
             this.qsDLRMaintain.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDLRMaintain.IsShowError = true;
@@ -668,7 +668,7 @@ namespace QUADEDOR.SPA02
             this.qsDLRMaintain.SubordinateLength = 100;
             this.qsDLRMaintain.TabIndex = 2;
             this.qsDLRMaintain.TabStop = false;
-            this.qsDLRMaintain.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.qsDLRMaintain.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbCreditAcctMaintain
             // 
@@ -680,7 +680,7 @@ namespace QUADEDOR.SPA02
             this.cbCreditAcctMaintain.ControlLabel = "*Credt帐户";
             this.cbCreditAcctMaintain.DisplayOnly = false;
             this.cbCreditAcctMaintain.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbCreditAcctMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Adding;
+            this.cbCreditAcctMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbCreditAcctMaintain.ErroCode = 0;
             this.cbCreditAcctMaintain.LabelWidth = 70;
             this.cbCreditAcctMaintain.LanguageColumn = "VCreditAcct";
@@ -693,7 +693,7 @@ namespace QUADEDOR.SPA02
             this.cbCreditAcctMaintain.Size = new System.Drawing.Size(165, 27);
             this.cbCreditAcctMaintain.TabIndex = 3;
             this.cbCreditAcctMaintain.TabStop = false;
-            this.cbCreditAcctMaintain.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.cbCreditAcctMaintain.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbInvcType
             // 
@@ -705,7 +705,7 @@ namespace QUADEDOR.SPA02
             this.cbInvcType.ControlLabel = "*发票Type";
             this.cbInvcType.DisplayOnly = false;
             this.cbInvcType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbInvcType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbInvcType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbInvcType.ErroCode = 0;
             this.cbInvcType.LabelWidth = 70;
             this.cbInvcType.LanguageColumn = "VInvcType";
@@ -717,7 +717,7 @@ namespace QUADEDOR.SPA02
             this.cbInvcType.SelectedIndex = -1;
             this.cbInvcType.Size = new System.Drawing.Size(170, 27);
             this.cbInvcType.TabIndex = 4;
-            this.cbInvcType.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.cbInvcType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbInvcFlagMaintain
             // 
@@ -729,7 +729,7 @@ namespace QUADEDOR.SPA02
             this.cbInvcFlagMaintain.ControlLabel = "*发票Flag";
             this.cbInvcFlagMaintain.DisplayOnly = false;
             this.cbInvcFlagMaintain.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbInvcFlagMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Adding;
+            this.cbInvcFlagMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbInvcFlagMaintain.ErroCode = 0;
             this.cbInvcFlagMaintain.LabelWidth = 70;
             this.cbInvcFlagMaintain.LanguageColumn = "VInvcFlag";
@@ -742,7 +742,7 @@ namespace QUADEDOR.SPA02
             this.cbInvcFlagMaintain.Size = new System.Drawing.Size(170, 27);
             this.cbInvcFlagMaintain.TabIndex = 12;
             this.cbInvcFlagMaintain.TabStop = false;
-            this.cbInvcFlagMaintain.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.cbInvcFlagMaintain.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtInvcNO
             // 
@@ -751,7 +751,7 @@ namespace QUADEDOR.SPA02
             this.txtInvcNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtInvcNO.ControlLabel = "发票NO";
             this.txtInvcNO.DisplayOnly = false;
-            this.txtInvcNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtInvcNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtInvcNO.ErroCode = 0;
             this.txtInvcNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtInvcNO.LabelWidth = 70;
@@ -775,7 +775,7 @@ namespace QUADEDOR.SPA02
             this.dtInvc.ControlDataCol = "DInvc";
             this.dtInvc.ControlLabel = "*发票Date";
             this.dtInvc.DisplayOnly = false;
-            this.dtInvc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtInvc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtInvc.ErroCode = 0;
             this.dtInvc.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtInvc.LabelWidth = 70;
@@ -788,7 +788,7 @@ namespace QUADEDOR.SPA02
             this.dtInvc.ShowUpDown = false;
             this.dtInvc.Size = new System.Drawing.Size(159, 27);
             this.dtInvc.TabIndex = 6;
-            this.dtInvc.validType = SOLRIFEN.UI.UserControls.ValidType.Time;
+            this.dtInvc.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numTaxRate
             // 
@@ -797,7 +797,7 @@ namespace QUADEDOR.SPA02
             this.numTaxRate.ControlLabel = "*税率";
             this.numTaxRate.DecimalPlaces = 0;
             this.numTaxRate.DisplayOnly = false;
-            this.numTaxRate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEdit;
+            this.numTaxRate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numTaxRate.ErroCode = 0;
             this.numTaxRate.LabelWidth = 40;
             this.numTaxRate.LanguageColumn = "NTaxRate";
@@ -820,7 +820,7 @@ namespace QUADEDOR.SPA02
             this.numTaxRate.TabStop = false;
             this.numTaxRate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numTaxRate.ThousandSeparator = false;
-            this.numTaxRate.validType = SOLRIFEN.UI.UserControls.ValidType.Num;
+            this.numTaxRate.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cbCur
             // 
@@ -832,7 +832,7 @@ namespace QUADEDOR.SPA02
             this.cbCur.ControlLabel = "*币符";
             this.cbCur.DisplayOnly = false;
             this.cbCur.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbCur.ErroCode = 0;
             this.cbCur.LabelWidth = 70;
             this.cbCur.LanguageColumn = "VMoney";
@@ -844,7 +844,7 @@ namespace QUADEDOR.SPA02
             this.cbCur.SelectedIndex = -1;
             this.cbCur.Size = new System.Drawing.Size(165, 27);
             this.cbCur.TabIndex = 8;
-            this.cbCur.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.cbCur.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbInvcClass
             // 
@@ -856,7 +856,7 @@ namespace QUADEDOR.SPA02
             this.cbInvcClass.ControlLabel = "*发票Class";
             this.cbInvcClass.DisplayOnly = false;
             this.cbInvcClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbInvcClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbInvcClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbInvcClass.ErroCode = 0;
             this.cbInvcClass.LabelWidth = 70;
             this.cbInvcClass.LanguageColumn = "VInvcClass";
@@ -868,7 +868,7 @@ namespace QUADEDOR.SPA02
             this.cbInvcClass.SelectedIndex = -1;
             this.cbInvcClass.Size = new System.Drawing.Size(170, 27);
             this.cbInvcClass.TabIndex = 9;
-            this.cbInvcClass.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.cbInvcClass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtRemark
             // 
@@ -877,7 +877,7 @@ namespace QUADEDOR.SPA02
             this.txtRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtRemark.ControlLabel = "Remark";
             this.txtRemark.DisplayOnly = false;
-            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtRemark.ErroCode = 0;
             this.txtRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtRemark.LabelWidth = 70;
@@ -901,7 +901,7 @@ namespace QUADEDOR.SPA02
             this.dtOprt.ControlDataCol = "DOprt";
             this.dtOprt.ControlLabel = "操作Date";
             this.dtOprt.DisplayOnly = false;
-            this.dtOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEdit;
+            this.dtOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtOprt.ErroCode = 0;
             this.dtOprt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtOprt.LabelWidth = 70;
@@ -915,7 +915,7 @@ namespace QUADEDOR.SPA02
             this.dtOprt.Size = new System.Drawing.Size(170, 27);
             this.dtOprt.TabIndex = 16;
             this.dtOprt.TabStop = false;
-            this.dtOprt.validType = SOLRIFEN.UI.UserControls.ValidType.Time;
+            this.dtOprt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numTax
             // 
@@ -924,7 +924,7 @@ namespace QUADEDOR.SPA02
             this.numTax.ControlLabel = "发票税额";
             this.numTax.DecimalPlaces = 2;
             this.numTax.DisplayOnly = false;
-            this.numTax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEdit;
+            this.numTax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numTax.ErroCode = 0;
             this.numTax.LabelWidth = 70;
             this.numTax.LanguageColumn = "NTax";
@@ -947,7 +947,7 @@ namespace QUADEDOR.SPA02
             this.numTax.TabStop = false;
             this.numTax.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numTax.ThousandSeparator = false;
-            this.numTax.validType = SOLRIFEN.UI.UserControls.ValidType.Num;
+            this.numTax.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numAmt
             // 
@@ -956,7 +956,7 @@ namespace QUADEDOR.SPA02
             this.numAmt.ControlLabel = "发票AMT";
             this.numAmt.DecimalPlaces = 2;
             this.numAmt.DisplayOnly = false;
-            this.numAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEdit;
+            this.numAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numAmt.ErroCode = 0;
             this.numAmt.LabelWidth = 70;
             this.numAmt.LanguageColumn = "NAmt";
@@ -979,7 +979,7 @@ namespace QUADEDOR.SPA02
             this.numAmt.TabStop = false;
             this.numAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numAmt.ThousandSeparator = false;
-            this.numAmt.validType = SOLRIFEN.UI.UserControls.ValidType.Num;
+            this.numAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtOptName
             // 
@@ -988,7 +988,7 @@ namespace QUADEDOR.SPA02
             this.txtOptName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtOptName.ControlLabel = "Operator";
             this.txtOptName.DisplayOnly = false;
-            this.txtOptName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEdit;
+            this.txtOptName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtOptName.ErroCode = 0;
             this.txtOptName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtOptName.LabelWidth = 70;
@@ -1013,7 +1013,7 @@ namespace QUADEDOR.SPA02
             this.chkExpFlag.ControlDataCol = "VExpFlag";
             this.chkExpFlag.ControlLabel = "导出Flag";
             this.chkExpFlag.DisplayOnly = false;
-            this.chkExpFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEdit;
+            this.chkExpFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.chkExpFlag.ErroCode = 0;
             this.chkExpFlag.LabelLeft = true;
             this.chkExpFlag.LabelWidth = 70;
@@ -1025,7 +1025,7 @@ namespace QUADEDOR.SPA02
             this.chkExpFlag.Size = new System.Drawing.Size(90, 27);
             this.chkExpFlag.TabIndex = 17;
             this.chkExpFlag.TabStop = false;
-            this.chkExpFlag.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.chkExpFlag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtExp
             // 
@@ -1034,7 +1034,7 @@ namespace QUADEDOR.SPA02
             this.dtExp.ControlLabel = "导出Date";
             this.dtExp.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtExp.DisplayOnly = false;
-            this.dtExp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEdit;
+            this.dtExp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtExp.ErroCode = 0;
             this.dtExp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtExp.LabelWidth = 70;
@@ -1048,7 +1048,7 @@ namespace QUADEDOR.SPA02
             this.dtExp.Size = new System.Drawing.Size(237, 27);
             this.dtExp.TabIndex = 18;
             this.dtExp.TabStop = false;
-            this.dtExp.validType = SOLRIFEN.UI.UserControls.ValidType.Time;
+            this.dtExp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtExpOprtorName
             // 
@@ -1057,7 +1057,7 @@ namespace QUADEDOR.SPA02
             this.txtExpOprtorName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtExpOprtorName.ControlLabel = "ExpOperator";
             this.txtExpOprtorName.DisplayOnly = false;
-            this.txtExpOprtorName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEdit;
+            this.txtExpOprtorName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtExpOprtorName.ErroCode = 0;
             this.txtExpOprtorName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtExpOprtorName.LabelWidth = 70;
@@ -1083,7 +1083,7 @@ namespace QUADEDOR.SPA02
             this.txtBatchNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBatchNO.ControlLabel = "批号";
             this.txtBatchNO.DisplayOnly = false;
-            this.txtBatchNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEdit;
+            this.txtBatchNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtBatchNO.ErroCode = 0;
             this.txtBatchNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBatchNO.LabelWidth = 70;
@@ -1109,7 +1109,7 @@ namespace QUADEDOR.SPA02
             this.txtUnKnown.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtUnKnown.ControlLabel = "税号";
             this.txtUnKnown.DisplayOnly = false;
-            this.txtUnKnown.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEdit;
+            this.txtUnKnown.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtUnKnown.ErroCode = 0;
             this.txtUnKnown.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtUnKnown.LabelWidth = 70;
@@ -1135,7 +1135,7 @@ namespace QUADEDOR.SPA02
             this.txtImpOprtorName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtImpOprtorName.ControlLabel = "ImpOperator";
             this.txtImpOprtorName.DisplayOnly = false;
-            this.txtImpOprtorName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEdit;
+            this.txtImpOprtorName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtImpOprtorName.ErroCode = 0;
             this.txtImpOprtorName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtImpOprtorName.LabelWidth = 70;
@@ -1161,7 +1161,7 @@ namespace QUADEDOR.SPA02
             this.dtImp.ControlLabel = "导入Date";
             this.dtImp.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtImp.DisplayOnly = false;
-            this.dtImp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEdit;
+            this.dtImp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtImp.ErroCode = 0;
             this.dtImp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtImp.LabelWidth = 70;
@@ -1175,7 +1175,7 @@ namespace QUADEDOR.SPA02
             this.dtImp.Size = new System.Drawing.Size(237, 27);
             this.dtImp.TabIndex = 22;
             this.dtImp.TabStop = false;
-            this.dtImp.validType = SOLRIFEN.UI.UserControls.ValidType.Time;
+            this.dtImp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // chkImpFlag
             // 
@@ -1183,7 +1183,7 @@ namespace QUADEDOR.SPA02
             this.chkImpFlag.ControlDataCol = "VImpFlag";
             this.chkImpFlag.ControlLabel = "导入Flag";
             this.chkImpFlag.DisplayOnly = false;
-            this.chkImpFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEdit;
+            this.chkImpFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.chkImpFlag.ErroCode = 0;
             this.chkImpFlag.LabelLeft = true;
             this.chkImpFlag.LabelWidth = 70;
@@ -1195,7 +1195,7 @@ namespace QUADEDOR.SPA02
             this.chkImpFlag.Size = new System.Drawing.Size(90, 27);
             this.chkImpFlag.TabIndex = 21;
             this.chkImpFlag.TabStop = false;
-            this.chkImpFlag.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.chkImpFlag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // comQueryInvClass
             // 
@@ -1207,7 +1207,7 @@ namespace QUADEDOR.SPA02
             this.comQueryInvClass.ControlLabel = "*发票Class";
             this.comQueryInvClass.DisplayOnly = false;
             this.comQueryInvClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comQueryInvClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.comQueryInvClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.comQueryInvClass.ErroCode = 0;
             this.comQueryInvClass.LabelWidth = 70;
             this.comQueryInvClass.LanguageColumn = "VInvcClass";
@@ -1219,13 +1219,13 @@ namespace QUADEDOR.SPA02
             this.comQueryInvClass.SelectedIndex = -1;
             this.comQueryInvClass.Size = new System.Drawing.Size(160, 27);
             this.comQueryInvClass.TabIndex = 12;
-            this.comQueryInvClass.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.comQueryInvClass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // labelControl1
             // 
             this.labelControl1.ControlDataCol = "";
             this.labelControl1.ControlLabel = "%";
-            this.labelControl1.DataType = SOLRIFEN.UI.UserControls.DataType.AllData;
+            this.labelControl1.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.labelControl1.ErroCode = 0;
             this.labelControl1.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labelControl1.LanguageColumn = "";
@@ -1234,7 +1234,7 @@ namespace QUADEDOR.SPA02
             this.labelControl1.Name = "labelControl1";
             this.labelControl1.Size = new System.Drawing.Size(10, 27);
             this.labelControl1.TabIndex = 211;
-            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtImpOprtor
             // 
@@ -1243,7 +1243,7 @@ namespace QUADEDOR.SPA02
             this.txtImpOprtor.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtImpOprtor.ControlLabel = "OptCode";
             this.txtImpOprtor.DisplayOnly = false;
-            this.txtImpOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEdit;
+            this.txtImpOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtImpOprtor.ErroCode = 0;
             this.txtImpOprtor.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtImpOprtor.LabelWidth = 47;
@@ -1270,7 +1270,7 @@ namespace QUADEDOR.SPA02
             this.txtImpOprtorID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtImpOprtorID.ControlLabel = "OptID";
             this.txtImpOprtorID.DisplayOnly = false;
-            this.txtImpOprtorID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEdit;
+            this.txtImpOprtorID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtImpOprtorID.ErroCode = 0;
             this.txtImpOprtorID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtImpOprtorID.LabelWidth = 35;
@@ -1297,7 +1297,7 @@ namespace QUADEDOR.SPA02
             this.txtExpOprtor.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtExpOprtor.ControlLabel = "OptCode";
             this.txtExpOprtor.DisplayOnly = false;
-            this.txtExpOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEdit;
+            this.txtExpOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtExpOprtor.ErroCode = 0;
             this.txtExpOprtor.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtExpOprtor.LabelWidth = 47;
@@ -1324,7 +1324,7 @@ namespace QUADEDOR.SPA02
             this.txtExpOprtorID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtExpOprtorID.ControlLabel = "OptID";
             this.txtExpOprtorID.DisplayOnly = false;
-            this.txtExpOprtorID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEdit;
+            this.txtExpOprtorID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtExpOprtorID.ErroCode = 0;
             this.txtExpOprtorID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtExpOprtorID.LabelWidth = 35;
@@ -1351,7 +1351,7 @@ namespace QUADEDOR.SPA02
             this.txtOptCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtOptCode.ControlLabel = "OptCode";
             this.txtOptCode.DisplayOnly = false;
-            this.txtOptCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEdit;
+            this.txtOptCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtOptCode.ErroCode = 0;
             this.txtOptCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtOptCode.LabelWidth = 47;
@@ -1378,7 +1378,7 @@ namespace QUADEDOR.SPA02
             this.txtOptID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtOptID.ControlLabel = "OptID";
             this.txtOptID.DisplayOnly = false;
-            this.txtOptID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEdit;
+            this.txtOptID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtOptID.ErroCode = 0;
             this.txtOptID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtOptID.LabelWidth = 35;
@@ -1404,7 +1404,7 @@ namespace QUADEDOR.SPA02
             this.dtStamp.ControlDataCol = "DTstamp";
             this.dtStamp.ControlLabel = "Stamp";
             this.dtStamp.DisplayOnly = false;
-            this.dtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEdit;
+            this.dtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtStamp.ErroCode = 0;
             this.dtStamp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtStamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1419,7 +1419,7 @@ namespace QUADEDOR.SPA02
             this.dtStamp.Size = new System.Drawing.Size(61, 27);
             this.dtStamp.TabIndex = 218;
             this.dtStamp.TabStop = false;
-            this.dtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.Time;
+            this.dtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtStamp.Visible = false;
             // 
             // txtID
@@ -1429,7 +1429,7 @@ namespace QUADEDOR.SPA02
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtID.ControlLabel = "ID";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEdit;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtID.LabelWidth = 20;

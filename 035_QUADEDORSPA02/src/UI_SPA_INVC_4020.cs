@@ -141,7 +141,7 @@ namespace QUADEDOR.SPA02
 
             // The export and import types are read only for this customer group. Otherwise both
             // stay empty, so the text-file paths are always used.
-            if (Global.RunTimeInformation.CustGroupFlag == Global.CustGroup.ETSTENAO)
+            if (Global.RunTimeInformation.CustGroupFlag == Global.CustGroup.Unknown)
             {
                 GetBusinessConfigItemRV("XSFP", "XSFP");
             }
@@ -155,18 +155,18 @@ namespace QUADEDOR.SPA02
             if (this.queryBillID == 0 || this.maintainFlag == "1")
             {
                 this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
-                    SOLRIFEN.UI.Common.ToolButton.Retrieve,
+                    SOLRIFEN.UI.Common.ToolButton.Refresh,
                     SOLRIFEN.UI.Common.ToolButton.Add,
                     SOLRIFEN.UI.Common.ToolButton.Delete,
-                    SOLRIFEN.UI.Common.ToolButton.Update,
+                    SOLRIFEN.UI.Common.ToolButton.Modify,
                     SOLRIFEN.UI.Common.ToolButton.Save,
                     SOLRIFEN.UI.Common.ToolButton.Confirm,
                     SOLRIFEN.UI.Common.ToolButton.UnConfirm,
                     SOLRIFEN.UI.Common.ToolButton.Cancel,
                     SOLRIFEN.UI.Common.ToolButton.Print,
                     SOLRIFEN.UI.Common.ToolButton.Send2Lower,
-                    SOLRIFEN.UI.Common.ToolButton.View,
-                    SOLRIFEN.UI.Common.ToolButton.Exit };
+                    SOLRIFEN.UI.Common.ToolButton.Browse,
+                    SOLRIFEN.UI.Common.ToolButton.Close };
 
                 this.SelfDefineButtons = new string[][]{
                 new string[]{"BatchAdd"},
@@ -180,7 +180,7 @@ namespace QUADEDOR.SPA02
             }
             if (this.queryBillID != 0 && this.maintainFlag == "0")
             {
-                this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Exit };
+                this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Close };
             }
         }
 
@@ -188,7 +188,7 @@ namespace QUADEDOR.SPA02
         {
             switch (itemIndex)
             {
-                case (int)SOLRIFEN.UI.Common.ToolButton.Retrieve:
+                case (int)SOLRIFEN.UI.Common.ToolButton.Refresh:
                     this.RetrieveMaster();
                     break;
                 case (int)SOLRIFEN.UI.Common.ToolButton.Add:
@@ -205,10 +205,10 @@ namespace QUADEDOR.SPA02
                     this.DoCheck(false);
                     break;
                 // 查看
-                case (int)SOLRIFEN.UI.Common.ToolButton.View:
+                case (int)SOLRIFEN.UI.Common.ToolButton.Browse:
                     break;
                 // 修改
-                case (int)SOLRIFEN.UI.Common.ToolButton.Update:
+                case (int)SOLRIFEN.UI.Common.ToolButton.Modify:
                     break;
                 //打印
                 case (int)SOLRIFEN.UI.Common.ToolButton.Print:
@@ -217,7 +217,7 @@ namespace QUADEDOR.SPA02
                 case (int)SOLRIFEN.UI.Common.ToolButton.Cancel:
                     break;
                 // 退出
-                case (int)SOLRIFEN.UI.Common.ToolButton.Exit:
+                case (int)SOLRIFEN.UI.Common.ToolButton.Close:
                     break;
                 //将界面发送到下一层
                 case (int)SOLRIFEN.UI.Common.ToolButton.Send2Lower:
@@ -427,7 +427,7 @@ namespace QUADEDOR.SPA02
         {
             // Detail may be added only while the master is being browsed, not during master add or
             // edit.
-            if (this.CurrentRowState != ContainerState.RowBrowse)
+            if (this.CurrentRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("2003");//You can't add new detail once your inputs for master is finished, unless you cancel.
                 return;
@@ -507,7 +507,7 @@ namespace QUADEDOR.SPA02
         /// </summary>
         private void BatchAdd()
         {
-            if (this.CurrentRowState != ContainerState.RowBrowse)
+            if (this.CurrentRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("2003");//You can't add new detail once your inputs for master is finished, unless you cancel.
                 return;
@@ -530,9 +530,9 @@ namespace QUADEDOR.SPA02
             this.gpbRetrieve.Select();
 
             // A master edit takes priority. The detail is saved only when the master is unchanged.
-            if (this.CurrentRowState == ContainerState.RowAdd || this.CurrentRowState == ContainerState.RowModify)
+            if (this.CurrentRowState == ContainerState.Add || this.CurrentRowState == ContainerState.Modify)
                 return SaveMaster();
-            else if (this.SlaveryRowState == ContainerState.RowAdd || this.SlaveryRowState == ContainerState.RowModify)
+            else if (this.SlaveryRowState == ContainerState.Add || this.SlaveryRowState == ContainerState.Modify)
                 return SaveDetail();
 
             return false;
@@ -1922,7 +1922,7 @@ namespace QUADEDOR.SPA02
 
             // Update and Save are shown only on the maintain tab, while the confirm and tax
             // buttons are shown only on the browse tab.
-            this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Update, !bDo);
+            this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Modify, !bDo);
             this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Save, !bDo);
         }
         private void RegisterControls()

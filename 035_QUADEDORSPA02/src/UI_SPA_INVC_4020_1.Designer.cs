@@ -76,7 +76,7 @@ namespace QUADEDOR.SPA02
             this.txtSpaName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSpaName.ControlLabel = "Spa名称";
             this.txtSpaName.DisplayOnly = false;
-            this.txtSpaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtSpaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSpaName.ErroCode = 0;
             this.txtSpaName.ForceLengthLimit = false;
             this.txtSpaName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -103,7 +103,7 @@ namespace QUADEDOR.SPA02
             this.txtSpaCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSpaCode.ControlLabel = "Spa代码";
             this.txtSpaCode.DisplayOnly = false;
-            this.txtSpaCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtSpaCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSpaCode.ErroCode = 0;
             this.txtSpaCode.ForceLengthLimit = false;
             this.txtSpaCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -130,7 +130,7 @@ namespace QUADEDOR.SPA02
             this.qsSpaClass.ControlDataCol = "|";
             this.qsSpaClass.ControlLabel = "Spa分类";
             this.qsSpaClass.DisplayOnly = false;
-            this.qsSpaClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsSpaClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSpaClass.ErroCode = 0;
             this.qsSpaClass.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSpaClass.IsShowError = true;
@@ -154,7 +154,7 @@ namespace QUADEDOR.SPA02
             this.dtEnd.ControlLabel = "";
             this.dtEnd.CustomFormat = "yyyy-MM-dd";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtEnd.LabelWidth = 0;
@@ -167,7 +167,7 @@ namespace QUADEDOR.SPA02
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(95, 27);
             this.dtEnd.TabIndex = 2;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtBegin
             // 
@@ -176,7 +176,7 @@ namespace QUADEDOR.SPA02
             this.dtBegin.ControlLabel = "Date";
             this.dtBegin.CustomFormat = "yyyy-MM-dd";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtBegin.LabelWidth = 100;
@@ -189,14 +189,14 @@ namespace QUADEDOR.SPA02
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(195, 27);
             this.dtBegin.TabIndex = 1;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // lblSeperator
             // 
             this.lblSeperator.AutoSize = true;
             this.lblSeperator.ControlDataCol = "";
             this.lblSeperator.ControlLabel = "-";
-            this.lblSeperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.lblSeperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.lblSeperator.ErroCode = 0;
             this.lblSeperator.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblSeperator.LanguageColumn = "";
@@ -215,7 +215,7 @@ namespace QUADEDOR.SPA02
             this.txtR_Vbalanceend.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtR_Vbalanceend.ControlLabel = "-";
             this.txtR_Vbalanceend.DisplayOnly = false;
-            this.txtR_Vbalanceend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtR_Vbalanceend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtR_Vbalanceend.ErroCode = 0;
             this.txtR_Vbalanceend.ForceLengthLimit = false;
             this.txtR_Vbalanceend.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -242,7 +242,7 @@ namespace QUADEDOR.SPA02
             this.txtR_Vbalance.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtR_Vbalance.ControlLabel = "结算单号范围";
             this.txtR_Vbalance.DisplayOnly = false;
-            this.txtR_Vbalance.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtR_Vbalance.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtR_Vbalance.ErroCode = 0;
             this.txtR_Vbalance.ForceLengthLimit = false;
             this.txtR_Vbalance.LabelForeColor = System.Drawing.SystemColors.ControlText;

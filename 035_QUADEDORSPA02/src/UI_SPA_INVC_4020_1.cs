@@ -9,7 +9,6 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Global.Mediator;
 using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
@@ -18,9 +17,8 @@ using SOLRIFEN.UI.UserControls.Grid;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
-using QUADEDOR.Proxy.ContractServiceProxy;
-using QUADEDOR.Proxy.PermSvcProxy;
 using QUADEDOR.Proxy.SpaInvoiceSVCProxy;
+using LoginKey = QUADEDOR.Proxy.SpaInvoiceSVCProxy.LoginKey;
 
 namespace QUADEDOR.SPA02
 {
@@ -63,7 +61,7 @@ namespace QUADEDOR.SPA02
         {
             loginKey = GetLoginKey<LoginKey>();
             Text = LabelText.GetFormLayoutControlText(Name);
-            FormSize = BaseForm.FormMeasure.FiftyPercent;
+            FormSize = BaseForm.FormMeasure.Normal;
             WindowState = FormWindowState.Maximized;
 
             RetrieveContainer.FirstFocusControl = this.dtBegin;
@@ -124,11 +122,11 @@ namespace QUADEDOR.SPA02
                     {
                         // This inverts the ticks on every row, then recomputes this-invoice values
                         // so that unticked rows are zeroed and ticked rows are refilled.
-                        case (int)ToolButton.Custom1+(int)ToolButton.UserDefine:
+                        case 91: // Custom1 (itemReChoose), the first self-defined button
 							dgvMaintain.SelectAllRowInverse();
                             AfterChecked();
                             break;
-                        case (int)ToolButton.Custom2+(int)ToolButton.UserDefine:
+                        case 92: // Custom2 (itemConfirm)
 							// The dialog closes only after a successful save. bSuccess tells the
 							// caller that lines were written to the invoice.
 							if (SaveData())
@@ -157,19 +155,19 @@ namespace QUADEDOR.SPA02
                     WaitingHelper.ShowByRule("10205");
 
                     List<CellExpCompute> expCells = new List<CellExpCompute>();
-                    expCells.Add(new CellExpCommon("NQty"));
-                    expCells.Add(new CellExpCommon("NInvcQty"));
-                    expCells.Add(new CellExpCommon("NTQty"));
-                    expCells.Add(new CellExpCommon("NTAmtNoTax"));
-                    expCells.Add(new CellExpCommon("NTTax"));
-                    expCells.Add(new CellExpCommon("NTAmt"));
+                    expCells.Add(new CellExpCommon("NQty", CellExpCommon.eExpression.Sum));
+                    expCells.Add(new CellExpCommon("NInvcQty", CellExpCommon.eExpression.Sum));
+                    expCells.Add(new CellExpCommon("NTQty", CellExpCommon.eExpression.Sum));
+                    expCells.Add(new CellExpCommon("NTAmtNoTax", CellExpCommon.eExpression.Sum));
+                    expCells.Add(new CellExpCommon("NTTax", CellExpCommon.eExpression.Sum));
+                    expCells.Add(new CellExpCommon("NTAmt", CellExpCommon.eExpression.Sum));
 
                     BindingList<object> @delegate = new BindingList<object>();
                     @delegate.Add(dBillID);
                     // The dates are widened to the start of the first day and the end of the last
                     // day, so lines on both end dates are included.
-                    @delegate.Add(GlobalClass.TruncDateTime(dtBegin.ControlValueDateTime, DateTimeType.Begin));
-                    @delegate.Add(GlobalClass.TruncDateTime(dtEnd.ControlValueDateTime, DateTimeType.End));
+                    @delegate.Add(GlobalClass.TruncDateTime(dtBegin.ControlValueDateTime, DateTimeType.DayBegin));
+                    @delegate.Add(GlobalClass.TruncDateTime(dtEnd.ControlValueDateTime, DateTimeType.DayEnd));
                     @delegate.Add(qsSpaClass.ControlValueString);
                     @delegate.Add(txtSpaCode.ControlValueString);
                     @delegate.Add(txtSpaName.ControlValueString);

@@ -154,7 +154,7 @@ namespace QUADEDOR.SPA02
             this.dtEnd.ControlDataCol = "";
             this.dtEnd.ControlLabel = "";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtEnd.LabelWidth = 0;
@@ -167,7 +167,7 @@ namespace QUADEDOR.SPA02
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(95, 27);
             this.dtEnd.TabIndex = 1;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.ChineseCheck;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtBegin
             // 
@@ -175,7 +175,7 @@ namespace QUADEDOR.SPA02
             this.dtBegin.ControlDataCol = "";
             this.dtBegin.ControlLabel = "Date";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtBegin.LabelWidth = 100;
@@ -188,7 +188,7 @@ namespace QUADEDOR.SPA02
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(195, 27);
             this.dtBegin.TabIndex = 0;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.ChineseCheck;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // lblSeperator
             // 
@@ -205,7 +205,7 @@ namespace QUADEDOR.SPA02
             this.lblSeperator.Size = new System.Drawing.Size(8, 27);
             this.lblSeperator.TabIndex = 110;
             this.lblSeperator.TabStop = false;
-            this.lblSeperator.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.lblSeperator.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsOrg
             // 
@@ -214,7 +214,7 @@ namespace QUADEDOR.SPA02
             this.qsOrg.ControlDataCol = "|";
             this.qsOrg.ControlLabel = "Organ";
             this.qsOrg.DisplayOnly = false;
-            this.qsOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsOrg.ErroCode = 0;
             this.qsOrg.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOrg.IsShowError = true;
@@ -230,7 +230,7 @@ namespace QUADEDOR.SPA02
             this.qsOrg.Size = new System.Drawing.Size(256, 27);
             this.qsOrg.SubordinateLength = 120;
             this.qsOrg.TabIndex = 2;
-            this.qsOrg.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.qsOrg.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbCreditAcct
             // 
@@ -242,7 +242,7 @@ namespace QUADEDOR.SPA02
             this.cbCreditAcct.ControlLabel = "CreditAcct";
             this.cbCreditAcct.DisplayOnly = false;
             this.cbCreditAcct.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbCreditAcct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cbCreditAcct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbCreditAcct.ErroCode = 0;
             this.cbCreditAcct.LabelWidth = 80;
             this.cbCreditAcct.LanguageColumn = "VCreditAcct";
@@ -254,7 +254,7 @@ namespace QUADEDOR.SPA02
             this.cbCreditAcct.SelectedIndex = -1;
             this.cbCreditAcct.Size = new System.Drawing.Size(195, 27);
             this.cbCreditAcct.TabIndex = 3;
-            this.cbCreditAcct.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.cbCreditAcct.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbSalArea
             // 
@@ -266,7 +266,7 @@ namespace QUADEDOR.SPA02
             this.cbSalArea.ControlLabel = "SalArea";
             this.cbSalArea.DisplayOnly = false;
             this.cbSalArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbSalArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cbSalArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbSalArea.ErroCode = 0;
             this.cbSalArea.LabelWidth = 100;
             this.cbSalArea.LanguageColumn = "VSalArea";
@@ -278,7 +278,7 @@ namespace QUADEDOR.SPA02
             this.cbSalArea.SelectedIndex = -1;
             this.cbSalArea.Size = new System.Drawing.Size(226, 27);
             this.cbSalArea.TabIndex = 4;
-            this.cbSalArea.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.cbSalArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsDealer
             // 
@@ -287,7 +287,7 @@ namespace QUADEDOR.SPA02
             this.qsDealer.ControlDataCol = "|";
             this.qsDealer.ControlLabel = "DealerCode";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -303,7 +303,7 @@ namespace QUADEDOR.SPA02
             this.qsDealer.Size = new System.Drawing.Size(266, 27);
             this.qsDealer.SubordinateLength = 120;
             this.qsDealer.TabIndex = 5;
-            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkDiscount
             // 
@@ -311,7 +311,7 @@ namespace QUADEDOR.SPA02
             this.chkDiscount.ControlDataCol = "";
             this.chkDiscount.ControlLabel = "Use返利";
             this.chkDiscount.DisplayOnly = false;
-            this.chkDiscount.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.chkDiscount.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkDiscount.ErroCode = 0;
             this.chkDiscount.LabelLeft = true;
             this.chkDiscount.LabelWidth = 70;
@@ -322,7 +322,7 @@ namespace QUADEDOR.SPA02
             this.chkDiscount.Name = "chkDiscount";
             this.chkDiscount.Size = new System.Drawing.Size(90, 27);
             this.chkDiscount.TabIndex = 7;
-            this.chkDiscount.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.chkDiscount.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkDisPrice
             // 
@@ -330,7 +330,7 @@ namespace QUADEDOR.SPA02
             this.chkDisPrice.ControlDataCol = "";
             this.chkDisPrice.ControlLabel = "含补差价";
             this.chkDisPrice.DisplayOnly = false;
-            this.chkDisPrice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.chkDisPrice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkDisPrice.ErroCode = 0;
             this.chkDisPrice.LabelLeft = true;
             this.chkDisPrice.LabelWidth = 70;
@@ -341,7 +341,7 @@ namespace QUADEDOR.SPA02
             this.chkDisPrice.Name = "chkDisPrice";
             this.chkDisPrice.Size = new System.Drawing.Size(90, 27);
             this.chkDisPrice.TabIndex = 8;
-            this.chkDisPrice.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.chkDisPrice.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbInvcClass
             // 
@@ -353,7 +353,7 @@ namespace QUADEDOR.SPA02
             this.cbInvcClass.ControlLabel = "Invc分类";
             this.cbInvcClass.DisplayOnly = false;
             this.cbInvcClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbInvcClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cbInvcClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbInvcClass.ErroCode = 0;
             this.cbInvcClass.LabelWidth = 80;
             this.cbInvcClass.LanguageColumn = "VInvcClass";
@@ -365,7 +365,7 @@ namespace QUADEDOR.SPA02
             this.cbInvcClass.SelectedIndex = -1;
             this.cbInvcClass.Size = new System.Drawing.Size(195, 27);
             this.cbInvcClass.TabIndex = 6;
-            this.cbInvcClass.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.cbInvcClass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbInvcType
             // 
@@ -377,7 +377,7 @@ namespace QUADEDOR.SPA02
             this.cbInvcType.ControlLabel = "*Invc类型";
             this.cbInvcType.DisplayOnly = false;
             this.cbInvcType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbInvcType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cbInvcType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbInvcType.ErroCode = 0;
             this.cbInvcType.LabelWidth = 100;
             this.cbInvcType.LanguageColumn = "VInvcType";
@@ -389,7 +389,7 @@ namespace QUADEDOR.SPA02
             this.cbInvcType.SelectedIndex = -1;
             this.cbInvcType.Size = new System.Drawing.Size(232, 27);
             this.cbInvcType.TabIndex = 9;
-            this.cbInvcType.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.cbInvcType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtR_Vbalance
             // 
@@ -398,7 +398,7 @@ namespace QUADEDOR.SPA02
             this.txtR_Vbalance.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtR_Vbalance.ControlLabel = "结算单号范围";
             this.txtR_Vbalance.DisplayOnly = false;
-            this.txtR_Vbalance.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtR_Vbalance.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtR_Vbalance.ErroCode = 0;
             this.txtR_Vbalance.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtR_Vbalance.LabelWidth = 100;
@@ -423,7 +423,7 @@ namespace QUADEDOR.SPA02
             this.txtR_Vbalanceend.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtR_Vbalanceend.ControlLabel = "-";
             this.txtR_Vbalanceend.DisplayOnly = false;
-            this.txtR_Vbalanceend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtR_Vbalanceend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtR_Vbalanceend.ErroCode = 0;
             this.txtR_Vbalanceend.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtR_Vbalanceend.LabelWidth = 15;

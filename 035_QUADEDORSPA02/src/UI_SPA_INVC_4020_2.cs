@@ -95,8 +95,8 @@ namespace QUADEDOR.SPA02
     protected override void GetButtons()
     {
       //工具按钮
-      CommonButtons = new ToolButton[]{ToolButton.ToobarSelectAll, ToolButton.ToobarSelectNone, ToolButton.Refresh,
-                                          ToolButton.ToobarPrint, ToolButton.Close};
+      CommonButtons = new ToolButton[]{ToolButton.CheckAll, ToolButton.UncheckAll, ToolButton.Refresh /* ,
+                                          ToolButton.ToobarPrint: no such framework button */, ToolButton.Close};
 
       //功能菜单
       SelfDefineButtons = new string[][]{
@@ -113,8 +113,8 @@ namespace QUADEDOR.SPA02
     {
       switch ((ToolButton)itemIndex)
       {
-        case ToolButton.ToobarSelectAll: this.DoCheck(true); break;
-        case ToolButton.ToobarSelectNone: this.DoCheck(false); break;
+        case ToolButton.CheckAll: this.DoCheck(true); break;
+        case ToolButton.UncheckAll: this.DoCheck(false); break;
         case ToolButton.Refresh:
         case ToolButton.Close:
           break;
@@ -165,8 +165,8 @@ namespace QUADEDOR.SPA02
           // The service reads these arguments by position, so their order must match the query
           // rule "BR_BatchAddSalInvc". The begin date is cut to the first moment of its day and
           // the end date to the last, so both end days are included.
-          argsList.Add(GlobalClass.TruncDateTime(dtBegin.ControlValueDateTime, DateTimeType.First));//*开票日期从
-          argsList.Add(GlobalClass.TruncDateTime(dtEnd.ControlValueDateTime, DateTimeType.Last));//开票日期至
+          argsList.Add(GlobalClass.TruncDateTime(dtBegin.ControlValueDateTime, DateTimeType.MonthBegin));//*开票日期从
+          argsList.Add(GlobalClass.TruncDateTime(dtEnd.ControlValueDateTime, DateTimeType.MonthEnd));//开票日期至
 
 
           argsList.Add(qsOrg.CodeValue); //驻店ID
@@ -230,7 +230,7 @@ namespace QUADEDOR.SPA02
         // ever sees a real value.
         if (row.Cells["VCheck"].Value != null && row.Cells["VCheck"].Value != DBNull.Value && Convert.ToBoolean(row.Cells["VCheck"].Value))
         {
-          QuerySalInvcIDXInfo be = base.GetSingleDCFromGrid<QuerySalInvcIDXInfo>((SOLRIFEN.UI.Interfaces.IGeneralGrid)dgvMaintain, row.Index);
+          QuerySalInvcIDXInfo be = base.GetSingleDCFromGrid<QuerySalInvcIDXInfo>((SOLRIFEN.UI.UserControls.GeneralGrid)dgvMaintain, row.Index);
           list.Add(be);
         }
       }

@@ -10,7 +10,6 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy.SpaInvoiceSVCProxy;
 using QUADEDOR.Proxy;
-using SOLRIFEN.UI.Linq;
 
 namespace QUADEDOR.SPA02
 {
@@ -119,12 +118,12 @@ namespace QUADEDOR.SPA02
                 ToolButton.buttonCheck,
                 ToolButton.buttonUnCheck,
                 ToolButton.buttonLoftSelect,
-                ToolButton.buttonExit,
-                ToolButton.buttonSave, 
-                ToolButton.buttonInsert, 
-                ToolButton.buttonDelete,
-                ToolButton.buttonAdd,
-                ToolButton.buttonEdit
+                ToolButton.Close,
+                ToolButton.Save, 
+                ToolButton.Insert, 
+                ToolButton.Delete,
+                ToolButton.Add,
+                ToolButton.Modify
             };
 
 
@@ -218,9 +217,9 @@ namespace QUADEDOR.SPA02
             DateTime sysDate = GlobalClass.GetSysDate();
             // The range defaults to the whole current month, e.g. a system date in April gives 1
             // April start to 30 April end. DaysInMonth handles 28 or 29 in February.
-            dtStart.ControlValue = GlobalClass.TruncDateTime(new DateTime(sysDate.Year, sysDate.Month, 1), DateTimeType.RegionStart);
+            dtStart.ControlValue = GlobalClass.TruncDateTime(new DateTime(sysDate.Year, sysDate.Month, 1), DateTimeType.DayBegin);
             dtEnd.ControlValue = GlobalClass.TruncDateTime(new DateTime(sysDate.Year, sysDate.Month, DateTime.DaysInMonth(sysDate.Year, sysDate.Month)),
-                DateTimeType.RegionEnd);
+                DateTimeType.DayEnd);
 
             //绑定组织
             string[] param = new string[] { loginkey.LanguageCode, loginkey.CompanyId.ToString() };
@@ -353,8 +352,8 @@ namespace QUADEDOR.SPA02
                 {
                     WaitingHelper.ShowByRule("10205"); //UCM请等待
                     BindingList<object> args = new BindingList<object>();
-                    args.Add(GlobalClass.TruncDateTime(dtStart,  DateTimeType.RegionStart));
-                    args.Add(GlobalClass.TruncDateTime(dtEnd,  DateTimeType.RegionEnd));
+                    args.Add(GlobalClass.TruncDateTime(dtStart,  DateTimeType.DayBegin));
+                    args.Add(GlobalClass.TruncDateTime(dtEnd,  DateTimeType.DayEnd));
                     args.Add(v_qsorg);
                     args.Add(v_CreditAcct);
                     args.Add(vSpaArea);

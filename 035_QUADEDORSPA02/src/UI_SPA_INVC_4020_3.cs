@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Proxy.SpaInvoiceSVCProxy;
-using SOLRIFEN.UI.UserControls.Grid.Query.Action;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
 using SOLRIFEN.UI.Global;
 using System.ServiceModel;
@@ -93,10 +92,10 @@ namespace QUADEDOR.SPA02
 
             this.CommonButtons = new ToolButton[] {
                 ToolButton.Check,
-                ToolButton.BatchCheck,
-                ToolButton.Reset,
-                ToolButton.Action,
-                ToolButton.Exit
+                ToolButton.UncheckAll,
+                /* ToolButton.Reset: no such framework button */ /* ,
+                ToolButton.Action: no such framework button */
+                ToolButton.Close
                 };
 
             this.SelfDefineButtons = new string[][] {
@@ -117,15 +116,15 @@ namespace QUADEDOR.SPA02
                 case ToolButton.Check:
                     DoCheck(true);//全选
                     return true;
-                case ToolButton.BatchCheck:
+                case ToolButton.UncheckAll:
                     DoCheck(false);//全清
                     return true;
-                case ToolButton.Reset:
+                // case ToolButton.Reset: (no such framework button)
                     
 
-                    return true;                
+                    // return true;                
              
-                case ToolButton.Exit:
+                case ToolButton.Close:
                    
                     return true;
                

@@ -4,13 +4,9 @@ using System.IO;
 using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.EventHandles;
-using SOLRIFEN.UI.EventHandles.BasicProduct;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.WinFormsUI.ProductReport;
 using QUADEDOR.Proxy.SpaInvoiceSVCProxy;
 using QUADEDOR.SYS03.TemplateForms;
-using SOLRIFEN.UI.WinFormsUI.Definition;
 
 
 namespace QUADEDOR.SPA02
@@ -50,7 +46,7 @@ namespace QUADEDOR.SPA02
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Exit:
+                case ToolButton.Close:
                     // Assigning DialogResult closes a modal form and tells the caller whether the
                     // report was printed; Cancel unless PrintReport ran.
                     DialogResult = print;
@@ -77,9 +73,9 @@ namespace QUADEDOR.SPA02
             rptViewer.LocalReport.ReportPath = Directory.GetCurrentDirectory() + "\\Report\\UI_SPA_INVC_4020_1.rdlc";
             rptViewer.RefreshReport();
             // Buttons are hidden after the report loads.
-            ChangeToolStripButtonVisible(ToolButton.PageSetup, false);
-            ChangeToolStripButtonVisible(ToolButton.PrintPreview, false);
-            ChangeToolStripButtonVisible(ToolButton.New, false);
+            ChangeToolStripButtonVisible("PageSetup", false);
+            ChangeToolStripButtonVisible(ToolButton.Preview, false);
+            ChangeToolStripButtonVisible(ToolButton.Add, false);
             ChangeToolStripButtonVisible("PrintSetup", false);
         }
     }

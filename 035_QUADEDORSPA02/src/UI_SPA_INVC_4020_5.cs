@@ -36,7 +36,7 @@ namespace QUADEDOR.SPA02
              PriceApplBillCBindingSource.DataSource = listBillC;
              PriceApplBillDBindingSource1.DataSource = listBillD;
              // The report is set to A5 landscape paper.
-             PaperType = SOLRIFEN.UI.Common.TDS.Global.UserPaperSize.A5横;
+             PaperType = SOLRIFEN.UI.Common.UserPaperSize.Other;
             this.ReportName = "UI_SPA_INVC_4020_4_JF.rdlc";
         }
 

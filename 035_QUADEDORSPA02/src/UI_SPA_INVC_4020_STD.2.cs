@@ -1,14 +1,7 @@
 using System;
 using System.Windows.Forms;
-using DMS.Business;
-using DMS.DBTableDef;
-using DMS.Model;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.TDSCommon;
-using QUADEDOR.CommonClassLibrary.DBTableDef;
 using QUADEDOR.SYS03;
-using DMS.Business.BLL_EDMS;
-using QUADEDOR.CommonClassLibrary.Common;
 
 /// <summary>
 /// Plan:发票
@@ -260,7 +253,7 @@ namespace QUADEDOR.SPA02
             this.dtBillEnd.ControlDataCol = "";
             this.dtBillEnd.ControlLabel = "";
             this.dtBillEnd.DisplayOnly = false;
-            this.dtBillEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtBillEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBillEnd.ErroCode = 0;
             this.dtBillEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtBillEnd.LabelWidth = 0;
@@ -273,7 +266,7 @@ namespace QUADEDOR.SPA02
             this.dtBillEnd.ShowUpDown = false;
             this.dtBillEnd.Size = new System.Drawing.Size(95, 27);
             this.dtBillEnd.TabIndex = 2;
-            this.dtBillEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBillEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtBillBegin
             // 
@@ -281,7 +274,7 @@ namespace QUADEDOR.SPA02
             this.dtBillBegin.ControlDataCol = "";
             this.dtBillBegin.ControlLabel = "发票Date";
             this.dtBillBegin.DisplayOnly = false;
-            this.dtBillBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtBillBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBillBegin.ErroCode = 0;
             this.dtBillBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtBillBegin.LabelWidth = 70;
@@ -294,14 +287,14 @@ namespace QUADEDOR.SPA02
             this.dtBillBegin.ShowUpDown = false;
             this.dtBillBegin.Size = new System.Drawing.Size(165, 27);
             this.dtBillBegin.TabIndex = 1;
-            this.dtBillBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBillBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // lblSeperator
             // 
             this.lblSeperator.AutoSize = true;
             this.lblSeperator.ControlDataCol = "";
             this.lblSeperator.ControlLabel = "-";
-            this.lblSeperator.DataType = SOLRIFEN.UI.UserControls.DataType.NullType;
+            this.lblSeperator.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.lblSeperator.ErroCode = 0;
             this.lblSeperator.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblSeperator.LanguageColumn = "";
@@ -311,7 +304,7 @@ namespace QUADEDOR.SPA02
             this.lblSeperator.Size = new System.Drawing.Size(8, 27);
             this.lblSeperator.TabIndex = 10;
             this.lblSeperator.TabStop = false;
-            this.lblSeperator.validType = SOLRIFEN.UI.UserControls.ValidType.AnyCharacter;
+            this.lblSeperator.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsDLRQuery
             // 
@@ -320,7 +313,7 @@ namespace QUADEDOR.SPA02
             this.qsDLRQuery.ControlDataCol = "|";
             this.qsDLRQuery.ControlLabel = "经销商";
             this.qsDLRQuery.DisplayOnly = false;
-            this.qsDLRQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsDLRQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDLRQuery.ErroCode = 0;
             this.qsDLRQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDLRQuery.IsShowError = true;
@@ -336,7 +329,7 @@ namespace QUADEDOR.SPA02
             this.qsDLRQuery.Size = new System.Drawing.Size(276, 27);
             this.qsDLRQuery.SubordinateLength = 140;
             this.qsDLRQuery.TabIndex = 3;
-            this.qsDLRQuery.validType = SOLRIFEN.UI.UserControls.ValidType.AnyCharacter;
+            this.qsDLRQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbSalAreaQuery
             // 
@@ -348,7 +341,7 @@ namespace QUADEDOR.SPA02
             this.cbSalAreaQuery.ControlLabel = "SaleArea";
             this.cbSalAreaQuery.DisplayOnly = false;
             this.cbSalAreaQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbSalAreaQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbSalAreaQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbSalAreaQuery.ErroCode = 0;
             this.cbSalAreaQuery.LabelWidth = 70;
             this.cbSalAreaQuery.LanguageColumn = "VSalArea";
@@ -360,7 +353,7 @@ namespace QUADEDOR.SPA02
             this.cbSalAreaQuery.SelectedIndex = -1;
             this.cbSalAreaQuery.Size = new System.Drawing.Size(166, 27);
             this.cbSalAreaQuery.TabIndex = 4;
-            this.cbSalAreaQuery.validType = SOLRIFEN.UI.UserControls.ValidType.AnyCharacter;
+            this.cbSalAreaQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbInvcFlagQuery
             // 
@@ -372,7 +365,7 @@ namespace QUADEDOR.SPA02
             this.cbInvcFlagQuery.ControlLabel = "发票Flag";
             this.cbInvcFlagQuery.DisplayOnly = false;
             this.cbInvcFlagQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbInvcFlagQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbInvcFlagQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbInvcFlagQuery.ErroCode = 0;
             this.cbInvcFlagQuery.LabelWidth = 55;
             this.cbInvcFlagQuery.LanguageColumn = "VInvcFlag";
@@ -384,7 +377,7 @@ namespace QUADEDOR.SPA02
             this.cbInvcFlagQuery.SelectedIndex = -1;
             this.cbInvcFlagQuery.Size = new System.Drawing.Size(188, 27);
             this.cbInvcFlagQuery.TabIndex = 5;
-            this.cbInvcFlagQuery.validType = SOLRIFEN.UI.UserControls.ValidType.AnyCharacter;
+            this.cbInvcFlagQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbCreditAcctQuery
             // 
@@ -396,7 +389,7 @@ namespace QUADEDOR.SPA02
             this.cbCreditAcctQuery.ControlLabel = "Credit帐户";
             this.cbCreditAcctQuery.DisplayOnly = false;
             this.cbCreditAcctQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbCreditAcctQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbCreditAcctQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbCreditAcctQuery.ErroCode = 0;
             this.cbCreditAcctQuery.LabelWidth = 70;
             this.cbCreditAcctQuery.LanguageColumn = "VCreditAcct";
@@ -408,7 +401,7 @@ namespace QUADEDOR.SPA02
             this.cbCreditAcctQuery.SelectedIndex = -1;
             this.cbCreditAcctQuery.Size = new System.Drawing.Size(204, 27);
             this.cbCreditAcctQuery.TabIndex = 6;
-            this.cbCreditAcctQuery.validType = SOLRIFEN.UI.UserControls.ValidType.AnyCharacter;
+            this.cbCreditAcctQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsOperator
             // 
@@ -417,7 +410,7 @@ namespace QUADEDOR.SPA02
             this.qsOperator.ControlDataCol = "|";
             this.qsOperator.ControlLabel = "Operator";
             this.qsOperator.DisplayOnly = false;
-            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsOperator.ErroCode = 0;
             this.qsOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOperator.IsShowError = true;
@@ -433,7 +426,7 @@ namespace QUADEDOR.SPA02
             this.qsOperator.Size = new System.Drawing.Size(280, 27);
             this.qsOperator.SubordinateLength = 139;
             this.qsOperator.TabIndex = 7;
-            this.qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.AnyCharacter;
+            this.qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtInvcNOBegin
             // 
@@ -442,7 +435,7 @@ namespace QUADEDOR.SPA02
             this.txtInvcNOBegin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtInvcNOBegin.ControlLabel = "发票NO";
             this.txtInvcNOBegin.DisplayOnly = false;
-            this.txtInvcNOBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtInvcNOBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtInvcNOBegin.ErroCode = 0;
             this.txtInvcNOBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtInvcNOBegin.LabelWidth = 70;
@@ -465,7 +458,7 @@ namespace QUADEDOR.SPA02
             this.lblSeperator1.AutoSize = true;
             this.lblSeperator1.ControlDataCol = "";
             this.lblSeperator1.ControlLabel = "-";
-            this.lblSeperator1.DataType = SOLRIFEN.UI.UserControls.DataType.NullType;
+            this.lblSeperator1.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.lblSeperator1.ErroCode = 0;
             this.lblSeperator1.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblSeperator1.LanguageColumn = "";
@@ -475,7 +468,7 @@ namespace QUADEDOR.SPA02
             this.lblSeperator1.Size = new System.Drawing.Size(8, 27);
             this.lblSeperator1.TabIndex = 17;
             this.lblSeperator1.TabStop = false;
-            this.lblSeperator1.validType = SOLRIFEN.UI.UserControls.ValidType.AnyCharacter;
+            this.lblSeperator1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtInvcNOEnd
             // 
@@ -484,7 +477,7 @@ namespace QUADEDOR.SPA02
             this.txtInvcNOEnd.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtInvcNOEnd.ControlLabel = "";
             this.txtInvcNOEnd.DisplayOnly = false;
-            this.txtInvcNOEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtInvcNOEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtInvcNOEnd.ErroCode = 0;
             this.txtInvcNOEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtInvcNOEnd.LabelWidth = 0;
@@ -509,7 +502,7 @@ namespace QUADEDOR.SPA02
             this.txtBatchNOBegin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBatchNOBegin.ControlLabel = "BatchNO";
             this.txtBatchNOBegin.DisplayOnly = false;
-            this.txtBatchNOBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtBatchNOBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBatchNOBegin.ErroCode = 0;
             this.txtBatchNOBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBatchNOBegin.LabelWidth = 55;
@@ -532,7 +525,7 @@ namespace QUADEDOR.SPA02
             this.lblSeperator2.AutoSize = true;
             this.lblSeperator2.ControlDataCol = "";
             this.lblSeperator2.ControlLabel = "-";
-            this.lblSeperator2.DataType = SOLRIFEN.UI.UserControls.DataType.NullType;
+            this.lblSeperator2.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.lblSeperator2.ErroCode = 0;
             this.lblSeperator2.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblSeperator2.LanguageColumn = "";
@@ -542,7 +535,7 @@ namespace QUADEDOR.SPA02
             this.lblSeperator2.Size = new System.Drawing.Size(8, 27);
             this.lblSeperator2.TabIndex = 20;
             this.lblSeperator2.TabStop = false;
-            this.lblSeperator2.validType = SOLRIFEN.UI.UserControls.ValidType.AnyCharacter;
+            this.lblSeperator2.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtBatchNOEnd
             // 
@@ -551,7 +544,7 @@ namespace QUADEDOR.SPA02
             this.txtBatchNOEnd.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBatchNOEnd.ControlLabel = "";
             this.txtBatchNOEnd.DisplayOnly = false;
-            this.txtBatchNOEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtBatchNOEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBatchNOEnd.ErroCode = 0;
             this.txtBatchNOEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBatchNOEnd.LabelWidth = 0;
@@ -579,7 +572,7 @@ namespace QUADEDOR.SPA02
             this.comQueryInvClass.ControlLabel = "*发票Class";
             this.comQueryInvClass.DisplayOnly = false;
             this.comQueryInvClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comQueryInvClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.comQueryInvClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.comQueryInvClass.ErroCode = 0;
             this.comQueryInvClass.LabelWidth = 70;
             this.comQueryInvClass.LanguageColumn = "VInvcClass";
@@ -591,7 +584,7 @@ namespace QUADEDOR.SPA02
             this.comQueryInvClass.SelectedIndex = -1;
             this.comQueryInvClass.Size = new System.Drawing.Size(174, 27);
             this.comQueryInvClass.TabIndex = 12;
-            this.comQueryInvClass.validType = SOLRIFEN.UI.UserControls.ValidType.AnyCharacter;
+            this.comQueryInvClass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbSalAreaMaintain
             // 
@@ -603,7 +596,7 @@ namespace QUADEDOR.SPA02
             this.cbSalAreaMaintain.ControlLabel = "*SaleArea";
             this.cbSalAreaMaintain.DisplayOnly = false;
             this.cbSalAreaMaintain.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbSalAreaMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Preview;
+            this.cbSalAreaMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbSalAreaMaintain.ErroCode = 0;
             this.cbSalAreaMaintain.LabelWidth = 70;
             this.cbSalAreaMaintain.LanguageColumn = "VSalArea";
@@ -616,7 +609,7 @@ namespace QUADEDOR.SPA02
             this.cbSalAreaMaintain.Size = new System.Drawing.Size(166, 27);
             this.cbSalAreaMaintain.TabIndex = 225;
             this.cbSalAreaMaintain.TabStop = false;
-            this.cbSalAreaMaintain.validType = SOLRIFEN.UI.UserControls.ValidType.AnyCharacter;
+            this.cbSalAreaMaintain.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // textBoxControl1
             // 
@@ -625,7 +618,7 @@ namespace QUADEDOR.SPA02
             this.textBoxControl1.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.textBoxControl1.ControlLabel = "电话1";
             this.textBoxControl1.DisplayOnly = false;
-            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.PreviewChange;
+            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.textBoxControl1.ErroCode = 0;
             this.textBoxControl1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.textBoxControl1.LabelWidth = 70;
@@ -648,7 +641,7 @@ namespace QUADEDOR.SPA02
             // 
             this.labelControl2.ControlDataCol = "";
             this.labelControl2.ControlLabel = "*负发票时录入";
-            this.labelControl2.DataType = SOLRIFEN.UI.UserControls.DataType.NullType;
+            this.labelControl2.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.labelControl2.ErroCode = 0;
             this.labelControl2.ForeColor = System.Drawing.Color.Fuchsia;
             this.labelControl2.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -658,7 +651,7 @@ namespace QUADEDOR.SPA02
             this.labelControl2.Name = "labelControl2";
             this.labelControl2.Size = new System.Drawing.Size(87, 27);
             this.labelControl2.TabIndex = 257;
-            this.labelControl2.validType = SOLRIFEN.UI.UserControls.ValidType.AnyCharacter;
+            this.labelControl2.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.labelControl2.Visible = false;
             // 
             // txtVRedReq
@@ -668,7 +661,7 @@ namespace QUADEDOR.SPA02
             this.txtVRedReq.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRedReq.ControlLabel = "红票通知单";
             this.txtVRedReq.DisplayOnly = false;
-            this.txtVRedReq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVRedReq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVRedReq.ErroCode = 0;
             this.txtVRedReq.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRedReq.LabelWidth = 70;
@@ -693,7 +686,7 @@ namespace QUADEDOR.SPA02
             this.txtVRltInvcNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRltInvcNO.ControlLabel = "原发票号";
             this.txtVRltInvcNO.DisplayOnly = false;
-            this.txtVRltInvcNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVRltInvcNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVRltInvcNO.ErroCode = 0;
             this.txtVRltInvcNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRltInvcNO.LabelWidth = 70;
@@ -718,7 +711,7 @@ namespace QUADEDOR.SPA02
             this.txtVOldBatChno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVOldBatChno.ControlLabel = "原发票批次";
             this.txtVOldBatChno.DisplayOnly = false;
-            this.txtVOldBatChno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVOldBatChno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVOldBatChno.ErroCode = 0;
             this.txtVOldBatChno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVOldBatChno.LabelWidth = 70;
@@ -744,7 +737,7 @@ namespace QUADEDOR.SPA02
             this.txtImpOprtor.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtImpOprtor.ControlLabel = "OptCode";
             this.txtImpOprtor.DisplayOnly = false;
-            this.txtImpOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.PreviewChange;
+            this.txtImpOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtImpOprtor.ErroCode = 0;
             this.txtImpOprtor.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtImpOprtor.LabelWidth = 47;
@@ -771,7 +764,7 @@ namespace QUADEDOR.SPA02
             this.txtImpOprtorID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtImpOprtorID.ControlLabel = "OptID";
             this.txtImpOprtorID.DisplayOnly = false;
-            this.txtImpOprtorID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.PreviewChange;
+            this.txtImpOprtorID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtImpOprtorID.ErroCode = 0;
             this.txtImpOprtorID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtImpOprtorID.LabelWidth = 35;
@@ -798,7 +791,7 @@ namespace QUADEDOR.SPA02
             this.txtExpOprtor.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtExpOprtor.ControlLabel = "OptCode";
             this.txtExpOprtor.DisplayOnly = false;
-            this.txtExpOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.PreviewChange;
+            this.txtExpOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtExpOprtor.ErroCode = 0;
             this.txtExpOprtor.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtExpOprtor.LabelWidth = 47;
@@ -825,7 +818,7 @@ namespace QUADEDOR.SPA02
             this.txtExpOprtorID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtExpOprtorID.ControlLabel = "OptID";
             this.txtExpOprtorID.DisplayOnly = false;
-            this.txtExpOprtorID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.PreviewChange;
+            this.txtExpOprtorID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtExpOprtorID.ErroCode = 0;
             this.txtExpOprtorID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtExpOprtorID.LabelWidth = 35;
@@ -852,7 +845,7 @@ namespace QUADEDOR.SPA02
             this.txtOptCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtOptCode.ControlLabel = "OptCode";
             this.txtOptCode.DisplayOnly = false;
-            this.txtOptCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.PreviewChange;
+            this.txtOptCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtOptCode.ErroCode = 0;
             this.txtOptCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtOptCode.LabelWidth = 47;
@@ -879,7 +872,7 @@ namespace QUADEDOR.SPA02
             this.txtOptID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtOptID.ControlLabel = "OptID";
             this.txtOptID.DisplayOnly = false;
-            this.txtOptID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.PreviewChange;
+            this.txtOptID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtOptID.ErroCode = 0;
             this.txtOptID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtOptID.LabelWidth = 35;
@@ -905,7 +898,7 @@ namespace QUADEDOR.SPA02
             this.dtStamp.ControlDataCol = "DTstamp";
             this.dtStamp.ControlLabel = "Stamp";
             this.dtStamp.DisplayOnly = false;
-            this.dtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.PreviewChange;
+            this.dtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtStamp.ErroCode = 0;
             this.dtStamp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtStamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -920,7 +913,7 @@ namespace QUADEDOR.SPA02
             this.dtStamp.Size = new System.Drawing.Size(61, 27);
             this.dtStamp.TabIndex = 260;
             this.dtStamp.TabStop = false;
-            this.dtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtStamp.Visible = false;
             // 
             // txtID
@@ -930,7 +923,7 @@ namespace QUADEDOR.SPA02
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtID.ControlLabel = "ID";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.PreviewChange;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtID.LabelWidth = 20;
@@ -957,7 +950,7 @@ namespace QUADEDOR.SPA02
             this.TxtVMarkForBank.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.TxtVMarkForBank.ControlLabel = "银行帐号1";
             this.TxtVMarkForBank.DisplayOnly = false;
-            this.TxtVMarkForBank.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.PreviewChange;
+            this.TxtVMarkForBank.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.TxtVMarkForBank.ErroCode = 0;
             this.TxtVMarkForBank.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.TxtVMarkForBank.LabelWidth = 70;
@@ -983,7 +976,7 @@ namespace QUADEDOR.SPA02
             this.TxtVVatAddr.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.TxtVVatAddr.ControlLabel = "地址1";
             this.TxtVVatAddr.DisplayOnly = false;
-            this.TxtVVatAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.PreviewChange;
+            this.TxtVVatAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.TxtVVatAddr.ErroCode = 0;
             this.TxtVVatAddr.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.TxtVVatAddr.LabelWidth = 70;
@@ -1009,7 +1002,7 @@ namespace QUADEDOR.SPA02
             this.TxtVMarkFortax.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.TxtVMarkFortax.ControlLabel = "纳税登记号1";
             this.TxtVMarkFortax.DisplayOnly = true;
-            this.TxtVMarkFortax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.PreviewChange;
+            this.TxtVMarkFortax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.TxtVMarkFortax.ErroCode = 0;
             this.TxtVMarkFortax.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.TxtVMarkFortax.LabelWidth = 70;
@@ -1033,7 +1026,7 @@ namespace QUADEDOR.SPA02
             // 
             this.labelControl1.ControlDataCol = "";
             this.labelControl1.ControlLabel = "%";
-            this.labelControl1.DataType = SOLRIFEN.UI.UserControls.DataType.NullType;
+            this.labelControl1.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.labelControl1.ErroCode = 0;
             this.labelControl1.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labelControl1.LanguageColumn = "";
@@ -1042,7 +1035,7 @@ namespace QUADEDOR.SPA02
             this.labelControl1.Name = "labelControl1";
             this.labelControl1.Size = new System.Drawing.Size(17, 22);
             this.labelControl1.TabIndex = 258;
-            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.AnyCharacter;
+            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtUnKnown
             // 
@@ -1051,7 +1044,7 @@ namespace QUADEDOR.SPA02
             this.txtUnKnown.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtUnKnown.ControlLabel = "税号";
             this.txtUnKnown.DisplayOnly = false;
-            this.txtUnKnown.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.PreviewChange;
+            this.txtUnKnown.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtUnKnown.ErroCode = 0;
             this.txtUnKnown.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtUnKnown.LabelWidth = 50;
@@ -1077,7 +1070,7 @@ namespace QUADEDOR.SPA02
             this.txtBatchNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBatchNO.ControlLabel = "批号";
             this.txtBatchNO.DisplayOnly = false;
-            this.txtBatchNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.PreviewChange;
+            this.txtBatchNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtBatchNO.ErroCode = 0;
             this.txtBatchNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBatchNO.LabelWidth = 70;
@@ -1102,7 +1095,7 @@ namespace QUADEDOR.SPA02
             this.dtOprt.ControlDataCol = "DOprt";
             this.dtOprt.ControlLabel = "操作Date";
             this.dtOprt.DisplayOnly = false;
-            this.dtOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.PreviewChange;
+            this.dtOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtOprt.ErroCode = 0;
             this.dtOprt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtOprt.LabelWidth = 70;
@@ -1116,7 +1109,7 @@ namespace QUADEDOR.SPA02
             this.dtOprt.Size = new System.Drawing.Size(172, 27);
             this.dtOprt.TabIndex = 240;
             this.dtOprt.TabStop = false;
-            this.dtOprt.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtOprt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numTax
             // 
@@ -1125,7 +1118,7 @@ namespace QUADEDOR.SPA02
             this.numTax.ControlLabel = "发票税额";
             this.numTax.DecimalPlaces = 2;
             this.numTax.DisplayOnly = false;
-            this.numTax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.PreviewChange;
+            this.numTax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numTax.ErroCode = 0;
             this.numTax.LabelWidth = 70;
             this.numTax.LanguageColumn = "NTax";
@@ -1148,7 +1141,7 @@ namespace QUADEDOR.SPA02
             this.numTax.TabStop = false;
             this.numTax.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numTax.ThousandSeparator = false;
-            this.numTax.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numTax.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numAmt
             // 
@@ -1157,7 +1150,7 @@ namespace QUADEDOR.SPA02
             this.numAmt.ControlLabel = "发票AMT";
             this.numAmt.DecimalPlaces = 2;
             this.numAmt.DisplayOnly = false;
-            this.numAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.PreviewChange;
+            this.numAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numAmt.ErroCode = 0;
             this.numAmt.LabelWidth = 70;
             this.numAmt.LanguageColumn = "NAmt";
@@ -1180,7 +1173,7 @@ namespace QUADEDOR.SPA02
             this.numAmt.TabStop = false;
             this.numAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numAmt.ThousandSeparator = false;
-            this.numAmt.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtOptName
             // 
@@ -1189,7 +1182,7 @@ namespace QUADEDOR.SPA02
             this.txtOptName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtOptName.ControlLabel = "Operator";
             this.txtOptName.DisplayOnly = false;
-            this.txtOptName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.PreviewChange;
+            this.txtOptName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtOptName.ErroCode = 0;
             this.txtOptName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtOptName.LabelWidth = 70;
@@ -1215,7 +1208,7 @@ namespace QUADEDOR.SPA02
             this.txtRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtRemark.ControlLabel = "Remark";
             this.txtRemark.DisplayOnly = false;
-            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtRemark.ErroCode = 0;
             this.txtRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtRemark.LabelWidth = 70;
@@ -1240,7 +1233,7 @@ namespace QUADEDOR.SPA02
             this.txtInvcName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtInvcName.ControlLabel = "*发票Name";
             this.txtInvcName.DisplayOnly = false;
-            this.txtInvcName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Preview;
+            this.txtInvcName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtInvcName.ErroCode = 0;
             this.txtInvcName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtInvcName.LabelWidth = 70;
@@ -1269,7 +1262,7 @@ namespace QUADEDOR.SPA02
             this.cbInvcClass.ControlLabel = "*发票Class";
             this.cbInvcClass.DisplayOnly = false;
             this.cbInvcClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbInvcClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbInvcClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbInvcClass.ErroCode = 0;
             this.cbInvcClass.LabelWidth = 70;
             this.cbInvcClass.LanguageColumn = "VInvcClass";
@@ -1281,7 +1274,7 @@ namespace QUADEDOR.SPA02
             this.cbInvcClass.SelectedIndex = -1;
             this.cbInvcClass.Size = new System.Drawing.Size(174, 27);
             this.cbInvcClass.TabIndex = 233;
-            this.cbInvcClass.validType = SOLRIFEN.UI.UserControls.ValidType.AnyCharacter;
+            this.cbInvcClass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numTaxRate
             // 
@@ -1290,7 +1283,7 @@ namespace QUADEDOR.SPA02
             this.numTaxRate.ControlLabel = "*税率";
             this.numTaxRate.DecimalPlaces = 0;
             this.numTaxRate.DisplayOnly = false;
-            this.numTaxRate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.PreviewChange;
+            this.numTaxRate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numTaxRate.ErroCode = 0;
             this.numTaxRate.LabelWidth = 40;
             this.numTaxRate.LanguageColumn = "NTaxRate";
@@ -1313,7 +1306,7 @@ namespace QUADEDOR.SPA02
             this.numTaxRate.TabStop = false;
             this.numTaxRate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numTaxRate.ThousandSeparator = false;
-            this.numTaxRate.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numTaxRate.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cbCur
             // 
@@ -1325,7 +1318,7 @@ namespace QUADEDOR.SPA02
             this.cbCur.ControlLabel = "*币符";
             this.cbCur.DisplayOnly = false;
             this.cbCur.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbCur.ErroCode = 0;
             this.cbCur.LabelWidth = 70;
             this.cbCur.LanguageColumn = "VMoney";
@@ -1337,7 +1330,7 @@ namespace QUADEDOR.SPA02
             this.cbCur.SelectedIndex = -1;
             this.cbCur.Size = new System.Drawing.Size(116, 27);
             this.cbCur.TabIndex = 232;
-            this.cbCur.validType = SOLRIFEN.UI.UserControls.ValidType.AnyCharacter;
+            this.cbCur.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbCur.Visible = false;
             // 
             // dtInvc
@@ -1346,7 +1339,7 @@ namespace QUADEDOR.SPA02
             this.dtInvc.ControlDataCol = "DInvc";
             this.dtInvc.ControlLabel = "*发票Date";
             this.dtInvc.DisplayOnly = false;
-            this.dtInvc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtInvc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtInvc.ErroCode = 0;
             this.dtInvc.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtInvc.LabelWidth = 70;
@@ -1359,7 +1352,7 @@ namespace QUADEDOR.SPA02
             this.dtInvc.ShowUpDown = false;
             this.dtInvc.Size = new System.Drawing.Size(198, 27);
             this.dtInvc.TabIndex = 230;
-            this.dtInvc.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtInvc.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtInvcNO
             // 
@@ -1368,7 +1361,7 @@ namespace QUADEDOR.SPA02
             this.txtInvcNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtInvcNO.ControlLabel = "发票NO";
             this.txtInvcNO.DisplayOnly = false;
-            this.txtInvcNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtInvcNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtInvcNO.ErroCode = 0;
             this.txtInvcNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtInvcNO.LabelWidth = 70;
@@ -1396,7 +1389,7 @@ namespace QUADEDOR.SPA02
             this.cbInvcFlagMaintain.ControlLabel = "*发票Flag";
             this.cbInvcFlagMaintain.DisplayOnly = false;
             this.cbInvcFlagMaintain.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbInvcFlagMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Preview;
+            this.cbInvcFlagMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbInvcFlagMaintain.ErroCode = 0;
             this.cbInvcFlagMaintain.LabelWidth = 70;
             this.cbInvcFlagMaintain.LanguageColumn = "VInvcFlag";
@@ -1409,7 +1402,7 @@ namespace QUADEDOR.SPA02
             this.cbInvcFlagMaintain.Size = new System.Drawing.Size(174, 27);
             this.cbInvcFlagMaintain.TabIndex = 236;
             this.cbInvcFlagMaintain.TabStop = false;
-            this.cbInvcFlagMaintain.validType = SOLRIFEN.UI.UserControls.ValidType.AnyCharacter;
+            this.cbInvcFlagMaintain.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbInvcType
             // 
@@ -1421,7 +1414,7 @@ namespace QUADEDOR.SPA02
             this.cbInvcType.ControlLabel = "*发票Type";
             this.cbInvcType.DisplayOnly = false;
             this.cbInvcType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbInvcType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbInvcType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbInvcType.ErroCode = 0;
             this.cbInvcType.LabelWidth = 70;
             this.cbInvcType.LanguageColumn = "VInvcType";
@@ -1433,7 +1426,7 @@ namespace QUADEDOR.SPA02
             this.cbInvcType.SelectedIndex = -1;
             this.cbInvcType.Size = new System.Drawing.Size(201, 27);
             this.cbInvcType.TabIndex = 228;
-            this.cbInvcType.validType = SOLRIFEN.UI.UserControls.ValidType.AnyCharacter;
+            this.cbInvcType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbCreditAcctMaintain
             // 
@@ -1445,7 +1438,7 @@ namespace QUADEDOR.SPA02
             this.cbCreditAcctMaintain.ControlLabel = "*Credt帐户";
             this.cbCreditAcctMaintain.DisplayOnly = false;
             this.cbCreditAcctMaintain.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbCreditAcctMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Preview;
+            this.cbCreditAcctMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbCreditAcctMaintain.ErroCode = 0;
             this.cbCreditAcctMaintain.LabelWidth = 70;
             this.cbCreditAcctMaintain.LanguageColumn = "VCreditAcct";
@@ -1458,7 +1451,7 @@ namespace QUADEDOR.SPA02
             this.cbCreditAcctMaintain.Size = new System.Drawing.Size(196, 27);
             this.cbCreditAcctMaintain.TabIndex = 227;
             this.cbCreditAcctMaintain.TabStop = false;
-            this.cbCreditAcctMaintain.validType = SOLRIFEN.UI.UserControls.ValidType.AnyCharacter;
+            this.cbCreditAcctMaintain.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsDLRMaintain
             // 
@@ -1467,7 +1460,7 @@ namespace QUADEDOR.SPA02
             this.qsDLRMaintain.ControlDataCol = "NDLRID|VDLRNAME|VDLR";
             this.qsDLRMaintain.ControlLabel = "*经销商";
             this.qsDLRMaintain.DisplayOnly = false;
-            this.qsDLRMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Preview;
+            this.qsDLRMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsDLRMaintain.ErroCode = 0;
             this.qsDLRMaintain.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDLRMaintain.IsShowError = true;
@@ -1484,7 +1477,7 @@ namespace QUADEDOR.SPA02
             this.qsDLRMaintain.SubordinateLength = 220;
             this.qsDLRMaintain.TabIndex = 226;
             this.qsDLRMaintain.TabStop = false;
-            this.qsDLRMaintain.validType = SOLRIFEN.UI.UserControls.ValidType.AnyCharacter;
+            this.qsDLRMaintain.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // TxtVopenBank
             // 
@@ -1493,7 +1486,7 @@ namespace QUADEDOR.SPA02
             this.TxtVopenBank.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.TxtVopenBank.ControlLabel = "开户行1";
             this.TxtVopenBank.DisplayOnly = false;
-            this.TxtVopenBank.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.PreviewChange;
+            this.TxtVopenBank.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.TxtVopenBank.ErroCode = 0;
             this.TxtVopenBank.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.TxtVopenBank.LabelWidth = 70;
@@ -1519,7 +1512,7 @@ namespace QUADEDOR.SPA02
             this.txtImpOprtorName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtImpOprtorName.ControlLabel = "导入人";
             this.txtImpOprtorName.DisplayOnly = false;
-            this.txtImpOprtorName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.PreviewChange;
+            this.txtImpOprtorName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtImpOprtorName.ErroCode = 0;
             this.txtImpOprtorName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtImpOprtorName.LabelWidth = 50;
@@ -1545,7 +1538,7 @@ namespace QUADEDOR.SPA02
             this.dtImp.ControlLabel = "导入Date";
             this.dtImp.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtImp.DisplayOnly = false;
-            this.dtImp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.PreviewChange;
+            this.dtImp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtImp.ErroCode = 0;
             this.dtImp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtImp.LabelWidth = 0;
@@ -1559,7 +1552,7 @@ namespace QUADEDOR.SPA02
             this.dtImp.Size = new System.Drawing.Size(140, 27);
             this.dtImp.TabIndex = 271;
             this.dtImp.TabStop = false;
-            this.dtImp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtImp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // chkImpFlag
             // 
@@ -1567,7 +1560,7 @@ namespace QUADEDOR.SPA02
             this.chkImpFlag.ControlDataCol = "VImpFlag";
             this.chkImpFlag.ControlLabel = "导入Flag";
             this.chkImpFlag.DisplayOnly = false;
-            this.chkImpFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.PreviewChange;
+            this.chkImpFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.chkImpFlag.ErroCode = 0;
             this.chkImpFlag.LabelLeft = true;
             this.chkImpFlag.LabelWidth = 70;
@@ -1579,7 +1572,7 @@ namespace QUADEDOR.SPA02
             this.chkImpFlag.Size = new System.Drawing.Size(90, 27);
             this.chkImpFlag.TabIndex = 270;
             this.chkImpFlag.TabStop = false;
-            this.chkImpFlag.validType = SOLRIFEN.UI.UserControls.ValidType.AnyCharacter;
+            this.chkImpFlag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtExpOprtorName
             // 
@@ -1588,7 +1581,7 @@ namespace QUADEDOR.SPA02
             this.txtExpOprtorName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtExpOprtorName.ControlLabel = "导出人";
             this.txtExpOprtorName.DisplayOnly = false;
-            this.txtExpOprtorName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.PreviewChange;
+            this.txtExpOprtorName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtExpOprtorName.ErroCode = 0;
             this.txtExpOprtorName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtExpOprtorName.LabelWidth = 50;
@@ -1614,7 +1607,7 @@ namespace QUADEDOR.SPA02
             this.dtExp.ControlLabel = "导出Date";
             this.dtExp.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtExp.DisplayOnly = false;
-            this.dtExp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.PreviewChange;
+            this.dtExp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtExp.ErroCode = 0;
             this.dtExp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtExp.LabelWidth = 0;
@@ -1628,7 +1621,7 @@ namespace QUADEDOR.SPA02
             this.dtExp.Size = new System.Drawing.Size(141, 27);
             this.dtExp.TabIndex = 268;
             this.dtExp.TabStop = false;
-            this.dtExp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtExp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // chkExpFlag
             // 
@@ -1636,7 +1629,7 @@ namespace QUADEDOR.SPA02
             this.chkExpFlag.ControlDataCol = "VExpFlag";
             this.chkExpFlag.ControlLabel = "导出Flag";
             this.chkExpFlag.DisplayOnly = false;
-            this.chkExpFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.PreviewChange;
+            this.chkExpFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.chkExpFlag.ErroCode = 0;
             this.chkExpFlag.LabelLeft = true;
             this.chkExpFlag.LabelWidth = 70;
@@ -1648,7 +1641,7 @@ namespace QUADEDOR.SPA02
             this.chkExpFlag.Size = new System.Drawing.Size(90, 27);
             this.chkExpFlag.TabIndex = 267;
             this.chkExpFlag.TabStop = false;
-            this.chkExpFlag.validType = SOLRIFEN.UI.UserControls.ValidType.AnyCharacter;
+            this.chkExpFlag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SPA_INVC_4020_STD
             // 

@@ -1,3 +1,9 @@
+using SpaInvoiceSVCProxy = QUADEDOR.Proxy.SpaInvoiceSVCProxy;
+using CommonServiceProxy = QUADEDOR.Proxy.CommonServiceProxy;
+using DataSetSVCProxy = QUADEDOR.Proxy.DataSetSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
+using QueryTemplate = QUADEDOR.Proxy.QueryTemplate;
 namespace QUADEDOR.SPA02 {
     using System;
     using System.Collections.Generic;
@@ -11,6 +17,8 @@ namespace QUADEDOR.SPA02 {
     using SOLRIFEN.UI.Global;
     using SOLRIFEN.UI.UserControls;
     using SOLRIFEN.UI.UserControls.EventAndDelegate;
+    using GlobalClass = QUADEDOR.Global.GlobalClass;
+    using LabelText = QUADEDOR.Global.LabelText;
 
     public partial class UI_SPA_INVC_4020_STD : MTMF {
         protected string s_MasterDataObject = "DO_SalInvoiceC"; //主数据对象
@@ -126,18 +134,18 @@ namespace QUADEDOR.SPA02 {
             if (queryBillID == 0 || this.maintainFlag == "1") {
                 this.CommonButtons = new ToolButton[] 
 				{ 
-					ToolButton.Retrieve,
+					ToolButton.Refresh,
 					ToolButton.Delete,
 					ToolButton.SaveLayout,
 					ToolButton.Save,
 					ToolButton.UnCheck,
 					ToolButton.Check,
-					ToolButton.Export,
-					ToolButton.Print,
-					ToolButton.PageSetup,
-					ToolButton.PrintView,
-					ToolButton.Add,
-					ToolButton.BrowseBill
+					ToolButton.ExportToExcel,
+					ToolButton.Print /* ,
+					ToolButton.PageSetup: no such framework button */,
+					ToolButton.Preview,
+					ToolButton.Add /* ,
+					ToolButton.BrowseBill: no such framework button */
 				};
 
                 this.SelfDefineButtons = new string[][] {
@@ -151,13 +159,13 @@ namespace QUADEDOR.SPA02 {
 				};
             }
             if (queryBillID != 0 && this.maintainFlag == "0") {
-                this.CommonButtons = new ToolButton[]{ToolButton.BrowseBill};
+                this.CommonButtons = new ToolButton[]{/* ToolButton.BrowseBill: no such framework button */};
             }
         }
 
         protected override bool ToolStripItemClick(int itemIndex) {
             switch ((ToolButton)itemIndex) {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     this.RetrieveMaster();
                     break;
 
@@ -182,7 +190,7 @@ namespace QUADEDOR.SPA02 {
                 case ToolButton.SaveLayout:
                     break;
 
-                case ToolButton.Export:
+                case ToolButton.ExportToExcel:
                     break;
 
                 default:
@@ -331,7 +339,7 @@ namespace QUADEDOR.SPA02 {
         protected virtual void BatchAdd() {
             // Batch creation is allowed only while the form is in plain select state, not during
             // an add or edit.
-            if (this.CurrentRowState != ContainerState.Select) {
+            if (this.CurrentRowState != ContainerState.NotModify) {
                 MessageBoxHelper.MessageBoxWarning("2003");
                 return;
             }
@@ -351,8 +359,8 @@ namespace QUADEDOR.SPA02 {
             this.gpbRetrieve.Select();
             // A pending master change wins; detail changes are saved only when the master is
             // unchanged, and if neither is pending nothing is saved and false is returned.
-            return (this.CurrentRowState == ContainerState.Insert || this.CurrentRowState == ContainerState.Update) ?
-                        this.SaveMaster() : (this.SlaveryRowState == ContainerState.Update || this.SlaveryRowState == ContainerState.Insert) ?
+            return (this.CurrentRowState == ContainerState.Add || this.CurrentRowState == ContainerState.Modify) ?
+                        this.SaveMaster() : (this.SlaveryRowState == ContainerState.Modify || this.SlaveryRowState == ContainerState.Add) ?
                         this.SaveDetail() : false;
         }
 

@@ -12,6 +12,7 @@ using SOLRIFEN.UI.UserControls;
 
 using DataSetSVCProxy = QUADEDOR.Proxy.DataSetSVCProxy;
 using SpaInvoiceSVCProxy = QUADEDOR.Proxy.SpaInvoiceSVCProxy;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace QUADEDOR.SPA02
 {

@@ -4,11 +4,9 @@ using System.IO;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Config;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.DGVGRIDHEPLER;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using System.Linq;
@@ -18,6 +16,7 @@ using System.Data.SqlClient;
 using QUADEDOR;
 using QUADEDOR.Proxy.SpaInvoiceSVCProxy;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 namespace QUADEDOR.SPA02
 {
     /// <summary>

@@ -18,6 +18,7 @@ using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 
 namespace QUADEDOR.SPA02
@@ -93,7 +94,7 @@ namespace QUADEDOR.SPA02
 
             if (IsDLR())
             {
-                this.qsDLRQuery.EditMode = ControlEditMode.NonEdit;
+                this.qsDLRQuery.EditMode = ControlEditMode.NoEdit;
                 qsDLRQuery.ControlValue = new string[] { dlrID.ToString(), dlrName, dlrCode };
             }
             //不提供维护页面
@@ -244,7 +245,7 @@ namespace QUADEDOR.SPA02
             this.dtBillEnd.ControlLabel = "";
             this.dtBillEnd.CustomFormat = "yyyy-MM-dd";
             this.dtBillEnd.DisplayOnly = false;
-            this.dtBillEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtBillEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBillEnd.ErroCode = 0;
             this.dtBillEnd.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtBillEnd.LabelWidth = 0;
@@ -257,7 +258,7 @@ namespace QUADEDOR.SPA02
             this.dtBillEnd.ShowUpDown = false;
             this.dtBillEnd.Size = new System.Drawing.Size(95, 27);
             this.dtBillEnd.TabIndex = 2;
-            this.dtBillEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtBillEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtBillBegin
             // 
@@ -266,7 +267,7 @@ namespace QUADEDOR.SPA02
             this.dtBillBegin.ControlLabel = "发票Date";
             this.dtBillBegin.CustomFormat = "yyyy-MM-dd";
             this.dtBillBegin.DisplayOnly = false;
-            this.dtBillBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtBillBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBillBegin.ErroCode = 0;
             this.dtBillBegin.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtBillBegin.LabelWidth = 60;
@@ -279,14 +280,14 @@ namespace QUADEDOR.SPA02
             this.dtBillBegin.ShowUpDown = false;
             this.dtBillBegin.Size = new System.Drawing.Size(155, 27);
             this.dtBillBegin.TabIndex = 1;
-            this.dtBillBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtBillBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // lblSeperator
             // 
             this.lblSeperator.AutoSize = true;
             this.lblSeperator.ControlDataCol = "";
             this.lblSeperator.ControlLabel = "-";
-            this.lblSeperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NonEdit;
+            this.lblSeperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.lblSeperator.ErroCode = 0;
             this.lblSeperator.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblSeperator.LanguageColumn = "";
@@ -296,7 +297,7 @@ namespace QUADEDOR.SPA02
             this.lblSeperator.Size = new System.Drawing.Size(8, 27);
             this.lblSeperator.TabIndex = 10;
             this.lblSeperator.TabStop = false;
-            this.lblSeperator.validType = SOLRIFEN.UI.UserControls.ValidType.UnEdited;
+            this.lblSeperator.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsDLRQuery
             // 
@@ -305,7 +306,7 @@ namespace QUADEDOR.SPA02
             this.qsDLRQuery.ControlDataCol = "|";
             this.qsDLRQuery.ControlLabel = "经销商";
             this.qsDLRQuery.DisplayOnly = false;
-            this.qsDLRQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsDLRQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDLRQuery.ErroCode = 0;
             this.qsDLRQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDLRQuery.IsShowError = true;
@@ -320,7 +321,7 @@ namespace QUADEDOR.SPA02
             this.qsDLRQuery.Size = new System.Drawing.Size(266, 27);
             this.qsDLRQuery.SubordinateLength = 120;
             this.qsDLRQuery.TabIndex = 3;
-            this.qsDLRQuery.validType = SOLRIFEN.UI.UserControls.ValidType.UnEdited;
+            this.qsDLRQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtInvcNOBegin
             // 
@@ -329,7 +330,7 @@ namespace QUADEDOR.SPA02
             this.txtInvcNOBegin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtInvcNOBegin.ControlLabel = "发票NO";
             this.txtInvcNOBegin.DisplayOnly = false;
-            this.txtInvcNOBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtInvcNOBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtInvcNOBegin.ErroCode = 0;
             this.txtInvcNOBegin.ForceLengthLimit = false;
             this.txtInvcNOBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -347,7 +348,7 @@ namespace QUADEDOR.SPA02
             this.txtInvcNOBegin.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtInvcNOBegin.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtInvcNOBegin.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtInvcNOBegin.validType = SOLRIFEN.UI.UserControls.ValidType.UnEdited;
+            this.txtInvcNOBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SPA_INVC_4025
             // 
@@ -386,15 +387,15 @@ namespace QUADEDOR.SPA02
             if (queryBillID == 0.0M || maintainFlag == "1")
             {
                 CommonButtons = new ToolButton[] { 
-                    ToolButton.buttonRetrieve, 
-                    ToolButton.buttonRetrieveDetail, 
-                    ToolButton.buttonCheckAll, 
-                    ToolButton.buttonCancelAll, 
-                    ToolButton.buttonPrint, 
-                    ToolButton.buttonChildAdd, 
-                    ToolButton.buttonDelete,
-                    ToolButton.buttonClose,
-                    ToolButton.buttonExit
+                    ToolButton.Refresh, 
+                    /* ToolButton.buttonRetrieveDetail: no such framework button */
+                    ToolButton.CheckAll, 
+                    ToolButton.UncheckAll, 
+                    ToolButton.Print, 
+                    ToolButton.SubAdd, 
+                    ToolButton.Delete,
+                    ToolButton.Close,
+                    ToolButton.Close
                 };
                 SelfDefineButtons = new string[][] { new string[] { "PrintInvc", "打印发票" } };
             }
@@ -405,26 +406,26 @@ namespace QUADEDOR.SPA02
             switch ((ToolButton)itemIndex)
             {
 
-                case ToolButton.buttonRetrieve:
+                case ToolButton.Refresh:
                     RetrieveMaster();
                     break;
-                case ToolButton.buttonCheckAll:
+                case ToolButton.CheckAll:
                     DoCheck(true);
                     break;
-                case ToolButton.buttonCancelAll:
+                case ToolButton.UncheckAll:
                     DoCheck(false);
                     break;
-                case ToolButton.buttonClose:
-                case ToolButton.buttonAdd:
-                case ToolButton.buttonCancel:
-                case ToolButton.buttonDetailDelete:
-                case ToolButton.buttonEdit:
-                case ToolButton.buttonExit:
-                case ToolButton.buttonPrint:
-                case ToolButton.buttonSave:
-                case ToolButton.buttonRetrieveDetail:
-                case ToolButton.buttonChildAdd:
-                case ToolButton.buttonDelete:
+                case ToolButton.Close:
+                case ToolButton.Add:
+                case ToolButton.Cancel:
+                case ToolButton.SubDelete:
+                case ToolButton.Modify:
+                // case ToolButton.Close: (Exit: handled as Close above)
+                case ToolButton.Print:
+                case ToolButton.Save:
+                // case ToolButton.buttonRetrieveDetail: (no such framework button)
+                case ToolButton.SubAdd:
+                case ToolButton.Delete:
                     break;
             }
             switch (itemIndex)
@@ -834,13 +835,13 @@ namespace QUADEDOR.SPA02
         /// </summary>
         private void SetToolButtonVisibled(bool bDo)
         {
-            ChangeToolStripButtonVisible(ToolButton.buttonCheckAll, bDo);
-            ChangeToolStripButtonVisible(ToolButton.buttonCancelAll, bDo);
+            ChangeToolStripButtonVisible(ToolButton.CheckAll, bDo);
+            ChangeToolStripButtonVisible(ToolButton.UncheckAll, bDo);
             ChangeToolStripButtonVisible("DetailAdd", !bDo);
             ChangeToolStripButtonVisible("ExportToTax", bDo);
             ChangeToolStripButtonVisible("ImportFromTax", bDo);
-            ChangeToolStripButtonVisible(ToolButton.buttonSave, !bDo);
-            ChangeToolStripButtonVisible(ToolButton.buttonDetailDelete, !bDo);
+            ChangeToolStripButtonVisible(ToolButton.Save, !bDo);
+            ChangeToolStripButtonVisible(ToolButton.SubDelete, !bDo);
         }
 
     }

@@ -119,7 +119,7 @@ namespace QUADEDOR.SPA02
             this.dtBegin.ControlDataCol = "";
             this.dtBegin.ControlLabel = "发票日期1";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtBegin.LabelWidth = 70;
@@ -132,7 +132,7 @@ namespace QUADEDOR.SPA02
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(175, 27);
             this.dtBegin.TabIndex = 1;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEnd
             // 
@@ -140,7 +140,7 @@ namespace QUADEDOR.SPA02
             this.dtEnd.ControlDataCol = "";
             this.dtEnd.ControlLabel = "-";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtEnd.LabelWidth = 15;
@@ -153,7 +153,7 @@ namespace QUADEDOR.SPA02
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(116, 27);
             this.dtEnd.TabIndex = 2;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtNo
             // 
@@ -162,7 +162,7 @@ namespace QUADEDOR.SPA02
             this.txtNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNo.ControlLabel = "发票号1";
             this.txtNo.DisplayOnly = false;
-            this.txtNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.txtNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtNo.ErroCode = 0;
             this.txtNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNo.LabelWidth = 70;
@@ -187,7 +187,7 @@ namespace QUADEDOR.SPA02
             this.txtOpretor.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtOpretor.ControlLabel = "操作员代码1";
             this.txtOpretor.DisplayOnly = false;
-            this.txtOpretor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.txtOpretor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtOpretor.ErroCode = 0;
             this.txtOpretor.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtOpretor.LabelWidth = 70;
@@ -212,7 +212,7 @@ namespace QUADEDOR.SPA02
             this.rbcFlag.ControlDataCol = "";
             this.rbcFlag.ControlLabel = "";
             this.rbcFlag.DisplayOnly = false;
-            this.rbcFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.rbcFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rbcFlag.ErroCode = 0;
             this.rbcFlag.ItemLanguagecode1 = "";
             this.rbcFlag.ItemLanguagecode2 = "";
@@ -229,7 +229,7 @@ namespace QUADEDOR.SPA02
             this.rbcFlag.RadioBorderStyle = System.Windows.Forms.BorderStyle.None;
             this.rbcFlag.Size = new System.Drawing.Size(354, 29);
             this.rbcFlag.TabIndex = 6;
-            this.rbcFlag.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.rbcFlag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsDlr
             // 
@@ -238,7 +238,7 @@ namespace QUADEDOR.SPA02
             this.qsDlr.ControlDataCol = "|";
             this.qsDlr.ControlLabel = "客户代码1";
             this.qsDlr.DisplayOnly = false;
-            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDlr.ErroCode = 0;
             this.qsDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlr.IsShowError = true;
@@ -254,7 +254,7 @@ namespace QUADEDOR.SPA02
             this.qsDlr.Size = new System.Drawing.Size(148, 27);
             this.qsDlr.SubordinateLength = 0;
             this.qsDlr.TabIndex = 3;
-            this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SPA_INVC_4027
             // 

@@ -16,6 +16,7 @@ using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.SpaInvoiceSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SPA02
 {
@@ -90,14 +91,14 @@ namespace QUADEDOR.SPA02
         {
             this.CommonButtons = new ToolButton[] 
             {
-                ToolButton.buttonRetrieve, 
-                ToolButton.buttonSeclectAll, ToolButton.buttonCancelAll, 
-                ToolButton.buttonDelete, 
-                ToolButton.buttonExport,
-                ToolButton.buttonAbandon, 
-                ToolButton.buttonModify,
-                ToolButton.buttonExit, 
-                ToolButton.buttonFind
+                ToolButton.Refresh, 
+                ToolButton.CheckAll, ToolButton.buttonCancelAll, 
+                ToolButton.Delete, 
+                ToolButton.ExportToExcel /* ,
+                ToolButton.buttonAbandon: no such framework button */, 
+                ToolButton.Modify,
+                ToolButton.Close, 
+                ToolButton.Refresh
             };
 
             this.SelfDefineButtons = new string[][]
@@ -115,10 +116,10 @@ namespace QUADEDOR.SPA02
             bool bn = true;
             switch ((ToolButton)itemIndex)
             {               
-                case ToolButton.buttonRetrieve:
+                case ToolButton.Refresh:
                     bn = this.DoQuery();
                     break;
-                case ToolButton.buttonSeclectAll:
+                case ToolButton.CheckAll:
                     this.dgvMaster.SelectAllRow(true);
                     break;
                 case ToolButton.buttonCancelAll:

@@ -6,9 +6,7 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.SPA01;
-using QUADEDOR.SYS03.QueryForms;
 using QUADEDOR.SYS03.TemplateForms;
-using Global = QUADEDOR.SYS03.Helpers.Global;
 using LabelText = SOLRIFEN.UI.Global.LabelText;
 using SalInvoiceC = QUADEDOR.Proxy.SpaInvoiceSVCProxy.SalInvoiceC;
 using SalInvoiceD = QUADEDOR.Proxy.SpaInvoiceSVCProxy.SalInvoiceD;
@@ -39,7 +37,7 @@ namespace QUADEDOR.SPA02
             PriceApplBillDBindingSource.DataSource = listBillD;
             PriceApplBillCBindingSource.DataSource = listBillC;
             PriceApplBillDBindingSource1.DataSource = listBillD;
-            this.PaperType = SOLRIFEN.UI.Common.TDS.Global.UserPaperSize.A5;
+            this.PaperType = SOLRIFEN.UI.Common.UserPaperSize.Other;
             this.ReportName = "UI_SPA_INVC_4020_4_JF.rdlc";
         }
         void UI_SPA_INVC_4027_1_Load(object sender, EventArgs e)

@@ -181,7 +181,7 @@ namespace QUADEDOR.SPA02
             this.qsVdr.ControlDataCol = "|";
             this.qsVdr.ControlLabel = "供应商1";
             this.qsVdr.DisplayOnly = false;
-            this.qsVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVdr.ErroCode = 0;
             this.qsVdr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVdr.IsShowError = true;
@@ -206,7 +206,7 @@ namespace QUADEDOR.SPA02
             this.txtBillno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBillno.ControlLabel = "询价单1";
             this.txtBillno.DisplayOnly = false;
-            this.txtBillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtBillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBillno.ErroCode = 0;
             this.txtBillno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBillno.LabelWidth = 80;
@@ -234,7 +234,7 @@ namespace QUADEDOR.SPA02
             this.cbxState.ControlLabel = "状态1";
             this.cbxState.DisplayOnly = false;
             this.cbxState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbxState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cbxState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbxState.ErroCode = 0;
             this.cbxState.LabelWidth = 60;
             this.cbxState.LanguageColumn = "VFINISHSTATENAME";
@@ -255,7 +255,7 @@ namespace QUADEDOR.SPA02
             this.qsSpa.ControlDataCol = "|";
             this.qsSpa.ControlLabel = "备件代码1";
             this.qsSpa.DisplayOnly = false;
-            this.qsSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSpa.ErroCode = 0;
             this.qsSpa.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSpa.IsShowError = true;
@@ -280,7 +280,7 @@ namespace QUADEDOR.SPA02
             this.txtAskBillno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtAskBillno.ControlLabel = "询价单1";
             this.txtAskBillno.DisplayOnly = false;
-            this.txtAskBillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtAskBillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtAskBillno.ErroCode = 0;
             this.txtAskBillno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtAskBillno.LabelWidth = 60;
@@ -309,7 +309,7 @@ namespace QUADEDOR.SPA02
             this.cbxStateEdit.ControlLabel = "状态1";
             this.cbxStateEdit.DisplayOnly = false;
             this.cbxStateEdit.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbxStateEdit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cbxStateEdit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbxStateEdit.ErroCode = 0;
             this.cbxStateEdit.LabelWidth = 80;
             this.cbxStateEdit.LanguageColumn = "VFINISHSTATENAME";
@@ -331,7 +331,7 @@ namespace QUADEDOR.SPA02
             this.qsOprt.ControlDataCol = "NOPRT|VOPRTNAME|VOPRT";
             this.qsOprt.ControlLabel = "操作员1";
             this.qsOprt.DisplayOnly = false;
-            this.qsOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsOprt.ErroCode = 0;
             this.qsOprt.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOprt.IsShowError = true;
@@ -357,7 +357,7 @@ namespace QUADEDOR.SPA02
             this.dtOprt.ControlLabel = "操作日期1";
             this.dtOprt.CustomFormat = "yyyy-MM-dd hh:mm:ss";
             this.dtOprt.DisplayOnly = false;
-            this.dtOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtOprt.ErroCode = 0;
             this.dtOprt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtOprt.LabelWidth = 60;
@@ -371,7 +371,7 @@ namespace QUADEDOR.SPA02
             this.dtOprt.Size = new System.Drawing.Size(217, 27);
             this.dtOprt.TabIndex = 14;
             this.dtOprt.TabStop = false;
-            this.dtOprt.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtOprt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtID
             // 
@@ -380,7 +380,7 @@ namespace QUADEDOR.SPA02
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtID.ControlLabel = "ID";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtID.LabelWidth = 100;
@@ -406,7 +406,7 @@ namespace QUADEDOR.SPA02
             this.txtRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtRemark.ControlLabel = "备注1";
             this.txtRemark.DisplayOnly = false;
-            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtRemark.ErroCode = 0;
             this.txtRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtRemark.LabelWidth = 60;

@@ -13,6 +13,9 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SpaPriceSVCProxy;
 using System.ServiceModel;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SPA02
 {
@@ -68,13 +71,13 @@ namespace QUADEDOR.SPA02
         {
             //按钮绑定方式，通过键值对
             CommonButtons = new ToolButton[] {
-             ToolButton.Add,
-             ToolButton.UndoMaintain,
+             ToolButton.Add /* ,
+             ToolButton.UndoMaintain: no such framework button */,
              ToolButton.Save,
              ToolButton.Delete,
              ToolButton.Print,
-             ToolButton.View,
-             ToolButton.Export,
+             ToolButton.Browse,
+             ToolButton.ExportToExcel,
              ToolButton.Help,
              ToolButton.Close };
 
@@ -150,7 +153,7 @@ namespace QUADEDOR.SPA02
                     // details is passed by ref, and the service fills it with the matching
                     // headers. An empty range, supplier or part filter is sent to the service as
                     // given.
-                    proxy.GetSPAQueryPriceFromERPList(ref details, strBeginDate, strEndDate, decVdr, decSpa, strState, strBillno, loginKey);
+                    proxy.GetSPAQueryPriceFromERPList(out details, strBeginDate, strEndDate, decVdr, decSpa, strState, strBillno, loginKey);
 
                     SetDataSourceToMaster(DoCodeMasterGrid, details);
                 }
@@ -205,7 +208,7 @@ namespace QUADEDOR.SPA02
             {
                 try
                 {
-                    proxy.GetSPAQueryPriceFromERPDList(ref lstSPAApplyPlanD, masterID, loginKey);
+                    proxy.GetSPAQueryPriceFromERPDList(out lstSPAApplyPlanD, masterID, loginKey);
                 }
                 catch (Exception ex)
                 {
@@ -239,13 +242,13 @@ namespace QUADEDOR.SPA02
         {
             // A changed header is saved first, and in that case changed lines are not saved in the
             // same click. Lines are saved only when the header is unchanged.
-            if (CurrentRowState == ContainerState.New || CurrentRowState == ContainerState.Modified)
+            if (CurrentRowState == ContainerState.Add || CurrentRowState == ContainerState.Modify)
             {
                 return SaveMasterRecord();
             }
             else
             {
-                if (SlaveryRowState == ContainerState.New || SlaveryRowState == ContainerState.Modified)
+                if (SlaveryRowState == ContainerState.Add || SlaveryRowState == ContainerState.Modify)
                 {
                     return SaveDetail();
                 }
@@ -472,13 +475,13 @@ namespace QUADEDOR.SPA02
         /// </summary>
         private bool VerifyOrderState(string vStatus)
         {
-            if (CurrentRowState != ContainerState.Browsed)
+            if (CurrentRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxOK("2003");
                 return false;
             }
 
-            if (SlaveryRowState == ContainerState.Modified || SlaveryRowState == ContainerState.New)
+            if (SlaveryRowState == ContainerState.Modify || SlaveryRowState == ContainerState.Add)
             {
                 MessageBoxHelper.MessageBoxOK("2002");
                 return false;
@@ -720,7 +723,7 @@ namespace QUADEDOR.SPA02
                     cbxStateEdit.ControlValue = "20";
                     order.VFinishstate = "20";
                     order.VFinishstateName = cbxStateEdit.DisplayValue;
-                    AddRowToGridView<SPAQueryPriceFromERP>(order, ContainerState.Modified, dgvMaster, MasterKey, -1);
+                    AddRowToGridView<SPAQueryPriceFromERP>(order, ContainerState.Modify, dgvMaster, MasterKey, -1);
                     // Any state other than "10" locks the header group box. AfterDoubleClickCell
                     // applies the same rule.
                     if (cbxStateEdit.ControlValueString != "10")
@@ -824,7 +827,7 @@ namespace QUADEDOR.SPA02
                     cbxStateEdit.ControlValue = "10";
                     order.VFinishstate = "10";
                     order.VFinishstateName = cbxStateEdit.DisplayValue;
-                    AddRowToGridView<SPAQueryPriceFromERP>(order, ContainerState.Modified, dgvMaster, MasterKey, -1);
+                    AddRowToGridView<SPAQueryPriceFromERP>(order, ContainerState.Modify, dgvMaster, MasterKey, -1);
                     if (cbxStateEdit.ControlValueString == "10")
                     {
                         gpbMaintain.Enabled = true;
@@ -906,7 +909,7 @@ namespace QUADEDOR.SPA02
 
             // A saved inquiry that is not in state "10" opens read-only. New or unsaved rows stay
             // editable.
-            if (state != "10" && CurrentRowState == ContainerState.Browsed)
+            if (state != "10" && CurrentRowState == ContainerState.NotModify)
             {
                 gpbMaintain.Enabled = false;
             }

@@ -1,3 +1,5 @@
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
+using LabelText = QUADEDOR.Global.LabelText;
 namespace QUADEDOR.SPA02
 {
     using SOLRIFEN.UI;
@@ -16,6 +18,7 @@ namespace QUADEDOR.SPA02
     using QUADEDOR.Proxy.QueryTemplate;
     using System.Collections.Generic;
     using QUADEDOR.Global;
+    using LabelText = QUADEDOR.Global.LabelText;
 
     /// <summary>
     /// Selection dialog: the top grid lists parts from a query, and ticking a row's BS cell copies
@@ -359,7 +362,7 @@ namespace QUADEDOR.SPA02
             this.cbxSpa.ControlDataCol = "";
             this.cbxSpa.ControlLabel = "按备件主文件";
             this.cbxSpa.DisplayOnly = false;
-            this.cbxSpa.EditMode = ControlEditMode.Edit;
+            this.cbxSpa.EditMode = ControlEditMode.AnyEdit;
             this.cbxSpa.ErroCode = 0;
             this.cbxSpa.LabelLeft = true;
             this.cbxSpa.LabelWidth = 100;
@@ -375,7 +378,7 @@ namespace QUADEDOR.SPA02
             this.cbxBNA.ControlDataCol = "";
             this.cbxBNA.ControlLabel = "按BNA1";
             this.cbxBNA.DisplayOnly = false;
-            this.cbxBNA.EditMode = ControlEditMode.Edit;
+            this.cbxBNA.EditMode = ControlEditMode.AnyEdit;
             this.cbxBNA.ErroCode = 0;
             this.cbxBNA.LabelLeft = true;
             this.cbxBNA.LabelWidth = 100;
@@ -392,7 +395,7 @@ namespace QUADEDOR.SPA02
             this.qsVdr.ControlDataCol = "|";
             this.qsVdr.ControlLabel = "供应商1";
             this.qsVdr.DisplayOnly = false;
-            this.qsVdr.EditMode = ControlEditMode.Edit;
+            this.qsVdr.EditMode = ControlEditMode.AnyEdit;
             this.qsVdr.ErroCode = 0;
             this.qsVdr.ImeMode = ImeMode.Disable;
             this.qsVdr.IsShowError = true;
@@ -421,7 +424,7 @@ namespace QUADEDOR.SPA02
             this.tb_vspaname.ControlImeMode = ImeMode.Hangul;
             this.tb_vspaname.ControlLabel = "vspaname";
             this.tb_vspaname.DisplayOnly = false;
-            this.tb_vspaname.EditMode = ControlEditMode.Edit;
+            this.tb_vspaname.EditMode = ControlEditMode.AnyEdit;
             this.tb_vspaname.ErroCode = 0;
             this.tb_vspaname.LabelForeColor = SystemColors.ControlText;
             this.tb_vspaname.LabelWidth = 70;
@@ -443,7 +446,7 @@ namespace QUADEDOR.SPA02
             this.tb_spa.ControlImeMode = ImeMode.Hangul;
             this.tb_spa.ControlLabel = "vspa";
             this.tb_spa.DisplayOnly = false;
-            this.tb_spa.EditMode = ControlEditMode.Edit;
+            this.tb_spa.EditMode = ControlEditMode.AnyEdit;
             this.tb_spa.ErroCode = 0;
             this.tb_spa.LabelForeColor = SystemColors.ControlText;
             this.tb_spa.LabelWidth = 60;
@@ -495,7 +498,7 @@ namespace QUADEDOR.SPA02
             this.dgvSpaList.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvSpaList.Dock = DockStyle.Fill;
             this.dgvSpaList.EditMode = DataGridViewEditMode.EditOnEnter;
-            this.dgvSpaList.GridSupportStyle = GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvSpaList.GridSupportStyle = GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvSpaList.HideColumnsUndefinedInDataObject = true;
             this.dgvSpaList.IfHideZero = false;
             this.dgvSpaList.IsShowRowNumber = true;
@@ -544,7 +547,7 @@ namespace QUADEDOR.SPA02
             this.dgvSelectedItem.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvSelectedItem.Dock = DockStyle.Fill;
             this.dgvSelectedItem.EditMode = DataGridViewEditMode.EditOnEnter;
-            this.dgvSelectedItem.GridSupportStyle = GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvSelectedItem.GridSupportStyle = GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvSelectedItem.HideColumnsUndefinedInDataObject = true;
             this.dgvSelectedItem.IfHideZero = false;
             this.dgvSelectedItem.IsShowRowNumber = true;
@@ -618,7 +621,7 @@ namespace QUADEDOR.SPA02
 
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.buttonSelectAll, ToolButton.buttonClearALL, ToolButton.buttonNew, ToolButton.buttonDelete };
+            base.CommonButtons = new ToolButton[] { ToolButton.CheckAll, ToolButton.UncheckAll, ToolButton.Add, ToolButton.Delete };
             base.SelfDefineButtons = new string[][] { new string[] { "ReCheck" }, new string[] { "Choose" } };
         }
 
@@ -765,15 +768,15 @@ namespace QUADEDOR.SPA02
             bool flag = true;
             switch (((ToolButton)itemIndex))
             {
-                case ToolButton.buttonSelectAll:
+                case ToolButton.CheckAll:
                     this.SelectAllRow(true);
                     return flag;
 
-                case ToolButton.buttonClearALL:
+                case ToolButton.UncheckAll:
                     this.SelectAllRow(false);
                     return flag;
 
-                case ToolButton.buttonNew:
+                case ToolButton.Add:
                     // selectedGrid records the grid entered last: "T" for the part list, "B" for
                     // the selected lines.
                     if (this.selectedGrid == "T")

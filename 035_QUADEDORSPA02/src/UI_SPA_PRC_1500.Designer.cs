@@ -130,7 +130,7 @@ namespace QUADEDOR.SPA02
             this.txtPriceStry.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtPriceStry.ControlLabel = "策略代码";
             this.txtPriceStry.DisplayOnly = false;
-            this.txtPriceStry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtPriceStry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtPriceStry.ErroCode = 0;
             this.txtPriceStry.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtPriceStry.LabelWidth = 80;
@@ -156,7 +156,7 @@ namespace QUADEDOR.SPA02
             this.txtPriceStryDesc.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtPriceStryDesc.ControlLabel = "策略描述";
             this.txtPriceStryDesc.DisplayOnly = false;
-            this.txtPriceStryDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtPriceStryDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtPriceStryDesc.ErroCode = 0;
             this.txtPriceStryDesc.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtPriceStryDesc.LabelWidth = 80;
@@ -180,7 +180,7 @@ namespace QUADEDOR.SPA02
             this.chkIsTaxPrice.ControlDataCol = "VIsTaxPrice";
             this.chkIsTaxPrice.ControlLabel = "含税标识";
             this.chkIsTaxPrice.DisplayOnly = false;
-            this.chkIsTaxPrice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.chkIsTaxPrice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkIsTaxPrice.ErroCode = 0;
             this.chkIsTaxPrice.LabelLeft = true;
             this.chkIsTaxPrice.LabelWidth = 80;
@@ -199,7 +199,7 @@ namespace QUADEDOR.SPA02
             this.chkStop.ControlDataCol = "VStop";
             this.chkStop.ControlLabel = "停用标识";
             this.chkStop.DisplayOnly = false;
-            this.chkStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.chkStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkStop.ErroCode = 0;
             this.chkStop.LabelLeft = true;
             this.chkStop.LabelWidth = 70;
@@ -218,7 +218,7 @@ namespace QUADEDOR.SPA02
             this.dtStop.ControlDataCol = "Dstop";
             this.dtStop.ControlLabel = "停用日期";
             this.dtStop.DisplayOnly = false;
-            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtStop.ErroCode = 0;
             this.dtStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtStop.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -233,7 +233,7 @@ namespace QUADEDOR.SPA02
             this.dtStop.Size = new System.Drawing.Size(194, 27);
             this.dtStop.TabIndex = 4;
             this.dtStop.TabStop = false;
-            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtID
             // 
@@ -242,7 +242,7 @@ namespace QUADEDOR.SPA02
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtID.ControlLabel = "id";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtID.LabelWidth = 20;
@@ -268,7 +268,7 @@ namespace QUADEDOR.SPA02
             this.txtCompanyID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCompanyID.ControlLabel = "com";
             this.txtCompanyID.DisplayOnly = false;
-            this.txtCompanyID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtCompanyID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCompanyID.ErroCode = 0;
             this.txtCompanyID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCompanyID.LabelWidth = 25;
@@ -293,7 +293,7 @@ namespace QUADEDOR.SPA02
             this.dtStamp.ControlDataCol = "DTSTAMP";
             this.dtStamp.ControlLabel = "stm";
             this.dtStamp.DisplayOnly = false;
-            this.dtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtStamp.ErroCode = 0;
             this.dtStamp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtStamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -307,7 +307,7 @@ namespace QUADEDOR.SPA02
             this.dtStamp.ShowUpDown = false;
             this.dtStamp.Size = new System.Drawing.Size(25, 27);
             this.dtStamp.TabIndex = 7;
-            this.dtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtStamp.Visible = false;
             // 
             // dgvMaintain
@@ -329,7 +329,7 @@ namespace QUADEDOR.SPA02
             this.dgvMaintain.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvMaintain.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvMaintain.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvMaintain.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Detail;
+            this.dgvMaintain.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvMaintain.HideColumnsUndefinedInDataObject = true;
             this.dgvMaintain.IfHideZero = false;
             this.dgvMaintain.IsShowRowNumber = true;
@@ -353,7 +353,7 @@ namespace QUADEDOR.SPA02
             this.dtBrowse.ControlDataCol = "";
             this.dtBrowse.ControlLabel = "chg";
             this.dtBrowse.DisplayOnly = false;
-            this.dtBrowse.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtBrowse.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBrowse.ErroCode = 0;
             this.dtBrowse.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBrowse.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -367,7 +367,7 @@ namespace QUADEDOR.SPA02
             this.dtBrowse.ShowUpDown = false;
             this.dtBrowse.Size = new System.Drawing.Size(25, 27);
             this.dtBrowse.TabIndex = 8;
-            this.dtBrowse.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBrowse.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtBrowse.Visible = false;
             // 
             // dtMaintain
@@ -376,7 +376,7 @@ namespace QUADEDOR.SPA02
             this.dtMaintain.ControlDataCol = "";
             this.dtMaintain.ControlLabel = "chg";
             this.dtMaintain.DisplayOnly = false;
-            this.dtMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtMaintain.ErroCode = 0;
             this.dtMaintain.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtMaintain.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -390,7 +390,7 @@ namespace QUADEDOR.SPA02
             this.dtMaintain.ShowUpDown = false;
             this.dtMaintain.Size = new System.Drawing.Size(25, 27);
             this.dtMaintain.TabIndex = 9;
-            this.dtMaintain.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtMaintain.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtMaintain.Visible = false;
             // 
             // txtReID
@@ -400,7 +400,7 @@ namespace QUADEDOR.SPA02
             this.txtReID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtReID.ControlLabel = "id";
             this.txtReID.DisplayOnly = false;
-            this.txtReID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtReID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtReID.ErroCode = 0;
             this.txtReID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtReID.LabelWidth = 60;
@@ -426,7 +426,7 @@ namespace QUADEDOR.SPA02
             this.txtReMainID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtReMainID.ControlLabel = "nmainid";
             this.txtReMainID.DisplayOnly = false;
-            this.txtReMainID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtReMainID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtReMainID.ErroCode = 0;
             this.txtReMainID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtReMainID.LabelWidth = 60;
@@ -451,7 +451,7 @@ namespace QUADEDOR.SPA02
             this.chkLowVdrPrice.ControlDataCol = "VUnderVdrPrice";
             this.chkLowVdrPrice.ControlLabel = "低于供应商报价标识";
             this.chkLowVdrPrice.DisplayOnly = false;
-            this.chkLowVdrPrice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.chkLowVdrPrice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkLowVdrPrice.ErroCode = 0;
             this.chkLowVdrPrice.LabelLeft = true;
             this.chkLowVdrPrice.LabelWidth = 120;

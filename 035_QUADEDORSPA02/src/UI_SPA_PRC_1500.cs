@@ -200,14 +200,14 @@ namespace QUADEDOR.SPA02
             if (flag)
             {
                 base.CommonButtons = new[] { 
-						ToolButton.AddNew, 
+						ToolButton.Add, 
 						ToolButton.Browse, 
 						ToolButton.Save,
-						ToolButton.AddNewDetail,
-						ToolButton.DeleteDetail, 
-						ToolButton.Retrieve,
-                        ToolButton.Calculate,
-                        ToolButton.MultilingualToolStripButton
+						ToolButton.SubAdd,
+						ToolButton.SubDelete, 
+						ToolButton.Refresh /* ,
+                        ToolButton.Calculate: no such framework button */,
+                        ToolButton.MultiLanguage
 				};
                 base.SelfDefineButtons = new string[][] 
 					{ 
@@ -218,13 +218,13 @@ namespace QUADEDOR.SPA02
             else
             {
                 base.CommonButtons = new[] { 
-						ToolButton.AddNew, 
+						ToolButton.Add, 
 						ToolButton.Browse, 
 						ToolButton.Save,
-						ToolButton.AddNewDetail,
-						ToolButton.DeleteDetail, 
-						ToolButton.Retrieve,
-                        ToolButton.Calculate
+						ToolButton.SubAdd,
+						ToolButton.SubDelete, 
+						ToolButton.Refresh /* ,
+                        ToolButton.Calculate: no such framework button */
 				};
                 base.SelfDefineButtons = new string[][] 
 					{ 
@@ -242,22 +242,22 @@ namespace QUADEDOR.SPA02
             var eReturn = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.AddNew:
+                case ToolButton.Add:
                     DoAdd();
                     break;
                 case ToolButton.Save:
                     eReturn = DoSave();
                     break;
-                case ToolButton.AddNewDetail:
+                case ToolButton.SubAdd:
                     DoSubAdd();
                     break;
-                case ToolButton.DeleteDetail:
+                case ToolButton.SubDelete:
                     eReturn = DoSubDelete();
                     break;
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     DoRetrieve();
                     break;
-                case ToolButton.MultilingualToolStripButton:
+                case ToolButton.MultiLanguage:
                     eReturn = DoMultiLanguage();
                     break;
                 default:
@@ -384,7 +384,7 @@ namespace QUADEDOR.SPA02
         {
             // If the header is not in browse state, the user must confirm that pending edits will
             // be discarded. Answering No keeps them.
-            if (gpbQuery.RecordState != ContainerState.Browse)
+            if (gpbQuery.RecordState != ContainerState.NotModify)
             {
                 DialogResult result =MessageBoxHelper.MessageBoxYesNo("1003");
                 if (result == DialogResult.No)

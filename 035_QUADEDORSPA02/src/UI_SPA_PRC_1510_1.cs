@@ -5,18 +5,12 @@ using System.Windows.Forms;
 
 using SOLRIFEN.UI;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.Printing;
 using SOLRIFEN.UI.Common.TDS;
-using SOLRIFEN.UI.DataBinding;
-using SOLRIFEN.UI.Extended.VoucherListForm;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Report;
 using SOLRIFEN.UI.TemplateForms;
 
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SpaPriceSVCProxy;
-using QUADEDOR.Proxy.SYS03_SVCProxy;
-using TDS.BASE;
 
 using LoginKey = QUADEDOR.Proxy.SpaPriceSVCProxy.LoginKey;
 namespace QUADEDOR.SPA02
@@ -106,7 +100,7 @@ namespace QUADEDOR.SPA02
             this.cobOrgType.ControlLabel = "cobOrgType";
             this.cobOrgType.DisplayOnly = false;
             this.cobOrgType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobOrgType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cobOrgType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobOrgType.ErroCode = 0;
             this.cobOrgType.LabelWidth = 100;
             this.cobOrgType.LanguageColumn = "vOrgType";
@@ -127,7 +121,7 @@ namespace QUADEDOR.SPA02
             this.txtPersonName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtPersonName.ControlLabel = "txtPersonName";
             this.txtPersonName.DisplayOnly = false;
-            this.txtPersonName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.txtPersonName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtPersonName.ErroCode = 0;
             this.txtPersonName.ForceLengthLimit = false;
             this.txtPersonName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -154,7 +148,7 @@ namespace QUADEDOR.SPA02
             this.txtPersonCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtPersonCode.ControlLabel = "txtPersonCode";
             this.txtPersonCode.DisplayOnly = false;
-            this.txtPersonCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.txtPersonCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtPersonCode.ErroCode = 0;
             this.txtPersonCode.ForceLengthLimit = false;
             this.txtPersonCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -181,7 +175,7 @@ namespace QUADEDOR.SPA02
             this.qsOrgCode.ControlDataCol = "|";
             this.qsOrgCode.ControlLabel = "qsOrgCode";
             this.qsOrgCode.DisplayOnly = false;
-            this.qsOrgCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.qsOrgCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsOrgCode.ErroCode = 0;
             this.qsOrgCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOrgCode.IsShowError = true;
@@ -246,7 +240,7 @@ namespace QUADEDOR.SPA02
         }
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.SAVE, ToolButton.REFRESH, ToolButton.QUIT };
+            this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Refresh /* , ToolButton.QUIT: no such framework button */ };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -256,10 +250,10 @@ namespace QUADEDOR.SPA02
             // Only SAVE and REFRESH do work. QUIT and any other button return true unchanged.
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.SAVE:
+                case ToolButton.Save:
                     result = DoSave();
                      break;
-                case ToolButton.REFRESH:
+                case ToolButton.Refresh:
                      result = DoQuery();
                      break;
                

@@ -87,7 +87,7 @@ namespace QUADEDOR.SPA02
             this.txtCompanyID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCompanyID.ControlLabel = "com";
             this.txtCompanyID.DisplayOnly = false;
-            this.txtCompanyID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.txtCompanyID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCompanyID.ErroCode = 0;
             this.txtCompanyID.LabelWidth = 30;
             ((SOLRIFEN.UI.UserControls.CommonControl)(this.txtCompanyID)).LanguageColumn = "NCo";
@@ -101,7 +101,7 @@ namespace QUADEDOR.SPA02
             this.txtCompanyID.TabIndex = 8;
             this.txtCompanyID.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtCompanyID.TextBoxBackColor = System.Drawing.SystemColors.Window;
-            this.txtCompanyID.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+            this.txtCompanyID.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.txtCompanyID.Visible = false;
             // 
             // dtStamp
@@ -111,7 +111,7 @@ namespace QUADEDOR.SPA02
             this.dtStamp.ControlLabel = "stm";
             this.dtStamp.CustomFormat = "";
             this.dtStamp.DisplayOnly = false;
-            this.dtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.dtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtStamp.ErroCode = 0;
             this.dtStamp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtStamp.LabelWidth = 30;
@@ -124,7 +124,7 @@ namespace QUADEDOR.SPA02
             this.dtStamp.ShowUpDown = false;
             this.dtStamp.Size = new System.Drawing.Size(95, 27);
             this.dtStamp.TabIndex = 9;
-            this.dtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateType;
+            this.dtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtStamp.Visible = false;
             // 
             // txtID
@@ -134,7 +134,7 @@ namespace QUADEDOR.SPA02
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtID.ControlLabel = "id";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelWidth = 30;
             ((SOLRIFEN.UI.UserControls.CommonControl)(this.txtID)).LanguageColumn = "ID";
@@ -148,7 +148,7 @@ namespace QUADEDOR.SPA02
             this.txtID.TabIndex = 7;
             this.txtID.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtID.TextBoxBackColor = System.Drawing.SystemColors.Window;
-            this.txtID.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+            this.txtID.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.txtID.Visible = false;
             // 
             // txtAssessSeqDesc
@@ -158,7 +158,7 @@ namespace QUADEDOR.SPA02
             this.txtAssessSeqDesc.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtAssessSeqDesc.ControlLabel = "VAssessSeqDesc";
             this.txtAssessSeqDesc.DisplayOnly = false;
-            this.txtAssessSeqDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.txtAssessSeqDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtAssessSeqDesc.ErroCode = 0;
             this.txtAssessSeqDesc.LabelWidth = 100;
             ((SOLRIFEN.UI.UserControls.CommonControl)(this.txtAssessSeqDesc)).LanguageColumn = "VAssessSeqDesc";
@@ -172,7 +172,7 @@ namespace QUADEDOR.SPA02
             this.txtAssessSeqDesc.TabIndex = 6;
             this.txtAssessSeqDesc.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtAssessSeqDesc.TextBoxBackColor = System.Drawing.SystemColors.Window;
-            this.txtAssessSeqDesc.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+            this.txtAssessSeqDesc.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtAssessSeq
             // 
@@ -181,7 +181,7 @@ namespace QUADEDOR.SPA02
             this.txtAssessSeq.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtAssessSeq.ControlLabel = "VAssessSeq";
             this.txtAssessSeq.DisplayOnly = false;
-            this.txtAssessSeq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtAssessSeq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtAssessSeq.ErroCode = 0;
             this.txtAssessSeq.LabelWidth = 100;
             ((SOLRIFEN.UI.UserControls.CommonControl)(this.txtAssessSeq)).LanguageColumn = "VAssessSeq";
@@ -196,7 +196,7 @@ namespace QUADEDOR.SPA02
             this.txtAssessSeq.TabStop = false;
             this.txtAssessSeq.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtAssessSeq.TextBoxBackColor = System.Drawing.SystemColors.Window;
-            this.txtAssessSeq.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+            this.txtAssessSeq.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SPA_PRC_1520
             // 

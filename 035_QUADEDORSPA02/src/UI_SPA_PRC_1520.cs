@@ -104,8 +104,8 @@ namespace QUADEDOR.SPA02
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[]{
-                ToolButton.NEW,ToolButton.DEL,ToolButton.QUERY, ToolButton.SUBNEW, ToolButton.SUBDEL,
-                ToolButton.SAVE,ToolButton.REFRESH,ToolButton.CHARGE,ToolButton.CANCEL,ToolButton.MULTI,ToolButton.OTHER,
+                ToolButton.Add,ToolButton.Delete,ToolButton.Refresh, ToolButton.SubAdd, ToolButton.SubDelete,
+                ToolButton.Save,ToolButton.Refresh /* ,ToolButton.CHARGE: no such framework button */,ToolButton.Cancel,ToolButton.MultiLanguage /* ,ToolButton.OTHER: no such framework button */,
             };
         }
 
@@ -114,27 +114,27 @@ namespace QUADEDOR.SPA02
             bool _Return = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.NEW:
+                case ToolButton.Add:
                     DoAdd(); break;
-                case ToolButton.DEL:
+                case ToolButton.Delete:
                     _Return = DoDelete(); break;
-                case ToolButton.SUBNEW:
+                case ToolButton.SubAdd:
                     DoSubAdd(); break;
-                case ToolButton.SUBDEL:
+                case ToolButton.SubDelete:
                     _Return = DoSubDelete(); break;
-                case ToolButton.SAVE:
+                case ToolButton.Save:
                     _Return = DoSave(); break;
-                case ToolButton.REFRESH:
+                case ToolButton.Refresh:
                     DoRetrieve(); break;
-                case ToolButton.MULTI:
+                case ToolButton.MultiLanguage:
                     _Return = DoMultiLanguage(); break;
-                case ToolButton.QUERY:
+                // case ToolButton.Refresh: (QUERY: handled as Refresh above)
+                    // break;
+                case ToolButton.Close:
                     break;
-                case ToolButton.EXIT:
-                    break;
-                case ToolButton.ETC:
-                    break;
-                case ToolButton.PRINT:
+                // case ToolButton.ETC: (no such framework button)
+                    // break;
+                case ToolButton.Print:
                     break;
             }
 
@@ -263,13 +263,13 @@ namespace QUADEDOR.SPA02
         {
             bool result = false;
             //保存行为IU，保存主数据
-            if (CurrentRowState == ContainerState.INSERT || CurrentRowState == ContainerState.UPDATE)
+            if (CurrentRowState == ContainerState.Add || CurrentRowState == ContainerState.Modify)
             {
                 result = DoSaveRecord();
             }
 
             //保存行为IU，保存明细数据
-            if (SlaveryRowState == ContainerState.INSERT || SlaveryRowState == ContainerState.UPDATE)
+            if (SlaveryRowState == ContainerState.Add || SlaveryRowState == ContainerState.Modify)
             {
                 result = DoSaveDetail();
             }

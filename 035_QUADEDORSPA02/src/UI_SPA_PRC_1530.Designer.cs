@@ -138,7 +138,7 @@ namespace QUADEDOR.SPA02
             this.txtPriceType.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtPriceType.ControlLabel = "userLabel1";
             this.txtPriceType.DisplayOnly = false;
-            this.txtPriceType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewOnly;
+            this.txtPriceType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtPriceType.ErroCode = 0;
             this.txtPriceType.LabelWidth = 100;
             this.txtPriceType.LanguageColumn = "VPriceType";
@@ -162,7 +162,7 @@ namespace QUADEDOR.SPA02
             this.txtPriceTypeDesc.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtPriceTypeDesc.ControlLabel = "userLabel1";
             this.txtPriceTypeDesc.DisplayOnly = false;
-            this.txtPriceTypeDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtPriceTypeDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtPriceTypeDesc.ErroCode = 0;
             this.txtPriceTypeDesc.LabelWidth = 100;
             this.txtPriceTypeDesc.LanguageColumn = "VPriceTypeDesc";
@@ -188,7 +188,7 @@ namespace QUADEDOR.SPA02
             this.cobCalcType.ControlLabel = "userLabel1";
             this.cobCalcType.DisplayOnly = false;
             this.cobCalcType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCalcType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewOnly;
+            this.cobCalcType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobCalcType.ErroCode = 0;
             this.cobCalcType.LabelWidth = 100;
             this.cobCalcType.LanguageColumn = "VCalcType";
@@ -210,7 +210,7 @@ namespace QUADEDOR.SPA02
             this.qsAssessSeq.ControlDataCol = "NAssessSeq|VAssessSeqName|VAssessSeq";
             this.qsAssessSeq.ControlLabel = "userLabel1";
             this.qsAssessSeq.DisplayOnly = false;
-            this.qsAssessSeq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsAssessSeq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsAssessSeq.ErroCode = 0;
             this.qsAssessSeq.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsAssessSeq.IsShowError = true;
@@ -234,7 +234,7 @@ namespace QUADEDOR.SPA02
             this.chkStop.ControlDataCol = "VStop";
             this.chkStop.ControlLabel = "userLabel1";
             this.chkStop.DisplayOnly = false;
-            this.chkStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.chkStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkStop.ErroCode = 0;
             this.chkStop.LabelLeft = true;
             this.chkStop.LabelWidth = 100;
@@ -254,7 +254,7 @@ namespace QUADEDOR.SPA02
             this.dtStop.ControlLabel = "userLabel1";
             this.dtStop.CustomFormat = "";
             this.dtStop.DisplayOnly = false;
-            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtStop.ErroCode = 0;
             this.dtStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtStop.LabelWidth = 100;
@@ -268,7 +268,7 @@ namespace QUADEDOR.SPA02
             this.dtStop.Size = new System.Drawing.Size(216, 27);
             this.dtStop.TabIndex = 5;
             this.dtStop.TabStop = false;
-            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // nuRoundDigit
             // 
@@ -277,7 +277,7 @@ namespace QUADEDOR.SPA02
             this.nuRoundDigit.ControlLabel = "userLabel1";
             this.nuRoundDigit.DecimalPlaces = 0;
             this.nuRoundDigit.DisplayOnly = false;
-            this.nuRoundDigit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.nuRoundDigit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nuRoundDigit.ErroCode = 0;
             this.nuRoundDigit.LabelWidth = 100;
             this.nuRoundDigit.LanguageColumn = "NRoundDigit";
@@ -299,7 +299,7 @@ namespace QUADEDOR.SPA02
             this.nuRoundDigit.TabIndex = 6;
             this.nuRoundDigit.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nuRoundDigit.ThousandSeparator = false;
-            this.nuRoundDigit.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.nuRoundDigit.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobRound
             // 
@@ -311,7 +311,7 @@ namespace QUADEDOR.SPA02
             this.cobRound.ControlLabel = "userLabel1";
             this.cobRound.DisplayOnly = false;
             this.cobRound.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobRound.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewOnly;
+            this.cobRound.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobRound.ErroCode = 0;
             this.cobRound.LabelWidth = 100;
             this.cobRound.LanguageColumn = "VRound";
@@ -333,7 +333,7 @@ namespace QUADEDOR.SPA02
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtID.ControlLabel = "id";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelWidth = 30;
             this.txtID.LanguageColumn = "ID";
@@ -357,7 +357,7 @@ namespace QUADEDOR.SPA02
             this.txtCompanyID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCompanyID.ControlLabel = "com";
             this.txtCompanyID.DisplayOnly = false;
-            this.txtCompanyID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtCompanyID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCompanyID.ErroCode = 0;
             this.txtCompanyID.LabelWidth = 30;
             this.txtCompanyID.LanguageColumn = "NCo";
@@ -381,7 +381,7 @@ namespace QUADEDOR.SPA02
             this.dtStamp.ControlLabel = "stm";
             this.dtStamp.CustomFormat = "";
             this.dtStamp.DisplayOnly = false;
-            this.dtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtStamp.ErroCode = 0;
             this.dtStamp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtStamp.LabelWidth = 30;
@@ -394,7 +394,7 @@ namespace QUADEDOR.SPA02
             this.dtStamp.ShowUpDown = false;
             this.dtStamp.Size = new System.Drawing.Size(94, 27);
             this.dtStamp.TabIndex = 10;
-            this.dtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtStamp.Visible = false;
             // 
             // UI_SPA_PRC_1530

@@ -39,7 +39,7 @@ namespace QUADEDOR.SPA02
             // service call use it.
             this.loginKey = this.GetLoginKey<LoginKey>();
 
-            this.SelectedStyle = STMM.STStyle.STMM02;
+            this.SelectedStyle = STMM.STStyle.STSP;
 
             //將假的查詢panel隱藏
             this.HasRetrievePanel = false;
@@ -94,13 +94,13 @@ namespace QUADEDOR.SPA02
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {
-                ToolButton.New, 
+                ToolButton.Add, 
                 ToolButton.Delete, 
                 ToolButton.Save,
-                ToolButton.Retrieve,
+                ToolButton.Refresh,
                 ToolButton.MultiLanguage,
                 ToolButton.Print, 
-                ToolButton.Export};
+                ToolButton.ExportToExcel};
         }
 
         /// <summary>
@@ -118,7 +118,7 @@ namespace QUADEDOR.SPA02
             {
                 // New only fills in the company ID; clearing the other fields is left to the base
                 // template.
-                case (int)ToolButton.New:
+                case (int)ToolButton.Add:
                     this.DoAdd();
                     break;
                 case (int)ToolButton.Delete:
@@ -127,7 +127,7 @@ namespace QUADEDOR.SPA02
                 case (int)ToolButton.Save:
                     result = this.DoSave();
                     break;
-                case (int)ToolButton.Retrieve:
+                case (int)ToolButton.Refresh:
                     this.DoRetrieve();
                     break;
                 case (int)ToolButton.MultiLanguage:
@@ -135,7 +135,7 @@ namespace QUADEDOR.SPA02
                     break;
                 // Print and Export fall through and do nothing here, but still return true.
                 case (int)ToolButton.Print:
-                case (int)ToolButton.Export:
+                case (int)ToolButton.ExportToExcel:
                     break;
             }
 

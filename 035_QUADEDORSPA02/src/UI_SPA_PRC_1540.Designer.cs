@@ -96,7 +96,7 @@ namespace QUADEDOR.SPA02
             this.dgvBrowse.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvBrowse.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvBrowse.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvBrowse.IfHideZero = false;
             this.dgvBrowse.IsShowRowNumber = true;
             this.dgvBrowse.Location = new System.Drawing.Point(0, 0);
@@ -111,7 +111,7 @@ namespace QUADEDOR.SPA02
             this.dgvBrowse.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvBrowse.ShieldValueChange = false;
             this.dgvBrowse.Size = new System.Drawing.Size(220, 548);
-            this.dgvBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Normal;
+            this.dgvBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvBrowse.TabIndex = 0;
             // 
             // spcTopDown
@@ -166,7 +166,7 @@ namespace QUADEDOR.SPA02
             this.dgvRetrieve.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle5;
             this.dgvRetrieve.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvRetrieve.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvRetrieve.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvRetrieve.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvRetrieve.IfHideZero = false;
             this.dgvRetrieve.IsShowRowNumber = true;
             this.dgvRetrieve.Location = new System.Drawing.Point(0, 0);
@@ -181,7 +181,7 @@ namespace QUADEDOR.SPA02
             this.dgvRetrieve.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvRetrieve.ShieldValueChange = false;
             this.dgvRetrieve.Size = new System.Drawing.Size(470, 220);
-            this.dgvRetrieve.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Normal;
+            this.dgvRetrieve.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvRetrieve.TabIndex = 0;
             // 
             // dgvMaintain
@@ -204,7 +204,7 @@ namespace QUADEDOR.SPA02
             this.dgvMaintain.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvMaintain.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvMaintain.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvMaintain.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvMaintain.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvMaintain.IfHideZero = false;
             this.dgvMaintain.IsShowRowNumber = true;
             this.dgvMaintain.Location = new System.Drawing.Point(0, 0);
@@ -219,7 +219,7 @@ namespace QUADEDOR.SPA02
             this.dgvMaintain.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvMaintain.ShieldValueChange = false;
             this.dgvMaintain.Size = new System.Drawing.Size(568, 324);
-            this.dgvMaintain.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Normal;
+            this.dgvMaintain.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvMaintain.TabIndex = 0;
             // 
             // UI_SPA_PRC_1540

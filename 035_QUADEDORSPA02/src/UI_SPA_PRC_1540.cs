@@ -610,7 +610,7 @@ namespace QUADEDOR.SPA02
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Copy, ToolButton.Refresh, ToolButton.Print, ToolButton.Save, ToolButton.PreviewPrint, ToolButton.Export, ToolButton.Help };
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.CopyRecord, ToolButton.Refresh, ToolButton.Print, ToolButton.Save, ToolButton.Preview, ToolButton.ExportToExcel, ToolButton.Help };
         }
 
         /// <summary>
@@ -647,7 +647,7 @@ namespace QUADEDOR.SPA02
 
                     break;
 
-                case ToolButton.Copy:
+                case ToolButton.CopyRecord:
                     DoCopyRecord();
                     break;
 
@@ -657,7 +657,7 @@ namespace QUADEDOR.SPA02
                     res = DoSave();
                     break;
 
-                case ToolButton.PreviewPrint:
+                case ToolButton.Preview:
                     dgvMaintain.PrintPreview();
                     break;
 
@@ -665,7 +665,7 @@ namespace QUADEDOR.SPA02
                     dgvMaintain.Print();
                     break;
 
-                case ToolButton.Export:
+                case ToolButton.ExportToExcel:
                     // If no grid has had focus yet, vFlag is empty and Export does nothing.
                     if (vFlag == "0")
                     {
@@ -833,7 +833,7 @@ namespace QUADEDOR.SPA02
 
                 // The copy is inserted relative to the copied row, and the returned index is used
                 // to unlock the editable cells of the new row.
-                int nIndex = AddRowToGridView<PriceTableC>(dcPriceTableCAdd, ContainerState.ADD, dgvMaintain, "ID", rownumCopy);
+                int nIndex = AddRowToGridView<PriceTableC>(dcPriceTableCAdd, ContainerState.Add, dgvMaintain, "ID", rownumCopy);
 
                 DataGridViewRow dgvRow = dgvMaintain.Rows[nIndex];
                 // These cells are unlocked explicitly so the dates and amount can be edited on the

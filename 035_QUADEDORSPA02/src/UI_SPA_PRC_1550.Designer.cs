@@ -224,7 +224,7 @@ namespace QUADEDOR.SPA02
             this.dtReBegin.ControlLabel = "操作日期";
             this.dtReBegin.CustomFormat = "yyyy-mm-dd 00:00:00";
             this.dtReBegin.DisplayOnly = false;
-            this.dtReBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtReBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtReBegin.ErroCode = 0;
             this.dtReBegin.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtReBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -238,7 +238,7 @@ namespace QUADEDOR.SPA02
             this.dtReBegin.ShowUpDown = false;
             this.dtReBegin.Size = new System.Drawing.Size(175, 27);
             this.dtReBegin.TabIndex = 1;
-            this.dtReBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtReBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // labelControl1
             // 
@@ -253,7 +253,7 @@ namespace QUADEDOR.SPA02
             this.labelControl1.Name = "labelControl1";
             this.labelControl1.Size = new System.Drawing.Size(12, 27);
             this.labelControl1.TabIndex = 7;
-            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtReEnd
             // 
@@ -262,7 +262,7 @@ namespace QUADEDOR.SPA02
             this.dtReEnd.ControlLabel = "";
             this.dtReEnd.CustomFormat = "yyyy-mm-dd 23:59:59";
             this.dtReEnd.DisplayOnly = false;
-            this.dtReEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtReEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtReEnd.ErroCode = 0;
             this.dtReEnd.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtReEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -276,7 +276,7 @@ namespace QUADEDOR.SPA02
             this.dtReEnd.ShowUpDown = false;
             this.dtReEnd.Size = new System.Drawing.Size(95, 27);
             this.dtReEnd.TabIndex = 2;
-            this.dtReEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtReEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobReFinishState
             // 
@@ -288,7 +288,7 @@ namespace QUADEDOR.SPA02
             this.cobReFinishState.ControlLabel = "状态";
             this.cobReFinishState.DisplayOnly = false;
             this.cobReFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobReFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobReFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobReFinishState.ErroCode = 0;
             this.cobReFinishState.LabelWidth = 47;
             this.cobReFinishState.LanguageColumn = "VFinishState";
@@ -300,7 +300,7 @@ namespace QUADEDOR.SPA02
             this.cobReFinishState.SelectedIndex = -1;
             this.cobReFinishState.Size = new System.Drawing.Size(127, 27);
             this.cobReFinishState.TabIndex = 3;
-            this.cobReFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobReFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtRePriceFileNo
             // 
@@ -309,7 +309,7 @@ namespace QUADEDOR.SPA02
             this.txtRePriceFileNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtRePriceFileNo.ControlLabel = "价格文件编号";
             this.txtRePriceFileNo.DisplayOnly = false;
-            this.txtRePriceFileNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtRePriceFileNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtRePriceFileNo.ErroCode = 0;
             this.txtRePriceFileNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtRePriceFileNo.LabelWidth = 90;
@@ -334,7 +334,7 @@ namespace QUADEDOR.SPA02
             this.txtPriceFileNo.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtPriceFileNo.ControlLabel = "userLabel1";
             this.txtPriceFileNo.DisplayOnly = false;
-            this.txtPriceFileNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtPriceFileNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtPriceFileNo.ErroCode = 0;
             this.txtPriceFileNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtPriceFileNo.LabelWidth = 90;
@@ -363,7 +363,7 @@ namespace QUADEDOR.SPA02
             this.cobApplyType.ControlLabel = "userLabel1";
             this.cobApplyType.DisplayOnly = false;
             this.cobApplyType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobApplyType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobApplyType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobApplyType.ErroCode = 0;
             this.cobApplyType.LabelWidth = 90;
             this.cobApplyType.LanguageColumn = "VApplyType";
@@ -376,7 +376,7 @@ namespace QUADEDOR.SPA02
             this.cobApplyType.Size = new System.Drawing.Size(210, 27);
             this.cobApplyType.TabIndex = 1;
             this.cobApplyType.TabStop = false;
-            this.cobApplyType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobApplyType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsDLR
             // 
@@ -385,7 +385,7 @@ namespace QUADEDOR.SPA02
             this.qsDLR.ControlDataCol = "NDLRId|VDLRName|VDLR";
             this.qsDLR.ControlLabel = "userLabel1";
             this.qsDLR.DisplayOnly = false;
-            this.qsDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsDLR.ErroCode = 0;
             this.qsDLR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDLR.IsShowError = true;
@@ -401,7 +401,7 @@ namespace QUADEDOR.SPA02
             this.qsDLR.Size = new System.Drawing.Size(306, 27);
             this.qsDLR.SubordinateLength = 130;
             this.qsDLR.TabIndex = 2;
-            this.qsDLR.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsDLR.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobBsnsType
             // 
@@ -413,7 +413,7 @@ namespace QUADEDOR.SPA02
             this.cobBsnsType.ControlLabel = "userLabel1";
             this.cobBsnsType.DisplayOnly = false;
             this.cobBsnsType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobBsnsType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobBsnsType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobBsnsType.ErroCode = 0;
             this.cobBsnsType.LabelWidth = 90;
             this.cobBsnsType.LanguageColumn = "VBsnsType";
@@ -426,7 +426,7 @@ namespace QUADEDOR.SPA02
             this.cobBsnsType.Size = new System.Drawing.Size(210, 27);
             this.cobBsnsType.TabIndex = 3;
             this.cobBsnsType.TabStop = false;
-            this.cobBsnsType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobBsnsType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtBegin
             // 
@@ -434,7 +434,7 @@ namespace QUADEDOR.SPA02
             this.dtBegin.ControlDataCol = "DBegin";
             this.dtBegin.ControlLabel = "执行起始日期";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -448,7 +448,7 @@ namespace QUADEDOR.SPA02
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(210, 27);
             this.dtBegin.TabIndex = 4;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEnd
             // 
@@ -456,7 +456,7 @@ namespace QUADEDOR.SPA02
             this.dtEnd.ControlDataCol = "DEnd";
             this.dtEnd.ControlLabel = "userLabel1";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -470,7 +470,7 @@ namespace QUADEDOR.SPA02
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(210, 27);
             this.dtEnd.TabIndex = 5;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtSignPsn
             // 
@@ -479,7 +479,7 @@ namespace QUADEDOR.SPA02
             this.txtSignPsn.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSignPsn.ControlLabel = "userLabel1";
             this.txtSignPsn.DisplayOnly = false;
-            this.txtSignPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtSignPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtSignPsn.ErroCode = 0;
             this.txtSignPsn.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSignPsn.LabelWidth = 90;
@@ -504,7 +504,7 @@ namespace QUADEDOR.SPA02
             this.txtRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtRemark.ControlLabel = "userLabel1";
             this.txtRemark.DisplayOnly = false;
-            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtRemark.ErroCode = 0;
             this.txtRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtRemark.LabelWidth = 90;
@@ -532,7 +532,7 @@ namespace QUADEDOR.SPA02
             this.cobFinishState.ControlLabel = "userLabel1";
             this.cobFinishState.DisplayOnly = false;
             this.cobFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cobFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobFinishState.ErroCode = 0;
             this.cobFinishState.LabelWidth = 90;
             this.cobFinishState.LanguageColumn = "VFinishState";
@@ -545,7 +545,7 @@ namespace QUADEDOR.SPA02
             this.cobFinishState.Size = new System.Drawing.Size(210, 27);
             this.cobFinishState.TabIndex = 8;
             this.cobFinishState.TabStop = false;
-            this.cobFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtOprt
             // 
@@ -553,7 +553,7 @@ namespace QUADEDOR.SPA02
             this.dtOprt.ControlDataCol = "DOprt";
             this.dtOprt.ControlLabel = "userLabel1";
             this.dtOprt.DisplayOnly = false;
-            this.dtOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtOprt.ErroCode = 0;
             this.dtOprt.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtOprt.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -568,7 +568,7 @@ namespace QUADEDOR.SPA02
             this.dtOprt.Size = new System.Drawing.Size(210, 27);
             this.dtOprt.TabIndex = 9;
             this.dtOprt.TabStop = false;
-            this.dtOprt.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtOprt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtID
             // 
@@ -577,7 +577,7 @@ namespace QUADEDOR.SPA02
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtID.ControlLabel = "id";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtID.LabelWidth = 30;
@@ -603,7 +603,7 @@ namespace QUADEDOR.SPA02
             this.txtCompanyID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCompanyID.ControlLabel = "com";
             this.txtCompanyID.DisplayOnly = false;
-            this.txtCompanyID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtCompanyID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtCompanyID.ErroCode = 0;
             this.txtCompanyID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCompanyID.LabelWidth = 30;
@@ -629,7 +629,7 @@ namespace QUADEDOR.SPA02
             this.qsOprtor.ControlDataCol = "NOprtor|VOprtor|VOprtorName";
             this.qsOprtor.ControlLabel = "userLabel1";
             this.qsOprtor.DisplayOnly = false;
-            this.qsOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsOprtor.ErroCode = 0;
             this.qsOprtor.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOprtor.IsShowError = true;
@@ -646,7 +646,7 @@ namespace QUADEDOR.SPA02
             this.qsOprtor.SubordinateLength = 0;
             this.qsOprtor.TabIndex = 10;
             this.qsOprtor.TabStop = false;
-            this.qsOprtor.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsOprtor.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobSpaArea
             // 
@@ -658,7 +658,7 @@ namespace QUADEDOR.SPA02
             this.cobSpaArea.ControlLabel = "销售域1";
             this.cobSpaArea.DisplayOnly = false;
             this.cobSpaArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSpaArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobSpaArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobSpaArea.ErroCode = 0;
             this.cobSpaArea.LabelWidth = 60;
             this.cobSpaArea.LanguageColumn = "vspaareaname";
@@ -670,7 +670,7 @@ namespace QUADEDOR.SPA02
             this.cobSpaArea.SelectedIndex = -1;
             this.cobSpaArea.Size = new System.Drawing.Size(157, 27);
             this.cobSpaArea.TabIndex = 8;
-            this.cobSpaArea.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobSpaArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SPA_PRC_1550
             // 

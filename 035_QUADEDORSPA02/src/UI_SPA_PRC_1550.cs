@@ -1,3 +1,4 @@
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 namespace QUADEDOR.SPA02
 {
 	using System;
@@ -19,6 +20,7 @@ namespace QUADEDOR.SPA02
     using QUADEDOR.Proxy.SPADataSetSVCProxy;
     using SpaPriceSVCProxy = QUADEDOR.Proxy.SpaPriceSVCProxy;
     using SPADataSetSVCProxy = QUADEDOR.Proxy.SPADataSetSVCProxy;
+    using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 
 	/// <summary>
@@ -69,7 +71,7 @@ namespace QUADEDOR.SPA02
 			dtReEnd.ControlValue = new DateTime(nYear, nMonth, DateTime.DaysInMonth(nYear, nMonth));
 
 			//状态不显示0作废
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Factory)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
 			{
 				cobReFinishState.FilterString = "VItemCode not in ('00', '26')";
 			}
@@ -254,15 +256,15 @@ namespace QUADEDOR.SPA02
 		{
 			base.CommonButtons = new ToolButton[] 
 			{
-				ToolButton.buttonAdd,
-				ToolButton.buttonDelete,
-				ToolButton.buttonEdit,
-				ToolButton.buttonSave,
-				ToolButton.buttonPrint,
-				ToolButton.buttonExport,
-				ToolButton.buttonSort,
-				ToolButton.buttonFilter,
-				ToolButton.buttonExit
+				ToolButton.Add,
+				ToolButton.Delete,
+				ToolButton.Modify,
+				ToolButton.Save,
+				ToolButton.Print,
+				ToolButton.ExportToExcel /* ,
+				ToolButton.buttonSort: no such framework button */ /* ,
+				ToolButton.buttonFilter: no such framework button */,
+				ToolButton.Close
 			};
 
 			base.SelfDefineButtons = new string[][]
@@ -278,13 +280,13 @@ namespace QUADEDOR.SPA02
 			bool flag = true;
 			switch ((ToolButton)itemIndex)
 			{
-				case ToolButton.buttonAdd:
+				case ToolButton.Add:
 					DoAdd();
 					break;
-				case ToolButton.buttonDelete:
+				case ToolButton.Delete:
 					flag = DoDelete();
 					break;
-				case ToolButton.buttonSave:
+				case ToolButton.Save:
 					flag = DoSave();
 					break;
 				default:
@@ -315,8 +317,8 @@ namespace QUADEDOR.SPA02
 		{
 			// The dates are truncated to the start of the first day and the end of the last day,
 			// so both days are fully included.
-			DateTime beginDate = GlobalClass.TruncDateTime(dtReBegin.ControlValueDateTime, DateTimeType.Begin);
-			DateTime endDate = GlobalClass.TruncDateTime(dtReEnd.ControlValueDateTime, DateTimeType.End);
+			DateTime beginDate = GlobalClass.TruncDateTime(dtReBegin.ControlValueDateTime, DateTimeType.DayBegin);
+			DateTime endDate = GlobalClass.TruncDateTime(dtReEnd.ControlValueDateTime, DateTimeType.DayEnd);
 			string finishState = cobReFinishState.ControlValueString;
 			string priceFileNo = txtRePriceFileNo.ControlValueString;
 			using (SpaPriceSVCProxy.SpaPriceSVCClient service = ProxyInstance.GetSpaPriceSVCClient())
@@ -499,11 +501,11 @@ namespace QUADEDOR.SPA02
 			bool blResult = false;
 			// Header and detail are saved separately; when both are dirty, the result is the
 			// detail save's result.
-			if (CurrentRowState == ContainerState.Add || CurrentRowState == ContainerState.Edit)
+			if (CurrentRowState == ContainerState.Add || CurrentRowState == ContainerState.Modify)
 			{
 				blResult = DoSaveRecord();
 			}
-			if (SlaveryRowState == ContainerState.Add || SlaveryRowState == ContainerState.Edit)
+			if (SlaveryRowState == ContainerState.Add || SlaveryRowState == ContainerState.Modify)
 			{				
 				blResult = DoSaveDetail("SaveChild");
 			}
@@ -627,7 +629,7 @@ namespace QUADEDOR.SPA02
 			}
 			// Import requires the header to be in browse state, meaning saved and not being
 			// edited.
-			if (CurrentRowState != ContainerState.Browse)
+			if (CurrentRowState != ContainerState.NotModify)
 			{
 				//标题栏“保存未成功！”
 				MessageBoxHelper.MessageBoxOK("2003");
@@ -664,7 +666,7 @@ namespace QUADEDOR.SPA02
 						{
 							try
 							{
-                                service.SpaPriceFile_ImportExcel(dsSource, this.txtID.ControlValueDecimal, GetLoginKey<SPADataSetSVCProxy.LoginKey>(), ref dsResult);
+                                service.SpaPriceFile_ImportExcel(dsSource, this.txtID.ControlValueDecimal, GetLoginKey<SPADataSetSVCProxy.LoginKey>(), out dsResult);
 							}
 							catch (Exception ex)
 							{
@@ -744,7 +746,7 @@ namespace QUADEDOR.SPA02
 						}
 						else
 						{
-							this.TriggerShortCutKeyEvent(ShortCutKey.Esc);
+							this.TriggerShortCutKeyEvent((int)ToolButton.Close); // ShortCutKey.Esc: the Esc key closes
 						}
 					}
 				}

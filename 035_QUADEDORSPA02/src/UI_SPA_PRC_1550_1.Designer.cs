@@ -137,7 +137,7 @@ namespace QUADEDOR.SPA02
             this.txtReSpaName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtReSpaName.ControlLabel = "备件名称";
             this.txtReSpaName.DisplayOnly = false;
-            this.txtReSpaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.txtReSpaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtReSpaName.ErroCode = 0;
             this.txtReSpaName.ForceLengthLimit = false;
             this.txtReSpaName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -155,7 +155,7 @@ namespace QUADEDOR.SPA02
             this.txtReSpaName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtReSpaName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtReSpaName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtReSpaName.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtReSpaName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsReSpaClass
             // 
@@ -164,7 +164,7 @@ namespace QUADEDOR.SPA02
             this.qsReSpaClass.ControlDataCol = "|";
             this.qsReSpaClass.ControlLabel = "备件分类";
             this.qsReSpaClass.DisplayOnly = false;
-            this.qsReSpaClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.qsReSpaClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsReSpaClass.ErroCode = 0;
             this.qsReSpaClass.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsReSpaClass.IsShowError = true;
@@ -179,7 +179,7 @@ namespace QUADEDOR.SPA02
             this.qsReSpaClass.Size = new System.Drawing.Size(256, 27);
             this.qsReSpaClass.SubordinateLength = 100;
             this.qsReSpaClass.TabIndex = 4;
-            this.qsReSpaClass.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsReSpaClass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtReSpa
             // 
@@ -188,7 +188,7 @@ namespace QUADEDOR.SPA02
             this.txtReSpa.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtReSpa.ControlLabel = "备件代码";
             this.txtReSpa.DisplayOnly = false;
-            this.txtReSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.txtReSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtReSpa.ErroCode = 0;
             this.txtReSpa.ForceLengthLimit = false;
             this.txtReSpa.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -206,7 +206,7 @@ namespace QUADEDOR.SPA02
             this.txtReSpa.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtReSpa.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtReSpa.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtReSpa.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtReSpa.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // spcMaintain
             // 
@@ -259,7 +259,7 @@ namespace QUADEDOR.SPA02
             this.dgvBrowse.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvBrowse.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvBrowse.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.QueryGrid;
+            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvBrowse.HideColumnsUndefinedInDataObject = true;
             this.dgvBrowse.IfHideZero = false;
             this.dgvBrowse.IsShowRowNumber = true;
@@ -275,7 +275,7 @@ namespace QUADEDOR.SPA02
             this.dgvBrowse.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvBrowse.ShieldValueChange = false;
             this.dgvBrowse.Size = new System.Drawing.Size(774, 209);
-            this.dgvBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.DisableSumRow;
+            this.dgvBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvBrowse.TabIndex = 0;
             // 
             // Maintain
@@ -311,7 +311,7 @@ namespace QUADEDOR.SPA02
             this.dgvMaintain.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvMaintain.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvMaintain.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvMaintain.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.QueryGrid;
+            this.dgvMaintain.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvMaintain.HideColumnsUndefinedInDataObject = true;
             this.dgvMaintain.IfHideZero = false;
             this.dgvMaintain.IsShowRowNumber = true;
@@ -327,7 +327,7 @@ namespace QUADEDOR.SPA02
             this.dgvMaintain.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvMaintain.ShieldValueChange = false;
             this.dgvMaintain.Size = new System.Drawing.Size(774, 209);
-            this.dgvMaintain.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.DisableSumRow;
+            this.dgvMaintain.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvMaintain.TabIndex = 0;
             // 
             // UI_SPA_PRC_1550_1

@@ -10,6 +10,7 @@ using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SpaPriceSVCProxy;
 using System.ComponentModel;
+using SpaPriceSVCProxy = QUADEDOR.Proxy.SpaPriceSVCProxy;
 
 namespace QUADEDOR.SPA02
 {
@@ -229,7 +230,7 @@ namespace QUADEDOR.SPA02
         protected override void GetButtons()
         {
             //前面是基本按钮，后面是自定义按钮
-            CommonButtons = new ToolButton[]{ToolButton.Delete, ToolButton.SelectAll,ToolButton.SelectInverse,ToolButton.Close };
+            CommonButtons = new ToolButton[]{ToolButton.Delete, ToolButton.CheckAll,ToolButton.UncheckAll,ToolButton.Close };
             SelfDefineButtons = new string[][] { new string[] { "ReCheck" }, new string[] { "Choose" }
                                                 };
         }
@@ -251,11 +252,11 @@ namespace QUADEDOR.SPA02
                     DoDelete();
                     break;
 
-                case ToolButton.SelectAll:
+                case ToolButton.CheckAll:
                     dgvBrowse.SelectAllRow(true);
                     break;
 
-                case ToolButton.SelectInverse:
+                case ToolButton.UncheckAll:
                     dgvBrowse.SelectAllRow(false);
                     break;
 

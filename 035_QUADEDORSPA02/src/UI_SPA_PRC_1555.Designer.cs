@@ -101,7 +101,7 @@ namespace QUADEDOR.SPA02
             this.txtRePriceFileNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtRePriceFileNo.ControlLabel = "价格文件编号";
             this.txtRePriceFileNo.DisplayOnly = false;
-            this.txtRePriceFileNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndUpdate;
+            this.txtRePriceFileNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtRePriceFileNo.ErroCode = 0;
             this.txtRePriceFileNo.LabelWidth = 90;
             this.txtRePriceFileNo.LanguageColumn = "VPriceFileNo";
@@ -115,7 +115,7 @@ namespace QUADEDOR.SPA02
             this.txtRePriceFileNo.TabIndex = 11;
             this.txtRePriceFileNo.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtRePriceFileNo.TextBoxBackColor = System.Drawing.SystemColors.Window;
-            this.txtRePriceFileNo.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtRePriceFileNo.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobReFinishState
             // 
@@ -127,7 +127,7 @@ namespace QUADEDOR.SPA02
             this.cobReFinishState.ControlLabel = "状态";
             this.cobReFinishState.DisplayOnly = false;
             this.cobReFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobReFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndUpdate;
+            this.cobReFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobReFinishState.ErroCode = 0;
             this.cobReFinishState.LabelWidth = 47;
             this.cobReFinishState.LanguageColumn = "VFinishState";
@@ -139,7 +139,7 @@ namespace QUADEDOR.SPA02
             this.cobReFinishState.SelectedIndex = -1;
             this.cobReFinishState.Size = new System.Drawing.Size(127, 27);
             this.cobReFinishState.TabIndex = 10;
-            this.cobReFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobReFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtReEnd
             // 
@@ -148,7 +148,7 @@ namespace QUADEDOR.SPA02
             this.dtReEnd.ControlLabel = "";
             this.dtReEnd.CustomFormat = "yyyy-mm-dd 23:59:59";
             this.dtReEnd.DisplayOnly = false;
-            this.dtReEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndUpdate;
+            this.dtReEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtReEnd.ErroCode = 0;
             this.dtReEnd.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtReEnd.LabelWidth = 0;
@@ -161,7 +161,7 @@ namespace QUADEDOR.SPA02
             this.dtReEnd.ShowUpDown = false;
             this.dtReEnd.Size = new System.Drawing.Size(95, 27);
             this.dtReEnd.TabIndex = 9;
-            this.dtReEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtReEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtReBegin
             // 
@@ -170,7 +170,7 @@ namespace QUADEDOR.SPA02
             this.dtReBegin.ControlLabel = "操作日期";
             this.dtReBegin.CustomFormat = "yyyy-mm-dd 00:00:00";
             this.dtReBegin.DisplayOnly = false;
-            this.dtReBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndUpdate;
+            this.dtReBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtReBegin.ErroCode = 0;
             this.dtReBegin.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtReBegin.LabelWidth = 80;
@@ -183,13 +183,13 @@ namespace QUADEDOR.SPA02
             this.dtReBegin.ShowUpDown = false;
             this.dtReBegin.Size = new System.Drawing.Size(175, 27);
             this.dtReBegin.TabIndex = 8;
-            this.dtReBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtReBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // labelControl1
             // 
             this.labelControl1.ControlDataCol = "";
             this.labelControl1.ControlLabel = "-";
-            this.labelControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndUpdate;
+            this.labelControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.labelControl1.ErroCode = 0;
             this.labelControl1.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labelControl1.LanguageColumn = "";
@@ -198,7 +198,7 @@ namespace QUADEDOR.SPA02
             this.labelControl1.Name = "labelControl1";
             this.labelControl1.Size = new System.Drawing.Size(12, 27);
             this.labelControl1.TabIndex = 15;
-            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SPA_PRC_1555
             // 

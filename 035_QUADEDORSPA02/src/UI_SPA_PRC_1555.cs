@@ -2,22 +2,17 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using DMS.DataAccess;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.WinFormsUI;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.ToolClass;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Global;
-using QUADEDOR.SPA01.Protocols;
 using SOLRIFEN.UI.Common.TDS;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.SalemainSVCProxy;
-using QUADEDOR.Proxy.StoreInSVCProxy;
-using QUADEDOR.Proxy.DictionarySVCProxy;
 using QUADEDOR.Proxy.SpaPriceSVCProxy;
-using SOLRIFEN.UI.DataConvert;
+using SpaPriceSVCProxy = QUADEDOR.Proxy.SpaPriceSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SPA02
 {
@@ -66,7 +61,7 @@ namespace QUADEDOR.SPA02
             // February of a leap year, for example, the range runs from the 1st to the 29th.
             dtReBegin.ControlValue = new DateTime(nYear, nMonth, 1);
             dtReEnd.ControlValue = new DateTime(nYear, nMonth,System.DateTime.DaysInMonth(nYear, nMonth));
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Torrorix_PD)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
             {
                 // The Torrorix_PD customer group also hides status '26' from the filter. All other
                 // groups hide only '00'.
@@ -140,10 +135,10 @@ namespace QUADEDOR.SPA02
         protected override void GetButtons()
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{
-                SOLRIFEN.UI.Common.ToolButton.Export,
-                SOLRIFEN.UI.Common.ToolButton.Print,
-                SOLRIFEN.UI.Common.ToolButton.Replenish,
-                SOLRIFEN.UI.Common.ToolButton.Audit};
+                SOLRIFEN.UI.Common.ToolButton.ExportToExcel,
+                SOLRIFEN.UI.Common.ToolButton.Print /* ,
+                SOLRIFEN.UI.Common.ToolButton.Replenish: no such framework button */,
+                SOLRIFEN.UI.Common.ToolButton.Check};
         }
 
         /// <summary>
@@ -157,10 +152,10 @@ namespace QUADEDOR.SPA02
 
         private void DoRetrieve()
         {
-            DateTime beginDate = GlobalClass.TruncDateTime(dtReBegin.ControlValueDateTime);
+            DateTime beginDate = GlobalClass.TruncDateTime(dtReBegin.ControlValueDateTime, DateTimeType.DayBegin);
             // The end date is widened to the end of its day, so files stamped on that day are
             // still included.
-            DateTime endDate = GlobalClass.TruncDateTime(dtReEnd.ControlValueDateTime, DateTimeType.EndOfDay);
+            DateTime endDate = GlobalClass.TruncDateTime(dtReEnd.ControlValueDateTime, DateTimeType.DayEnd);
 
             string finishState = cobReFinishState.ControlValueString;
             string vremark = txtRePriceFileNo.ControlValueString;

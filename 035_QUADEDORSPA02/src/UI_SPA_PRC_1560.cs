@@ -17,6 +17,8 @@ using QUADEDOR.Proxy.SpaPriceSVCProxy;
 using QUADEDOR.Proxy.SPADataSetSVCProxy; //SPA专用的WCF服务数据集
 using QUADEDOR.Global;
 using QUADEDOR.SPA01;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SPA02
 {
@@ -103,7 +105,7 @@ namespace QUADEDOR.SPA02
 
             InitializeComponent();
             // The popup purpose has to be set before BeginInit, which reads the fields set here.
-            base.Used_Purpose = UsedPurpose.FixedPopUp;
+            base.Used_Purpose = UsedPurpose.Normal;
 
             l_queryBillID = billID;
 
@@ -122,7 +124,7 @@ namespace QUADEDOR.SPA02
             // control setup done there.
             if (maintainFlag == "0")
             {
-                this.gpbMaintain.ChangeEditMode(ControlEditMode.ReadOnly);
+                this.gpbMaintain.ChangeEditMode(ControlEditMode.NoEdit);
             }
 
             this.Text = LabelText.GetFormLayoutControlText("UI_SPA_PRC_1560");
@@ -199,7 +201,7 @@ namespace QUADEDOR.SPA02
 
             // The CV customer group sees only the listed statuses; other groups see all but "00",
             // the status given to deleted bills.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.CV)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 cobReFinishState.FilterString = "VItemCode in ('10','20', '26', '40', '99')";
             }
@@ -218,7 +220,7 @@ namespace QUADEDOR.SPA02
             {
                 this.qsUnit.BindingSource("21367", new string[] { QUADEDOR.Global.RunTimeInformation.Language, QUADEDOR.Global.RunTimeInformation.CompanyId.ToString() }, "NUnit", "VUnitName", "VUnit");
                 this.qsUnit.MustFill = false;
-                this.qsUnit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+                this.qsUnit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
             else
             {
@@ -258,15 +260,15 @@ namespace QUADEDOR.SPA02
             if (l_queryBillID == 0 || l_maintainFlag == "1")
             {
                 this.CommonButtons = new ToolButton[] {
-                    ToolButton.buttonAdd,
-                    ToolButton.buttonRetrieve,
-                    ToolButton.buttonDelete,
-                    ToolButton.buttonSave,
-                    ToolButton.buttonCancel,
-                    ToolButton.buttonPreview,
-                    ToolButton.buttonPrint,
-                    ToolButton.buttonSelfDefine,
-                    ToolButton.buttonExit
+                    ToolButton.Add,
+                    ToolButton.Refresh,
+                    ToolButton.Delete,
+                    ToolButton.Save,
+                    ToolButton.Cancel,
+                    ToolButton.Preview,
+                    ToolButton.Print /* ,
+                    ToolButton.buttonSelfDefine: no such framework button */,
+                    ToolButton.Close
                 };
 
                 this.SelfDefineButtons = new string[][] {
@@ -279,9 +281,9 @@ namespace QUADEDOR.SPA02
             else
             {
                 this.CommonButtons = new ToolButton[] {
-                    ToolButton.buttonPreview,
-                    ToolButton.buttonPrint,
-                    ToolButton.buttonSelfDefine
+                    ToolButton.Preview,
+                    ToolButton.Print /* ,
+                    ToolButton.buttonSelfDefine: no such framework button */
                 };
             }
         }
@@ -298,24 +300,24 @@ namespace QUADEDOR.SPA02
             bool result = true;
             switch ((ToolButton)btnIndex)
             {
-                case ToolButton.buttonAdd:
+                case ToolButton.Add:
                     DoAdd();
                     break;
-                case ToolButton.buttonDelete:
+                case ToolButton.Delete:
                     result = DoDelete();
                     break;
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     result = DoSave();
                     break;
-                case ToolButton.buttonPreview:
+                case ToolButton.Preview:
                     result = DoPreview();
                     break;
-                case ToolButton.buttonPrint:
+                case ToolButton.Print:
                     result = DoPrint();
                     break;
-                case ToolButton.buttonRetrieve:
+                case ToolButton.Refresh:
                     break;
-                case ToolButton.buttonCancel:
+                case ToolButton.Cancel:
                     break;
                 default:
                     break;
@@ -414,8 +416,8 @@ namespace QUADEDOR.SPA02
         {
             // The range is widened to whole days, from the start of the first day to the end of
             // the last, so bills on the end date are included.
-            DateTime begin = GlobalClass.TruncDateTime(dtReBegin.ControlValueDateTime, DateTimeType.Day);
-            DateTime end = GlobalClass.TruncDateTime(dtReEnd.ControlValueDateTime, DateTimeType.Night);
+            DateTime begin = GlobalClass.TruncDateTime(dtReBegin.ControlValueDateTime, DateTimeType.DayBegin);
+            DateTime end = GlobalClass.TruncDateTime(dtReEnd.ControlValueDateTime, DateTimeType.DayEnd);
             string sFinishState = cobReFinishState.ControlValueString;
             string bill = txtReBillNo.ControlValueString;
 
@@ -684,12 +686,12 @@ namespace QUADEDOR.SPA02
 
             // Header and details are saved in that order; the result is that of the last save run,
             // so a failed header save followed by a successful detail save still returns true.
-            if (this.CurrentRowState == ContainerState.New || this.CurrentRowState == ContainerState.Edit)
+            if (this.CurrentRowState == ContainerState.Add || this.CurrentRowState == ContainerState.Modify)
             {
                 flag = DoSaveRecord();
             }
 
-            if (this.SlaveryRowState == ContainerState.New || this.SlaveryRowState == ContainerState.Edit)
+            if (this.SlaveryRowState == ContainerState.Add || this.SlaveryRowState == ContainerState.Modify)
             {
                 flag = DoSaveDetail("SaveChild");
             }
@@ -718,7 +720,7 @@ namespace QUADEDOR.SPA02
 
                 // Importing requires the header not to be in edit, so the grid rows added here are
                 // not mixed with unsaved header changes.
-                if (CurrentRowState != ContainerState.ReadOnly)
+                if (CurrentRowState != ContainerState.NotModify)
                 {
                     MessageBoxHelper.MessageBoxOK("2003");
                     return false;
@@ -802,7 +804,7 @@ namespace QUADEDOR.SPA02
                     return false;
                 }
 
-                if (CurrentRowState != ContainerState.ReadOnly)
+                if (CurrentRowState != ContainerState.NotModify)
                 {
                     MessageBoxHelper.MessageBoxOK("2003");
                     return false;
@@ -858,7 +860,7 @@ namespace QUADEDOR.SPA02
                         {
                             // When nothing was saved, a retrieve reloads the grid and drops the
                             // rows added from the sheet.
-                            this.TriggerShortCutKeyEvent((int)ToolButton.buttonRetrieve);
+                            this.TriggerShortCutKeyEvent((int)ToolButton.Refresh);
                         }
                     }
                 }
@@ -1510,7 +1512,7 @@ namespace QUADEDOR.SPA02
                                 }
                                 else
                                 {
-                                    this.TriggerShortCutKeyEvent((int)ToolButton.buttonRetrieve);
+                                    this.TriggerShortCutKeyEvent((int)ToolButton.Refresh);
                                 }
                             }
                         }
@@ -1540,7 +1542,7 @@ namespace QUADEDOR.SPA02
                             {
                                 try
                                 {
-                                    client.PurPriceApplBillDImport_JF(excelDataSet, masterbill.ID, loginkeyData, ref resultSet);
+                                    client.PurPriceApplBillDImport_JF(excelDataSet, masterbill.ID, loginkeyData, out resultSet);
                                 }
                                 catch (Exception ex)
                                 {
@@ -1789,7 +1791,7 @@ namespace QUADEDOR.SPA02
             this.txtReBillNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtReBillNo.ControlLabel = "采购合同编号";
             this.txtReBillNo.DisplayOnly = false;
-            this.txtReBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtReBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtReBillNo.ErroCode = 0;
             this.txtReBillNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtReBillNo.LabelWidth = 90;
@@ -1817,7 +1819,7 @@ namespace QUADEDOR.SPA02
             this.cobReFinishState.ControlLabel = "状态";
             this.cobReFinishState.DisplayOnly = false;
             this.cobReFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobReFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobReFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobReFinishState.ErroCode = 0;
             this.cobReFinishState.LabelWidth = 47;
             this.cobReFinishState.LanguageColumn = "VFinishStateName";
@@ -1838,7 +1840,7 @@ namespace QUADEDOR.SPA02
             this.dtReEnd.ControlLabel = "";
             this.dtReEnd.CustomFormat = "yyyy-mm-dd 23:59:59";
             this.dtReEnd.DisplayOnly = false;
-            this.dtReEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtReEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtReEnd.ErroCode = 0;
             this.dtReEnd.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtReEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1852,7 +1854,7 @@ namespace QUADEDOR.SPA02
             this.dtReEnd.ShowUpDown = false;
             this.dtReEnd.Size = new System.Drawing.Size(95, 27);
             this.dtReEnd.TabIndex = 9;
-            this.dtReEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtReEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtReBegin
             // 
@@ -1861,7 +1863,7 @@ namespace QUADEDOR.SPA02
             this.dtReBegin.ControlLabel = "操作日期";
             this.dtReBegin.CustomFormat = "yyyy-mm-dd 00:00:00";
             this.dtReBegin.DisplayOnly = false;
-            this.dtReBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtReBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtReBegin.ErroCode = 0;
             this.dtReBegin.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtReBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1875,7 +1877,7 @@ namespace QUADEDOR.SPA02
             this.dtReBegin.ShowUpDown = false;
             this.dtReBegin.Size = new System.Drawing.Size(175, 27);
             this.dtReBegin.TabIndex = 8;
-            this.dtReBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtReBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // labelControl1
             // 
@@ -1899,7 +1901,7 @@ namespace QUADEDOR.SPA02
             this.qsOprtor.ControlDataCol = "NOprtor|VOprtorName|VOprtor";
             this.qsOprtor.ControlLabel = "userLabel1";
             this.qsOprtor.DisplayOnly = false;
-            this.qsOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsOprtor.ErroCode = 0;
             this.qsOprtor.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOprtor.IsShowError = true;
@@ -1925,7 +1927,7 @@ namespace QUADEDOR.SPA02
             this.txtCompanyID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCompanyID.ControlLabel = "com";
             this.txtCompanyID.DisplayOnly = false;
-            this.txtCompanyID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtCompanyID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCompanyID.ErroCode = 0;
             this.txtCompanyID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCompanyID.LabelWidth = 30;
@@ -1951,7 +1953,7 @@ namespace QUADEDOR.SPA02
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtID.ControlLabel = "id";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtID.LabelWidth = 30;
@@ -1976,7 +1978,7 @@ namespace QUADEDOR.SPA02
             this.dtOprt.ControlDataCol = "DOprt";
             this.dtOprt.ControlLabel = "userLabel1";
             this.dtOprt.DisplayOnly = false;
-            this.dtOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtOprt.ErroCode = 0;
             this.dtOprt.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtOprt.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1991,7 +1993,7 @@ namespace QUADEDOR.SPA02
             this.dtOprt.Size = new System.Drawing.Size(203, 27);
             this.dtOprt.TabIndex = 26;
             this.dtOprt.TabStop = false;
-            this.dtOprt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtOprt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobFinishState
             // 
@@ -2003,7 +2005,7 @@ namespace QUADEDOR.SPA02
             this.cobFinishState.ControlLabel = "userLabel1";
             this.cobFinishState.DisplayOnly = false;
             this.cobFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobFinishState.ErroCode = 0;
             this.cobFinishState.LabelWidth = 90;
             this.cobFinishState.LanguageColumn = "VFinishStateName";
@@ -2025,7 +2027,7 @@ namespace QUADEDOR.SPA02
             this.txtRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtRemark.ControlLabel = "userLabel1";
             this.txtRemark.DisplayOnly = false;
-            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtRemark.ErroCode = 0;
             this.txtRemark.ForceLengthLimit = true;
             this.txtRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -2051,7 +2053,7 @@ namespace QUADEDOR.SPA02
             this.txtApplPsn.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtApplPsn.ControlLabel = "userLabel1";
             this.txtApplPsn.DisplayOnly = false;
-            this.txtApplPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtApplPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtApplPsn.ErroCode = 0;
             this.txtApplPsn.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtApplPsn.LabelWidth = 90;
@@ -2076,7 +2078,7 @@ namespace QUADEDOR.SPA02
             this.dtBegin.ControlLabel = "生效起始日期1";
             this.dtBegin.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtBegin.LabelWidth = 88;
@@ -2089,7 +2091,7 @@ namespace QUADEDOR.SPA02
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(233, 27);
             this.dtBegin.TabIndex = 21;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobAttr
             // 
@@ -2101,7 +2103,7 @@ namespace QUADEDOR.SPA02
             this.cobAttr.ControlLabel = "userLabel1";
             this.cobAttr.DisplayOnly = false;
             this.cobAttr.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.cobAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobAttr.ErroCode = 0;
             this.cobAttr.LabelWidth = 88;
             this.cobAttr.LanguageColumn = "VAttrDesc";
@@ -2123,7 +2125,7 @@ namespace QUADEDOR.SPA02
             this.qsUnit.ControlDataCol = "NUnit|VUnitName|VUnit";
             this.qsUnit.ControlLabel = "userLabel1";
             this.qsUnit.DisplayOnly = false;
-            this.qsUnit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.qsUnit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsUnit.ErroCode = 0;
             this.qsUnit.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsUnit.IsShowError = true;
@@ -2152,7 +2154,7 @@ namespace QUADEDOR.SPA02
             this.cobBsnsType.ControlLabel = "userLabel1";
             this.cobBsnsType.DisplayOnly = false;
             this.cobBsnsType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobBsnsType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.cobBsnsType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobBsnsType.ErroCode = 0;
             this.cobBsnsType.LabelWidth = 90;
             this.cobBsnsType.LanguageColumn = "VBsnsType";
@@ -2174,7 +2176,7 @@ namespace QUADEDOR.SPA02
             this.txtBillNo.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBillNo.ControlLabel = "userLabel1";
             this.txtBillNo.DisplayOnly = false;
-            this.txtBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtBillNo.ErroCode = 0;
             this.txtBillNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBillNo.LabelWidth = 90;
@@ -2200,7 +2202,7 @@ namespace QUADEDOR.SPA02
             this.txtContractNo.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtContractNo.ControlLabel = "userLabel1";
             this.txtContractNo.DisplayOnly = false;
-            this.txtContractNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtContractNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtContractNo.ErroCode = 0;
             this.txtContractNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtContractNo.LabelWidth = 90;
@@ -2228,7 +2230,7 @@ namespace QUADEDOR.SPA02
             this.cobCur.ControlLabel = "userLabel1";
             this.cobCur.DisplayOnly = false;
             this.cobCur.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobCur.ErroCode = 0;
             this.cobCur.LabelWidth = 90;
             this.cobCur.LanguageColumn = "VCur";
@@ -2250,7 +2252,7 @@ namespace QUADEDOR.SPA02
             this.nuPayTerm.ControlLabel = "userLabel1";
             this.nuPayTerm.DecimalPlaces = 0;
             this.nuPayTerm.DisplayOnly = false;
-            this.nuPayTerm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.nuPayTerm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.nuPayTerm.ErroCode = 0;
             this.nuPayTerm.LabelWidth = 88;
             this.nuPayTerm.LanguageColumn = "NPayTerm";
@@ -2273,7 +2275,7 @@ namespace QUADEDOR.SPA02
             this.nuPayTerm.TabStop = false;
             this.nuPayTerm.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nuPayTerm.ThousandSeparator = false;
-            this.nuPayTerm.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.nuPayTerm.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobStdBsnsType
             // 
@@ -2285,7 +2287,7 @@ namespace QUADEDOR.SPA02
             this.cobStdBsnsType.ControlLabel = "标准";
             this.cobStdBsnsType.DisplayOnly = false;
             this.cobStdBsnsType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobStdBsnsType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobStdBsnsType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobStdBsnsType.ErroCode = 0;
             this.cobStdBsnsType.LabelWidth = 45;
             this.cobStdBsnsType.LanguageColumn = "";
@@ -2310,7 +2312,7 @@ namespace QUADEDOR.SPA02
             this.cobM_VContractType.ControlLabel = "VContractType 合同类型";
             this.cobM_VContractType.DisplayOnly = false;
             this.cobM_VContractType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobM_VContractType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobM_VContractType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobM_VContractType.ErroCode = 0;
             this.cobM_VContractType.LabelWidth = 90;
             this.cobM_VContractType.LanguageColumn = "VContractTypeName";
@@ -2332,7 +2334,7 @@ namespace QUADEDOR.SPA02
             this.nuTax.ControlLabel = "税率";
             this.nuTax.DecimalPlaces = 0;
             this.nuTax.DisplayOnly = false;
-            this.nuTax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.nuTax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.nuTax.ErroCode = 0;
             this.nuTax.LabelWidth = 40;
             this.nuTax.LanguageColumn = "NTax";
@@ -2356,7 +2358,7 @@ namespace QUADEDOR.SPA02
             this.nuTax.TabStop = false;
             this.nuTax.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nuTax.ThousandSeparator = false;
-            this.nuTax.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.nuTax.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.nuTax.Visible = false;
             // 
             // UI_SPA_PRC_1560

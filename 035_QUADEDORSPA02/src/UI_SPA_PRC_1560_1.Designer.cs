@@ -119,7 +119,7 @@ namespace QUADEDOR.SPA02
             this.dtBegin.ControlLabel = "CreateDate";
             this.dtBegin.CustomFormat = "";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBegin.LabelWidth = 90;
@@ -132,7 +132,7 @@ namespace QUADEDOR.SPA02
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(222, 27);
             this.dtBegin.TabIndex = 4;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsReVdr
             // 
@@ -141,7 +141,7 @@ namespace QUADEDOR.SPA02
             this.qsReVdr.ControlDataCol = "|";
             this.qsReVdr.ControlLabel = "供应商";
             this.qsReVdr.DisplayOnly = false;
-            this.qsReVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsReVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsReVdr.ErroCode = 0;
             this.qsReVdr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsReVdr.IsShowError = true;
@@ -174,7 +174,7 @@ namespace QUADEDOR.SPA02
             this.txtReSpaName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtReSpaName.ControlLabel = "备件名称";
             this.txtReSpaName.DisplayOnly = false;
-            this.txtReSpaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtReSpaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtReSpaName.ErroCode = 0;
             this.txtReSpaName.ForceLengthLimit = false;
             this.txtReSpaName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -201,7 +201,7 @@ namespace QUADEDOR.SPA02
             this.qsReSpaClass.ControlDataCol = "|";
             this.qsReSpaClass.ControlLabel = "备件分类";
             this.qsReSpaClass.DisplayOnly = false;
-            this.qsReSpaClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsReSpaClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsReSpaClass.ErroCode = 0;
             this.qsReSpaClass.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsReSpaClass.IsShowError = true;
@@ -225,7 +225,7 @@ namespace QUADEDOR.SPA02
             this.txtReSpa.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtReSpa.ControlLabel = "备件代码";
             this.txtReSpa.DisplayOnly = false;
-            this.txtReSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtReSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtReSpa.ErroCode = 0;
             this.txtReSpa.ForceLengthLimit = false;
             this.txtReSpa.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -252,7 +252,7 @@ namespace QUADEDOR.SPA02
             this.dtEnd.ControlLabel = "-";
             this.dtEnd.CustomFormat = "";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEnd.LabelWidth = 20;
@@ -265,7 +265,7 @@ namespace QUADEDOR.SPA02
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(152, 27);
             this.dtEnd.TabIndex = 5;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // spcMaintain
             // 
@@ -318,7 +318,7 @@ namespace QUADEDOR.SPA02
             this.dgvBrowse.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvBrowse.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvBrowse.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvBrowse.HideColumnsUndefinedInDataObject = true;
             this.dgvBrowse.IfHideZero = false;
             this.dgvBrowse.IsShowRowNumber = true;
@@ -334,7 +334,7 @@ namespace QUADEDOR.SPA02
             this.dgvBrowse.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvBrowse.ShieldValueChange = false;
             this.dgvBrowse.Size = new System.Drawing.Size(774, 176);
-            this.dgvBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.None;
+            this.dgvBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvBrowse.TabIndex = 0;
             // 
             // Maintain
@@ -370,7 +370,7 @@ namespace QUADEDOR.SPA02
             this.dgvMaintain.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvMaintain.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvMaintain.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvMaintain.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvMaintain.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvMaintain.HideColumnsUndefinedInDataObject = true;
             this.dgvMaintain.IfHideZero = false;
             this.dgvMaintain.IsShowRowNumber = true;
@@ -386,7 +386,7 @@ namespace QUADEDOR.SPA02
             this.dgvMaintain.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvMaintain.ShieldValueChange = false;
             this.dgvMaintain.Size = new System.Drawing.Size(774, 177);
-            this.dgvMaintain.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.None;
+            this.dgvMaintain.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvMaintain.TabIndex = 0;
             // 
             // UI_SPA_PRC_1560_1

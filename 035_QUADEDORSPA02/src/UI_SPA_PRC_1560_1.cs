@@ -13,7 +13,9 @@ using CommonPriceSVC = QUADEDOR.Proxy.SpaPriceSVCProxy;
 
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Global;
-using DMS.Model;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
+using SpaPriceSVCProxy = QUADEDOR.Proxy.SpaPriceSVCProxy;
 namespace QUADEDOR.SPA02
 {
     public partial class UI_SPA_PRC_1560_1 : SOLRIFEN.UI.TemplateForms.FreeBaseForm
@@ -108,14 +110,14 @@ namespace QUADEDOR.SPA02
             CommonButtons = new ToolButton[]
             {
                 ToolButton.Delete,
-                ToolButton.SelAll,
-                ToolButton.ClearAll
+                ToolButton.CheckAll,
+                ToolButton.UncheckAll
             };
 
             SelfDefineButtons = new string[][]
             { 
-                new string[]{GlobalString.CommandNames.ReCheck},  // 备件申请-反选
-                new string[]{GlobalString.CommandNames.Choose},  // 备件申请-选择
+                new string[]{"ReCheck"},  // 备件申请-反选
+                new string[]{"Choose"},  // 备件申请-选择
             };
         }
 
@@ -129,10 +131,10 @@ namespace QUADEDOR.SPA02
                 case ToolButton.Delete:  // 删除移除
                     DoDelete();
                     break;
-                case ToolButton.SelAll: // 全选
+                case ToolButton.CheckAll: // 全选
                     dgvBrowse.SelectAllRow(true);
                     break;
-                case ToolButton.ClearAll: // 全清
+                case ToolButton.UncheckAll: // 全清
                     dgvBrowse.SelectAllRow(false);
                     break;
                 default: break;
@@ -451,7 +453,7 @@ namespace QUADEDOR.SPA02
 
                     // Only the MIDELOR customer group gets NTaxPrice; for the others the cell
                     // keeps whatever default the new row has.
-                    if (CustGroup.MIDELOR == RunTimeInformation.CustGroupFlag)
+                    if (CustGroup.Unknown == RunTimeInformation.CustGroupFlag)
                     {
                         // The rate is read again on every tick, so a changed parameter takes
                         // effect on the next row chosen without reopening the dialog.

@@ -32,7 +32,7 @@ namespace QUADEDOR.SPA02
             this.PriceApplBillCBindingSource.DataSource = listBillC;
             this.PriceApplBillDBindingSource.DataSource = listBillD;
 
-            this.PaperType = SOLRIFEN.UI.Common.TDS.Global.UserPaperSize.TDSV2New;
+            this.PaperType = SOLRIFEN.UI.Common.UserPaperSize.Other;
             this.ReportName = "UI_SPA_PRC_1560.rdlc";
         }
 

@@ -88,7 +88,7 @@ namespace QUADEDOR.SPA02
             this.qsOprt.ControlDataCol = "";
             this.qsOprt.ControlLabel = "操作员1";
             this.qsOprt.DisplayOnly = false;
-            this.qsOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanInput;
+            this.qsOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsOprt.ErroCode = 0;
             this.qsOprt.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOprt.IsShowError = true;
@@ -104,7 +104,7 @@ namespace QUADEDOR.SPA02
             this.qsOprt.Size = new System.Drawing.Size(327, 27);
             this.qsOprt.SubordinateLength = 161;
             this.qsOprt.TabIndex = 23;
-            this.qsOprt.validType = SOLRIFEN.UI.UserControls.ValidType.Default;
+            this.qsOprt.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsSpa
             // 
@@ -113,7 +113,7 @@ namespace QUADEDOR.SPA02
             this.qsSpa.ControlDataCol = "|";
             this.qsSpa.ControlLabel = "备件代码1";
             this.qsSpa.DisplayOnly = false;
-            this.qsSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanInput;
+            this.qsSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSpa.ErroCode = 0;
             this.qsSpa.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSpa.IsShowError = true;
@@ -129,7 +129,7 @@ namespace QUADEDOR.SPA02
             this.qsSpa.Size = new System.Drawing.Size(349, 27);
             this.qsSpa.SubordinateLength = 163;
             this.qsSpa.TabIndex = 22;
-            this.qsSpa.validType = SOLRIFEN.UI.UserControls.ValidType.Default;
+            this.qsSpa.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // twcDate
             // 
@@ -154,7 +154,7 @@ namespace QUADEDOR.SPA02
             this.txtBillno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBillno.ControlLabel = "询价单1";
             this.txtBillno.DisplayOnly = false;
-            this.txtBillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanInput;
+            this.txtBillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBillno.ErroCode = 0;
             this.txtBillno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBillno.LabelWidth = 80;
@@ -182,7 +182,7 @@ namespace QUADEDOR.SPA02
             this.cbxState.ControlLabel = "状态1";
             this.cbxState.DisplayOnly = false;
             this.cbxState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbxState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanInput;
+            this.cbxState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbxState.ErroCode = 0;
             this.cbxState.LabelWidth = 60;
             this.cbxState.LanguageColumn = "VFINISHSTATENAME";
@@ -194,7 +194,7 @@ namespace QUADEDOR.SPA02
             this.cbxState.SelectedIndex = -1;
             this.cbxState.Size = new System.Drawing.Size(190, 27);
             this.cbxState.TabIndex = 21;
-            this.cbxState.validType = SOLRIFEN.UI.UserControls.ValidType.Default;
+            this.cbxState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsVdr
             // 
@@ -203,7 +203,7 @@ namespace QUADEDOR.SPA02
             this.qsVdr.ControlDataCol = "|";
             this.qsVdr.ControlLabel = "供应商1";
             this.qsVdr.DisplayOnly = false;
-            this.qsVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanInput;
+            this.qsVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVdr.ErroCode = 0;
             this.qsVdr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVdr.IsShowError = true;
@@ -219,7 +219,7 @@ namespace QUADEDOR.SPA02
             this.qsVdr.Size = new System.Drawing.Size(349, 27);
             this.qsVdr.SubordinateLength = 163;
             this.qsVdr.TabIndex = 19;
-            this.qsVdr.validType = SOLRIFEN.UI.UserControls.ValidType.Default;
+            this.qsVdr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // btnBaseRetrieve
             // 

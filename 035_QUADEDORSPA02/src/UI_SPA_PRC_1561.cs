@@ -9,6 +9,8 @@ using QUADEDOR.Proxy.SpaPriceSVCProxy;
 using QUADEDOR.Global;
 using System.Windows.Forms;
 using SOLRIFEN.UI.UserControls;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SPA02
 {
@@ -69,7 +71,7 @@ namespace QUADEDOR.SPA02
         {
             // The base template builds the toolbar from these arrays. The self-defined "XCCGHT"
             // button reaches ToolStripItemClick as item index 91.
-            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { ToolButton.New, ToolButton.Save,ToolButton.Exit,ToolButton.Modify };
+            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { ToolButton.Add, ToolButton.Save,ToolButton.Close,ToolButton.Modify };
             #region 增加特殊按钮
             this.SelfDefineButtons = new string[][] { 
                 new string[] { "XCCGHT" }};

@@ -8,14 +8,15 @@ using System.Drawing;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
-using DMS.Miscellaneous;
+using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.WorkFLow;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.Excel;
 using QUADEDOR.Proxy;
-using SOLRIFEN.UI.Common.TDS.FIN.FinCommon;
 using SOLRIFEN.UI.Common.TDS.Global;
+using SpaPriceSVCProxy = QUADEDOR.Proxy.SpaPriceSVCProxy;
+using CommonServiceProxy = QUADEDOR.Proxy.CommonServiceProxy;
 
 namespace QUADEDOR.SPA02
 {
@@ -66,7 +67,7 @@ namespace QUADEDOR.SPA02
             this.HasRetrievePanel = false;
             if (maintainFlag == "0")
             {
-                gpbMaintain.ChangeEditMode(ControlEditMode.DisplayOnly);
+                gpbMaintain.ChangeEditMode(ControlEditMode.NoEdit);
             }
             this.Text = SOLRIFEN.UI.Global.LabelText.GetFormLayoutControlText("UI_SPA_PRC_1570");
         }
@@ -142,7 +143,7 @@ namespace QUADEDOR.SPA02
             dgvChildMaintain.SetReadOnlyColumnsBackColor();
 
             // The tax-flag handler is attached only for the GroupFcy customer group.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.GroupFcy)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                 chkIsTax.CheckedChanged += new CheckBoxControlCheckedChanged(chkIsTax_CheckedChanged);
 
             if (l_queryBillID == 0 || l_maintainFlag == "1")
@@ -403,7 +404,7 @@ namespace QUADEDOR.SPA02
             // opened for viewing an existing bill, only paging buttons are shown.
             if (l_queryBillID == 0 || l_maintainFlag == "1")
             {
-                base.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.New, SOLRIFEN.UI.Common.ToolButton.Remove, SOLRIFEN.UI.Common.ToolButton.Save, SOLRIFEN.UI.Common.ToolButton.Cancel, SOLRIFEN.UI.Common.ToolButton.FirstPage, SOLRIFEN.UI.Common.ToolButton.PreviousPage, SOLRIFEN.UI.Common.ToolButton.NextPage, SOLRIFEN.UI.Common.ToolButton.LastPage, SOLRIFEN.UI.Common.ToolButton.Close };
+                base.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Add, SOLRIFEN.UI.Common.ToolButton.Remove, SOLRIFEN.UI.Common.ToolButton.Save, SOLRIFEN.UI.Common.ToolButton.Cancel, SOLRIFEN.UI.Common.ToolButton.FirstPage, SOLRIFEN.UI.Common.ToolButton.PrevPage, SOLRIFEN.UI.Common.ToolButton.NextPage, SOLRIFEN.UI.Common.ToolButton.LastPage, SOLRIFEN.UI.Common.ToolButton.Close };
                 base.SelfDefineButtons = new string[][]{				
 				new string[]{"AddSparePart"},
 				new string[]{"DeleteSparePart"},
@@ -412,7 +413,7 @@ namespace QUADEDOR.SPA02
             }
             else
             {
-                base.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.PreviousPage, SOLRIFEN.UI.Common.ToolButton.NextPage, SOLRIFEN.UI.Common.ToolButton.LastPage }; 
+                base.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.PrevPage, SOLRIFEN.UI.Common.ToolButton.NextPage, SOLRIFEN.UI.Common.ToolButton.LastPage }; 
             }
         }
         protected override bool ToolStripItemClick(int itemIndex)
@@ -420,7 +421,7 @@ namespace QUADEDOR.SPA02
             bool OkResult = true;
             switch (itemIndex)
             {
-                case (int)SOLRIFEN.UI.Common.ToolButton.New:
+                case (int)SOLRIFEN.UI.Common.ToolButton.Add:
                     DoAdd();
                     break;
                 case (int)SOLRIFEN.UI.Common.ToolButton.Remove:
@@ -459,8 +460,8 @@ namespace QUADEDOR.SPA02
         {
             // The start is truncated to the start of its day and the end to the end of its day, so
             // bills on both boundary dates are included.
-            DateTime beginDate = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtReBegin.ControlValueDateTime, SOLRIFEN.UI.Global.DateTimeType.Min);
-            DateTime endDate = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtReEnd.ControlValueDateTime, SOLRIFEN.UI.Global.DateTimeType.Max);
+            DateTime beginDate = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtReBegin.ControlValueDateTime, SOLRIFEN.UI.Global.DateTimeType.DayBegin);
+            DateTime endDate = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtReEnd.ControlValueDateTime, SOLRIFEN.UI.Global.DateTimeType.DayEnd);
             string strState = cobReFinishState.ControlValueString;
             string strBillNo = txtReBillNo.ControlValueString;
             using (QUADEDOR.Proxy.SpaPriceSVCProxy.SpaPriceSVCClient client = QUADEDOR.Proxy.ProxyInstance.GetSpaPriceSVCClient())
@@ -649,11 +650,11 @@ namespace QUADEDOR.SPA02
             bool result = false;
             // The header is saved before the lines. When both have changed, the return value
             // reflects only the detail save.
-            if (CurrentRowState == ContainerState.Edit || CurrentRowState == ContainerState.New)
+            if (CurrentRowState == ContainerState.Modify || CurrentRowState == ContainerState.Add)
             {
                 result = DoSaveRecord();
             }
-            if (SlaveryRowState == ContainerState.Edit || SlaveryRowState == ContainerState.New)
+            if (SlaveryRowState == ContainerState.Modify || SlaveryRowState == ContainerState.Add)
             {
                 result = DoSaveDetail("SaveChild");
             }
@@ -776,7 +777,7 @@ namespace QUADEDOR.SPA02
             }
             // The header must be saved first, because the import ends in a save and a cancel that
             // act on the whole form.
-            if (CurrentRowState != ContainerState.UnChanged)
+            if (CurrentRowState != ContainerState.Modify)
             {
                 MessageBoxHelper.MessageBoxOK("2003");//请先保存单据
 
@@ -1136,7 +1137,7 @@ namespace QUADEDOR.SPA02
             this.txtReBillNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtReBillNo.ControlLabel = "申请单编号";
             this.txtReBillNo.DisplayOnly = false;
-            this.txtReBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtReBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtReBillNo.ErroCode = 0;
             this.txtReBillNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtReBillNo.LabelWidth = 90;
@@ -1164,7 +1165,7 @@ namespace QUADEDOR.SPA02
             this.cobReFinishState.ControlLabel = "状态";
             this.cobReFinishState.DisplayOnly = false;
             this.cobReFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobReFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobReFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobReFinishState.ErroCode = 0;
             this.cobReFinishState.LabelWidth = 47;
             this.cobReFinishState.LanguageColumn = "VFinishStateName";
@@ -1176,7 +1177,7 @@ namespace QUADEDOR.SPA02
             this.cobReFinishState.SelectedIndex = -1;
             this.cobReFinishState.Size = new System.Drawing.Size(127, 27);
             this.cobReFinishState.TabIndex = 3;
-            this.cobReFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.InputRule;
+            this.cobReFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtReEnd
             // 
@@ -1185,7 +1186,7 @@ namespace QUADEDOR.SPA02
             this.dtReEnd.ControlLabel = "";
             this.dtReEnd.CustomFormat = "yyyy-mm-dd 23:59:59";
             this.dtReEnd.DisplayOnly = false;
-            this.dtReEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtReEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtReEnd.ErroCode = 0;
             this.dtReEnd.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtReEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1199,7 +1200,7 @@ namespace QUADEDOR.SPA02
             this.dtReEnd.ShowUpDown = false;
             this.dtReEnd.Size = new System.Drawing.Size(95, 27);
             this.dtReEnd.TabIndex = 2;
-            this.dtReEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateRule;
+            this.dtReEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtReBegin
             // 
@@ -1208,7 +1209,7 @@ namespace QUADEDOR.SPA02
             this.dtReBegin.ControlLabel = "操作日期";
             this.dtReBegin.CustomFormat = "yyyy-mm-dd 00:00:00";
             this.dtReBegin.DisplayOnly = false;
-            this.dtReBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtReBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtReBegin.ErroCode = 0;
             this.dtReBegin.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtReBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1222,7 +1223,7 @@ namespace QUADEDOR.SPA02
             this.dtReBegin.ShowUpDown = false;
             this.dtReBegin.Size = new System.Drawing.Size(175, 27);
             this.dtReBegin.TabIndex = 1;
-            this.dtReBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateRule;
+            this.dtReBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // labelControl1
             // 
@@ -1237,7 +1238,7 @@ namespace QUADEDOR.SPA02
             this.labelControl1.Name = "labelControl1";
             this.labelControl1.Size = new System.Drawing.Size(12, 27);
             this.labelControl1.TabIndex = 7;
-            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.InputRule;
+            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobStdBsnsType
             // 
@@ -1249,7 +1250,7 @@ namespace QUADEDOR.SPA02
             this.cobStdBsnsType.ControlLabel = "标准";
             this.cobStdBsnsType.DisplayOnly = false;
             this.cobStdBsnsType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobStdBsnsType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobStdBsnsType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobStdBsnsType.ErroCode = 0;
             this.cobStdBsnsType.LabelWidth = 45;
             this.cobStdBsnsType.LanguageColumn = "";
@@ -1261,7 +1262,7 @@ namespace QUADEDOR.SPA02
             this.cobStdBsnsType.SelectedIndex = -1;
             this.cobStdBsnsType.Size = new System.Drawing.Size(141, 27);
             this.cobStdBsnsType.TabIndex = 17;
-            this.cobStdBsnsType.validType = SOLRIFEN.UI.UserControls.ValidType.InputRule;
+            this.cobStdBsnsType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobStdBsnsType.Visible = false;
             // 
             // nuTax
@@ -1271,7 +1272,7 @@ namespace QUADEDOR.SPA02
             this.nuTax.ControlLabel = "税率";
             this.nuTax.DecimalPlaces = 0;
             this.nuTax.DisplayOnly = false;
-            this.nuTax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.nuTax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nuTax.ErroCode = 0;
             this.nuTax.LabelWidth = 40;
             this.nuTax.LanguageColumn = "NTax";
@@ -1294,7 +1295,7 @@ namespace QUADEDOR.SPA02
             this.nuTax.TabStop = false;
             this.nuTax.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nuTax.ThousandSeparator = false;
-            this.nuTax.validType = SOLRIFEN.UI.UserControls.ValidType.LimitedRangeRule;
+            this.nuTax.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobCur
             // 
@@ -1306,7 +1307,7 @@ namespace QUADEDOR.SPA02
             this.cobCur.ControlLabel = "货币代码";
             this.cobCur.DisplayOnly = false;
             this.cobCur.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cobCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobCur.ErroCode = 0;
             this.cobCur.LabelWidth = 70;
             this.cobCur.LanguageColumn = "VCur";
@@ -1319,7 +1320,7 @@ namespace QUADEDOR.SPA02
             this.cobCur.Size = new System.Drawing.Size(160, 27);
             this.cobCur.TabIndex = 10;
             this.cobCur.TabStop = false;
-            this.cobCur.validType = SOLRIFEN.UI.UserControls.ValidType.InputRule;
+            this.cobCur.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsOprtor
             // 
@@ -1328,7 +1329,7 @@ namespace QUADEDOR.SPA02
             this.qsOprtor.ControlDataCol = "NOprtor|VOprtorName|VOprtor";
             this.qsOprtor.ControlLabel = "操作员";
             this.qsOprtor.DisplayOnly = false;
-            this.qsOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsOprtor.ErroCode = 0;
             this.qsOprtor.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOprtor.IsShowError = true;
@@ -1345,7 +1346,7 @@ namespace QUADEDOR.SPA02
             this.qsOprtor.SubordinateLength = 0;
             this.qsOprtor.TabIndex = 15;
             this.qsOprtor.TabStop = false;
-            this.qsOprtor.validType = SOLRIFEN.UI.UserControls.ValidType.InputRule;
+            this.qsOprtor.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtCompanyID
             // 
@@ -1354,7 +1355,7 @@ namespace QUADEDOR.SPA02
             this.txtCompanyID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCompanyID.ControlLabel = "com";
             this.txtCompanyID.DisplayOnly = false;
-            this.txtCompanyID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtCompanyID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCompanyID.ErroCode = 0;
             this.txtCompanyID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCompanyID.LabelWidth = 30;
@@ -1380,7 +1381,7 @@ namespace QUADEDOR.SPA02
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtID.ControlLabel = "id";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtID.LabelWidth = 30;
@@ -1405,7 +1406,7 @@ namespace QUADEDOR.SPA02
             this.dtOprt.ControlDataCol = "DOprt";
             this.dtOprt.ControlLabel = "操作日期";
             this.dtOprt.DisplayOnly = false;
-            this.dtOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtOprt.ErroCode = 0;
             this.dtOprt.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtOprt.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1420,7 +1421,7 @@ namespace QUADEDOR.SPA02
             this.dtOprt.Size = new System.Drawing.Size(183, 27);
             this.dtOprt.TabIndex = 16;
             this.dtOprt.TabStop = false;
-            this.dtOprt.validType = SOLRIFEN.UI.UserControls.ValidType.DateRule;
+            this.dtOprt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobFinishState
             // 
@@ -1432,7 +1433,7 @@ namespace QUADEDOR.SPA02
             this.cobFinishState.ControlLabel = "状态";
             this.cobFinishState.DisplayOnly = false;
             this.cobFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cobFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobFinishState.ErroCode = 0;
             this.cobFinishState.LabelWidth = 90;
             this.cobFinishState.LanguageColumn = "VFinishStateName";
@@ -1445,7 +1446,7 @@ namespace QUADEDOR.SPA02
             this.cobFinishState.Size = new System.Drawing.Size(190, 27);
             this.cobFinishState.TabIndex = 14;
             this.cobFinishState.TabStop = false;
-            this.cobFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.InputRule;
+            this.cobFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtRemark
             // 
@@ -1454,7 +1455,7 @@ namespace QUADEDOR.SPA02
             this.txtRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtRemark.ControlLabel = "备注";
             this.txtRemark.DisplayOnly = false;
-            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtRemark.ErroCode = 0;
             this.txtRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtRemark.LabelWidth = 90;
@@ -1479,7 +1480,7 @@ namespace QUADEDOR.SPA02
             this.txtApplPsn.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtApplPsn.ControlLabel = "申请人";
             this.txtApplPsn.DisplayOnly = false;
-            this.txtApplPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtApplPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtApplPsn.ErroCode = 0;
             this.txtApplPsn.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtApplPsn.LabelWidth = 70;
@@ -1504,7 +1505,7 @@ namespace QUADEDOR.SPA02
             this.dtBegin.ControlLabel = "*生效日期范围";
             this.dtBegin.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtBegin.LabelWidth = 90;
@@ -1517,7 +1518,7 @@ namespace QUADEDOR.SPA02
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(261, 27);
             this.dtBegin.TabIndex = 11;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateRule;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobAttr
             // 
@@ -1529,7 +1530,7 @@ namespace QUADEDOR.SPA02
             this.cobAttr.ControlLabel = "属性";
             this.cobAttr.DisplayOnly = false;
             this.cobAttr.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobAttr.ErroCode = 0;
             this.cobAttr.LabelWidth = 45;
             this.cobAttr.LanguageColumn = "VAttrDesc";
@@ -1541,7 +1542,7 @@ namespace QUADEDOR.SPA02
             this.cobAttr.SelectedIndex = -1;
             this.cobAttr.Size = new System.Drawing.Size(135, 27);
             this.cobAttr.TabIndex = 3;
-            this.cobAttr.validType = SOLRIFEN.UI.UserControls.ValidType.InputRule;
+            this.cobAttr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsUnit
             // 
@@ -1550,7 +1551,7 @@ namespace QUADEDOR.SPA02
             this.qsUnit.ControlDataCol = "NUnit|VUnitName|VUnit";
             this.qsUnit.ControlLabel = "*申请部门";
             this.qsUnit.DisplayOnly = false;
-            this.qsUnit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsUnit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsUnit.ErroCode = 0;
             this.qsUnit.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsUnit.IsShowError = true;
@@ -1567,7 +1568,7 @@ namespace QUADEDOR.SPA02
             this.qsUnit.SubordinateLength = 105;
             this.qsUnit.TabIndex = 5;
             this.qsUnit.TabStop = false;
-            this.qsUnit.validType = SOLRIFEN.UI.UserControls.ValidType.InputRule;
+            this.qsUnit.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobBsnsType
             // 
@@ -1579,7 +1580,7 @@ namespace QUADEDOR.SPA02
             this.cobBsnsType.ControlLabel = "*业务类型";
             this.cobBsnsType.DisplayOnly = false;
             this.cobBsnsType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobBsnsType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cobBsnsType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobBsnsType.ErroCode = 0;
             this.cobBsnsType.LabelWidth = 65;
             this.cobBsnsType.LanguageColumn = "VBsnsType";
@@ -1592,7 +1593,7 @@ namespace QUADEDOR.SPA02
             this.cobBsnsType.Size = new System.Drawing.Size(175, 27);
             this.cobBsnsType.TabIndex = 2;
             this.cobBsnsType.TabStop = false;
-            this.cobBsnsType.validType = SOLRIFEN.UI.UserControls.ValidType.InputRule;
+            this.cobBsnsType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtBillNo
             // 
@@ -1601,7 +1602,7 @@ namespace QUADEDOR.SPA02
             this.txtBillNo.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBillNo.ControlLabel = "申请单编号";
             this.txtBillNo.DisplayOnly = false;
-            this.txtBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtBillNo.ErroCode = 0;
             this.txtBillNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBillNo.LabelWidth = 90;
@@ -1627,7 +1628,7 @@ namespace QUADEDOR.SPA02
             this.qsPriceTable.ControlDataCol = "NPriceTable|VPriceTableName|VPriceTable";
             this.qsPriceTable.ControlLabel = "价格表";
             this.qsPriceTable.DisplayOnly = false;
-            this.qsPriceTable.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsPriceTable.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPriceTable.ErroCode = 0;
             this.qsPriceTable.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPriceTable.IsShowError = true;
@@ -1644,7 +1645,7 @@ namespace QUADEDOR.SPA02
             this.qsPriceTable.SubordinateLength = 105;
             this.qsPriceTable.TabIndex = 7;
             this.qsPriceTable.TabStop = false;
-            this.qsPriceTable.validType = SOLRIFEN.UI.UserControls.ValidType.InputRule;
+            this.qsPriceTable.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkIsTax
             // 
@@ -1652,7 +1653,7 @@ namespace QUADEDOR.SPA02
             this.chkIsTax.ControlDataCol = "VIsTax";
             this.chkIsTax.ControlLabel = "含税标识";
             this.chkIsTax.DisplayOnly = false;
-            this.chkIsTax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.chkIsTax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkIsTax.ErroCode = 0;
             this.chkIsTax.LabelLeft = true;
             this.chkIsTax.LabelWidth = 90;
@@ -1664,7 +1665,7 @@ namespace QUADEDOR.SPA02
             this.chkIsTax.Size = new System.Drawing.Size(110, 27);
             this.chkIsTax.TabIndex = 8;
             this.chkIsTax.TabStop = false;
-            this.chkIsTax.validType = SOLRIFEN.UI.UserControls.ValidType.InputRule;
+            this.chkIsTax.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobSpaHQ
             // 
@@ -1676,7 +1677,7 @@ namespace QUADEDOR.SPA02
             this.cobSpaHQ.ControlLabel = "userLabel1";
             this.cobSpaHQ.DisplayOnly = false;
             this.cobSpaHQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSpaHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobSpaHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSpaHQ.ErroCode = 0;
             this.cobSpaHQ.LabelWidth = 70;
             this.cobSpaHQ.LanguageColumn = "NSpaHQ";
@@ -1688,7 +1689,7 @@ namespace QUADEDOR.SPA02
             this.cobSpaHQ.SelectedIndex = -1;
             this.cobSpaHQ.Size = new System.Drawing.Size(200, 27);
             this.cobSpaHQ.TabIndex = 4;
-            this.cobSpaHQ.validType = SOLRIFEN.UI.UserControls.ValidType.InputRule;
+            this.cobSpaHQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // labelControl3
             // 
@@ -1703,7 +1704,7 @@ namespace QUADEDOR.SPA02
             this.labelControl3.Name = "labelControl3";
             this.labelControl3.Size = new System.Drawing.Size(13, 27);
             this.labelControl3.TabIndex = 21;
-            this.labelControl3.validType = SOLRIFEN.UI.UserControls.ValidType.InputRule;
+            this.labelControl3.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobType
             // 
@@ -1715,7 +1716,7 @@ namespace QUADEDOR.SPA02
             this.cobType.ControlLabel = "申请状态";
             this.cobType.DisplayOnly = false;
             this.cobType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobType.ErroCode = 0;
             this.cobType.LabelWidth = 60;
             this.cobType.LanguageColumn = "VApplyType";
@@ -1727,7 +1728,7 @@ namespace QUADEDOR.SPA02
             this.cobType.SelectedIndex = -1;
             this.cobType.Size = new System.Drawing.Size(156, 27);
             this.cobType.TabIndex = 22;
-            this.cobType.validType = SOLRIFEN.UI.UserControls.ValidType.InputRule;
+            this.cobType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtEnd
             // 
@@ -1735,7 +1736,7 @@ namespace QUADEDOR.SPA02
             this.dtEnd.ControlDataCol = "dEnd";
             this.dtEnd.ControlLabel = "*生效截止日期";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtEnd.LabelWidth = 120;
@@ -1749,7 +1750,7 @@ namespace QUADEDOR.SPA02
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(197, 27);
             this.dtEnd.TabIndex = 23;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateRule;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtEnd.Visible = false;
             // 
             // UI_SPA_PRC_1570

@@ -130,7 +130,7 @@ namespace QUADEDOR.SPA02
             this.qsReVdr.ControlDataCol = "|";
             this.qsReVdr.ControlLabel = "供应商";
             this.qsReVdr.DisplayOnly = false;
-            this.qsReVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.qsReVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsReVdr.ErroCode = 0;
             this.qsReVdr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsReVdr.IsShowError = true;
@@ -163,7 +163,7 @@ namespace QUADEDOR.SPA02
             this.txtReSpaName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtReSpaName.ControlLabel = "备件名称";
             this.txtReSpaName.DisplayOnly = false;
-            this.txtReSpaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.txtReSpaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtReSpaName.ErroCode = 0;
             this.txtReSpaName.ForceLengthLimit = false;
             this.txtReSpaName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -190,7 +190,7 @@ namespace QUADEDOR.SPA02
             this.qsReSpaClass.ControlDataCol = "|";
             this.qsReSpaClass.ControlLabel = "备件分类";
             this.qsReSpaClass.DisplayOnly = false;
-            this.qsReSpaClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.qsReSpaClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsReSpaClass.ErroCode = 0;
             this.qsReSpaClass.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsReSpaClass.IsShowError = true;
@@ -214,7 +214,7 @@ namespace QUADEDOR.SPA02
             this.txtReSpa.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtReSpa.ControlLabel = "备件代码";
             this.txtReSpa.DisplayOnly = false;
-            this.txtReSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.txtReSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtReSpa.ErroCode = 0;
             this.txtReSpa.ForceLengthLimit = false;
             this.txtReSpa.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -285,7 +285,7 @@ namespace QUADEDOR.SPA02
             this.dgvBrowse.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvBrowse.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvBrowse.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Full;
+            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.SupportGroupData;
             this.dgvBrowse.HideColumnsUndefinedInDataObject = true;
             this.dgvBrowse.IfHideZero = false;
             this.dgvBrowse.IsShowRowNumber = true;
@@ -301,7 +301,7 @@ namespace QUADEDOR.SPA02
             this.dgvBrowse.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvBrowse.ShieldValueChange = false;
             this.dgvBrowse.Size = new System.Drawing.Size(774, 176);
-            this.dgvBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Begin;
+            this.dgvBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvBrowse.TabIndex = 0;
             // 
             // Maintain
@@ -337,7 +337,7 @@ namespace QUADEDOR.SPA02
             this.dgvMaintain.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvMaintain.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvMaintain.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvMaintain.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Full;
+            this.dgvMaintain.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.SupportGroupData;
             this.dgvMaintain.HideColumnsUndefinedInDataObject = true;
             this.dgvMaintain.IfHideZero = false;
             this.dgvMaintain.IsShowRowNumber = true;
@@ -353,7 +353,7 @@ namespace QUADEDOR.SPA02
             this.dgvMaintain.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvMaintain.ShieldValueChange = false;
             this.dgvMaintain.Size = new System.Drawing.Size(774, 177);
-            this.dgvMaintain.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Begin;
+            this.dgvMaintain.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvMaintain.TabIndex = 0;
             // 
             // dtBegin
@@ -363,7 +363,7 @@ namespace QUADEDOR.SPA02
             this.dtBegin.ControlLabel = "CreateDate";
             this.dtBegin.CustomFormat = "";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBegin.LabelWidth = 90;
@@ -376,7 +376,7 @@ namespace QUADEDOR.SPA02
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(222, 27);
             this.dtBegin.TabIndex = 4;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEnd
             // 
@@ -385,7 +385,7 @@ namespace QUADEDOR.SPA02
             this.dtEnd.ControlLabel = "-";
             this.dtEnd.CustomFormat = "";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEnd.LabelWidth = 20;
@@ -398,7 +398,7 @@ namespace QUADEDOR.SPA02
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(152, 27);
             this.dtEnd.TabIndex = 5;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SPA_PRC_1570_1
             // 

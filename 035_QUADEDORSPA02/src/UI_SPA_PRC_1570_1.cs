@@ -13,6 +13,8 @@ using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.WinFormsUI;
 using QUADEDOR.Proxy.SpaPriceSVCProxy;
+using SpaPriceSVCProxy = QUADEDOR.Proxy.SpaPriceSVCProxy;
+using CommonServiceProxy = QUADEDOR.Proxy.CommonServiceProxy;
 
 namespace QUADEDOR.SPA02
 {
@@ -491,7 +493,7 @@ namespace QUADEDOR.SPA02
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.SelectAll, ToolButton.Cancel, ToolButton.Exit };
+            this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.CheckAll, ToolButton.Cancel, ToolButton.Close };
             this.SelfDefineButtons = new string[][] { new string[] { "ReCheck" }, new string[] { "Choose" } };
         }
 
@@ -508,19 +510,19 @@ namespace QUADEDOR.SPA02
                 case ToolButton.Save:
                     DoDelete();
                     break;
-                case ToolButton.SelectAll:
+                case ToolButton.CheckAll:
                     this.dgvBrowse.SelectAllRow(true);
                     break;
                 case ToolButton.Cancel:
                     this.dgvBrowse.SelectAllRow(false);
                     break;
                 default:
-                    if (itemIndex == (int)ItemButton.ReCheck)
+                    if (itemIndex == 91) // ReCheck, the first self-defined button
                     {
                         //反选
                         DoReCheck();
                     }
-                    else if (itemIndex == (int)ItemButton.Choose)
+                    else if (itemIndex == 92) // Choose
                     {
                         //添加选择到的配套件信息
                         isSuccess = DoChoose();

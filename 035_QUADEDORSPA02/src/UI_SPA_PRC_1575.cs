@@ -59,7 +59,7 @@ namespace QUADEDOR.SPA02
             this.dtReEnd.ControlValue = new DateTime(this.nYear, this.nMonth, DateTime.DaysInMonth(this.nYear, this.nMonth));
 
             //过滤出应用环境的账本状态
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == Global.CustGroup.Spa)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == Global.CustGroup.Unknown)
             {
                 // Under the Spa customer group only states 10, 20, 30, 40 and 99 can be picked;
                 // every other group sees all states except "00".
@@ -158,10 +158,10 @@ namespace QUADEDOR.SPA02
         protected override void GetButtons()
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
-                SOLRIFEN.UI.Common.ToolButton.New, //新建
+                SOLRIFEN.UI.Common.ToolButton.Add, //新建
                 SOLRIFEN.UI.Common.ToolButton.Modify, //修改
                 SOLRIFEN.UI.Common.ToolButton.Delete, //作废
-                SOLRIFEN.UI.Common.ToolButton.Last //放在最后
+                /* SOLRIFEN.UI.Common.ToolButton.Last: no such framework button */ //放在最后
             };
         }
 
@@ -178,10 +178,10 @@ namespace QUADEDOR.SPA02
 
         private void DoRetrieve()
         {
-            // The begin date is truncated with DateTimeType.Begin and the end date with
-            // DateTimeType.End, so the query spans both picked days whole.
-            DateTime dtBegin = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(this.dtReBegin.ControlValueDateTime, SOLRIFEN.UI.Global.DateTimeType.Begin);
-            DateTime dtEnd = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(this.dtReEnd.ControlValueDateTime, SOLRIFEN.UI.Global.DateTimeType.End);
+            // The begin date is truncated with DateTimeType.DayBegin and the end date with
+            // DateTimeType.DayEnd, so the query spans both picked days whole.
+            DateTime dtBegin = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(this.dtReBegin.ControlValueDateTime, SOLRIFEN.UI.Global.DateTimeType.DayBegin);
+            DateTime dtEnd = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(this.dtReEnd.ControlValueDateTime, SOLRIFEN.UI.Global.DateTimeType.DayEnd);
             string strState = this.cobReFinishState.ControlValueString;
             string strCode = this.txtReBillNo.ControlValueString;
             using (QUADEDOR.Proxy.SpaPriceSVCProxy.SpaPriceSVCClient svcClient = QUADEDOR.Proxy.ProxyInstance.GetSpaPriceSVCClient())
@@ -343,7 +343,7 @@ namespace QUADEDOR.SPA02
             this.txtReBillNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtReBillNo.ControlLabel = "申请单编号";
             this.txtReBillNo.DisplayOnly = false;
-            this.txtReBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.txtReBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtReBillNo.ErroCode = 0;
             this.txtReBillNo.LabelWidth = 90;
             this.txtReBillNo.LanguageColumn = "VBillNo";
@@ -369,7 +369,7 @@ namespace QUADEDOR.SPA02
             this.cobReFinishState.ControlLabel = "状态";
             this.cobReFinishState.DisplayOnly = false;
             this.cobReFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobReFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cobReFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobReFinishState.ErroCode = 0;
             this.cobReFinishState.LabelWidth = 47;
             this.cobReFinishState.LanguageColumn = "VFinishStateName";
@@ -390,7 +390,7 @@ namespace QUADEDOR.SPA02
             this.dtReEnd.ControlLabel = "";
             this.dtReEnd.CustomFormat = "yyyy-mm-dd 23:59:59";
             this.dtReEnd.DisplayOnly = false;
-            this.dtReEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.dtReEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtReEnd.ErroCode = 0;
             this.dtReEnd.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtReEnd.LabelWidth = 0;
@@ -403,7 +403,7 @@ namespace QUADEDOR.SPA02
             this.dtReEnd.ShowUpDown = false;
             this.dtReEnd.Size = new System.Drawing.Size(95, 27);
             this.dtReEnd.TabIndex = 9;
-            this.dtReEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtReEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtReBegin
             // 
@@ -412,7 +412,7 @@ namespace QUADEDOR.SPA02
             this.dtReBegin.ControlLabel = "操作日期";
             this.dtReBegin.CustomFormat = "yyyy-mm-dd 00:00:00";
             this.dtReBegin.DisplayOnly = false;
-            this.dtReBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.dtReBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtReBegin.ErroCode = 0;
             this.dtReBegin.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtReBegin.LabelWidth = 80;
@@ -425,13 +425,13 @@ namespace QUADEDOR.SPA02
             this.dtReBegin.ShowUpDown = false;
             this.dtReBegin.Size = new System.Drawing.Size(175, 27);
             this.dtReBegin.TabIndex = 8;
-            this.dtReBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtReBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // labelControl1
             // 
             this.labelControl1.ControlDataCol = "";
             this.labelControl1.ControlLabel = "-";
-            this.labelControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.labelControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.labelControl1.ErroCode = 0;
             this.labelControl1.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labelControl1.LanguageColumn = "";

@@ -158,7 +158,7 @@ namespace QUADEDOR.SPA02
             this.txtReBillNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtReBillNo.ControlLabel = "申请单编号";
             this.txtReBillNo.DisplayOnly = false;
-            this.txtReBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.txtReBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtReBillNo.ErroCode = 0;
             this.txtReBillNo.ForceLengthLimit = false;
             this.txtReBillNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -188,7 +188,7 @@ namespace QUADEDOR.SPA02
             this.cobReFinishState.ControlLabel = "状态";
             this.cobReFinishState.DisplayOnly = false;
             this.cobReFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobReFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.cobReFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobReFinishState.ErroCode = 0;
             this.cobReFinishState.LabelWidth = 47;
             this.cobReFinishState.LanguageColumn = "VFinishStateName";
@@ -209,7 +209,7 @@ namespace QUADEDOR.SPA02
             this.dtReEnd.ControlLabel = "";
             this.dtReEnd.CustomFormat = "yyyy-mm-dd 23:59:59";
             this.dtReEnd.DisplayOnly = false;
-            this.dtReEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.dtReEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtReEnd.ErroCode = 0;
             this.dtReEnd.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtReEnd.LabelWidth = 0;
@@ -222,7 +222,7 @@ namespace QUADEDOR.SPA02
             this.dtReEnd.ShowUpDown = false;
             this.dtReEnd.Size = new System.Drawing.Size(95, 27);
             this.dtReEnd.TabIndex = 9;
-            this.dtReEnd.validType = SOLRIFEN.UI.UserControls.ValidType.OpenDate;
+            this.dtReEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtReBegin
             // 
@@ -231,7 +231,7 @@ namespace QUADEDOR.SPA02
             this.dtReBegin.ControlLabel = "操作日期";
             this.dtReBegin.CustomFormat = "yyyy-mm-dd 00:00:00";
             this.dtReBegin.DisplayOnly = false;
-            this.dtReBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.dtReBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtReBegin.ErroCode = 0;
             this.dtReBegin.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtReBegin.LabelWidth = 80;
@@ -244,13 +244,13 @@ namespace QUADEDOR.SPA02
             this.dtReBegin.ShowUpDown = false;
             this.dtReBegin.Size = new System.Drawing.Size(175, 27);
             this.dtReBegin.TabIndex = 8;
-            this.dtReBegin.validType = SOLRIFEN.UI.UserControls.ValidType.OpenDate;
+            this.dtReBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // labelControl1
             // 
             this.labelControl1.ControlDataCol = "";
             this.labelControl1.ControlLabel = "-";
-            this.labelControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.labelControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.labelControl1.ErroCode = 0;
             this.labelControl1.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labelControl1.LanguageColumn = "";
@@ -268,7 +268,7 @@ namespace QUADEDOR.SPA02
             this.qsOprtor.ControlDataCol = "NOprtor|VOprtor|VOprtorName";
             this.qsOprtor.ControlLabel = "userLabel1";
             this.qsOprtor.DisplayOnly = false;
-            this.qsOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsOprtor.ErroCode = 0;
             this.qsOprtor.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOprtor.IsShowError = true;
@@ -293,7 +293,7 @@ namespace QUADEDOR.SPA02
             this.txtCompanyID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCompanyID.ControlLabel = "com";
             this.txtCompanyID.DisplayOnly = false;
-            this.txtCompanyID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.txtCompanyID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtCompanyID.ErroCode = 0;
             this.txtCompanyID.ForceLengthLimit = false;
             this.txtCompanyID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -321,7 +321,7 @@ namespace QUADEDOR.SPA02
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtID.ControlLabel = "id";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtID.ErroCode = 0;
             this.txtID.ForceLengthLimit = false;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -349,7 +349,7 @@ namespace QUADEDOR.SPA02
             this.dtOprt.ControlLabel = "userLabel1";
             this.dtOprt.CustomFormat = "";
             this.dtOprt.DisplayOnly = false;
-            this.dtOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtOprt.ErroCode = 0;
             this.dtOprt.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtOprt.LabelWidth = 90;
@@ -363,7 +363,7 @@ namespace QUADEDOR.SPA02
             this.dtOprt.Size = new System.Drawing.Size(210, 27);
             this.dtOprt.TabIndex = 20;
             this.dtOprt.TabStop = false;
-            this.dtOprt.validType = SOLRIFEN.UI.UserControls.ValidType.OpenDate;
+            this.dtOprt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobFinishState
             // 
@@ -375,7 +375,7 @@ namespace QUADEDOR.SPA02
             this.cobFinishState.ControlLabel = "userLabel1";
             this.cobFinishState.DisplayOnly = false;
             this.cobFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobFinishState.ErroCode = 0;
             this.cobFinishState.LabelWidth = 90;
             this.cobFinishState.LanguageColumn = "VFinishStateName";
@@ -397,7 +397,7 @@ namespace QUADEDOR.SPA02
             this.txtRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtRemark.ControlLabel = "userLabel1";
             this.txtRemark.DisplayOnly = false;
-            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtRemark.ErroCode = 0;
             this.txtRemark.ForceLengthLimit = false;
             this.txtRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -427,7 +427,7 @@ namespace QUADEDOR.SPA02
             this.cobAttr.ControlLabel = "userLabel1";
             this.cobAttr.DisplayOnly = false;
             this.cobAttr.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.cobAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobAttr.ErroCode = 0;
             this.cobAttr.LabelWidth = 90;
             this.cobAttr.LanguageColumn = "VAttrDesc";
@@ -448,7 +448,7 @@ namespace QUADEDOR.SPA02
             this.qsUnit.ControlDataCol = "NUnit|VUnitName|VUnit";
             this.qsUnit.ControlLabel = "userLabel1";
             this.qsUnit.DisplayOnly = false;
-            this.qsUnit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.qsUnit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsUnit.ErroCode = 0;
             this.qsUnit.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsUnit.IsShowError = true;
@@ -475,7 +475,7 @@ namespace QUADEDOR.SPA02
             this.cobBsnsType.ControlLabel = "userLabel1";
             this.cobBsnsType.DisplayOnly = false;
             this.cobBsnsType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobBsnsType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.cobBsnsType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobBsnsType.ErroCode = 0;
             this.cobBsnsType.LabelWidth = 90;
             this.cobBsnsType.LanguageColumn = "VBsnsType";
@@ -497,7 +497,7 @@ namespace QUADEDOR.SPA02
             this.txtBillNo.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBillNo.ControlLabel = "userLabel1";
             this.txtBillNo.DisplayOnly = false;
-            this.txtBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtBillNo.ErroCode = 0;
             this.txtBillNo.ForceLengthLimit = false;
             this.txtBillNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -525,7 +525,7 @@ namespace QUADEDOR.SPA02
             this.qsApplPsn.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.qsApplPsn.ControlLabel = "userLabel1";
             this.qsApplPsn.DisplayOnly = false;
-            this.qsApplPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.qsApplPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsApplPsn.ErroCode = 0;
             this.qsApplPsn.ForceLengthLimit = false;
             this.qsApplPsn.LabelForeColor = System.Drawing.SystemColors.ControlText;

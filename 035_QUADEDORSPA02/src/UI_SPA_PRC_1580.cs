@@ -1,5 +1,4 @@
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.IControls;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.TemplateForms;
@@ -20,6 +19,7 @@ using QUADEDOR.Proxy.SpaPriceSVCProxy;
 using SOLRIFEN.UI.Common.TDS;
 
 using System.Data.OleDb;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 
 
@@ -60,7 +60,7 @@ namespace QUADEDOR.SPA02
         {
             // Set before InitializeComponent, presumably so the base form's layout setup sees the
             // purpose; keep this order.
-            this.Used_Purpose = UsedPurpose.AsForm;
+            this.Used_Purpose = UsedPurpose.Normal;
             InitializeComponent();
             // Both fields must be assigned before MyInit, because MyInit reads them to decide
             // whether the workflow bar is shown.
@@ -71,7 +71,7 @@ namespace QUADEDOR.SPA02
             this.HasRetrievePanel = false;
             if (maintainFlag == "0")
             {
-                gpbMaintain.ChangeEditMode(ControlEditMode.ReadOnly);
+                gpbMaintain.ChangeEditMode(ControlEditMode.NoEdit);
             }
             this.Text = SOLRIFEN.UI.Global.LabelText.GetFormLayoutControlText("UI_SPA_PRC_1580");
         }
@@ -131,7 +131,7 @@ namespace QUADEDOR.SPA02
                                             };
             this.qsUnit.BindingSource("26576", bindData2, "NRunDeptID", "VRunDeptName", "VRunDept");
             cobFinishState.BindingSource(GlobalClass.GetDictionnaryBycode("SPAPRICEGRADEAPPLBILLSTATUS"), "VItemName", "VItemCode");
-            qsApplPsn.EditMode = ControlEditMode.ReadOnly;
+            qsApplPsn.EditMode = ControlEditMode.NoEdit;
 
 
             this.Load += new EventHandler(UI_SPA_PRC_1580_Load);
@@ -166,11 +166,11 @@ namespace QUADEDOR.SPA02
             // Save and Cancel stay available only while the current bill is in state "10".
             if (cobFinishState.ControlValueString == "10")
             {
-                this.ChangeToolStripButtonEnabled(new ToolButton[] { ToolButton.buttonSave, ToolButton.buttonCancel }, true);
+                this.ChangeToolStripButtonEnabled(new ToolButton[] { ToolButton.Save, ToolButton.Cancel }, true);
             }
             else
             {
-                this.ChangeToolStripButtonEnabled(new ToolButton[] { ToolButton.buttonSave, ToolButton.buttonCancel }, false);
+                this.ChangeToolStripButtonEnabled(new ToolButton[] { ToolButton.Save, ToolButton.Cancel }, false);
             }
         }
         /// <summary>
@@ -216,17 +216,17 @@ namespace QUADEDOR.SPA02
             // "10".
             if (tabControl1.SelectedIndex == 0)
             {
-                this.ChangeToolStripButtonEnabled(new ToolButton[] { ToolButton.buttonSave, ToolButton.buttonCancel }, false);
+                this.ChangeToolStripButtonEnabled(new ToolButton[] { ToolButton.Save, ToolButton.Cancel }, false);
             }
             else
             {
                 if (cobFinishState.ControlValueString == "10")
                 {
-                    this.ChangeToolStripButtonEnabled(new ToolButton[] { ToolButton.buttonSave, ToolButton.buttonCancel }, true);
+                    this.ChangeToolStripButtonEnabled(new ToolButton[] { ToolButton.Save, ToolButton.Cancel }, true);
                 }
                 else
                 {
-                    this.ChangeToolStripButtonEnabled(new ToolButton[] { ToolButton.buttonSave, ToolButton.buttonCancel }, false);
+                    this.ChangeToolStripButtonEnabled(new ToolButton[] { ToolButton.Save, ToolButton.Cancel }, false);
                 }
             }
         }
@@ -238,7 +238,7 @@ namespace QUADEDOR.SPA02
             // source. Otherwise the single bill is fetched.
             if (l_queryBillID == 0)
             {
-                dgvMaster.SetDataSource<PriceGradeApplBillC>(this.MasterNameDO, new BindingList<PriceGradeApplBillC>());
+                dgvMaster.SetDataSource<PriceGradeApplBillC>(this.DoCodeMasterGrid, new BindingList<PriceGradeApplBillC>());
                 this.SetDataSourceToChildBrowse<PriceGradeApplBillD>(ChildGridDOCode, new BindingList<PriceGradeApplBillD>());
             }
             else
@@ -250,11 +250,11 @@ namespace QUADEDOR.SPA02
             {
                 if (cobFinishState.ControlValueString == "10")
                 {
-                    this.ChangeToolStripButtonEnabled(new ToolButton[] { ToolButton.buttonSave, ToolButton.buttonCancel }, true);
+                    this.ChangeToolStripButtonEnabled(new ToolButton[] { ToolButton.Save, ToolButton.Cancel }, true);
                 }
                 else
                 {
-                    this.ChangeToolStripButtonEnabled(new ToolButton[] { ToolButton.buttonSave, ToolButton.buttonCancel }, false);
+                    this.ChangeToolStripButtonEnabled(new ToolButton[] { ToolButton.Save, ToolButton.Cancel }, false);
                 }
             }
         }
@@ -338,13 +338,13 @@ namespace QUADEDOR.SPA02
             // three self-defined buttons by position to item indices 91, 92 and 93.
             if (l_queryBillID == 0 || this.l_maintainFlag == "1")
             {
-                this.CommonButtons = new ToolButton[] { ToolButton.buttonAdd
-                                                            , ToolButton.buttonDelete
-                                                            ,ToolButton.buttonSave
-                                                            ,ToolButton.buttonCancel
-                                                           ,ToolButton.buttonBrowse
-                                                            ,ToolButton.buttonCopy
-                                                            ,ToolButton.buttonRestore};
+                this.CommonButtons = new ToolButton[] { ToolButton.Add
+                                                            , ToolButton.Delete
+                                                            ,ToolButton.Save
+                                                            ,ToolButton.Cancel
+                                                           ,ToolButton.Browse
+                                                            ,ToolButton.CopyRecord
+                                                             /* ,ToolButton.buttonRestore: no such framework button */};
 
                 this.SelfDefineButtons = new string[][]{new string[]{"SubAdd"}
                                                     ,new string[]{"SubDelete"}
@@ -353,9 +353,9 @@ namespace QUADEDOR.SPA02
             }
             else
             {
-                this.CommonButtons = new ToolButton[] { ToolButton.buttonBrowse
-                                                            ,ToolButton.buttonCopy
-                                                            ,ToolButton.buttonRestore
+                this.CommonButtons = new ToolButton[] { ToolButton.Browse
+                                                            ,ToolButton.CopyRecord
+                                                             /* ,ToolButton.buttonRestore: no such framework button */
                                                            };
             }
 
@@ -371,16 +371,16 @@ namespace QUADEDOR.SPA02
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonAdd:
+                case ToolButton.Add:
                     DoAdd();
                     break;
-                case ToolButton.buttonDelete:
+                case ToolButton.Delete:
                     success = DoDelete();
                     break;
-                case ToolButton.buttonCancel:
+                case ToolButton.Cancel:
                     success = DoCancel();
                     break;
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     success = DoSave();
                     break;
                 // Self-defined buttons arrive as raw indices; their results are not passed back,
@@ -410,7 +410,7 @@ namespace QUADEDOR.SPA02
         /// </summary>
         private void DoRetrieve()
         {
-            DateTime dBillDateFrom = GlobalClass.TruncDateTime(dtReBegin.ControlValueDateTime, DateTimeType.DayStart);
+            DateTime dBillDateFrom = GlobalClass.TruncDateTime(dtReBegin.ControlValueDateTime, DateTimeType.DayBegin);
             DateTime dBillDateTo = GlobalClass.TruncDateTime(dtReEnd.ControlValueDateTime, DateTimeType.DayEnd);
             string sFinishState = cobReFinishState.ControlValueString;
             String sBillNo = txtReBillNo.ControlValueString;
@@ -478,7 +478,7 @@ namespace QUADEDOR.SPA02
             qsOprtor.ControlValue = col;
             dtOprt.ControlValue = GlobalClass.GetSysDate();
             txtCompanyID.ControlValue = loginKey.CompanyId;
-            qsApplPsn.EditMode = ControlEditMode.New;
+            qsApplPsn.EditMode = ControlEditMode.NewEdit;
         }
 
 
@@ -594,7 +594,7 @@ namespace QUADEDOR.SPA02
         /// </summary>
         private bool DoCancel()
         {
-            qsApplPsn.EditMode = ControlEditMode.ReadOnly;
+            qsApplPsn.EditMode = ControlEditMode.NoEdit;
             return true;
         }
 
@@ -604,18 +604,18 @@ namespace QUADEDOR.SPA02
         private bool DoSave()
         {
             bool result = false;
-            if (CurrentRowState == ContainerState.New || CurrentRowState == ContainerState.Modify)
+            if (CurrentRowState == ContainerState.Add || CurrentRowState == ContainerState.Modify)
             {
                 result = DoSaveRecord();
             }
-            if (SlaveryRowState == ContainerState.New || SlaveryRowState == ContainerState.Modify)
+            if (SlaveryRowState == ContainerState.Add || SlaveryRowState == ContainerState.Modify)
             {
                 result = DoSaveDetail("SaveChild");
             }
 
             if (result)
             {
-                qsApplPsn.EditMode = ControlEditMode.ReadOnly;
+                qsApplPsn.EditMode = ControlEditMode.NoEdit;
             }
 
             return result;
@@ -728,7 +728,7 @@ namespace QUADEDOR.SPA02
                 return false;
             }
 
-            if (CurrentRowState != ContainerState.Query)
+            if (CurrentRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxOK("2003");
                 return false;
@@ -798,7 +798,7 @@ namespace QUADEDOR.SPA02
                     {
                         // If the save fails, the base save shortcut is fired so the unsaved
                         // imported rows go through the normal save path.
-                        TriggerShortCutKeyEvent(KeyEvent.eSave);
+                        TriggerShortCutKeyEvent((int)ToolButton.Save); // KeyEvent.eSave
                     }
                 }
             }

@@ -137,7 +137,7 @@ namespace QUADEDOR.SPA02
         	this.txtReDLRName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
         	this.txtReDLRName.ControlLabel = "经销商名称A";
         	this.txtReDLRName.DisplayOnly = false;
-        	this.txtReDLRName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryCondition;
+        	this.txtReDLRName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
         	this.txtReDLRName.ErroCode = 0;
         	this.txtReDLRName.ForceLengthLimit = false;
         	this.txtReDLRName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -155,7 +155,7 @@ namespace QUADEDOR.SPA02
         	this.txtReDLRName.TextBoxBackColor = System.Drawing.SystemColors.Window;
         	this.txtReDLRName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
         	this.txtReDLRName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-        	this.txtReDLRName.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+        	this.txtReDLRName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
         	// 
         	// qsReDLR
         	// 
@@ -164,7 +164,7 @@ namespace QUADEDOR.SPA02
         	this.qsReDLR.ControlDataCol = "|";
         	this.qsReDLR.ControlLabel = "经销商代码";
         	this.qsReDLR.DisplayOnly = false;
-        	this.qsReDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryCondition;
+        	this.qsReDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
         	this.qsReDLR.ErroCode = 0;
         	this.qsReDLR.ImeMode = System.Windows.Forms.ImeMode.Disable;
         	this.qsReDLR.IsShowError = false;
@@ -179,7 +179,7 @@ namespace QUADEDOR.SPA02
         	this.qsReDLR.Size = new System.Drawing.Size(186, 27);
         	this.qsReDLR.SubordinateLength = 0;
         	this.qsReDLR.TabIndex = 5;
-        	this.qsReDLR.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+        	this.qsReDLR.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
         	// 
         	// btnRetrieve
         	// 
@@ -197,7 +197,7 @@ namespace QUADEDOR.SPA02
         	this.qsReSpaOrg.ControlDataCol = "id|vspaorgname|vspaorg";
         	this.qsReSpaOrg.ControlLabel = "区域";
         	this.qsReSpaOrg.DisplayOnly = false;
-        	this.qsReSpaOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryCondition;
+        	this.qsReSpaOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
         	this.qsReSpaOrg.ErroCode = 0;
         	this.qsReSpaOrg.ImeMode = System.Windows.Forms.ImeMode.Disable;
         	this.qsReSpaOrg.IsShowError = true;
@@ -212,7 +212,7 @@ namespace QUADEDOR.SPA02
         	this.qsReSpaOrg.Size = new System.Drawing.Size(246, 27);
         	this.qsReSpaOrg.SubordinateLength = 100;
         	this.qsReSpaOrg.TabIndex = 4;
-        	this.qsReSpaOrg.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+        	this.qsReSpaOrg.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
         	// 
         	// spcMaintain
         	// 
@@ -265,7 +265,7 @@ namespace QUADEDOR.SPA02
         	this.dgvBrowse.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
         	this.dgvBrowse.Dock = System.Windows.Forms.DockStyle.Fill;
         	this.dgvBrowse.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-        	this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.None;
+        	this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
         	this.dgvBrowse.HideColumnsUndefinedInDataObject = true;
         	this.dgvBrowse.IfHideZero = false;
         	this.dgvBrowse.IsShowRowNumber = true;
@@ -281,7 +281,7 @@ namespace QUADEDOR.SPA02
         	this.dgvBrowse.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
         	this.dgvBrowse.ShieldValueChange = false;
         	this.dgvBrowse.Size = new System.Drawing.Size(774, 209);
-        	this.dgvBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.None;
+        	this.dgvBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
         	this.dgvBrowse.TabIndex = 0;
         	// 
         	// Maintain
@@ -317,7 +317,7 @@ namespace QUADEDOR.SPA02
         	this.dgvMaintain.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
         	this.dgvMaintain.Dock = System.Windows.Forms.DockStyle.Fill;
         	this.dgvMaintain.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-        	this.dgvMaintain.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.None;
+        	this.dgvMaintain.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
         	this.dgvMaintain.HideColumnsUndefinedInDataObject = true;
         	this.dgvMaintain.IfHideZero = false;
         	this.dgvMaintain.IsShowRowNumber = true;
@@ -333,7 +333,7 @@ namespace QUADEDOR.SPA02
         	this.dgvMaintain.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
         	this.dgvMaintain.ShieldValueChange = false;
         	this.dgvMaintain.Size = new System.Drawing.Size(774, 209);
-        	this.dgvMaintain.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.None;
+        	this.dgvMaintain.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
         	this.dgvMaintain.TabIndex = 0;
         	// 
         	// UI_SPA_PRC_1580_1

@@ -386,7 +386,7 @@ namespace QUADEDOR.SPA02
         protected override void GetButtons()
         {
         	// The custom buttons ReCheck and Choose are dispatched by index in ToolStripItemClick.
-        	this.CommonButtons = new ToolButton[] { ToolButton.SelectAll, ToolButton.ReverseSelect, ToolButton.Close };
+        	this.CommonButtons = new ToolButton[] { ToolButton.CheckAll, ToolButton.UncheckAll, ToolButton.Close };
 
         	this.SelfDefineButtons = new string[][] 
         	{
@@ -410,10 +410,10 @@ namespace QUADEDOR.SPA02
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.SelectAll: //全选
+                case ToolButton.CheckAll: //全选
                     this.dgvBrowse.SelectAllRow(true);
                     break;
-                case ToolButton.ReverseSelect: //反选
+                case ToolButton.UncheckAll: //反选
                     this.dgvBrowse.SelectAllRow(false);
                     break;
                 default:

@@ -1,3 +1,4 @@
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 namespace QUADEDOR.SPA02
 {
     using SOLRIFEN.UI.Common;
@@ -15,6 +16,7 @@ namespace QUADEDOR.SPA02
     using QUADEDOR.Global;
     using QUADEDOR.Proxy;
     using QUADEDOR.Proxy.SpaPriceSVCProxy;
+    using GlobalClass = QUADEDOR.Global.GlobalClass;
 
     /// <summary>
     /// Approval screen for price-grade application bills: browse only, with the workflow bar doing
@@ -174,7 +176,7 @@ namespace QUADEDOR.SPA02
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.btnDelete, ToolButton.btnCancel, ToolButton.btnLocate };
+            CommonButtons = new ToolButton[] { ToolButton.Delete, ToolButton.Cancel /* , ToolButton.btnLocate: no such framework button */ };
         }
 
         protected override void Dispose(bool disposing)
@@ -235,7 +237,7 @@ namespace QUADEDOR.SPA02
             this.txtReBillNo.ControlImeMode = ImeMode.Hangul;
             this.txtReBillNo.ControlLabel = "申请单编号";
             this.txtReBillNo.DisplayOnly = false;
-            this.txtReBillNo.EditMode = ControlEditMode.MainQuery;
+            this.txtReBillNo.EditMode = ControlEditMode.AnyEdit;
             this.txtReBillNo.ErroCode = 0;
             this.txtReBillNo.LabelWidth = 90;
             this.txtReBillNo.LanguageColumn = "VBillNo";
@@ -249,7 +251,7 @@ namespace QUADEDOR.SPA02
             this.txtReBillNo.TabIndex = 0x10;
             this.txtReBillNo.TextAlign = HorizontalAlignment.Left;
             this.txtReBillNo.TextBoxBackColor = SystemColors.Window;
-            this.txtReBillNo.validType = ValidType.String;
+            this.txtReBillNo.validType = ValidType.DefaultValidate;
             this.cobReFinishState.BindingAndSetOriginalValue = false;
             this.cobReFinishState.CharacterCase = CharacterCasing.Normal;
             this.cobReFinishState.ChildControlName = "none";
@@ -258,7 +260,7 @@ namespace QUADEDOR.SPA02
             this.cobReFinishState.ControlLabel = "状态";
             this.cobReFinishState.DisplayOnly = false;
             this.cobReFinishState.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobReFinishState.EditMode = ControlEditMode.MainQuery;
+            this.cobReFinishState.EditMode = ControlEditMode.AnyEdit;
             this.cobReFinishState.ErroCode = 0;
             this.cobReFinishState.LabelWidth = 0x2f;
             this.cobReFinishState.LanguageColumn = "VFinishStateName";
@@ -270,13 +272,13 @@ namespace QUADEDOR.SPA02
             this.cobReFinishState.SelectedIndex = -1;
             this.cobReFinishState.Size = new System.Drawing.Size(0x7f, 0x1b);
             this.cobReFinishState.TabIndex = 15;
-            this.cobReFinishState.validType = ValidType.String;
+            this.cobReFinishState.validType = ValidType.DefaultValidate;
             this.dtReEnd.CharacterCase = CharacterCasing.Normal;
             this.dtReEnd.ControlDataCol = "";
             this.dtReEnd.ControlLabel = "";
             this.dtReEnd.CustomFormat = "yyyy-mm-dd 23:59:59";
             this.dtReEnd.DisplayOnly = false;
-            this.dtReEnd.EditMode = ControlEditMode.MainQuery;
+            this.dtReEnd.EditMode = ControlEditMode.AnyEdit;
             this.dtReEnd.ErroCode = 0;
             this.dtReEnd.Format = DateTimePickerFormat.Short;
             this.dtReEnd.LabelWidth = 0;
@@ -289,13 +291,13 @@ namespace QUADEDOR.SPA02
             this.dtReEnd.ShowUpDown = false;
             this.dtReEnd.Size = new System.Drawing.Size(0x5f, 0x1b);
             this.dtReEnd.TabIndex = 14;
-            this.dtReEnd.validType = ValidType.DateTime;
+            this.dtReEnd.validType = ValidType.DateTimeValidate;
             this.dtReBegin.CharacterCase = CharacterCasing.Normal;
             this.dtReBegin.ControlDataCol = "";
             this.dtReBegin.ControlLabel = "操作日期";
             this.dtReBegin.CustomFormat = "yyyy-mm-dd 00:00:00";
             this.dtReBegin.DisplayOnly = false;
-            this.dtReBegin.EditMode = ControlEditMode.MainQuery;
+            this.dtReBegin.EditMode = ControlEditMode.AnyEdit;
             this.dtReBegin.ErroCode = 0;
             this.dtReBegin.Format = DateTimePickerFormat.Short;
             this.dtReBegin.LabelWidth = 80;
@@ -308,10 +310,10 @@ namespace QUADEDOR.SPA02
             this.dtReBegin.ShowUpDown = false;
             this.dtReBegin.Size = new System.Drawing.Size(0xaf, 0x1b);
             this.dtReBegin.TabIndex = 13;
-            this.dtReBegin.validType = ValidType.DateTime;
+            this.dtReBegin.validType = ValidType.DateTimeValidate;
             this.labelControl1.ControlDataCol = "";
             this.labelControl1.ControlLabel = "-";
-            this.labelControl1.EditMode = ControlEditMode.MainQuery;
+            this.labelControl1.EditMode = ControlEditMode.AnyEdit;
             this.labelControl1.ErroCode = 0;
             this.labelControl1.LableTextAlign = ContentAlignment.MiddleLeft;
             this.labelControl1.LanguageColumn = "";
@@ -320,7 +322,7 @@ namespace QUADEDOR.SPA02
             this.labelControl1.Name = "labelControl1";
             this.labelControl1.Size = new System.Drawing.Size(12, 0x1b);
             this.labelControl1.TabIndex = 20;
-            this.labelControl1.validType = ValidType.String;
+            this.labelControl1.validType = ValidType.DefaultValidate;
             base.AutoScaleDimensions = new System.Drawing.SizeF(6f, 12f);
             base.AutoScaleMode = AutoScaleMode.Font;
             base.ClientSize = new System.Drawing.Size(0x318, 0x23d);

@@ -29,15 +29,15 @@ namespace QUADEDOR.SPA02
         {
             this.CommonButtons =
             new global::SOLRIFEN.UI.Common.ToolButton[] { 
-            global::SOLRIFEN.UI.Common.ToolButton.New,
+            global::SOLRIFEN.UI.Common.ToolButton.Add,
             global::SOLRIFEN.UI.Common.ToolButton.Save, 
             global::SOLRIFEN.UI.Common.ToolButton.Delete,
-            global::SOLRIFEN.UI.Common.ToolButton.Query,
+            global::SOLRIFEN.UI.Common.ToolButton.Refresh,
 
-            global::SOLRIFEN.UI.Common.ToolButton.Duplicate, 
+            /* global::SOLRIFEN.UI.Common.ToolButton.Duplicate, no such framework button */ 
 
-            global::SOLRIFEN.UI.Common.ToolButton.GenerateData, 
-global::SOLRIFEN.UI.Common.ToolButton.ExportExcel,      global::SOLRIFEN.UI.Common.ToolButton.PrintAll};
+            /* global::SOLRIFEN.UI.Common.ToolButton.GenerateData, no such framework button */ 
+global::SOLRIFEN.UI.Common.ToolButton.ExportToExcel,      /* global::SOLRIFEN.UI.Common.ToolButton.PrintAll: no such framework button */};
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -45,7 +45,7 @@ global::SOLRIFEN.UI.Common.ToolButton.ExportExcel,      global::SOLRIFEN.UI.Comm
             bool isOK = true;
             switch ((global::SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
-                case global::SOLRIFEN.UI.Common.ToolButton.New:
+                case global::SOLRIFEN.UI.Common.ToolButton.Add:
                     isOK = this.DoAdd();
                     break;
 
@@ -57,7 +57,7 @@ global::SOLRIFEN.UI.Common.ToolButton.ExportExcel,      global::SOLRIFEN.UI.Comm
                     isOK = this.DoDelete();
                     break;
 
-                case global::SOLRIFEN.UI.Common.ToolButton.Query:
+                case global::SOLRIFEN.UI.Common.ToolButton.Refresh:
                     isOK = this.DoQuery();
                     break;
             }

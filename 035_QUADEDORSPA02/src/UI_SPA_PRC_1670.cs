@@ -184,7 +184,7 @@ namespace QUADEDOR.SPA02
 			this.txtReBillNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtReBillNo.ControlLabel = "申请单编号";
 			this.txtReBillNo.DisplayOnly = false;
-			this.txtReBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+			this.txtReBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtReBillNo.ErroCode = ((int)(0));
 			this.txtReBillNo.ForceLengthLimit = false;
 			this.txtReBillNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -202,7 +202,7 @@ namespace QUADEDOR.SPA02
 			this.txtReBillNo.TextBoxBackColor = System.Drawing.SystemColors.Window;
 			this.txtReBillNo.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
 			this.txtReBillNo.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-			this.txtReBillNo.validType = SOLRIFEN.UI.UserControls.ValidType.TextType;
+			this.txtReBillNo.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// cobReFinishState
 			// 
@@ -214,7 +214,7 @@ namespace QUADEDOR.SPA02
 			this.cobReFinishState.ControlLabel = "状态";
 			this.cobReFinishState.DisplayOnly = false;
 			this.cobReFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.cobReFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+			this.cobReFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.cobReFinishState.ErroCode = ((int)(0));
 			this.cobReFinishState.LabelWidth = 47;
 			this.cobReFinishState.LanguageColumn = "VFinishStateName";
@@ -226,7 +226,7 @@ namespace QUADEDOR.SPA02
 			this.cobReFinishState.SelectedIndex = -1;
 			this.cobReFinishState.Size = new System.Drawing.Size(127, 27);
 			this.cobReFinishState.TabIndex = 3;
-			this.cobReFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.TextType;
+			this.cobReFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// dtReEnd
 			// 
@@ -235,7 +235,7 @@ namespace QUADEDOR.SPA02
 			this.dtReEnd.ControlLabel = "";
 			this.dtReEnd.CustomFormat = "yyyy-mm-dd 23:59:59";
 			this.dtReEnd.DisplayOnly = false;
-			this.dtReEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+			this.dtReEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.dtReEnd.ErroCode = ((int)(0));
 			this.dtReEnd.Format = System.Windows.Forms.DateTimePickerFormat.Short;
 			this.dtReEnd.LabelWidth = 0;
@@ -248,7 +248,7 @@ namespace QUADEDOR.SPA02
 			this.dtReEnd.ShowUpDown = false;
 			this.dtReEnd.Size = new System.Drawing.Size(95, 27);
 			this.dtReEnd.TabIndex = 2;
-			this.dtReEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeType;
+			this.dtReEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 			// 
 			// dtReBegin
 			// 
@@ -257,7 +257,7 @@ namespace QUADEDOR.SPA02
 			this.dtReBegin.ControlLabel = "操作日期";
 			this.dtReBegin.CustomFormat = "yyyy-mm-dd 00:00:00";
 			this.dtReBegin.DisplayOnly = false;
-			this.dtReBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+			this.dtReBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.dtReBegin.ErroCode = ((int)(0));
 			this.dtReBegin.Format = System.Windows.Forms.DateTimePickerFormat.Short;
 			this.dtReBegin.LabelWidth = 80;
@@ -270,13 +270,13 @@ namespace QUADEDOR.SPA02
 			this.dtReBegin.ShowUpDown = false;
 			this.dtReBegin.Size = new System.Drawing.Size(175, 27);
 			this.dtReBegin.TabIndex = 1;
-			this.dtReBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeType;
+			this.dtReBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 			// 
 			// labelControl1
 			// 
 			this.labelControl1.ControlDataCol = "";
 			this.labelControl1.ControlLabel = "-";
-			this.labelControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+			this.labelControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.labelControl1.ErroCode = ((int)(0));
 			this.labelControl1.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.labelControl1.LanguageColumn = "";
@@ -285,7 +285,7 @@ namespace QUADEDOR.SPA02
 			this.labelControl1.Name = "labelControl1";
 			this.labelControl1.Size = new System.Drawing.Size(12, 27);
 			this.labelControl1.TabIndex = 7;
-			this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.TextType;
+			this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// cobStdBsnsType
 			// 
@@ -297,7 +297,7 @@ namespace QUADEDOR.SPA02
 			this.cobStdBsnsType.ControlLabel = "标准";
 			this.cobStdBsnsType.DisplayOnly = false;
 			this.cobStdBsnsType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.cobStdBsnsType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+			this.cobStdBsnsType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.cobStdBsnsType.ErroCode = ((int)(0));
 			this.cobStdBsnsType.LabelWidth = 45;
 			this.cobStdBsnsType.LanguageColumn = "";
@@ -309,7 +309,7 @@ namespace QUADEDOR.SPA02
 			this.cobStdBsnsType.SelectedIndex = -1;
 			this.cobStdBsnsType.Size = new System.Drawing.Size(125, 27);
 			this.cobStdBsnsType.TabIndex = 17;
-			this.cobStdBsnsType.validType = SOLRIFEN.UI.UserControls.ValidType.TextType;
+			this.cobStdBsnsType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			this.cobStdBsnsType.Visible = false;
 			// 
 			// nuTax
@@ -319,7 +319,7 @@ namespace QUADEDOR.SPA02
 			this.nuTax.ControlLabel = "税率";
 			this.nuTax.DecimalPlaces = 0;
 			this.nuTax.DisplayOnly = false;
-			this.nuTax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+			this.nuTax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.nuTax.ErroCode = ((int)(0));
 			this.nuTax.LabelWidth = 40;
 			this.nuTax.LanguageColumn = "NTax";
@@ -342,7 +342,7 @@ namespace QUADEDOR.SPA02
 			this.nuTax.TabStop = false;
 			this.nuTax.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.nuTax.ThousandSeparator = false;
-			this.nuTax.validType = SOLRIFEN.UI.UserControls.ValidType.NumberType;
+			this.nuTax.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
 			this.nuTax.Visible = false;
 			// 
 			// cobCur
@@ -355,7 +355,7 @@ namespace QUADEDOR.SPA02
 			this.cobCur.ControlLabel = "货币代码";
 			this.cobCur.DisplayOnly = false;
 			this.cobCur.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.cobCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+			this.cobCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.cobCur.ErroCode = ((int)(0));
 			this.cobCur.LabelWidth = 70;
 			this.cobCur.LanguageColumn = "VCur";
@@ -368,14 +368,14 @@ namespace QUADEDOR.SPA02
 			this.cobCur.Size = new System.Drawing.Size(26, 27);
 			this.cobCur.TabIndex = 10;
 			this.cobCur.TabStop = false;
-			this.cobCur.validType = SOLRIFEN.UI.UserControls.ValidType.TextType;
+			this.cobCur.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			this.cobCur.Visible = false;
 			// 
 			// labelControl2
 			// 
 			this.labelControl2.ControlDataCol = "";
 			this.labelControl2.ControlLabel = "-";
-			this.labelControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+			this.labelControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.labelControl2.ErroCode = ((int)(0));
 			this.labelControl2.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
 			this.labelControl2.LanguageColumn = "";
@@ -384,7 +384,7 @@ namespace QUADEDOR.SPA02
 			this.labelControl2.Name = "labelControl2";
 			this.labelControl2.Size = new System.Drawing.Size(12, 27);
 			this.labelControl2.TabIndex = 20;
-			this.labelControl2.validType = SOLRIFEN.UI.UserControls.ValidType.TextType;
+			this.labelControl2.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// qsOprtor
 			// 
@@ -393,7 +393,7 @@ namespace QUADEDOR.SPA02
 			this.qsOprtor.ControlDataCol = "NOprtor|VOprtorName|VOprtor";
 			this.qsOprtor.ControlLabel = "操作员";
 			this.qsOprtor.DisplayOnly = false;
-			this.qsOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+			this.qsOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.qsOprtor.ErroCode = ((int)(0));
 			this.qsOprtor.ImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.qsOprtor.IsShowError = true;
@@ -409,7 +409,7 @@ namespace QUADEDOR.SPA02
 			this.qsOprtor.SubordinateLength = 0;
 			this.qsOprtor.TabIndex = 15;
 			this.qsOprtor.TabStop = false;
-			this.qsOprtor.validType = SOLRIFEN.UI.UserControls.ValidType.TextType;
+			this.qsOprtor.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// txtCompanyID
 			// 
@@ -418,7 +418,7 @@ namespace QUADEDOR.SPA02
 			this.txtCompanyID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtCompanyID.ControlLabel = "com";
 			this.txtCompanyID.DisplayOnly = false;
-			this.txtCompanyID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+			this.txtCompanyID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtCompanyID.ErroCode = ((int)(0));
 			this.txtCompanyID.ForceLengthLimit = false;
 			this.txtCompanyID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -436,7 +436,7 @@ namespace QUADEDOR.SPA02
 			this.txtCompanyID.TextBoxBackColor = System.Drawing.SystemColors.Window;
 			this.txtCompanyID.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
 			this.txtCompanyID.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-			this.txtCompanyID.validType = SOLRIFEN.UI.UserControls.ValidType.TextType;
+			this.txtCompanyID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			this.txtCompanyID.Visible = false;
 			// 
 			// txtID
@@ -446,7 +446,7 @@ namespace QUADEDOR.SPA02
 			this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtID.ControlLabel = "id";
 			this.txtID.DisplayOnly = false;
-			this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+			this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtID.ErroCode = ((int)(0));
 			this.txtID.ForceLengthLimit = false;
 			this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -464,7 +464,7 @@ namespace QUADEDOR.SPA02
 			this.txtID.TextBoxBackColor = System.Drawing.SystemColors.Window;
 			this.txtID.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
 			this.txtID.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-			this.txtID.validType = SOLRIFEN.UI.UserControls.ValidType.TextType;
+			this.txtID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			this.txtID.Visible = false;
 			// 
 			// dtOprt
@@ -474,7 +474,7 @@ namespace QUADEDOR.SPA02
 			this.dtOprt.ControlLabel = "操作日期";
 			this.dtOprt.CustomFormat = "";
 			this.dtOprt.DisplayOnly = false;
-			this.dtOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+			this.dtOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.dtOprt.ErroCode = ((int)(0));
 			this.dtOprt.Format = System.Windows.Forms.DateTimePickerFormat.Long;
 			this.dtOprt.LabelWidth = 60;
@@ -488,7 +488,7 @@ namespace QUADEDOR.SPA02
 			this.dtOprt.Size = new System.Drawing.Size(173, 27);
 			this.dtOprt.TabIndex = 16;
 			this.dtOprt.TabStop = false;
-			this.dtOprt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeType;
+			this.dtOprt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 			// 
 			// cobFinishState
 			// 
@@ -500,7 +500,7 @@ namespace QUADEDOR.SPA02
 			this.cobFinishState.ControlLabel = "状态";
 			this.cobFinishState.DisplayOnly = false;
 			this.cobFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.cobFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+			this.cobFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.cobFinishState.ErroCode = ((int)(0));
 			this.cobFinishState.LabelWidth = 40;
 			this.cobFinishState.LanguageColumn = "VFinishStateName";
@@ -513,7 +513,7 @@ namespace QUADEDOR.SPA02
 			this.cobFinishState.Size = new System.Drawing.Size(105, 27);
 			this.cobFinishState.TabIndex = 14;
 			this.cobFinishState.TabStop = false;
-			this.cobFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.TextType;
+			this.cobFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// txtRemark
 			// 
@@ -522,7 +522,7 @@ namespace QUADEDOR.SPA02
 			this.txtRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtRemark.ControlLabel = "备注";
 			this.txtRemark.DisplayOnly = false;
-			this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+			this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtRemark.ErroCode = ((int)(0));
 			this.txtRemark.ForceLengthLimit = false;
 			this.txtRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -540,7 +540,7 @@ namespace QUADEDOR.SPA02
 			this.txtRemark.TextBoxBackColor = System.Drawing.SystemColors.Window;
 			this.txtRemark.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
 			this.txtRemark.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-			this.txtRemark.validType = SOLRIFEN.UI.UserControls.ValidType.TextType;
+			this.txtRemark.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// txtApplPsn
 			// 
@@ -549,7 +549,7 @@ namespace QUADEDOR.SPA02
 			this.txtApplPsn.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtApplPsn.ControlLabel = "申请人";
 			this.txtApplPsn.DisplayOnly = false;
-			this.txtApplPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+			this.txtApplPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtApplPsn.ErroCode = ((int)(0));
 			this.txtApplPsn.ForceLengthLimit = false;
 			this.txtApplPsn.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -567,7 +567,7 @@ namespace QUADEDOR.SPA02
 			this.txtApplPsn.TextBoxBackColor = System.Drawing.SystemColors.Window;
 			this.txtApplPsn.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
 			this.txtApplPsn.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-			this.txtApplPsn.validType = SOLRIFEN.UI.UserControls.ValidType.TextType;
+			this.txtApplPsn.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// dtEnd
 			// 
@@ -576,7 +576,7 @@ namespace QUADEDOR.SPA02
 			this.dtEnd.ControlLabel = "userLabel1";
 			this.dtEnd.CustomFormat = "yyyy-mm-dd 23:59:59";
 			this.dtEnd.DisplayOnly = false;
-			this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+			this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.dtEnd.ErroCode = ((int)(0));
 			this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Short;
 			this.dtEnd.LabelWidth = 0;
@@ -589,7 +589,7 @@ namespace QUADEDOR.SPA02
 			this.dtEnd.ShowUpDown = false;
 			this.dtEnd.Size = new System.Drawing.Size(93, 27);
 			this.dtEnd.TabIndex = 12;
-			this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeType;
+			this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 			// 
 			// dtBegin
 			// 
@@ -598,7 +598,7 @@ namespace QUADEDOR.SPA02
 			this.dtBegin.ControlLabel = "*生效起始日期";
 			this.dtBegin.CustomFormat = "yyyy-mm-dd 00:00:00";
 			this.dtBegin.DisplayOnly = false;
-			this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+			this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.dtBegin.ErroCode = ((int)(0));
 			this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Short;
 			this.dtBegin.LabelWidth = 90;
@@ -611,7 +611,7 @@ namespace QUADEDOR.SPA02
 			this.dtBegin.ShowUpDown = false;
 			this.dtBegin.Size = new System.Drawing.Size(183, 27);
 			this.dtBegin.TabIndex = 11;
-			this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeType;
+			this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 			// 
 			// cobAttr
 			// 
@@ -623,7 +623,7 @@ namespace QUADEDOR.SPA02
 			this.cobAttr.ControlLabel = "属性";
 			this.cobAttr.DisplayOnly = false;
 			this.cobAttr.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.cobAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+			this.cobAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.cobAttr.ErroCode = ((int)(0));
 			this.cobAttr.LabelWidth = 50;
 			this.cobAttr.LanguageColumn = "VAttrDesc";
@@ -635,7 +635,7 @@ namespace QUADEDOR.SPA02
 			this.cobAttr.SelectedIndex = -1;
 			this.cobAttr.Size = new System.Drawing.Size(140, 27);
 			this.cobAttr.TabIndex = 3;
-			this.cobAttr.validType = SOLRIFEN.UI.UserControls.ValidType.TextType;
+			this.cobAttr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// qsUnit
 			// 
@@ -644,7 +644,7 @@ namespace QUADEDOR.SPA02
 			this.qsUnit.ControlDataCol = "NUnit|VUnitName|VUnit";
 			this.qsUnit.ControlLabel = "*申请部门";
 			this.qsUnit.DisplayOnly = false;
-			this.qsUnit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SingleClick;
+			this.qsUnit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.qsUnit.ErroCode = ((int)(0));
 			this.qsUnit.ImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.qsUnit.IsShowError = true;
@@ -660,7 +660,7 @@ namespace QUADEDOR.SPA02
 			this.qsUnit.SubordinateLength = 105;
 			this.qsUnit.TabIndex = 5;
 			this.qsUnit.TabStop = false;
-			this.qsUnit.validType = SOLRIFEN.UI.UserControls.ValidType.TextType;
+			this.qsUnit.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// cobBsnsType
 			// 
@@ -672,7 +672,7 @@ namespace QUADEDOR.SPA02
 			this.cobBsnsType.ControlLabel = "*业务类型";
 			this.cobBsnsType.DisplayOnly = false;
 			this.cobBsnsType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.cobBsnsType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SingleClick;
+			this.cobBsnsType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.cobBsnsType.ErroCode = ((int)(0));
 			this.cobBsnsType.LabelWidth = 70;
 			this.cobBsnsType.LanguageColumn = "VBsnsType";
@@ -685,7 +685,7 @@ namespace QUADEDOR.SPA02
 			this.cobBsnsType.Size = new System.Drawing.Size(170, 27);
 			this.cobBsnsType.TabIndex = 2;
 			this.cobBsnsType.TabStop = false;
-			this.cobBsnsType.validType = SOLRIFEN.UI.UserControls.ValidType.TextType;
+			this.cobBsnsType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// txtBillNo
 			// 
@@ -694,7 +694,7 @@ namespace QUADEDOR.SPA02
 			this.txtBillNo.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.txtBillNo.ControlLabel = "申请单编号";
 			this.txtBillNo.DisplayOnly = false;
-			this.txtBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+			this.txtBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.txtBillNo.ErroCode = ((int)(0));
 			this.txtBillNo.ForceLengthLimit = false;
 			this.txtBillNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -713,7 +713,7 @@ namespace QUADEDOR.SPA02
 			this.txtBillNo.TextBoxBackColor = System.Drawing.SystemColors.Window;
 			this.txtBillNo.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
 			this.txtBillNo.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-			this.txtBillNo.validType = SOLRIFEN.UI.UserControls.ValidType.TextType;
+			this.txtBillNo.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// qsPriceTable
 			// 
@@ -722,7 +722,7 @@ namespace QUADEDOR.SPA02
 			this.qsPriceTable.ControlDataCol = "NPriceTable|VPriceTableName|VPriceTable";
 			this.qsPriceTable.ControlLabel = "价格表";
 			this.qsPriceTable.DisplayOnly = false;
-			this.qsPriceTable.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SingleClick;
+			this.qsPriceTable.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.qsPriceTable.ErroCode = ((int)(0));
 			this.qsPriceTable.ImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.qsPriceTable.IsShowError = true;
@@ -738,7 +738,7 @@ namespace QUADEDOR.SPA02
 			this.qsPriceTable.SubordinateLength = 135;
 			this.qsPriceTable.TabIndex = 7;
 			this.qsPriceTable.TabStop = false;
-			this.qsPriceTable.validType = SOLRIFEN.UI.UserControls.ValidType.TextType;
+			this.qsPriceTable.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// chkIsTax
 			// 
@@ -747,7 +747,7 @@ namespace QUADEDOR.SPA02
 			this.chkIsTax.ControlDataCol = "VIsTax";
 			this.chkIsTax.ControlLabel = "含税标识";
 			this.chkIsTax.DisplayOnly = false;
-			this.chkIsTax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+			this.chkIsTax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.chkIsTax.ErroCode = ((int)(0));
 			this.chkIsTax.LabelLeft = true;
 			this.chkIsTax.LabelWidth = 90;
@@ -758,7 +758,7 @@ namespace QUADEDOR.SPA02
 			this.chkIsTax.Name = "chkIsTax";
 			this.chkIsTax.Size = new System.Drawing.Size(52, 27);
 			this.chkIsTax.TabIndex = 8;
-			this.chkIsTax.validType = SOLRIFEN.UI.UserControls.ValidType.TextType;
+			this.chkIsTax.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			this.chkIsTax.Visible = false;
 			// 
 			// cobSpaHQ
@@ -771,7 +771,7 @@ namespace QUADEDOR.SPA02
 			this.cobSpaHQ.ControlLabel = "销售总部1";
 			this.cobSpaHQ.DisplayOnly = false;
 			this.cobSpaHQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.cobSpaHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+			this.cobSpaHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.cobSpaHQ.ErroCode = ((int)(0));
 			this.cobSpaHQ.LabelWidth = 70;
 			this.cobSpaHQ.LanguageColumn = "NSpaHQ";
@@ -783,7 +783,7 @@ namespace QUADEDOR.SPA02
 			this.cobSpaHQ.SelectedIndex = -1;
 			this.cobSpaHQ.Size = new System.Drawing.Size(202, 27);
 			this.cobSpaHQ.TabIndex = 4;
-			this.cobSpaHQ.validType = SOLRIFEN.UI.UserControls.ValidType.TextType;
+			this.cobSpaHQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// UI_SPA_PRC_1670
 			// 
@@ -834,7 +834,7 @@ namespace QUADEDOR.SPA02
             // maintainFlag "0" makes every header field read-only. The data is still loaded.
             if (maintainFlag == "0")
             {
-                gpbMaintain.ChangeEditMode(ControlEditMode.ReadOnly);
+                gpbMaintain.ChangeEditMode(ControlEditMode.NoEdit);
             }
 		}
 		private void MyInit()
@@ -917,12 +917,12 @@ namespace QUADEDOR.SPA02
 			// buttons are offered.
 			if ((l_queryBillID == 0 || l_maintainFlag == "1"))
 			{
-				CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Add, SOLRIFEN.UI.Common.ToolButton.Delete, SOLRIFEN.UI.Common.ToolButton.Save, SOLRIFEN.UI.Common.ToolButton.Browse, SOLRIFEN.UI.Common.ToolButton.AddSub, SOLRIFEN.UI.Common.ToolButton.DeleteSub, SOLRIFEN.UI.Common.ToolButton.ApproveGroup, SOLRIFEN.UI.Common.ToolButton.CancelAprvGroup, SOLRIFEN.UI.Common.ToolButton.Close, SOLRIFEN.UI.Common.ToolButton.Refresh };
+				CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Add, SOLRIFEN.UI.Common.ToolButton.Delete, SOLRIFEN.UI.Common.ToolButton.Save, SOLRIFEN.UI.Common.ToolButton.Browse, SOLRIFEN.UI.Common.ToolButton.SubAdd, SOLRIFEN.UI.Common.ToolButton.SubDelete /* , SOLRIFEN.UI.Common.ToolButton.ApproveGroup: no such framework button */ /* , SOLRIFEN.UI.Common.ToolButton.CancelAprvGroup: no such framework button */, SOLRIFEN.UI.Common.ToolButton.Close, SOLRIFEN.UI.Common.ToolButton.Refresh };
 				SelfDefineButtons = new string[][] { new string[] { "ImportFromExcel" } };
 			}
 			else
 			{
-				CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.ApproveGroup, SOLRIFEN.UI.Common.ToolButton.CancelAprvGroup, SOLRIFEN.UI.Common.ToolButton.Refresh };
+				CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { /* SOLRIFEN.UI.Common.ToolButton.ApproveGroup, no such framework button */ /* SOLRIFEN.UI.Common.ToolButton.CancelAprvGroup, no such framework button */ SOLRIFEN.UI.Common.ToolButton.Refresh };
 			}
 		}
 		protected override bool ToolStripItemClick(int itemIndex)
@@ -939,7 +939,7 @@ namespace QUADEDOR.SPA02
                 case SOLRIFEN.UI.Common.ToolButton.Save:                    
                     blRtn = DoSave();                  
                     break;
-				case SOLRIFEN.UI.Common.ToolButton.DeleteSub:
+				case SOLRIFEN.UI.Common.ToolButton.SubDelete:
 					blRtn = DoSubDelete();
 					break;
 				default:
@@ -968,8 +968,8 @@ namespace QUADEDOR.SPA02
 		{
 			// The range is widened to whole days: start at the beginning of the first day and end
 			// at the end of the last.
-			DateTime dtReBeginTime = GlobalClass.TruncDateTime(dtReBegin.ControlValueDateTime, SOLRIFEN.UI.Global.DateTimeType.BeginOfDay);
-			DateTime dtReEndTime = GlobalClass.TruncDateTime(dtReEnd.ControlValueDateTime, SOLRIFEN.UI.Global.DateTimeType.EndOfDay);
+			DateTime dtReBeginTime = GlobalClass.TruncDateTime(dtReBegin.ControlValueDateTime, SOLRIFEN.UI.Global.DateTimeType.DayBegin);
+			DateTime dtReEndTime = GlobalClass.TruncDateTime(dtReEnd.ControlValueDateTime, SOLRIFEN.UI.Global.DateTimeType.DayEnd);
 			String strVState = cobReFinishState.ControlValueString;
 			string reBillNo = txtReBillNo.ControlValueString;
 			using (QUADEDOR.Proxy.SpaPriceSVCProxy.SpaPriceSVCClient proxy = QUADEDOR.Proxy.ProxyInstance.GetSpaPriceSVCClient())
@@ -1388,11 +1388,11 @@ namespace QUADEDOR.SPA02
 			bool rs = false;
 			// When both the header and the rows changed, the returned result is that of the detail
 			// save only.
-			if ((CurrentRowState == ContainerState.New || CurrentRowState == ContainerState.Update))
+			if ((CurrentRowState == ContainerState.Add || CurrentRowState == ContainerState.Modify))
 			{
 				rs = DoSaveRecord();
 			}
-			if ((SlaveryRowState == ContainerState.New || SlaveryRowState == ContainerState.Update))
+			if ((SlaveryRowState == ContainerState.Add || SlaveryRowState == ContainerState.Modify))
 			{
 				rs = DoSaveDetail("SaveChild");
 			}
@@ -1538,7 +1538,7 @@ namespace QUADEDOR.SPA02
             }
             // Import is refused while the header is being added or edited, because rows take their
             // Nmainid from the current saved row.
-            if (CurrentRowState != ContainerState.Browse)
+            if (CurrentRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxOK("2003");
                 return false;

@@ -9,10 +9,9 @@ using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.WorkFLow;
 using QUADEDOR.Global;
-using QUADEDOR.NET;
 using QUADEDOR.Proxy;
 using SpaPriceSVCProxy = QUADEDOR.Proxy.SpaPriceSVCProxy;
-using WCFContractDataType;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SPA02
 {
@@ -139,7 +138,7 @@ namespace QUADEDOR.SPA02
         //制定button的选择组合
         protected override void GetButtons()
         {
-            CommonButtons = new[] { ToolButton.New, ToolButton.Modify, ToolButton.View };
+            CommonButtons = new[] { ToolButton.Add, ToolButton.Modify, ToolButton.Browse };
         }
 
         //工具栏按钮操作
@@ -158,7 +157,7 @@ namespace QUADEDOR.SPA02
         private void DoRetrieve()
         {
             //操作日期对应的值
-            DateTime operateFrom = GlobalClass.TruncDateTime(dtReBegin.ControlValueDateTime, DateTimeType.DayStart);
+            DateTime operateFrom = GlobalClass.TruncDateTime(dtReBegin.ControlValueDateTime, DateTimeType.DayBegin);
             // The end date is pushed to the end of its day so that bills from the last day fall
             // inside the range.
             DateTime operateTo = GlobalClass.TruncDateTime(dtReEnd.ControlValueDateTime, DateTimeType.DayEnd);

@@ -1,10 +1,10 @@
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.WinFormsUI.Util;
 using Microsoft.Reporting.WinForms;
 using System;
 using System.ComponentModel;
 using System.Drawing.Printing;
+using UserPaperSize = SOLRIFEN.UI.Common.UserPaperSize;
 
 namespace QUADEDOR.SPA03
 {
@@ -29,7 +29,7 @@ namespace QUADEDOR.SPA03
 
             // The goods-receipt bill prints on label paper, unlike the security-code sheets, which
             // use A4.
-            rp.UserPaperKind = UserPaperSize.Label;
+            rp.UserPaperKind = UserPaperSize.Other;
 
             try
             {

@@ -10,13 +10,11 @@ using QUADEDOR.Proxy.SpaPurBillSVCProxy;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SpaBaseMdaSVCProxy;
-using SOLRIFEN.UI.Global.Language;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy.SpaSalOrderSVC;
 using System.ServiceModel;
 using SOLRIFEN.UI.Interfaces;
-using SOLRIFEN.UI.Global.MessageBox;
-using SOLRIFEN.UI.Common.MessageBox;
+using SpaSalOrderSVC = QUADEDOR.Proxy.SpaSalOrderSVC;
 
 namespace QUADEDOR.SPA03
 {
@@ -131,10 +129,10 @@ namespace QUADEDOR.SPA03
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.TbbEdit,
-                                                    ToolButton.TbbDelete,
-                                                    ToolButton.TbbExport,
-                                                    ToolButton.TbbExit};
+            this.CommonButtons = new ToolButton[] { /* ToolButton.TbbEdit: no such framework button */ /* ,
+                                                    ToolButton.TbbDelete: no such framework button */
+                                                    ToolButton.ExportToExcel /* ,
+                                                    ToolButton.TbbExit: no such framework button */};
             // The order of these arrays fixes the indexes 91 and 92 that ToolStripItemClick
             // checks.
             this.SelfDefineButtons = new string[][]{ 
@@ -145,7 +143,7 @@ namespace QUADEDOR.SPA03
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.TbbExport:
+                case ToolButton.ExportToExcel:
                     this.dgvRight.ExportToExcel();
                     break;
                 default:
@@ -268,7 +266,7 @@ namespace QUADEDOR.SPA03
                     string state = this.cobState.ControlValue.ToString();
                     string Replenish = this.cobReplenish.ControlValueString.ToString();
 
-                    result = client.GetPurPlanCList(ref planC, sDate, eDate, salArea, refBilltype, refBillNo, state, Replenish, this.loginkeySale);
+                    result = client.GetPurPlanCList(out planC, sDate, eDate, salArea, refBilltype, refBillNo, state, Replenish, this.loginkeySale);
                     dgvLeft.SetDataSource<QUADEDOR.Proxy.SpaSalOrderSVC.SaleBillC>("DO_SalOrderC", planC);
 
                     // When the query returns nothing the right grid is rebound to an empty list,
@@ -323,7 +321,7 @@ namespace QUADEDOR.SPA03
             {
                 try
                 {
-                    client.GetOrderDList(ref planD, dRefBill, sc.VBillType, loginkeySale);
+                    client.GetOrderDList(out planD, dRefBill, sc.VBillType, loginkeySale);
                     this.dgvRight.SetDataSource<QUADEDOR.Proxy.SpaSalOrderSVC.SaleBillD>("DO_SalOrderD", planD);
                 }
                 catch (Exception err) { MessageBoxHelper.MessageBoxWarning(err.Message); }
@@ -457,7 +455,7 @@ namespace QUADEDOR.SPA03
             this.dtc_start.ControlLabel = "起止日";
             this.dtc_start.CustomFormat = "";
             this.dtc_start.DisplayOnly = false;
-            this.dtc_start.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtc_start.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtc_start.ErroCode = 0;
             this.dtc_start.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_start.LabelWidth = 70;
@@ -470,7 +468,7 @@ namespace QUADEDOR.SPA03
             this.dtc_start.ShowUpDown = false;
             this.dtc_start.Size = new System.Drawing.Size(182, 27);
             this.dtc_start.TabIndex = 2;
-            this.dtc_start.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtc_start.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtc_end
             // 
@@ -479,7 +477,7 @@ namespace QUADEDOR.SPA03
             this.dtc_end.ControlLabel = "-";
             this.dtc_end.CustomFormat = "";
             this.dtc_end.DisplayOnly = false;
-            this.dtc_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtc_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtc_end.ErroCode = 0;
             this.dtc_end.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_end.LabelWidth = 70;
@@ -492,7 +490,7 @@ namespace QUADEDOR.SPA03
             this.dtc_end.ShowUpDown = false;
             this.dtc_end.Size = new System.Drawing.Size(181, 27);
             this.dtc_end.TabIndex = 3;
-            this.dtc_end.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtc_end.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cbc_refBilType
             // 
@@ -504,7 +502,7 @@ namespace QUADEDOR.SPA03
             this.cbc_refBilType.ControlLabel = "参考单据类型1";
             this.cbc_refBilType.DisplayOnly = false;
             this.cbc_refBilType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_refBilType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbc_refBilType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_refBilType.ErroCode = 0;
             this.cbc_refBilType.LabelWidth = 85;
             this.cbc_refBilType.LanguageColumn = "VREFBILLTYPE1";
@@ -528,7 +526,7 @@ namespace QUADEDOR.SPA03
             this.cobState.ControlLabel = "状态1";
             this.cobState.DisplayOnly = false;
             this.cobState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobState.ErroCode = 0;
             this.cobState.LabelWidth = 80;
             this.cobState.LanguageColumn = "vFinishStateName";
@@ -550,7 +548,7 @@ namespace QUADEDOR.SPA03
             this.txtRefBillNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtRefBillNo.ControlLabel = "参考单据编号1";
             this.txtRefBillNo.DisplayOnly = false;
-            this.txtRefBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtRefBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtRefBillNo.ErroCode = 0;
             this.txtRefBillNo.ForceLengthLimit = false;
             this.txtRefBillNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -580,7 +578,7 @@ namespace QUADEDOR.SPA03
             this.cbc_salArea.ControlLabel = "VSPAAREA";
             this.cbc_salArea.DisplayOnly = false;
             this.cbc_salArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_salArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbc_salArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_salArea.ErroCode = 0;
             this.cbc_salArea.LabelWidth = 50;
             this.cbc_salArea.LanguageColumn = "VSPAAREA";
@@ -604,7 +602,7 @@ namespace QUADEDOR.SPA03
             this.cobReplenish.ControlLabel = "计划行成与否";
             this.cobReplenish.DisplayOnly = false;
             this.cobReplenish.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobReplenish.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobReplenish.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobReplenish.ErroCode = 0;
             this.cobReplenish.LabelWidth = 80;
             this.cobReplenish.LanguageColumn = "vReplenish";

@@ -14,7 +14,6 @@ using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.DataSetSVCProxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.SpaPurBillSVCProxy;
-using QUADEDOR.Proxy.SpaPurPlanSVCProxy;
 using ButtonControl = SOLRIFEN.UI.UserControls.ButtonControl;
 using CheckBoxControl = SOLRIFEN.UI.UserControls.CheckBoxControl;
 using ComboBoxControl = SOLRIFEN.UI.UserControls.ComboBoxControl;
@@ -42,7 +41,7 @@ namespace QUADEDOR.SPA03
         {
             loginkey = GetLoginKey<QUADEDOR.Proxy.QueryTemplate.LoginKey>();
             loginkeyPur = GetLoginKey<QUADEDOR.Proxy.SpaPurBillSVCProxy.LoginKey>();
-            SelectedStyle = STStyle.CommonStyle1;
+            SelectedStyle = STStyle.STSP;
             Load += UI_SPA_PUR_2008_Load;
             Shown += UI_SPA_PUR_2008_Shown;
             PrimaryKey = "ID";
@@ -118,10 +117,10 @@ namespace QUADEDOR.SPA03
             //快捷按钮
             CommonButtons = new ToolButton[]
                                    {
-                                       ToolButton.Save,
-                                       ToolButton.Review,
-                                       ToolButton.Exit,
-                                       ToolButton.Retrieve
+                                       ToolButton.Save /* ,
+                                       ToolButton.Review: no such framework button */,
+                                       ToolButton.Close,
+                                       ToolButton.Refresh
                                    };
             //自定义工具栏按钮
             SelfDefineButtons = new[]
@@ -202,26 +201,26 @@ namespace QUADEDOR.SPA03
                         // 数据窗口横向联合查询
                         var cellExpList = new List<CellExpCompute>();
                         //预测用
-                        cellExpList.Add(new CellExpCommon("nycsl"));
-                        cellExpList.Add(new CellExpCommon("nyycsl"));
-                        cellExpList.Add(new CellExpCommon("nyjxq"));
-                        cellExpList.Add(new CellExpCommon("nyjymkc"));
-                        cellExpList.Add(new CellExpCommon("naqkc"));
-                        cellExpList.Add(new CellExpCommon("nzzyc"));
-                        cellExpList.Add(new CellExpCommon("nxpyc"));
-                        cellExpList.Add(new CellExpCommon("nyjxl"));
+                        cellExpList.Add(new CellExpCommon("nycsl", CellExpCommon.eExpression.Sum));
+                        cellExpList.Add(new CellExpCommon("nyycsl", CellExpCommon.eExpression.Sum));
+                        cellExpList.Add(new CellExpCommon("nyjxq", CellExpCommon.eExpression.Sum));
+                        cellExpList.Add(new CellExpCommon("nyjymkc", CellExpCommon.eExpression.Sum));
+                        cellExpList.Add(new CellExpCommon("naqkc", CellExpCommon.eExpression.Sum));
+                        cellExpList.Add(new CellExpCommon("nzzyc", CellExpCommon.eExpression.Sum));
+                        cellExpList.Add(new CellExpCommon("nxpyc", CellExpCommon.eExpression.Sum));
+                        cellExpList.Add(new CellExpCommon("nyjxl", CellExpCommon.eExpression.Sum));
                         // 寻源计算结果汇总
-                        cellExpList.Add(new CellExpCommon("nsjsl"));
-                        cellExpList.Add(new CellExpCommon("njjsl"));
-                        cellExpList.Add(new CellExpCommon("nkysl"));
+                        cellExpList.Add(new CellExpCommon("nsjsl", CellExpCommon.eExpression.Sum));
+                        cellExpList.Add(new CellExpCommon("njjsl", CellExpCommon.eExpression.Sum));
+                        cellExpList.Add(new CellExpCommon("nkysl", CellExpCommon.eExpression.Sum));
                         //预测结果确认
-                        cellExpList.Add(new CellExpCommon("nddwzx"));
-                        cellExpList.Add(new CellExpCommon("nykzt"));
-                        cellExpList.Add(new CellExpCommon("ncgzt"));
-                        cellExpList.Add(new CellExpCommon("nykqr"));
-                        cellExpList.Add(new CellExpCommon("nycsl0"));
-                        cellExpList.Add(new CellExpCommon("naqkc"));
-                        cellExpList.Add(new CellExpCommon("ncgje"));
+                        cellExpList.Add(new CellExpCommon("nddwzx", CellExpCommon.eExpression.Sum));
+                        cellExpList.Add(new CellExpCommon("nykzt", CellExpCommon.eExpression.Sum));
+                        cellExpList.Add(new CellExpCommon("ncgzt", CellExpCommon.eExpression.Sum));
+                        cellExpList.Add(new CellExpCommon("nykqr", CellExpCommon.eExpression.Sum));
+                        cellExpList.Add(new CellExpCommon("nycsl0", CellExpCommon.eExpression.Sum));
+                        cellExpList.Add(new CellExpCommon("naqkc", CellExpCommon.eExpression.Sum));
+                        cellExpList.Add(new CellExpCommon("ncgje", CellExpCommon.eExpression.Sum));
 
                         // 指定列分组
                         var groupColumns = new List<ExpGroupColumn> { new ExpGroupColumn("VCLZMC", "VCLZMC", "VCLZMC") };

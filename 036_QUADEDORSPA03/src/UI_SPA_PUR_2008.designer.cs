@@ -164,7 +164,7 @@ namespace QUADEDOR.SPA03
             this.dtDate.ControlLabel = "预测年月1";
             this.dtDate.CustomFormat = "yyyyMM";
             this.dtDate.DisplayOnly = false;
-            this.dtDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDate.ErroCode = 0;
             this.dtDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDate.LabelWidth = 60;
@@ -177,7 +177,7 @@ namespace QUADEDOR.SPA03
             this.dtDate.ShowUpDown = false;
             this.dtDate.Size = new System.Drawing.Size(192, 27);
             this.dtDate.TabIndex = 1;
-            this.dtDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cbMonthModel
             // 
@@ -189,7 +189,7 @@ namespace QUADEDOR.SPA03
             this.cbMonthModel.ControlLabel = "参考月份模型1";
             this.cbMonthModel.DisplayOnly = false;
             this.cbMonthModel.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbMonthModel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbMonthModel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbMonthModel.ErroCode = 0;
             this.cbMonthModel.LabelWidth = 100;
             this.cbMonthModel.LanguageColumn = "cckys";
@@ -213,7 +213,7 @@ namespace QUADEDOR.SPA03
             this.cbStaGroup.ControlLabel = "策略组1";
             this.cbStaGroup.DisplayOnly = false;
             this.cbStaGroup.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbStaGroup.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbStaGroup.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbStaGroup.ErroCode = 0;
             this.cbStaGroup.LabelWidth = 60;
             this.cbStaGroup.LanguageColumn = "vclz";
@@ -237,7 +237,7 @@ namespace QUADEDOR.SPA03
             this.cbCountModel.ControlLabel = "计算模型1";
             this.cbCountModel.DisplayOnly = false;
             this.cbCountModel.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbCountModel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbCountModel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbCountModel.ErroCode = 0;
             this.cbCountModel.LabelWidth = 100;
             this.cbCountModel.LanguageColumn = "vsjxc";
@@ -258,7 +258,7 @@ namespace QUADEDOR.SPA03
             this.txtBillNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBillNo.ControlLabel = "订货备件代码1";
             this.txtBillNo.DisplayOnly = false;
-            this.txtBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBillNo.ErroCode = 0;
             this.txtBillNo.ForceLengthLimit = false;
             this.txtBillNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -285,7 +285,7 @@ namespace QUADEDOR.SPA03
             this.cbxShowFlag.ControlDataCol = "";
             this.cbxShowFlag.ControlLabel = "显示标识1";
             this.cbxShowFlag.DisplayOnly = false;
-            this.cbxShowFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbxShowFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbxShowFlag.ErroCode = 0;
             this.cbxShowFlag.LabelLeft = true;
             this.cbxShowFlag.LabelWidth = 60;
@@ -305,7 +305,7 @@ namespace QUADEDOR.SPA03
             this.cbxTotal.ControlDataCol = "";
             this.cbxTotal.ControlLabel = "只显示合计1";
             this.cbxTotal.DisplayOnly = false;
-            this.cbxTotal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbxTotal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbxTotal.ErroCode = 0;
             this.cbxTotal.LabelLeft = true;
             this.cbxTotal.LabelWidth = 80;
@@ -331,7 +331,7 @@ namespace QUADEDOR.SPA03
             // 
             this.lblshow.ControlDataCol = "";
             this.lblshow.ControlLabel = "label1";
-            this.lblshow.DataType = SOLRIFEN.UI.UserControls.DataType.NumAndChr;
+            this.lblshow.DataType = SOLRIFEN.UI.UserControls.DataType.Decimal;
             this.lblshow.ErroCode = 0;
             this.lblshow.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.lblshow.ForeColor = System.Drawing.Color.Fuchsia;

@@ -60,7 +60,7 @@ namespace QUADEDOR.SPA03
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[]{ToolButton.BtnQuery,ToolButton.BtnPreview,ToolButton.BtnPrint,ToolButton.BtnClose,ToolButton.BtnExportExcel};
+            this.CommonButtons = new ToolButton[]{ToolButton.Refresh,ToolButton.Preview,ToolButton.Print /* ,ToolButton.BtnClose: no such framework button */ /* ,ToolButton.BtnExportExcel: no such framework button */};
         }
 
         protected override bool ToolStripItemClick(Int32 itemIndex)
@@ -69,13 +69,13 @@ namespace QUADEDOR.SPA03
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.BtnQuery:
+                case ToolButton.Refresh:
                     // This passes RetrieveData's result through, which is always true.
                     return this.RetrieveData();
-                case ToolButton.BtnPreview:
+                case ToolButton.Preview:
                     this.dgvTop2.PrintPreview();
                     break;
-                case ToolButton.BtnPrint:
+                case ToolButton.Print:
                     this.dgvTop2.Print();
                     break;
                 default:

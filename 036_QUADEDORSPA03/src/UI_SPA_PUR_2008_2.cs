@@ -172,7 +172,7 @@ namespace QUADEDOR.SPA03
             this.loginkeyPur = GetLoginKey<QUADEDOR.Proxy.SpaPurBillSVCProxy.LoginKey>();
 
             //4.基本用Browse/Maintain模式-缺省顯示維護Tab STMM.STStyle.None
-            this.SelectedStyle = STMM.STStyle.BrowseMaintain;
+            this.SelectedStyle = STMM.STStyle.STDP;
 
             // The grid is filled on Load rather than in the constructor, so the query runs once
             // the window is about to be shown.
@@ -190,7 +190,7 @@ namespace QUADEDOR.SPA03
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Query, ToolButton.Export, ToolButton.Close};
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.Close};
             // Then get the self-define toolstrip buttons.
             SelfDefineButtons = new string[][] {
                  new string[]{"zxjs","83746"}//自行计算           
@@ -202,7 +202,7 @@ namespace QUADEDOR.SPA03
             bool result = true;
             ToolButton btn = (ToolButton)itemIndex;         
 
-            if (btn == ToolButton.Query)
+            if (btn == ToolButton.Refresh)
             {
                 return DoQuery();
             }

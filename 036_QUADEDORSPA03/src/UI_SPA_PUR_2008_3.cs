@@ -24,7 +24,7 @@ namespace QUADEDOR.SPA03 {
         private void MyInit() {
             loginkey = GetLoginKey<LoginKey>();
 
-            SelectedStyle = STStyle.SearchThenModify;
+            SelectedStyle = STStyle.STSP;
             //是否使用STMM内建查询条件框
             HasRetrievePanel = false;
             Text = LabelText.GetFormLayoutControlText(Name);
@@ -32,7 +32,7 @@ namespace QUADEDOR.SPA03 {
         }
 
         protected override void GetButtons() {
-            CommonButtons = new ToolButton[]{ToolButton.Query, ToolButton.Export, ToolButton.Print};
+            CommonButtons = new ToolButton[]{ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.Print};
 
             SelfDefineButtons = new string[][]{ 
                 new string[]{"ZBJS"},
@@ -48,7 +48,7 @@ namespace QUADEDOR.SPA03 {
         protected override bool ToolStripItemClick(int itemIndex) {
             bool res = true;
             ToolButton tb = (ToolButton)itemIndex;
-            if (tb == ToolButton.Query) {
+            if (tb == ToolButton.Refresh) {
                 return DoQuery();
             }
 

@@ -56,7 +56,7 @@ namespace QUADEDOR.SPA03
         {
             loginkey = GetLoginKey<QUADEDOR.Proxy.QueryTemplate.LoginKey>();
             // 单选风格
-            this.SelectedStyle = STMM.STStyle.SingleColumn;
+            this.SelectedStyle = STMM.STStyle.STSP;
             this.Load += new EventHandler(UI_SPA_PUR_2008_4_Load);
             this.HasRetrievePanel = false;
 
@@ -64,7 +64,7 @@ namespace QUADEDOR.SPA03
         }
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Retrieve, ToolButton.Exit, ToolButton.New }; // 公共菜单（7:查询,1:退出,2:新增）
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Close, ToolButton.Add }; // 公共菜单（7:查询,1:退出,2:新增）
             SelfDefineButtons = new string[][] { new string[] { "ReCheck" },// 自定义菜单
 											     new string[] { "Choose" }	// 自定义菜单
                                                };
@@ -81,7 +81,7 @@ namespace QUADEDOR.SPA03
             // The Retrieve button is matched by casting to the ToolButton enum; custom buttons
             // arrive as 91 and 92, in the order declared in GetButtons.
             ToolButton button = (ToolButton)itemIndex;
-            if (button == ToolButton.Retrieve)
+            if (button == ToolButton.Refresh)
             {
                 return DoQuery();
             }

@@ -17,6 +17,8 @@ using QUADEDOR.Proxy.SpaBaseMdaSVCProxy;
 using QUADEDOR.Proxy.SpaPurBillSVCProxy;
 using QUADEDOR.SPA01;
 using SOLRIFEN.UI.Common.TDS.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SPA03
 {
@@ -296,7 +298,7 @@ namespace QUADEDOR.SPA03
             this.dtBegin.ControlDataCol = "";
             this.dtBegin.ControlLabel = "userLabel1";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -311,7 +313,7 @@ namespace QUADEDOR.SPA03
             this.dtBegin.Size = new System.Drawing.Size(212, 27);
             this.dtBegin.TabIndex = 1;
             this.dtBegin.Tag = "True";
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEnd
             // 
@@ -319,7 +321,7 @@ namespace QUADEDOR.SPA03
             this.dtEnd.ControlDataCol = "";
             this.dtEnd.ControlLabel = "userLabel1";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -334,7 +336,7 @@ namespace QUADEDOR.SPA03
             this.dtEnd.Size = new System.Drawing.Size(132, 27);
             this.dtEnd.TabIndex = 2;
             this.dtEnd.Tag = "True";
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobState
             // 
@@ -346,7 +348,7 @@ namespace QUADEDOR.SPA03
             this.cobState.ControlLabel = "userLabel1";
             this.cobState.DisplayOnly = false;
             this.cobState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobState.ErroCode = 0;
             this.cobState.LabelWidth = 80;
             this.cobState.LanguageColumn = "vFinishStateName";
@@ -368,7 +370,7 @@ namespace QUADEDOR.SPA03
             this.txtNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNO.ControlLabel = "userLabel1";
             this.txtNO.DisplayOnly = false;
-            this.txtNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtNO.ErroCode = 0;
             this.txtNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNO.LabelWidth = 80;
@@ -410,7 +412,7 @@ namespace QUADEDOR.SPA03
             this.txtBillNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBillNO.ControlLabel = "采购计划编号";
             this.txtBillNO.DisplayOnly = false;
-            this.txtBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtBillNO.ErroCode = 0;
             this.txtBillNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBillNO.LabelWidth = 80;
@@ -440,7 +442,7 @@ namespace QUADEDOR.SPA03
             this.cobBsnsType.ControlLabel = "*业务类型";
             this.cobBsnsType.DisplayOnly = false;
             this.cobBsnsType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobBsnsType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobBsnsType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobBsnsType.ErroCode = 0;
             this.cobBsnsType.LabelWidth = 80;
             this.cobBsnsType.LanguageColumn = "VBSNSTYPE";
@@ -466,7 +468,7 @@ namespace QUADEDOR.SPA03
             this.cobAttr.ControlLabel = "属性";
             this.cobAttr.DisplayOnly = false;
             this.cobAttr.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cobAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobAttr.ErroCode = 0;
             this.cobAttr.LabelWidth = 100;
             this.cobAttr.LanguageColumn = "VATTR";
@@ -487,7 +489,7 @@ namespace QUADEDOR.SPA03
             this.dtExpectArrival.ControlDataCol = "DExpectArrival";
             this.dtExpectArrival.ControlLabel = "*预计交货日期";
             this.dtExpectArrival.DisplayOnly = false;
-            this.dtExpectArrival.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.dtExpectArrival.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtExpectArrival.ErroCode = 0;
             this.dtExpectArrival.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtExpectArrival.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -502,7 +504,7 @@ namespace QUADEDOR.SPA03
             this.dtExpectArrival.Size = new System.Drawing.Size(232, 27);
             this.dtExpectArrival.TabIndex = 7;
             this.dtExpectArrival.Tag = "True";
-            this.dtExpectArrival.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtExpectArrival.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobOrderRule
             // 
@@ -514,7 +516,7 @@ namespace QUADEDOR.SPA03
             this.cobOrderRule.ControlLabel = "订货算法";
             this.cobOrderRule.DisplayOnly = false;
             this.cobOrderRule.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobOrderRule.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cobOrderRule.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobOrderRule.ErroCode = 0;
             this.cobOrderRule.LabelWidth = 80;
             this.cobOrderRule.LanguageColumn = "VORDERRULE";
@@ -536,7 +538,7 @@ namespace QUADEDOR.SPA03
             this.qsVdr.ControlDataCol = "NDLRID|Vdlrname|Vdlr";
             this.qsVdr.ControlLabel = "服务站";
             this.qsVdr.DisplayOnly = false;
-            this.qsVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVdr.ErroCode = 0;
             this.qsVdr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVdr.IsShowError = true;
@@ -562,7 +564,7 @@ namespace QUADEDOR.SPA03
             this.qsWh.ControlDataCol = "NWh|VWhName|VWh";
             this.qsWh.ControlLabel = "仓库";
             this.qsWh.DisplayOnly = false;
-            this.qsWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsWh.ErroCode = 0;
             this.qsWh.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsWh.IsShowError = true;
@@ -588,7 +590,7 @@ namespace QUADEDOR.SPA03
             this.txtRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtRemark.ControlLabel = "备注";
             this.txtRemark.DisplayOnly = false;
-            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtRemark.ErroCode = 0;
             this.txtRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtRemark.LabelWidth = 80;
@@ -613,7 +615,7 @@ namespace QUADEDOR.SPA03
             this.cbcPackPartFlag.ControlDataCol = "vPackPartFlag";
             this.cbcPackPartFlag.ControlLabel = "包装材料";
             this.cbcPackPartFlag.DisplayOnly = false;
-            this.cbcPackPartFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cbcPackPartFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbcPackPartFlag.ErroCode = 0;
             this.cbcPackPartFlag.LabelLeft = true;
             this.cbcPackPartFlag.LabelWidth = 80;
@@ -637,7 +639,7 @@ namespace QUADEDOR.SPA03
             this.cobStateMain.ControlLabel = "状态";
             this.cobStateMain.DisplayOnly = false;
             this.cobStateMain.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobStateMain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cobStateMain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobStateMain.ErroCode = 0;
             this.cobStateMain.LabelWidth = 80;
             this.cobStateMain.LanguageColumn = "vFinishStateName";
@@ -660,7 +662,7 @@ namespace QUADEDOR.SPA03
             this.txtOprtorName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtOprtorName.ControlLabel = "操作员";
             this.txtOprtorName.DisplayOnly = false;
-            this.txtOprtorName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtOprtorName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtOprtorName.ErroCode = 0;
             this.txtOprtorName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtOprtorName.LabelWidth = 80;
@@ -686,7 +688,7 @@ namespace QUADEDOR.SPA03
             this.dtDOprt.ControlDataCol = "DOprt";
             this.dtDOprt.ControlLabel = "操作日期";
             this.dtDOprt.DisplayOnly = false;
-            this.dtDOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtDOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDOprt.ErroCode = 0;
             this.dtDOprt.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDOprt.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -702,7 +704,7 @@ namespace QUADEDOR.SPA03
             this.dtDOprt.TabIndex = 17;
             this.dtDOprt.TabStop = false;
             this.dtDOprt.Tag = "True";
-            this.dtDOprt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtDOprt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtID
             // 
@@ -711,7 +713,7 @@ namespace QUADEDOR.SPA03
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtID.ControlLabel = "ID";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtID.LabelWidth = 30;
@@ -738,7 +740,7 @@ namespace QUADEDOR.SPA03
             this.dtDtStamp.ControlDataCol = "DTSTAMP";
             this.dtDtStamp.ControlLabel = "时间戳";
             this.dtDtStamp.DisplayOnly = false;
-            this.dtDtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.dtDtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDtStamp.ErroCode = 0;
             this.dtDtStamp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDtStamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -754,7 +756,7 @@ namespace QUADEDOR.SPA03
             this.dtDtStamp.TabIndex = 21;
             this.dtDtStamp.TabStop = false;
             this.dtDtStamp.Tag = "False";
-            this.dtDtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtDtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtDtStamp.Visible = false;
             // 
             // nudcFillYM
@@ -764,7 +766,7 @@ namespace QUADEDOR.SPA03
             this.nudcFillYM.ControlLabel = "维护年月";
             this.nudcFillYM.DecimalPlaces = 0;
             this.nudcFillYM.DisplayOnly = false;
-            this.nudcFillYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.nudcFillYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.nudcFillYM.ErroCode = 0;
             this.nudcFillYM.LabelWidth = 80;
             this.nudcFillYM.LanguageColumn = "VFillYM";
@@ -788,7 +790,7 @@ namespace QUADEDOR.SPA03
             this.nudcFillYM.Tag = "True";
             this.nudcFillYM.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudcFillYM.ThousandSeparator = false;
-            this.nudcFillYM.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.nudcFillYM.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // nudcOrderCoef
             // 
@@ -797,7 +799,7 @@ namespace QUADEDOR.SPA03
             this.nudcOrderCoef.ControlLabel = "订货系数";
             this.nudcOrderCoef.DecimalPlaces = 2;
             this.nudcOrderCoef.DisplayOnly = false;
-            this.nudcOrderCoef.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.nudcOrderCoef.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudcOrderCoef.ErroCode = 0;
             this.nudcOrderCoef.LabelWidth = 80;
             this.nudcOrderCoef.LanguageColumn = "NORDERCOEF";
@@ -820,7 +822,7 @@ namespace QUADEDOR.SPA03
             this.nudcOrderCoef.Tag = "True";
             this.nudcOrderCoef.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudcOrderCoef.ThousandSeparator = false;
-            this.nudcOrderCoef.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.nudcOrderCoef.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobVSpaAreaQ
             // 
@@ -832,7 +834,7 @@ namespace QUADEDOR.SPA03
             this.cobVSpaAreaQ.ControlLabel = "采购域1";
             this.cobVSpaAreaQ.DisplayOnly = false;
             this.cobVSpaAreaQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSpaAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cobVSpaAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSpaAreaQ.ErroCode = 0;
             this.cobVSpaAreaQ.LabelWidth = 80;
             this.cobVSpaAreaQ.LanguageColumn = "vspaareaname";
@@ -857,7 +859,7 @@ namespace QUADEDOR.SPA03
             this.cobVSpaAreaM.ControlLabel = "*采购域1";
             this.cobVSpaAreaM.DisplayOnly = false;
             this.cobVSpaAreaM.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSpaAreaM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cobVSpaAreaM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSpaAreaM.ErroCode = 0;
             this.cobVSpaAreaM.LabelWidth = 80;
             this.cobVSpaAreaM.LanguageColumn = "vspaareaname";
@@ -879,7 +881,7 @@ namespace QUADEDOR.SPA03
             this.nudcPlanYm.ControlLabel = "*计划年月";
             this.nudcPlanYm.DecimalPlaces = 0;
             this.nudcPlanYm.DisplayOnly = false;
-            this.nudcPlanYm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.nudcPlanYm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudcPlanYm.ErroCode = 0;
             this.nudcPlanYm.LabelWidth = 80;
             this.nudcPlanYm.LanguageColumn = "VPlanYm";
@@ -902,7 +904,7 @@ namespace QUADEDOR.SPA03
             this.nudcPlanYm.Tag = "True";
             this.nudcPlanYm.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudcPlanYm.ThousandSeparator = false;
-            this.nudcPlanYm.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.nudcPlanYm.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsSH
             // 
@@ -911,7 +913,7 @@ namespace QUADEDOR.SPA03
             this.qsSH.ControlDataCol = "|";
             this.qsSH.ControlLabel = "收货地址1";
             this.qsSH.DisplayOnly = false;
-            this.qsSH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsSH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSH.ErroCode = 0;
             this.qsSH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSH.IsShowError = true;
@@ -937,7 +939,7 @@ namespace QUADEDOR.SPA03
             this.txtLinkMan.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtLinkMan.ControlLabel = "联系人";
             this.txtLinkMan.DisplayOnly = false;
-            this.txtLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtLinkMan.ErroCode = 0;
             this.txtLinkMan.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtLinkMan.LabelWidth = 80;
@@ -964,7 +966,7 @@ namespace QUADEDOR.SPA03
             this.txtTel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtTel.ControlLabel = "电话";
             this.txtTel.DisplayOnly = false;
-            this.txtTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtTel.ErroCode = 0;
             this.txtTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtTel.LabelWidth = 80;
@@ -991,7 +993,7 @@ namespace QUADEDOR.SPA03
             this.txtAddress.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtAddress.ControlLabel = "交货地址";
             this.txtAddress.DisplayOnly = false;
-            this.txtAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtAddress.ErroCode = 0;
             this.txtAddress.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtAddress.LabelWidth = 80;
@@ -1095,8 +1097,8 @@ namespace QUADEDOR.SPA03
             // A maintain flag of "0" opens the form read-only, and it can only be closed.
             if (this.sMaintainFlgy == "0")
             {
-                this.gpbMaintain.ChangeEditMode(ControlEditMode.DisplayOnly);
-                this.Used_Purpose = UsedPurpose.Close;
+                this.gpbMaintain.ChangeEditMode(ControlEditMode.NoEdit);
+                this.Used_Purpose = UsedPurpose.Normal;
             }
             if (this.sShowFlag == "1")
             {
@@ -1114,7 +1116,7 @@ namespace QUADEDOR.SPA03
             dBillID = nId;
             this.sMaintainFlgy = "0";
             this.HasRetrievePanel = false;
-            gpbMaintain.ChangeEditMode(ControlEditMode.DisplayOnly);
+            gpbMaintain.ChangeEditMode(ControlEditMode.NoEdit);
             DoQueryByID(this.dBillID);    
 
         }
@@ -1407,13 +1409,13 @@ namespace QUADEDOR.SPA03
                         // must stay in this order.
                         if (this.cobOrderRule.ControlValueString == "04")
                         {
-                            qsWh.EditMode = ControlEditMode.Modify;
+                            qsWh.EditMode = ControlEditMode.AnyEdit;
                             qsWh.MustFill = true;
                             qsWh.ReloadLabel();
                         }
                         else
                         {
-                            qsWh.EditMode = ControlEditMode.DisplayOnly;
+                            qsWh.EditMode = ControlEditMode.NoEdit;
                             qsWh.MustFill = false;
                             qsWh.ReloadLabel();
                         }
@@ -1429,7 +1431,7 @@ namespace QUADEDOR.SPA03
                     }
 
                     //重庆唯一客户：默认预计交期为当前系统时间
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.DALRELIN)
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                     {
                         DateTime t_dtSys = GlobalClass.GetSysDate();
                         int year = t_dtSys.Year;
@@ -1473,7 +1475,7 @@ namespace QUADEDOR.SPA03
             // Once the plan has lines, the warehouse is locked whatever the order rule is.
             if (this.dgvChildMaintain.Rows.Count > 0)
             {
-                qsWh.EditMode = ControlEditMode.DisplayOnly;
+                qsWh.EditMode = ControlEditMode.NoEdit;
                 qsWh.MustFill = false;
                 qsWh.ReloadLabel();
             }
@@ -1483,23 +1485,23 @@ namespace QUADEDOR.SPA03
                 // the call fails, so null is handled apart from an empty list.
                 if (this.blSpaBase == null)
                 {
-                    this.qsWh.EditMode = ControlEditMode.DisplayOnly;
+                    this.qsWh.EditMode = ControlEditMode.NoEdit;
                     this.qsWh.MustFill = false;
                     this.qsWh.ReloadLabel();
                 }
                 else
                 {
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.DALRELIN)
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                     {
                         if (this.cobOrderRule.ControlValueString == "04")
                         {
-                            this.qsWh.EditMode = ControlEditMode.Modify;
+                            this.qsWh.EditMode = ControlEditMode.AnyEdit;
                             this.qsWh.MustFill = true;
                             this.qsWh.ReloadLabel();
                         }
                         else
                         {
-                            this.qsWh.EditMode = ControlEditMode.DisplayOnly;
+                            this.qsWh.EditMode = ControlEditMode.NoEdit;
                             this.qsWh.MustFill = false;
                             this.qsWh.ReloadLabel();
                         }
@@ -1509,7 +1511,7 @@ namespace QUADEDOR.SPA03
                     {
                         if (this.blSpaBase.Count == 0)
                         {
-                            this.qsWh.EditMode = ControlEditMode.DisplayOnly;
+                            this.qsWh.EditMode = ControlEditMode.NoEdit;
                             this.qsWh.MustFill = false;
                             this.qsWh.ReloadLabel();
                         }
@@ -1517,7 +1519,7 @@ namespace QUADEDOR.SPA03
                         {
                             if (this.blSpaBase[0].NeedWH == "10")
                             {
-                                this.qsWh.EditMode = ControlEditMode.Modify;
+                                this.qsWh.EditMode = ControlEditMode.AnyEdit;
                                 this.qsWh.MustFill = true;
                                 this.qsWh.ReloadLabel();
                             }
@@ -1526,13 +1528,13 @@ namespace QUADEDOR.SPA03
                                 //添加订货算法=配件订单时，仓库为必填项
                                 if (this.cobOrderRule.ControlValueString == "04")
                                 {
-                                    this.qsWh.EditMode = ControlEditMode.Modify;
+                                    this.qsWh.EditMode = ControlEditMode.AnyEdit;
                                     this.qsWh.MustFill = true;
                                     this.qsWh.ReloadLabel();
                                 }
                                 else
                                 {
-                                    this.qsWh.EditMode = ControlEditMode.DisplayOnly;
+                                    this.qsWh.EditMode = ControlEditMode.NoEdit;
                                     this.qsWh.MustFill = false;
                                     this.qsWh.ReloadLabel();
                                 }
@@ -1813,13 +1815,13 @@ namespace QUADEDOR.SPA03
 
                 if (this.blSpaBase == null)
                 {
-                    this.qsWh.EditMode = ControlEditMode.DisplayOnly;
+                    this.qsWh.EditMode = ControlEditMode.NoEdit;
                     this.qsWh.MustFill = false;
                     this.qsWh.ReloadLabel();
                 }
                 else
                 {
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.DALRELIN)
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                     {
                         // For DALRELIN, the parameter value decides first: "00" makes the warehouse
                         // optional and read-only, "10" makes it required and editable. Any other
@@ -1828,13 +1830,13 @@ namespace QUADEDOR.SPA03
                         {
                             this.qsWh.MustFill = false;
                             this.qsWh.ReloadLabel();
-                            this.qsWh.EditMode = ControlEditMode.DisplayOnly;
+                            this.qsWh.EditMode = ControlEditMode.NoEdit;
                         }
                         else if (this.vConfigItem == "10")
                         {
                             this.qsWh.MustFill = true;
                             this.qsWh.ReloadLabel();
-                            this.qsWh.EditMode = ControlEditMode.Modify;
+                            this.qsWh.EditMode = ControlEditMode.AnyEdit;
                         }
                         else
                         {
@@ -1842,13 +1844,13 @@ namespace QUADEDOR.SPA03
                             {
                                 this.qsWh.MustFill = true;
                                 this.qsWh.ReloadLabel();
-                                this.qsWh.EditMode = ControlEditMode.Modify;
+                                this.qsWh.EditMode = ControlEditMode.AnyEdit;
                             }
                             else
                             {
                                 this.qsWh.MustFill = false;
                                 this.qsWh.ReloadLabel();
-                                this.qsWh.EditMode = ControlEditMode.DisplayOnly;
+                                this.qsWh.EditMode = ControlEditMode.NoEdit;
                             }
                         }
                     }
@@ -1856,7 +1858,7 @@ namespace QUADEDOR.SPA03
                     {
                         if (this.blSpaBase.Count == 0)
                         {
-                            this.qsWh.EditMode = ControlEditMode.DisplayOnly;
+                            this.qsWh.EditMode = ControlEditMode.NoEdit;
                             this.qsWh.MustFill = false;
                             this.qsWh.ReloadLabel();
                         }
@@ -1864,13 +1866,13 @@ namespace QUADEDOR.SPA03
                         {
                             if (this.blSpaBase[0].NeedWH == "10")
                             {
-                                this.qsWh.EditMode = ControlEditMode.Modify;
+                                this.qsWh.EditMode = ControlEditMode.AnyEdit;
                                 this.qsWh.MustFill = true;
                                 this.qsWh.ReloadLabel();
                             }
                             else
                             {
-                                this.qsWh.EditMode = ControlEditMode.DisplayOnly;
+                                this.qsWh.EditMode = ControlEditMode.NoEdit;
                                 this.qsWh.MustFill = false;
                                 this.qsWh.ReloadLabel();
                             }
@@ -1915,12 +1917,12 @@ namespace QUADEDOR.SPA03
                                                         ToolButton.Cancel, 
                                                         ToolButton.SubDelete, 
                                                         ToolButton.Print, 
-                                                        ToolButton.Save, 
-                                                        ToolButton.BillRelevance, 
-                                                        ToolButton.ExportExcel, 
-                                                        ToolButton.PrintPreview, 
-                                                        ToolButton.ScreenClip, 
-                                                        ToolButton.ImportMaster };
+                                                        ToolButton.Save /* , 
+                                                        ToolButton.BillRelevance: no such framework button */, 
+                                                        ToolButton.ExportToExcel, 
+                                                        ToolButton.Preview /* , 
+                                                        ToolButton.ScreenClip: no such framework button */ /* , 
+                                                        ToolButton.ImportMaster: no such framework button */ };
                 // When SPAPURPLANFORMORDER is "1", two more buttons are added, DYCGDD and XCCGDD.
                 // This ordering must match the index mapping in ToolStripItemClick.
                 String s = GlobalClass.GetParameter("SPAPURPLANFORMORDER");
@@ -1944,10 +1946,10 @@ namespace QUADEDOR.SPA03
             else
             {
                 base.CommonButtons = new ToolButton[] { 
-                                                        ToolButton.ExportExcel, 
-                                                        ToolButton.PrintPreview, 
-                                                        ToolButton.ScreenClip, 
-                                                        ToolButton.ImportMaster };
+                                                        ToolButton.ExportToExcel, 
+                                                        ToolButton.Preview /* , 
+                                                        ToolButton.ScreenClip: no such framework button */ /* , 
+                                                        ToolButton.ImportMaster: no such framework button */ };
             }
         }
 
@@ -2335,7 +2337,7 @@ namespace QUADEDOR.SPA03
             if (this.nudcPlanYm.ControlValueDecimal != 190001)
             {
                 //重庆唯一客户：默认预计交期为当前系统时间
-                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.DALRELIN)
+                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                 {
                     DateTime t_dtSys = GlobalClass.GetSysDate();
                     int year = t_dtSys.Year;
@@ -2370,7 +2372,7 @@ namespace QUADEDOR.SPA03
             }
             if (this.blSpaBase == null)
             {
-                this.qsWh.EditMode = ControlEditMode.DisplayOnly;
+                this.qsWh.EditMode = ControlEditMode.NoEdit;
                 this.qsWh.MustFill = false;
                 this.qsWh.ReloadLabel();
             }
@@ -2378,7 +2380,7 @@ namespace QUADEDOR.SPA03
             {
                 if (this.blSpaBase.Count == 0)
                 {
-                    this.qsWh.EditMode = ControlEditMode.DisplayOnly;
+                    this.qsWh.EditMode = ControlEditMode.NoEdit;
                     this.qsWh.MustFill = false;
                     this.qsWh.ReloadLabel();
                 }
@@ -2386,7 +2388,7 @@ namespace QUADEDOR.SPA03
                 {
                     if (this.blSpaBase[0].NeedWH == "10")
                     {
-                        this.qsWh.EditMode = ControlEditMode.Modify;
+                        this.qsWh.EditMode = ControlEditMode.AnyEdit;
                         this.qsWh.MustFill = true;
                         this.qsWh.ReloadLabel();
                     }
@@ -2394,13 +2396,13 @@ namespace QUADEDOR.SPA03
                     {
                         if (this.cobOrderRule.ControlValueString == "04")
                         {
-                            this.qsWh.EditMode = ControlEditMode.Modify;
+                            this.qsWh.EditMode = ControlEditMode.AnyEdit;
                             this.qsWh.MustFill = true;
                             this.qsWh.ReloadLabel();
                         }
                         else
                         {
-                            this.qsWh.EditMode = ControlEditMode.DisplayOnly;
+                            this.qsWh.EditMode = ControlEditMode.NoEdit;
                             this.qsWh.MustFill = false;
                             this.qsWh.ReloadLabel();
                         }
@@ -2437,7 +2439,7 @@ namespace QUADEDOR.SPA03
             }
 
             //验证计划年月
-            if (this.CurrentRowState != ContainerState.View)
+            if (this.CurrentRowState != ContainerState.NotModify)
             {
                 DateTime t_dt;
                 // The plan month must be exactly six digits and must form a real date on the 1st
@@ -2531,7 +2533,7 @@ namespace QUADEDOR.SPA03
             }
             // Lines are saved only after the header branch above has passed or been skipped. Any
             // validation failure returns before anything is sent to the service.
-            if (base.SlaveryRowState == ContainerState.Modified)
+            if (base.SlaveryRowState == ContainerState.Modify)
             {
                 //从表保存
                 BindingList<PurchasBillD> t_rPurplanD = new BindingList<PurchasBillD>();
@@ -2836,7 +2838,7 @@ namespace QUADEDOR.SPA03
                 dt = table1.Clone();
 
                 //导入临时表验证
-                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.ALSALIO)
+                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                 {
                     foreach (DataRow dr in table1.Rows)
                     {
@@ -2874,7 +2876,7 @@ namespace QUADEDOR.SPA03
                     {
                         try
                         {
-                            Client.SpaSaveExcelByCGJH_XY(ds, t_VPurC.ID, t_logKey, ref ImportDS);
+                            Client.SpaSaveExcelByCGJH_XY(ds, t_VPurC.ID, t_logKey, out ImportDS);
                         }
                         catch (Exception wcfEx)
                         {
@@ -2953,7 +2955,7 @@ namespace QUADEDOR.SPA03
                     {
                         try
                         {
-                            Client.SpaSaveExcelByCGJH_JQ(ds, t_VPurC.ID, t_logKey, ref ImportDS);
+                            Client.SpaSaveExcelByCGJH_JQ(ds, t_VPurC.ID, t_logKey, out ImportDS);
                         }
                         catch (Exception wcfEx)
                         {
@@ -3050,7 +3052,7 @@ namespace QUADEDOR.SPA03
             {
                 try
                 {
-                    Client.SpaSaveExcelByCGJH_JQ(ds, t_VPurC.ID, t_logKey, ref ImportDS);
+                    Client.SpaSaveExcelByCGJH_JQ(ds, t_VPurC.ID, t_logKey, out ImportDS);
                 }
                 catch (Exception wcfEx)
                 {
@@ -3152,7 +3154,7 @@ namespace QUADEDOR.SPA03
             {
                 try
                 {
-                    Client.SpaSaveExcelByCGJH_JF(ds, t_VPurC.ID, t_logKey, ref ImportDS);
+                    Client.SpaSaveExcelByCGJH_JF(ds, t_VPurC.ID, t_logKey, out ImportDS);
                 }
                 catch (Exception wcfEx)
                 {
@@ -3393,7 +3395,7 @@ namespace QUADEDOR.SPA03
             if (this.tabControl1.SelectedIndex == 1)
             {
                 //单据状态必须为已存盘
-                if (this.CurrentRowState != ContainerState.View)
+                if (this.CurrentRowState != ContainerState.NotModify)
                 {
                     MessageBoxHelper.MessageBoxWarning("20023");
                     return false;

@@ -187,7 +187,7 @@ namespace QUADEDOR.SPA03
             this.dtBegin.ControlLabel = "日期范围";
             this.dtBegin.CustomFormat = "yyyyMMdd";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtBegin.LabelWidth = 60;
@@ -200,7 +200,7 @@ namespace QUADEDOR.SPA03
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(141, 27);
             this.dtBegin.TabIndex = 0;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // lab1
             // 
@@ -224,7 +224,7 @@ namespace QUADEDOR.SPA03
             this.dtEnd.ControlLabel = "userLabel1";
             this.dtEnd.CustomFormat = "yyyyMMdd";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtEnd.LabelWidth = 0;
@@ -237,7 +237,7 @@ namespace QUADEDOR.SPA03
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(77, 27);
             this.dtEnd.TabIndex = 1;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNdr
             // 
@@ -246,7 +246,7 @@ namespace QUADEDOR.SPA03
             this.qsNdr.ControlDataCol = "|";
             this.qsNdr.ControlLabel = "供应商";
             this.qsNdr.DisplayOnly = false;
-            this.qsNdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsNdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNdr.ErroCode = 0;
             this.qsNdr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNdr.IsShowError = true;
@@ -271,7 +271,7 @@ namespace QUADEDOR.SPA03
             this.qsSpaClass.ControlDataCol = "|";
             this.qsSpaClass.ControlLabel = "备件分类";
             this.qsSpaClass.DisplayOnly = false;
-            this.qsSpaClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsSpaClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSpaClass.ErroCode = 0;
             this.qsSpaClass.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSpaClass.IsShowError = true;
@@ -296,7 +296,7 @@ namespace QUADEDOR.SPA03
             this.txtSpaCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSpaCode.ControlLabel = "备件代码";
             this.txtSpaCode.DisplayOnly = false;
-            this.txtSpaCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtSpaCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSpaCode.ErroCode = 0;
             this.txtSpaCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSpaCode.LabelWidth = 60;
@@ -321,7 +321,7 @@ namespace QUADEDOR.SPA03
             this.txtABC.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtABC.ControlLabel = "ABC分类";
             this.txtABC.DisplayOnly = false;
-            this.txtABC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtABC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtABC.ErroCode = 0;
             this.txtABC.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtABC.LabelWidth = 70;
@@ -346,7 +346,7 @@ namespace QUADEDOR.SPA03
             this.txtSpaName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSpaName.ControlLabel = "备件名称";
             this.txtSpaName.DisplayOnly = false;
-            this.txtSpaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtSpaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSpaName.ErroCode = 0;
             this.txtSpaName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSpaName.LabelWidth = 60;
@@ -370,7 +370,7 @@ namespace QUADEDOR.SPA03
             this.dtSysTime.ControlDataCol = "";
             this.dtSysTime.ControlLabel = "userLabel1";
             this.dtSysTime.DisplayOnly = false;
-            this.dtSysTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtSysTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtSysTime.ErroCode = 0;
             this.dtSysTime.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtSysTime.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -384,7 +384,7 @@ namespace QUADEDOR.SPA03
             this.dtSysTime.ShowUpDown = false;
             this.dtSysTime.Size = new System.Drawing.Size(232, 27);
             this.dtSysTime.TabIndex = 0;
-            this.dtSysTime.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtSysTime.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // nudcPurAhead
             // 
@@ -393,7 +393,7 @@ namespace QUADEDOR.SPA03
             this.nudcPurAhead.ControlLabel = "采购提前期";
             this.nudcPurAhead.DecimalPlaces = 0;
             this.nudcPurAhead.DisplayOnly = false;
-            this.nudcPurAhead.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.nudcPurAhead.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudcPurAhead.ErroCode = 0;
             this.nudcPurAhead.LabelWidth = 70;
             this.nudcPurAhead.LanguageColumn = "nPurAhead";
@@ -415,7 +415,7 @@ namespace QUADEDOR.SPA03
             this.nudcPurAhead.TabIndex = 4;
             this.nudcPurAhead.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudcPurAhead.ThousandSeparator = false;
-            this.nudcPurAhead.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.nudcPurAhead.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numPurEnd
             // 
@@ -424,7 +424,7 @@ namespace QUADEDOR.SPA03
             this.numPurEnd.ControlLabel = "---";
             this.numPurEnd.DecimalPlaces = 0;
             this.numPurEnd.DisplayOnly = false;
-            this.numPurEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.numPurEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numPurEnd.ErroCode = 0;
             this.numPurEnd.LabelWidth = 10;
             this.numPurEnd.LanguageColumn = "";
@@ -446,7 +446,7 @@ namespace QUADEDOR.SPA03
             this.numPurEnd.TabIndex = 5;
             this.numPurEnd.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numPurEnd.ThousandSeparator = false;
-            this.numPurEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numPurEnd.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // nudcOrderCoef
             // 
@@ -455,7 +455,7 @@ namespace QUADEDOR.SPA03
             this.nudcOrderCoef.ControlLabel = "订货系数";
             this.nudcOrderCoef.DecimalPlaces = 2;
             this.nudcOrderCoef.DisplayOnly = false;
-            this.nudcOrderCoef.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.nudcOrderCoef.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudcOrderCoef.ErroCode = 0;
             this.nudcOrderCoef.LabelWidth = 55;
             this.nudcOrderCoef.LanguageColumn = "NORDERCOEF";
@@ -477,7 +477,7 @@ namespace QUADEDOR.SPA03
             this.nudcOrderCoef.TabIndex = 3;
             this.nudcOrderCoef.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudcOrderCoef.ThousandSeparator = false;
-            this.nudcOrderCoef.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.nudcOrderCoef.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobVSTOPINSTALL
             // 
@@ -489,7 +489,7 @@ namespace QUADEDOR.SPA03
             this.cobVSTOPINSTALL.ControlLabel = "userLabel1";
             this.cobVSTOPINSTALL.DisplayOnly = false;
             this.cobVSTOPINSTALL.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSTOPINSTALL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobVSTOPINSTALL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSTOPINSTALL.ErroCode = 0;
             this.cobVSTOPINSTALL.LabelWidth = 80;
             this.cobVSTOPINSTALL.LanguageColumn = "VSTOPINSTALL";
@@ -514,7 +514,7 @@ namespace QUADEDOR.SPA03
             this.cbxPlanGroup.ControlLabel = "计划分组";
             this.cbxPlanGroup.DisplayOnly = false;
             this.cbxPlanGroup.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbxPlanGroup.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cbxPlanGroup.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbxPlanGroup.ErroCode = 0;
             this.cbxPlanGroup.LabelWidth = 70;
             this.cbxPlanGroup.LanguageColumn = "";

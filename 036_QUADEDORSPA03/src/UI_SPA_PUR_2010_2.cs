@@ -11,7 +11,6 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
-using DMS.Utility;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.DataSetSVCProxy;
 using QUADEDOR.Proxy.SpaBaseMdaSVCProxy;
@@ -241,8 +240,8 @@ namespace QUADEDOR.SPA03
             DateTime dtTime = GlobalClass.GetSysDate();
             // By default the range runs from the first day of the current month to today.
             DateTime startTime = new DateTime(dtTime.Year, dtTime.Month, 1);
-            dtBegin.ControlValue = GlobalClass.TruncDateTime(startTime, DateTimeType.FirstOfMonth);
-            dtEnd.ControlValue = GlobalClass.TruncDateTime(dtTime, DateTimeType.ToDay);
+            dtBegin.ControlValue = GlobalClass.TruncDateTime(startTime, DateTimeType.MonthBegin);
+            dtEnd.ControlValue = GlobalClass.TruncDateTime(dtTime, DateTimeType.DayBegin);
             qsNdr.BindingSource("26237", new[] { loginkey.CompanyId.ToString(), loginkey.LanguageCode, vSpaArea }, "Nunit", "Vunitname", "Vunit");
             nudcOrderCoef.ControlValue = dOrderCoef;
             qsSpaClass.BindingSource("vspaclassname", "Vspaclass", "vparentcode", "20843", new[] { loginkey.LanguageCode, loginkey.CompanyId.ToString() });
@@ -819,7 +818,7 @@ namespace QUADEDOR.SPA03
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new[] { ToolButton.Save, ToolButton.Exit, ToolButton.SelectAllRow, ToolButton.UnSelectAllRow, ToolButton.Retrieve };
+            CommonButtons = new[] { ToolButton.Save, ToolButton.Close, ToolButton.CheckAll, ToolButton.UncheckAll, ToolButton.Refresh };
             SelfDefineButtons = new string[3][];
             SelfDefineButtons[0] = new[] { "CXTHJ" };
             SelfDefineButtons[1] = new[] { "HistorySameDate" };
@@ -835,10 +834,10 @@ namespace QUADEDOR.SPA03
             bool bResult = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.SelectAllRow:
+                case ToolButton.CheckAll:
                     bResult = DoSelectAllRow();
                     break;
-                case ToolButton.UnSelectAllRow:
+                case ToolButton.UncheckAll:
                     bResult = DoUnSelectAllRow();
                     break;
                 case ToolButton.Save:

@@ -3,12 +3,12 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Common;
 using System.Data;
-using DMS.ServiceProxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SPA03
 {
@@ -37,10 +37,10 @@ namespace QUADEDOR.SPA03
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[]{
-                ToolButton.Query,//查询
-                ToolButton.Export,
-                ToolButton.Tuner,
-                ToolButton.PrintPreview,
+                ToolButton.Refresh,//查询
+                ToolButton.ExportToExcel,
+                ToolButton.Panel,
+                ToolButton.Preview,
                 ToolButton.Print
                 ,ToolButton.Save,
                 ToolButton.Close//关闭
@@ -57,15 +57,15 @@ namespace QUADEDOR.SPA03
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     return RetrieveData();
-                case ToolButton.Export:
+                case ToolButton.ExportToExcel:
                     this.dgvTop2.ExportToExcel();
                     break;
-                case ToolButton.Tuner:
+                case ToolButton.Panel:
                     dgvTop2.SetPanel();
                     break;
-                case ToolButton.PrintPreview:
+                case ToolButton.Preview:
                     this.dgvTop2.PrintPreview();
                     break;
                 case ToolButton.Print:

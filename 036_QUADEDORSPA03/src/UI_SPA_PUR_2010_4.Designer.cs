@@ -6,7 +6,6 @@ using System.ComponentModel;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.WinFormsUI;
-using QUADEDOR.Global.Common;
 using QUADEDOR.Global;
 using QueryTemplate = QUADEDOR.Proxy.QueryTemplate;
 

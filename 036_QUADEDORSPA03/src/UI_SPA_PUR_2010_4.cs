@@ -8,6 +8,7 @@ using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Global;
 using QueryTemplate = QUADEDOR.Proxy.QueryTemplate;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SPA03
 {
@@ -51,10 +52,10 @@ namespace QUADEDOR.SPA03
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {
-                ToolButton.Retrieve,
+                ToolButton.Refresh,
                 ToolButton.ExportToExcel,
-                ToolButton.ColumnFilter,     //控制栏位 
-                ToolButton.PrintPreview,
+                ToolButton.Filter,     //控制栏位 
+                ToolButton.Preview,
                 ToolButton.Print,
                 ToolButton.Close,
                 ToolButton.Help };
@@ -67,15 +68,15 @@ namespace QUADEDOR.SPA03
             ToolButton tb = (ToolButton)itemIndex;
             switch (tb)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     return this.RetrieveData();
                 case ToolButton.ExportToExcel:
                     this.dgvTop2.ExportToExcel();
                     break;
-                case ToolButton.ColumnFilter:  // 控制栏位
+                case ToolButton.Filter:  // 控制栏位
                     this.dgvTop2.SetPanel();
                     break;
-                case ToolButton.PrintPreview:  // 预览
+                case ToolButton.Preview:  // 预览
                     this.dgvTop2.PrintPreview();
                     break;
                 case ToolButton.Print:           // 打印

@@ -17,6 +17,8 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using SpaBaseMdaSVCProxy = QUADEDOR.Proxy.SpaBaseMdaSVCProxy;
 using SpaPurBillSVCProxy = QUADEDOR.Proxy.SpaPurBillSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 #endregion
 
@@ -290,25 +292,25 @@ namespace QUADEDOR.SPA03
                 }
             }
             List<CellExpCompute> dllCellExp = new List<CellExpCompute>();
-            dllCellExp.Add(new CellExpCommon("NQTY", CellExpCommon.eExpression.Zero));
-            dllCellExp.Add(new CellExpCommon("NSUGTQTY", CellExpCommon.eExpression.Zero));
-            dllCellExp.Add(new CellExpCommon("NVIRAVAILABLE", CellExpCommon.eExpression.Zero));
-            dllCellExp.Add(new CellExpCommon("NAVGMSALEQTY", CellExpCommon.eExpression.Zero));
-            dllCellExp.Add(new CellExpCommon("NCOMPTQTY", CellExpCommon.eExpression.Zero));
-            dllCellExp.Add(new CellExpCommon("NINQTY", CellExpCommon.eExpression.Zero));
-            dllCellExp.Add(new CellExpCommon("NOUTQTY", CellExpCommon.eExpression.Zero));
-            dllCellExp.Add(new CellExpCommon("NINVQTY", CellExpCommon.eExpression.Zero));
-            dllCellExp.Add(new CellExpCommon("NSALQTY", CellExpCommon.eExpression.Zero));
-            dllCellExp.Add(new CellExpCommon("NSALNOUSE", CellExpCommon.eExpression.Zero));
-            dllCellExp.Add(new CellExpCommon("NPURONWAY", CellExpCommon.eExpression.Zero));
-            dllCellExp.Add(new CellExpCommon("ONWAYQTY", CellExpCommon.eExpression.Zero));
-            dllCellExp.Add(new CellExpCommon("NNOCNFMQTY2", CellExpCommon.eExpression.Zero));
+            dllCellExp.Add(new CellExpCommon("NQTY", CellExpCommon.eExpression.Sum));
+            dllCellExp.Add(new CellExpCommon("NSUGTQTY", CellExpCommon.eExpression.Sum));
+            dllCellExp.Add(new CellExpCommon("NVIRAVAILABLE", CellExpCommon.eExpression.Sum));
+            dllCellExp.Add(new CellExpCommon("NAVGMSALEQTY", CellExpCommon.eExpression.Sum));
+            dllCellExp.Add(new CellExpCommon("NCOMPTQTY", CellExpCommon.eExpression.Sum));
+            dllCellExp.Add(new CellExpCommon("NINQTY", CellExpCommon.eExpression.Sum));
+            dllCellExp.Add(new CellExpCommon("NOUTQTY", CellExpCommon.eExpression.Sum));
+            dllCellExp.Add(new CellExpCommon("NINVQTY", CellExpCommon.eExpression.Sum));
+            dllCellExp.Add(new CellExpCommon("NSALQTY", CellExpCommon.eExpression.Sum));
+            dllCellExp.Add(new CellExpCommon("NSALNOUSE", CellExpCommon.eExpression.Sum));
+            dllCellExp.Add(new CellExpCommon("NPURONWAY", CellExpCommon.eExpression.Sum));
+            dllCellExp.Add(new CellExpCommon("ONWAYQTY", CellExpCommon.eExpression.Sum));
+            dllCellExp.Add(new CellExpCommon("NNOCNFMQTY2", CellExpCommon.eExpression.Sum));
 
-            dllCellExp.Add(new CellExpCommon("NNOCNFMQTY", CellExpCommon.eExpression.Zero));
-            dllCellExp.Add(new CellExpCommon("NBO", CellExpCommon.eExpression.Zero));
+            dllCellExp.Add(new CellExpCommon("NNOCNFMQTY", CellExpCommon.eExpression.Sum));
+            dllCellExp.Add(new CellExpCommon("NBO", CellExpCommon.eExpression.Sum));
             
-            dllCellExp.Add(new CellExpCommon("NBO2", CellExpCommon.eExpression.Zero));
-            dllCellExp.Add(new CellExpCommon("NPACKQTY", CellExpCommon.eExpression.Zero));
+            dllCellExp.Add(new CellExpCommon("NBO2", CellExpCommon.eExpression.Sum));
+            dllCellExp.Add(new CellExpCommon("NPACKQTY", CellExpCommon.eExpression.Sum));
             // Rebinding replaces the grid's rows. Selections in dtSave and blSave from the
             // previous query are not cleared here.
             dgvMaster.SetDataSource(DoCodeMasterGrid, lstPurSuggestCHQ, dllCellExp);
@@ -348,8 +350,8 @@ namespace QUADEDOR.SPA03
             // The default range runs from the first of the current month to today. For a system
             // date of the 15th, it covers the 1st at day start through the 15th at day end.
             DateTime dtBeginDateTime = new DateTime(dtTemplateQuery.Year, dtTemplateQuery.Month, 1);
-            dtBegin.ControlValue = GlobalClass.TruncDateTime(dtBeginDateTime, DateTimeType.Begin); //当月1号
-            dtEnd.ControlValue = GlobalClass.TruncDateTime(dtTemplateQuery, DateTimeType.End); //当前系统日期
+            dtBegin.ControlValue = GlobalClass.TruncDateTime(dtBeginDateTime, DateTimeType.DayBegin); //当月1号
+            dtEnd.ControlValue = GlobalClass.TruncDateTime(dtTemplateQuery, DateTimeType.DayEnd); //当前系统日期
 
             // The supplier list is filtered by company, language and the spare-part area passed to
             // the constructor.
@@ -847,8 +849,8 @@ namespace QUADEDOR.SPA03
         {
             CommonButtons = new[]
             {
-                ToolButton.Maintain, ToolButton.SaveMaster, ToolButton.SelectAll, ToolButton.UnSelectAll,
-                ToolButton.Exit
+                ToolButton.Maintain, ToolButton.Save, ToolButton.CheckAll, ToolButton.UncheckAll,
+                ToolButton.Close
             };
             // Three custom buttons: sub-warehouse stock, same period in past years, and substitute
             // parts. ToolStripItemClick handles them by index 91, 92 and 93.
@@ -869,13 +871,13 @@ namespace QUADEDOR.SPA03
             bool result = Convert.ToBoolean(true);
             switch ((ToolButton) itemIndex)
             {
-                case ToolButton.SelectAll:
+                case ToolButton.CheckAll:
                     result = DoSelectAllRow();
                     break;
-                case ToolButton.UnSelectAll:
+                case ToolButton.UncheckAll:
                     result = DoUnSelectAllRow();
                     break;
-                case ToolButton.SaveMaster:
+                case ToolButton.Save:
                     result = DoSave();
                     break;
                 default:
@@ -1006,20 +1008,20 @@ namespace QUADEDOR.SPA03
                         DataSet dtTemplateQuery = Proxy.GetQueryResultsByQueryID(21708781, vQueryConditions, loginkey);
                         
                         List<CellExpCompute> lstMasterCellExp = new List<CellExpCompute>();
-                        lstMasterCellExp.Add(new CellExpCommon("NSUGTQTY", CellExpCommon.eExpression.Zero));
-                        lstMasterCellExp.Add(new CellExpCommon("NVIRAVAILABLE", CellExpCommon.eExpression.Zero));
-                        lstMasterCellExp.Add(new CellExpCommon("NAVGMSALEQTY", CellExpCommon.eExpression.Zero));
-                        lstMasterCellExp.Add(new CellExpCommon("NCOMPTQTY", CellExpCommon.eExpression.Zero));
-                        lstMasterCellExp.Add(new CellExpCommon("NINQTY", CellExpCommon.eExpression.Zero));
-                        lstMasterCellExp.Add(new CellExpCommon("NOUTQTY", CellExpCommon.eExpression.Zero));
-                        lstMasterCellExp.Add(new CellExpCommon("NINVQTY", CellExpCommon.eExpression.Zero));
-                        lstMasterCellExp.Add(new CellExpCommon("NSALQTY", CellExpCommon.eExpression.Zero));
-                        lstMasterCellExp.Add(new CellExpCommon("NSALNOUSE", CellExpCommon.eExpression.Zero));
-                        lstMasterCellExp.Add(new CellExpCommon("NPURONWAY", CellExpCommon.eExpression.Zero));
-                        lstMasterCellExp.Add(new CellExpCommon("ONWAYQTY", CellExpCommon.eExpression.Zero));
-                        lstMasterCellExp.Add(new CellExpCommon("NNOCNFMQTY", CellExpCommon.eExpression.Zero));
-                        lstMasterCellExp.Add(new CellExpCommon("NBO", CellExpCommon.eExpression.Zero));
-                        lstMasterCellExp.Add(new CellExpCommon("NBO2", CellExpCommon.eExpression.Zero));
+                        lstMasterCellExp.Add(new CellExpCommon("NSUGTQTY", CellExpCommon.eExpression.Sum));
+                        lstMasterCellExp.Add(new CellExpCommon("NVIRAVAILABLE", CellExpCommon.eExpression.Sum));
+                        lstMasterCellExp.Add(new CellExpCommon("NAVGMSALEQTY", CellExpCommon.eExpression.Sum));
+                        lstMasterCellExp.Add(new CellExpCommon("NCOMPTQTY", CellExpCommon.eExpression.Sum));
+                        lstMasterCellExp.Add(new CellExpCommon("NINQTY", CellExpCommon.eExpression.Sum));
+                        lstMasterCellExp.Add(new CellExpCommon("NOUTQTY", CellExpCommon.eExpression.Sum));
+                        lstMasterCellExp.Add(new CellExpCommon("NINVQTY", CellExpCommon.eExpression.Sum));
+                        lstMasterCellExp.Add(new CellExpCommon("NSALQTY", CellExpCommon.eExpression.Sum));
+                        lstMasterCellExp.Add(new CellExpCommon("NSALNOUSE", CellExpCommon.eExpression.Sum));
+                        lstMasterCellExp.Add(new CellExpCommon("NPURONWAY", CellExpCommon.eExpression.Sum));
+                        lstMasterCellExp.Add(new CellExpCommon("ONWAYQTY", CellExpCommon.eExpression.Sum));
+                        lstMasterCellExp.Add(new CellExpCommon("NNOCNFMQTY", CellExpCommon.eExpression.Sum));
+                        lstMasterCellExp.Add(new CellExpCommon("NBO", CellExpCommon.eExpression.Sum));
+                        lstMasterCellExp.Add(new CellExpCommon("NBO2", CellExpCommon.eExpression.Sum));
                         
                         dgvChildBrowse.SetDataSource("DO_UI_SPA_PUR_2010_HQ", dtTemplateQuery.Tables[0], lstMasterCellExp);
                         
@@ -1062,32 +1064,32 @@ namespace QUADEDOR.SPA03
                         DataSet dtTemplateQuery = Proxy.GetQueryResultsByQueryID(21708681, vQueryConditions, loginkey);
                         													
                         List<CellExpCompute> lstMasterCellExp = new List<CellExpCompute>();
-                        lstMasterCellExp.Add(new CellExpCommon("ninqty1", CellExpCommon.eExpression.Zero));
-                        lstMasterCellExp.Add(new CellExpCommon("ninqty2", CellExpCommon.eExpression.Zero));
-                        lstMasterCellExp.Add(new CellExpCommon("ninqty3", CellExpCommon.eExpression.Zero));
-                        lstMasterCellExp.Add(new CellExpCommon("ninqty4", CellExpCommon.eExpression.Zero));
-                        lstMasterCellExp.Add(new CellExpCommon("ninqty5", CellExpCommon.eExpression.Zero));
-                        lstMasterCellExp.Add(new CellExpCommon("ninqty6", CellExpCommon.eExpression.Zero));
-                        lstMasterCellExp.Add(new CellExpCommon("ninqty7", CellExpCommon.eExpression.Zero));
-                        lstMasterCellExp.Add(new CellExpCommon("ninqty8", CellExpCommon.eExpression.Zero));
-                        lstMasterCellExp.Add(new CellExpCommon("ninqty9", CellExpCommon.eExpression.Zero));
-                        lstMasterCellExp.Add(new CellExpCommon("ninqty10", CellExpCommon.eExpression.Zero));
-                        lstMasterCellExp.Add(new CellExpCommon("ninqty11", CellExpCommon.eExpression.Zero));
-                        lstMasterCellExp.Add(new CellExpCommon("ninqty12", CellExpCommon.eExpression.Zero));
-                        lstMasterCellExp.Add(new CellExpCommon("ninqty13", CellExpCommon.eExpression.Zero));
-                        lstMasterCellExp.Add(new CellExpCommon("ninqty14", CellExpCommon.eExpression.Zero));
-                        lstMasterCellExp.Add(new CellExpCommon("ninqty15", CellExpCommon.eExpression.Zero));
-                        lstMasterCellExp.Add(new CellExpCommon("ninqty16", CellExpCommon.eExpression.Zero));
-                        lstMasterCellExp.Add(new CellExpCommon("ninqty17", CellExpCommon.eExpression.Zero));
-                        lstMasterCellExp.Add(new CellExpCommon("ninqty18", CellExpCommon.eExpression.Zero));
-                        lstMasterCellExp.Add(new CellExpCommon("ninqty19", CellExpCommon.eExpression.Zero));
-                        lstMasterCellExp.Add(new CellExpCommon("ninqty20", CellExpCommon.eExpression.Zero));
-                        lstMasterCellExp.Add(new CellExpCommon("ninqty21", CellExpCommon.eExpression.Zero));
-                        lstMasterCellExp.Add(new CellExpCommon("ninqty22", CellExpCommon.eExpression.Zero));
-                        lstMasterCellExp.Add(new CellExpCommon("ninqty23", CellExpCommon.eExpression.Zero));
+                        lstMasterCellExp.Add(new CellExpCommon("ninqty1", CellExpCommon.eExpression.Sum));
+                        lstMasterCellExp.Add(new CellExpCommon("ninqty2", CellExpCommon.eExpression.Sum));
+                        lstMasterCellExp.Add(new CellExpCommon("ninqty3", CellExpCommon.eExpression.Sum));
+                        lstMasterCellExp.Add(new CellExpCommon("ninqty4", CellExpCommon.eExpression.Sum));
+                        lstMasterCellExp.Add(new CellExpCommon("ninqty5", CellExpCommon.eExpression.Sum));
+                        lstMasterCellExp.Add(new CellExpCommon("ninqty6", CellExpCommon.eExpression.Sum));
+                        lstMasterCellExp.Add(new CellExpCommon("ninqty7", CellExpCommon.eExpression.Sum));
+                        lstMasterCellExp.Add(new CellExpCommon("ninqty8", CellExpCommon.eExpression.Sum));
+                        lstMasterCellExp.Add(new CellExpCommon("ninqty9", CellExpCommon.eExpression.Sum));
+                        lstMasterCellExp.Add(new CellExpCommon("ninqty10", CellExpCommon.eExpression.Sum));
+                        lstMasterCellExp.Add(new CellExpCommon("ninqty11", CellExpCommon.eExpression.Sum));
+                        lstMasterCellExp.Add(new CellExpCommon("ninqty12", CellExpCommon.eExpression.Sum));
+                        lstMasterCellExp.Add(new CellExpCommon("ninqty13", CellExpCommon.eExpression.Sum));
+                        lstMasterCellExp.Add(new CellExpCommon("ninqty14", CellExpCommon.eExpression.Sum));
+                        lstMasterCellExp.Add(new CellExpCommon("ninqty15", CellExpCommon.eExpression.Sum));
+                        lstMasterCellExp.Add(new CellExpCommon("ninqty16", CellExpCommon.eExpression.Sum));
+                        lstMasterCellExp.Add(new CellExpCommon("ninqty17", CellExpCommon.eExpression.Sum));
+                        lstMasterCellExp.Add(new CellExpCommon("ninqty18", CellExpCommon.eExpression.Sum));
+                        lstMasterCellExp.Add(new CellExpCommon("ninqty19", CellExpCommon.eExpression.Sum));
+                        lstMasterCellExp.Add(new CellExpCommon("ninqty20", CellExpCommon.eExpression.Sum));
+                        lstMasterCellExp.Add(new CellExpCommon("ninqty21", CellExpCommon.eExpression.Sum));
+                        lstMasterCellExp.Add(new CellExpCommon("ninqty22", CellExpCommon.eExpression.Sum));
+                        lstMasterCellExp.Add(new CellExpCommon("ninqty23", CellExpCommon.eExpression.Sum));
                         // The grid has 24 period columns, ninqty1 to ninqty24, and each shows
                         // blank as 0.
-                        lstMasterCellExp.Add(new CellExpCommon("ninqty24", CellExpCommon.eExpression.Zero));
+                        lstMasterCellExp.Add(new CellExpCommon("ninqty24", CellExpCommon.eExpression.Sum));
                    
                         dgvChildBrowse.SetDataSource("DO_GetHisSameTermHQ", dtTemplateQuery.Tables[0], lstMasterCellExp);
                         //设置各期间列标题
@@ -1176,9 +1178,9 @@ namespace QUADEDOR.SPA03
                         ChangeDataTableColumnsToBoolColumn(ref dtFrom, ReplaceColums);
 
                         List<CellExpCompute> lstMasterCellExp = new List<CellExpCompute>();
-                        lstMasterCellExp.Add(new CellExpCommon("NAVGMSALEQTY0", CellExpCommon.eExpression.Zero));
-                        lstMasterCellExp.Add(new CellExpCommon("NINVQTY", CellExpCommon.eExpression.Zero));
-                        lstMasterCellExp.Add(new CellExpCommon("NPURONWAY", CellExpCommon.eExpression.Zero));
+                        lstMasterCellExp.Add(new CellExpCommon("NAVGMSALEQTY0", CellExpCommon.eExpression.Sum));
+                        lstMasterCellExp.Add(new CellExpCommon("NINVQTY", CellExpCommon.eExpression.Sum));
+                        lstMasterCellExp.Add(new CellExpCommon("NPURONWAY", CellExpCommon.eExpression.Sum));
 
                         dgvChildBrowse.SetDataSource("DO_p_spa20_orderrule15_thj", dtFrom, lstMasterCellExp);
                     }
@@ -1437,7 +1439,7 @@ namespace QUADEDOR.SPA03
             this.dtBegin.ControlLabel = "日期范围";
             this.dtBegin.CustomFormat = "yyyyMMdd";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = ControlEditMode.Edit;
+            this.dtBegin.EditMode = ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtBegin.LabelWidth = 80;
@@ -1451,7 +1453,7 @@ namespace QUADEDOR.SPA03
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(208, 27);
             this.dtBegin.TabIndex = 0;
-            this.dtBegin.validType = ValidType.DateTime;
+            this.dtBegin.validType = ValidType.DateTimeValidate;
             // 
             // lab1
             // 
@@ -1476,7 +1478,7 @@ namespace QUADEDOR.SPA03
             this.dtEnd.ControlLabel = "userLabel1";
             this.dtEnd.CustomFormat = "yyyyMMdd";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = ControlEditMode.Edit;
+            this.dtEnd.EditMode = ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtEnd.LabelWidth = 0;
@@ -1490,7 +1492,7 @@ namespace QUADEDOR.SPA03
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(103, 27);
             this.dtEnd.TabIndex = 1;
-            this.dtEnd.validType = ValidType.DateTime;
+            this.dtEnd.validType = ValidType.DateTimeValidate;
             // 
             // qsNdr
             // 
@@ -1499,7 +1501,7 @@ namespace QUADEDOR.SPA03
             this.qsNdr.ControlDataCol = "|";
             this.qsNdr.ControlLabel = "供应商";
             this.qsNdr.DisplayOnly = false;
-            this.qsNdr.EditMode = ControlEditMode.Edit;
+            this.qsNdr.EditMode = ControlEditMode.AnyEdit;
             this.qsNdr.ErroCode = 0;
             this.qsNdr.ImeMode = ImeMode.Disable;
             this.qsNdr.IsShowError = true;
@@ -1524,7 +1526,7 @@ namespace QUADEDOR.SPA03
             this.dtSysTime.ControlDataCol = "";
             this.dtSysTime.ControlLabel = "userLabel1";
             this.dtSysTime.DisplayOnly = false;
-            this.dtSysTime.EditMode = ControlEditMode.Edit;
+            this.dtSysTime.EditMode = ControlEditMode.AnyEdit;
             this.dtSysTime.ErroCode = 0;
             this.dtSysTime.Format = DateTimePickerFormat.Long;
             this.dtSysTime.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1539,7 +1541,7 @@ namespace QUADEDOR.SPA03
             this.dtSysTime.ShowUpDown = false;
             this.dtSysTime.Size = new System.Drawing.Size(309, 27);
             this.dtSysTime.TabIndex = 0;
-            this.dtSysTime.validType = ValidType.DateTime;
+            this.dtSysTime.validType = ValidType.DateTimeValidate;
             // 
             // nudcOrderCoef
             // 
@@ -1548,7 +1550,7 @@ namespace QUADEDOR.SPA03
             this.nudcOrderCoef.ControlLabel = "订货倍数";
             this.nudcOrderCoef.DecimalPlaces = 2;
             this.nudcOrderCoef.DisplayOnly = false;
-            this.nudcOrderCoef.EditMode = ControlEditMode.Edit;
+            this.nudcOrderCoef.EditMode = ControlEditMode.AnyEdit;
             this.nudcOrderCoef.ErroCode = 0;
             this.nudcOrderCoef.LabelWidth = 80;
             this.nudcOrderCoef.LanguageColumn = "NORDERCOEF";
@@ -1571,7 +1573,7 @@ namespace QUADEDOR.SPA03
             this.nudcOrderCoef.TabIndex = 3;
             this.nudcOrderCoef.TextAlign = HorizontalAlignment.Right;
             this.nudcOrderCoef.ThousandSeparator = false;
-            this.nudcOrderCoef.validType = ValidType.Number;
+            this.nudcOrderCoef.validType = ValidType.NumberValidate;
             // 
             // ckbA
             // 
@@ -1579,7 +1581,7 @@ namespace QUADEDOR.SPA03
             this.ckbA.ControlDataCol = "";
             this.ckbA.ControlLabel = "A类";
             this.ckbA.DisplayOnly = false;
-            this.ckbA.EditMode = ControlEditMode.Edit;
+            this.ckbA.EditMode = ControlEditMode.AnyEdit;
             this.ckbA.ErroCode = 0;
             this.ckbA.LabelLeft = true;
             this.ckbA.LabelWidth = 40;
@@ -1599,7 +1601,7 @@ namespace QUADEDOR.SPA03
             this.ckbB.ControlDataCol = "";
             this.ckbB.ControlLabel = "B类";
             this.ckbB.DisplayOnly = false;
-            this.ckbB.EditMode = ControlEditMode.Edit;
+            this.ckbB.EditMode = ControlEditMode.AnyEdit;
             this.ckbB.ErroCode = 0;
             this.ckbB.LabelLeft = true;
             this.ckbB.LabelWidth = 40;
@@ -1619,7 +1621,7 @@ namespace QUADEDOR.SPA03
             this.ckbC.ControlDataCol = "";
             this.ckbC.ControlLabel = "C类";
             this.ckbC.DisplayOnly = false;
-            this.ckbC.EditMode = ControlEditMode.Edit;
+            this.ckbC.EditMode = ControlEditMode.AnyEdit;
             this.ckbC.ErroCode = 0;
             this.ckbC.LabelLeft = true;
             this.ckbC.LabelWidth = 40;
@@ -1640,7 +1642,7 @@ namespace QUADEDOR.SPA03
             this.textVillno.ControlImeMode = ImeMode.Hangul;
             this.textVillno.ControlLabel = "[采购计划编号]";
             this.textVillno.DisplayOnly = false;
-            this.textVillno.EditMode = ControlEditMode.ReadOnly;
+            this.textVillno.EditMode = ControlEditMode.NoEdit;
             this.textVillno.ErroCode = 0;
             this.textVillno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.textVillno.LabelWidth = 90;
@@ -1667,7 +1669,7 @@ namespace QUADEDOR.SPA03
             this.txtWH.ControlImeMode = ImeMode.Hangul;
             this.txtWH.ControlLabel = "[仓库]";
             this.txtWH.DisplayOnly = false;
-            this.txtWH.EditMode = ControlEditMode.ReadOnly;
+            this.txtWH.EditMode = ControlEditMode.NoEdit;
             this.txtWH.ErroCode = 0;
             this.txtWH.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtWH.LabelWidth = 60;
@@ -1697,7 +1699,7 @@ namespace QUADEDOR.SPA03
             this.cbxseries.ControlLabel = "系列1";
             this.cbxseries.DisplayOnly = false;
             this.cbxseries.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cbxseries.EditMode = ControlEditMode.Edit;
+            this.cbxseries.EditMode = ControlEditMode.AnyEdit;
             this.cbxseries.ErroCode = 0;
             this.cbxseries.LabelWidth = 60;
             this.cbxseries.LanguageColumn = "VSERIES";
@@ -1719,7 +1721,7 @@ namespace QUADEDOR.SPA03
             this.qsBrand.ControlDataCol = "NBrand|VBrandText|VBrand";
             this.qsBrand.ControlLabel = "品牌1";
             this.qsBrand.DisplayOnly = false;
-            this.qsBrand.EditMode = ControlEditMode.Edit;
+            this.qsBrand.EditMode = ControlEditMode.AnyEdit;
             this.qsBrand.ErroCode = 0;
             this.qsBrand.ImeMode = ImeMode.Disable;
             this.qsBrand.IsShowError = true;
@@ -1744,7 +1746,7 @@ namespace QUADEDOR.SPA03
             this.ckbD.ControlDataCol = "";
             this.ckbD.ControlLabel = "其它";
             this.ckbD.DisplayOnly = false;
-            this.ckbD.EditMode = ControlEditMode.Edit;
+            this.ckbD.EditMode = ControlEditMode.AnyEdit;
             this.ckbD.ErroCode = 0;
             this.ckbD.LabelLeft = true;
             this.ckbD.LabelWidth = 40;

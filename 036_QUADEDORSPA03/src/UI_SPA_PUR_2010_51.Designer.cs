@@ -280,7 +280,7 @@ namespace QUADEDOR.SPA03
             this.dtBegin.ControlLabel = "日期范围";
             this.dtBegin.CustomFormat = "yyyyMMdd";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.LabelForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(110)))), ((int)(((byte)(0)))));
             this.dtBegin.LabelWidth = 80;
@@ -294,13 +294,13 @@ namespace QUADEDOR.SPA03
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(208, 33);
             this.dtBegin.TabIndex = 0;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // lab1
             // 
             this.lab1.ControlDataCol = "";
             this.lab1.ControlLabel = "-";
-            this.lab1.DataType = SOLRIFEN.UI.UserControls.DataType.Char;
+            this.lab1.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.lab1.ErroCode = 0;
             this.lab1.LableTextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lab1.LanguageColumn = "";
@@ -310,7 +310,7 @@ namespace QUADEDOR.SPA03
             this.lab1.Name = "lab1";
             this.lab1.Size = new System.Drawing.Size(15, 24);
             this.lab1.TabIndex = 2;
-            this.lab1.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.lab1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtEnd
             // 
@@ -319,7 +319,7 @@ namespace QUADEDOR.SPA03
             this.dtEnd.ControlLabel = "userLabel1";
             this.dtEnd.CustomFormat = "yyyyMMdd";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtEnd.LabelWidth = 0;
@@ -333,7 +333,7 @@ namespace QUADEDOR.SPA03
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(103, 33);
             this.dtEnd.TabIndex = 1;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNdr
             // 
@@ -342,7 +342,7 @@ namespace QUADEDOR.SPA03
             this.qsNdr.ControlDataCol = "|";
             this.qsNdr.ControlLabel = "供应商";
             this.qsNdr.DisplayOnly = false;
-            this.qsNdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNdr.ErroCode = 0;
             this.qsNdr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNdr.IsShowError = true;
@@ -359,7 +359,7 @@ namespace QUADEDOR.SPA03
             this.qsNdr.Size = new System.Drawing.Size(327, 33);
             this.qsNdr.SubordinateLength = 119;
             this.qsNdr.TabIndex = 2;
-            this.qsNdr.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsNdr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtSysTime
             // 
@@ -367,7 +367,7 @@ namespace QUADEDOR.SPA03
             this.dtSysTime.ControlDataCol = "";
             this.dtSysTime.ControlLabel = "userLabel1";
             this.dtSysTime.DisplayOnly = false;
-            this.dtSysTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtSysTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtSysTime.ErroCode = 0;
             this.dtSysTime.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtSysTime.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -382,7 +382,7 @@ namespace QUADEDOR.SPA03
             this.dtSysTime.ShowUpDown = false;
             this.dtSysTime.Size = new System.Drawing.Size(309, 27);
             this.dtSysTime.TabIndex = 0;
-            this.dtSysTime.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtSysTime.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // nudcOrderCoef
             // 
@@ -391,7 +391,7 @@ namespace QUADEDOR.SPA03
             this.nudcOrderCoef.ControlLabel = "订货倍数";
             this.nudcOrderCoef.DecimalPlaces = 2;
             this.nudcOrderCoef.DisplayOnly = false;
-            this.nudcOrderCoef.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.nudcOrderCoef.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudcOrderCoef.ErroCode = 0;
             this.nudcOrderCoef.LabelWidth = 80;
             this.nudcOrderCoef.LanguageColumn = "NORDERCOEF";
@@ -414,7 +414,7 @@ namespace QUADEDOR.SPA03
             this.nudcOrderCoef.TabIndex = 3;
             this.nudcOrderCoef.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudcOrderCoef.ThousandSeparator = false;
-            this.nudcOrderCoef.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.nudcOrderCoef.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // ckbA
             // 
@@ -422,7 +422,7 @@ namespace QUADEDOR.SPA03
             this.ckbA.ControlDataCol = "";
             this.ckbA.ControlLabel = "A类";
             this.ckbA.DisplayOnly = false;
-            this.ckbA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.ckbA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbA.ErroCode = 0;
             this.ckbA.LabelLeft = true;
             this.ckbA.LabelWidth = 40;
@@ -434,7 +434,7 @@ namespace QUADEDOR.SPA03
             this.ckbA.Name = "ckbA";
             this.ckbA.Size = new System.Drawing.Size(60, 27);
             this.ckbA.TabIndex = 30;
-            this.ckbA.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.ckbA.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // ckbB
             // 
@@ -442,7 +442,7 @@ namespace QUADEDOR.SPA03
             this.ckbB.ControlDataCol = "";
             this.ckbB.ControlLabel = "B类";
             this.ckbB.DisplayOnly = false;
-            this.ckbB.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.ckbB.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbB.ErroCode = 0;
             this.ckbB.LabelLeft = true;
             this.ckbB.LabelWidth = 40;
@@ -454,7 +454,7 @@ namespace QUADEDOR.SPA03
             this.ckbB.Name = "ckbB";
             this.ckbB.Size = new System.Drawing.Size(60, 27);
             this.ckbB.TabIndex = 31;
-            this.ckbB.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.ckbB.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // ckbC
             // 
@@ -462,7 +462,7 @@ namespace QUADEDOR.SPA03
             this.ckbC.ControlDataCol = "";
             this.ckbC.ControlLabel = "C类";
             this.ckbC.DisplayOnly = false;
-            this.ckbC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.ckbC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbC.ErroCode = 0;
             this.ckbC.LabelLeft = true;
             this.ckbC.LabelWidth = 40;
@@ -474,7 +474,7 @@ namespace QUADEDOR.SPA03
             this.ckbC.Name = "ckbC";
             this.ckbC.Size = new System.Drawing.Size(60, 27);
             this.ckbC.TabIndex = 32;
-            this.ckbC.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.ckbC.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // textVillno
             // 
@@ -483,7 +483,7 @@ namespace QUADEDOR.SPA03
             this.textVillno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textVillno.ControlLabel = "[采购计划编号]";
             this.textVillno.DisplayOnly = false;
-            this.textVillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.textVillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.textVillno.ErroCode = 0;
             this.textVillno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.textVillno.LabelWidth = 120;
@@ -510,7 +510,7 @@ namespace QUADEDOR.SPA03
             this.txtWH.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtWH.ControlLabel = "[仓库]";
             this.txtWH.DisplayOnly = false;
-            this.txtWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtWH.ErroCode = 0;
             this.txtWH.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtWH.LabelWidth = 60;
@@ -540,7 +540,7 @@ namespace QUADEDOR.SPA03
             this.cbxseries.ControlLabel = "系列1";
             this.cbxseries.DisplayOnly = false;
             this.cbxseries.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbxseries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbxseries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbxseries.ErroCode = 0;
             this.cbxseries.LabelWidth = 60;
             this.cbxseries.LanguageColumn = "VSERIES";
@@ -553,7 +553,7 @@ namespace QUADEDOR.SPA03
             this.cbxseries.SelectedIndex = -1;
             this.cbxseries.Size = new System.Drawing.Size(225, 33);
             this.cbxseries.TabIndex = 58;
-            this.cbxseries.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cbxseries.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsBrand
             // 
@@ -562,7 +562,7 @@ namespace QUADEDOR.SPA03
             this.qsBrand.ControlDataCol = "NBrand|VBrandText|VBrand";
             this.qsBrand.ControlLabel = "品牌1";
             this.qsBrand.DisplayOnly = false;
-            this.qsBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBrand.ErroCode = 0;
             this.qsBrand.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrand.IsShowError = true;
@@ -579,7 +579,7 @@ namespace QUADEDOR.SPA03
             this.qsBrand.Size = new System.Drawing.Size(213, 33);
             this.qsBrand.SubordinateLength = 105;
             this.qsBrand.TabIndex = 59;
-            this.qsBrand.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsBrand.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // ckbD
             // 
@@ -587,7 +587,7 @@ namespace QUADEDOR.SPA03
             this.ckbD.ControlDataCol = "";
             this.ckbD.ControlLabel = "其它";
             this.ckbD.DisplayOnly = false;
-            this.ckbD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.ckbD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbD.ErroCode = 0;
             this.ckbD.LabelLeft = true;
             this.ckbD.LabelWidth = 40;
@@ -599,7 +599,7 @@ namespace QUADEDOR.SPA03
             this.ckbD.Name = "ckbD";
             this.ckbD.Size = new System.Drawing.Size(60, 27);
             this.ckbD.TabIndex = 103;
-            this.ckbD.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.ckbD.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // spacDetail
             // 
@@ -664,7 +664,7 @@ namespace QUADEDOR.SPA03
             this.dgvRepSPA.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvRepSPA.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvRepSPA.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvRepSPA.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.MemoryConfigVersion;
+            this.dgvRepSPA.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvRepSPA.HideColumnsUndefinedInDataObject = true;
             this.dgvRepSPA.IfHideZero = false;
             this.dgvRepSPA.IsShowRowNumber = true;
@@ -731,7 +731,7 @@ namespace QUADEDOR.SPA03
             this.dgvALLWHList.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvALLWHList.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvALLWHList.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvALLWHList.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.MemoryConfigVersion;
+            this.dgvALLWHList.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvALLWHList.HideColumnsUndefinedInDataObject = true;
             this.dgvALLWHList.IfHideZero = false;
             this.dgvALLWHList.IsShowRowNumber = true;
@@ -795,7 +795,7 @@ namespace QUADEDOR.SPA03
             this.dgvHisSameList.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvHisSameList.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvHisSameList.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvHisSameList.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.MemoryConfigVersion;
+            this.dgvHisSameList.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvHisSameList.HideColumnsUndefinedInDataObject = true;
             this.dgvHisSameList.IfHideZero = false;
             this.dgvHisSameList.IsShowRowNumber = true;

@@ -15,6 +15,7 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.SpaBaseMdaSVCProxy;
 using QUADEDOR.Proxy.SpaPurBillSVCProxy;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace QUADEDOR.SPA03
 {
@@ -285,8 +286,8 @@ namespace QUADEDOR.SPA03
             // today, e.g. server date 18 March gives 1 March 00:00 through 18 March end of day.
             DateTime dtStar = new DateTime(dtNow.Year, dtNow.Month, 1);
 
-            dtBegin.ControlValue = GlobalClass.TruncDateTime(dtStar, DateTimeType.Start);
-            dtEnd.ControlValue = GlobalClass.TruncDateTime(dtNow, DateTimeType.End);
+            dtBegin.ControlValue = GlobalClass.TruncDateTime(dtStar, DateTimeType.DayBegin);
+            dtEnd.ControlValue = GlobalClass.TruncDateTime(dtNow, DateTimeType.DayEnd);
             //供应商
             this.qsNdr.BindingSource("26237"/*SPAID*/, new string[3] { loginkey.CompanyId.ToString(), loginkey.LanguageCode, vSpaArea }, "Nunit", "Vunitname", "Vunit");
             //订货倍数
@@ -712,8 +713,8 @@ namespace QUADEDOR.SPA03
             this.CommonButtons = new ToolButton[]{ToolButton.buttonSet_52_SalDocContact_save,
                                                   ToolButton.buttonSet_52_SalDocContact_Exp,
                                                   ToolButton.buttonSet_52_SalDocContact_58,
-                                                  ToolButton.buttonSet_52_SalDocContact_59,
-                                                  ToolButton.buttonSet_52_SalDocContact_Adjust_Close
+                                                  ToolButton.buttonSet_52_SalDocContact_59 /* ,
+                                                  ToolButton.buttonSet_52_SalDocContact_Adjust_Close: no such framework button */
                                                   };
             //自定义按钮
             this.SelfDefineButtons = new string[][] { 

@@ -169,7 +169,7 @@ namespace QUADEDOR.SPA03
             this.dtBegin.ControlLabel = "日期范围";
             this.dtBegin.CustomFormat = "yyyyMMdd";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtBegin.LabelWidth = 60;
@@ -182,7 +182,7 @@ namespace QUADEDOR.SPA03
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(141, 27);
             this.dtBegin.TabIndex = 0;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // lab1
             // 
@@ -206,7 +206,7 @@ namespace QUADEDOR.SPA03
             this.dtEnd.ControlLabel = "userLabel1";
             this.dtEnd.CustomFormat = "yyyyMMdd";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtEnd.LabelWidth = 0;
@@ -219,7 +219,7 @@ namespace QUADEDOR.SPA03
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(77, 27);
             this.dtEnd.TabIndex = 1;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNdr
             // 
@@ -228,7 +228,7 @@ namespace QUADEDOR.SPA03
             this.qsNdr.ControlDataCol = "|";
             this.qsNdr.ControlLabel = "供应商";
             this.qsNdr.DisplayOnly = false;
-            this.qsNdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNdr.ErroCode = 0;
             this.qsNdr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNdr.IsShowError = true;
@@ -253,7 +253,7 @@ namespace QUADEDOR.SPA03
             this.dtSysTime.ControlDataCol = "";
             this.dtSysTime.ControlLabel = "userLabel1";
             this.dtSysTime.DisplayOnly = false;
-            this.dtSysTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtSysTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtSysTime.ErroCode = 0;
             this.dtSysTime.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtSysTime.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -267,7 +267,7 @@ namespace QUADEDOR.SPA03
             this.dtSysTime.ShowUpDown = false;
             this.dtSysTime.Size = new System.Drawing.Size(232, 27);
             this.dtSysTime.TabIndex = 0;
-            this.dtSysTime.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtSysTime.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // nudcOrderCoef
             // 
@@ -276,7 +276,7 @@ namespace QUADEDOR.SPA03
             this.nudcOrderCoef.ControlLabel = "订货倍数";
             this.nudcOrderCoef.DecimalPlaces = 2;
             this.nudcOrderCoef.DisplayOnly = false;
-            this.nudcOrderCoef.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.nudcOrderCoef.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudcOrderCoef.ErroCode = 0;
             this.nudcOrderCoef.LabelWidth = 55;
             this.nudcOrderCoef.LanguageColumn = "NORDERCOEF";
@@ -298,7 +298,7 @@ namespace QUADEDOR.SPA03
             this.nudcOrderCoef.TabIndex = 3;
             this.nudcOrderCoef.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudcOrderCoef.ThousandSeparator = false;
-            this.nudcOrderCoef.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.nudcOrderCoef.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // ckbA
             // 
@@ -306,7 +306,7 @@ namespace QUADEDOR.SPA03
             this.ckbA.ControlDataCol = "";
             this.ckbA.ControlLabel = "A类";
             this.ckbA.DisplayOnly = false;
-            this.ckbA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.ckbA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbA.ErroCode = 0;
             this.ckbA.LabelLeft = true;
             this.ckbA.LabelWidth = 30;
@@ -325,7 +325,7 @@ namespace QUADEDOR.SPA03
             this.ckbB.ControlDataCol = "";
             this.ckbB.ControlLabel = "B类";
             this.ckbB.DisplayOnly = false;
-            this.ckbB.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.ckbB.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbB.ErroCode = 0;
             this.ckbB.LabelLeft = true;
             this.ckbB.LabelWidth = 30;
@@ -344,7 +344,7 @@ namespace QUADEDOR.SPA03
             this.ckbC.ControlDataCol = "";
             this.ckbC.ControlLabel = "C类";
             this.ckbC.DisplayOnly = false;
-            this.ckbC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.ckbC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbC.ErroCode = 0;
             this.ckbC.LabelLeft = true;
             this.ckbC.LabelWidth = 30;
@@ -364,7 +364,7 @@ namespace QUADEDOR.SPA03
             this.textVillno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textVillno.ControlLabel = "[采购计划编号]";
             this.textVillno.DisplayOnly = false;
-            this.textVillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.textVillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.textVillno.ErroCode = 0;
             this.textVillno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.textVillno.LabelWidth = 80;
@@ -390,7 +390,7 @@ namespace QUADEDOR.SPA03
             this.txtWH.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtWH.ControlLabel = "[仓库]";
             this.txtWH.DisplayOnly = false;
-            this.txtWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtWH.ErroCode = 0;
             this.txtWH.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtWH.LabelWidth = 60;
@@ -420,7 +420,7 @@ namespace QUADEDOR.SPA03
             this.cbxseries.ControlLabel = "系列1";
             this.cbxseries.DisplayOnly = false;
             this.cbxseries.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbxseries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cbxseries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbxseries.ErroCode = 0;
             this.cbxseries.LabelWidth = 40;
             this.cbxseries.LanguageColumn = "VSERIES";
@@ -441,7 +441,7 @@ namespace QUADEDOR.SPA03
             this.qsBrand.ControlDataCol = "NBrand|VBrandText|VBrand";
             this.qsBrand.ControlLabel = "品牌1";
             this.qsBrand.DisplayOnly = false;
-            this.qsBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBrand.ErroCode = 0;
             this.qsBrand.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrand.IsShowError = true;
@@ -469,7 +469,7 @@ namespace QUADEDOR.SPA03
             this.msvwh.DisplayOnly = false;
             this.msvwh.DropWindowHeight = 200;
             this.msvwh.DropWindowWidth = 200;
-            this.msvwh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.msvwh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.msvwh.ErroCode = 0;
             this.msvwh.IsAssignDropWindowHeight = false;
             this.msvwh.IsAssignDropWindowWidth = false;
@@ -490,7 +490,7 @@ namespace QUADEDOR.SPA03
             this.ckbD.ControlDataCol = "";
             this.ckbD.ControlLabel = "其它";
             this.ckbD.DisplayOnly = false;
-            this.ckbD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.ckbD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbD.ErroCode = 0;
             this.ckbD.LabelLeft = true;
             this.ckbD.LabelWidth = 30;

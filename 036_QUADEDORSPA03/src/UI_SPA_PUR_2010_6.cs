@@ -17,6 +17,8 @@ using QUADEDOR.Proxy.SpaBaseMdaSVCProxy;
 using QUADEDOR.Proxy.SpaPurBillSVCProxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using SOLRIFEN.UI.Interfaces;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 //修改控件显示
 namespace QUADEDOR.SPA03
@@ -277,19 +279,19 @@ namespace QUADEDOR.SPA03
             //获取的数据绑定到数据网格中       
             List<CellExpCompute> datasou = new List<CellExpCompute>();
             // These columns get a sum in the grid's total row.
-            datasou.Add(new CellExpCommon("NSALBILLQTY", CellExpCommon.eExpression.SUM));
-            datasou.Add(new CellExpCommon("NSUGTQTY", CellExpCommon.eExpression.SUM));
-            datasou.Add(new CellExpCommon("NAVGMSALEQTY", CellExpCommon.eExpression.SUM));
-            datasou.Add(new CellExpCommon("NCOMPTQTY", CellExpCommon.eExpression.SUM));
-            datasou.Add(new CellExpCommon("NINQTY", CellExpCommon.eExpression.SUM));
-            datasou.Add(new CellExpCommon("NOUTQTY", CellExpCommon.eExpression.SUM));
-            datasou.Add(new CellExpCommon("NINVQTY", CellExpCommon.eExpression.SUM));
-            datasou.Add(new CellExpCommon("NOCCUPYQTY", CellExpCommon.eExpression.SUM));
-            datasou.Add(new CellExpCommon("NPURONWAY", CellExpCommon.eExpression.SUM));
-            datasou.Add(new CellExpCommon("ONWAYQTY", CellExpCommon.eExpression.SUM));
-            datasou.Add(new CellExpCommon("NNOCNFMQTY2", CellExpCommon.eExpression.SUM));
-            datasou.Add(new CellExpCommon("NNOCNFMQTY", CellExpCommon.eExpression.SUM));
-            datasou.Add(new CellExpCommon("NVIRAVAILABLE", CellExpCommon.eExpression.SUM));
+            datasou.Add(new CellExpCommon("NSALBILLQTY", CellExpCommon.eExpression.Sum));
+            datasou.Add(new CellExpCommon("NSUGTQTY", CellExpCommon.eExpression.Sum));
+            datasou.Add(new CellExpCommon("NAVGMSALEQTY", CellExpCommon.eExpression.Sum));
+            datasou.Add(new CellExpCommon("NCOMPTQTY", CellExpCommon.eExpression.Sum));
+            datasou.Add(new CellExpCommon("NINQTY", CellExpCommon.eExpression.Sum));
+            datasou.Add(new CellExpCommon("NOUTQTY", CellExpCommon.eExpression.Sum));
+            datasou.Add(new CellExpCommon("NINVQTY", CellExpCommon.eExpression.Sum));
+            datasou.Add(new CellExpCommon("NOCCUPYQTY", CellExpCommon.eExpression.Sum));
+            datasou.Add(new CellExpCommon("NPURONWAY", CellExpCommon.eExpression.Sum));
+            datasou.Add(new CellExpCommon("ONWAYQTY", CellExpCommon.eExpression.Sum));
+            datasou.Add(new CellExpCommon("NNOCNFMQTY2", CellExpCommon.eExpression.Sum));
+            datasou.Add(new CellExpCommon("NNOCNFMQTY", CellExpCommon.eExpression.Sum));
+            datasou.Add(new CellExpCommon("NVIRAVAILABLE", CellExpCommon.eExpression.Sum));
             dgvMaster.SetDataSource<PurSuggestC>(DoCodeMasterGrid, blGetByGrid, datasou);
             dgvMaster.SetColumnFormatCurrency(2, "NPRICENOTAX");
             
@@ -319,8 +321,8 @@ namespace QUADEDOR.SPA03
             // to today at the end of the day. For example, on the 15th it covers the 1st 00:00 to
             // the 15th at the last moment.
             DateTime newdate = new DateTime(SysDate.Year, SysDate.Month, 1);
-            dtBegin.ControlValue = GlobalClass.TruncDateTime(newdate, DateTimeType.MinTime);
-            dtEnd.ControlValue = GlobalClass.TruncDateTime(SysDate, DateTimeType.MaxTime);
+            dtBegin.ControlValue = GlobalClass.TruncDateTime(newdate, DateTimeType.DayBegin);
+            dtEnd.ControlValue = GlobalClass.TruncDateTime(SysDate, DateTimeType.DayEnd);
             qsNdr.BindingSource("26237", new string[] { loginkey.CompanyId.ToString(), loginkey.LanguageCode,vSpaArea }, "Nunit", "Vunitname", "Vunit");
             nudcOrderCoef.ControlValue = dOrderCoef;
             //绑定品牌
@@ -908,7 +910,7 @@ namespace QUADEDOR.SPA03
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.buSave, ToolButton.buDelete, ToolButton.buAssign, ToolButton.buUnAssign, ToolButton.buExportExcel };
+            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Delete, ToolButton.CheckAll, ToolButton.UncheckAll /* , ToolButton.buExportExcel: no such framework button */ };
             SelfDefineButtons = new string[3][]
             {
                 new string[]{"CXTHJ"},
@@ -922,13 +924,13 @@ namespace QUADEDOR.SPA03
             switch ((ToolButton)itemIndex)
             {
                 //全选
-                case ToolButton.buAssign:
+                case ToolButton.CheckAll:
                     flag = DoSelectAllRow();
                     break;
-                case ToolButton.buUnAssign:
+                case ToolButton.UncheckAll:
                     flag = DoUnSelectAllRow();
                     break;                
-                case ToolButton.buSave:
+                case ToolButton.Save:
                     flag = DoSave();
                     break;
                 default:
@@ -1068,30 +1070,30 @@ namespace QUADEDOR.SPA03
                         DataSet ds = qtc.GetQueryResultsByQueryID(21708681, parameters, LK);
 
                         List<CellExpCompute> datasou = new List<CellExpCompute>();
-                        datasou.Add(new CellExpCommon("ninqty1", CellExpCommon.eExpression.SUM));
-                        datasou.Add(new CellExpCommon("ninqty2", CellExpCommon.eExpression.SUM));
-                        datasou.Add(new CellExpCommon("ninqty3", CellExpCommon.eExpression.SUM));
-                        datasou.Add(new CellExpCommon("ninqty4", CellExpCommon.eExpression.SUM));
-                        datasou.Add(new CellExpCommon("ninqty5", CellExpCommon.eExpression.SUM));
-                        datasou.Add(new CellExpCommon("ninqty6", CellExpCommon.eExpression.SUM));
-                        datasou.Add(new CellExpCommon("ninqty7", CellExpCommon.eExpression.SUM));
-                        datasou.Add(new CellExpCommon("ninqty8", CellExpCommon.eExpression.SUM));
-                        datasou.Add(new CellExpCommon("ninqty9", CellExpCommon.eExpression.SUM));
-                        datasou.Add(new CellExpCommon("ninqty10", CellExpCommon.eExpression.SUM));
-                        datasou.Add(new CellExpCommon("ninqty11", CellExpCommon.eExpression.SUM));
-                        datasou.Add(new CellExpCommon("ninqty12", CellExpCommon.eExpression.SUM));
-                        datasou.Add(new CellExpCommon("ninqty13", CellExpCommon.eExpression.SUM));
-                        datasou.Add(new CellExpCommon("ninqty14", CellExpCommon.eExpression.SUM));
-                        datasou.Add(new CellExpCommon("ninqty15", CellExpCommon.eExpression.SUM));
-                        datasou.Add(new CellExpCommon("ninqty16", CellExpCommon.eExpression.SUM));
-                        datasou.Add(new CellExpCommon("ninqty17", CellExpCommon.eExpression.SUM));
-                        datasou.Add(new CellExpCommon("ninqty18", CellExpCommon.eExpression.SUM));
-                        datasou.Add(new CellExpCommon("ninqty19", CellExpCommon.eExpression.SUM));
-                        datasou.Add(new CellExpCommon("ninqty20", CellExpCommon.eExpression.SUM));
-                        datasou.Add(new CellExpCommon("ninqty21", CellExpCommon.eExpression.SUM));
-                        datasou.Add(new CellExpCommon("ninqty22", CellExpCommon.eExpression.SUM));
-                        datasou.Add(new CellExpCommon("ninqty23", CellExpCommon.eExpression.SUM));
-                        datasou.Add(new CellExpCommon("ninqty24", CellExpCommon.eExpression.SUM));
+                        datasou.Add(new CellExpCommon("ninqty1", CellExpCommon.eExpression.Sum));
+                        datasou.Add(new CellExpCommon("ninqty2", CellExpCommon.eExpression.Sum));
+                        datasou.Add(new CellExpCommon("ninqty3", CellExpCommon.eExpression.Sum));
+                        datasou.Add(new CellExpCommon("ninqty4", CellExpCommon.eExpression.Sum));
+                        datasou.Add(new CellExpCommon("ninqty5", CellExpCommon.eExpression.Sum));
+                        datasou.Add(new CellExpCommon("ninqty6", CellExpCommon.eExpression.Sum));
+                        datasou.Add(new CellExpCommon("ninqty7", CellExpCommon.eExpression.Sum));
+                        datasou.Add(new CellExpCommon("ninqty8", CellExpCommon.eExpression.Sum));
+                        datasou.Add(new CellExpCommon("ninqty9", CellExpCommon.eExpression.Sum));
+                        datasou.Add(new CellExpCommon("ninqty10", CellExpCommon.eExpression.Sum));
+                        datasou.Add(new CellExpCommon("ninqty11", CellExpCommon.eExpression.Sum));
+                        datasou.Add(new CellExpCommon("ninqty12", CellExpCommon.eExpression.Sum));
+                        datasou.Add(new CellExpCommon("ninqty13", CellExpCommon.eExpression.Sum));
+                        datasou.Add(new CellExpCommon("ninqty14", CellExpCommon.eExpression.Sum));
+                        datasou.Add(new CellExpCommon("ninqty15", CellExpCommon.eExpression.Sum));
+                        datasou.Add(new CellExpCommon("ninqty16", CellExpCommon.eExpression.Sum));
+                        datasou.Add(new CellExpCommon("ninqty17", CellExpCommon.eExpression.Sum));
+                        datasou.Add(new CellExpCommon("ninqty18", CellExpCommon.eExpression.Sum));
+                        datasou.Add(new CellExpCommon("ninqty19", CellExpCommon.eExpression.Sum));
+                        datasou.Add(new CellExpCommon("ninqty20", CellExpCommon.eExpression.Sum));
+                        datasou.Add(new CellExpCommon("ninqty21", CellExpCommon.eExpression.Sum));
+                        datasou.Add(new CellExpCommon("ninqty22", CellExpCommon.eExpression.Sum));
+                        datasou.Add(new CellExpCommon("ninqty23", CellExpCommon.eExpression.Sum));
+                        datasou.Add(new CellExpCommon("ninqty24", CellExpCommon.eExpression.Sum));
                         dgvChildBrowse.SetDataSource("DO_GetHisSameTermHQ", ds.Tables[0], datasou);
 
                         int i = 0;
@@ -1177,9 +1179,9 @@ namespace QUADEDOR.SPA03
                         // shows them as checkboxes.
                         ChangeDataTableColumnsToBoolColumn(ref table, vBol);
                         List<CellExpCompute> datasou = new List<CellExpCompute>();
-                        datasou.Add(new CellExpCommon("NAVGMSALEQTY0", CellExpCommon.eExpression.SUM));
-                        datasou.Add(new CellExpCommon("NINVQTY", CellExpCommon.eExpression.SUM));
-                        datasou.Add(new CellExpCommon("NPURONWAY", CellExpCommon.eExpression.SUM));
+                        datasou.Add(new CellExpCommon("NAVGMSALEQTY0", CellExpCommon.eExpression.Sum));
+                        datasou.Add(new CellExpCommon("NINVQTY", CellExpCommon.eExpression.Sum));
+                        datasou.Add(new CellExpCommon("NPURONWAY", CellExpCommon.eExpression.Sum));
                         dgvChildBrowse.SetDataSource("DO_p_spa20_orderrule15_thj", table, datasou);
                     }
                 }
@@ -1212,20 +1214,20 @@ namespace QUADEDOR.SPA03
                         DataSet ds = qtc.GetQueryResultsByQueryID(21708781, parameters,LK);
 
                         List<CellExpCompute> datasou = new List<CellExpCompute>();
-                        datasou.Add(new CellExpCommon("NSUGTQTY", CellExpCommon.eExpression.SUM));
-                        datasou.Add(new CellExpCommon("NVIRAVAILABLE", CellExpCommon.eExpression.SUM));
-                        datasou.Add(new CellExpCommon("NAVGMSALEQTY", CellExpCommon.eExpression.SUM));
-                        datasou.Add(new CellExpCommon("NCOMPTQTY", CellExpCommon.eExpression.SUM));
-                        datasou.Add(new CellExpCommon("NINQTY", CellExpCommon.eExpression.SUM));
-                        datasou.Add(new CellExpCommon("NOUTQTY", CellExpCommon.eExpression.SUM));
-                        datasou.Add(new CellExpCommon("NINVQTY", CellExpCommon.eExpression.SUM));
-                        datasou.Add(new CellExpCommon("NSALQTY", CellExpCommon.eExpression.SUM));
-                        datasou.Add(new CellExpCommon("NSALNOUSE", CellExpCommon.eExpression.SUM));
-                        datasou.Add(new CellExpCommon("NPURONWAY", CellExpCommon.eExpression.SUM));
-                        datasou.Add(new CellExpCommon("ONWAYQTY", CellExpCommon.eExpression.SUM));
-                        datasou.Add(new CellExpCommon("NNOCNFMQTY", CellExpCommon.eExpression.SUM));
-                        datasou.Add(new CellExpCommon("NBO", CellExpCommon.eExpression.SUM));
-                        datasou.Add(new CellExpCommon("NBO2", CellExpCommon.eExpression.SUM));
+                        datasou.Add(new CellExpCommon("NSUGTQTY", CellExpCommon.eExpression.Sum));
+                        datasou.Add(new CellExpCommon("NVIRAVAILABLE", CellExpCommon.eExpression.Sum));
+                        datasou.Add(new CellExpCommon("NAVGMSALEQTY", CellExpCommon.eExpression.Sum));
+                        datasou.Add(new CellExpCommon("NCOMPTQTY", CellExpCommon.eExpression.Sum));
+                        datasou.Add(new CellExpCommon("NINQTY", CellExpCommon.eExpression.Sum));
+                        datasou.Add(new CellExpCommon("NOUTQTY", CellExpCommon.eExpression.Sum));
+                        datasou.Add(new CellExpCommon("NINVQTY", CellExpCommon.eExpression.Sum));
+                        datasou.Add(new CellExpCommon("NSALQTY", CellExpCommon.eExpression.Sum));
+                        datasou.Add(new CellExpCommon("NSALNOUSE", CellExpCommon.eExpression.Sum));
+                        datasou.Add(new CellExpCommon("NPURONWAY", CellExpCommon.eExpression.Sum));
+                        datasou.Add(new CellExpCommon("ONWAYQTY", CellExpCommon.eExpression.Sum));
+                        datasou.Add(new CellExpCommon("NNOCNFMQTY", CellExpCommon.eExpression.Sum));
+                        datasou.Add(new CellExpCommon("NBO", CellExpCommon.eExpression.Sum));
+                        datasou.Add(new CellExpCommon("NBO2", CellExpCommon.eExpression.Sum));
                         dgvChildBrowse.SetDataSource("DO_UI_SPA_PUR_2010_HQ", ds.Tables[0], datasou);
                     }
                 }

@@ -9,7 +9,6 @@ using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
-using SOLRIFEN.UI.Print;
 using QUADEDOR.Proxy;
 using System.Collections;
 using QUADEDOR.Proxy.SpaPurBillSVCProxy;
@@ -122,7 +121,7 @@ namespace QUADEDOR.SPA03
         {
             loginkey = GetLoginKey<QUADEDOR.Proxy.SpaPurBillSVCProxy.LoginKey>();
             //界面布局
-            FormSize = BaseForm.FormMeasure.TwoContainers;
+            FormSize = BaseForm.FormMeasure.Normal;
             //最大化
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
             //设置键
@@ -174,30 +173,30 @@ namespace QUADEDOR.SPA03
             }
             List<CellExpCompute> lstExpressions = new List<CellExpCompute>() {
                 // 明细合计
-                new CellExpCommon("NQTY", CellExpCommon.eExpression.SUM),
-                new CellExpCommon("NSUGTQTY", CellExpCommon.eExpression.SUM),
-                new CellExpCommon("NPREPLANQTY", CellExpCommon.eExpression.SUM),
-                new CellExpCommon("NAVGMORDERQTY", CellExpCommon.eExpression.SUM),
-                new CellExpCommon("NAVGMSALEQTY", CellExpCommon.eExpression.SUM),
-                new CellExpCommon("NCOMPTQTY", CellExpCommon.eExpression.SUM),
-                new CellExpCommon("NPROVIDERATE", CellExpCommon.eExpression.SUM),
-                new CellExpCommon("NCHANGERATE", CellExpCommon.eExpression.SUM),
-                new CellExpCommon("NINQTY", CellExpCommon.eExpression.SUM),
-                new CellExpCommon("NOUTQTY", CellExpCommon.eExpression.SUM),
-                new CellExpCommon("NINVQTY", CellExpCommon.eExpression.SUM),
-                new CellExpCommon("NSALQTY", CellExpCommon.eExpression.SUM),
-                new CellExpCommon("NOCCUPYQTY", CellExpCommon.eExpression.SUM),
-                new CellExpCommon("NPURONWAY", CellExpCommon.eExpression.SUM),
-                new CellExpCommon("ONWAYQTY", CellExpCommon.eExpression.SUM),
-                new CellExpCommon("NNOCNFMQTY2", CellExpCommon.eExpression.SUM),
-                new CellExpCommon("NNOCNFMQTY", CellExpCommon.eExpression.SUM),
-                new CellExpCommon("NPREPQTY", CellExpCommon.eExpression.SUM),
-                new CellExpCommon("NPREPRATE", CellExpCommon.eExpression.SUM),
-                new CellExpCommon("NSPORDERQTY", CellExpCommon.eExpression.SUM),
-                new CellExpCommon("NSPORDEROOSQTY", CellExpCommon.eExpression.SUM),
-                new CellExpCommon("NSALPLANQTY", CellExpCommon.eExpression.SUM),
-                new CellExpCommon("NDLRINV", CellExpCommon.eExpression.SUM),
-                new CellExpCommon("NNOCNFMQTY2", CellExpCommon.eExpression.SUM)
+                new CellExpCommon("NQTY", CellExpCommon.eExpression.Sum),
+                new CellExpCommon("NSUGTQTY", CellExpCommon.eExpression.Sum),
+                new CellExpCommon("NPREPLANQTY", CellExpCommon.eExpression.Sum),
+                new CellExpCommon("NAVGMORDERQTY", CellExpCommon.eExpression.Sum),
+                new CellExpCommon("NAVGMSALEQTY", CellExpCommon.eExpression.Sum),
+                new CellExpCommon("NCOMPTQTY", CellExpCommon.eExpression.Sum),
+                new CellExpCommon("NPROVIDERATE", CellExpCommon.eExpression.Sum),
+                new CellExpCommon("NCHANGERATE", CellExpCommon.eExpression.Sum),
+                new CellExpCommon("NINQTY", CellExpCommon.eExpression.Sum),
+                new CellExpCommon("NOUTQTY", CellExpCommon.eExpression.Sum),
+                new CellExpCommon("NINVQTY", CellExpCommon.eExpression.Sum),
+                new CellExpCommon("NSALQTY", CellExpCommon.eExpression.Sum),
+                new CellExpCommon("NOCCUPYQTY", CellExpCommon.eExpression.Sum),
+                new CellExpCommon("NPURONWAY", CellExpCommon.eExpression.Sum),
+                new CellExpCommon("ONWAYQTY", CellExpCommon.eExpression.Sum),
+                new CellExpCommon("NNOCNFMQTY2", CellExpCommon.eExpression.Sum),
+                new CellExpCommon("NNOCNFMQTY", CellExpCommon.eExpression.Sum),
+                new CellExpCommon("NPREPQTY", CellExpCommon.eExpression.Sum),
+                new CellExpCommon("NPREPRATE", CellExpCommon.eExpression.Sum),
+                new CellExpCommon("NSPORDERQTY", CellExpCommon.eExpression.Sum),
+                new CellExpCommon("NSPORDEROOSQTY", CellExpCommon.eExpression.Sum),
+                new CellExpCommon("NSALPLANQTY", CellExpCommon.eExpression.Sum),
+                new CellExpCommon("NDLRINV", CellExpCommon.eExpression.Sum),
+                new CellExpCommon("NNOCNFMQTY2", CellExpCommon.eExpression.Sum)
             };
             l_blSuggestC = new BindingList<PurSuggestC>();
             // Only lines with BCheck true enter the default view; unchecked lines are reachable
@@ -289,7 +288,7 @@ namespace QUADEDOR.SPA03
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Exit, ToolButton.Print, ToolButton.Confirm }; // 公共菜单（8:打印,1:退出）
+            this.CommonButtons = new ToolButton[] { ToolButton.Close, ToolButton.Print, ToolButton.Confirm }; // 公共菜单（8:打印,1:退出）
             this.SelfDefineButtons = new string[][] { new string[] { "HistorySameDate" },// 自定义菜单
                                                       new string[] { "ShowSpaAll" } };    // 自定义菜单
         }
@@ -326,30 +325,30 @@ namespace QUADEDOR.SPA03
                 bIsShowAll = !bIsShowAll;
                 List<CellExpCompute> lstExpressions = new List<CellExpCompute>() {
                 // 明细合计
-                new CellExpCommon("NQTY", CellExpCommon.eExpression.SUM),
-                new CellExpCommon("NSUGTQTY", CellExpCommon.eExpression.SUM),
-                new CellExpCommon("NPREPLANQTY", CellExpCommon.eExpression.SUM),
-                new CellExpCommon("NAVGMORDERQTY", CellExpCommon.eExpression.SUM),
-                new CellExpCommon("NAVGMSALEQTY", CellExpCommon.eExpression.SUM),
-                new CellExpCommon("NCOMPTQTY", CellExpCommon.eExpression.SUM),
-                new CellExpCommon("NPROVIDERATE", CellExpCommon.eExpression.SUM),
-                new CellExpCommon("NCHANGERATE", CellExpCommon.eExpression.SUM),
-                new CellExpCommon("NINQTY", CellExpCommon.eExpression.SUM),
-                new CellExpCommon("NOUTQTY", CellExpCommon.eExpression.SUM),
-                new CellExpCommon("NINVQTY", CellExpCommon.eExpression.SUM),
-                new CellExpCommon("NSALQTY", CellExpCommon.eExpression.SUM),
-                new CellExpCommon("NOCCUPYQTY", CellExpCommon.eExpression.SUM),
-                new CellExpCommon("NPURONWAY", CellExpCommon.eExpression.SUM),
-                new CellExpCommon("ONWAYQTY", CellExpCommon.eExpression.SUM),
-                new CellExpCommon("NNOCNFMQTY2", CellExpCommon.eExpression.SUM),
-                new CellExpCommon("NNOCNFMQTY", CellExpCommon.eExpression.SUM),
-                new CellExpCommon("NPREPQTY", CellExpCommon.eExpression.SUM),
-                new CellExpCommon("NPREPRATE", CellExpCommon.eExpression.SUM),
-                new CellExpCommon("NSPORDERQTY", CellExpCommon.eExpression.SUM),
-                new CellExpCommon("NSPORDEROOSQTY", CellExpCommon.eExpression.SUM),
-                new CellExpCommon("NSALPLANQTY", CellExpCommon.eExpression.SUM),
-                new CellExpCommon("NDLRINV", CellExpCommon.eExpression.SUM),
-                new CellExpCommon("NNOCNFMQTY2", CellExpCommon.eExpression.SUM)
+                new CellExpCommon("NQTY", CellExpCommon.eExpression.Sum),
+                new CellExpCommon("NSUGTQTY", CellExpCommon.eExpression.Sum),
+                new CellExpCommon("NPREPLANQTY", CellExpCommon.eExpression.Sum),
+                new CellExpCommon("NAVGMORDERQTY", CellExpCommon.eExpression.Sum),
+                new CellExpCommon("NAVGMSALEQTY", CellExpCommon.eExpression.Sum),
+                new CellExpCommon("NCOMPTQTY", CellExpCommon.eExpression.Sum),
+                new CellExpCommon("NPROVIDERATE", CellExpCommon.eExpression.Sum),
+                new CellExpCommon("NCHANGERATE", CellExpCommon.eExpression.Sum),
+                new CellExpCommon("NINQTY", CellExpCommon.eExpression.Sum),
+                new CellExpCommon("NOUTQTY", CellExpCommon.eExpression.Sum),
+                new CellExpCommon("NINVQTY", CellExpCommon.eExpression.Sum),
+                new CellExpCommon("NSALQTY", CellExpCommon.eExpression.Sum),
+                new CellExpCommon("NOCCUPYQTY", CellExpCommon.eExpression.Sum),
+                new CellExpCommon("NPURONWAY", CellExpCommon.eExpression.Sum),
+                new CellExpCommon("ONWAYQTY", CellExpCommon.eExpression.Sum),
+                new CellExpCommon("NNOCNFMQTY2", CellExpCommon.eExpression.Sum),
+                new CellExpCommon("NNOCNFMQTY", CellExpCommon.eExpression.Sum),
+                new CellExpCommon("NPREPQTY", CellExpCommon.eExpression.Sum),
+                new CellExpCommon("NPREPRATE", CellExpCommon.eExpression.Sum),
+                new CellExpCommon("NSPORDERQTY", CellExpCommon.eExpression.Sum),
+                new CellExpCommon("NSPORDEROOSQTY", CellExpCommon.eExpression.Sum),
+                new CellExpCommon("NSALPLANQTY", CellExpCommon.eExpression.Sum),
+                new CellExpCommon("NDLRINV", CellExpCommon.eExpression.Sum),
+                new CellExpCommon("NNOCNFMQTY2", CellExpCommon.eExpression.Sum)
             };
 
                 // Before DoQuery has succeeded both lists are null, and the bind is made with

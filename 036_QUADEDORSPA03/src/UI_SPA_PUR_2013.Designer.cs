@@ -138,7 +138,7 @@ namespace QUADEDOR.SPA03 {
             this.dtBegin.ControlDataCol = "";
             this.dtBegin.ControlLabel = "操作日期1";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.LabelForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(110)))), ((int)(((byte)(0)))));
             this.dtBegin.LabelWidth = 70;
@@ -151,7 +151,7 @@ namespace QUADEDOR.SPA03 {
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(174, 27);
             this.dtBegin.TabIndex = 1;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEnd
             // 
@@ -159,7 +159,7 @@ namespace QUADEDOR.SPA03 {
             this.dtEnd.ControlDataCol = "";
             this.dtEnd.ControlLabel = "-";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtEnd.LabelWidth = 15;
@@ -172,7 +172,7 @@ namespace QUADEDOR.SPA03 {
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(119, 27);
             this.dtEnd.TabIndex = 2;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobState
             // 
@@ -184,7 +184,7 @@ namespace QUADEDOR.SPA03 {
             this.cobState.ControlLabel = "状态1";
             this.cobState.DisplayOnly = false;
             this.cobState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobState.ErroCode = 0;
             this.cobState.LabelWidth = 50;
             this.cobState.LanguageColumn = "vFinishStateName";
@@ -196,7 +196,7 @@ namespace QUADEDOR.SPA03 {
             this.cobState.SelectedIndex = -1;
             this.cobState.Size = new System.Drawing.Size(139, 27);
             this.cobState.TabIndex = 3;
-            this.cobState.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtBillNo
             // 
@@ -205,7 +205,7 @@ namespace QUADEDOR.SPA03 {
             this.txtBillNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBillNo.ControlLabel = "采购计划编号1";
             this.txtBillNo.DisplayOnly = false;
-            this.txtBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBillNo.ErroCode = 0;
             this.txtBillNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBillNo.LabelWidth = 90;
@@ -242,7 +242,7 @@ namespace QUADEDOR.SPA03 {
             this.dgvInfo.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvInfo.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.dgvInfo.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvInfo.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.AddBarDeleteBar;
+            this.dgvInfo.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvInfo.HideColumnsUndefinedInDataObject = true;
             this.dgvInfo.IfHideZero = false;
             this.dgvInfo.IsShowRowNumber = true;
@@ -503,14 +503,14 @@ namespace QUADEDOR.SPA03 {
         protected override void GetButtons()
         {
             base.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{
-                 SOLRIFEN.UI.Common.ToolButton.Delete,
-                 SOLRIFEN.UI.Common.ToolButton.ReportQuery,
-                 SOLRIFEN.UI.Common.ToolButton.ExportExcel,
-                 SOLRIFEN.UI.Common.ToolButton.FromExcel,
-                 SOLRIFEN.UI.Common.ToolButton.SelectAll,
-                 SOLRIFEN.UI.Common.ToolButton.Query,
+                 SOLRIFEN.UI.Common.ToolButton.Delete /* ,
+                 SOLRIFEN.UI.Common.ToolButton.ReportQuery: no such framework button */,
+                 SOLRIFEN.UI.Common.ToolButton.ExportToExcel /* ,
+                 SOLRIFEN.UI.Common.ToolButton.FromExcel: no such framework button */,
+                 SOLRIFEN.UI.Common.ToolButton.CheckAll,
+                 SOLRIFEN.UI.Common.ToolButton.Refresh /* ,
 
-                 SOLRIFEN.UI.Common.ToolButton.CancelSelectedAll
+                 SOLRIFEN.UI.Common.ToolButton.CancelSelectedAll: no such framework button */
            };
             string value = "";
             value = SOLRIFEN.UI.Global.GlobalClass.GetParameter("SPAPURPALNOVERSTOCK");//1自行引用库存，0录入
@@ -539,7 +539,7 @@ namespace QUADEDOR.SPA03 {
                 case SOLRIFEN.UI.Common.ToolButton.Delete:
                     bValue = DoDelBillC();
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.ExportExcel:
+                case SOLRIFEN.UI.Common.ToolButton.ExportToExcel:
                     if(_currentGrid == GridName.MasterGrid)
                     dgvMaster.ExportToExcel();
                     else if(_currentGrid == GridName.ChildGrid)

@@ -119,7 +119,7 @@ namespace QUADEDOR.SPA03
             this.dtYM.ControlLabel = "计划年月1";
             this.dtYM.CustomFormat = "yyyyMM";
             this.dtYM.DisplayOnly = false;
-            this.dtYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyOnly;
+            this.dtYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtYM.ErroCode = 0;
             this.dtYM.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtYM.LabelWidth = 80;
@@ -132,7 +132,7 @@ namespace QUADEDOR.SPA03
             this.dtYM.ShowUpDown = false;
             this.dtYM.Size = new System.Drawing.Size(157, 27);
             this.dtYM.TabIndex = 1;
-            this.dtYM.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtYM.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobBsnsType
             // 
@@ -144,7 +144,7 @@ namespace QUADEDOR.SPA03
             this.cobBsnsType.ControlLabel = "业务类型1";
             this.cobBsnsType.DisplayOnly = false;
             this.cobBsnsType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobBsnsType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyOnly;
+            this.cobBsnsType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobBsnsType.ErroCode = 0;
             this.cobBsnsType.LabelWidth = 80;
             this.cobBsnsType.LanguageColumn = "VBSNSTYPE";
@@ -156,7 +156,7 @@ namespace QUADEDOR.SPA03
             this.cobBsnsType.SelectedIndex = -1;
             this.cobBsnsType.Size = new System.Drawing.Size(212, 27);
             this.cobBsnsType.TabIndex = 2;
-            this.cobBsnsType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobBsnsType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SPA_PUR_2013_1
             // 

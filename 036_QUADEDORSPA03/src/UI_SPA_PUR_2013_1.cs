@@ -9,11 +9,9 @@ using System.ServiceModel;
 using QUADEDOR.Proxy;
 //TDSFramework
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Helper;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.Common.TDS;
-using DMS.Extension.TDS;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.TemplateForms;
@@ -152,11 +150,11 @@ namespace QUADEDOR.SPA03
         {
             this.CommonButtons = new ToolButton[] 
             {
-                ToolButton.Close,
-                ToolButton.GridSetup,
-                ToolButton.Excel ,
+                ToolButton.Close /* ,
+                ToolButton.GridSetup: no such framework button */,
+                ToolButton.ExportToExcel ,
                 ToolButton.Print,
-                ToolButton.Language
+                ToolButton.MultiLanguage
             };
 
             this.SelfDefineButtons = new string[][] 
@@ -195,8 +193,8 @@ namespace QUADEDOR.SPA03
                 // The picker shows year and month only, so the chosen date is widened to the first
                 // and last day of that month; for example any day in March gives a range from
                 // March 1 to March 31.
-                DateTime dtStart = GlobalClass.TruncDateTime(dttPlanYM, DateTimeType.BeginningOfMonth);
-                DateTime dtEnd = GlobalClass.TruncDateTime(dttPlanYM, DateTimeType.EndOfMonth);
+                DateTime dtStart = GlobalClass.TruncDateTime(dttPlanYM, DateTimeType.MonthBegin);
+                DateTime dtEnd = GlobalClass.TruncDateTime(dttPlanYM, DateTimeType.MonthEnd);
                 string stpBsnsType = cobBsnsType.ControlValueString;
 
                 try

@@ -134,8 +134,8 @@ namespace QUADEDOR.SPA03
         protected override void GetButtons()
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{
-                SOLRIFEN.UI.Common.ToolButton.Retrieve, SOLRIFEN.UI.Common.ToolButton.ExportToExcel,
-                SOLRIFEN.UI.Common.ToolButton.PrintPreview,
+                SOLRIFEN.UI.Common.ToolButton.Refresh, SOLRIFEN.UI.Common.ToolButton.ExportToExcel,
+                SOLRIFEN.UI.Common.ToolButton.Preview,
                 SOLRIFEN.UI.Common.ToolButton.Print,
                 SOLRIFEN.UI.Common.ToolButton.Close,
                 SOLRIFEN.UI.Common.ToolButton.Help
@@ -151,7 +151,7 @@ namespace QUADEDOR.SPA03
 
             switch (tb)
             {
-                case SOLRIFEN.UI.Common.ToolButton.Retrieve:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     // Reset so the next RowEnter reloads the right grid even on the same row
                     // index.
                     dgvLeftLastIndex = -1;

@@ -69,10 +69,10 @@ namespace QUADEDOR.SPA03
 
             base.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]
             {
-                SOLRIFEN.UI.Common.ToolButton.RetrieveData,
+                SOLRIFEN.UI.Common.ToolButton.Refresh,
                 SOLRIFEN.UI.Common.ToolButton.Add,
                 SOLRIFEN.UI.Common.ToolButton.Delete,
-                SOLRIFEN.UI.Common.ToolButton.Edit,
+                SOLRIFEN.UI.Common.ToolButton.Modify,
                 SOLRIFEN.UI.Common.ToolButton.Print,
                 SOLRIFEN.UI.Common.ToolButton.Close
             };
@@ -88,7 +88,7 @@ namespace QUADEDOR.SPA03
             // The base class passes a ToolButton index; self-defined buttons arrive as indexes
             // outside the common set, so 91 is matched against the raw int.
             SOLRIFEN.UI.Common.ToolButton btn = (SOLRIFEN.UI.Common.ToolButton)itemIndex;
-            if (btn == SOLRIFEN.UI.Common.ToolButton.RetrieveData)
+            if (btn == SOLRIFEN.UI.Common.ToolButton.Refresh)
             {
                 result = DoQuery();
             }
@@ -172,7 +172,7 @@ namespace QUADEDOR.SPA03
                 {
                     // An exception is only shown, not rethrown, so callers receive the empty list
                     // rather than null.
-                    proxy.GetOrderDList(ref ChildList, masterID, "FHTZD", this.logikeySal);
+                    proxy.GetOrderDList(out ChildList, masterID, "FHTZD", this.logikeySal);
                 }
                 catch (Exception ex)
                 {

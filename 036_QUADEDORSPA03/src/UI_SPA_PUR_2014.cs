@@ -97,7 +97,7 @@ namespace QUADEDOR.SPA03
             this.qsWH.ControlDataCol = "|";
             this.qsWH.ControlLabel = "仓库1";
             this.qsWH.DisplayOnly = false;
-            this.qsWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataInput;
+            this.qsWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsWH.ErroCode = 0;
             this.qsWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsWH.IsShowError = true;
@@ -113,7 +113,7 @@ namespace QUADEDOR.SPA03
             this.qsWH.Size = new System.Drawing.Size(326, 27);
             this.qsWH.SubordinateLength = 160;
             this.qsWH.TabIndex = 1;
-            this.qsWH.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.qsWH.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtBegin
             // 
@@ -121,7 +121,7 @@ namespace QUADEDOR.SPA03
             this.dtBegin.ControlDataCol = "";
             this.dtBegin.ControlLabel = "订单提交日期1";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataInput;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtBegin.LabelWidth = 100;
@@ -134,7 +134,7 @@ namespace QUADEDOR.SPA03
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(202, 27);
             this.dtBegin.TabIndex = 2;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEnd
             // 
@@ -142,7 +142,7 @@ namespace QUADEDOR.SPA03
             this.dtEnd.ControlDataCol = "";
             this.dtEnd.ControlLabel = "-";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataInput;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtEnd.LabelWidth = 15;
@@ -155,7 +155,7 @@ namespace QUADEDOR.SPA03
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(117, 27);
             this.dtEnd.TabIndex = 3;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SPA_PUR_2014
             // 
@@ -265,7 +265,7 @@ namespace QUADEDOR.SPA03
         protected override void GetButtons()
         {
             base.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Add, ToolButton.Delete,ToolButton.Save,
-                ToolButton.Refresh, ToolButton.ViewDetail, ToolButton.Exit};
+                ToolButton.Refresh /* , ToolButton.ViewDetail: no such framework button */, ToolButton.Close};
 
             // 特殊按钮 生成采购计划
             base.SelfDefineButtons = new string[][] 
@@ -397,7 +397,7 @@ namespace QUADEDOR.SPA03
                 {
                     // The server returns the new plan's key through nhd; it stays zero if the call
                     // does not set it.
-                    success = clientSVC.DoCreateCGJH(dsPARA, loginkeyData, ref nhd);
+                    success = clientSVC.DoCreateCGJH(dsPARA, loginkeyData, out nhd);
                 }
                 catch (Exception ex)
                 {

@@ -57,9 +57,9 @@ namespace QUADEDOR.SPA03
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {
-                ToolButton.Retrieve,
-                ToolButton.ColumnFilter, // 控制栏位
-                ToolButton.PrintPreview,
+                ToolButton.Refresh,
+                ToolButton.Filter, // 控制栏位
+                ToolButton.Preview,
                 ToolButton.Print,
                 ToolButton.Close,
                 ToolButton.Help
@@ -73,7 +73,7 @@ namespace QUADEDOR.SPA03
 
             switch (tb)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     result = DoRefresh();
                     break;
                 

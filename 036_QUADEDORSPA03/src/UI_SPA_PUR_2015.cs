@@ -322,8 +322,8 @@ namespace QUADEDOR.SPA03
             CommonButtons = new ToolButton[] 
             {   ToolButton.Add,
                 ToolButton.Modify,
-                ToolButton.Delete,
-                ToolButton.UnConfirm ,
+                ToolButton.Delete /* ,
+                ToolButton.UnConfirm: no such framework button */ ,
             };
 
             //自定义按钮
@@ -367,10 +367,10 @@ namespace QUADEDOR.SPA03
                 // of its day, so both boundary days are fully included.
                 DateTime sDocDate1 = GlobalClass.TruncDateTime(
                    this.dtBegin.ControlValueDateTime,
-                    DateTimeType.Begin);
+                    DateTimeType.DayBegin);
                 DateTime sDocDate2 = GlobalClass.TruncDateTime(
                     this.dtEnd.ControlValueDateTime,
-                    DateTimeType.End);
+                    DateTimeType.DayEnd);
                 string sDocNo = this.txtNO.ControlValueString;
 
                 string vspaarea = this.cobVSpaAreaQ.ControlValueString;
@@ -667,7 +667,7 @@ namespace QUADEDOR.SPA03
             this.txtNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNO.ControlLabel = "userLabel1";
             this.txtNO.DisplayOnly = false;
-            this.txtNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtNO.ErroCode = 0;
             this.txtNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNO.LabelWidth = 80;
@@ -696,7 +696,7 @@ namespace QUADEDOR.SPA03
             this.cobState.ControlLabel = "userLabel1";
             this.cobState.DisplayOnly = false;
             this.cobState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobState.ErroCode = 0;
             this.cobState.LabelWidth = 80;
             this.cobState.LanguageColumn = "vFinishStateName";
@@ -717,7 +717,7 @@ namespace QUADEDOR.SPA03
             this.dtBegin.ControlDataCol = "";
             this.dtBegin.ControlLabel = "userLabel1";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -732,7 +732,7 @@ namespace QUADEDOR.SPA03
             this.dtBegin.Size = new System.Drawing.Size(212, 27);
             this.dtBegin.TabIndex = 1;
             this.dtBegin.Tag = "True";
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEnd
             // 
@@ -740,7 +740,7 @@ namespace QUADEDOR.SPA03
             this.dtEnd.ControlDataCol = "";
             this.dtEnd.ControlLabel = "userLabel1";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -755,7 +755,7 @@ namespace QUADEDOR.SPA03
             this.dtEnd.Size = new System.Drawing.Size(132, 27);
             this.dtEnd.TabIndex = 2;
             this.dtEnd.Tag = "True";
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobVSpaAreaQ
             // 
@@ -767,7 +767,7 @@ namespace QUADEDOR.SPA03
             this.cobVSpaAreaQ.ControlLabel = "采购域1";
             this.cobVSpaAreaQ.DisplayOnly = false;
             this.cobVSpaAreaQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSpaAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cobVSpaAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSpaAreaQ.ErroCode = 0;
             this.cobVSpaAreaQ.LabelWidth = 80;
             this.cobVSpaAreaQ.LanguageColumn = "vspaareaname";

@@ -7,7 +7,6 @@ using System.ComponentModel;
 using QUADEDOR.Global;
 using SOLRIFEN.UI;
 using System.Linq;
-using QUADEDOR.Resources;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Global;
@@ -16,13 +15,13 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.WorkFLow;
-using DMS.Utilities;
 using QUADEDOR.Proxy;
 using DORQT = QUADEDOR.Proxy.SpaInvoiceSVCProxy.PurSettlementC;
 
 using DPORS = QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC;
 using DORGT = QUADEDOR.Proxy.SpaInvoiceSVCProxy.PurSettlementD;
 using SERVICE = QUADEDOR.Proxy.SpaInvoiceSVCProxy.SpaInvoiceSVCClient;	
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SPA03
 {
@@ -76,7 +75,7 @@ namespace QUADEDOR.SPA03
             cobVFINISHSTATEQ.BindingSource("SPASETTLEMENTSTATE", true);
             cobVFINISHSTATE.BindingSource("SPASETTLEMENTSTATE"); 
 			// Default search range runs from the start of today to the current time.
-			dtdappdateQ.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Start);
+			dtdappdateQ.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
 			dtend.ControlValue = GlobalClass.GetSysDate();
 
 			//Form Events
@@ -133,7 +132,7 @@ namespace QUADEDOR.SPA03
 
 		protected override void GetButtons()
 		{
-            CommonButtons = new[] { ToolButton.rtbAdd, ToolButton.rtbRetrieve, ToolButton.rtbSave, ToolButton.rtbDel, ToolButton.rtbSubDel, ToolButton.rtbView, ToolButton.rtbOutXls,ToolButton.rtbGO,ToolButton.rtbPrint };
+            CommonButtons = new[] { ToolButton.Add, ToolButton.Refresh, ToolButton.Save, ToolButton.Delete, ToolButton.SubDelete /* , ToolButton.rtbView: no such framework button */, ToolButton.ExportToExcel /* ,ToolButton.rtbGO: no such framework button */ /* ,ToolButton.rtbPrint: no such framework button */ };
 
             SelfDefineButtons = new string[][] {  new[]{ "AddSparePart" }};     
 		}
@@ -145,29 +144,29 @@ namespace QUADEDOR.SPA03
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.rtbAdd:
+                case ToolButton.Add:
                     ret = DOAdd();
                     break;          
-                case ToolButton.rtbRetrieve:
+                case ToolButton.Refresh:
                     RetrieveMasterList();
                     break;
-                case ToolButton.rtbSave:
+                case ToolButton.Save:
                 
                     // Header changes take priority: when both header and detail rows are dirty,
                     // only the header is saved on this click and the detail rows wait for the next
                     // save.
-                    if (CurrentRowState == ContainerState.New || CurrentRowState == ContainerState.Modified)
+                    if (CurrentRowState == ContainerState.Add || CurrentRowState == ContainerState.Modify)
                         return DoSaveMaster();
-                    else if (SlaveryRowState == ContainerState.Modified || SlaveryRowState == ContainerState.New)
+                    else if (SlaveryRowState == ContainerState.Modify || SlaveryRowState == ContainerState.Add)
                         return DoSaveDetails();                   
                     break;
-                case ToolButton.rtbDel:
+                case ToolButton.Delete:
                     ret = DoDelete();
                     break;
-                case ToolButton.rtbSubDel:
+                case ToolButton.SubDelete:
                     ret = DoSubDelete();
                     break;
-                case ToolButton.rtbOutXls:
+                case ToolButton.ExportToExcel:
                     if (dgvMaster.Rows.Count> 0)
                     {
                         try         {     dgvMaster.ExportToExcel();            }   
@@ -181,7 +180,7 @@ namespace QUADEDOR.SPA03
                     // reads the saved header ID.
                     if (itemIndex == 91 && tabControl1.SelectedIndex == 1 && cobVFINISHSTATE.ControlValueString == "00")
                     {
-                        if (CurrentRowState == ContainerState.New || CurrentRowState == ContainerState.Modified)
+                        if (CurrentRowState == ContainerState.Add || CurrentRowState == ContainerState.Modify)
                         {
                             MessageBoxHelper.MessageBoxWarning("12051", "数据发生变化，请保存！");
                             return false;
@@ -301,30 +300,30 @@ namespace QUADEDOR.SPA03
         
 			if (tabControl1.SelectedTab == tapBrowse)
 			{
-				ChangeToolStripButtonVisible(ToolButton.rtbSave, false);
-                ChangeToolStripButtonVisible(ToolButton.rtbSubDel, false);
+				ChangeToolStripButtonVisible(ToolButton.Save, false);
+                ChangeToolStripButtonVisible(ToolButton.SubDelete, false);
                 ChangeToolStripButtonVisible("AddSparePart", false);
 
 				ShowWorkFlowBar = false;
 			}
 			else
 			{
-				ChangeToolStripButtonVisible(ToolButton.rtbSave, true);
-                ChangeToolStripButtonVisible(ToolButton.rtbSubAdd, true);
-                ChangeToolStripButtonVisible(ToolButton.rtbSubDel, true);
+				ChangeToolStripButtonVisible(ToolButton.Save, true);
+                ChangeToolStripButtonVisible(ToolButton.SubAdd, true);
+                ChangeToolStripButtonVisible(ToolButton.SubDelete, true);
                 // The tab switch reads the current master row; state "00" enables editing,
                 // anything else makes the remark and header read-only.
                 dORQT = GetSingleDC<DORQT>();
                 if (dORQT.VFINISHSTATE == "00")
                 {
 			    ChangeToolStripButtonVisible("AddSparePart", true);
-				rtxtremark.EditMode = ControlEditMode.Modifiable;
+				rtxtremark.EditMode = ControlEditMode.AnyEdit;
                 EditAreaRo(false);
                 }
                 else
                 {
                     ChangeToolStripButtonVisible("AddSparePart", false);
-                    rtxtremark.EditMode = ControlEditMode.DisplayOnly;
+                    rtxtremark.EditMode = ControlEditMode.NoEdit;
                      EditAreaRo(true);
                 }
 
@@ -367,7 +366,7 @@ namespace QUADEDOR.SPA03
 			if (isVdr)
 			{
 				qsNVDR.ControlValue = new string[] { person.NOrgID.ToString(), person.VOrgName, person.VOrgCode };
-				qsNVDR.EditMode = ControlEditMode.DisplayOnly;
+				qsNVDR.EditMode = ControlEditMode.NoEdit;
 			}
 			EditAreaRo(false);
           
@@ -384,7 +383,7 @@ namespace QUADEDOR.SPA03
 			{
 				gpbMaintain.Enabled = false;
 				ChangeToolStripButtonVisible("AddSparePart", false);
-				ChangeToolStripButtonVisible(ToolButton.rtbSubDel, false);
+				ChangeToolStripButtonVisible(ToolButton.SubDelete, false);
                
                
 
@@ -396,13 +395,13 @@ namespace QUADEDOR.SPA03
 				ChangeToolStripButtonVisible("AddSparePart", true);
               
 				
-				ChangeToolStripButtonVisible(ToolButton.rtbSubDel, true);
+				ChangeToolStripButtonVisible(ToolButton.SubDelete, true);
 				if (isVdr)
-					qsNVDR.EditMode = ControlEditMode.DisplayOnly;
+					qsNVDR.EditMode = ControlEditMode.NoEdit;
 				else
-					qsNVDR.EditMode = ControlEditMode.Modifiable;
+					qsNVDR.EditMode = ControlEditMode.AnyEdit;
 
-				rtxtremark.EditMode = ControlEditMode.Modifiable;
+				rtxtremark.EditMode = ControlEditMode.AnyEdit;
 			}
 		}
 		/// <summary>
@@ -414,7 +413,7 @@ namespace QUADEDOR.SPA03
 		{
 			// The workflow must act on a stored header, so any unsaved header change stops the
 			// step.
-			if (CurrentRowState != ContainerState.Browsed)
+			if (CurrentRowState != ContainerState.NotModify)
 			{
 				MessageBoxHelper.MessageBoxWarning("70739", "先保存当前单据再使用切记向导");
 				workFlowBar.NeedContinue = false;
@@ -630,12 +629,12 @@ namespace QUADEDOR.SPA03
                 var supid = qsNVDRQ.ControlValueDecimal;
 
                 var PotBlns = new BindingList<DORQT>();
-                WaitingHelper.ShowByRule();
+                WaitingHelper.Show();
                 using (SERVICE proxy = ProxyInstance.GetSpaInvoiceSVCClient())
                 {
                     // Start is truncated to the start of its day and end to the end of its day, so
                     // a range of one day covers that whole day.
-                    PotBlns = proxy.GetPurSettlementCList(GlobalClass.TruncDateTime(dtdappdateQ.ControlValueDateTime, DateTimeType.Start), GlobalClass.TruncDateTime(dtend.ControlValueDateTime, DateTimeType.End),vfinishstate,supid,TransCode, loginKey);
+                    PotBlns = proxy.GetPurSettlementCList(GlobalClass.TruncDateTime(dtdappdateQ.ControlValueDateTime, DateTimeType.DayBegin), GlobalClass.TruncDateTime(dtend.ControlValueDateTime, DateTimeType.DayEnd),vfinishstate,supid,TransCode, loginKey);
                     dgvMaster.SetDataSource("DO_PurSettlementCBE", PotBlns);
                 }
             }
@@ -694,7 +693,7 @@ namespace QUADEDOR.SPA03
             bool ret = false;
             // New detail rows are only allowed while header and details are both unchanged and the
             // header state is "00".
-            if (CurrentRowState != ContainerState.Browsed || SlaveryRowState != ContainerState.Browsed)
+            if (CurrentRowState != ContainerState.NotModify || SlaveryRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("11228");
                 return false;
@@ -782,13 +781,13 @@ namespace QUADEDOR.SPA03
             dORQT = GetSingleDC<DORQT>();
             if (dORQT.VFINISHSTATE == "00")
             { 
-                rtxtremark.EditMode = ControlEditMode.Modifiable;
+                rtxtremark.EditMode = ControlEditMode.AnyEdit;
                  rtxtremark.ImeMode = ImeMode.HangulFull;
 
             }
             else
             { 
-                rtxtremark.EditMode = ControlEditMode.DisplayOnly;
+                rtxtremark.EditMode = ControlEditMode.NoEdit;
                 
             }
 
@@ -1152,7 +1151,7 @@ namespace QUADEDOR.SPA03
             this.txtVBILLNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBILLNO.ControlLabel = "申请单号1";
             this.txtVBILLNO.DisplayOnly = false;
-            this.txtVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBILLNO.ErroCode = 0;
             this.txtVBILLNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBILLNO.LabelWidth = 100;
@@ -1178,7 +1177,7 @@ namespace QUADEDOR.SPA03
             this.qsOperator.ControlDataCol = "NOPRTOR|VOPERATORNAME|VOPERATOR";
             this.qsOperator.ControlLabel = "操作员1";
             this.qsOperator.DisplayOnly = false;
-            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsOperator.ErroCode = 0;
             this.qsOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOperator.IsShowError = true;
@@ -1195,7 +1194,7 @@ namespace QUADEDOR.SPA03
             this.qsOperator.SubordinateLength = 68;
             this.qsOperator.TabIndex = 126;
             this.qsOperator.TabStop = false;
-            this.qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtDOPRT
             // 
@@ -1203,7 +1202,7 @@ namespace QUADEDOR.SPA03
             this.dtDOPRT.ControlDataCol = "DOPRT";
             this.dtDOPRT.ControlLabel = "操作日期1";
             this.dtDOPRT.DisplayOnly = false;
-            this.dtDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDOPRT.ErroCode = 0;
             this.dtDOPRT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDOPRT.LabelWidth = 100;
@@ -1217,7 +1216,7 @@ namespace QUADEDOR.SPA03
             this.dtDOPRT.Size = new System.Drawing.Size(188, 27);
             this.dtDOPRT.TabIndex = 125;
             this.dtDOPRT.TabStop = false;
-            this.dtDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNVDR
             // 
@@ -1226,7 +1225,7 @@ namespace QUADEDOR.SPA03
             this.qsNVDR.ControlDataCol = "NVDR|VVDRNAME|VVDR";
             this.qsNVDR.ControlLabel = "*供应商1";
             this.qsNVDR.DisplayOnly = false;
-            this.qsNVDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modifiable;
+            this.qsNVDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNVDR.ErroCode = 0;
             this.qsNVDR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNVDR.IsShowError = true;
@@ -1242,7 +1241,7 @@ namespace QUADEDOR.SPA03
             this.qsNVDR.Size = new System.Drawing.Size(387, 27);
             this.qsNVDR.SubordinateLength = 251;
             this.qsNVDR.TabIndex = 124;
-            this.qsNVDR.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNVDR.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVFINISHSTATE
             // 
@@ -1254,7 +1253,7 @@ namespace QUADEDOR.SPA03
             this.cobVFINISHSTATE.ControlLabel = "单据状态1";
             this.cobVFINISHSTATE.DisplayOnly = false;
             this.cobVFINISHSTATE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFINISHSTATE.ErroCode = 0;
             this.cobVFINISHSTATE.LabelWidth = 100;
             this.cobVFINISHSTATE.LanguageColumn = "VFINISHSTATE";
@@ -1267,7 +1266,7 @@ namespace QUADEDOR.SPA03
             this.cobVFINISHSTATE.Size = new System.Drawing.Size(244, 27);
             this.cobVFINISHSTATE.TabIndex = 127;
             this.cobVFINISHSTATE.TabStop = false;
-            this.cobVFINISHSTATE.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVFINISHSTATE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rtxtremark
             // 
@@ -1276,7 +1275,7 @@ namespace QUADEDOR.SPA03
             this.rtxtremark.ControlDataCol = "vremark";
             this.rtxtremark.ControlLabel = "分管领导审批意见1";
             this.rtxtremark.DisplayOnly = false;
-            this.rtxtremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.rtxtremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtxtremark.ErroCode = 0;
             this.rtxtremark.ForceLengthLimit = false;
             this.rtxtremark.LabelWidth = 100;
@@ -1290,7 +1289,7 @@ namespace QUADEDOR.SPA03
             this.rtxtremark.Size = new System.Drawing.Size(707, 36);
             this.rtxtremark.TabIndex = 155;
             this.rtxtremark.TabStop = false;
-            this.rtxtremark.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.rtxtremark.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDTStamp
             // 
@@ -1298,7 +1297,7 @@ namespace QUADEDOR.SPA03
             this.dtcDTStamp.ControlDataCol = "DTStamp";
             this.dtcDTStamp.ControlLabel = "时间戳1";
             this.dtcDTStamp.DisplayOnly = false;
-            this.dtcDTStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modifiable;
+            this.dtcDTStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTStamp.ErroCode = 0;
             this.dtcDTStamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTStamp.LabelWidth = 30;
@@ -1311,7 +1310,7 @@ namespace QUADEDOR.SPA03
             this.dtcDTStamp.ShowUpDown = false;
             this.dtcDTStamp.Size = new System.Drawing.Size(51, 27);
             this.dtcDTStamp.TabIndex = 157;
-            this.dtcDTStamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDTStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTStamp.Visible = false;
             // 
             // numID
@@ -1321,7 +1320,7 @@ namespace QUADEDOR.SPA03
             this.numID.ControlLabel = "ID1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modifiable;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 30;
             this.numID.LanguageColumn = "ID";
@@ -1343,7 +1342,7 @@ namespace QUADEDOR.SPA03
             this.numID.TabIndex = 156;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // qsNBLNVDR
@@ -1353,7 +1352,7 @@ namespace QUADEDOR.SPA03
             this.qsNBLNVDR.ControlDataCol = "NBLNVDR|VBLNVDRNAME|VBLNVDR";
             this.qsNBLNVDR.ControlLabel = "结算供应商1";
             this.qsNBLNVDR.DisplayOnly = false;
-            this.qsNBLNVDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modifiable;
+            this.qsNBLNVDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNBLNVDR.ErroCode = 0;
             this.qsNBLNVDR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNBLNVDR.IsShowError = true;
@@ -1369,7 +1368,7 @@ namespace QUADEDOR.SPA03
             this.qsNBLNVDR.Size = new System.Drawing.Size(146, 27);
             this.qsNBLNVDR.SubordinateLength = 0;
             this.qsNBLNVDR.TabIndex = 158;
-            this.qsNBLNVDR.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNBLNVDR.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsNBLNVDR.Visible = false;
             // 
             // qsNVDRQ
@@ -1379,7 +1378,7 @@ namespace QUADEDOR.SPA03
             this.qsNVDRQ.ControlDataCol = "NVDR|VVDRNAME|VVDR";
             this.qsNVDRQ.ControlLabel = "供应商1";
             this.qsNVDRQ.DisplayOnly = false;
-            this.qsNVDRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modifiable;
+            this.qsNVDRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNVDRQ.ErroCode = 0;
             this.qsNVDRQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNVDRQ.IsShowError = true;
@@ -1395,7 +1394,7 @@ namespace QUADEDOR.SPA03
             this.qsNVDRQ.Size = new System.Drawing.Size(312, 27);
             this.qsNVDRQ.SubordinateLength = 186;
             this.qsNVDRQ.TabIndex = 117;
-            this.qsNVDRQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNVDRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtdappdateQ
             // 
@@ -1403,7 +1402,7 @@ namespace QUADEDOR.SPA03
             this.dtdappdateQ.ControlDataCol = "";
             this.dtdappdateQ.ControlLabel = "操作日期1";
             this.dtdappdateQ.DisplayOnly = false;
-            this.dtdappdateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modifiable;
+            this.dtdappdateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtdappdateQ.ErroCode = 0;
             this.dtdappdateQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtdappdateQ.LabelWidth = 60;
@@ -1416,7 +1415,7 @@ namespace QUADEDOR.SPA03
             this.dtdappdateQ.ShowUpDown = false;
             this.dtdappdateQ.Size = new System.Drawing.Size(162, 27);
             this.dtdappdateQ.TabIndex = 116;
-            this.dtdappdateQ.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtdappdateQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtend
             // 
@@ -1424,7 +1423,7 @@ namespace QUADEDOR.SPA03
             this.dtend.ControlDataCol = "";
             this.dtend.ControlLabel = "--";
             this.dtend.DisplayOnly = false;
-            this.dtend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modifiable;
+            this.dtend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtend.ErroCode = 0;
             this.dtend.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtend.LabelWidth = 10;
@@ -1437,7 +1436,7 @@ namespace QUADEDOR.SPA03
             this.dtend.ShowUpDown = false;
             this.dtend.Size = new System.Drawing.Size(127, 27);
             this.dtend.TabIndex = 115;
-            this.dtend.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtend.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobVFINISHSTATEQ
             // 
@@ -1449,7 +1448,7 @@ namespace QUADEDOR.SPA03
             this.cobVFINISHSTATEQ.ControlLabel = "采购结算状态1";
             this.cobVFINISHSTATEQ.DisplayOnly = false;
             this.cobVFINISHSTATEQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modifiable;
+            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFINISHSTATEQ.ErroCode = 0;
             this.cobVFINISHSTATEQ.LabelWidth = 90;
             this.cobVFINISHSTATEQ.LanguageColumn = "VPURBLNSTATE";
@@ -1461,7 +1460,7 @@ namespace QUADEDOR.SPA03
             this.cobVFINISHSTATEQ.SelectedIndex = -1;
             this.cobVFINISHSTATEQ.Size = new System.Drawing.Size(156, 27);
             this.cobVFINISHSTATEQ.TabIndex = 114;
-            this.cobVFINISHSTATEQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVFINISHSTATEQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SPA_PUR_2017
             // 

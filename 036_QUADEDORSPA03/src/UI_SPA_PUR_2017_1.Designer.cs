@@ -101,7 +101,7 @@ namespace QUADEDOR.SPA03
             this.txtVSPA.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSPA.ControlLabel = "备件代码";
             this.txtVSPA.DisplayOnly = false;
-            this.txtVSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtVSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSPA.ErroCode = 0;
             this.txtVSPA.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSPA.LabelWidth = 100;
@@ -125,7 +125,7 @@ namespace QUADEDOR.SPA03
             this.chkShowSum.ControlDataCol = "";
             this.chkShowSum.ControlLabel = "[显示备件合计]";
             this.chkShowSum.DisplayOnly = false;
-            this.chkShowSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.chkShowSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkShowSum.ErroCode = ((short)(0));
             this.chkShowSum.LabelLeft = true;
             this.chkShowSum.LabelWidth = 90;

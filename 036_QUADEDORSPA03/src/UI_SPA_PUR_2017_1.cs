@@ -9,7 +9,6 @@ using System.ComponentModel;
 using QUADEDOR.Proxy.SpaInvoiceSVCProxy;
 using SOLRIFEN.UI.Common;
 
-using KeyEventHandler = SOLRIFEN.UI.UserControls.EventAndDelegate.KeyEventHandler;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.UserControls;
 
@@ -183,11 +182,11 @@ namespace QUADEDOR.SPA03
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] { 
-                ToolButton.SaveAll,
+                /* ToolButton.SaveAll, no such framework button */
                 ToolButton.Confirm,
-                ToolButton.AllSelect,
-                ToolButton.AllUnSelect,
-                ToolButton.Retrieve,
+                ToolButton.CheckAll,
+                ToolButton.UncheckAll,
+                ToolButton.Refresh,
                 ToolButton.Close
             };
 
@@ -201,10 +200,10 @@ namespace QUADEDOR.SPA03
             bool res = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.AllSelect:
+                case ToolButton.CheckAll:
                     res = this.DoAllSelect();
                     break;
-                case ToolButton.AllUnSelect:
+                case ToolButton.UncheckAll:
                     res = this.DoAllUnSelect();
                     break;
                 case ToolButton.Close:
@@ -524,7 +523,7 @@ namespace QUADEDOR.SPA03
             {
                 if (testSAVEBE1 != null)
                 {
-                    testSAVEBE1.Dispose();
+                    ((IDisposable)testSAVEBE1).Dispose();
                 }
             }
             // Reloading after the save refreshes the settled quantities, so later checks see the

@@ -5,12 +5,13 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.ServiceModel;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Config;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.SpaInvoiceSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using ProxyInstance = QUADEDOR.Proxy.ProxyInstance;
 
 namespace QUADEDOR.SPA03
 {
@@ -69,7 +70,7 @@ namespace QUADEDOR.SPA03
 
             cobVFINISHSTATE.BindingSource("SPASETTLEMENTSTATE");
 
-            dtdappdateQ.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.BeginOfMonth);
+            dtdappdateQ.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
             dtend.ControlValue = GlobalClass.GetSysDate();
 
             Load += UI_SPA_PUR_2018_Load;
@@ -123,7 +124,7 @@ namespace QUADEDOR.SPA03
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.tbbAdd, ToolButton.tbbSave, ToolButton.tbbCancel, ToolButton.tbbDelete };
+            this.CommonButtons = new ToolButton[] { /* ToolButton.tbbAdd, no such framework button */ /* ToolButton.tbbSave: no such framework button */ /* , ToolButton.tbbCancel: no such framework button */ /* , ToolButton.tbbDelete: no such framework button */ };
         }
 
         #region  工具条事件
@@ -133,7 +134,7 @@ namespace QUADEDOR.SPA03
             Boolean blnRet = true;
             ToolButton cb = (ToolButton)itemIndex;
             // Only Export is handled here. With an empty master grid nothing is written.
-            if (cb == ToolButton.tbbExport)
+            if (cb == ToolButton.ExportToExcel)
             {
                 if (dgvMaster.Rows.Count > 0)
                 {
@@ -258,7 +259,7 @@ namespace QUADEDOR.SPA03
 
             // Workflow actions are refused while the current row is being added or edited. This
             // stops them running on unsaved changes.
-            if (this.CurrentRowState != ContainerState.ContainerStateNone)
+            if (this.CurrentRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("70739");
                 this.workFlowBar.NeedContinue = false;
@@ -382,8 +383,8 @@ namespace QUADEDOR.SPA03
                     // up to the last moment of today, so documents from the whole end day are
                     // included.
                     ret = client.GetPurSettlementCList(
-                        GlobalClass.TruncDateTime(this.dtdappdateQ.ControlValueDateTime, DateTimeType.BeginOfDay),
-                        GlobalClass.TruncDateTime(this.dtend.ControlValueDateTime, DateTimeType.EndOfDay),
+                        GlobalClass.TruncDateTime(this.dtdappdateQ.ControlValueDateTime, DateTimeType.DayBegin),
+                        GlobalClass.TruncDateTime(this.dtend.ControlValueDateTime, DateTimeType.DayEnd),
                        v_Flag, v_NVDR, TransCode, loginKey);
 
                      dgvMaster.SetDataSource<PurSettlementC>("DO_PurSettlementCBE", ret);
@@ -711,7 +712,7 @@ namespace QUADEDOR.SPA03
             this.txtVBILLNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBILLNO.ControlLabel = "申请单号1";
             this.txtVBILLNO.DisplayOnly = false;
-            this.txtVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBILLNO.ErroCode = 0;
             this.txtVBILLNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBILLNO.LabelWidth = 100;
@@ -737,7 +738,7 @@ namespace QUADEDOR.SPA03
             this.qsNVDR.ControlDataCol = "NVDR|VVDRNAME|VVDR";
             this.qsNVDR.ControlLabel = "*供应商1";
             this.qsNVDR.DisplayOnly = false;
-            this.qsNVDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsNVDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNVDR.ErroCode = 0;
             this.qsNVDR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNVDR.IsShowError = true;
@@ -753,7 +754,7 @@ namespace QUADEDOR.SPA03
             this.qsNVDR.Size = new System.Drawing.Size(438, 27);
             this.qsNVDR.SubordinateLength = 262;
             this.qsNVDR.TabIndex = 124;
-            this.qsNVDR.validType = SOLRIFEN.UI.UserControls.ValidType.Varchar;
+            this.qsNVDR.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVFINISHSTATE
             // 
@@ -765,7 +766,7 @@ namespace QUADEDOR.SPA03
             this.cobVFINISHSTATE.ControlLabel = "单据状态1";
             this.cobVFINISHSTATE.DisplayOnly = false;
             this.cobVFINISHSTATE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFINISHSTATE.ErroCode = 0;
             this.cobVFINISHSTATE.LabelWidth = 100;
             this.cobVFINISHSTATE.LanguageColumn = "VFINISHSTATE";
@@ -778,7 +779,7 @@ namespace QUADEDOR.SPA03
             this.cobVFINISHSTATE.Size = new System.Drawing.Size(244, 27);
             this.cobVFINISHSTATE.TabIndex = 127;
             this.cobVFINISHSTATE.TabStop = false;
-            this.cobVFINISHSTATE.validType = SOLRIFEN.UI.UserControls.ValidType.Varchar;
+            this.cobVFINISHSTATE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rtxtremark
             // 
@@ -787,7 +788,7 @@ namespace QUADEDOR.SPA03
             this.rtxtremark.ControlDataCol = "vremark";
             this.rtxtremark.ControlLabel = "分管领导审批意见1";
             this.rtxtremark.DisplayOnly = false;
-            this.rtxtremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.rtxtremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtxtremark.ErroCode = 0;
             this.rtxtremark.ForceLengthLimit = false;
             this.rtxtremark.LabelWidth = 100;
@@ -801,7 +802,7 @@ namespace QUADEDOR.SPA03
             this.rtxtremark.Size = new System.Drawing.Size(707, 36);
             this.rtxtremark.TabIndex = 155;
             this.rtxtremark.TabStop = false;
-            this.rtxtremark.validType = SOLRIFEN.UI.UserControls.ValidType.Varchar;
+            this.rtxtremark.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDTStamp
             // 
@@ -809,7 +810,7 @@ namespace QUADEDOR.SPA03
             this.dtcDTStamp.ControlDataCol = "DTStamp";
             this.dtcDTStamp.ControlLabel = "时间戳1";
             this.dtcDTStamp.DisplayOnly = false;
-            this.dtcDTStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtcDTStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDTStamp.ErroCode = 0;
             this.dtcDTStamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTStamp.LabelWidth = 30;
@@ -822,7 +823,7 @@ namespace QUADEDOR.SPA03
             this.dtcDTStamp.ShowUpDown = false;
             this.dtcDTStamp.Size = new System.Drawing.Size(51, 27);
             this.dtcDTStamp.TabIndex = 157;
-            this.dtcDTStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDTStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTStamp.Visible = false;
             // 
             // numID
@@ -832,7 +833,7 @@ namespace QUADEDOR.SPA03
             this.numID.ControlLabel = "ID1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 30;
             this.numID.LanguageColumn = "ID";
@@ -854,7 +855,7 @@ namespace QUADEDOR.SPA03
             this.numID.TabIndex = 156;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // qs_naudit
@@ -864,7 +865,7 @@ namespace QUADEDOR.SPA03
             this.qs_naudit.ControlDataCol = "NAUDIT|VAUDITNAME|VAUDIT";
             this.qs_naudit.ControlLabel = "审核人1";
             this.qs_naudit.DisplayOnly = false;
-            this.qs_naudit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.qs_naudit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_naudit.ErroCode = 0;
             this.qs_naudit.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_naudit.IsShowError = true;
@@ -881,7 +882,7 @@ namespace QUADEDOR.SPA03
             this.qs_naudit.SubordinateLength = 68;
             this.qs_naudit.TabIndex = 158;
             this.qs_naudit.TabStop = false;
-            this.qs_naudit.validType = SOLRIFEN.UI.UserControls.ValidType.Varchar;
+            this.qs_naudit.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtDAUDIT
             // 
@@ -889,7 +890,7 @@ namespace QUADEDOR.SPA03
             this.dtDAUDIT.ControlDataCol = "DAUDIT";
             this.dtDAUDIT.ControlLabel = "审核日期1";
             this.dtDAUDIT.DisplayOnly = false;
-            this.dtDAUDIT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtDAUDIT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDAUDIT.ErroCode = 0;
             this.dtDAUDIT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDAUDIT.LabelWidth = 100;
@@ -903,7 +904,7 @@ namespace QUADEDOR.SPA03
             this.dtDAUDIT.Size = new System.Drawing.Size(188, 27);
             this.dtDAUDIT.TabIndex = 159;
             this.dtDAUDIT.TabStop = false;
-            this.dtDAUDIT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtDAUDIT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDCOMMIT
             // 
@@ -911,7 +912,7 @@ namespace QUADEDOR.SPA03
             this.dtcDCOMMIT.ControlDataCol = "DCOMMIT";
             this.dtcDCOMMIT.ControlLabel = "提交日期1";
             this.dtcDCOMMIT.DisplayOnly = false;
-            this.dtcDCOMMIT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtcDCOMMIT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDCOMMIT.ErroCode = 0;
             this.dtcDCOMMIT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDCOMMIT.LabelWidth = 100;
@@ -925,7 +926,7 @@ namespace QUADEDOR.SPA03
             this.dtcDCOMMIT.Size = new System.Drawing.Size(188, 27);
             this.dtcDCOMMIT.TabIndex = 163;
             this.dtcDCOMMIT.TabStop = false;
-            this.dtcDCOMMIT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDCOMMIT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNCOMMIT
             // 
@@ -934,7 +935,7 @@ namespace QUADEDOR.SPA03
             this.qsNCOMMIT.ControlDataCol = "NCOMMIT|VCOMMITNAME|VCOMMIT";
             this.qsNCOMMIT.ControlLabel = "提交人1";
             this.qsNCOMMIT.DisplayOnly = false;
-            this.qsNCOMMIT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.qsNCOMMIT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNCOMMIT.ErroCode = 0;
             this.qsNCOMMIT.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNCOMMIT.IsShowError = true;
@@ -951,7 +952,7 @@ namespace QUADEDOR.SPA03
             this.qsNCOMMIT.SubordinateLength = 68;
             this.qsNCOMMIT.TabIndex = 162;
             this.qsNCOMMIT.TabStop = false;
-            this.qsNCOMMIT.validType = SOLRIFEN.UI.UserControls.ValidType.Varchar;
+            this.qsNCOMMIT.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNVDRQ
             // 
@@ -960,7 +961,7 @@ namespace QUADEDOR.SPA03
             this.qsNVDRQ.ControlDataCol = "NVDR|VVDRNAME|VVDR";
             this.qsNVDRQ.ControlLabel = "供应商1";
             this.qsNVDRQ.DisplayOnly = false;
-            this.qsNVDRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsNVDRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNVDRQ.ErroCode = 0;
             this.qsNVDRQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNVDRQ.IsShowError = true;
@@ -976,7 +977,7 @@ namespace QUADEDOR.SPA03
             this.qsNVDRQ.Size = new System.Drawing.Size(312, 27);
             this.qsNVDRQ.SubordinateLength = 186;
             this.qsNVDRQ.TabIndex = 121;
-            this.qsNVDRQ.validType = SOLRIFEN.UI.UserControls.ValidType.Varchar;
+            this.qsNVDRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtdappdateQ
             // 
@@ -984,7 +985,7 @@ namespace QUADEDOR.SPA03
             this.dtdappdateQ.ControlDataCol = "";
             this.dtdappdateQ.ControlLabel = "操作日期1";
             this.dtdappdateQ.DisplayOnly = false;
-            this.dtdappdateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtdappdateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtdappdateQ.ErroCode = 0;
             this.dtdappdateQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtdappdateQ.LabelWidth = 60;
@@ -997,7 +998,7 @@ namespace QUADEDOR.SPA03
             this.dtdappdateQ.ShowUpDown = false;
             this.dtdappdateQ.Size = new System.Drawing.Size(162, 27);
             this.dtdappdateQ.TabIndex = 120;
-            this.dtdappdateQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtdappdateQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtend
             // 
@@ -1005,7 +1006,7 @@ namespace QUADEDOR.SPA03
             this.dtend.ControlDataCol = "";
             this.dtend.ControlLabel = "--";
             this.dtend.DisplayOnly = false;
-            this.dtend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtend.ErroCode = 0;
             this.dtend.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtend.LabelWidth = 10;
@@ -1018,7 +1019,7 @@ namespace QUADEDOR.SPA03
             this.dtend.ShowUpDown = false;
             this.dtend.Size = new System.Drawing.Size(127, 27);
             this.dtend.TabIndex = 119;
-            this.dtend.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtend.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobVFINISHSTATEQ
             // 
@@ -1030,7 +1031,7 @@ namespace QUADEDOR.SPA03
             this.cobVFINISHSTATEQ.ControlLabel = "采购结算状态1";
             this.cobVFINISHSTATEQ.DisplayOnly = false;
             this.cobVFINISHSTATEQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVFINISHSTATEQ.ErroCode = 0;
             this.cobVFINISHSTATEQ.LabelWidth = 90;
             this.cobVFINISHSTATEQ.LanguageColumn = "VPURBLNSTATE";
@@ -1042,7 +1043,7 @@ namespace QUADEDOR.SPA03
             this.cobVFINISHSTATEQ.SelectedIndex = -1;
             this.cobVFINISHSTATEQ.Size = new System.Drawing.Size(156, 27);
             this.cobVFINISHSTATEQ.TabIndex = 118;
-            this.cobVFINISHSTATEQ.validType = SOLRIFEN.UI.UserControls.ValidType.Varchar;
+            this.cobVFINISHSTATEQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SPA_PUR_2018
             // 

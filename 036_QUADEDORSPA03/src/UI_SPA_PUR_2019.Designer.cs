@@ -5,7 +5,6 @@ using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.UserControls.Fields;
 using SOLRIFEN.UI.WorkFLow;
 using System.ComponentModel;
 using System.Drawing;
@@ -257,7 +256,7 @@ namespace QUADEDOR.SPA03
             this.qsNVDRQ.ControlDataCol = "NVDR|VVDRNAME|VVDR";
             this.qsNVDRQ.ControlLabel = "供应商1";
             this.qsNVDRQ.DisplayOnly = false;
-            this.qsNVDRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FreeEdit;
+            this.qsNVDRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNVDRQ.ErroCode = 0;
             this.qsNVDRQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNVDRQ.IsShowError = true;
@@ -273,7 +272,7 @@ namespace QUADEDOR.SPA03
             this.qsNVDRQ.Size = new System.Drawing.Size(312, 27);
             this.qsNVDRQ.SubordinateLength = 186;
             this.qsNVDRQ.TabIndex = 113;
-            this.qsNVDRQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNVDRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtdappdateQ
             // 
@@ -281,7 +280,7 @@ namespace QUADEDOR.SPA03
             this.dtdappdateQ.ControlDataCol = "";
             this.dtdappdateQ.ControlLabel = "操作日期1";
             this.dtdappdateQ.DisplayOnly = false;
-            this.dtdappdateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FreeEdit;
+            this.dtdappdateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtdappdateQ.ErroCode = 0;
             this.dtdappdateQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtdappdateQ.LabelWidth = 60;
@@ -294,7 +293,7 @@ namespace QUADEDOR.SPA03
             this.dtdappdateQ.ShowUpDown = false;
             this.dtdappdateQ.Size = new System.Drawing.Size(162, 27);
             this.dtdappdateQ.TabIndex = 112;
-            this.dtdappdateQ.validType = SOLRIFEN.UI.UserControls.ValidType.Date_YYYYMMDD;
+            this.dtdappdateQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtend
             // 
@@ -302,7 +301,7 @@ namespace QUADEDOR.SPA03
             this.dtend.ControlDataCol = "";
             this.dtend.ControlLabel = "--";
             this.dtend.DisplayOnly = false;
-            this.dtend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FreeEdit;
+            this.dtend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtend.ErroCode = 0;
             this.dtend.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtend.LabelWidth = 10;
@@ -315,7 +314,7 @@ namespace QUADEDOR.SPA03
             this.dtend.ShowUpDown = false;
             this.dtend.Size = new System.Drawing.Size(127, 27);
             this.dtend.TabIndex = 111;
-            this.dtend.validType = SOLRIFEN.UI.UserControls.ValidType.Date_YYYYMMDD;
+            this.dtend.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobVFINISHSTATEQ
             // 
@@ -327,7 +326,7 @@ namespace QUADEDOR.SPA03
             this.cobVFINISHSTATEQ.ControlLabel = "采购结算状态1";
             this.cobVFINISHSTATEQ.DisplayOnly = false;
             this.cobVFINISHSTATEQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FreeEdit;
+            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFINISHSTATEQ.ErroCode = 0;
             this.cobVFINISHSTATEQ.LabelWidth = 90;
             this.cobVFINISHSTATEQ.LanguageColumn = "VPURBLNSTATE";
@@ -339,7 +338,7 @@ namespace QUADEDOR.SPA03
             this.cobVFINISHSTATEQ.SelectedIndex = -1;
             this.cobVFINISHSTATEQ.Size = new System.Drawing.Size(156, 27);
             this.cobVFINISHSTATEQ.TabIndex = 110;
-            this.cobVFINISHSTATEQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVFINISHSTATEQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVBILLNO
             // 
@@ -348,7 +347,7 @@ namespace QUADEDOR.SPA03
             this.txtVBILLNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBILLNO.ControlLabel = "申请单号1";
             this.txtVBILLNO.DisplayOnly = false;
-            this.txtVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBILLNO.ErroCode = 0;
             this.txtVBILLNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBILLNO.LabelWidth = 80;
@@ -374,7 +373,7 @@ namespace QUADEDOR.SPA03
             this.qsOperator.ControlDataCol = "NOPRTOR|VOPERATORNAME|VOPERATOR";
             this.qsOperator.ControlLabel = "操作员1";
             this.qsOperator.DisplayOnly = false;
-            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsOperator.ErroCode = 0;
             this.qsOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOperator.IsShowError = true;
@@ -391,7 +390,7 @@ namespace QUADEDOR.SPA03
             this.qsOperator.SubordinateLength = 63;
             this.qsOperator.TabIndex = 126;
             this.qsOperator.TabStop = false;
-            this.qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtDOPRT
             // 
@@ -399,7 +398,7 @@ namespace QUADEDOR.SPA03
             this.dtDOPRT.ControlDataCol = "DOPRT";
             this.dtDOPRT.ControlLabel = "操作日期1";
             this.dtDOPRT.DisplayOnly = false;
-            this.dtDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDOPRT.ErroCode = 0;
             this.dtDOPRT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDOPRT.LabelWidth = 100;
@@ -413,7 +412,7 @@ namespace QUADEDOR.SPA03
             this.dtDOPRT.Size = new System.Drawing.Size(188, 27);
             this.dtDOPRT.TabIndex = 125;
             this.dtDOPRT.TabStop = false;
-            this.dtDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.Date_YYYYMMDD;
+            this.dtDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNVDR
             // 
@@ -422,7 +421,7 @@ namespace QUADEDOR.SPA03
             this.qsNVDR.ControlDataCol = "NVDR|VVDRNAME|VVDR";
             this.qsNVDR.ControlLabel = "*供应商1";
             this.qsNVDR.DisplayOnly = false;
-            this.qsNVDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsNVDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNVDR.ErroCode = 0;
             this.qsNVDR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNVDR.IsShowError = true;
@@ -439,7 +438,7 @@ namespace QUADEDOR.SPA03
             this.qsNVDR.SubordinateLength = 262;
             this.qsNVDR.TabIndex = 124;
             this.qsNVDR.TabStop = false;
-            this.qsNVDR.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNVDR.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVFINISHSTATE
             // 
@@ -451,7 +450,7 @@ namespace QUADEDOR.SPA03
             this.cobVFINISHSTATE.ControlLabel = "单据状态1";
             this.cobVFINISHSTATE.DisplayOnly = false;
             this.cobVFINISHSTATE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFINISHSTATE.ErroCode = 0;
             this.cobVFINISHSTATE.LabelWidth = 100;
             this.cobVFINISHSTATE.LanguageColumn = "VFINISHSTATE";
@@ -464,7 +463,7 @@ namespace QUADEDOR.SPA03
             this.cobVFINISHSTATE.Size = new System.Drawing.Size(244, 27);
             this.cobVFINISHSTATE.TabIndex = 127;
             this.cobVFINISHSTATE.TabStop = false;
-            this.cobVFINISHSTATE.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVFINISHSTATE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDTStamp
             // 
@@ -472,7 +471,7 @@ namespace QUADEDOR.SPA03
             this.dtcDTStamp.ControlDataCol = "DTStamp";
             this.dtcDTStamp.ControlLabel = "时间戳1";
             this.dtcDTStamp.DisplayOnly = false;
-            this.dtcDTStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FreeEdit;
+            this.dtcDTStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTStamp.ErroCode = 0;
             this.dtcDTStamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTStamp.LabelWidth = 30;
@@ -485,7 +484,7 @@ namespace QUADEDOR.SPA03
             this.dtcDTStamp.ShowUpDown = false;
             this.dtcDTStamp.Size = new System.Drawing.Size(51, 27);
             this.dtcDTStamp.TabIndex = 157;
-            this.dtcDTStamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date_YYYYMMDD;
+            this.dtcDTStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTStamp.Visible = false;
             // 
             // numID
@@ -495,7 +494,7 @@ namespace QUADEDOR.SPA03
             this.numID.ControlLabel = "ID1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FreeEdit;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 30;
             this.numID.LanguageColumn = "ID";
@@ -517,7 +516,7 @@ namespace QUADEDOR.SPA03
             this.numID.TabIndex = 156;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // qs_naudit
@@ -527,7 +526,7 @@ namespace QUADEDOR.SPA03
             this.qs_naudit.ControlDataCol = "NAUDIT|VAUDITNAME|VAUDIT";
             this.qs_naudit.ControlLabel = "审核人1";
             this.qs_naudit.DisplayOnly = false;
-            this.qs_naudit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qs_naudit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_naudit.ErroCode = 0;
             this.qs_naudit.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_naudit.IsShowError = true;
@@ -544,7 +543,7 @@ namespace QUADEDOR.SPA03
             this.qs_naudit.SubordinateLength = 63;
             this.qs_naudit.TabIndex = 158;
             this.qs_naudit.TabStop = false;
-            this.qs_naudit.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qs_naudit.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtDAUDIT
             // 
@@ -552,7 +551,7 @@ namespace QUADEDOR.SPA03
             this.dtDAUDIT.ControlDataCol = "DAUDIT";
             this.dtDAUDIT.ControlLabel = "审核日期1";
             this.dtDAUDIT.DisplayOnly = false;
-            this.dtDAUDIT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtDAUDIT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDAUDIT.ErroCode = 0;
             this.dtDAUDIT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDAUDIT.LabelWidth = 100;
@@ -566,7 +565,7 @@ namespace QUADEDOR.SPA03
             this.dtDAUDIT.Size = new System.Drawing.Size(188, 27);
             this.dtDAUDIT.TabIndex = 159;
             this.dtDAUDIT.TabStop = false;
-            this.dtDAUDIT.validType = SOLRIFEN.UI.UserControls.ValidType.Date_YYYYMMDD;
+            this.dtDAUDIT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDCOMMIT
             // 
@@ -574,7 +573,7 @@ namespace QUADEDOR.SPA03
             this.dtcDCOMMIT.ControlDataCol = "DCOMMIT";
             this.dtcDCOMMIT.ControlLabel = "提交日期1";
             this.dtcDCOMMIT.DisplayOnly = false;
-            this.dtcDCOMMIT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtcDCOMMIT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDCOMMIT.ErroCode = 0;
             this.dtcDCOMMIT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDCOMMIT.LabelWidth = 100;
@@ -588,7 +587,7 @@ namespace QUADEDOR.SPA03
             this.dtcDCOMMIT.Size = new System.Drawing.Size(188, 27);
             this.dtcDCOMMIT.TabIndex = 161;
             this.dtcDCOMMIT.TabStop = false;
-            this.dtcDCOMMIT.validType = SOLRIFEN.UI.UserControls.ValidType.Date_YYYYMMDD;
+            this.dtcDCOMMIT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNCOMMIT
             // 
@@ -597,7 +596,7 @@ namespace QUADEDOR.SPA03
             this.qsNCOMMIT.ControlDataCol = "NCOMMIT|VCOMMITNAME|VCOMMIT";
             this.qsNCOMMIT.ControlLabel = "提交人1";
             this.qsNCOMMIT.DisplayOnly = false;
-            this.qsNCOMMIT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsNCOMMIT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNCOMMIT.ErroCode = 0;
             this.qsNCOMMIT.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNCOMMIT.IsShowError = true;
@@ -614,7 +613,7 @@ namespace QUADEDOR.SPA03
             this.qsNCOMMIT.SubordinateLength = 63;
             this.qsNCOMMIT.TabIndex = 160;
             this.qsNCOMMIT.TabStop = false;
-            this.qsNCOMMIT.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNCOMMIT.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numNAMTANDTAX
             // 
@@ -623,7 +622,7 @@ namespace QUADEDOR.SPA03
             this.numNAMTANDTAX.ControlLabel = "*价税合计";
             this.numNAMTANDTAX.DecimalPlaces = 2;
             this.numNAMTANDTAX.DisplayOnly = false;
-            this.numNAMTANDTAX.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.numNAMTANDTAX.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNAMTANDTAX.ErroCode = 0;
             this.numNAMTANDTAX.LabelWidth = 80;
             this.numNAMTANDTAX.LanguageColumn = "NAMTANDTAX";
@@ -646,7 +645,7 @@ namespace QUADEDOR.SPA03
             this.numNAMTANDTAX.TabStop = false;
             this.numNAMTANDTAX.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNAMTANDTAX.ThousandSeparator = false;
-            this.numNAMTANDTAX.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numNAMTANDTAX.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNTAX
             // 
@@ -655,7 +654,7 @@ namespace QUADEDOR.SPA03
             this.numNTAX.ControlLabel = "*税额";
             this.numNTAX.DecimalPlaces = 2;
             this.numNTAX.DisplayOnly = false;
-            this.numNTAX.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.numNTAX.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNTAX.ErroCode = 0;
             this.numNTAX.LabelWidth = 100;
             this.numNTAX.LanguageColumn = "NTAX";
@@ -678,7 +677,7 @@ namespace QUADEDOR.SPA03
             this.numNTAX.TabStop = false;
             this.numNTAX.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNTAX.ThousandSeparator = false;
-            this.numNTAX.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numNTAX.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVINVCNO
             // 
@@ -687,7 +686,7 @@ namespace QUADEDOR.SPA03
             this.txtVINVCNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVINVCNO.ControlLabel = "*发票号";
             this.txtVINVCNO.DisplayOnly = false;
-            this.txtVINVCNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FreeEdit;
+            this.txtVINVCNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVINVCNO.ErroCode = 0;
             this.txtVINVCNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVINVCNO.LabelWidth = 100;
@@ -712,7 +711,7 @@ namespace QUADEDOR.SPA03
             this.txtVLINKMAN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLINKMAN.ControlLabel = "*联系人";
             this.txtVLINKMAN.DisplayOnly = false;
-            this.txtVLINKMAN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FreeEdit;
+            this.txtVLINKMAN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVLINKMAN.ErroCode = 0;
             this.txtVLINKMAN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLINKMAN.LabelWidth = 80;
@@ -737,7 +736,7 @@ namespace QUADEDOR.SPA03
             this.txtVTEL.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTEL.ControlLabel = "*联系电话";
             this.txtVTEL.DisplayOnly = false;
-            this.txtVTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FreeEdit;
+            this.txtVTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVTEL.ErroCode = 0;
             this.txtVTEL.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTEL.LabelWidth = 100;

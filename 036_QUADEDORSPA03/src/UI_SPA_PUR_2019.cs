@@ -6,7 +6,6 @@ using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.UserControls.Fields;
 using SOLRIFEN.UI.WorkFLow;
 using System;
 using System.Collections;
@@ -17,6 +16,8 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.SpaInvoiceSVCProxy;
+using LoginKey = QUADEDOR.Proxy.SpaInvoiceSVCProxy.LoginKey;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 #endregion
 
@@ -63,7 +64,7 @@ namespace QUADEDOR.SPA03
             cobVFINISHSTATE.BindingSource("SPASETTLEMENTSTATE");
 
             // The default query range runs from the first day of the current month to today.
-            this.dtdappdateQ.ControlValue = GlobalClass.TruncDateTime((DateTime)(GlobalClass.GetSysDate()), DateTimeType.BeginOfMonth);
+            this.dtdappdateQ.ControlValue = GlobalClass.TruncDateTime((DateTime)(GlobalClass.GetSysDate()), DateTimeType.MonthBegin);
             this.dtend.ControlValue = GlobalClass.GetSysDate();
 
         
@@ -127,8 +128,8 @@ namespace QUADEDOR.SPA03
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { 
                 SOLRIFEN.UI.Common.ToolButton.Save, 
-                SOLRIFEN.UI.Common.ToolButton.Print, 
-                SOLRIFEN.UI.Common.ToolButton.Blank,
+                SOLRIFEN.UI.Common.ToolButton.Print /* , 
+                SOLRIFEN.UI.Common.ToolButton.Blank: no such framework button */,
                 SOLRIFEN.UI.Common.ToolButton.Help, 
                 SOLRIFEN.UI.Common.ToolButton.Close
                                                                 };
@@ -153,7 +154,7 @@ namespace QUADEDOR.SPA03
                         return DoSaveDetails();
                     }
                     break;
-                case ToolButton.Export:
+                case ToolButton.ExportToExcel:
                     if (dgvMaster.Rows.Count > 0)
                     {
                         try
@@ -309,16 +310,16 @@ namespace QUADEDOR.SPA03
             if (bflag)
             {
                 this.gpbMaintain.Enabled = false;
-                this.txtVLINKMAN.EditMode = ControlEditMode.DisplayOnly;
-                this.txtVTEL.EditMode = ControlEditMode.DisplayOnly;
-                this.txtVINVCNO.EditMode = ControlEditMode.DisplayOnly;
+                this.txtVLINKMAN.EditMode = ControlEditMode.NoEdit;
+                this.txtVTEL.EditMode = ControlEditMode.NoEdit;
+                this.txtVINVCNO.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
                 this.gpbMaintain.Enabled = true;
-                this.txtVLINKMAN.EditMode = ControlEditMode.FreeEdit;
-                this.txtVTEL.EditMode = ControlEditMode.FreeEdit;
-                this.txtVINVCNO.EditMode = ControlEditMode.FreeEdit;
+                this.txtVLINKMAN.EditMode = ControlEditMode.AnyEdit;
+                this.txtVTEL.EditMode = ControlEditMode.AnyEdit;
+                this.txtVINVCNO.EditMode = ControlEditMode.AnyEdit;
             }
         }
 
@@ -332,7 +333,7 @@ namespace QUADEDOR.SPA03
 
             // The workflow may only act on a row with no unsaved edits. Otherwise it would advance
             // a document whose pending changes never reached the server.
-            if (CurrentRowState != ContainerState.Original)
+            if (CurrentRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("70739");
                 workFlowBar.NeedContinue = false;
@@ -587,8 +588,8 @@ namespace QUADEDOR.SPA03
                 {
                     // 调用方法查询
                     BindingList<PurSettlementC> results = proxy.GetPurSettlementCList(
-                        GlobalClass.TruncDateTime(this.dtdappdateQ.ControlValueDateTime, DateTimeType.BeginOfDay),
-                        GlobalClass.TruncDateTime(this.dtend.ControlValueDateTime, DateTimeType.EndOfDay),
+                        GlobalClass.TruncDateTime(this.dtdappdateQ.ControlValueDateTime, DateTimeType.DayBegin),
+                        GlobalClass.TruncDateTime(this.dtend.ControlValueDateTime, DateTimeType.DayEnd),
                         vchecktype, nvdr, this.TransCode, loginKey);
                     dgvMaster.SetDataSource<PurSettlementC>("DO_PurSettlementCBE", results);
                 }

@@ -147,7 +147,7 @@ namespace QUADEDOR.SPA03
             this.cobRefBillType.ControlLabel = "userLabel1";
             this.cobRefBillType.DisplayOnly = false;
             this.cobRefBillType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobRefBillType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobRefBillType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobRefBillType.ErroCode = 0;
             this.cobRefBillType.LabelWidth = 80;
             this.cobRefBillType.LanguageColumn = "VREFBILLTYPE";
@@ -159,7 +159,7 @@ namespace QUADEDOR.SPA03
             this.cobRefBillType.SelectedIndex = -1;
             this.cobRefBillType.Size = new System.Drawing.Size(212, 27);
             this.cobRefBillType.TabIndex = 1;
-            this.cobRefBillType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobRefBillType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // lb1
             // 
@@ -174,7 +174,7 @@ namespace QUADEDOR.SPA03
             this.lb1.Name = "lb1";
             this.lb1.Size = new System.Drawing.Size(16, 25);
             this.lb1.TabIndex = 8;
-            this.lb1.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.lb1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtBegin
             // 
@@ -182,7 +182,7 @@ namespace QUADEDOR.SPA03
             this.dtBegin.ControlDataCol = "";
             this.dtBegin.ControlLabel = "userLabel1";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -196,7 +196,7 @@ namespace QUADEDOR.SPA03
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(212, 27);
             this.dtBegin.TabIndex = 2;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEnd
             // 
@@ -204,7 +204,7 @@ namespace QUADEDOR.SPA03
             this.dtEnd.ControlDataCol = "";
             this.dtEnd.ControlLabel = "userLabel1";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -218,7 +218,7 @@ namespace QUADEDOR.SPA03
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(132, 27);
             this.dtEnd.TabIndex = 3;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobState
             // 
@@ -230,7 +230,7 @@ namespace QUADEDOR.SPA03
             this.cobState.ControlLabel = "userLabel1";
             this.cobState.DisplayOnly = false;
             this.cobState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobState.ErroCode = 0;
             this.cobState.LabelWidth = 80;
             this.cobState.LanguageColumn = "vFinishStateName";
@@ -242,7 +242,7 @@ namespace QUADEDOR.SPA03
             this.cobState.SelectedIndex = -1;
             this.cobState.Size = new System.Drawing.Size(212, 27);
             this.cobState.TabIndex = 4;
-            this.cobState.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVSpaAreaQ
             // 
@@ -254,7 +254,7 @@ namespace QUADEDOR.SPA03
             this.cobVSpaAreaQ.ControlLabel = "采购域1";
             this.cobVSpaAreaQ.DisplayOnly = false;
             this.cobVSpaAreaQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSpaAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVSpaAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSpaAreaQ.ErroCode = 0;
             this.cobVSpaAreaQ.LabelWidth = 50;
             this.cobVSpaAreaQ.LanguageColumn = "vspaareaname";
@@ -267,7 +267,7 @@ namespace QUADEDOR.SPA03
             this.cobVSpaAreaQ.Size = new System.Drawing.Size(120, 27);
             this.cobVSpaAreaQ.TabIndex = 5;
             this.cobVSpaAreaQ.Tag = "False";
-            this.cobVSpaAreaQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVSpaAreaQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobBsnType
             // 
@@ -279,7 +279,7 @@ namespace QUADEDOR.SPA03
             this.cobBsnType.ControlLabel = "userLabel1";
             this.cobBsnType.DisplayOnly = false;
             this.cobBsnType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobBsnType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobBsnType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobBsnType.ErroCode = 0;
             this.cobBsnType.LabelWidth = 80;
             this.cobBsnType.LanguageColumn = "vBsnsType";
@@ -291,7 +291,7 @@ namespace QUADEDOR.SPA03
             this.cobBsnType.SelectedIndex = -1;
             this.cobBsnType.Size = new System.Drawing.Size(212, 27);
             this.cobBsnType.TabIndex = 9;
-            this.cobBsnType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobBsnType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobReplenish
             // 
@@ -303,7 +303,7 @@ namespace QUADEDOR.SPA03
             this.cobReplenish.ControlLabel = "userLabel1";
             this.cobReplenish.DisplayOnly = false;
             this.cobReplenish.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobReplenish.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobReplenish.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobReplenish.ErroCode = 0;
             this.cobReplenish.LabelWidth = 80;
             this.cobReplenish.LanguageColumn = "vReplenish";
@@ -315,7 +315,7 @@ namespace QUADEDOR.SPA03
             this.cobReplenish.SelectedIndex = -1;
             this.cobReplenish.Size = new System.Drawing.Size(212, 27);
             this.cobReplenish.TabIndex = 10;
-            this.cobReplenish.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobReplenish.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SPA_PUR_2020
             // 

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.TemplateForms.I;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 // 以下请根据需要增加引用
@@ -92,15 +91,15 @@ namespace QUADEDOR.SPA03
             // 设置标准按钮条显示内容
             CommonButtons = new ToolButton[]
             {
-                ToolButton.btExportToExcel,
-                ToolButton.btExit,
+                ToolButton.ExportToExcel /* ,
+                ToolButton.btExit: no such framework button */,
 
-                ToolButton.buRetrieve,
-                ToolButton.buSave,
-                ToolButton.btAllChoose,
-                ToolButton.btCancelAll,
-                ToolButton.buAddNew,
-                ToolButton.buDelete,
+                ToolButton.Refresh,
+                ToolButton.Save,
+                ToolButton.CheckAll,
+                ToolButton.btCancelAll /* ,
+                ToolButton.buAddNew: no such framework button */,
+                ToolButton.Delete,
             };
 
             // 设置自定义按钮条显示内容
@@ -121,20 +120,20 @@ namespace QUADEDOR.SPA03
             bool result = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.btExportToExcel:
+                case ToolButton.ExportToExcel:
                     //明细导出
                     DoExportToExcel();
                     // Returning false after export is the base form's signal for this button;
                     // other buttons return true.
                     result = false;
                     break;
-                case ToolButton.btAllChoose:
+                case ToolButton.CheckAll:
                     dgvMaster.SelectAllRow(true);
                     break;
                 case ToolButton.btCancelAll:
                     dgvMaster.SelectAllRow(false);
                     break;
-                case ToolButton.buRetrieve:
+                case ToolButton.Refresh:
                     DoQuery();
                     break;
 
@@ -889,11 +888,11 @@ namespace QUADEDOR.SPA03
             // type changes do not touch its edit mode.
             if (cobRefBillType.ControlValueString == "CGJH")
             {
-                 cobVSpaAreaQ.EditMode = ControlEditMode.Edit;
+                 cobVSpaAreaQ.EditMode = ControlEditMode.AnyEdit;
             }
             else if (cobRefBillType.ControlValueString == "XSDD" || cobRefBillType.ControlValueString == "FHTZD" || cobRefBillType.ControlValueString == "THD")
             {
-                cobVSpaAreaQ.EditMode = ControlEditMode.ReadOnly;
+                cobVSpaAreaQ.EditMode = ControlEditMode.NoEdit;
             }
             // Empty plan sources are bound on load so both grids have their columns before the
             // first query.

@@ -114,7 +114,7 @@ namespace QUADEDOR.SPA03
             this.txtBillNo.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBillNo.ControlLabel = "采购订单编号1";
             this.txtBillNo.DisplayOnly = false;
-            this.txtBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.TextBoxAndComboBox;
+            this.txtBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBillNo.ErroCode = 0;
             this.txtBillNo.ForceLengthLimit = false;
             this.txtBillNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -145,7 +145,7 @@ namespace QUADEDOR.SPA03
             this.cobType.ControlLabel = "*业务类型1";
             this.cobType.DisplayOnly = false;
             this.cobType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
-            this.cobType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ComboBox;
+            this.cobType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobType.ErroCode = 0;
             this.cobType.LabelWidth = 80;
             this.cobType.LanguageColumn = "VBSNSTYPE";
@@ -166,7 +166,7 @@ namespace QUADEDOR.SPA03
             this.txtRefBillNo.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtRefBillNo.ControlLabel = "参考单据1";
             this.txtRefBillNo.DisplayOnly = false;
-            this.txtRefBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.TextBoxAndComboBox;
+            this.txtRefBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtRefBillNo.ErroCode = 0;
             this.txtRefBillNo.ForceLengthLimit = false;
             this.txtRefBillNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -197,7 +197,7 @@ namespace QUADEDOR.SPA03
             this.cobAttr.ControlLabel = "属性1";
             this.cobAttr.DisplayOnly = false;
             this.cobAttr.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ComboBox;
+            this.cobAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobAttr.ErroCode = 0;
             this.cobAttr.LabelWidth = 80;
             this.cobAttr.LanguageColumn = "VATTR";
@@ -218,7 +218,7 @@ namespace QUADEDOR.SPA03
             this.qsVdr.ControlDataCol = "NVDR|VVDRNAME|VVDR";
             this.qsVdr.ControlLabel = "*供应商1";
             this.qsVdr.DisplayOnly = false;
-            this.qsVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ComboBox;
+            this.qsVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVdr.ErroCode = 0;
             this.qsVdr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVdr.IsShowError = true;
@@ -242,7 +242,7 @@ namespace QUADEDOR.SPA03
             this.qsWh.ControlDataCol = "NWH|VWH|VWHNAME";
             this.qsWh.ControlLabel = "仓库1";
             this.qsWh.DisplayOnly = false;
-            this.qsWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ComboBox;
+            this.qsWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsWh.ErroCode = 0;
             this.qsWh.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsWh.IsShowError = true;
@@ -266,7 +266,7 @@ namespace QUADEDOR.SPA03
             this.nucTax.ControlLabel = "采购税率1";
             this.nucTax.DecimalPlaces = 0;
             this.nucTax.DisplayOnly = false;
-            this.nucTax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.TextBoxAndComboBox;
+            this.nucTax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nucTax.ErroCode = 0;
             this.nucTax.LabelWidth = 80;
             this.nucTax.LanguageColumn = "NTAX";
@@ -289,7 +289,7 @@ namespace QUADEDOR.SPA03
             this.nucTax.TabStop = false;
             this.nucTax.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nucTax.ThousandSeparator = false;
-            this.nucTax.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.nucTax.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dtExp
             // 
@@ -298,7 +298,7 @@ namespace QUADEDOR.SPA03
             this.dtExp.ControlLabel = "预计交货日期1";
             this.dtExp.CustomFormat = "";
             this.dtExp.DisplayOnly = false;
-            this.dtExp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ComboBox;
+            this.dtExp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtExp.ErroCode = 0;
             this.dtExp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtExp.LabelWidth = 90;
@@ -311,7 +311,7 @@ namespace QUADEDOR.SPA03
             this.dtExp.ShowUpDown = false;
             this.dtExp.Size = new System.Drawing.Size(204, 27);
             this.dtExp.TabIndex = 7;
-            this.dtExp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtExp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtAddress
             // 
@@ -320,7 +320,7 @@ namespace QUADEDOR.SPA03
             this.txtAddress.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtAddress.ControlLabel = "交货地址1";
             this.txtAddress.DisplayOnly = false;
-            this.txtAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ComboBox;
+            this.txtAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtAddress.ErroCode = 0;
             this.txtAddress.ForceLengthLimit = false;
             this.txtAddress.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -347,7 +347,7 @@ namespace QUADEDOR.SPA03
             this.txtLinkman.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtLinkman.ControlLabel = "联系人1";
             this.txtLinkman.DisplayOnly = false;
-            this.txtLinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ComboBox;
+            this.txtLinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtLinkman.ErroCode = 0;
             this.txtLinkman.ForceLengthLimit = false;
             this.txtLinkman.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -374,7 +374,7 @@ namespace QUADEDOR.SPA03
             this.txtTel.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtTel.ControlLabel = "联系电话1";
             this.txtTel.DisplayOnly = false;
-            this.txtTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ComboBox;
+            this.txtTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtTel.ErroCode = 0;
             this.txtTel.ForceLengthLimit = false;
             this.txtTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -401,7 +401,7 @@ namespace QUADEDOR.SPA03
             this.txtRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtRemark.ControlLabel = "备注1";
             this.txtRemark.DisplayOnly = false;
-            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ComboBox;
+            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtRemark.ErroCode = 0;
             this.txtRemark.ForceLengthLimit = false;
             this.txtRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -428,7 +428,7 @@ namespace QUADEDOR.SPA03
             this.cbPack.ControlDataCol = "VPACKPARTFLAG";
             this.cbPack.ControlLabel = "包装材料1";
             this.cbPack.DisplayOnly = false;
-            this.cbPack.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.TextBoxAndComboBox;
+            this.cbPack.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbPack.ErroCode = 0;
             this.cbPack.LabelLeft = true;
             this.cbPack.LabelWidth = 80;
@@ -449,7 +449,7 @@ namespace QUADEDOR.SPA03
             this.cbFirst.ControlDataCol = "VFIRSTINVC";
             this.cbFirst.ControlLabel = "先开发票1";
             this.cbFirst.DisplayOnly = false;
-            this.cbFirst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ComboBox;
+            this.cbFirst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbFirst.ErroCode = 0;
             this.cbFirst.LabelLeft = true;
             this.cbFirst.LabelWidth = 80;
@@ -472,7 +472,7 @@ namespace QUADEDOR.SPA03
             this.cobCur.ControlLabel = "币符1";
             this.cobCur.DisplayOnly = false;
             this.cobCur.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.TextBoxAndComboBox;
+            this.cobCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobCur.ErroCode = 0;
             this.cobCur.LabelWidth = 80;
             this.cobCur.LanguageColumn = "vCurName";
@@ -497,7 +497,7 @@ namespace QUADEDOR.SPA03
             this.cobStatus.ControlLabel = "状态1";
             this.cobStatus.DisplayOnly = false;
             this.cobStatus.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.TextBoxAndComboBox;
+            this.cobStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobStatus.ErroCode = 0;
             this.cobStatus.LabelWidth = 80;
             this.cobStatus.LanguageColumn = "VFINISHSTATE";
@@ -519,7 +519,7 @@ namespace QUADEDOR.SPA03
             this.dtOpr.ControlLabel = "操作日期1";
             this.dtOpr.CustomFormat = "";
             this.dtOpr.DisplayOnly = false;
-            this.dtOpr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.TextBoxAndComboBox;
+            this.dtOpr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtOpr.ErroCode = 0;
             this.dtOpr.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtOpr.LabelWidth = 90;
@@ -533,7 +533,7 @@ namespace QUADEDOR.SPA03
             this.dtOpr.Size = new System.Drawing.Size(209, 27);
             this.dtOpr.TabIndex = 19;
             this.dtOpr.TabStop = false;
-            this.dtOpr.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtOpr.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtOpr
             // 
@@ -542,7 +542,7 @@ namespace QUADEDOR.SPA03
             this.txtOpr.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtOpr.ControlLabel = "操作员1";
             this.txtOpr.DisplayOnly = false;
-            this.txtOpr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.TextBoxAndComboBox;
+            this.txtOpr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtOpr.ErroCode = 0;
             this.txtOpr.ForceLengthLimit = false;
             this.txtOpr.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -570,7 +570,7 @@ namespace QUADEDOR.SPA03
             this.qsDealer.ControlDataCol = "NDLRID|vDLR|vDLRName";
             this.qsDealer.ControlLabel = "服务站1";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ComboBox;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -594,7 +594,7 @@ namespace QUADEDOR.SPA03
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtID.ControlLabel = "ID";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ComboBox;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtID.ErroCode = 0;
             this.txtID.ForceLengthLimit = false;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -622,7 +622,7 @@ namespace QUADEDOR.SPA03
             this.dtDtStamp.ControlLabel = "时间戳";
             this.dtDtStamp.CustomFormat = "";
             this.dtDtStamp.DisplayOnly = false;
-            this.dtDtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ComboBox;
+            this.dtDtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDtStamp.ErroCode = 0;
             this.dtDtStamp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDtStamp.LabelWidth = 20;
@@ -635,7 +635,7 @@ namespace QUADEDOR.SPA03
             this.dtDtStamp.ShowUpDown = false;
             this.dtDtStamp.Size = new System.Drawing.Size(43, 27);
             this.dtDtStamp.TabIndex = 21;
-            this.dtDtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtDtStamp.Visible = false;
             // 
             // txtNBLNVDR
@@ -645,7 +645,7 @@ namespace QUADEDOR.SPA03
             this.txtNBLNVDR.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNBLNVDR.ControlLabel = "userLabel1";
             this.txtNBLNVDR.DisplayOnly = false;
-            this.txtNBLNVDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ComboBox;
+            this.txtNBLNVDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtNBLNVDR.ErroCode = 0;
             this.txtNBLNVDR.ForceLengthLimit = false;
             this.txtNBLNVDR.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -676,7 +676,7 @@ namespace QUADEDOR.SPA03
             this.cobVSpaAreaM.ControlLabel = "*采购域1";
             this.cobVSpaAreaM.DisplayOnly = false;
             this.cobVSpaAreaM.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSpaAreaM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ComboBox;
+            this.cobVSpaAreaM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSpaAreaM.ErroCode = 0;
             this.cobVSpaAreaM.LabelWidth = 80;
             this.cobVSpaAreaM.LanguageColumn = "vspaareaname";
@@ -695,7 +695,7 @@ namespace QUADEDOR.SPA03
             // 
             this.labelControl1.ControlDataCol = "";
             this.labelControl1.ControlLabel = "%";
-            this.labelControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ComboBox;
+            this.labelControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.labelControl1.ErroCode = 0;
             this.labelControl1.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labelControl1.LanguageColumn = "";

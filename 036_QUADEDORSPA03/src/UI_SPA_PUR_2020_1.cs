@@ -12,6 +12,8 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SpaPurBillSVCProxy;
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SPA03
 {
@@ -75,7 +77,7 @@ namespace QUADEDOR.SPA03
             WindowState = FormWindowState.Maximized;
             this.Text = LabelText.GetFormLayoutControlText("XCCGDD");
 
-            Used_Purpose = UsedPurpose.OneMasterRelatedToOneDetail;
+            Used_Purpose = UsedPurpose.Normal;
            
             this.Load += new EventHandler(UI_SPA_PUR_2020_1_Load);
             this.FormClosing += new FormClosingEventHandler(UI_SPA_PUR_2020_1_FormClosing);
@@ -364,9 +366,9 @@ namespace QUADEDOR.SPA03
         {
             base.CommonButtons = new ToolButton[] 
             { 
-                ToolButton.buttonRetrieve, ToolButton.buttonSave,
-                ToolButton.buttonSelectAll, ToolButton.buttonUnselectAll,
-                ToolButton.buttonClose
+                ToolButton.Refresh, ToolButton.Save,
+                ToolButton.CheckAll, ToolButton.UncheckAll,
+                ToolButton.Close
             };
 
             base.SelfDefineButtons = new string[][] 
@@ -384,26 +386,26 @@ namespace QUADEDOR.SPA03
             switch ((ToolButton)itemIndex)
             {
                  //按钮检索
-                case ToolButton.buttonRetrieve:
+                case ToolButton.Refresh:
                     RetrieveDetail("");
                     tmpret = true;
                     break;
                 //按钮全选
-                case ToolButton.buttonSelectAll:
+                case ToolButton.CheckAll:
                     dgvChildMaintain.SelectAllRow(true);       //全选
                     tmpret = true;
                     break;
                 //按钮全消
-                case ToolButton.buttonUnselectAll:
+                case ToolButton.UncheckAll:
                     dgvChildMaintain.SelectAllRow(false);     //不全选
                     tmpret = true;
                     break;
                 //按钮保存
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     tmpret = DoSave();
                     break;
                 //按钮关闭
-                case ToolButton.buttonClose:
+                case ToolButton.Close:
                     tmpret = false;
                     this.Close();
                     break;
@@ -624,7 +626,7 @@ namespace QUADEDOR.SPA03
             {
                 //域代码加载  
                 cobVSpaAreaM.BindingSource("25238", new[] { loginkey.CompanyId.ToString(), loginkey.OperatorId.ToString(), loginkey.LanguageCode}, "vspaareaname", "vspaarea", false);
-                cobVSpaAreaM.EditMode = ControlEditMode.TextBoxAndComboBox;
+                cobVSpaAreaM.EditMode = ControlEditMode.AnyEdit;
                 cobVSpaAreaM.ControlValue = dcBillC.VSpaArea;
                 cobVSpaAreaM.MustFill = true;
                 cobVSpaAreaM.ReloadLabel();
@@ -632,14 +634,14 @@ namespace QUADEDOR.SPA03
             else if (sBillType == "XSDD" || sBillType == "FHTZD" || sBillType == "THD")
             {
                 cobVSpaAreaM.BindingSource("25238", new[] { loginkey.CompanyId.ToString(), loginkey.OperatorId.ToString(), loginkey.LanguageCode }, "vspaareaname", "vspaarea", false);
-                cobVSpaAreaM.EditMode = ControlEditMode.ComboBox;
+                cobVSpaAreaM.EditMode = ControlEditMode.AnyEdit;
                 cobVSpaAreaM.ControlValue = dcBillC.VSpaArea;
                 cobVSpaAreaM.MustFill = false;
                 cobVSpaAreaM.ReloadLabel();
             }
             else
             {
-                cobVSpaAreaM.EditMode = ControlEditMode.TextBoxAndComboBox;
+                cobVSpaAreaM.EditMode = ControlEditMode.AnyEdit;
                 cobVSpaAreaM.MustFill = false;
                 cobVSpaAreaM.ReloadLabel();
             }

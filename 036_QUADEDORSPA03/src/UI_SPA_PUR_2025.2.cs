@@ -70,7 +70,7 @@ namespace QUADEDOR.SPA03
 
             // The workflow runs only when both master and detail are in display state, so unsaved
             // edits are never submitted.
-            if (CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.Display || SlaveryRowState != SOLRIFEN.UI.UserControls.ContainerState.Display)
+            if (CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.NotModify || SlaveryRowState != SOLRIFEN.UI.UserControls.ContainerState.NotModify)
             {
                 SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarning("20023");
                 return;

@@ -243,10 +243,10 @@ namespace QUADEDOR.SPA03
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Query://主单刷新
+                case ToolButton.Refresh://主单刷新
                     this.RetrieveMasterList(true);
                     break;
-                case ToolButton.New:
+                case ToolButton.Add:
                     // A new order always starts with bill type "CGDD" and status "10", today's
                     // date and the logged-in operator.
                     tbc_billType.ControlValue = "CGDD";
@@ -295,11 +295,11 @@ namespace QUADEDOR.SPA03
                 case ToolButton.Save:
                     // Header changes take priority. Lines are saved on their own only when the
                     // header is unchanged.
-                    if (CurrentRowState == ContainerState.New || CurrentRowState == ContainerState.Edit)
+                    if (CurrentRowState == ContainerState.Add || CurrentRowState == ContainerState.Modify)
                     {
                         return SaveMaster();
                     }
-                    else if (SlaveryRowState == ContainerState.New || SlaveryRowState == ContainerState.Edit)
+                    else if (SlaveryRowState == ContainerState.Add || SlaveryRowState == ContainerState.Modify)
                     {
                         return SaveDetailList("Upd");
                     }
@@ -318,7 +318,7 @@ namespace QUADEDOR.SPA03
                             MessageBoxHelper.MessageBoxWarning("20040"); //该单不是枚举状态中的【开立】,不允许执行该操作!
                             return false;
                         }
-                        if (this.CurrentRowState != ContainerState.Browse)
+                        if (this.CurrentRowState != ContainerState.NotModify)
                         {
                             MessageBoxHelper.MessageBoxWarning("20023");
                             return false;
@@ -359,7 +359,7 @@ namespace QUADEDOR.SPA03
                     }
                     // Parts are only added when neither header nor lines hold unsaved edits. This
                     // keeps the picker from working on stale data.
-                    if (this.CurrentRowState != ContainerState.Browse || this.SlaveryRowState != ContainerState.Browse)
+                    if (this.CurrentRowState != ContainerState.NotModify || this.SlaveryRowState != ContainerState.NotModify)
                     {
                         MessageBoxHelper.MessageBoxWarning("20023");
                         return false;
@@ -474,7 +474,7 @@ namespace QUADEDOR.SPA03
                     }                   
                     break;
                 case (ToolButton)93://打印秤
-                    if (this.CurrentRowState != ContainerState.Browse || this.SlaveryRowState != ContainerState.Browse)
+                    if (this.CurrentRowState != ContainerState.NotModify || this.SlaveryRowState != ContainerState.NotModify)
                     {
                         MessageBoxHelper.MessageBoxWarning("20023");
                         return false;
@@ -542,7 +542,7 @@ namespace QUADEDOR.SPA03
                     }
                     // Contract data can only be pulled while the header is in edit state, because
                     // the fields below are written into it.
-                    if (CurrentRowState == ContainerState.Edit)
+                    if (CurrentRowState == ContainerState.Modify)
                     {
                         PurchasBillC purMasterDCnew = GetSingleDC<PurchasBillC>();
                         if (purMasterDCnew.VBsnsType == "")
@@ -647,7 +647,7 @@ namespace QUADEDOR.SPA03
 
                 case (ToolButton)95: //行对行打印
                     //行对行打印通过行唯一标识主从表一起传递
-                    if (this.CurrentRowState != ContainerState.Browse || this.SlaveryRowState != ContainerState.Browse)
+                    if (this.CurrentRowState != ContainerState.NotModify || this.SlaveryRowState != ContainerState.NotModify)
                     {
                         MessageBoxHelper.MessageBoxWarning("20023");
                         return false;

@@ -14,7 +14,6 @@ using QUADEDOR.Proxy.SpaBaseMdaSVCProxy;
 using QUADEDOR.Proxy.SpaPurBillSVCProxy;
 using QUADEDOR.SPA01;
 using QUADEDOR.SVCCommon;
-using Attribute = SOLRIFEN.UI.UserControls.Attribute;
 using ContainerState = SOLRIFEN.UI.UserControls.ContainerState;
 using ControlEditMode = SOLRIFEN.UI.UserControls.ControlEditMode;
 using DateTimeControl = SOLRIFEN.UI.UserControls.DateTimeControl;
@@ -113,7 +112,7 @@ namespace QUADEDOR.SPA03
             // and only earlier days fail. For example, a 09:00 system time still accepts today's
             // date at midnight.
             if (dtc_exp.ControlValueDateTime <
-                GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Day))
+                GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin))
             {
                 MessageBoxHelper.MessageBoxWarning("20096", GlobalClass.GetSysDate().ToString("yyyy-MM-dd"));
                 return false;
@@ -500,7 +499,7 @@ namespace QUADEDOR.SPA03
             // and the grid is fully read-only.
             if (sMaintainFlgy == "0")
             {
-                gpbMaintain.ChangeEditMode(ControlEditMode.Insert);
+                gpbMaintain.ChangeEditMode(ControlEditMode.NewEdit);
                 SetGridReadOnly(dgvChildMaintain);
             }
         }
@@ -639,7 +638,7 @@ namespace QUADEDOR.SPA03
                 return false;
             }
 
-            if (CurrentRowState != ContainerState.Edit || SlaveryRowState != ContainerState.Edit)
+            if (CurrentRowState != ContainerState.Modify || SlaveryRowState != ContainerState.Modify)
             {
                 MessageBoxHelper.MessageBoxWarning("20023");
                 return false;

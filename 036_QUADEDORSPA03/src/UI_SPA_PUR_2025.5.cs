@@ -1,50 +1,12 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using DMS.Service.Common.Entitys;
-using DMS.SystemConstant.Entity.BaseData.Base;
-using DMS.SystemConstant.Entity.BaseData.Ctm;
-using DMS.SystemConstant.Entity.BaseData.Fns;
-using DMS.SystemConstant.Entity.BaseData.Ivt;
-using DMS.SystemConstant.Entity.BaseData.Slm;
-using DMS.SystemConstant.Entity.BaseData.Spa;
-using DMS.SystemConstant.Entity.BaseData.Svc;
-using SOLRIFEN.UI.BaseData.Common;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using SOLRIFEN.UI.VeIcc.WorkProtocol.Log;
-using SOLRIFEN.UI.VeIcc.WorkProtocol.Log.Entity;
 using SOLRIFEN.UI.WinFormsUI;
 using Microsoft.Reporting.WinForms;
-using QUADEDOR.LgistcsOptimize.Common;
-using QUADEDOR.Proxy.Slm.BaseData.Ctm;
-using QUADEDOR.Proxy.Slm.Bse;
-using QUADEDOR.Proxy.Slm.Fns;
-using QUADEDOR.Proxy.Slm.Fns.FnsBackParam;
-using QUADEDOR.Proxy.Slm.Fns.FnsParam;
-using QUADEDOR.Proxy.Slm.Fns.FnsRule;
-using QUADEDOR.Proxy.Slm.Ivt.IvtBalance;
-using QUADEDOR.Proxy.Slm.Ivt.IvtBalance.Operate;
-using QUADEDOR.Proxy.Slm.Ivt.IvtParam;
-using QUADEDOR.Proxy.Slm.PartQty;
-using QUADEDOR.Proxy.Slm.Sal;
-using QUADEDOR.Proxy.Slm.Sal.SalOrder;
-using QUADEDOR.Proxy.Slm.Slm.Sva;
-using QUADEDOR.Proxy.Slm.Svc;
-using QUADEDOR.Proxy.Slm.Svc.OrdMng.AutoOrdMng.WorkList;
-using QUADEDOR.Proxy.Slm.Svc.SvcRule;
-using QUADEDOR.Proxy.Slm.Svc.Voucher;
-using QUADEDOR.Proxy.SVM.MRP;
-using QUADEDOR.Proxy.SVM.WorkFlow.WorkList;
-using QUADEDOR.SPA01.Functions;
-using QUADEDOR.SV03.QuickSelect;
-using QUADEDOR.SV07.Slm.BaseData;
-using QUADEDOR.SVCCommon.BaseData.Public_Market;
-using QUADEDOR.SVCCommon.ServiceVoucher;
-using QUADEDOR.SYS03.Slm.BaseData;
-using DT = QUADEDOR.SPA01.Functions.DataTableExtend;
 
 namespace QUADEDOR.SPA03
 {
@@ -226,7 +188,7 @@ namespace QUADEDOR.SPA03
             tbc_billno.ControlImeMode = ImeMode.Hangul;
             tbc_billno.ControlLabel = "userLabel1";
             tbc_billno.DisplayOnly = false;
-            tbc_billno.EditMode = ControlEditMode.UPDATE;
+            tbc_billno.EditMode = ControlEditMode.AnyEdit;
             tbc_billno.ErroCode = 0;
             tbc_billno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             tbc_billno.LabelWidth = 80;
@@ -252,7 +214,7 @@ namespace QUADEDOR.SPA03
             qs_vdr.ControlDataCol = "|";
             qs_vdr.ControlLabel = "userLabel1";
             qs_vdr.DisplayOnly = false;
-            qs_vdr.EditMode = ControlEditMode.UPDATE;
+            qs_vdr.EditMode = ControlEditMode.AnyEdit;
             qs_vdr.ErroCode = 0;
             qs_vdr.ImeMode = ImeMode.Disable;
             qs_vdr.IsShowError = true;
@@ -269,7 +231,7 @@ namespace QUADEDOR.SPA03
             qs_vdr.SubordinateLength = 153;
             qs_vdr.TabIndex = 5;
             qs_vdr.Tag = "True";
-            qs_vdr.validType = ValidType.NoValid;
+            qs_vdr.validType = ValidType.None;
             // 
             // cbc_status
             // 
@@ -281,7 +243,7 @@ namespace QUADEDOR.SPA03
             cbc_status.ControlLabel = "userLabel1";
             cbc_status.DisplayOnly = false;
             cbc_status.DropDwonStyle = ComboBoxStyle.DropDownList;
-            cbc_status.EditMode = ControlEditMode.UPDATE;
+            cbc_status.EditMode = ControlEditMode.AnyEdit;
             cbc_status.ErroCode = 0;
             cbc_status.LabelWidth = 80;
             cbc_status.LanguageColumn = "VFINISHSTATE";
@@ -294,7 +256,7 @@ namespace QUADEDOR.SPA03
             cbc_status.Size = new System.Drawing.Size(197, 27);
             cbc_status.TabIndex = 3;
             cbc_status.Tag = "True";
-            cbc_status.validType = ValidType.NoValid;
+            cbc_status.validType = ValidType.None;
             //
             // dtc_end
             //
@@ -302,7 +264,7 @@ namespace QUADEDOR.SPA03
             dtc_end.ControlDataCol = "";
             dtc_end.ControlLabel = "-";
             dtc_end.DisplayOnly = false;
-            dtc_end.EditMode = ControlEditMode.UPDATE;
+            dtc_end.EditMode = ControlEditMode.AnyEdit;
             dtc_end.ErroCode = 0;
             dtc_end.Format = DateTimePickerFormat.Long;
             dtc_end.LabelForeColor = SystemColors.ControlText;
@@ -317,7 +279,7 @@ namespace QUADEDOR.SPA03
             dtc_end.Size = new System.Drawing.Size(129, 27);
             dtc_end.TabIndex = 2;
             dtc_end.Tag = "True";
-            dtc_end.validType = ValidType.DateValid;
+            dtc_end.validType = ValidType.DateTimeValidate;
             //
             // dtc_begin
             //
@@ -325,7 +287,7 @@ namespace QUADEDOR.SPA03
             dtc_begin.ControlDataCol = "";
             dtc_begin.ControlLabel = "userLabel1";
             dtc_begin.DisplayOnly = false;
-            dtc_begin.EditMode = ControlEditMode.UPDATE;
+            dtc_begin.EditMode = ControlEditMode.AnyEdit;
             dtc_begin.ErroCode = 0;
             dtc_begin.Format = DateTimePickerFormat.Long;
             dtc_begin.LabelForeColor = SystemColors.ControlText;
@@ -340,7 +302,7 @@ namespace QUADEDOR.SPA03
             dtc_begin.Size = new System.Drawing.Size(193, 27);
             dtc_begin.TabIndex = 1;
             dtc_begin.Tag = "True";
-            dtc_begin.validType = ValidType.DateValid;
+            dtc_begin.validType = ValidType.DateTimeValidate;
             //
             //tbc_BillNo_m
             //
@@ -349,7 +311,7 @@ namespace QUADEDOR.SPA03
             tbc_BillNo_m.ControlImeMode = ImeMode.Disable;
             tbc_BillNo_m.ControlLabel = "userLabel1";
             tbc_BillNo_m.DisplayOnly = true;
-            tbc_BillNo_m.EditMode = ControlEditMode.Reference;
+            tbc_BillNo_m.EditMode = ControlEditMode.AnyEdit;
             tbc_BillNo_m.Enabled = false;
             tbc_BillNo_m.ErroCode = 0;
             tbc_BillNo_m.LabelForeColor = SystemColors.ControlText;
@@ -380,7 +342,7 @@ namespace QUADEDOR.SPA03
             cbc_dstype.ControlLabel = "userLabel1";
             cbc_dstype.DisplayOnly = true;
             cbc_dstype.DropDwonStyle = ComboBoxStyle.DropDownList;
-            cbc_dstype.EditMode = ControlEditMode.UPDATE;
+            cbc_dstype.EditMode = ControlEditMode.AnyEdit;
             cbc_dstype.ErroCode = 0;
             cbc_dstype.LabelWidth = 80;
             cbc_dstype.LanguageColumn = "VBSNSTYPE";
@@ -393,7 +355,7 @@ namespace QUADEDOR.SPA03
             cbc_dstype.Size = new System.Drawing.Size(193, 27);
             cbc_dstype.TabIndex = 1;
             cbc_dstype.Tag = "True";
-            cbc_dstype.validType = ValidType.NoValid;
+            cbc_dstype.validType = ValidType.None;
             cbc_dstype.ComboxSelectChange += cbc_dstype_ComboxSelectChange;
             //
             //tbc_refBillNo
@@ -403,7 +365,7 @@ namespace QUADEDOR.SPA03
             tbc_refBillNo.ControlImeMode = ImeMode.Disable;
             tbc_refBillNo.ControlLabel = "userLabel1";
             tbc_refBillNo.DisplayOnly = true;
-            tbc_refBillNo.EditMode = ControlEditMode.UPDATE;
+            tbc_refBillNo.EditMode = ControlEditMode.AnyEdit;
             tbc_refBillNo.Enabled = false;
             tbc_refBillNo.ErroCode = 0;
             tbc_refBillNo.LabelForeColor = SystemColors.ControlText;
@@ -430,7 +392,7 @@ namespace QUADEDOR.SPA03
             qs_vdr_m.ControlDataCol = "nVdr|vVdrName|vVdr";
             qs_vdr_m.ControlLabel = "userLabel1";
             qs_vdr_m.DisplayOnly = false;
-            qs_vdr_m.EditMode = ControlEditMode.UPDATE;
+            qs_vdr_m.EditMode = ControlEditMode.AnyEdit;
             qs_vdr_m.ErroCode = 0;
             qs_vdr_m.ImeMode = ImeMode.Disable;
             qs_vdr_m.IsShowError = true;
@@ -447,14 +409,14 @@ namespace QUADEDOR.SPA03
             qs_vdr_m.SubordinateLength = 111;
             qs_vdr_m.TabIndex = 5;
             qs_vdr_m.Tag = "True";
-            qs_vdr_m.validType = ValidType.NoValid;
+            qs_vdr_m.validType = ValidType.None;
             qs_vdr_m.AfterSelectedData += qs_vdr_m_AfterSelectedData;
             qs_wh.CharacterCase = CharacterCasing.Upper;
             qs_wh.ChildControlName = "none";
             qs_wh.ControlDataCol = "nwh|vwhname|vwh";
             qs_wh.ControlLabel = "userLabel1";
             qs_wh.DisplayOnly = false;
-            qs_wh.EditMode = ControlEditMode.UPDATE;
+            qs_wh.EditMode = ControlEditMode.AnyEdit;
             qs_wh.Enabled = false;
             qs_wh.ErroCode = 0;
             qs_wh.ImeMode = ImeMode.Disable;
@@ -472,7 +434,7 @@ namespace QUADEDOR.SPA03
             qs_wh.SubordinateLength = 135;
             qs_wh.TabIndex = 6;
             qs_wh.Tag = "True";
-            qs_wh.validType = ValidType.NoValid;
+            qs_wh.validType = ValidType.None;
             qs_wh.AfterSelectedData += qs_wh_AfterSelectedData;
             // 
             // cbc_attr
@@ -485,7 +447,7 @@ namespace QUADEDOR.SPA03
             cbc_attr.ControlLabel = "userLabel1";
             cbc_attr.DisplayOnly = false;
             cbc_attr.DropDwonStyle = ComboBoxStyle.DropDownList;
-            cbc_attr.EditMode = ControlEditMode.UPDATE;
+            cbc_attr.EditMode = ControlEditMode.AnyEdit;
             cbc_attr.ErroCode = 0;
             cbc_attr.LabelWidth = 80;
             cbc_attr.LanguageColumn = "VATTR";
@@ -498,7 +460,7 @@ namespace QUADEDOR.SPA03
             cbc_attr.Size = new System.Drawing.Size(191, 27);
             cbc_attr.TabIndex = 3;
             cbc_attr.Tag = "True";
-            cbc_attr.validType = ValidType.NoValid;
+            cbc_attr.validType = ValidType.None;
             //
             //dtc_exp
             //
@@ -506,7 +468,7 @@ namespace QUADEDOR.SPA03
             dtc_exp.ControlDataCol = "DEXPECTARRIVAL";
             dtc_exp.ControlLabel = "userLabel1";
             dtc_exp.DisplayOnly = false;
-            dtc_exp.EditMode = ControlEditMode.UPDATE;
+            dtc_exp.EditMode = ControlEditMode.AnyEdit;
             dtc_exp.ErroCode = 0;
             dtc_exp.Format = DateTimePickerFormat.Long;
             dtc_exp.LabelForeColor = SystemColors.ControlText;
@@ -521,7 +483,7 @@ namespace QUADEDOR.SPA03
             dtc_exp.Size = new System.Drawing.Size(205, 27);
             dtc_exp.TabIndex = 7;
             dtc_exp.Tag = "True";
-            dtc_exp.validType = ValidType.DateValid;
+            dtc_exp.validType = ValidType.DateTimeValidate;
             // 
             // nuc_tax
             // 
@@ -530,7 +492,7 @@ namespace QUADEDOR.SPA03
             nuc_tax.ControlLabel = "userLabel1";
             nuc_tax.DecimalPlaces = 0;
             nuc_tax.DisplayOnly = false;
-            nuc_tax.EditMode = ControlEditMode.Reference;
+            nuc_tax.EditMode = ControlEditMode.AnyEdit;
             nuc_tax.ErroCode = 0;
             nuc_tax.LabelWidth = 100;
             nuc_tax.LanguageColumn = "NTAX";
@@ -546,7 +508,7 @@ namespace QUADEDOR.SPA03
             nuc_tax.Tag = "True";
             nuc_tax.TextAlign = HorizontalAlignment.Right;
             nuc_tax.ThousandSeparator = false;
-            nuc_tax.validType = ValidType.NumValid;
+            nuc_tax.validType = ValidType.NumberValidate;
             //
             // qs_Dealer 
             //
@@ -555,7 +517,7 @@ namespace QUADEDOR.SPA03
             qs_Dealer.ControlDataCol = "NDLRID|vDLRName|vDLR";
             qs_Dealer.ControlLabel = "userLabel1";
             qs_Dealer.DisplayOnly = false;
-            qs_Dealer.EditMode = ControlEditMode.UPDATE;
+            qs_Dealer.EditMode = ControlEditMode.AnyEdit;
             qs_Dealer.ErroCode = 0;
             qs_Dealer.ImeMode = ImeMode.Disable;
             qs_Dealer.IsShowError = true;
@@ -572,7 +534,7 @@ namespace QUADEDOR.SPA03
             qs_Dealer.SubordinateLength = 218;
             qs_Dealer.TabIndex = 9;
             qs_Dealer.Tag = "True";
-            qs_Dealer.validType = ValidType.NoValid;
+            qs_Dealer.validType = ValidType.None;
             //
             // tbc_address 
             //
@@ -581,7 +543,7 @@ namespace QUADEDOR.SPA03
             tbc_address.ControlImeMode = ImeMode.Hangul;
             tbc_address.ControlLabel = "userLabel1";
             tbc_address.DisplayOnly = false;
-            tbc_address.EditMode = ControlEditMode.UPDATE;
+            tbc_address.EditMode = ControlEditMode.AnyEdit;
             tbc_address.ErroCode = 0;
             tbc_address.LabelForeColor = SystemColors.ControlText;
             tbc_address.LabelWidth = 80;
@@ -607,7 +569,7 @@ namespace QUADEDOR.SPA03
             tbc_linkman.ControlImeMode = ImeMode.Hangul;
             tbc_linkman.ControlLabel = "userLabel1";
             tbc_linkman.DisplayOnly = false;
-            tbc_linkman.EditMode = ControlEditMode.UPDATE;
+            tbc_linkman.EditMode = ControlEditMode.AnyEdit;
             tbc_linkman.ErroCode = 0;
             tbc_linkman.LabelForeColor = SystemColors.ControlText;
             tbc_linkman.LabelWidth = 80;
@@ -633,7 +595,7 @@ namespace QUADEDOR.SPA03
             tbc_tel.ControlImeMode = ImeMode.Hangul;
             tbc_tel.ControlLabel = "userLabel1";
             tbc_tel.DisplayOnly = false;
-            tbc_tel.EditMode = ControlEditMode.UPDATE;
+            tbc_tel.EditMode = ControlEditMode.AnyEdit;
             tbc_tel.ErroCode = 0;
             tbc_tel.LabelForeColor = SystemColors.ControlText;
             tbc_tel.LabelWidth = 80;
@@ -659,7 +621,7 @@ namespace QUADEDOR.SPA03
             tbc_remark.ControlImeMode = ImeMode.Hangul;
             tbc_remark.ControlLabel = "userLabel1";
             tbc_remark.DisplayOnly = false;
-            tbc_remark.EditMode = ControlEditMode.UPDATE;
+            tbc_remark.EditMode = ControlEditMode.AnyEdit;
             tbc_remark.ErroCode = 0;
             tbc_remark.LabelForeColor = SystemColors.ControlText;
             tbc_remark.LabelWidth = 80;
@@ -684,7 +646,7 @@ namespace QUADEDOR.SPA03
             cb_pack.ControlDataCol = "VPACKPARTFLAG";
             cb_pack.ControlLabel = "userLabel1";
             cb_pack.DisplayOnly = false;
-            cb_pack.EditMode = ControlEditMode.UPDATE;
+            cb_pack.EditMode = ControlEditMode.AnyEdit;
             cb_pack.Enabled = false;
             cb_pack.ErroCode = 0;
             cb_pack.LabelLeft = true;
@@ -697,7 +659,7 @@ namespace QUADEDOR.SPA03
             cb_pack.Size = new System.Drawing.Size(100, 27);
             cb_pack.TabIndex = 14;
             cb_pack.Tag = "True";
-            cb_pack.validType = ValidType.NoValid;
+            cb_pack.validType = ValidType.None;
             // 
             // cb_first
             // 
@@ -705,7 +667,7 @@ namespace QUADEDOR.SPA03
             cb_first.ControlDataCol = "VFIRSTINVC";
             cb_first.ControlLabel = "userLabel1";
             cb_first.DisplayOnly = false;
-            cb_first.EditMode = ControlEditMode.UPDATE;
+            cb_first.EditMode = ControlEditMode.AnyEdit;
             cb_first.Enabled = false;
             cb_first.ErroCode = 0;
             cb_first.LabelLeft = true;
@@ -718,7 +680,7 @@ namespace QUADEDOR.SPA03
             cb_first.Size = new System.Drawing.Size(100, 27);
             cb_first.TabIndex = 15;
             cb_first.Tag = "True";
-            cb_first.validType = ValidType.NoValid;
+            cb_first.validType = ValidType.None;
             // 
             // cbc_cur
             // 
@@ -730,7 +692,7 @@ namespace QUADEDOR.SPA03
             cbc_cur.ControlLabel = "userLabel1";
             cbc_cur.DisplayOnly = false;
             cbc_cur.DropDwonStyle = ComboBoxStyle.DropDownList;
-            cbc_cur.EditMode = ControlEditMode.Reference;
+            cbc_cur.EditMode = ControlEditMode.AnyEdit;
             cbc_cur.Enabled = false;
             cbc_cur.ErroCode = 0;
             cbc_cur.LabelWidth = 80;
@@ -745,7 +707,7 @@ namespace QUADEDOR.SPA03
             cbc_cur.TabIndex = 16;
             cbc_cur.TabStop = false;
             cbc_cur.Tag = "True";
-            cbc_cur.validType = ValidType.NoValid;
+            cbc_cur.validType = ValidType.None;
             cbc_cur.Visible = false;
             // 
             // cbc_status_m
@@ -758,7 +720,7 @@ namespace QUADEDOR.SPA03
             cbc_status_m.ControlLabel = "userLabel1";
             cbc_status_m.DisplayOnly = true;
             cbc_status_m.DropDwonStyle = ComboBoxStyle.DropDownList;
-            cbc_status_m.EditMode = ControlEditMode.Reference;
+            cbc_status_m.EditMode = ControlEditMode.AnyEdit;
             cbc_status_m.Enabled = false;
             cbc_status_m.ErroCode = 0;
             cbc_status_m.LabelWidth = 80;
@@ -773,7 +735,7 @@ namespace QUADEDOR.SPA03
             cbc_status_m.TabIndex = 17;
             cbc_status_m.TabStop = false;
             cbc_status_m.Tag = "True";
-            cbc_status_m.validType = ValidType.NoValid;
+            cbc_status_m.validType = ValidType.None;
             // 
             // tbc_opr
             // 
@@ -782,7 +744,7 @@ namespace QUADEDOR.SPA03
             tbc_opr.ControlImeMode = ImeMode.Disable;
             tbc_opr.ControlLabel = "userLabel1";
             tbc_opr.DisplayOnly = true;
-            tbc_opr.EditMode = ControlEditMode.Reference;
+            tbc_opr.EditMode = ControlEditMode.AnyEdit;
             tbc_opr.Enabled = false;
             tbc_opr.ErroCode = 0;
             tbc_opr.LabelForeColor = SystemColors.ControlText;
@@ -809,7 +771,7 @@ namespace QUADEDOR.SPA03
             dtc_opr.ControlDataCol = "DOPRT";
             dtc_opr.ControlLabel = "userLabel1";
             dtc_opr.DisplayOnly = true;
-            dtc_opr.EditMode = ControlEditMode.Reference;
+            dtc_opr.EditMode = ControlEditMode.AnyEdit;
             dtc_opr.Enabled = false;
             dtc_opr.ErroCode = 0;
             dtc_opr.Format = DateTimePickerFormat.Long;
@@ -826,7 +788,7 @@ namespace QUADEDOR.SPA03
             dtc_opr.TabIndex = 19;
             dtc_opr.TabStop = false;
             dtc_opr.Tag = "True";
-            dtc_opr.validType = ValidType.DateValid;
+            dtc_opr.validType = ValidType.DateTimeValidate;
             // 
             // tbc_oprid
             // 
@@ -835,7 +797,7 @@ namespace QUADEDOR.SPA03
             tbc_oprid.ControlImeMode = ImeMode.Disable;
             tbc_oprid.ControlLabel = "4";
             tbc_oprid.DisplayOnly = true;
-            tbc_oprid.EditMode = ControlEditMode.UPDATE;
+            tbc_oprid.EditMode = ControlEditMode.AnyEdit;
             tbc_oprid.Enabled = false;
             tbc_oprid.ErroCode = 0;
             tbc_oprid.LabelForeColor = SystemColors.ControlText;
@@ -863,7 +825,7 @@ namespace QUADEDOR.SPA03
             tbc_sbsType.ControlImeMode = ImeMode.Disable;
             tbc_sbsType.ControlLabel = "8";
             tbc_sbsType.DisplayOnly = true;
-            tbc_sbsType.EditMode = ControlEditMode.UPDATE;
+            tbc_sbsType.EditMode = ControlEditMode.AnyEdit;
             tbc_sbsType.Enabled = false;
             tbc_sbsType.ErroCode = 0;
             tbc_sbsType.LabelForeColor = SystemColors.ControlText;
@@ -891,7 +853,7 @@ namespace QUADEDOR.SPA03
             tbc_billType.ControlImeMode = ImeMode.Disable;
             tbc_billType.ControlLabel = "3";
             tbc_billType.DisplayOnly = true;
-            tbc_billType.EditMode = ControlEditMode.UPDATE;
+            tbc_billType.EditMode = ControlEditMode.AnyEdit;
             tbc_billType.Enabled = false;
             tbc_billType.ErroCode = 0;
             tbc_billType.LabelForeColor = SystemColors.ControlText;
@@ -919,7 +881,7 @@ namespace QUADEDOR.SPA03
             tbc_RefBillID.ControlImeMode = ImeMode.Disable;
             tbc_RefBillID.ControlLabel = "1";
             tbc_RefBillID.DisplayOnly = true;
-            tbc_RefBillID.EditMode = ControlEditMode.UPDATE;
+            tbc_RefBillID.EditMode = ControlEditMode.AnyEdit;
             tbc_RefBillID.Enabled = false;
             tbc_RefBillID.ErroCode = 0;
             tbc_RefBillID.LabelForeColor = SystemColors.ControlText;
@@ -947,7 +909,7 @@ namespace QUADEDOR.SPA03
             tbc_RefBillType.ControlImeMode = ImeMode.Disable;
             tbc_RefBillType.ControlLabel = "2";
             tbc_RefBillType.DisplayOnly = true;
-            tbc_RefBillType.EditMode = ControlEditMode.UPDATE;
+            tbc_RefBillType.EditMode = ControlEditMode.AnyEdit;
             tbc_RefBillType.Enabled = false;
             tbc_RefBillType.ErroCode = 0;
             tbc_RefBillType.LabelForeColor = SystemColors.ControlText;
@@ -975,7 +937,7 @@ namespace QUADEDOR.SPA03
             tbc_RefStBsnsType.ControlImeMode = ImeMode.Disable;
             tbc_RefStBsnsType.ControlLabel = "7";
             tbc_RefStBsnsType.DisplayOnly = true;
-            tbc_RefStBsnsType.EditMode = ControlEditMode.UPDATE;
+            tbc_RefStBsnsType.EditMode = ControlEditMode.AnyEdit;
             tbc_RefStBsnsType.Enabled = false;
             tbc_RefStBsnsType.ErroCode = 0;
             tbc_RefStBsnsType.LabelForeColor = SystemColors.ControlText;
@@ -1003,7 +965,7 @@ namespace QUADEDOR.SPA03
             tbc_BillID.ControlImeMode = ImeMode.Disable;
             tbc_BillID.ControlLabel = "5";
             tbc_BillID.DisplayOnly = true;
-            tbc_BillID.EditMode = ControlEditMode.UPDATE;
+            tbc_BillID.EditMode = ControlEditMode.AnyEdit;
             tbc_BillID.Enabled = false;
             tbc_BillID.ErroCode = 0;
             tbc_BillID.LabelForeColor = SystemColors.ControlText;
@@ -1030,7 +992,7 @@ namespace QUADEDOR.SPA03
             dtc_dtstamp.ControlDataCol = "DTSTAMP";
             dtc_dtstamp.ControlLabel = "6";
             dtc_dtstamp.DisplayOnly = false;
-            dtc_dtstamp.EditMode = ControlEditMode.UPDATE;
+            dtc_dtstamp.EditMode = ControlEditMode.AnyEdit;
             dtc_dtstamp.ErroCode = 0;
             dtc_dtstamp.Format = DateTimePickerFormat.Long;
             dtc_dtstamp.LabelForeColor = SystemColors.ControlText;
@@ -1045,7 +1007,7 @@ namespace QUADEDOR.SPA03
             dtc_dtstamp.Size = new System.Drawing.Size(58, 21);
             dtc_dtstamp.TabIndex = 25;
             dtc_dtstamp.Tag = "False";
-            dtc_dtstamp.validType = ValidType.DateValid;
+            dtc_dtstamp.validType = ValidType.DateTimeValidate;
             dtc_dtstamp.Visible = false;
             // 
             // tbc_branch
@@ -1055,7 +1017,7 @@ namespace QUADEDOR.SPA03
             tbc_branch.ControlImeMode = ImeMode.Disable;
             tbc_branch.ControlLabel = "9";
             tbc_branch.DisplayOnly = true;
-            tbc_branch.EditMode = ControlEditMode.UPDATE;
+            tbc_branch.EditMode = ControlEditMode.AnyEdit;
             tbc_branch.Enabled = false;
             tbc_branch.ErroCode = 0;
             tbc_branch.LabelForeColor = SystemColors.ControlText;
@@ -1083,7 +1045,7 @@ namespace QUADEDOR.SPA03
             tbc_salbill.ControlImeMode = ImeMode.Disable;
             tbc_salbill.ControlLabel = "10";
             tbc_salbill.DisplayOnly = true;
-            tbc_salbill.EditMode = ControlEditMode.UPDATE;
+            tbc_salbill.EditMode = ControlEditMode.AnyEdit;
             tbc_salbill.Enabled = false;
             tbc_salbill.ErroCode = 0;
             tbc_salbill.LabelForeColor = SystemColors.ControlText;
@@ -1114,7 +1076,7 @@ namespace QUADEDOR.SPA03
             cobVSpaAreaQ.ControlLabel = "采购域1";
             cobVSpaAreaQ.DisplayOnly = false;
             cobVSpaAreaQ.DropDwonStyle = ComboBoxStyle.DropDownList;
-            cobVSpaAreaQ.EditMode = ControlEditMode.UPDATE;
+            cobVSpaAreaQ.EditMode = ControlEditMode.AnyEdit;
             cobVSpaAreaQ.ErroCode = 0;
             cobVSpaAreaQ.LabelWidth = 80;
             cobVSpaAreaQ.LanguageColumn = "vspaareaname";
@@ -1127,7 +1089,7 @@ namespace QUADEDOR.SPA03
             cobVSpaAreaQ.Size = new System.Drawing.Size(197, 27);
             cobVSpaAreaQ.TabIndex = 6;
             cobVSpaAreaQ.Tag = "False";
-            cobVSpaAreaQ.validType = ValidType.NoValid;
+            cobVSpaAreaQ.validType = ValidType.None;
             // cobVSpaAreaM
             // 
             cobVSpaAreaM.BindingAndSetOriginalValue = false;
@@ -1138,7 +1100,7 @@ namespace QUADEDOR.SPA03
             cobVSpaAreaM.ControlLabel = "采购域1";
             cobVSpaAreaM.DisplayOnly = false;
             cobVSpaAreaM.DropDwonStyle = ComboBoxStyle.DropDownList;
-            cobVSpaAreaM.EditMode = ControlEditMode.UPDATE;
+            cobVSpaAreaM.EditMode = ControlEditMode.AnyEdit;
             cobVSpaAreaM.ErroCode = 0;
             cobVSpaAreaM.LabelWidth = 80;
             cobVSpaAreaM.LanguageColumn = "vspaareaname";
@@ -1151,7 +1113,7 @@ namespace QUADEDOR.SPA03
             cobVSpaAreaM.Size = new System.Drawing.Size(185, 27);
             cobVSpaAreaM.TabIndex = 4;
             cobVSpaAreaM.Tag = "False";
-            cobVSpaAreaM.validType = ValidType.NoValid;
+            cobVSpaAreaM.validType = ValidType.None;
             // labelControl1
             // 
             labelControl1.ControlDataCol = "";
@@ -1165,7 +1127,7 @@ namespace QUADEDOR.SPA03
             labelControl1.Name = "labelControl1";
             labelControl1.Size = new System.Drawing.Size(15, 27);
             labelControl1.TabIndex = 31;
-            labelControl1.validType = ValidType.NoValid;
+            labelControl1.validType = ValidType.None;
             // qs_FinVdr
             // 
             qs_FinVdr.CharacterCase = CharacterCasing.Upper;
@@ -1173,7 +1135,7 @@ namespace QUADEDOR.SPA03
             qs_FinVdr.ControlDataCol = "nBlnVdr|VBlnVdrName|VBlnVdr";
             qs_FinVdr.ControlLabel = "结算供应商1";
             qs_FinVdr.DisplayOnly = false;
-            qs_FinVdr.EditMode = ControlEditMode.Reference;
+            qs_FinVdr.EditMode = ControlEditMode.AnyEdit;
             qs_FinVdr.ErroCode = 0;
             qs_FinVdr.ImeMode = ImeMode.Disable;
             qs_FinVdr.IsShowError = true;
@@ -1190,7 +1152,7 @@ namespace QUADEDOR.SPA03
             qs_FinVdr.SubordinateLength = 91;
             qs_FinVdr.TabIndex = 5;
             qs_FinVdr.TabStop = false;
-            qs_FinVdr.validType = ValidType.NoValid;
+            qs_FinVdr.validType = ValidType.None;
             // cobOrderRule
             // 
             cobOrderRule.BindingAndSetOriginalValue = false;
@@ -1201,7 +1163,7 @@ namespace QUADEDOR.SPA03
             cobOrderRule.ControlLabel = "订货算法";
             cobOrderRule.DisplayOnly = false;
             cobOrderRule.DropDwonStyle = ComboBoxStyle.DropDownList;
-            cobOrderRule.EditMode = ControlEditMode.UPDATE;
+            cobOrderRule.EditMode = ControlEditMode.AnyEdit;
             cobOrderRule.ErroCode = 0;
             cobOrderRule.LabelWidth = 80;
             cobOrderRule.LanguageColumn = "VORDERRULE";
@@ -1214,7 +1176,7 @@ namespace QUADEDOR.SPA03
             cobOrderRule.Size = new System.Drawing.Size(193, 27);
             cobOrderRule.TabIndex = 103;
             cobOrderRule.Tag = "True";
-            cobOrderRule.validType = ValidType.NoValid;
+            cobOrderRule.validType = ValidType.None;
             tapBrowse.ResumeLayout(false);
             tapMaintain.ResumeLayout(false);
             tabControl1.ResumeLayout(false);

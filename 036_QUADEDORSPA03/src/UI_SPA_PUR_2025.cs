@@ -11,26 +11,17 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.WorkFLow;
 using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.GlobalBase;
-using SOLRIFEN.UI.Utilities;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using SOLRIFEN.UI.Base;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.BaseDecSVCProxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using dnp = QUADEDOR.Proxy.SpaBaseMdaSVCProxy;
 using QUADEDOR.Proxy.SpaPurBillSVCProxy;
-using QUADEDOR.Proxy.SpaBaseMaterialSVCProxy;
 using QUADEDOR.Global;
-using QUADEDOR.Global.Classes;
 using QUADEDOR.Proxy.SpaBaseMdaSVCProxy;
-using SOLRIFEN.UI.Common.UCService;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
 
-using DMS.Common.Logger;
-using DMS.Common.BaseFunctionClass;
 using SYS03 = QUADEDOR.SYS03;
 using SOLRIFEN.UI.Common.TDS;
 #endregion
@@ -143,7 +134,7 @@ namespace QUADEDOR.SPA03
             // view and layout buttons.
             if (sMaintainFlgy == "0")
             {
-                gpbMaintain.ChangeEditMode(ControlEditMode.Browse);
+                gpbMaintain.ChangeEditMode(ControlEditMode.NoEdit);
             }
             cbc_status.SelectedIndex = 0;
             cobVSpaAreaQ.SelectedIndex = 0;
@@ -168,7 +159,7 @@ namespace QUADEDOR.SPA03
             HasRetrievePanel = false;
             if (sMaintainFlgy == "0")
             {
-                gpbMaintain.ChangeEditMode(ControlEditMode.Browse);
+                gpbMaintain.ChangeEditMode(ControlEditMode.NoEdit);
             }
             cbc_status.SelectedIndex = 0;
             cobVSpaAreaQ.SelectedIndex = 0;
@@ -221,7 +212,7 @@ namespace QUADEDOR.SPA03
             {
 
                 ToolButton[] buts
-                    = { ToolButton.Delete, ToolButton.New, ToolButton.Save, ToolButton.Search, ToolButton.ReSet, ToolButton.Filter, ToolButton.DropDownColumn, ToolButton.Refresh, ToolButton.SortData, ToolButton.Exit, ToolButton.SaveLayout, ToolButton.RestoreDefaultLayout, ToolButton.Help };
+                    = { ToolButton.Delete, ToolButton.Add, ToolButton.Save, ToolButton.Refresh, ToolButton.ReSet, ToolButton.Filter, ToolButton.DropDownColumn, ToolButton.Refresh, ToolButton.SortData, ToolButton.Close, ToolButton.SaveLayout, ToolButton.RestoreDefaultLayout, ToolButton.Help };
                 CommonButtons = buts;
 
 
@@ -261,7 +252,7 @@ namespace QUADEDOR.SPA03
             }
             else
             {
-                ToolButton[] buts = {ToolButton.Filter, ToolButton.DropDownColumn, ToolButton.Refresh, ToolButton.SortData, ToolButton.Exit, ToolButton.SaveLayout, ToolButton.RestoreDefaultLayout, ToolButton.Help };
+                ToolButton[] buts = {ToolButton.Filter, ToolButton.DropDownColumn, ToolButton.Refresh, ToolButton.SortData, ToolButton.Close, ToolButton.SaveLayout, ToolButton.RestoreDefaultLayout, ToolButton.Help };
                 CommonButtons = buts;
             }
         }
@@ -430,7 +421,7 @@ namespace QUADEDOR.SPA03
                 dgvChildMaintain.AfterSortData += new EventHandler(dgvChildMaintain_AfterSortData);
                 dgvMaster.CurrentCellDirtyStateChanged += new EventHandler(dgvMaster_CurrentCellDirtyStateChanged);
 
-                this.tbc_refBillNo.EditMode = ControlEditMode.Browse;
+                this.tbc_refBillNo.EditMode = ControlEditMode.NoEdit;
             }
             catch (Exception ex)
             {

@@ -126,7 +126,7 @@ namespace QUADEDOR.SPA03
             this.numCount.ControlLabel = "userLabel1";
             this.numCount.DecimalPlaces = 0;
             this.numCount.DisplayOnly = false;
-            this.numCount.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.numCount.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numCount.ErroCode = 0;
             this.numCount.Increment = new decimal(new int[] {
             1,
@@ -154,7 +154,7 @@ namespace QUADEDOR.SPA03
             this.numCount.Tag = "False";
             this.numCount.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numCount.ThousandSeparator = false;
-            this.numCount.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numCount.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // tbc_vSpaName
             // 
@@ -163,7 +163,7 @@ namespace QUADEDOR.SPA03
             this.tbc_vSpaName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_vSpaName.ControlLabel = "userLabel1";
             this.tbc_vSpaName.DisplayOnly = false;
-            this.tbc_vSpaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.tbc_vSpaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_vSpaName.ErroCode = 0;
             this.tbc_vSpaName.ForceLengthLimit = false;
             this.tbc_vSpaName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -191,7 +191,7 @@ namespace QUADEDOR.SPA03
             this.tbc_vSpa.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_vSpa.ControlLabel = "userLabel1";
             this.tbc_vSpa.DisplayOnly = false;
-            this.tbc_vSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.tbc_vSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_vSpa.ErroCode = 0;
             this.tbc_vSpa.ForceLengthLimit = false;
             this.tbc_vSpa.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -219,7 +219,7 @@ namespace QUADEDOR.SPA03
             this.qs_SpaType.ControlDataCol = "|";
             this.qs_SpaType.ControlLabel = "userLabel1";
             this.qs_SpaType.DisplayOnly = false;
-            this.qs_SpaType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qs_SpaType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_SpaType.ErroCode = 0;
             this.qs_SpaType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_SpaType.IsShowError = true;
@@ -298,7 +298,7 @@ namespace QUADEDOR.SPA03
             this.dgvRetrieve.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvRetrieve.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvRetrieve.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvRetrieve.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Edit;
+            this.dgvRetrieve.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvRetrieve.HideColumnsUndefinedInDataObject = true;
             this.dgvRetrieve.IfHideZero = false;
             this.dgvRetrieve.IsShowRowNumber = true;
@@ -314,7 +314,7 @@ namespace QUADEDOR.SPA03
             this.dgvRetrieve.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvRetrieve.ShieldValueChange = false;
             this.dgvRetrieve.Size = new System.Drawing.Size(786, 200);
-            this.dgvRetrieve.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Bottom;
+            this.dgvRetrieve.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvRetrieve.TabIndex = 2;
             this.dgvRetrieve.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvRetrieve_CellValueChanged);
             this.dgvRetrieve.CurrentCellDirtyStateChanged += new System.EventHandler(this.dgvRetrieve_CurrentCellDirtyStateChanged);
@@ -353,7 +353,7 @@ namespace QUADEDOR.SPA03
             this.dgvMaintain.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvMaintain.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvMaintain.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvMaintain.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Edit;
+            this.dgvMaintain.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvMaintain.HideColumnsUndefinedInDataObject = true;
             this.dgvMaintain.IfHideZero = false;
             this.dgvMaintain.IsShowRowNumber = true;
@@ -369,7 +369,7 @@ namespace QUADEDOR.SPA03
             this.dgvMaintain.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvMaintain.ShieldValueChange = false;
             this.dgvMaintain.Size = new System.Drawing.Size(786, 215);
-            this.dgvMaintain.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Bottom;
+            this.dgvMaintain.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvMaintain.TabIndex = 2;
             this.dgvMaintain.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvMaintain_CellValueChanged);
             this.dgvMaintain.CurrentCellDirtyStateChanged += new System.EventHandler(this.dgvMaintain_CurrentCellDirtyStateChanged);
@@ -382,7 +382,7 @@ namespace QUADEDOR.SPA03
             this.ckbWhNotEnough.ControlDataCol = "";
             this.ckbWhNotEnough.ControlLabel = "库存不足备件1";
             this.ckbWhNotEnough.DisplayOnly = false;
-            this.ckbWhNotEnough.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.ckbWhNotEnough.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbWhNotEnough.ErroCode = 0;
             this.ckbWhNotEnough.LabelLeft = true;
             this.ckbWhNotEnough.LabelWidth = 80;

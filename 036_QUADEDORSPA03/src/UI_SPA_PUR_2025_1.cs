@@ -9,7 +9,6 @@ using QUADEDOR.Proxy.SpaPurBillSVCProxy;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Global;
-using QUADEDOR.Global.Spa;
 using SOLRIFEN.UI.UserControls;
 using System.Data.SqlClient;
 using System.ComponentModel;
@@ -17,6 +16,11 @@ using QUADEDOR.Proxy.SpaBaseMdaSVCProxy;
 using QUADEDOR.Proxy.SpaMdaSVCProxy;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.Common.TDS.Global;
+using SpaPurBillSVCProxy = QUADEDOR.Proxy.SpaPurBillSVCProxy;
+using LabelText = QUADEDOR.Global.LabelText;
+using SpaBaseMdaSVCProxy = QUADEDOR.Proxy.SpaBaseMdaSVCProxy;
+using SpaMdaSVCProxy = QUADEDOR.Proxy.SpaMdaSVCProxy;
+using ToolButton = SOLRIFEN.UI.Common.ToolButton;
 
 namespace QUADEDOR.SPA03
 {
@@ -60,8 +64,8 @@ namespace QUADEDOR.SPA03
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Send, ToolButton.ChooseAll, ToolButton.NotChooseAll, ToolButton.Exit, ToolButton.AFCFlag, ToolButton.SAFCFlag, ToolButton.Undo };
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Q7)
+            this.CommonButtons = new ToolButton[] { ToolButton.Send, ToolButton.CheckAll, ToolButton.UncheckAll, ToolButton.Close, ToolButton.AFCFlag /* , ToolButton.SAFCFlag: no such framework button */, ToolButton.Cancel };
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
             {
                 this.SelfDefineButtons = new string[][] { 
                     new string[] { "ReCheck" }, new string[] { "Save" },new string[] { "CXTHJ" } ,new string[] { "SuiteQuery" }
@@ -293,7 +297,7 @@ namespace QUADEDOR.SPA03
         {
             numCount.ControlValue = 1000;
             //该客户组不显示库存不足备件选项
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Gex)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
             {
                 ckbWhNotEnough.Visible = false;
             }
@@ -432,10 +436,10 @@ namespace QUADEDOR.SPA03
                         }
                     }
                     break;
-                case ToolButton.ChooseAll:
+                case ToolButton.CheckAll:
                     this.dgvRetrieve.SelectAllRow(true);
                     break;  //全选
-                case ToolButton.NotChooseAll:
+                case ToolButton.UncheckAll:
                     this.dgvRetrieve.SelectAllRow(false);
                     break;  //全不选
                 case ToolButton.AFCFlag:
@@ -448,7 +452,7 @@ namespace QUADEDOR.SPA03
                         dgvMaintain.SetPanel();
                     }
                     return true;
-                case ToolButton.Undo:
+                case ToolButton.Cancel:
                     this._spaList.Clear();
                     break;
                 default:
@@ -515,7 +519,7 @@ namespace QUADEDOR.SPA03
                         }
                     }
                     // The Q7 branch and the general path run the same steps.
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Q7)
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                     {
                         if (GetSpaList())
                         {
@@ -852,7 +856,7 @@ namespace QUADEDOR.SPA03
                         dgvMaintain.Rows[rowindex].Cells["NBLNPRICE"].Value = dgvRetrieve.Rows[rowIndex].Cells["NPRICENOTAX"].Value;
                         dgvMaintain.Rows[rowindex].Cells["NBLNAMT"].Value = dgvRetrieve.Rows[rowIndex].Cells["NAMTNOTAX"].Value;
                     }
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Qa)
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                     {
                         dgvMaintain.Rows[rowindex].Cells["NVdr"].Value = dgvRetrieve.Rows[rowIndex].Cells["NVdr"].Value;
                         dgvMaintain.Rows[rowindex].Cells["VVdr"].Value = dgvRetrieve.Rows[rowIndex].Cells["VVdr"].Value;
@@ -1056,7 +1060,7 @@ namespace QUADEDOR.SPA03
                             {
                                 if (_vStBstype == "CGTK")
                                 {
-                                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Q7)
+                                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                                     {
                                         // For returns (CGTK) quantities are negative, so sizes are
                                         // compared by absolute value. Example: NQty -8, usable 5
@@ -1079,7 +1083,7 @@ namespace QUADEDOR.SPA03
                                 }
                                 else
                                 {
-                                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Q7)
+                                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                                     {
                                         // Under CustGroup Q7 the retrieve row's entered quantity
                                         // is added to the usable quantity. Example: usable 5 and

@@ -11,6 +11,8 @@ using QUADEDOR.SYS03.TemplateForms;
 using QUADEDOR.Proxy.SpaPurBillSVCProxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Global;
+using LabelText = QUADEDOR.Global.LabelText;
+using UserPaperSize = SOLRIFEN.UI.Common.UserPaperSize;
 
 namespace QUADEDOR.SPA03
 {
@@ -143,11 +145,11 @@ namespace QUADEDOR.SPA03
                     {
                         list.NCnfmQty = dtl.NCnfmQty;
                     }
-                    if (RunTimeInformation.CustGroupFlag == CustGroup.lorbetix)
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                     {
                         list.VColor = dtl.Vcolor;
                     }
-                    if (RunTimeInformation.CustGroupFlag == CustGroup.华祺)
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                     {
                         list.VColor = dtl.Vcolor;
                     }
@@ -183,7 +185,7 @@ namespace QUADEDOR.SPA03
                 BindingList<PrintSPAPurchaseLabel> bdlabel = new BindingList<PrintSPAPurchaseLabel>();
                 bdlabel.Add(labelobj);
                 this.bs_label.DataSource = bdlabel;
-                this.PaperType = UserPaperSize.A4;
+                this.PaperType = SOLRIFEN.UI.Common.UserPaperSize.A4;
 
                 // For vendors, only settings "1", "2" and "3" pick a layout. Any other value
                 // leaves ReportName unset by this constructor, and Load likewise sets no
@@ -238,7 +240,7 @@ namespace QUADEDOR.SPA03
                     {
                         list.NCnfmQty = dtl.NCnfmQty;
                     }
-                    if (RunTimeInformation.CustGroupFlag == CustGroup.lorbetix)
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                     {
                         list.VColor = dtl.Vcolor;
                     }
@@ -262,11 +264,11 @@ namespace QUADEDOR.SPA03
                 // the XY layout chosen below.
                 if(GlobalClassTDS.GetDictItemAttribute("SPAPROGRAMCONFIG", "UI_SPA_PUR_2027_03", RunTimeInformation.CompanyId) == "14")
                 {
-                    this.PaperType = UserPaperSize.A5;
+                    this.PaperType = SOLRIFEN.UI.Common.UserPaperSize.Other;
                 }
                 else
                 {
-                    this.PaperType = UserPaperSize.A4;
+                    this.PaperType = SOLRIFEN.UI.Common.UserPaperSize.A4;
                 }
                 if (GlobalClassTDS.GetDictItemAttribute("SPAPROGRAMCONFIG", "UI_SPA_PUR_2027_03", RunTimeInformation.CompanyId) == "1")
                 {
@@ -334,7 +336,7 @@ namespace QUADEDOR.SPA03
                 list.VCountryName = BillC.VCountryName;
                 list.VExpectArrival = BillC.DExpectArrival.ToString("yyyy年MM月dd日");
                 list.VOprtorName = BillC.VOprtorName;
-                if (RunTimeInformation.CustGroupFlag == CustGroup.lorbetix)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                 {
                     list.VColor = dtl.Vcolor;
                 }
@@ -354,14 +356,14 @@ namespace QUADEDOR.SPA03
             BindingList<PrintSPAPurchaseLabel> bdlabel = new BindingList<PrintSPAPurchaseLabel>();
             bdlabel.Add(labelobj);
             this.bs_label.DataSource = bdlabel;
-            this.PaperType = UserPaperSize.A4;
+            this.PaperType = SOLRIFEN.UI.Common.UserPaperSize.A4;
 
 
-            if (RunTimeInformation.CustGroupFlag == CustGroup.lorbetix)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 this.ReportName = "UI_SPA_PUR_2025_P3.rdlc";
             }
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.华祺)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 this.ReportName = "UI_SPA_PUR_2025_P3_HQ.rdlc";
             }
@@ -444,7 +446,7 @@ namespace QUADEDOR.SPA03
             // through to the base handling.
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.close:
+                case ToolButton.Close:
                     this.DialogResult = print;
                     break;
                 default:

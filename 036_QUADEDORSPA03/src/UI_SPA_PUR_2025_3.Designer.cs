@@ -55,7 +55,7 @@ namespace QUADEDOR.SPA03
             this.chkNewSpa.ControlDataCol = "";
             this.chkNewSpa.ControlLabel = "新品种1";
             this.chkNewSpa.DisplayOnly = false;
-            this.chkNewSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Auto;
+            this.chkNewSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkNewSpa.ErroCode = 0;
             this.chkNewSpa.LabelLeft = false;
             this.chkNewSpa.LabelWidth = 60;
@@ -75,7 +75,7 @@ namespace QUADEDOR.SPA03
             this.chkNoPrice.ControlDataCol = "";
             this.chkNoPrice.ControlLabel = "无价件1";
             this.chkNoPrice.DisplayOnly = false;
-            this.chkNoPrice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Auto;
+            this.chkNoPrice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkNoPrice.ErroCode = 0;
             this.chkNoPrice.LabelLeft = false;
             this.chkNoPrice.LabelWidth = 60;

@@ -7,13 +7,12 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.WinFormsUI.Contracts;
-using SOLRIFEN.UI.WinFormsUI.Contracts.DataGridViewControl;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SpaPurBillSVCProxy;
 using QUADEDOR.Proxy.QueryTemplate;
+using LabelText = QUADEDOR.Global.LabelText;
 namespace QUADEDOR.SPA03
 {
     public partial class UI_SPA_PUR_2025_3 : DGMF
@@ -52,7 +51,7 @@ namespace QUADEDOR.SPA03
             // switched on.
             if (this.vBsnType == "XPCG")
             {
-                this.chkNewSpa.EditMode = ControlEditMode.FixReadOnly;
+                this.chkNewSpa.EditMode = ControlEditMode.NoEdit;
                 this.chkNoPrice.Checked = true;
             }
         }
@@ -135,7 +134,7 @@ namespace QUADEDOR.SPA03
             {
                 ToolButton.Preview,
                 ToolButton.Print,
-                ToolButton.Retrieve,
+                ToolButton.Refresh,
                 ToolButton.Cancel
             };
             //自定义按扭

@@ -146,7 +146,7 @@ namespace QUADEDOR.SPA03
             this.tbBillNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbBillNo.ControlLabel = "订货备件代码1";
             this.tbBillNo.DisplayOnly = false;
-            this.tbBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.tbBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbBillNo.ErroCode = 0;
             this.tbBillNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbBillNo.LabelWidth = 85;
@@ -171,7 +171,7 @@ namespace QUADEDOR.SPA03
             this.dtc_end.ControlLabel = "-";
             this.dtc_end.CustomFormat = "yyyyMM";
             this.dtc_end.DisplayOnly = false;
-            this.dtc_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.dtc_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtc_end.ErroCode = 0;
             this.dtc_end.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtc_end.LabelWidth = 12;
@@ -184,7 +184,7 @@ namespace QUADEDOR.SPA03
             this.dtc_end.ShowUpDown = false;
             this.dtc_end.Size = new System.Drawing.Size(78, 27);
             this.dtc_end.TabIndex = 9;
-            this.dtc_end.validType = SOLRIFEN.UI.UserControls.ValidType.S3;
+            this.dtc_end.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtc_start
             // 
@@ -193,7 +193,7 @@ namespace QUADEDOR.SPA03
             this.dtc_start.ControlLabel = "createDate";
             this.dtc_start.CustomFormat = "yyyyMM";
             this.dtc_start.DisplayOnly = false;
-            this.dtc_start.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.dtc_start.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtc_start.ErroCode = 0;
             this.dtc_start.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtc_start.LabelWidth = 70;
@@ -206,7 +206,7 @@ namespace QUADEDOR.SPA03
             this.dtc_start.ShowUpDown = false;
             this.dtc_start.Size = new System.Drawing.Size(134, 27);
             this.dtc_start.TabIndex = 10;
-            this.dtc_start.validType = SOLRIFEN.UI.UserControls.ValidType.S3;
+            this.dtc_start.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tbVdr
             // 
@@ -215,7 +215,7 @@ namespace QUADEDOR.SPA03
             this.tbVdr.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbVdr.ControlLabel = "供应商代码1";
             this.tbVdr.DisplayOnly = false;
-            this.tbVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.tbVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbVdr.ErroCode = 0;
             this.tbVdr.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbVdr.LabelWidth = 85;
@@ -240,7 +240,7 @@ namespace QUADEDOR.SPA03
             this.txtSHDQty.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSHDQty.ControlLabel = "收货1";
             this.txtSHDQty.DisplayOnly = false;
-            this.txtSHDQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Select;
+            this.txtSHDQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSHDQty.ErroCode = 0;
             this.txtSHDQty.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSHDQty.LabelWidth = 40;
@@ -266,7 +266,7 @@ namespace QUADEDOR.SPA03
             this.txtOnway.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtOnway.ControlLabel = "在途1";
             this.txtOnway.DisplayOnly = false;
-            this.txtOnway.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Select;
+            this.txtOnway.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtOnway.ErroCode = 0;
             this.txtOnway.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtOnway.LabelWidth = 40;
@@ -322,7 +322,7 @@ namespace QUADEDOR.SPA03
             this.dgvQty.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvQty.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvQty.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvQty.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.SupportRightClickMenu;
+            this.dgvQty.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvQty.HideColumnsUndefinedInDataObject = true;
             this.dgvQty.IfHideZero = false;
             this.dgvQty.IsShowRowNumber = true;
@@ -359,7 +359,7 @@ namespace QUADEDOR.SPA03
             this.dgvRightNew.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvRightNew.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvRightNew.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvRightNew.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.SupportRightClickMenu;
+            this.dgvRightNew.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvRightNew.HideColumnsUndefinedInDataObject = true;
             this.dgvRightNew.IfHideZero = false;
             this.dgvRightNew.IsShowRowNumber = true;
@@ -384,7 +384,7 @@ namespace QUADEDOR.SPA03
             this.txtyin.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtyin.ControlLabel = "年累入库数";
             this.txtyin.DisplayOnly = false;
-            this.txtyin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Select;
+            this.txtyin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtyin.ErroCode = 0;
             this.txtyin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtyin.LabelWidth = 80;
@@ -410,7 +410,7 @@ namespace QUADEDOR.SPA03
             this.txtyout.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtyout.ControlLabel = "年累出库数";
             this.txtyout.DisplayOnly = false;
-            this.txtyout.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Select;
+            this.txtyout.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtyout.ErroCode = 0;
             this.txtyout.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtyout.LabelWidth = 80;

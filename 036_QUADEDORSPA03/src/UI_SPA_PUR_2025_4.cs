@@ -9,14 +9,14 @@ using System.Data;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.Util;
-using SOLRIFEN.UI.ReportDocProvider;
 using QUADEDOR.Proxy;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.WinFormsUI;
 using QUADEDOR.Proxy.QueryTemplate;
 using SOLRIFEN.UI.UserControls;
 using System.Data.SqlClient;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 namespace QUADEDOR.SPA03
 {
     /// <summary>
@@ -60,12 +60,12 @@ namespace QUADEDOR.SPA03
             CommonButtons = new ToolButton[]
              							{
 																				 
-																				 ToolButton.Retrieve,
+																				 ToolButton.Refresh,
 																				 ToolButton.Modify,
 																				 ToolButton.Delete,
-																				 ToolButton.Save,
-																				 ToolButton.Sort,
-																				 ToolButton.Exit,
+																				 ToolButton.Save /* ,
+																				 ToolButton.Sort: no such framework button */,
+																				 ToolButton.Close,
 																				 ToolButton.Print																			 
              														  };
         }
@@ -76,7 +76,7 @@ namespace QUADEDOR.SPA03
             // reports success.
             switch (toolButton)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     return DoQuery();
                 default:
             		break;

@@ -16,6 +16,7 @@ using QUADEDOR.Proxy.SpaBaseMdaSVCProxy;
 using QUADEDOR.Proxy.SpaMdaSVCProxy;
 using QUADEDOR.Proxy.SpaPurBillSVCProxy;
 using QUADEDOR.SPA01;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SPA03
 {
@@ -51,9 +52,9 @@ namespace QUADEDOR.SPA03
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Choose, ToolButton.ChooseCurrent, ToolButton.SelectAll, ToolButton.InverseSelect, ToolButton.CancelChecked, ToolButton.Copy, ToolButton.Layout };
+            CommonButtons = new ToolButton[] { ToolButton.Choose, ToolButton.ChooseCurrent, ToolButton.CheckAll, ToolButton.InverseSelect, ToolButton.CancelChecked, ToolButton.CopyRecord, ToolButton.Layout };
 
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Telvivo)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 SelfDefineButtons = new string[][]{
                     new string[]{"ReCheck"},
@@ -377,7 +378,7 @@ namespace QUADEDOR.SPA03
                     }
                     #endregion
                     break;
-                case ToolButton.SelectAll:
+                case ToolButton.CheckAll:
                     dgvRetrieve.SelectAllRow(true);
                     break;
                 case ToolButton.InverseSelect:
@@ -391,7 +392,7 @@ namespace QUADEDOR.SPA03
                     // Choose only empties _spaList, which the caller reads through SpaList.
                     _spaList.Clear();
                     break;
-                case ToolButton.Copy:
+                case ToolButton.CopyRecord:
                 case ToolButton.CancelChecked:
                     break;
             }
@@ -987,7 +988,7 @@ namespace QUADEDOR.SPA03
                                 // > 5 + 3, so the line is rejected.
                                 if (_vStBstype == "CGTK")
                                 {
-                                    if (RunTimeInformation.CustGroupFlag == CustGroup.Telvivo)
+                                    if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                                     {
                                         if (Math.Abs(spa.NQty) > (nUsableQty + Math.Abs(ncount)))
                                         {
@@ -1010,7 +1011,7 @@ namespace QUADEDOR.SPA03
                                     // usable 5 passes (10 > 9 is false only if the line is at most
                                     // 9; here 10 > 9 is true, so it is rejected). Elsewhere the
                                     // limit is usable stock alone.
-                                    if (RunTimeInformation.CustGroupFlag == CustGroup.Telvivo)
+                                    if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                                     {
                                         if (spa.NQty > (ncount + nUsableQty))
                                         {

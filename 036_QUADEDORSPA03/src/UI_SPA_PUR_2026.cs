@@ -12,6 +12,7 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SPA03
 {
@@ -140,7 +141,7 @@ namespace QUADEDOR.SPA03
             this.cbxState.ControlLabel = "userLabel1";
             this.cbxState.DisplayOnly = false;
             this.cbxState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbxState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.cbxState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbxState.ErroCode = 0;
             this.cbxState.LabelWidth = 39;
             this.cbxState.LanguageColumn = "VFINISHSTATE";
@@ -152,7 +153,7 @@ namespace QUADEDOR.SPA03
             this.cbxState.SelectedIndex = -1;
             this.cbxState.Size = new System.Drawing.Size(108, 27);
             this.cbxState.TabIndex = 4;
-            this.cbxState.validType = SOLRIFEN.UI.UserControls.ValidType.COMB_Normal;
+            this.cbxState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // btnBaseRetrieve
             // 
@@ -170,7 +171,7 @@ namespace QUADEDOR.SPA03
             this.qs_vdr.ControlDataCol = "|";
             this.qs_vdr.ControlLabel = "userLabel1";
             this.qs_vdr.DisplayOnly = false;
-            this.qs_vdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.qs_vdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_vdr.ErroCode = 0;
             this.qs_vdr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_vdr.IsShowError = true;
@@ -185,7 +186,7 @@ namespace QUADEDOR.SPA03
             this.qs_vdr.Size = new System.Drawing.Size(246, 27);
             this.qs_vdr.SubordinateLength = 120;
             this.qs_vdr.TabIndex = 3;
-            this.qs_vdr.validType = SOLRIFEN.UI.UserControls.ValidType.COMB_Normal;
+            this.qs_vdr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtc_end
             // 
@@ -194,7 +195,7 @@ namespace QUADEDOR.SPA03
             this.dtc_end.ControlLabel = "-";
             this.dtc_end.CustomFormat = "";
             this.dtc_end.DisplayOnly = false;
-            this.dtc_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.dtc_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtc_end.ErroCode = 0;
             this.dtc_end.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_end.LabelWidth = 12;
@@ -207,7 +208,7 @@ namespace QUADEDOR.SPA03
             this.dtc_end.ShowUpDown = false;
             this.dtc_end.Size = new System.Drawing.Size(115, 27);
             this.dtc_end.TabIndex = 2;
-            this.dtc_end.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime_Normal;
+            this.dtc_end.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtc_begin
             // 
@@ -216,7 +217,7 @@ namespace QUADEDOR.SPA03
             this.dtc_begin.ControlLabel = "userLabel1";
             this.dtc_begin.CustomFormat = "";
             this.dtc_begin.DisplayOnly = false;
-            this.dtc_begin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.dtc_begin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtc_begin.ErroCode = 0;
             this.dtc_begin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_begin.LabelWidth = 80;
@@ -229,7 +230,7 @@ namespace QUADEDOR.SPA03
             this.dtc_begin.ShowUpDown = false;
             this.dtc_begin.Size = new System.Drawing.Size(182, 27);
             this.dtc_begin.TabIndex = 1;
-            this.dtc_begin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime_Normal;
+            this.dtc_begin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // splitContainer2
             // 
@@ -279,7 +280,7 @@ namespace QUADEDOR.SPA03
             this.dgvMain.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvMain.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvMain.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvMain.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.OnlyTable;
+            this.dgvMain.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvMain.Location = new System.Drawing.Point(3, 17);
             this.dgvMain.MultiSelect = false;
             this.dgvMain.Name = "dgvMain";
@@ -292,7 +293,7 @@ namespace QUADEDOR.SPA03
             this.dgvMain.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvMain.ShieldValueChange = false;
             this.dgvMain.Size = new System.Drawing.Size(786, 132);
-            this.dgvMain.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.None;
+            this.dgvMain.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvMain.TabIndex = 0;
             this.dgvMain.HideColumnsUndefinedInDataObject = true;
             this.dgvMain.IfHideZero = false;
@@ -346,7 +347,7 @@ namespace QUADEDOR.SPA03
             this.dgvChildUp.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvChildUp.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvChildUp.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvChildUp.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.OnlyTable;
+            this.dgvChildUp.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvChildUp.Location = new System.Drawing.Point(3, 17);
             this.dgvChildUp.MultiSelect = false;
             this.dgvChildUp.Name = "dgvChildUp";
@@ -359,7 +360,7 @@ namespace QUADEDOR.SPA03
             this.dgvChildUp.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvChildUp.ShieldValueChange = false;
             this.dgvChildUp.Size = new System.Drawing.Size(786, 155);
-            this.dgvChildUp.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.None;
+            this.dgvChildUp.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvChildUp.TabIndex = 0;
             this.dgvChildUp.HideColumnsUndefinedInDataObject = true;
             this.dgvChildUp.IfHideZero = false;
@@ -395,7 +396,7 @@ namespace QUADEDOR.SPA03
             this.dgvChildDown.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvChildDown.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvChildDown.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvChildDown.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.OnlyTable;
+            this.dgvChildDown.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvChildDown.Location = new System.Drawing.Point(3, 17);
             this.dgvChildDown.MultiSelect = false;
             this.dgvChildDown.Name = "dgvChildDown";
@@ -408,7 +409,7 @@ namespace QUADEDOR.SPA03
             this.dgvChildDown.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvChildDown.ShieldValueChange = false;
             this.dgvChildDown.Size = new System.Drawing.Size(786, 137);
-            this.dgvChildDown.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.None;
+            this.dgvChildDown.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvChildDown.TabIndex = 0;
             this.dgvChildDown.HideColumnsUndefinedInDataObject = true;
             this.dgvChildDown.IfHideZero = false;
@@ -578,14 +579,15 @@ namespace QUADEDOR.SPA03
         protected override void GetButtons()
         {
             base.CommonButtons = new ToolButton[] {
-                ToolButton.SelectAll,ToolButton.SelectReverse,ToolButton.Export,
+                ToolButton.CheckAll,/* ToolButton.SelectReverse: no such framework button, built below as item 94 */ToolButton.ExportToExcel,
                 ToolButton.Panel,ToolButton.Print,ToolButton.Preview,
-                ToolButton.Retrieve,ToolButton.Query
+                ToolButton.Refresh,ToolButton.Refresh
             };
-            string[][] vList = new string[3][];
+            string[][] vList = new string[4][];
             vList[0] = new string[] { "ReCheck" };
             vList[1] = new string[] { "CreateSettlement" };
             vList[2] = new string[] { "QuerySettlement" };
+            vList[3] = new string[] { "SelectReverse" };
             base.SelfDefineButtons = vList;
         }
         #endregion
@@ -599,11 +601,11 @@ namespace QUADEDOR.SPA03
         {
             switch (toolIndex)
             {
-                case (int)ToolButton.Query:
+                case (int)ToolButton.Refresh:
                     //查询
                     RetrieveMain();
                     break;
-                case (int)ToolButton.SelectAll:
+                case (int)ToolButton.CheckAll:
                     //全选
                     if (dgvMain.Rows.Count > 0)
                     {
@@ -616,7 +618,7 @@ namespace QUADEDOR.SPA03
                         RetrieveChilds("1", "0");
                     }
                     break;
-                case (int)ToolButton.SelectReverse:
+                case 94: // SelectReverse
                     //反选
                     if (dgvMain.Rows.Count > 0)
                     {
@@ -658,7 +660,7 @@ namespace QUADEDOR.SPA03
                         dgvMain.Print();
                     }
                     break;
-                case (int)ToolButton.Export:
+                case (int)ToolButton.ExportToExcel:
                     //导出Excel
                     if (dgvChildUp.Focused)
                     {

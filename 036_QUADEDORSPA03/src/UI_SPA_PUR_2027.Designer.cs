@@ -112,7 +112,7 @@ namespace QUADEDOR.SPA03
             this.tbc_billno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_billno.ControlLabel = "userLabel1";
             this.tbc_billno.DisplayOnly = false;
-            this.tbc_billno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.tbc_billno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_billno.ErroCode = 0;
             this.tbc_billno.ForceLengthLimit = false;
             this.tbc_billno.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -130,7 +130,7 @@ namespace QUADEDOR.SPA03
             this.tbc_billno.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tbc_billno.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tbc_billno.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tbc_billno.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.tbc_billno.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             //
             // qs_vdr
             //
@@ -139,7 +139,7 @@ namespace QUADEDOR.SPA03
             this.qs_vdr.ControlDataCol = "|";
             this.qs_vdr.ControlLabel = "userLabel1";
             this.qs_vdr.DisplayOnly = false;
-            this.qs_vdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qs_vdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_vdr.ErroCode = 0;
             this.qs_vdr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_vdr.IsShowError = true;
@@ -154,7 +154,7 @@ namespace QUADEDOR.SPA03
             this.qs_vdr.Size = new System.Drawing.Size(359, 27);
             this.qs_vdr.SubordinateLength = 170;
             this.qs_vdr.TabIndex = 6;
-            this.qs_vdr.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qs_vdr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             //
             // cbc_status
             //
@@ -166,7 +166,7 @@ namespace QUADEDOR.SPA03
             this.cbc_status.ControlLabel = "userLabel1";
             this.cbc_status.DisplayOnly = false;
             this.cbc_status.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_status.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cbc_status.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_status.ErroCode = 0;
             this.cbc_status.LabelWidth = 80;
             this.cbc_status.LanguageColumn = "VFINISHSTATE";
@@ -178,7 +178,7 @@ namespace QUADEDOR.SPA03
             this.cbc_status.SelectedIndex = -1;
             this.cbc_status.Size = new System.Drawing.Size(212, 27);
             this.cbc_status.TabIndex = 3;
-            this.cbc_status.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbc_status.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             //
             // dtc_end
             //
@@ -187,7 +187,7 @@ namespace QUADEDOR.SPA03
             this.dtc_end.ControlLabel = "-";
             this.dtc_end.CustomFormat = "";
             this.dtc_end.DisplayOnly = false;
-            this.dtc_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtc_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtc_end.ErroCode = 0;
             this.dtc_end.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_end.LabelWidth = 15;
@@ -200,7 +200,7 @@ namespace QUADEDOR.SPA03
             this.dtc_end.ShowUpDown = false;
             this.dtc_end.Size = new System.Drawing.Size(147, 27);
             this.dtc_end.TabIndex = 2;
-            this.dtc_end.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtc_end.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             //
             // dtc_begin
             //
@@ -209,7 +209,7 @@ namespace QUADEDOR.SPA03
             this.dtc_begin.ControlLabel = "userLabel1";
             this.dtc_begin.CustomFormat = "";
             this.dtc_begin.DisplayOnly = false;
-            this.dtc_begin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtc_begin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtc_begin.ErroCode = 0;
             this.dtc_begin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_begin.LabelWidth = 80;
@@ -222,7 +222,7 @@ namespace QUADEDOR.SPA03
             this.dtc_begin.ShowUpDown = false;
             this.dtc_begin.Size = new System.Drawing.Size(212, 27);
             this.dtc_begin.TabIndex = 1;
-            this.dtc_begin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtc_begin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             //
             // cobVSpaAreaQ
             //
@@ -234,7 +234,7 @@ namespace QUADEDOR.SPA03
             this.cobVSpaAreaQ.ControlLabel = "采购域1";
             this.cobVSpaAreaQ.DisplayOnly = false;
             this.cobVSpaAreaQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSpaAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobVSpaAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSpaAreaQ.ErroCode = 0;
             this.cobVSpaAreaQ.LabelWidth = 80;
             this.cobVSpaAreaQ.LanguageColumn = "vspaareaname";
@@ -247,7 +247,7 @@ namespace QUADEDOR.SPA03
             this.cobVSpaAreaQ.Size = new System.Drawing.Size(212, 27);
             this.cobVSpaAreaQ.TabIndex = 5;
             this.cobVSpaAreaQ.Tag = "False";
-            this.cobVSpaAreaQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVSpaAreaQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             //
             // UI_SPA_PUR_2027
             //

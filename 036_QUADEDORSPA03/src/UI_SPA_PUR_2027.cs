@@ -69,7 +69,7 @@ namespace QUADEDOR.SPA03
         {
             //定义基础按钮
             CommonButtons = new ToolButton[]{
-            ToolButton.Save,ToolButton.SelectAll, ToolButton.CancelAll,ToolButton.Exit, ToolButton.Export,ToolButton.Print,ToolButton.Describe,ToolButton.Help 
+            ToolButton.Save,ToolButton.CheckAll, ToolButton.UncheckAll,ToolButton.Close, ToolButton.ExportToExcel,ToolButton.Print, /* ToolButton.Describe: no such framework button */ ToolButton.Help 
               };
             //定义自定义按钮
             SelfDefineButtons = new string[][]{
@@ -311,20 +311,20 @@ namespace QUADEDOR.SPA03
                     }
                     break;
 
-                case ToolButton.SelectAll: //主表全选
+                case ToolButton.CheckAll: //主表全选
                     this.dgvLeft.SelectAllRow(true);
                     break;
 
-                case ToolButton.CancelAll:   //主表取消全选
+                case ToolButton.UncheckAll:   //主表取消全选
                     this.dgvLeft.SelectAllRow(false);
                     break;
 
-                case ToolButton.Exit:
+                case ToolButton.Close:
                     this.Close();
                     break;
 
-                case ToolButton.Describe:
-                case ToolButton.Export:
+                // case ToolButton.Describe: (no such framework button)
+                case ToolButton.ExportToExcel:
                     break;
 
                 default:

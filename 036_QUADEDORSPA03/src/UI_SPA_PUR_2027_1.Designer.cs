@@ -53,7 +53,7 @@ namespace QUADEDOR.SPA03
             this.dtVdrCnfm.ControlDataCol = "DVdrCnfm";
             this.dtVdrCnfm.ControlLabel = "供应商确认到货日期1";
             this.dtVdrCnfm.DisplayOnly = false;
-            this.dtVdrCnfm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtVdrCnfm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtVdrCnfm.ErroCode = 0;
             this.dtVdrCnfm.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtVdrCnfm.LabelWidth = 120;
@@ -66,7 +66,7 @@ namespace QUADEDOR.SPA03
             this.dtVdrCnfm.ShowUpDown = false;
             this.dtVdrCnfm.Size = new System.Drawing.Size(212, 27);
             this.dtVdrCnfm.TabIndex = 0;
-            this.dtVdrCnfm.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtVdrCnfm.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SPA_PUR_2027_1
             // 

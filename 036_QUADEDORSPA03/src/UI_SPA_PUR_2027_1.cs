@@ -10,13 +10,7 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 
 using QUADEDOR.Proxy;
-using GridExColumnStyle = SOLRIFEN.UI.UserControls.GridExColumnStyle;
 using QUADEDOR.Proxy.SpaPurBillSVCProxy;
-using QUADEDOR.Proxy.SysBaseStrategySVCProxy;
-using QUADEDOR.SPA01.Receive;
-using QUADEDOR.Proxy.CommHandlerSVCProxy;
-using QUADEDOR.Proxy.SpaSCMS2BBillSVCProxy;
-using QUADEDOR.Proxy.SpeBaseBillSVCProxy;
 using QUADEDOR.Proxy.SpaBaseMdaSVCProxy;
 
 namespace QUADEDOR.SPA03
@@ -79,7 +73,7 @@ namespace QUADEDOR.SPA03
             DateTime currentData = GlobalClass.GetSysDate();
             // Defaults the confirmed arrival date to the system date from GlobalClass.
             dtVdrCnfm.ControlValue = currentData;
-            FormSize = BaseForm.FormMeasure.CustomeSize;
+            FormSize = BaseForm.FormMeasure.Other;
             Text = LabelText.GetFormLayoutControlText("UI_SPA_PUR_2027_QD_1");
         }
 
@@ -89,9 +83,9 @@ namespace QUADEDOR.SPA03
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[]{ToolButton.Cancel,
-                                             ToolButton.Separator,
-                                             ToolButton.Local
+            CommonButtons = new ToolButton[]{ToolButton.Cancel /* ,
+                                             ToolButton.Separator: no such framework button */ /* ,
+                                             ToolButton.Local: no such framework button */
             };
 
             SelfDefineButtons = new string[][] {new string[] {"Confirm"},

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.ViewModels;
 using SOLRIFEN.UI.WinFormsUI;
 using SOLRIFEN.UI.Common.TDS.Global;
 namespace QUADEDOR.SPA03

@@ -6,16 +6,15 @@ using System.Drawing;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.WinFormsUI.Contracts;
-using SOLRIFEN.UI.WinFormsUI.Contracts.DataGridViewControl;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SpaPurBillSVCProxy;
 using QUADEDOR.Global;
-using SOLRIFEN.UI.Global.AssemblyTool;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.I;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 namespace QUADEDOR.SPA03
 {
     public partial class UI_SPA_PUR_2028 : DGMF
@@ -42,7 +41,7 @@ namespace QUADEDOR.SPA03
         /// Browse until a day cell changes; Save does nothing outside Edit, and Confirm is refused
         /// outside Browse.
         /// </summary>
-        private SOLRIFEN.UI.UserControls.ContainerState _currentState = ContainerState.Browse;
+        private SOLRIFEN.UI.UserControls.ContainerState _currentState = ContainerState.NotModify;
         public UI_SPA_PUR_2028()
         {
             InitializeComponent();
@@ -68,7 +67,7 @@ namespace QUADEDOR.SPA03
         protected override void GetButtons()
         {
             base.CommonButtons =
-                new ToolButton[]{ToolButton.Retrieve,ToolButton.Save,ToolButton.Cancel,ToolButton.Print,ToolButton.Preview};
+                new ToolButton[]{ToolButton.Refresh,ToolButton.Save,ToolButton.Cancel,ToolButton.Print,ToolButton.Preview};
             base.SelfDefineButtons = new string[][]
            {
                 new string[]{"Confirm"}
@@ -85,11 +84,11 @@ namespace QUADEDOR.SPA03
             gpbRetrieve.Select();
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     Retrieve();
                     break;
                 case ToolButton.Save:
-                    if (this._currentState != SOLRIFEN.UI.UserControls.ContainerState.Edit)
+                    if (this._currentState != SOLRIFEN.UI.UserControls.ContainerState.Modify)
                     {
                         break;
                     }
@@ -108,7 +107,7 @@ namespace QUADEDOR.SPA03
                         // passed in the same value range as the ToolButton members.
                         if (itemIndex== 91)
                         {
-                            if (_currentState!= SOLRIFEN.UI.UserControls.ContainerState.Browse)
+                            if (_currentState!= SOLRIFEN.UI.UserControls.ContainerState.NotModify)
                             {
                                 MessageBoxHelper.MessageBoxWarning("20023");
                                 return false;
@@ -135,7 +134,7 @@ namespace QUADEDOR.SPA03
         private void dgvMaintain_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
             if (e.RowIndex < 0) return;
-            _currentState = ContainerState.Edit;
+            _currentState = ContainerState.Modify;
             // Every day column is named nday1..nday31, so the sum always spans all 31 columns,
             // even in shorter months. Empty cells count as 0. For example, day values 5, empty and
             // 3 give an nsumqty of 8.
@@ -160,7 +159,7 @@ namespace QUADEDOR.SPA03
                 dgvMaintain.DataSource = null;
                 dgvMaintain.SetDataSource<DeliveryScheduleR>("DO_DeliveryScheduleR", List);
                 setGridReadOnly();
-                _currentState = SOLRIFEN.UI.UserControls.ContainerState.Browse;
+                _currentState = SOLRIFEN.UI.UserControls.ContainerState.NotModify;
             }
         }
         private void setGridReadOnly()
@@ -264,7 +263,7 @@ namespace QUADEDOR.SPA03
         {
             base.AfterSave();
             // Back in Browse, Confirm can be pressed after a save.
-            _currentState = ContainerState.Browse;
+            _currentState = ContainerState.NotModify;
         }
     }
 }

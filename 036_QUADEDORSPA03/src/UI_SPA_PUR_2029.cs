@@ -13,6 +13,8 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Proxy.SpaPurBillSVCProxy;
 using SOLRIFEN.UI.Interfaces;
 using System.Data;
+using SpaPurBillSVCProxy = QUADEDOR.Proxy.SpaPurBillSVCProxy;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SPA03
 {
@@ -91,8 +93,8 @@ namespace QUADEDOR.SPA03
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] { 
-                ToolButton.BtnReload, ToolButton.BtnCancel,  ToolButton.BtnConfirm,
-                ToolButton.BtnBatchCheck,ToolButton.BtnCancelCheck,ToolButton.BtnNew, ToolButton.BtnDelete ,
+                ToolButton.Refresh, ToolButton.Cancel,  ToolButton.Confirm,
+                ToolButton.CheckAll,ToolButton.UncheckAll,ToolButton.Add, ToolButton.Delete ,
                 };
             //定义自定义工具按钮:重核 导入
             //重核
@@ -112,7 +114,7 @@ namespace QUADEDOR.SPA03
         /// </summary>
         private void init()
         {
-            Used_Purpose = UsedPurpose.LocalComm;
+            Used_Purpose = UsedPurpose.Normal;
             // 成功保存后不进行提示
             BShowSuccess = false;
             loginKey = GetLoginKey<QUADEDOR.Proxy.SpaPurBillSVCProxy.LoginKey>();
@@ -649,17 +651,17 @@ namespace QUADEDOR.SPA03
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.BtnReload:
+                case ToolButton.Refresh:
                     // The argument is ignored by RetrieveDetail. The maintain grid is rebuilt
                     // afterward, so the format and total row are applied again.
                     RetrieveDetail("0");
                     SetDataSourceToChildMaintainGrid();
                     break;
-                case ToolButton.BtnBatchCheck:
+                case ToolButton.CheckAll:
                     dgvChildMaintain.SelectAllRow(true); break;
-                case ToolButton.BtnCancelCheck:
+                case ToolButton.UncheckAll:
                     dgvChildMaintain.SelectAllRow(false); break;
-                case ToolButton.BtnConfirm:
+                case ToolButton.Confirm:
                     // The success message and detail reload happen only after a successful save.
                     // The result goes back to the template.
                     bool bSuccess = Save();
@@ -670,11 +672,11 @@ namespace QUADEDOR.SPA03
                         SetDataSourceToChildMaintainGrid();
                     }
                     return bSuccess;
-                case ToolButton.BtnCancel:
+                case ToolButton.Cancel:
                     break;
-                case ToolButton.BtnNew:
+                case ToolButton.Add:
                     break;
-                case ToolButton.BtnDelete:
+                case ToolButton.Delete:
                     break;
                 default:
                     // 91 and 92 are the item indexes this form handles for invert selection and
@@ -1129,7 +1131,7 @@ namespace QUADEDOR.SPA03
             this.dtc_dtstamp.ControlLabel = "userLabel1";
             this.dtc_dtstamp.CustomFormat = "";
             this.dtc_dtstamp.DisplayOnly = false;
-            this.dtc_dtstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullControl;
+            this.dtc_dtstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtc_dtstamp.ErroCode = 0;
             this.dtc_dtstamp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_dtstamp.LabelWidth = 15;
@@ -1143,7 +1145,7 @@ namespace QUADEDOR.SPA03
             this.dtc_dtstamp.Size = new System.Drawing.Size(130, 27);
             this.dtc_dtstamp.TabIndex = 34;
             this.dtc_dtstamp.Tag = "False";
-            this.dtc_dtstamp.validType = SOLRIFEN.UI.UserControls.ValidType.Time;
+            this.dtc_dtstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtc_dtstamp.Visible = false;
             // 
             // tbc_BillID
@@ -1153,7 +1155,7 @@ namespace QUADEDOR.SPA03
             this.tbc_BillID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbc_BillID.ControlLabel = "userLabel1";
             this.tbc_BillID.DisplayOnly = true;
-            this.tbc_BillID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullControl;
+            this.tbc_BillID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_BillID.Enabled = false;
             this.tbc_BillID.ErroCode = 0;
             this.tbc_BillID.ForceLengthLimit = false;
@@ -1183,7 +1185,7 @@ namespace QUADEDOR.SPA03
             this.tbc_RefStBsnsType.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbc_RefStBsnsType.ControlLabel = "userLabel1";
             this.tbc_RefStBsnsType.DisplayOnly = true;
-            this.tbc_RefStBsnsType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullControl;
+            this.tbc_RefStBsnsType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_RefStBsnsType.Enabled = false;
             this.tbc_RefStBsnsType.ErroCode = 0;
             this.tbc_RefStBsnsType.ForceLengthLimit = false;
@@ -1213,7 +1215,7 @@ namespace QUADEDOR.SPA03
             this.tbc_RefBillType.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbc_RefBillType.ControlLabel = "userLabel1";
             this.tbc_RefBillType.DisplayOnly = true;
-            this.tbc_RefBillType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullControl;
+            this.tbc_RefBillType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_RefBillType.Enabled = false;
             this.tbc_RefBillType.ErroCode = 0;
             this.tbc_RefBillType.ForceLengthLimit = false;
@@ -1243,7 +1245,7 @@ namespace QUADEDOR.SPA03
             this.tbc_RefBillID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbc_RefBillID.ControlLabel = "userLabel1";
             this.tbc_RefBillID.DisplayOnly = true;
-            this.tbc_RefBillID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullControl;
+            this.tbc_RefBillID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_RefBillID.Enabled = false;
             this.tbc_RefBillID.ErroCode = 0;
             this.tbc_RefBillID.ForceLengthLimit = false;
@@ -1273,7 +1275,7 @@ namespace QUADEDOR.SPA03
             this.tbc_billType.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbc_billType.ControlLabel = "userLabel1";
             this.tbc_billType.DisplayOnly = true;
-            this.tbc_billType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullControl;
+            this.tbc_billType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_billType.Enabled = false;
             this.tbc_billType.ErroCode = 0;
             this.tbc_billType.ForceLengthLimit = false;
@@ -1303,7 +1305,7 @@ namespace QUADEDOR.SPA03
             this.tbc_sbsType.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbc_sbsType.ControlLabel = "userLabel1";
             this.tbc_sbsType.DisplayOnly = true;
-            this.tbc_sbsType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullControl;
+            this.tbc_sbsType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_sbsType.Enabled = false;
             this.tbc_sbsType.ErroCode = 0;
             this.tbc_sbsType.ForceLengthLimit = false;
@@ -1333,7 +1335,7 @@ namespace QUADEDOR.SPA03
             this.dtc_exp.ControlLabel = "userLabel1";
             this.dtc_exp.CustomFormat = "";
             this.dtc_exp.DisplayOnly = false;
-            this.dtc_exp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullControl;
+            this.dtc_exp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtc_exp.ErroCode = 0;
             this.dtc_exp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_exp.LabelWidth = 75;
@@ -1347,7 +1349,7 @@ namespace QUADEDOR.SPA03
             this.dtc_exp.Size = new System.Drawing.Size(190, 27);
             this.dtc_exp.TabIndex = 7;
             this.dtc_exp.Tag = "True";
-            this.dtc_exp.validType = SOLRIFEN.UI.UserControls.ValidType.Time;
+            this.dtc_exp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cbc_cur
             // 
@@ -1359,7 +1361,7 @@ namespace QUADEDOR.SPA03
             this.cbc_cur.ControlLabel = "userLabel1";
             this.cbc_cur.DisplayOnly = false;
             this.cbc_cur.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_cur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullControl;
+            this.cbc_cur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_cur.Enabled = false;
             this.cbc_cur.ErroCode = 0;
             this.cbc_cur.LabelWidth = 75;
@@ -1382,7 +1384,7 @@ namespace QUADEDOR.SPA03
             this.tbc_oprid.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbc_oprid.ControlLabel = "userLabel1";
             this.tbc_oprid.DisplayOnly = true;
-            this.tbc_oprid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullControl;
+            this.tbc_oprid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_oprid.Enabled = false;
             this.tbc_oprid.ErroCode = 0;
             this.tbc_oprid.ForceLengthLimit = false;
@@ -1412,7 +1414,7 @@ namespace QUADEDOR.SPA03
             this.tbc_linkman.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_linkman.ControlLabel = "userLabel1";
             this.tbc_linkman.DisplayOnly = false;
-            this.tbc_linkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullControl;
+            this.tbc_linkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_linkman.ErroCode = 0;
             this.tbc_linkman.ForceLengthLimit = false;
             this.tbc_linkman.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1440,7 +1442,7 @@ namespace QUADEDOR.SPA03
             this.tbc_opr.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbc_opr.ControlLabel = "userLabel1";
             this.tbc_opr.DisplayOnly = true;
-            this.tbc_opr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullControl;
+            this.tbc_opr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_opr.Enabled = false;
             this.tbc_opr.ErroCode = 0;
             this.tbc_opr.ForceLengthLimit = false;
@@ -1469,7 +1471,7 @@ namespace QUADEDOR.SPA03
             this.dtc_opr.ControlLabel = "userLabel1";
             this.dtc_opr.CustomFormat = "";
             this.dtc_opr.DisplayOnly = true;
-            this.dtc_opr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullControl;
+            this.dtc_opr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtc_opr.Enabled = false;
             this.dtc_opr.ErroCode = 0;
             this.dtc_opr.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -1484,7 +1486,7 @@ namespace QUADEDOR.SPA03
             this.dtc_opr.Size = new System.Drawing.Size(186, 27);
             this.dtc_opr.TabIndex = 19;
             this.dtc_opr.Tag = "True";
-            this.dtc_opr.validType = SOLRIFEN.UI.UserControls.ValidType.Time;
+            this.dtc_opr.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cbc_status_m
             // 
@@ -1496,7 +1498,7 @@ namespace QUADEDOR.SPA03
             this.cbc_status_m.ControlLabel = "userLabel1";
             this.cbc_status_m.DisplayOnly = true;
             this.cbc_status_m.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_status_m.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullControl;
+            this.cbc_status_m.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_status_m.Enabled = false;
             this.cbc_status_m.ErroCode = 0;
             this.cbc_status_m.LabelWidth = 75;
@@ -1519,7 +1521,7 @@ namespace QUADEDOR.SPA03
             this.cb_first.ControlDataCol = "VFIRSTINVC";
             this.cb_first.ControlLabel = "userLabel1";
             this.cb_first.DisplayOnly = false;
-            this.cb_first.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullControl;
+            this.cb_first.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_first.ErroCode = 0;
             this.cb_first.LabelLeft = true;
             this.cb_first.LabelWidth = 75;
@@ -1540,7 +1542,7 @@ namespace QUADEDOR.SPA03
             this.cb_pack.ControlDataCol = "VPACKPARTFLAG";
             this.cb_pack.ControlLabel = "userLabel1";
             this.cb_pack.DisplayOnly = false;
-            this.cb_pack.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullControl;
+            this.cb_pack.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_pack.Enabled = false;
             this.cb_pack.ErroCode = 0;
             this.cb_pack.LabelLeft = true;
@@ -1562,7 +1564,7 @@ namespace QUADEDOR.SPA03
             this.tbc_remark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_remark.ControlLabel = "userLabel1";
             this.tbc_remark.DisplayOnly = false;
-            this.tbc_remark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullControl;
+            this.tbc_remark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_remark.ErroCode = 0;
             this.tbc_remark.ForceLengthLimit = false;
             this.tbc_remark.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1590,7 +1592,7 @@ namespace QUADEDOR.SPA03
             this.tbc_tel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_tel.ControlLabel = "userLabel1";
             this.tbc_tel.DisplayOnly = false;
-            this.tbc_tel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullControl;
+            this.tbc_tel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_tel.ErroCode = 0;
             this.tbc_tel.ForceLengthLimit = false;
             this.tbc_tel.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1618,7 +1620,7 @@ namespace QUADEDOR.SPA03
             this.tbc_address.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_address.ControlLabel = "userLabel1";
             this.tbc_address.DisplayOnly = false;
-            this.tbc_address.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullControl;
+            this.tbc_address.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_address.ErroCode = 0;
             this.tbc_address.ForceLengthLimit = false;
             this.tbc_address.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1646,7 +1648,7 @@ namespace QUADEDOR.SPA03
             this.qs_Dealer.ControlDataCol = "NDLRID|vDLRName|vDLR";
             this.qs_Dealer.ControlLabel = "userLabel1";
             this.qs_Dealer.DisplayOnly = false;
-            this.qs_Dealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullControl;
+            this.qs_Dealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_Dealer.ErroCode = 0;
             this.qs_Dealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_Dealer.IsShowError = true;
@@ -1671,7 +1673,7 @@ namespace QUADEDOR.SPA03
             this.nuc_tax.ControlLabel = "userLabel1";
             this.nuc_tax.DecimalPlaces = 0;
             this.nuc_tax.DisplayOnly = true;
-            this.nuc_tax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.LockControl;
+            this.nuc_tax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.nuc_tax.ErroCode = 0;
             this.nuc_tax.LabelWidth = 75;
             this.nuc_tax.LanguageColumn = "NTAX";
@@ -1695,7 +1697,7 @@ namespace QUADEDOR.SPA03
             this.nuc_tax.Tag = "True";
             this.nuc_tax.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nuc_tax.ThousandSeparator = false;
-            this.nuc_tax.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.nuc_tax.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qs_wh
             // 
@@ -1704,7 +1706,7 @@ namespace QUADEDOR.SPA03
             this.qs_wh.ControlDataCol = "nwh|vwhname|vwh";
             this.qs_wh.ControlLabel = "userLabel1";
             this.qs_wh.DisplayOnly = false;
-            this.qs_wh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullControl;
+            this.qs_wh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_wh.Enabled = false;
             this.qs_wh.ErroCode = 0;
             this.qs_wh.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -1733,7 +1735,7 @@ namespace QUADEDOR.SPA03
             this.cbc_attr.ControlLabel = "userLabel1";
             this.cbc_attr.DisplayOnly = false;
             this.cbc_attr.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_attr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullControl;
+            this.cbc_attr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_attr.ErroCode = 0;
             this.cbc_attr.LabelWidth = 75;
             this.cbc_attr.LanguageColumn = "VATTR";
@@ -1755,7 +1757,7 @@ namespace QUADEDOR.SPA03
             this.qs_vdr_m.ControlDataCol = "nVdr|vVdrName|vVdr";
             this.qs_vdr_m.ControlLabel = "userLabel1";
             this.qs_vdr_m.DisplayOnly = false;
-            this.qs_vdr_m.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullControl;
+            this.qs_vdr_m.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_vdr_m.ErroCode = 0;
             this.qs_vdr_m.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_vdr_m.IsShowError = true;
@@ -1780,7 +1782,7 @@ namespace QUADEDOR.SPA03
             this.tbc_refBillNo.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbc_refBillNo.ControlLabel = "userLabel1";
             this.tbc_refBillNo.DisplayOnly = true;
-            this.tbc_refBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullControl;
+            this.tbc_refBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_refBillNo.Enabled = false;
             this.tbc_refBillNo.ErroCode = 0;
             this.tbc_refBillNo.ForceLengthLimit = false;
@@ -1809,7 +1811,7 @@ namespace QUADEDOR.SPA03
             this.tbc_BillNo_m.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbc_BillNo_m.ControlLabel = "userLabel1";
             this.tbc_BillNo_m.DisplayOnly = true;
-            this.tbc_BillNo_m.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullControl;
+            this.tbc_BillNo_m.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_BillNo_m.Enabled = false;
             this.tbc_BillNo_m.ErroCode = 0;
             this.tbc_BillNo_m.ForceLengthLimit = false;
@@ -1841,7 +1843,7 @@ namespace QUADEDOR.SPA03
             this.cbc_dstype.ControlLabel = "userLabel1";
             this.cbc_dstype.DisplayOnly = false;
             this.cbc_dstype.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_dstype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullControl;
+            this.cbc_dstype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_dstype.ErroCode = 0;
             this.cbc_dstype.LabelWidth = 75;
             this.cbc_dstype.LanguageColumn = "VBSNSTYPE";
@@ -1864,7 +1866,7 @@ namespace QUADEDOR.SPA03
             this.txtVSpaarea.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSpaarea.ControlLabel = "userLabel1";
             this.txtVSpaarea.DisplayOnly = false;
-            this.txtVSpaarea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullControl;
+            this.txtVSpaarea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSpaarea.ErroCode = 0;
             this.txtVSpaarea.ForceLengthLimit = false;
             this.txtVSpaarea.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1889,7 +1891,7 @@ namespace QUADEDOR.SPA03
             // 
             this.labelControl1.ControlDataCol = "";
             this.labelControl1.ControlLabel = "%";
-            this.labelControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FullControl;
+            this.labelControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.labelControl1.ErroCode = 0;
             this.labelControl1.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labelControl1.LanguageColumn = "";

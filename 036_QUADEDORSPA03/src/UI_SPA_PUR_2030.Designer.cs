@@ -207,7 +207,7 @@ namespace QUADEDOR.SPA03
             this.tbc_billno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_billno.ControlLabel = "收货通知单编号1";
             this.tbc_billno.DisplayOnly = false;
-            this.tbc_billno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbc_billno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_billno.ErroCode = 0;
             this.tbc_billno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_billno.LabelWidth = 90;
@@ -232,7 +232,7 @@ namespace QUADEDOR.SPA03
             this.qs_vdr.ControlDataCol = "|";
             this.qs_vdr.ControlLabel = "userLabel1";
             this.qs_vdr.DisplayOnly = false;
-            this.qs_vdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qs_vdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_vdr.ErroCode = 0;
             this.qs_vdr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_vdr.IsShowError = true;
@@ -248,7 +248,7 @@ namespace QUADEDOR.SPA03
             this.qs_vdr.Size = new System.Drawing.Size(346, 27);
             this.qs_vdr.SubordinateLength = 170;
             this.qs_vdr.TabIndex = 5;
-            this.qs_vdr.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qs_vdr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbc_status
             // 
@@ -260,7 +260,7 @@ namespace QUADEDOR.SPA03
             this.cbc_status.ControlLabel = "userLabel1";
             this.cbc_status.DisplayOnly = false;
             this.cbc_status.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_status.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbc_status.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_status.ErroCode = 0;
             this.cbc_status.LabelWidth = 70;
             this.cbc_status.LanguageColumn = "VFINISHSTATE";
@@ -272,7 +272,7 @@ namespace QUADEDOR.SPA03
             this.cbc_status.SelectedIndex = -1;
             this.cbc_status.Size = new System.Drawing.Size(202, 27);
             this.cbc_status.TabIndex = 3;
-            this.cbc_status.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbc_status.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtc_end
             // 
@@ -280,7 +280,7 @@ namespace QUADEDOR.SPA03
             this.dtc_end.ControlDataCol = "";
             this.dtc_end.ControlLabel = "-";
             this.dtc_end.DisplayOnly = false;
-            this.dtc_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtc_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtc_end.ErroCode = 0;
             this.dtc_end.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_end.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -294,7 +294,7 @@ namespace QUADEDOR.SPA03
             this.dtc_end.ShowUpDown = false;
             this.dtc_end.Size = new System.Drawing.Size(147, 27);
             this.dtc_end.TabIndex = 2;
-            this.dtc_end.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtc_end.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtc_begin
             // 
@@ -302,7 +302,7 @@ namespace QUADEDOR.SPA03
             this.dtc_begin.ControlDataCol = "";
             this.dtc_begin.ControlLabel = "userLabel1";
             this.dtc_begin.DisplayOnly = false;
-            this.dtc_begin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtc_begin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtc_begin.ErroCode = 0;
             this.dtc_begin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_begin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -316,7 +316,7 @@ namespace QUADEDOR.SPA03
             this.dtc_begin.ShowUpDown = false;
             this.dtc_begin.Size = new System.Drawing.Size(202, 27);
             this.dtc_begin.TabIndex = 1;
-            this.dtc_begin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtc_begin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtc_dtstamp
             // 
@@ -324,7 +324,7 @@ namespace QUADEDOR.SPA03
             this.dtc_dtstamp.ControlDataCol = "DTSTAMP";
             this.dtc_dtstamp.ControlLabel = "6";
             this.dtc_dtstamp.DisplayOnly = false;
-            this.dtc_dtstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtc_dtstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtc_dtstamp.ErroCode = 0;
             this.dtc_dtstamp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_dtstamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -338,7 +338,7 @@ namespace QUADEDOR.SPA03
             this.dtc_dtstamp.ShowUpDown = false;
             this.dtc_dtstamp.Size = new System.Drawing.Size(71, 27);
             this.dtc_dtstamp.TabIndex = 35;
-            this.dtc_dtstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtc_dtstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtc_dtstamp.Visible = false;
             // 
             // tbc_BillID
@@ -348,7 +348,7 @@ namespace QUADEDOR.SPA03
             this.tbc_BillID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbc_BillID.ControlLabel = "2";
             this.tbc_BillID.DisplayOnly = true;
-            this.tbc_BillID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbc_BillID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_BillID.Enabled = false;
             this.tbc_BillID.ErroCode = 0;
             this.tbc_BillID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -375,7 +375,7 @@ namespace QUADEDOR.SPA03
             this.tbc_RefStBsnsType.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbc_RefStBsnsType.ControlLabel = "5";
             this.tbc_RefStBsnsType.DisplayOnly = true;
-            this.tbc_RefStBsnsType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbc_RefStBsnsType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_RefStBsnsType.Enabled = false;
             this.tbc_RefStBsnsType.ErroCode = 0;
             this.tbc_RefStBsnsType.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -402,7 +402,7 @@ namespace QUADEDOR.SPA03
             this.tbc_RefBillType.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbc_RefBillType.ControlLabel = "3";
             this.tbc_RefBillType.DisplayOnly = true;
-            this.tbc_RefBillType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbc_RefBillType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_RefBillType.Enabled = false;
             this.tbc_RefBillType.ErroCode = 0;
             this.tbc_RefBillType.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -429,7 +429,7 @@ namespace QUADEDOR.SPA03
             this.tbc_RefBillID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbc_RefBillID.ControlLabel = "1";
             this.tbc_RefBillID.DisplayOnly = true;
-            this.tbc_RefBillID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbc_RefBillID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_RefBillID.Enabled = false;
             this.tbc_RefBillID.ErroCode = 0;
             this.tbc_RefBillID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -456,7 +456,7 @@ namespace QUADEDOR.SPA03
             this.tbc_billType.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbc_billType.ControlLabel = "4";
             this.tbc_billType.DisplayOnly = true;
-            this.tbc_billType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbc_billType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_billType.Enabled = false;
             this.tbc_billType.ErroCode = 0;
             this.tbc_billType.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -483,7 +483,7 @@ namespace QUADEDOR.SPA03
             this.tbc_sbsType.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbc_sbsType.ControlLabel = "7";
             this.tbc_sbsType.DisplayOnly = true;
-            this.tbc_sbsType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbc_sbsType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_sbsType.Enabled = false;
             this.tbc_sbsType.ErroCode = 0;
             this.tbc_sbsType.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -509,7 +509,7 @@ namespace QUADEDOR.SPA03
             this.dtc_exp.ControlDataCol = "DEXPECTARRIVAL";
             this.dtc_exp.ControlLabel = "userLabel1";
             this.dtc_exp.DisplayOnly = false;
-            this.dtc_exp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtc_exp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtc_exp.ErroCode = 0;
             this.dtc_exp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_exp.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -523,7 +523,7 @@ namespace QUADEDOR.SPA03
             this.dtc_exp.ShowUpDown = false;
             this.dtc_exp.Size = new System.Drawing.Size(215, 27);
             this.dtc_exp.TabIndex = 8;
-            this.dtc_exp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtc_exp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cbc_cur
             // 
@@ -535,7 +535,7 @@ namespace QUADEDOR.SPA03
             this.cbc_cur.ControlLabel = "userLabel1";
             this.cbc_cur.DisplayOnly = false;
             this.cbc_cur.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_cur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbc_cur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_cur.Enabled = false;
             this.cbc_cur.ErroCode = 0;
             this.cbc_cur.LabelWidth = 100;
@@ -548,7 +548,7 @@ namespace QUADEDOR.SPA03
             this.cbc_cur.SelectedIndex = -1;
             this.cbc_cur.Size = new System.Drawing.Size(205, 27);
             this.cbc_cur.TabIndex = 17;
-            this.cbc_cur.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbc_cur.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbc_cur.Visible = false;
             // 
             // tbc_oprid
@@ -558,7 +558,7 @@ namespace QUADEDOR.SPA03
             this.tbc_oprid.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbc_oprid.ControlLabel = "8";
             this.tbc_oprid.DisplayOnly = true;
-            this.tbc_oprid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbc_oprid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_oprid.Enabled = false;
             this.tbc_oprid.ErroCode = 0;
             this.tbc_oprid.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -585,7 +585,7 @@ namespace QUADEDOR.SPA03
             this.tbc_linkman.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_linkman.ControlLabel = "userLabel1";
             this.tbc_linkman.DisplayOnly = false;
-            this.tbc_linkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbc_linkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_linkman.ErroCode = 0;
             this.tbc_linkman.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_linkman.LabelWidth = 80;
@@ -610,7 +610,7 @@ namespace QUADEDOR.SPA03
             this.tbc_opr.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbc_opr.ControlLabel = "userLabel1";
             this.tbc_opr.DisplayOnly = true;
-            this.tbc_opr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbc_opr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_opr.Enabled = false;
             this.tbc_opr.ErroCode = 0;
             this.tbc_opr.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -635,7 +635,7 @@ namespace QUADEDOR.SPA03
             this.dtc_opr.ControlDataCol = "DOPRT";
             this.dtc_opr.ControlLabel = "userLabel1";
             this.dtc_opr.DisplayOnly = true;
-            this.dtc_opr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtc_opr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtc_opr.Enabled = false;
             this.dtc_opr.ErroCode = 0;
             this.dtc_opr.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -650,7 +650,7 @@ namespace QUADEDOR.SPA03
             this.dtc_opr.ShowUpDown = false;
             this.dtc_opr.Size = new System.Drawing.Size(174, 27);
             this.dtc_opr.TabIndex = 20;
-            this.dtc_opr.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtc_opr.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cbc_status_m
             // 
@@ -662,7 +662,7 @@ namespace QUADEDOR.SPA03
             this.cbc_status_m.ControlLabel = "userLabel1";
             this.cbc_status_m.DisplayOnly = true;
             this.cbc_status_m.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_status_m.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbc_status_m.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_status_m.Enabled = false;
             this.cbc_status_m.ErroCode = 0;
             this.cbc_status_m.LabelWidth = 80;
@@ -675,7 +675,7 @@ namespace QUADEDOR.SPA03
             this.cbc_status_m.SelectedIndex = -1;
             this.cbc_status_m.Size = new System.Drawing.Size(193, 27);
             this.cbc_status_m.TabIndex = 18;
-            this.cbc_status_m.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbc_status_m.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cb_first
             // 
@@ -683,7 +683,7 @@ namespace QUADEDOR.SPA03
             this.cb_first.ControlDataCol = "VFIRSTINVC";
             this.cb_first.ControlLabel = "userLabel1";
             this.cb_first.DisplayOnly = false;
-            this.cb_first.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cb_first.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_first.Enabled = false;
             this.cb_first.ErroCode = 0;
             this.cb_first.LabelLeft = true;
@@ -695,7 +695,7 @@ namespace QUADEDOR.SPA03
             this.cb_first.Name = "cb_first";
             this.cb_first.Size = new System.Drawing.Size(100, 27);
             this.cb_first.TabIndex = 16;
-            this.cb_first.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cb_first.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cb_pack
             // 
@@ -703,7 +703,7 @@ namespace QUADEDOR.SPA03
             this.cb_pack.ControlDataCol = "VPACKPARTFLAG";
             this.cb_pack.ControlLabel = "userLabel1";
             this.cb_pack.DisplayOnly = false;
-            this.cb_pack.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cb_pack.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_pack.Enabled = false;
             this.cb_pack.ErroCode = 0;
             this.cb_pack.LabelLeft = true;
@@ -715,7 +715,7 @@ namespace QUADEDOR.SPA03
             this.cb_pack.Name = "cb_pack";
             this.cb_pack.Size = new System.Drawing.Size(100, 27);
             this.cb_pack.TabIndex = 15;
-            this.cb_pack.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cb_pack.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tbc_remark
             // 
@@ -724,7 +724,7 @@ namespace QUADEDOR.SPA03
             this.tbc_remark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_remark.ControlLabel = "userLabel1";
             this.tbc_remark.DisplayOnly = false;
-            this.tbc_remark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbc_remark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_remark.ErroCode = 0;
             this.tbc_remark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_remark.LabelWidth = 100;
@@ -749,7 +749,7 @@ namespace QUADEDOR.SPA03
             this.tbc_tel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_tel.ControlLabel = "userLabel1";
             this.tbc_tel.DisplayOnly = false;
-            this.tbc_tel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbc_tel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_tel.ErroCode = 0;
             this.tbc_tel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_tel.LabelWidth = 50;
@@ -774,7 +774,7 @@ namespace QUADEDOR.SPA03
             this.tbc_address.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_address.ControlLabel = "userLabel1";
             this.tbc_address.DisplayOnly = false;
-            this.tbc_address.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbc_address.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_address.ErroCode = 0;
             this.tbc_address.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_address.LabelWidth = 100;
@@ -799,7 +799,7 @@ namespace QUADEDOR.SPA03
             this.qs_Dealer.ControlDataCol = "NDLRID|vDLRName|vDLR";
             this.qs_Dealer.ControlLabel = "userLabel1";
             this.qs_Dealer.DisplayOnly = false;
-            this.qs_Dealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qs_Dealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_Dealer.ErroCode = 0;
             this.qs_Dealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_Dealer.IsShowError = true;
@@ -815,7 +815,7 @@ namespace QUADEDOR.SPA03
             this.qs_Dealer.Size = new System.Drawing.Size(316, 27);
             this.qs_Dealer.SubordinateLength = 160;
             this.qs_Dealer.TabIndex = 10;
-            this.qs_Dealer.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qs_Dealer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // nuc_tax
             // 
@@ -824,7 +824,7 @@ namespace QUADEDOR.SPA03
             this.nuc_tax.ControlLabel = "userLabel1";
             this.nuc_tax.DecimalPlaces = 0;
             this.nuc_tax.DisplayOnly = true;
-            this.nuc_tax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.nuc_tax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.nuc_tax.ErroCode = 0;
             this.nuc_tax.LabelWidth = 80;
             this.nuc_tax.LanguageColumn = "NTAX";
@@ -847,7 +847,7 @@ namespace QUADEDOR.SPA03
             this.nuc_tax.TabStop = false;
             this.nuc_tax.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nuc_tax.ThousandSeparator = false;
-            this.nuc_tax.validType = SOLRIFEN.UI.UserControls.ValidType.Numerical;
+            this.nuc_tax.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qs_wh
             // 
@@ -856,7 +856,7 @@ namespace QUADEDOR.SPA03
             this.qs_wh.ControlDataCol = "nwh|vwhname|vwh";
             this.qs_wh.ControlLabel = "userLabel1";
             this.qs_wh.DisplayOnly = false;
-            this.qs_wh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qs_wh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_wh.Enabled = false;
             this.qs_wh.ErroCode = 0;
             this.qs_wh.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -873,7 +873,7 @@ namespace QUADEDOR.SPA03
             this.qs_wh.Size = new System.Drawing.Size(271, 27);
             this.qs_wh.SubordinateLength = 135;
             this.qs_wh.TabIndex = 7;
-            this.qs_wh.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qs_wh.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbc_attr
             // 
@@ -885,7 +885,7 @@ namespace QUADEDOR.SPA03
             this.cbc_attr.ControlLabel = "userLabel1";
             this.cbc_attr.DisplayOnly = false;
             this.cbc_attr.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_attr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbc_attr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_attr.ErroCode = 0;
             this.cbc_attr.LabelWidth = 60;
             this.cbc_attr.LanguageColumn = "VATTR";
@@ -897,7 +897,7 @@ namespace QUADEDOR.SPA03
             this.cbc_attr.SelectedIndex = -1;
             this.cbc_attr.Size = new System.Drawing.Size(176, 27);
             this.cbc_attr.TabIndex = 4;
-            this.cbc_attr.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbc_attr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qs_vdr_m
             // 
@@ -906,7 +906,7 @@ namespace QUADEDOR.SPA03
             this.qs_vdr_m.ControlDataCol = "nVdr|vVdrName|vVdr";
             this.qs_vdr_m.ControlLabel = "userLabel1";
             this.qs_vdr_m.DisplayOnly = false;
-            this.qs_vdr_m.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qs_vdr_m.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_vdr_m.ErroCode = 0;
             this.qs_vdr_m.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_vdr_m.IsShowError = true;
@@ -922,7 +922,7 @@ namespace QUADEDOR.SPA03
             this.qs_vdr_m.Size = new System.Drawing.Size(271, 27);
             this.qs_vdr_m.SubordinateLength = 135;
             this.qs_vdr_m.TabIndex = 6;
-            this.qs_vdr_m.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qs_vdr_m.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tbc_refBillNo
             // 
@@ -931,7 +931,7 @@ namespace QUADEDOR.SPA03
             this.tbc_refBillNo.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbc_refBillNo.ControlLabel = "userLabel1";
             this.tbc_refBillNo.DisplayOnly = true;
-            this.tbc_refBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbc_refBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_refBillNo.Enabled = false;
             this.tbc_refBillNo.ErroCode = 0;
             this.tbc_refBillNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -960,7 +960,7 @@ namespace QUADEDOR.SPA03
             this.cbc_dstype.ControlLabel = "userLabel1";
             this.cbc_dstype.DisplayOnly = true;
             this.cbc_dstype.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_dstype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbc_dstype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_dstype.ErroCode = 0;
             this.cbc_dstype.LabelWidth = 80;
             this.cbc_dstype.LanguageColumn = "VBSNSTYPE";
@@ -972,7 +972,7 @@ namespace QUADEDOR.SPA03
             this.cbc_dstype.SelectedIndex = -1;
             this.cbc_dstype.Size = new System.Drawing.Size(193, 27);
             this.cbc_dstype.TabIndex = 2;
-            this.cbc_dstype.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbc_dstype.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbc_dstype.ComboxSelectChange += new SOLRIFEN.UI.UserControls.EventAndDelegate.ComboxSelectChangeHanlder(this.cbc_dstype_ComboxSelectChange);
             // 
             // tbc_BillNo_m
@@ -982,7 +982,7 @@ namespace QUADEDOR.SPA03
             this.tbc_BillNo_m.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbc_BillNo_m.ControlLabel = "收货通知单编号1";
             this.tbc_BillNo_m.DisplayOnly = true;
-            this.tbc_BillNo_m.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbc_BillNo_m.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_BillNo_m.Enabled = false;
             this.tbc_BillNo_m.ErroCode = 0;
             this.tbc_BillNo_m.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1008,7 +1008,7 @@ namespace QUADEDOR.SPA03
             this.tbc_salbill.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbc_salbill.ControlLabel = "10";
             this.tbc_salbill.DisplayOnly = true;
-            this.tbc_salbill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbc_salbill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_salbill.Enabled = false;
             this.tbc_salbill.ErroCode = 0;
             this.tbc_salbill.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1035,7 +1035,7 @@ namespace QUADEDOR.SPA03
             this.tbc_branch.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbc_branch.ControlLabel = "9";
             this.tbc_branch.DisplayOnly = true;
-            this.tbc_branch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbc_branch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_branch.Enabled = false;
             this.tbc_branch.ErroCode = 0;
             this.tbc_branch.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1062,7 +1062,7 @@ namespace QUADEDOR.SPA03
             this.tbc_nblnvdr.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbc_nblnvdr.ControlLabel = "11";
             this.tbc_nblnvdr.DisplayOnly = true;
-            this.tbc_nblnvdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbc_nblnvdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_nblnvdr.Enabled = false;
             this.tbc_nblnvdr.ErroCode = 0;
             this.tbc_nblnvdr.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1092,7 +1092,7 @@ namespace QUADEDOR.SPA03
             this.cobVSpaAreaQ.ControlLabel = "采购域1";
             this.cobVSpaAreaQ.DisplayOnly = false;
             this.cobVSpaAreaQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSpaAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVSpaAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSpaAreaQ.ErroCode = 0;
             this.cobVSpaAreaQ.LabelWidth = 70;
             this.cobVSpaAreaQ.LanguageColumn = "vspaareaname";
@@ -1105,7 +1105,7 @@ namespace QUADEDOR.SPA03
             this.cobVSpaAreaQ.Size = new System.Drawing.Size(181, 27);
             this.cobVSpaAreaQ.TabIndex = 4;
             this.cobVSpaAreaQ.Tag = "False";
-            this.cobVSpaAreaQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVSpaAreaQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVSpaAreaM
             // 
@@ -1117,7 +1117,7 @@ namespace QUADEDOR.SPA03
             this.cobVSpaAreaM.ControlLabel = "采购域1";
             this.cobVSpaAreaM.DisplayOnly = false;
             this.cobVSpaAreaM.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSpaAreaM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVSpaAreaM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSpaAreaM.ErroCode = 0;
             this.cobVSpaAreaM.LabelWidth = 50;
             this.cobVSpaAreaM.LanguageColumn = "vspaareaname";
@@ -1130,13 +1130,13 @@ namespace QUADEDOR.SPA03
             this.cobVSpaAreaM.Size = new System.Drawing.Size(160, 27);
             this.cobVSpaAreaM.TabIndex = 5;
             this.cobVSpaAreaM.Tag = "False";
-            this.cobVSpaAreaM.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVSpaAreaM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // labelControl1
             // 
             this.labelControl1.ControlDataCol = "";
             this.labelControl1.ControlLabel = "%";
-            this.labelControl1.DataType = SOLRIFEN.UI.UserControls.DataType.BaseData;
+            this.labelControl1.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.labelControl1.ErroCode = 0;
             this.labelControl1.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labelControl1.LanguageColumn = "";
@@ -1145,7 +1145,7 @@ namespace QUADEDOR.SPA03
             this.labelControl1.Name = "labelControl1";
             this.labelControl1.Size = new System.Drawing.Size(15, 27);
             this.labelControl1.TabIndex = 41;
-            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qs_FinVdr
             // 
@@ -1154,7 +1154,7 @@ namespace QUADEDOR.SPA03
             this.qs_FinVdr.ControlDataCol = "nBlnVdr|VBlnVdrName|VBlnVdr";
             this.qs_FinVdr.ControlLabel = "结算供应商1";
             this.qs_FinVdr.DisplayOnly = false;
-            this.qs_FinVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qs_FinVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_FinVdr.ErroCode = 0;
             this.qs_FinVdr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_FinVdr.IsShowError = true;
@@ -1170,7 +1170,7 @@ namespace QUADEDOR.SPA03
             this.qs_FinVdr.Size = new System.Drawing.Size(291, 27);
             this.qs_FinVdr.SubordinateLength = 135;
             this.qs_FinVdr.TabIndex = 42;
-            this.qs_FinVdr.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qs_FinVdr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SPA_PUR_2030
             // 

@@ -15,6 +15,7 @@ using QUADEDOR.Proxy.SpaMdaSVCProxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.WorkFLow;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SPA03
 {
@@ -80,7 +81,7 @@ namespace QUADEDOR.SPA03
             // method re-enables controls on every state change.
             if (sMaintainFlgy == "0")
             {
-                gpbMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.Browse);
+                gpbMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit);
             }
             cbc_status.SelectedIndex = 0;
             this.Text = SOLRIFEN.UI.Global.LabelText.GetFormLayoutControlText("UI_SPA_PUR_2030");
@@ -97,7 +98,7 @@ namespace QUADEDOR.SPA03
             // drops those two. Any other value is view-only, with Close and Fax.
             if (sMaintainFlgy == "1")
             {
-                this.CommonButtons = new ToolButton[] { ToolButton.Edit, ToolButton.Save, ToolButton.Delete, ToolButton.Retrieve, ToolButton.ToolbarWorkFlow, ToolButton.Printer, ToolButton.Close };
+                this.CommonButtons = new ToolButton[] { ToolButton.Modify, ToolButton.Save, ToolButton.Delete, ToolButton.Refresh /* , ToolButton.ToolbarWorkFlow: no such framework button */, ToolButton.Print, ToolButton.Close };
                 this.SelfDefineButtons = new string[][] {
                 new string[] { "DYSHD" },
                 new string[] { "SelectRefBill" },
@@ -109,7 +110,7 @@ namespace QUADEDOR.SPA03
             }
             else if (sMaintainFlgy == "2")
             {
-                this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Delete, ToolButton.Retrieve, ToolButton.ToolbarWorkFlow, ToolButton.Printer, ToolButton.Close };
+                this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Delete, ToolButton.Refresh /* , ToolButton.ToolbarWorkFlow: no such framework button */, ToolButton.Print, ToolButton.Close };
                 this.SelfDefineButtons = new string[][] {
                 new string[] { "DYSHD" },
                 new string[] { "SelectRefBill" },
@@ -120,7 +121,7 @@ namespace QUADEDOR.SPA03
             }
             else
             {
-                this.CommonButtons = new ToolButton[] { ToolButton.Close, ToolButton.Fax };
+                this.CommonButtons = new ToolButton[] { ToolButton.Close /* , ToolButton.Fax: no such framework button */ };
             }
         }
         #endregion
@@ -261,7 +262,7 @@ namespace QUADEDOR.SPA03
         {
             // Approval is blocked while either the header or the lines are being edited, so
             // unsaved changes are never approved.
-            if (base.CurrentRowState != ContainerState.Browse || base.SlaveryRowState != ContainerState.Browse)
+            if (base.CurrentRowState != ContainerState.NotModify || base.SlaveryRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("20023");
                 return;
@@ -920,7 +921,7 @@ namespace QUADEDOR.SPA03
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     RetrieveMasterList(true);
                     break;
                 case ToolButton.Add:
@@ -953,11 +954,11 @@ namespace QUADEDOR.SPA03
                     #region
                     // The header is saved before the lines. If both are being edited, only the
                     // header is saved on this click.
-                    if (CurrentRowState == ContainerState.Insert || CurrentRowState == ContainerState.Edit)
+                    if (CurrentRowState == ContainerState.Add || CurrentRowState == ContainerState.Modify)
                     {
                         return SaveMaster();//保存表头
                     }
-                    else if (SlaveryRowState == ContainerState.Insert || SlaveryRowState == ContainerState.Edit)
+                    else if (SlaveryRowState == ContainerState.Add || SlaveryRowState == ContainerState.Modify)
                     {
                         return SaveDetailList("Upd");//保存表体
                     }
@@ -977,7 +978,7 @@ namespace QUADEDOR.SPA03
                         MessageBoxHelper.MessageBoxWarning("20040");
                         return false;
                     }
-                    if (CurrentRowState != ContainerState.Browse)
+                    if (CurrentRowState != ContainerState.NotModify)
                     {
                         MessageBoxHelper.MessageBoxWarning("20023");
                         return false;
@@ -994,7 +995,7 @@ namespace QUADEDOR.SPA03
                         // The bill-history view needs both parts idle. The bill-type label for it
                         // is looked up by bill type and business type.
                         case 91://出入库日记
-                            if (CurrentRowState != ContainerState.Browse || SlaveryRowState != ContainerState.Browse)
+                            if (CurrentRowState != ContainerState.NotModify || SlaveryRowState != ContainerState.NotModify)
                             {
                                 MessageBoxHelper.MessageBoxWarning("20023");
                                 return false;
@@ -1035,7 +1036,7 @@ namespace QUADEDOR.SPA03
                             }
                             // Copying from a source bill is allowed only while a new, unsaved
                             // header is being entered.
-                            if (CurrentRowState == ContainerState.Insert)
+                            if (CurrentRowState == ContainerState.Add)
                             {
                                 po = new PurchasBillC();
                                 po = GetSingleDC<PurchasBillC>();
@@ -1181,7 +1182,7 @@ namespace QUADEDOR.SPA03
                             }
                             break;
                         case 93://配套明细报表
-                            if (CurrentRowState != ContainerState.Browse || SlaveryRowState != ContainerState.Browse)
+                            if (CurrentRowState != ContainerState.NotModify || SlaveryRowState != ContainerState.NotModify)
                             {
                                 MessageBoxHelper.MessageBoxWarning("20023");
                                 return false;
@@ -1295,7 +1296,7 @@ namespace QUADEDOR.SPA03
                             // Lines from stock entries can be picked only in state "10" with
                             // nothing being edited. The lines are reloaded whether or not any were
                             // picked.
-                            if (CurrentRowState != ContainerState.Browse || SlaveryRowState != ContainerState.Browse)
+                            if (CurrentRowState != ContainerState.NotModify || SlaveryRowState != ContainerState.NotModify)
                             {
                                 MessageBoxHelper.MessageBoxWarning("20023");
                                 return false;
@@ -1362,7 +1363,7 @@ namespace QUADEDOR.SPA03
                 return false;
             }
             //期望到货日期
-            if (dtc_exp.ControlValueDateTime < GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Day))
+            if (dtc_exp.ControlValueDateTime < GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin))
             {
                 MessageBoxHelper.MessageBoxWarning("20096", new string[] { GlobalClass.GetSysDate().ToString("yyyy-MM-dd") });
                 return false;
@@ -1760,7 +1761,7 @@ namespace QUADEDOR.SPA03
             // View-only mode ("0") overrides every rule above and locks the whole panel and grid.
             if (sMaintainFlgy == "0")
             {
-                gpbMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.Browse);
+                gpbMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit);
                 SetGridReadOnly(dgvChildMaintain);
             }
             #endregion

@@ -5,16 +5,15 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
-using QUADEDOR.Global.Controls.UserControls;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.SpaPurBillSVCProxy;
-using QUADEDOR.Proxy.SYSSVCProxy;
 using Microsoft.Reporting.WinForms;
 using System.ComponentModel;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.SYS03.TemplateForms;
-using QUADEDOR.SVCCommon.Model.ReportPrint.SPA;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
+using UserPaperSize = SOLRIFEN.UI.Common.UserPaperSize;
 namespace QUADEDOR.SPA03
 {
     /// <summary>
@@ -152,7 +151,7 @@ namespace QUADEDOR.SPA03
             }
    
             this.PrintBillYSHBindingSource.DataSource = _printList;
-            this.PaperType = UserPaperSize.A4;
+            this.PaperType = SOLRIFEN.UI.Common.UserPaperSize.A4;
             this.ReportName = "UI_SPA_PUR_2030_1.rdlc";
         }
         protected override void  PrintReport()
@@ -169,7 +168,7 @@ namespace QUADEDOR.SPA03
         protected override bool ToolStripItemClick(int itemIndex)
         {
             ToolButton button = (ToolButton)itemIndex;
-            if (button == ToolButton.Exit)
+            if (button == ToolButton.Close)
             {
                 // Exit only sets DialogResult. For a modal form, setting it closes the dialog and
                 // passes the print result to the caller.

@@ -133,8 +133,8 @@ namespace QUADEDOR.SPA03
             this.txtVblnpur.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVblnpur.ControlLabel = "userLabel1";
             this.txtVblnpur.DisplayOnly = false;
-            this.txtVblnpur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
-            this.txtVblnpur.ErroCode = ((uint)(0u));
+            this.txtVblnpur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            this.txtVblnpur.ErroCode = 0;
             this.txtVblnpur.ForceLengthLimit = false;
             this.txtVblnpur.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVblnpur.LabelWidth = 80;
@@ -151,7 +151,7 @@ namespace QUADEDOR.SPA03
             this.txtVblnpur.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVblnpur.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVblnpur.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVblnpur.validType = SOLRIFEN.UI.UserControls.ValidType.CustomValid;
+            this.txtVblnpur.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbxState
             // 
@@ -163,8 +163,8 @@ namespace QUADEDOR.SPA03
             this.cbxState.ControlLabel = "userLabel1";
             this.cbxState.DisplayOnly = false;
             this.cbxState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbxState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
-            this.cbxState.ErroCode = ((uint)(0u));
+            this.cbxState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            this.cbxState.ErroCode = 0;
             this.cbxState.LabelWidth = 39;
             this.cbxState.LanguageColumn = "VFINISHSTATE";
             this.cbxState.LanguageTable = "SPAPurNotificationC";
@@ -175,7 +175,7 @@ namespace QUADEDOR.SPA03
             this.cbxState.SelectedIndex = -1;
             this.cbxState.Size = new System.Drawing.Size(160, 27);
             this.cbxState.TabIndex = 5;
-            this.cbxState.validType = SOLRIFEN.UI.UserControls.ValidType.CustomValid;
+            this.cbxState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // btnBaseRetrieve
             // 
@@ -193,8 +193,8 @@ namespace QUADEDOR.SPA03
             this.qs_vdr.ControlDataCol = "|";
             this.qs_vdr.ControlLabel = "userLabel1";
             this.qs_vdr.DisplayOnly = false;
-            this.qs_vdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
-            this.qs_vdr.ErroCode = ((uint)(0u));
+            this.qs_vdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            this.qs_vdr.ErroCode = 0;
             this.qs_vdr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_vdr.IsShowError = true;
             this.qs_vdr.LabelWidth = 60;
@@ -208,7 +208,7 @@ namespace QUADEDOR.SPA03
             this.qs_vdr.Size = new System.Drawing.Size(274, 27);
             this.qs_vdr.SubordinateLength = 148;
             this.qs_vdr.TabIndex = 3;
-            this.qs_vdr.validType = SOLRIFEN.UI.UserControls.ValidType.CustomValid;
+            this.qs_vdr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtc_end
             // 
@@ -217,8 +217,8 @@ namespace QUADEDOR.SPA03
             this.dtc_end.ControlLabel = "-";
             this.dtc_end.CustomFormat = "";
             this.dtc_end.DisplayOnly = false;
-            this.dtc_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
-            this.dtc_end.ErroCode = ((uint)(0u));
+            this.dtc_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            this.dtc_end.ErroCode = 0;
             this.dtc_end.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_end.LabelWidth = 12;
             this.dtc_end.LanguageColumn = "";
@@ -230,7 +230,7 @@ namespace QUADEDOR.SPA03
             this.dtc_end.ShowUpDown = false;
             this.dtc_end.Size = new System.Drawing.Size(103, 27);
             this.dtc_end.TabIndex = 2;
-            this.dtc_end.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtc_end.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtc_begin
             // 
@@ -239,8 +239,8 @@ namespace QUADEDOR.SPA03
             this.dtc_begin.ControlLabel = "userLabel1";
             this.dtc_begin.CustomFormat = "";
             this.dtc_begin.DisplayOnly = false;
-            this.dtc_begin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
-            this.dtc_begin.ErroCode = ((uint)(0u));
+            this.dtc_begin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            this.dtc_begin.ErroCode = 0;
             this.dtc_begin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_begin.LabelWidth = 80;
             this.dtc_begin.LanguageColumn = "DOPRT";
@@ -252,7 +252,7 @@ namespace QUADEDOR.SPA03
             this.dtc_begin.ShowUpDown = false;
             this.dtc_begin.Size = new System.Drawing.Size(168, 27);
             this.dtc_begin.TabIndex = 1;
-            this.dtc_begin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtc_begin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // splitContainer2
             // 
@@ -310,7 +310,7 @@ namespace QUADEDOR.SPA03
             this.dgvMain.DefaultCellStyle = dataGridViewCellStyle3;
             this.dgvMain.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvMain.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvMain.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Support;
+            this.dgvMain.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.SupportGroupData;
             this.dgvMain.HideColumnsUndefinedInDataObject = true;
             this.dgvMain.IfHideZero = false;
             this.dgvMain.IsShowRowNumber = true;
@@ -334,7 +334,7 @@ namespace QUADEDOR.SPA03
             this.dgvMain.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvMain.ShieldValueChange = false;
             this.dgvMain.Size = new System.Drawing.Size(786, 111);
-            this.dgvMain.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.OnlyOnTheLastPage;
+            this.dgvMain.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvMain.TabIndex = 0;
             // 
             // splitContainer3
@@ -393,7 +393,7 @@ namespace QUADEDOR.SPA03
             this.dgvChildUp.DefaultCellStyle = dataGridViewCellStyle8;
             this.dgvChildUp.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvChildUp.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvChildUp.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Support;
+            this.dgvChildUp.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.SupportGroupData;
             this.dgvChildUp.HideColumnsUndefinedInDataObject = true;
             this.dgvChildUp.IfHideZero = false;
             this.dgvChildUp.IsShowRowNumber = true;
@@ -417,7 +417,7 @@ namespace QUADEDOR.SPA03
             this.dgvChildUp.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvChildUp.ShieldValueChange = false;
             this.dgvChildUp.Size = new System.Drawing.Size(786, 132);
-            this.dgvChildUp.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.OnlyOnTheLastPage;
+            this.dgvChildUp.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvChildUp.TabIndex = 0;
             // 
             // groupBox4
@@ -458,7 +458,7 @@ namespace QUADEDOR.SPA03
             this.dgvChildDown.DefaultCellStyle = dataGridViewCellStyle13;
             this.dgvChildDown.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvChildDown.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvChildDown.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Support;
+            this.dgvChildDown.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.SupportGroupData;
             this.dgvChildDown.HideColumnsUndefinedInDataObject = true;
             this.dgvChildDown.IfHideZero = false;
             this.dgvChildDown.IsShowRowNumber = true;
@@ -482,7 +482,7 @@ namespace QUADEDOR.SPA03
             this.dgvChildDown.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvChildDown.ShieldValueChange = false;
             this.dgvChildDown.Size = new System.Drawing.Size(786, 118);
-            this.dgvChildDown.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.OnlyOnTheLastPage;
+            this.dgvChildDown.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvChildDown.TabIndex = 0;
             // 
             // workFlowToolBar1

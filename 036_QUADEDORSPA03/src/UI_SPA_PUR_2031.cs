@@ -91,10 +91,10 @@ namespace QUADEDOR.SPA03
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
                 SOLRIFEN.UI.Common.ToolButton.Save,
                SOLRIFEN.UI.Common.ToolButton.Submit,               
-               SOLRIFEN.UI.Common.ToolButton.Retrieve,              
+               SOLRIFEN.UI.Common.ToolButton.Refresh,              
                SOLRIFEN.UI.Common.ToolButton.ExportToExcel,
-               SOLRIFEN.UI.Common.ToolButton.SetPanel,               
-               SOLRIFEN.UI.Common.ToolButton.PrintPreview,
+               SOLRIFEN.UI.Common.ToolButton.Panel,               
+               SOLRIFEN.UI.Common.ToolButton.Preview,
                SOLRIFEN.UI.Common.ToolButton.Print
             };
 
@@ -282,11 +282,11 @@ namespace QUADEDOR.SPA03
                     if (dr != DialogResult.Yes) return false;
                     RetrieveMain("3", "", dgvMain.CurrentRow.Cells["id"].Value.ToString());
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.Retrieve:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     RetrieveMain("1", "","");
                     break;
 
-                case SOLRIFEN.UI.Common.ToolButton.PrintPreview:
+                case SOLRIFEN.UI.Common.ToolButton.Preview:
                     // Print, preview, export and panel settings act on whichever grid has focus.
                     // When neither child grid is focused, the main grid is used.
                     if (this.dgvChildUp.Focused == true)
@@ -330,7 +330,7 @@ namespace QUADEDOR.SPA03
                         dgvMain.ExportToExcel();
                     }
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.SetPanel:
+                case SOLRIFEN.UI.Common.ToolButton.Panel:
                     if (this.dgvChildUp.Focused == true)
                     {
                         dgvChildUp.SetPanel();
@@ -470,28 +470,28 @@ namespace QUADEDOR.SPA03
                     // row to show them. The two lists differ: only the lower one sums "nblntax",
                     // and only the upper one sums "ntaxno".
                     List<SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCompute> UpComputes=new List<SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCompute>();
-                    UpComputes.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nqty", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.SUM));
-                    UpComputes.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nblnqty", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.SUM));
-                    UpComputes.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nblnqtyno", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.SUM));
-                    UpComputes.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("namtnotax", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.SUM));
-                    UpComputes.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nblnamt", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.SUM));
-                    UpComputes.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nblnamtno", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.SUM));
+                    UpComputes.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nqty", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                    UpComputes.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nblnqty", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                    UpComputes.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nblnqtyno", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                    UpComputes.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("namtnotax", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                    UpComputes.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nblnamt", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                    UpComputes.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nblnamtno", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
 
-                    UpComputes.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("ntax", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.SUM));
-                    UpComputes.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("ntaxamt", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.SUM));
-                    UpComputes.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("ntaxno", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.SUM));
+                    UpComputes.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("ntax", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                    UpComputes.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("ntaxamt", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                    UpComputes.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("ntaxno", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
 
                     List<SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCompute> DownComputes = new List<SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCompute>();
-                    DownComputes.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nqty", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.SUM));
-                    DownComputes.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nblnqty", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.SUM));
-                    DownComputes.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nblnqtyno", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.SUM));
-                    DownComputes.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("namtnotax", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.SUM));
-                    DownComputes.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nblnamt", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.SUM));
-                    DownComputes.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nblnamtno", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.SUM));
+                    DownComputes.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nqty", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                    DownComputes.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nblnqty", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                    DownComputes.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nblnqtyno", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                    DownComputes.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("namtnotax", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                    DownComputes.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nblnamt", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                    DownComputes.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nblnamtno", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
 
-                    DownComputes.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("ntax", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.SUM));
-                    DownComputes.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nblntax", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.SUM));
-                    DownComputes.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("ntaxamt", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.SUM));
+                    DownComputes.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("ntax", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                    DownComputes.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nblntax", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                    DownComputes.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("ntaxamt", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
                     
                     // Query 20905843 must return two tables: the summary lines first, then the
                     // detail lines.

@@ -9,6 +9,7 @@ using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Common.TDS;
+using UserPaperSize = SOLRIFEN.UI.Common.UserPaperSize;
 
 namespace QUADEDOR.SPA03
 {
@@ -125,7 +126,7 @@ namespace QUADEDOR.SPA03
             this.PrintSPAPurBalanceLabelBindingSource.DataSource = printSPAPurBalanceLabelList;
             this.PrintSPAPurBalanceListBindingSource.DataSource = _printSPAPurBalanceListList;
             this.ReportName = "UI_SPA_PUR_2031_1.rdlc";
-            this.PaperType = UserPaperSize.A5_150_215;
+            this.PaperType = SOLRIFEN.UI.Common.UserPaperSize.Other;
         }
         #endregion
 
@@ -151,7 +152,7 @@ namespace QUADEDOR.SPA03
             ToolButton _itemIndex = (ToolButton)itemIndex;
             switch (_itemIndex)
             {
-                case ToolButton.buPrint:
+                case ToolButton.Print:
                     // The print button closes the dialog with Cancel unless PrintReport has run
                     // first.
                     this.DialogResult = print;

@@ -79,7 +79,7 @@ namespace QUADEDOR.SPA03
             this.tbc_billno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_billno.ControlLabel = "userLabel1";
             this.tbc_billno.DisplayOnly = false;
-            this.tbc_billno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.tbc_billno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_billno.ErroCode = 0;
             this.tbc_billno.ForceLengthLimit = false;
             this.tbc_billno.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -106,7 +106,7 @@ namespace QUADEDOR.SPA03
             this.qs_vdr.ControlDataCol = "|";
             this.qs_vdr.ControlLabel = "userLabel1";
             this.qs_vdr.DisplayOnly = false;
-            this.qs_vdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.qs_vdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_vdr.ErroCode = 0;
             this.qs_vdr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_vdr.IsShowError = true;
@@ -133,7 +133,7 @@ namespace QUADEDOR.SPA03
             this.cbc_status.ControlLabel = "userLabel1";
             this.cbc_status.DisplayOnly = false;
             this.cbc_status.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_status.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.cbc_status.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_status.ErroCode = 0;
             this.cbc_status.LabelWidth = 70;
             this.cbc_status.LanguageColumn = "VFINISHSTATE";
@@ -154,7 +154,7 @@ namespace QUADEDOR.SPA03
             this.dtc_end.ControlLabel = "-";
             this.dtc_end.CustomFormat = "";
             this.dtc_end.DisplayOnly = false;
-            this.dtc_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.dtc_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtc_end.ErroCode = 0;
             this.dtc_end.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_end.LabelWidth = 15;
@@ -167,7 +167,7 @@ namespace QUADEDOR.SPA03
             this.dtc_end.ShowUpDown = false;
             this.dtc_end.Size = new System.Drawing.Size(129, 27);
             this.dtc_end.TabIndex = 2;
-            this.dtc_end.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtc_end.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtc_begin
             // 
@@ -176,7 +176,7 @@ namespace QUADEDOR.SPA03
             this.dtc_begin.ControlLabel = "userLabel1";
             this.dtc_begin.CustomFormat = "";
             this.dtc_begin.DisplayOnly = false;
-            this.dtc_begin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.dtc_begin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtc_begin.ErroCode = 0;
             this.dtc_begin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_begin.LabelWidth = 70;
@@ -189,7 +189,7 @@ namespace QUADEDOR.SPA03
             this.dtc_begin.ShowUpDown = false;
             this.dtc_begin.Size = new System.Drawing.Size(185, 27);
             this.dtc_begin.TabIndex = 1;
-            this.dtc_begin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtc_begin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobVSpaAreaQ
             // 
@@ -201,7 +201,7 @@ namespace QUADEDOR.SPA03
             this.cobVSpaAreaQ.ControlLabel = "采购域1";
             this.cobVSpaAreaQ.DisplayOnly = false;
             this.cobVSpaAreaQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSpaAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.cobVSpaAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSpaAreaQ.ErroCode = 0;
             this.cobVSpaAreaQ.LabelWidth = 70;
             this.cobVSpaAreaQ.LanguageColumn = "vspaareaname";

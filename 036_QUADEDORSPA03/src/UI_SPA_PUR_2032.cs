@@ -12,12 +12,12 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.Common;
 
 using QUADEDOR.Proxy.CommonServiceProxy;
-using QUADEDOR.Proxy.PersonUnitSVCProxy;
 using QUADEDOR.Proxy.SysTipSourceSvc;
 using QUADEDOR.Proxy.SpaPurBillSVCProxy;
 using QUADEDOR.Proxy;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.WorkFLow;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SPA03
 {
@@ -187,7 +187,7 @@ namespace QUADEDOR.SPA03
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.TBexit, ToolButton.TBquery, ToolButton.TBdetail };
+            CommonButtons = new ToolButton[] { /* ToolButton.TBexit, no such framework button */ /* ToolButton.TBquery: no such framework button */ /* , ToolButton.TBdetail: no such framework button */ };
             SelfDefineButtons
                 = new string[][]
                 {
@@ -205,9 +205,9 @@ namespace QUADEDOR.SPA03
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.TBadd: break;
-                case ToolButton.TBmodify: break;
-                case ToolButton.TBdeleted: break;
+                case ToolButton.Add: break;
+                case ToolButton.Modify: break;
+                case ToolButton.Delete: break;
                 default:
                     {
                         if (dgvMaster.CurrentRow == null) { return false; }
@@ -433,7 +433,7 @@ namespace QUADEDOR.SPA03
 
             // A workflow step runs only when both the master and the detail are in the saved
             // state.
-            if (CurrentRowState != ContainerState.Saved || SlaveryRowState != ContainerState.Saved)
+            if (CurrentRowState != ContainerState.NotModify || SlaveryRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("20023");
                 return;

@@ -156,7 +156,7 @@ namespace QUADEDOR.SPA03
             this.cbc_billType.ControlLabel = "userLabel1";
             this.cbc_billType.DisplayOnly = false;
             this.cbc_billType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_billType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.cbc_billType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbc_billType.ErroCode = 0;
             this.cbc_billType.LabelWidth = 80;
             this.cbc_billType.LanguageColumn = "VREFBILLTYPE";
@@ -177,7 +177,7 @@ namespace QUADEDOR.SPA03
             this.tbc_billno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_billno.ControlLabel = "userLabel1";
             this.tbc_billno.DisplayOnly = false;
-            this.tbc_billno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.tbc_billno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tbc_billno.ErroCode = 0;
             this.tbc_billno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_billno.LabelWidth = 80;
@@ -202,7 +202,7 @@ namespace QUADEDOR.SPA03
             this.qs_vdr.ControlDataCol = "|";
             this.qs_vdr.ControlLabel = "userLabel1";
             this.qs_vdr.DisplayOnly = false;
-            this.qs_vdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.qs_vdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_vdr.ErroCode = 0;
             this.qs_vdr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_vdr.IsShowError = true;
@@ -227,7 +227,7 @@ namespace QUADEDOR.SPA03
             this.dtc_end.ControlDataCol = "";
             this.dtc_end.ControlLabel = "-";
             this.dtc_end.DisplayOnly = false;
-            this.dtc_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtc_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtc_end.ErroCode = 0;
             this.dtc_end.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_end.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -241,7 +241,7 @@ namespace QUADEDOR.SPA03
             this.dtc_end.ShowUpDown = false;
             this.dtc_end.Size = new System.Drawing.Size(129, 27);
             this.dtc_end.TabIndex = 12;
-            this.dtc_end.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtc_end.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtc_begin
             // 
@@ -249,7 +249,7 @@ namespace QUADEDOR.SPA03
             this.dtc_begin.ControlDataCol = "";
             this.dtc_begin.ControlLabel = "userLabel1";
             this.dtc_begin.DisplayOnly = false;
-            this.dtc_begin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtc_begin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtc_begin.ErroCode = 0;
             this.dtc_begin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_begin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -263,7 +263,7 @@ namespace QUADEDOR.SPA03
             this.dtc_begin.ShowUpDown = false;
             this.dtc_begin.Size = new System.Drawing.Size(194, 27);
             this.dtc_begin.TabIndex = 11;
-            this.dtc_begin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtc_begin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsVOrderSpa
             // 
@@ -272,7 +272,7 @@ namespace QUADEDOR.SPA03
             this.qsVOrderSpa.ControlDataCol = "|";
             this.qsVOrderSpa.ControlLabel = "订货备件代码1";
             this.qsVOrderSpa.DisplayOnly = false;
-            this.qsVOrderSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.qsVOrderSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsVOrderSpa.ErroCode = 0;
             this.qsVOrderSpa.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVOrderSpa.IsShowError = true;
@@ -298,7 +298,7 @@ namespace QUADEDOR.SPA03
             this.txtPurNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtPurNo.ControlLabel = "userLabel1";
             this.txtPurNo.DisplayOnly = false;
-            this.txtPurNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtPurNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtPurNo.ErroCode = 0;
             this.txtPurNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtPurNo.LabelWidth = 80;

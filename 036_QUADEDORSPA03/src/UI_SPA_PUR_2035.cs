@@ -11,6 +11,7 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SpaPurBillSVCProxy;
 using LoginKey = QUADEDOR.Proxy.SpaPurBillSVCProxy.LoginKey;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SPA03
 {
@@ -168,7 +169,7 @@ namespace QUADEDOR.SPA03
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new[] { ToolButton.Retrieve, ToolButton.Clear, ToolButton.Close };
+            CommonButtons = new[] { ToolButton.Refresh /* , ToolButton.Clear: no such framework button */, ToolButton.Close };
 
             SelfDefineButtons = new[] { new[] { "Choose" } };
         }

@@ -63,7 +63,7 @@ namespace QUADEDOR.SPA03
             this.txtBillNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBillNo.ControlLabel = "采购单据编号A";
             this.txtBillNo.DisplayOnly = false;
-            this.txtBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.txtBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBillNo.ErroCode = 0;
             this.txtBillNo.ForceLengthLimit = false;
             this.txtBillNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -81,7 +81,7 @@ namespace QUADEDOR.SPA03
             this.txtBillNo.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtBillNo.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtBillNo.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtBillNo.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtBillNo.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SPA_PUR_2036
             // 

@@ -304,11 +304,11 @@ namespace QUADEDOR.SPA03
             List<SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCompute> list =
                         new List<SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCompute>();
             list.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("NQty",
-                SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.default1));
+                SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
             list.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("NPrntQty",
-                SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.default1));
+                SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
             list.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("NThisQty",
-                SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.default1));
+                SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
             // Binding replaces the grid rows, so any NThisQty the user typed is lost on each
             // query.
             dgvMaintain.SetDataSource<QUADEDOR.Proxy.SpaPurBillSVCProxy.SpaSecurityCode>
@@ -583,7 +583,7 @@ namespace QUADEDOR.SPA03
         protected override void GetButtons()
         {
             // Only these four toolbar buttons are shown on this form.
-            this.CommonButtons = new ToolButton[] { ToolButton.PrintSet,ToolButton.Preview,ToolButton.Export,ToolButton.Print };
+            this.CommonButtons = new ToolButton[] { /* ToolButton.PrintSet, no such framework button */ToolButton.Preview,ToolButton.ExportToExcel,ToolButton.Print };
         }
 
         #endregion

@@ -3,19 +3,13 @@ using System.Text;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Global;
 using System.Data.SqlTypes;
-using QUADEDOR.Proxy.PubBasSVCProxy;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.OriGdSpaSVCProxy;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.WinformsUI;
-using QUADEDOR.Proxy.PrintBasSVCProxy;
 using QUADEDOR.Proxy.SpaPurBillSVCProxy;
 using System.ComponentModel;
 using System.Security.Cryptography;
 using QUADEDOR.SYS03;
 using SOLRIFEN.UI.Common.I;
-using QUADEDOR.Proxy.SpaBilSVCProxy;
-using QUADEDOR.Proxy.SpaSaleSVCProxy;
 namespace QUADEDOR.SPA03
 {
     public partial class UI_SPA_PUR_2036_1 : QUADEDOR.SYS03.TemplateForms.W_CustomPrintReport
@@ -64,7 +58,7 @@ namespace QUADEDOR.SPA03
             // Rows must be built before the binding source is set, since the report reads this
             // list.
             this.PrintSpaSecurityCodeBindingSource.DataSource = printSpaSecurityCode;
-            this.PaperType = SOLRIFEN.UI.Common.TDS.Global.UserPaperSize.CustomPaper;
+            this.PaperType = SOLRIFEN.UI.Common.UserPaperSize.Other;
             this.ReportName = "UI_SPA_PUR_2036.rdlc";
             this.Load += new EventHandler(UI_SPA_PUR_2036_1_Load);
             
@@ -90,9 +84,9 @@ namespace QUADEDOR.SPA03
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] 
             {
-                ToolButton.ccbFROMEXCEL, 
-                ToolButton.ccbPRINT, 
-                ToolButton.ccbQUIT, 
+                /* ToolButton.ccbFROMEXCEL, no such framework button */ 
+                /* ToolButton.ccbPRINT, no such framework button */ 
+                /* ToolButton.ccbQUIT, no such framework button */ 
                
             };
         }

@@ -11,12 +11,12 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.DsUI;
 using Microsoft.Reporting.WinForms;
 using System.IO;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
 using System.Drawing.Printing;
 using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC;
+using SpaPurBillSVCProxy = QUADEDOR.Proxy.SpaPurBillSVCProxy;
 
 namespace QUADEDOR.SPA03
 {
@@ -103,7 +103,7 @@ namespace QUADEDOR.SPA03
             this.qsVdr.ControlDataCol = "|";
             this.qsVdr.ControlLabel = "供应商A";
             this.qsVdr.DisplayOnly = false;
-            this.qsVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVdr.ErroCode = 0;
             this.qsVdr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVdr.IsShowError = true;
@@ -118,7 +118,7 @@ namespace QUADEDOR.SPA03
             this.qsVdr.Size = new System.Drawing.Size(256, 27);
             this.qsVdr.SubordinateLength = 100;
             this.qsVdr.TabIndex = 1;
-            this.qsVdr.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.qsVdr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVSpa
             // 
@@ -127,7 +127,7 @@ namespace QUADEDOR.SPA03
             this.txtVSpa.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSpa.ControlLabel = "备件代码A";
             this.txtVSpa.DisplayOnly = false;
-            this.txtVSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtVSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSpa.ErroCode = 0;
             this.txtVSpa.ForceLengthLimit = false;
             this.txtVSpa.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -145,7 +145,7 @@ namespace QUADEDOR.SPA03
             this.txtVSpa.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVSpa.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVSpa.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVSpa.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.txtVSpa.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVSpaName
             // 
@@ -154,7 +154,7 @@ namespace QUADEDOR.SPA03
             this.txtVSpaName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSpaName.ControlLabel = "备件名称A";
             this.txtVSpaName.DisplayOnly = false;
-            this.txtVSpaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtVSpaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSpaName.ErroCode = 0;
             this.txtVSpaName.ForceLengthLimit = false;
             this.txtVSpaName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -172,7 +172,7 @@ namespace QUADEDOR.SPA03
             this.txtVSpaName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVSpaName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVSpaName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVSpaName.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.txtVSpaName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsWH
             // 
@@ -181,7 +181,7 @@ namespace QUADEDOR.SPA03
             this.qsWH.ControlDataCol = "|";
             this.qsWH.ControlLabel = "仓库A";
             this.qsWH.DisplayOnly = false;
-            this.qsWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsWH.ErroCode = 0;
             this.qsWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsWH.IsShowError = true;
@@ -196,7 +196,7 @@ namespace QUADEDOR.SPA03
             this.qsWH.Size = new System.Drawing.Size(256, 27);
             this.qsWH.SubordinateLength = 100;
             this.qsWH.TabIndex = 5;
-            this.qsWH.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.qsWH.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SPA_PUR_2037
             // 
@@ -385,7 +385,7 @@ namespace QUADEDOR.SPA03
         protected override void GetButtons()
         {
             //设置工具栏按钮及语言ID
-            CommonButtons = new ToolButton[] { ToolButton.Preview, ToolButton.Print, ToolButton.Retrieve, ToolButton.Save, ToolButton.Exit, ToolButton.Exit };
+            CommonButtons = new ToolButton[] { ToolButton.Preview, ToolButton.Print, ToolButton.Refresh, ToolButton.Save, ToolButton.Close, ToolButton.Close };
             string[][] strbtn = new string[2][];
             strbtn[0] = new string[1] { "DYBZJBQ" };
             strbtn[1] = new string[1] { "DownwardCascade" };
@@ -397,10 +397,10 @@ namespace QUADEDOR.SPA03
             bool result = false;
             switch (itemIndex)
             {
-                case (int)ToolButton.Retrieve:
+                case (int)ToolButton.Refresh:
                     result = DoQuery();
                 break;
-                case (int)ToolButton.Exit:
+                case (int)ToolButton.Close:
                     this.Close();
                     result = true;
                 break;
@@ -498,9 +498,9 @@ namespace QUADEDOR.SPA03
 
             List<CellExpCompute> lstCExp = new List<CellExpCompute>();
             // NQty, NPrntQty and NThisQty are summed in the grid.
-            lstCExp.Add(new CellExpCommon("NQty", CellExpCommon.eExpression.Plus));
-            lstCExp.Add(new CellExpCommon("NPrntQty", CellExpCommon.eExpression.Plus));
-            lstCExp.Add(new CellExpCommon("NThisQty", CellExpCommon.eExpression.Plus));
+            lstCExp.Add(new CellExpCommon("NQty", CellExpCommon.eExpression.Sum));
+            lstCExp.Add(new CellExpCommon("NPrntQty", CellExpCommon.eExpression.Sum));
+            lstCExp.Add(new CellExpCommon("NThisQty", CellExpCommon.eExpression.Sum));
             // The selection column is added before binding so it is present on the rebound grid.
             this.dgvMaintain.AddSelectField("SelectCol", false);
             this.dgvMaintain.SetDataSource<SpaSecurityCode>("DO_SpaSecurityCode2", beList, lstCExp);

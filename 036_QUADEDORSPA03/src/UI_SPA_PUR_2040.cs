@@ -7,8 +7,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
-using SOLRIFEN.UI.Common.TDS.Model;
-using SOLRIFEN.UI.Common.TDS.Util;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
@@ -18,6 +16,7 @@ using QUADEDOR.SYS03;
 using CommonServiceProxy = QUADEDOR.Proxy.CommonServiceProxy;
 using SpaBaseMdaSVCProxy = QUADEDOR.Proxy.SpaBaseMdaSVCProxy;
 using SpaPurBillSVCProxy = QUADEDOR.Proxy.SpaPurBillSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SPA03
 {
@@ -721,10 +720,10 @@ namespace QUADEDOR.SPA03
         {
             CommonButtons = new[]
             {
-                ToolButton.BtnAdd,
-                ToolButton.BtnModify,
-                ToolButton.BtnCopy,
-                ToolButton.BtnCancel
+                /* ToolButton.BtnAdd, no such framework button */
+                /* ToolButton.BtnModify: no such framework button */ /* ,
+                ToolButton.BtnCopy: no such framework button */
+                ToolButton.Cancel
             };
             // The order of these groups matters: ToolStripItemClick maps items 91, 92 and 93 to
             // XCSHD, DYSHD and SCSHD in this order.
@@ -1077,7 +1076,7 @@ namespace QUADEDOR.SPA03
             this.cobState.ControlLabel = "状态A";
             this.cobState.DisplayOnly = false;
             this.cobState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobState.ErroCode = 0;
             this.cobState.LabelWidth = 45;
             this.cobState.LanguageColumn = "vFinishStateName";
@@ -1112,7 +1111,7 @@ namespace QUADEDOR.SPA03
             this.dtBegin.ControlDataCol = "";
             this.dtBegin.ControlLabel = "";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1126,7 +1125,7 @@ namespace QUADEDOR.SPA03
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(132, 27);
             this.dtBegin.TabIndex = 2;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEnd
             // 
@@ -1134,7 +1133,7 @@ namespace QUADEDOR.SPA03
             this.dtEnd.ControlDataCol = "";
             this.dtEnd.ControlLabel = "userLabel1";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1148,7 +1147,7 @@ namespace QUADEDOR.SPA03
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(132, 27);
             this.dtEnd.TabIndex = 3;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobRefBillType
             // 
@@ -1160,7 +1159,7 @@ namespace QUADEDOR.SPA03
             this.cobRefBillType.ControlLabel = "参考单据类型A";
             this.cobRefBillType.DisplayOnly = false;
             this.cobRefBillType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobRefBillType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cobRefBillType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobRefBillType.ErroCode = 0;
             this.cobRefBillType.LabelWidth = 80;
             this.cobRefBillType.LanguageColumn = "VREFBILLTYPE";
@@ -1181,7 +1180,7 @@ namespace QUADEDOR.SPA03
             this.qsNVdr.ControlDataCol = "|";
             this.qsNVdr.ControlLabel = "供应商A";
             this.qsNVdr.DisplayOnly = false;
-            this.qsNVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsNVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNVdr.ErroCode = 0;
             this.qsNVdr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNVdr.IsShowError = true;
@@ -1206,7 +1205,7 @@ namespace QUADEDOR.SPA03
             this.txtPerson.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtPerson.ControlLabel = "操作员A";
             this.txtPerson.DisplayOnly = false;
-            this.txtPerson.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.txtPerson.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtPerson.ErroCode = 0;
             this.txtPerson.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtPerson.LabelWidth = 60;
@@ -1234,7 +1233,7 @@ namespace QUADEDOR.SPA03
             this.cobVSpaAreaQ.ControlLabel = "采购域1";
             this.cobVSpaAreaQ.DisplayOnly = false;
             this.cobVSpaAreaQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSpaAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cobVSpaAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSpaAreaQ.ErroCode = 0;
             this.cobVSpaAreaQ.LabelWidth = 60;
             this.cobVSpaAreaQ.LanguageColumn = "vspaareaname";
@@ -1256,7 +1255,7 @@ namespace QUADEDOR.SPA03
             this.txtOrderSpa.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtOrderSpa.ControlLabel = "订货备件代码1";
             this.txtOrderSpa.DisplayOnly = false;
-            this.txtOrderSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.txtOrderSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtOrderSpa.ErroCode = 0;
             this.txtOrderSpa.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtOrderSpa.LabelWidth = 80;
@@ -1281,7 +1280,7 @@ namespace QUADEDOR.SPA03
             this.txtSpaQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSpaQ.ControlLabel = "备件代码1";
             this.txtSpaQ.DisplayOnly = false;
-            this.txtSpaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.txtSpaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSpaQ.ErroCode = 0;
             this.txtSpaQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSpaQ.LabelWidth = 80;
@@ -1305,7 +1304,7 @@ namespace QUADEDOR.SPA03
             this.ckbOperDate.ControlDataCol = "";
             this.ckbOperDate.ControlLabel = "操作日期A";
             this.ckbOperDate.DisplayOnly = false;
-            this.ckbOperDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.ckbOperDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbOperDate.ErroCode = 0;
             this.ckbOperDate.LabelLeft = true;
             this.ckbOperDate.LabelWidth = 80;

@@ -12,17 +12,19 @@ using SOLRIFEN.UI.Global;
 
 using QUADEDOR.Proxy;
 
-using QUADEDOR.TDSCommon;
 
 using DateTimeControl = SOLRIFEN.UI.UserControls.DateTimeControl;
-using DateTimeM = SOLRIFEN.UI.Common.ModelsMaster.DateTime;
 using System.Data;
 using System.ComponentModel;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Excel;
-using SOLRIFEN.UI.Common.Models;
 using System.ServiceModel;
 using QUADEDOR.Global;
+using SpaBaseMdaSVCProxy = QUADEDOR.Proxy.SpaBaseMdaSVCProxy;
+using SpaPurBillSVCProxy = QUADEDOR.Proxy.SpaPurBillSVCProxy;
+using DataSetSVCProxy = QUADEDOR.Proxy.DataSetSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 
 
@@ -93,7 +95,7 @@ namespace QUADEDOR.SPA03
 
             this.Text = LabelText.GetFormLayoutControlText("UI_SPA_PUR_2041");
 
-            Used_Purpose = UsedPurpose.EditedPurpose;
+            Used_Purpose = UsedPurpose.Normal;
 
 
             this.Load += new EventHandler(UI_SPA_PUR_2041_Load);
@@ -618,7 +620,7 @@ namespace QUADEDOR.SPA03
             dgvChildMaintain.SetDataSource<SpaPurBillSVCProxy.PurchasBillD>("DO_PurchasBillDSHD", blBillD);
 
             //由于单品版没有此为必须字段，为了方便，每次查询都清空。其它版本保留已有的值
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag != QUADEDOR.Global.CustGroup.VALDEVIK_SinglePiece)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag != QUADEDOR.Global.CustGroup.Unknown)
             {
                 //值不为空查询时保留原有值，若为空则重新备赋值
                 if (blBillD.Count > 0)
@@ -709,9 +711,9 @@ namespace QUADEDOR.SPA03
             CommonButtons = new ToolButton[]{
                                                 ToolButton.Add,
                                                 ToolButton.Save,
-                                                ToolButton.SelectAll,
-                                                ToolButton.UnSelectAll,
-                                                ToolButton.Set,            //固定行头设置
+                                                ToolButton.CheckAll,
+                                                ToolButton.UncheckAll,
+                                                ToolButton.Panel,            //固定行头设置
                                                 ToolButton.Close
                                                 };
             SelfDefineButtons = new string[][]{
@@ -735,10 +737,10 @@ namespace QUADEDOR.SPA03
                     RetrieveDetail("");
                     btemp = true;
                     break;
-                case ToolButton.SelectAll://全选
+                case ToolButton.CheckAll://全选
                     btemp = DoSelectAllRow();
                     break;
-                case ToolButton.UnSelectAll:
+                case ToolButton.UncheckAll:
                     btemp = DoUnSelectAllRow();
                     break;
                 case ToolButton.Save://保存
@@ -748,7 +750,7 @@ namespace QUADEDOR.SPA03
                     btemp = false;
                     this.Close();
                     break;
-                case ToolButton.Set:
+                case ToolButton.Panel:
                     dgvChildMaintain.SetPanel();
                     break;
                    
@@ -1249,7 +1251,7 @@ namespace QUADEDOR.SPA03
             this.dtDtStamp.ControlDataCol = "DTSTAMP";
             this.dtDtStamp.ControlLabel = "时间戳";
             this.dtDtStamp.DisplayOnly = false;
-            this.dtDtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnlyEdit;
+            this.dtDtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDtStamp.ErroCode = 0;
             this.dtDtStamp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDtStamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1263,7 +1265,7 @@ namespace QUADEDOR.SPA03
             this.dtDtStamp.ShowUpDown = false;
             this.dtDtStamp.Size = new System.Drawing.Size(43, 27);
             this.dtDtStamp.TabIndex = 38;
-            this.dtDtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValid;
+            this.dtDtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtDtStamp.Visible = false;
             // 
             // txtID
@@ -1273,7 +1275,7 @@ namespace QUADEDOR.SPA03
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtID.ControlLabel = "ID";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnlyEdit;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtID.LabelWidth = 20;
@@ -1299,7 +1301,7 @@ namespace QUADEDOR.SPA03
             this.qsDealer.ControlDataCol = "NDLRID|vDLR|vDLRName";
             this.qsDealer.ControlLabel = "服务站1";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnlyEdit;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -1315,7 +1317,7 @@ namespace QUADEDOR.SPA03
             this.qsDealer.Size = new System.Drawing.Size(377, 27);
             this.qsDealer.SubordinateLength = 201;
             this.qsDealer.TabIndex = 8;
-            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.Valid;
+            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtOpr
             // 
@@ -1324,7 +1326,7 @@ namespace QUADEDOR.SPA03
             this.txtOpr.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtOpr.ControlLabel = "操作员1";
             this.txtOpr.DisplayOnly = false;
-            this.txtOpr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Init;
+            this.txtOpr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtOpr.ErroCode = 0;
             this.txtOpr.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtOpr.LabelWidth = 80;
@@ -1349,7 +1351,7 @@ namespace QUADEDOR.SPA03
             this.dtOpr.ControlDataCol = "DOPRT";
             this.dtOpr.ControlLabel = "操作日期1";
             this.dtOpr.DisplayOnly = false;
-            this.dtOpr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Init;
+            this.dtOpr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtOpr.ErroCode = 0;
             this.dtOpr.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtOpr.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1364,7 +1366,7 @@ namespace QUADEDOR.SPA03
             this.dtOpr.Size = new System.Drawing.Size(209, 27);
             this.dtOpr.TabIndex = 15;
             this.dtOpr.TabStop = false;
-            this.dtOpr.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValid;
+            this.dtOpr.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobStatus
             // 
@@ -1376,7 +1378,7 @@ namespace QUADEDOR.SPA03
             this.cobStatus.ControlLabel = "状态1";
             this.cobStatus.DisplayOnly = false;
             this.cobStatus.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Init;
+            this.cobStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobStatus.ErroCode = 0;
             this.cobStatus.LabelWidth = 80;
             this.cobStatus.LanguageColumn = "VFINISHSTATE";
@@ -1389,7 +1391,7 @@ namespace QUADEDOR.SPA03
             this.cobStatus.Size = new System.Drawing.Size(190, 27);
             this.cobStatus.TabIndex = 13;
             this.cobStatus.TabStop = false;
-            this.cobStatus.validType = SOLRIFEN.UI.UserControls.ValidType.Valid;
+            this.cobStatus.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobCur
             // 
@@ -1401,7 +1403,7 @@ namespace QUADEDOR.SPA03
             this.cobCur.ControlLabel = "币符1";
             this.cobCur.DisplayOnly = false;
             this.cobCur.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Init;
+            this.cobCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobCur.ErroCode = 0;
             this.cobCur.LabelWidth = 80;
             this.cobCur.LanguageColumn = "vCurName";
@@ -1414,7 +1416,7 @@ namespace QUADEDOR.SPA03
             this.cobCur.Size = new System.Drawing.Size(186, 27);
             this.cobCur.TabIndex = 12;
             this.cobCur.TabStop = false;
-            this.cobCur.validType = SOLRIFEN.UI.UserControls.ValidType.Valid;
+            this.cobCur.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbFirst
             // 
@@ -1422,7 +1424,7 @@ namespace QUADEDOR.SPA03
             this.cbFirst.ControlDataCol = "VFIRSTINVC";
             this.cbFirst.ControlLabel = "先开发票1";
             this.cbFirst.DisplayOnly = false;
-            this.cbFirst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnlyEdit;
+            this.cbFirst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbFirst.ErroCode = 0;
             this.cbFirst.LabelLeft = true;
             this.cbFirst.LabelWidth = 80;
@@ -1433,7 +1435,7 @@ namespace QUADEDOR.SPA03
             this.cbFirst.Name = "cbFirst";
             this.cbFirst.Size = new System.Drawing.Size(100, 27);
             this.cbFirst.TabIndex = 11;
-            this.cbFirst.validType = SOLRIFEN.UI.UserControls.ValidType.Valid;
+            this.cbFirst.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbPack
             // 
@@ -1441,7 +1443,7 @@ namespace QUADEDOR.SPA03
             this.cbPack.ControlDataCol = "VPACKPARTFLAG";
             this.cbPack.ControlLabel = "包装材料1";
             this.cbPack.DisplayOnly = false;
-            this.cbPack.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Init;
+            this.cbPack.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbPack.ErroCode = 0;
             this.cbPack.LabelLeft = true;
             this.cbPack.LabelWidth = 80;
@@ -1453,7 +1455,7 @@ namespace QUADEDOR.SPA03
             this.cbPack.Size = new System.Drawing.Size(100, 27);
             this.cbPack.TabIndex = 10;
             this.cbPack.TabStop = false;
-            this.cbPack.validType = SOLRIFEN.UI.UserControls.ValidType.Valid;
+            this.cbPack.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtRemark
             // 
@@ -1462,7 +1464,7 @@ namespace QUADEDOR.SPA03
             this.txtRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtRemark.ControlLabel = "备注1";
             this.txtRemark.DisplayOnly = false;
-            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnlyEdit;
+            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtRemark.ErroCode = 0;
             this.txtRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtRemark.LabelWidth = 80;
@@ -1487,7 +1489,7 @@ namespace QUADEDOR.SPA03
             this.nucTax.ControlLabel = "采购税率1";
             this.nucTax.DecimalPlaces = 0;
             this.nucTax.DisplayOnly = false;
-            this.nucTax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Init;
+            this.nucTax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nucTax.ErroCode = 0;
             this.nucTax.LabelWidth = 80;
             this.nucTax.LanguageColumn = "NTAX";
@@ -1510,7 +1512,7 @@ namespace QUADEDOR.SPA03
             this.nucTax.TabStop = false;
             this.nucTax.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nucTax.ThousandSeparator = false;
-            this.nucTax.validType = SOLRIFEN.UI.UserControls.ValidType.Valid1;
+            this.nucTax.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsWh
             // 
@@ -1519,7 +1521,7 @@ namespace QUADEDOR.SPA03
             this.qsWh.ControlDataCol = "NWH|VWH|VWHNAME";
             this.qsWh.ControlLabel = "仓库1";
             this.qsWh.DisplayOnly = false;
-            this.qsWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnlyEdit;
+            this.qsWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsWh.ErroCode = 0;
             this.qsWh.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsWh.IsShowError = true;
@@ -1535,7 +1537,7 @@ namespace QUADEDOR.SPA03
             this.qsWh.Size = new System.Drawing.Size(377, 27);
             this.qsWh.SubordinateLength = 201;
             this.qsWh.TabIndex = 5;
-            this.qsWh.validType = SOLRIFEN.UI.UserControls.ValidType.Valid;
+            this.qsWh.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsVdr
             // 
@@ -1544,7 +1546,7 @@ namespace QUADEDOR.SPA03
             this.qsVdr.ControlDataCol = "NVDR|VVDRNAME|VVDR";
             this.qsVdr.ControlLabel = "*供应商1";
             this.qsVdr.DisplayOnly = false;
-            this.qsVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnlyEdit;
+            this.qsVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsVdr.ErroCode = 0;
             this.qsVdr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVdr.IsShowError = true;
@@ -1560,7 +1562,7 @@ namespace QUADEDOR.SPA03
             this.qsVdr.Size = new System.Drawing.Size(377, 27);
             this.qsVdr.SubordinateLength = 201;
             this.qsVdr.TabIndex = 4;
-            this.qsVdr.validType = SOLRIFEN.UI.UserControls.ValidType.Valid;
+            this.qsVdr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobAttr
             // 
@@ -1572,7 +1574,7 @@ namespace QUADEDOR.SPA03
             this.cobAttr.ControlLabel = "属性1";
             this.cobAttr.DisplayOnly = false;
             this.cobAttr.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnlyEdit;
+            this.cobAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobAttr.ErroCode = 0;
             this.cobAttr.LabelWidth = 80;
             this.cobAttr.LanguageColumn = "VATTR";
@@ -1584,7 +1586,7 @@ namespace QUADEDOR.SPA03
             this.cobAttr.SelectedIndex = -1;
             this.cobAttr.Size = new System.Drawing.Size(185, 27);
             this.cobAttr.TabIndex = 6;
-            this.cobAttr.validType = SOLRIFEN.UI.UserControls.ValidType.Valid;
+            this.cobAttr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtRefBillNo
             // 
@@ -1593,7 +1595,7 @@ namespace QUADEDOR.SPA03
             this.txtRefBillNo.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtRefBillNo.ControlLabel = "参考单据1";
             this.txtRefBillNo.DisplayOnly = false;
-            this.txtRefBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Init;
+            this.txtRefBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtRefBillNo.ErroCode = 0;
             this.txtRefBillNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtRefBillNo.LabelWidth = 80;
@@ -1622,7 +1624,7 @@ namespace QUADEDOR.SPA03
             this.cobType.ControlLabel = "*业务类型1";
             this.cobType.DisplayOnly = false;
             this.cobType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDown;
-            this.cobType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnlyEdit;
+            this.cobType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobType.ErroCode = 0;
             this.cobType.LabelWidth = 80;
             this.cobType.LanguageColumn = "VBSNSTYPE";
@@ -1634,7 +1636,7 @@ namespace QUADEDOR.SPA03
             this.cobType.SelectedIndex = -1;
             this.cobType.Size = new System.Drawing.Size(187, 27);
             this.cobType.TabIndex = 2;
-            this.cobType.validType = SOLRIFEN.UI.UserControls.ValidType.Valid;
+            this.cobType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtBillNo
             // 
@@ -1643,7 +1645,7 @@ namespace QUADEDOR.SPA03
             this.txtBillNo.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBillNo.ControlLabel = "收货单编号1";
             this.txtBillNo.DisplayOnly = false;
-            this.txtBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Init;
+            this.txtBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBillNo.ErroCode = 0;
             this.txtBillNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBillNo.LabelWidth = 80;
@@ -1669,7 +1671,7 @@ namespace QUADEDOR.SPA03
             this.txtVSpaarea.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSpaarea.ControlLabel = "userLabel1";
             this.txtVSpaarea.DisplayOnly = false;
-            this.txtVSpaarea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnlyEdit;
+            this.txtVSpaarea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSpaarea.ErroCode = 0;
             this.txtVSpaarea.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSpaarea.LabelWidth = 15;
@@ -1701,7 +1703,7 @@ namespace QUADEDOR.SPA03
             this.labelControl1.Name = "labelControl1";
             this.labelControl1.Size = new System.Drawing.Size(15, 27);
             this.labelControl1.TabIndex = 40;
-            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Valid;
+            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numblnrate
             // 
@@ -1710,7 +1712,7 @@ namespace QUADEDOR.SPA03
             this.numblnrate.ControlLabel = "userLabel1";
             this.numblnrate.DecimalPlaces = 4;
             this.numblnrate.DisplayOnly = true;
-            this.numblnrate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Init;
+            this.numblnrate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numblnrate.ErroCode = 0;
             this.numblnrate.Increment = new decimal(new int[] {
             1,
@@ -1738,7 +1740,7 @@ namespace QUADEDOR.SPA03
             this.numblnrate.TabStop = false;
             this.numblnrate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numblnrate.ThousandSeparator = false;
-            this.numblnrate.validType = SOLRIFEN.UI.UserControls.ValidType.Valid1;
+            this.numblnrate.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.numblnrate.Visible = false;
             // 
             // UI_SPA_PUR_2041

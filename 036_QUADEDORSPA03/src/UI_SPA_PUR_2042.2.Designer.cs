@@ -248,7 +248,7 @@ namespace QUADEDOR.SPA03
             this.tbc_billno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_billno.ControlLabel = "userLabel1";
             this.tbc_billno.DisplayOnly = false;
-            this.tbc_billno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditEnabled;
+            this.tbc_billno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_billno.ErroCode = 0;
             this.tbc_billno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_billno.LabelWidth = 80;
@@ -274,7 +274,7 @@ namespace QUADEDOR.SPA03
             this.qs_vdr.ControlDataCol = "|";
             this.qs_vdr.ControlLabel = "userLabel1";
             this.qs_vdr.DisplayOnly = false;
-            this.qs_vdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditEnabled;
+            this.qs_vdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_vdr.ErroCode = 0;
             this.qs_vdr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_vdr.IsShowError = true;
@@ -291,7 +291,7 @@ namespace QUADEDOR.SPA03
             this.qs_vdr.Size = new System.Drawing.Size(302, 27);
             this.qs_vdr.SubordinateLength = 160;
             this.qs_vdr.TabIndex = 5;
-            this.qs_vdr.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qs_vdr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbc_status
             // 
@@ -303,7 +303,7 @@ namespace QUADEDOR.SPA03
             this.cbc_status.ControlLabel = "userLabel1";
             this.cbc_status.DisplayOnly = false;
             this.cbc_status.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_status.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditEnabled;
+            this.cbc_status.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_status.ErroCode = 0;
             this.cbc_status.LabelWidth = 80;
             this.cbc_status.LanguageColumn = "VFINISHSTATE";
@@ -316,7 +316,7 @@ namespace QUADEDOR.SPA03
             this.cbc_status.SelectedIndex = -1;
             this.cbc_status.Size = new System.Drawing.Size(212, 27);
             this.cbc_status.TabIndex = 3;
-            this.cbc_status.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbc_status.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtc_end
             // 
@@ -324,7 +324,7 @@ namespace QUADEDOR.SPA03
             this.dtc_end.ControlDataCol = "";
             this.dtc_end.ControlLabel = "-";
             this.dtc_end.DisplayOnly = false;
-            this.dtc_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditEnabled;
+            this.dtc_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtc_end.ErroCode = 0;
             this.dtc_end.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_end.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -339,7 +339,7 @@ namespace QUADEDOR.SPA03
             this.dtc_end.ShowUpDown = false;
             this.dtc_end.Size = new System.Drawing.Size(131, 27);
             this.dtc_end.TabIndex = 2;
-            this.dtc_end.validType = SOLRIFEN.UI.UserControls.ValidType.TdsDate;
+            this.dtc_end.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtc_begin
             // 
@@ -347,7 +347,7 @@ namespace QUADEDOR.SPA03
             this.dtc_begin.ControlDataCol = "";
             this.dtc_begin.ControlLabel = "userLabel1";
             this.dtc_begin.DisplayOnly = false;
-            this.dtc_begin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditEnabled;
+            this.dtc_begin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtc_begin.ErroCode = 0;
             this.dtc_begin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_begin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -362,7 +362,7 @@ namespace QUADEDOR.SPA03
             this.dtc_begin.ShowUpDown = false;
             this.dtc_begin.Size = new System.Drawing.Size(197, 27);
             this.dtc_begin.TabIndex = 1;
-            this.dtc_begin.validType = SOLRIFEN.UI.UserControls.ValidType.TdsDate;
+            this.dtc_begin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtc_dtstamp
             // 
@@ -370,7 +370,7 @@ namespace QUADEDOR.SPA03
             this.dtc_dtstamp.ControlDataCol = "DTSTAMP";
             this.dtc_dtstamp.ControlLabel = "userLabel1";
             this.dtc_dtstamp.DisplayOnly = false;
-            this.dtc_dtstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditEnabled;
+            this.dtc_dtstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtc_dtstamp.ErroCode = 0;
             this.dtc_dtstamp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_dtstamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -385,7 +385,7 @@ namespace QUADEDOR.SPA03
             this.dtc_dtstamp.ShowUpDown = false;
             this.dtc_dtstamp.Size = new System.Drawing.Size(86, 27);
             this.dtc_dtstamp.TabIndex = 22;
-            this.dtc_dtstamp.validType = SOLRIFEN.UI.UserControls.ValidType.TdsDate;
+            this.dtc_dtstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtc_dtstamp.Visible = false;
             // 
             // tbc_BillID
@@ -395,7 +395,7 @@ namespace QUADEDOR.SPA03
             this.tbc_BillID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbc_BillID.ControlLabel = "userLabel1";
             this.tbc_BillID.DisplayOnly = true;
-            this.tbc_BillID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditEnabled;
+            this.tbc_BillID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_BillID.Enabled = false;
             this.tbc_BillID.ErroCode = 0;
             this.tbc_BillID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -423,7 +423,7 @@ namespace QUADEDOR.SPA03
             this.tbc_RefStBsnsType.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbc_RefStBsnsType.ControlLabel = "userLabel1";
             this.tbc_RefStBsnsType.DisplayOnly = true;
-            this.tbc_RefStBsnsType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditEnabled;
+            this.tbc_RefStBsnsType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_RefStBsnsType.Enabled = false;
             this.tbc_RefStBsnsType.ErroCode = 0;
             this.tbc_RefStBsnsType.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -451,7 +451,7 @@ namespace QUADEDOR.SPA03
             this.tbc_RefBillType.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbc_RefBillType.ControlLabel = "userLabel1";
             this.tbc_RefBillType.DisplayOnly = true;
-            this.tbc_RefBillType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditEnabled;
+            this.tbc_RefBillType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_RefBillType.Enabled = false;
             this.tbc_RefBillType.ErroCode = 0;
             this.tbc_RefBillType.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -479,7 +479,7 @@ namespace QUADEDOR.SPA03
             this.tbc_RefBillID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbc_RefBillID.ControlLabel = "userLabel1";
             this.tbc_RefBillID.DisplayOnly = true;
-            this.tbc_RefBillID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditEnabled;
+            this.tbc_RefBillID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_RefBillID.Enabled = false;
             this.tbc_RefBillID.ErroCode = 0;
             this.tbc_RefBillID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -507,7 +507,7 @@ namespace QUADEDOR.SPA03
             this.tbc_billType.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbc_billType.ControlLabel = "userLabel1";
             this.tbc_billType.DisplayOnly = true;
-            this.tbc_billType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditEnabled;
+            this.tbc_billType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_billType.Enabled = false;
             this.tbc_billType.ErroCode = 0;
             this.tbc_billType.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -535,7 +535,7 @@ namespace QUADEDOR.SPA03
             this.tbc_sbsType.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbc_sbsType.ControlLabel = "userLabel1";
             this.tbc_sbsType.DisplayOnly = true;
-            this.tbc_sbsType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditEnabled;
+            this.tbc_sbsType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_sbsType.Enabled = false;
             this.tbc_sbsType.ErroCode = 0;
             this.tbc_sbsType.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -566,7 +566,7 @@ namespace QUADEDOR.SPA03
             this.cbc_cur.ControlLabel = "userLabel1";
             this.cbc_cur.DisplayOnly = false;
             this.cbc_cur.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_cur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditEnabled;
+            this.cbc_cur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_cur.Enabled = false;
             this.cbc_cur.ErroCode = 0;
             this.cbc_cur.LabelWidth = 80;
@@ -580,7 +580,7 @@ namespace QUADEDOR.SPA03
             this.cbc_cur.SelectedIndex = -1;
             this.cbc_cur.Size = new System.Drawing.Size(191, 27);
             this.cbc_cur.TabIndex = 13;
-            this.cbc_cur.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbc_cur.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tbc_oprid
             // 
@@ -589,7 +589,7 @@ namespace QUADEDOR.SPA03
             this.tbc_oprid.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbc_oprid.ControlLabel = "userLabel1";
             this.tbc_oprid.DisplayOnly = true;
-            this.tbc_oprid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditEnabled;
+            this.tbc_oprid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_oprid.Enabled = false;
             this.tbc_oprid.ErroCode = 0;
             this.tbc_oprid.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -617,7 +617,7 @@ namespace QUADEDOR.SPA03
             this.tbc_opr.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbc_opr.ControlLabel = "userLabel1";
             this.tbc_opr.DisplayOnly = true;
-            this.tbc_opr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditEnabled;
+            this.tbc_opr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_opr.Enabled = false;
             this.tbc_opr.ErroCode = 0;
             this.tbc_opr.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -643,7 +643,7 @@ namespace QUADEDOR.SPA03
             this.dtc_opr.ControlDataCol = "DOPRT";
             this.dtc_opr.ControlLabel = "userLabel1";
             this.dtc_opr.DisplayOnly = true;
-            this.dtc_opr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditEnabled;
+            this.dtc_opr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtc_opr.Enabled = false;
             this.dtc_opr.ErroCode = 0;
             this.dtc_opr.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -659,7 +659,7 @@ namespace QUADEDOR.SPA03
             this.dtc_opr.ShowUpDown = false;
             this.dtc_opr.Size = new System.Drawing.Size(191, 27);
             this.dtc_opr.TabIndex = 16;
-            this.dtc_opr.validType = SOLRIFEN.UI.UserControls.ValidType.TdsDate;
+            this.dtc_opr.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cbc_status_m
             // 
@@ -671,7 +671,7 @@ namespace QUADEDOR.SPA03
             this.cbc_status_m.ControlLabel = "userLabel1";
             this.cbc_status_m.DisplayOnly = true;
             this.cbc_status_m.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_status_m.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditEnabled;
+            this.cbc_status_m.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_status_m.Enabled = false;
             this.cbc_status_m.ErroCode = 0;
             this.cbc_status_m.LabelWidth = 80;
@@ -685,7 +685,7 @@ namespace QUADEDOR.SPA03
             this.cbc_status_m.SelectedIndex = -1;
             this.cbc_status_m.Size = new System.Drawing.Size(193, 27);
             this.cbc_status_m.TabIndex = 14;
-            this.cbc_status_m.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbc_status_m.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cb_first
             // 
@@ -693,7 +693,7 @@ namespace QUADEDOR.SPA03
             this.cb_first.ControlDataCol = "VFIRSTINVC";
             this.cb_first.ControlLabel = "userLabel1";
             this.cb_first.DisplayOnly = false;
-            this.cb_first.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditEnabled;
+            this.cb_first.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_first.Enabled = false;
             this.cb_first.ErroCode = 0;
             this.cb_first.LabelLeft = true;
@@ -706,7 +706,7 @@ namespace QUADEDOR.SPA03
             this.cb_first.Name = "cb_first";
             this.cb_first.Size = new System.Drawing.Size(100, 27);
             this.cb_first.TabIndex = 12;
-            this.cb_first.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cb_first.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cb_pack
             // 
@@ -714,7 +714,7 @@ namespace QUADEDOR.SPA03
             this.cb_pack.ControlDataCol = "VPACKPARTFLAG";
             this.cb_pack.ControlLabel = "userLabel1";
             this.cb_pack.DisplayOnly = false;
-            this.cb_pack.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditEnabled;
+            this.cb_pack.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_pack.Enabled = false;
             this.cb_pack.ErroCode = 0;
             this.cb_pack.LabelLeft = true;
@@ -727,7 +727,7 @@ namespace QUADEDOR.SPA03
             this.cb_pack.Name = "cb_pack";
             this.cb_pack.Size = new System.Drawing.Size(100, 27);
             this.cb_pack.TabIndex = 11;
-            this.cb_pack.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cb_pack.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tbc_remark
             // 
@@ -736,7 +736,7 @@ namespace QUADEDOR.SPA03
             this.tbc_remark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_remark.ControlLabel = "userLabel1";
             this.tbc_remark.DisplayOnly = false;
-            this.tbc_remark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditEnabled;
+            this.tbc_remark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_remark.ErroCode = 0;
             this.tbc_remark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_remark.LabelWidth = 80;
@@ -762,7 +762,7 @@ namespace QUADEDOR.SPA03
             this.qs_Dealer.ControlDataCol = "NDLRID|vDLRName|vDLR";
             this.qs_Dealer.ControlLabel = "userLabel1";
             this.qs_Dealer.DisplayOnly = false;
-            this.qs_Dealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditEnabled;
+            this.qs_Dealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_Dealer.ErroCode = 0;
             this.qs_Dealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_Dealer.IsShowError = true;
@@ -779,7 +779,7 @@ namespace QUADEDOR.SPA03
             this.qs_Dealer.Size = new System.Drawing.Size(350, 27);
             this.qs_Dealer.SubordinateLength = 218;
             this.qs_Dealer.TabIndex = 9;
-            this.qs_Dealer.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qs_Dealer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // nuc_tax
             // 
@@ -788,7 +788,7 @@ namespace QUADEDOR.SPA03
             this.nuc_tax.ControlLabel = "userLabel1";
             this.nuc_tax.DecimalPlaces = 0;
             this.nuc_tax.DisplayOnly = true;
-            this.nuc_tax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.nuc_tax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.nuc_tax.ErroCode = 0;
             this.nuc_tax.LabelWidth = 100;
             this.nuc_tax.LanguageColumn = "NTAX";
@@ -812,7 +812,7 @@ namespace QUADEDOR.SPA03
             this.nuc_tax.TabStop = false;
             this.nuc_tax.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nuc_tax.ThousandSeparator = false;
-            this.nuc_tax.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.nuc_tax.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qs_wh
             // 
@@ -821,7 +821,7 @@ namespace QUADEDOR.SPA03
             this.qs_wh.ControlDataCol = "nwh|vwhname|vwh";
             this.qs_wh.ControlLabel = "userLabel1";
             this.qs_wh.DisplayOnly = false;
-            this.qs_wh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditEnabled;
+            this.qs_wh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_wh.Enabled = false;
             this.qs_wh.ErroCode = 0;
             this.qs_wh.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -839,7 +839,7 @@ namespace QUADEDOR.SPA03
             this.qs_wh.Size = new System.Drawing.Size(350, 27);
             this.qs_wh.SubordinateLength = 218;
             this.qs_wh.TabIndex = 6;
-            this.qs_wh.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qs_wh.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbc_attr
             // 
@@ -851,7 +851,7 @@ namespace QUADEDOR.SPA03
             this.cbc_attr.ControlLabel = "userLabel1";
             this.cbc_attr.DisplayOnly = false;
             this.cbc_attr.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_attr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditEnabled;
+            this.cbc_attr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_attr.ErroCode = 0;
             this.cbc_attr.LabelWidth = 80;
             this.cbc_attr.LanguageColumn = "VATTR";
@@ -864,7 +864,7 @@ namespace QUADEDOR.SPA03
             this.cbc_attr.SelectedIndex = -1;
             this.cbc_attr.Size = new System.Drawing.Size(191, 27);
             this.cbc_attr.TabIndex = 7;
-            this.cbc_attr.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbc_attr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qs_vdr_m
             // 
@@ -873,7 +873,7 @@ namespace QUADEDOR.SPA03
             this.qs_vdr_m.ControlDataCol = "nVdr|vVdrName|vVdr";
             this.qs_vdr_m.ControlLabel = "userLabel1";
             this.qs_vdr_m.DisplayOnly = false;
-            this.qs_vdr_m.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditEnabled;
+            this.qs_vdr_m.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_vdr_m.ErroCode = 0;
             this.qs_vdr_m.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_vdr_m.IsShowError = true;
@@ -890,7 +890,7 @@ namespace QUADEDOR.SPA03
             this.qs_vdr_m.Size = new System.Drawing.Size(353, 27);
             this.qs_vdr_m.SubordinateLength = 221;
             this.qs_vdr_m.TabIndex = 5;
-            this.qs_vdr_m.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qs_vdr_m.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tbc_refBillNo
             // 
@@ -899,7 +899,7 @@ namespace QUADEDOR.SPA03
             this.tbc_refBillNo.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbc_refBillNo.ControlLabel = "userLabel1";
             this.tbc_refBillNo.DisplayOnly = false;
-            this.tbc_refBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyEnabled;
+            this.tbc_refBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_refBillNo.ErroCode = 0;
             this.tbc_refBillNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_refBillNo.LabelWidth = 80;
@@ -929,7 +929,7 @@ namespace QUADEDOR.SPA03
             this.cbc_dstype.ControlLabel = "userLabel1";
             this.cbc_dstype.DisplayOnly = true;
             this.cbc_dstype.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_dstype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditEnabled;
+            this.cbc_dstype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_dstype.ErroCode = 0;
             this.cbc_dstype.LabelWidth = 80;
             this.cbc_dstype.LanguageColumn = "VBSNSTYPE";
@@ -942,7 +942,7 @@ namespace QUADEDOR.SPA03
             this.cbc_dstype.SelectedIndex = -1;
             this.cbc_dstype.Size = new System.Drawing.Size(193, 27);
             this.cbc_dstype.TabIndex = 2;
-            this.cbc_dstype.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbc_dstype.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbc_dstype.ComboxSelectChange += new SOLRIFEN.UI.UserControls.EventAndDelegate.ComboxSelectChangeHanlder(this.cbc_dstype_ComboxSelectChange);
             // 
             // tbc_BillNo_m
@@ -952,7 +952,7 @@ namespace QUADEDOR.SPA03
             this.tbc_BillNo_m.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbc_BillNo_m.ControlLabel = "userLabel1";
             this.tbc_BillNo_m.DisplayOnly = true;
-            this.tbc_BillNo_m.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditEnabled;
+            this.tbc_BillNo_m.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_BillNo_m.Enabled = false;
             this.tbc_BillNo_m.ErroCode = 0;
             this.tbc_BillNo_m.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -979,7 +979,7 @@ namespace QUADEDOR.SPA03
             this.tbc_branch.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbc_branch.ControlLabel = "userLabel1";
             this.tbc_branch.DisplayOnly = true;
-            this.tbc_branch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditEnabled;
+            this.tbc_branch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_branch.Enabled = false;
             this.tbc_branch.ErroCode = 0;
             this.tbc_branch.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1007,7 +1007,7 @@ namespace QUADEDOR.SPA03
             this.tbc_salbill.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbc_salbill.ControlLabel = "userLabel1";
             this.tbc_salbill.DisplayOnly = true;
-            this.tbc_salbill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditEnabled;
+            this.tbc_salbill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_salbill.Enabled = false;
             this.tbc_salbill.ErroCode = 0;
             this.tbc_salbill.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1038,7 +1038,7 @@ namespace QUADEDOR.SPA03
             this.cobVSpaAreaQ.ControlLabel = "采购域1";
             this.cobVSpaAreaQ.DisplayOnly = false;
             this.cobVSpaAreaQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSpaAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditEnabled;
+            this.cobVSpaAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSpaAreaQ.ErroCode = 0;
             this.cobVSpaAreaQ.LabelWidth = 80;
             this.cobVSpaAreaQ.LanguageColumn = "vspaareaname";
@@ -1052,7 +1052,7 @@ namespace QUADEDOR.SPA03
             this.cobVSpaAreaQ.Size = new System.Drawing.Size(197, 27);
             this.cobVSpaAreaQ.TabIndex = 4;
             this.cobVSpaAreaQ.Tag = "False";
-            this.cobVSpaAreaQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVSpaAreaQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVSpaAreaM
             // 
@@ -1064,7 +1064,7 @@ namespace QUADEDOR.SPA03
             this.cobVSpaAreaM.ControlLabel = "采购域1";
             this.cobVSpaAreaM.DisplayOnly = false;
             this.cobVSpaAreaM.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSpaAreaM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditEnabled;
+            this.cobVSpaAreaM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSpaAreaM.ErroCode = 0;
             this.cobVSpaAreaM.LabelWidth = 80;
             this.cobVSpaAreaM.LanguageColumn = "vspaareaname";
@@ -1078,13 +1078,13 @@ namespace QUADEDOR.SPA03
             this.cobVSpaAreaM.Size = new System.Drawing.Size(185, 27);
             this.cobVSpaAreaM.TabIndex = 4;
             this.cobVSpaAreaM.Tag = "False";
-            this.cobVSpaAreaM.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVSpaAreaM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // labelControl1
             // 
             this.labelControl1.ControlDataCol = "";
             this.labelControl1.ControlLabel = "%";
-            this.labelControl1.DataType = SOLRIFEN.UI.UserControls.DataType.STRING;
+            this.labelControl1.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.labelControl1.ErroCode = 0;
             this.labelControl1.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labelControl1.LanguageColumn = "";
@@ -1094,7 +1094,7 @@ namespace QUADEDOR.SPA03
             this.labelControl1.Name = "labelControl1";
             this.labelControl1.Size = new System.Drawing.Size(17, 27);
             this.labelControl1.TabIndex = 27;
-            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numblnrate
             // 
@@ -1103,7 +1103,7 @@ namespace QUADEDOR.SPA03
             this.numblnrate.ControlLabel = "userLabel1";
             this.numblnrate.DecimalPlaces = 4;
             this.numblnrate.DisplayOnly = true;
-            this.numblnrate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numblnrate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numblnrate.ErroCode = 0;
             this.numblnrate.LabelWidth = 100;
             this.numblnrate.LanguageColumn = "NBLNRATE";
@@ -1127,7 +1127,7 @@ namespace QUADEDOR.SPA03
             this.numblnrate.TabStop = false;
             this.numblnrate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numblnrate.ThousandSeparator = false;
-            this.numblnrate.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numblnrate.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numblnrate.Visible = false;
             // 
             // qsOperator
@@ -1137,7 +1137,7 @@ namespace QUADEDOR.SPA03
             this.qsOperator.ControlDataCol = "|";
             this.qsOperator.ControlLabel = "Operator";
             this.qsOperator.DisplayOnly = false;
-            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditEnabled;
+            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsOperator.ErroCode = 0;
             this.qsOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOperator.IsShowError = true;
@@ -1154,7 +1154,7 @@ namespace QUADEDOR.SPA03
             this.qsOperator.Size = new System.Drawing.Size(154, 27);
             this.qsOperator.SubordinateLength = 1;
             this.qsOperator.TabIndex = 8;
-            this.qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SPA_PUR_2042
             // 

@@ -9,16 +9,14 @@ using System.ServiceModel;
 
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.Common.TDS.Global;
-using DMS.Common;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Global;
-using QUADEDOR.Proxy.Common;
-using QUADEDOR.Proxy.Common.DS;
 using QUADEDOR.Proxy.SpaPurBillSVCProxy;
 using QUADEDOR.Proxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SPA03
 {
@@ -67,7 +65,7 @@ namespace QUADEDOR.SPA03
                 }
             }
 
-            if (this.SlaveryRowState != ContainerState.Browse)
+            if (this.SlaveryRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("20023");
                 return;
@@ -340,7 +338,7 @@ namespace QUADEDOR.SPA03
             decimal operatorID = 0;
 
             // Only the DROBO group filters by the selected operator; every other group passes 0.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.DROBO)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 operatorID = qsOperator.ControlValueDecimal;
             }
@@ -364,7 +362,7 @@ namespace QUADEDOR.SPA03
             {
                 try
                 {
-                    if (RunTimeInformation.CustGroupFlag == CustGroup.JEFF)
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                     {
                         // JEFF loads either by the BillCIDs list or by a single bill id with a
                         // reference id, depending on VSHTZDFlag.
@@ -420,7 +418,7 @@ namespace QUADEDOR.SPA03
                     // For JEFF, this loop works out the largest bill ID in the list, and the grid
                     // row with that ID is then selected. For example, IDs 5, 9 and 7 give dsed 9.
                     // If no row matches, inum stays 0 and the first row is selected.
-                    if (RunTimeInformation.CustGroupFlag == CustGroup.JEFF&&lblist.Count>0)
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown&&lblist.Count>0)
                     {
                         decimal dmax = lblist[0].ID;
                         decimal dsed=0;
@@ -581,7 +579,7 @@ namespace QUADEDOR.SPA03
             else
             {
                 this.dtc_begin.ControlValue = new DateTime();
-                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.JEFF)
+                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                 {
                     this.MaximizeBox = true;
 
@@ -615,11 +613,11 @@ namespace QUADEDOR.SPA03
             // The toolbar settings are applied in order and later blocks override earlier ones:
             // first by customer group, then OBOEL, then the external opening, and finally the JQ
             // setting.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.JEFF)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 this.ChangeToolStripButtonVisible("PrintPackBill", true);
                 this.ChangeToolStripButtonVisible("PrintLableByHand", true);
-                this.ChangeToolStripButtonVisible(ToolButton.AddSparePart, false);
+                this.ChangeToolStripButtonVisible("AddSparePart", false);
                 this.ChangeToolStripButtonVisible("SelectRefBill", false);
                 this.ChangeToolStripButtonVisible("PrintBillIN", false);
                 this.ChangeToolStripButtonVisible("PrintBillINPerson", false);
@@ -630,14 +628,14 @@ namespace QUADEDOR.SPA03
             {
                 this.ChangeToolStripButtonVisible("PrintPackBill", false);
                 this.ChangeToolStripButtonVisible("PrintLableByHand", false);
-                this.ChangeToolStripButtonVisible(ToolButton.AddSparePart, true);
+                this.ChangeToolStripButtonVisible("AddSparePart", true);
                 this.ChangeToolStripButtonVisible("SelectRefBill", true);
                 this.ChangeToolStripButtonVisible("PrintBillIN", true);
                 this.ChangeToolStripButtonVisible("PrintBillINPerson", true);
                 this.ChangeToolStripButtonVisible("PrintBillINLoc", true);
                 this.ChangeToolStripButtonVisible("PrintPurReceiving1", true);
             }
-            if (RunTimeInformation.CustGroupFlag == CustGroup.OBOEL)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 this.ChangeToolStripButtonVisible("SelectRefBill", false);
                 this.ChangeToolStripButtonVisible("PrintBillIN", false);
@@ -651,14 +649,14 @@ namespace QUADEDOR.SPA03
             {
                 this.SetValueToGrid<QUADEDOR.Proxy.SpaPurBillSVCProxy.PurchasBillC>(Purc);
                 this.DoubleClickCell();
-                this.ChangeToolStripButtonVisible(Common.ToolButton.Create, false);
-                this.ChangeToolStripButtonVisible(Common.ToolButton.Modify, false);
-                this.ChangeToolStripButtonVisible(Common.ToolButton.Delete, false);
-                this.ChangeToolStripButtonVisible(Common.ToolButton.Copy, false);
-                this.ChangeToolStripButtonVisible(Common.ToolButton.Reject, false);
+                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Add, false);
+                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Modify, false);
+                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Delete, false);
+                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.CopyRecord, false);
+                this.ChangeToolStripButtonVisible("Reject", false);
                 this.ChangeToolStripButtonVisible("PrintPackBill", true);
                 this.ChangeToolStripButtonVisible("PrintLableByHand", true);
-                this.ChangeToolStripButtonVisible(ToolButton.AddSparePart, false);
+                this.ChangeToolStripButtonVisible("AddSparePart", false);
                 this.ChangeToolStripButtonVisible("SelectRefBill", false);
                 this.ChangeToolStripButtonVisible("PrintBillIN", false);
                 this.ChangeToolStripButtonVisible("PrintBillINPerson", false);
@@ -674,7 +672,7 @@ namespace QUADEDOR.SPA03
             {
                 this.ChangeToolStripButtonVisible("PrintPackBill", false);
                 this.ChangeToolStripButtonVisible("PrintLableByHand", true);
-                this.ChangeToolStripButtonVisible(ToolButton.AddSparePart, true);
+                this.ChangeToolStripButtonVisible("AddSparePart", true);
                 this.ChangeToolStripButtonVisible("SelectRefBill", true);
                 this.ChangeToolStripButtonVisible("PrintBillIN", false);
                 this.ChangeToolStripButtonVisible("PrintBillINPerson", false);

@@ -1,26 +1,14 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using QUADEDOR.Proxy.SpaSPA03SVCProxy;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Global;
-using QUADEDOR.Proxy.DatepickerSVCProxy;
 using SOLRIFEN.UI;
-using SOLRIFEN.UI.Global.ColorType;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using SOLRIFEN.UI.UserControls.EventAndDelegate.ArgType;
 using SOLRIFEN.UI.UserControls;
-using QUADEDOR.Proxy.SpaSVCProxy;
-using SOLRIFEN.UI.Print;
 using QUADEDOR.Proxy.SpaMdaSVCProxy;
-using QUADEDOR.Proxy.SpaPUR03SVCProxy;
-using QUADEDOR.UIForms.SPA.SPA03.Print;
-using DMS.BusinessProxy;
-using SOLRIFEN.UI.TemplateForms.EventAndDelegate;
-using SOLRIFEN.UI.TemplateForms.EventAndDelegate.ArgType;
 using QUADEDOR.Global;
-using QUADEDOR.Global.Security;
 using QUADEDOR.Proxy.SpaBaseMdaSVCProxy;
 
 namespace QUADEDOR.SPA03
@@ -153,7 +141,7 @@ namespace QUADEDOR.SPA03
                     cb_first.ControlValue = "0";
                 }
                 ///供应商、币别判断
-                if (RunTimeInformation.CustGroupFlag == CustGroup.New || RunTimeInformation.CustGroupFlag == CustGroup.Old)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown || RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                 {
                     if (bci[0].NeedVdr == "10")
                     {

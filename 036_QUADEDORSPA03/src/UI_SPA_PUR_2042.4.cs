@@ -12,40 +12,19 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SpaPurBillSVCProxy;
 
-using DMS.DBObject.Dv;
-using DMS.DBObject.Domain;
-using DMS.DBObject.File;
-using DMS.CustomerFramworkUI;
-using DMS.CustomerDataSet;
-using DMS.CustomerModel;
 using SOLRIFEN.UI;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
-using SOLRIFEN.UI.Common.Utility.Convert;
-using SOLRIFEN.UI.Common.Utility.DataUtil;
-using SOLRIFEN.UI.Common.Utility.GridUtil;
-using SOLRIFEN.UI.Common.Utility.TreeUtil;
-using SOLRIFEN.UI.Common.Utility.StringUtil;
-using SOLRIFEN.UI.Common.Utility.ValidateUtil;
-using SOLRIFEN.UI.Common.Utility.ControlUtil;
-using SOLRIFEN.UI.Common.Utility.ReportUtil;
-using SOLRIFEN.UI.Common.Asserts;
-using SOLRIFEN.UI.Common.Token;
-using SOLRIFEN.UI.Conts;
-using SOLRIFEN.UI.ExceptionAndLog;
 using SOLRIFEN.UI.Excel;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Interfaces;
-using SOLRIFEN.UI.Model;
-using SOLRIFEN.UI.Model.DataModel;
-using SOLRIFEN.UI.Proxy;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.WinFormsUI;
 
-using PopupFormExportXML;
 
 using QUADEDOR.SPA01;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SPA03
 {
@@ -481,7 +460,7 @@ namespace QUADEDOR.SPA03
             // state.
             if (sMaintainFlgy == "0")
             {
-                this.gpbMaintain.ChangeEditMode(ControlEditMode.Browse);
+                this.gpbMaintain.ChangeEditMode(ControlEditMode.NoEdit);
                 SetGridReadOnly(this.dgvChildMaintain);
             }
         }
@@ -613,7 +592,7 @@ namespace QUADEDOR.SPA03
 
             // For this customer group the receipt prints in every finish state and the label also
             // carries the time. Other groups print only in state "60" or "10".
-            if (Global.RunTimeInformation.CustGroupFlag == CustGroup.LanmeNex)
+            if (Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 PrintSpaPurBillInLable LableHead = new PrintSpaPurBillInLable();
                 LableHead.VCompanyName = GlobalClassTDS.GetCompanyNameByPersonId();
@@ -735,7 +714,7 @@ namespace QUADEDOR.SPA03
                     {
                         try
                         {
-                            client.SpaSaveExcelBySHD_XC(dsTemp, BillC.ID, loginKey, ref dsRtn);
+                            client.SpaSaveExcelBySHD_XC(dsTemp, BillC.ID, loginKey, out dsRtn);
                         }
                         catch (Exception ex)
                         {
@@ -862,7 +841,7 @@ namespace QUADEDOR.SPA03
                     {
                         try
                         {
-                            client.SpaSaveExcelBySHD_XY(dsTemp, BillC.ID, loginKey, ref dsRtn);
+                            client.SpaSaveExcelBySHD_XY(dsTemp, BillC.ID, loginKey, out dsRtn);
                         }
                         catch (Exception ex)
                         {

@@ -56,7 +56,7 @@ namespace QUADEDOR.SPA03
             base.HasRetrievePanel = false;
             if (sMaintainFlgy == "0")
             {
-                this.gpbMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.Browse);
+                this.gpbMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit);
             }
             this.cbc_status.SelectedIndex = 0;
             this.MaximizeBox = true;
@@ -87,7 +87,7 @@ namespace QUADEDOR.SPA03
             base.HasRetrievePanel = false;
             if (sMaintainFlgy == "0")
             {
-                this.gpbMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.Browse);
+                this.gpbMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit);
             }
             this.cbc_status.SelectedIndex = 0;
             this.MaximizeBox = true;
@@ -136,7 +136,7 @@ namespace QUADEDOR.SPA03
             base.HasRetrievePanel = false;
             if (sMaintainFlgy == "0")
             {
-                this.gpbMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.Browse);
+                this.gpbMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit);
             }
             this.cbc_status.SelectedIndex = 0;
             this.MaximizeBox = true;
@@ -169,8 +169,8 @@ namespace QUADEDOR.SPA03
             // other flag leaves it editable.
             if (VFlag == "UI_SPA_STAT_9042_JF")
             {
-                this.Used_Purpose = SOLRIFEN.UI.TemplateForms.MTMF.UsedPurpose.OldReport;
-                this.gpbMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.Browse);
+                this.Used_Purpose = SOLRIFEN.UI.TemplateForms.MTMF.UsedPurpose.Normal;
+                this.gpbMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit);
             }
 
             this.Text = SOLRIFEN.UI.Global.LabelText.GetFormLayoutControlText("UI_SPA_PUR_2042");
@@ -185,11 +185,11 @@ namespace QUADEDOR.SPA03
             // including "0", gets the browse-only set.
             if (sMaintainFlgy == "1")
             {
-                base.CommonButtons = new ToolButton[] { ToolButton.Edit, 
-                    ToolButton.Delete, ToolButton.Copy, 
+                base.CommonButtons = new ToolButton[] { ToolButton.Modify, 
+                    ToolButton.Delete, ToolButton.CopyRecord, 
                     ToolButton.Save, ToolButton.Refresh, ToolButton.Cancel, 
-                    ToolButton.Print, ToolButton.Audit , 
-                    ToolButton.Filter,ToolButton.ShutDown};
+                    ToolButton.Print, ToolButton.Check , 
+                    ToolButton.Filter,ToolButton.Close};
 
                 base.SelfDefineButtons = new string[][] { 
                     new string[] { "AddSparePart" }, 
@@ -205,7 +205,7 @@ namespace QUADEDOR.SPA03
                 // Customer-group checks run in order, and each replaces the whole self-defined
                 // button list rather than adding to it. A group not matched here keeps the full
                 // default list.
-                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.HX123456)
+                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
                 {
                     base.SelfDefineButtons = new string[][] { 
                     new string[] { "AddSparePart" }, 
@@ -217,7 +217,7 @@ namespace QUADEDOR.SPA03
 
                 }
 
-                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.MIE2017XH)
+                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
                 {
                     base.SelfDefineButtons = new string[][] { 
                     new string[] { "AddSparePart" }, 
@@ -227,7 +227,7 @@ namespace QUADEDOR.SPA03
 
                 }
 
-                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.agi)
+                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
                 {
                     base.SelfDefineButtons = new string[][] {
                     new string[] { "AddSparePart" },
@@ -241,7 +241,7 @@ namespace QUADEDOR.SPA03
             }
             else
             {
-                base.CommonButtons = new ToolButton[] { ToolButton.Filter, ToolButton.ShutDown, ToolButton.Print, ToolButton.Browse, ToolButton.Next };
+                base.CommonButtons = new ToolButton[] { ToolButton.Filter, ToolButton.Close, ToolButton.Print, ToolButton.Browse /* , ToolButton.Next: no such framework button */ };
             }
         }
 
@@ -374,7 +374,7 @@ namespace QUADEDOR.SPA03
                             new string[] { QUADEDOR.Global.RunTimeInformation.CompanyId.ToString(), QUADEDOR.Global.RunTimeInformation.Language, "SHD", loginKey.OperatorId.ToString() },
                             "vbsnstypeName", "vbsnstype", "vstdbsnstype", false, null);
                     }
-                    else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.MIE2017XH)
+                    else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
                     {
                         cbc_dstype.BindingSource("104419",
                             new string[] { QUADEDOR.Global.RunTimeInformation.CompanyId.ToString(), QUADEDOR.Global.RunTimeInformation.Language, "SHD", loginKey.OperatorId.ToString() },
@@ -420,7 +420,7 @@ namespace QUADEDOR.SPA03
                             new string[] { QUADEDOR.Global.RunTimeInformation.CompanyId.ToString(), QUADEDOR.Global.RunTimeInformation.Language, "SHD", loginKey.OperatorId.ToString() },
                             "vbsnstypeName", "vbsnstype", "vstdbsnstype", false, null);
                     }
-                    else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.MIE2017XH)
+                    else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
                     {
                         cbc_dstype.BindingSource("104419",
                             new string[] { QUADEDOR.Global.RunTimeInformation.CompanyId.ToString(), QUADEDOR.Global.RunTimeInformation.Language, "SHD", loginKey.OperatorId.ToString() },
@@ -468,14 +468,14 @@ namespace QUADEDOR.SPA03
             }
 
             // Runs after the try, so the HX controls are hidden even when a binding failed.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.HX123456)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
             {
                 HideHXControls();
             }
 
             // For MIE2017XH the operator lookup is shown and defaults to the current user. The
             // early return skips the line that hides it.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.MIE2017XH)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
             {
                 qsOperator.BindingSource("20731",
                     new string[] { loginKey.LanguageCode, loginKey.CompanyId.ToString() },
@@ -494,9 +494,9 @@ namespace QUADEDOR.SPA03
         {
             // The controls are set to browse mode and disabled as well as hidden, so their values
             // cannot be edited even if something makes them visible again.
-            cb_pack.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
-            cb_first.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
-            qs_Dealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            cb_pack.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+            cb_first.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+            qs_Dealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             ((Control)cb_pack).Visible = false;
             cb_pack.Enabled = false;
             ((Control)cb_first).Visible = false;
@@ -516,7 +516,7 @@ namespace QUADEDOR.SPA03
         /// </summary>
         private void tabControl1_TabIndexChanged(object sender, EventArgs e)
         {
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.HX123456)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
             {
                 HideHXControls();
             }

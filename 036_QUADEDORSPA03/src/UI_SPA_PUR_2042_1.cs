@@ -14,11 +14,13 @@ using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy;
 using Microsoft.Reporting.WinForms;
 using System.IO;
-using SOLRIFEN.UI.Common.TDS.DMSpecialService;
 using System.Drawing.Imaging;
 using ZXing;
 using ZXing.Common;
 using System.Drawing.Printing;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
+using UserPaperSize = SOLRIFEN.UI.Common.UserPaperSize;
 
 namespace QUADEDOR.SPA03
 {
@@ -71,7 +73,7 @@ namespace QUADEDOR.SPA03
 
             foreach (QUADEDOR.Proxy.SpaPurBillSVCProxy.PurchasBillD PurBD in BillDs)
             {
-                if (RunTimeInformation.CustGroupFlag == CustGroup.JF)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.FAWJF)
                 {
                     // For JF the grand total is the sum of the untaxed amounts, each rounded to 2
                     // decimals before it is added.
@@ -89,7 +91,7 @@ namespace QUADEDOR.SPA03
                 PrintSPAPurReceivingList SPC = new PrintSPAPurReceivingList();
                 //发票打印信息
                 SPC.VPurBillNo = BillC.VBillNO;
-                if (RunTimeInformation.CustGroupFlag == CustGroup.JF)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.FAWJF)
                 {
                     SPC.VRefBillNo = PurBD.VbillnoCGDD;
                 }
@@ -97,7 +99,7 @@ namespace QUADEDOR.SPA03
                 {
                     SPC.VRefBillNo = BillC.VRefBillNO;
                 }
-                if (RunTimeInformation.CustGroupFlag == CustGroup.JQ)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.FAWJQ)
                 {
                     SPC.VTransType = BillC.VBsnsType;
                 }
@@ -143,7 +145,7 @@ namespace QUADEDOR.SPA03
                 {
                     SPC.VInDate = "";
                 }
-                else if (RunTimeInformation.CustGroupFlag == CustGroup.JQ)
+                else if (RunTimeInformation.CustGroupFlag == CustGroup.FAWJQ)
                 {
                     SPC.VInDate = BillC.DInDate.ToString("yyyy年MM月dd日 HH时mm分"); 
                 }
@@ -154,14 +156,14 @@ namespace QUADEDOR.SPA03
                     SPC.VBillDate= BillC.DOprt.ToString("yyyy/MM/dd");
                 SPC.VRemarkD = PurBD.VRemark;
                 SPC.VAdaptVehicle = PurBD.VAdaptVehicle;
-                if (RunTimeInformation.CustGroupFlag == CustGroup.JF)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.FAWJF)
                 {
                     SPC.VSeccodeflag = PurBD.VSeccodeflag;
                     SPC.VOrderSpa = PurBD.VOrderSpa;
                     SPC.NBlnprice = PurBD.NBlnPrice;
                     SPC.NBlnamt = PurBD.NBlnAmt;
                 }
-                if (RunTimeInformation.CustGroupFlag == CustGroup.XC)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.BRIRIVEX)
                 {
                     SPC.NGrossWeight = PurBD.Ngrossweight;
                 }
@@ -177,7 +179,7 @@ namespace QUADEDOR.SPA03
                 // Only the first row carries the bill's tax rate, so the layout shows it once
                 // rather than once per line.
                 LC[0].NTax = BillC.NTax;
-                if (RunTimeInformation.CustGroupFlag == CustGroup.XC)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.BRIRIVEX)
                 {
                     // The QR code holds the bill number and goes only on the first row, as
                     // Base64-encoded GIF bytes. This block is skipped when there are no lines.
@@ -200,42 +202,42 @@ namespace QUADEDOR.SPA03
             lb.Add(label);
             bs_label.DataSource = lb;
 
-            if (RunTimeInformation.CustGroupFlag == CustGroup.SY)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.FAWSY)
             {
-                this.PaperType = UserPaperSize.A4;
+                this.PaperType = SOLRIFEN.UI.Common.UserPaperSize.A4;
             }
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.JF)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.FAWJF)
             {
-                this.PaperType = UserPaperSize.A4Heng;
+                this.PaperType = SOLRIFEN.UI.Common.UserPaperSize.Other;
             }
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.XY)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.FAWXY)
             {
-                this.PaperType = UserPaperSize.AYHeng;
+                this.PaperType = SOLRIFEN.UI.Common.UserPaperSize.Other;
             }
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.HQ)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.FAWHQ)
             {
-                this.PaperType = UserPaperSize.AYHeng;
+                this.PaperType = SOLRIFEN.UI.Common.UserPaperSize.Other;
             }
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.XC)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.BRIRIVEX)
             {
-                this.PaperType = UserPaperSize.CusSize10X15;
+                this.PaperType = SOLRIFEN.UI.Common.UserPaperSize.Other;
             }
             else
             {
-                this.PaperType = UserPaperSize.A5Heng;
+                this.PaperType = SOLRIFEN.UI.Common.UserPaperSize.Other;
             }
             
             // This name and the ReportPath picked in the Load handler are chosen by separate
             // branches, so a layout added for one group must be added in both places.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.GM)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.FAWGM)
                 this.ReportName = "UI_SPA_PUR_2042_P_GM.rdlc";
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.GMBulu)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.FAWGM)
                 this.ReportName = "UI_SPA_PUR_2042_P_GM_NEW.rdlc";
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.SY)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.FAWSY)
                 this.ReportName = "UI_SPA_PUR_2042_P_SY.rdlc";
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.JF)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.FAWJF)
                 this.ReportName = "UI_SPA_PUR_2042_P_JF.rdlc";
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.XC)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.BRIRIVEX)
             {
                 DataSet ds = new DataSet();
                 ds = GetMGBoxFlag(nmgwh, vBillno);
@@ -251,7 +253,7 @@ namespace QUADEDOR.SPA03
                     this.ReportName = "UI_SPA_PUR_2042_P_XC.rdlc";
                 }
             }
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.JQ)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.FAWJQ)
             {
                 if (_BillC.VStdBsnsType == "YKRK")
                 {
@@ -262,7 +264,7 @@ namespace QUADEDOR.SPA03
                     this.ReportName = "UI_SPA_PUR_2042_P_JQ.rdlc";
                 }
             }
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.XY)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.FAWXY)
             {
                 if (_BillC.VBillType == "SHTZD")
                 {
@@ -272,7 +274,7 @@ namespace QUADEDOR.SPA03
                 }
                 this.ReportName = "UI_SPA_PUR_2042_P_XY.rdlc";
             }
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.HQ)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.FAWHQ)
             {
                 if (_BillC.VBillType == "SHD")
                 {
@@ -453,13 +455,13 @@ namespace QUADEDOR.SPA03
 
             // This constructor uses A4 for XC and landscape A4 for every other group. It ignores
             // the per-group paper sizes of the other constructor.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.XC)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.BRIRIVEX)
             {
-                this.PaperType = UserPaperSize.A4;
+                this.PaperType = SOLRIFEN.UI.Common.UserPaperSize.A4;
             }
             else
             {
-                this.PaperType = UserPaperSize.A4Heng;
+                this.PaperType = SOLRIFEN.UI.Common.UserPaperSize.Other;
             }
 
            
@@ -484,13 +486,13 @@ namespace QUADEDOR.SPA03
             this.rptViewer.LocalReport.DataSources.Add(RDS1);
             this.rptViewer.LocalReport.DataSources.Add(RDS2);
                                 
-            if (RunTimeInformation.CustGroupFlag == CustGroup.GM)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.FAWGM)
                 this.rptViewer.LocalReport.ReportPath = Directory.GetCurrentDirectory() + "\\Report\\UI_SPA_PUR_2042_P_GM.rdlc";
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.GMBulu)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.FAWGM)
                 this.rptViewer.LocalReport.ReportPath = Directory.GetCurrentDirectory() + "\\Report\\UI_SPA_PUR_2042_P_GM_NEW.rdlc";
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.SY)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.FAWSY)
                 this.rptViewer.LocalReport.ReportPath = Directory.GetCurrentDirectory() + "\\Report\\UI_SPA_PUR_2042_P_SY.rdlc";
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.JF)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.FAWJF)
             {
                 // For JF the layout depends on the transaction code passed to the four-argument
                 // constructor. With the three-argument constructor this code stays empty, so the
@@ -502,7 +504,7 @@ namespace QUADEDOR.SPA03
                 else
                     this.rptViewer.LocalReport.ReportPath = Directory.GetCurrentDirectory() + "\\Report\\UI_SPA_PUR_2042_P_JF.rdlc";
             }
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.JQ)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.FAWJQ)
             {
                 if (_BillC.VStdBsnsType == "YKRK")
                 {
@@ -513,11 +515,11 @@ namespace QUADEDOR.SPA03
                     this.rptViewer.LocalReport.ReportPath = Directory.GetCurrentDirectory() + "\\Report\\UI_SPA_PUR_2042_P_JQ.rdlc";
                 }
             }
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.XY)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.FAWXY)
             {
                 this.rptViewer.LocalReport.ReportPath = Directory.GetCurrentDirectory() + "\\Report\\UI_SPA_PUR_2042_P_XY.rdlc";
             }
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.XC)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.BRIRIVEX)
             {
                 // This repeats the box-flag query from the constructor at load time, with the same
                 // warehouse and bill number and the same first-row assumption.
@@ -535,7 +537,7 @@ namespace QUADEDOR.SPA03
                
             }
 
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.HQ)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.FAWHQ)
             {
                 this.rptViewer.LocalReport.ReportPath = Directory.GetCurrentDirectory() + "\\Report\\UI_SPA_PUR_2042_P_HQ.rdlc";
             }
@@ -563,7 +565,7 @@ namespace QUADEDOR.SPA03
             switch (btn)
             {
 
-                case ToolButton.MyQuit:
+                case ToolButton.Close:
                     // Closing through Quit returns Cancel unless a print was done, and the caller
                     // uses this to know whether the document was printed.
                     DialogResult = print;

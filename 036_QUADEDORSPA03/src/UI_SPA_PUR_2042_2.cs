@@ -4,13 +4,11 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common.TDS.Global;
-using SOLRIFEN.UI.Common.TDS.UC.I;
 using SOLRIFEN.UI.TemplateForms;
 
-using TDSV3BaseType = QUADEDOR.Proxy.SpaMdaSVCProxy.SpaMdaSVCType;
 using QUADEDOR.Proxy.SpaMdaSVCProxy;
-using TDSBaseType = QUADEDOR.Proxy.SpaPurBillSVCProxy.SpaPurBillSVCType;
 using Microsoft.Reporting.WinForms;
+using UserPaperSize = SOLRIFEN.UI.Common.UserPaperSize;
 
 namespace QUADEDOR.SPA03
 {
@@ -171,7 +169,7 @@ namespace QUADEDOR.SPA03
         {
             // The paper size is set just before printing, not at construction, so the preview uses
             // the base form's paper size.
-            this.PaperType = UserPaperSize.VLONGB93;
+            this.PaperType = SOLRIFEN.UI.Common.UserPaperSize.Other;
             
             base.PrintReport();
             print = DialogResult.OK;

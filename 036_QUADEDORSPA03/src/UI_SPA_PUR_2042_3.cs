@@ -5,14 +5,12 @@ using System.Drawing.Printing;
 using System.Management;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.TDS.UC.I;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
-using TDSBaseType = QUADEDOR.Proxy.SpaPurBillSVCProxy.SpaPurBillSVCType;
 using ZXing;
 using Microsoft.Reporting.WinForms;
-using QUADEDOR.Proxy.SpaPurAuditingSVCProxy;
+using UserPaperSize = SOLRIFEN.UI.Common.UserPaperSize;
 namespace QUADEDOR.SPA03
 {
     /// <summary>
@@ -107,7 +105,7 @@ namespace QUADEDOR.SPA03
             string vsp = "";
 
 
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Tdsjf)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
             {
                 foreach (QUADEDOR.Proxy.SpaPurBillSVCProxy.PurchasBillD Billd in BillDs)
                 {
@@ -201,14 +199,14 @@ namespace QUADEDOR.SPA03
 
             // The paper type and report name must match the branch that built the rows, because
             // each layout expects different fields.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Tdsjf)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
             {
-                this.PaperType = UserPaperSize.UserCustom2;
+                this.PaperType = SOLRIFEN.UI.Common.UserPaperSize.Other;
                 this.ReportName = "UI_SPA_PUR_2042_3_JF.rdlc";
             }
             else
             {
-                this.PaperType = UserPaperSize.A4;
+                this.PaperType = SOLRIFEN.UI.Common.UserPaperSize.A4;
                 this.ReportName = "UI_SPA_PUR_2042_3.rdlc";
             }
 
@@ -251,7 +249,7 @@ namespace QUADEDOR.SPA03
             decimal NSequence = 0;
             string vsp = "";
 
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Tdsjf)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
             {
                 foreach (QUADEDOR.Proxy.SpaPurBillSVCProxy.PurchasBillD Billd in BillDs)
                 {
@@ -303,7 +301,7 @@ namespace QUADEDOR.SPA03
                 }
 
             }
-            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Tdsjq)
+            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
             {
                 foreach (QUADEDOR.Proxy.SpaPurBillSVCProxy.PurchasBillD Billd in BillDs)
                 {
@@ -354,19 +352,19 @@ namespace QUADEDOR.SPA03
 
             bs_label.DataSource = beSalLabel1;
             #endregion
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Tdsjf)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
             {
-                this.PaperType = UserPaperSize.UserCustom2;
+                this.PaperType = SOLRIFEN.UI.Common.UserPaperSize.Other;
                 this.ReportName = "UI_SPA_PUR_2042_3_JF.rdlc";
             }
-            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Tdsjq)
+            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
             {
-                this.PaperType = UserPaperSize.UserCustom6;
+                this.PaperType = SOLRIFEN.UI.Common.UserPaperSize.Other;
                 this.ReportName = "UI_SPA_PUR_2042_3_JQ.rdlc";
             }
             else
             {
-                this.PaperType = UserPaperSize.A4;
+                this.PaperType = SOLRIFEN.UI.Common.UserPaperSize.A4;
                 this.ReportName = "UI_SPA_PUR_2042_3.rdlc";
             }
             this.Load += new EventHandler(UI_SPA_PUR_2042_3_Load);
@@ -392,14 +390,14 @@ namespace QUADEDOR.SPA03
             this.rptViewer.LocalReport.DataSources.Add(dataSource);
             this.rptViewer.LocalReport.DataSources.Add(dataSource1);
 
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Tdsjf)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
             {
                 // The report file is loaded from the working directory at run time and takes
                 // precedence over the embedded resource set in the designer; the Report folder
                 // must sit under the current directory.
                 this.rptViewer.LocalReport.ReportPath = System.IO.Directory.GetCurrentDirectory() + "\\Report\\UI_SPA_PUR_2042_3_JF.rdlc";
             }
-            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Tdsjq)
+            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
             {
                 this.rptViewer.LocalReport.ReportPath = System.IO.Directory.GetCurrentDirectory() + "\\Report\\UI_SPA_PUR_2042_3_JQ.rdlc";
             }

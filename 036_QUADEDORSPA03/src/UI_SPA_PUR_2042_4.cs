@@ -7,13 +7,10 @@ using System.Windows.Forms;
 
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Interface;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.Utility;
 using QUADEDOR.Proxy.SpaPurBillSVCProxy;
 using LoginKey = QUADEDOR.Proxy.SpaPurBillSVCProxy.LoginKey;
 using QUADEDOR.Proxy.SPADataSetSVCProxy;
-using QUADEDOR.Proxy.UIDictionarySVCProxy;
 using System.ServiceModel;
 
 using QUADEDOR.SYS03.TemplateForms;
@@ -81,9 +78,9 @@ namespace QUADEDOR.SPA03
         {
             this.CommonButtons = new ToolButton[] 
             {
-                ToolButton.AllInSel,//索引为 18
-               ToolButton.AllNoSel,//索引为 19
-               ToolButton.Query,//索引为 1
+                ToolButton.CheckAll,//索引为 18
+               ToolButton.UncheckAll,//索引为 19
+               ToolButton.Refresh,//索引为 1
                 ToolButton.Close//索引为 12
             };
             //新增按钮
@@ -108,21 +105,21 @@ namespace QUADEDOR.SPA03
             switch ((ToolButton)itemIndex)
             {
                     //全选
-                case ToolButton.AllInSel:
+                case ToolButton.CheckAll:
                     this.dgvMaintain.SelectAllRow(true);
                     break;
                     //全不选
-                case ToolButton.AllNoSel:
+                case ToolButton.UncheckAll:
                     this.dgvMaintain.SelectAllRow(false);
                     break;              
                 default:
                     // ReCheck and Choose are the self-defined buttons. They reach the default
                     // branch because they are not cases of the switch.
-                    if (itemIndex == (int)ToolButton.ReCheck)
+                    if (itemIndex == 91) // ReCheck, the first self-defined button
                     {
                         return DoReCheck();//倒选
                     }
-                    if(itemIndex == (int)ToolButton.Choose)
+                    if(itemIndex == 92) // Choose
                     {
                         // The window closes only after the print window returns from PopUpForm.
                         // DoChoose always returns true.

@@ -10,8 +10,6 @@ using Microsoft.Reporting.WinForms;
 
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Utility;
-using SOLRIFEN.UI.DataManager;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Proxy.SpaPurBillSVCProxy;
 using LoginKey = QUADEDOR.Proxy.SpaPurBillSVCProxy.LoginKey;
@@ -30,6 +28,7 @@ using static SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS;
 
 using QUADEDOR.SYS03.TemplateForms;
 using QUADEDOR.Proxy.QueryTemplate;
+using UserPaperSize = SOLRIFEN.UI.Common.UserPaperSize;
 
 namespace QUADEDOR.SPA03
 {
@@ -244,7 +243,7 @@ namespace QUADEDOR.SPA03
 
                         // Paper type and report name are set only when the service returned at
                         // least one table.
-                        this.PaperType = UserPaperSize.CustomPrint_W33mm_H21mm;//设置打印纸型
+                        this.PaperType = SOLRIFEN.UI.Common.UserPaperSize.Other;//设置打印纸型
                         if (GetDictItemAttribute("SPAPROGRAMCONFIG", "UI_SPA_PUR_2042_01", loginKeyQuery.CompanyId) == "1")
                         {
                             this.ReportName = "UI_SPA_PUR_2042_4_JF.rdlc";

@@ -12,6 +12,7 @@ using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SpaPurBillSVCProxy;
 using QUADEDOR.Proxy.QueryTemplate;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
 
 namespace QUADEDOR.SPA03
 {
@@ -41,7 +42,7 @@ namespace QUADEDOR.SPA03
             //配件信息-中心库登入SQL Server数据库的属性信息
             loginKeyQuery = base.GetLoginKey<LoginKey>();
 
-            SelectedStyle = STStyle.MaintainBrowse;
+            SelectedStyle = STStyle.STDP;
 
             this.Text = LabelText.GetFormLayoutControlText("UI_SPA_PUR_2042_5");
 
@@ -366,7 +367,7 @@ namespace QUADEDOR.SPA03
             this.dtPactTime.ControlLabel = "包装日期1";
             this.dtPactTime.CustomFormat = "yyyy/MM/dd";
             this.dtPactTime.DisplayOnly = false;
-            this.dtPactTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtPactTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtPactTime.ErroCode = 0;
             this.dtPactTime.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtPactTime.LabelWidth = 100;
@@ -379,7 +380,7 @@ namespace QUADEDOR.SPA03
             this.dtPactTime.ShowUpDown = false;
             this.dtPactTime.Size = new System.Drawing.Size(232, 27);
             this.dtPactTime.TabIndex = 9;
-            this.dtPactTime.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtPactTime.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtSpaname
             // 
@@ -388,7 +389,7 @@ namespace QUADEDOR.SPA03
             this.txtSpaname.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSpaname.ControlLabel = "备件名称1";
             this.txtSpaname.DisplayOnly = false;
-            this.txtSpaname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtSpaname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSpaname.ErroCode = 0;
             this.txtSpaname.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSpaname.LabelWidth = 100;
@@ -413,7 +414,7 @@ namespace QUADEDOR.SPA03
             this.txtPackQty.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtPackQty.ControlLabel = "包装数量1";
             this.txtPackQty.DisplayOnly = false;
-            this.txtPackQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtPackQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtPackQty.ErroCode = 0;
             this.txtPackQty.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtPackQty.LabelWidth = 100;
@@ -438,7 +439,7 @@ namespace QUADEDOR.SPA03
             this.txtQty.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtQty.ControlLabel = "数量1";
             this.txtQty.DisplayOnly = false;
-            this.txtQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtQty.ErroCode = 0;
             this.txtQty.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtQty.LabelWidth = 100;
@@ -463,7 +464,7 @@ namespace QUADEDOR.SPA03
             this.txtSpa.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSpa.ControlLabel = "备件代码1";
             this.txtSpa.DisplayOnly = false;
-            this.txtSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSpa.ErroCode = 0;
             this.txtSpa.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSpa.LabelWidth = 100;

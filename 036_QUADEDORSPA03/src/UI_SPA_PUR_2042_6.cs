@@ -165,7 +165,7 @@ namespace QUADEDOR.SPA03
             BindingList<PrintSPAPurReceivingLabel> l1 = new BindingList<PrintSPAPurReceivingLabel>();
             l1.Add(label);
             this.bs_label.DataSource = l1;
-            this.PaperType = SOLRIFEN.UI.Common.TDS.Global.UserPaperSize.A4;
+            this.PaperType = SOLRIFEN.UI.Common.UserPaperSize.A4;
 
 
             // VCaption1 is set after the label was added to its binding list; the same object is
@@ -218,7 +218,7 @@ namespace QUADEDOR.SPA03
             ToolButton tbuttonitem = (ToolButton)itemIndex;
             switch (tbuttonitem)
             {
-                case ToolButton.bbnEnd:
+                case ToolButton.Close:
                     // Closing returns OK only if printing was attempted through PrintReport at
                     // least once; otherwise it returns the initial Cancel.
                     this.DialogResult = print;

@@ -3,26 +3,17 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.FMODCommonSVCProxy;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Common.TDS.UserControls;
-using SOLRIFEN.UI.Common.UIInterface;
-using SOLRIFEN.UI.Controllers;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Interfaces;
-using SOLRIFEN.UI.TemplateForms.MTDF;
-using error=SOLRIFEN.UI.Common.Errors;
-using StatusString = SOLRIFEN.UI.Common.Status;
-using QUADEDOR.Proxy.BPSCommonSVCProxy;
 using QUADEDOR.Proxy.SpaPurBillSVCProxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.SpaMdaSVCProxy;
-using QUADEDOR.Proxy.SpaEstSVCProxy;
-using QUADEDOR.Proxy.SpaOutboundSVCProxy;
-using QUADEDOR.Proxy.SpaSoSVCProxy;
 using System.Xml.Serialization;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SPA03
 {
@@ -38,13 +29,13 @@ namespace QUADEDOR.SPA03
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     {
                         RetrieveMasterList(true);
                         return true;
                     }
                 #region 复制
-                case ToolButton.Copy:
+                case ToolButton.CopyRecord:
                     {
                         // Copy resets the header to a fresh draft: bill type "SHD", status "10",
                         // the current user as operator and the server date. The first item is
@@ -87,11 +78,11 @@ namespace QUADEDOR.SPA03
                     {                   
                         // Header changes are saved first. Line changes are saved only when the
                         // header is unchanged, so one click never saves both.
-                        if (CurrentRowState == ContainerState.ADD || CurrentRowState == ContainerState.MODIFY)
+                        if (CurrentRowState == ContainerState.Add || CurrentRowState == ContainerState.Modify)
                         {
                             return SaveMaster();
                         }
-                        else if (SlaveryRowState == ContainerState.ADD || SlaveryRowState == ContainerState.MODIFY)
+                        else if (SlaveryRowState == ContainerState.Add || SlaveryRowState == ContainerState.Modify)
                         {
                             return SaveDetailList("Upd");
                         }
@@ -121,7 +112,7 @@ namespace QUADEDOR.SPA03
 
                         // Only the header is required to be in VIEW here. Pending line edits are
                         // handled by the delete save itself.
-                        if (CurrentRowState != ContainerState.VIEW)
+                        if (CurrentRowState != ContainerState.NotModify)
                         {
                             MessageBoxHelper.MessageBoxWarning("20023");
                             return false;
@@ -151,7 +142,7 @@ namespace QUADEDOR.SPA03
 
                         // Pasting lines needs both header and detail in VIEW, so that no unsaved
                         // edits are overwritten by the reload.
-                        if (CurrentRowState != ContainerState.VIEW || SlaveryRowState != ContainerState.VIEW)
+                        if (CurrentRowState != ContainerState.NotModify || SlaveryRowState != ContainerState.NotModify)
                         {
                             MessageBoxHelper.MessageBoxWarning("20023");
                             return false;
@@ -160,7 +151,7 @@ namespace QUADEDOR.SPA03
                         // For this customer group, lines are pulled through a different picker
                         // form. Both branches reload the detail afterwards whether or not anything
                         // was picked, because the picker may already have written to the server.
-                        if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.renlebex)
+                        if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                         {
                             var uiType2042_1 = new UI_SPA_PUR_2025_5(dc.ID, dc.VBsnsType,
                                 dc.VStdBsnsType, dc.NRefBill,
@@ -228,7 +219,7 @@ namespace QUADEDOR.SPA03
                         }
                         // A reference can be pulled only into a new bill, because the copied
                         // header fields require the ADD state.
-                        if (CurrentRowState == ContainerState.ADD)
+                        if (CurrentRowState == ContainerState.Add)
                         {
 
                             var bill = base.GetSingleDC<PurchasBillC>();
@@ -347,7 +338,7 @@ namespace QUADEDOR.SPA03
                 #region 打印
                 case ToolButton.Print:
                     {
-                        if (CurrentRowState != ContainerState.VIEW || SlaveryRowState != ContainerState.VIEW)
+                        if (CurrentRowState != ContainerState.NotModify || SlaveryRowState != ContainerState.NotModify)
                         {
                             MessageBoxHelper.MessageBoxWarning("20023");
                             return false;
@@ -394,7 +385,7 @@ namespace QUADEDOR.SPA03
                         }
                         // For this customer group, a bill whose VFinishState is "10" is not
                         // printed at all, and the click is reported as not handled.
-                        if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.tellalin && pbc.VFinishState == "10")
+                        if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown && pbc.VFinishState == "10")
                         {
                             return false;
                         }
@@ -405,7 +396,7 @@ namespace QUADEDOR.SPA03
 
                             // The report name depends on the customer group. The chosen name is
                             // passed to the print form, while the HQ path does not receive it.
-                            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.galvivia || QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.协鑫)
+                            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown || QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                             {
                                 printType = "PrintPurReceivingCYVELIN";
                             }
@@ -488,12 +479,12 @@ namespace QUADEDOR.SPA03
                 // all others.
                 case ToolButton.SelfDefined_1://导入
                     {
-                        if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.cyriro)
+                        if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                         {
 
                             DoImportFromExcel_xy();
                         }
-                        else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.tellalin)
+                        else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                         {
                             DoImportFromExcel();
                         }
@@ -515,7 +506,7 @@ namespace QUADEDOR.SPA03
                 #region 打印检验看板
                 case ToolButton.SelfDefined_3:
                     {
-                        if (CurrentRowState != ContainerState.VIEW || SlaveryRowState != ContainerState.VIEW)
+                        if (CurrentRowState != ContainerState.NotModify || SlaveryRowState != ContainerState.NotModify)
                         {
                             MessageBoxHelper.MessageBoxWarning("20023");
                             return false;
@@ -569,7 +560,7 @@ namespace QUADEDOR.SPA03
                 #region 打印条码
                 case ToolButton.SelfDefined_4:
                     {
-                        if (CurrentRowState != ContainerState.VIEW || SlaveryRowState != ContainerState.VIEW)
+                        if (CurrentRowState != ContainerState.NotModify || SlaveryRowState != ContainerState.NotModify)
                         {
                             MessageBoxHelper.MessageBoxWarning("20023");
                             return false;
@@ -637,7 +628,7 @@ namespace QUADEDOR.SPA03
                             }
                         }
 
-                        if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.dordarel)
+                        if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                         {
                             using (UI_SPA_PUR_2043_1 frm = new UI_SPA_PUR_2043_1(pbc, pBillList, "PrintPurReceiving1", printName))
                             {
@@ -699,7 +690,7 @@ namespace QUADEDOR.SPA03
                 #region 订单对象定义图号信息维护
                 case ToolButton.SelfDefined_6:
                     {
-                        if (CurrentRowState != ContainerState.VIEW || SlaveryRowState != ContainerState.VIEW)
+                        if (CurrentRowState != ContainerState.NotModify || SlaveryRowState != ContainerState.NotModify)
                         {
                             MessageBoxHelper.MessageBoxWarning("20023");
                             return false;
@@ -755,7 +746,7 @@ namespace QUADEDOR.SPA03
                         // needs only a selected master row.
                         if (GlobalClassTDS.GetDictItemAttribute("SPAPROGRAMCONFIG", "UI_SPA_PUR_2042_01", loginKey.CompanyId) == "JQ")
                         {
-                            if (CurrentRowState != ContainerState.VIEW || SlaveryRowState != ContainerState.VIEW)
+                            if (CurrentRowState != ContainerState.NotModify || SlaveryRowState != ContainerState.NotModify)
                             {
                                 MessageBoxHelper.MessageBoxWarning("20023");
                                 return false;

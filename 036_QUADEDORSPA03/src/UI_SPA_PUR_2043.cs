@@ -11,6 +11,8 @@ using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.SpaPurBillSVCProxy;
 using System.ComponentModel;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 
 
@@ -258,7 +260,7 @@ namespace QUADEDOR.SPA03
                         using (SpaPurBillSVCClient client = QUADEDOR.Proxy.ProxyInstance.GetSpaPurBillSVCClient())
                         {
                             string rptname = "";
-                            if (RunTimeInformation.CustGroupFlag == CustGroup.CYVELIN || RunTimeInformation.CustGroupFlag == CustGroup.JCKSH)
+                            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown || RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                             {
                                 rptname = "PrintPurReceivingCYVELIN";
                             }
@@ -430,7 +432,7 @@ namespace QUADEDOR.SPA03
                     {
                         // Printing is blocked while the master or the detail side is being edited,
                         // so the printed data matches what is saved.
-                        if (this.CurrentRowState != ContainerState.View || this.SlaveryRowState != ContainerState.View)
+                        if (this.CurrentRowState != ContainerState.NotModify || this.SlaveryRowState != ContainerState.NotModify)
                         {
                             //请先保存当前行
                             MessageBoxHelper.MessageBoxWarning("20023");
@@ -453,7 +455,7 @@ namespace QUADEDOR.SPA03
                     }
                     else if (itemIndex == (int)SelfButton.PrintPurReceiving2)
                     {
-                        if (this.CurrentRowState != ContainerState.View || this.SlaveryRowState != ContainerState.View)
+                        if (this.CurrentRowState != ContainerState.NotModify || this.SlaveryRowState != ContainerState.NotModify)
                         {
                             MessageBoxHelper.MessageBoxWarning("20023");
                             return false;
@@ -473,7 +475,7 @@ namespace QUADEDOR.SPA03
                                 purBillDC.VSpa = purBillDC.VOrderSpa;
                             }
                         }
-                        if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.VsA)
+                        if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                         {
                             using (UI_SPA_PUR_2043_1 financeForm = new UI_SPA_PUR_2043_1(purBillC, purBillD, "PrintPurReceiving1", printName))
                             {
@@ -510,7 +512,7 @@ namespace QUADEDOR.SPA03
                     }
                     else if (itemIndex == (int)SelfButton.PrintPackBill)
                     {
-                        if (this.CurrentRowState != ContainerState.View || this.SlaveryRowState != ContainerState.View)
+                        if (this.CurrentRowState != ContainerState.NotModify || this.SlaveryRowState != ContainerState.NotModify)
                         {
                             //请先保存当前行
                             MessageBoxHelper.MessageBoxWarning("20023");
@@ -573,7 +575,7 @@ namespace QUADEDOR.SPA03
         private bool DoAutoDistribute()
         {
             bool flag = false;
-            if (this.CurrentRowState != ContainerState.View || this.SlaveryRowState != ContainerState.View)
+            if (this.CurrentRowState != ContainerState.NotModify || this.SlaveryRowState != ContainerState.NotModify)
             {
                 //请先保存当前行
                 MessageBoxHelper.MessageBoxWarning("20023");
@@ -722,7 +724,7 @@ namespace QUADEDOR.SPA03
             {
                 this.ChangeToolStripButtonVisible("AutoDistributeGoods", false);
             }
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.VsA)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 this.ChangeToolStripButtonVisible("PrintLableByHand", true);
                 this.ChangeToolStripButtonVisible("PrintPurReceiving1", false);
@@ -751,7 +753,7 @@ namespace QUADEDOR.SPA03
         {
             // Workflow steps need saved data and a current row. Returning here does not clear
             // NeedContinue.
-            if (this.CurrentRowState != ContainerState.View || this.SlaveryRowState != ContainerState.View || this.dgvMaster.CurrentRow == null)
+            if (this.CurrentRowState != ContainerState.NotModify || this.SlaveryRowState != ContainerState.NotModify || this.dgvMaster.CurrentRow == null)
             {
                 MessageBoxHelper.MessageBoxWarning("20023");
                 return;
@@ -1146,7 +1148,7 @@ namespace QUADEDOR.SPA03
             this.tbc_billno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_billno.ControlLabel = "userLabel1";
             this.tbc_billno.DisplayOnly = false;
-            this.tbc_billno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.tbc_billno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_billno.ErroCode = 0;
             this.tbc_billno.ForceLengthLimit = false;
             this.tbc_billno.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1173,7 +1175,7 @@ namespace QUADEDOR.SPA03
             this.qs_vdr.ControlDataCol = "|";
             this.qs_vdr.ControlLabel = "userLabel1";
             this.qs_vdr.DisplayOnly = false;
-            this.qs_vdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.qs_vdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_vdr.ErroCode = 0;
             this.qs_vdr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_vdr.IsShowError = true;
@@ -1200,7 +1202,7 @@ namespace QUADEDOR.SPA03
             this.cbc_status.ControlLabel = "userLabel1";
             this.cbc_status.DisplayOnly = false;
             this.cbc_status.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_status.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.cbc_status.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_status.ErroCode = 0;
             this.cbc_status.LabelWidth = 70;
             this.cbc_status.LanguageColumn = "VFINISHSTATE";
@@ -1221,7 +1223,7 @@ namespace QUADEDOR.SPA03
             this.dtc_end.ControlLabel = "-";
             this.dtc_end.CustomFormat = "";
             this.dtc_end.DisplayOnly = false;
-            this.dtc_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.dtc_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtc_end.ErroCode = 0;
             this.dtc_end.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_end.LabelWidth = 15;
@@ -1234,7 +1236,7 @@ namespace QUADEDOR.SPA03
             this.dtc_end.ShowUpDown = false;
             this.dtc_end.Size = new System.Drawing.Size(127, 27);
             this.dtc_end.TabIndex = 2;
-            this.dtc_end.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtc_end.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtc_begin
             // 
@@ -1243,7 +1245,7 @@ namespace QUADEDOR.SPA03
             this.dtc_begin.ControlLabel = "userLabel1";
             this.dtc_begin.CustomFormat = "";
             this.dtc_begin.DisplayOnly = false;
-            this.dtc_begin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.dtc_begin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtc_begin.ErroCode = 0;
             this.dtc_begin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_begin.LabelWidth = 70;
@@ -1256,7 +1258,7 @@ namespace QUADEDOR.SPA03
             this.dtc_begin.ShowUpDown = false;
             this.dtc_begin.Size = new System.Drawing.Size(184, 27);
             this.dtc_begin.TabIndex = 1;
-            this.dtc_begin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtc_begin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobBsnsType
             // 
@@ -1268,7 +1270,7 @@ namespace QUADEDOR.SPA03
             this.cobBsnsType.ControlLabel = "userLabel1";
             this.cobBsnsType.DisplayOnly = false;
             this.cobBsnsType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobBsnsType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.cobBsnsType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobBsnsType.ErroCode = 0;
             this.cobBsnsType.LabelWidth = 70;
             this.cobBsnsType.LanguageColumn = "VBSNSTYPE";
@@ -1292,7 +1294,7 @@ namespace QUADEDOR.SPA03
             this.cobVSpaAreaQ.ControlLabel = "采购域1";
             this.cobVSpaAreaQ.DisplayOnly = false;
             this.cobVSpaAreaQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSpaAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.cobVSpaAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSpaAreaQ.ErroCode = 0;
             this.cobVSpaAreaQ.LabelWidth = 70;
             this.cobVSpaAreaQ.LanguageColumn = "vspaareaname";
@@ -1317,7 +1319,7 @@ namespace QUADEDOR.SPA03
             this.cobNewItem.ControlLabel = "新品结算状态1";
             this.cobNewItem.DisplayOnly = false;
             this.cobNewItem.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNewItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.cobNewItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNewItem.ErroCode = 0;
             this.cobNewItem.LabelWidth = 80;
             this.cobNewItem.LanguageColumn = "VNEWITEMSTAT";

@@ -14,6 +14,7 @@ using QUADEDOR.Proxy.SpaPurBillSVCProxy;
 using SOLRIFEN.UI.Common.I;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
 using QUADEDOR.Proxy.QueryTemplate;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SPA03
 {
@@ -68,14 +69,14 @@ namespace QUADEDOR.SPA03
         {
             this.CommonButtons = new ToolButton[] 
             {
-                ToolButton.tbQuery,
-                ToolButton.tbSelectAll,
-                ToolButton.tbUnSelectAll,
-                ToolButton.tbCustomize,
-                ToolButton.tbLayout,
-                ToolButton.tbColumnLayout,
-                ToolButton.tbHelp,
-                ToolButton.tbExit
+                ToolButton.Refresh,
+                ToolButton.CheckAll,
+                ToolButton.UncheckAll /* ,
+                ToolButton.tbCustomize: no such framework button */ /* ,
+                ToolButton.tbLayout: no such framework button */ /* ,
+                ToolButton.tbColumnLayout: no such framework button */ /* ,
+                ToolButton.tbHelp: no such framework button */,
+                ToolButton.Close
             };
             SelfDefineButtons = new string[][]
             {
@@ -93,13 +94,13 @@ namespace QUADEDOR.SPA03
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.tbQuery:
+                case ToolButton.Refresh:
                     DoQuery();
                     break;
-                case ToolButton.tbSelectAll:
+                case ToolButton.CheckAll:
                     bCheckAll = true;
                     return DoCheck(bCheckAll);
-                case ToolButton.tbUnSelectAll:
+                case ToolButton.UncheckAll:
                     bCheckAll = false;
                     return DoCheck(bCheckAll);
                 default:
@@ -201,7 +202,7 @@ namespace QUADEDOR.SPA03
                 purchasbilld.Clear();
 
 
-                if (global::QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.LD)
+                if (global::QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                 {
                     // If nothing is ticked, the method returns here and purchasbilld stays
                     // cleared, so Choose then prints nothing.
@@ -252,7 +253,7 @@ namespace QUADEDOR.SPA03
             {
                 return;
             }
-            if (global::QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.LD)
+            if (global::QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 // The query template takes its parameters by position: receipt ID, company,
                 // language code, operator.

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Common;
-using DMS.ServiceProxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using System.Data;
 using System.ComponentModel;
@@ -10,8 +9,8 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
-using DMS.Core;
 using QUADEDOR.Proxy.SpaPurBillSVCProxy;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SPA03
 {
@@ -56,10 +55,10 @@ namespace QUADEDOR.SPA03
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] { 
-                ToolButton.Query  //查询
-                , ToolButton.Export  //导出
-                , ToolButton.Tuner//格式调整
-                , ToolButton.PrintPreview//打印预览
+                ToolButton.Refresh  //查询
+                , ToolButton.ExportToExcel  //导出
+                 /* , ToolButton.Tuner: no such framework button *///格式调整
+                , ToolButton.Preview//打印预览
                 , ToolButton.Print//打印
                 , ToolButton.Save
                 , ToolButton.Close//关闭
@@ -75,7 +74,7 @@ namespace QUADEDOR.SPA03
             bool bSucess = true;
             switch ((ToolButton)btnIndex)
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     bSucess = DoQuery();
                     break;
                 default:

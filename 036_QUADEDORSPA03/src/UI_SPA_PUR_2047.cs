@@ -6,12 +6,12 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.UserControls;
 using System.ServiceModel;
 using QUADEDOR.Proxy.SpaPurBillSVCProxy;
-using QUADEDOR.Proxy.SpaCommonSVCProxy;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.WorkFLow;
 using QUADEDOR.Global;
 using System.ComponentModel;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SPA03
 {
@@ -32,7 +32,7 @@ namespace QUADEDOR.SPA03
             // This key supplies language, company and operator ids to every lookup and service
             // call on this form.
             loginKey = this.GetLoginKey<QUADEDOR.Proxy.SpaPurBillSVCProxy.LoginKey >();
-            SelectedStyle = STStyle.都要;
+            SelectedStyle = STStyle.STSP;
             PrimaryKey = "ID";
             this.
             ShowWorkFlowBar = true;
@@ -61,7 +61,7 @@ namespace QUADEDOR.SPA03
         protected override void GetButtons()
         {
             //设置单据自定义功能按钮
-            CommonButtons = new ToolButton[] { ToolButton.btnAdd, ToolButton.btnSave, ToolButton.btnDelete, ToolButton.btnCancel, ToolButton.btnFirst, ToolButton.btnLast, ToolButton.btnHelp, ToolButton.btnRetrieve };
+            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.Delete, ToolButton.Cancel /* , ToolButton.btnFirst: no such framework button */ /* , ToolButton.btnLast: no such framework button */, ToolButton.Help, ToolButton.Refresh };
         }
 
 
@@ -82,9 +82,9 @@ namespace QUADEDOR.SPA03
             this.qs_wh.UserBeforeDoubleClick += qs_wh_UserBeforeDoubleClick;
             this.qs_whin.UserAfterDoubleClick += qs_whin_UserAfterDoubleClick;
             this.qs_nspa.UserBeforeDoubleClick += qs_nspa_UserBeforeDoubleClick;
-            this.ChangeToolStripButtonVisible(ToolButton.btnAdd, true);
-            this.ChangeToolStripButtonVisible(ToolButton.btnDelete, true);
-            this.ChangeToolStripButtonVisible(ToolButton.btnSave, true);    
+            this.ChangeToolStripButtonVisible(ToolButton.Add, true);
+            this.ChangeToolStripButtonVisible(ToolButton.Delete, true);
+            this.ChangeToolStripButtonVisible(ToolButton.Save, true);    
            
             //拿到系统日期，把查询字段日期有默认当月第一天变为当月最后一天
             DateTime sysdate = GlobalClass.GetSysDate();
@@ -97,8 +97,8 @@ namespace QUADEDOR.SPA03
         {
 
             //借调收货，移入仓库依赖于移入公司
-            qs_nspa.ClearControlValue();
-            qs_whout.ClearControlValue();
+            qs_nspa.Clear();
+            qs_whout.Clear();
             this.qs_whin.BindingSource("102635", new string[] { loginKey.LanguageCode, loginKey.CompanyId.ToString(), loginKey.OperatorId.ToString() }, "NWHIN", "VINWHNAME", "vinwh");
             return true;
         }
@@ -106,9 +106,9 @@ namespace QUADEDOR.SPA03
         {
             // The hub is the top of the chain hub, target, source, part. Picking it again clears
             // every field below it.
-            qs_whin.ClearControlValue();
-            qs_whout.ClearControlValue();
-            qs_nspa.ClearControlValue();
+            qs_whin.Clear();
+            qs_whout.Clear();
+            qs_nspa.Clear();
             this.qs_wh.BindingSource("102634", new string[] { loginKey.LanguageCode, loginKey.CompanyId.ToString() }, "NWH", "VWHNAME", "vwh");
             return true;
         }
@@ -117,7 +117,7 @@ namespace QUADEDOR.SPA03
         {
             // The part list depends on the source warehouse, so any chosen part is cleared before
             // a new source is picked.
-            qs_nspa.ClearControlValue();
+            qs_nspa.Clear();
 
             // The source warehouse list is filtered by the chosen target warehouse's id. An empty
             // target gives 0 as the condition.
@@ -169,13 +169,13 @@ namespace QUADEDOR.SPA03
             // Buttons without a case here return true and get no handling on this form.
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.btnRetrieve:      // 查询
+                case ToolButton.Refresh:      // 查询
                     return DoQuery();
-                case ToolButton.btnSave:      // 保存
+                case ToolButton.Save:      // 保存
                     return DoSave();
-                case ToolButton.btnDelete:       //删除
+                case ToolButton.Delete:       //删除
                     return DoDelete();
-                case ToolButton.btnAdd:       //新增
+                case ToolButton.Add:       //新增
                     return DoAdd();
                 default:
                     break;
@@ -212,11 +212,11 @@ namespace QUADEDOR.SPA03
                     // row's own status is not checked here.
                     if (this.cbc_status.ControlValue.ToString() == "10")
                     {
-                        this.numNQTY.EditMode = ControlEditMode.Optional;
+                        this.numNQTY.EditMode = ControlEditMode.AnyEdit;
                     }
                     else
                     {
-                        this.numNQTY.EditMode = ControlEditMode.DisplayOnly;
+                        this.numNQTY.EditMode = ControlEditMode.NoEdit;
                     }
 
                 }
@@ -326,7 +326,7 @@ namespace QUADEDOR.SPA03
         {
             // Workflow actions need the form in edit state. Any early return here leaves DocId and
             // Dtstamp as they were set for the previous bill.
-            if (this.CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.EditState)
+            if (this.CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.Modify)
             {
                 SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarning("20023");//单据已发生改变，[编辑]请先保存或取消。
                 return;
@@ -537,7 +537,7 @@ namespace QUADEDOR.SPA03
             this.dateTimeControl2.ControlDataCol = "dtstamp";
             this.dateTimeControl2.ControlLabel = "dtstamp";
             this.dateTimeControl2.DisplayOnly = false;
-            this.dateTimeControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Optional;
+            this.dateTimeControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dateTimeControl2.ErroCode = 0;
             this.dateTimeControl2.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dateTimeControl2.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -551,7 +551,7 @@ namespace QUADEDOR.SPA03
             this.dateTimeControl2.ShowUpDown = false;
             this.dateTimeControl2.Size = new System.Drawing.Size(83, 27);
             this.dateTimeControl2.TabIndex = 6;
-            this.dateTimeControl2.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dateTimeControl2.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dateTimeControl2.Visible = false;
             // 
             // dtc_end
@@ -560,7 +560,7 @@ namespace QUADEDOR.SPA03
             this.dtc_end.ControlDataCol = "";
             this.dtc_end.ControlLabel = "-";
             this.dtc_end.DisplayOnly = false;
-            this.dtc_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Optional;
+            this.dtc_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtc_end.ErroCode = 0;
             this.dtc_end.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_end.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -574,7 +574,7 @@ namespace QUADEDOR.SPA03
             this.dtc_end.ShowUpDown = false;
             this.dtc_end.Size = new System.Drawing.Size(111, 27);
             this.dtc_end.TabIndex = 8;
-            this.dtc_end.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtc_end.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtc_begin
             // 
@@ -582,7 +582,7 @@ namespace QUADEDOR.SPA03
             this.dtc_begin.ControlDataCol = "";
             this.dtc_begin.ControlLabel = "查询时间";
             this.dtc_begin.DisplayOnly = false;
-            this.dtc_begin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Optional;
+            this.dtc_begin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtc_begin.ErroCode = 0;
             this.dtc_begin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_begin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -596,7 +596,7 @@ namespace QUADEDOR.SPA03
             this.dtc_begin.ShowUpDown = false;
             this.dtc_begin.Size = new System.Drawing.Size(169, 27);
             this.dtc_begin.TabIndex = 7;
-            this.dtc_begin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtc_begin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // textBoxControl1
             // 
@@ -605,7 +605,7 @@ namespace QUADEDOR.SPA03
             this.textBoxControl1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textBoxControl1.ControlLabel = "id";
             this.textBoxControl1.DisplayOnly = false;
-            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Optional;
+            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textBoxControl1.ErroCode = 0;
             this.textBoxControl1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.textBoxControl1.LabelWidth = 20;
@@ -631,7 +631,7 @@ namespace QUADEDOR.SPA03
             this.tbc_billno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_billno.ControlLabel = "单号";
             this.tbc_billno.DisplayOnly = false;
-            this.tbc_billno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Optional;
+            this.tbc_billno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_billno.ErroCode = 0;
             this.tbc_billno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_billno.LabelWidth = 60;
@@ -659,7 +659,7 @@ namespace QUADEDOR.SPA03
             this.cbc_status.ControlLabel = "单据状态";
             this.cbc_status.DisplayOnly = false;
             this.cbc_status.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_status.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Optional;
+            this.cbc_status.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_status.ErroCode = 0;
             this.cbc_status.LabelWidth = 80;
             this.cbc_status.LanguageColumn = "VFINISHSTATENAME";
@@ -680,7 +680,7 @@ namespace QUADEDOR.SPA03
             this.qs_whin.ControlDataCol = "nwhin|VINWHNAME|VINWH";
             this.qs_whin.ControlLabel = "移入仓库";
             this.qs_whin.DisplayOnly = false;
-            this.qs_whin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Mandatory;
+            this.qs_whin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_whin.Enabled = false;
             this.qs_whin.ErroCode = 0;
             this.qs_whin.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -707,7 +707,7 @@ namespace QUADEDOR.SPA03
             this.qs_whout.ControlDataCol = "NWHOUT|VOUTWHNAME|VOUTWH";
             this.qs_whout.ControlLabel = "移出仓库";
             this.qs_whout.DisplayOnly = false;
-            this.qs_whout.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Mandatory;
+            this.qs_whout.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_whout.Enabled = false;
             this.qs_whout.ErroCode = 0;
             this.qs_whout.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -737,7 +737,7 @@ namespace QUADEDOR.SPA03
             this.cbc_status_m.ControlLabel = "单据状态";
             this.cbc_status_m.DisplayOnly = true;
             this.cbc_status_m.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_status_m.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cbc_status_m.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbc_status_m.Enabled = false;
             this.cbc_status_m.ErroCode = 0;
             this.cbc_status_m.LabelWidth = 60;
@@ -760,7 +760,7 @@ namespace QUADEDOR.SPA03
             this.tbc_BillID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbc_BillID.ControlLabel = "单据id";
             this.tbc_BillID.DisplayOnly = true;
-            this.tbc_BillID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Optional;
+            this.tbc_BillID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_BillID.Enabled = false;
             this.tbc_BillID.ErroCode = 0;
             this.tbc_BillID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -787,7 +787,7 @@ namespace QUADEDOR.SPA03
             this.tbc_remark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_remark.ControlLabel = "备注";
             this.tbc_remark.DisplayOnly = false;
-            this.tbc_remark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Optional;
+            this.tbc_remark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_remark.ErroCode = 0;
             this.tbc_remark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_remark.LabelWidth = 40;
@@ -811,7 +811,7 @@ namespace QUADEDOR.SPA03
             this.dateTimeControl1.ControlDataCol = "DOPRT";
             this.dateTimeControl1.ControlLabel = "审核日期";
             this.dateTimeControl1.DisplayOnly = true;
-            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dateTimeControl1.Enabled = false;
             this.dateTimeControl1.ErroCode = 0;
             this.dateTimeControl1.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -827,7 +827,7 @@ namespace QUADEDOR.SPA03
             this.dateTimeControl1.Size = new System.Drawing.Size(172, 27);
             this.dateTimeControl1.TabIndex = 27;
             this.dateTimeControl1.TabStop = false;
-            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // tb_VCONFIRMPSN
             // 
@@ -836,7 +836,7 @@ namespace QUADEDOR.SPA03
             this.tb_VCONFIRMPSN.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_VCONFIRMPSN.ControlLabel = "审核人";
             this.tb_VCONFIRMPSN.DisplayOnly = true;
-            this.tb_VCONFIRMPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.tb_VCONFIRMPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_VCONFIRMPSN.Enabled = false;
             this.tb_VCONFIRMPSN.ErroCode = 0;
             this.tb_VCONFIRMPSN.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -863,7 +863,7 @@ namespace QUADEDOR.SPA03
             this.tbc_opr.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbc_opr.ControlLabel = "操作人";
             this.tbc_opr.DisplayOnly = true;
-            this.tbc_opr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.tbc_opr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tbc_opr.Enabled = false;
             this.tbc_opr.ErroCode = 0;
             this.tbc_opr.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -889,7 +889,7 @@ namespace QUADEDOR.SPA03
             this.dtc_opr.ControlDataCol = "DOPRT";
             this.dtc_opr.ControlLabel = "操作日期";
             this.dtc_opr.DisplayOnly = true;
-            this.dtc_opr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtc_opr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtc_opr.Enabled = false;
             this.dtc_opr.ErroCode = 0;
             this.dtc_opr.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -905,7 +905,7 @@ namespace QUADEDOR.SPA03
             this.dtc_opr.Size = new System.Drawing.Size(175, 27);
             this.dtc_opr.TabIndex = 25;
             this.dtc_opr.TabStop = false;
-            this.dtc_opr.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtc_opr.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numNQTY
             // 
@@ -914,7 +914,7 @@ namespace QUADEDOR.SPA03
             this.numNQTY.ControlLabel = "申请数量";
             this.numNQTY.DecimalPlaces = 0;
             this.numNQTY.DisplayOnly = false;
-            this.numNQTY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Mandatory;
+            this.numNQTY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNQTY.ErroCode = 0;
             this.numNQTY.LabelWidth = 60;
             this.numNQTY.LanguageColumn = "NQTY";
@@ -937,7 +937,7 @@ namespace QUADEDOR.SPA03
             this.numNQTY.TabStop = false;
             this.numNQTY.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNQTY.ThousandSeparator = false;
-            this.numNQTY.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNQTY.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qs_wh
             // 
@@ -946,7 +946,7 @@ namespace QUADEDOR.SPA03
             this.qs_wh.ControlDataCol = "nwh|vwhname|vwh";
             this.qs_wh.ControlLabel = "集散地";
             this.qs_wh.DisplayOnly = false;
-            this.qs_wh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Mandatory;
+            this.qs_wh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_wh.Enabled = false;
             this.qs_wh.ErroCode = 0;
             this.qs_wh.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -973,7 +973,7 @@ namespace QUADEDOR.SPA03
             this.qs_nspa.ControlDataCol = "nspa|vspaname|vspa";
             this.qs_nspa.ControlLabel = "备件代码";
             this.qs_nspa.DisplayOnly = false;
-            this.qs_nspa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Mandatory;
+            this.qs_nspa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_nspa.Enabled = false;
             this.qs_nspa.ErroCode = 0;
             this.qs_nspa.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -1000,7 +1000,7 @@ namespace QUADEDOR.SPA03
             this.numCheckQTY.ControlLabel = "审核数量";
             this.numCheckQTY.DecimalPlaces = 0;
             this.numCheckQTY.DisplayOnly = false;
-            this.numCheckQTY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.numCheckQTY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numCheckQTY.ErroCode = 0;
             this.numCheckQTY.LabelWidth = 60;
             this.numCheckQTY.LanguageColumn = "NCONFIRMQTY";
@@ -1023,7 +1023,7 @@ namespace QUADEDOR.SPA03
             this.numCheckQTY.TabStop = false;
             this.numCheckQTY.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numCheckQTY.ThousandSeparator = false;
-            this.numCheckQTY.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numCheckQTY.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numCheckQTY.Visible = false;
             // 
             // UI_SPA_PUR_2047

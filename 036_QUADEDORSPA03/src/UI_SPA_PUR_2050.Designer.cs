@@ -194,7 +194,7 @@ namespace QUADEDOR.SPA03
             this.qsDealer.ControlDataCol = "|";
             this.qsDealer.ControlLabel = "供应商";
             this.qsDealer.DisplayOnly = false;
-            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Free;
+            this.qsDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDealer.ErroCode = 0;
             this.qsDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDealer.IsShowError = true;
@@ -211,7 +211,7 @@ namespace QUADEDOR.SPA03
             this.qsDealer.Size = new System.Drawing.Size(372, 27);
             this.qsDealer.SubordinateLength = 178;
             this.qsDealer.TabIndex = 3;
-            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsDealer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtNO
             // 
@@ -220,7 +220,7 @@ namespace QUADEDOR.SPA03
             this.txtNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNO.ControlLabel = "收货单编号";
             this.txtNO.DisplayOnly = false;
-            this.txtNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Free;
+            this.txtNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtNO.ErroCode = 0;
             this.txtNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNO.LabelWidth = 100;
@@ -246,7 +246,7 @@ namespace QUADEDOR.SPA03
             this.qsWH.ControlDataCol = "|";
             this.qsWH.ControlLabel = "仓库";
             this.qsWH.DisplayOnly = false;
-            this.qsWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Free;
+            this.qsWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsWH.ErroCode = 0;
             this.qsWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsWH.IsShowError = true;
@@ -263,7 +263,7 @@ namespace QUADEDOR.SPA03
             this.qsWH.Size = new System.Drawing.Size(362, 27);
             this.qsWH.SubordinateLength = 178;
             this.qsWH.TabIndex = 1;
-            this.qsWH.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsWH.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVSpaAreaQ
             // 
@@ -275,7 +275,7 @@ namespace QUADEDOR.SPA03
             this.cobVSpaAreaQ.ControlLabel = "采购域1";
             this.cobVSpaAreaQ.DisplayOnly = false;
             this.cobVSpaAreaQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSpaAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Free;
+            this.cobVSpaAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSpaAreaQ.ErroCode = 0;
             this.cobVSpaAreaQ.LabelWidth = 77;
             this.cobVSpaAreaQ.LanguageColumn = "vspaareaname";
@@ -289,7 +289,7 @@ namespace QUADEDOR.SPA03
             this.cobVSpaAreaQ.Size = new System.Drawing.Size(254, 27);
             this.cobVSpaAreaQ.TabIndex = 2;
             this.cobVSpaAreaQ.Tag = "False";
-            this.cobVSpaAreaQ.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobVSpaAreaQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbc_status
             // 
@@ -301,7 +301,7 @@ namespace QUADEDOR.SPA03
             this.cbc_status.ControlLabel = "userLabel1";
             this.cbc_status.DisplayOnly = false;
             this.cbc_status.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_status.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Free;
+            this.cbc_status.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_status.ErroCode = 0;
             this.cbc_status.LabelWidth = 80;
             this.cbc_status.LanguageColumn = "VFINISHSTATE";
@@ -314,7 +314,7 @@ namespace QUADEDOR.SPA03
             this.cbc_status.SelectedIndex = -1;
             this.cbc_status.Size = new System.Drawing.Size(280, 27);
             this.cbc_status.TabIndex = 6;
-            this.cbc_status.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cbc_status.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtReEnd
             // 
@@ -322,7 +322,7 @@ namespace QUADEDOR.SPA03
             this.dtReEnd.ControlDataCol = "";
             this.dtReEnd.ControlLabel = "userLabel1";
             this.dtReEnd.DisplayOnly = false;
-            this.dtReEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Free;
+            this.dtReEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtReEnd.ErroCode = 0;
             this.dtReEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtReEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -337,7 +337,7 @@ namespace QUADEDOR.SPA03
             this.dtReEnd.ShowUpDown = false;
             this.dtReEnd.Size = new System.Drawing.Size(152, 27);
             this.dtReEnd.TabIndex = 109;
-            this.dtReEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtReEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // labelControl2
             // 
@@ -353,7 +353,7 @@ namespace QUADEDOR.SPA03
             this.labelControl2.Name = "labelControl2";
             this.labelControl2.Size = new System.Drawing.Size(18, 27);
             this.labelControl2.TabIndex = 108;
-            this.labelControl2.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.labelControl2.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtReBegin
             // 
@@ -361,7 +361,7 @@ namespace QUADEDOR.SPA03
             this.dtReBegin.ControlDataCol = "";
             this.dtReBegin.ControlLabel = "操作日期1";
             this.dtReBegin.DisplayOnly = false;
-            this.dtReBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Free;
+            this.dtReBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtReBegin.ErroCode = 0;
             this.dtReBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtReBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -376,7 +376,7 @@ namespace QUADEDOR.SPA03
             this.dtReBegin.ShowUpDown = false;
             this.dtReBegin.Size = new System.Drawing.Size(250, 27);
             this.dtReBegin.TabIndex = 107;
-            this.dtReBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtReBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SPA_PUR_2050
             // 

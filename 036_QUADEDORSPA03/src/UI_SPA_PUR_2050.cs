@@ -200,18 +200,18 @@ namespace QUADEDOR.SPA03
             dgvChildBrowse.SupportSelectedFieldAllSelected = false;
             ChangeToolStripButtonVisible("SaleConfirm", false);
 
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.都乐)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
             {
                 ChangeToolStripButtonVisible("BillDetail", false);
                 ChangeToolStripButtonVisible("PrintBillIN", false);
                 ChangeToolStripButtonVisible("PrintBillINPerson", false);
                 ChangeToolStripButtonVisible("PrintBillINLoc", false);
             }
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.朗逸)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
             {
                 ChangeToolStripButtonVisible("SaleConfirm", true);
             }
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.强一)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
             {
                 ChangeToolStripButtonVisible("PrintPurReceiving1", true);
             }
@@ -239,7 +239,7 @@ namespace QUADEDOR.SPA03
         {
             this.dgvChildBrowse.ReadOnly = false;
 
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.强一)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
             {
                 // This customer group also sums scan quantity and gross weights; others sum only
                 // ordered, received and this-time quantities.
@@ -541,10 +541,10 @@ namespace QUADEDOR.SPA03
         protected override void GetButtons()
         {
             base.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
-                    SOLRIFEN.UI.Common.ToolButton.btnSelectAll,
-                    SOLRIFEN.UI.Common.ToolButton.btnNoSelect,
-                    SOLRIFEN.UI.Common.ToolButton.btnRetrieve,
-                    SOLRIFEN.UI.Common.ToolButton.btnQuery,                   
+                    SOLRIFEN.UI.Common.ToolButton.CheckAll,
+                    SOLRIFEN.UI.Common.ToolButton.UncheckAll,
+                    SOLRIFEN.UI.Common.ToolButton.Refresh,
+                    SOLRIFEN.UI.Common.ToolButton.Refresh,                   
                     SOLRIFEN.UI.Common.ToolButton.btnSelectAllInverse};
 
             //业务按钮返回, 字符串数组
@@ -579,10 +579,10 @@ namespace QUADEDOR.SPA03
         {
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
-                case SOLRIFEN.UI.Common.ToolButton.btnQuery:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     DoQuery();
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.btnSelectAll:
+                case SOLRIFEN.UI.Common.ToolButton.CheckAll:
                     // While the business type has vSendX3 "10", bulk ticking is refused and false
                     // is returned to the toolbar.
                     if (vSendX3 == "10")
@@ -592,7 +592,7 @@ namespace QUADEDOR.SPA03
                     dgvChildBrowse.SelectAllRow(true);
                     break;
 
-                case SOLRIFEN.UI.Common.ToolButton.btnNoSelect:
+                case SOLRIFEN.UI.Common.ToolButton.UncheckAll:
                     if (vSendX3 == "10")
                     {
                         return false;
@@ -716,7 +716,7 @@ namespace QUADEDOR.SPA03
 
 
             this.SetDataSourceToChildBrowse<QUADEDOR.Proxy.SpaPurBillSVCProxy.PurchasBillD>(ChildGridDOCode, purBillDs_returnValue);
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.强一)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
             {
                 dgvChildBrowse.AddTotalSumRow("NQTY", "NIMPQTY", "NSCANQTY", "NTHISQTY", "NGROSSWEIGHT", "NROWGROSSWEIGHT");
             }

@@ -13,10 +13,7 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SpaPurBillSVCProxy ;
 using System.Management;
 using SOLRIFEN.UI.Global;
-using DMS.Model;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
-using DMS.LocalResource.Replacement;
-using DMS.LocalResource;
 using System.Resources;
 using SOLRIFEN.UI.Common;
 using System.Drawing.Drawing2D;
@@ -651,8 +648,8 @@ namespace QUADEDOR.SPA03
             // including null, gives a read-only view with query and close.
             if (ShowFlag == "1")
             {
-                base.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.eRetrieveS, SOLRIFEN.UI.Common.ToolButton.eSelectAll 
-                                                                      ,SOLRIFEN.UI.Common.ToolButton.eDeselectAll,SOLRIFEN.UI.Common.ToolButton.eClose}; 
+                base.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Refresh, SOLRIFEN.UI.Common.ToolButton.CheckAll 
+                                                                      ,SOLRIFEN.UI.Common.ToolButton.UncheckAll,SOLRIFEN.UI.Common.ToolButton.Close}; 
 
                 // The three self-defined buttons are expected to arrive in ToolStripItemClick as
                 // 91, 92 and 93 in this order (reverse selection, post into stock, print);
@@ -661,8 +658,8 @@ namespace QUADEDOR.SPA03
             }
             else
             {
-                base.CommonButtons = new ToolButton[] { SOLRIFEN.UI.Common.ToolButton.eRetrieveS 
-                    ,SOLRIFEN.UI.Common.ToolButton.eClose};
+                base.CommonButtons = new ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Refresh 
+                    ,SOLRIFEN.UI.Common.ToolButton.Close};
             }
            
         }
@@ -673,22 +670,22 @@ namespace QUADEDOR.SPA03
         {
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
-                case SOLRIFEN.UI.Common.ToolButton.eRetrieveS:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     {
                         this.DoQuery();
                         return true;
                     }
-                case SOLRIFEN.UI.Common.ToolButton.eSelectAll:
+                case SOLRIFEN.UI.Common.ToolButton.CheckAll:
                     {
                         SelectAll();
                         return true;
                     }
-                case SOLRIFEN.UI.Common.ToolButton.eDeselectAll:
+                case SOLRIFEN.UI.Common.ToolButton.UncheckAll:
                     {
                         CancelAll();
                         return true;
                     }
-                case SOLRIFEN.UI.Common.ToolButton.eClose:
+                case SOLRIFEN.UI.Common.ToolButton.Close:
                     {
                         this.Close();
                         return true;

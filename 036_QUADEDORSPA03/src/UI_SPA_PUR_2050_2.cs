@@ -6,13 +6,14 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Global;
-using QUADEDOR.Global.Controls.UserControls;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.SpaPurBillSVCProxy;
 using System.ComponentModel;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common.TDS.Global;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SPA03
 {
@@ -104,9 +105,9 @@ namespace QUADEDOR.SPA03
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {
-                    ToolButton.SelectAll
-                    , ToolButton.DeSelAll
-                    , ToolButton.Exit
+                    ToolButton.CheckAll
+                    , ToolButton.UncheckAll
+                    , ToolButton.Close
                 };
 
             // Custom buttons arrive as item indexes 91 for ReCheck and 92 for Affirm, in this
@@ -126,13 +127,13 @@ namespace QUADEDOR.SPA03
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.SelectAll:
+                case ToolButton.CheckAll:
                     this.dgvMaintain.SelectAllRow(true);
                     break;
-                case ToolButton.DeSelAll:
+                case ToolButton.UncheckAll:
                     this.dgvMaintain.SelectAllRow(false);
                     break;
-                case ToolButton.Exit:
+                case ToolButton.Close:
                     this.Close();
                     break;
                 default:
@@ -271,7 +272,7 @@ namespace QUADEDOR.SPA03
                         {
                             if (bd.VArea == dr.Cells["VAREA"].Value.ToString())
                             {
-                                if (RunTimeInformation.CustGroupFlag == CustGroup.DSSGGROUP)
+                                if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                                 {
                                     // For this customer group the import quantity is first
                                     // replaced by NQty. This decides whether the line passes the
@@ -309,7 +310,7 @@ namespace QUADEDOR.SPA03
                 {
                     if (billDInnerList.Count > 0)
                     {
-                        if (RunTimeInformation.CustGroupFlag == CustGroup.POSCOGROUP)
+                        if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                         {
                             // For this customer group, item sequence numbers are renumbered from 1
                             // in selection order. For example, three lines get 1, 2 and 3,

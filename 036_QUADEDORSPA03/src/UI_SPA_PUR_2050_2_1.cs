@@ -58,30 +58,30 @@ namespace QUADEDOR.SPA03
 
             // Only the 广美控股 group gets its own layout and paper size; every other group shares the
             // default report on 发票纸.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.南雄客户)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 // The layout is loaded from the Report folder under the current working directory,
                 // so starting the program from another directory breaks the lookup.
                 rptViewer.LocalReport.ReportPath = Directory.GetCurrentDirectory() + "\\Report\\UI_SPA_PUR_2050_2_1.rdlc";
                 ReportName = "UI_SPA_PUR_2050_2_1.rdlc";
-                PaperType = SOLRIFEN.UI.Common.TDS.Global.UserPaperSize.发票纸;
+                PaperType = SOLRIFEN.UI.Common.UserPaperSize.Other;
             }
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.广美控股)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 rptViewer.LocalReport.ReportPath = Directory.GetCurrentDirectory() + "\\Report\\UI_SPA_PUR_2050_2_1_GM.rdlc";
                 ReportName = "UI_SPA_PUR_2050_2_1_GM.rdlc";
-                PaperType = SOLRIFEN.UI.Common.TDS.Global.UserPaperSize._广美收料;
+                PaperType = SOLRIFEN.UI.Common.UserPaperSize.Other;
             }
             else
             {
                 rptViewer.LocalReport.ReportPath = Directory.GetCurrentDirectory() + "\\Report\\UI_SPA_PUR_2050_2_1.rdlc";
                 ReportName = "UI_SPA_PUR_2050_2_1.rdlc";
-                PaperType = SOLRIFEN.UI.Common.TDS.Global.UserPaperSize.发票纸;
+                PaperType = SOLRIFEN.UI.Common.UserPaperSize.Other;
             }
 
             this.rptViewer.RefreshReport();
             // The built-in print button is hidden once the report is loaded.
-            this.ChangeToolStripButtonVisible(ToolButton.打印, false);
+            this.ChangeToolStripButtonVisible(ToolButton.Print, false);
         }
 
         /// <summary>
@@ -100,7 +100,7 @@ namespace QUADEDOR.SPA03
             switch (toolButton)
             {
                 // 返回 returns OK only if PrintReport ran, otherwise Cancel.
-                case ToolButton.返回:
+                case ToolButton.Close:
                     this.DialogResult = print;
                     break;
                 default:

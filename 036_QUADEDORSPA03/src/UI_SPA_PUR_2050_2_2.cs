@@ -10,17 +10,14 @@ using QUADEDOR.Proxy.DataSetSVCProxy;
 using QUADEDOR.Proxy.SpaPurBillSVCProxy;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Global;
-using SOLRIFEN.UI.Common.TDS.Session;
-using QUADEDOR.Proxy.ComInfBySqlSVCProxy;
-using QUADEDOR.Proxy.ODRProcedureSVCProxy;
 using System.ServiceModel;
 using QUADEDOR.SYS03.TemplateForms;
 using QUADEDOR.SPA01;
 using System.Management;
 using Microsoft.Reporting.WinForms;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
-using QUADEDOR.SVCCommon.SubSVC;
 using SOLRIFEN.UI.Common.I;
+using UserPaperSize = SOLRIFEN.UI.Common.UserPaperSize;
 
 namespace QUADEDOR.SPA03
 {
@@ -106,17 +103,17 @@ namespace QUADEDOR.SPA03
                 rptViewer.LocalReport.ReportPath = Environment.CurrentDirectory + "\\Report\\" + "UI_SPA_PUR_2050_2_2_JF.rdlc"; //加载报表样式
                 this.ReportName = "UI_SPA_PUR_2050_2_2_JF.rdlc";
             }
-            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.XY)  //--XY
+            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.FAWXY)  //--XY
             {
                 rptViewer.LocalReport.ReportPath = Environment.CurrentDirectory + "\\Report\\" + "UI_SPA_PUR_2050_2_2_XY.rdlc"; //加载报表样式
                 this.ReportName = "UI_SPA_PUR_2050_2_2_XY.rdlc";
             }
-            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.XC)  //--XC
+            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.BRIRIVEX)  //--XC
             {
                 rptViewer.LocalReport.ReportPath = Environment.CurrentDirectory + "\\Report\\" + "UI_SPA_PUR_2050_2_2_XC.rdlc"; //加载报表样式
                 this.ReportName = "UI_SPA_PUR_2050_2_2_XC.rdlc";
             }
-            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.HQ)  //--HQ
+            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.FAWHQ)  //--HQ
             {
                 rptViewer.LocalReport.ReportPath = Environment.CurrentDirectory + "\\Report\\" + "UI_SPA_PUR_2050_2_2_HQ.rdlc"; //加载报表样式
                 this.ReportName = "UI_SPA_PUR_2050_2_2_HQ.rdlc";
@@ -129,24 +126,24 @@ namespace QUADEDOR.SPA03
 
             // Paper size is chosen separately from the layout. For example, company setting "01"
             // with group XC uses the JF layout on B6 paper.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.XY)  //-XY
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.FAWXY)  //-XY
             {
-                this.PaperType = UserPaperSize.B5;
+                this.PaperType = SOLRIFEN.UI.Common.UserPaperSize.B5;
             }
-            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.XC)  //-XC
+            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.BRIRIVEX)  //-XC
             {
-                this.PaperType = UserPaperSize.B6;
+                this.PaperType = SOLRIFEN.UI.Common.UserPaperSize.Other;
             }
-            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.HQ)  //-HQ
+            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.FAWHQ)  //-HQ
             {
-                this.PaperType = UserPaperSize.B5;
+                this.PaperType = SOLRIFEN.UI.Common.UserPaperSize.B5;
             }
             else
             {
-                this.PaperType = UserPaperSize.A4;
+                this.PaperType = SOLRIFEN.UI.Common.UserPaperSize.A4;
             }
             this.rptViewer.RefreshReport();
-            ChangeToolStripButtonVisible(ToolButton.tbCustomize, false);
+            ChangeToolStripButtonVisible("tbCustomize", false);
         }
         //打印
         protected override void PrintReport()
@@ -162,7 +159,7 @@ namespace QUADEDOR.SPA03
             switch (tg)
             {
                 // Exit closes with Cancel unless PrintReport ran at least once.
-                case ToolButton.tbExit:
+                case ToolButton.Close:
                     this.DialogResult = print;
                     break;
                 default:

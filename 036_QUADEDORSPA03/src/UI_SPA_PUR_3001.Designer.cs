@@ -148,7 +148,7 @@ namespace QUADEDOR.SPA03
             this.txtReBillNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtReBillNo.ControlLabel = "单据编号1";
             this.txtReBillNo.DisplayOnly = false;
-            this.txtReBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.txtReBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtReBillNo.ErroCode = 0;
             this.txtReBillNo.ForceLengthLimit = false;
             this.txtReBillNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -166,7 +166,7 @@ namespace QUADEDOR.SPA03
             this.txtReBillNo.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtReBillNo.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtReBillNo.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtReBillNo.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtReBillNo.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobReFinishState
             // 
@@ -178,7 +178,7 @@ namespace QUADEDOR.SPA03
             this.cobReFinishState.ControlLabel = "状态1";
             this.cobReFinishState.DisplayOnly = false;
             this.cobReFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobReFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.cobReFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobReFinishState.ErroCode = 0;
             this.cobReFinishState.LabelWidth = 47;
             this.cobReFinishState.LanguageColumn = "VFinishStateName";
@@ -190,7 +190,7 @@ namespace QUADEDOR.SPA03
             this.cobReFinishState.SelectedIndex = -1;
             this.cobReFinishState.Size = new System.Drawing.Size(127, 27);
             this.cobReFinishState.TabIndex = 3;
-            this.cobReFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobReFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtReEnd
             // 
@@ -199,7 +199,7 @@ namespace QUADEDOR.SPA03
             this.dtReEnd.ControlLabel = "";
             this.dtReEnd.CustomFormat = "yyyy-mm-dd 23:59:59";
             this.dtReEnd.DisplayOnly = false;
-            this.dtReEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.dtReEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtReEnd.ErroCode = 0;
             this.dtReEnd.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtReEnd.LabelWidth = 0;
@@ -212,7 +212,7 @@ namespace QUADEDOR.SPA03
             this.dtReEnd.ShowUpDown = false;
             this.dtReEnd.Size = new System.Drawing.Size(95, 27);
             this.dtReEnd.TabIndex = 2;
-            this.dtReEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeEmpdAllowed;
+            this.dtReEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtReBegin
             // 
@@ -221,7 +221,7 @@ namespace QUADEDOR.SPA03
             this.dtReBegin.ControlLabel = "操作日期1";
             this.dtReBegin.CustomFormat = "yyyy-mm-dd 00:00:00";
             this.dtReBegin.DisplayOnly = false;
-            this.dtReBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.dtReBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtReBegin.ErroCode = 0;
             this.dtReBegin.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtReBegin.LabelWidth = 80;
@@ -234,13 +234,13 @@ namespace QUADEDOR.SPA03
             this.dtReBegin.ShowUpDown = false;
             this.dtReBegin.Size = new System.Drawing.Size(175, 27);
             this.dtReBegin.TabIndex = 1;
-            this.dtReBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeEmpdAllowed;
+            this.dtReBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // labelControl1
             // 
             this.labelControl1.ControlDataCol = "";
             this.labelControl1.ControlLabel = "-";
-            this.labelControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.labelControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.labelControl1.ErroCode = 0;
             this.labelControl1.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labelControl1.LanguageColumn = "";
@@ -249,7 +249,7 @@ namespace QUADEDOR.SPA03
             this.labelControl1.Name = "labelControl1";
             this.labelControl1.Size = new System.Drawing.Size(12, 27);
             this.labelControl1.TabIndex = 20;
-            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVBillNo
             // 
@@ -258,7 +258,7 @@ namespace QUADEDOR.SPA03
             this.txtVBillNo.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVBillNo.ControlLabel = "单据编号1";
             this.txtVBillNo.DisplayOnly = false;
-            this.txtVBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBillNo.ErroCode = 0;
             this.txtVBillNo.ForceLengthLimit = false;
             this.txtVBillNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -277,7 +277,7 @@ namespace QUADEDOR.SPA03
             this.txtVBillNo.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVBillNo.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVBillNo.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVBillNo.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtVBillNo.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobBsnsType
             // 
@@ -289,7 +289,7 @@ namespace QUADEDOR.SPA03
             this.cobBsnsType.ControlLabel = "业务类型1";
             this.cobBsnsType.DisplayOnly = false;
             this.cobBsnsType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobBsnsType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.cobBsnsType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobBsnsType.ErroCode = 0;
             this.cobBsnsType.LabelWidth = 90;
             this.cobBsnsType.LanguageColumn = "VBsnsType";
@@ -302,7 +302,7 @@ namespace QUADEDOR.SPA03
             this.cobBsnsType.Size = new System.Drawing.Size(203, 27);
             this.cobBsnsType.TabIndex = 2;
             this.cobBsnsType.TabStop = false;
-            this.cobBsnsType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobBsnsType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobFinishState
             // 
@@ -314,7 +314,7 @@ namespace QUADEDOR.SPA03
             this.cobFinishState.ControlLabel = "状态";
             this.cobFinishState.DisplayOnly = false;
             this.cobFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobFinishState.ErroCode = 0;
             this.cobFinishState.LabelWidth = 90;
             this.cobFinishState.LanguageColumn = "VFinishStateName";
@@ -327,7 +327,7 @@ namespace QUADEDOR.SPA03
             this.cobFinishState.Size = new System.Drawing.Size(184, 27);
             this.cobFinishState.TabIndex = 3;
             this.cobFinishState.TabStop = false;
-            this.cobFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsOprtor
             // 
@@ -336,7 +336,7 @@ namespace QUADEDOR.SPA03
             this.qsOprtor.ControlDataCol = "NOprtor|VOprtorName|VOprtor";
             this.qsOprtor.ControlLabel = "操作员1";
             this.qsOprtor.DisplayOnly = false;
-            this.qsOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsOprtor.ErroCode = 0;
             this.qsOprtor.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOprtor.IsShowError = true;
@@ -352,7 +352,7 @@ namespace QUADEDOR.SPA03
             this.qsOprtor.SubordinateLength = 96;
             this.qsOprtor.TabIndex = 5;
             this.qsOprtor.TabStop = false;
-            this.qsOprtor.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsOprtor.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtOprt
             // 
@@ -361,7 +361,7 @@ namespace QUADEDOR.SPA03
             this.dtOprt.ControlLabel = "操作日期1";
             this.dtOprt.CustomFormat = "";
             this.dtOprt.DisplayOnly = false;
-            this.dtOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtOprt.ErroCode = 0;
             this.dtOprt.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtOprt.LabelWidth = 90;
@@ -375,7 +375,7 @@ namespace QUADEDOR.SPA03
             this.dtOprt.Size = new System.Drawing.Size(203, 27);
             this.dtOprt.TabIndex = 6;
             this.dtOprt.TabStop = false;
-            this.dtOprt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeEmpdAllowed;
+            this.dtOprt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtRemark
             // 
@@ -384,7 +384,7 @@ namespace QUADEDOR.SPA03
             this.txtRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtRemark.ControlLabel = "备注1";
             this.txtRemark.DisplayOnly = false;
-            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtRemark.ErroCode = 0;
             this.txtRemark.ForceLengthLimit = false;
             this.txtRemark.LabelForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(110)))), ((int)(((byte)(0)))));
@@ -402,7 +402,7 @@ namespace QUADEDOR.SPA03
             this.txtRemark.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtRemark.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtRemark.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtRemark.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtRemark.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtID
             // 
@@ -411,7 +411,7 @@ namespace QUADEDOR.SPA03
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtID.ControlLabel = "id";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtID.ErroCode = 0;
             this.txtID.ForceLengthLimit = false;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -430,7 +430,7 @@ namespace QUADEDOR.SPA03
             this.txtID.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtID.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtID.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtID.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtID.Visible = false;
             // 
             // txtCompanyID
@@ -440,7 +440,7 @@ namespace QUADEDOR.SPA03
             this.txtCompanyID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCompanyID.ControlLabel = "com";
             this.txtCompanyID.DisplayOnly = false;
-            this.txtCompanyID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.txtCompanyID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCompanyID.ErroCode = 0;
             this.txtCompanyID.ForceLengthLimit = false;
             this.txtCompanyID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -459,7 +459,7 @@ namespace QUADEDOR.SPA03
             this.txtCompanyID.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtCompanyID.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtCompanyID.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtCompanyID.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtCompanyID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtCompanyID.Visible = false;
             // 
             // UI_SPA_PUR_3001

@@ -8,7 +8,6 @@ using System.ComponentModel;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Excel;
 using SOLRIFEN.UI.Interfaces;
-using SOLRIFEN.UI.ShareModule;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Common;
@@ -18,6 +17,8 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SpaPriceSVCProxy;
 using QUADEDOR.Global;
 using QUADEDOR.SPA01;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SPA03
 {
@@ -195,7 +196,7 @@ namespace QUADEDOR.SPA03
         }
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Delete, ToolButton.Modify, ToolButton.Save, ToolButton.Print, ToolButton.PrintView, ToolButton.Close };
+            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Delete, ToolButton.Modify, ToolButton.Save, ToolButton.Print, ToolButton.Preview, ToolButton.Close };
             SelfDefineButtons = new string[][] { new string[] { "AddSparePart" }, new string[] { "DeleteSparePart" }, new string[] { "ImportFromExcel" } };
         }
 
@@ -242,8 +243,8 @@ namespace QUADEDOR.SPA03
         {
             // The range is widened to the start and end of day, so bills made at any time on the
             // end date are included.
-            DateTime dtpB = GlobalClass.TruncDateTime(this.dtReBegin.ControlValueDateTime, DateTimeType.BeginOfDay);
-            DateTime dtpE = GlobalClass.TruncDateTime(this.dtReEnd.ControlValueDateTime, DateTimeType.EndOfDay);
+            DateTime dtpB = GlobalClass.TruncDateTime(this.dtReBegin.ControlValueDateTime, DateTimeType.DayBegin);
+            DateTime dtpE = GlobalClass.TruncDateTime(this.dtReEnd.ControlValueDateTime, DateTimeType.DayEnd);
             string finishstate = cobReFinishState.ControlValueString;
             string tbillno = this.txtReBillNo.ControlValueString;
             using (SpaPriceSVCClient client = ProxyInstance.GetSpaPriceSVCClient())
@@ -316,11 +317,11 @@ namespace QUADEDOR.SPA03
             bool bRetSucc = false;
             // Both saves can run in one click. The result is whichever ran last, so a failed
             // master save is hidden if the detail save then succeeds.
-            if (this.CurrentRowState == ContainerState.New || this.CurrentRowState == ContainerState.Edit)
+            if (this.CurrentRowState == ContainerState.Add || this.CurrentRowState == ContainerState.Modify)
             {
                 bRetSucc = DoSaveRecord();
             }
-            if (this.SlaveryRowState == ContainerState.New || this.SlaveryRowState == ContainerState.Edit)
+            if (this.SlaveryRowState == ContainerState.Add || this.SlaveryRowState == ContainerState.Modify)
             {
                 // An empty list tells DoSaveDetail to fall back to the detail rows modified in the
                 // grid, so this saves only the edited lines.
@@ -542,7 +543,7 @@ namespace QUADEDOR.SPA03
             }
             // Importing is allowed only while the record is in the BrowseMoidfy state; other
             // states show message 2003.
-            if (this.CurrentRowState != ContainerState.BrowseMoidfy)
+            if (this.CurrentRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxOK("2003");
                 return false;

@@ -110,7 +110,7 @@ namespace QUADEDOR.SPA03
             this.dtBegin.ControlLabel = "CreateDate";
             this.dtBegin.CustomFormat = "";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBegin.LabelWidth = 90;
@@ -123,7 +123,7 @@ namespace QUADEDOR.SPA03
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(222, 27);
             this.dtBegin.TabIndex = 5;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsReVdr
             // 
@@ -132,7 +132,7 @@ namespace QUADEDOR.SPA03
             this.qsReVdr.ControlDataCol = "|";
             this.qsReVdr.ControlLabel = "供应商";
             this.qsReVdr.DisplayOnly = false;
-            this.qsReVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsReVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsReVdr.ErroCode = 0;
             this.qsReVdr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsReVdr.IsShowError = true;
@@ -165,7 +165,7 @@ namespace QUADEDOR.SPA03
             this.txtReSpaName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtReSpaName.ControlLabel = "备件名称";
             this.txtReSpaName.DisplayOnly = false;
-            this.txtReSpaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtReSpaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtReSpaName.ErroCode = 0;
             this.txtReSpaName.ForceLengthLimit = false;
             this.txtReSpaName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -192,7 +192,7 @@ namespace QUADEDOR.SPA03
             this.qsReSpaClass.ControlDataCol = "|";
             this.qsReSpaClass.ControlLabel = "备件分类";
             this.qsReSpaClass.DisplayOnly = false;
-            this.qsReSpaClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsReSpaClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsReSpaClass.ErroCode = 0;
             this.qsReSpaClass.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsReSpaClass.IsShowError = true;
@@ -216,7 +216,7 @@ namespace QUADEDOR.SPA03
             this.txtReSpa.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtReSpa.ControlLabel = "备件代码";
             this.txtReSpa.DisplayOnly = false;
-            this.txtReSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtReSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtReSpa.ErroCode = 0;
             this.txtReSpa.ForceLengthLimit = false;
             this.txtReSpa.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -243,7 +243,7 @@ namespace QUADEDOR.SPA03
             this.dtEnd.ControlLabel = "-";
             this.dtEnd.CustomFormat = "";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEnd.LabelWidth = 20;
@@ -256,7 +256,7 @@ namespace QUADEDOR.SPA03
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(152, 27);
             this.dtEnd.TabIndex = 6;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dgvBrowse
             // 
@@ -278,7 +278,7 @@ namespace QUADEDOR.SPA03
             this.dgvBrowse.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvBrowse.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvBrowse.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvBrowse.HideColumnsUndefinedInDataObject = true;
             this.dgvBrowse.IfHideZero = false;
             this.dgvBrowse.IsShowRowNumber = true;
@@ -294,7 +294,7 @@ namespace QUADEDOR.SPA03
             this.dgvBrowse.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvBrowse.ShieldValueChange = false;
             this.dgvBrowse.Size = new System.Drawing.Size(792, 163);
-            this.dgvBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.None;
+            this.dgvBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvBrowse.TabIndex = 0;
             // 
             // dgvMaintain
@@ -317,7 +317,7 @@ namespace QUADEDOR.SPA03
             this.dgvMaintain.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvMaintain.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvMaintain.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvMaintain.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvMaintain.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvMaintain.HideColumnsUndefinedInDataObject = true;
             this.dgvMaintain.IfHideZero = false;
             this.dgvMaintain.IsShowRowNumber = true;
@@ -333,7 +333,7 @@ namespace QUADEDOR.SPA03
             this.dgvMaintain.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvMaintain.ShieldValueChange = false;
             this.dgvMaintain.Size = new System.Drawing.Size(792, 257);
-            this.dgvMaintain.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.None;
+            this.dgvMaintain.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvMaintain.TabIndex = 0;
             // 
             // splitContainer1
@@ -368,7 +368,7 @@ namespace QUADEDOR.SPA03
             this.generalGrid1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.generalGrid1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.generalGrid1.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.generalGrid1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.generalGrid1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.generalGrid1.HideColumnsUndefinedInDataObject = true;
             this.generalGrid1.IfHideZero = false;
             this.generalGrid1.IsShowRowNumber = true;
@@ -384,7 +384,7 @@ namespace QUADEDOR.SPA03
             this.generalGrid1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.generalGrid1.ShieldValueChange = false;
             this.generalGrid1.Size = new System.Drawing.Size(264, 548);
-            this.generalGrid1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.None;
+            this.generalGrid1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.generalGrid1.TabIndex = 0;
             // 
             // groupBox1
@@ -419,7 +419,7 @@ namespace QUADEDOR.SPA03
             this.generalGrid2.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.generalGrid2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.generalGrid2.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.generalGrid2.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.generalGrid2.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.generalGrid2.HideColumnsUndefinedInDataObject = true;
             this.generalGrid2.IfHideZero = false;
             this.generalGrid2.IsShowRowNumber = true;
@@ -435,7 +435,7 @@ namespace QUADEDOR.SPA03
             this.generalGrid2.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.generalGrid2.ShieldValueChange = false;
             this.generalGrid2.Size = new System.Drawing.Size(524, 548);
-            this.generalGrid2.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.None;
+            this.generalGrid2.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.generalGrid2.TabIndex = 0;
             // 
             // splitContainer2

@@ -71,7 +71,7 @@ namespace QUADEDOR.SPA03
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.PubAllSelect, ToolButton.PubAllUnSelect }; ;
+            this.CommonButtons = new ToolButton[] { ToolButton.CheckAll, ToolButton.UncheckAll }; ;
 
             this.SelfDefineButtons = new string[][]{
                    new string[]{"ReCheck"},
@@ -86,10 +86,10 @@ namespace QUADEDOR.SPA03
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.PubAllSelect:
+                case ToolButton.CheckAll:
                     dgvBrowse.SelectAllRow(true);
                     break;
-                case ToolButton.PubAllUnSelect:
+                case ToolButton.UncheckAll:
                     dgvBrowse.SelectAllRow(false);
                     break;
                 default:

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Interfaces;
-using SOLRIFEN.UI.CustomControls;
 using SOLRIFEN.UI.Common.I;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Global;
@@ -14,6 +13,8 @@ using SOLRIFEN.UI.WorkFLow;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SpaPriceSVCProxy;
 using QUADEDOR.Global;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SPA03
 {
@@ -114,8 +115,8 @@ namespace QUADEDOR.SPA03
         {
             // Begin is truncated to the start of its day and end to the end of its day, so a range
             // of 1st to 31st includes bills stamped late on the 31st.
-            DateTime beginDate = GlobalClass.TruncDateTime(dtReBegin.ControlValueDateTime, DateTimeType.BeginOfDay);
-            DateTime endDate = GlobalClass.TruncDateTime(dtReEnd.ControlValueDateTime, DateTimeType.EndOfDay);
+            DateTime beginDate = GlobalClass.TruncDateTime(dtReBegin.ControlValueDateTime, DateTimeType.DayBegin);
+            DateTime endDate = GlobalClass.TruncDateTime(dtReEnd.ControlValueDateTime, DateTimeType.DayEnd);
             string state = cobReFinishState.ControlValueString;
             string reBillNo = txtReBillNo.ControlValueString; 
             BindingList<PriceApplBillC> vop_OpApplBill;
@@ -167,10 +168,10 @@ namespace QUADEDOR.SPA03
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] { 
-                ToolButton.tbQuery, 
-                ToolButton.tbDetail ,
-               ToolButton.tbExit,
-                ToolButton.tbQuery
+                ToolButton.Refresh /* , 
+                ToolButton.tbDetail: no such framework button */ ,
+               ToolButton.Close,
+                ToolButton.Refresh
             };
         }
 
@@ -180,7 +181,7 @@ namespace QUADEDOR.SPA03
             ToolButton enButton = (ToolButton)itemIndex;
             switch (enButton)
             {
-                case ToolButton.tbQuery:
+                case ToolButton.Refresh:
                     isOK = DoQuery();
                     break;
             }

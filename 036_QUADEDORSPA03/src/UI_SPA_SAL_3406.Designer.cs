@@ -157,7 +157,7 @@ namespace QUADEDOR.SPA03
             this.txtVBillNoSearch.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBillNoSearch.ControlLabel = "转款申请单号1";
             this.txtVBillNoSearch.DisplayOnly = false;
-            this.txtVBillNoSearch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVBillNoSearch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBillNoSearch.ErroCode = 0;
             this.txtVBillNoSearch.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBillNoSearch.LabelWidth = 70;
@@ -182,7 +182,7 @@ namespace QUADEDOR.SPA03
             this.qsNDlrIdSearch.ControlDataCol = "NDlrId";
             this.qsNDlrIdSearch.ControlLabel = "服务站id1";
             this.qsNDlrIdSearch.DisplayOnly = false;
-            this.qsNDlrIdSearch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsNDlrIdSearch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDlrIdSearch.ErroCode = 0;
             this.qsNDlrIdSearch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDlrIdSearch.IsShowError = true;
@@ -207,7 +207,7 @@ namespace QUADEDOR.SPA03
             this.qsNSpaCntrIdSearch.ControlDataCol = "NSpaCntrId";
             this.qsNSpaCntrIdSearch.ControlLabel = "代理制备品中心ID1";
             this.qsNSpaCntrIdSearch.DisplayOnly = false;
-            this.qsNSpaCntrIdSearch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsNSpaCntrIdSearch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNSpaCntrIdSearch.ErroCode = 0;
             this.qsNSpaCntrIdSearch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSpaCntrIdSearch.IsShowError = true;
@@ -235,7 +235,7 @@ namespace QUADEDOR.SPA03
             this.cobVFinishStateSearch.ControlLabel = "完成状态1";
             this.cobVFinishStateSearch.DisplayOnly = false;
             this.cobVFinishStateSearch.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinishStateSearch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobVFinishStateSearch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFinishStateSearch.ErroCode = 0;
             this.cobVFinishStateSearch.LabelWidth = 80;
             this.cobVFinishStateSearch.LanguageColumn = "VFinishState";
@@ -255,7 +255,7 @@ namespace QUADEDOR.SPA03
             this.dtcDOperateDateSearchStart.ControlDataCol = "DOperateDate";
             this.dtcDOperateDateSearchStart.ControlLabel = "操作日期1";
             this.dtcDOperateDateSearchStart.DisplayOnly = false;
-            this.dtcDOperateDateSearchStart.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtcDOperateDateSearchStart.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDOperateDateSearchStart.ErroCode = 0;
             this.dtcDOperateDateSearchStart.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOperateDateSearchStart.LabelWidth = 70;
@@ -268,7 +268,7 @@ namespace QUADEDOR.SPA03
             this.dtcDOperateDateSearchStart.ShowUpDown = false;
             this.dtcDOperateDateSearchStart.Size = new System.Drawing.Size(200, 27);
             this.dtcDOperateDateSearchStart.TabIndex = 2;
-            this.dtcDOperateDateSearchStart.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDOperateDateSearchStart.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDOperateDateSearchEnd
             // 
@@ -276,7 +276,7 @@ namespace QUADEDOR.SPA03
             this.dtcDOperateDateSearchEnd.ControlDataCol = "DOperateDate";
             this.dtcDOperateDateSearchEnd.ControlLabel = "-";
             this.dtcDOperateDateSearchEnd.DisplayOnly = false;
-            this.dtcDOperateDateSearchEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtcDOperateDateSearchEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDOperateDateSearchEnd.ErroCode = 0;
             this.dtcDOperateDateSearchEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOperateDateSearchEnd.LabelWidth = 15;
@@ -289,7 +289,7 @@ namespace QUADEDOR.SPA03
             this.dtcDOperateDateSearchEnd.ShowUpDown = false;
             this.dtcDOperateDateSearchEnd.Size = new System.Drawing.Size(140, 27);
             this.dtcDOperateDateSearchEnd.TabIndex = 3;
-            this.dtcDOperateDateSearchEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDOperateDateSearchEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numId
             // 
@@ -298,7 +298,7 @@ namespace QUADEDOR.SPA03
             this.numId.ControlLabel = "id1";
             this.numId.DecimalPlaces = 2;
             this.numId.DisplayOnly = false;
-            this.numId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.numId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numId.ErroCode = 0;
             this.numId.LabelWidth = 20;
             this.numId.LanguageColumn = "Id";
@@ -320,7 +320,7 @@ namespace QUADEDOR.SPA03
             this.numId.TabIndex = 11;
             this.numId.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numId.ThousandSeparator = false;
-            this.numId.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numId.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numId.Visible = false;
             // 
             // txtVBillNo
@@ -330,7 +330,7 @@ namespace QUADEDOR.SPA03
             this.txtVBillNo.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVBillNo.ControlLabel = "转款申请单号1";
             this.txtVBillNo.DisplayOnly = false;
-            this.txtVBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBillNo.ErroCode = 0;
             this.txtVBillNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBillNo.LabelWidth = 90;
@@ -356,7 +356,7 @@ namespace QUADEDOR.SPA03
             this.numNAmt.ControlLabel = "转款金额1";
             this.numNAmt.DecimalPlaces = 2;
             this.numNAmt.DisplayOnly = false;
-            this.numNAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.numNAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNAmt.ErroCode = 0;
             this.numNAmt.LabelWidth = 90;
             this.numNAmt.LanguageColumn = "NAmt";
@@ -379,7 +379,7 @@ namespace QUADEDOR.SPA03
             this.numNAmt.TabStop = false;
             this.numNAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNAmt.ThousandSeparator = false;
-            this.numNAmt.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVRemark
             // 
@@ -388,7 +388,7 @@ namespace QUADEDOR.SPA03
             this.txtVRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRemark.ControlLabel = "备注1";
             this.txtVRemark.DisplayOnly = false;
-            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVRemark.ErroCode = 0;
             this.txtVRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRemark.LabelWidth = 90;
@@ -416,7 +416,7 @@ namespace QUADEDOR.SPA03
             this.cobVFinishState.ControlLabel = "完成状态1";
             this.cobVFinishState.DisplayOnly = false;
             this.cobVFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFinishState.ErroCode = 0;
             this.cobVFinishState.LabelWidth = 90;
             this.cobVFinishState.LanguageColumn = "VFinishState";
@@ -437,7 +437,7 @@ namespace QUADEDOR.SPA03
             this.dtcDOperateDate.ControlDataCol = "DOperateDate";
             this.dtcDOperateDate.ControlLabel = "操作日期1";
             this.dtcDOperateDate.DisplayOnly = false;
-            this.dtcDOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtcDOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOperateDate.ErroCode = 0;
             this.dtcDOperateDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOperateDate.LabelWidth = 90;
@@ -451,7 +451,7 @@ namespace QUADEDOR.SPA03
             this.dtcDOperateDate.Size = new System.Drawing.Size(200, 27);
             this.dtcDOperateDate.TabIndex = 6;
             this.dtcDOperateDate.TabStop = false;
-            this.dtcDOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDAdt
             // 
@@ -459,7 +459,7 @@ namespace QUADEDOR.SPA03
             this.dtcDAdt.ControlDataCol = "DAdt";
             this.dtcDAdt.ControlLabel = "审核日期1";
             this.dtcDAdt.DisplayOnly = false;
-            this.dtcDAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtcDAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDAdt.ErroCode = 0;
             this.dtcDAdt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDAdt.LabelWidth = 90;
@@ -473,7 +473,7 @@ namespace QUADEDOR.SPA03
             this.dtcDAdt.Size = new System.Drawing.Size(200, 27);
             this.dtcDAdt.TabIndex = 9;
             this.dtcDAdt.TabStop = false;
-            this.dtcDAdt.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDAdt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numNCo
             // 
@@ -482,7 +482,7 @@ namespace QUADEDOR.SPA03
             this.numNCo.ControlLabel = "公司id1";
             this.numNCo.DecimalPlaces = 2;
             this.numNCo.DisplayOnly = false;
-            this.numNCo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.numNCo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNCo.ErroCode = 0;
             this.numNCo.LabelWidth = 20;
             this.numNCo.LanguageColumn = "NCo";
@@ -504,7 +504,7 @@ namespace QUADEDOR.SPA03
             this.numNCo.TabIndex = 12;
             this.numNCo.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCo.ThousandSeparator = false;
-            this.numNCo.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNCo.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCo.Visible = false;
             // 
             // dtcDTStamp
@@ -513,7 +513,7 @@ namespace QUADEDOR.SPA03
             this.dtcDTStamp.ControlDataCol = "DTStamp";
             this.dtcDTStamp.ControlLabel = "时间戳1";
             this.dtcDTStamp.DisplayOnly = false;
-            this.dtcDTStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtcDTStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTStamp.ErroCode = 0;
             this.dtcDTStamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTStamp.LabelWidth = 20;
@@ -526,7 +526,7 @@ namespace QUADEDOR.SPA03
             this.dtcDTStamp.ShowUpDown = false;
             this.dtcDTStamp.Size = new System.Drawing.Size(62, 27);
             this.dtcDTStamp.TabIndex = 13;
-            this.dtcDTStamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDTStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTStamp.Visible = false;
             // 
             // qsNDlrId
@@ -536,7 +536,7 @@ namespace QUADEDOR.SPA03
             this.qsNDlrId.ControlDataCol = "NDlrId|VDlrName|VDlrCode";
             this.qsNDlrId.ControlLabel = "服务站id1";
             this.qsNDlrId.DisplayOnly = false;
-            this.qsNDlrId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsNDlrId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDlrId.ErroCode = 0;
             this.qsNDlrId.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDlrId.IsShowError = true;
@@ -561,7 +561,7 @@ namespace QUADEDOR.SPA03
             this.qsNSpaCntrId.ControlDataCol = "NSpaCntrId|VSpaCntrName|VSpaCntrCode";
             this.qsNSpaCntrId.ControlLabel = "代理制备品中心ID1";
             this.qsNSpaCntrId.DisplayOnly = false;
-            this.qsNSpaCntrId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsNSpaCntrId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNSpaCntrId.ErroCode = 0;
             this.qsNSpaCntrId.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSpaCntrId.IsShowError = true;
@@ -586,7 +586,7 @@ namespace QUADEDOR.SPA03
             this.qsNOperatorid.ControlDataCol = "NOperatorid|VOperatorName|VOperatorCode";
             this.qsNOperatorid.ControlLabel = "操作员id1";
             this.qsNOperatorid.DisplayOnly = false;
-            this.qsNOperatorid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsNOperatorid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOperatorid.ErroCode = 0;
             this.qsNOperatorid.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOperatorid.IsShowError = true;
@@ -612,7 +612,7 @@ namespace QUADEDOR.SPA03
             this.qsNAdtPsn.ControlDataCol = "NAdtPsn|VAdtPsnName|VAdtPsnCode";
             this.qsNAdtPsn.ControlLabel = "审核人ID1";
             this.qsNAdtPsn.DisplayOnly = false;
-            this.qsNAdtPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsNAdtPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNAdtPsn.ErroCode = 0;
             this.qsNAdtPsn.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNAdtPsn.IsShowError = true;

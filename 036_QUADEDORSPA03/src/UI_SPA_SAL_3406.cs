@@ -12,10 +12,10 @@ using System.Collections.Generic;
 using System.Data;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
-using SOLRIFEN.UI.WorkFLow.GeneralView;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Common.I;
 using QUADEDOR.Proxy.CommonServiceProxy;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace QUADEDOR.SPA03
 {
@@ -91,9 +91,9 @@ namespace QUADEDOR.SPA03
                 cobVFinishStateSearch.BindingSource("27404", new string[] { loginKey.LanguageCode, loginKey.CompanyId.ToString(), "WH" }, "vfinishstatename", "vfinishstate", true);
 
                 qsNDlrIdSearch.ControlValue = new string[] { dc.NOrgID.ToString(), dc.VOrgName, dc.VOrgCode };
-                qsNDlrIdSearch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                qsNDlrIdSearch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 qsNDlrId.ControlValue = new string[] { dc.NOrgID.ToString(), dc.VOrgName, dc.VOrgCode };
-                qsNDlrId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                qsNDlrId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 qsNSpaCntrId.BindingSource("21272", new string[] { loginKey.LanguageCode, loginKey.CompanyId.ToString(), dc.NOrgID.ToString() }, "ndisdlr", "vdisdlrname", "vdisdlr");
                 cobVFinishState.BindingSource("27404", new string[] { loginKey.LanguageCode, loginKey.CompanyId.ToString(), "WH" }, "vfinishstatename", "vfinishstate", false);
 
@@ -164,13 +164,13 @@ namespace QUADEDOR.SPA03
         protected override void GetButtons()
         {
             //工具栏按钮显示和顺序定义
-            this.CommonButtons = new ToolButton[] { ToolButton.buttonRetrieve, ToolButton.buttonAdd, ToolButton.buttonDelete, 
-                ToolButton.buttonSubDelete,
-                ToolButton.buttonSave, ToolButton.buttonCancel,ToolButton.buttonCopy
-                ,ToolButton.buttonWorkFlow,ToolButton.buttonExit};
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Add, ToolButton.Delete, 
+                ToolButton.SubDelete,
+                ToolButton.Save, ToolButton.Cancel,ToolButton.CopyRecord
+                /* ,ToolButton.buttonWorkFlow: no such framework button, built below */,ToolButton.Close};
 
             //自定义按钮
-            this.SelfDefineButtons = new string[][] { new string[] { "SubAdd" } };//添加细单
+            this.SelfDefineButtons = new string[][] { new string[] { "SubAdd" }, new string[] { "buttonWorkFlow" } };//添加细单
             
         }
 
@@ -180,19 +180,19 @@ namespace QUADEDOR.SPA03
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonRetrieve:
+                case ToolButton.Refresh:
                     result = DoRetrieve();
                     break;
-                case ToolButton.buttonAdd:
+                case ToolButton.Add:
                     result = DoAdd();
                     break;
-                case ToolButton.buttonDelete:
+                case ToolButton.Delete:
                     result = DoDelete();
                     break;
-                case ToolButton.buttonSubDelete:
+                case ToolButton.SubDelete:
                     result = DoSubDelete();
                     break;
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     result = SaveData();
                     break;
                 default:
@@ -216,32 +216,32 @@ namespace QUADEDOR.SPA03
             // maintenance, so search, cancel and copy are hidden there.
             if (tabControl1.SelectedIndex == 0)//浏览页面
             {
-                base.ChangeToolStripButtonVisible(ToolButton.buttonAdd.ToString(), true);
-                base.ChangeToolStripButtonVisible(ToolButton.buttonDelete.ToString(), true);
-                base.ChangeToolStripButtonVisible(ToolButton.buttonRetrieve.ToString(), true);             
-                base.ChangeToolStripButtonVisible(ToolButton.buttonCancel.ToString(), true);
-                base.ChangeToolStripButtonVisible(ToolButton.buttonCopy.ToString(), true);
+                base.ChangeToolStripButtonVisible(ToolButton.Add.ToString(), true);
+                base.ChangeToolStripButtonVisible(ToolButton.Delete.ToString(), true);
+                base.ChangeToolStripButtonVisible(ToolButton.Refresh.ToString(), true);             
+                base.ChangeToolStripButtonVisible(ToolButton.Cancel.ToString(), true);
+                base.ChangeToolStripButtonVisible(ToolButton.CopyRecord.ToString(), true);
                 
-                base.ChangeToolStripButtonVisible(ToolButton.buttonWorkFlow.ToString(), true);
-                base.ChangeToolStripButtonVisible(ToolButton.buttonExit.ToString(), true);
-                base.ChangeToolStripButtonVisible(ToolButton.buttonSubDelete.ToString(), false);//明细删除                
-                base.ChangeToolStripButtonVisible(ToolButton.buttonSave.ToString(), false);
-                base.ChangeToolStripButtonVisible(ToolButton.buttonExport.ToString(), false);
+                base.ChangeToolStripButtonVisible("buttonWorkFlow", true);
+                base.ChangeToolStripButtonVisible(ToolButton.Close.ToString(), true);
+                base.ChangeToolStripButtonVisible(ToolButton.SubDelete.ToString(), false);//明细删除                
+                base.ChangeToolStripButtonVisible(ToolButton.Save.ToString(), false);
+                base.ChangeToolStripButtonVisible(ToolButton.ExportToExcel.ToString(), false);
 
                 base.ChangeToolStripButtonVisible("SubAdd", false);//放自定义的按钮
             }
             else if (tabControl1.SelectedIndex == 1)//维护页面
             {
-                base.ChangeToolStripButtonVisible(ToolButton.buttonAdd.ToString(), true);
-                base.ChangeToolStripButtonVisible(ToolButton.buttonDelete.ToString(), true);                
-                base.ChangeToolStripButtonVisible(ToolButton.buttonExport.ToString(), true);
-                base.ChangeToolStripButtonVisible(ToolButton.buttonSave.ToString(), true);
-                base.ChangeToolStripButtonVisible(ToolButton.buttonSubDelete.ToString(), true);//明细删除
-                base.ChangeToolStripButtonVisible(ToolButton.buttonWorkFlow.ToString(), true);
-                base.ChangeToolStripButtonVisible(ToolButton.buttonExit.ToString(), true);
-                base.ChangeToolStripButtonVisible(ToolButton.buttonRetrieve.ToString(), false);//浏览查询按钮                
-                base.ChangeToolStripButtonVisible(ToolButton.buttonCancel.ToString(), false);
-                base.ChangeToolStripButtonVisible(ToolButton.buttonCopy.ToString(), false);
+                base.ChangeToolStripButtonVisible(ToolButton.Add.ToString(), true);
+                base.ChangeToolStripButtonVisible(ToolButton.Delete.ToString(), true);                
+                base.ChangeToolStripButtonVisible(ToolButton.ExportToExcel.ToString(), true);
+                base.ChangeToolStripButtonVisible(ToolButton.Save.ToString(), true);
+                base.ChangeToolStripButtonVisible(ToolButton.SubDelete.ToString(), true);//明细删除
+                base.ChangeToolStripButtonVisible("buttonWorkFlow", true);
+                base.ChangeToolStripButtonVisible(ToolButton.Close.ToString(), true);
+                base.ChangeToolStripButtonVisible(ToolButton.Refresh.ToString(), false);//浏览查询按钮                
+                base.ChangeToolStripButtonVisible(ToolButton.Cancel.ToString(), false);
+                base.ChangeToolStripButtonVisible(ToolButton.CopyRecord.ToString(), false);
                 base.ChangeToolStripButtonVisible("SubAdd", true);//放自定义的按钮（单据细单明细界面）                
             }
         }
@@ -259,7 +259,7 @@ namespace QUADEDOR.SPA03
                     BindingList<TrsfaccntApplyC> trsfaccntApplyClist = new BindingList<TrsfaccntApplyC>();
                     // The service fills the list passed by ref. An empty search condition is
                     // passed through as the control gives it.
-                    client.GetTrsfaccntApplyC(ref trsfaccntApplyClist, dtcDOperateDateSearchStart.ControlValueDateTime, dtcDOperateDateSearchEnd.ControlValueDateTime, qsNDlrIdSearch.ControlValueDecimal, qsNSpaCntrIdSearch.ControlValueDecimal,
+                    client.GetTrsfaccntApplyC(out trsfaccntApplyClist, dtcDOperateDateSearchStart.ControlValueDateTime, dtcDOperateDateSearchEnd.ControlValueDateTime, qsNDlrIdSearch.ControlValueDecimal, qsNSpaCntrIdSearch.ControlValueDecimal,
                         txtVBillNoSearch.ControlValueString, cobVFinishStateSearch.ControlValueString, loginKey);
                     //发送给控件集合
                     dgvMaster.SetDataSource<TrsfaccntApplyC>(this.DoCodeMasterGrid, trsfaccntApplyClist);
@@ -287,7 +287,7 @@ namespace QUADEDOR.SPA03
                 qsNOperatorid.ControlValue = person;
                 dtcDOperateDate.ControlValue = GlobalClass.GetSysDate();
                 qsNDlrId.ControlValue = new string[] { dc.NOrgID.ToString(), dc.VOrgName, dc.VOrgCode };
-                qsNDlrId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                qsNDlrId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 
                 qsNSpaCntrId.BindingSource("21272", new string[] { loginKey.LanguageCode, loginKey.CompanyId.ToString(), dc.NOrgID.ToString() }, "ndisdlr", "vdisdlrname", "vdisdlr");
                 cobVFinishState.BindingSource("27404", new string[] { loginKey.LanguageCode, loginKey.CompanyId.ToString(), "WH" }, "VFinishStateName", "VFinishState");
@@ -303,13 +303,13 @@ namespace QUADEDOR.SPA03
         private bool DoSubAdd() {
             // The master record must be saved, in Browse state. Detail lines are saved straight
             // away below, and they need a persisted master id.
-            if (CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.Browse) {
+            if (CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.NotModify) {
                 MessageBoxHelper.MessageBoxOK("2003");//主表此时必须为非[添加]或[编辑]状态下才允许作废!
                 return false;
             }
             // Pending detail edits must be saved first, so the picker rows do not mix with unsaved
             // grid changes.
-            if (SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.Insert || SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.Update)
+            if (SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.Add || SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.Modify)
             {
                 MessageBoxHelper.MessageBoxOK("2002");//所选择的单据数据正被写入数据库,
                 return false;
@@ -345,7 +345,7 @@ namespace QUADEDOR.SPA03
             bool result = true;
             // The master is saved first. Detail lines are saved only if that succeeds, or if the
             // master had no pending change.
-            if (CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Update || CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Insert)
+            if (CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Modify || CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Add)
             {
                 result = SaveMasterRecord();
             }
@@ -356,7 +356,7 @@ namespace QUADEDOR.SPA03
                 // check sees them.
                 AcceptText();
 
-                if (SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.Update || SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.Insert)
+                if (SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.Modify || SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.Add)
                 {
                     result = SaveChildRecord();
                 }
@@ -368,7 +368,7 @@ namespace QUADEDOR.SPA03
         {
             // With nothing being added or edited there is nothing to send, and the call counts as
             // a failure.
-            if (CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Browse)
+            if (CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.NotModify)
                 return false;
 
             bool result = false;
@@ -415,7 +415,7 @@ namespace QUADEDOR.SPA03
             {
                 try
                 {
-                    result = client.SavTrsfaccntApplyD(ref trsfaccntApplyC, trsfaccntApplyDlist, true, loginKey);
+                    result = client.SavTrsfaccntApplyD(out trsfaccntApplyC, trsfaccntApplyDlist, true, loginKey);
                 }
                 catch (Exception exc)
                 {
@@ -478,7 +478,7 @@ namespace QUADEDOR.SPA03
             TrsfaccntApplyC trsfaccntApplyC = new TrsfaccntApplyC();
             using (SpaPurBillSVCClient client = ProxyInstance.GetSpaPurBillSVCClient()) {
                 try {
-                    result = client.SavTrsfaccntApplyD(ref trsfaccntApplyC,blist,false, loginKey);
+                    result = client.SavTrsfaccntApplyD(out trsfaccntApplyC,blist,false, loginKey);
                 } catch (Exception exc) {
                     result = false;
                     MessageBoxHelper.MessageBoxError(this, exc);
@@ -520,7 +520,7 @@ namespace QUADEDOR.SPA03
             {
                 try
                 {
-                    client.GetTrsfaccntApplyDList(ref result, masterID, loginKey);
+                    client.GetTrsfaccntApplyDList(out result, masterID, loginKey);
                 }
                 catch (Exception exc)
                 {
@@ -630,7 +630,7 @@ namespace QUADEDOR.SPA03
         {
             // A new, unsaved request keeps the panel editable whatever the combo shows. Otherwise
             // only state "0" allows editing.
-            if (CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.Insert)
+            if (CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.Add)
             {
                 if (cobVFinishState.ControlValueString == "0")
                 {
@@ -739,7 +739,7 @@ namespace QUADEDOR.SPA03
                 try
                 {
                     //调用WCF的方法               
-                    client.SavTrsfaccntApplyD(ref tempDC, list, true, loginKey);
+                    client.SavTrsfaccntApplyD(out tempDC, list, true, loginKey);
                     // Once the save succeeds, the new and modified markers are cleared so the same
                     // rows are not sent again on the next save.
                     dgvChildMaintain.ClearAttributeOfNewDataRow();

@@ -7,11 +7,8 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
-using QUADEDOR.Global.Controls.UserControls;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.SYSSVCProxy;
 using QUADEDOR.Proxy.QueryTemplate;
-using QUADEDOR.Proxy.SpaAdjustBillSVCProxy;
 using SOLRIFEN.UI.Common.TDS.Global;
 namespace QUADEDOR.SPA03
 {
@@ -86,10 +83,10 @@ namespace QUADEDOR.SPA03
         {
             this.CommonButtons = new ToolButton[] {
                     ToolButton.Refresh
-                    , ToolButton.Excel
+                    , ToolButton.ExportToExcel
                     , ToolButton.Help
-                    , ToolButton.Find
-                    , ToolButton.Exit
+                    , ToolButton.Refresh
+                    , ToolButton.Close
                 };
 
             // The indexes of the self-defined buttons follow this order. ToolStripItemClick maps
@@ -120,12 +117,12 @@ namespace QUADEDOR.SPA03
                 case ToolButton.Refresh:
                     return this.DoRetrieve();
 
-                case ToolButton.Excel:
+                case ToolButton.ExportToExcel:
                     this.dgvMaintain.ExportToExcel();
                     break;
 
-                case ToolButton.Find:
-                    break;
+                // case ToolButton.Refresh: (Find: handled as Refresh above)
+                    // break;
 
                 case ToolButton.Save:
                     break;
@@ -357,7 +354,7 @@ namespace QUADEDOR.SPA03
             this.txtVbillno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVbillno.ControlLabel = "userLabel1";
             this.txtVbillno.DisplayOnly = false;
-            this.txtVbillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVbillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVbillno.ErroCode = 0;
             this.txtVbillno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVbillno.LabelWidth = 100;

@@ -2,7 +2,6 @@ namespace QUADEDOR.SPA03
 {
     using SOLRIFEN.UI.Common;
     using SOLRIFEN.UI.Global;
-    using SOLRIFEN.UI.Global.QuickSelect;
     using SOLRIFEN.UI.TemplateForms;
     using SOLRIFEN.UI.UserControls;
     using SOLRIFEN.UI.WorkFLow;
@@ -15,6 +14,7 @@ namespace QUADEDOR.SPA03
     using QUADEDOR.Proxy.CommonServiceProxy;
     using QUADEDOR.Proxy.SpaPurBillSVCProxy;
     using SOLRIFEN.UI.Common.TDS.Global;
+    using GlobalClass = QUADEDOR.Global.GlobalClass;
     public class UI_SPA_SAL_3407 : MTMF
     {
         private IContainer components = null;
@@ -149,7 +149,7 @@ namespace QUADEDOR.SPA03
             this.cobVFinishStateSearch.ControlLabel = "完成状态1";
             this.cobVFinishStateSearch.DisplayOnly = false;
             this.cobVFinishStateSearch.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobVFinishStateSearch.EditMode = ControlEditMode.Text;
+            this.cobVFinishStateSearch.EditMode = ControlEditMode.AnyEdit;
             this.cobVFinishStateSearch.ErroCode = 0;
             this.cobVFinishStateSearch.LabelWidth = 80;
             this.cobVFinishStateSearch.LanguageColumn = "VFinishState";
@@ -161,13 +161,13 @@ namespace QUADEDOR.SPA03
             this.cobVFinishStateSearch.SelectedIndex = -1;
             this.cobVFinishStateSearch.Size = new System.Drawing.Size(0xbb, 0x1b);
             this.cobVFinishStateSearch.TabIndex = 5;
-            this.cobVFinishStateSearch.validType = ValidType.Text;
+            this.cobVFinishStateSearch.validType = ValidType.DefaultValidate;
             this.dtcDOperateDateSearchEnd.CharacterCase = CharacterCasing.Normal;
             this.dtcDOperateDateSearchEnd.ControlDataCol = "DOperateDate";
             this.dtcDOperateDateSearchEnd.ControlLabel = "-";
             this.dtcDOperateDateSearchEnd.CustomFormat = "yyyy-MM-dd";
             this.dtcDOperateDateSearchEnd.DisplayOnly = false;
-            this.dtcDOperateDateSearchEnd.EditMode = ControlEditMode.Text;
+            this.dtcDOperateDateSearchEnd.EditMode = ControlEditMode.AnyEdit;
             this.dtcDOperateDateSearchEnd.ErroCode = 0;
             this.dtcDOperateDateSearchEnd.Format = DateTimePickerFormat.Custom;
             this.dtcDOperateDateSearchEnd.LabelWidth = 15;
@@ -180,13 +180,13 @@ namespace QUADEDOR.SPA03
             this.dtcDOperateDateSearchEnd.ShowUpDown = false;
             this.dtcDOperateDateSearchEnd.Size = new System.Drawing.Size(140, 0x1b);
             this.dtcDOperateDateSearchEnd.TabIndex = 9;
-            this.dtcDOperateDateSearchEnd.validType = ValidType.DateTime;
+            this.dtcDOperateDateSearchEnd.validType = ValidType.DateTimeValidate;
             this.dtcDOperateDateSearchStart.CharacterCase = CharacterCasing.Normal;
             this.dtcDOperateDateSearchStart.ControlDataCol = "DOperateDate";
             this.dtcDOperateDateSearchStart.ControlLabel = "操作日期1";
             this.dtcDOperateDateSearchStart.CustomFormat = "yyyy-MM-dd";
             this.dtcDOperateDateSearchStart.DisplayOnly = false;
-            this.dtcDOperateDateSearchStart.EditMode = ControlEditMode.Text;
+            this.dtcDOperateDateSearchStart.EditMode = ControlEditMode.AnyEdit;
             this.dtcDOperateDateSearchStart.ErroCode = 0;
             this.dtcDOperateDateSearchStart.Format = DateTimePickerFormat.Custom;
             this.dtcDOperateDateSearchStart.LabelWidth = 70;
@@ -199,13 +199,13 @@ namespace QUADEDOR.SPA03
             this.dtcDOperateDateSearchStart.ShowUpDown = false;
             this.dtcDOperateDateSearchStart.Size = new System.Drawing.Size(200, 0x1b);
             this.dtcDOperateDateSearchStart.TabIndex = 8;
-            this.dtcDOperateDateSearchStart.validType = ValidType.DateTime;
+            this.dtcDOperateDateSearchStart.validType = ValidType.DateTimeValidate;
             this.txtVBillNoSearch.CharacterCase = CharacterCasing.Upper;
             this.txtVBillNoSearch.ControlDataCol = "VBillNo";
             this.txtVBillNoSearch.ControlImeMode = ImeMode.Hangul;
             this.txtVBillNoSearch.ControlLabel = "转款申请单号1";
             this.txtVBillNoSearch.DisplayOnly = false;
-            this.txtVBillNoSearch.EditMode = ControlEditMode.Text;
+            this.txtVBillNoSearch.EditMode = ControlEditMode.AnyEdit;
             this.txtVBillNoSearch.ErroCode = 0;
             this.txtVBillNoSearch.ForceLengthLimit = false;
             this.txtVBillNoSearch.LabelForeColor = SystemColors.ControlText;
@@ -223,13 +223,13 @@ namespace QUADEDOR.SPA03
             this.txtVBillNoSearch.TextBoxBackColor = SystemColors.Window;
             this.txtVBillNoSearch.TextBoxFont = new Font("宋体", 9f, FontStyle.Regular, GraphicsUnit.Point, 134);
             this.txtVBillNoSearch.TextBoxForeColor = SystemColors.WindowText;
-            this.txtVBillNoSearch.validType = ValidType.Text;
+            this.txtVBillNoSearch.validType = ValidType.DefaultValidate;
             this.qsNDlrIdSearch.CharacterCase = CharacterCasing.Upper;
             this.qsNDlrIdSearch.ChildControlName = "none";
             this.qsNDlrIdSearch.ControlDataCol = "NDlrId";
             this.qsNDlrIdSearch.ControlLabel = "服务站id1";
             this.qsNDlrIdSearch.DisplayOnly = false;
-            this.qsNDlrIdSearch.EditMode = ControlEditMode.Text;
+            this.qsNDlrIdSearch.EditMode = ControlEditMode.AnyEdit;
             this.qsNDlrIdSearch.ErroCode = 0;
             this.qsNDlrIdSearch.ImeMode = ImeMode.Disable;
             this.qsNDlrIdSearch.IsShowError = true;
@@ -244,13 +244,13 @@ namespace QUADEDOR.SPA03
             this.qsNDlrIdSearch.Size = new System.Drawing.Size(306, 0x1b);
             this.qsNDlrIdSearch.SubordinateLength = 130;
             this.qsNDlrIdSearch.TabIndex = 10;
-            this.qsNDlrIdSearch.validType = ValidType.Text;
+            this.qsNDlrIdSearch.validType = ValidType.DefaultValidate;
             this.qsNSpaCntrIdSearch.CharacterCase = CharacterCasing.Upper;
             this.qsNSpaCntrIdSearch.ChildControlName = "none";
             this.qsNSpaCntrIdSearch.ControlDataCol = "NSpaCntrId";
             this.qsNSpaCntrIdSearch.ControlLabel = "代理制备品中心ID1";
             this.qsNSpaCntrIdSearch.DisplayOnly = false;
-            this.qsNSpaCntrIdSearch.EditMode = ControlEditMode.Text;
+            this.qsNSpaCntrIdSearch.EditMode = ControlEditMode.AnyEdit;
             this.qsNSpaCntrIdSearch.ErroCode = 0;
             this.qsNSpaCntrIdSearch.ImeMode = ImeMode.Disable;
             this.qsNSpaCntrIdSearch.IsShowError = true;
@@ -265,13 +265,13 @@ namespace QUADEDOR.SPA03
             this.qsNSpaCntrIdSearch.Size = new System.Drawing.Size(0x150, 0x1b);
             this.qsNSpaCntrIdSearch.SubordinateLength = 130;
             this.qsNSpaCntrIdSearch.TabIndex = 11;
-            this.qsNSpaCntrIdSearch.validType = ValidType.Text;
+            this.qsNSpaCntrIdSearch.validType = ValidType.DefaultValidate;
             this.txtVBillNo.CharacterCase = CharacterCasing.Upper;
             this.txtVBillNo.ControlDataCol = "VBillNo";
             this.txtVBillNo.ControlImeMode = ImeMode.Disable;
             this.txtVBillNo.ControlLabel = "转款申请单号1";
             this.txtVBillNo.DisplayOnly = false;
-            this.txtVBillNo.EditMode = ControlEditMode.Nothing;
+            this.txtVBillNo.EditMode = ControlEditMode.NoEdit;
             this.txtVBillNo.ErroCode = 0;
             this.txtVBillNo.ForceLengthLimit = false;
             this.txtVBillNo.LabelForeColor = SystemColors.ControlText;
@@ -290,13 +290,13 @@ namespace QUADEDOR.SPA03
             this.txtVBillNo.TextBoxBackColor = SystemColors.Window;
             this.txtVBillNo.TextBoxFont = new Font("宋体", 9f, FontStyle.Regular, GraphicsUnit.Point, 134);
             this.txtVBillNo.TextBoxForeColor = SystemColors.WindowText;
-            this.txtVBillNo.validType = ValidType.Text;
+            this.txtVBillNo.validType = ValidType.DefaultValidate;
             this.qsNDlrId.CharacterCase = CharacterCasing.Upper;
             this.qsNDlrId.ChildControlName = "none";
             this.qsNDlrId.ControlDataCol = "NDlrId|VDlrName|VDlrCode";
             this.qsNDlrId.ControlLabel = "服务站id1";
             this.qsNDlrId.DisplayOnly = false;
-            this.qsNDlrId.EditMode = ControlEditMode.Text;
+            this.qsNDlrId.EditMode = ControlEditMode.AnyEdit;
             this.qsNDlrId.ErroCode = 0;
             this.qsNDlrId.ImeMode = ImeMode.Disable;
             this.qsNDlrId.IsShowError = true;
@@ -311,14 +311,14 @@ namespace QUADEDOR.SPA03
             this.qsNDlrId.Size = new System.Drawing.Size(0x171, 0x1b);
             this.qsNDlrId.SubordinateLength = 0xa3;
             this.qsNDlrId.TabIndex = 0x10;
-            this.qsNDlrId.validType = ValidType.Text;
+            this.qsNDlrId.validType = ValidType.DefaultValidate;
 
             this.qsNSpaCntrId.CharacterCase = CharacterCasing.Upper;
             this.qsNSpaCntrId.ChildControlName = "none";
             this.qsNSpaCntrId.ControlDataCol = "NSpaCntrId|VSpaCntrName|VSpaCntrCode";
             this.qsNSpaCntrId.ControlLabel = "代理制备品中心ID1";
             this.qsNSpaCntrId.DisplayOnly = false;
-            this.qsNSpaCntrId.EditMode = ControlEditMode.Text;
+            this.qsNSpaCntrId.EditMode = ControlEditMode.AnyEdit;
             this.qsNSpaCntrId.ErroCode = 0;
             this.qsNSpaCntrId.ImeMode = ImeMode.Disable;
             this.qsNSpaCntrId.IsShowError = true;
@@ -333,13 +333,13 @@ namespace QUADEDOR.SPA03
             this.qsNSpaCntrId.Size = new System.Drawing.Size(0x171, 0x1b);
             this.qsNSpaCntrId.SubordinateLength = 0xa3;
             this.qsNSpaCntrId.TabIndex = 0x11;
-            this.qsNSpaCntrId.validType = ValidType.Text;
+            this.qsNSpaCntrId.validType = ValidType.DefaultValidate;
             this.numNAmt.CharacterCase = CharacterCasing.Normal;
             this.numNAmt.ControlDataCol = "NAmt";
             this.numNAmt.ControlLabel = "转款金额1";
             this.numNAmt.DecimalPlaces = 2;
             this.numNAmt.DisplayOnly = false;
-            this.numNAmt.EditMode = ControlEditMode.Nothing;
+            this.numNAmt.EditMode = ControlEditMode.NoEdit;
             this.numNAmt.ErroCode = 0;
             this.numNAmt.LabelWidth = 100;
             this.numNAmt.LanguageColumn = "NAmt";
@@ -354,7 +354,7 @@ namespace QUADEDOR.SPA03
             this.numNAmt.TabStop = false;
             this.numNAmt.TextAlign = HorizontalAlignment.Right;
             this.numNAmt.ThousandSeparator = false;
-            this.numNAmt.validType = ValidType.Numeric;
+            this.numNAmt.validType = ValidType.NumberValidate;
             this.cobVFinishState.BindingAndSetOriginalValue = false;
             this.cobVFinishState.CharacterCase = CharacterCasing.Normal;
             this.cobVFinishState.ChildControlName = "none";
@@ -363,7 +363,7 @@ namespace QUADEDOR.SPA03
             this.cobVFinishState.ControlLabel = "完成状态1";
             this.cobVFinishState.DisplayOnly = false;
             this.cobVFinishState.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobVFinishState.EditMode = ControlEditMode.Nothing;
+            this.cobVFinishState.EditMode = ControlEditMode.NoEdit;
             this.cobVFinishState.ErroCode = 0;
             this.cobVFinishState.LabelWidth = 100;
             this.cobVFinishState.LanguageColumn = "VFinishState";
@@ -376,13 +376,13 @@ namespace QUADEDOR.SPA03
             this.cobVFinishState.Size = new System.Drawing.Size(0xe8, 0x1b);
             this.cobVFinishState.TabIndex = 0x13;
             this.cobVFinishState.TabStop = false;
-            this.cobVFinishState.validType = ValidType.Text;
+            this.cobVFinishState.validType = ValidType.DefaultValidate;
             this.dtcDOperateDate.CharacterCase = CharacterCasing.Normal;
             this.dtcDOperateDate.ControlDataCol = "DOperateDate";
             this.dtcDOperateDate.ControlLabel = "操作日期1";
             this.dtcDOperateDate.CustomFormat = "yyyy-MM-dd";
             this.dtcDOperateDate.DisplayOnly = false;
-            this.dtcDOperateDate.EditMode = ControlEditMode.Nothing;
+            this.dtcDOperateDate.EditMode = ControlEditMode.NoEdit;
             this.dtcDOperateDate.ErroCode = 0;
             this.dtcDOperateDate.Format = DateTimePickerFormat.Custom;
             this.dtcDOperateDate.LabelWidth = 70;
@@ -396,13 +396,13 @@ namespace QUADEDOR.SPA03
             this.dtcDOperateDate.Size = new System.Drawing.Size(0xca, 0x1b);
             this.dtcDOperateDate.TabIndex = 0x16;
             this.dtcDOperateDate.TabStop = false;
-            this.dtcDOperateDate.validType = ValidType.DateTime;
+            this.dtcDOperateDate.validType = ValidType.DateTimeValidate;
             this.dtcDAdt.CharacterCase = CharacterCasing.Normal;
             this.dtcDAdt.ControlDataCol = "DAdt";
             this.dtcDAdt.ControlLabel = "审核日期1";
             this.dtcDAdt.CustomFormat = "yyyy-MM-dd";
             this.dtcDAdt.DisplayOnly = false;
-            this.dtcDAdt.EditMode = ControlEditMode.Nothing;
+            this.dtcDAdt.EditMode = ControlEditMode.NoEdit;
             this.dtcDAdt.ErroCode = 0;
             this.dtcDAdt.Format = DateTimePickerFormat.Custom;
             this.dtcDAdt.LabelWidth = 70;
@@ -416,13 +416,13 @@ namespace QUADEDOR.SPA03
             this.dtcDAdt.Size = new System.Drawing.Size(0xca, 0x1b);
             this.dtcDAdt.TabIndex = 0x17;
             this.dtcDAdt.TabStop = false;
-            this.dtcDAdt.validType = ValidType.DateTime;
+            this.dtcDAdt.validType = ValidType.DateTimeValidate;
             this.txtVRemark.CharacterCase = CharacterCasing.Upper;
             this.txtVRemark.ControlDataCol = "VRemark";
             this.txtVRemark.ControlImeMode = ImeMode.Disable;
             this.txtVRemark.ControlLabel = "备注1";
             this.txtVRemark.DisplayOnly = false;
-            this.txtVRemark.EditMode = ControlEditMode.Nothing;
+            this.txtVRemark.EditMode = ControlEditMode.NoEdit;
             this.txtVRemark.ErroCode = 0;
             this.txtVRemark.ForceLengthLimit = false;
             this.txtVRemark.LabelForeColor = SystemColors.ControlText;
@@ -441,13 +441,13 @@ namespace QUADEDOR.SPA03
             this.txtVRemark.TextBoxBackColor = SystemColors.Window;
             this.txtVRemark.TextBoxFont = new Font("宋体", 9f, FontStyle.Regular, GraphicsUnit.Point, 134);
             this.txtVRemark.TextBoxForeColor = SystemColors.WindowText;
-            this.txtVRemark.validType = ValidType.Text;
+            this.txtVRemark.validType = ValidType.DefaultValidate;
             this.numId.CharacterCase = CharacterCasing.Normal;
             this.numId.ControlDataCol = "Id";
             this.numId.ControlLabel = "id1";
             this.numId.DecimalPlaces = 2;
             this.numId.DisplayOnly = false;
-            this.numId.EditMode = ControlEditMode.Text;
+            this.numId.EditMode = ControlEditMode.AnyEdit;
             this.numId.ErroCode = 0;
             this.numId.LabelWidth = 100;
             this.numId.LanguageColumn = "Id";
@@ -461,14 +461,14 @@ namespace QUADEDOR.SPA03
             this.numId.TabIndex = 0x19;
             this.numId.TextAlign = HorizontalAlignment.Right;
             this.numId.ThousandSeparator = false;
-            this.numId.validType = ValidType.Numeric;
+            this.numId.validType = ValidType.NumberValidate;
             this.numId.Visible = false;
             this.dtcDTStamp.CharacterCase = CharacterCasing.Normal;
             this.dtcDTStamp.ControlDataCol = "DTStamp";
             this.dtcDTStamp.ControlLabel = "时间戳1";
             this.dtcDTStamp.CustomFormat = "yyyy-MM-dd";
             this.dtcDTStamp.DisplayOnly = false;
-            this.dtcDTStamp.EditMode = ControlEditMode.Text;
+            this.dtcDTStamp.EditMode = ControlEditMode.AnyEdit;
             this.dtcDTStamp.ErroCode = 0;
             this.dtcDTStamp.Format = DateTimePickerFormat.Custom;
             this.dtcDTStamp.LabelWidth = 100;
@@ -481,7 +481,7 @@ namespace QUADEDOR.SPA03
             this.dtcDTStamp.ShowUpDown = false;
             this.dtcDTStamp.Size = new System.Drawing.Size(0xe8, 0x1b);
             this.dtcDTStamp.TabIndex = 0x1a;
-            this.dtcDTStamp.validType = ValidType.DateTime;
+            this.dtcDTStamp.validType = ValidType.DateTimeValidate;
             this.dtcDTStamp.Visible = false;
 
             this.qsNOperatorid.CharacterCase = CharacterCasing.Upper;
@@ -489,7 +489,7 @@ namespace QUADEDOR.SPA03
             this.qsNOperatorid.ControlDataCol = "NOperatorid|VOperatorName|VOperatorCode";
             this.qsNOperatorid.ControlLabel = "操作员id1";
             this.qsNOperatorid.DisplayOnly = false;
-            this.qsNOperatorid.EditMode = ControlEditMode.Nothing;
+            this.qsNOperatorid.EditMode = ControlEditMode.NoEdit;
             this.qsNOperatorid.ErroCode = 0;
             this.qsNOperatorid.ImeMode = ImeMode.Disable;
             this.qsNOperatorid.IsShowError = true;
@@ -505,13 +505,13 @@ namespace QUADEDOR.SPA03
             this.qsNOperatorid.SubordinateLength = 120;
             this.qsNOperatorid.TabIndex = 0x1b;
             this.qsNOperatorid.TabStop = false;
-            this.qsNOperatorid.validType = ValidType.Text;
+            this.qsNOperatorid.validType = ValidType.DefaultValidate;
             this.qsNAdtPsn.CharacterCase = CharacterCasing.Upper;
             this.qsNAdtPsn.ChildControlName = "none";
             this.qsNAdtPsn.ControlDataCol = "NAdtPsn|VAdtPsnName|VAdtPsnCode";
             this.qsNAdtPsn.ControlLabel = "审核人ID1";
             this.qsNAdtPsn.DisplayOnly = false;
-            this.qsNAdtPsn.EditMode = ControlEditMode.Nothing;
+            this.qsNAdtPsn.EditMode = ControlEditMode.NoEdit;
             this.qsNAdtPsn.ErroCode = 0;
             this.qsNAdtPsn.ImeMode = ImeMode.Disable;
             this.qsNAdtPsn.IsShowError = true;
@@ -527,7 +527,7 @@ namespace QUADEDOR.SPA03
             this.qsNAdtPsn.SubordinateLength = 120;
             this.qsNAdtPsn.TabIndex = 0x1c;
             this.qsNAdtPsn.TabStop = false;
-            this.qsNAdtPsn.validType = ValidType.Text;
+            this.qsNAdtPsn.validType = ValidType.DefaultValidate;
 
             base.AutoScaleDimensions = new System.Drawing.SizeF(6f, 12f);
             base.AutoScaleMode = AutoScaleMode.Font;
@@ -688,7 +688,7 @@ namespace QUADEDOR.SPA03
 
                     // The service fills vnew through the ref parameter. An empty result leaves the
                     // grid empty apart from the total row added next.
-                    client.GetTrsCList(ref vnew, vbillno, finstate, ndlrid, nSpaCntrId, odatestart, odateend, loginKey);
+                    client.GetTrsCList(out vnew, vbillno, finstate, ndlrid, nSpaCntrId, odatestart, odateend, loginKey);
                     this.dgvMaster.SetDataSource<TrsfaccntApplyC>(DoCodeMasterGrid, vnew);
                     // The total row sums the "NAMT" column of whatever the service returned. It is
                     // added after binding, so it is never part of the bound list.
@@ -781,7 +781,7 @@ namespace QUADEDOR.SPA03
             {
                 try
                 {
-                    client.GetTrsDList(ref vnew, timerang1, timerang2, vbillno, sdlrcode, spaCntrCode, loginKey);
+                    client.GetTrsDList(out vnew, timerang1, timerang2, vbillno, sdlrcode, spaCntrCode, loginKey);
                     this.dgvChildBrowse.SetDataSource<TrsfaccntApplyD>(ChildGridDOCode, vnew);
                     this.dgvChildBrowse.AddTotalSumRow("NAMT");
                 }
@@ -807,7 +807,7 @@ namespace QUADEDOR.SPA03
             this.qsNSpaCntrIdSearch.BindingSource("27398", new string[] { loginKey.LanguageCode, loginKey.CompanyId.ToString() }, "NSpaCntrId", "VSpaCntrName", "VSpaCntrCode", false);  // 选择条件服务站代理中心条码
             // The detail center field is bound to no lookup and is made read-only, so it only
             // shows the value from the selected row.
-            this.qsNSpaCntrId.EditMode = ControlEditMode.Nothing; // 详细资料服务站代理中心条码        
+            this.qsNSpaCntrId.EditMode = ControlEditMode.NoEdit; // 详细资料服务站代理中心条码        
             this.cobVFinishState.BindingSource("27404", new string[] { loginKey.LanguageCode, loginKey.CompanyId.ToString(), "SH" }, "vfinishstatename", "vfinishstate", false); // 详细资料完成状态     
 
             DateTime dtSys = GlobalClass.GetSysDate();
@@ -848,10 +848,10 @@ namespace QUADEDOR.SPA03
             // Export and Exit return true there.
             this.CommonButtons = new ToolButton[]
             {
-                 ToolButton.Retrieve,//查询
+                 ToolButton.Refresh,//查询
                  ToolButton.Print,//打印
-                 ToolButton.ExportExcel,//导出excel
-                 ToolButton.Exit,
+                 ToolButton.ExportToExcel,//导出excel
+                 ToolButton.Close,
             };
         }
         #endregion
@@ -862,7 +862,7 @@ namespace QUADEDOR.SPA03
             bool iResult = true;
             switch (itemIndex)
             {
-                case (int)ToolButton.Retrieve:
+                case (int)ToolButton.Refresh:
                     iResult = this.DoRetrieve();
                     break;
             }

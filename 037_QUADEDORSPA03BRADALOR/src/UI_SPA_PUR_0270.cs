@@ -12,11 +12,12 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Excel;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.WinFormsUI.Documents;
 using QUADEDOR.Proxy.SpaPurBillSVCProxy;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SPADataSetSVCProxy;
 using QUADEDOR.SPA01;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
+using SpaPurBillSVCProxy = QUADEDOR.Proxy.SpaPurBillSVCProxy;
 
 namespace QUADEDOR.SPA03.BRADALOR
 {
@@ -43,12 +44,12 @@ namespace QUADEDOR.SPA03.BRADALOR
 				ToolButton.Delete,
                 ToolButton.Refresh_Master,
                 ToolButton.Refresh_Detail,
-				ToolButton.Retrieve,
+				ToolButton.Refresh,
 				ToolButton.Save,
 				ToolButton.Cancel,
                 ToolButton.Print,
-                ToolButton.Export,
-                ToolButton.Audit
+                ToolButton.ExportToExcel,
+                ToolButton.Check
            };
             base.SelfDefineButtons = new string[][] { 
                     new string[]{ "AddSparePart" },
@@ -321,7 +322,7 @@ namespace QUADEDOR.SPA03.BRADALOR
             // The default search range runs from the first day of the current month to today. For
             // example, a date of 17 March gives 1 March to 17 March.
             this.dtc_begin.ControlValue = new DateTime(dnow.Year, dnow.Month, 1);
-            this.dtc_end.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.TruncDateTimeYYYYMMDD);
+            this.dtc_end.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
             this.RetrieveMasterList(false);
             // "0" parses to master ID 0, which binds an empty detail list without a service call.
             this.RetrieveDetail("0");
@@ -467,13 +468,13 @@ namespace QUADEDOR.SPA03.BRADALOR
                     // The header is saved first whenever it is being added or modified. Pending
                     // detail lines are saved only on a later Save, once the header is back in
                     // Browsed state.
-                    if (base.CurrentRowState == ContainerState.Adding || base.CurrentRowState == ContainerState.Modifying)
+                    if (base.CurrentRowState == ContainerState.Add || base.CurrentRowState == ContainerState.Modify)
                     {
                         #region 保存表头
                         return SaveMaster();
                         #endregion
                     }
-                    else if (base.SlaveryRowState == ContainerState.Modifying || base.SlaveryRowState == ContainerState.Adding)
+                    else if (base.SlaveryRowState == ContainerState.Modify || base.SlaveryRowState == ContainerState.Add)
                     {
                         #region 保存表体
                         // SaveDetailList always returns true, even when the service call fails and
@@ -499,7 +500,7 @@ namespace QUADEDOR.SPA03.BRADALOR
                     }
                     // A line can be deleted only while the header has no unsaved edit. That way
                     // the line delete never runs alongside a pending header change.
-                    if (base.CurrentRowState != ContainerState.Browsed)
+                    if (base.CurrentRowState != ContainerState.NotModify)
                     {
                         MessageBoxHelper.MessageBoxWarning("20023");
                         return false;
@@ -530,7 +531,7 @@ namespace QUADEDOR.SPA03.BRADALOR
                     // SKU tidy-up opens a child form for the saved bill. The cache for that bill
                     // is then dropped and its detail fetched again, so the grid shows what the
                     // child form changed on the server.
-                    if (base.CurrentRowState != ContainerState.Browsed || base.SlaveryRowState != ContainerState.Browsed)
+                    if (base.CurrentRowState != ContainerState.NotModify || base.SlaveryRowState != ContainerState.NotModify)
                     {
                         MessageBoxHelper.MessageBoxWarning("20023");
                         return false;
@@ -1235,7 +1236,7 @@ namespace QUADEDOR.SPA03.BRADALOR
             this.tbc_billno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbc_billno.ControlLabel = "userLabel1";
             this.tbc_billno.DisplayOnly = false;
-            this.tbc_billno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NomalEdit;
+            this.tbc_billno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_billno.ErroCode = 0;
             this.tbc_billno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_billno.LabelWidth = 80;
@@ -1260,7 +1261,7 @@ namespace QUADEDOR.SPA03.BRADALOR
             this.qs_vdr.ControlDataCol = "|";
             this.qs_vdr.ControlLabel = "userLabel1";
             this.qs_vdr.DisplayOnly = false;
-            this.qs_vdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NomalEdit;
+            this.qs_vdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_vdr.ErroCode = 0;
             this.qs_vdr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_vdr.IsShowError = true;
@@ -1276,7 +1277,7 @@ namespace QUADEDOR.SPA03.BRADALOR
             this.qs_vdr.Size = new System.Drawing.Size(326, 27);
             this.qs_vdr.SubordinateLength = 160;
             this.qs_vdr.TabIndex = 5;
-            this.qs_vdr.validType = SOLRIFEN.UI.UserControls.ValidType.PromptNoValidate;
+            this.qs_vdr.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cbc_status
             // 
@@ -1288,7 +1289,7 @@ namespace QUADEDOR.SPA03.BRADALOR
             this.cbc_status.ControlLabel = "userLabel1";
             this.cbc_status.DisplayOnly = false;
             this.cbc_status.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_status.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NomalEdit;
+            this.cbc_status.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_status.ErroCode = 0;
             this.cbc_status.LabelWidth = 80;
             this.cbc_status.LanguageColumn = "VFINISHSTATE";
@@ -1300,7 +1301,7 @@ namespace QUADEDOR.SPA03.BRADALOR
             this.cbc_status.SelectedIndex = -1;
             this.cbc_status.Size = new System.Drawing.Size(212, 27);
             this.cbc_status.TabIndex = 3;
-            this.cbc_status.validType = SOLRIFEN.UI.UserControls.ValidType.PromptNoValidate;
+            this.cbc_status.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dtc_end
             // 
@@ -1308,7 +1309,7 @@ namespace QUADEDOR.SPA03.BRADALOR
             this.dtc_end.ControlDataCol = "";
             this.dtc_end.ControlLabel = "-";
             this.dtc_end.DisplayOnly = false;
-            this.dtc_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NomalEdit;
+            this.dtc_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtc_end.ErroCode = 0;
             this.dtc_end.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_end.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1322,7 +1323,7 @@ namespace QUADEDOR.SPA03.BRADALOR
             this.dtc_end.ShowUpDown = false;
             this.dtc_end.Size = new System.Drawing.Size(131, 27);
             this.dtc_end.TabIndex = 2;
-            this.dtc_end.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtc_end.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtc_begin
             // 
@@ -1330,7 +1331,7 @@ namespace QUADEDOR.SPA03.BRADALOR
             this.dtc_begin.ControlDataCol = "";
             this.dtc_begin.ControlLabel = "userLabel1";
             this.dtc_begin.DisplayOnly = false;
-            this.dtc_begin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NomalEdit;
+            this.dtc_begin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtc_begin.ErroCode = 0;
             this.dtc_begin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_begin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1344,7 +1345,7 @@ namespace QUADEDOR.SPA03.BRADALOR
             this.dtc_begin.ShowUpDown = false;
             this.dtc_begin.Size = new System.Drawing.Size(197, 27);
             this.dtc_begin.TabIndex = 1;
-            this.dtc_begin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtc_begin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtc_dtstamp
             // 
@@ -1352,7 +1353,7 @@ namespace QUADEDOR.SPA03.BRADALOR
             this.dtc_dtstamp.ControlDataCol = "DTSTAMP";
             this.dtc_dtstamp.ControlLabel = "userLabel1";
             this.dtc_dtstamp.DisplayOnly = false;
-            this.dtc_dtstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NomalEdit;
+            this.dtc_dtstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtc_dtstamp.ErroCode = 0;
             this.dtc_dtstamp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_dtstamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1366,7 +1367,7 @@ namespace QUADEDOR.SPA03.BRADALOR
             this.dtc_dtstamp.ShowUpDown = false;
             this.dtc_dtstamp.Size = new System.Drawing.Size(86, 27);
             this.dtc_dtstamp.TabIndex = 22;
-            this.dtc_dtstamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtc_dtstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtc_dtstamp.Visible = false;
             // 
             // tbc_BillID
@@ -1376,7 +1377,7 @@ namespace QUADEDOR.SPA03.BRADALOR
             this.tbc_BillID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbc_BillID.ControlLabel = "userLabel1";
             this.tbc_BillID.DisplayOnly = true;
-            this.tbc_BillID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NomalEdit;
+            this.tbc_BillID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_BillID.Enabled = false;
             this.tbc_BillID.ErroCode = 0;
             this.tbc_BillID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1403,7 +1404,7 @@ namespace QUADEDOR.SPA03.BRADALOR
             this.tbc_RefBillID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbc_RefBillID.ControlLabel = "userLabel1";
             this.tbc_RefBillID.DisplayOnly = true;
-            this.tbc_RefBillID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NomalEdit;
+            this.tbc_RefBillID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_RefBillID.Enabled = false;
             this.tbc_RefBillID.ErroCode = 0;
             this.tbc_RefBillID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1430,7 +1431,7 @@ namespace QUADEDOR.SPA03.BRADALOR
             this.tbc_oprid.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbc_oprid.ControlLabel = "userLabel1";
             this.tbc_oprid.DisplayOnly = true;
-            this.tbc_oprid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NomalEdit;
+            this.tbc_oprid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_oprid.Enabled = false;
             this.tbc_oprid.ErroCode = 0;
             this.tbc_oprid.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1457,7 +1458,7 @@ namespace QUADEDOR.SPA03.BRADALOR
             this.tbc_opr.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbc_opr.ControlLabel = "userLabel1";
             this.tbc_opr.DisplayOnly = true;
-            this.tbc_opr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NomalEdit;
+            this.tbc_opr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_opr.Enabled = false;
             this.tbc_opr.ErroCode = 0;
             this.tbc_opr.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1482,7 +1483,7 @@ namespace QUADEDOR.SPA03.BRADALOR
             this.dtc_opr.ControlDataCol = "DOPRT";
             this.dtc_opr.ControlLabel = "userLabel1";
             this.dtc_opr.DisplayOnly = true;
-            this.dtc_opr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NomalEdit;
+            this.dtc_opr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtc_opr.Enabled = false;
             this.dtc_opr.ErroCode = 0;
             this.dtc_opr.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -1497,7 +1498,7 @@ namespace QUADEDOR.SPA03.BRADALOR
             this.dtc_opr.ShowUpDown = false;
             this.dtc_opr.Size = new System.Drawing.Size(191, 27);
             this.dtc_opr.TabIndex = 16;
-            this.dtc_opr.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtc_opr.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cbc_status_m
             // 
@@ -1509,7 +1510,7 @@ namespace QUADEDOR.SPA03.BRADALOR
             this.cbc_status_m.ControlLabel = "userLabel1";
             this.cbc_status_m.DisplayOnly = true;
             this.cbc_status_m.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_status_m.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NomalEdit;
+            this.cbc_status_m.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_status_m.Enabled = false;
             this.cbc_status_m.ErroCode = 0;
             this.cbc_status_m.LabelWidth = 80;
@@ -1522,7 +1523,7 @@ namespace QUADEDOR.SPA03.BRADALOR
             this.cbc_status_m.SelectedIndex = -1;
             this.cbc_status_m.Size = new System.Drawing.Size(193, 27);
             this.cbc_status_m.TabIndex = 14;
-            this.cbc_status_m.validType = SOLRIFEN.UI.UserControls.ValidType.PromptNoValidate;
+            this.cbc_status_m.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qs_wh
             // 
@@ -1531,7 +1532,7 @@ namespace QUADEDOR.SPA03.BRADALOR
             this.qs_wh.ControlDataCol = "nwh|vwhname|vwh";
             this.qs_wh.ControlLabel = "userLabel1";
             this.qs_wh.DisplayOnly = false;
-            this.qs_wh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NomalEdit;
+            this.qs_wh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_wh.Enabled = false;
             this.qs_wh.ErroCode = 0;
             this.qs_wh.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -1548,7 +1549,7 @@ namespace QUADEDOR.SPA03.BRADALOR
             this.qs_wh.Size = new System.Drawing.Size(374, 27);
             this.qs_wh.SubordinateLength = 218;
             this.qs_wh.TabIndex = 6;
-            this.qs_wh.validType = SOLRIFEN.UI.UserControls.ValidType.PromptNoValidate;
+            this.qs_wh.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qs_vdr_m
             // 
@@ -1557,7 +1558,7 @@ namespace QUADEDOR.SPA03.BRADALOR
             this.qs_vdr_m.ControlDataCol = "nVdr|vVdrName|vVdr";
             this.qs_vdr_m.ControlLabel = "userLabel1";
             this.qs_vdr_m.DisplayOnly = false;
-            this.qs_vdr_m.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NomalEdit;
+            this.qs_vdr_m.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_vdr_m.Enabled = false;
             this.qs_vdr_m.ErroCode = 0;
             this.qs_vdr_m.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -1574,7 +1575,7 @@ namespace QUADEDOR.SPA03.BRADALOR
             this.qs_vdr_m.Size = new System.Drawing.Size(347, 27);
             this.qs_vdr_m.SubordinateLength = 191;
             this.qs_vdr_m.TabIndex = 5;
-            this.qs_vdr_m.validType = SOLRIFEN.UI.UserControls.ValidType.PromptNoValidate;
+            this.qs_vdr_m.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tbc_refBillNo
             // 
@@ -1583,7 +1584,7 @@ namespace QUADEDOR.SPA03.BRADALOR
             this.tbc_refBillNo.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbc_refBillNo.ControlLabel = "userLabel1";
             this.tbc_refBillNo.DisplayOnly = false;
-            this.tbc_refBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Lock;
+            this.tbc_refBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tbc_refBillNo.ErroCode = 0;
             this.tbc_refBillNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_refBillNo.LabelWidth = 80;
@@ -1612,7 +1613,7 @@ namespace QUADEDOR.SPA03.BRADALOR
             this.cbc_dstypein.ControlLabel = "userLabel1";
             this.cbc_dstypein.DisplayOnly = true;
             this.cbc_dstypein.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_dstypein.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NomalEdit;
+            this.cbc_dstypein.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_dstypein.ErroCode = 0;
             this.cbc_dstypein.LabelWidth = 100;
             this.cbc_dstypein.LanguageColumn = "VBSNSTYPEIN";
@@ -1624,7 +1625,7 @@ namespace QUADEDOR.SPA03.BRADALOR
             this.cbc_dstypein.SelectedIndex = -1;
             this.cbc_dstypein.Size = new System.Drawing.Size(213, 27);
             this.cbc_dstypein.TabIndex = 2;
-            this.cbc_dstypein.validType = SOLRIFEN.UI.UserControls.ValidType.PromptNoValidate;
+            this.cbc_dstypein.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tbc_BillNo_m
             // 
@@ -1633,7 +1634,7 @@ namespace QUADEDOR.SPA03.BRADALOR
             this.tbc_BillNo_m.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbc_BillNo_m.ControlLabel = "userLabel1";
             this.tbc_BillNo_m.DisplayOnly = true;
-            this.tbc_BillNo_m.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NomalEdit;
+            this.tbc_BillNo_m.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_BillNo_m.Enabled = false;
             this.tbc_BillNo_m.ErroCode = 0;
             this.tbc_BillNo_m.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1662,7 +1663,7 @@ namespace QUADEDOR.SPA03.BRADALOR
             this.cobVSpaAreaQ.ControlLabel = "采购域1";
             this.cobVSpaAreaQ.DisplayOnly = false;
             this.cobVSpaAreaQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSpaAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NomalEdit;
+            this.cobVSpaAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSpaAreaQ.ErroCode = 0;
             this.cobVSpaAreaQ.LabelWidth = 80;
             this.cobVSpaAreaQ.LanguageColumn = "vspaareaname";
@@ -1675,7 +1676,7 @@ namespace QUADEDOR.SPA03.BRADALOR
             this.cobVSpaAreaQ.Size = new System.Drawing.Size(197, 27);
             this.cobVSpaAreaQ.TabIndex = 4;
             this.cobVSpaAreaQ.Tag = "False";
-            this.cobVSpaAreaQ.validType = SOLRIFEN.UI.UserControls.ValidType.PromptNoValidate;
+            this.cobVSpaAreaQ.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobVSpaAreaM
             // 
@@ -1687,7 +1688,7 @@ namespace QUADEDOR.SPA03.BRADALOR
             this.cobVSpaAreaM.ControlLabel = "采购域1";
             this.cobVSpaAreaM.DisplayOnly = false;
             this.cobVSpaAreaM.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSpaAreaM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NomalEdit;
+            this.cobVSpaAreaM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSpaAreaM.ErroCode = 0;
             this.cobVSpaAreaM.LabelWidth = 80;
             this.cobVSpaAreaM.LanguageColumn = "vspaareaname";
@@ -1700,7 +1701,7 @@ namespace QUADEDOR.SPA03.BRADALOR
             this.cobVSpaAreaM.Size = new System.Drawing.Size(185, 27);
             this.cobVSpaAreaM.TabIndex = 4;
             this.cobVSpaAreaM.Tag = "False";
-            this.cobVSpaAreaM.validType = SOLRIFEN.UI.UserControls.ValidType.PromptNoValidate;
+            this.cobVSpaAreaM.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsOperator
             // 
@@ -1709,7 +1710,7 @@ namespace QUADEDOR.SPA03.BRADALOR
             this.qsOperator.ControlDataCol = "|";
             this.qsOperator.ControlLabel = "Operator";
             this.qsOperator.DisplayOnly = false;
-            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NomalEdit;
+            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsOperator.ErroCode = 0;
             this.qsOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOperator.IsShowError = true;
@@ -1725,7 +1726,7 @@ namespace QUADEDOR.SPA03.BRADALOR
             this.qsOperator.Size = new System.Drawing.Size(172, 27);
             this.qsOperator.SubordinateLength = 1;
             this.qsOperator.TabIndex = 8;
-            this.qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.PromptNoValidate;
+            this.qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // groupBox1
             // 
@@ -1748,7 +1749,7 @@ namespace QUADEDOR.SPA03.BRADALOR
             this.cbc_dstypeout.ControlLabel = "userLabel1";
             this.cbc_dstypeout.DisplayOnly = true;
             this.cbc_dstypeout.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_dstypeout.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NomalEdit;
+            this.cbc_dstypeout.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_dstypeout.ErroCode = 0;
             this.cbc_dstypeout.LabelWidth = 100;
             this.cbc_dstypeout.LanguageColumn = "VBSNSTYPEOUT";
@@ -1760,7 +1761,7 @@ namespace QUADEDOR.SPA03.BRADALOR
             this.cbc_dstypeout.SelectedIndex = -1;
             this.cbc_dstypeout.Size = new System.Drawing.Size(213, 27);
             this.cbc_dstypeout.TabIndex = 32;
-            this.cbc_dstypeout.validType = SOLRIFEN.UI.UserControls.ValidType.PromptNoValidate;
+            this.cbc_dstypeout.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qs_dept
             // 
@@ -1769,7 +1770,7 @@ namespace QUADEDOR.SPA03.BRADALOR
             this.qs_dept.ControlDataCol = "NDEPTID|VDEPTNAME|VDEPT";
             this.qs_dept.ControlLabel = "userLabel1";
             this.qs_dept.DisplayOnly = false;
-            this.qs_dept.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NomalEdit;
+            this.qs_dept.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_dept.Enabled = false;
             this.qs_dept.ErroCode = 0;
             this.qs_dept.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -1786,7 +1787,7 @@ namespace QUADEDOR.SPA03.BRADALOR
             this.qs_dept.Size = new System.Drawing.Size(374, 27);
             this.qs_dept.SubordinateLength = 218;
             this.qs_dept.TabIndex = 33;
-            this.qs_dept.validType = SOLRIFEN.UI.UserControls.ValidType.PromptNoValidate;
+            this.qs_dept.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tbc_ERPbillNo
             // 
@@ -1795,7 +1796,7 @@ namespace QUADEDOR.SPA03.BRADALOR
             this.tbc_ERPbillNo.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbc_ERPbillNo.ControlLabel = "userLabel1";
             this.tbc_ERPbillNo.DisplayOnly = false;
-            this.tbc_ERPbillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NomalEdit;
+            this.tbc_ERPbillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_ERPbillNo.ErroCode = 0;
             this.tbc_ERPbillNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbc_ERPbillNo.LabelWidth = 80;
@@ -1823,7 +1824,7 @@ namespace QUADEDOR.SPA03.BRADALOR
             this.cbc_erpbilltype.ControlLabel = "userLabel1";
             this.cbc_erpbilltype.DisplayOnly = true;
             this.cbc_erpbilltype.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_erpbilltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NomalEdit;
+            this.cbc_erpbilltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_erpbilltype.ErroCode = 0;
             this.cbc_erpbilltype.LabelWidth = 80;
             this.cbc_erpbilltype.LanguageColumn = "VERPBILLTYPE";
@@ -1835,7 +1836,7 @@ namespace QUADEDOR.SPA03.BRADALOR
             this.cbc_erpbilltype.SelectedIndex = -1;
             this.cbc_erpbilltype.Size = new System.Drawing.Size(193, 27);
             this.cbc_erpbilltype.TabIndex = 34;
-            this.cbc_erpbilltype.validType = SOLRIFEN.UI.UserControls.ValidType.PromptNoValidate;
+            this.cbc_erpbilltype.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SPA_PUR_0270_XC
             // 

@@ -16,6 +16,7 @@ namespace QUADEDOR.SPA03.BRADALOR
     using QUADEDOR.Proxy.CommonServiceProxy;
     using QUADEDOR.Proxy.QueryTemplate;
     using QUADEDOR.Proxy.SpaPurBillSVCProxy;
+    using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
     public class UI_SPA_PUR_0270_XC_1 : FreeBaseForm
     {
@@ -453,7 +454,7 @@ namespace QUADEDOR.SPA03.BRADALOR
 
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.btnSelectAllEx, ToolButton.btnUnSelectAllEx, ToolButton.Exit };
+            base.CommonButtons = new ToolButton[] { ToolButton.CheckAll, ToolButton.UncheckAll, ToolButton.Close };
             base.SelfDefineButtons = new string[][] { new string[] { "ReCheck" }, new string[] { "Choose" } };
         }
 
@@ -541,7 +542,7 @@ namespace QUADEDOR.SPA03.BRADALOR
             this.cbc_spaType.ControlLabel = "备件类别";
             this.cbc_spaType.DisplayOnly = false;
             this.cbc_spaType.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cbc_spaType.EditMode = ControlEditMode.InputValues;
+            this.cbc_spaType.EditMode = ControlEditMode.AnyEdit;
             this.cbc_spaType.ErroCode = 0;
             this.cbc_spaType.LabelWidth = 60;
             this.cbc_spaType.LanguageColumn = "vspatype";
@@ -559,7 +560,7 @@ namespace QUADEDOR.SPA03.BRADALOR
             this.nudcCount.ControlLabel = "最大命中条数1";
             this.nudcCount.DecimalPlaces = 0;
             this.nudcCount.DisplayOnly = false;
-            this.nudcCount.EditMode = ControlEditMode.InputValues;
+            this.nudcCount.EditMode = ControlEditMode.AnyEdit;
             this.nudcCount.ErroCode = 0;
             this.nudcCount.LabelWidth = 80;
             this.nudcCount.LanguageColumn = "nudcCount";
@@ -579,7 +580,7 @@ namespace QUADEDOR.SPA03.BRADALOR
             this.nudcCount.TabIndex = 9;
             this.nudcCount.TextAlign = HorizontalAlignment.Right;
             this.nudcCount.ThousandSeparator = false;
-            this.nudcCount.validType = ValidType.NumberMustFill;
+            this.nudcCount.validType = ValidType.NumberValidate;
             this.btnRetrieve.ControlLabel = "Query";
             this.btnRetrieve.LanguageColumn = "QUERY";
             this.btnRetrieve.LanguageTable = "TDSBUTTON";
@@ -592,7 +593,7 @@ namespace QUADEDOR.SPA03.BRADALOR
             this.txtReSpaName.ControlImeMode = ImeMode.Hangul;
             this.txtReSpaName.ControlLabel = "备件名称";
             this.txtReSpaName.DisplayOnly = false;
-            this.txtReSpaName.EditMode = ControlEditMode.InputValues;
+            this.txtReSpaName.EditMode = ControlEditMode.AnyEdit;
             this.txtReSpaName.ErroCode = 0;
             this.txtReSpaName.LabelForeColor = SystemColors.ControlText;
             this.txtReSpaName.LabelWidth = 90;
@@ -614,7 +615,7 @@ namespace QUADEDOR.SPA03.BRADALOR
             this.qsReSpaClass.ControlDataCol = "|";
             this.qsReSpaClass.ControlLabel = "备件分类";
             this.qsReSpaClass.DisplayOnly = false;
-            this.qsReSpaClass.EditMode = ControlEditMode.InputValues;
+            this.qsReSpaClass.EditMode = ControlEditMode.AnyEdit;
             this.qsReSpaClass.ErroCode = 0;
             this.qsReSpaClass.ImeMode = ImeMode.Disable;
             this.qsReSpaClass.IsShowError = true;
@@ -636,7 +637,7 @@ namespace QUADEDOR.SPA03.BRADALOR
             this.txtReSpa.ControlImeMode = ImeMode.Hangul;
             this.txtReSpa.ControlLabel = "备件代码";
             this.txtReSpa.DisplayOnly = false;
-            this.txtReSpa.EditMode = ControlEditMode.InputValues;
+            this.txtReSpa.EditMode = ControlEditMode.AnyEdit;
             this.txtReSpa.ErroCode = 0;
             this.txtReSpa.LabelForeColor = SystemColors.ControlText;
             this.txtReSpa.LabelWidth = 90;
@@ -687,7 +688,7 @@ namespace QUADEDOR.SPA03.BRADALOR
             this.dgvBrowse.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvBrowse.Dock = DockStyle.Fill;
             this.dgvBrowse.EditMode = DataGridViewEditMode.EditOnEnter;
-            this.dgvBrowse.GridSupportStyle = GeneralGrid.eGridSupportStyle.Standard;
+            this.dgvBrowse.GridSupportStyle = GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvBrowse.HideColumnsUndefinedInDataObject = true;
             this.dgvBrowse.IfHideZero = false;
             this.dgvBrowse.IsShowRowNumber = true;
@@ -729,7 +730,7 @@ namespace QUADEDOR.SPA03.BRADALOR
             this.dgvMaintain.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvMaintain.Dock = DockStyle.Fill;
             this.dgvMaintain.EditMode = DataGridViewEditMode.EditOnEnter;
-            this.dgvMaintain.GridSupportStyle = GeneralGrid.eGridSupportStyle.Standard;
+            this.dgvMaintain.GridSupportStyle = GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvMaintain.HideColumnsUndefinedInDataObject = true;
             this.dgvMaintain.IfHideZero = false;
             this.dgvMaintain.IsShowRowNumber = true;
@@ -801,11 +802,11 @@ namespace QUADEDOR.SPA03.BRADALOR
             base.AcceptText();
             switch ((ToolButton) itemIndex)
             {
-                case ToolButton.btnSelectAllEx:
+                case ToolButton.CheckAll:
                     this.dgvBrowse.SelectAllRow(true);
                     return flag;
 
-                case ToolButton.btnUnSelectAllEx:
+                case ToolButton.UncheckAll:
                     this.dgvBrowse.SelectAllRow(false);
                     return flag;
             }

@@ -5,16 +5,12 @@ using System.Data;
 using System.Windows.Forms;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.Global;
-using QUADEDOR.Controller;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Interfaces;
-using SOLRIFEN.UI.Controller;
 using QUADEDOR.Proxy.SpaPurBillSVCProxy;
 using SOLRIFEN.UI.Excel;
 using QUADEDOR.SPA01;
 using QUADEDOR.Proxy;
-using SOLRIFEN.UI.TemplateForms.MTMF;
-using SOLRIFEN.UI.TemplateForms.ModelForms;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Proxy.SPADataSetSVCProxy;
 
@@ -218,7 +214,7 @@ namespace QUADEDOR.SPA03.BRADALOR
             this.spcBrowse.Panel1Collapsed = true;//不显示单据列表
             if (sMaintainFlgy == "0")
             {
-                this.gpbMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite);
+                this.gpbMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit);
                 this.Used_Purpose = SOLRIFEN.UI.TemplateForms.MTMF.UsedPurpose.UI;
             }
             if (sShowFlag == "1") this.DoQueryByID(GetBillID(dBillID));
@@ -260,15 +256,15 @@ namespace QUADEDOR.SPA03.BRADALOR
             {
                 if (_transCode == "UI_SPA_PUR_2010_XC_SH")
                 {
-                    this.CommonButtons = new ToolButton[] { ToolButton.buExportToExcel, ToolButton.buPrint, ToolButton.buAudit, ToolButton.buUnAudit, ToolButton.buRefresh, ToolButton.buClose };
+                    this.CommonButtons = new ToolButton[] { ToolButton.ExportToExcel, ToolButton.Print, ToolButton.Check, ToolButton.buUnAudit, ToolButton.Refresh, ToolButton.Close };
                 }
                 else if (_transCode == "UI_SPA_PUR_2010_XC_ZZ")
                 {
-                    this.CommonButtons = new ToolButton[] { ToolButton.buModify, ToolButton.buSave, ToolButton.buExportToExcel, ToolButton.buPrint, ToolButton.buAudit, ToolButton.buUnAudit, ToolButton.buRefresh, ToolButton.buClose };
+                    this.CommonButtons = new ToolButton[] { ToolButton.Modify, ToolButton.Save, ToolButton.ExportToExcel, ToolButton.Print, ToolButton.Check, ToolButton.buUnAudit, ToolButton.Refresh, ToolButton.Close };
                 }
                 else
                 {
-                    this.CommonButtons = new ToolButton[] { ToolButton.buAdd, ToolButton.buDelete, ToolButton.buModify, ToolButton.buSubDelete, ToolButton.buExportToExcel, ToolButton.buSave, ToolButton.buPrint, ToolButton.buAudit, ToolButton.buUnAudit, ToolButton.buRefresh, ToolButton.buClose };
+                    this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Delete, ToolButton.Modify, ToolButton.SubDelete, ToolButton.ExportToExcel, ToolButton.Save, ToolButton.Print, ToolButton.Check, ToolButton.buUnAudit, ToolButton.Refresh, ToolButton.Close };
                 }
 
                 // This parameter changes only the self-defined buttons. With "1", SH and ZZ also
@@ -310,7 +306,7 @@ namespace QUADEDOR.SPA03.BRADALOR
             else
             {
                 // Any sMaintainFlgy other than "1" leaves only audit, unaudit, refresh and close.
-                this.CommonButtons = new ToolButton[] { ToolButton.buAudit, ToolButton.buUnAudit, ToolButton.buRefresh, ToolButton.buClose };
+                this.CommonButtons = new ToolButton[] { ToolButton.Check, ToolButton.buUnAudit, ToolButton.Refresh, ToolButton.Close };
             }
         }
         /// <summary>
@@ -354,7 +350,7 @@ namespace QUADEDOR.SPA03.BRADALOR
             }
             // A reference can be picked only while the bill is being read, not while it is being
             // edited.
-            if (CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Read)
+            if (CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.NotModify)
             {
                 PurchasBillC baseBill = GetSingleDC<PurchasBillC>();
                 if (baseBill.VBsnsType == "")
@@ -475,15 +471,15 @@ namespace QUADEDOR.SPA03.BRADALOR
             // returns false.
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buAdd:
+                case ToolButton.Add:
                     return this.DoAdd();
-                case ToolButton.buSave:
+                case ToolButton.Save:
                     return this.DoSave();
-                case ToolButton.buDelete:
+                case ToolButton.Delete:
                     return this.DoDelC();
-                case ToolButton.buSubDelete://删除明细
+                case ToolButton.SubDelete://删除明细
                     return this.DoSubDelete();
-                case ToolButton.buExportToExcel:
+                case ToolButton.ExportToExcel:
                     DoExportToExcel();
                     return false;
             }
@@ -719,7 +715,7 @@ namespace QUADEDOR.SPA03.BRADALOR
             this.tbc_RefStBsnsType.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbc_RefStBsnsType.ControlLabel = "userLabel1";
             this.tbc_RefStBsnsType.DisplayOnly = true;
-            this.tbc_RefStBsnsType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.tbc_RefStBsnsType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tbc_RefStBsnsType.Enabled = false;
             this.tbc_RefStBsnsType.ErroCode = 0;
             this.tbc_RefStBsnsType.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -746,7 +742,7 @@ namespace QUADEDOR.SPA03.BRADALOR
             this.tbc_RefBillType.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbc_RefBillType.ControlLabel = "userLabel1";
             this.tbc_RefBillType.DisplayOnly = true;
-            this.tbc_RefBillType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.tbc_RefBillType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tbc_RefBillType.Enabled = false;
             this.tbc_RefBillType.ErroCode = 0;
             this.tbc_RefBillType.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -773,7 +769,7 @@ namespace QUADEDOR.SPA03.BRADALOR
             this.tbc_RefBillID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbc_RefBillID.ControlLabel = "userLabel1";
             this.tbc_RefBillID.DisplayOnly = true;
-            this.tbc_RefBillID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.tbc_RefBillID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tbc_RefBillID.Enabled = false;
             this.tbc_RefBillID.ErroCode = 0;
             this.tbc_RefBillID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -800,7 +796,7 @@ namespace QUADEDOR.SPA03.BRADALOR
             this.tbc_refBillNo.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbc_refBillNo.ControlLabel = "userLabel1";
             this.tbc_refBillNo.DisplayOnly = false;
-            this.tbc_refBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.tbc_refBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbc_refBillNo.Enabled = false;
             this.tbc_refBillNo.ErroCode = 0;
             this.tbc_refBillNo.LabelForeColor = System.Drawing.SystemColors.ControlText;

@@ -1,6 +1,5 @@
 using System;
 using Microsoft.Reporting.WinForms;
-using DMS.Enum;
 using System.ComponentModel;
 using SOLRIFEN.UI.Common.TDS;
 using QUADEDOR.Proxy.SpaOutWhSVCProxy;
@@ -14,6 +13,8 @@ using QUADEDOR.Proxy.SpaSalOrderSVC;
 using QUADEDOR.Proxy.SpaDisGatherSVCProxy;
 using SOLRIFEN.UI.Common.I;
 using SOLRIFEN.UI.Common;
+using UserPaperSize = SOLRIFEN.UI.Common.UserPaperSize;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SPA04
 {
@@ -56,7 +57,7 @@ namespace QUADEDOR.SPA04
             // The ReportPrint is created outside the try, so only exceptions from the paper
             // setting and from Print are turned into a warning.
             ReportPrint print = new ReportPrint(reportFileName, reportDataSourceList);
-            print.UserPaperKind = UserPaperSize.Custum_A5_QS03;
+            print.UserPaperKind = UserPaperSize.A5;
             
             try
             {
@@ -107,7 +108,7 @@ namespace QUADEDOR.SPA04
             reportDataSourceList[2] = reportDataSourceDetail;
 
             ReportPrint print = new ReportPrint(reportFileName, reportDataSourceList);
-            print.UserPaperKind = UserPaperSize.Custum_A5_QS03;
+            print.UserPaperKind = UserPaperSize.A5;
 
             try
             {
@@ -159,10 +160,10 @@ namespace QUADEDOR.SPA04
                 // missing, picks override_A5_Horizontal.
                 if (GlobalClassTDS.GetDictItemAttribute("SPAPROGRAMCONFIG", "UI_SPA_SAL_3200_02", RunTimeInformation.CompanyId) == "0")
                 {
-                    print.UserPaperKind = UserPaperSize.A5_Horizontal;
+                    print.UserPaperKind = UserPaperSize.A5;
                     // For the HGL customer group the A5 report is replaced by the _ST template
                     // printed on A4. The same three lists are bound under the same dataset names.
-                    if (RunTimeInformation.CustGroupFlag == CustGroup.HGL)
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
                     {
                         string reportFileName2 = "SpaCreatePickBill_PickBill_ST.rdlc";
                         ReportDataSource[] reportDataSourceList2 = new ReportDataSource[3];
@@ -185,7 +186,7 @@ namespace QUADEDOR.SPA04
                 }
                 else
                 {
-                    print.UserPaperKind = UserPaperSize.override_A5_Horizontal;
+                    print.UserPaperKind = UserPaperSize.A5;
                 }
                 print.Print();
             }
@@ -272,7 +273,7 @@ namespace QUADEDOR.SPA04
 
 
             ReportPrint print = new ReportPrint(reportFileName, reportDataSourceList);
-            print.UserPaperKind = UserPaperSize.Custum_200_30;
+            print.UserPaperKind = UserPaperSize.Other;
 
 
             try
@@ -365,7 +366,7 @@ namespace QUADEDOR.SPA04
             {
                 // The requisition uses UserPaperSize.Custom. Its dimensions are decided inside
                 // ReportPrint.
-                print.UserPaperKind = UserPaperSize.Custom;
+                print.UserPaperKind = UserPaperSize.Other;
 
                 print.Print();
             }
@@ -404,7 +405,7 @@ namespace QUADEDOR.SPA04
 
             try
             {
-                print.UserPaperKind = UserPaperSize.Custom_560_1120;
+                print.UserPaperKind = UserPaperSize.Other;
                 print.Print();
             }
             catch (Exception ex)
@@ -626,7 +627,7 @@ namespace QUADEDOR.SPA04
                     try
                     {
                         // The detail list is filled through a ref parameter for this bill's Id.
-                        client.SpaCreatePickBill_GetPickBillD(ref detailList, billC.Id, loginkey);
+                        client.SpaCreatePickBill_GetPickBillD(out detailList, billC.Id, loginkey);
                     }
                     catch (Exception ex)
                     {
@@ -716,7 +717,7 @@ namespace QUADEDOR.SPA04
                 {
                     try
                     {
-                        client.SpaCreatePickBill_GetPickBillD(ref detailList, billC.Id, loginkey);
+                        client.SpaCreatePickBill_GetPickBillD(out detailList, billC.Id, loginkey);
                     }
                     catch (Exception ex)
                     {
@@ -792,11 +793,11 @@ namespace QUADEDOR.SPA04
                 // SpaCreatePickBill_PrintPickBill, but has no HGL template switch.
                 if (GlobalClassTDS.GetDictItemAttribute("SPAPROGRAMCONFIG", "UI_SPA_SAL_3200_02", RunTimeInformation.CompanyId) == "0")
                 {
-                    print.UserPaperKind = UserPaperSize.A5_Horizontal;
+                    print.UserPaperKind = UserPaperSize.A5;
                 }
                 else
                 {
-                    print.UserPaperKind = UserPaperSize.override_A5_Horizontal;
+                    print.UserPaperKind = UserPaperSize.A5;
                 }
                 print.Print();
             }
@@ -840,7 +841,7 @@ namespace QUADEDOR.SPA04
             ReportPrint print = new ReportPrint(reportFileName, reportDataSourceList);
             try
             {
-                print.UserPaperKind = UserPaperSize.A5_HorMargin;
+                print.UserPaperKind = UserPaperSize.A5;
                 print.Print();
             }
             catch (Exception ex)
@@ -879,7 +880,7 @@ namespace QUADEDOR.SPA04
             ReportPrint print = new ReportPrint(reportFileName, reportDataSourceList);
             try
             {
-                print.UserPaperKind = UserPaperSize.A5_HorMargin_A5;
+                print.UserPaperKind = UserPaperSize.A5;
                 print.Print();
             }
             catch (Exception ex)
@@ -923,7 +924,7 @@ namespace QUADEDOR.SPA04
 
             try
             {
-                print.UserPaperKind = UserPaperSize.A5_HorMargin;
+                print.UserPaperKind = UserPaperSize.A5;
 
                 print.Print();
             }
@@ -966,7 +967,7 @@ namespace QUADEDOR.SPA04
             {
                 // Always uses override_A5_Horizontal. It does not check the company setting that
                 // the other users of this template read.
-                print.UserPaperKind = UserPaperSize.override_A5_Horizontal;
+                print.UserPaperKind = UserPaperSize.A5;
 
                 print.Print();
             }
@@ -1007,7 +1008,7 @@ namespace QUADEDOR.SPA04
                 {
                     // result is filled through a ref parameter, so it stays 0 if the service
                     // leaves it unchanged.
-                    client.SpaCreatePickBill_nprint(ref result, nbill, vflag, loginkey);
+                    client.SpaCreatePickBill_nprint(out result, nbill, vflag, loginkey);
                 }
                 catch (Exception ex)
                 {
@@ -1085,7 +1086,7 @@ namespace QUADEDOR.SPA04
             ReportPrint print = new ReportPrint(reportFileName, reportDataSourceList);
             try
             {
-                print.UserPaperKind = UserPaperSize.A4_Landscape;
+                print.UserPaperKind = UserPaperSize.A4Landscape;
 
                 print.Print();
 
@@ -1127,7 +1128,7 @@ namespace QUADEDOR.SPA04
             reportDataSourceList[2] = reportDataSourceDetail;
 
             ReportPrint print = new ReportPrint(reportFileName, reportDataSourceList);
-            print.UserPaperKind = UserPaperSize.A4_Landscape;
+            print.UserPaperKind = UserPaperSize.A4Landscape;
 
             try
             {
@@ -1176,7 +1177,7 @@ namespace QUADEDOR.SPA04
             ReportPrint print = new ReportPrint(reportFileName, reportDataSourceList);
             try
             {
-                print.UserPaperKind = UserPaperSize.A5_Landscape;
+                print.UserPaperKind = UserPaperSize.A5;
 
                 print.Print();
 
@@ -1213,7 +1214,7 @@ namespace QUADEDOR.SPA04
             reportDataSourceList[0] = labelSource;
 
             ReportPrint print = new ReportPrint(reportFileName, reportDataSourceList);
-            print.UserPaperKind = UserPaperSize.Custum_60_30;
+            print.UserPaperKind = UserPaperSize.Other;
 
             try
             {

@@ -202,7 +202,7 @@ namespace QUADEDOR.SPA04
             this.dtcdbegin.ControlDataCol = "";
             this.dtcdbegin.ControlLabel = "创建日期111";
             this.dtcdbegin.DisplayOnly = false;
-            this.dtcdbegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.dtcdbegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcdbegin.ErroCode = 0;
             this.dtcdbegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcdbegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -216,7 +216,7 @@ namespace QUADEDOR.SPA04
             this.dtcdbegin.ShowUpDown = false;
             this.dtcdbegin.Size = new System.Drawing.Size(197, 27);
             this.dtcdbegin.TabIndex = 1;
-            this.dtcdbegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcdbegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcdend
             // 
@@ -224,7 +224,7 @@ namespace QUADEDOR.SPA04
             this.dtcdend.ControlDataCol = "";
             this.dtcdend.ControlLabel = "-";
             this.dtcdend.DisplayOnly = false;
-            this.dtcdend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.dtcdend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcdend.ErroCode = 0;
             this.dtcdend.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcdend.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -238,7 +238,7 @@ namespace QUADEDOR.SPA04
             this.dtcdend.ShowUpDown = false;
             this.dtcdend.Size = new System.Drawing.Size(136, 27);
             this.dtcdend.TabIndex = 2;
-            this.dtcdend.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcdend.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsvdlr
             // 
@@ -247,7 +247,7 @@ namespace QUADEDOR.SPA04
             this.qsvdlr.ControlDataCol = "|";
             this.qsvdlr.ControlLabel = "代理公司11";
             this.qsvdlr.DisplayOnly = false;
-            this.qsvdlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsvdlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsvdlr.ErroCode = 0;
             this.qsvdlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsvdlr.IsShowError = true;
@@ -272,7 +272,7 @@ namespace QUADEDOR.SPA04
             this.txtnoper.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtnoper.ControlLabel = "操作员11";
             this.txtnoper.DisplayOnly = false;
-            this.txtnoper.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.txtnoper.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtnoper.ErroCode = 0;
             this.txtnoper.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtnoper.LabelWidth = 80;
@@ -297,7 +297,7 @@ namespace QUADEDOR.SPA04
             this.txtvbillno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtvbillno.ControlLabel = "订单编号11";
             this.txtvbillno.DisplayOnly = false;
-            this.txtvbillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.txtvbillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtvbillno.ErroCode = 0;
             this.txtvbillno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtvbillno.LabelWidth = 80;
@@ -384,7 +384,7 @@ namespace QUADEDOR.SPA04
             this.dtstamp.ControlDataCol = "DTSTAMP";
             this.dtstamp.ControlLabel = "时间戳11";
             this.dtstamp.DisplayOnly = false;
-            this.dtstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.dtstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtstamp.ErroCode = 0;
             this.dtstamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtstamp.LabelWidth = 20;
@@ -397,7 +397,7 @@ namespace QUADEDOR.SPA04
             this.dtstamp.ShowUpDown = false;
             this.dtstamp.Size = new System.Drawing.Size(29, 27);
             this.dtstamp.TabIndex = 51;
-            this.dtstamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtstamp.Visible = false;
             // 
             // txtID
@@ -407,7 +407,7 @@ namespace QUADEDOR.SPA04
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtID.ControlLabel = "ID";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtID.LabelWidth = 20;
@@ -434,7 +434,7 @@ namespace QUADEDOR.SPA04
             this.qsdaili.ControlDataCol = "NDLR|Vdlrname|Vdlr";
             this.qsdaili.ControlLabel = "*代理公司1";
             this.qsdaili.DisplayOnly = false;
-            this.qsdaili.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsdaili.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsdaili.ErroCode = 0;
             this.qsdaili.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsdaili.IsShowError = true;
@@ -459,7 +459,7 @@ namespace QUADEDOR.SPA04
             this.qsSalobject.ControlDataCol = "NSalobject|VCusName|VCustomerCode";
             this.qsSalobject.ControlLabel = "*山推销售对象1";
             this.qsSalobject.DisplayOnly = false;
-            this.qsSalobject.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsSalobject.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSalobject.ErroCode = 0;
             this.qsSalobject.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSalobject.IsShowError = true;
@@ -487,7 +487,7 @@ namespace QUADEDOR.SPA04
             this.cobsalAreaMain.ControlLabel = "*销售域1";
             this.cobsalAreaMain.DisplayOnly = false;
             this.cobsalAreaMain.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobsalAreaMain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.cobsalAreaMain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobsalAreaMain.ErroCode = 0;
             this.cobsalAreaMain.LabelWidth = 70;
             this.cobsalAreaMain.LanguageColumn = "VSPAAREA";
@@ -508,7 +508,7 @@ namespace QUADEDOR.SPA04
             this.qs_branch.ControlDataCol = "Nbranch|Vbranchname|Vbranch";
             this.qs_branch.ControlLabel = "*网点1";
             this.qs_branch.DisplayOnly = false;
-            this.qs_branch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qs_branch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_branch.ErroCode = 0;
             this.qs_branch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_branch.IsShowError = true;
@@ -536,7 +536,7 @@ namespace QUADEDOR.SPA04
             this.cobBusinessType.ControlLabel = "*业务类型1";
             this.cobBusinessType.DisplayOnly = false;
             this.cobBusinessType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobBusinessType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.cobBusinessType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobBusinessType.ErroCode = 0;
             this.cobBusinessType.LabelWidth = 70;
             this.cobBusinessType.LanguageColumn = "VBSNSTYPE";
@@ -560,7 +560,7 @@ namespace QUADEDOR.SPA04
             this.cobcreditAcct.ControlLabel = "*信用账户1";
             this.cobcreditAcct.DisplayOnly = false;
             this.cobcreditAcct.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobcreditAcct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.cobcreditAcct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobcreditAcct.ErroCode = 0;
             this.cobcreditAcct.LabelWidth = 70;
             this.cobcreditAcct.LanguageColumn = "VCREDITACCT";
@@ -582,7 +582,7 @@ namespace QUADEDOR.SPA04
             this.txtpriceStry.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtpriceStry.ControlLabel = "价格策略11";
             this.txtpriceStry.DisplayOnly = false;
-            this.txtpriceStry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.txtpriceStry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtpriceStry.ErroCode = 0;
             this.txtpriceStry.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtpriceStry.LabelWidth = 20;
@@ -608,7 +608,7 @@ namespace QUADEDOR.SPA04
             this.qsblndlr.ControlDataCol = "NBlnDlRId|Vblndlrname|Vblndlr";
             this.qsblndlr.ControlLabel = "结算服务站11";
             this.qsblndlr.DisplayOnly = false;
-            this.qsblndlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsblndlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsblndlr.ErroCode = 0;
             this.qsblndlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsblndlr.IsShowError = true;
@@ -633,7 +633,7 @@ namespace QUADEDOR.SPA04
             this.dt_oper.ControlDataCol = "DOprt";
             this.dt_oper.ControlLabel = "操作日期1";
             this.dt_oper.DisplayOnly = false;
-            this.dt_oper.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.dt_oper.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dt_oper.ErroCode = 0;
             this.dt_oper.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_oper.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -648,7 +648,7 @@ namespace QUADEDOR.SPA04
             this.dt_oper.Size = new System.Drawing.Size(184, 27);
             this.dt_oper.TabIndex = 37;
             this.dt_oper.TabStop = false;
-            this.dt_oper.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_oper.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numAmt
             // 
@@ -657,7 +657,7 @@ namespace QUADEDOR.SPA04
             this.numAmt.ControlLabel = "金额1";
             this.numAmt.DecimalPlaces = 2;
             this.numAmt.DisplayOnly = false;
-            this.numAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.numAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numAmt.ErroCode = 0;
             this.numAmt.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.numAmt.LabelWidth = 50;
@@ -681,7 +681,7 @@ namespace QUADEDOR.SPA04
             this.numAmt.TabStop = false;
             this.numAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numAmt.ThousandSeparator = true;
-            this.numAmt.validType = SOLRIFEN.UI.UserControls.ValidType.Money;
+            this.numAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qs_oper
             // 
@@ -690,7 +690,7 @@ namespace QUADEDOR.SPA04
             this.qs_oper.ControlDataCol = "NOprtor|Vopername|Voper";
             this.qs_oper.ControlLabel = "操作员1";
             this.qs_oper.DisplayOnly = false;
-            this.qs_oper.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.qs_oper.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_oper.ErroCode = 0;
             this.qs_oper.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_oper.IsShowError = true;
@@ -719,7 +719,7 @@ namespace QUADEDOR.SPA04
             this.cobcurr.ControlLabel = "币符1";
             this.cobcurr.DisplayOnly = false;
             this.cobcurr.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobcurr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.cobcurr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobcurr.ErroCode = 0;
             this.cobcurr.LabelWidth = 70;
             this.cobcurr.LanguageColumn = "VCUR";
@@ -743,7 +743,7 @@ namespace QUADEDOR.SPA04
             this.cob_noinvdealmode.ControlLabel = "无货处理方式1";
             this.cob_noinvdealmode.DisplayOnly = false;
             this.cob_noinvdealmode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_noinvdealmode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.cob_noinvdealmode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_noinvdealmode.ErroCode = 0;
             this.cob_noinvdealmode.LabelWidth = 10;
             this.cob_noinvdealmode.LanguageColumn = "VNOINVDEALMODE";
@@ -765,7 +765,7 @@ namespace QUADEDOR.SPA04
             this.qs_cus.ControlDataCol = "|";
             this.qs_cus.ControlLabel = "购买客户1";
             this.qs_cus.DisplayOnly = false;
-            this.qs_cus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qs_cus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_cus.ErroCode = 0;
             this.qs_cus.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_cus.IsShowError = true;
@@ -789,7 +789,7 @@ namespace QUADEDOR.SPA04
             this.dtcrequireDate.ControlDataCol = "Dreq";
             this.dtcrequireDate.ControlLabel = "需求日期1";
             this.dtcrequireDate.DisplayOnly = false;
-            this.dtcrequireDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.dtcrequireDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcrequireDate.ErroCode = 0;
             this.dtcrequireDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcrequireDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -803,7 +803,7 @@ namespace QUADEDOR.SPA04
             this.dtcrequireDate.ShowUpDown = false;
             this.dtcrequireDate.Size = new System.Drawing.Size(191, 27);
             this.dtcrequireDate.TabIndex = 20;
-            this.dtcrequireDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcrequireDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobstatus
             // 
@@ -815,7 +815,7 @@ namespace QUADEDOR.SPA04
             this.cobstatus.ControlLabel = "*状态1";
             this.cobstatus.DisplayOnly = false;
             this.cobstatus.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobstatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.cobstatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobstatus.ErroCode = 0;
             this.cobstatus.LabelWidth = 60;
             this.cobstatus.LanguageColumn = "status";
@@ -837,7 +837,7 @@ namespace QUADEDOR.SPA04
             this.txtvbillno2.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtvbillno2.ControlLabel = "订单编号1";
             this.txtvbillno2.DisplayOnly = false;
-            this.txtvbillno2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.txtvbillno2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtvbillno2.ErroCode = 0;
             this.txtvbillno2.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtvbillno2.LabelWidth = 70;
@@ -862,7 +862,7 @@ namespace QUADEDOR.SPA04
             this.txt_remark.ControlDataCol = "VRemark";
             this.txt_remark.ControlLabel = "订单备注1";
             this.txt_remark.DisplayOnly = false;
-            this.txt_remark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.txt_remark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_remark.ErroCode = 0;
             this.txt_remark.ForceLengthLimit = false;
             this.txt_remark.LabelWidth = 70;
@@ -933,7 +933,7 @@ namespace QUADEDOR.SPA04
             this.chk_togher.ControlDataCol = "";
             this.chk_togher.ControlLabel = "随主机一同发运1";
             this.chk_togher.DisplayOnly = false;
-            this.chk_togher.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.chk_togher.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chk_togher.ErroCode = 0;
             this.chk_togher.LabelLeft = true;
             this.chk_togher.LabelWidth = 100;
@@ -953,7 +953,7 @@ namespace QUADEDOR.SPA04
             this.txt_addr.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_addr.ControlLabel = "*地址1";
             this.txt_addr.DisplayOnly = false;
-            this.txt_addr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.txt_addr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_addr.ErroCode = 0;
             this.txt_addr.LabelForeColor = System.Drawing.Color.Black;
             this.txt_addr.LabelWidth = 70;
@@ -978,7 +978,7 @@ namespace QUADEDOR.SPA04
             this.txt_reciever.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_reciever.ControlLabel = "*收货人1";
             this.txt_reciever.DisplayOnly = false;
-            this.txt_reciever.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.txt_reciever.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_reciever.ErroCode = 0;
             this.txt_reciever.LabelForeColor = System.Drawing.Color.Black;
             this.txt_reciever.LabelWidth = 60;
@@ -1003,7 +1003,7 @@ namespace QUADEDOR.SPA04
             this.txt_linkTel.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txt_linkTel.ControlLabel = "*收货人电话1";
             this.txt_linkTel.DisplayOnly = false;
-            this.txt_linkTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.txt_linkTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_linkTel.ErroCode = 20806;
             this.txt_linkTel.LabelForeColor = System.Drawing.Color.Black;
             this.txt_linkTel.LabelWidth = 75;
@@ -1021,7 +1021,7 @@ namespace QUADEDOR.SPA04
             this.txt_linkTel.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txt_linkTel.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txt_linkTel.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txt_linkTel.validType = SOLRIFEN.UI.UserControls.ValidType.Mix_Mobile_Tel;
+            this.txt_linkTel.validType = SOLRIFEN.UI.UserControls.ValidType.Mobile;
             // 
             // txt_tel
             // 
@@ -1030,7 +1030,7 @@ namespace QUADEDOR.SPA04
             this.txt_tel.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txt_tel.ControlLabel = "*联系人电话1";
             this.txt_tel.DisplayOnly = false;
-            this.txt_tel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.txt_tel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_tel.ErroCode = 0;
             this.txt_tel.LabelForeColor = System.Drawing.Color.Black;
             this.txt_tel.LabelWidth = 75;
@@ -1055,7 +1055,7 @@ namespace QUADEDOR.SPA04
             this.txt_linkman.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_linkman.ControlLabel = "*联系人1";
             this.txt_linkman.DisplayOnly = false;
-            this.txt_linkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.txt_linkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_linkman.ErroCode = 0;
             this.txt_linkman.LabelForeColor = System.Drawing.Color.Black;
             this.txt_linkman.LabelWidth = 70;
@@ -1083,7 +1083,7 @@ namespace QUADEDOR.SPA04
             this.cobtransmode.ControlLabel = "*运输方式1";
             this.cobtransmode.DisplayOnly = false;
             this.cobtransmode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobtransmode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.cobtransmode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobtransmode.ErroCode = 0;
             this.cobtransmode.LabelWidth = 70;
             this.cobtransmode.LanguageColumn = "VVEHICLEMODE";
@@ -1136,7 +1136,7 @@ namespace QUADEDOR.SPA04
             this.cob_refBilType.ControlLabel = "参考单据类型1";
             this.cob_refBilType.DisplayOnly = false;
             this.cob_refBilType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_refBilType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.cob_refBilType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_refBilType.ErroCode = 0;
             this.cob_refBilType.LabelWidth = 85;
             this.cob_refBilType.LanguageColumn = "VREFBILLTYPE1";
@@ -1157,7 +1157,7 @@ namespace QUADEDOR.SPA04
             this.qsRefBill.ControlDataCol = "NRefBill|Vrefbillno|Vrefbillno";
             this.qsRefBill.ControlLabel = "参考单据号1";
             this.qsRefBill.DisplayOnly = true;
-            this.qsRefBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsRefBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsRefBill.ErroCode = 0;
             this.qsRefBill.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsRefBill.IsShowError = true;
@@ -1182,7 +1182,7 @@ namespace QUADEDOR.SPA04
             this.txtpricevremark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtpricevremark.ControlLabel = "价格文件协议备注1";
             this.txtpricevremark.DisplayOnly = false;
-            this.txtpricevremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.txtpricevremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtpricevremark.ErroCode = 0;
             this.txtpricevremark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtpricevremark.LabelWidth = 110;
@@ -1207,7 +1207,7 @@ namespace QUADEDOR.SPA04
             this.numpricerate.ControlLabel = "价格文件折扣率1";
             this.numpricerate.DecimalPlaces = 2;
             this.numpricerate.DisplayOnly = false;
-            this.numpricerate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.numpricerate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numpricerate.ErroCode = 0;
             this.numpricerate.LabelWidth = 95;
             this.numpricerate.LanguageColumn = "NPRICEFILERATE";
@@ -1230,7 +1230,7 @@ namespace QUADEDOR.SPA04
             this.numpricerate.TabStop = false;
             this.numpricerate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numpricerate.ThousandSeparator = false;
-            this.numpricerate.validType = SOLRIFEN.UI.UserControls.ValidType.Money;
+            this.numpricerate.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobpricetype
             // 
@@ -1242,7 +1242,7 @@ namespace QUADEDOR.SPA04
             this.cobpricetype.ControlLabel = "价格文件类型1";
             this.cobpricetype.DisplayOnly = false;
             this.cobpricetype.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobpricetype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.cobpricetype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobpricetype.ErroCode = 0;
             this.cobpricetype.LabelWidth = 85;
             this.cobpricetype.LanguageColumn = "VPRICEFILETYPE";
@@ -1276,7 +1276,7 @@ namespace QUADEDOR.SPA04
             this.dgvCredit.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvCredit.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvCredit.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvCredit.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.DataGrid;
+            this.dgvCredit.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvCredit.HideColumnsUndefinedInDataObject = true;
             this.dgvCredit.IfHideZero = false;
             this.dgvCredit.IsShowRowNumber = true;
@@ -1304,7 +1304,7 @@ namespace QUADEDOR.SPA04
             this.cobsalarea.ControlLabel = "销售域1";
             this.cobsalarea.DisplayOnly = false;
             this.cobsalarea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobsalarea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.cobsalarea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobsalarea.ErroCode = 0;
             this.cobsalarea.LabelWidth = 50;
             this.cobsalarea.LanguageColumn = "VSPAAREA";
@@ -1325,7 +1325,7 @@ namespace QUADEDOR.SPA04
             this.qsBranch.ControlDataCol = "";
             this.qsBranch.ControlLabel = "网点1";
             this.qsBranch.DisplayOnly = false;
-            this.qsBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBranch.ErroCode = 0;
             this.qsBranch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBranch.IsShowError = true;
@@ -1353,7 +1353,7 @@ namespace QUADEDOR.SPA04
             this.cobvbilltypeQ.ControlLabel = "单据状态11";
             this.cobvbilltypeQ.DisplayOnly = false;
             this.cobvbilltypeQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvbilltypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.cobvbilltypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvbilltypeQ.ErroCode = 0;
             this.cobvbilltypeQ.LabelWidth = 80;
             this.cobvbilltypeQ.LanguageColumn = "status";

@@ -7,7 +7,6 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.TemplateForms;
 
-using QUADEDOR.SPA01.SVC;
 using QUADEDOR.Proxy.SpaSalOrderSVC;
 using Microsoft.Reporting.WinForms;
 using System.IO;
@@ -112,7 +111,7 @@ namespace QUADEDOR.SPA04
             base.ReportName = "UI_SPA_SAL3401_NEW.rdlc";
             // Set again in PrintReport so the paper size holds even if the base changed it after
             // load.
-            base.PaperType = SOLRIFEN.UI.Common.TDS.Global.UserPaperSize.Custun;
+            base.PaperType = SOLRIFEN.UI.Common.UserPaperSize.Other;
             
             this.rptViewer.RefreshReport();
         }
@@ -120,7 +119,7 @@ namespace QUADEDOR.SPA04
 
         protected override void PrintReport()
         {
-            base.PaperType = SOLRIFEN.UI.Common.TDS.Global.UserPaperSize.Custun;
+            base.PaperType = SOLRIFEN.UI.Common.UserPaperSize.Other;
             base.PrintReport();
             // Set only after base.PrintReport returns; if it throws, the result stays Cancel.
             this.print = DialogResult.OK;
@@ -134,7 +133,7 @@ namespace QUADEDOR.SPA04
             {
                 // PrintOut closes the dialog with the recorded result instead of running the base
                 // handling.
-                case ToolButton.PrintOut:
+                case ToolButton.Print:
                     this.DialogResult = print;
                     break;
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.NORLAVEX.Global;
 using SOLRIFEN.UI.Global;
 using System.Data;
 using QUADEDOR.Proxy.CommonServiceProxy;
@@ -44,14 +43,14 @@ namespace QUADEDOR.SPA04
             //绑定各个控件的事件处理
             this.btnRetrieve.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(btnRetrieve_ButtonClick);
             //查询用户的个人信息
-            person_dc = GlobalClassNORLAVEX.GetPersonRelatingOrg(loginKey.OperatorId, SOLRIFEN.UI.Global.GlobalClass.OperationType.B10.ToString());
+            person_dc = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(loginKey.OperatorId, "B10");
             string[] m_tipPara1;
             this.qsReSpaOrg.BindingSource("vspaorgname", "id", "nparentinstid", "20838", new string[] { loginKey.LanguageCode, loginKey.CompanyId.ToString() }, "vspaorg");
             this.qsReSpaOrg.CodeName = "vspaorg";
 
             // The default is the first day of the current system month. The query only uses year
             // and month.
-            this.dtYM.ControlValue = GlobalClass.GetSysDate().TruncDateTime(SOLRIFEN.UI.Global.DateTimeType.Month);
+            this.dtYM.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.MonthBegin);
             //状态默认显示未答
             if (Transcode=="UI_SPA_SAL_0812")
             {
@@ -121,14 +120,14 @@ namespace QUADEDOR.SPA04
             {
                 base.CommonButtons = new ToolButton[]
                                 { 
-                                    ToolButton.buttonSave,
-                                    ToolButton.buttonDiscard,
-                                    ToolButton.buttonItem4,
-                                    ToolButton.buttonItem5,
-                                    ToolButton.buttonList,ToolButton.buttonRefresh, 
-                                    ToolButton.buttonOpen, ToolButton.buttonClose,
-                                    ToolButton.buttonAudit,
-                                    ToolButton.buttonExit
+                                    ToolButton.Save,
+                                    ToolButton.Cancel,
+                                    ToolButton.CheckAll,
+                                    ToolButton.UncheckAll,
+                                    ToolButton.Browse,ToolButton.Refresh, 
+                                    ToolButton.Browse, ToolButton.Close,
+                                    ToolButton.Check,
+                                    ToolButton.Close
                                 };
                 SelfDefineButtons = new string[][]
                                 { 
@@ -142,10 +141,10 @@ namespace QUADEDOR.SPA04
             {
                 base.CommonButtons = new ToolButton[]
                                 { 
-                                    ToolButton.buttonSave,ToolButton.buttonRefresh, 
-                                    ToolButton.buttonOpen, ToolButton.buttonClose,
-                                    ToolButton.buttonAudit,
-                                    ToolButton.buttonExit
+                                    ToolButton.Save,ToolButton.Refresh, 
+                                    ToolButton.Browse, ToolButton.Close,
+                                    ToolButton.Check,
+                                    ToolButton.Close
                                 };
                 SelfDefineButtons = new string[][]
                                 { 
@@ -165,16 +164,16 @@ namespace QUADEDOR.SPA04
             {
                 switch ((ToolButton)itemIndex)
                 {
-                    case ToolButton.buttonSave:
+                    case ToolButton.Save:
                         bResult = SaveData("SAVBZ");
                         break;
-                    case ToolButton.buttonDiscard:
+                    case ToolButton.Cancel:
                         bResult = SaveData("DEL");
                         break;
-                    case ToolButton.buttonItem4:
+                    case ToolButton.CheckAll:
                         SelectAllRow(true);
                         break;
-                    case ToolButton.buttonItem5:
+                    case ToolButton.UncheckAll:
                         SelectAllRow(false);
                         break;
                     default:
@@ -195,7 +194,7 @@ namespace QUADEDOR.SPA04
             {
                 switch ((ToolButton)itemIndex)
                 {
-                    case ToolButton.buttonSave:
+                    case ToolButton.Save:
                         bResult = SaveData("SAVQ");
                         break;
                     default:

@@ -107,7 +107,7 @@ namespace QUADEDOR.SPA04
             this.cobState.ControlLabel = "状态";
             this.cobState.DisplayOnly = false;
             this.cobState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobState.ErroCode = 0;
             this.cobState.LabelWidth = 80;
             this.cobState.LanguageColumn = "vFinishStateName";
@@ -120,7 +120,7 @@ namespace QUADEDOR.SPA04
             this.cobState.Size = new System.Drawing.Size(170, 27);
             this.cobState.TabIndex = 103;
             this.cobState.Tag = "True";
-            this.cobState.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsReSpaOrg
             // 
@@ -129,7 +129,7 @@ namespace QUADEDOR.SPA04
             this.qsReSpaOrg.ControlDataCol = "|";
             this.qsReSpaOrg.ControlLabel = "组织机构";
             this.qsReSpaOrg.DisplayOnly = false;
-            this.qsReSpaOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsReSpaOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsReSpaOrg.ErroCode = 0;
             this.qsReSpaOrg.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsReSpaOrg.IsShowError = true;
@@ -145,7 +145,7 @@ namespace QUADEDOR.SPA04
             this.qsReSpaOrg.Size = new System.Drawing.Size(280, 27);
             this.qsReSpaOrg.SubordinateLength = 144;
             this.qsReSpaOrg.TabIndex = 105;
-            this.qsReSpaOrg.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsReSpaOrg.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qs_fwz
             // 
@@ -154,7 +154,7 @@ namespace QUADEDOR.SPA04
             this.qs_fwz.ControlDataCol = "|";
             this.qs_fwz.ControlLabel = "fwz";
             this.qs_fwz.DisplayOnly = false;
-            this.qs_fwz.EditMode = ControlEditMode.Edit;
+            this.qs_fwz.EditMode = ControlEditMode.AnyEdit;
             this.qs_fwz.ErroCode = 0;
             this.qs_fwz.ImeMode = ImeMode.Disable;
             this.qs_fwz.IsShowError = true;
@@ -170,7 +170,7 @@ namespace QUADEDOR.SPA04
             this.qs_fwz.Size = new System.Drawing.Size(270, 27);
             this.qs_fwz.SubordinateLength = 144;
             this.qs_fwz.TabIndex = 106;
-            this.qs_fwz.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qs_fwz.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtYM
             // 
@@ -179,7 +179,7 @@ namespace QUADEDOR.SPA04
             this.dtYM.ControlLabel = "年月";
             this.dtYM.CustomFormat = "yyyy-MM";
             this.dtYM.DisplayOnly = false;
-            this.dtYM.EditMode = ControlEditMode.Edit;
+            this.dtYM.EditMode = ControlEditMode.AnyEdit;
             this.dtYM.ErroCode = 0;
             this.dtYM.LabelForeColor = SystemColors.ControlText;
             this.dtYM.LabelWidth = 100;
@@ -192,7 +192,7 @@ namespace QUADEDOR.SPA04
             this.dtYM.ShowUpDown = false;
             this.dtYM.Size = new System.Drawing.Size(232, 27);
             this.dtYM.TabIndex = 108;
-            this.dtYM.validType = ValidType.DateTime;
+            this.dtYM.validType = ValidType.DateTimeValidate;
             // 
             // UI_SPA_SAL_0812
             // 

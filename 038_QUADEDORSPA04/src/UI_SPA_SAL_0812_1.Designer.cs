@@ -70,7 +70,7 @@ namespace QUADEDOR.SPA04
             this.qs_fwz.ControlDataCol = "|";
             this.qs_fwz.ControlLabel = "fwz";
             this.qs_fwz.DisplayOnly = false;
-            this.qs_fwz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.qs_fwz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_fwz.ErroCode = 0;
             this.qs_fwz.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_fwz.IsShowError = true;
@@ -86,7 +86,7 @@ namespace QUADEDOR.SPA04
             this.qs_fwz.Size = new System.Drawing.Size(270, 27);
             this.qs_fwz.SubordinateLength = 144;
             this.qs_fwz.TabIndex = 109;
-            this.qs_fwz.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qs_fwz.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsReSpaOrg
             // 
@@ -95,7 +95,7 @@ namespace QUADEDOR.SPA04
             this.qsReSpaOrg.ControlDataCol = "|";
             this.qsReSpaOrg.ControlLabel = "组织机构";
             this.qsReSpaOrg.DisplayOnly = false;
-            this.qsReSpaOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.qsReSpaOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsReSpaOrg.ErroCode = 0;
             this.qsReSpaOrg.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsReSpaOrg.IsShowError = true;
@@ -111,7 +111,7 @@ namespace QUADEDOR.SPA04
             this.qsReSpaOrg.Size = new System.Drawing.Size(280, 27);
             this.qsReSpaOrg.SubordinateLength = 144;
             this.qsReSpaOrg.TabIndex = 108;
-            this.qsReSpaOrg.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsReSpaOrg.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtYM
             // 
@@ -120,7 +120,7 @@ namespace QUADEDOR.SPA04
             this.dtYM.ControlLabel = "年月";
             this.dtYM.CustomFormat = "yyyy-MM";
             this.dtYM.DisplayOnly = false;
-            this.dtYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.dtYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtYM.ErroCode = 0;
             this.dtYM.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtYM.LabelWidth = 70;
@@ -133,7 +133,7 @@ namespace QUADEDOR.SPA04
             this.dtYM.ShowUpDown = false;
             this.dtYM.Size = new System.Drawing.Size(158, 27);
             this.dtYM.TabIndex = 110;
-            this.dtYM.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.dtYM.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // UI_SPA_SAL_0812_1
             // 

@@ -43,13 +43,13 @@ namespace QUADEDOR.SPA04
             this.qsReSpaOrg.CodeName = "vspaorg";
 
             //// 年度月份
-            this.dtYM.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Month);            
+            this.dtYM.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);            
             string[] s = { this.loginKey.LanguageCode, this.loginKey.CompanyId.ToString() };
             // The dealer list is bound with the same language and company filter as the
             // organisation list.
             this.qs_fwz.BindingSource("20807", s, "NDlrId", "VDlrName", "VDlr");
             this.qs_fwz.Enabled = true;
-            this.FormSize = FormMeasure.BaseHalfRight;
+            this.FormSize = FormMeasure.Other;
         }
 
         /// <summary>

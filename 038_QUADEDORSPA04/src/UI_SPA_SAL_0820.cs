@@ -12,6 +12,7 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SpaDisGatherSVCProxy;
 using QUADEDOR.SPA04;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 using SpaDisGatherSVCProxy = QUADEDOR.Proxy.SpaDisGatherSVCProxy;
 using CommonServiceProxy = QUADEDOR.Proxy.CommonServiceProxy;
 namespace QUADEDOR.SPA04
@@ -79,18 +80,18 @@ namespace QUADEDOR.SPA04
             // fixed to it and locked.
             if (ndlr != 0)
             {
-                qsVDLR.EditMode = ControlEditMode.ReadOnly;//复用--根据配置文件中DLR维修代码加载
+                qsVDLR.EditMode = ControlEditMode.NoEdit;//复用--根据配置文件中DLR维修代码加载
                 qsVDLR.ControlValue = new string[] { person_dc.NOrgID.ToString(), person_dc.VOrgName, person_dc.VOrgCode };
-                qs_fwz_b.EditMode = ControlEditMode.ReadOnly;//复用--根据配置文件中DLR维修代码加载
+                qs_fwz_b.EditMode = ControlEditMode.NoEdit;//复用--根据配置文件中DLR维修代码加载
                 qs_fwz_b.ControlValue = new string[] { person_dc.NOrgID.ToString(), person_dc.VOrgName, person_dc.VOrgCode };
             }
             else
             {
-                qsVDLR.EditMode = ControlEditMode.Edit;//不选择区域权限--可选择查看DLR
+                qsVDLR.EditMode = ControlEditMode.AnyEdit;//不选择区域权限--可选择查看DLR
                 // Without a fixed station, both pickers list every station for the login language
                 // and company through lookup "20807".
                 qsVDLR.BindingSource("20807", new string[] { loginKey.LanguageCode, loginKey.CompanyId.ToString() }, "NDLRId", "VDLRName", "VDLR");
-                qs_fwz_b.EditMode = ControlEditMode.Edit;//不选择区域权限--可选择查看DLR
+                qs_fwz_b.EditMode = ControlEditMode.AnyEdit;//不选择区域权限--可选择查看DLR
                 qs_fwz_b.BindingSource("20807", new string[] { loginKey.LanguageCode, loginKey.CompanyId.ToString() }, "NDLRId", "VDLRName", "VDLR");
             }
             // At branch level "02" the user's own branch is filled in and cannot be changed.
@@ -453,10 +454,10 @@ namespace QUADEDOR.SPA04
                     ToolButton.Delete,
                     ToolButton.Save,
                     ToolButton.Cancel,
-                    ToolButton.Find,
-                    ToolButton.PageUp,
-                    ToolButton.PageDown,
-                    ToolButton.OPLOG};
+                    ToolButton.Refresh,
+                    ToolButton.PrevPage,
+                    ToolButton.NextPage,
+                    ToolButton.ModifyLog};
                     #endregion
 
                     #region 自定义按钮
@@ -471,13 +472,13 @@ namespace QUADEDOR.SPA04
                 else
                 {
                     CommonButtons = new ToolButton[] {
-                    ToolButton.PageDown,ToolButton.PageUp,ToolButton.Find};
+                    ToolButton.NextPage,ToolButton.PrevPage,ToolButton.Refresh};
                 }
             }
             else
             {
                 CommonButtons = new ToolButton[] { 
-                ToolButton.PageDown,ToolButton.PageUp,ToolButton.Find};
+                ToolButton.NextPage,ToolButton.PrevPage,ToolButton.Refresh};
             }
         }
 
@@ -595,8 +596,8 @@ namespace QUADEDOR.SPA04
         {
             // Both ends are widened to whole days, so a bill stamped late on the end date still
             // falls inside the range.
-            DateTime dA = GlobalClass.TruncDateTime(dtReBegin.ControlValueDateTime, DateTimeType.Begin);
-            DateTime dB = GlobalClass.TruncDateTime(dtReEnd.ControlValueDateTime, DateTimeType.End);
+            DateTime dA = GlobalClass.TruncDateTime(dtReBegin.ControlValueDateTime, DateTimeType.DayBegin);
+            DateTime dB = GlobalClass.TruncDateTime(dtReEnd.ControlValueDateTime, DateTimeType.DayEnd);
             string vfinishState = cobReFinishState.ControlValueString;
             string vbillno = txtReBillNo.ControlValueString;
             using (SpaDisGatherSVCProxy.SpaDisGatherSVCClient proxy = ProxyInstance.GetSpaDisGatherSVCClient())
@@ -661,7 +662,7 @@ namespace QUADEDOR.SPA04
             // A station-bound user gets their own station preset and locked on each new bill.
             if (ndlr >0)
             {
-                qsVDLR.EditMode = ControlEditMode.ReadOnly;//复用--根据配置文件中DLR维修代码加载
+                qsVDLR.EditMode = ControlEditMode.NoEdit;//复用--根据配置文件中DLR维修代码加载
                 qsVDLR.ControlValue = new string[] { person_dc.NOrgID.ToString(), person_dc.VOrgName, person_dc.VOrgCode };
             }
             ChangeToolStripButtonEnabled("AddSparePart", true);
@@ -798,11 +799,11 @@ namespace QUADEDOR.SPA04
             bool rtnOk = false;
             // When both the header and the lines changed, both are saved and the detail result
             // decides the return value.
-            if (CurrentRowState == ContainerState.NewRow || CurrentRowState == ContainerState.Modified)
+            if (CurrentRowState == ContainerState.Add || CurrentRowState == ContainerState.Modify)
             {
                 rtnOk = DoSaveRecord();
             }
-            if (SlaveryRowState == ContainerState.NewRow || SlaveryRowState == ContainerState.Modified)
+            if (SlaveryRowState == ContainerState.Add || SlaveryRowState == ContainerState.Modify)
             {
                 rtnOk = DoSaveDetail("SaveChild");                
             }
@@ -1139,7 +1140,7 @@ namespace QUADEDOR.SPA04
             this.txtReBillNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtReBillNo.ControlLabel = "交易单号";
             this.txtReBillNo.DisplayOnly = false;
-            this.txtReBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtReBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtReBillNo.ErroCode = 0;
             this.txtReBillNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtReBillNo.LabelWidth = 90;
@@ -1167,7 +1168,7 @@ namespace QUADEDOR.SPA04
             this.cobReFinishState.ControlLabel = "状态";
             this.cobReFinishState.DisplayOnly = false;
             this.cobReFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobReFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobReFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobReFinishState.ErroCode = 0;
             this.cobReFinishState.LabelWidth = 47;
             this.cobReFinishState.LanguageColumn = "VFinishStateName";
@@ -1188,7 +1189,7 @@ namespace QUADEDOR.SPA04
             this.dtReEnd.ControlLabel = "";
             this.dtReEnd.CustomFormat = "yyyy-mm-dd 23:59:59";
             this.dtReEnd.DisplayOnly = false;
-            this.dtReEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtReEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtReEnd.ErroCode = 0;
             this.dtReEnd.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtReEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1202,7 +1203,7 @@ namespace QUADEDOR.SPA04
             this.dtReEnd.ShowUpDown = false;
             this.dtReEnd.Size = new System.Drawing.Size(95, 27);
             this.dtReEnd.TabIndex = 2;
-            this.dtReEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtReEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtReBegin
             // 
@@ -1211,7 +1212,7 @@ namespace QUADEDOR.SPA04
             this.dtReBegin.ControlLabel = "操作日期";
             this.dtReBegin.CustomFormat = "yyyy-mm-dd 00:00:00";
             this.dtReBegin.DisplayOnly = false;
-            this.dtReBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtReBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtReBegin.ErroCode = 0;
             this.dtReBegin.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtReBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1225,7 +1226,7 @@ namespace QUADEDOR.SPA04
             this.dtReBegin.ShowUpDown = false;
             this.dtReBegin.Size = new System.Drawing.Size(175, 27);
             this.dtReBegin.TabIndex = 1;
-            this.dtReBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtReBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // labelControl1
             // 
@@ -1249,7 +1250,7 @@ namespace QUADEDOR.SPA04
             this.qsOprtor.ControlDataCol = "NOprt|VOprtName|VOprt";
             this.qsOprtor.ControlLabel = "操作员";
             this.qsOprtor.DisplayOnly = false;
-            this.qsOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsOprtor.ErroCode = 0;
             this.qsOprtor.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOprtor.IsShowError = true;
@@ -1275,7 +1276,7 @@ namespace QUADEDOR.SPA04
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtID.ControlLabel = "id";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtID.LabelWidth = 30;
@@ -1300,7 +1301,7 @@ namespace QUADEDOR.SPA04
             this.dtOprt.ControlDataCol = "DOprt";
             this.dtOprt.ControlLabel = "操作日期";
             this.dtOprt.DisplayOnly = false;
-            this.dtOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtOprt.ErroCode = 0;
             this.dtOprt.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtOprt.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1315,7 +1316,7 @@ namespace QUADEDOR.SPA04
             this.dtOprt.Size = new System.Drawing.Size(183, 27);
             this.dtOprt.TabIndex = 16;
             this.dtOprt.TabStop = false;
-            this.dtOprt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtOprt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobFinishState
             // 
@@ -1327,7 +1328,7 @@ namespace QUADEDOR.SPA04
             this.cobFinishState.ControlLabel = "状态";
             this.cobFinishState.DisplayOnly = false;
             this.cobFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobFinishState.ErroCode = 0;
             this.cobFinishState.LabelWidth = 70;
             this.cobFinishState.LanguageColumn = "VFinishStateName";
@@ -1349,7 +1350,7 @@ namespace QUADEDOR.SPA04
             this.txtRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtRemark.ControlLabel = "备注";
             this.txtRemark.DisplayOnly = false;
-            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtRemark.ErroCode = 0;
             this.txtRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtRemark.LabelWidth = 50;
@@ -1374,7 +1375,7 @@ namespace QUADEDOR.SPA04
             this.txtBillNo.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBillNo.ControlLabel = "交易单号";
             this.txtBillNo.DisplayOnly = false;
-            this.txtBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtBillNo.ErroCode = 0;
             this.txtBillNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBillNo.LabelWidth = 70;
@@ -1400,7 +1401,7 @@ namespace QUADEDOR.SPA04
             this.qsVDLR.ControlDataCol = "NDLR|VDLRNAME|VDLR";
             this.qsVDLR.ControlLabel = "服务站代码1";
             this.qsVDLR.DisplayOnly = false;
-            this.qsVDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.qsVDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsVDLR.ErroCode = 0;
             this.qsVDLR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVDLR.IsShowError = true;
@@ -1426,7 +1427,7 @@ namespace QUADEDOR.SPA04
             this.txtVTEL.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTEL.ControlLabel = "电话1";
             this.txtVTEL.DisplayOnly = false;
-            this.txtVTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVTEL.ErroCode = 0;
             this.txtVTEL.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTEL.LabelWidth = 50;
@@ -1451,7 +1452,7 @@ namespace QUADEDOR.SPA04
             this.txtVLINKMAN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLINKMAN.ControlLabel = "联系人1";
             this.txtVLINKMAN.DisplayOnly = false;
-            this.txtVLINKMAN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVLINKMAN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVLINKMAN.ErroCode = 0;
             this.txtVLINKMAN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLINKMAN.LabelWidth = 70;
@@ -1476,7 +1477,7 @@ namespace QUADEDOR.SPA04
             this.txtVADDR.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVADDR.ControlLabel = "地址1";
             this.txtVADDR.DisplayOnly = false;
-            this.txtVADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVADDR.ErroCode = 0;
             this.txtVADDR.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVADDR.LabelWidth = 70;
@@ -1501,7 +1502,7 @@ namespace QUADEDOR.SPA04
             this.nTransCost.ControlLabel = "运费";
             this.nTransCost.DecimalPlaces = 2;
             this.nTransCost.DisplayOnly = false;
-            this.nTransCost.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.nTransCost.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nTransCost.ErroCode = 0;
             this.nTransCost.LabelWidth = 50;
             this.nTransCost.LanguageColumn = "";
@@ -1523,7 +1524,7 @@ namespace QUADEDOR.SPA04
             this.nTransCost.TabIndex = 25;
             this.nTransCost.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nTransCost.ThousandSeparator = false;
-            this.nTransCost.validType = SOLRIFEN.UI.UserControls.ValidType.Currency;
+            this.nTransCost.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVMOBILE
             // 
@@ -1532,7 +1533,7 @@ namespace QUADEDOR.SPA04
             this.txtVMOBILE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVMOBILE.ControlLabel = "移动电话";
             this.txtVMOBILE.DisplayOnly = false;
-            this.txtVMOBILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVMOBILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVMOBILE.ErroCode = 0;
             this.txtVMOBILE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMOBILE.LabelWidth = 70;
@@ -1557,7 +1558,7 @@ namespace QUADEDOR.SPA04
             this.nExpari.ControlLabel = "有效期";
             this.nExpari.DecimalPlaces = 0;
             this.nExpari.DisplayOnly = false;
-            this.nExpari.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.nExpari.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nExpari.ErroCode = 0;
             this.nExpari.LabelWidth = 50;
             this.nExpari.LanguageColumn = "";
@@ -1579,7 +1580,7 @@ namespace QUADEDOR.SPA04
             this.nExpari.TabIndex = 27;
             this.nExpari.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nExpari.ThousandSeparator = false;
-            this.nExpari.validType = SOLRIFEN.UI.UserControls.ValidType.Currency;
+            this.nExpari.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qs_branch
             // 
@@ -1588,7 +1589,7 @@ namespace QUADEDOR.SPA04
             this.qs_branch.ControlDataCol = "Nbranch|Vbranchname|Vbranch";
             this.qs_branch.ControlLabel = "*网点1";
             this.qs_branch.DisplayOnly = false;
-            this.qs_branch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qs_branch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_branch.ErroCode = 0;
             this.qs_branch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_branch.IsShowError = true;
@@ -1612,7 +1613,7 @@ namespace QUADEDOR.SPA04
             this.dtSent.ControlDataCol = "DSEND";
             this.dtSent.ControlLabel = "发布日期";
             this.dtSent.DisplayOnly = false;
-            this.dtSent.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtSent.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtSent.ErroCode = 0;
             this.dtSent.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtSent.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1627,7 +1628,7 @@ namespace QUADEDOR.SPA04
             this.dtSent.Size = new System.Drawing.Size(183, 27);
             this.dtSent.TabIndex = 28;
             this.dtSent.TabStop = false;
-            this.dtSent.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtSent.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             //
             // txtSheng
             // 
@@ -1636,7 +1637,7 @@ namespace QUADEDOR.SPA04
             this.txtSheng.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSheng.ControlLabel = "省";
             this.txtSheng.DisplayOnly = false;
-            this.txtSheng.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtSheng.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtSheng.Enabled = false;
             this.txtSheng.ErroCode = 0;
             this.txtSheng.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1663,7 +1664,7 @@ namespace QUADEDOR.SPA04
             this.txtShi.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtShi.ControlLabel = "市";
             this.txtShi.DisplayOnly = false;
-            this.txtShi.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtShi.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtShi.Enabled = false;
             this.txtShi.ErroCode = 0;
             this.txtShi.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1690,7 +1691,7 @@ namespace QUADEDOR.SPA04
             this.txtQu.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtQu.ControlLabel = "区";
             this.txtQu.DisplayOnly = false;
-            this.txtQu.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtQu.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtQu.Enabled = false;
             this.txtQu.ErroCode = 0;
             this.txtQu.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1717,7 +1718,7 @@ namespace QUADEDOR.SPA04
             this.qs_fwz_b.ControlDataCol = "NDLR|VDLRNAME|VDLR";
             this.qs_fwz_b.ControlLabel = "服务站代码1";
             this.qs_fwz_b.DisplayOnly = false;
-            this.qs_fwz_b.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.qs_fwz_b.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_fwz_b.ErroCode = 0;
             this.qs_fwz_b.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_fwz_b.IsShowError = true;

@@ -128,7 +128,7 @@ namespace QUADEDOR.SPA04
             this.dtTransferBegin.ControlLabel = "[传输日期范围]";
             this.dtTransferBegin.CustomFormat = "";
             this.dtTransferBegin.DisplayOnly = false;
-            this.dtTransferBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtTransferBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtTransferBegin.ErroCode = 0;
             this.dtTransferBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtTransferBegin.LabelWidth = 100;
@@ -141,7 +141,7 @@ namespace QUADEDOR.SPA04
             this.dtTransferBegin.ShowUpDown = false;
             this.dtTransferBegin.Size = new System.Drawing.Size(215, 27);
             this.dtTransferBegin.TabIndex = 1;
-            this.dtTransferBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtTransferBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtTransferEnd
             // 
@@ -150,7 +150,7 @@ namespace QUADEDOR.SPA04
             this.dtTransferEnd.ControlLabel = "userLabel1";
             this.dtTransferEnd.CustomFormat = "";
             this.dtTransferEnd.DisplayOnly = false;
-            this.dtTransferEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtTransferEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtTransferEnd.ErroCode = 0;
             this.dtTransferEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtTransferEnd.LabelWidth = 0;
@@ -163,7 +163,7 @@ namespace QUADEDOR.SPA04
             this.dtTransferEnd.ShowUpDown = false;
             this.dtTransferEnd.Size = new System.Drawing.Size(115, 27);
             this.dtTransferEnd.TabIndex = 2;
-            this.dtTransferEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtTransferEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // rdoTransfer
             // 
@@ -171,7 +171,7 @@ namespace QUADEDOR.SPA04
             this.rdoTransfer.ControlDataCol = "";
             this.rdoTransfer.ControlLabel = "[传输标识]";
             this.rdoTransfer.DisplayOnly = false;
-            this.rdoTransfer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.rdoTransfer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rdoTransfer.ErroCode = 0;
             this.rdoTransfer.ItemLanguagecode1 = "VTransferred";
             this.rdoTransfer.ItemLanguagecode2 = "VUntransfer";
@@ -237,7 +237,7 @@ namespace QUADEDOR.SPA04
             this.dgvInv.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvInv.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvInv.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvInv.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvInv.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvInv.HideColumnsUndefinedInDataObject = true;
             this.dgvInv.IfHideZero = false;
             this.dgvInv.IsShowRowNumber = true;
@@ -253,7 +253,7 @@ namespace QUADEDOR.SPA04
             this.dgvInv.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvInv.ShieldValueChange = false;
             this.dgvInv.Size = new System.Drawing.Size(778, 453);
-            this.dgvInv.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.None;
+            this.dgvInv.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvInv.TabIndex = 0;
             // 
             // tabContainer

@@ -9,6 +9,8 @@ using QUADEDOR.Proxy.AlderelITFProxy;
 using System.Data.OleDb;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Common.DBTransfer;
+using LabelText = QUADEDOR.Global.LabelText;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SPA04
 {
@@ -40,7 +42,7 @@ namespace QUADEDOR.SPA04
             tabInv.Text = LabelText.GetFormLayoutControlText(tabInv.Name);
             gbRetrieve.Text = LabelText.GetFormLayoutControlText("GpbRetrieve");
             // The default range is the first day of the current month up to today.
-            dtTransferBegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.FirstDay);
+            dtTransferBegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
             dtTransferEnd.ControlValue = GlobalClass.GetSysDate();
             this.Load += new EventHandler(UI_SPA_SAL_1000_Load);
             this.Shown += new EventHandler(UI_SPA_SAL_1000_Shown);
@@ -226,8 +228,8 @@ namespace QUADEDOR.SPA04
             string strDocType = rdoTransfer.ControlValue.ToString();
             // The range is widened to whole days: start of the first day through end of the last
             // day.
-            DateTime dtBegin = GlobalClass.TruncDateTime(dtTransferBegin.ControlValueDateTime, DateTimeType.BeginOfDay);
-            DateTime dtEnd = GlobalClass.TruncDateTime(dtTransferEnd.ControlValueDateTime, DateTimeType.EndOfDay);
+            DateTime dtBegin = GlobalClass.TruncDateTime(dtTransferBegin.ControlValueDateTime, DateTimeType.DayBegin);
+            DateTime dtEnd = GlobalClass.TruncDateTime(dtTransferEnd.ControlValueDateTime, DateTimeType.DayEnd);
             DataSet dsReturn = new DataSet();
 
             using (QUADEDOR.Proxy.QueryTemplate.QueryTemplateClient proxy = QUADEDOR.Proxy.ProxyInstance.GetQueryTemplateClient())
@@ -325,7 +327,7 @@ namespace QUADEDOR.SPA04
                     SqlDbHelperITF sqlITFDbHelper = null;
                     try
                     {
-                        sqlITFDbHelper = ITFHelper.GetDbHelper(ITFDbType.SQLDB);
+                        sqlITFDbHelper = ITFHelper.GetDbHelper(ITFDbType.Allevik);
                         sqlITFDbHelper.Open();
                         sqlITFDbHelper.Begin();
                         //写发票数据到接口表
@@ -470,7 +472,7 @@ namespace QUADEDOR.SPA04
         protected override void GetButtons()
         {
             //加入通用的按钮
-            CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Preview, SOLRIFEN.UI.Common.ToolButton.RefreshAll, SOLRIFEN.UI.Common.ToolButton.Export2Excel, SOLRIFEN.UI.Common.ToolButton.Help };
+            CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Preview, SOLRIFEN.UI.Common.ToolButton.Refresh, SOLRIFEN.UI.Common.ToolButton.ExportToExcel, SOLRIFEN.UI.Common.ToolButton.Help };
             //加入自定义的按钮
             SelfDefineButtons = new string[][] { new string[] { "SelectAll" }, new string[] { "CanleAll" }, new string[] { "ReCheck" }, new string[] { "Transfers" } };
         }
@@ -494,7 +496,7 @@ namespace QUADEDOR.SPA04
                     break;
                 case (int)SOLRIFEN.UI.Common.ToolButton.Help:	//帮助
                     break;
-                case (int)SOLRIFEN.UI.Common.ToolButton.RefreshAll:  //查询
+                case (int)SOLRIFEN.UI.Common.ToolButton.Refresh:  //查询
                     Refresh_Click();
                     break;
                 default:
@@ -519,7 +521,7 @@ namespace QUADEDOR.SPA04
                             try
                             {
                                 SqlDbHelperITF sqlITFDbHelper = null;
-                                sqlITFDbHelper = ITFHelper.GetDbHelper(ITFDbType.SQLDB);
+                                sqlITFDbHelper = ITFHelper.GetDbHelper(ITFDbType.Allevik);
                                 // The interface database connection is tested first, so a failed
                                 // connection stops before any invoice is touched.
                                 if (!sqlITFDbHelper.ConnectTest())

@@ -94,7 +94,7 @@ namespace QUADEDOR.SPA04
             this.cobFlag.ControlLabel = "接口标识1";
             this.cobFlag.DisplayOnly = false;
             this.cobFlag.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditState;
+            this.cobFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobFlag.ErroCode = 0;
             this.cobFlag.LabelWidth = 100;
             this.cobFlag.LanguageColumn = "cobFlagLable";
@@ -106,7 +106,7 @@ namespace QUADEDOR.SPA04
             this.cobFlag.SelectedIndex = -1;
             this.cobFlag.Size = new System.Drawing.Size(232, 27);
             this.cobFlag.TabIndex = 1;
-            this.cobFlag.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobFlag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SPA_SAL_1001
             // 

@@ -146,7 +146,7 @@ namespace QUADEDOR.SPA04
             SqlDbHelperITF dbInterface = null;
             try
             {
-                dbInterface = ITFHelper.GetDbHelper(ITFDbType.SqlServer);
+                dbInterface = ITFHelper.GetDbHelper(ITFDbType.Allevik);
                 dbInterface.Open();
                 dbInterface.Begin();
 
@@ -200,7 +200,7 @@ namespace QUADEDOR.SPA04
             SqlDbHelperITF dbInterface = null;
             try
             {
-                dbInterface = ITFHelper.GetDbHelper(ITFDbType.SqlServer);
+                dbInterface = ITFHelper.GetDbHelper(ITFDbType.Allevik);
                 dbInterface.Open();
                 dbInterface.Begin();
                 decimal id = 0;
@@ -254,7 +254,7 @@ namespace QUADEDOR.SPA04
             SqlDbHelperITF dbInterface = null;
             try
             {
-                dbInterface = ITFHelper.GetDbHelper(ITFDbType.SqlServer);
+                dbInterface = ITFHelper.GetDbHelper(ITFDbType.Allevik);
                 dbInterface.Open();
                 dbInterface.Begin();
                 // The two deletes run first and remove any rows for this id that are already
@@ -330,7 +330,7 @@ namespace QUADEDOR.SPA04
 
 	    protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] {ToolButton.新增, ToolButton.修改,ToolButton.删除 };
+            this.CommonButtons = new ToolButton[] {ToolButton.Add, ToolButton.Modify,ToolButton.Delete };
 
             this.SelfDefineButtons = new string[][]{new string[]{"CancelTrans"}};
         }
@@ -339,7 +339,7 @@ namespace QUADEDOR.SPA04
         {
             bool bReturn = true;
             ToolButton btn = (ToolButton)itemIndex;
-            if (btn == ToolButton.Retrieve)
+            if (btn == ToolButton.Refresh)
             {
                 bReturn = DoQuery();
             }

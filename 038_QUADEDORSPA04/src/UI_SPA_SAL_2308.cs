@@ -12,7 +12,6 @@ using QUADEDOR.Proxy.SpaRepBillSVCProxy;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Excel;
-using QUADEDOR.SPA05;
 using SOLRIFEN.UI.Common;
 
 
@@ -77,7 +76,7 @@ namespace QUADEDOR.SPA04
             cobVFINISHSTATEQ.FilterControlValue = new string[] { "10", "20" };
           
             // The default search range runs from the start of today to the current time.
-            dtc_start.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.Date);
+            dtc_start.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.DayBegin);
             dtc_end.ControlValue = SOLRIFEN.UI.Global.GlobalClass.GetSysDate();
       
             
@@ -105,14 +104,14 @@ namespace QUADEDOR.SPA04
         {
 
             CommonButtons = new ToolButton[] 
-            {  ToolButton.buttonAppend, 
-               ToolButton.buttonDelete, 
-               ToolButton.buttonSave
-               , ToolButton.buttonCopy
-               , ToolButton.buttonImport
-               , ToolButton.buttonPrint
-               , ToolButton.buttonPrintPreview
-               , ToolButton.buttonExit
+            {  ToolButton.Add, 
+               ToolButton.Delete, 
+               ToolButton.Save
+               , ToolButton.CopyRecord
+               , ToolButton.Import
+               , ToolButton.Print
+               , ToolButton.Preview
+               , ToolButton.Close
             };
 
             //定义用户栏按钮
@@ -134,13 +133,13 @@ namespace QUADEDOR.SPA04
             switch ((ToolButton)itemIndex)
             {
 
-                case ToolButton.buttonAppend:
+                case ToolButton.Add:
                     result = AddClick();                                          
                     break;
-                case ToolButton.buttonDelete:
+                case ToolButton.Delete:
                     result = DoDelete();
                     break;
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     result = DoSave();
                     break;
 
@@ -239,8 +238,8 @@ namespace QUADEDOR.SPA04
             LockQuantityApplication lock_quantityapp = new LockQuantityApplication();
             if (tabControl1.SelectedTab == tapBrowse)
             {
-                ChangeToolStripButtonVisible(ToolButton.buttonSave, false);
-                ChangeToolStripButtonVisible(ToolButton.buttonUndo, false);
+                ChangeToolStripButtonVisible(ToolButton.Save, false);
+                ChangeToolStripButtonVisible(ToolButton.Cancel, false);
                 ChangeToolStripButtonVisible("AddProductXC", false);
                 ChangeToolStripButtonVisible("UpLoadAttachment", false);
 
@@ -248,9 +247,9 @@ namespace QUADEDOR.SPA04
             }
             else
             {
-                ChangeToolStripButtonVisible(ToolButton.buttonSave, true);
-                ChangeToolStripButtonVisible(ToolButton.buttonEdit, true);
-                ChangeToolStripButtonVisible(ToolButton.buttonUndo, true);
+                ChangeToolStripButtonVisible(ToolButton.Save, true);
+                ChangeToolStripButtonVisible(ToolButton.Modify, true);
+                ChangeToolStripButtonVisible(ToolButton.Cancel, true);
 
                 lock_quantityapp = GetSingleDC<LockQuantityApplication>();
                 // Status "10" is the only state in which spare-part buttons are shown and the edit
@@ -353,7 +352,7 @@ namespace QUADEDOR.SPA04
       
 
             //单据状态，行级按钮需要权限控制
-            if(base.Used_Purpose==SOLRIFEN.UI.TemplateForms.MTMF.UsedPurpose.Audit)
+            if(base.Used_Purpose==SOLRIFEN.UI.TemplateForms.MTMF.UsedPurpose.Normal)
             {
                 ChangeToolStripButtonVisible("AddSparePart", false);
                 ChangeToolStripButtonVisible("DeleteSparePart", false);
@@ -394,7 +393,7 @@ namespace QUADEDOR.SPA04
         void workFlowBar_BeforeToolBarButtonClick(object sender, ToolStripItemClickedEventArgs e)
         {
             //单据复制状态下不允许受理
-            if (CurrentRowState != ContainerState.Normal)
+            if (CurrentRowState != ContainerState.NotModify)
             {
                 SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarning("70739");
                 this.workFlowBar.NeedContinue = false;
@@ -564,7 +563,7 @@ namespace QUADEDOR.SPA04
 
                                     decimal Id = 0;
                                     //上传后台服务BR_SPAB516C_EXCELIMPORT()LIST为EXCEL模板内容
-                                    QUADEDOR.SVCCommon.SVCHelper.ImpExcelDataSet(dsExcel, ref dsExcelNew, "spab516e_import", ref Id, "DO_LockQuantityApplicationD", true);
+                                    QUADEDOR.SVCCommon.SVCHelper.ImpExcelDataSet(dsExcel, out dsExcelNew, "spab516e_import", ref Id, "DO_LockQuantityApplicationD", true);
                                     // The master record is saved after the import. Detail lines
                                     // are then read again and rebound so the maintain grid shows
                                     // the imported rows.
@@ -602,10 +601,10 @@ namespace QUADEDOR.SPA04
                 ChangeToolStripButtonVisible("AddSparePart", false);
                 ChangeToolStripButtonVisible("DeleteSparePart", false);
                 ChangeToolStripButtonVisible("ImportFromExcel", false);
-                ChangeToolStripButtonVisible(ToolButton.buttonUndo, false);
+                ChangeToolStripButtonVisible(ToolButton.Cancel, false);
 
-                qs_wh.EditMode = ControlEditMode.DisplayOnly;
-                tb_remark.EditMode = ControlEditMode.DisplayOnly;
+                qs_wh.EditMode = ControlEditMode.NoEdit;
+                tb_remark.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
@@ -614,10 +613,10 @@ namespace QUADEDOR.SPA04
                 ChangeToolStripButtonVisible("AddSparePart", true);
                 ChangeToolStripButtonVisible("DeleteSparePart", true);
                 ChangeToolStripButtonVisible("ImportFromExcel", true);
-                ChangeToolStripButtonVisible(ToolButton.buttonUndo, true);
+                ChangeToolStripButtonVisible(ToolButton.Cancel, true);
 
-                qs_wh.EditMode = ControlEditMode.Update;
-                tb_remark.EditMode = ControlEditMode.Update;
+                qs_wh.EditMode = ControlEditMode.AnyEdit;
+                tb_remark.EditMode = ControlEditMode.AnyEdit;
             }
         }
         /// <summary>
@@ -733,11 +732,11 @@ namespace QUADEDOR.SPA04
             // The master record is saved before its details. When both parts are dirty, the method
             // returns the detail save's result, and a failed master save does not stop the detail
             // save.
-            if (CurrentRowState == ContainerState.Update || CurrentRowState == ContainerState.Insert)
+            if (CurrentRowState == ContainerState.Modify || CurrentRowState == ContainerState.Add)
             {
                 result = DoSaveRecord();
             }
-            if (SlaveryRowState == ContainerState.Insert || SlaveryRowState == ContainerState.Update)//子表数据保存
+            if (SlaveryRowState == ContainerState.Add || SlaveryRowState == ContainerState.Modify)//子表数据保存
             {
                 result = DoSaveDetail("SaveChild");
             }
@@ -1230,7 +1229,7 @@ namespace QUADEDOR.SPA04
             this.dtc_start.ControlDataCol = "";
             this.dtc_start.ControlLabel = "Ddate";
             this.dtc_start.DisplayOnly = false;
-            this.dtc_start.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.dtc_start.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtc_start.ErroCode = 0;
             this.dtc_start.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_start.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1244,7 +1243,7 @@ namespace QUADEDOR.SPA04
             this.dtc_start.ShowUpDown = false;
             this.dtc_start.Size = new System.Drawing.Size(182, 27);
             this.dtc_start.TabIndex = 0;
-            this.dtc_start.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtc_start.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtc_end
             // 
@@ -1252,7 +1251,7 @@ namespace QUADEDOR.SPA04
             this.dtc_end.ControlDataCol = "";
             this.dtc_end.ControlLabel = "-";
             this.dtc_end.DisplayOnly = false;
-            this.dtc_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.dtc_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtc_end.ErroCode = 0;
             this.dtc_end.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_end.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1266,7 +1265,7 @@ namespace QUADEDOR.SPA04
             this.dtc_end.ShowUpDown = true;
             this.dtc_end.Size = new System.Drawing.Size(181, 27);
             this.dtc_end.TabIndex = 1;
-            this.dtc_end.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtc_end.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // tb_order1
             // 
@@ -1275,7 +1274,7 @@ namespace QUADEDOR.SPA04
             this.tb_order1.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_order1.ControlLabel = "VBILLNO";
             this.tb_order1.DisplayOnly = false;
-            this.tb_order1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.tb_order1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_order1.ErroCode = 0;
             this.tb_order1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_order1.LabelWidth = 70;
@@ -1313,7 +1312,7 @@ namespace QUADEDOR.SPA04
             this.dgvRightgrid.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvRightgrid.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvRightgrid.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvRightgrid.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.ColumnSelect;
+            this.dgvRightgrid.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvRightgrid.HideColumnsUndefinedInDataObject = true;
             this.dgvRightgrid.IfHideZero = false;
             this.dgvRightgrid.IsShowRowNumber = true;
@@ -1338,7 +1337,7 @@ namespace QUADEDOR.SPA04
             this.qs_wh.ControlDataCol = "NWH|VWHNAME|VWH";
             this.qs_wh.ControlLabel = "仓库1";
             this.qs_wh.DisplayOnly = false;
-            this.qs_wh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.qs_wh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qs_wh.ErroCode = 0;
             this.qs_wh.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_wh.IsShowError = true;
@@ -1355,7 +1354,7 @@ namespace QUADEDOR.SPA04
             this.qs_wh.SubordinateLength = 86;
             this.qs_wh.TabIndex = 6;
             this.qs_wh.TabStop = false;
-            this.qs_wh.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qs_wh.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbc_status
             // 
@@ -1367,7 +1366,7 @@ namespace QUADEDOR.SPA04
             this.cbc_status.ControlLabel = "状态1";
             this.cbc_status.DisplayOnly = false;
             this.cbc_status.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_status.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cbc_status.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbc_status.ErroCode = 0;
             this.cbc_status.LabelWidth = 40;
             this.cbc_status.LanguageColumn = "VFINISHSTATE";
@@ -1380,7 +1379,7 @@ namespace QUADEDOR.SPA04
             this.cbc_status.Size = new System.Drawing.Size(169, 27);
             this.cbc_status.TabIndex = 7;
             this.cbc_status.TabStop = false;
-            this.cbc_status.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbc_status.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qs_oper
             // 
@@ -1389,7 +1388,7 @@ namespace QUADEDOR.SPA04
             this.qs_oper.ControlDataCol = "NOPRT|VOPRTNAME|VOPRT";
             this.qs_oper.ControlLabel = "VOPRT";
             this.qs_oper.DisplayOnly = false;
-            this.qs_oper.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qs_oper.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_oper.ErroCode = 0;
             this.qs_oper.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_oper.IsShowError = true;
@@ -1406,7 +1405,7 @@ namespace QUADEDOR.SPA04
             this.qs_oper.SubordinateLength = 120;
             this.qs_oper.TabIndex = 25;
             this.qs_oper.TabStop = false;
-            this.qs_oper.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qs_oper.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dt_oper
             // 
@@ -1414,7 +1413,7 @@ namespace QUADEDOR.SPA04
             this.dt_oper.ControlDataCol = "DOprt";
             this.dt_oper.ControlLabel = "DOPRT";
             this.dt_oper.DisplayOnly = false;
-            this.dt_oper.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dt_oper.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dt_oper.ErroCode = 0;
             this.dt_oper.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_oper.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1429,7 +1428,7 @@ namespace QUADEDOR.SPA04
             this.dt_oper.Size = new System.Drawing.Size(184, 27);
             this.dt_oper.TabIndex = 26;
             this.dt_oper.TabStop = false;
-            this.dt_oper.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_oper.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // tb_remark
             // 
@@ -1438,7 +1437,7 @@ namespace QUADEDOR.SPA04
             this.tb_remark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_remark.ControlLabel = "VREMARK";
             this.tb_remark.DisplayOnly = false;
-            this.tb_remark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.tb_remark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_remark.ErroCode = 0;
             this.tb_remark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_remark.LabelWidth = 70;
@@ -1463,7 +1462,7 @@ namespace QUADEDOR.SPA04
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtID.ControlLabel = "ID";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtID.LabelWidth = 20;
@@ -1489,7 +1488,7 @@ namespace QUADEDOR.SPA04
             this.dateTimeControl1.ControlDataCol = "DOprt";
             this.dateTimeControl1.ControlLabel = "DAUDITING";
             this.dateTimeControl1.DisplayOnly = false;
-            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dateTimeControl1.ErroCode = 0;
             this.dateTimeControl1.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dateTimeControl1.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1504,7 +1503,7 @@ namespace QUADEDOR.SPA04
             this.dateTimeControl1.Size = new System.Drawing.Size(184, 27);
             this.dateTimeControl1.TabIndex = 40;
             this.dateTimeControl1.TabStop = false;
-            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // quickSelect1
             // 
@@ -1513,7 +1512,7 @@ namespace QUADEDOR.SPA04
             this.quickSelect1.ControlDataCol = "NAUDITING|VAUDITINGNAME|VAUDITING";
             this.quickSelect1.ControlLabel = "VAUDITING";
             this.quickSelect1.DisplayOnly = false;
-            this.quickSelect1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.quickSelect1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.quickSelect1.ErroCode = 0;
             this.quickSelect1.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.quickSelect1.IsShowError = true;
@@ -1530,7 +1529,7 @@ namespace QUADEDOR.SPA04
             this.quickSelect1.SubordinateLength = 120;
             this.quickSelect1.TabIndex = 39;
             this.quickSelect1.TabStop = false;
-            this.quickSelect1.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.quickSelect1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVFINISHSTATEQ
             // 
@@ -1542,7 +1541,7 @@ namespace QUADEDOR.SPA04
             this.cobVFINISHSTATEQ.ControlLabel = "单据状态1";
             this.cobVFINISHSTATEQ.DisplayOnly = false;
             this.cobVFINISHSTATEQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFINISHSTATEQ.ErroCode = 0;
             this.cobVFINISHSTATEQ.LabelWidth = 100;
             this.cobVFINISHSTATEQ.LanguageColumn = "vfinishstatename";
@@ -1554,7 +1553,7 @@ namespace QUADEDOR.SPA04
             this.cobVFINISHSTATEQ.SelectedIndex = -1;
             this.cobVFINISHSTATEQ.Size = new System.Drawing.Size(223, 27);
             this.cobVFINISHSTATEQ.TabIndex = 95;
-            this.cobVFINISHSTATEQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVFINISHSTATEQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SPA_SAL_2308
             // 

@@ -175,7 +175,7 @@ namespace QUADEDOR.SPA04
             this.dtc_start.ControlDataCol = "";
             this.dtc_start.ControlLabel = "Ddate";
             this.dtc_start.DisplayOnly = false;
-            this.dtc_start.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtc_start.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtc_start.ErroCode = 0;
             this.dtc_start.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_start.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -189,7 +189,7 @@ namespace QUADEDOR.SPA04
             this.dtc_start.ShowUpDown = false;
             this.dtc_start.Size = new System.Drawing.Size(182, 27);
             this.dtc_start.TabIndex = 0;
-            this.dtc_start.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtc_start.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtc_end
             // 
@@ -197,7 +197,7 @@ namespace QUADEDOR.SPA04
             this.dtc_end.ControlDataCol = "";
             this.dtc_end.ControlLabel = "-";
             this.dtc_end.DisplayOnly = false;
-            this.dtc_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtc_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtc_end.ErroCode = 0;
             this.dtc_end.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_end.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -211,7 +211,7 @@ namespace QUADEDOR.SPA04
             this.dtc_end.ShowUpDown = true;
             this.dtc_end.Size = new System.Drawing.Size(181, 27);
             this.dtc_end.TabIndex = 1;
-            this.dtc_end.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtc_end.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // tb_order1
             // 
@@ -220,7 +220,7 @@ namespace QUADEDOR.SPA04
             this.tb_order1.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_order1.ControlLabel = "VBILLNO";
             this.tb_order1.DisplayOnly = false;
-            this.tb_order1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.tb_order1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_order1.ErroCode = 0;
             this.tb_order1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_order1.LabelWidth = 70;
@@ -258,7 +258,7 @@ namespace QUADEDOR.SPA04
             this.dgvRightgrid.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvRightgrid.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvRightgrid.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvRightgrid.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle._Auto;
+            this.dgvRightgrid.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvRightgrid.HideColumnsUndefinedInDataObject = true;
             this.dgvRightgrid.IfHideZero = false;
             this.dgvRightgrid.IsShowRowNumber = true;
@@ -283,7 +283,7 @@ namespace QUADEDOR.SPA04
             this.qs_wh.ControlDataCol = "NWH|VWHNAME|VWH";
             this.qs_wh.ControlLabel = "NWH";
             this.qs_wh.DisplayOnly = false;
-            this.qs_wh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.qs_wh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_wh.ErroCode = 0;
             this.qs_wh.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_wh.IsShowError = true;
@@ -312,7 +312,7 @@ namespace QUADEDOR.SPA04
             this.cbc_status.ControlLabel = "VFINISHSTATE";
             this.cbc_status.DisplayOnly = false;
             this.cbc_status.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_status.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.cbc_status.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbc_status.ErroCode = 0;
             this.cbc_status.LabelWidth = 70;
             this.cbc_status.LanguageColumn = "VFINISHSTATE";
@@ -334,7 +334,7 @@ namespace QUADEDOR.SPA04
             this.qs_oper.ControlDataCol = "NOPRT|VOPRTNAME|VOPRT";
             this.qs_oper.ControlLabel = "VOPRT";
             this.qs_oper.DisplayOnly = false;
-            this.qs_oper.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.qs_oper.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_oper.ErroCode = 0;
             this.qs_oper.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_oper.IsShowError = true;
@@ -359,7 +359,7 @@ namespace QUADEDOR.SPA04
             this.dt_oper.ControlDataCol = "DOprt";
             this.dt_oper.ControlLabel = "DOPRT";
             this.dt_oper.DisplayOnly = false;
-            this.dt_oper.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.dt_oper.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dt_oper.ErroCode = 0;
             this.dt_oper.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_oper.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -374,7 +374,7 @@ namespace QUADEDOR.SPA04
             this.dt_oper.Size = new System.Drawing.Size(184, 27);
             this.dt_oper.TabIndex = 26;
             this.dt_oper.TabStop = false;
-            this.dt_oper.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_oper.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // tb_remark
             // 
@@ -383,7 +383,7 @@ namespace QUADEDOR.SPA04
             this.tb_remark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_remark.ControlLabel = "VREMARK";
             this.tb_remark.DisplayOnly = false;
-            this.tb_remark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.tb_remark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_remark.ErroCode = 0;
             this.tb_remark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_remark.LabelWidth = 70;
@@ -409,7 +409,7 @@ namespace QUADEDOR.SPA04
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtID.ControlLabel = "ID";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtID.LabelWidth = 20;
@@ -435,7 +435,7 @@ namespace QUADEDOR.SPA04
             this.dateTimeControl1.ControlDataCol = "DOprt";
             this.dateTimeControl1.ControlLabel = "DAUDITING";
             this.dateTimeControl1.DisplayOnly = false;
-            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dateTimeControl1.ErroCode = 0;
             this.dateTimeControl1.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dateTimeControl1.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -450,7 +450,7 @@ namespace QUADEDOR.SPA04
             this.dateTimeControl1.Size = new System.Drawing.Size(184, 27);
             this.dateTimeControl1.TabIndex = 40;
             this.dateTimeControl1.TabStop = false;
-            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // quickSelect1
             // 
@@ -459,7 +459,7 @@ namespace QUADEDOR.SPA04
             this.quickSelect1.ControlDataCol = "NAUDITING|VAUDITINGNAME|VAUDITING";
             this.quickSelect1.ControlLabel = "VAUDITING";
             this.quickSelect1.DisplayOnly = false;
-            this.quickSelect1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.quickSelect1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.quickSelect1.ErroCode = 0;
             this.quickSelect1.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.quickSelect1.IsShowError = true;
@@ -488,7 +488,7 @@ namespace QUADEDOR.SPA04
             this.cobVFINISHSTATEQ.ControlLabel = "单据状态1";
             this.cobVFINISHSTATEQ.DisplayOnly = false;
             this.cobVFINISHSTATEQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFINISHSTATEQ.ErroCode = 0;
             this.cobVFINISHSTATEQ.LabelWidth = 100;
             this.cobVFINISHSTATEQ.LanguageColumn = "vfinishstatename";

@@ -8,6 +8,7 @@ using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SpaRepBillSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 namespace QUADEDOR.SPA04
 {
     public partial class UI_SPA_SAL_2309 : MTMF
@@ -47,7 +48,7 @@ namespace QUADEDOR.SPA04
             this.cobVFINISHSTATEQ.BindingSource("SPALOCKQTYAPPLY", true);
 
             // The default range runs from the start of today up to the current time.
-            dtc_start.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.DayStart);
+            dtc_start.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.DayBegin);
             dtc_end.ControlValue = SOLRIFEN.UI.Global.GlobalClass.GetSysDate();
             // bind events
             this.Load += new System.EventHandler(this.UI_SPA_SAL_2309_Load);
@@ -72,7 +73,7 @@ namespace QUADEDOR.SPA04
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Edit, ToolButton.Cancel, ToolButton.Exit };
+            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Modify, ToolButton.Cancel, ToolButton.Close };
 
         }
 
@@ -177,7 +178,7 @@ namespace QUADEDOR.SPA04
             // Workflow buttons only run while the record is in View state. During insert or edit
             // the step is cancelled, so unsaved header changes never go into a workflow
             // transition.
-            if (CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.View)
+            if (CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.NotModify)
             {
 
                 MessageBoxHelper.MessageBoxWarning("70739");
@@ -322,10 +323,10 @@ namespace QUADEDOR.SPA04
                 this.ChangeToolStripButtonVisible("AddSparePart", false);
                 this.ChangeToolStripButtonVisible("DeleteSparePart", false);
                 this.ChangeToolStripButtonVisible("ImportFromExcel", false);
-                this.ChangeToolStripButtonVisible(ToolButton.修改设备, false);
+                this.ChangeToolStripButtonVisible(ToolButton.Modify, false);
                 //---状态
-                qs_wh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
-                tb_remark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+                qs_wh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                tb_remark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
             else
             {
@@ -335,10 +336,10 @@ namespace QUADEDOR.SPA04
                 this.ChangeToolStripButtonVisible("AddSparePart", true);
                 this.ChangeToolStripButtonVisible("DeleteSparePart", true);
                 this.ChangeToolStripButtonVisible("ImportFromExcel", true);
-                this.ChangeToolStripButtonVisible(ToolButton.修改设备, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Modify, true);
                 //---状态
-                qs_wh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
-                tb_remark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+                qs_wh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                tb_remark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             }
         }
         #region 保存
@@ -350,7 +351,7 @@ namespace QUADEDOR.SPA04
         {
             bool bRes = false;
 
-            if (this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Insert ||
+            if (this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Add ||
                 this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Modify)
             {
                 bRes = DoSaveRecord();

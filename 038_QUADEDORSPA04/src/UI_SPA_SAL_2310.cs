@@ -7,15 +7,14 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SpaRepBillSVCProxy;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.CommonClass;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Global.Validators;
 using SOLRIFEN.UI.Interfaces;
-using SOLRIFEN.UI.PRIN;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.WorkFLow;
+using LabelText = QUADEDOR.Global.LabelText;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SPA04
 {
@@ -47,7 +46,7 @@ namespace QUADEDOR.SPA04
             cobVFINISHSTATEQ.BindingSource("SPALOCKQTYAPPLY", true);
 
             //设置默认查询条件
-            dtc_start.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Month);
+            dtc_start.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
             // The default search range runs from the first day of the current month up to today.
             dtc_end.ControlValue = GlobalClass.GetSysDate();
             this.Load += new EventHandler(UI_SPA_SAL_2310_Load);
@@ -63,7 +62,7 @@ namespace QUADEDOR.SPA04
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Retrieve, ToolButton.Save, ToolButton.Browse, ToolButton.Add };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Save, ToolButton.Browse, ToolButton.Add };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -159,7 +158,7 @@ namespace QUADEDOR.SPA04
         {
             // Workflow actions are allowed only while browsing, so an application with unsaved
             // edits can never be pushed through the workflow.
-            if (this.CurrentRowState != ContainerState.Browsing)
+            if (this.CurrentRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("70739");
                 this.workFlowBar.NeedContinue = false;
@@ -300,8 +299,8 @@ namespace QUADEDOR.SPA04
                 this.ChangeToolStripButtonVisible("DeleteSparePart", false);
                 this.ChangeToolStripButtonVisible("ImportFromExcel", false);
                 this.ChangeToolStripButtonVisible(ToolButton.Delete, false);
-                this.qs_wh.EditMode = ControlEditMode.ReadOnly;
-                this.tb_remark.EditMode = ControlEditMode.ReadOnly;
+                this.qs_wh.EditMode = ControlEditMode.NoEdit;
+                this.tb_remark.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
@@ -310,8 +309,8 @@ namespace QUADEDOR.SPA04
                 this.ChangeToolStripButtonVisible("DeleteSparePart", true);
                 this.ChangeToolStripButtonVisible("ImportFromExcel", true);
                 this.ChangeToolStripButtonVisible(ToolButton.Delete, true);
-                this.qs_wh.EditMode = ControlEditMode.Add;
-                this.tb_remark.EditMode = ControlEditMode.Add;
+                this.qs_wh.EditMode = ControlEditMode.NewEdit;
+                this.tb_remark.EditMode = ControlEditMode.NewEdit;
             }
         }
         /// <summary>
@@ -378,7 +377,7 @@ namespace QUADEDOR.SPA04
             bool returnValue = false;
             // A save is attempted only in the Adding or Modifying state. In any other state it
             // returns false without contacting the service.
-            if (this.CurrentRowState == ContainerState.Modifying || this.CurrentRowState == ContainerState.Adding)
+            if (this.CurrentRowState == ContainerState.Modify || this.CurrentRowState == ContainerState.Add)
             {
                 returnValue = this.DoSaveRecord();
             }

@@ -6,26 +6,22 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.DataBind;
-using SOLRIFEN.UI.Common.DataDown;
-using SOLRIFEN.UI.Common.JsonHelper;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using SOLRIFEN.UI.WinFormsUI.UIKit.RollGrid;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
-using QUADEDOR.Proxy.DataExport;
 using QUADEDOR.Proxy.DealerSVCProxy;
-using QUADEDOR.Proxy.PartsCollectiveClaimBusinessSVC;
 using QUADEDOR.Proxy.SpaBaseMdaSVCProxy;
 using QUADEDOR.Proxy.SpaSalOrderSVC;
 using QUADEDOR.SPA01;
 using QUADEDOR.SYS03;
 using QUADEDOR.SVCCommon;
+using LabelText = QUADEDOR.Global.LabelText;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 #endregion
 
 namespace QUADEDOR.SPA04 {
@@ -75,7 +71,7 @@ namespace QUADEDOR.SPA04 {
             // This form is a read-only viewer: there is no retrieve panel, the maintain group
             // cannot be edited and the child maintain panel is hidden.
             HasRetrievePanel = false;
-            gpbMaintain.ChangeEditMode(ControlEditMode.ReadOnly);
+            gpbMaintain.ChangeEditMode(ControlEditMode.NoEdit);
             spcChildMaintain.Panel2Collapsed = true;
 
         }
@@ -98,7 +94,7 @@ namespace QUADEDOR.SPA04 {
 
             // In the separate master/detail mode the child grid keeps DO_SalOrderD. Every other
             // mode switches to DO_SalOrderD_2.
-            if (this.Used_Purpose == UsedPurpose.MasterDetailForSeperateModel) {
+            if (this.Used_Purpose == UsedPurpose.Normal) {
                 this.dgvChildMaintain.SetReadOnlyColumnsBackColor();
             } else {
                 this.ChildGridDOCode = "DO_SalOrderD_2";
@@ -125,7 +121,7 @@ namespace QUADEDOR.SPA04 {
                     loginKey.OperatorId, "SPAORDERS", "20");
             #endregion
 
-            if (this.Used_Purpose == UsedPurpose.MasterDetailForSeperateModel) {
+            if (this.Used_Purpose == UsedPurpose.Normal) {
                 InitBinding();
             }
 
@@ -157,11 +153,11 @@ namespace QUADEDOR.SPA04 {
         #region 覆盖方法区
 
         protected override void GetButtons() {
-            if (this.Used_Purpose == UsedPurpose.MasterDetailForSeperateModel) {
+            if (this.Used_Purpose == UsedPurpose.Normal) {
                 this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
-                     ToolButton.Add, ToolButton.Copy, ToolButton.Save,  ToolButton.Retrieve,   ToolButton.Delete,
-                     ToolButton.RowsFilter, ToolButton.AttachFile, ToolButton.RefreshBaseData, ToolButton.ResetBrowse,
-                     ToolButton.PrintAndPreview
+                     ToolButton.Add, ToolButton.CopyRecord, ToolButton.Save,  ToolButton.Refresh,   ToolButton.Delete,
+                     ToolButton.Filter, ToolButton.Import, ToolButton.Refresh, ToolButton.Refresh,
+                     ToolButton.Preview
                     };
                 // ToolStripItemClick handles these eight entries as cases 91 to 98, in this order.
                 // Keep both lists in step when an entry is added, removed or moved.
@@ -178,7 +174,7 @@ namespace QUADEDOR.SPA04 {
 
             } else {
                 this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
-                     ToolButton.RefreshBaseData, ToolButton.ResetBrowse,  ToolButton.RowsFilter, ToolButton.ColumnFilter, ToolButton.PrintAndPreview
+                     ToolButton.Refresh, ToolButton.Refresh,  ToolButton.Filter, ToolButton.Filter, ToolButton.Preview
                     };
             }
 
@@ -205,7 +201,7 @@ namespace QUADEDOR.SPA04 {
                     break;
                 case (int)ToolButton.Save: return SaveClick();
                 case (int)ToolButton.Delete: return DeleteMasterRecord();
-                case (int)ToolButton.Retrieve: return RetrieveData();
+                case (int)ToolButton.Refresh: return RetrieveData();
                 // Cases 91 to 98 match the SelfDefineButtons entries by position, from
                 // AddSparePart to UnAudit.
                 case 91: AddSPA(); break;
@@ -238,11 +234,11 @@ namespace QUADEDOR.SPA04 {
         private bool SaveClick() {
             // Pending header changes take priority. Detail rows are saved only when the header is
             // neither new nor modified, and the call returns false when neither has changes.
-            if (this.CurrentRowState == ContainerState.New || this.CurrentRowState == ContainerState.Modify) {
+            if (this.CurrentRowState == ContainerState.Add || this.CurrentRowState == ContainerState.Modify) {
                 return this.SaveMasterRecord();
             }
 
-            return this.SlaveryRowState == ContainerState.New || this.SlaveryRowState == ContainerState.Modify ? this.SaveDetail() : false;
+            return this.SlaveryRowState == ContainerState.Add || this.SlaveryRowState == ContainerState.Modify ? this.SaveDetail() : false;
         }
 
         /// <summary>
@@ -355,7 +351,7 @@ namespace QUADEDOR.SPA04 {
                         this.qs_disDlr.ControlValue = new string[] { person_dc.NOrgID.ToString(), 
                                             person_dc.VOrgName,person_dc.VOrgCode };
 
-                        this.qs_disDlr.EditMode = ControlEditMode.ReadOnly;
+                        this.qs_disDlr.EditMode = ControlEditMode.NoEdit;
                         DataSet ds_t = CommonControlSource.GetDataSourceByTipId("20996", 1, "1=1",
                             new string[] { loginKey.CompanyId.ToString(),
                             loginKey.LanguageCode,
@@ -374,7 +370,7 @@ namespace QUADEDOR.SPA04 {
                         // organisation fills qs_wxz instead.
                         this.qs_disDlr.MustFill = true;
                         this.qs_disDlr.ResetText();
-                        this.qs_wxz.EditMode = ControlEditMode.ReadOnly;
+                        this.qs_wxz.EditMode = ControlEditMode.NoEdit;
                         // qs_wxz is filled before the business type is bound below, because its
                         // value is passed as the last parameter of tip 20951.
                         this.qs_wxz.ControlValue = new string[] { person_dc.NOrgID.ToString(),
@@ -398,7 +394,7 @@ namespace QUADEDOR.SPA04 {
                         //配件中心是02级别则储存商不可修改
                         if (person_dc.VBranchLevel == "02")
                         {
-                            this.qs_branch.EditMode = ControlEditMode.ReadOnly;
+                            this.qs_branch.EditMode = ControlEditMode.NoEdit;
                         }
                         else
                         {
@@ -435,11 +431,11 @@ namespace QUADEDOR.SPA04 {
             else
             {
                 // Outside the 3001 transaction the distributor is never editable.
-                this.qs_disDlr.EditMode = ControlEditMode.ReadOnly;
+                this.qs_disDlr.EditMode = ControlEditMode.NoEdit;
                 if (person_dc.VChoiceFlag == true)
                 {
                     //当是CD的时候设置默认值且不能进行修改
-                    this.qs_wxz.EditMode = ControlEditMode.ReadOnly;
+                    this.qs_wxz.EditMode = ControlEditMode.NoEdit;
                     this.qs_wxz.ControlValue = new string[] { person_dc.NOrgID.ToString(), 
                                                 person_dc.VOrgName,person_dc.VOrgCode };
                    
@@ -494,7 +490,7 @@ namespace QUADEDOR.SPA04 {
                 //配件中心是02级别则填充distributer组织信息
                 if (person_dc.VBranchLevel == "02")
                 {
-                    this.qs_branch.EditMode = ControlEditMode.ReadOnly;
+                    this.qs_branch.EditMode = ControlEditMode.NoEdit;
                     this.qs_branch.ControlValue = new string[] { person_dc.NBranchID.ToString(),
                                                 person_dc.VBranchName,person_dc.VBranchCode };
 
@@ -596,21 +592,21 @@ namespace QUADEDOR.SPA04 {
         /// </summary>
         private void SetNotModifyControl() {
             if (this.dgvChildMaintain.Rows.Count > 0) {
-                this.comBusinessType.EditMode = ControlEditMode.ReadOnly;
-                this.cbc_refBilType.EditMode = ControlEditMode.ReadOnly;
-                qsRefBill.EditMode = ControlEditMode.ReadOnly;
-                this.cbc_priceStry.EditMode = ControlEditMode.ReadOnly;
-                this.cbc_creditAcct.EditMode = ControlEditMode.ReadOnly;
-                this.cbc_salArea1.EditMode = ControlEditMode.ReadOnly;
-                qs_wxz.EditMode = ControlEditMode.ReadOnly;
+                this.comBusinessType.EditMode = ControlEditMode.NoEdit;
+                this.cbc_refBilType.EditMode = ControlEditMode.NoEdit;
+                qsRefBill.EditMode = ControlEditMode.NoEdit;
+                this.cbc_priceStry.EditMode = ControlEditMode.NoEdit;
+                this.cbc_creditAcct.EditMode = ControlEditMode.NoEdit;
+                this.cbc_salArea1.EditMode = ControlEditMode.NoEdit;
+                qs_wxz.EditMode = ControlEditMode.NoEdit;
             } else {
-                this.comBusinessType.EditMode = ControlEditMode.Update;
-                this.cbc_refBilType.EditMode = ControlEditMode.Update;
-                qsRefBill.EditMode = ControlEditMode.Update;
-                this.cbc_priceStry.EditMode = ControlEditMode.Update;
-                this.cbc_creditAcct.EditMode = ControlEditMode.Update;
-                this.cbc_salArea1.EditMode = ControlEditMode.Update;
-                qs_wxz.EditMode = ControlEditMode.Update;
+                this.comBusinessType.EditMode = ControlEditMode.AnyEdit;
+                this.cbc_refBilType.EditMode = ControlEditMode.AnyEdit;
+                qsRefBill.EditMode = ControlEditMode.AnyEdit;
+                this.cbc_priceStry.EditMode = ControlEditMode.AnyEdit;
+                this.cbc_creditAcct.EditMode = ControlEditMode.AnyEdit;
+                this.cbc_salArea1.EditMode = ControlEditMode.AnyEdit;
+                qs_wxz.EditMode = ControlEditMode.AnyEdit;
             }
         }
         #endregion

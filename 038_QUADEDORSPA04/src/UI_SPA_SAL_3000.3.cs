@@ -7,33 +7,22 @@ using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 
-using SOLRIFEN.UI.Common.Utility;
-using SOLRIFEN.UI.Utility;
-using SOLRIFEN.UI.Compoent;
-using SOLRIFEN.UI.Compoent.CommonControl;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.Excel;
-using SOLRIFEN.UI.DGV;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.Controls;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Global;
 
-using SOLRIFEN.UI.Prints;
 
 using LoginKey = QUADEDOR.Proxy.CommonServiceProxy.LoginKey;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SpaSalOrderSVC;
-using QUADEDOR.Proxy.BaseInfomationSVCProxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
-using QUADEDOR.SPA05;
 using System.ServiceModel;
-using zxing;
 using System.Drawing.Imaging;
 
 using QUADEDOR.Proxy.SPADataSetSVCProxy;
 using QUADEDOR.Proxy.DataSetSVCProxy;
-using SOLRIFEN.UI.Common.Utility.Reflection;
 
 namespace QUADEDOR.SPA04
 {
@@ -45,12 +34,12 @@ namespace QUADEDOR.SPA04
             // Every state action needs the master in browse mode and the detail lines without
             // unsaved new or modified rows. This stops an action from running on data that differs
             // from the server.
-            if (CurrentRowState != ContainerState.Browse)
+            if (CurrentRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxOK("2003");
                 return false;
             }
-            if (SlaveryRowState == ContainerState.New || SlaveryRowState == ContainerState.Modify)
+            if (SlaveryRowState == ContainerState.Add || SlaveryRowState == ContainerState.Modify)
             {
                 MessageBoxHelper.MessageBoxOK("2002");
                 return false;
@@ -484,7 +473,7 @@ namespace QUADEDOR.SPA04
             {
                 try
                 {
-                    vfinishstate = proxy.SubmissionBill(ref sBillMessageList, form.Id, "Submission", continueFlag, loginKey);                
+                    vfinishstate = proxy.SubmissionBill(out sBillMessageList, form.Id, "Submission", continueFlag, loginKey);                
                 }
                 catch (Exception ex)
                 {
@@ -562,7 +551,7 @@ namespace QUADEDOR.SPA04
                 {
                     BindingList<QUADEDOR.Proxy.SpaSalOrderSVC.SaleBillMessage> sBillMessageList = new BindingList<QUADEDOR.Proxy.SpaSalOrderSVC.SaleBillMessage>();
                     
-                    vfinishstate = proxy.SubmissionBill(ref sBillMessageList, form.Id, "UnSubmission", "0", loginKey);
+                    vfinishstate = proxy.SubmissionBill(out sBillMessageList, form.Id, "UnSubmission", "0", loginKey);
                 }
                 catch (Exception ex)
                 {
@@ -655,7 +644,7 @@ namespace QUADEDOR.SPA04
                     // Audit, unaudit, submit and withdraw all use SubmissionBill. Only the action
                     // code ("Submission", "UnSubmission", "SH", "QXSH") and the continue flag
                     // change.
-                    vfinishstate = proxy.SubmissionBill(ref sBillMessageList, form.Id, "SH", string.Empty, loginKey);
+                    vfinishstate = proxy.SubmissionBill(out sBillMessageList, form.Id, "SH", string.Empty, loginKey);
                 }
                 catch (Exception ex)
                 {
@@ -709,7 +698,7 @@ namespace QUADEDOR.SPA04
                 {
                     BindingList<QUADEDOR.Proxy.SpaSalOrderSVC.SaleBillMessage> sBillMessageList = new BindingList<QUADEDOR.Proxy.SpaSalOrderSVC.SaleBillMessage>();
 
-                    vfinishstate = proxy.SubmissionBill(ref sBillMessageList, form.Id, "QXSH", string.Empty, loginKey);
+                    vfinishstate = proxy.SubmissionBill(out sBillMessageList, form.Id, "QXSH", string.Empty, loginKey);
 
                 }
                 catch (Exception ex)
@@ -779,7 +768,7 @@ namespace QUADEDOR.SPA04
                     // In show mode the operator, area and station filters are cleared and the
                     // login transcode is changed, so the list is not limited by this screen's
                     // filters.
-                    if (this.Used_Purpose == UsedPurpose._UIP_SHOW)
+                    if (this.Used_Purpose == UsedPurpose.Browse)
                     {
                         vOPT = string.Empty;
                         earea = string.Empty;

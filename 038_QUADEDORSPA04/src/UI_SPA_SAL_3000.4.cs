@@ -17,11 +17,12 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 
-using QUADEDOR.Proxy.BaseDataSVCProxy;
 using QUADEDOR.Proxy.SpaSalOrderSVC;
 using QUADEDOR.Proxy.SpaBaseMdaSVCProxy;
 using QUADEDOR.Proxy;
 using QUADEDOR.Global;
+using LabelText = QUADEDOR.Global.LabelText;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SPA04
 {
@@ -43,7 +44,7 @@ namespace QUADEDOR.SPA04
             btnBaseRetrieve.ButtonClick += new ButtonClickeHanlder(btnBaseRetrieve_ButtonClick);
             // In editing mode every detail-line action starts hidden;
             // tabControl1_SelectedIndexChanged reveals them again when the detail tab is opened.
-            if (Used_Purpose == UsedPurpose.UsedForEditing)
+            if (Used_Purpose == UsedPurpose.Normal)
             {
                 dgvMaster.SetDataSource<SaleBillC>(DoCodeMasterGrid, new BindingList<SaleBillC>());
 
@@ -701,7 +702,7 @@ namespace QUADEDOR.SPA04
             // Runs before the column locks below so the credit account reflects the loaded bill.
             GetCreditAcct();
 
-            if (this.Used_Purpose == UsedPurpose.UsedForEditing)
+            if (this.Used_Purpose == UsedPurpose.Normal)
             {
                 // Quantity and remark stay editable only for status "10"; price is unlocked solely
                 // for sub-sale flag "1" and when IsAllowModifyPrice allows it.
@@ -732,7 +733,7 @@ namespace QUADEDOR.SPA04
                                                            "Nlimit" });
             // Nlimit is computed as NQty minus NReqQty only when adding; when editing it shows
             // stored values.
-            if (Used_Purpose == UsedPurpose.UsedForAdding)
+            if (Used_Purpose == UsedPurpose.Normal)
             {
                 dgvChildMaintain.ChangeToExpressionCell("Nlimit", "NQty-NReqQty");
             }
@@ -749,7 +750,7 @@ namespace QUADEDOR.SPA04
             string status = this.cbc_status.ControlValueString;
             if (status != "10")
             {
-                if (this.CurrentRowState == ContainerState.UPDATE)
+                if (this.CurrentRowState == ContainerState.Modify)
                 {
                     this.gpbMaintain.Enabled = false;
                 }

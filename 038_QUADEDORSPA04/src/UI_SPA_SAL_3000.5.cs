@@ -77,13 +77,13 @@ namespace QUADEDOR.SPA04
             else
             {
                 // Outside 3001 the dealer and warehouse cannot be edited.
-                qs_disDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.unmodify;
+                qs_disDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 
                 if (person_dc.VChoiceFlag == true)
                 {
                     // When VChoiceFlag is set, the station is fixed to the user's own organisation
                     // before business types are bound, so that the bound list uses this ID.
-                    qs_wxz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.unmodify;
+                    qs_wxz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                     qs_wxz.ControlValue = new string[] { this.person_dc.NOrgID.ToString(), this.person_dc.VOrgName, this.person_dc.VOrgCode };
                     comBusinessType.BindingSource("20951", new string[] { this.loginKey.LanguageCode, this.loginKey.CompanyId.ToString(), "1", this.TransCode, this.qs_wxz.ControlValueDecimal.ToString() }, "VBsnsName", "vbsnsType");
                 }
@@ -97,14 +97,14 @@ namespace QUADEDOR.SPA04
                 // other level the user can pick a branch.
                 if (this.person_dc.VBranchLevel == "02")
                 {
-                    qs_branch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.unmodify;
+                    qs_branch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                     qs_branch.ControlValue = new string[] { this.person_dc.NBranchID.ToString(), this.person_dc.VBranchName, this.person_dc.VBranchCode };
                 }
                 else
                 {
                     qs_branch.UserBeforeDoubleClick += new TipControlEventHanlder1(qs_branch_UserBeforeDoubleClick);
                 }
-                qs_wh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.unmodify;
+                qs_wh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             }
 
             qs_branch.IsReturnValueAndName = false;

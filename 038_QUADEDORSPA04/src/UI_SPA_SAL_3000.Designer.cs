@@ -218,7 +218,7 @@ namespace QUADEDOR.SPA04
             this.dtc_start.ControlDataCol = "";
             this.dtc_start.ControlLabel = "createDate";
             this.dtc_start.DisplayOnly = false;
-            this.dtc_start.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtc_start.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtc_start.ErroCode = 0;
             this.dtc_start.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_start.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -232,7 +232,7 @@ namespace QUADEDOR.SPA04
             this.dtc_start.ShowUpDown = false;
             this.dtc_start.Size = new System.Drawing.Size(182, 27);
             this.dtc_start.TabIndex = 0;
-            this.dtc_start.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeType;
+            this.dtc_start.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtc_end
             // 
@@ -240,7 +240,7 @@ namespace QUADEDOR.SPA04
             this.dtc_end.ControlDataCol = "";
             this.dtc_end.ControlLabel = "-";
             this.dtc_end.DisplayOnly = false;
-            this.dtc_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtc_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtc_end.ErroCode = 0;
             this.dtc_end.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_end.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -254,7 +254,7 @@ namespace QUADEDOR.SPA04
             this.dtc_end.ShowUpDown = false;
             this.dtc_end.Size = new System.Drawing.Size(181, 27);
             this.dtc_end.TabIndex = 1;
-            this.dtc_end.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeType;
+            this.dtc_end.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qs_fwz
             // 
@@ -263,7 +263,7 @@ namespace QUADEDOR.SPA04
             this.qs_fwz.ControlDataCol = "NDLRId|VDLRName|VDLR";
             this.qs_fwz.ControlLabel = "fwz";
             this.qs_fwz.DisplayOnly = false;
-            this.qs_fwz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qs_fwz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qs_fwz.ErroCode = 0;
             this.qs_fwz.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_fwz.IsShowError = true;
@@ -288,7 +288,7 @@ namespace QUADEDOR.SPA04
             this.tb_opt.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_opt.ControlLabel = "Opreator";
             this.tb_opt.DisplayOnly = false;
-            this.tb_opt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.tb_opt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tb_opt.ErroCode = 0;
             this.tb_opt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_opt.LabelWidth = 70;
@@ -313,7 +313,7 @@ namespace QUADEDOR.SPA04
             this.tb_order.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_order.ControlLabel = "VBILLNO";
             this.tb_order.DisplayOnly = false;
-            this.tb_order.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.tb_order.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tb_order.ErroCode = 0;
             this.tb_order.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_order.LabelWidth = 100;
@@ -341,7 +341,7 @@ namespace QUADEDOR.SPA04
             this.cbc_salArea.ControlLabel = "VSPAAREA";
             this.cbc_salArea.DisplayOnly = false;
             this.cbc_salArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_salArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cbc_salArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbc_salArea.ErroCode = 0;
             this.cbc_salArea.LabelWidth = 50;
             this.cbc_salArea.LanguageColumn = "VSPAAREA";
@@ -362,7 +362,7 @@ namespace QUADEDOR.SPA04
             this.tb_order1.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_order1.ControlLabel = "订单编号1";
             this.tb_order1.DisplayOnly = false;
-            this.tb_order1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.tb_order1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tb_order1.ErroCode = 0;
             this.tb_order1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_order1.LabelWidth = 70;
@@ -400,7 +400,7 @@ namespace QUADEDOR.SPA04
             this.dgvRightgrid.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvRightgrid.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvRightgrid.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvRightgrid.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.QueryGrid;
+            this.dgvRightgrid.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvRightgrid.HideColumnsUndefinedInDataObject = true;
             this.dgvRightgrid.IfHideZero = false;
             this.dgvRightgrid.IsShowRowNumber = true;
@@ -428,7 +428,7 @@ namespace QUADEDOR.SPA04
             this.cbc_creditAcct.ControlLabel = "*信用账户1";
             this.cbc_creditAcct.DisplayOnly = false;
             this.cbc_creditAcct.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_creditAcct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cbc_creditAcct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbc_creditAcct.ErroCode = 0;
             this.cbc_creditAcct.LabelWidth = 70;
             this.cbc_creditAcct.LanguageColumn = "VCREDITACCT";
@@ -452,7 +452,7 @@ namespace QUADEDOR.SPA04
             this.cbc_salArea1.ControlLabel = "*销售域1";
             this.cbc_salArea1.DisplayOnly = false;
             this.cbc_salArea1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_salArea1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cbc_salArea1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbc_salArea1.ErroCode = 0;
             this.cbc_salArea1.LabelWidth = 70;
             this.cbc_salArea1.LanguageColumn = "VSPAAREA";
@@ -476,7 +476,7 @@ namespace QUADEDOR.SPA04
             this.cbc_priceStry.ControlLabel = "*价格策略1";
             this.cbc_priceStry.DisplayOnly = false;
             this.cbc_priceStry.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_priceStry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cbc_priceStry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbc_priceStry.ErroCode = 0;
             this.cbc_priceStry.LabelWidth = 70;
             this.cbc_priceStry.LanguageColumn = "VPRICESTRY";
@@ -497,7 +497,7 @@ namespace QUADEDOR.SPA04
             this.qs_wxz.ControlDataCol = "NDLR|Vdlrname|Vdlr";
             this.qs_wxz.ControlLabel = "*服务站1";
             this.qs_wxz.DisplayOnly = false;
-            this.qs_wxz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qs_wxz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qs_wxz.ErroCode = 0;
             this.qs_wxz.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_wxz.IsShowError = true;
@@ -522,7 +522,7 @@ namespace QUADEDOR.SPA04
             this.qs_branch.ControlDataCol = "Nbranch|Vbranchname|Vbranch";
             this.qs_branch.ControlLabel = "*网点1";
             this.qs_branch.DisplayOnly = false;
-            this.qs_branch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qs_branch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qs_branch.ErroCode = 0;
             this.qs_branch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_branch.IsShowError = true;
@@ -550,7 +550,7 @@ namespace QUADEDOR.SPA04
             this.cbc_orderType.ControlLabel = "*单据类型1";
             this.cbc_orderType.DisplayOnly = false;
             this.cbc_orderType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_orderType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cbc_orderType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbc_orderType.ErroCode = 0;
             this.cbc_orderType.LabelWidth = 70;
             this.cbc_orderType.LanguageColumn = "VBILLTYPE";
@@ -572,7 +572,7 @@ namespace QUADEDOR.SPA04
             this.qs_wh.ControlDataCol = "NWH|Vwhname|Vwh";
             this.qs_wh.ControlLabel = "仓库1";
             this.qs_wh.DisplayOnly = false;
-            this.qs_wh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qs_wh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qs_wh.ErroCode = 0;
             this.qs_wh.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_wh.IsShowError = true;
@@ -600,7 +600,7 @@ namespace QUADEDOR.SPA04
             this.cbc_status.ControlLabel = "*状态1";
             this.cbc_status.DisplayOnly = false;
             this.cbc_status.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_status.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cbc_status.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbc_status.ErroCode = 0;
             this.cbc_status.LabelWidth = 70;
             this.cbc_status.LanguageColumn = "status";
@@ -619,7 +619,7 @@ namespace QUADEDOR.SPA04
             // 
             this.labelControl1.ControlDataCol = "";
             this.labelControl1.ControlLabel = "%";
-            this.labelControl1.DataType = SOLRIFEN.UI.UserControls.DataType.StringType;
+            this.labelControl1.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.labelControl1.ErroCode = 0;
             this.labelControl1.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labelControl1.LanguageColumn = "";
@@ -638,7 +638,7 @@ namespace QUADEDOR.SPA04
             this.qs_blnDlr.ControlDataCol = "NBlnDlRId|Vblndlrname|Vblndlr";
             this.qs_blnDlr.ControlLabel = "*结算服务站1";
             this.qs_blnDlr.DisplayOnly = false;
-            this.qs_blnDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.qs_blnDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qs_blnDlr.ErroCode = 0;
             this.qs_blnDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_blnDlr.IsShowError = true;
@@ -667,7 +667,7 @@ namespace QUADEDOR.SPA04
             this.cbc_trafMode.ControlLabel = "提货方式1";
             this.cbc_trafMode.DisplayOnly = false;
             this.cbc_trafMode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_trafMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cbc_trafMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbc_trafMode.ErroCode = 0;
             this.cbc_trafMode.LabelWidth = 70;
             this.cbc_trafMode.LanguageColumn = "VTRAFMODE";
@@ -687,7 +687,7 @@ namespace QUADEDOR.SPA04
             this.dt_requireDate.ControlDataCol = "Dreq";
             this.dt_requireDate.ControlLabel = "需求日期1";
             this.dt_requireDate.DisplayOnly = false;
-            this.dt_requireDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dt_requireDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dt_requireDate.ErroCode = 0;
             this.dt_requireDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_requireDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -701,7 +701,7 @@ namespace QUADEDOR.SPA04
             this.dt_requireDate.ShowUpDown = false;
             this.dt_requireDate.Size = new System.Drawing.Size(191, 27);
             this.dt_requireDate.TabIndex = 19;
-            this.dt_requireDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeType;
+            this.dt_requireDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qs_disDlr
             // 
@@ -710,7 +710,7 @@ namespace QUADEDOR.SPA04
             this.qs_disDlr.ControlDataCol = "NDisDLR|Vdisname|Vdisdlr";
             this.qs_disDlr.ControlLabel = "分销商1";
             this.qs_disDlr.DisplayOnly = false;
-            this.qs_disDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qs_disDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qs_disDlr.ErroCode = 0;
             this.qs_disDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_disDlr.IsShowError = true;
@@ -738,7 +738,7 @@ namespace QUADEDOR.SPA04
             this.cbc_curr.ControlLabel = "币符1";
             this.cbc_curr.DisplayOnly = false;
             this.cbc_curr.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_curr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cbc_curr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbc_curr.ErroCode = 0;
             this.cbc_curr.LabelWidth = 70;
             this.cbc_curr.LanguageColumn = "VCUR";
@@ -762,7 +762,7 @@ namespace QUADEDOR.SPA04
             this.cbc_refBilType.ControlLabel = "参考单据类型1";
             this.cbc_refBilType.DisplayOnly = false;
             this.cbc_refBilType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_refBilType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cbc_refBilType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbc_refBilType.ErroCode = 0;
             this.cbc_refBilType.LabelWidth = 85;
             this.cbc_refBilType.LanguageColumn = "VREFBILLTYPE1";
@@ -783,7 +783,7 @@ namespace QUADEDOR.SPA04
             this.tb_linkman.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_linkman.ControlLabel = "*联系人1";
             this.tb_linkman.DisplayOnly = false;
-            this.tb_linkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.tb_linkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tb_linkman.ErroCode = 0;
             this.tb_linkman.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_linkman.LabelWidth = 70;
@@ -808,7 +808,7 @@ namespace QUADEDOR.SPA04
             this.tb_tel.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_tel.ControlLabel = "*电话1";
             this.tb_tel.DisplayOnly = false;
-            this.tb_tel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.tb_tel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tb_tel.ErroCode = 0;
             this.tb_tel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_tel.LabelWidth = 70;
@@ -833,7 +833,7 @@ namespace QUADEDOR.SPA04
             this.tb_linkTel.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_linkTel.ControlLabel = "*移动电话1";
             this.tb_linkTel.DisplayOnly = false;
-            this.tb_linkTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.tb_linkTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tb_linkTel.ErroCode = 0;
             this.tb_linkTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_linkTel.LabelWidth = 70;
@@ -858,7 +858,7 @@ namespace QUADEDOR.SPA04
             this.tb_reciever.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_reciever.ControlLabel = "*收货人1";
             this.tb_reciever.DisplayOnly = false;
-            this.tb_reciever.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.tb_reciever.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tb_reciever.ErroCode = 0;
             this.tb_reciever.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_reciever.LabelWidth = 60;
@@ -883,7 +883,7 @@ namespace QUADEDOR.SPA04
             this.qs_oper.ControlDataCol = "NOprtor|Vopername|Voper";
             this.qs_oper.ControlLabel = "操作员1";
             this.qs_oper.DisplayOnly = false;
-            this.qs_oper.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.qs_oper.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qs_oper.ErroCode = 0;
             this.qs_oper.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_oper.IsShowError = true;
@@ -908,7 +908,7 @@ namespace QUADEDOR.SPA04
             this.dt_oper.ControlDataCol = "DOprt";
             this.dt_oper.ControlLabel = "操作日期1";
             this.dt_oper.DisplayOnly = false;
-            this.dt_oper.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.dt_oper.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dt_oper.ErroCode = 0;
             this.dt_oper.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_oper.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -923,7 +923,7 @@ namespace QUADEDOR.SPA04
             this.dt_oper.Size = new System.Drawing.Size(184, 27);
             this.dt_oper.TabIndex = 34;
             this.dt_oper.TabStop = false;
-            this.dt_oper.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeType;
+            this.dt_oper.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // tb_addr
             // 
@@ -932,7 +932,7 @@ namespace QUADEDOR.SPA04
             this.tb_addr.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_addr.ControlLabel = "*地址1";
             this.tb_addr.DisplayOnly = false;
-            this.tb_addr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.tb_addr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tb_addr.ErroCode = 0;
             this.tb_addr.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_addr.LabelWidth = 70;
@@ -957,7 +957,7 @@ namespace QUADEDOR.SPA04
             this.tb_remark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_remark.ControlLabel = "备注1";
             this.tb_remark.DisplayOnly = false;
-            this.tb_remark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.tb_remark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tb_remark.ErroCode = 0;
             this.tb_remark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_remark.LabelWidth = 70;
@@ -982,7 +982,7 @@ namespace QUADEDOR.SPA04
             this.qsBranch.ControlDataCol = "";
             this.qsBranch.ControlLabel = "Branch";
             this.qsBranch.DisplayOnly = false;
-            this.qsBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsBranch.ErroCode = 0;
             this.qsBranch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBranch.IsShowError = true;
@@ -1010,7 +1010,7 @@ namespace QUADEDOR.SPA04
             this.comBusinessType.ControlLabel = "*业务类型1";
             this.comBusinessType.DisplayOnly = false;
             this.comBusinessType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comBusinessType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.comBusinessType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.comBusinessType.ErroCode = 0;
             this.comBusinessType.LabelWidth = 70;
             this.comBusinessType.LanguageColumn = "VBSNSTYPE";
@@ -1034,7 +1034,7 @@ namespace QUADEDOR.SPA04
             this.comWHStrategy.ControlLabel = "分货策略1";
             this.comWHStrategy.DisplayOnly = false;
             this.comWHStrategy.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comWHStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.comWHStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.comWHStrategy.ErroCode = 0;
             this.comWHStrategy.LabelWidth = 70;
             this.comWHStrategy.LanguageColumn = "NWHStrategy";
@@ -1056,7 +1056,7 @@ namespace QUADEDOR.SPA04
             this.qsRefBill.ControlDataCol = "NRefBill|Vrefbillno|Vrefbillno";
             this.qsRefBill.ControlLabel = "参考单据号1";
             this.qsRefBill.DisplayOnly = true;
-            this.qsRefBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsRefBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsRefBill.ErroCode = 0;
             this.qsRefBill.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsRefBill.IsShowError = true;
@@ -1081,7 +1081,7 @@ namespace QUADEDOR.SPA04
             this.numTaxRate.ControlLabel = "税率1";
             this.numTaxRate.DecimalPlaces = 0;
             this.numTaxRate.DisplayOnly = false;
-            this.numTaxRate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.numTaxRate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numTaxRate.ErroCode = 0;
             this.numTaxRate.LabelWidth = 70;
             this.numTaxRate.LanguageColumn = "TAXRATE";
@@ -1104,7 +1104,7 @@ namespace QUADEDOR.SPA04
             this.numTaxRate.TabStop = false;
             this.numTaxRate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numTaxRate.ThousandSeparator = false;
-            this.numTaxRate.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.numTaxRate.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtID
             // 
@@ -1113,7 +1113,7 @@ namespace QUADEDOR.SPA04
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtID.ControlLabel = "ID";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtID.LabelWidth = 20;
@@ -1140,7 +1140,7 @@ namespace QUADEDOR.SPA04
             this.numAmt.ControlLabel = "金额1";
             this.numAmt.DecimalPlaces = 2;
             this.numAmt.DisplayOnly = false;
-            this.numAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.numAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numAmt.ErroCode = 0;
             this.numAmt.LabelWidth = 70;
             this.numAmt.LanguageColumn = "namt";
@@ -1163,7 +1163,7 @@ namespace QUADEDOR.SPA04
             this.numAmt.TabStop = false;
             this.numAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numAmt.ThousandSeparator = true;
-            this.numAmt.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.numAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobVVEHICLEMODE
             // 
@@ -1175,7 +1175,7 @@ namespace QUADEDOR.SPA04
             this.cobVVEHICLEMODE.ControlLabel = "*运输方式1";
             this.cobVVEHICLEMODE.DisplayOnly = false;
             this.cobVVEHICLEMODE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVVEHICLEMODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobVVEHICLEMODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVVEHICLEMODE.ErroCode = 0;
             this.cobVVEHICLEMODE.LabelWidth = 70;
             this.cobVVEHICLEMODE.LanguageColumn = "VVEHICLEMODE";
@@ -1196,7 +1196,7 @@ namespace QUADEDOR.SPA04
             this.nudcNTRAFDAY.ControlLabel = "发运天数1";
             this.nudcNTRAFDAY.DecimalPlaces = 0;
             this.nudcNTRAFDAY.DisplayOnly = false;
-            this.nudcNTRAFDAY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.nudcNTRAFDAY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.nudcNTRAFDAY.ErroCode = 0;
             this.nudcNTRAFDAY.LabelWidth = 70;
             this.nudcNTRAFDAY.LanguageColumn = "NTRAFDAY";
@@ -1219,7 +1219,7 @@ namespace QUADEDOR.SPA04
             this.nudcNTRAFDAY.TabStop = false;
             this.nudcNTRAFDAY.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudcNTRAFDAY.ThousandSeparator = false;
-            this.nudcNTRAFDAY.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.nudcNTRAFDAY.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVPOSTCODE
             // 
@@ -1228,7 +1228,7 @@ namespace QUADEDOR.SPA04
             this.txtVPOSTCODE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPOSTCODE.ControlLabel = "*邮编1";
             this.txtVPOSTCODE.DisplayOnly = false;
-            this.txtVPOSTCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVPOSTCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVPOSTCODE.ErroCode = 0;
             this.txtVPOSTCODE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPOSTCODE.LabelWidth = 70;
@@ -1253,7 +1253,7 @@ namespace QUADEDOR.SPA04
             this.nudcExchrate.ControlLabel = "汇率1";
             this.nudcExchrate.DecimalPlaces = 6;
             this.nudcExchrate.DisplayOnly = false;
-            this.nudcExchrate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.nudcExchrate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.nudcExchrate.ErroCode = 0;
             this.nudcExchrate.LabelWidth = 20;
             this.nudcExchrate.LanguageColumn = "";
@@ -1275,7 +1275,7 @@ namespace QUADEDOR.SPA04
             this.nudcExchrate.TabIndex = 41;
             this.nudcExchrate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudcExchrate.ThousandSeparator = false;
-            this.nudcExchrate.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.nudcExchrate.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.nudcExchrate.Visible = false;
             // 
             // cobNspahq
@@ -1288,7 +1288,7 @@ namespace QUADEDOR.SPA04
             this.cobNspahq.ControlLabel = "Nspahq";
             this.cobNspahq.DisplayOnly = false;
             this.cobNspahq.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNspahq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobNspahq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobNspahq.ErroCode = 0;
             this.cobNspahq.LabelWidth = 10;
             this.cobNspahq.LanguageColumn = "Nspahq";

@@ -4,27 +4,12 @@ using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.SPA01;
 using QUADEDOR.Proxy.SpaSalOrderSVC;
 using System.ServiceModel;
-using QUADEDOR.Proxy.BaseEnumSVC;
-using DMS.Core;
 using SOLRIFEN.UI.WinFormsUI;
 using SOLRIFEN.UI.Common;
-using QUADEDOR.Proxy.EquipmentSVC;
 using QUADEDOR.Proxy.SPADataSetSVCProxy;
-using QUADEDOR.Proxy.RmsOrderSVC;
 using QUADEDOR.Proxy.SpaBaseMdaSVCProxy;
-using SOLRIFEN.UI.Common.TSD;
-using QUADEDOR.Proxy.OrgSVC;
-using QUADEDOR.Proxy.SPAHQOrderRelatingSVC;
-using DMS.Core.Utils;
-using DMS.Core.Serializer.String;
-using QUADEDOR.Proxy.SpaRptSVC;
 using QUADEDOR.Proxy.CommonServiceProxy;
-using QUADEDOR.SPA05;
-using QUADEDOR.SPA01.Common;
-using ServiceClients=SOLRIFEN.UI.Common.ProxyManager;
-using WorkFlowMessage = SOLRIFEN.UI.Common.I.Messages;
 using SOLRIFEN.UI.Common.I;
-using QUADEDOR.SPA04.Properties;
 
 namespace QUADEDOR.SPA04
 {
@@ -112,8 +97,8 @@ namespace QUADEDOR.SPA04
         /// built separately from the same token and user ID and cannot be swapped for each other or
         /// for loginKey.
         /// </summary>
-        QUADEDOR.Proxy.SPADataSetSVCProxy.LoginKey loginkeyData = new QUADEDOR.Proxy.SPADataSetSVCProxy.LoginKey(ApplicationController.CurrentUser.Token, ApplicationController.CurrentUser.UserID);
-        QUADEDOR.Proxy.SpaBaseMdaSVCProxy.LoginKey loginkeyBase = new QUADEDOR.Proxy.SpaBaseMdaSVCProxy.LoginKey(ApplicationController.CurrentUser.Token, ApplicationController.CurrentUser.UserID);
+        QUADEDOR.Proxy.SPADataSetSVCProxy.LoginKey loginkeyData = SOLRIFEN.UI.Global.GlobalClass.GetLoginKey<QUADEDOR.Proxy.SPADataSetSVCProxy.LoginKey>();
+        QUADEDOR.Proxy.SpaBaseMdaSVCProxy.LoginKey loginkeyBase = SOLRIFEN.UI.Global.GlobalClass.GetLoginKey<QUADEDOR.Proxy.SpaBaseMdaSVCProxy.LoginKey>();
         /// <summary>
         /// Created empty, not null, so a grid or combo box can bind to it before the business
         /// config items arrive.

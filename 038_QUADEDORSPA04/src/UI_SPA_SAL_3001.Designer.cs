@@ -142,7 +142,7 @@ namespace QUADEDOR.SPA04
             this.qsSpaClass.ControlDataCol = "|";
             this.qsSpaClass.ControlLabel = "vspaclass";
             this.qsSpaClass.DisplayOnly = false;
-            this.qsSpaClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsSpaClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSpaClass.ErroCode = 0;
             this.qsSpaClass.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSpaClass.IsShowError = true;
@@ -175,7 +175,7 @@ namespace QUADEDOR.SPA04
             this.tb_vspaname.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_vspaname.ControlLabel = "vspaname";
             this.tb_vspaname.DisplayOnly = false;
-            this.tb_vspaname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tb_vspaname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_vspaname.ErroCode = 0;
             this.tb_vspaname.ForceLengthLimit = false;
             this.tb_vspaname.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -202,7 +202,7 @@ namespace QUADEDOR.SPA04
             this.tb_spa.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_spa.ControlLabel = "vspa";
             this.tb_spa.DisplayOnly = false;
-            this.tb_spa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tb_spa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_spa.ErroCode = 0;
             this.tb_spa.ForceLengthLimit = false;
             this.tb_spa.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -229,7 +229,7 @@ namespace QUADEDOR.SPA04
             this.ckbDirectSupply.ControlDataCol = "";
             this.ckbDirectSupply.ControlLabel = "DirectSupply";
             this.ckbDirectSupply.DisplayOnly = false;
-            this.ckbDirectSupply.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.ckbDirectSupply.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbDirectSupply.ErroCode = 0;
             this.ckbDirectSupply.LabelLeft = true;
             this.ckbDirectSupply.LabelWidth = 100;
@@ -249,7 +249,7 @@ namespace QUADEDOR.SPA04
             this.cb_pre.ControlDataCol = "";
             this.cb_pre.ControlLabel = "vpreused";
             this.cb_pre.DisplayOnly = false;
-            this.cb_pre.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cb_pre.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_pre.ErroCode = 0;
             this.cb_pre.LabelLeft = true;
             this.cb_pre.LabelWidth = 100;
@@ -269,7 +269,7 @@ namespace QUADEDOR.SPA04
             this.cb_often.ControlDataCol = "";
             this.cb_often.ControlLabel = "voftenused";
             this.cb_often.DisplayOnly = false;
-            this.cb_often.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cb_often.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_often.ErroCode = 0;
             this.cb_often.LabelLeft = true;
             this.cb_often.LabelWidth = 100;
@@ -292,7 +292,7 @@ namespace QUADEDOR.SPA04
             this.cbc_spaType.ControlLabel = "vspatype";
             this.cbc_spaType.DisplayOnly = false;
             this.cbc_spaType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_spaType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbc_spaType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_spaType.ErroCode = 0;
             this.cbc_spaType.LabelWidth = 60;
             this.cbc_spaType.LanguageColumn = "vspatype";
@@ -357,7 +357,7 @@ namespace QUADEDOR.SPA04
             this.dgvSpaList.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvSpaList.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvSpaList.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvSpaList.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvSpaList.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvSpaList.HideColumnsUndefinedInDataObject = true;
             this.dgvSpaList.IfHideZero = false;
             this.dgvSpaList.IsShowRowNumber = true;
@@ -373,7 +373,7 @@ namespace QUADEDOR.SPA04
             this.dgvSpaList.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvSpaList.ShieldValueChange = false;
             this.dgvSpaList.Size = new System.Drawing.Size(786, 148);
-            this.dgvSpaList.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Bottom;
+            this.dgvSpaList.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvSpaList.TabIndex = 3;
             // 
             // gbDetail
@@ -419,7 +419,7 @@ namespace QUADEDOR.SPA04
             this.dgvSelectedItem.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvSelectedItem.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvSelectedItem.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvSelectedItem.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvSelectedItem.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvSelectedItem.HideColumnsUndefinedInDataObject = true;
             this.dgvSelectedItem.IfHideZero = false;
             this.dgvSelectedItem.IsShowRowNumber = true;
@@ -435,7 +435,7 @@ namespace QUADEDOR.SPA04
             this.dgvSelectedItem.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvSelectedItem.ShieldValueChange = false;
             this.dgvSelectedItem.Size = new System.Drawing.Size(780, 180);
-            this.dgvSelectedItem.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Bottom;
+            this.dgvSelectedItem.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvSelectedItem.TabIndex = 6;
             // 
             // gbManualInput
@@ -472,7 +472,7 @@ namespace QUADEDOR.SPA04
             this.txtQty.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtQty.ControlLabel = "Qty";
             this.txtQty.DisplayOnly = false;
-            this.txtQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtQty.ErroCode = 0;
             this.txtQty.ForceLengthLimit = false;
             this.txtQty.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -499,7 +499,7 @@ namespace QUADEDOR.SPA04
             this.txtSpaCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSpaCode.ControlLabel = "vspa";
             this.txtSpaCode.DisplayOnly = false;
-            this.txtSpaCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtSpaCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSpaCode.ErroCode = 0;
             this.txtSpaCode.ForceLengthLimit = false;
             this.txtSpaCode.LabelForeColor = System.Drawing.SystemColors.ControlText;

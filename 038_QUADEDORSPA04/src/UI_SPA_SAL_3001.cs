@@ -4,10 +4,8 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using QUADEDOR.Global;
-using QUADEDOR.Global.UI;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
-using QUADEDOR.Proxy.Service;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.TemplateForms;
@@ -16,6 +14,8 @@ using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Proxy.SpaSalOrderSVC;
+using LabelText = QUADEDOR.Global.LabelText;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SPA04
 {
@@ -416,7 +416,7 @@ namespace QUADEDOR.SPA04
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Delete, ToolButton.SelectAll, ToolButton.SelectNone, ToolButton.RightFilter, ToolButton.Refresh };
+            this.CommonButtons = new ToolButton[] { ToolButton.Delete, ToolButton.CheckAll, ToolButton.UncheckAll, ToolButton.Filter, ToolButton.Refresh };
             this.SelfDefineButtons = new string[][]{new string[] {"ReCheck"}, 
                                                     new string[] {"Choose"}};
         }
@@ -433,14 +433,14 @@ namespace QUADEDOR.SPA04
                 case (int)ToolButton.Delete:
                     DeleteSpaItem();
                     break;
-                case (int)ToolButton.SelectAll:
+                case (int)ToolButton.CheckAll:
                     SelectAllRow(true);
                     break;
-                case (int)ToolButton.SelectNone:
+                case (int)ToolButton.UncheckAll:
                     SelectAllRow(false);
                     break;
                 //右键筛选处理
-                case (int)ToolButton.RightFilter:
+                case (int)ToolButton.Filter:
                     // Right-click filtering applies to whichever grid was entered last. "T" is the
                     // catalogue and "B" is the selected list.
                     if (selectedGrid == "T")
@@ -718,7 +718,7 @@ namespace QUADEDOR.SPA04
                                 // On success, saleBillD is filled with the part details. On
                                 // failure, its Id carries an error code, and only codes above 0
                                 // are shown.
-                                flag = proxy.GetDetailBySpaCode(ref saleBillD, vSpa, n_masterID, loginKey);
+                                flag = proxy.GetDetailBySpaCode(out saleBillD, vSpa, n_masterID, loginKey);
                                 //取消提示界面
                                 WaitingHelper.Close();
                             }

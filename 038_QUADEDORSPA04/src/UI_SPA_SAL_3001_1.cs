@@ -4,7 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.TDS.Collections;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common.TDS;
 using QUADEDOR.Proxy.SpaSalOrderSVC;
@@ -95,7 +94,7 @@ namespace QUADEDOR.SPA04
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Export, ToolButton.Delete, ToolButton.Save, ToolButton.Cancel, ToolButton.Print, ToolButton.Close };
+            this.CommonButtons = new ToolButton[] { ToolButton.ExportToExcel, ToolButton.Delete, ToolButton.Save, ToolButton.Cancel, ToolButton.Print, ToolButton.Close };
             SelfDefineButtons = new string[][] { 
                 new string[] { "SubmissionContinu" }
                 };
@@ -152,7 +151,7 @@ namespace QUADEDOR.SPA04
                 {
                     // The detail list is filled through the ref argument, and the bill type read
                     // above selects which lines are returned.
-                    proxy.GetOrderDList(ref saleBillDList, dBillID, saleBillC.VBillType, loginkeySal);
+                    proxy.GetOrderDList(out saleBillDList, dBillID, saleBillC.VBillType, loginkeySal);
                 }
                 catch (Exception ex)
                 {
@@ -174,7 +173,7 @@ namespace QUADEDOR.SPA04
                 try
                 {
                     BindingList<SaleBillMessage> salebillmessagelist = new BindingList<SaleBillMessage>();
-                    sValue = p.SubmissionBill(ref salebillmessagelist, saleBillC.Id, "Submission", "1", loginkeySal);
+                    sValue = p.SubmissionBill(out salebillmessagelist, saleBillC.Id, "Submission", "1", loginkeySal);
                 }
                 catch (Exception ex)
                 {

@@ -141,7 +141,7 @@ namespace QUADEDOR.SPA04
             this.txtOrderspa.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtOrderspa.ControlLabel = "原备件代码1";
             this.txtOrderspa.DisplayOnly = false;
-            this.txtOrderspa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtOrderspa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtOrderspa.ErroCode = 0;
             this.txtOrderspa.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtOrderspa.LabelWidth = 70;
@@ -166,7 +166,7 @@ namespace QUADEDOR.SPA04
             this.qsSpaClass.ControlDataCol = "|";
             this.qsSpaClass.ControlLabel = "备件分类1";
             this.qsSpaClass.DisplayOnly = false;
-            this.qsSpaClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsSpaClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSpaClass.ErroCode = 0;
             this.qsSpaClass.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSpaClass.IsShowError = true;
@@ -201,7 +201,7 @@ namespace QUADEDOR.SPA04
             this.tb_vspaname.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_vspaname.ControlLabel = "备件名称1";
             this.tb_vspaname.DisplayOnly = false;
-            this.tb_vspaname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tb_vspaname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_vspaname.ErroCode = 0;
             this.tb_vspaname.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_vspaname.LabelWidth = 60;
@@ -226,7 +226,7 @@ namespace QUADEDOR.SPA04
             this.tb_spa.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_spa.ControlLabel = "备件代码1";
             this.tb_spa.DisplayOnly = false;
-            this.tb_spa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tb_spa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_spa.ErroCode = 0;
             this.tb_spa.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_spa.LabelWidth = 60;
@@ -250,7 +250,7 @@ namespace QUADEDOR.SPA04
             this.ckbDirectSupply.ControlDataCol = "";
             this.ckbDirectSupply.ControlLabel = "直供货标识1";
             this.ckbDirectSupply.DisplayOnly = false;
-            this.ckbDirectSupply.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.ckbDirectSupply.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbDirectSupply.ErroCode = 0;
             this.ckbDirectSupply.LabelLeft = true;
             this.ckbDirectSupply.LabelWidth = 70;
@@ -269,7 +269,7 @@ namespace QUADEDOR.SPA04
             this.cb_pre.ControlDataCol = "";
             this.cb_pre.ControlLabel = "预约件标识1";
             this.cb_pre.DisplayOnly = false;
-            this.cb_pre.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cb_pre.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_pre.ErroCode = 0;
             this.cb_pre.LabelLeft = true;
             this.cb_pre.LabelWidth = 70;
@@ -288,7 +288,7 @@ namespace QUADEDOR.SPA04
             this.cb_often.ControlDataCol = "";
             this.cb_often.ControlLabel = "常用件标识1";
             this.cb_often.DisplayOnly = false;
-            this.cb_often.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cb_often.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_often.ErroCode = 0;
             this.cb_often.LabelLeft = true;
             this.cb_often.LabelWidth = 70;
@@ -311,7 +311,7 @@ namespace QUADEDOR.SPA04
             this.cbc_spaType.ControlLabel = "备件类别1";
             this.cbc_spaType.DisplayOnly = false;
             this.cbc_spaType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_spaType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbc_spaType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_spaType.ErroCode = 0;
             this.cbc_spaType.LabelWidth = 60;
             this.cbc_spaType.LanguageColumn = "vspatype";
@@ -374,7 +374,7 @@ namespace QUADEDOR.SPA04
             this.dgvSpaList.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvSpaList.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvSpaList.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvSpaList.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.KeyDown;
+            this.dgvSpaList.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvSpaList.HideColumnsUndefinedInDataObject = true;
             this.dgvSpaList.IfHideZero = false;
             this.dgvSpaList.IsShowRowNumber = true;
@@ -432,7 +432,7 @@ namespace QUADEDOR.SPA04
             this.dgvSelectedItem.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvSelectedItem.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvSelectedItem.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvSelectedItem.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.KeyDown;
+            this.dgvSelectedItem.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvSelectedItem.HideColumnsUndefinedInDataObject = true;
             this.dgvSelectedItem.IfHideZero = false;
             this.dgvSelectedItem.IsShowRowNumber = true;

@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Global.BindableValues;
 using System.Collections.Generic;
 using QUADEDOR.Proxy.SpaSalOrderSVC;
 using System.ComponentModel;
@@ -13,6 +12,8 @@ using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Global;
+using LabelText = QUADEDOR.Global.LabelText;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SPA04
 {
@@ -192,9 +193,9 @@ namespace QUADEDOR.SPA04
         {
             CommonButtons = new ToolButton[] {
                                                     ToolButton.Delete,
-                                                    ToolButton.ToolButton_SelectAll,
-                                                    ToolButton.ToolButton_SelectNone,
-                                                    ToolButton.Edit,
+                                                    ToolButton.CheckAll,
+                                                    ToolButton.UncheckAll,
+                                                    ToolButton.Modify,
                                                     ToolButton.Close
                                                  };
 
@@ -218,15 +219,15 @@ namespace QUADEDOR.SPA04
                     DeleteSpaItem();
                     break;
 
-                case (int)ToolButton.ToolButton_SelectAll:
+                case (int)ToolButton.CheckAll:
                     SelectAllRow(true);
                     break;
 
-                case (int)ToolButton.ToolButton_SelectNone:
+                case (int)ToolButton.UncheckAll:
                     SelectAllRow(false);
                     break;
 
-                case (int)ToolButton.Edit:
+                case (int)ToolButton.Modify:
                     // "T" means the search grid last had focus and "B" the order-line grid. The
                     // Enter handlers set it, and Edit switches the panel of that grid.
                     if (selectedGrid == "T")
@@ -581,7 +582,7 @@ namespace QUADEDOR.SPA04
                 // together.
                 if (nQty == 0)
                 {
-                    if (RunTimeInformation.CustGroupFlag == CustGroup.Vindicator)
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
                     {
                         if (nSalQty == 0)
                         {
@@ -604,7 +605,7 @@ namespace QUADEDOR.SPA04
                     // The service reports through hasSpaCode. In the catch, true means a warning
                     // the user may accept with Yes. False means a hard error and the line is not
                     // added.
-                    proxy.isAddSpaCode(ref  hasSpaCode,
+                    proxy.isAddSpaCode(out  hasSpaCode,
                                         "ALL",
                                         n_masterID,//主从ID 
                                         nSpa,//备件ID
@@ -655,7 +656,7 @@ namespace QUADEDOR.SPA04
 
                 if (nQuantity == 0)
                 {
-                    if (RunTimeInformation.CustGroupFlag == CustGroup.Vindicator)
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
                     {
                         if (nSales == 0)
                         {

@@ -15,6 +15,8 @@ using QUADEDOR.Proxy.SpaBaseMdaSVCProxy;
 using QUADEDOR.Proxy.SpaMdaSVCProxy;
 using QUADEDOR.Proxy.SpaSalOrderSVC;
 using QUADEDOR.SPA01;
+using LabelText = QUADEDOR.Global.LabelText;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SPA04
 {
@@ -263,7 +265,7 @@ namespace QUADEDOR.SPA04
         {
             this.CommonButtons = new ToolButton[] { 
                 ToolButton.CheckAll,
-                ToolButton.UnCheckAll,
+                ToolButton.UncheckAll,
                 ToolButton.Filter,
                 ToolButton.Delete
              };
@@ -290,7 +292,7 @@ namespace QUADEDOR.SPA04
                 case ToolButton.CheckAll:
                     SelectAllRow(true);
                     break;
-                case ToolButton.UnCheckAll:
+                case ToolButton.UncheckAll:
                     SelectAllRow(false);
                     break;
                 case ToolButton.Filter:

@@ -51,7 +51,7 @@ namespace QUADEDOR.SPA04
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Export, ToolButton.Close };
+            CommonButtons = new ToolButton[] { ToolButton.ExportToExcel, ToolButton.Close };
             SelfDefineButtons = new string[][] { 
                 new string[] {"SuiteQuery"}
             };
@@ -61,7 +61,7 @@ namespace QUADEDOR.SPA04
         {
             switch (itemIndex)
             {
-                case (int)ToolButton.Export:
+                case (int)ToolButton.ExportToExcel:
                     dgvMaintain.ExportToExcel();
                     break;
                 // 91 is the SuiteQuery button. It opens the part lookup for the current row and

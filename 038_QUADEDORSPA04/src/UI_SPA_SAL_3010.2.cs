@@ -11,8 +11,6 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.TemplateForms.AttributeEx;
-using SOLRIFEN.UI.TemplateForms.Enumeration;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
 
 using QUADEDOR.Proxy;
@@ -65,7 +63,7 @@ namespace QUADEDOR.SPA04
         {
             // Must be set before InitializeComponent and MyInit, since GetButtons and RetrieveData
             // branch on Used_Purpose when choosing the buttons and the query filters.
-            Used_Purpose = UsedPurpose.ShowTypeRef; //设置使用目的
+            Used_Purpose = UsedPurpose.Browse; //设置使用目的
             InitializeComponent();
             if (!String.IsNullOrEmpty(PublicClass.CurrentDirectory))
             {
@@ -78,7 +76,7 @@ namespace QUADEDOR.SPA04
             HasRetrievePanel = false;
 
             //表体编辑状态
-            gpbMaintain.ChangeEditMode(ControlEditMode.BROWSE);
+            gpbMaintain.ChangeEditMode(ControlEditMode.NoEdit);
             spcChildMaintain.Panel2Collapsed = true;
         }
 
@@ -121,14 +119,14 @@ namespace QUADEDOR.SPA04
         /// </summary>
         protected override void GetButtons()
         {
-            if (Used_Purpose == UsedPurpose.ShowTypeRef)
+            if (Used_Purpose == UsedPurpose.Browse)
             {
                 CommonButtons = new ToolButton[]{
-                ToolButton.cmdAdd,
-                ToolButton.cmdSave,
-                ToolButton.cmdDelete,
-                ToolButton.cmdInsert,
-                ToolButton.cmdDeleteChild,
+                ToolButton.Add,
+                ToolButton.Save,
+                ToolButton.Delete,
+                ToolButton.Insert,
+                ToolButton.SubDelete,
                 };
                 SelfDefineButtons = new string[][]
                    {
@@ -147,12 +145,12 @@ namespace QUADEDOR.SPA04
             }
             else
                 CommonButtons = new ToolButton[]{
-                    ToolButton.cmdDeleteChild,
+                    ToolButton.SubDelete,
 
-                    ToolButton.cmdSubmit,
-                    ToolButton.cmdUnSubmit,
-                    ToolButton.cmdAudit,
-                    ToolButton.cmdUnAudit,
+                    ToolButton.Submit,
+                    ToolButton.Cancel,
+                    ToolButton.Check,
+                    ToolButton.Cancel,
                     };
 
 
@@ -174,17 +172,17 @@ namespace QUADEDOR.SPA04
             switch (funtionButton)
             {
                 #region 新增
-                case ToolButton.cmdAdd:
+                case ToolButton.Add:
                     return AddClick();
                 #endregion 新增
 
                 #region 删除
-                case ToolButton.cmdDelete:
+                case ToolButton.Delete:
                     return DeleteMasterRecord();
                 #endregion 删除
 
                 #region 保存
-                case ToolButton.cmdSave:
+                case ToolButton.Save:
                     return SaveClick();
                 #endregion 保存   
                 default:
@@ -305,7 +303,7 @@ namespace QUADEDOR.SPA04
                         VBCustTypeCheck = qsBranch.ControlValueDecimal;
                     }
                     //销售工单参照弹出页
-                    if (Used_Purpose == UsedPurpose.ShowTypeRef)
+                    if (Used_Purpose == UsedPurpose.Browse)
                     {
 
                         vcph = string.Empty;//去掉车牌号查询条件
@@ -316,7 +314,7 @@ namespace QUADEDOR.SPA04
 
                     // "XSDD" is passed as a fixed bill-type code. The two arguments after it are
                     // always empty and 0 from this form.
-                    retrieveResult = salSVC.GetOrderCList(ref resultCarInfoList
+                    retrieveResult = salSVC.GetOrderCList(out resultCarInfoList
                                                             , strFromDate
                                                             , strEndDate
                                                             , vChkFlag
@@ -383,7 +381,7 @@ namespace QUADEDOR.SPA04
             {
                 SetDataSourceToChildBrowse<SaleBillD>(ChildGridDOCode, serviceChargeDList);
 
-                if (Used_Purpose == UsedPurpose.ShowTypeNormal)
+                if (Used_Purpose == UsedPurpose.Normal)
                 {
                     foreach (SaleBillD tempSPA in serviceChargeDList)
                     {
@@ -421,7 +419,7 @@ namespace QUADEDOR.SPA04
                 {
                     // The service fills the list passed by ref. On failure a warning is shown and
                     // the empty list is returned, so the caller shows no lines rather than null.
-                    SPAPcVoucherSVCClient.GetOrderDList(ref SaleBillDList, masterID, vbilltype, loginKey);//查询分的表体
+                    SPAPcVoucherSVCClient.GetOrderDList(out SaleBillDList, masterID, vbilltype, loginKey);//查询分的表体
                 }
                 catch (Exception ex)
                 {

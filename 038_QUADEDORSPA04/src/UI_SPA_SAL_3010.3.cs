@@ -4,19 +4,15 @@ using System.Data;
 using System.Timers;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.Enums;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using SOLRIFEN.UI.UserControls.ReportUserControl;
-using Microsoft.ReportingServices.Diagnostics.Utilities;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.BasicDataSVC;
 using QUADEDOR.Proxy.SpaSalOrderSVC;
-using QUADEDOR.Proxy.VariousPurchaseSVC;
-using QUADEDOR.SVCCommon.BusinessType;
+using LabelText = QUADEDOR.Global.LabelText;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SPA04
 {
@@ -39,7 +35,7 @@ namespace QUADEDOR.SPA04
       {
         if (this.TransCode == "UI_SPA_SAL_3030" || this.TransCode == "UI_SPA_SAL_3010_JF_F" || this.TransCode == "UI_SPA_SAL_3010_XY_F")
         {
-          this.qs_wxz.EditMode = ControlEditMode.ControlAndTextBox;
+          this.qs_wxz.EditMode = ControlEditMode.AnyEdit;
           // Tip controls take a three-element array in the order id, name, code. Every assignment
           // below keeps that order.
           this.qs_disDlr.ControlValue = (object) new string[3]
@@ -48,8 +44,8 @@ namespace QUADEDOR.SPA04
             this.person_dc.VOrgName,
             this.person_dc.VOrgCode
           };
-          this.qs_disDlr.EditMode = ControlEditMode.ControlOnly;
-          this.qs_wh.EditMode = ControlEditMode.ControlAndTextBox;
+          this.qs_disDlr.EditMode = ControlEditMode.NoEdit;
+          this.qs_wh.EditMode = ControlEditMode.AnyEdit;
           // The warehouse list is filtered by the distributor just set above, so that assignment
           // must come first.
           this.qs_wh.BindingSource("103677", new string[3]
@@ -79,7 +75,7 @@ namespace QUADEDOR.SPA04
         }
         else
         {
-          this.qs_wxz.EditMode = ControlEditMode.ControlOnly;
+          this.qs_wxz.EditMode = ControlEditMode.NoEdit;
           this.qs_wxz.ControlValue = (object) new string[3]
           {
             this.person_dc.NOrgID.ToString(),
@@ -160,7 +156,7 @@ namespace QUADEDOR.SPA04
         {
           this.qs_disDlr.MustFill = true;
           this.qs_disDlr.ResetText();
-          this.qs_disDlr.EditMode = ControlEditMode.ControlAndTextBox;
+          this.qs_disDlr.EditMode = ControlEditMode.AnyEdit;
           DataSet dataSourceByTipId1 = CommonControlSource.GetDataSourceByTipId("21272", new string[3]
           {
             QUADEDOR.Global.RunTimeInformation.Language,
@@ -176,7 +172,7 @@ namespace QUADEDOR.SPA04
               dataSourceByTipId1.Tables[0].Rows[0]["vdisdlrname"].ToString(),
               dataSourceByTipId1.Tables[0].Rows[0]["vdisdlr"].ToString()
             };
-          this.qs_wxz.EditMode = ControlEditMode.ControlOnly;
+          this.qs_wxz.EditMode = ControlEditMode.NoEdit;
           this.qs_wxz.ControlValue = (object) new string[3]
           {
             this.person_dc.NOrgID.ToString(),
@@ -207,7 +203,7 @@ namespace QUADEDOR.SPA04
             this.vDisdlr,
             this.qs_wxz.ControlValueDecimal.ToString()
           }, "VBsnsName", "vbsnsType");
-          this.qs_wh.EditMode = ControlEditMode.ControlAndTextBox;
+          this.qs_wh.EditMode = ControlEditMode.AnyEdit;
           this.qs_wh.ControlLabel = "*" + this.vWHLabelText;
           this.qs_wh.MustFill = true;
           this.qs_wh.BindingSource("103677", new string[3]
@@ -238,7 +234,7 @@ namespace QUADEDOR.SPA04
           // removed before it is added, so repeated Add clicks never attach it twice.
           if (this.person_dc.VBranchLevel == "02")
           {
-            this.qs_branch.EditMode = ControlEditMode.ControlOnly;
+            this.qs_branch.EditMode = ControlEditMode.NoEdit;
           }
           else
           {
@@ -275,7 +271,7 @@ namespace QUADEDOR.SPA04
         }
         else
         {
-          this.qs_wxz.EditMode = ControlEditMode.ControlOnly;
+          this.qs_wxz.EditMode = ControlEditMode.NoEdit;
           this.qs_wxz.ControlValue = (object) new string[3]
           {
             this.person_dc.NOrgID.ToString(),
@@ -307,7 +303,7 @@ namespace QUADEDOR.SPA04
             this.qs_wxz.ControlValueDecimal.ToString()
           }, "VBsnsName", "vbsnsType");
           if (this.person_dc.VBranchLevel == "02")
-            this.qs_branch.EditMode = ControlEditMode.ControlOnly;
+            this.qs_branch.EditMode = ControlEditMode.NoEdit;
           this.qs_branch.ControlValue = (object) new string[3]
           {
             this.person_dc.NBranchID.ToString(),
@@ -349,7 +345,7 @@ namespace QUADEDOR.SPA04
         if (this.TransCode == "UI_SPA_SAL_3030" || this.TransCode == "UI_SPA_SAL_3010_JF_F" || this.TransCode == "UI_SPA_SAL_3010_XY_F")
         {
           this.qs_disDlr.ResetText();
-          this.qs_disDlr.EditMode = ControlEditMode.ControlAndTextBox;
+          this.qs_disDlr.EditMode = ControlEditMode.AnyEdit;
         }
         // For other roles nothing is preset. The outlet becomes a selectable list, and the
         // dependent lists use whatever the controls hold at this point.

@@ -7,11 +7,8 @@ using QUADEDOR.Proxy.SpaSalOrderSVC;
 using SOLRIFEN.UI.Global;
 using System.Data;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.UBaseUserControl;
-using SOLRIFEN.UI.Controls;
 using SOLRIFEN.UI.Excel;
 using System.ComponentModel;
-using SOLRIFEN.UI.Grid;
 using QUADEDOR.SPA01;
 using SOLRIFEN.UI.Common.TDS;
 namespace QUADEDOR.SPA04
@@ -228,7 +225,7 @@ namespace QUADEDOR.SPA04
                         {
                             // reTable returns the rows that failed to import; OrginSaleBillC
                             // returns the header with its new totals.
-                            client.ImportFromExcel(ds, ID, "TY", loginkeyData, ref OrginSaleBillC, ref reTable);
+                            client.ImportFromExcel(ds, ID, "TY", loginkeyData, out OrginSaleBillC, out reTable);
                         }
                         catch (Exception e)
                         {
@@ -372,7 +369,7 @@ namespace QUADEDOR.SPA04
                 {
                     // The same service call handles submit, withdraw, approve and revoke; the
                     // action string chooses which one.
-                    strState = client.SubmissionBill(ref retList, masterDC.Id, "Submission", continueFlag, loginKey);
+                    strState = client.SubmissionBill(out retList, masterDC.Id, "Submission", continueFlag, loginKey);
                 }
                 catch (Exception e)
                 {
@@ -416,7 +413,7 @@ namespace QUADEDOR.SPA04
                 cbc_status.ControlValue = strState;
                 masterDC.VFinishState = strState;
                 masterDC.Vfinishstatdesc = cbc_status.DisplayValue;
-                AddRowToGridView<SaleBillC>(masterDC, ContainerState.Modified, dgvMaster, MasterKey);
+                AddRowToGridView<SaleBillC>(masterDC, ContainerState.Modify, dgvMaster, MasterKey);
                 // Only state "10" keeps the maintain panel editable, so any other state returned
                 // after submission locks it.
                 if (cbc_status.ControlValueString != "10")
@@ -458,7 +455,7 @@ namespace QUADEDOR.SPA04
                 try
                 {
                     BindingList<SaleBillMessage> retList = new BindingList<SaleBillMessage>();
-                    strState = client.SubmissionBill(ref retList, masterDC.Id, "UnSubmission", "0", loginKey);
+                    strState = client.SubmissionBill(out retList, masterDC.Id, "UnSubmission", "0", loginKey);
                 }
                 catch (Exception e)
                 {
@@ -482,7 +479,7 @@ namespace QUADEDOR.SPA04
                 // later save does not fail a concurrency check; submit and approve do not refresh
                 // it.
                 masterDC.DTSTAMP = GetDtStamp();
-                AddRowToGridView<SaleBillC>(masterDC, ContainerState.Modified, dgvMaster, MasterKey);
+                AddRowToGridView<SaleBillC>(masterDC, ContainerState.Modify, dgvMaster, MasterKey);
                 // Withdrawing back to state "10" is what turns editing on again in the maintain
                 // panel.
                 if (cbc_status.ControlValueString == "10")
@@ -526,7 +523,7 @@ namespace QUADEDOR.SPA04
                     BindingList<SaleBillMessage> retList = new BindingList<SaleBillMessage>();
                     // "SH" is the approve action and "QXSH" below is revoke approval; neither uses
                     // a continue flag.
-                    strState = client.SubmissionBill(ref retList, masterDC.Id, "SH", string.Empty, loginKey);
+                    strState = client.SubmissionBill(out retList, masterDC.Id, "SH", string.Empty, loginKey);
                 }
                 catch (Exception e)
                 {
@@ -545,7 +542,7 @@ namespace QUADEDOR.SPA04
                 cbc_status.ControlValue = strState;
                 masterDC.VFinishState = strState;
                 masterDC.Vfinishstatdesc = cbc_status.DisplayValue;
-                AddRowToGridView<SaleBillC>(masterDC, ContainerState.Modified, dgvMaster, MasterKey);
+                AddRowToGridView<SaleBillC>(masterDC, ContainerState.Modify, dgvMaster, MasterKey);
                 Reset();
                 MessageBoxHelper.MessageBoxOK("106160");
             }
@@ -580,7 +577,7 @@ namespace QUADEDOR.SPA04
                 try
                 {
                     BindingList<SaleBillMessage> retList = new BindingList<SaleBillMessage>();
-                    strState = client.SubmissionBill(ref retList, masterDC.Id, "QXSH", string.Empty, loginKey);
+                    strState = client.SubmissionBill(out retList, masterDC.Id, "QXSH", string.Empty, loginKey);
                 }
                 catch (Exception e)
                 {
@@ -600,7 +597,7 @@ namespace QUADEDOR.SPA04
                 masterDC.VFinishState = strState;
                 masterDC.Vfinishstatdesc = cbc_status.DisplayValue;
                 masterDC.DTSTAMP = GetDtStamp();
-                AddRowToGridView<SaleBillC>(masterDC, ContainerState.Modified, dgvMaster, MasterKey);
+                AddRowToGridView<SaleBillC>(masterDC, ContainerState.Modify, dgvMaster, MasterKey);
                 Reset();
                 MessageBoxHelper.MessageBoxOK("70476");
             }

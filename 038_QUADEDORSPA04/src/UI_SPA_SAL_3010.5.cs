@@ -3,18 +3,13 @@ using System.Data;
 using System.ComponentModel;
 using System.Windows.Forms;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.TemplateForms.Forms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.Global;
 using System.ServiceModel;
-using SOLRIFEN.UI.UserControlsHelper;
-using SOLRIFEN.UI.MessageBoxUI;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Global;
-using SOLRIFEN.UI.Global.AttachFile;
 using QUADEDOR.Proxy.SpaSalOrderSVC;
-using QUADEDOR.Proxy.SpaSalOrderSVC.CallBack;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 
@@ -58,14 +53,14 @@ namespace QUADEDOR.SPA04
             }
             else if (vPersonFlag == "2")
             {
-                qs_wxz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Uneditable;
+                qs_wxz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 qs_wxz.ControlValue = new string[] { person_dc.NOrgID.ToString(), person_dc.VOrgName, person_dc.VOrgCode };
                 this.qs_disDlr.BindingSource("21272", new string[] { loginKey.LanguageCode, loginKey.CompanyId.ToString(), person_dc.NOrgID.ToString() }, "ndisdlr", "vdisdlrname", "vdisdlr");
                 this.comBusinessType.BindingSource("103467", new string[] { loginKey.LanguageCode, loginKey.CompanyId.ToString(), "XSDD", this.vDisdlr, this.qs_wxz.ControlValueDecimal.ToString() }, "VBsnsName", "vbsnsType");
                 // Branch level "02" locks the branch to the person's own branch.
                 if (person_dc.VBranchLevel == "02")
                 {
-                    this.qs_branch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Uneditable;
+                    this.qs_branch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                     this.qs_branch.ControlValue = new string[] { person_dc.NBranchID.ToString(), person_dc.VBranchName, person_dc.VBranchCode };
                 }
                 this.qsVdr.BindingSource("101567", new string[] { this.loginKey.LanguageCode, this.loginKey.CompanyId.ToString() }, "id", "vvendorname", "vvendorcode");
@@ -145,7 +140,7 @@ namespace QUADEDOR.SPA04
             string status = this.cbc_status.ControlValueString;
             // Outside status "10", the maintain panel is disabled after a double click while the
             // row is in browse state. A row that is being edited keeps its panel enabled.
-            if (status != "10" && this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Browse)
+            if (status != "10" && this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.NotModify)
             {
                 this.gpbMaintain.Enabled = false;
             }
@@ -209,7 +204,7 @@ namespace QUADEDOR.SPA04
             }
             // Line editing depends on status. Only status "10" opens quantity, remark, VIN,
             // production date and product for editing. Any other status locks them.
-            if (Used_Purpose == UsedPurpose.ForSelect)
+            if (Used_Purpose == UsedPurpose.Query)
             {
                 if (this.cbc_status.ControlValueString == "10")
                 {
@@ -243,7 +238,7 @@ namespace QUADEDOR.SPA04
             }
             //加入合计行
             this.dgvChildMaintain.AddTotalSumRow(new string[] { "NQty", "NAmt", "NAmtNoTax", "NAmtTotal", "Nlimit" });
-            if (Used_Purpose == UsedPurpose.ForAdd)
+            if (Used_Purpose == UsedPurpose.Normal)
             {
                 // When adding, Nlimit becomes a computed column. For example, NQty 10 with NReqQty
                 // 4 shows 6.
@@ -294,7 +289,7 @@ namespace QUADEDOR.SPA04
             btnBaseRetrieve.ButtonClick += new ButtonClickeHanlder(btnBaseRetrieve_ButtonClick);
             // In select mode the grids start bound to empty lists, and the editing and workflow
             // buttons are hidden. Data is loaded only when a documentID is given.
-            if (Used_Purpose == UsedPurpose.ForSelect)
+            if (Used_Purpose == UsedPurpose.Query)
             {
                 //清除初始界面数据
                 this.dgvMaster.SetDataSource(this.DoCodeMasterGrid, new System.ComponentModel.BindingList<SaleBillC>());
@@ -323,7 +318,7 @@ namespace QUADEDOR.SPA04
             }
             // In select mode with a nonzero documentID, the matching document is loaded at
             // startup.
-            if (this.Used_Purpose == UsedPurpose.ForSelect && this.documentID != 0)
+            if (this.Used_Purpose == UsedPurpose.Query && this.documentID != 0)
             {
                 RetrieveData();
             }
@@ -453,14 +448,14 @@ namespace QUADEDOR.SPA04
             if (this.TransCode == "UI_SPA_SAL_3030" || this.TransCode == "UI_SPA_SAL_3010_JF_F" || this.TransCode == "UI_SPA_SAL_3010_XY_F")
             {
                 this.qs_wh.Clear();
-                this.qs_wh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Required;//绑定之前设置编辑模式
+                this.qs_wh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;//绑定之前设置编辑模式
                 this.qs_wh.BindingSource("103677", new string[]
 				{
 					loginKey.CompanyId.ToString(),
 					loginKey.LanguageCode,
 					controlValueDecimal.ToString()
 				}, "id", "vwhname", "vwh");
-                this.qs_wh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Required;//绑定之后设置编辑模式
+                this.qs_wh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;//绑定之后设置编辑模式
                 // The leading "*" marks the label as a required field. The other branch sets the
                 // plain label back.
                 this.qs_wh.ControlLabel = "*" + vWHLabelText;//设置必输字段样式

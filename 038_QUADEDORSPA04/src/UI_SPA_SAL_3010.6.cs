@@ -3,23 +3,20 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 
-using SOLRIFEN.UI.ServiceHelper;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.BindingSource;
 using SOLRIFEN.UI.TemplateForms;
 
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.CommonLLL;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.SpaSalOrderSVC;
-using QUADEDOR.Proxy.WhSpaDeliverSVC;
 using QUADEDOR.Proxy.SpaBaseMdaSVCProxy;
 using System.Xml.Serialization;
 using System.ServiceModel;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SPA04
 {
@@ -127,8 +124,8 @@ namespace QUADEDOR.SPA04
                     ChangeToolStripButtonVisible("Audit", true);
                     ChangeToolStripButtonVisible("UnAudit", true);
                 }
-                ChangeToolStripButtonVisible(ToolButton.BillRecord, true);
-                ChangeToolStripButtonVisible(ToolButton.RelatedBill, true);
+                ChangeToolStripButtonVisible(ToolButton.Log, true);
+                ChangeToolStripButtonVisible(ToolButton.Browse, true);
 
                 ChangeToolStripButtonVisible("ExcelModel", true);                
 
@@ -144,8 +141,8 @@ namespace QUADEDOR.SPA04
                 ChangeToolStripButtonVisible("UnSubmission", false);
                 ChangeToolStripButtonVisible("Audit", false);
                 ChangeToolStripButtonVisible("UnAudit", false);
-                ChangeToolStripButtonVisible(ToolButton.BillRecord, false);
-                ChangeToolStripButtonVisible(ToolButton.RelatedBill, false);
+                ChangeToolStripButtonVisible(ToolButton.Log, false);
+                ChangeToolStripButtonVisible(ToolButton.Browse, false);
                 ChangeToolStripButtonVisible("ExcelModel", false);
             }
         }
@@ -169,7 +166,7 @@ namespace QUADEDOR.SPA04
             else
             {
                 cbc_creditAcct.MustFill = false;
-                cbc_creditAcct.EditMode = ControlEditMode.ReadOnly;
+                cbc_creditAcct.EditMode = ControlEditMode.NoEdit;
                 cbc_creditAcct.ReloadLabel();                
             }
             RetrieveCreditAccount();
@@ -220,7 +217,7 @@ namespace QUADEDOR.SPA04
             }
             #endregion
 
-            if (this.Used_Purpose == UsedPurpose.OrderFill)
+            if (this.Used_Purpose == UsedPurpose.Normal)
             {
 
 
@@ -228,7 +225,7 @@ namespace QUADEDOR.SPA04
                 {
                     if (blSpaBase[0].SpaStrWh == "10")
                     {
-                        qs_wh.EditMode = ControlEditMode.Enable;
+                        qs_wh.EditMode = ControlEditMode.AnyEdit;
                         qs_wh.MustFill = true;
                         qs_wh.ReloadLabel();
                         qs_wh.BindingSource("27218", new string[]{loginKey.LanguageCode,
@@ -239,7 +236,7 @@ namespace QUADEDOR.SPA04
                     }
                     else
                     {
-                        qs_wh.EditMode = ControlEditMode.ReadOnly;
+                        qs_wh.EditMode = ControlEditMode.NoEdit;
                         qs_wh.MustFill = false;
                         qs_wh.ReloadLabel();
                     }
@@ -249,9 +246,9 @@ namespace QUADEDOR.SPA04
                     if ((TransCode == "UI_SPA_SAL_3030")
                          || (TransCode == "UI_SPA_SAL_3010_JF_F") || (TransCode == "UI_SPA_SAL_3010_XY_F"))
                     {
-                        qs_wh.EditMode = ControlEditMode.Enable;
+                        qs_wh.EditMode = ControlEditMode.AnyEdit;
                     }
-                    else qs_wh.EditMode = ControlEditMode.ReadOnly;
+                    else qs_wh.EditMode = ControlEditMode.NoEdit;
                     qs_wh.MustFill = false;
                     qs_wh.ReloadLabel();
                 }
@@ -262,18 +259,18 @@ namespace QUADEDOR.SPA04
                     if (blSpaBase[0].SpaResendFlag == "10")
                     {
                         cbxAgree.Checked = true;
-                        cbxAgree.EditMode = ControlEditMode.ReadOnly;
+                        cbxAgree.EditMode = ControlEditMode.NoEdit;
                     }
                     else
                     {
                         cbxAgree.Checked = false;
-                        cbxAgree.EditMode = ControlEditMode.Enable;
+                        cbxAgree.EditMode = ControlEditMode.AnyEdit;
                     }
                 }
                 else
                 {
                     cbxAgree.Checked = false;
-                    cbxAgree.EditMode = ControlEditMode.Enable;
+                    cbxAgree.EditMode = ControlEditMode.AnyEdit;
                 }
                 //2订货仓库：标识为null的，清空仓库
                 if (qs_wh.ControlValueDecimal == 0)
@@ -547,40 +544,40 @@ string l_sSql = @"select round(F_SPA15_GETSPAPRICE({0},'{1}',{2},
         {
             if (dgvChildMaintain.Rows.Count > 0)
             {
-                comBusinessType.EditMode = ControlEditMode.ReadOnly;
-                cbc_refBilType.EditMode = ControlEditMode.ReadOnly;
-                qsRefBill.EditMode = ControlEditMode.ReadOnly;
+                comBusinessType.EditMode = ControlEditMode.NoEdit;
+                cbc_refBilType.EditMode = ControlEditMode.NoEdit;
+                qsRefBill.EditMode = ControlEditMode.NoEdit;
 
-                cbc_priceStry.EditMode = ControlEditMode.ReadOnly;
-                cbc_creditAcct.EditMode = ControlEditMode.ReadOnly;
+                cbc_priceStry.EditMode = ControlEditMode.NoEdit;
+                cbc_creditAcct.EditMode = ControlEditMode.NoEdit;
 
-                cbc_salArea1.EditMode = ControlEditMode.ReadOnly;
-                qs_wxz.EditMode = ControlEditMode.ReadOnly;
+                cbc_salArea1.EditMode = ControlEditMode.NoEdit;
+                qs_wxz.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
-                comBusinessType.EditMode = ControlEditMode.Enable;
-                cbc_refBilType.EditMode = ControlEditMode.Enable;
-                qsRefBill.EditMode = ControlEditMode.Enable;
+                comBusinessType.EditMode = ControlEditMode.AnyEdit;
+                cbc_refBilType.EditMode = ControlEditMode.AnyEdit;
+                qsRefBill.EditMode = ControlEditMode.AnyEdit;
 
-                cbc_priceStry.EditMode = ControlEditMode.Enable;
-                cbc_creditAcct.EditMode = ControlEditMode.Enable;
+                cbc_priceStry.EditMode = ControlEditMode.AnyEdit;
+                cbc_creditAcct.EditMode = ControlEditMode.AnyEdit;
 
-                cbc_salArea1.EditMode = ControlEditMode.Enable;  
-                qs_wh.EditMode = ControlEditMode.Enable;
+                cbc_salArea1.EditMode = ControlEditMode.AnyEdit;  
+                qs_wh.EditMode = ControlEditMode.AnyEdit;
                 if (vPersonFlag == "0")
                 {
-                    qs_wxz.EditMode = ControlEditMode.Enable;
+                    qs_wxz.EditMode = ControlEditMode.AnyEdit;
                 }
                 else if (vPersonFlag == "1")
                 {
                     if ((TransCode == "UI_SPA_SAL_3030")
                         || (TransCode == "UI_SPA_SAL_3010_JF_F") || (TransCode == "UI_SPA_SAL_3010_XY_F"))
                     {
-                        qs_wxz.EditMode = ControlEditMode.Enable;
+                        qs_wxz.EditMode = ControlEditMode.AnyEdit;
                     }
                     else
-                        qs_wxz.EditMode = ControlEditMode.ReadOnly;
+                        qs_wxz.EditMode = ControlEditMode.NoEdit;
 
 
                 }
@@ -590,13 +587,13 @@ string l_sSql = @"select round(F_SPA15_GETSPAPRICE({0},'{1}',{2},
 
         protected virtual bool VerifyOrderState(string vStatus)
         {
-            if (CurrentRowState != ContainerState.View)
+            if (CurrentRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxOK("2003");
                 return false;
             }
 
-            if (SlaveryRowState == ContainerState.Add || SlaveryRowState == ContainerState.Edit)
+            if (SlaveryRowState == ContainerState.Add || SlaveryRowState == ContainerState.Modify)
             {
                 MessageBoxHelper.MessageBoxOK("2002");
                 return false;
@@ -641,13 +638,13 @@ string l_sSql = @"select round(F_SPA15_GETSPAPRICE({0},'{1}',{2},
                     return false;
                 }
 
-                if (this.CurrentRowState != ContainerState.View)
+                if (this.CurrentRowState != ContainerState.NotModify)
                 {
                     MessageBoxHelper.MessageBoxOK("10742");
                     return false;
                 }
 
-                if (this.SlaveryRowState != ContainerState.View)
+                if (this.SlaveryRowState != ContainerState.NotModify)
                 {
                     MessageBoxHelper.MessageBoxOK("2002");
                     return false;

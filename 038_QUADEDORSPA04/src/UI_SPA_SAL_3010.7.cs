@@ -7,19 +7,8 @@ using QUADEDOR.Proxy.QueryTemplate;
 
 namespace QUADEDOR.SPA04
 {
-    public class UI_SPA_SAL_3010 : SOLRIFEN.UI.TemplateForms.MTMF
+    public partial class UI_SPA_SAL_3010 : SOLRIFEN.UI.TemplateForms.MTMF
     {
-        protected SOLRIFEN.UI.UserControls.GeneralGrid dgvRightgrid;
-        protected SOLRIFEN.UI.UserControls.ComboBoxControl cbc_creditAcct;
-        protected SOLRIFEN.UI.UserControls.ComboBoxControl comBusinessType;
-        protected SOLRIFEN.UI.UserControls.ComboBoxControl cbc_salArea1;
-        protected SOLRIFEN.UI.UserControls.QuickSelect qs_wxz;
-        protected SOLRIFEN.UI.UserControls.QuickSelect qs_disDlr;
-        protected QUADEDOR.Proxy.SpaSalOrderSVC.LoginKey loginKey;
-        private decimal _DlrId;
-        private string _StdBsnsTypeClass;
-        private string _CreditAcct;
-        private string _SalArea;
         protected virtual bool GetSparePartTable(ref DataTable excelTable)
         {
             int i = 0;

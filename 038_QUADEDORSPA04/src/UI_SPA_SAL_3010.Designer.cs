@@ -212,7 +212,7 @@ namespace QUADEDOR.SPA04
             this.cbc_salArea.ControlLabel = "销售域1";
             this.cbc_salArea.DisplayOnly = false;
             this.cbc_salArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_salArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.cbc_salArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_salArea.ErroCode = 0;
             this.cbc_salArea.LabelWidth = 50;
             this.cbc_salArea.LanguageColumn = "VSPAAREA";
@@ -224,7 +224,7 @@ namespace QUADEDOR.SPA04
             this.cbc_salArea.SelectedIndex = -1;
             this.cbc_salArea.Size = new System.Drawing.Size(151, 27);
             this.cbc_salArea.TabIndex = 2;
-            this.cbc_salArea.validType = SOLRIFEN.UI.UserControls.ValidType.General;
+            this.cbc_salArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tb_opt
             // 
@@ -233,7 +233,7 @@ namespace QUADEDOR.SPA04
             this.tb_opt.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_opt.ControlLabel = "操作员1";
             this.tb_opt.DisplayOnly = false;
-            this.tb_opt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.tb_opt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_opt.ErroCode = 0;
             this.tb_opt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_opt.LabelWidth = 70;
@@ -258,7 +258,7 @@ namespace QUADEDOR.SPA04
             this.qs_fwz.ControlDataCol = "NDLRId|VDLRName|VDLR";
             this.qs_fwz.ControlLabel = "服务站1";
             this.qs_fwz.DisplayOnly = false;
-            this.qs_fwz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.qs_fwz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_fwz.ErroCode = 0;
             this.qs_fwz.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_fwz.IsShowError = true;
@@ -274,7 +274,7 @@ namespace QUADEDOR.SPA04
             this.qs_fwz.Size = new System.Drawing.Size(246, 27);
             this.qs_fwz.SubordinateLength = 120;
             this.qs_fwz.TabIndex = 5;
-            this.qs_fwz.validType = SOLRIFEN.UI.UserControls.ValidType.General;
+            this.qs_fwz.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tb_order
             // 
@@ -283,7 +283,7 @@ namespace QUADEDOR.SPA04
             this.tb_order.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_order.ControlLabel = "订单编号";
             this.tb_order.DisplayOnly = false;
-            this.tb_order.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.tb_order.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_order.ErroCode = 0;
             this.tb_order.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_order.LabelWidth = 60;
@@ -308,7 +308,7 @@ namespace QUADEDOR.SPA04
             this.qsBranch.ControlDataCol = "";
             this.qsBranch.ControlLabel = "网点1";
             this.qsBranch.DisplayOnly = false;
-            this.qsBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.qsBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBranch.ErroCode = 0;
             this.qsBranch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBranch.IsShowError = true;
@@ -324,7 +324,7 @@ namespace QUADEDOR.SPA04
             this.qsBranch.Size = new System.Drawing.Size(236, 27);
             this.qsBranch.SubordinateLength = 120;
             this.qsBranch.TabIndex = 6;
-            this.qsBranch.validType = SOLRIFEN.UI.UserControls.ValidType.General;
+            this.qsBranch.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dgvRightgrid
             // 
@@ -345,7 +345,7 @@ namespace QUADEDOR.SPA04
             this.dgvRightgrid.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvRightgrid.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvRightgrid.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvRightgrid.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Custom;
+            this.dgvRightgrid.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvRightgrid.HideColumnsUndefinedInDataObject = true;
             this.dgvRightgrid.IfHideZero = false;
             this.dgvRightgrid.IsShowRowNumber = true;
@@ -387,7 +387,7 @@ namespace QUADEDOR.SPA04
             this.cobNspahq.ControlLabel = "Nspahq";
             this.cobNspahq.DisplayOnly = false;
             this.cobNspahq.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNspahq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.cobNspahq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNspahq.ErroCode = 0;
             this.cobNspahq.LabelWidth = 10;
             this.cobNspahq.LanguageColumn = "Nspahq";
@@ -400,7 +400,7 @@ namespace QUADEDOR.SPA04
             this.cobNspahq.Size = new System.Drawing.Size(30, 27);
             this.cobNspahq.TabIndex = 211;
             this.cobNspahq.TabStop = false;
-            this.cobNspahq.validType = SOLRIFEN.UI.UserControls.ValidType.General;
+            this.cobNspahq.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobNspahq.Visible = false;
             // 
             // numTaxRate
@@ -410,7 +410,7 @@ namespace QUADEDOR.SPA04
             this.numTaxRate.ControlLabel = "税率1";
             this.numTaxRate.DecimalPlaces = 0;
             this.numTaxRate.DisplayOnly = false;
-            this.numTaxRate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Locked;
+            this.numTaxRate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numTaxRate.ErroCode = 0;
             this.numTaxRate.LabelWidth = 70;
             this.numTaxRate.LanguageColumn = "TAXRATE";
@@ -433,7 +433,7 @@ namespace QUADEDOR.SPA04
             this.numTaxRate.TabStop = false;
             this.numTaxRate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numTaxRate.ThousandSeparator = false;
-            this.numTaxRate.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numTaxRate.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numTaxRate.Visible = false;
             // 
             // nudcExchrate
@@ -443,7 +443,7 @@ namespace QUADEDOR.SPA04
             this.nudcExchrate.ControlLabel = "汇率1";
             this.nudcExchrate.DecimalPlaces = 6;
             this.nudcExchrate.DisplayOnly = false;
-            this.nudcExchrate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.nudcExchrate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudcExchrate.ErroCode = 0;
             this.nudcExchrate.LabelWidth = 20;
             this.nudcExchrate.LanguageColumn = "";
@@ -466,7 +466,7 @@ namespace QUADEDOR.SPA04
             this.nudcExchrate.TabStop = false;
             this.nudcExchrate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudcExchrate.ThousandSeparator = false;
-            this.nudcExchrate.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.nudcExchrate.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.nudcExchrate.Visible = false;
             // 
             // cbc_curr
@@ -479,7 +479,7 @@ namespace QUADEDOR.SPA04
             this.cbc_curr.ControlLabel = "币符1";
             this.cbc_curr.DisplayOnly = false;
             this.cbc_curr.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_curr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.cbc_curr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_curr.ErroCode = 0;
             this.cbc_curr.LabelWidth = 70;
             this.cbc_curr.LanguageColumn = "VCUR";
@@ -491,7 +491,7 @@ namespace QUADEDOR.SPA04
             this.cbc_curr.SelectedIndex = -1;
             this.cbc_curr.Size = new System.Drawing.Size(91, 27);
             this.cbc_curr.TabIndex = 204;
-            this.cbc_curr.validType = SOLRIFEN.UI.UserControls.ValidType.General;
+            this.cbc_curr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbc_curr.Visible = false;
             // 
             // qs_blnDlr
@@ -501,7 +501,7 @@ namespace QUADEDOR.SPA04
             this.qs_blnDlr.ControlDataCol = "NBlnDlRId|Vblndlrname|Vblndlr";
             this.qs_blnDlr.ControlLabel = "*结算服务站1";
             this.qs_blnDlr.DisplayOnly = false;
-            this.qs_blnDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Locked;
+            this.qs_blnDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_blnDlr.ErroCode = 0;
             this.qs_blnDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_blnDlr.IsShowError = true;
@@ -518,7 +518,7 @@ namespace QUADEDOR.SPA04
             this.qs_blnDlr.SubordinateLength = 0;
             this.qs_blnDlr.TabIndex = 203;
             this.qs_blnDlr.TabStop = false;
-            this.qs_blnDlr.validType = SOLRIFEN.UI.UserControls.ValidType.General;
+            this.qs_blnDlr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qs_blnDlr.Visible = false;
             // 
             // txtID
@@ -528,7 +528,7 @@ namespace QUADEDOR.SPA04
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtID.ControlLabel = "ID";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Locked;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtID.LabelWidth = 20;
@@ -558,7 +558,7 @@ namespace QUADEDOR.SPA04
             this.cobVVEHICLEMODE.ControlLabel = "*运输方式1";
             this.cobVVEHICLEMODE.DisplayOnly = false;
             this.cobVVEHICLEMODE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVVEHICLEMODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.cobVVEHICLEMODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVVEHICLEMODE.ErroCode = 0;
             this.cobVVEHICLEMODE.LabelWidth = 70;
             this.cobVVEHICLEMODE.LanguageColumn = "VVEHICLEMODE";
@@ -570,7 +570,7 @@ namespace QUADEDOR.SPA04
             this.cobVVEHICLEMODE.SelectedIndex = -1;
             this.cobVVEHICLEMODE.Size = new System.Drawing.Size(191, 17);
             this.cobVVEHICLEMODE.TabIndex = 119;
-            this.cobVVEHICLEMODE.validType = SOLRIFEN.UI.UserControls.ValidType.General;
+            this.cobVVEHICLEMODE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobVVEHICLEMODE.Visible = false;
             // 
             // txtVPOSTCODE
@@ -580,7 +580,7 @@ namespace QUADEDOR.SPA04
             this.txtVPOSTCODE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPOSTCODE.ControlLabel = "*邮编1";
             this.txtVPOSTCODE.DisplayOnly = false;
-            this.txtVPOSTCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.txtVPOSTCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVPOSTCODE.ErroCode = 0;
             this.txtVPOSTCODE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPOSTCODE.LabelWidth = 70;
@@ -605,7 +605,7 @@ namespace QUADEDOR.SPA04
             this.tb_addr.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_addr.ControlLabel = "*地址1";
             this.tb_addr.DisplayOnly = false;
-            this.tb_addr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.tb_addr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_addr.ErroCode = 0;
             this.tb_addr.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_addr.LabelWidth = 70;
@@ -630,7 +630,7 @@ namespace QUADEDOR.SPA04
             this.tb_reciever.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_reciever.ControlLabel = "*收货人1";
             this.tb_reciever.DisplayOnly = false;
-            this.tb_reciever.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.tb_reciever.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_reciever.ErroCode = 0;
             this.tb_reciever.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_reciever.LabelWidth = 60;
@@ -655,7 +655,7 @@ namespace QUADEDOR.SPA04
             this.tb_linkTel.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_linkTel.ControlLabel = "*移动电话1";
             this.tb_linkTel.DisplayOnly = false;
-            this.tb_linkTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.tb_linkTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_linkTel.ErroCode = 0;
             this.tb_linkTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_linkTel.LabelWidth = 70;
@@ -680,7 +680,7 @@ namespace QUADEDOR.SPA04
             this.tb_tel.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_tel.ControlLabel = "*电话1";
             this.tb_tel.DisplayOnly = false;
-            this.tb_tel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.tb_tel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_tel.ErroCode = 0;
             this.tb_tel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_tel.LabelWidth = 70;
@@ -705,7 +705,7 @@ namespace QUADEDOR.SPA04
             this.tb_linkman.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_linkman.ControlLabel = "*联系人1";
             this.tb_linkman.DisplayOnly = false;
-            this.tb_linkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.tb_linkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_linkman.ErroCode = 0;
             this.tb_linkman.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_linkman.LabelWidth = 70;
@@ -733,7 +733,7 @@ namespace QUADEDOR.SPA04
             this.cbc_trafMode.ControlLabel = "提货方式1";
             this.cbc_trafMode.DisplayOnly = false;
             this.cbc_trafMode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_trafMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.cbc_trafMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_trafMode.ErroCode = 0;
             this.cbc_trafMode.LabelWidth = 70;
             this.cbc_trafMode.LanguageColumn = "VTRAFMODE";
@@ -745,7 +745,7 @@ namespace QUADEDOR.SPA04
             this.cbc_trafMode.SelectedIndex = -1;
             this.cbc_trafMode.Size = new System.Drawing.Size(191, 27);
             this.cbc_trafMode.TabIndex = 27;
-            this.cbc_trafMode.validType = SOLRIFEN.UI.UserControls.ValidType.General;
+            this.cbc_trafMode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // label2
             // 
@@ -781,7 +781,7 @@ namespace QUADEDOR.SPA04
             this.tb_remark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_remark.ControlLabel = "备注1";
             this.tb_remark.DisplayOnly = false;
-            this.tb_remark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.tb_remark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_remark.ErroCode = 0;
             this.tb_remark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_remark.LabelWidth = 70;
@@ -805,7 +805,7 @@ namespace QUADEDOR.SPA04
             this.dt_requireDate.ControlDataCol = "Dreq";
             this.dt_requireDate.ControlLabel = "需求日期1";
             this.dt_requireDate.DisplayOnly = false;
-            this.dt_requireDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.dt_requireDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_requireDate.ErroCode = 0;
             this.dt_requireDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_requireDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -819,7 +819,7 @@ namespace QUADEDOR.SPA04
             this.dt_requireDate.ShowUpDown = false;
             this.dt_requireDate.Size = new System.Drawing.Size(191, 26);
             this.dt_requireDate.TabIndex = 24;
-            this.dt_requireDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dt_requireDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numAmt
             // 
@@ -828,7 +828,7 @@ namespace QUADEDOR.SPA04
             this.numAmt.ControlLabel = "金额1";
             this.numAmt.DecimalPlaces = 2;
             this.numAmt.DisplayOnly = false;
-            this.numAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Locked;
+            this.numAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numAmt.ErroCode = 0;
             this.numAmt.LabelWidth = 70;
             this.numAmt.LanguageColumn = "namt";
@@ -851,7 +851,7 @@ namespace QUADEDOR.SPA04
             this.numAmt.TabStop = false;
             this.numAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numAmt.ThousandSeparator = true;
-            this.numAmt.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cbxAgree
             // 
@@ -859,7 +859,7 @@ namespace QUADEDOR.SPA04
             this.cbxAgree.ControlDataCol = "VAddFlag";
             this.cbxAgree.ControlLabel = "同意补发";
             this.cbxAgree.DisplayOnly = false;
-            this.cbxAgree.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.cbxAgree.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbxAgree.ErroCode = 0;
             this.cbxAgree.LabelLeft = true;
             this.cbxAgree.LabelWidth = 60;
@@ -870,7 +870,7 @@ namespace QUADEDOR.SPA04
             this.cbxAgree.Name = "cbxAgree";
             this.cbxAgree.Size = new System.Drawing.Size(80, 26);
             this.cbxAgree.TabIndex = 23;
-            this.cbxAgree.validType = SOLRIFEN.UI.UserControls.ValidType.General;
+            this.cbxAgree.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qs_wh
             // 
@@ -879,7 +879,7 @@ namespace QUADEDOR.SPA04
             this.qs_wh.ControlDataCol = "NWH|Vwhname|Vwh";
             this.qs_wh.ControlLabel = "仓库1";
             this.qs_wh.DisplayOnly = false;
-            this.qs_wh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Locked;
+            this.qs_wh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_wh.ErroCode = 0;
             this.qs_wh.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_wh.IsShowError = true;
@@ -896,7 +896,7 @@ namespace QUADEDOR.SPA04
             this.qs_wh.SubordinateLength = 159;
             this.qs_wh.TabIndex = 22;
             this.qs_wh.TabStop = false;
-            this.qs_wh.validType = SOLRIFEN.UI.UserControls.ValidType.General;
+            this.qs_wh.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbc_refBilType
             // 
@@ -908,7 +908,7 @@ namespace QUADEDOR.SPA04
             this.cbc_refBilType.ControlLabel = "参考单据类型1";
             this.cbc_refBilType.DisplayOnly = false;
             this.cbc_refBilType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_refBilType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.cbc_refBilType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_refBilType.ErroCode = 0;
             this.cbc_refBilType.LabelWidth = 85;
             this.cbc_refBilType.LanguageColumn = "VREFBILLTYPE1";
@@ -920,7 +920,7 @@ namespace QUADEDOR.SPA04
             this.cbc_refBilType.SelectedIndex = -1;
             this.cbc_refBilType.Size = new System.Drawing.Size(181, 26);
             this.cbc_refBilType.TabIndex = 20;
-            this.cbc_refBilType.validType = SOLRIFEN.UI.UserControls.ValidType.General;
+            this.cbc_refBilType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsRefBill
             // 
@@ -929,7 +929,7 @@ namespace QUADEDOR.SPA04
             this.qsRefBill.ControlDataCol = "NRefBill|Vrefbillno|Vrefbillno";
             this.qsRefBill.ControlLabel = "参考单据号1";
             this.qsRefBill.DisplayOnly = true;
-            this.qsRefBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.qsRefBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsRefBill.ErroCode = 0;
             this.qsRefBill.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsRefBill.IsShowError = true;
@@ -945,7 +945,7 @@ namespace QUADEDOR.SPA04
             this.qsRefBill.Size = new System.Drawing.Size(201, 26);
             this.qsRefBill.SubordinateLength = 0;
             this.qsRefBill.TabIndex = 21;
-            this.qsRefBill.validType = SOLRIFEN.UI.UserControls.ValidType.General;
+            this.qsRefBill.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbc_priceStry
             // 
@@ -957,7 +957,7 @@ namespace QUADEDOR.SPA04
             this.cbc_priceStry.ControlLabel = "*价格策略1";
             this.cbc_priceStry.DisplayOnly = false;
             this.cbc_priceStry.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_priceStry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.cbc_priceStry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_priceStry.ErroCode = 0;
             this.cbc_priceStry.LabelWidth = 70;
             this.cbc_priceStry.LanguageColumn = "VPRICESTRY";
@@ -969,7 +969,7 @@ namespace QUADEDOR.SPA04
             this.cbc_priceStry.SelectedIndex = -1;
             this.cbc_priceStry.Size = new System.Drawing.Size(192, 26);
             this.cbc_priceStry.TabIndex = 19;
-            this.cbc_priceStry.validType = SOLRIFEN.UI.UserControls.ValidType.General;
+            this.cbc_priceStry.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbc_creditAcct
             // 
@@ -981,7 +981,7 @@ namespace QUADEDOR.SPA04
             this.cbc_creditAcct.ControlLabel = "*信用账户1";
             this.cbc_creditAcct.DisplayOnly = false;
             this.cbc_creditAcct.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_creditAcct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.cbc_creditAcct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_creditAcct.ErroCode = 0;
             this.cbc_creditAcct.LabelWidth = 70;
             this.cbc_creditAcct.LanguageColumn = "VCREDITACCT";
@@ -993,7 +993,7 @@ namespace QUADEDOR.SPA04
             this.cbc_creditAcct.SelectedIndex = -1;
             this.cbc_creditAcct.Size = new System.Drawing.Size(203, 26);
             this.cbc_creditAcct.TabIndex = 18;
-            this.cbc_creditAcct.validType = SOLRIFEN.UI.UserControls.ValidType.General;
+            this.cbc_creditAcct.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // comBusinessType
             // 
@@ -1005,7 +1005,7 @@ namespace QUADEDOR.SPA04
             this.comBusinessType.ControlLabel = "*业务类型1";
             this.comBusinessType.DisplayOnly = false;
             this.comBusinessType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comBusinessType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.comBusinessType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.comBusinessType.ErroCode = 0;
             this.comBusinessType.LabelWidth = 70;
             this.comBusinessType.LanguageColumn = "VBSNSTYPE";
@@ -1017,7 +1017,7 @@ namespace QUADEDOR.SPA04
             this.comBusinessType.SelectedIndex = -1;
             this.comBusinessType.Size = new System.Drawing.Size(192, 26);
             this.comBusinessType.TabIndex = 17;
-            this.comBusinessType.validType = SOLRIFEN.UI.UserControls.ValidType.General;
+            this.comBusinessType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbc_salArea1
             // 
@@ -1029,7 +1029,7 @@ namespace QUADEDOR.SPA04
             this.cbc_salArea1.ControlLabel = "*销售域1";
             this.cbc_salArea1.DisplayOnly = false;
             this.cbc_salArea1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_salArea1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.cbc_salArea1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_salArea1.ErroCode = 0;
             this.cbc_salArea1.LabelWidth = 70;
             this.cbc_salArea1.LanguageColumn = "VSPAAREA";
@@ -1041,7 +1041,7 @@ namespace QUADEDOR.SPA04
             this.cbc_salArea1.SelectedIndex = -1;
             this.cbc_salArea1.Size = new System.Drawing.Size(192, 26);
             this.cbc_salArea1.TabIndex = 16;
-            this.cbc_salArea1.validType = SOLRIFEN.UI.UserControls.ValidType.General;
+            this.cbc_salArea1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsVdr
             // 
@@ -1050,7 +1050,7 @@ namespace QUADEDOR.SPA04
             this.qsVdr.ControlDataCol = "NVdr|VVdrName|VVdr";
             this.qsVdr.ControlLabel = "供应商1";
             this.qsVdr.DisplayOnly = false;
-            this.qsVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.qsVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVdr.ErroCode = 0;
             this.qsVdr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVdr.IsShowError = true;
@@ -1066,7 +1066,7 @@ namespace QUADEDOR.SPA04
             this.qsVdr.Size = new System.Drawing.Size(344, 26);
             this.qsVdr.SubordinateLength = 168;
             this.qsVdr.TabIndex = 244;
-            this.qsVdr.validType = SOLRIFEN.UI.UserControls.ValidType.General;
+            this.qsVdr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsVdr.Visible = false;
             // 
             // label5
@@ -1103,7 +1103,7 @@ namespace QUADEDOR.SPA04
             this.qs_wxz.ControlDataCol = "NDLR|Vdlrname|Vdlr";
             this.qs_wxz.ControlLabel = "*服务站1";
             this.qs_wxz.DisplayOnly = false;
-            this.qs_wxz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.qs_wxz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_wxz.ErroCode = 0;
             this.qs_wxz.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_wxz.IsShowError = true;
@@ -1119,7 +1119,7 @@ namespace QUADEDOR.SPA04
             this.qs_wxz.Size = new System.Drawing.Size(279, 27);
             this.qs_wxz.SubordinateLength = 133;
             this.qs_wxz.TabIndex = 9;
-            this.qs_wxz.validType = SOLRIFEN.UI.UserControls.ValidType.General;
+            this.qs_wxz.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qs_branch
             // 
@@ -1128,7 +1128,7 @@ namespace QUADEDOR.SPA04
             this.qs_branch.ControlDataCol = "Nbranch|Vbranchname|Vbranch";
             this.qs_branch.ControlLabel = "*网点1";
             this.qs_branch.DisplayOnly = false;
-            this.qs_branch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.qs_branch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_branch.ErroCode = 0;
             this.qs_branch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_branch.IsShowError = true;
@@ -1144,7 +1144,7 @@ namespace QUADEDOR.SPA04
             this.qs_branch.Size = new System.Drawing.Size(256, 27);
             this.qs_branch.SubordinateLength = 120;
             this.qs_branch.TabIndex = 11;
-            this.qs_branch.validType = SOLRIFEN.UI.UserControls.ValidType.General;
+            this.qs_branch.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tb_order1
             // 
@@ -1153,7 +1153,7 @@ namespace QUADEDOR.SPA04
             this.tb_order1.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_order1.ControlLabel = "订单编号1";
             this.tb_order1.DisplayOnly = false;
-            this.tb_order1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Locked;
+            this.tb_order1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_order1.ErroCode = 0;
             this.tb_order1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_order1.LabelWidth = 70;
@@ -1182,7 +1182,7 @@ namespace QUADEDOR.SPA04
             this.cbFwz.ControlLabel = "";
             this.cbFwz.DisplayOnly = false;
             this.cbFwz.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbFwz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Locked;
+            this.cbFwz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbFwz.ErroCode = 0;
             this.cbFwz.LabelWidth = 0;
             this.cbFwz.LanguageColumn = "";
@@ -1195,7 +1195,7 @@ namespace QUADEDOR.SPA04
             this.cbFwz.Size = new System.Drawing.Size(86, 27);
             this.cbFwz.TabIndex = 10;
             this.cbFwz.TabStop = false;
-            this.cbFwz.validType = SOLRIFEN.UI.UserControls.ValidType.General;
+            this.cbFwz.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbFwz.Visible = false;
             // 
             // cbc_orderType
@@ -1208,7 +1208,7 @@ namespace QUADEDOR.SPA04
             this.cbc_orderType.ControlLabel = "*单据类型1";
             this.cbc_orderType.DisplayOnly = false;
             this.cbc_orderType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_orderType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Locked;
+            this.cbc_orderType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbc_orderType.ErroCode = 0;
             this.cbc_orderType.LabelWidth = 70;
             this.cbc_orderType.LanguageColumn = "VBILLTYPE";
@@ -1221,7 +1221,7 @@ namespace QUADEDOR.SPA04
             this.cbc_orderType.Size = new System.Drawing.Size(18, 27);
             this.cbc_orderType.TabIndex = 252;
             this.cbc_orderType.TabStop = false;
-            this.cbc_orderType.validType = SOLRIFEN.UI.UserControls.ValidType.General;
+            this.cbc_orderType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbc_orderType.Visible = false;
             // 
             // dt_oper
@@ -1230,7 +1230,7 @@ namespace QUADEDOR.SPA04
             this.dt_oper.ControlDataCol = "DOprt";
             this.dt_oper.ControlLabel = "操作日期1";
             this.dt_oper.DisplayOnly = false;
-            this.dt_oper.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Locked;
+            this.dt_oper.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dt_oper.ErroCode = 0;
             this.dt_oper.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_oper.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1245,7 +1245,7 @@ namespace QUADEDOR.SPA04
             this.dt_oper.Size = new System.Drawing.Size(184, 27);
             this.dt_oper.TabIndex = 14;
             this.dt_oper.TabStop = false;
-            this.dt_oper.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dt_oper.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qs_disDlr
             // 
@@ -1254,7 +1254,7 @@ namespace QUADEDOR.SPA04
             this.qs_disDlr.ControlDataCol = "NDisDLR|Vdisname|Vdisdlr";
             this.qs_disDlr.ControlLabel = "分销商1";
             this.qs_disDlr.DisplayOnly = false;
-            this.qs_disDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.qs_disDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_disDlr.ErroCode = 0;
             this.qs_disDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_disDlr.IsShowError = true;
@@ -1270,7 +1270,7 @@ namespace QUADEDOR.SPA04
             this.qs_disDlr.Size = new System.Drawing.Size(238, 27);
             this.qs_disDlr.SubordinateLength = 112;
             this.qs_disDlr.TabIndex = 15;
-            this.qs_disDlr.validType = SOLRIFEN.UI.UserControls.ValidType.General;
+            this.qs_disDlr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qs_oper
             // 
@@ -1279,7 +1279,7 @@ namespace QUADEDOR.SPA04
             this.qs_oper.ControlDataCol = "NOprtor|Vopername|Voper";
             this.qs_oper.ControlLabel = "操作员1";
             this.qs_oper.DisplayOnly = false;
-            this.qs_oper.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Locked;
+            this.qs_oper.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_oper.ErroCode = 0;
             this.qs_oper.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_oper.IsShowError = true;
@@ -1296,7 +1296,7 @@ namespace QUADEDOR.SPA04
             this.qs_oper.SubordinateLength = 74;
             this.qs_oper.TabIndex = 13;
             this.qs_oper.TabStop = false;
-            this.qs_oper.validType = SOLRIFEN.UI.UserControls.ValidType.General;
+            this.qs_oper.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbc_status
             // 
@@ -1308,7 +1308,7 @@ namespace QUADEDOR.SPA04
             this.cbc_status.ControlLabel = "*状态1";
             this.cbc_status.DisplayOnly = false;
             this.cbc_status.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_status.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Locked;
+            this.cbc_status.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbc_status.ErroCode = 0;
             this.cbc_status.LabelWidth = 70;
             this.cbc_status.LanguageColumn = "status";
@@ -1321,7 +1321,7 @@ namespace QUADEDOR.SPA04
             this.cbc_status.Size = new System.Drawing.Size(197, 27);
             this.cbc_status.TabIndex = 12;
             this.cbc_status.TabStop = false;
-            this.cbc_status.validType = SOLRIFEN.UI.UserControls.ValidType.General;
+            this.cbc_status.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SPA_SAL_3010
             // 

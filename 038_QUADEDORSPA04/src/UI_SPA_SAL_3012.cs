@@ -5,8 +5,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.SPASAL;
-using SOLRIFEN.UI.Common.StoreFunction;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Interfaces;
@@ -20,9 +18,9 @@ using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.SpaBaseMdaSVCProxy;
 using QUADEDOR.Proxy.SpaMdaSVCProxy;
 using QUADEDOR.Proxy.SpaSalOrderSVC;
-using QUADEDOR.Proxy.TDS.Common;
 using QUADEDOR.SPA01;
 using QUADEDOR.SVCCommon;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SPA04
 {
@@ -185,7 +183,7 @@ namespace QUADEDOR.SPA04
             this.nudcCount.ControlLabel = "最大命中条数1";
             this.nudcCount.DecimalPlaces = 0;
             this.nudcCount.DisplayOnly = false;
-            this.nudcCount.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.nudcCount.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudcCount.ErroCode = 0;
             this.nudcCount.LabelWidth = 80;
             this.nudcCount.LanguageColumn = "nudcCount";
@@ -207,7 +205,7 @@ namespace QUADEDOR.SPA04
             this.nudcCount.TabIndex = 8;
             this.nudcCount.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudcCount.ThousandSeparator = false;
-            this.nudcCount.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.nudcCount.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsSpaClass
             // 
@@ -216,7 +214,7 @@ namespace QUADEDOR.SPA04
             this.qsSpaClass.ControlDataCol = "|";
             this.qsSpaClass.ControlLabel = "备件分类";
             this.qsSpaClass.DisplayOnly = false;
-            this.qsSpaClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsSpaClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSpaClass.ErroCode = 0;
             this.qsSpaClass.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSpaClass.IsShowError = true;
@@ -251,7 +249,7 @@ namespace QUADEDOR.SPA04
             this.tb_vspaname.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_vspaname.ControlLabel = "备件名称";
             this.tb_vspaname.DisplayOnly = false;
-            this.tb_vspaname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tb_vspaname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_vspaname.ErroCode = 0;
             this.tb_vspaname.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_vspaname.LabelWidth = 70;
@@ -276,7 +274,7 @@ namespace QUADEDOR.SPA04
             this.tb_spa.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_spa.ControlLabel = "备件代码";
             this.tb_spa.DisplayOnly = false;
-            this.tb_spa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tb_spa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_spa.ErroCode = 0;
             this.tb_spa.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_spa.LabelWidth = 60;
@@ -300,7 +298,7 @@ namespace QUADEDOR.SPA04
             this.ckbDirectSupply.ControlDataCol = "";
             this.ckbDirectSupply.ControlLabel = "直供货标识";
             this.ckbDirectSupply.DisplayOnly = false;
-            this.ckbDirectSupply.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.ckbDirectSupply.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbDirectSupply.ErroCode = 0;
             this.ckbDirectSupply.LabelLeft = true;
             this.ckbDirectSupply.LabelWidth = 80;
@@ -319,7 +317,7 @@ namespace QUADEDOR.SPA04
             this.cb_often.ControlDataCol = "";
             this.cb_often.ControlLabel = "常用件标识";
             this.cb_often.DisplayOnly = false;
-            this.cb_often.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cb_often.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_often.ErroCode = 0;
             this.cb_often.LabelLeft = true;
             this.cb_often.LabelWidth = 80;
@@ -342,7 +340,7 @@ namespace QUADEDOR.SPA04
             this.cbc_spaType.ControlLabel = "备件类别";
             this.cbc_spaType.DisplayOnly = false;
             this.cbc_spaType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_spaType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbc_spaType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_spaType.ErroCode = 0;
             this.cbc_spaType.LabelWidth = 60;
             this.cbc_spaType.LanguageColumn = "vspatype";
@@ -415,7 +413,7 @@ namespace QUADEDOR.SPA04
             this.dgvSpaList.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvSpaList.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvSpaList.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvSpaList.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvSpaList.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvSpaList.HideColumnsUndefinedInDataObject = true;
             this.dgvSpaList.IfHideZero = false;
             this.dgvSpaList.IsShowRowNumber = true;
@@ -476,7 +474,7 @@ namespace QUADEDOR.SPA04
             this.txtSuite.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSuite.ControlLabel = "套数1";
             this.txtSuite.DisplayOnly = false;
-            this.txtSuite.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtSuite.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSuite.ErroCode = 0;
             this.txtSuite.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSuite.LabelWidth = 50;
@@ -513,7 +511,7 @@ namespace QUADEDOR.SPA04
             this.dgvSuiteList.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvSuiteList.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvSuiteList.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvSuiteList.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvSuiteList.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvSuiteList.HideColumnsUndefinedInDataObject = true;
             this.dgvSuiteList.IfHideZero = false;
             this.dgvSuiteList.IsShowRowNumber = true;
@@ -571,7 +569,7 @@ namespace QUADEDOR.SPA04
             this.dgvSelectedItem.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvSelectedItem.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvSelectedItem.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvSelectedItem.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvSelectedItem.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvSelectedItem.HideColumnsUndefinedInDataObject = true;
             this.dgvSelectedItem.IfHideZero = false;
             this.dgvSelectedItem.IsShowRowNumber = true;
@@ -724,9 +722,9 @@ namespace QUADEDOR.SPA04
         {
             CommonButtons = new ToolButton[]  {                             
                 ToolButton.Delete,  
-                ToolButton.Select,
+                ToolButton.CheckAll,
                 ToolButton.Cancel,
-                ToolButton.SetPanel,
+                ToolButton.Panel,
                 ToolButton.Close
                 };
             this.SelfDefineButtons = new string[][] {
@@ -752,13 +750,13 @@ namespace QUADEDOR.SPA04
                 case ToolButton.Delete://删除
                     DeleteSpaItem();
                     break;
-                case ToolButton.Select://全选
+                case ToolButton.CheckAll://全选
                     SelectAllRow(true);
                     break;
                 case ToolButton.Cancel://全不选
                     SelectAllRow(false);
                     break;
-                case ToolButton.SetPanel:
+                case ToolButton.Panel:
                         // SetPanel acts on the grid that last had focus: "T" is the search grid
                         // and "B" is the chosen lines.
                         if (selectedGrid == "T")

@@ -8,7 +8,6 @@ using System.ServiceModel;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common.I;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
-using SOLRIFEN.UI.Common.NORLAVEX.Global;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.TemplateForms;
@@ -20,6 +19,9 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.SpaBaseMdaSVCProxy;
 using QUADEDOR.Proxy.SpaDealSalOrderSVCProxy;
+using TempTransInformation = SOLRIFEN.UI.Global.TempTransInformation;
+using LabelText = QUADEDOR.Global.LabelText;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 using SpaSalOrderSVC = QUADEDOR.Proxy.SpaSalOrderSVC;
 using SpaDealSalOrderSVCProxy = QUADEDOR.Proxy.SpaDealSalOrderSVCProxy;
 
@@ -80,10 +82,10 @@ namespace QUADEDOR.SPA04
             RetrieveContainer.FirstFocusControl = this.dtc_start;
             RetrieveContainer.LastFocusControl = this.btnBaseRetrieve;
             
-            person = GlobalClassNORLAVEX.GetPersonRelatingOrg(RunTimeInformation.Userid, "A60");
+            person = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A60");
 
-            person_B20 = GlobalClassNORLAVEX.GetPersonRelatingOrg(RunTimeInformation.Userid, "B20");
-            person_B10 = GlobalClassNORLAVEX.GetPersonRelatingOrg(RunTimeInformation.Userid, "B10");
+            person_B20 = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B20");
+            person_B10 = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B10");
             // A user with no B20 organisation is not treated as a vendor (isVdr false). This flag
             // is used in the Shown handler to close the form.
             if (person_B20.NPersonID == 0)
@@ -175,7 +177,7 @@ namespace QUADEDOR.SPA04
             }
 
             //验证操作员是否拥有销售订单所有权
-            hasAllorder = GlobalClassNORLAVEX.IsExistPersonRelatingOperationAuthority(loginKey.OperatorId, "SPAORDERS", "30");
+            hasAllorder = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.IsExistPersonRelatingOperationAuthority(loginKey.OperatorId, "SPAORDERS", "30");
             // InitBinding runs after the role-based binding above and rebinds qs_fwz again. This
             // replaces any list bound by MyInit, though not a value that was fixed and disabled.
             if (hasAllorder)
@@ -189,10 +191,10 @@ namespace QUADEDOR.SPA04
                                                         "NDLRId", "VDLRName", "VDLR");
             }
 
-            QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC person = GlobalClassNORLAVEX.GetPersonRelatingOrg(RunTimeInformation.Userid, "A60");
+            QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC person = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A60");
 
-            QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC person_B20 = GlobalClassNORLAVEX.GetPersonRelatingOrg(RunTimeInformation.Userid, "B20");
-            QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC person_B10 = GlobalClassNORLAVEX.GetPersonRelatingOrg(RunTimeInformation.Userid, "B10");
+            QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC person_B20 = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B20");
+            QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC person_B10 = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B10");
 
             // Only the 3070 screen re-applies the station rules here and then locks the field by
             // identity.
@@ -222,11 +224,11 @@ namespace QUADEDOR.SPA04
 
                 if (UserIdentity.Identity == IdentityName.ZeroOrg)
                 {
-                    qs_fwz.EditMode = ControlEditMode.ReadOnly;
+                    qs_fwz.EditMode = ControlEditMode.NoEdit;
                 }
                 else if (UserIdentity.Identity == IdentityName.SecOrg)
                 {
-                    qs_fwz.EditMode = ControlEditMode.Disable;
+                    qs_fwz.EditMode = ControlEditMode.NoEdit;
                 }
             }
         }
@@ -254,7 +256,7 @@ namespace QUADEDOR.SPA04
         protected override void GetButtons()
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { 
-                    SOLRIFEN.UI.Common.ToolButton.Save,SOLRIFEN.UI.Common.ToolButton.Add,SOLRIFEN.UI.Common.ToolButton.Cancel, SOLRIFEN.UI.Common.ToolButton.Edit, SOLRIFEN.UI.Common.ToolButton.Retrieve, SOLRIFEN.UI.Common.ToolButton.Exit,
+                    SOLRIFEN.UI.Common.ToolButton.Save,SOLRIFEN.UI.Common.ToolButton.Add,SOLRIFEN.UI.Common.ToolButton.Cancel, SOLRIFEN.UI.Common.ToolButton.Modify, SOLRIFEN.UI.Common.ToolButton.Refresh, SOLRIFEN.UI.Common.ToolButton.Close,
                 };
 
             SelfDefineButtons = new string[][]{
@@ -293,7 +295,7 @@ namespace QUADEDOR.SPA04
 
             // Edit makes the master grid editable and ticks every row. This is how the choose
             // column used by AutoDistributeGoods gets filled in bulk.
-            if (currentButton == SOLRIFEN.UI.Common.ToolButton.Edit)
+            if (currentButton == SOLRIFEN.UI.Common.ToolButton.Modify)
             {
                 this.dgvMaster.ReadOnly = false;
                 dgvMaster.SelectAllRow(true);
@@ -410,7 +412,7 @@ namespace QUADEDOR.SPA04
             {
                 try
                 {
-                    isSuccess = proxy.SPADealOrder_Interface(ref refOrderType, ref relatingNID, saleBillC.Id, loginKey);
+                    isSuccess = proxy.SPADealOrder_Interface(out refOrderType, out relatingNID, saleBillC.Id, loginKey);
                 }
                 catch (Exception er)
                 {
@@ -611,7 +613,7 @@ namespace QUADEDOR.SPA04
         protected override bool BeforeSave()
         {
             //验证当前服务站操作员权限
-            if (!GlobalClassNORLAVEX.IsExistPersonRelatingOperationAuthority(loginKey.OperatorId, "SPAORDERS", "50"))
+            if (!SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.IsExistPersonRelatingOperationAuthority(loginKey.OperatorId, "SPAORDERS", "50"))
             {
                 MessageBoxHelper.MessageBoxWarning("您没有对应修改信息的权限,请联系管理员授权!");
                 return false;
@@ -677,8 +679,8 @@ namespace QUADEDOR.SPA04
                 try
                 {
                     //get date time
-                    DateTime minSoDate = GlobalClass.TruncDateTime(this.dtc_start.ControlValueDateTime, DateTimeType.Begin);
-                    DateTime maxSoDate = GlobalClass.TruncDateTime(this.dtc_end.ControlValueDateTime, DateTimeType.End);
+                    DateTime minSoDate = GlobalClass.TruncDateTime(this.dtc_start.ControlValueDateTime, DateTimeType.DayBegin);
+                    DateTime maxSoDate = GlobalClass.TruncDateTime(this.dtc_end.ControlValueDateTime, DateTimeType.DayEnd);
                     string fwz = qs_fwz.CodeValue;
                     string qu = cbc_salArea.ControlValueString;
                     string keyOrderNo = tb_order.ControlValueString;
@@ -716,7 +718,7 @@ namespace QUADEDOR.SPA04
                     {
                         vIsTopUrFlag = "0";
                     }
-                    success = proxy.SPADealOrder_GetCList(ref salebillCList, minSoDate, maxSoDate, status, fwz, keyOrderNo, qu, areaDlrCode, dealerFlag, dateType, bsnsType, vehicleMode, vChooseFlag, vIsTopUrFlag, loginKey);
+                    success = proxy.SPADealOrder_GetCList(out salebillCList, minSoDate, maxSoDate, status, fwz, keyOrderNo, qu, areaDlrCode, dealerFlag, dateType, bsnsType, vehicleMode, vChooseFlag, vIsTopUrFlag, loginKey);
                 }
                 catch (Exception er)
                 {
@@ -825,7 +827,7 @@ namespace QUADEDOR.SPA04
             {
                 try
                 {
-                    proxy.GetOrderDList(ref detailDCList, masterID, vbilltype, GetLoginKey<QUADEDOR.Proxy.SpaSalOrderSVC.LoginKey>());
+                    proxy.GetOrderDList(out detailDCList, masterID, vbilltype, GetLoginKey<QUADEDOR.Proxy.SpaSalOrderSVC.LoginKey>());
                 }
                 catch (Exception er)
                 {
@@ -929,7 +931,7 @@ namespace QUADEDOR.SPA04
                     string orderType = "";
                     decimal totalquantity = 0;
                     decimal num = 0;
-                    proxy.GetOrderCList(ref retreiverOrderCDC,firstSODate,lastSODate,status,ndlr,queryString,orderType,saleOrderID,"XSDD","",num,totalquantity,num,"",GetLoginKey<QUADEDOR.Proxy.SpaSalOrderSVC.LoginKey>());
+                    proxy.GetOrderCList(out retreiverOrderCDC,firstSODate,lastSODate,status,ndlr,queryString,orderType,saleOrderID,"XSDD","",num,totalquantity,num,"",GetLoginKey<QUADEDOR.Proxy.SpaSalOrderSVC.LoginKey>());
                 }
                 catch (Exception exp)
                 {
@@ -961,7 +963,7 @@ namespace QUADEDOR.SPA04
 
             // The status change only triggers a retrieve for the VW customer group. Otherwise the
             // handler is detached.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.VW)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
             {
                 this.cbc_status.ComboxSelectChange += new ComboxSelectChangeHanlder(cbc_status_ComboxSelectChange);
             }
@@ -977,7 +979,7 @@ namespace QUADEDOR.SPA04
             {
                 // For 3070, DISACCTMODE "01" hides the right-hand panel of the child maintain
                 // splitter.
-                if (GlobalClassNORLAVEX.GetParameter(this.loginKey.CompanyId, "DISACCTMODE") == "01")
+                if (SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetParameter(this.loginKey.CompanyId, "DISACCTMODE") == "01")
                 {
                     this.spcChildMaintain.Panel2Collapsed = true;
                 }
@@ -990,7 +992,7 @@ namespace QUADEDOR.SPA04
 
         bool cbc_salArea_ComboxSelectChange(object sender, EventArgs e)
         {
-            this.hasAllorder = GlobalClassNORLAVEX.IsExistPersonRelatingOperationAuthority(loginKey.OperatorId, "SPAORDERS", "30");
+            this.hasAllorder = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.IsExistPersonRelatingOperationAuthority(loginKey.OperatorId, "SPAORDERS", "30");
             if (this.hasAllorder)
             {
                 qs_fwz.BindingSource("103447", new string[] { loginKey.LanguageCode, loginKey.CompanyId.ToString(), cbc_salArea.ControlValueString },
@@ -1179,7 +1181,7 @@ namespace QUADEDOR.SPA04
             // column they rely on.
             if (GlobalClass.GetParameter("MANUAUTODIS") == "1")
             {
-                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Edit, true);
+                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Modify, true);
 
                 this.ChangeToolStripButtonVisible("ReCheck", true);
                 this.ChangeToolStripButtonVisible("AutoDistributeGoods", true);
@@ -1188,7 +1190,7 @@ namespace QUADEDOR.SPA04
             }
             else
             {
-                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Edit, false);
+                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Modify, false);
 
                 this.ChangeToolStripButtonVisible("ReCheck", false);
                 this.ChangeToolStripButtonVisible("AutoDistributeGoods", false);
@@ -1196,7 +1198,7 @@ namespace QUADEDOR.SPA04
 
             // Save is shown only when MODIFYSPAORDER is "1" and the operator has authority "50".
             // BeforeSave checks that same authority again.
-            if (GlobalClass.GetParameter("MODIFYSPAORDER") == "1" && GlobalClassNORLAVEX.IsExistPersonRelatingOperationAuthority(loginKey.OperatorId, "SPAORDERS", "50"))
+            if (GlobalClass.GetParameter("MODIFYSPAORDER") == "1" && SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.IsExistPersonRelatingOperationAuthority(loginKey.OperatorId, "SPAORDERS", "50"))
             {
                 this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Save, true);
             }
@@ -1307,7 +1309,7 @@ namespace QUADEDOR.SPA04
                 try
                 {
                     BindingList<QUADEDOR.Proxy.SpaSalOrderSVC.SaleBillMessage> _SaleBillMessage = new BindingList<QUADEDOR.Proxy.SpaSalOrderSVC.SaleBillMessage>();
-                    vNextBillNO = proxy.SubmissionBill(ref _SaleBillMessage, iD, stepCode, "0", this.GetLoginKey<QUADEDOR.Proxy.SpaSalOrderSVC.LoginKey>());
+                    vNextBillNO = proxy.SubmissionBill(out _SaleBillMessage, iD, stepCode, "0", this.GetLoginKey<QUADEDOR.Proxy.SpaSalOrderSVC.LoginKey>());
                 }
                 catch (Exception er)
                 {
@@ -1329,7 +1331,7 @@ namespace QUADEDOR.SPA04
 
                 // The row is refreshed from the server by Id. RetrieveMasterByID returns null
                 // unless exactly one header matches.
-                base.AddRowToGridView(saleOrderCDC, ContainerState.Maintain, this.dgvMaster, MasterKey);
+                base.AddRowToGridView(saleOrderCDC, ContainerState.Modify, this.dgvMaster, MasterKey);
 
                 // Step "07" produces a further bill, which is opened in UI_SPA_SAL_3000 using the
                 // number returned.
@@ -1670,7 +1672,7 @@ namespace QUADEDOR.SPA04
             this.dgvCreditAcct.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvCreditAcct.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvCreditAcct.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvCreditAcct.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Browse;
+            this.dgvCreditAcct.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvCreditAcct.HideColumnsUndefinedInDataObject = true;
             this.dgvCreditAcct.IfHideZero = false;
             this.dgvCreditAcct.IsShowRowNumber = true;
@@ -1698,7 +1700,7 @@ namespace QUADEDOR.SPA04
             this.comBusinessType.ControlLabel = "业务类型1";
             this.comBusinessType.DisplayOnly = false;
             this.comBusinessType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comBusinessType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.comBusinessType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.comBusinessType.ErroCode = 0;
             this.comBusinessType.LabelWidth = 60;
             this.comBusinessType.LanguageColumn = "VBSNSTYPE";
@@ -1722,7 +1724,7 @@ namespace QUADEDOR.SPA04
             this.cbc_salArea.ControlLabel = "销售域1";
             this.cbc_salArea.DisplayOnly = false;
             this.cbc_salArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_salArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cbc_salArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbc_salArea.ErroCode = 0;
             this.cbc_salArea.LabelWidth = 60;
             this.cbc_salArea.LanguageColumn = "VSPAAREA";
@@ -1742,7 +1744,7 @@ namespace QUADEDOR.SPA04
             this.dtc_start.ControlDataCol = "";
             this.dtc_start.ControlLabel = "提交日期1";
             this.dtc_start.DisplayOnly = false;
-            this.dtc_start.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtc_start.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtc_start.ErroCode = 0;
             this.dtc_start.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_start.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1756,7 +1758,7 @@ namespace QUADEDOR.SPA04
             this.dtc_start.ShowUpDown = false;
             this.dtc_start.Size = new System.Drawing.Size(172, 27);
             this.dtc_start.TabIndex = 7;
-            this.dtc_start.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtc_start.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtc_end
             // 
@@ -1764,7 +1766,7 @@ namespace QUADEDOR.SPA04
             this.dtc_end.ControlDataCol = "";
             this.dtc_end.ControlLabel = "-";
             this.dtc_end.DisplayOnly = false;
-            this.dtc_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtc_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtc_end.ErroCode = 0;
             this.dtc_end.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_end.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1778,7 +1780,7 @@ namespace QUADEDOR.SPA04
             this.dtc_end.ShowUpDown = false;
             this.dtc_end.Size = new System.Drawing.Size(126, 27);
             this.dtc_end.TabIndex = 8;
-            this.dtc_end.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtc_end.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qs_fwz
             // 
@@ -1787,7 +1789,7 @@ namespace QUADEDOR.SPA04
             this.qs_fwz.ControlDataCol = "NDLRId|VDLRName|VDLR";
             this.qs_fwz.ControlLabel = "服务站1";
             this.qs_fwz.DisplayOnly = false;
-            this.qs_fwz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qs_fwz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_fwz.ErroCode = 0;
             this.qs_fwz.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_fwz.IsShowError = true;
@@ -1812,7 +1814,7 @@ namespace QUADEDOR.SPA04
             this.tb_order.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_order.ControlLabel = "订单编号1";
             this.tb_order.DisplayOnly = false;
-            this.tb_order.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.tb_order.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_order.ErroCode = 0;
             this.tb_order.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_order.LabelWidth = 60;
@@ -1836,7 +1838,7 @@ namespace QUADEDOR.SPA04
             this.chkSeprate.ControlDataCol = "";
             this.chkSeprate.ControlLabel = "可以分货1";
             this.chkSeprate.DisplayOnly = false;
-            this.chkSeprate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.chkSeprate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.chkSeprate.ErroCode = 0;
             this.chkSeprate.LabelLeft = true;
             this.chkSeprate.LabelWidth = 60;
@@ -1855,7 +1857,7 @@ namespace QUADEDOR.SPA04
             this.chkToPur.ControlDataCol = "";
             this.chkToPur.ControlLabel = "转采购1";
             this.chkToPur.DisplayOnly = false;
-            this.chkToPur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.chkToPur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.chkToPur.ErroCode = 0;
             this.chkToPur.LabelLeft = true;
             this.chkToPur.LabelWidth = 60;
@@ -1878,7 +1880,7 @@ namespace QUADEDOR.SPA04
             this.cbc_status.ControlLabel = "状态1";
             this.cbc_status.DisplayOnly = false;
             this.cbc_status.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_status.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cbc_status.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbc_status.ErroCode = 0;
             this.cbc_status.LabelWidth = 40;
             this.cbc_status.LanguageColumn = "status";

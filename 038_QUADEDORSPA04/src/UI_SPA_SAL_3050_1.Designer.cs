@@ -92,7 +92,7 @@ namespace QUADEDOR.SPA04
             this.dgvAutoGoods.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvAutoGoods.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvAutoGoods.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvAutoGoods.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.usesStandard;
+            this.dgvAutoGoods.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvAutoGoods.HideColumnsUndefinedInDataObject = true;
             this.dgvAutoGoods.IfHideZero = false;
             this.dgvAutoGoods.IsShowRowNumber = true;
@@ -140,7 +140,7 @@ namespace QUADEDOR.SPA04
             this.textBoxControl1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textBoxControl1.ControlLabel = "自动分货完成：订单数：";
             this.textBoxControl1.DisplayOnly = false;
-            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.textBoxControl1.ErroCode = 0;
             this.textBoxControl1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.textBoxControl1.LabelWidth = 140;
@@ -166,7 +166,7 @@ namespace QUADEDOR.SPA04
             this.textBoxControl2.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textBoxControl2.ControlLabel = "成功分货：";
             this.textBoxControl2.DisplayOnly = false;
-            this.textBoxControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.textBoxControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.textBoxControl2.ErroCode = 0;
             this.textBoxControl2.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.textBoxControl2.LabelWidth = 140;
@@ -192,7 +192,7 @@ namespace QUADEDOR.SPA04
             this.textBoxControl3.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textBoxControl3.ControlLabel = "分货失败：";
             this.textBoxControl3.DisplayOnly = false;
-            this.textBoxControl3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.textBoxControl3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.textBoxControl3.ErroCode = 0;
             this.textBoxControl3.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.textBoxControl3.LabelWidth = 140;
@@ -227,7 +227,7 @@ namespace QUADEDOR.SPA04
             this.checkBoxControl1.ControlDataCol = "";
             this.checkBoxControl1.ControlLabel = "退出后刷新订单列表";
             this.checkBoxControl1.DisplayOnly = false;
-            this.checkBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.checkBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.checkBoxControl1.ErroCode = 0;
             this.checkBoxControl1.LabelLeft = false;
             this.checkBoxControl1.LabelWidth = 125;

@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
-using DMS.DEFINE;
-using DMS.COMMON;
 using QUADEDOR.Proxy;
 using System.Threading;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;

@@ -183,7 +183,7 @@ namespace QUADEDOR.SPA04
             this.tb_order.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_order.ControlLabel = "订单编号1";
             this.tb_order.DisplayOnly = false;
-            this.tb_order.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.tb_order.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_order.ErroCode = 0;
             this.tb_order.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_order.LabelWidth = 60;
@@ -211,7 +211,7 @@ namespace QUADEDOR.SPA04
             this.cbc_salArea.ControlLabel = "销售域1";
             this.cbc_salArea.DisplayOnly = false;
             this.cbc_salArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_salArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cbc_salArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_salArea.ErroCode = 0;
             this.cbc_salArea.LabelWidth = 60;
             this.cbc_salArea.LanguageColumn = "VSPAAREA";
@@ -232,7 +232,7 @@ namespace QUADEDOR.SPA04
             this.qsDisDealer.ControlDataCol = "";
             this.qsDisDealer.ControlLabel = "分销商1";
             this.qsDisDealer.DisplayOnly = false;
-            this.qsDisDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsDisDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDisDealer.ErroCode = 0;
             this.qsDisDealer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDisDealer.IsShowError = true;
@@ -257,7 +257,7 @@ namespace QUADEDOR.SPA04
             this.qs_fwz.ControlDataCol = "NDLRId|VDLRName|VDLR";
             this.qs_fwz.ControlLabel = "服务站1";
             this.qs_fwz.DisplayOnly = false;
-            this.qs_fwz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qs_fwz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_fwz.ErroCode = 0;
             this.qs_fwz.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_fwz.IsShowError = true;
@@ -281,7 +281,7 @@ namespace QUADEDOR.SPA04
             this.dtc_start.ControlDataCol = "";
             this.dtc_start.ControlLabel = "提交日期1";
             this.dtc_start.DisplayOnly = false;
-            this.dtc_start.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtc_start.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtc_start.ErroCode = 0;
             this.dtc_start.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_start.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -295,7 +295,7 @@ namespace QUADEDOR.SPA04
             this.dtc_start.ShowUpDown = false;
             this.dtc_start.Size = new System.Drawing.Size(172, 27);
             this.dtc_start.TabIndex = 1;
-            this.dtc_start.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtc_start.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtc_end
             // 
@@ -303,7 +303,7 @@ namespace QUADEDOR.SPA04
             this.dtc_end.ControlDataCol = "";
             this.dtc_end.ControlLabel = "-";
             this.dtc_end.DisplayOnly = false;
-            this.dtc_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtc_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtc_end.ErroCode = 0;
             this.dtc_end.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_end.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -317,7 +317,7 @@ namespace QUADEDOR.SPA04
             this.dtc_end.ShowUpDown = false;
             this.dtc_end.Size = new System.Drawing.Size(126, 27);
             this.dtc_end.TabIndex = 2;
-            this.dtc_end.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtc_end.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cbc_status
             // 
@@ -329,7 +329,7 @@ namespace QUADEDOR.SPA04
             this.cbc_status.ControlLabel = "状态1";
             this.cbc_status.DisplayOnly = false;
             this.cbc_status.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_status.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cbc_status.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_status.ErroCode = 0;
             this.cbc_status.LabelWidth = 60;
             this.cbc_status.LanguageColumn = "status";
@@ -372,7 +372,7 @@ namespace QUADEDOR.SPA04
             this.dgvCreditAcct.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvCreditAcct.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvCreditAcct.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvCreditAcct.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Browse;
+            this.dgvCreditAcct.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvCreditAcct.HideColumnsUndefinedInDataObject = true;
             this.dgvCreditAcct.IfHideZero = false;
             this.dgvCreditAcct.IsShowRowNumber = true;
@@ -400,7 +400,7 @@ namespace QUADEDOR.SPA04
             this.comBusinessType.ControlLabel = "业务类型1";
             this.comBusinessType.DisplayOnly = false;
             this.comBusinessType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comBusinessType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.comBusinessType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.comBusinessType.ErroCode = 0;
             this.comBusinessType.LabelWidth = 60;
             this.comBusinessType.LanguageColumn = "VBSNSTYPE";
@@ -421,7 +421,7 @@ namespace QUADEDOR.SPA04
             this.qsProvince.ControlDataCol = "";
             this.qsProvince.ControlLabel = "省区1";
             this.qsProvince.DisplayOnly = false;
-            this.qsProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsProvince.ErroCode = 0;
             this.qsProvince.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsProvince.IsShowError = true;
@@ -445,7 +445,7 @@ namespace QUADEDOR.SPA04
             this.chkToPur.ControlDataCol = "";
             this.chkToPur.ControlLabel = "已转采购1";
             this.chkToPur.DisplayOnly = false;
-            this.chkToPur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.chkToPur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkToPur.ErroCode = 0;
             this.chkToPur.LabelLeft = true;
             this.chkToPur.LabelWidth = 60;
@@ -464,7 +464,7 @@ namespace QUADEDOR.SPA04
             this.chkSeprate.ControlDataCol = "";
             this.chkSeprate.ControlLabel = "可以分货1";
             this.chkSeprate.DisplayOnly = false;
-            this.chkSeprate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.chkSeprate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkSeprate.ErroCode = 0;
             this.chkSeprate.LabelLeft = true;
             this.chkSeprate.LabelWidth = 60;

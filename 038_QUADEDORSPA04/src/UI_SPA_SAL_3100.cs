@@ -14,12 +14,9 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.WorkFLow;
 using QUADEDOR.Proxy.SpaCreatePickBillSVCProxy;
 using System.ComponentModel;
-using QUADEDOR.Spa01.CommonClass;
 using QUADEDOR.Proxy.SpaSalTaskSVCProxy;
 using System.Drawing.Printing;
-using QUADEDOR.Spa01.CommonClass.PrintTemp;
 using QUADEDOR.Proxy.SpaSalOrderSVC;
-using SOLRIFEN.UI.Global.FlashPrint;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SaleBillC = QUADEDOR.Proxy.SpaDealSalOrderSVCProxy.SaleBillC;
 using SaleOrder = QUADEDOR.Proxy.SpaSalOrderSVC;
@@ -181,22 +178,22 @@ namespace QUADEDOR.SPA04
             //是否能编辑
             if (GlobalClassTDS.GetDictItemAttribute("SPAPROGRAMCONFIG", "UI_SPA_SAL_3100_02",this.loginKey.CompanyId) == "0")
             {
-                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Edit, true);
-                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Select, true);
+                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Modify, true);
+                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.CheckAll, true);
                 this.ChangeToolStripButtonVisible("ReCheck", true);
                 this.ChangeToolStripButtonVisible("MoreDistributeGoods",true);
             }
             else if (GlobalClassTDS.GetDictItemAttribute("SPAPROGRAMCONFIG", "UI_SPA_SAL_3100_02",this.loginKey.CompanyId) == "1")
             {
-                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Edit, true);
-                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Select, true);
+                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Modify, true);
+                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.CheckAll, true);
                 this.ChangeToolStripButtonVisible("ReCheck", true);
                 this.ChangeToolStripButtonVisible("MoreDistributeGoods",true);
             }
             else
             {
-                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Edit, false);
-                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Select, false);
+                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Modify, false);
+                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.CheckAll, false);
                 this.ChangeToolStripButtonVisible("ReCheck", false);
                 this.ChangeToolStripButtonVisible("MoreDistributeGoods",false);
             }
@@ -359,8 +356,8 @@ namespace QUADEDOR.SPA04
             {
                 try
                 {
-                    DateTime begindate = GlobalClass.TruncDateTime(this.dtc_start.ControlValueDateTime, SOLRIFEN.UI.Global.DateTimeType.FirstTime);
-                    DateTime endDate = GlobalClass.TruncDateTime(this.dtc_end.ControlValueDateTime, SOLRIFEN.UI.Global.DateTimeType.LastTime);
+                    DateTime begindate = GlobalClass.TruncDateTime(this.dtc_start.ControlValueDateTime, SOLRIFEN.UI.Global.DateTimeType.DayBegin);
+                    DateTime endDate = GlobalClass.TruncDateTime(this.dtc_end.ControlValueDateTime, SOLRIFEN.UI.Global.DateTimeType.DayEnd);
                     string ndlr = qs_fwz.CodeValue;
                     string vsaleAreaNo = cbc_salArea.ControlValueString;
                     string order = tb_order.ControlValueString;
@@ -389,12 +386,12 @@ namespace QUADEDOR.SPA04
 
                     if (GlobalClassTDS.GetDictItemAttribute("SPAPROGRAMCONFIG", "UI_SPA_SAL_3100_01", loginKey.CompanyId) == "ST")
                     {
-                        result = dealSaleOrder.SPADealOrder_GetCList(ref details, begindate, endDate, staus,
+                        result = dealSaleOrder.SPADealOrder_GetCList(out details, begindate, endDate, staus,
                         ndlr, order, vsaleAreaNo, disdlr, dealerFlag, "ST", vbsnstype, provincecode, toPur, sepstatus, loginKey);
                     }
                     else
                     {
-                        result = dealSaleOrder.SPADealOrder_GetCList(ref details, begindate, endDate, staus,
+                        result = dealSaleOrder.SPADealOrder_GetCList(out details, begindate, endDate, staus,
                         ndlr, order, vsaleAreaNo, disdlr, dealerFlag, "TJ", vbsnstype, provincecode, toPur, sepstatus, loginKey);
                     }
                 }
@@ -465,12 +462,12 @@ namespace QUADEDOR.SPA04
         protected override void GetButtons()
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
-                SOLRIFEN.UI.Common.ToolButton.Edit,
-                SOLRIFEN.UI.Common.ToolButton.Select,
+                SOLRIFEN.UI.Common.ToolButton.Modify,
+                SOLRIFEN.UI.Common.ToolButton.CheckAll,
                 SOLRIFEN.UI.Common.ToolButton.Save,
                 SOLRIFEN.UI.Common.ToolButton.Cancel,
-                SOLRIFEN.UI.Common.ToolButton.Retrieve,
-                SOLRIFEN.UI.Common.ToolButton.Export };
+                SOLRIFEN.UI.Common.ToolButton.Refresh,
+                SOLRIFEN.UI.Common.ToolButton.ExportToExcel };
 
             // The position of each name here fixes its button index, starting at 91 (see
             // ToolStripItemClick). Reordering these entries changes which action each button runs.
@@ -562,7 +559,7 @@ namespace QUADEDOR.SPA04
             #region 独家代理商
             // For the SPA_TYAQ customer group, quantity and remark are always editable. This block
             // runs last, so it overrides the urgency setting above.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.SPA_TYAQ)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.NORLELIO)
             {
                 dgvChildBrowse.ReadOnly = false;
                 dgvChildBrowse.Columns["NQTY"].ReadOnly = false;
@@ -715,23 +712,23 @@ namespace QUADEDOR.SPA04
             //对登录权限处理，对Indentity的处理
             if (UserIdentity.Identity == SOLRIFEN.UI.TemplateForms.IdentityName.SalesTaskUsers)
             {
-                this.qsDisDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                this.qsDisDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 string[] qsDisDealerValue = new string[3];
                 qsDisDealerValue[0] = person_dc.NOrgID.ToString();
                 qsDisDealerValue[1] = person_dc.VOrgName;
                 qsDisDealerValue[2] = person_dc.VOrgCode;
                 this.qsDisDealer.ControlValue = qsDisDealerValue;
-                this.qs_fwz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+                this.qs_fwz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             }
             else if (UserIdentity.Identity == SOLRIFEN.UI.TemplateForms.IdentityName.SalesTaskDealer)
             {
-                this.qsDisDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+                this.qsDisDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                 string[] qsDisDealerValue = new string[3];
                 qsDisDealerValue[0] = person_dc.NOrgID.ToString();
                 qsDisDealerValue[1] = person_dc.VOrgName;
                 qsDisDealerValue[2] = person_dc.VOrgCode;
                 this.qsDisDealer.ControlValue = qsDisDealerValue;
-                this.qs_fwz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                this.qs_fwz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
 
             //隐藏分销商
@@ -786,11 +783,11 @@ namespace QUADEDOR.SPA04
                 {
                     if (GlobalClassTDS.GetDictItemAttribute("SPAPROGRAMCONFIG", "UI_SPA_SAL_3100_01", loginKey.CompanyId) == "ST")
                     {
-                        spaSaleOreder.GetOrderDList_ST(ref dlist, masterID, vbilltype, loginKey2);
+                        spaSaleOreder.GetOrderDList_ST(out dlist, masterID, vbilltype, loginKey2);
                     }
                     else
                     {
-                        spaSaleOreder.GetOrderDList(ref dlist, masterID, vbilltype, loginKey2);
+                        spaSaleOreder.GetOrderDList(out dlist, masterID, vbilltype, loginKey2);
                     }
 
                 }
@@ -1023,7 +1020,7 @@ namespace QUADEDOR.SPA04
                     BindingList<SaleOrder.SaleBillMessage> details = new BindingList<SaleOrder.SaleBillMessage>();
                     // The returned string is non-empty on success. Step "07" passes it to the next
                     // form.
-                    oldOrderStateStr = spaSaleOreder.SubmissionBill(ref details, ID, stepCode,"0", GetLoginKey<QUADEDOR.Proxy.SpaSalOrderSVC.LoginKey>());
+                    oldOrderStateStr = spaSaleOreder.SubmissionBill(out details, ID, stepCode,"0", GetLoginKey<QUADEDOR.Proxy.SpaSalOrderSVC.LoginKey>());
                 }
                 catch (Exception ex)
                 {
@@ -1044,7 +1041,7 @@ namespace QUADEDOR.SPA04
                 //刷新状态时的方法
                 QUADEDOR.Proxy.SpaSalOrderSVC.SaleBillC saleBill = RetrieveMasterByID(ID);
                 AddRowToGridView(saleBill,
-                    SOLRIFEN.UI.UserControls.ContainerState.Update, dgvMaster, "Id", -1);
+                    SOLRIFEN.UI.UserControls.ContainerState.Modify, dgvMaster, "Id", -1);
                 // Step "07" opens UI_SPA_SAL_3000 with the string returned by the submission.
                 if (stepCode == "07")
                 {
@@ -1189,7 +1186,7 @@ namespace QUADEDOR.SPA04
                     string saleArea = "";
                     decimal disDealer = 0;
                     decimal province = 0;
-                    spaSaleOreder.GetOrderCList(ref saleBillList, beginDate, endDate, status, dealer, billNo, saleArea,
+                    spaSaleOreder.GetOrderCList(out saleBillList, beginDate, endDate, status, dealer, billNo, saleArea,
                         saleOrderID, "XSDD", "", 0, disDealer, province, "", GetLoginKey<QUADEDOR.Proxy.SpaSalOrderSVC.LoginKey>());
                 }
                 finally
@@ -1214,7 +1211,7 @@ namespace QUADEDOR.SPA04
             // Members of the SPA_fwzdl group save only through the base save, and need operation
             // right "50" on "SPAORDERS". The detail rules below are never reached for this group
             // in this method.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.SPA_fwzdl)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.NORLELIO)
             {
                 if (!GlobalClassTDS.IsExistPersonRelatingOperationAuthority(loginKey.OperatorId, "SPAORDERS", "50"))
                 {
@@ -1250,7 +1247,7 @@ namespace QUADEDOR.SPA04
 
             // This quantity rule only lets a line be lowered, never raised above its loaded
             // quantity in details_old. For example, original 10 allows 8 but rejects 12.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.SPA_fwzdl)//独家代理商
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.NORLELIO)//独家代理商
             {
                 foreach (SaleOrder.SaleBillD mdetail in mdetails)
                 {
@@ -1483,7 +1480,7 @@ namespace QUADEDOR.SPA04
             {
                 try
                 {
-                    billClient.SpaCreatePickBill_nprint(ref nprint, nbill, vflag, GetLoginKey<QUADEDOR.Proxy.SpaCreatePickBillSVCProxy.LoginKey>());
+                    billClient.SpaCreatePickBill_nprint(out nprint, nbill, vflag, GetLoginKey<QUADEDOR.Proxy.SpaCreatePickBillSVCProxy.LoginKey>());
                 }
                 catch (Exception ex)
                 {
@@ -1647,7 +1644,7 @@ namespace QUADEDOR.SPA04
             {
                 try
                 {
-                    result = dealSaleOrder.SPADealOrder_Interface(ref num, ref id, saleBillC.Id, loginKey);
+                    result = dealSaleOrder.SPADealOrder_Interface(out num, out id, saleBillC.Id, loginKey);
                 }
                 catch (Exception ex)
                 {
@@ -1857,7 +1854,7 @@ namespace QUADEDOR.SPA04
         {
             // Select makes the master grid editable so that the choose-flag column can be ticked,
             // then ticks every row.
-            if ((SOLRIFEN.UI.Common.ToolButton)itemIndex == SOLRIFEN.UI.Common.ToolButton.Select)
+            if ((SOLRIFEN.UI.Common.ToolButton)itemIndex == SOLRIFEN.UI.Common.ToolButton.CheckAll)
             {
                 this.dgvMaster.ReadOnly = false;
                 this.dgvMaster.SelectAllRow(true);

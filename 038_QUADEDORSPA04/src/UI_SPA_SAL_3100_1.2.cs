@@ -6,33 +6,24 @@ using System.Data;
 using System.Windows.Forms;
 
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using SOLRIFEN.UI.UserControls.EventAndDelegate.GConnRules;
 using SOLRIFEN.UI.UserControls;
 
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.UserControls.GeneralGridController;
-using SOLRIFEN.UI.Common.UserControls.GeneralGridController.Column;
-using SOLRIFEN.UI.Common.UserControls.GeneralGridController.Filter;
 using SOLRIFEN.UI.Common.UserControls.GeneralGridController.Common;
-using SOLRIFEN.UI.Common.UserControls.GeneralGridController.Common.ContainerControl;
 
-using SOLRIFEN.UI.Common.TDS.Comm;
 using SOLRIFEN.UI.Common.TDS.Global;
-using SOLRIFEN.UI.Common.TDS.ReportInterface;
 
 
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 
-using QUADEDOR.Core.Global;
 
 using QUADEDOR.Proxy.SpaSalOrderSVC;
 using QUADEDOR.Proxy.CommonServiceProxy;
-using QUADEDOR.Proxy.CustomerSVC;
-using QUADEDOR.Proxy.DlrBusBalSVC;
-using QUADEDOR.Proxy.GetSequenceSVC;
+using LabelText = QUADEDOR.Global.LabelText;
 
 
 namespace QUADEDOR.SPA04
@@ -70,7 +61,7 @@ namespace QUADEDOR.SPA04
             {
                 // The other users choose from every dealer of the company in the current language.
                 this.qsdaili.BindingSource("20962", new string[] { loginkey.LanguageCode,loginkey.CompanyId.ToString()}, "NDLRId", "VDLRName", "VDLR");
-                this.qsdaili.EditMode = ControlEditMode.Edit;
+                this.qsdaili.EditMode = ControlEditMode.AnyEdit;
             }
 
             // 二级网点
@@ -268,11 +259,11 @@ namespace QUADEDOR.SPA04
         {
             CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]
             {        
-                SOLRIFEN.UI.Common.ToolButton.tlbBtnNew,
-                SOLRIFEN.UI.Common.ToolButton.tlbBtnSave,
-                SOLRIFEN.UI.Common.ToolButton.tlbBtnDelete,
-                SOLRIFEN.UI.Common.ToolButton.tlbBtnPrint,
-                SOLRIFEN.UI.Common.ToolButton.tlbBtnClose
+                SOLRIFEN.UI.Common.ToolButton.Add,
+                SOLRIFEN.UI.Common.ToolButton.Save,
+                SOLRIFEN.UI.Common.ToolButton.Delete,
+                SOLRIFEN.UI.Common.ToolButton.Print,
+                SOLRIFEN.UI.Common.ToolButton.Close
                 
             };
         }
@@ -286,33 +277,33 @@ namespace QUADEDOR.SPA04
 
             switch ((SOLRIFEN.UI.Common.ToolButton)btnIndex)
             {
-                case SOLRIFEN.UI.Common.ToolButton.tlbBtnNew://新建
+                case SOLRIFEN.UI.Common.ToolButton.Add://新建
                     {
                         blnRet = DoAdd();
                         break;
                     }
 
-                case SOLRIFEN.UI.Common.ToolButton.tlbBtnSave://保存
+                case SOLRIFEN.UI.Common.ToolButton.Save://保存
                     {
                         blnRet = SaveClick();
                         break;
                     }
-                case SOLRIFEN.UI.Common.ToolButton.tlbBtnRefresh://刷新或读取
+                case SOLRIFEN.UI.Common.ToolButton.Refresh://刷新或读取
                     {
                         blnRet = this.RetrieveData();
                         break;
                     }
 
-                case SOLRIFEN.UI.Common.ToolButton.tlbBtnDelete://删除
+                case SOLRIFEN.UI.Common.ToolButton.Delete://删除
                     {
                         blnRet = this.DeleteMasterRecord();
                         break;
                     }
-                case SOLRIFEN.UI.Common.ToolButton.tlbBtnRowLock:
+                case SOLRIFEN.UI.Common.ToolButton.NoneQ:
                     {
                         break;
                     }
-                case SOLRIFEN.UI.Common.ToolButton.tlbBtnClose:
+                case SOLRIFEN.UI.Common.ToolButton.Close:
                     {
                         break;
                     }
@@ -494,11 +485,11 @@ namespace QUADEDOR.SPA04
         {
             // The header takes priority: when the header is new or being edited, only the header
             // is saved, and the detail lines wait for the next save.
-            if (base.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.New || base.CurrentRowState == ContainerState.Edit)
+            if (base.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Add || base.CurrentRowState == ContainerState.Modify)
             {
                 return SaveMasterRecord();
             }
-            else if (base.SlaveryRowState == ContainerState.Edit || base.SlaveryRowState == ContainerState.New)
+            else if (base.SlaveryRowState == ContainerState.Modify || base.SlaveryRowState == ContainerState.Add)
             {
                 return SaveDetail();
             }
@@ -649,14 +640,14 @@ namespace QUADEDOR.SPA04
         {
             // When detail lines are already being edited under the subDetailFlag mode, no new line
             // is added and nothing is reported.
-            if (subDetailFlag && base.SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.Edit)
+            if (subDetailFlag && base.SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.Modify)
             {
                 return false;
             }
             bool flag = false;
             // New lines can be added only while the header is in browse state, meaning the header
             // has been saved.
-            if (base.CurrentRowState != ContainerState.Browse)
+            if (base.CurrentRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxOK("2003");
                 return false;

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.Business;
 using System.Collections;
 using System.Data;
 using System.Drawing.Printing;
@@ -17,9 +16,7 @@ using QUADEDOR.Proxy.SpaSalOrderSVC;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.SVCCommon;
 using SOLRIFEN.UI.Global;
-using QUADEDOR.SPA01.Common;
-using SOLRIFEN.UI.Common.TDS.VersionUtility;
-using SOLRIFEN.UI.Base;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 namespace QUADEDOR.SPA04
 {
     public partial class UI_SPA_SAL_3100_1 : MTMF
@@ -40,13 +37,13 @@ namespace QUADEDOR.SPA04
             if (index < 0)
                 return false;
 
-            if (this.CurrentRowState != ContainerState.Browse)
+            if (this.CurrentRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxOK("2003");
                 return false;
             }
 
-            if (SlaveryRowState == ContainerState.Editing || SlaveryRowState == ContainerState.Adding)
+            if (SlaveryRowState == ContainerState.Modify || SlaveryRowState == ContainerState.Add)
             {
                 MessageBoxHelper.MessageBoxOK("2002");
                 return false;
@@ -71,7 +68,7 @@ namespace QUADEDOR.SPA04
                     BindingList<SaleBillMessage> bl = new BindingList<SaleBillMessage>();
                     // "QXSH" selects the cancel-approval action on the service; the returned
                     // string is the bill's new state code, and empty means nothing changed.
-                    result = client.SubmissionBill(ref bl, saleBillC.Id, "QXSH", string.Empty, loginkey);
+                    result = client.SubmissionBill(out bl, saleBillC.Id, "QXSH", string.Empty, loginkey);
                 }
                 catch (Exception ex)
                 {
@@ -113,13 +110,13 @@ namespace QUADEDOR.SPA04
             if (index < 0)
                 return false;
 
-            if (this.CurrentRowState != ContainerState.Browse)
+            if (this.CurrentRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxOK("2003");
                 return false;
             }
 
-            if (SlaveryRowState == ContainerState.Editing || SlaveryRowState == ContainerState.Adding)
+            if (SlaveryRowState == ContainerState.Modify || SlaveryRowState == ContainerState.Add)
             {
                 MessageBoxHelper.MessageBoxOK("2002");
                 return false;
@@ -142,7 +139,7 @@ namespace QUADEDOR.SPA04
                 {
                     BindingList<SaleBillMessage> bl = new BindingList<SaleBillMessage>();
                     // "BH" selects the reversal action on the service.
-                    result = client.SubmissionBill(ref bl, saleBillC.Id, "BH", string.Empty, loginkey);
+                    result = client.SubmissionBill(out bl, saleBillC.Id, "BH", string.Empty, loginkey);
                 }
                 catch (Exception ex)
                 {
@@ -183,13 +180,13 @@ namespace QUADEDOR.SPA04
             if (index < 0)
                 return false;
 
-            if (this.CurrentRowState != ContainerState.Browse)
+            if (this.CurrentRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxOK("2003");
                 return false;
             }
 
-            if (SlaveryRowState == ContainerState.Editing || SlaveryRowState == ContainerState.Adding)
+            if (SlaveryRowState == ContainerState.Modify || SlaveryRowState == ContainerState.Add)
             {
                 MessageBoxHelper.MessageBoxOK("2002");
                 return false;
@@ -211,7 +208,7 @@ namespace QUADEDOR.SPA04
                 {
                     BindingList<SaleBillMessage> bl = new BindingList<SaleBillMessage>();
                     // "QRBH" selects the confirm-reversal action on the service.
-                    result = client.SubmissionBill(ref bl, saleBillC.Id, "QRBH", string.Empty, loginkey);
+                    result = client.SubmissionBill(out bl, saleBillC.Id, "QRBH", string.Empty, loginkey);
                 }
                 catch (Exception ex)
                 {
@@ -271,7 +268,7 @@ namespace QUADEDOR.SPA04
                     // Query mode drops the salesperson, area and dealer filters and switches the
                     // login key's transaction code, so the list is bounded only by dates, bill
                     // number, branch and person.
-                    if (this.Used_Purpose == UsedPurpose.QueryData)
+                    if (this.Used_Purpose == UsedPurpose.Query)
                     {
                         salperson = string.Empty;
                         vsalarea = string.Empty;
@@ -281,7 +278,7 @@ namespace QUADEDOR.SPA04
                         loginkey.Transcode = "Login";
                     }
 
-                    result = serviceClient.GetOrderCList(ref bl, dbegin, dend, ddlrorgid,
+                    result = serviceClient.GetOrderCList(out bl, dbegin, dend, ddlrorgid,
                         vsalarea, salperson, vbillno, documentID, "XSDD", string.Empty, 0,nbranch,nperson,"", loginkey);
 
                     // 设定grid的datasource
@@ -361,7 +358,7 @@ namespace QUADEDOR.SPA04
             {
                 try
                 {
-                    pClient.GetOrderDList(ref bl, masterID, vbilltype, loginkey);
+                    pClient.GetOrderDList(out bl, masterID, vbilltype, loginkey);
                 }
                 catch (Exception e)
                 {
@@ -495,7 +492,7 @@ namespace QUADEDOR.SPA04
         {
             // While a detail line is being added with the sub-detail flag set, the tab is forced
             // back to the detail page so the unfinished line is not left behind.
-            if (subDetailFlag && this.SlaveryRowState == ContainerState.Adding)
+            if (subDetailFlag && this.SlaveryRowState == ContainerState.Add)
             {
                 tabControl1.SelectedIndex = 1;
                 return;
@@ -513,7 +510,7 @@ namespace QUADEDOR.SPA04
                     this.ChangeToolStripButtonVisible("BatchAddSpaTion", true);
                     this.ChangeToolStripButtonVisible("DelSpa", true);
                     this.ChangeToolStripButtonVisible(ToolButton.Delete, true);
-                    this.ChangeToolStripButtonVisible(ToolButton.BatchUpDate, true);
+                    this.ChangeToolStripButtonVisible(ToolButton.Modify, true);
                     this.ChangeToolStripButtonVisible("ExcelModel", true);
                     this.ChangeToolStripButtonVisible("SpaELcList", true);
                 } else if (TransCode == "UI_SPA_SAL_3000_HI01") {
@@ -532,10 +529,10 @@ namespace QUADEDOR.SPA04
                     this.gpbMaintain.Enabled = false;
                     this.gpbRefbill.Enabled = false;
                     this.gpbTransInfor.Enabled = false;
-                    this.ChangeToolStripButtonEnabled(ToolButton.New, false);
+                    this.ChangeToolStripButtonEnabled(ToolButton.Add, false);
                     this.ChangeToolStripButtonEnabled(ToolButton.Delete, false);
-                    this.ChangeToolStripButtonEnabled(ToolButton.BatchUpDate, false);
-                    this.ChangeToolStripButtonEnabled(ToolButton.DeleteSub, false);
+                    this.ChangeToolStripButtonEnabled(ToolButton.Modify, false);
+                    this.ChangeToolStripButtonEnabled(ToolButton.SubDelete, false);
                     this.ChangeToolStripButtonEnabled("DelSpa", false);
                     this.ChangeToolStripButtonEnabled("ImportFromExcel", false);
                     this.ChangeToolStripButtonEnabled("ConOverRule", false);
@@ -548,10 +545,10 @@ namespace QUADEDOR.SPA04
                     return;
                 }
                 // Other business types re-enable every button, undoing a previous "FWJJDD" lock.
-                this.ChangeToolStripButtonEnabled(ToolButton.New, true);
+                this.ChangeToolStripButtonEnabled(ToolButton.Add, true);
                 this.ChangeToolStripButtonEnabled(ToolButton.Delete, true);
-                this.ChangeToolStripButtonEnabled(ToolButton.BatchUpDate, true);
-                this.ChangeToolStripButtonEnabled(ToolButton.DeleteSub, true);
+                this.ChangeToolStripButtonEnabled(ToolButton.Modify, true);
+                this.ChangeToolStripButtonEnabled(ToolButton.SubDelete, true);
                 this.ChangeToolStripButtonEnabled("DelSpa", true);
                 this.ChangeToolStripButtonEnabled("ImportFromExcel", true);
                 this.ChangeToolStripButtonEnabled("ConOverRule", true);
@@ -574,13 +571,13 @@ namespace QUADEDOR.SPA04
                 this.ChangeToolStripButtonVisible("BatchAddSpaTion", false);
                 this.ChangeToolStripButtonVisible("DelSpa", false);
                 this.ChangeToolStripButtonVisible(ToolButton.Delete, false);
-                this.ChangeToolStripButtonVisible(ToolButton.BatchUpDate, false);
+                this.ChangeToolStripButtonVisible(ToolButton.Modify, false);
                 this.ChangeToolStripButtonVisible("ExcelModel", false);
                 this.ChangeToolStripButtonVisible("SpaELcList", false);
-                this.ChangeToolStripButtonEnabled(ToolButton.New, true);
+                this.ChangeToolStripButtonEnabled(ToolButton.Add, true);
                 this.ChangeToolStripButtonEnabled(ToolButton.Delete, true);
-                this.ChangeToolStripButtonEnabled(ToolButton.BatchUpDate, true);
-                this.ChangeToolStripButtonEnabled(ToolButton.DeleteSub, true);
+                this.ChangeToolStripButtonEnabled(ToolButton.Modify, true);
+                this.ChangeToolStripButtonEnabled(ToolButton.SubDelete, true);
                 this.ChangeToolStripButtonEnabled("DelSpa", true);
                 this.ChangeToolStripButtonEnabled("ImportFromExcel", true);
                 this.ChangeToolStripButtonEnabled("ConOverRule", true);

@@ -237,7 +237,7 @@ namespace QUADEDOR.SPA04
         {
             base.AfterSetDataSourceToChildMaintainGrid();
             this.GetCreditAcct();
-            if (this.Used_Purpose == UsedPurpose.SingDC)
+            if (this.Used_Purpose == UsedPurpose.Normal)
             {
                 SetButtonUse();
                 SetRefBillControl();
@@ -373,7 +373,7 @@ namespace QUADEDOR.SPA04
             string status = cobstatus.ControlValueString;
             // The maintain group is locked only when the status is not 10 and the row is
             // read-only.
-            if (status != "10" && base.CurrentRowState == ContainerState.READONLY)
+            if (status != "10" && base.CurrentRowState == ContainerState.NotModify)
             {
                 this.gpbMaintain.Enabled = false;
             }
@@ -398,7 +398,7 @@ namespace QUADEDOR.SPA04
                 this.gpbRefbill.Enabled = false;
                 this.gpbTransInfor.Enabled = false;
                 base.ChangeToolStripButtonEnabled(ToolButton.Delete, false);
-                base.ChangeToolStripButtonEnabled(ToolButton.MasterSave, false);
+                base.ChangeToolStripButtonEnabled(ToolButton.Save, false);
                 base.ChangeToolStripButtonEnabled(ToolButton.Confirm, false);
                 base.ChangeToolStripButtonEnabled(ToolButton.Cancel, false);
                 base.ChangeToolStripButtonEnabled("DelSpa", false);
@@ -414,7 +414,7 @@ namespace QUADEDOR.SPA04
             else
             {
                 base.ChangeToolStripButtonEnabled(ToolButton.Delete, true);
-                base.ChangeToolStripButtonEnabled(ToolButton.MasterSave, true);
+                base.ChangeToolStripButtonEnabled(ToolButton.Save, true);
                 base.ChangeToolStripButtonEnabled(ToolButton.Confirm, true);
                 base.ChangeToolStripButtonEnabled(ToolButton.Cancel, true);
                 base.ChangeToolStripButtonEnabled("DelSpa", true);
@@ -502,7 +502,7 @@ namespace QUADEDOR.SPA04
 
             // Prices are recalculated only while a detail row is being added or changed, not while
             // data is loaded.
-            if (base.SlaveryRowState == ContainerState.ADD || base.SlaveryRowState == ContainerState.MODIFIED)
+            if (base.SlaveryRowState == ContainerState.Add || base.SlaveryRowState == ContainerState.Modify)
             {
                 //需求单单价更换，根据价格策略计算每个物件的价格
                 QUADEDOR.Proxy.SpaSalOrderSVC.SaleBillC sc = this.GetSingleDC<QUADEDOR.Proxy.SpaSalOrderSVC.SaleBillC>();//需求单主体
@@ -625,7 +625,7 @@ namespace QUADEDOR.SPA04
                 this.gpbRefbill.Enabled = false;
                 this.gpbTransInfor.Enabled = false;
                 base.ChangeToolStripButtonEnabled(ToolButton.Delete, false);
-                base.ChangeToolStripButtonEnabled(ToolButton.MasterSave, false);
+                base.ChangeToolStripButtonEnabled(ToolButton.Save, false);
                 base.ChangeToolStripButtonEnabled(ToolButton.Confirm, false);
                 base.ChangeToolStripButtonEnabled(ToolButton.Cancel, false);
                 base.ChangeToolStripButtonEnabled("DelSpa", false);
@@ -641,7 +641,7 @@ namespace QUADEDOR.SPA04
             else
             {
                 base.ChangeToolStripButtonEnabled(ToolButton.Delete, true);
-                base.ChangeToolStripButtonEnabled(ToolButton.MasterSave, true);
+                base.ChangeToolStripButtonEnabled(ToolButton.Save, true);
                 base.ChangeToolStripButtonEnabled(ToolButton.Confirm, true);
                 base.ChangeToolStripButtonEnabled(ToolButton.Cancel, true);
                 base.ChangeToolStripButtonEnabled("DelSpa", true);

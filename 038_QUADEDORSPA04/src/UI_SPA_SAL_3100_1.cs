@@ -5,22 +5,18 @@ using System.Data;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Python;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using SOLRIFEN.UI.UserControls.HelpClass;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.CommonMdaSVCProxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.SpaBaseMdaSVCProxy;
 using QUADEDOR.Proxy.SPADataSetSVCProxy;
-using QUADEDOR.Proxy.SpaDSSVC;
 using QUADEDOR.Proxy.SpaSalOrderSVC;
-using QUADEDOR.Proxy.SPASALSVCProxy;
+using LabelText = QUADEDOR.Global.LabelText;
+using SaleBillC = QUADEDOR.Proxy.SpaSalOrderSVC.SaleBillC;
 
-using DealMyExceptionClass = QUADEDOR.Global.ErrorLog;
 
 
 namespace QUADEDOR.SPA04
@@ -121,7 +117,7 @@ namespace QUADEDOR.SPA04
             // mode.
             if (showflag == "0")
             {
-                this.Used_Purpose = UsedPurpose.Single_Document;
+                this.Used_Purpose = UsedPurpose.Normal;
             }
             else
             {
@@ -136,7 +132,7 @@ namespace QUADEDOR.SPA04
 
             // The maintenance area is read-only and the child editing panel is hidden, so the
             // opened order can only be viewed.
-            gpbMaintain.ChangeEditMode(ControlEditMode.ReadOnly);
+            gpbMaintain.ChangeEditMode(ControlEditMode.NoEdit);
             this.spcChildMaintain.Panel2Collapsed = true;
             this.Text = LabelText.GetFormLayoutControlText("UI_SPA_SAL_3000_HI_QUERY");
         }
@@ -212,9 +208,9 @@ namespace QUADEDOR.SPA04
                 {
                     this.ChangeToolStripButtonVisible(ToolButton.Submit, false);
                     this.ChangeToolStripButtonVisible(ToolButton.Remove, false);
-                    this.ChangeToolStripButtonVisible(ToolButton.Audit, false);
-                    this.ChangeToolStripButtonVisible(ToolButton.UnAudit, false);
-                    this.ChangeToolStripButtonVisible(ToolButton.UnSubmit, false);
+                    this.ChangeToolStripButtonVisible(ToolButton.Check, false);
+                    this.ChangeToolStripButtonVisible(ToolButton.Cancel, false);
+                    this.ChangeToolStripButtonVisible(ToolButton.Cancel, false);
                     this.ChangeToolStripButtonVisible("Referring", false);
                     this.ChangeToolStripButtonVisible("UnReferring", false);
                     this.ChangeToolStripButtonVisible("ImportFromExcel", false);
@@ -325,7 +321,7 @@ namespace QUADEDOR.SPA04
                     // still propagates.
                     if (o_ClassTemplate != null)
                     {
-                        o_ClassTemplate.Dispose();
+                        ((IDisposable)o_ClassTemplate).Dispose();
                     }
                 }
                 /// 通过价表号和销售公司和价格运行表下的所有车型
@@ -425,7 +421,7 @@ namespace QUADEDOR.SPA04
             // In browse mode a change of reference bill type leaves the reference bill and price
             // fields untouched. In other modes they are cleared so they cannot belong to the old
             // type.
-            if (this.CurrentRowState != ContainerState.Browse)
+            if (this.CurrentRowState != ContainerState.NotModify)
             {
                 this.qsRefBill.Clear();
                 this.cobpricetype.Clear();
@@ -532,14 +528,14 @@ namespace QUADEDOR.SPA04
             if (isdligs)
             {
                 this.qsvdlr.ControlValue = new string[] { person_dc.NOrgID.ToString(), person_dc.VOrgName, person_dc.VOrgCode };
-                this.qsvdlr.EditMode = ControlEditMode.ReadOnly;
+                this.qsvdlr.EditMode = ControlEditMode.NoEdit;
                 cobsalarea.BindingSource("20971", new string[] { this.qsvdlr.ControlValueDecimal.ToString(), this.loginkey.LanguageCode, this.loginkey.CompanyId.ToString() }, "vspaareaname", "VSPAAREA", true);
             }
             else
             {
                 ///	设置引用经销商
                 this.qsvdlr.BindingSource("20807", new string[] { loginkey.LanguageCode, loginkey.CompanyId.ToString() }, "NDLRId", "VDLRName", "VDLR");
-                this.qsvdlr.EditMode = ControlEditMode.Modify;
+                this.qsvdlr.EditMode = ControlEditMode.AnyEdit;
                 cobsalarea.BindingSource("20946", new string[] { this.loginkey.LanguageCode, this.loginkey.CompanyId.ToString() }, "VSaleAreaDesc", "VSaleArea", true);
             }
             // For a second-level outlet user, the branch filter is fixed to the user's branch.
@@ -547,7 +543,7 @@ namespace QUADEDOR.SPA04
             if (issecondwd)
             {
                 qsBranch.ControlValue = new string[] { person_dc.NBranchID.ToString(), person_dc.VBranchName, person_dc.VBranchCode };
-                qsBranch.EditMode = ControlEditMode.ReadOnly;
+                qsBranch.EditMode = ControlEditMode.NoEdit;
             }
             else
             {

@@ -86,11 +86,11 @@ namespace QUADEDOR.SPA04
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] { 
-                ToolButton.Retrieve,
+                ToolButton.Refresh,
                 ToolButton.Insert, 
                 ToolButton.Delete, 
                 ToolButton.Save, 
-                ToolButton.Undo,
+                ToolButton.Cancel,
                 ToolButton.Print};
         }
 

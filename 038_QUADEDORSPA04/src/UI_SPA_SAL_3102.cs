@@ -32,7 +32,7 @@ namespace QUADEDOR.SPA04
 
         void UI_SPA_SAL_3102_Load(object sender, EventArgs e)
         {
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.宏兴)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.NORLELIO)
             {
                 this.WindowState = FormWindowState.Maximized;
             }
@@ -150,14 +150,14 @@ namespace QUADEDOR.SPA04
         }
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.TBtnQry, ToolButton.TBtnPrn, ToolButton.TBtnExp, ToolButton.TBtnFilter, ToolButton.TBtnRefresh, ToolButton.TBtnNew, ToolButton.TBtnClose };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Print, ToolButton.ExportToExcel, ToolButton.Filter, ToolButton.Refresh, ToolButton.Add, ToolButton.Close };
             // The single custom button "PurOnWay" is handled as index 91 in ToolStripItemClick.
             this.SelfDefineButtons = new string[][] { new string[] { "PurOnWay" } };
         }
         protected override bool ToolStripItemClick(int itemIndex)
         {
             ToolButton tBtn = (ToolButton)itemIndex;
-            if (tBtn == ToolButton.TBtnQry)
+            if (tBtn == ToolButton.Refresh)
             {
                 QueryData(billID);
             }

@@ -12,6 +12,8 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
+using SpaDealSalOrderSVCProxy = QUADEDOR.Proxy.SpaDealSalOrderSVCProxy;
+using SpaSalOrderSVC = QUADEDOR.Proxy.SpaSalOrderSVC;
 
 #endregion
 
@@ -109,7 +111,7 @@ namespace QUADEDOR.SPA04
             {
                 try
                 {
-                    success = client.SPADealOrder_QuryOrderC(ref masterObject, refBillID, billType, loginKey);
+                    success = client.SPADealOrder_QuryOrderC(out masterObject, refBillID, billType, loginKey);
                 }
                 catch (Exception ex)
                 {
@@ -131,7 +133,7 @@ namespace QUADEDOR.SPA04
             {
                 // Once this group's layout is chosen it stays for later reloads, since
                 // DoCodeMasterGrid is only ever set back to the default in Init.
-                if (RunTimeInformation.CustGroupFlag == CustGroup.GarteRia)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
                 {
                     DoCodeMasterGrid = "DO_SpaSalOrderC_3103_ST";
                 }
@@ -171,7 +173,7 @@ namespace QUADEDOR.SPA04
             {
                 try
                 {
-                    client.GetOrderDList(ref bindingList, masterID,vbilltype, loginKey2);
+                    client.GetOrderDList(out bindingList, masterID,vbilltype, loginKey2);
                 }
                 catch (Exception ex)
                 {

@@ -187,7 +187,7 @@ namespace QUADEDOR.SPA04
             this.dgvWH.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvWH.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvWH.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvWH.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvWH.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvWH.HideColumnsUndefinedInDataObject = true;
             this.dgvWH.IfHideZero = false;
             this.dgvWH.IsShowRowNumber = true;
@@ -243,7 +243,7 @@ namespace QUADEDOR.SPA04
             this.dgvDistributeGoodsInfo.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvDistributeGoodsInfo.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvDistributeGoodsInfo.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvDistributeGoodsInfo.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvDistributeGoodsInfo.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvDistributeGoodsInfo.HideColumnsUndefinedInDataObject = true;
             this.dgvDistributeGoodsInfo.IfHideZero = false;
             this.dgvDistributeGoodsInfo.IsShowRowNumber = true;
@@ -280,7 +280,7 @@ namespace QUADEDOR.SPA04
             this.dgvTopRight.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvTopRight.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvTopRight.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvTopRight.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvTopRight.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvTopRight.HideColumnsUndefinedInDataObject = true;
             this.dgvTopRight.IfHideZero = false;
             this.dgvTopRight.IsShowRowNumber = true;
@@ -372,7 +372,7 @@ namespace QUADEDOR.SPA04
             this.cbc_status.ControlLabel = "status";
             this.cbc_status.DisplayOnly = false;
             this.cbc_status.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_status.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cbc_status.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbc_status.ErroCode = 0;
             this.cbc_status.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.cbc_status.LabelWidth = 70;
@@ -395,7 +395,7 @@ namespace QUADEDOR.SPA04
             this.txtVContract.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVContract.ControlLabel = "进出口公司销售合同号1";
             this.txtVContract.DisplayOnly = false;
-            this.txtVContract.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVContract.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVContract.ErroCode = 0;
             this.txtVContract.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVContract.LabelWidth = 140;
@@ -421,7 +421,7 @@ namespace QUADEDOR.SPA04
             this.qsCountryCode.ControlDataCol = "NCountryID|VCountryCodeName|VCountryCode";
             this.qsCountryCode.ControlLabel = "出口国家1";
             this.qsCountryCode.DisplayOnly = false;
-            this.qsCountryCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsCountryCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCountryCode.ErroCode = 0;
             this.qsCountryCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCountryCode.IsShowError = true;
@@ -447,7 +447,7 @@ namespace QUADEDOR.SPA04
             this.tb_addr.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_addr.ControlLabel = "VADDR";
             this.tb_addr.DisplayOnly = false;
-            this.tb_addr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.tb_addr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_addr.ErroCode = 0;
             this.tb_addr.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_addr.LabelWidth = 70;
@@ -472,7 +472,7 @@ namespace QUADEDOR.SPA04
             this.qs_disDlr.ControlDataCol = "NDisDLR|Vdisname|Vdisdlr";
             this.qs_disDlr.ControlLabel = "DISDLR";
             this.qs_disDlr.DisplayOnly = false;
-            this.qs_disDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qs_disDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_disDlr.ErroCode = 0;
             this.qs_disDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_disDlr.IsShowError = true;
@@ -498,7 +498,7 @@ namespace QUADEDOR.SPA04
             this.qsServiceStation.ControlDataCol = "NDLR|Vdlrname|Vdlr";
             this.qsServiceStation.ControlLabel = "代理公司1";
             this.qsServiceStation.DisplayOnly = false;
-            this.qsServiceStation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsServiceStation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsServiceStation.ErroCode = 0;
             this.qsServiceStation.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsServiceStation.IsShowError = true;
@@ -527,7 +527,7 @@ namespace QUADEDOR.SPA04
             this.cbc_salArea1.ControlLabel = "VSPAAREA";
             this.cbc_salArea1.DisplayOnly = false;
             this.cbc_salArea1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_salArea1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cbc_salArea1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbc_salArea1.ErroCode = 0;
             this.cbc_salArea1.LabelWidth = 70;
             this.cbc_salArea1.LanguageColumn = "VSPAAREA";
@@ -552,7 +552,7 @@ namespace QUADEDOR.SPA04
             this.cbc_orderType.ControlLabel = "VBILLTYPE";
             this.cbc_orderType.DisplayOnly = false;
             this.cbc_orderType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_orderType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cbc_orderType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbc_orderType.ErroCode = 0;
             this.cbc_orderType.LabelWidth = 70;
             this.cbc_orderType.LanguageColumn = "VBILLTYPE";
@@ -577,7 +577,7 @@ namespace QUADEDOR.SPA04
             this.comBusinessType.ControlLabel = "BusinessType";
             this.comBusinessType.DisplayOnly = false;
             this.comBusinessType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comBusinessType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.comBusinessType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.comBusinessType.ErroCode = 0;
             this.comBusinessType.LabelWidth = 70;
             this.comBusinessType.LanguageColumn = "VBSNSTYPE";
@@ -601,7 +601,7 @@ namespace QUADEDOR.SPA04
             this.cbc_creditAcct.ControlLabel = "VCREDITACCT";
             this.cbc_creditAcct.DisplayOnly = false;
             this.cbc_creditAcct.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_creditAcct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cbc_creditAcct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbc_creditAcct.ErroCode = 0;
             this.cbc_creditAcct.LabelWidth = 70;
             this.cbc_creditAcct.LanguageColumn = "VCREDITACCT";
@@ -623,7 +623,7 @@ namespace QUADEDOR.SPA04
             this.txtRefBill.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtRefBill.ControlLabel = "RefBill";
             this.txtRefBill.DisplayOnly = false;
-            this.txtRefBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtRefBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtRefBill.ErroCode = 0;
             this.txtRefBill.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtRefBill.LabelWidth = 70;
@@ -649,7 +649,7 @@ namespace QUADEDOR.SPA04
             this.txtInformBill.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtInformBill.ControlLabel = "InformBill";
             this.txtInformBill.DisplayOnly = false;
-            this.txtInformBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtInformBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtInformBill.ErroCode = 0;
             this.txtInformBill.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtInformBill.LabelWidth = 70;
@@ -675,7 +675,7 @@ namespace QUADEDOR.SPA04
             this.tb_remark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_remark.ControlLabel = "VREMARK";
             this.tb_remark.DisplayOnly = false;
-            this.tb_remark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.tb_remark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_remark.ErroCode = 0;
             this.tb_remark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_remark.LabelWidth = 70;
@@ -700,7 +700,7 @@ namespace QUADEDOR.SPA04
             this.tb_reciever.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_reciever.ControlLabel = "reciever";
             this.tb_reciever.DisplayOnly = false;
-            this.tb_reciever.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.tb_reciever.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_reciever.ErroCode = 0;
             this.tb_reciever.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_reciever.LabelWidth = 70;
@@ -725,7 +725,7 @@ namespace QUADEDOR.SPA04
             this.tb_linkTel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_linkTel.ControlLabel = "VMobile";
             this.tb_linkTel.DisplayOnly = false;
-            this.tb_linkTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.tb_linkTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_linkTel.ErroCode = 0;
             this.tb_linkTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_linkTel.LabelWidth = 70;
@@ -750,7 +750,7 @@ namespace QUADEDOR.SPA04
             this.tb_tel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_tel.ControlLabel = "VTel";
             this.tb_tel.DisplayOnly = false;
-            this.tb_tel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.tb_tel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_tel.ErroCode = 0;
             this.tb_tel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_tel.LabelWidth = 70;
@@ -775,7 +775,7 @@ namespace QUADEDOR.SPA04
             this.tb_linkman.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_linkman.ControlLabel = "VLinkMan";
             this.tb_linkman.DisplayOnly = false;
-            this.tb_linkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.tb_linkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_linkman.ErroCode = 0;
             this.tb_linkman.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_linkman.LabelWidth = 70;
@@ -803,7 +803,7 @@ namespace QUADEDOR.SPA04
             this.cbc_trafMode.ControlLabel = "VTRAFMODE";
             this.cbc_trafMode.DisplayOnly = false;
             this.cbc_trafMode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_trafMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cbc_trafMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_trafMode.ErroCode = 0;
             this.cbc_trafMode.LabelWidth = 70;
             this.cbc_trafMode.LanguageColumn = "VTRAFMODE";
@@ -824,7 +824,7 @@ namespace QUADEDOR.SPA04
             this.qs_wh.ControlDataCol = "NWH|Vwhname|Vwh";
             this.qs_wh.ControlLabel = "WH";
             this.qs_wh.DisplayOnly = false;
-            this.qs_wh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qs_wh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_wh.ErroCode = 0;
             this.qs_wh.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_wh.IsShowError = true;
@@ -853,7 +853,7 @@ namespace QUADEDOR.SPA04
             this.cbc_priceStry.ControlLabel = "VPRICESTRY";
             this.cbc_priceStry.DisplayOnly = false;
             this.cbc_priceStry.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_priceStry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cbc_priceStry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbc_priceStry.ErroCode = 0;
             this.cbc_priceStry.LabelWidth = 70;
             this.cbc_priceStry.LanguageColumn = "VPRICESTRY";
@@ -878,7 +878,7 @@ namespace QUADEDOR.SPA04
             this.cobNspahq.ControlLabel = "Nspahq";
             this.cobNspahq.DisplayOnly = false;
             this.cobNspahq.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNspahq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobNspahq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNspahq.ErroCode = 0;
             this.cobNspahq.LabelWidth = 20;
             this.cobNspahq.LanguageColumn = "Nspahq";
@@ -941,7 +941,7 @@ namespace QUADEDOR.SPA04
             this.dgvBottomLeft.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvBottomLeft.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvBottomLeft.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvBottomLeft.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvBottomLeft.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvBottomLeft.HideColumnsUndefinedInDataObject = true;
             this.dgvBottomLeft.IfHideZero = false;
             this.dgvBottomLeft.IsShowRowNumber = true;
@@ -978,7 +978,7 @@ namespace QUADEDOR.SPA04
             this.dgvBottomRight.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvBottomRight.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvBottomRight.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvBottomRight.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvBottomRight.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvBottomRight.HideColumnsUndefinedInDataObject = true;
             this.dgvBottomRight.IfHideZero = false;
             this.dgvBottomRight.IsShowRowNumber = true;

@@ -14,6 +14,8 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
 using WeifenLuo.WinFormsUI.Docking;
 using QUADEDOR.Global;
+using LabelText = QUADEDOR.Global.LabelText;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 #endregion
 
 
@@ -167,7 +169,7 @@ namespace QUADEDOR.SPA04
             pnlMaintain.ControlsEditModeBackupToMemory();
             // The TaldeviaCustomer group shows country and contract fields in place of the
             // distributor and relabels the screen.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.TaldeviaCustomer)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
             {
                 qs_disDlr.Visible = false;
                 qsCountryCode.Visible = true;
@@ -356,7 +358,7 @@ namespace QUADEDOR.SPA04
 
             using (QUADEDOR.Proxy.SpaDealSalOrderSVCProxy.SpaDealSalOrderSVCClient proxy = Proxy.ProxyInstance.GetSpaDealSalOrderSVCClient())
             {
-                _billD = proxy.GetBillDDiscount(ref _nSpa, cobNspahq.ControlValueDecimal, loginKey);
+                _billD = proxy.GetBillDDiscount(out _nSpa, cobNspahq.ControlValueDecimal, loginKey);
             }
 
         }
@@ -374,7 +376,7 @@ namespace QUADEDOR.SPA04
                 else
                 {
                     cbc_creditAcct.MustFill = false;
-                    cbc_creditAcct.EditMode = ControlEditMode.ReadOnly;
+                    cbc_creditAcct.EditMode = ControlEditMode.NoEdit;
                     cbc_creditAcct.ReloadLabel();
                 }
                 if (this.saleBillC.VStdBsnsType == "FZCXS")
@@ -400,7 +402,7 @@ namespace QUADEDOR.SPA04
                 else
                 {
                     cbc_creditAcct.MustFill = false;
-                    cbc_creditAcct.EditMode = ControlEditMode.ReadOnly;
+                    cbc_creditAcct.EditMode = ControlEditMode.NoEdit;
                     cbc_creditAcct.ReloadLabel();
                 }
                 if (bill.VStdBsnsType == "FZCXS")
@@ -420,12 +422,12 @@ namespace QUADEDOR.SPA04
                 this.ChangeToolStripButtonVisible(ToolButton.Save, false);
                 this.ChangeToolStripButtonVisible(ToolButton.Cancel, false);
                 this.ChangeToolStripButtonVisible(ToolButton.Delete, false);
-                this.ChangeToolStripButtonVisible(ToolButton.DeleteDetail, false);
+                this.ChangeToolStripButtonVisible(ToolButton.SubDelete, false);
                 this.ChangeToolStripButtonVisible("QueryResource", false);
                 this.ChangeToolStripButtonVisible("ExeDistributeGoods", false);
                 this.wfToolBar.Visible = false;
             }
-            if (RunTimeInformation.CustGroupFlag == CustGroup.HC)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
             {
                 this.ChangeToolStripButtonVisible("JJDJGHRWD", true);
             }
@@ -521,10 +523,10 @@ namespace QUADEDOR.SPA04
 				ToolButton.Save, 
 				ToolButton.Cancel, 
 				ToolButton.Delete, 
-				ToolButton.DeleteDetail, 
-                ToolButton.AddRow,
+				ToolButton.SubDelete, 
+                ToolButton.SubAdd,
                 ToolButton.Print,
-                ToolButton.Exit
+                ToolButton.Close
             };
 
             SelfDefineButtons = new string[][]
@@ -557,14 +559,14 @@ namespace QUADEDOR.SPA04
                     DeleteMasterBill();
                     break;
 
-                case ToolButton.DeleteDetail:
+                case ToolButton.SubDelete:
                     DeleteDetail();
                     break;
 
-                case ToolButton.AddRow:
+                case ToolButton.SubAdd:
                     dgvBottomLeft.SetPanel();
                     break;
-                case ToolButton.Exit:
+                case ToolButton.Close:
                     // On Exit, the caller sees OK if any save or delete succeeded while the form
                     // was open.
                     if (this.saveSuccess)
@@ -618,7 +620,7 @@ namespace QUADEDOR.SPA04
             this.AcceptText();
             // Workflow steps require a saved header and no pending line edits. Otherwise the step
             // is refused before the server is called.
-            if (this.pnlMaintain.RecordState == ContainerState.Save)
+            if (this.pnlMaintain.RecordState == ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("2003");
                 return;
@@ -720,7 +722,7 @@ namespace QUADEDOR.SPA04
                     }
                 }
             }
-            if (this.pnlMaintain.RecordState == ContainerState.Browse)
+            if (this.pnlMaintain.RecordState == ContainerState.NotModify)
             {
                 return false;
             }
@@ -734,7 +736,7 @@ namespace QUADEDOR.SPA04
             // A new notice copies its reference and commercial fields from the source sales order,
             // and Id 0 marks it for insert. The operate date is set on saleBillC, not on
             // results[0].
-            if (this.pnlMaintain.RecordState == ContainerState.New)
+            if (this.pnlMaintain.RecordState == ContainerState.Add)
             {
                 results[0].Id = 0;
                 results[0].VRefBillType = this.saleBillC.VBillType;
@@ -910,7 +912,7 @@ namespace QUADEDOR.SPA04
                 // For the WWZ001 customer group, hand-created notices still in status 10 can be
                 // confirmed right after saving through workflow step 02. Declining the prompt also
                 // makes the method return false.
-                if (vishand == "HAND" && this.cbc_status.ControlValueString == "10" && RunTimeInformation.CustGroupFlag == CustGroup.WWZ001)
+                if (vishand == "HAND" && this.cbc_status.ControlValueString == "10" && RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
                 {
                     if (MessageBoxHelper.MessageBoxYesNo("21229") != System.Windows.Forms.DialogResult.Yes)
                     {
@@ -1014,7 +1016,7 @@ namespace QUADEDOR.SPA04
                 ChangeToolStripButtonEnabled("QueryResource", false);
                 ChangeToolStripButtonEnabled(ToolButton.Save, false);
                 ChangeToolStripButtonEnabled(ToolButton.Delete, false);
-                ChangeToolStripButtonEnabled(ToolButton.DeleteDetail, false);
+                ChangeToolStripButtonEnabled(ToolButton.SubDelete, false);
                 ChangeToolStripButtonEnabled(ToolButton.Cancel, false);
                 this.saveSuccess = true;
             }
@@ -1199,7 +1201,7 @@ namespace QUADEDOR.SPA04
                         decimal nPackQty = 0;
                         decimal.TryParse(row.Cells["NPACKQTY"].Value.ToString(), out nPackQty);
                         dist.Npackqty = nPackQty;
-                        this.AddRowToGridView(dist, ContainerState.New, dgvBottomLeft);
+                        this.AddRowToGridView(dist, ContainerState.Add, dgvBottomLeft);
 
                         if (dgvBottomLeft.GetRowState(dgvBottomLeft.Rows.Count - 1) != DataRowState.Added)
                         {
@@ -1229,14 +1231,14 @@ namespace QUADEDOR.SPA04
             // under it.
             if (dgvBottomLeft.Rows.Count > 0)
             {
-                this.comBusinessType.EditMode = ControlEditMode.ReadOnly;
+                this.comBusinessType.EditMode = ControlEditMode.NoEdit;
             }
         }
         protected virtual void CancelChange()
         {
             // Outside New state, the loaded values are restored. A new notice is re-inserted
             // blank. Both paths reset the caches so the warehouse and part queries run again.
-            if (this.pnlMaintain.RecordState != ContainerState.New)
+            if (this.pnlMaintain.RecordState != ContainerState.Add)
             {
                 this.pnlMaintain.SetValueToUserControl();
                 this.pnlMaintain.Reset();
@@ -1613,7 +1615,7 @@ namespace QUADEDOR.SPA04
                     dist.Vadaptvehicle = dgvDistributeGoodsInfo.CurrentRow.Cells["VADAPTVEHICLE"].Value.ToString();
                     dist.Vspaclass = dgvDistributeGoodsInfo.CurrentRow.Cells["VSPACLASS"].Value.ToString();
                     dist.NAmt = (dist.NPrice * dist.NQty);
-                    this.AddRowToGridView(dist, ContainerState.New, dgvBottomLeft);
+                    this.AddRowToGridView(dist, ContainerState.Add, dgvBottomLeft);
 
                     // The row is forced to the Added state so that GetNewRows2 in SaveReq sends it
                     // as an insert.
@@ -1748,7 +1750,7 @@ namespace QUADEDOR.SPA04
                     try
                     {
                         QUADEDOR.Proxy.SpaDealSalOrderSVCProxy.LoginKey loginKey = GetLoginKey<QUADEDOR.Proxy.SpaDealSalOrderSVCProxy.LoginKey>();
-                        flag = proxy.SPADealOrder_GetReqList(ref results, this.reqBillID, "", loginKey);
+                        flag = proxy.SPADealOrder_GetReqList(out results, this.reqBillID, "", loginKey);
                     }
                     catch (Exception ex)
                     {
@@ -1780,7 +1782,7 @@ namespace QUADEDOR.SPA04
                     try
                     {
                         QUADEDOR.Proxy.SpaDealSalOrderSVCProxy.LoginKey loginKey = GetLoginKey<QUADEDOR.Proxy.SpaDealSalOrderSVCProxy.LoginKey>();
-                        flag = proxy.SPADealOrder_GetReqSubList(ref results, this.reqBillID, "", loginKey);
+                        flag = proxy.SPADealOrder_GetReqSubList(out results, this.reqBillID, "", loginKey);
                     }
                     catch (Exception ex)
                     {
@@ -1964,11 +1966,11 @@ namespace QUADEDOR.SPA04
             {
                 PrintReport report = new PrintReport();
                 // The HCJ and IGCL customer groups use their own pick-slip layouts.
-                if (RunTimeInformation.CustGroupFlag == CustGroup.HCJ)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
                 {
                     report.PrintPickBillOutWH_SY(printList, saveList, dList);
                 }
-                else if (RunTimeInformation.CustGroupFlag == CustGroup.IGCL)
+                else if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
                 {
                     report.PrintPickBill_XY(printList, saveList, dList);
                 }
@@ -2016,7 +2018,7 @@ namespace QUADEDOR.SPA04
                 {
                     // The service returns the discount part id through ref _nSpa, along with a
                     // ready-made line.
-                    _billD = proxy.GetBillDDiscount(ref _nSpa, this.cobNspahq.ControlValueDecimal, loginKey);
+                    _billD = proxy.GetBillDDiscount(out _nSpa, this.cobNspahq.ControlValueDecimal, loginKey);
                 }
                 catch (Exception ex)
                 {
@@ -2043,7 +2045,7 @@ namespace QUADEDOR.SPA04
                 _billD.NItem = maxItem;
                 _billD.NRefid = GetSaleBillID();
 
-                AddRowToGridView(_billD, ContainerState.New, dgvBottomLeft);
+                AddRowToGridView(_billD, ContainerState.Add, dgvBottomLeft);
                 
                     if (dgvBottomLeft.GetRowState(dgvBottomLeft.Rows.Count - 1) != DataRowState.Added)
                     {
@@ -2192,7 +2194,7 @@ namespace QUADEDOR.SPA04
             }
             else
             {
-                pnlMaintain.ChangeEditMode(ControlEditMode.ReadOnly);
+                pnlMaintain.ChangeEditMode(ControlEditMode.NoEdit);
                 dgvBottomLeft.ReadOnlyButNotSetCol = true;
             }
             if (this.cbc_status.ControlValueString == "10")
@@ -2231,14 +2233,14 @@ namespace QUADEDOR.SPA04
         {
             DialogResult result = DialogResult.Yes;
             ContainerState state = pnlMaintain.RecordState;
-            if (state == ContainerState.Browse)
+            if (state == ContainerState.NotModify)
             {
                 return true;
             }
 
             // An unsaved notice prompts to save, discard or cancel closing. A failed save keeps
             // the form open.
-            if (state == ContainerState.Save || state == ContainerState.New)
+            if (state == ContainerState.NotModify || state == ContainerState.Add)
             {
                 result = MessageBoxHelper.MessageBoxYesNoCancel("28");
                 if (result == DialogResult.Yes)

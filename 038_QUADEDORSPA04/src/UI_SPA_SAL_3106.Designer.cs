@@ -93,7 +93,7 @@ namespace QUADEDOR.SPA04
             this.tx_code.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tx_code.ControlLabel = "订单编号";
             this.tx_code.DisplayOnly = false;
-            this.tx_code.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tx_code.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tx_code.ErroCode = 0;
             this.tx_code.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tx_code.LabelWidth = 60;
@@ -128,7 +128,7 @@ namespace QUADEDOR.SPA04
             this.qs_spa.ControlDataCol = "|";
             this.qs_spa.ControlLabel = "配件代码";
             this.qs_spa.DisplayOnly = false;
-            this.qs_spa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qs_spa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_spa.ErroCode = 0;
             this.qs_spa.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_spa.IsShowError = true;
@@ -153,7 +153,7 @@ namespace QUADEDOR.SPA04
             this.qsCompany.ControlDataCol = "NDLRId|VDLRName|VDLR";
             this.qsCompany.ControlLabel = "代理公司";
             this.qsCompany.DisplayOnly = false;
-            this.qsCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCompany.ErroCode = 0;
             this.qsCompany.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCompany.IsShowError = true;
@@ -181,7 +181,7 @@ namespace QUADEDOR.SPA04
             this.cbc_orderType.ControlLabel = "VBILLTYPE";
             this.cbc_orderType.DisplayOnly = false;
             this.cbc_orderType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_orderType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbc_orderType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_orderType.ErroCode = 0;
             this.cbc_orderType.LabelWidth = 60;
             this.cbc_orderType.LanguageColumn = "VBILLTYPE";
@@ -205,7 +205,7 @@ namespace QUADEDOR.SPA04
             this.cb_state.ControlLabel = "状态";
             this.cb_state.DisplayOnly = false;
             this.cb_state.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_state.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cb_state.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_state.ErroCode = 0;
             this.cb_state.LabelWidth = 30;
             this.cb_state.LanguageColumn = "status";
@@ -225,7 +225,7 @@ namespace QUADEDOR.SPA04
             this.dt_to.ControlDataCol = "";
             this.dt_to.ControlLabel = "-";
             this.dt_to.DisplayOnly = false;
-            this.dt_to.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dt_to.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_to.ErroCode = 0;
             this.dt_to.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dt_to.LabelWidth = 15;
@@ -238,7 +238,7 @@ namespace QUADEDOR.SPA04
             this.dt_to.ShowUpDown = false;
             this.dt_to.Size = new System.Drawing.Size(104, 27);
             this.dt_to.TabIndex = 9;
-            this.dt_to.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_to.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dt_from
             // 
@@ -246,7 +246,7 @@ namespace QUADEDOR.SPA04
             this.dt_from.ControlDataCol = "";
             this.dt_from.ControlLabel = "订单提交日期";
             this.dt_from.DisplayOnly = false;
-            this.dt_from.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dt_from.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_from.ErroCode = 0;
             this.dt_from.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dt_from.LabelWidth = 80;
@@ -259,7 +259,7 @@ namespace QUADEDOR.SPA04
             this.dt_from.ShowUpDown = false;
             this.dt_from.Size = new System.Drawing.Size(168, 27);
             this.dt_from.TabIndex = 8;
-            this.dt_from.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_from.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // grid_quary
             // 
@@ -280,7 +280,7 @@ namespace QUADEDOR.SPA04
             this.grid_quary.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.grid_quary.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grid_quary.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.grid_quary.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Edit;
+            this.grid_quary.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.grid_quary.HideColumnsUndefinedInDataObject = true;
             this.grid_quary.IfHideZero = false;
             this.grid_quary.IsShowRowNumber = true;

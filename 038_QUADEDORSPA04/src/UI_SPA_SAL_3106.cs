@@ -12,6 +12,7 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.SpaDealSalOrderSVCProxy;
 using QUADEDOR.Proxy.SPADataSetSVCProxy;
+using SaleBillC = QUADEDOR.Proxy.SpaDealSalOrderSVCProxy.SaleBillC;
 
 namespace QUADEDOR.SPA04
 {
@@ -90,7 +91,7 @@ namespace QUADEDOR.SPA04
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.New, ToolButton.Refer, ToolButton.Save, ToolButton.Import, ToolButton.Export, ToolButton.Exit };
+            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Browse, ToolButton.Save, ToolButton.Import, ToolButton.ExportToExcel, ToolButton.Close };
         }
         /// <summary>
         /// 工具条按钮响应事件
@@ -101,22 +102,22 @@ namespace QUADEDOR.SPA04
             bool result = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.New: //新增
+                case ToolButton.Add: //新增
                     break;
                 case ToolButton.Save:
                     result = DoSave();
                     break;
-                case ToolButton.Refer://查询
+                case ToolButton.Browse://查询
                     Quary();
                     break;
-                case ToolButton.Export:
+                case ToolButton.ExportToExcel:
                     this.grid_quary.ExportToExcel();
                     break;
                 case ToolButton.Import:
                     break;
-                case ToolButton.Hide:
+                case ToolButton.Panel:
                     break;
-                case ToolButton.Exit:
+                case ToolButton.Close:
                 default:
                     break;
             }
@@ -179,7 +180,7 @@ namespace QUADEDOR.SPA04
             {
                 try
                 {
-                    channel.GetArrivalTime(Ddateinning, Ddateto, Vbilltype, Vspa, VbillNo, Nstrate, Vdlr, loginkey, ref ds);
+                    channel.GetArrivalTime(Ddateinning, Ddateto, Vbilltype, Vspa, VbillNo, Nstrate, Vdlr, loginkey, out ds);
                 }
                 catch (System.Exception Ex)
                 {

@@ -150,7 +150,7 @@ namespace QUADEDOR.SPA04
             this.txtDate.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtDate.ControlLabel = "制单日期";
             this.txtDate.DisplayOnly = false;
-            this.txtDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEnabled;
+            this.txtDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtDate.ErroCode = 0;
             this.txtDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtDate.LabelWidth = 100;
@@ -284,7 +284,7 @@ namespace QUADEDOR.SPA04
             this.txtFHPhone.ControlLabel = "";
             this.txtFHPhone.DisplayOnly = false;
             this.txtFHPhone.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.txtFHPhone.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEnabled;
+            this.txtFHPhone.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtFHPhone.ErroCode = 0;
             this.txtFHPhone.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtFHPhone.LabelWidth = 0;
@@ -327,7 +327,7 @@ namespace QUADEDOR.SPA04
             this.txtFHLinkMan.ControlLabel = "";
             this.txtFHLinkMan.DisplayOnly = false;
             this.txtFHLinkMan.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.txtFHLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEnabled;
+            this.txtFHLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtFHLinkMan.ErroCode = 0;
             this.txtFHLinkMan.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtFHLinkMan.LabelWidth = 0;
@@ -386,7 +386,7 @@ namespace QUADEDOR.SPA04
             this.txtOprtName.ControlLabel = "";
             this.txtOprtName.DisplayOnly = false;
             this.txtOprtName.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.txtOprtName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEnabled;
+            this.txtOprtName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtOprtName.ErroCode = 0;
             this.txtOprtName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtOprtName.LabelWidth = 0;
@@ -429,7 +429,7 @@ namespace QUADEDOR.SPA04
             this.txtPost.ControlLabel = "";
             this.txtPost.DisplayOnly = false;
             this.txtPost.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.txtPost.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEnabled;
+            this.txtPost.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtPost.ErroCode = 0;
             this.txtPost.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtPost.LabelWidth = 0;
@@ -472,7 +472,7 @@ namespace QUADEDOR.SPA04
             this.txtReqBillno.ControlLabel = "";
             this.txtReqBillno.DisplayOnly = false;
             this.txtReqBillno.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.txtReqBillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEnabled;
+            this.txtReqBillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtReqBillno.ErroCode = 0;
             this.txtReqBillno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtReqBillno.LabelWidth = 0;
@@ -515,7 +515,7 @@ namespace QUADEDOR.SPA04
             this.txtCity.ControlLabel = "";
             this.txtCity.DisplayOnly = false;
             this.txtCity.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.txtCity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.txtCity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCity.ErroCode = 0;
             this.txtCity.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCity.LabelWidth = 0;
@@ -701,7 +701,7 @@ namespace QUADEDOR.SPA04
             this.txtPhone.ControlLabel = "";
             this.txtPhone.DisplayOnly = false;
             this.txtPhone.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.txtPhone.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEnabled;
+            this.txtPhone.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtPhone.ErroCode = 0;
             this.txtPhone.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtPhone.LabelWidth = 0;
@@ -747,7 +747,7 @@ namespace QUADEDOR.SPA04
             this.cbxFHDW.DisplayOnly = false;
             this.cbxFHDW.Dock = System.Windows.Forms.DockStyle.Fill;
             this.cbxFHDW.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbxFHDW.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.cbxFHDW.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbxFHDW.ErroCode = 0;
             this.cbxFHDW.LabelWidth = 0;
             this.cbxFHDW.LanguageColumn = "";
@@ -780,7 +780,7 @@ namespace QUADEDOR.SPA04
             this.dgvMaintain.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvMaintain.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvMaintain.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvMaintain.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvMaintain.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvMaintain.HideColumnsUndefinedInDataObject = true;
             this.dgvMaintain.IfHideZero = false;
             this.dgvMaintain.IsShowRowNumber = true;
@@ -805,7 +805,7 @@ namespace QUADEDOR.SPA04
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtID.ControlLabel = "ID";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtID.LabelWidth = 0;
@@ -843,7 +843,7 @@ namespace QUADEDOR.SPA04
             this.txtDlrname.ControlLabel = "";
             this.txtDlrname.DisplayOnly = false;
             this.txtDlrname.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.txtDlrname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEnabled;
+            this.txtDlrname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtDlrname.ErroCode = 0;
             this.txtDlrname.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtDlrname.LabelWidth = 0;
@@ -881,7 +881,7 @@ namespace QUADEDOR.SPA04
             this.txtAddr.ControlLabel = "";
             this.txtAddr.DisplayOnly = false;
             this.txtAddr.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.txtAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEnabled;
+            this.txtAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtAddr.ErroCode = 0;
             this.txtAddr.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtAddr.LabelWidth = 0;
@@ -919,7 +919,7 @@ namespace QUADEDOR.SPA04
             this.txtMobile.ControlLabel = "";
             this.txtMobile.DisplayOnly = false;
             this.txtMobile.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.txtMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEnabled;
+            this.txtMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtMobile.ErroCode = 0;
             this.txtMobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtMobile.LabelWidth = 0;
@@ -957,7 +957,7 @@ namespace QUADEDOR.SPA04
             this.txtLinkMan.ControlLabel = "";
             this.txtLinkMan.DisplayOnly = false;
             this.txtLinkMan.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.txtLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEnabled;
+            this.txtLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtLinkMan.ErroCode = 0;
             this.txtLinkMan.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtLinkMan.LabelWidth = 0;
@@ -995,7 +995,7 @@ namespace QUADEDOR.SPA04
             this.txtDlr.ControlLabel = "";
             this.txtDlr.DisplayOnly = false;
             this.txtDlr.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.txtDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEnabled;
+            this.txtDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtDlr.ErroCode = 0;
             this.txtDlr.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtDlr.LabelWidth = 0;
@@ -1033,7 +1033,7 @@ namespace QUADEDOR.SPA04
             this.txtYFJS.ControlLabel = "";
             this.txtYFJS.DisplayOnly = false;
             this.txtYFJS.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.txtYFJS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.txtYFJS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtYFJS.ErroCode = 0;
             this.txtYFJS.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtYFJS.LabelWidth = 0;
@@ -1070,7 +1070,7 @@ namespace QUADEDOR.SPA04
             this.txtCompany.ControlLabel = "";
             this.txtCompany.DisplayOnly = false;
             this.txtCompany.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.txtCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEnabled;
+            this.txtCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtCompany.ErroCode = 0;
             this.txtCompany.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCompany.LabelWidth = 0;
@@ -1108,7 +1108,7 @@ namespace QUADEDOR.SPA04
             this.txtRemark.ControlLabel = "";
             this.txtRemark.DisplayOnly = false;
             this.txtRemark.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtRemark.ErroCode = 0;
             this.txtRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtRemark.LabelWidth = 0;
@@ -1256,7 +1256,7 @@ namespace QUADEDOR.SPA04
             this.cbxWTCYDW.DisplayOnly = false;
             this.cbxWTCYDW.Dock = System.Windows.Forms.DockStyle.Fill;
             this.cbxWTCYDW.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbxWTCYDW.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.cbxWTCYDW.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbxWTCYDW.ErroCode = 0;
             this.cbxWTCYDW.LabelWidth = 0;
             this.cbxWTCYDW.LanguageColumn = "";
@@ -1289,7 +1289,7 @@ namespace QUADEDOR.SPA04
             this.txtWTLinkMan.ControlLabel = "";
             this.txtWTLinkMan.DisplayOnly = false;
             this.txtWTLinkMan.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.txtWTLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEnabled;
+            this.txtWTLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtWTLinkMan.ErroCode = 0;
             this.txtWTLinkMan.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtWTLinkMan.LabelWidth = 0;
@@ -1327,7 +1327,7 @@ namespace QUADEDOR.SPA04
             this.txtWTPhone.ControlLabel = "";
             this.txtWTPhone.DisplayOnly = false;
             this.txtWTPhone.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.txtWTPhone.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEnabled;
+            this.txtWTPhone.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtWTPhone.ErroCode = 0;
             this.txtWTPhone.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtWTPhone.LabelWidth = 0;

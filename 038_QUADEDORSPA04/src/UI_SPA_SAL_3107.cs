@@ -2,12 +2,12 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using DMS.Convert;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.SpaDealSalOrderSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SPA04
 {
@@ -44,11 +44,11 @@ namespace QUADEDOR.SPA04
         {
             CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]
             {
-                SOLRIFEN.UI.Common.ToolButton.Exit,
+                SOLRIFEN.UI.Common.ToolButton.Close,
                 SOLRIFEN.UI.Common.ToolButton.Print,
                 SOLRIFEN.UI.Common.ToolButton.Save,
-                SOLRIFEN.UI.Common.ToolButton.New,
-                SOLRIFEN.UI.Common.ToolButton.Select
+                SOLRIFEN.UI.Common.ToolButton.Add,
+                SOLRIFEN.UI.Common.ToolButton.CheckAll
             };
             SelfDefineButtons = new string[][] { new string[] { "紧急调件供货任务单" } };
         }

@@ -4,24 +4,12 @@ using System.Data;
 using System.IO;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.Controls;
-using SOLRIFEN.UI.Common.DataBase;
-using SOLRIFEN.UI.Common.TDS.Datagrid;
-using SOLRIFEN.UI.Common.TDS.TreeViewCo;
-using SOLRIFEN.UI.ExceptionHandling;
-using SOLRIFEN.UI.Global.UIClass;
-using DMS.WebServices.CommonService;
-using DMS.WebServices.Shell.Templet;
 using Microsoft.Reporting.WinForms;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.Adm;
 using QUADEDOR.Proxy.QueryTemplate;
-using QUADEDOR.Proxy.SPA;
 using QUADEDOR.SPA01;
-using QUADEDOR.SPA05;
 using QUADEDOR.SVCCommon;
 using SOLRIFEN.UI.Global;
-using QUADEDOR.Proxy.SPA.Order;
 using SOLRIFEN.UI.Common.TDS;
 using QUADEDOR.SYS03.TemplateForms;
 
@@ -69,7 +57,7 @@ namespace QUADEDOR.SPA04
 
         private void UI_SPA_SAL_3107_1_Load(object sender, EventArgs e)
         {
-            PaperType = Global.UserPaperSize.A5;
+            PaperType = SOLRIFEN.UI.Common.UserPaperSize.A5;
             this.WindowState = FormWindowState.Maximized;
             //传入数据
             //刷新报表时重新绑定表报源

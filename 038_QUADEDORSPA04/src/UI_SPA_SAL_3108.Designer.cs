@@ -86,7 +86,7 @@ namespace QUADEDOR.SPA04
             this.dt_begin.ControlLabel = "DBeginTime";
             this.dt_begin.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dt_begin.DisplayOnly = false;
-            this.dt_begin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dt_begin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dt_begin.ErroCode = 0;
             this.dt_begin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_begin.LabelWidth = 100;
@@ -99,7 +99,7 @@ namespace QUADEDOR.SPA04
             this.dt_begin.ShowUpDown = false;
             this.dt_begin.Size = new System.Drawing.Size(232, 27);
             this.dt_begin.TabIndex = 0;
-            this.dt_begin.validType = SOLRIFEN.UI.UserControls.ValidType.DateValidator;
+            this.dt_begin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dt_end
             // 
@@ -108,7 +108,7 @@ namespace QUADEDOR.SPA04
             this.dt_end.ControlLabel = "-";
             this.dt_end.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dt_end.DisplayOnly = false;
-            this.dt_end.EditMode =  SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dt_end.EditMode =  SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dt_end.ErroCode = 0;
             this.dt_end.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_end.LabelWidth = 100;
@@ -121,7 +121,7 @@ namespace QUADEDOR.SPA04
             this.dt_end.ShowUpDown = false;
             this.dt_end.Size = new System.Drawing.Size(232, 27);
             this.dt_end.TabIndex = 1;
-            this.dt_end.validType = SOLRIFEN.UI.UserControls.ValidType.DateValidator;
+            this.dt_end.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 
             // 
             // UI_SPA_SAL_3108

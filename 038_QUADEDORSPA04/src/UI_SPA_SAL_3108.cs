@@ -6,12 +6,14 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Common;
 using QUADEDOR.Global;
-using QUADEDOR.Proxy.SVCCommon;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.Common;
 using QUADEDOR.Proxy.SpaSalOrderSVC;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy;
+using WaitingHelper = SOLRIFEN.UI.Global.WaitingHelper;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
+using QueryTemplate = QUADEDOR.Proxy.QueryTemplate;
 
 namespace QUADEDOR.SPA04
 {
@@ -499,10 +501,10 @@ namespace QUADEDOR.SPA04
         {
             // 没有新增,修改按钮
             CommonButtons = new ToolButton[]{
-                              ToolButton.Query
+                              ToolButton.Refresh
                             , ToolButton.Cancel
                             , ToolButton.FirstPage
-                            , ToolButton.PrePage
+                            , ToolButton.PrevPage
                             , ToolButton.NextPage
                             };
         }

@@ -135,7 +135,7 @@ namespace QUADEDOR.SPA04
             this.tb_opt.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_opt.ControlLabel = "操作员1";
             this.tb_opt.DisplayOnly = false;
-            this.tb_opt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrEdit;
+            this.tb_opt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_opt.ErroCode = 0;
             this.tb_opt.ForceLengthLimit = false;
             this.tb_opt.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -162,7 +162,7 @@ namespace QUADEDOR.SPA04
             this.qs_DISDLR.ControlDataCol = "NDLRId|VDLRName|VDLR";
             this.qs_DISDLR.ControlLabel = "分销商1";
             this.qs_DISDLR.DisplayOnly = false;
-            this.qs_DISDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrEdit;
+            this.qs_DISDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_DISDLR.ErroCode = 0;
             this.qs_DISDLR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_DISDLR.IsShowError = true;
@@ -186,7 +186,7 @@ namespace QUADEDOR.SPA04
             this.dtc_start.ControlLabel = "创建日期1";
             this.dtc_start.CustomFormat = "";
             this.dtc_start.DisplayOnly = false;
-            this.dtc_start.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrEdit;
+            this.dtc_start.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtc_start.ErroCode = 0;
             this.dtc_start.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_start.LabelWidth = 75;
@@ -199,7 +199,7 @@ namespace QUADEDOR.SPA04
             this.dtc_start.ShowUpDown = false;
             this.dtc_start.Size = new System.Drawing.Size(187, 27);
             this.dtc_start.TabIndex = 1;
-            this.dtc_start.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtc_start.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtc_end
             // 
@@ -208,7 +208,7 @@ namespace QUADEDOR.SPA04
             this.dtc_end.ControlLabel = "-";
             this.dtc_end.CustomFormat = "";
             this.dtc_end.DisplayOnly = false;
-            this.dtc_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrEdit;
+            this.dtc_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtc_end.ErroCode = 0;
             this.dtc_end.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_end.LabelWidth = 15;
@@ -221,7 +221,7 @@ namespace QUADEDOR.SPA04
             this.dtc_end.ShowUpDown = false;
             this.dtc_end.Size = new System.Drawing.Size(126, 27);
             this.dtc_end.TabIndex = 2;
-            this.dtc_end.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtc_end.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // tb_order
             // 
@@ -230,7 +230,7 @@ namespace QUADEDOR.SPA04
             this.tb_order.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_order.ControlLabel = "通知单编号1";
             this.tb_order.DisplayOnly = false;
-            this.tb_order.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrEdit;
+            this.tb_order.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_order.ErroCode = 0;
             this.tb_order.ForceLengthLimit = false;
             this.tb_order.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -260,7 +260,7 @@ namespace QUADEDOR.SPA04
             this.cbc_status.ControlLabel = "状态1";
             this.cbc_status.DisplayOnly = false;
             this.cbc_status.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_status.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrEdit;
+            this.cbc_status.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_status.ErroCode = 0;
             this.cbc_status.LabelWidth = 75;
             this.cbc_status.LanguageColumn = "status";
@@ -284,7 +284,7 @@ namespace QUADEDOR.SPA04
             this.cbc_salArea.ControlLabel = "销售域1";
             this.cbc_salArea.DisplayOnly = false;
             this.cbc_salArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_salArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrEdit;
+            this.cbc_salArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_salArea.ErroCode = 0;
             this.cbc_salArea.LabelWidth = 75;
             this.cbc_salArea.LanguageColumn = "VSPAAREA";
@@ -305,7 +305,7 @@ namespace QUADEDOR.SPA04
             this.txtWH.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtWH.ControlLabel = "仓库1";
             this.txtWH.DisplayOnly = false;
-            this.txtWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrEdit;
+            this.txtWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtWH.ErroCode = 0;
             this.txtWH.ForceLengthLimit = false;
             this.txtWH.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -332,7 +332,7 @@ namespace QUADEDOR.SPA04
             this.ckcFlag.ControlDataCol = "";
             this.ckcFlag.ControlLabel = "为结清单据(占资金未出库)1";
             this.ckcFlag.DisplayOnly = false;
-            this.ckcFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrEdit;
+            this.ckcFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckcFlag.ErroCode = 0;
             this.ckcFlag.LabelLeft = false;
             this.ckcFlag.LabelWidth = 160;

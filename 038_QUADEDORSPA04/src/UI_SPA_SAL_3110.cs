@@ -10,15 +10,11 @@ using SOLRIFEN.UI.WorkFLow;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.LogInfo;
-using SOLRIFEN.UI.Global.DecimalCalc;
 using WeifenLuo.WinFormsUI.Docking;
 //服务代理类
 using SpaDealSalOrderSVCProxy = QUADEDOR.Proxy.SpaDealSalOrderSVCProxy;
-using GeneralProxy = QUADEDOR.Proxy.GeneralSVCProxy;
 using QUADEDOR.Proxy.SpaRepBillSVCProxy;
 using SpaCreatePickBillSVCProxy = QUADEDOR.Proxy.SpaCreatePickBillSVCProxy;
-using SysProxy = QUADEDOR.Proxy.SysSVCProxy;
 using CommonProxy = QUADEDOR.Proxy.CommonServiceProxy;
 using DataSetProxy = QUADEDOR.Proxy.DataSetSVCProxy;
 
@@ -47,7 +43,7 @@ namespace QUADEDOR.SPA04
 
             this.documentID = documentID;
             this.referenceDocumentID = referenceDocumentID;
-            this.Used_Purpose = UsedPurpose.FormBrowse;
+            this.Used_Purpose = UsedPurpose.Browse;
         }
 
 
@@ -80,7 +76,7 @@ namespace QUADEDOR.SPA04
 
             person_dc = GlobalClassTDS.GetPersonRelatingOrg(loginKey.OperatorId, "B10");
             // Default dates, distributor, sales area and status are bound only in normal mode.
-            if (this.Used_Purpose == UsedPurpose.FormNormal)
+            if (this.Used_Purpose == UsedPurpose.Normal)
             {
                 InitBinding();
             }
@@ -131,7 +127,7 @@ namespace QUADEDOR.SPA04
             this.dgvChildBrowse.SetDataSource<SaleBillD>(this.ChildGridDOCode, new BindingList<SaleBillD>());
             #region 默认为销售查询
             //隐藏新增配件明细、删除配件明细、导入按钮
-            if (this.Used_Purpose == UsedPurpose.FormNormal)
+            if (this.Used_Purpose == UsedPurpose.Normal)
             {
                 this.ChangeToolStripButtonVisible("AddSparePart", false);
                 this.ChangeToolStripButtonVisible("DeleteSparePart", false);
@@ -142,15 +138,15 @@ namespace QUADEDOR.SPA04
             // The EXPORTSEL (delete) button is shown only when the company setting returns "10".
             if (GlobalClassTDS.GetDictItemAttribute("SPAPROGRAMCONFIG", "UI_SPA_SAL_3110_01", loginKey.CompanyId) == "10")
             {
-                this.ChangeToolStripButtonVisible(ToolButton.EXPORTSEL, true);
+                this.ChangeToolStripButtonVisible(ToolButton.ExportToExcel, true);
             }
             else
             {
-                this.ChangeToolStripButtonVisible(ToolButton.EXPORTSEL, false);
+                this.ChangeToolStripButtonVisible(ToolButton.ExportToExcel, false);
             }
 
             // The urgent supply task button is shown only for the CAGG customer group.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.CAGG)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.NORLELIO)
             {
                 this.ChangeToolStripButtonVisible("JJDJGHRWD", true);
             }
@@ -190,12 +186,12 @@ namespace QUADEDOR.SPA04
             // organisation as id, name and code, in that order.
             if (UserIdentity.Identity == IdentityName.FXS)
             {
-                this.qs_DISDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+                this.qs_DISDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 this.qs_DISDLR.ControlValue = new string[3] { dc.NOrgID.ToString(), dc.VOrgName, dc.VOrgCode };
             }
             else
             {
-                this.qs_DISDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrEdit;
+                this.qs_DISDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                 this.qs_DISDLR.BindingSource("26511", new string[2] { QUADEDOR.Global.RunTimeInformation.Language, QUADEDOR.Global.RunTimeInformation.CompanyId.ToString() }, "ndisdlr", "vdisdlr", "vdisdlrname");
 
             }
@@ -326,8 +322,8 @@ namespace QUADEDOR.SPA04
             if (documentID == 0)
             {
                 //正常浏览工具栏
-                this.CommonButtons = new ToolButton[]{ToolButton.EXPORTSEL,ToolButton.EXPORTSELHEAD,ToolButton.SELECTALL,ToolButton.CANCELALL, ToolButton.QUERY,ToolButton.PRINT,
-                                                     ToolButton.PREVIEW,ToolButton.EXCEL,ToolButton.SUMCALC, ToolButton.EXIT};
+                this.CommonButtons = new ToolButton[]{ToolButton.ExportToExcel,ToolButton.ExportToExcel,ToolButton.CheckAll,ToolButton.UncheckAll, ToolButton.Refresh,ToolButton.Print,
+                                                     ToolButton.Preview,ToolButton.ExportToExcel,ToolButton.GroupCollect, ToolButton.Close};
                 //自定义工具栏按钮-复核、发运单明细、发运资源、出库任务单、打印提货单、紧急调件供货任务单
                 this.SelfDefineButtons = new string[][]{new string[]{"ReCheck"},
                                                 new string[]{"PickRepBillDetail"},
@@ -346,16 +342,16 @@ namespace QUADEDOR.SPA04
             {
                 // In this form the EXPORTSEL button runs deletion. Load shows or hides it from the
                 // company setting UI_SPA_SAL_3110_01.
-                case ToolButton.EXPORTSEL:
+                case ToolButton.ExportToExcel:
                     Success = DoDelete();
                     break;
-                case ToolButton.SELECTALL://全选
+                case ToolButton.CheckAll://全选
                     dgvMaster.SelectAllRow(true);
                     break;
-                case ToolButton.CANCELALL://取消全选
+                case ToolButton.UncheckAll://取消全选
                     dgvMaster.SelectAllRow(false);
                     break;
-                case ToolButton.QUERY:
+                case ToolButton.Refresh:
                     Success = this.RetrieveData();
                     break;
                 default:
@@ -485,7 +481,7 @@ namespace QUADEDOR.SPA04
                     {
                         vwarrant = "1";
                     }
-                    Success = sc.GetDealReqCList(ref _MasterList, BeginDate, EndDate, disdlr, vsalearea, operater, orderNumber, status, vwh, FXS, vwarrant, loginKey);
+                    Success = sc.GetDealReqCList(out _MasterList, BeginDate, EndDate, disdlr, vsalearea, operater, orderNumber, status, vwh, FXS, vwarrant, loginKey);
 
                     if (ckcFlag.Checked)
                     {
@@ -566,11 +562,11 @@ namespace QUADEDOR.SPA04
                     //该配置与其他的规则不一样
                     if (GlobalClassTDS.GetDictItemAttribute("SPAPROGRAMCONFIG", "UI_SPA_SAL_3100_01", this.loginKey.CompanyId) == "JF")
                     {
-                        SPA302.GetReqDList_JF(ref detailReqBindingList, (decimal)masterID, vbilltype, loginKey);
+                        SPA302.GetReqDList_JF(out detailReqBindingList, (decimal)masterID, vbilltype, loginKey);
                     }
                     else
                     {
-                        SPA302.GetReqDList(ref detailReqBindingList, (decimal)masterID, vbilltype, loginKey);
+                        SPA302.GetReqDList(out detailReqBindingList, (decimal)masterID, vbilltype, loginKey);
                     }
                 }
                 catch (Exception ex)
@@ -722,7 +718,7 @@ namespace QUADEDOR.SPA04
             {
                 try
                 {
-                    SPA320.SpaCreatePickBill_Refbillcount(ref icount, ref billid, dlist, this.loginkeyCreatePick);
+                    SPA320.SpaCreatePickBill_Refbillcount(out icount, out billid, dlist, this.loginkeyCreatePick);
                     // The service returns how many pick bills refer to these notices. One bill
                     // opens that bill by billid, several open the list form for the notices, and
                     // zero shows a message.
@@ -813,7 +809,7 @@ namespace QUADEDOR.SPA04
             {
                 PrintReport printReport = new PrintReport();
                 //专用打印
-                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.SYZB)
+                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.NORLELIO)
                 {
                     printReport.PrintPickBillOutWH_SY(plList, dList2, dList);
                 }

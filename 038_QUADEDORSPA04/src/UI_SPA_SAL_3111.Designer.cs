@@ -52,7 +52,7 @@ namespace QUADEDOR.SPA04
             this.qsSaler.ControlDataCol = "|";
             this.qsSaler.ControlLabel = "Saler";
             this.qsSaler.DisplayOnly = false;
-            this.qsSaler.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsSaler.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSaler.ErroCode = 0;
             this.qsSaler.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSaler.IsShowError = true;

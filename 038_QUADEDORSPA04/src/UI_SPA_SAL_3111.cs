@@ -10,6 +10,8 @@ using SOLRIFEN.UI.Common.I.PublicFunctions;
 using QUADEDOR.Proxy.DealerSVCProxy;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using System.ComponentModel;
+using DealerSVCProxy = QUADEDOR.Proxy.DealerSVCProxy;
+using SpaMdaSVCProxy = QUADEDOR.Proxy.SpaMdaSVCProxy;
 
 namespace QUADEDOR.SPA04
 {
@@ -54,13 +56,13 @@ namespace QUADEDOR.SPA04
         {
             // Tool bar buttons for this form; "ReCheck" is added after them as a self-defined
             // button.
-            CommonButtons = new ToolButton[] { ToolButton.tbtNew, 
-                ToolButton.tbtCancel ,
-                ToolButton.tbtCheck ,   
-                ToolButton.tbtUncheck,             
-                ToolButton.tbtReload,
-                ToolButton.tbtSave,
-                ToolButton.tbtPrint,ToolButton.tbtExit};
+            CommonButtons = new ToolButton[] { ToolButton.Add, 
+                ToolButton.Cancel ,
+                ToolButton.CheckAll ,   
+                ToolButton.UncheckAll,             
+                ToolButton.Refresh,
+                ToolButton.Save,
+                ToolButton.Print,ToolButton.Close};
 
             SelfDefineButtons = new string[][] { (new string[] { "ReCheck" }) };
         }
@@ -68,30 +70,30 @@ namespace QUADEDOR.SPA04
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.tbtReload:
+                case ToolButton.Refresh:
                     // Reload drops unsaved ticks first; otherwise the reloaded list would still
                     // count as modified and block switching.
                     pastedValidate = true;
                     dgvRight.RejectChanges();
                     RetrieveData();
                     break;
-                case ToolButton.tbtSave:
+                case ToolButton.Save:
                     return SaveData();
-                case ToolButton.tbtCancel:
+                case ToolButton.Cancel:
                     pastedValidate = true;
                     dgvRight.RejectChanges();
                     dgvLeft.RejectChanges();
                     break;
-                case ToolButton.tbtCheck: //check all
+                case ToolButton.CheckAll: //check all
                     CheckRow("C");
                     break;
-                case ToolButton.tbtUncheck: // UnCheck all     
+                case ToolButton.UncheckAll: // UnCheck all     
                     CheckRow("U");
                     break;
                 default:
                     // The self-defined "ReCheck" button from GetButtons arrives here as tbtSeft18
                     // and inverts every tick box.
-                    if (itemIndex == (int)ToolButton.tbtSeft18)//Reverse check
+                    if (itemIndex == 91)//Reverse check
                     {
                         CheckRow("R");
                     }
@@ -388,7 +390,7 @@ namespace QUADEDOR.SPA04
                 // on its own; the finally block rehooks it and then loads dealers for the new
                 // salesperson.
                 dgvLeft.RowEnter -= new DataGridViewCellEventHandler(dgvLeft_RowEnter);
-                AddRowToGridView(row2, ContainerState.Single, dgvLeft, "NSaler", -1);
+                AddRowToGridView(row2, ContainerState.NotModify, dgvLeft, "NSaler", -1);
             }
             finally
             {

@@ -143,7 +143,7 @@ namespace QUADEDOR.SPA04
             this.qsDlr.ControlDataCol = "|";
             this.qsDlr.ControlLabel = "单位代码";
             this.qsDlr.DisplayOnly = false;
-            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NormalEdition;
+            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDlr.ErroCode = 0;
             this.qsDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlr.IsShowError = true;
@@ -168,7 +168,7 @@ namespace QUADEDOR.SPA04
             this.qs_daili.ControlDataCol = "|";
             this.qs_daili.ControlLabel = "*代理制";
             this.qs_daili.DisplayOnly = false;
-            this.qs_daili.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NormalEdition;
+            this.qs_daili.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_daili.ErroCode = 0;
             this.qs_daili.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_daili.IsShowError = true;
@@ -193,7 +193,7 @@ namespace QUADEDOR.SPA04
             this.tx_newcode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tx_newcode.ControlLabel = "补货单编号";
             this.tx_newcode.DisplayOnly = false;
-            this.tx_newcode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NormalEdition;
+            this.tx_newcode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tx_newcode.ErroCode = 0;
             this.tx_newcode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tx_newcode.LabelWidth = 100;
@@ -218,7 +218,7 @@ namespace QUADEDOR.SPA04
             this.tx_code.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tx_code.ControlLabel = "原销售订单编号";
             this.tx_code.DisplayOnly = false;
-            this.tx_code.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NormalEdition;
+            this.tx_code.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tx_code.ErroCode = 0;
             this.tx_code.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tx_code.LabelWidth = 100;
@@ -242,7 +242,7 @@ namespace QUADEDOR.SPA04
             this.dtEnd.ControlDataCol = "";
             this.dtEnd.ControlLabel = "-";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NormalEdition;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtEnd.LabelWidth = 20;
@@ -255,7 +255,7 @@ namespace QUADEDOR.SPA04
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(116, 27);
             this.dtEnd.TabIndex = 9;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtBegin
             // 
@@ -263,7 +263,7 @@ namespace QUADEDOR.SPA04
             this.dtBegin.ControlDataCol = "";
             this.dtBegin.ControlLabel = "提交日期";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NormalEdition;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtBegin.LabelWidth = 100;
@@ -276,7 +276,7 @@ namespace QUADEDOR.SPA04
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(196, 27);
             this.dtBegin.TabIndex = 8;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cbx_state
             // 
@@ -288,7 +288,7 @@ namespace QUADEDOR.SPA04
             this.cbx_state.ControlLabel = "处理状态";
             this.cbx_state.DisplayOnly = false;
             this.cbx_state.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbx_state.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NormalEdition;
+            this.cbx_state.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbx_state.ErroCode = 0;
             this.cbx_state.LabelWidth = 60;
             this.cbx_state.LanguageColumn = "";
@@ -324,7 +324,7 @@ namespace QUADEDOR.SPA04
             this.dgvInfo.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
             this.dgvInfo.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvInfo.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvInfo.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvInfo.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvInfo.HideColumnsUndefinedInDataObject = true;
             this.dgvInfo.IfHideZero = false;
             this.dgvInfo.IsShowRowNumber = true;

@@ -63,12 +63,12 @@ namespace QUADEDOR.SPA04
             // their own organisation. Everyone else picks it from a list.
             if (person_dc.NOrgID > 0 && person_dc.VSubSaleFlag == "1")
             {
-                this.qs_daili.EditMode = ControlEditMode.OnlyDisplay;
+                this.qs_daili.EditMode = ControlEditMode.NoEdit;
                 this.qs_daili.ControlValue = new string[] { person_dc.NOrgID.ToString(), person_dc.VOrgName, person_dc.VOrgCode }; ;
             }
             else
             {
-                this.qs_daili.EditMode = ControlEditMode.NormalEdition;
+                this.qs_daili.EditMode = ControlEditMode.AnyEdit;
 
                 this.qs_daili.BindingSource(InitArgs.GetTipSource(0), "ndisdlr", "vdisdlrname", "vdisdlr");
             }
@@ -218,13 +218,13 @@ namespace QUADEDOR.SPA04
         {
             this.CommonButtons = new ToolButton[]
             {
-                ToolButton.buttonQuery,//刷新
-                ToolButton.buttonAdd,
-                ToolButton.buttonEdit,
-                ToolButton.buttonDelete,
-                ToolButton.buttonCancel,
-                ToolButton.buttonExit,//关闭
-                ToolButton.buttonClearGrid
+                ToolButton.Refresh,//刷新
+                ToolButton.Add,
+                ToolButton.Modify,
+                ToolButton.Delete,
+                ToolButton.Cancel,
+                ToolButton.Close,//关闭
+                ToolButton.UncheckAll
 
             };
             //补货单订单
@@ -245,23 +245,23 @@ namespace QUADEDOR.SPA04
             // true without doing anything.
             bool result = true;
             ToolButton index = (ToolButton)itemIndex;
-            if (index == ToolButton.buttonQuery)
+            if (index == ToolButton.Refresh)
             {
                 result = this.DoQuery();
             }
-            else if (itemIndex == (int)ToolButton.buttonUserDefined1)
+            else if (itemIndex == (int)ToolButton.NoneQ)
             {
                 beijian_detail();
             }
-            else if (itemIndex == (int)ToolButton.buttonUserDefined2)
+            else if (itemIndex == (int)ToolButton.NoneQ)
             {
                 CreateBHD();
             }
-            else if (itemIndex == (int)ToolButton.buttonUserDefined3)//查看已生成补货单情况
+            else if (itemIndex == (int)ToolButton.NoneQ)//查看已生成补货单情况
             {
                 Checkbuhuodan();
             }
-            else if (itemIndex == (int)ToolButton.buttonUserDefined4)//终止
+            else if (itemIndex == (int)ToolButton.NoneQ)//终止
             {
                 Stop();
             }

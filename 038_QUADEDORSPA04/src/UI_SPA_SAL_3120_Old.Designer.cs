@@ -127,7 +127,7 @@ namespace QUADEDOR.SPA04
             this.qs_daili.ControlDataCol = "|";
             this.qs_daili.ControlLabel = "*代理制";
             this.qs_daili.DisplayOnly = false;
-            this.qs_daili.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qs_daili.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_daili.ErroCode = 0;
             this.qs_daili.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_daili.IsShowError = true;
@@ -152,7 +152,7 @@ namespace QUADEDOR.SPA04
             this.tx_newcode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tx_newcode.ControlLabel = "补货单编号";
             this.tx_newcode.DisplayOnly = false;
-            this.tx_newcode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tx_newcode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tx_newcode.ErroCode = 0;
             this.tx_newcode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tx_newcode.LabelWidth = 100;
@@ -177,7 +177,7 @@ namespace QUADEDOR.SPA04
             this.tx_code.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tx_code.ControlLabel = "原销售订单编号";
             this.tx_code.DisplayOnly = false;
-            this.tx_code.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tx_code.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tx_code.ErroCode = 0;
             this.tx_code.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tx_code.LabelWidth = 100;
@@ -205,7 +205,7 @@ namespace QUADEDOR.SPA04
             this.cbx_state.ControlLabel = "处理状态";
             this.cbx_state.DisplayOnly = false;
             this.cbx_state.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbx_state.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbx_state.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbx_state.ErroCode = 0;
             this.cbx_state.LabelWidth = 60;
             this.cbx_state.LanguageColumn = "";
@@ -225,7 +225,7 @@ namespace QUADEDOR.SPA04
             this.dtEnd.ControlDataCol = "";
             this.dtEnd.ControlLabel = "-";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtEnd.LabelWidth = 20;
@@ -238,7 +238,7 @@ namespace QUADEDOR.SPA04
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(111, 27);
             this.dtEnd.TabIndex = 1;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtBegin
             // 
@@ -246,7 +246,7 @@ namespace QUADEDOR.SPA04
             this.dtBegin.ControlDataCol = "";
             this.dtBegin.ControlLabel = "提交日期";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtBegin.LabelWidth = 100;
@@ -259,7 +259,7 @@ namespace QUADEDOR.SPA04
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(187, 27);
             this.dtBegin.TabIndex = 0;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // splitContainer2
             // 
@@ -298,7 +298,7 @@ namespace QUADEDOR.SPA04
             this.grid_query.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.grid_query.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grid_query.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.grid_query.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.ReadOnly;
+            this.grid_query.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.grid_query.HideColumnsUndefinedInDataObject = true;
             this.grid_query.IfHideZero = false;
             this.grid_query.IsShowRowNumber = true;
@@ -353,7 +353,7 @@ namespace QUADEDOR.SPA04
             this.grid_2.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.grid_2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grid_2.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.grid_2.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.ReadOnly;
+            this.grid_2.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.grid_2.HideColumnsUndefinedInDataObject = true;
             this.grid_2.IfHideZero = false;
             this.grid_2.IsShowRowNumber = true;
@@ -390,7 +390,7 @@ namespace QUADEDOR.SPA04
             this.grid_3.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.grid_3.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grid_3.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.grid_3.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.ReadOnly;
+            this.grid_3.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.grid_3.HideColumnsUndefinedInDataObject = true;
             this.grid_3.IfHideZero = false;
             this.grid_3.IsShowRowNumber = true;
@@ -415,7 +415,7 @@ namespace QUADEDOR.SPA04
             this.qsDlr.ControlDataCol = "|";
             this.qsDlr.ControlLabel = "单位代码";
             this.qsDlr.DisplayOnly = false;
-            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDlr.ErroCode = 0;
             this.qsDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlr.IsShowError = true;

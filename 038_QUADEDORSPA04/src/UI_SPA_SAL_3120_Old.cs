@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Events;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.TemplateForms;
@@ -92,7 +91,7 @@ namespace QUADEDOR.SPA04
             // Everyone else picks from list 20966, filtered by language and company.
             if (person_dc.VSubSaleFlag == "1")	//代理制
             {
-                this.qs_daili.EditMode = ControlEditMode.DisplayOnly;
+                this.qs_daili.EditMode = ControlEditMode.NoEdit;
                 this.qs_daili.ControlValue = new string[3] { person_dc.NOrgID.ToString(), person_dc.VOrgName, person_dc.VOrgCode };
             }
             else
@@ -305,9 +304,9 @@ namespace QUADEDOR.SPA04
             //设置公共按钮
             this.CommonButtons = new ToolButton[] { 
                 ToolButton.Print,
-                ToolButton.Search,
+                ToolButton.Refresh,
                 ToolButton.ExportToExcel,
-                ToolButton.Export,
+                ToolButton.ExportToExcel,
                 ToolButton.Preview,
                 ToolButton.Save,
                 ToolButton.Cancel
@@ -333,7 +332,7 @@ namespace QUADEDOR.SPA04
             ToolButton button = (ToolButton)itemIndex;
             switch (button)
             {
-                case ToolButton.Search:
+                case ToolButton.Refresh:
                     Do_Quary();
                     break;
                 case ToolButton.ExportToExcel:
@@ -409,7 +408,7 @@ namespace QUADEDOR.SPA04
                     this.grid_2.SetDataSource("DO_SPA_ReqDetail");
                     SOLRIFEN.UI.Global.WaitingHelper.Show();
                     //查询数据
-                    wc.SpaCreatePickBill_GetReqCListForNew(dtBegin, dtEnd, state, num, newnum, vdlr, vordtypenewid, out list, loginKey);
+                    wc.SpaCreatePickBill_GetReqCListForNew(dtBegin, dtEnd, state, num, newnum, vdlr, vordtypenewid, ref list, loginKey);
 
                     this.grid_query.SetDataSource<SaleBillC>("SaleBillC_UI_SPA_SAL_3200", list);
                     // The tick column is applied again after each rebind, so it is present on the

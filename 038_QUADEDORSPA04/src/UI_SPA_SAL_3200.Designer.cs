@@ -131,7 +131,7 @@ namespace QUADEDOR.SPA04
             this.dtBegin.ControlDataCol = "";
             this.dtBegin.ControlLabel = "DBegin";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadAdd;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -145,7 +145,7 @@ namespace QUADEDOR.SPA04
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(163, 27);
             this.dtBegin.TabIndex = 1;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.NotNull;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // dtEnd
             // 
@@ -153,7 +153,7 @@ namespace QUADEDOR.SPA04
             this.dtEnd.ControlDataCol = "";
             this.dtEnd.ControlLabel = "-";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadAdd;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -167,7 +167,7 @@ namespace QUADEDOR.SPA04
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(116, 27);
             this.dtEnd.TabIndex = 2;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.NotNull;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // cobSpaArea
             // 
@@ -179,7 +179,7 @@ namespace QUADEDOR.SPA04
             this.cobSpaArea.ControlLabel = "VSpaArea";
             this.cobSpaArea.DisplayOnly = false;
             this.cobSpaArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSpaArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadAdd;
+            this.cobSpaArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobSpaArea.ErroCode = 0;
             this.cobSpaArea.LabelWidth = 60;
             this.cobSpaArea.LanguageColumn = "VSpaArea";
@@ -200,7 +200,7 @@ namespace QUADEDOR.SPA04
             this.qsWH.ControlDataCol = "ID|VWHName|VWH";
             this.qsWH.ControlLabel = "VWH";
             this.qsWH.DisplayOnly = false;
-            this.qsWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadAdd;
+            this.qsWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsWH.ErroCode = 0;
             this.qsWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsWH.IsShowError = true;
@@ -228,7 +228,7 @@ namespace QUADEDOR.SPA04
             this.cobState.ControlLabel = "VState";
             this.cobState.DisplayOnly = false;
             this.cobState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadAdd;
+            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobState.ErroCode = 0;
             this.cobState.LabelWidth = 60;
             this.cobState.LanguageColumn = "VState";
@@ -249,7 +249,7 @@ namespace QUADEDOR.SPA04
             this.txtBillNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBillNO.ControlLabel = "VBillNO";
             this.txtBillNO.DisplayOnly = false;
-            this.txtBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadAdd;
+            this.txtBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtBillNO.ErroCode = 0;
             this.txtBillNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBillNO.LabelWidth = 60;
@@ -274,7 +274,7 @@ namespace QUADEDOR.SPA04
             this.qsDisDlr.ControlDataCol = "NDisDlr|VDisDlrName|VDisDlr";
             this.qsDisDlr.ControlLabel = "VDisDlr";
             this.qsDisDlr.DisplayOnly = false;
-            this.qsDisDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadAdd;
+            this.qsDisDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsDisDlr.ErroCode = 0;
             this.qsDisDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDisDlr.IsShowError = true;
@@ -320,7 +320,7 @@ namespace QUADEDOR.SPA04
             this.txtDocuNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtDocuNo.ControlLabel = "DocuNo";
             this.txtDocuNo.DisplayOnly = false;
-            this.txtDocuNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadAdd;
+            this.txtDocuNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtDocuNo.ErroCode = 0;
             this.txtDocuNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtDocuNo.LabelWidth = 50;
@@ -346,7 +346,7 @@ namespace QUADEDOR.SPA04
             this.txtOprt.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtOprt.ControlLabel = "操作员代码1";
             this.txtOprt.DisplayOnly = false;
-            this.txtOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadAdd;
+            this.txtOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtOprt.ErroCode = 0;
             this.txtOprt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtOprt.LabelWidth = 65;
@@ -371,7 +371,7 @@ namespace QUADEDOR.SPA04
             this.txtddBillno.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtddBillno.ControlLabel = "订单编号";
             this.txtddBillno.DisplayOnly = false;
-            this.txtddBillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadAdd;
+            this.txtddBillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtddBillno.ErroCode = 0;
             this.txtddBillno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtddBillno.LabelWidth = 60;
@@ -396,7 +396,7 @@ namespace QUADEDOR.SPA04
             this.rtxBillNO.ControlDataCol = "";
             this.rtxBillNO.ControlLabel = "单据编号";
             this.rtxBillNO.DisplayOnly = false;
-            this.rtxBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadAdd;
+            this.rtxBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.rtxBillNO.ErroCode = 0;
             this.rtxBillNO.ForceLengthLimit = true;
             this.rtxBillNO.LabelWidth = 70;
@@ -422,7 +422,7 @@ namespace QUADEDOR.SPA04
             this.msTrafMode.DisplayOnly = false;
             this.msTrafMode.DropWindowHeight = 200;
             this.msTrafMode.DropWindowWidth = 200;
-            this.msTrafMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadAdd;
+            this.msTrafMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.msTrafMode.ErroCode = 0;
             this.msTrafMode.IsAssignDropWindowHeight = false;
             this.msTrafMode.IsAssignDropWindowWidth = false;

@@ -7,11 +7,7 @@ using System.Text;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
 using SOLRIFEN.UI.Common.TDS.Global;
-using SOLRIFEN.UI.Common.TDS.Interface;
-using SOLRIFEN.UI.Common.TDS.Lis;
-using SOLRIFEN.UI.Common.TDS.Win;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Global.Helper;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
@@ -101,7 +97,7 @@ namespace QUADEDOR.SPA04
             dgvLeft.AddSelectField2("vchooseflag");
 
             // 根据汽车品牌设置不同单号
-            if (RunTimeInformation.CustGroupFlag == CustGroup.荣威)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
             {
                 // Load assigns LanguageColumn again for each customer group, and it runs after
                 // this.
@@ -230,16 +226,16 @@ namespace QUADEDOR.SPA04
             }
 
             //按钮
-            if (RunTimeInformation.CustGroupFlag == CustGroup.一汽工场)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
             {
                 this.CommonButtons = new ToolButton[]{
-                    ToolButton.Query,
-                    ToolButton.SelectReverse,
-                    ToolButton.Wait,
-                    ToolButton.AffirmTransInform,
-                    ToolButton.CancelExtended,
-                    ToolButton.NewDataLine,
-                    ToolButton.Exit,
+                    ToolButton.Refresh,
+                    ToolButton.UncheckAll,
+                    ToolButton.NoneQ,
+                    ToolButton.Confirm,
+                    ToolButton.Cancel,
+                    ToolButton.SubAdd,
+                    ToolButton.Close,
                     ToolButton.Save  
                 
                 };
@@ -253,17 +249,17 @@ namespace QUADEDOR.SPA04
                 };
 
             }
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.通用精品)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
             {
                 this.CommonButtons = new ToolButton[]{
-                    ToolButton.Query,
-                    ToolButton.SelectReverse,
-                    ToolButton.Wait,
+                    ToolButton.Refresh,
+                    ToolButton.UncheckAll,
+                    ToolButton.NoneQ,
                     ToolButton.Save,
-                    ToolButton.AffirmTransInform,
-                    ToolButton.CancelExtended,
-                    ToolButton.NewDataLine,
-                    ToolButton.Exit  
+                    ToolButton.Confirm,
+                    ToolButton.Cancel,
+                    ToolButton.SubAdd,
+                    ToolButton.Close  
                 
                 };
                 //按钮菜单显示
@@ -279,13 +275,13 @@ namespace QUADEDOR.SPA04
                 // This branch is reached only for groups not handled above, and only when
                 // configuration UI_SPA_SAL_3000_HI_0 is "1".
                 this.CommonButtons = new ToolButton[]{
-                    ToolButton.Query,
-                    ToolButton.SelectReverse,
-                    ToolButton.Wait,
-                    ToolButton.AffirmTransInform,
-                    ToolButton.CancelExtended,
-                    ToolButton.NewDataLine,
-                    ToolButton.Exit  
+                    ToolButton.Refresh,
+                    ToolButton.UncheckAll,
+                    ToolButton.NoneQ,
+                    ToolButton.Confirm,
+                    ToolButton.Cancel,
+                    ToolButton.SubAdd,
+                    ToolButton.Close  
                 
                 };
                 //按钮菜单显示
@@ -300,13 +296,13 @@ namespace QUADEDOR.SPA04
             else
             {
                 this.CommonButtons = new ToolButton[]{
-                    ToolButton.Query,
-                    ToolButton.SelectReverse,
-                    ToolButton.Wait,
-                    ToolButton.AffirmTransInform,
-                    ToolButton.CancelExtended,
-                    ToolButton.NewDataLine,
-                    ToolButton.Exit  
+                    ToolButton.Refresh,
+                    ToolButton.UncheckAll,
+                    ToolButton.NoneQ,
+                    ToolButton.Confirm,
+                    ToolButton.Cancel,
+                    ToolButton.SubAdd,
+                    ToolButton.Close  
                 
                 };
                 //按钮菜单显示
@@ -324,16 +320,16 @@ namespace QUADEDOR.SPA04
         #region 按钮点击事件
         protected override bool ToolStripItemClick(int itemIndex)
         {
-            if (RunTimeInformation.CustGroupFlag == CustGroup.通用精品)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
             {
                 ToolButton buttonType = (ToolButton)itemIndex;
 
                 switch (buttonType)
                 {
-                    case ToolButton.Query:
+                    case ToolButton.Refresh:
                         RetrieveData();
                         break;
-                    case ToolButton.SelectReverse:
+                    case ToolButton.UncheckAll:
                         dgvLeft.SelectAllRow(true);
                         break;
                     default:
@@ -360,10 +356,10 @@ namespace QUADEDOR.SPA04
 
                 switch (buttonType)
                 {
-                    case ToolButton.Query:
+                    case ToolButton.Refresh:
                         RetrieveData();
                         break;
-                    case ToolButton.SelectReverse:
+                    case ToolButton.UncheckAll:
                         dgvLeft.SelectAllRow(true);
                         break;
                     default:
@@ -399,7 +395,7 @@ namespace QUADEDOR.SPA04
                 {
                     WaitingHelper.ShowByRule("10205");
                     //更改右表结构
-                    if (RunTimeInformation.CustGroupFlag == CustGroup.一汽工场)
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
                     {
                         dgvRight.SetDataSource<SaleBillD>("SaleBillD_UI_SPA_SAL_3200_FAWIE", new BindingList<SaleBillD>());
                     }
@@ -424,16 +420,16 @@ namespace QUADEDOR.SPA04
                     string vDocuNo; 
                     // This group calls a different query that takes the document number and has no
                     // operator, order number or transport mode.
-                    if (RunTimeInformation.CustGroupFlag == CustGroup.一汽工场)
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
                     {
                         vDocuNo = txtDocuNo.ControlValueString;
-                        client.SpaCreatePickBill_GetReqCListForFAWIE(ref listResult, dBegin, dEnd, vState, nWH, vBillNO, vSPAArea, vDisDlr, vDocuNo, this.vUserIdentity, loginKey);
+                        client.SpaCreatePickBill_GetReqCListForFAWIE(out listResult, dBegin, dEnd, vState, nWH, vBillNO, vSPAArea, vDisDlr, this.vUserIdentity, vDocuNo, loginKey);
                         dgvLeft.SetDataSource<SaleBillC>("SaleBillC_UI_SPA_SAL_3200_FAWIE", listResult);
                     }
                     else
                     {
-                        client.SpaCreatePickBill_GetReqCList(ref listResult, dBegin, dEnd, vState, nWH, vOPrt, vBillNO, vSPAArea, vDisDlr, vddBillno, this.vUserIdentity, vTraffMode, loginKey);
-                        if (RunTimeInformation.CustGroupFlag == CustGroup.荣威)
+                        client.SpaCreatePickBill_GetReqCList(out listResult, dBegin, dEnd, vState, nWH, vOPrt, vBillNO, vSPAArea, vDisDlr, vddBillno, this.vUserIdentity, vTraffMode, loginKey);
+                        if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
                         {
                             dgvLeft.SetDataSource<SaleBillC>("SaleBillC_UI_SPA_SAL_3200_ST", listResult);
                         }
@@ -460,7 +456,7 @@ namespace QUADEDOR.SPA04
                         dgvLeft.Rows[dgvLeft.CurrentRow.Index].DefaultCellStyle.ForeColor = Color.Red;
                         dgvLeft.Rows[dgvLeft.CurrentRow.Index].DefaultCellStyle.SelectionForeColor = Color.Red;
                     }
-                    if (RunTimeInformation.CustGroupFlag == CustGroup.通用精品)
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
                     {
                         DoSetRowRed();
                     }
@@ -503,14 +499,14 @@ namespace QUADEDOR.SPA04
         private void UI_SPA_SAL_3200_Load(object sender, EventArgs e)
         {
             //初始化右部表格
-            if (RunTimeInformation.CustGroupFlag == CustGroup.一汽工场)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
             {
                 dgvLeft.SetDataSource<QUADEDOR.Proxy.SpaCreatePickBillSVCProxy.SaleBillC>("SaleBillC_UI_SPA_SAL_3200_FAWIE", new BindingList<QUADEDOR.Proxy.SpaCreatePickBillSVCProxy.SaleBillC>());
                 dgvRight.SetDataSource<QUADEDOR.Proxy.SpaCreatePickBillSVCProxy.SaleBillD>("SaleBillD_UI_SPA_SAL_3200_FAWIE", new BindingList<QUADEDOR.Proxy.SpaCreatePickBillSVCProxy.SaleBillD>());
             }
             else
             {
-                if (RunTimeInformation.CustGroupFlag == CustGroup.荣威)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
                 {
                     dgvLeft.SetDataSource<QUADEDOR.Proxy.SpaCreatePickBillSVCProxy.SaleBillC>("SaleBillC_UI_SPA_SAL_3200_ST", new BindingList<QUADEDOR.Proxy.SpaCreatePickBillSVCProxy.SaleBillC>());
                 }
@@ -522,19 +518,19 @@ namespace QUADEDOR.SPA04
             }
 
             //部分客户群不显示经销商
-            if (RunTimeInformation.CustGroupFlag == CustGroup.通用精品 || RunTimeInformation.CustGroupFlag == CustGroup.金杯)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO || RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
             {
                 qsDisDlr.Visible = false;
                 txtBillNO.LanguageColumn = "vBillno";
                 txtddBillno.Visible = false;
             }
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.荣威)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
             { 
                 qsDisDlr.Visible = false;
                 txtBillNO.LanguageColumn = "vfhdno";
                 txtddBillno.Visible = true;
             }
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.上菲红)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
             {
                 qsDisDlr.Visible = false;
                 txtBillNO.LanguageColumn = "vBillno";
@@ -613,7 +609,7 @@ namespace QUADEDOR.SPA04
                         return;
                     }
 
-                    if (RunTimeInformation.CustGroupFlag == CustGroup.荣威)
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
                     {
                         foreach (DataGridViewRow dgr in dgvLeft.Rows)
                         {
@@ -631,7 +627,7 @@ namespace QUADEDOR.SPA04
                         }
                     }
 
-                    if (RunTimeInformation.CustGroupFlag == CustGroup.上海通用精品 && billc.Vflag == "30" && billc.VStdBsnsType == "FZCXS")
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO && billc.Vflag == "30" && billc.VStdBsnsType == "FZCXS")
                     {
                         MessageBoxHelper.MessageBoxWarning("21003");//特殊操作订货产生的请材料无法生成拣货单
                         return;
@@ -639,7 +635,7 @@ namespace QUADEDOR.SPA04
                 }
             }
 
-            if (RunTimeInformation.CustGroupFlag == CustGroup.金杯)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
             {
                 foreach (SaleBillC saleBill in listSaleBillC)
                 {
@@ -660,13 +656,13 @@ namespace QUADEDOR.SPA04
             decimal id = CreatePickBill_Create(listSaleBillC);
             if (id != 0)
             {
-                if (RunTimeInformation.CustGroupFlag == CustGroup.通用精品)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
                 {
                     UI_SPA_SAL_3200_2 uiSPA11 = new UI_SPA_SAL_3200_2(id, this.dgvLeft.CurrentRow.Cells["VSTDBSNSTYPE"].Value.ToString());
                     PopUpForm(uiSPA11);
                     RetrieveData();
                 }
-                else if (RunTimeInformation.CustGroupFlag == CustGroup.金杯)
+                else if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
                 {
                     UI_SPA_SAL_3200_9 uiSPA19 = new UI_SPA_SAL_3200_9(id, this.vMGBoxFLag, "");
                     PopUpForm(uiSPA19);
@@ -728,7 +724,7 @@ namespace QUADEDOR.SPA04
             {
                 try
                 {
-                    client.SpaCreatePickBill_Create(ref id, listSaleBillC, loginKey);
+                    client.SpaCreatePickBill_Create(out id, listSaleBillC, loginKey);
                 }
                 catch (Exception ex)
                 {
@@ -828,16 +824,16 @@ namespace QUADEDOR.SPA04
                     // result is the number of related bills. A value of 1 opens that bill by id,
                     // more than 1 opens a list form for the selected notices, and 0 shows message
                     // 20216.
-                    client.SpaCreatePickBill_Refbillcount(ref result, ref id, listSaleBillC, loginKey);
+                    client.SpaCreatePickBill_Refbillcount(out result, out id, listSaleBillC, loginKey);
                     if (result == 1)
                     {
-                        if (RunTimeInformation.CustGroupFlag == CustGroup.通用精品)
+                        if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
                         {
                             UI_SPA_SAL_3200_2 uiSPA11 = new UI_SPA_SAL_3200_2(id, this.dgvLeft.CurrentRow.Cells["VSTDBSNSTYPE"].Value.ToString());
                             PopUpForm(uiSPA11);
                             RetrieveData();
                         }
-                        else if (RunTimeInformation.CustGroupFlag == CustGroup.金杯)
+                        else if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
                         {
                             // One form opens per selected notice. Every form gets the same id, but
                             // each gets the flag looked up for its own warehouse and bill number.
@@ -934,7 +930,7 @@ namespace QUADEDOR.SPA04
         private void BindingDisDlr()
         {
             //判断客户群
-           if (RunTimeInformation.CustGroupFlag == CustGroup.荣威)
+           if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
             {
                 qsDisDlr.Visible = false;
             }
@@ -982,18 +978,18 @@ namespace QUADEDOR.SPA04
                     // ST each have their own, and any other value uses the default.
                     if (SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetDictItemAttribute("SPAPROGRAMCONFIG", "UI_SPA_SAL_3100_01", loginKey.CompanyId) == "JF")
                     {
-                        client.GetReqDList_JF(ref listResult, masterId, loginKey);
+                        client.GetReqDList_JF(out listResult, masterId, loginKey);
                     }
                     else if (SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetDictItemAttribute("SPAPROGRAMCONFIG", "UI_SPA_SAL_3100_01", this.loginKey.CompanyId) == "ST")
                     {
-                        client.SpaCreatePickBill_GetPickBillD_ST(ref listResult, masterId, loginKey);
+                        client.SpaCreatePickBill_GetPickBillD_ST(out listResult, masterId, loginKey);
                     }
                     else
                     {
-                        client.SpaCreatePickBill_GetPickBillD(ref listResult, masterId, loginKey);
+                        client.SpaCreatePickBill_GetPickBillD(out listResult, masterId, loginKey);
                     }
                     
-                    if (RunTimeInformation.CustGroupFlag == CustGroup.一汽工场)
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
                     {
                         dgvRight.SetDataSource<SaleBillD>("SaleBillD_UI_SPA_SAL_3200_FAWIE", listResult);
                         dgvRight.SetColumnFormatCurrency(6, "NCurprice");
@@ -1082,7 +1078,7 @@ namespace QUADEDOR.SPA04
             // including empty, hides them.
             if (IsNewdatalin == "0")
             {
-                base.ChangeToolStripButtonVisible(ToolButton.SelectReverse, true);
+                base.ChangeToolStripButtonVisible(ToolButton.UncheckAll, true);
 
                 base.ChangeToolStripButtonVisible("ReCheck", true);
                 base.ChangeToolStripButtonVisible("MoreCreatePickBill", true);
@@ -1090,7 +1086,7 @@ namespace QUADEDOR.SPA04
             }
             else
             {
-                base.ChangeToolStripButtonVisible(ToolButton.SelectReverse, false);
+                base.ChangeToolStripButtonVisible(ToolButton.UncheckAll, false);
 
                 base.ChangeToolStripButtonVisible("ReCheck", false);
                 base.ChangeToolStripButtonVisible("MoreCreatePickBill", false);

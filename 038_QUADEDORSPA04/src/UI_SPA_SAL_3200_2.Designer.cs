@@ -182,7 +182,7 @@ namespace QUADEDOR.SPA04 {
             this.cobRefBillType.ControlLabel = "VRefBillType";
             this.cobRefBillType.DisplayOnly = false;
             this.cobRefBillType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobRefBillType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BrowseEdit;
+            this.cobRefBillType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobRefBillType.ErroCode = 0;
             this.cobRefBillType.LabelWidth = 100;
             this.cobRefBillType.LanguageColumn = "VRefBillType";
@@ -208,7 +208,7 @@ namespace QUADEDOR.SPA04 {
             this.cobBsnsType.ControlLabel = "VBsnsType";
             this.cobBsnsType.DisplayOnly = false;
             this.cobBsnsType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobBsnsType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BrowseEdit;
+            this.cobBsnsType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobBsnsType.ErroCode = 0;
             this.cobBsnsType.LabelWidth = 80;
             this.cobBsnsType.LanguageColumn = "VBsnsType";
@@ -234,7 +234,7 @@ namespace QUADEDOR.SPA04 {
             this.cobCreditAcct.ControlLabel = "VCreditAcct";
             this.cobCreditAcct.DisplayOnly = false;
             this.cobCreditAcct.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCreditAcct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BrowseEdit;
+            this.cobCreditAcct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobCreditAcct.ErroCode = 0;
             this.cobCreditAcct.LabelWidth = 70;
             this.cobCreditAcct.LanguageColumn = "VCreditAcct";
@@ -257,7 +257,7 @@ namespace QUADEDOR.SPA04 {
             this.qsDlr.ControlDataCol = "NDLR|Vdlrname|Vdlr";
             this.qsDlr.ControlLabel = "Vdlr";
             this.qsDlr.DisplayOnly = false;
-            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BrowseEdit;
+            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDlr.ErroCode = 0;
             this.qsDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlr.IsShowError = true;
@@ -284,7 +284,7 @@ namespace QUADEDOR.SPA04 {
             this.txtBillNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBillNO.ControlLabel = "Vbillno";
             this.txtBillNO.DisplayOnly = false;
-            this.txtBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BrowseEdit;
+            this.txtBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBillNO.ErroCode = 0;
             this.txtBillNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBillNO.LabelWidth = 100;
@@ -310,7 +310,7 @@ namespace QUADEDOR.SPA04 {
             this.dtOper.ControlDataCol = "DOprt";
             this.dtOper.ControlLabel = "DOprt";
             this.dtOper.DisplayOnly = false;
-            this.dtOper.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BrowseEdit;
+            this.dtOper.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtOper.ErroCode = 0;
             this.dtOper.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtOper.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -326,7 +326,7 @@ namespace QUADEDOR.SPA04 {
             this.dtOper.TabIndex = 220;
             this.dtOper.TabStop = false;
             this.dtOper.Tag = "True";
-            this.dtOper.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtOper.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsOper
             // 
@@ -335,7 +335,7 @@ namespace QUADEDOR.SPA04 {
             this.qsOper.ControlDataCol = "NOprtor|Vopername|Voper";
             this.qsOper.ControlLabel = "NOprtor";
             this.qsOper.DisplayOnly = false;
-            this.qsOper.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BrowseEdit;
+            this.qsOper.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsOper.ErroCode = 0;
             this.qsOper.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOper.IsShowError = true;
@@ -362,7 +362,7 @@ namespace QUADEDOR.SPA04 {
             this.txtConsignee.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtConsignee.ControlLabel = "Vconsignee";
             this.txtConsignee.DisplayOnly = false;
-            this.txtConsignee.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataEdit;
+            this.txtConsignee.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtConsignee.ErroCode = 0;
             this.txtConsignee.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtConsignee.LabelWidth = 70;
@@ -388,7 +388,7 @@ namespace QUADEDOR.SPA04 {
             this.txtMobile.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtMobile.ControlLabel = "VMobile";
             this.txtMobile.DisplayOnly = false;
-            this.txtMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataEdit;
+            this.txtMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtMobile.ErroCode = 0;
             this.txtMobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtMobile.LabelWidth = 70;
@@ -414,7 +414,7 @@ namespace QUADEDOR.SPA04 {
             this.txtTel.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtTel.ControlLabel = "VTel";
             this.txtTel.DisplayOnly = false;
-            this.txtTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataEdit;
+            this.txtTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtTel.ErroCode = 0;
             this.txtTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtTel.LabelWidth = 80;
@@ -440,7 +440,7 @@ namespace QUADEDOR.SPA04 {
             this.txtLinkMan.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtLinkMan.ControlLabel = "VLinkMan";
             this.txtLinkMan.DisplayOnly = false;
-            this.txtLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataEdit;
+            this.txtLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtLinkMan.ErroCode = 0;
             this.txtLinkMan.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtLinkMan.LabelWidth = 100;
@@ -469,7 +469,7 @@ namespace QUADEDOR.SPA04 {
             this.cobCur.ControlLabel = "VCur";
             this.cobCur.DisplayOnly = false;
             this.cobCur.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BrowseEdit;
+            this.cobCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobCur.ErroCode = 0;
             this.cobCur.LabelWidth = 60;
             this.cobCur.LanguageColumn = "VCur";
@@ -492,7 +492,7 @@ namespace QUADEDOR.SPA04 {
             this.qsDisDlr.ControlDataCol = "NDisDLR|Vdisname|Vdisdlr";
             this.qsDisDlr.ControlLabel = "Vdisdlr";
             this.qsDisDlr.DisplayOnly = false;
-            this.qsDisDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BrowseEdit;
+            this.qsDisDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDisDlr.ErroCode = 0;
             this.qsDisDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDisDlr.IsShowError = true;
@@ -522,7 +522,7 @@ namespace QUADEDOR.SPA04 {
             this.cobTrafMode.ControlLabel = "VTrafMode";
             this.cobTrafMode.DisplayOnly = false;
             this.cobTrafMode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobTrafMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataEdit;
+            this.cobTrafMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobTrafMode.ErroCode = 0;
             this.cobTrafMode.LabelWidth = 100;
             this.cobTrafMode.LanguageColumn = "VTrafMode";
@@ -544,7 +544,7 @@ namespace QUADEDOR.SPA04 {
             this.qsBlnDlr.ControlDataCol = "NBlnDlRId|Vblndlrname|Vblndlr";
             this.qsBlnDlr.ControlLabel = "Vblndlr";
             this.qsBlnDlr.DisplayOnly = false;
-            this.qsBlnDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BrowseEdit;
+            this.qsBlnDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBlnDlr.ErroCode = 0;
             this.qsBlnDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBlnDlr.IsShowError = true;
@@ -588,7 +588,7 @@ namespace QUADEDOR.SPA04 {
             this.txtTaxRate.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtTaxRate.ControlLabel = "NTaxRate";
             this.txtTaxRate.DisplayOnly = false;
-            this.txtTaxRate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BrowseEdit;
+            this.txtTaxRate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtTaxRate.ErroCode = 0;
             this.txtTaxRate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtTaxRate.LabelWidth = 100;
@@ -618,7 +618,7 @@ namespace QUADEDOR.SPA04 {
             this.cobFinishState.ControlLabel = "VFinishState";
             this.cobFinishState.DisplayOnly = false;
             this.cobFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BrowseEdit;
+            this.cobFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobFinishState.ErroCode = 0;
             this.cobFinishState.LabelWidth = 70;
             this.cobFinishState.LanguageColumn = "VFinishState";
@@ -644,7 +644,7 @@ namespace QUADEDOR.SPA04 {
             this.cobBillType.ControlLabel = "vBillType";
             this.cobBillType.DisplayOnly = false;
             this.cobBillType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobBillType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BrowseEdit;
+            this.cobBillType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobBillType.ErroCode = 0;
             this.cobBillType.LabelWidth = 100;
             this.cobBillType.LanguageColumn = "vBillType";
@@ -670,7 +670,7 @@ namespace QUADEDOR.SPA04 {
             this.cobPriceStry.ControlLabel = "VPriceStry";
             this.cobPriceStry.DisplayOnly = false;
             this.cobPriceStry.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobPriceStry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BrowseEdit;
+            this.cobPriceStry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobPriceStry.ErroCode = 0;
             this.cobPriceStry.LabelWidth = 70;
             this.cobPriceStry.LanguageColumn = "vpricestryname";
@@ -696,7 +696,7 @@ namespace QUADEDOR.SPA04 {
             this.cobSpaArea.ControlLabel = "vSpaArea";
             this.cobSpaArea.DisplayOnly = false;
             this.cobSpaArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSpaArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BrowseEdit;
+            this.cobSpaArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSpaArea.ErroCode = 0;
             this.cobSpaArea.LabelWidth = 70;
             this.cobSpaArea.LanguageColumn = "vSpaArea";
@@ -718,7 +718,7 @@ namespace QUADEDOR.SPA04 {
             this.chkFirstInvc.ControlDataCol = "VFirstInvc";
             this.chkFirstInvc.ControlLabel = "先开发票标识";
             this.chkFirstInvc.DisplayOnly = false;
-            this.chkFirstInvc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataEdit;
+            this.chkFirstInvc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkFirstInvc.ErroCode = 0;
             this.chkFirstInvc.LabelLeft = true;
             this.chkFirstInvc.LabelWidth = 80;
@@ -741,7 +741,7 @@ namespace QUADEDOR.SPA04 {
             this.qsTrc.ControlDataCol = "Ntrc|Vtrcname|Vtrc";
             this.qsTrc.ControlLabel = "Ntrc";
             this.qsTrc.DisplayOnly = false;
-            this.qsTrc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataEdit;
+            this.qsTrc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsTrc.ErroCode = 0;
             this.qsTrc.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsTrc.IsShowError = true;
@@ -767,7 +767,7 @@ namespace QUADEDOR.SPA04 {
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtID.ControlLabel = "ID";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataEdit;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtID.LabelWidth = 20;
@@ -794,7 +794,7 @@ namespace QUADEDOR.SPA04 {
             this.qsWH.ControlDataCol = "NWH|Vwhname|Vwh";
             this.qsWH.ControlLabel = "WH";
             this.qsWH.DisplayOnly = false;
-            this.qsWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BrowseEdit;
+            this.qsWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsWH.ErroCode = 0;
             this.qsWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsWH.IsShowError = true;
@@ -821,7 +821,7 @@ namespace QUADEDOR.SPA04 {
             this.txtDocuNo.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtDocuNo.ControlLabel = "DocuNo";
             this.txtDocuNo.DisplayOnly = false;
-            this.txtDocuNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BrowseEdit;
+            this.txtDocuNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtDocuNo.ErroCode = 0;
             this.txtDocuNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtDocuNo.LabelWidth = 60;
@@ -849,7 +849,7 @@ namespace QUADEDOR.SPA04 {
             this.txtBargainNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBargainNO.ControlLabel = "BargainNO";
             this.txtBargainNO.DisplayOnly = false;
-            this.txtBargainNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BrowseEdit;
+            this.txtBargainNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBargainNO.ErroCode = 0;
             this.txtBargainNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBargainNO.LabelWidth = 60;
@@ -877,7 +877,7 @@ namespace QUADEDOR.SPA04 {
             this.qsPLoad.ControlDataCol = "NSTARTHARBOR|VLoadPortName|VLoadPort";
             this.qsPLoad.ControlLabel = "PLoad";
             this.qsPLoad.DisplayOnly = false;
-            this.qsPLoad.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BrowseEdit;
+            this.qsPLoad.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPLoad.ErroCode = 0;
             this.qsPLoad.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPLoad.IsShowError = true;
@@ -905,7 +905,7 @@ namespace QUADEDOR.SPA04 {
             this.qsPDest.ControlDataCol = "NAIMHARBOR|VDestPortName|VDestPort";
             this.qsPDest.ControlLabel = "PDest";
             this.qsPDest.DisplayOnly = false;
-            this.qsPDest.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BrowseEdit;
+            this.qsPDest.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPDest.ErroCode = 0;
             this.qsPDest.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPDest.IsShowError = true;
@@ -936,7 +936,7 @@ namespace QUADEDOR.SPA04 {
             this.cobPayMode.ControlLabel = "PayMode";
             this.cobPayMode.DisplayOnly = false;
             this.cobPayMode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobPayMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BrowseEdit;
+            this.cobPayMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobPayMode.ErroCode = 0;
             this.cobPayMode.LabelWidth = 70;
             this.cobPayMode.LanguageColumn = "vpricestryname";
@@ -963,7 +963,7 @@ namespace QUADEDOR.SPA04 {
             this.cobPriceInstr.ControlLabel = "PriceInstr";
             this.cobPriceInstr.DisplayOnly = false;
             this.cobPriceInstr.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobPriceInstr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BrowseEdit;
+            this.cobPriceInstr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobPriceInstr.ErroCode = 0;
             this.cobPriceInstr.LabelWidth = 70;
             this.cobPriceInstr.LanguageColumn = "vpricestryname";
@@ -987,7 +987,7 @@ namespace QUADEDOR.SPA04 {
             this.txtCountry.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtCountry.ControlLabel = "";
             this.txtCountry.DisplayOnly = false;
-            this.txtCountry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BrowseEdit;
+            this.txtCountry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCountry.ErroCode = 0;
             this.txtCountry.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCountry.LabelWidth = 0;
@@ -1015,7 +1015,7 @@ namespace QUADEDOR.SPA04 {
             this.qs_Inwh.ControlDataCol = "NInwh|VInwhName|VInwh";
             this.qs_Inwh.ControlLabel = "wxzykck";
             this.qs_Inwh.DisplayOnly = false;
-            this.qs_Inwh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNewEdit;
+            this.qs_Inwh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_Inwh.ErroCode = 0;
             this.qs_Inwh.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_Inwh.IsShowError = true;
@@ -1041,7 +1041,7 @@ namespace QUADEDOR.SPA04 {
             this.qsCountryCode.ControlDataCol = "NCountryID|VCountryCodeName|VCountryCode";
             this.qsCountryCode.ControlLabel = "出口国家1";
             this.qsCountryCode.DisplayOnly = false;
-            this.qsCountryCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BrowseEdit;
+            this.qsCountryCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCountryCode.ErroCode = 0;
             this.qsCountryCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCountryCode.IsShowError = true;
@@ -1068,7 +1068,7 @@ namespace QUADEDOR.SPA04 {
             this.txtVContract.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVContract.ControlLabel = "进出口公司销售合同号1";
             this.txtVContract.DisplayOnly = false;
-            this.txtVContract.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BrowseEdit;
+            this.txtVContract.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVContract.ErroCode = 0;
             this.txtVContract.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVContract.LabelWidth = 140;
@@ -1094,7 +1094,7 @@ namespace QUADEDOR.SPA04 {
             this.txtVRemark.ControlDataCol = "VRemark";
             this.txtVRemark.ControlLabel = "VRemark";
             this.txtVRemark.DisplayOnly = false;
-            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataEdit;
+            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVRemark.ErroCode = 0;
             this.txtVRemark.ForceLengthLimit = false;
             this.txtVRemark.LabelWidth = 60;

@@ -12,15 +12,10 @@ using SOLRIFEN.UI.WorkFLow;
 using SOLRIFEN.UI.UserControls;
 
 
-using QUADEDOR.SPA04.Print;
-using QUADEDOR.SYS10.POP;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.Common.TDS.Global;
-using SOLRIFEN.UI.Common.TDS.ClassLibrary;
 using QUADEDOR.Proxy.CommonServiceProxy;
-using QUADEDOR.SPA05.Print;
-using QUADEDOR.Common.WinFormsUI.TDSV2Report.Reports;
 
 
 namespace QUADEDOR.SPA04 {
@@ -64,7 +59,7 @@ namespace QUADEDOR.SPA04 {
             DoCodeMasterGrid = "SaleBillC_UI_SPA_SAL_3200_3";
 
             // The JF group uses its own detail grid layout, which has JF price and amount columns.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.JF) {
+            if (RunTimeInformation.CustGroupFlag == CustGroup.FAWJF) {
                 ChildGridDOCode = "SalBillD_UI_SPA_SAL_3200_2_JALVITIA";
             } else {
                 ChildGridDOCode = "SalBillD_UI_SPA_SAL_3200_2";
@@ -101,8 +96,8 @@ namespace QUADEDOR.SPA04 {
         /// </summary>
         void tabControl1_SelectedIndexChanged(object sender, EventArgs e){
             if (tabControl1.SelectedIndex == 0) {
-                ChangeToolStripButtonEnabled(ToolButton.btnDelete, false);
-                ChangeToolStripButtonEnabled(ToolButton.subDelete, false);
+                ChangeToolStripButtonEnabled(ToolButton.Delete, false);
+                ChangeToolStripButtonEnabled(ToolButton.SubDelete, false);
             } else {
                 SaleBillC saleBillC = new  SaleBillC();
                 saleBillC = GetSingleDC<SaleBillC>();
@@ -110,11 +105,11 @@ namespace QUADEDOR.SPA04 {
                    return;
                 }
                 if (saleBillC.VFinishState != "10") {
-                    ChangeToolStripButtonEnabled(ToolButton.btnDelete, false);
-                    ChangeToolStripButtonEnabled(ToolButton.subDelete, false);
+                    ChangeToolStripButtonEnabled(ToolButton.Delete, false);
+                    ChangeToolStripButtonEnabled(ToolButton.SubDelete, false);
                 } else {
-                    ChangeToolStripButtonEnabled(ToolButton.btnDelete, true);
-                    ChangeToolStripButtonEnabled(ToolButton.subDelete, true);
+                    ChangeToolStripButtonEnabled(ToolButton.Delete, true);
+                    ChangeToolStripButtonEnabled(ToolButton.SubDelete, true);
                 }  
             } 
         }
@@ -122,7 +117,7 @@ namespace QUADEDOR.SPA04 {
         private void BindingMaintainPage() {
             cobSpaArea.BindingSource("20946", new string[] { RunTimeInformation.Language,RunTimeInformation.CompanyId.ToString() }, "VSaleAreaDesc", "VSaleArea");
             // Both branches bind the same transport mode list.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.TQ) {
+            if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO) {
                 cobTrafMode.BindingSource("SPATRIFMODE");
             } else {
                 cobTrafMode.BindingSource("SPATRIFMODE");
@@ -135,13 +130,13 @@ namespace QUADEDOR.SPA04 {
             cobCur.BindingSource("21016",new string[] { RunTimeInformation.Language,RunTimeInformation.CompanyId.ToString() }, "vcurrencyTypeDesc", "vcurrencyTypecode");        
             cobRefBillType.BindingSource("20977", new string[] { RunTimeInformation.Language }, "vBillTypeName", "vbilltype");
             qsTrc.BindingSource("20697", new string[] { RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString() }, "id", "vcorpname", "vcorpcode");
-            if (RunTimeInformation.CustGroupFlag == CustGroup.JF) {
+            if (RunTimeInformation.CustGroupFlag == CustGroup.FAWJF) {
                 cobPayMode.BindingSource("SPAPAYMODE");
                 cobPriceInstr.BindingSource("SPAPRICECLAUSE");
             }
             // ST03 shows the export country picker and uses its own label table for the bill
             // number.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.ST03) {
+            if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO) {
                 qsCountryCode.BindingSource("24619", new string[] { loginKey.LanguageCode, "%", RunTimeInformation.CustomerGroupID.ToString() }, "ID", "VCountryName", "VCountryCode");
                 qsCountryCode.Visible = true;
                 txtBillNO.LanguageTable = "UI_SPA_SAL_3200_2_ST";
@@ -168,13 +163,13 @@ namespace QUADEDOR.SPA04 {
             // Setting UI_SPA_SAL_3200_03 = "1" turns off both delete buttons at load. The same
             // setting makes the quantity column read-only in state "10".
             if (GlobalClassTDS.GetDictItemAttribute("SPAPROGRAMCONFIG", "UI_SPA_SAL_3200_03", loginKey.CompanyId) == "1") {
-                this.ChangeToolStripButtonEnabled(ToolButton.btnDelete, false);
-                this.ChangeToolStripButtonEnabled(ToolButton.subDelete, false);
+                this.ChangeToolStripButtonEnabled(ToolButton.Delete, false);
+                this.ChangeToolStripButtonEnabled(ToolButton.SubDelete, false);
             } else {
-                this.ChangeToolStripButtonEnabled(ToolButton.btnDelete, true);
-                this.ChangeToolStripButtonEnabled(ToolButton.subDelete, true); 
+                this.ChangeToolStripButtonEnabled(ToolButton.Delete, true);
+                this.ChangeToolStripButtonEnabled(ToolButton.SubDelete, true); 
             }
-            if (RunTimeInformation.CustGroupFlag == CustGroup.GT) {
+            if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO) {
                 qsDisDlr.Visible = false;
                 qs_Inwh.Visible = true;
                 // For the GT group, ZCXS business type needs the dealer, credit account and price
@@ -208,7 +203,7 @@ namespace QUADEDOR.SPA04 {
                 qs_Inwh.BindingSource("102609", new string[] { "0", "0", RunTimeInformation.Userid.ToString(), loginKey.CompanyId.ToString(), loginKey.LanguageCode }, "id", "vwhName", "VWH");
                 qsCountryCode.Visible = false;
                 txtVContract.Visible = false;
-            } else if (RunTimeInformation.CustGroupFlag == CustGroup.ST03) {
+            } else if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO) {
                 qsCountryCode.BindingSource("24619", new string[] { loginKey.LanguageCode, "%", RunTimeInformation.CustomerGroupID.ToString() }, "ID", "VCountryName", "VCountryCode");
                 qsCountryCode.Visible = true;
                 qsDisDlr.Visible = false;
@@ -233,7 +228,7 @@ namespace QUADEDOR.SPA04 {
             // For ST03, the first call enables workflow button "07" in one variant only for finish
             // state "10", and the second call only for state "30". This same logic runs again
             // whenever the state combo changes.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.ST03) {
+            if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO) {
                 if (cobFinishState.ControlValueString == "10") {
                     workFlowBar.ChangeWFButtonEnabled("07", false, true);
                 } else {
@@ -248,7 +243,7 @@ namespace QUADEDOR.SPA04 {
         }
 
         private bool cobFinishState_ComboxSelectChange(object sender, EventArgs e) {
-            if (RunTimeInformation.CustGroupFlag == CustGroup.ST03) {
+            if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO) {
                 if (cobFinishState.ControlValueString == "10") {
                     workFlowBar.ChangeWFButtonEnabled("07", false, true);
                 } else {
@@ -267,10 +262,10 @@ namespace QUADEDOR.SPA04 {
         #region pritor config
 
         protected override void GetButtons() {
-            if (RunTimeInformation.CustGroupFlag == CustGroup.WH) {
-                CommonButtons = new ToolButton[] { ToolButton.btnReLoad,ToolButton.btnRetrieve,ToolButton.btnSave,
-                    ToolButton.btnDelete,ToolButton.subDelete,ToolButton.btnDeleteDetailAll,ToolButton.btnCancel,ToolButton.btnPrint,
-                    ToolButton.none,ToolButton.btnHelp};
+            if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO) {
+                CommonButtons = new ToolButton[] { ToolButton.Refresh,ToolButton.Refresh,ToolButton.Save,
+                    ToolButton.Delete,ToolButton.SubDelete,ToolButton.SubDelete,ToolButton.Cancel,ToolButton.Print,
+                    ToolButton.NoneQ,ToolButton.Help};
                 SelfDefineButtons = new string[][] { 
                     new string[] { "QueryResource" },
                     new string[] { "PrintPickBill" },
@@ -279,10 +274,10 @@ namespace QUADEDOR.SPA04 {
                 };
                 return;
             }
-            if (RunTimeInformation.CustGroupFlag == CustGroup.XY) {
-                CommonButtons = new ToolButton[] { ToolButton.btnReLoad,ToolButton.btnRetrieve,ToolButton.btnSave,
-                    ToolButton.btnDelete,ToolButton.subDelete,ToolButton.btnDeleteDetailAll,ToolButton.btnCancel,ToolButton.btnPrint,
-                    ToolButton.none,ToolButton.btnHelp};
+            if (RunTimeInformation.CustGroupFlag == CustGroup.FAWXY) {
+                CommonButtons = new ToolButton[] { ToolButton.Refresh,ToolButton.Refresh,ToolButton.Save,
+                    ToolButton.Delete,ToolButton.SubDelete,ToolButton.SubDelete,ToolButton.Cancel,ToolButton.Print,
+                    ToolButton.NoneQ,ToolButton.Help};
                 SelfDefineButtons = new string[][] { 
                     new string[] { "QueryResource" },
                     new string[] { "PrintPickBill" },
@@ -295,17 +290,17 @@ namespace QUADEDOR.SPA04 {
             // and printFyd, so indexes 91 and 92 reach QueryResource_Click and PrintPickBill_Click
             // in ToolStripItemClick.
             if (GlobalClassTDS.GetDictItemAttribute("SPAPROGRAMCONFIG", "UI_SPA_SAL_3000_HI_0", loginKey.CompanyId)=="1") {
-                CommonButtons = new ToolButton[] { ToolButton.btnReLoad, ToolButton.btnRetrieve, ToolButton.btnSave,
-                    ToolButton.btnDelete, ToolButton.subDelete, ToolButton.btnDeleteDetailAll, ToolButton.btnCancel, ToolButton.btnPrint,
-                    ToolButton.none, ToolButton.btnHelp };
+                CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Refresh, ToolButton.Save,
+                    ToolButton.Delete, ToolButton.SubDelete, ToolButton.SubDelete, ToolButton.Cancel, ToolButton.Print,
+                    ToolButton.NoneQ, ToolButton.Help };
                 SelfDefineButtons = new string[][] { 
                     new string[] { "QueryResource" },
                     new string[] { "printFyd"}
                 };
             }else{
-                CommonButtons = new ToolButton[] { ToolButton.btnReLoad, ToolButton.btnRetrieve, ToolButton.btnSave,
-                ToolButton.btnDelete, ToolButton.subDelete, ToolButton.btnDeleteDetailAll, ToolButton.btnCancel, ToolButton.btnPrint,
-                ToolButton.none, ToolButton.btnHelp  };
+                CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Refresh, ToolButton.Save,
+                ToolButton.Delete, ToolButton.SubDelete, ToolButton.SubDelete, ToolButton.Cancel, ToolButton.Print,
+                ToolButton.NoneQ, ToolButton.Help  };
                 SelfDefineButtons = new string[][] { 
                 new string[] { "QueryResource" },
                 new string[] { "PrintPickBill" },
@@ -317,22 +312,18 @@ namespace QUADEDOR.SPA04 {
 
         protected override bool ToolStripItemClick(int itemIndex) {
             switch ((ToolButton)itemIndex) {
-                case ToolButton.btnReLoad:
+                case ToolButton.Refresh:
                     RetrieveData(this.nBillID);
                     LoadControl();
                     break;
-                case ToolButton.btnRetrieve:
-                    RetrieveData(this.nBillID);
-                    LoadControl();
-                    break;
-                case ToolButton.btnSave:
+                case ToolButton.Save:
                     return Save_Click();
-                case ToolButton.btnDelete:
+                case ToolButton.Delete:
                     return Delete_Click();
-                case ToolButton.subDelete:
+                case ToolButton.SubDelete:
                     return SubDelete_Click();
                 default:
-                    if (RunTimeInformation.CustGroupFlag == CustGroup.WH) {
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO) {
                         // The custom button indexes follow the order of SelfDefineButtons in
                         // GetButtons, starting at 91. WH and XY each have five buttons, the others
                         // four. Adding or reordering a button there shifts these numbers.
@@ -347,7 +338,7 @@ namespace QUADEDOR.SPA04 {
                         }  else if (itemIndex == 95) {
                             DoWHXH();
                         }
-                    } else if (RunTimeInformation.CustGroupFlag == CustGroup.XY) {
+                    } else if (RunTimeInformation.CustGroupFlag == CustGroup.FAWXY) {
                         if (itemIndex == 91) {
                             QueryResource_Click();
                         } else if (itemIndex == 92) {
@@ -384,11 +375,11 @@ namespace QUADEDOR.SPA04 {
             BindingList<SaleBillC> lstSaleBillC = new BindingList<SaleBillC>();
             using (SpaCreatePickBillSVCClient proxy = QUADEDOR.Proxy.ProxyInstance.GetSpaCreatePickBillSVCClient()) {
                 try {
-                    proxy.SpaCreatePickBill_GetPickBillC(ref lstSaleBillC, nBill, loginKey);
+                    proxy.SpaCreatePickBill_GetPickBillC(out lstSaleBillC, nBill, loginKey);
                     // For JF, the country name is looked up from the current dealer before the
                     // grid is filled. Resetting gpbMaintain afterwards keeps that lookup from
                     // showing as an edit.
-                    if (RunTimeInformation.CustGroupFlag == CustGroup.JF) {
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.FAWJF) {
                         SetCountry();
                         this.gpbMaintain.Reset();
                     }
@@ -438,7 +429,7 @@ namespace QUADEDOR.SPA04 {
             } else {
                 this.SetDataSourceToChildBrowse(ChildGridDOCode, masterDetail);
             }
-            if (RunTimeInformation.CustGroupFlag == CustGroup.JF) {
+            if (RunTimeInformation.CustGroupFlag == CustGroup.FAWJF) {
                 // JF formats the price and amount columns in its own currency fields. Other groups
                 // use NPrice and Namt.
                 this.dgvChildBrowse.SetColumnFormatCurrency(6, "NCurprice");
@@ -463,11 +454,11 @@ namespace QUADEDOR.SPA04 {
                     // own service methods and any other value uses the default one. Note that this
                     // key is not CustGroupFlag.
                     if (GlobalClassTDS.GetDictItemAttribute("SPAPROGRAMCONFIG", "UI_SPA_SAL_3100_01", loginKey.CompanyId) == "JF") {
-                        proxy.SpaCreatePickBill_GetPickBillD_JF(ref masterDetail, masterID, loginKey);
+                        proxy.SpaCreatePickBill_GetPickBillD_JF(out masterDetail, masterID, loginKey);
                     } else  if (GlobalClassTDS.GetDictItemAttribute("SPAPROGRAMCONFIG", "UI_SPA_SAL_3100_01", loginKey.CompanyId) == "ST") {
-                        proxy.SpaCreatePickBill_GetPickBillD_ST(ref masterDetail, masterID, loginKey);
+                        proxy.SpaCreatePickBill_GetPickBillD_ST(out masterDetail, masterID, loginKey);
                     } else {
-                        proxy.SpaCreatePickBill_GetPickBillD(ref masterDetail, masterID, loginKey);
+                        proxy.SpaCreatePickBill_GetPickBillD(out masterDetail, masterID, loginKey);
                     }
                 } catch (Exception ex) {
                     // A failed read shows a warning and returns an empty list.
@@ -491,10 +482,10 @@ namespace QUADEDOR.SPA04 {
         protected virtual bool Save_Click() {
             // A pending master edit is saved first and returns at once. Pending detail edits are
             // only saved on a later click, once the master is no longer in AddNew or Edit.
-            if (this.CurrentRowState == ContainerState.AddNew || this.CurrentRowState == ContainerState.Edit) {
+            if (this.CurrentRowState == ContainerState.Add || this.CurrentRowState == ContainerState.Modify) {
                 return SaveMasterRecord();
             }
-            if (this.SlaveryRowState == ContainerState.AddNew || this.SlaveryRowState == ContainerState.Edit) {
+            if (this.SlaveryRowState == ContainerState.Add || this.SlaveryRowState == ContainerState.Modify) {
                 return SaveDetail();
             }
             return true;
@@ -710,9 +701,9 @@ namespace QUADEDOR.SPA04 {
 
             try {
                 PrintReport report = new PrintReport();               
-                if (RunTimeInformation.CustGroupFlag == CustGroup.JL) {
+                if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO) {
                     report.PrintPickBill_SY(Label, saleBill, detail);
-                } else if (RunTimeInformation.CustGroupFlag == CustGroup.WH) {
+                } else if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO) {
                     DataSet saleOrderC = new DataSet();
                     using (QUADEDOR.Proxy.QueryTemplate.QueryTemplateClient proxy = QUADEDOR.Proxy.ProxyInstance.GetQueryTemplateClient()) {
                         QUADEDOR.Proxy.QueryTemplate.LoginKey loginKeyQT = GetLoginKey<QUADEDOR.Proxy.QueryTemplate.LoginKey>();
@@ -730,7 +721,7 @@ namespace QUADEDOR.SPA04 {
                     }
                    UI_SPA_SAL_3200_7 form = new UI_SPA_SAL_3200_7(saleOrderC, "PrintTHD", "BYTHD");
                     form.ShowDialog();
-                } else if (RunTimeInformation.CustGroupFlag == CustGroup.XY) {
+                } else if (RunTimeInformation.CustGroupFlag == CustGroup.FAWXY) {
                     report.PrintPickBill_XY(Label, saleBill, detail);
                 } else {
                     report.SpaCreatePickBill_PrintPickBill(Label, saleBill, detail);
@@ -857,7 +848,7 @@ namespace QUADEDOR.SPA04 {
 
             // The WH group's slip form loads the bill by ID and flag, so the res and lSaleBillD
             // copies built above are only used by the other groups.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.WH) {
+            if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO) {
                 UI_SPA_SAL_3200_8 f = new UI_SPA_SAL_3200_8(SaleBillC.Id, vflag);
                 if (f.ShowDialog() == DialogResult.OK) {
                     GetOrSetNPrint(SaleBillC.Id, "3");
@@ -945,7 +936,7 @@ namespace QUADEDOR.SPA04 {
             decimal print = 0;
             using (SpaCreatePickBillSVCClient proxy = QUADEDOR.Proxy.ProxyInstance.GetSpaCreatePickBillSVCClient()) {
                 try {                    
-                    proxy.SpaCreatePickBill_nprint(ref print, nbill, vflag, loginKey);
+                    proxy.SpaCreatePickBill_nprint(out print, nbill, vflag, loginKey);
                 } catch (Exception ex) {
                     SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxError(this, ex);
                 } finally {
@@ -999,9 +990,9 @@ namespace QUADEDOR.SPA04 {
             // Any finish state other than "10" locks the form and turns off both delete buttons.
             // Only state "10" leaves it editable.
             if (codeM.VFinishState != "10") {
-                this.gpbMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.BrowseEdit);
-                ChangeToolStripButtonEnabled(ToolButton.btnDelete, false);
-                ChangeToolStripButtonEnabled(ToolButton.subDelete, false);
+                this.gpbMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit);
+                ChangeToolStripButtonEnabled(ToolButton.Delete, false);
+                ChangeToolStripButtonEnabled(ToolButton.SubDelete, false);
             }
             BindingList<SaleBillD> detail = new BindingList<SaleBillD>();
             detail = this.dgvChildMaintain.GetAllRows2<SaleBillD>();
@@ -1018,7 +1009,7 @@ namespace QUADEDOR.SPA04 {
                     this.dgvChildMaintain.Columns["VRemark"].ReadOnly = true;
                 }
             }
-            if (RunTimeInformation.CustGroupFlag == CustGroup.JF) {
+            if (RunTimeInformation.CustGroupFlag == CustGroup.FAWJF) {
                 this.dgvChildMaintain.SetColumnFormatCurrency(6, "NCurprice");
                 this.dgvChildMaintain.SetColumnFormatCurrency("NCuramt");
             } else {
@@ -1027,7 +1018,7 @@ namespace QUADEDOR.SPA04 {
                 this.dgvChildMaintain.SetColumnFormatCurrency("Namt");
             }
             // The TF group also totals the two weight columns.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.TF) {
+            if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO) {
                 this.dgvChildMaintain.AddTotalSumRow("NREQQTY", "NQTY", "Namt", "NExecQty", "NPICKQTY", 
                     "NOUTQTY", "NRCVQTY", "NINVCQTY", "NUNDERLOCQTY", "nGrossweight","nRowGrossweight");
             } else {
@@ -1075,7 +1066,7 @@ namespace QUADEDOR.SPA04 {
                 return;
             }
             //检查同一备件的订货件号是否一致
-            if (RunTimeInformation.CustGroupFlag == CustGroup.ST03) {
+            if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO) {
                 BindingList<SaleBillD> lstSaleBillD = new BindingList<SaleBillD>();
                 BindingList<SaleBillD> lstDiffD = new BindingList<SaleBillD>();
                 if (vbillnonextMode == "07") {
@@ -1133,7 +1124,7 @@ namespace QUADEDOR.SPA04 {
                     // Step 07 with flag "1" is the only path here that turns the delete button
                     // back on after a work-flow step.
                     if (vbillnonextMode == "07" && vbilltype == "1") {
-                        ChangeToolStripButtonEnabled(ToolButton.btnDelete, true);
+                        ChangeToolStripButtonEnabled(ToolButton.Delete, true);
                     }
                     LoadControl();
                     SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxOK("10746");
@@ -1148,22 +1139,22 @@ namespace QUADEDOR.SPA04 {
             // current edit mode.
             if (codeM.Id != 0) {
                 if (codeM.VFinishState == "10") {
-                    cobTrafMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataEdit;
-                    txtLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataEdit;
-                    txtTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataEdit;
-                    txtMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataEdit;
-                    txtConsignee.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataEdit;
-                    qsTrc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataEdit;
-                    txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataEdit;
+                    cobTrafMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                    txtLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                    txtTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                    txtMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                    txtConsignee.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                    qsTrc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                    txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                 }
                 else {
-                    cobTrafMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BrowseEdit;
-                    txtLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BrowseEdit;
-                    txtTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BrowseEdit;
-                    txtMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BrowseEdit;
-                    txtConsignee.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BrowseEdit;
-                    qsTrc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BrowseEdit;
-                    txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BrowseEdit;
+                    cobTrafMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                    txtLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                    txtTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                    txtMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                    txtConsignee.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                    qsTrc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                    txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                 }
             }
             BindingList<SaleBillD> detail = new BindingList<SaleBillD>();

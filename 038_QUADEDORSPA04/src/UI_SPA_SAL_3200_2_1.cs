@@ -11,6 +11,7 @@ using SOLRIFEN.UI.TemplateForms;
 
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.SpaCreatePickBillSVCProxy;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SPA04
 {
@@ -60,7 +61,7 @@ namespace QUADEDOR.SPA04
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Pass, ToolButton.Exit };
+            this.CommonButtons = new ToolButton[] { ToolButton.Check, ToolButton.Close };
         }
         /// <summary>
         /// 为ToolStrip按钮编写功能代码

@@ -7,12 +7,10 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
-using DMS.WindowsFormsUI;
-using DMS.WindowsFormsUI.Controls;
 using Microsoft.Reporting.WinForms;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.SysSetSVCProxy;
 using QUADEDOR.SYS03.TemplateForms;
+using UserPaperSize = SOLRIFEN.UI.Common.UserPaperSize;
 
 namespace QUADEDOR.SPA04
 {
@@ -79,7 +77,7 @@ namespace QUADEDOR.SPA04
                 ReportName = "SPALABELSW.rdlc";
             }
             // Both layouts print on the same paper size.
-            PaperType = UserPaperSize.A4_297x210MM_H;
+            PaperType = UserPaperSize.A4Landscape;
             
             this.rptViewer.RefreshReport();
             ChangeToolStripButtonVisible(ToolButton.Print, false);

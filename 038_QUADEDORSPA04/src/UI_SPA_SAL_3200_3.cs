@@ -7,12 +7,11 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.TemplateForms;
-using DMS.ErrorHandling;
-using SOLRIFEN.UI.Interface;
 using SOLRIFEN.UI.Common.I;
 
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.SpaCreatePickBillSVCProxy;
+using LabelText = QUADEDOR.Global.LabelText;
 namespace QUADEDOR.SPA04
 {
     /// <summary>
@@ -121,7 +120,7 @@ namespace QUADEDOR.SPA04
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Query, ToolButton.Edit, ToolButton.Preview,ToolButton.Print,  ToolButton.Find,ToolButton.Exit };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Modify, ToolButton.Preview,ToolButton.Print,  ToolButton.Refresh,ToolButton.Close };
         }
         /// <summary>
         /// 为ToolStrip按钮编写功能代码
@@ -131,7 +130,7 @@ namespace QUADEDOR.SPA04
             bool rv = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Query: QuryRefBIll(); break;
+                case ToolButton.Refresh: QuryRefBIll(); break;
             }
             return rv;
         }

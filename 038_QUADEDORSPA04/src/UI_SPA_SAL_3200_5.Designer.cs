@@ -69,7 +69,7 @@ namespace QUADEDOR.SPA04
             this.dtBegin.ControlLabel = "操作日期1";
             this.dtBegin.CustomFormat = "";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBegin.LabelWidth = 70;
@@ -82,7 +82,7 @@ namespace QUADEDOR.SPA04
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(186, 27);
             this.dtBegin.TabIndex = 1;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEnd
             // 
@@ -91,7 +91,7 @@ namespace QUADEDOR.SPA04
             this.dtEnd.ControlLabel = "-  ";
             this.dtEnd.CustomFormat = "";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEnd.LabelWidth = 30;
@@ -104,7 +104,7 @@ namespace QUADEDOR.SPA04
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(146, 27);
             this.dtEnd.TabIndex = 2;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsDlr
             // 
@@ -113,7 +113,7 @@ namespace QUADEDOR.SPA04
             this.qsDlr.ControlDataCol = "";
             this.qsDlr.ControlLabel = "服务站1";
             this.qsDlr.DisplayOnly = false;
-            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDlr.ErroCode = 0;
             this.qsDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlr.IsShowError = true;
@@ -140,7 +140,7 @@ namespace QUADEDOR.SPA04
             this.cobFinishState.ControlLabel = "状态1";
             this.cobFinishState.DisplayOnly = false;
             this.cobFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.cobFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobFinishState.ErroCode = 0;
             this.cobFinishState.LabelWidth = 45;
             this.cobFinishState.LanguageColumn = "VState";
@@ -164,7 +164,7 @@ namespace QUADEDOR.SPA04
             this.cobSpaArea.ControlLabel = "销售域1";
             this.cobSpaArea.DisplayOnly = false;
             this.cobSpaArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSpaArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.cobSpaArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSpaArea.ErroCode = 0;
             this.cobSpaArea.LabelWidth = 70;
             this.cobSpaArea.LanguageColumn = "VSpaArea";
@@ -185,7 +185,7 @@ namespace QUADEDOR.SPA04
             this.qsWh.ControlDataCol = "";
             this.qsWh.ControlLabel = "仓库1";
             this.qsWh.DisplayOnly = false;
-            this.qsWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.qsWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsWh.ErroCode = 0;
             this.qsWh.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsWh.IsShowError = true;

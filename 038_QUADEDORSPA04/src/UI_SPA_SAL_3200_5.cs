@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Interfaces;
-using SOLRIFEN.UI.Styles;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.Common.TDS.Global;
@@ -90,7 +89,7 @@ namespace QUADEDOR.SPA04
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.ebtnPrint, ToolButton.ebtnCopyAdd, ToolButton.ebtnRetrieve, ToolButton.ebtnCreate };
+            CommonButtons = new ToolButton[] { ToolButton.Print, ToolButton.CopyRecord, ToolButton.Refresh, ToolButton.Add };
             // Each name must also exist as a key in the resource file, and its position sets the
             // itemIndex that ToolStripItemClick tests.
             SelfDefineButtons = new string[][]{
@@ -139,7 +138,7 @@ namespace QUADEDOR.SPA04
         private void GetPerson()
         {
             //针对某些服务站，只能看自己的清单
-            GetRelatingOrg objPerson = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "B10");
+            QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC objPerson = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "B10");
             // isConmpany ends up true when VChoiceFlag is false, and RetrieveBindingSource reads
             // it to choose the warehouse source. GetPerson must therefore run before
             // RetrieveBindingSource.
@@ -163,8 +162,8 @@ namespace QUADEDOR.SPA04
         private void RetrieveBindingSource()
         {
             //server date
-            dtBegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate());
-            dtEnd.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.High);
+            dtBegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.DayBegin);
+            dtEnd.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayEnd);
          
             //状态
             cobFinishState.BindingSource("SPASALPICKSTAT", true);

@@ -14,7 +14,7 @@ using QUADEDOR.Global;
 using Microsoft.Reporting.WinForms;
 using SOLRIFEN.UI.Common.I;
 using QUADEDOR.Proxy.SpaDealPickBillSVCProxy;
-using SOLRIFEN.UI.Interface;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SPA04
 {
@@ -139,15 +139,15 @@ namespace QUADEDOR.SPA04
 
             // The customer group picks the report file, its name and paper size; any group not
             // listed here gets the default OutBill layout.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.DRADETEC)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
             {
                 // Report paths are built from the current working directory, so the Report folder
                 // must sit under whatever directory the process runs in.
                 this.rptViewer.LocalReport.ReportPath = System.IO.Directory.GetCurrentDirectory() + "\\Report\\OutBill_XY.rdlc";
                 this.ReportName = "OutBill_XY.rdlc";
-                this.PaperType = SOLRIFEN.UI.Common.TDS.Global.UserPaperSize.SaleOutBill_XY;
+                this.PaperType = SOLRIFEN.UI.Common.UserPaperSize.A4;
             }
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.BrameVia)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
             {
                 DataSet dsMgboxflag = new DataSet();
                 //with(@csmgwh,@csvbillno,@ncompanyid)
@@ -161,13 +161,13 @@ namespace QUADEDOR.SPA04
                 {
                     this.rptViewer.LocalReport.ReportPath = System.IO.Directory.GetCurrentDirectory() + "\\Report\\OutBill_XC_QR.rdlc";
                     this.ReportName = "OutBill_XC_QR.rdlc";
-                    this.PaperType = SOLRIFEN.UI.Common.TDS.Global.UserPaperSize.SaleOutBill_XC;
+                    this.PaperType = SOLRIFEN.UI.Common.UserPaperSize.A4;
                 }
                 else
                 {
                     this.rptViewer.LocalReport.ReportPath = System.IO.Directory.GetCurrentDirectory() + "\\Report\\OutBill_XC.rdlc";
                     this.ReportName = "OutBill_XC.rdlc";
-                    this.PaperType = SOLRIFEN.UI.Common.TDS.Global.UserPaperSize.SaleOutBill_XC;
+                    this.PaperType = SOLRIFEN.UI.Common.UserPaperSize.A4;
                 }
                 
             }
@@ -175,7 +175,7 @@ namespace QUADEDOR.SPA04
             {
                 this.rptViewer.LocalReport.ReportPath = System.IO.Directory.GetCurrentDirectory() + "\\Report\\OutBill.rdlc";
                 this.ReportName = "OutBill.rdlc";
-                this.PaperType = SOLRIFEN.UI.Common.TDS.Global.UserPaperSize.SaleOutBill;
+                this.PaperType = SOLRIFEN.UI.Common.UserPaperSize.A4;
             }
 
             // Refresh only after the report path is set, otherwise the viewer renders the embedded
@@ -199,7 +199,7 @@ namespace QUADEDOR.SPA04
             ToolButton tb = (ToolButton)itemIndex;
             // Exit closes the dialog through DialogResult, returning OK only if PrintReport ran,
             // Cancel otherwise.
-            if (tb == ToolButton.Exit)
+            if (tb == ToolButton.Close)
             {
                 this.DialogResult = print;
             }

@@ -79,7 +79,7 @@ namespace QUADEDOR.SPA04
             {
                 // Closing returns OK only if PrintReport ran in this session; otherwise the
                 // designer default, Cancel, tells the caller nothing was printed.
-                case ToolButton.Exit:
+                case ToolButton.Close:
                     //退出     
                     this.DialogResult = print;
                     break;

@@ -5,7 +5,6 @@ using SOLRIFEN.UI.TemplateForms;
 using System.IO;
 using QUADEDOR.Proxy;
 using QUADEDOR.Global;
-using QUADEDOR.Proxy.SpaSalBillAllocWhSVC;
 
 namespace QUADEDOR.SPA04
 {
@@ -155,7 +154,7 @@ namespace QUADEDOR.SPA04
                 this.ReportName = "CKreport_JQ_XSCK.rdlc";
             }
 
-            PaperType = SOLRIFEN.UI.Common.TDS.Global.UserPaperSize.DEFALUT;
+            PaperType = SOLRIFEN.UI.Common.UserPaperSize.A4;
             this.rptViewer.RefreshReport();
         }
 
@@ -170,7 +169,7 @@ namespace QUADEDOR.SPA04
         protected override bool ToolStripItemClick(int itemIndex)
         {
             SOLRIFEN.UI.Common.ToolButton tBtn = (SOLRIFEN.UI.Common.ToolButton)itemIndex;
-            if (tBtn == SOLRIFEN.UI.Common.ToolButton.TBtnClose)
+            if (tBtn == SOLRIFEN.UI.Common.ToolButton.Close)
             {
                 // Closing hands the print outcome to the caller as the dialog result; other
                 // buttons go to the base form.

@@ -10,8 +10,6 @@ using System.IO;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SpaSalOrderSVC;
 using QUADEDOR.Proxy.QueryTemplate;
-using SOLRIFEN.UI.WinFormsUI.PanelControls;
-using QUADEDOR.Proxy.GlobalClass;
 using SOLRIFEN.UI.Common.TDS;
 using System.Diagnostics.CodeAnalysis;
 
@@ -66,7 +64,7 @@ namespace QUADEDOR.SPA04
             this.rptViewer.LocalReport.ReportPath = Directory.GetCurrentDirectory() + "\\Report\\PickBill_JQ.rdlc";
 
             this.ReportName = "PickBill_JQ.rdlc";
-            PaperType = SOLRIFEN.UI.Common.TDS.Global.UserPaperSize.SaleBillC;
+            PaperType = SOLRIFEN.UI.Common.UserPaperSize.A4;
 
             rptViewer.RefreshReport();
         }
@@ -83,7 +81,7 @@ namespace QUADEDOR.SPA04
 
             // Close ends the dialog with the recorded print result, so the caller learns whether
             // it was printed.
-            if (toolButton == ToolButton.buttonClose)
+            if (toolButton == ToolButton.Close)
             {
                 this.DialogResult = print;
             }

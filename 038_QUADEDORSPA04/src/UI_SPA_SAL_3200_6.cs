@@ -8,6 +8,8 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.SpaCreatePickBillSVCProxy;
+using LabelText = QUADEDOR.Global.LabelText;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SPA04
 {
@@ -152,7 +154,7 @@ namespace QUADEDOR.SPA04
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Query, ToolButton.Edit, ToolButton.Find, ToolButton.Exit };
+            this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Refresh, ToolButton.Modify, ToolButton.Refresh, ToolButton.Close };
             this.SelfDefineButtons = new string[][] { new string[] { "PrintXD" } };
         }
         protected override bool ToolStripItemClick(int itemIndex)
@@ -160,7 +162,7 @@ namespace QUADEDOR.SPA04
             bool rv = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Query: this.DoQuery(); break;
+                case ToolButton.Refresh: this.DoQuery(); break;
                 case ToolButton.Save: rv = this.DoSave(); break;
                 default:
                     // Index 91 is the custom PrintXD button added in GetButtons.
@@ -180,7 +182,7 @@ namespace QUADEDOR.SPA04
             listSaleBillD = this.dgvMaintain.GetAllRows2<SaleBillD>();
             PrintLabel printLabel = new PrintLabel();
             // The VALSALOR customer group gets its own label text on the printout.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.JF)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.FAWJF)
             {
                 printLabel.VLabel = LabelText.GetFormLayoutControlText("PrintOutBillLabelJF");
             }

@@ -54,7 +54,7 @@ namespace QUADEDOR.SPA04
         void UI_SPA_SAL_3200_7_Load(object sender, EventArgs e)
         {
             // Selects the paper size used by the base print form for this sheet.
-            base.PaperType = SOLRIFEN.UI.Common.TDS.Global.UserPaperSize.S月度销售运杂费;
+            base.PaperType = SOLRIFEN.UI.Common.UserPaperSize.A4;
             this.WindowState = FormWindowState.Maximized;
             //bs_List内容为rdlc里所有文本所对应的binding
 

@@ -8,7 +8,6 @@ using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.SPA04;
-using QUADEDOR.SPA05;
 
 namespace QUADEDOR.SPA04
 {
@@ -74,7 +73,7 @@ namespace QUADEDOR.SPA04
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.SelectAll, ToolButton.InverseSelect, ToolButton.Close };
+            this.CommonButtons = new ToolButton[] { ToolButton.CheckAll, ToolButton.UncheckAll, ToolButton.Close };
             this.SelfDefineButtons = new string[][]{
                 new string[] { "ReCheck" },//0
                 new string[] { "Affirm" }//1
@@ -90,10 +89,10 @@ namespace QUADEDOR.SPA04
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.SelectAll:
+                case ToolButton.CheckAll:
                     this.dgvMaintain.SelectAllRow(true);
                     break;
-                case ToolButton.InverseSelect:
+                case ToolButton.UncheckAll:
                     this.dgvMaintain.SelectAllRow(false);
                     break;
                 case ToolButton.Close:

@@ -11,14 +11,12 @@ using SOLRIFEN.UI.WorkFLow;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.SVCCommon;
-using QUADEDOR.Proxy.ProxyUtil;
 using QUADEDOR.Proxy;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.SpaCreatePickBillSVCProxy;
 using System.Collections;
-using SOLRIFEN.UI.Exceptions;
-using SOLRIFEN.UI.Global.PrintRule;
 using ZXing;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 
 namespace QUADEDOR.SPA04
@@ -219,7 +217,7 @@ namespace QUADEDOR.SPA04
             this.cobRefBillType.ControlLabel = "VRefBillType";
             this.cobRefBillType.DisplayOnly = false;
             this.cobRefBillType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobRefBillType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cobRefBillType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobRefBillType.ErroCode = 0;
             this.cobRefBillType.LabelWidth = 80;
             this.cobRefBillType.LanguageColumn = "VRefBillType";
@@ -245,7 +243,7 @@ namespace QUADEDOR.SPA04
             this.cobBsnsType.ControlLabel = "VBsnsType";
             this.cobBsnsType.DisplayOnly = false;
             this.cobBsnsType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobBsnsType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cobBsnsType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobBsnsType.ErroCode = 0;
             this.cobBsnsType.LabelWidth = 80;
             this.cobBsnsType.LanguageColumn = "VBsnsType";
@@ -271,7 +269,7 @@ namespace QUADEDOR.SPA04
             this.cobCreditAcct.ControlLabel = "VCreditAcct";
             this.cobCreditAcct.DisplayOnly = false;
             this.cobCreditAcct.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCreditAcct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cobCreditAcct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobCreditAcct.ErroCode = 0;
             this.cobCreditAcct.LabelWidth = 70;
             this.cobCreditAcct.LanguageColumn = "VCreditAcct";
@@ -294,7 +292,7 @@ namespace QUADEDOR.SPA04
             this.qsDlr.ControlDataCol = "NDLR|Vdlrname|Vdlr";
             this.qsDlr.ControlLabel = "Vdlr";
             this.qsDlr.DisplayOnly = false;
-            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsDlr.ErroCode = 0;
             this.qsDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlr.IsShowError = true;
@@ -321,7 +319,7 @@ namespace QUADEDOR.SPA04
             this.txtBillNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBillNO.ControlLabel = "Vbillno";
             this.txtBillNO.DisplayOnly = false;
-            this.txtBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtBillNO.ErroCode = 0;
             this.txtBillNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBillNO.LabelWidth = 80;
@@ -347,7 +345,7 @@ namespace QUADEDOR.SPA04
             this.dtOper.ControlDataCol = "DOprt";
             this.dtOper.ControlLabel = "DOprt";
             this.dtOper.DisplayOnly = false;
-            this.dtOper.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.dtOper.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtOper.ErroCode = 0;
             this.dtOper.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtOper.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -363,7 +361,7 @@ namespace QUADEDOR.SPA04
             this.dtOper.TabIndex = 220;
             this.dtOper.TabStop = false;
             this.dtOper.Tag = "True";
-            this.dtOper.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtOper.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsOper
             // 
@@ -372,7 +370,7 @@ namespace QUADEDOR.SPA04
             this.qsOper.ControlDataCol = "NOprtor|Vopername|Voper";
             this.qsOper.ControlLabel = "NOprtor";
             this.qsOper.DisplayOnly = false;
-            this.qsOper.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.qsOper.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsOper.ErroCode = 0;
             this.qsOper.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOper.IsShowError = true;
@@ -399,7 +397,7 @@ namespace QUADEDOR.SPA04
             this.txtConsignee.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtConsignee.ControlLabel = "Vconsignee";
             this.txtConsignee.DisplayOnly = false;
-            this.txtConsignee.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtConsignee.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtConsignee.ErroCode = 0;
             this.txtConsignee.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtConsignee.LabelWidth = 70;
@@ -425,7 +423,7 @@ namespace QUADEDOR.SPA04
             this.txtMobile.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtMobile.ControlLabel = "VMobile";
             this.txtMobile.DisplayOnly = false;
-            this.txtMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtMobile.ErroCode = 0;
             this.txtMobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtMobile.LabelWidth = 70;
@@ -451,7 +449,7 @@ namespace QUADEDOR.SPA04
             this.txtTel.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtTel.ControlLabel = "VTel";
             this.txtTel.DisplayOnly = false;
-            this.txtTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtTel.ErroCode = 0;
             this.txtTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtTel.LabelWidth = 80;
@@ -477,7 +475,7 @@ namespace QUADEDOR.SPA04
             this.txtLinkMan.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtLinkMan.ControlLabel = "VLinkMan";
             this.txtLinkMan.DisplayOnly = false;
-            this.txtLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtLinkMan.ErroCode = 0;
             this.txtLinkMan.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtLinkMan.LabelWidth = 70;
@@ -506,7 +504,7 @@ namespace QUADEDOR.SPA04
             this.cobCur.ControlLabel = "VCur";
             this.cobCur.DisplayOnly = false;
             this.cobCur.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cobCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobCur.ErroCode = 0;
             this.cobCur.LabelWidth = 60;
             this.cobCur.LanguageColumn = "VCur";
@@ -530,7 +528,7 @@ namespace QUADEDOR.SPA04
             this.qsDisDlr.ControlDataCol = "NDisDLR|Vdisname|Vdisdlr";
             this.qsDisDlr.ControlLabel = "Vdisdlr";
             this.qsDisDlr.DisplayOnly = false;
-            this.qsDisDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.qsDisDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsDisDlr.ErroCode = 0;
             this.qsDisDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDisDlr.IsShowError = true;
@@ -561,7 +559,7 @@ namespace QUADEDOR.SPA04
             this.cobTrafMode.ControlLabel = "VVEHICLEMODE";
             this.cobTrafMode.DisplayOnly = false;
             this.cobTrafMode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobTrafMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobTrafMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobTrafMode.ErroCode = 0;
             this.cobTrafMode.LabelWidth = 80;
             this.cobTrafMode.LanguageColumn = "VVEHICLEMODE";
@@ -583,7 +581,7 @@ namespace QUADEDOR.SPA04
             this.qsBlnDlr.ControlDataCol = "NBlnDlRId|Vblndlrname|Vblndlr";
             this.qsBlnDlr.ControlLabel = "Vblndlr";
             this.qsBlnDlr.DisplayOnly = false;
-            this.qsBlnDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.qsBlnDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsBlnDlr.ErroCode = 0;
             this.qsBlnDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBlnDlr.IsShowError = true;
@@ -627,7 +625,7 @@ namespace QUADEDOR.SPA04
             this.txtTaxRate.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtTaxRate.ControlLabel = "NTaxRate";
             this.txtTaxRate.DisplayOnly = false;
-            this.txtTaxRate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtTaxRate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtTaxRate.ErroCode = 0;
             this.txtTaxRate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtTaxRate.LabelWidth = 80;
@@ -657,7 +655,7 @@ namespace QUADEDOR.SPA04
             this.cobFinishState.ControlLabel = "VFinishState";
             this.cobFinishState.DisplayOnly = false;
             this.cobFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cobFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobFinishState.ErroCode = 0;
             this.cobFinishState.LabelWidth = 70;
             this.cobFinishState.LanguageColumn = "VFinishState";
@@ -683,7 +681,7 @@ namespace QUADEDOR.SPA04
             this.cobBillType.ControlLabel = "vBillType";
             this.cobBillType.DisplayOnly = false;
             this.cobBillType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobBillType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cobBillType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobBillType.ErroCode = 0;
             this.cobBillType.LabelWidth = 100;
             this.cobBillType.LanguageColumn = "vBillType";
@@ -710,7 +708,7 @@ namespace QUADEDOR.SPA04
             this.cobPriceStry.ControlLabel = "VPriceStry";
             this.cobPriceStry.DisplayOnly = false;
             this.cobPriceStry.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobPriceStry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cobPriceStry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobPriceStry.ErroCode = 0;
             this.cobPriceStry.LabelWidth = 70;
             this.cobPriceStry.LanguageColumn = "vpricestryname";
@@ -736,7 +734,7 @@ namespace QUADEDOR.SPA04
             this.cobSpaArea.ControlLabel = "vSpaArea";
             this.cobSpaArea.DisplayOnly = false;
             this.cobSpaArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSpaArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cobSpaArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobSpaArea.ErroCode = 0;
             this.cobSpaArea.LabelWidth = 70;
             this.cobSpaArea.LanguageColumn = "vSpaArea";
@@ -758,7 +756,7 @@ namespace QUADEDOR.SPA04
             this.chkFirstInvc.ControlDataCol = "VFirstInvc";
             this.chkFirstInvc.ControlLabel = "先开发票标识";
             this.chkFirstInvc.DisplayOnly = false;
-            this.chkFirstInvc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.chkFirstInvc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkFirstInvc.ErroCode = 0;
             this.chkFirstInvc.LabelLeft = true;
             this.chkFirstInvc.LabelWidth = 80;
@@ -781,7 +779,7 @@ namespace QUADEDOR.SPA04
             this.qsTrc.ControlDataCol = "Ntrc|Vtrcname|Vtrc";
             this.qsTrc.ControlLabel = "Ntrc";
             this.qsTrc.DisplayOnly = false;
-            this.qsTrc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsTrc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsTrc.ErroCode = 0;
             this.qsTrc.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsTrc.IsShowError = true;
@@ -807,7 +805,7 @@ namespace QUADEDOR.SPA04
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtID.ControlLabel = "ID";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtID.LabelWidth = 20;
@@ -834,7 +832,7 @@ namespace QUADEDOR.SPA04
             this.qsWH.ControlDataCol = "NWH|Vwhname|Vwh";
             this.qsWH.ControlLabel = "WH";
             this.qsWH.DisplayOnly = false;
-            this.qsWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.qsWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsWH.ErroCode = 0;
             this.qsWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsWH.IsShowError = true;
@@ -864,7 +862,7 @@ namespace QUADEDOR.SPA04
             this.cobPriceInstr.ControlLabel = "PriceInstr";
             this.cobPriceInstr.DisplayOnly = false;
             this.cobPriceInstr.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobPriceInstr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cobPriceInstr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobPriceInstr.ErroCode = 0;
             this.cobPriceInstr.LabelWidth = 70;
             this.cobPriceInstr.LanguageColumn = "vpricestryname";
@@ -888,7 +886,7 @@ namespace QUADEDOR.SPA04
             this.txtCountry.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtCountry.ControlLabel = "";
             this.txtCountry.DisplayOnly = false;
-            this.txtCountry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtCountry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtCountry.ErroCode = 0;
             this.txtCountry.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCountry.LabelWidth = 0;
@@ -916,7 +914,7 @@ namespace QUADEDOR.SPA04
             this.qs_Inwh.ControlDataCol = "NInwh|VInwhName|VInwh";
             this.qs_Inwh.ControlLabel = "移入仓库";
             this.qs_Inwh.DisplayOnly = false;
-            this.qs_Inwh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.qs_Inwh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_Inwh.ErroCode = 0;
             this.qs_Inwh.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_Inwh.IsShowError = true;
@@ -941,7 +939,7 @@ namespace QUADEDOR.SPA04
             this.txtVRemark.ControlDataCol = "VRemark";
             this.txtVRemark.ControlLabel = "VRemark";
             this.txtVRemark.DisplayOnly = false;
-            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVRemark.ErroCode = 0;
             this.txtVRemark.ForceLengthLimit = false;
             this.txtVRemark.LabelWidth = 60;
@@ -963,7 +961,7 @@ namespace QUADEDOR.SPA04
             this.txtVTRCLINKTEL.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTRCLINKTEL.ControlLabel = "承运商联系电话";
             this.txtVTRCLINKTEL.DisplayOnly = false;
-            this.txtVTRCLINKTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVTRCLINKTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVTRCLINKTEL.ErroCode = 0;
             this.txtVTRCLINKTEL.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTRCLINKTEL.LabelWidth = 90;
@@ -989,7 +987,7 @@ namespace QUADEDOR.SPA04
             this.txtVTRCLINKMAN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTRCLINKMAN.ControlLabel = "承运商联系人";
             this.txtVTRCLINKMAN.DisplayOnly = false;
-            this.txtVTRCLINKMAN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVTRCLINKMAN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVTRCLINKMAN.ErroCode = 0;
             this.txtVTRCLINKMAN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTRCLINKMAN.LabelWidth = 80;
@@ -1014,7 +1012,7 @@ namespace QUADEDOR.SPA04
             this.dtcDRCVDATE.ControlDataCol = "DRCVDATE";
             this.dtcDRCVDATE.ControlLabel = "到货日期";
             this.dtcDRCVDATE.DisplayOnly = false;
-            this.dtcDRCVDATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtcDRCVDATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDRCVDATE.ErroCode = 0;
             this.dtcDRCVDATE.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDRCVDATE.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1029,7 +1027,7 @@ namespace QUADEDOR.SPA04
             this.dtcDRCVDATE.Size = new System.Drawing.Size(162, 27);
             this.dtcDRCVDATE.TabIndex = 246;
             this.dtcDRCVDATE.Tag = "True";
-            this.dtcDRCVDATE.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDRCVDATE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVADDR
             // 
@@ -1038,7 +1036,7 @@ namespace QUADEDOR.SPA04
             this.txtVADDR.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVADDR.ControlLabel = "地址";
             this.txtVADDR.DisplayOnly = false;
-            this.txtVADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVADDR.ErroCode = 0;
             this.txtVADDR.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVADDR.LabelWidth = 80;
@@ -1064,7 +1062,7 @@ namespace QUADEDOR.SPA04
             this.qsTransPathq.ControlDataCol = "ntranspath|vtranspathname|VTRANSRUTE";
             this.qsTransPathq.ControlLabel = "运输路径1";
             this.qsTransPathq.DisplayOnly = false;
-            this.qsTransPathq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsTransPathq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsTransPathq.ErroCode = 0;
             this.qsTransPathq.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsTransPathq.IsShowError = true;
@@ -1206,7 +1204,7 @@ namespace QUADEDOR.SPA04
 
             this.DoCodeMasterGrid = "SaleBillC_UI_SPA_SAL_3200_3";
 
-            if (RunTimeInformation.CustGroupFlag == CustGroup.AUDISLCJV)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
             {
                 this.ChildGridDOCode = "SalBillD_UI_SPA_SAL_3200_2_XC";
             }
@@ -1370,16 +1368,16 @@ namespace QUADEDOR.SPA04
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] { 
-                ToolButton.Retrieve, 
-                ToolButton.Quit, 
+                ToolButton.Refresh, 
+                ToolButton.Close, 
                 ToolButton.Save,
 
                 ToolButton.Delete,
                 ToolButton.SubDelete,
-                ToolButton.Create,
+                ToolButton.Add,
 
-                ToolButton.BusinessFilter,
-                ToolButton.SizeToFull,
+                ToolButton.Filter,
+                ToolButton.Panel,
                 ToolButton.Refresh
             };
             this.SelfDefineButtons = new string[][] { 
@@ -1393,10 +1391,6 @@ namespace QUADEDOR.SPA04
         {
             switch (itemIndex)
             {
-                case (int)ToolButton.Retrieve:
-                    RetrieveData(nBillID);
-                    LoadControl();
-                    break;
                 case (int)ToolButton.Refresh:
                     RetrieveData(nBillID);
                     LoadControl();
@@ -1438,7 +1432,7 @@ namespace QUADEDOR.SPA04
                 {
                     proxy.SpaCreatePickBill_GetPickBillC(out pList, nBill, loginKey);
                     
-                    if (RunTimeInformation.CustGroupFlag == CustGroup.AUDICN)
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
                     {
                         SetCountry();
                         this.gpbMaintain.Reset();
@@ -1558,11 +1552,11 @@ namespace QUADEDOR.SPA04
         /// <returns></returns>
         private bool Save_Click()
         {
-            if (CurrentRowState == ContainerState.ADD_Selected || CurrentRowState == ContainerState.MODIFY_Selected)
+            if (CurrentRowState == ContainerState.Add || CurrentRowState == ContainerState.Modify)
             {
                 return SaveMasterRecord();
             }
-            else if (SlaveryRowState == ContainerState.ADD_Selected || SlaveryRowState == ContainerState.MODIFY_Selected)
+            else if (SlaveryRowState == ContainerState.Add || SlaveryRowState == ContainerState.Modify)
             {
                 return SaveDetail();
             }
@@ -1580,7 +1574,7 @@ namespace QUADEDOR.SPA04
             {
                 try
                 {
-                    proxy.SpaCreatePickBill_SavPickBillC(out p, "Update", loginKey);
+                    proxy.SpaCreatePickBill_SavPickBillC(ref p, "Update", loginKey);
                 }
                 catch (FaultException<DataAccessFaultException> exp)
                 {
@@ -1634,7 +1628,7 @@ namespace QUADEDOR.SPA04
             {
                 try
                 {
-                    bOK = proxy.SavPickBillDlist(record.Id, ref request, status, out record, loginKey);
+                    bOK = proxy.SavPickBillDlist(record.Id, ref request, status, ref record, loginKey);
                 }
                 catch (FaultException<DataAccessFaultException> exp)
                 {
@@ -1665,7 +1659,7 @@ namespace QUADEDOR.SPA04
             {
                 try
                 {
-                    proxy.SpaCreatePickBill_SavPickBillC(out p, "Delete", loginKey);
+                    proxy.SpaCreatePickBill_SavPickBillC(ref p, "Delete", loginKey);
                 }
                 catch (FaultException<DataAccessFaultException> exp)
                 {
@@ -1732,7 +1726,7 @@ namespace QUADEDOR.SPA04
             {
                 try
                 {
-                    proxy.SpaCreatePickBill_SavPickBillD(out sobList, "Delete", loginKey);
+                    proxy.SpaCreatePickBill_SavPickBillD(ref sobList, "Delete", loginKey);
                 }
                 catch (FaultException<DataAccessFaultException> exp)
                 {
@@ -1971,7 +1965,7 @@ namespace QUADEDOR.SPA04
             saleBillCD.VRemark = saleBillC.VRemark;
             saleBillCD.Dout = saleBillC.Dout;
             //该客户群累计送货量按“承诺截止日”计算
-            if (RunTimeInformation.CustGroupFlag == CustGroup.AUDISLCJV)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
             {
                 saleBillCD.DRCVDATE = saleBillC.DRCVDATE;
             }
@@ -2107,7 +2101,7 @@ namespace QUADEDOR.SPA04
             if(record.VFinishState != "10" )
             {
                 
-                gpbMaintain.ChangeEditMode(ControlEditMode.Insert);
+                gpbMaintain.ChangeEditMode(ControlEditMode.NewEdit);
                 ChangeToolStripButtonEnabled(ToolButton.Delete, false);
                 ChangeToolStripButtonEnabled(ToolButton.SubDelete, false);
             }
@@ -2239,7 +2233,7 @@ namespace QUADEDOR.SPA04
             {
                 try
                 {
-                    bOK = proxy.SpaCreatePickBill_SavPickBillC(out billC, "WorkFlow", loginKey);
+                    bOK = proxy.SpaCreatePickBill_SavPickBillC(ref billC, "WorkFlow", loginKey);
                 }
                 catch (FaultException<DataAccessFaultException> exp)
                 {
@@ -2273,24 +2267,24 @@ namespace QUADEDOR.SPA04
             {
                 if (record.VFinishState == "10")
                 {
-                    this.cobTrafMode.EditMode = ControlEditMode.Edit;
-                    this.txtLinkMan.EditMode = ControlEditMode.Edit;
-                    this.txtTel.EditMode = ControlEditMode.Edit;
-                    this.txtMobile.EditMode = ControlEditMode.Edit;
-                    this.txtConsignee.EditMode = ControlEditMode.Edit;
-                    this.qsTrc.EditMode = ControlEditMode.Edit;
-                    this.txtVRemark.EditMode = ControlEditMode.Edit;
+                    this.cobTrafMode.EditMode = ControlEditMode.AnyEdit;
+                    this.txtLinkMan.EditMode = ControlEditMode.AnyEdit;
+                    this.txtTel.EditMode = ControlEditMode.AnyEdit;
+                    this.txtMobile.EditMode = ControlEditMode.AnyEdit;
+                    this.txtConsignee.EditMode = ControlEditMode.AnyEdit;
+                    this.qsTrc.EditMode = ControlEditMode.AnyEdit;
+                    this.txtVRemark.EditMode = ControlEditMode.AnyEdit;
                     ChangeToolStripButtonEnabled(ToolButton.SubDelete, true);
                 }
                 else
                 {
-                    this.cobTrafMode.EditMode = ControlEditMode.Insert;
-                    this.txtLinkMan.EditMode = ControlEditMode.Insert;
-                    this.txtTel.EditMode = ControlEditMode.Insert;
-                    this.txtMobile.EditMode = ControlEditMode.Insert;
-                    this.txtConsignee.EditMode = ControlEditMode.Insert;
-                    this.qsTrc.EditMode = ControlEditMode.Insert;
-                    this.txtVRemark.EditMode = ControlEditMode.Insert;
+                    this.cobTrafMode.EditMode = ControlEditMode.NewEdit;
+                    this.txtLinkMan.EditMode = ControlEditMode.NewEdit;
+                    this.txtTel.EditMode = ControlEditMode.NewEdit;
+                    this.txtMobile.EditMode = ControlEditMode.NewEdit;
+                    this.txtConsignee.EditMode = ControlEditMode.NewEdit;
+                    this.qsTrc.EditMode = ControlEditMode.NewEdit;
+                    this.txtVRemark.EditMode = ControlEditMode.NewEdit;
                     ChangeToolStripButtonEnabled(ToolButton.SubDelete, false);
                 }
                 if (record.VRefBillType == "YKSQD")

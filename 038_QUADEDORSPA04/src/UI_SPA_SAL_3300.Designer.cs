@@ -89,7 +89,7 @@ namespace QUADEDOR.SPA04
             this.qsDisDlr.ControlDataCol = "NDisDlr|VDisDlrName|VDisDlr";
             this.qsDisDlr.ControlLabel = "VDisDlr";
             this.qsDisDlr.DisplayOnly = false;
-            this.qsDisDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.qsDisDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDisDlr.ErroCode = 0;
             this.qsDisDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDisDlr.IsShowError = true;
@@ -113,7 +113,7 @@ namespace QUADEDOR.SPA04
             this.txtBillNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBillNO.ControlLabel = "VBillNO";
             this.txtBillNO.DisplayOnly = false;
-            this.txtBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.txtBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBillNO.ErroCode = 0;
             this.txtBillNO.ForceLengthLimit = false;
             this.txtBillNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -143,7 +143,7 @@ namespace QUADEDOR.SPA04
             this.cobState.ControlLabel = "VState";
             this.cobState.DisplayOnly = false;
             this.cobState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobState.ErroCode = 0;
             this.cobState.LabelWidth = 60;
             this.cobState.LanguageColumn = "VState";
@@ -164,7 +164,7 @@ namespace QUADEDOR.SPA04
             this.dtBegin.ControlLabel = "DBegin";
             this.dtBegin.CustomFormat = "";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBegin.LabelWidth = 60;
@@ -177,7 +177,7 @@ namespace QUADEDOR.SPA04
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(176, 27);
             this.dtBegin.TabIndex = 85;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEnd
             // 
@@ -186,7 +186,7 @@ namespace QUADEDOR.SPA04
             this.dtEnd.ControlLabel = "DEnd";
             this.dtEnd.CustomFormat = "";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEnd.LabelWidth = 100;
@@ -199,7 +199,7 @@ namespace QUADEDOR.SPA04
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(216, 27);
             this.dtEnd.TabIndex = 86;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsWH
             // 
@@ -208,7 +208,7 @@ namespace QUADEDOR.SPA04
             this.qsWH.ControlDataCol = "ID|VWHName|VWH";
             this.qsWH.ControlLabel = "VWH";
             this.qsWH.DisplayOnly = false;
-            this.qsWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.qsWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsWH.ErroCode = 0;
             this.qsWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsWH.IsShowError = true;
@@ -235,7 +235,7 @@ namespace QUADEDOR.SPA04
             this.cobSpaArea.ControlLabel = "VSpaArea";
             this.cobSpaArea.DisplayOnly = false;
             this.cobSpaArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSpaArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.cobSpaArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSpaArea.ErroCode = 0;
             this.cobSpaArea.LabelWidth = 50;
             this.cobSpaArea.LanguageColumn = "VSpaArea";
@@ -276,7 +276,7 @@ namespace QUADEDOR.SPA04
             this.comBusinessType.ControlLabel = "业务类型";
             this.comBusinessType.DisplayOnly = false;
             this.comBusinessType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comBusinessType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.comBusinessType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.comBusinessType.ErroCode = 0;
             this.comBusinessType.LabelWidth = 70;
             this.comBusinessType.LanguageColumn = "VBSNSTYPE";
@@ -300,7 +300,7 @@ namespace QUADEDOR.SPA04
             this.cobNewItem.ControlLabel = "新品结算状态1";
             this.cobNewItem.DisplayOnly = false;
             this.cobNewItem.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNewItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.cobNewItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNewItem.ErroCode = 0;
             this.cobNewItem.LabelWidth = 80;
             this.cobNewItem.LanguageColumn = "VNEWITEMSTAT";

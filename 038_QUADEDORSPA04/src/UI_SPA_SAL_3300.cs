@@ -12,6 +12,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 using SPACPBSVCP = QUADEDOR.Proxy.SpaCreatePickBillSVCProxy;
 using SPADPBSVCP = QUADEDOR.Proxy.SpaDealPickBillSVCProxy;
 
@@ -70,7 +71,7 @@ namespace QUADEDOR.SPA04
 
             // The business type and new-item status filters are shown only for the VALVIVIA
             // customer group. Their values are still sent to the query when hidden.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.VALVIVIA)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
             {
                 comBusinessType.Visible = true;
                 cobNewItem.Visible = true;
@@ -121,11 +122,11 @@ namespace QUADEDOR.SPA04
         }
         protected override void GetButtons()
         {
-            ToolButton[] tbs = { ToolButton.buttonRetrieve,ToolButton.buttonModify,  ToolButton.buttonDelte, ToolButton.buttonCancel, ToolButton.buttonExit,ToolButton.buttonDirectPrint};
+            ToolButton[] tbs = { ToolButton.Refresh,ToolButton.Modify,  ToolButton.Delete, ToolButton.Cancel, ToolButton.Close,ToolButton.Print};
             CommonButtons = tbs;
 
             //设置特殊工具栏按钮
-            if (RunTimeInformation.CustGroupFlag == CustGroup.VALVIVIA)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
             {
                 string[][] SPButtons = new string[5][];
                 SPButtons[0] = new string[] { "PickBillDetail" };
@@ -154,7 +155,7 @@ namespace QUADEDOR.SPA04
         {
             switch (itemIndex)
             {
-                case (int)ToolButton.buttonRetrieve:
+                case (int)ToolButton.Refresh:
                     this.RetrieveData();
                     break;
                 case 91:	// 交货单明细
@@ -303,11 +304,11 @@ namespace QUADEDOR.SPA04
                 PrintReport printForm = new PrintReport();
                 // The SY and VALVIVIA groups use their own print layouts. All other groups use the
                 // common one.
-                if (RunTimeInformation.CustGroupFlag == CustGroup.SY)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.FAWSY)
                 {
                     printForm.PrintPickBill_SY(printLabelList, BillCList, BillDList);
                 }
-                else if (RunTimeInformation.CustGroupFlag == CustGroup.VALVIVIA)
+                else if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
                 {
                     DataSet outds = new DataSet();
                     using (QUADEDOR.Proxy.QueryTemplate.QueryTemplateClient client = QUADEDOR.Proxy.ProxyInstance.GetQueryTemplateClient())
@@ -462,7 +463,7 @@ namespace QUADEDOR.SPA04
 
             // VALVIVIA loads its own data from the bill ID and flag. The other groups print the
             // objects copied above.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.VALVIVIA)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
             {
                 UI_SPA_SAL_3200_8 upd = new UI_SPA_SAL_3200_8(bill.Id, vflag);
                 if (upd.ShowDialog() == DialogResult.OK)
@@ -596,7 +597,7 @@ namespace QUADEDOR.SPA04
                         decimal.TryParse(qsDisDlr.ControlValue.ToString(), out nDisDlr);
                     }
                     //添加新品状态条件
-                    client.SpaDealPickBill_GetPickBillCList(ref retDCs, vDBegin, vDEnd, vState, nWH, vBillNo, vSpaArea, nDisDlr, vUserIdentity, comBusinessType.ControlValueString, cobNewItem.ControlValueString, loginKey);
+                    client.SpaDealPickBill_GetPickBillCList(out retDCs, vDBegin, vDEnd, vState, nWH, vBillNo, vSpaArea, nDisDlr, vUserIdentity, comBusinessType.ControlValueString, cobNewItem.ControlValueString, loginKey);
                     dgvLeft.SetDataSource<QUADEDOR.Proxy.SpaDealPickBillSVCProxy.SaleBillC>("SalBillC_UI_SPA_SAL_3300", retDCs);
                     // Request and confirm dates show time only when the company's program config
                     // attribute equals "JF".
@@ -722,7 +723,7 @@ namespace QUADEDOR.SPA04
                 try
                 {
                     QUADEDOR.Proxy.SpaCreatePickBillSVCProxy.LoginKey lk = base.GetLoginKey<QUADEDOR.Proxy.SpaCreatePickBillSVCProxy.LoginKey>();
-                    client.SpaCreatePickBill_nprint(ref nPrint, nbill, vflag, lk);
+                    client.SpaCreatePickBill_nprint(out nPrint, nbill, vflag, lk);
                 }
                 catch (Exception ex)
                 {
@@ -798,7 +799,7 @@ namespace QUADEDOR.SPA04
             {
                 try
                 {
-                    client.SpaDealPickBill_GetPickBillDList(ref dList, nbillid, vbilltype, loginKey);
+                    client.SpaDealPickBill_GetPickBillDList(out dList, nbillid, vbilltype, loginKey);
 
                     dgvRight.SetDataSource<QUADEDOR.Proxy.SpaDealPickBillSVCProxy.SaleBillD>("SalBillD_UI_SPA_SAL_3300", dList);
                     // Unit price with tax shows 4 decimals. The other prices and amounts show 2.

@@ -11,6 +11,7 @@ using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.SpaCreatePickBillSVCProxy;
+using ProxyInstance = QUADEDOR.Proxy.ProxyInstance;
 namespace QUADEDOR.SPA04
 {
     /// <summary>
@@ -52,7 +53,7 @@ namespace QUADEDOR.SPA04
         #region 自定义控件区域
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.View, ToolButton.Delete, ToolButton.Check, ToolButton.Add, ToolButton.Modify, ToolButton.Save, ToolButton.Print };
+            this.CommonButtons = new ToolButton[] { ToolButton.Browse, ToolButton.Delete, ToolButton.Check, ToolButton.Add, ToolButton.Modify, ToolButton.Save, ToolButton.Print };
             this.SelfDefineButtons = new string[1][] { new string[1] { "SPANEWITEM" } };
         }
         /// <summary>
@@ -63,7 +64,7 @@ namespace QUADEDOR.SPA04
         {
             bool ok = true;
             ToolButton button = (ToolButton)btnIndex;
-            if (button == ToolButton.View)//查询
+            if (button == ToolButton.Browse)//查询
             {
                 ok = DoQuery();
             }

@@ -171,7 +171,7 @@ namespace QUADEDOR.SPA04
             this.dtcR_DDate.ControlDataCol = "";
             this.dtcR_DDate.ControlLabel = "DDate";
             this.dtcR_DDate.DisplayOnly = false;
-            this.dtcR_DDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.dtcR_DDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcR_DDate.ErroCode = 0;
             this.dtcR_DDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcR_DDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -186,7 +186,7 @@ namespace QUADEDOR.SPA04
             this.dtcR_DDate.Size = new System.Drawing.Size(232, 27);
             this.dtcR_DDate.TabIndex = 1;
             this.dtcR_DDate.Tag = "True";
-            this.dtcR_DDate.validType = SOLRIFEN.UI.UserControls.ValidType.NotNone;
+            this.dtcR_DDate.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // dtcR_DDateEnd
             // 
@@ -194,7 +194,7 @@ namespace QUADEDOR.SPA04
             this.dtcR_DDateEnd.ControlDataCol = "";
             this.dtcR_DDateEnd.ControlLabel = "-";
             this.dtcR_DDateEnd.DisplayOnly = false;
-            this.dtcR_DDateEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.dtcR_DDateEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcR_DDateEnd.ErroCode = 0;
             this.dtcR_DDateEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcR_DDateEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -209,7 +209,7 @@ namespace QUADEDOR.SPA04
             this.dtcR_DDateEnd.Size = new System.Drawing.Size(152, 27);
             this.dtcR_DDateEnd.TabIndex = 2;
             this.dtcR_DDateEnd.Tag = "True";
-            this.dtcR_DDateEnd.validType = SOLRIFEN.UI.UserControls.ValidType.NotNone;
+            this.dtcR_DDateEnd.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // cobR_VFinishState
             // 
@@ -221,7 +221,7 @@ namespace QUADEDOR.SPA04
             this.cobR_VFinishState.ControlLabel = "VFinishState";
             this.cobR_VFinishState.DisplayOnly = false;
             this.cobR_VFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobR_VFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.cobR_VFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobR_VFinishState.ErroCode = 0;
             this.cobR_VFinishState.LabelWidth = 100;
             this.cobR_VFinishState.LanguageColumn = "VStateText";
@@ -234,7 +234,7 @@ namespace QUADEDOR.SPA04
             this.cobR_VFinishState.Size = new System.Drawing.Size(232, 27);
             this.cobR_VFinishState.TabIndex = 4;
             this.cobR_VFinishState.Tag = "True";
-            this.cobR_VFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobR_VFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txt_VBillNO
             // 
@@ -243,7 +243,7 @@ namespace QUADEDOR.SPA04
             this.txt_VBillNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_VBillNO.ControlLabel = "VBillNO";
             this.txt_VBillNO.DisplayOnly = false;
-            this.txt_VBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.txt_VBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txt_VBillNO.Enabled = false;
             this.txt_VBillNO.ErroCode = 0;
             this.txt_VBillNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -269,7 +269,7 @@ namespace QUADEDOR.SPA04
             this.txt_VRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_VRemark.ControlLabel = "VRemark";
             this.txt_VRemark.DisplayOnly = false;
-            this.txt_VRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.txt_VRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txt_VRemark.ErroCode = 0;
             this.txt_VRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txt_VRemark.LabelWidth = 100;
@@ -293,7 +293,7 @@ namespace QUADEDOR.SPA04
             this.dtc_DSvcEnd.ControlDataCol = "DSvcEnd";
             this.dtc_DSvcEnd.ControlLabel = "DSvcEnd";
             this.dtc_DSvcEnd.DisplayOnly = false;
-            this.dtc_DSvcEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.dtc_DSvcEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtc_DSvcEnd.ErroCode = 0;
             this.dtc_DSvcEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtc_DSvcEnd.LabelWidth = 100;
@@ -306,7 +306,7 @@ namespace QUADEDOR.SPA04
             this.dtc_DSvcEnd.ShowUpDown = false;
             this.dtc_DSvcEnd.Size = new System.Drawing.Size(232, 27);
             this.dtc_DSvcEnd.TabIndex = 8;
-            this.dtc_DSvcEnd.validType = SOLRIFEN.UI.UserControls.ValidType.NotNone;
+            this.dtc_DSvcEnd.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // cob_VFinishState
             // 
@@ -318,7 +318,7 @@ namespace QUADEDOR.SPA04
             this.cob_VFinishState.ControlLabel = "VFinishState";
             this.cob_VFinishState.DisplayOnly = false;
             this.cob_VFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_VFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.cob_VFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cob_VFinishState.Enabled = false;
             this.cob_VFinishState.ErroCode = 0;
             this.cob_VFinishState.LabelWidth = 100;
@@ -331,7 +331,7 @@ namespace QUADEDOR.SPA04
             this.cob_VFinishState.SelectedIndex = -1;
             this.cob_VFinishState.Size = new System.Drawing.Size(232, 27);
             this.cob_VFinishState.TabIndex = 2;
-            this.cob_VFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cob_VFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtc_DSvcBegin
             // 
@@ -339,7 +339,7 @@ namespace QUADEDOR.SPA04
             this.dtc_DSvcBegin.ControlDataCol = "DSvcBegin";
             this.dtc_DSvcBegin.ControlLabel = "DSvcBegin";
             this.dtc_DSvcBegin.DisplayOnly = false;
-            this.dtc_DSvcBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.dtc_DSvcBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtc_DSvcBegin.ErroCode = 0;
             this.dtc_DSvcBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtc_DSvcBegin.LabelWidth = 100;
@@ -352,7 +352,7 @@ namespace QUADEDOR.SPA04
             this.dtc_DSvcBegin.ShowUpDown = false;
             this.dtc_DSvcBegin.Size = new System.Drawing.Size(232, 27);
             this.dtc_DSvcBegin.TabIndex = 7;
-            this.dtc_DSvcBegin.validType = SOLRIFEN.UI.UserControls.ValidType.NotNone;
+            this.dtc_DSvcBegin.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // dtc_DEnd
             // 
@@ -360,7 +360,7 @@ namespace QUADEDOR.SPA04
             this.dtc_DEnd.ControlDataCol = "DEnd";
             this.dtc_DEnd.ControlLabel = "DEnd";
             this.dtc_DEnd.DisplayOnly = false;
-            this.dtc_DEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.dtc_DEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtc_DEnd.ErroCode = 0;
             this.dtc_DEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtc_DEnd.LabelWidth = 100;
@@ -373,7 +373,7 @@ namespace QUADEDOR.SPA04
             this.dtc_DEnd.ShowUpDown = false;
             this.dtc_DEnd.Size = new System.Drawing.Size(232, 27);
             this.dtc_DEnd.TabIndex = 6;
-            this.dtc_DEnd.validType = SOLRIFEN.UI.UserControls.ValidType.NotNone;
+            this.dtc_DEnd.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // dtc_DBegin
             // 
@@ -381,7 +381,7 @@ namespace QUADEDOR.SPA04
             this.dtc_DBegin.ControlDataCol = "DBegin";
             this.dtc_DBegin.ControlLabel = "DBegin";
             this.dtc_DBegin.DisplayOnly = false;
-            this.dtc_DBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.dtc_DBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtc_DBegin.ErroCode = 0;
             this.dtc_DBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtc_DBegin.LabelWidth = 100;
@@ -394,7 +394,7 @@ namespace QUADEDOR.SPA04
             this.dtc_DBegin.ShowUpDown = false;
             this.dtc_DBegin.Size = new System.Drawing.Size(232, 27);
             this.dtc_DBegin.TabIndex = 5;
-            this.dtc_DBegin.validType = SOLRIFEN.UI.UserControls.ValidType.NotNone;
+            this.dtc_DBegin.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // dtc_DOprt
             // 
@@ -402,7 +402,7 @@ namespace QUADEDOR.SPA04
             this.dtc_DOprt.ControlDataCol = "DOprt";
             this.dtc_DOprt.ControlLabel = "DOprt";
             this.dtc_DOprt.DisplayOnly = false;
-            this.dtc_DOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.dtc_DOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtc_DOprt.Enabled = false;
             this.dtc_DOprt.ErroCode = 0;
             this.dtc_DOprt.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -416,7 +416,7 @@ namespace QUADEDOR.SPA04
             this.dtc_DOprt.ShowUpDown = false;
             this.dtc_DOprt.Size = new System.Drawing.Size(232, 27);
             this.dtc_DOprt.TabIndex = 10;
-            this.dtc_DOprt.validType = SOLRIFEN.UI.UserControls.ValidType.NotNone;
+            this.dtc_DOprt.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             this.dtc_DOprt.Visible = false;
             // 
             // qs_VOprt
@@ -426,7 +426,7 @@ namespace QUADEDOR.SPA04
             this.qs_VOprt.ControlDataCol = "NOprt|VOprtName|VOprt";
             this.qs_VOprt.ControlLabel = "VOprt";
             this.qs_VOprt.DisplayOnly = false;
-            this.qs_VOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.qs_VOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qs_VOprt.Enabled = false;
             this.qs_VOprt.ErroCode = 0;
             this.qs_VOprt.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -443,7 +443,7 @@ namespace QUADEDOR.SPA04
             this.qs_VOprt.Size = new System.Drawing.Size(464, 27);
             this.qs_VOprt.SubordinateLength = 230;
             this.qs_VOprt.TabIndex = 9;
-            this.qs_VOprt.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qs_VOprt.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qs_VRebateCode
             // 
@@ -452,7 +452,7 @@ namespace QUADEDOR.SPA04
             this.qs_VRebateCode.ControlDataCol = "NRebate|VRebateText|VRebateCode";
             this.qs_VRebateCode.ControlLabel = "VRebateCode";
             this.qs_VRebateCode.DisplayOnly = false;
-            this.qs_VRebateCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.qs_VRebateCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qs_VRebateCode.ErroCode = 0;
             this.qs_VRebateCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_VRebateCode.IsShowError = true;
@@ -468,7 +468,7 @@ namespace QUADEDOR.SPA04
             this.qs_VRebateCode.Size = new System.Drawing.Size(464, 27);
             this.qs_VRebateCode.SubordinateLength = 230;
             this.qs_VRebateCode.TabIndex = 4;
-            this.qs_VRebateCode.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qs_VRebateCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // num_VYear
             // 
@@ -477,7 +477,7 @@ namespace QUADEDOR.SPA04
             this.num_VYear.ControlLabel = "VYear";
             this.num_VYear.DecimalPlaces = 0;
             this.num_VYear.DisplayOnly = false;
-            this.num_VYear.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.num_VYear.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.num_VYear.ErroCode = 0;
             this.num_VYear.LabelWidth = 100;
             this.num_VYear.LanguageColumn = "VYear";
@@ -499,7 +499,7 @@ namespace QUADEDOR.SPA04
             this.num_VYear.TabIndex = 3;
             this.num_VYear.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.num_VYear.ThousandSeparator = false;
-            this.num_VYear.validType = SOLRIFEN.UI.UserControls.ValidType.UnLimited;
+            this.num_VYear.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SPA_SAL_3400
             // 

@@ -20,6 +20,7 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SpaSalOrderSVC;
 using QUADEDOR.SPA01;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SPA04
 {
@@ -89,7 +90,7 @@ namespace QUADEDOR.SPA04
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.buSave, ToolButton.buAdd, ToolButton.buDelete,ToolButton.buSaveAs,ToolButton.buAddAs, ToolButton.buConfirm, ToolButton.buDeleteDetail, ToolButton.buCancel, ToolButton.buApprove, ToolButton.buQuery };
+            this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Add, ToolButton.Delete,ToolButton.ExportToExcel,ToolButton.CopyRecord, ToolButton.Confirm, ToolButton.SubDelete, ToolButton.Cancel, ToolButton.Check, ToolButton.Refresh };
             //自定义功能按钮
             this.SelfDefineButtons = new string[][] { new string[] { "ExcelModel" }, new string[] { "ExcelImportAmt" }, new string[] { "DownCascade" }, new string[] { "CalRebateAmt" }, new string[] { "ExcelImportActRtamt" }, new string[] { "QueryRebateDetail" }, new string[] { "QueryRebate" } };
         }
@@ -98,34 +99,34 @@ namespace QUADEDOR.SPA04
             bool isOK = true;
             switch ((ToolButton)btnIndex)
             {
-                case ToolButton.buQuery:
+                case ToolButton.Refresh:
                     this.Do_Query();
                     break;
-                case ToolButton.buAdd:
+                case ToolButton.Add:
                     this.Do_Add();
                     break;
-                case ToolButton.buSave:
+                case ToolButton.Save:
                     // Header and detail are saved one after the other when both are dirty. The
                     // result returned is the detail save's, so a failed header save is hidden if
                     // the detail save succeeds.
-                    if (this.CurrentRowState == ContainerState.Add || this.CurrentRowState == ContainerState.Edit)
+                    if (this.CurrentRowState == ContainerState.Add || this.CurrentRowState == ContainerState.Modify)
                     {
                         isOK = this.Do_Save();
                     }
-                    if (this.SlaveryRowState == ContainerState.Add || this.SlaveryRowState == ContainerState.Edit)
+                    if (this.SlaveryRowState == ContainerState.Add || this.SlaveryRowState == ContainerState.Modify)
                     {
                         isOK = this.Do_SaveSub(null);
                     }
                     break;
-                case ToolButton.buDelete:
+                case ToolButton.Delete:
                     isOK = this.Do_Delete();
                     break;
-                case ToolButton.buDeleteDetail:
+                case ToolButton.SubDelete:
                     isOK = this.Do_DeleteSub(null);
                     break;
-                case ToolButton.buApprove:
+                case ToolButton.Check:
                     break;
-                case ToolButton.buConfirm:
+                case ToolButton.Confirm:
                     break;
             }
             switch (btnIndex)
@@ -169,7 +170,7 @@ namespace QUADEDOR.SPA04
             }
             // Both the header and the detail lines must be in Browse state, since unsaved edits
             // would be overwritten by the imported values.
-            if (base.CurrentRowState != ContainerState.Browse || base.SlaveryRowState != ContainerState.Browse)
+            if (base.CurrentRowState != ContainerState.NotModify || base.SlaveryRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("20023");
                 return false;
@@ -204,7 +205,7 @@ namespace QUADEDOR.SPA04
                 {
                     try
                     {
-                        proxy.SpaRtnAcountBillD_SaveExcel(inputDs, nMainId, spaDataSetLoginKey, ref outputDs);
+                        proxy.SpaRtnAcountBillD_SaveExcel(inputDs, nMainId, spaDataSetLoginKey, out outputDs);
                     }
                     catch (Exception expt)
                     {
@@ -367,26 +368,26 @@ namespace QUADEDOR.SPA04
                 // Dealer-group users can edit only the actual rebate and its remark on unfinished
                 // bills. For every group, state "1" disables editing buttons and locks the master
                 // grid.
-                if (RunTimeInformation.CustGroupFlag == CustGroup.DLR)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
                 {
                     string state = cob_VFinishState.ControlValueString;
                     if (state == "1")
                     {
-                        ChangeToolStripButtonEnabled(ToolButton.buApprove, false);
-                        ChangeToolStripButtonEnabled(ToolButton.buDelete, false);
-                        ChangeToolStripButtonEnabled(ToolButton.buSave, false);
-                        ChangeToolStripButtonEnabled(ToolButton.buCancel, false);
-                        base.ChangeToolStripButtonEnabled(ToolButton.buDeleteDetail, false);
+                        ChangeToolStripButtonEnabled(ToolButton.Check, false);
+                        ChangeToolStripButtonEnabled(ToolButton.Delete, false);
+                        ChangeToolStripButtonEnabled(ToolButton.Save, false);
+                        ChangeToolStripButtonEnabled(ToolButton.Cancel, false);
+                        base.ChangeToolStripButtonEnabled(ToolButton.SubDelete, false);
                         base.ChangeToolStripButtonEnabled("ExcelImportActRtamt", false);
                         this.dgvMaster.ReadOnly = true;
                     }
                     else if (state == "0")
                     {
-                        ChangeToolStripButtonEnabled(ToolButton.buApprove, true);
-                        ChangeToolStripButtonEnabled(ToolButton.buDelete, true);
-                        ChangeToolStripButtonEnabled(ToolButton.buSave, true);
-                        ChangeToolStripButtonEnabled(ToolButton.buCancel, true);
-                        base.ChangeToolStripButtonEnabled(ToolButton.buDeleteDetail, true);
+                        ChangeToolStripButtonEnabled(ToolButton.Check, true);
+                        ChangeToolStripButtonEnabled(ToolButton.Delete, true);
+                        ChangeToolStripButtonEnabled(ToolButton.Save, true);
+                        ChangeToolStripButtonEnabled(ToolButton.Cancel, true);
+                        base.ChangeToolStripButtonEnabled(ToolButton.SubDelete, true);
                         base.ChangeToolStripButtonEnabled("ExcelImportActRtamt", true);
                         this.dgvChildMaintain.Columns["NActRtAmt"].ReadOnly = false;
                         this.dgvChildMaintain.Columns["VRemark2"].ReadOnly = false;
@@ -397,11 +398,11 @@ namespace QUADEDOR.SPA04
                     string state = cob_VFinishState.ControlValueString;
                     if (state == "1")
                     {
-                        ChangeToolStripButtonEnabled(ToolButton.buApprove, false);
-                        ChangeToolStripButtonEnabled(ToolButton.buDelete, false);
-                        ChangeToolStripButtonEnabled(ToolButton.buSave, false);
-                        ChangeToolStripButtonEnabled(ToolButton.buCancel, false);
-                        base.ChangeToolStripButtonEnabled(ToolButton.buDeleteDetail, false);
+                        ChangeToolStripButtonEnabled(ToolButton.Check, false);
+                        ChangeToolStripButtonEnabled(ToolButton.Delete, false);
+                        ChangeToolStripButtonEnabled(ToolButton.Save, false);
+                        ChangeToolStripButtonEnabled(ToolButton.Cancel, false);
+                        base.ChangeToolStripButtonEnabled(ToolButton.SubDelete, false);
                         base.ChangeToolStripButtonEnabled("ExcelImportActRtamt", false);
                         this.dgvMaster.ReadOnly = true;
                     }
@@ -428,10 +429,10 @@ namespace QUADEDOR.SPA04
             this.qs_VOprt.ControlValue = new string[] { RunTimeInformation.Userid + "", RunTimeInformation.UserCode, RunTimeInformation.UserName };
             this.dtc_DOprt.ControlValue = serverDate;
             this.dgvChildMaintain.ClearRows();
-            ChangeToolStripButtonEnabled(ToolButton.buApprove, true);
-            ChangeToolStripButtonEnabled(ToolButton.buDelete, true);
-            ChangeToolStripButtonEnabled(ToolButton.buCancel, true);
-            ChangeToolStripButtonEnabled(ToolButton.buDeleteDetail, true);
+            ChangeToolStripButtonEnabled(ToolButton.Check, true);
+            ChangeToolStripButtonEnabled(ToolButton.Delete, true);
+            ChangeToolStripButtonEnabled(ToolButton.Cancel, true);
+            ChangeToolStripButtonEnabled(ToolButton.SubDelete, true);
             base.ChangeToolStripButtonEnabled("ExcelImportActRtamt", true);
         }
         /// <summary>
@@ -516,7 +517,7 @@ namespace QUADEDOR.SPA04
                         // Outside the dealer group, any line whose actual rebate differs from the
                         // calculated rebate must have a VRemark2 explanation. One missing remark
                         // blocks the whole save. A null VRemark2 is not equal to "" and so passes.
-                        if (RunTimeInformation.CustGroupFlag != CustGroup.DLR)
+                        if (RunTimeInformation.CustGroupFlag != CustGroup.NORLELIO)
                         {
                             if (a.NActRtAmt != a.NRtnAmt)
                             {
@@ -710,7 +711,7 @@ namespace QUADEDOR.SPA04
             {
                 try
                 {
-                    proxy.SpaRtnAmtBillD_SaveExcel(inputDs, parms.ID, spaDataSetLoginKey, ref outputDs);
+                    proxy.SpaRtnAmtBillD_SaveExcel(inputDs, parms.ID, spaDataSetLoginKey, out outputDs);
                 }
                 catch (Exception expt)
                 {
@@ -860,11 +861,11 @@ namespace QUADEDOR.SPA04
             TabControl tabControl = sender as TabControl;
             if (tabControl.SelectedIndex == 1)//明细维护
             {
-                ChangeToolStripButtonVisible(ToolButton.buDelete, true);
-                ChangeToolStripButtonVisible(ToolButton.buApprove, true);
-                ChangeToolStripButtonVisible(ToolButton.buSave, true);
-                ChangeToolStripButtonVisible(ToolButton.buCancel, true);
-                ChangeToolStripButtonVisible(ToolButton.buDeleteDetail, true);
+                ChangeToolStripButtonVisible(ToolButton.Delete, true);
+                ChangeToolStripButtonVisible(ToolButton.Check, true);
+                ChangeToolStripButtonVisible(ToolButton.Save, true);
+                ChangeToolStripButtonVisible(ToolButton.Cancel, true);
+                ChangeToolStripButtonVisible(ToolButton.SubDelete, true);
                 ChangeToolStripButtonVisible("QueryRebate", true);
 
 
@@ -874,32 +875,32 @@ namespace QUADEDOR.SPA04
 
                 ChangeToolStripButtonVisible("ExcelSample", false);
                 ChangeToolStripButtonVisible("ImportFromExcel", false);
-                ChangeToolStripButtonVisible(ToolButton.buPrint, false);
-                ChangeToolStripButtonVisible(ToolButton.buExport, false);
-                ChangeToolStripButtonVisible(ToolButton.buModifyLog, false);
+                ChangeToolStripButtonVisible(ToolButton.Print, false);
+                ChangeToolStripButtonVisible(ToolButton.ExportToExcel, false);
+                ChangeToolStripButtonVisible(ToolButton.ModifyLog, false);
                 #region 服务站人员可以修改实际返利
-                if (RunTimeInformation.CustGroupFlag == CustGroup.DLR)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
                 {
                     string state = cob_VFinishState.ControlValueString;
                     // The two independent ifs mean a state other than "0" or "1" changes no
                     // enabled states.
                     if (state == "1")
                     {
-                        ChangeToolStripButtonEnabled(ToolButton.buApprove, false);
-                        ChangeToolStripButtonEnabled(ToolButton.buDelete, false);
-                        ChangeToolStripButtonEnabled(ToolButton.buSave, false);
-                        ChangeToolStripButtonEnabled(ToolButton.buCancel, false);
-                        base.ChangeToolStripButtonEnabled(ToolButton.buDeleteDetail, false);
+                        ChangeToolStripButtonEnabled(ToolButton.Check, false);
+                        ChangeToolStripButtonEnabled(ToolButton.Delete, false);
+                        ChangeToolStripButtonEnabled(ToolButton.Save, false);
+                        ChangeToolStripButtonEnabled(ToolButton.Cancel, false);
+                        base.ChangeToolStripButtonEnabled(ToolButton.SubDelete, false);
                         base.ChangeToolStripButtonEnabled("ExcelImportActRtamt", false);
                         this.dgvMaster.ReadOnly = true;
                     }
                     if (state == "0")
                     {
-                        ChangeToolStripButtonEnabled(ToolButton.buApprove, true);
-                        ChangeToolStripButtonEnabled(ToolButton.buDelete, true);
-                        ChangeToolStripButtonEnabled(ToolButton.buSave, true);
-                        ChangeToolStripButtonEnabled(ToolButton.buCancel, true);
-                        base.ChangeToolStripButtonEnabled(ToolButton.buDeleteDetail, true);
+                        ChangeToolStripButtonEnabled(ToolButton.Check, true);
+                        ChangeToolStripButtonEnabled(ToolButton.Delete, true);
+                        ChangeToolStripButtonEnabled(ToolButton.Save, true);
+                        ChangeToolStripButtonEnabled(ToolButton.Cancel, true);
+                        base.ChangeToolStripButtonEnabled(ToolButton.SubDelete, true);
                         base.ChangeToolStripButtonEnabled("ExcelImportActRtamt", true);
                         this.dgvChildMaintain.Columns["NActRtAmt"].ReadOnly = false;
                         this.dgvChildMaintain.Columns["VRemark2"].ReadOnly = false;
@@ -910,11 +911,11 @@ namespace QUADEDOR.SPA04
                     string state = cob_VFinishState.ControlValueString;
                     if (state == "1")
                     {
-                        ChangeToolStripButtonEnabled(ToolButton.buApprove, false);
-                        ChangeToolStripButtonEnabled(ToolButton.buDelete, false);
-                        ChangeToolStripButtonEnabled(ToolButton.buSave, false);
-                        ChangeToolStripButtonEnabled(ToolButton.buCancel, false);
-                        base.ChangeToolStripButtonEnabled(ToolButton.buDeleteDetail, false);
+                        ChangeToolStripButtonEnabled(ToolButton.Check, false);
+                        ChangeToolStripButtonEnabled(ToolButton.Delete, false);
+                        ChangeToolStripButtonEnabled(ToolButton.Save, false);
+                        ChangeToolStripButtonEnabled(ToolButton.Cancel, false);
+                        base.ChangeToolStripButtonEnabled(ToolButton.SubDelete, false);
                         base.ChangeToolStripButtonEnabled("ExcelImportActRtamt", false);
                     }
                 }
@@ -925,14 +926,14 @@ namespace QUADEDOR.SPA04
                 ChangeToolStripButtonVisible("QueryRebateDetail", true);
                 ChangeToolStripButtonVisible("ExcelSample", true);
                 ChangeToolStripButtonVisible("ImportFromExcel", true);
-                ChangeToolStripButtonVisible(ToolButton.buPrint, true);
-                ChangeToolStripButtonVisible(ToolButton.buExport, true);
-                ChangeToolStripButtonVisible(ToolButton.buModifyLog, true);
-                ChangeToolStripButtonVisible(ToolButton.buDelete, false);
-                ChangeToolStripButtonVisible(ToolButton.buApprove, false);
-                ChangeToolStripButtonVisible(ToolButton.buSave, false);
-                ChangeToolStripButtonVisible(ToolButton.buCancel, false);
-                ChangeToolStripButtonVisible(ToolButton.buDeleteDetail, false);
+                ChangeToolStripButtonVisible(ToolButton.Print, true);
+                ChangeToolStripButtonVisible(ToolButton.ExportToExcel, true);
+                ChangeToolStripButtonVisible(ToolButton.ModifyLog, true);
+                ChangeToolStripButtonVisible(ToolButton.Delete, false);
+                ChangeToolStripButtonVisible(ToolButton.Check, false);
+                ChangeToolStripButtonVisible(ToolButton.Save, false);
+                ChangeToolStripButtonVisible(ToolButton.Cancel, false);
+                ChangeToolStripButtonVisible(ToolButton.SubDelete, false);
                 ChangeToolStripButtonVisible("QueryRebate", false);
 
 
@@ -1018,26 +1019,26 @@ namespace QUADEDOR.SPA04
                 // Any state other than "0" locks the bill, including the master and detail grids.
                 if (state != "0")
                 {
-                    ChangeToolStripButtonEnabled(ToolButton.buApprove, false);
-                    ChangeToolStripButtonEnabled(ToolButton.buDelete, false);
-                    ChangeToolStripButtonEnabled(ToolButton.buSave, false);
-                    ChangeToolStripButtonEnabled(ToolButton.buCancel, false);
-                    ChangeToolStripButtonEnabled(ToolButton.buDeleteDetail, false);
+                    ChangeToolStripButtonEnabled(ToolButton.Check, false);
+                    ChangeToolStripButtonEnabled(ToolButton.Delete, false);
+                    ChangeToolStripButtonEnabled(ToolButton.Save, false);
+                    ChangeToolStripButtonEnabled(ToolButton.Cancel, false);
+                    ChangeToolStripButtonEnabled(ToolButton.SubDelete, false);
                     ChangeToolStripButtonEnabled("ExcelImportActRtamt", false);
                     this.dgvMaster.ReadOnly = true;
                     this.dgvChildMaintain.ReadOnly = true;
                 }
                 else
                 {
-                    ChangeToolStripButtonEnabled(ToolButton.buApprove, true);
-                    ChangeToolStripButtonEnabled(ToolButton.buDelete, true);
-                    ChangeToolStripButtonEnabled(ToolButton.buSave, true);
-                    ChangeToolStripButtonEnabled(ToolButton.buCancel, true);
-                    ChangeToolStripButtonEnabled(ToolButton.buDeleteDetail, true);
+                    ChangeToolStripButtonEnabled(ToolButton.Check, true);
+                    ChangeToolStripButtonEnabled(ToolButton.Delete, true);
+                    ChangeToolStripButtonEnabled(ToolButton.Save, true);
+                    ChangeToolStripButtonEnabled(ToolButton.Cancel, true);
+                    ChangeToolStripButtonEnabled(ToolButton.SubDelete, true);
                     ChangeToolStripButtonEnabled("ExcelImportActRtamt", true);
                 }
                 #region 服务站人员可以修改实际返利
-                if (RunTimeInformation.CustGroupFlag == CustGroup.DLR)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
                 {
                     if (state == "0")
                     {
@@ -1070,21 +1071,21 @@ namespace QUADEDOR.SPA04
             string state = cob_VFinishState.ControlValueString;
             if (state != "0")
             {
-                ChangeToolStripButtonEnabled(ToolButton.buApprove, false);
-                ChangeToolStripButtonEnabled(ToolButton.buDelete, false);
-                ChangeToolStripButtonEnabled(ToolButton.buSave, false);
-                ChangeToolStripButtonEnabled(ToolButton.buCancel, false);
-                ChangeToolStripButtonEnabled(ToolButton.buDeleteDetail, false);
+                ChangeToolStripButtonEnabled(ToolButton.Check, false);
+                ChangeToolStripButtonEnabled(ToolButton.Delete, false);
+                ChangeToolStripButtonEnabled(ToolButton.Save, false);
+                ChangeToolStripButtonEnabled(ToolButton.Cancel, false);
+                ChangeToolStripButtonEnabled(ToolButton.SubDelete, false);
                 ChangeToolStripButtonEnabled("ExcelImportActRtamt", false);
                 this.dgvMaster.ReadOnly = true;
             }
             else
             {
-                ChangeToolStripButtonEnabled(ToolButton.buApprove, true);
-                ChangeToolStripButtonEnabled(ToolButton.buDelete, true);
-                ChangeToolStripButtonEnabled(ToolButton.buSave, true);
-                ChangeToolStripButtonEnabled(ToolButton.buCancel, true);
-                ChangeToolStripButtonEnabled(ToolButton.buDeleteDetail, true);
+                ChangeToolStripButtonEnabled(ToolButton.Check, true);
+                ChangeToolStripButtonEnabled(ToolButton.Delete, true);
+                ChangeToolStripButtonEnabled(ToolButton.Save, true);
+                ChangeToolStripButtonEnabled(ToolButton.Cancel, true);
+                ChangeToolStripButtonEnabled(ToolButton.SubDelete, true);
                 ChangeToolStripButtonEnabled("ExcelImportActRtamt", true);
                 this.dgvChildMaintain.Columns["NActRtAmt"].ReadOnly = false;
                 this.dgvChildMaintain.Columns["VRemark2"].ReadOnly = false;
@@ -1095,21 +1096,21 @@ namespace QUADEDOR.SPA04
             string state = cob_VFinishState.ControlValueString;
             if (state != "0")
             {
-                ChangeToolStripButtonEnabled(ToolButton.buApprove, false);
-                ChangeToolStripButtonEnabled(ToolButton.buDelete, false);
-                ChangeToolStripButtonEnabled(ToolButton.buSave, false);
-                ChangeToolStripButtonEnabled(ToolButton.buCancel, false);
-                ChangeToolStripButtonEnabled(ToolButton.buDeleteDetail, false);
+                ChangeToolStripButtonEnabled(ToolButton.Check, false);
+                ChangeToolStripButtonEnabled(ToolButton.Delete, false);
+                ChangeToolStripButtonEnabled(ToolButton.Save, false);
+                ChangeToolStripButtonEnabled(ToolButton.Cancel, false);
+                ChangeToolStripButtonEnabled(ToolButton.SubDelete, false);
                 ChangeToolStripButtonEnabled("ExcelImportActRtamt", false);
                 this.dgvMaster.ReadOnly = true;
             }
             else
             {
-                ChangeToolStripButtonEnabled(ToolButton.buApprove, true);
-                ChangeToolStripButtonEnabled(ToolButton.buDelete, true);
-                ChangeToolStripButtonEnabled(ToolButton.buSave, true);
-                ChangeToolStripButtonEnabled(ToolButton.buCancel, true);
-                ChangeToolStripButtonEnabled(ToolButton.buDeleteDetail, true);
+                ChangeToolStripButtonEnabled(ToolButton.Check, true);
+                ChangeToolStripButtonEnabled(ToolButton.Delete, true);
+                ChangeToolStripButtonEnabled(ToolButton.Save, true);
+                ChangeToolStripButtonEnabled(ToolButton.Cancel, true);
+                ChangeToolStripButtonEnabled(ToolButton.SubDelete, true);
                 ChangeToolStripButtonEnabled("ExcelImportActRtamt", true);
                 this.dgvChildMaintain.Columns["NActRtAmt"].ReadOnly = false;
                 this.dgvChildMaintain.Columns["VRemark2"].ReadOnly = false;

@@ -7,6 +7,9 @@ using SOLRIFEN.UI.TemplateForms;
 using ZXing;
 using ZXing.Common;
 using System.Drawing;
+using LabelText = QUADEDOR.Global.LabelText;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using ToolButton = SOLRIFEN.UI.Common.ToolButton;
 
 namespace QUADEDOR.SPA04
 {
@@ -73,7 +76,7 @@ namespace QUADEDOR.SPA04
         protected override void GetButtons()
         {
             ToolButton[] buttons = new ToolButton[] {
-                 ToolButton.Print, ToolButton.Retrieve, ToolButton.Move, ToolButton.Exchange, ToolButton.Cancel
+                 ToolButton.Print, ToolButton.Refresh, ToolButton.Move, ToolButton.Exchange, ToolButton.Cancel
             };
             CommonButtons = buttons;
 
@@ -95,7 +98,7 @@ namespace QUADEDOR.SPA04
             ToolButton itemClick = (ToolButton)btnIndex;
             // Retrieve is tested on the enum before the switch; the switch checks only the raw
             // indexes of the self-defined buttons.
-            if (itemClick == ToolButton.Retrieve) Do_Query();
+            if (itemClick == ToolButton.Refresh) Do_Query();
 
             // 91 to 93 are the self-defined buttons in the order listed in GetButtons; reordering
             // that list changes which handler runs.

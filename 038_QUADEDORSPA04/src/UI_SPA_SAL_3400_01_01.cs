@@ -66,10 +66,10 @@ namespace QUADEDOR.SPA04
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Retrieve,
-                SOLRIFEN.UI.Common.ToolButton.Query, 
+            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Refresh,
+                SOLRIFEN.UI.Common.ToolButton.Refresh, 
                 SOLRIFEN.UI.Common.ToolButton.Print,
-                SOLRIFEN.UI.Common.ToolButton.Exit,
+                SOLRIFEN.UI.Common.ToolButton.Close,
                
             };
         }
@@ -79,7 +79,7 @@ namespace QUADEDOR.SPA04
             bool returnValue = true;
             SOLRIFEN.UI.Common.ToolButton Button = (SOLRIFEN.UI.Common.ToolButton)btnIndex;
 
-            if (Button == SOLRIFEN.UI.Common.ToolButton.Query)
+            if (Button == SOLRIFEN.UI.Common.ToolButton.Refresh)
             {
                 this.Do_Query();
             }

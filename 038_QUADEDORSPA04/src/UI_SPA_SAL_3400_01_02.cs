@@ -106,10 +106,10 @@ namespace QUADEDOR.SPA04
         {
             this.CommonButtons = new ToolButton[]
             {                 
-                ToolButton.Query,
+                ToolButton.Refresh,
                 ToolButton.Save,
                 ToolButton.Cancel,               
-                ToolButton.Exit,
+                ToolButton.Close,
                 ToolButton.Print 
             };
         }
@@ -126,7 +126,7 @@ namespace QUADEDOR.SPA04
             // returns true.
             ToolButton tsb = (ToolButton)btnIndex;               
                
-                if (tsb == ToolButton.Query)
+                if (tsb == ToolButton.Refresh)
                 {
                     Do_Query();
                 }

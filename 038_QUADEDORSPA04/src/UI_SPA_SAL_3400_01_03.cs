@@ -5,6 +5,8 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Global;
+using LabelText = QUADEDOR.Global.LabelText;
+using ToolButton = SOLRIFEN.UI.Common.ToolButton;
 
 namespace QUADEDOR.SPA04
 {
@@ -64,7 +66,7 @@ namespace QUADEDOR.SPA04
         protected override void GetButtons()
         {
             ToolButton[] buttons = new ToolButton[] {
-                ToolButton.Retrieve, ToolButton.Print, ToolButton.Move, ToolButton.Exchange, ToolButton.Cancel
+                ToolButton.Refresh, ToolButton.Print, ToolButton.Move, ToolButton.Exchange, ToolButton.Cancel
             };
             CommonButtons = buttons;
         }
@@ -76,7 +78,7 @@ namespace QUADEDOR.SPA04
         {
             bool isClose = true;
             ToolButton itemClick = (ToolButton)btnIndex;
-            if (itemClick == ToolButton.Retrieve) Do_Query();
+            if (itemClick == ToolButton.Refresh) Do_Query();
 
             return isClose;
         }

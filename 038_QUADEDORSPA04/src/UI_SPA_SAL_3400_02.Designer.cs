@@ -121,7 +121,7 @@ namespace QUADEDOR.SPA04
             this.dgvR_AreaClass.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvR_AreaClass.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvR_AreaClass.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvR_AreaClass.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.SingleBufferData;
+            this.dgvR_AreaClass.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvR_AreaClass.HideColumnsUndefinedInDataObject = true;
             this.dgvR_AreaClass.IfHideZero = false;
             this.dgvR_AreaClass.IsShowRowNumber = true;
@@ -158,7 +158,7 @@ namespace QUADEDOR.SPA04
             this.dgvR_RtnClass.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvR_RtnClass.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvR_RtnClass.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvR_RtnClass.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.SingleBufferData;
+            this.dgvR_RtnClass.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvR_RtnClass.HideColumnsUndefinedInDataObject = true;
             this.dgvR_RtnClass.IfHideZero = false;
             this.dgvR_RtnClass.IsShowRowNumber = true;
@@ -195,7 +195,7 @@ namespace QUADEDOR.SPA04
             this.dgvM_Main.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvM_Main.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvM_Main.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvM_Main.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.SingleBufferData;
+            this.dgvM_Main.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvM_Main.HideColumnsUndefinedInDataObject = true;
             this.dgvM_Main.IfHideZero = false;
             this.dgvM_Main.IsShowRowNumber = true;

@@ -75,8 +75,8 @@ namespace QUADEDOR.SPA04
         #region 按钮定义
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Refresh, ToolButton.Check, ToolButton.DisCheck, ToolButton.Save
-                , ToolButton.Print, ToolButton.Exit };
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Refresh, ToolButton.Check, ToolButton.UncheckAll, ToolButton.Save
+                , ToolButton.Print, ToolButton.Close };
 
             this.SelfDefineButtons = new string[][] { new string[] { "Confirm" } };
         }
@@ -101,7 +101,7 @@ namespace QUADEDOR.SPA04
                 case ToolButton.Check:
                     this.Do_Check(true);
                     break;
-                case ToolButton.DisCheck:
+                case ToolButton.UncheckAll:
                     this.Do_Check(false);
                     break;
             }

@@ -77,11 +77,11 @@ namespace QUADEDOR.SPA04
             // 指定设定通用按钮
             this.CommonButtons = new ToolButton[]
             {
-                ToolButton.Escape,
-                ToolButton.Query,
+                ToolButton.Close,
+                ToolButton.Refresh,
                 ToolButton.Print,
-                ToolButton.PrintPreview,
-                ToolButton.NoAuthority//为空要求后面方法不其作用
+                ToolButton.Preview,
+                ToolButton.NoneQ//为空要求后面方法不其作用
             };
             // No form-specific buttons; an empty array rather than null tells the base form there
             // are none to build.
@@ -98,7 +98,7 @@ namespace QUADEDOR.SPA04
             ToolButton toolstripItemType = (ToolButton)btnIndex;
 
             // 查询窗口上的图素信息
-            if (toolstripItemType == ToolButton.Query)
+            if (toolstripItemType == ToolButton.Refresh)
             {
                 Do_Query();
             }

@@ -8,20 +8,17 @@ using System.Linq;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Global.Helper;
 using SOLRIFEN.UI.Interfaces;
-using SOLRIFEN.UI.Localization;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.Utility;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using SOLRIFEN.UI.Resources;
 using SOLRIFEN.UI.WinFormsUI;
 using QUADEDOR.Proxy.SpaSalOrderSVC;
 using SOLRIFEN.UI.WorkFLow;
 using System.ServiceModel;
 using QUADEDOR.Proxy;
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 
 #endregion Using
@@ -80,7 +77,7 @@ namespace QUADEDOR.SPA04
             this.workFlowBar.WKInit(this.TransCode, QUADEDOR.Global.RunTimeInformation.Userid, "SPAB037C", "WH");
 
             //初始化查询条件
-            dtcR_DDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthStart);
+            dtcR_DDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
             dtcR_DDateEnd.ControlValue = GlobalClass.GetSysDate();
             cobR_VFinishState.BindingSource("26963", new string[] { loginKey.LanguageCode, loginKey.CompanyId.ToString(), "SH" }, "VText", "VCode", true);
             // The search filter starts on the second entry of the state list rather than on an
@@ -134,9 +131,9 @@ namespace QUADEDOR.SPA04
             //控制标准按钮
             CommonButtons = new ToolButton[] {
                 ToolButton.Submit,
-                ToolButton.Evidence,
+                ToolButton.Browse,
                 ToolButton.Save,
-                ToolButton.Query
+                ToolButton.Refresh
             };
 
             //自定按钮，单据操作权限要使用自定按钮，并实现相应的方法
@@ -161,7 +158,7 @@ namespace QUADEDOR.SPA04
             // below on the plain integer.
             ToolButton _btnIndex = (ToolButton)btnIndex;
 
-            if (_btnIndex == ToolButton.Query)
+            if (_btnIndex == ToolButton.Refresh)
             {
                 Do_Query();
             }
@@ -206,7 +203,7 @@ namespace QUADEDOR.SPA04
                     // The start date is cut to the start of its day and the end date to the end of
                     // its day. A range of the 1st to the 15th therefore still includes bills
                     // stamped late on the 15th.
-                    args.Add(GlobalClass.TruncDateTime(dtcR_DDate.ControlValueDateTime, DateTimeType.DayStart));
+                    args.Add(GlobalClass.TruncDateTime(dtcR_DDate.ControlValueDateTime, DateTimeType.DayBegin));
                     args.Add(GlobalClass.TruncDateTime(dtcR_DDateEnd.ControlValueDateTime, DateTimeType.DayEnd));
                     args.Add(cobR_VFinishState.ControlValueString);
 
@@ -670,7 +667,7 @@ namespace QUADEDOR.SPA04
             this.dtcR_DDate.ControlLabel = "DDate";
             this.dtcR_DDate.CustomFormat = "";
             this.dtcR_DDate.DisplayOnly = false;
-            this.dtcR_DDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtcR_DDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcR_DDate.ErroCode = 0;
             this.dtcR_DDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcR_DDate.LabelWidth = 100;
@@ -684,7 +681,7 @@ namespace QUADEDOR.SPA04
             this.dtcR_DDate.Size = new System.Drawing.Size(232, 27);
             this.dtcR_DDate.TabIndex = 1;
             this.dtcR_DDate.Tag = "True";
-            this.dtcR_DDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcR_DDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcR_DDateEnd
             // 
@@ -693,7 +690,7 @@ namespace QUADEDOR.SPA04
             this.dtcR_DDateEnd.ControlLabel = "-";
             this.dtcR_DDateEnd.CustomFormat = "";
             this.dtcR_DDateEnd.DisplayOnly = false;
-            this.dtcR_DDateEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtcR_DDateEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcR_DDateEnd.ErroCode = 0;
             this.dtcR_DDateEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcR_DDateEnd.LabelWidth = 20;
@@ -707,7 +704,7 @@ namespace QUADEDOR.SPA04
             this.dtcR_DDateEnd.Size = new System.Drawing.Size(152, 27);
             this.dtcR_DDateEnd.TabIndex = 2;
             this.dtcR_DDateEnd.Tag = "True";
-            this.dtcR_DDateEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcR_DDateEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobR_VFinishState
             // 
@@ -719,7 +716,7 @@ namespace QUADEDOR.SPA04
             this.cobR_VFinishState.ControlLabel = "VFinishState";
             this.cobR_VFinishState.DisplayOnly = false;
             this.cobR_VFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobR_VFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobR_VFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobR_VFinishState.ErroCode = 0;
             this.cobR_VFinishState.LabelWidth = 100;
             this.cobR_VFinishState.LanguageColumn = "VStateText";
@@ -732,7 +729,7 @@ namespace QUADEDOR.SPA04
             this.cobR_VFinishState.Size = new System.Drawing.Size(232, 27);
             this.cobR_VFinishState.TabIndex = 4;
             this.cobR_VFinishState.Tag = "True";
-            this.cobR_VFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobR_VFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txt_VBillNO
             // 
@@ -741,7 +738,7 @@ namespace QUADEDOR.SPA04
             this.txt_VBillNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txt_VBillNO.ControlLabel = "VBillNO";
             this.txt_VBillNO.DisplayOnly = false;
-            this.txt_VBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disabled;
+            this.txt_VBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txt_VBillNO.Enabled = false;
             this.txt_VBillNO.ErroCode = 0;
             this.txt_VBillNO.ForceLengthLimit = false;
@@ -761,7 +758,7 @@ namespace QUADEDOR.SPA04
             this.txt_VBillNO.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txt_VBillNO.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txt_VBillNO.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txt_VBillNO.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txt_VBillNO.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txt_VRemark
             // 
@@ -770,7 +767,7 @@ namespace QUADEDOR.SPA04
             this.txt_VRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_VRemark.ControlLabel = "VRemark";
             this.txt_VRemark.DisplayOnly = false;
-            this.txt_VRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txt_VRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_VRemark.ErroCode = 0;
             this.txt_VRemark.ForceLengthLimit = false;
             this.txt_VRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -788,7 +785,7 @@ namespace QUADEDOR.SPA04
             this.txt_VRemark.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txt_VRemark.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txt_VRemark.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txt_VRemark.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txt_VRemark.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtc_DSvcEnd
             // 
@@ -797,7 +794,7 @@ namespace QUADEDOR.SPA04
             this.dtc_DSvcEnd.ControlLabel = "DSvcEnd";
             this.dtc_DSvcEnd.CustomFormat = "yyyy-MM-dd";
             this.dtc_DSvcEnd.DisplayOnly = false;
-            this.dtc_DSvcEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disabled;
+            this.dtc_DSvcEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtc_DSvcEnd.Enabled = false;
             this.dtc_DSvcEnd.ErroCode = 0;
             this.dtc_DSvcEnd.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
@@ -812,7 +809,7 @@ namespace QUADEDOR.SPA04
             this.dtc_DSvcEnd.Size = new System.Drawing.Size(232, 27);
             this.dtc_DSvcEnd.TabIndex = 8;
             this.dtc_DSvcEnd.TabStop = false;
-            this.dtc_DSvcEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtc_DSvcEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cob_VFinishState
             // 
@@ -824,7 +821,7 @@ namespace QUADEDOR.SPA04
             this.cob_VFinishState.ControlLabel = "VFinishState";
             this.cob_VFinishState.DisplayOnly = false;
             this.cob_VFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_VFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disabled;
+            this.cob_VFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cob_VFinishState.Enabled = false;
             this.cob_VFinishState.ErroCode = 0;
             this.cob_VFinishState.LabelWidth = 100;
@@ -838,7 +835,7 @@ namespace QUADEDOR.SPA04
             this.cob_VFinishState.Size = new System.Drawing.Size(232, 27);
             this.cob_VFinishState.TabIndex = 2;
             this.cob_VFinishState.TabStop = false;
-            this.cob_VFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cob_VFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtc_DSvcBegin
             // 
@@ -847,7 +844,7 @@ namespace QUADEDOR.SPA04
             this.dtc_DSvcBegin.ControlLabel = "DSvcBegin";
             this.dtc_DSvcBegin.CustomFormat = "yyyy-MM-dd";
             this.dtc_DSvcBegin.DisplayOnly = false;
-            this.dtc_DSvcBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disabled;
+            this.dtc_DSvcBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtc_DSvcBegin.Enabled = false;
             this.dtc_DSvcBegin.ErroCode = 0;
             this.dtc_DSvcBegin.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
@@ -862,7 +859,7 @@ namespace QUADEDOR.SPA04
             this.dtc_DSvcBegin.Size = new System.Drawing.Size(232, 27);
             this.dtc_DSvcBegin.TabIndex = 7;
             this.dtc_DSvcBegin.TabStop = false;
-            this.dtc_DSvcBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtc_DSvcBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtc_DEnd
             // 
@@ -871,7 +868,7 @@ namespace QUADEDOR.SPA04
             this.dtc_DEnd.ControlLabel = "DEnd";
             this.dtc_DEnd.CustomFormat = "yyyy-MM-dd";
             this.dtc_DEnd.DisplayOnly = false;
-            this.dtc_DEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disabled;
+            this.dtc_DEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtc_DEnd.Enabled = false;
             this.dtc_DEnd.ErroCode = 0;
             this.dtc_DEnd.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
@@ -886,7 +883,7 @@ namespace QUADEDOR.SPA04
             this.dtc_DEnd.Size = new System.Drawing.Size(232, 27);
             this.dtc_DEnd.TabIndex = 6;
             this.dtc_DEnd.TabStop = false;
-            this.dtc_DEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtc_DEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtc_DBegin
             // 
@@ -895,7 +892,7 @@ namespace QUADEDOR.SPA04
             this.dtc_DBegin.ControlLabel = "DBegin";
             this.dtc_DBegin.CustomFormat = "yyyy-MM-dd";
             this.dtc_DBegin.DisplayOnly = false;
-            this.dtc_DBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disabled;
+            this.dtc_DBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtc_DBegin.Enabled = false;
             this.dtc_DBegin.ErroCode = 0;
             this.dtc_DBegin.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
@@ -910,7 +907,7 @@ namespace QUADEDOR.SPA04
             this.dtc_DBegin.Size = new System.Drawing.Size(232, 27);
             this.dtc_DBegin.TabIndex = 5;
             this.dtc_DBegin.TabStop = false;
-            this.dtc_DBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtc_DBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtc_DOprt
             // 
@@ -919,7 +916,7 @@ namespace QUADEDOR.SPA04
             this.dtc_DOprt.ControlLabel = "DOprt";
             this.dtc_DOprt.CustomFormat = "yyyy-MM-dd";
             this.dtc_DOprt.DisplayOnly = false;
-            this.dtc_DOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disabled;
+            this.dtc_DOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtc_DOprt.Enabled = false;
             this.dtc_DOprt.ErroCode = 0;
             this.dtc_DOprt.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
@@ -934,7 +931,7 @@ namespace QUADEDOR.SPA04
             this.dtc_DOprt.Size = new System.Drawing.Size(232, 27);
             this.dtc_DOprt.TabIndex = 10;
             this.dtc_DOprt.TabStop = false;
-            this.dtc_DOprt.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtc_DOprt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtc_DOprt.Visible = false;
             // 
             // qs_VOprt
@@ -944,7 +941,7 @@ namespace QUADEDOR.SPA04
             this.qs_VOprt.ControlDataCol = "NOprt|VOprtName|VOprt";
             this.qs_VOprt.ControlLabel = "VOprt";
             this.qs_VOprt.DisplayOnly = false;
-            this.qs_VOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disabled;
+            this.qs_VOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_VOprt.Enabled = false;
             this.qs_VOprt.ErroCode = 0;
             this.qs_VOprt.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -961,7 +958,7 @@ namespace QUADEDOR.SPA04
             this.qs_VOprt.SubordinateLength = 230;
             this.qs_VOprt.TabIndex = 9;
             this.qs_VOprt.TabStop = false;
-            this.qs_VOprt.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qs_VOprt.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qs_VRebateCode
             // 
@@ -970,7 +967,7 @@ namespace QUADEDOR.SPA04
             this.qs_VRebateCode.ControlDataCol = "NRebate|VRebateText|VRebateCode";
             this.qs_VRebateCode.ControlLabel = "VRebateCode";
             this.qs_VRebateCode.DisplayOnly = false;
-            this.qs_VRebateCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disabled;
+            this.qs_VRebateCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_VRebateCode.Enabled = false;
             this.qs_VRebateCode.ErroCode = 0;
             this.qs_VRebateCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -987,7 +984,7 @@ namespace QUADEDOR.SPA04
             this.qs_VRebateCode.SubordinateLength = 230;
             this.qs_VRebateCode.TabIndex = 4;
             this.qs_VRebateCode.TabStop = false;
-            this.qs_VRebateCode.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qs_VRebateCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // num_VYear
             // 
@@ -996,7 +993,7 @@ namespace QUADEDOR.SPA04
             this.num_VYear.ControlLabel = "VYear";
             this.num_VYear.DecimalPlaces = 0;
             this.num_VYear.DisplayOnly = false;
-            this.num_VYear.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disabled;
+            this.num_VYear.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.num_VYear.Enabled = false;
             this.num_VYear.ErroCode = 0;
             this.num_VYear.LabelWidth = 100;
@@ -1020,7 +1017,7 @@ namespace QUADEDOR.SPA04
             this.num_VYear.TabStop = false;
             this.num_VYear.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.num_VYear.ThousandSeparator = false;
-            this.num_VYear.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.num_VYear.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // UI_SPA_SAL_3401
             // 

@@ -161,7 +161,7 @@ namespace QUADEDOR.SPA04
             this.qsR_VDlr.ControlDataCol = "NDlr|VDlr|VDlrName";
             this.qsR_VDlr.ControlLabel = "服务站1";
             this.qsR_VDlr.DisplayOnly = false;
-            this.qsR_VDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsR_VDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsR_VDlr.ErroCode = 0;
             this.qsR_VDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsR_VDlr.IsShowError = true;
@@ -185,7 +185,7 @@ namespace QUADEDOR.SPA04
             this.dtcR_VYM.ControlLabel = "年月1";
             this.dtcR_VYM.CustomFormat = "yyyy-MM";
             this.dtcR_VYM.DisplayOnly = false;
-            this.dtcR_VYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.dtcR_VYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcR_VYM.ErroCode = 0;
             this.dtcR_VYM.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtcR_VYM.LabelWidth = 100;
@@ -207,7 +207,7 @@ namespace QUADEDOR.SPA04
             this.qs_VDlr.ControlDataCol = "NDlr|VDlr|VDlrName";
             this.qs_VDlr.ControlLabel = "服务站1";
             this.qs_VDlr.DisplayOnly = false;
-            this.qs_VDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qs_VDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_VDlr.ErroCode = 0;
             this.qs_VDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_VDlr.IsShowError = true;
@@ -232,7 +232,7 @@ namespace QUADEDOR.SPA04
             this.txt_VOther.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_VOther.ControlLabel = "1";
             this.txt_VOther.DisplayOnly = false;
-            this.txt_VOther.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txt_VOther.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_VOther.ErroCode = 0;
             this.txt_VOther.ForceLengthLimit = false;
             this.txt_VOther.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -263,7 +263,7 @@ namespace QUADEDOR.SPA04
             this.cob_VFreezeState.ControlLabel = "状态1";
             this.cob_VFreezeState.DisplayOnly = false;
             this.cob_VFreezeState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_VFreezeState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryAndModify;
+            this.cob_VFreezeState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cob_VFreezeState.ErroCode = 0;
             this.cob_VFreezeState.LabelWidth = 100;
             this.cob_VFreezeState.LanguageColumn = "VFreezeStat";
@@ -285,7 +285,7 @@ namespace QUADEDOR.SPA04
             this.dtc_DFreeze.ControlLabel = "冻结日期1";
             this.dtc_DFreeze.CustomFormat = "";
             this.dtc_DFreeze.DisplayOnly = false;
-            this.dtc_DFreeze.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryAndModify;
+            this.dtc_DFreeze.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtc_DFreeze.ErroCode = 0;
             this.dtc_DFreeze.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_DFreeze.LabelWidth = 100;
@@ -308,7 +308,7 @@ namespace QUADEDOR.SPA04
             this.txt_VRemark.ControlDataCol = "VFreeze";
             this.txt_VRemark.ControlLabel = "备注1";
             this.txt_VRemark.DisplayOnly = false;
-            this.txt_VRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txt_VRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_VRemark.ErroCode = 0;
             this.txt_VRemark.ForceLengthLimit = false;
             this.txt_VRemark.LabelWidth = 100;
@@ -330,7 +330,7 @@ namespace QUADEDOR.SPA04
             this.qs_VFreezeName.ControlDataCol = "NFreeze|VFreeze|VFreezeName";
             this.qs_VFreezeName.ControlLabel = "冻结人1";
             this.qs_VFreezeName.DisplayOnly = false;
-            this.qs_VFreezeName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryAndModify;
+            this.qs_VFreezeName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_VFreezeName.ErroCode = 0;
             this.qs_VFreezeName.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_VFreezeName.IsShowError = true;

@@ -9,6 +9,7 @@ using QUADEDOR.Global;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Global;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SPA04
 {
@@ -74,7 +75,7 @@ namespace QUADEDOR.SPA04
             this.workFlowBar.WKInit(this.TransCode, QUADEDOR.Global.RunTimeInformation.Userid, "SPAB037C", "WH");
 
             //查询条件初始化赋值
-            this.dtcR_DDate.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate());
+            this.dtcR_DDate.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.DayBegin);
             this.dtcR_DDateEnd.ControlValue = SOLRIFEN.UI.Global.GlobalClass.GetSysDate();
             string[] cobrCondition = { loginKey.LanguageCode, loginKey.CompanyId.ToString(), "CWSH" };
             this.cobR_VFinishState.BindingSource("26963", cobrCondition, "VText", "VCode", true);
@@ -126,7 +127,7 @@ namespace QUADEDOR.SPA04
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] 
             { 
                 SOLRIFEN.UI.Common.ToolButton.Add,
-                SOLRIFEN.UI.Common.ToolButton.Update,
+                SOLRIFEN.UI.Common.ToolButton.Modify,
                 SOLRIFEN.UI.Common.ToolButton.Cancel,
                 SOLRIFEN.UI.Common.ToolButton.Delete
             };
@@ -154,7 +155,7 @@ namespace QUADEDOR.SPA04
             // Query is matched by casting to the ToolButton enum. The switch below then matches
             // the raw index values 91 and 92, which go to the print and rebate-detail handlers.
             // Any other index does nothing and still returns true.
-            if (tbType == SOLRIFEN.UI.Common.ToolButton.Query)
+            if (tbType == SOLRIFEN.UI.Common.ToolButton.Refresh)
             {//查询
                 Do_Query();
             }
@@ -187,8 +188,8 @@ namespace QUADEDOR.SPA04
                     // The start date is truncated to the start of its day and the end date to the
                     // end of its day. Choosing the same day for both then covers that whole day,
                     // not one instant.
-                    args.Add(SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(this.dtcR_DDate.ControlValueDateTime,SOLRIFEN.UI.Global.DateTimeType.Start));
-                    args.Add(SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(this.dtcR_DDateEnd.ControlValueDateTime,SOLRIFEN.UI.Global.DateTimeType.End));
+                    args.Add(SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(this.dtcR_DDate.ControlValueDateTime,SOLRIFEN.UI.Global.DateTimeType.DayBegin));
+                    args.Add(SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(this.dtcR_DDateEnd.ControlValueDateTime,SOLRIFEN.UI.Global.DateTimeType.DayEnd));
                     args.Add(this.cobR_VFinishState.ControlValueString);
                     // "CWSH" is always sent first, whatever is selected. Only the dates and the
                     // finish state come from the user.
@@ -622,7 +623,7 @@ namespace QUADEDOR.SPA04
             this.dtcR_DDate.ControlLabel = "DDate";
             this.dtcR_DDate.CustomFormat = "";
             this.dtcR_DDate.DisplayOnly = false;
-            this.dtcR_DDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.dtcR_DDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcR_DDate.ErroCode = 0;
             this.dtcR_DDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcR_DDate.LabelWidth = 100;
@@ -636,7 +637,7 @@ namespace QUADEDOR.SPA04
             this.dtcR_DDate.Size = new System.Drawing.Size(232, 27);
             this.dtcR_DDate.TabIndex = 1;
             this.dtcR_DDate.Tag = "True";
-            this.dtcR_DDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcR_DDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcR_DDateEnd
             // 
@@ -645,7 +646,7 @@ namespace QUADEDOR.SPA04
             this.dtcR_DDateEnd.ControlLabel = "-";
             this.dtcR_DDateEnd.CustomFormat = "";
             this.dtcR_DDateEnd.DisplayOnly = false;
-            this.dtcR_DDateEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.dtcR_DDateEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcR_DDateEnd.ErroCode = 0;
             this.dtcR_DDateEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcR_DDateEnd.LabelWidth = 20;
@@ -659,7 +660,7 @@ namespace QUADEDOR.SPA04
             this.dtcR_DDateEnd.Size = new System.Drawing.Size(152, 27);
             this.dtcR_DDateEnd.TabIndex = 2;
             this.dtcR_DDateEnd.Tag = "True";
-            this.dtcR_DDateEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcR_DDateEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobR_VFinishState
             // 
@@ -671,7 +672,7 @@ namespace QUADEDOR.SPA04
             this.cobR_VFinishState.ControlLabel = "VFinishState";
             this.cobR_VFinishState.DisplayOnly = false;
             this.cobR_VFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobR_VFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cobR_VFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobR_VFinishState.ErroCode = 0;
             this.cobR_VFinishState.LabelWidth = 100;
             this.cobR_VFinishState.LanguageColumn = "VStateText";
@@ -684,7 +685,7 @@ namespace QUADEDOR.SPA04
             this.cobR_VFinishState.Size = new System.Drawing.Size(232, 27);
             this.cobR_VFinishState.TabIndex = 4;
             this.cobR_VFinishState.Tag = "True";
-            this.cobR_VFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobR_VFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txt_VBillNO
             // 
@@ -693,7 +694,7 @@ namespace QUADEDOR.SPA04
             this.txt_VBillNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txt_VBillNO.ControlLabel = "VBillNO";
             this.txt_VBillNO.DisplayOnly = false;
-            this.txt_VBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txt_VBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txt_VBillNO.Enabled = false;
             this.txt_VBillNO.ErroCode = 0;
             this.txt_VBillNO.ForceLengthLimit = false;
@@ -713,7 +714,7 @@ namespace QUADEDOR.SPA04
             this.txt_VBillNO.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txt_VBillNO.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txt_VBillNO.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txt_VBillNO.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txt_VBillNO.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txt_VRemark
             // 
@@ -722,7 +723,7 @@ namespace QUADEDOR.SPA04
             this.txt_VRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt_VRemark.ControlLabel = "VRemark";
             this.txt_VRemark.DisplayOnly = false;
-            this.txt_VRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txt_VRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt_VRemark.ErroCode = 0;
             this.txt_VRemark.ForceLengthLimit = false;
             this.txt_VRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -740,7 +741,7 @@ namespace QUADEDOR.SPA04
             this.txt_VRemark.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txt_VRemark.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txt_VRemark.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txt_VRemark.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txt_VRemark.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtc_DSvcEnd
             // 
@@ -749,7 +750,7 @@ namespace QUADEDOR.SPA04
             this.dtc_DSvcEnd.ControlLabel = "DSvcEnd";
             this.dtc_DSvcEnd.CustomFormat = "yyyy-MM-dd";
             this.dtc_DSvcEnd.DisplayOnly = false;
-            this.dtc_DSvcEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtc_DSvcEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtc_DSvcEnd.Enabled = false;
             this.dtc_DSvcEnd.ErroCode = 0;
             this.dtc_DSvcEnd.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
@@ -764,7 +765,7 @@ namespace QUADEDOR.SPA04
             this.dtc_DSvcEnd.Size = new System.Drawing.Size(232, 27);
             this.dtc_DSvcEnd.TabIndex = 8;
             this.dtc_DSvcEnd.TabStop = false;
-            this.dtc_DSvcEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtc_DSvcEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cob_VFinishState
             // 
@@ -776,7 +777,7 @@ namespace QUADEDOR.SPA04
             this.cob_VFinishState.ControlLabel = "VFinishState";
             this.cob_VFinishState.DisplayOnly = false;
             this.cob_VFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cob_VFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cob_VFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cob_VFinishState.Enabled = false;
             this.cob_VFinishState.ErroCode = 0;
             this.cob_VFinishState.LabelWidth = 100;
@@ -790,7 +791,7 @@ namespace QUADEDOR.SPA04
             this.cob_VFinishState.Size = new System.Drawing.Size(232, 27);
             this.cob_VFinishState.TabIndex = 2;
             this.cob_VFinishState.TabStop = false;
-            this.cob_VFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cob_VFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtc_DSvcBegin
             // 
@@ -799,7 +800,7 @@ namespace QUADEDOR.SPA04
             this.dtc_DSvcBegin.ControlLabel = "DSvcBegin";
             this.dtc_DSvcBegin.CustomFormat = "yyyy-MM-dd";
             this.dtc_DSvcBegin.DisplayOnly = false;
-            this.dtc_DSvcBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtc_DSvcBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtc_DSvcBegin.Enabled = false;
             this.dtc_DSvcBegin.ErroCode = 0;
             this.dtc_DSvcBegin.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
@@ -814,7 +815,7 @@ namespace QUADEDOR.SPA04
             this.dtc_DSvcBegin.Size = new System.Drawing.Size(232, 27);
             this.dtc_DSvcBegin.TabIndex = 7;
             this.dtc_DSvcBegin.TabStop = false;
-            this.dtc_DSvcBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtc_DSvcBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtc_DEnd
             // 
@@ -823,7 +824,7 @@ namespace QUADEDOR.SPA04
             this.dtc_DEnd.ControlLabel = "DEnd";
             this.dtc_DEnd.CustomFormat = "yyyy-MM-dd";
             this.dtc_DEnd.DisplayOnly = false;
-            this.dtc_DEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtc_DEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtc_DEnd.Enabled = false;
             this.dtc_DEnd.ErroCode = 0;
             this.dtc_DEnd.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
@@ -838,7 +839,7 @@ namespace QUADEDOR.SPA04
             this.dtc_DEnd.Size = new System.Drawing.Size(232, 27);
             this.dtc_DEnd.TabIndex = 6;
             this.dtc_DEnd.TabStop = false;
-            this.dtc_DEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtc_DEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtc_DBegin
             // 
@@ -847,7 +848,7 @@ namespace QUADEDOR.SPA04
             this.dtc_DBegin.ControlLabel = "DBegin";
             this.dtc_DBegin.CustomFormat = "yyyy-MM-dd";
             this.dtc_DBegin.DisplayOnly = false;
-            this.dtc_DBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtc_DBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtc_DBegin.Enabled = false;
             this.dtc_DBegin.ErroCode = 0;
             this.dtc_DBegin.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
@@ -862,7 +863,7 @@ namespace QUADEDOR.SPA04
             this.dtc_DBegin.Size = new System.Drawing.Size(232, 27);
             this.dtc_DBegin.TabIndex = 5;
             this.dtc_DBegin.TabStop = false;
-            this.dtc_DBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtc_DBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtc_DOprt
             // 
@@ -871,7 +872,7 @@ namespace QUADEDOR.SPA04
             this.dtc_DOprt.ControlLabel = "DOprt";
             this.dtc_DOprt.CustomFormat = "yyyy-MM-dd";
             this.dtc_DOprt.DisplayOnly = false;
-            this.dtc_DOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtc_DOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtc_DOprt.Enabled = false;
             this.dtc_DOprt.ErroCode = 0;
             this.dtc_DOprt.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
@@ -886,7 +887,7 @@ namespace QUADEDOR.SPA04
             this.dtc_DOprt.Size = new System.Drawing.Size(232, 27);
             this.dtc_DOprt.TabIndex = 10;
             this.dtc_DOprt.TabStop = false;
-            this.dtc_DOprt.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtc_DOprt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtc_DOprt.Visible = false;
             // 
             // qs_VOprt
@@ -896,7 +897,7 @@ namespace QUADEDOR.SPA04
             this.qs_VOprt.ControlDataCol = "NOprt|VOprtName|VOprt";
             this.qs_VOprt.ControlLabel = "VOprt";
             this.qs_VOprt.DisplayOnly = false;
-            this.qs_VOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qs_VOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qs_VOprt.Enabled = false;
             this.qs_VOprt.ErroCode = 0;
             this.qs_VOprt.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -913,7 +914,7 @@ namespace QUADEDOR.SPA04
             this.qs_VOprt.SubordinateLength = 230;
             this.qs_VOprt.TabIndex = 9;
             this.qs_VOprt.TabStop = false;
-            this.qs_VOprt.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qs_VOprt.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qs_VRebateCode
             // 
@@ -922,7 +923,7 @@ namespace QUADEDOR.SPA04
             this.qs_VRebateCode.ControlDataCol = "NRebate|VRebateText|VRebateCode";
             this.qs_VRebateCode.ControlLabel = "VRebateCode";
             this.qs_VRebateCode.DisplayOnly = false;
-            this.qs_VRebateCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qs_VRebateCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qs_VRebateCode.Enabled = false;
             this.qs_VRebateCode.ErroCode = 0;
             this.qs_VRebateCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -939,7 +940,7 @@ namespace QUADEDOR.SPA04
             this.qs_VRebateCode.SubordinateLength = 230;
             this.qs_VRebateCode.TabIndex = 4;
             this.qs_VRebateCode.TabStop = false;
-            this.qs_VRebateCode.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qs_VRebateCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // num_VYear
             // 
@@ -948,7 +949,7 @@ namespace QUADEDOR.SPA04
             this.num_VYear.ControlLabel = "VYear";
             this.num_VYear.DecimalPlaces = 0;
             this.num_VYear.DisplayOnly = false;
-            this.num_VYear.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.num_VYear.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.num_VYear.Enabled = false;
             this.num_VYear.ErroCode = 0;
             this.num_VYear.LabelWidth = 100;
@@ -972,7 +973,7 @@ namespace QUADEDOR.SPA04
             this.num_VYear.TabStop = false;
             this.num_VYear.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.num_VYear.ThousandSeparator = false;
-            this.num_VYear.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.num_VYear.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // UI_SPA_SAL_3403
             // 

@@ -187,7 +187,7 @@ namespace QUADEDOR.SPA04
             this.dtcR_Ddate.ControlDataCol = "";
             this.dtcR_Ddate.ControlLabel = "日期范围";
             this.dtcR_Ddate.DisplayOnly = false;
-            this.dtcR_Ddate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtcR_Ddate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcR_Ddate.ErroCode = 0;
             this.dtcR_Ddate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcR_Ddate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -201,7 +201,7 @@ namespace QUADEDOR.SPA04
             this.dtcR_Ddate.ShowUpDown = false;
             this.dtcR_Ddate.Size = new System.Drawing.Size(171, 27);
             this.dtcR_Ddate.TabIndex = 1;
-            this.dtcR_Ddate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcR_Ddate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcR_DDateEnd
             // 
@@ -209,7 +209,7 @@ namespace QUADEDOR.SPA04
             this.dtcR_DDateEnd.ControlDataCol = "";
             this.dtcR_DDateEnd.ControlLabel = "-";
             this.dtcR_DDateEnd.DisplayOnly = false;
-            this.dtcR_DDateEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtcR_DDateEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcR_DDateEnd.ErroCode = 0;
             this.dtcR_DDateEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcR_DDateEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -223,7 +223,7 @@ namespace QUADEDOR.SPA04
             this.dtcR_DDateEnd.ShowUpDown = false;
             this.dtcR_DDateEnd.Size = new System.Drawing.Size(130, 27);
             this.dtcR_DDateEnd.TabIndex = 2;
-            this.dtcR_DDateEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcR_DDateEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobM_VAttr
             // 
@@ -235,7 +235,7 @@ namespace QUADEDOR.SPA04
             this.cobM_VAttr.ControlLabel = "单据属性";
             this.cobM_VAttr.DisplayOnly = false;
             this.cobM_VAttr.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobM_VAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobM_VAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobM_VAttr.Enabled = false;
             this.cobM_VAttr.ErroCode = 0;
             this.cobM_VAttr.LabelWidth = 70;
@@ -258,7 +258,7 @@ namespace QUADEDOR.SPA04
             this.qsM_VInWhStrategy.ControlDataCol = "NInWhStrategy|VInWhStrategyName|VInWhStrategy";
             this.qsM_VInWhStrategy.ControlLabel = "移入策略";
             this.qsM_VInWhStrategy.DisplayOnly = false;
-            this.qsM_VInWhStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsM_VInWhStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsM_VInWhStrategy.ErroCode = 0;
             this.qsM_VInWhStrategy.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsM_VInWhStrategy.IsShowError = true;
@@ -286,7 +286,7 @@ namespace QUADEDOR.SPA04
             this.cobM_Vbilltype.ControlLabel = "单据类型";
             this.cobM_Vbilltype.DisplayOnly = false;
             this.cobM_Vbilltype.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobM_Vbilltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobM_Vbilltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobM_Vbilltype.ErroCode = 0;
             this.cobM_Vbilltype.LabelWidth = 70;
             this.cobM_Vbilltype.LanguageColumn = "VBillTypeName";
@@ -307,7 +307,7 @@ namespace QUADEDOR.SPA04
             this.qsM_VWhStrategy.ControlDataCol = "NWhStrategy|VWhStrategyName|VWhStrategy";
             this.qsM_VWhStrategy.ControlLabel = "移出策略";
             this.qsM_VWhStrategy.DisplayOnly = false;
-            this.qsM_VWhStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsM_VWhStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsM_VWhStrategy.ErroCode = 0;
             this.qsM_VWhStrategy.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsM_VWhStrategy.IsShowError = true;
@@ -335,7 +335,7 @@ namespace QUADEDOR.SPA04
             this.cobM_Vfinishstate.ControlLabel = "单据状态";
             this.cobM_Vfinishstate.DisplayOnly = false;
             this.cobM_Vfinishstate.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobM_Vfinishstate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobM_Vfinishstate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobM_Vfinishstate.ErroCode = 0;
             this.cobM_Vfinishstate.LabelWidth = 70;
             this.cobM_Vfinishstate.LanguageColumn = "VFinishStateDesc";
@@ -357,7 +357,7 @@ namespace QUADEDOR.SPA04
             this.qsM_Vop.ControlDataCol = "NOprtor|VOperName|VOper";
             this.qsM_Vop.ControlLabel = "操作员";
             this.qsM_Vop.DisplayOnly = false;
-            this.qsM_Vop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsM_Vop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsM_Vop.ErroCode = 0;
             this.qsM_Vop.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsM_Vop.IsShowError = true;
@@ -383,7 +383,7 @@ namespace QUADEDOR.SPA04
             this.txtM_Vremark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtM_Vremark.ControlLabel = "备注";
             this.txtM_Vremark.DisplayOnly = false;
-            this.txtM_Vremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtM_Vremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtM_Vremark.ErroCode = 0;
             this.txtM_Vremark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtM_Vremark.LabelWidth = 70;
@@ -411,7 +411,7 @@ namespace QUADEDOR.SPA04
             this.cobM_Vbsnstype.ControlLabel = "业务类型";
             this.cobM_Vbsnstype.DisplayOnly = false;
             this.cobM_Vbsnstype.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobM_Vbsnstype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobM_Vbsnstype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobM_Vbsnstype.ErroCode = 0;
             this.cobM_Vbsnstype.LabelWidth = 70;
             this.cobM_Vbsnstype.LanguageColumn = "VBsnsName";
@@ -432,7 +432,7 @@ namespace QUADEDOR.SPA04
             this.qsR_VInWhStrategy.ControlDataCol = "|";
             this.qsR_VInWhStrategy.ControlLabel = "移入策略";
             this.qsR_VInWhStrategy.DisplayOnly = false;
-            this.qsR_VInWhStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsR_VInWhStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsR_VInWhStrategy.ErroCode = 0;
             this.qsR_VInWhStrategy.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsR_VInWhStrategy.IsShowError = true;
@@ -457,7 +457,7 @@ namespace QUADEDOR.SPA04
             this.qsR_Vop.ControlDataCol = "|";
             this.qsR_Vop.ControlLabel = "操作员";
             this.qsR_Vop.DisplayOnly = false;
-            this.qsR_Vop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsR_Vop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsR_Vop.ErroCode = 0;
             this.qsR_Vop.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsR_Vop.IsShowError = true;
@@ -482,7 +482,7 @@ namespace QUADEDOR.SPA04
             this.qsR_VWhStrategy.ControlDataCol = "|";
             this.qsR_VWhStrategy.ControlLabel = "移出策略";
             this.qsR_VWhStrategy.DisplayOnly = false;
-            this.qsR_VWhStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsR_VWhStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsR_VWhStrategy.ErroCode = 0;
             this.qsR_VWhStrategy.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsR_VWhStrategy.IsShowError = true;
@@ -507,7 +507,7 @@ namespace QUADEDOR.SPA04
             this.txtM_Vbillno.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtM_Vbillno.ControlLabel = "单据编号";
             this.txtM_Vbillno.DisplayOnly = false;
-            this.txtM_Vbillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtM_Vbillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtM_Vbillno.ErroCode = 0;
             this.txtM_Vbillno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtM_Vbillno.LabelWidth = 70;
@@ -536,7 +536,7 @@ namespace QUADEDOR.SPA04
             this.cobM_Vspaarea.ControlLabel = "销售域";
             this.cobM_Vspaarea.DisplayOnly = false;
             this.cobM_Vspaarea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobM_Vspaarea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobM_Vspaarea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobM_Vspaarea.ErroCode = 0;
             this.cobM_Vspaarea.LabelWidth = 70;
             this.cobM_Vspaarea.LanguageColumn = "VSpaAreaName";
@@ -556,7 +556,7 @@ namespace QUADEDOR.SPA04
             this.dtcM_DExpectRcv.ControlDataCol = "DExpectRcv";
             this.dtcM_DExpectRcv.ControlLabel = "预计到货日期";
             this.dtcM_DExpectRcv.DisplayOnly = false;
-            this.dtcM_DExpectRcv.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtcM_DExpectRcv.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcM_DExpectRcv.ErroCode = 0;
             this.dtcM_DExpectRcv.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcM_DExpectRcv.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -570,7 +570,7 @@ namespace QUADEDOR.SPA04
             this.dtcM_DExpectRcv.ShowUpDown = false;
             this.dtcM_DExpectRcv.Size = new System.Drawing.Size(206, 27);
             this.dtcM_DExpectRcv.TabIndex = 11;
-            this.dtcM_DExpectRcv.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcM_DExpectRcv.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcM_Ddate
             // 
@@ -578,7 +578,7 @@ namespace QUADEDOR.SPA04
             this.dtcM_Ddate.ControlDataCol = "DOprt";
             this.dtcM_Ddate.ControlLabel = "操作日期";
             this.dtcM_Ddate.DisplayOnly = false;
-            this.dtcM_Ddate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcM_Ddate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcM_Ddate.ErroCode = 0;
             this.dtcM_Ddate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcM_Ddate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -593,7 +593,7 @@ namespace QUADEDOR.SPA04
             this.dtcM_Ddate.Size = new System.Drawing.Size(190, 27);
             this.dtcM_Ddate.TabIndex = 12;
             this.dtcM_Ddate.TabStop = false;
-            this.dtcM_Ddate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcM_Ddate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobR_Vfinishstate
             // 
@@ -605,7 +605,7 @@ namespace QUADEDOR.SPA04
             this.cobR_Vfinishstate.ControlLabel = "单据状态";
             this.cobR_Vfinishstate.DisplayOnly = false;
             this.cobR_Vfinishstate.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobR_Vfinishstate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobR_Vfinishstate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobR_Vfinishstate.ErroCode = 0;
             this.cobR_Vfinishstate.LabelWidth = 69;
             this.cobR_Vfinishstate.LanguageColumn = "VFinishStateDesc";
@@ -626,7 +626,7 @@ namespace QUADEDOR.SPA04
             this.txtBillNOQuery.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBillNOQuery.ControlLabel = "单据编号";
             this.txtBillNOQuery.DisplayOnly = false;
-            this.txtBillNOQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtBillNOQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtBillNOQuery.ErroCode = 0;
             this.txtBillNOQuery.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBillNOQuery.LabelWidth = 70;
@@ -651,7 +651,7 @@ namespace QUADEDOR.SPA04
             this.txtSequenQ.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSequenQ.ControlLabel = "发运单号1";
             this.txtSequenQ.DisplayOnly = false;
-            this.txtSequenQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtSequenQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtSequenQ.ErroCode = 0;
             this.txtSequenQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSequenQ.LabelWidth = 70;
@@ -676,7 +676,7 @@ namespace QUADEDOR.SPA04
             this.txtSequen.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSequen.ControlLabel = "发运单号1";
             this.txtSequen.DisplayOnly = false;
-            this.txtSequen.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtSequen.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtSequen.ErroCode = 0;
             this.txtSequen.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSequen.LabelWidth = 70;

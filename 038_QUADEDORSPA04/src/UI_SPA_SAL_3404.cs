@@ -19,12 +19,11 @@ using System.Windows;
 using System.Windows.Forms;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.Contracts.Response.CommonService;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.SpaMdaSVCProxy;
-using QUADEDOR.Proxy.SpaPurOrderSVC;
 using QUADEDOR.Proxy.SpaSalOrderSVC;
-using QUADEDOR.Proxy.SpaStockSVCProxy;
+using LabelText = QUADEDOR.Global.LabelText;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SPA04
 {
@@ -119,7 +118,7 @@ namespace QUADEDOR.SPA04
             if (vmaintainflag == "1")
             {
                 this.Used_Purpose = UsedPurpose.Normal;
-                gpbMaintain.ChangeEditMode(ControlEditMode.ReadOnly);//单据不允许编辑
+                gpbMaintain.ChangeEditMode(ControlEditMode.NoEdit);//单据不允许编辑
                 this.MaximizeBox = true;
 
             }
@@ -161,7 +160,7 @@ namespace QUADEDOR.SPA04
 
             string[] strArray = null;
             // The search range defaults to the first day of the current month through today.
-            dtcR_Ddate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.FristDayOfMonth);
+            dtcR_Ddate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
             dtcR_DDateEnd.ControlValue = GlobalClass.GetSysDate();
             qsR_Vop.ControlValue = new string[]
             {
@@ -289,12 +288,12 @@ namespace QUADEDOR.SPA04
         {
             // OEM and dealer users cannot change the operator filter, while head-center users can.
             // Any other organisation type leaves userAuth null.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.OEM)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group)
             {
                 userAuth = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
-                qsR_Vop.EditMode = ControlEditMode.ReadOnly;
+                qsR_Vop.EditMode = ControlEditMode.NoEdit;
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.DLR)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
             {
                 userAuth = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B10");
                 if (userAuth != null)
@@ -305,12 +304,12 @@ namespace QUADEDOR.SPA04
                         nDlr_HdAuth = userAuth.NOrgID;
                     }
                 }
-                qsR_Vop.EditMode = ControlEditMode.ReadOnly;
+                qsR_Vop.EditMode = ControlEditMode.NoEdit;
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.HDCENTER)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
             {
                 userAuth = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A20");
-                qsR_Vop.EditMode = ControlEditMode.Add;
+                qsR_Vop.EditMode = ControlEditMode.NewEdit;
             }
         }
 
@@ -519,14 +518,14 @@ namespace QUADEDOR.SPA04
         {
             //基础按钮
             CommonButtons = new ToolButton[] {
-                ToolButton.New,//相当于无条件进行新增
+                ToolButton.Add,//相当于无条件进行新增
                 ToolButton.Save,
                 ToolButton.Delete,
                 ToolButton.Cancel,
-                ToolButton.DeleteSub,
+                ToolButton.SubDelete,
                 ToolButton.Refresh,
-                ToolButton.Search,
-                ToolButton.Export,
+                ToolButton.Refresh,
+                ToolButton.ExportToExcel,
                 ToolButton.Close
             };
             // Any MOVERESOURCEMODE other than "1" or "2" leaves SelfDefineButtons unset here.
@@ -581,7 +580,7 @@ namespace QUADEDOR.SPA04
             bool bResult = true;
             switch ((ToolButton)btnIndex)
             {
-                case ToolButton.New:
+                case ToolButton.Add:
                     Do_Add();
                     break;
                 case ToolButton.Save:
@@ -590,7 +589,7 @@ namespace QUADEDOR.SPA04
                 case ToolButton.Delete:
                     bResult = Do_Delete();
                     break;
-                case ToolButton.DeleteSub:
+                case ToolButton.SubDelete:
                     bResult = Do_DeleteSub(null);
                     break;
                 case ToolButton.Cancel:
@@ -750,8 +749,8 @@ namespace QUADEDOR.SPA04
                         list.Add(this.loginKey.CompanyId);
                         list.Add(qsR_Vop.ControlValueString);
                         list.Add(cobR_Vfinishstate.ControlValueString);
-                        list.Add(GlobalClass.TruncDateTime(dtcR_Ddate.ControlValueDateTime, DateTimeType.FristDay));
-                        list.Add(GlobalClass.TruncDateTime(dtcR_DDateEnd.ControlValueDateTime, DateTimeType.TheLast));
+                        list.Add(GlobalClass.TruncDateTime(dtcR_Ddate.ControlValueDateTime, DateTimeType.MonthBegin));
+                        list.Add(GlobalClass.TruncDateTime(dtcR_DDateEnd.ControlValueDateTime, DateTimeType.DayEnd));
                         list.Add(qsR_VWhStrategy.ControlValueDecimal);
                         list.Add(qsR_VInWhStrategy.ControlValueDecimal);
                         list.Add(this.txtBillNOQuery.ControlValueString);
@@ -800,7 +799,7 @@ namespace QUADEDOR.SPA04
         private void Do_AddSub()
         {
             // This is blocked while the header has unsaved edits (message 11279).
-            if (CurrentRowState != ContainerState.Query)
+            if (CurrentRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("11279");
                 return;
@@ -840,7 +839,7 @@ namespace QUADEDOR.SPA04
         /// </summary>
         private bool Do_NewAdd()
         {
-            if (CurrentRowState != ContainerState.Query)
+            if (CurrentRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxOK("2003");
                 return false;
@@ -1277,11 +1276,11 @@ namespace QUADEDOR.SPA04
             bool bresult = false;
             // The header is saved first, then the detail. A failed header save does not stop the
             // detail save, and when both run the detail result is returned.
-            if (CurrentRowState == ContainerState.New || CurrentRowState == ContainerState.Modified)
+            if (CurrentRowState == ContainerState.Add || CurrentRowState == ContainerState.Modify)
             {
                 bresult = Do_Save();
             }
-            if (SlaveryRowState == ContainerState.New || SlaveryRowState == ContainerState.Modified)
+            if (SlaveryRowState == ContainerState.Add || SlaveryRowState == ContainerState.Modify)
             {
                 bresult = Do_SaveSub(null, false);
             }
@@ -1306,7 +1305,7 @@ namespace QUADEDOR.SPA04
             {
                 return;
             }
-            if (CurrentRowState != ContainerState.Query || SlaveryRowState != ContainerState.Query)
+            if (CurrentRowState != ContainerState.NotModify || SlaveryRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("20023");
                 return;
@@ -1431,12 +1430,12 @@ namespace QUADEDOR.SPA04
         {
             // Import needs a header with no pending edits (2003) and no unsaved detail edits
             // (2002).
-            if (CurrentRowState != ContainerState.Query)
+            if (CurrentRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxOK("2003");
                 return;
             }
-            if (SlaveryRowState == ContainerState.New || SlaveryRowState == ContainerState.Modified)
+            if (SlaveryRowState == ContainerState.Add || SlaveryRowState == ContainerState.Modify)
             {
                 MessageBoxHelper.MessageBoxOK("2002");
                 return;
@@ -1579,7 +1578,7 @@ namespace QUADEDOR.SPA04
             {
                 try
                 {
-                    spaLinkClient.SpaSaleBillDByYKCK_SaveExcel_XY(dset, beInfo.Id, loginKey, ref dsReturn);
+                    spaLinkClient.SpaSaleBillDByYKCK_SaveExcel_XY(dset, beInfo.Id, loginKey, out dsReturn);
                 }
                 catch (Exception ex)
                 {
@@ -1672,7 +1671,7 @@ namespace QUADEDOR.SPA04
             {
                 try
                 {
-                    spaLinkClient.SpaSaleBillDByYKCK_SaveExcel(dset, beInfo.Id, loginKey, ref dsReturn);
+                    spaLinkClient.SpaSaleBillDByYKCK_SaveExcel(dset, beInfo.Id, loginKey, out dsReturn);
                 }
                 catch (Exception ex)
                 {
@@ -1850,11 +1849,11 @@ namespace QUADEDOR.SPA04
                 Do_Query();
                 this.MaximizeBox = true;
                 this.WindowState = FormWindowState.Maximized;
-                ChangeToolStripButtonVisible(ToolButton.New, false);
+                ChangeToolStripButtonVisible(ToolButton.Add, false);
                 ChangeToolStripButtonVisible(ToolButton.Save, false);
                 ChangeToolStripButtonVisible(ToolButton.Delete, false);
                 ChangeToolStripButtonVisible(ToolButton.Cancel, false);
-                ChangeToolStripButtonVisible(ToolButton.DeleteSub, false);
+                ChangeToolStripButtonVisible(ToolButton.SubDelete, false);
                 ChangeToolStripButtonVisible(ToolButton.Cancel, false);
                 ChangeToolStripButtonVisible("ZNDH", false);
                 ChangeToolStripButtonVisible("AddSparePart", false);
@@ -1888,7 +1887,7 @@ namespace QUADEDOR.SPA04
                     ChangeToolStripButtonVisible(ToolButton.Save, false);
                     ChangeToolStripButtonVisible(ToolButton.Cancel, false);
                     ChangeToolStripButtonVisible("ZNDH", false);
-                    ChangeToolStripButtonVisible(ToolButton.DeleteSub, false);
+                    ChangeToolStripButtonVisible(ToolButton.SubDelete, false);
                 }
                 else
                 {
@@ -1899,7 +1898,7 @@ namespace QUADEDOR.SPA04
                     ChangeToolStripButtonVisible("ExcelModel", false);
                     ChangeToolStripButtonVisible("ImportFromExcel", false);
                     ChangeToolStripButtonVisible("MoniuseQuery", false);
-                    ChangeToolStripButtonVisible(ToolButton.DeleteSub, false);
+                    ChangeToolStripButtonVisible(ToolButton.SubDelete, false);
                 }
             }
             else
@@ -1911,7 +1910,7 @@ namespace QUADEDOR.SPA04
                     ChangeToolStripButtonVisible(ToolButton.Save, true);
                     ChangeToolStripButtonVisible(ToolButton.Cancel, true);
                     ChangeToolStripButtonVisible("ZNDH", true);
-                    ChangeToolStripButtonVisible(ToolButton.DeleteSub, true);
+                    ChangeToolStripButtonVisible(ToolButton.SubDelete, true);
                     // This re-evaluates whether the header group is editable for the bill now
                     // shown.
                     Cob_SelectChange(this.cobM_Vfinishstate, null);
@@ -1926,7 +1925,7 @@ namespace QUADEDOR.SPA04
                     ChangeToolStripButtonVisible("ExcelModel", false);
                     ChangeToolStripButtonVisible("ImportFromExcel", true);
                     ChangeToolStripButtonVisible("MoniuseQuery", false);
-                    ChangeToolStripButtonVisible(ToolButton.DeleteSub, true);
+                    ChangeToolStripButtonVisible(ToolButton.SubDelete, true);
                     Cob_SelectChange(this.cobM_Vfinishstate, null);
                 }
             }

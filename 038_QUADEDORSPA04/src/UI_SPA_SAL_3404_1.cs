@@ -6,7 +6,6 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using System.ComponentModel;
 using SOLRIFEN.UI.UserControls;
-using DMS.Enums;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 
@@ -58,7 +57,7 @@ namespace QUADEDOR.SPA04
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Print,ToolButton.Preview,ToolButton.Exit};
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Print,ToolButton.Preview,ToolButton.Close};
         }
 
 

@@ -98,7 +98,7 @@ namespace QUADEDOR.SPA04
             this.numR_NOrder1.ControlLabel = "订货倍数";
             this.numR_NOrder1.DecimalPlaces = 0;
             this.numR_NOrder1.DisplayOnly = false;
-            this.numR_NOrder1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READ_WRITE;
+            this.numR_NOrder1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numR_NOrder1.ErroCode = 0;
             this.numR_NOrder1.LabelWidth = 60;
             this.numR_NOrder1.LanguageColumn = "";
@@ -120,7 +120,7 @@ namespace QUADEDOR.SPA04
             this.numR_NOrder1.TabIndex = 5;
             this.numR_NOrder1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numR_NOrder1.ThousandSeparator = false;
-            this.numR_NOrder1.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numR_NOrder1.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsR_VWhStrategy
             // 
@@ -129,7 +129,7 @@ namespace QUADEDOR.SPA04
             this.qsR_VWhStrategy.ControlDataCol = "|";
             this.qsR_VWhStrategy.ControlLabel = "移出策略";
             this.qsR_VWhStrategy.DisplayOnly = false;
-            this.qsR_VWhStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READ_WRITE;
+            this.qsR_VWhStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsR_VWhStrategy.Enabled = false;
             this.qsR_VWhStrategy.ErroCode = 0;
             this.qsR_VWhStrategy.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -146,7 +146,7 @@ namespace QUADEDOR.SPA04
             this.qsR_VWhStrategy.Size = new System.Drawing.Size(338, 27);
             this.qsR_VWhStrategy.SubordinateLength = 163;
             this.qsR_VWhStrategy.TabIndex = 3;
-            this.qsR_VWhStrategy.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.qsR_VWhStrategy.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcR_DDate
             // 
@@ -154,7 +154,7 @@ namespace QUADEDOR.SPA04
             this.dtcR_DDate.ControlDataCol = "";
             this.dtcR_DDate.ControlLabel = "日期范围";
             this.dtcR_DDate.DisplayOnly = false;
-            this.dtcR_DDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READ_WRITE;
+            this.dtcR_DDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcR_DDate.ErroCode = 0;
             this.dtcR_DDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcR_DDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -168,7 +168,7 @@ namespace QUADEDOR.SPA04
             this.dtcR_DDate.ShowUpDown = false;
             this.dtcR_DDate.Size = new System.Drawing.Size(202, 27);
             this.dtcR_DDate.TabIndex = 1;
-            this.dtcR_DDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcR_DDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcR_DDateEnd
             // 
@@ -176,7 +176,7 @@ namespace QUADEDOR.SPA04
             this.dtcR_DDateEnd.ControlDataCol = "";
             this.dtcR_DDateEnd.ControlLabel = "-";
             this.dtcR_DDateEnd.DisplayOnly = false;
-            this.dtcR_DDateEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READ_WRITE;
+            this.dtcR_DDateEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcR_DDateEnd.ErroCode = 0;
             this.dtcR_DDateEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcR_DDateEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -190,7 +190,7 @@ namespace QUADEDOR.SPA04
             this.dtcR_DDateEnd.ShowUpDown = false;
             this.dtcR_DDateEnd.Size = new System.Drawing.Size(130, 27);
             this.dtcR_DDateEnd.TabIndex = 2;
-            this.dtcR_DDateEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcR_DDateEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVOrderSpa
             // 
@@ -199,7 +199,7 @@ namespace QUADEDOR.SPA04
             this.txtVOrderSpa.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVOrderSpa.ControlLabel = "userLabel1";
             this.txtVOrderSpa.DisplayOnly = false;
-            this.txtVOrderSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READ_WRITE;
+            this.txtVOrderSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVOrderSpa.ErroCode = 0;
             this.txtVOrderSpa.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVOrderSpa.LabelWidth = 100;
@@ -224,7 +224,7 @@ namespace QUADEDOR.SPA04
             this.nudcCount.ControlLabel = "最大命中条数1";
             this.nudcCount.DecimalPlaces = 0;
             this.nudcCount.DisplayOnly = false;
-            this.nudcCount.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READ_WRITE;
+            this.nudcCount.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudcCount.ErroCode = 0;
             this.nudcCount.LabelWidth = 80;
             this.nudcCount.LanguageColumn = "nudcCount";
@@ -246,7 +246,7 @@ namespace QUADEDOR.SPA04
             this.nudcCount.TabIndex = 9;
             this.nudcCount.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudcCount.ThousandSeparator = false;
-            this.nudcCount.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.nudcCount.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // UI_SPA_SAL_3404_5
             // 

@@ -114,7 +114,7 @@ namespace QUADEDOR.SPA04
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {
-             ToolButton.SelectAll, ToolButton.Save,ToolButton.Query,ToolButton.CancleSelectAll,ToolButton.ExportExcel,ToolButton.Revert,ToolButton.ReferenceData,ToolButton.Close };
+             ToolButton.CheckAll, ToolButton.Save,ToolButton.Refresh,ToolButton.UncheckAll,ToolButton.ExportToExcel,ToolButton.Cancel,ToolButton.Browse,ToolButton.Close };
 
             base.SelfDefineButtons = new string[1][] { new string[] {"ReplaceMentsQuery" }  };
         }
@@ -131,13 +131,13 @@ namespace QUADEDOR.SPA04
                 case ToolButton.Save:
                     result = Do_Save();
                     break;
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     this.Do_Query();
                     break;
-                case ToolButton.SelectAll:
+                case ToolButton.CheckAll:
                     this.Do_Check(true);
                     break;
-                case ToolButton.CancleSelectAll:
+                case ToolButton.UncheckAll:
                     this.Do_Check(false);
                     break;
                 case ToolButton.Close:
@@ -506,8 +506,8 @@ namespace QUADEDOR.SPA04
 
 
 					            nMainId.ToString(),	
-                                GlobalClass.TruncDateTime(dtcR_DDate.ControlValueDateTime, DateTimeType.Start).ToString("yyyy/MM/dd HH:mm:ss"),	
-                                GlobalClass.TruncDateTime(dtcR_DDateEnd.ControlValueDateTime, DateTimeType.End).ToString("yyyy/MM/dd HH:mm:ss"),	
+                                GlobalClass.TruncDateTime(dtcR_DDate.ControlValueDateTime, DateTimeType.DayBegin).ToString("yyyy/MM/dd HH:mm:ss"),	
+                                GlobalClass.TruncDateTime(dtcR_DDateEnd.ControlValueDateTime, DateTimeType.DayEnd).ToString("yyyy/MM/dd HH:mm:ss"),	
                                 txtVOrderSpa.ControlValueString,
                                 numR_NOrder1.ControlValueDecimal.ToString(),
                                 nudcCount.ControlValueDecimal.ToString(),

@@ -4,10 +4,8 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.EventsAndDelegate;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.UserControls.Args;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.SpaSalOrderSVC;
@@ -61,7 +59,7 @@ namespace QUADEDOR.SPA04
 
             // The default search covers the start of the current month up to now. Do_Query then
             // widens both ends to whole days.
-            dtcR_DDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MinTimeOfMonth);
+            dtcR_DDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
             dtcR_DDateEnd.ControlValue = GlobalClass.GetSysDate();
 
             qsR_VOper.BindingSource(
@@ -148,12 +146,12 @@ namespace QUADEDOR.SPA04
         /// </summary>
         private void GetUserAuth()
         {
-            if (Global.RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.总部)
+            if (Global.RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.Group)
             {
                 this.userAuth = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(Global.RunTimeInformation.Userid, "B00");
                 return;
             }
-            if (Global.RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.大区)
+            if (Global.RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.Organization)
             {
                 this.userAuth = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(Global.RunTimeInformation.Userid, "B10");
                 if (this.userAuth != null)
@@ -164,12 +162,12 @@ namespace QUADEDOR.SPA04
                 }
                 return;
             }
-            if (Global.RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.品牌)
+            if (Global.RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.Group)
             {
                 this.userAuth = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(Global.RunTimeInformation.Userid, "A20");
                 return;
             }
-            if (Global.RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.经销商)
+            if (Global.RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.CompanyDealer)
             {
                 return;
             }
@@ -309,7 +307,7 @@ namespace QUADEDOR.SPA04
             {
                 ToolButton.Browse, 
                 ToolButton.Maintain, 
-                ToolButton.Export, 
+                ToolButton.ExportToExcel, 
                 ToolButton.Print
             };
 
@@ -348,7 +346,7 @@ namespace QUADEDOR.SPA04
 
             // Retrieve is handled before the switch. It has no case there, so only Do_Query runs
             // for it.
-            if ((ToolButton)btnIndex == ToolButton.Retrieve_)
+            if ((ToolButton)btnIndex == ToolButton.Refresh)
             {
                 Do_Query();
             }
@@ -387,8 +385,8 @@ namespace QUADEDOR.SPA04
                         loginKey.CompanyId,
                         qsR_VOper.ControlValueDecimal,
                         cobR_VFinishState.ControlValueString,
-                        GlobalClass.TruncDateTime(dtcR_DDate.ControlValueDateTime, DateTimeType.MinTimeOfDay),
-                        GlobalClass.TruncDateTime(dtcR_DDateEnd.ControlValueDateTime, DateTimeType.MaxTimeOfDay),
+                        GlobalClass.TruncDateTime(dtcR_DDate.ControlValueDateTime, DateTimeType.DayBegin),
+                        GlobalClass.TruncDateTime(dtcR_DDateEnd.ControlValueDateTime, DateTimeType.DayEnd),
                         qsR_VWhStrategy.ControlValueDecimal,
                         qsR_VInWhStrategy.ControlValueDecimal,
                         txtBillNOQuery.ControlValueString
@@ -503,12 +501,12 @@ namespace QUADEDOR.SPA04
         {
             // Refused unless the master is in browse state and no child row is being edited, so
             // the export reflects saved data.
-            if (base.CurrentRowState != ContainerState.Browse)
+            if (base.CurrentRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxOK("2003");
                 return;
             }
-            if (base.SlaveryRowState == ContainerState.MaintainingNew || base.SlaveryRowState == ContainerState.MaintainingOld)
+            if (base.SlaveryRowState == ContainerState.Add || base.SlaveryRowState == ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxOK("2002");
                 return;
@@ -988,7 +986,7 @@ namespace QUADEDOR.SPA04
             this.dtcR_DDate.ControlLabel = "日期范围";
             this.dtcR_DDate.CustomFormat = "";
             this.dtcR_DDate.DisplayOnly = false;
-            this.dtcR_DDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.dtcR_DDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcR_DDate.ErroCode = 0;
             this.dtcR_DDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcR_DDate.LabelWidth = 69;
@@ -1001,7 +999,7 @@ namespace QUADEDOR.SPA04
             this.dtcR_DDate.ShowUpDown = false;
             this.dtcR_DDate.Size = new System.Drawing.Size(171, 27);
             this.dtcR_DDate.TabIndex = 1;
-            this.dtcR_DDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcR_DDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcR_DDateEnd
             // 
@@ -1010,7 +1008,7 @@ namespace QUADEDOR.SPA04
             this.dtcR_DDateEnd.ControlLabel = "-";
             this.dtcR_DDateEnd.CustomFormat = "";
             this.dtcR_DDateEnd.DisplayOnly = false;
-            this.dtcR_DDateEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.dtcR_DDateEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcR_DDateEnd.ErroCode = 0;
             this.dtcR_DDateEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcR_DDateEnd.LabelWidth = 18;
@@ -1023,7 +1021,7 @@ namespace QUADEDOR.SPA04
             this.dtcR_DDateEnd.ShowUpDown = false;
             this.dtcR_DDateEnd.Size = new System.Drawing.Size(130, 27);
             this.dtcR_DDateEnd.TabIndex = 2;
-            this.dtcR_DDateEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcR_DDateEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobM_VAttr
             // 
@@ -1035,7 +1033,7 @@ namespace QUADEDOR.SPA04
             this.cobM_VAttr.ControlLabel = "单据属性";
             this.cobM_VAttr.DisplayOnly = false;
             this.cobM_VAttr.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobM_VAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.cobM_VAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobM_VAttr.Enabled = false;
             this.cobM_VAttr.ErroCode = 0;
             this.cobM_VAttr.LabelWidth = 70;
@@ -1058,7 +1056,7 @@ namespace QUADEDOR.SPA04
             this.qsM_VInWhStrategy.ControlDataCol = "NInWhStrategy|VInWhStrategyName|VInWhStrategy";
             this.qsM_VInWhStrategy.ControlLabel = "移入策略";
             this.qsM_VInWhStrategy.DisplayOnly = false;
-            this.qsM_VInWhStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.qsM_VInWhStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsM_VInWhStrategy.ErroCode = 0;
             this.qsM_VInWhStrategy.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsM_VInWhStrategy.IsShowError = true;
@@ -1086,7 +1084,7 @@ namespace QUADEDOR.SPA04
             this.cobM_VBillType.ControlLabel = "单据类型";
             this.cobM_VBillType.DisplayOnly = false;
             this.cobM_VBillType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobM_VBillType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.cobM_VBillType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobM_VBillType.ErroCode = 0;
             this.cobM_VBillType.LabelWidth = 69;
             this.cobM_VBillType.LanguageColumn = "VBillTypeName";
@@ -1108,7 +1106,7 @@ namespace QUADEDOR.SPA04
             this.qsM_VWhStrategy.ControlDataCol = "NWhStrategy|VWhStrategyName|VWhStrategy";
             this.qsM_VWhStrategy.ControlLabel = "移出策略";
             this.qsM_VWhStrategy.DisplayOnly = false;
-            this.qsM_VWhStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.qsM_VWhStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsM_VWhStrategy.ErroCode = 0;
             this.qsM_VWhStrategy.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsM_VWhStrategy.IsShowError = true;
@@ -1136,7 +1134,7 @@ namespace QUADEDOR.SPA04
             this.cobM_VFinishState.ControlLabel = "单据状态";
             this.cobM_VFinishState.DisplayOnly = false;
             this.cobM_VFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobM_VFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.cobM_VFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobM_VFinishState.ErroCode = 0;
             this.cobM_VFinishState.LabelWidth = 69;
             this.cobM_VFinishState.LanguageColumn = "VFinishStateDesc";
@@ -1158,7 +1156,7 @@ namespace QUADEDOR.SPA04
             this.qsM_VOpor.ControlDataCol = "NOprtor|VOperName|VOper";
             this.qsM_VOpor.ControlLabel = "操作员";
             this.qsM_VOpor.DisplayOnly = false;
-            this.qsM_VOpor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.qsM_VOpor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsM_VOpor.ErroCode = 0;
             this.qsM_VOpor.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsM_VOpor.IsShowError = true;
@@ -1183,7 +1181,7 @@ namespace QUADEDOR.SPA04
             this.txtM_VRemark.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtM_VRemark.ControlLabel = "备注";
             this.txtM_VRemark.DisplayOnly = false;
-            this.txtM_VRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.txtM_VRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtM_VRemark.ErroCode = 0;
             this.txtM_VRemark.ForceLengthLimit = false;
             this.txtM_VRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1214,7 +1212,7 @@ namespace QUADEDOR.SPA04
             this.cobM_VBsnsType.ControlLabel = "业务类型";
             this.cobM_VBsnsType.DisplayOnly = false;
             this.cobM_VBsnsType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobM_VBsnsType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.cobM_VBsnsType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobM_VBsnsType.ErroCode = 0;
             this.cobM_VBsnsType.LabelWidth = 69;
             this.cobM_VBsnsType.LanguageColumn = "VBsnsName";
@@ -1236,7 +1234,7 @@ namespace QUADEDOR.SPA04
             this.qsR_VInWhStrategy.ControlDataCol = "|";
             this.qsR_VInWhStrategy.ControlLabel = "移入策略";
             this.qsR_VInWhStrategy.DisplayOnly = false;
-            this.qsR_VInWhStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.qsR_VInWhStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsR_VInWhStrategy.ErroCode = 0;
             this.qsR_VInWhStrategy.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsR_VInWhStrategy.IsShowError = true;
@@ -1260,7 +1258,7 @@ namespace QUADEDOR.SPA04
             this.qsR_VOper.ControlDataCol = "|";
             this.qsR_VOper.ControlLabel = "操作员";
             this.qsR_VOper.DisplayOnly = false;
-            this.qsR_VOper.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.qsR_VOper.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsR_VOper.ErroCode = 0;
             this.qsR_VOper.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsR_VOper.IsShowError = true;
@@ -1284,7 +1282,7 @@ namespace QUADEDOR.SPA04
             this.qsR_VWhStrategy.ControlDataCol = "|";
             this.qsR_VWhStrategy.ControlLabel = "移出策略";
             this.qsR_VWhStrategy.DisplayOnly = false;
-            this.qsR_VWhStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.qsR_VWhStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsR_VWhStrategy.ErroCode = 0;
             this.qsR_VWhStrategy.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsR_VWhStrategy.IsShowError = true;
@@ -1308,7 +1306,7 @@ namespace QUADEDOR.SPA04
             this.txtM_VBillNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtM_VBillNO.ControlLabel = "单据编号";
             this.txtM_VBillNO.DisplayOnly = false;
-            this.txtM_VBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.txtM_VBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtM_VBillNO.ErroCode = 0;
             this.txtM_VBillNO.ForceLengthLimit = false;
             this.txtM_VBillNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1339,7 +1337,7 @@ namespace QUADEDOR.SPA04
             this.cobM_VSpaArea.ControlLabel = "销售域";
             this.cobM_VSpaArea.DisplayOnly = false;
             this.cobM_VSpaArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobM_VSpaArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.cobM_VSpaArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobM_VSpaArea.ErroCode = 0;
             this.cobM_VSpaArea.LabelWidth = 70;
             this.cobM_VSpaArea.LanguageColumn = "VSpaAreaName";
@@ -1361,7 +1359,7 @@ namespace QUADEDOR.SPA04
             this.dtcM_DExpectRcv.ControlLabel = "预计到货日期";
             this.dtcM_DExpectRcv.CustomFormat = "";
             this.dtcM_DExpectRcv.DisplayOnly = false;
-            this.dtcM_DExpectRcv.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.dtcM_DExpectRcv.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcM_DExpectRcv.ErroCode = 0;
             this.dtcM_DExpectRcv.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcM_DExpectRcv.LabelWidth = 100;
@@ -1375,7 +1373,7 @@ namespace QUADEDOR.SPA04
             this.dtcM_DExpectRcv.Size = new System.Drawing.Size(232, 27);
             this.dtcM_DExpectRcv.TabIndex = 11;
             this.dtcM_DExpectRcv.TabStop = false;
-            this.dtcM_DExpectRcv.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcM_DExpectRcv.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcM_DOprt
             // 
@@ -1384,7 +1382,7 @@ namespace QUADEDOR.SPA04
             this.dtcM_DOprt.ControlLabel = "操作日期";
             this.dtcM_DOprt.CustomFormat = "";
             this.dtcM_DOprt.DisplayOnly = false;
-            this.dtcM_DOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.dtcM_DOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcM_DOprt.ErroCode = 0;
             this.dtcM_DOprt.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcM_DOprt.LabelWidth = 100;
@@ -1398,7 +1396,7 @@ namespace QUADEDOR.SPA04
             this.dtcM_DOprt.Size = new System.Drawing.Size(203, 27);
             this.dtcM_DOprt.TabIndex = 12;
             this.dtcM_DOprt.TabStop = false;
-            this.dtcM_DOprt.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcM_DOprt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobR_VFinishState
             // 
@@ -1410,7 +1408,7 @@ namespace QUADEDOR.SPA04
             this.cobR_VFinishState.ControlLabel = "单据状态";
             this.cobR_VFinishState.DisplayOnly = false;
             this.cobR_VFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobR_VFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.cobR_VFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobR_VFinishState.ErroCode = 0;
             this.cobR_VFinishState.LabelWidth = 69;
             this.cobR_VFinishState.LanguageColumn = "VFinishStateDesc";
@@ -1443,7 +1441,7 @@ namespace QUADEDOR.SPA04
             this.dgv_ExportChild.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
             this.dgv_ExportChild.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgv_ExportChild.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgv_ExportChild.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Browse;
+            this.dgv_ExportChild.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgv_ExportChild.HideColumnsUndefinedInDataObject = true;
             this.dgv_ExportChild.IfHideZero = false;
             this.dgv_ExportChild.IsShowRowNumber = true;
@@ -1459,7 +1457,7 @@ namespace QUADEDOR.SPA04
             this.dgv_ExportChild.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgv_ExportChild.ShieldValueChange = false;
             this.dgv_ExportChild.Size = new System.Drawing.Size(240, 150);
-            this.dgv_ExportChild.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Bottom;
+            this.dgv_ExportChild.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgv_ExportChild.TabIndex = 2;
             this.dgv_ExportChild.Visible = false;
             // 
@@ -1470,7 +1468,7 @@ namespace QUADEDOR.SPA04
             this.txtBillNOQuery.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBillNOQuery.ControlLabel = "单据编号";
             this.txtBillNOQuery.DisplayOnly = false;
-            this.txtBillNOQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.txtBillNOQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBillNOQuery.ErroCode = 0;
             this.txtBillNOQuery.ForceLengthLimit = false;
             this.txtBillNOQuery.LabelForeColor = System.Drawing.SystemColors.ControlText;

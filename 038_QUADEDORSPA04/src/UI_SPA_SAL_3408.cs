@@ -87,7 +87,7 @@ namespace QUADEDOR.SPA04
         protected override void GetButtons()
         {
             //用户控件加载时设置按钮            
-            this.CommonButtons = new ToolButton[] { ToolButton.Empty, ToolButton.Excel };
+            this.CommonButtons = new ToolButton[] { ToolButton.NoneQ, ToolButton.ExportToExcel };
             // Each inner array defines one custom toolbar button, in the order CreateYKSQ,
             // QueryYKSQ.
             this.SelfDefineButtons = new string[][]
@@ -104,7 +104,7 @@ namespace QUADEDOR.SPA04
             bool flag = true;
             ToolButton btnType = (ToolButton)itemIndex;
             // 这里实现各种按钮的触发事件 
-            if (btnType == ToolButton.Excel)
+            if (btnType == ToolButton.ExportToExcel)
             {
                 this.dgvRight.ExportToExcel();
             }
@@ -225,7 +225,7 @@ namespace QUADEDOR.SPA04
                         qhbh = "0";
                     }
                     
-                    blflag = spc.GetYKSQCList(ref SaleBillCList, begindate, enddate, vSalearea, refvbilltype, nrefbilno, billstate, qhbh, loginKey);
+                    blflag = spc.GetYKSQCList(out SaleBillCList, begindate, enddate, vSalearea, refvbilltype, nrefbilno, billstate, qhbh, loginKey);
                     this.dgvLeft.SetDataSource<SaleBillC>("DO_SalOrderPlan_XSDD", SaleBillCList);
 
                     // With no orders, RowEnter never fires to refill the lines grid, so it is
@@ -430,7 +430,7 @@ namespace QUADEDOR.SPA04
             this.cobrefbilltype.ControlLabel = "参考单据类型1";
             this.cobrefbilltype.DisplayOnly = false;
             this.cobrefbilltype.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobrefbilltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.cobrefbilltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobrefbilltype.ErroCode = 0;
             this.cobrefbilltype.LabelWidth = 90;
             this.cobrefbilltype.LanguageColumn = "VREFBILLTYPE1";
@@ -442,7 +442,7 @@ namespace QUADEDOR.SPA04
             this.cobrefbilltype.SelectedIndex = -1;
             this.cobrefbilltype.Size = new System.Drawing.Size(187, 27);
             this.cobrefbilltype.TabIndex = 1;
-            this.cobrefbilltype.validType = SOLRIFEN.UI.UserControls.ValidType.Default;
+            this.cobrefbilltype.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobState
             // 
@@ -454,7 +454,7 @@ namespace QUADEDOR.SPA04
             this.cobState.ControlLabel = "状态1";
             this.cobState.DisplayOnly = false;
             this.cobState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobState.ErroCode = 0;
             this.cobState.LabelWidth = 50;
             this.cobState.LanguageColumn = "status";
@@ -466,7 +466,7 @@ namespace QUADEDOR.SPA04
             this.cobState.SelectedIndex = -1;
             this.cobState.Size = new System.Drawing.Size(128, 27);
             this.cobState.TabIndex = 2;
-            this.cobState.validType = SOLRIFEN.UI.UserControls.ValidType.Default;
+            this.cobState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobsalarea
             // 
@@ -478,7 +478,7 @@ namespace QUADEDOR.SPA04
             this.cobsalarea.ControlLabel = "销售域1";
             this.cobsalarea.DisplayOnly = false;
             this.cobsalarea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobsalarea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.cobsalarea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobsalarea.ErroCode = 0;
             this.cobsalarea.LabelWidth = 60;
             this.cobsalarea.LanguageColumn = "VSPAAREA";
@@ -490,7 +490,7 @@ namespace QUADEDOR.SPA04
             this.cobsalarea.SelectedIndex = -1;
             this.cobsalarea.Size = new System.Drawing.Size(165, 27);
             this.cobsalarea.TabIndex = 3;
-            this.cobsalarea.validType = SOLRIFEN.UI.UserControls.ValidType.Default;
+            this.cobsalarea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtrefbillno
             // 
@@ -499,7 +499,7 @@ namespace QUADEDOR.SPA04
             this.txtrefbillno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtrefbillno.ControlLabel = "参考单据编号1";
             this.txtrefbillno.DisplayOnly = false;
-            this.txtrefbillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.txtrefbillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtrefbillno.ErroCode = 0;
             this.txtrefbillno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtrefbillno.LabelWidth = 90;
@@ -523,7 +523,7 @@ namespace QUADEDOR.SPA04
             this.chkBillState.ControlDataCol = "";
             this.chkBillState.ControlLabel = "userLabel1";
             this.chkBillState.DisplayOnly = false;
-            this.chkBillState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.chkBillState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkBillState.ErroCode = 0;
             this.chkBillState.LabelLeft = true;
             this.chkBillState.LabelWidth = 150;
@@ -534,7 +534,7 @@ namespace QUADEDOR.SPA04
             this.chkBillState.Name = "chkBillState";
             this.chkBillState.Size = new System.Drawing.Size(170, 27);
             this.chkBillState.TabIndex = 5;
-            this.chkBillState.validType = SOLRIFEN.UI.UserControls.ValidType.Default;
+            this.chkBillState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkQHBH
             // 
@@ -542,7 +542,7 @@ namespace QUADEDOR.SPA04
             this.chkQHBH.ControlDataCol = "";
             this.chkQHBH.ControlLabel = "userLabel1";
             this.chkQHBH.DisplayOnly = false;
-            this.chkQHBH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.chkQHBH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkQHBH.ErroCode = 0;
             this.chkQHBH.LabelLeft = true;
             this.chkQHBH.LabelWidth = 180;
@@ -553,7 +553,7 @@ namespace QUADEDOR.SPA04
             this.chkQHBH.Name = "chkQHBH";
             this.chkQHBH.Size = new System.Drawing.Size(200, 27);
             this.chkQHBH.TabIndex = 6;
-            this.chkQHBH.validType = SOLRIFEN.UI.UserControls.ValidType.Default;
+            this.chkQHBH.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // btnRetrieve
             // 

@@ -8,8 +8,6 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
 using SOLRIFEN.UI.Excel;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.QueryResourc;
-using SOLRIFEN.UI.SplitInfo;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
@@ -19,7 +17,6 @@ using System.IO;
 using System.ServiceModel;
 
 using SOLRIFEN.UI.Interfaces;
-using SOLRIFEN.UI.TDSCommon;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common.TDS.Global;
 
@@ -29,6 +26,9 @@ using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.SpaRepBillSVCProxy;
 using QUADEDOR.Proxy.SpaBaseMdaSVCProxy;
 using QUADEDOR.Proxy.DealerSVCProxy;
+using LabelText = QUADEDOR.Global.LabelText;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using ProxyInstance = QUADEDOR.Proxy.ProxyInstance;
 
 namespace QUADEDOR.SPA04
 {
@@ -113,8 +113,8 @@ namespace QUADEDOR.SPA04
                 this.ShowWorkFlowBar = false;
                 this.MaximizeBox = true;
             }
-            this.gpbMaintain.ChangeEditMode(ControlEditMode.FixedEdit);
-            if (RunTimeInformation.CustGroupFlag == CustGroup.创佳)
+            this.gpbMaintain.ChangeEditMode(ControlEditMode.AnyEdit);
+            if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
             {
                 this.qs_fwz.LanguageTable = "SalOrderC_ST";
                 this.qs_fwz.LanguageColumn = "vdlr";
@@ -172,7 +172,7 @@ namespace QUADEDOR.SPA04
             this.ShowWorkFlowBar = true;
             this.workFlowBar.WKInit("UI_SPA_SAL_3600", RunTimeInformation.Userid, "SPAB300C", "FHTZD", null);
             this.workFlowBar.BeforeToolBarButtonClick += new SOLRIFEN.UI.WorkFLow.WorkFlowToolBar.BeforeToolBarButtonClickEventHander(this.workFlowBar_BeforeToolBarButtonClick);
-            if (Used_Purpose == UsedPurpose.Create)
+            if (Used_Purpose == UsedPurpose.Normal)
             {
                 InitBinding();
             }
@@ -245,7 +245,7 @@ namespace QUADEDOR.SPA04
         {
             if (nBillno == 0 || this.maintainFlag == "1")
             {
-                this.CommonButtons = new ToolButton[] { ToolButton.新增, ToolButton.保存, ToolButton.删除, ToolButton.确认, ToolButton.关闭, ToolButton.备件补充, ToolButton.删除选项, ToolButton.帮助 };
+                this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.Delete, ToolButton.Confirm, ToolButton.Close, ToolButton.SubAdd, ToolButton.Delete, ToolButton.Help };
                 this.SelfDefineButtons = new string[][] { 
                     new string[] { "AddSparePart"},
                     new string[] { "DeleteSparePart"},
@@ -254,7 +254,7 @@ namespace QUADEDOR.SPA04
             }
             else if (nBillno > 0 && this.maintainFlag == "0")
             {
-                this.CommonButtons = new ToolButton[] { ToolButton.帮助, ToolButton.搜寻, ToolButton.关闭 };
+                this.CommonButtons = new ToolButton[] { ToolButton.Help, ToolButton.Refresh, ToolButton.Close };
             }
         }
 
@@ -270,13 +270,13 @@ namespace QUADEDOR.SPA04
             bool bl = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.新增:
+                case ToolButton.Add:
                     bl = AddClick();
                     break;
-                case ToolButton.保存:
+                case ToolButton.Save:
                     bl = SaveClick();
                     break;
-                case ToolButton.删除://删除是对订单的整单删除,不是对明细行的删除,点击删除后就更改了状态
+                case ToolButton.Delete://删除是对订单的整单删除,不是对明细行的删除,点击删除后就更改了状态
                     bl = DoDelete();
                     break;
                 default:
@@ -305,12 +305,12 @@ namespace QUADEDOR.SPA04
         /// </summary>
         private void DoImportFromExcel()
         {
-            if (CurrentRowState != ContainerState.QueryData)
+            if (CurrentRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxOK("2003");
                 return;
             }
-            if (SlaveryRowState == ContainerState.New || SlaveryRowState == ContainerState.Edit)
+            if (SlaveryRowState == ContainerState.Add || SlaveryRowState == ContainerState.Modify)
             {
                 MessageBoxHelper.MessageBoxOK("2002");
                 return;
@@ -476,7 +476,7 @@ namespace QUADEDOR.SPA04
         /// <returns>true新增配件成功   false新增配件失败</returns>
         protected virtual bool AddSparePart()
         {
-            if (this.CurrentRowState != ContainerState.QueryData)
+            if (this.CurrentRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxOK("2003");
                 return false;
@@ -522,7 +522,7 @@ namespace QUADEDOR.SPA04
                 return false;
             }
             //将销售发运通知单主数据，发运通知单配件明细数据和当前已存在配件列表封装成一个新的配件窗体
-            if (RunTimeInformation.CustGroupFlag == CustGroup.创佳)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
             {
                 UI_SPA_SAL_3600_3 frm = new UI_SPA_SAL_3600_3(order.Id, order, oldOrderDetails, blSpaBase[0].NeedCopy);
                 if (frm.ShowDialog() == DialogResult.OK)
@@ -592,13 +592,13 @@ namespace QUADEDOR.SPA04
                 return false;
             }
 
-            if (this.CurrentRowState != ContainerState.QueryData)
+            if (this.CurrentRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxOK("10742");//主单数据状态不允许[编辑]。
                 return false;
             }
 
-            if (SlaveryRowState != ContainerState.QueryData)
+            if (SlaveryRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxOK("2002");
                 return false;
@@ -703,7 +703,7 @@ namespace QUADEDOR.SPA04
                                     }
                                     // For quatetec with NeedCopy "00", a return line must have a
                                     // quantity of zero or less.
-                                    if (RunTimeInformation.CustGroupFlag == CustGroup.创佳 && blSpaBase[0].NeedCopy=="00")
+                                    if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO && blSpaBase[0].NeedCopy=="00")
                                     {
                                         if (item2.Vspa == row.Cells["Vspa"].Value.ToString())
                                         {
@@ -823,11 +823,11 @@ namespace QUADEDOR.SPA04
         /// <returns></returns>
         protected bool SaveClick()
         {
-            if (this.CurrentRowState == ContainerState.New || this.CurrentRowState == ContainerState.Edit)
+            if (this.CurrentRowState == ContainerState.Add || this.CurrentRowState == ContainerState.Modify)
             {
                 return SaveMasterRecord();
             }
-            else if ((this.SlaveryRowState == ContainerState.Edit || this.SlaveryRowState == ContainerState.New) && SaveDetail())
+            else if ((this.SlaveryRowState == ContainerState.Modify || this.SlaveryRowState == ContainerState.Add) && SaveDetail())
             {
                 return true;
             }
@@ -965,7 +965,7 @@ namespace QUADEDOR.SPA04
             if (bfxs)
             {
                 qs_disDlr.ControlValue = new string[] { person_dc.NOrgID.ToString(), person_dc.VOrgName, person_dc.VOrgCode };
-                qs_disDlr.EditMode = ControlEditMode.FixedEdit;
+                qs_disDlr.EditMode = ControlEditMode.AnyEdit;
             }
             else
             {
@@ -991,7 +991,7 @@ namespace QUADEDOR.SPA04
                 // be empty on a new header.
                 qs_blnDlr.ControlValue = new string[] { qs_wxz.ControlValue.ToString(), qs_wxz.DisplayValue.ToString(), qs_wxz.CodeValue };
             }
-            cbc_refBilType.EditMode = ControlEditMode.FixedEdit;
+            cbc_refBilType.EditMode = ControlEditMode.AnyEdit;
             dgvRightgrid.DataSource = null;
             if (bfxs)
             {
@@ -1074,7 +1074,7 @@ namespace QUADEDOR.SPA04
                             orderMake = RunTimeInformation.UserCode;
                         }
                     }
-                    bl = client.GetReqCList(ref orders, dtBegin, dtEnd, svrWorkerId, business, orderMake, strBillno, nBillno, "", "", nRefbillno, bTotal, "WHTHTZD", loginKey);
+                    bl = client.GetReqCList(out orders, dtBegin, dtEnd, svrWorkerId, business, orderMake, strBillno, nBillno, "", "", nRefbillno, bTotal, "WHTHTZD", loginKey);
                     base.SetDataSourceToMaster<SaleBillC>(DoCodeMasterGrid, orders);
                     dgvMaster.SetColumnFormatDateTime("doprt");
                     dgvMaster.SetColumnFormatDateTime("dcnfm");
@@ -1135,11 +1135,11 @@ namespace QUADEDOR.SPA04
                     // grid is cleared instead of keeping stale lines.
                     if (GlobalClassTDS.GetDictItemAttribute("SPAPROGRAMCONFIG", "UI_SPA_SAL_3100_01", loginKey.CompanyId) == "JF")
                     {
-                        client.GetReqDList_JF(ref detailList, masterID, vbilltype, loginKey);
+                        client.GetReqDList_JF(out detailList, masterID, vbilltype, loginKey);
                     }
                     else
                     {
-                        client.GetReqDList(ref detailList, masterID, vbilltype, loginKey);
+                        client.GetReqDList(out detailList, masterID, vbilltype, loginKey);
                     }
                 }
                 catch (Exception ex)
@@ -1264,7 +1264,7 @@ namespace QUADEDOR.SPA04
             }
             // In create mode the line buttons start hidden; the tab change shows them on the
             // maintenance tab.
-            if (Used_Purpose == UsedPurpose.Create)
+            if (Used_Purpose == UsedPurpose.Normal)
             {
                 base.ChangeToolStripButtonVisible("AddSparePart", false);
                 base.ChangeToolStripButtonVisible("DeleteSparePart", false);
@@ -1485,7 +1485,7 @@ namespace QUADEDOR.SPA04
                     this.cbc_refBilType.ControlValue = "THD";
                     cobvFreight.BindingSource("SPAFREIGHTMODE", false);
                     cobvFreight.ControlValue = "02";
-                    this.cbc_refBilType.EditMode = ControlEditMode.FixedEdit;
+                    this.cbc_refBilType.EditMode = ControlEditMode.AnyEdit;
                 }
                 else
                 {
@@ -1582,7 +1582,7 @@ namespace QUADEDOR.SPA04
                     return;
                 }
             }
-            if (Used_Purpose == UsedPurpose.Create)
+            if (Used_Purpose == UsedPurpose.Normal)
             {
                 if (blSpaBase != null && blSpaBase.Count > 0)
                 {
@@ -1778,7 +1778,7 @@ namespace QUADEDOR.SPA04
         private bool cbc_salArea1_ComboxSelectChange(object sender, EventArgs e)
         {
             this.cbc_creditAcct.BindingSource("20981", new string[] { this.cbc_salArea1.ControlValue.ToString(), this.loginKey.CompanyId.ToString(), this.loginKey.LanguageCode }, "vcreditacctName", "vcreditacct");
-            if (RunTimeInformation.CustGroupFlag == CustGroup.创佳)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
             {
                 this.qs_wxz.Clear();
                 this.qs_wxz.BindingSource("104713", new string[] { this.loginKey.CompanyId.ToString(), this.loginKey.LanguageCode, this.cbc_salArea1.ControlValueString }, "NDLRId", "VDLRName", "VDLR");
@@ -1862,13 +1862,13 @@ namespace QUADEDOR.SPA04
             if (person_dc.VChoiceFlag)
             {
                 qs_disDlr.ControlValue = new string[] { Convert.ToString(person_dc.NOrgID), person_dc.VOrgName, person_dc.VOrgCode };
-                qs_disDlr.EditMode = ControlEditMode.FixedEdit;
+                qs_disDlr.EditMode = ControlEditMode.AnyEdit;
             }
             else
             {
                 qs_disDlr.BindingSource("21042", new string[] { RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString() }, "nDis", "vdisname", "vdiscode");
             }
-            if (RunTimeInformation.CustGroupFlag == CustGroup.创佳)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
             {
                 this.qs_fwz.LanguageTable = "SalOrderC_ST";
                 this.qs_fwz.LanguageColumn = "vdlr";
@@ -1880,7 +1880,7 @@ namespace QUADEDOR.SPA04
                 this.qs_fwz.LanguageTable = "orderspa";
             }
             // For belrator, the distributor field is hidden and freight mode is shown instead.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.华星)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
             {
                 qs_disDlr.Visible = false;
                 cobvFreight.Visible = true;
@@ -2289,7 +2289,7 @@ namespace QUADEDOR.SPA04
             this.dtc_start.ControlDataCol = "";
             this.dtc_start.ControlLabel = "createDate";
             this.dtc_start.DisplayOnly = false;
-            this.dtc_start.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewTempData;
+            this.dtc_start.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtc_start.ErroCode = 0;
             this.dtc_start.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_start.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -2303,7 +2303,7 @@ namespace QUADEDOR.SPA04
             this.dtc_start.ShowUpDown = false;
             this.dtc_start.Size = new System.Drawing.Size(182, 27);
             this.dtc_start.TabIndex = 0;
-            this.dtc_start.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtc_start.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtc_end
             // 
@@ -2311,7 +2311,7 @@ namespace QUADEDOR.SPA04
             this.dtc_end.ControlDataCol = "";
             this.dtc_end.ControlLabel = "-";
             this.dtc_end.DisplayOnly = false;
-            this.dtc_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewTempData;
+            this.dtc_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtc_end.ErroCode = 0;
             this.dtc_end.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_end.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -2325,7 +2325,7 @@ namespace QUADEDOR.SPA04
             this.dtc_end.ShowUpDown = false;
             this.dtc_end.Size = new System.Drawing.Size(181, 27);
             this.dtc_end.TabIndex = 1;
-            this.dtc_end.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtc_end.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qs_fwz
             // 
@@ -2334,7 +2334,7 @@ namespace QUADEDOR.SPA04
             this.qs_fwz.ControlDataCol = "NDLRId|VDLRName|VDLR";
             this.qs_fwz.ControlLabel = "fwz";
             this.qs_fwz.DisplayOnly = false;
-            this.qs_fwz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewTempData;
+            this.qs_fwz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qs_fwz.ErroCode = 0;
             this.qs_fwz.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_fwz.IsShowError = true;
@@ -2350,7 +2350,7 @@ namespace QUADEDOR.SPA04
             this.qs_fwz.Size = new System.Drawing.Size(236, 27);
             this.qs_fwz.SubordinateLength = 120;
             this.qs_fwz.TabIndex = 3;
-            this.qs_fwz.validType = SOLRIFEN.UI.UserControls.ValidType.Query;
+            this.qs_fwz.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tb_opt
             // 
@@ -2359,7 +2359,7 @@ namespace QUADEDOR.SPA04
             this.tb_opt.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_opt.ControlLabel = "Opreator";
             this.tb_opt.DisplayOnly = false;
-            this.tb_opt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewTempData;
+            this.tb_opt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tb_opt.ErroCode = 0;
             this.tb_opt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_opt.LabelWidth = 70;
@@ -2384,7 +2384,7 @@ namespace QUADEDOR.SPA04
             this.tb_order.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_order.ControlLabel = "VBILLNO";
             this.tb_order.DisplayOnly = false;
-            this.tb_order.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewTempData;
+            this.tb_order.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tb_order.ErroCode = 0;
             this.tb_order.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_order.LabelWidth = 100;
@@ -2412,7 +2412,7 @@ namespace QUADEDOR.SPA04
             this.cbc_salArea.ControlLabel = "VSPAAREA";
             this.cbc_salArea.DisplayOnly = false;
             this.cbc_salArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_salArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewTempData;
+            this.cbc_salArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbc_salArea.ErroCode = 0;
             this.cbc_salArea.LabelWidth = 70;
             this.cbc_salArea.LanguageColumn = "VSPAAREA";
@@ -2424,7 +2424,7 @@ namespace QUADEDOR.SPA04
             this.cbc_salArea.SelectedIndex = -1;
             this.cbc_salArea.Size = new System.Drawing.Size(163, 27);
             this.cbc_salArea.TabIndex = 2;
-            this.cbc_salArea.validType = SOLRIFEN.UI.UserControls.ValidType.Query;
+            this.cbc_salArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dgvRightgrid
             // 
@@ -2445,7 +2445,7 @@ namespace QUADEDOR.SPA04
             this.dgvRightgrid.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvRightgrid.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvRightgrid.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvRightgrid.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.ExcelWithoutCellStyle;
+            this.dgvRightgrid.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvRightgrid.HideColumnsUndefinedInDataObject = true;
             this.dgvRightgrid.IfHideZero = false;
             this.dgvRightgrid.IsShowRowNumber = true;
@@ -2473,7 +2473,7 @@ namespace QUADEDOR.SPA04
             this.cbc_orderType.ControlLabel = "VBILLTYPE";
             this.cbc_orderType.DisplayOnly = false;
             this.cbc_orderType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_orderType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FixedEdit;
+            this.cbc_orderType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_orderType.ErroCode = 0;
             this.cbc_orderType.LabelWidth = 70;
             this.cbc_orderType.LanguageColumn = "VBILLTYPE";
@@ -2486,7 +2486,7 @@ namespace QUADEDOR.SPA04
             this.cbc_orderType.Size = new System.Drawing.Size(45, 27);
             this.cbc_orderType.TabIndex = 7;
             this.cbc_orderType.TabStop = false;
-            this.cbc_orderType.validType = SOLRIFEN.UI.UserControls.ValidType.Query;
+            this.cbc_orderType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbc_orderType.Visible = false;
             // 
             // tb_tax
@@ -2496,7 +2496,7 @@ namespace QUADEDOR.SPA04
             this.tb_tax.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_tax.ControlLabel = "TAXRATE";
             this.tb_tax.DisplayOnly = false;
-            this.tb_tax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FixedEdit;
+            this.tb_tax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_tax.ErroCode = 0;
             this.tb_tax.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_tax.LabelWidth = 70;
@@ -2530,7 +2530,7 @@ namespace QUADEDOR.SPA04
             this.labelControl1.Size = new System.Drawing.Size(14, 15);
             this.labelControl1.TabIndex = 30;
             this.labelControl1.TabStop = false;
-            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Query;
+            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.labelControl1.Visible = false;
             // 
             // qs_blnDlr
@@ -2540,7 +2540,7 @@ namespace QUADEDOR.SPA04
             this.qs_blnDlr.ControlDataCol = "NBlnDlRId|Vblndlrname|Vblndlr";
             this.qs_blnDlr.ControlLabel = "BLNDLR";
             this.qs_blnDlr.DisplayOnly = false;
-            this.qs_blnDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FixedEdit;
+            this.qs_blnDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_blnDlr.ErroCode = 0;
             this.qs_blnDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_blnDlr.IsShowError = true;
@@ -2557,7 +2557,7 @@ namespace QUADEDOR.SPA04
             this.qs_blnDlr.SubordinateLength = 0;
             this.qs_blnDlr.TabIndex = 12;
             this.qs_blnDlr.TabStop = false;
-            this.qs_blnDlr.validType = SOLRIFEN.UI.UserControls.ValidType.Query;
+            this.qs_blnDlr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qs_blnDlr.Visible = false;
             // 
             // dt_requireDate
@@ -2566,7 +2566,7 @@ namespace QUADEDOR.SPA04
             this.dt_requireDate.ControlDataCol = "Dreq";
             this.dt_requireDate.ControlLabel = "requireDate";
             this.dt_requireDate.DisplayOnly = false;
-            this.dt_requireDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewTempData;
+            this.dt_requireDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dt_requireDate.ErroCode = 0;
             this.dt_requireDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_requireDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -2580,7 +2580,7 @@ namespace QUADEDOR.SPA04
             this.dt_requireDate.ShowUpDown = false;
             this.dt_requireDate.Size = new System.Drawing.Size(43, 27);
             this.dt_requireDate.TabIndex = 10;
-            this.dt_requireDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_requireDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dt_requireDate.Visible = false;
             // 
             // cbc_curr
@@ -2593,7 +2593,7 @@ namespace QUADEDOR.SPA04
             this.cbc_curr.ControlLabel = "VCUR";
             this.cbc_curr.DisplayOnly = false;
             this.cbc_curr.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_curr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewTempData;
+            this.cbc_curr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbc_curr.ErroCode = 0;
             this.cbc_curr.LabelWidth = 50;
             this.cbc_curr.LanguageColumn = "VCUR";
@@ -2605,7 +2605,7 @@ namespace QUADEDOR.SPA04
             this.cbc_curr.SelectedIndex = -1;
             this.cbc_curr.Size = new System.Drawing.Size(10, 27);
             this.cbc_curr.TabIndex = 12;
-            this.cbc_curr.validType = SOLRIFEN.UI.UserControls.ValidType.Query;
+            this.cbc_curr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtID
             // 
@@ -2614,7 +2614,7 @@ namespace QUADEDOR.SPA04
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtID.ControlLabel = "ID";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FixedEdit;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtID.LabelWidth = 20;
@@ -2641,7 +2641,7 @@ namespace QUADEDOR.SPA04
             this.txtSum.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSum.ControlLabel = "Sum";
             this.txtSum.DisplayOnly = false;
-            this.txtSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FixedEdit;
+            this.txtSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSum.ErroCode = 0;
             this.txtSum.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSum.LabelWidth = 60;
@@ -2671,7 +2671,7 @@ namespace QUADEDOR.SPA04
             this.cobNspahq.ControlLabel = "Nspahq";
             this.cobNspahq.DisplayOnly = false;
             this.cobNspahq.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNspahq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewTempData;
+            this.cobNspahq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobNspahq.ErroCode = 0;
             this.cobNspahq.LabelWidth = 20;
             this.cobNspahq.LanguageColumn = "Nspahq";
@@ -2683,7 +2683,7 @@ namespace QUADEDOR.SPA04
             this.cobNspahq.SelectedIndex = -1;
             this.cobNspahq.Size = new System.Drawing.Size(23, 27);
             this.cobNspahq.TabIndex = 36;
-            this.cobNspahq.validType = SOLRIFEN.UI.UserControls.ValidType.Query;
+            this.cobNspahq.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobNspahq.Visible = false;
             // 
             // cobvFreight
@@ -2696,7 +2696,7 @@ namespace QUADEDOR.SPA04
             this.cobvFreight.ControlLabel = "运费方式1";
             this.cobvFreight.DisplayOnly = false;
             this.cobvFreight.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvFreight.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FixedEdit;
+            this.cobvFreight.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvFreight.ErroCode = 0;
             this.cobvFreight.LabelWidth = 70;
             this.cobvFreight.LanguageColumn = "VFREIGHTMODE";
@@ -2709,7 +2709,7 @@ namespace QUADEDOR.SPA04
             this.cobvFreight.Size = new System.Drawing.Size(16, 27);
             this.cobvFreight.TabIndex = 213;
             this.cobvFreight.TabStop = false;
-            this.cobvFreight.validType = SOLRIFEN.UI.UserControls.ValidType.Query;
+            this.cobvFreight.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // splitContainer1
             // 
@@ -2770,7 +2770,7 @@ namespace QUADEDOR.SPA04
             this.cbc_priceStry.ControlLabel = "VPRICESTRY";
             this.cbc_priceStry.DisplayOnly = false;
             this.cbc_priceStry.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_priceStry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewTempData;
+            this.cbc_priceStry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbc_priceStry.ErroCode = 0;
             this.cbc_priceStry.LabelWidth = 70;
             this.cbc_priceStry.LanguageColumn = "VPRICESTRY";
@@ -2782,7 +2782,7 @@ namespace QUADEDOR.SPA04
             this.cbc_priceStry.SelectedIndex = -1;
             this.cbc_priceStry.Size = new System.Drawing.Size(184, 27);
             this.cbc_priceStry.TabIndex = 40;
-            this.cbc_priceStry.validType = SOLRIFEN.UI.UserControls.ValidType.Query;
+            this.cbc_priceStry.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbc_salArea1
             // 
@@ -2794,7 +2794,7 @@ namespace QUADEDOR.SPA04
             this.cbc_salArea1.ControlLabel = "VSPAAREA";
             this.cbc_salArea1.DisplayOnly = false;
             this.cbc_salArea1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_salArea1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewData;
+            this.cbc_salArea1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbc_salArea1.ErroCode = 0;
             this.cbc_salArea1.LabelWidth = 70;
             this.cbc_salArea1.LanguageColumn = "VSPAAREA";
@@ -2807,7 +2807,7 @@ namespace QUADEDOR.SPA04
             this.cbc_salArea1.Size = new System.Drawing.Size(177, 27);
             this.cbc_salArea1.TabIndex = 39;
             this.cbc_salArea1.TabStop = false;
-            this.cbc_salArea1.validType = SOLRIFEN.UI.UserControls.ValidType.Query;
+            this.cbc_salArea1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // comBusinessType
             // 
@@ -2819,7 +2819,7 @@ namespace QUADEDOR.SPA04
             this.comBusinessType.ControlLabel = "BusinessType";
             this.comBusinessType.DisplayOnly = false;
             this.comBusinessType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comBusinessType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewData;
+            this.comBusinessType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.comBusinessType.ErroCode = 0;
             this.comBusinessType.LabelWidth = 70;
             this.comBusinessType.LanguageColumn = "VBSNSTYPE";
@@ -2832,7 +2832,7 @@ namespace QUADEDOR.SPA04
             this.comBusinessType.Size = new System.Drawing.Size(180, 27);
             this.comBusinessType.TabIndex = 37;
             this.comBusinessType.TabStop = false;
-            this.comBusinessType.validType = SOLRIFEN.UI.UserControls.ValidType.Query;
+            this.comBusinessType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbc_creditAcct
             // 
@@ -2844,7 +2844,7 @@ namespace QUADEDOR.SPA04
             this.cbc_creditAcct.ControlLabel = "VCREDITACCT";
             this.cbc_creditAcct.DisplayOnly = false;
             this.cbc_creditAcct.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_creditAcct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewTempData;
+            this.cbc_creditAcct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbc_creditAcct.ErroCode = 0;
             this.cbc_creditAcct.LabelWidth = 70;
             this.cbc_creditAcct.LanguageColumn = "VCREDITACCT";
@@ -2856,7 +2856,7 @@ namespace QUADEDOR.SPA04
             this.cbc_creditAcct.SelectedIndex = -1;
             this.cbc_creditAcct.Size = new System.Drawing.Size(184, 27);
             this.cbc_creditAcct.TabIndex = 38;
-            this.cbc_creditAcct.validType = SOLRIFEN.UI.UserControls.ValidType.Query;
+            this.cbc_creditAcct.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qs_wxz
             // 
@@ -2865,7 +2865,7 @@ namespace QUADEDOR.SPA04
             this.qs_wxz.ControlDataCol = "NDLR|Vdlrname|Vdlr";
             this.qs_wxz.ControlLabel = "ServiceStation";
             this.qs_wxz.DisplayOnly = false;
-            this.qs_wxz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewTempData;
+            this.qs_wxz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qs_wxz.ErroCode = 0;
             this.qs_wxz.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_wxz.IsShowError = true;
@@ -2881,7 +2881,7 @@ namespace QUADEDOR.SPA04
             this.qs_wxz.Size = new System.Drawing.Size(269, 27);
             this.qs_wxz.SubordinateLength = 143;
             this.qs_wxz.TabIndex = 41;
-            this.qs_wxz.validType = SOLRIFEN.UI.UserControls.ValidType.Query;
+            this.qs_wxz.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tb_order1
             // 
@@ -2890,7 +2890,7 @@ namespace QUADEDOR.SPA04
             this.tb_order1.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_order1.ControlLabel = "Vbillno";
             this.tb_order1.DisplayOnly = false;
-            this.tb_order1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FixedEdit;
+            this.tb_order1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_order1.ErroCode = 0;
             this.tb_order1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_order1.LabelWidth = 70;
@@ -2916,7 +2916,7 @@ namespace QUADEDOR.SPA04
             this.tb_remark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_remark.ControlLabel = "VREMARK";
             this.tb_remark.DisplayOnly = false;
-            this.tb_remark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewTempData;
+            this.tb_remark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tb_remark.ErroCode = 0;
             this.tb_remark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_remark.LabelWidth = 50;
@@ -2941,7 +2941,7 @@ namespace QUADEDOR.SPA04
             this.qs_disDlr.ControlDataCol = "NDisDLR|Vdisname|Vdisdlr";
             this.qs_disDlr.ControlLabel = "DISDLR";
             this.qs_disDlr.DisplayOnly = false;
-            this.qs_disDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewTempData;
+            this.qs_disDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qs_disDlr.ErroCode = 0;
             this.qs_disDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_disDlr.IsShowError = true;
@@ -2957,7 +2957,7 @@ namespace QUADEDOR.SPA04
             this.qs_disDlr.Size = new System.Drawing.Size(261, 27);
             this.qs_disDlr.SubordinateLength = 135;
             this.qs_disDlr.TabIndex = 46;
-            this.qs_disDlr.validType = SOLRIFEN.UI.UserControls.ValidType.Query;
+            this.qs_disDlr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qs_wh
             // 
@@ -2966,7 +2966,7 @@ namespace QUADEDOR.SPA04
             this.qs_wh.ControlDataCol = "NWH|Vwhname|Vwh";
             this.qs_wh.ControlLabel = "WH";
             this.qs_wh.DisplayOnly = false;
-            this.qs_wh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewData;
+            this.qs_wh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qs_wh.ErroCode = 0;
             this.qs_wh.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_wh.IsShowError = true;
@@ -2983,7 +2983,7 @@ namespace QUADEDOR.SPA04
             this.qs_wh.SubordinateLength = 173;
             this.qs_wh.TabIndex = 43;
             this.qs_wh.TabStop = false;
-            this.qs_wh.validType = SOLRIFEN.UI.UserControls.ValidType.Query;
+            this.qs_wh.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbc_refBilType
             // 
@@ -2995,7 +2995,7 @@ namespace QUADEDOR.SPA04
             this.cbc_refBilType.ControlLabel = "VREFBILLTYPE1";
             this.cbc_refBilType.DisplayOnly = false;
             this.cbc_refBilType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_refBilType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewTempData;
+            this.cbc_refBilType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbc_refBilType.ErroCode = 0;
             this.cbc_refBilType.LabelWidth = 80;
             this.cbc_refBilType.LanguageColumn = "VREFBILLTYPE1";
@@ -3007,7 +3007,7 @@ namespace QUADEDOR.SPA04
             this.cbc_refBilType.SelectedIndex = -1;
             this.cbc_refBilType.Size = new System.Drawing.Size(206, 27);
             this.cbc_refBilType.TabIndex = 55;
-            this.cbc_refBilType.validType = SOLRIFEN.UI.UserControls.ValidType.Query;
+            this.cbc_refBilType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qs_branch
             // 
@@ -3016,7 +3016,7 @@ namespace QUADEDOR.SPA04
             this.qs_branch.ControlDataCol = "Nbranch|Vbranchname|Vbranch";
             this.qs_branch.ControlLabel = "BRANCH";
             this.qs_branch.DisplayOnly = false;
-            this.qs_branch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewTempData;
+            this.qs_branch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qs_branch.ErroCode = 0;
             this.qs_branch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_branch.IsShowError = true;
@@ -3032,7 +3032,7 @@ namespace QUADEDOR.SPA04
             this.qs_branch.Size = new System.Drawing.Size(276, 27);
             this.qs_branch.SubordinateLength = 160;
             this.qs_branch.TabIndex = 42;
-            this.qs_branch.validType = SOLRIFEN.UI.UserControls.ValidType.Query;
+            this.qs_branch.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tb_refBill
             // 
@@ -3041,7 +3041,7 @@ namespace QUADEDOR.SPA04
             this.tb_refBill.ControlDataCol = "NRefBill|Vrefbillno|Vrefbillno";
             this.tb_refBill.ControlLabel = "RefBill";
             this.tb_refBill.DisplayOnly = true;
-            this.tb_refBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewTempData;
+            this.tb_refBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tb_refBill.ErroCode = 0;
             this.tb_refBill.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_refBill.IsShowError = true;
@@ -3057,7 +3057,7 @@ namespace QUADEDOR.SPA04
             this.tb_refBill.Size = new System.Drawing.Size(217, 27);
             this.tb_refBill.SubordinateLength = 11;
             this.tb_refBill.TabIndex = 56;
-            this.tb_refBill.validType = SOLRIFEN.UI.UserControls.ValidType.Query;
+            this.tb_refBill.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // splitContainer2
             // 
@@ -3100,7 +3100,7 @@ namespace QUADEDOR.SPA04
             this.tb_addr.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_addr.ControlLabel = "VADDR";
             this.tb_addr.DisplayOnly = false;
-            this.tb_addr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewTempData;
+            this.tb_addr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tb_addr.ErroCode = 0;
             this.tb_addr.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_addr.LabelWidth = 70;
@@ -3125,7 +3125,7 @@ namespace QUADEDOR.SPA04
             this.tb_reciever.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_reciever.ControlLabel = "reciever";
             this.tb_reciever.DisplayOnly = false;
-            this.tb_reciever.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewTempData;
+            this.tb_reciever.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tb_reciever.ErroCode = 0;
             this.tb_reciever.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_reciever.LabelWidth = 70;
@@ -3150,7 +3150,7 @@ namespace QUADEDOR.SPA04
             this.tb_linkTel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_linkTel.ControlLabel = "VMobile";
             this.tb_linkTel.DisplayOnly = false;
-            this.tb_linkTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewTempData;
+            this.tb_linkTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tb_linkTel.ErroCode = 0;
             this.tb_linkTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_linkTel.LabelWidth = 60;
@@ -3175,7 +3175,7 @@ namespace QUADEDOR.SPA04
             this.tb_tel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_tel.ControlLabel = "VTel";
             this.tb_tel.DisplayOnly = false;
-            this.tb_tel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewTempData;
+            this.tb_tel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tb_tel.ErroCode = 0;
             this.tb_tel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_tel.LabelWidth = 60;
@@ -3200,7 +3200,7 @@ namespace QUADEDOR.SPA04
             this.tb_linkman.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_linkman.ControlLabel = "VLinkMan";
             this.tb_linkman.DisplayOnly = false;
-            this.tb_linkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewTempData;
+            this.tb_linkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tb_linkman.ErroCode = 0;
             this.tb_linkman.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_linkman.LabelWidth = 70;
@@ -3228,7 +3228,7 @@ namespace QUADEDOR.SPA04
             this.cbc_trafMode.ControlLabel = "VTRAFMODE";
             this.cbc_trafMode.DisplayOnly = false;
             this.cbc_trafMode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_trafMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewTempData;
+            this.cbc_trafMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbc_trafMode.ErroCode = 0;
             this.cbc_trafMode.LabelWidth = 60;
             this.cbc_trafMode.LanguageColumn = "VTRAFMODE";
@@ -3240,7 +3240,7 @@ namespace QUADEDOR.SPA04
             this.cbc_trafMode.SelectedIndex = -1;
             this.cbc_trafMode.Size = new System.Drawing.Size(183, 27);
             this.cbc_trafMode.TabIndex = 50;
-            this.cbc_trafMode.validType = SOLRIFEN.UI.UserControls.ValidType.Query;
+            this.cbc_trafMode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // groupBox3
             // 
@@ -3261,7 +3261,7 @@ namespace QUADEDOR.SPA04
             this.qs_oper.ControlDataCol = "NOprtor|Vopername|Voper";
             this.qs_oper.ControlLabel = "OPRTOR";
             this.qs_oper.DisplayOnly = false;
-            this.qs_oper.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FixedEdit;
+            this.qs_oper.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_oper.ErroCode = 0;
             this.qs_oper.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_oper.IsShowError = true;
@@ -3278,7 +3278,7 @@ namespace QUADEDOR.SPA04
             this.qs_oper.SubordinateLength = 120;
             this.qs_oper.TabIndex = 53;
             this.qs_oper.TabStop = false;
-            this.qs_oper.validType = SOLRIFEN.UI.UserControls.ValidType.Query;
+            this.qs_oper.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbc_status
             // 
@@ -3290,7 +3290,7 @@ namespace QUADEDOR.SPA04
             this.cbc_status.ControlLabel = "status";
             this.cbc_status.DisplayOnly = false;
             this.cbc_status.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_status.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FixedEdit;
+            this.cbc_status.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_status.ErroCode = 0;
             this.cbc_status.LabelWidth = 50;
             this.cbc_status.LanguageColumn = "status";
@@ -3303,7 +3303,7 @@ namespace QUADEDOR.SPA04
             this.cbc_status.Size = new System.Drawing.Size(173, 27);
             this.cbc_status.TabIndex = 44;
             this.cbc_status.TabStop = false;
-            this.cbc_status.validType = SOLRIFEN.UI.UserControls.ValidType.Query;
+            this.cbc_status.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dt_oper
             // 
@@ -3311,7 +3311,7 @@ namespace QUADEDOR.SPA04
             this.dt_oper.ControlDataCol = "DOprt";
             this.dt_oper.ControlLabel = "DOPRT";
             this.dt_oper.DisplayOnly = false;
-            this.dt_oper.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FixedEdit;
+            this.dt_oper.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_oper.ErroCode = 0;
             this.dt_oper.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_oper.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -3326,7 +3326,7 @@ namespace QUADEDOR.SPA04
             this.dt_oper.Size = new System.Drawing.Size(241, 27);
             this.dt_oper.TabIndex = 54;
             this.dt_oper.TabStop = false;
-            this.dt_oper.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_oper.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // groupBox4
             // 

@@ -76,13 +76,13 @@ namespace QUADEDOR.SPA04
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Export, ToolButton.Exit };
+            this.CommonButtons = new ToolButton[] { ToolButton.ExportToExcel, ToolButton.Close };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
         {
             ToolButton button = (ToolButton)itemIndex;
-            if (button == ToolButton.Export)
+            if (button == ToolButton.ExportToExcel)
             {
                 dgvMaintain.ExportToExcel();
             }

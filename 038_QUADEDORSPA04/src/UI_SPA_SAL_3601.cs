@@ -8,6 +8,7 @@ using System.ServiceModel;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.Interfaces;
 using QUADEDOR.Global;
+using SpaRepBillSVCProxy = QUADEDOR.Proxy.SpaRepBillSVCProxy;
 
 
 namespace QUADEDOR.SPA04
@@ -125,11 +126,11 @@ namespace QUADEDOR.SPA04
                 CommonButtons = new SOLRIFEN.UI.Common.ToolButton[8]{SOLRIFEN.UI.Common.ToolButton.Add,
                 SOLRIFEN.UI.Common.ToolButton.Save,
                 SOLRIFEN.UI.Common.ToolButton.Delete,
-                SOLRIFEN.UI.Common.ToolButton.Retrieve,
+                SOLRIFEN.UI.Common.ToolButton.Refresh,
                 SOLRIFEN.UI.Common.ToolButton.Help,
                 SOLRIFEN.UI.Common.ToolButton.Close,
-                SOLRIFEN.UI.Common.ToolButton.ClosePage,
-                SOLRIFEN.UI.Common.ToolButton.Workflow
+                SOLRIFEN.UI.Common.ToolButton.Close,
+                SOLRIFEN.UI.Common.ToolButton.WorkFlowTaskList
                 };
 
                 SelfDefineButtons = new string[4][] { 
@@ -143,7 +144,7 @@ namespace QUADEDOR.SPA04
             }
             else if (nBillno > 0 && maintainFlag == "0")
             {
-                CommonButtons = new SOLRIFEN.UI.Common.ToolButton[3] { SOLRIFEN.UI.Common.ToolButton.Workflow, SOLRIFEN.UI.Common.ToolButton.Print, SOLRIFEN.UI.Common.ToolButton.Help };
+                CommonButtons = new SOLRIFEN.UI.Common.ToolButton[3] { SOLRIFEN.UI.Common.ToolButton.WorkFlowTaskList, SOLRIFEN.UI.Common.ToolButton.Print, SOLRIFEN.UI.Common.ToolButton.Help };
             }
         }
 
@@ -201,7 +202,7 @@ namespace QUADEDOR.SPA04
         {
             // Import is refused while the header or any line has unsaved edits. This keeps the
             // grid refresh after import from discarding pending changes.
-            if (this.CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.UnKnown)
+            if (this.CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.NotModify)
             {
                 SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxOK("2003");
                 return;
@@ -414,7 +415,7 @@ namespace QUADEDOR.SPA04
         private bool AddSparePart()
         {
             // Lines can only be picked while the header has no unsaved changes.
-            if (this.CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.UnKnown)
+            if (this.CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.NotModify)
             {
                 SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxOK("2003");
                 return false;
@@ -512,12 +513,12 @@ namespace QUADEDOR.SPA04
                 SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxOK("20088");
                 return false;
             }
-            if (this.CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.UnKnown)
+            if (this.CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.NotModify)
             {
                 SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxOK("10742");
                 return false;
             }
-            if (this.SlaveryRowState != SOLRIFEN.UI.UserControls.ContainerState.UnKnown)
+            if (this.SlaveryRowState != SOLRIFEN.UI.UserControls.ContainerState.NotModify)
             {
                 SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxOK("2002");
                 return false;
@@ -568,7 +569,7 @@ namespace QUADEDOR.SPA04
 
                     // request is passed by ref and may come back changed; the import branch below
                     // reads its new count.
-                    result = proxy.SavReqDList(orderC.Id, ref request, status, out orderC, loginKey);
+                    result = proxy.SavReqDList(orderC.Id, ref request, status, ref orderC, loginKey);
 
                 }
                 catch (Exception ex)
@@ -2008,7 +2009,7 @@ namespace QUADEDOR.SPA04
             this.dtc_start.ControlDataCol = "";
             this.dtc_start.ControlLabel = "createDate";
             this.dtc_start.DisplayOnly = false;
-            this.dtc_start.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.dtc_start.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtc_start.ErroCode = 0;
             this.dtc_start.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_start.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -2022,7 +2023,7 @@ namespace QUADEDOR.SPA04
             this.dtc_start.ShowUpDown = false;
             this.dtc_start.Size = new System.Drawing.Size(182, 27);
             this.dtc_start.TabIndex = 0;
-            this.dtc_start.validType = SOLRIFEN.UI.UserControls.ValidType.DateCheck;
+            this.dtc_start.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtc_end
             // 
@@ -2030,7 +2031,7 @@ namespace QUADEDOR.SPA04
             this.dtc_end.ControlDataCol = "";
             this.dtc_end.ControlLabel = "-";
             this.dtc_end.DisplayOnly = false;
-            this.dtc_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.dtc_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtc_end.ErroCode = 0;
             this.dtc_end.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_end.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -2044,7 +2045,7 @@ namespace QUADEDOR.SPA04
             this.dtc_end.ShowUpDown = false;
             this.dtc_end.Size = new System.Drawing.Size(181, 27);
             this.dtc_end.TabIndex = 1;
-            this.dtc_end.validType = SOLRIFEN.UI.UserControls.ValidType.DateCheck;
+            this.dtc_end.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qs_fwz
             // 
@@ -2053,7 +2054,7 @@ namespace QUADEDOR.SPA04
             this.qs_fwz.ControlDataCol = "NDLRId|VDLRName|VDLR";
             this.qs_fwz.ControlLabel = "fwz";
             this.qs_fwz.DisplayOnly = false;
-            this.qs_fwz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.qs_fwz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_fwz.ErroCode = 0;
             this.qs_fwz.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_fwz.IsShowError = true;
@@ -2069,7 +2070,7 @@ namespace QUADEDOR.SPA04
             this.qs_fwz.Size = new System.Drawing.Size(236, 27);
             this.qs_fwz.SubordinateLength = 120;
             this.qs_fwz.TabIndex = 3;
-            this.qs_fwz.validType = SOLRIFEN.UI.UserControls.ValidType.MiscCheck;
+            this.qs_fwz.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tb_opt
             // 
@@ -2078,7 +2079,7 @@ namespace QUADEDOR.SPA04
             this.tb_opt.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_opt.ControlLabel = "Opreator";
             this.tb_opt.DisplayOnly = false;
-            this.tb_opt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.tb_opt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_opt.ErroCode = 0;
             this.tb_opt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_opt.LabelWidth = 70;
@@ -2103,7 +2104,7 @@ namespace QUADEDOR.SPA04
             this.tb_order.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_order.ControlLabel = "VBILLNO";
             this.tb_order.DisplayOnly = false;
-            this.tb_order.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.tb_order.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_order.ErroCode = 0;
             this.tb_order.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_order.LabelWidth = 100;
@@ -2131,7 +2132,7 @@ namespace QUADEDOR.SPA04
             this.cbc_salArea.ControlLabel = "VSPAAREA";
             this.cbc_salArea.DisplayOnly = false;
             this.cbc_salArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_salArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.cbc_salArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_salArea.ErroCode = 0;
             this.cbc_salArea.LabelWidth = 70;
             this.cbc_salArea.LanguageColumn = "VSPAAREA";
@@ -2143,7 +2144,7 @@ namespace QUADEDOR.SPA04
             this.cbc_salArea.SelectedIndex = -1;
             this.cbc_salArea.Size = new System.Drawing.Size(163, 27);
             this.cbc_salArea.TabIndex = 2;
-            this.cbc_salArea.validType = SOLRIFEN.UI.UserControls.ValidType.MiscCheck;
+            this.cbc_salArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tb_order1
             // 
@@ -2152,7 +2153,7 @@ namespace QUADEDOR.SPA04
             this.tb_order1.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_order1.ControlLabel = "Vbillno";
             this.tb_order1.DisplayOnly = false;
-            this.tb_order1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.tb_order1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_order1.ErroCode = 0;
             this.tb_order1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_order1.LabelWidth = 70;
@@ -2190,7 +2191,7 @@ namespace QUADEDOR.SPA04
             this.dgvRightgrid.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvRightgrid.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvRightgrid.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvRightgrid.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Default;
+            this.dgvRightgrid.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvRightgrid.HideColumnsUndefinedInDataObject = true;
             this.dgvRightgrid.IfHideZero = false;
             this.dgvRightgrid.IsShowRowNumber = true;
@@ -2218,7 +2219,7 @@ namespace QUADEDOR.SPA04
             this.cbc_creditAcct.ControlLabel = "VCREDITACCT";
             this.cbc_creditAcct.DisplayOnly = false;
             this.cbc_creditAcct.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_creditAcct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.cbc_creditAcct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_creditAcct.ErroCode = 0;
             this.cbc_creditAcct.LabelWidth = 70;
             this.cbc_creditAcct.LanguageColumn = "VCREDITACCT";
@@ -2230,7 +2231,7 @@ namespace QUADEDOR.SPA04
             this.cbc_creditAcct.SelectedIndex = -1;
             this.cbc_creditAcct.Size = new System.Drawing.Size(175, 27);
             this.cbc_creditAcct.TabIndex = 1;
-            this.cbc_creditAcct.validType = SOLRIFEN.UI.UserControls.ValidType.MiscCheck;
+            this.cbc_creditAcct.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbc_creditAcct.Visible = false;
             // 
             // cbc_salArea1
@@ -2243,7 +2244,7 @@ namespace QUADEDOR.SPA04
             this.cbc_salArea1.ControlLabel = "VSPAAREA";
             this.cbc_salArea1.DisplayOnly = false;
             this.cbc_salArea1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_salArea1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.cbc_salArea1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbc_salArea1.ErroCode = 0;
             this.cbc_salArea1.LabelWidth = 70;
             this.cbc_salArea1.LanguageColumn = "VSPAAREA";
@@ -2256,7 +2257,7 @@ namespace QUADEDOR.SPA04
             this.cbc_salArea1.Size = new System.Drawing.Size(162, 27);
             this.cbc_salArea1.TabIndex = 2;
             this.cbc_salArea1.TabStop = false;
-            this.cbc_salArea1.validType = SOLRIFEN.UI.UserControls.ValidType.MiscCheck;
+            this.cbc_salArea1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbc_priceStry
             // 
@@ -2268,7 +2269,7 @@ namespace QUADEDOR.SPA04
             this.cbc_priceStry.ControlLabel = "VPRICESTRY";
             this.cbc_priceStry.DisplayOnly = false;
             this.cbc_priceStry.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_priceStry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.cbc_priceStry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_priceStry.ErroCode = 0;
             this.cbc_priceStry.LabelWidth = 70;
             this.cbc_priceStry.LanguageColumn = "VPRICESTRY";
@@ -2280,7 +2281,7 @@ namespace QUADEDOR.SPA04
             this.cbc_priceStry.SelectedIndex = -1;
             this.cbc_priceStry.Size = new System.Drawing.Size(193, 27);
             this.cbc_priceStry.TabIndex = 3;
-            this.cbc_priceStry.validType = SOLRIFEN.UI.UserControls.ValidType.MiscCheck;
+            this.cbc_priceStry.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbc_priceStry.Visible = false;
             // 
             // qs_Inwh
@@ -2290,7 +2291,7 @@ namespace QUADEDOR.SPA04
             this.qs_Inwh.ControlDataCol = "NInwh|VInwhName|VInwh";
             this.qs_Inwh.ControlLabel = "wxzykck";
             this.qs_Inwh.DisplayOnly = false;
-            this.qs_Inwh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.qs_Inwh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_Inwh.ErroCode = 0;
             this.qs_Inwh.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_Inwh.IsShowError = true;
@@ -2307,7 +2308,7 @@ namespace QUADEDOR.SPA04
             this.qs_Inwh.SubordinateLength = 123;
             this.qs_Inwh.TabIndex = 4;
             this.qs_Inwh.TabStop = false;
-            this.qs_Inwh.validType = SOLRIFEN.UI.UserControls.ValidType.MiscCheck;
+            this.qs_Inwh.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qs_branch
             // 
@@ -2316,7 +2317,7 @@ namespace QUADEDOR.SPA04
             this.qs_branch.ControlDataCol = "Nbranch|Vbranchname|Vbranch";
             this.qs_branch.ControlLabel = "BRANCH";
             this.qs_branch.DisplayOnly = false;
-            this.qs_branch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.qs_branch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_branch.ErroCode = 0;
             this.qs_branch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_branch.IsShowError = true;
@@ -2332,7 +2333,7 @@ namespace QUADEDOR.SPA04
             this.qs_branch.Size = new System.Drawing.Size(265, 27);
             this.qs_branch.SubordinateLength = 134;
             this.qs_branch.TabIndex = 5;
-            this.qs_branch.validType = SOLRIFEN.UI.UserControls.ValidType.MiscCheck;
+            this.qs_branch.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qs_branch.Visible = false;
             // 
             // cbc_orderType
@@ -2345,7 +2346,7 @@ namespace QUADEDOR.SPA04
             this.cbc_orderType.ControlLabel = "VBILLTYPE";
             this.cbc_orderType.DisplayOnly = false;
             this.cbc_orderType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_orderType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cbc_orderType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbc_orderType.ErroCode = 0;
             this.cbc_orderType.LabelWidth = 70;
             this.cbc_orderType.LanguageColumn = "VBILLTYPE";
@@ -2358,7 +2359,7 @@ namespace QUADEDOR.SPA04
             this.cbc_orderType.Size = new System.Drawing.Size(193, 27);
             this.cbc_orderType.TabIndex = 7;
             this.cbc_orderType.TabStop = false;
-            this.cbc_orderType.validType = SOLRIFEN.UI.UserControls.ValidType.MiscCheck;
+            this.cbc_orderType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qs_wh
             // 
@@ -2367,7 +2368,7 @@ namespace QUADEDOR.SPA04
             this.qs_wh.ControlDataCol = "NWH|Vwhname|Vwh";
             this.qs_wh.ControlLabel = "WH";
             this.qs_wh.DisplayOnly = false;
-            this.qs_wh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.qs_wh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_wh.ErroCode = 0;
             this.qs_wh.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_wh.IsShowError = true;
@@ -2384,7 +2385,7 @@ namespace QUADEDOR.SPA04
             this.qs_wh.SubordinateLength = 60;
             this.qs_wh.TabIndex = 6;
             this.qs_wh.TabStop = false;
-            this.qs_wh.validType = SOLRIFEN.UI.UserControls.ValidType.MiscCheck;
+            this.qs_wh.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbc_status
             // 
@@ -2396,7 +2397,7 @@ namespace QUADEDOR.SPA04
             this.cbc_status.ControlLabel = "status";
             this.cbc_status.DisplayOnly = false;
             this.cbc_status.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_status.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cbc_status.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbc_status.ErroCode = 0;
             this.cbc_status.LabelWidth = 70;
             this.cbc_status.LanguageColumn = "status";
@@ -2409,7 +2410,7 @@ namespace QUADEDOR.SPA04
             this.cbc_status.Size = new System.Drawing.Size(173, 27);
             this.cbc_status.TabIndex = 7;
             this.cbc_status.TabStop = false;
-            this.cbc_status.validType = SOLRIFEN.UI.UserControls.ValidType.MiscCheck;
+            this.cbc_status.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tb_tax
             // 
@@ -2418,7 +2419,7 @@ namespace QUADEDOR.SPA04
             this.tb_tax.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_tax.ControlLabel = "TAXRATE";
             this.tb_tax.DisplayOnly = false;
-            this.tb_tax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.tb_tax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_tax.ErroCode = 0;
             this.tb_tax.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_tax.LabelWidth = 70;
@@ -2442,7 +2443,7 @@ namespace QUADEDOR.SPA04
             // 
             this.labelControl1.ControlDataCol = "";
             this.labelControl1.ControlLabel = "%";
-            this.labelControl1.DataType = SOLRIFEN.UI.UserControls.DataType.StringType;
+            this.labelControl1.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.labelControl1.ErroCode = 0;
             this.labelControl1.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labelControl1.LanguageColumn = "";
@@ -2452,7 +2453,7 @@ namespace QUADEDOR.SPA04
             this.labelControl1.Size = new System.Drawing.Size(17, 15);
             this.labelControl1.TabIndex = 30;
             this.labelControl1.TabStop = false;
-            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.MiscCheck;
+            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.labelControl1.Visible = false;
             // 
             // qs_blnDlr
@@ -2462,7 +2463,7 @@ namespace QUADEDOR.SPA04
             this.qs_blnDlr.ControlDataCol = "NBlnDlRId|Vblndlrname|Vblndlr";
             this.qs_blnDlr.ControlLabel = "BLNDLR";
             this.qs_blnDlr.DisplayOnly = false;
-            this.qs_blnDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qs_blnDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_blnDlr.ErroCode = 0;
             this.qs_blnDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_blnDlr.IsShowError = true;
@@ -2479,7 +2480,7 @@ namespace QUADEDOR.SPA04
             this.qs_blnDlr.SubordinateLength = 140;
             this.qs_blnDlr.TabIndex = 12;
             this.qs_blnDlr.TabStop = false;
-            this.qs_blnDlr.validType = SOLRIFEN.UI.UserControls.ValidType.MiscCheck;
+            this.qs_blnDlr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qs_blnDlr.Visible = false;
             // 
             // cbc_trafMode
@@ -2492,7 +2493,7 @@ namespace QUADEDOR.SPA04
             this.cbc_trafMode.ControlLabel = "VTRAFMODE";
             this.cbc_trafMode.DisplayOnly = false;
             this.cbc_trafMode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_trafMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.cbc_trafMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_trafMode.ErroCode = 0;
             this.cbc_trafMode.LabelWidth = 70;
             this.cbc_trafMode.LanguageColumn = "VTRAFMODE";
@@ -2504,7 +2505,7 @@ namespace QUADEDOR.SPA04
             this.cbc_trafMode.SelectedIndex = -1;
             this.cbc_trafMode.Size = new System.Drawing.Size(193, 27);
             this.cbc_trafMode.TabIndex = 9;
-            this.cbc_trafMode.validType = SOLRIFEN.UI.UserControls.ValidType.MiscCheck;
+            this.cbc_trafMode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dt_requireDate
             // 
@@ -2512,7 +2513,7 @@ namespace QUADEDOR.SPA04
             this.dt_requireDate.ControlDataCol = "Dreq";
             this.dt_requireDate.ControlLabel = "requireDate";
             this.dt_requireDate.DisplayOnly = false;
-            this.dt_requireDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.dt_requireDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_requireDate.ErroCode = 0;
             this.dt_requireDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_requireDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -2526,7 +2527,7 @@ namespace QUADEDOR.SPA04
             this.dt_requireDate.ShowUpDown = false;
             this.dt_requireDate.Size = new System.Drawing.Size(191, 27);
             this.dt_requireDate.TabIndex = 10;
-            this.dt_requireDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateCheck;
+            this.dt_requireDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cbc_curr
             // 
@@ -2538,7 +2539,7 @@ namespace QUADEDOR.SPA04
             this.cbc_curr.ControlLabel = "VCUR";
             this.cbc_curr.DisplayOnly = false;
             this.cbc_curr.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_curr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.cbc_curr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_curr.ErroCode = 0;
             this.cbc_curr.LabelWidth = 100;
             this.cbc_curr.LanguageColumn = "VCUR";
@@ -2550,7 +2551,7 @@ namespace QUADEDOR.SPA04
             this.cbc_curr.SelectedIndex = -1;
             this.cbc_curr.Size = new System.Drawing.Size(223, 27);
             this.cbc_curr.TabIndex = 12;
-            this.cbc_curr.validType = SOLRIFEN.UI.UserControls.ValidType.MiscCheck;
+            this.cbc_curr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbc_curr.Visible = false;
             // 
             // tb_linkman
@@ -2560,7 +2561,7 @@ namespace QUADEDOR.SPA04
             this.tb_linkman.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_linkman.ControlLabel = "VLinkMan";
             this.tb_linkman.DisplayOnly = false;
-            this.tb_linkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.tb_linkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_linkman.ErroCode = 0;
             this.tb_linkman.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_linkman.LabelWidth = 70;
@@ -2585,7 +2586,7 @@ namespace QUADEDOR.SPA04
             this.tb_tel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_tel.ControlLabel = "VTel";
             this.tb_tel.DisplayOnly = false;
-            this.tb_tel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.tb_tel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_tel.ErroCode = 0;
             this.tb_tel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_tel.LabelWidth = 70;
@@ -2610,7 +2611,7 @@ namespace QUADEDOR.SPA04
             this.tb_linkTel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_linkTel.ControlLabel = "VMobile";
             this.tb_linkTel.DisplayOnly = false;
-            this.tb_linkTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.tb_linkTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_linkTel.ErroCode = 0;
             this.tb_linkTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_linkTel.LabelWidth = 70;
@@ -2635,7 +2636,7 @@ namespace QUADEDOR.SPA04
             this.tb_reciever.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_reciever.ControlLabel = "reciever";
             this.tb_reciever.DisplayOnly = false;
-            this.tb_reciever.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.tb_reciever.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_reciever.ErroCode = 0;
             this.tb_reciever.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_reciever.LabelWidth = 70;
@@ -2660,7 +2661,7 @@ namespace QUADEDOR.SPA04
             this.qs_oper.ControlDataCol = "NOprtor|Vopername|Voper";
             this.qs_oper.ControlLabel = "OPRTOR";
             this.qs_oper.DisplayOnly = false;
-            this.qs_oper.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qs_oper.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_oper.ErroCode = 0;
             this.qs_oper.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_oper.IsShowError = true;
@@ -2677,7 +2678,7 @@ namespace QUADEDOR.SPA04
             this.qs_oper.SubordinateLength = 120;
             this.qs_oper.TabIndex = 25;
             this.qs_oper.TabStop = false;
-            this.qs_oper.validType = SOLRIFEN.UI.UserControls.ValidType.MiscCheck;
+            this.qs_oper.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dt_oper
             // 
@@ -2685,7 +2686,7 @@ namespace QUADEDOR.SPA04
             this.dt_oper.ControlDataCol = "DOprt";
             this.dt_oper.ControlLabel = "DOPRT";
             this.dt_oper.DisplayOnly = false;
-            this.dt_oper.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dt_oper.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dt_oper.ErroCode = 0;
             this.dt_oper.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_oper.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -2700,7 +2701,7 @@ namespace QUADEDOR.SPA04
             this.dt_oper.Size = new System.Drawing.Size(184, 27);
             this.dt_oper.TabIndex = 26;
             this.dt_oper.TabStop = false;
-            this.dt_oper.validType = SOLRIFEN.UI.UserControls.ValidType.DateCheck;
+            this.dt_oper.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // tb_addr
             // 
@@ -2709,7 +2710,7 @@ namespace QUADEDOR.SPA04
             this.tb_addr.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_addr.ControlLabel = "VADDR";
             this.tb_addr.DisplayOnly = false;
-            this.tb_addr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.tb_addr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_addr.ErroCode = 0;
             this.tb_addr.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_addr.LabelWidth = 70;
@@ -2734,7 +2735,7 @@ namespace QUADEDOR.SPA04
             this.tb_remark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_remark.ControlLabel = "VREMARK";
             this.tb_remark.DisplayOnly = false;
-            this.tb_remark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.tb_remark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_remark.ErroCode = 0;
             this.tb_remark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_remark.LabelWidth = 70;
@@ -2762,7 +2763,7 @@ namespace QUADEDOR.SPA04
             this.comBusinessType.ControlLabel = "BusinessType";
             this.comBusinessType.DisplayOnly = false;
             this.comBusinessType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comBusinessType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.comBusinessType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.comBusinessType.ErroCode = 0;
             this.comBusinessType.LabelWidth = 70;
             this.comBusinessType.LanguageColumn = "VBSNSTYPE";
@@ -2775,7 +2776,7 @@ namespace QUADEDOR.SPA04
             this.comBusinessType.Size = new System.Drawing.Size(180, 27);
             this.comBusinessType.TabIndex = 0;
             this.comBusinessType.TabStop = false;
-            this.comBusinessType.validType = SOLRIFEN.UI.UserControls.ValidType.MiscCheck;
+            this.comBusinessType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbc_refBilType
             // 
@@ -2787,7 +2788,7 @@ namespace QUADEDOR.SPA04
             this.cbc_refBilType.ControlLabel = "VREFBILLTYPE1";
             this.cbc_refBilType.DisplayOnly = false;
             this.cbc_refBilType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_refBilType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cbc_refBilType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbc_refBilType.ErroCode = 0;
             this.cbc_refBilType.LabelWidth = 90;
             this.cbc_refBilType.LanguageColumn = "VREFBILLTYPE1";
@@ -2800,7 +2801,7 @@ namespace QUADEDOR.SPA04
             this.cbc_refBilType.Size = new System.Drawing.Size(235, 27);
             this.cbc_refBilType.TabIndex = 31;
             this.cbc_refBilType.TabStop = false;
-            this.cbc_refBilType.validType = SOLRIFEN.UI.UserControls.ValidType.MiscCheck;
+            this.cbc_refBilType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbc_refBilType.Visible = false;
             // 
             // txtID
@@ -2810,7 +2811,7 @@ namespace QUADEDOR.SPA04
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtID.ControlLabel = "ID";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtID.LabelWidth = 20;
@@ -2837,7 +2838,7 @@ namespace QUADEDOR.SPA04
             this.txtSum.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSum.ControlLabel = "Sum";
             this.txtSum.DisplayOnly = false;
-            this.txtSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtSum.ErroCode = 0;
             this.txtSum.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSum.LabelWidth = 60;
@@ -2864,7 +2865,7 @@ namespace QUADEDOR.SPA04
             this.tb_refBill.ControlDataCol = "NRefBill|Vrefbillno|Vrefbillno";
             this.tb_refBill.ControlLabel = "RefBill";
             this.tb_refBill.DisplayOnly = true;
-            this.tb_refBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.tb_refBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_refBill.ErroCode = 0;
             this.tb_refBill.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_refBill.IsShowError = true;
@@ -2881,7 +2882,7 @@ namespace QUADEDOR.SPA04
             this.tb_refBill.SubordinateLength = 3;
             this.tb_refBill.TabIndex = 35;
             this.tb_refBill.TabStop = false;
-            this.tb_refBill.validType = SOLRIFEN.UI.UserControls.ValidType.MiscCheck;
+            this.tb_refBill.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.tb_refBill.Visible = false;
             // 
             // cobNspahq
@@ -2894,7 +2895,7 @@ namespace QUADEDOR.SPA04
             this.cobNspahq.ControlLabel = "Nspahq";
             this.cobNspahq.DisplayOnly = false;
             this.cobNspahq.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNspahq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Default;
+            this.cobNspahq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNspahq.ErroCode = 0;
             this.cobNspahq.LabelWidth = 20;
             this.cobNspahq.LanguageColumn = "Nspahq";
@@ -2906,7 +2907,7 @@ namespace QUADEDOR.SPA04
             this.cobNspahq.SelectedIndex = -1;
             this.cobNspahq.Size = new System.Drawing.Size(152, 27);
             this.cobNspahq.TabIndex = 36;
-            this.cobNspahq.validType = SOLRIFEN.UI.UserControls.ValidType.MiscCheck;
+            this.cobNspahq.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobNspahq.Visible = false;
             // 
             // qs_wxz
@@ -2916,7 +2917,7 @@ namespace QUADEDOR.SPA04
             this.qs_wxz.ControlDataCol = "|";
             this.qs_wxz.ControlLabel = "ServiceStation";
             this.qs_wxz.DisplayOnly = false;
-            this.qs_wxz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.qs_wxz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_wxz.ErroCode = 0;
             this.qs_wxz.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_wxz.IsShowError = true;
@@ -2933,7 +2934,7 @@ namespace QUADEDOR.SPA04
             this.qs_wxz.SubordinateLength = 143;
             this.qs_wxz.TabIndex = 37;
             this.qs_wxz.TabStop = false;
-            this.qs_wxz.validType = SOLRIFEN.UI.UserControls.ValidType.MiscCheck;
+            this.qs_wxz.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qs_wxz.Visible = false;
             // 
             // qs_njsdwh
@@ -2943,7 +2944,7 @@ namespace QUADEDOR.SPA04
             this.qs_njsdwh.ControlDataCol = "NDLR|Vdlrname|Vdlr";
             this.qs_njsdwh.ControlLabel = "集散地对应仓库";
             this.qs_njsdwh.DisplayOnly = false;
-            this.qs_njsdwh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.qs_njsdwh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_njsdwh.Enabled = false;
             this.qs_njsdwh.ErroCode = 0;
             this.qs_njsdwh.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -2961,7 +2962,7 @@ namespace QUADEDOR.SPA04
             this.qs_njsdwh.SubordinateLength = 113;
             this.qs_njsdwh.TabIndex = 38;
             this.qs_njsdwh.TabStop = false;
-            this.qs_njsdwh.validType = SOLRIFEN.UI.UserControls.ValidType.MiscCheck;
+            this.qs_njsdwh.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SPA_SAL_3601
             // 

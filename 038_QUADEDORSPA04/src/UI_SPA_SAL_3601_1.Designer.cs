@@ -162,7 +162,7 @@ namespace QUADEDOR.SPA04
             this.nudcCount.ControlLabel = "最大命中条数1";
             this.nudcCount.DecimalPlaces = 0;
             this.nudcCount.DisplayOnly = false;
-            this.nudcCount.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.nudcCount.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudcCount.ErroCode = 0;
             this.nudcCount.LabelWidth = 80;
             this.nudcCount.LanguageColumn = "nudcCount";
@@ -184,7 +184,7 @@ namespace QUADEDOR.SPA04
             this.nudcCount.TabIndex = 8;
             this.nudcCount.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudcCount.ThousandSeparator = false;
-            this.nudcCount.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.nudcCount.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsSpaClass
             // 
@@ -193,7 +193,7 @@ namespace QUADEDOR.SPA04
             this.qsSpaClass.ControlDataCol = "|";
             this.qsSpaClass.ControlLabel = "vspaclass";
             this.qsSpaClass.DisplayOnly = false;
-            this.qsSpaClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsSpaClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSpaClass.ErroCode = 0;
             this.qsSpaClass.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSpaClass.IsShowError = true;
@@ -228,7 +228,7 @@ namespace QUADEDOR.SPA04
             this.tb_vspaname.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_vspaname.ControlLabel = "vspaname";
             this.tb_vspaname.DisplayOnly = false;
-            this.tb_vspaname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tb_vspaname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_vspaname.ErroCode = 0;
             this.tb_vspaname.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_vspaname.LabelWidth = 70;
@@ -253,7 +253,7 @@ namespace QUADEDOR.SPA04
             this.tb_spa.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_spa.ControlLabel = "vspa";
             this.tb_spa.DisplayOnly = false;
-            this.tb_spa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tb_spa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_spa.ErroCode = 0;
             this.tb_spa.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_spa.LabelWidth = 60;
@@ -277,7 +277,7 @@ namespace QUADEDOR.SPA04
             this.ckbDirectSupply.ControlDataCol = "";
             this.ckbDirectSupply.ControlLabel = "DirectSupply";
             this.ckbDirectSupply.DisplayOnly = false;
-            this.ckbDirectSupply.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.ckbDirectSupply.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbDirectSupply.ErroCode = 0;
             this.ckbDirectSupply.LabelLeft = true;
             this.ckbDirectSupply.LabelWidth = 80;
@@ -296,7 +296,7 @@ namespace QUADEDOR.SPA04
             this.cb_often.ControlDataCol = "";
             this.cb_often.ControlLabel = "voftenused";
             this.cb_often.DisplayOnly = false;
-            this.cb_often.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cb_often.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_often.ErroCode = 0;
             this.cb_often.LabelLeft = true;
             this.cb_often.LabelWidth = 80;
@@ -319,7 +319,7 @@ namespace QUADEDOR.SPA04
             this.cbc_spaType.ControlLabel = "vspatype";
             this.cbc_spaType.DisplayOnly = false;
             this.cbc_spaType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_spaType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbc_spaType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_spaType.ErroCode = 0;
             this.cbc_spaType.LabelWidth = 60;
             this.cbc_spaType.LanguageColumn = "vspatype";
@@ -404,7 +404,7 @@ namespace QUADEDOR.SPA04
             this.dgvSpaList.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvSpaList.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvSpaList.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvSpaList.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Query;
+            this.dgvSpaList.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvSpaList.HideColumnsUndefinedInDataObject = true;
             this.dgvSpaList.IfHideZero = false;
             this.dgvSpaList.IsShowRowNumber = true;
@@ -471,7 +471,7 @@ namespace QUADEDOR.SPA04
             this.txtSuite.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSuite.ControlLabel = "套数1";
             this.txtSuite.DisplayOnly = false;
-            this.txtSuite.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtSuite.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSuite.ErroCode = 0;
             this.txtSuite.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSuite.LabelWidth = 50;
@@ -508,7 +508,7 @@ namespace QUADEDOR.SPA04
             this.dgvSuiteList.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvSuiteList.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvSuiteList.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvSuiteList.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Query;
+            this.dgvSuiteList.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvSuiteList.HideColumnsUndefinedInDataObject = true;
             this.dgvSuiteList.IfHideZero = false;
             this.dgvSuiteList.IsShowRowNumber = true;
@@ -574,7 +574,7 @@ namespace QUADEDOR.SPA04
             this.dgvSelectedItem.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvSelectedItem.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvSelectedItem.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvSelectedItem.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Query;
+            this.dgvSelectedItem.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvSelectedItem.HideColumnsUndefinedInDataObject = true;
             this.dgvSelectedItem.IfHideZero = false;
             this.dgvSelectedItem.IsShowRowNumber = true;
@@ -622,7 +622,7 @@ namespace QUADEDOR.SPA04
             this.dgvDetailList.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvDetailList.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvDetailList.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvDetailList.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Query;
+            this.dgvDetailList.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvDetailList.HideColumnsUndefinedInDataObject = true;
             this.dgvDetailList.IfHideZero = false;
             this.dgvDetailList.IsShowRowNumber = true;

@@ -19,7 +19,10 @@ using QUADEDOR.Proxy.SpaBaseMdaSVCProxy;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Global;
-using SOLRIFEN.UI.Common.Normal;
+using LabelText = QUADEDOR.Global.LabelText;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using SaleBillC = QUADEDOR.Proxy.SpaRepBillSVCProxy.SaleBillC;
+using SaleBillD = QUADEDOR.Proxy.SpaRepBillSVCProxy.SaleBillD;
 
 namespace QUADEDOR.SPA04
 {
@@ -248,8 +251,8 @@ namespace QUADEDOR.SPA04
         #region ToolStrip重定义
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Delete, ToolButton.SelectAll, ToolButton.SelectInverse, ToolButton.SetPanel, ToolButton.Exit };
-            if (RunTimeInformation.CustGroupFlag == CustGroup.WriteLoan)
+            this.CommonButtons = new ToolButton[] { ToolButton.Delete, ToolButton.CheckAll, ToolButton.UncheckAll, ToolButton.Panel, ToolButton.Close };
+            if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
             {
                 this.SelfDefineButtons = new string[][]
                 {
@@ -278,15 +281,15 @@ namespace QUADEDOR.SPA04
                     DeleteSpaItem();
                     break;
 
-                case ToolButton.SelectAll:
+                case ToolButton.CheckAll:
                     SelectAllRow(true);
                     break;
 
-                case ToolButton.SelectInverse:
+                case ToolButton.UncheckAll:
                     SelectAllRow(false);
                     break;
 
-                case ToolButton.SetPanel:
+                case ToolButton.Panel:
                     // SetPanel acts on whichever grid last received focus: "T" is the search list
                     // and "B" is the order lines.
                     if (this.selectedGrid == "T")
@@ -379,7 +382,7 @@ namespace QUADEDOR.SPA04
                                 {
                                     // CreateDBD fills sbc by reference. Its bill number goes into
                                     // the summary even when the call fails.
-                                    isOK = proxy.CreateDBD(ref sbc, salebillC.Id, nspa, jjqty, loginKey);
+                                    isOK = proxy.CreateDBD(out sbc, salebillC.Id, nspa, jjqty, loginKey);
                                 }
                                 catch (Exception ex)
                                 {

@@ -85,7 +85,7 @@ namespace QUADEDOR.SPA04
             this.tb_spa.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_spa.ControlLabel = "vspa";
             this.tb_spa.DisplayOnly = false;
-            this.tb_spa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.tb_spa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_spa.ErroCode = 0;
             this.tb_spa.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_spa.LabelWidth = 60;
@@ -110,7 +110,7 @@ namespace QUADEDOR.SPA04
             this.txtSpaid.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSpaid.ControlLabel = "userLabel1";
             this.txtSpaid.DisplayOnly = false;
-            this.txtSpaid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.txtSpaid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSpaid.ErroCode = 0;
             this.txtSpaid.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSpaid.LabelWidth = 100;

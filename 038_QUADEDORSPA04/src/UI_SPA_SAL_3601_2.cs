@@ -2,16 +2,11 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Global;
-using DMS.Utils;
-using QUADEDOR.Service.Support;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.DataVaild;
-using QUADEDOR.Proxy.BatchProcess;
-using QUADEDOR.Proxy.SchemaMainTable;
-using QUADEDOR.Proxy.AccessoryAppAudit;
 using QUADEDOR.Proxy.QueryTemplate;
 using SOLRIFEN.UI.UserControls;
+using LabelText = QUADEDOR.Global.LabelText;
 
 
 

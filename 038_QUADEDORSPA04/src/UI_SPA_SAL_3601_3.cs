@@ -9,6 +9,7 @@ using Microsoft.Reporting.WinForms;
 using System.Drawing.Printing;
 using QUADEDOR.Proxy.QueryTemplate;
 using SOLRIFEN.UI.Global;
+using LabelText = QUADEDOR.Global.LabelText;
 using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
 
 namespace QUADEDOR.SPA04
@@ -173,7 +174,7 @@ namespace QUADEDOR.SPA04
             this.tb_spa.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_spa.ControlLabel = "vspa";
             this.tb_spa.DisplayOnly = false;
-            this.tb_spa.EditMode = ControlEditMode.Normal;
+            this.tb_spa.EditMode = ControlEditMode.AnyEdit;
             this.tb_spa.ErroCode = 0;
             this.tb_spa.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_spa.LabelWidth = 60;
@@ -198,7 +199,7 @@ namespace QUADEDOR.SPA04
             this.txtSpaid.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSpaid.ControlLabel = "userLabel1";
             this.txtSpaid.DisplayOnly = false;
-            this.txtSpaid.EditMode = ControlEditMode.Normal;
+            this.txtSpaid.EditMode = ControlEditMode.AnyEdit;
             this.txtSpaid.ErroCode = 0;
             this.txtSpaid.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSpaid.LabelWidth = 100;

@@ -5,9 +5,7 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using SOLRIFEN.UI.Utility;
 using QUADEDOR.Global;
-using QUADEDOR.Proxy.BaseDataSVCProxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using System.ServiceModel;
@@ -16,12 +14,11 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using Microsoft.Reporting.WinForms;
 using QUADEDOR.Proxy.SpaPickBillSVCProxy;
-using SOLRIFEN.UI.Print;
-using SOLRIFEN.UI.WinFormsUI.Controls;
 using ZXing;
 using ZXing.Common;
 using ZXing.QrCode;
 using ZXing.QrCode.Internal;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SPA04
 {
@@ -82,7 +79,7 @@ namespace QUADEDOR.SPA04
                 // For these customer groups, disposal, other and requisition outbound types rebind
                 // the distribution dealer list to the chosen business type. Disposal and
                 // requisition types also make that dealer required.
-                if (RunTimeInformation.CustGroupFlag == CustGroup.HWKD || RunTimeInformation.CustGroupFlag == CustGroup.HWPGM || RunTimeInformation.CustGroupFlag == CustGroup.RICHU)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO || RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO || RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
                 {
                     if (strValues[0] == "SBCK" || strValues[0] == "QTCK" || strValues[0] == "LYCK" || strValues[0] == "LYTK")
                     {
@@ -107,8 +104,8 @@ namespace QUADEDOR.SPA04
                 // locked.
                 if (strValues[0] == "FXSLS" || strValues[0] == "FLSTK")
                 {
-                    txtServiceName.EditMode = ControlEditMode.Disable;///是否允许编辑;
-                    qs_wxz.EditMode = ControlEditMode.Disable;
+                    txtServiceName.EditMode = ControlEditMode.NoEdit;///是否允许编辑;
+                    qs_wxz.EditMode = ControlEditMode.NoEdit;
                     ArrayList condition = new ArrayList();
                     condition.Add(this.loginKey.LanguageCode);
                     condition.Add(this.loginKey.CompanyId.ToString());
@@ -130,7 +127,7 @@ namespace QUADEDOR.SPA04
                     RetrieveCreditAccount();
                     return true;
                 }
-                txtServiceName.EditMode = ControlEditMode.Disable;
+                txtServiceName.EditMode = ControlEditMode.NoEdit;
                 // When bfxs is set, distribution requisitions fix the counterparty to the user's
                 // own organisation. The double-click handler is detached so the list cannot
                 // replace it.
@@ -138,7 +135,7 @@ namespace QUADEDOR.SPA04
                 {
                     if (bfxs)
                     {
-                        qs_wxz.EditMode = ControlEditMode.Disable;
+                        qs_wxz.EditMode = ControlEditMode.NoEdit;
                         qs_wxz.ControlValue = new string[] { this.person_dc.NOrgID.ToString(), this.person_dc.VOrgName, this.person_dc.VOrgCode };      // 默认选择分销商
                         txtServiceName.ControlValue = this.person_dc.VOrgName.ToString();
                         qs_wxz.UserBeforeDoubleClick -= new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(qs_wxz_UserBeforeDoubleClick);
@@ -161,7 +158,7 @@ namespace QUADEDOR.SPA04
                 tb_linkTel.Clear();          //手机
                 tb_reciever.Clear();          //收货人
                 tb_addr.Clear();              //收货地址
-                qs_wxz.EditMode = ControlEditMode.Add;//可以发生户往来添加，如果类型是分销业务，默认为分销商，如果为库存往来，经销商           
+                qs_wxz.EditMode = ControlEditMode.NewEdit;//可以发生户往来添加，如果类型是分销业务，默认为分销商，如果为库存往来，经销商           
                 if (bfxs)
                 {  //分销商
                     qs_wxz.BindingSource("20956", new string[] { this.person_dc.NOrgID.ToString(), RunTimeInformation.CompanyId.ToString(), RunTimeInformation.Language }, "NDLRId", "VDLRName", "VDLR");
@@ -609,7 +606,7 @@ namespace QUADEDOR.SPA04
             // Any other combination leaves the buttons unchanged.
             if (documentID == 0 || maintainFlag == "1")
             {
-                this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.Delete, ToolButton.Print, ToolButton.Audit, ToolButton.Submit, ToolButton.Cancel, ToolButton.Exit };
+                this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.Delete, ToolButton.Print, ToolButton.Check, ToolButton.Submit, ToolButton.Cancel, ToolButton.Close };
                 this.SelfDefineButtons = new string[][] 
                 {
                 new string[] { "AddSparePart" },
@@ -620,7 +617,7 @@ namespace QUADEDOR.SPA04
             }
             else if (documentID > 0 && maintainFlag == "0")
             {
-                this.CommonButtons = new ToolButton[] { ToolButton.Exit, ToolButton.Recout, ToolButton.Audit };
+                this.CommonButtons = new ToolButton[] { ToolButton.Close, ToolButton.Cancel, ToolButton.Check };
             }
         }
 

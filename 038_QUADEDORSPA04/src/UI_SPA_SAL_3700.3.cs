@@ -5,15 +5,10 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.SpaPickBillSVCProxy;
-using QUADEDOR.Proxy.SysParamSVCProxy;
 using SOLRIFEN.UI.Global;
-using QUADEDOR.SPA01.Main;
-using QUADEDOR.SPA05.Forms;
-using QUADEDOR.Global.ConstantDefine.BusinessConstant;
-using QUADEDOR.Global.ConstantDefine.RemoteConstant;
-using QUADEDOR.Global.ConstantDefine.UIConstant;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Excel;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 
 namespace QUADEDOR.SPA04
@@ -24,12 +19,12 @@ namespace QUADEDOR.SPA04
         {
             // Importing needs a focused, saved header and a detail grid that is not blank; each
             // failed check shows its message and stops before any file is opened.
-            if (this.CurrentRowState != ContainerState.FocusedHaveData)
+            if (this.CurrentRowState != ContainerState.NotModify)
             {
                 SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxOK("2003");
                 return;
             }
-            if (this.SlaveryRowState == ContainerState.BlankDisplay || this.SlaveryRowState == ContainerState.BlankFocused)
+            if (this.SlaveryRowState == ContainerState.NotModify || this.SlaveryRowState == ContainerState.NotModify)
             {
                 SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxOK("2002");
                 return;
@@ -85,7 +80,7 @@ namespace QUADEDOR.SPA04
                     }
                     // The XY group expects a supplier code column as well, so it uses its own
                     // header mapping and numeric check.
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.XY)
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.FAWXY)
                     {
                         flag = GetSparePartTable_XY(ref wkDT);
                     }
@@ -108,7 +103,7 @@ namespace QUADEDOR.SPA04
                     // the import. Each grid row removes at most one matching sheet row because of
                     // the break. For example, if the grid has part A once and the sheet has A
                     // twice, one A is still imported.
-                    if(QUADEDOR.Global.RunTimeInformation.CustGroupFlag != CustGroup.XY)
+                    if(QUADEDOR.Global.RunTimeInformation.CustGroupFlag != CustGroup.FAWXY)
                     {
                         foreach (DataGridViewRow Row in this.dgvChildMaintain.Rows)
                         {
@@ -136,7 +131,7 @@ namespace QUADEDOR.SPA04
                     decimal nItemSequence = CalItemSequence();
 
                     BindingList<SaleBillD> tableDetail = new BindingList<SaleBillD>();
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.XY)
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.FAWXY)
                     {
                         foreach (DataRow row in wkDT.Rows)
                         {
@@ -371,7 +366,7 @@ namespace QUADEDOR.SPA04
         /// </summary>
         private bool AddSparePart()
         {
-            if (this.CurrentRowState != ContainerState.FocusedHaveData)
+            if (this.CurrentRowState != ContainerState.NotModify)
             {
                 SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxOK("2003");
                 return false;
@@ -431,7 +426,7 @@ namespace QUADEDOR.SPA04
 
             // HD and ZLJ share one dialog, and CYO, XY and every other group each use their own.
             // All branches save with the status that the chosen dialog returns.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.HD || QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.ZLJ)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO || QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
             {
                 UI_SPA_SAL_3700_3 manageFrm = new UI_SPA_SAL_3700_3(order.Id, order.VStdBsnsType, saveList, this.TransCode, order.VBsnsType, order.NVdr, order.VVdr, order.VVdrName);
                 if (manageFrm.ShowDialog() == DialogResult.OK)
@@ -456,7 +451,7 @@ namespace QUADEDOR.SPA04
                     }
                 }
             }
-            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.CYO)
+            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
             {
                 UI_SPA_SAL_3700_4 manageFrm = new UI_SPA_SAL_3700_4(order.Id, order.VStdBsnsType, saveList, this.TransCode, order.VBsnsType, order.NVdr, order.VVdr, order.VVdrName);
                 if (manageFrm.ShowDialog() == DialogResult.OK)
@@ -479,7 +474,7 @@ namespace QUADEDOR.SPA04
                     }
                 }
             }
-            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.XY)
+            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.FAWXY)
             {
                 
                 UI_SPA_SAL_3700_5 manageFrm = new UI_SPA_SAL_3700_5(order.Id, order, saveList);
@@ -555,12 +550,12 @@ namespace QUADEDOR.SPA04
                 SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxOK("20088");
                 return false;
             }
-            if (CurrentRowState != ContainerState.FocusedHaveData)
+            if (CurrentRowState != ContainerState.NotModify)
             {
                 SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxOK("10742");
                 return false;
             }
-            if (SlaveryRowState != ContainerState.FocusedHaveData)
+            if (SlaveryRowState != ContainerState.NotModify)
             {
                 SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxOK("2002");
                 return false;
@@ -709,11 +704,11 @@ namespace QUADEDOR.SPA04
         /// </summary>
         private bool SaveClick()
         {
-            if (CurrentRowState == ContainerState.BlankDisplay || CurrentRowState == ContainerState.BlankFocused)
+            if (CurrentRowState == ContainerState.NotModify || CurrentRowState == ContainerState.NotModify)
             {
                 return SaveMasterRecord();
             }
-            else if (SlaveryRowState == ContainerState.BlankFocused || SlaveryRowState == ContainerState.BlankDisplay)
+            else if (SlaveryRowState == ContainerState.NotModify || SlaveryRowState == ContainerState.NotModify)
             {
                 return SaveDetail();
             }
@@ -741,7 +736,7 @@ namespace QUADEDOR.SPA04
                     return false;
                 }
             }
-            else if(QUADEDOR.Global.RunTimeInformation.CustGroupFlag != CustGroup.HD && QUADEDOR.Global.RunTimeInformation.CustGroupFlag != CustGroup.CYO && QUADEDOR.Global.RunTimeInformation.CustGroupFlag != CustGroup.ZLJ
+            else if(QUADEDOR.Global.RunTimeInformation.CustGroupFlag != CustGroup.NORLELIO && QUADEDOR.Global.RunTimeInformation.CustGroupFlag != CustGroup.NORLELIO && QUADEDOR.Global.RunTimeInformation.CustGroupFlag != CustGroup.NORLELIO
                 && !this.qs_disDlr.ControlValue.ToString().Equals("") && !this.qs_disDlr.ControlValue.ToString().Equals("0"))
             {
                 SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarning("20238");
@@ -890,9 +885,9 @@ namespace QUADEDOR.SPA04
             if (this.bfxs)
             {
                 this.qs_disDlr.ControlValue = new string[] { this.person_dc.NOrgID.ToString(), this.person_dc.VOrgName, this.person_dc.VOrgCode };
-                this.qs_disDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+                this.qs_disDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			}
-            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.HD || QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.CYO || QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.ZLJ)
+            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO || QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO || QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
             {
                 this.qs_disDlr.BindingSource("102649", new string[] { this.loginKey.CompanyId.ToString(), this.loginKey.LanguageCode.ToString(), this.comBusinessType.ControlValueString }, "ndeptid", "vdeptname","vdeptcode");
             }

@@ -15,47 +15,10 @@ using SOLRIFEN.UI.Common.TDS.Global;
 
 namespace QUADEDOR.SPA04
 {
-    public class UI_SPA_SAL_3700 : MTMF
+    public partial class UI_SPA_SAL_3700 : MTMF
     {
-        #region  デザイナで割り当てたフィールド
-        protected QUADEDOR.Proxy.SpaPickBillSVCProxy.LoginKey loginKey;
-        protected SOLRIFEN.UI.UserControls.TextBoxControl tb_opt;
-        protected SOLRIFEN.UI.UserControls.TextBoxControl tb_order;
-        protected SOLRIFEN.UI.UserControls.QuickSelect qs_fwz;
-        protected SOLRIFEN.UI.UserControls.DateTimeControl dtc_start;
-        protected SOLRIFEN.UI.UserControls.DateTimeControl dtc_end;
-        protected SOLRIFEN.UI.UserControls.ComboBoxControl cbc_salArea;
-        protected SOLRIFEN.UI.UserControls.GeneralGrid dgvRightgrid;
-        protected SOLRIFEN.UI.UserControls.ComboBoxControl cbc_creditAcct;
-        protected SOLRIFEN.UI.UserControls.ComboBoxControl cbc_salArea1;
-        protected QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC person_dc;
-        protected SOLRIFEN.UI.UserControls.QuickSelect qs_wxz;
-        protected SOLRIFEN.UI.UserControls.QuickSelect qs_disDlr;
-        protected SOLRIFEN.UI.UserControls.ComboBoxControl comBusinessType;
-
-        #endregion
-
-        /// <summary>
-        /// 主表主键DII
-        /// </summary>
-        protected decimal documentID = -1;
-        /// <summary>
-        /// 主表参考单据DII
-        /// </summary>
-        protected decimal referenceDocumentID = -1;
-        /// <summary>
-        /// 服务站DII
-        /// </summary>
-        protected decimal serviceStationID = 0;
-        /// <summary>
-        /// 是否分销商，有维修权限则不是
-        /// </summary>
-        protected bool bfxs = false;
-        /// <summary>
-        /// 允许更改零售价
-        /// </summary>
-        protected bool allowModifyPrice = false;
-        protected string businessType = "";//业务类型
+        // The fields this part used (loginKey, the controls, documentID, referenceDocumentID, serviceStationID,
+        // bfxs, allowModifyPrice) are declared in UI_SPA_SAL_3700_Detail.Designer.cs, businessType in UI_SPA_SAL_3700.cs.
 
         private bool RetrieveData()
         {
@@ -88,7 +51,7 @@ namespace QUADEDOR.SPA04
                     // Empty strings fill the two unnamed filter slots. documentID and
                     // referenceDocumentID start at -1 until set elsewhere. Any exception forces
                     // the result to false.
-                    bbln_check = VSaleBillC.GetPickBillClist(ref blstData, dcstartdate, dcenddate, fwz, query_string, optname, ordername, documentID, "", "", referenceDocumentID,bln_grKuGuan,loginKey);
+                    bbln_check = VSaleBillC.GetPickBillClist(out blstData, dcstartdate, dcenddate, fwz, query_string, optname, ordername, documentID, "", "", referenceDocumentID,bln_grKuGuan,loginKey);
                     this.dgvMaster.SetDataSource(this.DoCodeMasterGrid, blstData);
 
                     // The "JF" configuration turns on date-time formatting for the print and
@@ -195,11 +158,11 @@ namespace QUADEDOR.SPA04
                     {
                         // On failure the user gets a warning and an empty or partly filled list is
                         // returned, so the detail grid still binds.
-                        TerminalSaleBillD2Client.GetPickBillDlist_JF(ref liPickD2, masterID, vbilltype, loginKey);
+                        TerminalSaleBillD2Client.GetPickBillDlist_JF(out liPickD2, masterID, vbilltype, loginKey);
                     }
                     else
                     {
-                        TerminalSaleBillD2Client.GetPickBillDlist(ref liPickD2, masterID, vbilltype, loginKey);
+                        TerminalSaleBillD2Client.GetPickBillDlist(out liPickD2, masterID, vbilltype, loginKey);
                     }
                 }
                 catch (Exception ex)

@@ -3,25 +3,10 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 
-using DMS.BaseClasses;
-using DMS.CustomAttributes;
-using DMS.EventInterfaces;
-using DMS;
-using DMS.ComponentModel;
 using System.ComponentModel;
-using DMS.Algorithms;
-using DMS.CustomAttributes.State;
-using DMS.Exceptions;
-using DMS.ExceptionInterfaces;
 using SOLRIFEN.UI;
-using DMS.Filters;
-using DMS.Utility;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.UserControls.Filters;
-using TDS.UI;
-using TDS.UI.Common;
-using TDS.UI.UserControls;
 namespace QUADEDOR.SPA04
 {
     /// <summary>
@@ -208,7 +193,7 @@ namespace QUADEDOR.SPA04
             this.dtc_start.ControlDataCol = "";
             this.dtc_start.ControlLabel = "createDate";
             this.dtc_start.DisplayOnly = false;
-            this.dtc_start.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryNew;
+            this.dtc_start.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtc_start.ErroCode = 0;
             this.dtc_start.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_start.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -222,7 +207,7 @@ namespace QUADEDOR.SPA04
             this.dtc_start.ShowUpDown = false;
             this.dtc_start.Size = new System.Drawing.Size(182, 27);
             this.dtc_start.TabIndex = 0;
-            this.dtc_start.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtc_start.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtc_end
             // 
@@ -230,7 +215,7 @@ namespace QUADEDOR.SPA04
             this.dtc_end.ControlDataCol = "";
             this.dtc_end.ControlLabel = "-";
             this.dtc_end.DisplayOnly = false;
-            this.dtc_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryNew;
+            this.dtc_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtc_end.ErroCode = 0;
             this.dtc_end.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_end.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -244,7 +229,7 @@ namespace QUADEDOR.SPA04
             this.dtc_end.ShowUpDown = false;
             this.dtc_end.Size = new System.Drawing.Size(181, 27);
             this.dtc_end.TabIndex = 1;
-            this.dtc_end.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtc_end.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qs_fwz
             // 
@@ -253,7 +238,7 @@ namespace QUADEDOR.SPA04
             this.qs_fwz.ControlDataCol = "NDLRId|VDLRName|VDLR";
             this.qs_fwz.ControlLabel = "fwz";
             this.qs_fwz.DisplayOnly = false;
-            this.qs_fwz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryNew;
+            this.qs_fwz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_fwz.ErroCode = 0;
             this.qs_fwz.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_fwz.IsShowError = true;
@@ -269,7 +254,7 @@ namespace QUADEDOR.SPA04
             this.qs_fwz.Size = new System.Drawing.Size(236, 27);
             this.qs_fwz.SubordinateLength = 120;
             this.qs_fwz.TabIndex = 3;
-            this.qs_fwz.validType = SOLRIFEN.UI.UserControls.ValidType.CommonValid;
+            this.qs_fwz.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tb_opt
             // 
@@ -278,7 +263,7 @@ namespace QUADEDOR.SPA04
             this.tb_opt.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_opt.ControlLabel = "Opreator";
             this.tb_opt.DisplayOnly = false;
-            this.tb_opt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryNew;
+            this.tb_opt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_opt.ErroCode = 0;
             this.tb_opt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_opt.LabelWidth = 70;
@@ -303,7 +288,7 @@ namespace QUADEDOR.SPA04
             this.tb_order.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_order.ControlLabel = "VBILLNO";
             this.tb_order.DisplayOnly = false;
-            this.tb_order.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryNew;
+            this.tb_order.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_order.ErroCode = 0;
             this.tb_order.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_order.LabelWidth = 100;
@@ -331,7 +316,7 @@ namespace QUADEDOR.SPA04
             this.cbc_salArea.ControlLabel = "VSPAAREA";
             this.cbc_salArea.DisplayOnly = false;
             this.cbc_salArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_salArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryNew;
+            this.cbc_salArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_salArea.ErroCode = 0;
             this.cbc_salArea.LabelWidth = 70;
             this.cbc_salArea.LanguageColumn = "VSPAAREA";
@@ -343,7 +328,7 @@ namespace QUADEDOR.SPA04
             this.cbc_salArea.SelectedIndex = -1;
             this.cbc_salArea.Size = new System.Drawing.Size(163, 27);
             this.cbc_salArea.TabIndex = 2;
-            this.cbc_salArea.validType = SOLRIFEN.UI.UserControls.ValidType.CommonValid;
+            this.cbc_salArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tb_order1
             // 
@@ -352,7 +337,7 @@ namespace QUADEDOR.SPA04
             this.tb_order1.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_order1.ControlLabel = "Vbillno";
             this.tb_order1.DisplayOnly = false;
-            this.tb_order1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SelectDisplayOnly;
+            this.tb_order1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_order1.ErroCode = 0;
             this.tb_order1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_order1.LabelWidth = 70;
@@ -390,7 +375,7 @@ namespace QUADEDOR.SPA04
             this.dgvRightgrid.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvRightgrid.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvRightgrid.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvRightgrid.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Oracle;
+            this.dgvRightgrid.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvRightgrid.HideColumnsUndefinedInDataObject = true;
             this.dgvRightgrid.IfHideZero = false;
             this.dgvRightgrid.IsShowRowNumber = true;
@@ -418,7 +403,7 @@ namespace QUADEDOR.SPA04
             this.cbc_creditAcct.ControlLabel = "VCREDITACCT";
             this.cbc_creditAcct.DisplayOnly = false;
             this.cbc_creditAcct.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_creditAcct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryNew;
+            this.cbc_creditAcct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_creditAcct.ErroCode = 0;
             this.cbc_creditAcct.LabelWidth = 70;
             this.cbc_creditAcct.LanguageColumn = "VCREDITACCT";
@@ -430,7 +415,7 @@ namespace QUADEDOR.SPA04
             this.cbc_creditAcct.SelectedIndex = -1;
             this.cbc_creditAcct.Size = new System.Drawing.Size(175, 27);
             this.cbc_creditAcct.TabIndex = 2;
-            this.cbc_creditAcct.validType = SOLRIFEN.UI.UserControls.ValidType.CommonValid;
+            this.cbc_creditAcct.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbc_salArea1
             // 
@@ -442,7 +427,7 @@ namespace QUADEDOR.SPA04
             this.cbc_salArea1.ControlLabel = "VSPAAREA";
             this.cbc_salArea1.DisplayOnly = false;
             this.cbc_salArea1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_salArea1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryNew;
+            this.cbc_salArea1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_salArea1.ErroCode = 0;
             this.cbc_salArea1.LabelWidth = 70;
             this.cbc_salArea1.LanguageColumn = "VSPAAREA";
@@ -454,7 +439,7 @@ namespace QUADEDOR.SPA04
             this.cbc_salArea1.SelectedIndex = -1;
             this.cbc_salArea1.Size = new System.Drawing.Size(162, 27);
             this.cbc_salArea1.TabIndex = 3;
-            this.cbc_salArea1.validType = SOLRIFEN.UI.UserControls.ValidType.CommonValid;
+            this.cbc_salArea1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbc_priceStry
             // 
@@ -466,7 +451,7 @@ namespace QUADEDOR.SPA04
             this.cbc_priceStry.ControlLabel = "VPRICESTRY";
             this.cbc_priceStry.DisplayOnly = false;
             this.cbc_priceStry.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_priceStry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryNew;
+            this.cbc_priceStry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_priceStry.ErroCode = 0;
             this.cbc_priceStry.LabelWidth = 70;
             this.cbc_priceStry.LanguageColumn = "VPRICESTRY";
@@ -478,7 +463,7 @@ namespace QUADEDOR.SPA04
             this.cbc_priceStry.SelectedIndex = -1;
             this.cbc_priceStry.Size = new System.Drawing.Size(193, 27);
             this.cbc_priceStry.TabIndex = 5;
-            this.cbc_priceStry.validType = SOLRIFEN.UI.UserControls.ValidType.CommonValid;
+            this.cbc_priceStry.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qs_wxz
             // 
@@ -488,7 +473,7 @@ namespace QUADEDOR.SPA04
             this.qs_wxz.ControlLabel = "ServiceStation";
             this.qs_wxz.Cursor = System.Windows.Forms.Cursors.IBeam;
             this.qs_wxz.DisplayOnly = false;
-            this.qs_wxz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryNew;
+            this.qs_wxz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_wxz.ErroCode = 0;
             this.qs_wxz.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_wxz.IsShowError = true;
@@ -504,7 +489,7 @@ namespace QUADEDOR.SPA04
             this.qs_wxz.Size = new System.Drawing.Size(134, 27);
             this.qs_wxz.SubordinateLength = 3;
             this.qs_wxz.TabIndex = 6;
-            this.qs_wxz.validType = SOLRIFEN.UI.UserControls.ValidType.CommonValid;
+            this.qs_wxz.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qs_branch
             // 
@@ -513,7 +498,7 @@ namespace QUADEDOR.SPA04
             this.qs_branch.ControlDataCol = "Nbranch|Vbranchname|Vbranch";
             this.qs_branch.ControlLabel = "BRANCH";
             this.qs_branch.DisplayOnly = false;
-            this.qs_branch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryNew;
+            this.qs_branch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_branch.ErroCode = 0;
             this.qs_branch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_branch.IsShowError = true;
@@ -529,7 +514,7 @@ namespace QUADEDOR.SPA04
             this.qs_branch.Size = new System.Drawing.Size(265, 27);
             this.qs_branch.SubordinateLength = 134;
             this.qs_branch.TabIndex = 8;
-            this.qs_branch.validType = SOLRIFEN.UI.UserControls.ValidType.CommonValid;
+            this.qs_branch.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbc_orderType
             // 
@@ -541,7 +526,7 @@ namespace QUADEDOR.SPA04
             this.cbc_orderType.ControlLabel = "VBILLTYPE";
             this.cbc_orderType.DisplayOnly = false;
             this.cbc_orderType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_orderType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SelectDisplayOnly;
+            this.cbc_orderType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbc_orderType.ErroCode = 0;
             this.cbc_orderType.LabelWidth = 70;
             this.cbc_orderType.LanguageColumn = "VBILLTYPE";
@@ -554,7 +539,7 @@ namespace QUADEDOR.SPA04
             this.cbc_orderType.Size = new System.Drawing.Size(193, 27);
             this.cbc_orderType.TabIndex = 9;
             this.cbc_orderType.TabStop = false;
-            this.cbc_orderType.validType = SOLRIFEN.UI.UserControls.ValidType.CommonValid;
+            this.cbc_orderType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qs_wh
             // 
@@ -563,7 +548,7 @@ namespace QUADEDOR.SPA04
             this.qs_wh.ControlDataCol = "NWH|Vwhname|Vwh";
             this.qs_wh.ControlLabel = "WH";
             this.qs_wh.DisplayOnly = false;
-            this.qs_wh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryNew;
+            this.qs_wh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_wh.ErroCode = 0;
             this.qs_wh.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_wh.IsShowError = true;
@@ -579,7 +564,7 @@ namespace QUADEDOR.SPA04
             this.qs_wh.Size = new System.Drawing.Size(276, 27);
             this.qs_wh.SubordinateLength = 140;
             this.qs_wh.TabIndex = 10;
-            this.qs_wh.validType = SOLRIFEN.UI.UserControls.ValidType.CommonValid;
+            this.qs_wh.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbc_status
             // 
@@ -591,7 +576,7 @@ namespace QUADEDOR.SPA04
             this.cbc_status.ControlLabel = "status";
             this.cbc_status.DisplayOnly = false;
             this.cbc_status.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_status.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SelectDisplayOnly;
+            this.cbc_status.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbc_status.ErroCode = 0;
             this.cbc_status.LabelWidth = 70;
             this.cbc_status.LanguageColumn = "status";
@@ -604,7 +589,7 @@ namespace QUADEDOR.SPA04
             this.cbc_status.Size = new System.Drawing.Size(193, 27);
             this.cbc_status.TabIndex = 13;
             this.cbc_status.TabStop = false;
-            this.cbc_status.validType = SOLRIFEN.UI.UserControls.ValidType.CommonValid;
+            this.cbc_status.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tb_tax
             // 
@@ -613,7 +598,7 @@ namespace QUADEDOR.SPA04
             this.tb_tax.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_tax.ControlLabel = "TAXRATE";
             this.tb_tax.DisplayOnly = false;
-            this.tb_tax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SelectDisplayOnly;
+            this.tb_tax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_tax.ErroCode = 0;
             this.tb_tax.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_tax.LabelWidth = 70;
@@ -636,7 +621,7 @@ namespace QUADEDOR.SPA04
             // 
             this.labelControl1.ControlDataCol = "";
             this.labelControl1.ControlLabel = "%";
-            this.labelControl1.DataType = SOLRIFEN.UI.UserControls.DataType.I;
+            this.labelControl1.DataType = SOLRIFEN.UI.UserControls.DataType.Decimal;
             this.labelControl1.ErroCode = 0;
             this.labelControl1.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labelControl1.LanguageColumn = "";
@@ -646,7 +631,7 @@ namespace QUADEDOR.SPA04
             this.labelControl1.Size = new System.Drawing.Size(17, 15);
             this.labelControl1.TabIndex = 18;
             this.labelControl1.TabStop = false;
-            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.CommonValid;
+            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qs_blnDlr
             // 
@@ -655,7 +640,7 @@ namespace QUADEDOR.SPA04
             this.qs_blnDlr.ControlDataCol = "NBlnDlRId|Vblndlrname|Vblndlr";
             this.qs_blnDlr.ControlLabel = "BLNDLR";
             this.qs_blnDlr.DisplayOnly = false;
-            this.qs_blnDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SelectDisplayOnly;
+            this.qs_blnDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_blnDlr.ErroCode = 0;
             this.qs_blnDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_blnDlr.IsShowError = true;
@@ -672,7 +657,7 @@ namespace QUADEDOR.SPA04
             this.qs_blnDlr.SubordinateLength = 140;
             this.qs_blnDlr.TabIndex = 15;
             this.qs_blnDlr.TabStop = false;
-            this.qs_blnDlr.validType = SOLRIFEN.UI.UserControls.ValidType.CommonValid;
+            this.qs_blnDlr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbc_trafMode
             // 
@@ -684,7 +669,7 @@ namespace QUADEDOR.SPA04
             this.cbc_trafMode.ControlLabel = "VTRAFMODE";
             this.cbc_trafMode.DisplayOnly = false;
             this.cbc_trafMode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_trafMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryNew;
+            this.cbc_trafMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_trafMode.ErroCode = 0;
             this.cbc_trafMode.LabelWidth = 70;
             this.cbc_trafMode.LanguageColumn = "VTRAFMODE";
@@ -696,7 +681,7 @@ namespace QUADEDOR.SPA04
             this.cbc_trafMode.SelectedIndex = -1;
             this.cbc_trafMode.Size = new System.Drawing.Size(193, 27);
             this.cbc_trafMode.TabIndex = 17;
-            this.cbc_trafMode.validType = SOLRIFEN.UI.UserControls.ValidType.CommonValid;
+            this.cbc_trafMode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dt_requireDate
             // 
@@ -704,7 +689,7 @@ namespace QUADEDOR.SPA04
             this.dt_requireDate.ControlDataCol = "Dreq";
             this.dt_requireDate.ControlLabel = "requireDate";
             this.dt_requireDate.DisplayOnly = false;
-            this.dt_requireDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryNew;
+            this.dt_requireDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_requireDate.ErroCode = 0;
             this.dt_requireDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_requireDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -718,7 +703,7 @@ namespace QUADEDOR.SPA04
             this.dt_requireDate.ShowUpDown = false;
             this.dt_requireDate.Size = new System.Drawing.Size(191, 27);
             this.dt_requireDate.TabIndex = 19;
-            this.dt_requireDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dt_requireDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qs_disDlr
             // 
@@ -727,7 +712,7 @@ namespace QUADEDOR.SPA04
             this.qs_disDlr.ControlDataCol = "NDisDLR|Vdisname|Vdisdlr";
             this.qs_disDlr.ControlLabel = "DISDLR";
             this.qs_disDlr.DisplayOnly = false;
-            this.qs_disDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryNew;
+            this.qs_disDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_disDlr.ErroCode = 0;
             this.qs_disDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_disDlr.IsShowError = true;
@@ -743,7 +728,7 @@ namespace QUADEDOR.SPA04
             this.qs_disDlr.Size = new System.Drawing.Size(276, 27);
             this.qs_disDlr.SubordinateLength = 140;
             this.qs_disDlr.TabIndex = 20;
-            this.qs_disDlr.validType = SOLRIFEN.UI.UserControls.ValidType.CommonValid;
+            this.qs_disDlr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbc_curr
             // 
@@ -755,7 +740,7 @@ namespace QUADEDOR.SPA04
             this.cbc_curr.ControlLabel = "VCUR";
             this.cbc_curr.DisplayOnly = false;
             this.cbc_curr.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_curr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryNew;
+            this.cbc_curr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_curr.ErroCode = 0;
             this.cbc_curr.LabelWidth = 100;
             this.cbc_curr.LanguageColumn = "VCUR";
@@ -767,7 +752,7 @@ namespace QUADEDOR.SPA04
             this.cbc_curr.SelectedIndex = -1;
             this.cbc_curr.Size = new System.Drawing.Size(223, 27);
             this.cbc_curr.TabIndex = 21;
-            this.cbc_curr.validType = SOLRIFEN.UI.UserControls.ValidType.CommonValid;
+            this.cbc_curr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tb_linkman
             // 
@@ -776,7 +761,7 @@ namespace QUADEDOR.SPA04
             this.tb_linkman.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_linkman.ControlLabel = "VLinkMan";
             this.tb_linkman.DisplayOnly = false;
-            this.tb_linkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryNew;
+            this.tb_linkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_linkman.ErroCode = 0;
             this.tb_linkman.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_linkman.LabelWidth = 70;
@@ -801,7 +786,7 @@ namespace QUADEDOR.SPA04
             this.tb_tel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_tel.ControlLabel = "VTel";
             this.tb_tel.DisplayOnly = false;
-            this.tb_tel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryNew;
+            this.tb_tel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_tel.ErroCode = 0;
             this.tb_tel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_tel.LabelWidth = 70;
@@ -826,7 +811,7 @@ namespace QUADEDOR.SPA04
             this.tb_linkTel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_linkTel.ControlLabel = "VMobile";
             this.tb_linkTel.DisplayOnly = false;
-            this.tb_linkTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryNew;
+            this.tb_linkTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_linkTel.ErroCode = 0;
             this.tb_linkTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_linkTel.LabelWidth = 70;
@@ -851,7 +836,7 @@ namespace QUADEDOR.SPA04
             this.tb_reciever.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_reciever.ControlLabel = "reciever";
             this.tb_reciever.DisplayOnly = false;
-            this.tb_reciever.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryNew;
+            this.tb_reciever.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_reciever.ErroCode = 0;
             this.tb_reciever.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_reciever.LabelWidth = 70;
@@ -876,7 +861,7 @@ namespace QUADEDOR.SPA04
             this.qs_oper.ControlDataCol = "NOprtor|Vopername|Voper";
             this.qs_oper.ControlLabel = "OPRTOR";
             this.qs_oper.DisplayOnly = false;
-            this.qs_oper.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SelectDisplayOnly;
+            this.qs_oper.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_oper.ErroCode = 0;
             this.qs_oper.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_oper.IsShowError = true;
@@ -893,7 +878,7 @@ namespace QUADEDOR.SPA04
             this.qs_oper.SubordinateLength = 120;
             this.qs_oper.TabIndex = 30;
             this.qs_oper.TabStop = false;
-            this.qs_oper.validType = SOLRIFEN.UI.UserControls.ValidType.CommonValid;
+            this.qs_oper.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dt_oper
             // 
@@ -901,7 +886,7 @@ namespace QUADEDOR.SPA04
             this.dt_oper.ControlDataCol = "DOprt";
             this.dt_oper.ControlLabel = "DOPRT";
             this.dt_oper.DisplayOnly = false;
-            this.dt_oper.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SelectDisplayOnly;
+            this.dt_oper.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dt_oper.ErroCode = 0;
             this.dt_oper.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_oper.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -916,7 +901,7 @@ namespace QUADEDOR.SPA04
             this.dt_oper.Size = new System.Drawing.Size(184, 27);
             this.dt_oper.TabIndex = 31;
             this.dt_oper.TabStop = false;
-            this.dt_oper.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dt_oper.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // tb_addr
             // 
@@ -925,7 +910,7 @@ namespace QUADEDOR.SPA04
             this.tb_addr.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_addr.ControlLabel = "VADDR";
             this.tb_addr.DisplayOnly = false;
-            this.tb_addr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryNew;
+            this.tb_addr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_addr.ErroCode = 0;
             this.tb_addr.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_addr.LabelWidth = 70;
@@ -950,7 +935,7 @@ namespace QUADEDOR.SPA04
             this.tb_remark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_remark.ControlLabel = "VREMARK";
             this.tb_remark.DisplayOnly = false;
-            this.tb_remark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryNew;
+            this.tb_remark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_remark.ErroCode = 0;
             this.tb_remark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_remark.LabelWidth = 70;
@@ -978,7 +963,7 @@ namespace QUADEDOR.SPA04
             this.cbc_refBilType.ControlLabel = "VREFBILLTYPE1";
             this.cbc_refBilType.DisplayOnly = false;
             this.cbc_refBilType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_refBilType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryNew;
+            this.cbc_refBilType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_refBilType.ErroCode = 0;
             this.cbc_refBilType.LabelWidth = 90;
             this.cbc_refBilType.LanguageColumn = "VREFBILLTYPE1";
@@ -990,7 +975,7 @@ namespace QUADEDOR.SPA04
             this.cbc_refBilType.SelectedIndex = -1;
             this.cbc_refBilType.Size = new System.Drawing.Size(212, 27);
             this.cbc_refBilType.TabIndex = 28;
-            this.cbc_refBilType.validType = SOLRIFEN.UI.UserControls.ValidType.CommonValid;
+            this.cbc_refBilType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtID
             // 
@@ -999,7 +984,7 @@ namespace QUADEDOR.SPA04
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtID.ControlLabel = "ID";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SelectDisplayOnly;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtID.LabelWidth = 20;
@@ -1026,7 +1011,7 @@ namespace QUADEDOR.SPA04
             this.txtSum.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSum.ControlLabel = "Sum";
             this.txtSum.DisplayOnly = false;
-            this.txtSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SelectDisplayOnly;
+            this.txtSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtSum.ErroCode = 0;
             this.txtSum.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSum.LabelWidth = 60;
@@ -1053,7 +1038,7 @@ namespace QUADEDOR.SPA04
             this.tb_refBill.ControlDataCol = "NRefBill|Vrefbillno|Vrefbillno";
             this.tb_refBill.ControlLabel = "RefBill";
             this.tb_refBill.DisplayOnly = true;
-            this.tb_refBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryNew;
+            this.tb_refBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_refBill.ErroCode = 0;
             this.tb_refBill.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_refBill.IsShowError = true;
@@ -1069,7 +1054,7 @@ namespace QUADEDOR.SPA04
             this.tb_refBill.Size = new System.Drawing.Size(190, 27);
             this.tb_refBill.SubordinateLength = 3;
             this.tb_refBill.TabIndex = 29;
-            this.tb_refBill.validType = SOLRIFEN.UI.UserControls.ValidType.CommonValid;
+            this.tb_refBill.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtServiceName
             // 
@@ -1078,7 +1063,7 @@ namespace QUADEDOR.SPA04
             this.txtServiceName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtServiceName.ControlLabel = "";
             this.txtServiceName.DisplayOnly = false;
-            this.txtServiceName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SelectDisplayOnly;
+            this.txtServiceName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtServiceName.ErroCode = 0;
             this.txtServiceName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtServiceName.LabelWidth = 0;
@@ -1107,7 +1092,7 @@ namespace QUADEDOR.SPA04
             this.cobNspahq.ControlLabel = "Nspahq";
             this.cobNspahq.DisplayOnly = false;
             this.cobNspahq.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNspahq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryNew;
+            this.cobNspahq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNspahq.ErroCode = 0;
             this.cobNspahq.LabelWidth = 20;
             this.cobNspahq.LanguageColumn = "Nspahq";
@@ -1119,7 +1104,7 @@ namespace QUADEDOR.SPA04
             this.cobNspahq.SelectedIndex = -1;
             this.cobNspahq.Size = new System.Drawing.Size(45, 27);
             this.cobNspahq.TabIndex = 16;
-            this.cobNspahq.validType = SOLRIFEN.UI.UserControls.ValidType.CommonValid;
+            this.cobNspahq.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobNspahq.Visible = false;
             // 
             // nudcExchrate
@@ -1129,7 +1114,7 @@ namespace QUADEDOR.SPA04
             this.nudcExchrate.ControlLabel = "汇率1";
             this.nudcExchrate.DecimalPlaces = 6;
             this.nudcExchrate.DisplayOnly = false;
-            this.nudcExchrate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryNew;
+            this.nudcExchrate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudcExchrate.ErroCode = 0;
             this.nudcExchrate.LabelWidth = 20;
             this.nudcExchrate.LanguageColumn = "";
@@ -1151,7 +1136,7 @@ namespace QUADEDOR.SPA04
             this.nudcExchrate.TabIndex = 12;
             this.nudcExchrate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudcExchrate.ThousandSeparator = false;
-            this.nudcExchrate.validType = SOLRIFEN.UI.UserControls.ValidType.MoneyValid;
+            this.nudcExchrate.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.nudcExchrate.Visible = false;
             // 
             // comBusinessType
@@ -1164,7 +1149,7 @@ namespace QUADEDOR.SPA04
             this.comBusinessType.ControlLabel = "BusinessType";
             this.comBusinessType.DisplayOnly = false;
             this.comBusinessType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comBusinessType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryNew;
+            this.comBusinessType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.comBusinessType.ErroCode = 0;
             this.comBusinessType.LabelWidth = 70;
             this.comBusinessType.LanguageColumn = "VBSNSTYPE";
@@ -1176,7 +1161,7 @@ namespace QUADEDOR.SPA04
             this.comBusinessType.SelectedIndex = -1;
             this.comBusinessType.Size = new System.Drawing.Size(180, 27);
             this.comBusinessType.TabIndex = 4;
-            this.comBusinessType.validType = SOLRIFEN.UI.UserControls.ValidType.CommonValid;
+            this.comBusinessType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SPA_SAL_3700
             // 

@@ -5,17 +5,16 @@ using System.Linq;
 using System.Windows.Forms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using SOLRIFEN.UI.UserControls.EventHandlerDelegate;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.MetaData;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.WorkFLow;
 using SOLRIFEN.UI.Interfaces;
 using QUADEDOR.Proxy.SpaPickBillSVCProxy;
 using QUADEDOR.Proxy.DataSetSVCProxy;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SPA04
 {
@@ -34,7 +33,7 @@ namespace QUADEDOR.SPA04
             this.documentID = documentID;
             this.referenceDocumentID = referenceDocumentID;
 
-            Used_Purpose = UsedPurpose.UpdateBill;
+            Used_Purpose = UsedPurpose.Normal;
         }
 
         public UI_SPA_SAL_3700(decimal billID, string billType, string maintainFlag, string browseFlag, string showFlag, string openFlag,string specialFlag,decimal nRefBillID)
@@ -45,11 +44,11 @@ namespace QUADEDOR.SPA04
             this.maintainFlag = maintainFlag;
             if(this.documentID > 0 && this.maintainFlag == "0")
             { 
-                Used_Purpose = UsedPurpose.UpdateBill;
+                Used_Purpose = UsedPurpose.Normal;
                 MaximizeBox = true;
             }
             Initialization();
-            gpbMaintain.ChangeEditMode(ControlEditMode.READONLY);
+            gpbMaintain.ChangeEditMode(ControlEditMode.NoEdit);
             ShowWorkFlowBar = false;
             this.Text = LabelText.GetFormLayoutControlText("UI_SPA_SAL_3200_2");
         }
@@ -92,7 +91,7 @@ namespace QUADEDOR.SPA04
 
             //判断是否直接取得分销商公司
             person_dc = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(loginKey.OperatorId, "B10");
-            if (this.Used_Purpose == UsedPurpose.AddBill)
+            if (this.Used_Purpose == UsedPurpose.Normal)
             {
                 InitBinding();
             }
@@ -236,9 +235,9 @@ namespace QUADEDOR.SPA04
             }
             cbc_salArea.BindingSource("20946", dlr, "VSaleAreaDesc", "VSaleArea",true);
             this.tb_opt.ControlValue = QUADEDOR.Global.RunTimeInformation.UserCode;
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Head ||
-                  QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.SouthChina ||
-                  QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.NorthChina)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.FAWHQ ||
+                  QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO ||
+                  QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
             { 
                 this.qs_disDlr.ControlDataCol = "NDeptID|VDEPTNAME|VDEPTCODE";
                 this.qs_disDlr.ControlLabel = "NDeptID";
@@ -283,20 +282,20 @@ namespace QUADEDOR.SPA04
                                  , "nDis", "vdisname", "vdiscode");
                 }
             }
-            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Head ||
-                  QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.SouthChina || QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.NorthChina)
+            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.FAWHQ ||
+                  QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO || QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
             { 
                 qs_disDlr.BindingSource("102649",
                           new string[]{loginKey.CompanyId.ToString(), loginKey.LanguageCode.ToString(),
                                             this.comBusinessType.ControlValueString},
                           "ndeptid", "vdeptname", "vdeptcode");
-                cbc_refBilType.EditMode = ControlEditMode.READONLY;
-                tb_refBill.EditMode = ControlEditMode.READONLY;
+                cbc_refBilType.EditMode = ControlEditMode.NoEdit;
+                tb_refBill.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
-                cbc_refBilType.EditMode = ControlEditMode.REQUIRED;
-                tb_refBill.EditMode = ControlEditMode.REQUIRED;
+                cbc_refBilType.EditMode = ControlEditMode.AnyEdit;
+                tb_refBill.EditMode = ControlEditMode.AnyEdit;
             }
             if (flagValues != null && flagValues.Length == 1 && flagValues[0] == "30")
             {
@@ -388,9 +387,9 @@ namespace QUADEDOR.SPA04
             {
                 this.MaximizeBox = true;
                 this.WindowState = FormWindowState.Maximized;
-                ChangeToolStripButtonVisible(ToolButton.btn_Modify, true);
+                ChangeToolStripButtonVisible(ToolButton.Modify, true);
             }
-            if (this.Used_Purpose == UsedPurpose.AddBill)
+            if (this.Used_Purpose == UsedPurpose.Normal)
             {
                 ChangeToolStripButtonVisible("AddSparePart", false);
                 ChangeToolStripButtonVisible("DeleteSparePart", false);
@@ -492,7 +491,7 @@ namespace QUADEDOR.SPA04
                 return false;
             }
             string[] vestdFlag = comBusinessType.GetAssignColumnValues(new string[] { "vstdbsnstype" });
-            if (vestdFlag != null && vestdFlag.Length == 1 && vestdFlag[0] == "XSTK" && QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.SouthChina)
+            if (vestdFlag != null && vestdFlag.Length == 1 && vestdFlag[0] == "XSTK" && QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
             {
             
                 string vBefBilltype = cbc_refBilType.ControlValue.ToString();

@@ -56,8 +56,8 @@ namespace QUADEDOR.SPA04
         protected override void GetButtons()
         {
             ToolButton[] buttons1 = new ToolButton[2];
-            buttons1[0] = ToolButton.Exceport;
-            buttons1[1] = ToolButton.Quit;
+            buttons1[0] = ToolButton.ExportToExcel;
+            buttons1[1] = ToolButton.Close;
             this.CommonButtons = buttons1;
         }
 
@@ -154,7 +154,7 @@ namespace QUADEDOR.SPA04
         {
             switch (((ToolButton)itemIndex))
             {
-                case ToolButton.Exceport:
+                case ToolButton.ExportToExcel:
                     this.dgvMaintain.ExportToExcel();
                     break;
             }

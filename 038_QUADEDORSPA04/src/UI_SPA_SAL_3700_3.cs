@@ -17,7 +17,8 @@ using QUADEDOR.Proxy.SpaBaseMdaSVCProxy;
 using QUADEDOR.Proxy.SpaMdaSVCProxy;
 using QUADEDOR.Proxy.SpaPickBillSVCProxy;
 using System.ComponentModel;
-using SOLRIFEN.UI.TemplateForms.PopUpForm;
+using LabelText = QUADEDOR.Global.LabelText;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 using QueryTemplate = QUADEDOR.Proxy.QueryTemplate;
 using SpaMdaSVCProxy = QUADEDOR.Proxy.SpaMdaSVCProxy;
 using SpaPickBillSVCProxy = QUADEDOR.Proxy.SpaPickBillSVCProxy;
@@ -365,7 +366,7 @@ namespace QUADEDOR.SPA04
             }
             // For third-party customers on LYTK, every quantity must be negative. The first zero
             // or positive line blocks the choose.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.D第三方 && stdBsnsType == "LYTK")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO && stdBsnsType == "LYTK")
             {
                 foreach (DataGridViewRow row in dgvSelectedItem.Rows)
                 {

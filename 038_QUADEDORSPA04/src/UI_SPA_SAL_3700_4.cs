@@ -165,11 +165,11 @@ namespace QUADEDOR.SPA04
         {
             this.CommonButtons = new ToolButton[]
 			{
-				ToolButton.DELETE,
-				ToolButton.ALLCHECK,
-				ToolButton.REALLCHECK,
-				 ToolButton.LOAD,
-				ToolButton.EXIT
+				ToolButton.Delete,
+				ToolButton.CheckAll,
+				ToolButton.UncheckAll,
+				 ToolButton.Refresh,
+				ToolButton.Close
 			};
             this.SelfDefineButtons = new string[][]
 			{
@@ -183,19 +183,19 @@ namespace QUADEDOR.SPA04
             bool re = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.DELETE:
+                case ToolButton.Delete:
                     this.DeleteSpaItem();
                     break;
 
-                case ToolButton.ALLCHECK:
+                case ToolButton.CheckAll:
                     this.SelectAllRow(true);
                     break;
 
-                case ToolButton.REALLCHECK:
+                case ToolButton.UncheckAll:
                     this.SelectAllRow(false);
                     break;
 
-                case ToolButton.LOAD:
+                case ToolButton.Refresh:
                     // The LOAD key acts on whichever grid last had focus, which the Enter handlers
                     // record as "T" or "B".
                     if (this.selectedGrid == "T")
@@ -351,7 +351,7 @@ namespace QUADEDOR.SPA04
             }
 
             // 退库数量必须为负
-            if (QUADEDOR.Global.CustGroup.CALDEREL == QUADEDOR.Global.RunTimeInformation.CustGroupFlag)
+            if (QUADEDOR.Global.CustGroup.NORLELIO == QUADEDOR.Global.RunTimeInformation.CustGroupFlag)
             {
                 if (this.stdBsnsType == "LYTK")
                 {

@@ -1,8 +1,6 @@
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.CommonService;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.SVCCommon;
-using QUADEDOR.Proxy.ConstDefinitionProxy;
 #region
 
 #endregion
@@ -11,11 +9,12 @@ namespace QUADEDOR.SPA04
 {
     using System.ComponentModel;
     using System.Windows.Forms;
-    using DMS.BusinessLogic;
     using SOLRIFEN.UI.Common;
     using QUADEDOR.Proxy;
     using QUADEDOR.Proxy.DataSetSVCProxy;
     using SOLRIFEN.UI.TemplateForms;
+    using DataSetSVCProxy = QUADEDOR.Proxy.DataSetSVCProxy;
+    using SpaPickBillSVCProxy = QUADEDOR.Proxy.SpaPickBillSVCProxy;
 
     /// <summary>
     /// Summary description for UI_SPA_SAL_3700_Detail.

@@ -26,9 +26,10 @@ using QueryTemplate = QUADEDOR.Proxy.QueryTemplate;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Global;
-using SOLRIFEN.UI.Global.CommbValue;
 using QUADEDOR.Proxy.QueryTemplate;
 using System.ServiceModel;
+using LabelText = QUADEDOR.Global.LabelText;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SPA04
 {
@@ -152,7 +153,7 @@ namespace QUADEDOR.SPA04
             person_dc = GlobalClassTDS.GetPersonRelatingOrg(loginkeyStation.OperatorId, "B10");
 
             // The search fields are bound only when the form is used as a child page.
-            if (Used_Purpose == UsedPurpose.Childpage)
+            if (Used_Purpose == UsedPurpose.Normal)
             {
                 this.InitBinding();
 
@@ -212,7 +213,7 @@ namespace QUADEDOR.SPA04
             }
 
             Init();
-            this.gpbMaintain.ChangeEditMode(ControlEditMode.READONLY);
+            this.gpbMaintain.ChangeEditMode(ControlEditMode.NoEdit);
             this.ShowWorkFlowBar = false;
             Text = LabelText.GetFormLayoutControlText("UI_SPA_SAL_3200_2");
         }
@@ -237,7 +238,7 @@ namespace QUADEDOR.SPA04
                 {
                     CommonServiceProxy.PersonsRelatingOrganizationDC dealerDcTemp = GlobalClassTDS.GetPersonRelatingOrg(loginkeyStation.OperatorId, "B10");
                     qs_fwz.ControlValue = new string[] { dealerDcTemp.NOrgID.ToString(), dealerDcTemp.VOrgName, dealerDcTemp.VOrgCode };//默认当前登陆人所在服务站
-                    qs_fwz.EditMode = ControlEditMode.READONLY;
+                    qs_fwz.EditMode = ControlEditMode.NoEdit;
                 }
             }
             else
@@ -324,7 +325,7 @@ namespace QUADEDOR.SPA04
                     new string[] { "DeleteSparePart" }, 
                     new string[] { "ImportFromExcel" } };
 
-                CommonButtons = new ToolButton[] { ToolButton.buttonNew, ToolButton.buttonSave, ToolButton.buttonDelete, ToolButton.buttonRefresh,  ToolButton.buttonFind, ToolButton.buttonPrint, ToolButton.buttonPreview,ToolButton.buttonExit }; ;
+                CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.Delete, ToolButton.Refresh,  ToolButton.Refresh, ToolButton.Print, ToolButton.Preview,ToolButton.Close }; ;
             }
         }
         protected override bool ToolStripItemClick(int itemIndex)
@@ -332,13 +333,13 @@ namespace QUADEDOR.SPA04
             bool blnSuccess = true;
             switch ((ToolButton)itemIndex)
             { 
-                case ToolButton.buttonNew:
+                case ToolButton.Add:
                     blnSuccess = this.AddClick();
                     break;
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     blnSuccess = this.SaveClick();
                     break;
-                case ToolButton.buttonDelete:
+                case ToolButton.Delete:
                     blnSuccess = this.DoDelete();
                     break;
                 default :
@@ -402,13 +403,13 @@ namespace QUADEDOR.SPA04
         /// <returns></returns>
         private bool SaveClick()
         {
-            if (CurrentRowState == ContainerState.ADDROW ||
-                 CurrentRowState == ContainerState.UPDATE)
+            if (CurrentRowState == ContainerState.Add ||
+                 CurrentRowState == ContainerState.Modify)
             {
                 return SaveMasterRecord();
             }
-            else if ((SlaveryRowState == ContainerState.ADDROW ||
-                SlaveryRowState == ContainerState.UPDATE))
+            else if ((SlaveryRowState == ContainerState.Add ||
+                SlaveryRowState == ContainerState.Modify))
             {
                 return SaveDetail();
             }
@@ -646,9 +647,9 @@ namespace QUADEDOR.SPA04
             if(bfxs)
                 {
                    qs_disDlr.ControlValue = new string[] { person_dc.NOrgID.ToString(), person_dc.VOrgName, person_dc.VOrgCode };//默认当前登陆人所在经销商
-                   qs_disDlr.EditMode = ControlEditMode.READONLY;
+                   qs_disDlr.EditMode = ControlEditMode.NoEdit;
                    qs_wh.ControlValue = new string[] { person_dc.NOrgID.ToString(), person_dc.VOrgName, person_dc.VOrgCode };//默认当前登陆人所在经销商
-                   qs_wh.EditMode = ControlEditMode.READONLY;
+                   qs_wh.EditMode = ControlEditMode.NoEdit;
                 }
             else
             {
@@ -664,7 +665,7 @@ namespace QUADEDOR.SPA04
                 else//默认登录人部门
                 {
                     qs_disDlr.BindingSource("26993", new string[] { RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString()}, "NDISID", "VDLRNAME", "VDLR");
-                    qs_disDlr.EditMode = ControlEditMode.UPDATE;
+                    qs_disDlr.EditMode = ControlEditMode.AnyEdit;
                 }
             }
             if (person_dc.VChoiceFlag)
@@ -771,13 +772,13 @@ namespace QUADEDOR.SPA04
         {
             // Import needs the header in view mode and no unsaved line edits. It also needs a
             // saved order (Id not 0) in state "10".
-            if (CurrentRowState != ContainerState.RESULTVIEW)
+            if (CurrentRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxOK("2003");
                 return;
             }
-            if (this.SlaveryRowState == ContainerState.UPDATE ||
-                this.SlaveryRowState == ContainerState.ADDROW)
+            if (this.SlaveryRowState == ContainerState.Modify ||
+                this.SlaveryRowState == ContainerState.Add)
             {
                 MessageBoxHelper.MessageBoxOK("2002");
                 return;
@@ -958,7 +959,7 @@ namespace QUADEDOR.SPA04
 
         private bool AddSparePart()
         {
-            if (CurrentRowState != ContainerState.RESULTVIEW)
+            if (CurrentRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxOK("2003");
                 return false;
@@ -1050,12 +1051,12 @@ namespace QUADEDOR.SPA04
                 MessageBoxHelper.MessageBoxOK("20088");//业务状态为”车辆销售已确认”的退车单可以修改。
                 return false;
             }
-            if (CurrentRowState != ContainerState.RESULTVIEW)
+            if (CurrentRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxOK("10742");
                 return false;
             }
-            if (SlaveryRowState != ContainerState.RESULTVIEW)
+            if (SlaveryRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxOK("2002");
                 return false;
@@ -1125,7 +1126,7 @@ namespace QUADEDOR.SPA04
                     {
                         isSubFlag = true;
                     }
-                    result = proxy.GetPickBillClist(ref list, startTime, endTime, dlr, team, opt,
+                    result = proxy.GetPickBillClist(out list, startTime, endTime, dlr, team, opt,
                         vBillNo, documentID, "", "", referenceDocumentID,isSubFlag, loginkeyStation);
                     this.dgvMaster.SetDataSource<SpaRcvStationSVCProxy.SaleBillStationC>(DoCodeMasterGrid, list);
 			    }
@@ -1172,7 +1173,7 @@ namespace QUADEDOR.SPA04
             {
                 try
                 {
-                    proxy.GetPickBillDlist(ref list, masterID, vbilltype, loginkeyStation);
+                    proxy.GetPickBillDlist(out list, masterID, vbilltype, loginkeyStation);
                 }
                 catch (Exception ex)
                 {
@@ -1331,7 +1332,7 @@ namespace QUADEDOR.SPA04
                 RetrieveData();
             }
             // A child page never shows the line-editing buttons.
-            if (Used_Purpose == UsedPurpose.Childpage)
+            if (Used_Purpose == UsedPurpose.Normal)
             {
                 this.ChangeToolStripButtonVisible("AddSparePart", false);
                 this.ChangeToolStripButtonVisible("DeleteSparePart", false);
@@ -1654,11 +1655,11 @@ namespace QUADEDOR.SPA04
                 // selection.
                 if (values[0] == "FXSLS")
                 {
-                    txtServiceName.EditMode = ControlEditMode.UPDATE;
+                    txtServiceName.EditMode = ControlEditMode.AnyEdit;
                 }
                 else
                 {
-                    txtServiceName.EditMode = ControlEditMode.READONLY;
+                    txtServiceName.EditMode = ControlEditMode.NoEdit;
                 }
                 if (values[0] == "YKCK")//如果为预开出库
                 {

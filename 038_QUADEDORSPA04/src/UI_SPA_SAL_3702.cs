@@ -15,14 +15,12 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.WorkFLow;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.BillConfigSVCProxy;
 using SOLRIFEN.UI.Interfaces;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.DealerSVCProxy;
-using QUADEDOR.Proxy.OrganizationSVCProxy;
 using QUADEDOR.Proxy.SpaRcvStationSVCProxy;
-using QUADEDOR.Proxy.WeChatSvcProxy;
 using QUADEDOR.Proxy.QueryTemplate;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SPA04
 {
@@ -87,7 +85,7 @@ namespace QUADEDOR.SPA04
             person_dc = GlobalClassTDS.GetPersonRelatingOrg(this.loginkeyStation.OperatorId, "B10");
             // The search panel is bound only in flow mode. Browse-only instances keep unbound
             // search controls.
-            if (Used_Purpose == UsedPurpose.流程)
+            if (Used_Purpose == UsedPurpose.Normal)
             {
                 this.InitBinding();
             }
@@ -117,7 +115,7 @@ namespace QUADEDOR.SPA04
             this.referenceDocumentID = referenceDocumentID;
             // Runs after this(), so Init and the price check have already run with the default
             // purpose.
-            this.Used_Purpose = UsedPurpose.浏览;
+            this.Used_Purpose = UsedPurpose.Browse;
         }
 
         public UI_SPA_SAL_3702(decimal billID, String billType,
@@ -133,12 +131,12 @@ namespace QUADEDOR.SPA04
                 // set before Init runs again below, so Init's flow-mode check sees the final
                 // purpose.
                 if (documentID > 0 && this.maintainFlag == "0")
-                    Used_Purpose = UsedPurpose.浏览;
+                    Used_Purpose = UsedPurpose.Browse;
           
             // Init has already run once through this(). This second run repeats the setup using
             // the documentID and maintainFlag given here.
             Init();
-            this.gpbMaintain.ChangeEditMode(ControlEditMode.DisplayOnly);
+            this.gpbMaintain.ChangeEditMode(ControlEditMode.NoEdit);
             this.ShowWorkFlowBar = false;
           
             this.Text = SOLRIFEN.UI.Global.LabelText.GetFormLayoutControlText("UI_SPA_SAL_3200_2");
@@ -171,7 +169,7 @@ namespace QUADEDOR.SPA04
                     
                     PersonsRelatingOrganizationDC PersonsRelatingOrganizationDC = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg((this.loginkeyStation.OperatorId), "B10");
                     qs_fwz.ControlValue = new string[] { PersonsRelatingOrganizationDC.NOrgID.ToString(), PersonsRelatingOrganizationDC.VOrgName, PersonsRelatingOrganizationDC.VOrgCode };//登录的CC 
-                    qs_fwz.EditMode = ControlEditMode.DisplayOnly;//控制不可编辑      
+                    qs_fwz.EditMode = ControlEditMode.NoEdit;//控制不可编辑      
                 }
             }
             else
@@ -258,11 +256,11 @@ namespace QUADEDOR.SPA04
             {
                 CommonButtons = new ToolButton[]
                 {
-                    ToolButton.New,
+                    ToolButton.Add,
                     ToolButton.Delete,
                     ToolButton.Save,
                     ToolButton.Cancel,
-                    ToolButton.Exit
+                    ToolButton.Close
                 };
                 SelfDefineButtons = new string[][] { new string[] { "PrintOutBill" } };
             }
@@ -362,7 +360,7 @@ namespace QUADEDOR.SPA04
             {
                 try
                 {
-                    proxy.SpaCreatePickBill_nprint(ref nPrint, nbill, vflag, loginkeyPickbill);
+                    proxy.SpaCreatePickBill_nprint(out nPrint, nbill, vflag, loginkeyPickbill);
 
                 }
                 catch (Exception ex)
@@ -414,7 +412,7 @@ namespace QUADEDOR.SPA04
                     }
                     // documentID and referenceDocumentID go along with the filters. When the form
                     // is opened for one bill (documentID > 0), the query is tied to that bill.
-                    result = proxy.GetPickBillClist(ref beList, startdate, enddate, nDLR, cbc_sale, opt, vbillno, documentID, "", "", referenceDocumentID, 販售拣货单, loginkeyStation);
+                    result = proxy.GetPickBillClist(out beList, startdate, enddate, nDLR, cbc_sale, opt, vbillno, documentID, "", "", referenceDocumentID, 販售拣货单, loginkeyStation);
                     dgvMaster.SetDataSource(DoCodeMasterGrid, beList);
                 }
                 catch (Exception ex)
@@ -458,7 +456,7 @@ namespace QUADEDOR.SPA04
             {
                 try
                 {
-                    proxy.GetPickBillDlist(ref davList, masterID, vbilltype, loginkeyStation);
+                    proxy.GetPickBillDlist(out davList, masterID, vbilltype, loginkeyStation);
                 }
                 catch (Exception ex)
                 {
@@ -842,7 +840,7 @@ namespace QUADEDOR.SPA04
             this.tb_opt.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_opt.ControlLabel = "Opreator";
             this.tb_opt.DisplayOnly = false;
-            this.tb_opt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.tb_opt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tb_opt.ErroCode = 0;
             this.tb_opt.ForceLengthLimit = false;
             this.tb_opt.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -860,7 +858,7 @@ namespace QUADEDOR.SPA04
             this.tb_opt.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tb_opt.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tb_opt.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tb_opt.validType = SOLRIFEN.UI.UserControls.ValidType.文本;
+            this.tb_opt.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qs_fwz
             // 
@@ -869,7 +867,7 @@ namespace QUADEDOR.SPA04
             this.qs_fwz.ControlDataCol = "NDLRId|VDLRName|VDLR";
             this.qs_fwz.ControlLabel = "fwz";
             this.qs_fwz.DisplayOnly = false;
-            this.qs_fwz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qs_fwz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qs_fwz.ErroCode = 0;
             this.qs_fwz.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_fwz.IsShowError = true;
@@ -884,7 +882,7 @@ namespace QUADEDOR.SPA04
             this.qs_fwz.Size = new System.Drawing.Size(236, 27);
             this.qs_fwz.SubordinateLength = 120;
             this.qs_fwz.TabIndex = 15;
-            this.qs_fwz.validType = SOLRIFEN.UI.UserControls.ValidType.文本;
+            this.qs_fwz.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtc_start
             // 
@@ -893,7 +891,7 @@ namespace QUADEDOR.SPA04
             this.dtc_start.ControlLabel = "createDate";
             this.dtc_start.CustomFormat = "";
             this.dtc_start.DisplayOnly = false;
-            this.dtc_start.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtc_start.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtc_start.ErroCode = 0;
             this.dtc_start.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_start.LabelWidth = 70;
@@ -906,7 +904,7 @@ namespace QUADEDOR.SPA04
             this.dtc_start.ShowUpDown = false;
             this.dtc_start.Size = new System.Drawing.Size(182, 27);
             this.dtc_start.TabIndex = 12;
-            this.dtc_start.validType = SOLRIFEN.UI.UserControls.ValidType.日期和无效果;
+            this.dtc_start.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtc_end
             // 
@@ -915,7 +913,7 @@ namespace QUADEDOR.SPA04
             this.dtc_end.ControlLabel = "-";
             this.dtc_end.CustomFormat = "";
             this.dtc_end.DisplayOnly = false;
-            this.dtc_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtc_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtc_end.ErroCode = 0;
             this.dtc_end.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtc_end.LabelWidth = 70;
@@ -928,7 +926,7 @@ namespace QUADEDOR.SPA04
             this.dtc_end.ShowUpDown = false;
             this.dtc_end.Size = new System.Drawing.Size(181, 27);
             this.dtc_end.TabIndex = 13;
-            this.dtc_end.validType = SOLRIFEN.UI.UserControls.ValidType.日期和无效果;
+            this.dtc_end.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // tb_order
             // 
@@ -937,7 +935,7 @@ namespace QUADEDOR.SPA04
             this.tb_order.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_order.ControlLabel = "VBILLNO";
             this.tb_order.DisplayOnly = false;
-            this.tb_order.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.tb_order.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tb_order.ErroCode = 0;
             this.tb_order.ForceLengthLimit = false;
             this.tb_order.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -955,7 +953,7 @@ namespace QUADEDOR.SPA04
             this.tb_order.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tb_order.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tb_order.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tb_order.validType = SOLRIFEN.UI.UserControls.ValidType.文本;
+            this.tb_order.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbc_salArea
             // 
@@ -967,7 +965,7 @@ namespace QUADEDOR.SPA04
             this.cbc_salArea.ControlLabel = "VSPAAREA";
             this.cbc_salArea.DisplayOnly = false;
             this.cbc_salArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_salArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cbc_salArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbc_salArea.ErroCode = 0;
             this.cbc_salArea.LabelWidth = 70;
             this.cbc_salArea.LanguageColumn = "VSPAAREA";
@@ -979,7 +977,7 @@ namespace QUADEDOR.SPA04
             this.cbc_salArea.SelectedIndex = -1;
             this.cbc_salArea.Size = new System.Drawing.Size(163, 27);
             this.cbc_salArea.TabIndex = 14;
-            this.cbc_salArea.validType = SOLRIFEN.UI.UserControls.ValidType.文本;
+            this.cbc_salArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tb_remark
             // 
@@ -988,7 +986,7 @@ namespace QUADEDOR.SPA04
             this.tb_remark.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_remark.ControlLabel = "VREMARK";
             this.tb_remark.DisplayOnly = false;
-            this.tb_remark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.tb_remark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_remark.ErroCode = 0;
             this.tb_remark.ForceLengthLimit = false;
             this.tb_remark.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1007,7 +1005,7 @@ namespace QUADEDOR.SPA04
             this.tb_remark.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tb_remark.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tb_remark.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tb_remark.validType = SOLRIFEN.UI.UserControls.ValidType.文本;
+            this.tb_remark.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dt_oper
             // 
@@ -1016,7 +1014,7 @@ namespace QUADEDOR.SPA04
             this.dt_oper.ControlLabel = "DOPRT";
             this.dt_oper.CustomFormat = "";
             this.dt_oper.DisplayOnly = false;
-            this.dt_oper.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dt_oper.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dt_oper.ErroCode = 0;
             this.dt_oper.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_oper.LabelWidth = 70;
@@ -1030,7 +1028,7 @@ namespace QUADEDOR.SPA04
             this.dt_oper.Size = new System.Drawing.Size(184, 27);
             this.dt_oper.TabIndex = 90;
             this.dt_oper.TabStop = false;
-            this.dt_oper.validType = SOLRIFEN.UI.UserControls.ValidType.日期和无效果;
+            this.dt_oper.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qs_oper
             // 
@@ -1039,7 +1037,7 @@ namespace QUADEDOR.SPA04
             this.qs_oper.ControlDataCol = "NOprtor|Vopername|Voper";
             this.qs_oper.ControlLabel = "OPRTOR";
             this.qs_oper.DisplayOnly = false;
-            this.qs_oper.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qs_oper.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_oper.ErroCode = 0;
             this.qs_oper.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_oper.IsShowError = true;
@@ -1055,7 +1053,7 @@ namespace QUADEDOR.SPA04
             this.qs_oper.SubordinateLength = 120;
             this.qs_oper.TabIndex = 89;
             this.qs_oper.TabStop = false;
-            this.qs_oper.validType = SOLRIFEN.UI.UserControls.ValidType.文本;
+            this.qs_oper.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tb_refBill
             // 
@@ -1064,7 +1062,7 @@ namespace QUADEDOR.SPA04
             this.tb_refBill.ControlDataCol = "NRefBill|Vrefbillno|Vrefbillno";
             this.tb_refBill.ControlLabel = "RefBill";
             this.tb_refBill.DisplayOnly = true;
-            this.tb_refBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.tb_refBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_refBill.ErroCode = 0;
             this.tb_refBill.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_refBill.IsShowError = true;
@@ -1080,7 +1078,7 @@ namespace QUADEDOR.SPA04
             this.tb_refBill.SubordinateLength = 3;
             this.tb_refBill.TabIndex = 86;
             this.tb_refBill.TabStop = false;
-            this.tb_refBill.validType = SOLRIFEN.UI.UserControls.ValidType.文本;
+            this.tb_refBill.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbc_refBilType
             // 
@@ -1092,7 +1090,7 @@ namespace QUADEDOR.SPA04
             this.cbc_refBilType.ControlLabel = "VREFBILLTYPE1";
             this.cbc_refBilType.DisplayOnly = false;
             this.cbc_refBilType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_refBilType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cbc_refBilType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbc_refBilType.ErroCode = 0;
             this.cbc_refBilType.LabelWidth = 90;
             this.cbc_refBilType.LanguageColumn = "VREFBILLTYPE1";
@@ -1105,7 +1103,7 @@ namespace QUADEDOR.SPA04
             this.cbc_refBilType.Size = new System.Drawing.Size(235, 27);
             this.cbc_refBilType.TabIndex = 85;
             this.cbc_refBilType.TabStop = false;
-            this.cbc_refBilType.validType = SOLRIFEN.UI.UserControls.ValidType.文本;
+            this.cbc_refBilType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tb_addr
             // 
@@ -1114,7 +1112,7 @@ namespace QUADEDOR.SPA04
             this.tb_addr.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_addr.ControlLabel = "VADDR";
             this.tb_addr.DisplayOnly = false;
-            this.tb_addr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.tb_addr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_addr.ErroCode = 0;
             this.tb_addr.ForceLengthLimit = false;
             this.tb_addr.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1133,7 +1131,7 @@ namespace QUADEDOR.SPA04
             this.tb_addr.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tb_addr.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tb_addr.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tb_addr.validType = SOLRIFEN.UI.UserControls.ValidType.文本;
+            this.tb_addr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tb_reciever
             // 
@@ -1142,7 +1140,7 @@ namespace QUADEDOR.SPA04
             this.tb_reciever.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_reciever.ControlLabel = "reciever";
             this.tb_reciever.DisplayOnly = false;
-            this.tb_reciever.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.tb_reciever.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_reciever.ErroCode = 0;
             this.tb_reciever.ForceLengthLimit = false;
             this.tb_reciever.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1161,7 +1159,7 @@ namespace QUADEDOR.SPA04
             this.tb_reciever.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tb_reciever.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tb_reciever.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tb_reciever.validType = SOLRIFEN.UI.UserControls.ValidType.文本;
+            this.tb_reciever.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tb_linkTel
             // 
@@ -1170,7 +1168,7 @@ namespace QUADEDOR.SPA04
             this.tb_linkTel.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_linkTel.ControlLabel = "VMobile";
             this.tb_linkTel.DisplayOnly = false;
-            this.tb_linkTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.tb_linkTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_linkTel.ErroCode = 0;
             this.tb_linkTel.ForceLengthLimit = false;
             this.tb_linkTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1189,7 +1187,7 @@ namespace QUADEDOR.SPA04
             this.tb_linkTel.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tb_linkTel.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tb_linkTel.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tb_linkTel.validType = SOLRIFEN.UI.UserControls.ValidType.文本;
+            this.tb_linkTel.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tb_tel
             // 
@@ -1198,7 +1196,7 @@ namespace QUADEDOR.SPA04
             this.tb_tel.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_tel.ControlLabel = "VTel";
             this.tb_tel.DisplayOnly = false;
-            this.tb_tel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.tb_tel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_tel.ErroCode = 0;
             this.tb_tel.ForceLengthLimit = false;
             this.tb_tel.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1217,7 +1215,7 @@ namespace QUADEDOR.SPA04
             this.tb_tel.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tb_tel.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tb_tel.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tb_tel.validType = SOLRIFEN.UI.UserControls.ValidType.文本;
+            this.tb_tel.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tb_linkman
             // 
@@ -1226,7 +1224,7 @@ namespace QUADEDOR.SPA04
             this.tb_linkman.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_linkman.ControlLabel = "VLinkMan";
             this.tb_linkman.DisplayOnly = false;
-            this.tb_linkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.tb_linkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_linkman.ErroCode = 0;
             this.tb_linkman.ForceLengthLimit = false;
             this.tb_linkman.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1245,7 +1243,7 @@ namespace QUADEDOR.SPA04
             this.tb_linkman.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tb_linkman.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tb_linkman.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tb_linkman.validType = SOLRIFEN.UI.UserControls.ValidType.文本;
+            this.tb_linkman.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qs_disDlr
             // 
@@ -1254,7 +1252,7 @@ namespace QUADEDOR.SPA04
             this.qs_disDlr.ControlDataCol = "NDisDLR|Vdisname|Vdisdlr";
             this.qs_disDlr.ControlLabel = "DISDLR";
             this.qs_disDlr.DisplayOnly = false;
-            this.qs_disDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qs_disDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_disDlr.ErroCode = 0;
             this.qs_disDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_disDlr.IsShowError = true;
@@ -1270,7 +1268,7 @@ namespace QUADEDOR.SPA04
             this.qs_disDlr.SubordinateLength = 140;
             this.qs_disDlr.TabIndex = 79;
             this.qs_disDlr.TabStop = false;
-            this.qs_disDlr.validType = SOLRIFEN.UI.UserControls.ValidType.文本;
+            this.qs_disDlr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dt_requireDate
             // 
@@ -1279,7 +1277,7 @@ namespace QUADEDOR.SPA04
             this.dt_requireDate.ControlLabel = "requireDate";
             this.dt_requireDate.CustomFormat = "";
             this.dt_requireDate.DisplayOnly = false;
-            this.dt_requireDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dt_requireDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dt_requireDate.ErroCode = 0;
             this.dt_requireDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_requireDate.LabelWidth = 70;
@@ -1293,7 +1291,7 @@ namespace QUADEDOR.SPA04
             this.dt_requireDate.Size = new System.Drawing.Size(191, 27);
             this.dt_requireDate.TabIndex = 78;
             this.dt_requireDate.TabStop = false;
-            this.dt_requireDate.validType = SOLRIFEN.UI.UserControls.ValidType.日期和无效果;
+            this.dt_requireDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtSum
             // 
@@ -1302,7 +1300,7 @@ namespace QUADEDOR.SPA04
             this.txtSum.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSum.ControlLabel = "Sum";
             this.txtSum.DisplayOnly = false;
-            this.txtSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtSum.ErroCode = 0;
             this.txtSum.ForceLengthLimit = false;
             this.txtSum.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1321,7 +1319,7 @@ namespace QUADEDOR.SPA04
             this.txtSum.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtSum.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtSum.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtSum.validType = SOLRIFEN.UI.UserControls.ValidType.文本;
+            this.txtSum.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtSum.Visible = false;
             // 
             // cbc_curr
@@ -1334,7 +1332,7 @@ namespace QUADEDOR.SPA04
             this.cbc_curr.ControlLabel = "VCUR";
             this.cbc_curr.DisplayOnly = false;
             this.cbc_curr.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_curr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cbc_curr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbc_curr.ErroCode = 0;
             this.cbc_curr.LabelWidth = 100;
             this.cbc_curr.LanguageColumn = "VCUR";
@@ -1347,7 +1345,7 @@ namespace QUADEDOR.SPA04
             this.cbc_curr.Size = new System.Drawing.Size(223, 27);
             this.cbc_curr.TabIndex = 80;
             this.cbc_curr.TabStop = false;
-            this.cbc_curr.validType = SOLRIFEN.UI.UserControls.ValidType.文本;
+            this.cbc_curr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbc_trafMode
             // 
@@ -1359,7 +1357,7 @@ namespace QUADEDOR.SPA04
             this.cbc_trafMode.ControlLabel = "VTRAFMODE";
             this.cbc_trafMode.DisplayOnly = false;
             this.cbc_trafMode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_trafMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cbc_trafMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbc_trafMode.ErroCode = 0;
             this.cbc_trafMode.LabelWidth = 70;
             this.cbc_trafMode.LanguageColumn = "VTRAFMODE";
@@ -1372,7 +1370,7 @@ namespace QUADEDOR.SPA04
             this.cbc_trafMode.Size = new System.Drawing.Size(193, 27);
             this.cbc_trafMode.TabIndex = 75;
             this.cbc_trafMode.TabStop = false;
-            this.cbc_trafMode.validType = SOLRIFEN.UI.UserControls.ValidType.文本;
+            this.cbc_trafMode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qs_blnDlr
             // 
@@ -1381,7 +1379,7 @@ namespace QUADEDOR.SPA04
             this.qs_blnDlr.ControlDataCol = "NBlnDlRId|Vblndlrname|Vblndlr";
             this.qs_blnDlr.ControlLabel = "BLNDLR";
             this.qs_blnDlr.DisplayOnly = false;
-            this.qs_blnDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qs_blnDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_blnDlr.ErroCode = 0;
             this.qs_blnDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_blnDlr.IsShowError = true;
@@ -1397,13 +1395,13 @@ namespace QUADEDOR.SPA04
             this.qs_blnDlr.SubordinateLength = 140;
             this.qs_blnDlr.TabIndex = 74;
             this.qs_blnDlr.TabStop = false;
-            this.qs_blnDlr.validType = SOLRIFEN.UI.UserControls.ValidType.文本;
+            this.qs_blnDlr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // labelControl1
             // 
             this.labelControl1.ControlDataCol = "";
             this.labelControl1.ControlLabel = "%";
-            this.labelControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.labelControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.labelControl1.ErroCode = 0;
             this.labelControl1.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labelControl1.LanguageColumn = "";
@@ -1413,7 +1411,7 @@ namespace QUADEDOR.SPA04
             this.labelControl1.Size = new System.Drawing.Size(17, 15);
             this.labelControl1.TabIndex = 76;
             this.labelControl1.TabStop = false;
-            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.文本;
+            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tb_tax
             // 
@@ -1422,7 +1420,7 @@ namespace QUADEDOR.SPA04
             this.tb_tax.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_tax.ControlLabel = "TAXRATE";
             this.tb_tax.DisplayOnly = false;
-            this.tb_tax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.tb_tax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_tax.ErroCode = 0;
             this.tb_tax.ForceLengthLimit = false;
             this.tb_tax.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1441,7 +1439,7 @@ namespace QUADEDOR.SPA04
             this.tb_tax.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tb_tax.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tb_tax.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tb_tax.validType = SOLRIFEN.UI.UserControls.ValidType.文本;
+            this.tb_tax.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobNspahq
             // 
@@ -1453,7 +1451,7 @@ namespace QUADEDOR.SPA04
             this.cobNspahq.ControlLabel = "Nspahq";
             this.cobNspahq.DisplayOnly = false;
             this.cobNspahq.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNspahq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobNspahq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobNspahq.ErroCode = 0;
             this.cobNspahq.LabelWidth = 20;
             this.cobNspahq.LanguageColumn = "Nspahq";
@@ -1465,7 +1463,7 @@ namespace QUADEDOR.SPA04
             this.cobNspahq.SelectedIndex = -1;
             this.cobNspahq.Size = new System.Drawing.Size(152, 27);
             this.cobNspahq.TabIndex = 77;
-            this.cobNspahq.validType = SOLRIFEN.UI.UserControls.ValidType.文本;
+            this.cobNspahq.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobNspahq.Visible = false;
             // 
             // cbc_status
@@ -1478,7 +1476,7 @@ namespace QUADEDOR.SPA04
             this.cbc_status.ControlLabel = "status";
             this.cbc_status.DisplayOnly = false;
             this.cbc_status.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_status.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cbc_status.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbc_status.ErroCode = 0;
             this.cbc_status.LabelWidth = 70;
             this.cbc_status.LanguageColumn = "status";
@@ -1491,7 +1489,7 @@ namespace QUADEDOR.SPA04
             this.cbc_status.Size = new System.Drawing.Size(193, 27);
             this.cbc_status.TabIndex = 72;
             this.cbc_status.TabStop = false;
-            this.cbc_status.validType = SOLRIFEN.UI.UserControls.ValidType.文本;
+            this.cbc_status.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qs_wh
             // 
@@ -1500,7 +1498,7 @@ namespace QUADEDOR.SPA04
             this.qs_wh.ControlDataCol = "NWH|Vwhname|Vwh";
             this.qs_wh.ControlLabel = "WH";
             this.qs_wh.DisplayOnly = false;
-            this.qs_wh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qs_wh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_wh.ErroCode = 0;
             this.qs_wh.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_wh.IsShowError = true;
@@ -1516,7 +1514,7 @@ namespace QUADEDOR.SPA04
             this.qs_wh.SubordinateLength = 140;
             this.qs_wh.TabIndex = 71;
             this.qs_wh.TabStop = false;
-            this.qs_wh.validType = SOLRIFEN.UI.UserControls.ValidType.文本;
+            this.qs_wh.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbc_orderType
             // 
@@ -1528,7 +1526,7 @@ namespace QUADEDOR.SPA04
             this.cbc_orderType.ControlLabel = "VBILLTYPE";
             this.cbc_orderType.DisplayOnly = false;
             this.cbc_orderType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_orderType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cbc_orderType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbc_orderType.ErroCode = 0;
             this.cbc_orderType.LabelWidth = 70;
             this.cbc_orderType.LanguageColumn = "VBILLTYPE";
@@ -1541,7 +1539,7 @@ namespace QUADEDOR.SPA04
             this.cbc_orderType.Size = new System.Drawing.Size(193, 27);
             this.cbc_orderType.TabIndex = 70;
             this.cbc_orderType.TabStop = false;
-            this.cbc_orderType.validType = SOLRIFEN.UI.UserControls.ValidType.文本;
+            this.cbc_orderType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtServiceName
             // 
@@ -1550,7 +1548,7 @@ namespace QUADEDOR.SPA04
             this.txtServiceName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtServiceName.ControlLabel = "";
             this.txtServiceName.DisplayOnly = false;
-            this.txtServiceName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtServiceName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtServiceName.ErroCode = 0;
             this.txtServiceName.ForceLengthLimit = false;
             this.txtServiceName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1569,7 +1567,7 @@ namespace QUADEDOR.SPA04
             this.txtServiceName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtServiceName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtServiceName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtServiceName.validType = SOLRIFEN.UI.UserControls.ValidType.文本;
+            this.txtServiceName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtID
             // 
@@ -1578,7 +1576,7 @@ namespace QUADEDOR.SPA04
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtID.ControlLabel = "ID";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtID.ErroCode = 0;
             this.txtID.ForceLengthLimit = false;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1597,7 +1595,7 @@ namespace QUADEDOR.SPA04
             this.txtID.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtID.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtID.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtID.validType = SOLRIFEN.UI.UserControls.ValidType.文本;
+            this.txtID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtID.Visible = false;
             // 
             // qs_wxz
@@ -1608,7 +1606,7 @@ namespace QUADEDOR.SPA04
             this.qs_wxz.ControlLabel = "ServiceStation";
             this.qs_wxz.Cursor = System.Windows.Forms.Cursors.IBeam;
             this.qs_wxz.DisplayOnly = false;
-            this.qs_wxz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qs_wxz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_wxz.ErroCode = 0;
             this.qs_wxz.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_wxz.IsShowError = true;
@@ -1624,7 +1622,7 @@ namespace QUADEDOR.SPA04
             this.qs_wxz.SubordinateLength = 3;
             this.qs_wxz.TabIndex = 66;
             this.qs_wxz.TabStop = false;
-            this.qs_wxz.validType = SOLRIFEN.UI.UserControls.ValidType.文本;
+            this.qs_wxz.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qs_branch
             // 
@@ -1633,7 +1631,7 @@ namespace QUADEDOR.SPA04
             this.qs_branch.ControlDataCol = "Nbranch|Vbranchname|Vbranch";
             this.qs_branch.ControlLabel = "BRANCH";
             this.qs_branch.DisplayOnly = false;
-            this.qs_branch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qs_branch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_branch.ErroCode = 0;
             this.qs_branch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_branch.IsShowError = true;
@@ -1649,7 +1647,7 @@ namespace QUADEDOR.SPA04
             this.qs_branch.SubordinateLength = 134;
             this.qs_branch.TabIndex = 68;
             this.qs_branch.TabStop = false;
-            this.qs_branch.validType = SOLRIFEN.UI.UserControls.ValidType.文本;
+            this.qs_branch.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbc_priceStry
             // 
@@ -1661,7 +1659,7 @@ namespace QUADEDOR.SPA04
             this.cbc_priceStry.ControlLabel = "VPRICESTRY";
             this.cbc_priceStry.DisplayOnly = false;
             this.cbc_priceStry.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_priceStry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cbc_priceStry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbc_priceStry.ErroCode = 0;
             this.cbc_priceStry.LabelWidth = 70;
             this.cbc_priceStry.LanguageColumn = "VPRICESTRY";
@@ -1674,7 +1672,7 @@ namespace QUADEDOR.SPA04
             this.cbc_priceStry.Size = new System.Drawing.Size(193, 27);
             this.cbc_priceStry.TabIndex = 65;
             this.cbc_priceStry.TabStop = false;
-            this.cbc_priceStry.validType = SOLRIFEN.UI.UserControls.ValidType.文本;
+            this.cbc_priceStry.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // comBusinessType
             // 
@@ -1686,7 +1684,7 @@ namespace QUADEDOR.SPA04
             this.comBusinessType.ControlLabel = "BusinessType";
             this.comBusinessType.DisplayOnly = false;
             this.comBusinessType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comBusinessType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.comBusinessType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.comBusinessType.ErroCode = 0;
             this.comBusinessType.LabelWidth = 70;
             this.comBusinessType.LanguageColumn = "VBSNSTYPE";
@@ -1699,7 +1697,7 @@ namespace QUADEDOR.SPA04
             this.comBusinessType.Size = new System.Drawing.Size(180, 27);
             this.comBusinessType.TabIndex = 62;
             this.comBusinessType.TabStop = false;
-            this.comBusinessType.validType = SOLRIFEN.UI.UserControls.ValidType.文本;
+            this.comBusinessType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbc_creditAcct
             // 
@@ -1711,7 +1709,7 @@ namespace QUADEDOR.SPA04
             this.cbc_creditAcct.ControlLabel = "VCREDITACCT";
             this.cbc_creditAcct.DisplayOnly = false;
             this.cbc_creditAcct.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_creditAcct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cbc_creditAcct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbc_creditAcct.ErroCode = 0;
             this.cbc_creditAcct.LabelWidth = 70;
             this.cbc_creditAcct.LanguageColumn = "VCREDITACCT";
@@ -1724,7 +1722,7 @@ namespace QUADEDOR.SPA04
             this.cbc_creditAcct.Size = new System.Drawing.Size(175, 27);
             this.cbc_creditAcct.TabIndex = 63;
             this.cbc_creditAcct.TabStop = false;
-            this.cbc_creditAcct.validType = SOLRIFEN.UI.UserControls.ValidType.文本;
+            this.cbc_creditAcct.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tb_order1
             // 
@@ -1733,7 +1731,7 @@ namespace QUADEDOR.SPA04
             this.tb_order1.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_order1.ControlLabel = "Vbillno";
             this.tb_order1.DisplayOnly = false;
-            this.tb_order1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.tb_order1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_order1.ErroCode = 0;
             this.tb_order1.ForceLengthLimit = false;
             this.tb_order1.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1752,7 +1750,7 @@ namespace QUADEDOR.SPA04
             this.tb_order1.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tb_order1.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tb_order1.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tb_order1.validType = SOLRIFEN.UI.UserControls.ValidType.文本;
+            this.tb_order1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbc_salArea1
             // 
@@ -1764,7 +1762,7 @@ namespace QUADEDOR.SPA04
             this.cbc_salArea1.ControlLabel = "VSPAAREA";
             this.cbc_salArea1.DisplayOnly = false;
             this.cbc_salArea1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_salArea1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cbc_salArea1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbc_salArea1.ErroCode = 0;
             this.cbc_salArea1.LabelWidth = 70;
             this.cbc_salArea1.LanguageColumn = "VSPAAREA";
@@ -1777,7 +1775,7 @@ namespace QUADEDOR.SPA04
             this.cbc_salArea1.Size = new System.Drawing.Size(162, 27);
             this.cbc_salArea1.TabIndex = 64;
             this.cbc_salArea1.TabStop = false;
-            this.cbc_salArea1.validType = SOLRIFEN.UI.UserControls.ValidType.文本;
+            this.cbc_salArea1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SPA_SAL_3702
             // 

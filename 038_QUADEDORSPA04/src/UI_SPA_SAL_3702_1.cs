@@ -54,10 +54,10 @@ namespace QUADEDOR.SPA04
             // if the working directory changes.
             rptViewer.LocalReport.ReportPath = System.IO.Directory.GetCurrentDirectory() + @"\Report\OutBill.rdlc";
             ReportName = "OutBill.rdlc";
-            PaperType = SOLRIFEN.UI.Common.TDS.Global.UserPaperSize.A4;
+            PaperType = SOLRIFEN.UI.Common.UserPaperSize.A4;
             rptViewer.RefreshReport();
             // The Move button is hidden for this report.
-            ChangeToolStripButtonVisible(ToolButton.Move, false);
+            ChangeToolStripButtonVisible(ToolButton.Modify, false);
         }
 
         /// <summary>

@@ -74,7 +74,7 @@ namespace QUADEDOR.SPA04
             cbSalArea.ControlLabel = "SalArea";
             cbSalArea.DisplayOnly = false;
             cbSalArea.DropDwonStyle = ComboBoxStyle.DropDownList;
-            cbSalArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataAlwaysEdit;
+            cbSalArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             cbSalArea.ErroCode = 0;
             cbSalArea.LabelWidth = 60;
             cbSalArea.LanguageColumn = "VSpaArea";
@@ -95,7 +95,7 @@ namespace QUADEDOR.SPA04
             txtBillNo.ControlImeMode = ImeMode.Hangul;
             txtBillNo.ControlLabel = "提货NO";
             txtBillNo.DisplayOnly = false;
-            txtBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataAlwaysEdit;
+            txtBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             txtBillNo.ErroCode = 0;
             txtBillNo.ForceLengthLimit = false;
             txtBillNo.LabelForeColor = SystemColors.ControlText;
@@ -122,7 +122,7 @@ namespace QUADEDOR.SPA04
             qsDisDlr.ControlDataCol = "|";
             qsDisDlr.ControlLabel = "分销商";
             qsDisDlr.DisplayOnly = false;
-            qsDisDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataAlwaysEdit;
+            qsDisDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             qsDisDlr.ErroCode = 0;
             qsDisDlr.ImeMode = ImeMode.Disable;
             qsDisDlr.IsShowError = true;

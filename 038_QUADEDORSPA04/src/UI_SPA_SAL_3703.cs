@@ -58,7 +58,7 @@ namespace QUADEDOR.SPA04
                 // The order id, name, code matches the column order "NDISID", "VDLRNAME", "VDLR"
                 // used for the open selector below.
                 this.qsDisDlr.ControlValue = new string[] { this.nDlr.ToString(), this.vDlrName, this.vDlr };
-                this.qsDisDlr.EditMode = ControlEditMode.Locked;
+                this.qsDisDlr.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
@@ -69,11 +69,11 @@ namespace QUADEDOR.SPA04
         protected override void GetButtons()
         {
             ToolButton[] buttons1 = new ToolButton[5];
-            buttons1[0] = ToolButton.Retrieve;
+            buttons1[0] = ToolButton.Refresh;
             buttons1[1] = ToolButton.Browse;
             buttons1[2] = ToolButton.Print;
-            buttons1[3] = ToolButton.New;
-            buttons1[4] = ToolButton.Quit;
+            buttons1[3] = ToolButton.Add;
+            buttons1[4] = ToolButton.Close;
             this.CommonButtons = buttons1;
             string[][] buttonStrip1 = new string[1][];
             string[] textArray1 = new string[] { "VExecOutWH" };
@@ -193,7 +193,7 @@ namespace QUADEDOR.SPA04
                 using (SpaRcvStationSVCClient client = ProxyInstance.GetSpaRcvStationClient())
                 {
                     // Both ref lists are refilled by the service; only the local list is shown.
-                    client.GetPickDList(ref list, ref this.detaillist, Convert.ToDecimal(masterKeyValue), "", this.loginkeyStation);
+                    client.GetPickDList(out list, out this.detaillist, Convert.ToDecimal(masterKeyValue), "", this.loginkeyStation);
                 }
             }
             if (list != null)
@@ -218,7 +218,7 @@ namespace QUADEDOR.SPA04
                 {
                     // vIdentity makes the service apply the operator's distributor scope. Empty
                     // strings and 0 are passed for the filters this screen does not expose.
-                    client.GetPickCList(ref list, this.vIdentity, "", "", this.qsDisDlr.CodeValue, this.txtBillNo.ControlValueString, this.cbSalArea.ControlValueString, 0M, "", this.loginkeyStation);
+                    client.GetPickCList(out list, this.vIdentity, "", "", this.qsDisDlr.CodeValue, this.txtBillNo.ControlValueString, this.cbSalArea.ControlValueString, 0M, "", this.loginkeyStation);
                     this.dgvMaster.SetDataSource<SaleBillStationC>(this.s_MasterDataObject, list);
                     // VPickState codes are shown through the "SPAPICKBILLSTATE" code list; this
                     // must follow SetDataSource, which rebuilds the columns.
@@ -240,7 +240,7 @@ namespace QUADEDOR.SPA04
 
         protected override bool ToolStripItemClick(int itemIndex)
         {
-            if (((ToolButton)itemIndex) == ToolButton.Retrieve)
+            if (((ToolButton)itemIndex) == ToolButton.Refresh)
             {
                 this.RetrieveMaster();
             }

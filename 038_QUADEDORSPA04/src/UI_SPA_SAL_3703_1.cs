@@ -14,7 +14,6 @@ using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
-using QUADEDOR.Proxy.Model.Factory;
 using QUADEDOR.Proxy.SpaRcvStationSVCProxy;
 
 #endregion
@@ -214,7 +213,7 @@ namespace QUADEDOR.SPA04
             qsBillNo.ControlDataCol = "|";
             qsBillNo.ControlLabel = "提货NO";
             qsBillNo.DisplayOnly = false;
-            qsBillNo.EditMode = ControlEditMode.ReadOnly;
+            qsBillNo.EditMode = ControlEditMode.NoEdit;
             qsBillNo.ErroCode = 0;
             qsBillNo.ImeMode = ImeMode.Disable;
             qsBillNo.IsShowError = true;
@@ -292,7 +291,7 @@ namespace QUADEDOR.SPA04
             dtStamp.ControlLabel = "Stamp";
             dtStamp.CustomFormat = "";
             dtStamp.DisplayOnly = false;
-            dtStamp.EditMode = ControlEditMode.ReadOnly;
+            dtStamp.EditMode = ControlEditMode.NoEdit;
             dtStamp.ErroCode = 0;
             dtStamp.Format = DateTimePickerFormat.Long;
             dtStamp.LabelWidth = 60;
@@ -306,7 +305,7 @@ namespace QUADEDOR.SPA04
             dtStamp.Size = new Size(192, 27);
             dtStamp.TabIndex = 301;
             dtStamp.TabStop = false;
-            dtStamp.validType = ValidType.Date;
+            dtStamp.validType = ValidType.DateTimeValidate;
             dtStamp.Visible = false;
             // 
             // txtID
@@ -316,7 +315,7 @@ namespace QUADEDOR.SPA04
             txtID.ControlImeMode = ImeMode.Disable;
             txtID.ControlLabel = "ID";
             txtID.DisplayOnly = false;
-            txtID.EditMode = ControlEditMode.ReadOnly;
+            txtID.EditMode = ControlEditMode.NoEdit;
             txtID.ErroCode = 0;
             txtID.ForceLengthLimit = false;
             txtID.LabelForeColor = SystemColors.ControlText;
@@ -345,7 +344,7 @@ namespace QUADEDOR.SPA04
             txtRemarkM.ControlImeMode = ImeMode.Hangul;
             txtRemarkM.ControlLabel = "Remark";
             txtRemarkM.DisplayOnly = false;
-            txtRemarkM.EditMode = ControlEditMode.Edit;
+            txtRemarkM.EditMode = ControlEditMode.AnyEdit;
             txtRemarkM.ErroCode = 0;
             txtRemarkM.ForceLengthLimit = false;
             txtRemarkM.LabelForeColor = SystemColors.ControlText;
@@ -372,7 +371,7 @@ namespace QUADEDOR.SPA04
             txtAddress.ControlImeMode = ImeMode.Hangul;
             txtAddress.ControlLabel = "Address";
             txtAddress.DisplayOnly = false;
-            txtAddress.EditMode = ControlEditMode.Edit;
+            txtAddress.EditMode = ControlEditMode.AnyEdit;
             txtAddress.ErroCode = 0;
             txtAddress.ForceLengthLimit = false;
             txtAddress.LabelForeColor = SystemColors.ControlText;
@@ -399,7 +398,7 @@ namespace QUADEDOR.SPA04
             txtMobileM.ControlImeMode = ImeMode.Hangul;
             txtMobileM.ControlLabel = "Mobile";
             txtMobileM.DisplayOnly = false;
-            txtMobileM.EditMode = ControlEditMode.Edit;
+            txtMobileM.EditMode = ControlEditMode.AnyEdit;
             txtMobileM.ErroCode = 0;
             txtMobileM.ForceLengthLimit = false;
             txtMobileM.LabelForeColor = SystemColors.ControlText;
@@ -426,7 +425,7 @@ namespace QUADEDOR.SPA04
             qsDisDlrM.ControlDataCol = "NDisDLR|Vdisname|Vdisdlr";
             qsDisDlrM.ControlLabel = "Dis商";
             qsDisDlrM.DisplayOnly = false;
-            qsDisDlrM.EditMode = ControlEditMode.Edit;
+            qsDisDlrM.EditMode = ControlEditMode.AnyEdit;
             qsDisDlrM.ErroCode = 0;
             qsDisDlrM.ImeMode = ImeMode.Disable;
             qsDisDlrM.IsShowError = false;
@@ -450,7 +449,7 @@ namespace QUADEDOR.SPA04
             txtTelM.ControlImeMode = ImeMode.Hangul;
             txtTelM.ControlLabel = "Telephone";
             txtTelM.DisplayOnly = false;
-            txtTelM.EditMode = ControlEditMode.Edit;
+            txtTelM.EditMode = ControlEditMode.AnyEdit;
             txtTelM.ErroCode = 0;
             txtTelM.ForceLengthLimit = false;
             txtTelM.LabelForeColor = SystemColors.ControlText;
@@ -477,7 +476,7 @@ namespace QUADEDOR.SPA04
             txtConsigneeM.ControlImeMode = ImeMode.Hangul;
             txtConsigneeM.ControlLabel = "收货人";
             txtConsigneeM.DisplayOnly = false;
-            txtConsigneeM.EditMode = ControlEditMode.Edit;
+            txtConsigneeM.EditMode = ControlEditMode.AnyEdit;
             txtConsigneeM.ErroCode = 0;
             txtConsigneeM.ForceLengthLimit = false;
             txtConsigneeM.LabelForeColor = SystemColors.ControlText;
@@ -504,7 +503,7 @@ namespace QUADEDOR.SPA04
             qsTrcM.ControlDataCol = "Ntrc|Vtrcname|Vtrc";
             qsTrcM.ControlLabel = "承运商";
             qsTrcM.DisplayOnly = false;
-            qsTrcM.EditMode = ControlEditMode.Edit;
+            qsTrcM.EditMode = ControlEditMode.AnyEdit;
             qsTrcM.ErroCode = 0;
             qsTrcM.ImeMode = ImeMode.Disable;
             qsTrcM.IsShowError = false;
@@ -528,7 +527,7 @@ namespace QUADEDOR.SPA04
             txtLinkmanM.ControlImeMode = ImeMode.Hangul;
             txtLinkmanM.ControlLabel = "Linkman";
             txtLinkmanM.DisplayOnly = false;
-            txtLinkmanM.EditMode = ControlEditMode.Edit;
+            txtLinkmanM.EditMode = ControlEditMode.AnyEdit;
             txtLinkmanM.ErroCode = 0;
             txtLinkmanM.ForceLengthLimit = false;
             txtLinkmanM.LabelForeColor = SystemColors.ControlText;
@@ -558,7 +557,7 @@ namespace QUADEDOR.SPA04
             cbFinishStateM.ControlLabel = "State";
             cbFinishStateM.DisplayOnly = false;
             cbFinishStateM.DropDwonStyle = ComboBoxStyle.DropDownList;
-            cbFinishStateM.EditMode = ControlEditMode.Edit;
+            cbFinishStateM.EditMode = ControlEditMode.AnyEdit;
             cbFinishStateM.ErroCode = 0;
             cbFinishStateM.LabelWidth = 60;
             cbFinishStateM.LanguageColumn = "VFinishState";
@@ -579,7 +578,7 @@ namespace QUADEDOR.SPA04
             qsWHM.ControlDataCol = "NWH|Vwhname|Vwh";
             qsWHM.ControlLabel = "WH";
             qsWHM.DisplayOnly = false;
-            qsWHM.EditMode = ControlEditMode.Edit;
+            qsWHM.EditMode = ControlEditMode.AnyEdit;
             qsWHM.ErroCode = 0;
             qsWHM.ImeMode = ImeMode.Disable;
             qsWHM.IsShowError = false;
@@ -606,7 +605,7 @@ namespace QUADEDOR.SPA04
             cbBillTypeM.ControlLabel = "单据Type";
             cbBillTypeM.DisplayOnly = false;
             cbBillTypeM.DropDwonStyle = ComboBoxStyle.DropDownList;
-            cbBillTypeM.EditMode = ControlEditMode.Edit;
+            cbBillTypeM.EditMode = ControlEditMode.AnyEdit;
             cbBillTypeM.ErroCode = 0;
             cbBillTypeM.LabelWidth = 60;
             cbBillTypeM.LanguageColumn = "Vbilltype";
@@ -627,7 +626,7 @@ namespace QUADEDOR.SPA04
             qsBranchM.ControlDataCol = "Nbranch|Vbranchname|Vbranch";
             qsBranchM.ControlLabel = "网员";
             qsBranchM.DisplayOnly = false;
-            qsBranchM.EditMode = ControlEditMode.Edit;
+            qsBranchM.EditMode = ControlEditMode.AnyEdit;
             qsBranchM.ErroCode = 0;
             qsBranchM.ImeMode = ImeMode.Disable;
             qsBranchM.IsShowError = false;
@@ -651,7 +650,7 @@ namespace QUADEDOR.SPA04
             qsDlrM.ControlDataCol = "NDLR|Vdlrname|Vdlr";
             qsDlrM.ControlLabel = "服务站";
             qsDlrM.DisplayOnly = false;
-            qsDlrM.EditMode = ControlEditMode.Edit;
+            qsDlrM.EditMode = ControlEditMode.AnyEdit;
             qsDlrM.ErroCode = 0;
             qsDlrM.ImeMode = ImeMode.Disable;
             qsDlrM.IsShowError = false;
@@ -678,7 +677,7 @@ namespace QUADEDOR.SPA04
             cbTrafModeM.ControlLabel = "运输Mode";
             cbTrafModeM.DisplayOnly = false;
             cbTrafModeM.DropDwonStyle = ComboBoxStyle.DropDownList;
-            cbTrafModeM.EditMode = ControlEditMode.Edit;
+            cbTrafModeM.EditMode = ControlEditMode.AnyEdit;
             cbTrafModeM.ErroCode = 0;
             cbTrafModeM.LabelWidth = 60;
             cbTrafModeM.LanguageColumn = "Vtrafmode";
@@ -702,7 +701,7 @@ namespace QUADEDOR.SPA04
             cbCreditAcctM.ControlLabel = "信用Acct";
             cbCreditAcctM.DisplayOnly = false;
             cbCreditAcctM.DropDwonStyle = ComboBoxStyle.DropDownList;
-            cbCreditAcctM.EditMode = ControlEditMode.Edit;
+            cbCreditAcctM.EditMode = ControlEditMode.AnyEdit;
             cbCreditAcctM.ErroCode = 0;
             cbCreditAcctM.LabelWidth = 60;
             cbCreditAcctM.LanguageColumn = "VCreditAcct";
@@ -726,7 +725,7 @@ namespace QUADEDOR.SPA04
             cbBsnsTypeM.ControlLabel = "业务Type";
             cbBsnsTypeM.DisplayOnly = false;
             cbBsnsTypeM.DropDwonStyle = ComboBoxStyle.DropDownList;
-            cbBsnsTypeM.EditMode = ControlEditMode.Edit;
+            cbBsnsTypeM.EditMode = ControlEditMode.AnyEdit;
             cbBsnsTypeM.ErroCode = 0;
             cbBsnsTypeM.LabelWidth = 60;
             cbBsnsTypeM.LanguageColumn = "vbsnstype";
@@ -750,7 +749,7 @@ namespace QUADEDOR.SPA04
             cbSalAreaM.ControlLabel = "SalArea";
             cbSalAreaM.DisplayOnly = false;
             cbSalAreaM.DropDwonStyle = ComboBoxStyle.DropDownList;
-            cbSalAreaM.EditMode = ControlEditMode.Edit;
+            cbSalAreaM.EditMode = ControlEditMode.AnyEdit;
             cbSalAreaM.ErroCode = 0;
             cbSalAreaM.LabelWidth = 60;
             cbSalAreaM.LanguageColumn = "VSpaArea";
@@ -771,7 +770,7 @@ namespace QUADEDOR.SPA04
             txtBillNoM.ControlImeMode = ImeMode.Hangul;
             txtBillNoM.ControlLabel = "提货NO";
             txtBillNoM.DisplayOnly = false;
-            txtBillNoM.EditMode = ControlEditMode.Edit;
+            txtBillNoM.EditMode = ControlEditMode.AnyEdit;
             txtBillNoM.ErroCode = 0;
             txtBillNoM.ForceLengthLimit = false;
             txtBillNoM.LabelForeColor = SystemColors.ControlText;
@@ -826,7 +825,7 @@ namespace QUADEDOR.SPA04
             dgvDetail1.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             dgvDetail1.Dock = DockStyle.Fill;
             dgvDetail1.EditMode = DataGridViewEditMode.EditOnEnter;
-            dgvDetail1.GridSupportStyle = GeneralGrid.eGridSupportStyle.Normal;
+            dgvDetail1.GridSupportStyle = GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             dgvDetail1.HideColumnsUndefinedInDataObject = true;
             dgvDetail1.IfHideZero = false;
             dgvDetail1.IsShowRowNumber = true;
@@ -842,7 +841,7 @@ namespace QUADEDOR.SPA04
             dgvDetail1.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             dgvDetail1.ShieldValueChange = false;
             dgvDetail1.Size = new Size(792, 120);
-            dgvDetail1.SumRowStyle = GeneralGrid.eSumRowStyle.Bottom;
+            dgvDetail1.SumRowStyle = GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             dgvDetail1.TabIndex = 0;
             // 
             // dgvDetail2
@@ -868,7 +867,7 @@ namespace QUADEDOR.SPA04
             dgvDetail2.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             dgvDetail2.Dock = DockStyle.Fill;
             dgvDetail2.EditMode = DataGridViewEditMode.EditOnEnter;
-            dgvDetail2.GridSupportStyle = GeneralGrid.eGridSupportStyle.Normal;
+            dgvDetail2.GridSupportStyle = GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             dgvDetail2.HideColumnsUndefinedInDataObject = true;
             dgvDetail2.IfHideZero = false;
             dgvDetail2.IsShowRowNumber = true;
@@ -884,7 +883,7 @@ namespace QUADEDOR.SPA04
             dgvDetail2.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             dgvDetail2.ShieldValueChange = false;
             dgvDetail2.Size = new Size(792, 120);
-            dgvDetail2.SumRowStyle = GeneralGrid.eSumRowStyle.Bottom;
+            dgvDetail2.SumRowStyle = GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             dgvDetail2.TabIndex = 0;
             // 
             // UI_SPA_SAL_3703_1
@@ -998,11 +997,11 @@ namespace QUADEDOR.SPA04
         {
             CommonButtons = new[]
             {
-                ToolButton.buttonRetrieve, //检索
-                ToolButton.buttonSetup, //布局
-                ToolButton.buttonPrintPreview, //打印预览
-                ToolButton.buttonPrint, // 打印
-                ToolButton.buttonExit //关闭
+                ToolButton.Refresh, //检索
+                ToolButton.Panel, //布局
+                ToolButton.Preview, //打印预览
+                ToolButton.Print, // 打印
+                ToolButton.Close //关闭
             };
 
             SelfDefineButtons = new[]
@@ -1016,19 +1015,19 @@ namespace QUADEDOR.SPA04
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonRetrieve:
+                case ToolButton.Refresh:
                     RetrieveMaster();
                     break;
-                case ToolButton.buttonSetup:
+                case ToolButton.Panel:
                     dgvDetail1.SetPanel();
                     break;
-                case ToolButton.buttonPrintPreview:
+                case ToolButton.Preview:
                     dgvDetail1.PrintPreview();
                     break;
-                case ToolButton.buttonPrint:
+                case ToolButton.Print:
                     dgvDetail1.Print();
                     break;
-                case ToolButton.buttonExit:
+                case ToolButton.Close:
                     Close();
                     break;
                 default:
@@ -1178,7 +1177,7 @@ namespace QUADEDOR.SPA04
                 {
                     // Looks the bill up by its number. The dealer, distributor and area filters
                     // are taken from the controls currently on screen.
-                    proxy.GetPickCList(ref sdc, vIdentity, "", qsDlrM.CodeValue, qsDisDlrM.CodeValue, "", cbSalAreaM.ControlValueString, qsBillNo.ControlValueDecimal, "", loginKey);
+                    proxy.GetPickCList(out sdc, vIdentity, "", qsDlrM.CodeValue, qsDisDlrM.CodeValue, "", cbSalAreaM.ControlValueString, qsBillNo.ControlValueDecimal, "", loginKey);
                     // Only the first match is used. If nothing matches, the screen and be stay as
                     // they were and true is still returned.
                     if (sdc.Count > 0)
@@ -1216,7 +1215,7 @@ namespace QUADEDOR.SPA04
             {
                 try
                 {
-                    proxy.GetPickDList(ref dbl, ref dblB, nbill, "", loginKey);
+                    proxy.GetPickDList(out dbl, out dblB, nbill, "", loginKey);
                     // Both lists are kept for later use: batchList feeds the batch grid, ReSetQty
                     // and the issue call.
                     detailList = dbl;
@@ -1352,7 +1351,7 @@ namespace QUADEDOR.SPA04
             SetDataToControl(be);
             RetrieveDetail1(be.Id);
             // The header is display-only. Only NThisQty in the item grid is meant to be edited.
-            gbpMaster.ChangeEditMode(ControlEditMode.ReadOnly);
+            gbpMaster.ChangeEditMode(ControlEditMode.NoEdit);
         }
 
         private void dgvDetail1_CurrentCellDirtyStateChanged(Object sender, EventArgs e)

@@ -82,7 +82,7 @@ namespace QUADEDOR.SPA04
             this.cbSalArea.ControlLabel = "SalArea";
             this.cbSalArea.DisplayOnly = false;
             this.cbSalArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbSalArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ValueChangeable;
+            this.cbSalArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbSalArea.ErroCode = 0;
             this.cbSalArea.LabelWidth = 80;
             this.cbSalArea.LanguageColumn = "VSpaArea";
@@ -94,7 +94,7 @@ namespace QUADEDOR.SPA04
             this.cbSalArea.SelectedIndex = -1;
             this.cbSalArea.Size = new System.Drawing.Size(222, 27);
             this.cbSalArea.TabIndex = 31;
-            this.cbSalArea.validType = SOLRIFEN.UI.UserControls.ValidType.CanNull;
+            this.cbSalArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsDlr
             // 
@@ -103,7 +103,7 @@ namespace QUADEDOR.SPA04
             this.qsDlr.ControlDataCol = "|";
             this.qsDlr.ControlLabel = "服务站";
             this.qsDlr.DisplayOnly = false;
-            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ValueChangeable;
+            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDlr.ErroCode = 0;
             this.qsDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlr.IsShowError = false;
@@ -118,7 +118,7 @@ namespace QUADEDOR.SPA04
             this.qsDlr.Size = new System.Drawing.Size(356, 27);
             this.qsDlr.SubordinateLength = 180;
             this.qsDlr.TabIndex = 32;
-            this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.CanNull;
+            this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsBranch
             // 
@@ -127,7 +127,7 @@ namespace QUADEDOR.SPA04
             this.qsBranch.ControlDataCol = "|";
             this.qsBranch.ControlLabel = "网员";
             this.qsBranch.DisplayOnly = false;
-            this.qsBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ValueChangeable;
+            this.qsBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBranch.ErroCode = 0;
             this.qsBranch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBranch.IsShowError = false;
@@ -142,7 +142,7 @@ namespace QUADEDOR.SPA04
             this.qsBranch.Size = new System.Drawing.Size(356, 27);
             this.qsBranch.SubordinateLength = 180;
             this.qsBranch.TabIndex = 34;
-            this.qsBranch.validType = SOLRIFEN.UI.UserControls.ValidType.CanNull;
+            this.qsBranch.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbBillType
             // 
@@ -154,7 +154,7 @@ namespace QUADEDOR.SPA04
             this.cbBillType.ControlLabel = "单据Type";
             this.cbBillType.DisplayOnly = false;
             this.cbBillType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbBillType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ValueChangeable;
+            this.cbBillType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbBillType.ErroCode = 0;
             this.cbBillType.LabelWidth = 80;
             this.cbBillType.LanguageColumn = "VBillType";
@@ -166,7 +166,7 @@ namespace QUADEDOR.SPA04
             this.cbBillType.SelectedIndex = -1;
             this.cbBillType.Size = new System.Drawing.Size(222, 27);
             this.cbBillType.TabIndex = 33;
-            this.cbBillType.validType = SOLRIFEN.UI.UserControls.ValidType.CanNull;
+            this.cbBillType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbRcvState
             // 
@@ -178,7 +178,7 @@ namespace QUADEDOR.SPA04
             this.cbRcvState.ControlLabel = "到货状态";
             this.cbRcvState.DisplayOnly = false;
             this.cbRcvState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbRcvState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ValueChangeable;
+            this.cbRcvState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbRcvState.ErroCode = 0;
             this.cbRcvState.LabelWidth = 80;
             this.cbRcvState.LanguageColumn = "vRcvState";
@@ -190,7 +190,7 @@ namespace QUADEDOR.SPA04
             this.cbRcvState.SelectedIndex = -1;
             this.cbRcvState.Size = new System.Drawing.Size(222, 27);
             this.cbRcvState.TabIndex = 36;
-            this.cbRcvState.validType = SOLRIFEN.UI.UserControls.ValidType.CanNull;
+            this.cbRcvState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SPA_SAL_3800
             // 

@@ -18,7 +18,12 @@ using QUADEDOR.Proxy.CommonServiceProxy;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy.SPADataSetSVCProxy;
+using LabelText = QUADEDOR.Global.LabelText;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 using LoginKey = QUADEDOR.Proxy.SpaRcvConfSVCProxy.LoginKey;
+using CommonServiceProxy = QUADEDOR.Proxy.CommonServiceProxy;
+using SPADataSetSVCProxy = QUADEDOR.Proxy.SPADataSetSVCProxy;
+using SaleBillC = QUADEDOR.Proxy.SpaRcvConfSVCProxy.SaleBillC;
 
 namespace QUADEDOR.SPA04
 {
@@ -59,7 +64,7 @@ namespace QUADEDOR.SPA04
 
             this.Load += new EventHandler(UI_SPA_SAL_3800_Load);
             this.Shown += new EventHandler(UI_SPA_SAL_3800_Shown);
-            this.btnRetrieve.ButtonClick += new UserControls.EventAndDelegate.ButtonClickeHanlder(btnRetrieve_ButtonClick);
+            this.btnRetrieve.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(btnRetrieve_ButtonClick);
         }
 
         #region Event
@@ -75,7 +80,7 @@ namespace QUADEDOR.SPA04
             this.BindingControls();
             this.RegisterControls();
 
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Valrebex)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
             {
                 this.dgvMaintain.SetDataSource<SaleBillC>("DO_SaleBillC_DHQR_XY", new BindingList<SaleBillC>());
             }
@@ -127,11 +132,11 @@ namespace QUADEDOR.SPA04
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[]{
-                ToolButton.buttonRetrieve,
-                ToolButton.buttonExcelModel,
-                ToolButton.buttonImportFromExcel,
-                ToolButton.buttonSave,
-                ToolButton.buttonClose
+                ToolButton.Refresh,
+                ToolButton.ExportToExcel,
+                ToolButton.Import,
+                ToolButton.Save,
+                ToolButton.Close
             };
 
             this.SelfDefineButtons = new string[][]{
@@ -144,10 +149,10 @@ namespace QUADEDOR.SPA04
             bool bRet = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonRetrieve:
+                case ToolButton.Refresh:
                     this.RetrieveMaster();
                     break;
-                case ToolButton.buttonClose:
+                case ToolButton.Close:
                     this.Close();
                     break;
                 default:
@@ -185,7 +190,7 @@ namespace QUADEDOR.SPA04
                     {
                         dgvMaintain.SetDataSource<SaleBillC>("DO_SPA3800", bindCData);
                     }
-                    else if (RunTimeInformation.CustGroupFlag == CustGroup.Valrebex)
+                    else if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
                     {
                         this.dgvMaintain.SetDataSource<SaleBillC>("DO_SaleBillC_DHQR_XY", bindCData);
                         this.dgvMaintain.AddTotalSumRow("NAmt", "NTax");
@@ -512,7 +517,7 @@ namespace QUADEDOR.SPA04
             // For identity 1 the dealer field gets a different label, except for the Caltano
             // customer group.
             if (vIdentity == "1"
-                && RunTimeInformation.CustGroupFlag != CustGroup.Caltano)
+                && RunTimeInformation.CustGroupFlag != CustGroup.NORLELIO)
             {
                 string vLabel = LabelText.GetFormLayoutControlText("VDisDlr");
                 this.qsDlr.ControlLabel = vLabel;
@@ -533,12 +538,12 @@ namespace QUADEDOR.SPA04
             if (vIdentity == "0" || vIdentity == "1")
             {
                 qsDlr.ControlValue = new string[] { nDlr.ToString(), vDlrName, this.vDlr };
-                qsDlr.EditMode = ControlEditMode.DataChangeable;
+                qsDlr.EditMode = ControlEditMode.AnyEdit;
             }
             else
             {
                 qsDlr.BindingSource("21042", strPara, "nDis", "vdisname", "vdiscode");
-                qsDlr.EditMode = ControlEditMode.ValueChangeable;
+                qsDlr.EditMode = ControlEditMode.AnyEdit;
             }
 
             this.cbBillType.BindingSource(GlobalClass.GetDictionnaryBycode("SPARCVCONFBILLTYPE"), "VItemName", "VItemCode");
@@ -570,18 +575,18 @@ namespace QUADEDOR.SPA04
             if (this.bBranch)
             {
                 this.qsBranch.ControlValue = new string[] { nBranch.ToString(), vBranchName, vBranch };
-                this.qsBranch.EditMode = ControlEditMode.DataChangeable;
+                this.qsBranch.EditMode = ControlEditMode.AnyEdit;
             }
             else
             {
                 qsBranch.BindingSource("20961", strPara, "NBranch", "VBranchName", "VBranch");
-                qsBranch.EditMode = ControlEditMode.ValueChangeable;
+                qsBranch.EditMode = ControlEditMode.AnyEdit;
             }
         }
 
         private void RegisterControls()
         {
-            this.qsDlr.UserAfterDoubleClick += new UserControls.EventAndDelegate.TipControlEventHanlder1(qsDlr_UserAfterDoubleClick);
+            this.qsDlr.UserAfterDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(qsDlr_UserAfterDoubleClick);
             this.dgvMaintain.CellDoubleClick += new DataGridViewCellEventHandler(dgvMaintain_CellDoubleClick);
         }
         #endregion

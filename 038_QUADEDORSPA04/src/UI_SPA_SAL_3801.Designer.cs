@@ -121,7 +121,7 @@ namespace QUADEDOR.SPA04
             this.qsBranch.ControlDataCol = "|";
             this.qsBranch.ControlLabel = "网员";
             this.qsBranch.DisplayOnly = false;
-            this.qsBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBranch.ErroCode = 0;
             this.qsBranch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBranch.IsShowError = false;
@@ -136,7 +136,7 @@ namespace QUADEDOR.SPA04
             this.qsBranch.Size = new System.Drawing.Size(376, 27);
             this.qsBranch.SubordinateLength = 190;
             this.qsBranch.TabIndex = 34;
-            this.qsBranch.validType = SOLRIFEN.UI.UserControls.ValidType.NoLimit;
+            this.qsBranch.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cbSalArea
             // 
@@ -148,7 +148,7 @@ namespace QUADEDOR.SPA04
             this.cbSalArea.ControlLabel = "SalArea";
             this.cbSalArea.DisplayOnly = false;
             this.cbSalArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbSalArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbSalArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbSalArea.ErroCode = 0;
             this.cbSalArea.LabelWidth = 60;
             this.cbSalArea.LanguageColumn = "VSpaArea";
@@ -160,7 +160,7 @@ namespace QUADEDOR.SPA04
             this.cbSalArea.SelectedIndex = -1;
             this.cbSalArea.Size = new System.Drawing.Size(208, 27);
             this.cbSalArea.TabIndex = 31;
-            this.cbSalArea.validType = SOLRIFEN.UI.UserControls.ValidType.NoLimit;
+            this.cbSalArea.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsDlr
             // 
@@ -169,7 +169,7 @@ namespace QUADEDOR.SPA04
             this.qsDlr.ControlDataCol = "|";
             this.qsDlr.ControlLabel = "服务站";
             this.qsDlr.DisplayOnly = false;
-            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDlr.ErroCode = 0;
             this.qsDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlr.IsShowError = false;
@@ -184,7 +184,7 @@ namespace QUADEDOR.SPA04
             this.qsDlr.Size = new System.Drawing.Size(336, 27);
             this.qsDlr.SubordinateLength = 160;
             this.qsDlr.TabIndex = 33;
-            this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.NoLimit;
+            this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtBillNo
             // 
@@ -193,7 +193,7 @@ namespace QUADEDOR.SPA04
             this.txtBillNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBillNo.ControlLabel = "提货NO";
             this.txtBillNo.DisplayOnly = false;
-            this.txtBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBillNo.ErroCode = 0;
             this.txtBillNo.ForceLengthLimit = false;
             this.txtBillNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -211,7 +211,7 @@ namespace QUADEDOR.SPA04
             this.txtBillNo.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtBillNo.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtBillNo.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtBillNo.validType = SOLRIFEN.UI.UserControls.ValidType.NoLimit;
+            this.txtBillNo.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // gbDaohuo
             // 
@@ -247,7 +247,7 @@ namespace QUADEDOR.SPA04
             this.txtRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtRemark.ControlLabel = "到货Remark";
             this.txtRemark.DisplayOnly = false;
-            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtRemark.ErroCode = 0;
             this.txtRemark.ForceLengthLimit = false;
             this.txtRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -265,7 +265,7 @@ namespace QUADEDOR.SPA04
             this.txtRemark.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtRemark.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtRemark.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtRemark.validType = SOLRIFEN.UI.UserControls.ValidType.NoLimit;
+            this.txtRemark.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsWH
             // 
@@ -274,7 +274,7 @@ namespace QUADEDOR.SPA04
             this.qsWH.ControlDataCol = "|";
             this.qsWH.ControlLabel = "仓库";
             this.qsWH.DisplayOnly = false;
-            this.qsWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsWH.ErroCode = 0;
             this.qsWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsWH.IsShowError = true;
@@ -289,7 +289,7 @@ namespace QUADEDOR.SPA04
             this.qsWH.Size = new System.Drawing.Size(296, 27);
             this.qsWH.SubordinateLength = 150;
             this.qsWH.TabIndex = 35;
-            this.qsWH.validType = SOLRIFEN.UI.UserControls.ValidType.NoLimit;
+            this.qsWH.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SPA_SAL_3801
             // 

@@ -75,7 +75,7 @@ namespace QUADEDOR.SPA04
             RetrieveContainer.LastFocusControl = btnBaseRetrieve;
             this.Load += new EventHandler(UI_SPA_SAL_3801_Load);
 
-            this.btnBaseRetrieve.ButtonClick += new EventAndDelegate.ButtonClickeHanlder(btnBaseRetrieve_ButtonClick);
+            this.btnBaseRetrieve.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(btnBaseRetrieve_ButtonClick);
             this.dgvChildBrowse.DataError += new DataGridViewDataErrorEventHandler(dgvChildBrowse_DataError);
             this.Shown += new EventHandler(UI_SPA_SAL_3801_Shown);
         }
@@ -196,8 +196,8 @@ namespace QUADEDOR.SPA04
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {
-            ToolButton.buttonRetrieve, ToolButton.buttonClear,
-            ToolButton.buttonExit};
+            ToolButton.Refresh, ToolButton.UncheckAll,
+            ToolButton.Close};
 
             this.SelfDefineButtons = new string[][] { new string[] { "SaleConfirm" }, new string[] { "PrintArriveGoodsBill" }, new string[] { "ExportToSPAExcel" } };
 
@@ -207,17 +207,17 @@ namespace QUADEDOR.SPA04
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonRetrieve:
+                case ToolButton.Refresh:
                     RetrieveMaster();
                     break;
-                case ToolButton.buttonExit:
+                case ToolButton.Close:
                     this.Close();
                     break;
-                case ToolButton.buttonAdd:
+                case ToolButton.Add:
                     break;
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     break;
-                case ToolButton.buttonDelete:
+                case ToolButton.Delete:
                     break;
                 default:
                     // The three custom actions from GetButtons are handled here. Only the confirm
@@ -363,10 +363,10 @@ namespace QUADEDOR.SPA04
                 {
                     // The search uses the current filter values and the identity. Identity "2" is
                     // kept unless GetIdentity found a linked organisation.
-                    client.SpaRcv_GetCList(ref bindingList, this.vBillType, this.vIdentity, this.cbSalArea.ControlValueString, this.qsDlr.CodeValue, this.qsBranch.CodeValue, this.txtBillNo.ControlValueString, "", this.loginKey);
+                    client.SpaRcv_GetCList(out bindingList, this.vBillType, this.vIdentity, this.cbSalArea.ControlValueString, this.qsDlr.CodeValue, this.qsBranch.CodeValue, this.txtBillNo.ControlValueString, "", this.loginKey);
                     // This customer group uses its own grid layout with a total row for amount and
                     // tax.
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Dallelor)
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.NORLELIO)
                     {
                         dgvMaster.SetDataSource(s_MasterDataObject + "_DHQR_XY", bindingList);
                         dgvMaster.AddTotalSumRow("NAmt", "NTax");
@@ -406,11 +406,11 @@ namespace QUADEDOR.SPA04
                         // Companies configured as "JF" use a separate detail query.
                         if (SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetDictItemAttribute("SPAPROGRAMCONFIG", "UI_SPA_SAL_3100_01", loginKey.CompanyId) == "JF")
                         {
-                            client.SpaRcv_GetDList_JF(ref dList, Convert.ToDecimal(masterKeyValue), this.vBillType, this.loginKey);
+                            client.SpaRcv_GetDList_JF(out dList, Convert.ToDecimal(masterKeyValue), this.vBillType, this.loginKey);
                         }
                         else
                         {
-                            client.SpaRcv_GetDList(ref dList, Convert.ToDecimal(masterKeyValue), this.vBillType, this.loginKey);
+                            client.SpaRcv_GetDList(out dList, Convert.ToDecimal(masterKeyValue), this.vBillType, this.loginKey);
                         }
                     }
                     catch (Exception ex)
@@ -432,7 +432,7 @@ namespace QUADEDOR.SPA04
                 this.dgvChildBrowse.SetColumnFormatCurrency(2, "NAmt");
                 this.dgvChildBrowse.SetColumnFormatCurrency(0, "NQTY", "NOUTQTY", "NRCVQTY", "NTHISQTY");
 
-                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Dallelor)
+                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.NORLELIO)
                 {
                     dgvChildBrowse.AddTotalSumRow("NQTY", "NAmt", "NOUTQTY", "NRCVQTY", "NTHISQTY");
                 }
@@ -550,7 +550,7 @@ namespace QUADEDOR.SPA04
 
             // In this customer group the detail grid carries a total row, which must be left out
             // so it is not posted as a part line.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Dallelor)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.NORLELIO)
             {
                 dList = dgvChildBrowse.GetAllRowsNotHaveSumRow2<SaleBillD>();
             }
@@ -667,12 +667,12 @@ namespace QUADEDOR.SPA04
                 // Users with identity "0" or "1" are tied to their own dealer, so the field is
                 // filled and made read-only.
                 qsDlr.ControlValue = new string[] { nDlr.ToString(), vDlrName, vDlr };
-                qsDlr.EditMode = ControlEditMode.View;
+                qsDlr.EditMode = ControlEditMode.NoEdit;
             }
             else//其它
             {
                 qsDlr.BindingSource("21042", p, "nDis", "vdisname", "vdiscode");
-                qsDlr.EditMode = ControlEditMode.Edit;
+                qsDlr.EditMode = ControlEditMode.AnyEdit;
             }
 
             BindingBranch();
@@ -698,12 +698,12 @@ namespace QUADEDOR.SPA04
             if (this.bBranch)
             {
                 this.qsBranch.ControlValue = new string[] { nBranch.ToString(), vBranchName, vBranch };
-                this.qsBranch.EditMode = ControlEditMode.View;
+                this.qsBranch.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
                 qsBranch.BindingSource("20961", p, "NBranch", "VBranchName", "VBranch");
-                qsBranch.EditMode = ControlEditMode.Edit;
+                qsBranch.EditMode = ControlEditMode.AnyEdit;
             }
 
         }
@@ -717,7 +717,7 @@ namespace QUADEDOR.SPA04
 
             qsWH.BindingSource("20996", p, "id", "vwhName", "VWH");
 
-            qsWH.EditMode = ControlEditMode.Edit;
+            qsWH.EditMode = ControlEditMode.AnyEdit;
         }
 
         private void SetControls()
@@ -736,7 +736,7 @@ namespace QUADEDOR.SPA04
 
             this.gbDaohuo.Text = text;
 
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.MIRIVEX)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.NORLELIO)
             {
                 this.txtRemark.LanguageColumn = "Vremark_ty";
             }

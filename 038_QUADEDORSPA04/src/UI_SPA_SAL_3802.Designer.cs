@@ -80,7 +80,7 @@ namespace QUADEDOR.SPA04
             this.cbSaleArea.ControlLabel = "userLabel1";
             this.cbSaleArea.DisplayOnly = false;
             this.cbSaleArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cbSaleArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbSaleArea.ErroCode = 0;
             this.cbSaleArea.LabelWidth = 100;
             this.cbSaleArea.LanguageColumn = "VSpaArea";
@@ -92,7 +92,7 @@ namespace QUADEDOR.SPA04
             this.cbSaleArea.SelectedIndex = -1;
             this.cbSaleArea.Size = new System.Drawing.Size(232, 27);
             this.cbSaleArea.TabIndex = 1;
-            this.cbSaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.NoChar;
+            this.cbSaleArea.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsDlr
             // 
@@ -101,7 +101,7 @@ namespace QUADEDOR.SPA04
             this.qsDlr.ControlDataCol = "|";
             this.qsDlr.ControlLabel = "userLabel1";
             this.qsDlr.DisplayOnly = false;
-            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsDlr.ErroCode = 0;
             this.qsDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlr.IsShowError = true;
@@ -116,7 +116,7 @@ namespace QUADEDOR.SPA04
             this.qsDlr.Size = new System.Drawing.Size(369, 27);
             this.qsDlr.SubordinateLength = 163;
             this.qsDlr.TabIndex = 2;
-            this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.NoChar;
+            this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cbBillType
             // 
@@ -128,7 +128,7 @@ namespace QUADEDOR.SPA04
             this.cbBillType.ControlLabel = "userLabel1";
             this.cbBillType.DisplayOnly = false;
             this.cbBillType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbBillType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cbBillType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbBillType.ErroCode = 0;
             this.cbBillType.LabelWidth = 100;
             this.cbBillType.LanguageColumn = "VBillType";
@@ -140,7 +140,7 @@ namespace QUADEDOR.SPA04
             this.cbBillType.SelectedIndex = -1;
             this.cbBillType.Size = new System.Drawing.Size(232, 27);
             this.cbBillType.TabIndex = 3;
-            this.cbBillType.validType = SOLRIFEN.UI.UserControls.ValidType.NoChar;
+            this.cbBillType.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsBranch
             // 
@@ -149,7 +149,7 @@ namespace QUADEDOR.SPA04
             this.qsBranch.ControlDataCol = "|";
             this.qsBranch.ControlLabel = "userLabel1";
             this.qsBranch.DisplayOnly = false;
-            this.qsBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsBranch.ErroCode = 0;
             this.qsBranch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBranch.IsShowError = true;
@@ -164,7 +164,7 @@ namespace QUADEDOR.SPA04
             this.qsBranch.Size = new System.Drawing.Size(369, 27);
             this.qsBranch.SubordinateLength = 163;
             this.qsBranch.TabIndex = 4;
-            this.qsBranch.validType = SOLRIFEN.UI.UserControls.ValidType.NoChar;
+            this.qsBranch.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cbRcvState
             // 
@@ -176,7 +176,7 @@ namespace QUADEDOR.SPA04
             this.cbRcvState.ControlLabel = "到货状态";
             this.cbRcvState.DisplayOnly = false;
             this.cbRcvState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbRcvState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cbRcvState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbRcvState.ErroCode = 0;
             this.cbRcvState.LabelWidth = 80;
             this.cbRcvState.LanguageColumn = "vRcvState";
@@ -188,7 +188,7 @@ namespace QUADEDOR.SPA04
             this.cbRcvState.SelectedIndex = -1;
             this.cbRcvState.Size = new System.Drawing.Size(222, 27);
             this.cbRcvState.TabIndex = 37;
-            this.cbRcvState.validType = SOLRIFEN.UI.UserControls.ValidType.NoChar;
+            this.cbRcvState.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SPA_SAL_3802
             // 

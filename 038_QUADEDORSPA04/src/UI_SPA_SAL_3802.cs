@@ -5,13 +5,16 @@ using QUADEDOR.SVCCommon;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
 using QUADEDOR.Proxy;
-using DMS.Core;
 using System.ComponentModel;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.UserControls;
 using System.ServiceModel;
 using QUADEDOR.Proxy.SpaRcvStationSVCProxy;
+using LabelText = QUADEDOR.Global.LabelText;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using CommonServiceProxy = QUADEDOR.Proxy.CommonServiceProxy;
+using SpaRcvStationSVCProxy = QUADEDOR.Proxy.SpaRcvStationSVCProxy;
 
 namespace QUADEDOR.SPA04
 {
@@ -58,7 +61,7 @@ namespace QUADEDOR.SPA04
         {
             // The button array length must match the seven entries, and only Retrieve is handled
             // in ToolStripItemClick.
-            CommonButtons = new ToolButton[7] { ToolButton.buttonRetrieve, ToolButton.buttonModify, ToolButton.buttonSave, ToolButton.buttonCancel, ToolButton.buttonDelete, ToolButton.buttonExit, ToolButton.buttonFirst };
+            CommonButtons = new ToolButton[7] { ToolButton.Refresh, ToolButton.Modify, ToolButton.Save, ToolButton.Cancel, ToolButton.Delete, ToolButton.Close, ToolButton.FirstRecord };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -67,7 +70,7 @@ namespace QUADEDOR.SPA04
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonRetrieve:
+                case ToolButton.Refresh:
                     {
                         DoQuery();
                     }
@@ -89,7 +92,7 @@ namespace QUADEDOR.SPA04
                     // Dealer and branch are passed as CodeValue. When the user has a fixed
                     // organisation, these come from the values set in GetIdentity. vBill is always
                     // empty on this screen.
-                    poxy.SpaRcv_GetCList(ref Datas, cbBillType.ControlValueString, vIdentity, cbSaleArea.ControlValueString, qsDlr.CodeValue, qsBranch.CodeValue, vBill, cbRcvState.ControlValueString, loginkey);
+                    poxy.SpaRcv_GetCList(out Datas, cbBillType.ControlValueString, vIdentity, cbSaleArea.ControlValueString, qsDlr.CodeValue, qsBranch.CodeValue, vBill, cbRcvState.ControlValueString, loginkey);
                     // "SHTZD" bills use the DO_SPA3800 grid layout and every other bill type uses
                     // DO_SaleBillC. The data list type is the same in both cases.
                     if (cbBillType.ControlValueString == "SHTZD")
@@ -206,12 +209,12 @@ namespace QUADEDOR.SPA04
                 // The array order is id, name, code, matching the bound columns NDISID, VDLRNAME,
                 // VDLR used when the dealer is selectable.
                 qsDlr.ControlValue = new string[] { nDlr.ToString(), vDlrName, vDlr };
-                qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+                qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
             else
             {
                 qsDlr.BindingSource("26993", new string[] { RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString() }, "NDISID", "VDLRNAME", "VDLR");
-                qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+                qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             }
 
             cbBillType.BindingSource(GlobalClass.GetDictionnaryBycode("SPARCVCONFBILLTYPE"), "VItemName", "VItemCode");
@@ -235,12 +238,12 @@ namespace QUADEDOR.SPA04
             if (bBranch)
             {
                 qsBranch.ControlValue = new string[] { nBranch.ToString(), vBranchName, vBranch };
-                qsBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+                qsBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
             else
             {
                 qsBranch.BindingSource("20961", para, "NBranch", "VBranchName", "VBranch");
-                qsBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+                qsBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             }
         }
     }

@@ -108,7 +108,7 @@ namespace QUADEDOR.SPA04
             this.tbBillNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbBillNo.ControlLabel = "提货NO";
             this.tbBillNo.DisplayOnly = false;
-            this.tbBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbBillNo.ErroCode = 0;
             this.tbBillNo.ForceLengthLimit = false;
             this.tbBillNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -135,7 +135,7 @@ namespace QUADEDOR.SPA04
             this.qsBranch.ControlDataCol = "|";
             this.qsBranch.ControlLabel = "网员";
             this.qsBranch.DisplayOnly = false;
-            this.qsBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBranch.ErroCode = 0;
             this.qsBranch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBranch.IsShowError = false;
@@ -162,7 +162,7 @@ namespace QUADEDOR.SPA04
             this.cbSalArea.ControlLabel = "SalArea";
             this.cbSalArea.DisplayOnly = false;
             this.cbSalArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbSalArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbSalArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbSalArea.ErroCode = 0;
             this.cbSalArea.LabelWidth = 60;
             this.cbSalArea.LanguageColumn = "VSpaArea";
@@ -183,7 +183,7 @@ namespace QUADEDOR.SPA04
             this.qsDlr.ControlDataCol = "|";
             this.qsDlr.ControlLabel = "服务站";
             this.qsDlr.DisplayOnly = false;
-            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDlr.ErroCode = 0;
             this.qsDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlr.IsShowError = false;
@@ -207,7 +207,7 @@ namespace QUADEDOR.SPA04
             this.txtRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtRemark.ControlLabel = "到货Remark";
             this.txtRemark.DisplayOnly = false;
-            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtRemark.ErroCode = 0;
             this.txtRemark.ForceLengthLimit = false;
             this.txtRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;

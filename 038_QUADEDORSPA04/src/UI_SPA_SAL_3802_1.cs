@@ -97,8 +97,8 @@ namespace QUADEDOR.SPA04
         {
             CommonButtons = new ToolButton[]
             {
-                ToolButton.Retrieve,
-                ToolButton.Exit,
+                ToolButton.Refresh,
+                ToolButton.Close,
                 ToolButton.Maintain,
                 ToolButton.Save,
                 ToolButton.Cancel,
@@ -118,7 +118,7 @@ namespace QUADEDOR.SPA04
             // The index is cast to ToolButton only to test for Retrieve; custom buttons are
             // matched by raw index.
             ToolButton buttonValue = (ToolButton)itemIndex;
-            if (buttonValue == ToolButton.Retrieve)
+            if (buttonValue == ToolButton.Refresh)
             {
                 DoQuery();
             }
@@ -247,7 +247,7 @@ namespace QUADEDOR.SPA04
             {
                 try
                 {
-                    es.SpaRcv_GetCList(ref dList, vBillType, vIdentity, cbSalArea.ControlValueString, qsDlr.CodeValue
+                    es.SpaRcv_GetCList(out dList, vBillType, vIdentity, cbSalArea.ControlValueString, qsDlr.CodeValue
                         , qsBranch.CodeValue, tbBillNo.ControlValueString, "", loginKey);
                     dgvMaster.SetDataSource<SaleBillStationC>(s_MasterDataObject, dList);
                 }
@@ -285,7 +285,7 @@ namespace QUADEDOR.SPA04
                 {
                     try
                     {
-                        svcEntry.SpaRcv_GetDList(ref dList, Convert.ToDecimal(masterKeyValue), vBillType, loginKey);
+                        svcEntry.SpaRcv_GetDList(out dList, Convert.ToDecimal(masterKeyValue), vBillType, loginKey);
                     }
                     catch (Exception ex)
                     {
@@ -564,13 +564,13 @@ namespace QUADEDOR.SPA04
             if (vIdentity == "0" || vIdentity == "1")
             {
                 this.qsDlr.ControlValue = new string[] { nDlr.ToString(), vDlrName, vDlr };
-                this.qsDlr.EditMode = ControlEditMode.Displayable;
+                this.qsDlr.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
 
                 this.qsDlr.BindingSource("21042", glcVariable, "nDis", "vdisname", "vdiscode");
-                this.qsDlr.EditMode = ControlEditMode.Edit;
+                this.qsDlr.EditMode = ControlEditMode.AnyEdit;
             }
             //加载网员信息。
             BindingBranch();
@@ -589,12 +589,12 @@ namespace QUADEDOR.SPA04
             if (bBranch)
             {
                 this.qsBranch.ControlValue = new string[] { nBranch.ToString(), vBranchName, vBranch };
-                this.qsBranch.EditMode = ControlEditMode.Displayable;
+                this.qsBranch.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
                 this.qsBranch.BindingSource("20961", glcVariable, "NBranch", "VBranchName", "VBranch");
-                this.qsBranch.EditMode = ControlEditMode.Edit;
+                this.qsBranch.EditMode = ControlEditMode.AnyEdit;
             }
         }
 

@@ -191,7 +191,7 @@ namespace QUADEDOR.SPA04
             this.dtReEnd.ControlDataCol = "";
             this.dtReEnd.ControlLabel = "userLabel1";
             this.dtReEnd.DisplayOnly = false;
-            this.dtReEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtReEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtReEnd.ErroCode = 0;
             this.dtReEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtReEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -205,7 +205,7 @@ namespace QUADEDOR.SPA04
             this.dtReEnd.ShowUpDown = false;
             this.dtReEnd.Size = new System.Drawing.Size(112, 27);
             this.dtReEnd.TabIndex = 5;
-            this.dtReEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtReEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtReBegin
             // 
@@ -213,7 +213,7 @@ namespace QUADEDOR.SPA04
             this.dtReBegin.ControlDataCol = "";
             this.dtReBegin.ControlLabel = "userLabel1";
             this.dtReBegin.DisplayOnly = false;
-            this.dtReBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtReBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtReBegin.ErroCode = 0;
             this.dtReBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtReBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -227,7 +227,7 @@ namespace QUADEDOR.SPA04
             this.dtReBegin.ShowUpDown = false;
             this.dtReBegin.Size = new System.Drawing.Size(212, 27);
             this.dtReBegin.TabIndex = 4;
-            this.dtReBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtReBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cbVtaskclass
             // 
@@ -239,7 +239,7 @@ namespace QUADEDOR.SPA04
             this.cbVtaskclass.ControlLabel = "userLabel1";
             this.cbVtaskclass.DisplayOnly = false;
             this.cbVtaskclass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbVtaskclass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbVtaskclass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVtaskclass.ErroCode = 0;
             this.cbVtaskclass.LabelWidth = 100;
             this.cbVtaskclass.LanguageColumn = "vtaskclassEx";
@@ -260,7 +260,7 @@ namespace QUADEDOR.SPA04
             this.txtVBILL.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVBILL.ControlLabel = "userLabel1";
             this.txtVBILL.DisplayOnly = false;
-            this.txtVBILL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Read;
+            this.txtVBILL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBILL.ErroCode = 0;
             this.txtVBILL.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBILL.LabelWidth = 100;
@@ -286,7 +286,7 @@ namespace QUADEDOR.SPA04
             this.qsVtaskclass.ControlDataCol = "VTASKCLASS|vtaskclassdesc";
             this.qsVtaskclass.ControlLabel = "userLabel1";
             this.qsVtaskclass.DisplayOnly = false;
-            this.qsVtaskclass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsVtaskclass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsVtaskclass.ErroCode = 0;
             this.qsVtaskclass.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVtaskclass.IsShowError = true;
@@ -315,7 +315,7 @@ namespace QUADEDOR.SPA04
             this.cbVFINISHSTATE.ControlLabel = "userLabel1";
             this.cbVFINISHSTATE.DisplayOnly = false;
             this.cbVFINISHSTATE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Read;
+            this.cbVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbVFINISHSTATE.ErroCode = 0;
             this.cbVFINISHSTATE.LabelWidth = 100;
             this.cbVFINISHSTATE.LanguageColumn = "VFINISHSTATE";
@@ -337,7 +337,7 @@ namespace QUADEDOR.SPA04
             this.numNYEAR.ControlLabel = "userLabel1";
             this.numNYEAR.DecimalPlaces = 0;
             this.numNYEAR.DisplayOnly = false;
-            this.numNYEAR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNYEAR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNYEAR.ErroCode = 0;
             this.numNYEAR.LabelWidth = 100;
             this.numNYEAR.LanguageColumn = "NYEAR";
@@ -359,7 +359,7 @@ namespace QUADEDOR.SPA04
             this.numNYEAR.TabIndex = 4;
             this.numNYEAR.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNYEAR.ThousandSeparator = false;
-            this.numNYEAR.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numNYEAR.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsVoptname
             // 
@@ -368,7 +368,7 @@ namespace QUADEDOR.SPA04
             this.qsVoptname.ControlDataCol = "NOPT|voptname|voptcode";
             this.qsVoptname.ControlLabel = "userLabel1";
             this.qsVoptname.DisplayOnly = false;
-            this.qsVoptname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Read;
+            this.qsVoptname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsVoptname.ErroCode = 0;
             this.qsVoptname.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVoptname.IsShowError = true;
@@ -393,7 +393,7 @@ namespace QUADEDOR.SPA04
             this.dtDOPT.ControlDataCol = "DOPT";
             this.dtDOPT.ControlLabel = "userLabel1";
             this.dtDOPT.DisplayOnly = false;
-            this.dtDOPT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Read;
+            this.dtDOPT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDOPT.ErroCode = 0;
             this.dtDOPT.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDOPT.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -408,7 +408,7 @@ namespace QUADEDOR.SPA04
             this.dtDOPT.Size = new System.Drawing.Size(232, 27);
             this.dtDOPT.TabIndex = 5;
             this.dtDOPT.TabStop = false;
-            this.dtDOPT.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDOPT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVREMARK
             // 
@@ -417,7 +417,7 @@ namespace QUADEDOR.SPA04
             this.txtVREMARK.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVREMARK.ControlLabel = "userLabel1";
             this.txtVREMARK.DisplayOnly = false;
-            this.txtVREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVREMARK.ErroCode = 0;
             this.txtVREMARK.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVREMARK.LabelWidth = 100;
@@ -442,7 +442,7 @@ namespace QUADEDOR.SPA04
             this.txtId.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtId.ControlLabel = "userLabel1";
             this.txtId.DisplayOnly = false;
-            this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtId.Enabled = false;
             this.txtId.ErroCode = 0;
             this.txtId.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -472,7 +472,7 @@ namespace QUADEDOR.SPA04
             this.cbVSTATMODE.ControlLabel = "userLabel1";
             this.cbVSTATMODE.DisplayOnly = false;
             this.cbVSTATMODE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbVSTATMODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Read;
+            this.cbVSTATMODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbVSTATMODE.Enabled = false;
             this.cbVSTATMODE.ErroCode = 0;
             this.cbVSTATMODE.LabelWidth = 0;
@@ -499,7 +499,7 @@ namespace QUADEDOR.SPA04
             this.cobVSpaArea.ControlLabel = "销售域";
             this.cobVSpaArea.DisplayOnly = false;
             this.cobVSpaArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSpaArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobVSpaArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVSpaArea.ErroCode = 0;
             this.cobVSpaArea.LabelWidth = 100;
             this.cobVSpaArea.LanguageColumn = "VSpaArea";
@@ -524,7 +524,7 @@ namespace QUADEDOR.SPA04
             this.cobNSpaHQ.ControlLabel = "总部";
             this.cobNSpaHQ.DisplayOnly = false;
             this.cobNSpaHQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSpaHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobNSpaHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSpaHQ.ErroCode = 0;
             this.cobNSpaHQ.LabelWidth = 20;
             this.cobNSpaHQ.LanguageColumn = "NSpaHQ";

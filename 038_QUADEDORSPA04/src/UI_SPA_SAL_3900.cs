@@ -14,6 +14,7 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SpaSalTaskSVCProxy;
 using SOLRIFEN.UI.Excel;
 using System.ComponentModel;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SPA04
 {
@@ -103,7 +104,7 @@ namespace QUADEDOR.SPA04
     /// </summary>
     protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Add,ToolButton.Save,ToolButton.Delete,ToolButton.Del,ToolButton.Retrieve,ToolButton.Copy, ToolButton.Close, ToolButton.First, ToolButton.Last,   ToolButton.Import};
+            CommonButtons = new ToolButton[] { ToolButton.Add,ToolButton.Save,ToolButton.Delete,ToolButton.SubDelete,ToolButton.Refresh,ToolButton.CopyRecord, ToolButton.Close, ToolButton.FirstRecord, ToolButton.LastRecord,   ToolButton.Import};
 
             SelfDefineButtons = new string[][]{
                  new string[] {"DetailAdd"},
@@ -123,7 +124,7 @@ namespace QUADEDOR.SPA04
             bool bResult = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     DoRetrieve();
                     break;
                 case ToolButton.Add:
@@ -132,7 +133,7 @@ namespace QUADEDOR.SPA04
                 case ToolButton.Delete:
                     bResult = DeleteData();
                     break;
-                case ToolButton.Del:
+                case ToolButton.SubDelete:
                     bResult = DoDelete();
                     break;
                 case ToolButton.Save:
@@ -162,8 +163,8 @@ namespace QUADEDOR.SPA04
             // The start date is truncated to the beginning of its day and the end date is extended
             // to the end of its day, so that tasks dated on the last day are included in the
             // search.
-            DateTime begin = GlobalClass.TruncDateTime(dtReBegin.ControlValueDateTime, SOLRIFEN.UI.Global.DateTimeType.BeginOfDay);
-            DateTime end = GlobalClass.TruncDateTime(dtReEnd.ControlValueDateTime, SOLRIFEN.UI.Global.DateTimeType.EndOfDay);
+            DateTime begin = GlobalClass.TruncDateTime(dtReBegin.ControlValueDateTime, SOLRIFEN.UI.Global.DateTimeType.DayBegin);
+            DateTime end = GlobalClass.TruncDateTime(dtReEnd.ControlValueDateTime, SOLRIFEN.UI.Global.DateTimeType.DayEnd);
 
             string sVtaskClass = cbVtaskclass.ControlValueString;
 
@@ -376,12 +377,12 @@ namespace QUADEDOR.SPA04
             // The header and the detail rows are saved one after the other, and the result reports
             // only the last save that ran. If the header save fails but the detail save succeeds,
             // the method still returns true.
-            if (CurrentRowState == ContainerState.New || CurrentRowState == ContainerState.Modified)
+            if (CurrentRowState == ContainerState.Add || CurrentRowState == ContainerState.Modify)
             {
                 bResult = DoSaveRecord();
             }
 
-            if (SlaveryRowState == ContainerState.New || SlaveryRowState == ContainerState.Modified)
+            if (SlaveryRowState == ContainerState.Add || SlaveryRowState == ContainerState.Modify)
             {
                 bResult = DoSaveDetail();
             }
@@ -860,7 +861,7 @@ namespace QUADEDOR.SPA04
         private bool CanSubmmit()
         {
             bool bResult = false;
-            if (CurrentRowState == ContainerState.New || CurrentRowState == ContainerState.Modified || SlaveryRowState == ContainerState.New || SlaveryRowState == ContainerState.Modified)
+            if (CurrentRowState == ContainerState.Add || CurrentRowState == ContainerState.Modify || SlaveryRowState == ContainerState.Add || SlaveryRowState == ContainerState.Modify)
             {
                 MessageBoxHelper.MessageBoxWarning("20178"); //有未保存数据，请确认！
                 return bResult;
@@ -941,14 +942,14 @@ namespace QUADEDOR.SPA04
             // is empty (a new task) or "10". Any other state makes them read-only.
             if (string.IsNullOrEmpty(cbVFINISHSTATE.ControlValueString) || cbVFINISHSTATE.ControlValueString == "10")
             {
-                numNYEAR.EditMode = ControlEditMode.Edit;
-                txtVREMARK.EditMode = ControlEditMode.Edit;
+                numNYEAR.EditMode = ControlEditMode.AnyEdit;
+                txtVREMARK.EditMode = ControlEditMode.AnyEdit;
                 dgvChildMaintain.ReadOnly = false;
             }
             else
             {
-                numNYEAR.EditMode = ControlEditMode.Read;
-                txtVREMARK.EditMode = ControlEditMode.Read;
+                numNYEAR.EditMode = ControlEditMode.NoEdit;
+                txtVREMARK.EditMode = ControlEditMode.NoEdit;
                 dgvChildMaintain.ReadOnly = true;
             }
 

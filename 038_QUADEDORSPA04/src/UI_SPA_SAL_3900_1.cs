@@ -9,7 +9,6 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.WinFormsUI;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common.I;
-using DBHelper = SOLRIFEN.UI.Common.DBHelper;
 
 using QUADEDOR.Proxy;
 
@@ -65,7 +64,7 @@ namespace QUADEDOR.SPA04
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[]
-            { ToolButton.Selectall,ToolButton.Addrow,ToolButton.Save,ToolButton.SaveAs,ToolButton.Retrieve,ToolButton.Close };
+            { ToolButton.CheckAll,ToolButton.SubAdd,ToolButton.Save,ToolButton.ExportToExcel,ToolButton.Refresh,ToolButton.Close };
 
             SelfDefineButtons = new string[][]
             {                  
@@ -83,10 +82,10 @@ namespace QUADEDOR.SPA04
             {
                 switch ((ToolButton)toolIndex)
                 {
-                    case ToolButton.Retrieve://重查.窗口打开时执行
+                    case ToolButton.Refresh://重查.窗口打开时执行
                         lResult = DataRetrieve();
                         break;
-                    case ToolButton.Selectall://全选.
+                    case ToolButton.CheckAll://全选.
                         dgvMaintain.SelectAllRow(true);
                         break;
                     default:

@@ -190,7 +190,7 @@ namespace QUADEDOR.SPA04
             this.cobStateMain.ControlLabel = "状态1";
             this.cobStateMain.DisplayOnly = false;
             this.cobStateMain.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobStateMain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanEditOnlyInBrowseEvent;
+            this.cobStateMain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobStateMain.ErroCode = 0;
             this.cobStateMain.LabelWidth = 60;
             this.cobStateMain.LanguageColumn = "VStateText";
@@ -202,7 +202,7 @@ namespace QUADEDOR.SPA04
             this.cobStateMain.SelectedIndex = -1;
             this.cobStateMain.Size = new System.Drawing.Size(166, 27);
             this.cobStateMain.TabIndex = 135;
-            this.cobStateMain.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobStateMain.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsVdlr
             // 
@@ -211,7 +211,7 @@ namespace QUADEDOR.SPA04
             this.qsVdlr.ControlDataCol = "ndlr|vdlrname|vdlr";
             this.qsVdlr.ControlLabel = "单位代码1";
             this.qsVdlr.DisplayOnly = false;
-            this.qsVdlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanEditOnlyInBrowseEvent;
+            this.qsVdlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVdlr.ErroCode = 0;
             this.qsVdlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVdlr.IsShowError = false;
@@ -227,7 +227,7 @@ namespace QUADEDOR.SPA04
             this.qsVdlr.Size = new System.Drawing.Size(303, 27);
             this.qsVdlr.SubordinateLength = 177;
             this.qsVdlr.TabIndex = 134;
-            this.qsVdlr.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsVdlr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtoprt
             // 
@@ -236,7 +236,7 @@ namespace QUADEDOR.SPA04
             this.dtoprt.ControlLabel = "操作时间1";
             this.dtoprt.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtoprt.DisplayOnly = false;
-            this.dtoprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.dtoprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtoprt.ErroCode = 0;
             this.dtoprt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtoprt.LabelWidth = 100;
@@ -250,7 +250,7 @@ namespace QUADEDOR.SPA04
             this.dtoprt.Size = new System.Drawing.Size(343, 27);
             this.dtoprt.TabIndex = 133;
             this.dtoprt.TabStop = false;
-            this.dtoprt.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtoprt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtRemark
             // 
@@ -259,7 +259,7 @@ namespace QUADEDOR.SPA04
             this.txtRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtRemark.ControlLabel = "备注1";
             this.txtRemark.DisplayOnly = false;
-            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanEditOnlyInBrowseEvent;
+            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtRemark.ErroCode = 0;
             this.txtRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtRemark.LabelWidth = 100;
@@ -284,7 +284,7 @@ namespace QUADEDOR.SPA04
             this.txtVin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVin.ControlLabel = "VIN(后8位)1";
             this.txtVin.DisplayOnly = false;
-            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanEditOnlyInBrowseEvent;
+            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVin.ErroCode = 0;
             this.txtVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVin.LabelWidth = 100;
@@ -309,7 +309,7 @@ namespace QUADEDOR.SPA04
             this.txtPhone.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtPhone.ControlLabel = "联系电话1";
             this.txtPhone.DisplayOnly = false;
-            this.txtPhone.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanEditOnlyInBrowseEvent;
+            this.txtPhone.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtPhone.ErroCode = 0;
             this.txtPhone.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtPhone.LabelWidth = 100;
@@ -334,7 +334,7 @@ namespace QUADEDOR.SPA04
             this.txtSpaname.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSpaname.ControlLabel = "备件名称1";
             this.txtSpaname.DisplayOnly = false;
-            this.txtSpaname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanEditOnlyInBrowseEvent;
+            this.txtSpaname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSpaname.ErroCode = 0;
             this.txtSpaname.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSpaname.LabelWidth = 100;
@@ -359,7 +359,7 @@ namespace QUADEDOR.SPA04
             this.txtVorderspa.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVorderspa.ControlLabel = "订货备件代码1";
             this.txtVorderspa.DisplayOnly = false;
-            this.txtVorderspa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanEditOnlyInBrowseEvent;
+            this.txtVorderspa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVorderspa.ErroCode = 0;
             this.txtVorderspa.LabelForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(110)))), ((int)(((byte)(0)))));
             this.txtVorderspa.LabelWidth = 100;
@@ -384,7 +384,7 @@ namespace QUADEDOR.SPA04
             this.txtBillno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBillno.ControlLabel = "流水号1";
             this.txtBillno.DisplayOnly = false;
-            this.txtBillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.txtBillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtBillno.ErroCode = 0;
             this.txtBillno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBillno.LabelWidth = 100;
@@ -413,7 +413,7 @@ namespace QUADEDOR.SPA04
             this.cobState.ControlLabel = "状态1";
             this.cobState.DisplayOnly = false;
             this.cobState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanEditOnlyInBrowseEvent;
+            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobState.ErroCode = 0;
             this.cobState.LabelWidth = 60;
             this.cobState.LanguageColumn = "VStateText";
@@ -425,7 +425,7 @@ namespace QUADEDOR.SPA04
             this.cobState.SelectedIndex = -1;
             this.cobState.Size = new System.Drawing.Size(152, 27);
             this.cobState.TabIndex = 113;
-            this.cobState.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsDLR
             // 
@@ -434,7 +434,7 @@ namespace QUADEDOR.SPA04
             this.qsDLR.ControlDataCol = "|";
             this.qsDLR.ControlLabel = "单位代码1";
             this.qsDLR.DisplayOnly = false;
-            this.qsDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanEditOnlyInBrowseEvent;
+            this.qsDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDLR.ErroCode = 0;
             this.qsDLR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDLR.IsShowError = false;
@@ -450,7 +450,7 @@ namespace QUADEDOR.SPA04
             this.qsDLR.Size = new System.Drawing.Size(289, 27);
             this.qsDLR.SubordinateLength = 163;
             this.qsDLR.TabIndex = 112;
-            this.qsDLR.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsDLR.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // twcDate
             // 
@@ -475,7 +475,7 @@ namespace QUADEDOR.SPA04
             this.txtorderspa.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtorderspa.ControlLabel = "订货备件代码1";
             this.txtorderspa.DisplayOnly = false;
-            this.txtorderspa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanEditOnlyInBrowseEvent;
+            this.txtorderspa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtorderspa.ErroCode = 0;
             this.txtorderspa.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtorderspa.LabelWidth = 80;
@@ -500,7 +500,7 @@ namespace QUADEDOR.SPA04
             this.txtLinkMan.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtLinkMan.ControlLabel = "联系人1";
             this.txtLinkMan.DisplayOnly = false;
-            this.txtLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanEditOnlyInBrowseEvent;
+            this.txtLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtLinkMan.ErroCode = 0;
             this.txtLinkMan.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtLinkMan.LabelWidth = 100;
@@ -525,7 +525,7 @@ namespace QUADEDOR.SPA04
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtID.ControlLabel = "id1";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtID.LabelWidth = 100;
@@ -552,7 +552,7 @@ namespace QUADEDOR.SPA04
             this.qsCnfmOprt.ControlDataCol = "ncnfm|vcnfmname|vcnfmname";
             this.qsCnfmOprt.ControlLabel = "确认人1";
             this.qsCnfmOprt.DisplayOnly = false;
-            this.qsCnfmOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.qsCnfmOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsCnfmOprt.ErroCode = 0;
             this.qsCnfmOprt.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCnfmOprt.IsShowError = true;
@@ -569,7 +569,7 @@ namespace QUADEDOR.SPA04
             this.qsCnfmOprt.SubordinateLength = 194;
             this.qsCnfmOprt.TabIndex = 159;
             this.qsCnfmOprt.TabStop = false;
-            this.qsCnfmOprt.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsCnfmOprt.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtCnfmOprt
             // 
@@ -578,7 +578,7 @@ namespace QUADEDOR.SPA04
             this.dtCnfmOprt.ControlLabel = "确认时间1";
             this.dtCnfmOprt.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtCnfmOprt.DisplayOnly = false;
-            this.dtCnfmOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.dtCnfmOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtCnfmOprt.ErroCode = 0;
             this.dtCnfmOprt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtCnfmOprt.LabelWidth = 100;
@@ -592,7 +592,7 @@ namespace QUADEDOR.SPA04
             this.dtCnfmOprt.Size = new System.Drawing.Size(343, 27);
             this.dtCnfmOprt.TabIndex = 158;
             this.dtCnfmOprt.TabStop = false;
-            this.dtCnfmOprt.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtCnfmOprt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVCnfmSpaname
             // 
@@ -601,7 +601,7 @@ namespace QUADEDOR.SPA04
             this.txtVCnfmSpaname.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCnfmSpaname.ControlLabel = "确认备件名称1";
             this.txtVCnfmSpaname.DisplayOnly = false;
-            this.txtVCnfmSpaname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.txtVCnfmSpaname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCnfmSpaname.ErroCode = 0;
             this.txtVCnfmSpaname.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCnfmSpaname.LabelWidth = 100;
@@ -627,7 +627,7 @@ namespace QUADEDOR.SPA04
             this.txtVCnfmSpa.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCnfmSpa.ControlLabel = "确认备件代码1";
             this.txtVCnfmSpa.DisplayOnly = false;
-            this.txtVCnfmSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.txtVCnfmSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCnfmSpa.ErroCode = 0;
             this.txtVCnfmSpa.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCnfmSpa.LabelWidth = 100;
@@ -653,7 +653,7 @@ namespace QUADEDOR.SPA04
             this.qsOprt.ControlDataCol = "nopt|Voptname|Voptname";
             this.qsOprt.ControlLabel = "操作员";
             this.qsOprt.DisplayOnly = false;
-            this.qsOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanEditOnlyInBrowseEvent;
+            this.qsOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsOprt.ErroCode = 0;
             this.qsOprt.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOprt.IsShowError = false;
@@ -669,7 +669,7 @@ namespace QUADEDOR.SPA04
             this.qsOprt.Size = new System.Drawing.Size(260, 27);
             this.qsOprt.SubordinateLength = 191;
             this.qsOprt.TabIndex = 161;
-            this.qsOprt.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsOprt.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SPA_SAL_4000
             // 

@@ -13,12 +13,8 @@ using SOLRIFEN.UI.UserControls;
 
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
-using QUADEDOR.Proxy.GeneralCOMServiceProxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.SpaCreateItemSVCProxy;
-using QUADEDOR.Proxy.SpaRtnAmtBillSvcProxy;
-using QUADEDOR.Proxy.SPASvcProxy;
-using QUADEDOR.Proxy.SYS03SVCProxy;
 using SpaCreateItemSVCProxy = QUADEDOR.Proxy.SpaCreateItemSVCProxy;
 using QueryTemplate = QUADEDOR.Proxy.QueryTemplate;
 
@@ -80,7 +76,7 @@ namespace QUADEDOR.SPA04
             #region STMM
             // PrimaryKey must match the Id column that the workflow and delete methods read from
             // the grid.
-            SelectedStyle = STMM.STStyle.CanAddModifyDelete;
+            SelectedStyle = STMM.STStyle.STDP;
             PrimaryKey = "ID";
             #endregion
             #region 绑定QuickSelect
@@ -116,11 +112,11 @@ namespace QUADEDOR.SPA04
                 ToolButton.Save, 
                 ToolButton.Delete, 
                 ToolButton.Cancel,
-                ToolButton.Submission,                 
-                ToolButton.Commit,
-                ToolButton.UnCommit,
-                ToolButton.SplitLine2,
-                ToolButton.UnSubmission,//退回
+                ToolButton.Submit,                 
+                ToolButton.Submit,
+                ToolButton.Cancel,
+                ToolButton.NoneQ,
+                ToolButton.Cancel,//退回
                 ToolButton.Refresh
             };
 
@@ -270,7 +266,7 @@ namespace QUADEDOR.SPA04
                         }
                         finally
                         {
-                            if (proxy != null) { proxy.Dispose(); }
+                            if (proxy != null) { ((IDisposable)proxy).Dispose(); }
                         }
                     }
                 }
@@ -384,7 +380,7 @@ namespace QUADEDOR.SPA04
                         {
                             if (proxy!=null)
                             {
-                                proxy.Dispose();
+                                ((IDisposable)proxy).Dispose();
                             }
                         }
                         

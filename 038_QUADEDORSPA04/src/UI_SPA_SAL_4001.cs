@@ -52,7 +52,7 @@ namespace QUADEDOR.SPA04
             dgvSTDPBrowse.AddSelectField2("Bcheck", false);
             this.tabSTDP.SelectedIndexChanged += tabSTDP_SelectedIndexChanged;
             this.Load += UI_SPA_SAL_4001_Load;
-            SelectedStyle = STStyle.OnlyBrowsePanel;
+            SelectedStyle = STStyle.STDP;
             // "Id" is the key that GetAllRowsFromGrid2 items, grid cells and txtID are matched on
             // throughout this form.
             PrimaryKey = "Id";
@@ -63,8 +63,8 @@ namespace QUADEDOR.SPA04
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Goto, ToolButton.Insert, ToolButton.Delete,
-                ToolButton.Approve, ToolButton.Query, ToolButton.Cancel };
+            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Browse, ToolButton.Insert, ToolButton.Delete,
+                ToolButton.Check, ToolButton.Refresh, ToolButton.Cancel };
             //定制自定义顶部按钮，[][0]中的字符串不能重复
             string[][] strButtonList = new string[3][];
             strButtonList[0] = new string[] { "Save" };
@@ -799,7 +799,7 @@ namespace QUADEDOR.SPA04
             this.txtorderspa.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtorderspa.ControlLabel = "订货备件代码1";
             this.txtorderspa.DisplayOnly = false;
-            this.txtorderspa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EnableEdit;
+            this.txtorderspa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtorderspa.ErroCode = 0;
             this.txtorderspa.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtorderspa.LabelWidth = 80;
@@ -827,7 +827,7 @@ namespace QUADEDOR.SPA04
             this.cobState.ControlLabel = "状态1";
             this.cobState.DisplayOnly = false;
             this.cobState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EnableEdit;
+            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobState.ErroCode = 0;
             this.cobState.LabelWidth = 60;
             this.cobState.LanguageColumn = "VStateText";
@@ -839,7 +839,7 @@ namespace QUADEDOR.SPA04
             this.cobState.SelectedIndex = -1;
             this.cobState.Size = new System.Drawing.Size(152, 27);
             this.cobState.TabIndex = 117;
-            this.cobState.validType = SOLRIFEN.UI.UserControls.ValidType.NoLimit;
+            this.cobState.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsDLR
             // 
@@ -848,7 +848,7 @@ namespace QUADEDOR.SPA04
             this.qsDLR.ControlDataCol = "|";
             this.qsDLR.ControlLabel = "单位代码1";
             this.qsDLR.DisplayOnly = false;
-            this.qsDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EnableEdit;
+            this.qsDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDLR.ErroCode = 0;
             this.qsDLR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDLR.IsShowError = false;
@@ -864,7 +864,7 @@ namespace QUADEDOR.SPA04
             this.qsDLR.Size = new System.Drawing.Size(289, 27);
             this.qsDLR.SubordinateLength = 163;
             this.qsDLR.TabIndex = 116;
-            this.qsDLR.validType = SOLRIFEN.UI.UserControls.ValidType.NoLimit;
+            this.qsDLR.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // twcDate
             // 
@@ -889,7 +889,7 @@ namespace QUADEDOR.SPA04
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtID.ControlLabel = "id1";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewAddOnly;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtID.LabelWidth = 100;
@@ -916,7 +916,7 @@ namespace QUADEDOR.SPA04
             this.txtLinkMan.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtLinkMan.ControlLabel = "联系人1";
             this.txtLinkMan.DisplayOnly = false;
-            this.txtLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewAddOnly;
+            this.txtLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtLinkMan.ErroCode = 0;
             this.txtLinkMan.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtLinkMan.LabelWidth = 100;
@@ -942,7 +942,7 @@ namespace QUADEDOR.SPA04
             this.qsOprt.ControlDataCol = "nopt|Voptname|Vopt";
             this.qsOprt.ControlLabel = "操作员1";
             this.qsOprt.DisplayOnly = false;
-            this.qsOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewAddOnly;
+            this.qsOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsOprt.ErroCode = 0;
             this.qsOprt.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOprt.IsShowError = true;
@@ -959,7 +959,7 @@ namespace QUADEDOR.SPA04
             this.qsOprt.SubordinateLength = 194;
             this.qsOprt.TabIndex = 149;
             this.qsOprt.TabStop = false;
-            this.qsOprt.validType = SOLRIFEN.UI.UserControls.ValidType.NoLimit;
+            this.qsOprt.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobStateMain
             // 
@@ -971,7 +971,7 @@ namespace QUADEDOR.SPA04
             this.cobStateMain.ControlLabel = "状态1";
             this.cobStateMain.DisplayOnly = false;
             this.cobStateMain.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobStateMain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewAddOnly;
+            this.cobStateMain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobStateMain.ErroCode = 0;
             this.cobStateMain.LabelWidth = 60;
             this.cobStateMain.LanguageColumn = "VStateText";
@@ -984,7 +984,7 @@ namespace QUADEDOR.SPA04
             this.cobStateMain.Size = new System.Drawing.Size(166, 27);
             this.cobStateMain.TabIndex = 148;
             this.cobStateMain.TabStop = false;
-            this.cobStateMain.validType = SOLRIFEN.UI.UserControls.ValidType.NoLimit;
+            this.cobStateMain.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsVdlr
             // 
@@ -993,7 +993,7 @@ namespace QUADEDOR.SPA04
             this.qsVdlr.ControlDataCol = "ndlr|vdlrname|vdlr";
             this.qsVdlr.ControlLabel = "单位代码1";
             this.qsVdlr.DisplayOnly = false;
-            this.qsVdlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewAddOnly;
+            this.qsVdlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsVdlr.ErroCode = 0;
             this.qsVdlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVdlr.IsShowError = false;
@@ -1010,7 +1010,7 @@ namespace QUADEDOR.SPA04
             this.qsVdlr.SubordinateLength = 177;
             this.qsVdlr.TabIndex = 147;
             this.qsVdlr.TabStop = false;
-            this.qsVdlr.validType = SOLRIFEN.UI.UserControls.ValidType.NoLimit;
+            this.qsVdlr.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dtoprt
             // 
@@ -1019,7 +1019,7 @@ namespace QUADEDOR.SPA04
             this.dtoprt.ControlLabel = "操作时间1";
             this.dtoprt.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtoprt.DisplayOnly = false;
-            this.dtoprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewAddOnly;
+            this.dtoprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtoprt.ErroCode = 0;
             this.dtoprt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtoprt.LabelWidth = 100;
@@ -1033,7 +1033,7 @@ namespace QUADEDOR.SPA04
             this.dtoprt.Size = new System.Drawing.Size(343, 27);
             this.dtoprt.TabIndex = 146;
             this.dtoprt.TabStop = false;
-            this.dtoprt.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtoprt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtRemark
             // 
@@ -1042,7 +1042,7 @@ namespace QUADEDOR.SPA04
             this.txtRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtRemark.ControlLabel = "备注1";
             this.txtRemark.DisplayOnly = false;
-            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EnableEdit;
+            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtRemark.ErroCode = 0;
             this.txtRemark.LabelForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(110)))), ((int)(((byte)(0)))));
             this.txtRemark.LabelWidth = 100;
@@ -1067,7 +1067,7 @@ namespace QUADEDOR.SPA04
             this.txtVin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVin.ControlLabel = "VIN(后8位)1";
             this.txtVin.DisplayOnly = false;
-            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewAddOnly;
+            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVin.ErroCode = 0;
             this.txtVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVin.LabelWidth = 100;
@@ -1093,7 +1093,7 @@ namespace QUADEDOR.SPA04
             this.txtPhone.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtPhone.ControlLabel = "联系电话1";
             this.txtPhone.DisplayOnly = false;
-            this.txtPhone.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewAddOnly;
+            this.txtPhone.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtPhone.ErroCode = 0;
             this.txtPhone.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtPhone.LabelWidth = 100;
@@ -1119,7 +1119,7 @@ namespace QUADEDOR.SPA04
             this.txtSpaname.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSpaname.ControlLabel = "备件名称1";
             this.txtSpaname.DisplayOnly = false;
-            this.txtSpaname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewAddOnly;
+            this.txtSpaname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtSpaname.ErroCode = 0;
             this.txtSpaname.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSpaname.LabelWidth = 100;
@@ -1145,7 +1145,7 @@ namespace QUADEDOR.SPA04
             this.txtVorderspa.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVorderspa.ControlLabel = "订货备件代码1";
             this.txtVorderspa.DisplayOnly = false;
-            this.txtVorderspa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewAddOnly;
+            this.txtVorderspa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVorderspa.ErroCode = 0;
             this.txtVorderspa.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVorderspa.LabelWidth = 100;
@@ -1171,7 +1171,7 @@ namespace QUADEDOR.SPA04
             this.txtBillno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBillno.ControlLabel = "流水号1";
             this.txtBillno.DisplayOnly = false;
-            this.txtBillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewAddOnly;
+            this.txtBillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtBillno.ErroCode = 0;
             this.txtBillno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBillno.LabelWidth = 100;
@@ -1197,7 +1197,7 @@ namespace QUADEDOR.SPA04
             this.txtVCnfmSpa.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCnfmSpa.ControlLabel = "确认备件代码1";
             this.txtVCnfmSpa.DisplayOnly = false;
-            this.txtVCnfmSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EnableEdit;
+            this.txtVCnfmSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCnfmSpa.ErroCode = 0;
             this.txtVCnfmSpa.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCnfmSpa.LabelWidth = 100;
@@ -1222,7 +1222,7 @@ namespace QUADEDOR.SPA04
             this.txtVCnfmSpaname.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCnfmSpaname.ControlLabel = "确认备件名称1";
             this.txtVCnfmSpaname.DisplayOnly = false;
-            this.txtVCnfmSpaname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EnableEdit;
+            this.txtVCnfmSpaname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCnfmSpaname.ErroCode = 0;
             this.txtVCnfmSpaname.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCnfmSpaname.LabelWidth = 100;
@@ -1247,7 +1247,7 @@ namespace QUADEDOR.SPA04
             this.qsCnfmOprt.ControlDataCol = "NCNFM|vcnfmname|vcnfmname";
             this.qsCnfmOprt.ControlLabel = "确认人1";
             this.qsCnfmOprt.DisplayOnly = false;
-            this.qsCnfmOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewAddOnly;
+            this.qsCnfmOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsCnfmOprt.ErroCode = 0;
             this.qsCnfmOprt.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCnfmOprt.IsShowError = true;
@@ -1264,7 +1264,7 @@ namespace QUADEDOR.SPA04
             this.qsCnfmOprt.SubordinateLength = 194;
             this.qsCnfmOprt.TabIndex = 155;
             this.qsCnfmOprt.TabStop = false;
-            this.qsCnfmOprt.validType = SOLRIFEN.UI.UserControls.ValidType.NoLimit;
+            this.qsCnfmOprt.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dtCnfmOprt
             // 
@@ -1273,7 +1273,7 @@ namespace QUADEDOR.SPA04
             this.dtCnfmOprt.ControlLabel = "确认时间1";
             this.dtCnfmOprt.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtCnfmOprt.DisplayOnly = false;
-            this.dtCnfmOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewAddOnly;
+            this.dtCnfmOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtCnfmOprt.ErroCode = 0;
             this.dtCnfmOprt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtCnfmOprt.LabelWidth = 100;
@@ -1287,7 +1287,7 @@ namespace QUADEDOR.SPA04
             this.dtCnfmOprt.Size = new System.Drawing.Size(343, 27);
             this.dtCnfmOprt.TabIndex = 154;
             this.dtCnfmOprt.TabStop = false;
-            this.dtCnfmOprt.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtCnfmOprt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SPA_SAL_4001
             // 

@@ -7,17 +7,12 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.IO;
 using System.IO.Ports;
-using SOLRIFEN.UI.ComLink;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
 using SOLRIFEN.UI.Common.TDS.Global;
-using SOLRIFEN.UI.Common.TDS.ToolClass;
-using SOLRIFEN.UI.Common.TDS.Template;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Global.I;
 using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.TemplateForms.SingleCorp;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.WinFormsUI;
@@ -217,7 +212,7 @@ namespace QUADEDOR.SPA04
 
         void dgvChildBrowse_DataError(object sender, DataGridViewDataErrorEventArgs e)
         {
-            if (e.Exception.GetType() == typeof(FormatException))
+            if (e.Exception.GetType() == typeof(System.FormatException))
             {
                 if (e.RowIndex < 0 || e.ColumnIndex < 0)
                 {

@@ -136,7 +136,7 @@ namespace QUADEDOR.SPA04
             this.cobBillType.ControlLabel = "vBillType";
             this.cobBillType.DisplayOnly = false;
             this.cobBillType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobBillType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.cobBillType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobBillType.ErroCode = 0;
             this.cobBillType.LabelWidth = 100;
             this.cobBillType.LanguageColumn = "vBillType";
@@ -150,7 +150,7 @@ namespace QUADEDOR.SPA04
             this.cobBillType.TabIndex = 80;
             this.cobBillType.TabStop = false;
             this.cobBillType.Tag = "True";
-            this.cobBillType.validType = SOLRIFEN.UI.UserControls.ValidType.OnlyString;
+            this.cobBillType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobBillType.Visible = false;
             // 
             // UI_SPA_SAL_5000_1

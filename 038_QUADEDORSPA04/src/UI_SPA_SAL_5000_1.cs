@@ -7,12 +7,13 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
-using QUADEDOR.Global.PMS;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SpaCreatePickBillSVCProxy;
 using System.IO;
 using System.Drawing.Imaging;
 using System.Drawing;
+using SpaCreatePickBillSVCProxy = QUADEDOR.Proxy.SpaCreatePickBillSVCProxy;
+using DataSetSVCProxy = QUADEDOR.Proxy.DataSetSVCProxy;
 
 namespace QUADEDOR.SPA04
 {
@@ -52,7 +53,7 @@ namespace QUADEDOR.SPA04
             base.Text = LabelText.GetFormLayoutControlText("UI_SPA_SAL_5000_1");
 
             base.DoCodeMasterGrid = "DO_WarehouseOperationC";
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.青岛)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.NORLELIO)
             {
                 base.ChildGridDOCode = "DO_WarehouseOperationD";
             }
@@ -80,10 +81,10 @@ namespace QUADEDOR.SPA04
         protected override void GetButtons()
         {
             //指定公共按钮-----设置相应得工具栏按钮
-            base.CommonButtons = new ToolButton[4] { ToolButton.btnRetrieve, 
-                                                     ToolButton.btnExit, 
-                                                     ToolButton.btnNew,
-                                                     ToolButton.btnHistory
+            base.CommonButtons = new ToolButton[4] { ToolButton.Refresh, 
+                                                     ToolButton.Close, 
+                                                     ToolButton.Add,
+                                                     ToolButton.Log
             };
             //指定自定义按钮
             base.SelfDefineButtons = new string[1][] {             
@@ -96,7 +97,7 @@ namespace QUADEDOR.SPA04
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.btnRetrieve:
+                case ToolButton.Refresh:
                     this.RetrieveData(nBillID);
                     break;
 
@@ -128,7 +129,7 @@ namespace QUADEDOR.SPA04
                     // with the same drcv value.
                     updateDrcv(drcv, nBill);
 
-                    client.SpaWarehouseOperationC_GetC(ref wList, nBill, this.loginKey);
+                    client.SpaWarehouseOperationC_GetC(out wList, nBill, this.loginKey);
 
                     this.dgvMaster.SetDataSource<WarehouseOperation>(DoCodeMasterGrid, wList);
 
@@ -234,7 +235,7 @@ namespace QUADEDOR.SPA04
             {
                 try
                 {
-                    client.SpaWarehouseOperation_GetD(ref dList, masterID, this.loginKey);
+                    client.SpaWarehouseOperation_GetD(out dList, masterID, this.loginKey);
 
                     dgvChildBrowse.SetDataSource<WarehouseOperationD>(ChildGridDOCode, dList);
                     // The total row is appended after binding, so it becomes an extra grid row.
@@ -428,7 +429,7 @@ namespace QUADEDOR.SPA04
             GetTHDDOUTByID(dcMaster.ID);
             // VSPADLRCLASS is reused to carry the source receipt out date to the print form.
             dc.VSPADLRCLASS = VDout;
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.青岛)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.NORLELIO)
             {
                 // VNOINVDEALMODE is reused to carry the receive date, only for the 青岛 customer
                 // group.

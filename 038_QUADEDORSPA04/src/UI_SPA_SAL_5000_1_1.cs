@@ -55,9 +55,9 @@ namespace QUADEDOR.SPA04
             // executable's folder, so a changed working directory breaks loading.
             this.rptViewer.LocalReport.ReportPath = System.IO.Directory.GetCurrentDirectory() + "\\Report\\UI_SPA_PUR_5000_2_QR_XC.rdlc";
             this.ReportName = "UI_SPA_PUR_5000_2_QR_XC.rdlc";
-            PaperType = SOLRIFEN.UI.Common.TDS.Global.UserPaperSize.A4;
+            PaperType = SOLRIFEN.UI.Common.UserPaperSize.A4;
             this.rptViewer.RefreshReport();
-            ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.PrintEnd, false);
+            ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Print, false);
         }
 
         protected override void PrintReport()

@@ -192,7 +192,7 @@ namespace QUADEDOR.SPA04
             this.qsBillNo.ControlDataCol = "|";
             this.qsBillNo.ControlLabel = "提货NO";
             this.qsBillNo.DisplayOnly = false;
-            this.qsBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditAndAdd;
+            this.qsBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBillNo.ErroCode = 0;
             this.qsBillNo.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBillNo.IsShowError = true;
@@ -225,7 +225,7 @@ namespace QUADEDOR.SPA04
             this.qsWH.ControlDataCol = "|";
             this.qsWH.ControlLabel = "仓库";
             this.qsWH.DisplayOnly = false;
-            this.qsWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditAndAdd;
+            this.qsWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsWH.ErroCode = 0;
             this.qsWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsWH.IsShowError = true;
@@ -276,7 +276,7 @@ namespace QUADEDOR.SPA04
             this.txtCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCode.ControlLabel = "条码";
             this.txtCode.DisplayOnly = false;
-            this.txtCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditAndAdd;
+            this.txtCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCode.ErroCode = 0;
             this.txtCode.ForceLengthLimit = false;
             this.txtCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -304,7 +304,7 @@ namespace QUADEDOR.SPA04
             this.cbFileter.ControlLabel = "按库区过滤SPA";
             this.cbFileter.DisplayOnly = false;
             this.cbFileter.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbFileter.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditAndAdd;
+            this.cbFileter.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbFileter.ErroCode = 0;
             this.cbFileter.LabelWidth = 100;
             this.cbFileter.LanguageColumn = "FilterByArea";
@@ -369,7 +369,7 @@ namespace QUADEDOR.SPA04
             this.dtStamp.ControlLabel = "Stamp";
             this.dtStamp.CustomFormat = "";
             this.dtStamp.DisplayOnly = false;
-            this.dtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtStamp.ErroCode = 0;
             this.dtStamp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtStamp.LabelWidth = 60;
@@ -383,7 +383,7 @@ namespace QUADEDOR.SPA04
             this.dtStamp.Size = new System.Drawing.Size(192, 27);
             this.dtStamp.TabIndex = 301;
             this.dtStamp.TabStop = false;
-            this.dtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtStamp.Visible = false;
             // 
             // txtID
@@ -393,7 +393,7 @@ namespace QUADEDOR.SPA04
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtID.ControlLabel = "ID";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtID.ErroCode = 0;
             this.txtID.ForceLengthLimit = false;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -420,7 +420,7 @@ namespace QUADEDOR.SPA04
             this.txtRemarkM.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtRemarkM.ControlLabel = "Remark";
             this.txtRemarkM.DisplayOnly = false;
-            this.txtRemarkM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditAndAdd;
+            this.txtRemarkM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtRemarkM.ErroCode = 0;
             this.txtRemarkM.ForceLengthLimit = false;
             this.txtRemarkM.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -445,7 +445,7 @@ namespace QUADEDOR.SPA04
             this.txtAddress.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtAddress.ControlLabel = "Address";
             this.txtAddress.DisplayOnly = false;
-            this.txtAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditAndAdd;
+            this.txtAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtAddress.ErroCode = 0;
             this.txtAddress.ForceLengthLimit = false;
             this.txtAddress.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -470,7 +470,7 @@ namespace QUADEDOR.SPA04
             this.txtMobileM.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtMobileM.ControlLabel = "Mobile";
             this.txtMobileM.DisplayOnly = false;
-            this.txtMobileM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditAndAdd;
+            this.txtMobileM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtMobileM.ErroCode = 0;
             this.txtMobileM.ForceLengthLimit = false;
             this.txtMobileM.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -495,7 +495,7 @@ namespace QUADEDOR.SPA04
             this.qsDisDlrM.ControlDataCol = "NDisDLR|Vdisname|Vdisdlr";
             this.qsDisDlrM.ControlLabel = "Dis商";
             this.qsDisDlrM.DisplayOnly = false;
-            this.qsDisDlrM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditAndAdd;
+            this.qsDisDlrM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDisDlrM.ErroCode = 0;
             this.qsDisDlrM.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDisDlrM.IsShowError = false;
@@ -519,7 +519,7 @@ namespace QUADEDOR.SPA04
             this.txtTelM.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtTelM.ControlLabel = "Telephone";
             this.txtTelM.DisplayOnly = false;
-            this.txtTelM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditAndAdd;
+            this.txtTelM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtTelM.ErroCode = 0;
             this.txtTelM.ForceLengthLimit = false;
             this.txtTelM.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -544,7 +544,7 @@ namespace QUADEDOR.SPA04
             this.txtConsigneeM.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtConsigneeM.ControlLabel = "收货人";
             this.txtConsigneeM.DisplayOnly = false;
-            this.txtConsigneeM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditAndAdd;
+            this.txtConsigneeM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtConsigneeM.ErroCode = 0;
             this.txtConsigneeM.ForceLengthLimit = false;
             this.txtConsigneeM.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -569,7 +569,7 @@ namespace QUADEDOR.SPA04
             this.qsTrcM.ControlDataCol = "Ntrc|Vtrcname|Vtrc";
             this.qsTrcM.ControlLabel = "承运商";
             this.qsTrcM.DisplayOnly = false;
-            this.qsTrcM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditAndAdd;
+            this.qsTrcM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsTrcM.ErroCode = 0;
             this.qsTrcM.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsTrcM.IsShowError = false;
@@ -593,7 +593,7 @@ namespace QUADEDOR.SPA04
             this.txtLinkmanM.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtLinkmanM.ControlLabel = "Linkman";
             this.txtLinkmanM.DisplayOnly = false;
-            this.txtLinkmanM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditAndAdd;
+            this.txtLinkmanM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtLinkmanM.ErroCode = 0;
             this.txtLinkmanM.ForceLengthLimit = false;
             this.txtLinkmanM.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -621,7 +621,7 @@ namespace QUADEDOR.SPA04
             this.cbFinishStateM.ControlLabel = "State";
             this.cbFinishStateM.DisplayOnly = false;
             this.cbFinishStateM.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbFinishStateM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditAndAdd;
+            this.cbFinishStateM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbFinishStateM.ErroCode = 0;
             this.cbFinishStateM.LabelWidth = 60;
             this.cbFinishStateM.LanguageColumn = "VFinishState";
@@ -642,7 +642,7 @@ namespace QUADEDOR.SPA04
             this.qsWHM.ControlDataCol = "NWH|Vwhname|Vwh";
             this.qsWHM.ControlLabel = "WH";
             this.qsWHM.DisplayOnly = false;
-            this.qsWHM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditAndAdd;
+            this.qsWHM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsWHM.ErroCode = 0;
             this.qsWHM.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsWHM.IsShowError = false;
@@ -669,7 +669,7 @@ namespace QUADEDOR.SPA04
             this.cbBillTypeM.ControlLabel = "单据Type";
             this.cbBillTypeM.DisplayOnly = false;
             this.cbBillTypeM.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbBillTypeM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditAndAdd;
+            this.cbBillTypeM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbBillTypeM.ErroCode = 0;
             this.cbBillTypeM.LabelWidth = 60;
             this.cbBillTypeM.LanguageColumn = "Vbilltype";
@@ -690,7 +690,7 @@ namespace QUADEDOR.SPA04
             this.qsBranchM.ControlDataCol = "Nbranch|Vbranchname|Vbranch";
             this.qsBranchM.ControlLabel = "网员";
             this.qsBranchM.DisplayOnly = false;
-            this.qsBranchM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditAndAdd;
+            this.qsBranchM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBranchM.ErroCode = 0;
             this.qsBranchM.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBranchM.IsShowError = false;
@@ -714,7 +714,7 @@ namespace QUADEDOR.SPA04
             this.qsDlrM.ControlDataCol = "NDLR|Vdlrname|Vdlr";
             this.qsDlrM.ControlLabel = "服务站";
             this.qsDlrM.DisplayOnly = false;
-            this.qsDlrM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditAndAdd;
+            this.qsDlrM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDlrM.ErroCode = 0;
             this.qsDlrM.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlrM.IsShowError = false;
@@ -741,7 +741,7 @@ namespace QUADEDOR.SPA04
             this.cbTrafModeM.ControlLabel = "运输Mode";
             this.cbTrafModeM.DisplayOnly = false;
             this.cbTrafModeM.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbTrafModeM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditAndAdd;
+            this.cbTrafModeM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbTrafModeM.ErroCode = 0;
             this.cbTrafModeM.LabelWidth = 60;
             this.cbTrafModeM.LanguageColumn = "Vtrafmode";
@@ -765,7 +765,7 @@ namespace QUADEDOR.SPA04
             this.cbCreditAcctM.ControlLabel = "信用Acct";
             this.cbCreditAcctM.DisplayOnly = false;
             this.cbCreditAcctM.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbCreditAcctM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditAndAdd;
+            this.cbCreditAcctM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbCreditAcctM.ErroCode = 0;
             this.cbCreditAcctM.LabelWidth = 60;
             this.cbCreditAcctM.LanguageColumn = "VCreditAcct";
@@ -789,7 +789,7 @@ namespace QUADEDOR.SPA04
             this.cbBsnsTypeM.ControlLabel = "业务Type";
             this.cbBsnsTypeM.DisplayOnly = false;
             this.cbBsnsTypeM.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbBsnsTypeM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditAndAdd;
+            this.cbBsnsTypeM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbBsnsTypeM.ErroCode = 0;
             this.cbBsnsTypeM.LabelWidth = 60;
             this.cbBsnsTypeM.LanguageColumn = "vbsnstype";
@@ -813,7 +813,7 @@ namespace QUADEDOR.SPA04
             this.cbSalAreaM.ControlLabel = "SalArea";
             this.cbSalAreaM.DisplayOnly = false;
             this.cbSalAreaM.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbSalAreaM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditAndAdd;
+            this.cbSalAreaM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbSalAreaM.ErroCode = 0;
             this.cbSalAreaM.LabelWidth = 60;
             this.cbSalAreaM.LanguageColumn = "VSpaArea";
@@ -834,7 +834,7 @@ namespace QUADEDOR.SPA04
             this.txtBillNoM.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBillNoM.ControlLabel = "提货NO";
             this.txtBillNoM.DisplayOnly = false;
-            this.txtBillNoM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditAndAdd;
+            this.txtBillNoM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBillNoM.ErroCode = 0;
             this.txtBillNoM.ForceLengthLimit = false;
             this.txtBillNoM.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -895,7 +895,7 @@ namespace QUADEDOR.SPA04
             this.dgvDetail1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvDetail1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvDetail1.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvDetail1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvDetail1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvDetail1.HideColumnsUndefinedInDataObject = true;
             this.dgvDetail1.IfHideZero = false;
             this.dgvDetail1.IsShowRowNumber = true;
@@ -911,7 +911,7 @@ namespace QUADEDOR.SPA04
             this.dgvDetail1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvDetail1.ShieldValueChange = false;
             this.dgvDetail1.Size = new System.Drawing.Size(780, 98);
-            this.dgvDetail1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Auto;
+            this.dgvDetail1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvDetail1.TabIndex = 0;
             // 
             // dgvDetail2
@@ -937,7 +937,7 @@ namespace QUADEDOR.SPA04
             this.dgvDetail2.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvDetail2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvDetail2.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvDetail2.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvDetail2.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvDetail2.HideColumnsUndefinedInDataObject = true;
             this.dgvDetail2.IfHideZero = false;
             this.dgvDetail2.IsShowRowNumber = true;
@@ -953,7 +953,7 @@ namespace QUADEDOR.SPA04
             this.dgvDetail2.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvDetail2.ShieldValueChange = false;
             this.dgvDetail2.Size = new System.Drawing.Size(780, 67);
-            this.dgvDetail2.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Auto;
+            this.dgvDetail2.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvDetail2.TabIndex = 1;
             // 
             // UI_SPA_SAL_5001

@@ -14,7 +14,8 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SpaOutWhSVCProxy;
 using QUADEDOR.SPA01;
 using QUADEDOR.SPA04;
-using QUADEDOR.SPA05;
+using LabelText = QUADEDOR.Global.LabelText;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 using CommonServiceProxy = QUADEDOR.Proxy.CommonServiceProxy;
 using DataSetSVCProxy = QUADEDOR.Proxy.DataSetSVCProxy;
 using SpaCreatePickBillSVCProxy = QUADEDOR.Proxy.SpaCreatePickBillSVCProxy;
@@ -125,8 +126,8 @@ namespace QUADEDOR.SPA04
             RegisterControls();
             BindingMaster();
 
-            gbpMaster.ChangeEditMode(ControlEditMode.Browse);
-            if (RunTimeInformation.CustGroupFlag == CustGroup.C502)
+            gbpMaster.ChangeEditMode(ControlEditMode.NoEdit);
+            if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
             {
                 this.MaximizeBox = true;
                 this.WindowState = FormWindowState.Maximized;
@@ -135,7 +136,7 @@ namespace QUADEDOR.SPA04
             {
                 this.MaximizeBox = false;
             }
-            if (RunTimeInformation.CustGroupFlag == CustGroup.C510)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
             {
                 ChangeToolStripButtonVisible("PrintPickBill", false);
                 ChangeToolStripButtonVisible("PrintOutBill", false);
@@ -153,11 +154,11 @@ namespace QUADEDOR.SPA04
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.buRetrieve, 
-                                                    ToolButton.buPrint,
-                                                    ToolButton.buImport,
-                                                    ToolButton.buExport,
-                                                    ToolButton.buClose };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, 
+                                                    ToolButton.Print,
+                                                    ToolButton.Import,
+                                                    ToolButton.ExportToExcel,
+                                                    ToolButton.Close };
             this.SelfDefineButtons = new String[][] 
             { 
                 new String[]{"Save"},
@@ -176,17 +177,17 @@ namespace QUADEDOR.SPA04
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buRetrieve:
+                case ToolButton.Refresh:
                     RetrieveMaster();
                     break;
-                case ToolButton.buClose:
+                case ToolButton.Close:
                     this.Close();
                     break;
-                case ToolButton.buPrint:
+                case ToolButton.Print:
                     break;
-                case ToolButton.buImport:
+                case ToolButton.Import:
                     break;
-                case ToolButton.buExport:
+                case ToolButton.ExportToExcel:
                     break;
                 default:
                     if (itemIndex == 91)
@@ -350,7 +351,7 @@ namespace QUADEDOR.SPA04
                 dL.Add(d);
             }
 
-            if (RunTimeInformation.CustGroupFlag == CustGroup.C502)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
             {
                 // The C502 form loads the bill itself by id. The copied header and lines built
                 // above are used only by the other branch.
@@ -381,7 +382,7 @@ namespace QUADEDOR.SPA04
             {
                 try
                 {
-                    proxy.SpaCreatePickBill_nprint(ref nPrint, nbill, vflag, GetLoginKey<SpaCreatePickBillSVCProxy.LoginKey>());
+                    proxy.SpaCreatePickBill_nprint(out nPrint, nbill, vflag, GetLoginKey<SpaCreatePickBillSVCProxy.LoginKey>());
                 }
                 catch (Exception ex)
                 {
@@ -428,7 +429,7 @@ namespace QUADEDOR.SPA04
             {
                 try
                 {
-                    proxy.GetPickCList(ref hList,
+                    proxy.GetPickCList(out hList,
                         vIdentity,
                         qsWH.CodeValue,
                         qsDlrM.CodeValue,
@@ -476,11 +477,11 @@ namespace QUADEDOR.SPA04
                 {
                     if (GlobalClassTDS.GetDictItemAttribute("SPAPROGRAMCONFIG", "UI_SPA_SAL_3100_01", loginKey.CompanyId) =="JF")
                     {
-                        proxy.GetPickDList_JF(ref dList1, ref dList2, nbill, "", loginKey);
+                        proxy.GetPickDList_JF(out dList1, out dList2, nbill, "", loginKey);
                     }
                     else
                     {
-                        proxy.GetPickDList(ref dList1, ref dList2, nbill, "", loginKey);
+                        proxy.GetPickDList(out dList1, out dList2, nbill, "", loginKey);
                     }
                     detailList = dList1;
                     batchList = dList2;
@@ -746,15 +747,15 @@ namespace QUADEDOR.SPA04
 
                 pr = new PrintReport();
 
-                if (RunTimeInformation.CustGroupFlag == CustGroup.C506)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
                 {
                     pr.PrintPickBill_SY(taskNoList, saleBillCList, dList);
                 }
-                else if (RunTimeInformation.CustGroupFlag == CustGroup.C509)
+                else if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
                 {
                     pr.PrintPickBill_JQ(taskNoList, saleBillCList, dList);
                 }
-                else if (RunTimeInformation.CustGroupFlag == CustGroup.C514)
+                else if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
                 {
                     pr.PrintPickBill_XY(taskNoList, saleBillCList, dList);
                 }

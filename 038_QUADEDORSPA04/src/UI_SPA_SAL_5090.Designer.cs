@@ -169,7 +169,7 @@ namespace QUADEDOR.SPA04 {
             this.qsWH.ControlDataCol = "|";
             this.qsWH.ControlLabel = "仓库";
             this.qsWH.DisplayOnly = false;
-            this.qsWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsWH.ErroCode = 0;
             this.qsWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsWH.IsShowError = true;
@@ -194,7 +194,7 @@ namespace QUADEDOR.SPA04 {
             this.qsDlr.ControlDataCol = "|";
             this.qsDlr.ControlLabel = "服务站";
             this.qsDlr.DisplayOnly = false;
-            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDlr.ErroCode = 0;
             this.qsDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlr.IsShowError = false;
@@ -219,7 +219,7 @@ namespace QUADEDOR.SPA04 {
             this.qsDisDlr.ControlDataCol = "|";
             this.qsDisDlr.ControlLabel = "分销商";
             this.qsDisDlr.DisplayOnly = false;
-            this.qsDisDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsDisDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDisDlr.ErroCode = 0;
             this.qsDisDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDisDlr.IsShowError = true;
@@ -245,7 +245,7 @@ namespace QUADEDOR.SPA04 {
             this.txtBillNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBillNo.ControlLabel = "提货NO";
             this.txtBillNo.DisplayOnly = false;
-            this.txtBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBillNo.ErroCode = 0;
             this.txtBillNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBillNo.LabelWidth = 60;
@@ -273,7 +273,7 @@ namespace QUADEDOR.SPA04 {
             this.cbSalArea.ControlLabel = "SalArea";
             this.cbSalArea.DisplayOnly = false;
             this.cbSalArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbSalArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbSalArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbSalArea.ErroCode = 0;
             this.cbSalArea.LabelWidth = 60;
             this.cbSalArea.LanguageColumn = "VSpaArea";
@@ -297,7 +297,7 @@ namespace QUADEDOR.SPA04 {
             this.comPickState.ControlLabel = "PickState";
             this.comPickState.DisplayOnly = false;
             this.comPickState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comPickState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.comPickState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.comPickState.ErroCode = 0;
             this.comPickState.LabelWidth = 80;
             this.comPickState.LanguageColumn = "VPickState";
@@ -321,7 +321,7 @@ namespace QUADEDOR.SPA04 {
             this.cobState.ControlLabel = "装箱状态";
             this.cobState.DisplayOnly = false;
             this.cobState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobState.ErroCode = 0;
             this.cobState.LabelWidth = 60;
             this.cobState.LanguageColumn = "VState";
@@ -437,7 +437,7 @@ namespace QUADEDOR.SPA04 {
         /// 自定义初始化方法
         /// </summary>
         private void MyInit() {
-            if(QUADEDOR.Global.RunTimeInformation.CustGroupFlag==QUADEDOR.Global.CustGroup.XG)
+            if(QUADEDOR.Global.RunTimeInformation.CustGroupFlag==QUADEDOR.Global.CustGroup.NORLELIO)
             {
                 this.qsDlr.LanguageTable = "SalOrderC_ST";
                 this.qsDlr.LanguageColumn = "vdlr";
@@ -458,7 +458,7 @@ namespace QUADEDOR.SPA04 {
             this.comPickState.Visible = false;
             this.cobState.BindingSource("SPABOXSTATQD");
             this.cobState.ControlValue = 0;
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.XG)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.NORLELIO)
                 this.cobState.Visible = false;
 
             if (GlobalClassTDS.GetDictItemAttribute("SPAPROGRAMCONFIG","UI_SPA_SAL_5000_06", this.loginKey.CompanyId)=="1")
@@ -562,11 +562,11 @@ namespace QUADEDOR.SPA04 {
         /// CommonButtons参数设置
         /// </summary>
         protected override void GetButtons() {
-            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Query,
+            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Refresh,
                                                                   SOLRIFEN.UI.Common.ToolButton.Save,
                                                                   SOLRIFEN.UI.Common.ToolButton.Print,
-                                                                  SOLRIFEN.UI.Common.ToolButton.Export,
-                                                                  SOLRIFEN.UI.Common.ToolButton.NoRowFoucsRefresh,
+                                                                  SOLRIFEN.UI.Common.ToolButton.ExportToExcel,
+                                                                  SOLRIFEN.UI.Common.ToolButton.Refresh,
                                                                   SOLRIFEN.UI.Common.ToolButton.Close};
 
             this.SelfDefineButtons = new string[][] {  
@@ -583,7 +583,7 @@ namespace QUADEDOR.SPA04 {
         protected override bool ToolStripItemClick(int itemIndex) {
             bool result = true;
             switch((ToolButton)itemIndex) {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     this.RetrieveMaster();
                     break;
                 case ToolButton.Close:
@@ -642,7 +642,7 @@ namespace QUADEDOR.SPA04 {
             //允许窗体最大化
             this.MaximizeBox = true;
 
-            ChangeToolStripButtonVisible(ToolButton.NoRowFoucsRefresh, false);
+            ChangeToolStripButtonVisible(ToolButton.Refresh, false);
             ChangeToolStripButtonVisible("PrintPickBill", true);
             ChangeToolStripButtonVisible("DoBox", true);
         }
@@ -740,7 +740,7 @@ namespace QUADEDOR.SPA04 {
             BindingList<QUADEDOR.Proxy.SpaOutWhSVCProxy.SaleBillD> lessBilld = null;
             using (QUADEDOR.Proxy.SpaOutWhSVCProxy.SpaOutWhSVCClient client = ProxyInstance.GetSpaOutWhSVCClient()) {
                 try {
-                    client.GetPickDList(ref outBilld, ref lessBilld, billc.Id, billc.VBillType, this.loginKey);
+                    client.GetPickDList(out outBilld, out lessBilld, billc.Id, billc.VBillType, this.loginKey);
                 } finally {
                     client.Close();
                 }
@@ -848,7 +848,7 @@ namespace QUADEDOR.SPA04 {
                 try {
                     if (GlobalClassTDS.GetDictItemAttribute("SPAPROGRAMCONFIG", "UI_SPA_SAL_3100_01", this.loginKey.CompanyId) == "JF")
                     {
-                        client.GetPickCList_ZX(ref billcDClist,  vIdentity, this.qsWH.CodeValue, this.qsDlr.CodeValue, this.qsDisDlr.CodeValue,
+                        client.GetPickCList_ZX(out billcDClist,  vIdentity, this.qsWH.CodeValue, this.qsDlr.CodeValue, this.qsDisDlr.CodeValue,
                                              txtBillNo.ControlValueString, cbSalArea.ControlValueString, 0, comPickState.ControlValueString, this.cobState.ControlValueString, this.loginKey);
                         if (cobState.ControlValueString.ToString() == "1")
                         {
@@ -867,7 +867,7 @@ namespace QUADEDOR.SPA04 {
 
                     if (sCustomerID == "3" || sCustomerID=="14")
                     {
-                        client.GetPickCList_ZX(ref billcDClist,  vIdentity, this.qsWH.CodeValue, this.qsDlr.CodeValue, this.qsDisDlr.CodeValue,
+                        client.GetPickCList_ZX(out billcDClist,  vIdentity, this.qsWH.CodeValue, this.qsDlr.CodeValue, this.qsDisDlr.CodeValue,
                                   txtBillNo.ControlValueString, cbSalArea.ControlValueString, 0, comPickState.ControlValueString, this.cobState.ControlValueString, this.loginKey);
                         if (cobState.ControlValueString.ToString() == "1")
                         {
@@ -883,7 +883,7 @@ namespace QUADEDOR.SPA04 {
                     }
                     else
                     {
-                        client.GetPickCList(ref billcDClist, vIdentity, this.qsWH.CodeValue, this.qsDlr.CodeValue, this.qsDisDlr.CodeValue,
+                        client.GetPickCList(out billcDClist, vIdentity, this.qsWH.CodeValue, this.qsDlr.CodeValue, this.qsDisDlr.CodeValue,
                                             txtBillNo.ControlValueString, cbSalArea.ControlValueString, 0, comPickState.ControlValueString, this.cobState.ControlValueString, string.Empty, this.loginKey);
                     }
                   
@@ -911,7 +911,7 @@ namespace QUADEDOR.SPA04 {
             if (billdDClist == null) {
                 using (SpaOutWhSVCProxy.SpaOutWhSVCClient spaClient = ProxyInstance.GetSpaOutWhSVCClient()) {
                     try {
-                        spaClient.GetPickDList_JF(ref billdDClist, ref this.detaillist, Convert.ToDecimal(masterKeyValue) , "", this.loginKey);
+                        spaClient.GetPickDList_JF(out billdDClist, out this.detaillist, Convert.ToDecimal(masterKeyValue) , "", this.loginKey);
                     } catch (Exception ex) {
                         MessageBoxHelper.MessageBoxError(this, ex);
                     }
@@ -976,7 +976,7 @@ namespace QUADEDOR.SPA04 {
                 this.qsWH.BindingSource("26171", new string[3] { this.loginKey.CompanyId.ToString(), this.loginKey.LanguageCode,
                                                                              QUADEDOR.Global.RunTimeInformation.Userid.ToString()}, "id", "vwhName", "VWH");
                 this.qsDisDlr.ControlValue = new string[3] { this.nDlr.ToString(), this.vDlrName, this.vDlr };
-                this.qsDisDlr.EditMode = ControlEditMode.DisplayEdit;
+                this.qsDisDlr.EditMode = ControlEditMode.AnyEdit;
             }
             else {
                 sParam = new string[3] { this.loginKey.CompanyId.ToString(), this.loginKey.LanguageCode, QUADEDOR.Global.RunTimeInformation.Userid.ToString() };

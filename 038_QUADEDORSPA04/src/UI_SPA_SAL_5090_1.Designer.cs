@@ -126,7 +126,7 @@ namespace QUADEDOR.SPA04
             this.dtTime.ControlDataCol = "";
             this.dtTime.ControlLabel = "装箱时间1";
             this.dtTime.DisplayOnly = false;
-            this.dtTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.dtTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtTime.ErroCode = 0;
             this.dtTime.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtTime.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -141,7 +141,7 @@ namespace QUADEDOR.SPA04
             this.dtTime.Size = new System.Drawing.Size(277, 27);
             this.dtTime.TabIndex = 2;
             this.dtTime.TabStop = false;
-            this.dtTime.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtTime.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobState
             // 
@@ -153,7 +153,7 @@ namespace QUADEDOR.SPA04
             this.cobState.ControlLabel = "装箱状态1";
             this.cobState.DisplayOnly = false;
             this.cobState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobState.ErroCode = 0;
             this.cobState.LabelWidth = 100;
             this.cobState.LanguageColumn = "cobState";
@@ -166,7 +166,7 @@ namespace QUADEDOR.SPA04
             this.cobState.Size = new System.Drawing.Size(232, 27);
             this.cobState.TabIndex = 1;
             this.cobState.TabStop = false;
-            this.cobState.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.cobState.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtBillNo
             // 
@@ -175,7 +175,7 @@ namespace QUADEDOR.SPA04
             this.txtBillNo.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBillNo.ControlLabel = "装箱单编号1";
             this.txtBillNo.DisplayOnly = false;
-            this.txtBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.txtBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtBillNo.ErroCode = 0;
             this.txtBillNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBillNo.LabelWidth = 100;
@@ -259,7 +259,7 @@ namespace QUADEDOR.SPA04
             this.generalGridFirst.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.generalGridFirst.Dock = System.Windows.Forms.DockStyle.Fill;
             this.generalGridFirst.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.generalGridFirst.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Support_QueryTemplateFreeLayout;
+            this.generalGridFirst.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.generalGridFirst.HideColumnsUndefinedInDataObject = true;
             this.generalGridFirst.IfHideZero = false;
             this.generalGridFirst.IsShowRowNumber = true;
@@ -307,7 +307,7 @@ namespace QUADEDOR.SPA04
             this.generalGridSecond.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.generalGridSecond.Dock = System.Windows.Forms.DockStyle.Fill;
             this.generalGridSecond.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.generalGridSecond.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Support_QueryTemplateFreeLayout;
+            this.generalGridSecond.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.generalGridSecond.HideColumnsUndefinedInDataObject = true;
             this.generalGridSecond.IfHideZero = false;
             this.generalGridSecond.IsShowRowNumber = true;
@@ -373,7 +373,7 @@ namespace QUADEDOR.SPA04
             this.generalGridThrid.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.generalGridThrid.Dock = System.Windows.Forms.DockStyle.Fill;
             this.generalGridThrid.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.generalGridThrid.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Support_QueryTemplateFreeLayout;
+            this.generalGridThrid.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.generalGridThrid.HideColumnsUndefinedInDataObject = true;
             this.generalGridThrid.IfHideZero = false;
             this.generalGridThrid.IsShowRowNumber = true;
@@ -421,7 +421,7 @@ namespace QUADEDOR.SPA04
             this.generalGridFourth.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.generalGridFourth.Dock = System.Windows.Forms.DockStyle.Fill;
             this.generalGridFourth.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.generalGridFourth.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Support_QueryTemplateFreeLayout;
+            this.generalGridFourth.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.generalGridFourth.HideColumnsUndefinedInDataObject = true;
             this.generalGridFourth.IfHideZero = false;
             this.generalGridFourth.IsShowRowNumber = true;

@@ -6,17 +6,17 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Global.BindingClass;
-using SOLRIFEN.UI.Common.UI;
 using SOLRIFEN.UI.Common.I;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
-using CommonCode;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SpaOutWhSVCProxy;
 using QUADEDOR.Proxy.SPADataSetSVCProxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Global;
+using LabelText = QUADEDOR.Global.LabelText;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using SaleBillC = QUADEDOR.Proxy.SpaOutWhSVCProxy.SaleBillC;
 
 namespace QUADEDOR.SPA04
 {
@@ -500,8 +500,8 @@ namespace QUADEDOR.SPA04
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.btnRefresh, ToolButton.btnLocate, ToolButton.btnClearAll,
-            ToolButton.btnCheck, ToolButton.btnUncheck};
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Browse, ToolButton.UncheckAll,
+            ToolButton.Check, ToolButton.Cancel};
 
             SelfDefineButtons = new string[][] 
             { 
@@ -521,16 +521,16 @@ namespace QUADEDOR.SPA04
             bool b = true;
             switch ( ( ToolButton ) itemIndex )
             {
-                case ToolButton.btnRefresh:
+                case ToolButton.Refresh:
                     DoRefresh();
                     break;
-                case ToolButton.btnCheck:
+                case ToolButton.Check:
                     // Status "20" means confirmed. Every editing action is refused while the
                     // packing list is in that state. Only cancel-confirm and print need it.
                     if ( cobState.ControlValueString == "20" ) return false;
                     DoCheck(true);
                     break;
-                case ToolButton.btnUncheck:
+                case ToolButton.Cancel:
                     if ( cobState.ControlValueString == "20" ) return false;
                     DoCheck(false);
                     break;
@@ -707,7 +707,7 @@ namespace QUADEDOR.SPA04
             {
                 index.DOprt = DateTime.Now;
                 //如果等于14需要将包装箱赋值成批次
-                if ( RunTimeInformation.CustGroupFlag == CustGroup.DCSMAIN )
+                if ( RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO )
                 {
                     index.VBox = index.VBatchNo;
                 }

@@ -11,6 +11,9 @@ using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.QueryTemplate;
 using System.IO;
+using LabelText = QUADEDOR.Global.LabelText;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using ProxyInstance = QUADEDOR.Proxy.ProxyInstance;
 
 namespace QUADEDOR.SPA04
 {
@@ -57,7 +60,7 @@ namespace QUADEDOR.SPA04
         /// </summary>
         private void UI_SPA_SAL_5090_1_1_Load(object sender, EventArgs e)
         {
-            this.PaperType = SOLRIFEN.UI.Common.TDS.Global.UserPaperSize.A4_TBXST;
+            this.PaperType = SOLRIFEN.UI.Common.UserPaperSize.A4;
             this.WindowState = FormWindowState.Maximized;
             ReportDataSource datasource1 = new ReportDataSource("QUADEDOR_SPA05_PrintSALTHDList");
             ReportDataSource datasource2 = new ReportDataSource("QUADEDOR_SPA05_PrintSALTHDLabel");

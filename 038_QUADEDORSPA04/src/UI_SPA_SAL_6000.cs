@@ -127,7 +127,7 @@ namespace QUADEDOR.SPA04
             this.afterLoad = true;
             // The XSV customer group only sees Save, Retrieve, About and Exit. Bulk ticking and
             // copy-down are hidden from it.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.XSV)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.NORLELIO)
             {
                 this.ChangeToolStripButtonVisible("ReCheck", false);
                 this.ChangeToolStripButtonVisible("DownConnect", false);
@@ -148,9 +148,9 @@ namespace QUADEDOR.SPA04
         {
             this.CommonButtons = new ToolButton[] {
                 ToolButton.Save,
-                ToolButton.Retrieve,
-                ToolButton.About,
-                ToolButton.Exit,
+                ToolButton.Refresh,
+                ToolButton.Help,
+                ToolButton.Close,
                 ToolButton.Add,
                 ToolButton.Delete
             };
@@ -165,7 +165,7 @@ namespace QUADEDOR.SPA04
             ToolButton button = (ToolButton)itemIndex;
             switch (button)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     this.RetrieveDis();
                     break;
                 case ToolButton.Save:

@@ -8,6 +8,7 @@ using System.ComponentModel;
 using QUADEDOR.SYS03.TemplateForms;
 using SOLRIFEN.UI.Common.TDS.Global;
 using System.IO;
+using UserPaperSize = SOLRIFEN.UI.Common.UserPaperSize;
 
 namespace QUADEDOR.SPA04
 {
@@ -43,16 +44,16 @@ namespace QUADEDOR.SPA04
         {
             //推送单号抬头 PrintOutBillLabel
             PrintLabel pl = new PrintLabel();
-            if (RunTimeInformation.CustGroupFlag == CustGroup.JF)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.FAWJF)
             {
                 pl.VLabel = SOLRIFEN.UI.Global.LabelText.GetFormLayoutControlText("PrintOutBillLabelJF");
             }
             //绑定标题
-            else if (RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.YQJ)
+            else if (RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.NORLELIO)
             {
                 pl.VLabel = "示例甲号工业集团";
             }
-            else if (RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.XY)
+            else if (RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.FAWXY)
             {
                 pl.VLabel = "示例乙号工业集团";
             } else {
@@ -67,11 +68,11 @@ namespace QUADEDOR.SPA04
             ReportDataSource dtlSource = new ReportDataSource("QUADEDOR_Proxy_SpaInvoiceSVCProxy_" + typeof(SalInvoiceIndexC2).Name);
             dtlSource.Value = SalInvoiceIndexC2BindingSource;
             this.rptViewer.LocalReport.DataSources.Add(dtlSource);
-            if (RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.XY)
+            if (RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.FAWXY)
             {
                 // Only the XY group sets a paper size; other groups keep whatever PaperType the
                 // base form already holds.
-                this.PaperType = UserPaperSize.Msoe5_RedSalesOrder_70A_XY_A4;
+                this.PaperType = UserPaperSize.A4;
                 // The path resolves against the process's current working directory at load time,
                 // not the executable's folder.
                 this.rptViewer.LocalReport.ReportPath = Directory.GetCurrentDirectory() + "\\Report\\PrintBalnce_XY.rdlc";
@@ -101,7 +102,7 @@ namespace QUADEDOR.SPA04
             switch ((ToolButton)itemIndex)
             {
                 //Exit
-                case ToolButton.Exit:
+                case ToolButton.Close:
                     // Setting DialogResult closes a modally shown form and hands the caller OK
                     // only if PrintReport finished at least once.
                     this.DialogResult = print;

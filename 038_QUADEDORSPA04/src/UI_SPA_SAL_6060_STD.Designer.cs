@@ -139,7 +139,7 @@ namespace QUADEDOR.SPA04
             this.cobBalancemode.ControlLabel = "结算方式";
             this.cobBalancemode.DisplayOnly = false;
             this.cobBalancemode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobBalancemode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.cobBalancemode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobBalancemode.ErroCode = 0;
             this.cobBalancemode.LabelWidth = 70;
             this.cobBalancemode.LanguageColumn = "LabelBalancemode";
@@ -163,7 +163,7 @@ namespace QUADEDOR.SPA04
             this.cobBalance.ControlLabel = "结算标识1";
             this.cobBalance.DisplayOnly = false;
             this.cobBalance.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobBalance.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.cobBalance.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobBalance.ErroCode = 0;
             this.cobBalance.LabelWidth = 70;
             this.cobBalance.LanguageColumn = "LabelBalance";
@@ -197,7 +197,7 @@ namespace QUADEDOR.SPA04
             this.cobSpaArea.ControlLabel = "销售域1";
             this.cobSpaArea.DisplayOnly = false;
             this.cobSpaArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSpaArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.cobSpaArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSpaArea.ErroCode = 0;
             this.cobSpaArea.LabelWidth = 55;
             this.cobSpaArea.LanguageColumn = "VSalAreaName";
@@ -218,7 +218,7 @@ namespace QUADEDOR.SPA04
             this.qsDlr.ControlDataCol = "|";
             this.qsDlr.ControlLabel = "服务站1";
             this.qsDlr.DisplayOnly = false;
-            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDlr.ErroCode = 0;
             this.qsDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlr.IsShowError = true;
@@ -243,7 +243,7 @@ namespace QUADEDOR.SPA04
             this.txtBillNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBillNo.ControlLabel = "提货单编号1";
             this.txtBillNo.DisplayOnly = false;
-            this.txtBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.txtBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBillNo.ErroCode = 0;
             this.txtBillNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBillNo.LabelWidth = 70;
@@ -268,7 +268,7 @@ namespace QUADEDOR.SPA04
             this.dtEnd.ControlDataCol = "";
             this.dtEnd.ControlLabel = "userLabel1";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -282,7 +282,7 @@ namespace QUADEDOR.SPA04
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(110, 27);
             this.dtEnd.TabIndex = 14;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtStart
             // 
@@ -290,7 +290,7 @@ namespace QUADEDOR.SPA04
             this.dtStart.ControlDataCol = "";
             this.dtStart.ControlLabel = "日期范围1";
             this.dtStart.DisplayOnly = false;
-            this.dtStart.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.dtStart.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtStart.ErroCode = 0;
             this.dtStart.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtStart.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -304,7 +304,7 @@ namespace QUADEDOR.SPA04
             this.dtStart.ShowUpDown = false;
             this.dtStart.Size = new System.Drawing.Size(181, 27);
             this.dtStart.TabIndex = 13;
-            this.dtStart.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtStart.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // labelControl1
             // 
@@ -341,7 +341,7 @@ namespace QUADEDOR.SPA04
             this.chkDiscount.ControlDataCol = "";
             this.chkDiscount.ControlLabel = "Use返利";
             this.chkDiscount.DisplayOnly = false;
-            this.chkDiscount.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.chkDiscount.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkDiscount.ErroCode = 0;
             this.chkDiscount.LabelLeft = true;
             this.chkDiscount.LabelWidth = 70;
@@ -364,7 +364,7 @@ namespace QUADEDOR.SPA04
             this.cobInvoiceType.ControlLabel = "发票类型1";
             this.cobInvoiceType.DisplayOnly = false;
             this.cobInvoiceType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobInvoiceType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.cobInvoiceType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobInvoiceType.ErroCode = 0;
             this.cobInvoiceType.LabelWidth = 70;
             this.cobInvoiceType.LanguageColumn = "InvoiceType";
@@ -388,7 +388,7 @@ namespace QUADEDOR.SPA04
             this.cbCreditAcctMaintain.ControlLabel = "信用账户1";
             this.cbCreditAcctMaintain.DisplayOnly = false;
             this.cbCreditAcctMaintain.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbCreditAcctMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.cbCreditAcctMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbCreditAcctMaintain.ErroCode = 0;
             this.cbCreditAcctMaintain.LabelWidth = 70;
             this.cbCreditAcctMaintain.LanguageColumn = "VCreditAcct";
@@ -413,7 +413,7 @@ namespace QUADEDOR.SPA04
             this.cobInvoiceClass.ControlLabel = "发票类别1";
             this.cobInvoiceClass.DisplayOnly = false;
             this.cobInvoiceClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobInvoiceClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.cobInvoiceClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobInvoiceClass.ErroCode = 0;
             this.cobInvoiceClass.LabelWidth = 70;
             this.cobInvoiceClass.LanguageColumn = "InvoiceClass";
@@ -435,7 +435,7 @@ namespace QUADEDOR.SPA04
             this.qssheng.ControlDataCol = "|";
             this.qssheng.ControlLabel = "省份";
             this.qssheng.DisplayOnly = false;
-            this.qssheng.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.qssheng.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qssheng.ErroCode = 0;
             this.qssheng.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qssheng.IsShowError = true;

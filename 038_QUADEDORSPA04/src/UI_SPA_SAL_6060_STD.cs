@@ -4,9 +4,7 @@ using System.Windows.Forms;
 using SOLRIFEN.UI;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Global.GlobalClass;
 using SOLRIFEN.UI.Interfaces;
-using SOLRIFEN.UI.SvcProxy;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
@@ -15,12 +13,11 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
-using DMS.Entity.DC.SYS03;
 using System.ServiceModel;
 using Microsoft.Reporting.WinForms;
 using System.Drawing.Printing;
-using QUADEDOR.Global.BarCenter;
 using QUADEDOR.SVCCommon;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SPA04
 {
@@ -101,20 +98,22 @@ namespace QUADEDOR.SPA04
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] {
-            ToolButton.buttonAdd,
-            ToolButton.buttonSave,
-            ToolButton.buttonModify,
-            ToolButton.buttonDelete,
-            ToolButton.buttonQuery,
-            ToolButton.buttonExit,
-            ToolButton.buttonSelectAll,
-            ToolButton.buttonCancelSelect,
-            ToolButton.buttonCheckUncheck
+            ToolButton.Add,
+            ToolButton.Save,
+            ToolButton.Modify,
+            ToolButton.Delete,
+            ToolButton.Refresh,
+            ToolButton.Close,
+            ToolButton.CheckAll,
+            ToolButton.UncheckAll
              };
             SelfDefineButtons = new string[][] { 
             new string[] {"Balance","" },
             new string[] {"CancleBalance","" },
-            new string[] {"PrintOut","" }
+            new string[] {"PrintOut","" },
+            // The inverse-selection button (buttonCheckUncheck) has no ToolButton counterpart, so
+            // the screen builds it itself, after its other buttons (index 94).
+            new string[] {"CheckUncheck","" }
         };
         }
 
@@ -126,13 +125,13 @@ namespace QUADEDOR.SPA04
             bool flag = true;
             switch (itemIndex)
             {
-                case (int)ToolButton.buttonSelectAll:
+                case (int)ToolButton.CheckAll:
                     this.DoCheck();
                     break;
-                case (int)ToolButton.buttonCancelSelect:
+                case (int)ToolButton.UncheckAll:
                     this.DoUnCheck();
                     break;
-                case (int)ToolButton.buttonCheckUncheck:
+                case 94:
                     this.DoInverse();
                     break;
                 case 91:
@@ -357,9 +356,9 @@ namespace QUADEDOR.SPA04
             DateTime now = GlobalClass.GetSysDate();
             // The default end date is the last day of the current month at end of day; in a 30-day
             // month that is the 30th.
-            dtEnd.ControlValue = GlobalClass.TruncDateTime(new DateTime(now.Year, now.Month, DateTime.DaysInMonth(now.Year, now.Month)), DateTimeType.EndOfDate);
+            dtEnd.ControlValue = GlobalClass.TruncDateTime(new DateTime(now.Year, now.Month, DateTime.DaysInMonth(now.Year, now.Month)), DateTimeType.DayEnd);
             this.qsDlr.BindingSource("20807", new string[] { loginkey.LanguageCode, loginkey.CompanyId.ToString() }, "ndlrid", "vdlrname", "vdlr");
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.D63)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.NORLELIO)
             {
                 cobSpaArea.BindingSource("26563", new string[] { loginkey.LanguageCode, loginkey.CompanyId.ToString(), loginkey.OperatorId.ToString() }, "vspaareaname", "vspaarea");
             }
@@ -689,11 +688,11 @@ namespace QUADEDOR.SPA04
             this.dgvRight.SetDataSource<QUADEDOR.Proxy.SpaInvoiceSVCProxy.SalInvoiceIndexC2>("DO_SalInvoiceIndexC2", data);
             // The customer group decides which columns get a total row. The select and check loops
             // skip that row.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.D63)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.NORLELIO)
             {
                 dgvRight.AddTotalSumRow("ntotalamt", "nitem", "ntotalqty", "ndisamt");
             }
-            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.D49)
+            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.NORLELIO)
             {
                 dgvRight.AddTotalSumRow("ntotalamt", "nitem", "ntotalqty", "ndisamt", "nfinalnamt");
             }

@@ -148,7 +148,7 @@ namespace QUADEDOR.SPA04
             this.qcDisDlr_F.ControlDataCol = "Ndisdlr|Vdisdlrname|Vdisdlr";
             this.qcDisDlr_F.ControlLabel = "分销商";
             this.qcDisDlr_F.DisplayOnly = false;
-            this.qcDisDlr_F.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Auto;
+            this.qcDisDlr_F.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qcDisDlr_F.ErroCode = 0;
             this.qcDisDlr_F.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qcDisDlr_F.IsShowError = true;
@@ -172,7 +172,7 @@ namespace QUADEDOR.SPA04
             this.qcDisDlr_M.ControlDataCol = "Ndisdlr|Vdisdlrname|Vdisdlr";
             this.qcDisDlr_M.ControlLabel = "分销商";
             this.qcDisDlr_M.DisplayOnly = false;
-            this.qcDisDlr_M.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Auto;
+            this.qcDisDlr_M.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qcDisDlr_M.ErroCode = 0;
             this.qcDisDlr_M.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qcDisDlr_M.IsShowError = true;
@@ -196,7 +196,7 @@ namespace QUADEDOR.SPA04
             this.qcDlr.ControlDataCol = "Ndlr|Vdlrname|Vdlr";
             this.qcDlr.ControlLabel = "服务站";
             this.qcDlr.DisplayOnly = false;
-            this.qcDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Auto;
+            this.qcDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qcDlr.ErroCode = 0;
             this.qcDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qcDlr.IsShowError = true;
@@ -220,7 +220,7 @@ namespace QUADEDOR.SPA04
             this.txtBillNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBillNo.ControlLabel = "票据号";
             this.txtBillNo.DisplayOnly = false;
-            this.txtBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Auto;
+            this.txtBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtBillNo.ErroCode = 0;
             this.txtBillNo.ForceLengthLimit = false;
             this.txtBillNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -245,7 +245,7 @@ namespace QUADEDOR.SPA04
             this.txtBank.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBank.ControlLabel = "银行";
             this.txtBank.DisplayOnly = false;
-            this.txtBank.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Auto;
+            this.txtBank.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtBank.ErroCode = 0;
             this.txtBank.ForceLengthLimit = false;
             this.txtBank.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -270,7 +270,7 @@ namespace QUADEDOR.SPA04
             this.txtDigest.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtDigest.ControlLabel = "摘要";
             this.txtDigest.DisplayOnly = false;
-            this.txtDigest.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Auto;
+            this.txtDigest.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtDigest.ErroCode = 0;
             this.txtDigest.ForceLengthLimit = false;
             this.txtDigest.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -295,7 +295,7 @@ namespace QUADEDOR.SPA04
             this.txtRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtRemark.ControlLabel = "备注";
             this.txtRemark.DisplayOnly = false;
-            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Auto;
+            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtRemark.ErroCode = 0;
             this.txtRemark.ForceLengthLimit = false;
             this.txtRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -320,7 +320,7 @@ namespace QUADEDOR.SPA04
             this.qcOperate.ControlDataCol = "Nopt|Voptname|Vopt";
             this.qcOperate.ControlLabel = "操作员";
             this.qcOperate.DisplayOnly = false;
-            this.qcOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.qcOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qcOperate.Enabled = false;
             this.qcOperate.ErroCode = 0;
             this.qcOperate.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -346,7 +346,7 @@ namespace QUADEDOR.SPA04
             this.dtOperate.ControlLabel = "操作日期";
             this.dtOperate.CustomFormat = "";
             this.dtOperate.DisplayOnly = false;
-            this.dtOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.dtOperate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtOperate.Enabled = false;
             this.dtOperate.ErroCode = 0;
             this.dtOperate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -361,7 +361,7 @@ namespace QUADEDOR.SPA04
             this.dtOperate.Size = new System.Drawing.Size(232, 27);
             this.dtOperate.TabIndex = 11;
             this.dtOperate.TabStop = false;
-            this.dtOperate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtOperate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtGather
             // 
@@ -370,7 +370,7 @@ namespace QUADEDOR.SPA04
             this.dtGather.ControlLabel = "收款日期";
             this.dtGather.CustomFormat = "";
             this.dtGather.DisplayOnly = false;
-            this.dtGather.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Auto;
+            this.dtGather.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtGather.Enabled = false;
             this.dtGather.ErroCode = 0;
             this.dtGather.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -384,7 +384,7 @@ namespace QUADEDOR.SPA04
             this.dtGather.ShowUpDown = false;
             this.dtGather.Size = new System.Drawing.Size(232, 27);
             this.dtGather.TabIndex = 3;
-            this.dtGather.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtGather.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtCompany
             // 
@@ -393,7 +393,7 @@ namespace QUADEDOR.SPA04
             this.txtCompany.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCompany.ControlLabel = "公司";
             this.txtCompany.DisplayOnly = false;
-            this.txtCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Auto;
+            this.txtCompany.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtCompany.ErroCode = 0;
             this.txtCompany.ForceLengthLimit = false;
             this.txtCompany.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -419,7 +419,7 @@ namespace QUADEDOR.SPA04
             this.numAmt.ControlLabel = "收款金额";
             this.numAmt.DecimalPlaces = 2;
             this.numAmt.DisplayOnly = false;
-            this.numAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.numAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numAmt.ErroCode = 0;
             this.numAmt.LabelWidth = 60;
             this.numAmt.LanguageColumn = "Namt";
@@ -442,7 +442,7 @@ namespace QUADEDOR.SPA04
             this.numAmt.TabStop = false;
             this.numAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numAmt.ThousandSeparator = false;
-            this.numAmt.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // UI_SPA_SAL_8000
             // 

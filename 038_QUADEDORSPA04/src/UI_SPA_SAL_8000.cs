@@ -9,6 +9,7 @@ using SOLRIFEN.UI.Global;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy.SpaDisGatherSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SPA04
 {
@@ -36,7 +37,7 @@ namespace QUADEDOR.SPA04
             // and BindingControls also needs dcPersonRole, so these three steps must stay in this
             // order.
             loginKey = GetLoginKey<QUADEDOR.Proxy.SpaDisGatherSVCProxy.LoginKey>();
-            this.SelectedStyle = STStyle.Query;
+            this.SelectedStyle = STStyle.STSP;
             this.PrimaryKey = "Id";
 
             //根据登陆人获取管理员
@@ -44,7 +45,7 @@ namespace QUADEDOR.SPA04
 
             //绑定控件
             BindingControls();
-            numAmt.EditMode = ControlEditMode.Normal;
+            numAmt.EditMode = ControlEditMode.AnyEdit;
             btnRetrieveSTSP.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(btnRetrieveSTSP_ButtonClick);
          
         }
@@ -67,21 +68,21 @@ namespace QUADEDOR.SPA04
             {
                 qcDisDlr_F.ControlValue = new string[] { dcPersonRole.NOrgID.ToString(), dcPersonRole.VOrgName, dcPersonRole.VOrgCode };
                 qcDisDlr_F.Enabled = false;
-                qcDisDlr_M.EditMode = ControlEditMode.Normal;
+                qcDisDlr_M.EditMode = ControlEditMode.AnyEdit;
                 qcDlr.Conditions = new string[] { dcPersonRole.NOrgID.ToString(), loginKey.CompanyId.ToString(), loginKey.LanguageCode };
             }
             else
             {
                 qcDisDlr_F.BindingSource("26372", "ndisdlr", "vdisdlrname", "vdisdlr", true);
                 qcDisDlr_M.BindingSource("26372", "ndisdlr", "vdisdlrname", "vdisdlr", true);
-                qcDisDlr_M.EditMode = ControlEditMode.Normal;
+                qcDisDlr_M.EditMode = ControlEditMode.AnyEdit;
                 qcDlr.Conditions = new string[] { dcPersonRole.NOrgID.ToString(), loginKey.CompanyId.ToString(), loginKey.LanguageCode };
             }
             qcDisDlr_M.UserAfterDoubleClick += qcDisDlr_M_UserAfterDoubleClick;
             qcDlr.BindingSource("20956", new string[] { dcPersonRole.NOrgID.ToString(), loginKey.CompanyId.ToString(), loginKey.LanguageCode }, "NDLRId", "VDLRName", "VDLR", true);
-            qcDlr.EditMode = ControlEditMode.Normal;
+            qcDlr.EditMode = ControlEditMode.AnyEdit;
             qcOperate.ControlValue = new string[] { loginKey.OperatorId.ToString(), RunTimeInformation.UserName, RunTimeInformation.UserCode };
-            qcOperate.EditMode = ControlEditMode.Disable;
+            qcOperate.EditMode = ControlEditMode.NoEdit;
             dtOperate.ControlValue = GlobalClass.GetSysDate();
             dtGather.ControlValue = GlobalClass.GetSysDate();
         }
@@ -108,7 +109,7 @@ namespace QUADEDOR.SPA04
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.buttonAdd, ToolButton.buttonSave, ToolButton.buttonRetrieve, ToolButton.buttonClose, ToolButton.buttonPrint };
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.Refresh, ToolButton.Close, ToolButton.Print };
             this.SelfDefineButtons = new string[][] { new string[]{"printOneByOne"}, new string[]{"printMore"}};
         }
 
@@ -121,17 +122,17 @@ namespace QUADEDOR.SPA04
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonAdd:
+                case ToolButton.Add:
                     DoAdd();
                     break;
-                case ToolButton.buttonRetrieve:
+                case ToolButton.Refresh:
                     RetrieveData();
                     break;
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                    // The save result is returned to the base form, so a failed save reports false,
                    // not the default true.
                    return SaveData();
-                case ToolButton.buttonPrint:
+                case ToolButton.Print:
                     break;
                 default:
                     // 91 and 92 are the item indices handled for the two self-defined buttons,

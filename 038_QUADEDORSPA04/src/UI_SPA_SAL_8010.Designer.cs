@@ -125,7 +125,7 @@ namespace QUADEDOR.SPA04
             this.dtBegin.ControlDataCol = "";
             this.dtBegin.ControlLabel = "DBegin";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditAndAdd;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -139,7 +139,7 @@ namespace QUADEDOR.SPA04
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(163, 27);
             this.dtBegin.TabIndex = 1;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEnd
             // 
@@ -147,7 +147,7 @@ namespace QUADEDOR.SPA04
             this.dtEnd.ControlDataCol = "";
             this.dtEnd.ControlLabel = "-";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditAndAdd;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -161,7 +161,7 @@ namespace QUADEDOR.SPA04
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(116, 27);
             this.dtEnd.TabIndex = 2;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsWH
             // 
@@ -170,7 +170,7 @@ namespace QUADEDOR.SPA04
             this.qsWH.ControlDataCol = "ID|VWHName|VWH";
             this.qsWH.ControlLabel = "VWH";
             this.qsWH.DisplayOnly = false;
-            this.qsWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditAndAdd;
+            this.qsWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsWH.ErroCode = 0;
             this.qsWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsWH.IsShowError = true;
@@ -186,7 +186,7 @@ namespace QUADEDOR.SPA04
             this.qsWH.Size = new System.Drawing.Size(236, 27);
             this.qsWH.SubordinateLength = 100;
             this.qsWH.TabIndex = 4;
-            this.qsWH.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsWH.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobState
             // 
@@ -198,7 +198,7 @@ namespace QUADEDOR.SPA04
             this.cobState.ControlLabel = "VState";
             this.cobState.DisplayOnly = false;
             this.cobState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditAndAdd;
+            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobState.ErroCode = 0;
             this.cobState.LabelWidth = 60;
             this.cobState.LanguageColumn = "VState";
@@ -210,7 +210,7 @@ namespace QUADEDOR.SPA04
             this.cobState.SelectedIndex = -1;
             this.cobState.Size = new System.Drawing.Size(139, 27);
             this.cobState.TabIndex = 6;
-            this.cobState.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // btnRetrieve
             // 
@@ -240,7 +240,7 @@ namespace QUADEDOR.SPA04
             this.txtDocuNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtDocuNo.ControlLabel = "DocuNo";
             this.txtDocuNo.DisplayOnly = false;
-            this.txtDocuNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditAndAdd;
+            this.txtDocuNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtDocuNo.ErroCode = 0;
             this.txtDocuNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtDocuNo.LabelWidth = 50;
@@ -266,7 +266,7 @@ namespace QUADEDOR.SPA04
             this.txtOprt.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtOprt.ControlLabel = "操作员代码1";
             this.txtOprt.DisplayOnly = false;
-            this.txtOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditAndAdd;
+            this.txtOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtOprt.ErroCode = 0;
             this.txtOprt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtOprt.LabelWidth = 65;
@@ -290,7 +290,7 @@ namespace QUADEDOR.SPA04
             this.rtxRefBillno.ControlDataCol = "";
             this.rtxRefBillno.ControlLabel = "参考单据编号";
             this.rtxRefBillno.DisplayOnly = false;
-            this.rtxRefBillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditAndAdd;
+            this.rtxRefBillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtxRefBillno.ErroCode = 0;
             this.rtxRefBillno.ForceLengthLimit = false;
             this.rtxRefBillno.LabelWidth = 80;
@@ -303,7 +303,7 @@ namespace QUADEDOR.SPA04
             this.rtxRefBillno.SelectionStart = 0;
             this.rtxRefBillno.Size = new System.Drawing.Size(244, 59);
             this.rtxRefBillno.TabIndex = 14;
-            this.rtxRefBillno.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.rtxRefBillno.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rtxBillNO
             // 
@@ -311,7 +311,7 @@ namespace QUADEDOR.SPA04
             this.rtxBillNO.ControlDataCol = "";
             this.rtxBillNO.ControlLabel = "单据编号";
             this.rtxBillNO.DisplayOnly = false;
-            this.rtxBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditAndAdd;
+            this.rtxBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtxBillNO.ErroCode = 0;
             this.rtxBillNO.ForceLengthLimit = false;
             this.rtxBillNO.LabelWidth = 80;
@@ -324,7 +324,7 @@ namespace QUADEDOR.SPA04
             this.rtxBillNO.SelectionStart = 0;
             this.rtxBillNO.Size = new System.Drawing.Size(244, 59);
             this.rtxBillNO.TabIndex = 15;
-            this.rtxBillNO.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.rtxBillNO.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tb_zyd
             // 
@@ -333,7 +333,7 @@ namespace QUADEDOR.SPA04
             this.tb_zyd.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_zyd.ControlLabel = "仓库作业单";
             this.tb_zyd.DisplayOnly = false;
-            this.tb_zyd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditAndAdd;
+            this.tb_zyd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_zyd.ErroCode = 0;
             this.tb_zyd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_zyd.LabelWidth = 65;

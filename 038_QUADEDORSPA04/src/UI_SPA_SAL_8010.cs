@@ -48,7 +48,7 @@ namespace QUADEDOR.SPA04
             InitializeComponent();
             // When CurrentDirectory is empty, the form stays bare: no login key, no defaults and
             // no Shown or Load handlers are attached. GetButtons applies the same guard.
-            if (string.IsNullOrEmpty(PublicFunctions.PublicClass.CurrentDirectory))
+            if (string.IsNullOrEmpty(SOLRIFEN.UI.Common.I.PublicFunctions.PublicClass.CurrentDirectory))
             {
                 return;
             }
@@ -137,7 +137,7 @@ namespace QUADEDOR.SPA04
 
         protected override void GetButtons()
         {
-            if (string.IsNullOrEmpty(PublicFunctions.PublicClass.CurrentDirectory))
+            if (string.IsNullOrEmpty(SOLRIFEN.UI.Common.I.PublicFunctions.PublicClass.CurrentDirectory))
             {
                 return;
             }
@@ -348,7 +348,7 @@ namespace QUADEDOR.SPA04
                     }
                     // saleBilllist is passed by ref and filled by the service. The dates go in as
                     // yyyyMMdd strings.
-                    spaCreatePickBillSVCClient.SpaWarehouseOperationBill_GetReqCList(ref saleBilllist, value, value2, value3, value4, value6, text, text2, value8, loginKey);
+                    spaCreatePickBillSVCClient.SpaWarehouseOperationBill_GetReqCList(out saleBilllist, value, value2, value3, value4, value6, text, text2, value8, loginKey);
                     dgvLeft.SetDataSource<SaleBillC>("SaleBillC_UI_SPA_SAL_3200", (IList<SaleBillC>)saleBilllist);
                     dgvLeft.SetColumnFormat("dOprt", "yyyy-MM-dd HH:mm");
                     dgvLeft.SetColumnFormat("dCnfm", "yyyy-MM-dd HH:mm");
@@ -545,7 +545,7 @@ namespace QUADEDOR.SPA04
                 {
                     // num is filled by ref with the id from the service. It stays 0 when the call
                     // throws.
-                    spaCreatePickBillSVCClient.SpaWarehouseOperationC_Create(ref num, listSaleBillC, loginKey);
+                    spaCreatePickBillSVCClient.SpaWarehouseOperationC_Create(out num, listSaleBillC, loginKey);
                 }
                 catch (Exception ex)
                 {
@@ -606,7 +606,7 @@ namespace QUADEDOR.SPA04
                     // value receives the number of linked operation bills, and value2 receives the
                     // id used when there is exactly one. With more than one, a chooser form opens.
                     // With none, a notice is shown.
-                    spaCreatePickBillSVCClient.SpaWarehouseOperationC_Refbillcount(ref value, ref value2, reqBillListByChooseFlag, loginKey);
+                    spaCreatePickBillSVCClient.SpaWarehouseOperationC_Refbillcount(out value, out value2, reqBillListByChooseFlag, loginKey);
                     if (value == 1m)
                     {
                         // Each chosen bill refreshes vMGBoxFLag first and then opens the form, so
@@ -667,7 +667,7 @@ namespace QUADEDOR.SPA04
                 {
                     // The return-bill count works like RelatingBill_Click: the count in value and
                     // the id in value2.
-                    spaCreatePickBillSVCClient.SpaCreatePickBill_Refbillcount(ref value, ref value2, reqBillListByChooseFlag, loginKey);
+                    spaCreatePickBillSVCClient.SpaCreatePickBill_Refbillcount(out value, out value2, reqBillListByChooseFlag, loginKey);
                     if (value == 1m)
                     {
                         // Customer group 9 passes the standard business type of the current row,
@@ -774,7 +774,7 @@ namespace QUADEDOR.SPA04
             {
                 try
                 {
-                    spaCreatePickBillSVCClient.GetWarehouseOperationBillDList(ref saleBillist, result, loginKey);
+                    spaCreatePickBillSVCClient.GetWarehouseOperationBillDList(out saleBillist, result, loginKey);
                     dgvRight.SetDataSource<SaleBillD>("SaleBillD_UI_SPA_SAL_3200", (IList<SaleBillD>)saleBillist);
                     // Prices are shown with 4 decimals. Amounts and tax are shown with 2.
                     dgvRight.SetColumnFormatCurrency(4, new string[1]
@@ -846,7 +846,7 @@ namespace QUADEDOR.SPA04
             }
             // The document id and timestamp are handed to the workflow, so the step runs on this
             // bill at the version the grid holds.
-            workFlowBar.DocId = (object)singleDCFromGrid.Id;
+            workFlowBar.DocId = singleDCFromGrid.Id;
             workFlowBar.Dtstamp = singleDCFromGrid.DTSTAMP;
         }
 

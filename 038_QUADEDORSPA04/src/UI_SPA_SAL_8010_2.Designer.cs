@@ -187,7 +187,7 @@ namespace QUADEDOR.SPA04
             this.cobRefBillType.ControlLabel = "VRefBillType";
             this.cobRefBillType.DisplayOnly = false;
             this.cobRefBillType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobRefBillType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobRefBillType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobRefBillType.ErroCode = 0;
             this.cobRefBillType.LabelWidth = 80;
             this.cobRefBillType.LanguageColumn = "VRefBillType";
@@ -210,7 +210,7 @@ namespace QUADEDOR.SPA04
             this.qsDlr.ControlDataCol = "NDLR|Vdlrname|Vdlr";
             this.qsDlr.ControlLabel = "客户代码1";
             this.qsDlr.DisplayOnly = false;
-            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsDlr.ErroCode = 0;
             this.qsDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlr.IsShowError = true;
@@ -237,7 +237,7 @@ namespace QUADEDOR.SPA04
             this.txtBillNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBillNO.ControlLabel = "单据编号";
             this.txtBillNO.DisplayOnly = false;
-            this.txtBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtBillNO.ErroCode = 0;
             this.txtBillNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBillNO.LabelWidth = 80;
@@ -263,7 +263,7 @@ namespace QUADEDOR.SPA04
             this.dtOper.ControlDataCol = "DOPRT";
             this.dtOper.ControlLabel = "DOprt";
             this.dtOper.DisplayOnly = false;
-            this.dtOper.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtOper.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtOper.ErroCode = 0;
             this.dtOper.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtOper.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -279,7 +279,7 @@ namespace QUADEDOR.SPA04
             this.dtOper.TabIndex = 220;
             this.dtOper.TabStop = false;
             this.dtOper.Tag = "True";
-            this.dtOper.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtOper.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsOper
             // 
@@ -288,7 +288,7 @@ namespace QUADEDOR.SPA04
             this.qsOper.ControlDataCol = "NOPRTOR|VOPRTORNAME|VOPRTOR";
             this.qsOper.ControlLabel = "NOprtor";
             this.qsOper.DisplayOnly = false;
-            this.qsOper.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsOper.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsOper.ErroCode = 0;
             this.qsOper.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOper.IsShowError = true;
@@ -315,7 +315,7 @@ namespace QUADEDOR.SPA04
             this.txtConsignee.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtConsignee.ControlLabel = "Vconsignee";
             this.txtConsignee.DisplayOnly = false;
-            this.txtConsignee.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtConsignee.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtConsignee.ErroCode = 0;
             this.txtConsignee.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtConsignee.LabelWidth = 70;
@@ -341,7 +341,7 @@ namespace QUADEDOR.SPA04
             this.txtMobile.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtMobile.ControlLabel = "VMobile";
             this.txtMobile.DisplayOnly = false;
-            this.txtMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtMobile.ErroCode = 0;
             this.txtMobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtMobile.LabelWidth = 70;
@@ -367,7 +367,7 @@ namespace QUADEDOR.SPA04
             this.txtTel.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtTel.ControlLabel = "VTel";
             this.txtTel.DisplayOnly = false;
-            this.txtTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtTel.ErroCode = 0;
             this.txtTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtTel.LabelWidth = 80;
@@ -393,7 +393,7 @@ namespace QUADEDOR.SPA04
             this.txtLinkMan.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtLinkMan.ControlLabel = "VLinkMan";
             this.txtLinkMan.DisplayOnly = false;
-            this.txtLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtLinkMan.ErroCode = 0;
             this.txtLinkMan.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtLinkMan.LabelWidth = 70;
@@ -419,7 +419,7 @@ namespace QUADEDOR.SPA04
             this.qsDisDlr.ControlDataCol = "NDisDLR|Vdisname|Vdisdlr";
             this.qsDisDlr.ControlLabel = "Vdisdlr";
             this.qsDisDlr.DisplayOnly = false;
-            this.qsDisDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsDisDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsDisDlr.ErroCode = 0;
             this.qsDisDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDisDlr.IsShowError = true;
@@ -450,7 +450,7 @@ namespace QUADEDOR.SPA04
             this.cobTrafMode.ControlLabel = "VVEHICLEMODE";
             this.cobTrafMode.DisplayOnly = false;
             this.cobTrafMode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobTrafMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobTrafMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobTrafMode.ErroCode = 0;
             this.cobTrafMode.LabelWidth = 80;
             this.cobTrafMode.LanguageColumn = "VVEHICLEMODE";
@@ -472,7 +472,7 @@ namespace QUADEDOR.SPA04
             this.qsBlnDlr.ControlDataCol = "NBLNDLRID|VBLNDLRNAME|VBLNDLR";
             this.qsBlnDlr.ControlLabel = "Vblndlr";
             this.qsBlnDlr.DisplayOnly = false;
-            this.qsBlnDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsBlnDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsBlnDlr.ErroCode = 0;
             this.qsBlnDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBlnDlr.IsShowError = true;
@@ -516,7 +516,7 @@ namespace QUADEDOR.SPA04
             this.txtTaxRate.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtTaxRate.ControlLabel = "NTaxRate";
             this.txtTaxRate.DisplayOnly = false;
-            this.txtTaxRate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtTaxRate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtTaxRate.ErroCode = 0;
             this.txtTaxRate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtTaxRate.LabelWidth = 80;
@@ -546,7 +546,7 @@ namespace QUADEDOR.SPA04
             this.cobFinishState.ControlLabel = "VFinishState";
             this.cobFinishState.DisplayOnly = false;
             this.cobFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobFinishState.ErroCode = 0;
             this.cobFinishState.LabelWidth = 70;
             this.cobFinishState.LanguageColumn = "VFinishState";
@@ -572,7 +572,7 @@ namespace QUADEDOR.SPA04
             this.cobBillType.ControlLabel = "vBillType";
             this.cobBillType.DisplayOnly = false;
             this.cobBillType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobBillType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobBillType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobBillType.ErroCode = 0;
             this.cobBillType.LabelWidth = 100;
             this.cobBillType.LanguageColumn = "vBillType";
@@ -599,7 +599,7 @@ namespace QUADEDOR.SPA04
             this.cobPriceStry.ControlLabel = "VPriceStry";
             this.cobPriceStry.DisplayOnly = false;
             this.cobPriceStry.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobPriceStry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobPriceStry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobPriceStry.ErroCode = 0;
             this.cobPriceStry.LabelWidth = 70;
             this.cobPriceStry.LanguageColumn = "vpricestryname";
@@ -625,7 +625,7 @@ namespace QUADEDOR.SPA04
             this.cobSpaArea.ControlLabel = "vSpaArea";
             this.cobSpaArea.DisplayOnly = false;
             this.cobSpaArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSpaArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobSpaArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobSpaArea.ErroCode = 0;
             this.cobSpaArea.LabelWidth = 70;
             this.cobSpaArea.LanguageColumn = "vSpaArea";
@@ -648,7 +648,7 @@ namespace QUADEDOR.SPA04
             this.qsTrc.ControlDataCol = "NTRC|VTRCNAME|VTRC";
             this.qsTrc.ControlLabel = "Ntrc";
             this.qsTrc.DisplayOnly = false;
-            this.qsTrc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsTrc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsTrc.ErroCode = 0;
             this.qsTrc.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsTrc.IsShowError = true;
@@ -674,7 +674,7 @@ namespace QUADEDOR.SPA04
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtID.ControlLabel = "ID";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtID.LabelWidth = 20;
@@ -701,7 +701,7 @@ namespace QUADEDOR.SPA04
             this.qsWH.ControlDataCol = "NWH|VWhNAME|VWh";
             this.qsWH.ControlLabel = "WH";
             this.qsWH.DisplayOnly = false;
-            this.qsWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsWH.ErroCode = 0;
             this.qsWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsWH.IsShowError = true;
@@ -727,7 +727,7 @@ namespace QUADEDOR.SPA04
             this.txtVRemark.ControlDataCol = "VREMARK";
             this.txtVRemark.ControlLabel = "VRemark";
             this.txtVRemark.DisplayOnly = false;
-            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVRemark.ErroCode = 0;
             this.txtVRemark.ForceLengthLimit = false;
             this.txtVRemark.LabelWidth = 60;
@@ -749,7 +749,7 @@ namespace QUADEDOR.SPA04
             this.txtVTRCLINKMAN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTRCLINKMAN.ControlLabel = "承运商联系人";
             this.txtVTRCLINKMAN.DisplayOnly = false;
-            this.txtVTRCLINKMAN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVTRCLINKMAN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVTRCLINKMAN.ErroCode = 0;
             this.txtVTRCLINKMAN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTRCLINKMAN.LabelWidth = 80;
@@ -775,7 +775,7 @@ namespace QUADEDOR.SPA04
             this.txtVTRCLINKTEL.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTRCLINKTEL.ControlLabel = "承运商联系电话";
             this.txtVTRCLINKTEL.DisplayOnly = false;
-            this.txtVTRCLINKTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVTRCLINKTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVTRCLINKTEL.ErroCode = 0;
             this.txtVTRCLINKTEL.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTRCLINKTEL.LabelWidth = 90;
@@ -800,7 +800,7 @@ namespace QUADEDOR.SPA04
             this.dtcDRCVDATE.ControlDataCol = "DRCVDATE";
             this.dtcDRCVDATE.ControlLabel = "到货日期";
             this.dtcDRCVDATE.DisplayOnly = false;
-            this.dtcDRCVDATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtcDRCVDATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDRCVDATE.ErroCode = 0;
             this.dtcDRCVDATE.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDRCVDATE.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -815,7 +815,7 @@ namespace QUADEDOR.SPA04
             this.dtcDRCVDATE.Size = new System.Drawing.Size(162, 27);
             this.dtcDRCVDATE.TabIndex = 246;
             this.dtcDRCVDATE.Tag = "True";
-            this.dtcDRCVDATE.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDRCVDATE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVADDR
             // 
@@ -824,7 +824,7 @@ namespace QUADEDOR.SPA04
             this.txtVADDR.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVADDR.ControlLabel = "地址";
             this.txtVADDR.DisplayOnly = false;
-            this.txtVADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVADDR.ErroCode = 0;
             this.txtVADDR.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVADDR.LabelWidth = 80;
@@ -850,7 +850,7 @@ namespace QUADEDOR.SPA04
             this.qsTransPathq.ControlDataCol = "ntranspath|vtranspathname|VTRANSRUTE";
             this.qsTransPathq.ControlLabel = "运输路径1";
             this.qsTransPathq.DisplayOnly = false;
-            this.qsTransPathq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsTransPathq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsTransPathq.ErroCode = 0;
             this.qsTransPathq.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsTransPathq.IsShowError = true;
@@ -878,7 +878,7 @@ namespace QUADEDOR.SPA04
             this.cobBsnsType.ControlLabel = "VBsnsType";
             this.cobBsnsType.DisplayOnly = false;
             this.cobBsnsType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobBsnsType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobBsnsType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobBsnsType.ErroCode = 0;
             this.cobBsnsType.LabelWidth = 80;
             this.cobBsnsType.LanguageColumn = "VBsnsType";
@@ -901,7 +901,7 @@ namespace QUADEDOR.SPA04
             this.qsVbranch.ControlDataCol = "NBRANCH|NBRANCHNAME|VBRANCH";
             this.qsVbranch.ControlLabel = "网点代码";
             this.qsVbranch.DisplayOnly = false;
-            this.qsVbranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsVbranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsVbranch.ErroCode = 0;
             this.qsVbranch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVbranch.IsShowError = true;

@@ -17,9 +17,9 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.DataSetSVCProxy;
 using QUADEDOR.Proxy.SpaCreatePickBillSVCProxy;
-using QUADEDOR.SPA04.SpaCreatePickBill;
 using ZXing;
 using SOLRIFEN.UI.Common.TDS.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 using LoginKey = QUADEDOR.Proxy.SpaCreatePickBillSVCProxy.LoginKey;
 
 namespace QUADEDOR.SPA04
@@ -77,7 +77,7 @@ namespace QUADEDOR.SPA04
             this.DoCodeMasterGrid = "DO_WarehouseOperationC";
             // The detail grid layout "DO_WarehouseOperationD" is set only for the SDH customer
             // group.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.SDH)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
             {
                 this.ChildGridDOCode = "DO_WarehouseOperationD";
             }
@@ -218,9 +218,9 @@ namespace QUADEDOR.SPA04
         protected override void GetButtons()
         {
             //定义按钮,CommandButtons为基类中用来初始化ToolStrip的按钮数组 
-            CommonButtons = new ToolButton[] { ToolButton.PrintPreview, 
-                ToolButton.Edit, ToolButton.Save, ToolButton.Delete, ToolButton.SubDelete,
-            ToolButton.Close, ToolButton.Retrieve, ToolButton.Help,ToolButton.Up, ToolButton.New };
+            CommonButtons = new ToolButton[] { ToolButton.Preview, 
+                ToolButton.Modify, ToolButton.Save, ToolButton.Delete, ToolButton.SubDelete,
+            ToolButton.Close, ToolButton.Refresh, ToolButton.Help,ToolButton.PrevRecord, ToolButton.Add };
             SelfDefineButtons = new[] {new[] { "PrintWarehouseOperationBill" }};
         }
 
@@ -228,11 +228,11 @@ namespace QUADEDOR.SPA04
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.PrintPreview:
+                case ToolButton.Preview:
                     RetrieveData(nBillID);
                     LoadControl();
                     break;
-                case ToolButton.Edit:
+                case ToolButton.Modify:
                     //修改后刷新
                     RetrieveData(nBillID);
                     LoadControl();
@@ -266,9 +266,9 @@ namespace QUADEDOR.SPA04
             {
                 try
                 {
-                    proxy.SpaWarehouseOperationC_GetC(ref spacDCBindingList, nBill, loginKey);
+                    proxy.SpaWarehouseOperationC_GetC(out spacDCBindingList, nBill, loginKey);
                     //客户定制
-                    if (RunTimeInformation.CustGroupFlag == CustGroup.WBS)
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
                     {
                         // For the WBS customer group the maintain panel is reset before the new
                         // master list is bound.
@@ -327,7 +327,7 @@ namespace QUADEDOR.SPA04
             {
                 try
                 {
-                    proxy.SpaWarehouseOperation_GetD(ref spacSBindingList, masterID, loginKey);
+                    proxy.SpaWarehouseOperation_GetD(out spacSBindingList, masterID, loginKey);
                 }
                 catch (Exception ex)
                 {
@@ -348,7 +348,7 @@ namespace QUADEDOR.SPA04
             switch (CurrentRowState)
             {
                 case ContainerState.Add:
-                case ContainerState.Edit:
+                case ContainerState.Modify:
                     return SaveMasterRecord();
                 default:
                     break;
@@ -356,7 +356,7 @@ namespace QUADEDOR.SPA04
             switch (SlaveryRowState)
             {
                 case ContainerState.Add:
-                case ContainerState.Edit:
+                case ContainerState.Modify:
                     return SaveDetail();
                 default:
                     break;
@@ -618,7 +618,7 @@ namespace QUADEDOR.SPA04
             // This call must come before VSPADLRCLASS is set, because it fills VDout.
             GetTHDDOUTByID(spac.ID);
             printC.VSPADLRCLASS = VDout;
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.SDH)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
             {
                 // Only the SDH customer group prints the arrival date, formatted yyyy/MM/dd and
                 // carried in VNOINVDEALMODE.
@@ -843,7 +843,7 @@ namespace QUADEDOR.SPA04
             //只有未制单的记录才可以删除和修改
             if (spac.VFINISHSTATE != "10")
             {
-                this.gpbMaintain.ChangeEditMode(ControlEditMode.ReadOnly);
+                this.gpbMaintain.ChangeEditMode(ControlEditMode.NoEdit);
                 ChangeToolStripButtonEnabled(ToolButton.Delete, false);
                 ChangeToolStripButtonEnabled(ToolButton.SubDelete, false);
             }
@@ -1034,24 +1034,24 @@ namespace QUADEDOR.SPA04
                 // and detail lines can be deleted. After that these fields become read-only.
                 if (spac.VFINISHSTATE == "10")//未制单可以更改物流信息
                 {
-                    cobTrafMode.EditMode = ControlEditMode.Add;
-                    txtLinkMan.EditMode = ControlEditMode.Add;
-                    txtTel.EditMode = ControlEditMode.Add;
-                    txtMobile.EditMode = ControlEditMode.Add;
-                    txtConsignee.EditMode = ControlEditMode.Add;
-                    qsTrc.EditMode = ControlEditMode.Add;
-                    txtVRemark.EditMode = ControlEditMode.Add;
+                    cobTrafMode.EditMode = ControlEditMode.NewEdit;
+                    txtLinkMan.EditMode = ControlEditMode.NewEdit;
+                    txtTel.EditMode = ControlEditMode.NewEdit;
+                    txtMobile.EditMode = ControlEditMode.NewEdit;
+                    txtConsignee.EditMode = ControlEditMode.NewEdit;
+                    qsTrc.EditMode = ControlEditMode.NewEdit;
+                    txtVRemark.EditMode = ControlEditMode.NewEdit;
                     ChangeToolStripButtonEnabled(ToolButton.SubDelete, true);
                 }
                 else
                 {
-                    cobTrafMode.EditMode = ControlEditMode.ReadOnly;
-                    txtLinkMan.EditMode = ControlEditMode.ReadOnly;
-                    txtTel.EditMode = ControlEditMode.ReadOnly;
-                    txtMobile.EditMode = ControlEditMode.ReadOnly;
-                    txtConsignee.EditMode = ControlEditMode.ReadOnly;
-                    qsTrc.EditMode = ControlEditMode.ReadOnly;
-                    txtVRemark.EditMode = ControlEditMode.ReadOnly;
+                    cobTrafMode.EditMode = ControlEditMode.NoEdit;
+                    txtLinkMan.EditMode = ControlEditMode.NoEdit;
+                    txtTel.EditMode = ControlEditMode.NoEdit;
+                    txtMobile.EditMode = ControlEditMode.NoEdit;
+                    txtConsignee.EditMode = ControlEditMode.NoEdit;
+                    qsTrc.EditMode = ControlEditMode.NoEdit;
+                    txtVRemark.EditMode = ControlEditMode.NoEdit;
                     //明细删除按钮不可用
                     ChangeToolStripButtonEnabled(ToolButton.SubDelete, false);
                 }

@@ -10,14 +10,12 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 
 using QUADEDOR.Proxy;
-using QUADEDOR.SPA01.SVC;
 using QUADEDOR.SVCCommon;
 using QUADEDOR.SYS03.TemplateForms;
 
 using Microsoft.Reporting.WinForms;
 
 using QUADEDOR.Proxy.SpaDealPickBillSVCProxy;
-using QUADEDOR.Proxy.SpaDealReturnPickOrderSVC;
 
 using QUADEDOR.Proxy.SpaCreatePickBillSVCProxy;
 
@@ -151,10 +149,10 @@ namespace QUADEDOR.SPA04
             // OutBill layout.
             rptViewer.LocalReport.ReportPath = System.IO.Directory.GetCurrentDirectory() + "\\Report\\UI_SPA_PUR_8010_2_QR_XC.rdlc";
             base.ReportName = "UI_SPA_PUR_8010_2_QR_XC.rdlc";
-            base.PaperType = SOLRIFEN.UI.Common.TDS.Global.UserPaperSize.BillDocument;
+            base.PaperType = SOLRIFEN.UI.Common.UserPaperSize.A4;
             this.rptViewer.RefreshReport();
             // Multiple printing is hidden after the refresh, so only single printing is offered.
-            base.ChangeToolStripButtonVisible(ToolButton.PrintMultiple, false);
+            base.ChangeToolStripButtonVisible(ToolButton.Print, false);
         }
 
 
@@ -174,7 +172,7 @@ namespace QUADEDOR.SPA04
 
             switch (index)
             {
-                case ToolButton.PrintOut:
+                case ToolButton.Print:
                     this.DialogResult = print;
                     break;
 

@@ -79,8 +79,8 @@ namespace QUADEDOR.SPA04
             // 指定设定通用按钮
             this.CommonButtons = new ToolButton[]
             {
-                ToolButton.Query,ToolButton.Escape,ToolButton.Print,ToolButton.PrintPreview,
-                ToolButton.NoAuthority,ToolButton.NoAuthority
+                ToolButton.Refresh,ToolButton.Close,ToolButton.Print,ToolButton.Preview,
+                ToolButton.NoneQ,ToolButton.NoneQ
             };
         }
 
@@ -95,7 +95,7 @@ namespace QUADEDOR.SPA04
             ToolButton type = (ToolButton)itemIndex;
             switch (type)
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     QuryRefBIll();
                     break;
             }
@@ -135,7 +135,7 @@ namespace QUADEDOR.SPA04
                     BindingList<WarehouseOperation> blWarehouseOperation = new BindingList<WarehouseOperation>();
                     // The referenced warehouse operations come back through the out parameter; the
                     // initial empty list is replaced by the service result.
-                    client.SpaWarehouseOperationBill_QuryRefBIll(this.listPickBillC, out blWarehouseOperation, this.loginKey);
+                    client.SpaWarehouseOperationBill_QuryRefBIll(this.listPickBillC, ref blWarehouseOperation, this.loginKey);
                     this.dgvLeft.SetDataSource<WarehouseOperation>("DO_WarehouseOperationC", blWarehouseOperation);
                 }
                 catch (Exception ex)
@@ -156,7 +156,7 @@ namespace QUADEDOR.SPA04
                     BindingList<WarehouseOperationD> blWarehouseOperation = new BindingList<WarehouseOperationD>();
                     // The detail grid is replaced entirely for the given operation ID; on failure
                     // it keeps the lines of the previous row.
-                    client.SpaWarehouseOperationBill_GetRefBillSub(nBill, out blWarehouseOperation, this.loginKey);
+                    client.SpaWarehouseOperationBill_GetRefBillSub(nBill, ref blWarehouseOperation, this.loginKey);
                     this.dgvRight.SetDataSource<WarehouseOperationD>("DO_WarehouseOperationD", blWarehouseOperation);
                 }
                 catch (Exception ex)

@@ -8,7 +8,6 @@ using System.ServiceModel;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.SpaCreatePickBillSVCProxy;
-using QUADEDOR.SPA05;
 using System.Collections;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
@@ -19,6 +18,8 @@ using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.WorkFLow;
 using QUADEDOR.Proxy.DataSetSVCProxy;
 using QUADEDOR.SPA01;
+using LabelText = QUADEDOR.Global.LabelText;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 using SpaCreatePickBillSVCProxy = QUADEDOR.Proxy.SpaCreatePickBillSVCProxy;
 using DataSetSVCProxy = QUADEDOR.Proxy.DataSetSVCProxy;
 
@@ -75,7 +76,7 @@ namespace QUADEDOR.SPA04
 
             // The detail grid layout is switched only for this customer group. Otherwise the base
             // form's ChildGridDOCode is kept.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.WELVALIN_BASIC)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
                 ChildGridDOCode = "DO_WarehouseOperationD";
 
             // Master ID links to detail NMAINID. The base form uses these names to load and cache
@@ -101,8 +102,8 @@ namespace QUADEDOR.SPA04
             // check below only runs on the maintain tab.
             if (this.tabControl1.SelectedIndex == 0)
             {
-                ChangeToolStripButtonEnabled(ToolButton.btnDelete,false);
-                ChangeToolStripButtonEnabled(ToolButton.btnSubDelete, false);
+                ChangeToolStripButtonEnabled(ToolButton.Delete,false);
+                ChangeToolStripButtonEnabled(ToolButton.SubDelete, false);
 
                 return;
             }
@@ -118,13 +119,13 @@ namespace QUADEDOR.SPA04
             // both.
             if (objBill.VFINISHSTATE != "10")
             {
-                ChangeToolStripButtonEnabled(ToolButton.btnDelete, false);
-                ChangeToolStripButtonEnabled(ToolButton.btnSubDelete, false);
+                ChangeToolStripButtonEnabled(ToolButton.Delete, false);
+                ChangeToolStripButtonEnabled(ToolButton.SubDelete, false);
             }
             else
             {
-                ChangeToolStripButtonEnabled(ToolButton.btnDelete, true);
-                ChangeToolStripButtonEnabled(ToolButton.btnSubDelete, true);
+                ChangeToolStripButtonEnabled(ToolButton.Delete, true);
+                ChangeToolStripButtonEnabled(ToolButton.SubDelete, true);
             }
 
         }
@@ -184,14 +185,14 @@ namespace QUADEDOR.SPA04
             //21023
             if (GlobalClassTDS.GetDictItemAttribute("SPAPROGRAMCONFIG", "UI_SPA_SAL_3200_03", loginKey.CompanyId) == "1")
             {
-                ChangeToolStripButtonEnabled(ToolButton.btnDelete,false);
-                ChangeToolStripButtonEnabled(ToolButton.btnSubDelete,false);
+                ChangeToolStripButtonEnabled(ToolButton.Delete,false);
+                ChangeToolStripButtonEnabled(ToolButton.SubDelete,false);
 
             }
             else
             {
-                ChangeToolStripButtonEnabled(ToolButton.btnDelete, true);
-                ChangeToolStripButtonEnabled(ToolButton.btnSubDelete, true); 
+                ChangeToolStripButtonEnabled(ToolButton.Delete, true);
+                ChangeToolStripButtonEnabled(ToolButton.SubDelete, true); 
             }
 
             // The carrier selection handler is attached here rather than in Initialize. A pick
@@ -220,8 +221,8 @@ namespace QUADEDOR.SPA04
         protected override void GetButtons()
         {
             this.CommonButtons = new[]{
-               ToolButton.btnAdd,ToolButton.btnEdit,ToolButton.btnSave,ToolButton.btnDelete,ToolButton.btnSubDelete,
-               ToolButton.btnCopy,ToolButton.btnQuery,ToolButton.btnSelColumn,ToolButton.btnCancel, ToolButton.btnExit
+               ToolButton.Add,ToolButton.Modify,ToolButton.Save,ToolButton.Delete,ToolButton.SubDelete,
+               ToolButton.CopyRecord,ToolButton.Refresh,ToolButton.Panel,ToolButton.Cancel, ToolButton.Close
             };
             this.SelfDefineButtons = new string[][] {
                new[]{"PrintWarehouseOperationBill"}
@@ -234,19 +235,19 @@ namespace QUADEDOR.SPA04
             {
                 // Add and Edit both reload the single notice and reapply control states. No blank
                 // record is created.
-                case ToolButton.btnAdd:
+                case ToolButton.Add:
                     RetrieveData(nBillID);
                     LoadControl();
                     break;
-                case ToolButton.btnEdit:
+                case ToolButton.Modify:
                     RetrieveData(nBillID);
                     LoadControl();
                     break;
-                case ToolButton.btnSave:
+                case ToolButton.Save:
                     return Save_Click();
-                case ToolButton.btnDelete:
+                case ToolButton.Delete:
                     return Delete_Click();
-                case ToolButton.btnSubDelete:
+                case ToolButton.SubDelete:
                     return SubDelete_Click();
                 default:
                     // Self-defined button index 91 starts print preparation. Other unknown indexes
@@ -370,7 +371,7 @@ namespace QUADEDOR.SPA04
                     SetValueToGrid(objBill);
                     if (vbillType == "07" && flag == "1")
                     {
-                        this.ChangeToolStripButtonEnabled(ToolButton.btnDelete, true);
+                        this.ChangeToolStripButtonEnabled(ToolButton.Delete, true);
                         this.qsTransPathq.Enabled = true;
                         this.dtcDRCVDATE.Enabled = true;
                     }
@@ -396,25 +397,25 @@ namespace QUADEDOR.SPA04
             {
                 if (objBill.VFINISHSTATE == "10")
                 {
-                    this.cobTrafMode.EditMode = ControlEditMode.Creatable;
-                    this.txtLinkMan.EditMode = ControlEditMode.Creatable;
-                    this.txtTel.EditMode = ControlEditMode.Creatable;
-                    this.txtMobile.EditMode = ControlEditMode.Creatable;
-                    this.txtConsignee.EditMode = ControlEditMode.Creatable;
-                    this.qsTrc.EditMode = ControlEditMode.Creatable;
-                    this.txtVRemark.EditMode = ControlEditMode.Creatable;
-                    ChangeToolStripButtonEnabled(ToolButton.btnSubDelete, true);
+                    this.cobTrafMode.EditMode = ControlEditMode.NewEdit;
+                    this.txtLinkMan.EditMode = ControlEditMode.NewEdit;
+                    this.txtTel.EditMode = ControlEditMode.NewEdit;
+                    this.txtMobile.EditMode = ControlEditMode.NewEdit;
+                    this.txtConsignee.EditMode = ControlEditMode.NewEdit;
+                    this.qsTrc.EditMode = ControlEditMode.NewEdit;
+                    this.txtVRemark.EditMode = ControlEditMode.NewEdit;
+                    ChangeToolStripButtonEnabled(ToolButton.SubDelete, true);
                 }
                 else
                 {
-                    this.cobTrafMode.EditMode = ControlEditMode.ReadOnly;
-                    this.txtLinkMan.EditMode = ControlEditMode.ReadOnly;
-                    this.txtTel.EditMode = ControlEditMode.ReadOnly;
-                    this.txtMobile.EditMode = ControlEditMode.ReadOnly;
-                    this.txtConsignee.EditMode = ControlEditMode.ReadOnly;
-                    this.qsTrc.EditMode = ControlEditMode.ReadOnly;
-                    this.txtVRemark.EditMode = ControlEditMode.ReadOnly;
-                    ChangeToolStripButtonEnabled(ToolButton.btnSubDelete, false);
+                    this.cobTrafMode.EditMode = ControlEditMode.NoEdit;
+                    this.txtLinkMan.EditMode = ControlEditMode.NoEdit;
+                    this.txtTel.EditMode = ControlEditMode.NoEdit;
+                    this.txtMobile.EditMode = ControlEditMode.NoEdit;
+                    this.txtConsignee.EditMode = ControlEditMode.NoEdit;
+                    this.qsTrc.EditMode = ControlEditMode.NoEdit;
+                    this.txtVRemark.EditMode = ControlEditMode.NoEdit;
+                    ChangeToolStripButtonEnabled(ToolButton.SubDelete, false);
                 }
                 #region
                 // A notice with a warehouse-in reference (NINWH > 0) does not require a customer,
@@ -485,11 +486,11 @@ namespace QUADEDOR.SPA04
             {
                 try
                 {
-                    proxy.SpaWarehouseOperationC_GetC(ref dList, nBill, loginKey);
+                    proxy.SpaWarehouseOperationC_GetC(out dList, nBill, loginKey);
                     
                         // For this customer group the maintain panel is reset before rebinding, so
                         // values from the previous notice are cleared.
-                        if (RunTimeInformation.CustGroupFlag == CustGroup.WELVALIN)
+                        if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
                             this.gpbMaintain.Reset();
 
                     this.dgvMaster.SetDataSource(this.DoCodeMasterGrid, dList);
@@ -550,7 +551,7 @@ namespace QUADEDOR.SPA04
             {
                 try
                 {
-                    proxy.SpaWarehouseOperation_GetD(ref dList, masterID, loginKey);
+                    proxy.SpaWarehouseOperation_GetD(out dList, masterID, loginKey);
                 }
                 catch (Exception ex)
                 {
@@ -572,11 +573,11 @@ namespace QUADEDOR.SPA04
         private bool Save_Click()
         {
             //主记录与子记录同时保存,只选择一个保存
-            if ((this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.New) || (this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Modify))
+            if ((this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Add) || (this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Modify))
             {
                 return SaveMasterRecord();
             }
-            else if ((SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.New) || (SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.Modify))
+            else if ((SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.Add) || (SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.Modify))
             {
                 return SaveDetail();
             }
@@ -995,9 +996,9 @@ namespace QUADEDOR.SPA04
             // buttons. State "10" leaves the buttons as they were.
             if (objBill.VFINISHSTATE != "10")//非待执行
             {
-                this.gpbMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly);
-                ChangeToolStripButtonEnabled(ToolButton.btnDelete, false);
-                ChangeToolStripButtonEnabled(ToolButton.btnSubDelete, false);
+                this.gpbMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit);
+                ChangeToolStripButtonEnabled(ToolButton.Delete, false);
+                ChangeToolStripButtonEnabled(ToolButton.SubDelete, false);
             }
 
             // For "YKCK" notices the carrier is required only when the related warehouse has

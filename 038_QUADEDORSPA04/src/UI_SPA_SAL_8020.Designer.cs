@@ -195,7 +195,7 @@ namespace QUADEDOR.SPA04
             this.chkVStop.ControlDataCol = "VStop";
             this.chkVStop.ControlLabel = "userLabel1";
             this.chkVStop.DisplayOnly = false;
-            this.chkVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.chkVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkVStop.ErroCode = 0;
             this.chkVStop.LabelLeft = true;
             this.chkVStop.LabelWidth = 100;
@@ -214,7 +214,7 @@ namespace QUADEDOR.SPA04
             this.dtDStop.ControlDataCol = "dstop";
             this.dtDStop.ControlLabel = "userLabel1";
             this.dtDStop.DisplayOnly = false;
-            this.dtDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDStop.ErroCode = 0;
             this.dtDStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDStop.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -229,7 +229,7 @@ namespace QUADEDOR.SPA04
             this.dtDStop.Size = new System.Drawing.Size(194, 27);
             this.dtDStop.TabIndex = 4;
             this.dtDStop.TabStop = false;
-            this.dtDStop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtDStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qs_wh
             // 
@@ -238,7 +238,7 @@ namespace QUADEDOR.SPA04
             this.qs_wh.ControlDataCol = "ID|VWHNAME|VWH";
             this.qs_wh.ControlLabel = "userLabel1";
             this.qs_wh.DisplayOnly = false;
-            this.qs_wh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qs_wh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_wh.ErroCode = 0;
             this.qs_wh.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_wh.IsShowError = true;
@@ -263,7 +263,7 @@ namespace QUADEDOR.SPA04
             this.qs_wh1.ControlDataCol = "NWH|VWHNAME|VWH";
             this.qs_wh1.ControlLabel = "userLabel1";
             this.qs_wh1.DisplayOnly = false;
-            this.qs_wh1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qs_wh1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_wh1.ErroCode = 0;
             this.qs_wh1.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_wh1.IsShowError = true;
@@ -288,7 +288,7 @@ namespace QUADEDOR.SPA04
             this.qs_spa1.ControlDataCol = "nspa|vspaname|vspa";
             this.qs_spa1.ControlLabel = "userLabel1";
             this.qs_spa1.DisplayOnly = false;
-            this.qs_spa1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qs_spa1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_spa1.ErroCode = 0;
             this.qs_spa1.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_spa1.IsShowError = true;
@@ -313,7 +313,7 @@ namespace QUADEDOR.SPA04
             this.textBoxControl1.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.textBoxControl1.ControlLabel = "货位代码";
             this.textBoxControl1.DisplayOnly = false;
-            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textBoxControl1.ErroCode = 0;
             this.textBoxControl1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.textBoxControl1.LabelWidth = 60;
@@ -338,7 +338,7 @@ namespace QUADEDOR.SPA04
             this.qs_area1.ControlDataCol = "NAREA|VAREANAME|VAREA";
             this.qs_area1.ControlLabel = "库区代码1";
             this.qs_area1.DisplayOnly = false;
-            this.qs_area1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qs_area1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_area1.ErroCode = 0;
             this.qs_area1.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_area1.IsShowError = true;
@@ -363,7 +363,7 @@ namespace QUADEDOR.SPA04
             this.qs_area.ControlDataCol = "NAREA|VAREANAME|VAREA";
             this.qs_area.ControlLabel = "库区代码";
             this.qs_area.DisplayOnly = false;
-            this.qs_area.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qs_area.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_area.ErroCode = 0;
             this.qs_area.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_area.IsShowError = true;
@@ -387,7 +387,7 @@ namespace QUADEDOR.SPA04
             this.txtSpa.ControlDataCol = "";
             this.txtSpa.ControlLabel = "物料号";
             this.txtSpa.DisplayOnly = false;
-            this.txtSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSpa.ErroCode = 0;
             this.txtSpa.ForceLengthLimit = false;
             this.txtSpa.LabelWidth = 80;
@@ -408,7 +408,7 @@ namespace QUADEDOR.SPA04
             this.txtLoc.ControlDataCol = "";
             this.txtLoc.ControlLabel = "货位代码";
             this.txtLoc.DisplayOnly = false;
-            this.txtLoc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtLoc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtLoc.ErroCode = 0;
             this.txtLoc.ForceLengthLimit = false;
             this.txtLoc.LabelWidth = 80;

@@ -15,17 +15,12 @@ using SOLRIFEN.UI.Excel;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SpaOutWhSVCProxy;
-using QUADEDOR.Proxy.PrintSVCProxy;
 using ZXing;
 using ZXing.Common;
 using System.Drawing.Imaging;
 using ZXing.QrCode;
 using ZXing.QrCode.Internal;
-using PrintContents;
-using PrintSetting;
 using QUADEDOR.SVCCommon;
-using QUADEDOR.Proxy.CustomsSVCProxy;
-using QUADEDOR.Proxy.SecuritySVCProxy;
 using QUADEDOR.Proxy.SPADataSetSVCProxy;
 
 
@@ -51,7 +46,7 @@ namespace QUADEDOR.SPA04
         private void MyInit()
         {
             
-            this.SelectedStyle = STStyle.SingleST;
+            this.SelectedStyle = STStyle.STSP;
             loginKey = GetLoginKey<QUADEDOR.Proxy.SpaOutWhSVCProxy.LoginKey>();
             loginkeySet = GetLoginKey<QUADEDOR.Proxy.SPADataSetSVCProxy.LoginKey>();
             PrimaryKey = "ID";
@@ -141,7 +136,7 @@ namespace QUADEDOR.SPA04
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.Delete, ToolButton.CheckAll, ToolButton.UnCheckAll, ToolButton.Query, ToolButton.Close, ToolButton.Confirm, ToolButton.Cancel, ToolButton.Print,ToolButton.DataInit };
+            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.Delete, ToolButton.CheckAll, ToolButton.UncheckAll, ToolButton.Refresh, ToolButton.Close, ToolButton.Confirm, ToolButton.Cancel, ToolButton.Print,ToolButton.Refresh };
 
             SelfDefineButtons = new String[][] { 
                                                  new String[] { "ImportFromExcel"},  
@@ -154,7 +149,7 @@ namespace QUADEDOR.SPA04
             Boolean vReturn = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     vReturn = DoQuery();
                     break;
                 case ToolButton.Save:
@@ -168,7 +163,7 @@ namespace QUADEDOR.SPA04
                     break;
                 case ToolButton.CheckAll:
                     return DoCheckAll(true);
-                case ToolButton.UnCheckAll:
+                case ToolButton.UncheckAll:
                     return DoCheckAll(false);
 
                 default:
@@ -455,7 +450,7 @@ namespace QUADEDOR.SPA04
 
                                     Decimal iResult = 0;
 
-                                    SVCHelper.ImpExcelDataSet(vInSrcDs, ref vInDstDs, "P_HandSetLocationAdmin_Import", ref iResult, "DO_HandSetLocationAdmin", true);
+                                    SVCHelper.ImpExcelDataSet(vInSrcDs, out vInDstDs, "P_HandSetLocationAdmin_Import", ref iResult, "DO_HandSetLocationAdmin", true);
 
                                     DoQuery();
                                 }

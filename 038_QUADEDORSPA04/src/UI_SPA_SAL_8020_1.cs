@@ -7,11 +7,9 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
-using DMS.WindowsFormsUI;
-using DMS.WindowsFormsUI.Controls;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.SysSetSVCProxy;
 using QUADEDOR.SYS03.TemplateForms;
+using UserPaperSize = SOLRIFEN.UI.Common.UserPaperSize;
 
 namespace QUADEDOR.SPA04
 {

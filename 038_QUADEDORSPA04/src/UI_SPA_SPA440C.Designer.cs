@@ -129,7 +129,7 @@ namespace QUADEDOR.SPA04
             this.qsVTRC.ControlDataCol = "|";
             this.qsVTRC.ControlLabel = "承运商1";
             this.qsVTRC.DisplayOnly = false;
-            this.qsVTRC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsVTRC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVTRC.ErroCode = 0;
             this.qsVTRC.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVTRC.IsShowError = true;
@@ -146,7 +146,7 @@ namespace QUADEDOR.SPA04
             this.qsVTRC.Size = new System.Drawing.Size(496, 27);
             this.qsVTRC.SubordinateLength = 242;
             this.qsVTRC.TabIndex = 1;
-            this.qsVTRC.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsVTRC.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsVINWH
             // 
@@ -157,7 +157,7 @@ namespace QUADEDOR.SPA04
             this.qsVINWH.ControlDataCol = "|";
             this.qsVINWH.ControlLabel = "收货仓库1";
             this.qsVINWH.DisplayOnly = false;
-            this.qsVINWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsVINWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVINWH.ErroCode = 0;
             this.qsVINWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVINWH.IsShowError = true;
@@ -174,7 +174,7 @@ namespace QUADEDOR.SPA04
             this.qsVINWH.Size = new System.Drawing.Size(573, 27);
             this.qsVINWH.SubordinateLength = 296;
             this.qsVINWH.TabIndex = 3;
-            this.qsVINWH.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsVINWH.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVFINISHSTATE
             // 
@@ -188,7 +188,7 @@ namespace QUADEDOR.SPA04
             this.cobVFINISHSTATE.ControlLabel = "状态1";
             this.cobVFINISHSTATE.DisplayOnly = false;
             this.cobVFINISHSTATE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFINISHSTATE.ErroCode = 0;
             this.cobVFINISHSTATE.LabelWidth = 100;
             this.cobVFINISHSTATE.LanguageColumn = "VFINISHSTATE";
@@ -201,7 +201,7 @@ namespace QUADEDOR.SPA04
             this.cobVFINISHSTATE.SelectedIndex = -1;
             this.cobVFINISHSTATE.Size = new System.Drawing.Size(306, 27);
             this.cobVFINISHSTATE.TabIndex = 4;
-            this.cobVFINISHSTATE.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVFINISHSTATE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVTRANSWAY
             // 
@@ -212,7 +212,7 @@ namespace QUADEDOR.SPA04
             this.txtVTRANSWAY.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTRANSWAY.ControlLabel = "运输过程1";
             this.txtVTRANSWAY.DisplayOnly = false;
-            this.txtVTRANSWAY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVTRANSWAY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVTRANSWAY.ErroCode = 0;
             this.txtVTRANSWAY.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTRANSWAY.LabelWidth = 100;
@@ -240,7 +240,7 @@ namespace QUADEDOR.SPA04
             this.txtVBILLNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBILLNO.ControlLabel = "提货单号1";
             this.txtVBILLNO.DisplayOnly = false;
-            this.txtVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBILLNO.ErroCode = 0;
             this.txtVBILLNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBILLNO.LabelWidth = 100;
@@ -309,7 +309,7 @@ namespace QUADEDOR.SPA04
             this.dgvMaintainLeft.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvMaintainLeft.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvMaintainLeft.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvMaintainLeft.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.ClearFilter;
+            this.dgvMaintainLeft.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvMaintainLeft.HideColumnsUndefinedInDataObject = true;
             this.dgvMaintainLeft.IfHideZero = false;
             this.dgvMaintainLeft.IsShowRowNumber = true;
@@ -357,7 +357,7 @@ namespace QUADEDOR.SPA04
             this.dgvMaintainRight.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvMaintainRight.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvMaintainRight.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvMaintainRight.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.ClearFilter;
+            this.dgvMaintainRight.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvMaintainRight.HideColumnsUndefinedInDataObject = true;
             this.dgvMaintainRight.IfHideZero = false;
             this.dgvMaintainRight.IsShowRowNumber = true;
@@ -384,7 +384,7 @@ namespace QUADEDOR.SPA04
             this.dtBegin.ControlDataCol = "";
             this.dtBegin.ControlLabel = "操作日期1";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -399,7 +399,7 @@ namespace QUADEDOR.SPA04
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(256, 27);
             this.dtBegin.TabIndex = 122;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEnd
             // 
@@ -409,7 +409,7 @@ namespace QUADEDOR.SPA04
             this.dtEnd.ControlDataCol = "";
             this.dtEnd.ControlLabel = "—";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -424,7 +424,7 @@ namespace QUADEDOR.SPA04
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(188, 27);
             this.dtEnd.TabIndex = 123;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SPA_SPA440C
             // 

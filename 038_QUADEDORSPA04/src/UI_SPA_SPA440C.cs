@@ -14,6 +14,7 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SpaCreatePickBillSVCProxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 
 
@@ -111,10 +112,10 @@ namespace QUADEDOR.SPA04
         protected override void GetButtons()
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { 
-                ToolButton.buttonRetrieve, 
-                ToolButton.buttonExcel, 
-                ToolButton.buttonDelete, 
-                ToolButton.buttonExit 
+                ToolButton.Refresh, 
+                ToolButton.ExportToExcel, 
+                ToolButton.Delete, 
+                ToolButton.Close 
             };
 
             base.SelfDefineButtons = new string[][]{
@@ -139,13 +140,13 @@ namespace QUADEDOR.SPA04
             {
                 #region 各按钮动作事件
 
-                case ToolButton.buttonRetrieve://查询
+                case ToolButton.Refresh://查询
                     DO_Query();
                     break;
-                case ToolButton.buttonExit://退出
+                case ToolButton.Close://退出
                     this.Close();
                     break;
-                case ToolButton.buttonExcel:
+                case ToolButton.ExportToExcel:
                     if (dgvMaintainLeft.Rows.Count > 0)
                     {
                         try
@@ -166,9 +167,9 @@ namespace QUADEDOR.SPA04
                         }
                     }
                     break;
-                case ToolButton.buttonInsertRow://插入行
+                case ToolButton.Insert://插入行
                     break;
-                case ToolButton.buttonSave://保存
+                case ToolButton.Save://保存
                     break;
                 default:
 
@@ -403,10 +404,10 @@ namespace QUADEDOR.SPA04
            if (bTrc)//承运商控制
             {
                 qsVTRC.ControlValue = new string[] { dTrc.ToString(), vTrcName, vTrc };
-                qsVTRC.EditMode = ControlEditMode.DisplayOnly;
+                qsVTRC.EditMode = ControlEditMode.NoEdit;
 
                 qsVINWH.Clear();
-                qsVINWH.EditMode = ControlEditMode.DisplayOnly;
+                qsVINWH.EditMode = ControlEditMode.NoEdit;
 
                 dgvMaintainLeft.Columns["VSTOP"].ReadOnly = true; //作废不可用
             }
@@ -414,7 +415,7 @@ namespace QUADEDOR.SPA04
             {
                 String[] value = new string[] { loginKey.LanguageCode, loginKey.CompanyId.ToString()};
                 qsVTRC.BindingSource("141951", value, "ID", "vcorpname", "VCORPCODE");
-                qsVTRC.EditMode = ControlEditMode.Edit;
+                qsVTRC.EditMode = ControlEditMode.AnyEdit;
                 dgvMaintainLeft.Columns["VSTOP"].ReadOnly = false; //作废可用
             }
 

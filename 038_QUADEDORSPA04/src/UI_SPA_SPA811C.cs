@@ -18,6 +18,7 @@ using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.SpaRcvStationSVCProxy;
 using SPAB811reSvcProxy = QUADEDOR.Proxy.SpaRcvStationSVCProxy;
 using QUADEDOR.Proxy.SpaSalOrderSVC;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SPA04
 {
@@ -214,7 +215,7 @@ namespace QUADEDOR.SPA04
             this.numID.ControlLabel = "ID1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -228,7 +229,7 @@ namespace QUADEDOR.SPA04
             this.numID.TabIndex = 0;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // dtcDOPRT
@@ -237,7 +238,7 @@ namespace QUADEDOR.SPA04
             this.dtcDOPRT.ControlDataCol = "DOPRT";
             this.dtcDOPRT.ControlLabel = "操作日期1";
             this.dtcDOPRT.DisplayOnly = false;
-            this.dtcDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOPRT.ErroCode = 0;
             this.dtcDOPRT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOPRT.LabelWidth = 100;
@@ -251,7 +252,7 @@ namespace QUADEDOR.SPA04
             this.dtcDOPRT.Size = new System.Drawing.Size(232, 27);
             this.dtcDOPRT.TabIndex = 1;
             this.dtcDOPRT.TabStop = false;
-            this.dtcDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDTSTAMP
             // 
@@ -259,7 +260,7 @@ namespace QUADEDOR.SPA04
             this.dtcDTSTAMP.ControlDataCol = "DTSTAMP";
             this.dtcDTSTAMP.ControlLabel = "时间戳1";
             this.dtcDTSTAMP.DisplayOnly = false;
-            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTSTAMP.ErroCode = 0;
             this.dtcDTSTAMP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTSTAMP.LabelWidth = 100;
@@ -272,7 +273,7 @@ namespace QUADEDOR.SPA04
             this.dtcDTSTAMP.ShowUpDown = false;
             this.dtcDTSTAMP.Size = new System.Drawing.Size(117, 27);
             this.dtcDTSTAMP.TabIndex = 2;
-            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTSTAMP.Visible = false;
             // 
             // numNREFID
@@ -282,7 +283,7 @@ namespace QUADEDOR.SPA04
             this.numNREFID.ControlLabel = "参考单据ID1";
             this.numNREFID.DecimalPlaces = 2;
             this.numNREFID.DisplayOnly = false;
-            this.numNREFID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNREFID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNREFID.ErroCode = 0;
             this.numNREFID.LabelWidth = 100;
             this.numNREFID.LanguageColumn = "NREFID";
@@ -296,7 +297,7 @@ namespace QUADEDOR.SPA04
             this.numNREFID.TabIndex = 3;
             this.numNREFID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNREFID.ThousandSeparator = false;
-            this.numNREFID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNREFID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNREFID.Visible = false;
             // 
             // numNCO
@@ -306,7 +307,7 @@ namespace QUADEDOR.SPA04
             this.numNCO.ControlLabel = "公司ID1";
             this.numNCO.DecimalPlaces = 2;
             this.numNCO.DisplayOnly = false;
-            this.numNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNCO.ErroCode = 0;
             this.numNCO.LabelWidth = 100;
             this.numNCO.LanguageColumn = "NCO";
@@ -320,7 +321,7 @@ namespace QUADEDOR.SPA04
             this.numNCO.TabIndex = 4;
             this.numNCO.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCO.ThousandSeparator = false;
-            this.numNCO.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNCO.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCO.Visible = false;
             // 
             // numNAMT
@@ -330,7 +331,7 @@ namespace QUADEDOR.SPA04
             this.numNAMT.ControlLabel = "金额1";
             this.numNAMT.DecimalPlaces = 2;
             this.numNAMT.DisplayOnly = false;
-            this.numNAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNAMT.ErroCode = 0;
             this.numNAMT.LabelWidth = 100;
             this.numNAMT.LanguageColumn = "NAMT";
@@ -345,7 +346,7 @@ namespace QUADEDOR.SPA04
             this.numNAMT.TabStop = false;
             this.numNAMT.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNAMT.ThousandSeparator = false;
-            this.numNAMT.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNAMT.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobVBNSTYPE
             // 
@@ -357,7 +358,7 @@ namespace QUADEDOR.SPA04
             this.cobVBNSTYPE.ControlLabel = "业务类型1";
             this.cobVBNSTYPE.DisplayOnly = false;
             this.cobVBNSTYPE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVBNSTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.cobVBNSTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVBNSTYPE.ErroCode = 0;
             this.cobVBNSTYPE.LabelWidth = 100;
             this.cobVBNSTYPE.LanguageColumn = "VBNSTYPE";
@@ -379,7 +380,7 @@ namespace QUADEDOR.SPA04
             this.txtVTEL.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTEL.ControlLabel = "电话1";
             this.txtVTEL.DisplayOnly = false;
-            this.txtVTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVTEL.ErroCode = 0;
             this.txtVTEL.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTEL.LabelWidth = 100;
@@ -404,7 +405,7 @@ namespace QUADEDOR.SPA04
             this.txtVLINKMAN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLINKMAN.ControlLabel = "联系人1";
             this.txtVLINKMAN.DisplayOnly = false;
-            this.txtVLINKMAN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVLINKMAN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVLINKMAN.ErroCode = 0;
             this.txtVLINKMAN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLINKMAN.LabelWidth = 100;
@@ -429,7 +430,7 @@ namespace QUADEDOR.SPA04
             this.txtVADDR.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVADDR.ControlLabel = "地址1";
             this.txtVADDR.DisplayOnly = false;
-            this.txtVADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVADDR.ErroCode = 0;
             this.txtVADDR.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVADDR.LabelWidth = 100;
@@ -454,7 +455,7 @@ namespace QUADEDOR.SPA04
             this.txtVREFBILLNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVREFBILLNO.ControlLabel = "参考单据编号1";
             this.txtVREFBILLNO.DisplayOnly = false;
-            this.txtVREFBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.txtVREFBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVREFBILLNO.ErroCode = 0;
             this.txtVREFBILLNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVREFBILLNO.LabelWidth = 100;
@@ -480,7 +481,7 @@ namespace QUADEDOR.SPA04
             this.txtVCUSNAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCUSNAME.ControlLabel = "客户名称1";
             this.txtVCUSNAME.DisplayOnly = false;
-            this.txtVCUSNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVCUSNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCUSNAME.ErroCode = 0;
             this.txtVCUSNAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCUSNAME.LabelWidth = 100;
@@ -505,7 +506,7 @@ namespace QUADEDOR.SPA04
             this.txtVREMARK.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVREMARK.ControlLabel = "备注1";
             this.txtVREMARK.DisplayOnly = false;
-            this.txtVREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVREMARK.ErroCode = 0;
             this.txtVREMARK.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVREMARK.LabelWidth = 100;
@@ -530,7 +531,7 @@ namespace QUADEDOR.SPA04
             this.txtVBILLNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBILLNO.ControlLabel = "出库单号1";
             this.txtVBILLNO.DisplayOnly = false;
-            this.txtVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBILLNO.ErroCode = 0;
             this.txtVBILLNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBILLNO.LabelWidth = 100;
@@ -559,7 +560,7 @@ namespace QUADEDOR.SPA04
             this.cobVFINISHSTATE.ControlLabel = "状态1";
             this.cobVFINISHSTATE.DisplayOnly = false;
             this.cobVFINISHSTATE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFINISHSTATE.ErroCode = 0;
             this.cobVFINISHSTATE.LabelWidth = 100;
             this.cobVFINISHSTATE.LanguageColumn = "VFINISHSTATE";
@@ -581,7 +582,7 @@ namespace QUADEDOR.SPA04
             this.txtVCARNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCARNO.ControlLabel = "车牌号1";
             this.txtVCARNO.DisplayOnly = false;
-            this.txtVCARNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVCARNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCARNO.ErroCode = 0;
             this.txtVCARNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCARNO.LabelWidth = 100;
@@ -606,7 +607,7 @@ namespace QUADEDOR.SPA04
             this.qsVDLR.ControlDataCol = "NDLR|VDLRNAME|VDLR";
             this.qsVDLR.ControlLabel = "服务站代码1";
             this.qsVDLR.DisplayOnly = false;
-            this.qsVDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddEdit;
+            this.qsVDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVDLR.ErroCode = 0;
             this.qsVDLR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVDLR.IsShowError = true;
@@ -632,7 +633,7 @@ namespace QUADEDOR.SPA04
             this.qsVOPRT.ControlDataCol = "NOPRT|VOPRTNAME|VOPRT";
             this.qsVOPRT.ControlLabel = "操作员代码1";
             this.qsVOPRT.DisplayOnly = false;
-            this.qsVOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsVOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsVOPRT.ErroCode = 0;
             this.qsVOPRT.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVOPRT.IsShowError = true;
@@ -658,7 +659,7 @@ namespace QUADEDOR.SPA04
             this.qsVDLRQ.ControlDataCol = "NDLR|VDLRNAME|VDLR";
             this.qsVDLRQ.ControlLabel = "服务站代码1";
             this.qsVDLRQ.DisplayOnly = false;
-            this.qsVDLRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsVDLRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVDLRQ.ErroCode = 0;
             this.qsVDLRQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVDLRQ.IsShowError = true;
@@ -683,7 +684,7 @@ namespace QUADEDOR.SPA04
             this.txtVBILLNOQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBILLNOQ.ControlLabel = "出库单号1";
             this.txtVBILLNOQ.DisplayOnly = false;
-            this.txtVBILLNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVBILLNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBILLNOQ.ErroCode = 0;
             this.txtVBILLNOQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBILLNOQ.LabelWidth = 100;
@@ -793,8 +794,8 @@ namespace QUADEDOR.SPA04
             #endregion
             // The default query range runs from the start of today to the current minute.
             dtcQueryDate.SetDefaultValue(GlobalClass.TruncDateTime(GlobalClass.GetSysDate(),
-                                          DateTimeType.ClrearHour), GlobalClass.TruncDateTime(GlobalClass.GetSysDate(),
-                                                                                              DateTimeType.ClearSecond));
+                                          DateTimeType.DayBegin), GlobalClass.TruncDateTime(GlobalClass.GetSysDate(),
+                                                                                              DateTimeType.DayBegin));
             this.Load += new EventHandler(this.UI_SPA_SPA811C_Load);
             btnBaseRetrieve.ButtonClick += new ButtonClickeHanlder(btnBaseRetrieve_ButtonClick);
             tabControl1.SelectedIndexChanged += new EventHandler(tabControl1_SelectedIndexChanged);
@@ -814,8 +815,8 @@ namespace QUADEDOR.SPA04
         #region "设置按钮状态"
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.buttonView, ToolButton.buttonAdd, ToolButton.buttonSave, ToolButton.buttonCopy, ToolButton.buttonDetailAdd,
-                                                    ToolButton.buttonRetrieve, ToolButton.buttonDelete };
+            this.CommonButtons = new ToolButton[] { ToolButton.Browse, ToolButton.Add, ToolButton.Save, ToolButton.CopyRecord, ToolButton.SubAdd,
+                                                    ToolButton.Refresh, ToolButton.Delete };
             #region 设置自定义按钮
             //新建一个二维数组
             string[][] strtest = new string[3][];
@@ -838,12 +839,12 @@ namespace QUADEDOR.SPA04
             switch (itemIndex)
             {
                 #region "ToolButton.ButtonAdd"
-                case (int)ToolButton.buttonAdd:
+                case (int)ToolButton.Add:
                     isSucsess = Do_Add();
                     break;
                 #endregion
                 #region "ToolButton.ButtonSave"
-                case (int)ToolButton.buttonSave:
+                case (int)ToolButton.Save:
                     // The header is saved before the lines, so that the lines can take the
                     // header's ID as NMAINID.
                     if ((this.CurrentRowState == ContainerState.Add || this.CurrentRowState == ContainerState.Modify))
@@ -872,17 +873,17 @@ namespace QUADEDOR.SPA04
                     break;
                 #endregion
                 #region "ToolButton.ButtonRetrieve"
-                case (int)ToolButton.buttonRetrieve:
+                case (int)ToolButton.Refresh:
                     this.Do_Retrieve();
                     break;
                 #endregion
                 #region "ToolButton.ButtonDelete"
-                case (int)ToolButton.buttonDelete:
+                case (int)ToolButton.Delete:
                     isSucsess = this.Do_Delete();
                     break;
                 #endregion
                 #region "ToolButton.ButtonDetailDelete"
-                case (int)ToolButton.buttonDetailDelete:
+                case (int)ToolButton.SubDelete:
                     isSucsess = DoSubDelete();
                     if (isSucsess)
                     {
@@ -930,15 +931,15 @@ namespace QUADEDOR.SPA04
             // their own station.
             if (vPersonFlag == "2")
             {
-                qsVDLR.EditMode = ControlEditMode.ReadOnly;
+                qsVDLR.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
-                qsVDLR.EditMode = ControlEditMode.Edit;
+                qsVDLR.EditMode = ControlEditMode.AnyEdit;
             }
             AuthorityProcessing();
             // The business type can be chosen only while adding.
-            this.cobVBNSTYPE.EditMode = ControlEditMode.Edit;
+            this.cobVBNSTYPE.EditMode = ControlEditMode.AnyEdit;
             return true;
         }
 
@@ -1282,7 +1283,7 @@ namespace QUADEDOR.SPA04
         private void UI_SPA_SPA811C_Load(object sender, EventArgs e)
         {
             this.dgvMaster.SetDataSource<SPAB811C>("DO_SPAB811C", (IList<SPAB811C>)new BindingList<SPAB811C>());
-            this.SetDataSourceToChildBrowse<SPAB811D>("DO_SPAB811D", (IList<SPAB811D>)new BindingList<SPAB811D>());
+            this.SetDataSourceToChildBrowse<SPAB811D>("DO_SPAB811D", new BindingList<SPAB811D>());
             //初始化控件状态
             this.tabControl1_SelectedIndexChanged(null, null);
         }
@@ -1295,17 +1296,17 @@ namespace QUADEDOR.SPA04
         {
             if (tabControl1.SelectedIndex == 0)
             {
-                ChangeToolStripButtonVisible(ToolButton.buttonDelete, false);
-                ChangeToolStripButtonVisible(ToolButton.buttonDetailDelete, false);
-                ChangeToolStripButtonVisible(ToolButton.buttonSave, false);
+                ChangeToolStripButtonVisible(ToolButton.Delete, false);
+                ChangeToolStripButtonVisible(ToolButton.SubDelete, false);
+                ChangeToolStripButtonVisible(ToolButton.Save, false);
                 ChangeToolStripButtonVisible("AddSparePart", false);
                 ChangeToolStripButtonVisible("VExecOutWH", false);
             }
             else //"维护"
             {
-                ChangeToolStripButtonVisible(ToolButton.buttonDelete, true);
-                ChangeToolStripButtonVisible(ToolButton.buttonDetailDelete, true);
-                ChangeToolStripButtonVisible(ToolButton.buttonSave, true);
+                ChangeToolStripButtonVisible(ToolButton.Delete, true);
+                ChangeToolStripButtonVisible(ToolButton.SubDelete, true);
+                ChangeToolStripButtonVisible(ToolButton.Save, true);
                 ChangeToolStripButtonVisible("AddSparePart", true);
                 ChangeToolStripButtonVisible("VExecOutWH", true);
             }
@@ -1350,13 +1351,13 @@ namespace QUADEDOR.SPA04
                     // locks the header, the lines and Save.
                     this.gpbMaintain.ControlsEditModeRollbackFromMemory();
                     this.dgvChildMaintain.ReadOnly = false;
-                    ChangeToolStripButtonEnabled(ToolButton.buttonSave, true);
+                    ChangeToolStripButtonEnabled(ToolButton.Save, true);
                 }
                 else
                 {
-                    this.gpbMaintain.ChangeEditMode(ControlEditMode.ReadOnly);
+                    this.gpbMaintain.ChangeEditMode(ControlEditMode.NoEdit);
                     this.dgvChildMaintain.ReadOnly = true;
-                    ChangeToolStripButtonEnabled(ToolButton.buttonSave, false);
+                    ChangeToolStripButtonEnabled(ToolButton.Save, false);
                 }
             }
             return false;
@@ -1374,7 +1375,7 @@ namespace QUADEDOR.SPA04
             if (cobVBNSTYPE.ControlValueString == "06")
             {
                 txtVREFBILLNO.MustFill = false;
-                txtVREFBILLNO.EditMode = ControlEditMode.ReadOnly;
+                txtVREFBILLNO.EditMode = ControlEditMode.NoEdit;
                 txtVREFBILLNO.Clear();
 
                 txtVREFBILLNO.ReloadLabel();
@@ -1387,11 +1388,11 @@ namespace QUADEDOR.SPA04
                 // through the double-click picker.
                 if (!string.IsNullOrEmpty(txtVREFBILLNO.ControlValueString))
                 {
-                    txtVREFBILLNO.EditMode = ControlEditMode.ReadOnly;
+                    txtVREFBILLNO.EditMode = ControlEditMode.NoEdit;
                 }
                 else
                 {
-                    txtVREFBILLNO.EditMode = ControlEditMode.Edit;
+                    txtVREFBILLNO.EditMode = ControlEditMode.AnyEdit;
                 }
                 txtVREFBILLNO.MustFill = true;
                 txtVREFBILLNO.ReloadLabel();
@@ -1453,7 +1454,7 @@ namespace QUADEDOR.SPA04
                     numNREFID.ControlValue = decimal.Parse(tipPara.ReturnValue[0]);
                     this.txtVREFBILLNO.ControlValue = tipPara.ReturnValue[1];
                 }
-                txtVREFBILLNO.EditMode = ControlEditMode.ReadOnly;
+                txtVREFBILLNO.EditMode = ControlEditMode.NoEdit;
             }
         }
 

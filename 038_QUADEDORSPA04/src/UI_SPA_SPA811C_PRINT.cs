@@ -8,6 +8,7 @@ using QUADEDOR.SYS03.TemplateForms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common.TDS.Global;
+using UserPaperSize = SOLRIFEN.UI.Common.UserPaperSize;
 
 namespace QUADEDOR.SPA04
 {
@@ -65,7 +66,7 @@ namespace QUADEDOR.SPA04
             // app runs from its install folder.
             rptViewer.LocalReport.ReportPath = System.IO.Directory.GetCurrentDirectory() + "\\Report\\UI_SPA_SPA811C_PRINT.rdlc";
             ReportName = "UI_SPA_SPA811C_PRINT.rdlc";
-            PaperType = UserPaperSize.PinkReceiptPaper;
+            PaperType = UserPaperSize.Other;
             // 刷新报表、显示数据
             this.rptViewer.RefreshReport();
         }
@@ -77,7 +78,7 @@ namespace QUADEDOR.SPA04
         {
             // Paper size is set again right before printing so the print uses pink receipt paper
             // whatever changed it after load.
-            PaperType = UserPaperSize.PinkReceiptPaper;
+            PaperType = UserPaperSize.Other;
             base.PrintReport();
             // Set after the base print returns; if printing throws, the result stays Cancel.
             print = DialogResult.OK;

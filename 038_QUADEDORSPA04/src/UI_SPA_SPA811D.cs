@@ -10,8 +10,6 @@ using SOLRIFEN.UI.Global;
 using System.ServiceModel;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
-using DMS.Enums;
-using SOLRIFEN.UI.Custom;
 
 namespace QUADEDOR.SPA04 {
     /// <summary>
@@ -57,7 +55,7 @@ namespace QUADEDOR.SPA04 {
         }
 
         protected override void GetButtons() {
-            CommonButtons = new ToolButton[] { ToolButton.Check, ToolButton.uncheck, ToolButton.Refresh, ToolButton.AddNew, ToolButton.Exit };
+            CommonButtons = new ToolButton[] { ToolButton.Check, ToolButton.UncheckAll, ToolButton.Refresh, ToolButton.Add, ToolButton.Close };
             SelfDefineButtons = new string[][] { 
                                                     new string[] {"ReCheck", "&", "反选"}, 
                                                     new string[] {"Choose", "&", "选择"} 
@@ -75,7 +73,7 @@ namespace QUADEDOR.SPA04 {
                         dgvMaintain.SelectAllRow(true);
                         break;
                     }
-                case ToolButton.uncheck: {
+                case ToolButton.UncheckAll: {
                         dgvMaintain.SelectAllRow(false);
                         break;
                     }
@@ -286,7 +284,7 @@ namespace QUADEDOR.SPA04 {
             this.qsSpaClass.ControlDataCol = "|";
             this.qsSpaClass.ControlLabel = "备件分类";
             this.qsSpaClass.DisplayOnly = false;
-            this.qsSpaClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsSpaClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSpaClass.ErroCode = 0;
             this.qsSpaClass.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSpaClass.IsShowError = true;
@@ -311,7 +309,7 @@ namespace QUADEDOR.SPA04 {
             this.tb_vspaname.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_vspaname.ControlLabel = "备件名称";
             this.tb_vspaname.DisplayOnly = false;
-            this.tb_vspaname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.tb_vspaname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_vspaname.ErroCode = 0;
             this.tb_vspaname.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_vspaname.LabelWidth = 70;
@@ -336,7 +334,7 @@ namespace QUADEDOR.SPA04 {
             this.tb_spa.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_spa.ControlLabel = "备件代码";
             this.tb_spa.DisplayOnly = false;
-            this.tb_spa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.tb_spa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_spa.ErroCode = 0;
             this.tb_spa.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_spa.LabelWidth = 60;
@@ -364,7 +362,7 @@ namespace QUADEDOR.SPA04 {
             this.cbc_spaType.ControlLabel = "备件类别";
             this.cbc_spaType.DisplayOnly = false;
             this.cbc_spaType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_spaType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.cbc_spaType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_spaType.ErroCode = 0;
             this.cbc_spaType.LabelWidth = 60;
             this.cbc_spaType.LanguageColumn = "vspatype";
@@ -385,7 +383,7 @@ namespace QUADEDOR.SPA04 {
             this.nudcCount.ControlLabel = "最大命中条数1";
             this.nudcCount.DecimalPlaces = 0;
             this.nudcCount.DisplayOnly = false;
-            this.nudcCount.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.nudcCount.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudcCount.ErroCode = 0;
             this.nudcCount.LabelWidth = 80;
             this.nudcCount.LanguageColumn = "nudcCount";
@@ -407,7 +405,7 @@ namespace QUADEDOR.SPA04 {
             this.nudcCount.TabIndex = 9;
             this.nudcCount.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudcCount.ThousandSeparator = false;
-            this.nudcCount.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.nudcCount.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // UI_SPA_SPA811D
             // 

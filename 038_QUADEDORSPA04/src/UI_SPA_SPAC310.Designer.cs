@@ -157,7 +157,7 @@ namespace QUADEDOR.SPA04
             this.txtId.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtId.ControlLabel = "id";
             this.txtId.DisplayOnly = false;
-            this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtId.Enabled = false;
             this.txtId.ErroCode = 0;
             this.txtId.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -185,7 +185,7 @@ namespace QUADEDOR.SPA04
             this.dtcDOPRT.ControlDataCol = "DOPRT";
             this.dtcDOPRT.ControlLabel = "操作日期1";
             this.dtcDOPRT.DisplayOnly = true;
-            this.dtcDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.dtcDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOPRT.ErroCode = 0;
             this.dtcDOPRT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOPRT.LabelWidth = 65;
@@ -199,7 +199,7 @@ namespace QUADEDOR.SPA04
             this.dtcDOPRT.Size = new System.Drawing.Size(171, 27);
             this.dtcDOPRT.TabIndex = 50;
             this.dtcDOPRT.TabStop = false;
-            this.dtcDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.NumberType;
+            this.dtcDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsVOPRT
             // 
@@ -210,7 +210,7 @@ namespace QUADEDOR.SPA04
             this.qsVOPRT.ControlDataCol = "NOPRT|VOPRTNAME|VOPRT";
             this.qsVOPRT.ControlLabel = "操作员1";
             this.qsVOPRT.DisplayOnly = false;
-            this.qsVOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.qsVOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsVOPRT.ErroCode = 0;
             this.qsVOPRT.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVOPRT.IsShowError = true;
@@ -227,7 +227,7 @@ namespace QUADEDOR.SPA04
             this.qsVOPRT.SubordinateLength = 119;
             this.qsVOPRT.TabIndex = 49;
             this.qsVOPRT.TabStop = false;
-            this.qsVOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.RawType;
+            this.qsVOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtVRemark
             // 
@@ -237,7 +237,7 @@ namespace QUADEDOR.SPA04
             this.txtVRemark.ControlDataCol = "vbz";
             this.txtVRemark.ControlLabel = "备注1";
             this.txtVRemark.DisplayOnly = false;
-            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVRemark.ErroCode = 0;
             this.txtVRemark.ForceLengthLimit = false;
             this.txtVRemark.LabelWidth = 50;
@@ -250,7 +250,7 @@ namespace QUADEDOR.SPA04
             this.txtVRemark.SelectionStart = 0;
             this.txtVRemark.Size = new System.Drawing.Size(550, 35);
             this.txtVRemark.TabIndex = 48;
-            this.txtVRemark.validType = SOLRIFEN.UI.UserControls.ValidType.RawType;
+            this.txtVRemark.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dtcQRRQ
             // 
@@ -260,7 +260,7 @@ namespace QUADEDOR.SPA04
             this.dtcQRRQ.ControlDataCol = "dqrrq";
             this.dtcQRRQ.ControlLabel = "确认日期1";
             this.dtcQRRQ.DisplayOnly = true;
-            this.dtcQRRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.dtcQRRQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcQRRQ.ErroCode = 0;
             this.dtcQRRQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcQRRQ.LabelWidth = 65;
@@ -274,7 +274,7 @@ namespace QUADEDOR.SPA04
             this.dtcQRRQ.Size = new System.Drawing.Size(171, 27);
             this.dtcQRRQ.TabIndex = 51;
             this.dtcQRRQ.TabStop = false;
-            this.dtcQRRQ.validType = SOLRIFEN.UI.UserControls.ValidType.NumberType;
+            this.dtcQRRQ.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsNWH
             // 
@@ -285,7 +285,7 @@ namespace QUADEDOR.SPA04
             this.qsNWH.ControlDataCol = "nwh|vwhname|vwh";
             this.qsNWH.ControlLabel = "仓库1";
             this.qsNWH.DisplayOnly = false;
-            this.qsNWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNWH.ErroCode = 0;
             this.qsNWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNWH.IsShowError = true;
@@ -302,7 +302,7 @@ namespace QUADEDOR.SPA04
             this.qsNWH.Size = new System.Drawing.Size(332, 27);
             this.qsNWH.SubordinateLength = 166;
             this.qsNWH.TabIndex = 105;
-            this.qsNWH.validType = SOLRIFEN.UI.UserControls.ValidType.RawType;
+            this.qsNWH.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // nudED
             // 
@@ -313,7 +313,7 @@ namespace QUADEDOR.SPA04
             this.nudED.ControlLabel = "额度1";
             this.nudED.DecimalPlaces = 2;
             this.nudED.DisplayOnly = false;
-            this.nudED.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.nudED.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudED.ErroCode = 0;
             this.nudED.LabelWidth = 50;
             this.nudED.LanguageColumn = "ned";
@@ -335,7 +335,7 @@ namespace QUADEDOR.SPA04
             this.nudED.TabIndex = 107;
             this.nudED.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudED.ThousandSeparator = false;
-            this.nudED.validType = SOLRIFEN.UI.UserControls.ValidType.NonNegativeDecimalType;
+            this.nudED.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobState
             // 
@@ -349,7 +349,7 @@ namespace QUADEDOR.SPA04
             this.cobState.ControlLabel = "状态1";
             this.cobState.DisplayOnly = false;
             this.cobState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobState.ErroCode = 0;
             this.cobState.LabelWidth = 60;
             this.cobState.LanguageColumn = "vstatename";
@@ -362,7 +362,7 @@ namespace QUADEDOR.SPA04
             this.cobState.Size = new System.Drawing.Size(154, 27);
             this.cobState.TabIndex = 106;
             this.cobState.TabStop = false;
-            this.cobState.validType = SOLRIFEN.UI.UserControls.ValidType.RawType;
+            this.cobState.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsNWH_CX
             // 
@@ -373,7 +373,7 @@ namespace QUADEDOR.SPA04
             this.qsNWH_CX.ControlDataCol = "|";
             this.qsNWH_CX.ControlLabel = "仓库1";
             this.qsNWH_CX.DisplayOnly = false;
-            this.qsNWH_CX.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNWH_CX.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNWH_CX.ErroCode = 0;
             this.qsNWH_CX.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNWH_CX.IsShowError = true;
@@ -390,7 +390,7 @@ namespace QUADEDOR.SPA04
             this.qsNWH_CX.Size = new System.Drawing.Size(332, 27);
             this.qsNWH_CX.SubordinateLength = 166;
             this.qsNWH_CX.TabIndex = 109;
-            this.qsNWH_CX.validType = SOLRIFEN.UI.UserControls.ValidType.RawType;
+            this.qsNWH_CX.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dtcDTstamp
             // 
@@ -400,7 +400,7 @@ namespace QUADEDOR.SPA04
             this.dtcDTstamp.ControlDataCol = "DTstamp";
             this.dtcDTstamp.ControlLabel = "时间戳1";
             this.dtcDTstamp.DisplayOnly = false;
-            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTstamp.ErroCode = 0;
             this.dtcDTstamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTstamp.LabelWidth = 60;
@@ -413,7 +413,7 @@ namespace QUADEDOR.SPA04
             this.dtcDTstamp.ShowUpDown = false;
             this.dtcDTstamp.Size = new System.Drawing.Size(139, 27);
             this.dtcDTstamp.TabIndex = 108;
-            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.NumberType;
+            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.dtcDTstamp.Visible = false;
             // 
             // numId
@@ -425,7 +425,7 @@ namespace QUADEDOR.SPA04
             this.numId.ControlLabel = "公司";
             this.numId.DecimalPlaces = 2;
             this.numId.DisplayOnly = false;
-            this.numId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numId.ErroCode = 0;
             this.numId.LabelWidth = 30;
             this.numId.LanguageColumn = "nco";
@@ -447,7 +447,7 @@ namespace QUADEDOR.SPA04
             this.numId.TabIndex = 109;
             this.numId.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numId.ThousandSeparator = false;
-            this.numId.validType = SOLRIFEN.UI.UserControls.ValidType.RawType;
+            this.numId.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.numId.Visible = false;
             // 
             // nudNYXN
@@ -459,7 +459,7 @@ namespace QUADEDOR.SPA04
             this.nudNYXN.ControlLabel = "有效年1";
             this.nudNYXN.DecimalPlaces = 0;
             this.nudNYXN.DisplayOnly = false;
-            this.nudNYXN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.nudNYXN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudNYXN.ErroCode = 0;
             this.nudNYXN.LabelWidth = 50;
             this.nudNYXN.LanguageColumn = "nyxn";
@@ -481,7 +481,7 @@ namespace QUADEDOR.SPA04
             this.nudNYXN.TabIndex = 110;
             this.nudNYXN.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudNYXN.ThousandSeparator = false;
-            this.nudNYXN.validType = SOLRIFEN.UI.UserControls.ValidType.NonNegativeDecimalType;
+            this.nudNYXN.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // nudNYXN_CX
             // 
@@ -492,7 +492,7 @@ namespace QUADEDOR.SPA04
             this.nudNYXN_CX.ControlLabel = "有效年1";
             this.nudNYXN_CX.DecimalPlaces = 0;
             this.nudNYXN_CX.DisplayOnly = false;
-            this.nudNYXN_CX.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.nudNYXN_CX.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudNYXN_CX.ErroCode = 0;
             this.nudNYXN_CX.LabelWidth = 50;
             this.nudNYXN_CX.LanguageColumn = "nyxn";
@@ -514,7 +514,7 @@ namespace QUADEDOR.SPA04
             this.nudNYXN_CX.TabIndex = 111;
             this.nudNYXN_CX.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudNYXN_CX.ThousandSeparator = false;
-            this.nudNYXN_CX.validType = SOLRIFEN.UI.UserControls.ValidType.NonNegativeDecimalType;
+            this.nudNYXN_CX.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // UI_SPA_SPAC310
             // 

@@ -13,6 +13,8 @@ using SOLRIFEN.UI.UserControls;
 using System.Windows.Forms.VisualStyles;
 using SOLRIFEN.UI.Common;
 using QUADEDOR.Proxy.SpawhoperationSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using SpawhoperationSVCProxy = QUADEDOR.Proxy.SpawhoperationSVCProxy;
 
 namespace QUADEDOR.SPA04
 {
@@ -28,7 +30,7 @@ namespace QUADEDOR.SPA04
         private void MyInit()
         {
             PrimaryKey = "ID";
-            this.SelectedStyle = STStyle.SP;//SP是按父表进行查询；QP是按照子表进行查询
+            this.SelectedStyle = STStyle.STSP;//SP是按父表进行查询；QP是按照子表进行查询
             // The login key must be loaded before SetControlData runs, because the lookups read
             // its language and company.
             loginkey = GetLoginKey<SpawhoperationSVCProxy.LoginKey>();
@@ -66,7 +68,7 @@ namespace QUADEDOR.SPA04
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[7] { ToolButton.buttonRetrieve, ToolButton.buttonSave, ToolButton.buttonAdd, ToolButton.buttonTrace, ToolButton.buttonCommit, ToolButton.buttonCancelCommit, ToolButton.buttonCancelEdit };
+            this.CommonButtons = new ToolButton[7] { ToolButton.Refresh, ToolButton.Save, ToolButton.Add, ToolButton.Log, ToolButton.Submit, ToolButton.Cancel, ToolButton.Cancel };
             this.SelfDefineButtons = new string[][] { new string[] { "Confirm" } };
         }
 
@@ -77,16 +79,16 @@ namespace QUADEDOR.SPA04
             {
                 switch (toolIndex)
                 {
-                    case (int)ToolButton.buttonAdd:
+                    case (int)ToolButton.Add:
                         bRet = AddInit();
                         break;
-                    case (int)ToolButton.buttonRetrieve:
+                    case (int)ToolButton.Refresh:
                         bRet = DataRetrieve();
                         break;
-                    case (int)ToolButton.buttonSave:
+                    case (int)ToolButton.Save:
                         bRet = SaveData();
                         break;
-                    case (int)ToolButton.buttonTrace:
+                    case (int)ToolButton.Log:
                         Decimal parm;
                         try
                         {
@@ -154,7 +156,7 @@ namespace QUADEDOR.SPA04
                         // are left empty.
                         string sNWH = qsNWH_CX.ControlValue.ToString();
                         string snyxn = nudNYXN_CX.ControlValue.ToString();
-                        bRet = svc.GetSPAC310Data(ref dataSource, sNWH, snyxn, loginkey);
+                        bRet = svc.GetSPAC310Data(out dataSource, sNWH, snyxn, loginkey);
 
                         dgvSTSPBrowse.SetDataSource("DO_SPAC310", dataSource);
 
@@ -238,7 +240,7 @@ namespace QUADEDOR.SPA04
 
             // Confirming is allowed only in Browse state, so a row with pending edits cannot be
             // locked before it is saved.
-            if (CurrentRowState != ContainerState.Browse)
+            if (CurrentRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("9138");
                 return false;
@@ -294,17 +296,17 @@ namespace QUADEDOR.SPA04
         {
             if (bIsEdit)
             {
-                this.qsNWH.EditMode = ControlEditMode.Edit;
-                this.nudNYXN.EditMode = ControlEditMode.Edit;
-                this.nudED.EditMode = ControlEditMode.Edit;
-                this.txtVRemark.EditMode = ControlEditMode.Edit;
+                this.qsNWH.EditMode = ControlEditMode.AnyEdit;
+                this.nudNYXN.EditMode = ControlEditMode.AnyEdit;
+                this.nudED.EditMode = ControlEditMode.AnyEdit;
+                this.txtVRemark.EditMode = ControlEditMode.AnyEdit;
             }
             else
             {
-                this.qsNWH.EditMode = ControlEditMode.Display;
-                this.nudNYXN.EditMode = ControlEditMode.Display;
-                this.nudED.EditMode = ControlEditMode.Display;
-                this.txtVRemark.EditMode = ControlEditMode.Display;
+                this.qsNWH.EditMode = ControlEditMode.NoEdit;
+                this.nudNYXN.EditMode = ControlEditMode.NoEdit;
+                this.nudED.EditMode = ControlEditMode.NoEdit;
+                this.txtVRemark.EditMode = ControlEditMode.NoEdit;
             }
         }
 
@@ -317,18 +319,18 @@ namespace QUADEDOR.SPA04
             if (single.VSTATE == "00")
             {
                 ChangeToolStripButtonVisible("Confirm", true);
-                this.qsNWH.EditMode = ControlEditMode.Edit;
-                this.nudNYXN.EditMode = ControlEditMode.Edit;
-                this.nudED.EditMode = ControlEditMode.Edit;
-                this.txtVRemark.EditMode = ControlEditMode.Edit;
+                this.qsNWH.EditMode = ControlEditMode.AnyEdit;
+                this.nudNYXN.EditMode = ControlEditMode.AnyEdit;
+                this.nudED.EditMode = ControlEditMode.AnyEdit;
+                this.txtVRemark.EditMode = ControlEditMode.AnyEdit;
             }
             else if (single.VSTATE == "10")
             {
                 ChangeToolStripButtonVisible("Confirm", false);
-                this.qsNWH.EditMode = ControlEditMode.Display;
-                this.nudNYXN.EditMode = ControlEditMode.Display;
-                this.nudED.EditMode = ControlEditMode.Display;
-                this.txtVRemark.EditMode = ControlEditMode.Display;
+                this.qsNWH.EditMode = ControlEditMode.NoEdit;
+                this.nudNYXN.EditMode = ControlEditMode.NoEdit;
+                this.nudED.EditMode = ControlEditMode.NoEdit;
+                this.txtVRemark.EditMode = ControlEditMode.NoEdit;
             }
         }
 

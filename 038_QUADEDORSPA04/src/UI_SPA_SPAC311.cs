@@ -20,16 +20,16 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SpaBaseMdaSVCProxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
-using QUADEDOR.Proxy.SpareSalSVCProxy;
 using QUADEDOR.Proxy.SpaSalOrderSVC;
 
 using System.Collections.Generic;
 
 using QUADEDOR.SPA01.Helper;
+using LabelText = QUADEDOR.Global.LabelText;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 
 #endregion ///
-using SOLRIFEN.UI.Common.TDS.SpareDialog;
 namespace QUADEDOR.SPA04
 {
     public class UI_SPA_SPAC311 : MTMF
@@ -318,7 +318,7 @@ namespace QUADEDOR.SPA04
             this.dtcR_Ddate.ControlDataCol = "";
             this.dtcR_Ddate.ControlLabel = "日期范围";
             this.dtcR_Ddate.DisplayOnly = false;
-            this.dtcR_Ddate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DropDown;
+            this.dtcR_Ddate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcR_Ddate.ErroCode = 0;
             this.dtcR_Ddate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcR_Ddate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -332,7 +332,7 @@ namespace QUADEDOR.SPA04
             this.dtcR_Ddate.ShowUpDown = false;
             this.dtcR_Ddate.Size = new System.Drawing.Size(171, 27);
             this.dtcR_Ddate.TabIndex = 1;
-            this.dtcR_Ddate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcR_Ddate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcR_DDateEnd
             // 
@@ -342,7 +342,7 @@ namespace QUADEDOR.SPA04
             this.dtcR_DDateEnd.ControlDataCol = "";
             this.dtcR_DDateEnd.ControlLabel = "-";
             this.dtcR_DDateEnd.DisplayOnly = false;
-            this.dtcR_DDateEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DropDown;
+            this.dtcR_DDateEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcR_DDateEnd.ErroCode = 0;
             this.dtcR_DDateEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcR_DDateEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -356,7 +356,7 @@ namespace QUADEDOR.SPA04
             this.dtcR_DDateEnd.ShowUpDown = false;
             this.dtcR_DDateEnd.Size = new System.Drawing.Size(130, 27);
             this.dtcR_DDateEnd.TabIndex = 2;
-            this.dtcR_DDateEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcR_DDateEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobM_VAttr
             // 
@@ -370,7 +370,7 @@ namespace QUADEDOR.SPA04
             this.cobM_VAttr.ControlLabel = "单据属性";
             this.cobM_VAttr.DisplayOnly = false;
             this.cobM_VAttr.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobM_VAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.TextBoxMode;
+            this.cobM_VAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobM_VAttr.Enabled = false;
             this.cobM_VAttr.ErroCode = 0;
             this.cobM_VAttr.LabelWidth = 70;
@@ -396,7 +396,7 @@ namespace QUADEDOR.SPA04
             this.qsM_VInWh.ControlDataCol = "NInWh|VInWhName|VInWh";
             this.qsM_VInWh.ControlLabel = "收货仓库";
             this.qsM_VInWh.DisplayOnly = false;
-            this.qsM_VInWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DropDown;
+            this.qsM_VInWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsM_VInWh.ErroCode = 0;
             this.qsM_VInWh.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsM_VInWh.IsShowError = true;
@@ -426,7 +426,7 @@ namespace QUADEDOR.SPA04
             this.cobM_Vbilltype.ControlLabel = "单据类型";
             this.cobM_Vbilltype.DisplayOnly = false;
             this.cobM_Vbilltype.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobM_Vbilltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DropDown;
+            this.cobM_Vbilltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobM_Vbilltype.ErroCode = 0;
             this.cobM_Vbilltype.LabelWidth = 70;
             this.cobM_Vbilltype.LanguageColumn = "VBillTypeName";
@@ -450,7 +450,7 @@ namespace QUADEDOR.SPA04
             this.qsM_VWh.ControlDataCol = "NWh|VWhName|VWh";
             this.qsM_VWh.ControlLabel = "发货仓库";
             this.qsM_VWh.DisplayOnly = false;
-            this.qsM_VWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DropDown;
+            this.qsM_VWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsM_VWh.ErroCode = 0;
             this.qsM_VWh.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsM_VWh.IsShowError = true;
@@ -480,7 +480,7 @@ namespace QUADEDOR.SPA04
             this.cobM_Vfinishstate.ControlLabel = "单据状态";
             this.cobM_Vfinishstate.DisplayOnly = false;
             this.cobM_Vfinishstate.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobM_Vfinishstate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.TextBoxMode;
+            this.cobM_Vfinishstate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobM_Vfinishstate.ErroCode = 0;
             this.cobM_Vfinishstate.LabelWidth = 70;
             this.cobM_Vfinishstate.LanguageColumn = "VFinishStateDesc";
@@ -504,7 +504,7 @@ namespace QUADEDOR.SPA04
             this.qsM_Vop.ControlDataCol = "noprtor|vopername|voper";
             this.qsM_Vop.ControlLabel = "操作员";
             this.qsM_Vop.DisplayOnly = false;
-            this.qsM_Vop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.TextBoxMode;
+            this.qsM_Vop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsM_Vop.ErroCode = 0;
             this.qsM_Vop.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsM_Vop.IsShowError = true;
@@ -532,7 +532,7 @@ namespace QUADEDOR.SPA04
             this.txtM_Vremark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtM_Vremark.ControlLabel = "备注";
             this.txtM_Vremark.DisplayOnly = false;
-            this.txtM_Vremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DropDown;
+            this.txtM_Vremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtM_Vremark.ErroCode = 0;
             this.txtM_Vremark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtM_Vremark.LabelWidth = 70;
@@ -562,7 +562,7 @@ namespace QUADEDOR.SPA04
             this.cobM_Vbsnstype.ControlLabel = "业务类型";
             this.cobM_Vbsnstype.DisplayOnly = false;
             this.cobM_Vbsnstype.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobM_Vbsnstype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DropDown;
+            this.cobM_Vbsnstype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobM_Vbsnstype.ErroCode = 0;
             this.cobM_Vbsnstype.LabelWidth = 70;
             this.cobM_Vbsnstype.LanguageColumn = "VBsnsType";
@@ -585,7 +585,7 @@ namespace QUADEDOR.SPA04
             this.qsR_VInWh.ControlDataCol = "|";
             this.qsR_VInWh.ControlLabel = "移入仓库";
             this.qsR_VInWh.DisplayOnly = false;
-            this.qsR_VInWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DropDown;
+            this.qsR_VInWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsR_VInWh.ErroCode = 0;
             this.qsR_VInWh.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsR_VInWh.IsShowError = true;
@@ -612,7 +612,7 @@ namespace QUADEDOR.SPA04
             this.qsR_Vop.ControlDataCol = "|";
             this.qsR_Vop.ControlLabel = "操作员";
             this.qsR_Vop.DisplayOnly = false;
-            this.qsR_Vop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DropDown;
+            this.qsR_Vop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsR_Vop.ErroCode = 0;
             this.qsR_Vop.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsR_Vop.IsShowError = true;
@@ -639,7 +639,7 @@ namespace QUADEDOR.SPA04
             this.qsR_VWh.ControlDataCol = "|";
             this.qsR_VWh.ControlLabel = "移出仓库";
             this.qsR_VWh.DisplayOnly = false;
-            this.qsR_VWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DropDown;
+            this.qsR_VWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsR_VWh.ErroCode = 0;
             this.qsR_VWh.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsR_VWh.IsShowError = true;
@@ -666,7 +666,7 @@ namespace QUADEDOR.SPA04
             this.txtM_Vbillno.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtM_Vbillno.ControlLabel = "单据编号";
             this.txtM_Vbillno.DisplayOnly = false;
-            this.txtM_Vbillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.TextBoxMode;
+            this.txtM_Vbillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtM_Vbillno.ErroCode = 0;
             this.txtM_Vbillno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtM_Vbillno.LabelWidth = 70;
@@ -697,7 +697,7 @@ namespace QUADEDOR.SPA04
             this.cobM_Vspaarea.ControlLabel = "销售域";
             this.cobM_Vspaarea.DisplayOnly = false;
             this.cobM_Vspaarea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobM_Vspaarea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DropDown;
+            this.cobM_Vspaarea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobM_Vspaarea.ErroCode = 0;
             this.cobM_Vspaarea.LabelWidth = 60;
             this.cobM_Vspaarea.LanguageColumn = "VSpaAreaName";
@@ -719,7 +719,7 @@ namespace QUADEDOR.SPA04
             this.dtcM_DExpectRcv.ControlDataCol = "drcv";
             this.dtcM_DExpectRcv.ControlLabel = "要求到货日期";
             this.dtcM_DExpectRcv.DisplayOnly = false;
-            this.dtcM_DExpectRcv.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DropDown;
+            this.dtcM_DExpectRcv.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcM_DExpectRcv.ErroCode = 0;
             this.dtcM_DExpectRcv.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcM_DExpectRcv.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -733,7 +733,7 @@ namespace QUADEDOR.SPA04
             this.dtcM_DExpectRcv.ShowUpDown = false;
             this.dtcM_DExpectRcv.Size = new System.Drawing.Size(175, 27);
             this.dtcM_DExpectRcv.TabIndex = 11;
-            this.dtcM_DExpectRcv.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcM_DExpectRcv.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcM_Ddate
             // 
@@ -743,7 +743,7 @@ namespace QUADEDOR.SPA04
             this.dtcM_Ddate.ControlDataCol = "DOprt";
             this.dtcM_Ddate.ControlLabel = "操作日期";
             this.dtcM_Ddate.DisplayOnly = false;
-            this.dtcM_Ddate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.TextBoxMode;
+            this.dtcM_Ddate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcM_Ddate.ErroCode = 0;
             this.dtcM_Ddate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcM_Ddate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -758,7 +758,7 @@ namespace QUADEDOR.SPA04
             this.dtcM_Ddate.Size = new System.Drawing.Size(190, 27);
             this.dtcM_Ddate.TabIndex = 12;
             this.dtcM_Ddate.TabStop = false;
-            this.dtcM_Ddate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcM_Ddate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtBillNOQuery
             // 
@@ -769,7 +769,7 @@ namespace QUADEDOR.SPA04
             this.txtBillNOQuery.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBillNOQuery.ControlLabel = "单据编号";
             this.txtBillNOQuery.DisplayOnly = false;
-            this.txtBillNOQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DropDown;
+            this.txtBillNOQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBillNOQuery.ErroCode = 0;
             this.txtBillNOQuery.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBillNOQuery.LabelWidth = 70;
@@ -796,7 +796,7 @@ namespace QUADEDOR.SPA04
             this.txtSequen.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSequen.ControlLabel = "发运单号1";
             this.txtSequen.DisplayOnly = false;
-            this.txtSequen.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.TextBoxMode;
+            this.txtSequen.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSequen.ErroCode = 0;
             this.txtSequen.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSequen.LabelWidth = 70;
@@ -828,7 +828,7 @@ namespace QUADEDOR.SPA04
             this.cbc_salArea.ControlLabel = "销售域1";
             this.cbc_salArea.DisplayOnly = false;
             this.cbc_salArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_salArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DropDown;
+            this.cbc_salArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_salArea.ErroCode = 0;
             this.cbc_salArea.LabelWidth = 50;
             this.cbc_salArea.LanguageColumn = "VSPAAREA";
@@ -851,7 +851,7 @@ namespace QUADEDOR.SPA04
             this.tb_linkman.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_linkman.ControlLabel = "*联系人1";
             this.tb_linkman.DisplayOnly = false;
-            this.tb_linkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DropDown;
+            this.tb_linkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_linkman.ErroCode = 0;
             this.tb_linkman.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_linkman.LabelWidth = 70;
@@ -878,7 +878,7 @@ namespace QUADEDOR.SPA04
             this.tb_addr.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_addr.ControlLabel = "*地址1";
             this.tb_addr.DisplayOnly = false;
-            this.tb_addr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DropDown;
+            this.tb_addr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_addr.ErroCode = 0;
             this.tb_addr.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_addr.LabelWidth = 70;
@@ -905,7 +905,7 @@ namespace QUADEDOR.SPA04
             this.tb_linkTel.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_linkTel.ControlLabel = "*移动电话1";
             this.tb_linkTel.DisplayOnly = false;
-            this.tb_linkTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DropDown;
+            this.tb_linkTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_linkTel.ErroCode = 0;
             this.tb_linkTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_linkTel.LabelWidth = 70;
@@ -932,7 +932,7 @@ namespace QUADEDOR.SPA04
             this.tb_tel.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_tel.ControlLabel = "*电话1";
             this.tb_tel.DisplayOnly = false;
-            this.tb_tel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DropDown;
+            this.tb_tel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_tel.ErroCode = 0;
             this.tb_tel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_tel.LabelWidth = 50;
@@ -959,7 +959,7 @@ namespace QUADEDOR.SPA04
             this.tb_reciever.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_reciever.ControlLabel = "*收货人1";
             this.tb_reciever.DisplayOnly = false;
-            this.tb_reciever.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DropDown;
+            this.tb_reciever.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_reciever.ErroCode = 0;
             this.tb_reciever.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_reciever.LabelWidth = 60;
@@ -986,7 +986,7 @@ namespace QUADEDOR.SPA04
             this.nudNINWHKYED.ControlLabel = "收货仓库可用额度1";
             this.nudNINWHKYED.DecimalPlaces = 2;
             this.nudNINWHKYED.DisplayOnly = true;
-            this.nudNINWHKYED.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.TextBoxMode;
+            this.nudNINWHKYED.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudNINWHKYED.ErroCode = 0;
             this.nudNINWHKYED.LabelWidth = 120;
             this.nudNINWHKYED.LanguageColumn = "NInWHKYED";
@@ -1009,7 +1009,7 @@ namespace QUADEDOR.SPA04
             this.nudNINWHKYED.TabStop = false;
             this.nudNINWHKYED.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudNINWHKYED.ThousandSeparator = false;
-            this.nudNINWHKYED.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.nudNINWHKYED.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // UI_SPA_SPAC311
             // 
@@ -1101,7 +1101,7 @@ namespace QUADEDOR.SPA04
             string[] strPara = null;
 
             //数据初始
-            dtcR_Ddate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthFirstTime);
+            dtcR_Ddate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
             dtcR_DDateEnd.ControlValue = GlobalClass.GetSysDate();
 
             // The three parts (id, name, code) follow the picker's three-part value order.
@@ -1242,15 +1242,15 @@ namespace QUADEDOR.SPA04
         private void GetUserAuth()
         {
             //获取登记人权限
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.MyCompany)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company)
             {
                 // userAuth stays null for organizations other than these three. nDlr_Auth is set
                 // only for a brand dealer.
                 userAuth = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
 
-                qsR_Vop.EditMode = ControlEditMode.TextBoxMode;
+                qsR_Vop.EditMode = ControlEditMode.AnyEdit;
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.BrandDealer)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
             {
                 userAuth = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B10");
                 if (userAuth != null)
@@ -1262,13 +1262,13 @@ namespace QUADEDOR.SPA04
                     }
                 }
 
-                qsR_Vop.EditMode = ControlEditMode.TextBoxMode;
+                qsR_Vop.EditMode = ControlEditMode.AnyEdit;
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.MyShop)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
             {
                 userAuth = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A20");
 
-                qsR_Vop.EditMode = ControlEditMode.DropDown;
+                qsR_Vop.EditMode = ControlEditMode.AnyEdit;
             }
 
         }
@@ -1397,10 +1397,10 @@ namespace QUADEDOR.SPA04
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] { 
-                ToolButton.Create,ToolButton.Save,ToolButton.Delete,
-                ToolButton.CreateSparePart,
-                ToolButton.Line,ToolButton.Print,
-                ToolButton.EstimateBillNo
+                ToolButton.Add,ToolButton.Save,ToolButton.Delete,
+                ToolButton.SubAdd,
+                ToolButton.NoneQ,ToolButton.Print,
+                ToolButton.Browse
             };
 
             //自定义按钮
@@ -1421,7 +1421,7 @@ namespace QUADEDOR.SPA04
             switch ((ToolButton)btnIndex)
             {
                 //新增单据
-                case ToolButton.Create:
+                case ToolButton.Add:
                     Do_Add();
                     break;
                 //保存单据
@@ -1434,10 +1434,10 @@ namespace QUADEDOR.SPA04
                     ret = Do_Delete();
                     break;
                 //删除物料
-                case ToolButton.DeleteSubSpare:
+                case ToolButton.SubDelete:
                     ret = Do_DeleteSub(null);
                     break;
-                case ToolButton.CreateSparePart:
+                case ToolButton.SubAdd:
 
                     break;
                 //刷新
@@ -1576,18 +1576,18 @@ namespace QUADEDOR.SPA04
             if (tc.SelectedIndex == 0)
             {
                 ChangeToolStripButtonVisible(ToolButton.Save, false);              
-                ChangeToolStripButtonVisible(ToolButton.CreateSparePart, false);
+                ChangeToolStripButtonVisible(ToolButton.SubAdd, false);
                 this.ChangeToolStripButtonVisible("AddSparePart", false);
-                ChangeToolStripButtonVisible(ToolButton.DeleteSubSpare, false);
+                ChangeToolStripButtonVisible(ToolButton.SubDelete, false);
                 
             }
             else //tc.SelectedIndex == 1
             {
                
                 ChangeToolStripButtonVisible(ToolButton.Save, true);
-                ChangeToolStripButtonVisible(ToolButton.CreateSparePart, true);
+                ChangeToolStripButtonVisible(ToolButton.SubAdd, true);
                 this.ChangeToolStripButtonVisible("AddSparePart", true);
-                ChangeToolStripButtonVisible(ToolButton.DeleteSubSpare, true);
+                ChangeToolStripButtonVisible(ToolButton.SubDelete, true);
                 
                 Cob_SelectChange(cobM_Vfinishstate, null);
             }
@@ -1792,8 +1792,8 @@ namespace QUADEDOR.SPA04
                     // Start is cut to the day's first moment and end to its last, so the whole end
                     // day is included. For example, the 1st to the 15th covers up to the end of
                     // the 15th.
-                    parasfür.Add(GlobalClass.TruncDateTime(dtcR_Ddate.ControlValueDateTime, DateTimeType.DayFirstTime));
-                    parasfür.Add(GlobalClass.TruncDateTime(dtcR_DDateEnd.ControlValueDateTime, DateTimeType.DayLastTime));
+                    parasfür.Add(GlobalClass.TruncDateTime(dtcR_Ddate.ControlValueDateTime, DateTimeType.DayBegin));
+                    parasfür.Add(GlobalClass.TruncDateTime(dtcR_DDateEnd.ControlValueDateTime, DateTimeType.DayEnd));
                     parasfür.Add(qsR_VWh.ControlValueDecimal);
                     parasfür.Add(qsR_VInWh.ControlValueDecimal);
                     parasfür.Add(txtBillNOQuery.ControlValueString);
@@ -1849,7 +1849,7 @@ namespace QUADEDOR.SPA04
         private bool Do_NewAdd()
         {
             // Adding parts needs the header out of edit, a saved bill and state "0".
-            if (CurrentRowState != ContainerState.Normal)
+            if (CurrentRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxOK("2003");//当前行状态不允许操作
                 return false;
@@ -2248,12 +2248,12 @@ namespace QUADEDOR.SPA04
             bool isSuccess = false;
             // The header is saved before the lines. The lines are attempted even if the header
             // save fails, and the result is that of the last save that ran.
-            if (CurrentRowState == ContainerState.Insert || CurrentRowState == ContainerState.Update)
+            if (CurrentRowState == ContainerState.Add || CurrentRowState == ContainerState.Modify)
             {
                 isSuccess = Do_Save();
             }
 
-            if (SlaveryRowState == ContainerState.Update || SlaveryRowState == ContainerState.Insert)
+            if (SlaveryRowState == ContainerState.Modify || SlaveryRowState == ContainerState.Add)
             {
                 isSuccess = Do_SaveSub(null);
             }
@@ -2279,7 +2279,7 @@ namespace QUADEDOR.SPA04
             if (dgvChildBrowse.RowCount == 0 && dgvChildMaintain.RowCount == 0)
                 return;
 
-            if (CurrentRowState != ContainerState.Normal || SlaveryRowState != ContainerState.Normal)
+            if (CurrentRowState != ContainerState.NotModify || SlaveryRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("20023");
 

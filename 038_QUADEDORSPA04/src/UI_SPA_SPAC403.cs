@@ -31,12 +31,12 @@ namespace QUADEDOR.SPA04
         {
             this.CommonButtons = new ToolButton[]
             {
-                ToolButton.New,
+                ToolButton.Add,
                 ToolButton.Delete,
                 ToolButton.Save,
-                ToolButton.Query,
+                ToolButton.Refresh,
                 ToolButton.Print,
-                ToolButton.Exit
+                ToolButton.Close
             };
         }
 
@@ -47,17 +47,17 @@ namespace QUADEDOR.SPA04
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.New:
+                case ToolButton.Add:
                     Add_Data();
                     break;
                 case ToolButton.Save:
                     return DO_Save();
                 case ToolButton.Delete:
                     return DO_Delete();
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     DO_Query();
                     break;
-                case ToolButton.Exit:
+                case ToolButton.Close:
                     this.Close();
                     break;
             }

@@ -121,7 +121,7 @@ namespace QUADEDOR.SPA04.BRADALOR
                 splitContainer1.Enabled = false;
             }
 
-            txtPGBillno.EditMode = ControlEditMode.AddNew;
+            txtPGBillno.EditMode = ControlEditMode.NewEdit;
 
             //销售调件原因
             cbxXS1.CheckedChanged += new CheckBoxControlCheckedChanged(cbxXS1_CheckedChanged);
@@ -179,13 +179,13 @@ namespace QUADEDOR.SPA04.BRADALOR
                 cbxSB7.Checked = false;
                 // Reasons 1 and 2 make the dispatch number editable and the engine number and
                 // service station required. Unticking either of them reverts all three.
-                txtPGBillno.EditMode = ControlEditMode.AddNew;
+                txtPGBillno.EditMode = ControlEditMode.NewEdit;
                 txtEngineno.MustFill = true;
                 qsDlr.MustFill = true;
             }
             else
             {
-                txtPGBillno.EditMode = ControlEditMode.View;
+                txtPGBillno.EditMode = ControlEditMode.NoEdit;
                 txtEngineno.MustFill = false;
                 qsDlr.MustFill = false;
             }
@@ -201,13 +201,13 @@ namespace QUADEDOR.SPA04.BRADALOR
                 cbxSB5.Checked = false;
                 cbxSB6.Checked = false;
                 cbxSB7.Checked = false;
-                txtPGBillno.EditMode = ControlEditMode.AddNew;
+                txtPGBillno.EditMode = ControlEditMode.NewEdit;
                 txtEngineno.MustFill = true;
                 qsDlr.MustFill = true;
             }
             else
             {
-                txtPGBillno.EditMode = ControlEditMode.View;
+                txtPGBillno.EditMode = ControlEditMode.NoEdit;
                 txtEngineno.MustFill = false;
                 qsDlr.MustFill = false;
             }

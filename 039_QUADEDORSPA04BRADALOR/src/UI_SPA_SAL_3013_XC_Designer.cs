@@ -141,7 +141,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.dtstamp.ControlDataCol = "dtstamp";
             this.dtstamp.ControlLabel = "时间戳";
             this.dtstamp.DisplayOnly = false;
-            this.dtstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.dtstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtstamp.ErroCode = 0;
             this.dtstamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtstamp.LabelWidth = 100;
@@ -154,7 +154,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.dtstamp.ShowUpDown = false;
             this.dtstamp.Size = new System.Drawing.Size(62, 27);
             this.dtstamp.TabIndex = 8;
-            this.dtstamp.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.dtstamp.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.dtstamp.Visible = false;
             // 
             // txtID
@@ -164,7 +164,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtID.ControlLabel = "id";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtID.LabelWidth = 60;
@@ -193,7 +193,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.cbxFinishstate.ControlLabel = "申请单状态1";
             this.cbxFinishstate.DisplayOnly = false;
             this.cbxFinishstate.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbxFinishstate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.cbxFinishstate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbxFinishstate.ErroCode = 0;
             this.cbxFinishstate.LabelWidth = 80;
             this.cbxFinishstate.LanguageColumn = "VFINISHSTATE";
@@ -214,7 +214,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.dSubDate.ControlDataCol = "DSUBDATE";
             this.dSubDate.ControlLabel = "服务站提报日期1";
             this.dSubDate.DisplayOnly = false;
-            this.dSubDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.dSubDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dSubDate.ErroCode = 0;
             this.dSubDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dSubDate.LabelWidth = 100;
@@ -227,7 +227,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.dSubDate.ShowUpDown = false;
             this.dSubDate.Size = new System.Drawing.Size(232, 27);
             this.dSubDate.TabIndex = 5;
-            this.dSubDate.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.dSubDate.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsDlr
             // 
@@ -236,7 +236,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.qsDlr.ControlDataCol = "NDLR|VDLRNAME|VDLR";
             this.qsDlr.ControlLabel = "服务站1";
             this.qsDlr.DisplayOnly = false;
-            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsDlr.ErroCode = 0;
             this.qsDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlr.IsShowError = true;
@@ -264,7 +264,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.cbxBilltype.ControlLabel = "*申请类型1";
             this.cbxBilltype.DisplayOnly = false;
             this.cbxBilltype.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbxBilltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.cbxBilltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbxBilltype.ErroCode = 0;
             this.cbxBilltype.LabelWidth = 70;
             this.cbxBilltype.LanguageColumn = "VBILLTYPE";
@@ -285,7 +285,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.txtSpec.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSpec.ControlLabel = "特殊情况说明1";
             this.txtSpec.DisplayOnly = false;
-            this.txtSpec.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.txtSpec.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtSpec.ErroCode = 0;
             this.txtSpec.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSpec.LabelWidth = 90;
@@ -310,7 +310,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.txtEngineno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtEngineno.ControlLabel = "发动机号1";
             this.txtEngineno.DisplayOnly = false;
-            this.txtEngineno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.txtEngineno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtEngineno.ErroCode = 0;
             this.txtEngineno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtEngineno.LabelWidth = 60;
@@ -335,7 +335,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.txtDJBillno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtDJBillno.ControlLabel = "调货申请单号1";
             this.txtDJBillno.DisplayOnly = false;
-            this.txtDJBillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.txtDJBillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtDJBillno.ErroCode = 0;
             this.txtDJBillno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtDJBillno.LabelWidth = 100;
@@ -413,7 +413,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.cbxSB7.ControlDataCol = "VREASONSBDJ7";
             this.cbxSB7.ControlLabel = "其他";
             this.cbxSB7.DisplayOnly = false;
-            this.cbxSB7.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.cbxSB7.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbxSB7.ErroCode = 0;
             this.cbxSB7.LabelLeft = false;
             this.cbxSB7.LabelWidth = 100;
@@ -432,7 +432,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.cbxSB6.ControlDataCol = "VREASONSBDJ6";
             this.cbxSB6.ControlLabel = "服务赠送调件";
             this.cbxSB6.DisplayOnly = false;
-            this.cbxSB6.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.cbxSB6.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbxSB6.ErroCode = 0;
             this.cbxSB6.LabelLeft = false;
             this.cbxSB6.LabelWidth = 200;
@@ -451,7 +451,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.cbxSB5.ControlDataCol = "VREASONSBDJ5";
             this.cbxSB5.ControlLabel = "改装用调件";
             this.cbxSB5.DisplayOnly = false;
-            this.cbxSB5.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.cbxSB5.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbxSB5.ErroCode = 0;
             this.cbxSB5.LabelLeft = false;
             this.cbxSB5.LabelWidth = 140;
@@ -470,7 +470,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.cbxSB4.ControlDataCol = "VREASONSBDJ4";
             this.cbxSB4.ControlLabel = "批质量更换调件";
             this.cbxSB4.DisplayOnly = false;
-            this.cbxSB4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.cbxSB4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbxSB4.ErroCode = 0;
             this.cbxSB4.LabelLeft = false;
             this.cbxSB4.LabelWidth = 200;
@@ -489,7 +489,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.cbxSB3.ControlDataCol = "VREASONSBDJ3";
             this.cbxSB3.ControlLabel = "三包储备调件";
             this.cbxSB3.DisplayOnly = false;
-            this.cbxSB3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.cbxSB3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbxSB3.ErroCode = 0;
             this.cbxSB3.LabelLeft = false;
             this.cbxSB3.LabelWidth = 200;
@@ -508,7 +508,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.cbxSB2.ControlDataCol = "VREASONSBDJ2";
             this.cbxSB2.ControlLabel = "三包一般调件";
             this.cbxSB2.DisplayOnly = false;
-            this.cbxSB2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.cbxSB2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbxSB2.ErroCode = 0;
             this.cbxSB2.LabelLeft = false;
             this.cbxSB2.LabelWidth = 200;
@@ -527,7 +527,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.cbxSB1.ControlDataCol = "VREASONSBDJ1";
             this.cbxSB1.ControlLabel = "三包急用调件";
             this.cbxSB1.DisplayOnly = false;
-            this.cbxSB1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.cbxSB1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbxSB1.ErroCode = 0;
             this.cbxSB1.LabelLeft = false;
             this.cbxSB1.LabelWidth = 260;
@@ -563,7 +563,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.txtCDDW.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCDDW.ControlLabel = "承担单位1";
             this.txtCDDW.DisplayOnly = false;
-            this.txtCDDW.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.txtCDDW.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtCDDW.ErroCode = 0;
             this.txtCDDW.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCDDW.LabelWidth = 80;
@@ -587,7 +587,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.cbxXS3.ControlDataCol = "VREASONXSDJ3";
             this.cbxXS3.ControlLabel = "计划已提报，暂未到货";
             this.cbxXS3.DisplayOnly = false;
-            this.cbxXS3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.cbxXS3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbxXS3.ErroCode = 0;
             this.cbxXS3.LabelLeft = false;
             this.cbxXS3.LabelWidth = 140;
@@ -606,7 +606,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.cbxXS2.ControlDataCol = "VREASONXSDJ2";
             this.cbxXS2.ControlLabel = "非常用易损和保养件";
             this.cbxXS2.DisplayOnly = false;
-            this.cbxXS2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.cbxXS2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbxXS2.ErroCode = 0;
             this.cbxXS2.LabelLeft = false;
             this.cbxXS2.LabelWidth = 120;
@@ -625,7 +625,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.cbxXS1.ControlDataCol = "VREASONXSDJ1";
             this.cbxXS1.ControlLabel = "常用易损和保养件专营店储备不足";
             this.cbxXS1.DisplayOnly = false;
-            this.cbxXS1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.cbxXS1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbxXS1.ErroCode = 0;
             this.cbxXS1.LabelLeft = false;
             this.cbxXS1.LabelWidth = 200;
@@ -673,7 +673,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.cbxDJ2.ControlDataCol = "VSTATEDJCL2";
             this.cbxDJ2.ControlLabel = "不影响车辆行驶";
             this.cbxDJ2.DisplayOnly = false;
-            this.cbxDJ2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.cbxDJ2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbxDJ2.ErroCode = 0;
             this.cbxDJ2.LabelLeft = false;
             this.cbxDJ2.LabelWidth = 100;
@@ -692,7 +692,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.cbxDJ1.ControlDataCol = "VSTATEDJCL1";
             this.cbxDJ1.ControlLabel = "车辆已停运";
             this.cbxDJ1.DisplayOnly = false;
-            this.cbxDJ1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.cbxDJ1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbxDJ1.ErroCode = 0;
             this.cbxDJ1.LabelLeft = false;
             this.cbxDJ1.LabelWidth = 100;
@@ -725,7 +725,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.dtOprt.ControlDataCol = "DOPRT";
             this.dtOprt.ControlLabel = "操作时间1";
             this.dtOprt.DisplayOnly = false;
-            this.dtOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.dtOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtOprt.ErroCode = 0;
             this.dtOprt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtOprt.LabelWidth = 100;
@@ -739,7 +739,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.dtOprt.Size = new System.Drawing.Size(318, 27);
             this.dtOprt.TabIndex = 7;
             this.dtOprt.TabStop = false;
-            this.dtOprt.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.dtOprt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dtReqDate
             // 
@@ -747,7 +747,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.dtReqDate.ControlDataCol = "DREQDATE";
             this.dtReqDate.ControlLabel = "*要求到店时间1";
             this.dtReqDate.DisplayOnly = false;
-            this.dtReqDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.dtReqDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtReqDate.ErroCode = 0;
             this.dtReqDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtReqDate.LabelWidth = 100;
@@ -760,7 +760,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.dtReqDate.ShowUpDown = false;
             this.dtReqDate.Size = new System.Drawing.Size(318, 27);
             this.dtReqDate.TabIndex = 6;
-            this.dtReqDate.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.dtReqDate.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtRemark
             // 
@@ -769,7 +769,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.txtRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtRemark.ControlLabel = "备注1";
             this.txtRemark.DisplayOnly = false;
-            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtRemark.ErroCode = 0;
             this.txtRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtRemark.LabelWidth = 90;
@@ -797,7 +797,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.cobVVEHICLEMODE.ControlLabel = "*运输方式1";
             this.cobVVEHICLEMODE.DisplayOnly = false;
             this.cobVVEHICLEMODE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVVEHICLEMODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.cobVVEHICLEMODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVVEHICLEMODE.ErroCode = 0;
             this.cobVVEHICLEMODE.LabelWidth = 70;
             this.cobVVEHICLEMODE.LanguageColumn = "VVEHICLEMODE";
@@ -817,7 +817,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.cbxStyle2.ControlDataCol = "VStyle2";
             this.cbxStyle2.ControlLabel = "中心库异地调拨";
             this.cbxStyle2.DisplayOnly = false;
-            this.cbxStyle2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.cbxStyle2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbxStyle2.ErroCode = 0;
             this.cbxStyle2.LabelLeft = false;
             this.cbxStyle2.LabelWidth = 260;
@@ -836,7 +836,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.cbxStyle1.ControlDataCol = "VStyle1";
             this.cbxStyle1.ControlLabel = "厂内调件";
             this.cbxStyle1.DisplayOnly = false;
-            this.cbxStyle1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.cbxStyle1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbxStyle1.ErroCode = 0;
             this.cbxStyle1.LabelLeft = false;
             this.cbxStyle1.LabelWidth = 260;
@@ -856,7 +856,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.txtNeedPerson.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNeedPerson.ControlLabel = "提出需求人";
             this.txtNeedPerson.DisplayOnly = false;
-            this.txtNeedPerson.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.txtNeedPerson.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtNeedPerson.ErroCode = 0;
             this.txtNeedPerson.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNeedPerson.LabelWidth = 90;
@@ -881,7 +881,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.txtPGBillno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtPGBillno.ControlLabel = "派工单号";
             this.txtPGBillno.DisplayOnly = false;
-            this.txtPGBillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.txtPGBillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtPGBillno.ErroCode = 0;
             this.txtPGBillno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtPGBillno.LabelWidth = 70;

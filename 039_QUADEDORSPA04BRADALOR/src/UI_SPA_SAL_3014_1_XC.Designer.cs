@@ -126,7 +126,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.ckbDirectSupply.ControlDataCol = "";
             this.ckbDirectSupply.ControlLabel = "DirectSupply";
             this.ckbDirectSupply.DisplayOnly = false;
-            this.ckbDirectSupply.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.ckbDirectSupply.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbDirectSupply.ErroCode = 0;
             this.ckbDirectSupply.LabelLeft = true;
             this.ckbDirectSupply.LabelWidth = 60;
@@ -137,7 +137,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.ckbDirectSupply.Name = "ckbDirectSupply";
             this.ckbDirectSupply.Size = new System.Drawing.Size(80, 27);
             this.ckbDirectSupply.TabIndex = 6;
-            this.ckbDirectSupply.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.ckbDirectSupply.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.ckbDirectSupply.Visible = false;
             // 
             // cb_pre
@@ -146,7 +146,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.cb_pre.ControlDataCol = "";
             this.cb_pre.ControlLabel = "vpreused";
             this.cb_pre.DisplayOnly = false;
-            this.cb_pre.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cb_pre.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_pre.ErroCode = 0;
             this.cb_pre.LabelLeft = true;
             this.cb_pre.LabelWidth = 60;
@@ -157,7 +157,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.cb_pre.Name = "cb_pre";
             this.cb_pre.Size = new System.Drawing.Size(80, 27);
             this.cb_pre.TabIndex = 5;
-            this.cb_pre.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cb_pre.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cb_pre.Visible = false;
             // 
             // cbc_spaClass
@@ -170,7 +170,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.cbc_spaClass.ControlLabel = "vspaclass";
             this.cbc_spaClass.DisplayOnly = false;
             this.cbc_spaClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_spaClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbc_spaClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_spaClass.ErroCode = 0;
             this.cbc_spaClass.LabelWidth = 60;
             this.cbc_spaClass.LanguageColumn = "vspaclass";
@@ -182,7 +182,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.cbc_spaClass.SelectedIndex = -1;
             this.cbc_spaClass.Size = new System.Drawing.Size(192, 27);
             this.cbc_spaClass.TabIndex = 3;
-            this.cbc_spaClass.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbc_spaClass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbc_spaType
             // 
@@ -194,7 +194,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.cbc_spaType.ControlLabel = "vspatype";
             this.cbc_spaType.DisplayOnly = false;
             this.cbc_spaType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_spaType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbc_spaType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_spaType.ErroCode = 0;
             this.cbc_spaType.LabelWidth = 60;
             this.cbc_spaType.LanguageColumn = "vspatype";
@@ -206,7 +206,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.cbc_spaType.SelectedIndex = -1;
             this.cbc_spaType.Size = new System.Drawing.Size(192, 27);
             this.cbc_spaType.TabIndex = 2;
-            this.cbc_spaType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbc_spaType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tb_spa
             // 
@@ -215,7 +215,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.tb_spa.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_spa.ControlLabel = "vspa";
             this.tb_spa.DisplayOnly = false;
-            this.tb_spa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tb_spa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_spa.ErroCode = 0;
             this.tb_spa.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_spa.LabelWidth = 60;
@@ -251,7 +251,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.tb_vspaname.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_vspaname.ControlLabel = "vspaname";
             this.tb_vspaname.DisplayOnly = false;
-            this.tb_vspaname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tb_vspaname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_vspaname.ErroCode = 0;
             this.tb_vspaname.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_vspaname.LabelWidth = 60;
@@ -275,7 +275,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.cb_often.ControlDataCol = "";
             this.cb_often.ControlLabel = "voftenused";
             this.cb_often.DisplayOnly = false;
-            this.cb_often.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cb_often.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_often.ErroCode = 0;
             this.cb_often.LabelLeft = true;
             this.cb_often.LabelWidth = 60;
@@ -286,7 +286,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.cb_often.Name = "cb_often";
             this.cb_often.Size = new System.Drawing.Size(80, 27);
             this.cb_often.TabIndex = 4;
-            this.cb_often.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cb_often.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cb_often.Visible = false;
             // 
             // spcMaintain
@@ -339,7 +339,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.dgvBrowse.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvBrowse.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvBrowse.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Style1;
+            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvBrowse.HideColumnsUndefinedInDataObject = true;
             this.dgvBrowse.IfHideZero = false;
             this.dgvBrowse.IsShowRowNumber = true;
@@ -389,7 +389,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.dgvMaintain.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvMaintain.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvMaintain.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvMaintain.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Style1;
+            this.dgvMaintain.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvMaintain.HideColumnsUndefinedInDataObject = true;
             this.dgvMaintain.IfHideZero = false;
             this.dgvMaintain.IsShowRowNumber = true;
@@ -414,7 +414,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.nudcCount.ControlLabel = "最大命中条数1";
             this.nudcCount.DecimalPlaces = 0;
             this.nudcCount.DisplayOnly = false;
-            this.nudcCount.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.nudcCount.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudcCount.ErroCode = 0;
             this.nudcCount.LabelWidth = 80;
             this.nudcCount.LanguageColumn = "nudcCount";
@@ -436,7 +436,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.nudcCount.TabIndex = 10;
             this.nudcCount.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudcCount.ThousandSeparator = false;
-            this.nudcCount.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.nudcCount.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // UI_SPA_SAL_3404_2
             // 

@@ -13,7 +13,8 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.SpaSalOrderSVC;
-using QUADEDOR.Proxy.SystemManage;
+using LabelText = QUADEDOR.Global.LabelText;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SPA04.BRADALOR
 {
@@ -370,7 +371,7 @@ namespace QUADEDOR.SPA04.BRADALOR
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[]{ToolButton.buttonDelete, ToolButton.buttonSelectAll, ToolButton.buttonDiverseSelect, ToolButton.buttonExit};
+            this.CommonButtons = new ToolButton[]{ToolButton.Delete, ToolButton.CheckAll, ToolButton.UncheckAll, ToolButton.Close};
             this.SelfDefineButtons = new string[3][] { new string[] { "ReCheck" },//重选
                                                        new string[] { "Choose" },//选择
                                                        new string[]{"nsaluseqt"}//预占备件
@@ -384,13 +385,13 @@ namespace QUADEDOR.SPA04.BRADALOR
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonSelectAll://全选
+                case ToolButton.CheckAll://全选
                     this.dgvBrowse.SelectAllRow(true);
                     break;
-                case ToolButton.buttonDiverseSelect://反选
+                case ToolButton.UncheckAll://反选
                     this.dgvBrowse.SelectAllRow(false);
                     break;
-                case ToolButton.buttonDelete://删除
+                case ToolButton.Delete://删除
                     DoDelete();
                     break;
                 default:

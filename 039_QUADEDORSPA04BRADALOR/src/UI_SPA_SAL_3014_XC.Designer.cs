@@ -204,7 +204,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.dtcR_Ddate.ControlDataCol = "";
             this.dtcR_Ddate.ControlLabel = "日期范围";
             this.dtcR_Ddate.DisplayOnly = false;
-            this.dtcR_Ddate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtcR_Ddate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcR_Ddate.ErroCode = 0;
             this.dtcR_Ddate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcR_Ddate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -218,7 +218,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.dtcR_Ddate.ShowUpDown = false;
             this.dtcR_Ddate.Size = new System.Drawing.Size(171, 27);
             this.dtcR_Ddate.TabIndex = 1;
-            this.dtcR_Ddate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcR_Ddate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcR_DDateEnd
             // 
@@ -228,7 +228,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.dtcR_DDateEnd.ControlDataCol = "";
             this.dtcR_DDateEnd.ControlLabel = "-";
             this.dtcR_DDateEnd.DisplayOnly = false;
-            this.dtcR_DDateEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtcR_DDateEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcR_DDateEnd.ErroCode = 0;
             this.dtcR_DDateEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcR_DDateEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -242,7 +242,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.dtcR_DDateEnd.ShowUpDown = false;
             this.dtcR_DDateEnd.Size = new System.Drawing.Size(130, 27);
             this.dtcR_DDateEnd.TabIndex = 2;
-            this.dtcR_DDateEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcR_DDateEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobM_VAttr
             // 
@@ -256,7 +256,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.cobM_VAttr.ControlLabel = "单据属性";
             this.cobM_VAttr.DisplayOnly = false;
             this.cobM_VAttr.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobM_VAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobM_VAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobM_VAttr.Enabled = false;
             this.cobM_VAttr.ErroCode = 0;
             this.cobM_VAttr.LabelWidth = 70;
@@ -282,7 +282,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.qsM_VInWhStrategy.ControlDataCol = "NInWh|VInWhName|VInWh";
             this.qsM_VInWhStrategy.ControlLabel = "收货仓库";
             this.qsM_VInWhStrategy.DisplayOnly = false;
-            this.qsM_VInWhStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsM_VInWhStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsM_VInWhStrategy.ErroCode = 0;
             this.qsM_VInWhStrategy.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsM_VInWhStrategy.IsShowError = true;
@@ -312,7 +312,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.cobM_Vbilltype.ControlLabel = "单据类型";
             this.cobM_Vbilltype.DisplayOnly = false;
             this.cobM_Vbilltype.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobM_Vbilltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobM_Vbilltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobM_Vbilltype.ErroCode = 0;
             this.cobM_Vbilltype.LabelWidth = 70;
             this.cobM_Vbilltype.LanguageColumn = "VBillTypeName";
@@ -336,7 +336,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.qsM_VWhStrategy.ControlDataCol = "NWh|VWhName|VWh";
             this.qsM_VWhStrategy.ControlLabel = "发货仓库";
             this.qsM_VWhStrategy.DisplayOnly = false;
-            this.qsM_VWhStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsM_VWhStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsM_VWhStrategy.ErroCode = 0;
             this.qsM_VWhStrategy.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsM_VWhStrategy.IsShowError = true;
@@ -366,7 +366,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.cobM_Vfinishstate.ControlLabel = "单据状态";
             this.cobM_Vfinishstate.DisplayOnly = false;
             this.cobM_Vfinishstate.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobM_Vfinishstate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobM_Vfinishstate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobM_Vfinishstate.ErroCode = 0;
             this.cobM_Vfinishstate.LabelWidth = 70;
             this.cobM_Vfinishstate.LanguageColumn = "VFinishStateDesc";
@@ -390,7 +390,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.qsM_Vop.ControlDataCol = "noprtor|vopername|voper";
             this.qsM_Vop.ControlLabel = "操作员";
             this.qsM_Vop.DisplayOnly = false;
-            this.qsM_Vop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsM_Vop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsM_Vop.ErroCode = 0;
             this.qsM_Vop.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsM_Vop.IsShowError = true;
@@ -418,7 +418,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.txtM_Vremark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtM_Vremark.ControlLabel = "备注";
             this.txtM_Vremark.DisplayOnly = false;
-            this.txtM_Vremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtM_Vremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtM_Vremark.ErroCode = 0;
             this.txtM_Vremark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtM_Vremark.LabelWidth = 70;
@@ -448,7 +448,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.cobM_Vbsnstype.ControlLabel = "业务类型";
             this.cobM_Vbsnstype.DisplayOnly = false;
             this.cobM_Vbsnstype.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobM_Vbsnstype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobM_Vbsnstype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobM_Vbsnstype.ErroCode = 0;
             this.cobM_Vbsnstype.LabelWidth = 70;
             this.cobM_Vbsnstype.LanguageColumn = "VBsnsType";
@@ -471,7 +471,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.qsR_VInWhStrategy.ControlDataCol = "|";
             this.qsR_VInWhStrategy.ControlLabel = "移入策略";
             this.qsR_VInWhStrategy.DisplayOnly = false;
-            this.qsR_VInWhStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsR_VInWhStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsR_VInWhStrategy.ErroCode = 0;
             this.qsR_VInWhStrategy.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsR_VInWhStrategy.IsShowError = true;
@@ -498,7 +498,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.qsR_Vop.ControlDataCol = "|";
             this.qsR_Vop.ControlLabel = "操作员";
             this.qsR_Vop.DisplayOnly = false;
-            this.qsR_Vop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsR_Vop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsR_Vop.ErroCode = 0;
             this.qsR_Vop.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsR_Vop.IsShowError = true;
@@ -525,7 +525,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.qsR_VWhStrategy.ControlDataCol = "|";
             this.qsR_VWhStrategy.ControlLabel = "移出策略";
             this.qsR_VWhStrategy.DisplayOnly = false;
-            this.qsR_VWhStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsR_VWhStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsR_VWhStrategy.ErroCode = 0;
             this.qsR_VWhStrategy.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsR_VWhStrategy.IsShowError = true;
@@ -552,7 +552,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.txtM_Vbillno.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtM_Vbillno.ControlLabel = "单据编号";
             this.txtM_Vbillno.DisplayOnly = false;
-            this.txtM_Vbillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtM_Vbillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtM_Vbillno.ErroCode = 0;
             this.txtM_Vbillno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtM_Vbillno.LabelWidth = 70;
@@ -583,7 +583,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.cobM_Vspaarea.ControlLabel = "销售域";
             this.cobM_Vspaarea.DisplayOnly = false;
             this.cobM_Vspaarea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobM_Vspaarea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobM_Vspaarea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobM_Vspaarea.ErroCode = 0;
             this.cobM_Vspaarea.LabelWidth = 70;
             this.cobM_Vspaarea.LanguageColumn = "VSpaAreaName";
@@ -605,7 +605,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.dtcM_DExpectRcv.ControlDataCol = "drcv";
             this.dtcM_DExpectRcv.ControlLabel = "要求到货日期";
             this.dtcM_DExpectRcv.DisplayOnly = false;
-            this.dtcM_DExpectRcv.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtcM_DExpectRcv.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcM_DExpectRcv.ErroCode = 0;
             this.dtcM_DExpectRcv.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcM_DExpectRcv.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -619,7 +619,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.dtcM_DExpectRcv.ShowUpDown = false;
             this.dtcM_DExpectRcv.Size = new System.Drawing.Size(175, 27);
             this.dtcM_DExpectRcv.TabIndex = 11;
-            this.dtcM_DExpectRcv.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcM_DExpectRcv.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcM_Ddate
             // 
@@ -629,7 +629,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.dtcM_Ddate.ControlDataCol = "DOprt";
             this.dtcM_Ddate.ControlLabel = "操作日期";
             this.dtcM_Ddate.DisplayOnly = false;
-            this.dtcM_Ddate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcM_Ddate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcM_Ddate.ErroCode = 0;
             this.dtcM_Ddate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcM_Ddate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -644,7 +644,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.dtcM_Ddate.Size = new System.Drawing.Size(190, 27);
             this.dtcM_Ddate.TabIndex = 12;
             this.dtcM_Ddate.TabStop = false;
-            this.dtcM_Ddate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcM_Ddate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtBillNOQuery
             // 
@@ -655,7 +655,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.txtBillNOQuery.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBillNOQuery.ControlLabel = "单据编号";
             this.txtBillNOQuery.DisplayOnly = false;
-            this.txtBillNOQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtBillNOQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBillNOQuery.ErroCode = 0;
             this.txtBillNOQuery.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBillNOQuery.LabelWidth = 70;
@@ -682,7 +682,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.txtSequen.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSequen.ControlLabel = "发运单号1";
             this.txtSequen.DisplayOnly = false;
-            this.txtSequen.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtSequen.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtSequen.ErroCode = 0;
             this.txtSequen.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSequen.LabelWidth = 70;
@@ -714,7 +714,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.cbc_salArea.ControlLabel = "销售域1";
             this.cbc_salArea.DisplayOnly = false;
             this.cbc_salArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_salArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cbc_salArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_salArea.ErroCode = 0;
             this.cbc_salArea.LabelWidth = 50;
             this.cbc_salArea.LanguageColumn = "VSPAAREA";
@@ -737,7 +737,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.tb_linkman.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_linkman.ControlLabel = "*联系人1";
             this.tb_linkman.DisplayOnly = false;
-            this.tb_linkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.tb_linkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_linkman.ErroCode = 0;
             this.tb_linkman.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_linkman.LabelWidth = 70;
@@ -764,7 +764,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.tb_addr.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_addr.ControlLabel = "*地址1";
             this.tb_addr.DisplayOnly = false;
-            this.tb_addr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.tb_addr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_addr.ErroCode = 0;
             this.tb_addr.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_addr.LabelWidth = 70;
@@ -791,7 +791,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.tb_linkTel.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_linkTel.ControlLabel = "*移动电话1";
             this.tb_linkTel.DisplayOnly = false;
-            this.tb_linkTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.tb_linkTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_linkTel.ErroCode = 0;
             this.tb_linkTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_linkTel.LabelWidth = 70;
@@ -818,7 +818,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.tb_tel.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_tel.ControlLabel = "*电话1";
             this.tb_tel.DisplayOnly = false;
-            this.tb_tel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.tb_tel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_tel.ErroCode = 0;
             this.tb_tel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_tel.LabelWidth = 50;
@@ -845,7 +845,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.tb_reciever.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_reciever.ControlLabel = "*收货人1";
             this.tb_reciever.DisplayOnly = false;
-            this.tb_reciever.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.tb_reciever.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_reciever.ErroCode = 0;
             this.tb_reciever.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_reciever.LabelWidth = 60;
@@ -875,7 +875,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.cbc_refBilType.ControlLabel = "参考单据类型1";
             this.cbc_refBilType.DisplayOnly = false;
             this.cbc_refBilType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_refBilType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cbc_refBilType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_refBilType.ErroCode = 0;
             this.cbc_refBilType.LabelWidth = 85;
             this.cbc_refBilType.LanguageColumn = "VREFBILLTYPE1";
@@ -898,7 +898,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.qsRefBill.ControlDataCol = "NRefBill|Vrefbillno|Vrefbillno";
             this.qsRefBill.ControlLabel = "参考单据号1";
             this.qsRefBill.DisplayOnly = true;
-            this.qsRefBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsRefBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsRefBill.ErroCode = 0;
             this.qsRefBill.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsRefBill.IsShowError = true;
@@ -925,7 +925,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.txtDHSQD.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtDHSQD.ControlLabel = "调货申请单1";
             this.txtDHSQD.DisplayOnly = false;
-            this.txtDHSQD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtDHSQD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtDHSQD.ErroCode = 0;
             this.txtDHSQD.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtDHSQD.LabelWidth = 80;
@@ -955,7 +955,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.cobVVEHICLEMODE.ControlLabel = "*运输方式1";
             this.cobVVEHICLEMODE.DisplayOnly = false;
             this.cobVVEHICLEMODE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVVEHICLEMODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobVVEHICLEMODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVVEHICLEMODE.ErroCode = 0;
             this.cobVVEHICLEMODE.LabelWidth = 70;
             this.cobVVEHICLEMODE.LanguageColumn = "VVEHICLEMODE";

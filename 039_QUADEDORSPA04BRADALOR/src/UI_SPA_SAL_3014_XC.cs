@@ -16,18 +16,14 @@ using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Proxy;
 using QUADEDOR.Global;
 using QUADEDOR.SPA01;
-using QUADEDOR.Global.ReportTool;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.SpaMdaSVCProxy;
 using QUADEDOR.Proxy.SpaSalOrderSVC;
 using QUADEDOR.Proxy.SpaBaseMdaSVCProxy;
-using SOLRIFEN.UI.Global.ReportTool;
-using SOLRIFEN.UI.Steel;
-using SOLRIFEN.UI.Steel.Global;
-using QUADEDOR.Proxy.ReportSVC;
 using QUADEDOR.Proxy.SPADataSetSVCProxy;
-using QUADEDOR.Proxy.AuthenticationProxy;
 using QUADEDOR.SPA01.Helper;
+using LabelText = QUADEDOR.Global.LabelText;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SPA04.BRADALOR
 {
@@ -87,8 +83,8 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.vspecialflag = specialFlag;
             if (this.vmaintainflag == "1")
             {
-                this.Used_Purpose = SOLRIFEN.UI.TemplateForms.MTMF.UsedPurpose.Maintain;
-                this.gpbMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly);
+                this.Used_Purpose = SOLRIFEN.UI.TemplateForms.MTMF.UsedPurpose.Normal;
+                this.gpbMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit);
                 this.MaximizeBox = true;   // 新单小程序开放
             }
         }
@@ -125,12 +121,12 @@ namespace QUADEDOR.SPA04.BRADALOR
         /// </summary>
         private void GetUserAuth()
         {
-            if (Global.RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.SalesCompany)
+            if (Global.RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.Company)
             {
                 this.userAuth = GlobalClassTDS.GetPersonRelatingOrg(Global.RunTimeInformation.Userid, "B00");
-                this.qsR_Vop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+                this.qsR_Vop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
-            else if (Global.RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.Dealer)
+            else if (Global.RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.CompanyDealer)
             {
                 this.userAuth = GlobalClassTDS.GetPersonRelatingOrg(Global.RunTimeInformation.Userid, "B10");
                 if (this.userAuth != null)
@@ -144,12 +140,12 @@ namespace QUADEDOR.SPA04.BRADALOR
                         this.nDlr_HdAuth = this.userAuth.NOrgID;
                     }
                 }
-                this.qsR_Vop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+                this.qsR_Vop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
-            else if (Global.RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.OEM)
+            else if (Global.RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.Group)
             {
                 this.userAuth = GlobalClassTDS.GetPersonRelatingOrg(Global.RunTimeInformation.Userid, "A20");
-                this.qsR_Vop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+                this.qsR_Vop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             }
         }
 
@@ -370,7 +366,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             string[] dsOption = null;
             // The query range defaults from the start of the current month to today, for the
             // current operator.
-            this.dtcR_Ddate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthMin);
+            this.dtcR_Ddate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
             this.dtcR_DDateEnd.ControlValue = GlobalClass.GetSysDate();
             this.qsR_Vop.ControlValue = new string[] { Global.RunTimeInformation.Userid.ToString(),
                                                                Global.RunTimeInformation.UserName,
@@ -436,12 +432,12 @@ namespace QUADEDOR.SPA04.BRADALOR
                 ToolButton.Add,
                 ToolButton.Save,
                 ToolButton.Delete,
-                ToolButton.DetailSave,
-                ToolButton.DetailDelete,
-                ToolButton.WorkFlow,
-                ToolButton.OrderRecord,
-                ToolButton.ViewFormalInvoice,
-                ToolButton.PartTraceQuery
+                ToolButton.SubAdd,
+                ToolButton.SubDelete,
+                ToolButton.WorkFlowTaskList,
+                ToolButton.Log,
+                ToolButton.Browse,
+                ToolButton.Filter
             };
             this.SelfDefineButtons = new string[][]
             {
@@ -473,12 +469,12 @@ namespace QUADEDOR.SPA04.BRADALOR
                 case ToolButton.Delete:
                     bResult = this.Do_Delete();
                     break;
-                case ToolButton.DetailDelete:
+                case ToolButton.SubDelete:
                     bResult = Do_DeleteSub(null);
                     break;
-                case ToolButton.DetailSave:
+                case ToolButton.SubAdd:
                     break;
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     break;
             }
 
@@ -594,8 +590,8 @@ namespace QUADEDOR.SPA04.BRADALOR
                         condition.Add(loginKey.LanguageCode);
                         condition.Add(loginKey.CompanyId);
                         condition.Add(qsR_Vop.ControlValueString);
-                        condition.Add(GlobalClass.TruncDateTime(dtcR_Ddate.ControlValueDateTime, DateTimeType.Min));
-                        condition.Add(GlobalClass.TruncDateTime(dtcR_DDateEnd.ControlValueDateTime, DateTimeType.Max));
+                        condition.Add(GlobalClass.TruncDateTime(dtcR_Ddate.ControlValueDateTime, DateTimeType.DayBegin));
+                        condition.Add(GlobalClass.TruncDateTime(dtcR_DDateEnd.ControlValueDateTime, DateTimeType.DayEnd));
                         condition.Add(qsR_VWhStrategy.ControlValueDecimal);
                         condition.Add(qsR_VInWhStrategy.ControlValueDecimal);
                         condition.Add(txtBillNOQuery.ControlValueString);
@@ -651,7 +647,7 @@ namespace QUADEDOR.SPA04.BRADALOR
         private bool Do_NewAdd()
         {
            
-            if (this.CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.Retrieve)
+            if (this.CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.NotModify)
             {
                 SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxOK("2003");
                 return false;
@@ -667,7 +663,7 @@ namespace QUADEDOR.SPA04.BRADALOR
                 {
                     return false;
                 }
-                billCinfo = this.GetSingleDCFromGrid<SaleBillCByYKCK>(this.dgvMaster, ((System.Windows.Forms.DataGridView)this.dgvMaster).CurrentRow.Index);
+                billCinfo = this.GetSingleDCFromGrid<SaleBillCByYKCK>(this.dgvMaster, this.dgvMaster.CurrentRow.Index);
                 beInfos = this.dgvChildBrowse.GetAllRowsNotHaveSumRow2<SaleBillDByYKCK>(); //获取当前DataGridView控件中的记录
             }
             else
@@ -1078,7 +1074,7 @@ namespace QUADEDOR.SPA04.BRADALOR
                     if (beInfos == null)
                     {
                         beInfos = new BindingList<SaleBillDByYKCK>();
-                        SaleBillDByYKCK beInfo2 = this.GetSingleDCFromGrid<SaleBillDByYKCK>(this.dgvChildMaintain, ((System.Windows.Forms.DataGridView)this.dgvChildMaintain).CurrentRow.Index);
+                        SaleBillDByYKCK beInfo2 = this.GetSingleDCFromGrid<SaleBillDByYKCK>(this.dgvChildMaintain, this.dgvChildMaintain.CurrentRow.Index);
                         beInfos.Add(beInfo2);
                     }
                     bResult = service.SaleBillDByYKCK_Delete(this.loginKey, beInfos);
@@ -1102,13 +1098,13 @@ namespace QUADEDOR.SPA04.BRADALOR
         private bool Do_ISave()
         {
             bool bResult = false;
-            if (this.CurrentRowState == ContainerState.Enter || this.CurrentRowState
+            if (this.CurrentRowState == ContainerState.NotModify || this.CurrentRowState
                 == ContainerState.Modify)
             {
                 bResult = this.Do_Save();
             }
             if (this.SlaveryRowState == ContainerState.Modify
-              || this.SlaveryRowState == ContainerState.Enter)
+              || this.SlaveryRowState == ContainerState.NotModify)
             {
                 bResult = this.Do_SaveSub(null,false);
 
@@ -1134,8 +1130,8 @@ namespace QUADEDOR.SPA04.BRADALOR
                 return;
             }
             //明细状态
-            if (CurrentRowState != ContainerState.Retrieve
-                || SlaveryRowState != ContainerState.Retrieve)
+            if (CurrentRowState != ContainerState.NotModify
+                || SlaveryRowState != ContainerState.NotModify)
             {
                 SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarning("20023");
                 return;
@@ -1150,7 +1146,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             var entiy = new SaleBillCByYKCK();
             if (this.tabControl1.SelectedIndex == 0)
             {
-                entiy = this.GetSingleDCFromGrid<SaleBillCByYKCK>(this.dgvMaster, ((System.Windows.Forms.DataGridView)this.dgvMaster).CurrentRow.Index);
+                entiy = this.GetSingleDCFromGrid<SaleBillCByYKCK>(this.dgvMaster, this.dgvMaster.CurrentRow.Index);
             }
             else
             {
@@ -1280,14 +1276,14 @@ namespace QUADEDOR.SPA04.BRADALOR
         {
             // Import needs a saved bill in state "0", a header not in edit mode (2003) and no
             // unsaved detail edits (2002).
-            if (CurrentRowState != ContainerState.Retrieve)
+            if (CurrentRowState != ContainerState.NotModify)
             {
                 SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxOK("2003");
                 return;
             }
 
             if (SlaveryRowState == ContainerState.Modify ||
-                SlaveryRowState == ContainerState.Enter)
+                SlaveryRowState == ContainerState.NotModify)
             {
                 SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxOK("2002");
                 return;
@@ -1338,7 +1334,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             SaleBillCByYKCK savedMaster = new SaleBillCByYKCK();
             if (this.tabControl1.SelectedIndex == 0)
             {
-                savedMaster = this.GetSingleDCFromGrid<SaleBillCByYKCK>(this.dgvMaster, ((System.Windows.Forms.DataGridView)this.dgvMaster).CurrentRow.Index);
+                savedMaster = this.GetSingleDCFromGrid<SaleBillCByYKCK>(this.dgvMaster, this.dgvMaster.CurrentRow.Index);
             }
             else
             {
@@ -1377,9 +1373,9 @@ namespace QUADEDOR.SPA04.BRADALOR
             {
                 try
                 {
-                    // dsBuild is filled by the service through ref. When it comes back with no
+                    // dsBuild is filled by the service through ref. When it comes back with noout 
                     // tables, the grid is not refreshed and nothing is shown.
-                    service.SpaSaleBillDByYKCK_SaveExcel_XC(dsInTura, savedMaster.Id, paraLoginKey, ref dsBuild);
+                    service.SpaSaleBillDByYKCK_SaveExcel_XC(dsInTura, savedMaster.Id, paraLoginKey, out dsBuild);
                 }
                 catch (Exception ex)
                 {
@@ -1497,7 +1493,7 @@ namespace QUADEDOR.SPA04.BRADALOR
                     return;
                 }
             }
-            SaleBillCByYKCK entiy = this.GetSingleDCFromGrid<SaleBillCByYKCK>(this.dgvMaster, ((System.Windows.Forms.DataGridView)this.dgvMaster).CurrentRow.Index);
+            SaleBillCByYKCK entiy = this.GetSingleDCFromGrid<SaleBillCByYKCK>(this.dgvMaster, this.dgvMaster.CurrentRow.Index);
             DataSet optionweh = null;
             optionweh = CommonControlSource.GetDataSourceByTipId("27352", new string[] { this.loginKey.LanguageCode, this.loginKey.CompanyId.ToString(), this.nDlr_HdAuth.ToString() });//库房权限
             decimal i = 0;
@@ -1547,9 +1543,9 @@ namespace QUADEDOR.SPA04.BRADALOR
                 this.ChangeToolStripButtonVisible(ToolButton.Add, false);
                 this.ChangeToolStripButtonVisible(ToolButton.Save, false);
                 this.ChangeToolStripButtonVisible(ToolButton.Delete, false);
-                this.ChangeToolStripButtonVisible(ToolButton.DetailSave, false);
-                this.ChangeToolStripButtonVisible(ToolButton.DetailDelete, false);
-                this.ChangeToolStripButtonVisible(ToolButton.DetailSave, false);
+                this.ChangeToolStripButtonVisible(ToolButton.SubAdd, false);
+                this.ChangeToolStripButtonVisible(ToolButton.SubDelete, false);
+                this.ChangeToolStripButtonVisible(ToolButton.SubAdd, false);
 
                 this.ChangeToolStripButtonVisible("ZNDH", false);
                 this.ChangeToolStripButtonVisible("AddSparePart", false);
@@ -1628,13 +1624,13 @@ namespace QUADEDOR.SPA04.BRADALOR
             {
                 this.txtDHSQD.MustFill = true;
                 this.txtDHSQD.ReloadLabel();
-                this.txtDHSQD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+                this.txtDHSQD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             }
             else
             {
                 this.txtDHSQD.MustFill = false;
                 this.txtDHSQD.ReloadLabel();
-                this.txtDHSQD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+                this.txtDHSQD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
             return true;
         }
@@ -1662,20 +1658,20 @@ namespace QUADEDOR.SPA04.BRADALOR
                 {
                     this.ChangeToolStripButtonVisible("ReplaceMentsQuery", false);
                     this.ChangeToolStripButtonVisible(ToolButton.Save, false);
-                    this.ChangeToolStripButtonVisible(ToolButton.DetailSave, false);
+                    this.ChangeToolStripButtonVisible(ToolButton.SubAdd, false);
                     this.ChangeToolStripButtonVisible("ZNDH", false);
-                    this.ChangeToolStripButtonVisible(ToolButton.DetailDelete, false);                     
+                    this.ChangeToolStripButtonVisible(ToolButton.SubDelete, false);                     
                 }
                 else
                 {
                     this.ChangeToolStripButtonVisible("ReplaceMentsQuery", false);
                     this.ChangeToolStripButtonVisible(ToolButton.Save, false);
-                    this.ChangeToolStripButtonVisible(ToolButton.DetailSave, false);
+                    this.ChangeToolStripButtonVisible(ToolButton.SubAdd, false);
                     this.ChangeToolStripButtonVisible("AddSparePart", false);
                     this.ChangeToolStripButtonVisible("ExcelModel", false);
                     this.ChangeToolStripButtonVisible("ImportFromExcel", false);
                     this.ChangeToolStripButtonVisible("MoniuseQuery", false);
-                    this.ChangeToolStripButtonVisible(ToolButton.DetailDelete, false);
+                    this.ChangeToolStripButtonVisible(ToolButton.SubDelete, false);
                 }
                
             }
@@ -1685,21 +1681,21 @@ namespace QUADEDOR.SPA04.BRADALOR
                 {
                     this.ChangeToolStripButtonVisible("ReplaceMentsQuery", true);
                     this.ChangeToolStripButtonVisible(ToolButton.Save, true);
-                    this.ChangeToolStripButtonVisible(ToolButton.DetailSave, true);
+                    this.ChangeToolStripButtonVisible(ToolButton.SubAdd, true);
                     this.ChangeToolStripButtonVisible("ZNDH", true);
-                    this.ChangeToolStripButtonVisible(ToolButton.DetailDelete, true);
+                    this.ChangeToolStripButtonVisible(ToolButton.SubDelete, true);
                     this.Cob_SelectChange(this.cobM_Vfinishstate, null);
                 }
                 else
                 {
                     this.ChangeToolStripButtonVisible("ReplaceMentsQuery", false);
                     this.ChangeToolStripButtonVisible(ToolButton.Save, true);
-                    this.ChangeToolStripButtonVisible(ToolButton.DetailSave, true);
+                    this.ChangeToolStripButtonVisible(ToolButton.SubAdd, true);
                     this.ChangeToolStripButtonVisible("AddSparePart", true);
                     this.ChangeToolStripButtonVisible("ExcelModel", false);
                     this.ChangeToolStripButtonVisible("ImportFromExcel", true);
                     this.ChangeToolStripButtonVisible("MoniuseQuery",false);
-                    this.ChangeToolStripButtonVisible(ToolButton.DetailDelete, true);
+                    this.ChangeToolStripButtonVisible(ToolButton.SubDelete, true);
                     this.Cob_SelectChange(this.cobM_Vfinishstate, null);
                 }
             }

@@ -207,7 +207,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.txtRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtRemark.ControlLabel = "备注1";
             this.txtRemark.DisplayOnly = false;
-            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtRemark.ErroCode = 0;
             this.txtRemark.LabelForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(110)))), ((int)(((byte)(0)))));
             this.txtRemark.LabelWidth = 60;
@@ -232,7 +232,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.qsOprt.ControlDataCol = "NINPUT|VINPUTNAME|VINPUT";
             this.qsOprt.ControlLabel = "操作员1";
             this.qsOprt.DisplayOnly = false;
-            this.qsOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsOprt.ErroCode = 0;
             this.qsOprt.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOprt.IsShowError = true;
@@ -257,7 +257,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.dtInput.ControlDataCol = "DINPUT";
             this.dtInput.ControlLabel = "录入日期1";
             this.dtInput.DisplayOnly = false;
-            this.dtInput.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtInput.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtInput.ErroCode = 0;
             this.dtInput.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtInput.LabelWidth = 60;
@@ -271,7 +271,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.dtInput.Size = new System.Drawing.Size(192, 27);
             this.dtInput.TabIndex = 2;
             this.dtInput.TabStop = false;
-            this.dtInput.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtInput.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // nudDec
             // 
@@ -280,7 +280,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.nudDec.ControlLabel = "12月份垫底1";
             this.nudDec.DecimalPlaces = 2;
             this.nudDec.DisplayOnly = false;
-            this.nudDec.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.nudDec.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudDec.ErroCode = 0;
             this.nudDec.LabelWidth = 80;
             this.nudDec.LanguageColumn = "NBOTTOM12";
@@ -294,7 +294,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.nudDec.TabIndex = 5;
             this.nudDec.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudDec.ThousandSeparator = false;
-            this.nudDec.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.nudDec.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // nudNov
             // 
@@ -303,7 +303,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.nudNov.ControlLabel = "11月份垫底1";
             this.nudNov.DecimalPlaces = 2;
             this.nudNov.DisplayOnly = false;
-            this.nudNov.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.nudNov.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudNov.ErroCode = 0;
             this.nudNov.LabelWidth = 80;
             this.nudNov.LanguageColumn = "NBOTTOM11";
@@ -317,7 +317,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.nudNov.TabIndex = 6;
             this.nudNov.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudNov.ThousandSeparator = false;
-            this.nudNov.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.nudNov.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // nudOct
             // 
@@ -326,7 +326,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.nudOct.ControlLabel = "10月份垫底1";
             this.nudOct.DecimalPlaces = 2;
             this.nudOct.DisplayOnly = false;
-            this.nudOct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.nudOct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudOct.ErroCode = 0;
             this.nudOct.LabelWidth = 80;
             this.nudOct.LanguageColumn = "NBOTTOM10";
@@ -340,7 +340,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.nudOct.TabIndex = 7;
             this.nudOct.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudOct.ThousandSeparator = false;
-            this.nudOct.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.nudOct.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // nudJul
             // 
@@ -349,7 +349,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.nudJul.ControlLabel = "7月份垫底1";
             this.nudJul.DecimalPlaces = 2;
             this.nudJul.DisplayOnly = false;
-            this.nudJul.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.nudJul.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudJul.ErroCode = 0;
             this.nudJul.LabelWidth = 80;
             this.nudJul.LanguageColumn = "NBOTTOM07";
@@ -363,7 +363,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.nudJul.TabIndex = 8;
             this.nudJul.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudJul.ThousandSeparator = false;
-            this.nudJul.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.nudJul.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // nudAug
             // 
@@ -372,7 +372,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.nudAug.ControlLabel = "8月份垫底1";
             this.nudAug.DecimalPlaces = 2;
             this.nudAug.DisplayOnly = false;
-            this.nudAug.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.nudAug.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudAug.ErroCode = 0;
             this.nudAug.LabelWidth = 80;
             this.nudAug.LanguageColumn = "NBOTTOM08";
@@ -386,7 +386,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.nudAug.TabIndex = 9;
             this.nudAug.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudAug.ThousandSeparator = false;
-            this.nudAug.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.nudAug.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // nudSep
             // 
@@ -395,7 +395,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.nudSep.ControlLabel = "9月份垫底1";
             this.nudSep.DecimalPlaces = 2;
             this.nudSep.DisplayOnly = false;
-            this.nudSep.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.nudSep.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudSep.ErroCode = 0;
             this.nudSep.LabelWidth = 80;
             this.nudSep.LanguageColumn = "NBOTTOM09";
@@ -409,7 +409,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.nudSep.TabIndex = 10;
             this.nudSep.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudSep.ThousandSeparator = false;
-            this.nudSep.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.nudSep.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // nudJun
             // 
@@ -418,7 +418,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.nudJun.ControlLabel = "6月份垫底1";
             this.nudJun.DecimalPlaces = 2;
             this.nudJun.DisplayOnly = false;
-            this.nudJun.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.nudJun.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudJun.ErroCode = 0;
             this.nudJun.LabelWidth = 80;
             this.nudJun.LanguageColumn = "NBOTTOM06";
@@ -432,7 +432,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.nudJun.TabIndex = 11;
             this.nudJun.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudJun.ThousandSeparator = false;
-            this.nudJun.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.nudJun.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // nudMay
             // 
@@ -441,7 +441,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.nudMay.ControlLabel = "5月份垫底1";
             this.nudMay.DecimalPlaces = 2;
             this.nudMay.DisplayOnly = false;
-            this.nudMay.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.nudMay.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudMay.ErroCode = 0;
             this.nudMay.LabelWidth = 80;
             this.nudMay.LanguageColumn = "NBOTTOM05";
@@ -455,7 +455,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.nudMay.TabIndex = 12;
             this.nudMay.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudMay.ThousandSeparator = false;
-            this.nudMay.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.nudMay.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // nudApr
             // 
@@ -464,7 +464,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.nudApr.ControlLabel = "4月份垫底1";
             this.nudApr.DecimalPlaces = 2;
             this.nudApr.DisplayOnly = false;
-            this.nudApr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.nudApr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudApr.ErroCode = 0;
             this.nudApr.LabelWidth = 80;
             this.nudApr.LanguageColumn = "NBOTTOM04";
@@ -478,7 +478,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.nudApr.TabIndex = 13;
             this.nudApr.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudApr.ThousandSeparator = false;
-            this.nudApr.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.nudApr.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // nudJan
             // 
@@ -487,7 +487,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.nudJan.ControlLabel = "1月份垫底1";
             this.nudJan.DecimalPlaces = 2;
             this.nudJan.DisplayOnly = false;
-            this.nudJan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.nudJan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudJan.ErroCode = 0;
             this.nudJan.LabelWidth = 80;
             this.nudJan.LanguageColumn = "NBOTTOM01";
@@ -501,7 +501,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.nudJan.TabIndex = 14;
             this.nudJan.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudJan.ThousandSeparator = false;
-            this.nudJan.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.nudJan.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // nudFeb
             // 
@@ -510,7 +510,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.nudFeb.ControlLabel = "2月份垫底1";
             this.nudFeb.DecimalPlaces = 2;
             this.nudFeb.DisplayOnly = false;
-            this.nudFeb.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.nudFeb.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudFeb.ErroCode = 0;
             this.nudFeb.LabelWidth = 80;
             this.nudFeb.LanguageColumn = "NBOTTOM02";
@@ -524,7 +524,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.nudFeb.TabIndex = 15;
             this.nudFeb.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudFeb.ThousandSeparator = false;
-            this.nudFeb.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.nudFeb.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // nudMar
             // 
@@ -533,7 +533,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.nudMar.ControlLabel = "3月份垫底1";
             this.nudMar.DecimalPlaces = 2;
             this.nudMar.DisplayOnly = false;
-            this.nudMar.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.nudMar.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudMar.ErroCode = 0;
             this.nudMar.LabelWidth = 80;
             this.nudMar.LanguageColumn = "NBOTTOM03";
@@ -547,7 +547,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.nudMar.TabIndex = 16;
             this.nudMar.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudMar.ThousandSeparator = false;
-            this.nudMar.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.nudMar.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // nudYearBottom
             // 
@@ -556,7 +556,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.nudYearBottom.ControlLabel = "年度垫底1";
             this.nudYearBottom.DecimalPlaces = 2;
             this.nudYearBottom.DisplayOnly = false;
-            this.nudYearBottom.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.nudYearBottom.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudYearBottom.ErroCode = 0;
             this.nudYearBottom.LabelWidth = 80;
             this.nudYearBottom.LanguageColumn = "NBOTTOMYEAR";
@@ -570,7 +570,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.nudYearBottom.TabIndex = 17;
             this.nudYearBottom.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudYearBottom.ThousandSeparator = false;
-            this.nudYearBottom.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.nudYearBottom.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsCustomer
             // 
@@ -579,7 +579,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.qsCustomer.ControlDataCol = "NCUSTOMERID|VCUSTOMERNAME|VCUSTOMER";
             this.qsCustomer.ControlLabel = "客户1";
             this.qsCustomer.DisplayOnly = false;
-            this.qsCustomer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsCustomer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCustomer.ErroCode = 0;
             this.qsCustomer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCustomer.IsShowError = true;
@@ -607,7 +607,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.cobCustomerGroup.ControlLabel = "服务站等级1";
             this.cobCustomerGroup.DisplayOnly = false;
             this.cobCustomerGroup.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobCustomerGroup.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobCustomerGroup.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobCustomerGroup.ErroCode = 0;
             this.cobCustomerGroup.LabelWidth = 90;
             this.cobCustomerGroup.LanguageColumn = "VCUSTOMERGROUP2";
@@ -631,7 +631,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.cbxCustGroup2Q.ControlLabel = "服务站等级1";
             this.cbxCustGroup2Q.DisplayOnly = false;
             this.cbxCustGroup2Q.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbxCustGroup2Q.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cbxCustGroup2Q.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbxCustGroup2Q.ErroCode = 0;
             this.cbxCustGroup2Q.LabelWidth = 90;
             this.cbxCustGroup2Q.LanguageColumn = "VCUSTOMERGROUP2";
@@ -652,7 +652,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.qsCustomerQ.ControlDataCol = "|";
             this.qsCustomerQ.ControlLabel = "客户1";
             this.qsCustomerQ.DisplayOnly = false;
-            this.qsCustomerQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsCustomerQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCustomerQ.ErroCode = 0;
             this.qsCustomerQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCustomerQ.IsShowError = true;
@@ -680,7 +680,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.cobStateQ.ControlLabel = "状态1";
             this.cobStateQ.DisplayOnly = false;
             this.cobStateQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobStateQ.ErroCode = 0;
             this.cobStateQ.LabelWidth = 60;
             this.cobStateQ.LanguageColumn = "VFINISHSTATE";
@@ -720,7 +720,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.cbxState.ControlLabel = "状态1";
             this.cbxState.DisplayOnly = false;
             this.cbxState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbxState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cbxState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbxState.ErroCode = 0;
             this.cbxState.LabelWidth = 60;
             this.cbxState.LanguageColumn = "VFINISHSTATE";
@@ -742,7 +742,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtID.ControlLabel = "userLabel1";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtID.LabelWidth = 100;
@@ -767,7 +767,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.dtstamp.ControlDataCol = "dtstamp";
             this.dtstamp.ControlLabel = "userLabel1";
             this.dtstamp.DisplayOnly = false;
-            this.dtstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtstamp.ErroCode = 0;
             this.dtstamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtstamp.LabelWidth = 100;
@@ -780,7 +780,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.dtstamp.ShowUpDown = false;
             this.dtstamp.Size = new System.Drawing.Size(232, 27);
             this.dtstamp.TabIndex = 25;
-            this.dtstamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtstamp.Visible = false;
             // 
             // nudYear
@@ -790,7 +790,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.nudYear.ControlLabel = "年度1";
             this.nudYear.DecimalPlaces = 0;
             this.nudYear.DisplayOnly = false;
-            this.nudYear.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.nudYear.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudYear.ErroCode = 0;
             this.nudYear.LabelWidth = 80;
             this.nudYear.LanguageColumn = "NYEAR";
@@ -804,7 +804,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.nudYear.TabIndex = 26;
             this.nudYear.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudYear.ThousandSeparator = false;
-            this.nudYear.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.nudYear.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // UI_SPA_SAL_3015_XC
             // 

@@ -14,6 +14,7 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SPADataSetSVCProxy;
 using QUADEDOR.Proxy.SpaSalOrderSVC;
 using QUADEDOR.SPA01;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SPA04.BRADALOR
 {
@@ -39,7 +40,7 @@ namespace QUADEDOR.SPA04.BRADALOR
         private void MyInit()
         {
             this.loginKey = this.GetLoginKey<QUADEDOR.Proxy.SpaSalOrderSVC.LoginKey>();
-            this.SelectedStyle = STStyle.OnlyMaintain;
+            this.SelectedStyle = STStyle.STDP;
             this.PrimaryKey = "Id";
             //结束时间
             DateTime curDate = GlobalClass.GetSysDate();
@@ -67,7 +68,7 @@ namespace QUADEDOR.SPA04.BRADALOR
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Delete, ToolButton.Save, ToolButton.Undo, ToolButton.Browse, ToolButton.Exit };
+            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Delete, ToolButton.Save, ToolButton.Cancel, ToolButton.Browse, ToolButton.Close };
 
             SelfDefineButtons = new string[][] {
              new string[] { "ImportFromExcel" } //导入Excel
@@ -272,8 +273,8 @@ namespace QUADEDOR.SPA04.BRADALOR
                         try
                         {
                             // This service uses its own LoginKey proxy type, so the key is fetched
-                            // again here instead of reusing the loginKey field.
-                            proxy.SpaBottomImport(dsToExcel, 0, this.GetLoginKey<QUADEDOR.Proxy.SPADataSetSVCProxy.LoginKey>(), ref dsReturn);
+                            // again here instead of reusing the loginKey field.out 
+                            proxy.SpaBottomImport(dsToExcel, 0, this.GetLoginKey<QUADEDOR.Proxy.SPADataSetSVCProxy.LoginKey>(), out dsReturn);
                         }
                         catch (Exception ex)
                         {
@@ -359,7 +360,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             }
             // After a dealer is picked the level is locked to display-only, even when no level was
             // found.
-            this.cobCustomerGroup.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cobCustomerGroup.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             return true;
         }
 

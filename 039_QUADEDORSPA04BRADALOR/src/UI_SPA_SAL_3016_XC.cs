@@ -9,6 +9,7 @@ using System.Windows.Forms;
 using System.ServiceModel;
 
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SPA04.BRADALOR
 {
@@ -101,7 +102,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.cbxCustGroup2Q.ControlLabel = "客户分组2代码1";
             this.cbxCustGroup2Q.DisplayOnly = false;
             this.cbxCustGroup2Q.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbxCustGroup2Q.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.cbxCustGroup2Q.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbxCustGroup2Q.ErroCode = 0;
             this.cbxCustGroup2Q.LabelWidth = 90;
             this.cbxCustGroup2Q.LanguageColumn = "VCUSTOMERGROUP2";
@@ -122,7 +123,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.qsCustomerQ.ControlDataCol = "|";
             this.qsCustomerQ.ControlLabel = "客户1";
             this.qsCustomerQ.DisplayOnly = false;
-            this.qsCustomerQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsCustomerQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCustomerQ.ErroCode = 0;
             this.qsCustomerQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCustomerQ.IsShowError = true;
@@ -150,7 +151,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.cobStateQ.ControlLabel = "状态1";
             this.cobStateQ.DisplayOnly = false;
             this.cobStateQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.cobStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobStateQ.ErroCode = 0;
             this.cobStateQ.LabelWidth = 60;
             this.cobStateQ.LanguageColumn = "VFINISHSTATE";
@@ -218,8 +219,8 @@ namespace QUADEDOR.SPA04.BRADALOR
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[]{ToolButton.btnCheckAll, 
-                ToolButton.btnCancelCheckAll, ToolButton.btnExport, ToolButton.btnPrint, ToolButton.btnExit};
+            CommonButtons = new ToolButton[]{ToolButton.CheckAll, 
+                ToolButton.UncheckAll, ToolButton.ExportToExcel, ToolButton.Print, ToolButton.Close};
 
             SelfDefineButtons = new string[][]{new string[]{"Confirm"}};
         }
@@ -229,10 +230,10 @@ namespace QUADEDOR.SPA04.BRADALOR
             bool bReturn = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.btnCheckAll:
+                case ToolButton.CheckAll:
                     bCheckAll = true;
                     return DoCheck(bCheckAll);
-                case ToolButton.btnCancelCheckAll:
+                case ToolButton.UncheckAll:
                     bCheckAll = false;
                     return DoCheck(bCheckAll);						
                 default:

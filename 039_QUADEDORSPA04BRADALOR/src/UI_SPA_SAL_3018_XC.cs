@@ -110,12 +110,12 @@ namespace QUADEDOR.SPA04.BRADALOR
             // Each organisation level looks up the user's organisation under its own code: B00 for
             // main, B10 for 4S, A20 for factory. Only the factory level may change the operator
             // filter.
-            if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.BO_MAIN)
+            if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Group)
             {
                 userAuth = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
-                this.qsR_Vop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+                this.qsR_Vop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
-            else if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.BO_4S)
+            else if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer)
             {
                 userAuth = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B10");
                 if (userAuth != null)
@@ -128,12 +128,12 @@ namespace QUADEDOR.SPA04.BRADALOR
                         nDlr_HdAuth = userAuth.NOrgID;
                     }
                 }
-                this.qsR_Vop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+                this.qsR_Vop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
-            else if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.BO_Factory)
+            else if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Group)
             {
                 userAuth = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A20");
-                this.qsR_Vop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+                this.qsR_Vop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             }
 
         }
@@ -299,8 +299,8 @@ namespace QUADEDOR.SPA04.BRADALOR
             // 单据维护界面设置为单单据模式
             if (this.vmaintainflag == "1")
             {
-                this.Used_Purpose = SOLRIFEN.UI.TemplateForms.MTMF.UsedPurpose.MaintainOnly;
-                this.gpbMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.Disable);
+                this.Used_Purpose = SOLRIFEN.UI.TemplateForms.MTMF.UsedPurpose.Normal;
+                this.gpbMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit);
                 this.MaximizeBox = true;
 
             }
@@ -348,7 +348,7 @@ namespace QUADEDOR.SPA04.BRADALOR
 
 
             // The search range defaults to the start of the current month through today.
-            this.dtcR_Ddate.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), DateTimeType.MonthStart);
+            this.dtcR_Ddate.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
             this.dtcR_DDateEnd.ControlValue = SOLRIFEN.UI.Global.GlobalClass.GetSysDate();
             // The operator filter defaults to the logged-in user, as id, name and code.
             this.qsR_Vop.ControlValue = new string[] { RunTimeInformation.Userid.ToString(), RunTimeInformation.UserName, RunTimeInformation.UserCode };
@@ -433,12 +433,12 @@ namespace QUADEDOR.SPA04.BRADALOR
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[]{     //面板权限
-                                                     ToolButton.BtnSave,
-                                                     ToolButton.BtnDelete,
-                                                     ToolButton.BtnSubDelete,
-                                                     ToolButton.BtnWfSubmit,                           //后新加的工作流工具栏
-                                                     ToolButton.BtnWhQuery,
-                                                     ToolButton.BtnWarehouseApp
+                                                     ToolButton.Save,
+                                                     ToolButton.Delete,
+                                                     ToolButton.SubDelete,
+                                                     ToolButton.Submit,                           //后新加的工作流工具栏
+                                                     ToolButton.Refresh,
+                                                     ToolButton.Browse
                                                  };
 
 
@@ -460,14 +460,14 @@ namespace QUADEDOR.SPA04.BRADALOR
             // Standard buttons are matched by casting the index to ToolButton.
             switch ((ToolButton)btnIndex)
             {
-                case ToolButton.BtnSave:
+                case ToolButton.Save:
                     result = Do_ISave();
                     break;
-                case ToolButton.BtnDelete:  //删除
+                case ToolButton.Delete:  //删除
                     result = this.Do_Delete();
                     break;
                 
-                case ToolButton.BtnSubDelete:  //子表删除
+                case ToolButton.SubDelete:  //子表删除
                     result = this.Do_DeleteSub(null);
                     break;
                 
@@ -572,8 +572,8 @@ namespace QUADEDOR.SPA04.BRADALOR
                         objs.Add(this.loginKey.LanguageCode);
                         objs.Add(this.loginKey.CompanyId);
                         objs.Add(this.qsR_Vop.ControlValueString);
-                        objs.Add(GlobalClass.TruncDateTime(this.dtcR_Ddate.ControlValueDateTime, DateTimeType.StartTime));
-                        objs.Add(GlobalClass.TruncDateTime(this.dtcR_DDateEnd.ControlValueDateTime, DateTimeType.EndTime));
+                        objs.Add(GlobalClass.TruncDateTime(this.dtcR_Ddate.ControlValueDateTime, DateTimeType.DayBegin));
+                        objs.Add(GlobalClass.TruncDateTime(this.dtcR_DDateEnd.ControlValueDateTime, DateTimeType.DayEnd));
                         objs.Add(this.qsR_VWhStrategy.ControlValueDecimal);
                         objs.Add(this.qsR_VInWhStrategy.ControlValueDecimal);
                         objs.Add(this.txtBillNOQuery.ControlValueString);
@@ -1106,12 +1106,12 @@ namespace QUADEDOR.SPA04.BRADALOR
 
             // When both master and lines are new, the master is saved first. The returned value
             // then reflects only the line save.
-            if (this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.NewAdd || this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.DoAdd)
+            if (this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Add || this.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Add)
             {
                 bResult = this.Do_Save();//新增主表及子表
             }
 
-            if (this.SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.DoAdd || this.SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.NewAdd)
+            if (this.SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.Add || this.SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.Add)
             {
                 bResult = this.Do_SaveSub(null,false);//新增子表
             }
@@ -1140,7 +1140,7 @@ namespace QUADEDOR.SPA04.BRADALOR
 
             // Submitting or withdrawing needs a selected bill with lines and no unsaved master or
             // line edits, otherwise message 20023.
-            if (this.CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.OriginalRow || this.SlaveryRowState != SOLRIFEN.UI.UserControls.ContainerState.OriginalRow)
+            if (this.CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.NotModify || this.SlaveryRowState != SOLRIFEN.UI.UserControls.ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("20023");
                 return;
@@ -1743,7 +1743,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.dtcR_Ddate.ControlDataCol = "";
             this.dtcR_Ddate.ControlLabel = "日期范围";
             this.dtcR_Ddate.DisplayOnly = false;
-            this.dtcR_Ddate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.dtcR_Ddate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcR_Ddate.ErroCode = 0;
             this.dtcR_Ddate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcR_Ddate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1757,13 +1757,13 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.dtcR_Ddate.ShowUpDown = false;
             this.dtcR_Ddate.Size = new System.Drawing.Size(171, 27);
             this.dtcR_Ddate.TabIndex = 1;
-            this.dtcR_Ddate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcR_Ddate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // dtcR_DDateEnd
             this.dtcR_DDateEnd.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
             this.dtcR_DDateEnd.ControlDataCol = "";
             this.dtcR_DDateEnd.ControlLabel = "-";
             this.dtcR_DDateEnd.DisplayOnly = false;
-            this.dtcR_DDateEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.dtcR_DDateEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcR_DDateEnd.ErroCode = 0;
             this.dtcR_DDateEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcR_DDateEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1777,7 +1777,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.dtcR_DDateEnd.ShowUpDown = false;
             this.dtcR_DDateEnd.Size = new System.Drawing.Size(130, 27);
             this.dtcR_DDateEnd.TabIndex = 2;
-            this.dtcR_DDateEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcR_DDateEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // cobM_VAttr
             this.cobM_VAttr.BindingAndSetOriginalValue = false;
             this.cobM_VAttr.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
@@ -1787,7 +1787,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.cobM_VAttr.ControlLabel = "单据属性";
             this.cobM_VAttr.DisplayOnly = false;
             this.cobM_VAttr.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobM_VAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.cobM_VAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobM_VAttr.Enabled = false;
             this.cobM_VAttr.ErroCode = 0;
             this.cobM_VAttr.LabelWidth = 70;
@@ -1809,7 +1809,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.qsM_VInWhStrategy.ControlDataCol = "NInWh|VInWhName|VInWh";
             this.qsM_VInWhStrategy.ControlLabel = "收货仓库";
             this.qsM_VInWhStrategy.DisplayOnly = false;
-            this.qsM_VInWhStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.qsM_VInWhStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsM_VInWhStrategy.ErroCode = 0;
             this.qsM_VInWhStrategy.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsM_VInWhStrategy.IsShowError = true;
@@ -1835,7 +1835,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.cobM_Vbilltype.ControlLabel = "单据类型";
             this.cobM_Vbilltype.DisplayOnly = false;
             this.cobM_Vbilltype.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobM_Vbilltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.cobM_Vbilltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobM_Vbilltype.ErroCode = 0;
             this.cobM_Vbilltype.LabelWidth = 70;
             this.cobM_Vbilltype.LanguageColumn = "VBillTypeName";
@@ -1855,7 +1855,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.qsM_VWhStrategy.ControlDataCol = "NWh|VWhName|VWh";
             this.qsM_VWhStrategy.ControlLabel = "发货仓库";
             this.qsM_VWhStrategy.DisplayOnly = false;
-            this.qsM_VWhStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.qsM_VWhStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsM_VWhStrategy.ErroCode = 0;
             this.qsM_VWhStrategy.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsM_VWhStrategy.IsShowError = true;
@@ -1881,7 +1881,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.cobM_Vfinishstate.ControlLabel = "单据状态";
             this.cobM_Vfinishstate.DisplayOnly = false;
             this.cobM_Vfinishstate.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobM_Vfinishstate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.cobM_Vfinishstate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobM_Vfinishstate.ErroCode = 0;
             this.cobM_Vfinishstate.LabelWidth = 70;
             this.cobM_Vfinishstate.LanguageColumn = "VFinishStateDesc";
@@ -1901,7 +1901,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.qsM_Vop.ControlDataCol = "noprtor|vopername|voper";
             this.qsM_Vop.ControlLabel = "操作员";
             this.qsM_Vop.DisplayOnly = false;
-            this.qsM_Vop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.qsM_Vop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsM_Vop.ErroCode = 0;
             this.qsM_Vop.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsM_Vop.IsShowError = true;
@@ -1925,7 +1925,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.txtM_Vremark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtM_Vremark.ControlLabel = "备注";
             this.txtM_Vremark.DisplayOnly = false;
-            this.txtM_Vremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.txtM_Vremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtM_Vremark.ErroCode = 0;
             this.txtM_Vremark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtM_Vremark.LabelWidth = 70;
@@ -1951,7 +1951,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.cobM_Vbsnstype.ControlLabel = "业务类型";
             this.cobM_Vbsnstype.DisplayOnly = false;
             this.cobM_Vbsnstype.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobM_Vbsnstype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.cobM_Vbsnstype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobM_Vbsnstype.ErroCode = 0;
             this.cobM_Vbsnstype.LabelWidth = 70;
             this.cobM_Vbsnstype.LanguageColumn = "VBsnsType";
@@ -1970,7 +1970,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.qsR_VInWhStrategy.ControlDataCol = "|";
             this.qsR_VInWhStrategy.ControlLabel = "移入策略";
             this.qsR_VInWhStrategy.DisplayOnly = false;
-            this.qsR_VInWhStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.qsR_VInWhStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsR_VInWhStrategy.ErroCode = 0;
             this.qsR_VInWhStrategy.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsR_VInWhStrategy.IsShowError = true;
@@ -1993,7 +1993,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.qsR_Vop.ControlDataCol = "|";
             this.qsR_Vop.ControlLabel = "操作员";
             this.qsR_Vop.DisplayOnly = false;
-            this.qsR_Vop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.qsR_Vop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsR_Vop.ErroCode = 0;
             this.qsR_Vop.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsR_Vop.IsShowError = true;
@@ -2016,7 +2016,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.qsR_VWhStrategy.ControlDataCol = "|";
             this.qsR_VWhStrategy.ControlLabel = "移出策略";
             this.qsR_VWhStrategy.DisplayOnly = false;
-            this.qsR_VWhStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.qsR_VWhStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsR_VWhStrategy.ErroCode = 0;
             this.qsR_VWhStrategy.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsR_VWhStrategy.IsShowError = true;
@@ -2039,7 +2039,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.txtM_Vbillno.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtM_Vbillno.ControlLabel = "单据编号";
             this.txtM_Vbillno.DisplayOnly = false;
-            this.txtM_Vbillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.txtM_Vbillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtM_Vbillno.ErroCode = 0;
             this.txtM_Vbillno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtM_Vbillno.LabelWidth = 70;
@@ -2066,7 +2066,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.cobM_Vspaarea.ControlLabel = "销售域";
             this.cobM_Vspaarea.DisplayOnly = false;
             this.cobM_Vspaarea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobM_Vspaarea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.cobM_Vspaarea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobM_Vspaarea.ErroCode = 0;
             this.cobM_Vspaarea.LabelWidth = 70;
             this.cobM_Vspaarea.LanguageColumn = "VSpaAreaName";
@@ -2084,7 +2084,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.dtcM_DExpectRcv.ControlDataCol = "drcv";
             this.dtcM_DExpectRcv.ControlLabel = "要求到货日期";
             this.dtcM_DExpectRcv.DisplayOnly = false;
-            this.dtcM_DExpectRcv.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.dtcM_DExpectRcv.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcM_DExpectRcv.ErroCode = 0;
             this.dtcM_DExpectRcv.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcM_DExpectRcv.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -2098,13 +2098,13 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.dtcM_DExpectRcv.ShowUpDown = false;
             this.dtcM_DExpectRcv.Size = new System.Drawing.Size(175, 27);
             this.dtcM_DExpectRcv.TabIndex = 11;
-            this.dtcM_DExpectRcv.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcM_DExpectRcv.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // dtcM_Ddate
             this.dtcM_Ddate.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
             this.dtcM_Ddate.ControlDataCol = "DOprt";
             this.dtcM_Ddate.ControlLabel = "操作日期";
             this.dtcM_Ddate.DisplayOnly = false;
-            this.dtcM_Ddate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.dtcM_Ddate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcM_Ddate.ErroCode = 0;
             this.dtcM_Ddate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcM_Ddate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -2119,14 +2119,14 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.dtcM_Ddate.Size = new System.Drawing.Size(190, 27);
             this.dtcM_Ddate.TabIndex = 12;
             this.dtcM_Ddate.TabStop = false;
-            this.dtcM_Ddate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcM_Ddate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // txtBillNOQuery
             this.txtBillNOQuery.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
             this.txtBillNOQuery.ControlDataCol = "";
             this.txtBillNOQuery.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBillNOQuery.ControlLabel = "单据编号";
             this.txtBillNOQuery.DisplayOnly = false;
-            this.txtBillNOQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.txtBillNOQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBillNOQuery.ErroCode = 0;
             this.txtBillNOQuery.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBillNOQuery.LabelWidth = 70;
@@ -2149,7 +2149,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.txtSequen.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSequen.ControlLabel = "发运单号1";
             this.txtSequen.DisplayOnly = false;
-            this.txtSequen.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.txtSequen.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtSequen.ErroCode = 0;
             this.txtSequen.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSequen.LabelWidth = 70;
@@ -2177,7 +2177,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.cbc_salArea.ControlLabel = "销售域1";
             this.cbc_salArea.DisplayOnly = false;
             this.cbc_salArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_salArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.cbc_salArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_salArea.ErroCode = 0;
             this.cbc_salArea.LabelWidth = 50;
             this.cbc_salArea.LanguageColumn = "VSPAAREA";
@@ -2196,7 +2196,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.tb_linkman.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_linkman.ControlLabel = "*联系人1";
             this.tb_linkman.DisplayOnly = false;
-            this.tb_linkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.tb_linkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_linkman.ErroCode = 0;
             this.tb_linkman.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_linkman.LabelWidth = 70;
@@ -2219,7 +2219,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.tb_addr.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_addr.ControlLabel = "*地址1";
             this.tb_addr.DisplayOnly = false;
-            this.tb_addr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.tb_addr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_addr.ErroCode = 0;
             this.tb_addr.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_addr.LabelWidth = 70;
@@ -2242,7 +2242,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.tb_linkTel.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_linkTel.ControlLabel = "*移动电话1";
             this.tb_linkTel.DisplayOnly = false;
-            this.tb_linkTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.tb_linkTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_linkTel.ErroCode = 0;
             this.tb_linkTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_linkTel.LabelWidth = 70;
@@ -2265,7 +2265,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.tb_tel.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_tel.ControlLabel = "*电话1";
             this.tb_tel.DisplayOnly = false;
-            this.tb_tel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.tb_tel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_tel.ErroCode = 0;
             this.tb_tel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_tel.LabelWidth = 50;
@@ -2288,7 +2288,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.tb_reciever.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_reciever.ControlLabel = "*收货人1";
             this.tb_reciever.DisplayOnly = false;
-            this.tb_reciever.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.tb_reciever.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_reciever.ErroCode = 0;
             this.tb_reciever.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_reciever.LabelWidth = 60;
@@ -2314,7 +2314,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.cbc_refBilType.ControlLabel = "参考单据类型1";
             this.cbc_refBilType.DisplayOnly = false;
             this.cbc_refBilType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_refBilType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.cbc_refBilType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_refBilType.ErroCode = 0;
             this.cbc_refBilType.LabelWidth = 85;
             this.cbc_refBilType.LanguageColumn = "VREFBILLTYPE1";
@@ -2333,7 +2333,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.qsRefBill.ControlDataCol = "NRefBill|Vrefbillno|Vrefbillno";
             this.qsRefBill.ControlLabel = "参考单据号1";
             this.qsRefBill.DisplayOnly = true;
-            this.qsRefBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.qsRefBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsRefBill.ErroCode = 0;
             this.qsRefBill.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsRefBill.IsShowError = true;
@@ -2356,7 +2356,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.txtDHSQD.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtDHSQD.ControlLabel = "调货申请单1";
             this.txtDHSQD.DisplayOnly = false;
-            this.txtDHSQD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enable;
+            this.txtDHSQD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtDHSQD.ErroCode = 0;
             this.txtDHSQD.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtDHSQD.LabelWidth = 80;

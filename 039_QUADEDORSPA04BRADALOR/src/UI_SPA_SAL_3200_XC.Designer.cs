@@ -147,7 +147,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.rtxRefBillno.ControlDataCol = "";
             this.rtxRefBillno.ControlLabel = "";
             this.rtxRefBillno.DisplayOnly = false;
-            this.rtxRefBillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.rtxRefBillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtxRefBillno.ErroCode = 0;
             this.rtxRefBillno.ForceLengthLimit = false;
             this.rtxRefBillno.LabelWidth = 80;
@@ -160,7 +160,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.rtxRefBillno.SelectionStart = 0;
             this.rtxRefBillno.Size = new System.Drawing.Size(244, 59);
             this.rtxRefBillno.TabIndex = 13;
-            this.rtxRefBillno.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.rtxRefBillno.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SPA_SAL_3200_XC
             // 

@@ -224,7 +224,7 @@ namespace QUADEDOR.SPA04.BRADALOR
                     // The service filters by date, state, warehouse, area, operator and transport
                     // modes. The pasted numbers are applied afterwards, on this client, to the
                     // returned rows.
-                    proxy.SpaCreatePickBill_GetReqCList(ref lstSource, dInvalidDate, dInvalidDate1, cVbillstate, nCusId,cOprId, cVbillno, cGRCode, nDispatch, cDdBillno, vUserIdentity, vItem2List, loginKey);
+                    proxy.SpaCreatePickBill_GetReqCList(out lstSource, dInvalidDate, dInvalidDate1, cVbillstate, nCusId,cOprId, cVbillno, cGRCode, nDispatch, cDdBillno, vUserIdentity, vItem2List, loginKey);
 
                     //rtxrefbillno增加字符串查询
                     BindingList<SaleBillC> Source = new BindingList<SaleBillC>();
@@ -310,7 +310,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             {
                 try
                 {
-                    proxy.SpaCreatePickBill_GetPickBillD(ref vSource, id, loginKey);
+                    proxy.SpaCreatePickBill_GetPickBillD(out vSource, id, loginKey);
 
                     dgvRight.SetDataSource<SaleBillD>("SaleBillD_UI_SPA_SAL_3200", vSource);
 
@@ -345,7 +345,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             // Order matters: the base class builds the toolbar from these arrays. Custom buttons
             // follow in the order ReCheck, ReqBillDetail, CreatePickBill, MoreCreatePickBill,
             // RelatingBill.
-            this.CommonButtons = new ToolButton[] {  ToolButton.Retrieve, ToolButton.SelectAll, ToolButton.New, ToolButton.Print, ToolButton.Export, ToolButton.Modify, ToolButton.Exit};
+            this.CommonButtons = new ToolButton[] {  ToolButton.Refresh, ToolButton.CheckAll, ToolButton.Add, ToolButton.Print, ToolButton.ExportToExcel, ToolButton.Modify, ToolButton.Close};
 
             this.SelfDefineButtons = new string[][] {
                new string[] {"ReCheck"}, 
@@ -369,10 +369,10 @@ namespace QUADEDOR.SPA04.BRADALOR
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     RetrieveData();
                     break;
-                case ToolButton.SelectAll:
+                case ToolButton.CheckAll:
                     dgvLeft.SelectAllRow(true);
                     break;
                 default:

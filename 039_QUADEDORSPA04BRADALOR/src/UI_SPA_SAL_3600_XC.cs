@@ -35,14 +35,14 @@ namespace QUADEDOR.SPA04.BRADALOR
             if (nBillno == 0 || maintainFlag == "1")
             {
                 CommonButtons = new ToolButton[]{
-                    ToolButton.Retrieve   ,
+                    ToolButton.Refresh   ,
                     ToolButton.Save       ,
                     ToolButton.WorkFlowBar,
-                    ToolButton.New        ,
+                    ToolButton.Add        ,
                     ToolButton.Delete     ,
                     ToolButton.ImportExcel,
-                    ToolButton.ExportExcel,
-                    ToolButton.Copy       ,
+                    ToolButton.ExportToExcel,
+                    ToolButton.CopyRecord       ,
                     ToolButton.Close      };
 
                 // Each inner array names one custom button; their order has to match the
@@ -58,7 +58,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             {
                 CommonButtons = new ToolButton[]{ToolButton.Close  ,
                                                  ToolButton.Print  ,
-                                                 ToolButton.Copy    
+                                                 ToolButton.CopyRecord    
                                                 };
             }
         }
@@ -70,7 +70,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             // neither leaves flag true.
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.New:
+                case ToolButton.Add:
                     flag = AddClick();
                     break;
                 case ToolButton.Save:

@@ -71,7 +71,7 @@ namespace QUADEDOR.SPA05
 
             // XY customers get their own check bill layout; both branches bind the same two data
             // source names, so only the report file differs.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.XY)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.FAWXY)
             {
                 string reportname = "UI_SPA_INV_5010_XY.rdlc";
                 myReportPrint = new ReportPrint(reportname,
@@ -128,7 +128,7 @@ namespace QUADEDOR.SPA05
                    new Microsoft.Reporting.WinForms.ReportDataSource("QUADEDOR_SPA05_SpaPrint", SpaPrintList)))
             {
                 // Labels print on a custom paper size instead of a standard sheet.
-                myReportPrint.UserPaperKind = UserPaperSize.Custum;
+                myReportPrint.UserPaperKind = SOLRIFEN.UI.Common.UserPaperSize.SpaBJBQ;
                 try
                 {
                     myReportPrint.Print();

@@ -11,9 +11,9 @@ using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.SpaCheckSVCProxy;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.Common.GUI;
 using QUADEDOR.SPA05;
 using SOLRIFEN.UI.UserControls;
+using LoginKey = QUADEDOR.Proxy.SpaCheckSVCProxy.LoginKey;
 
 namespace QUADEDOR.SPA05
 {
@@ -170,16 +170,12 @@ namespace QUADEDOR.SPA05
         protected override void GetButtons()
         {
             ToolButton[] commonButtons = {
-                ToolButton.Retrieve,                                       
-                ToolButton.RetrieveCondition,                                   
-                ToolButton.Delete,                                       
-                ToolButton.ExportExcel,                                                                     
-                ToolButton.Absolutely,   
-                ToolButton.Detail,         
-                ToolButton.PackageSet,                                   
-                ToolButton.PackageDel                                                                                                                 
+                ToolButton.Refresh,
+                ToolButton.Delete,
+                ToolButton.ExportToExcel
             };
             this.CommonButtons = commonButtons;
+            this.SelfDefineButtons = new string[][] { new string[] { "RetrieveCondition" }, new string[] { "Absolutely" }, new string[] { "Detail" }, new string[] { "PackageSet" }, new string[] { "PackageDel" } };
         }
 
         protected override bool ToolStripItemClick(int toolIndex)
@@ -189,21 +185,21 @@ namespace QUADEDOR.SPA05
             {
                 switch ((ToolButton)toolIndex)
                 {
-                    case ToolButton.Retrieve:
+                    case ToolButton.Refresh:
                         bRet = DataRetrieve();
                         break;
                     case ToolButton.Delete:
                         bRet = DeleteData();
                         break;
-                    case ToolButton.Absolutely:
+                    case (SOLRIFEN.UI.Common.ToolButton)92:
                         bRet = DoPrint("0");
                         break;
-                    case ToolButton.PrintPreview:
+                    case ToolButton.Preview:
                         bRet = DoPrint("1");
                         break;
-                    case ToolButton.PackageSet:
+                    case (SOLRIFEN.UI.Common.ToolButton)94:
                         break;
-                    case ToolButton.PackageDel:
+                    case (SOLRIFEN.UI.Common.ToolButton)95:
                         break;
                     default:
                         break;
@@ -228,8 +224,8 @@ namespace QUADEDOR.SPA05
                 string vFinishState = this.cobReFinishState.ControlValueString;
                 // Begin and end are truncated to the start and end of their days so the end date
                 // is counted in full.
-                DateTime dtBegin = GlobalClass.TruncDateTime(this.dtReBegin.ControlValueDateTime, DateTimeType.Begin);
-                DateTime dtEnd = GlobalClass.TruncDateTime(this.dtReEnd.ControlValueDateTime, DateTimeType.End);
+                DateTime dtBegin = GlobalClass.TruncDateTime(this.dtReBegin.ControlValueDateTime, DateTimeType.DayBegin);
+                DateTime dtEnd = GlobalClass.TruncDateTime(this.dtReEnd.ControlValueDateTime, DateTimeType.DayEnd);
                 string vBillNo = this.txtReBillNo.ControlValueString;
                 decimal nWhId = this.qsNwh.ControlValueDecimal;
                 // The company id is always sent as 0 here; the operator id and login key go with

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.Common.NORLAVEX.Global;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 
@@ -85,16 +84,16 @@ namespace QUADEDOR.SPA05
             {
                 this.txtVarea.ResetText();
                 this.txtVarea.Enabled = false;
-                base.ChangeToolStripButtonEnabled(ToolButton.SelectAll, false);
-                base.ChangeToolStripButtonEnabled(ToolButton.CancelSelect, false);
+                base.ChangeToolStripButtonEnabled(ToolButton.CheckAll, false);
+                base.ChangeToolStripButtonEnabled(ToolButton.UncheckAll, false);
                 base.ChangeToolStripButtonEnabled("ReCheck", false);
             }
             else
             {
                 this.txtVarea.ResetText();
                 this.txtVarea.Enabled = true;
-                base.ChangeToolStripButtonEnabled(ToolButton.SelectAll, true);
-                base.ChangeToolStripButtonEnabled(ToolButton.CancelSelect, true);
+                base.ChangeToolStripButtonEnabled(ToolButton.CheckAll, true);
+                base.ChangeToolStripButtonEnabled(ToolButton.UncheckAll, true);
                 base.ChangeToolStripButtonEnabled("ReCheck", true);
             
             }
@@ -178,7 +177,7 @@ namespace QUADEDOR.SPA05
         #region 按钮功能设置
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.SelectAll, ToolButton.CancelSelect, ToolButton.Export };
+            base.CommonButtons = new ToolButton[] { ToolButton.CheckAll, ToolButton.UncheckAll, ToolButton.ExportToExcel };
             //自定义按钮;
             base.SelfDefineButtons = new string[][] {
 			    new string[] {"ReCheck"},//重新选择
@@ -196,10 +195,10 @@ namespace QUADEDOR.SPA05
             {
                 switch ((ToolButton)toolIndex)
                 {
-                    case ToolButton.SelectAll://全选
+                    case ToolButton.CheckAll://全选
                         this.dgvMaintain.SelectAllRow(true);
                         break;
-                    case ToolButton.CancelSelect://全清
+                    case ToolButton.UncheckAll://全清
                         this.dgvMaintain.SelectAllRow(false);
                         break;
                     default:
@@ -429,7 +428,7 @@ namespace QUADEDOR.SPA05
             this.qsNwh.ControlDataCol = "|";
             this.qsNwh.ControlLabel = "userLabel1";
             this.qsNwh.DisplayOnly = false;
-            this.qsNwh.EditMode = ControlEditMode.All;
+            this.qsNwh.EditMode = ControlEditMode.AnyEdit;
             this.qsNwh.ErroCode = 0;
             this.qsNwh.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNwh.IsShowError = true;
@@ -453,7 +452,7 @@ namespace QUADEDOR.SPA05
             this.txtVarea.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVarea.ControlLabel = "userLabel1";
             this.txtVarea.DisplayOnly = false;
-            this.txtVarea.EditMode = ControlEditMode.All;
+            this.txtVarea.EditMode = ControlEditMode.AnyEdit;
             this.txtVarea.ErroCode = 0;
             this.txtVarea.LabelWidth = 60;
             this.txtVarea.LanguageColumn = "VAREA";
@@ -479,7 +478,7 @@ namespace QUADEDOR.SPA05
             this.cmbBillType.ControlLabel = "userLabel1";
             this.cmbBillType.DisplayOnly = false;
             this.cmbBillType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbBillType.EditMode = ControlEditMode.All;
+            this.cmbBillType.EditMode = ControlEditMode.AnyEdit;
             this.cmbBillType.ErroCode = 0;
             this.cmbBillType.LabelWidth = 80;
             this.cmbBillType.LanguageColumn = "VCHECKTYPE";

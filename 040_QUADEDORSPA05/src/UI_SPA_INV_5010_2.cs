@@ -12,6 +12,7 @@ using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.Common.TDS.Global;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SPA05
 {
@@ -37,7 +38,7 @@ namespace QUADEDOR.SPA05
             // For this customer group, supplier names are blanked for branch or dealer sales users
             // unless the program config value is "0". This runs before the lists are bound, so the
             // report never sees the names.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.海山)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 if(IsDis() || IsDlr())
                 {
@@ -62,7 +63,7 @@ namespace QUADEDOR.SPA05
 
             // The layout depends on the same customer group check as the hiding above, so both
             // files must keep their dataset names in step.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.海山)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 this.rptViewer.LocalReport.ReportPath = @"Report\UI_SPA_INV_5010_XY.rdlc";
                 this.ReportName = "UI_SPA_INV_5010_XY.rdlc";
@@ -78,7 +79,7 @@ namespace QUADEDOR.SPA05
             this.Size = new System.Drawing.Size(980, 650);
             this.MaximizeBox = false;
             this.MinimizeBox = false;
-            this.FormSize = FormMeasure.MDISize;
+            this.FormSize = FormMeasure.Normal;
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
 
 

@@ -74,7 +74,7 @@ namespace QUADEDOR.SPA05
             this.rdR_Vfinishstate.ControlDataCol = "";
             this.rdR_Vfinishstate.ControlLabel = "userLabel";
             this.rdR_Vfinishstate.DisplayOnly = false;
-            this.rdR_Vfinishstate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.rdR_Vfinishstate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rdR_Vfinishstate.ErroCode = 0;
             this.rdR_Vfinishstate.ItemLanguagecode1 = "vNo";
             this.rdR_Vfinishstate.ItemLanguagecode2 = "vYes";
@@ -91,7 +91,7 @@ namespace QUADEDOR.SPA05
             this.rdR_Vfinishstate.RadioBorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.rdR_Vfinishstate.Size = new System.Drawing.Size(209, 30);
             this.rdR_Vfinishstate.TabIndex = 1;
-            this.rdR_Vfinishstate.validType = SOLRIFEN.UI.UserControls.ValidType.Not;
+            this.rdR_Vfinishstate.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsR_Vwh
             // 
@@ -100,7 +100,7 @@ namespace QUADEDOR.SPA05
             this.qsR_Vwh.ControlDataCol = "|";
             this.qsR_Vwh.ControlLabel = "userLabel1";
             this.qsR_Vwh.DisplayOnly = false;
-            this.qsR_Vwh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.qsR_Vwh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsR_Vwh.ErroCode = 0;
             this.qsR_Vwh.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsR_Vwh.IsShowError = true;
@@ -115,7 +115,7 @@ namespace QUADEDOR.SPA05
             this.qsR_Vwh.Size = new System.Drawing.Size(241, 27);
             this.qsR_Vwh.SubordinateLength = 130;
             this.qsR_Vwh.TabIndex = 2;
-            this.qsR_Vwh.validType = SOLRIFEN.UI.UserControls.ValidType.Not;
+            this.qsR_Vwh.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsR_Vbillno
             // 
@@ -124,7 +124,7 @@ namespace QUADEDOR.SPA05
             this.qsR_Vbillno.ControlDataCol = "|";
             this.qsR_Vbillno.ControlLabel = "userLabel1";
             this.qsR_Vbillno.DisplayOnly = false;
-            this.qsR_Vbillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.View;
+            this.qsR_Vbillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsR_Vbillno.ErroCode = 0;
             this.qsR_Vbillno.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsR_Vbillno.IsShowError = true;
@@ -139,7 +139,7 @@ namespace QUADEDOR.SPA05
             this.qsR_Vbillno.Size = new System.Drawing.Size(191, 27);
             this.qsR_Vbillno.SubordinateLength = 0;
             this.qsR_Vbillno.TabIndex = 3;
-            this.qsR_Vbillno.validType = SOLRIFEN.UI.UserControls.ValidType.Not;
+            this.qsR_Vbillno.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SPA_INV_5020
             // 

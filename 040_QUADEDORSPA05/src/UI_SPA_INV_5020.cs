@@ -93,7 +93,7 @@ namespace QUADEDOR.SPA05
         {//DGMF
             CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {//公共按钮 
                  SOLRIFEN.UI.Common.ToolButton.Save,
-                 SOLRIFEN.UI.Common.ToolButton.Query,
+                 SOLRIFEN.UI.Common.ToolButton.Refresh,
                  SOLRIFEN.UI.Common.ToolButton.Delete,
                  SOLRIFEN.UI.Common.ToolButton.Cancel,
                  SOLRIFEN.UI.Common.ToolButton.Print,
@@ -160,7 +160,7 @@ namespace QUADEDOR.SPA05
             bool result = true;
             switch ((SOLRIFEN.UI.Common.ToolButton)btnIndex)
             {
-                case SOLRIFEN.UI.Common.ToolButton.Query://查询
+                case SOLRIFEN.UI.Common.ToolButton.Refresh://查询
                     result = Do_Query();
                     break;
                 case SOLRIFEN.UI.Common.ToolButton.Save://保存

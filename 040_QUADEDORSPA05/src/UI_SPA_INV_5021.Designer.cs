@@ -66,7 +66,7 @@ namespace QUADEDOR.SPA05
             this.rdR_Vfinishstate.ControlDataCol = "";
             this.rdR_Vfinishstate.ControlLabel = "userLabel";
             this.rdR_Vfinishstate.DisplayOnly = false;
-            this.rdR_Vfinishstate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.rdR_Vfinishstate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rdR_Vfinishstate.ErroCode = 0;
             this.rdR_Vfinishstate.ItemLanguagecode1 = "vNo";
             this.rdR_Vfinishstate.ItemLanguagecode2 = "vYes";
@@ -92,7 +92,7 @@ namespace QUADEDOR.SPA05
             this.qsR_Vwh.ControlDataCol = "|";
             this.qsR_Vwh.ControlLabel = "userLabel1";
             this.qsR_Vwh.DisplayOnly = false;
-            this.qsR_Vwh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsR_Vwh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsR_Vwh.ErroCode = 0;
             this.qsR_Vwh.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsR_Vwh.IsShowError = true;
@@ -116,7 +116,7 @@ namespace QUADEDOR.SPA05
             this.qsR_Vbillno.ControlDataCol = "|";
             this.qsR_Vbillno.ControlLabel = "userLabel1";
             this.qsR_Vbillno.DisplayOnly = false;
-            this.qsR_Vbillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsR_Vbillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsR_Vbillno.ErroCode = 0;
             this.qsR_Vbillno.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsR_Vbillno.IsShowError = true;

@@ -75,7 +75,7 @@ namespace QUADEDOR.SPA05
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Query, ToolButton.Add, ToolButton.Delete, ToolButton.Print, ToolButton.Exit };
+            this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Refresh, ToolButton.Add, ToolButton.Delete, ToolButton.Print, ToolButton.Close };
             this.SelfDefineButtons = new string[][]{
                 new string[]{"Audit"}
                 ,new string[]{"AuditCancel"}
@@ -96,7 +96,7 @@ namespace QUADEDOR.SPA05
             bool result = true;
             switch ((ToolButton)btnIndex)
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     result = Do_Query();
                     break;
                 case ToolButton.Save:

@@ -66,7 +66,7 @@ namespace QUADEDOR.SPA05
             this.qsNwh.ControlDataCol = "|";
             this.qsNwh.ControlLabel = "userLabel1";
             this.qsNwh.DisplayOnly = false;
-            this.qsNwh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CommonEdit;
+            this.qsNwh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNwh.ErroCode = 0;
             this.qsNwh.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNwh.IsShowError = true;
@@ -81,7 +81,7 @@ namespace QUADEDOR.SPA05
             this.qsNwh.Size = new System.Drawing.Size(369, 27);
             this.qsNwh.SubordinateLength = 163;
             this.qsNwh.TabIndex = 1;
-            this.qsNwh.validType = SOLRIFEN.UI.UserControls.ValidType.WithoutValid;
+            this.qsNwh.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsVbillno
             // 
@@ -90,7 +90,7 @@ namespace QUADEDOR.SPA05
             this.qsVbillno.ControlDataCol = "|";
             this.qsVbillno.ControlLabel = "userLabel1";
             this.qsVbillno.DisplayOnly = false;
-            this.qsVbillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CommonEdit;
+            this.qsVbillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVbillno.ErroCode = 0;
             this.qsVbillno.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVbillno.IsShowError = true;
@@ -105,7 +105,7 @@ namespace QUADEDOR.SPA05
             this.qsVbillno.Size = new System.Drawing.Size(206, 27);
             this.qsVbillno.SubordinateLength = 0;
             this.qsVbillno.TabIndex = 2;
-            this.qsVbillno.validType = SOLRIFEN.UI.UserControls.ValidType.WithoutValid;
+            this.qsVbillno.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SPA_INV_5030
             // 

@@ -10,7 +10,6 @@ using QUADEDOR.Proxy.SpaCheckSVCProxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.Common.Events;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Proxy;
 namespace QUADEDOR.SPA05
@@ -100,10 +99,10 @@ namespace QUADEDOR.SPA05
         protected override void GetButtons()
         {
             //加上原生态按钮
-            CommonButtons = new ToolButton[] { ToolButton.buttonSave, ToolButton.buttonRetrieve, ToolButton.buttonCommit, ToolButton.buttonApprove, ToolButton.buttonCancelApprove};
+            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Refresh, ToolButton.Submit,  ToolButton.Cancel};
 
             //加上自定义按钮
-            SelfDefineButtons = new string[][] { new string[] { "vProfitOK" } };/*审核盘盈报溢差异，*/
+            SelfDefineButtons = new string[][] { new string[] { "vProfitOK" }, new string[] { "buttonApprove" } };/*审核盘盈报溢差异，*/
 
 
 
@@ -122,10 +121,10 @@ namespace QUADEDOR.SPA05
 
                 switch ((ToolButton)toolIndex)
                 {
-                    case ToolButton.buttonRetrieve:
+                    case ToolButton.Refresh:
                         l_bResult = DoRetrieve();
                         break;
-                    case ToolButton.buttonSave:
+                    case ToolButton.Save:
                         l_bResult = SaveData();
                         break;
                     default:

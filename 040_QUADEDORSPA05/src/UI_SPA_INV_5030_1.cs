@@ -84,12 +84,12 @@ namespace QUADEDOR.SPA05
             // 将工具栏所用按钮设置成“可用”状态
             this.CommonButtons = new ToolButton[] 
             {
-                ToolButton.Retrieve                                  
-                , ToolButton.Export
+                ToolButton.Refresh                                  
+                , ToolButton.ExportToExcel
                 , ToolButton.Print
-                , ToolButton.PrintSetup
-                , ToolButton.Close
+                ,  ToolButton.Close
             };
+            this.SelfDefineButtons = new string[][] { new string[] { "PrintSetup" } };
         }
 
         /// <summary>
@@ -104,7 +104,7 @@ namespace QUADEDOR.SPA05
             {
                 switch ((ToolButton)toolIndex)
                 {
-                    case ToolButton.Retrieve:
+                    case ToolButton.Refresh:
                         // 刷新
                         bResult = DoQuery();
                         break;

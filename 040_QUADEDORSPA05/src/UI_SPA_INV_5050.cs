@@ -6,13 +6,9 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.Common.Net;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.Common.Language;
-using SOLRIFEN.UI.TemplateForms.TDSLanguage;
 
 using QUADEDOR.Proxy;
-using QUADEDOR.Service;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.SpaINVSVCProxy;
 using SOLRIFEN.UI.Common.TDS.Global;
@@ -90,7 +86,7 @@ namespace QUADEDOR.SPA05
             this.tb_vSpa.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_vSpa.ControlLabel = "userLabel1";
             this.tb_vSpa.DisplayOnly = false;
-            this.tb_vSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.tb_vSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_vSpa.ErroCode = 0;
             this.tb_vSpa.ForceLengthLimit = false;
             this.tb_vSpa.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -108,7 +104,7 @@ namespace QUADEDOR.SPA05
             this.tb_vSpa.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tb_vSpa.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tb_vSpa.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tb_vSpa.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.tb_vSpa.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qs_vWh
             // 
@@ -117,7 +113,7 @@ namespace QUADEDOR.SPA05
             this.qs_vWh.ControlDataCol = "|";
             this.qs_vWh.ControlLabel = "vWh";
             this.qs_vWh.DisplayOnly = false;
-            this.qs_vWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.qs_vWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_vWh.ErroCode = 0;
             this.qs_vWh.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_vWh.IsShowError = true;
@@ -132,7 +128,7 @@ namespace QUADEDOR.SPA05
             this.qs_vWh.Size = new System.Drawing.Size(369, 27);
             this.qs_vWh.SubordinateLength = 163;
             this.qs_vWh.TabIndex = 32;
-            this.qs_vWh.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.qs_vWh.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tb_varea
             // 
@@ -141,7 +137,7 @@ namespace QUADEDOR.SPA05
             this.tb_varea.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_varea.ControlLabel = "userLabel1";
             this.tb_varea.DisplayOnly = false;
-            this.tb_varea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.tb_varea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_varea.ErroCode = 0;
             this.tb_varea.ForceLengthLimit = false;
             this.tb_varea.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -159,7 +155,7 @@ namespace QUADEDOR.SPA05
             this.tb_varea.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tb_varea.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tb_varea.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tb_varea.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.tb_varea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tb_vSpaName
             // 
@@ -168,7 +164,7 @@ namespace QUADEDOR.SPA05
             this.tb_vSpaName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_vSpaName.ControlLabel = "userLabel1";
             this.tb_vSpaName.DisplayOnly = false;
-            this.tb_vSpaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.tb_vSpaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_vSpaName.ErroCode = 0;
             this.tb_vSpaName.ForceLengthLimit = false;
             this.tb_vSpaName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -186,7 +182,7 @@ namespace QUADEDOR.SPA05
             this.tb_vSpaName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tb_vSpaName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tb_vSpaName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tb_vSpaName.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.tb_vSpaName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // comboBoxControl1
             // 
@@ -198,7 +194,7 @@ namespace QUADEDOR.SPA05
             this.comboBoxControl1.ControlLabel = "锁定原因";
             this.comboBoxControl1.DisplayOnly = false;
             this.comboBoxControl1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.comboBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.comboBoxControl1.ErroCode = 0;
             this.comboBoxControl1.LabelWidth = 100;
             this.comboBoxControl1.LanguageColumn = "VLockRsn";
@@ -210,7 +206,7 @@ namespace QUADEDOR.SPA05
             this.comboBoxControl1.SelectedIndex = -1;
             this.comboBoxControl1.Size = new System.Drawing.Size(232, 27);
             this.comboBoxControl1.TabIndex = 36;
-            this.comboBoxControl1.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.comboBoxControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rb_xsfs
             // 
@@ -219,7 +215,7 @@ namespace QUADEDOR.SPA05
             this.rb_xsfs.ControlDataCol = "";
             this.rb_xsfs.ControlLabel = "显示方式";
             this.rb_xsfs.DisplayOnly = false;
-            this.rb_xsfs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.rb_xsfs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rb_xsfs.ErroCode = 0;
             this.rb_xsfs.ItemLanguagecode1 = "Collect";
             this.rb_xsfs.ItemLanguagecode2 = "Sort";
@@ -236,7 +232,7 @@ namespace QUADEDOR.SPA05
             this.rb_xsfs.RadioBorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.rb_xsfs.Size = new System.Drawing.Size(292, 28);
             this.rb_xsfs.TabIndex = 37;
-            this.rb_xsfs.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.rb_xsfs.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SPA_INV_5050
             // 
@@ -383,8 +379,8 @@ namespace QUADEDOR.SPA05
         {
             CommonButtons = new ToolButton[]
                 {
-                    ToolButton.tbButtonAddNew, ToolButton.tbButtonUpdate,ToolButton.tbButtonDelete,
-                    ToolButton.tbButtonQuery, ToolButton.tbButtonExit
+                    ToolButton.Add, ToolButton.Modify,ToolButton.Delete,
+                    ToolButton.Refresh, ToolButton.Close
                 };
 
             SelfDefineButtons = new string[][]

@@ -265,7 +265,7 @@ namespace QUADEDOR.SPA05
             this.tb_jldw.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_jldw.ControlLabel = "userLabel1";
             this.tb_jldw.DisplayOnly = false;
-            this.tb_jldw.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.tb_jldw.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_jldw.ErroCode = 0;
             this.tb_jldw.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_jldw.LabelWidth = 100;
@@ -291,7 +291,7 @@ namespace QUADEDOR.SPA05
             this.tbw_bjdm.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbw_bjdm.ControlLabel = "userLabel1";
             this.tbw_bjdm.DisplayOnly = false;
-            this.tbw_bjdm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.tbw_bjdm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tbw_bjdm.ErroCode = 0;
             this.tbw_bjdm.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbw_bjdm.LabelWidth = 100;
@@ -317,7 +317,7 @@ namespace QUADEDOR.SPA05
             this.tbw_kw.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbw_kw.ControlLabel = "userLabel1";
             this.tbw_kw.DisplayOnly = false;
-            this.tbw_kw.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.tbw_kw.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tbw_kw.ErroCode = 0;
             this.tbw_kw.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbw_kw.LabelWidth = 100;
@@ -343,7 +343,7 @@ namespace QUADEDOR.SPA05
             this.tbw_kq.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbw_kq.ControlLabel = "userLabel1";
             this.tbw_kq.DisplayOnly = false;
-            this.tbw_kq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.tbw_kq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tbw_kq.ErroCode = 0;
             this.tbw_kq.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbw_kq.LabelWidth = 100;
@@ -369,7 +369,7 @@ namespace QUADEDOR.SPA05
             this.qsw_vWh.ControlDataCol = "NWH|VWHNAME|VWh";
             this.qsw_vWh.ControlLabel = "userLabel1";
             this.qsw_vWh.DisplayOnly = false;
-            this.qsw_vWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsw_vWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsw_vWh.ErroCode = 0;
             this.qsw_vWh.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsw_vWh.IsShowError = true;
@@ -395,7 +395,7 @@ namespace QUADEDOR.SPA05
             this.tbw_bjmc.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbw_bjmc.ControlLabel = "userLabel1";
             this.tbw_bjmc.DisplayOnly = false;
-            this.tbw_bjmc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.tbw_bjmc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tbw_bjmc.ErroCode = 0;
             this.tbw_bjmc.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbw_bjmc.LabelWidth = 100;
@@ -421,7 +421,7 @@ namespace QUADEDOR.SPA05
             this.tbw_sdsl.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbw_sdsl.ControlLabel = "userLabel1";
             this.tbw_sdsl.DisplayOnly = false;
-            this.tbw_sdsl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.tbw_sdsl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tbw_sdsl.ErroCode = 0;
             this.tbw_sdsl.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbw_sdsl.LabelWidth = 100;
@@ -447,7 +447,7 @@ namespace QUADEDOR.SPA05
             this.tbw_kcsl.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbw_kcsl.ControlLabel = "userLabel1";
             this.tbw_kcsl.DisplayOnly = false;
-            this.tbw_kcsl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.tbw_kcsl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tbw_kcsl.ErroCode = 0;
             this.tbw_kcsl.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbw_kcsl.LabelWidth = 100;
@@ -473,7 +473,7 @@ namespace QUADEDOR.SPA05
             this.tbw_kdsl.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbw_kdsl.ControlLabel = "userLabel1";
             this.tbw_kdsl.DisplayOnly = false;
-            this.tbw_kdsl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.tbw_kdsl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tbw_kdsl.ErroCode = 0;
             this.tbw_kdsl.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbw_kdsl.LabelWidth = 100;
@@ -499,7 +499,7 @@ namespace QUADEDOR.SPA05
             this.tbw_kysl.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbw_kysl.ControlLabel = "userLabel1";
             this.tbw_kysl.DisplayOnly = false;
-            this.tbw_kysl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.tbw_kysl.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tbw_kysl.ErroCode = 0;
             this.tbw_kysl.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbw_kysl.LabelWidth = 100;
@@ -571,7 +571,7 @@ namespace QUADEDOR.SPA05
             this.tbw_bcsdsl.TabIndex = 32;
             this.tbw_bcsdsl.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.tbw_bcsdsl.ThousandSeparator = false;
-            this.tbw_bcsdsl.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.tbw_bcsdsl.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtRemark
             // 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using SOLRIFEN.UI.UserControls.CommonHelper;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Common;
@@ -12,7 +11,6 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Excel;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SpaINVSVCProxy;
-using QUADEDOR.Proxy.AFMCommonServiceProxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.SVCCommon;
 using SOLRIFEN.UI.UserControls.Grid;
@@ -21,7 +19,7 @@ namespace QUADEDOR.SPA05
 {
     public partial class UI_SPA_INV_5050_1 : SOLRIFEN.UI.TemplateForms.STMM
     {
-        protected SpaINVSVCProxy.LoginKey loginkey;
+        protected QUADEDOR.Proxy.SpaINVSVCProxy.LoginKey loginkey;
         private decimal nwh = 0;
         private string vwh = "";
         private string vwhname = "";
@@ -59,7 +57,7 @@ namespace QUADEDOR.SPA05
         protected virtual void MyInit()
         {
             this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STSP;
-            this.loginkey = GetLoginKey<SpaINVSVCProxy.LoginKey>();
+            this.loginkey = GetLoginKey<QUADEDOR.Proxy.SpaINVSVCProxy.LoginKey>();
             this.PrimaryKey = "Id";
             this.WindowState = FormWindowState.Maximized;
             this.Text = LabelText.GetFormLayoutControlText(this.Name);//控件属性国际化翻译
@@ -122,11 +120,11 @@ namespace QUADEDOR.SPA05
                     // location. Lines that repeat the same location then do not multiply the stock
                     // figures. NLockQty is summed as well, but it is left out of the merge list
                     // below.
-                    CellExpDistinct cellExp1 = new CellExpDistinct("NInvQty", CellExpDistinct.eExpression.SUM, "VWh", "VSpa", "VArea", "VLoc");
-                    CellExpDistinct cellExp2 = new CellExpDistinct("NOccupyQty", CellExpDistinct.eExpression.SUM, "VWh", "VSpa", "VArea", "VLoc");
-                    CellExpDistinct cellExp3 = new CellExpDistinct("NLockedQty", CellExpDistinct.eExpression.SUM, "VWh", "VSpa", "VArea", "VLoc");
-                    CellExpDistinct cellExp4 = new CellExpDistinct("NUsableQty", CellExpDistinct.eExpression.SUM, "VWh", "VSpa", "VArea", "VLoc");
-                    CellExpDistinct cellExp5 = new CellExpDistinct("NLockQty", CellExpDistinct.eExpression.SUM, "VWh", "VSpa", "VArea", "VLoc");
+                    CellExpDistinct cellExp1 = new CellExpDistinct("NInvQty", CellExpDistinct.eExpression.Sum, "VWh", "VSpa", "VArea", "VLoc");
+                    CellExpDistinct cellExp2 = new CellExpDistinct("NOccupyQty", CellExpDistinct.eExpression.Sum, "VWh", "VSpa", "VArea", "VLoc");
+                    CellExpDistinct cellExp3 = new CellExpDistinct("NLockedQty", CellExpDistinct.eExpression.Sum, "VWh", "VSpa", "VArea", "VLoc");
+                    CellExpDistinct cellExp4 = new CellExpDistinct("NUsableQty", CellExpDistinct.eExpression.Sum, "VWh", "VSpa", "VArea", "VLoc");
+                    CellExpDistinct cellExp5 = new CellExpDistinct("NLockQty", CellExpDistinct.eExpression.Sum, "VWh", "VSpa", "VArea", "VLoc");
                     computes.Add(cellExp1);
                     computes.Add(cellExp2);
                     computes.Add(cellExp3);
@@ -183,8 +181,8 @@ namespace QUADEDOR.SPA05
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.buttonSave, ToolButton.buttonSelect, ToolButton.buttonSelectAll, ToolButton.buttonCancelSelect, ToolButton.buttonAdd, ToolButton.buttonDelete };
-            this.SelfDefineButtons = new string[][] { new string[] { "ImportFromExcel" } };
+            this.CommonButtons = new ToolButton[] { ToolButton.Save,  ToolButton.CheckAll, ToolButton.UncheckAll, ToolButton.Add, ToolButton.Delete };
+            this.SelfDefineButtons = new string[][] { new string[] { "ImportFromExcel" }, new string[] { "buttonSelect" } };
         }
         protected override bool ToolStripItemClick(int toolIndex)
         {
@@ -194,7 +192,7 @@ namespace QUADEDOR.SPA05
                 ToolButton tool = (ToolButton)toolIndex;
                 switch (tool)
                 {                    
-                    case ToolButton.buttonSave:
+                    case ToolButton.Save:
                         returnResult = SaveData();
                         break;
                 }
@@ -375,7 +373,7 @@ namespace QUADEDOR.SPA05
                     // Saving needs a loaded grid and the maintain panel in edit mode. Otherwise it
                     // returns false without a message.
                     if (this.dgvSTSPBrowse.Rows.Count <= 0) { return false; }
-                    if (this.CurrentRowState != ContainerState.Edit) { return false; }
+                    if (this.CurrentRowState != ContainerState.Modify) { return false; }
 
                     // The quantity must be strictly positive. Zero and negatives are both rejected
                     // before any row is read.

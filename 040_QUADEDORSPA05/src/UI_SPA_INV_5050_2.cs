@@ -1,12 +1,11 @@
 using System;
+using ProxyInstance = QUADEDOR.Proxy.ProxyInstance;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using QUADEDOR.Proxy.BasinfoSVCProxy;
 using SOLRIFEN.UI.Global;
 
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Common;
-using vwProj = SOLRIFEN.UI.UserControls.EntryAndDisplayControls;
 using System.Data;
 using SOLRIFEN.UI.Excel;
 using System.ComponentModel;

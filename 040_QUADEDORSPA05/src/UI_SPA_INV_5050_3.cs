@@ -3,12 +3,9 @@ namespace QUADEDOR.SPA05
     using SOLRIFEN.UI.Common;
     using SOLRIFEN.UI.Common.TDS.Global;
     using SOLRIFEN.UI.Global;
-    using SOLRIFEN.UI.Global.CommonQueryFilter;
-    using SOLRIFEN.UI.Global.WarehouseQueryFilter;
-    using SOLRIFEN.UI.Global.WarehouseTransferPrint;
-    using SOLRIFEN.UI.Report;
     using SOLRIFEN.UI.TemplateForms;
     using SOLRIFEN.UI.UserControls;
+    using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
     using Microsoft.Reporting.WinForms;
     using SPA01;
     using System;
@@ -130,7 +127,8 @@ namespace QUADEDOR.SPA05
 
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.增行, ToolButton.修改, ToolButton.删行, ToolButton.保存, ToolButton.返回 };
+            base.CommonButtons = new ToolButton[] {};
+            this.SelfDefineButtons = new string[][] { new string[] { "增行" }, new string[] { "修改" }, new string[] { "删行" }, new string[] { "保存" }, new string[] { "返回" } };
         }
 
         /// <summary>
@@ -140,7 +138,7 @@ namespace QUADEDOR.SPA05
         protected override bool ToolStripItemClick(int itemIndex)
         {
             ToolButton button = (ToolButton)itemIndex;
-            if (button == ToolButton.返回)
+            if (button == (SOLRIFEN.UI.Common.ToolButton)95)
             {
                 base.Close();
             }
@@ -186,7 +184,7 @@ namespace QUADEDOR.SPA05
             this.tb_vSpa.ControlImeMode = ImeMode.Hangul;
             this.tb_vSpa.ControlLabel = "userLabel1";
             this.tb_vSpa.DisplayOnly = false;
-            this.tb_vSpa.EditMode = ControlEditMode.AddOrEdit;
+            this.tb_vSpa.EditMode = ControlEditMode.AnyEdit;
             this.tb_vSpa.ErroCode = 0;
             this.tb_vSpa.ForceLengthLimit = false;
             this.tb_vSpa.LabelForeColor = SystemColors.ControlText;
@@ -204,13 +202,13 @@ namespace QUADEDOR.SPA05
             this.tb_vSpa.TextBoxBackColor = SystemColors.Window;
             this.tb_vSpa.TextBoxFont = new Font("宋体", 9f, FontStyle.Regular, GraphicsUnit.Point, 0x86);
             this.tb_vSpa.TextBoxForeColor = SystemColors.WindowText;
-            this.tb_vSpa.validType = ValidType.Text;
+            this.tb_vSpa.validType = ValidType.DefaultValidate;
             this.qs_vWh.CharacterCase = CharacterCasing.Upper;
             this.qs_vWh.ChildControlName = "none";
             this.qs_vWh.ControlDataCol = "|";
             this.qs_vWh.ControlLabel = "vWh";
             this.qs_vWh.DisplayOnly = false;
-            this.qs_vWh.EditMode = ControlEditMode.AddOrEdit;
+            this.qs_vWh.EditMode = ControlEditMode.AnyEdit;
             this.qs_vWh.ErroCode = 0;
             this.qs_vWh.ImeMode = ImeMode.Disable;
             this.qs_vWh.IsShowError = true;
@@ -225,13 +223,13 @@ namespace QUADEDOR.SPA05
             this.qs_vWh.Size = new Size(0x196, 0x1b);
             this.qs_vWh.SubordinateLength = 200;
             this.qs_vWh.TabIndex = 0x25;
-            this.qs_vWh.validType = ValidType.Text;
+            this.qs_vWh.validType = ValidType.DefaultValidate;
             this.tb_varea.CharacterCase = CharacterCasing.Upper;
             this.tb_varea.ControlDataCol = "";
             this.tb_varea.ControlImeMode = ImeMode.Hangul;
             this.tb_varea.ControlLabel = "userLabel1";
             this.tb_varea.DisplayOnly = false;
-            this.tb_varea.EditMode = ControlEditMode.AddOrEdit;
+            this.tb_varea.EditMode = ControlEditMode.AnyEdit;
             this.tb_varea.ErroCode = 0;
             this.tb_varea.ForceLengthLimit = false;
             this.tb_varea.LabelForeColor = SystemColors.ControlText;
@@ -249,13 +247,13 @@ namespace QUADEDOR.SPA05
             this.tb_varea.TextBoxBackColor = SystemColors.Window;
             this.tb_varea.TextBoxFont = new Font("宋体", 9f, FontStyle.Regular, GraphicsUnit.Point, 0x86);
             this.tb_varea.TextBoxForeColor = SystemColors.WindowText;
-            this.tb_varea.validType = ValidType.Text;
+            this.tb_varea.validType = ValidType.DefaultValidate;
             this.tb_vSpaName.CharacterCase = CharacterCasing.Upper;
             this.tb_vSpaName.ControlDataCol = "";
             this.tb_vSpaName.ControlImeMode = ImeMode.Hangul;
             this.tb_vSpaName.ControlLabel = "userLabel1";
             this.tb_vSpaName.DisplayOnly = false;
-            this.tb_vSpaName.EditMode = ControlEditMode.AddOrEdit;
+            this.tb_vSpaName.EditMode = ControlEditMode.AnyEdit;
             this.tb_vSpaName.ErroCode = 0;
             this.tb_vSpaName.ForceLengthLimit = false;
             this.tb_vSpaName.LabelForeColor = SystemColors.ControlText;
@@ -273,7 +271,7 @@ namespace QUADEDOR.SPA05
             this.tb_vSpaName.TextBoxBackColor = SystemColors.Window;
             this.tb_vSpaName.TextBoxFont = new Font("宋体", 9f, FontStyle.Regular, GraphicsUnit.Point, 0x86);
             this.tb_vSpaName.TextBoxForeColor = SystemColors.WindowText;
-            this.tb_vSpaName.validType = ValidType.Text;
+            this.tb_vSpaName.validType = ValidType.DefaultValidate;
             this.comboBoxControl1.BindingAndSetOriginalValue = false;
             this.comboBoxControl1.CharacterCase = CharacterCasing.Normal;
             this.comboBoxControl1.ChildControlName = "none";
@@ -282,7 +280,7 @@ namespace QUADEDOR.SPA05
             this.comboBoxControl1.ControlLabel = "锁定原因";
             this.comboBoxControl1.DisplayOnly = false;
             this.comboBoxControl1.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.comboBoxControl1.EditMode = ControlEditMode.AddOrEdit;
+            this.comboBoxControl1.EditMode = ControlEditMode.AnyEdit;
             this.comboBoxControl1.ErroCode = 0;
             this.comboBoxControl1.LabelWidth = 100;
             this.comboBoxControl1.LanguageColumn = "VLockRsn";
@@ -294,13 +292,13 @@ namespace QUADEDOR.SPA05
             this.comboBoxControl1.SelectedIndex = -1;
             this.comboBoxControl1.Size = new Size(0xfd, 0x1b);
             this.comboBoxControl1.TabIndex = 0x29;
-            this.comboBoxControl1.validType = ValidType.Text;
+            this.comboBoxControl1.validType = ValidType.DefaultValidate;
             this.dtc_start.CharacterCase = CharacterCasing.Normal;
             this.dtc_start.ControlDataCol = "";
             this.dtc_start.ControlLabel = "createDate";
             this.dtc_start.CustomFormat = "";
             this.dtc_start.DisplayOnly = false;
-            this.dtc_start.EditMode = ControlEditMode.AddOrEdit;
+            this.dtc_start.EditMode = ControlEditMode.AnyEdit;
             this.dtc_start.ErroCode = 0;
             this.dtc_start.Format = DateTimePickerFormat.Long;
             this.dtc_start.LabelWidth = 70;
@@ -313,13 +311,13 @@ namespace QUADEDOR.SPA05
             this.dtc_start.ShowUpDown = false;
             this.dtc_start.Size = new Size(0xb6, 0x1b);
             this.dtc_start.TabIndex = 0x2a;
-            this.dtc_start.validType = ValidType.Date;
+            this.dtc_start.validType = ValidType.DateTimeValidate;
             this.dtc_end.CharacterCase = CharacterCasing.Normal;
             this.dtc_end.ControlDataCol = "";
             this.dtc_end.ControlLabel = "-";
             this.dtc_end.CustomFormat = "";
             this.dtc_end.DisplayOnly = false;
-            this.dtc_end.EditMode = ControlEditMode.AddOrEdit;
+            this.dtc_end.EditMode = ControlEditMode.AnyEdit;
             this.dtc_end.ErroCode = 0;
             this.dtc_end.Format = DateTimePickerFormat.Long;
             this.dtc_end.LabelWidth = 70;
@@ -332,7 +330,7 @@ namespace QUADEDOR.SPA05
             this.dtc_end.ShowUpDown = false;
             this.dtc_end.Size = new Size(0xb5, 0x1b);
             this.dtc_end.TabIndex = 0x2b;
-            this.dtc_end.validType = ValidType.Date;
+            this.dtc_end.validType = ValidType.DateTimeValidate;
             base.AutoScaleDimensions = new SizeF(6f, 12f);
             base.AutoScaleMode = AutoScaleMode.Font;
             base.ClientSize = new Size(0x318, 0x23d);

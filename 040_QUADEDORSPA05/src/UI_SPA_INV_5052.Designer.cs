@@ -150,7 +150,7 @@ namespace QUADEDOR.SPA05
             this.tb_vSpaName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_vSpaName.ControlLabel = "userLabel1";
             this.tb_vSpaName.DisplayOnly = false;
-            this.tb_vSpaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tb_vSpaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_vSpaName.ErroCode = 0;
             this.tb_vSpaName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_vSpaName.LabelWidth = 100;
@@ -175,7 +175,7 @@ namespace QUADEDOR.SPA05
             this.qs_vWh.ControlDataCol = "|";
             this.qs_vWh.ControlLabel = "vWh";
             this.qs_vWh.DisplayOnly = false;
-            this.qs_vWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qs_vWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_vWh.ErroCode = 0;
             this.qs_vWh.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_vWh.IsShowError = true;
@@ -200,7 +200,7 @@ namespace QUADEDOR.SPA05
             this.tb_vSpa.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_vSpa.ControlLabel = "userLabel1";
             this.tb_vSpa.DisplayOnly = false;
-            this.tb_vSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tb_vSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_vSpa.ErroCode = 0;
             this.tb_vSpa.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_vSpa.LabelWidth = 100;
@@ -226,7 +226,7 @@ namespace QUADEDOR.SPA05
             this.tb_varea.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_varea.ControlLabel = "userLabel1";
             this.tb_varea.DisplayOnly = false;
-            this.tb_varea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tb_varea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_varea.ErroCode = 0;
             this.tb_varea.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_varea.LabelWidth = 100;
@@ -252,7 +252,7 @@ namespace QUADEDOR.SPA05
             this.tbw_nOccupyQty.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbw_nOccupyQty.ControlLabel = "userLabel1";
             this.tbw_nOccupyQty.DisplayOnly = false;
-            this.tbw_nOccupyQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.tbw_nOccupyQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tbw_nOccupyQty.ErroCode = 0;
             this.tbw_nOccupyQty.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbw_nOccupyQty.LabelWidth = 100;
@@ -278,7 +278,7 @@ namespace QUADEDOR.SPA05
             this.tbw_nSalNoTUse.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbw_nSalNoTUse.ControlLabel = "userLabel1";
             this.tbw_nSalNoTUse.DisplayOnly = false;
-            this.tbw_nSalNoTUse.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.tbw_nSalNoTUse.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tbw_nSalNoTUse.ErroCode = 0;
             this.tbw_nSalNoTUse.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbw_nSalNoTUse.LabelWidth = 100;
@@ -304,7 +304,7 @@ namespace QUADEDOR.SPA05
             this.tbw_nInvQty.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbw_nInvQty.ControlLabel = "userLabel1";
             this.tbw_nInvQty.DisplayOnly = false;
-            this.tbw_nInvQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.tbw_nInvQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tbw_nInvQty.ErroCode = 0;
             this.tbw_nInvQty.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbw_nInvQty.LabelWidth = 100;
@@ -330,7 +330,7 @@ namespace QUADEDOR.SPA05
             this.tbw_vUnits.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbw_vUnits.ControlLabel = "userLabel1";
             this.tbw_vUnits.DisplayOnly = false;
-            this.tbw_vUnits.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.tbw_vUnits.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tbw_vUnits.ErroCode = 0;
             this.tbw_vUnits.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbw_vUnits.LabelWidth = 100;
@@ -356,7 +356,7 @@ namespace QUADEDOR.SPA05
             this.qsw_vWh.ControlDataCol = "NWH|VWHNAME|VWh";
             this.qsw_vWh.ControlLabel = "userLabel1";
             this.qsw_vWh.DisplayOnly = false;
-            this.qsw_vWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsw_vWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsw_vWh.ErroCode = 0;
             this.qsw_vWh.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsw_vWh.IsShowError = true;
@@ -382,7 +382,7 @@ namespace QUADEDOR.SPA05
             this.qsw_vSpa.ControlDataCol = "NSpa|VSPANAME|VSpa";
             this.qsw_vSpa.ControlLabel = "userLabel1";
             this.qsw_vSpa.DisplayOnly = false;
-            this.qsw_vSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsw_vSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsw_vSpa.ErroCode = 0;
             this.qsw_vSpa.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsw_vSpa.IsShowError = true;
@@ -407,7 +407,7 @@ namespace QUADEDOR.SPA05
             this.tbw_vloc.ControlDataCol = "vloc|vloc|vloc";
             this.tbw_vloc.ControlLabel = "vloc";
             this.tbw_vloc.DisplayOnly = true;
-            this.tbw_vloc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbw_vloc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbw_vloc.ErroCode = 0;
             this.tbw_vloc.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbw_vloc.IsShowError = true;
@@ -432,7 +432,7 @@ namespace QUADEDOR.SPA05
             this.tbw_varea.ControlDataCol = "varea|varea|varea";
             this.tbw_varea.ControlLabel = "varea";
             this.tbw_varea.DisplayOnly = true;
-            this.tbw_varea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tbw_varea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbw_varea.ErroCode = 0;
             this.tbw_varea.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tbw_varea.IsShowError = true;
@@ -457,7 +457,7 @@ namespace QUADEDOR.SPA05
             this.qsR_vSpa.ControlDataCol = "NSpa|VSPANAME|VSpa";
             this.qsR_vSpa.ControlLabel = "userLabel1";
             this.qsR_vSpa.DisplayOnly = false;
-            this.qsR_vSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsR_vSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsR_vSpa.ErroCode = 0;
             this.qsR_vSpa.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsR_vSpa.IsShowError = true;
@@ -482,7 +482,7 @@ namespace QUADEDOR.SPA05
             this.qsr_varea.ControlDataCol = "varea|varea|varea";
             this.qsr_varea.ControlLabel = "varea";
             this.qsr_varea.DisplayOnly = false;
-            this.qsr_varea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsr_varea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsr_varea.ErroCode = 0;
             this.qsr_varea.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsr_varea.IsShowError = true;

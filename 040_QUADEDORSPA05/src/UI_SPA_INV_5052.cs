@@ -41,7 +41,7 @@ namespace QUADEDOR.SPA05
         {
             loginKey = GetLoginKey<LoginKey>();
 
-            this.SelectedStyle = STStyle.ReadOnly;
+            this.SelectedStyle = STStyle.STSP;
             ManageIds();
 
             GetUserAuth();
@@ -99,17 +99,16 @@ namespace QUADEDOR.SPA05
         {
             // The built-in buttons shown on this screen; Save, SelectAll and ClearAll are handled
             // in ToolStripItemClick, the rest are left to the base form.
-            base.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Append, ToolButton.SelectAll, ToolButton.ClearAll, ToolButton.Exit, ToolButton.ChangeStyle, ToolButton.Print, ToolButton.Delete };
+            base.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Add, ToolButton.CheckAll,  ToolButton.Close,  ToolButton.Print, ToolButton.Delete };
             // The seven custom buttons, in this order, arrive in ToolStripItemClick as indexes 91
             // to 97, so reordering or inserting an entry here shifts which action each button
             // runs.
-            base.SelfDefineButtons = new string[7][]
+            base.SelfDefineButtons = new string[][]
             {
                 new string [1]{ "AssignLocation" }, new string [1]{ "LocationRelease" },
                 new string [1]{ "LablePrint" }, new string [1]{ "LablePrintMore" },
                 new string [1]{ "AssignLocationBySpa" }, new string [1]{ "ReWorkLocation" },
-                new string [1]{ "ImportFromExcel" },
-            };
+                new string [1]{ "ImportFromExcel" }, new string[] { "ClearAll" }, new string[] { "ChangeStyle" } };
         }
 
         /// <summary>
@@ -123,8 +122,8 @@ namespace QUADEDOR.SPA05
             switch ((ToolButton)itemIndex)
             {
                 case ToolButton.Save: result = SaveData(); break;
-                case ToolButton.SelectAll: this.dgvSTSPBrowse.SelectAllRow(true); break;
-                case ToolButton.ClearAll: this.dgvSTSPBrowse.SelectAllRow(false); break;
+                case ToolButton.CheckAll: this.dgvSTSPBrowse.SelectAllRow(true); break;
+                case (SOLRIFEN.UI.Common.ToolButton)91: this.dgvSTSPBrowse.SelectAllRow(false); break;
             }
             // A second switch on the raw index, because the custom buttons have no ToolButton
             // value; 91 to 97 follow the order of SelfDefineButtons.
@@ -163,9 +162,9 @@ namespace QUADEDOR.SPA05
                     resultsTotal = client.GetSpaLoc(nWh, this.qsr_varea.ControlValue.ToString(), this.qsR_vSpa.CodeValue.ToString(), this.tb_vSpaName.ControlValue.ToString(), loginKey);
                     List<CellExpCompute> listExp = new List<CellExpCompute>();
                     // These sums produce the totals row that the row-enter handler skips.
-                    listExp.Add(new CellExpCommon("NInvQty", CellExpCommon.eExpression.SUM));
-                    listExp.Add(new CellExpCommon("NOccupyQty", CellExpCommon.eExpression.SUM));
-                    listExp.Add(new CellExpCommon("NSalNoTUse", CellExpCommon.eExpression.SUM));
+                    listExp.Add(new CellExpCommon("NInvQty", CellExpCommon.eExpression.Sum));
+                    listExp.Add(new CellExpCommon("NOccupyQty", CellExpCommon.eExpression.Sum));
+                    listExp.Add(new CellExpCommon("NSalNoTUse", CellExpCommon.eExpression.Sum));
                     dgvSTSPBrowse.SetDataSource<InvWH>("DO_InvWH", resultsTotal, listExp);
                 }
             }
@@ -196,8 +195,8 @@ namespace QUADEDOR.SPA05
             // LocationRelease visible.
             if (this.nDlr_Auth != 0)
             {
-                this.ChangeToolStripButtonVisible(ToolButton.SelectAll, false);
-                this.ChangeToolStripButtonVisible(ToolButton.ClearAll, false);
+                this.ChangeToolStripButtonVisible(ToolButton.CheckAll, false);
+                this.ChangeToolStripButtonVisible("ClearAll", false);
                 this.ChangeToolStripButtonVisible("AssignLocation",false);
                 this.ChangeToolStripButtonVisible("AssignLocation", false);
                 this.ChangeToolStripButtonVisible("LablePrint", false);
@@ -591,7 +590,7 @@ namespace QUADEDOR.SPA05
                                 dsOldData.Tables.Add(dtOld);
                                 DataSet dsNewData = new DataSet();
                                 decimal ltsumon = 0;
-                                SVCHelper.ImpExcelDataSet(dsOldData, ref dsNewData, "p_spab510_import", ref ltsumon, "DO_InvWH", true);
+                                SVCHelper.ImpExcelDataSet(dsOldData, out dsNewData, "p_spab510_import", ref ltsumon, "DO_InvWH", true);
                                 // Reload so imported assignments appear.
                                 DoQuery();
                             }
@@ -623,7 +622,7 @@ namespace QUADEDOR.SPA05
                 {
                     if (this.dgvSTSPBrowse.Rows.Count <= 0) return false;
                     // Saving only applies while the row is being edited, not in browse state.
-                    if (this.CurrentRowState == ContainerState.Browse) return false;
+                    if (this.CurrentRowState == ContainerState.NotModify) return false;
                     InvWH info = base.GetSingleDC<InvWH>();
                     BindingList<InvWH> list = new BindingList<InvWH>();
                     info.Varea = tbw_varea.ControlValue.ToString();

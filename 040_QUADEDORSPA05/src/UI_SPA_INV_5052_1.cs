@@ -42,15 +42,16 @@ namespace QUADEDOR.SPA05
         {
             this.CommonButtons = new ToolButton[]
             {
-                ToolButton.Query,ToolButton.Save,ToolButton.Lable6042,ToolButton.Lable7042,ToolButton.Print,ToolButton.Print
+                ToolButton.Refresh,ToolButton.Save,  ToolButton.Print,ToolButton.Print
             };
+            this.SelfDefineButtons = new string[][] { new string[] { "Lable6042" }, new string[] { "Lable7042" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Query://示例查询按钮
+                case ToolButton.Refresh://示例查询按钮
                     return DoQuery();
                 case ToolButton.Save://示例保存按钮
                     return DoSave();

@@ -55,7 +55,7 @@ namespace QUADEDOR.SPA05
         #region 按钮功能设置
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.Query,ToolButton.Save,ToolButton.Export,ToolButton.SelectAll,ToolButton.CancelSelect };
+            base.CommonButtons = new ToolButton[] { ToolButton.Refresh,ToolButton.Save,ToolButton.ExportToExcel,ToolButton.CheckAll,ToolButton.UncheckAll };
             //自定义按钮;
             base.SelfDefineButtons = new string[][] {
 			    new string[] {"ReCheck"}//重新选择
@@ -70,15 +70,15 @@ namespace QUADEDOR.SPA05
             switch ((ToolButton)itemIndex)
             {
                 //检索
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     return DoQuery();
                 //保存
                 case ToolButton.Save:
                     return DoSave();
-                case ToolButton.SelectAll://全选
+                case ToolButton.CheckAll://全选
                     this.dgvMaintain.SelectAllRow(true);
                     break;
-                case ToolButton.CancelSelect://全清
+                case ToolButton.UncheckAll://全清
                     this.dgvMaintain.SelectAllRow(false);
                     break;
                 default:

@@ -164,7 +164,7 @@ namespace QUADEDOR.SPA05
             this.qsVWh.ControlDataCol = "|";
             this.qsVWh.ControlLabel = "仓库代码1";
             this.qsVWh.DisplayOnly = false;
-            this.qsVWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Select;
+            this.qsVWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVWh.ErroCode = 0;
             this.qsVWh.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVWh.IsShowError = true;
@@ -180,7 +180,7 @@ namespace QUADEDOR.SPA05
             this.qsVWh.Size = new System.Drawing.Size(176, 27);
             this.qsVWh.SubordinateLength = 0;
             this.qsVWh.TabIndex = 1;
-            this.qsVWh.validType = SOLRIFEN.UI.UserControls.ValidType.CheckWithDB;
+            this.qsVWh.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // btnQuery
             // 
@@ -236,7 +236,7 @@ namespace QUADEDOR.SPA05
             this.qsVSpa.ControlDataCol = "|";
             this.qsVSpa.ControlLabel = "订货备件1";
             this.qsVSpa.DisplayOnly = false;
-            this.qsVSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Select;
+            this.qsVSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVSpa.ErroCode = 0;
             this.qsVSpa.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVSpa.IsShowError = true;
@@ -252,7 +252,7 @@ namespace QUADEDOR.SPA05
             this.qsVSpa.Size = new System.Drawing.Size(316, 27);
             this.qsVSpa.SubordinateLength = 0;
             this.qsVSpa.TabIndex = 3;
-            this.qsVSpa.validType = SOLRIFEN.UI.UserControls.ValidType.CheckWithDB;
+            this.qsVSpa.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsVdr
             // 
@@ -261,7 +261,7 @@ namespace QUADEDOR.SPA05
             this.qsVdr.ControlDataCol = "|";
             this.qsVdr.ControlLabel = "供应商代码1";
             this.qsVdr.DisplayOnly = false;
-            this.qsVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Select;
+            this.qsVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVdr.ErroCode = 0;
             this.qsVdr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVdr.IsShowError = true;
@@ -277,7 +277,7 @@ namespace QUADEDOR.SPA05
             this.qsVdr.Size = new System.Drawing.Size(196, 27);
             this.qsVdr.SubordinateLength = 0;
             this.qsVdr.TabIndex = 2;
-            this.qsVdr.validType = SOLRIFEN.UI.UserControls.ValidType.CheckWithDB;
+            this.qsVdr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsVBillno
             // 
@@ -286,7 +286,7 @@ namespace QUADEDOR.SPA05
             this.qsVBillno.ControlDataCol = "|";
             this.qsVBillno.ControlLabel = "收货单号1";
             this.qsVBillno.DisplayOnly = false;
-            this.qsVBillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Select;
+            this.qsVBillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVBillno.ErroCode = 0;
             this.qsVBillno.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVBillno.IsShowError = true;
@@ -302,7 +302,7 @@ namespace QUADEDOR.SPA05
             this.qsVBillno.Size = new System.Drawing.Size(196, 27);
             this.qsVBillno.SubordinateLength = 0;
             this.qsVBillno.TabIndex = 1;
-            this.qsVBillno.validType = SOLRIFEN.UI.UserControls.ValidType.CheckWithDB;
+            this.qsVBillno.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // panel1
             // 
@@ -332,7 +332,7 @@ namespace QUADEDOR.SPA05
             this.generalGrid1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.generalGrid1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.generalGrid1.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.generalGrid1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Execl;
+            this.generalGrid1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.generalGrid1.HideColumnsUndefinedInDataObject = true;
             this.generalGrid1.IfHideZero = false;
             this.generalGrid1.IsShowRowNumber = true;
@@ -378,7 +378,7 @@ namespace QUADEDOR.SPA05
             this.generalGrid2.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.generalGrid2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.generalGrid2.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.generalGrid2.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Execl;
+            this.generalGrid2.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.generalGrid2.HideColumnsUndefinedInDataObject = true;
             this.generalGrid2.IfHideZero = false;
             this.generalGrid2.IsShowRowNumber = true;

@@ -103,8 +103,8 @@ namespace QUADEDOR.SPA05
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.SelectAll, ToolButton.SelectNone,
-                    ToolButton.First, ToolButton.Help, ToolButton.Close };
+            this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.CheckAll, ToolButton.UncheckAll,
+                    ToolButton.FirstRecord, ToolButton.Help, ToolButton.Close };
             this.SelfDefineButtons = new string[][]
             {            
                 new string[]{"ReCheck"}
@@ -117,8 +117,8 @@ namespace QUADEDOR.SPA05
             switch ((ToolButton)itemIndex)
             {
                 case ToolButton.Save: result = DoSave(); break;
-                case ToolButton.SelectAll: generalGrid2.SelectAllRow(true); break;
-                case ToolButton.SelectNone: generalGrid2.SelectAllRow(false); break;
+                case ToolButton.CheckAll: generalGrid2.SelectAllRow(true); break;
+                case ToolButton.UncheckAll: generalGrid2.SelectAllRow(false); break;
                 default:
                     // Item index 91 inverts the ticks on the stock grid.
                     if (itemIndex == 91) { generalGrid2.SelectAllRowInverse(); }

@@ -13,6 +13,7 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.SPADataSetSVCProxy;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 
 namespace QUADEDOR.SPA05
 {
@@ -148,11 +149,11 @@ namespace QUADEDOR.SPA05
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[7] { ToolButton.Save, ToolButton.SelectAll, ToolButton.UnSelectAll, 
-                ToolButton.Edit, ToolButton.BackRow, ToolButton.New, ToolButton.Quit };
-            SelfDefineButtons = new string[2][] { 
+            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.CheckAll, ToolButton.UncheckAll, 
+                ToolButton.Modify,  ToolButton.Add, ToolButton.Close };
+            SelfDefineButtons = new string[][] { 
                 new string[] { "ReCheck" }, 
-                new string[] { "DownCopy" }};
+                new string[] { "DownCopy" }, new string[] { "BackRow" } };
         }
 
         /// <summary>
@@ -166,10 +167,10 @@ namespace QUADEDOR.SPA05
                 case ToolButton.Save:
                     b = DoSave();
                     break;
-                case ToolButton.SelectAll:
+                case ToolButton.CheckAll:
                     dgvMaintain.SelectAllRow(true);
                     break;
-                case ToolButton.UnSelectAll:
+                case ToolButton.UncheckAll:
                     dgvMaintain.SelectAllRow(false);
                     break;
                 default:
@@ -380,7 +381,7 @@ namespace QUADEDOR.SPA05
             this.qsVWh.ControlDataCol = "|";
             this.qsVWh.ControlLabel = "仓库代码1";
             this.qsVWh.DisplayOnly = false;
-            this.qsVWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.qsVWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsVWh.ErroCode = 0;
             this.qsVWh.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVWh.IsShowError = true;
@@ -396,7 +397,7 @@ namespace QUADEDOR.SPA05
             this.qsVWh.Size = new System.Drawing.Size(176, 27);
             this.qsVWh.SubordinateLength = 0;
             this.qsVWh.TabIndex = 1;
-            this.qsVWh.validType = SOLRIFEN.UI.UserControls.ValidType.VarChar; ;
+            this.qsVWh.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate; ;
             // 
             // qsVSpa
             // 
@@ -405,7 +406,7 @@ namespace QUADEDOR.SPA05
             this.qsVSpa.ControlDataCol = "|";
             this.qsVSpa.ControlLabel = "订货备件1";
             this.qsVSpa.DisplayOnly = false;
-            this.qsVSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.qsVSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsVSpa.ErroCode = 0;
             this.qsVSpa.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVSpa.IsShowError = true;
@@ -421,7 +422,7 @@ namespace QUADEDOR.SPA05
             this.qsVSpa.Size = new System.Drawing.Size(381, 27);
             this.qsVSpa.SubordinateLength = 0;
             this.qsVSpa.TabIndex = 3;
-            this.qsVSpa.validType = SOLRIFEN.UI.UserControls.ValidType.VarChar; ;
+            this.qsVSpa.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate; ;
             // 
             // qsArea
             // 
@@ -430,7 +431,7 @@ namespace QUADEDOR.SPA05
             this.qsArea.ControlDataCol = "|";
             this.qsArea.ControlLabel = "库区代码1";
             this.qsArea.DisplayOnly = false;
-            this.qsArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.qsArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsArea.ErroCode = 0;
             this.qsArea.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsArea.IsShowError = true;
@@ -446,7 +447,7 @@ namespace QUADEDOR.SPA05
             this.qsArea.Size = new System.Drawing.Size(196, 27);
             this.qsArea.SubordinateLength = 0;
             this.qsArea.TabIndex = 2;
-            this.qsArea.validType = SOLRIFEN.UI.UserControls.ValidType.VarChar; ;
+            this.qsArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate; ;
             // 
             // UI_SPA_INV_5052_4
             // 

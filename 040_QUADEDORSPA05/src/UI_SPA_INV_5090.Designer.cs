@@ -223,7 +223,7 @@ namespace QUADEDOR.SPA05
             this.dtTime.Size = new System.Drawing.Size(277, 27);
             this.dtTime.TabIndex = 2;
             this.dtTime.TabStop = false;
-            this.dtTime.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtTime.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobState
             // 
@@ -298,7 +298,7 @@ namespace QUADEDOR.SPA05
             this.generalGridFirst.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.generalGridFirst.Dock = System.Windows.Forms.DockStyle.Fill;
             this.generalGridFirst.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.generalGridFirst.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.generalGridFirst.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.generalGridFirst.HideColumnsUndefinedInDataObject = true;
             this.generalGridFirst.IfHideZero = false;
             this.generalGridFirst.IsShowRowNumber = true;
@@ -314,7 +314,7 @@ namespace QUADEDOR.SPA05
             this.generalGridFirst.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.generalGridFirst.ShieldValueChange = false;
             this.generalGridFirst.Size = new System.Drawing.Size(290, 226);
-            this.generalGridFirst.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.None;
+            this.generalGridFirst.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.generalGridFirst.TabIndex = 0;
             // 
             // generalGridSecond
@@ -337,7 +337,7 @@ namespace QUADEDOR.SPA05
             this.generalGridSecond.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.generalGridSecond.Dock = System.Windows.Forms.DockStyle.Fill;
             this.generalGridSecond.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.generalGridSecond.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.generalGridSecond.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.generalGridSecond.HideColumnsUndefinedInDataObject = true;
             this.generalGridSecond.IfHideZero = false;
             this.generalGridSecond.IsShowRowNumber = true;
@@ -353,7 +353,7 @@ namespace QUADEDOR.SPA05
             this.generalGridSecond.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.generalGridSecond.ShieldValueChange = false;
             this.generalGridSecond.Size = new System.Drawing.Size(290, 219);
-            this.generalGridSecond.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.None;
+            this.generalGridSecond.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.generalGridSecond.TabIndex = 0;
             // 
             // generalGridThrid
@@ -376,7 +376,7 @@ namespace QUADEDOR.SPA05
             this.generalGridThrid.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.generalGridThrid.Dock = System.Windows.Forms.DockStyle.Fill;
             this.generalGridThrid.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.generalGridThrid.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.generalGridThrid.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.generalGridThrid.HideColumnsUndefinedInDataObject = true;
             this.generalGridThrid.IfHideZero = false;
             this.generalGridThrid.IsShowRowNumber = true;
@@ -392,7 +392,7 @@ namespace QUADEDOR.SPA05
             this.generalGridThrid.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.generalGridThrid.ShieldValueChange = false;
             this.generalGridThrid.Size = new System.Drawing.Size(486, 226);
-            this.generalGridThrid.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.None;
+            this.generalGridThrid.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.generalGridThrid.TabIndex = 0;
             // 
             // generalGridFourth
@@ -415,7 +415,7 @@ namespace QUADEDOR.SPA05
             this.generalGridFourth.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.generalGridFourth.Dock = System.Windows.Forms.DockStyle.Fill;
             this.generalGridFourth.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.generalGridFourth.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.generalGridFourth.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.generalGridFourth.HideColumnsUndefinedInDataObject = true;
             this.generalGridFourth.IfHideZero = false;
             this.generalGridFourth.IsShowRowNumber = true;
@@ -431,7 +431,7 @@ namespace QUADEDOR.SPA05
             this.generalGridFourth.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.generalGridFourth.ShieldValueChange = false;
             this.generalGridFourth.Size = new System.Drawing.Size(486, 219);
-            this.generalGridFourth.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.None;
+            this.generalGridFourth.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.generalGridFourth.TabIndex = 0;
             // 
             // UI_SPA_INV_5090

@@ -166,7 +166,7 @@ namespace QUADEDOR.SPA05 {
             this.txtVBln.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVBln.ControlLabel = "userLabel1";
             this.txtVBln.DisplayOnly = false;
-            this.txtVBln.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtVBln.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVBln.ErroCode = 0;
             this.txtVBln.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBln.LabelWidth = 100;
@@ -192,7 +192,7 @@ namespace QUADEDOR.SPA05 {
             this.txtVBlnTypeName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBlnTypeName.ControlLabel = "结算类型描述";
             this.txtVBlnTypeName.DisplayOnly = false;
-            this.txtVBlnTypeName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVBlnTypeName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBlnTypeName.ErroCode = 0;
             this.txtVBlnTypeName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBlnTypeName.LabelWidth = 90;
@@ -220,7 +220,7 @@ namespace QUADEDOR.SPA05 {
             this.cmbVBlnMode.ControlLabel = "userLabel1";
             this.cmbVBlnMode.DisplayOnly = false;
             this.cmbVBlnMode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbVBlnMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cmbVBlnMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cmbVBlnMode.ErroCode = 0;
             this.cmbVBlnMode.LabelWidth = 100;
             this.cmbVBlnMode.LanguageColumn = "VBLNMODE";
@@ -232,7 +232,7 @@ namespace QUADEDOR.SPA05 {
             this.cmbVBlnMode.SelectedIndex = -1;
             this.cmbVBlnMode.Size = new System.Drawing.Size(232, 27);
             this.cmbVBlnMode.TabIndex = 35;
-            this.cmbVBlnMode.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cmbVBlnMode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numNBlnPrice
             // 
@@ -241,7 +241,7 @@ namespace QUADEDOR.SPA05 {
             this.numNBlnPrice.ControlLabel = "userLabel1";
             this.numNBlnPrice.DecimalPlaces = 6;
             this.numNBlnPrice.DisplayOnly = false;
-            this.numNBlnPrice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.numNBlnPrice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNBlnPrice.ErroCode = 0;
             this.numNBlnPrice.LabelWidth = 90;
             this.numNBlnPrice.LanguageColumn = "NBLNPRICE";
@@ -263,7 +263,7 @@ namespace QUADEDOR.SPA05 {
             this.numNBlnPrice.TabIndex = 36;
             this.numNBlnPrice.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNBlnPrice.ThousandSeparator = true;
-            this.numNBlnPrice.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numNBlnPrice.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNMinPrice
             // 
@@ -272,7 +272,7 @@ namespace QUADEDOR.SPA05 {
             this.numNMinPrice.ControlLabel = "userLabel1";
             this.numNMinPrice.DecimalPlaces = 6;
             this.numNMinPrice.DisplayOnly = false;
-            this.numNMinPrice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.numNMinPrice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNMinPrice.ErroCode = 0;
             this.numNMinPrice.LabelWidth = 90;
             this.numNMinPrice.LanguageColumn = "NMINPRICE";
@@ -294,7 +294,7 @@ namespace QUADEDOR.SPA05 {
             this.numNMinPrice.TabIndex = 37;
             this.numNMinPrice.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNMinPrice.ThousandSeparator = true;
-            this.numNMinPrice.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numNMinPrice.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVRetraf
             // 
@@ -303,7 +303,7 @@ namespace QUADEDOR.SPA05 {
             this.txtVRetraf.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVRetraf.ControlLabel = "userLabel1";
             this.txtVRetraf.DisplayOnly = false;
-            this.txtVRetraf.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.txtVRetraf.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVRetraf.ErroCode = 0;
             this.txtVRetraf.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRetraf.LabelWidth = 100;
@@ -335,7 +335,7 @@ namespace QUADEDOR.SPA05 {
             this.labelControl1.Name = "labelControl1";
             this.labelControl1.Size = new System.Drawing.Size(30, 27);
             this.labelControl1.TabIndex = 8;
-            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // labelControl2
             // 
@@ -350,7 +350,7 @@ namespace QUADEDOR.SPA05 {
             this.labelControl2.Name = "labelControl2";
             this.labelControl2.Size = new System.Drawing.Size(30, 27);
             this.labelControl2.TabIndex = 9;
-            this.labelControl2.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.labelControl2.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkVStop
             // 
@@ -358,7 +358,7 @@ namespace QUADEDOR.SPA05 {
             this.chkVStop.ControlDataCol = "VSTOP";
             this.chkVStop.ControlLabel = "userLabel1";
             this.chkVStop.DisplayOnly = false;
-            this.chkVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.chkVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkVStop.ErroCode = 0;
             this.chkVStop.LabelLeft = true;
             this.chkVStop.LabelWidth = 100;
@@ -369,7 +369,7 @@ namespace QUADEDOR.SPA05 {
             this.chkVStop.Name = "chkVStop";
             this.chkVStop.Size = new System.Drawing.Size(120, 27);
             this.chkVStop.TabIndex = 41;
-            this.chkVStop.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.chkVStop.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtDStop
             // 
@@ -377,7 +377,7 @@ namespace QUADEDOR.SPA05 {
             this.dtDStop.ControlDataCol = "DSTOP";
             this.dtDStop.ControlLabel = "userLabel1";
             this.dtDStop.DisplayOnly = false;
-            this.dtDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDStop.Enabled = false;
             this.dtDStop.ErroCode = 0;
             this.dtDStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -392,7 +392,7 @@ namespace QUADEDOR.SPA05 {
             this.dtDStop.ShowUpDown = false;
             this.dtDStop.Size = new System.Drawing.Size(207, 27);
             this.dtDStop.TabIndex = 42;
-            this.dtDStop.validType = SOLRIFEN.UI.UserControls.ValidType.Norm;
+            this.dtDStop.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numNWeight
             // 
@@ -401,7 +401,7 @@ namespace QUADEDOR.SPA05 {
             this.numNWeight.ControlLabel = "userLabel1";
             this.numNWeight.DecimalPlaces = 6;
             this.numNWeight.DisplayOnly = false;
-            this.numNWeight.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.numNWeight.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNWeight.ErroCode = 0;
             this.numNWeight.LabelWidth = 90;
             this.numNWeight.LanguageColumn = "NWEIGHT";
@@ -423,7 +423,7 @@ namespace QUADEDOR.SPA05 {
             this.numNWeight.TabIndex = 39;
             this.numNWeight.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNWeight.ThousandSeparator = true;
-            this.numNWeight.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numNWeight.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNMile
             // 
@@ -432,7 +432,7 @@ namespace QUADEDOR.SPA05 {
             this.numNMile.ControlLabel = "userLabel1";
             this.numNMile.DecimalPlaces = 6;
             this.numNMile.DisplayOnly = false;
-            this.numNMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.numNMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNMile.ErroCode = 0;
             this.numNMile.LabelWidth = 90;
             this.numNMile.LanguageColumn = "NMILE";
@@ -454,7 +454,7 @@ namespace QUADEDOR.SPA05 {
             this.numNMile.TabIndex = 40;
             this.numNMile.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNMile.ThousandSeparator = true;
-            this.numNMile.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numNMile.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtId
             // 
@@ -463,7 +463,7 @@ namespace QUADEDOR.SPA05 {
             this.txtId.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtId.ControlLabel = "userLabel1";
             this.txtId.DisplayOnly = false;
-            this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtId.Enabled = false;
             this.txtId.ErroCode = 0;
             this.txtId.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -490,7 +490,7 @@ namespace QUADEDOR.SPA05 {
             this.qsVBlnSel.ControlDataCol = "|";
             this.qsVBlnSel.ControlLabel = "userLabel1";
             this.qsVBlnSel.DisplayOnly = false;
-            this.qsVBlnSel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsVBlnSel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVBlnSel.ErroCode = 0;
             this.qsVBlnSel.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVBlnSel.IsShowError = false;
@@ -506,7 +506,7 @@ namespace QUADEDOR.SPA05 {
             this.qsVBlnSel.Size = new System.Drawing.Size(238, 27);
             this.qsVBlnSel.SubordinateLength = 0;
             this.qsVBlnSel.TabIndex = 31;
-            this.qsVBlnSel.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsVBlnSel.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsVBlnTypeNameSel
             // 
@@ -515,7 +515,7 @@ namespace QUADEDOR.SPA05 {
             this.qsVBlnTypeNameSel.ControlDataCol = "|";
             this.qsVBlnTypeNameSel.ControlLabel = "userLabel1";
             this.qsVBlnTypeNameSel.DisplayOnly = false;
-            this.qsVBlnTypeNameSel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsVBlnTypeNameSel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVBlnTypeNameSel.ErroCode = 0;
             this.qsVBlnTypeNameSel.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVBlnTypeNameSel.IsShowError = false;
@@ -531,7 +531,7 @@ namespace QUADEDOR.SPA05 {
             this.qsVBlnTypeNameSel.Size = new System.Drawing.Size(361, 27);
             this.qsVBlnTypeNameSel.SubordinateLength = 0;
             this.qsVBlnTypeNameSel.TabIndex = 32;
-            this.qsVBlnTypeNameSel.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsVBlnTypeNameSel.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SPA_INV_5100
             // 

@@ -15,12 +15,9 @@ namespace QUADEDOR.SPA05
 
     using QUADEDOR.Proxy;
     using QUADEDOR.Proxy.SpawhoperationSVCProxy;
-    using QUADEDOR.Proxy.CMMSVCProxy;
 
-    using SOLRIFEN.UI.UserControls.DataType;
 
     using Microsoft.Reporting.WinForms;
-    using SOLRIFEN.UI.ReportClass;
 
     using QUADEDOR.SPA01;
 
@@ -43,7 +40,7 @@ namespace QUADEDOR.SPA05
         private void MyInit()
         {
             this.PrimaryKey = "ID";
-            this.SelectedStyle = STMM.STStyle.STDPNotEditable;
+            this.SelectedStyle = STMM.STStyle.STDP;
 
             // The login key must be read before SetControlData, which uses its language code and
             // company ID to load the pickers.
@@ -95,16 +92,15 @@ namespace QUADEDOR.SPA05
         {
             this.CommonButtons = new ToolButton[] 
             {
-                ToolButton.buttonRetrieve
-                ,ToolButton.buttonSave
-                ,ToolButton.buttonInsert            
-                ,ToolButton.buttonMultiLanguage  
-                ,ToolButton.buttonExit
-
-                ,ToolButton.buttonDelete
-                ,ToolButton.buttonFind
-                ,ToolButton.buttonLog
+                ToolButton.Refresh
+                ,ToolButton.Save
+                ,ToolButton.Insert            
+                ,ToolButton.MultiLanguage  
+                ,ToolButton.Close
+                ,ToolButton.Delete
+                ,ToolButton.Log
             };
+            this.SelfDefineButtons = new string[][] { new string[] { "buttonFind" } };
 
         }
 
@@ -118,23 +114,23 @@ namespace QUADEDOR.SPA05
             {
                 switch ((ToolButton)toolIndex)
                 {
-                    case ToolButton.buttonRetrieve:
+                    case ToolButton.Refresh:
                         l_rtn = this.DataRetrieve();
                         break;
-                    case ToolButton.buttonSave:
+                    case ToolButton.Save:
                         l_rtn = this.SaveData();
                         break;
-                    case ToolButton.buttonInsert:
+                    case ToolButton.Insert:
                         l_rtn = this.AddData();
                         break;
-                    case ToolButton.buttonMultiLanguage:
+                    case ToolButton.MultiLanguage:
                         l_rtn = this.DoMultiLanguage();
                         break;
-                    case ToolButton.buttonDelete:
+                    case ToolButton.Delete:
                         break;
-                    case ToolButton.buttonFind:
+                    case (SOLRIFEN.UI.Common.ToolButton)91:
                         break;
-                    case ToolButton.buttonLog:
+                    case ToolButton.Log:
                         break;
                 }
             }
@@ -162,7 +158,7 @@ namespace QUADEDOR.SPA05
                     string l_vBlnTypeCode = qsVBlnSel.CodeValue;
                     string l_vBlnTypeName = qsVBlnTypeNameSel.CodeValue;
 
-                    l_rtn = l_proxy.SpaCarBlnType_GetData(ref l_dcFreightBlnMode, l_vBlnTypeCode, l_vBlnTypeName, this.l_loginkey);
+                    l_rtn = l_proxy.SpaCarBlnType_GetData(out l_dcFreightBlnMode, l_vBlnTypeCode, l_vBlnTypeName, this.l_loginkey);
                     this.dgvSTSPBrowse.SetDataSource<FreightBlnMode>("DO_SpaCarBlnType", l_dcFreightBlnMode);
 
                     // Six places match the DecimalPlaces of the price controls, so the grid shows

@@ -91,7 +91,7 @@ namespace QUADEDOR.SPA05
             this.qsvbranch.ControlDataCol = "|";
             this.qsvbranch.ControlLabel = "网点11";
             this.qsvbranch.DisplayOnly = false;
-            this.qsvbranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.qsvbranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsvbranch.ErroCode = 0;
             this.qsvbranch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsvbranch.IsShowError = true;
@@ -107,7 +107,7 @@ namespace QUADEDOR.SPA05
             this.qsvbranch.Size = new System.Drawing.Size(331, 27);
             this.qsvbranch.SubordinateLength = 125;
             this.qsvbranch.TabIndex = 1;
-            this.qsvbranch.validType = SOLRIFEN.UI.UserControls.ValidType.CharOnly;
+            this.qsvbranch.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             //
             // qsvdlr
             //
@@ -116,7 +116,7 @@ namespace QUADEDOR.SPA05
             this.qsvdlr.ControlDataCol = "|";
             this.qsvdlr.ControlLabel = "服务站11";
             this.qsvdlr.DisplayOnly = false;
-            this.qsvdlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.qsvdlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsvdlr.ErroCode = 0;
             this.qsvdlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsvdlr.IsShowError = true;
@@ -132,7 +132,7 @@ namespace QUADEDOR.SPA05
             this.qsvdlr.Size = new System.Drawing.Size(337, 27);
             this.qsvdlr.SubordinateLength = 131;
             this.qsvdlr.TabIndex = 2;
-            this.qsvdlr.validType = SOLRIFEN.UI.UserControls.ValidType.CharOnly;
+            this.qsvdlr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 
             
             //

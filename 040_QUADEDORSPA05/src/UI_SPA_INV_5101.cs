@@ -100,7 +100,7 @@ namespace QUADEDOR.SPA05
                 try
                 {
                     BindingList<DealerForBranch> records = new BindingList<DealerForBranch>();
-                    is_success = client.GetDlrFreightType(ref records, vlrcode, vbranch, loginkey);
+                    is_success = client.GetDlrFreightType(out records, vlrcode, vbranch, loginkey);
                     // The selection column is added before the data source is bound. The checkbox
                     // and combo-box conversions come after binding because they act on the columns
                     // the binding creates.
@@ -125,7 +125,7 @@ namespace QUADEDOR.SPA05
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.New, ToolButton.Retrieve, ToolButton.Delete, ToolButton.Save, ToolButton.Cancel, ToolButton.Exit };
+            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Refresh, ToolButton.Delete, ToolButton.Save, ToolButton.Cancel, ToolButton.Close };
             SelfDefineButtons = new string[][]{new string[]{"DownwardCascade"}};
         }
 
@@ -134,13 +134,13 @@ namespace QUADEDOR.SPA05
             bool is_success = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.New:
+                case ToolButton.Add:
                     is_success = DoSave();
                     break;
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     is_success = DoQuery();
                     break;
-                case ToolButton.Exit:
+                case ToolButton.Close:
                     break;
                 default:
                     switch (itemIndex)

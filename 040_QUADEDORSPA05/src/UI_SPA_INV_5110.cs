@@ -5,7 +5,6 @@ using System.Linq;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.ReportForms;
 
 namespace QUADEDOR.SPA05
 {
@@ -46,12 +45,12 @@ namespace QUADEDOR.SPA05
         //权限工具栏设定
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[]{ToolButton.buttonSave,
-                                                  ToolButton.buttonRetrieve,
-                                                  ToolButton.buttonAllChoice ,
-                                                  ToolButton.buttonAllCancel,
-                                                  ToolButton.buttonExit,
-                                                  ToolButton.buttonPrint };
+            this.CommonButtons = new ToolButton[]{ToolButton.Save,
+                                                  ToolButton.Refresh,
+                                                  ToolButton.CheckAll ,
+                                                  ToolButton.UncheckAll,
+                                                  ToolButton.Close,
+                                                  ToolButton.Print };
 
             //增加自定义按钮
             this.SelfDefineButtons
@@ -63,16 +62,16 @@ namespace QUADEDOR.SPA05
             bool b = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     b = DoSave();
                     break;
-                case ToolButton.buttonRetrieve:
+                case ToolButton.Refresh:
                     b = DoRetrieve();
                     break;
-                case ToolButton.buttonAllChoice:
+                case ToolButton.CheckAll:
                     b = DoCheck(true);
                     break;
-                case ToolButton.buttonAllCancel:
+                case ToolButton.UncheckAll:
                     b = DoCheck(false);
                     break;
                 default:

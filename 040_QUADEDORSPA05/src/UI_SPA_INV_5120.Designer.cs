@@ -151,7 +151,7 @@ namespace QUADEDOR.SPA05
             this.qsVTrafNameSel.ControlDataCol = "|";
             this.qsVTrafNameSel.ControlLabel = "userLabel1";
             this.qsVTrafNameSel.DisplayOnly = false;
-            this.qsVTrafNameSel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.qsVTrafNameSel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVTrafNameSel.ErroCode = 0;
             this.qsVTrafNameSel.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVTrafNameSel.IsShowError = false;
@@ -166,7 +166,7 @@ namespace QUADEDOR.SPA05
             this.qsVTrafNameSel.Size = new System.Drawing.Size(238, 27);
             this.qsVTrafNameSel.SubordinateLength = 0;
             this.qsVTrafNameSel.TabIndex = 34;
-            this.qsVTrafNameSel.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsVTrafNameSel.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsVTrafSel
             // 
@@ -175,7 +175,7 @@ namespace QUADEDOR.SPA05
             this.qsVTrafSel.ControlDataCol = "|";
             this.qsVTrafSel.ControlLabel = "userLabel1";
             this.qsVTrafSel.DisplayOnly = false;
-            this.qsVTrafSel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.qsVTrafSel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVTrafSel.ErroCode = 0;
             this.qsVTrafSel.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVTrafSel.IsShowError = false;
@@ -190,7 +190,7 @@ namespace QUADEDOR.SPA05
             this.qsVTrafSel.Size = new System.Drawing.Size(238, 27);
             this.qsVTrafSel.SubordinateLength = 0;
             this.qsVTrafSel.TabIndex = 33;
-            this.qsVTrafSel.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsVTrafSel.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVTraf
             // 
@@ -199,7 +199,7 @@ namespace QUADEDOR.SPA05
             this.txtVTraf.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVTraf.ControlLabel = "userLabel1";
             this.txtVTraf.DisplayOnly = false;
-            this.txtVTraf.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVTraf.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVTraf.ErroCode = 0;
             this.txtVTraf.LabelWidth = 100;
             this.txtVTraf.LanguageColumn = "VTRAF";
@@ -214,7 +214,7 @@ namespace QUADEDOR.SPA05
             this.txtVTraf.TabStop = false;
             this.txtVTraf.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtVTraf.TextBoxBackColor = System.Drawing.SystemColors.Window;
-            this.txtVTraf.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtVTraf.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVTrafName
             // 
@@ -223,7 +223,7 @@ namespace QUADEDOR.SPA05
             this.txtVTrafName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTrafName.ControlLabel = "userLabel1";
             this.txtVTrafName.DisplayOnly = false;
-            this.txtVTrafName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtVTrafName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVTrafName.ErroCode = 0;
             this.txtVTrafName.LabelWidth = 100;
             this.txtVTrafName.LanguageColumn = "VTRAFNAME";
@@ -237,7 +237,7 @@ namespace QUADEDOR.SPA05
             this.txtVTrafName.TabIndex = 1;
             this.txtVTrafName.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtVTrafName.TextBoxBackColor = System.Drawing.SystemColors.Window;
-            this.txtVTrafName.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtVTrafName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVLinkMan
             // 
@@ -246,7 +246,7 @@ namespace QUADEDOR.SPA05
             this.txtVLinkMan.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLinkMan.ControlLabel = "userLabel1";
             this.txtVLinkMan.DisplayOnly = false;
-            this.txtVLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtVLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVLinkMan.ErroCode = 0;
             this.txtVLinkMan.LabelWidth = 100;
             this.txtVLinkMan.LanguageColumn = "VLINKMAN";
@@ -260,7 +260,7 @@ namespace QUADEDOR.SPA05
             this.txtVLinkMan.TabIndex = 2;
             this.txtVLinkMan.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtVLinkMan.TextBoxBackColor = System.Drawing.SystemColors.Window;
-            this.txtVLinkMan.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtVLinkMan.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVTel
             // 
@@ -269,7 +269,7 @@ namespace QUADEDOR.SPA05
             this.txtVTel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTel.ControlLabel = "userLabel1";
             this.txtVTel.DisplayOnly = false;
-            this.txtVTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtVTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVTel.ErroCode = 0;
             this.txtVTel.LabelWidth = 100;
             this.txtVTel.LanguageColumn = "VTEL";
@@ -283,7 +283,7 @@ namespace QUADEDOR.SPA05
             this.txtVTel.TabIndex = 3;
             this.txtVTel.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtVTel.TextBoxBackColor = System.Drawing.SystemColors.Window;
-            this.txtVTel.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtVTel.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtId
             // 
@@ -292,7 +292,7 @@ namespace QUADEDOR.SPA05
             this.txtId.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtId.ControlLabel = "userLabel1";
             this.txtId.DisplayOnly = false;
-            this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtId.Enabled = false;
             this.txtId.ErroCode = 0;
             this.txtId.LabelWidth = 100;
@@ -307,7 +307,7 @@ namespace QUADEDOR.SPA05
             this.txtId.TabIndex = 45;
             this.txtId.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtId.TextBoxBackColor = System.Drawing.SystemColors.Window;
-            this.txtId.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtId.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtId.Visible = false;
             // 
             // chkVStop
@@ -317,7 +317,7 @@ namespace QUADEDOR.SPA05
             this.chkVStop.ControlDataCol = "VSTOP";
             this.chkVStop.ControlLabel = "userLabel1";
             this.chkVStop.DisplayOnly = false;
-            this.chkVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.chkVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkVStop.ErroCode = 0;
             this.chkVStop.LabelLeft = true;
             this.chkVStop.LabelWidth = 100;
@@ -328,7 +328,7 @@ namespace QUADEDOR.SPA05
             this.chkVStop.Name = "chkVStop";
             this.chkVStop.Size = new System.Drawing.Size(120, 27);
             this.chkVStop.TabIndex = 46;
-            this.chkVStop.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.chkVStop.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtDStop
             // 
@@ -337,7 +337,7 @@ namespace QUADEDOR.SPA05
             this.dtDStop.ControlLabel = "userLabel1";
             this.dtDStop.CustomFormat = "";
             this.dtDStop.DisplayOnly = false;
-            this.dtDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.dtDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDStop.Enabled = false;
             this.dtDStop.ErroCode = 0;
             this.dtDStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -351,7 +351,7 @@ namespace QUADEDOR.SPA05
             this.dtDStop.ShowUpDown = false;
             this.dtDStop.Size = new System.Drawing.Size(232, 27);
             this.dtDStop.TabIndex = 47;
-            this.dtDStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtDStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SPA_INV_5120
             // 

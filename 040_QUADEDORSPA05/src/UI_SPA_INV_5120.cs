@@ -31,7 +31,7 @@ namespace QUADEDOR.SPA05
         private void MyInit()
         {
             this.PrimaryKey = "ID";
-            this.SelectedStyle = STMM.STStyle.ST1;
+            this.SelectedStyle = STMM.STStyle.STSP;
 
             // The login key must be read before SetControlData, because that method takes the
             // language code from it.
@@ -74,14 +74,14 @@ namespace QUADEDOR.SPA05
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[]{
-                 ToolButton.New
+                 ToolButton.Add
                 ,ToolButton.Save
                 ,ToolButton.Cancel
-                ,ToolButton.Retrieve
+                ,ToolButton.Refresh
                 ,ToolButton.MultiLanguage
-                ,ToolButton.Edit
+                ,ToolButton.Modify
                 ,ToolButton.Delete
-                ,ToolButton.Query
+                ,ToolButton.Refresh
             };
         }
 
@@ -96,7 +96,7 @@ namespace QUADEDOR.SPA05
             {
                 switch ((SOLRIFEN.UI.Common.ToolButton)toolIndex)
                 {
-                    case SOLRIFEN.UI.Common.ToolButton.Retrieve:
+                    case SOLRIFEN.UI.Common.ToolButton.Refresh:
                         {
                             bRes = DataRetrieve();
                         }
@@ -113,7 +113,7 @@ namespace QUADEDOR.SPA05
                         }
                         break;
 
-                    case SOLRIFEN.UI.Common.ToolButton.New:
+                    case SOLRIFEN.UI.Common.ToolButton.Add:
                         {
                         }
                         break;
@@ -145,7 +145,7 @@ namespace QUADEDOR.SPA05
                     string vTrafName = this.qsVTrafNameSel.CodeValue;
                     // The list is passed by ref so the service can fill it; the grid is rebound
                     // even when the call returns false.
-                    bRes = client.SpaTransPort_GetData(ref loadData, vTraf, vTrafName, l_loginkey);
+                    bRes = client.SpaTransPort_GetData(out loadData, vTraf, vTrafName, l_loginkey);
 
                     this.dgvSTSPBrowse.SetDataSource<Transporter>("DO_SpaTransPort", loadData);// 資料綁定到DataGridView   
                 }

@@ -12,6 +12,7 @@ namespace QUADEDOR.SPA05
     using QUADEDOR.Proxy;
     using QUADEDOR.Proxy.SpawhoperationSVCProxy;
     using QUADEDOR.SYS03;
+    using GlobalClass = QUADEDOR.Global.GlobalClass;
 
     /// <summary>
     /// Vehicle maintenance screen: the base form supplies the browse grid, retrieve panel and
@@ -48,7 +49,7 @@ namespace QUADEDOR.SPA05
         private void MyInit()
         {
             base.PrimaryKey = "ID";
-            base.SelectedStyle = STStyle.Style6;
+            base.SelectedStyle = STStyle.STSP;
             this.l_loginkey = base.GetLoginKey<LoginKey>();
             this.SetControlData();
             base.Load += new EventHandler(this.UI_SPA_INV_5130_Load);
@@ -84,7 +85,8 @@ namespace QUADEDOR.SPA05
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Retrieval, ToolButton.Save, ToolButton.AddNew, ToolButton.Delete, ToolButton.Separator, ToolButton.WareHouse, ToolButton.Vehicle, ToolButton.Driver };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Save, ToolButton.Add, ToolButton.Delete };
+            this.SelfDefineButtons = new string[][] { new string[] { "WareHouse" }, new string[] { "Vehicle" }, new string[] { "Driver" } };
         }
 
         protected override bool ToolStripItemClick(int toolIndex)
@@ -144,7 +146,7 @@ namespace QUADEDOR.SPA05
                     string vmasterDrvId = this.qsVMasterDrvIdSel.CodeValue;
                     // The service fills the list through ref; the grid is bound to whatever comes
                     // back even when the call returns false.
-                    flag = client.SpaTrcCar_GetData(ref source, vlicenseno, vmasterDrvId, this.l_loginkey);
+                    flag = client.SpaTrcCar_GetData(out source, vlicenseno, vmasterDrvId, this.l_loginkey);
                     this.dgvSTSPBrowse.SetDataSource<TransportVehicle>("DO_SpaTrcCar", source);
                     // NTONNAGE is shown with currency formatting so large tonnages get thousand
                     // separators, matching the edit box.
@@ -402,7 +404,7 @@ namespace QUADEDOR.SPA05
             vLicenseNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             vLicenseNO.ControlLabel = "userLabel1";
             vLicenseNO.DisplayOnly = false;
-            vLicenseNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Unable;
+            vLicenseNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             vLicenseNO.ErroCode = 0;
             vLicenseNO.LabelWidth = 100;
             vLicenseNO.LanguageColumn = "VLICENSENO";
@@ -426,7 +428,7 @@ namespace QUADEDOR.SPA05
             numNTonnage.ControlLabel = "userLabel1";
             numNTonnage.DecimalPlaces = 0;
             numNTonnage.DisplayOnly = false;
-            numNTonnage.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            numNTonnage.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             numNTonnage.ErroCode = 0;
             numNTonnage.LabelWidth = 100;
             numNTonnage.LanguageColumn = "NTONNAGE";
@@ -440,7 +442,7 @@ namespace QUADEDOR.SPA05
             numNTonnage.TabIndex = 36;
             numNTonnage.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             numNTonnage.ThousandSeparator = true;
-            numNTonnage.validType = SOLRIFEN.UI.UserControls.ValidType.PositiveNumber;
+            numNTonnage.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVMasterDrvId
             // 
@@ -449,7 +451,7 @@ namespace QUADEDOR.SPA05
             txtVMasterDrvId.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             txtVMasterDrvId.ControlLabel = "userLabel1";
             txtVMasterDrvId.DisplayOnly = false;
-            txtVMasterDrvId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            txtVMasterDrvId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             txtVMasterDrvId.ErroCode = 0;
             txtVMasterDrvId.LabelWidth = 80;
             txtVMasterDrvId.LanguageColumn = "VMASTERDRVID";
@@ -472,7 +474,7 @@ namespace QUADEDOR.SPA05
             txtVLinkMan.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             txtVLinkMan.ControlLabel = "userLabel1";
             txtVLinkMan.DisplayOnly = false;
-            txtVLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            txtVLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             txtVLinkMan.ErroCode = 0;
             txtVLinkMan.LabelWidth = 100;
             txtVLinkMan.LanguageColumn = "VLINKMAN";
@@ -495,7 +497,7 @@ namespace QUADEDOR.SPA05
             txtVTel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             txtVTel.ControlLabel = "userLabel1";
             txtVTel.DisplayOnly = false;
-            txtVTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            txtVTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             txtVTel.ErroCode = 0;
             txtVTel.LabelWidth = 100;
             txtVTel.LanguageColumn = "VTEL";
@@ -518,7 +520,7 @@ namespace QUADEDOR.SPA05
             txtVMobile.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             txtVMobile.ControlLabel = "userLabel1";
             txtVMobile.DisplayOnly = false;
-            txtVMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            txtVMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             txtVMobile.ErroCode = 0;
             txtVMobile.LabelWidth = 100;
             txtVMobile.LanguageColumn = "VMOBILE";
@@ -541,7 +543,7 @@ namespace QUADEDOR.SPA05
             qsNTrc.ControlDataCol = "NTRC|VTRCNAME|VTRC";
             qsNTrc.ControlLabel = "userLabel1";
             qsNTrc.DisplayOnly = false;
-            qsNTrc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            qsNTrc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             qsNTrc.ErroCode = 0;
             qsNTrc.ImeMode = System.Windows.Forms.ImeMode.Disable;
             qsNTrc.IsShowError = true;
@@ -565,7 +567,7 @@ namespace QUADEDOR.SPA05
             txtVRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             txtVRemark.ControlLabel = "userLabel1";
             txtVRemark.DisplayOnly = false;
-            txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             txtVRemark.ErroCode = 0;
             txtVRemark.LabelWidth = 80;
             txtVRemark.LanguageColumn = "VREMARK";
@@ -588,7 +590,7 @@ namespace QUADEDOR.SPA05
             txtId.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             txtId.ControlLabel = "userLabel1";
             txtId.DisplayOnly = false;
-            txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             txtId.Enabled = false;
             txtId.ErroCode = 0;
             txtId.LabelWidth = 10;
@@ -613,7 +615,7 @@ namespace QUADEDOR.SPA05
             chkVStop.ControlDataCol = "VSTOP";
             chkVStop.ControlLabel = "userLabel1";
             chkVStop.DisplayOnly = false;
-            chkVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            chkVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             chkVStop.ErroCode = 0;
             chkVStop.LabelLeft = true;
             chkVStop.LabelWidth = 100;
@@ -633,7 +635,7 @@ namespace QUADEDOR.SPA05
             dtDStop.ControlLabel = "userLabel1";
             dtDStop.CustomFormat = "";
             dtDStop.DisplayOnly = false;
-            dtDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            dtDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             dtDStop.Enabled = false;
             dtDStop.ErroCode = 0;
             dtDStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -647,7 +649,7 @@ namespace QUADEDOR.SPA05
             dtDStop.ShowUpDown = false;
             dtDStop.Size = new System.Drawing.Size(232, 27);
             dtDStop.TabIndex = 44;
-            dtDStop.validType = SOLRIFEN.UI.UserControls.ValidType.Calendar;
+            dtDStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVSubDrv
             // 
@@ -656,7 +658,7 @@ namespace QUADEDOR.SPA05
             txtVSubDrv.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             txtVSubDrv.ControlLabel = "userLabel1";
             txtVSubDrv.DisplayOnly = false;
-            txtVSubDrv.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            txtVSubDrv.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             txtVSubDrv.ErroCode = 0;
             txtVSubDrv.LabelWidth = 100;
             txtVSubDrv.LanguageColumn = "VSUBDRV";
@@ -679,7 +681,7 @@ namespace QUADEDOR.SPA05
             txtVCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             txtVCode.ControlLabel = "userLabel1";
             txtVCode.DisplayOnly = false;
-            txtVCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Unable;
+            txtVCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             txtVCode.ErroCode = 0;
             txtVCode.LabelWidth = 100;
             txtVCode.LanguageColumn = "VCODE";
@@ -703,7 +705,7 @@ namespace QUADEDOR.SPA05
             txtVName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             txtVName.ControlLabel = "userLabel1";
             txtVName.DisplayOnly = false;
-            txtVName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            txtVName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             txtVName.ErroCode = 0;
             txtVName.LabelWidth = 100;
             txtVName.LanguageColumn = "VNAME";
@@ -726,7 +728,7 @@ namespace QUADEDOR.SPA05
             qsVLicenseNOSel.ControlDataCol = "|";
             qsVLicenseNOSel.ControlLabel = "userLabel1";
             qsVLicenseNOSel.DisplayOnly = false;
-            qsVLicenseNOSel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            qsVLicenseNOSel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             qsVLicenseNOSel.ErroCode = 0;
             qsVLicenseNOSel.ImeMode = System.Windows.Forms.ImeMode.Disable;
             qsVLicenseNOSel.IsShowError = false;
@@ -750,7 +752,7 @@ namespace QUADEDOR.SPA05
             qsVMasterDrvIdSel.ControlDataCol = "|";
             qsVMasterDrvIdSel.ControlLabel = "userLabel1";
             qsVMasterDrvIdSel.DisplayOnly = false;
-            qsVMasterDrvIdSel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            qsVMasterDrvIdSel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             qsVMasterDrvIdSel.ErroCode = 0;
             qsVMasterDrvIdSel.ImeMode = System.Windows.Forms.ImeMode.Disable;
             qsVMasterDrvIdSel.IsShowError = false;
@@ -771,7 +773,7 @@ namespace QUADEDOR.SPA05
             // 
             labelControl1.ControlDataCol = "";
             labelControl1.ControlLabel = "label1";
-            labelControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            labelControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             labelControl1.ErroCode = 0;
             labelControl1.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             labelControl1.LanguageColumn = "VTON";

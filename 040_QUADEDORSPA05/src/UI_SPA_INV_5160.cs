@@ -85,13 +85,10 @@ namespace QUADEDOR.SPA05
 
             this.CommonButtons = new ToolButton[] {
                  ToolButton.Save
-                ,ToolButton.Retrieve
+                ,ToolButton.Refresh
                 ,ToolButton.CheckAll
-                ,ToolButton.CheckOff
-                ,ToolButton.SwapColumn
-                ,ToolButton.ResetColumnWidth
-                ,ToolButton.Help
-                ,ToolButton.Export
+                ,   ToolButton.Help
+                ,ToolButton.ExportToExcel
             };
 
             #endregion
@@ -99,8 +96,7 @@ namespace QUADEDOR.SPA05
             #region 自定义按钮
 
             this.SelfDefineButtons = new string[][] {
-               new string[] { "ReCheck" }
-            };
+               new string[] { "ReCheck" }, new string[] { "CheckOff" }, new string[] { "SwapColumn" }, new string[] { "ResetColumnWidth" } };
 
             #endregion
 
@@ -118,14 +114,14 @@ namespace QUADEDOR.SPA05
                     isSucess = DoSave();
                     break;
 
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     isSucess = DoRetrieve();
                     break;
 
                 case ToolButton.CheckAll:
                     isSucess = DoCheck(true);
                     break;
-                case ToolButton.CheckOff:
+                case (SOLRIFEN.UI.Common.ToolButton)92:
                     isSucess = DoCheck(false);
                     break;
                 default:
@@ -217,7 +213,7 @@ namespace QUADEDOR.SPA05
             {
                 try
                 {
-                    client.SpaCarblnreLation_GetData(ref blist,
+                    client.SpaCarblnreLation_GetData(out blist,
                         loginKey);
                     dgvLeft.SetDataSource<CarBlnRelation>(this.s_LDataObject, blist);
                 }
@@ -247,7 +243,7 @@ namespace QUADEDOR.SPA05
                         // vOperation holds the Nwh text of the selected left row. A non-numeric
                         // value throws here and is reported as an error.
                         decimal nwh = Convert.ToDecimal(vOperation);
-                        client.SpaCarblnreLation_GetBranchData(ref blist,
+                        client.SpaCarblnreLation_GetBranchData(out blist,
                             nwh,
                             loginKey);
                         // This adds the Bs select column before binding, so each row gets a tick

@@ -67,7 +67,7 @@ namespace QUADEDOR.SPA05
             this.dtBeginDate.ControlLabel = "userLabel1";
             this.dtBeginDate.CustomFormat = "";
             this.dtBeginDate.DisplayOnly = false;
-            this.dtBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.dtBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBeginDate.ErroCode = 0;
             this.dtBeginDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBeginDate.LabelWidth = 100;
@@ -80,7 +80,7 @@ namespace QUADEDOR.SPA05
             this.dtBeginDate.ShowUpDown = false;
             this.dtBeginDate.Size = new System.Drawing.Size(212, 27);
             this.dtBeginDate.TabIndex = 1;
-            this.dtBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEndDate
             // 
@@ -89,7 +89,7 @@ namespace QUADEDOR.SPA05
             this.dtEndDate.ControlLabel = "userLabel1";
             this.dtEndDate.CustomFormat = "";
             this.dtEndDate.DisplayOnly = false;
-            this.dtEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.dtEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEndDate.ErroCode = 0;
             this.dtEndDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEndDate.LabelWidth = 0;
@@ -102,7 +102,7 @@ namespace QUADEDOR.SPA05
             this.dtEndDate.ShowUpDown = false;
             this.dtEndDate.Size = new System.Drawing.Size(112, 27);
             this.dtEndDate.TabIndex = 1;
-            this.dtEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNtrc
             // 
@@ -111,7 +111,7 @@ namespace QUADEDOR.SPA05
             this.qsNtrc.ControlDataCol = "|";
             this.qsNtrc.ControlLabel = "userLabel1";
             this.qsNtrc.DisplayOnly = false;
-            this.qsNtrc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.qsNtrc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNtrc.ErroCode = 0;
             this.qsNtrc.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNtrc.IsShowError = false;
@@ -135,7 +135,7 @@ namespace QUADEDOR.SPA05
             this.qsNwh.ControlDataCol = "|";
             this.qsNwh.ControlLabel = "userLabel1";
             this.qsNwh.DisplayOnly = false;
-            this.qsNwh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.qsNwh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNwh.ErroCode = 0;
             this.qsNwh.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNwh.IsShowError = false;
@@ -162,7 +162,7 @@ namespace QUADEDOR.SPA05
             this.cmbVState.ControlLabel = "userLabel1";
             this.cmbVState.DisplayOnly = false;
             this.cmbVState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbVState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.cmbVState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cmbVState.ErroCode = 0;
             this.cmbVState.LabelWidth = 100;
             this.cmbVState.LanguageColumn = "VstateEx";
@@ -186,7 +186,7 @@ namespace QUADEDOR.SPA05
             this.cmbVTrafMode.ControlLabel = "userLabel1";
             this.cmbVTrafMode.DisplayOnly = false;
             this.cmbVTrafMode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbVTrafMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.cmbVTrafMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cmbVTrafMode.ErroCode = 0;
             this.cmbVTrafMode.LabelWidth = 100;
             this.cmbVTrafMode.LanguageColumn = "VTRAFMODE";
@@ -204,7 +204,7 @@ namespace QUADEDOR.SPA05
             // 
             this.labelControl1.ControlDataCol = "";
             this.labelControl1.ControlLabel = "-";
-            this.labelControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+            this.labelControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.labelControl1.ErroCode = 0;
             this.labelControl1.LableTextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.labelControl1.LanguageColumn = "Vzhx";

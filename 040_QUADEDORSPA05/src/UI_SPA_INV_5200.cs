@@ -87,7 +87,7 @@ namespace QUADEDOR.SPA05
                 // IsTRC must run before this line, because it fills l_dTrc, l_vTrc and l_vTrcName.
                 // Carriers are locked to their own organisation.
                 qsNtrc.ControlValue = new string[] { l_dTrc.ToString(), l_vTrcName, l_vTrc };
-                qsNtrc.EditMode = ControlEditMode.ReadOnly;
+                qsNtrc.EditMode = ControlEditMode.NoEdit;
                 qsNwh.BindingSource("26136", "ID", "VWHNAME", "VWH");
             }
             else
@@ -95,7 +95,7 @@ namespace QUADEDOR.SPA05
                 // Other users choose any carrier of their company. Their warehouse list is also
                 // filtered by language and operator.
                 qsNtrc.BindingSource("26166", new string[] { loginkey.CompanyId.ToString() }, "ID", "VTRCNAME", "VTRC");
-                qsNtrc.EditMode = ControlEditMode.Enabled;
+                qsNtrc.EditMode = ControlEditMode.AnyEdit;
 
                 string[] l_str = { Convert.ToString(loginkey.CompanyId), loginkey.LanguageCode, Convert.ToString(loginkey.OperatorId) };
                 qsNwh.BindingSource("26171", l_str, "ID", "VWHNAME", "VWH");//出发地
@@ -150,14 +150,13 @@ namespace QUADEDOR.SPA05
         protected override void GetButtons()
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
-                SOLRIFEN.UI.Common.ToolButton.Search,
+                SOLRIFEN.UI.Common.ToolButton.Refresh,
                 SOLRIFEN.UI.Common.ToolButton.Save,
-                SOLRIFEN.UI.Common.ToolButton.SelectAll,
-                SOLRIFEN.UI.Common.ToolButton.CancelSelectAll,
-                SOLRIFEN.UI.Common.ToolButton.Create,
+                SOLRIFEN.UI.Common.ToolButton.CheckAll,
+                SOLRIFEN.UI.Common.ToolButton.UncheckAll,
+                SOLRIFEN.UI.Common.ToolButton.Add,
                 SOLRIFEN.UI.Common.ToolButton.Modify,
-                SOLRIFEN.UI.Common.ToolButton.Delete,
-                SOLRIFEN.UI.Common.ToolButton.BillInfo,
+                SOLRIFEN.UI.Common.ToolButton.Delete, 
                 SOLRIFEN.UI.Common.ToolButton.Print
             };
 
@@ -169,8 +168,7 @@ namespace QUADEDOR.SPA05
                     new string[]{"QXQRTY"},
                     new string[]{"QRZT"},
                     new string[]{"ExcelModel"},
-                    new string[]{"ImportFromExcel"} 
-           };
+                    new string[]{"ImportFromExcel"}, new string[] { "BillInfo" } };
         }
 
         protected override bool ToolStripItemClick(int toolIndex)
@@ -180,16 +178,16 @@ namespace QUADEDOR.SPA05
             {
                 switch (toolIndex)
                 {
-                    case (int)SOLRIFEN.UI.Common.ToolButton.Search:
+                    case (int)SOLRIFEN.UI.Common.ToolButton.Refresh:
                         b = this.DataRetrieve();
                         break;
                     case (int)SOLRIFEN.UI.Common.ToolButton.Save:
                         b = this.SaveData();
                         break;
-                    case (int)SOLRIFEN.UI.Common.ToolButton.SelectAll:
+                    case (int)SOLRIFEN.UI.Common.ToolButton.CheckAll:
                         dgvMaintain.SelectAllRow(true);
                         break;
-                    case (int)SOLRIFEN.UI.Common.ToolButton.CancelSelectAll:
+                    case (int)SOLRIFEN.UI.Common.ToolButton.UncheckAll:
                         dgvMaintain.SelectAllRow(false);
                         break;
                     default:
@@ -262,17 +260,17 @@ namespace QUADEDOR.SPA05
                     // The dates are sent as yyyyMMdd text, and the carrier and warehouse as codes
                     // rather than ids. l_bTrc tells the service which role the operator is
                     // querying as.
-                    b = client.SpaTrafInfor_GetData(ref l_dc1, l_sBeginDate, l_sEndDate, l_vTrc, l_vState, l_vWh, l_vTrafMode, l_bTrc, loginkey);
+                    b = client.SpaTrafInfor_GetData(out l_dc1, l_sBeginDate, l_sEndDate, l_vTrc, l_vState, l_vWh, l_vTrafMode, l_bTrc, loginkey);
 
                     // The selection column is added before the data source is set, so that
                     // SetDataSource receives the column list that includes it.
                     dgvMaintain.AddSelectField2("Vcheck");
 
                     List<CellExpCompute> l_CellExpCompute = new List<CellExpCompute>();
-                    l_CellExpCompute.Add(new CellExpCommon("nblnamt", CellExpCommon.eExpression.Dividing));
-                    l_CellExpCompute.Add(new CellExpCommon("noutblnamt", CellExpCommon.eExpression.Dividing));
-                    l_CellExpCompute.Add(new CellExpCommon("namt", CellExpCommon.eExpression.Dividing));//运费确认额
-                    l_CellExpCompute.Add(new CellExpCommon("ncopepayamt", CellExpCommon.eExpression.Dividing));//调度付款额
+                    l_CellExpCompute.Add(new CellExpCommon("nblnamt", CellExpCommon.eExpression.Sum));
+                    l_CellExpCompute.Add(new CellExpCommon("noutblnamt", CellExpCommon.eExpression.Sum));
+                    l_CellExpCompute.Add(new CellExpCommon("namt", CellExpCommon.eExpression.Sum));//运费确认额
+                    l_CellExpCompute.Add(new CellExpCommon("ncopepayamt", CellExpCommon.eExpression.Sum));//调度付款额
 
                     dgvMaintain.SetDataSource<SpaTraf>(l_sDataObject, l_dc1, l_CellExpCompute);
 

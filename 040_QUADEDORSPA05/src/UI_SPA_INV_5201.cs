@@ -19,6 +19,8 @@ namespace QUADEDOR.SPA05
     using QUADEDOR.SPA05;
     using QUADEDOR.SYS03;
     using QUADEDOR.SVCCommon;
+    using GlobalClass = QUADEDOR.Global.GlobalClass;
+    using LabelText = QUADEDOR.Global.LabelText;
 
     public class UI_SPA_INV_5201 : STMM
     {
@@ -136,7 +138,7 @@ namespace QUADEDOR.SPA05
         /// </summary>
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.Retrieve, ToolButton.Save, ToolButton.Print, ToolButton.PrintPreview, ToolButton.Close };
+            base.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Save, ToolButton.Print, ToolButton.Preview, ToolButton.Close };
             if (!this.l_bTrc)
             {
                 base.SelfDefineButtons = new string[][] { new string[] { "PickBillDetail" } };
@@ -155,7 +157,7 @@ namespace QUADEDOR.SPA05
             BindingList<SpaTraf> list = new BindingList<SpaTraf>();
             SpaTraf item = base.GetSingleDC<SpaTraf>();
             list.Add(item);
-            using (SpawhoperationSVCProxy.SpawhoperationSVCClient client = ProxyInstance.GetSpawhoperationSVCClient())
+            using (QUADEDOR.Proxy.SpawhoperationSVCProxy.SpawhoperationSVCClient client = ProxyInstance.GetSpawhoperationSVCClient())
             {
                 try
                 {
@@ -194,37 +196,37 @@ namespace QUADEDOR.SPA05
         {
             if (this.l_be.Vstate == "20")
             {
-                cmbVtrafmode.EditMode = ControlEditMode.DisplayOnly;
-                qsNtrc.EditMode = ControlEditMode.DisplayOnly;
-                qsOutTrc.EditMode = ControlEditMode.DisplayOnly;
-                qsNtraf.EditMode = ControlEditMode.DisplayOnly;
-                this.txtVlinkperson.EditMode = ControlEditMode.DisplayOnly;
-                this.txtVtel.EditMode = ControlEditMode.DisplayOnly;
-                this.dtOutDtrc.EditMode = ControlEditMode.DisplayOnly;
-                this.dtDtrc.EditMode = ControlEditMode.DisplayOnly;
-                this.dtDprercv.EditMode = ControlEditMode.DisplayOnly;
-                this.dtDOutprercv.EditMode = ControlEditMode.DisplayOnly;
-                this.numNamt.EditMode = ControlEditMode.DisplayOnly;
-                this.txtVremark.EditMode = ControlEditMode.DisplayOnly;
-                this.qsNcar.EditMode = ControlEditMode.DisplayOnly;
-                this.numNcarrynum.EditMode = ControlEditMode.DisplayOnly;
-                this.txtVTRAFNO.EditMode = ControlEditMode.DisplayOnly;
+                cmbVtrafmode.EditMode = ControlEditMode.NoEdit;
+                qsNtrc.EditMode = ControlEditMode.NoEdit;
+                qsOutTrc.EditMode = ControlEditMode.NoEdit;
+                qsNtraf.EditMode = ControlEditMode.NoEdit;
+                this.txtVlinkperson.EditMode = ControlEditMode.NoEdit;
+                this.txtVtel.EditMode = ControlEditMode.NoEdit;
+                this.dtOutDtrc.EditMode = ControlEditMode.NoEdit;
+                this.dtDtrc.EditMode = ControlEditMode.NoEdit;
+                this.dtDprercv.EditMode = ControlEditMode.NoEdit;
+                this.dtDOutprercv.EditMode = ControlEditMode.NoEdit;
+                this.numNamt.EditMode = ControlEditMode.NoEdit;
+                this.txtVremark.EditMode = ControlEditMode.NoEdit;
+                this.qsNcar.EditMode = ControlEditMode.NoEdit;
+                this.numNcarrynum.EditMode = ControlEditMode.NoEdit;
+                this.txtVTRAFNO.EditMode = ControlEditMode.NoEdit;
             }
             // This runs after the state check on purpose, so carrier permissions override the "20"
             // lock.
             if (this.l_bTrc)
             {
-                this.dtDtrc.EditMode = ControlEditMode.DataBinding;
-                this.dtDprercv.EditMode = ControlEditMode.DataBinding;
-                this.dtOutDtrc.EditMode = ControlEditMode.DataBinding;
-                this.dtDOutprercv.EditMode = ControlEditMode.DataBinding;
-                this.qsNtraf.EditMode = ControlEditMode.DataBinding;
-                this.txtVlinkperson.EditMode = ControlEditMode.DataBinding;
-                this.txtVtel.EditMode = ControlEditMode.DataBinding;
-                this.txtVremark.EditMode = ControlEditMode.DataBinding;
-                this.qsNcar.EditMode = ControlEditMode.DataBinding;
-                this.numNcarrynum.EditMode = ControlEditMode.DataBinding;
-                this.txtVTRAFNO.EditMode = ControlEditMode.DataBinding;
+                this.dtDtrc.EditMode = ControlEditMode.AnyEdit;
+                this.dtDprercv.EditMode = ControlEditMode.AnyEdit;
+                this.dtOutDtrc.EditMode = ControlEditMode.AnyEdit;
+                this.dtDOutprercv.EditMode = ControlEditMode.AnyEdit;
+                this.qsNtraf.EditMode = ControlEditMode.AnyEdit;
+                this.txtVlinkperson.EditMode = ControlEditMode.AnyEdit;
+                this.txtVtel.EditMode = ControlEditMode.AnyEdit;
+                this.txtVremark.EditMode = ControlEditMode.AnyEdit;
+                this.qsNcar.EditMode = ControlEditMode.AnyEdit;
+                this.numNcarrynum.EditMode = ControlEditMode.AnyEdit;
+                this.txtVTRAFNO.EditMode = ControlEditMode.AnyEdit;
             }
             return true;
         }
@@ -235,7 +237,7 @@ namespace QUADEDOR.SPA05
         private bool SaveData()
         {
             bool flag = false;
-            using (SpawhoperationSVCProxy.SpawhoperationSVCClient client = ProxyInstance.GetSpawhoperationSVCClient())
+            using (QUADEDOR.Proxy.SpawhoperationSVCProxy.SpawhoperationSVCClient client = ProxyInstance.GetSpawhoperationSVCClient())
             {
                 try
                 {
@@ -280,7 +282,7 @@ namespace QUADEDOR.SPA05
                 // "NTRC|Vtrcname|VTRC". A carrier user is pinned to their own organisation and
                 // cannot pick another.
                 this.qsNtrc.ControlValue = new string[] { this.l_dTrc.ToString(), this.l_vTrcName, this.l_vTrc };
-                this.qsNtrc.EditMode = ControlEditMode.DisplayOnly;
+                this.qsNtrc.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
@@ -288,9 +290,9 @@ namespace QUADEDOR.SPA05
                 // current company. Both in-city and out-of-city lists are bound only in this
                 // branch.
                 this.qsNtrc.BindingSource("21346", new string[] { this.l_be.Id.ToString(), QUADEDOR.Global.RunTimeInformation.CompanyId.ToString() }, "ntrc", "vtrcname", "vtrc");
-                this.qsNtrc.EditMode = ControlEditMode.DataBinding;
+                this.qsNtrc.EditMode = ControlEditMode.AnyEdit;
                 this.qsOutTrc.BindingSource("21348", new string[] { this.l_be.Id.ToString(), QUADEDOR.Global.RunTimeInformation.CompanyId.ToString() }, "nouttrc", "vouttrcname", "vouttrc");
-                this.qsOutTrc.EditMode = ControlEditMode.DataBinding;
+                this.qsOutTrc.EditMode = ControlEditMode.AnyEdit;
             }
             this.cmbVfinishstate.BindingSource(GlobalClass.GetDictionnaryBycode("SPASALPICKSTAT"), "VItemName", "VItemCode", true);
             this.cmbVstate.BindingSource(GlobalClass.GetDictionnaryBycode("SPATRAFSTAT"), "VItemName", "VItemCode", true);
@@ -664,7 +666,7 @@ namespace QUADEDOR.SPA05
             this.txtVbillno.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVbillno.ControlLabel = "提货单A";
             this.txtVbillno.DisplayOnly = false;
-            this.txtVbillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVbillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVbillno.ErroCode = 0;
             this.txtVbillno.ForceLengthLimit = false;
             this.txtVbillno.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -683,7 +685,7 @@ namespace QUADEDOR.SPA05
             this.txtVbillno.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVbillno.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVbillno.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVbillno.validType = SOLRIFEN.UI.UserControls.ValidType.无效验类型;
+            this.txtVbillno.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsNwh
             // 
@@ -692,7 +694,7 @@ namespace QUADEDOR.SPA05
             this.qsNwh.ControlDataCol = "NWH|VWHNAME|VWH";
             this.qsNwh.ControlLabel = "仓库A";
             this.qsNwh.DisplayOnly = false;
-            this.qsNwh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsNwh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNwh.ErroCode = 0;
             this.qsNwh.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNwh.IsShowError = true;
@@ -708,7 +710,7 @@ namespace QUADEDOR.SPA05
             this.qsNwh.SubordinateLength = 100;
             this.qsNwh.TabIndex = 2;
             this.qsNwh.TabStop = false;
-            this.qsNwh.validType = SOLRIFEN.UI.UserControls.ValidType.无效验类型;
+            this.qsNwh.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsNDLRId
             // 
@@ -717,7 +719,7 @@ namespace QUADEDOR.SPA05
             this.qsNDLRId.ControlDataCol = "NDLRId|Vdlrname|Vdlr";
             this.qsNDLRId.ControlLabel = "服务站A";
             this.qsNDLRId.DisplayOnly = false;
-            this.qsNDLRId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsNDLRId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNDLRId.ErroCode = 0;
             this.qsNDLRId.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDLRId.IsShowError = true;
@@ -733,7 +735,7 @@ namespace QUADEDOR.SPA05
             this.qsNDLRId.SubordinateLength = 100;
             this.qsNDLRId.TabIndex = 3;
             this.qsNDLRId.TabStop = false;
-            this.qsNDLRId.validType = SOLRIFEN.UI.UserControls.ValidType.无效验类型;
+            this.qsNDLRId.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsNbranch
             // 
@@ -742,7 +744,7 @@ namespace QUADEDOR.SPA05
             this.qsNbranch.ControlDataCol = "Nbranch|Vbranchname|Vbranch";
             this.qsNbranch.ControlLabel = "网员A";
             this.qsNbranch.DisplayOnly = false;
-            this.qsNbranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsNbranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNbranch.ErroCode = 0;
             this.qsNbranch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNbranch.IsShowError = true;
@@ -758,7 +760,7 @@ namespace QUADEDOR.SPA05
             this.qsNbranch.SubordinateLength = 100;
             this.qsNbranch.TabIndex = 6;
             this.qsNbranch.TabStop = false;
-            this.qsNbranch.validType = SOLRIFEN.UI.UserControls.ValidType.无效验类型;
+            this.qsNbranch.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtVconsignee
             // 
@@ -767,7 +769,7 @@ namespace QUADEDOR.SPA05
             this.txtVconsignee.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVconsignee.ControlLabel = "收货人A";
             this.txtVconsignee.DisplayOnly = false;
-            this.txtVconsignee.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVconsignee.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVconsignee.ErroCode = 0;
             this.txtVconsignee.ForceLengthLimit = false;
             this.txtVconsignee.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -786,7 +788,7 @@ namespace QUADEDOR.SPA05
             this.txtVconsignee.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVconsignee.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVconsignee.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVconsignee.validType = SOLRIFEN.UI.UserControls.ValidType.无效验类型;
+            this.txtVconsignee.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cmbVfinishstate
             // 
@@ -798,7 +800,7 @@ namespace QUADEDOR.SPA05
             this.cmbVfinishstate.ControlLabel = "状态A";
             this.cmbVfinishstate.DisplayOnly = false;
             this.cmbVfinishstate.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbVfinishstate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cmbVfinishstate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cmbVfinishstate.ErroCode = 0;
             this.cmbVfinishstate.LabelWidth = 80;
             this.cmbVfinishstate.LanguageColumn = "VstateEx";
@@ -811,7 +813,7 @@ namespace QUADEDOR.SPA05
             this.cmbVfinishstate.Size = new System.Drawing.Size(213, 27);
             this.cmbVfinishstate.TabIndex = 9;
             this.cmbVfinishstate.TabStop = false;
-            this.cmbVfinishstate.validType = SOLRIFEN.UI.UserControls.ValidType.无效验类型;
+            this.cmbVfinishstate.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtVaddr
             // 
@@ -820,7 +822,7 @@ namespace QUADEDOR.SPA05
             this.txtVaddr.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVaddr.ControlLabel = "地址A";
             this.txtVaddr.DisplayOnly = false;
-            this.txtVaddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVaddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVaddr.ErroCode = 0;
             this.txtVaddr.ForceLengthLimit = false;
             this.txtVaddr.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -839,7 +841,7 @@ namespace QUADEDOR.SPA05
             this.txtVaddr.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVaddr.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVaddr.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVaddr.validType = SOLRIFEN.UI.UserControls.ValidType.无效验类型;
+            this.txtVaddr.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cmbVtrafmode
             // 
@@ -851,7 +853,7 @@ namespace QUADEDOR.SPA05
             this.cmbVtrafmode.ControlLabel = "运输方式A";
             this.cmbVtrafmode.DisplayOnly = false;
             this.cmbVtrafmode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbVtrafmode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBinding;
+            this.cmbVtrafmode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cmbVtrafmode.ErroCode = 0;
             this.cmbVtrafmode.LabelWidth = 80;
             this.cmbVtrafmode.LanguageColumn = "VTRAFMODE";
@@ -863,7 +865,7 @@ namespace QUADEDOR.SPA05
             this.cmbVtrafmode.SelectedIndex = -1;
             this.cmbVtrafmode.Size = new System.Drawing.Size(212, 27);
             this.cmbVtrafmode.TabIndex = 10;
-            this.cmbVtrafmode.validType = SOLRIFEN.UI.UserControls.ValidType.无效验类型;
+            this.cmbVtrafmode.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cmbVstate
             // 
@@ -875,7 +877,7 @@ namespace QUADEDOR.SPA05
             this.cmbVstate.ControlLabel = "发运状态A";
             this.cmbVstate.DisplayOnly = false;
             this.cmbVstate.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbVstate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cmbVstate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cmbVstate.ErroCode = 0;
             this.cmbVstate.LabelWidth = 60;
             this.cmbVstate.LanguageColumn = "Vstate";
@@ -888,7 +890,7 @@ namespace QUADEDOR.SPA05
             this.cmbVstate.Size = new System.Drawing.Size(167, 27);
             this.cmbVstate.TabIndex = 11;
             this.cmbVstate.TabStop = false;
-            this.cmbVstate.validType = SOLRIFEN.UI.UserControls.ValidType.无效验类型;
+            this.cmbVstate.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dtDtrc
             // 
@@ -897,7 +899,7 @@ namespace QUADEDOR.SPA05
             this.dtDtrc.ControlLabel = "承运日期A";
             this.dtDtrc.CustomFormat = "";
             this.dtDtrc.DisplayOnly = false;
-            this.dtDtrc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBinding;
+            this.dtDtrc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDtrc.ErroCode = 0;
             this.dtDtrc.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDtrc.LabelWidth = 70;
@@ -910,7 +912,7 @@ namespace QUADEDOR.SPA05
             this.dtDtrc.ShowUpDown = false;
             this.dtDtrc.Size = new System.Drawing.Size(202, 27);
             this.dtDtrc.TabIndex = 18;
-            this.dtDtrc.validType = SOLRIFEN.UI.UserControls.ValidType.日期型;
+            this.dtDtrc.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtDprercv
             // 
@@ -919,7 +921,7 @@ namespace QUADEDOR.SPA05
             this.dtDprercv.ControlLabel = "预计到货日期A";
             this.dtDprercv.CustomFormat = "";
             this.dtDprercv.DisplayOnly = false;
-            this.dtDprercv.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBinding;
+            this.dtDprercv.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDprercv.ErroCode = 0;
             this.dtDprercv.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDprercv.LabelWidth = 80;
@@ -932,7 +934,7 @@ namespace QUADEDOR.SPA05
             this.dtDprercv.ShowUpDown = false;
             this.dtDprercv.Size = new System.Drawing.Size(213, 27);
             this.dtDprercv.TabIndex = 19;
-            this.dtDprercv.validType = SOLRIFEN.UI.UserControls.ValidType.日期型;
+            this.dtDprercv.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVremark
             // 
@@ -941,7 +943,7 @@ namespace QUADEDOR.SPA05
             this.txtVremark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVremark.ControlLabel = "备注A";
             this.txtVremark.DisplayOnly = false;
-            this.txtVremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBinding;
+            this.txtVremark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVremark.ErroCode = 0;
             this.txtVremark.ForceLengthLimit = false;
             this.txtVremark.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -959,7 +961,7 @@ namespace QUADEDOR.SPA05
             this.txtVremark.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVremark.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVremark.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVremark.validType = SOLRIFEN.UI.UserControls.ValidType.无效验类型;
+            this.txtVremark.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsNcar
             // 
@@ -968,7 +970,7 @@ namespace QUADEDOR.SPA05
             this.qsNcar.ControlDataCol = "NCAR|Vcarname|Vcar";
             this.qsNcar.ControlLabel = "运输车A";
             this.qsNcar.DisplayOnly = false;
-            this.qsNcar.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBinding;
+            this.qsNcar.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNcar.ErroCode = 0;
             this.qsNcar.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNcar.IsShowError = true;
@@ -983,7 +985,7 @@ namespace QUADEDOR.SPA05
             this.qsNcar.Size = new System.Drawing.Size(298, 27);
             this.qsNcar.SubordinateLength = 132;
             this.qsNcar.TabIndex = 31;
-            this.qsNcar.validType = SOLRIFEN.UI.UserControls.ValidType.无效验类型;
+            this.qsNcar.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtVsub
             // 
@@ -992,7 +994,7 @@ namespace QUADEDOR.SPA05
             this.txtVsub.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVsub.ControlLabel = "副司机A";
             this.txtVsub.DisplayOnly = false;
-            this.txtVsub.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVsub.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVsub.ErroCode = 0;
             this.txtVsub.ForceLengthLimit = false;
             this.txtVsub.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1011,7 +1013,7 @@ namespace QUADEDOR.SPA05
             this.txtVsub.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVsub.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVsub.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVsub.validType = SOLRIFEN.UI.UserControls.ValidType.无效验类型;
+            this.txtVsub.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtVlinkman
             // 
@@ -1020,7 +1022,7 @@ namespace QUADEDOR.SPA05
             this.txtVlinkman.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVlinkman.ControlLabel = "联系人A";
             this.txtVlinkman.DisplayOnly = false;
-            this.txtVlinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVlinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVlinkman.ErroCode = 0;
             this.txtVlinkman.ForceLengthLimit = false;
             this.txtVlinkman.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1039,7 +1041,7 @@ namespace QUADEDOR.SPA05
             this.txtVlinkman.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVlinkman.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVlinkman.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVlinkman.validType = SOLRIFEN.UI.UserControls.ValidType.无效验类型;
+            this.txtVlinkman.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtVtel1
             // 
@@ -1048,7 +1050,7 @@ namespace QUADEDOR.SPA05
             this.txtVtel1.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVtel1.ControlLabel = "电话A";
             this.txtVtel1.DisplayOnly = false;
-            this.txtVtel1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVtel1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVtel1.ErroCode = 0;
             this.txtVtel1.ForceLengthLimit = false;
             this.txtVtel1.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1067,7 +1069,7 @@ namespace QUADEDOR.SPA05
             this.txtVtel1.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVtel1.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVtel1.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVtel1.validType = SOLRIFEN.UI.UserControls.ValidType.无效验类型;
+            this.txtVtel1.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtVmobil
             // 
@@ -1076,7 +1078,7 @@ namespace QUADEDOR.SPA05
             this.txtVmobil.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVmobil.ControlLabel = "移动电话A";
             this.txtVmobil.DisplayOnly = false;
-            this.txtVmobil.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVmobil.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVmobil.ErroCode = 0;
             this.txtVmobil.ForceLengthLimit = false;
             this.txtVmobil.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1095,7 +1097,7 @@ namespace QUADEDOR.SPA05
             this.txtVmobil.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVmobil.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVmobil.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVmobil.validType = SOLRIFEN.UI.UserControls.ValidType.无效验类型;
+            this.txtVmobil.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtVmaster
             // 
@@ -1104,7 +1106,7 @@ namespace QUADEDOR.SPA05
             this.txtVmaster.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVmaster.ControlLabel = "主司机A";
             this.txtVmaster.DisplayOnly = false;
-            this.txtVmaster.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVmaster.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVmaster.ErroCode = 0;
             this.txtVmaster.ForceLengthLimit = false;
             this.txtVmaster.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1123,7 +1125,7 @@ namespace QUADEDOR.SPA05
             this.txtVmaster.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVmaster.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVmaster.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVmaster.validType = SOLRIFEN.UI.UserControls.ValidType.无效验类型;
+            this.txtVmaster.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtVLicenseNO
             // 
@@ -1132,7 +1134,7 @@ namespace QUADEDOR.SPA05
             this.txtVLicenseNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVLicenseNO.ControlLabel = "userLabel1";
             this.txtVLicenseNO.DisplayOnly = false;
-            this.txtVLicenseNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVLicenseNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVLicenseNO.ErroCode = 0;
             this.txtVLicenseNO.ForceLengthLimit = false;
             this.txtVLicenseNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1151,7 +1153,7 @@ namespace QUADEDOR.SPA05
             this.txtVLicenseNO.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVLicenseNO.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVLicenseNO.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVLicenseNO.validType = SOLRIFEN.UI.UserControls.ValidType.无效验类型;
+            this.txtVLicenseNO.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsNtraf
             // 
@@ -1160,7 +1162,7 @@ namespace QUADEDOR.SPA05
             this.qsNtraf.ControlDataCol = "NTRAF|Vtrafname|Vtraf";
             this.qsNtraf.ControlLabel = "运输商A";
             this.qsNtraf.DisplayOnly = false;
-            this.qsNtraf.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBinding;
+            this.qsNtraf.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNtraf.ErroCode = 0;
             this.qsNtraf.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNtraf.IsShowError = true;
@@ -1175,7 +1177,7 @@ namespace QUADEDOR.SPA05
             this.qsNtraf.Size = new System.Drawing.Size(341, 27);
             this.qsNtraf.SubordinateLength = 175;
             this.qsNtraf.TabIndex = 27;
-            this.qsNtraf.validType = SOLRIFEN.UI.UserControls.ValidType.无效验类型;
+            this.qsNtraf.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtVlinkperson
             // 
@@ -1184,7 +1186,7 @@ namespace QUADEDOR.SPA05
             this.txtVlinkperson.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVlinkperson.ControlLabel = "运输联系人A";
             this.txtVlinkperson.DisplayOnly = false;
-            this.txtVlinkperson.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBinding;
+            this.txtVlinkperson.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVlinkperson.ErroCode = 0;
             this.txtVlinkperson.ForceLengthLimit = false;
             this.txtVlinkperson.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1202,7 +1204,7 @@ namespace QUADEDOR.SPA05
             this.txtVlinkperson.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVlinkperson.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVlinkperson.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVlinkperson.validType = SOLRIFEN.UI.UserControls.ValidType.无效验类型;
+            this.txtVlinkperson.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtVtel
             // 
@@ -1211,7 +1213,7 @@ namespace QUADEDOR.SPA05
             this.txtVtel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVtel.ControlLabel = "电话A";
             this.txtVtel.DisplayOnly = false;
-            this.txtVtel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBinding;
+            this.txtVtel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVtel.ErroCode = 0;
             this.txtVtel.ForceLengthLimit = false;
             this.txtVtel.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1229,7 +1231,7 @@ namespace QUADEDOR.SPA05
             this.txtVtel.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVtel.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVtel.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVtel.validType = SOLRIFEN.UI.UserControls.ValidType.无效验类型;
+            this.txtVtel.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsNtrc
             // 
@@ -1238,7 +1240,7 @@ namespace QUADEDOR.SPA05
             this.qsNtrc.ControlDataCol = "NTRC|Vtrcname|VTRC";
             this.qsNtrc.ControlLabel = "承运商(市内)";
             this.qsNtrc.DisplayOnly = false;
-            this.qsNtrc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBinding;
+            this.qsNtrc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNtrc.ErroCode = 0;
             this.qsNtrc.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNtrc.IsShowError = true;
@@ -1253,7 +1255,7 @@ namespace QUADEDOR.SPA05
             this.qsNtrc.Size = new System.Drawing.Size(341, 27);
             this.qsNtrc.SubordinateLength = 175;
             this.qsNtrc.TabIndex = 13;
-            this.qsNtrc.validType = SOLRIFEN.UI.UserControls.ValidType.无效验类型;
+            this.qsNtrc.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // numNamt
             // 
@@ -1262,7 +1264,7 @@ namespace QUADEDOR.SPA05
             this.numNamt.ControlLabel = "金额A";
             this.numNamt.DecimalPlaces = 2;
             this.numNamt.DisplayOnly = false;
-            this.numNamt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.numNamt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNamt.ErroCode = 0;
             this.numNamt.LabelWidth = 60;
             this.numNamt.LanguageColumn = "VjinE";
@@ -1285,7 +1287,7 @@ namespace QUADEDOR.SPA05
             this.numNamt.TabStop = false;
             this.numNamt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNamt.ThousandSeparator = true;
-            this.numNamt.validType = SOLRIFEN.UI.UserControls.ValidType.数值型;
+            this.numNamt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNcarrynum
             // 
@@ -1294,7 +1296,7 @@ namespace QUADEDOR.SPA05
             this.numNcarrynum.ControlLabel = "承运件数A";
             this.numNcarrynum.DecimalPlaces = 0;
             this.numNcarrynum.DisplayOnly = false;
-            this.numNcarrynum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBinding;
+            this.numNcarrynum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNcarrynum.ErroCode = 0;
             this.numNcarrynum.LabelWidth = 60;
             this.numNcarrynum.LanguageColumn = "NCARRYNUM";
@@ -1316,7 +1318,7 @@ namespace QUADEDOR.SPA05
             this.numNcarrynum.TabIndex = 38;
             this.numNcarrynum.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNcarrynum.ThousandSeparator = true;
-            this.numNcarrynum.validType = SOLRIFEN.UI.UserControls.ValidType.数值型;
+            this.numNcarrynum.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVbsnstypecode
             // 
@@ -1325,7 +1327,7 @@ namespace QUADEDOR.SPA05
             this.txtVbsnstypecode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVbsnstypecode.ControlLabel = "业务类型A";
             this.txtVbsnstypecode.DisplayOnly = false;
-            this.txtVbsnstypecode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVbsnstypecode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVbsnstypecode.ErroCode = 0;
             this.txtVbsnstypecode.ForceLengthLimit = false;
             this.txtVbsnstypecode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1344,7 +1346,7 @@ namespace QUADEDOR.SPA05
             this.txtVbsnstypecode.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVbsnstypecode.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVbsnstypecode.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVbsnstypecode.validType = SOLRIFEN.UI.UserControls.ValidType.无效验类型;
+            this.txtVbsnstypecode.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtVstdbsnstypecode
             // 
@@ -1353,7 +1355,7 @@ namespace QUADEDOR.SPA05
             this.txtVstdbsnstypecode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVstdbsnstypecode.ControlLabel = "标准业务类型A";
             this.txtVstdbsnstypecode.DisplayOnly = false;
-            this.txtVstdbsnstypecode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVstdbsnstypecode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVstdbsnstypecode.ErroCode = 0;
             this.txtVstdbsnstypecode.ForceLengthLimit = false;
             this.txtVstdbsnstypecode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1372,7 +1374,7 @@ namespace QUADEDOR.SPA05
             this.txtVstdbsnstypecode.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVstdbsnstypecode.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVstdbsnstypecode.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVstdbsnstypecode.validType = SOLRIFEN.UI.UserControls.ValidType.无效验类型;
+            this.txtVstdbsnstypecode.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsBln
             // 
@@ -1381,7 +1383,7 @@ namespace QUADEDOR.SPA05
             this.qsBln.ControlDataCol = "NBln|Vblnname|Vbln";
             this.qsBln.ControlLabel = "结算类型A";
             this.qsBln.DisplayOnly = false;
-            this.qsBln.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsBln.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsBln.ErroCode = 0;
             this.qsBln.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBln.IsShowError = true;
@@ -1397,7 +1399,7 @@ namespace QUADEDOR.SPA05
             this.qsBln.SubordinateLength = 80;
             this.qsBln.TabIndex = 14;
             this.qsBln.TabStop = false;
-            this.qsBln.validType = SOLRIFEN.UI.UserControls.ValidType.无效验类型;
+            this.qsBln.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtVblnmodename
             // 
@@ -1406,7 +1408,7 @@ namespace QUADEDOR.SPA05
             this.txtVblnmodename.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVblnmodename.ControlLabel = "结算方式A";
             this.txtVblnmodename.DisplayOnly = false;
-            this.txtVblnmodename.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVblnmodename.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVblnmodename.ErroCode = 0;
             this.txtVblnmodename.ForceLengthLimit = false;
             this.txtVblnmodename.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1425,7 +1427,7 @@ namespace QUADEDOR.SPA05
             this.txtVblnmodename.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVblnmodename.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVblnmodename.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVblnmodename.validType = SOLRIFEN.UI.UserControls.ValidType.无效验类型;
+            this.txtVblnmodename.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtNblnprice
             // 
@@ -1434,7 +1436,7 @@ namespace QUADEDOR.SPA05
             this.txtNblnprice.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtNblnprice.ControlLabel = "结算比率A";
             this.txtNblnprice.DisplayOnly = false;
-            this.txtNblnprice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtNblnprice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtNblnprice.ErroCode = 0;
             this.txtNblnprice.ForceLengthLimit = false;
             this.txtNblnprice.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1453,7 +1455,7 @@ namespace QUADEDOR.SPA05
             this.txtNblnprice.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtNblnprice.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtNblnprice.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtNblnprice.validType = SOLRIFEN.UI.UserControls.ValidType.无效验类型;
+            this.txtNblnprice.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtNOutblnprice
             // 
@@ -1462,7 +1464,7 @@ namespace QUADEDOR.SPA05
             this.txtNOutblnprice.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtNOutblnprice.ControlLabel = "结算比率A";
             this.txtNOutblnprice.DisplayOnly = false;
-            this.txtNOutblnprice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtNOutblnprice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtNOutblnprice.ErroCode = 0;
             this.txtNOutblnprice.ForceLengthLimit = false;
             this.txtNOutblnprice.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1481,7 +1483,7 @@ namespace QUADEDOR.SPA05
             this.txtNOutblnprice.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtNOutblnprice.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtNOutblnprice.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtNOutblnprice.validType = SOLRIFEN.UI.UserControls.ValidType.无效验类型;
+            this.txtNOutblnprice.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtVOutblnmodename
             // 
@@ -1490,7 +1492,7 @@ namespace QUADEDOR.SPA05
             this.txtVOutblnmodename.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVOutblnmodename.ControlLabel = "结算方式A";
             this.txtVOutblnmodename.DisplayOnly = false;
-            this.txtVOutblnmodename.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVOutblnmodename.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVOutblnmodename.ErroCode = 0;
             this.txtVOutblnmodename.ForceLengthLimit = false;
             this.txtVOutblnmodename.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1509,7 +1511,7 @@ namespace QUADEDOR.SPA05
             this.txtVOutblnmodename.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVOutblnmodename.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVOutblnmodename.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVOutblnmodename.validType = SOLRIFEN.UI.UserControls.ValidType.无效验类型;
+            this.txtVOutblnmodename.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsOutBln
             // 
@@ -1518,7 +1520,7 @@ namespace QUADEDOR.SPA05
             this.qsOutBln.ControlDataCol = "NOutbln|VOutblnname|VOutbln";
             this.qsOutBln.ControlLabel = "结算类型A";
             this.qsOutBln.DisplayOnly = false;
-            this.qsOutBln.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsOutBln.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsOutBln.ErroCode = 0;
             this.qsOutBln.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOutBln.IsShowError = true;
@@ -1534,7 +1536,7 @@ namespace QUADEDOR.SPA05
             this.qsOutBln.SubordinateLength = 80;
             this.qsOutBln.TabIndex = 21;
             this.qsOutBln.TabStop = false;
-            this.qsOutBln.validType = SOLRIFEN.UI.UserControls.ValidType.无效验类型;
+            this.qsOutBln.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dtDOutprercv
             // 
@@ -1543,7 +1545,7 @@ namespace QUADEDOR.SPA05
             this.dtDOutprercv.ControlLabel = "预计到货日期A";
             this.dtDOutprercv.CustomFormat = "";
             this.dtDOutprercv.DisplayOnly = false;
-            this.dtDOutprercv.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBinding;
+            this.dtDOutprercv.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDOutprercv.ErroCode = 0;
             this.dtDOutprercv.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDOutprercv.LabelWidth = 80;
@@ -1556,7 +1558,7 @@ namespace QUADEDOR.SPA05
             this.dtDOutprercv.ShowUpDown = false;
             this.dtDOutprercv.Size = new System.Drawing.Size(213, 27);
             this.dtDOutprercv.TabIndex = 26;
-            this.dtDOutprercv.validType = SOLRIFEN.UI.UserControls.ValidType.日期型;
+            this.dtDOutprercv.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtOutDtrc
             // 
@@ -1565,7 +1567,7 @@ namespace QUADEDOR.SPA05
             this.dtOutDtrc.ControlLabel = "承运日期A";
             this.dtOutDtrc.CustomFormat = "";
             this.dtOutDtrc.DisplayOnly = false;
-            this.dtOutDtrc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBinding;
+            this.dtOutDtrc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtOutDtrc.ErroCode = 0;
             this.dtOutDtrc.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtOutDtrc.LabelWidth = 70;
@@ -1578,7 +1580,7 @@ namespace QUADEDOR.SPA05
             this.dtOutDtrc.ShowUpDown = false;
             this.dtOutDtrc.Size = new System.Drawing.Size(202, 27);
             this.dtOutDtrc.TabIndex = 25;
-            this.dtOutDtrc.validType = SOLRIFEN.UI.UserControls.ValidType.日期型;
+            this.dtOutDtrc.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsOutTrc
             // 
@@ -1587,7 +1589,7 @@ namespace QUADEDOR.SPA05
             this.qsOutTrc.ControlDataCol = "NOutTrc|VOutTrcname|VOutTrc";
             this.qsOutTrc.ControlLabel = "承运商(市外)";
             this.qsOutTrc.DisplayOnly = false;
-            this.qsOutTrc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBinding;
+            this.qsOutTrc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsOutTrc.ErroCode = 0;
             this.qsOutTrc.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOutTrc.IsShowError = true;
@@ -1602,7 +1604,7 @@ namespace QUADEDOR.SPA05
             this.qsOutTrc.Size = new System.Drawing.Size(341, 27);
             this.qsOutTrc.SubordinateLength = 175;
             this.qsOutTrc.TabIndex = 20;
-            this.qsOutTrc.validType = SOLRIFEN.UI.UserControls.ValidType.无效验类型;
+            this.qsOutTrc.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // numCNblnamt
             // 
@@ -1611,7 +1613,7 @@ namespace QUADEDOR.SPA05
             this.numCNblnamt.ControlLabel = "结算金额A";
             this.numCNblnamt.DecimalPlaces = 2;
             this.numCNblnamt.DisplayOnly = false;
-            this.numCNblnamt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.numCNblnamt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numCNblnamt.ErroCode = 0;
             this.numCNblnamt.LabelWidth = 60;
             this.numCNblnamt.LanguageColumn = "Nblnamt";
@@ -1634,7 +1636,7 @@ namespace QUADEDOR.SPA05
             this.numCNblnamt.TabStop = false;
             this.numCNblnamt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numCNblnamt.ThousandSeparator = false;
-            this.numCNblnamt.validType = SOLRIFEN.UI.UserControls.ValidType.数值型;
+            this.numCNblnamt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numCNOutblnamt
             // 
@@ -1643,7 +1645,7 @@ namespace QUADEDOR.SPA05
             this.numCNOutblnamt.ControlLabel = "结算金额A";
             this.numCNOutblnamt.DecimalPlaces = 2;
             this.numCNOutblnamt.DisplayOnly = false;
-            this.numCNOutblnamt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.numCNOutblnamt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numCNOutblnamt.ErroCode = 0;
             this.numCNOutblnamt.LabelWidth = 60;
             this.numCNOutblnamt.LanguageColumn = "Nblnamt";
@@ -1666,7 +1668,7 @@ namespace QUADEDOR.SPA05
             this.numCNOutblnamt.TabStop = false;
             this.numCNOutblnamt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numCNOutblnamt.ThousandSeparator = false;
-            this.numCNOutblnamt.validType = SOLRIFEN.UI.UserControls.ValidType.数值型;
+            this.numCNOutblnamt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVTRAFNO
             // 
@@ -1675,7 +1677,7 @@ namespace QUADEDOR.SPA05
             this.txtVTRAFNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVTRAFNO.ControlLabel = "运输单号A";
             this.txtVTRAFNO.DisplayOnly = false;
-            this.txtVTRAFNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBinding;
+            this.txtVTRAFNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVTRAFNO.ErroCode = 0;
             this.txtVTRAFNO.ForceLengthLimit = false;
             this.txtVTRAFNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1693,7 +1695,7 @@ namespace QUADEDOR.SPA05
             this.txtVTRAFNO.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVTRAFNO.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVTRAFNO.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVTRAFNO.validType = SOLRIFEN.UI.UserControls.ValidType.无效验类型;
+            this.txtVTRAFNO.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtVblnmode
             // 
@@ -1702,7 +1704,7 @@ namespace QUADEDOR.SPA05
             this.txtVblnmode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVblnmode.ControlLabel = "结算方式代码(市内)";
             this.txtVblnmode.DisplayOnly = false;
-            this.txtVblnmode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVblnmode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVblnmode.ErroCode = 0;
             this.txtVblnmode.ForceLengthLimit = false;
             this.txtVblnmode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1721,7 +1723,7 @@ namespace QUADEDOR.SPA05
             this.txtVblnmode.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVblnmode.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVblnmode.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVblnmode.validType = SOLRIFEN.UI.UserControls.ValidType.无效验类型;
+            this.txtVblnmode.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.txtVblnmode.Visible = false;
             // 
             // txtVOutblnmode
@@ -1731,7 +1733,7 @@ namespace QUADEDOR.SPA05
             this.txtVOutblnmode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVOutblnmode.ControlLabel = "结算方式代码(市外)";
             this.txtVOutblnmode.DisplayOnly = false;
-            this.txtVOutblnmode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVOutblnmode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVOutblnmode.ErroCode = 0;
             this.txtVOutblnmode.ForceLengthLimit = false;
             this.txtVOutblnmode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1750,7 +1752,7 @@ namespace QUADEDOR.SPA05
             this.txtVOutblnmode.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVOutblnmode.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVOutblnmode.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVOutblnmode.validType = SOLRIFEN.UI.UserControls.ValidType.无效验类型;
+            this.txtVOutblnmode.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.txtVOutblnmode.Visible = false;
             // 
             // nudcNweight
@@ -1760,7 +1762,7 @@ namespace QUADEDOR.SPA05
             this.nudcNweight.ControlLabel = "重量(千克)1";
             this.nudcNweight.DecimalPlaces = 6;
             this.nudcNweight.DisplayOnly = false;
-            this.nudcNweight.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBinding;
+            this.nudcNweight.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudcNweight.ErroCode = 0;
             this.nudcNweight.LabelWidth = 80;
             this.nudcNweight.LanguageColumn = "NWEIGHT";
@@ -1782,7 +1784,7 @@ namespace QUADEDOR.SPA05
             this.nudcNweight.TabIndex = 41;
             this.nudcNweight.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudcNweight.ThousandSeparator = false;
-            this.nudcNweight.validType = SOLRIFEN.UI.UserControls.ValidType.数值型;
+            this.nudcNweight.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // nudcNCompAmt
             // 
@@ -1791,7 +1793,7 @@ namespace QUADEDOR.SPA05
             this.nudcNCompAmt.ControlLabel = "运费金额1";
             this.nudcNCompAmt.DecimalPlaces = 2;
             this.nudcNCompAmt.DisplayOnly = false;
-            this.nudcNCompAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBinding;
+            this.nudcNCompAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudcNCompAmt.ErroCode = 0;
             this.nudcNCompAmt.LabelWidth = 60;
             this.nudcNCompAmt.LanguageColumn = "NCompAmt";
@@ -1813,7 +1815,7 @@ namespace QUADEDOR.SPA05
             this.nudcNCompAmt.TabIndex = 42;
             this.nudcNCompAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudcNCompAmt.ThousandSeparator = false;
-            this.nudcNCompAmt.validType = SOLRIFEN.UI.UserControls.ValidType.数值型;
+            this.nudcNCompAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // nudcNItem
             // 
@@ -1822,7 +1824,7 @@ namespace QUADEDOR.SPA05
             this.nudcNItem.ControlLabel = "项次1";
             this.nudcNItem.DecimalPlaces = 0;
             this.nudcNItem.DisplayOnly = false;
-            this.nudcNItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.nudcNItem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.nudcNItem.ErroCode = 0;
             this.nudcNItem.LabelWidth = 60;
             this.nudcNItem.LanguageColumn = "NItem";
@@ -1845,7 +1847,7 @@ namespace QUADEDOR.SPA05
             this.nudcNItem.TabStop = false;
             this.nudcNItem.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudcNItem.ThousandSeparator = false;
-            this.nudcNItem.validType = SOLRIFEN.UI.UserControls.ValidType.数值型;
+            this.nudcNItem.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // nudcNTotalQty
             // 
@@ -1854,7 +1856,7 @@ namespace QUADEDOR.SPA05
             this.nudcNTotalQty.ControlLabel = "合计数量1";
             this.nudcNTotalQty.DecimalPlaces = 0;
             this.nudcNTotalQty.DisplayOnly = false;
-            this.nudcNTotalQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.nudcNTotalQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.nudcNTotalQty.ErroCode = 0;
             this.nudcNTotalQty.LabelWidth = 60;
             this.nudcNTotalQty.LanguageColumn = "NTotalQty";
@@ -1877,7 +1879,7 @@ namespace QUADEDOR.SPA05
             this.nudcNTotalQty.TabStop = false;
             this.nudcNTotalQty.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudcNTotalQty.ThousandSeparator = false;
-            this.nudcNTotalQty.validType = SOLRIFEN.UI.UserControls.ValidType.数值型;
+            this.nudcNTotalQty.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // nudcNTotalAmt
             // 
@@ -1886,7 +1888,7 @@ namespace QUADEDOR.SPA05
             this.nudcNTotalAmt.ControlLabel = "合计金额1";
             this.nudcNTotalAmt.DecimalPlaces = 2;
             this.nudcNTotalAmt.DisplayOnly = false;
-            this.nudcNTotalAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.nudcNTotalAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.nudcNTotalAmt.ErroCode = 0;
             this.nudcNTotalAmt.LabelWidth = 60;
             this.nudcNTotalAmt.LanguageColumn = "NTotalAmt";
@@ -1909,7 +1911,7 @@ namespace QUADEDOR.SPA05
             this.nudcNTotalAmt.TabStop = false;
             this.nudcNTotalAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudcNTotalAmt.ThousandSeparator = false;
-            this.nudcNTotalAmt.validType = SOLRIFEN.UI.UserControls.ValidType.数值型;
+            this.nudcNTotalAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dtDOut
             // 
@@ -1918,7 +1920,7 @@ namespace QUADEDOR.SPA05
             this.dtDOut.ControlLabel = "出库日期1";
             this.dtDOut.CustomFormat = "";
             this.dtDOut.DisplayOnly = false;
-            this.dtDOut.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtDOut.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDOut.ErroCode = 0;
             this.dtDOut.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDOut.LabelWidth = 80;
@@ -1932,7 +1934,7 @@ namespace QUADEDOR.SPA05
             this.dtDOut.Size = new System.Drawing.Size(213, 27);
             this.dtDOut.TabIndex = 46;
             this.dtDOut.TabStop = false;
-            this.dtDOut.validType = SOLRIFEN.UI.UserControls.ValidType.日期型;
+            this.dtDOut.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtDRcv
             // 
@@ -1941,7 +1943,7 @@ namespace QUADEDOR.SPA05
             this.dtDRcv.ControlLabel = "到货日期1";
             this.dtDRcv.CustomFormat = "";
             this.dtDRcv.DisplayOnly = false;
-            this.dtDRcv.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtDRcv.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDRcv.ErroCode = 0;
             this.dtDRcv.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDRcv.LabelWidth = 70;
@@ -1955,7 +1957,7 @@ namespace QUADEDOR.SPA05
             this.dtDRcv.Size = new System.Drawing.Size(202, 27);
             this.dtDRcv.TabIndex = 48;
             this.dtDRcv.TabStop = false;
-            this.dtDRcv.validType = SOLRIFEN.UI.UserControls.ValidType.日期型;
+            this.dtDRcv.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // ckbVRcvFlag
             // 
@@ -1964,7 +1966,7 @@ namespace QUADEDOR.SPA05
             this.ckbVRcvFlag.ControlDataCol = "VRcvFlag";
             this.ckbVRcvFlag.ControlLabel = "到货标识1";
             this.ckbVRcvFlag.DisplayOnly = false;
-            this.ckbVRcvFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.ckbVRcvFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.ckbVRcvFlag.ErroCode = 0;
             this.ckbVRcvFlag.LabelLeft = true;
             this.ckbVRcvFlag.LabelWidth = 80;
@@ -1976,7 +1978,7 @@ namespace QUADEDOR.SPA05
             this.ckbVRcvFlag.Size = new System.Drawing.Size(100, 27);
             this.ckbVRcvFlag.TabIndex = 47;
             this.ckbVRcvFlag.TabStop = false;
-            this.ckbVRcvFlag.validType = SOLRIFEN.UI.UserControls.ValidType.无效验类型;
+            this.ckbVRcvFlag.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SPA_INV_5201
             // 

@@ -113,7 +113,7 @@ namespace QUADEDOR.SPA05
             this.dtBillEnd.ControlLabel = "";
             this.dtBillEnd.CustomFormat = "yyyy-MM-dd";
             this.dtBillEnd.DisplayOnly = false;
-            this.dtBillEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Error;
+            this.dtBillEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBillEnd.ErroCode = 0;
             this.dtBillEnd.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtBillEnd.LabelWidth = 0;
@@ -126,14 +126,14 @@ namespace QUADEDOR.SPA05
             this.dtBillEnd.ShowUpDown = false;
             this.dtBillEnd.Size = new System.Drawing.Size(88, 27);
             this.dtBillEnd.TabIndex = 12;
-            this.dtBillEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtBillEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // dtBillBegin
             this.dtBillBegin.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
             this.dtBillBegin.ControlDataCol = "";
             this.dtBillBegin.ControlLabel = "发票Date";
             this.dtBillBegin.CustomFormat = "yyyy-MM-dd";
             this.dtBillBegin.DisplayOnly = false;
-            this.dtBillBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Error;
+            this.dtBillBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBillBegin.ErroCode = 0;
             this.dtBillBegin.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtBillBegin.LabelWidth = 65;
@@ -146,12 +146,12 @@ namespace QUADEDOR.SPA05
             this.dtBillBegin.ShowUpDown = false;
             this.dtBillBegin.Size = new System.Drawing.Size(153, 27);
             this.dtBillBegin.TabIndex = 11;
-            this.dtBillBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtBillBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // lblSeperator
             this.lblSeperator.AutoSize = true;
             this.lblSeperator.ControlDataCol = "";
             this.lblSeperator.ControlLabel = "-";
-            this.lblSeperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.lblSeperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.lblSeperator.ErroCode = 0;
             this.lblSeperator.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblSeperator.LanguageColumn = "";
@@ -171,7 +171,7 @@ namespace QUADEDOR.SPA05
             this.cbState.ControlLabel = "State";
             this.cbState.DisplayOnly = false;
             this.cbState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Error;
+            this.cbState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbState.ErroCode = 0;
             this.cbState.LabelWidth = 45;
             this.cbState.LanguageColumn = "VState";
@@ -190,7 +190,7 @@ namespace QUADEDOR.SPA05
             this.qstrc.ControlDataCol = "|";
             this.qstrc.ControlLabel = "承运商";
             this.qstrc.DisplayOnly = false;
-            this.qstrc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Error;
+            this.qstrc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qstrc.ErroCode = 0;
             this.qstrc.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qstrc.IsShowError = false;
@@ -212,7 +212,7 @@ namespace QUADEDOR.SPA05
             this.txtBill.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBill.ControlLabel = "结算单NO";
             this.txtBill.DisplayOnly = false;
-            this.txtBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtBill.ErroCode = 0;
             this.txtBill.ForceLengthLimit = false;
             this.txtBill.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -238,7 +238,7 @@ namespace QUADEDOR.SPA05
             this.qsTrcMaintain.ControlDataCol = "NTRC|Vtrcname|VTRC";
             this.qsTrcMaintain.ControlLabel = "*承运商";
             this.qsTrcMaintain.DisplayOnly = false;
-            this.qsTrcMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Error;
+            this.qsTrcMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsTrcMaintain.ErroCode = 0;
             this.qsTrcMaintain.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsTrcMaintain.IsShowError = true;
@@ -263,7 +263,7 @@ namespace QUADEDOR.SPA05
             this.cbStateMaintain.ControlLabel = "state";
             this.cbStateMaintain.DisplayOnly = false;
             this.cbStateMaintain.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbStateMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cbStateMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbStateMaintain.ErroCode = 0;
             this.cbStateMaintain.LabelWidth = 70;
             this.cbStateMaintain.LanguageColumn = "VState";
@@ -283,7 +283,7 @@ namespace QUADEDOR.SPA05
             this.qsOpt.ControlDataCol = "Nopt|Voptname|Vopt";
             this.qsOpt.ControlLabel = "OptName";
             this.qsOpt.DisplayOnly = false;
-            this.qsOpt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsOpt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsOpt.ErroCode = 0;
             this.qsOpt.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOpt.IsShowError = true;
@@ -306,7 +306,7 @@ namespace QUADEDOR.SPA05
             this.dtOpt.ControlLabel = "Opt日期";
             this.dtOpt.CustomFormat = "yyyy-MM-dd";
             this.dtOpt.DisplayOnly = false;
-            this.dtOpt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtOpt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtOpt.ErroCode = 0;
             this.dtOpt.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtOpt.LabelWidth = 70;
@@ -320,14 +320,14 @@ namespace QUADEDOR.SPA05
             this.dtOpt.Size = new System.Drawing.Size(171, 27);
             this.dtOpt.TabIndex = 35;
             this.dtOpt.TabStop = false;
-            this.dtOpt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtOpt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // numInvcAmt
             this.numInvcAmt.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
             this.numInvcAmt.ControlDataCol = "Ninvamt";
             this.numInvcAmt.ControlLabel = "发票Amt";
             this.numInvcAmt.DecimalPlaces = 2;
             this.numInvcAmt.DisplayOnly = false;
-            this.numInvcAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Error;
+            this.numInvcAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numInvcAmt.ErroCode = 0;
             this.numInvcAmt.LabelWidth = 70;
             this.numInvcAmt.LanguageColumn = "Ninvamt";
@@ -341,14 +341,14 @@ namespace QUADEDOR.SPA05
             this.numInvcAmt.TabIndex = 36;
             this.numInvcAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numInvcAmt.ThousandSeparator = false;
-            this.numInvcAmt.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numInvcAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // numTaxrate
             this.numTaxrate.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
             this.numTaxrate.ControlDataCol = "Ntaxrate";
             this.numTaxrate.ControlLabel = "TaxRate";
             this.numTaxrate.DecimalPlaces = 2;
             this.numTaxrate.DisplayOnly = false;
-            this.numTaxrate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numTaxrate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numTaxrate.ErroCode = 0;
             this.numTaxrate.LabelWidth = 70;
             this.numTaxrate.LanguageColumn = "Ntaxrate";
@@ -363,14 +363,14 @@ namespace QUADEDOR.SPA05
             this.numTaxrate.TabStop = false;
             this.numTaxrate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numTaxrate.ThousandSeparator = false;
-            this.numTaxrate.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numTaxrate.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // numTax
             this.numTax.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
             this.numTax.ControlDataCol = "Ntax";
             this.numTax.ControlLabel = "Tax";
             this.numTax.DecimalPlaces = 2;
             this.numTax.DisplayOnly = false;
-            this.numTax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numTax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numTax.ErroCode = 0;
             this.numTax.LabelWidth = 70;
             this.numTax.LanguageColumn = "Ntax";
@@ -385,14 +385,14 @@ namespace QUADEDOR.SPA05
             this.numTax.TabStop = false;
             this.numTax.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numTax.ThousandSeparator = false;
-            this.numTax.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numTax.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // txtInvcNo
             this.txtInvcNo.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
             this.txtInvcNo.ControlDataCol = "Vinvcno";
             this.txtInvcNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtInvcNo.ControlLabel = "InvcNo";
             this.txtInvcNo.DisplayOnly = false;
-            this.txtInvcNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Error;
+            this.txtInvcNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtInvcNo.ErroCode = 0;
             this.txtInvcNo.ForceLengthLimit = false;
             this.txtInvcNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -415,7 +415,7 @@ namespace QUADEDOR.SPA05
             this.lblSeperator1.AutoSize = true;
             this.lblSeperator1.ControlDataCol = "";
             this.lblSeperator1.ControlLabel = "%";
-            this.lblSeperator1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.lblSeperator1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.lblSeperator1.ErroCode = 0;
             this.lblSeperator1.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblSeperator1.LanguageColumn = "";
@@ -432,7 +432,7 @@ namespace QUADEDOR.SPA05
             this.numDeduAmt.ControlLabel = "Sum扣款";
             this.numDeduAmt.DecimalPlaces = 2;
             this.numDeduAmt.DisplayOnly = false;
-            this.numDeduAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numDeduAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numDeduAmt.ErroCode = 0;
             this.numDeduAmt.LabelWidth = 70;
             this.numDeduAmt.LanguageColumn = "NDeduAmt";
@@ -447,7 +447,7 @@ namespace QUADEDOR.SPA05
             this.numDeduAmt.TabStop = false;
             this.numDeduAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numDeduAmt.ThousandSeparator = false;
-            this.numDeduAmt.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numDeduAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numDeduAmt.Visible = false;
             // numCompAmt
             this.numCompAmt.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
@@ -455,7 +455,7 @@ namespace QUADEDOR.SPA05
             this.numCompAmt.ControlLabel = "补偿Amt";
             this.numCompAmt.DecimalPlaces = 2;
             this.numCompAmt.DisplayOnly = false;
-            this.numCompAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numCompAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numCompAmt.ErroCode = 0;
             this.numCompAmt.LabelWidth = 70;
             this.numCompAmt.LanguageColumn = "NCompAmt";
@@ -470,7 +470,7 @@ namespace QUADEDOR.SPA05
             this.numCompAmt.TabStop = false;
             this.numCompAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numCompAmt.ThousandSeparator = false;
-            this.numCompAmt.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numCompAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numCompAmt.Visible = false;
             // numCopePayAmt
             this.numCopePayAmt.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
@@ -478,7 +478,7 @@ namespace QUADEDOR.SPA05
             this.numCopePayAmt.ControlLabel = "应付Amt";
             this.numCopePayAmt.DecimalPlaces = 2;
             this.numCopePayAmt.DisplayOnly = false;
-            this.numCopePayAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numCopePayAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numCopePayAmt.ErroCode = 0;
             this.numCopePayAmt.LabelWidth = 70;
             this.numCopePayAmt.LanguageColumn = "NCopePayAmt";
@@ -493,14 +493,14 @@ namespace QUADEDOR.SPA05
             this.numCopePayAmt.TabStop = false;
             this.numCopePayAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numCopePayAmt.ThousandSeparator = false;
-            this.numCopePayAmt.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numCopePayAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // numPayAmt
             this.numPayAmt.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
             this.numPayAmt.ControlDataCol = "NPayAmt";
             this.numPayAmt.ControlLabel = "实付Amt";
             this.numPayAmt.DecimalPlaces = 2;
             this.numPayAmt.DisplayOnly = false;
-            this.numPayAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numPayAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numPayAmt.ErroCode = 0;
             this.numPayAmt.LabelWidth = 70;
             this.numPayAmt.LanguageColumn = "NPayAmt";
@@ -515,14 +515,14 @@ namespace QUADEDOR.SPA05
             this.numPayAmt.TabStop = false;
             this.numPayAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numPayAmt.ThousandSeparator = false;
-            this.numPayAmt.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numPayAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // txtRemark
             this.txtRemark.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
             this.txtRemark.ControlDataCol = "VRemark";
             this.txtRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtRemark.ControlLabel = "Remark";
             this.txtRemark.DisplayOnly = false;
-            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Error;
+            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtRemark.ErroCode = 0;
             this.txtRemark.ForceLengthLimit = false;
             this.txtRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -547,7 +547,7 @@ namespace QUADEDOR.SPA05
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtID.ControlLabel = "ID";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtID.ErroCode = 0;
             this.txtID.ForceLengthLimit = false;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -574,7 +574,7 @@ namespace QUADEDOR.SPA05
             this.dtStamp.ControlLabel = "Stamp";
             this.dtStamp.CustomFormat = "";
             this.dtStamp.DisplayOnly = false;
-            this.dtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtStamp.ErroCode = 0;
             this.dtStamp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtStamp.LabelWidth = 40;
@@ -588,7 +588,7 @@ namespace QUADEDOR.SPA05
             this.dtStamp.Size = new System.Drawing.Size(159, 27);
             this.dtStamp.TabIndex = 202;
             this.dtStamp.TabStop = false;
-            this.dtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtStamp.Visible = false;
             // UI_SPA_INV_5500
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);

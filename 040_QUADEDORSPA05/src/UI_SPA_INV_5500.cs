@@ -13,6 +13,7 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SPA05
 {
@@ -113,9 +114,8 @@ namespace QUADEDOR.SPA05
         // 对应按钮设定
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Append, ToolButton.Save, ToolButton.Delete, ToolButton.Query, ToolButton.RemoveDetail,
-            ToolButton.Alert,ToolButton.Help,ToolButton.Upload,ToolButton.Close};
-            this.SelfDefineButtons = new string[][] { new string[] { "DetailAdd" } };
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.Delete, ToolButton.Refresh, ToolButton.SubDelete, ToolButton.Help, ToolButton.Close};
+            this.SelfDefineButtons = new string[][] { new string[] { "DetailAdd" }, new string[] { "Alert" }, new string[] { "Upload" } };
 
         }
 
@@ -124,30 +124,30 @@ namespace QUADEDOR.SPA05
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Append:
+                case ToolButton.Add:
                     AddMaster();
                     break;
                 case ToolButton.Save:
                     return SaveData();
                 case ToolButton.Delete:
                     return DeleteMaster();
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     RetrieveMaster();
                     break;
-                case ToolButton.RemoveDetail:
+                case ToolButton.SubDelete:
                     return DeleteDetail();
 
                 case ToolButton.Close:
                     this.Close();
                     break;
 
-                case ToolButton.Alert:
+                case (SOLRIFEN.UI.Common.ToolButton)92:
                     break;
 
                 case ToolButton.Help:
                     break;
 
-                case ToolButton.Upload:
+                case (SOLRIFEN.UI.Common.ToolButton)93:
                     break;
 
                 default:
@@ -210,7 +210,7 @@ namespace QUADEDOR.SPA05
             {
                 try
                 {
-                    spa.Spafreight_GetData(ref objResult, this.dtBillBegin.ControlValueDateTime, this.dtBillEnd.ControlValueDateTime,this.qstrc.CodeValue,this.cbState.ControlValueString,
+                    spa.Spafreight_GetData(out objResult, this.dtBillBegin.ControlValueDateTime, this.dtBillEnd.ControlValueDateTime,this.qstrc.CodeValue,this.cbState.ControlValueString,
                    loginKey);
                     this.dgvMaster.SetDataSource<FreightSettleC>(s_MasterDataObject, objResult);  
                     // 格式化币种列
@@ -241,7 +241,7 @@ namespace QUADEDOR.SPA05
                 using (SpawhoperationSVCClient spa = QUADEDOR.Proxy.ProxyInstance.GetSpawhoperationSVCClient())
                 {
 
-                    spa.Spafreight_GetSubData(ref objResult, Convert.ToDecimal(masterKeyValue), loginKey);
+                    spa.Spafreight_GetSubData(out objResult, Convert.ToDecimal(masterKeyValue), loginKey);
                 }
             }
 
@@ -261,7 +261,7 @@ namespace QUADEDOR.SPA05
                     this.dgvChildMaintain.SetColumnFormatCurrency(6, new string[] { "NWEIGHT", "NPRICE" });
                   
                     // 结算单明细维护视图不允许修改承运商
-                    this.qsTrcMaintain.EditMode = ControlEditMode.ReadOnly; 
+                    this.qsTrcMaintain.EditMode = ControlEditMode.NoEdit; 
                 }
             }
             return objResult;
@@ -282,13 +282,13 @@ namespace QUADEDOR.SPA05
                 // Carrier users get their own carrier filled in and locked. Other users choose a
                 // carrier from list "20697", filtered by the language and company of the login.
                 this.qsTrcMaintain.ControlValue = new string[] { dTrc.ToString(), vTrcName, vTrc };
-                this.qsTrcMaintain.EditMode = ControlEditMode.ReadOnly;
+                this.qsTrcMaintain.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
                 this.qsTrcMaintain.BindingSource("20697", areaArgs, "ID", "vcorpname", "VCORPCODE");
                 // 非承运商用户时设置为编辑状态
-                this.qsTrcMaintain.EditMode = ControlEditMode.Error;
+                this.qsTrcMaintain.EditMode = ControlEditMode.AnyEdit;
             } 
 
             if (this.cbStateMaintain.ComboxItemsCount > 0)
@@ -309,7 +309,7 @@ namespace QUADEDOR.SPA05
         private void AddDetail()
         {
             // 判断当前行是否保存
-            if (this.CurrentRowState != ContainerState.Browse)
+            if (this.CurrentRowState != ContainerState.NotModify)
             {
 
                 MessageBoxHelper.MessageBoxWarning("2003");
@@ -363,13 +363,13 @@ namespace QUADEDOR.SPA05
             // values before the row state is read.
             this.gpbRetrieve.Select();
             // Master
-            if (this.CurrentRowState == ContainerState.New || this.CurrentRowState == ContainerState.Modified)
+            if (this.CurrentRowState == ContainerState.Add || this.CurrentRowState == ContainerState.Modify)
             {
                 return SaveMaster();
             }
 
             // Detail
-            if (this.SlaveryRowState == ContainerState.New || this.SlaveryRowState == ContainerState.Modified)
+            if (this.SlaveryRowState == ContainerState.Add || this.SlaveryRowState == ContainerState.Modify)
             {
                 return SaveDetail();
             }
@@ -581,13 +581,13 @@ namespace QUADEDOR.SPA05
             if (bTrc)
             {
                 this.qsTrcMaintain.ControlValue = new string[] { dTrc.ToString(), vTrcName, vTrc };
-                this.qsTrcMaintain.EditMode = ControlEditMode.ReadOnly;
+                this.qsTrcMaintain.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
                 this.qsTrcMaintain.BindingSource("20697", areaArgs, "ID", "vcorpname", "VCORPCODE");
                 // 非承运商用户时设置为编辑状态
-                this.qsTrcMaintain.EditMode = ControlEditMode.Error;
+                this.qsTrcMaintain.EditMode = ControlEditMode.AnyEdit;
             } 
 
 
@@ -681,12 +681,12 @@ namespace QUADEDOR.SPA05
             if (bTrc)
             {
                 this.qstrc.ControlValue = new string[] { dTrc.ToString(), vTrcName, vTrc };
-                this.qstrc.EditMode = ControlEditMode.ReadOnly;
+                this.qstrc.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
                 this.qstrc.BindingSource("20697", areaArgs, "ID", "vcorpname", "VCORPCODE");
-                this.qstrc.EditMode = ControlEditMode.Error;
+                this.qstrc.EditMode = ControlEditMode.AnyEdit;
             }
 
             this.cbState.BindingSource(GlobalClass.GetDictionnaryBycode("SPAFREISTAT"), "VItemName", "VItemCode", true);

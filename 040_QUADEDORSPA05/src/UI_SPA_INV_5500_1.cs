@@ -1,4 +1,5 @@
 using System;
+using ProxyInstance = QUADEDOR.Proxy.ProxyInstance;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
@@ -7,7 +8,6 @@ using SOLRIFEN.UI.Global;
 
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Common;
-using vwProj = SOLRIFEN.UI.UserControls.EntryAndDisplayControls;
 using QUADEDOR.Proxy.SpawhoperationSVCProxy;
 using QUADEDOR.SYS03;
 using SOLRIFEN.UI.Excel;
@@ -78,11 +78,10 @@ namespace QUADEDOR.SPA05
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.SelectAll, ToolButton.NotSelectAll, ToolButton.Excel, ToolButton.EditLayout, ToolButton.ExportLayout, ToolButton.ImportLayout, ToolButton.Close };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.CheckAll, ToolButton.UncheckAll, ToolButton.ExportToExcel,    ToolButton.Close };
             SelfDefineButtons = new string[][] { 
                 new string[] { "ReChoose"},
-                new string[] { "Confirm"}
-            };
+                new string[] { "Confirm"}, new string[] { "EditLayout" }, new string[] { "ExportLayout" }, new string[] { "ImportLayout" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -92,37 +91,37 @@ namespace QUADEDOR.SPA05
                 case ToolButton.Refresh:
                     RetrieveData();
                     break;
-                case ToolButton.SelectAll:
+                case ToolButton.CheckAll:
                     DoCheck(true);
 
                     break;
-                case ToolButton.NotSelectAll:
+                case ToolButton.UncheckAll:
                     DoCheck(false);
                     break;
-                case ToolButton.Send:
+                case (SOLRIFEN.UI.Common.ToolButton)96:
 
                     break;
-                case ToolButton.PassCheck:
+                case (SOLRIFEN.UI.Common.ToolButton)97:
 
                     break;
                 case ToolButton.Confirm:
                     break;
-                case ToolButton.ApprovalNotPass:
+                case (SOLRIFEN.UI.Common.ToolButton)98:
 
                     break;
-                case ToolButton.ApprovaPass:
+                case (SOLRIFEN.UI.Common.ToolButton)99:
 
                     break;
-                case ToolButton.ValueStopSend:
+                case (SOLRIFEN.UI.Common.ToolButton)100:
 
                     break;
-                case ToolButton.Excel:
+                case ToolButton.ExportToExcel:
                     break;
-                case ToolButton.EditLayout:
+                case (SOLRIFEN.UI.Common.ToolButton)93:
                     break;
-                case ToolButton.ExportLayout:
+                case (SOLRIFEN.UI.Common.ToolButton)94:
                     break;
-                case ToolButton.ImportLayout:
+                case (SOLRIFEN.UI.Common.ToolButton)95:
                     break;
                 case ToolButton.Close:
                     break;

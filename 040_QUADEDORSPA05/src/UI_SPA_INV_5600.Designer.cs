@@ -97,7 +97,7 @@ namespace QUADEDOR.SPA05
             this.qstrc.ControlDataCol = "|";
             this.qstrc.ControlLabel = "承运商";
             this.qstrc.DisplayOnly = false;
-            this.qstrc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qstrc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qstrc.ErroCode = 0;
             this.qstrc.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qstrc.IsShowError = false;
@@ -112,7 +112,7 @@ namespace QUADEDOR.SPA05
             this.qstrc.Size = new System.Drawing.Size(246, 27);
             this.qstrc.SubordinateLength = 130;
             this.qstrc.TabIndex = 20;
-            this.qstrc.validType = SOLRIFEN.UI.UserControls.ValidType.NotValidate;
+            this.qstrc.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cbState
             // 
@@ -124,7 +124,7 @@ namespace QUADEDOR.SPA05
             this.cbState.ControlLabel = "State";
             this.cbState.DisplayOnly = false;
             this.cbState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cbState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbState.ErroCode = 0;
             this.cbState.LabelWidth = 45;
             this.cbState.LanguageColumn = "VState";
@@ -136,7 +136,7 @@ namespace QUADEDOR.SPA05
             this.cbState.SelectedIndex = -1;
             this.cbState.Size = new System.Drawing.Size(138, 27);
             this.cbState.TabIndex = 19;
-            this.cbState.validType = SOLRIFEN.UI.UserControls.ValidType.NotValidate;
+            this.cbState.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dtBillEnd
             // 
@@ -145,7 +145,7 @@ namespace QUADEDOR.SPA05
             this.dtBillEnd.ControlLabel = "";
             this.dtBillEnd.CustomFormat = "yyyy-MM-dd";
             this.dtBillEnd.DisplayOnly = false;
-            this.dtBillEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.dtBillEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBillEnd.ErroCode = 0;
             this.dtBillEnd.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtBillEnd.LabelWidth = 0;
@@ -158,7 +158,7 @@ namespace QUADEDOR.SPA05
             this.dtBillEnd.ShowUpDown = false;
             this.dtBillEnd.Size = new System.Drawing.Size(88, 27);
             this.dtBillEnd.TabIndex = 17;
-            this.dtBillEnd.validType = SOLRIFEN.UI.UserControls.ValidType.IsNotNullAndIsDateTime;
+            this.dtBillEnd.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullDateTimeValidate;
             // 
             // dtBillBegin
             // 
@@ -167,7 +167,7 @@ namespace QUADEDOR.SPA05
             this.dtBillBegin.ControlLabel = "发票Date";
             this.dtBillBegin.CustomFormat = "yyyy-MM-dd";
             this.dtBillBegin.DisplayOnly = false;
-            this.dtBillBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.dtBillBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBillBegin.ErroCode = 0;
             this.dtBillBegin.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtBillBegin.LabelWidth = 65;
@@ -180,14 +180,14 @@ namespace QUADEDOR.SPA05
             this.dtBillBegin.ShowUpDown = false;
             this.dtBillBegin.Size = new System.Drawing.Size(153, 27);
             this.dtBillBegin.TabIndex = 16;
-            this.dtBillBegin.validType = SOLRIFEN.UI.UserControls.ValidType.IsNotNullAndIsDateTime;
+            this.dtBillBegin.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullDateTimeValidate;
             // 
             // lblSeperator
             // 
             this.lblSeperator.AutoSize = true;
             this.lblSeperator.ControlDataCol = "";
             this.lblSeperator.ControlLabel = "-";
-            this.lblSeperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Read;
+            this.lblSeperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.lblSeperator.ErroCode = 0;
             this.lblSeperator.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lblSeperator.LanguageColumn = "";
@@ -197,7 +197,7 @@ namespace QUADEDOR.SPA05
             this.lblSeperator.Size = new System.Drawing.Size(8, 27);
             this.lblSeperator.TabIndex = 18;
             this.lblSeperator.TabStop = false;
-            this.lblSeperator.validType = SOLRIFEN.UI.UserControls.ValidType.NotValidate;
+            this.lblSeperator.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SPA_INV_5600
             // 

@@ -22,8 +22,8 @@ namespace QUADEDOR.SPA05
         private String s_MasterDataObject = "DO_FreightSettleC";
         private String s_DetailDataObject = "DO_FreightSettleD";
 
-        private SpawhoperationSVCProxy.LoginKey loginKey;
-        private CommonServiceProxy.LoginKey sysLoginKey;
+        private QUADEDOR.Proxy.SpawhoperationSVCProxy.LoginKey loginKey;
+        private QUADEDOR.Proxy.CommonServiceProxy.LoginKey sysLoginKey;
 
         private string vTrc = "";
         private string vTrcName = "";
@@ -40,8 +40,8 @@ namespace QUADEDOR.SPA05
         //init
         private void myInit()
         {
-            this.loginKey = this.GetLoginKey<SpawhoperationSVCProxy.LoginKey>();
-            this.sysLoginKey = this.GetLoginKey<CommonServiceProxy.LoginKey>();
+            this.loginKey = this.GetLoginKey<QUADEDOR.Proxy.SpawhoperationSVCProxy.LoginKey>();
+            this.sysLoginKey = this.GetLoginKey<QUADEDOR.Proxy.CommonServiceProxy.LoginKey>();
 
             this.MasterKey = "Id";
             this.SlaveryForeignKey = "NMainId";
@@ -77,7 +77,7 @@ namespace QUADEDOR.SPA05
             // whether the carrier selector is locked.
             bTrc = IsTRC();
             this.BindingControls();
-            dgvMaster.SetDataSource<SpawhoperationSVCProxy.FreightSettleC>(s_MasterDataObject, new BindingList<SpawhoperationSVCProxy.FreightSettleC>());
+            dgvMaster.SetDataSource<QUADEDOR.Proxy.SpawhoperationSVCProxy.FreightSettleC>(s_MasterDataObject, new BindingList<QUADEDOR.Proxy.SpawhoperationSVCProxy.FreightSettleC>());
             // Loading with key "0" binds the detail grid and its column formats before any bill is
             // selected.
             this.RetrieveDetail("0");
@@ -87,7 +87,7 @@ namespace QUADEDOR.SPA05
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Retrieve, ToolButton.Add, ToolButton.Update, ToolButton.Delete, ToolButton.Save,ToolButton.Exit };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Add, ToolButton.Modify, ToolButton.Delete, ToolButton.Save,ToolButton.Close };
 
             this.SelfDefineButtons = new String[][] { new String[] { "PrintFreight" } };
              
@@ -97,10 +97,10 @@ namespace QUADEDOR.SPA05
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     this.RetrieveMaster();
                     break;
-                case ToolButton.Exit:
+                case ToolButton.Close:
                     this.Close();
                     break;
                 // Add, Delete and Save are accepted but do nothing on this screen; settlement
@@ -145,7 +145,7 @@ namespace QUADEDOR.SPA05
 
             // The workflow bar needs the selected bill's id and timestamp before any workflow
             // action; with no current cell, whatever it held before is left in place.
-            SpawhoperationSVCProxy.FreightSettleC dc = base.GetSingleDCFromGrid<SpawhoperationSVCProxy.FreightSettleC>(this.dgvMaster, rowindex);
+            QUADEDOR.Proxy.SpawhoperationSVCProxy.FreightSettleC dc = base.GetSingleDCFromGrid<QUADEDOR.Proxy.SpawhoperationSVCProxy.FreightSettleC>(this.dgvMaster, rowindex);
             this.workFlowBar.DocId = dc.Id;
             this.workFlowBar.Dtstamp = dc.DTSTAMP;
 
@@ -161,14 +161,14 @@ namespace QUADEDOR.SPA05
         //Retrieve
         private void RetrieveMaster()
         {
-            BindingList<SpawhoperationSVCProxy.FreightSettleC> mDataList = new BindingList<SpawhoperationSVCProxy.FreightSettleC>();
-            using (SpawhoperationSVCProxy.SpawhoperationSVCClient proxy = ProxyInstance.GetSpawhoperationSVCClient())
+            BindingList<QUADEDOR.Proxy.SpawhoperationSVCProxy.FreightSettleC> mDataList = new BindingList<QUADEDOR.Proxy.SpawhoperationSVCProxy.FreightSettleC>();
+            using (QUADEDOR.Proxy.SpawhoperationSVCProxy.SpawhoperationSVCClient proxy = ProxyInstance.GetSpawhoperationSVCClient())
             {
                 try
                 {
-                    proxy.Spadealfreight_GetData(ref mDataList, dtBillBegin.ControlValueDateTime, dtBillEnd.ControlValueDateTime, qstrc.CodeValue, cbState.ControlValueString, loginKey);
+                    proxy.Spadealfreight_GetData(out mDataList, dtBillBegin.ControlValueDateTime, dtBillEnd.ControlValueDateTime, qstrc.CodeValue, cbState.ControlValueString, loginKey);
 
-                    dgvMaster.SetDataSource<SpawhoperationSVCProxy.FreightSettleC>(s_MasterDataObject, mDataList);
+                    dgvMaster.SetDataSource<QUADEDOR.Proxy.SpawhoperationSVCProxy.FreightSettleC>(s_MasterDataObject, mDataList);
                     dgvMaster.SetColumnFormatCurrency("NCopePayAmt","NDeduAmt","NCompAmt","NPayAmt");
                 }
                 catch (Exception ex)
@@ -188,23 +188,23 @@ namespace QUADEDOR.SPA05
             // are re-read from the service on every call.
             this.RemoveDetailFromCache(masterKeyValue);
 
-            BindingList<SpawhoperationSVCProxy.FreightSettleD> detailDataList = base.FindDetailFromCache2<SpawhoperationSVCProxy.FreightSettleD>(masterKeyValue);
+            BindingList<QUADEDOR.Proxy.SpawhoperationSVCProxy.FreightSettleD> detailDataList = base.FindDetailFromCache2<QUADEDOR.Proxy.SpawhoperationSVCProxy.FreightSettleD>(masterKeyValue);
 
             // A null list means the cache had nothing for this key, so the service fills it; an
             // empty list from the cache is bound as-is without a service call.
             if (detailDataList == null)
             {
-                using (SpawhoperationSVCProxy.SpawhoperationSVCClient proxy = ProxyInstance.GetSpawhoperationSVCClient())
+                using (QUADEDOR.Proxy.SpawhoperationSVCProxy.SpawhoperationSVCClient proxy = ProxyInstance.GetSpawhoperationSVCClient())
                 {
                     // Unlike RetrieveMaster, a service failure here is not caught and reaches the
                     // caller.
-                    proxy.Spafreight_GetSubData(ref detailDataList, Convert.ToDecimal(masterKeyValue), loginKey);
+                    proxy.Spafreight_GetSubData(out detailDataList, Convert.ToDecimal(masterKeyValue), loginKey);
                 }
             }
 
             if (detailDataList != null)
             {
-                base.SetDataSourceToChildBrowse<SpawhoperationSVCProxy.FreightSettleD>(s_DetailDataObject, detailDataList);
+                base.SetDataSourceToChildBrowse<QUADEDOR.Proxy.SpawhoperationSVCProxy.FreightSettleD>(s_DetailDataObject, detailDataList);
                 dgvChildBrowse.SetColumnFormatCurrency("NCopePayAmt", "NDeduAmt", "NCompAmt", "NPayAmt", "Ntax", "Namt", "NMILE");
                 // Weight and price are shown with 6 decimal places rather than the default
                 // currency format.
@@ -221,13 +221,13 @@ namespace QUADEDOR.SPA05
                 return;
             }
 
-            BindingList<SpawhoperationSVCProxy.FreightSettleC> lstM = new BindingList<SpawhoperationSVCProxy.FreightSettleC>();
-            SpawhoperationSVCProxy.FreightSettleC m = new SpawhoperationSVCProxy.FreightSettleC();
+            BindingList<QUADEDOR.Proxy.SpawhoperationSVCProxy.FreightSettleC> lstM = new BindingList<QUADEDOR.Proxy.SpawhoperationSVCProxy.FreightSettleC>();
+            QUADEDOR.Proxy.SpawhoperationSVCProxy.FreightSettleC m = new QUADEDOR.Proxy.SpawhoperationSVCProxy.FreightSettleC();
             // With no current row an empty bill is printed together with the detail lines
             // currently shown.
             if (dgvMaster.CurrentRow != null)
             {
-                m = base.GetSingleDCFromGrid<SpawhoperationSVCProxy.FreightSettleC>(dgvMaster, dgvMaster.CurrentRow.Index);
+                m = base.GetSingleDCFromGrid<QUADEDOR.Proxy.SpawhoperationSVCProxy.FreightSettleC>(dgvMaster, dgvMaster.CurrentRow.Index);
             }
 
             lstM.Add(m);
@@ -235,7 +235,7 @@ namespace QUADEDOR.SPA05
 
             // Detail lines come from the grid, so they belong to whichever bill's details were
             // last retrieved.
-            BindingList<SpawhoperationSVCProxy.FreightSettleD> lstD = this.dgvChildBrowse.GetAllRows2<SpawhoperationSVCProxy.FreightSettleD>();
+            BindingList<QUADEDOR.Proxy.SpawhoperationSVCProxy.FreightSettleD> lstD = this.dgvChildBrowse.GetAllRows2<QUADEDOR.Proxy.SpawhoperationSVCProxy.FreightSettleD>();
 
             try
             {
@@ -250,7 +250,7 @@ namespace QUADEDOR.SPA05
 
         private Boolean IsTRC()
         {
-            CommonServiceProxy.PersonsRelatingOrganizationDC trcResult = GlobalClassTDS.GetPersonRelatingOrg(this.loginKey.OperatorId, "B30");
+            QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC trcResult = GlobalClassTDS.GetPersonRelatingOrg(this.loginKey.OperatorId, "B30");
             this.dTrc = trcResult.NOrgID;
             this.vTrc = trcResult.VOrgCode;
             this.vTrcName = trcResult.VOrgName;
@@ -279,12 +279,12 @@ namespace QUADEDOR.SPA05
                 // vcorpname, VCORPCODE columns bound in the other branch.
                 qstrc.ControlValue = new string[]{this.dTrc.ToString() ,this.vTrcName, this.vTrc };
                 // A user who belongs to a carrier is held to that carrier and cannot query others.
-                qstrc.EditMode = ControlEditMode.Read;
+                qstrc.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
                 qstrc.BindingSource("20697", arg, "ID", "vcorpname", "VCORPCODE");
-                qstrc.EditMode = ControlEditMode.Modify;
+                qstrc.EditMode = ControlEditMode.AnyEdit;
             }
 
             cbState.BindingSource(GlobalClass.GetDictionnaryBycode("SPAFREISTAT"), "VItemName", "VItemCode", true);

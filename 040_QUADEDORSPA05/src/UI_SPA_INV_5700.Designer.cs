@@ -83,7 +83,7 @@ namespace QUADEDOR.SPA05
             this.qsVSpa.ControlDataCol = "|";
             this.qsVSpa.ControlLabel = "userLabel1";
             this.qsVSpa.DisplayOnly = false;
-            this.qsVSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsVSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVSpa.ErroCode = 0;
             this.qsVSpa.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVSpa.IsShowError = false;
@@ -107,7 +107,7 @@ namespace QUADEDOR.SPA05
             this.qsPropunit.ControlDataCol = "|";
             this.qsPropunit.ControlLabel = "userLabel1";
             this.qsPropunit.DisplayOnly = false;
-            this.qsPropunit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsPropunit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPropunit.ErroCode = 0;
             this.qsPropunit.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPropunit.IsShowError = true;

@@ -418,15 +418,13 @@ namespace QUADEDOR.SPA05
             // 将工具栏所用按钮设置成“可用”状态
             this.CommonButtons = new ToolButton[] { 
                 ToolButton.Add ,
-                ToolButton.Export, 
+                ToolButton.ExportToExcel, 
                 ToolButton.Save,
-                ToolButton.Copy,
-                ToolButton.Itemization,
+                ToolButton.CopyRecord, 
                 ToolButton.Import,
-                ToolButton.Retrieve,
-                ToolButton.PrintSetup
-                , ToolButton.Close
+                ToolButton.Refresh,  ToolButton.Close
             };
+            this.SelfDefineButtons = new string[][] { new string[] { "Itemization" }, new string[] { "PrintSetup" } };
         }
 
         /// <summary>
@@ -442,7 +440,7 @@ namespace QUADEDOR.SPA05
                 case ToolButton.Add:
                     bResult = DoAdd();
                     break;
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     bResult = DoQuery();
                     break;
                 case ToolButton.Save:
@@ -470,7 +468,7 @@ namespace QUADEDOR.SPA05
             //根据登录人账户获取信息
 
             //经销商维护商务负责人
-            dcJxs = Global.GlobalClassTDS.GetPersonRelatingOrg(loginkey.OperatorId, "B10");
+            dcJxs = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(loginkey.OperatorId, "B10");
             if (dcJxs.NPersonID != 0)
             {
                 bJxs = true;
@@ -500,7 +498,7 @@ namespace QUADEDOR.SPA05
             }
 
             //大区销售
-            dcBjXsqy = Global.GlobalClassTDS.GetPersonRelatingOrg(loginkey.OperatorId, "A20");
+            dcBjXsqy = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(loginkey.OperatorId, "A20");
             if (dcBjXsqy.NPersonID != 0)
             {
                 bBjXsqy = true;
@@ -510,7 +508,7 @@ namespace QUADEDOR.SPA05
                 }
             }
             //经销商
-            dcBjXszb = Global.GlobalClassTDS.GetPersonRelatingOrg(loginkey.OperatorId, "A20");
+            dcBjXszb = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(loginkey.OperatorId, "A20");
             if (dcBjXszb.NPersonID != 0)
             {
                 bBjXszb = true;
@@ -520,7 +518,7 @@ namespace QUADEDOR.SPA05
                 }
             }
             //SPA
-            dcSPA = Global.GlobalClassTDS.GetPersonRelatingOrg(loginkey.OperatorId, "A60");
+            dcSPA = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(loginkey.OperatorId, "A60");
             if (dcSPA.NPersonID != 0)
             {
                 bSpa = true;
@@ -530,7 +528,7 @@ namespace QUADEDOR.SPA05
                 }
             }
             //供应商
-            dcVdr = Global.GlobalClassTDS.GetPersonRelatingOrg(loginkey.OperatorId, "B20");
+            dcVdr = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(loginkey.OperatorId, "B20");
             if (dcVdr.NPersonID != 0)
             {
                 bVdr = true;
@@ -540,7 +538,7 @@ namespace QUADEDOR.SPA05
                 }
             }
             //承运商
-            dcCys = Global.GlobalClassTDS.GetPersonRelatingOrg(loginkey.OperatorId, "B30");
+            dcCys = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(loginkey.OperatorId, "B30");
             if (dcCys.NPersonID != 0)
             {
                 bCys = true;
@@ -550,7 +548,7 @@ namespace QUADEDOR.SPA05
                 }
             }
             //承运商
-            dcCyz = Global.GlobalClassTDS.GetPersonRelatingOrg(loginkey.OperatorId, "B60");
+            dcCyz = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(loginkey.OperatorId, "B60");
             if (dcCyz.NPersonID != 0)
             {
                 bCyz = true;
@@ -560,7 +558,7 @@ namespace QUADEDOR.SPA05
                 }
             }
             //厂车间
-            dcZzz = Global.GlobalClassTDS.GetPersonRelatingOrg(loginkey.OperatorId, "C20");
+            dcZzz = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(loginkey.OperatorId, "C20");
             if (dcZzz.NPersonID != 0)
             {
                 bZzz = true;

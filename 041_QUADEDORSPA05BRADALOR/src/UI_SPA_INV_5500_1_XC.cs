@@ -39,7 +39,7 @@ namespace QUADEDOR.SPA05.BRADALOR
             this.loginKey = this.GetLoginKey<LoginKey>();
             this.loginKeyQT = this.GetLoginKey<QUADEDOR.Proxy.QueryTemplate.LoginKey>();
             this.Text = LabelText.GetFormLayoutControlText("UI_SPA_INV_5500_1");
-            this.FormSize = FormMeasure.MaxWithToolBar;
+            this.FormSize = FormMeasure.Normal;
             this.HasRetrievePanel = false;
             this.Load += new EventHandler(UI_SPA_INV_5500_1_XC_Load);
         }
@@ -49,15 +49,12 @@ namespace QUADEDOR.SPA05.BRADALOR
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.tlbQuery, 
-                                                    ToolButton.tlbCheckAll, ToolButton.tlbCancelCheckAll, 
-                                                    ToolButton.tlbReturn, 
-                                                    ToolButton.tlbExit, 
-                                                    ToolButton.tlbYield, 
-                                                    ToolButton.tlbHELP };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, 
+                                                    ToolButton.CheckAll, ToolButton.UncheckAll,  
+                                                    ToolButton.Close,  
+                                                    ToolButton.Help };
             this.SelfDefineButtons = new string[][] { new string[] { "ReChoose" }, 
-                                                      new string[] { "Confirm" } 
-                                                    };
+                                                      new string[] { "Confirm" }, new string[] { "tlbReturn" }, new string[] { "tlbYield" } };
         }
 
         /// <summary>
@@ -69,26 +66,25 @@ namespace QUADEDOR.SPA05.BRADALOR
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.tlbQuery: this.RetrieveData(); break;
-                case ToolButton.tlbCheckAll: this.DoCheck(true); break;
-                case ToolButton.tlbCancelCheckAll: this.DoCheck(false); break;
+                case ToolButton.Refresh: this.RetrieveData(); break;
+                case ToolButton.CheckAll: this.DoCheck(true); break;
+                case ToolButton.UncheckAll: this.DoCheck(false); break;
                 default: break;
             }
             // Help, Return, Delete, Print and Exit return here and never reach the custom-button
             // checks below.
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.tlbPrintPreview:
-                case ToolButton.tlbPrintDirect:
-                case ToolButton.tlbSave:
-                case ToolButton.tlbReset:
-                case ToolButton.tlbCopy:
-                case ToolButton.tlbPaste: break;
-                case ToolButton.tlbHELP:
-                case ToolButton.tlbReturn:
-                case ToolButton.tlbDelete:
-                case ToolButton.tlbPrint:
-                case ToolButton.tlbExit: return true;
+                case ToolButton.Preview:
+                case ToolButton.Print:
+                case ToolButton.Save:
+                case (SOLRIFEN.UI.Common.ToolButton)95:
+                case ToolButton.CopyRecord:
+                case (SOLRIFEN.UI.Common.ToolButton)96: break;
+                case ToolButton.Help:
+                case (SOLRIFEN.UI.Common.ToolButton)93:
+                case ToolButton.Delete:
+                case ToolButton.Close: return true;
             }
 
             // Custom button index for ReChoose, which inverts the current row selection.
@@ -124,7 +120,7 @@ namespace QUADEDOR.SPA05.BRADALOR
                 item.NMainId = dBillID;
             }
 
-            using (SpawhoperationSVCProxy.SpawhoperationSVCClient proxy = ProxyInstance.GetSpawhoperationSVCClient())
+            using (QUADEDOR.Proxy.SpawhoperationSVCProxy.SpawhoperationSVCClient proxy = ProxyInstance.GetSpawhoperationSVCClient())
             {
                 try
                 {
@@ -153,11 +149,11 @@ namespace QUADEDOR.SPA05.BRADALOR
         {
             BindingList<FreightSettleXCD> ds = new BindingList<FreightSettleXCD>();
             bool bReturn = false;
-            using (SpawhoperationSVCProxy.SpawhoperationSVCClient proxy = ProxyInstance.GetSpawhoperationSVCClient())
+            using (QUADEDOR.Proxy.SpawhoperationSVCProxy.SpawhoperationSVCClient proxy = ProxyInstance.GetSpawhoperationSVCClient())
             {
                 try
                 {
-                    bReturn = proxy.GetFreightSettleXCDTHDList(ref ds, dBillID, cBE, loginKey);
+                    bReturn = proxy.GetFreightSettleXCDTHDList(out ds, dBillID, cBE, loginKey);
                     // The VCHOOSE column must exist before binding; DoCheck and the selected-row
                     // lookup both rely on it.
                     dgvMaintain.AddSelectField("VCHOOSE");

@@ -53,9 +53,9 @@ namespace QUADEDOR.SPA05.BRADALOR
             rptViewer.LocalReport.ReportPath = System.IO.Directory.GetCurrentDirectory() + @"\Report\FreightSettle_XC.rdlc";
 
             this.ReportName = "FreightSettle_XC.rdlc";
-            this.PaperType = SOLRIFEN.UI.Common.TDS.Global.UserPaperSize.A4;
+            this.PaperType = SOLRIFEN.UI.Common.UserPaperSize.A4;
             rptViewer.RefreshReport();
-            this.ChangeToolStripButtonVisible(ToolButton.btnDesignReport, false);
+            this.ChangeToolStripButtonVisible("btnDesignReport", false);
         }
 
         protected override void PrintReport()
@@ -69,7 +69,7 @@ namespace QUADEDOR.SPA05.BRADALOR
             ToolButton bt = (ToolButton)itemIndex;
             switch (bt)
             {
-                case ToolButton.btnExit:
+                case ToolButton.Close:
                     // The caller gets OK only if a print ran.
                     this.DialogResult = print;
                     break;

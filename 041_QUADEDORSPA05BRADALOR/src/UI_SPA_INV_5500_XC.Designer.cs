@@ -161,7 +161,7 @@ namespace QUADEDOR.SPA05.BRADALOR
             this.cbxStateQ.ControlLabel = "状态1";
             this.cbxStateQ.DisplayOnly = false;
             this.cbxStateQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbxStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cbxStateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbxStateQ.ErroCode = 0;
             this.cbxStateQ.LabelWidth = 100;
             this.cbxStateQ.LanguageColumn = "VFinishStateDesc";
@@ -173,7 +173,7 @@ namespace QUADEDOR.SPA05.BRADALOR
             this.cbxStateQ.SelectedIndex = -1;
             this.cbxStateQ.Size = new System.Drawing.Size(232, 27);
             this.cbxStateQ.TabIndex = 2;
-            this.cbxStateQ.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cbxStateQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtBillno
             // 
@@ -182,7 +182,7 @@ namespace QUADEDOR.SPA05.BRADALOR
             this.txtBillno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBillno.ControlLabel = "结算单号1";
             this.txtBillno.DisplayOnly = false;
-            this.txtBillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtBillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtBillno.ErroCode = 0;
             this.txtBillno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBillno.LabelWidth = 80;
@@ -208,7 +208,7 @@ namespace QUADEDOR.SPA05.BRADALOR
             this.qsTrc.ControlDataCol = "Ntrc|Vtrcname|Vtrc";
             this.qsTrc.ControlLabel = "承运商1";
             this.qsTrc.DisplayOnly = false;
-            this.qsTrc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsTrc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsTrc.ErroCode = 0;
             this.qsTrc.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsTrc.IsShowError = true;
@@ -224,7 +224,7 @@ namespace QUADEDOR.SPA05.BRADALOR
             this.qsTrc.Size = new System.Drawing.Size(343, 27);
             this.qsTrc.SubordinateLength = 177;
             this.qsTrc.TabIndex = 1;
-            this.qsTrc.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsTrc.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobState
             // 
@@ -236,7 +236,7 @@ namespace QUADEDOR.SPA05.BRADALOR
             this.cobState.ControlLabel = "状态1";
             this.cobState.DisplayOnly = false;
             this.cobState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobState.ErroCode = 0;
             this.cobState.LabelWidth = 50;
             this.cobState.LanguageColumn = "VFinishStateDesc";
@@ -249,7 +249,7 @@ namespace QUADEDOR.SPA05.BRADALOR
             this.cobState.Size = new System.Drawing.Size(159, 27);
             this.cobState.TabIndex = 2;
             this.cobState.TabStop = false;
-            this.cobState.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // nudTGW
             // 
@@ -258,7 +258,7 @@ namespace QUADEDOR.SPA05.BRADALOR
             this.nudTGW.ControlLabel = "总毛重(KG)1";
             this.nudTGW.DecimalPlaces = 2;
             this.nudTGW.DisplayOnly = false;
-            this.nudTGW.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.nudTGW.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.nudTGW.ErroCode = 0;
             this.nudTGW.LabelWidth = 80;
             this.nudTGW.LanguageColumn = "NTOTALGROSSWEIGHT";
@@ -273,7 +273,7 @@ namespace QUADEDOR.SPA05.BRADALOR
             this.nudTGW.TabStop = false;
             this.nudTGW.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudTGW.ThousandSeparator = false;
-            this.nudTGW.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.nudTGW.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // nudTCV
             // 
@@ -282,7 +282,7 @@ namespace QUADEDOR.SPA05.BRADALOR
             this.nudTCV.ControlLabel = "总系数1";
             this.nudTCV.DecimalPlaces = 2;
             this.nudTCV.DisplayOnly = false;
-            this.nudTCV.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.nudTCV.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.nudTCV.ErroCode = 0;
             this.nudTCV.LabelWidth = 80;
             this.nudTCV.LanguageColumn = "NTotalCV";
@@ -297,7 +297,7 @@ namespace QUADEDOR.SPA05.BRADALOR
             this.nudTCV.TabStop = false;
             this.nudTCV.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudTCV.ThousandSeparator = false;
-            this.nudTCV.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.nudTCV.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // nudJudgeAmt
             // 
@@ -306,7 +306,7 @@ namespace QUADEDOR.SPA05.BRADALOR
             this.nudJudgeAmt.ControlLabel = "判断金额1";
             this.nudJudgeAmt.DecimalPlaces = 2;
             this.nudJudgeAmt.DisplayOnly = false;
-            this.nudJudgeAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.nudJudgeAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudJudgeAmt.ErroCode = 0;
             this.nudJudgeAmt.LabelWidth = 60;
             this.nudJudgeAmt.LanguageColumn = "NJUDGEAMT";
@@ -320,7 +320,7 @@ namespace QUADEDOR.SPA05.BRADALOR
             this.nudJudgeAmt.TabIndex = 5;
             this.nudJudgeAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudJudgeAmt.ThousandSeparator = false;
-            this.nudJudgeAmt.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.nudJudgeAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtInvcno
             // 
@@ -329,7 +329,7 @@ namespace QUADEDOR.SPA05.BRADALOR
             this.txtInvcno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtInvcno.ControlLabel = "发票号1";
             this.txtInvcno.DisplayOnly = false;
-            this.txtInvcno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtInvcno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtInvcno.ErroCode = 0;
             this.txtInvcno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtInvcno.LabelWidth = 60;
@@ -354,7 +354,7 @@ namespace QUADEDOR.SPA05.BRADALOR
             this.nudJSAmt.ControlLabel = "结算金额1";
             this.nudJSAmt.DecimalPlaces = 2;
             this.nudJSAmt.DisplayOnly = false;
-            this.nudJSAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.nudJSAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.nudJSAmt.ErroCode = 0;
             this.nudJSAmt.LabelWidth = 80;
             this.nudJSAmt.LanguageColumn = "NJSAMT";
@@ -369,7 +369,7 @@ namespace QUADEDOR.SPA05.BRADALOR
             this.nudJSAmt.TabStop = false;
             this.nudJSAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudJSAmt.ThousandSeparator = false;
-            this.nudJSAmt.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.nudJSAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // nudAmount
             // 
@@ -378,7 +378,7 @@ namespace QUADEDOR.SPA05.BRADALOR
             this.nudAmount.ControlLabel = "调整金额1";
             this.nudAmount.DecimalPlaces = 2;
             this.nudAmount.DisplayOnly = false;
-            this.nudAmount.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.nudAmount.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.nudAmount.ErroCode = 0;
             this.nudAmount.LabelWidth = 80;
             this.nudAmount.LanguageColumn = "NAMOUNT";
@@ -393,7 +393,7 @@ namespace QUADEDOR.SPA05.BRADALOR
             this.nudAmount.TabStop = false;
             this.nudAmount.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudAmount.ThousandSeparator = false;
-            this.nudAmount.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.nudAmount.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtRemark
             // 
@@ -402,7 +402,7 @@ namespace QUADEDOR.SPA05.BRADALOR
             this.txtRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtRemark.ControlLabel = "备注1";
             this.txtRemark.DisplayOnly = false;
-            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtRemark.ErroCode = 0;
             this.txtRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtRemark.LabelWidth = 80;
@@ -427,7 +427,7 @@ namespace QUADEDOR.SPA05.BRADALOR
             this.qsOprt.ControlDataCol = "NOPRT|VOprtname|VOprt";
             this.qsOprt.ControlLabel = "操作员1";
             this.qsOprt.DisplayOnly = false;
-            this.qsOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsOprt.ErroCode = 0;
             this.qsOprt.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOprt.IsShowError = true;
@@ -443,7 +443,7 @@ namespace QUADEDOR.SPA05.BRADALOR
             this.qsOprt.Size = new System.Drawing.Size(166, 27);
             this.qsOprt.SubordinateLength = 100;
             this.qsOprt.TabIndex = 10;
-            this.qsOprt.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsOprt.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dOprt
             // 
@@ -451,7 +451,7 @@ namespace QUADEDOR.SPA05.BRADALOR
             this.dOprt.ControlDataCol = "DOPRT";
             this.dOprt.ControlLabel = "操作日期1";
             this.dOprt.DisplayOnly = false;
-            this.dOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dOprt.ErroCode = 0;
             this.dOprt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dOprt.LabelWidth = 60;
@@ -465,7 +465,7 @@ namespace QUADEDOR.SPA05.BRADALOR
             this.dOprt.Size = new System.Drawing.Size(168, 27);
             this.dOprt.TabIndex = 11;
             this.dOprt.TabStop = false;
-            this.dOprt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dOprt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtID
             // 
@@ -474,7 +474,7 @@ namespace QUADEDOR.SPA05.BRADALOR
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtID.ControlLabel = "ID";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtID.LabelWidth = 80;
@@ -500,7 +500,7 @@ namespace QUADEDOR.SPA05.BRADALOR
             this.DTSTAMP.ControlDataCol = "DTSTAMP";
             this.DTSTAMP.ControlLabel = "时间戳1";
             this.DTSTAMP.DisplayOnly = false;
-            this.DTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.DTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.DTSTAMP.ErroCode = 0;
             this.DTSTAMP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.DTSTAMP.LabelWidth = 60;
@@ -514,7 +514,7 @@ namespace QUADEDOR.SPA05.BRADALOR
             this.DTSTAMP.Size = new System.Drawing.Size(168, 27);
             this.DTSTAMP.TabIndex = 13;
             this.DTSTAMP.TabStop = false;
-            this.DTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.DTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.DTSTAMP.Visible = false;
             // 
             // UI_SPA_INV_5500_XC

@@ -13,6 +13,7 @@ using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SPA05.BRADALOR
 {
@@ -76,7 +77,7 @@ namespace QUADEDOR.SPA05.BRADALOR
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Browse, ToolButton.Maintain, ToolButton.Add, ToolButton.Save, ToolButton.Cancel, ToolButton.Delete, ToolButton.ExportList, ToolButton.Close, ToolButton.Refresh };
+            CommonButtons = new ToolButton[] { ToolButton.Browse, ToolButton.Maintain, ToolButton.Add, ToolButton.Save, ToolButton.Cancel, ToolButton.Delete, ToolButton.ExportToExcel, ToolButton.Close, ToolButton.Refresh };
             SelfDefineButtons = new string[][] { 
            new string[] {"DetailAdd"},
            new string[] {"Submission"},
@@ -107,7 +108,7 @@ namespace QUADEDOR.SPA05.BRADALOR
                     RetrieveMaster();
                     break;
 
-                case ToolButton.DetailDelete:
+                case ToolButton.SubDelete:
                     return DeleteDetail();
 
                 default:
@@ -144,13 +145,13 @@ namespace QUADEDOR.SPA05.BRADALOR
             int rowIndex = CurrentRowIndex;
             if (rowIndex < 0) { return false; }
 
-            if (CurrentRowState != ContainerState.Original)
+            if (CurrentRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxOK("2003");//缓存数据，请先保存
                 return false;
             }
 
-            if (SlaveryRowState == ContainerState.Added || SlaveryRowState == ContainerState.Modified)
+            if (SlaveryRowState == ContainerState.Add || SlaveryRowState == ContainerState.Modify)
             {
                 MessageBoxHelper.MessageBoxOK("2002");//主从表数据不一致，请先保存或刷新！
                 return false;
@@ -197,7 +198,7 @@ namespace QUADEDOR.SPA05.BRADALOR
                 cobState.ControlValue = isSub;
                 dc.VFinishState = isSub;
                 dc.VFinishStateDesc = cobState.DisplayValue;
-                AddRowToGridView(dc, ContainerState.Modified, dgvMaster, MasterKey, -1);
+                AddRowToGridView(dc, ContainerState.Modify, dgvMaster, MasterKey, -1);
                 // Any state other than "10" locks the header panel against edits.
                 if (cobState.ControlValueString != "10")
                 {
@@ -218,13 +219,13 @@ namespace QUADEDOR.SPA05.BRADALOR
             int rowIndex = CurrentRowIndex;
             if (rowIndex < 0) { return false; }
 
-            if (CurrentRowState != ContainerState.Original)
+            if (CurrentRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxOK("2003");//缓存数据，请先保存
                 return false;
             }
 
-            if (SlaveryRowState == ContainerState.Added || SlaveryRowState == ContainerState.Modified)
+            if (SlaveryRowState == ContainerState.Add || SlaveryRowState == ContainerState.Modify)
             {
                 MessageBoxHelper.MessageBoxOK("2002");//主从表数据不一致，请先保存或刷新！
                 return false;
@@ -259,7 +260,7 @@ namespace QUADEDOR.SPA05.BRADALOR
                 cobState.ControlValue = isSub;
                 dc.VFinishState = isSub;
                 dc.VFinishStateDesc = cobState.DisplayValue;
-                AddRowToGridView(dc, ContainerState.Modified, dgvMaster, MasterKey, -1);
+                AddRowToGridView(dc, ContainerState.Modify, dgvMaster, MasterKey, -1);
                 // The header panel is unlocked again only when the returned state is "10".
                 if (cobState.ControlValueString == "10")//未审核
                 {
@@ -288,7 +289,7 @@ namespace QUADEDOR.SPA05.BRADALOR
 
         private void AddDetail()
         {
-            if (CurrentRowState != ContainerState.Original)
+            if (CurrentRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("2003");
                 return;
@@ -331,11 +332,11 @@ namespace QUADEDOR.SPA05.BRADALOR
             gpbRetrieve.Select();
             // Header changes take precedence: if both header and details are pending, this click
             // saves only the header.
-            if (CurrentRowState == ContainerState.Modified || CurrentRowState == ContainerState.Added)
+            if (CurrentRowState == ContainerState.Modify || CurrentRowState == ContainerState.Add)
             {
                 return SaveMaster();
             }
-            else if (SlaveryRowState == ContainerState.Modified || SlaveryRowState == ContainerState.Added)
+            else if (SlaveryRowState == ContainerState.Modify || SlaveryRowState == ContainerState.Add)
             {
                 return SaveDetail();
             }
@@ -444,13 +445,13 @@ namespace QUADEDOR.SPA05.BRADALOR
                 MessageBoxHelper.MessageBoxOK("20088");//已审核状态不允许删除车辆投放明细
                 return false;
             }
-            if (CurrentRowState != ContainerState.Original)
+            if (CurrentRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxOK("10742");//主表数据已变更，请重新刷新
 
                 return false;
             }
-            if (SlaveryRowState != ContainerState.Original)
+            if (SlaveryRowState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxOK("2002");//主从表数据不一致，请先保存或刷新！
 
@@ -518,7 +519,7 @@ namespace QUADEDOR.SPA05.BRADALOR
             {
                 try
                 {
-                    client.GetFreightSettleBELTELORList(ref list, twcDate.BeginValue, twcDate.EndValue,
+                    client.GetFreightSettleBELTELORList(out list, twcDate.BeginValue, twcDate.EndValue,
                         cbxStateQ.ControlValueString,
                         loginKey);
                     dgvMaster.SetDataSource<FreightSettleBELTELOR>(s_MasterDataObject, list);
@@ -547,7 +548,7 @@ namespace QUADEDOR.SPA05.BRADALOR
                  
                         // masterKeyValue must parse as a decimal; service errors here are not
                         // caught and reach the caller.
-                        client.GetFreightSettleXCDList(ref	 list, Convert.ToDecimal(masterKeyValue), loginKey);
+                        client.GetFreightSettleXCDList(out list, Convert.ToDecimal(masterKeyValue), loginKey);
 
                 }
                     

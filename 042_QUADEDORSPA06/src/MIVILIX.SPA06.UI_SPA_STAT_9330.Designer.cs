@@ -94,7 +94,7 @@ namespace QUADEDOR.SPA06
             this.dtYM.ControlLabel = "年月1";
             this.dtYM.CustomFormat = "yyyyMM";
             this.dtYM.DisplayOnly = false;
-            this.dtYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtYM.ErroCode = 0;
             this.dtYM.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtYM.LabelWidth = 60;
@@ -107,7 +107,7 @@ namespace QUADEDOR.SPA06
             this.dtYM.ShowUpDown = false;
             this.dtYM.Size = new System.Drawing.Size(146, 27);
             this.dtYM.TabIndex = 1;
-            this.dtYM.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtYM.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobVSpaCategory
             // 
@@ -119,7 +119,7 @@ namespace QUADEDOR.SPA06
             this.cobVSpaCategory.ControlLabel = "备件类别1";
             this.cobVSpaCategory.DisplayOnly = false;
             this.cobVSpaCategory.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSpaCategory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVSpaCategory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSpaCategory.ErroCode = 0;
             this.cobVSpaCategory.LabelWidth = 60;
             this.cobVSpaCategory.LanguageColumn = "vspacategoryname";
@@ -131,7 +131,7 @@ namespace QUADEDOR.SPA06
             this.cobVSpaCategory.SelectedIndex = -1;
             this.cobVSpaCategory.Size = new System.Drawing.Size(173, 27);
             this.cobVSpaCategory.TabIndex = 2;
-            this.cobVSpaCategory.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.cobVSpaCategory.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobVSpaArea
             // 
@@ -143,7 +143,7 @@ namespace QUADEDOR.SPA06
             this.cobVSpaArea.ControlLabel = "销售域1";
             this.cobVSpaArea.DisplayOnly = false;
             this.cobVSpaArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSpaArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVSpaArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSpaArea.ErroCode = 0;
             this.cobVSpaArea.LabelWidth = 60;
             this.cobVSpaArea.LanguageColumn = "vspaarea";
@@ -155,7 +155,7 @@ namespace QUADEDOR.SPA06
             this.cobVSpaArea.SelectedIndex = -1;
             this.cobVSpaArea.Size = new System.Drawing.Size(159, 27);
             this.cobVSpaArea.TabIndex = 4;
-            this.cobVSpaArea.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.cobVSpaArea.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtVSpaCode
             // 
@@ -164,7 +164,7 @@ namespace QUADEDOR.SPA06
             this.txtVSpaCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSpaCode.ControlLabel = "备件代码1";
             this.txtVSpaCode.DisplayOnly = false;
-            this.txtVSpaCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVSpaCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSpaCode.ErroCode = 0;
             this.txtVSpaCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSpaCode.LabelWidth = 60;
@@ -189,7 +189,7 @@ namespace QUADEDOR.SPA06
             this.txtVSpaName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSpaName.ControlLabel = "备件名称1";
             this.txtVSpaName.DisplayOnly = false;
-            this.txtVSpaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVSpaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSpaName.ErroCode = 0;
             this.txtVSpaName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSpaName.LabelWidth = 60;
@@ -214,7 +214,7 @@ namespace QUADEDOR.SPA06
             this.qsVSpaClass.ControlDataCol = "";
             this.qsVSpaClass.ControlLabel = "备件分类1";
             this.qsVSpaClass.DisplayOnly = false;
-            this.qsVSpaClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsVSpaClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVSpaClass.ErroCode = 0;
             this.qsVSpaClass.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVSpaClass.IsShowError = true;
@@ -230,7 +230,7 @@ namespace QUADEDOR.SPA06
             this.qsVSpaClass.Size = new System.Drawing.Size(266, 27);
             this.qsVSpaClass.SubordinateLength = 120;
             this.qsVSpaClass.TabIndex = 3;
-            this.qsVSpaClass.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.qsVSpaClass.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SPA_STAT_9330
             // 

@@ -52,8 +52,9 @@ namespace QUADEDOR.SPA06
 
         protected override void GetButtons()
         {
-            CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{SOLRIFEN.UI.Common.ToolButton.Retrieve,
-                SOLRIFEN.UI.Common.ToolButton.Export,SOLRIFEN.UI.Common.ToolButton.ExportSet,SOLRIFEN.UI.Common.ToolButton.Print,SOLRIFEN.UI.Common.ToolButton.PrintSet};
+            CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{SOLRIFEN.UI.Common.ToolButton.Refresh,
+                SOLRIFEN.UI.Common.ToolButton.ExportToExcel, SOLRIFEN.UI.Common.ToolButton.Print,SOLRIFEN.UI.Common.ToolButton.Panel};
+            this.SelfDefineButtons = new string[][] { new string[] { "ExportSet" } };
         }
         #endregion
 
@@ -65,7 +66,7 @@ namespace QUADEDOR.SPA06
             bool result = true;
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
-                case SOLRIFEN.UI.Common.ToolButton.Retrieve:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     result = DoQury();
                     break;
             }

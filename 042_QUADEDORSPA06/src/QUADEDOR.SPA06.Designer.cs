@@ -107,7 +107,7 @@ namespace QUADEDOR.SPA06
             this.msBrand.DisplayOnly = false;
             this.msBrand.DropWindowHeight = 200;
             this.msBrand.DropWindowWidth = 200;
-            this.msBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.LimitEdit;
+            this.msBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.msBrand.ErroCode = 0;
             this.msBrand.IsAssignDropWindowHeight = false;
             this.msBrand.IsAssignDropWindowWidth = false;
@@ -120,7 +120,7 @@ namespace QUADEDOR.SPA06
             this.msBrand.Name = "msBrand";
             this.msBrand.Size = new System.Drawing.Size(284, 27);
             this.msBrand.TabIndex = 119;
-            this.msBrand.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.msBrand.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // msabc
             // 
@@ -132,7 +132,7 @@ namespace QUADEDOR.SPA06
             this.msabc.DisplayOnly = false;
             this.msabc.DropWindowHeight = 200;
             this.msabc.DropWindowWidth = 200;
-            this.msabc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.LimitEdit;
+            this.msabc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.msabc.ErroCode = 0;
             this.msabc.IsAssignDropWindowHeight = false;
             this.msabc.IsAssignDropWindowWidth = false;
@@ -145,7 +145,7 @@ namespace QUADEDOR.SPA06
             this.msabc.Name = "msabc";
             this.msabc.Size = new System.Drawing.Size(284, 27);
             this.msabc.TabIndex = 121;
-            this.msabc.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.msabc.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // ABC_C
             // 
@@ -174,7 +174,7 @@ namespace QUADEDOR.SPA06
             this.dtNy.Cursor = System.Windows.Forms.Cursors.SizeAll;
             this.dtNy.CustomFormat = "yyyy-MM";
             this.dtNy.DisplayOnly = false;
-            this.dtNy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.LimitEdit;
+            this.dtNy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtNy.ErroCode = 0;
             this.dtNy.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtNy.LabelWidth = 40;
@@ -187,7 +187,7 @@ namespace QUADEDOR.SPA06
             this.dtNy.ShowUpDown = false;
             this.dtNy.Size = new System.Drawing.Size(142, 27);
             this.dtNy.TabIndex = 129;
-            this.dtNy.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtNy.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // tb_series
             // 
@@ -196,7 +196,7 @@ namespace QUADEDOR.SPA06
             this.tb_series.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_series.ControlLabel = "tb_series";
             this.tb_series.DisplayOnly = false;
-            this.tb_series.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.LimitEdit;
+            this.tb_series.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_series.ErroCode = 0;
             this.tb_series.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_series.LabelWidth = 60;

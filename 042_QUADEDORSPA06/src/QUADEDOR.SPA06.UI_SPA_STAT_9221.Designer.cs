@@ -125,7 +125,7 @@ namespace QUADEDOR.SPA06
             this.dgvBrowse.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvBrowse.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvBrowse.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Grouping;
+            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvBrowse.HideColumnsUndefinedInDataObject = true;
             this.dgvBrowse.IfHideZero = false;
             this.dgvBrowse.IsShowRowNumber = true;
@@ -142,7 +142,7 @@ namespace QUADEDOR.SPA06
             this.dgvBrowse.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvBrowse.ShieldValueChange = false;
             this.dgvBrowse.Size = new System.Drawing.Size(786, 209);
-            this.dgvBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.TotalInLastRow;
+            this.dgvBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvBrowse.TabIndex = 0;
             // 
             // gbQuery
@@ -183,7 +183,7 @@ namespace QUADEDOR.SPA06
             this.cobStatMode.ControlLabel = "userLabel1";
             this.cobStatMode.DisplayOnly = false;
             this.cobStatMode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobStatMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobStatMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobStatMode.ErroCode = 0;
             this.cobStatMode.LabelWidth = 100;
             this.cobStatMode.LanguageColumn = "SumType";
@@ -195,7 +195,7 @@ namespace QUADEDOR.SPA06
             this.cobStatMode.SelectedIndex = -1;
             this.cobStatMode.Size = new System.Drawing.Size(214, 27);
             this.cobStatMode.TabIndex = 5;
-            this.cobStatMode.validType = SOLRIFEN.UI.UserControls.ValidType.PureString;
+            this.cobStatMode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtYear1
             // 
@@ -204,7 +204,7 @@ namespace QUADEDOR.SPA06
             this.dtYear1.ControlLabel = "userLabel1";
             this.dtYear1.CustomFormat = "yyyy";
             this.dtYear1.DisplayOnly = false;
-            this.dtYear1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtYear1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtYear1.ErroCode = 0;
             this.dtYear1.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtYear1.LabelWidth = 100;
@@ -217,7 +217,7 @@ namespace QUADEDOR.SPA06
             this.dtYear1.ShowUpDown = true;
             this.dtYear1.Size = new System.Drawing.Size(154, 27);
             this.dtYear1.TabIndex = 4;
-            this.dtYear1.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtYear1.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // btQuery
             // 

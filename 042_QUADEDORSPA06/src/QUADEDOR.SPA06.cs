@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.Windows;
 using SOLRIFEN.UI.TemplateForms;
-using DMS.Utilities.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
 using QUADEDOR.Global;
@@ -183,7 +181,8 @@ namespace QUADEDOR.SPA06
         protected override void GetButtons()
         {
 
-            CommonButtons = new ToolButton[] { ToolButton.Retrieve, ToolButton.New, ToolButton.Update, ToolButton.Send, ToolButton.Save, ToolButton.Filter, ToolButton.Exit };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Add, ToolButton.Modify,  ToolButton.Save, ToolButton.Filter, ToolButton.Close };
+            this.SelfDefineButtons = new string[][] { new string[] { "Send" } };
 
         }
 
@@ -199,10 +198,10 @@ namespace QUADEDOR.SPA06
             // and returns false.
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     flag = DoQuery();
                     break;
-                case ToolButton.Exit:
+                case ToolButton.Close:
                     flag = true;
                     this.Close();
                     break;

@@ -13,10 +13,8 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
 using SOLRIFEN.UI.Common;
-using QUADEDOR.Proxy.POProxy;
 using QUADEDOR.Proxy;
-using SOLRIFEN.UI.MyReport;
-using QUADEDOR.Public.SaleOnLine;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
 
 
 namespace QUADEDOR.SPA06
@@ -97,10 +95,10 @@ namespace QUADEDOR.SPA06
         protected override void GetButtons()
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
-                SOLRIFEN.UI.Common.ToolButton.btnFind,
-                SOLRIFEN.UI.Common.ToolButton.ToExcel,
-                SOLRIFEN.UI.Common.ToolButton.btnSetting,
-                SOLRIFEN.UI.Common.ToolButton.btnHelp };
+                SOLRIFEN.UI.Common.ToolButton.Refresh,
+                SOLRIFEN.UI.Common.ToolButton.ExportToExcel, 
+                SOLRIFEN.UI.Common.ToolButton.Help };
+            this.SelfDefineButtons = new string[][] { new string[] { "btnSetting" } };
         }
 
         protected override bool ToolStripItemClick(int btnIndex)

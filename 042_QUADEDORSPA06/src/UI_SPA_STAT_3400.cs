@@ -18,6 +18,8 @@ namespace QUADEDOR.SPA06
     using QUADEDOR.Proxy;
     using QUADEDOR.Proxy.CommonServiceProxy;
     using QUADEDOR.Proxy.QueryTemplate;
+    using GlobalClass = QUADEDOR.Global.GlobalClass;
+    using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
 
     public class UI_SPA_STAT_3400 : DGMF
     {
@@ -51,7 +53,7 @@ namespace QUADEDOR.SPA06
             string[] param = null;
             // Default range starts on the first day of the current month and ends today, so
             // opening the screen and pressing retrieve covers month to date.
-            this.dtcR_DDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.MONTH_BEGIN);
+            this.dtcR_DDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.MonthBegin);
 
             this.dtcR_DDateEnd.ControlValue = GlobalClass.GetSysDate();
 
@@ -95,11 +97,11 @@ namespace QUADEDOR.SPA06
         {
             base.CommonButtons = new ToolButton[] 
             { 
-                ToolButton.btnPrint,
-                ToolButton.btnRepView,          
-                ToolButton.btnClose,
-                ToolButton.btnExport
+                ToolButton.Print,           
+                ToolButton.Close,
+                ToolButton.ExportToExcel
             };
+            this.SelfDefineButtons = new string[][] { new string[] { "btnRepView" } };
         }
         #endregion
 
@@ -140,8 +142,8 @@ namespace QUADEDOR.SPA06
                         loginKey.LanguageCode,//0--当前登陆人员语言
                         loginKey.CompanyId.ToString(),
                         this.qsR_VDlr.ControlValueDecimal.ToString(),
-                        GlobalClass.TruncDateTime(dtcR_DDate.ControlValueDateTime,DateTimeType.DATA_BEGIN).ToString(),
-                        GlobalClass.TruncDateTime(dtcR_DDateEnd.ControlValueDateTime,DateTimeType.DATA_END).ToString(),
+                        GlobalClass.TruncDateTime(dtcR_DDate.ControlValueDateTime,DateTimeType.DayBegin).ToString(),
+                        GlobalClass.TruncDateTime(dtcR_DDateEnd.ControlValueDateTime,DateTimeType.DayEnd).ToString(),
                      };
 
                     ds = proxy.GetQueryResultsByQueryID(20942822M, parameter, loginKey);
@@ -251,8 +253,8 @@ namespace QUADEDOR.SPA06
             this.dtcR_DDate.ControlLabel = "日期范围";
             this.dtcR_DDate.CustomFormat = "";
             this.dtcR_DDate.DisplayOnly = false;
-            this.dtcR_DDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
-            this.dtcR_DDate.ErroCode = SOLRIFEN.UI.Global.GlobalStyle.ERRO_Success;
+            this.dtcR_DDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            this.dtcR_DDate.ErroCode = 0;
             this.dtcR_DDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcR_DDate.LabelWidth = 100;
             this.dtcR_DDate.LanguageColumn = "VDate";
@@ -264,7 +266,7 @@ namespace QUADEDOR.SPA06
             this.dtcR_DDate.ShowUpDown = false;
             this.dtcR_DDate.Size = new System.Drawing.Size(232, 27);
             this.dtcR_DDate.TabIndex = 1;
-            this.dtcR_DDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcR_DDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsR_VDlr
             // 
@@ -273,8 +275,8 @@ namespace QUADEDOR.SPA06
             this.qsR_VDlr.ControlDataCol = "|";
             this.qsR_VDlr.ControlLabel = "服务站";
             this.qsR_VDlr.DisplayOnly = false;
-            this.qsR_VDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
-            this.qsR_VDlr.ErroCode = SOLRIFEN.UI.Global.GlobalStyle.ERRO_Success;
+            this.qsR_VDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            this.qsR_VDlr.ErroCode = 0;
             this.qsR_VDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsR_VDlr.IsShowError = true;
             this.qsR_VDlr.LabelWidth = 100;
@@ -297,8 +299,8 @@ namespace QUADEDOR.SPA06
             this.dtcR_DDateEnd.ControlLabel = "-";
             this.dtcR_DDateEnd.CustomFormat = "";
             this.dtcR_DDateEnd.DisplayOnly = false;
-            this.dtcR_DDateEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
-            this.dtcR_DDateEnd.ErroCode = SOLRIFEN.UI.Global.GlobalStyle.ERRO_Success;
+            this.dtcR_DDateEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            this.dtcR_DDateEnd.ErroCode = 0;
             this.dtcR_DDateEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcR_DDateEnd.LabelWidth = 5;
             this.dtcR_DDateEnd.LanguageColumn = "";
@@ -310,7 +312,7 @@ namespace QUADEDOR.SPA06
             this.dtcR_DDateEnd.ShowUpDown = false;
             this.dtcR_DDateEnd.Size = new System.Drawing.Size(148, 27);
             this.dtcR_DDateEnd.TabIndex = 4;
-            this.dtcR_DDateEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcR_DDateEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SPA_STAT_3400
             // 

@@ -89,7 +89,7 @@ namespace QUADEDOR.SPA06
             this.dgvTop1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvTop1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvTop1.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvTop1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Default;
+            this.dgvTop1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvTop1.HideColumnsUndefinedInDataObject = true;
             this.dgvTop1.IfHideZero = false;
             this.dgvTop1.IsShowRowNumber = true;
@@ -105,7 +105,7 @@ namespace QUADEDOR.SPA06
             this.dgvTop1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvTop1.ShieldValueChange = false;
             this.dgvTop1.Size = new System.Drawing.Size(792, 485);
-            this.dgvTop1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.None;
+            this.dgvTop1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvTop1.TabIndex = 2;
             // 
             // dtcR_DDate
@@ -115,7 +115,7 @@ namespace QUADEDOR.SPA06
             this.dtcR_DDate.ControlLabel = "日期范围";
             this.dtcR_DDate.CustomFormat = "";
             this.dtcR_DDate.DisplayOnly = false;
-            this.dtcR_DDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtcR_DDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcR_DDate.ErroCode = 0;
             this.dtcR_DDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcR_DDate.LabelWidth = 69;
@@ -128,7 +128,7 @@ namespace QUADEDOR.SPA06
             this.dtcR_DDate.ShowUpDown = false;
             this.dtcR_DDate.Size = new System.Drawing.Size(173, 27);
             this.dtcR_DDate.TabIndex = 1;
-            this.dtcR_DDate.validType = SOLRIFEN.UI.UserControls.ValidType.IsDateTime;
+            this.dtcR_DDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcR_DDateEnd
             // 
@@ -137,7 +137,7 @@ namespace QUADEDOR.SPA06
             this.dtcR_DDateEnd.ControlLabel = "-";
             this.dtcR_DDateEnd.CustomFormat = "";
             this.dtcR_DDateEnd.DisplayOnly = false;
-            this.dtcR_DDateEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtcR_DDateEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcR_DDateEnd.ErroCode = 0;
             this.dtcR_DDateEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcR_DDateEnd.LabelWidth = 5;
@@ -150,7 +150,7 @@ namespace QUADEDOR.SPA06
             this.dtcR_DDateEnd.ShowUpDown = false;
             this.dtcR_DDateEnd.Size = new System.Drawing.Size(95, 27);
             this.dtcR_DDateEnd.TabIndex = 2;
-            this.dtcR_DDateEnd.validType = SOLRIFEN.UI.UserControls.ValidType.IsDateTime;
+            this.dtcR_DDateEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsR_VDlr
             // 
@@ -159,7 +159,7 @@ namespace QUADEDOR.SPA06
             this.qsR_VDlr.ControlDataCol = "|";
             this.qsR_VDlr.ControlLabel = "服务站";
             this.qsR_VDlr.DisplayOnly = false;
-            this.qsR_VDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsR_VDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsR_VDlr.ErroCode = 0;
             this.qsR_VDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsR_VDlr.IsShowError = true;

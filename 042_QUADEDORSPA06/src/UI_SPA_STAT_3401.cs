@@ -9,8 +9,8 @@ using SOLRIFEN.UI.UserControls.Grid.Expression;
 using SOLRIFEN.UI.UserControls.Grid.Headers;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
-using QUADEDOR.Proxy.OrderClosingProxy;
 using QUADEDOR.Proxy.QueryTemplate;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
 
 namespace QUADEDOR.SPA06
 {
@@ -102,7 +102,7 @@ namespace QUADEDOR.SPA06
         protected override void GetButtons()
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
-                SOLRIFEN.UI.Common.ToolButton.Retrieve,SOLRIFEN.UI.Common.ToolButton.Print, SOLRIFEN.UI.Common.ToolButton.PrintPreview, SOLRIFEN.UI.Common.ToolButton.Exit };
+                SOLRIFEN.UI.Common.ToolButton.Refresh,SOLRIFEN.UI.Common.ToolButton.Print, SOLRIFEN.UI.Common.ToolButton.Preview, SOLRIFEN.UI.Common.ToolButton.Close };
         }
 
        /// <summary>
@@ -138,8 +138,8 @@ namespace QUADEDOR.SPA06
                         loginKey.LanguageCode,      //{$LC} 语言
                         loginKey.CompanyId.ToString(), 
                         this.qsR_VDlr.ControlValueDecimal.ToString(),
-                        GlobalClass.TruncDateTime(this.dtcR_DDate.ControlValueDateTime, SOLRIFEN.UI.Global.DateTimeType.TruncDateType2).ToString("yyyyMMdd HH:mm:ss"),
-                        GlobalClass.TruncDateTime(this.dtcR_DDateEnd.ControlValueDateTime, SOLRIFEN.UI.Global.DateTimeType.TruncDateType3).ToString("yyyyMMdd HH:mm:ss")
+                        GlobalClass.TruncDateTime(this.dtcR_DDate.ControlValueDateTime, SOLRIFEN.UI.Global.DateTimeType.DayBegin).ToString("yyyyMMdd HH:mm:ss"),
+                        GlobalClass.TruncDateTime(this.dtcR_DDateEnd.ControlValueDateTime, SOLRIFEN.UI.Global.DateTimeType.DayBegin).ToString("yyyyMMdd HH:mm:ss")
                     };
                
 

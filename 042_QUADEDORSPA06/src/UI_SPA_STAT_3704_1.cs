@@ -5,9 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using SOLRIFEN.UI;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.DataObjects;
-using SOLRIFEN.UI.Common.DMSLogin;
-using SOLRIFEN.UI.Common.DMSNLogger;
 using SOLRIFEN.UI.Common.I;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.Global;
@@ -18,6 +15,7 @@ using WeifenLuo.WinFormsUI.Docking;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
+using LabelText = QUADEDOR.Global.LabelText;
 using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
 namespace QUADEDOR.SPA06
 {
@@ -43,7 +41,7 @@ namespace QUADEDOR.SPA06
             : this()
         {
             _NSpa = nSpa;
-            FormSize = FormMeasure.Or;
+            FormSize = FormMeasure.Normal;
             WindowState = FormWindowState.Maximized;
             HasRetrievePanel = false;
             // The title text is looked up under a different form key from this class name.
@@ -59,9 +57,9 @@ namespace QUADEDOR.SPA06
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[]{
-            ToolButton.Close,        
-            ToolButton.Layout
+            ToolButton.Close
          };
+            this.SelfDefineButtons = new string[][] { new string[] { "Layout" } };
         }
          //单击工具栏按钮处理事件
         protected override bool ToolStripItemClick(int itemIndex)

@@ -12,6 +12,8 @@ using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
+using LabelText = QUADEDOR.Global.LabelText;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
 
 namespace QUADEDOR.SPA06
 {
@@ -106,7 +108,7 @@ namespace QUADEDOR.SPA06
             this.dgvTop1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvTop1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvTop1.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvTop1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Full;
+            this.dgvTop1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvTop1.HideColumnsUndefinedInDataObject = true;
             this.dgvTop1.IfHideZero = false;
             this.dgvTop1.IsShowRowNumber = true;
@@ -122,7 +124,7 @@ namespace QUADEDOR.SPA06
             this.dgvTop1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvTop1.ShieldValueChange = false;
             this.dgvTop1.Size = new System.Drawing.Size(792, 485);
-            this.dgvTop1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.BottomNoBrowse;
+            this.dgvTop1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvTop1.TabIndex = 2;
             // 
             // splitContainer1
@@ -176,7 +178,7 @@ namespace QUADEDOR.SPA06
             this.txtBJcode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBJcode.ControlLabel = "userLabel1";
             this.txtBJcode.DisplayOnly = false;
-            this.txtBJcode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadModifyDelete;
+            this.txtBJcode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtBJcode.ErroCode = 0;
             this.txtBJcode.ForceLengthLimit = false;
             this.txtBJcode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -206,7 +208,7 @@ namespace QUADEDOR.SPA06
             this.cbostatcode.ControlLabel = "userLabel1";
             this.cbostatcode.DisplayOnly = false;
             this.cbostatcode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbostatcode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadModifyDelete;
+            this.cbostatcode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbostatcode.ErroCode = 0;
             this.cbostatcode.LabelWidth = 100;
             this.cbostatcode.LanguageColumn = "spatype";
@@ -227,7 +229,7 @@ namespace QUADEDOR.SPA06
             this.qsdlr.ControlDataCol = "|";
             this.qsdlr.ControlLabel = "userLabel1";
             this.qsdlr.DisplayOnly = false;
-            this.qsdlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadModifyDelete;
+            this.qsdlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsdlr.ErroCode = 0;
             this.qsdlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsdlr.IsShowError = true;
@@ -251,7 +253,7 @@ namespace QUADEDOR.SPA06
             this.dtpEnd.ControlLabel = "-";
             this.dtpEnd.CustomFormat = "";
             this.dtpEnd.DisplayOnly = false;
-            this.dtpEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadModifyDelete;
+            this.dtpEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtpEnd.ErroCode = 0;
             this.dtpEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtpEnd.LabelWidth = 15;
@@ -264,7 +266,7 @@ namespace QUADEDOR.SPA06
             this.dtpEnd.ShowUpDown = false;
             this.dtpEnd.Size = new System.Drawing.Size(147, 27);
             this.dtpEnd.TabIndex = 1;
-            this.dtpEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtpEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtpBegin
             // 
@@ -273,7 +275,7 @@ namespace QUADEDOR.SPA06
             this.dtpBegin.ControlLabel = "userLabel1";
             this.dtpBegin.CustomFormat = "";
             this.dtpBegin.DisplayOnly = false;
-            this.dtpBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadModifyDelete;
+            this.dtpBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtpBegin.ErroCode = 0;
             this.dtpBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtpBegin.LabelWidth = 100;
@@ -286,7 +288,7 @@ namespace QUADEDOR.SPA06
             this.dtpBegin.ShowUpDown = false;
             this.dtpBegin.Size = new System.Drawing.Size(232, 27);
             this.dtpBegin.TabIndex = 0;
-            this.dtpBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtpBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dgvTop
             // 
@@ -309,7 +311,7 @@ namespace QUADEDOR.SPA06
             this.dgvTop.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvTop.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvTop.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvTop.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Full;
+            this.dgvTop.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvTop.HideColumnsUndefinedInDataObject = true;
             this.dgvTop.IfHideZero = false;
             this.dgvTop.IsShowRowNumber = true;
@@ -325,7 +327,7 @@ namespace QUADEDOR.SPA06
             this.dgvTop.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvTop.ShieldValueChange = false;
             this.dgvTop.Size = new System.Drawing.Size(792, 464);
-            this.dgvTop.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.BottomNoBrowse;
+            this.dgvTop.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvTop.TabIndex = 0;
             // 
             // UI_SPA_STAT_3705
@@ -502,8 +504,8 @@ namespace QUADEDOR.SPA06
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.buttonExport, ToolButton.buttonPreview, ToolButton.buttonSetDialog, ToolButton.buttonPrint, ToolButton.buttonQuit, ToolButton.buttonFind };
-            this.SelfDefineButtons = new string[][] { new string[] { "Reset" } };
+            this.CommonButtons = new ToolButton[] { ToolButton.ExportToExcel, ToolButton.Preview,  ToolButton.Print, ToolButton.Close, ToolButton.Refresh };
+            this.SelfDefineButtons = new string[][] { new string[] { "Reset" }, new string[] { "buttonSetDialog" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -511,16 +513,16 @@ namespace QUADEDOR.SPA06
             ToolButton buttonType = (ToolButton)itemIndex;
             switch (buttonType)
             {
-                case ToolButton.buttonSetDialog:
+                case (SOLRIFEN.UI.Common.ToolButton)92:
                     dgvTop.SetPanel();
                     break;
-                case ToolButton.buttonExport:
+                case ToolButton.ExportToExcel:
                     dgvTop.ExportToExcel();
                     break;
-                case ToolButton.buttonPreview:
+                case ToolButton.Preview:
                     dgvTop.PrintPreview();
                     break;
-                case ToolButton.buttonPrint:
+                case ToolButton.Print:
                     dgvTop.Print();
                     break;
                 default:
@@ -569,7 +571,7 @@ namespace QUADEDOR.SPA06
                 if (person_dc.VChoiceFlag && person_dc.VSubSaleFlag == "0")
                 {
                     qsdlr.ControlValue = new string[3] { person_dc.NOrgID.ToString(), person_dc.VOrgName, person_dc.VOrgCode };
-                    qsdlr.EditMode = ControlEditMode.ReadOnly;
+                    qsdlr.EditMode = ControlEditMode.NoEdit;
                 }
                 else
                 {

@@ -69,7 +69,7 @@ namespace QUADEDOR.SPA06
             this.dtcYM.ControlLabel = "userLabel1";
             this.dtcYM.CustomFormat = "yyyyMM";
             this.dtcYM.DisplayOnly = false;
-            this.dtcYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.dtcYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcYM.ErroCode = 0;
             this.dtcYM.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtcYM.LabelWidth = 100;
@@ -82,7 +82,7 @@ namespace QUADEDOR.SPA06
             this.dtcYM.ShowUpDown = false;
             this.dtcYM.Size = new System.Drawing.Size(173, 27);
             this.dtcYM.TabIndex = 1;
-            this.dtcYM.validType = SOLRIFEN.UI.UserControls.ValidType.ID;
+            this.dtcYM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsWhUser
             // 
@@ -91,7 +91,7 @@ namespace QUADEDOR.SPA06
             this.qsWhUser.ControlDataCol = "|";
             this.qsWhUser.ControlLabel = "库管员1";
             this.qsWhUser.DisplayOnly = false;
-            this.qsWhUser.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.qsWhUser.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsWhUser.ErroCode = 0;
             this.qsWhUser.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsWhUser.IsShowError = true;
@@ -106,7 +106,7 @@ namespace QUADEDOR.SPA06
             this.qsWhUser.Size = new System.Drawing.Size(369, 27);
             this.qsWhUser.SubordinateLength = 163;
             this.qsWhUser.TabIndex = 2;
-            this.qsWhUser.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.qsWhUser.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkOnlyTotal
             // 
@@ -115,7 +115,7 @@ namespace QUADEDOR.SPA06
             this.chkOnlyTotal.ControlDataCol = "";
             this.chkOnlyTotal.ControlLabel = "chkOnlyTotal";
             this.chkOnlyTotal.DisplayOnly = false;
-            this.chkOnlyTotal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.chkOnlyTotal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.chkOnlyTotal.ErroCode = 0;
             this.chkOnlyTotal.LabelLeft = true;
             this.chkOnlyTotal.LabelWidth = 100;
@@ -126,7 +126,7 @@ namespace QUADEDOR.SPA06
             this.chkOnlyTotal.Name = "chkOnlyTotal";
             this.chkOnlyTotal.Size = new System.Drawing.Size(120, 27);
             this.chkOnlyTotal.TabIndex = 3;
-            this.chkOnlyTotal.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.chkOnlyTotal.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SPA_STAT_5100
             // 

@@ -47,7 +47,8 @@ namespace QUADEDOR.SPA06
         }
         protected override void GetButtons()
         {
-            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Query, SOLRIFEN.UI.Common.ToolButton.SetQueryCondition, SOLRIFEN.UI.Common.ToolButton.Print };
+            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Refresh,  SOLRIFEN.UI.Common.ToolButton.Print };
+            this.SelfDefineButtons = new string[][] { new string[] { "SetQueryCondition" } };
         }
         /// <summary>
         /// Only Query is handled here; other toolbar buttons fall through and report success.
@@ -56,7 +57,7 @@ namespace QUADEDOR.SPA06
         {
             bool bRet = true;
             var btnIndex = (SOLRIFEN.UI.Common.ToolButton)itemIndex;
-            if (btnIndex == SOLRIFEN.UI.Common.ToolButton.Query)
+            if (btnIndex == SOLRIFEN.UI.Common.ToolButton.Refresh)
             {
                 bRet = DoQuery();
             }

@@ -7,6 +7,8 @@ using QUADEDOR.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
+using LabelText = QUADEDOR.Global.LabelText;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SPA06
 {
@@ -50,7 +52,7 @@ namespace QUADEDOR.SPA06
         {
             this.Text = LabelText.GetFormLayoutControlText("UI_SPA_STAT_9001");
             this.HasRetrievePanel = false;
-            this.FormSize = BaseForm.FormMeasure.Morewide;
+            this.FormSize = BaseForm.FormMeasure.Normal;
             this.dataObjectName = "DO_PSpa90BillStateLogD";
             this.ShowConditionControl(20048723M);
 
@@ -65,7 +67,7 @@ namespace QUADEDOR.SPA06
         #region  设置需要显示的按钮 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Export, ToolButton.Print, ToolButton.Exit };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.Print, ToolButton.Close };
         }
         #endregion
 

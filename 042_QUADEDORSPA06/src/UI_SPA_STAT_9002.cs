@@ -4,9 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using SOLRIFEN.UI;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.DataObjects;
-using SOLRIFEN.UI.Common.DMSLogin;
-using SOLRIFEN.UI.Common.DMSNLogger;
 using SOLRIFEN.UI.Common.I;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.Global;
@@ -17,6 +14,8 @@ using WeifenLuo.WinFormsUI.Docking;
 using QUADEDOR.Global;
 using RunTimeInformation = QUADEDOR.Global.RunTimeInformation;
 using System.ServiceModel;
+using LabelText = QUADEDOR.Global.LabelText;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SPA06
 {
@@ -58,7 +57,7 @@ namespace QUADEDOR.SPA06
         {
             Text = LabelText.GetFormLayoutControlText("UI_SPA_STAT_9002");
             HasRetrievePanel = false;
-            FormSize = (FormMeasure)FormMeasure.Or;
+            FormSize = (FormMeasure)FormMeasure.Normal;
             // The invoice screen differs from the stock screen only in this data object and in the
             // condition control id below.
             this.dataObjectName = "DO_PSpa90BillFlowC";//发票管理查询数据窗口
@@ -73,11 +72,11 @@ namespace QUADEDOR.SPA06
         {
             CommonButtons = new ToolButton[]
             {
-                ToolButton.Retrieve,
-                ToolButton.Query,
-                ToolButton.Feedback_Monitor,
-                ToolButton.Layout
+                ToolButton.Refresh,
+                ToolButton.Refresh, 
+                ToolButton.Panel
             };
+            this.SelfDefineButtons = new string[][] { new string[] { "Feedback_Monitor" } };
         }
 
         //单击工具栏按钮处理事件
@@ -90,7 +89,7 @@ namespace QUADEDOR.SPA06
             switch (button)
             {
                 //读取数据
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     RefreshClick();
                     break;
 

@@ -150,13 +150,13 @@ namespace QUADEDOR.SPA06
 		{
 			base.CommonButtons = new ToolButton[]
 			{
-				ToolButton.buttonRetrieve,
-				ToolButton.buttonSave,
-				ToolButton.buttonConfirm,
-				ToolButton.buttonCancel,
-				ToolButton.buttonExcel,
-				ToolButton.buttonLock
+				ToolButton.Refresh,
+				ToolButton.Save,
+				ToolButton.Confirm,
+				ToolButton.Cancel,
+				ToolButton.ExportToExcel
 			};
+			this.SelfDefineButtons = new string[][] { new string[] { "buttonLock" } };
 			// The order of these entries sets the item indexes that ToolStripItemClick tests, 91
 			// to 94. Keep both places in step.
 			string[][] selfDefineButtons = new string[][]
@@ -185,7 +185,7 @@ namespace QUADEDOR.SPA06
 		{
 			bool result = true;
 			ToolButton toolButton = (ToolButton)itemIndex;
-			if (toolButton == ToolButton.buttonRetrieve)
+			if (toolButton == ToolButton.Refresh)
 			{
 				result = this.DoQuery();
 			}
@@ -362,7 +362,7 @@ namespace QUADEDOR.SPA06
 						// "BZCL" below, selects what is imported. The main list is refreshed only
 						// when the call does not throw. The text filled in by ref is not shown to
 						// the user.
-						result = sPADateSetSVCClient.Excel_BZCL(dataTable, "BZFA", loginKey, ref text);
+						result = sPADateSetSVCClient.Excel_BZCL(dataTable, "BZFA", loginKey, out text);
 						WaitingHelper.Close();
 						this.DoQuery();
 					}
@@ -444,7 +444,7 @@ namespace QUADEDOR.SPA06
 				{
 					try
 					{
-						result = sPADateSetSVCClient.Excel_BZCL(dataTable, "BZCL", loginKey, ref text);
+						result = sPADateSetSVCClient.Excel_BZCL(dataTable, "BZCL", loginKey, out text);
 						WaitingHelper.Close();
 						this.DoQuery();
 					}
@@ -647,7 +647,7 @@ namespace QUADEDOR.SPA06
 			this.dtbegin.ControlLabel = "收货单日期";
 			this.dtbegin.CustomFormat = "yyyy/MM/dd";
 			this.dtbegin.DisplayOnly = false;
-			this.dtbegin.EditMode = ControlEditMode.Normal;
+			this.dtbegin.EditMode = ControlEditMode.AnyEdit;
 			this.dtbegin.ErroCode = 0;
 			this.dtbegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.dtbegin.LabelWidth = 100;
@@ -660,13 +660,13 @@ namespace QUADEDOR.SPA06
 			this.dtbegin.ShowUpDown = true;
 			this.dtbegin.Size = new System.Drawing.Size(191, 27);
 			this.dtbegin.TabIndex = 1;
-			this.dtbegin.validType = ValidType.Date;
+			this.dtbegin.validType = ValidType.DateTimeValidate;
 			this.dtend.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
 			this.dtend.ControlDataCol = "";
 			this.dtend.ControlLabel = "-";
 			this.dtend.CustomFormat = "yyyy/MM/dd";
 			this.dtend.DisplayOnly = false;
-			this.dtend.EditMode = ControlEditMode.Normal;
+			this.dtend.EditMode = ControlEditMode.AnyEdit;
 			this.dtend.ErroCode = 0;
 			this.dtend.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.dtend.LabelWidth = 15;
@@ -679,13 +679,13 @@ namespace QUADEDOR.SPA06
 			this.dtend.ShowUpDown = true;
 			this.dtend.Size = new System.Drawing.Size(106, 27);
 			this.dtend.TabIndex = 2;
-			this.dtend.validType = ValidType.Date;
+			this.dtend.validType = ValidType.DateTimeValidate;
 			this.tb_billno.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
 			this.tb_billno.ControlDataCol = "";
 			this.tb_billno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.tb_billno.ControlLabel = "收货单编号";
 			this.tb_billno.DisplayOnly = false;
-			this.tb_billno.EditMode = ControlEditMode.Normal;
+			this.tb_billno.EditMode = ControlEditMode.AnyEdit;
 			this.tb_billno.ErroCode = 0;
 			this.tb_billno.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.tb_billno.LabelWidth = 100;

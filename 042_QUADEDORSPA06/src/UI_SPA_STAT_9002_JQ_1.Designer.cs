@@ -75,7 +75,7 @@ namespace QUADEDOR.SPA06
             this.dtbegin.ControlLabel = "收货单日期";
             this.dtbegin.CustomFormat = "yyyy/MM/dd";
             this.dtbegin.DisplayOnly = false;
-            this.dtbegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtbegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtbegin.ErroCode = 0;
             this.dtbegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtbegin.LabelWidth = 100;
@@ -88,7 +88,7 @@ namespace QUADEDOR.SPA06
             this.dtbegin.ShowUpDown = true;
             this.dtbegin.Size = new System.Drawing.Size(191, 27);
             this.dtbegin.TabIndex = 1;
-            this.dtbegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtbegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtend
             // 
@@ -97,7 +97,7 @@ namespace QUADEDOR.SPA06
             this.dtend.ControlLabel = "-";
             this.dtend.CustomFormat = "yyyy/MM/dd";
             this.dtend.DisplayOnly = false;
-            this.dtend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtend.ErroCode = 0;
             this.dtend.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtend.LabelWidth = 15;
@@ -110,7 +110,7 @@ namespace QUADEDOR.SPA06
             this.dtend.ShowUpDown = true;
             this.dtend.Size = new System.Drawing.Size(106, 27);
             this.dtend.TabIndex = 2;
-            this.dtend.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtend.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SPA_STAT_9002_JQ_1
             // 

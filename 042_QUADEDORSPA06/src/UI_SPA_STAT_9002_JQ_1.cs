@@ -11,7 +11,6 @@ using System.Drawing;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
-using QUADEDOR.Proxy.ProxyFactory;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.SPADataSetSVCProxy;
 using QUADEDOR.SPA01;
@@ -109,11 +108,11 @@ namespace QUADEDOR.SPA06
         {
             this.CommonButtons = new ToolButton[]
             {
-                ToolButton.Query,
-                ToolButton.Cancel,
-                ToolButton.Reset,
-                ToolButton.Excel
+                ToolButton.Refresh,
+                ToolButton.Cancel, 
+                ToolButton.ExportToExcel
             };
+            this.SelfDefineButtons = new string[][] { new string[] { "Reset" } };
         }
         #endregion
 
@@ -124,7 +123,7 @@ namespace QUADEDOR.SPA06
             ToolButton button = (ToolButton)(itemIndex);
             switch (button)
             {
-                case ToolButton.Query:       //查询
+                case ToolButton.Refresh:       //查询
                     blnRes = DoQuery();
                     break;
                 default:
@@ -223,7 +222,7 @@ namespace QUADEDOR.SPA06
                 try
                 {
                     //调用方法导入
-                    blnRes = client.Excel_BZCL(dtData, "BZFA", loginKey, ref strError);
+                    blnRes = client.Excel_BZCL(dtData, "BZFA", loginKey, out strError);
                     WaitingHelper.Close();
                     // Re-queries so the grid shows the report with the newly imported data.
                     DoQuery();
@@ -313,7 +312,7 @@ namespace QUADEDOR.SPA06
                 try
                 {
                     //调用方法导入
-                    blnRes = client.Excel_BZCL(dtData, "BZCL", loginKey, ref strError);
+                    blnRes = client.Excel_BZCL(dtData, "BZCL", loginKey, out strError);
                     WaitingHelper.Close();
                     DoQuery();
                 }

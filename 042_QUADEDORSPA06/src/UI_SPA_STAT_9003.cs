@@ -4,9 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using SOLRIFEN.UI;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.DataObjects;
-using SOLRIFEN.UI.Common.DMSLogin;
-using SOLRIFEN.UI.Common.DMSNLogger;
 using SOLRIFEN.UI.Common.I;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.Global;
@@ -17,6 +14,8 @@ using WeifenLuo.WinFormsUI.Docking;
 using QUADEDOR.Global;
 using RunTimeInformation = QUADEDOR.Global.RunTimeInformation;
 using System.ServiceModel;
+using LabelText = QUADEDOR.Global.LabelText;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SPA06
 {
@@ -60,7 +59,7 @@ namespace QUADEDOR.SPA06
         {
             Text = LabelText.GetFormLayoutControlText("UI_SPA_STAT_9003");
             HasRetrievePanel = false;
-            FormSize = (FormMeasure)FormMeasure.Or;
+            FormSize = (FormMeasure)FormMeasure.Normal;
             // Name of the stock query data window that the base query form loads.
             this.dataObjectName = "DO_PSpa90BillFlowD";//库存查询数据窗口
 
@@ -74,11 +73,11 @@ namespace QUADEDOR.SPA06
         {
             CommonButtons = new ToolButton[]
             {
-                ToolButton.Retrieve,
-                ToolButton.Query,
-                ToolButton.Feedback_Monitor,
-                ToolButton.Layout
+                ToolButton.Refresh,
+                ToolButton.Refresh, 
+                ToolButton.Panel
             };
+            this.SelfDefineButtons = new string[][] { new string[] { "Feedback_Monitor" } };
         }
 
         //单击工具栏按钮处理事件
@@ -91,7 +90,7 @@ namespace QUADEDOR.SPA06
             switch (button)
             {
                 //读取数据
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     RefreshClick();
                     break;
 

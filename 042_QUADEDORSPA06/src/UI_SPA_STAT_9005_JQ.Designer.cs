@@ -89,7 +89,7 @@ namespace QUADEDOR.SPA06
             this.dtbegin.ControlLabel = "提货单日期";
             this.dtbegin.CustomFormat = "yyyy/MM/dd";
             this.dtbegin.DisplayOnly = false;
-            this.dtbegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.dtbegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtbegin.ErroCode = 0;
             this.dtbegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtbegin.LabelWidth = 100;
@@ -102,7 +102,7 @@ namespace QUADEDOR.SPA06
             this.dtbegin.ShowUpDown = true;
             this.dtbegin.Size = new System.Drawing.Size(191, 27);
             this.dtbegin.TabIndex = 1;
-            this.dtbegin.validType = SOLRIFEN.UI.UserControls.ValidType.SimpleValid;
+            this.dtbegin.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtend
             // 
@@ -111,7 +111,7 @@ namespace QUADEDOR.SPA06
             this.dtend.ControlLabel = "-";
             this.dtend.CustomFormat = "yyyy/MM/dd";
             this.dtend.DisplayOnly = false;
-            this.dtend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.dtend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtend.ErroCode = 0;
             this.dtend.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtend.LabelWidth = 15;
@@ -124,7 +124,7 @@ namespace QUADEDOR.SPA06
             this.dtend.ShowUpDown = true;
             this.dtend.Size = new System.Drawing.Size(106, 27);
             this.dtend.TabIndex = 2;
-            this.dtend.validType = SOLRIFEN.UI.UserControls.ValidType.SimpleValid;
+            this.dtend.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tb_billno
             // 
@@ -133,7 +133,7 @@ namespace QUADEDOR.SPA06
             this.tb_billno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_billno.ControlLabel = "提货单编号";
             this.tb_billno.DisplayOnly = false;
-            this.tb_billno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.tb_billno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tb_billno.ErroCode = 0;
             this.tb_billno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_billno.LabelWidth = 100;
@@ -161,7 +161,7 @@ namespace QUADEDOR.SPA06
             this.cb_type.ControlLabel = "结算费用";
             this.cb_type.DisplayOnly = false;
             this.cb_type.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_type.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.cb_type.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cb_type.ErroCode = 0;
             this.cb_type.LabelWidth = 60;
             this.cb_type.LanguageColumn = "";
@@ -182,7 +182,7 @@ namespace QUADEDOR.SPA06
             this.num_rate.ControlLabel = "费率";
             this.num_rate.DecimalPlaces = 4;
             this.num_rate.DisplayOnly = false;
-            this.num_rate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.num_rate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.num_rate.ErroCode = 0;
             this.num_rate.LabelWidth = 100;
             this.num_rate.LanguageColumn = "";
@@ -204,7 +204,7 @@ namespace QUADEDOR.SPA06
             this.num_rate.TabIndex = 8;
             this.num_rate.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.num_rate.ThousandSeparator = false;
-            this.num_rate.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.num_rate.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // UI_SPA_STAT_9005_JQ
             // 

@@ -151,13 +151,12 @@ namespace QUADEDOR.SPA06
         {
             this.CommonButtons = new ToolButton[] {
             
-            ToolButton.buttonRetrieve,
-            ToolButton.buttonPrint,
-            ToolButton.buttonExcelProcess,
-            ToolButton.buttonSaveExcel,
-            ToolButton.buttonFilter,
-            ToolButton.buttonExit
+            ToolButton.Refresh,
+            ToolButton.Print,  
+            ToolButton.Filter,
+            ToolButton.Close
              };
+            this.SelfDefineButtons = new string[][] { new string[] { "buttonExcelProcess" }, new string[] { "buttonSaveExcel" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -165,7 +164,7 @@ namespace QUADEDOR.SPA06
             bool bRtn = true;
             ToolButton buttonType = (ToolButton)itemIndex;
 
-            if (buttonType == ToolButton.buttonRetrieve)
+            if (buttonType == ToolButton.Refresh)
             {
                 bRtn = this.DoQuery();
             }
@@ -316,7 +315,7 @@ namespace QUADEDOR.SPA06
                         // Both imports call Excel_BZCL; the second argument ("BZFA" or "BZCL")
                         // selects which list is written. SResult receives the service's message
                         // but is not shown.
-                        Isave = client.Excel_BZCL(dtMaster, "BZFA", _loginKey, ref SResult);
+                        Isave = client.Excel_BZCL(dtMaster, "BZFA", _loginKey, out SResult);
                         SOLRIFEN.UI.Global.WaitingHelper.Close();
                         // Reruns the main query after the upload; if the filter inputs fail
                         // validation, DoQuery returns early without refreshing.
@@ -392,7 +391,7 @@ namespace QUADEDOR.SPA06
                 {
                     try
                     {
-                        Isave = client.Excel_BZCL(dtMaster, "BZCL", _loginKey, ref SResult);
+                        Isave = client.Excel_BZCL(dtMaster, "BZCL", _loginKey, out SResult);
                         SOLRIFEN.UI.Global.WaitingHelper.Close();
                         DoQuery();
                     }

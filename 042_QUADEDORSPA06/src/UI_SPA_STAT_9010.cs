@@ -11,6 +11,7 @@ namespace QUADEDOR.SPA06
     using QUADEDOR.Global;
     using QUADEDOR.Proxy;
     using QUADEDOR.SPA01;
+    using GlobalClass = QUADEDOR.Global.GlobalClass;
 
     /// <summary>
     /// Report form over the purchase-plan data object; it may be used only by a service outlet or
@@ -101,7 +102,7 @@ namespace QUADEDOR.SPA06
         private void SetPersonRelating()
         {
             this.l_bComp = GlobalClassTDS.IsOperatorLocalCompany();
-            CommonServiceProxy.PersonsRelatingOrganizationDC personRelatingOrg;
+            QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC personRelatingOrg;
             //非三包网点的分销商
             personRelatingOrg = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B10");
             if (personRelatingOrg.VChoiceFlag && personRelatingOrg.VSubSaleFlag == "1")
@@ -163,12 +164,11 @@ namespace QUADEDOR.SPA06
         protected override void GetButtons()
         {
             base.CommonButtons = new ToolButton[]
-					{
-						ToolButton.buttonReset, 
-						ToolButton.buttonQuery,
-                        ToolButton.buttonPrint,
-                        ToolButton.buttonExcel,
-						ToolButton.buttonExist
+					{  
+						ToolButton.Refresh,
+                        ToolButton.Print,
+                        ToolButton.ExportToExcel,
+						ToolButton.Refresh
                     };
             base.SelfDefineButtons = new string[][]
             {
@@ -196,9 +196,7 @@ namespace QUADEDOR.SPA06
                 new string[]
                 {
                     "billDetailEx"
-                }
-
-            };
+                }, new string[] { "buttonReset" } };
 
         }
 

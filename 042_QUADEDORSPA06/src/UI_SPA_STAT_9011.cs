@@ -6,10 +6,7 @@ using System.ComponentModel;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.Common;
-using QUADEDOR.Proxy.ReportServiceSVCProxy;
 using QUADEDOR.Proxy.QueryTemplate;
-using QUADEDOR.Proxy.QueryTemplateProxy;
-using QUADEDOR.Proxy.AppConfigServiceProxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.Common.TDS.Global;
@@ -209,7 +206,7 @@ namespace QUADEDOR.SPA06
         {
             this.CommonButtons = new ToolButton[] 
             { 
-                ToolButton.BTNEW,ToolButton.BTSAVE,ToolButton.BTREFRESH, ToolButton.BTDELETE, ToolButton.BTEXCEL,ToolButton.BTEXIT 
+                ToolButton.Add,ToolButton.Save,ToolButton.Refresh, ToolButton.Delete, ToolButton.ExportToExcel,ToolButton.Close 
             };
             this.SelfDefineButtons = new string[][] 
             { 

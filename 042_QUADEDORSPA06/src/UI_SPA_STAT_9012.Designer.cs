@@ -95,7 +95,7 @@ namespace QUADEDOR.SPA06
             this.dtbegin.ControlLabel = "计划年月1";
             this.dtbegin.CustomFormat = "yyyy/MM/dd";
             this.dtbegin.DisplayOnly = false;
-            this.dtbegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtbegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtbegin.ErroCode = 0;
             this.dtbegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtbegin.LabelWidth = 100;
@@ -108,7 +108,7 @@ namespace QUADEDOR.SPA06
             this.dtbegin.ShowUpDown = true;
             this.dtbegin.Size = new System.Drawing.Size(191, 27);
             this.dtbegin.TabIndex = 1;
-            this.dtbegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateSerial;
+            this.dtbegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtend
             // 
@@ -117,7 +117,7 @@ namespace QUADEDOR.SPA06
             this.dtend.ControlLabel = "-";
             this.dtend.CustomFormat = "yyyy/MM/dd";
             this.dtend.DisplayOnly = false;
-            this.dtend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtend.ErroCode = 0;
             this.dtend.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtend.LabelWidth = 15;
@@ -130,7 +130,7 @@ namespace QUADEDOR.SPA06
             this.dtend.ShowUpDown = true;
             this.dtend.Size = new System.Drawing.Size(106, 27);
             this.dtend.TabIndex = 2;
-            this.dtend.validType = SOLRIFEN.UI.UserControls.ValidType.DateSerial;
+            this.dtend.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cbVbsnstype
             // 
@@ -142,7 +142,7 @@ namespace QUADEDOR.SPA06
             this.cbVbsnstype.ControlLabel = "业务类型1";
             this.cbVbsnstype.DisplayOnly = false;
             this.cbVbsnstype.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbVbsnstype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cbVbsnstype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVbsnstype.ErroCode = 0;
             this.cbVbsnstype.LabelWidth = 100;
             this.cbVbsnstype.LanguageColumn = "VBSNSTYPENAME";
@@ -154,7 +154,7 @@ namespace QUADEDOR.SPA06
             this.cbVbsnstype.SelectedIndex = -1;
             this.cbVbsnstype.Size = new System.Drawing.Size(232, 27);
             this.cbVbsnstype.TabIndex = 3;
-            this.cbVbsnstype.validType = SOLRIFEN.UI.UserControls.ValidType.noValidation;
+            this.cbVbsnstype.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.cbVbsnstype.Visible = false;
             // 
             // qsVbillno
@@ -164,7 +164,7 @@ namespace QUADEDOR.SPA06
             this.qsVbillno.ControlDataCol = "|";
             this.qsVbillno.ControlLabel = "采购计划编号1";
             this.qsVbillno.DisplayOnly = false;
-            this.qsVbillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsVbillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVbillno.ErroCode = 0;
             this.qsVbillno.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVbillno.IsShowError = true;
@@ -180,7 +180,7 @@ namespace QUADEDOR.SPA06
             this.qsVbillno.Size = new System.Drawing.Size(246, 27);
             this.qsVbillno.SubordinateLength = 0;
             this.qsVbillno.TabIndex = 4;
-            this.qsVbillno.validType = SOLRIFEN.UI.UserControls.ValidType.noValidation;
+            this.qsVbillno.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qs_purno
             // 
@@ -189,7 +189,7 @@ namespace QUADEDOR.SPA06
             this.qs_purno.ControlDataCol = "|";
             this.qs_purno.ControlLabel = "采购订单编号1";
             this.qs_purno.DisplayOnly = false;
-            this.qs_purno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qs_purno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_purno.ErroCode = 0;
             this.qs_purno.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_purno.IsShowError = true;
@@ -205,7 +205,7 @@ namespace QUADEDOR.SPA06
             this.qs_purno.Size = new System.Drawing.Size(246, 27);
             this.qs_purno.SubordinateLength = 0;
             this.qs_purno.TabIndex = 6;
-            this.qs_purno.validType = SOLRIFEN.UI.UserControls.ValidType.noValidation;
+            this.qs_purno.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qs_vendor
             // 
@@ -214,7 +214,7 @@ namespace QUADEDOR.SPA06
             this.qs_vendor.ControlDataCol = "|";
             this.qs_vendor.ControlLabel = "供应商";
             this.qs_vendor.DisplayOnly = false;
-            this.qs_vendor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qs_vendor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_vendor.ErroCode = 0;
             this.qs_vendor.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_vendor.IsShowError = true;
@@ -230,7 +230,7 @@ namespace QUADEDOR.SPA06
             this.qs_vendor.Size = new System.Drawing.Size(369, 27);
             this.qs_vendor.SubordinateLength = 163;
             this.qs_vendor.TabIndex = 7;
-            this.qs_vendor.validType = SOLRIFEN.UI.UserControls.ValidType.noValidation;
+            this.qs_vendor.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SPA_STAT_9012
             // 

@@ -9,7 +9,6 @@ using QUADEDOR.SPA03;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.CommonServiceProxy;
-using QUADEDOR.Proxy.OrganizationServiceProxy;
 
 using QUADEDOR.Global;
 using SOLRIFEN.UI.Global;
@@ -118,14 +117,14 @@ namespace QUADEDOR.SPA06
                 // The order is id, name, code. It is meant to line up with the value, display and
                 // code columns bound in the other branch.
                 qs_vendor.ControlValue = new string[] { dcVdr.NOrgID.ToString(), dcVdr.VOrgName, dcVdr.VOrgCode  };
-                qs_vendor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.LockedNoChange;
+                qs_vendor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
             else {
                 string[] strPar = { QUADEDOR.Global.RunTimeInformation.Language, 
 															                 QUADEDOR.Global.RunTimeInformation.CompanyId.ToString() };
 
                 qs_vendor.BindingSource("20726", strPar, "nunit", "vunitname", "vunit");
-                qs_vendor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+                qs_vendor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             }
         }
 
@@ -190,21 +189,17 @@ namespace QUADEDOR.SPA06
         protected override void GetButtons()
         {
             // 单据明细、单据状态明细
-            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
-								SOLRIFEN.UI.Common.ToolButton.View,
-                                SOLRIFEN.UI.Common.ToolButton.PPre,
-                                SOLRIFEN.UI.Common.ToolButton.PNext,
+            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {  
+                                SOLRIFEN.UI.Common.ToolButton.NextRecord,
                                 SOLRIFEN.UI.Common.ToolButton.Import,
-                                SOLRIFEN.UI.Common.ToolButton.Export,
+                                SOLRIFEN.UI.Common.ToolButton.ExportToExcel,
                                 SOLRIFEN.UI.Common.ToolButton.Close
                                 };
 
             this.SelfDefineButtons = new string[][] { 
 
                 new string[] {"stateDetail"}, 
-                new string[] {"billDetailEx"}
-                
-                }; 
+                new string[] {"billDetailEx"}, new string[] { "View" }, new string[] { "PPre" } }; 
         }
         /// <summary>
         /// ToolStrip
@@ -213,7 +208,7 @@ namespace QUADEDOR.SPA06
         {
             bool bSuccess = true;
             SOLRIFEN.UI.Common.ToolButton itemToolButton = (SOLRIFEN.UI.Common.ToolButton)itemIndex;
-            if (itemToolButton == SOLRIFEN.UI.Common.ToolButton.View)
+            if (itemToolButton == (SOLRIFEN.UI.Common.ToolButton)93)
             {
                 bSuccess = DoQuery();
             }

@@ -11,6 +11,8 @@ using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Global;
+using LabelText = QUADEDOR.Global.LabelText;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SPA06
 {
@@ -105,7 +107,7 @@ namespace QUADEDOR.SPA06
             // For the pridazo customer group, the part filters use another language table, the
             // stat class combo is hidden, and the part class picker takes over its size and
             // position.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.煜鑫)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 vSpa.LanguageTable = "UI_SPA_STAT_9311";
                 vSpa.LanguageColumn = "spa";
@@ -122,7 +124,7 @@ namespace QUADEDOR.SPA06
         {
             GetPerson();
             SetData();
-            if (RunTimeInformation.CustGroupFlag == CustGroup.煜鑫)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 // The labels are cleared so the fixed caption set below is not replaced by a
                 // language lookup.
@@ -195,7 +197,7 @@ namespace QUADEDOR.SPA06
             // This runs after the branches above and rebinds the business type list with the
             // current bill type. For pridazo it overrides whichever binding was chosen, so
             // notices list their own business types instead of "SHD" ones.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.煜鑫)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 cbVbsnstype.BindingSource("20808", new string[] { loginKey.CompanyId.ToString(),loginKey.LanguageCode, billType }, "vbsnstypeName", "vbsnstype", "vstdbsnstype", true);
 
@@ -232,7 +234,7 @@ namespace QUADEDOR.SPA06
 
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.EXPORT, ToolButton.PRINTPREVIEW, ToolButton.QUERY, ToolButton.REFRESH,ToolButton.IMMEDIATELYREFRESH,ToolButton.EXIT };
+            base.CommonButtons = new ToolButton[] { ToolButton.ExportToExcel, ToolButton.Preview, ToolButton.Refresh, ToolButton.Refresh,ToolButton.Refresh,ToolButton.Close };
             this.SelfDefineButtons = new string[][] { new string[] { "Reset" }, new string[] { "Query" },
              new string[]{"billStream"},new string[]{"detailBillStream"},new string[]{"stateDetail"},
              new string[]{"billDetailEx"} ,new string[] { "PrintPurReceiving"} 
@@ -525,7 +527,7 @@ namespace QUADEDOR.SPA06
             vSpaname.Location = new Point(630, 63);
             // For pridazo, the part code box is moved onto the part name box's position and the
             // name box is hidden.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.煜鑫)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 vSpaname.Location = new Point(630, 63);
                 vSpa.Location = new Point(630, 63);
@@ -545,7 +547,7 @@ namespace QUADEDOR.SPA06
             string vspastatclass = statClass.ControlValueString;
             // For pridazo, the part class picker replaces the hidden stat class combo in the same
             // parameter slot.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.煜鑫) {
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown) {
                 vspastatclass = VSPACLASS.ControlValueString;
             }
             string vspa = vSpa.ControlValueString;
@@ -556,7 +558,7 @@ namespace QUADEDOR.SPA06
             // "XC", otherwise "QT") are the last two.
             this.parameters2 = new string[] { BeginDate, EndDate, vbillno, vrefbillno, RunTimeInformation.CompanyId.ToString(),
             RunTimeInformation.Language,nfxs.ToString(), vDlrCode, vWhCode,strbsnstype,vspa, vspaname,vspastatclass,billType, 
-                vspaPurArea, RunTimeInformation.Userid.ToString(),"0",  (RunTimeInformation.CustGroupFlag==CustGroup.JF?"JF":( RunTimeInformation.CustGroupFlag==CustGroup.XC?"XC":"QT")) 
+                vspaPurArea, RunTimeInformation.Userid.ToString(),"0",  (RunTimeInformation.CustGroupFlag==CustGroup.FAWJF?"JF":( RunTimeInformation.CustGroupFlag==CustGroup.Unknown?"XC":"QT")) 
             };
         }
 

@@ -13,6 +13,7 @@ using QUADEDOR.Proxy;
 
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.CommonServiceProxy;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
 
 namespace QUADEDOR.SPA06
 {
@@ -104,7 +105,7 @@ namespace QUADEDOR.SPA06
             this.dtEnd.ControlLabel = "-";
             this.dtEnd.CustomFormat = "";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtEnd.LabelWidth = 15;
@@ -117,7 +118,7 @@ namespace QUADEDOR.SPA06
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(108, 27);
             this.dtEnd.TabIndex = 2;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.NonEmpty;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // dtBegin
             // 
@@ -126,7 +127,7 @@ namespace QUADEDOR.SPA06
             this.dtBegin.ControlLabel = "日期A";
             this.dtBegin.CustomFormat = "";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtBegin.LabelWidth = 60;
@@ -139,7 +140,7 @@ namespace QUADEDOR.SPA06
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(153, 27);
             this.dtBegin.TabIndex = 1;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.NonEmpty;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // qsWH
             // 
@@ -148,7 +149,7 @@ namespace QUADEDOR.SPA06
             this.qsWH.ControlDataCol = "|";
             this.qsWH.ControlLabel = "仓库A";
             this.qsWH.DisplayOnly = false;
-            this.qsWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsWH.ErroCode = 0;
             this.qsWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsWH.IsShowError = false;
@@ -163,7 +164,7 @@ namespace QUADEDOR.SPA06
             this.qsWH.Size = new System.Drawing.Size(206, 27);
             this.qsWH.SubordinateLength = 100;
             this.qsWH.TabIndex = 3;
-            this.qsWH.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.qsWH.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtBillNo
             // 
@@ -172,7 +173,7 @@ namespace QUADEDOR.SPA06
             this.txtBillNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBillNo.ControlLabel = "盘点单据号A";
             this.txtBillNo.DisplayOnly = false;
-            this.txtBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBillNo.ErroCode = 0;
             this.txtBillNo.ForceLengthLimit = false;
             this.txtBillNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -188,7 +189,7 @@ namespace QUADEDOR.SPA06
             this.txtBillNo.TabIndex = 4;
             this.txtBillNo.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtBillNo.TextBoxBackColor = System.Drawing.SystemColors.Window;
-            this.txtBillNo.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.txtBillNo.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtSpa
             // 
@@ -197,7 +198,7 @@ namespace QUADEDOR.SPA06
             this.txtSpa.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSpa.ControlLabel = "备件代码A";
             this.txtSpa.DisplayOnly = false;
-            this.txtSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSpa.ErroCode = 0;
             this.txtSpa.ForceLengthLimit = false;
             this.txtSpa.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -213,7 +214,7 @@ namespace QUADEDOR.SPA06
             this.txtSpa.TabIndex = 6;
             this.txtSpa.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtSpa.TextBoxBackColor = System.Drawing.SystemColors.Window;
-            this.txtSpa.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.txtSpa.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtSpaName
             // 
@@ -222,7 +223,7 @@ namespace QUADEDOR.SPA06
             this.txtSpaName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSpaName.ControlLabel = "备件名称A";
             this.txtSpaName.DisplayOnly = false;
-            this.txtSpaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtSpaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSpaName.ErroCode = 0;
             this.txtSpaName.ForceLengthLimit = false;
             this.txtSpaName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -238,7 +239,7 @@ namespace QUADEDOR.SPA06
             this.txtSpaName.TabIndex = 7;
             this.txtSpaName.TextAlign = System.Windows.Forms.HorizontalAlignment.Left;
             this.txtSpaName.TextBoxBackColor = System.Drawing.SystemColors.Window;
-            this.txtSpaName.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.txtSpaName.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // ckcFlag
             // 
@@ -247,7 +248,7 @@ namespace QUADEDOR.SPA06
             this.ckcFlag.ControlDataCol = "";
             this.ckcFlag.ControlLabel = "盈亏标识A";
             this.ckcFlag.DisplayOnly = false;
-            this.ckcFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.ckcFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckcFlag.ErroCode = 0;
             this.ckcFlag.LabelLeft = true;
             this.ckcFlag.LabelWidth = 70;
@@ -258,7 +259,7 @@ namespace QUADEDOR.SPA06
             this.ckcFlag.Name = "ckcFlag";
             this.ckcFlag.Size = new System.Drawing.Size(90, 27);
             this.ckcFlag.TabIndex = 8;
-            this.ckcFlag.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.ckcFlag.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsSpaStatClass
             // 
@@ -267,7 +268,7 @@ namespace QUADEDOR.SPA06
             this.qsSpaStatClass.ControlDataCol = "|";
             this.qsSpaStatClass.ControlLabel = "统计分类A";
             this.qsSpaStatClass.DisplayOnly = false;
-            this.qsSpaStatClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsSpaStatClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSpaStatClass.ErroCode = 0;
             this.qsSpaStatClass.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSpaStatClass.IsShowError = true;
@@ -282,7 +283,7 @@ namespace QUADEDOR.SPA06
             this.qsSpaStatClass.Size = new System.Drawing.Size(155, 27);
             this.qsSpaStatClass.SubordinateLength = 0;
             this.qsSpaStatClass.TabIndex = 5;
-            this.qsSpaStatClass.validType = SOLRIFEN.UI.UserControls.ValidType.Empty;
+            this.qsSpaStatClass.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SPA_STAT_9014
             // 
@@ -501,9 +502,9 @@ namespace QUADEDOR.SPA06
         protected override void GetButtons()
         {
             // 应用到本窗体
-            this.CommonButtons = new ToolButton[] { ToolButton.buttonQuery, ToolButton.buttonModify, 
-                                                    ToolButton.buttonExit,ToolButton.buttonExport, 
-                                                    ToolButton.buttonPrintPreview 
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Modify, 
+                                                    ToolButton.Close,ToolButton.ExportToExcel, 
+                                                    ToolButton.Preview 
                                                   };
 
             // 本窗体自定义按钮名称 并设置相应图片
@@ -519,7 +520,7 @@ namespace QUADEDOR.SPA06
             ToolButton sitem = (ToolButton)itemIndex;
             switch (sitem)
             {
-                case ToolButton.buttonQuery:
+                case ToolButton.Refresh:
                     Success = this.DoQuery();
                     break;
                 default:
@@ -555,10 +556,10 @@ namespace QUADEDOR.SPA06
             // The query takes exactly eleven positional parameters, so the order of the indexes
             // below must not change.
             string[] queryParas = new string[11];
-            queryParas[0] = GlobalClass.TruncDateTime(this.dtBegin.ControlValueDateTime).ToString();
+            queryParas[0] = GlobalClass.TruncDateTime(this.dtBegin.ControlValueDateTime, DateTimeType.DayBegin).ToString();
             // The end date is truncated to the end of its day so rows from the whole last day are
             // included; the begin date is truncated to the start of its day.
-            queryParas[1] = GlobalClass.TruncDateTime(this.dtEnd.ControlValueDateTime, DateTimeType.End).ToString();
+            queryParas[1] = GlobalClass.TruncDateTime(this.dtEnd.ControlValueDateTime, DateTimeType.DayEnd).ToString();
             queryParas[2] = this.qsSpaStatClass.ControlValueString;
             queryParas[3] = this.txtBillNo.ControlValueString;
             queryParas[4] = this.loginkey.LanguageCode;
@@ -604,11 +605,11 @@ namespace QUADEDOR.SPA06
             }
 
             List<CellExpCompute> vList = new List<CellExpCompute>();
-            CellExpCommon vExpressionCommon0 = new CellExpCommon("nfackqty", CellExpCommon.eExpression.SUM);
-            CellExpCommon vExpressionCommon1 = new CellExpCommon("ncheckqty", CellExpCommon.eExpression.SUM);
-            CellExpCommon vExpressionCommon2 = new CellExpCommon("npl", CellExpCommon.eExpression.SUM);
-            CellExpCommon vExpressionCommon3 = new CellExpCommon("napprqty", CellExpCommon.eExpression.SUM);
-            CellExpCommon vExpressionCommon4 = new CellExpCommon("nappramt", CellExpCommon.eExpression.SUM);
+            CellExpCommon vExpressionCommon0 = new CellExpCommon("nfackqty", CellExpCommon.eExpression.Sum);
+            CellExpCommon vExpressionCommon1 = new CellExpCommon("ncheckqty", CellExpCommon.eExpression.Sum);
+            CellExpCommon vExpressionCommon2 = new CellExpCommon("npl", CellExpCommon.eExpression.Sum);
+            CellExpCommon vExpressionCommon3 = new CellExpCommon("napprqty", CellExpCommon.eExpression.Sum);
+            CellExpCommon vExpressionCommon4 = new CellExpCommon("nappramt", CellExpCommon.eExpression.Sum);
             vList.Add(vExpressionCommon0);
             vList.Add(vExpressionCommon1);
             vList.Add(vExpressionCommon2);

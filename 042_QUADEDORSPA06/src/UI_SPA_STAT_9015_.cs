@@ -16,6 +16,7 @@ using QUADEDOR.Proxy.QueryTemplate;
 
 using QUADEDOR.SPA01;
 using QUADEDOR.SPA04;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SPA06
 {
@@ -99,7 +100,7 @@ namespace QUADEDOR.SPA06
             this.cobState = (ComboBoxControl)GetCommonEditor("cobState");
             // The status filter only narrows what the dictionary binding below shows, so it has to
             // be set before BindingSource runs.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.BJ)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 this.cobState.FilterString = "VItemCode in ('20', '26', '40', '99')";
             }

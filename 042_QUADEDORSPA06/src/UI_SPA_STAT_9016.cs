@@ -28,7 +28,7 @@ namespace QUADEDOR.SPA06
             DateTime today = SOLRIFEN.UI.Global.GlobalClass.GetSysDate();
             // Start of today, so the default range runs from today to the end of next month's day
             // before; e.g. 15 March gives 15 March to 14 April.
-            DateTime firstDayMonday = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(today, SOLRIFEN.UI.Global.DateTimeType.DateBegin);
+            DateTime firstDayMonday = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(today, SOLRIFEN.UI.Global.DateTimeType.DayBegin);
             // Last day of the current month, e.g. 1 March gives 1 April minus one day, 31 March.
             DateTime lastDayMonday =firstDayMonday.AddMonths(1).AddDays(-1);
             this.AddBoolColumns("VISTAX");
@@ -69,7 +69,7 @@ namespace QUADEDOR.SPA06
 
             // This customer group sees only statuses 20, 26, 40 and 99; others see every status
             // except 00 and 10.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Brivonix)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 //过滤配送公司取消状态的数据
 

@@ -9,13 +9,13 @@ using SOLRIFEN.UI;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.SPA05;
 using QUADEDOR.SPA04;
-using SOLRIFEN.UI.Miscellaneous;
 using QUADEDOR.SPA03;
 using QUADEDOR.SPA01;
 using System.ServiceModel;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using SOLRIFEN.UI.Common.TDS.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 
 namespace QUADEDOR.SPA06

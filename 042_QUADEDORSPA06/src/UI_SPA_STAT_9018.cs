@@ -8,7 +8,6 @@ using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.Common;
 using QUADEDOR.Proxy.QueryTemplate;
-using TDS.Global;
 using SOLRIFEN.UI.Common.TDS.Global;
 
 
@@ -71,12 +70,12 @@ namespace QUADEDOR.SPA06
 
             if (vFlag == "1")
             {
-                this.qsCompanyNo.EditMode = ControlEditMode.Select;
+                this.qsCompanyNo.EditMode = ControlEditMode.AnyEdit;
                 this.qsCompanyNo.BindingSource("100985", new string[] { loginKey.LanguageCode, ((Decimal)loginKey.CompanyId).ToString(), ((Decimal)person_dc.NOrgID).ToString() }, "ndlrid", "vdlrname", "vdlr");
             }
             else if (vFlag == "2")
             {
-                this.qsCompanyNo.EditMode = ControlEditMode.Browse;
+                this.qsCompanyNo.EditMode = ControlEditMode.NoEdit;
                 string[] values = new string[3];
                 values[0] = person_dc.NOrgID.ToString();
                 values[1] = person_dc.VOrgName;
@@ -88,7 +87,7 @@ namespace QUADEDOR.SPA06
             }
             else
             {
-                this.qsCompanyNo.EditMode = ControlEditMode.Select;
+                this.qsCompanyNo.EditMode = ControlEditMode.AnyEdit;
                 this.qsCompanyNo.BindingSource("20807", new string[] { loginKey.LanguageCode, ((Decimal)loginKey.CompanyId).ToString() }, "NDLRId", "VDLRName", "VDLR");
             }		
    
@@ -230,14 +229,13 @@ namespace QUADEDOR.SPA06
         /// <returns></returns>
         protected override void GetButtons()
         {
-            ToolButton[] itemArray1 = new ToolButton[7];
-            itemArray1[0] = ToolButton.BtnQuery;
-            itemArray1[1] = ToolButton.BtnPrint;
-            itemArray1[2] = ToolButton.BtnExcel;
-            itemArray1[3] = ToolButton.BtnPrintPreview;
-            itemArray1[4] = ToolButton.BtnClose;
-            itemArray1[5] = ToolButton.BtnSeperator;
-            itemArray1[6] = ToolButton.BtnHelp;
+            ToolButton[] itemArray1 = new ToolButton[6];
+            itemArray1[0] = ToolButton.Refresh;
+            itemArray1[1] = ToolButton.Print;
+            itemArray1[2] = ToolButton.ExportToExcel;
+            itemArray1[3] = ToolButton.Preview;
+            itemArray1[4] = ToolButton.Close;
+            itemArray1[5] = ToolButton.Help;
             base.CommonButtons = itemArray1;
 
         }
@@ -254,7 +252,7 @@ namespace QUADEDOR.SPA06
             {
                 // Only Query is handled here. Other toolbar buttons keep sign true and are left to
                 // the base form.
-                case ToolButton.BtnQuery: sign = DoQuery();
+                case ToolButton.Refresh: sign = DoQuery();
                     break;
             }
             return sign;
@@ -440,7 +438,7 @@ namespace QUADEDOR.SPA06
             this.dtEnd.ControlLabel = "";
             this.dtEnd.CustomFormat = "yyyy-mm-dd 23:59:59";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Select;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtEnd.LabelWidth = 0;
@@ -453,7 +451,7 @@ namespace QUADEDOR.SPA06
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(100, 27);
             this.dtEnd.TabIndex = 6;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.允许为空;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dtBegin
             // 
@@ -462,7 +460,7 @@ namespace QUADEDOR.SPA06
             this.dtBegin.ControlLabel = "操作日期1";
             this.dtBegin.CustomFormat = "yyyy-mm-dd 00:00:00";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Select;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtBegin.LabelWidth = 70;
@@ -475,7 +473,7 @@ namespace QUADEDOR.SPA06
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(173, 27);
             this.dtBegin.TabIndex = 5;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.允许为空;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsCompanyNo
             // 
@@ -484,7 +482,7 @@ namespace QUADEDOR.SPA06
             this.qsCompanyNo.ControlDataCol = "|";
             this.qsCompanyNo.ControlLabel = "单位代码1";
             this.qsCompanyNo.DisplayOnly = false;
-            this.qsCompanyNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Select;
+            this.qsCompanyNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCompanyNo.ErroCode = 0;
             this.qsCompanyNo.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCompanyNo.IsShowError = false;
@@ -499,7 +497,7 @@ namespace QUADEDOR.SPA06
             this.qsCompanyNo.Size = new System.Drawing.Size(316, 27);
             this.qsCompanyNo.SubordinateLength = 180;
             this.qsCompanyNo.TabIndex = 10;
-            this.qsCompanyNo.validType = SOLRIFEN.UI.UserControls.ValidType.只允许录入内容;
+            this.qsCompanyNo.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsWarshop
             // 
@@ -508,7 +506,7 @@ namespace QUADEDOR.SPA06
             this.qsWarshop.ControlDataCol = "|";
             this.qsWarshop.ControlLabel = "仓库";
             this.qsWarshop.DisplayOnly = false;
-            this.qsWarshop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Select;
+            this.qsWarshop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsWarshop.ErroCode = 0;
             this.qsWarshop.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsWarshop.IsShowError = false;
@@ -523,7 +521,7 @@ namespace QUADEDOR.SPA06
             this.qsWarshop.Size = new System.Drawing.Size(289, 27);
             this.qsWarshop.SubordinateLength = 180;
             this.qsWarshop.TabIndex = 11;
-            this.qsWarshop.validType = SOLRIFEN.UI.UserControls.ValidType.只允许录入内容;
+            this.qsWarshop.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SPA_STAT_9018
             // 

@@ -13,6 +13,7 @@ using SOLRIFEN.UI.Global;
 
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SPA06
 {
@@ -106,7 +107,7 @@ namespace QUADEDOR.SPA06
             //经销商显示服务备件供应商
             if (isDlrFlag == "1")
             {
-                cobInst.EditMode = ControlEditMode.NotEdit;
+                cobInst.EditMode = ControlEditMode.NoEdit;
                 cobInst.ControlValue = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetSpaHQByDealerID(nOrgID).ID;
 
                 if (SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetDictItemAttribute("SPAPROGRAMCONFIG", "UI_SPA_SAL_3001_01", loginKey.CompanyId) == "0")
@@ -157,13 +158,12 @@ namespace QUADEDOR.SPA06
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {
-                ToolButton.Excel,
-                ToolButton.Print,
-                ToolButton.LocalFile,
-                ToolButton.OnLineSupport,
+                ToolButton.ExportToExcel,
+                ToolButton.Print,  
                 ToolButton.Close,
                 ToolButton.Help
             };
+            this.SelfDefineButtons = new string[][] { new string[] { "LocalFile" }, new string[] { "OnLineSupport" } };
         }
 
         #endregion
@@ -239,7 +239,7 @@ namespace QUADEDOR.SPA06
                 // rights: both gives the full layout, neither gives _R, and only one gives _Price
                 // or _INV.
                 string funcRightType = "";
-                if (RunTimeInformation.CustGroupFlag == CustGroup.珀挚)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                 {
                     funcRightType = "Do_QuerySpa";
                 }
@@ -361,7 +361,7 @@ namespace QUADEDOR.SPA06
         private void Page_Load(object sender, EventArgs args)
         {
             //如果没有导出权限,隐藏工具栏上的导出按钮
-            if (exportExcel == false) base.ChangeToolStripButtonVisible(ToolButton.Excel, false);
+            if (exportExcel == false) base.ChangeToolStripButtonVisible(ToolButton.ExportToExcel, false);
         }
         /// <summary>
         /// 修改列表编辑
@@ -628,7 +628,7 @@ namespace QUADEDOR.SPA06
             this.chkxg.ControlDataCol = "";
             this.chkxg.ControlLabel = "修改日期1";
             this.chkxg.DisplayOnly = false;
-            this.chkxg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DefaultEdit;
+            this.chkxg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkxg.ErroCode = 0;
             this.chkxg.LabelLeft = true;
             this.chkxg.LabelWidth = 80;
@@ -639,7 +639,7 @@ namespace QUADEDOR.SPA06
             this.chkxg.Name = "chkxg";
             this.chkxg.Size = new System.Drawing.Size(100, 27);
             this.chkxg.TabIndex = 12;
-            this.chkxg.validType = SOLRIFEN.UI.UserControls.ValidType.UnCheck;
+            this.chkxg.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtXgBegin
             // 
@@ -647,7 +647,7 @@ namespace QUADEDOR.SPA06
             this.dtXgBegin.ControlDataCol = "";
             this.dtXgBegin.ControlLabel = "修改日期1";
             this.dtXgBegin.DisplayOnly = false;
-            this.dtXgBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DefaultEdit;
+            this.dtXgBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtXgBegin.ErroCode = 0;
             this.dtXgBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtXgBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -661,7 +661,7 @@ namespace QUADEDOR.SPA06
             this.dtXgBegin.ShowUpDown = false;
             this.dtXgBegin.Size = new System.Drawing.Size(182, 27);
             this.dtXgBegin.TabIndex = 13;
-            this.dtXgBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtXgBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtXgEnd
             // 
@@ -669,7 +669,7 @@ namespace QUADEDOR.SPA06
             this.dtXgEnd.ControlDataCol = "";
             this.dtXgEnd.ControlLabel = "-";
             this.dtXgEnd.DisplayOnly = false;
-            this.dtXgEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DefaultEdit;
+            this.dtXgEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtXgEnd.ErroCode = 0;
             this.dtXgEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtXgEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -683,7 +683,7 @@ namespace QUADEDOR.SPA06
             this.dtXgEnd.ShowUpDown = false;
             this.dtXgEnd.Size = new System.Drawing.Size(117, 27);
             this.dtXgEnd.TabIndex = 14;
-            this.dtXgEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtXgEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // chkty
             // 
@@ -691,7 +691,7 @@ namespace QUADEDOR.SPA06
             this.chkty.ControlDataCol = "";
             this.chkty.ControlLabel = "停用日期1";
             this.chkty.DisplayOnly = false;
-            this.chkty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DefaultEdit;
+            this.chkty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkty.ErroCode = 0;
             this.chkty.LabelLeft = true;
             this.chkty.LabelWidth = 80;
@@ -702,7 +702,7 @@ namespace QUADEDOR.SPA06
             this.chkty.Name = "chkty";
             this.chkty.Size = new System.Drawing.Size(100, 27);
             this.chkty.TabIndex = 15;
-            this.chkty.validType = SOLRIFEN.UI.UserControls.ValidType.UnCheck;
+            this.chkty.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtTyBegin
             // 
@@ -710,7 +710,7 @@ namespace QUADEDOR.SPA06
             this.dtTyBegin.ControlDataCol = "";
             this.dtTyBegin.ControlLabel = "停用日期1";
             this.dtTyBegin.DisplayOnly = false;
-            this.dtTyBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DefaultEdit;
+            this.dtTyBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtTyBegin.ErroCode = 0;
             this.dtTyBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtTyBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -724,7 +724,7 @@ namespace QUADEDOR.SPA06
             this.dtTyBegin.ShowUpDown = false;
             this.dtTyBegin.Size = new System.Drawing.Size(182, 27);
             this.dtTyBegin.TabIndex = 16;
-            this.dtTyBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtTyBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // chkBegin
             // 
@@ -732,7 +732,7 @@ namespace QUADEDOR.SPA06
             this.chkBegin.ControlDataCol = "";
             this.chkBegin.ControlLabel = "建档日期1";
             this.chkBegin.DisplayOnly = false;
-            this.chkBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DefaultEdit;
+            this.chkBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkBegin.ErroCode = 0;
             this.chkBegin.LabelLeft = true;
             this.chkBegin.LabelWidth = 80;
@@ -743,7 +743,7 @@ namespace QUADEDOR.SPA06
             this.chkBegin.Name = "chkBegin";
             this.chkBegin.Size = new System.Drawing.Size(100, 27);
             this.chkBegin.TabIndex = 9;
-            this.chkBegin.validType = SOLRIFEN.UI.UserControls.ValidType.UnCheck;
+            this.chkBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNDFTVDR
             // 
@@ -752,7 +752,7 @@ namespace QUADEDOR.SPA06
             this.qsNDFTVDR.ControlDataCol = "|";
             this.qsNDFTVDR.ControlLabel = "供应商1";
             this.qsNDFTVDR.DisplayOnly = false;
-            this.qsNDFTVDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DefaultEdit;
+            this.qsNDFTVDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDFTVDR.ErroCode = 0;
             this.qsNDFTVDR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDFTVDR.IsShowError = true;
@@ -768,7 +768,7 @@ namespace QUADEDOR.SPA06
             this.qsNDFTVDR.Size = new System.Drawing.Size(272, 27);
             this.qsNDFTVDR.SubordinateLength = 110;
             this.qsNDFTVDR.TabIndex = 18;
-            this.qsNDFTVDR.validType = SOLRIFEN.UI.UserControls.ValidType.UnCheck;
+            this.qsNDFTVDR.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtOrigSpaCode
             // 
@@ -777,7 +777,7 @@ namespace QUADEDOR.SPA06
             this.txtOrigSpaCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtOrigSpaCode.ControlLabel = "原备件代码1";
             this.txtOrigSpaCode.DisplayOnly = false;
-            this.txtOrigSpaCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DefaultEdit;
+            this.txtOrigSpaCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtOrigSpaCode.ErroCode = 0;
             this.txtOrigSpaCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtOrigSpaCode.LabelWidth = 70;
@@ -802,7 +802,7 @@ namespace QUADEDOR.SPA06
             this.numRowNum.ControlLabel = "#最大命中数1";
             this.numRowNum.DecimalPlaces = 0;
             this.numRowNum.DisplayOnly = false;
-            this.numRowNum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DefaultEdit;
+            this.numRowNum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numRowNum.ErroCode = 0;
             this.numRowNum.LabelWidth = 80;
             this.numRowNum.LanguageColumn = "MaxLimit";
@@ -824,7 +824,7 @@ namespace QUADEDOR.SPA06
             this.numRowNum.TabIndex = 4;
             this.numRowNum.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numRowNum.ThousandSeparator = false;
-            this.numRowNum.validType = SOLRIFEN.UI.UserControls.ValidType.Integet;
+            this.numRowNum.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsVSPAClass
             // 
@@ -833,7 +833,7 @@ namespace QUADEDOR.SPA06
             this.qsVSPAClass.ControlDataCol = "|";
             this.qsVSPAClass.ControlLabel = "备件分类1";
             this.qsVSPAClass.DisplayOnly = false;
-            this.qsVSPAClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DefaultEdit;
+            this.qsVSPAClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVSPAClass.ErroCode = 0;
             this.qsVSPAClass.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVSPAClass.IsShowError = true;
@@ -849,7 +849,7 @@ namespace QUADEDOR.SPA06
             this.qsVSPAClass.Size = new System.Drawing.Size(206, 27);
             this.qsVSPAClass.SubordinateLength = 0;
             this.qsVSPAClass.TabIndex = 2;
-            this.qsVSPAClass.validType = SOLRIFEN.UI.UserControls.ValidType.UnCheck;
+            this.qsVSPAClass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVSpaName
             // 
@@ -858,7 +858,7 @@ namespace QUADEDOR.SPA06
             this.txtVSpaName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSpaName.ControlLabel = "备件名称1";
             this.txtVSpaName.DisplayOnly = false;
-            this.txtVSpaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DefaultEdit;
+            this.txtVSpaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSpaName.ErroCode = 0;
             this.txtVSpaName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSpaName.LabelWidth = 70;
@@ -883,7 +883,7 @@ namespace QUADEDOR.SPA06
             this.txtVSPA.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSPA.ControlLabel = "备件代码1";
             this.txtVSPA.DisplayOnly = false;
-            this.txtVSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DefaultEdit;
+            this.txtVSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSPA.ErroCode = 0;
             this.txtVSPA.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSPA.LabelWidth = 80;
@@ -911,7 +911,7 @@ namespace QUADEDOR.SPA06
             this.cobVSPACATEGORY.ControlLabel = "备件类别1";
             this.cobVSPACATEGORY.DisplayOnly = false;
             this.cobVSPACATEGORY.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSPACATEGORY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DefaultEdit;
+            this.cobVSPACATEGORY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSPACATEGORY.ErroCode = 0;
             this.cobVSPACATEGORY.LabelWidth = 70;
             this.cobVSPACATEGORY.LanguageColumn = "VSPACATEGORY";
@@ -923,7 +923,7 @@ namespace QUADEDOR.SPA06
             this.cobVSPACATEGORY.SelectedIndex = -1;
             this.cobVSPACATEGORY.Size = new System.Drawing.Size(170, 27);
             this.cobVSPACATEGORY.TabIndex = 3;
-            this.cobVSPACATEGORY.validType = SOLRIFEN.UI.UserControls.ValidType.UnCheck;
+            this.cobVSPACATEGORY.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkStop
             // 
@@ -931,7 +931,7 @@ namespace QUADEDOR.SPA06
             this.chkStop.ControlDataCol = "";
             this.chkStop.ControlLabel = "包括停用1";
             this.chkStop.DisplayOnly = false;
-            this.chkStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DefaultEdit;
+            this.chkStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkStop.ErroCode = 0;
             this.chkStop.LabelLeft = true;
             this.chkStop.LabelWidth = 70;
@@ -942,7 +942,7 @@ namespace QUADEDOR.SPA06
             this.chkStop.Name = "chkStop";
             this.chkStop.Size = new System.Drawing.Size(90, 27);
             this.chkStop.TabIndex = 19;
-            this.chkStop.validType = SOLRIFEN.UI.UserControls.ValidType.UnCheck;
+            this.chkStop.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobInst
             // 
@@ -954,7 +954,7 @@ namespace QUADEDOR.SPA06
             this.cobInst.ControlLabel = "备件销售总部1";
             this.cobInst.DisplayOnly = false;
             this.cobInst.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DefaultEdit;
+            this.cobInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobInst.ErroCode = 0;
             this.cobInst.LabelWidth = 80;
             this.cobInst.LanguageColumn = "vInst";
@@ -966,7 +966,7 @@ namespace QUADEDOR.SPA06
             this.cobInst.SelectedIndex = -1;
             this.cobInst.Size = new System.Drawing.Size(224, 27);
             this.cobInst.TabIndex = 1;
-            this.cobInst.validType = SOLRIFEN.UI.UserControls.ValidType.UnCheck;
+            this.cobInst.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtBegin
             // 
@@ -974,7 +974,7 @@ namespace QUADEDOR.SPA06
             this.dtBegin.ControlDataCol = "";
             this.dtBegin.ControlLabel = "建档日期1";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DefaultEdit;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -988,7 +988,7 @@ namespace QUADEDOR.SPA06
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(182, 27);
             this.dtBegin.TabIndex = 10;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEnd
             // 
@@ -996,7 +996,7 @@ namespace QUADEDOR.SPA06
             this.dtEnd.ControlDataCol = "";
             this.dtEnd.ControlLabel = "-";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DefaultEdit;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1010,7 +1010,7 @@ namespace QUADEDOR.SPA06
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(117, 27);
             this.dtEnd.TabIndex = 11;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtTyEnd
             // 
@@ -1018,7 +1018,7 @@ namespace QUADEDOR.SPA06
             this.dtTyEnd.ControlDataCol = "";
             this.dtTyEnd.ControlLabel = "-";
             this.dtTyEnd.DisplayOnly = false;
-            this.dtTyEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DefaultEdit;
+            this.dtTyEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtTyEnd.ErroCode = 0;
             this.dtTyEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtTyEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1032,7 +1032,7 @@ namespace QUADEDOR.SPA06
             this.dtTyEnd.ShowUpDown = false;
             this.dtTyEnd.Size = new System.Drawing.Size(117, 27);
             this.dtTyEnd.TabIndex = 17;
-            this.dtTyEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtTyEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // chkPurStop
             // 
@@ -1040,7 +1040,7 @@ namespace QUADEDOR.SPA06
             this.chkPurStop.ControlDataCol = "";
             this.chkPurStop.ControlLabel = "包括停采1";
             this.chkPurStop.DisplayOnly = false;
-            this.chkPurStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DefaultEdit;
+            this.chkPurStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkPurStop.ErroCode = 0;
             this.chkPurStop.LabelLeft = true;
             this.chkPurStop.LabelWidth = 70;
@@ -1051,7 +1051,7 @@ namespace QUADEDOR.SPA06
             this.chkPurStop.Name = "chkPurStop";
             this.chkPurStop.Size = new System.Drawing.Size(90, 27);
             this.chkPurStop.TabIndex = 20;
-            this.chkPurStop.validType = SOLRIFEN.UI.UserControls.ValidType.UnCheck;
+            this.chkPurStop.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkSalStop
             // 
@@ -1059,7 +1059,7 @@ namespace QUADEDOR.SPA06
             this.chkSalStop.ControlDataCol = "";
             this.chkSalStop.ControlLabel = "包括停销1";
             this.chkSalStop.DisplayOnly = false;
-            this.chkSalStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DefaultEdit;
+            this.chkSalStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkSalStop.ErroCode = 0;
             this.chkSalStop.LabelLeft = true;
             this.chkSalStop.LabelWidth = 70;
@@ -1070,7 +1070,7 @@ namespace QUADEDOR.SPA06
             this.chkSalStop.Name = "chkSalStop";
             this.chkSalStop.Size = new System.Drawing.Size(90, 27);
             this.chkSalStop.TabIndex = 21;
-            this.chkSalStop.validType = SOLRIFEN.UI.UserControls.ValidType.UnCheck;
+            this.chkSalStop.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtABC
             // 
@@ -1079,7 +1079,7 @@ namespace QUADEDOR.SPA06
             this.txtABC.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtABC.ControlLabel = "ABC分类1";
             this.txtABC.DisplayOnly = false;
-            this.txtABC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DefaultEdit;
+            this.txtABC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtABC.ErroCode = 0;
             this.txtABC.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtABC.LabelWidth = 70;

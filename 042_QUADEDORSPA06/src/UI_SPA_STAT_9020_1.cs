@@ -4,15 +4,10 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 
-using SOLRIFEN.UI.DataAdapters;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Global.LoginDataModel;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.UserControls.DataGridView;
-using SOLRIFEN.UI.Locale;
 using SOLRIFEN.UI.TemplateForms;
-using QUADEDOR.Global.ServiceData.CommonServicesHelper;
 
 using QUADEDOR.Proxy.QueryTemplate;
 
@@ -160,12 +155,11 @@ namespace QUADEDOR.SPA06
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] {
-                        ToolButton.SetIn,   
-                        ToolButton.SetOut,
-                        ToolButton.Exit,
-                        ToolButton.Retrieve
+            CommonButtons = new ToolButton[] {  
+                        ToolButton.Close,
+                        ToolButton.Refresh
                     };
+            this.SelfDefineButtons = new string[][] { new string[] { "SetIn" }, new string[] { "SetOut" } };
         }
     }
 }

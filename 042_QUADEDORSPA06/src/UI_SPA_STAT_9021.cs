@@ -8,11 +8,7 @@ using System.ServiceModel;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.Common.Service;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Common.V2;
-using SOLRIFEN.UI.V2;
-using SOLRIFEN.UI.Dundas;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.Common.TDS.Global;
 
@@ -20,7 +16,7 @@ using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
-using QUADEDOR.Proxy.TDSService;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SPA06
 {
@@ -124,7 +120,7 @@ namespace QUADEDOR.SPA06
 
 
             //采购停用
-            if (RunTimeInformation.CustGroupFlag == CustGroup.ZENRETIX)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 cbxVPurStop.Visible = true;
             }
@@ -133,7 +129,7 @@ namespace QUADEDOR.SPA06
                 cbxVPurStop.Visible = false;
             }
             //只显示无价配件
-            if (RunTimeInformation.CustGroupFlag == CustGroup.BRIMETRO)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 cbxVOnlyDisNoPrice.Visible = true;
             }
@@ -153,7 +149,7 @@ namespace QUADEDOR.SPA06
             qsPrice = (QuickSelect)GetCommonEditor("qsPrice");
             // Only DALBELIX makes the price table optional. The label's leading * marks a required
             // field.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.DALBELIX)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 qsPrice.MustFill = false;
                 qsPrice.ControlLabel = "价格表";
@@ -168,7 +164,7 @@ namespace QUADEDOR.SPA06
             qsPrice.SubordinateLength = 100;  //名称长度
 
             qsVdr = (QuickSelect)GetCommonEditor("qsVdr");
-            if (RunTimeInformation.CustGroupFlag == CustGroup.ZENRETIX)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 qsVdr.IsShowError = false;
                 qsVdr.LabelWidth = 80;
@@ -191,7 +187,7 @@ namespace QUADEDOR.SPA06
             qsSpaClass.SubordinateLength = 215;
 
             qsVspa = (QuickSelect)GetCommonEditor("txtVspa");
-            if (RunTimeInformation.CustGroupFlag == CustGroup.DALBELIX)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 qsVspa.LabelWidth = 70;
                 qsVspa.MainLength = 100;            // 编号长度
@@ -216,7 +212,7 @@ namespace QUADEDOR.SPA06
             qsVbillno.Width = 350;
 
             //当天日期
-            dYm.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Month);
+            dYm.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
 
             //定义当前会计年
             int curyear = 0;
@@ -228,20 +224,20 @@ namespace QUADEDOR.SPA06
             // values such as 2024 and 3 give 1 March 2024.
             DateTime curdate = new DateTime(curyear, curmonth, 1);
             //当前会计年
-            dYm.ControlValue = GlobalClass.TruncDateTime(curdate, DateTimeType.Month);
+            dYm.ControlValue = GlobalClass.TruncDateTime(curdate, DateTimeType.MonthBegin);
 
             string keyColNames = "##-##";
             qsSpaClass.BindingSource<DataDictionaryItemDC>("VItemName", "VItemCode"
                 , GlobalClassTDS.GetDictionnaryBycode("SPAMAINCLASS"), keyColNames);
             // For OBVETEC this rebinding replaces the dictionary source set just above.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.OBVETEC)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
             {
                 // Query id "20826" takes its arguments by position: language, dictionary code,
                 // then company.
                 qsSpaClass.BindingSource("VITEMNAME", "VITEMCODE", "vparentcode", "20826", new string[] { QUADEDOR.Global.RunTimeInformation.Language, "SPAMAINCLASS"
                     , QUADEDOR.Global.RunTimeInformation.CompanyId.ToString() }, "VITEMCODE");
             }
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.OBVETEC)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
             {
                 // OBVETEC and BRIMETRO also pass the user id, so the price tables can be limited
                 // per user. Other groups get the company's tables.
@@ -249,7 +245,7 @@ namespace QUADEDOR.SPA06
                 , QUADEDOR.Global.RunTimeInformation.Language , QUADEDOR.Global.RunTimeInformation.Userid.ToString() }
                 , "id", "vpricetablename", "vpricetable");  //价格表
             }
-            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.BRIMETRO)
+            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
             {
                 qsPrice.BindingSource("101787", new string[] { QUADEDOR.Global.RunTimeInformation.CompanyId.ToString()
                 , QUADEDOR.Global.RunTimeInformation.Language , QUADEDOR.Global.RunTimeInformation.Userid.ToString() }
@@ -269,7 +265,7 @@ namespace QUADEDOR.SPA06
                                 , "id", "vspaname", "vspa");  //配件查找带回
 
             //配件基本数据修改
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.OBVETEC)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
             {
                 qsVspa.LanguageTable = "PSpa90SpaPrice";
                 qsVspa.LanguageColumn = "vspa";
@@ -306,20 +302,19 @@ namespace QUADEDOR.SPA06
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.buttonPreview, ToolButton.buttonPrint, ToolButton.buttonExcel, ToolButton.buttonRefresh, ToolButton.buttonClose 
-            ,ToolButton.buttonClearConditon};
+            CommonButtons = new ToolButton[] { ToolButton.Preview, ToolButton.Print, ToolButton.ExportToExcel, ToolButton.Refresh, ToolButton.Close 
+            };
 
 
-            if (RunTimeInformation.CustGroupFlag == CustGroup.OBVETEC)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 // For this group there are no export buttons, so indexes 93 and 94 should not
                 // occur, although ToolStripItemClick still handles them.
                 SelfDefineButtons = new string[][]{
                 new string[]{"Reset"}
-                ,new string[]{"Query"}
-                };
+                ,new string[]{"Query"}, new string[] { "buttonClearConditon" } };
             }
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.TELDEVEX)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 SelfDefineButtons = new string[][]{
                 new string[]{"Reset"}
@@ -410,7 +405,7 @@ namespace QUADEDOR.SPA06
             // Without a code, the control's raw value is passed as it is.
             if (!string.IsNullOrEmpty(qsVdr.CodeValue))//优先查询供应商编号
             {
-                if (RunTimeInformation.CustGroupFlag == CustGroup.ZENRETIX)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                 {
                     vdr = "%" + qsVdr.CodeValue + "%";
                 }
@@ -545,7 +540,7 @@ namespace QUADEDOR.SPA06
             //双击明细表明细列进行查看
             this.dgvTop.CellDoubleClick += new DataGridViewCellEventHandler(dgvTop_CellDoubleClick);
 
-            if (RunTimeInformation.CustGroupFlag == CustGroup.ZENRETIX)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 ChangeToolStripButtonVisible("ExportSPADiffPrice", true);
             }

@@ -81,7 +81,7 @@ namespace QUADEDOR.SPA06
             this.qsVOrderSpa.ControlDataCol = "|";
             this.qsVOrderSpa.ControlLabel = "订货备件代码1";
             this.qsVOrderSpa.DisplayOnly = false;
-            this.qsVOrderSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Append;
+            this.qsVOrderSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVOrderSpa.ErroCode = 0;
             this.qsVOrderSpa.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVOrderSpa.IsShowError = true;
@@ -96,7 +96,7 @@ namespace QUADEDOR.SPA06
             this.qsVOrderSpa.Size = new System.Drawing.Size(286, 27);
             this.qsVOrderSpa.SubordinateLength = 100;
             this.qsVOrderSpa.TabIndex = 1;
-            this.qsVOrderSpa.validType = SOLRIFEN.UI.UserControls.ValidType.NoEmpty;
+            this.qsVOrderSpa.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             
             // 
             // cobSpatype
@@ -109,7 +109,7 @@ namespace QUADEDOR.SPA06
             this.cobSpatype.ControlLabel = "备件类别1";
             this.cobSpatype.DisplayOnly = false;
             this.cobSpatype.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSpatype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Append;
+            this.cobSpatype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSpatype.ErroCode = 0;
             this.cobSpatype.LabelWidth = 60;
             this.cobSpatype.LanguageColumn = "vspatype";
@@ -121,7 +121,7 @@ namespace QUADEDOR.SPA06
             this.cobSpatype.SelectedIndex = -1;
             this.cobSpatype.Size = new System.Drawing.Size(139, 27);
             this.cobSpatype.TabIndex = 2;
-            this.cobSpatype.validType = SOLRIFEN.UI.UserControls.ValidType.NoEmpty;
+            this.cobSpatype.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // qsVdr
             // 
@@ -130,7 +130,7 @@ namespace QUADEDOR.SPA06
             this.qsVdr.ControlDataCol = "|";
             this.qsVdr.ControlLabel = "供应商1";
             this.qsVdr.DisplayOnly = false;
-            this.qsVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Append;
+            this.qsVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVdr.ErroCode = 0;
             this.qsVdr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVdr.IsShowError = true;
@@ -145,7 +145,7 @@ namespace QUADEDOR.SPA06
             this.qsVdr.Size = new System.Drawing.Size(169, 27);
             this.qsVdr.SubordinateLength = 0;
             this.qsVdr.TabIndex = 3;
-            this.qsVdr.validType = SOLRIFEN.UI.UserControls.ValidType.NoEmpty;
+            this.qsVdr.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
      
             // 
             // UI_SPA_STAT_9021_1
@@ -196,8 +196,9 @@ namespace QUADEDOR.SPA06
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] {                                                  
-                ToolButton.Retrieve, ToolButton.Expert,ToolButton.Print, ToolButton.Export,ToolButton.Exit
+                ToolButton.Refresh, ToolButton.Print, ToolButton.ExportToExcel,ToolButton.Close
             };
+            this.SelfDefineButtons = new string[][] { new string[] { "Expert" } };
         }
         protected override bool ToolStripItemClick(int itemIndex)
         {
@@ -211,7 +212,7 @@ namespace QUADEDOR.SPA06
             // in this method.
             switch (pressedButton)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     result = DoQuery();
                     break;
             }

@@ -10,8 +10,6 @@ using QUADEDOR.Proxy;
 using System.Data;
 using SOLRIFEN.UI.Common.TDS;
 using System.ServiceModel;
-using DundasWinChart;
-using DundasWinChart.WinChart;
 
 namespace QUADEDOR.SPA06
 {
@@ -52,12 +50,12 @@ namespace QUADEDOR.SPA06
         protected override void GetButtons()
         {
             CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{
-           ToolButton.Retrieve,//查询
-           ToolButton.ToExcel,//导出EXCEL
+           ToolButton.Refresh,//查询
+           ToolButton.ExportToExcel,//导出EXCEL
            ToolButton.Print,//打印
-           ToolButton.PrintPreview,//打印预览
-           ToolButton.PageSetup//页面设置
+           ToolButton.Preview,//打印预览//页面设置
            };
+            this.SelfDefineButtons = new string[][] { new string[] { "PageSetup" } };
         }
 
         /// <summary>
@@ -70,7 +68,7 @@ namespace QUADEDOR.SPA06
             AcceptText();
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve://查询 Ctrl+F1
+                case ToolButton.Refresh://查询 Ctrl+F1
                     bSuccess = this.DoQuery();
                     break;
             }

@@ -72,7 +72,7 @@ namespace QUADEDOR.SPA06
             this.qsVOrderSpa.ControlDataCol = "|";
             this.qsVOrderSpa.ControlLabel = "订货备件代码1";
             this.qsVOrderSpa.DisplayOnly = false;
-            this.qsVOrderSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Non_Empty;
+            this.qsVOrderSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsVOrderSpa.ErroCode = 0;
             this.qsVOrderSpa.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVOrderSpa.IsShowError = false;
@@ -87,7 +87,7 @@ namespace QUADEDOR.SPA06
             this.qsVOrderSpa.Size = new System.Drawing.Size(286, 27);
             this.qsVOrderSpa.SubordinateLength = 100;
             this.qsVOrderSpa.TabIndex = 2;
-            this.qsVOrderSpa.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsVOrderSpa.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobSpatype
             // 
@@ -99,7 +99,7 @@ namespace QUADEDOR.SPA06
             this.cobSpatype.ControlLabel = "备件类别1";
             this.cobSpatype.DisplayOnly = false;
             this.cobSpatype.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSpatype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Non_Empty;
+            this.cobSpatype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobSpatype.ErroCode = 0;
             this.cobSpatype.LabelWidth = 60;
             this.cobSpatype.LanguageColumn = "vspatype";
@@ -111,7 +111,7 @@ namespace QUADEDOR.SPA06
             this.cobSpatype.SelectedIndex = -1;
             this.cobSpatype.Size = new System.Drawing.Size(139, 27);
             this.cobSpatype.TabIndex = 4;
-            this.cobSpatype.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobSpatype.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsVdr
             // 
@@ -120,7 +120,7 @@ namespace QUADEDOR.SPA06
             this.qsVdr.ControlDataCol = "|";
             this.qsVdr.ControlLabel = "供应商1";
             this.qsVdr.DisplayOnly = false;
-            this.qsVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Non_Empty;
+            this.qsVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsVdr.ErroCode = 0;
             this.qsVdr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVdr.IsShowError = true;
@@ -135,7 +135,7 @@ namespace QUADEDOR.SPA06
             this.qsVdr.Size = new System.Drawing.Size(166, 27);
             this.qsVdr.SubordinateLength = 0;
             this.qsVdr.TabIndex = 5;
-            this.qsVdr.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsVdr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // btnRetrieve
             // 

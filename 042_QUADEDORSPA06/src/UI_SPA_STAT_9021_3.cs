@@ -73,11 +73,11 @@ namespace QUADEDOR.SPA06
         {
             this.CommonButtons = new ToolButton[] {
                 
-                          ToolButton.btnRetrieve  
-                       , ToolButton.btnNew
-                       , ToolButton.btnDelete
-                       , ToolButton.btnSave
-                       ,ToolButton.btnCancel
+                          ToolButton.Refresh  
+                       , ToolButton.Add
+                       , ToolButton.Delete
+                       , ToolButton.Save
+                       ,ToolButton.Cancel
                         };
         }
         protected override bool ToolStripItemClick(int itemIndex)
@@ -91,7 +91,7 @@ namespace QUADEDOR.SPA06
             {
 
 
-                case ToolButton.btnRetrieve:
+                case ToolButton.Refresh:
 
                     result = DoQuery();
 

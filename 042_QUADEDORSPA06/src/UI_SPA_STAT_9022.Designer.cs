@@ -64,7 +64,7 @@ namespace QUADEDOR.SPA06
             this.txtSecuritycode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSecuritycode.ControlLabel = "userLabel1";
             this.txtSecuritycode.DisplayOnly = false;
-            this.txtSecuritycode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Non_Empty;
+            this.txtSecuritycode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtSecuritycode.ErroCode = 0;
             this.txtSecuritycode.ForceLengthLimit = false;
             this.txtSecuritycode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -82,7 +82,7 @@ namespace QUADEDOR.SPA06
             this.txtSecuritycode.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtSecuritycode.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtSecuritycode.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtSecuritycode.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtSecuritycode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SPA_STAT_9022
             // 

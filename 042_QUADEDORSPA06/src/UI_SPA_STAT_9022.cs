@@ -118,10 +118,10 @@ namespace QUADEDOR.SPA06
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {
-                          ToolButton.btnSave
-                        , ToolButton.btnCancel
-                        , ToolButton.btnPrint
-                        , ToolButton.btnExcel
+                          ToolButton.Save
+                        , ToolButton.Cancel
+                        , ToolButton.Print
+                        , ToolButton.ExportToExcel
                         };
         }
     }

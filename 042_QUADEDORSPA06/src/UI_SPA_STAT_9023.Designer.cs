@@ -82,7 +82,7 @@ namespace QUADEDOR.SPA06
             this.txtVSpaName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSpaName.ControlLabel = "备件代码A";
             this.txtVSpaName.DisplayOnly = false;
-            this.txtVSpaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InputMode;
+            this.txtVSpaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSpaName.ErroCode = 0;
             this.txtVSpaName.ForceLengthLimit = false;
             this.txtVSpaName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -100,7 +100,7 @@ namespace QUADEDOR.SPA06
             this.txtVSpaName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVSpaName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVSpaName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVSpaName.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtVSpaName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVSpa
             // 
@@ -109,7 +109,7 @@ namespace QUADEDOR.SPA06
             this.txtVSpa.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSpa.ControlLabel = "备件代码A";
             this.txtVSpa.DisplayOnly = false;
-            this.txtVSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InputMode;
+            this.txtVSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSpa.ErroCode = 0;
             this.txtVSpa.ForceLengthLimit = false;
             this.txtVSpa.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -127,7 +127,7 @@ namespace QUADEDOR.SPA06
             this.txtVSpa.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVSpa.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVSpa.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVSpa.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.txtVSpa.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // ckbOnlyShowSum
             // 
@@ -136,7 +136,7 @@ namespace QUADEDOR.SPA06
             this.ckbOnlyShowSum.ControlDataCol = "";
             this.ckbOnlyShowSum.ControlLabel = "只显示合计行A";
             this.ckbOnlyShowSum.DisplayOnly = false;
-            this.ckbOnlyShowSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InputMode;
+            this.ckbOnlyShowSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbOnlyShowSum.ErroCode = 0;
             this.ckbOnlyShowSum.LabelLeft = true;
             this.ckbOnlyShowSum.LabelWidth = 100;
@@ -147,7 +147,7 @@ namespace QUADEDOR.SPA06
             this.ckbOnlyShowSum.Name = "ckbOnlyShowSum";
             this.ckbOnlyShowSum.Size = new System.Drawing.Size(120, 27);
             this.ckbOnlyShowSum.TabIndex = 7;
-            this.ckbOnlyShowSum.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.ckbOnlyShowSum.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsVdr
             // 
@@ -156,7 +156,7 @@ namespace QUADEDOR.SPA06
             this.qsVdr.ControlDataCol = "|";
             this.qsVdr.ControlLabel = "供应商A";
             this.qsVdr.DisplayOnly = false;
-            this.qsVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InputMode;
+            this.qsVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVdr.ErroCode = 0;
             this.qsVdr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVdr.IsShowError = false;
@@ -171,7 +171,7 @@ namespace QUADEDOR.SPA06
             this.qsVdr.Size = new System.Drawing.Size(246, 27);
             this.qsVdr.SubordinateLength = 100;
             this.qsVdr.TabIndex = 3;
-            this.qsVdr.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsVdr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtEnd
             // 
@@ -180,7 +180,7 @@ namespace QUADEDOR.SPA06
             this.dtEnd.ControlLabel = "-";
             this.dtEnd.CustomFormat = "yyyy-MM-dd";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InputMode;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtEnd.LabelWidth = 11;
@@ -193,7 +193,7 @@ namespace QUADEDOR.SPA06
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(107, 27);
             this.dtEnd.TabIndex = 2;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtBegin
             // 
@@ -202,7 +202,7 @@ namespace QUADEDOR.SPA06
             this.dtBegin.ControlLabel = "日期A";
             this.dtBegin.CustomFormat = "yyyy-MM-dd";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InputMode;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtBegin.LabelWidth = 60;
@@ -215,7 +215,7 @@ namespace QUADEDOR.SPA06
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(156, 27);
             this.dtBegin.TabIndex = 1;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsWH
             // 
@@ -224,7 +224,7 @@ namespace QUADEDOR.SPA06
             this.qsWH.ControlDataCol = "|";
             this.qsWH.ControlLabel = "仓库A";
             this.qsWH.DisplayOnly = false;
-            this.qsWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.InputMode;
+            this.qsWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsWH.ErroCode = 0;
             this.qsWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsWH.IsShowError = false;
@@ -239,7 +239,7 @@ namespace QUADEDOR.SPA06
             this.qsWH.Size = new System.Drawing.Size(246, 27);
             this.qsWH.SubordinateLength = 100;
             this.qsWH.TabIndex = 4;
-            this.qsWH.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsWH.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SPA_STAT_9023
             // 

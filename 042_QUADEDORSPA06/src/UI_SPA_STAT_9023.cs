@@ -5,19 +5,14 @@ using System.Windows.Forms;
 using System.Linq;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
-using SOLRIFEN.UI.Common.TDS.I;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.UserControls.Grid;
-using SOLRIFEN.UI.UserControls.Grid.Control;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
-using SOLRIFEN.UI.UserControls.LicenseService;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
-using QUADEDOR.Proxy.OrganisationSettingsService;
-using SOLRIFEN.UI.UserControls.Grid.Util;
 
 namespace QUADEDOR.SPA06
 {
@@ -119,8 +114,8 @@ namespace QUADEDOR.SPA06
 
             DataSet dsList = new DataSet();
             string[] conditon = new string[9];
-            conditon[0] = GlobalClass.TruncDateTime(dtBegin.ControlValueDateTime, DateTimeType.Begin).ToString();
-            conditon[1] = GlobalClass.TruncDateTime(dtEnd.ControlValueDateTime, DateTimeType.End).ToString();
+            conditon[0] = GlobalClass.TruncDateTime(dtBegin.ControlValueDateTime, DateTimeType.DayBegin).ToString();
+            conditon[1] = GlobalClass.TruncDateTime(dtEnd.ControlValueDateTime, DateTimeType.DayEnd).ToString();
             conditon[2] = qsVdr.CodeValue;
             conditon[3] = txtVSpa.ControlValueString;
             conditon[4] = txtVSpaName.ControlValueString;
@@ -197,11 +192,11 @@ namespace QUADEDOR.SPA06
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] {
-                ToolButton.buttonRetrieve ,
-                ToolButton.buttonExport ,
-                ToolButton.buttonExcel,
-                ToolButton.buttonPrint,
-                ToolButton.buttonExit 
+                ToolButton.Refresh ,
+                ToolButton.ExportToExcel ,
+                ToolButton.ExportToExcel,
+                ToolButton.Print,
+                ToolButton.Close 
             };
         }
 

@@ -78,7 +78,7 @@ namespace QUADEDOR.SPA06
             this.dtBegin.ControlLabel = "日期A";
             this.dtBegin.CustomFormat = "yyyy-MM-dd";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanBrowseClear;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtBegin.LabelWidth = 60;
@@ -91,7 +91,7 @@ namespace QUADEDOR.SPA06
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size( 156, 27 );
             this.dtBegin.TabIndex = 1;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.CanNotEmpty;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // dtEnd
             // 
@@ -100,7 +100,7 @@ namespace QUADEDOR.SPA06
             this.dtEnd.ControlLabel = "-";
             this.dtEnd.CustomFormat = "yyyy-MM-dd";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanBrowseClear;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtEnd.LabelWidth = 11;
@@ -113,7 +113,7 @@ namespace QUADEDOR.SPA06
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size( 107, 27 );
             this.dtEnd.TabIndex = 2;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.CanNotEmpty;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // qsVdr
             // 
@@ -122,7 +122,7 @@ namespace QUADEDOR.SPA06
             this.qsVdr.ControlDataCol = "|";
             this.qsVdr.ControlLabel = "供应商A";
             this.qsVdr.DisplayOnly = false;
-            this.qsVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanBrowseClear;
+            this.qsVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVdr.ErroCode = 0;
             this.qsVdr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVdr.IsShowError = false;
@@ -137,7 +137,7 @@ namespace QUADEDOR.SPA06
             this.qsVdr.Size = new System.Drawing.Size( 246, 27 );
             this.qsVdr.SubordinateLength = 100;
             this.qsVdr.TabIndex = 3;
-            this.qsVdr.validType = SOLRIFEN.UI.UserControls.ValidType.CanOverLength;
+            this.qsVdr.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // ckbOnlyShowSum
             // 
@@ -146,7 +146,7 @@ namespace QUADEDOR.SPA06
             this.ckbOnlyShowSum.ControlDataCol = "";
             this.ckbOnlyShowSum.ControlLabel = "只显示合计行A";
             this.ckbOnlyShowSum.DisplayOnly = false;
-            this.ckbOnlyShowSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanBrowseClear;
+            this.ckbOnlyShowSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbOnlyShowSum.ErroCode = 0;
             this.ckbOnlyShowSum.LabelLeft = true;
             this.ckbOnlyShowSum.LabelWidth = 100;
@@ -157,7 +157,7 @@ namespace QUADEDOR.SPA06
             this.ckbOnlyShowSum.Name = "ckbOnlyShowSum";
             this.ckbOnlyShowSum.Size = new System.Drawing.Size( 120, 27 );
             this.ckbOnlyShowSum.TabIndex = 4;
-            this.ckbOnlyShowSum.validType = SOLRIFEN.UI.UserControls.ValidType.CanOverLength;
+            this.ckbOnlyShowSum.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtVSpa
             // 
@@ -166,7 +166,7 @@ namespace QUADEDOR.SPA06
             this.txtVSpa.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSpa.ControlLabel = "备件代码A";
             this.txtVSpa.DisplayOnly = false;
-            this.txtVSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanBrowseClear;
+            this.txtVSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSpa.ErroCode = 0;
             this.txtVSpa.ForceLengthLimit = false;
             this.txtVSpa.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -184,7 +184,7 @@ namespace QUADEDOR.SPA06
             this.txtVSpa.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVSpa.TextBoxFont = new System.Drawing.Font( "宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ( ( byte )( 134 ) ) );
             this.txtVSpa.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVSpa.validType = SOLRIFEN.UI.UserControls.ValidType.CanOverLength;
+            this.txtVSpa.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtVSpaName
             // 
@@ -193,7 +193,7 @@ namespace QUADEDOR.SPA06
             this.txtVSpaName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSpaName.ControlLabel = "备件代码A";
             this.txtVSpaName.DisplayOnly = false;
-            this.txtVSpaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanBrowseClear;
+            this.txtVSpaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSpaName.ErroCode = 0;
             this.txtVSpaName.ForceLengthLimit = false;
             this.txtVSpaName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -211,7 +211,7 @@ namespace QUADEDOR.SPA06
             this.txtVSpaName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVSpaName.TextBoxFont = new System.Drawing.Font( "宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ( ( byte )( 134 ) ) );
             this.txtVSpaName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVSpaName.validType = SOLRIFEN.UI.UserControls.ValidType.CanOverLength;
+            this.txtVSpaName.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SPA_STAT_9024
             // 

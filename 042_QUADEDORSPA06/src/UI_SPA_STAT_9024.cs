@@ -8,11 +8,11 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
-using SOLRIFEN.UI.WinFormsUI.Controls;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy.CommonServiceProxy;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
 
 namespace QUADEDOR.SPA06
 {
@@ -124,8 +124,8 @@ namespace QUADEDOR.SPA06
 
             DataSet ds = new DataSet();
             string[] p = new string[8];
-            p[0] = GlobalClass.TruncDateTime(dtBegin.ControlValueDateTime, DateTimeType.Begin).ToString();
-            p[1] = GlobalClass.TruncDateTime(dtEnd.ControlValueDateTime, DateTimeType.End).ToString();
+            p[0] = GlobalClass.TruncDateTime(dtBegin.ControlValueDateTime, DateTimeType.DayBegin).ToString();
+            p[1] = GlobalClass.TruncDateTime(dtEnd.ControlValueDateTime, DateTimeType.DayEnd).ToString();
             p[2] = qsVdr.CodeValue;
             p[3] = txtVSpa.ControlValueString;
             p[4] = txtVSpaName.ControlValueString;
@@ -179,8 +179,8 @@ namespace QUADEDOR.SPA06
             // namt and ntax are taken as distinct values rather than summed, so a figure repeated
             // on every line of one invoice is counted once per supplier group; the line-level
             // namt2 and ntax2 are summed instead.
-            expList.Add(new CellExpDistinct("namt", CellExpDistinct.eExpression.Distinct, new string[0]));
-            expList.Add(new CellExpDistinct("ntax", CellExpDistinct.eExpression.Distinct, new string[0]));
+            expList.Add(new CellExpDistinct("namt", CellExpDistinct.eExpression.Sum, new string[0]));
+            expList.Add(new CellExpDistinct("ntax", CellExpDistinct.eExpression.Sum, new string[0]));
 
             List<ExpGroupColumn> grouplist = new List<ExpGroupColumn>();
             // Subtotal rows are produced per supplier code, which is why vvdr heads the merged
@@ -212,9 +212,9 @@ namespace QUADEDOR.SPA06
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.HelpButton, ToolButton.FilterButton,
-                                               ToolButton.ExcelButton, ToolButton.CloseButton,
-                                               ToolButton.UserGuide };
+            CommonButtons = new ToolButton[] { ToolButton.Help, ToolButton.Filter,
+                                               ToolButton.ExportToExcel, ToolButton.Close };
+            this.SelfDefineButtons = new string[][] { new string[] { "UserGuide" } };
         }
 
         /// <summary>

@@ -13,6 +13,8 @@ using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
 
 namespace QUADEDOR.SPA06
 {
@@ -119,7 +121,7 @@ namespace QUADEDOR.SPA06
             // change it.
             if (vPersonFlag == "2")
             {
-                qsVdlr.EditMode = ControlEditMode.ReadOnly;
+                qsVdlr.EditMode = ControlEditMode.NoEdit;
                 qsVdlr.ControlValue = new string[] { dcJxs.NOrgID.ToString(), dcJxs.VOrgName, dcJxs.VOrgCode };
             }
             // A service-station office role is locked to its own station; this runs after the "2"
@@ -175,8 +177,8 @@ namespace QUADEDOR.SPA06
             string[] arr = new string[11];
             // The begin date is truncated to the start of the day and the end date to the end, so
             // both whole days are included.
-            arr[0]=  GlobalClass.TruncDateTime(dtBegin.ControlValueDateTime,DateTimeType.Begin).ToString();
-            arr[1] =    GlobalClass.TruncDateTime(dtEnd.ControlValueDateTime, DateTimeType.End).ToString();
+            arr[0]=  GlobalClass.TruncDateTime(dtBegin.ControlValueDateTime,DateTimeType.DayBegin).ToString();
+            arr[1] =    GlobalClass.TruncDateTime(dtEnd.ControlValueDateTime, DateTimeType.DayEnd).ToString();
             arr[2] = qsVdlr.CodeValue;
             arr[3] = loginkey.LanguageCode;
             arr[4] = loginkey.CompanyId.ToString();
@@ -278,7 +280,7 @@ namespace QUADEDOR.SPA06
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Filter, ToolButton.ExprotToExcel, ToolButton.Find, ToolButton.New, ToolButton.Save, ToolButton.Print };
+            CommonButtons = new ToolButton[] { ToolButton.Filter, ToolButton.ExportToExcel, ToolButton.Refresh, ToolButton.Add, ToolButton.Save, ToolButton.Print };
         }
 
         #region 权限判定
@@ -495,7 +497,7 @@ namespace QUADEDOR.SPA06
             this.ckbOnlyShowSum.ControlDataCol = "";
             this.ckbOnlyShowSum.ControlLabel = "只显示合计行A";
             this.ckbOnlyShowSum.DisplayOnly = false;
-            this.ckbOnlyShowSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.ckbOnlyShowSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbOnlyShowSum.ErroCode = 0;
             this.ckbOnlyShowSum.LabelLeft = true;
             this.ckbOnlyShowSum.LabelWidth = 100;
@@ -515,7 +517,7 @@ namespace QUADEDOR.SPA06
             this.qsVdlr.ControlDataCol = "|";
             this.qsVdlr.ControlLabel = "服务站A";
             this.qsVdlr.DisplayOnly = false;
-            this.qsVdlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsVdlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVdlr.ErroCode = 0;
             this.qsVdlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVdlr.IsShowError = false;
@@ -539,7 +541,7 @@ namespace QUADEDOR.SPA06
             this.dtEnd.ControlDataCol = "";
             this.dtEnd.ControlLabel = "-";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtEnd.LabelWidth = 11;
@@ -552,7 +554,7 @@ namespace QUADEDOR.SPA06
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(96, 27);
             this.dtEnd.TabIndex = 2;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtBegin
             // 
@@ -560,7 +562,7 @@ namespace QUADEDOR.SPA06
             this.dtBegin.ControlDataCol = "";
             this.dtBegin.ControlLabel = "日期A";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtBegin.LabelWidth = 60;
@@ -573,7 +575,7 @@ namespace QUADEDOR.SPA06
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(147, 27);
             this.dtBegin.TabIndex = 1;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsWH
             // 
@@ -582,7 +584,7 @@ namespace QUADEDOR.SPA06
             this.qsWH.ControlDataCol = "|";
             this.qsWH.ControlLabel = "仓库A";
             this.qsWH.DisplayOnly = false;
-            this.qsWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsWH.ErroCode = 0;
             this.qsWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsWH.IsShowError = false;
@@ -606,7 +608,7 @@ namespace QUADEDOR.SPA06
             this.chkIsInvc.ControlDataCol = "";
             this.chkIsInvc.ControlLabel = "开票标识1";
             this.chkIsInvc.DisplayOnly = false;
-            this.chkIsInvc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.chkIsInvc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkIsInvc.ErroCode = 0;
             this.chkIsInvc.LabelLeft = true;
             this.chkIsInvc.LabelWidth = 100;
@@ -629,7 +631,7 @@ namespace QUADEDOR.SPA06
             this.cobnspahq.ControlLabel = "备件总部";
             this.cobnspahq.DisplayOnly = false;
             this.cobnspahq.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobnspahq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobnspahq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobnspahq.ErroCode = 0;
             this.cobnspahq.LabelWidth = 100;
             this.cobnspahq.LanguageColumn = "";
@@ -650,7 +652,7 @@ namespace QUADEDOR.SPA06
             this.txtBillno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBillno.ControlLabel = "提货单编号1";
             this.txtBillno.DisplayOnly = false;
-            this.txtBillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtBillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBillno.ErroCode = 0;
             this.txtBillno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBillno.LabelWidth = 70;
@@ -678,7 +680,7 @@ namespace QUADEDOR.SPA06
             this.cbSpaArea.ControlLabel = "销售域1";
             this.cbSpaArea.DisplayOnly = false;
             this.cbSpaArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbSpaArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbSpaArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbSpaArea.ErroCode = 0;
             this.cbSpaArea.LabelWidth = 60;
             this.cbSpaArea.LanguageColumn = "VSpaArea";

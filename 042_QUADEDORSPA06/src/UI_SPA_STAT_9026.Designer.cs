@@ -83,7 +83,7 @@ namespace QUADEDOR.SPA06
             this.txtVSpaName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSpaName.ControlLabel = "备件代码A";
             this.txtVSpaName.DisplayOnly = false;
-            this.txtVSpaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtVSpaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSpaName.ErroCode = 0;
             this.txtVSpaName.ForceLengthLimit = false;
             this.txtVSpaName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -101,7 +101,7 @@ namespace QUADEDOR.SPA06
             this.txtVSpaName.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVSpaName.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVSpaName.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVSpaName.validType = SOLRIFEN.UI.UserControls.ValidType.StringTypes;
+            this.txtVSpaName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVSpa
             // 
@@ -110,7 +110,7 @@ namespace QUADEDOR.SPA06
             this.txtVSpa.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSpa.ControlLabel = "备件代码A";
             this.txtVSpa.DisplayOnly = false;
-            this.txtVSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtVSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSpa.ErroCode = 0;
             this.txtVSpa.ForceLengthLimit = false;
             this.txtVSpa.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -128,7 +128,7 @@ namespace QUADEDOR.SPA06
             this.txtVSpa.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVSpa.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVSpa.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVSpa.validType = SOLRIFEN.UI.UserControls.ValidType.StringTypes;
+            this.txtVSpa.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // ckbOnlyShowSum
             // 
@@ -137,7 +137,7 @@ namespace QUADEDOR.SPA06
             this.ckbOnlyShowSum.ControlDataCol = "";
             this.ckbOnlyShowSum.ControlLabel = "只显示合计行A";
             this.ckbOnlyShowSum.DisplayOnly = false;
-            this.ckbOnlyShowSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.ckbOnlyShowSum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbOnlyShowSum.ErroCode = 0;
             this.ckbOnlyShowSum.LabelLeft = true;
             this.ckbOnlyShowSum.LabelWidth = 100;
@@ -148,7 +148,7 @@ namespace QUADEDOR.SPA06
             this.ckbOnlyShowSum.Name = "ckbOnlyShowSum";
             this.ckbOnlyShowSum.Size = new System.Drawing.Size(120, 27);
             this.ckbOnlyShowSum.TabIndex = 10;
-            this.ckbOnlyShowSum.validType = SOLRIFEN.UI.UserControls.ValidType.StringTypes;
+            this.ckbOnlyShowSum.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsVdlr
             // 
@@ -157,7 +157,7 @@ namespace QUADEDOR.SPA06
             this.qsVdlr.ControlDataCol = "|";
             this.qsVdlr.ControlLabel = "服务站A";
             this.qsVdlr.DisplayOnly = false;
-            this.qsVdlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsVdlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVdlr.ErroCode = 0;
             this.qsVdlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVdlr.IsShowError = false;
@@ -172,7 +172,7 @@ namespace QUADEDOR.SPA06
             this.qsVdlr.Size = new System.Drawing.Size(246, 27);
             this.qsVdlr.SubordinateLength = 100;
             this.qsVdlr.TabIndex = 9;
-            this.qsVdlr.validType = SOLRIFEN.UI.UserControls.ValidType.StringTypes;
+            this.qsVdlr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtEnd
             // 
@@ -181,7 +181,7 @@ namespace QUADEDOR.SPA06
             this.dtEnd.ControlLabel = "-";
             this.dtEnd.CustomFormat = "yyyy-MM-dd";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtEnd.LabelWidth = 11;
@@ -194,7 +194,7 @@ namespace QUADEDOR.SPA06
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(107, 27);
             this.dtEnd.TabIndex = 8;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeTypes;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtBegin
             // 
@@ -203,7 +203,7 @@ namespace QUADEDOR.SPA06
             this.dtBegin.ControlLabel = "日期A";
             this.dtBegin.CustomFormat = "yyyy-MM-dd";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtBegin.LabelWidth = 60;
@@ -216,7 +216,7 @@ namespace QUADEDOR.SPA06
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(156, 27);
             this.dtBegin.TabIndex = 7;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeTypes;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // ckbShowDelti
             // 
@@ -225,7 +225,7 @@ namespace QUADEDOR.SPA06
             this.ckbShowDelti.ControlDataCol = "";
             this.ckbShowDelti.ControlLabel = "显示明细A";
             this.ckbShowDelti.DisplayOnly = false;
-            this.ckbShowDelti.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.ckbShowDelti.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbShowDelti.ErroCode = 0;
             this.ckbShowDelti.LabelLeft = true;
             this.ckbShowDelti.LabelWidth = 100;
@@ -236,7 +236,7 @@ namespace QUADEDOR.SPA06
             this.ckbShowDelti.Name = "ckbShowDelti";
             this.ckbShowDelti.Size = new System.Drawing.Size(120, 27);
             this.ckbShowDelti.TabIndex = 13;
-            this.ckbShowDelti.validType = SOLRIFEN.UI.UserControls.ValidType.StringTypes;
+            this.ckbShowDelti.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SPA_STAT_9026
             // 

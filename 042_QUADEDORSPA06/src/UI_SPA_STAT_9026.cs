@@ -12,6 +12,7 @@ using SOLRIFEN.UI.UserControls.Grid.Expression;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.QueryTemplate;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
 
 namespace QUADEDOR.SPA06
 {
@@ -146,8 +147,8 @@ namespace QUADEDOR.SPA06
             string[] sQueryCondition = new string[9];
             // Begin is truncated to the start of its day and end to the end of its day, so the
             // whole end date is included.
-            sQueryCondition[0] = GlobalClass.TruncDateTime(dtBegin.ControlValueDateTime, DateTimeType.Begin).ToString();
-            sQueryCondition[1] = GlobalClass.TruncDateTime(dtEnd.ControlValueDateTime, DateTimeType.End).ToString();
+            sQueryCondition[0] = GlobalClass.TruncDateTime(dtBegin.ControlValueDateTime, DateTimeType.DayBegin).ToString();
+            sQueryCondition[1] = GlobalClass.TruncDateTime(dtEnd.ControlValueDateTime, DateTimeType.DayEnd).ToString();
             // CodeValue of qsVdlr is whatever the user picked or the fixed dealer set in Load.
             sQueryCondition[2] = qsVdlr.CodeValue;
             sQueryCondition[3] = txtVSpa.ControlValueString;
@@ -200,8 +201,8 @@ namespace QUADEDOR.SPA06
                 // Invoice-level amount and tax repeat on every item line of one invoice, so they
                 // are summed once per distinct ID; e.g. two lines of invoice ID 7 with namt 100
                 // add 100, not 200.
-                CellExpDistinct exp4 = new CellExpDistinct("namt", CellExpDistinct.eExpression.sumdistinct, new string[] { "ID" });
-                CellExpDistinct exp5 = new CellExpDistinct("ntax", CellExpDistinct.eExpression.sumdistinct, new string[] { "ID" });
+                CellExpDistinct exp4 = new CellExpDistinct("namt", CellExpDistinct.eExpression.Sum, new string[] { "ID" });
+                CellExpDistinct exp5 = new CellExpDistinct("ntax", CellExpDistinct.eExpression.Sum, new string[] { "ID" });
                 cellList.Add(exp1);
                 cellList.Add(exp2);
                 cellList.Add(exp3);
@@ -248,10 +249,10 @@ namespace QUADEDOR.SPA06
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] {
-                ToolButton.Retrieve,
-                ToolButton.Find,
+                ToolButton.Refresh,
+                ToolButton.Refresh,
                 ToolButton.Print,
-                ToolButton.Edit,
+                ToolButton.Modify,
                 ToolButton.Browse,
                 ToolButton.Help
             };

@@ -6,13 +6,10 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using SOLRIFEN.UI.Common.TDS.Global;
-using SOLRIFEN.UI.DataAdapters;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Global.LoginDataModel;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.UserControls.DataGridView;
 
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
@@ -106,11 +103,11 @@ namespace QUADEDOR.SPA06
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] {
-                        ToolButton.Retrieve,   
-                        ToolButton.Copy,
-                        ToolButton.ViewOrgin,
-                        ToolButton.Exit
+                        ToolButton.Refresh,   
+                        ToolButton.CopyRecord, 
+                        ToolButton.Close
                     };
+            this.SelfDefineButtons = new string[][] { new string[] { "ViewOrgin" } };
         }
 
         protected override void Dispose(bool disposing)
@@ -165,7 +162,7 @@ namespace QUADEDOR.SPA06
             this.qsSpaClass.ControlDataCol = "|";
             this.qsSpaClass.ControlLabel = "userLabel1";
             this.qsSpaClass.DisplayOnly = false;
-            this.qsSpaClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsSpaClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSpaClass.ErroCode = 0;
             this.qsSpaClass.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSpaClass.IsShowError = true;
@@ -189,7 +186,7 @@ namespace QUADEDOR.SPA06
             this.txtSpa.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSpa.ControlLabel = "userLabel1";
             this.txtSpa.DisplayOnly = false;
-            this.txtSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.txtSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSpa.ErroCode = 0;
             this.txtSpa.ForceLengthLimit = false;
             this.txtSpa.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -216,7 +213,7 @@ namespace QUADEDOR.SPA06
             this.txtSpaName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSpaName.ControlLabel = "userLabel1";
             this.txtSpaName.DisplayOnly = false;
-            this.txtSpaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.txtSpaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSpaName.ErroCode = 0;
             this.txtSpaName.ForceLengthLimit = false;
             this.txtSpaName.LabelForeColor = System.Drawing.SystemColors.ControlText;

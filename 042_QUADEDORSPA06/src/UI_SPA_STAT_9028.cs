@@ -103,7 +103,7 @@ namespace QUADEDOR.SPA06
             if (IsDlr() == true)
             {
                 this.qsDLR.ControlValue = new string[] { dDlrID.ToString(), strDlrName, strDlrCode };
-                this.qsDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DISPLAY_ONLY;
+                this.qsDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
             else 
             {
@@ -113,7 +113,7 @@ namespace QUADEDOR.SPA06
                     "VDLRName",  //显示的名称
                     "VDLR"
                     );
-                this.qsDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SELECT;
+                this.qsDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             }
         }
 
@@ -121,7 +121,7 @@ namespace QUADEDOR.SPA06
         private bool IsDlr()
         {
             bool flag = false;
-            CommonServiceProxy.PersonsRelatingOrganizationDC rPersonRel = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B10");
+            QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC rPersonRel = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B10");
             // Only a plain dealer qualifies, meaning VSubSaleFlag "0". A sub-dealer with flag "1"
             // gets the selectable list instead.
             if (rPersonRel.VChoiceFlag && rPersonRel.VOrgType == "B10" && rPersonRel.VSubSaleFlag == "0")
@@ -144,10 +144,9 @@ namespace QUADEDOR.SPA06
         //禁止新建和关闭按钮
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[6] { ToolButton.New, ToolButton.Export, ToolButton.Query, 
-                ToolButton.OpenParameterForm, ToolButton.Close, ToolButton.AdvancedQuery };
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.ExportToExcel, ToolButton.Refresh,  ToolButton.Close };
 
-            SelfDefineButtons = new string[2][] { new string[] { "Reset" }, new string[] { "Query" } };
+            SelfDefineButtons = new string[][] { new string[] { "Reset" }, new string[] { "Query" }, new string[] { "OpenParameterForm" }, new string[] { "AdvancedQuery" } };
         }
         
         /// <summary>

@@ -4,13 +4,13 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.I.GeneralManage;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.CommonServiceProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 namespace QUADEDOR.SPA06
 {
     /// <summary>
@@ -126,7 +126,7 @@ namespace QUADEDOR.SPA06
             // selection handler instead.
             if (this.vIdentity == "Delear")
             {
-                this.cobUnitFlag.EditMode = ControlEditMode.ReadOnly;
+                this.cobUnitFlag.EditMode = ControlEditMode.NoEdit;
             }
 
         }
@@ -204,7 +204,7 @@ namespace QUADEDOR.SPA06
                 if (this.vIdentity == "Delear")
                 {
                     this.qsCustomer.ControlValue = new string[] { this.nOrgID.ToString(), this.vOrgName, this.vOrgCode };
-                    this.qsCustomer.EditMode = ControlEditMode.ReadOnly;
+                    this.qsCustomer.EditMode = ControlEditMode.NoEdit;
                 }
                 else if (this.vIdentity == "Inst")
                 {
@@ -255,7 +255,7 @@ namespace QUADEDOR.SPA06
         //定义控件上按钮的位置和名称
         protected override void GetButtons()
         {
-            ToolStripButton = new ToolButton[] { ToolButton.Retrieve, ToolButton.Print, ToolButton.Export, ToolButton.ExitNoSave, ToolButton.Refresh };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Print, ToolButton.ExportToExcel, ToolButton.Close, ToolButton.Refresh };
             SelfDefineButtons = new string[][] { 
                 new string[] {"Reset"}, 
                 new string[] {"Query"}
@@ -403,7 +403,7 @@ namespace QUADEDOR.SPA06
             this.dgvTop1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvTop1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvTop1.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvTop1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.FilterStrip;
+            this.dgvTop1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvTop1.IfHideZero = false;
             this.dgvTop1.IsShowRowNumber = true;
             this.dgvTop1.Location = new System.Drawing.Point(0, 0);
@@ -418,7 +418,7 @@ namespace QUADEDOR.SPA06
             this.dgvTop1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvTop1.ShieldValueChange = false;
             this.dgvTop1.Size = new System.Drawing.Size(792, 485);
-            this.dgvTop1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Bold;
+            this.dgvTop1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvTop1.TabIndex = 2;
             // 
             // UI_SPA_STAT_9030

@@ -7,11 +7,11 @@ using QUADEDOR.Global;
 using SOLRIFEN.UI;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
-using SOLRIFEN.UI.Common.TDS.LanguageResources;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 namespace QUADEDOR.SPA06
 {
     public class UI_SPA_STAT_9031 : QueryForm
@@ -158,7 +158,7 @@ namespace QUADEDOR.SPA06
             // A dealer user cannot change the unit type.
             if (vIdentity == "Delear")
             {
-                cobUnitFlag.EditMode = ControlEditMode.Disable;
+                cobUnitFlag.EditMode = ControlEditMode.NoEdit;
             }
         }
 
@@ -272,12 +272,11 @@ namespace QUADEDOR.SPA06
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Resize, ToolButton.Locked, ToolButton.Print, ToolButton.Details, ToolButton.Select, ToolButton.ColumnSelect };
+            this.CommonButtons = new ToolButton[] {   ToolButton.Print, ToolButton.Browse, ToolButton.CheckAll };
             this.SelfDefineButtons = new string[][]
 					 {
 						 new string[] { "Reset" },
-						 new string[] { "Query" },
-					 };
+						 new string[] { "Query" }, new string[] { "Resize" }, new string[] { "Locked" }, new string[] { "ColumnSelect" } };
         }
 
         /// <summary>
@@ -445,11 +444,11 @@ namespace QUADEDOR.SPA06
                 if (vIdentity == "Delear")
                 {
                     qsCustomer.ControlValue = new string[] { nOrgID.ToString(), vOrgName, vOrgCode };
-                    qsCustomer.EditMode = ControlEditMode.Disable;
+                    qsCustomer.EditMode = ControlEditMode.NoEdit;
                 }
                 else if (vIdentity == "Inst")
                 {
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.小团队)
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                     {
                         qsCustomer.BindingSource("104218", new string[] { QUADEDOR.Global.RunTimeInformation.Language, QUADEDOR.Global.RunTimeInformation.CompanyId.ToString() }, "ndlrid", "vdlrname", "vdlr", true);
                     }
@@ -460,7 +459,7 @@ namespace QUADEDOR.SPA06
                 }
                 else
                 {
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.小团队)
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                     {
                         qsCustomer.BindingSource("104218", new string[] { QUADEDOR.Global.RunTimeInformation.Language, QUADEDOR.Global.RunTimeInformation.CompanyId.ToString() }, "ndlrid", "vdlrname", "vdlr", true);
                     }
@@ -528,7 +527,7 @@ namespace QUADEDOR.SPA06
             this.dgvTop1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvTop1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvTop1.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvTop1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.GroupSum;
+            this.dgvTop1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.SupportGroupData;
             this.dgvTop1.IfHideZero = false;
             this.dgvTop1.IsShowRowNumber = true;
             this.dgvTop1.Location = new System.Drawing.Point(0, 0);
@@ -543,7 +542,7 @@ namespace QUADEDOR.SPA06
             this.dgvTop1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvTop1.ShieldValueChange = false;
             this.dgvTop1.Size = new System.Drawing.Size(792, 485);
-            this.dgvTop1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Bottom;
+            this.dgvTop1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvTop1.TabIndex = 2;
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;

@@ -9,7 +9,6 @@ namespace QUADEDOR.SPA06
     using System.Drawing;
     using System.Windows.Forms;
     using QUADEDOR.Global;
-    using QUADEDOR.Proxy.Client;
 
     public class UI_SPA_STAT_9031_1 : QueryForm
     {
@@ -121,7 +120,7 @@ namespace QUADEDOR.SPA06
             {
                 // The invoice mode picks its condition control by the customer group flag of the
                 // running session, not by anything passed to the form.
-                if(RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.EFunctionCustGroup)
+                if(RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
                      base.ShowConditionControl(21319450M);
                 else
                      base.ShowConditionControl(20577745M);
@@ -175,7 +174,8 @@ namespace QUADEDOR.SPA06
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.ExitButton, ToolButton.SaveButton, ToolButton.RefreshButton, ToolButton.SelectButton, ToolButton.PageSetupButton, ToolButton.PreView };
+            this.CommonButtons = new ToolButton[] { ToolButton.Modify, ToolButton.Save, ToolButton.Refresh,   ToolButton.Preview };
+            this.SelfDefineButtons = new string[][] { new string[] { "SelectButton" }, new string[] { "PageSetupButton" } };
         }
 
         /// <summary>
@@ -284,7 +284,7 @@ namespace QUADEDOR.SPA06
             this.dgvTop1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvTop1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvTop1.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvTop1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.CommonStyle;
+            this.dgvTop1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvTop1.IfHideZero = false;
             this.dgvTop1.IsShowRowNumber = true;
             this.dgvTop1.Location = new System.Drawing.Point(0, 0);
@@ -299,7 +299,7 @@ namespace QUADEDOR.SPA06
             this.dgvTop1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvTop1.ShieldValueChange = false;
             this.dgvTop1.Size = new System.Drawing.Size(792, 485);
-            this.dgvTop1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.TopNonfrozen;
+            this.dgvTop1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvTop1.TabIndex = 2;
             // 
             // UI_SPA_STAT_9031_1

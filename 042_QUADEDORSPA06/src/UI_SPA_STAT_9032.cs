@@ -6,10 +6,7 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.Grid;
 using SOLRIFEN.UI.UserControls.Grid.Print;
-using SOLRIFEN.UI.UserControls.Tool;
-using SOLRIFEN.UI.UserControls.Calendar;
 using SOLRIFEN.UI.Common.TDS.Global;
-using SOLRIFEN.UI.TemplateForms.SubWinForms;
 using SOLRIFEN.UI.Common.I;
 using SOLRIFEN.UI.Excel;
 using SOLRIFEN.UI.WinFormsUI;
@@ -17,6 +14,7 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using SOLRIFEN.UI.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SPA06
 {
@@ -394,17 +392,15 @@ namespace QUADEDOR.SPA06
             // 示例,可以选择显示你需要的button及其顺序
             this.CommonButtons = new ToolButton[]
                 {
-                    ToolButton.buttonFirst,
-                    ToolButton.buttonPre,
-                    ToolButton.buttonRefresh,
-                    ToolButton.buttonNext,
-                    ToolButton.buttonClose,
-                    ToolButton.buttonDrag,
+                    ToolButton.FirstRecord, 
+                    ToolButton.Refresh,
+                    ToolButton.NextRecord,
+                    ToolButton.Close, 
 
                 };
 
             //设置Footer区域  默认为显示记录条的控件  写[][]的格式为 { {},{New},{...} }
-            SelfDefineButtons = new string[][] { new string[] { "Reset" },new string[] { "Query" }, new string[] { "GatheringDetail" }, new string[] { "UseDetail" } };
+            SelfDefineButtons = new string[][] { new string[] { "Reset" },new string[] { "Query" }, new string[] { "GatheringDetail" }, new string[] { "UseDetail" }, new string[] { "buttonPre" }, new string[] { "buttonDrag" } };
 
 
         }
@@ -659,7 +655,7 @@ namespace QUADEDOR.SPA06
             // For a dealer, the unit flag combo is put into Modify edit mode.
             if (vIdentity == "Delear")
             {
-                cobUnitFlag.EditMode = ControlEditMode.Modify;
+                cobUnitFlag.EditMode = ControlEditMode.AnyEdit;
             
             }
         
@@ -682,7 +678,7 @@ namespace QUADEDOR.SPA06
                 if (vIdentity == "Delear")//经销商:销售公司
                 {
                     this.qsCustomer.ControlValue = new string[] { this.nOrgID.ToString(), this.vOrgName, this.vOrgCode };
-                    this.qsCustomer.EditMode = ControlEditMode.Modify;
+                    this.qsCustomer.EditMode = ControlEditMode.AnyEdit;
                 }
                 else if (vIdentity == "Inst")//销售公司：
                 {

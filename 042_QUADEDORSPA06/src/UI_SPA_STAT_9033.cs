@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.UserControls.Grid.Gerneral;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.CommonServiceProxy;
@@ -11,7 +10,7 @@ using QUADEDOR.SPA01;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.WinFormsUI.Tools;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SPA06
 {
@@ -109,7 +108,7 @@ namespace QUADEDOR.SPA06
             {
                 // Dealer users are fixed to their own organisation and cannot change it.
                 qsCustomer.ControlValue = new string[] { nOrgID.ToString(), vOrgName, vOrgCode };
-                qsCustomer.EditMode = ControlEditMode.ReadOnly;
+                qsCustomer.EditMode = ControlEditMode.NoEdit;
 
             }
             else if (vIdentity == "Inst")

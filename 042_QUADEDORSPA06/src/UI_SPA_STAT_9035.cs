@@ -115,7 +115,7 @@ namespace QUADEDOR.SPA06
        private void UI_SPA_STAT_9035_Load(object sender, EventArgs e)
         {
             DateTime sysdate = GlobalClass.GetSysDate();
-            DateTime MonthFirstDay = GlobalClass.TruncDateTime(sysdate, DateTimeType.TruncMonth);
+            DateTime MonthFirstDay = GlobalClass.TruncDateTime(sysdate, DateTimeType.MonthBegin);
             // The end date is the last day of the current month: one month is added to the first
             // day, then one day is taken away. For example, the first of a 30-day month gives its
             // 30th.
@@ -173,7 +173,7 @@ namespace QUADEDOR.SPA06
                 qsDis.ControlValue = new string[] { person.VOrgCode, person.VOrgName };
                 // The distributor is fixed to the user's own organization and cannot be changed,
                 // so the query stays within that organization.
-                qsDis.EditMode = ControlEditMode.ReadOnlyButVisible;
+                qsDis.EditMode = ControlEditMode.NoEdit;
                 UserIdentity.IsAuthorized = true;
 
             }
@@ -361,7 +361,7 @@ namespace QUADEDOR.SPA06
             this.dgvDispaly.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
             this.dgvDispaly.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvDispaly.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvDispaly.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.CustomStyle;
+            this.dgvDispaly.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvDispaly.HideColumnsUndefinedInDataObject = true;
             this.dgvDispaly.IfHideZero = false;
             this.dgvDispaly.IsShowRowNumber = true;
@@ -377,7 +377,7 @@ namespace QUADEDOR.SPA06
             this.dgvDispaly.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvDispaly.ShieldValueChange = false;
             this.dgvDispaly.Size = new System.Drawing.Size(792, 485);
-            this.dgvDispaly.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Bottom;
+            this.dgvDispaly.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvDispaly.TabIndex = 2;
             // 
             // UI_SPA_STAT_9035

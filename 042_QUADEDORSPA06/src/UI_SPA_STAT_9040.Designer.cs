@@ -129,7 +129,7 @@ namespace QUADEDOR.SPA06
             this.generalGrid1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.generalGrid1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.generalGrid1.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.generalGrid1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.AddDeleteSort;
+            this.generalGrid1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.generalGrid1.HideColumnsUndefinedInDataObject = true;
             this.generalGrid1.IfHideZero = false;
             this.generalGrid1.IsShowRowNumber = true;
@@ -154,7 +154,7 @@ namespace QUADEDOR.SPA06
             this.dtbegin.ControlLabel = "userLabel1";
             this.dtbegin.CustomFormat = "yyyyMM";
             this.dtbegin.DisplayOnly = false;
-            this.dtbegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAndDelete;
+            this.dtbegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtbegin.ErroCode = 0;
             this.dtbegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtbegin.LabelWidth = 80;
@@ -167,7 +167,7 @@ namespace QUADEDOR.SPA06
             this.dtbegin.ShowUpDown = false;
             this.dtbegin.Size = new System.Drawing.Size(151, 27);
             this.dtbegin.TabIndex = 1;
-            this.dtbegin.validType = SOLRIFEN.UI.UserControls.ValidType.English;
+            this.dtbegin.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcEnd
             // 
@@ -176,7 +176,7 @@ namespace QUADEDOR.SPA06
             this.dtcEnd.ControlLabel = "userLabel1";
             this.dtcEnd.CustomFormat = "yyyyMM";
             this.dtcEnd.DisplayOnly = false;
-            this.dtcEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAndDelete;
+            this.dtcEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcEnd.ErroCode = 0;
             this.dtcEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcEnd.LabelWidth = 0;
@@ -189,7 +189,7 @@ namespace QUADEDOR.SPA06
             this.dtcEnd.ShowUpDown = false;
             this.dtcEnd.Size = new System.Drawing.Size(76, 27);
             this.dtcEnd.TabIndex = 2;
-            this.dtcEnd.validType = SOLRIFEN.UI.UserControls.ValidType.English;
+            this.dtcEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbVbsnstype
             // 
@@ -201,7 +201,7 @@ namespace QUADEDOR.SPA06
             this.cbVbsnstype.ControlLabel = "userLabel1";
             this.cbVbsnstype.DisplayOnly = false;
             this.cbVbsnstype.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbVbsnstype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAndDelete;
+            this.cbVbsnstype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVbsnstype.ErroCode = 0;
             this.cbVbsnstype.LabelWidth = 80;
             this.cbVbsnstype.LanguageColumn = "cbVbsnstype";
@@ -213,7 +213,7 @@ namespace QUADEDOR.SPA06
             this.cbVbsnstype.SelectedIndex = -1;
             this.cbVbsnstype.Size = new System.Drawing.Size(189, 27);
             this.cbVbsnstype.TabIndex = 3;
-            this.cbVbsnstype.validType = SOLRIFEN.UI.UserControls.ValidType.NotOnlyNumAndNotOnlyAlpha;
+            this.cbVbsnstype.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbGroupflag
             // 
@@ -225,7 +225,7 @@ namespace QUADEDOR.SPA06
             this.cbGroupflag.ControlLabel = "userLabel1";
             this.cbGroupflag.DisplayOnly = false;
             this.cbGroupflag.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbGroupflag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAndDelete;
+            this.cbGroupflag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbGroupflag.ErroCode = 0;
             this.cbGroupflag.LabelWidth = 80;
             this.cbGroupflag.LanguageColumn = "cbGroupflag";
@@ -237,7 +237,7 @@ namespace QUADEDOR.SPA06
             this.cbGroupflag.SelectedIndex = -1;
             this.cbGroupflag.Size = new System.Drawing.Size(233, 27);
             this.cbGroupflag.TabIndex = 4;
-            this.cbGroupflag.validType = SOLRIFEN.UI.UserControls.ValidType.NotOnlyNumAndNotOnlyAlpha;
+            this.cbGroupflag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsVstatclass
             // 
@@ -246,7 +246,7 @@ namespace QUADEDOR.SPA06
             this.qsVstatclass.ControlDataCol = "|";
             this.qsVstatclass.ControlLabel = "userLabel1";
             this.qsVstatclass.DisplayOnly = false;
-            this.qsVstatclass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAndDelete;
+            this.qsVstatclass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVstatclass.ErroCode = 0;
             this.qsVstatclass.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVstatclass.IsShowError = true;
@@ -262,7 +262,7 @@ namespace QUADEDOR.SPA06
             this.qsVstatclass.Size = new System.Drawing.Size(186, 27);
             this.qsVstatclass.SubordinateLength = 0;
             this.qsVstatclass.TabIndex = 5;
-            this.qsVstatclass.validType = SOLRIFEN.UI.UserControls.ValidType.NotOnlyNumAndNotOnlyAlpha;
+            this.qsVstatclass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNvdr
             // 
@@ -271,7 +271,7 @@ namespace QUADEDOR.SPA06
             this.qsNvdr.ControlDataCol = "|";
             this.qsNvdr.ControlLabel = "userLabel1";
             this.qsNvdr.DisplayOnly = false;
-            this.qsNvdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAndDelete;
+            this.qsNvdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNvdr.ErroCode = 0;
             this.qsNvdr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNvdr.IsShowError = false;
@@ -287,7 +287,7 @@ namespace QUADEDOR.SPA06
             this.qsNvdr.Size = new System.Drawing.Size(305, 27);
             this.qsNvdr.SubordinateLength = 119;
             this.qsNvdr.TabIndex = 7;
-            this.qsNvdr.validType = SOLRIFEN.UI.UserControls.ValidType.NotOnlyNumAndNotOnlyAlpha;
+            this.qsNvdr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkTotalflag
             // 
@@ -295,7 +295,7 @@ namespace QUADEDOR.SPA06
             this.chkTotalflag.ControlDataCol = "";
             this.chkTotalflag.ControlLabel = "userLabel1";
             this.chkTotalflag.DisplayOnly = false;
-            this.chkTotalflag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAndDelete;
+            this.chkTotalflag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkTotalflag.ErroCode = 0;
             this.chkTotalflag.LabelLeft = true;
             this.chkTotalflag.LabelWidth = 100;
@@ -306,7 +306,7 @@ namespace QUADEDOR.SPA06
             this.chkTotalflag.Name = "chkTotalflag";
             this.chkTotalflag.Size = new System.Drawing.Size(120, 27);
             this.chkTotalflag.TabIndex = 8;
-            this.chkTotalflag.validType = SOLRIFEN.UI.UserControls.ValidType.NotOnlyNumAndNotOnlyAlpha;
+            this.chkTotalflag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // mcbPlanNo
             // 
@@ -318,7 +318,7 @@ namespace QUADEDOR.SPA06
             this.mcbPlanNo.DisplayOnly = false;
             this.mcbPlanNo.DropWindowHeight = 200;
             this.mcbPlanNo.DropWindowWidth = 200;
-            this.mcbPlanNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAndDelete;
+            this.mcbPlanNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.mcbPlanNo.ErroCode = 0;
             this.mcbPlanNo.IsAssignDropWindowHeight = false;
             this.mcbPlanNo.IsAssignDropWindowWidth = false;
@@ -331,7 +331,7 @@ namespace QUADEDOR.SPA06
             this.mcbPlanNo.Name = "mcbPlanNo";
             this.mcbPlanNo.Size = new System.Drawing.Size(214, 27);
             this.mcbPlanNo.TabIndex = 9;
-            this.mcbPlanNo.validType = SOLRIFEN.UI.UserControls.ValidType.NotOnlyNumAndNotOnlyAlpha;
+            this.mcbPlanNo.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbVbillno
             // 
@@ -343,7 +343,7 @@ namespace QUADEDOR.SPA06
             this.cbVbillno.ControlLabel = "userLabel1";
             this.cbVbillno.DisplayOnly = false;
             this.cbVbillno.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbVbillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAndDelete;
+            this.cbVbillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVbillno.ErroCode = 0;
             this.cbVbillno.LabelWidth = 80;
             this.cbVbillno.LanguageColumn = "cbVbillno";
@@ -355,7 +355,7 @@ namespace QUADEDOR.SPA06
             this.cbVbillno.SelectedIndex = -1;
             this.cbVbillno.Size = new System.Drawing.Size(214, 27);
             this.cbVbillno.TabIndex = 10;
-            this.cbVbillno.validType = SOLRIFEN.UI.UserControls.ValidType.NotOnlyNumAndNotOnlyAlpha;
+            this.cbVbillno.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbSpaPurArea
             // 
@@ -367,7 +367,7 @@ namespace QUADEDOR.SPA06
             this.cbSpaPurArea.ControlLabel = "采购域1";
             this.cbSpaPurArea.DisplayOnly = false;
             this.cbSpaPurArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbSpaPurArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAndDelete;
+            this.cbSpaPurArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbSpaPurArea.ErroCode = 0;
             this.cbSpaPurArea.LabelWidth = 80;
             this.cbSpaPurArea.LanguageColumn = "vSpaPurArea";
@@ -379,7 +379,7 @@ namespace QUADEDOR.SPA06
             this.cbSpaPurArea.SelectedIndex = -1;
             this.cbSpaPurArea.Size = new System.Drawing.Size(233, 27);
             this.cbSpaPurArea.TabIndex = 11;
-            this.cbSpaPurArea.validType = SOLRIFEN.UI.UserControls.ValidType.NotOnlyNumAndNotOnlyAlpha;
+            this.cbSpaPurArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SPA_STAT_9040
             // 

@@ -13,13 +13,11 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
 
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.GeneralInstructionsSVCProxy;
-using QUADEDOR.Proxy.TDSSystemSVCProxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.QueryTemplate;
-using QUADEDOR.Proxy.SalBillRelatedSVCProxy;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.SpaPurBillSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SPA06
 {
@@ -351,7 +349,7 @@ namespace QUADEDOR.SPA06
                 parameters3[1] = QUADEDOR.Global.RunTimeInformation.CompanyId.ToString();
                 qsNvdr.BindingSource("20726", parameters3, "nunit", "vunitname", "vunit");
                 //可以编辑                
-                qsNvdr.EditMode = ControlEditMode.ModifyAndDelete;
+                qsNvdr.EditMode = ControlEditMode.AnyEdit;
             }
             else if (l_bFxs)//经销商
             {
@@ -360,12 +358,12 @@ namespace QUADEDOR.SPA06
                 parameters3[1] = QUADEDOR.Global.RunTimeInformation.Language;
                 parameters3[2] = l_nDisDLR.ToString();
                 qsNvdr.BindingSource("26176", parameters3, "nunit", "vunitname", "vunit");
-                qsNvdr.EditMode = ControlEditMode.ModifyAndDelete;
+                qsNvdr.EditMode = ControlEditMode.AnyEdit;
             }
             else if (l_bGys)//供应商
             {
                 qsNvdr.ControlValue = new string[] { l_nGysId.ToString(), l_vname, l_vcode }; //存储值为：ID、名称、编码               
-                qsNvdr.EditMode = ControlEditMode.ModifyAllow;
+                qsNvdr.EditMode = ControlEditMode.AnyEdit;
             }
 
             cbSpaPurArea.BindingSource("25238",
@@ -381,8 +379,8 @@ namespace QUADEDOR.SPA06
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.buttonFirst, ToolButton.buttonPrevious, ToolButton.buttonNext,
-                ToolButton.buttonLast, ToolButton.buttonExit,ToolButton.buttonExcel };
+            CommonButtons = new ToolButton[] { ToolButton.FirstRecord, ToolButton.PrevRecord, ToolButton.NextRecord,
+                ToolButton.LastRecord, ToolButton.Close,ToolButton.ExportToExcel };
             SelfDefineButtons = new string[][] { new string[] { "Reset", "Reset" } };
         }
 

@@ -13,6 +13,7 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 namespace QUADEDOR.SPA06
 {
     /// <summary>
@@ -118,7 +119,7 @@ namespace QUADEDOR.SPA06
             this.generalGrid1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.generalGrid1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.generalGrid1.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.generalGrid1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.QUERY;
+            this.generalGrid1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.generalGrid1.HideColumnsUndefinedInDataObject = true;
             this.generalGrid1.IfHideZero = false;
             this.generalGrid1.IsShowRowNumber = true;
@@ -134,7 +135,7 @@ namespace QUADEDOR.SPA06
             this.generalGrid1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.generalGrid1.ShieldValueChange = false;
             this.generalGrid1.Size = new System.Drawing.Size(792, 485);
-            this.generalGrid1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.TOTAL;
+            this.generalGrid1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.generalGrid1.TabIndex = 2;
             // 
             // UI_SPA_STAT_9041
@@ -202,7 +203,7 @@ namespace QUADEDOR.SPA06
             // supplier. The organisation id recorded here later restricts the supplier list and
             // the query.
             l_bComp = GlobalClassTDS.IsOperatorLocalCompany();
-            CommonServiceProxy.PersonsRelatingOrganizationDC rPsnRel = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid,"B10");
+            QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC rPsnRel = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid,"B10");
             if (rPsnRel.VChoiceFlag && rPsnRel.VSubSaleFlag == "1")
             {
                 l_bFxs = true;
@@ -271,7 +272,7 @@ namespace QUADEDOR.SPA06
                 parameter[0] = QUADEDOR.Global.RunTimeInformation.Language;
                 parameter[1] = QUADEDOR.Global.RunTimeInformation.CompanyId.ToString();
                 qsNvdr.BindingSource("20726", parameter, "nunit", "vunitname", "vunit");
-                qsNvdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SELECT;
+                qsNvdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             }
             else if (l_bFxs)
             {
@@ -282,12 +283,12 @@ namespace QUADEDOR.SPA06
                 parameter[1] = QUADEDOR.Global.RunTimeInformation.Language;
                 parameter[2] = l_nDisDLR.ToString();
                 qsNvdr.BindingSource("26176", parameter, "nunit", "vunitname", "vunit");
-                qsNvdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SELECT;
+                qsNvdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             }
             else if (l_bGys)
             {
                 qsNvdr.ControlValue = new string[] { l_nGysId.ToString(), l_vname, l_vcode };
-                qsNvdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DISPLAY_ONLY;
+                qsNvdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
             
         }
@@ -304,9 +305,8 @@ namespace QUADEDOR.SPA06
         protected override void GetButtons()
         {
 
-            this.CommonButtons = new ToolButton[6] { ToolButton.New, ToolButton.Export, ToolButton.Query, 
-                ToolButton.OpenParameterForm, ToolButton.Close, ToolButton.AdvancedQuery };
-            SelfDefineButtons = new string[2][] { new string[] { "Reset" }, new string[] { "Query" } };
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.ExportToExcel, ToolButton.Refresh,  ToolButton.Close };
+            SelfDefineButtons = new string[][] { new string[] { "Reset" }, new string[] { "Query" }, new string[] { "OpenParameterForm" }, new string[] { "AdvancedQuery" } };
         }
         protected override bool ToolStripItemClick(int itemIndex)
         {

@@ -4,15 +4,10 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 
-using SOLRIFEN.UI.DataAdapters;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Global.LoginDataModel;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.UserControls.DataGridView;
-using SOLRIFEN.UI.Locale;
 using SOLRIFEN.UI.TemplateForms;
-using QUADEDOR.Global.ServiceData.CommonServicesHelper;
 
 using QUADEDOR.Proxy.QueryTemplate;
 using Query = QUADEDOR.Proxy.QueryTemplate;
@@ -114,8 +109,9 @@ namespace QUADEDOR.SPA06
         {
             CommonButtons = new ToolButton[]
                 {
-                   ToolButton.Retrieve,ToolButton.Abort,ToolButton.Exit
+                   ToolButton.Refresh, ToolButton.Close
                 };
+            this.SelfDefineButtons = new string[][] { new string[] { "Abort" } };
         }
 
         private void DoQuery()

@@ -104,7 +104,7 @@ namespace QUADEDOR.SPA06
             this.cobQueryType.ControlLabel = "类别1";
             this.cobQueryType.DisplayOnly = false;
             this.cobQueryType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobQueryType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndModify;
+            this.cobQueryType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobQueryType.ErroCode = 0;
             this.cobQueryType.LabelWidth = 60;
             this.cobQueryType.LanguageColumn = "queryType";
@@ -125,7 +125,7 @@ namespace QUADEDOR.SPA06
             this.dtcYear.ControlLabel = "年份1";
             this.dtcYear.CustomFormat = "yyyy";
             this.dtcYear.DisplayOnly = false;
-            this.dtcYear.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndModify;
+            this.dtcYear.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcYear.ErroCode = 0;
             this.dtcYear.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcYear.LabelWidth = 60;
@@ -138,7 +138,7 @@ namespace QUADEDOR.SPA06
             this.dtcYear.ShowUpDown = true;
             this.dtcYear.Size = new System.Drawing.Size(120, 27);
             this.dtcYear.TabIndex = 2;
-            this.dtcYear.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcYear.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcBegin
             // 
@@ -146,7 +146,7 @@ namespace QUADEDOR.SPA06
             this.dtcBegin.ControlDataCol = "";
             this.dtcBegin.ControlLabel = "日期1";
             this.dtcBegin.DisplayOnly = false;
-            this.dtcBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndModify;
+            this.dtcBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcBegin.ErroCode = 0;
             this.dtcBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -160,7 +160,7 @@ namespace QUADEDOR.SPA06
             this.dtcBegin.ShowUpDown = false;
             this.dtcBegin.Size = new System.Drawing.Size(162, 27);
             this.dtcBegin.TabIndex = 3;
-            this.dtcBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcEnd1
             // 
@@ -168,7 +168,7 @@ namespace QUADEDOR.SPA06
             this.dtcEnd1.ControlDataCol = "";
             this.dtcEnd1.ControlLabel = "-";
             this.dtcEnd1.DisplayOnly = false;
-            this.dtcEnd1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndModify;
+            this.dtcEnd1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcEnd1.ErroCode = 0;
             this.dtcEnd1.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcEnd1.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -182,7 +182,7 @@ namespace QUADEDOR.SPA06
             this.dtcEnd1.ShowUpDown = false;
             this.dtcEnd1.Size = new System.Drawing.Size(116, 27);
             this.dtcEnd1.TabIndex = 4;
-            this.dtcEnd1.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcEnd1.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cbQty1
             // 
@@ -190,7 +190,7 @@ namespace QUADEDOR.SPA06
             this.cbQty1.ControlDataCol = "";
             this.cbQty1.ControlLabel = "数量1";
             this.cbQty1.DisplayOnly = false;
-            this.cbQty1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndModify;
+            this.cbQty1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbQty1.ErroCode = 0;
             this.cbQty1.LabelLeft = true;
             this.cbQty1.LabelWidth = 40;
@@ -209,7 +209,7 @@ namespace QUADEDOR.SPA06
             this.cbAmt1.ControlDataCol = "";
             this.cbAmt1.ControlLabel = "金额1";
             this.cbAmt1.DisplayOnly = false;
-            this.cbAmt1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndModify;
+            this.cbAmt1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbAmt1.ErroCode = 0;
             this.cbAmt1.LabelLeft = true;
             this.cbAmt1.LabelWidth = 40;
@@ -228,7 +228,7 @@ namespace QUADEDOR.SPA06
             this.cbOnlyTotal1.ControlDataCol = "";
             this.cbOnlyTotal1.ControlLabel = "只显示合计1";
             this.cbOnlyTotal1.DisplayOnly = false;
-            this.cbOnlyTotal1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndModify;
+            this.cbOnlyTotal1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbOnlyTotal1.ErroCode = 0;
             this.cbOnlyTotal1.LabelLeft = true;
             this.cbOnlyTotal1.LabelWidth = 80;
@@ -251,7 +251,7 @@ namespace QUADEDOR.SPA06
             this.cobQueryArea1.ControlLabel = "统计范围1";
             this.cobQueryArea1.DisplayOnly = false;
             this.cobQueryArea1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobQueryArea1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndModify;
+            this.cobQueryArea1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobQueryArea1.ErroCode = 0;
             this.cobQueryArea1.LabelWidth = 60;
             this.cobQueryArea1.LanguageColumn = "queryArea";
@@ -275,7 +275,7 @@ namespace QUADEDOR.SPA06
             this.cobDisplayMode1.ControlLabel = "显示方式1";
             this.cobDisplayMode1.DisplayOnly = false;
             this.cobDisplayMode1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDisplayMode1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndModify;
+            this.cobDisplayMode1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobDisplayMode1.ErroCode = 0;
             this.cobDisplayMode1.LabelWidth = 60;
             this.cobDisplayMode1.LanguageColumn = "displayMode";
@@ -299,7 +299,7 @@ namespace QUADEDOR.SPA06
             this.cobDataType1.ControlLabel = "统计数据1";
             this.cobDataType1.DisplayOnly = false;
             this.cobDataType1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDataType1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndModify;
+            this.cobDataType1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobDataType1.ErroCode = 0;
             this.cobDataType1.LabelWidth = 60;
             this.cobDataType1.LanguageColumn = "datatype";
@@ -320,7 +320,7 @@ namespace QUADEDOR.SPA06
             this.qsDisDrl1.ControlDataCol = "|";
             this.qsDisDrl1.ControlLabel = "分销商1";
             this.qsDisDrl1.DisplayOnly = false;
-            this.qsDisDrl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndModify;
+            this.qsDisDrl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDisDrl1.ErroCode = 0;
             this.qsDisDrl1.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDisDrl1.IsShowError = true;
@@ -345,7 +345,7 @@ namespace QUADEDOR.SPA06
             this.qsClass1.ControlDataCol = "|";
             this.qsClass1.ControlLabel = "统计分类1";
             this.qsClass1.DisplayOnly = false;
-            this.qsClass1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndModify;
+            this.qsClass1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsClass1.ErroCode = 0;
             this.qsClass1.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsClass1.IsShowError = true;
@@ -373,7 +373,7 @@ namespace QUADEDOR.SPA06
             this.cobSalPromt1.ControlLabel = "促销清单1";
             this.cobSalPromt1.DisplayOnly = false;
             this.cobSalPromt1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSalPromt1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndModify;
+            this.cobSalPromt1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSalPromt1.ErroCode = 0;
             this.cobSalPromt1.LabelWidth = 60;
             this.cobSalPromt1.LanguageColumn = "SalPromt";

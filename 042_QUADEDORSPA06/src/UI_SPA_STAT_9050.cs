@@ -201,10 +201,10 @@ namespace QUADEDOR.SPA06
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]
 				{
-					SOLRIFEN.UI.Common.ToolButton.Retrieve,
+					SOLRIFEN.UI.Common.ToolButton.Refresh,
                     SOLRIFEN.UI.Common.ToolButton.Print,
                     SOLRIFEN.UI.Common.ToolButton.Preview,
-                    SOLRIFEN.UI.Common.ToolButton.ExportExcel,
+                    SOLRIFEN.UI.Common.ToolButton.ExportToExcel,
                     SOLRIFEN.UI.Common.ToolButton.Close
 				};
         }
@@ -358,7 +358,7 @@ namespace QUADEDOR.SPA06
                     }
 
                     defaultOrderList.Clear();
-                    defaultOrderList.Add("vgroup".ToUpper(), GeneralGrid.eOrderColumnStyle.ASCEND);
+                    defaultOrderList.Add("vgroup".ToUpper(), GeneralGrid.eOrderColumnStyle.Asc);
                 }
             }
 
@@ -397,7 +397,7 @@ namespace QUADEDOR.SPA06
                     dgvMaintain.SetDataSource("DO_UI_SPA_STAT_9050_20", ds.Tables[0], expColumnCompute, expGroupColumnList, false);
 
                     defaultOrderList.Clear();
-                    defaultOrderList.Add("vgroup".ToUpper(), GeneralGrid.eOrderColumnStyle.ASCEND);
+                    defaultOrderList.Add("vgroup".ToUpper(), GeneralGrid.eOrderColumnStyle.Asc);
 
                     
                     // Formats m0 through m12, thirteen columns in all; the layout for this type
@@ -448,7 +448,7 @@ namespace QUADEDOR.SPA06
                     dgvMaintain.SetDataSource("DO_UI_SPA_STAT_9050_30", ds.Tables[0], expColumnCompute, expGroupColumnList, false);
 
                     defaultOrderList.Clear();
-                    defaultOrderList.Add("vgroup".ToUpper(), GeneralGrid.eOrderColumnStyle.ASCEND);
+                    defaultOrderList.Add("vgroup".ToUpper(), GeneralGrid.eOrderColumnStyle.Asc);
 
                     // Table 1 supplies header labels: each row pairs a column name (VNAME) with
                     // its label (VTEXT). Only result columns whose names start with "M" are
@@ -516,7 +516,7 @@ namespace QUADEDOR.SPA06
                     }
 
                     defaultOrderList.Clear();
-                    defaultOrderList.Add("vgroup".ToUpper(), GeneralGrid.eOrderColumnStyle.ASCEND);
+                    defaultOrderList.Add("vgroup".ToUpper(), GeneralGrid.eOrderColumnStyle.Asc);
 
                     // The loop index doubles as the month-column suffix, so m0 and upward get
                     // currency formatting only when the grid has that column.
@@ -564,20 +564,20 @@ namespace QUADEDOR.SPA06
             // column name is upper-cased before the lookup.
             if (defaultOrderList.ContainsKey(colName))
             {
-                if (defaultOrderList[colName] == GeneralGrid.eOrderColumnStyle.ASCEND)
+                if (defaultOrderList[colName] == GeneralGrid.eOrderColumnStyle.Asc)
                 {
                     // The arrow in the header text, not the stored direction, decides whether a
                     // default column turns descending or gains its first arrow.
                     if (dgvc.HeaderText.Contains("↑"))
                     {
                         mult = true;
-                        defaultOrderList[colName] = GeneralGrid.eOrderColumnStyle.DESCEND;
+                        defaultOrderList[colName] = GeneralGrid.eOrderColumnStyle.Desc;
                         dgvc.HeaderText = dgvc.HeaderText.Replace("↑", "↓");
                     }
                     else
                     {
                         mult = true;
-                        defaultOrderList[colName] = GeneralGrid.eOrderColumnStyle.ASCEND;
+                        defaultOrderList[colName] = GeneralGrid.eOrderColumnStyle.Asc;
                         dgvc.HeaderText += "↑";
                     }
 
@@ -586,16 +586,16 @@ namespace QUADEDOR.SPA06
                 {
                     // A descending default column goes back to ascending with no arrow, and mult
                     // stays false, so the sort is cleared unless user columns remain.
-                    defaultOrderList[colName] = GeneralGrid.eOrderColumnStyle.ASCEND;
+                    defaultOrderList[colName] = GeneralGrid.eOrderColumnStyle.Asc;
                     dgvc.HeaderText = dgvc.HeaderText.Replace("↓", "");
                 }
 
             }
             else if (selfOrderList.ContainsKey(colName))
             {
-                if (selfOrderList[colName] == GeneralGrid.eOrderColumnStyle.ASCEND)
+                if (selfOrderList[colName] == GeneralGrid.eOrderColumnStyle.Asc)
                 {
-                    selfOrderList[colName] = GeneralGrid.eOrderColumnStyle.DESCEND;
+                    selfOrderList[colName] = GeneralGrid.eOrderColumnStyle.Desc;
                     dgvc.HeaderText = dgvc.HeaderText.Replace("↑", "↓");
                 }
                 else
@@ -608,7 +608,7 @@ namespace QUADEDOR.SPA06
             }
             else
             {
-                selfOrderList.Add(colName, GeneralGrid.eOrderColumnStyle.ASCEND);
+                selfOrderList.Add(colName, GeneralGrid.eOrderColumnStyle.Asc);
                 dgvc.HeaderText += "↑";
             }
 
@@ -634,7 +634,7 @@ namespace QUADEDOR.SPA06
                     }
 
                     sortString += kvp.Key + " ";
-                    if (kvp.Value == GeneralGrid.eOrderColumnStyle.ASCEND)
+                    if (kvp.Value == GeneralGrid.eOrderColumnStyle.Asc)
                     {
                         sortString += " asc ";
                     }
@@ -652,7 +652,7 @@ namespace QUADEDOR.SPA06
                     }
 
                     sortString += kvp.Key + " ";
-                    if (kvp.Value == GeneralGrid.eOrderColumnStyle.ASCEND)
+                    if (kvp.Value == GeneralGrid.eOrderColumnStyle.Asc)
                     {
                         sortString += " asc ";
                     }

@@ -79,7 +79,7 @@ namespace QUADEDOR.SPA06
             // 
             this.labelControl1.ControlDataCol = "";
             this.labelControl1.ControlLabel = "-";
-            this.labelControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrModify;
+            this.labelControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.labelControl1.ErroCode = 0;
             this.labelControl1.LableTextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.labelControl1.LanguageColumn = "Vzhx";
@@ -88,7 +88,7 @@ namespace QUADEDOR.SPA06
             this.labelControl1.Name = "labelControl1";
             this.labelControl1.Size = new System.Drawing.Size(19, 27);
             this.labelControl1.TabIndex = 9;
-            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtBeginDate
             // 
@@ -97,7 +97,7 @@ namespace QUADEDOR.SPA06
             this.dtBeginDate.ControlLabel = "操作日期1";
             this.dtBeginDate.CustomFormat = "";
             this.dtBeginDate.DisplayOnly = false;
-            this.dtBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrModify;
+            this.dtBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBeginDate.ErroCode = 0;
             this.dtBeginDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBeginDate.LabelWidth = 80;
@@ -110,7 +110,7 @@ namespace QUADEDOR.SPA06
             this.dtBeginDate.ShowUpDown = false;
             this.dtBeginDate.Size = new System.Drawing.Size(192, 27);
             this.dtBeginDate.TabIndex = 1;
-            this.dtBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEndDate
             // 
@@ -119,7 +119,7 @@ namespace QUADEDOR.SPA06
             this.dtEndDate.ControlLabel = "userLabel1";
             this.dtEndDate.CustomFormat = "";
             this.dtEndDate.DisplayOnly = false;
-            this.dtEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrModify;
+            this.dtEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEndDate.ErroCode = 0;
             this.dtEndDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEndDate.LabelWidth = 0;
@@ -132,7 +132,7 @@ namespace QUADEDOR.SPA06
             this.dtEndDate.ShowUpDown = false;
             this.dtEndDate.Size = new System.Drawing.Size(112, 27);
             this.dtEndDate.TabIndex = 2;
-            this.dtEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNtrc
             // 
@@ -141,7 +141,7 @@ namespace QUADEDOR.SPA06
             this.qsNtrc.ControlDataCol = "|";
             this.qsNtrc.ControlLabel = "承运商1";
             this.qsNtrc.DisplayOnly = false;
-            this.qsNtrc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrModify;
+            this.qsNtrc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNtrc.ErroCode = 0;
             this.qsNtrc.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNtrc.IsShowError = false;
@@ -156,7 +156,7 @@ namespace QUADEDOR.SPA06
             this.qsNtrc.Size = new System.Drawing.Size(349, 27);
             this.qsNtrc.SubordinateLength = 163;
             this.qsNtrc.TabIndex = 3;
-            this.qsNtrc.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNtrc.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cmbVState
             // 
@@ -168,7 +168,7 @@ namespace QUADEDOR.SPA06
             this.cmbVState.ControlLabel = "状态1";
             this.cmbVState.DisplayOnly = false;
             this.cmbVState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cmbVState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrModify;
+            this.cmbVState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cmbVState.ErroCode = 0;
             this.cmbVState.LabelWidth = 80;
             this.cmbVState.LanguageColumn = "VstateEx";
@@ -180,7 +180,7 @@ namespace QUADEDOR.SPA06
             this.cmbVState.SelectedIndex = -1;
             this.cmbVState.Size = new System.Drawing.Size(192, 27);
             this.cmbVState.TabIndex = 4;
-            this.cmbVState.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cmbVState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtBlnNo
             // 
@@ -189,7 +189,7 @@ namespace QUADEDOR.SPA06
             this.txtBlnNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBlnNo.ControlLabel = "userLabel1";
             this.txtBlnNo.DisplayOnly = false;
-            this.txtBlnNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOrModify;
+            this.txtBlnNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBlnNo.ErroCode = 0;
             this.txtBlnNo.ForceLengthLimit = false;
             this.txtBlnNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -207,7 +207,7 @@ namespace QUADEDOR.SPA06
             this.txtBlnNo.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtBlnNo.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtBlnNo.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtBlnNo.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtBlnNo.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SPA_STAT_9055
             // 

@@ -5,7 +5,6 @@ using System.Data;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
-using SOLRIFEN.UI.Common.UI;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
@@ -73,14 +72,14 @@ namespace QUADEDOR.SPA06
                 // Order is id, name, code, matching the ID, VTRCNAME, VTRC columns bound in the
                 // other branch, and read-only so a user tied to one carrier cannot query another.
                 qsNtrc.ControlValue = new string[] { l_dTrc.ToString(), l_vTrcName, l_vTrc };
-                qsNtrc.EditMode = ControlEditMode.ReadOnly;
+                qsNtrc.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
                 // The carrier list is limited to the operator's own company by passing
                 // loginkey.CompanyId as the only query parameter.
                 qsNtrc.BindingSource("26166", new string[] { loginkey.CompanyId.ToString() }, "ID", "VTRCNAME", "VTRC");
-                qsNtrc.EditMode = ControlEditMode.AddOrModify;
+                qsNtrc.EditMode = ControlEditMode.AnyEdit;
             }
 
             cmbVState.BindingSource("SPAFREIGHTSTATE", true);
@@ -147,9 +146,9 @@ namespace QUADEDOR.SPA06
             // Passed with the data source for the three amount columns, each with NONE as its
             // expression.
             List<CellExpCompute> listCEC = new List<CellExpCompute>();
-            CellExpCommon cec = new CellExpCommon("nblnamt", CellExpCommon.eExpression.NONE);
-            CellExpCommon cec1 = new CellExpCommon("noutblnamt", CellExpCommon.eExpression.NONE);
-            CellExpCommon cec2 = new CellExpCommon("namt", CellExpCommon.eExpression.NONE);
+            CellExpCommon cec = new CellExpCommon("nblnamt", CellExpCommon.eExpression.Sum);
+            CellExpCommon cec1 = new CellExpCommon("noutblnamt", CellExpCommon.eExpression.Sum);
+            CellExpCommon cec2 = new CellExpCommon("namt", CellExpCommon.eExpression.Sum);
             listCEC.Add(cec);
             listCEC.Add(cec1);
             listCEC.Add(cec2);
@@ -169,14 +168,12 @@ namespace QUADEDOR.SPA06
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[]
-            {
-                ToolButton.OpGenerate
-                ,ToolButton.OpQuery
-                ,ToolButton.OpExport
-                ,ToolButton.OpPreview
-                ,ToolButton.OpPrintInv
-                ,ToolButton.OpOut
+            { ToolButton.Refresh
+                ,ToolButton.ExportToExcel
+                ,ToolButton.Preview
+                
             };
+            this.SelfDefineButtons = new string[][] { new string[] { "OpGenerate" }, new string[] { "OpPrintInv" }, new string[] { "OpOut" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -185,7 +182,7 @@ namespace QUADEDOR.SPA06
             bool bLoadingCompleted = true;
             ToolButton buttonType = (ToolButton)itemIndex;
 
-            if (buttonType == ToolButton.OpQuery)
+            if (buttonType == ToolButton.Refresh)
             {
                 bLoadingCompleted = DoQuery();
             }

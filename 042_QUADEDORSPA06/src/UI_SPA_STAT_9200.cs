@@ -8,8 +8,6 @@ using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common.TDS.Global;
 
-using ReportHelper = SOLRIFEN.UI.Utility.ReportHelper;
-using QUADEDOR.SPA01.Global;
 
 namespace QUADEDOR.SPA06
 {
@@ -106,7 +104,7 @@ namespace QUADEDOR.SPA06
         void UI_SPA_STAT_9200_Load(object sender, EventArgs e)
         {
             DateTime sysdate = GlobalClass.GetSysDate();
-            DateTime MonthFirstDay = GlobalClass.TruncDateTime(sysdate, DateTimeType.TruncMonth);
+            DateTime MonthFirstDay = GlobalClass.TruncDateTime(sysdate, DateTimeType.MonthBegin);
             DateTime MonthToDay = MonthFirstDay.AddMonths(1).AddDays(-1);
 
             //设置默认值
@@ -124,15 +122,14 @@ namespace QUADEDOR.SPA06
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] {  ToolButton.ADD, 
-            ToolButton.EDIT,
-            ToolButton.REFRESH,
-            ToolButton.DELETE,
-            ToolButton.BROWSE,
-            ToolButton.PAGING};
+            CommonButtons = new ToolButton[] {  ToolButton.Add, 
+            ToolButton.Modify,
+            ToolButton.Refresh,
+            ToolButton.Delete,
+            ToolButton.Browse};
             // Reset and Query are extra toolbar buttons, each in its own group, next to the
             // standard buttons.
-            SelfDefineButtons = new string[][] {   new string[]{"Reset"}, new string[]{"Query"} };
+            SelfDefineButtons = new string[][] {   new string[]{"Reset"}, new string[]{"Query"}, new string[] { "PAGING" } };
         }
         #region SetParameters2
 
@@ -264,7 +261,7 @@ namespace QUADEDOR.SPA06
             this.dgvTop1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvTop1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvTop1.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvTop1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.CustomStyle;
+            this.dgvTop1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvTop1.HideColumnsUndefinedInDataObject = true;
             this.dgvTop1.IfHideZero = false;
             this.dgvTop1.IsShowRowNumber = true;
@@ -280,7 +277,7 @@ namespace QUADEDOR.SPA06
             this.dgvTop1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvTop1.ShieldValueChange = false;
             this.dgvTop1.Size = new System.Drawing.Size(792, 485);
-            this.dgvTop1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Bottom;
+            this.dgvTop1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvTop1.TabIndex = 3;
             // 
             // UI_SPA_STAT_9200

@@ -1,16 +1,15 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using SOLRIFEN.UI.Common.Data.DataBaseOpt;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.UserControls.Command;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.CommonServiceProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 
 namespace QUADEDOR.SPA06
@@ -127,7 +126,7 @@ namespace QUADEDOR.SPA06
         private void UI_SPA_STAT_9210_Load(object sender, EventArgs e)
         {
             DateTime sysDate = GlobalClass.GetSysDate();
-            DateTime cDate = GlobalClass.TruncDateTime(sysDate, DateTimeType.Month);
+            DateTime cDate = GlobalClass.TruncDateTime(sysDate, DateTimeType.MonthBegin);
             DateTime n;
             DateTime m = cDate.AddMonths(1);
             n = m.AddDays(-1);
@@ -389,10 +388,10 @@ namespace QUADEDOR.SPA06
                     this.GeneralGrid = this.dgvTop1;
                     this.dataObjectName = "UI_SPA_STAT_9210_BYDLR1";
                     List<CellExpCompute> cels = new List<CellExpCompute>();
-                    cels.Add(new CellExpCommon("nZZspa", CellExpCommon.eExpression.None));
-                    cels.Add(new CellExpCommon("nZZqty", CellExpCommon.eExpression.None));
-                    cels.Add(new CellExpCommon("nZZamt", CellExpCommon.eExpression.None));
-                    cels.Add(new CellExpCommon("nZZorders", CellExpCommon.eExpression.None));
+                    cels.Add(new CellExpCommon("nZZspa", CellExpCommon.eExpression.Sum));
+                    cels.Add(new CellExpCommon("nZZqty", CellExpCommon.eExpression.Sum));
+                    cels.Add(new CellExpCommon("nZZamt", CellExpCommon.eExpression.Sum));
+                    cels.Add(new CellExpCommon("nZZorders", CellExpCommon.eExpression.Sum));
                     List<ExpGroupColumn> group1 = new List<ExpGroupColumn>();
                     group1.Add(new ExpGroupColumn("VORG", "vOrgBy"));
                     group1.Add(new ExpGroupColumn("vhq", "vhq"));
@@ -405,18 +404,18 @@ namespace QUADEDOR.SPA06
                     this.GeneralGrid = this.dgvTop1;
                     this.dataObjectName = "UI_SPA_STAT_9210_BYDLR";
                     List<CellExpCompute> cels = new List<CellExpCompute>();
-                    cels.Add(new CellExpCommon("nDaySpa", CellExpCommon.eExpression.None));
-                    cels.Add(new CellExpCommon("nDayqty", CellExpCommon.eExpression.None));
-                    cels.Add(new CellExpCommon("nDayamt", CellExpCommon.eExpression.None));
-                    cels.Add(new CellExpCommon("nDayorders", CellExpCommon.eExpression.None));
-                    cels.Add(new CellExpCommon("nZZspa", CellExpCommon.eExpression.None));
-                    cels.Add(new CellExpCommon("nZZqty", CellExpCommon.eExpression.None));
-                    cels.Add(new CellExpCommon("nZZamt", CellExpCommon.eExpression.None));
-                    cels.Add(new CellExpCommon("nZZorders", CellExpCommon.eExpression.None));
-                    cels.Add(new CellExpCommon("nAllSpa", CellExpCommon.eExpression.None));
-                    cels.Add(new CellExpCommon("nAllqty", CellExpCommon.eExpression.None));
-                    cels.Add(new CellExpCommon("nAllamt", CellExpCommon.eExpression.None));
-                    cels.Add(new CellExpCommon("nAllorders", CellExpCommon.eExpression.None));
+                    cels.Add(new CellExpCommon("nDaySpa", CellExpCommon.eExpression.Sum));
+                    cels.Add(new CellExpCommon("nDayqty", CellExpCommon.eExpression.Sum));
+                    cels.Add(new CellExpCommon("nDayamt", CellExpCommon.eExpression.Sum));
+                    cels.Add(new CellExpCommon("nDayorders", CellExpCommon.eExpression.Sum));
+                    cels.Add(new CellExpCommon("nZZspa", CellExpCommon.eExpression.Sum));
+                    cels.Add(new CellExpCommon("nZZqty", CellExpCommon.eExpression.Sum));
+                    cels.Add(new CellExpCommon("nZZamt", CellExpCommon.eExpression.Sum));
+                    cels.Add(new CellExpCommon("nZZorders", CellExpCommon.eExpression.Sum));
+                    cels.Add(new CellExpCommon("nAllSpa", CellExpCommon.eExpression.Sum));
+                    cels.Add(new CellExpCommon("nAllqty", CellExpCommon.eExpression.Sum));
+                    cels.Add(new CellExpCommon("nAllamt", CellExpCommon.eExpression.Sum));
+                    cels.Add(new CellExpCommon("nAllorders", CellExpCommon.eExpression.Sum));
                     List<ExpGroupColumn> group1 = new List<ExpGroupColumn>();
                     group1.Add(new ExpGroupColumn("VORG", "vOrgBy"));
                     group1.Add(new ExpGroupColumn("vhq", "vhq"));
@@ -435,10 +434,10 @@ namespace QUADEDOR.SPA06
                     this.GeneralGrid = this.dgvTop1;
                     this.dataObjectName = "UI_SPA_STAT_9210_BYBRANCH1";
                     List<CellExpCompute> cels = new List<CellExpCompute>();
-                    cels.Add(new CellExpCommon("nZZspa", CellExpCommon.eExpression.None));
-                    cels.Add(new CellExpCommon("nZZqty", CellExpCommon.eExpression.None));
-                    cels.Add(new CellExpCommon("nZZamt", CellExpCommon.eExpression.None));
-                    cels.Add(new CellExpCommon("nZZorders", CellExpCommon.eExpression.None));               
+                    cels.Add(new CellExpCommon("nZZspa", CellExpCommon.eExpression.Sum));
+                    cels.Add(new CellExpCommon("nZZqty", CellExpCommon.eExpression.Sum));
+                    cels.Add(new CellExpCommon("nZZamt", CellExpCommon.eExpression.Sum));
+                    cels.Add(new CellExpCommon("nZZorders", CellExpCommon.eExpression.Sum));               
                     List<ExpGroupColumn> group1 = new List<ExpGroupColumn>();
                     group1.Add(new ExpGroupColumn("vorgname", "vOrgBy"));
                     group1.Add(new ExpGroupColumn("vhq", "vhq"));  
@@ -451,18 +450,18 @@ namespace QUADEDOR.SPA06
                     this.GeneralGrid = this.dgvTop1;
                     this.dataObjectName = "UI_SPA_STAT_9210_BYBRANCH";
                     List<CellExpCompute> cels = new List<CellExpCompute>();
-                    cels.Add(new CellExpCommon("nDaySpa", CellExpCommon.eExpression.None));
-                    cels.Add(new CellExpCommon("nDayqty", CellExpCommon.eExpression.None));
-                    cels.Add(new CellExpCommon("nDayamt", CellExpCommon.eExpression.None));
-                    cels.Add(new CellExpCommon("nDayorders", CellExpCommon.eExpression.None));
-                    cels.Add(new CellExpCommon("nZZspa", CellExpCommon.eExpression.None));
-                    cels.Add(new CellExpCommon("nZZqty", CellExpCommon.eExpression.None));
-                    cels.Add(new CellExpCommon("nZZamt", CellExpCommon.eExpression.None));
-                    cels.Add(new CellExpCommon("nZZorders", CellExpCommon.eExpression.None));
-                    cels.Add(new CellExpCommon("nAllSpa", CellExpCommon.eExpression.None));
-                    cels.Add(new CellExpCommon("nAllqty", CellExpCommon.eExpression.None));
-                    cels.Add(new CellExpCommon("nAllamt", CellExpCommon.eExpression.None));
-                    cels.Add(new CellExpCommon("nAllorders", CellExpCommon.eExpression.None));
+                    cels.Add(new CellExpCommon("nDaySpa", CellExpCommon.eExpression.Sum));
+                    cels.Add(new CellExpCommon("nDayqty", CellExpCommon.eExpression.Sum));
+                    cels.Add(new CellExpCommon("nDayamt", CellExpCommon.eExpression.Sum));
+                    cels.Add(new CellExpCommon("nDayorders", CellExpCommon.eExpression.Sum));
+                    cels.Add(new CellExpCommon("nZZspa", CellExpCommon.eExpression.Sum));
+                    cels.Add(new CellExpCommon("nZZqty", CellExpCommon.eExpression.Sum));
+                    cels.Add(new CellExpCommon("nZZamt", CellExpCommon.eExpression.Sum));
+                    cels.Add(new CellExpCommon("nZZorders", CellExpCommon.eExpression.Sum));
+                    cels.Add(new CellExpCommon("nAllSpa", CellExpCommon.eExpression.Sum));
+                    cels.Add(new CellExpCommon("nAllqty", CellExpCommon.eExpression.Sum));
+                    cels.Add(new CellExpCommon("nAllamt", CellExpCommon.eExpression.Sum));
+                    cels.Add(new CellExpCommon("nAllorders", CellExpCommon.eExpression.Sum));
                     List<ExpGroupColumn> group1 = new List<ExpGroupColumn>();
                     group1.Add(new ExpGroupColumn("vorgname", "vOrgBy"));
                     group1.Add(new ExpGroupColumn("vhq","vhq"));
@@ -502,10 +501,10 @@ namespace QUADEDOR.SPA06
                     this.dataObjectName = "UI_SPA_STAT_9210_BYSPA1";
 
                     List<CellExpCompute> cels = new List<CellExpCompute>();
-                    cels.Add(new CellExpCommon("nZZspa", CellExpCommon.eExpression.None));
-                    cels.Add(new CellExpCommon("nZZqty", CellExpCommon.eExpression.None));
-                    cels.Add(new CellExpCommon("nZZamt", CellExpCommon.eExpression.None));
-                    cels.Add(new CellExpCommon("nZZorders", CellExpCommon.eExpression.None));               
+                    cels.Add(new CellExpCommon("nZZspa", CellExpCommon.eExpression.Sum));
+                    cels.Add(new CellExpCommon("nZZqty", CellExpCommon.eExpression.Sum));
+                    cels.Add(new CellExpCommon("nZZamt", CellExpCommon.eExpression.Sum));
+                    cels.Add(new CellExpCommon("nZZorders", CellExpCommon.eExpression.Sum));               
                     List<ExpGroupColumn> group1 = new List<ExpGroupColumn>();
                     group1.Add(new ExpGroupColumn("vspaclasscode", "VSPACLASS","vSPABy"));
                     SetGroupAndSumColumnsForGeneralGrid(cels, group1, true);
@@ -518,20 +517,20 @@ namespace QUADEDOR.SPA06
                     this.dataObjectName = "UI_SPA_STAT_9210_BYSPA";
 
                     List<CellExpCompute> cels = new List<CellExpCompute>();
-                    cels.Add(new CellExpCommon("nDaySpa", CellExpCommon.eExpression.None));
-                    cels.Add(new CellExpCommon("nDayqty", CellExpCommon.eExpression.None));
-                    cels.Add(new CellExpCommon("nDayamt", CellExpCommon.eExpression.None));
-                    cels.Add(new CellExpCommon("nDayorders", CellExpCommon.eExpression.None));
-                    cels.Add(new CellExpCommon("nZZspa", CellExpCommon.eExpression.None));
-                    cels.Add(new CellExpCommon("nZZqty", CellExpCommon.eExpression.None));
-                    cels.Add(new CellExpCommon("nZZamt", CellExpCommon.eExpression.None));
-                    cels.Add(new CellExpCommon("nZZorders", CellExpCommon.eExpression.None));
-                    cels.Add(new CellExpCommon("nAllSpa", CellExpCommon.eExpression.None));
-                    cels.Add(new CellExpCommon("nAllqty", CellExpCommon.eExpression.None));
-                    cels.Add(new CellExpCommon("nAllamt", CellExpCommon.eExpression.None));
-                    cels.Add(new CellExpCommon("nAllorders", CellExpCommon.eExpression.None));
-                    cels.Add(new CellExpCommon("NDAYQTYZZ", CellExpCommon.eExpression.None));
-                    cels.Add(new CellExpCommon("NDAYAMTZZ", CellExpCommon.eExpression.None));            
+                    cels.Add(new CellExpCommon("nDaySpa", CellExpCommon.eExpression.Sum));
+                    cels.Add(new CellExpCommon("nDayqty", CellExpCommon.eExpression.Sum));
+                    cels.Add(new CellExpCommon("nDayamt", CellExpCommon.eExpression.Sum));
+                    cels.Add(new CellExpCommon("nDayorders", CellExpCommon.eExpression.Sum));
+                    cels.Add(new CellExpCommon("nZZspa", CellExpCommon.eExpression.Sum));
+                    cels.Add(new CellExpCommon("nZZqty", CellExpCommon.eExpression.Sum));
+                    cels.Add(new CellExpCommon("nZZamt", CellExpCommon.eExpression.Sum));
+                    cels.Add(new CellExpCommon("nZZorders", CellExpCommon.eExpression.Sum));
+                    cels.Add(new CellExpCommon("nAllSpa", CellExpCommon.eExpression.Sum));
+                    cels.Add(new CellExpCommon("nAllqty", CellExpCommon.eExpression.Sum));
+                    cels.Add(new CellExpCommon("nAllamt", CellExpCommon.eExpression.Sum));
+                    cels.Add(new CellExpCommon("nAllorders", CellExpCommon.eExpression.Sum));
+                    cels.Add(new CellExpCommon("NDAYQTYZZ", CellExpCommon.eExpression.Sum));
+                    cels.Add(new CellExpCommon("NDAYAMTZZ", CellExpCommon.eExpression.Sum));            
                     List<ExpGroupColumn> group1 = new List<ExpGroupColumn>();
                     group1.Add(new ExpGroupColumn("vspaclasscode", "VSPACLASS", "vSPABy"));
                     SetGroupAndSumColumnsForGeneralGrid(cels, group1, true);
@@ -551,10 +550,10 @@ namespace QUADEDOR.SPA06
                 if (ckDis.ControlValueString == "1")
                 {
                     List<CellExpCompute> cels = new List<CellExpCompute>();
-                    cels.Add(new CellExpCommon("nZZspa", CellExpCommon.eExpression.None));
-                    cels.Add(new CellExpCommon("nZZqty", CellExpCommon.eExpression.None));
-                    cels.Add(new CellExpCommon("nZZamt", CellExpCommon.eExpression.None));
-                    cels.Add(new CellExpCommon("nZZorders", CellExpCommon.eExpression.None));
+                    cels.Add(new CellExpCommon("nZZspa", CellExpCommon.eExpression.Sum));
+                    cels.Add(new CellExpCommon("nZZqty", CellExpCommon.eExpression.Sum));
+                    cels.Add(new CellExpCommon("nZZamt", CellExpCommon.eExpression.Sum));
+                    cels.Add(new CellExpCommon("nZZorders", CellExpCommon.eExpression.Sum));
                     // The group list is empty on purpose, so warehouse results are summed without
                     // group rows.
                     List<ExpGroupColumn> group1 = new List<ExpGroupColumn>(); 
@@ -563,18 +562,18 @@ namespace QUADEDOR.SPA06
                 else
                 {
                     List<CellExpCompute> cels = new List<CellExpCompute>();
-                    cels.Add(new CellExpCommon("nDaySpa", CellExpCommon.eExpression.None));
-                    cels.Add(new CellExpCommon("nDayqty", CellExpCommon.eExpression.None));
-                    cels.Add(new CellExpCommon("nDayamt", CellExpCommon.eExpression.None));
-                    cels.Add(new CellExpCommon("nDayorders", CellExpCommon.eExpression.None));
-                    cels.Add(new CellExpCommon("nZZspa", CellExpCommon.eExpression.None));
-                    cels.Add(new CellExpCommon("nZZqty", CellExpCommon.eExpression.None));
-                    cels.Add(new CellExpCommon("nZZamt", CellExpCommon.eExpression.None));
-                    cels.Add(new CellExpCommon("nZZorders", CellExpCommon.eExpression.None));
-                    cels.Add(new CellExpCommon("nAllSpa", CellExpCommon.eExpression.None));
-                    cels.Add(new CellExpCommon("nAllqty", CellExpCommon.eExpression.None));
-                    cels.Add(new CellExpCommon("nAllamt", CellExpCommon.eExpression.None));
-                    cels.Add(new CellExpCommon("nAllorders", CellExpCommon.eExpression.None));
+                    cels.Add(new CellExpCommon("nDaySpa", CellExpCommon.eExpression.Sum));
+                    cels.Add(new CellExpCommon("nDayqty", CellExpCommon.eExpression.Sum));
+                    cels.Add(new CellExpCommon("nDayamt", CellExpCommon.eExpression.Sum));
+                    cels.Add(new CellExpCommon("nDayorders", CellExpCommon.eExpression.Sum));
+                    cels.Add(new CellExpCommon("nZZspa", CellExpCommon.eExpression.Sum));
+                    cels.Add(new CellExpCommon("nZZqty", CellExpCommon.eExpression.Sum));
+                    cels.Add(new CellExpCommon("nZZamt", CellExpCommon.eExpression.Sum));
+                    cels.Add(new CellExpCommon("nZZorders", CellExpCommon.eExpression.Sum));
+                    cels.Add(new CellExpCommon("nAllSpa", CellExpCommon.eExpression.Sum));
+                    cels.Add(new CellExpCommon("nAllqty", CellExpCommon.eExpression.Sum));
+                    cels.Add(new CellExpCommon("nAllamt", CellExpCommon.eExpression.Sum));
+                    cels.Add(new CellExpCommon("nAllorders", CellExpCommon.eExpression.Sum));
                     List<ExpGroupColumn> group1 = new List<ExpGroupColumn>();
                     SetGroupAndSumColumnsForGeneralGrid(cels, group1, true);
                 }

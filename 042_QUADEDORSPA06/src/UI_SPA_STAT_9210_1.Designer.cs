@@ -67,7 +67,7 @@ namespace QUADEDOR.SPA06
             this.dgvTop3.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvTop3.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvTop3.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvTop3.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.ShowColumnInfo_NoExcel;
+            this.dgvTop3.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvTop3.HideColumnsUndefinedInDataObject = true;
             this.dgvTop3.IfHideZero = false;
             this.dgvTop3.IsShowRowNumber = true;
@@ -83,7 +83,7 @@ namespace QUADEDOR.SPA06
             this.dgvTop3.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvTop3.ShieldValueChange = false;
             this.dgvTop3.Size = new System.Drawing.Size(792, 485);
-            this.dgvTop3.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.MultiDetail;
+            this.dgvTop3.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvTop3.TabIndex = 2;
             // 
             // UI_SPA_STAT_9210_1

@@ -11,6 +11,7 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SPA06
 {
@@ -167,7 +168,7 @@ namespace QUADEDOR.SPA06
             // The date range defaults to the current month. For example, a system date in February
             // 2024 gives 1 to 29 February, because one month is added to the first day and then
             // one day is taken away.
-            firstDate = GlobalClass.TruncDateTime(sysDate, DateTimeType.FirstDay);
+            firstDate = GlobalClass.TruncDateTime(sysDate, DateTimeType.DayBegin);
             DateTime lastDate = firstDate.AddMonths(1).AddDays(-1);
             dtBegin.ControlValue = firstDate;
             dtEnd.ControlValue = lastDate;
@@ -445,18 +446,18 @@ namespace QUADEDOR.SPA06
                 // Totals are grouped by organisation and then by the NSPAHQ column.
                 this.dataObjectName = "UI_SPA_STAT_9213_SV";
                 List<CellExpCompute> lstNoCompute = new List<CellExpCompute>();
-                lstNoCompute.Add(new CellExpCommon("NQTYSORT", CellExpCommon.eExpression.NoExpression));//排序
-                lstNoCompute.Add(new CellExpCommon("NOUTQTYSORT", CellExpCommon.eExpression.NoExpression));
-                lstNoCompute.Add(new CellExpCommon("NLACKSORT", CellExpCommon.eExpression.NoExpression));
-                lstNoCompute.Add(new CellExpCommon("NPROSORT", CellExpCommon.eExpression.NoExpression));
-                lstNoCompute.Add(new CellExpCommon("NORDERNUM", CellExpCommon.eExpression.NoExpression));
-                lstNoCompute.Add(new CellExpCommon("NSUPPNUM", CellExpCommon.eExpression.NoExpression));
-                lstNoCompute.Add(new CellExpCommon("NLACK", CellExpCommon.eExpression.NoExpression));
-                lstNoCompute.Add(new CellExpCommon("NPROSUM", CellExpCommon.eExpression.NoExpression));
-                lstNoCompute.Add(new CellExpCommon("NORDERMONEY", CellExpCommon.eExpression.NoExpression));
-                lstNoCompute.Add(new CellExpCommon("NSUPMONEY", CellExpCommon.eExpression.NoExpression));
-                lstNoCompute.Add(new CellExpCommon("NLACKAMT", CellExpCommon.eExpression.NoExpression));
-                lstNoCompute.Add(new CellExpCommon("NPRONUM", CellExpCommon.eExpression.NoExpression));
+                lstNoCompute.Add(new CellExpCommon("NQTYSORT", CellExpCommon.eExpression.Sum));//排序
+                lstNoCompute.Add(new CellExpCommon("NOUTQTYSORT", CellExpCommon.eExpression.Sum));
+                lstNoCompute.Add(new CellExpCommon("NLACKSORT", CellExpCommon.eExpression.Sum));
+                lstNoCompute.Add(new CellExpCommon("NPROSORT", CellExpCommon.eExpression.Sum));
+                lstNoCompute.Add(new CellExpCommon("NORDERNUM", CellExpCommon.eExpression.Sum));
+                lstNoCompute.Add(new CellExpCommon("NSUPPNUM", CellExpCommon.eExpression.Sum));
+                lstNoCompute.Add(new CellExpCommon("NLACK", CellExpCommon.eExpression.Sum));
+                lstNoCompute.Add(new CellExpCommon("NPROSUM", CellExpCommon.eExpression.Sum));
+                lstNoCompute.Add(new CellExpCommon("NORDERMONEY", CellExpCommon.eExpression.Sum));
+                lstNoCompute.Add(new CellExpCommon("NSUPMONEY", CellExpCommon.eExpression.Sum));
+                lstNoCompute.Add(new CellExpCommon("NLACKAMT", CellExpCommon.eExpression.Sum));
+                lstNoCompute.Add(new CellExpCommon("NPRONUM", CellExpCommon.eExpression.Sum));
                 List<ExpGroupColumn> lstGroup = new List<ExpGroupColumn>();
                 lstGroup.Add(new ExpGroupColumn("VORGNAME", "vOrgBy"));
                 lstGroup.Add(new ExpGroupColumn("NSPAHQ", "vSalOffice"));
@@ -466,21 +467,21 @@ namespace QUADEDOR.SPA06
             {
                 this.dataObjectName = "UI_SPA_STAT_9213_SPA";
                 List<CellExpCompute> lstNoCompute = new List<CellExpCompute>();
-                lstNoCompute.Add(new CellExpCommon("NORDERNUM", CellExpCommon.eExpression.NoExpression));
-                lstNoCompute.Add(new CellExpCommon("NSUPPNUM", CellExpCommon.eExpression.NoExpression));
-                lstNoCompute.Add(new CellExpCommon("NLACK", CellExpCommon.eExpression.NoExpression));
-                lstNoCompute.Add(new CellExpCommon("NORDERMONEY", CellExpCommon.eExpression.NoExpression));
-                lstNoCompute.Add(new CellExpCommon("NLACKRATE", CellExpCommon.eExpression.NoExpression));
-                lstNoCompute.Add(new CellExpCommon("NSUPMONEY", CellExpCommon.eExpression.NoExpression));
-                lstNoCompute.Add(new CellExpCommon("NORDERMONEY", CellExpCommon.eExpression.NoExpression));
-                lstNoCompute.Add(new CellExpCommon("NAMTRATE", CellExpCommon.eExpression.NoExpression));
-                lstNoCompute.Add(new CellExpCommon("NPLANNUM", CellExpCommon.eExpression.NoExpression));
-                lstNoCompute.Add(new CellExpCommon("NIN", CellExpCommon.eExpression.NoExpression));
-                lstNoCompute.Add(new CellExpCommon("NSALUSE", CellExpCommon.eExpression.NoExpression));
-                lstNoCompute.Add(new CellExpCommon("NUPQTY", CellExpCommon.eExpression.NoExpression));
-                lstNoCompute.Add(new CellExpCommon("NOCCUPYQTY", CellExpCommon.eExpression.NoExpression));
-                lstNoCompute.Add(new CellExpCommon("NUNPLAN", CellExpCommon.eExpression.NoExpression));
-                lstNoCompute.Add(new CellExpCommon("NSY", CellExpCommon.eExpression.NoExpression));
+                lstNoCompute.Add(new CellExpCommon("NORDERNUM", CellExpCommon.eExpression.Sum));
+                lstNoCompute.Add(new CellExpCommon("NSUPPNUM", CellExpCommon.eExpression.Sum));
+                lstNoCompute.Add(new CellExpCommon("NLACK", CellExpCommon.eExpression.Sum));
+                lstNoCompute.Add(new CellExpCommon("NORDERMONEY", CellExpCommon.eExpression.Sum));
+                lstNoCompute.Add(new CellExpCommon("NLACKRATE", CellExpCommon.eExpression.Sum));
+                lstNoCompute.Add(new CellExpCommon("NSUPMONEY", CellExpCommon.eExpression.Sum));
+                lstNoCompute.Add(new CellExpCommon("NORDERMONEY", CellExpCommon.eExpression.Sum));
+                lstNoCompute.Add(new CellExpCommon("NAMTRATE", CellExpCommon.eExpression.Sum));
+                lstNoCompute.Add(new CellExpCommon("NPLANNUM", CellExpCommon.eExpression.Sum));
+                lstNoCompute.Add(new CellExpCommon("NIN", CellExpCommon.eExpression.Sum));
+                lstNoCompute.Add(new CellExpCommon("NSALUSE", CellExpCommon.eExpression.Sum));
+                lstNoCompute.Add(new CellExpCommon("NUPQTY", CellExpCommon.eExpression.Sum));
+                lstNoCompute.Add(new CellExpCommon("NOCCUPYQTY", CellExpCommon.eExpression.Sum));
+                lstNoCompute.Add(new CellExpCommon("NUNPLAN", CellExpCommon.eExpression.Sum));
+                lstNoCompute.Add(new CellExpCommon("NSY", CellExpCommon.eExpression.Sum));
                 List<ExpGroupColumn> lstGroup = new List<ExpGroupColumn>();
                 lstGroup.Add(new ExpGroupColumn("VSTATCLASS", "VSTATCLASSNAME", "vSPABy"));
                 SetGroupAndSumColumnsForGeneralGrid(lstNoCompute, lstGroup, true);

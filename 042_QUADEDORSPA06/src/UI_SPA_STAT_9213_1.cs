@@ -1,10 +1,6 @@
 using System;
-using QUADEDOR.SPA06.ServiceReference;
-using DMS.FreeCommon.Global;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.DataHelper;
 using SOLRIFEN.UI.Common;
-using DMS.FreeCommon;
 using SOLRIFEN.UI.Common.I;
 
 namespace QUADEDOR.SPA06

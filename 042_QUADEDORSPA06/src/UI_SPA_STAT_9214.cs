@@ -131,10 +131,10 @@ namespace QUADEDOR.SPA06
             // end, task class, station code, language, sales area, headquarters, company.
             string[] paraValues = new string[8];
 
-            paraValues[0] = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtBgein.ControlValueDateTime, DateTimeType.StartOfDay).ToString();//查询开始日期
+            paraValues[0] = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtBgein.ControlValueDateTime, DateTimeType.DayBegin).ToString();//查询开始日期
             // The end date is cut to end of day so rows on the last chosen day fall inside the
             // range.
-            paraValues[1] = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtEnd.ControlValueDateTime, DateTimeType.EndOfDay).ToString();//查询结束日期
+            paraValues[1] = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtEnd.ControlValueDateTime, DateTimeType.DayEnd).ToString();//查询结束日期
             paraValues[2] = cobTaskClass.ControlValueString;//任务分类
             paraValues[3] = qsDlr.CodeValue;//服务站代码
 
@@ -226,9 +226,9 @@ namespace QUADEDOR.SPA06
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{ SOLRIFEN.UI.Common.ToolButton.Print,SOLRIFEN.UI.Common.ToolButton.Query,
-																		SOLRIFEN.UI.Common.ToolButton.Export,
-																		SOLRIFEN.UI.Common.ToolButton.Exit, SOLRIFEN.UI.Common.ToolButton.Close
+            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{ SOLRIFEN.UI.Common.ToolButton.Print,SOLRIFEN.UI.Common.ToolButton.Refresh,
+																		SOLRIFEN.UI.Common.ToolButton.ExportToExcel,
+																		SOLRIFEN.UI.Common.ToolButton.Close, SOLRIFEN.UI.Common.ToolButton.Close
 																   };
         }
 
@@ -241,7 +241,7 @@ namespace QUADEDOR.SPA06
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
                 //查询
-                case SOLRIFEN.UI.Common.ToolButton.Query:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     bResult = this.DoQuery();
                     break;
                 //关闭
@@ -339,7 +339,7 @@ namespace QUADEDOR.SPA06
             this.dtBgein.ControlLabel = "日期范围1";
             this.dtBgein.CustomFormat = "";
             this.dtBgein.DisplayOnly = false;
-            this.dtBgein.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.dtBgein.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBgein.ErroCode = 0;
             this.dtBgein.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBgein.LabelWidth = 80;
@@ -352,7 +352,7 @@ namespace QUADEDOR.SPA06
             this.dtBgein.ShowUpDown = false;
             this.dtBgein.Size = new System.Drawing.Size(193, 27);
             this.dtBgein.TabIndex = 1;
-            this.dtBgein.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBgein.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsDlr
             // 
@@ -361,7 +361,7 @@ namespace QUADEDOR.SPA06
             this.qsDlr.ControlDataCol = "|";
             this.qsDlr.ControlLabel = "服务站1";
             this.qsDlr.DisplayOnly = false;
-            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDlr.ErroCode = 0;
             this.qsDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlr.IsShowError = true;
@@ -388,7 +388,7 @@ namespace QUADEDOR.SPA06
             this.cobTaskClass.ControlLabel = "任务分类1";
             this.cobTaskClass.DisplayOnly = false;
             this.cobTaskClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobTaskClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.cobTaskClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobTaskClass.ErroCode = 0;
             this.cobTaskClass.LabelWidth = 80;
             this.cobTaskClass.LanguageColumn = "vtaskname";
@@ -406,7 +406,7 @@ namespace QUADEDOR.SPA06
             // 
             this.label1.ControlDataCol = "";
             this.label1.ControlLabel = "-";
-            this.label1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.label1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.label1.ErroCode = 0;
             this.label1.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.label1.LanguageColumn = "";
@@ -425,7 +425,7 @@ namespace QUADEDOR.SPA06
             this.dtEnd.ControlLabel = "userLabel1";
             this.dtEnd.CustomFormat = "";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEnd.LabelWidth = 0;
@@ -438,7 +438,7 @@ namespace QUADEDOR.SPA06
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(114, 27);
             this.dtEnd.TabIndex = 2;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobspaarea
             // 
@@ -450,7 +450,7 @@ namespace QUADEDOR.SPA06
             this.cobspaarea.ControlLabel = "备件销售域";
             this.cobspaarea.DisplayOnly = false;
             this.cobspaarea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobspaarea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.cobspaarea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobspaarea.ErroCode = 0;
             this.cobspaarea.LabelWidth = 100;
             this.cobspaarea.LanguageColumn = "";
@@ -474,7 +474,7 @@ namespace QUADEDOR.SPA06
             this.cobnspahq.ControlLabel = "备件总部";
             this.cobnspahq.DisplayOnly = false;
             this.cobnspahq.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobnspahq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.cobnspahq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobnspahq.ErroCode = 0;
             this.cobnspahq.LabelWidth = 80;
             this.cobnspahq.LanguageColumn = "";

@@ -98,7 +98,7 @@ namespace QUADEDOR.SPA06
             this.mcbBill.DisplayOnly = false;
             this.mcbBill.DropWindowHeight = 200;
             this.mcbBill.DropWindowWidth = 200;
-            this.mcbBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.mcbBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.mcbBill.ErroCode = 0;
             this.mcbBill.IsAssignDropWindowHeight = false;
             this.mcbBill.IsAssignDropWindowWidth = false;
@@ -111,7 +111,7 @@ namespace QUADEDOR.SPA06
             this.mcbBill.Name = "mcbBill";
             this.mcbBill.Size = new System.Drawing.Size(234, 27);
             this.mcbBill.TabIndex = 6;
-            this.mcbBill.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.mcbBill.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtYear2
             // 
@@ -120,7 +120,7 @@ namespace QUADEDOR.SPA06
             this.dtYear2.ControlLabel = "userLabel1";
             this.dtYear2.CustomFormat = "yyyy";
             this.dtYear2.DisplayOnly = false;
-            this.dtYear2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.dtYear2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtYear2.ErroCode = 0;
             this.dtYear2.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtYear2.LabelWidth = 100;
@@ -133,7 +133,7 @@ namespace QUADEDOR.SPA06
             this.dtYear2.ShowUpDown = true;
             this.dtYear2.Size = new System.Drawing.Size(152, 27);
             this.dtYear2.TabIndex = 5;
-            this.dtYear2.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtYear2.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtYear1
             // 
@@ -142,7 +142,7 @@ namespace QUADEDOR.SPA06
             this.dtYear1.ControlLabel = "userLabel1";
             this.dtYear1.CustomFormat = "yyyy";
             this.dtYear1.DisplayOnly = false;
-            this.dtYear1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.dtYear1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtYear1.ErroCode = 0;
             this.dtYear1.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtYear1.LabelWidth = 100;
@@ -155,7 +155,7 @@ namespace QUADEDOR.SPA06
             this.dtYear1.ShowUpDown = true;
             this.dtYear1.Size = new System.Drawing.Size(154, 27);
             this.dtYear1.TabIndex = 4;
-            this.dtYear1.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtYear1.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // btQuery
             // 
@@ -229,7 +229,7 @@ namespace QUADEDOR.SPA06
             this.dgvBrowse.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvBrowse.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvBrowse.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Column;
+            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvBrowse.HideColumnsUndefinedInDataObject = true;
             this.dgvBrowse.IfHideZero = false;
             this.dgvBrowse.IsShowRowNumber = true;
@@ -246,7 +246,7 @@ namespace QUADEDOR.SPA06
             this.dgvBrowse.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvBrowse.ShieldValueChange = false;
             this.dgvBrowse.Size = new System.Drawing.Size(786, 209);
-            this.dgvBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Both;
+            this.dgvBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvBrowse.TabIndex = 0;
             // 
             // UI_SPA_STAT_9215

@@ -88,7 +88,7 @@ namespace QUADEDOR.SPA06
         protected override void GetButtons()
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { ToolButton.Print, ToolButton.Preview,
-                ToolButton.Export, ToolButton.Query, ToolButton.Help };
+                ToolButton.ExportToExcel, ToolButton.Refresh, ToolButton.Help };
 
             this.SelfDefineButtons = new string[][] { new string[] { "RegionDistribution" } };
         }
@@ -97,7 +97,7 @@ namespace QUADEDOR.SPA06
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Export:
+                case ToolButton.ExportToExcel:
                     dgvBrowse.ExportToExcel();
                     break;
                 //打印
@@ -108,7 +108,7 @@ namespace QUADEDOR.SPA06
                 case ToolButton.Preview:
                     dgvBrowse.PrintPreview();
                     break;
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     DoQuery(); break;
                 default:
                     // 91 is the index the base form uses for the self-defined "RegionDistribution"

@@ -3,9 +3,7 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using System.Data;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.FISCommonInterfaces;
 using QUADEDOR.Proxy.QueryTemplate;
-using QUADEDOR.Proxy.ERPCommonInterfaces;
 using System.Windows.Forms;
 
 namespace QUADEDOR.SPA06
@@ -100,7 +98,7 @@ namespace QUADEDOR.SPA06
         #endregion
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Delete, ToolButton.Retrieve, ToolButton.New, ToolButton.Exit };
+            this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Delete, ToolButton.Refresh, ToolButton.Add, ToolButton.Close };
 
             this.SelfDefineButtons = new string[][] { new string[] { "DrillDown" }, new string[] { "YearAnalysis" } };
         }

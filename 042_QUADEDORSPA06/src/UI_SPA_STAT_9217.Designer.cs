@@ -99,7 +99,7 @@ namespace QUADEDOR.SPA06 {
             this.dgvBrowse.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvBrowse.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvBrowse.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.DefaultSelectionStyle;
+            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvBrowse.HideColumnsUndefinedInDataObject = true;
             this.dgvBrowse.IfHideZero = false;
             this.dgvBrowse.IsShowRowNumber = true;
@@ -116,7 +116,7 @@ namespace QUADEDOR.SPA06 {
             this.dgvBrowse.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvBrowse.ShieldValueChange = false;
             this.dgvBrowse.Size = new System.Drawing.Size(786, 209);
-            this.dgvBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.StickOnBottomOfPage;
+            this.dgvBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvBrowse.TabIndex = 0;
             //
             // gbQuery
@@ -154,7 +154,7 @@ namespace QUADEDOR.SPA06 {
             this.dtYear2.ControlLabel = "userLabel1";
             this.dtYear2.CustomFormat = "yyyy";
             this.dtYear2.DisplayOnly = false;
-            this.dtYear2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DropDownList;
+            this.dtYear2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtYear2.ErroCode = 0;
             this.dtYear2.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtYear2.LabelWidth = 100;
@@ -167,7 +167,7 @@ namespace QUADEDOR.SPA06 {
             this.dtYear2.ShowUpDown = true;
             this.dtYear2.Size = new System.Drawing.Size(152, 27);
             this.dtYear2.TabIndex = 5;
-            this.dtYear2.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.dtYear2.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             //
             // dtYear1
             //
@@ -176,7 +176,7 @@ namespace QUADEDOR.SPA06 {
             this.dtYear1.ControlLabel = "userLabel1";
             this.dtYear1.CustomFormat = "yyyy";
             this.dtYear1.DisplayOnly = false;
-            this.dtYear1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DropDownList;
+            this.dtYear1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtYear1.ErroCode = 0;
             this.dtYear1.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtYear1.LabelWidth = 100;
@@ -189,7 +189,7 @@ namespace QUADEDOR.SPA06 {
             this.dtYear1.ShowUpDown = true;
             this.dtYear1.Size = new System.Drawing.Size(154, 27);
             this.dtYear1.TabIndex = 4;
-            this.dtYear1.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.dtYear1.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             //
             // btQuery
             //

@@ -25,7 +25,7 @@ namespace QUADEDOR.SPA06
         decimal nLayer = 0;
         decimal nInstID = 0;
         string vDataObj = "DO_UI_SPA_STAT_9217";
-        QueryTemplate.LoginKey loginkey;
+        QUADEDOR.Proxy.QueryTemplate.LoginKey loginkey;
 
         public UI_SPA_STAT_9217()
         {
@@ -37,7 +37,7 @@ namespace QUADEDOR.SPA06
         private void MyInit()
         {
             //获取loginkey
-            this.loginkey = this.GetLoginKey<QueryTemplate.LoginKey>();
+            this.loginkey = this.GetLoginKey<QUADEDOR.Proxy.QueryTemplate.LoginKey>();
             DateTime dt = GlobalClass.GetSysDate();
             dtYear1.ControlValue = dt;
             // The defaults are the system date's year and the year before, so the two years never
@@ -64,7 +64,8 @@ namespace QUADEDOR.SPA06
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton._buQuickPrint, ToolButton._buPrintPreview, ToolButton.buConvert, ToolButton.buFilter,  ToolButton.buExit };
+            this.CommonButtons = new ToolButton[] { ToolButton.Print, ToolButton.Preview,  ToolButton.Filter,  ToolButton.Close };
+            this.SelfDefineButtons = new string[][] { new string[] { "buConvert" } };
         }
 
         /// <summary>
@@ -76,16 +77,16 @@ namespace QUADEDOR.SPA06
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buConvert:
+                case (SOLRIFEN.UI.Common.ToolButton)91:
                     this.dgvBrowse.ExportToExcel();
                     break;
-                case ToolButton._buQuickPrint:
+                case ToolButton.Print:
                     this.dgvBrowse.Print();
                     break;
-                case ToolButton._buPrintPreview:
+                case ToolButton.Preview:
                     this.dgvBrowse.PrintPreview();
                     break;
-                case ToolButton.buQuery://查询
+                case ToolButton.Refresh://查询
                     DoQuery();//执行上个定义的查询
                     break;
                 default:

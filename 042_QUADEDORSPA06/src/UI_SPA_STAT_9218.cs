@@ -60,12 +60,11 @@ namespace QUADEDOR.SPA06
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] {  ToolButton.ExportExcel,
-                                                     ToolButton.Retrieve, 
-                                                     ToolButton.WorkFlow,
-                                                     ToolButton.Add,
-                                                    ToolButton.PageSetup
+            this.CommonButtons = new ToolButton[] {  ToolButton.ExportToExcel,
+                                                     ToolButton.Refresh, 
+                                                     ToolButton.Add
                                                      };
+            this.SelfDefineButtons = new string[][] { new string[] { "WorkFlow" }, new string[] { "PageSetup" } };
         }
 
         private void UI_SPA_STAT_9218_Load(object sender, System.EventArgs e)

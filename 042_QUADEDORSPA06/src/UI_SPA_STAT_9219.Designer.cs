@@ -125,7 +125,7 @@ namespace QUADEDOR.SPA06
             this.dgvBrowse.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvBrowse.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvBrowse.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Browse;
+            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvBrowse.HideColumnsUndefinedInDataObject = true;
             this.dgvBrowse.IfHideZero = false;
             this.dgvBrowse.IsShowRowNumber = true;
@@ -142,7 +142,7 @@ namespace QUADEDOR.SPA06
             this.dgvBrowse.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvBrowse.ShieldValueChange = false;
             this.dgvBrowse.Size = new System.Drawing.Size(786, 196);
-            this.dgvBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.NoSum;
+            this.dgvBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvBrowse.TabIndex = 0;
             // 
             // gbQuery
@@ -184,7 +184,7 @@ namespace QUADEDOR.SPA06
             this.qsStatClass.ControlDataCol = "|";
             this.qsStatClass.ControlLabel = "userLabel1";
             this.qsStatClass.DisplayOnly = false;
-            this.qsStatClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsStatClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsStatClass.ErroCode = 0;
             this.qsStatClass.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsStatClass.IsShowError = false;
@@ -211,7 +211,7 @@ namespace QUADEDOR.SPA06
             this.cobStatMode.ControlLabel = "userLabel1";
             this.cobStatMode.DisplayOnly = false;
             this.cobStatMode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobStatMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobStatMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobStatMode.ErroCode = 0;
             this.cobStatMode.LabelWidth = 80;
             this.cobStatMode.LanguageColumn = "SumType";
@@ -232,7 +232,7 @@ namespace QUADEDOR.SPA06
             this.qsVSPA.ControlDataCol = "|";
             this.qsVSPA.ControlLabel = "userLabel1";
             this.qsVSPA.DisplayOnly = false;
-            this.qsVSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsVSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVSPA.ErroCode = 0;
             this.qsVSPA.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVSPA.IsShowError = false;
@@ -256,7 +256,7 @@ namespace QUADEDOR.SPA06
             this.dtYear2.ControlLabel = "userLabel1";
             this.dtYear2.CustomFormat = "yyyy";
             this.dtYear2.DisplayOnly = false;
-            this.dtYear2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtYear2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtYear2.ErroCode = 0;
             this.dtYear2.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtYear2.LabelWidth = 100;
@@ -269,7 +269,7 @@ namespace QUADEDOR.SPA06
             this.dtYear2.ShowUpDown = true;
             this.dtYear2.Size = new System.Drawing.Size(195, 27);
             this.dtYear2.TabIndex = 5;
-            this.dtYear2.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtYear2.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtYear1
             // 
@@ -278,7 +278,7 @@ namespace QUADEDOR.SPA06
             this.dtYear1.ControlLabel = "userLabel1";
             this.dtYear1.CustomFormat = "yyyy";
             this.dtYear1.DisplayOnly = false;
-            this.dtYear1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtYear1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtYear1.ErroCode = 0;
             this.dtYear1.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtYear1.LabelWidth = 80;
@@ -291,7 +291,7 @@ namespace QUADEDOR.SPA06
             this.dtYear1.ShowUpDown = true;
             this.dtYear1.Size = new System.Drawing.Size(171, 27);
             this.dtYear1.TabIndex = 4;
-            this.dtYear1.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtYear1.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // btQuery
             // 
@@ -312,7 +312,7 @@ namespace QUADEDOR.SPA06
             this.cobSPAHQ.ControlLabel = "userLabel1";
             this.cobSPAHQ.DisplayOnly = false;
             this.cobSPAHQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSPAHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobSPAHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSPAHQ.ErroCode = 0;
             this.cobSPAHQ.LabelWidth = 80;
             this.cobSPAHQ.LanguageColumn = "VSPAHQ";

@@ -17,7 +17,6 @@ using Dundas.Charting.WinControl;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.CommonServiceProxy;
-using QUADEDOR.Proxy.SPA;
 
 
 
@@ -79,8 +78,8 @@ namespace QUADEDOR.SPA06
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[]{ToolButton.BtExcel , ToolButton.BtPreview , ToolButton.BtPrint,//打印按钮
-                                            ToolButton.BtQuery,//查询按钮
+            CommonButtons = new ToolButton[]{ToolButton.ExportToExcel , ToolButton.Preview , ToolButton.Print,//打印按钮
+                                            ToolButton.Refresh,//查询按钮
                                         };
         }
 
@@ -88,16 +87,16 @@ namespace QUADEDOR.SPA06
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.BtExcel:
+                case ToolButton.ExportToExcel:
                     dgvBrowse.ExportToExcel();
                     break;
-                case ToolButton.BtPrint: //打印
+                case ToolButton.Print: //打印
                     dgvBrowse.Print();
                     break;
-                case ToolButton.BtPreview: //预览
+                case ToolButton.Preview: //预览
                     dgvBrowse.PrintPreview();
                     break;
-                case ToolButton.BtQuery:
+                case ToolButton.Refresh:
                     DoQuery();
                     break;
                 default:

@@ -72,12 +72,12 @@ namespace QUADEDOR.SPA06
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
              
-                SOLRIFEN.UI.Common.ToolButton.btnCancel,
-                SOLRIFEN.UI.Common.ToolButton.btnFind,
-                SOLRIFEN.UI.Common.ToolButton.btnSetting,
-                SOLRIFEN.UI.Common.ToolButton.btnCopy,
-                SOLRIFEN.UI.Common.ToolButton.ToExcel
+                SOLRIFEN.UI.Common.ToolButton.Cancel,
+                SOLRIFEN.UI.Common.ToolButton.Refresh, 
+                SOLRIFEN.UI.Common.ToolButton.CopyRecord,
+                SOLRIFEN.UI.Common.ToolButton.ExportToExcel
             };
+            this.SelfDefineButtons = new string[][] { new string[] { "btnSetting" } };
         }
 
         #endregion 
@@ -129,8 +129,8 @@ namespace QUADEDOR.SPA06
                
                      List<CellExpCompute> cellExpCompute = new List<CellExpCompute>();
                      // Footer row sums NAMT and NQTY over all rows.
-                     cellExpCompute.Add(new CellExpCommon("NAMT", CellExpCommon.eExpression.ROWTFOOTERSUM));
-                     cellExpCompute.Add(new CellExpCommon("NQTY", CellExpCommon.eExpression.ROWTFOOTERSUM));
+                     cellExpCompute.Add(new CellExpCommon("NAMT", CellExpCommon.eExpression.Sum));
+                     cellExpCompute.Add(new CellExpCommon("NQTY", CellExpCommon.eExpression.Sum));
                      this.dgvMaintain.SetDataSource(vDataObj, ds.Tables[0], cellExpCompute);
                      // Set again after SetDataSource, since binding may reset the grid options set
                      // in MyInit.

@@ -13,7 +13,6 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using Dundas.Charting.WinControl;
 using System.Data.SqlClient;
-using QUADEDOR.SPA01.Class;
 
 
 namespace QUADEDOR.SPA06
@@ -92,9 +91,9 @@ namespace QUADEDOR.SPA06
         {
             CommonButtons = new ToolButton[]{
                 ToolButton.Print,
-                ToolButton.PrintPreview,
-                ToolButton.Export,
-                ToolButton.Exit,
+                ToolButton.Preview,
+                ToolButton.ExportToExcel,
+                ToolButton.Close,
                 ToolButton.Help
             };
 
@@ -107,16 +106,16 @@ namespace QUADEDOR.SPA06
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Export://导出至EXCEL
+                case ToolButton.ExportToExcel://导出至EXCEL
                     dgvBrowse.ExportToExcel();
                     break;
                 case ToolButton.Print:
                     dgvBrowse.Print();
                     break;
-                case ToolButton.PrintPreview:
+                case ToolButton.Preview:
                     dgvBrowse.PrintPreview();
                     break;
-                case ToolButton.Query://查询
+                case ToolButton.Refresh://查询
                     DoQuery();
                     break;
                 default:

@@ -57,10 +57,9 @@ namespace QUADEDOR.SPA06
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Grouping, ToolButton.GridSetup, ToolButton.Print, ToolButton.LookUp, ToolButton.GroupBy };
+            CommonButtons = new ToolButton[] {   ToolButton.Print };
             SelfDefineButtons = new string[][] {
-                new string[] { "DrillDown" }, new string[] { "clmsalrate" }
-            };
+                new string[] { "DrillDown" }, new string[] { "clmsalrate" }, new string[] { "Grouping" }, new string[] { "GridSetup" }, new string[] { "LookUp" }, new string[] { "GroupBy" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)

@@ -124,7 +124,7 @@ namespace QUADEDOR.SPA06
             this.dtCommitEnd.ControlLabel = "";
             this.dtCommitEnd.CustomFormat = "yyyy-mm-dd 23:59:59";
             this.dtCommitEnd.DisplayOnly = false;
-            this.dtCommitEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtCommitEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtCommitEnd.ErroCode = 0;
             this.dtCommitEnd.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtCommitEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -138,7 +138,7 @@ namespace QUADEDOR.SPA06
             this.dtCommitEnd.ShowUpDown = false;
             this.dtCommitEnd.Size = new System.Drawing.Size(95, 27);
             this.dtCommitEnd.TabIndex = 9;
-            this.dtCommitEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Don_null;
+            this.dtCommitEnd.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // dtCommitBegin
             // 
@@ -147,7 +147,7 @@ namespace QUADEDOR.SPA06
             this.dtCommitBegin.ControlLabel = "提交日期";
             this.dtCommitBegin.CustomFormat = "yyyy-mm-dd 00:00:00";
             this.dtCommitBegin.DisplayOnly = false;
-            this.dtCommitBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtCommitBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtCommitBegin.ErroCode = 0;
             this.dtCommitBegin.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtCommitBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -161,13 +161,13 @@ namespace QUADEDOR.SPA06
             this.dtCommitBegin.ShowUpDown = false;
             this.dtCommitBegin.Size = new System.Drawing.Size(155, 27);
             this.dtCommitBegin.TabIndex = 8;
-            this.dtCommitBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Don_null;
+            this.dtCommitBegin.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // labelControl1
             // 
             this.labelControl1.ControlDataCol = "";
             this.labelControl1.ControlLabel = "-";
-            this.labelControl1.DataType = SOLRIFEN.UI.UserControls.DataType.Character;
+            this.labelControl1.DataType = SOLRIFEN.UI.UserControls.DataType.CharType;
             this.labelControl1.ErroCode = 0;
             this.labelControl1.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labelControl1.LanguageColumn = "";
@@ -176,7 +176,7 @@ namespace QUADEDOR.SPA06
             this.labelControl1.Name = "labelControl1";
             this.labelControl1.Size = new System.Drawing.Size(12, 27);
             this.labelControl1.TabIndex = 10;
-            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.Ignore;
+            this.labelControl1.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dtConfirmEnd
             // 
@@ -185,7 +185,7 @@ namespace QUADEDOR.SPA06
             this.dtConfirmEnd.ControlLabel = "";
             this.dtConfirmEnd.CustomFormat = "yyyy-mm-dd 23:59:59";
             this.dtConfirmEnd.DisplayOnly = false;
-            this.dtConfirmEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtConfirmEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtConfirmEnd.ErroCode = 0;
             this.dtConfirmEnd.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtConfirmEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -199,7 +199,7 @@ namespace QUADEDOR.SPA06
             this.dtConfirmEnd.ShowUpDown = false;
             this.dtConfirmEnd.Size = new System.Drawing.Size(95, 27);
             this.dtConfirmEnd.TabIndex = 12;
-            this.dtConfirmEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Don_null;
+            this.dtConfirmEnd.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // dtConfirmBegin
             // 
@@ -208,7 +208,7 @@ namespace QUADEDOR.SPA06
             this.dtConfirmBegin.ControlLabel = "确认日期";
             this.dtConfirmBegin.CustomFormat = "yyyy-mm-dd 00:00:00";
             this.dtConfirmBegin.DisplayOnly = false;
-            this.dtConfirmBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtConfirmBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtConfirmBegin.ErroCode = 0;
             this.dtConfirmBegin.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtConfirmBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -222,13 +222,13 @@ namespace QUADEDOR.SPA06
             this.dtConfirmBegin.ShowUpDown = false;
             this.dtConfirmBegin.Size = new System.Drawing.Size(155, 27);
             this.dtConfirmBegin.TabIndex = 11;
-            this.dtConfirmBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Don_null;
+            this.dtConfirmBegin.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // labelControl2
             // 
             this.labelControl2.ControlDataCol = "";
             this.labelControl2.ControlLabel = "-";
-            this.labelControl2.DataType = SOLRIFEN.UI.UserControls.DataType.Character;
+            this.labelControl2.DataType = SOLRIFEN.UI.UserControls.DataType.CharType;
             this.labelControl2.ErroCode = 0;
             this.labelControl2.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labelControl2.LanguageColumn = "";
@@ -237,7 +237,7 @@ namespace QUADEDOR.SPA06
             this.labelControl2.Name = "labelControl2";
             this.labelControl2.Size = new System.Drawing.Size(12, 27);
             this.labelControl2.TabIndex = 13;
-            this.labelControl2.validType = SOLRIFEN.UI.UserControls.ValidType.Ignore;
+            this.labelControl2.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qs_oper
             // 
@@ -246,7 +246,7 @@ namespace QUADEDOR.SPA06
             this.qs_oper.ControlDataCol = "";
             this.qs_oper.ControlLabel = "确认人";
             this.qs_oper.DisplayOnly = false;
-            this.qs_oper.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qs_oper.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qs_oper.ErroCode = 0;
             this.qs_oper.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_oper.IsShowError = true;
@@ -262,7 +262,7 @@ namespace QUADEDOR.SPA06
             this.qs_oper.Size = new System.Drawing.Size(276, 27);
             this.qs_oper.SubordinateLength = 120;
             this.qs_oper.TabIndex = 26;
-            this.qs_oper.validType = SOLRIFEN.UI.UserControls.ValidType.Ignore;
+            this.qs_oper.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsNSPAOrg
             // 
@@ -271,7 +271,7 @@ namespace QUADEDOR.SPA06
             this.qsNSPAOrg.ControlDataCol = "";
             this.qsNSPAOrg.ControlLabel = "备件销售组织";
             this.qsNSPAOrg.DisplayOnly = false;
-            this.qsNSPAOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsNSPAOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNSPAOrg.ErroCode = 0;
             this.qsNSPAOrg.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSPAOrg.IsShowError = true;
@@ -287,7 +287,7 @@ namespace QUADEDOR.SPA06
             this.qsNSPAOrg.Size = new System.Drawing.Size(276, 27);
             this.qsNSPAOrg.SubordinateLength = 120;
             this.qsNSPAOrg.TabIndex = 27;
-            this.qsNSPAOrg.validType = SOLRIFEN.UI.UserControls.ValidType.Ignore;
+            this.qsNSPAOrg.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qs_fwz
             // 
@@ -296,7 +296,7 @@ namespace QUADEDOR.SPA06
             this.qs_fwz.ControlDataCol = "";
             this.qs_fwz.ControlLabel = "服务站";
             this.qs_fwz.DisplayOnly = false;
-            this.qs_fwz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qs_fwz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qs_fwz.ErroCode = 0;
             this.qs_fwz.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_fwz.IsShowError = true;
@@ -312,7 +312,7 @@ namespace QUADEDOR.SPA06
             this.qs_fwz.Size = new System.Drawing.Size(339, 27);
             this.qs_fwz.SubordinateLength = 183;
             this.qs_fwz.TabIndex = 28;
-            this.qs_fwz.validType = SOLRIFEN.UI.UserControls.ValidType.Ignore;
+            this.qs_fwz.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SPA_STAT_9228
             // 

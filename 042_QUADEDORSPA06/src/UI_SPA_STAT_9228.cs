@@ -75,7 +75,8 @@ namespace QUADEDOR.SPA06
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.outPut, ToolButton.Clear, ToolButton.Retrieve, ToolButton.Sendee, ToolButton.exit };
+            CommonButtons = new ToolButton[] {  ToolButton.Refresh, ToolButton.Refresh,  ToolButton.Close };
+            this.SelfDefineButtons = new string[][] { new string[] { "outPut" }, new string[] { "Sendee" } };
         }
 
         /// <summary>
@@ -167,7 +168,7 @@ namespace QUADEDOR.SPA06
                 // Adds a total over the KWMENG quantity column to the grid.
                 var expressions = new List<CellExpCompute>
                         {
-                            new CellExpCommon("KWMENG", CellExpCommon.eExpression.Total)
+                            new CellExpCommon("KWMENG", CellExpCommon.eExpression.Sum)
                         };
                 dgvMaintain.SetDataSource(vDataObj, ds.Tables[0], expressions);
                 dgvMaintain.SetColumnFormatCurrency("NPRICE");

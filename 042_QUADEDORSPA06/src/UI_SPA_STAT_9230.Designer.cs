@@ -97,7 +97,7 @@ namespace QUADEDOR.SPA06 {
             this.qsDlr.ControlDataCol = "";
             this.qsDlr.ControlLabel = "服务站1";
             this.qsDlr.DisplayOnly = false;
-            this.qsDlr.EditMode = ControlEditMode.AddNew;
+            this.qsDlr.EditMode = ControlEditMode.NewEdit;
             this.qsDlr.ErroCode = 0;
             this.qsDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlr.IsShowError = true;
@@ -112,7 +112,7 @@ namespace QUADEDOR.SPA06 {
             this.qsDlr.Size = new System.Drawing.Size(344, 27);
             this.qsDlr.SubordinateLength = 138;
             this.qsDlr.TabIndex = 6;
-            this.qsDlr.validType = ValidType.nothing;
+            this.qsDlr.validType = ValidType.None;
             // 
             // qsVSPAOrg
             // 
@@ -121,7 +121,7 @@ namespace QUADEDOR.SPA06 {
             this.qsVSPAOrg.ControlDataCol = "";
             this.qsVSPAOrg.ControlLabel = "备件销售组织1";
             this.qsVSPAOrg.DisplayOnly = false;
-            this.qsVSPAOrg.EditMode = ControlEditMode.AddNew;
+            this.qsVSPAOrg.EditMode = ControlEditMode.NewEdit;
             this.qsVSPAOrg.ErroCode = 0;
             this.qsVSPAOrg.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVSPAOrg.IsShowError = true;
@@ -136,7 +136,7 @@ namespace QUADEDOR.SPA06 {
             this.qsVSPAOrg.Size = new System.Drawing.Size(344, 27);
             this.qsVSPAOrg.SubordinateLength = 138;
             this.qsVSPAOrg.TabIndex = 11;
-            this.qsVSPAOrg.validType = ValidType.nothing;
+            this.qsVSPAOrg.validType = ValidType.None;
             // 
             // qsStatClass
             // 
@@ -145,7 +145,7 @@ namespace QUADEDOR.SPA06 {
             this.qsStatClass.ControlDataCol = "";
             this.qsStatClass.ControlLabel = "备件统计分类1";
             this.qsStatClass.DisplayOnly = false;
-            this.qsStatClass.EditMode = ControlEditMode.AddNew;
+            this.qsStatClass.EditMode = ControlEditMode.NewEdit;
             this.qsStatClass.ErroCode = 0;
             this.qsStatClass.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsStatClass.IsShowError = true;
@@ -160,7 +160,7 @@ namespace QUADEDOR.SPA06 {
             this.qsStatClass.Size = new System.Drawing.Size(344, 27);
             this.qsStatClass.SubordinateLength = 138;
             this.qsStatClass.TabIndex = 12;
-            this.qsStatClass.validType = ValidType.nothing;
+            this.qsStatClass.validType = ValidType.None;
             // 
             // cobVSPAArea
             // 
@@ -172,7 +172,7 @@ namespace QUADEDOR.SPA06 {
             this.cobVSPAArea.ControlLabel = "销售域1";
             this.cobVSPAArea.DisplayOnly = false;
             this.cobVSPAArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSPAArea.EditMode = ControlEditMode.AddNew;
+            this.cobVSPAArea.EditMode = ControlEditMode.NewEdit;
             this.cobVSPAArea.ErroCode = 0;
             this.cobVSPAArea.LabelWidth = 100;
             this.cobVSPAArea.LanguageColumn = "VSPAARea";
@@ -184,7 +184,7 @@ namespace QUADEDOR.SPA06 {
             this.cobVSPAArea.SelectedIndex = -1;
             this.cobVSPAArea.Size = new System.Drawing.Size(232, 27);
             this.cobVSPAArea.TabIndex = 13;
-            this.cobVSPAArea.validType = ValidType.nothing;
+            this.cobVSPAArea.validType = ValidType.None;
             // 
             // dtcYear
             // 
@@ -193,7 +193,7 @@ namespace QUADEDOR.SPA06 {
             this.dtcYear.ControlLabel = "年份1";
             this.dtcYear.CustomFormat = "yyyy";
             this.dtcYear.DisplayOnly = false;
-            this.dtcYear.EditMode = ControlEditMode.AddNew;
+            this.dtcYear.EditMode = ControlEditMode.NewEdit;
             this.dtcYear.ErroCode = 0;
             this.dtcYear.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtcYear.LabelWidth = 60;
@@ -206,7 +206,7 @@ namespace QUADEDOR.SPA06 {
             this.dtcYear.ShowUpDown = true;
             this.dtcYear.Size = new System.Drawing.Size(120, 27);
             this.dtcYear.TabIndex = 14;
-            this.dtcYear.validType = ValidType.AbsDate;
+            this.dtcYear.validType = ValidType.DateTimeValidate;
             // 
             // chkNumber
             // 
@@ -215,7 +215,7 @@ namespace QUADEDOR.SPA06 {
             this.chkNumber.ControlDataCol = "";
             this.chkNumber.ControlLabel = "数量";
             this.chkNumber.DisplayOnly = false;
-            this.chkNumber.EditMode = ControlEditMode.AddNew;
+            this.chkNumber.EditMode = ControlEditMode.NewEdit;
             this.chkNumber.ErroCode = 0;
             this.chkNumber.LabelLeft = true;
             this.chkNumber.LabelWidth = 100;
@@ -226,7 +226,7 @@ namespace QUADEDOR.SPA06 {
             this.chkNumber.Name = "chkNumber";
             this.chkNumber.Size = new System.Drawing.Size(132, 27);
             this.chkNumber.TabIndex = 15;
-            this.chkNumber.validType = ValidType.nothing;
+            this.chkNumber.validType = ValidType.None;
             // 
             // chkSum
             // 
@@ -235,7 +235,7 @@ namespace QUADEDOR.SPA06 {
             this.chkSum.ControlDataCol = "";
             this.chkSum.ControlLabel = "金额";
             this.chkSum.DisplayOnly = false;
-            this.chkSum.EditMode = ControlEditMode.AddNew;
+            this.chkSum.EditMode = ControlEditMode.NewEdit;
             this.chkSum.ErroCode = 0;
             this.chkSum.LabelLeft = true;
             this.chkSum.LabelWidth = 100;
@@ -246,7 +246,7 @@ namespace QUADEDOR.SPA06 {
             this.chkSum.Name = "chkSum";
             this.chkSum.Size = new System.Drawing.Size(120, 27);
             this.chkSum.TabIndex = 16;
-            this.chkSum.validType = ValidType.nothing;
+            this.chkSum.validType = ValidType.None;
             // 
             // chkTotalSum
             // 
@@ -255,7 +255,7 @@ namespace QUADEDOR.SPA06 {
             this.chkTotalSum.ControlDataCol = "";
             this.chkTotalSum.ControlLabel = "只显示合计";
             this.chkTotalSum.DisplayOnly = false;
-            this.chkTotalSum.EditMode = ControlEditMode.AddNew;
+            this.chkTotalSum.EditMode = ControlEditMode.NewEdit;
             this.chkTotalSum.ErroCode = 0;
             this.chkTotalSum.LabelLeft = true;
             this.chkTotalSum.LabelWidth = 100;
@@ -266,7 +266,7 @@ namespace QUADEDOR.SPA06 {
             this.chkTotalSum.Name = "chkTotalSum";
             this.chkTotalSum.Size = new System.Drawing.Size(120, 27);
             this.chkTotalSum.TabIndex = 17;
-            this.chkTotalSum.validType = ValidType.nothing;
+            this.chkTotalSum.validType = ValidType.None;
             // 
             // chkDlr
             // 
@@ -275,7 +275,7 @@ namespace QUADEDOR.SPA06 {
             this.chkDlr.ControlDataCol = "";
             this.chkDlr.ControlLabel = "服务站";
             this.chkDlr.DisplayOnly = false;
-            this.chkDlr.EditMode = ControlEditMode.AddNew;
+            this.chkDlr.EditMode = ControlEditMode.NewEdit;
             this.chkDlr.ErroCode = 0;
             this.chkDlr.LabelLeft = true;
             this.chkDlr.LabelWidth = 100;
@@ -286,7 +286,7 @@ namespace QUADEDOR.SPA06 {
             this.chkDlr.Name = "chkDlr";
             this.chkDlr.Size = new System.Drawing.Size(120, 27);
             this.chkDlr.TabIndex = 18;
-            this.chkDlr.validType = ValidType.nothing;
+            this.chkDlr.validType = ValidType.None;
             // 
             // chkDis
             // 
@@ -295,7 +295,7 @@ namespace QUADEDOR.SPA06 {
             this.chkDis.ControlDataCol = "";
             this.chkDis.ControlLabel = "分销商";
             this.chkDis.DisplayOnly = false;
-            this.chkDis.EditMode = ControlEditMode.AddNew;
+            this.chkDis.EditMode = ControlEditMode.NewEdit;
             this.chkDis.ErroCode = 0;
             this.chkDis.LabelLeft = true;
             this.chkDis.LabelWidth = 100;
@@ -306,7 +306,7 @@ namespace QUADEDOR.SPA06 {
             this.chkDis.Name = "chkDis";
             this.chkDis.Size = new System.Drawing.Size(120, 27);
             this.chkDis.TabIndex = 19;
-            this.chkDis.validType = ValidType.nothing;
+            this.chkDis.validType = ValidType.None;
             // 
             // UI_SPA_STAT_9230
             // 

@@ -75,7 +75,8 @@ namespace QUADEDOR.SPA06
 		{
 			// The toolbar contents are fixed here. Only tbQuery has handling of its own in
 			// ToolStripItemClick.
-			this.CommonButtons = new ToolButton[]{ToolButton.tbQuery, ToolButton.tbSave, ToolButton.tbCancel, ToolButton.tbPrint, ToolButton.tbExcel, ToolButton.tbExit, ToolButton.tbCustomize};
+			this.CommonButtons = new ToolButton[]{ToolButton.Refresh, ToolButton.Save, ToolButton.Cancel, ToolButton.Print, ToolButton.ExportToExcel, ToolButton.Close};
+			this.SelfDefineButtons = new string[][] { new string[] { "tbCustomize" } };
 		}
 
 		/// <summary>
@@ -87,7 +88,7 @@ namespace QUADEDOR.SPA06
 		{
 			switch ((ToolButton)itemIndex)
 			{
-				case ToolButton.tbQuery:
+				case ToolButton.Refresh:
 					this.RetrieveData();
 					break;
                 default:
@@ -286,7 +287,7 @@ namespace QUADEDOR.SPA06
             chkSum.ControlValue = "1";
             chkDlr.ControlValue = "1";
             //该客户组的检索条件和格式将有所不同
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.JALRERIO)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 //【检索】按钮的位置要比其他做的靠上点
                 //就是省、市的 TOP位置
@@ -367,7 +368,7 @@ namespace QUADEDOR.SPA06
 		private void BindingSPAARea()
 		{
             //该客户组的VSPA销售域与其他有所不同
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.JALRERIO)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 //VSPA销售域获取
                 this.cobVSPAArea.BindingSource("25483", new string[] { QUADEDOR.Global.RunTimeInformation.Language, Convert.ToString(QUADEDOR.Global.RunTimeInformation.CompanyId) }, "vspaareaname", "vspaarea");
@@ -413,13 +414,13 @@ namespace QUADEDOR.SPA06
 			if (vIdentity == "0" || vIdentity == "1")
 			{
 				this.qsDlr.ControlValue = new string[] { dc.NOrgID.ToString(), dc.VOrgName, dc.VOrgCode };
-				this.qsDlr.EditMode = ControlEditMode.DisplayOnly;
+				this.qsDlr.EditMode = ControlEditMode.NoEdit;
 			}
 			else
 			{
 				//根据备件销售组织获取对应的服务站
                 this.qsDlr.BindingSource("26353", paras, "NDLRId", "VDLRName", "VDLR");
-				this.qsDlr.EditMode = ControlEditMode.AddNew;
+				this.qsDlr.EditMode = ControlEditMode.NewEdit;
 			}
 		}
 		#endregion

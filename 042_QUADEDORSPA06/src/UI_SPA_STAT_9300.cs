@@ -8,12 +8,10 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.SPA01;
-using QUADEDOR.Proxy.ProgramConfiguration;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
 using QUADEDOR.Global;
-using SOLRIFEN.UI.Common.CommonMethod;
 using System.IO;
 using DateTime = System.DateTime;
 using SOLRIFEN.UI.Common.TDS.Global;
@@ -22,6 +20,7 @@ using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.SPA04;
 using QUADEDOR.SPA05;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SPA06
 {
@@ -150,7 +149,7 @@ namespace QUADEDOR.SPA06
             // ControlEditMode 初始化
             if (!bIsDicItemAttributeGM)
             {
-                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.SUMMARYDETAIL)
+                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                 {
                     // C209141-26249 2020.08.28
                     base.ShowConditionControl(20832090m);
@@ -179,7 +178,7 @@ namespace QUADEDOR.SPA06
             qsBranch.UserBeforeDoubleClick += new TipControlEventHanlder1(qsBranch_UserBeforeDoubleClick);
             qsDlr.UserBeforeDoubleClick += new TipControlEventHanlder1(qsDlr_UserBeforeDoubleClick);
             // C209141-26249 2020.08.28
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.GARBENEX)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 // 隐藏上级经销商
                 this.qsDis.Visible = false;
@@ -202,7 +201,7 @@ namespace QUADEDOR.SPA06
                 this.qsBranch.LanguageTable = "p_spa90_salorder_st";
                 this.qsBranch.LanguageColumn = "vbranch";
             }
-            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.FORD)
+            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 // 改动 处理 双语不能传入 显示特殊代码 2020.06.12
                 this.qsDis.LanguageTable = "disdealer";
@@ -388,7 +387,7 @@ namespace QUADEDOR.SPA06
             dtend.ControlValue = GlobalClassTDS.GetWorkingCalendarEndDate();
 
             // 2021.06.10 因为查询不出数据 /*SPAA65620*/ 改动
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.GARBENEX)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 // For GARBENEX the part category is bound to a query with the language, a fixed
                 // parent code and the company. Other groups use the SPASTATCLASS dictionary.
@@ -409,19 +408,19 @@ namespace QUADEDOR.SPA06
                 // An upper-level dealer user is locked to their own organisation; ControlValue
                 // takes id, name and code in that order.
                 this.qsDis.ControlValue = new string[] { this.dDealID.ToString(), this.strDealName, this.strDealCode };
-                this.qsDis.EditMode = ControlEditMode.AllReadOnly;
+                this.qsDis.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
                 this.qsDis.BindingSource("26511", new string[] { RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString() }, "ndisdlr", "vdisdlrname", "vdisdlr");
-                this.qsDis.EditMode = ControlEditMode.AllowEdit;
+                this.qsDis.EditMode = ControlEditMode.AnyEdit;
             }
 
             // 判断是否经销商
             if (IsDlr())
             {
                 this.qsDlr.ControlValue = new string[] { this.dDlrID.ToString(), this.strDlrName, this.strDlrCode };
-                this.qsDlr.EditMode = ControlEditMode.AllReadOnly;
+                this.qsDlr.EditMode = ControlEditMode.NoEdit;
             }
 
             // 配件代码
@@ -431,7 +430,7 @@ namespace QUADEDOR.SPA06
             this.qsVspaname.BindingSource("25058", new string[] { RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString() }, "id", "vspa", "vspaname");
 
             //配件属性
-            if (RunTimeInformation.CustGroupFlag == CustGroup.GARBENEX)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 this.cbSpaArea.BindingSource("25483", new string[] { RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString() }, "vspaareaname", "vspaarea", false);
                 // GARBENEX preselects the part attribute "TXSY". The list for other groups is
@@ -540,13 +539,11 @@ namespace QUADEDOR.SPA06
         #region GetButtons
         protected override void GetButtons()
         {
-            base.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
-                SOLRIFEN.UI.Common.ToolButton.Prev,
-                SOLRIFEN.UI.Common.ToolButton.Next,
-                SOLRIFEN.UI.Common.ToolButton.Download,
-                SOLRIFEN.UI.Common.ToolButton.Upload,
-                SOLRIFEN.UI.Common.ToolButton.Quit,
+            base.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { 
+                SOLRIFEN.UI.Common.ToolButton.NextRecord,  
+                SOLRIFEN.UI.Common.ToolButton.Close,
                 SOLRIFEN.UI.Common.ToolButton.Print};
+            this.SelfDefineButtons = new string[][] { new string[] { "Prev" }, new string[] { "Download" }, new string[] { "Upload" } };
 
             // SelfDefineButtons holds one single-entry array per custom button: Reset, Query and
             // Download.
@@ -620,11 +617,11 @@ namespace QUADEDOR.SPA06
                 WaitingHelper.ShowByRule("6094");
 
                 DataSet dataSet = null;
-                using (QueryTemplate.QueryTemplateClient proxy = ProxyInstance.GetQueryTemplateClient())
+                using (QUADEDOR.Proxy.QueryTemplate.QueryTemplateClient proxy = ProxyInstance.GetQueryTemplateClient())
                 {
                     try
                     {
-                        dataSet = proxy.ExecuteSql(str, base.GetLoginKey<QueryTemplate.LoginKey>());
+                        dataSet = proxy.ExecuteSql(str, base.GetLoginKey<QUADEDOR.Proxy.QueryTemplate.LoginKey>());
                     }
                     catch (Exception ex)
                     {
@@ -820,7 +817,7 @@ namespace QUADEDOR.SPA06
             // detail one. Standard mode outside SUMMARYDETAIL always uses the summary object.
             if (!bIsDicItemAttributeGM)
             {
-                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.SUMMARYDETAIL)
+                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                 {
                     // 查汇总
                     if (ckbShowDetail.ControlValueString == "0")
@@ -871,39 +868,39 @@ namespace QUADEDOR.SPA06
                 expGroupColumnList.Add(new ExpGroupColumn("VBILLNO", "VBILLNO", "VBILLNO"));
                 if (!bIsDicItemAttributeGM)
                 {
-                    expComputeList.Add(new CellExpCommon("nqty", CellExpCommon.eExpression.SUM));
-                    expComputeList.Add(new CellExpCommon("namt", CellExpCommon.eExpression.SUM));
-                    expComputeList.Add(new CellExpCommon("nreqqty", CellExpCommon.eExpression.SUM));
-                    expComputeList.Add(new CellExpCommon("nreqamt", CellExpCommon.eExpression.SUM));
-                    expComputeList.Add(new CellExpCommon("noutqty", CellExpCommon.eExpression.SUM));
-                    expComputeList.Add(new CellExpCommon("noutamt", CellExpCommon.eExpression.SUM));
-                    expComputeList.Add(new CellExpCommon("ninvcqty", CellExpCommon.eExpression.SUM));
-                    expComputeList.Add(new CellExpCommon("ninvamt", CellExpCommon.eExpression.SUM));
+                    expComputeList.Add(new CellExpCommon("nqty", CellExpCommon.eExpression.Sum));
+                    expComputeList.Add(new CellExpCommon("namt", CellExpCommon.eExpression.Sum));
+                    expComputeList.Add(new CellExpCommon("nreqqty", CellExpCommon.eExpression.Sum));
+                    expComputeList.Add(new CellExpCommon("nreqamt", CellExpCommon.eExpression.Sum));
+                    expComputeList.Add(new CellExpCommon("noutqty", CellExpCommon.eExpression.Sum));
+                    expComputeList.Add(new CellExpCommon("noutamt", CellExpCommon.eExpression.Sum));
+                    expComputeList.Add(new CellExpCommon("ninvcqty", CellExpCommon.eExpression.Sum));
+                    expComputeList.Add(new CellExpCommon("ninvamt", CellExpCommon.eExpression.Sum));
                 }
                 else
                 {
                     // The customised detail sums each value only once per distinct (document
                     // number, part) key. Rows repeated by the joins with notices and pick lists
                     // would otherwise be counted several times.
-                    expComputeList.Add(new CellExpDistinct("nqty", CellExpDistinct.eExpression.SUM, new string[] { "vbillno", "vspa" }));
-                    expComputeList.Add(new CellExpDistinct("namt", CellExpDistinct.eExpression.SUM, new string[] { "vbillno", "vspa" }));
-                    expComputeList.Add(new CellExpDistinct("nexecqty", CellExpDistinct.eExpression.SUM, new string[] { "vbillno", "vspa" }));
-                    expComputeList.Add(new CellExpDistinct("nexecamt", CellExpDistinct.eExpression.SUM, new string[] { "vbillno", "vspa" }));
-                    expComputeList.Add(new CellExpDistinct("ntzdqty", CellExpDistinct.eExpression.SUM, new string[] { "vtzdbillno", "vtzdspa" }));
-                    expComputeList.Add(new CellExpDistinct("ntzdamt", CellExpDistinct.eExpression.SUM, new string[] { "vtzdbillno", "vtzdspa" }));
-                    expComputeList.Add(new CellExpDistinct("ntzdexecqty", CellExpDistinct.eExpression.SUM, new string[] { "vtzdbillno", "vtzdspa" }));
-                    expComputeList.Add(new CellExpDistinct("nthdexecqty", CellExpDistinct.eExpression.SUM, new string[] { "vtzdbillno", "vtzdspa" }));
-                    expComputeList.Add(new CellExpDistinct("nthdqty", CellExpDistinct.eExpression.SUM, new string[] { "vthdbillno", "vthdspa" }));
-                    expComputeList.Add(new CellExpDistinct("nthdamt", CellExpDistinct.eExpression.SUM, new string[] { "vthdbillno", "vthdspa" }));
+                    expComputeList.Add(new CellExpDistinct("nqty", CellExpDistinct.eExpression.Sum, new string[] { "vbillno", "vspa" }));
+                    expComputeList.Add(new CellExpDistinct("namt", CellExpDistinct.eExpression.Sum, new string[] { "vbillno", "vspa" }));
+                    expComputeList.Add(new CellExpDistinct("nexecqty", CellExpDistinct.eExpression.Sum, new string[] { "vbillno", "vspa" }));
+                    expComputeList.Add(new CellExpDistinct("nexecamt", CellExpDistinct.eExpression.Sum, new string[] { "vbillno", "vspa" }));
+                    expComputeList.Add(new CellExpDistinct("ntzdqty", CellExpDistinct.eExpression.Sum, new string[] { "vtzdbillno", "vtzdspa" }));
+                    expComputeList.Add(new CellExpDistinct("ntzdamt", CellExpDistinct.eExpression.Sum, new string[] { "vtzdbillno", "vtzdspa" }));
+                    expComputeList.Add(new CellExpDistinct("ntzdexecqty", CellExpDistinct.eExpression.Sum, new string[] { "vtzdbillno", "vtzdspa" }));
+                    expComputeList.Add(new CellExpDistinct("nthdexecqty", CellExpDistinct.eExpression.Sum, new string[] { "vtzdbillno", "vtzdspa" }));
+                    expComputeList.Add(new CellExpDistinct("nthdqty", CellExpDistinct.eExpression.Sum, new string[] { "vthdbillno", "vthdspa" }));
+                    expComputeList.Add(new CellExpDistinct("nthdamt", CellExpDistinct.eExpression.Sum, new string[] { "vthdbillno", "vthdspa" }));
                     // nthdexecqty is also registered under the notice key a few lines above, so it
                     // appears twice in the list with different keys.
-                    expComputeList.Add(new CellExpDistinct("nthdexecqty", CellExpDistinct.eExpression.SUM, new string[] { "vthdbillno", "vthdspa" }));
-                    expComputeList.Add(new CellExpDistinct("nrcvqty", CellExpDistinct.eExpression.SUM, new string[] { "vthdbillno", "vthdspa" }));
-                    expComputeList.Add(new CellExpDistinct("ninvcqty", CellExpDistinct.eExpression.SUM, new string[] { "vthdbillno", "vthdspa" }));
-                    if (RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.EXPORT)
+                    expComputeList.Add(new CellExpDistinct("nthdexecqty", CellExpDistinct.eExpression.Sum, new string[] { "vthdbillno", "vthdspa" }));
+                    expComputeList.Add(new CellExpDistinct("nrcvqty", CellExpDistinct.eExpression.Sum, new string[] { "vthdbillno", "vthdspa" }));
+                    expComputeList.Add(new CellExpDistinct("ninvcqty", CellExpDistinct.eExpression.Sum, new string[] { "vthdbillno", "vthdspa" }));
+                    if (RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
                     {
-                        expComputeList.Add(new CellExpDistinct("NGROSSWEIGHT", CellExpDistinct.eExpression.SUM, new string[] { "vthdbillno", "vthdspa" }));
-                        expComputeList.Add(new CellExpDistinct("NROWGROSSWEIGHT", CellExpDistinct.eExpression.SUM, new string[] { "vthdbillno", "vthdspa" }));
+                        expComputeList.Add(new CellExpDistinct("NGROSSWEIGHT", CellExpDistinct.eExpression.Sum, new string[] { "vthdbillno", "vthdspa" }));
+                        expComputeList.Add(new CellExpDistinct("NROWGROSSWEIGHT", CellExpDistinct.eExpression.Sum, new string[] { "vthdbillno", "vthdspa" }));
                     }
                 }
             }
@@ -911,18 +908,18 @@ namespace QUADEDOR.SPA06
             {
                 // In the summary view each header total is counted once per document number. One
                 // order spans several rows, so a plain sum would multiply it.
-                expComputeList.Add(new CellExpDistinct("nitem_dd", CellExpDistinct.eExpression.SUM, new string[] { "vbillno" }));
-                expComputeList.Add(new CellExpDistinct("ntotalqty_dd", CellExpDistinct.eExpression.SUM, new string[] { "vbillno" }));
-                expComputeList.Add(new CellExpDistinct("ntotalamt_dd", CellExpDistinct.eExpression.SUM, new string[] { "vbillno" }));
+                expComputeList.Add(new CellExpDistinct("nitem_dd", CellExpDistinct.eExpression.Sum, new string[] { "vbillno" }));
+                expComputeList.Add(new CellExpDistinct("ntotalqty_dd", CellExpDistinct.eExpression.Sum, new string[] { "vbillno" }));
+                expComputeList.Add(new CellExpDistinct("ntotalamt_dd", CellExpDistinct.eExpression.Sum, new string[] { "vbillno" }));
                 // 通知单
-                expComputeList.Add(new CellExpDistinct("nitem_tz", CellExpDistinct.eExpression.SUM, new string[] { "vbillnoreq" }));
-                expComputeList.Add(new CellExpDistinct("ntotalqty_tz", CellExpDistinct.eExpression.SUM, new string[] { "vbillnoreq" }));
-                expComputeList.Add(new CellExpDistinct("ntotalamt_tz", CellExpDistinct.eExpression.SUM, new string[] { "vbillnoreq" }));
+                expComputeList.Add(new CellExpDistinct("nitem_tz", CellExpDistinct.eExpression.Sum, new string[] { "vbillnoreq" }));
+                expComputeList.Add(new CellExpDistinct("ntotalqty_tz", CellExpDistinct.eExpression.Sum, new string[] { "vbillnoreq" }));
+                expComputeList.Add(new CellExpDistinct("ntotalamt_tz", CellExpDistinct.eExpression.Sum, new string[] { "vbillnoreq" }));
                 // 提货
-                expComputeList.Add(new CellExpDistinct("nitem_th", CellExpDistinct.eExpression.SUM, new string[] { "vbillnopick" }));
-                expComputeList.Add(new CellExpDistinct("ntotalqty_th", CellExpDistinct.eExpression.SUM, new string[] { "vbillnopick" }));
-                expComputeList.Add(new CellExpDistinct("ntotalamt_th", CellExpDistinct.eExpression.SUM, new string[] { "vbillnopick" }));
-                expComputeList.Add(new CellExpDistinct("ncarrynum", CellExpDistinct.eExpression.SUM, new string[] { "vbillnopick" }));
+                expComputeList.Add(new CellExpDistinct("nitem_th", CellExpDistinct.eExpression.Sum, new string[] { "vbillnopick" }));
+                expComputeList.Add(new CellExpDistinct("ntotalqty_th", CellExpDistinct.eExpression.Sum, new string[] { "vbillnopick" }));
+                expComputeList.Add(new CellExpDistinct("ntotalamt_th", CellExpDistinct.eExpression.Sum, new string[] { "vbillnopick" }));
+                expComputeList.Add(new CellExpDistinct("ncarrynum", CellExpDistinct.eExpression.Sum, new string[] { "vbillnopick" }));
             }
             // Merge settings from the previous query are cleared before the new group and sum
             // setup is applied.
@@ -955,7 +952,7 @@ namespace QUADEDOR.SPA06
                 else
                 {
                     this.generalGrid1.SetColumnFormatCurrency(2, new string[] { "namt", "nexecamt", "ntzdamt", "nthdamt" });
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.GARBENEX)
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                     {
                         this.generalGrid1.SetColumnFormatCurrency(0, new string[] { "nqty", "nexecqty", "ntzdqty", "ntzdexecqty", "nthdqty", "nthdexecqty", "nrcvqty", "ninvcqty", "nexecqtyno" });
                     }
@@ -971,7 +968,7 @@ namespace QUADEDOR.SPA06
                 // Each column is checked with Contains because not every data object returns them.
                 if (IsDis() || IsDlr())
                 {
-                    string str = GlobalClassTDS.GetDictItemAttribute("SPAPROGRAMCONFIG", "UI_SPA_SAL_3001_01", base.GetLoginKey<QueryTemplate.LoginKey>().CompanyId);
+                    string str = GlobalClassTDS.GetDictItemAttribute("SPAPROGRAMCONFIG", "UI_SPA_SAL_3001_01", base.GetLoginKey<QUADEDOR.Proxy.QueryTemplate.LoginKey>().CompanyId);
                     if (str == "0")
                     {
                         if (generalGrid1.Columns.Contains("vvdrxsdd"))
@@ -1072,7 +1069,7 @@ namespace QUADEDOR.SPA06
             {
                 if (ckbShowDetail.ControlValueString == "0")
                 {
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.JT)
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                     {
                         this.generalGrid1.SetColumnFormatNumber100Percent("Vintime");
                     }
@@ -1092,7 +1089,7 @@ namespace QUADEDOR.SPA06
                     generalGrid1.Columns["vbranchname"].HeaderCell.Style.ForeColor = Color.SaddleBrown;
                     generalGrid1.Columns["vstatdesc"].HeaderCell.Style.ForeColor = Color.SaddleBrown;
                     generalGrid1.Columns["dcnfm"].HeaderCell.Style.ForeColor = Color.SaddleBrown;
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.GARBENEX)
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                     {
                         generalGrid1.Columns["VSOLVED"].HeaderCell.Style.ForeColor = Color.SaddleBrown;
                         generalGrid1.Columns["VSOLVEDOPRTNAME"].HeaderCell.Style.ForeColor = Color.SaddleBrown;
@@ -1107,12 +1104,12 @@ namespace QUADEDOR.SPA06
                     generalGrid1.Columns["vorgname"].HeaderCell.Style.ForeColor = Color.SaddleBrown;
                     generalGrid1.Columns["vprovincename"].HeaderCell.Style.ForeColor = Color.SaddleBrown;
                     generalGrid1.Columns["vcityname"].HeaderCell.Style.ForeColor = Color.SaddleBrown;
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.GARBENEX)
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                     {
                         generalGrid1.Columns["vsalcontract"].HeaderCell.Style.ForeColor = Color.SaddleBrown;
                         generalGrid1.Columns["vcountrycodename"].HeaderCell.Style.ForeColor = Color.SaddleBrown;
                     }
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.JT)
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                     {
                         generalGrid1.Columns["Vintime"].HeaderCell.Style.ForeColor = Color.SaddleBrown;
                     }
@@ -1162,7 +1159,7 @@ namespace QUADEDOR.SPA06
                     generalGrid1.Columns["dout"].HeaderCell.Style.ForeColor = Color.Red;
                     generalGrid1.Columns["drcv"].HeaderCell.Style.ForeColor = Color.Red;
                     // 还原显示
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.GARBENEX)
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                     {
                         generalGrid1.Columns["nitem_tz"].Visible = false;
                         generalGrid1.Columns["vwh"].Visible = false;
@@ -1193,7 +1190,7 @@ namespace QUADEDOR.SPA06
                     generalGrid1.Columns["vpersonname"].HeaderCell.Style.ForeColor = Color.SaddleBrown;
                     generalGrid1.Columns["doprt"].HeaderCell.Style.ForeColor = Color.SaddleBrown;
                     generalGrid1.Columns["dcnfm"].HeaderCell.Style.ForeColor = Color.SaddleBrown;
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.GARBENEX)
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                     {
                         generalGrid1.Columns["VSOLVED"].HeaderCell.Style.ForeColor = Color.SaddleBrown;
                         generalGrid1.Columns["VSOLVEDOPRTNAME"].HeaderCell.Style.ForeColor = Color.SaddleBrown;
@@ -1212,7 +1209,7 @@ namespace QUADEDOR.SPA06
                     generalGrid1.Columns["nprice"].HeaderCell.Style.ForeColor = Color.SaddleBrown;
                     generalGrid1.Columns["namt"].HeaderCell.Style.ForeColor = Color.SaddleBrown;
                     generalGrid1.Columns["nexecqty"].HeaderCell.Style.ForeColor = Color.SaddleBrown;
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.GARBENEX)
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                     {
                         generalGrid1.Columns["nexecqtyno"].HeaderCell.Style.ForeColor = Color.SaddleBrown;
                         generalGrid1.Columns["vsalcontract"].HeaderCell.Style.ForeColor = Color.SaddleBrown;
@@ -1305,14 +1302,14 @@ namespace QUADEDOR.SPA06
             if (IsWY())
             {
                 this.qsBranch.ControlValue = new string[] { this.dBraID.ToString(), this.strBraName, this.strBraCode };
-                this.qsBranch.EditMode = ControlEditMode.AllReadOnly;
+                this.qsBranch.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
                 this.qsBranch.BindingSource("26549",
                                             new string[] { RunTimeInformation.CompanyId.ToString(), RunTimeInformation.Language, qsDlr.ControlValueString },
                                             "NBRANCH", "VBRANCHNAME", "VBRANCH");
-                this.qsBranch.EditMode = ControlEditMode.AllowEdit;
+                this.qsBranch.EditMode = ControlEditMode.AnyEdit;
                 // After the branch list is rebound the previous selection is cleared, so a branch
                 // from another dealer cannot remain selected.
                 this.qsBranch.ControlValue = new string[] { "", "", "" };

@@ -4,29 +4,16 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Common.I;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Language;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
-using DscDO;
 using QUADEDOR.Proxy.CommonServiceProxy;
-using QUADEDOR.Proxy.ProxyFactory;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.SPADataSetSVCProxy;
-using SOLRIFEN.UI.WinFormsUI.Tracker.API;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.TemplateUtilities;
-using SOLRIFEN.UI.WinFormsUI.Tracker.Default;
-using SOLRIFEN.UI.Common.ClientData;
 using SOLRIFEN.UI.Excel;
-using QUADEDOR.Service.SPADataSetSVC;
 using QUADEDOR.Global;
 using QUADEDOR.SPA05;
-using SOLRIFEN.UI.TemplateFunctions;
-using QUADEDOR.Service.QueryTemplate;
-using SOLRIFEN.UI.AutoCodeHelper;
-using QUADEDOR.Service.CommonService;
 using QUADEDOR.SPA04;
-using QUADEDOR.Proxy.ProxyFactory.Server;
 
 namespace QUADEDOR.SPA06
 {

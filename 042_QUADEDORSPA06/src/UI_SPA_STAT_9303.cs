@@ -125,7 +125,7 @@ namespace QUADEDOR.SPA06
             this.dgvTop1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvTop1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvTop1.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvTop1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Column;
+            this.dgvTop1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvTop1.HideColumnsUndefinedInDataObject = true;
             this.dgvTop1.IfHideZero = false;
             this.dgvTop1.IsShowRowNumber = true;
@@ -141,7 +141,7 @@ namespace QUADEDOR.SPA06
             this.dgvTop1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvTop1.ShieldValueChange = false;
             this.dgvTop1.Size = new System.Drawing.Size(792, 485);
-            this.dgvTop1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Column;
+            this.dgvTop1.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvTop1.TabIndex = 2;
             // 
             // UI_SPA_STAT_9303
@@ -193,7 +193,7 @@ namespace QUADEDOR.SPA06
             SetEvent();
             //位置设定
             setLoaction();
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.LanmeNex)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
             {
                 //改为配件分类，去掉是否未对账
                 ckDis.Visible = false;
@@ -366,7 +366,7 @@ namespace QUADEDOR.SPA06
             //参照工单
             this.tbCkzyd.Location = new System.Drawing.Point(540, 123);
             //售后服务商
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.LanmeNex)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
             {
                 // The service area combo is placed in both branches, but outside LanmeNex it is
                 // also hidden and SetParameters2 ignores its value.
@@ -394,7 +394,7 @@ namespace QUADEDOR.SPA06
             sysdate = GlobalClass.GetSysDate();
             // enddate and begindate are computed but never used. The range shown comes from the
             // working calendar two lines below.
-            enddate = GlobalClass.TruncDateTime(sysdate, DateTimeType.Month);
+            enddate = GlobalClass.TruncDateTime(sysdate, DateTimeType.MonthBegin);
             begindate = enddate.AddMonths(1);
             begindate = begindate.AddDays(-1);
 
@@ -435,7 +435,7 @@ namespace QUADEDOR.SPA06
                 this.qsDlr.Enabled = false;
             }
             //分类
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.LanmeNex)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
             {
                 // The category tree comes from a different root in each customer group:
                 // SPAMAINCLASS for LanmeNex, SPASTATCLASS otherwise.
@@ -455,7 +455,7 @@ namespace QUADEDOR.SPA06
             cobFinishState.BindingSource("SPAREQSTAT", true);
 
             //售后服务商
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.LanmeNex)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
             {
                 cobVspaaera.BindingSource("25483", new string[] { QUADEDOR.Global.RunTimeInformation.Language, QUADEDOR.Global.RunTimeInformation.CompanyId.ToString() }, "vspaareaname", "vspaarea", false);
             }
@@ -675,7 +675,7 @@ namespace QUADEDOR.SPA06
             this.parameters2 = new string[] {strdtBegin, strdtEnd, strqsDis, strqsDlr, strSpaCode, strSpaName, strqsType,   
                     strqsBranch,  strSpaBillNo, ckbShowDetail.ControlValueString,this.TransCode,QUADEDOR.Global.RunTimeInformation.Language   
                     , QUADEDOR.Global.RunTimeInformation.CompanyId.ToString(),strBsnstype,strFinishState
-                    ,QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.LanmeNex?this.cobVspaaera.ControlValueString:"%",strtbCkzyd
+                    ,QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown?this.cobVspaaera.ControlValueString:"%",strtbCkzyd
                     };
         }
         #endregion

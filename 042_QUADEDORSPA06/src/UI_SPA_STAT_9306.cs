@@ -96,7 +96,7 @@ namespace QUADEDOR.SPA06
 
             // The DordeRel group never filters by distributor; its grid columns are hidden after
             // each refresh as well.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.DordeRel)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
             {
                 qsDis.Visible = false;
                 ckDis.Visible = false;
@@ -178,7 +178,7 @@ namespace QUADEDOR.SPA06
         private void UI_SPA_STAT_9306_Load(object sender, EventArgs e)
         {
             DateTime today = GlobalClass.GetSysDate();
-            DateTime monthBeginDay = GlobalClass.TruncDateTime(today, DateTimeType.OfMonth);
+            DateTime monthBeginDay = GlobalClass.TruncDateTime(today, DateTimeType.MonthBegin);
             DateTime monthEndDay = monthBeginDay.AddMonths(1).AddDays(-1);
 
             dtBegin.ControlValue = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetWorkingCalendarBeginDate();
@@ -224,7 +224,7 @@ namespace QUADEDOR.SPA06
                 {
                     this.qsDlr.ControlValue = new string[] { dDlrID.ToString(), strDlrName, strDlrCode };
 
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.QuavoTraGL)
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
                     {
                         this.qsDlr.Enabled = false;
                     }
@@ -243,7 +243,7 @@ namespace QUADEDOR.SPA06
             this.qsSpaName.BindingSource("25058", new string[] { QUADEDOR.Global.RunTimeInformation.Language, QUADEDOR.Global.RunTimeInformation.CompanyId + "" }, "id", "vspa", "vspaname");
             
             //绑定仓库：根据当前登录人仓库权限        
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.QuavoTraGL)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
             {
                 this.qsWH.BindingSource("103968", new string[] { QUADEDOR.Global.RunTimeInformation.CompanyId + "", QUADEDOR.Global.RunTimeInformation.Language, QUADEDOR.Global.RunTimeInformation.Userid + "" }, "ID", "VWHNAME", "VWH");
             }
@@ -310,7 +310,7 @@ namespace QUADEDOR.SPA06
             // level "02" always gets the branch picker locked to their own branch.
             if (person_dc.VSubSaleFlag != "1" && person_dc.VBranchLevel == "02")
             {
-                qsBranch.EditMode = ControlEditMode.ReadOnly;
+                qsBranch.EditMode = ControlEditMode.NoEdit;
                 qsBranch.ControlValue = new string[] { person_dc.NBranchID.ToString(), person_dc.VBranchName, person_dc.VBranchCode };
             }
             return result;
@@ -358,7 +358,7 @@ namespace QUADEDOR.SPA06
             if (IsWY())
             {
                 qsBranch.ControlValue = new string[] { dBraID.ToString(), strBraName, strBraCode };
-                qsBranch.EditMode = ControlEditMode.ReadOnly;
+                qsBranch.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
@@ -436,7 +436,7 @@ namespace QUADEDOR.SPA06
             //行合并
             this.dgvTop1.DoMergeColumns("vbillno", "vbsnstype", "vDlr", "vDlrName", "VBRANCH", "VBRANCHNAME", "vstatDesc", "dcnfm", "vDis", "vDisNmame","vwh","vwhname");
 
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.DordeRel)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
             {
                 this.dgvTop1.Columns["vDis"].Visible = false;
                 this.dgvTop1.Columns["vDisNmame"].Visible = false;
@@ -494,20 +494,19 @@ namespace QUADEDOR.SPA06
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] { 
-                ToolButton.New,
-                ToolButton.Edit, 
+                ToolButton.Add,
+                ToolButton.Modify, 
                 ToolButton.Browse, 
                 ToolButton.Delete, 
-                ToolButton.Query, ToolButton.Reset 
+                ToolButton.Refresh 
             };
 
             // The LorraVan group gets no print-picking-list button.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.LorraVan)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
             {
                 SelfDefineButtons =new string[][]{
                 new string[]{"Reset"},
-                new string[]{"Query"},
-                };
+                new string[]{"Query"}, new string[] { "Reset" } };
             }
             
             else
@@ -589,11 +588,11 @@ namespace QUADEDOR.SPA06
                 print = new PrintReport();
                 // Each customer group has its own picking-list layout, and all other groups share
                 // the default one.
-                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.DrameRix)
+                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
                 {
                     print.PrintPickBill_SY(bindingPrintLabel, cList, dList);
                 }
-                else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.QuavoTraGL)
+                else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
                 {
                     print.PrintPickBill_XY(bindingPrintLabel, cList, dList);
                 }
@@ -624,7 +623,7 @@ namespace QUADEDOR.SPA06
                 {
                     // The service fills the list passed by reference. If the call fails, the empty
                     // list created above is returned.
-                    client.SpaCreatePickBill_GetPickBillC(ref saleCList, masterID, loginKey);
+                    client.SpaCreatePickBill_GetPickBillC(out saleCList, masterID, loginKey);
                 }
                 catch (Exception ex)
                 {
@@ -647,7 +646,7 @@ namespace QUADEDOR.SPA06
                 {
                     // Unlike the header lookup, a failure here shows only a warning with the
                     // exception message.
-                    client.SpaCreatePickBill_GetPickBillD(ref saleDList, masterID, loginKey);
+                    client.SpaCreatePickBill_GetPickBillD(out saleDList, masterID, loginKey);
                 }
                 catch (Exception ex)
                 {

@@ -90,7 +90,7 @@ namespace QUADEDOR.SPA06
             this.dtcR_Ddate.ControlDataCol = "";
             this.dtcR_Ddate.ControlLabel = "Ddate 日期范围";
             this.dtcR_Ddate.DisplayOnly = false;
-            this.dtcR_Ddate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtcR_Ddate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcR_Ddate.ErroCode = 0;
             this.dtcR_Ddate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcR_Ddate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -104,7 +104,7 @@ namespace QUADEDOR.SPA06
             this.dtcR_Ddate.ShowUpDown = false;
             this.dtcR_Ddate.Size = new System.Drawing.Size(214, 27);
             this.dtcR_Ddate.TabIndex = 1;
-            this.dtcR_Ddate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcR_Ddate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcR_Ddateend
             // 
@@ -112,7 +112,7 @@ namespace QUADEDOR.SPA06
             this.dtcR_Ddateend.ControlDataCol = "";
             this.dtcR_Ddateend.ControlLabel = "userLabel1";
             this.dtcR_Ddateend.DisplayOnly = false;
-            this.dtcR_Ddateend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtcR_Ddateend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcR_Ddateend.ErroCode = 0;
             this.dtcR_Ddateend.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcR_Ddateend.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -126,7 +126,7 @@ namespace QUADEDOR.SPA06
             this.dtcR_Ddateend.ShowUpDown = false;
             this.dtcR_Ddateend.Size = new System.Drawing.Size(112, 27);
             this.dtcR_Ddateend.TabIndex = 2;
-            this.dtcR_Ddateend.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcR_Ddateend.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsR_Vdlr
             // 
@@ -135,7 +135,7 @@ namespace QUADEDOR.SPA06
             this.qsR_Vdlr.ControlDataCol = "|";
             this.qsR_Vdlr.ControlLabel = "Vdlr 服务站";
             this.qsR_Vdlr.DisplayOnly = false;
-            this.qsR_Vdlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsR_Vdlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsR_Vdlr.ErroCode = 0;
             this.qsR_Vdlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsR_Vdlr.IsShowError = true;
@@ -160,7 +160,7 @@ namespace QUADEDOR.SPA06
             this.txtR_Vbillno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtR_Vbillno.ControlLabel = "Vbillno 订单编号";
             this.txtR_Vbillno.DisplayOnly = false;
-            this.txtR_Vbillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtR_Vbillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtR_Vbillno.ErroCode = 0;
             this.txtR_Vbillno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtR_Vbillno.LabelWidth = 100;
@@ -194,7 +194,7 @@ namespace QUADEDOR.SPA06
             this.txtR_Vcnsnno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtR_Vcnsnno.ControlLabel = "userLabel1";
             this.txtR_Vcnsnno.DisplayOnly = false;
-            this.txtR_Vcnsnno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtR_Vcnsnno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtR_Vcnsnno.ErroCode = 0;
             this.txtR_Vcnsnno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtR_Vcnsnno.LabelWidth = 100;
@@ -219,7 +219,7 @@ namespace QUADEDOR.SPA06
             this.txtR_Vpurno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtR_Vpurno.ControlLabel = "userLabel1";
             this.txtR_Vpurno.DisplayOnly = false;
-            this.txtR_Vpurno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtR_Vpurno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtR_Vpurno.ErroCode = 0;
             this.txtR_Vpurno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtR_Vpurno.LabelWidth = 100;
@@ -243,7 +243,7 @@ namespace QUADEDOR.SPA06
             this.ckbR_Bshowsub.ControlDataCol = "";
             this.ckbR_Bshowsub.ControlLabel = "Bshowsub 显示明细";
             this.ckbR_Bshowsub.DisplayOnly = false;
-            this.ckbR_Bshowsub.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.ckbR_Bshowsub.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbR_Bshowsub.ErroCode = 0;
             this.ckbR_Bshowsub.LabelLeft = true;
             this.ckbR_Bshowsub.LabelWidth = 100;

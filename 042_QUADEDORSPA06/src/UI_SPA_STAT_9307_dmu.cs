@@ -3,14 +3,12 @@ using System.Data;
 using System.Windows.Forms;
 
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.Expression;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
-using SOLRIFEN.UI.UserControls.DataGridControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Proxy.CommonServiceProxy;
 
@@ -75,7 +73,7 @@ namespace QUADEDOR.SPA06
             this.btnRetrieve.ButtonClick += new ButtonClickeHanlder(btnRetrieve_ButtonClick);
             DateTime dt = GlobalClass.GetSysDate();            
             // The default range runs from the start of the current month to the end of today.
-            dtcR_Ddate.ControlValue = GlobalClass.TruncDateTime(dt,DateTimeType.Month);
+            dtcR_Ddate.ControlValue = GlobalClass.TruncDateTime(dt,DateTimeType.MonthBegin);
             dtcR_Ddateend.ControlValue = GlobalClass.TruncDateTime(dt, DateTimeType.DayEnd);
         }
 
@@ -85,9 +83,9 @@ namespace QUADEDOR.SPA06
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] { 
-                ToolButton.buttonAppend, ToolButton.buttonPreview,
-                 ToolButton.buttonModify ,ToolButton.buttonDelete,
-                 ToolButton.buttonExport,ToolButton.buttonImport,  ToolButton.buttonPreview 
+                ToolButton.Add, ToolButton.Preview,
+                 ToolButton.Modify ,ToolButton.Delete,
+                 ToolButton.ExportToExcel,ToolButton.Import,  ToolButton.Preview 
             };
         }
         #endregion
@@ -129,7 +127,7 @@ namespace QUADEDOR.SPA06
                 // change. Both dates are sent as yyyyMMdd with the time of day dropped. For
                 // example, 2024-05-07 23:59:59 becomes "20240507".
                 string[] strExpressions = {
-                          GlobalClass.TruncDateTime(dtcR_Ddate.ControlValueDateTime, DateTimeType.Day).ToString("yyyyMMdd")
+                          GlobalClass.TruncDateTime(dtcR_Ddate.ControlValueDateTime, DateTimeType.DayBegin).ToString("yyyyMMdd")
                         , GlobalClass.TruncDateTime(dtcR_Ddateend.ControlValueDateTime, DateTimeType.DayEnd).ToString("yyyyMMdd")
                         , qsR_Vdlr.ControlValueDecimal.ToString()
                         , loginKey.CompanyId.ToString()
@@ -156,7 +154,7 @@ namespace QUADEDOR.SPA06
                 {
                     if (client != null)
                     {
-                        client.Dispose();
+                        ((IDisposable)client).Dispose();
                     }
                 }
 
@@ -201,7 +199,7 @@ namespace QUADEDOR.SPA06
                     // Dealer staff are tied to their own dealer. The dealer selector is filled
                     // with that dealer and made read-only, so every query is limited to it.
                     this.nDlrID = model.NOrgID; 
-                    this.qsR_Vdlr.EditMode = ControlEditMode.Readonly; 
+                    this.qsR_Vdlr.EditMode = ControlEditMode.NoEdit; 
                     this.qsR_Vdlr.ControlValue = new string[] { nDlrID.ToString(), model.VOrgName, model.VOrgCode }; 
                 }
                 else

@@ -6,6 +6,7 @@ using SOLRIFEN.UI;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.CommonServiceProxy;
+using LoginKey = QUADEDOR.Proxy.CommonServiceProxy.LoginKey;
 
 namespace QUADEDOR.SPA06
 {
@@ -105,12 +106,12 @@ namespace QUADEDOR.SPA06
                 // The three values are id, name and code, in the order the picker's binding below
                 // also uses.
                 qvDlr.ControlValue = new string[] { nDlr.ToString(), vDlrName, vDlr };
-                qvDlr.EditMode = ControlEditMode.DisableEdit;
+                qvDlr.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
                 qvDlr.BindingSource("20966", new string[] { loginKey.LanguageCode, loginKey.CompanyId.ToString() }, "ndisdlr", "vdisdlrname", "vdisdlr");
-                qvDlr.EditMode = ControlEditMode.AllowEdit;
+                qvDlr.EditMode = ControlEditMode.AnyEdit;
             }
 
 
@@ -119,7 +120,7 @@ namespace QUADEDOR.SPA06
             if (vIdentity == "0")
             {
                 servicestation.ControlValue = new string[] { nDlr.ToString(), vDlrName, vDlr };
-                servicestation.EditMode = ControlEditMode.DisableEdit;
+                servicestation.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
@@ -146,14 +147,13 @@ namespace QUADEDOR.SPA06
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Reset, ToolButton.Query, ToolButton.Print, ToolButton.Excel, ToolButton.Sperator, ToolButton.Exit };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Refresh, ToolButton.Print, ToolButton.ExportToExcel,  ToolButton.Close };
             SelfDefineButtons = new string[][]
      {
         new string[]{"Reset"},
 		new string[]{"Query"},
         new string[]{"GetMoneyDetail"}
-        ,new string[]{"UseDetail"}
-     };
+        ,new string[]{"UseDetail"} };
         }
         protected override bool ToolStripItemClick(int itemIndex)
         {

@@ -17,6 +17,8 @@ namespace QUADEDOR.SPA06
     using System.Drawing;
     using SOLRIFEN.UI.TemplateForms;
     using QUADEDOR.Global;
+    using LabelText = QUADEDOR.Global.LabelText;
+    using LoginKey = QUADEDOR.Proxy.CommonServiceProxy.LoginKey;
 
     public class UI_SPA_STAT_9309_1 : SOLRIFEN.UI.TemplateForms.QueryForm
     {
@@ -130,13 +132,13 @@ namespace QUADEDOR.SPA06
         protected override void GetButtons()
         {
             base.CommonButtons = new ToolButton[] {
-                ToolButton.btnPrint,
-                ToolButton.btnClose,
-                ToolButton.btnRepView,
-                ToolButton.btnExport,
-                ToolButton.btnRefresh,
-                ToolButton.btnQuery
+                ToolButton.Print,
+                ToolButton.Close, 
+                ToolButton.ExportToExcel,
+                ToolButton.Refresh,
+                ToolButton.Refresh
             };
+            this.SelfDefineButtons = new string[][] { new string[] { "btnRepView" } };
         }
         #endregion
 

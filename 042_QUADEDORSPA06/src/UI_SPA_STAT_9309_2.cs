@@ -65,8 +65,8 @@ namespace QUADEDOR.SPA06
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[]{ ToolButton.Query, ToolButton.Retrieve, ToolButton.Cancel, ToolButton.Print,
-            ToolButton.Seperator,ToolButton.Close};
+            CommonButtons = new ToolButton[]{ ToolButton.Refresh, ToolButton.Refresh, ToolButton.Cancel, ToolButton.Print, ToolButton.Close};
+            this.SelfDefineButtons = new string[][] {  };
         }
 
         protected override void SetParameters2()

@@ -9,6 +9,9 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Proxy.QueryTemplate;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
 
 namespace QUADEDOR.SPA06
 {
@@ -182,7 +185,7 @@ namespace QUADEDOR.SPA06
             SetEvent();
 
             //个性化 去掉 快捷查询"总经销商"和"保税仓"
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.yuan)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
             {
                 // Hiding the fxs selector would leave a gap, so the warehouse filter on tab 1 is
                 // moved into its place. The other tabs keep their layout and only lose the
@@ -202,7 +205,7 @@ namespace QUADEDOR.SPA06
                 this.tab6_fxs.Visible = false;
             }
             // This does the same as the block above, for the second customer group.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.yu)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
             {
                 this.tab1_ckdm.Location = this.tab1_fxs.Location;
                 this.tab1_bs.Visible = false;
@@ -229,9 +232,10 @@ namespace QUADEDOR.SPA06
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] {ToolButton.Export,
-                              ToolButton.PreView, ToolButton.Panel,
-                              ToolButton.Print, ToolButton.PrintSetup};
+            this.CommonButtons = new ToolButton[] {ToolButton.ExportToExcel,
+                              ToolButton.Preview, ToolButton.Panel,
+                              ToolButton.Print};
+            this.SelfDefineButtons = new string[][] { new string[] { "PrintSetup" } };
         }
 
         /// <summary>
@@ -274,7 +278,7 @@ namespace QUADEDOR.SPA06
                     }
                     break;
 
-                case ToolButton.Export:
+                case ToolButton.ExportToExcel:
                     if (tabControl1.SelectedIndex == 0)
                     {
                         try
@@ -360,7 +364,7 @@ namespace QUADEDOR.SPA06
                         }
                     }
                     break;
-                case ToolButton.PreView:
+                case ToolButton.Preview:
                     if (tabControl1.SelectedIndex == 0)
                     {
                         try

@@ -7,8 +7,6 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.Global;
-using DundasWinChart;
-using DundasWinChart.WinChart;
 
 namespace QUADEDOR.SPA06
 {
@@ -142,8 +140,8 @@ namespace QUADEDOR.SPA06
         protected override void GetButtons()
         {
             CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{
-           SOLRIFEN.UI.Common.ToolButton.Retrieve,//查询
-           SOLRIFEN.UI.Common.ToolButton.ToExcel,//导出EXCEL
+           SOLRIFEN.UI.Common.ToolButton.Refresh,//查询
+           SOLRIFEN.UI.Common.ToolButton.ExportToExcel,//导出EXCEL
            SOLRIFEN.UI.Common.ToolButton.Refresh//刷新
         };
         }

@@ -71,7 +71,7 @@ namespace QUADEDOR.SPA06
 
             // In this customer group the dealer filter is hidden. It still takes part in the query
             // parameters.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == Global.CustGroup.配件工贸一体化)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == Global.CustGroup.Unknown)
             {
                 //如果系统为配件工贸一体化，则隐藏经销商选择
                 this.vDlr.Visible = false;
@@ -113,7 +113,7 @@ namespace QUADEDOR.SPA06
                 // The dealer value is an array ordered as id, name, code. The control is then
                 // locked, so this operator can only query their own organisation.
                 this.vDlr.ControlValue = new string[3] { this.person_dc.NOrgID.ToString(), this.person_dc.VOrgName, this.person_dc.VOrgCode };
-                this.vDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ViewOnlyCanNotCopy;
+                this.vDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                 this.vWh.BindingSource("20996",
                     new string[3] { this.loginKey.CompanyId.ToString(), this.loginKey.LanguageCode, this.vDlr.ControlValue.ToString() },
                     "ID", "vwhName", "VWH");
@@ -193,12 +193,12 @@ namespace QUADEDOR.SPA06
         protected override void GetButtons()
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[7] {  
-                SOLRIFEN.UI.Common.ToolButton.Query, 
+                SOLRIFEN.UI.Common.ToolButton.Refresh, 
                 SOLRIFEN.UI.Common.ToolButton.Insert, 
-                SOLRIFEN.UI.Common.ToolButton.Edit, 
+                SOLRIFEN.UI.Common.ToolButton.Modify, 
                 SOLRIFEN.UI.Common.ToolButton.Delete, 
                 SOLRIFEN.UI.Common.ToolButton.Print,
-                SOLRIFEN.UI.Common.ToolButton.Export,
+                SOLRIFEN.UI.Common.ToolButton.ExportToExcel,
                 SOLRIFEN.UI.Common.ToolButton.Cancel 
             };
             this.SelfDefineButtons = new string[2][]

@@ -82,7 +82,7 @@ namespace QUADEDOR.SPA06
             this.dtBegin.ControlDataCol = "";
             this.dtBegin.ControlLabel = "操作日期1";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.默认可编辑;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtBegin.LabelWidth = 60;
@@ -95,7 +95,7 @@ namespace QUADEDOR.SPA06
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(151, 27);
             this.dtBegin.TabIndex = 1;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.日期;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEnd
             // 
@@ -103,7 +103,7 @@ namespace QUADEDOR.SPA06
             this.dtEnd.ControlDataCol = "";
             this.dtEnd.ControlLabel = "-";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.默认可编辑;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtEnd.LabelWidth = 15;
@@ -116,7 +116,7 @@ namespace QUADEDOR.SPA06
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(104, 27);
             this.dtEnd.TabIndex = 2;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.日期;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsWH
             // 
@@ -125,7 +125,7 @@ namespace QUADEDOR.SPA06
             this.qsWH.ControlDataCol = "|";
             this.qsWH.ControlLabel = "仓库1";
             this.qsWH.DisplayOnly = false;
-            this.qsWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.默认可编辑;
+            this.qsWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsWH.ErroCode = 0;
             this.qsWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsWH.IsShowError = true;
@@ -141,7 +141,7 @@ namespace QUADEDOR.SPA06
             this.qsWH.Size = new System.Drawing.Size(239, 27);
             this.qsWH.SubordinateLength = 100;
             this.qsWH.TabIndex = 3;
-            this.qsWH.validType = SOLRIFEN.UI.UserControls.ValidType.无;
+            this.qsWH.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtTHD
             // 
@@ -150,7 +150,7 @@ namespace QUADEDOR.SPA06
             this.txtTHD.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtTHD.ControlLabel = "提货单号1";
             this.txtTHD.DisplayOnly = false;
-            this.txtTHD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.默认可编辑;
+            this.txtTHD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtTHD.ErroCode = 0;
             this.txtTHD.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtTHD.LabelWidth = 60;
@@ -175,7 +175,7 @@ namespace QUADEDOR.SPA06
             this.txtXH.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtXH.ControlLabel = "箱号";
             this.txtXH.DisplayOnly = false;
-            this.txtXH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.默认可编辑;
+            this.txtXH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtXH.ErroCode = 0;
             this.txtXH.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtXH.LabelWidth = 60;
@@ -200,7 +200,7 @@ namespace QUADEDOR.SPA06
             this.txtOrderSpa.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtOrderSpa.ControlLabel = "订货备件代码1";
             this.txtOrderSpa.DisplayOnly = false;
-            this.txtOrderSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.默认可编辑;
+            this.txtOrderSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtOrderSpa.ErroCode = 0;
             this.txtOrderSpa.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtOrderSpa.LabelWidth = 100;
@@ -225,7 +225,7 @@ namespace QUADEDOR.SPA06
             this.qsDlr.ControlDataCol = "|";
             this.qsDlr.ControlLabel = "单位代码1";
             this.qsDlr.DisplayOnly = false;
-            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.默认可编辑;
+            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDlr.ErroCode = 0;
             this.qsDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlr.IsShowError = true;
@@ -241,7 +241,7 @@ namespace QUADEDOR.SPA06
             this.qsDlr.Size = new System.Drawing.Size(239, 27);
             this.qsDlr.SubordinateLength = 100;
             this.qsDlr.TabIndex = 4;
-            this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.无;
+            this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SPA_STAT_9320
             // 

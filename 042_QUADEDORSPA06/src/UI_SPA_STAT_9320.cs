@@ -6,15 +6,14 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.UserControls.Base;
 
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Global;
-using DMS.BaseClasses;
 using System.ServiceModel;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.CommonServiceProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 
 namespace QUADEDOR.SPA06
@@ -43,7 +42,7 @@ namespace QUADEDOR.SPA06
 
             // The part code label text comes from a different language column in this customer
             // group.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.上海大众服务备件模式)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 txtOrderSpa.LanguageTable = this.Name;
                 txtOrderSpa.LanguageColumn = "VSpa";
@@ -93,18 +92,18 @@ namespace QUADEDOR.SPA06
 
             // In this customer group, flags "1" and "2" both lock the dealer to the user's own
             // organisation. Only "0" opens the full dealer list.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.上海大众服务备件模式)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 if (vFlag == "1" || vFlag == "2")
                 {
-                    qsDlr.EditMode = ControlEditMode.只读;
+                    qsDlr.EditMode = ControlEditMode.NoEdit;
                     // The value array is id, name, code, the same order as the key, name and code
                     // columns bound in the editable branches.
                     qsDlr.ControlValue = new string[] { person_dc.NOrgID.ToString(), person_dc.VOrgName, person_dc.VOrgCode };
                 }
                 else
                 {
-                    qsDlr.EditMode = ControlEditMode.默认可编辑;
+                    qsDlr.EditMode = ControlEditMode.AnyEdit;
                     qsDlr.BindingSource("20807", new string[] { loginkey.LanguageCode, loginkey.CompanyId.ToString() }, "NDLRId", "VDLRName", "VDLR");
                 }
             }
@@ -115,17 +114,17 @@ namespace QUADEDOR.SPA06
                 // and "0" opens the full list.
                 if (vFlag == "1")
                 {
-                    qsDlr.EditMode = ControlEditMode.默认可编辑;
+                    qsDlr.EditMode = ControlEditMode.AnyEdit;
                     qsDlr.BindingSource(@"100985", new string[] { loginkey.LanguageCode, loginkey.CompanyId.ToString(), person_dc.NOrgID.ToString() }, "ndlrid", "vdlrname", "vdlr");
                 }
                 else if (vFlag == "2")
                 {
-                    qsDlr.EditMode = ControlEditMode.只读;
+                    qsDlr.EditMode = ControlEditMode.NoEdit;
                     qsDlr.ControlValue = new string[] { person_dc.NOrgID.ToString(), person_dc.VOrgName, person_dc.VOrgCode };
                 }
                 else
                 {
-                    qsDlr.EditMode = ControlEditMode.默认可编辑;
+                    qsDlr.EditMode = ControlEditMode.AnyEdit;
                     qsDlr.BindingSource("20807", new string[] { loginkey.LanguageCode, loginkey.CompanyId.ToString() }, "NDLRId", "VDLRName", "VDLR");
                 }
             }
@@ -222,7 +221,8 @@ namespace QUADEDOR.SPA06
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.btnRetrieve, ToolButton.btnExcel, ToolButton.btnConditionSave, ToolButton.btnConditionRetrieve, ToolButton.btnColorConfig, ToolButton.btnExit, ToolButton.btnColumnDisplay };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.ExportToExcel,    ToolButton.Close };
+            this.SelfDefineButtons = new string[][] { new string[] { "btnConditionSave" }, new string[] { "btnConditionRetrieve" }, new string[] { "btnColorConfig" }, new string[] { "btnColumnDisplay" } };
 
         }
 
@@ -233,7 +233,7 @@ namespace QUADEDOR.SPA06
             ToolButton button = (ToolButton)itemIndex;
             // Only Retrieve is handled here. Every other toolbar button returns true without
             // action.
-            if (ToolButton.btnRetrieve == button)
+            if (ToolButton.Refresh == button)
             {
                 bRes = DoQuery();
                 return bRes;

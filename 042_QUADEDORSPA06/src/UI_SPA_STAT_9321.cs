@@ -150,14 +150,14 @@ namespace QUADEDOR.SPA06
             {
                 // Each listed quantity or amount column gets a summed total in the grid.
                 List<CellExpCompute> pExpressionList = new List<CellExpCompute>();
-                pExpressionList.Add(new CellExpCommon("NINVQTY", CellExpCommon.eExpression.VSum));
-                pExpressionList.Add(new CellExpCommon("NDUMQTY", CellExpCommon.eExpression.VSum));
-                pExpressionList.Add(new CellExpCommon("NOCCUPYQTY", CellExpCommon.eExpression.VSum));
-                pExpressionList.Add(new CellExpCommon("NSALNOTUSE", CellExpCommon.eExpression.VSum));
-                pExpressionList.Add(new CellExpCommon("NOUT", CellExpCommon.eExpression.VSum));
-                pExpressionList.Add(new CellExpCommon("NPURONWAY", CellExpCommon.eExpression.VSum));
-                pExpressionList.Add(new CellExpCommon("NINONWAYQTY", CellExpCommon.eExpression.VSum));
-                pExpressionList.Add(new CellExpCommon("NINVAMT", CellExpCommon.eExpression.VSum));
+                pExpressionList.Add(new CellExpCommon("NINVQTY", CellExpCommon.eExpression.Sum));
+                pExpressionList.Add(new CellExpCommon("NDUMQTY", CellExpCommon.eExpression.Sum));
+                pExpressionList.Add(new CellExpCommon("NOCCUPYQTY", CellExpCommon.eExpression.Sum));
+                pExpressionList.Add(new CellExpCommon("NSALNOTUSE", CellExpCommon.eExpression.Sum));
+                pExpressionList.Add(new CellExpCommon("NOUT", CellExpCommon.eExpression.Sum));
+                pExpressionList.Add(new CellExpCommon("NPURONWAY", CellExpCommon.eExpression.Sum));
+                pExpressionList.Add(new CellExpCommon("NINONWAYQTY", CellExpCommon.eExpression.Sum));
+                pExpressionList.Add(new CellExpCommon("NINVAMT", CellExpCommon.eExpression.Sum));
 
 
 
@@ -198,10 +198,9 @@ namespace QUADEDOR.SPA06
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Print, ToolButton.Retrieve, ToolButton.GridSetup, ToolButton.Grouping, ToolButton.CrossExcel, ToolButton.LookUp, ToolButton.GroupBy };
+            this.CommonButtons = new ToolButton[] { ToolButton.Print, ToolButton.Refresh };
             this.SelfDefineButtons = new string[][] {
-                    new string[] { "GetOtherWhResult" }
-                };
+                    new string[] { "GetOtherWhResult" }, new string[] { "GridSetup" }, new string[] { "Grouping" }, new string[] { "CrossExcel" }, new string[] { "LookUp" }, new string[] { "GroupBy" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -212,7 +211,7 @@ namespace QUADEDOR.SPA06
 
             switch (eButton)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     {
                         bRes = this.DoQuery();
                     }

@@ -59,7 +59,8 @@ namespace QUADEDOR.SPA06
         /// </summary>
         protected override void GetButtons()
         {
-            ToolStripButton = new ToolButton[] { ToolButton.Refresh,  ToolButton.Retrieve, ToolButton.Export, ToolButton.Print, ToolButton.ExitNoSave, ToolButton.Reset };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh,  ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.Print, ToolButton.Close };
+            SelfDefineButtons = new string[][] { new string[] { "Reset" } };
         }
 
         protected override bool ToolStripItemClick(int btnIndex)
@@ -71,7 +72,7 @@ namespace QUADEDOR.SPA06
             ToolButton tb = (ToolButton)btnIndex;
             switch (tb)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     result = DoQuery();
                     break;
             }
@@ -119,14 +120,14 @@ namespace QUADEDOR.SPA06
                 // here.
                 List<CellExpCompute> cellList = new List<CellExpCompute>();
                 // 对计算类列的描述，这就不是边里列就可以了
-                cellList.Add(new CellExpCommon("NINVQTY", CellExpCommon.eExpression.SUM));
-                cellList.Add(new CellExpCommon("NDUMQTY", CellExpCommon.eExpression.SUM));
-                cellList.Add(new CellExpCommon("NOCCUPYQTY", CellExpCommon.eExpression.SUM));
-                cellList.Add(new CellExpCommon("NSALNOTUSE", CellExpCommon.eExpression.SUM));
-                cellList.Add(new CellExpCommon("NOUT", CellExpCommon.eExpression.SUM));
-                cellList.Add(new CellExpCommon("NPURONWAY", CellExpCommon.eExpression.SUM));
-                cellList.Add(new CellExpCommon("NINONWAYQTY", CellExpCommon.eExpression.SUM));
-                cellList.Add(new CellExpCommon("NINVAMT", CellExpCommon.eExpression.SUM));
+                cellList.Add(new CellExpCommon("NINVQTY", CellExpCommon.eExpression.Sum));
+                cellList.Add(new CellExpCommon("NDUMQTY", CellExpCommon.eExpression.Sum));
+                cellList.Add(new CellExpCommon("NOCCUPYQTY", CellExpCommon.eExpression.Sum));
+                cellList.Add(new CellExpCommon("NSALNOTUSE", CellExpCommon.eExpression.Sum));
+                cellList.Add(new CellExpCommon("NOUT", CellExpCommon.eExpression.Sum));
+                cellList.Add(new CellExpCommon("NPURONWAY", CellExpCommon.eExpression.Sum));
+                cellList.Add(new CellExpCommon("NINONWAYQTY", CellExpCommon.eExpression.Sum));
+                cellList.Add(new CellExpCommon("NINVAMT", CellExpCommon.eExpression.Sum));
 
                 List<ExpGroupColumn> groupList = new List<ExpGroupColumn>();
                 // 分类的列

@@ -82,7 +82,7 @@ namespace QUADEDOR.SPA06
             this.qsWH.ControlDataCol = "|";
             this.qsWH.ControlLabel = "仓库1";
             this.qsWH.DisplayOnly = false;
-            this.qsWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Find;
+            this.qsWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsWH.ErroCode = 0;
             this.qsWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsWH.IsShowError = true;
@@ -98,7 +98,7 @@ namespace QUADEDOR.SPA06
             this.qsWH.Size = new System.Drawing.Size(236, 27);
             this.qsWH.SubordinateLength = 100;
             this.qsWH.TabIndex = 3;
-            this.qsWH.validType = SOLRIFEN.UI.UserControls.ValidType.POSITIVEINTEGER;
+            this.qsWH.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // UI_SPA_STAT_9322
             // 

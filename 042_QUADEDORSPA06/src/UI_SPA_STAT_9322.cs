@@ -62,7 +62,7 @@ namespace QUADEDOR.SPA06
                 vFlag = "0";
             }
                
-            string string_date = GlobalClass.GetSysDate();
+            string string_date = GlobalClass.GetSysDate().ToString();
             //绑定仓库
             qsWH.BindingSource("26271", new string[] { loginkey.LanguageCode, loginkey.CompanyId.ToString(), loginkey.OperatorId.ToString() }, "id", "vwhname", "vwh");
      
@@ -238,7 +238,7 @@ namespace QUADEDOR.SPA06
             {
                 try
                 {   
-                     spasvc.SparaPartWhABCImpFromExcel(ds1, GetLoginKey<Proxy.SPADataSetSVCProxy.LoginKey>(), ref ds_result);
+                     spasvc.SparaPartWhABCImpFromExcel(ds1, GetLoginKey<Proxy.SPADataSetSVCProxy.LoginKey>(), out ds_result);
                 }
                 catch (Exception ex)
                 {
@@ -277,7 +277,7 @@ namespace QUADEDOR.SPA06
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {
-                ToolButton.Retrieve,
+                ToolButton.Refresh,
                 ToolButton.Maintain,
                 ToolButton.Cancel,
                 ToolButton.Save,
@@ -304,7 +304,7 @@ namespace QUADEDOR.SPA06
             ToolButton tmpToolButton = (ToolButton)itemIndex;
             switch (tmpToolButton)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     result = DoQuery();
                     break;
                 default:

@@ -98,7 +98,7 @@ namespace QUADEDOR.SPA06
             this.dtBegin.ControlLabel = "操作日期1";
             this.dtBegin.CustomFormat = "yyyyMM";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNewModifyOld;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtBegin.LabelWidth = 60;
@@ -111,7 +111,7 @@ namespace QUADEDOR.SPA06
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(151, 27);
             this.dtBegin.TabIndex = 2;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Day;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEnd
             // 
@@ -120,7 +120,7 @@ namespace QUADEDOR.SPA06
             this.dtEnd.ControlLabel = "-";
             this.dtEnd.CustomFormat = "yyyyMM";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNewModifyOld;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtEnd.LabelWidth = 15;
@@ -133,7 +133,7 @@ namespace QUADEDOR.SPA06
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(104, 27);
             this.dtEnd.TabIndex = 3;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Day;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsWH
             // 
@@ -142,7 +142,7 @@ namespace QUADEDOR.SPA06
             this.qsWH.ControlDataCol = "|";
             this.qsWH.ControlLabel = "仓库1";
             this.qsWH.DisplayOnly = false;
-            this.qsWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNewModifyOld;
+            this.qsWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsWH.ErroCode = 0;
             this.qsWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsWH.IsShowError = true;
@@ -158,7 +158,7 @@ namespace QUADEDOR.SPA06
             this.qsWH.Size = new System.Drawing.Size(236, 27);
             this.qsWH.SubordinateLength = 100;
             this.qsWH.TabIndex = 1;
-            this.qsWH.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsWH.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // ckbR_Bshowsub
             // 
@@ -166,7 +166,7 @@ namespace QUADEDOR.SPA06
             this.ckbR_Bshowsub.ControlDataCol = "";
             this.ckbR_Bshowsub.ControlLabel = "Bshowsub 显示明细";
             this.ckbR_Bshowsub.DisplayOnly = false;
-            this.ckbR_Bshowsub.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNewModifyOld;
+            this.ckbR_Bshowsub.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbR_Bshowsub.ErroCode = 0;
             this.ckbR_Bshowsub.LabelLeft = true;
             this.ckbR_Bshowsub.LabelWidth = 100;
@@ -177,7 +177,7 @@ namespace QUADEDOR.SPA06
             this.ckbR_Bshowsub.Name = "ckbR_Bshowsub";
             this.ckbR_Bshowsub.Size = new System.Drawing.Size(120, 27);
             this.ckbR_Bshowsub.TabIndex = 7;
-            this.ckbR_Bshowsub.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.ckbR_Bshowsub.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qs_spa
             // 
@@ -186,7 +186,7 @@ namespace QUADEDOR.SPA06
             this.qs_spa.ControlDataCol = "|";
             this.qs_spa.ControlLabel = "spa代码";
             this.qs_spa.DisplayOnly = false;
-            this.qs_spa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNewModifyOld;
+            this.qs_spa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_spa.ErroCode = 0;
             this.qs_spa.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_spa.IsShowError = true;
@@ -202,7 +202,7 @@ namespace QUADEDOR.SPA06
             this.qs_spa.Size = new System.Drawing.Size(263, 27);
             this.qs_spa.SubordinateLength = 97;
             this.qs_spa.TabIndex = 6;
-            this.qs_spa.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qs_spa.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // ckbR_BMergeFlag
             // 
@@ -210,7 +210,7 @@ namespace QUADEDOR.SPA06
             this.ckbR_BMergeFlag.ControlDataCol = "";
             this.ckbR_BMergeFlag.ControlLabel = "BMergeFlag 合并标识";
             this.ckbR_BMergeFlag.DisplayOnly = false;
-            this.ckbR_BMergeFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNewModifyOld;
+            this.ckbR_BMergeFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbR_BMergeFlag.ErroCode = 0;
             this.ckbR_BMergeFlag.LabelLeft = true;
             this.ckbR_BMergeFlag.LabelWidth = 100;
@@ -221,7 +221,7 @@ namespace QUADEDOR.SPA06
             this.ckbR_BMergeFlag.Name = "ckbR_BMergeFlag";
             this.ckbR_BMergeFlag.Size = new System.Drawing.Size(120, 27);
             this.ckbR_BMergeFlag.TabIndex = 4;
-            this.ckbR_BMergeFlag.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.ckbR_BMergeFlag.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tx_code
             // 
@@ -230,7 +230,7 @@ namespace QUADEDOR.SPA06
             this.tx_code.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tx_code.ControlLabel = "订单编号";
             this.tx_code.DisplayOnly = false;
-            this.tx_code.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNewModifyOld;
+            this.tx_code.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tx_code.ErroCode = 0;
             this.tx_code.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tx_code.LabelWidth = 60;

@@ -13,13 +13,12 @@ using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Common;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
-using QUADEDOR.Global.Views.Controls;
 using QUADEDOR.SPA01;
 using System.ServiceModel;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Global;
-using QUADEDOR.SPA04.Ctrls;
-using QUADEDOR.SPA01.MCLASS;
+using WaitingHelper = SOLRIFEN.UI.Global.WaitingHelper;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 namespace QUADEDOR.SPA06
 {
     public partial class UI_SPA_STAT_9323 : SOLRIFEN.UI.TemplateForms.DGMF
@@ -155,7 +154,7 @@ namespace QUADEDOR.SPA06
                         listQuaCom.Add(new CellExpCommon("NIMPQTY", CellExpCommon.eExpression.Sum));
                         // NENDQTY is totalled only for this customer group. For other groups it
                         // gets no sum.
-                        if (RunTimeInformation.CustGroupFlag == CustGroup.RALBENO)
+                        if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                         {
                             listQuaCom.Add(new CellExpCommon("NENDQTY", CellExpCommon.eExpression.Sum));
                         }
@@ -181,13 +180,13 @@ namespace QUADEDOR.SPA06
 
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.buttonRetrieve,
-                                                    ToolButton.buttonFirst, 
-                                                    ToolButton.buttonPrevious, 
-                                                    ToolButton.buttonNext, 
-                                                    ToolButton.buttonLast,
-                                                    ToolButton.buttonPrint,
-                                                     ToolButton.buttonExit
+            base.CommonButtons = new ToolButton[] { ToolButton.Refresh,
+                                                    ToolButton.FirstRecord, 
+                                                    ToolButton.PrevRecord, 
+                                                    ToolButton.NextRecord, 
+                                                    ToolButton.LastRecord,
+                                                    ToolButton.Print,
+                                                     ToolButton.Close
                                                     };
         }
         // 按钮操作的处理事件
@@ -198,7 +197,7 @@ namespace QUADEDOR.SPA06
             // anything in this method.
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonRetrieve:
+                case ToolButton.Refresh:
                     vResult = this.DoQuery();
                     break;
                 default:

@@ -96,7 +96,7 @@ namespace QUADEDOR.SPA06
             this.qsWH.ControlDataCol = "|";
             this.qsWH.ControlLabel = "仓库1";
             this.qsWH.DisplayOnly = false;
-            this.qsWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsWH.ErroCode = 0;
             this.qsWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsWH.IsShowError = true;
@@ -112,7 +112,7 @@ namespace QUADEDOR.SPA06
             this.qsWH.Size = new System.Drawing.Size(249, 27);
             this.qsWH.SubordinateLength = 113;
             this.qsWH.TabIndex = 1;
-            this.qsWH.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.qsWH.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qs_spa
             // 
@@ -121,7 +121,7 @@ namespace QUADEDOR.SPA06
             this.qs_spa.ControlDataCol = "|";
             this.qs_spa.ControlLabel = "备件代码";
             this.qs_spa.DisplayOnly = false;
-            this.qs_spa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qs_spa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_spa.ErroCode = 0;
             this.qs_spa.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_spa.IsShowError = false;
@@ -137,7 +137,7 @@ namespace QUADEDOR.SPA06
             this.qs_spa.Size = new System.Drawing.Size(246, 27);
             this.qs_spa.SubordinateLength = 0;
             this.qs_spa.TabIndex = 6;
-            this.qs_spa.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.qs_spa.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtSpaname
             // 
@@ -146,7 +146,7 @@ namespace QUADEDOR.SPA06
             this.txtSpaname.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSpaname.ControlLabel = "备件名称1";
             this.txtSpaname.DisplayOnly = false;
-            this.txtSpaname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtSpaname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSpaname.ErroCode = 0;
             this.txtSpaname.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSpaname.LabelWidth = 100;
@@ -174,7 +174,7 @@ namespace QUADEDOR.SPA06
             this.cbxABC.ControlLabel = "ABC分类1";
             this.cbxABC.DisplayOnly = false;
             this.cbxABC.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbxABC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cbxABC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbxABC.ErroCode = 0;
             this.cbxABC.LabelWidth = 100;
             this.cbxABC.LanguageColumn = "VABC";
@@ -186,7 +186,7 @@ namespace QUADEDOR.SPA06
             this.cbxABC.SelectedIndex = -1;
             this.cbxABC.Size = new System.Drawing.Size(232, 27);
             this.cbxABC.TabIndex = 10;
-            this.cbxABC.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.cbxABC.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SPA_STAT_9324
             // 

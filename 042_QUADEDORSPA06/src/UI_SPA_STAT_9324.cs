@@ -36,7 +36,7 @@ namespace QUADEDOR.SPA06
 
             // The customer group selects which server-side query template runs; both templates
             // take the same parameter list.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.obrazo)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 dQueryId = 21439009;
             }
@@ -230,7 +230,8 @@ namespace QUADEDOR.SPA06
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Retrieve, ToolButton.Save, ToolButton.Insert, ToolButton.Delete, ToolButton.Cancel, ToolButton.Print, ToolButton.Spa };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Save, ToolButton.Insert, ToolButton.Delete, ToolButton.Cancel, ToolButton.Print };
+            this.SelfDefineButtons = new string[][] { new string[] { "Spa" } };
 
         }
 
@@ -243,7 +244,7 @@ namespace QUADEDOR.SPA06
          {
              bool result = true;
              ToolButton button = (ToolButton)itemIndex;
-             if (button == ToolButton.Retrieve)
+             if (button == ToolButton.Refresh)
              {
                  // Only Retrieve is handled here; every other toolbar button returns true without
                  // doing anything.

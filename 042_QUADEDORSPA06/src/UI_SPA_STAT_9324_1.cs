@@ -6,6 +6,7 @@ using QUADEDOR.Global;
 using SOLRIFEN.UI;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
+using LabelText = QUADEDOR.Global.LabelText;
 
 
 
@@ -68,9 +69,9 @@ namespace QUADEDOR.SPA06
             // The standard toolbar is replaced with these four buttons rather than extended.
             this.CommonButtons = new ToolButton[] {         //工具箱按钮
                                                            ToolButton.Refresh        //刷新
-                                                           ,ToolButton.PrintView     //打印预览
+                                                           ,ToolButton.Preview     //打印预览
                                                            ,ToolButton.Print         //打印
-                                                           ,ToolButton.Export        //导出
+                                                           ,ToolButton.ExportToExcel        //导出
 
                                                         };
         }

@@ -123,7 +123,7 @@ namespace QUADEDOR.SPA06
             this.cobSpaarea.ControlLabel = "销售域1";
             this.cobSpaarea.DisplayOnly = false;
             this.cobSpaarea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSpaarea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.cobSpaarea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSpaarea.ErroCode = 0;
             this.cobSpaarea.LabelWidth = 60;
             this.cobSpaarea.LanguageColumn = "VSPAAREA";
@@ -135,7 +135,7 @@ namespace QUADEDOR.SPA06
             this.cobSpaarea.SelectedIndex = -1;
             this.cobSpaarea.Size = new System.Drawing.Size(162, 27);
             this.cobSpaarea.TabIndex = 15;
-            this.cobSpaarea.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.cobSpaarea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbxDetail
             // 
@@ -143,7 +143,7 @@ namespace QUADEDOR.SPA06
             this.cbxDetail.ControlDataCol = "";
             this.cbxDetail.ControlLabel = "按明细查询1";
             this.cbxDetail.DisplayOnly = false;
-            this.cbxDetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.cbxDetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbxDetail.ErroCode = 0;
             this.cbxDetail.LabelLeft = true;
             this.cbxDetail.LabelWidth = 100;
@@ -154,7 +154,7 @@ namespace QUADEDOR.SPA06
             this.cbxDetail.Name = "cbxDetail";
             this.cbxDetail.Size = new System.Drawing.Size(120, 27);
             this.cbxDetail.TabIndex = 16;
-            this.cbxDetail.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.cbxDetail.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsSpa
             // 
@@ -163,7 +163,7 @@ namespace QUADEDOR.SPA06
             this.qsSpa.ControlDataCol = "|";
             this.qsSpa.ControlLabel = "备件代码1";
             this.qsSpa.DisplayOnly = false;
-            this.qsSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.qsSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSpa.ErroCode = 0;
             this.qsSpa.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSpa.IsShowError = false;
@@ -179,7 +179,7 @@ namespace QUADEDOR.SPA06
             this.qsSpa.Size = new System.Drawing.Size(306, 27);
             this.qsSpa.SubordinateLength = 0;
             this.qsSpa.TabIndex = 17;
-            this.qsSpa.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.qsSpa.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qs_Inwh
             // 
@@ -188,7 +188,7 @@ namespace QUADEDOR.SPA06
             this.qs_Inwh.ControlDataCol = "";
             this.qs_Inwh.ControlLabel = "移入仓库1";
             this.qs_Inwh.DisplayOnly = false;
-            this.qs_Inwh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.qs_Inwh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_Inwh.ErroCode = 0;
             this.qs_Inwh.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_Inwh.IsShowError = true;
@@ -204,7 +204,7 @@ namespace QUADEDOR.SPA06
             this.qs_Inwh.Size = new System.Drawing.Size(300, 27);
             this.qs_Inwh.SubordinateLength = 129;
             this.qs_Inwh.TabIndex = 18;
-            this.qs_Inwh.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.qs_Inwh.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qs_wh
             // 
@@ -213,7 +213,7 @@ namespace QUADEDOR.SPA06
             this.qs_wh.ControlDataCol = "";
             this.qs_wh.ControlLabel = "移出仓库1";
             this.qs_wh.DisplayOnly = false;
-            this.qs_wh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.qs_wh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_wh.ErroCode = 0;
             this.qs_wh.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_wh.IsShowError = true;
@@ -229,7 +229,7 @@ namespace QUADEDOR.SPA06
             this.qs_wh.Size = new System.Drawing.Size(304, 27);
             this.qs_wh.SubordinateLength = 168;
             this.qs_wh.TabIndex = 39;
-            this.qs_wh.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.qs_wh.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsSpaname
             // 
@@ -238,7 +238,7 @@ namespace QUADEDOR.SPA06
             this.qsSpaname.ControlDataCol = "|";
             this.qsSpaname.ControlLabel = "备件名称1";
             this.qsSpaname.DisplayOnly = false;
-            this.qsSpaname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.qsSpaname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSpaname.ErroCode = 0;
             this.qsSpaname.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSpaname.IsShowError = false;
@@ -254,7 +254,7 @@ namespace QUADEDOR.SPA06
             this.qsSpaname.Size = new System.Drawing.Size(296, 27);
             this.qsSpaname.SubordinateLength = 0;
             this.qsSpaname.TabIndex = 40;
-            this.qsSpaname.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.qsSpaname.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobState
             // 
@@ -266,7 +266,7 @@ namespace QUADEDOR.SPA06
             this.cobState.ControlLabel = "调拨单状态1";
             this.cobState.DisplayOnly = false;
             this.cobState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobState.ErroCode = 0;
             this.cobState.LabelWidth = 80;
             this.cobState.LanguageColumn = "VFINISHSTATE";
@@ -278,7 +278,7 @@ namespace QUADEDOR.SPA06
             this.cobState.SelectedIndex = -1;
             this.cobState.Size = new System.Drawing.Size(212, 27);
             this.cobState.TabIndex = 41;
-            this.cobState.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.cobState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtDbbillno
             // 
@@ -287,7 +287,7 @@ namespace QUADEDOR.SPA06
             this.txtDbbillno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtDbbillno.ControlLabel = "调拨单号1";
             this.txtDbbillno.DisplayOnly = false;
-            this.txtDbbillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.txtDbbillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtDbbillno.ErroCode = 0;
             this.txtDbbillno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtDbbillno.LabelWidth = 100;

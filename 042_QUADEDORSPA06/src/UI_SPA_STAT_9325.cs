@@ -7,6 +7,7 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy.QueryTemplate;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SPA06
 {
@@ -40,8 +41,8 @@ namespace QUADEDOR.SPA06
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new[] { SOLRIFEN.UI.Common.ToolButton.构建, SOLRIFEN.UI.Common.ToolButton.删除, SOLRIFEN.UI.Common.ToolButton.过滤, SOLRIFEN.UI.Common.ToolButton.排序, SOLRIFEN.UI.Common.ToolButton.恢复排序, SOLRIFEN.UI.Common.ToolButton.保存, SOLRIFEN.UI.Common.ToolButton.退出 };
-            this.SelfDefineButtons = new string[][] { new string[] { "Reset", } };
+            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {  SOLRIFEN.UI.Common.ToolButton.Delete, SOLRIFEN.UI.Common.ToolButton.Filter,   SOLRIFEN.UI.Common.ToolButton.Save, SOLRIFEN.UI.Common.ToolButton.Close };
+            this.SelfDefineButtons = new string[][] { new string[] { "Reset", }, new string[] { "构建" }, new string[] { "排序" }, new string[] { "恢复排序" } };
         }
 
         protected override bool ToolStripItemClick(int btnIndex)
@@ -50,7 +51,7 @@ namespace QUADEDOR.SPA06
             SOLRIFEN.UI.Common.ToolButton btn = (SOLRIFEN.UI.Common.ToolButton)btnIndex;
             switch (btn)
             {
-                case SOLRIFEN.UI.Common.ToolButton.构建:
+                case (SOLRIFEN.UI.Common.ToolButton)92:
                     ret_value = DoQuery();
                     break;
                 default:

@@ -61,7 +61,7 @@ namespace QUADEDOR.SPA06
             // The default range runs from the first day of the current month to now, using the
             // system date rather than the local clock.
             this.dtBegin.ControlValue = new DateTime(dt.Year, dt.Month, 1);
-            this.dtEnd.ControlValue = GlobalClass.TruncDateTime(dt, DateTimeType.Second);
+            this.dtEnd.ControlValue = GlobalClass.TruncDateTime(dt, DateTimeType.DayBegin);
             //仓库绑定
             this.qsWH.BindingSource("20738", new string[] { this.loginkey.LanguageCode,this.loginkey.CompanyId.ToString()}, "ID", "VWHNAME", "VWH");
             //数据清空
@@ -156,7 +156,8 @@ namespace QUADEDOR.SPA06
         #region 重写基类方法
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Query, ToolButton.Export, ToolButton.Return, ToolButton.Print, ToolButton.Preview };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.ExportToExcel,  ToolButton.Print, ToolButton.Preview };
+            this.SelfDefineButtons = new string[][] { new string[] { "Return" } };
         }
 
         /// <summary>
@@ -167,7 +168,7 @@ namespace QUADEDOR.SPA06
             bool result = true;
             switch (itemIndex)
             {
-                case (int)ToolButton.Query:
+                case (int)ToolButton.Refresh:
                     result = DoQuery();
                     break;
             }
@@ -306,7 +307,7 @@ namespace QUADEDOR.SPA06
             this.dtBegin.ControlDataCol = "";
             this.dtBegin.ControlLabel = "更改日期1";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Double;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtBegin.LabelWidth = 60;
@@ -319,7 +320,7 @@ namespace QUADEDOR.SPA06
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(162, 27);
             this.dtBegin.TabIndex = 1;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Time;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEnd
             // 
@@ -327,7 +328,7 @@ namespace QUADEDOR.SPA06
             this.dtEnd.ControlDataCol = "";
             this.dtEnd.ControlLabel = "-";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Double;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtEnd.LabelWidth = 15;
@@ -340,7 +341,7 @@ namespace QUADEDOR.SPA06
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(116, 27);
             this.dtEnd.TabIndex = 2;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Time;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsWH
             // 
@@ -349,7 +350,7 @@ namespace QUADEDOR.SPA06
             this.qsWH.ControlDataCol = "|";
             this.qsWH.ControlLabel = "仓库1";
             this.qsWH.DisplayOnly = false;
-            this.qsWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Double;
+            this.qsWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsWH.ErroCode = 0;
             this.qsWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsWH.IsShowError = true;
@@ -365,7 +366,7 @@ namespace QUADEDOR.SPA06
             this.qsWH.Size = new System.Drawing.Size(274, 27);
             this.qsWH.SubordinateLength = 110;
             this.qsWH.TabIndex = 4;
-            this.qsWH.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.qsWH.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVOprator
             // 
@@ -374,7 +375,7 @@ namespace QUADEDOR.SPA06
             this.txtVOprator.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVOprator.ControlLabel = "操作员代码1";
             this.txtVOprator.DisplayOnly = false;
-            this.txtVOprator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Double;
+            this.txtVOprator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVOprator.ErroCode = 0;
             this.txtVOprator.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVOprator.LabelWidth = 70;
@@ -399,7 +400,7 @@ namespace QUADEDOR.SPA06
             this.qsVAreaOld.ControlDataCol = "|";
             this.qsVAreaOld.ControlLabel = "原库区1";
             this.qsVAreaOld.DisplayOnly = false;
-            this.qsVAreaOld.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Double;
+            this.qsVAreaOld.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVAreaOld.ErroCode = 0;
             this.qsVAreaOld.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVAreaOld.IsShowError = true;
@@ -415,7 +416,7 @@ namespace QUADEDOR.SPA06
             this.qsVAreaOld.Size = new System.Drawing.Size(171, 27);
             this.qsVAreaOld.SubordinateLength = 0;
             this.qsVAreaOld.TabIndex = 5;
-            this.qsVAreaOld.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.qsVAreaOld.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsVLocOld
             // 
@@ -424,7 +425,7 @@ namespace QUADEDOR.SPA06
             this.qsVLocOld.ControlDataCol = "|";
             this.qsVLocOld.ControlLabel = "原库位1";
             this.qsVLocOld.DisplayOnly = false;
-            this.qsVLocOld.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Double;
+            this.qsVLocOld.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVLocOld.ErroCode = 0;
             this.qsVLocOld.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVLocOld.IsShowError = true;
@@ -440,7 +441,7 @@ namespace QUADEDOR.SPA06
             this.qsVLocOld.Size = new System.Drawing.Size(171, 27);
             this.qsVLocOld.SubordinateLength = 0;
             this.qsVLocOld.TabIndex = 6;
-            this.qsVLocOld.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.qsVLocOld.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsVArea
             // 
@@ -449,7 +450,7 @@ namespace QUADEDOR.SPA06
             this.qsVArea.ControlDataCol = "|";
             this.qsVArea.ControlLabel = "新库区1";
             this.qsVArea.DisplayOnly = false;
-            this.qsVArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Double;
+            this.qsVArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVArea.ErroCode = 0;
             this.qsVArea.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVArea.IsShowError = true;
@@ -465,7 +466,7 @@ namespace QUADEDOR.SPA06
             this.qsVArea.Size = new System.Drawing.Size(171, 27);
             this.qsVArea.SubordinateLength = 0;
             this.qsVArea.TabIndex = 8;
-            this.qsVArea.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.qsVArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsVLoc
             // 
@@ -474,7 +475,7 @@ namespace QUADEDOR.SPA06
             this.qsVLoc.ControlDataCol = "|";
             this.qsVLoc.ControlLabel = "新库位1";
             this.qsVLoc.DisplayOnly = false;
-            this.qsVLoc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Double;
+            this.qsVLoc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVLoc.ErroCode = 0;
             this.qsVLoc.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVLoc.IsShowError = true;
@@ -490,7 +491,7 @@ namespace QUADEDOR.SPA06
             this.qsVLoc.Size = new System.Drawing.Size(174, 27);
             this.qsVLoc.SubordinateLength = 0;
             this.qsVLoc.TabIndex = 9;
-            this.qsVLoc.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.qsVLoc.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVSpa
             // 
@@ -499,7 +500,7 @@ namespace QUADEDOR.SPA06
             this.txtVSpa.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSpa.ControlLabel = "备件代码1";
             this.txtVSpa.DisplayOnly = false;
-            this.txtVSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Double;
+            this.txtVSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSpa.ErroCode = 0;
             this.txtVSpa.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSpa.LabelWidth = 60;

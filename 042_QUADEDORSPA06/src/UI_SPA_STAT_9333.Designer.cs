@@ -92,7 +92,7 @@ namespace QUADEDOR.SPA06
             this.cobspaarea.ControlLabel = "备件销售域";
             this.cobspaarea.DisplayOnly = false;
             this.cobspaarea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobspaarea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobspaarea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobspaarea.ErroCode = 0;
             this.cobspaarea.LabelWidth = 80;
             this.cobspaarea.LanguageColumn = "";
@@ -113,7 +113,7 @@ namespace QUADEDOR.SPA06
             this.qsarea.ControlDataCol = "|";
             this.qsarea.ControlLabel = "地区";
             this.qsarea.DisplayOnly = false;
-            this.qsarea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsarea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsarea.ErroCode = 0;
             this.qsarea.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsarea.IsShowError = true;
@@ -138,7 +138,7 @@ namespace QUADEDOR.SPA06
             this.qssheng.ControlDataCol = "|";
             this.qssheng.ControlLabel = "省份";
             this.qssheng.DisplayOnly = false;
-            this.qssheng.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qssheng.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qssheng.ErroCode = 0;
             this.qssheng.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qssheng.IsShowError = true;
@@ -166,7 +166,7 @@ namespace QUADEDOR.SPA06
             this.MulticobDLR.DisplayOnly = false;
             this.MulticobDLR.DropWindowHeight = 300;
             this.MulticobDLR.DropWindowWidth = 520;
-            this.MulticobDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.MulticobDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.MulticobDLR.ErroCode = 0;
             this.MulticobDLR.IsAssignDropWindowHeight = true;
             this.MulticobDLR.IsAssignDropWindowWidth = true;
@@ -188,7 +188,7 @@ namespace QUADEDOR.SPA06
             this.qsDlr.ControlDataCol = "|";
             this.qsDlr.ControlLabel = "单位";
             this.qsDlr.DisplayOnly = false;
-            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDlr.ErroCode = 0;
             this.qsDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlr.IsShowError = true;
@@ -216,7 +216,7 @@ namespace QUADEDOR.SPA06
             this.cbxBsnArea.ControlLabel = "业务区域";
             this.cbxBsnArea.DisplayOnly = false;
             this.cbxBsnArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbxBsnArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cbxBsnArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbxBsnArea.ErroCode = 0;
             this.cbxBsnArea.LabelWidth = 70;
             this.cbxBsnArea.LanguageColumn = "";

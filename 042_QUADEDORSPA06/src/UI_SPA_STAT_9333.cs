@@ -18,6 +18,7 @@ using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy.SPADataSetSVCProxy;
 
 using QUADEDOR.Proxy.CommonServiceProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 
 #endregion
@@ -131,11 +132,11 @@ namespace QUADEDOR.SPA06
                 this.MulticobDLR.Visible = false;
 
                 qsDlr.ControlValue = new string[] { dDlrID.ToString(), strDlrName, strDlrCode };
-                qsDlr.EditMode = ControlEditMode.ForceReadOnly;
+                qsDlr.EditMode = ControlEditMode.NoEdit;
                 qsDlr.Visible = true;
 
-                this.qsarea.EditMode = ControlEditMode.ForceReadOnly;
-                this.qssheng.EditMode = ControlEditMode.ForceReadOnly;
+                this.qsarea.EditMode = ControlEditMode.NoEdit;
+                this.qssheng.EditMode = ControlEditMode.NoEdit;
 
             }
             else
@@ -293,13 +294,13 @@ namespace QUADEDOR.SPA06
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] { 
-                ToolButton.BTN_Query,   //查找
-                ToolButton.BTN_Modify,   //修改
-                ToolButton.BTN_Export,  //保存
-                ToolButton.BTN_Cancel,   //取消
-                ToolButton.BTN_Add, //新建
+                ToolButton.Refresh,   //查找
+                ToolButton.Modify,   //修改
+                ToolButton.ExportToExcel,  //保存
+                ToolButton.Cancel,   //取消
+                ToolButton.Add, //新建
                 
-                ToolButton.BTN_Close    //关闭
+                ToolButton.Close    //关闭
             };
         }
         /// <summary>
@@ -310,11 +311,11 @@ namespace QUADEDOR.SPA06
             bool bl = false;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.BTN_Query:
+                case ToolButton.Refresh:
                     bl = DoQuery();//查询
 
                     break;
-                case ToolButton.BTN_Close:
+                case ToolButton.Close:
                     bl = true;
                     Close();
                     break;

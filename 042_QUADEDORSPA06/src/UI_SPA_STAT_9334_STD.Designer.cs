@@ -67,7 +67,7 @@ namespace QUADEDOR.SPA06
             this.qsDLR.ControlDataCol = "|";
             this.qsDLR.ControlLabel = "单位代码1";
             this.qsDLR.DisplayOnly = false;
-            this.qsDLR.EditMode = ControlEditMode.Edit;
+            this.qsDLR.EditMode = ControlEditMode.AnyEdit;
             this.qsDLR.ErroCode = 0;
             this.qsDLR.ImeMode = ImeMode.Disable;
             this.qsDLR.IsShowError = false;
@@ -105,7 +105,7 @@ namespace QUADEDOR.SPA06
             this.cobState.ControlLabel = "状态1";
             this.cobState.DisplayOnly = false;
             this.cobState.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cobState.EditMode = ControlEditMode.Edit;
+            this.cobState.EditMode = ControlEditMode.AnyEdit;
             this.cobState.ErroCode = 0;
             this.cobState.LabelWidth = 60;
             this.cobState.LanguageColumn = "VStateText";
@@ -123,7 +123,7 @@ namespace QUADEDOR.SPA06
             this.txtBillno.ControlImeMode = ImeMode.Hangul;
             this.txtBillno.ControlLabel = "返利单号1";
             this.txtBillno.DisplayOnly = false;
-            this.txtBillno.EditMode = ControlEditMode.Edit;
+            this.txtBillno.EditMode = ControlEditMode.AnyEdit;
             this.txtBillno.ErroCode = 0;
             this.txtBillno.LabelForeColor = SystemColors.ControlText;
             this.txtBillno.LabelWidth = 60;

@@ -14,6 +14,8 @@ namespace QUADEDOR.SPA06
     using QUADEDOR.Proxy.CommonServiceProxy;
     using QUADEDOR.Proxy.QueryTemplate;
     using QUADEDOR.SPA04;
+    using GlobalClass = QUADEDOR.Global.GlobalClass;
+    using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
 
     public partial class UI_SPA_STAT_9334_STD : LRGT
     {
@@ -25,7 +27,8 @@ namespace QUADEDOR.SPA06
 
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.Query, ToolButton.Export, ToolButton.Cut, ToolButton.Copy, ToolButton.Paste, ToolButton.Help, ToolButton.Close };
+            base.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.ExportToExcel,  ToolButton.CopyRecord,  ToolButton.Help, ToolButton.Close };
+            this.SelfDefineButtons = new string[][] { new string[] { "Cut" }, new string[] { "Paste" } };
             string[][] dArray1 = new string[1][];
             string[] textArray1 = new string[] { "QueryRebateDetail" };
             dArray1[0] = textArray1;
@@ -161,12 +164,12 @@ namespace QUADEDOR.SPA06
             {
                 // Dealer users get their own outlet fixed in the filter and cannot change it.
                 this.qsDLR.ControlValue = new string[] { this.dc.NOrgID.ToString(), this.dc.VOrgName, this.dc.VOrgCode };
-                this.qsDLR.EditMode = ControlEditMode.ReadOnly;
+                this.qsDLR.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
                 this.qsDLR.BindingSource("20807", new string[] { this.loginkey.LanguageCode, this.loginkey.CompanyId.ToString() }, "NDLRId", "VDLRName", "VDLR");
-                this.qsDLR.EditMode = ControlEditMode.Edit;
+                this.qsDLR.EditMode = ControlEditMode.AnyEdit;
             }
             // Handlers are attached on Load rather than in the constructor, so RowEnter does not
             // query while the grids are being set up.
@@ -178,7 +181,7 @@ namespace QUADEDOR.SPA06
             bool flag = true;
             switch (((ToolButton) btnIndex))
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     flag = this.DoQuery();
                     return flag;
             }

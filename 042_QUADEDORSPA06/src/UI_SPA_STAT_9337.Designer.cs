@@ -198,7 +198,7 @@ namespace QUADEDOR.SPA06
             this.qsJX.ControlDataCol = "|";
             this.qsJX.ControlLabel = "机型号";
             this.qsJX.DisplayOnly = false;
-            this.qsJX.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsJX.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsJX.ErroCode = 0;
             this.qsJX.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsJX.IsShowError = false;
@@ -214,7 +214,7 @@ namespace QUADEDOR.SPA06
             this.qsJX.Size = new System.Drawing.Size(169, 27);
             this.qsJX.SubordinateLength = 3;
             this.qsJX.TabIndex = 9;
-            this.qsJX.validType = SOLRIFEN.UI.UserControls.ValidType.none;
+            this.qsJX.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txt8
             // 
@@ -223,7 +223,7 @@ namespace QUADEDOR.SPA06
             this.txt8.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt8.ControlLabel = "配套厂家";
             this.txt8.DisplayOnly = false;
-            this.txt8.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.normal;
+            this.txt8.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt8.Enabled = false;
             this.txt8.ErroCode = 0;
             this.txt8.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -250,7 +250,7 @@ namespace QUADEDOR.SPA06
             this.txt4.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt4.ControlLabel = "配车号";
             this.txt4.DisplayOnly = false;
-            this.txt4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.normal;
+            this.txt4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt4.Enabled = false;
             this.txt4.ErroCode = 0;
             this.txt4.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -277,7 +277,7 @@ namespace QUADEDOR.SPA06
             this.numTFL.ControlLabel = "投放数量";
             this.numTFL.DecimalPlaces = 0;
             this.numTFL.DisplayOnly = false;
-            this.numTFL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numTFL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numTFL.ErroCode = 0;
             this.numTFL.LabelWidth = 60;
             this.numTFL.LanguageColumn = "";
@@ -299,7 +299,7 @@ namespace QUADEDOR.SPA06
             this.numTFL.TabIndex = 3;
             this.numTFL.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numTFL.ThousandSeparator = false;
-            this.numTFL.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numTFL.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsZXK
             // 
@@ -308,7 +308,7 @@ namespace QUADEDOR.SPA06
             this.qsZXK.ControlDataCol = "|";
             this.qsZXK.ControlLabel = "投放中心库";
             this.qsZXK.DisplayOnly = false;
-            this.qsZXK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsZXK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsZXK.ErroCode = 0;
             this.qsZXK.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsZXK.IsShowError = true;
@@ -324,7 +324,7 @@ namespace QUADEDOR.SPA06
             this.qsZXK.Size = new System.Drawing.Size(189, 27);
             this.qsZXK.SubordinateLength = 3;
             this.qsZXK.TabIndex = 4;
-            this.qsZXK.validType = SOLRIFEN.UI.UserControls.ValidType.none;
+            this.qsZXK.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsVProvince
             // 
@@ -333,7 +333,7 @@ namespace QUADEDOR.SPA06
             this.qsVProvince.ControlDataCol = "|";
             this.qsVProvince.ControlLabel = "投放省份";
             this.qsVProvince.DisplayOnly = false;
-            this.qsVProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsVProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsVProvince.ErroCode = 0;
             this.qsVProvince.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVProvince.IsShowError = false;
@@ -349,7 +349,7 @@ namespace QUADEDOR.SPA06
             this.qsVProvince.Size = new System.Drawing.Size(169, 27);
             this.qsVProvince.SubordinateLength = 3;
             this.qsVProvince.TabIndex = 2;
-            this.qsVProvince.validType = SOLRIFEN.UI.UserControls.ValidType.none;
+            this.qsVProvince.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txt7
             // 
@@ -358,7 +358,7 @@ namespace QUADEDOR.SPA06
             this.txt7.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt7.ControlLabel = "应用领域";
             this.txt7.DisplayOnly = false;
-            this.txt7.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.normal;
+            this.txt7.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt7.Enabled = false;
             this.txt7.ErroCode = 0;
             this.txt7.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -385,7 +385,7 @@ namespace QUADEDOR.SPA06
             this.txt6.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt6.ControlLabel = "燃料系统";
             this.txt6.DisplayOnly = false;
-            this.txt6.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.normal;
+            this.txt6.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt6.Enabled = false;
             this.txt6.ErroCode = 0;
             this.txt6.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -412,7 +412,7 @@ namespace QUADEDOR.SPA06
             this.txt5.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt5.ControlLabel = "燃料品种";
             this.txt5.DisplayOnly = false;
-            this.txt5.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.normal;
+            this.txt5.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt5.Enabled = false;
             this.txt5.ErroCode = 0;
             this.txt5.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -439,7 +439,7 @@ namespace QUADEDOR.SPA06
             this.txt3.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt3.ControlLabel = "排放等级";
             this.txt3.DisplayOnly = false;
-            this.txt3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.normal;
+            this.txt3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt3.Enabled = false;
             this.txt3.ErroCode = 0;
             this.txt3.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -466,7 +466,7 @@ namespace QUADEDOR.SPA06
             this.txt2.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt2.ControlLabel = "平台";
             this.txt2.DisplayOnly = false;
-            this.txt2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.normal;
+            this.txt2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt2.Enabled = false;
             this.txt2.ErroCode = 0;
             this.txt2.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -493,7 +493,7 @@ namespace QUADEDOR.SPA06
             this.txt1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txt1.ControlLabel = "系列";
             this.txt1.DisplayOnly = false;
-            this.txt1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.normal;
+            this.txt1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txt1.Enabled = false;
             this.txt1.ErroCode = 0;
             this.txt1.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -564,7 +564,7 @@ namespace QUADEDOR.SPA06
             this.dgvQueryCond.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvQueryCond.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvQueryCond.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvQueryCond.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Type2;
+            this.dgvQueryCond.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvQueryCond.HideColumnsUndefinedInDataObject = true;
             this.dgvQueryCond.IfHideZero = false;
             this.dgvQueryCond.IsShowRowNumber = true;
@@ -599,7 +599,7 @@ namespace QUADEDOR.SPA06
             this.numPYL.ControlLabel = "偏移量(月)";
             this.numPYL.DecimalPlaces = 0;
             this.numPYL.DisplayOnly = false;
-            this.numPYL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numPYL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numPYL.ErroCode = 0;
             this.numPYL.LabelWidth = 80;
             this.numPYL.LanguageColumn = "";
@@ -621,7 +621,7 @@ namespace QUADEDOR.SPA06
             this.numPYL.TabIndex = 2;
             this.numPYL.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numPYL.ThousandSeparator = false;
-            this.numPYL.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numPYL.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dtcEnd
             // 
@@ -629,7 +629,7 @@ namespace QUADEDOR.SPA06
             this.dtcEnd.ControlDataCol = "";
             this.dtcEnd.ControlLabel = "统计结束时间";
             this.dtcEnd.DisplayOnly = false;
-            this.dtcEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtcEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcEnd.ErroCode = 0;
             this.dtcEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcEnd.LabelWidth = 80;
@@ -642,7 +642,7 @@ namespace QUADEDOR.SPA06
             this.dtcEnd.ShowUpDown = false;
             this.dtcEnd.Size = new System.Drawing.Size(182, 27);
             this.dtcEnd.TabIndex = 1;
-            this.dtcEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcBegin
             // 
@@ -650,7 +650,7 @@ namespace QUADEDOR.SPA06
             this.dtcBegin.ControlDataCol = "";
             this.dtcBegin.ControlLabel = "统计开始时间";
             this.dtcBegin.DisplayOnly = false;
-            this.dtcBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtcBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcBegin.ErroCode = 0;
             this.dtcBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcBegin.LabelWidth = 80;
@@ -663,7 +663,7 @@ namespace QUADEDOR.SPA06
             this.dtcBegin.ShowUpDown = false;
             this.dtcBegin.Size = new System.Drawing.Size(182, 27);
             this.dtcBegin.TabIndex = 0;
-            this.dtcBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SPA_STAT_9337
             // 

@@ -8,22 +8,23 @@ using System.Windows.Forms;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SPA06
 {
     public partial class UI_SPA_STAT_9337 : SOLRIFEN.UI.TemplateForms.DGMF
     {  
-          private QueryTemplate.LoginKey   loginKey     = null;
+          private QUADEDOR.Proxy.QueryTemplate.LoginKey   loginKey     = null;
           public UI_SPA_STAT_9337()
           {
               InitializeComponent();
-              loginKey = base.GetLoginKey<QueryTemplate.LoginKey>();
+              loginKey = base.GetLoginKey<QUADEDOR.Proxy.QueryTemplate.LoginKey>();
               this.qsVProvince.BindingSource("62", new string[] { QUADEDOR.Global.RunTimeInformation.Language }, "id", "VProvinceName", "VProvinceCode");
 
               // The start is truncated to the beginning of today and the end to its close, so the
               // default range covers the whole current day.
-              dtcBegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.Min);
-              dtcEnd.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.Max);
+              dtcBegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.DayBegin);
+              dtcEnd.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.DayBegin);
        
               qsZXK.BindingSource("101737", new string[] {loginKey.CompanyId.ToString(),loginKey.LanguageCode,loginKey.OperatorId.ToString()}, "id", "vWHname", "VWH");
               qsJX.BindingSource("104853",new string[] {loginKey.CompanyId.ToString(),loginKey.LanguageCode}, "vsaltype", "vsaltype", "vsaltype");
@@ -38,8 +39,8 @@ namespace QUADEDOR.SPA06
           protected override void GetButtons()
           {
               this.CommonButtons = new ToolButton[]{
-                ToolButton.buttonQuery,
-                ToolButton.buttonClose
+                ToolButton.Refresh,
+                ToolButton.Close
             };
           }
 
@@ -47,11 +48,11 @@ namespace QUADEDOR.SPA06
           {
               switch ((ToolButton)itemIndex)
               {
-                  case ToolButton.buttonQuery:
+                  case ToolButton.Refresh:
                       this.DO_Query();
                       break;
 
-                  case ToolButton.buttonClose:
+                  case ToolButton.Close:
                       this.Close();
                       break;
               }

@@ -110,7 +110,7 @@ namespace QUADEDOR.SPA06
             this.qsDLR.ControlDataCol = "|";
             this.qsDLR.ControlLabel = "单位代码1";
             this.qsDLR.DisplayOnly = false;
-            this.qsDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDLR.ErroCode = 0;
             this.qsDLR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDLR.IsShowError = false;
@@ -126,7 +126,7 @@ namespace QUADEDOR.SPA06
             this.qsDLR.Size = new System.Drawing.Size(289, 27);
             this.qsDLR.SubordinateLength = 163;
             this.qsDLR.TabIndex = 1;
-            this.qsDLR.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsDLR.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtYM
             // 
@@ -135,7 +135,7 @@ namespace QUADEDOR.SPA06
             this.dtYM.ControlLabel = "年月1";
             this.dtYM.CustomFormat = "yyyyMM";
             this.dtYM.DisplayOnly = false;
-            this.dtYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtYM.ErroCode = 0;
             this.dtYM.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtYM.LabelWidth = 60;
@@ -148,7 +148,7 @@ namespace QUADEDOR.SPA06
             this.dtYM.ShowUpDown = true;
             this.dtYM.Size = new System.Drawing.Size(146, 27);
             this.dtYM.TabIndex = 4;
-            this.dtYM.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtYM.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SPA_STAT_9338
             // 
@@ -206,7 +206,7 @@ namespace QUADEDOR.SPA06
                 //显示单位代码
                 qsDLR.ControlValue = new string[] { dc.NOrgID.ToString(), dc.VOrgName, dc.VOrgCode };
                 // A dealer user cannot choose another organization.
-                qsDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Non;
+                qsDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 
                 
             }
@@ -215,7 +215,7 @@ namespace QUADEDOR.SPA06
                 //意图绑定单位代码
                 this.qsDLR.BindingSource("20807", new String[] { loginkey.LanguageCode, this.loginkey.CompanyId.ToString() }, "NDLRId", "VDLRName", "VDLR");
 
-                qsDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+                qsDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 
             }
 
@@ -227,8 +227,8 @@ namespace QUADEDOR.SPA06
         protected override void GetButtons()
         {
             CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{
-           SOLRIFEN.UI.Common.ToolButton.Retrieve,//查询
-           SOLRIFEN.UI.Common.ToolButton.ToExcel,//导出EXCEL
+           SOLRIFEN.UI.Common.ToolButton.Refresh,//查询
+           SOLRIFEN.UI.Common.ToolButton.ExportToExcel,//导出EXCEL
            SOLRIFEN.UI.Common.ToolButton.Refresh
                                             };
         }
@@ -238,7 +238,7 @@ namespace QUADEDOR.SPA06
             bool bSuccess = true;
             switch ((ToolButton)btnIndex)
             {
-                case ToolButton.Retrieve://查询 Ctrl+F1
+                case ToolButton.Refresh://查询 Ctrl+F1
                     bSuccess = DoQuery();
                     break;
             }

@@ -102,7 +102,7 @@ namespace QUADEDOR.SPA06
             this.dgvTop1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvTop1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvTop1.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvTop1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Sum;
+            this.dgvTop1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.SupportGroupData;
             this.dgvTop1.HideColumnsUndefinedInDataObject = true;
             this.dgvTop1.IfHideZero = false;
             this.dgvTop1.IsShowRowNumber = true;
@@ -127,7 +127,7 @@ namespace QUADEDOR.SPA06
             this.qsR_VDlr.ControlDataCol = "|";
             this.qsR_VDlr.ControlLabel = "服务站";
             this.qsR_VDlr.DisplayOnly = false;
-            this.qsR_VDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsR_VDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsR_VDlr.ErroCode = 0;
             this.qsR_VDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsR_VDlr.IsShowError = true;
@@ -143,7 +143,7 @@ namespace QUADEDOR.SPA06
             this.qsR_VDlr.Size = new System.Drawing.Size(329, 27);
             this.qsR_VDlr.SubordinateLength = 163;
             this.qsR_VDlr.TabIndex = 3;
-            this.qsR_VDlr.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsR_VDlr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tb_hkd
             // 
@@ -152,7 +152,7 @@ namespace QUADEDOR.SPA06
             this.tb_hkd.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_hkd.ControlLabel = "回款单号";
             this.tb_hkd.DisplayOnly = false;
-            this.tb_hkd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.tb_hkd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_hkd.ErroCode = 0;
             this.tb_hkd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_hkd.LabelWidth = 100;

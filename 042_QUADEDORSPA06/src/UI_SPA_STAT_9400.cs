@@ -13,6 +13,7 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy.CommonServiceProxy;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
 
 namespace QUADEDOR.SPA06
 {
@@ -66,11 +67,11 @@ namespace QUADEDOR.SPA06
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] {
-                         ToolButton.Retrieve,
-                          ToolButton.Print,
-                        ToolButton.PrintSetting,
-                        ToolButton.Exit,
+                         ToolButton.Refresh,
+                          ToolButton.Print, 
+                        ToolButton.Close,
                     };
+            this.SelfDefineButtons = new string[][] { new string[] { "PrintSetting" } };
         }
         protected override bool ToolStripItemClick(int btnIndex)
         {

@@ -41,13 +41,13 @@ namespace QUADEDOR.SPA06
 		{
 			this.CommonButtons = new[]
 			{
-				ToolButton.Retrieve,
+				ToolButton.Refresh,
 				ToolButton.Save,
 				ToolButton.Cancel,
 				ToolButton.Close,
 				ToolButton.Print,
-				ToolButton.New,
-				ToolButton.Exit
+				ToolButton.Add,
+				ToolButton.Close
 			};
 		}
 
@@ -57,7 +57,7 @@ namespace QUADEDOR.SPA06
 			ToolButton tb = (ToolButton)btnIndex;
 			// Every toolbar button other than Retrieve is reported as handled, including Exit,
 			// which does not close the form.
-			if (tb == ToolButton.Retrieve)
+			if (tb == ToolButton.Refresh)
 			{
 				result = DoQuery();
 			}
@@ -226,7 +226,7 @@ namespace QUADEDOR.SPA06
 			this.qsR_Vspa.ControlDataCol = "";
 			this.qsR_Vspa.ControlLabel = "配件代码";
 			this.qsR_Vspa.DisplayOnly = false;
-			this.qsR_Vspa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+			this.qsR_Vspa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.qsR_Vspa.ErroCode = 0;
 			this.qsR_Vspa.ImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.qsR_Vspa.IsShowError = true;
@@ -251,7 +251,7 @@ namespace QUADEDOR.SPA06
 			this.qsR_Vspaclass.ControlDataCol = "";
 			this.qsR_Vspaclass.ControlLabel = "配件分类";
 			this.qsR_Vspaclass.DisplayOnly = false;
-			this.qsR_Vspaclass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+			this.qsR_Vspaclass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.qsR_Vspaclass.ErroCode = 0;
 			this.qsR_Vspaclass.ImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.qsR_Vspaclass.IsShowError = true;
@@ -276,7 +276,7 @@ namespace QUADEDOR.SPA06
 			this.qsWH.ControlDataCol = "|";
 			this.qsWH.ControlLabel = "仓库";
 			this.qsWH.DisplayOnly = false;
-			this.qsWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+			this.qsWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.qsWH.ErroCode = 0;
 			this.qsWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.qsWH.IsShowError = true;

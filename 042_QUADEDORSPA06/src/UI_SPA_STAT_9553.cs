@@ -283,7 +283,7 @@ namespace QUADEDOR.SPA06
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.buttonRetrieve, ToolButton.buttonExport, ToolButton.buttonExit, ToolButton.buttonModify, ToolButton.buttonPrint, ToolButton.buttonHelp, ToolButton.buttonClose };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.Close, ToolButton.Modify, ToolButton.Print, ToolButton.Help, ToolButton.Close };
         }
 
         /// <summary>
@@ -296,11 +296,11 @@ namespace QUADEDOR.SPA06
             bool blReturn = false;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonRetrieve://查询
+                case ToolButton.Refresh://查询
                     blReturn = DoQuery();
                     break;
 
-                case ToolButton.buttonClose://退出
+                case ToolButton.Close://退出
                     blReturn = true;
                     this.Close();
                     break;
@@ -401,12 +401,12 @@ namespace QUADEDOR.SPA06
                     LoginKey key = base.GetLoginKey<LoginKey>();
                     DataSet ds = proxy.GetQueryResultsByQueryID(21678253, paras, key);
 
-                    sumColumns.Add(new CellExpCommon("nxspz", CellExpCommon.eExpression.SUM));
-                    sumColumns.Add(new CellExpCommon("nxssl", CellExpCommon.eExpression.SUM));
-                    sumColumns.Add(new CellExpCommon("nbhsje", CellExpCommon.eExpression.SUM));
-                    sumColumns.Add(new CellExpCommon("ncbje", CellExpCommon.eExpression.SUM));
-                    sumColumns.Add(new CellExpCommon("nmlr", CellExpCommon.eExpression.SUM));
-                    sumColumns.Add(new CellExpCommon("nflje", CellExpCommon.eExpression.SUM));
+                    sumColumns.Add(new CellExpCommon("nxspz", CellExpCommon.eExpression.Sum));
+                    sumColumns.Add(new CellExpCommon("nxssl", CellExpCommon.eExpression.Sum));
+                    sumColumns.Add(new CellExpCommon("nbhsje", CellExpCommon.eExpression.Sum));
+                    sumColumns.Add(new CellExpCommon("ncbje", CellExpCommon.eExpression.Sum));
+                    sumColumns.Add(new CellExpCommon("nmlr", CellExpCommon.eExpression.Sum));
+                    sumColumns.Add(new CellExpCommon("nflje", CellExpCommon.eExpression.Sum));
 
                     // Only the part, dealer and retail-customer modes add a group column.
                     // Warehouse mode is bound with an empty group list.

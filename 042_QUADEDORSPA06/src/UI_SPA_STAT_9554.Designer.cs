@@ -81,7 +81,7 @@ namespace QUADEDOR.SPA06
             this.msvwh.DisplayOnly = false;
             this.msvwh.DropWindowHeight = 200;
             this.msvwh.DropWindowWidth = 200;
-            this.msvwh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.msvwh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.msvwh.ErroCode = 0;
             this.msvwh.IsAssignDropWindowHeight = false;
             this.msvwh.IsAssignDropWindowWidth = false;
@@ -94,7 +94,7 @@ namespace QUADEDOR.SPA06
             this.msvwh.Name = "msvwh";
             this.msvwh.Size = new System.Drawing.Size(585, 27);
             this.msvwh.TabIndex = 102;
-            this.msvwh.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.msvwh.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // msSpaClass
             // 
@@ -106,7 +106,7 @@ namespace QUADEDOR.SPA06
             this.msSpaClass.DisplayOnly = false;
             this.msSpaClass.DropWindowHeight = 200;
             this.msSpaClass.DropWindowWidth = 200;
-            this.msSpaClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.msSpaClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.msSpaClass.ErroCode = 0;
             this.msSpaClass.IsAssignDropWindowHeight = false;
             this.msSpaClass.IsAssignDropWindowWidth = false;
@@ -119,7 +119,7 @@ namespace QUADEDOR.SPA06
             this.msSpaClass.Name = "msSpaClass";
             this.msSpaClass.Size = new System.Drawing.Size(284, 27);
             this.msSpaClass.TabIndex = 106;
-            this.msSpaClass.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.msSpaClass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // msBrand
             // 
@@ -131,7 +131,7 @@ namespace QUADEDOR.SPA06
             this.msBrand.DisplayOnly = false;
             this.msBrand.DropWindowHeight = 200;
             this.msBrand.DropWindowWidth = 200;
-            this.msBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.msBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.msBrand.ErroCode = 0;
             this.msBrand.IsAssignDropWindowHeight = false;
             this.msBrand.IsAssignDropWindowWidth = false;
@@ -144,7 +144,7 @@ namespace QUADEDOR.SPA06
             this.msBrand.Name = "msBrand";
             this.msBrand.Size = new System.Drawing.Size(284, 27);
             this.msBrand.TabIndex = 105;
-            this.msBrand.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.msBrand.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtNy
             // 
@@ -154,7 +154,7 @@ namespace QUADEDOR.SPA06
             this.dtNy.ControlLabel = "操作日期";
             this.dtNy.CustomFormat = "yyyy-MM";
             this.dtNy.DisplayOnly = false;
-            this.dtNy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.dtNy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtNy.ErroCode = 0;
             this.dtNy.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtNy.LabelWidth = 60;
@@ -167,7 +167,7 @@ namespace QUADEDOR.SPA06
             this.dtNy.ShowUpDown = false;
             this.dtNy.Size = new System.Drawing.Size(162, 27);
             this.dtNy.TabIndex = 107;
-            this.dtNy.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtNy.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // msccy
             // 
@@ -179,7 +179,7 @@ namespace QUADEDOR.SPA06
             this.msccy.DisplayOnly = false;
             this.msccy.DropWindowHeight = 200;
             this.msccy.DropWindowWidth = 200;
-            this.msccy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.msccy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.msccy.ErroCode = 0;
             this.msccy.IsAssignDropWindowHeight = false;
             this.msccy.IsAssignDropWindowWidth = false;
@@ -192,7 +192,7 @@ namespace QUADEDOR.SPA06
             this.msccy.Name = "msccy";
             this.msccy.Size = new System.Drawing.Size(284, 27);
             this.msccy.TabIndex = 108;
-            this.msccy.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.msccy.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // msabc
             // 
@@ -204,7 +204,7 @@ namespace QUADEDOR.SPA06
             this.msabc.DisplayOnly = false;
             this.msabc.DropWindowHeight = 200;
             this.msabc.DropWindowWidth = 200;
-            this.msabc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddNew;
+            this.msabc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.msabc.ErroCode = 0;
             this.msabc.IsAssignDropWindowHeight = false;
             this.msabc.IsAssignDropWindowWidth = false;
@@ -217,7 +217,7 @@ namespace QUADEDOR.SPA06
             this.msabc.Name = "msabc";
             this.msabc.Size = new System.Drawing.Size(284, 27);
             this.msabc.TabIndex = 109;
-            this.msabc.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.msabc.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SPA_STAT_9554
             // 

@@ -2,18 +2,16 @@ using System.Data;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Core;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Global;
-using Label = SOLRIFEN.UI.UserControls.Label;
-using TextBox = SOLRIFEN.UI.UserControls.TextBox;
 using System;
 using System.Collections.Generic;
 using System.Text;
 using System.ServiceModel;
 using SOLRIFEN.UI.TemplateForms;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 
 
@@ -60,14 +58,13 @@ namespace QUADEDOR.SPA06
         /// </summary> 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] {
-                ToolButton.buCommit, 
-                ToolButton.buRetrieve, 
-                ToolButton.buFilter, 
-                ToolButton.buCanncel, 
-                ToolButton.buExport, 
-                ToolButton.buClose, 
-                ToolButton.buOpenQuery };
+            this.CommonButtons = new ToolButton[] {  
+                ToolButton.Refresh, 
+                ToolButton.Filter, 
+                ToolButton.Cancel, 
+                ToolButton.ExportToExcel, 
+                ToolButton.Close };
+            this.SelfDefineButtons = new string[][] { new string[] { "buCommit" }, new string[] { "buOpenQuery" } };
         }
 
         /// <summary> 
@@ -80,12 +77,12 @@ namespace QUADEDOR.SPA06
             switch ((ToolButton)itemIndex)
             {
                 //查询
-                case ToolButton.buRetrieve:
+                case ToolButton.Refresh:
                     // Returns true after running the query. Any other toolbar button, including
                     // Export, falls to default and returns false.
                     eventFlag = DoQuery();
                     break;
-                case ToolButton.buClose:
+                case ToolButton.Close:
                     eventFlag = true;
                     this.Close();
                     break;

@@ -133,7 +133,7 @@ namespace QUADEDOR.SPA06
             this.cobjd.ControlLabel = "";
             this.cobjd.DisplayOnly = false;
             this.cobjd.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobjd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobjd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobjd.ErroCode = 0;
             this.cobjd.ForeColor = System.Drawing.SystemColors.ControlDarkDark;
             this.cobjd.LabelWidth = 0;
@@ -146,7 +146,7 @@ namespace QUADEDOR.SPA06
             this.cobjd.SelectedIndex = -1;
             this.cobjd.Size = new System.Drawing.Size(96, 27);
             this.cobjd.TabIndex = 76;
-            this.cobjd.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobjd.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tb_DLR
             // 
@@ -155,7 +155,7 @@ namespace QUADEDOR.SPA06
             this.tb_DLR.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_DLR.ControlLabel = "tb_DLR";
             this.tb_DLR.DisplayOnly = false;
-            this.tb_DLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.tb_DLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb_DLR.ErroCode = 0;
             this.tb_DLR.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_DLR.LabelWidth = 70;
@@ -180,7 +180,7 @@ namespace QUADEDOR.SPA06
             this.numJD.ControlLabel = "";
             this.numJD.DecimalPlaces = 0;
             this.numJD.DisplayOnly = false;
-            this.numJD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numJD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numJD.ErroCode = 0;
             this.numJD.LabelWidth = 0;
             this.numJD.LanguageColumn = "VYEAR";
@@ -203,7 +203,7 @@ namespace QUADEDOR.SPA06
             this.numJD.Tag = "True";
             this.numJD.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numJD.ThousandSeparator = false;
-            this.numJD.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numJD.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNF
             // 
@@ -212,7 +212,7 @@ namespace QUADEDOR.SPA06
             this.numNF.ControlLabel = "";
             this.numNF.DecimalPlaces = 0;
             this.numNF.DisplayOnly = false;
-            this.numNF.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNF.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNF.ErroCode = 0;
             this.numNF.LabelWidth = 0;
             this.numNF.LanguageColumn = "VYEAR";
@@ -235,7 +235,7 @@ namespace QUADEDOR.SPA06
             this.numNF.Tag = "True";
             this.numNF.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNF.ThousandSeparator = false;
-            this.numNF.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNF.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dtvym
             // 
@@ -244,7 +244,7 @@ namespace QUADEDOR.SPA06
             this.dtvym.ControlLabel = "userLabel1";
             this.dtvym.CustomFormat = "yyyyMM";
             this.dtvym.DisplayOnly = false;
-            this.dtvym.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtvym.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtvym.Enabled = false;
             this.dtvym.ErroCode = 0;
             this.dtvym.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -258,7 +258,7 @@ namespace QUADEDOR.SPA06
             this.dtvym.ShowUpDown = false;
             this.dtvym.Size = new System.Drawing.Size(133, 29);
             this.dtvym.TabIndex = 2;
-            this.dtvym.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtvym.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SPA_STAT_9556
             // 

@@ -10,6 +10,7 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Global;
+using GlobalClass = SOLRIFEN.UI.Global.GlobalClass;
 
 
 namespace QUADEDOR.SPA06
@@ -44,10 +45,10 @@ namespace QUADEDOR.SPA06
             // The radio button is checked before the CheckedChanged handlers are attached, so the
             // edit modes below are set directly to match the month mode.
             rny.Checked = true;
-            numJD.EditMode = ControlEditMode.Initial;
-            numNF.EditMode = ControlEditMode.Initial;
-            cobjd.EditMode = ControlEditMode.Initial;
-            dtvym.EditMode = ControlEditMode.ReadOnly;
+            numJD.EditMode = ControlEditMode.AnyEdit;
+            numNF.EditMode = ControlEditMode.AnyEdit;
+            cobjd.EditMode = ControlEditMode.AnyEdit;
+            dtvym.EditMode = ControlEditMode.NoEdit;
 
             // All three radio buttons share the same mode logic. Switching the selection raises an
             // event on both the old and the new button, and both give the same result.
@@ -58,7 +59,8 @@ namespace QUADEDOR.SPA06
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Export, ToolButton.Query, ToolButton.Print, ToolButton.Find, ToolButton.Filter, ToolButton.GridSet, ToolButton.Exit };
+            CommonButtons = new ToolButton[] { ToolButton.ExportToExcel, ToolButton.Refresh, ToolButton.Print, ToolButton.Refresh, ToolButton.Filter,  ToolButton.Close };
+            this.SelfDefineButtons = new string[][] { new string[] { "GridSet" } };
         }
 
 
@@ -74,10 +76,10 @@ namespace QUADEDOR.SPA06
             bool result = false;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     result = DoQuery();
                     break;
-                case ToolButton.Exit:
+                case ToolButton.Close:
                     result = true;
                     Close();
                     break;
@@ -107,24 +109,24 @@ namespace QUADEDOR.SPA06
         {
             if (rny.Checked)
             {
-                numJD.EditMode = ControlEditMode.Initial;
-                numNF.EditMode = ControlEditMode.Initial;
-                cobjd.EditMode = ControlEditMode.Initial;
-                dtvym.EditMode = ControlEditMode.ReadOnly;
+                numJD.EditMode = ControlEditMode.AnyEdit;
+                numNF.EditMode = ControlEditMode.AnyEdit;
+                cobjd.EditMode = ControlEditMode.AnyEdit;
+                dtvym.EditMode = ControlEditMode.NoEdit;
             }
             else if (rjd.Checked)
             {
-                dtvym.EditMode = ControlEditMode.Initial;
-                numNF.EditMode = ControlEditMode.Initial;
-                numJD.EditMode = ControlEditMode.ReadOnly;
-                cobjd.EditMode = ControlEditMode.ReadOnly;
+                dtvym.EditMode = ControlEditMode.AnyEdit;
+                numNF.EditMode = ControlEditMode.AnyEdit;
+                numJD.EditMode = ControlEditMode.NoEdit;
+                cobjd.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
-                numJD.EditMode = ControlEditMode.Initial;
-                dtvym.EditMode = ControlEditMode.Initial;
-                cobjd.EditMode = ControlEditMode.Initial;
-                numNF.EditMode = ControlEditMode.ReadOnly;
+                numJD.EditMode = ControlEditMode.AnyEdit;
+                dtvym.EditMode = ControlEditMode.AnyEdit;
+                cobjd.EditMode = ControlEditMode.AnyEdit;
+                numNF.EditMode = ControlEditMode.NoEdit;
             }
         }
 
@@ -132,26 +134,26 @@ namespace QUADEDOR.SPA06
         {
             if (rny.Checked)
             {
-                numJD.EditMode = ControlEditMode.Initial;
-                numNF.EditMode = ControlEditMode.Initial;
-                cobjd.EditMode = ControlEditMode.Initial;
-                dtvym.EditMode = ControlEditMode.ReadOnly;
+                numJD.EditMode = ControlEditMode.AnyEdit;
+                numNF.EditMode = ControlEditMode.AnyEdit;
+                cobjd.EditMode = ControlEditMode.AnyEdit;
+                dtvym.EditMode = ControlEditMode.NoEdit;
                
             }
             else if (rjd.Checked)
             {
-                dtvym.EditMode = ControlEditMode.Initial;
-                numNF.EditMode = ControlEditMode.Initial;
-                numJD.EditMode = ControlEditMode.ReadOnly;
-                cobjd.EditMode = ControlEditMode.ReadOnly;
+                dtvym.EditMode = ControlEditMode.AnyEdit;
+                numNF.EditMode = ControlEditMode.AnyEdit;
+                numJD.EditMode = ControlEditMode.NoEdit;
+                cobjd.EditMode = ControlEditMode.NoEdit;
                  
             }
             else
             {
-                numJD.EditMode = ControlEditMode.Initial;
-                dtvym.EditMode = ControlEditMode.Initial;
-                cobjd.EditMode = ControlEditMode.Initial;
-                numNF.EditMode = ControlEditMode.ReadOnly;
+                numJD.EditMode = ControlEditMode.AnyEdit;
+                dtvym.EditMode = ControlEditMode.AnyEdit;
+                cobjd.EditMode = ControlEditMode.AnyEdit;
+                numNF.EditMode = ControlEditMode.NoEdit;
              
             }
         }
@@ -160,26 +162,26 @@ namespace QUADEDOR.SPA06
         {
             if (rny.Checked)
             {
-                numJD.EditMode = ControlEditMode.Initial;
-                numNF.EditMode = ControlEditMode.Initial;
-                cobjd.EditMode = ControlEditMode.Initial;
-                dtvym.EditMode = ControlEditMode.ReadOnly;
+                numJD.EditMode = ControlEditMode.AnyEdit;
+                numNF.EditMode = ControlEditMode.AnyEdit;
+                cobjd.EditMode = ControlEditMode.AnyEdit;
+                dtvym.EditMode = ControlEditMode.NoEdit;
                
             }
             else if (rjd.Checked)
             {
-                dtvym.EditMode = ControlEditMode.Initial;
-                numNF.EditMode = ControlEditMode.Initial;
-                numJD.EditMode = ControlEditMode.ReadOnly;
-                cobjd.EditMode = ControlEditMode.ReadOnly;
+                dtvym.EditMode = ControlEditMode.AnyEdit;
+                numNF.EditMode = ControlEditMode.AnyEdit;
+                numJD.EditMode = ControlEditMode.NoEdit;
+                cobjd.EditMode = ControlEditMode.NoEdit;
                  
             }
             else
             {
-                numJD.EditMode = ControlEditMode.Initial;
-                dtvym.EditMode = ControlEditMode.Initial;
-                cobjd.EditMode = ControlEditMode.Initial;
-                numNF.EditMode = ControlEditMode.ReadOnly;
+                numJD.EditMode = ControlEditMode.AnyEdit;
+                dtvym.EditMode = ControlEditMode.AnyEdit;
+                cobjd.EditMode = ControlEditMode.AnyEdit;
+                numNF.EditMode = ControlEditMode.NoEdit;
               
             }
         }

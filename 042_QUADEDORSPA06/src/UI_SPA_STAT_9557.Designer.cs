@@ -136,7 +136,7 @@ namespace QUADEDOR.SPA06
             this.dtBegin.ControlDataCol = "";
             this.dtBegin.ControlLabel = "操作日期";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyEdit;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtBegin.LabelWidth = 60;
@@ -149,7 +149,7 @@ namespace QUADEDOR.SPA06
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(162, 27);
             this.dtBegin.TabIndex = 5;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.date;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEnd
             // 
@@ -158,7 +158,7 @@ namespace QUADEDOR.SPA06
             this.dtEnd.ControlDataCol = "";
             this.dtEnd.ControlLabel = "-";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyEdit;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtEnd.LabelWidth = 15;
@@ -171,7 +171,7 @@ namespace QUADEDOR.SPA06
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(116, 27);
             this.dtEnd.TabIndex = 6;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.date;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // msSpaClass
             // 
@@ -183,7 +183,7 @@ namespace QUADEDOR.SPA06
             this.msSpaClass.DisplayOnly = false;
             this.msSpaClass.DropWindowHeight = 200;
             this.msSpaClass.DropWindowWidth = 200;
-            this.msSpaClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyEdit;
+            this.msSpaClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.msSpaClass.ErroCode = 0;
             this.msSpaClass.IsAssignDropWindowHeight = false;
             this.msSpaClass.IsAssignDropWindowWidth = false;
@@ -196,7 +196,7 @@ namespace QUADEDOR.SPA06
             this.msSpaClass.Name = "msSpaClass";
             this.msSpaClass.Size = new System.Drawing.Size(284, 27);
             this.msSpaClass.TabIndex = 107;
-            this.msSpaClass.validType = SOLRIFEN.UI.UserControls.ValidType.AllCharNum;
+            this.msSpaClass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // msseries
             // 
@@ -208,7 +208,7 @@ namespace QUADEDOR.SPA06
             this.msseries.DisplayOnly = false;
             this.msseries.DropWindowHeight = 200;
             this.msseries.DropWindowWidth = 200;
-            this.msseries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyEdit;
+            this.msseries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.msseries.ErroCode = 0;
             this.msseries.IsAssignDropWindowHeight = false;
             this.msseries.IsAssignDropWindowWidth = false;
@@ -221,7 +221,7 @@ namespace QUADEDOR.SPA06
             this.msseries.Name = "msseries";
             this.msseries.Size = new System.Drawing.Size(284, 27);
             this.msseries.TabIndex = 106;
-            this.msseries.validType = SOLRIFEN.UI.UserControls.ValidType.AllCharNum;
+            this.msseries.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // msBrand
             // 
@@ -233,7 +233,7 @@ namespace QUADEDOR.SPA06
             this.msBrand.DisplayOnly = false;
             this.msBrand.DropWindowHeight = 200;
             this.msBrand.DropWindowWidth = 200;
-            this.msBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyEdit;
+            this.msBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.msBrand.ErroCode = 0;
             this.msBrand.IsAssignDropWindowHeight = false;
             this.msBrand.IsAssignDropWindowWidth = false;
@@ -246,7 +246,7 @@ namespace QUADEDOR.SPA06
             this.msBrand.Name = "msBrand";
             this.msBrand.Size = new System.Drawing.Size(284, 27);
             this.msBrand.TabIndex = 105;
-            this.msBrand.validType = SOLRIFEN.UI.UserControls.ValidType.AllCharNum;
+            this.msBrand.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // msabc
             // 
@@ -258,7 +258,7 @@ namespace QUADEDOR.SPA06
             this.msabc.DisplayOnly = false;
             this.msabc.DropWindowHeight = 200;
             this.msabc.DropWindowWidth = 200;
-            this.msabc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyEdit;
+            this.msabc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.msabc.ErroCode = 0;
             this.msabc.IsAssignDropWindowHeight = false;
             this.msabc.IsAssignDropWindowWidth = false;
@@ -271,7 +271,7 @@ namespace QUADEDOR.SPA06
             this.msabc.Name = "msabc";
             this.msabc.Size = new System.Drawing.Size(284, 27);
             this.msabc.TabIndex = 111;
-            this.msabc.validType = SOLRIFEN.UI.UserControls.ValidType.AllCharNum;
+            this.msabc.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // msccy
             // 
@@ -283,7 +283,7 @@ namespace QUADEDOR.SPA06
             this.msccy.DisplayOnly = false;
             this.msccy.DropWindowHeight = 200;
             this.msccy.DropWindowWidth = 200;
-            this.msccy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyEdit;
+            this.msccy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.msccy.ErroCode = 0;
             this.msccy.IsAssignDropWindowHeight = false;
             this.msccy.IsAssignDropWindowWidth = false;
@@ -296,7 +296,7 @@ namespace QUADEDOR.SPA06
             this.msccy.Name = "msccy";
             this.msccy.Size = new System.Drawing.Size(284, 27);
             this.msccy.TabIndex = 110;
-            this.msccy.validType = SOLRIFEN.UI.UserControls.ValidType.AllCharNum;
+            this.msccy.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // msvwh
             // 
@@ -308,7 +308,7 @@ namespace QUADEDOR.SPA06
             this.msvwh.DisplayOnly = false;
             this.msvwh.DropWindowHeight = 200;
             this.msvwh.DropWindowWidth = 200;
-            this.msvwh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyEdit;
+            this.msvwh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.msvwh.ErroCode = 0;
             this.msvwh.IsAssignDropWindowHeight = false;
             this.msvwh.IsAssignDropWindowWidth = false;
@@ -321,7 +321,7 @@ namespace QUADEDOR.SPA06
             this.msvwh.Name = "msvwh";
             this.msvwh.Size = new System.Drawing.Size(446, 27);
             this.msvwh.TabIndex = 112;
-            this.msvwh.validType = SOLRIFEN.UI.UserControls.ValidType.AllCharNum;
+            this.msvwh.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // msOtype
             // 
@@ -333,7 +333,7 @@ namespace QUADEDOR.SPA06
             this.msOtype.DisplayOnly = false;
             this.msOtype.DropWindowHeight = 200;
             this.msOtype.DropWindowWidth = 200;
-            this.msOtype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyEdit;
+            this.msOtype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.msOtype.ErroCode = 0;
             this.msOtype.IsAssignDropWindowHeight = false;
             this.msOtype.IsAssignDropWindowWidth = false;
@@ -346,7 +346,7 @@ namespace QUADEDOR.SPA06
             this.msOtype.Name = "msOtype";
             this.msOtype.Size = new System.Drawing.Size(284, 27);
             this.msOtype.TabIndex = 113;
-            this.msOtype.validType = SOLRIFEN.UI.UserControls.ValidType.AllCharNum;
+            this.msOtype.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // msOinfo
             // 
@@ -358,7 +358,7 @@ namespace QUADEDOR.SPA06
             this.msOinfo.DisplayOnly = false;
             this.msOinfo.DropWindowHeight = 200;
             this.msOinfo.DropWindowWidth = 200;
-            this.msOinfo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.OnlyEdit;
+            this.msOinfo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.msOinfo.ErroCode = 0;
             this.msOinfo.IsAssignDropWindowHeight = false;
             this.msOinfo.IsAssignDropWindowWidth = false;
@@ -371,7 +371,7 @@ namespace QUADEDOR.SPA06
             this.msOinfo.Name = "msOinfo";
             this.msOinfo.Size = new System.Drawing.Size(284, 27);
             this.msOinfo.TabIndex = 114;
-            this.msOinfo.validType = SOLRIFEN.UI.UserControls.ValidType.AllCharNum;
+            this.msOinfo.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // gb_1
             // 

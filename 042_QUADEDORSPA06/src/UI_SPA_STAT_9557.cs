@@ -17,7 +17,6 @@ using SOLRIFEN.UI.UserControls.Grid;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
 using SOLRIFEN.UI.WinFormsUI;
 using SOLRIFEN.UI.Common.TDS.Global;
-using QUADEDOR.Proxy.DataSource;
 namespace QUADEDOR.SPA06
 {
     public partial class UI_SPA_STAT_9557 : DGMF
@@ -486,9 +485,9 @@ namespace QUADEDOR.SPA06
         {
             // Only Retrieve and Exit are shown on the toolbar.
             this.CommonButtons = new ToolButton[] { 
-                ToolButton.Retrieve, 
+                ToolButton.Refresh, 
                
-                ToolButton.Exit 
+                ToolButton.Close 
             };
         }
 
@@ -502,12 +501,12 @@ namespace QUADEDOR.SPA06
             switch ((ToolButton)itemIndex)
             {
 
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     // The toolbar result is whatever DoQuery returns.
                     isSuccess = DoQuery();
                     break;
 
-                case ToolButton.Exit:
+                case ToolButton.Close:
                     isSuccess = true;
                     this.Close();
                     break;
@@ -639,12 +638,12 @@ namespace QUADEDOR.SPA06
                     LoginKey loginKey = this.GetLoginKey<LoginKey>();
                     DataSet ds = proxy.GetQueryResultsByQueryID(21683973, paras, loginKey);//列表查询
 
-                    sumColumns.Add(new CellExpCommon("NDHPZ", CellExpCommon.eExpression.SUM));
-                    sumColumns.Add(new CellExpCommon("NMZPZ", CellExpCommon.eExpression.SUM));
-                    sumColumns.Add(new CellExpCommon("NDHSL", CellExpCommon.eExpression.SUM));
-                    sumColumns.Add(new CellExpCommon("NMZSL", CellExpCommon.eExpression.SUM));
-                    sumColumns.Add(new CellExpCommon("NDHJE", CellExpCommon.eExpression.SUM));
-                    sumColumns.Add(new CellExpCommon("NMZJE", CellExpCommon.eExpression.SUM));
+                    sumColumns.Add(new CellExpCommon("NDHPZ", CellExpCommon.eExpression.Sum));
+                    sumColumns.Add(new CellExpCommon("NMZPZ", CellExpCommon.eExpression.Sum));
+                    sumColumns.Add(new CellExpCommon("NDHSL", CellExpCommon.eExpression.Sum));
+                    sumColumns.Add(new CellExpCommon("NMZSL", CellExpCommon.eExpression.Sum));
+                    sumColumns.Add(new CellExpCommon("NDHJE", CellExpCommon.eExpression.Sum));
+                    sumColumns.Add(new CellExpCommon("NMZJE", CellExpCommon.eExpression.Sum));
 
 
                     // Grouping by order type shows the rows as returned, with no sums and no

@@ -142,7 +142,7 @@ namespace QUADEDOR.SPA06
             this.msOtype.DisplayOnly = false;
             this.msOtype.DropWindowHeight = 200;
             this.msOtype.DropWindowWidth = 200;
-            this.msOtype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.msOtype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.msOtype.ErroCode = 0;
             this.msOtype.IsAssignDropWindowHeight = false;
             this.msOtype.IsAssignDropWindowWidth = false;
@@ -167,7 +167,7 @@ namespace QUADEDOR.SPA06
             this.msvwh.DisplayOnly = false;
             this.msvwh.DropWindowHeight = 200;
             this.msvwh.DropWindowWidth = 200;
-            this.msvwh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.msvwh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.msvwh.ErroCode = 0;
             this.msvwh.IsAssignDropWindowHeight = false;
             this.msvwh.IsAssignDropWindowWidth = false;
@@ -192,7 +192,7 @@ namespace QUADEDOR.SPA06
             this.msabc.DisplayOnly = false;
             this.msabc.DropWindowHeight = 200;
             this.msabc.DropWindowWidth = 200;
-            this.msabc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.msabc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.msabc.ErroCode = 0;
             this.msabc.IsAssignDropWindowHeight = false;
             this.msabc.IsAssignDropWindowWidth = false;
@@ -217,7 +217,7 @@ namespace QUADEDOR.SPA06
             this.msccy.DisplayOnly = false;
             this.msccy.DropWindowHeight = 200;
             this.msccy.DropWindowWidth = 200;
-            this.msccy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.msccy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.msccy.ErroCode = 0;
             this.msccy.IsAssignDropWindowHeight = false;
             this.msccy.IsAssignDropWindowWidth = false;
@@ -242,7 +242,7 @@ namespace QUADEDOR.SPA06
             this.msSpaClass.DisplayOnly = false;
             this.msSpaClass.DropWindowHeight = 200;
             this.msSpaClass.DropWindowWidth = 200;
-            this.msSpaClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.msSpaClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.msSpaClass.ErroCode = 0;
             this.msSpaClass.IsAssignDropWindowHeight = false;
             this.msSpaClass.IsAssignDropWindowWidth = false;
@@ -267,7 +267,7 @@ namespace QUADEDOR.SPA06
             this.msseries.DisplayOnly = false;
             this.msseries.DropWindowHeight = 200;
             this.msseries.DropWindowWidth = 200;
-            this.msseries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.msseries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.msseries.ErroCode = 0;
             this.msseries.IsAssignDropWindowHeight = false;
             this.msseries.IsAssignDropWindowWidth = false;
@@ -292,7 +292,7 @@ namespace QUADEDOR.SPA06
             this.msBrand.DisplayOnly = false;
             this.msBrand.DropWindowHeight = 200;
             this.msBrand.DropWindowWidth = 200;
-            this.msBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.msBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.msBrand.ErroCode = 0;
             this.msBrand.IsAssignDropWindowHeight = false;
             this.msBrand.IsAssignDropWindowWidth = false;
@@ -314,7 +314,7 @@ namespace QUADEDOR.SPA06
             this.dtBegin.ControlDataCol = "";
             this.dtBegin.ControlLabel = "操作日期";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtBegin.LabelWidth = 60;
@@ -327,7 +327,7 @@ namespace QUADEDOR.SPA06
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(162, 27);
             this.dtBegin.TabIndex = 116;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEnd
             // 
@@ -336,7 +336,7 @@ namespace QUADEDOR.SPA06
             this.dtEnd.ControlDataCol = "";
             this.dtEnd.ControlLabel = "-";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtEnd.LabelWidth = 15;
@@ -349,7 +349,7 @@ namespace QUADEDOR.SPA06
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(116, 27);
             this.dtEnd.TabIndex = 117;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SPA_STAT_9558
             // 

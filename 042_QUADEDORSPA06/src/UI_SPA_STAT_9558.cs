@@ -405,14 +405,14 @@ namespace QUADEDOR.SPA06
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {
-        ToolButton.buttonInsert,
-        ToolButton.buttonRetrieve,
-        ToolButton.buttonDelete,
-        ToolButton.buttonImport,
-        ToolButton.buttonMake,
-        ToolButton.buttonPreview,
-        ToolButton.buttonExit
+        ToolButton.Insert,
+        ToolButton.Refresh,
+        ToolButton.Delete,
+        ToolButton.Import, 
+        ToolButton.Preview,
+        ToolButton.Close
         };
+            this.SelfDefineButtons = new string[][] { new string[] { "buttonMake" } };
 
         }
         protected override bool ToolStripItemClick(int itemIndex)
@@ -420,10 +420,10 @@ namespace QUADEDOR.SPA06
             bool result = false;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonRetrieve:
+                case ToolButton.Refresh:
                     result = DoQuery();
                     break;
-                  case ToolButton.buttonExit:
+                  case ToolButton.Close:
                     result = true;
                     Close();
                 break;
@@ -495,16 +495,16 @@ namespace QUADEDOR.SPA06
                 this.sumColumns = new List<CellExpCompute>();
                 using (QueryTemplateClient client = ProxyInstance.GetQueryTemplateClient())
                 {
-                    QueryTemplate.LoginKey loginkey = base.GetLoginKey<QueryTemplate.LoginKey>();
+                    QUADEDOR.Proxy.QueryTemplate.LoginKey loginkey = base.GetLoginKey<QUADEDOR.Proxy.QueryTemplate.LoginKey>();
                     DataSet data = client.GetQueryResultsByQueryID(21683973, paras, loginkey);
                     DataTable dt = data.Tables[0];
                     List<string> ls = new List<string>();
                     ls.Add("VDIRECTMOVEFLAG");
                     base.ChangeDataTableColumnsToBoolColumn(ref dt, ls);
-                    this.sumColumns.Add(new CellExpCommon("NDDSL", CellExpCommon.eExpression.SUM));
-                    this.sumColumns.Add(new CellExpCommon("NMZSL", CellExpCommon.eExpression.SUM));
-                    this.sumColumns.Add(new CellExpCommon("NDHJE", CellExpCommon.eExpression.SUM));
-                    this.sumColumns.Add(new CellExpCommon("NMZJE", CellExpCommon.eExpression.SUM));
+                    this.sumColumns.Add(new CellExpCommon("NDDSL", CellExpCommon.eExpression.Sum));
+                    this.sumColumns.Add(new CellExpCommon("NMZSL", CellExpCommon.eExpression.Sum));
+                    this.sumColumns.Add(new CellExpCommon("NDHJE", CellExpCommon.eExpression.Sum));
+                    this.sumColumns.Add(new CellExpCommon("NMZJE", CellExpCommon.eExpression.Sum));
                     this.dgvMaintain.SetDataSource("DO_UI_SPA_STAT_9558", data.Tables[0], this.sumColumns);
                     if (this.dgvMaintain.Rows.Count > 0)
                     {

@@ -66,7 +66,7 @@ namespace QUADEDOR.SPA06
             this.qs_NWH.ControlDataCol = "NWH|VWHNAME|VWH";
             this.qs_NWH.ControlLabel = "[qs_NWH]";
             this.qs_NWH.DisplayOnly = false;
-            this.qs_NWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NormalAdd;
+            this.qs_NWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_NWH.ErroCode = 0;
             this.qs_NWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_NWH.IsShowError = true;
@@ -82,7 +82,7 @@ namespace QUADEDOR.SPA06
             this.qs_NWH.Size = new System.Drawing.Size(246, 27);
             this.qs_NWH.SubordinateLength = 110;
             this.qs_NWH.TabIndex = 21;
-            this.qs_NWH.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qs_NWH.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qs_wh
             // 
@@ -91,7 +91,7 @@ namespace QUADEDOR.SPA06
             this.qs_wh.ControlDataCol = "nwh|vwhname|vwh";
             this.qs_wh.ControlLabel = "集散地";
             this.qs_wh.DisplayOnly = false;
-            this.qs_wh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NormalAdd;
+            this.qs_wh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_wh.ErroCode = 0;
             this.qs_wh.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_wh.IsShowError = true;
@@ -107,7 +107,7 @@ namespace QUADEDOR.SPA06
             this.qs_wh.Size = new System.Drawing.Size(347, 27);
             this.qs_wh.SubordinateLength = 211;
             this.qs_wh.TabIndex = 22;
-            this.qs_wh.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qs_wh.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SPA_STAT_9559
             // 

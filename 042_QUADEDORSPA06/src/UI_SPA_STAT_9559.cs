@@ -32,7 +32,8 @@ namespace QUADEDOR.SPA06
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Insert, SOLRIFEN.UI.Common.ToolButton.Search, SOLRIFEN.UI.Common.ToolButton.Save, SOLRIFEN.UI.Common.ToolButton.Delete, SOLRIFEN.UI.Common.ToolButton.Save_Excel, SOLRIFEN.UI.Common.ToolButton.New, SOLRIFEN.UI.Common.ToolButton.Exit };
+            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Insert, SOLRIFEN.UI.Common.ToolButton.Refresh, SOLRIFEN.UI.Common.ToolButton.Save, SOLRIFEN.UI.Common.ToolButton.Delete,  SOLRIFEN.UI.Common.ToolButton.Add, SOLRIFEN.UI.Common.ToolButton.Close };
+            this.SelfDefineButtons = new string[][] { new string[] { "Save_Excel" } };
         }
 
 
@@ -43,12 +44,12 @@ namespace QUADEDOR.SPA06
 
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
-                case SOLRIFEN.UI.Common.ToolButton.Search:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     // The Search toolbar result is always true because DoQuery never returns
                     // false, even when the query fails.
                     enable = DoQuery();
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.Exit:
+                case SOLRIFEN.UI.Common.ToolButton.Close:
                     enable = true;
                     this.Close();
                     break;

@@ -92,7 +92,7 @@ namespace QUADEDOR.SPA06
             this.qs_nwh.ControlDataCol = "NWH|VWHNAME|VWH";
             this.qs_nwh.ControlLabel = "[tb_nwh]";
             this.qs_nwh.DisplayOnly = false;
-            this.qs_nwh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qs_nwh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_nwh.ErroCode = 0;
             this.qs_nwh.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_nwh.IsShowError = true;
@@ -117,7 +117,7 @@ namespace QUADEDOR.SPA06
             this.qs_unit.ControlDataCol = "ninwh|nivwhnamenivwh";
             this.qs_unit.ControlLabel = "[qs_unit]";
             this.qs_unit.DisplayOnly = false;
-            this.qs_unit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qs_unit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_unit.ErroCode = 0;
             this.qs_unit.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_unit.IsShowError = true;
@@ -142,7 +142,7 @@ namespace QUADEDOR.SPA06
             this.dtBegin.ControlDataCol = "";
             this.dtBegin.ControlLabel = "日期范围";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtBegin.LabelWidth = 60;
@@ -155,7 +155,7 @@ namespace QUADEDOR.SPA06
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(162, 27);
             this.dtBegin.TabIndex = 118;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEnd
             // 
@@ -164,7 +164,7 @@ namespace QUADEDOR.SPA06
             this.dtEnd.ControlDataCol = "";
             this.dtEnd.ControlLabel = "-";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtEnd.LabelWidth = 15;
@@ -177,7 +177,7 @@ namespace QUADEDOR.SPA06
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(116, 27);
             this.dtEnd.TabIndex = 119;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // r_db
             // 
@@ -265,12 +265,12 @@ namespace QUADEDOR.SPA06
 			this.CommonButtons = new[]
                                  {
 			                     ToolButton.Close, 
-                                 ToolButton.Retrieve,
+                                 ToolButton.Refresh,
                                  ToolButton.Save,
                                  ToolButton.Cancel,
                                  ToolButton.Print,
-			                     ToolButton.New,
-                                 ToolButton.Exit
+			                     ToolButton.Add,
+                                 ToolButton.Close
                                };
 		}
 
@@ -286,10 +286,10 @@ namespace QUADEDOR.SPA06
             // false.
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     isExcute = this.DoQuery();
                     break;
-                case ToolButton.Exit:
+                case ToolButton.Close:
                     isExcute = true;
                     Close();
                     break;

@@ -90,7 +90,7 @@ namespace QUADEDOR.SPA06
             this.qsDLRQuery.ControlDataCol = "|";
             this.qsDLRQuery.ControlLabel = "经销商";
             this.qsDLRQuery.DisplayOnly = false;
-            this.qsDLRQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SpecialMode;
+            this.qsDLRQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDLRQuery.ErroCode = 0;
             this.qsDLRQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDLRQuery.IsShowError = true;
@@ -106,7 +106,7 @@ namespace QUADEDOR.SPA06
             this.qsDLRQuery.Size = new System.Drawing.Size(318, 27);
             this.qsDLRQuery.SubordinateLength = 182;
             this.qsDLRQuery.TabIndex = 84;
-            this.qsDLRQuery.validType = SOLRIFEN.UI.UserControls.ValidType.UpperOrNumber;
+            this.qsDLRQuery.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // msseries
             // 
@@ -118,7 +118,7 @@ namespace QUADEDOR.SPA06
             this.msseries.DisplayOnly = false;
             this.msseries.DropWindowHeight = 200;
             this.msseries.DropWindowWidth = 200;
-            this.msseries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SpecialMode;
+            this.msseries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.msseries.ErroCode = 0;
             this.msseries.IsAssignDropWindowHeight = false;
             this.msseries.IsAssignDropWindowWidth = false;
@@ -131,7 +131,7 @@ namespace QUADEDOR.SPA06
             this.msseries.Name = "msseries";
             this.msseries.Size = new System.Drawing.Size(327, 27);
             this.msseries.TabIndex = 121;
-            this.msseries.validType = SOLRIFEN.UI.UserControls.ValidType.UpperOrNumber;
+            this.msseries.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // msBrand
             // 
@@ -143,7 +143,7 @@ namespace QUADEDOR.SPA06
             this.msBrand.DisplayOnly = false;
             this.msBrand.DropWindowHeight = 200;
             this.msBrand.DropWindowWidth = 200;
-            this.msBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SpecialMode;
+            this.msBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.msBrand.ErroCode = 0;
             this.msBrand.IsAssignDropWindowHeight = false;
             this.msBrand.IsAssignDropWindowWidth = false;
@@ -156,7 +156,7 @@ namespace QUADEDOR.SPA06
             this.msBrand.Name = "msBrand";
             this.msBrand.Size = new System.Drawing.Size(292, 27);
             this.msBrand.TabIndex = 120;
-            this.msBrand.validType = SOLRIFEN.UI.UserControls.ValidType.UpperOrNumber;
+            this.msBrand.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // Ny
             // 

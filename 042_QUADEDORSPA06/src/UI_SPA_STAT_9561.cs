@@ -4,7 +4,6 @@ using System.Text;
 using System.Data;
 using System.Windows.Forms;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.Common.TDS.ServiceProxy.CommonInfoService;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
@@ -13,11 +12,9 @@ using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
 using CommonService = QUADEDOR.Proxy.CommonServiceProxy;
-using COMINFOMGR = SOLRIFEN.UI.Common.TDS.ServiceProxy.CommonInfoService;
-using ICFORG = SOLRIFEN.UI.Common.TDS.ServiceProxy.ICInfoService;
 using SOLRIFEN.UI.UserControls;
-using QUADEDOR.Proxy.DO;
 using QUADEDOR.Proxy.QueryTemplate;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
 
 namespace QUADEDOR.SPA06
 {
@@ -184,7 +181,7 @@ namespace QUADEDOR.SPA06
         {
             // Only Retrieve and Exit are handled in ToolStripItemClick. The other buttons return
             // false there.
-            this.CommonButtons = new ToolButton[7] { ToolButton.New, ToolButton.Retrieve, ToolButton.Save, ToolButton.Export, ToolButton.Print, ToolButton.Create, ToolButton.Exit };
+            this.CommonButtons = new ToolButton[7] { ToolButton.Add, ToolButton.Refresh, ToolButton.Save, ToolButton.ExportToExcel, ToolButton.Print, ToolButton.Add, ToolButton.Close };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -192,10 +189,10 @@ namespace QUADEDOR.SPA06
             bool result = false;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     result = DoQuery();
                     break;
-                case ToolButton.Exit:
+                case ToolButton.Close:
                     result = true;
                     this.Close();
                     break;
@@ -293,12 +290,12 @@ namespace QUADEDOR.SPA06
                     DataSet ds = proxy.GetQueryResultsByQueryID(21693753, paras, lk);
                     // These six counts are summed at each group level. The rate columns are not
                     // summed, because percentages cannot be added.
-                    sumColumns.Add(new CellExpCommon("NJCTC", CellExpCommon.eExpression.SUM));
-                    sumColumns.Add(new CellExpCommon("NQJTC", CellExpCommon.eExpression.SUM));
-                    sumColumns.Add(new CellExpCommon("N24", CellExpCommon.eExpression.SUM));
-                    sumColumns.Add(new CellExpCommon("N48", CellExpCommon.eExpression.SUM));
-                    sumColumns.Add(new CellExpCommon("N72", CellExpCommon.eExpression.SUM));
-                    sumColumns.Add(new CellExpCommon("N96", CellExpCommon.eExpression.SUM));
+                    sumColumns.Add(new CellExpCommon("NJCTC", CellExpCommon.eExpression.Sum));
+                    sumColumns.Add(new CellExpCommon("NQJTC", CellExpCommon.eExpression.Sum));
+                    sumColumns.Add(new CellExpCommon("N24", CellExpCommon.eExpression.Sum));
+                    sumColumns.Add(new CellExpCommon("N48", CellExpCommon.eExpression.Sum));
+                    sumColumns.Add(new CellExpCommon("N72", CellExpCommon.eExpression.Sum));
+                    sumColumns.Add(new CellExpCommon("N96", CellExpCommon.eExpression.Sum));
                     // Groups first by VDQ and then by dealer within it, which gives the region and
                     // dealer layers of the report.
                     groupColumns.Add(new ExpGroupColumn("VDQ", "VDQ", "", "VDQ", 1, 5, 0));

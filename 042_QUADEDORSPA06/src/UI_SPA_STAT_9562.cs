@@ -48,7 +48,8 @@ namespace QUADEDOR.SPA06
         {
             //添加按钮
 
-            base.CommonButtons = new[] { ToolButton.btn查询, ToolButton.btn列表查看, ToolButton.btn图形显示, ToolButton.btnExportToTxt, ToolButton.btn退出 };
+            base.CommonButtons = new ToolButton[] { ToolButton.Refresh,   ToolButton.ExportToExcel, ToolButton.Close };
+            this.SelfDefineButtons = new string[][] { new string[] { "btn列表查看" }, new string[] { "btn图形显示" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -58,14 +59,14 @@ namespace QUADEDOR.SPA06
             // this method.
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.btn查询:
+                case ToolButton.Refresh:
                     {
                         // The toolbar query calls DoQuery directly and does not go through the
                         // empty-field checks in btnRetrieve_ButtonClick.
                         blnResult = this.DoQuery();
                         break;
                     }
-                case ToolButton.btn退出:
+                case ToolButton.Close:
                     {
                         blnResult = true;
                         this.Close();
@@ -890,7 +891,7 @@ namespace QUADEDOR.SPA06
             this.tb_zc.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_zc.ControlLabel = "*周";
             this.tb_zc.DisplayOnly = false;
-            this.tb_zc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.tb_zc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_zc.ErroCode = 0;
             this.tb_zc.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_zc.LabelWidth = 30;
@@ -915,7 +916,7 @@ namespace QUADEDOR.SPA06
             this.numNF.ControlLabel = "*年";
             this.numNF.DecimalPlaces = 0;
             this.numNF.DisplayOnly = false;
-            this.numNF.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.numNF.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNF.ErroCode = 0;
             this.numNF.LabelWidth = 30;
             this.numNF.LanguageColumn = "";
@@ -938,7 +939,7 @@ namespace QUADEDOR.SPA06
             this.numNF.Tag = "True";
             this.numNF.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNF.ThousandSeparator = false;
-            this.numNF.validType = SOLRIFEN.UI.UserControls.ValidType.OnlyNumericData;
+            this.numNF.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // generalGrid1
             // 
@@ -959,7 +960,7 @@ namespace QUADEDOR.SPA06
             this.generalGrid1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.generalGrid1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.generalGrid1.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.generalGrid1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Default;
+            this.generalGrid1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.generalGrid1.HideColumnsUndefinedInDataObject = true;
             this.generalGrid1.IfHideZero = false;
             this.generalGrid1.IsShowRowNumber = true;

@@ -134,7 +134,7 @@ namespace QUADEDOR.SPA06
             this.tb_yf.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_yf.ControlLabel = "*月份";
             this.tb_yf.DisplayOnly = false;
-            this.tb_yf.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.tb_yf.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_yf.ErroCode = 0;
             this.tb_yf.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_yf.LabelWidth = 40;
@@ -159,7 +159,7 @@ namespace QUADEDOR.SPA06
             this.numNF.ControlLabel = "*年";
             this.numNF.DecimalPlaces = 0;
             this.numNF.DisplayOnly = false;
-            this.numNF.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.numNF.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNF.ErroCode = 0;
             this.numNF.LabelWidth = 30;
             this.numNF.LanguageColumn = "";
@@ -182,7 +182,7 @@ namespace QUADEDOR.SPA06
             this.numNF.Tag = "True";
             this.numNF.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNF.ThousandSeparator = false;
-            this.numNF.validType = SOLRIFEN.UI.UserControls.ValidType.Integer;
+            this.numNF.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // btnRetrieve
             // 
@@ -295,7 +295,7 @@ namespace QUADEDOR.SPA06
             this.generalGrid1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.generalGrid1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.generalGrid1.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.generalGrid1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Query;
+            this.generalGrid1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.generalGrid1.HideColumnsUndefinedInDataObject = true;
             this.generalGrid1.IfHideZero = false;
             this.generalGrid1.IsShowRowNumber = true;

@@ -6,7 +6,6 @@ using Dundas.Charting.WinControl;
 using SOLRIFEN.UI;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Languages;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Global;
@@ -16,6 +15,7 @@ using QUADEDOR.SPA01;
 using QUADEDOR.SPA04;
 using QUADEDOR.SPA05;
 using QUADEDOR.SPA03;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 using Color = System.Drawing.Color;
 
 namespace QUADEDOR.SPA06
@@ -57,7 +57,8 @@ namespace QUADEDOR.SPA06
         {
             // Only Refresh and Close are handled in ToolStripItemClick, so the navigation buttons
             // listed here return false.
-            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.First, ToolButton.Previous, ToolButton.NextBoundary, ToolButton.Boundary, ToolButton.Close };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.FirstRecord, ToolButton.PrevRecord,   ToolButton.Close };
+            this.SelfDefineButtons = new string[][] { new string[] { "NextBoundary" }, new string[] { "Boundary" } };
         }
 
         /// <summary>

@@ -177,7 +177,7 @@ namespace QUADEDOR.SPA06
             this.msabc.DisplayOnly = false;
             this.msabc.DropWindowHeight = 200;
             this.msabc.DropWindowWidth = 200;
-            this.msabc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.msabc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.msabc.ErroCode = 0;
             this.msabc.IsAssignDropWindowHeight = false;
             this.msabc.IsAssignDropWindowWidth = false;
@@ -190,7 +190,7 @@ namespace QUADEDOR.SPA06
             this.msabc.Name = "msabc";
             this.msabc.Size = new System.Drawing.Size(284, 27);
             this.msabc.TabIndex = 120;
-            this.msabc.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.msabc.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // msSpaClass
             // 
@@ -202,7 +202,7 @@ namespace QUADEDOR.SPA06
             this.msSpaClass.DisplayOnly = false;
             this.msSpaClass.DropWindowHeight = 200;
             this.msSpaClass.DropWindowWidth = 200;
-            this.msSpaClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.msSpaClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.msSpaClass.ErroCode = 0;
             this.msSpaClass.IsAssignDropWindowHeight = false;
             this.msSpaClass.IsAssignDropWindowWidth = false;
@@ -215,7 +215,7 @@ namespace QUADEDOR.SPA06
             this.msSpaClass.Name = "msSpaClass";
             this.msSpaClass.Size = new System.Drawing.Size(284, 27);
             this.msSpaClass.TabIndex = 119;
-            this.msSpaClass.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.msSpaClass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // msBrand
             // 
@@ -227,7 +227,7 @@ namespace QUADEDOR.SPA06
             this.msBrand.DisplayOnly = false;
             this.msBrand.DropWindowHeight = 200;
             this.msBrand.DropWindowWidth = 200;
-            this.msBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.msBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.msBrand.ErroCode = 0;
             this.msBrand.IsAssignDropWindowHeight = false;
             this.msBrand.IsAssignDropWindowWidth = false;
@@ -240,7 +240,7 @@ namespace QUADEDOR.SPA06
             this.msBrand.Name = "msBrand";
             this.msBrand.Size = new System.Drawing.Size(284, 27);
             this.msBrand.TabIndex = 118;
-            this.msBrand.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.msBrand.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // groupBox2
             // 
@@ -347,7 +347,7 @@ namespace QUADEDOR.SPA06
             this.chkTotal.ControlDataCol = "";
             this.chkTotal.ControlLabel = "只显示合计";
             this.chkTotal.DisplayOnly = false;
-            this.chkTotal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.chkTotal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkTotal.ErroCode = 0;
             this.chkTotal.LabelLeft = true;
             this.chkTotal.LabelWidth = 70;
@@ -358,7 +358,7 @@ namespace QUADEDOR.SPA06
             this.chkTotal.Name = "chkTotal";
             this.chkTotal.Size = new System.Drawing.Size(90, 27);
             this.chkTotal.TabIndex = 121;
-            this.chkTotal.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.chkTotal.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tb_vwh
             // 
@@ -367,7 +367,7 @@ namespace QUADEDOR.SPA06
             this.tb_vwh.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_vwh.ControlLabel = "vwh";
             this.tb_vwh.DisplayOnly = false;
-            this.tb_vwh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.tb_vwh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_vwh.ErroCode = 0;
             this.tb_vwh.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_vwh.LabelWidth = 40;
@@ -392,7 +392,7 @@ namespace QUADEDOR.SPA06
             this.qs_series.ControlDataCol = "Nseries|vseriesname";
             this.qs_series.ControlLabel = "[qs_series]";
             this.qs_series.DisplayOnly = false;
-            this.qs_series.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.qs_series.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_series.ErroCode = 0;
             this.qs_series.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_series.IsShowError = true;
@@ -408,7 +408,7 @@ namespace QUADEDOR.SPA06
             this.qs_series.Size = new System.Drawing.Size(266, 27);
             this.qs_series.SubordinateLength = 0;
             this.qs_series.TabIndex = 125;
-            this.qs_series.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.qs_series.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tb_spa
             // 
@@ -417,7 +417,7 @@ namespace QUADEDOR.SPA06
             this.tb_spa.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_spa.ControlLabel = "vspa";
             this.tb_spa.DisplayOnly = false;
-            this.tb_spa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.tb_spa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_spa.ErroCode = 0;
             this.tb_spa.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_spa.LabelWidth = 40;
@@ -442,7 +442,7 @@ namespace QUADEDOR.SPA06
             this.qs_unit.ControlDataCol = "";
             this.qs_unit.ControlLabel = "单位代码";
             this.qs_unit.DisplayOnly = false;
-            this.qs_unit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.qs_unit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_unit.ErroCode = 0;
             this.qs_unit.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_unit.IsShowError = false;
@@ -458,7 +458,7 @@ namespace QUADEDOR.SPA06
             this.qs_unit.Size = new System.Drawing.Size(276, 27);
             this.qs_unit.SubordinateLength = 0;
             this.qs_unit.TabIndex = 126;
-            this.qs_unit.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.qs_unit.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtEnd
             // 
@@ -467,7 +467,7 @@ namespace QUADEDOR.SPA06
             this.dtEnd.ControlDataCol = "";
             this.dtEnd.ControlLabel = "-";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtEnd.LabelWidth = 15;
@@ -480,7 +480,7 @@ namespace QUADEDOR.SPA06
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(116, 27);
             this.dtEnd.TabIndex = 8;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeEmpty;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtBegin
             // 
@@ -489,7 +489,7 @@ namespace QUADEDOR.SPA06
             this.dtBegin.ControlDataCol = "";
             this.dtBegin.ControlLabel = "日期范围";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtBegin.LabelWidth = 60;
@@ -502,7 +502,7 @@ namespace QUADEDOR.SPA06
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(162, 27);
             this.dtBegin.TabIndex = 7;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeEmpty;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SPA_STAT_9564
             // 

@@ -242,11 +242,11 @@ namespace QUADEDOR.SPA06
         {
             CommonButtons = new ToolButton[]
             { 
-                ToolButton.Query, 
-                ToolButton.Retrieve,
-                ToolButton.Qbe,
+                ToolButton.Refresh, 
+                ToolButton.Refresh, 
                 ToolButton.Close
             };
+            this.SelfDefineButtons = new string[][] { new string[] { "Qbe" } };
         }
         /// <summary>
         /// 通用按钮事件
@@ -261,7 +261,7 @@ namespace QUADEDOR.SPA06
             // false.
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     blnRtn = DoQuery();
                     break;
                 case ToolButton.Close:
@@ -303,7 +303,7 @@ namespace QUADEDOR.SPA06
             // becomes browse-only.
             if (vPersonFlag == "2")
             {
-                qs_unit.EditMode = ControlEditMode.Browse;
+                qs_unit.EditMode = ControlEditMode.NoEdit;
                 this.qs_unit.ControlValue = new string[] { this.dcJxs.NOrgID.ToString(), this.dcJxs.VOrgName, this.dcJxs.VOrgCode };
             }
             // This check runs last, so a B20 organisation overrides any unit set above and the

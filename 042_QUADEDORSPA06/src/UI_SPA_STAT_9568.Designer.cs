@@ -83,7 +83,7 @@ namespace QUADEDOR.SPA06
             this.tb_spa.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_spa.ControlLabel = "物料代码";
             this.tb_spa.DisplayOnly = false;
-            this.tb_spa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.tb_spa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_spa.ErroCode = 0;
             this.tb_spa.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_spa.LabelWidth = 70;
@@ -111,7 +111,7 @@ namespace QUADEDOR.SPA06
             this.msvwh.DisplayOnly = false;
             this.msvwh.DropWindowHeight = 200;
             this.msvwh.DropWindowWidth = 200;
-            this.msvwh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.msvwh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.msvwh.ErroCode = 0;
             this.msvwh.IsAssignDropWindowHeight = false;
             this.msvwh.IsAssignDropWindowWidth = false;
@@ -136,7 +136,7 @@ namespace QUADEDOR.SPA06
             this.cobSpaClass.ControlLabel = "备件分类1";
             this.cobSpaClass.DisplayOnly = false;
             this.cobSpaClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSpaClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.cobSpaClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSpaClass.ErroCode = 0;
             this.cobSpaClass.LabelWidth = 70;
             this.cobSpaClass.LanguageColumn = "vspaclass";
@@ -159,7 +159,7 @@ namespace QUADEDOR.SPA06
             this.dtBegin.Cursor = System.Windows.Forms.Cursors.SizeAll;
             this.dtBegin.CustomFormat = "yyyy-MM";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtBegin.LabelWidth = 40;
@@ -172,7 +172,7 @@ namespace QUADEDOR.SPA06
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(142, 27);
             this.dtBegin.TabIndex = 131;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SPA_STAT_9568
             // 

@@ -137,7 +137,8 @@ namespace QUADEDOR.SPA06
         protected override void GetButtons()
         {
             //在工具栏中显示“查询”按钮
-            this.CommonButtons = new ToolButton[] { ToolButton.Retrieve, ToolButton.Modify, ToolButton.Add, ToolButton.Close, ToolButton.Cancel ,ToolButton.Query  };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Modify, ToolButton.Add, ToolButton.Close, ToolButton.Cancel };
+            this.SelfDefineButtons = new string[][] { new string[] { "Query" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -145,10 +146,10 @@ namespace QUADEDOR.SPA06
             bool resertValue = false;
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     resertValue = DoQuery();
                     break;
-                case ToolButton.Query:
+                case (SOLRIFEN.UI.Common.ToolButton)91:
                     resertValue = true;
                     this.Close();
                     break;

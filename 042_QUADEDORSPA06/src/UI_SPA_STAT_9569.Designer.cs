@@ -82,7 +82,7 @@ namespace QUADEDOR.SPA06
             this.tb_spa.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_spa.ControlLabel = "物料代码";
             this.tb_spa.DisplayOnly = false;
-            this.tb_spa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.tb_spa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_spa.ErroCode = 0;
             this.tb_spa.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_spa.LabelWidth = 70;
@@ -110,7 +110,7 @@ namespace QUADEDOR.SPA06
             this.cobSpaClass.ControlLabel = "备件分类1";
             this.cobSpaClass.DisplayOnly = false;
             this.cobSpaClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSpaClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cobSpaClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSpaClass.ErroCode = 0;
             this.cobSpaClass.LabelWidth = 70;
             this.cobSpaClass.LanguageColumn = "vspaclass";
@@ -131,7 +131,7 @@ namespace QUADEDOR.SPA06
             this.dtBegin.ControlDataCol = "";
             this.dtBegin.ControlLabel = "日期范围";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtBegin.LabelWidth = 60;
@@ -144,7 +144,7 @@ namespace QUADEDOR.SPA06
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(162, 27);
             this.dtBegin.TabIndex = 126;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEnd
             // 
@@ -153,7 +153,7 @@ namespace QUADEDOR.SPA06
             this.dtEnd.ControlDataCol = "";
             this.dtEnd.ControlLabel = "-";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtEnd.LabelWidth = 15;
@@ -166,7 +166,7 @@ namespace QUADEDOR.SPA06
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(116, 27);
             this.dtEnd.TabIndex = 127;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qs_NWH
             // 
@@ -175,7 +175,7 @@ namespace QUADEDOR.SPA06
             this.qs_NWH.ControlDataCol = "NWH|VWHNAME|VWH";
             this.qs_NWH.ControlLabel = "[qs_NWH]";
             this.qs_NWH.DisplayOnly = false;
-            this.qs_NWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qs_NWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_NWH.ErroCode = 0;
             this.qs_NWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_NWH.IsShowError = true;
@@ -200,7 +200,7 @@ namespace QUADEDOR.SPA06
             this.tb_ptno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_ptno.ControlLabel = "托盘号";
             this.tb_ptno.DisplayOnly = false;
-            this.tb_ptno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.tb_ptno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_ptno.ErroCode = 0;
             this.tb_ptno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_ptno.LabelWidth = 60;

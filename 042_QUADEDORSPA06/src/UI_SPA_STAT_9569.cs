@@ -9,10 +9,10 @@ using SOLRIFEN.UI.Global;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.UserControls;
-using QUADEDOR.Proxy.BasicData;
 using SOLRIFEN.UI.Common.TDS;
 using QUADEDOR.Proxy.QueryTemplate;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SPA06
 {
@@ -48,7 +48,8 @@ namespace QUADEDOR.SPA06
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Find, ToolButton.Query, ToolButton.New,ToolButton.Print, ToolButton.Update,ToolButton.Precentage, ToolButton.Close };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Refresh, ToolButton.Add,ToolButton.Print, ToolButton.Modify,  ToolButton.Close };
+            this.SelfDefineButtons = new string[][] { new string[] { "Precentage" } };
         }
 
         /// <summary>
@@ -62,7 +63,7 @@ namespace QUADEDOR.SPA06
             // Only Query and Close are handled here; any other toolbar button returns false.
             switch (enumTemp)
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     isOk = DoQuery();
                     break;
 
@@ -84,7 +85,7 @@ namespace QUADEDOR.SPA06
             // The range defaults to the current month: the first day through the month-end value
             // from TruncDateTime, so opening on 2024-03-15 gives 2024/03/01 to the end of March.
             this.dtBegin.ControlValue = new DateTime(sysDateTemp.Year, sysDateTemp.Month, 1); ;
-            this.dtEnd.ControlValue = GlobalClass.TruncDateTime(sysDateTemp, DateTimeType.Month);
+            this.dtEnd.ControlValue = GlobalClass.TruncDateTime(sysDateTemp, DateTimeType.MonthBegin);
         }
 
         /// <summary>

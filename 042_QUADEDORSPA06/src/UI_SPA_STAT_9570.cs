@@ -11,6 +11,7 @@ using SOLRIFEN.UI.Global;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
  
 namespace QUADEDOR.SPA06
@@ -112,10 +113,10 @@ namespace QUADEDOR.SPA06
             // false.
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.iQuery:
+                case ToolButton.Refresh:
                     returnValue = this.DoQuery(); //查询
                     break;
-                case ToolButton.iExit:
+                case ToolButton.Close:
                     returnValue = true;
                     this.Close();
                     break;
@@ -128,14 +129,14 @@ namespace QUADEDOR.SPA06
         {
             this.CommonButtons = new ToolButton[]
                              {  
-                                ToolButton.iCreate,  //新建
-                                ToolButton.iQuery, //查询
-                                ToolButton.iModify, //更改
-                                ToolButton.iSave, //保存
-                                ToolButton.iDelete, //删除
-                                ToolButton.iReset,//重置
-                                ToolButton.iExit, //退出
+                                ToolButton.Add,  //新建
+                                ToolButton.Refresh, //查询
+                                ToolButton.Modify, //更改
+                                ToolButton.Save, //保存
+                                ToolButton.Delete, //删除 //重置
+                                ToolButton.Close, //退出
                              };
+            this.SelfDefineButtons = new string[][] { new string[] { "iReset" } };
         }
         #endregion
 

@@ -85,23 +85,23 @@ namespace QUADEDOR.SPA06
         protected override void GetButtons()
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
-                SOLRIFEN.UI.Common.ToolButton.Select, 
-                SOLRIFEN.UI.Common.ToolButton.Retrieve, 
-                SOLRIFEN.UI.Common.ToolButton.Save, 
-                SOLRIFEN.UI.Common.ToolButton.ChangeLine, 
+                SOLRIFEN.UI.Common.ToolButton.CheckAll, 
+                SOLRIFEN.UI.Common.ToolButton.Refresh, 
+                SOLRIFEN.UI.Common.ToolButton.Save,  
                 SOLRIFEN.UI.Common.ToolButton.Cancel, 
                 SOLRIFEN.UI.Common.ToolButton.Delete, 
-                SOLRIFEN.UI.Common.ToolButton.Exit};
+                SOLRIFEN.UI.Common.ToolButton.Close};
+            this.SelfDefineButtons = new string[][] { new string[] { "ChangeLine" } };
         }
         protected override bool ToolStripItemClick(int itemIndex)
         {
             bool operationResult = false;
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
-                case SOLRIFEN.UI.Common.ToolButton.Retrieve:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     operationResult = DoQuery();
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.Exit:
+                case SOLRIFEN.UI.Common.ToolButton.Close:
                     // Exit reports success before the form closes; toolbar items with no case here
                     // return false.
                     operationResult = true;

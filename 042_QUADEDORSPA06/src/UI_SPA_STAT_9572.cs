@@ -14,6 +14,7 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
 using QUADEDOR.Proxy;
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SPA06
 {
@@ -115,7 +116,8 @@ namespace QUADEDOR.SPA06
         #region  设置需要显示的按钮 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Export, ToolButton.Refresh, ToolButton.Confirm, ToolButton.ConfirmCancel, ToolButton.Print, ToolButton.New, ToolButton.Exit };
+            this.CommonButtons = new ToolButton[] { ToolButton.ExportToExcel, ToolButton.Refresh, ToolButton.Confirm,  ToolButton.Print, ToolButton.Add, ToolButton.Close };
+            this.SelfDefineButtons = new string[][] { new string[] { "ConfirmCancel" } };
         }
         #endregion
 
@@ -133,7 +135,7 @@ namespace QUADEDOR.SPA06
                 case ToolButton.Refresh:
                     retVal = DoQuery();
                     break;
-                case ToolButton.Exit:
+                case ToolButton.Close:
                     retVal = true;
                     this.Close();
                     break;
@@ -310,7 +312,7 @@ namespace QUADEDOR.SPA06
             this.dtBegin.Cursor = System.Windows.Forms.Cursors.SizeAll;
             this.dtBegin.CustomFormat = "yyyy-MM";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtBegin.LabelWidth = 40;
@@ -323,7 +325,7 @@ namespace QUADEDOR.SPA06
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(142, 27);
             this.dtBegin.TabIndex = 132;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Emty;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // msvwh
             // 
@@ -335,7 +337,7 @@ namespace QUADEDOR.SPA06
             this.msvwh.DisplayOnly = false;
             this.msvwh.DropWindowHeight = 200;
             this.msvwh.DropWindowWidth = 200;
-            this.msvwh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.msvwh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.msvwh.ErroCode = 0;
             this.msvwh.IsAssignDropWindowHeight = false;
             this.msvwh.IsAssignDropWindowWidth = false;
@@ -348,7 +350,7 @@ namespace QUADEDOR.SPA06
             this.msvwh.Name = "msvwh";
             this.msvwh.Size = new System.Drawing.Size(299, 27);
             this.msvwh.TabIndex = 133;
-            this.msvwh.validType = SOLRIFEN.UI.UserControls.ValidType.Both;
+            this.msvwh.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SPA_STAT_9572
             // 

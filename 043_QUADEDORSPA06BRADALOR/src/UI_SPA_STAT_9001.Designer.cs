@@ -103,7 +103,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.rdcbutton.ControlDataCol = "";
             this.rdcbutton.ControlLabel = "";
             this.rdcbutton.DisplayOnly = false;
-            this.rdcbutton.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.rdcbutton.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rdcbutton.ErroCode = 0;
             this.rdcbutton.ItemLanguagecode1 = "";
             this.rdcbutton.ItemLanguagecode2 = "";
@@ -128,7 +128,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.cbxErp.ControlDataCol = "";
             this.cbxErp.ControlLabel = "接口标识1";
             this.cbxErp.DisplayOnly = false;
-            this.cbxErp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cbxErp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbxErp.ErroCode = 0;
             this.cbxErp.LabelLeft = true;
             this.cbxErp.LabelWidth = 80;
@@ -172,7 +172,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.dtBeginDate.ControlDataCol = "";
             this.dtBeginDate.ControlLabel = "操作日期1";
             this.dtBeginDate.DisplayOnly = false;
-            this.dtBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.dtBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBeginDate.ErroCode = 0;
             this.dtBeginDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBeginDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -186,7 +186,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.dtBeginDate.ShowUpDown = false;
             this.dtBeginDate.Size = new System.Drawing.Size(192, 27);
             this.dtBeginDate.TabIndex = 102;
-            this.dtBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEndDate
             // 
@@ -194,7 +194,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.dtEndDate.ControlDataCol = "";
             this.dtEndDate.ControlLabel = "userLabel1";
             this.dtEndDate.DisplayOnly = false;
-            this.dtEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.dtEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEndDate.ErroCode = 0;
             this.dtEndDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEndDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -208,7 +208,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.dtEndDate.ShowUpDown = false;
             this.dtEndDate.Size = new System.Drawing.Size(112, 27);
             this.dtEndDate.TabIndex = 103;
-            this.dtEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEndDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsCustomer
             // 
@@ -217,7 +217,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.qsCustomer.ControlDataCol = "|";
             this.qsCustomer.ControlLabel = "客户1";
             this.qsCustomer.DisplayOnly = false;
-            this.qsCustomer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsCustomer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCustomer.ErroCode = 0;
             this.qsCustomer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCustomer.IsShowError = true;

@@ -69,25 +69,24 @@ namespace QUADEDOR.SPA06.BRADALOR
         {
             // The standard buttons are reused with other meanings: Add runs the query, Modify
             // ticks all rows, Erase clears all ticks.
-            CommonButtons = new ToolButton[9] { ToolButton.buttonAdd, ToolButton.buttonModify, ToolButton.buttonErase, ToolButton.buttonExecute, ToolButton.buttonExport, ToolButton.buttonImport, ToolButton.buttonPrint, ToolButton.buttonClear, ToolButton.buttonExit };
+            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Modify,   ToolButton.ExportToExcel, ToolButton.Import, ToolButton.Print,  ToolButton.Close };
             //自定义按钮
             SelfDefineButtons = new string[][] {
                 new string[5]{"Save","Re-Save","Reset","Undelete","Send"},
-                new string[5]{ "SAV","RESAV","ABORTSAV","UNYESSAV","SEND" }
-            };
+                new string[5]{ "SAV","RESAV","ABORTSAV","UNYESSAV","SEND" }, new string[] { "buttonErase" }, new string[] { "buttonExecute" }, new string[] { "buttonClear" } };
         }
         protected override bool ToolStripItemClick(int btnIndex)
         {
             bool flag = true;
             switch ((ToolButton)btnIndex)
             {
-                case ToolButton.buttonAdd:              //查询
+                case ToolButton.Add:              //查询
                     flag = DoQuery("SLT");
                     break;
-                case ToolButton.buttonModify:           //全选
+                case ToolButton.Modify:           //全选
                     flag = DoCheckAll(true);
                     break;
-                case ToolButton.buttonErase:            //全不选
+                case (SOLRIFEN.UI.Common.ToolButton)99:            //全不选
                     flag = DoCheckAll(false);
                     break;
                 default:

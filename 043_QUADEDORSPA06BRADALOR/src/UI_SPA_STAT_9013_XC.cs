@@ -8,6 +8,7 @@ using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.WinFormsUI;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.SpaPurBillSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SPA06.BRADALOR
 {
@@ -168,7 +169,7 @@ namespace QUADEDOR.SPA06.BRADALOR
 			this.cbxPurArea.ControlLabel = "采购域1";
 			this.cbxPurArea.DisplayOnly = false;
 			this.cbxPurArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.cbxPurArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+			this.cbxPurArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.cbxPurArea.ErroCode = 0;
 			this.cbxPurArea.LabelWidth = 60;
 			this.cbxPurArea.LanguageColumn = "vspaareaname";
@@ -192,7 +193,7 @@ namespace QUADEDOR.SPA06.BRADALOR
 			this.cbxStatClass.ControlLabel = "统计分类1";
 			this.cbxStatClass.DisplayOnly = false;
 			this.cbxStatClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.cbxStatClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+			this.cbxStatClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.cbxStatClass.ErroCode = 0;
 			this.cbxStatClass.LabelWidth = 60;
 			this.cbxStatClass.LanguageColumn = "spatype";
@@ -213,7 +214,7 @@ namespace QUADEDOR.SPA06.BRADALOR
 			this.txtBillno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtBillno.ControlLabel = "收货单编号1";
 			this.txtBillno.DisplayOnly = false;
-			this.txtBillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+			this.txtBillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtBillno.ErroCode = 0;
 			this.txtBillno.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtBillno.LabelWidth = 100;
@@ -238,7 +239,7 @@ namespace QUADEDOR.SPA06.BRADALOR
 			this.txtSpaName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtSpaName.ControlLabel = "物料名称1";
 			this.txtSpaName.DisplayOnly = false;
-			this.txtSpaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+			this.txtSpaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtSpaName.ErroCode = 0;
 			this.txtSpaName.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtSpaName.LabelWidth = 60;
@@ -263,7 +264,7 @@ namespace QUADEDOR.SPA06.BRADALOR
 			this.txtSpa.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtSpa.ControlLabel = "物料代码1";
 			this.txtSpa.DisplayOnly = false;
-			this.txtSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+			this.txtSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtSpa.ErroCode = 0;
 			this.txtSpa.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtSpa.LabelWidth = 60;
@@ -288,7 +289,7 @@ namespace QUADEDOR.SPA06.BRADALOR
 			this.txtRefBillno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtRefBillno.ControlLabel = "参考单据编号1";
 			this.txtRefBillno.DisplayOnly = false;
-			this.txtRefBillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+			this.txtRefBillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtRefBillno.ErroCode = 0;
 			this.txtRefBillno.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtRefBillno.LabelWidth = 100;
@@ -313,7 +314,7 @@ namespace QUADEDOR.SPA06.BRADALOR
 			this.qsVdr.ControlDataCol = "|";
 			this.qsVdr.ControlLabel = "供应商1";
 			this.qsVdr.DisplayOnly = false;
-			this.qsVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+			this.qsVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.qsVdr.ErroCode = 0;
 			this.qsVdr.ImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.qsVdr.IsShowError = true;
@@ -338,7 +339,7 @@ namespace QUADEDOR.SPA06.BRADALOR
 			this.qsWh.ControlDataCol = "|";
 			this.qsWh.ControlLabel = "仓库1";
 			this.qsWh.DisplayOnly = false;
-			this.qsWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+			this.qsWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.qsWh.ErroCode = 0;
 			this.qsWh.ImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.qsWh.IsShowError = true;
@@ -362,7 +363,7 @@ namespace QUADEDOR.SPA06.BRADALOR
 			this.chkRk.ControlDataCol = "";
 			this.chkRk.ControlLabel = "取入库日期";
 			this.chkRk.DisplayOnly = false;
-			this.chkRk.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+			this.chkRk.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.chkRk.ErroCode = 0;
 			this.chkRk.LabelLeft = true;
 			this.chkRk.LabelWidth = 80;
@@ -385,7 +386,7 @@ namespace QUADEDOR.SPA06.BRADALOR
 			this.cobState.ControlLabel = "单据状态";
 			this.cobState.DisplayOnly = false;
 			this.cobState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+			this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.cobState.ErroCode = 0;
 			this.cobState.LabelWidth = 60;
 			this.cobState.LanguageColumn = "";
@@ -409,7 +410,7 @@ namespace QUADEDOR.SPA06.BRADALOR
 			this.msVbsnstype.DisplayOnly = false;
 			this.msVbsnstype.DropWindowHeight = 200;
 			this.msVbsnstype.DropWindowWidth = 200;
-			this.msVbsnstype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+			this.msVbsnstype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.msVbsnstype.ErroCode = 0;
 			this.msVbsnstype.IsAssignDropWindowHeight = false;
 			this.msVbsnstype.IsAssignDropWindowWidth = false;
@@ -468,7 +469,8 @@ namespace QUADEDOR.SPA06.BRADALOR
 		{
 			//增加“自定义清空”按钮
 			base.CommonButtons = new ToolButton[] {
-                ToolButton.Retrieve, ToolButton.Customize, ToolButton.Print, ToolButton.PrintPreview ,ToolButton.Export,ToolButton.Reset};
+                ToolButton.Refresh,  ToolButton.Print, ToolButton.Preview ,ToolButton.ExportToExcel};
+			this.SelfDefineButtons = new string[][] { new string[] { "Customize" }, new string[] { "Reset" } };
 			//添加自定义按钮
 			string[][] vSelfButton = new string[4][]
 			            {

@@ -3,15 +3,10 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Data;
-using SOLRIFEN.UI.Exceptions;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy.QueryTemplate;
-using QUADEDOR.SPA03.ClassCode;
-using QUADEDOR.SPA05.AE;
-using QUADEDOR.SPA06.CP.License.ClassCode;
 
 namespace QUADEDOR.SPA06.BRADALOR
 {
@@ -185,7 +180,7 @@ namespace QUADEDOR.SPA06.BRADALOR
         }
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Add, ToolButton.Edit,ToolButton.Exit, ToolButton.Cancel };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Add, ToolButton.Modify,ToolButton.Close, ToolButton.Cancel };
         }
         // 点击工具栏响应
         protected override bool ToolStripItemClick(int itemIndex)
@@ -199,7 +194,7 @@ namespace QUADEDOR.SPA06.BRADALOR
                 case ToolButton.Add:
                    
                     break;
-                case ToolButton.Edit:
+                case ToolButton.Modify:
             
                     break;
                 default:

@@ -140,7 +140,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.qsDis.ControlDataCol = "|";
             this.qsDis.ControlLabel = "分销商";
             this.qsDis.DisplayOnly = false;
-            this.qsDis.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsDis.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDis.ErroCode = 0;
             this.qsDis.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDis.IsShowError = false;
@@ -165,7 +165,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.qsDlr.ControlDataCol = "|";
             this.qsDlr.ControlLabel = "服务站";
             this.qsDlr.DisplayOnly = false;
-            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDlr.ErroCode = 0;
             this.qsDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlr.IsShowError = false;
@@ -190,7 +190,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.qsWh.ControlDataCol = "|";
             this.qsWh.ControlLabel = "仓库1";
             this.qsWh.DisplayOnly = false;
-            this.qsWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsWh.ErroCode = 0;
             this.qsWh.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsWh.IsShowError = true;
@@ -215,7 +215,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.qsType.ControlDataCol = "|";
             this.qsType.ControlLabel = "备件统计分类1";
             this.qsType.DisplayOnly = false;
-            this.qsType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsType.ErroCode = 0;
             this.qsType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsType.IsShowError = false;
@@ -240,7 +240,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.qsBranch.ControlDataCol = "|";
             this.qsBranch.ControlLabel = "网点1";
             this.qsBranch.DisplayOnly = false;
-            this.qsBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsBranch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBranch.ErroCode = 0;
             this.qsBranch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBranch.IsShowError = false;
@@ -264,7 +264,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.ckbShowDetail.ControlDataCol = "";
             this.ckbShowDetail.ControlLabel = "显示明细1";
             this.ckbShowDetail.DisplayOnly = false;
-            this.ckbShowDetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.ckbShowDetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbShowDetail.ErroCode = 0;
             this.ckbShowDetail.LabelLeft = true;
             this.ckbShowDetail.LabelWidth = 70;
@@ -287,7 +287,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.cbSpaArea.ControlLabel = "销售域1";
             this.cbSpaArea.DisplayOnly = false;
             this.cbSpaArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbSpaArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cbSpaArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbSpaArea.ErroCode = 0;
             this.cbSpaArea.LabelWidth = 60;
             this.cbSpaArea.LanguageColumn = "VSpaArea";
@@ -308,7 +308,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.txtVbillno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVbillno.ControlLabel = "订单编号1";
             this.txtVbillno.DisplayOnly = false;
-            this.txtVbillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtVbillno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVbillno.ErroCode = 0;
             this.txtVbillno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVbillno.LabelWidth = 60;
@@ -333,7 +333,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.qsVspaname.ControlDataCol = "|";
             this.qsVspaname.ControlLabel = "备件名称1";
             this.qsVspaname.DisplayOnly = false;
-            this.qsVspaname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsVspaname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVspaname.ErroCode = 0;
             this.qsVspaname.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVspaname.IsShowError = false;
@@ -358,7 +358,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.qsVspa.ControlDataCol = "|";
             this.qsVspa.ControlLabel = "备件代码1";
             this.qsVspa.DisplayOnly = false;
-            this.qsVspa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsVspa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVspa.ErroCode = 0;
             this.qsVspa.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVspa.IsShowError = false;

@@ -17,6 +17,7 @@ using UserControls = SOLRIFEN.UI.UserControls;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SPA06.BRADALOR
 {
@@ -93,21 +94,21 @@ namespace QUADEDOR.SPA06.BRADALOR
                 // ControlValue is ordered as ID, name, code, which is the order qsBranch and qsDlr
                 // also use.
                 qsDis.ControlValue = new string[] { dDealID.ToString(), strDealName, strDealCode };
-                qsDis.EditMode = ControlEditMode.CodeAndDisplayEqual;
+                qsDis.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
                 // The lookup parameters are language first and then company. Query 20956 below
                 // takes company before language, so each order belongs to its own query.
                 qsDis.BindingSource("26511", new string[2] { QUADEDOR.Global.RunTimeInformation.Language, QUADEDOR.Global.RunTimeInformation.CompanyId.ToString() }, "ndisdlr", "vdisdlrname", "vdisdlr");
-                qsDis.EditMode = ControlEditMode.Modify;
+                qsDis.EditMode = ControlEditMode.AnyEdit;
             }
             // IsDlr runs after IsDis and both assign disdlr, so if both matched, the
             // service-station ID would be kept.
             if (IsDlr())
             {
                 qsDlr.ControlValue = new string[] { dDlrID.ToString(), strDlrName, strDlrCode };
-                qsDlr.EditMode = ControlEditMode.CodeAndDisplayEqual;
+                qsDlr.EditMode = ControlEditMode.NoEdit;
             }
 
             // The part-code and part-name pickers share one query with value and display columns
@@ -126,7 +127,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             //工具栏普通按钮
             base.CommonButtons = new ToolButton[]
             {
-                ToolButton.New,
+                ToolButton.Add,
                 ToolButton.Modify,
                 ToolButton.Delete,
                 ToolButton.Save,
@@ -703,12 +704,12 @@ namespace QUADEDOR.SPA06.BRADALOR
             if (IsWY())
             {
                 this.qsBranch.ControlValue = new string[] { dBraID.ToString(), strBraName, strBraCode };
-                qsBranch.EditMode = ControlEditMode.CodeAndDisplayEqual;
+                qsBranch.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
                 this.qsBranch.BindingSource("26549", new string[3] { RunTimeInformation.CompanyId.ToString(), RunTimeInformation.Language, this.qsDlr.ControlValueString }, "NBRANCH", "VBRANCHNAME", "VBRANCH");
-                qsBranch.EditMode = ControlEditMode.Modify;
+                qsBranch.EditMode = ControlEditMode.AnyEdit;
                 // The old branch value is cleared because it may belong to a different service
                 // station.
                 this.qsBranch.ControlValue = new string[] { "", "", "" };

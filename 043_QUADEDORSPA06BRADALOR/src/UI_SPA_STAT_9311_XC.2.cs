@@ -6,11 +6,9 @@ using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy;
 using System.Collections.Generic;
-using DMS.Log;
-using QUADEDOR.Global.Common;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Encode;
 using System.Media;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SPA06.BRADALOR
 {
@@ -114,12 +112,12 @@ namespace QUADEDOR.SPA06.BRADALOR
         {
             //清空基类的按钮，解决模板页有按钮时报错的问题
             CommonButtons = new ToolButton[]{
-                ToolButton.buttonExport,//导出
-                ToolButton.buttonPrintPreview,//打印预览
-                ToolButton.buttonPanel,//列设置
-                ToolButton.buttonPrint,//打印
-                ToolButton.buttonClose//退出
+                ToolButton.ExportToExcel,//导出
+                ToolButton.Preview,//打印预览 //列设置
+                ToolButton.Print,//打印
+                ToolButton.Close//退出
                 };//初始化按钮
+            this.SelfDefineButtons = new string[][] { new string[] { "buttonPanel" } };
         }
         /// <summary>
         /// 工具栏按钮实现过程：导出，打印预览，列设置，打印
@@ -135,7 +133,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             {
                 #region 列设置
                 // Opens the column setup of the grid on the selected tab only.
-                case ToolButton.buttonPanel:
+                case (SOLRIFEN.UI.Common.ToolButton)91:
                     if (tabControl1.SelectedIndex == 0)
                     {
                         generalGrid1.SetPanel();
@@ -163,7 +161,7 @@ namespace QUADEDOR.SPA06.BRADALOR
                     break;
                 #endregion
                 #region 导出
-                case ToolButton.buttonExport:
+                case ToolButton.ExportToExcel:
                     //导出
                     if (tabControl1.SelectedIndex == 0)
                     {
@@ -254,7 +252,7 @@ namespace QUADEDOR.SPA06.BRADALOR
                     break;
                 #endregion
                 #region 打印预览
-                case ToolButton.buttonPrintPreview:
+                case ToolButton.Preview:
                     //打印预览
                     if (tabControl1.SelectedIndex == 0)
                     {
@@ -345,7 +343,7 @@ namespace QUADEDOR.SPA06.BRADALOR
                     break;
                 #endregion
                 #region 打印
-                case ToolButton.buttonPrint:
+                case ToolButton.Print:
                     //打印
                     if (tabControl1.SelectedIndex == 0)
                     {

@@ -10,12 +10,14 @@ using System.Data.SqlClient;
 
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Common.Util;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Global;
 using QUADEDOR.Common;
 using QUADEDOR.Proxy;
+using WaitingHelper = SOLRIFEN.UI.Global.WaitingHelper;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 #endregion
 
@@ -29,7 +31,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             // tab's pickers and shows or hides the distributor filter for customer group _11.
             if (tabControl1.SelectedIndex == 0)//仓库库存
             {
-                if (bFxs == true || RunTimeInformation.CustGroupFlag == CustGroup._11)
+                if (bFxs == true || RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                 {
                 }
             }
@@ -43,7 +45,7 @@ namespace QUADEDOR.SPA06.BRADALOR
                 {
                     tab2_fxs.ControlValue = new String[] { nOrgID, vOrgName, vOrgCode };
                     tab2_bs.Checked = true;
-                    tab2_fxs.EditMode = ControlEditMode.InquireOnly;
+                    tab2_fxs.EditMode = ControlEditMode.AnyEdit;
                 }
                 else
                 {
@@ -68,7 +70,7 @@ namespace QUADEDOR.SPA06.BRADALOR
                 tab2_cobstac.BindingSource("SPASTATCLASS", true);
                 // Group _11 users replace the statistic-class combo with the part-class tree. The
                 // tree is moved to the spot the hidden controls leave free.
-                if (RunTimeInformation.CustGroupFlag == CustGroup._11)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                 {
                     tab2_bs.Visible = false;
                     tab2_fxs.Visible = false;
@@ -90,7 +92,7 @@ namespace QUADEDOR.SPA06.BRADALOR
                 {
                     tab3_fxs.ControlValue = new String[] { nOrgID, vOrgName, vOrgCode };
                     tab3_bs.Checked = true;
-                    tab3_fxs.EditMode = ControlEditMode.InquireOnly;
+                    tab3_fxs.EditMode = ControlEditMode.AnyEdit;
                 }
                 else
                 {
@@ -102,7 +104,7 @@ namespace QUADEDOR.SPA06.BRADALOR
                 tab3_gys.BindingSource("20726", new String[]{
                                     loginkey.LanguageCode,
                                     loginkey.CompanyId.ToString()}, "nunit", "vunitname", "vunit");
-                if (RunTimeInformation.CustGroupFlag == CustGroup._11)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                 {
                     tab3_bs.Visible = false;
                     tab3_fxs.Visible = false;
@@ -120,7 +122,7 @@ namespace QUADEDOR.SPA06.BRADALOR
                 {
                     tab4_fxs.ControlValue = new String[] { nOrgID, vOrgName, vOrgCode };
                     tab4_bs.Checked = true;
-                    tab4_fxs.EditMode = ControlEditMode.InquireOnly;
+                    tab4_fxs.EditMode = ControlEditMode.AnyEdit;
                 }
                 else
                 {
@@ -135,7 +137,7 @@ namespace QUADEDOR.SPA06.BRADALOR
                 tab4_cobstac.BindingSource("SPASTATCLASS", true);
                 // Group _11 users get the part-class tree in place of the statistic-class combo,
                 // as on tab 2.
-                if (RunTimeInformation.CustGroupFlag == CustGroup._11)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                 {
                     tab4_bs.Visible = false;
                     tab4_fxs.Visible = false;
@@ -157,7 +159,7 @@ namespace QUADEDOR.SPA06.BRADALOR
                 {
                     tab5_fxs.ControlValue = new String[] { nOrgID, vOrgName, vOrgCode };
                     tab5_bs.Checked = true;
-                    tab5_fxs.EditMode = ControlEditMode.InquireOnly;
+                    tab5_fxs.EditMode = ControlEditMode.AnyEdit;
                 }
                 else
                 {
@@ -169,7 +171,7 @@ namespace QUADEDOR.SPA06.BRADALOR
                 tab5_fwz.BindingSource("20962", new String[]{
                                        loginkey.LanguageCode,
                                        loginkey.CompanyId.ToString()}, "NDLRId", "VDLRName", "VDLR");
-                if (RunTimeInformation.CustGroupFlag == CustGroup._11)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                 {
                     tab5_bs.Visible = false;
                     tab5_fxs.Visible = false;
@@ -187,7 +189,7 @@ namespace QUADEDOR.SPA06.BRADALOR
                 {
                     tab6_fxs.ControlValue = new String[] { nOrgID, vOrgName, vOrgCode };
                     tab6_bs.Checked = true;
-                    tab6_fxs.EditMode = ControlEditMode.InquireOnly;
+                    tab6_fxs.EditMode = ControlEditMode.AnyEdit;
                 }
                 else
                 {
@@ -196,7 +198,7 @@ namespace QUADEDOR.SPA06.BRADALOR
                     loginkey.CompanyId.ToString()}, "ndisdlr", "vdisdlrname", "vdisdlr");
                 }
 
-                if (RunTimeInformation.CustGroupFlag == CustGroup._11)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                 {
                     tab6_bs.Visible = false;
                     tab6_fxs.Visible = false;
@@ -286,7 +288,7 @@ namespace QUADEDOR.SPA06.BRADALOR
                 }
                 // For group _11 the part-class tree value replaces the statistic-class combo
                 // value, even when the combo has something selected.
-                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup._11)
+                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
                 {
                     cSPAClass = qsVSPACLASS.ControlValue.ToString();
                 }
@@ -424,7 +426,7 @@ namespace QUADEDOR.SPA06.BRADALOR
                 }
                 // As on tab 2, the part-class tree value replaces the combo value for group _11
                 // users.
-                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup._11)
+                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
                 {
                     cSPAClass = tb4_qscspaclass.ControlValue.ToString();
                 }
@@ -493,8 +495,8 @@ namespace QUADEDOR.SPA06.BRADALOR
                 // Unlike the other tabs, these dates are cut to the start and end of their days
                 // and then formatted with the current culture's default DateTime.ToString, so the
                 // text includes a time.
-                String dbegin = ((DateTime)GlobalClass.TruncDateTime(tab5_begin.ControlValueDateTime, DateTimeType.Begin)).ToString();
-                String dend = ((DateTime)GlobalClass.TruncDateTime(tab5_end.ControlValueDateTime, DateTimeType.End)).ToString();
+                String dbegin = ((DateTime)GlobalClass.TruncDateTime(tab5_begin.ControlValueDateTime, DateTimeType.DayBegin)).ToString();
+                String dend = ((DateTime)GlobalClass.TruncDateTime(tab5_end.ControlValueDateTime, DateTimeType.DayEnd)).ToString();
 
 
                 Pars[0] = vfxs;
@@ -680,7 +682,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             // The set starts empty. If the call throws, it stays with zero tables and the grid
             // block below is skipped.
             DataSet RequireSet = new DataSet();
-            using (SPADataSetSVCProxy.SPADataSetSVCClient client = ProxyInstance.GetSPADateSetSVCClient())
+            using (QUADEDOR.Proxy.SPADataSetSVCProxy.SPADataSetSVCClient client = ProxyInstance.GetSPADateSetSVCClient())
             {
                 try
                 {
@@ -691,7 +693,7 @@ namespace QUADEDOR.SPA06.BRADALOR
 
                     // The arguments go in a fixed order: warehouses, areas, parts, groups,
                     // locations. Any of the last three may be an empty array.
-                    RequireSet = client.CreatFor9311_XC(whList, AreaList, SpaList, GroupList, LocList, 21465658, GetLoginKey<SPADataSetSVCProxy.LoginKey>());
+                    RequireSet = client.CreatFor9311_XC(whList, AreaList, SpaList, GroupList, LocList, 21465658, GetLoginKey<QUADEDOR.Proxy.SPADataSetSVCProxy.LoginKey>());
                 }
                 catch (Exception e)
                 {

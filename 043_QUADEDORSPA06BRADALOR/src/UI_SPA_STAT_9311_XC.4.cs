@@ -6,8 +6,6 @@ using System.Data;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using System.Data.SqlClient;
-using QUADEDOR.SPA06.XC;
-using SOLRIFEN.UI.Interface;
 
 namespace QUADEDOR.SPA06.BRADALOR
 {

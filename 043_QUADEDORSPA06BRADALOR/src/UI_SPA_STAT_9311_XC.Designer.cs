@@ -301,7 +301,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.mcobVAREA.DisplayOnly = false;
             this.mcobVAREA.DropWindowHeight = 200;
             this.mcobVAREA.DropWindowWidth = 200;
-            this.mcobVAREA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.mcobVAREA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.mcobVAREA.ErroCode = 0;
             this.mcobVAREA.IsAssignDropWindowHeight = false;
             this.mcobVAREA.IsAssignDropWindowWidth = false;
@@ -314,7 +314,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.mcobVAREA.Name = "mcobVAREA";
             this.mcobVAREA.Size = new System.Drawing.Size(259, 27);
             this.mcobVAREA.TabIndex = 12;
-            this.mcobVAREA.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.mcobVAREA.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // mcobWH
             // 
@@ -325,7 +325,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.mcobWH.DisplayOnly = false;
             this.mcobWH.DropWindowHeight = 200;
             this.mcobWH.DropWindowWidth = 200;
-            this.mcobWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.mcobWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.mcobWH.ErroCode = 0;
             this.mcobWH.IsAssignDropWindowHeight = false;
             this.mcobWH.IsAssignDropWindowWidth = false;
@@ -338,7 +338,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.mcobWH.Name = "mcobWH";
             this.mcobWH.Size = new System.Drawing.Size(260, 27);
             this.mcobWH.TabIndex = 11;
-            this.mcobWH.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.mcobWH.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rtxVLOC
             // 
@@ -346,7 +346,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.rtxVLOC.ControlDataCol = "";
             this.rtxVLOC.ControlLabel = "库位";
             this.rtxVLOC.DisplayOnly = false;
-            this.rtxVLOC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.rtxVLOC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtxVLOC.ErroCode = 0;
             this.rtxVLOC.ForceLengthLimit = true;
             this.rtxVLOC.LabelWidth = 50;
@@ -359,7 +359,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.rtxVLOC.SelectionStart = 0;
             this.rtxVLOC.Size = new System.Drawing.Size(23, 45);
             this.rtxVLOC.TabIndex = 10;
-            this.rtxVLOC.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.rtxVLOC.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rtxVGroupNo
             // 
@@ -367,7 +367,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.rtxVGroupNo.ControlDataCol = "";
             this.rtxVGroupNo.ControlLabel = "分组号";
             this.rtxVGroupNo.DisplayOnly = false;
-            this.rtxVGroupNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.rtxVGroupNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtxVGroupNo.ErroCode = 0;
             this.rtxVGroupNo.ForceLengthLimit = true;
             this.rtxVGroupNo.LabelWidth = 50;
@@ -380,7 +380,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.rtxVGroupNo.SelectionStart = 0;
             this.rtxVGroupNo.Size = new System.Drawing.Size(12, 42);
             this.rtxVGroupNo.TabIndex = 9;
-            this.rtxVGroupNo.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.rtxVGroupNo.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rtxVSPA
             // 
@@ -388,7 +388,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.rtxVSPA.ControlDataCol = "";
             this.rtxVSPA.ControlLabel = "物料号";
             this.rtxVSPA.DisplayOnly = false;
-            this.rtxVSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.rtxVSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtxVSPA.ErroCode = 0;
             this.rtxVSPA.ForceLengthLimit = true;
             this.rtxVSPA.LabelWidth = 50;
@@ -401,7 +401,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.rtxVSPA.SelectionStart = 0;
             this.rtxVSPA.Size = new System.Drawing.Size(10, 27);
             this.rtxVSPA.TabIndex = 6;
-            this.rtxVSPA.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.rtxVSPA.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // buttonControl1
             // 
@@ -432,7 +432,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.generalGrid1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.generalGrid1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.generalGrid1.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.generalGrid1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Query;
+            this.generalGrid1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.generalGrid1.HideColumnsUndefinedInDataObject = true;
             this.generalGrid1.IfHideZero = false;
             this.generalGrid1.IsShowRowNumber = true;
@@ -510,7 +510,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.qsVSPACLASS.ControlDataCol = "VSPACLASS|VSpaClassName";
             this.qsVSPACLASS.ControlLabel = "配件分类";
             this.qsVSPACLASS.DisplayOnly = false;
-            this.qsVSPACLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.qsVSPACLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsVSPACLASS.ErroCode = 0;
             this.qsVSPACLASS.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVSPACLASS.IsShowError = true;
@@ -526,7 +526,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.qsVSPACLASS.Size = new System.Drawing.Size(246, 27);
             this.qsVSPACLASS.SubordinateLength = 120;
             this.qsVSPACLASS.TabIndex = 10;
-            this.qsVSPACLASS.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsVSPACLASS.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // buttonControl2
             // 
@@ -544,7 +544,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.tab2_bs.ControlDataCol = "";
             this.tab2_bs.ControlLabel = "分销商";
             this.tab2_bs.DisplayOnly = false;
-            this.tab2_bs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.tab2_bs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tab2_bs.ErroCode = 0;
             this.tab2_bs.LabelLeft = true;
             this.tab2_bs.LabelWidth = 80;
@@ -555,7 +555,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.tab2_bs.Name = "tab2_bs";
             this.tab2_bs.Size = new System.Drawing.Size(100, 27);
             this.tab2_bs.TabIndex = 7;
-            this.tab2_bs.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.tab2_bs.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tab2_fxs
             // 
@@ -564,7 +564,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.tab2_fxs.ControlDataCol = "|";
             this.tab2_fxs.ControlLabel = "";
             this.tab2_fxs.DisplayOnly = false;
-            this.tab2_fxs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.tab2_fxs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tab2_fxs.ErroCode = 0;
             this.tab2_fxs.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tab2_fxs.IsShowError = true;
@@ -580,7 +580,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.tab2_fxs.Size = new System.Drawing.Size(326, 27);
             this.tab2_fxs.SubordinateLength = 150;
             this.tab2_fxs.TabIndex = 6;
-            this.tab2_fxs.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.tab2_fxs.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tab2_gys
             // 
@@ -589,7 +589,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.tab2_gys.ControlDataCol = "|";
             this.tab2_gys.ControlLabel = "供应商";
             this.tab2_gys.DisplayOnly = false;
-            this.tab2_gys.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.tab2_gys.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tab2_gys.ErroCode = 0;
             this.tab2_gys.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tab2_gys.IsShowError = true;
@@ -605,7 +605,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.tab2_gys.Size = new System.Drawing.Size(301, 27);
             this.tab2_gys.SubordinateLength = 125;
             this.tab2_gys.TabIndex = 5;
-            this.tab2_gys.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.tab2_gys.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.tab2_gys.Visible = false;
             // 
             // tab2_bjmc
@@ -615,7 +615,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.tab2_bjmc.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tab2_bjmc.ControlLabel = "备件名称";
             this.tab2_bjmc.DisplayOnly = false;
-            this.tab2_bjmc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.tab2_bjmc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tab2_bjmc.ErroCode = 0;
             this.tab2_bjmc.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tab2_bjmc.LabelWidth = 80;
@@ -639,7 +639,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.tab2_begin.ControlDataCol = "";
             this.tab2_begin.ControlLabel = "日期范围";
             this.tab2_begin.DisplayOnly = false;
-            this.tab2_begin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.tab2_begin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tab2_begin.ErroCode = 0;
             this.tab2_begin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.tab2_begin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -653,7 +653,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.tab2_begin.ShowUpDown = false;
             this.tab2_begin.Size = new System.Drawing.Size(212, 27);
             this.tab2_begin.TabIndex = 0;
-            this.tab2_begin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.tab2_begin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // tab2_end
             // 
@@ -661,7 +661,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.tab2_end.ControlDataCol = "";
             this.tab2_end.ControlLabel = "-";
             this.tab2_end.DisplayOnly = false;
-            this.tab2_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.tab2_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tab2_end.ErroCode = 0;
             this.tab2_end.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.tab2_end.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -675,7 +675,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.tab2_end.ShowUpDown = false;
             this.tab2_end.Size = new System.Drawing.Size(232, 27);
             this.tab2_end.TabIndex = 1;
-            this.tab2_end.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.tab2_end.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // tab2_ckdm
             // 
@@ -684,7 +684,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.tab2_ckdm.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tab2_ckdm.ControlLabel = "仓库代码";
             this.tab2_ckdm.DisplayOnly = false;
-            this.tab2_ckdm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.tab2_ckdm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tab2_ckdm.ErroCode = 0;
             this.tab2_ckdm.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tab2_ckdm.LabelWidth = 70;
@@ -709,7 +709,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.tab2_bjdm.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tab2_bjdm.ControlLabel = "备件代码";
             this.tab2_bjdm.DisplayOnly = false;
-            this.tab2_bjdm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.tab2_bjdm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tab2_bjdm.ErroCode = 0;
             this.tab2_bjdm.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tab2_bjdm.LabelWidth = 70;
@@ -737,7 +737,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.tab2_cobstac.ControlLabel = "备件统计分类";
             this.tab2_cobstac.DisplayOnly = false;
             this.tab2_cobstac.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.tab2_cobstac.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.tab2_cobstac.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tab2_cobstac.ErroCode = 0;
             this.tab2_cobstac.LabelWidth = 100;
             this.tab2_cobstac.LanguageColumn = "spatype";
@@ -749,7 +749,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.tab2_cobstac.SelectedIndex = -1;
             this.tab2_cobstac.Size = new System.Drawing.Size(293, 27);
             this.tab2_cobstac.TabIndex = 9;
-            this.tab2_cobstac.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.tab2_cobstac.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // generalGrid2
             // 
@@ -770,7 +770,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.generalGrid2.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.generalGrid2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.generalGrid2.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.generalGrid2.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Query;
+            this.generalGrid2.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.generalGrid2.HideColumnsUndefinedInDataObject = true;
             this.generalGrid2.IfHideZero = false;
             this.generalGrid2.IsShowRowNumber = true;
@@ -855,7 +855,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.tab3_bs.ControlDataCol = "";
             this.tab3_bs.ControlLabel = "分销商";
             this.tab3_bs.DisplayOnly = false;
-            this.tab3_bs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.tab3_bs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tab3_bs.ErroCode = 0;
             this.tab3_bs.LabelLeft = true;
             this.tab3_bs.LabelWidth = 80;
@@ -866,7 +866,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.tab3_bs.Name = "tab3_bs";
             this.tab3_bs.Size = new System.Drawing.Size(100, 27);
             this.tab3_bs.TabIndex = 16;
-            this.tab3_bs.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.tab3_bs.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tab3_fxs
             // 
@@ -875,7 +875,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.tab3_fxs.ControlDataCol = "|";
             this.tab3_fxs.ControlLabel = "";
             this.tab3_fxs.DisplayOnly = false;
-            this.tab3_fxs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.tab3_fxs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tab3_fxs.ErroCode = 0;
             this.tab3_fxs.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tab3_fxs.IsShowError = true;
@@ -891,7 +891,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.tab3_fxs.Size = new System.Drawing.Size(369, 27);
             this.tab3_fxs.SubordinateLength = 163;
             this.tab3_fxs.TabIndex = 15;
-            this.tab3_fxs.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.tab3_fxs.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tab3_gys
             // 
@@ -900,7 +900,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.tab3_gys.ControlDataCol = "|";
             this.tab3_gys.ControlLabel = "供应商";
             this.tab3_gys.DisplayOnly = false;
-            this.tab3_gys.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.tab3_gys.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tab3_gys.ErroCode = 0;
             this.tab3_gys.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tab3_gys.IsShowError = true;
@@ -916,7 +916,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.tab3_gys.Size = new System.Drawing.Size(339, 27);
             this.tab3_gys.SubordinateLength = 163;
             this.tab3_gys.TabIndex = 14;
-            this.tab3_gys.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.tab3_gys.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.tab3_gys.Visible = false;
             // 
             // tab3_bjmc
@@ -926,7 +926,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.tab3_bjmc.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tab3_bjmc.ControlLabel = "备件名称";
             this.tab3_bjmc.DisplayOnly = false;
-            this.tab3_bjmc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.tab3_bjmc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tab3_bjmc.ErroCode = 0;
             this.tab3_bjmc.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tab3_bjmc.LabelWidth = 80;
@@ -950,7 +950,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.tab3_begin.ControlDataCol = "";
             this.tab3_begin.ControlLabel = "日期范围";
             this.tab3_begin.DisplayOnly = false;
-            this.tab3_begin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.tab3_begin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tab3_begin.ErroCode = 0;
             this.tab3_begin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.tab3_begin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -964,7 +964,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.tab3_begin.ShowUpDown = false;
             this.tab3_begin.Size = new System.Drawing.Size(223, 27);
             this.tab3_begin.TabIndex = 9;
-            this.tab3_begin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.tab3_begin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // tab3_end
             // 
@@ -972,7 +972,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.tab3_end.ControlDataCol = "";
             this.tab3_end.ControlLabel = "-";
             this.tab3_end.DisplayOnly = false;
-            this.tab3_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.tab3_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tab3_end.ErroCode = 0;
             this.tab3_end.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.tab3_end.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -986,7 +986,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.tab3_end.ShowUpDown = false;
             this.tab3_end.Size = new System.Drawing.Size(239, 27);
             this.tab3_end.TabIndex = 10;
-            this.tab3_end.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.tab3_end.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // tab3_ckdm
             // 
@@ -995,7 +995,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.tab3_ckdm.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tab3_ckdm.ControlLabel = "仓库代码";
             this.tab3_ckdm.DisplayOnly = false;
-            this.tab3_ckdm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.tab3_ckdm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tab3_ckdm.ErroCode = 0;
             this.tab3_ckdm.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tab3_ckdm.LabelWidth = 70;
@@ -1020,7 +1020,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.tab3_bjdm.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tab3_bjdm.ControlLabel = "备件代码";
             this.tab3_bjdm.DisplayOnly = false;
-            this.tab3_bjdm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.tab3_bjdm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tab3_bjdm.ErroCode = 0;
             this.tab3_bjdm.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tab3_bjdm.LabelWidth = 70;
@@ -1057,7 +1057,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.generalGrid3.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.generalGrid3.Dock = System.Windows.Forms.DockStyle.Fill;
             this.generalGrid3.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.generalGrid3.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Query;
+            this.generalGrid3.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.generalGrid3.HideColumnsUndefinedInDataObject = true;
             this.generalGrid3.IfHideZero = false;
             this.generalGrid3.IsShowRowNumber = true;
@@ -1135,7 +1135,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.tb4_qscspaclass.ControlDataCol = "VSPACLASS|VSpaClassName";
             this.tb4_qscspaclass.ControlLabel = "配件分类";
             this.tb4_qscspaclass.DisplayOnly = false;
-            this.tb4_qscspaclass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.tb4_qscspaclass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tb4_qscspaclass.ErroCode = 0;
             this.tb4_qscspaclass.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb4_qscspaclass.IsShowError = true;
@@ -1151,7 +1151,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.tb4_qscspaclass.Size = new System.Drawing.Size(246, 27);
             this.tb4_qscspaclass.SubordinateLength = 120;
             this.tb4_qscspaclass.TabIndex = 28;
-            this.tb4_qscspaclass.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.tb4_qscspaclass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tab4_cobstac
             // 
@@ -1163,7 +1163,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.tab4_cobstac.ControlLabel = "备件统计分类";
             this.tab4_cobstac.DisplayOnly = false;
             this.tab4_cobstac.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.tab4_cobstac.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.tab4_cobstac.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tab4_cobstac.ErroCode = 0;
             this.tab4_cobstac.LabelWidth = 100;
             this.tab4_cobstac.LanguageColumn = "spatype";
@@ -1175,7 +1175,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.tab4_cobstac.SelectedIndex = -1;
             this.tab4_cobstac.Size = new System.Drawing.Size(304, 27);
             this.tab4_cobstac.TabIndex = 27;
-            this.tab4_cobstac.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.tab4_cobstac.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // buttonControl4
             // 
@@ -1193,7 +1193,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.tab4_bs.ControlDataCol = "";
             this.tab4_bs.ControlLabel = "分销商";
             this.tab4_bs.DisplayOnly = false;
-            this.tab4_bs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.tab4_bs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tab4_bs.ErroCode = 0;
             this.tab4_bs.LabelLeft = true;
             this.tab4_bs.LabelWidth = 80;
@@ -1204,7 +1204,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.tab4_bs.Name = "tab4_bs";
             this.tab4_bs.Size = new System.Drawing.Size(100, 27);
             this.tab4_bs.TabIndex = 25;
-            this.tab4_bs.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.tab4_bs.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tab4_fxs
             // 
@@ -1213,7 +1213,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.tab4_fxs.ControlDataCol = "|";
             this.tab4_fxs.ControlLabel = "";
             this.tab4_fxs.DisplayOnly = false;
-            this.tab4_fxs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.tab4_fxs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tab4_fxs.ErroCode = 0;
             this.tab4_fxs.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tab4_fxs.IsShowError = true;
@@ -1229,7 +1229,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.tab4_fxs.Size = new System.Drawing.Size(356, 27);
             this.tab4_fxs.SubordinateLength = 150;
             this.tab4_fxs.TabIndex = 24;
-            this.tab4_fxs.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.tab4_fxs.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tab4_fwz
             // 
@@ -1238,7 +1238,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.tab4_fwz.ControlDataCol = "|";
             this.tab4_fwz.ControlLabel = "服务站";
             this.tab4_fwz.DisplayOnly = false;
-            this.tab4_fwz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.tab4_fwz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tab4_fwz.ErroCode = 0;
             this.tab4_fwz.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tab4_fwz.IsShowError = true;
@@ -1254,7 +1254,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.tab4_fwz.Size = new System.Drawing.Size(369, 27);
             this.tab4_fwz.SubordinateLength = 163;
             this.tab4_fwz.TabIndex = 23;
-            this.tab4_fwz.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.tab4_fwz.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tab4_bjmc
             // 
@@ -1263,7 +1263,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.tab4_bjmc.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tab4_bjmc.ControlLabel = "备件名称";
             this.tab4_bjmc.DisplayOnly = false;
-            this.tab4_bjmc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.tab4_bjmc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tab4_bjmc.ErroCode = 0;
             this.tab4_bjmc.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tab4_bjmc.LabelWidth = 80;
@@ -1287,7 +1287,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.tab4_begin.ControlDataCol = "";
             this.tab4_begin.ControlLabel = "日期范围";
             this.tab4_begin.DisplayOnly = false;
-            this.tab4_begin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.tab4_begin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tab4_begin.ErroCode = 0;
             this.tab4_begin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.tab4_begin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1301,7 +1301,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.tab4_begin.ShowUpDown = false;
             this.tab4_begin.Size = new System.Drawing.Size(212, 27);
             this.tab4_begin.TabIndex = 18;
-            this.tab4_begin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.tab4_begin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // tab4_end
             // 
@@ -1309,7 +1309,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.tab4_end.ControlDataCol = "";
             this.tab4_end.ControlLabel = "-";
             this.tab4_end.DisplayOnly = false;
-            this.tab4_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.tab4_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tab4_end.ErroCode = 0;
             this.tab4_end.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.tab4_end.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1323,7 +1323,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.tab4_end.ShowUpDown = false;
             this.tab4_end.Size = new System.Drawing.Size(232, 27);
             this.tab4_end.TabIndex = 19;
-            this.tab4_end.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.tab4_end.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // tab4_ckdm
             // 
@@ -1332,7 +1332,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.tab4_ckdm.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tab4_ckdm.ControlLabel = "仓库代码";
             this.tab4_ckdm.DisplayOnly = false;
-            this.tab4_ckdm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.tab4_ckdm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tab4_ckdm.ErroCode = 0;
             this.tab4_ckdm.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tab4_ckdm.LabelWidth = 100;
@@ -1357,7 +1357,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.tab4_bjdm.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tab4_bjdm.ControlLabel = "备件代码";
             this.tab4_bjdm.DisplayOnly = false;
-            this.tab4_bjdm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.tab4_bjdm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tab4_bjdm.ErroCode = 0;
             this.tab4_bjdm.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tab4_bjdm.LabelWidth = 70;
@@ -1394,7 +1394,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.generalGrid4.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.generalGrid4.Dock = System.Windows.Forms.DockStyle.Fill;
             this.generalGrid4.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.generalGrid4.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Query;
+            this.generalGrid4.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.generalGrid4.HideColumnsUndefinedInDataObject = true;
             this.generalGrid4.IfHideZero = false;
             this.generalGrid4.IsShowRowNumber = true;
@@ -1479,7 +1479,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.tab5_bs.ControlDataCol = "";
             this.tab5_bs.ControlLabel = "分销商";
             this.tab5_bs.DisplayOnly = false;
-            this.tab5_bs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.tab5_bs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tab5_bs.ErroCode = 0;
             this.tab5_bs.LabelLeft = true;
             this.tab5_bs.LabelWidth = 100;
@@ -1490,7 +1490,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.tab5_bs.Name = "tab5_bs";
             this.tab5_bs.Size = new System.Drawing.Size(120, 27);
             this.tab5_bs.TabIndex = 25;
-            this.tab5_bs.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.tab5_bs.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tab5_fxs
             // 
@@ -1499,7 +1499,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.tab5_fxs.ControlDataCol = "|";
             this.tab5_fxs.ControlLabel = "";
             this.tab5_fxs.DisplayOnly = false;
-            this.tab5_fxs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.tab5_fxs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tab5_fxs.ErroCode = 0;
             this.tab5_fxs.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tab5_fxs.IsShowError = true;
@@ -1515,7 +1515,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.tab5_fxs.Size = new System.Drawing.Size(374, 27);
             this.tab5_fxs.SubordinateLength = 168;
             this.tab5_fxs.TabIndex = 24;
-            this.tab5_fxs.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.tab5_fxs.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tab5_fwz
             // 
@@ -1524,7 +1524,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.tab5_fwz.ControlDataCol = "|";
             this.tab5_fwz.ControlLabel = "服务站";
             this.tab5_fwz.DisplayOnly = false;
-            this.tab5_fwz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.tab5_fwz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tab5_fwz.ErroCode = 0;
             this.tab5_fwz.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tab5_fwz.IsShowError = true;
@@ -1540,7 +1540,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.tab5_fwz.Size = new System.Drawing.Size(349, 27);
             this.tab5_fwz.SubordinateLength = 163;
             this.tab5_fwz.TabIndex = 23;
-            this.tab5_fwz.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.tab5_fwz.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tab5_bjmc
             // 
@@ -1549,7 +1549,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.tab5_bjmc.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tab5_bjmc.ControlLabel = "备件名称";
             this.tab5_bjmc.DisplayOnly = false;
-            this.tab5_bjmc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.tab5_bjmc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tab5_bjmc.ErroCode = 0;
             this.tab5_bjmc.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tab5_bjmc.LabelWidth = 70;
@@ -1573,7 +1573,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.tab5_begin.ControlDataCol = "";
             this.tab5_begin.ControlLabel = "日期范围";
             this.tab5_begin.DisplayOnly = false;
-            this.tab5_begin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.tab5_begin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tab5_begin.ErroCode = 0;
             this.tab5_begin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.tab5_begin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1587,7 +1587,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.tab5_begin.ShowUpDown = false;
             this.tab5_begin.Size = new System.Drawing.Size(244, 27);
             this.tab5_begin.TabIndex = 18;
-            this.tab5_begin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.tab5_begin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // tab5_end
             // 
@@ -1595,7 +1595,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.tab5_end.ControlDataCol = "";
             this.tab5_end.ControlLabel = "-";
             this.tab5_end.DisplayOnly = false;
-            this.tab5_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.tab5_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tab5_end.ErroCode = 0;
             this.tab5_end.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.tab5_end.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1609,7 +1609,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.tab5_end.ShowUpDown = false;
             this.tab5_end.Size = new System.Drawing.Size(245, 27);
             this.tab5_end.TabIndex = 19;
-            this.tab5_end.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.tab5_end.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // tab5_ckdm
             // 
@@ -1618,7 +1618,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.tab5_ckdm.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tab5_ckdm.ControlLabel = "仓库代码";
             this.tab5_ckdm.DisplayOnly = false;
-            this.tab5_ckdm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.tab5_ckdm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tab5_ckdm.ErroCode = 0;
             this.tab5_ckdm.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tab5_ckdm.LabelWidth = 80;
@@ -1643,7 +1643,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.tab5_bjdm.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tab5_bjdm.ControlLabel = "SpaCode";
             this.tab5_bjdm.DisplayOnly = false;
-            this.tab5_bjdm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.tab5_bjdm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tab5_bjdm.ErroCode = 0;
             this.tab5_bjdm.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tab5_bjdm.LabelWidth = 100;
@@ -1680,7 +1680,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.generalGrid5.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.generalGrid5.Dock = System.Windows.Forms.DockStyle.Fill;
             this.generalGrid5.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.generalGrid5.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Query;
+            this.generalGrid5.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.generalGrid5.HideColumnsUndefinedInDataObject = true;
             this.generalGrid5.IfHideZero = false;
             this.generalGrid5.IsShowRowNumber = true;
@@ -1765,7 +1765,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.tab6_bjmc.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tab6_bjmc.ControlLabel = "备件名称";
             this.tab6_bjmc.DisplayOnly = false;
-            this.tab6_bjmc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.tab6_bjmc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tab6_bjmc.ErroCode = 0;
             this.tab6_bjmc.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tab6_bjmc.LabelWidth = 80;
@@ -1789,7 +1789,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.tab6_begin.ControlDataCol = "";
             this.tab6_begin.ControlLabel = "日期范围";
             this.tab6_begin.DisplayOnly = false;
-            this.tab6_begin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.tab6_begin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tab6_begin.ErroCode = 0;
             this.tab6_begin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.tab6_begin.LabelForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(110)))), ((int)(((byte)(0)))));
@@ -1803,7 +1803,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.tab6_begin.ShowUpDown = false;
             this.tab6_begin.Size = new System.Drawing.Size(212, 27);
             this.tab6_begin.TabIndex = 24;
-            this.tab6_begin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.tab6_begin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // tab6_end
             // 
@@ -1811,7 +1811,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.tab6_end.ControlDataCol = "";
             this.tab6_end.ControlLabel = "-";
             this.tab6_end.DisplayOnly = false;
-            this.tab6_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.tab6_end.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tab6_end.ErroCode = 0;
             this.tab6_end.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.tab6_end.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1825,7 +1825,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.tab6_end.ShowUpDown = false;
             this.tab6_end.Size = new System.Drawing.Size(232, 27);
             this.tab6_end.TabIndex = 25;
-            this.tab6_end.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.tab6_end.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // tab6_ckdm
             // 
@@ -1834,7 +1834,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.tab6_ckdm.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tab6_ckdm.ControlLabel = "仓库代码";
             this.tab6_ckdm.DisplayOnly = false;
-            this.tab6_ckdm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.tab6_ckdm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tab6_ckdm.ErroCode = 0;
             this.tab6_ckdm.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tab6_ckdm.LabelWidth = 70;
@@ -1859,7 +1859,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.tab6_bjdm.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tab6_bjdm.ControlLabel = "备件代码";
             this.tab6_bjdm.DisplayOnly = false;
-            this.tab6_bjdm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.tab6_bjdm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tab6_bjdm.ErroCode = 0;
             this.tab6_bjdm.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tab6_bjdm.LabelWidth = 70;
@@ -1883,7 +1883,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.tab6_bs.ControlDataCol = "";
             this.tab6_bs.ControlLabel = "分销商";
             this.tab6_bs.DisplayOnly = false;
-            this.tab6_bs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.tab6_bs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tab6_bs.ErroCode = 0;
             this.tab6_bs.LabelLeft = true;
             this.tab6_bs.LabelWidth = 100;
@@ -1894,7 +1894,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.tab6_bs.Name = "tab6_bs";
             this.tab6_bs.Size = new System.Drawing.Size(120, 27);
             this.tab6_bs.TabIndex = 30;
-            this.tab6_bs.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.tab6_bs.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tab6_fxs
             // 
@@ -1903,7 +1903,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.tab6_fxs.ControlDataCol = "|";
             this.tab6_fxs.ControlLabel = "";
             this.tab6_fxs.DisplayOnly = false;
-            this.tab6_fxs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.tab6_fxs.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tab6_fxs.ErroCode = 0;
             this.tab6_fxs.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tab6_fxs.IsShowError = true;
@@ -1919,7 +1919,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.tab6_fxs.Size = new System.Drawing.Size(369, 27);
             this.tab6_fxs.SubordinateLength = 163;
             this.tab6_fxs.TabIndex = 29;
-            this.tab6_fxs.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.tab6_fxs.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // generalGrid6
             // 
@@ -1940,7 +1940,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.generalGrid6.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.generalGrid6.Dock = System.Windows.Forms.DockStyle.Fill;
             this.generalGrid6.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.generalGrid6.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Query;
+            this.generalGrid6.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.generalGrid6.HideColumnsUndefinedInDataObject = true;
             this.generalGrid6.IfHideZero = false;
             this.generalGrid6.IsShowRowNumber = true;

@@ -110,7 +110,7 @@ namespace QUADEDOR.SPA06.BRADALOR {
         /// Stays null until it is assigned. Any code that filters lookups by the user's login must
         /// not read it before then.
         /// </summary>
-        private QueryTemplate.LoginKey loginkey = null;
+        private QUADEDOR.Proxy.QueryTemplate.LoginKey loginkey = null;
         /// <summary>
         /// Each lookup has its own data contract, created once with the form and paired with a flag
         /// that starts as false. Every new instance of the form therefore starts with empty lookup

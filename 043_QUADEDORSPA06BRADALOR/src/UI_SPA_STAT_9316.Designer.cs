@@ -89,7 +89,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.mcobWH.DisplayOnly = false;
             this.mcobWH.DropWindowHeight = 200;
             this.mcobWH.DropWindowWidth = 200;
-            this.mcobWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.mcobWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.mcobWH.ErroCode = 0;
             this.mcobWH.IsAssignDropWindowHeight = false;
             this.mcobWH.IsAssignDropWindowWidth = false;
@@ -102,7 +102,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.mcobWH.Name = "mcobWH";
             this.mcobWH.Size = new System.Drawing.Size(564, 27);
             this.mcobWH.TabIndex = 12;
-            this.mcobWH.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.mcobWH.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsSpa
             // 
@@ -111,7 +111,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.qsSpa.ControlDataCol = "|";
             this.qsSpa.ControlLabel = "备件代码1";
             this.qsSpa.DisplayOnly = false;
-            this.qsSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.qsSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsSpa.ErroCode = 0;
             this.qsSpa.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSpa.IsShowError = false;
@@ -127,7 +127,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.qsSpa.Size = new System.Drawing.Size(359, 27);
             this.qsSpa.SubordinateLength = 0;
             this.qsSpa.TabIndex = 35;
-            this.qsSpa.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsSpa.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbxStatClass
             // 
@@ -139,7 +139,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.cbxStatClass.ControlLabel = "统计分类1";
             this.cbxStatClass.DisplayOnly = false;
             this.cbxStatClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbxStatClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.cbxStatClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbxStatClass.ErroCode = 0;
             this.cbxStatClass.LabelWidth = 80;
             this.cbxStatClass.LanguageColumn = "spatype";
@@ -151,7 +151,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.cbxStatClass.SelectedIndex = -1;
             this.cbxStatClass.Size = new System.Drawing.Size(188, 27);
             this.cbxStatClass.TabIndex = 36;
-            this.cbxStatClass.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbxStatClass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SPA_STAT_9316
             // 

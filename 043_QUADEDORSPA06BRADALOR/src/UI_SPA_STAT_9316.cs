@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using DMS.BLL.Common;
-using SOLRIFEN.UI.BLL;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Interfaces;
@@ -34,10 +32,9 @@ namespace QUADEDOR.SPA06.BRADALOR
         }
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.QUERY, ToolButton.RESET, ToolButton.EXIT, ToolButton.EXPORTCURRENT, ToolButton.PRINT, ToolButton.PRINTCURRENT };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh,  ToolButton.Close, ToolButton.ExportToExcel, ToolButton.Print, ToolButton.Print };
             this.SelfDefineButtons = new string[][]{
-                new string[]{"RESET"},
-            };
+                new string[]{"RESET"}, new string[] { "RESET" } };
         }
 
         protected override bool ToolStripItemClick(int btnIndex)
@@ -116,17 +113,17 @@ namespace QUADEDOR.SPA06.BRADALOR
         private void AfterBindSum(string vdataobject, DataTable dataTable)
         {
             List<CellExpCompute> list = new List<CellExpCompute>();
-            list.Add(new CellExpCommon("ninitqty", CellExpCommon.eExpression.SUM));
-            list.Add(new CellExpCommon("nin", CellExpCommon.eExpression.SUM));
-            list.Add(new CellExpCommon("nout", CellExpCommon.eExpression.SUM));
-            list.Add(new CellExpCommon("ninv", CellExpCommon.eExpression.SUM));
-            list.Add(new CellExpCommon("ninitamt", CellExpCommon.eExpression.SUM));
-            list.Add(new CellExpCommon("ninvamt", CellExpCommon.eExpression.SUM));
-            list.Add(new CellExpCommon("ninamt", CellExpCommon.eExpression.SUM));
-            list.Add(new CellExpCommon("noutamt", CellExpCommon.eExpression.SUM));
-            list.Add(new CellExpCommon("ninonwayqty", CellExpCommon.eExpression.SUM));
-            list.Add(new CellExpCommon("ninonwayamt", CellExpCommon.eExpression.SUM));
-            list.Add(new CellExpCommon("nRowGrossweight", CellExpCommon.eExpression.SUM));
+            list.Add(new CellExpCommon("ninitqty", CellExpCommon.eExpression.Sum));
+            list.Add(new CellExpCommon("nin", CellExpCommon.eExpression.Sum));
+            list.Add(new CellExpCommon("nout", CellExpCommon.eExpression.Sum));
+            list.Add(new CellExpCommon("ninv", CellExpCommon.eExpression.Sum));
+            list.Add(new CellExpCommon("ninitamt", CellExpCommon.eExpression.Sum));
+            list.Add(new CellExpCommon("ninvamt", CellExpCommon.eExpression.Sum));
+            list.Add(new CellExpCommon("ninamt", CellExpCommon.eExpression.Sum));
+            list.Add(new CellExpCommon("noutamt", CellExpCommon.eExpression.Sum));
+            list.Add(new CellExpCommon("ninonwayqty", CellExpCommon.eExpression.Sum));
+            list.Add(new CellExpCommon("ninonwayamt", CellExpCommon.eExpression.Sum));
+            list.Add(new CellExpCommon("nRowGrossweight", CellExpCommon.eExpression.Sum));
             List<ExpGroupColumn> listGroup = new List<ExpGroupColumn>();
 
             // Merged column settings from an earlier query are dropped before rebinding so they do

@@ -5,7 +5,6 @@ using SOLRIFEN.UI.Common;
 using QUADEDOR.Proxy.QueryTemplate;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.Data;
 
 namespace QUADEDOR.SPA06.BRADALOR
 {
@@ -99,7 +98,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.rtxVSPA.ControlDataCol = "";
             this.rtxVSPA.ControlLabel = "物料号";
             this.rtxVSPA.DisplayOnly = false;
-            this.rtxVSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.rtxVSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtxVSPA.ErroCode = 0;
             this.rtxVSPA.ForceLengthLimit = true;
             this.rtxVSPA.LabelWidth = 70;
@@ -112,7 +111,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.rtxVSPA.SelectionStart = 0;
             this.rtxVSPA.Size = new System.Drawing.Size(257, 81);
             this.rtxVSPA.TabIndex = 13;
-            this.rtxVSPA.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.rtxVSPA.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rtxGROUPNO
             // 
@@ -120,7 +119,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.rtxGROUPNO.ControlDataCol = "";
             this.rtxGROUPNO.ControlLabel = "分组号";
             this.rtxGROUPNO.DisplayOnly = false;
-            this.rtxGROUPNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.rtxGROUPNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtxGROUPNO.ErroCode = 0;
             this.rtxGROUPNO.ForceLengthLimit = true;
             this.rtxGROUPNO.LabelWidth = 70;
@@ -133,7 +132,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.rtxGROUPNO.SelectionStart = 0;
             this.rtxGROUPNO.Size = new System.Drawing.Size(236, 81);
             this.rtxGROUPNO.TabIndex = 14;
-            this.rtxGROUPNO.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.rtxGROUPNO.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsWH
             // 
@@ -142,7 +141,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.qsWH.ControlDataCol = "|";
             this.qsWH.ControlLabel = "仓库";
             this.qsWH.DisplayOnly = false;
-            this.qsWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsWH.ErroCode = 0;
             this.qsWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsWH.IsShowError = true;
@@ -158,7 +157,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.qsWH.Size = new System.Drawing.Size(246, 27);
             this.qsWH.SubordinateLength = 110;
             this.qsWH.TabIndex = 20;
-            this.qsWH.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsWH.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcVYM
             // 
@@ -166,7 +165,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.dtcVYM.ControlDataCol = "";
             this.dtcVYM.ControlLabel = "年月";
             this.dtcVYM.DisplayOnly = false;
-            this.dtcVYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtcVYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcVYM.ErroCode = 0;
             this.dtcVYM.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcVYM.LabelWidth = 60;
@@ -179,7 +178,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.dtcVYM.ShowUpDown = false;
             this.dtcVYM.Size = new System.Drawing.Size(160, 27);
             this.dtcVYM.TabIndex = 21;
-            this.dtcVYM.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime_YM;
+            this.dtcVYM.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SPA_STAT_9402
             // 
@@ -223,7 +222,7 @@ namespace QUADEDOR.SPA06.BRADALOR
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Query, ToolButton.Add, ToolButton.Edit, ToolButton.Save, ToolButton.Refresh, ToolButton.Exit, ToolButton.Cancel };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Add, ToolButton.Modify, ToolButton.Save, ToolButton.Refresh, ToolButton.Close, ToolButton.Cancel };
         }
         // 点击工具栏响应
         protected override bool ToolStripItemClick(int itemIndex)
@@ -231,7 +230,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             switch ((ToolButton)itemIndex)
             {
 
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     DO_Query();
                     break;
                 case ToolButton.Cancel:

@@ -116,7 +116,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.rtxVSPA.ControlDataCol = "";
             this.rtxVSPA.ControlLabel = "物料号";
             this.rtxVSPA.DisplayOnly = false;
-            this.rtxVSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.rtxVSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtxVSPA.ErroCode = 0;
             this.rtxVSPA.ForceLengthLimit = true;
             this.rtxVSPA.LabelWidth = 50;
@@ -137,7 +137,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.rtxVBILLNO.ControlDataCol = "";
             this.rtxVBILLNO.ControlLabel = "提货单编号";
             this.rtxVBILLNO.DisplayOnly = false;
-            this.rtxVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.rtxVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtxVBILLNO.ErroCode = 0;
             this.rtxVBILLNO.ForceLengthLimit = true;
             this.rtxVBILLNO.LabelWidth = 50;
@@ -158,7 +158,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.dtcBegin.ControlDataCol = "";
             this.dtcBegin.ControlLabel = "开始日期";
             this.dtcBegin.DisplayOnly = false;
-            this.dtcBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtcBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcBegin.ErroCode = 0;
             this.dtcBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcBegin.LabelWidth = 60;
@@ -171,7 +171,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.dtcBegin.ShowUpDown = false;
             this.dtcBegin.Size = new System.Drawing.Size(160, 27);
             this.dtcBegin.TabIndex = 4;
-            this.dtcBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // rtxVech
             // 
@@ -179,7 +179,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.rtxVech.ControlDataCol = "";
             this.rtxVech.ControlLabel = "机型型号";
             this.rtxVech.DisplayOnly = false;
-            this.rtxVech.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.rtxVech.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtxVech.ErroCode = 0;
             this.rtxVech.ForceLengthLimit = true;
             this.rtxVech.LabelWidth = 50;
@@ -201,7 +201,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.qs_fwz.ControlDataCol = "NDLRId|VDLRName|VDLR";
             this.qs_fwz.ControlLabel = "服务站1";
             this.qs_fwz.DisplayOnly = false;
-            this.qs_fwz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qs_fwz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_fwz.ErroCode = 0;
             this.qs_fwz.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_fwz.IsShowError = true;
@@ -228,7 +228,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.mcobWH.DisplayOnly = false;
             this.mcobWH.DropWindowHeight = 200;
             this.mcobWH.DropWindowWidth = 200;
-            this.mcobWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.mcobWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.mcobWH.ErroCode = 0;
             this.mcobWH.IsAssignDropWindowHeight = false;
             this.mcobWH.IsAssignDropWindowWidth = false;
@@ -249,7 +249,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.dtcEnd.ControlDataCol = "";
             this.dtcEnd.ControlLabel = "截止日期";
             this.dtcEnd.DisplayOnly = false;
-            this.dtcEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtcEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcEnd.ErroCode = 0;
             this.dtcEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcEnd.LabelWidth = 60;
@@ -262,7 +262,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.dtcEnd.ShowUpDown = false;
             this.dtcEnd.Size = new System.Drawing.Size(160, 27);
             this.dtcEnd.TabIndex = 5;
-            this.dtcEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsTransPathq
             // 
@@ -271,7 +271,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.qsTransPathq.ControlDataCol = "";
             this.qsTransPathq.ControlLabel = "运输路径1";
             this.qsTransPathq.DisplayOnly = false;
-            this.qsTransPathq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsTransPathq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsTransPathq.ErroCode = 0;
             this.qsTransPathq.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsTransPathq.IsShowError = true;

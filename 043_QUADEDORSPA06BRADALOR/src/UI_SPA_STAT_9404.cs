@@ -24,8 +24,8 @@ namespace QUADEDOR.SPA06.BRADALOR
             loginKey = GetLoginKey<LoginKey>();
 
             // The range defaults to the first day of the current month through today.
-            dtcBegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Month);
-            dtcEnd.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Day);
+            dtcBegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
+            dtcEnd.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
 
             this.Load += new EventHandler(UI_SPA_STAT_9404_Load);
             btnRetrieve.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(btnRetrieve_ButtonClick); 
@@ -34,8 +34,8 @@ namespace QUADEDOR.SPA06.BRADALOR
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] {  ToolButton.Seperator, ToolButton.Seperator,ToolButton.Seperator,ToolButton.Seperator,ToolButton.Seperator, ToolButton.Seperator,
-                ToolButton.Open, ToolButton.Query,  ToolButton.Exit };
+            this.CommonButtons = new ToolButton[] {        ToolButton.Refresh,  ToolButton.Close };
+            this.SelfDefineButtons = new string[][] { new string[] { "Seperator" }, new string[] { "Open" } };
         }
 
         /// <summary>
@@ -47,12 +47,12 @@ namespace QUADEDOR.SPA06.BRADALOR
             // Only Query and Exit act here; other buttons fall through.
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     {
                         DO_Query();
                         break;
                     }
-                case ToolButton.Exit:
+                case ToolButton.Close:
                     {
                         this.Close();
                         break;

@@ -123,8 +123,8 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.rtxVSPA.ControlDataCol = "";
             this.rtxVSPA.ControlLabel = "物料号";
             this.rtxVSPA.DisplayOnly = false;
-            this.rtxVSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
-            this.rtxVSPA.ErroCode = ((uint)(0u));
+            this.rtxVSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            this.rtxVSPA.ErroCode = 0;
             this.rtxVSPA.ForceLengthLimit = true;
             this.rtxVSPA.LabelWidth = 50;
             this.rtxVSPA.LanguageColumn = "";
@@ -136,7 +136,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.rtxVSPA.SelectionStart = 0;
             this.rtxVSPA.Size = new System.Drawing.Size(192, 120);
             this.rtxVSPA.TabIndex = 1;
-            this.rtxVSPA.validType = SOLRIFEN.UI.UserControls.ValidType.WithOutChinses;
+            this.rtxVSPA.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rtxVBILLNO
             // 
@@ -144,8 +144,8 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.rtxVBILLNO.ControlDataCol = "";
             this.rtxVBILLNO.ControlLabel = "收货单号";
             this.rtxVBILLNO.DisplayOnly = false;
-            this.rtxVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
-            this.rtxVBILLNO.ErroCode = ((uint)(0u));
+            this.rtxVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            this.rtxVBILLNO.ErroCode = 0;
             this.rtxVBILLNO.ForceLengthLimit = true;
             this.rtxVBILLNO.LabelWidth = 50;
             this.rtxVBILLNO.LanguageColumn = "";
@@ -157,7 +157,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.rtxVBILLNO.SelectionStart = 0;
             this.rtxVBILLNO.Size = new System.Drawing.Size(192, 120);
             this.rtxVBILLNO.TabIndex = 2;
-            this.rtxVBILLNO.validType = SOLRIFEN.UI.UserControls.ValidType.WithOutChinses;
+            this.rtxVBILLNO.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcBegin
             // 
@@ -165,8 +165,8 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.dtcBegin.ControlDataCol = "";
             this.dtcBegin.ControlLabel = "开始日期";
             this.dtcBegin.DisplayOnly = false;
-            this.dtcBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
-            this.dtcBegin.ErroCode = ((uint)(0u));
+            this.dtcBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            this.dtcBegin.ErroCode = 0;
             this.dtcBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcBegin.LabelWidth = 60;
             this.dtcBegin.LanguageColumn = "";
@@ -178,7 +178,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.dtcBegin.ShowUpDown = false;
             this.dtcBegin.Size = new System.Drawing.Size(160, 27);
             this.dtcBegin.TabIndex = 4;
-            this.dtcBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // rtxVech
             // 
@@ -186,8 +186,8 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.rtxVech.ControlDataCol = "";
             this.rtxVech.ControlLabel = "机型型号";
             this.rtxVech.DisplayOnly = false;
-            this.rtxVech.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
-            this.rtxVech.ErroCode = ((uint)(0u));
+            this.rtxVech.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            this.rtxVech.ErroCode = 0;
             this.rtxVech.ForceLengthLimit = true;
             this.rtxVech.LabelWidth = 50;
             this.rtxVech.LanguageColumn = "";
@@ -199,7 +199,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.rtxVech.SelectionStart = 0;
             this.rtxVech.Size = new System.Drawing.Size(192, 120);
             this.rtxVech.TabIndex = 3;
-            this.rtxVech.validType = SOLRIFEN.UI.UserControls.ValidType.WithOutChinses;
+            this.rtxVech.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // mcobWH
             // 
@@ -210,8 +210,8 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.mcobWH.DisplayOnly = false;
             this.mcobWH.DropWindowHeight = 200;
             this.mcobWH.DropWindowWidth = 200;
-            this.mcobWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
-            this.mcobWH.ErroCode = ((uint)(0u));
+            this.mcobWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            this.mcobWH.ErroCode = 0;
             this.mcobWH.IsAssignDropWindowHeight = false;
             this.mcobWH.IsAssignDropWindowWidth = false;
             this.mcobWH.LabelWidth = 60;
@@ -223,7 +223,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.mcobWH.Name = "mcobWH";
             this.mcobWH.Size = new System.Drawing.Size(277, 27);
             this.mcobWH.TabIndex = 6;
-            this.mcobWH.validType = SOLRIFEN.UI.UserControls.ValidType.WithOutChinses;
+            this.mcobWH.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcEnd
             // 
@@ -231,8 +231,8 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.dtcEnd.ControlDataCol = "";
             this.dtcEnd.ControlLabel = "截止日期";
             this.dtcEnd.DisplayOnly = false;
-            this.dtcEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
-            this.dtcEnd.ErroCode = ((uint)(0u));
+            this.dtcEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            this.dtcEnd.ErroCode = 0;
             this.dtcEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcEnd.LabelWidth = 60;
             this.dtcEnd.LanguageColumn = "";
@@ -244,7 +244,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.dtcEnd.ShowUpDown = false;
             this.dtcEnd.Size = new System.Drawing.Size(160, 27);
             this.dtcEnd.TabIndex = 5;
-            this.dtcEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // rtxVRefBillNo
             // 
@@ -252,8 +252,8 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.rtxVRefBillNo.ControlDataCol = "";
             this.rtxVRefBillNo.ControlLabel = "参考单据编号";
             this.rtxVRefBillNo.DisplayOnly = false;
-            this.rtxVRefBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
-            this.rtxVRefBillNo.ErroCode = ((uint)(0u));
+            this.rtxVRefBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            this.rtxVRefBillNo.ErroCode = 0;
             this.rtxVRefBillNo.ForceLengthLimit = true;
             this.rtxVRefBillNo.LabelWidth = 50;
             this.rtxVRefBillNo.LanguageColumn = "";
@@ -265,7 +265,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.rtxVRefBillNo.SelectionStart = 0;
             this.rtxVRefBillNo.Size = new System.Drawing.Size(192, 120);
             this.rtxVRefBillNo.TabIndex = 7;
-            this.rtxVRefBillNo.validType = SOLRIFEN.UI.UserControls.ValidType.WithOutChinses;
+            this.rtxVRefBillNo.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rtxVGroupNo
             // 
@@ -273,8 +273,8 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.rtxVGroupNo.ControlDataCol = "";
             this.rtxVGroupNo.ControlLabel = "分组号";
             this.rtxVGroupNo.DisplayOnly = false;
-            this.rtxVGroupNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
-            this.rtxVGroupNo.ErroCode = ((uint)(0u));
+            this.rtxVGroupNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            this.rtxVGroupNo.ErroCode = 0;
             this.rtxVGroupNo.ForceLengthLimit = true;
             this.rtxVGroupNo.LabelWidth = 50;
             this.rtxVGroupNo.LanguageColumn = "";
@@ -286,7 +286,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.rtxVGroupNo.SelectionStart = 0;
             this.rtxVGroupNo.Size = new System.Drawing.Size(192, 120);
             this.rtxVGroupNo.TabIndex = 8;
-            this.rtxVGroupNo.validType = SOLRIFEN.UI.UserControls.ValidType.WithOutChinses;
+            this.rtxVGroupNo.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNDFTVDR
             // 
@@ -295,8 +295,8 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.qsNDFTVDR.ControlDataCol = "|";
             this.qsNDFTVDR.ControlLabel = "供应商";
             this.qsNDFTVDR.DisplayOnly = false;
-            this.qsNDFTVDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
-            this.qsNDFTVDR.ErroCode = ((uint)(0u));
+            this.qsNDFTVDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            this.qsNDFTVDR.ErroCode = 0;
             this.qsNDFTVDR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDFTVDR.IsShowError = true;
             this.qsNDFTVDR.LabelWidth = 60;
@@ -311,7 +311,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.qsNDFTVDR.Size = new System.Drawing.Size(277, 27);
             this.qsNDFTVDR.SubordinateLength = 112;
             this.qsNDFTVDR.TabIndex = 19;
-            this.qsNDFTVDR.validType = SOLRIFEN.UI.UserControls.ValidType.WithOutChinses;
+            this.qsNDFTVDR.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SPA_STAT_9406
             // 

@@ -4,10 +4,8 @@ using System.Linq;
 using System.Windows.Forms;
 
 using QUADEDOR.Proxy;
-using QUADEDOR.SPA06.BillBase;
 
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.CustomControls;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
@@ -27,10 +25,10 @@ namespace QUADEDOR.SPA06.BRADALOR
             loginKey = this.GetLoginKey<LoginKey>();
             //排序时间默认为当天
 
-            this.dtcBegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Year_Month_Day);
+            this.dtcBegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
             // The end date is truncated to the hour, but the query sends only its "yyyy/MM/dd"
             // part. The default range therefore covers the current day.
-            this.dtcEnd.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Year_Month_Day_Hour);
+            this.dtcEnd.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
             this.Load += this.UI_SPA_STAT_9406_Load;
             this.btnRetrieve.ButtonClick += btnRetrieve_ButtonClick;
         }
@@ -38,11 +36,11 @@ namespace QUADEDOR.SPA06.BRADALOR
         protected override void GetButtons()
         {
             //指定当前页使用的工具条按钮
-            this.CommonButtons = new ToolButton[]{ ToolButton.Open
-                                                   ,ToolButton.Cancel
-                                                  ,ToolButton.Create
+            this.CommonButtons = new ToolButton[]{ ToolButton.Cancel
+                                                  ,ToolButton.Add
                                                   ,ToolButton.Print
-                                                  ,ToolButton.Exit};
+                                                  ,ToolButton.Close};
+            this.SelfDefineButtons = new string[][] { new string[] { "Open" } };
         }
 
         /// <summary>
@@ -53,10 +51,10 @@ namespace QUADEDOR.SPA06.BRADALOR
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Create:
+                case ToolButton.Add:
                     this.DO_Query();
                     break;
-                case ToolButton.Exit:
+                case ToolButton.Close:
                     this.Close();
                     break;
             }

@@ -42,18 +42,18 @@ namespace QUADEDOR.SPA06.BRADALOR
 		protected override void GetButtons()
 		{
 			CommonButtons = new ToolButton[] {
-				ToolButton.Retrieve, ToolButton.Save, ToolButton.New, ToolButton.Delete, ToolButton.Print,
-				ToolButton.Close,ToolButton.Exit
+				ToolButton.Refresh, ToolButton.Save, ToolButton.Add, ToolButton.Delete, ToolButton.Print,
+				ToolButton.Close,ToolButton.Close
 			};
 		}
 		protected override bool ToolStripItemClick(int itemIndex)
 		{
 			switch ((ToolButton)itemIndex)
 			{
-				case ToolButton.Retrieve:
+				case ToolButton.Refresh:
 					DO_Query();
 					break;
-				case ToolButton.Exit:
+				case ToolButton.Close:
 					Close();
 					break;
 			}
@@ -269,7 +269,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.rtxVSPA.ControlDataCol = "";
             this.rtxVSPA.ControlLabel = "物料号";
             this.rtxVSPA.DisplayOnly = false;
-            this.rtxVSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.rtxVSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtxVSPA.ErroCode = 0;
             this.rtxVSPA.ForceLengthLimit = true;
             this.rtxVSPA.LabelWidth = 70;
@@ -282,7 +282,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.rtxVSPA.SelectionStart = 0;
             this.rtxVSPA.Size = new System.Drawing.Size(257, 81);
             this.rtxVSPA.TabIndex = 13;
-            this.rtxVSPA.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.rtxVSPA.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rtxGROUPNO
             // 
@@ -290,7 +290,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.rtxGROUPNO.ControlDataCol = "";
             this.rtxGROUPNO.ControlLabel = "分组号";
             this.rtxGROUPNO.DisplayOnly = false;
-            this.rtxGROUPNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.rtxGROUPNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtxGROUPNO.ErroCode = 0;
             this.rtxGROUPNO.ForceLengthLimit = true;
             this.rtxGROUPNO.LabelWidth = 70;
@@ -303,7 +303,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.rtxGROUPNO.SelectionStart = 0;
             this.rtxGROUPNO.Size = new System.Drawing.Size(236, 81);
             this.rtxGROUPNO.TabIndex = 14;
-            this.rtxGROUPNO.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.rtxGROUPNO.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcVYM
             // 
@@ -312,7 +312,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.dtcVYM.ControlLabel = "年月";
             this.dtcVYM.CustomFormat = "yyyy-MM";
             this.dtcVYM.DisplayOnly = false;
-            this.dtcVYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtcVYM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcVYM.ErroCode = 0;
             this.dtcVYM.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcVYM.LabelWidth = 60;
@@ -325,7 +325,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.dtcVYM.ShowUpDown = false;
             this.dtcVYM.Size = new System.Drawing.Size(160, 27);
             this.dtcVYM.TabIndex = 21;
-            this.dtcVYM.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcVYM.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // mcobWH
             // 
@@ -336,7 +336,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.mcobWH.DisplayOnly = false;
             this.mcobWH.DropWindowHeight = 200;
             this.mcobWH.DropWindowWidth = 200;
-            this.mcobWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.mcobWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.mcobWH.ErroCode = 0;
             this.mcobWH.IsAssignDropWindowHeight = false;
             this.mcobWH.IsAssignDropWindowWidth = false;
@@ -349,7 +349,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.mcobWH.Name = "mcobWH";
             this.mcobWH.Size = new System.Drawing.Size(277, 27);
             this.mcobWH.TabIndex = 22;
-            this.mcobWH.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.mcobWH.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SPA_STAT_9408
             // 

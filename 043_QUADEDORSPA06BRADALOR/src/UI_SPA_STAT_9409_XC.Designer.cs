@@ -127,7 +127,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.qs_wh.ControlDataCol = "";
             this.qs_wh.ControlLabel = "移出仓库1";
             this.qs_wh.DisplayOnly = false;
-            this.qs_wh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Input;
+            this.qs_wh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_wh.ErroCode = 0;
             this.qs_wh.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_wh.IsShowError = true;
@@ -143,7 +143,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.qs_wh.Size = new System.Drawing.Size(166, 27);
             this.qs_wh.SubordinateLength = 0;
             this.qs_wh.TabIndex = 106;
-            this.qs_wh.validType = SOLRIFEN.UI.UserControls.ValidType.NO;
+            this.qs_wh.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qs_Inwh
             // 
@@ -152,7 +152,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.qs_Inwh.ControlDataCol = "";
             this.qs_Inwh.ControlLabel = "移入仓库1";
             this.qs_Inwh.DisplayOnly = false;
-            this.qs_Inwh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Input;
+            this.qs_Inwh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_Inwh.ErroCode = 0;
             this.qs_Inwh.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_Inwh.IsShowError = true;
@@ -168,7 +168,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.qs_Inwh.Size = new System.Drawing.Size(166, 27);
             this.qs_Inwh.SubordinateLength = 0;
             this.qs_Inwh.TabIndex = 105;
-            this.qs_Inwh.validType = SOLRIFEN.UI.UserControls.ValidType.NO;
+            this.qs_Inwh.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobState
             // 
@@ -180,7 +180,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.cobState.ControlLabel = "调拨单状态1";
             this.cobState.DisplayOnly = false;
             this.cobState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Input;
+            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobState.ErroCode = 0;
             this.cobState.LabelWidth = 80;
             this.cobState.LanguageColumn = "VFINISHSTATE";
@@ -192,7 +192,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.cobState.SelectedIndex = -1;
             this.cobState.Size = new System.Drawing.Size(185, 27);
             this.cobState.TabIndex = 108;
-            this.cobState.validType = SOLRIFEN.UI.UserControls.ValidType.NO;
+            this.cobState.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cbxDetail
             // 
@@ -200,7 +200,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.cbxDetail.ControlDataCol = "";
             this.cbxDetail.ControlLabel = "按明细查询1";
             this.cbxDetail.DisplayOnly = false;
-            this.cbxDetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Input;
+            this.cbxDetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbxDetail.ErroCode = 0;
             this.cbxDetail.LabelLeft = true;
             this.cbxDetail.LabelWidth = 80;
@@ -211,7 +211,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.cbxDetail.Name = "cbxDetail";
             this.cbxDetail.Size = new System.Drawing.Size(100, 27);
             this.cbxDetail.TabIndex = 107;
-            this.cbxDetail.validType = SOLRIFEN.UI.UserControls.ValidType.NO;
+            this.cbxDetail.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobBsnType
             // 
@@ -223,7 +223,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.cobBsnType.ControlLabel = "业务类型1";
             this.cobBsnType.DisplayOnly = false;
             this.cobBsnType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobBsnType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Input;
+            this.cobBsnType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobBsnType.ErroCode = 0;
             this.cobBsnType.LabelWidth = 80;
             this.cobBsnType.LanguageColumn = "VBSNSTYPE";
@@ -235,7 +235,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             this.cobBsnType.SelectedIndex = -1;
             this.cobBsnType.Size = new System.Drawing.Size(185, 27);
             this.cobBsnType.TabIndex = 109;
-            this.cobBsnType.validType = SOLRIFEN.UI.UserControls.ValidType.NO;
+            this.cobBsnType.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // label1
             // 

@@ -1,15 +1,11 @@
 using System;
 using SOLRIFEN.UI.TemplateForms;
-using QUADEDOR.Main.TdsMain;
 using SOLRIFEN.UI.Global;
-using QUADEDOR.SPA06.CP.Ser;
-using QUADEDOR.SPA06.CP.Inq;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Global;
 using System.Data;
-using QUADEDOR.Main;
-using QUADEDOR.Proxy.SystemManager;
 using SOLRIFEN.UI.Common;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SPA06.BRADALOR
 {
@@ -57,7 +53,7 @@ namespace QUADEDOR.SPA06.BRADALOR
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Retrieve, ToolButton.Delete, ToolButton.Insert, ToolButton.Save, ToolButton.Cancel, ToolButton.Print, ToolButton.Exit };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Delete, ToolButton.Insert, ToolButton.Save, ToolButton.Cancel, ToolButton.Print, ToolButton.Close };
         }
 
         /// <summary>
@@ -71,11 +67,11 @@ namespace QUADEDOR.SPA06.BRADALOR
             // default and do nothing.
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     DoQuery();
                     break;
 
-                case ToolButton.Exit:
+                case ToolButton.Close:
                     this.Close();
                     break;
 

@@ -6,17 +6,14 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.Helper;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.UserControls.Customer;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.CommonLanguageSVCProxy;
-using QUADEDOR.Proxy.EcsubSVCProxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.SPADataSetSVCProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SPA06.BRADALOR
 {
@@ -133,7 +130,7 @@ namespace QUADEDOR.SPA06.BRADALOR
 			this.mcobWH.DisplayOnly = false;
 			this.mcobWH.DropWindowHeight = 200;
 			this.mcobWH.DropWindowWidth = 200;
-			this.mcobWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+			this.mcobWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.mcobWH.ErroCode = ((short)(0));
 			this.mcobWH.IsAssignDropWindowHeight = false;
 			this.mcobWH.IsAssignDropWindowWidth = false;
@@ -146,7 +143,7 @@ namespace QUADEDOR.SPA06.BRADALOR
 			this.mcobWH.Name = "mcobWH";
 			this.mcobWH.Size = new System.Drawing.Size(260, 27);
 			this.mcobWH.TabIndex = 12;
-			this.mcobWH.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.mcobWH.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// cbxStatClass
 			// 
@@ -158,7 +155,7 @@ namespace QUADEDOR.SPA06.BRADALOR
 			this.cbxStatClass.ControlLabel = "物料统计分类1";
 			this.cbxStatClass.DisplayOnly = false;
 			this.cbxStatClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.cbxStatClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+			this.cbxStatClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.cbxStatClass.ErroCode = ((short)(0));
 			this.cbxStatClass.LabelWidth = 80;
 			this.cbxStatClass.LanguageColumn = "spatype";
@@ -170,7 +167,7 @@ namespace QUADEDOR.SPA06.BRADALOR
 			this.cbxStatClass.SelectedIndex = -1;
 			this.cbxStatClass.Size = new System.Drawing.Size(214, 27);
 			this.cbxStatClass.TabIndex = 14;
-			this.cbxStatClass.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+			this.cbxStatClass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// UI_SPA_STAT_9410
 			// 
@@ -229,12 +226,12 @@ namespace QUADEDOR.SPA06.BRADALOR
 		protected override void GetButtons()
 		{
 			this.CommonButtons = new ToolButton[] {						
-				ToolButton.Retrieve
+				ToolButton.Refresh
 				,ToolButton.Delete
 				,ToolButton.Modify
 				,ToolButton.Save
 				,ToolButton.Cancel
-				,ToolButton.Exit
+				,ToolButton.Close
 			};
 		}
 
@@ -247,10 +244,10 @@ namespace QUADEDOR.SPA06.BRADALOR
 		{
 			switch ((ToolButton)itemIndex)
 			{
-				case ToolButton.Retrieve:
+				case ToolButton.Refresh:
 					DoQuery();
 					break;
-				case ToolButton.Exit:
+				case ToolButton.Close:
 					this.Close();
 					break;
 				default:

@@ -31,7 +31,7 @@ namespace QUADEDOR.SPA07
         {
             this.InitializeComponent();
             this.loginKey = base.GetLoginKey<LoginKey>();
-            base.SelectedStyle = STStyle.MutiCondition;
+            base.SelectedStyle = STStyle.STSP;
             base.PrimaryKey = "ID";
             base.Load += new EventHandler(this.UI_SPA_CATA_0184_Load);
             this.btnRetrieveSTSP.ButtonClick += new ButtonClickeHanlder(this.btnRetrieveSTSP_ButtonClick);
@@ -161,10 +161,11 @@ namespace QUADEDOR.SPA07
         /// </summary>
         protected override void GetButtons()
         {
-            SOLRIFEN.UI.Common.ToolButton[] buttonTags = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Save, SOLRIFEN.UI.Common.ToolButton.Add, SOLRIFEN.UI.Common.ToolButton.Export, SOLRIFEN.UI.Common.ToolButton.Retrieve, SOLRIFEN.UI.Common.ToolButton.Correct, SOLRIFEN.UI.Common.ToolButton.Cancel, SOLRIFEN.UI.Common.ToolButton.MUILanguage, SOLRIFEN.UI.Common.ToolButton.Print, SOLRIFEN.UI.Common.ToolButton.Exit };
+            SOLRIFEN.UI.Common.ToolButton[] buttonTags = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Save, SOLRIFEN.UI.Common.ToolButton.Add, SOLRIFEN.UI.Common.ToolButton.ExportToExcel, SOLRIFEN.UI.Common.ToolButton.Refresh, SOLRIFEN.UI.Common.ToolButton.Cancel, SOLRIFEN.UI.Common.ToolButton.MultiLanguage, SOLRIFEN.UI.Common.ToolButton.Print, SOLRIFEN.UI.Common.ToolButton.Close };
             base.CommonButtons = buttonTags;
-            string[][] selfButtons = new string[1][];
+            string[][] selfButtons = new string[2][];
             selfButtons[0] = new string[] { "SPAC184_IMP" };
+            selfButtons[1] = new string[] { "Correct" };
             base.SelfDefineButtons = selfButtons;
         }
 
@@ -242,7 +243,7 @@ namespace QUADEDOR.SPA07
             this.numID.ControlLabel = "ID1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = ControlEditMode.ReadAndWrite;
+            this.numID.EditMode = ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -256,13 +257,13 @@ namespace QUADEDOR.SPA07
             this.numID.TabIndex = 7;
             this.numID.TextAlign = HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             this.dtcDTSTAMP.CharacterCase = CharacterCasing.Normal;
             this.dtcDTSTAMP.ControlDataCol = "DTSTAMP";
             this.dtcDTSTAMP.ControlLabel = "时间戳1";
             this.dtcDTSTAMP.DisplayOnly = false;
-            this.dtcDTSTAMP.EditMode = ControlEditMode.ReadAndWrite;
+            this.dtcDTSTAMP.EditMode = ControlEditMode.AnyEdit;
             this.dtcDTSTAMP.ErroCode = 0;
             this.dtcDTSTAMP.LabelForeColor = SystemColors.ControlText;
             this.dtcDTSTAMP.LabelWidth = 100;
@@ -275,13 +276,13 @@ namespace QUADEDOR.SPA07
             this.dtcDTSTAMP.ShowUpDown = false;
             this.dtcDTSTAMP.Size = new Size(0x88, 0x1b);
             this.dtcDTSTAMP.TabIndex = 8;
-            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTSTAMP.Visible = false;
             this.dtcDSTOP.CharacterCase = CharacterCasing.Normal;
             this.dtcDSTOP.ControlDataCol = "DSTOP";
             this.dtcDSTOP.ControlLabel = "停用时间1";
             this.dtcDSTOP.DisplayOnly = false;
-            this.dtcDSTOP.EditMode = ControlEditMode.Readonly;
+            this.dtcDSTOP.EditMode = ControlEditMode.NoEdit;
             this.dtcDSTOP.ErroCode = 0;
             this.dtcDSTOP.LabelForeColor = SystemColors.ControlText;
             this.dtcDSTOP.LabelWidth = 100;
@@ -295,13 +296,13 @@ namespace QUADEDOR.SPA07
             this.dtcDSTOP.Size = new Size(0xe8, 0x1b);
             this.dtcDSTOP.TabIndex = 6;
             this.dtcDSTOP.TabStop = false;
-            this.dtcDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.numNCO.CharacterCase = CharacterCasing.Normal;
             this.numNCO.ControlDataCol = "NCO";
             this.numNCO.ControlLabel = "公司ID1";
             this.numNCO.DecimalPlaces = 2;
             this.numNCO.DisplayOnly = false;
-            this.numNCO.EditMode = ControlEditMode.ReadAndWrite;
+            this.numNCO.EditMode = ControlEditMode.AnyEdit;
             this.numNCO.ErroCode = 0;
             this.numNCO.LabelWidth = 100;
             this.numNCO.LanguageColumn = "NCO";
@@ -315,14 +316,14 @@ namespace QUADEDOR.SPA07
             this.numNCO.TabIndex = 4;
             this.numNCO.TextAlign = HorizontalAlignment.Right;
             this.numNCO.ThousandSeparator = false;
-            this.numNCO.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.numNCO.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCO.Visible = false;
             this.txtVTYPE.CharacterCase = CharacterCasing.Upper;
             this.txtVTYPE.ControlDataCol = "VTYPE";
             this.txtVTYPE.ControlImeMode = ImeMode.Hangul;
             this.txtVTYPE.ControlLabel = "配置代码1";
             this.txtVTYPE.DisplayOnly = false;
-            this.txtVTYPE.EditMode = ControlEditMode.Insert;
+            this.txtVTYPE.EditMode = ControlEditMode.NewEdit;
             this.txtVTYPE.ErroCode = 0;
             this.txtVTYPE.LabelForeColor = SystemColors.ControlText;
             this.txtVTYPE.LabelWidth = 100;
@@ -344,7 +345,7 @@ namespace QUADEDOR.SPA07
             this.cbVSTOP.ControlDataCol = "VSTOP";
             this.cbVSTOP.ControlLabel = "停用标识1";
             this.cbVSTOP.DisplayOnly = false;
-            this.cbVSTOP.EditMode = ControlEditMode.ReadAndWrite;
+            this.cbVSTOP.EditMode = ControlEditMode.AnyEdit;
             this.cbVSTOP.ErroCode = 0;
             this.cbVSTOP.LabelLeft = true;
             this.cbVSTOP.LabelWidth = 100;
@@ -361,7 +362,7 @@ namespace QUADEDOR.SPA07
             this.txtVREMARK.ControlImeMode = ImeMode.Hangul;
             this.txtVREMARK.ControlLabel = "备注1";
             this.txtVREMARK.DisplayOnly = false;
-            this.txtVREMARK.EditMode = ControlEditMode.ReadAndWrite;
+            this.txtVREMARK.EditMode = ControlEditMode.AnyEdit;
             this.txtVREMARK.ErroCode = 0;
             this.txtVREMARK.LabelForeColor = SystemColors.ControlText;
             this.txtVREMARK.LabelWidth = 100;
@@ -383,7 +384,7 @@ namespace QUADEDOR.SPA07
             this.txtVTYPENAME.ControlImeMode = ImeMode.Hangul;
             this.txtVTYPENAME.ControlLabel = "配置名称1";
             this.txtVTYPENAME.DisplayOnly = false;
-            this.txtVTYPENAME.EditMode = ControlEditMode.Insert;
+            this.txtVTYPENAME.EditMode = ControlEditMode.NewEdit;
             this.txtVTYPENAME.ErroCode = 0;
             this.txtVTYPENAME.LabelForeColor = SystemColors.ControlText;
             this.txtVTYPENAME.LabelWidth = 100;
@@ -406,7 +407,7 @@ namespace QUADEDOR.SPA07
             this.txtVTYPEQ.ControlImeMode = ImeMode.Hangul;
             this.txtVTYPEQ.ControlLabel = "配置代码1";
             this.txtVTYPEQ.DisplayOnly = false;
-            this.txtVTYPEQ.EditMode = ControlEditMode.ReadAndWrite;
+            this.txtVTYPEQ.EditMode = ControlEditMode.AnyEdit;
             this.txtVTYPEQ.ErroCode = 0;
             this.txtVTYPEQ.LabelForeColor = SystemColors.ControlText;
             this.txtVTYPEQ.LabelWidth = 100;
@@ -493,11 +494,11 @@ namespace QUADEDOR.SPA07
                     flag = this.DoSave();
                     break;
 
-                case SOLRIFEN.UI.Common.ToolButton.Retrieve:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     flag = this.DoRetrieve();
                     break;
 
-                case SOLRIFEN.UI.Common.ToolButton.MUILanguage:
+                case SOLRIFEN.UI.Common.ToolButton.MultiLanguage:
                     flag = this.DoMultiLanguage();
                     break;
 

@@ -140,7 +140,7 @@ namespace QUADEDOR.SPA07
             this.numID.ControlLabel = "ID1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -162,7 +162,7 @@ namespace QUADEDOR.SPA07
             this.numID.TabIndex = 5;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // dtcDOPRT
@@ -171,7 +171,7 @@ namespace QUADEDOR.SPA07
             this.dtcDOPRT.ControlDataCol = "DOPRT";
             this.dtcDOPRT.ControlLabel = "创建日期1";
             this.dtcDOPRT.DisplayOnly = false;
-            this.dtcDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.dtcDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDOPRT.ErroCode = 0;
             this.dtcDOPRT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOPRT.LabelWidth = 100;
@@ -184,7 +184,7 @@ namespace QUADEDOR.SPA07
             this.dtcDOPRT.ShowUpDown = false;
             this.dtcDOPRT.Size = new System.Drawing.Size(131, 27);
             this.dtcDOPRT.TabIndex = 6;
-            this.dtcDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDOPRT.Visible = false;
             // 
             // numNCO
@@ -194,7 +194,7 @@ namespace QUADEDOR.SPA07
             this.numNCO.ControlLabel = "公司1";
             this.numNCO.DecimalPlaces = 2;
             this.numNCO.DisplayOnly = false;
-            this.numNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.numNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNCO.ErroCode = 0;
             this.numNCO.LabelWidth = 100;
             this.numNCO.LanguageColumn = "NCO";
@@ -216,7 +216,7 @@ namespace QUADEDOR.SPA07
             this.numNCO.TabIndex = 1;
             this.numNCO.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCO.ThousandSeparator = false;
-            this.numNCO.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numNCO.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCO.Visible = false;
             // 
             // txtVDESCRIBE
@@ -226,7 +226,7 @@ namespace QUADEDOR.SPA07
             this.txtVDESCRIBE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDESCRIBE.ControlLabel = "配置描述1";
             this.txtVDESCRIBE.DisplayOnly = false;
-            this.txtVDESCRIBE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.txtVDESCRIBE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVDESCRIBE.ErroCode = 0;
             this.txtVDESCRIBE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDESCRIBE.LabelWidth = 100;
@@ -250,7 +250,7 @@ namespace QUADEDOR.SPA07
             this.cbVSTOP.ControlDataCol = "VSTOP";
             this.cbVSTOP.ControlLabel = "停用标识1";
             this.cbVSTOP.DisplayOnly = false;
-            this.cbVSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.cbVSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVSTOP.ErroCode = 0;
             this.cbVSTOP.LabelLeft = true;
             this.cbVSTOP.LabelWidth = 70;
@@ -270,7 +270,7 @@ namespace QUADEDOR.SPA07
             this.txtVCODE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCODE.ControlLabel = "配置代码1";
             this.txtVCODE.DisplayOnly = false;
-            this.txtVCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.txtVCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVCODE.ErroCode = 0;
             this.txtVCODE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCODE.LabelWidth = 100;
@@ -296,7 +296,7 @@ namespace QUADEDOR.SPA07
             this.qsVTYPE.ControlDataCol = "VTYPE|VTYPENAME|VTYPE";
             this.qsVTYPE.ControlLabel = "配置类型1";
             this.qsVTYPE.DisplayOnly = false;
-            this.qsVTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsVTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVTYPE.ErroCode = 0;
             this.qsVTYPE.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVTYPE.IsShowError = true;
@@ -321,7 +321,7 @@ namespace QUADEDOR.SPA07
             this.txtVNAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVNAME.ControlLabel = "配置名称1";
             this.txtVNAME.DisplayOnly = false;
-            this.txtVNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.txtVNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVNAME.ErroCode = 0;
             this.txtVNAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVNAME.LabelWidth = 100;
@@ -346,7 +346,7 @@ namespace QUADEDOR.SPA07
             this.dtcDSTOP.ControlDataCol = "DSTOP";
             this.dtcDSTOP.ControlLabel = "停用日期1";
             this.dtcDSTOP.DisplayOnly = false;
-            this.dtcDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.dtcDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDSTOP.ErroCode = 0;
             this.dtcDSTOP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSTOP.LabelWidth = 70;
@@ -360,7 +360,7 @@ namespace QUADEDOR.SPA07
             this.dtcDSTOP.Size = new System.Drawing.Size(161, 27);
             this.dtcDSTOP.TabIndex = 9;
             this.dtcDSTOP.TabStop = false;
-            this.dtcDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVCODEQ
             // 
@@ -369,7 +369,7 @@ namespace QUADEDOR.SPA07
             this.txtVCODEQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCODEQ.ControlLabel = "配置代码1";
             this.txtVCODEQ.DisplayOnly = false;
-            this.txtVCODEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.txtVCODEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCODEQ.ErroCode = 0;
             this.txtVCODEQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCODEQ.LabelWidth = 100;
@@ -394,7 +394,7 @@ namespace QUADEDOR.SPA07
             this.txtVNAMEQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVNAMEQ.ControlLabel = "配置名称1";
             this.txtVNAMEQ.DisplayOnly = false;
-            this.txtVNAMEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.txtVNAMEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVNAMEQ.ErroCode = 0;
             this.txtVNAMEQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVNAMEQ.LabelWidth = 100;
@@ -418,7 +418,7 @@ namespace QUADEDOR.SPA07
             this.dtcDTSTAMP.ControlDataCol = "DTSTAMP";
             this.dtcDTSTAMP.ControlLabel = "时间戳1";
             this.dtcDTSTAMP.DisplayOnly = false;
-            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTSTAMP.ErroCode = 0;
             this.dtcDTSTAMP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTSTAMP.LabelWidth = 100;
@@ -431,7 +431,7 @@ namespace QUADEDOR.SPA07
             this.dtcDTSTAMP.ShowUpDown = false;
             this.dtcDTSTAMP.Size = new System.Drawing.Size(136, 27);
             this.dtcDTSTAMP.TabIndex = 10;
-            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTSTAMP.Visible = false;
             // 
             // UI_SPA_CATA_0184C

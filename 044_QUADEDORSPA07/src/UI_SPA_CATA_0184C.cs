@@ -27,7 +27,7 @@ namespace QUADEDOR.SPA07
             loginKey = GetLoginKey<LoginKey>();
 
             //樣板為雙向模式
-            this.SelectedStyle = STStyle.Dual;
+            this.SelectedStyle = STStyle.STSP;
             //主鍵值為“ID”
             this.PrimaryKey = "ID";
 
@@ -43,22 +43,18 @@ namespace QUADEDOR.SPA07
         {
             base.CommonButtons = new ToolButton[] {  
                         ToolButton.Save, 
-                        ToolButton.New,
+                        ToolButton.Add,
                         ToolButton.Import, 
-                        ToolButton.Retrieve, 
-                        ToolButton.LangSetting, 
-                        ToolButton.LastTXN,
-                        ToolButton.Multilingual,
-                        ToolButton.Junp,
-                        ToolButton.Exit };
+                        ToolButton.Refresh,  
+                        ToolButton.LastRecord,  
+                        ToolButton.Close };
 
             
             this.SelfDefineButtons = new string[][] 
                 {
                     new string[] { "SPAC184C_IMP"},
                     new string[] { "SPAC184D"},
-                    new string[] { "SPAC184D_IMP"}
-                };
+                    new string[] { "SPAC184D_IMP"}, new string[] { "LangSetting" }, new string[] { "Multilingual" }, new string[] { "Junp" } };
 
         }
         #endregion
@@ -76,11 +72,11 @@ namespace QUADEDOR.SPA07
             AcceptText();
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.New:
+                case ToolButton.Add:
                     InitAdd();
                     break;
 
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     {
                         result = DoRetrieve();
                         break;
@@ -92,7 +88,7 @@ namespace QUADEDOR.SPA07
                         break;
                     }
 
-                case ToolButton.Multilingual:
+                case (SOLRIFEN.UI.Common.ToolButton)95:
                     {
                          result = DoMultiLanguage();
                          break;

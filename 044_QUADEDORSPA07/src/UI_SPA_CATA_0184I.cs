@@ -103,15 +103,13 @@ namespace QUADEDOR.SPA07
 		protected override void GetButtons()
 		{
 			base.CommonButtons = new ToolButton[] { 
-				ToolButton.buSearch,//查询
-				ToolButton.buDelete,//删除
-				ToolButton.buSave,   //保存
-                ToolButton.buRefresh,
-                ToolButton.buRef};//刷新引用
+				ToolButton.Refresh,//查询
+				ToolButton.Delete,//删除
+				ToolButton.Save,   //保存
+                ToolButton.Refresh};//刷新引用
             base.SelfDefineButtons = new string[][]{
 				new string[]{"SPAC184I_IMP","导入配置"}, 
-				new string[]{"IMPOTHERNAME","导入别名"}
-                };
+				new string[]{"IMPOTHERNAME","导入别名"}, new string[] { "buRef" } };
 			
 		}
 
@@ -126,13 +124,13 @@ namespace QUADEDOR.SPA07
 			base.AcceptText();
 			switch ((ToolButton)itemIndex)
 			{
-				case ToolButton.buSearch: // Query                   
+				case ToolButton.Refresh: // Query                   
 					_result = this.DoRetrieve();
 					break;
-				case ToolButton.buDelete:
+				case ToolButton.Delete:
 					_result = this.Do_Delete();
 					break;
-				case ToolButton.buSave:
+				case ToolButton.Save:
 					_result = this.DoSave();
 					break;
 				default:
@@ -616,7 +614,7 @@ namespace QUADEDOR.SPA07
 			this.dgvGridMiddle.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
 			this.dgvGridMiddle.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.dgvGridMiddle.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-			this.dgvGridMiddle.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.支持页面设计;
+			this.dgvGridMiddle.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
 			this.dgvGridMiddle.HideColumnsUndefinedInDataObject = true;
 			this.dgvGridMiddle.IfHideZero = false;
 			this.dgvGridMiddle.IsShowRowNumber = true;
@@ -695,7 +693,7 @@ namespace QUADEDOR.SPA07
 			this.txtVQuery.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtVQuery.ControlLabel = "配置代码/名称";
 			this.txtVQuery.DisplayOnly = false;
-			this.txtVQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.可编辑;
+			this.txtVQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtVQuery.ErroCode = 0;
 			this.txtVQuery.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtVQuery.LabelWidth = 100;
@@ -732,7 +730,7 @@ namespace QUADEDOR.SPA07
 			this.dgvRight.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
 			this.dgvRight.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.dgvRight.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-			this.dgvRight.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.支持页面设计;
+			this.dgvRight.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
 			this.dgvRight.HideColumnsUndefinedInDataObject = true;
 			this.dgvRight.IfHideZero = false;
 			this.dgvRight.IsShowRowNumber = true;

@@ -8,8 +8,8 @@ using QUADEDOR.Proxy;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy.SpaCataSVCProxy;
 using SOLRIFEN.UI.TemplateForms;
-using QUADEDOR.UI.Common;
 using System.Data.OleDb;
+using LoginKey = QUADEDOR.Proxy.DataSetSVCProxy.LoginKey;
 
 namespace QUADEDOR.SPA07
 {
@@ -105,7 +105,7 @@ namespace QUADEDOR.SPA07
             this.dtbegin.ControlLabel = "收货单日期";
             this.dtbegin.CustomFormat = "yyyy/MM/dd";
             this.dtbegin.DisplayOnly = false;
-            this.dtbegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modifyable_Not_SaveHis;
+            this.dtbegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtbegin.ErroCode = 0;
             this.dtbegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtbegin.LabelWidth = 100;
@@ -118,7 +118,7 @@ namespace QUADEDOR.SPA07
             this.dtbegin.ShowUpDown = true;
             this.dtbegin.Size = new System.Drawing.Size(191, 27);
             this.dtbegin.TabIndex = 1;
-            this.dtbegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtbegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtend
             // 
@@ -127,7 +127,7 @@ namespace QUADEDOR.SPA07
             this.dtend.ControlLabel = "-";
             this.dtend.CustomFormat = "yyyy/MM/dd";
             this.dtend.DisplayOnly = false;
-            this.dtend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modifyable_Not_SaveHis;
+            this.dtend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtend.ErroCode = 0;
             this.dtend.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtend.LabelWidth = 15;
@@ -140,7 +140,7 @@ namespace QUADEDOR.SPA07
             this.dtend.ShowUpDown = true;
             this.dtend.Size = new System.Drawing.Size(106, 27);
             this.dtend.TabIndex = 2;
-            this.dtend.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtend.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SPA_CATA_1100_CHECK
             // 
@@ -251,7 +251,8 @@ SELECT ' ' AS 备件代码, ' ' AS 备件名称, 0 AS 订货数量
         {
             // Only Retrieve is handled in ToolStripItemClick; the other buttons fall through and
             // return true.
-            CommonButtons = new ToolButton[] { ToolButton.Retrieve, ToolButton.Add, ToolButton.Delete, ToolButton.Save, ToolButton.Validate };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Add, ToolButton.Delete, ToolButton.Save };
+            this.SelfDefineButtons = new string[][] { new string[] { "Validate" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -259,7 +260,7 @@ SELECT ' ' AS 备件代码, ' ' AS 备件名称, 0 AS 订货数量
             bool bResult = true;
             ToolButton tb = (ToolButton)itemIndex;
 
-            if (tb == ToolButton.Retrieve)
+            if (tb == ToolButton.Refresh)
             {
                 bResult = this.DoQuery();
             }

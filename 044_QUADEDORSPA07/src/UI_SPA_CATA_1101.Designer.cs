@@ -78,7 +78,7 @@ namespace QUADEDOR.SPA07
             this.cbVehicleState.ControlLabel = "车型State";
             this.cbVehicleState.DisplayOnly = false;
             this.cbVehicleState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbVehicleState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cbVehicleState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVehicleState.ErroCode = 0;
             this.cbVehicleState.LabelWidth = 70;
             this.cbVehicleState.LanguageColumn = "VehicleState";
@@ -99,7 +99,7 @@ namespace QUADEDOR.SPA07
             this.dtStamp.ControlLabel = "stamp";
             this.dtStamp.CustomFormat = "";
             this.dtStamp.DisplayOnly = false;
-            this.dtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.dtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtStamp.ErroCode = 0;
             this.dtStamp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtStamp.LabelWidth = 20;
@@ -113,7 +113,7 @@ namespace QUADEDOR.SPA07
             this.dtStamp.Size = new System.Drawing.Size(76, 27);
             this.dtStamp.TabIndex = 202;
             this.dtStamp.TabStop = false;
-            this.dtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtStamp.Visible = false;
             // 
             // txtID
@@ -123,7 +123,7 @@ namespace QUADEDOR.SPA07
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtID.ControlLabel = "ID";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtID.ErroCode = 0;
             this.txtID.ForceLengthLimit = false;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -182,7 +182,7 @@ namespace QUADEDOR.SPA07
             this.cbAttr.ControlLabel = "Attr";
             this.cbAttr.DisplayOnly = false;
             this.cbAttr.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.cbAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbAttr.ErroCode = 0;
             this.cbAttr.LabelWidth = 100;
             this.cbAttr.LanguageColumn = "VAttr";
@@ -203,7 +203,7 @@ namespace QUADEDOR.SPA07
             this.rtxRemark.ControlDataCol = "VRemark";
             this.rtxRemark.ControlLabel = "Remark";
             this.rtxRemark.DisplayOnly = false;
-            this.rtxRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.rtxRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtxRemark.ErroCode = 0;
             this.rtxRemark.ForceLengthLimit = false;
             this.rtxRemark.LabelWidth = 100;
@@ -224,7 +224,7 @@ namespace QUADEDOR.SPA07
             this.txtEngName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtEngName.ControlLabel = "EngName";
             this.txtEngName.DisplayOnly = false;
-            this.txtEngName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtEngName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtEngName.ErroCode = 0;
             this.txtEngName.ForceLengthLimit = false;
             this.txtEngName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -251,7 +251,7 @@ namespace QUADEDOR.SPA07
             this.txtName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtName.ControlLabel = "*Name";
             this.txtName.DisplayOnly = false;
-            this.txtName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtName.ErroCode = 0;
             this.txtName.ForceLengthLimit = false;
             this.txtName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -278,7 +278,7 @@ namespace QUADEDOR.SPA07
             this.txtCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCode.ControlLabel = "*Code";
             this.txtCode.DisplayOnly = false;
-            this.txtCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCode.ErroCode = 0;
             this.txtCode.ForceLengthLimit = false;
             this.txtCode.LabelForeColor = System.Drawing.SystemColors.ControlText;

@@ -42,7 +42,7 @@ namespace QUADEDOR.SPA07
         private void myInit()
         {
             loginKey = GetLoginKey<QUADEDOR.Proxy.SpaCataSVCProxy.LoginKey>();//坚决不用泛型里的回太麻烦了，直接用自己项目的生成的类
-            this.FormSize = SOLRIFEN.UI.TemplateForms.FreeBaseForm.FormMeasure.NoControlMeasure;
+            this.FormSize = SOLRIFEN.UI.TemplateForms.FreeBaseForm.FormMeasure.Normal;
 
             this.Text = SOLRIFEN.UI.Global.LabelText.GetFormLayoutControlText("UI_SPA_CATA_1101");
             btnRelatingVehicle.Visible = false;
@@ -100,7 +100,7 @@ namespace QUADEDOR.SPA07
         protected override void GetButtons()
         {
             CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
-                SOLRIFEN.UI.Common.ToolButton.Delete, SOLRIFEN.UI.Common.ToolButton.Exit ,SOLRIFEN.UI.Common.ToolButton.HelpDocument
+                SOLRIFEN.UI.Common.ToolButton.Delete, SOLRIFEN.UI.Common.ToolButton.Close ,SOLRIFEN.UI.Common.ToolButton.Help
             };
         }
 

@@ -5,9 +5,7 @@ using System.Windows.Forms;
 
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Common.BaseBE;
 using SOLRIFEN.UI.Common.Properties;
-using SOLRIFEN.UI.WinFormsUI.Controls;
 using QUADEDOR.Proxy.SpaCataSVCProxy;
 using QUADEDOR.Proxy;
 
@@ -57,14 +55,15 @@ namespace QUADEDOR.SPA07
 
         protected override void GetButtons()
         {
-            CommonButtons = new[]
+            CommonButtons = new ToolButton[]
                 {
                       ToolButton.Save
-                    , ToolButton.Retrieve
-                    , ToolButton.Exit
-                    , ToolButton.Clear
+                    , ToolButton.Refresh
+                    , ToolButton.Close
+                    
                     
                 };
+            this.SelfDefineButtons = new string[][] { new string[] { "Clear" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -73,7 +72,7 @@ namespace QUADEDOR.SPA07
             {
                 case ToolButton.Save:
                     return SaveData();
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     RetriveData();
                     break;
             }

@@ -81,7 +81,7 @@ namespace QUADEDOR.SPA07
             this.txtSpeedType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSpeedType.ControlLabel = "SpeedType";
             this.txtSpeedType.DisplayOnly = false;
-            this.txtSpeedType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtSpeedType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSpeedType.ErroCode = 0;
             this.txtSpeedType.ForceLengthLimit = true;
             this.txtSpeedType.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -108,7 +108,7 @@ namespace QUADEDOR.SPA07
             this.txtEngineType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtEngineType.ControlLabel = "EngineType";
             this.txtEngineType.DisplayOnly = false;
-            this.txtEngineType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtEngineType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtEngineType.ErroCode = 0;
             this.txtEngineType.ForceLengthLimit = true;
             this.txtEngineType.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -135,7 +135,7 @@ namespace QUADEDOR.SPA07
             this.txtEngineCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtEngineCode.ControlLabel = "EngineCode";
             this.txtEngineCode.DisplayOnly = false;
-            this.txtEngineCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtEngineCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtEngineCode.ErroCode = 0;
             this.txtEngineCode.ForceLengthLimit = true;
             this.txtEngineCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -165,7 +165,7 @@ namespace QUADEDOR.SPA07
             this.cbVehicleState.ControlLabel = "车型State";
             this.cbVehicleState.DisplayOnly = false;
             this.cbVehicleState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbVehicleState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cbVehicleState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVehicleState.ErroCode = 0;
             this.cbVehicleState.LabelWidth = 70;
             this.cbVehicleState.LanguageColumn = "VehicleState";
@@ -186,7 +186,7 @@ namespace QUADEDOR.SPA07
             this.dtStamp.ControlLabel = "stamp";
             this.dtStamp.CustomFormat = "";
             this.dtStamp.DisplayOnly = false;
-            this.dtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtStamp.ErroCode = 0;
             this.dtStamp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtStamp.LabelWidth = 20;
@@ -200,7 +200,7 @@ namespace QUADEDOR.SPA07
             this.dtStamp.Size = new System.Drawing.Size(76, 27);
             this.dtStamp.TabIndex = 202;
             this.dtStamp.TabStop = false;
-            this.dtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtStamp.Visible = false;
             // 
             // txtID
@@ -210,7 +210,7 @@ namespace QUADEDOR.SPA07
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtID.ControlLabel = "ID";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtID.ErroCode = 0;
             this.txtID.ForceLengthLimit = false;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -269,7 +269,7 @@ namespace QUADEDOR.SPA07
             this.cbAttr.ControlLabel = "Attr";
             this.cbAttr.DisplayOnly = false;
             this.cbAttr.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cbAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbAttr.ErroCode = 0;
             this.cbAttr.LabelWidth = 100;
             this.cbAttr.LanguageColumn = "VAttr";
@@ -290,7 +290,7 @@ namespace QUADEDOR.SPA07
             this.rtxRemark.ControlDataCol = "VRemark";
             this.rtxRemark.ControlLabel = "Remark";
             this.rtxRemark.DisplayOnly = false;
-            this.rtxRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.rtxRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtxRemark.ErroCode = 0;
             this.rtxRemark.ForceLengthLimit = false;
             this.rtxRemark.LabelWidth = 100;
@@ -311,7 +311,7 @@ namespace QUADEDOR.SPA07
             this.txtEngName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtEngName.ControlLabel = "EngName";
             this.txtEngName.DisplayOnly = false;
-            this.txtEngName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtEngName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtEngName.ErroCode = 0;
             this.txtEngName.ForceLengthLimit = false;
             this.txtEngName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -338,7 +338,7 @@ namespace QUADEDOR.SPA07
             this.txtName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtName.ControlLabel = "*Name";
             this.txtName.DisplayOnly = false;
-            this.txtName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtName.ErroCode = 0;
             this.txtName.ForceLengthLimit = false;
             this.txtName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -365,7 +365,7 @@ namespace QUADEDOR.SPA07
             this.txtCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCode.ControlLabel = "*Code";
             this.txtCode.DisplayOnly = false;
-            this.txtCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCode.ErroCode = 0;
             this.txtCode.ForceLengthLimit = false;
             this.txtCode.LabelForeColor = System.Drawing.SystemColors.ControlText;

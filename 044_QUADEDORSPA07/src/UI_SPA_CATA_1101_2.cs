@@ -49,7 +49,7 @@ namespace QUADEDOR.SPA07
 
             //get key first
             loginKey = this.GetLoginKey<LoginKey>();
-            this.FormSize = FormMeasure.FixHeightExcludePaging;
+            this.FormSize = FormMeasure.Normal;
             this.Text = SOLRIFEN.UI.Global.LabelText.GetFormLayoutControlText("UI_SPA_CATA_1101");
             // The "relating vehicle" button only makes sense for an existing level-2 node, so it
             // is shown only in Modify mode at level 2.
@@ -101,7 +101,7 @@ namespace QUADEDOR.SPA07
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Delete, SOLRIFEN.UI.Common.ToolButton.Exit, SOLRIFEN.UI.Common.ToolButton.Help };
+            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Delete, SOLRIFEN.UI.Common.ToolButton.Close, SOLRIFEN.UI.Common.ToolButton.Help };
         }
         void UI_SPA_CATA_1101_2_Load(object sender, EventArgs e)
         {

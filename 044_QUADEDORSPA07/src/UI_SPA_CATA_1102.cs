@@ -1,6 +1,5 @@
 namespace QUADEDOR.SPA07
 {
-    using AxShockwaveFlashObjects;
     using SOLRIFEN.UI;
     using SOLRIFEN.UI.Common;
     using SOLRIFEN.UI.Global;
@@ -112,12 +111,12 @@ namespace QUADEDOR.SPA07
         {
             this.CommonButtons = new ToolButton[] 
             {
-            ToolButton.buttonRefresh,
-            ToolButton.buttonSave,
-            ToolButton.buttonDelete,
+            ToolButton.Refresh,
+            ToolButton.Save,
+            ToolButton.Delete,
             ToolButton.buttonSetting,
-            ToolButton.buttonPrint,
-            ToolButton.buttonExit
+            ToolButton.Print,
+            ToolButton.Close
             };
         }
 
@@ -130,12 +129,12 @@ namespace QUADEDOR.SPA07
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonRefresh:
+                case ToolButton.Refresh:
                     this.RefreshData();
                     break;
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     return this.SaveData();
-                case ToolButton.buttonDelete:
+                case ToolButton.Delete:
                     return this.DeleteMaster();
                 case ToolButton.buttonInsert:
                     this.AddSubData("");
@@ -146,9 +145,9 @@ namespace QUADEDOR.SPA07
                 case ToolButton.buttonSetting:
                     this.dgvMaintain.SetPanel();
                     break;
-                case ToolButton.buttonPrint:
+                case ToolButton.Print:
                     break;
-                case ToolButton.buttonExit:
+                case ToolButton.Close:
                     break;
                 default:
                     // Item index 91 is a button outside the common set. It opens the part form for

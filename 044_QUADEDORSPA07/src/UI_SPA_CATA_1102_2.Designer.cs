@@ -75,7 +75,7 @@ namespace QUADEDOR.SPA07
             this.qsSpaClass.ControlDataCol = "|";
             this.qsSpaClass.ControlLabel = "vspaclass";
             this.qsSpaClass.DisplayOnly = false;
-            this.qsSpaClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataValidate;
+            this.qsSpaClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSpaClass.ErroCode = 0;
             this.qsSpaClass.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSpaClass.IsShowError = true;
@@ -90,7 +90,7 @@ namespace QUADEDOR.SPA07
             this.qsSpaClass.Size = new System.Drawing.Size(301, 27);
             this.qsSpaClass.SubordinateLength = 145;
             this.qsSpaClass.TabIndex = 7;
-            this.qsSpaClass.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsSpaClass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tb_vspaname
             // 
@@ -99,7 +99,7 @@ namespace QUADEDOR.SPA07
             this.tb_vspaname.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_vspaname.ControlLabel = "vspaname";
             this.tb_vspaname.DisplayOnly = false;
-            this.tb_vspaname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataValidate;
+            this.tb_vspaname.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_vspaname.ErroCode = 0;
             this.tb_vspaname.ForceLengthLimit = false;
             this.tb_vspaname.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -117,7 +117,7 @@ namespace QUADEDOR.SPA07
             this.tb_vspaname.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tb_vspaname.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tb_vspaname.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tb_vspaname.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.tb_vspaname.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tb_spa
             // 
@@ -126,7 +126,7 @@ namespace QUADEDOR.SPA07
             this.tb_spa.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_spa.ControlLabel = "vspa";
             this.tb_spa.DisplayOnly = false;
-            this.tb_spa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataValidate;
+            this.tb_spa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_spa.ErroCode = 0;
             this.tb_spa.ForceLengthLimit = false;
             this.tb_spa.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -144,7 +144,7 @@ namespace QUADEDOR.SPA07
             this.tb_spa.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.tb_spa.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.tb_spa.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.tb_spa.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.tb_spa.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbc_spaType
             // 
@@ -156,7 +156,7 @@ namespace QUADEDOR.SPA07
             this.cbc_spaType.ControlLabel = "vspaCategory";
             this.cbc_spaType.DisplayOnly = false;
             this.cbc_spaType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbc_spaType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataValidate;
+            this.cbc_spaType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbc_spaType.ErroCode = 0;
             this.cbc_spaType.LabelWidth = 60;
             this.cbc_spaType.LanguageColumn = "vspatype";
@@ -168,7 +168,7 @@ namespace QUADEDOR.SPA07
             this.cbc_spaType.SelectedIndex = -1;
             this.cbc_spaType.Size = new System.Drawing.Size(192, 27);
             this.cbc_spaType.TabIndex = 6;
-            this.cbc_spaType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbc_spaType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsCataSpa
             // 
@@ -177,7 +177,7 @@ namespace QUADEDOR.SPA07
             this.qsCataSpa.ControlDataCol = "|";
             this.qsCataSpa.ControlLabel = "CataSpa";
             this.qsCataSpa.DisplayOnly = false;
-            this.qsCataSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataValidate;
+            this.qsCataSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCataSpa.ErroCode = 0;
             this.qsCataSpa.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCataSpa.IsShowError = true;
@@ -192,7 +192,7 @@ namespace QUADEDOR.SPA07
             this.qsCataSpa.Size = new System.Drawing.Size(311, 27);
             this.qsCataSpa.SubordinateLength = 145;
             this.qsCataSpa.TabIndex = 8;
-            this.qsCataSpa.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsCataSpa.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SPA_CATA_1102_2
             // 

@@ -12,6 +12,7 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SpaCataSVCProxy;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SPA07
 {
@@ -118,15 +119,16 @@ namespace QUADEDOR.SPA07
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Retrieve, ToolButton.Save, 
-            ToolButton.BMBrowse, ToolButton.Output, ToolButton.OutputSetup, ToolButton.Exit, ToolButton.ReadMeFile};
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Save, 
+            ToolButton.Browse,   ToolButton.Close};
+            this.SelfDefineButtons = new string[][] { new string[] { "Output" }, new string[] { "OutputSetup" }, new string[] { "ReadMeFile" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     this.RetrieveData();
                     break;
 
@@ -169,8 +171,8 @@ namespace QUADEDOR.SPA07
             {
                 try
                 {
-                    spaPos = ((SpaCataSVCProxy.ISpaCataSVC)client).GetCataSpaRelatingSpa(pam
-                             , GetLoginKey<SpaCataSVCProxy.LoginKey>());
+                    spaPos = ((QUADEDOR.Proxy.SpaCataSVCProxy.ISpaCataSVC)client).GetCataSpaRelatingSpa(pam
+                             , GetLoginKey<QUADEDOR.Proxy.SpaCataSVCProxy.LoginKey>());
                 }
                 catch (Exception ex)
                 {
@@ -226,7 +228,7 @@ namespace QUADEDOR.SPA07
                 {
                     try
                     {
-                        flage = ((SpaCataSVCProxy.ISpaCataSVC)client).SaveCataSpaRelatingSpa(models, GetLoginKey<SpaCataSVCProxy.LoginKey>());
+                        flage = ((QUADEDOR.Proxy.SpaCataSVCProxy.ISpaCataSVC)client).SaveCataSpaRelatingSpa(models, GetLoginKey<QUADEDOR.Proxy.SpaCataSVCProxy.LoginKey>());
                     }
                     catch (Exception ex)
                     {

@@ -160,7 +160,7 @@ namespace QUADEDOR.SPA07
             this.txtGradeNameMaintain.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtGradeNameMaintain.ControlLabel = "*标号Name";
             this.txtGradeNameMaintain.DisplayOnly = false;
-            this.txtGradeNameMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtGradeNameMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtGradeNameMaintain.ErroCode = 0;
             this.txtGradeNameMaintain.ForceLengthLimit = false;
             this.txtGradeNameMaintain.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -187,7 +187,7 @@ namespace QUADEDOR.SPA07
             this.txtGradeMaintain.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtGradeMaintain.ControlLabel = "*标号Code";
             this.txtGradeMaintain.DisplayOnly = false;
-            this.txtGradeMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtGradeMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtGradeMaintain.ErroCode = 0;
             this.txtGradeMaintain.ForceLengthLimit = false;
             this.txtGradeMaintain.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -214,7 +214,7 @@ namespace QUADEDOR.SPA07
             this.txtGradeEnName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtGradeEnName.ControlLabel = "Eng名称";
             this.txtGradeEnName.DisplayOnly = false;
-            this.txtGradeEnName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtGradeEnName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtGradeEnName.ErroCode = 0;
             this.txtGradeEnName.ForceLengthLimit = false;
             this.txtGradeEnName.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -241,7 +241,7 @@ namespace QUADEDOR.SPA07
             this.txtRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtRemark.ControlLabel = "Remark";
             this.txtRemark.DisplayOnly = false;
-            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtRemark.ErroCode = 0;
             this.txtRemark.ForceLengthLimit = false;
             this.txtRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -268,7 +268,7 @@ namespace QUADEDOR.SPA07
             this.chkStop.ControlDataCol = "VStop";
             this.chkStop.ControlLabel = "VStop";
             this.chkStop.DisplayOnly = false;
-            this.chkStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.chkStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkStop.ErroCode = 0;
             this.chkStop.LabelLeft = true;
             this.chkStop.LabelWidth = 85;
@@ -288,7 +288,7 @@ namespace QUADEDOR.SPA07
             this.dtStop.ControlLabel = "DStop";
             this.dtStop.CustomFormat = "";
             this.dtStop.DisplayOnly = false;
-            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtStop.ErroCode = 0;
             this.dtStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtStop.LabelWidth = 80;
@@ -302,7 +302,7 @@ namespace QUADEDOR.SPA07
             this.dtStop.Size = new System.Drawing.Size(194, 27);
             this.dtStop.TabIndex = 36;
             this.dtStop.TabStop = false;
-            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTm;
+            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtID
             // 
@@ -311,7 +311,7 @@ namespace QUADEDOR.SPA07
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtID.ControlLabel = "ID";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtID.ErroCode = 0;
             this.txtID.ForceLengthLimit = false;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -340,7 +340,7 @@ namespace QUADEDOR.SPA07
             this.dtStamp.ControlLabel = "Stamp";
             this.dtStamp.CustomFormat = "";
             this.dtStamp.DisplayOnly = false;
-            this.dtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.dtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtStamp.ErroCode = 0;
             this.dtStamp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtStamp.LabelWidth = 40;
@@ -354,7 +354,7 @@ namespace QUADEDOR.SPA07
             this.dtStamp.Size = new System.Drawing.Size(158, 27);
             this.dtStamp.TabIndex = 102;
             this.dtStamp.TabStop = false;
-            this.dtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTm;
+            this.dtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtStamp.Visible = false;
             // 
             // qsGradeQuery
@@ -364,7 +364,7 @@ namespace QUADEDOR.SPA07
             this.qsGradeQuery.ControlDataCol = "ID|VGradeName|VGrade";
             this.qsGradeQuery.ControlLabel = "标号代码";
             this.qsGradeQuery.DisplayOnly = false;
-            this.qsGradeQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsGradeQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsGradeQuery.ErroCode = 0;
             this.qsGradeQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsGradeQuery.IsShowError = true;
@@ -388,7 +388,7 @@ namespace QUADEDOR.SPA07
             this.qsGradeNameQuery.ControlDataCol = "ID|VGrade|VGradeName";
             this.qsGradeNameQuery.ControlLabel = "标号名称";
             this.qsGradeNameQuery.DisplayOnly = false;
-            this.qsGradeNameQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsGradeNameQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsGradeNameQuery.ErroCode = 0;
             this.qsGradeNameQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsGradeNameQuery.IsShowError = true;

@@ -13,6 +13,8 @@ using QUADEDOR.Proxy;
 using SOLRIFEN.UI.Interfaces;
 using QUADEDOR.Proxy.SpaCataSVCProxy;
 using QUADEDOR.SYS03;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 
 
@@ -57,7 +59,7 @@ namespace QUADEDOR.SPA07
             #endregion
 
             //画面布局类型
-            this.SelectedStyle = STStyle.TypeC;
+            this.SelectedStyle = STStyle.STSP;
             //设置主健
             this.PrimaryKey = "ID";
            
@@ -106,22 +108,18 @@ namespace QUADEDOR.SPA07
             //设定公共按钮
             CommonButtons = new ToolButton[] 
             { 
-                ToolButton.FindNext,
-                ToolButton.NextPage,
-                ToolButton.ViewExpanded,
-                ToolButton.ViewCollapsed,
+                ToolButton.NextPage,  
                 ToolButton.Save,
                 ToolButton.Delete,
-                ToolButton.Retrieve,
-                ToolButton.MultiLanguages,
-                ToolButton.Exit,
-                ToolButton.PreviewPrint
+                ToolButton.Refresh,
+                ToolButton.MultiLanguage,
+                ToolButton.Close,
+                ToolButton.Preview
             };
             //设定特殊按钮
             SelfDefineButtons = new string[][]
             {
-                new string[] { "ImportFromExcel" }
-            };
+                new string[] { "ImportFromExcel" }, new string[] { "ViewExpanded" }, new string[] { "ViewCollapsed" }, new string[] { "FindNext" } };
         }
 
         /// <summary>
@@ -141,22 +139,22 @@ namespace QUADEDOR.SPA07
                     {
                         return this.DeleteData();
                     }
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     {
                         RetrieveData();
                         break;
                     }
-                case ToolButton.MultiLanguages:
+                case ToolButton.MultiLanguage:
                     {
                         return OpenMultiLanguage();
                     }
-                case ToolButton.ViewExpanded:
+                case (SOLRIFEN.UI.Common.ToolButton)92:
                     {
 
 
                         break;
                     }
-                case ToolButton.PreviewPrint:
+                case ToolButton.Preview:
                     {
                         break;
                     }
@@ -164,11 +162,11 @@ namespace QUADEDOR.SPA07
                     {
                         break;
                     }
-                case ToolButton.ViewCollapsed:
+                case (SOLRIFEN.UI.Common.ToolButton)93:
                     {
                         break;
                     }
-                case ToolButton.FindNext:
+                case (SOLRIFEN.UI.Common.ToolButton)94:
 
 
                     break;
@@ -181,7 +179,7 @@ namespace QUADEDOR.SPA07
                         // ImportFromExcel is not in the switch, so it is matched here as the
                         // self-defined button. Every branch that does not return a result falls
                         // through to return true.
-                        if (itemIndex == (int)ToolButton.ImportFromExcel)
+                        if (itemIndex == (int)ToolButton.ExportToExcel)
                         {
                             ImportFromExcel();
                         }

@@ -160,7 +160,7 @@ namespace QUADEDOR.SPA07 {
             this.qsSpaQuery.ControlDataCol = "ID|VSpaName|VSpa";
             this.qsSpaQuery.ControlLabel = "备件Code";
             this.qsSpaQuery.DisplayOnly = false;
-            this.qsSpaQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsSpaQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSpaQuery.ErroCode = 0;
             this.qsSpaQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSpaQuery.IsShowError = true;
@@ -185,7 +185,7 @@ namespace QUADEDOR.SPA07 {
             this.qsSpaNameQuery.ControlDataCol = "ID|VSpa|VSpaName";
             this.qsSpaNameQuery.ControlLabel = "备件Name";
             this.qsSpaNameQuery.DisplayOnly = false;
-            this.qsSpaNameQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsSpaNameQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSpaNameQuery.ErroCode = 0;
             this.qsSpaNameQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSpaNameQuery.IsShowError = true;
@@ -210,7 +210,7 @@ namespace QUADEDOR.SPA07 {
             this.txtSpaMaintain.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSpaMaintain.ControlLabel = "*备件Code";
             this.txtSpaMaintain.DisplayOnly = false;
-            this.txtSpaMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.txtSpaMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtSpaMaintain.ErroCode = 0;
             this.txtSpaMaintain.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSpaMaintain.LabelWidth = 90;
@@ -236,7 +236,7 @@ namespace QUADEDOR.SPA07 {
             this.txtSpaNameMaintain.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSpaNameMaintain.ControlLabel = "备件Name";
             this.txtSpaNameMaintain.DisplayOnly = false;
-            this.txtSpaNameMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtSpaNameMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSpaNameMaintain.ErroCode = 0;
             this.txtSpaNameMaintain.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSpaNameMaintain.LabelWidth = 80;
@@ -261,7 +261,7 @@ namespace QUADEDOR.SPA07 {
             this.txtRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtRemark.ControlLabel = "备注1";
             this.txtRemark.DisplayOnly = false;
-            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtRemark.ErroCode = 0;
             this.txtRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtRemark.LabelWidth = 90;
@@ -285,7 +285,7 @@ namespace QUADEDOR.SPA07 {
             this.chkSalStop.ControlDataCol = "VSalStopflag";
             this.chkSalStop.ControlLabel = "停止销售Flag";
             this.chkSalStop.DisplayOnly = false;
-            this.chkSalStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.chkSalStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkSalStop.ErroCode = 0;
             this.chkSalStop.LabelLeft = true;
             this.chkSalStop.LabelWidth = 90;
@@ -304,7 +304,7 @@ namespace QUADEDOR.SPA07 {
             this.dtCreate.ControlDataCol = "DCreate";
             this.dtCreate.ControlLabel = "创建日期1";
             this.dtCreate.DisplayOnly = false;
-            this.dtCreate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtCreate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtCreate.ErroCode = 0;
             this.dtCreate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtCreate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -319,7 +319,7 @@ namespace QUADEDOR.SPA07 {
             this.dtCreate.Size = new System.Drawing.Size(193, 27);
             this.dtCreate.TabIndex = 36;
             this.dtCreate.TabStop = false;
-            this.dtCreate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtCreate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtStop
             // 
@@ -327,7 +327,7 @@ namespace QUADEDOR.SPA07 {
             this.dtStop.ControlDataCol = "DStop";
             this.dtStop.ControlLabel = "停用日期1";
             this.dtStop.DisplayOnly = false;
-            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtStop.ErroCode = 0;
             this.dtStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtStop.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -342,7 +342,7 @@ namespace QUADEDOR.SPA07 {
             this.dtStop.Size = new System.Drawing.Size(194, 27);
             this.dtStop.TabIndex = 38;
             this.dtStop.TabStop = false;
-            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // chkStop
             // 
@@ -350,7 +350,7 @@ namespace QUADEDOR.SPA07 {
             this.chkStop.ControlDataCol = "VStop";
             this.chkStop.ControlLabel = "停用标识1";
             this.chkStop.DisplayOnly = false;
-            this.chkStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.chkStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkStop.ErroCode = 0;
             this.chkStop.LabelLeft = true;
             this.chkStop.LabelWidth = 80;
@@ -369,7 +369,7 @@ namespace QUADEDOR.SPA07 {
             this.dtStamp.ControlDataCol = "DTstamp";
             this.dtStamp.ControlLabel = "Stamp";
             this.dtStamp.DisplayOnly = false;
-            this.dtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtStamp.ErroCode = 0;
             this.dtStamp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtStamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -384,7 +384,7 @@ namespace QUADEDOR.SPA07 {
             this.dtStamp.Size = new System.Drawing.Size(82, 27);
             this.dtStamp.TabIndex = 104;
             this.dtStamp.TabStop = false;
-            this.dtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtStamp.Visible = false;
             // 
             // txtID
@@ -394,7 +394,7 @@ namespace QUADEDOR.SPA07 {
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtID.ControlLabel = "ID";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtID.LabelWidth = 20;
@@ -421,7 +421,7 @@ namespace QUADEDOR.SPA07 {
             this.txtAdaptVehicle.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtAdaptVehicle.ControlLabel = "适应车型1";
             this.txtAdaptVehicle.DisplayOnly = false;
-            this.txtAdaptVehicle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtAdaptVehicle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtAdaptVehicle.ErroCode = 0;
             this.txtAdaptVehicle.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtAdaptVehicle.LabelWidth = 90;
@@ -449,7 +449,7 @@ namespace QUADEDOR.SPA07 {
             this.cobVSPAFLAG.ControlLabel = "目录主文件标识1";
             this.cobVSPAFLAG.DisplayOnly = false;
             this.cobVSPAFLAG.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSPAFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobVSPAFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSPAFLAG.ErroCode = 0;
             this.cobVSPAFLAG.LabelWidth = 100;
             this.cobVSPAFLAG.LanguageColumn = "VSPAFLAG";

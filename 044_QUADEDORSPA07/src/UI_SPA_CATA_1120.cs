@@ -30,12 +30,12 @@ namespace QUADEDOR.SPA07 {
 
         #region 公共
         // 定义本业务使用的登陆用户信息。
-        SpaCataSVCProxy.LoginKey loginKey;
+        QUADEDOR.Proxy.SpaCataSVCProxy.LoginKey loginKey;
 
         private void myInit() {
             //获取登陆用户信息。
-            loginKey = GetLoginKey<SpaCataSVCProxy.LoginKey>();
-            SelectedStyle = STMM.STStyle.EditGrid;
+            loginKey = GetLoginKey<QUADEDOR.Proxy.SpaCataSVCProxy.LoginKey>();
+            SelectedStyle = STMM.STStyle.STSP;
 
             // 设定主文件关联字段
             PrimaryKey = txtID.ControlDataCol;
@@ -71,61 +71,50 @@ namespace QUADEDOR.SPA07 {
         }
 
         protected override void GetButtons() {
-            this.CommonButtons = new ToolButton[] {
-                ToolButton.添加,
-                ToolButton.复制添加,
-                ToolButton.修改,
-                ToolButton.保存,
-                ToolButton.删除,
-                ToolButton.撤消,
-                ToolButton.检索,
-                ToolButton.多语言,
-                ToolButton.打印,
-                ToolButton.导出,
-                ToolButton.退出
+            this.CommonButtons = new ToolButton[] {          
+                ToolButton.Close
                 };
 
             this.SelfDefineButtons = new string[][] {
                 new string[]{"ImportFromExcel"} ,
                 new string[]{"SPAC183I"},
-                new string[]{"SPAC183I_IMP"},
-            };
+                new string[]{"SPAC183I_IMP"}, new string[] { "添加" }, new string[] { "复制添加" }, new string[] { "修改" }, new string[] { "保存" }, new string[] { "删除" }, new string[] { "撤消" }, new string[] { "检索" }, new string[] { "多语言" }, new string[] { "打印" }, new string[] { "导出" } };
 
         }
 
         protected override bool ToolStripItemClick(int itemIndex) {
             switch ((ToolButton)itemIndex) {
-                case ToolButton.添加:
+                case (SOLRIFEN.UI.Common.ToolButton)94:
                     #region  添加
                     // The create date is filled in at Add because the control is read-only and the
                     // user cannot enter it.
                     dtCreate.ControlValue = GlobalClass.GetSysDate();
                     break;
                 #endregion
-                case ToolButton.保存:
+                case (SOLRIFEN.UI.Common.ToolButton)97:
                     #region 保存
                     return SaveData();
                     #endregion
-                case ToolButton.删除:
+                case (SOLRIFEN.UI.Common.ToolButton)98:
                     #region 删除
                     return DeleteData();
                     #endregion
-                case ToolButton.检索:
+                case (SOLRIFEN.UI.Common.ToolButton)100:
                     #region 检索
                     RetrieveData();
                     break;
                     #endregion
-                case ToolButton.多语言:
+                case (SOLRIFEN.UI.Common.ToolButton)101:
                     #region 多语言
                     return OpenMultiLanguage();
                     #endregion
-                case ToolButton.打印:
+                case (SOLRIFEN.UI.Common.ToolButton)102:
                     break;
-                case ToolButton.导出:
+                case (SOLRIFEN.UI.Common.ToolButton)103:
                     break;
-                case ToolButton.退出:
+                case ToolButton.Close:
                     break;
-                case ToolButton.复制添加:
+                case (SOLRIFEN.UI.Common.ToolButton)95:
                     break;
                 default:
                     switch (itemIndex) {

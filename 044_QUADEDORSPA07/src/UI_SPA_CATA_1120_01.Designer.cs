@@ -133,7 +133,7 @@ namespace QUADEDOR.SPA07
             this.cobVSPAFLAG.ControlLabel = "目录主文件标识1";
             this.cobVSPAFLAG.DisplayOnly = false;
             this.cobVSPAFLAG.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSPAFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cobVSPAFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSPAFLAG.ErroCode = 0;
             this.cobVSPAFLAG.LabelWidth = 100;
             this.cobVSPAFLAG.LanguageColumn = "VSPAFLAG";
@@ -146,7 +146,7 @@ namespace QUADEDOR.SPA07
             this.cobVSPAFLAG.Size = new System.Drawing.Size(232, 27);
             this.cobVSPAFLAG.TabIndex = 106;
             this.cobVSPAFLAG.TabStop = false;
-            this.cobVSPAFLAG.validType = SOLRIFEN.UI.UserControls.ValidType.EMPTY;
+            this.cobVSPAFLAG.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtSpaNameMaintain
             // 
@@ -155,7 +155,7 @@ namespace QUADEDOR.SPA07
             this.txtSpaNameMaintain.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSpaNameMaintain.ControlLabel = "*主文件名称";
             this.txtSpaNameMaintain.DisplayOnly = false;
-            this.txtSpaNameMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtSpaNameMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSpaNameMaintain.ErroCode = 0;
             this.txtSpaNameMaintain.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSpaNameMaintain.LabelWidth = 80;
@@ -181,7 +181,7 @@ namespace QUADEDOR.SPA07
             this.txtSpaMaintain.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSpaMaintain.ControlLabel = "*主文件代码";
             this.txtSpaMaintain.DisplayOnly = false;
-            this.txtSpaMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtSpaMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtSpaMaintain.ErroCode = 0;
             this.txtSpaMaintain.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSpaMaintain.LabelWidth = 90;
@@ -247,7 +247,7 @@ namespace QUADEDOR.SPA07
             this.dgvLeft.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvLeft.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvLeft.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvLeft.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.SelectionColumn;
+            this.dgvLeft.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvLeft.HideColumnsUndefinedInDataObject = true;
             this.dgvLeft.IfHideZero = false;
             this.dgvLeft.IsShowRowNumber = true;
@@ -337,7 +337,7 @@ namespace QUADEDOR.SPA07
             this.txtQuery.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtQuery.ControlLabel = "*主文件代码/名称";
             this.txtQuery.DisplayOnly = false;
-            this.txtQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.txtQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtQuery.ErroCode = 0;
             this.txtQuery.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtQuery.LabelWidth = 110;
@@ -374,7 +374,7 @@ namespace QUADEDOR.SPA07
             this.dgvRight.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvRight.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvRight.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvRight.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.SelectionColumn;
+            this.dgvRight.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvRight.HideColumnsUndefinedInDataObject = true;
             this.dgvRight.IfHideZero = false;
             this.dgvRight.IsShowRowNumber = true;

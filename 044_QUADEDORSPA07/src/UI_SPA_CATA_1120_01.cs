@@ -10,6 +10,7 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace QUADEDOR.SPA07
 {
@@ -66,8 +67,8 @@ namespace QUADEDOR.SPA07
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[]{ToolButton.修改,
-             ToolButton.删除, ToolButton.刷新, ToolButton.退出,ToolButton.确认,ToolButton.关闭};
+            CommonButtons = new ToolButton[]{    ToolButton.Close};
+            this.SelfDefineButtons = new string[][] { new string[] { "修改" }, new string[] { "删除" }, new string[] { "刷新" }, new string[] { "确认" }, new string[] { "关闭" } };
         }
 
         /// <summary>
@@ -84,26 +85,26 @@ namespace QUADEDOR.SPA07
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.修改:
+                case (SOLRIFEN.UI.Common.ToolButton)91:
                     result = DO_Save();
                     break;
-                case ToolButton.删除:
+                case (SOLRIFEN.UI.Common.ToolButton)92:
                     result = DO_Delete();
                     break;
-                case ToolButton.刷新:
+                case (SOLRIFEN.UI.Common.ToolButton)93:
                     result = DO_Refresh();
                     break;
-                case ToolButton.新增:
+                case (SOLRIFEN.UI.Common.ToolButton)97:
                     break;
-                case ToolButton.导出:
+                case (SOLRIFEN.UI.Common.ToolButton)98:
                     break;
-                case ToolButton.退出:
+                case ToolButton.Close:
                     break;
-                case ToolButton.返回:
+                case (SOLRIFEN.UI.Common.ToolButton)96:
                     break;
-                case ToolButton.关闭:
+                case (SOLRIFEN.UI.Common.ToolButton)95:
                     break;
-                case ToolButton.确认:
+                case (SOLRIFEN.UI.Common.ToolButton)94:
                     break;
                 default:
                     break;
@@ -322,7 +323,7 @@ namespace QUADEDOR.SPA07
                 be.VPARENTCODE = mainBE.VSpa;
                 be.VPARENTNAME = mainBE.VSpaName;
                 be.NQTY = 1;
-                this.AddRowToGridView<SPAC183I>(be, ContainerState.Query, this.dgvLeft, "VCODE", -1);
+                this.AddRowToGridView<SPAC183I>(be, ContainerState.NotModify, this.dgvLeft, "VCODE", -1);
                 dgvRight.DeleteGridRow("VCODE", be.VCODE);
             }
 

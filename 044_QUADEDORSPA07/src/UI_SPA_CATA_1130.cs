@@ -93,13 +93,13 @@ namespace QUADEDOR.SPA07
             //设置按钮
             CommonButtons = new ToolButton[]
                             {
-                                ToolButton.buttonSave,
+                                ToolButton.Save,
                                 ToolButton.buttonClear, //前清
-                                ToolButton.buttonDelete, //前删
-                                ToolButton.buttonRetrieve, //查询前
+                                ToolButton.Delete, //前删
+                                ToolButton.Refresh, //查询前
                                 ToolButton.buttonDetailLanguage,
-                                ToolButton.buttonExit, //退出
-                                ToolButton.buttonCancel,
+                                ToolButton.Close, //退出
+                                ToolButton.Cancel,
                                 ToolButton.buttonRef // 功能区刷新
                             };
             SelfDefineButtons = new string[][] {
@@ -113,24 +113,24 @@ namespace QUADEDOR.SPA07
             //按钮的单击事件处理
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonCancel:
+                case ToolButton.Cancel:
                     // Cancel points the player at a dummy movie name and stops it, so a preview of
                     // a picked but unsaved file does not stay on screen.
                     axShockwaveFlash1.Movie = "aaa";
                     axShockwaveFlash1.Stop();
                     break;
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     return SaveData(); //执行保存方法
-                case ToolButton.buttonDelete:
+                case ToolButton.Delete:
                     return DeleteData(); //执行删除方法
-                case ToolButton.buttonRetrieve:
+                case ToolButton.Refresh:
                     RetrieveData(); //执行查询方法
                     break;
                 case ToolButton.buttonDetailLanguage:
                     return OpenMultiLanguage();  // 多语
                 case ToolButton.buttonClear:
                     break;
-                case ToolButton.buttonExit:
+                case ToolButton.Close:
                     break;
                 case ToolButton.buttonRef:
                     break;

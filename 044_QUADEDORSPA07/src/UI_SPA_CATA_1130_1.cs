@@ -90,7 +90,7 @@ namespace QUADEDOR.SPA07
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[]{
-            ToolButton.CLOSE,ToolButton.SAVE
+            ToolButton.Close,ToolButton.Save
             };
             this.SelfDefineButtons = new string[][]{
                  new string[] { "SelectPath"},
@@ -104,9 +104,9 @@ namespace QUADEDOR.SPA07
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.NEW:
+                case ToolButton.Add:
                     break;
-                case ToolButton.SAVE:
+                case ToolButton.Save:
                     break;
                 default:
                     // Self-defined buttons arrive as 91 to 94 in the order listed in GetButtons:

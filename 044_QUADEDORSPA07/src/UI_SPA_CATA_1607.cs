@@ -46,8 +46,8 @@ namespace QUADEDOR.SPA07
 
         private void UI_SPA_CATA_1607_Shown(object sender, EventArgs e)
         {
-            this.ChangeToolStripButtonVisible(ToolButton.SAVE, false);
-            this.ChangeToolStripButtonVisible(ToolButton.NEW, false);
+            this.ChangeToolStripButtonVisible(ToolButton.Save, false);
+            this.ChangeToolStripButtonVisible(ToolButton.Add, false);
         }
 
         private bool btnRetrieve_ButtonClick(object sender, EventArgs e)
@@ -151,7 +151,7 @@ SELECT ' ' AS 备件代码, ' ' AS 备件名称, 0 AS 订货数量
             // Only CLOSE is offered, and the Shown handler also hides SAVE and NEW, so the cart
             // cannot be edited from this screen.
             this.CommonButtons = new ToolButton[]{
-                ToolButton.CLOSE
+                ToolButton.Close
         };
         }
 
@@ -167,7 +167,7 @@ SELECT ' ' AS 备件代码, ' ' AS 备件名称, 0 AS 订货数量
             switch (buttonIndex)
             {
                
-                case ToolButton.QUERY:
+                case ToolButton.Refresh:
                     result = this.DoQuery();
                     break;
 

@@ -256,7 +256,7 @@ namespace QUADEDOR.SPA07
         {
             CommonButtons = new ToolButton[]
             {
-                ToolButton.ADD,ToolButton.DELETE, ToolButton.SUBADD,ToolButton.SUBDELETE,ToolButton.SAVE,ToolButton.EXCEL,ToolButton.EXIT
+                ToolButton.Add,ToolButton.Delete, ToolButton.SUBADD,ToolButton.SUBDELETE,ToolButton.Save,ToolButton.EXCEL,ToolButton.Close
             };
 
 
@@ -271,10 +271,10 @@ namespace QUADEDOR.SPA07
             bool result = true;
             switch (btnIndex)
             {
-                case (int)ToolButton.ADD:
+                case (int)ToolButton.Add:
                     Do_Add();
                     break;
-                case (int)ToolButton.DELETE:
+                case (int)ToolButton.Delete:
                     Do_deleteMain();
                     break;
                 case (int)ToolButton.SUBADD:
@@ -283,22 +283,22 @@ namespace QUADEDOR.SPA07
                 case (int)ToolButton.SUBDELETE:
                     Do_SubDelete();
                     break;
-                case (int)ToolButton.SAVE:
+                case (int)ToolButton.Save:
                     SaveData();//保存可变新数据
                     // The status is cleared after every save, whatever the result.
                     vStatus = "";
                     break;
-                case (int)ToolButton.EXIT:
+                case (int)ToolButton.Close:
                     this.Close();
                     break;
-                case (int)ToolButton.REFRESH:
+                case (int)ToolButton.Refresh:
                     // Refresh reloads the tree from parent 0 with the fixed category "10".
                     RetrieveData(0,"10");
                     break;
                 case (int)ToolButton.EXCEL:
                     dgvMaintain.ExportToExcel();
                     break;
-                case (int)ToolButton.PRINT:
+                case (int)ToolButton.Print:
                     break;
                 case (int)ToolButton.HELP:
                     break;

@@ -11,10 +11,8 @@ using SOLRIFEN.UI.Common.I;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
 using SOLRIFEN.UI.Excel;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Global.GlobalSettings;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using AxShockwaveFlashObjects;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SpaCataSVCProxy;
@@ -186,9 +184,9 @@ namespace QUADEDOR.SPA07
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] 
             {
-                SOLRIFEN.UI.Common.ToolButton.buttonExport,
+                SOLRIFEN.UI.Common.ToolButton.ExportToExcel,
                 SOLRIFEN.UI.Common.ToolButton.buttonShowAll,
-                SOLRIFEN.UI.Common.ToolButton.buttonExcel,
+                SOLRIFEN.UI.Common.ToolButton.ExportToExcel,
                 SOLRIFEN.UI.Common.ToolButton.buttonCustomized,
                 SOLRIFEN.UI.Common.ToolButton.buttonTrans,
                 SOLRIFEN.UI.Common.ToolButton.buttonQuickLocate
@@ -218,7 +216,7 @@ namespace QUADEDOR.SPA07
             switch ((SOLRIFEN.UI.Common.ToolButton)btnIndex)
             {
                 // 刷新
-                case SOLRIFEN.UI.Common.ToolButton.buttonExport:
+                case SOLRIFEN.UI.Common.ToolButton.ExportToExcel:
                     {
                         RetrieveData(0, "10");
                         break;
@@ -241,7 +239,7 @@ namespace QUADEDOR.SPA07
                         break;
                     }
                 // 生成Excel
-                case SOLRIFEN.UI.Common.ToolButton.buttonExcel:
+                case SOLRIFEN.UI.Common.ToolButton.ExportToExcel:
                     {
                         dgvBrowse.ExportToExcel();
                         break;
@@ -260,22 +258,22 @@ namespace QUADEDOR.SPA07
                         break;
                     }
                 // 增加
-                case SOLRIFEN.UI.Common.ToolButton.buttonAdd:
+                case SOLRIFEN.UI.Common.ToolButton.Add:
                     {
                         break;
                     }
                 // 删除
-                case SOLRIFEN.UI.Common.ToolButton.buttonDelete:
+                case SOLRIFEN.UI.Common.ToolButton.Delete:
                     {
                         break;
                     }
                 // 编辑
-                case SOLRIFEN.UI.Common.ToolButton.buttonModify:
+                case SOLRIFEN.UI.Common.ToolButton.Modify:
                     {
                         break;
                     }
                 // 保存
-                case SOLRIFEN.UI.Common.ToolButton.buttonSave:
+                case SOLRIFEN.UI.Common.ToolButton.Save:
                     {
                         break;
                     }

@@ -1,5 +1,4 @@
 namespace QUADEDOR.SPA07 {
-    using AxShockwaveFlashObjects;
     using SOLRIFEN.UI;
     using SOLRIFEN.UI.Common;
     using SOLRIFEN.UI.Common.TDS.Global;

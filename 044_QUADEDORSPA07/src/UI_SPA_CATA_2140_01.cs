@@ -123,25 +123,25 @@ namespace QUADEDOR.SPA07
         #region 覆写方法
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.buttonSave, ToolButton.buttonDelete, ToolButton.buttonReload, ToolButton.buttonClose, ToolButton.buttonReturn };
+            base.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Delete,  ToolButton.Close };
 
             if (flagforadds)
-                base.SelfDefineButtons = new string[][] { new string[] { "SAVETOBILL" } };
+                base.SelfDefineButtons = new string[][] { new string[] { "SAVETOBILL" }, new string[] { "buttonReload" }, new string[] { "buttonReturn" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     MessageBoxHelper.MessageBoxOKText("保存成功！");
                     break;
-                case ToolButton.buttonClose:
+                case ToolButton.Close:
                     break;
-                case ToolButton.buttonDelete:
+                case ToolButton.Delete:
                     this.DoDelete();
                     break;
-                case ToolButton.buttonReturn:
+                case (SOLRIFEN.UI.Common.ToolButton)93:
                     bSpaList = true;
                     ((Form)this).Close();
                     break;

@@ -82,9 +82,9 @@ namespace QUADEDOR.SPA07
         {
             this.CommonButtons = new ToolButton[] 
                                                     {
-                                                            ToolButton.buOK,
-                                                            ToolButton.buCancel,
-                                                            ToolButton.buExit 
+                                                            ToolButton.Ok,
+                                                            ToolButton.Cancel,
+                                                            ToolButton.Close 
                                                     };
             // 数组保存编辑状态下关联的工具按钮
             this.SelfDefineButtons = new string[][] 
@@ -104,15 +104,15 @@ namespace QUADEDOR.SPA07
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buOK:
+                case ToolButton.Ok:
 
                     break;
 
-                case ToolButton.buCancel:
+                case ToolButton.Cancel:
 
                     break;
 
-                case ToolButton.buExit:
+                case ToolButton.Close:
 
                     break;
                 default:

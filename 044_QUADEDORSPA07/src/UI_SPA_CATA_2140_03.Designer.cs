@@ -100,7 +100,7 @@ namespace QUADEDOR.SPA07
             this.dt_caozuo.ControlDataCol = "";
             this.dt_caozuo.ControlLabel = "操作日期";
             this.dt_caozuo.DisplayOnly = false;
-            this.dt_caozuo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dt_caozuo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dt_caozuo.ErroCode = 0;
             this.dt_caozuo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dt_caozuo.LabelWidth = 60;
@@ -114,7 +114,7 @@ namespace QUADEDOR.SPA07
             this.dt_caozuo.Size = new System.Drawing.Size(161, 27);
             this.dt_caozuo.TabIndex = 75;
             this.dt_caozuo.TabStop = false;
-            this.dt_caozuo.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_caozuo.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dt_huanxing
             // 
@@ -122,7 +122,7 @@ namespace QUADEDOR.SPA07
             this.dt_huanxing.ControlDataCol = "";
             this.dt_huanxing.ControlLabel = "*换型日期";
             this.dt_huanxing.DisplayOnly = false;
-            this.dt_huanxing.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dt_huanxing.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_huanxing.ErroCode = 0;
             this.dt_huanxing.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dt_huanxing.LabelWidth = 60;
@@ -135,7 +135,7 @@ namespace QUADEDOR.SPA07
             this.dt_huanxing.ShowUpDown = false;
             this.dt_huanxing.Size = new System.Drawing.Size(161, 27);
             this.dt_huanxing.TabIndex = 74;
-            this.dt_huanxing.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_huanxing.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // tx_caozuoyuan
             // 
@@ -144,7 +144,7 @@ namespace QUADEDOR.SPA07
             this.tx_caozuoyuan.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tx_caozuoyuan.ControlLabel = "操作员";
             this.tx_caozuoyuan.DisplayOnly = false;
-            this.tx_caozuoyuan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.tx_caozuoyuan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tx_caozuoyuan.ErroCode = 0;
             this.tx_caozuoyuan.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tx_caozuoyuan.LabelWidth = 100;
@@ -170,7 +170,7 @@ namespace QUADEDOR.SPA07
             this.tb_beizhu.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_beizhu.ControlLabel = "备注";
             this.tb_beizhu.DisplayOnly = false;
-            this.tb_beizhu.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tb_beizhu.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_beizhu.ErroCode = 0;
             this.tb_beizhu.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_beizhu.LabelWidth = 100;
@@ -195,7 +195,7 @@ namespace QUADEDOR.SPA07
             this.tb_banben.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_banben.ControlLabel = "*版本号";
             this.tb_banben.DisplayOnly = false;
-            this.tb_banben.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tb_banben.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_banben.ErroCode = 0;
             this.tb_banben.LabelForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(110)))), ((int)(((byte)(0)))));
             this.tb_banben.LabelWidth = 100;
@@ -220,7 +220,7 @@ namespace QUADEDOR.SPA07
             this.qs_code2.ControlDataCol = "|";
             this.qs_code2.ControlLabel = "*换型配件代码";
             this.qs_code2.DisplayOnly = false;
-            this.qs_code2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qs_code2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_code2.ErroCode = 0;
             this.qs_code2.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_code2.IsShowError = true;
@@ -245,7 +245,7 @@ namespace QUADEDOR.SPA07
             this.qs_code.ControlDataCol = "|";
             this.qs_code.ControlLabel = "目录配件代码";
             this.qs_code.DisplayOnly = false;
-            this.qs_code.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qs_code.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_code.ErroCode = 0;
             this.qs_code.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_code.IsShowError = true;

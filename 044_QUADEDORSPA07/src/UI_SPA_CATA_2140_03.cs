@@ -7,7 +7,6 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Excel;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
-using DMS.Utilities;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
@@ -49,13 +48,12 @@ namespace QUADEDOR.SPA07
         {
             // These toolbar buttons are enabled. The import button is added as a self-defined
             // button.
-            this.CommonButtons = new ToolButton[]{ToolButton.btnAdd, ToolButton.btnDelete, ToolButton.btnSendAudit, ToolButton.btnCopy, 
-                ToolButton.btnSave,ToolButton.btnReload, ToolButton.btnExportExcel,
-                ToolButton.btnPrint,ToolButton.btnTaskList, ToolButton.Quit};
+            this.CommonButtons = new ToolButton[]{ToolButton.Add, ToolButton.Delete,  ToolButton.CopyRecord, 
+                ToolButton.Save,  ToolButton.ExportToExcel,
+                ToolButton.Print,  ToolButton.Close};
             this.SelfDefineButtons = new string[][]
                 {
-                    new string[]{"ImportFromExcel"},
-                };
+                    new string[]{"ImportFromExcel"}, new string[] { "btnSendAudit" }, new string[] { "btnReload" }, new string[] { "btnTaskList" } };
         }
 
 
@@ -152,7 +150,7 @@ namespace QUADEDOR.SPA07
             {
                 try
                 {
-                    client.GetPerson(ref dc,Nopt, loginkey);
+                    client.GetPerson(out dc,Nopt, loginkey);
 
                 }
                 catch (Exception ex)
@@ -182,25 +180,25 @@ namespace QUADEDOR.SPA07
             bool result = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.btnAdd:
+                case ToolButton.Add:
                     this.Add();
                     break;
-                case ToolButton.btnDelete:
+                case ToolButton.Delete:
                     this.Delete();
                     break;
-                case ToolButton.btnCopy:
+                case ToolButton.CopyRecord:
                     this.Copy();
                     break;
-                case ToolButton.btnSave:
+                case ToolButton.Save:
                     result = this.DoSave();
                     break;
-                case ToolButton.btnReload:
+                case (SOLRIFEN.UI.Common.ToolButton)93:
                     this.Quary();
                     break;
-                case ToolButton.btnExportExcel:
+                case ToolButton.ExportToExcel:
                     this.dgvMaintain.ExportToExcel();
                     break;
-                case ToolButton.Quit:
+                case ToolButton.Close:
                     break;
             }
             // The import button is a self-defined button, so it is matched by index after the
@@ -228,7 +226,7 @@ namespace QUADEDOR.SPA07
                     // A fresh list is passed by ref for the service to fill. The grid is rebound
                     // to it after the client closes.
                     ls = new BindingList<ChangeTpyeInfo>();
-                    sclient.GetChangeTpyeInfoByMainID(ref ls, Convert.ToDecimal(Id), this.loginkey);
+                    sclient.GetChangeTpyeInfoByMainID(out ls, Convert.ToDecimal(Id), this.loginkey);
                 }
                 catch (Exception ex)
                 {

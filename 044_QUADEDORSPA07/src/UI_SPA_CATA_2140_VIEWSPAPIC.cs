@@ -6,13 +6,12 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using System.IO;
 using QUADEDOR.Proxy;
-using QUADEDOR.SYS03Business;
 namespace QUADEDOR.SPA07
 {
     public partial class UI_SPA_CATA_2140_VIEWSPAPIC : FreeBaseForm
     {
         private decimal nspa = 0;
-        SpaCataSVCProxy.LoginKey loginkey = null;
+        QUADEDOR.Proxy.SpaCataSVCProxy.LoginKey loginkey = null;
         /// <summary>
         /// The cache folder depends on the current working directory, not on the program's own
         /// folder.
@@ -21,7 +20,7 @@ namespace QUADEDOR.SPA07
         public UI_SPA_CATA_2140_VIEWSPAPIC(decimal nspa)
         {
             InitializeComponent();
-            loginkey = GetLoginKey<SpaCataSVCProxy.LoginKey>();
+            loginkey = GetLoginKey<QUADEDOR.Proxy.SpaCataSVCProxy.LoginKey>();
             this.Text = "查看配件实物图片";
             this.nspa = nspa;
             this.Load += new EventHandler(UI_SPA_CATA_2140_VIEWSPAPIC_Load);
@@ -56,7 +55,7 @@ namespace QUADEDOR.SPA07
 
             string path = "";//图片本地保存的路径
             byte[] mstr = null;//图片的byte[]
-            SpaCataSVCProxy.DealerPicDC dic = new QUADEDOR.Proxy.SpaCataSVCProxy.DealerPicDC();
+            QUADEDOR.Proxy.SpaCataSVCProxy.DealerPicDC dic = new QUADEDOR.Proxy.SpaCataSVCProxy.DealerPicDC();
             // "REFRESH" leaves the path empty. File.Exists returns false for an empty path, so the
             // picture is always fetched from the service and the cache file is overwritten.
             if (V_FLAG != "REFRESH")//判断是否刷数据
@@ -111,11 +110,11 @@ namespace QUADEDOR.SPA07
             // shown.
             WaitingHelper.Close();
         }
-        private SpaCataSVCProxy.DealerPicDC GetPicByNMainID(decimal mainid)
+        private QUADEDOR.Proxy.SpaCataSVCProxy.DealerPicDC GetPicByNMainID(decimal mainid)
         {
-            SpaCataSVCProxy.LoginKey lc = GetLoginKey<SpaCataSVCProxy.LoginKey>();
-            SpaCataSVCProxy.DealerPicDC dpd = new SpaCataSVCProxy.DealerPicDC();
-            using (SpaCataSVCProxy.SpaCataSVCClient client = ProxyInstance.GetSpaCataSVCClient())
+            QUADEDOR.Proxy.SpaCataSVCProxy.LoginKey lc = GetLoginKey<QUADEDOR.Proxy.SpaCataSVCProxy.LoginKey>();
+            QUADEDOR.Proxy.SpaCataSVCProxy.DealerPicDC dpd = new QUADEDOR.Proxy.SpaCataSVCProxy.DealerPicDC();
+            using (QUADEDOR.Proxy.SpaCataSVCProxy.SpaCataSVCClient client = ProxyInstance.GetSpaCataSVCClient())
             {
                 try
                 {

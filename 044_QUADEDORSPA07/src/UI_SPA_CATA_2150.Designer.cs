@@ -134,7 +134,7 @@ namespace QUADEDOR.SPA07
             this.qsTHWLDM.ControlDataCol = "|";
             this.qsTHWLDM.ControlLabel = "替换为物料代码1";
             this.qsTHWLDM.DisplayOnly = false;
-            this.qsTHWLDM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsTHWLDM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsTHWLDM.ErroCode = 0;
             this.qsTHWLDM.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsTHWLDM.IsShowError = true;
@@ -162,7 +162,7 @@ namespace QUADEDOR.SPA07
             this.qsWLDM.ControlDataCol = "|";
             this.qsWLDM.ControlLabel = "物料代码1";
             this.qsWLDM.DisplayOnly = false;
-            this.qsWLDM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsWLDM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsWLDM.ErroCode = 0;
             this.qsWLDM.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsWLDM.IsShowError = true;
@@ -190,7 +190,7 @@ namespace QUADEDOR.SPA07
             this.qsWLH.ControlDataCol = "|";
             this.qsWLH.ControlLabel = "物料号1";
             this.qsWLH.DisplayOnly = true;
-            this.qsWLH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsWLH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsWLH.ErroCode = 0;
             this.qsWLH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsWLH.IsShowError = true;
@@ -244,7 +244,7 @@ namespace QUADEDOR.SPA07
             this.dgvGridMiddle.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvGridMiddle.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvGridMiddle.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvGridMiddle.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Edit;
+            this.dgvGridMiddle.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvGridMiddle.HideColumnsUndefinedInDataObject = true;
             this.dgvGridMiddle.IfHideZero = false;
             this.dgvGridMiddle.IsShowRowNumber = true;

@@ -9,19 +9,16 @@ using System.ServiceModel.Channels;
 using System.ComponentModel;
 
 using SOLRIFEN.UI;
-using DMS.BusinessObject.Compatible;
-using DMS.BusinessObject.Base;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
 
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.BusinessObject;
 using SOLRIFEN.UI.Excel;
 
 using QUADEDOR.Proxy.SpaCataSVCProxy;
-using QUADEDOR.Proxy.Base;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 #endregion
 
 namespace QUADEDOR.SPA07
@@ -34,7 +31,7 @@ namespace QUADEDOR.SPA07
     {
         #region 字段
 
-        private SpaCataSVCProxy.LoginKey loginKey = null;
+        private QUADEDOR.Proxy.SpaCataSVCProxy.LoginKey loginKey = null;
         DataSet dsjixing = new DataSet();
         private string ls_jx = null;
         private decimal ncx = 0;
@@ -57,12 +54,12 @@ namespace QUADEDOR.SPA07
         private void MyInt()
         {
             this.Shown += new EventHandler(UI_SPA_CATA_2140_Shown);     
-            loginKey = GetLoginKey<SpaCataSVCProxy.LoginKey>();
+            loginKey = GetLoginKey<QUADEDOR.Proxy.SpaCataSVCProxy.LoginKey>();
             // The tree data is fetched once, in the constructor, and bound only in the Shown
             // handler. If the fetch fails, GetTipData returns an empty DataSet, and Tables[0] in
             // the Shown handler then throws.
             dsjixing = GetTipData(21383572, new string[] { loginKey.CompanyId.ToString() });
-            dgvGridMiddle.SetDataSource<SpaCataSVCProxy.SPAC2150>("DO_SPAC2150", new BindingList<SpaCataSVCProxy.SPAC2150>());
+            dgvGridMiddle.SetDataSource<QUADEDOR.Proxy.SpaCataSVCProxy.SPAC2150>("DO_SPAC2150", new BindingList<QUADEDOR.Proxy.SpaCataSVCProxy.SPAC2150>());
             tc_jixing.AfterSelect += new TreeViewEventHandler(tc_jixing_AfterSelect);
             // The part picker loads its list only after a model is selected, because the selected
             // node's id filters the list.
@@ -119,13 +116,11 @@ namespace QUADEDOR.SPA07
             this.CommonButtons = new ToolButton[]{
                 ToolButton.Save,
                 ToolButton.Delete,
-                ToolButton.Export,
-                ToolButton.Upload
+                ToolButton.ExportToExcel
             };
             this.SelfDefineButtons = new string[][] { 
                 new string[] { "ImportFromExcel"},
-                new string[] { "ExcelModel"} 
-            };
+                new string[] { "ExcelModel"}, new string[] { "Upload" } };
 
 
         }
@@ -199,7 +194,7 @@ namespace QUADEDOR.SPA07
                         ncx = decimal.Parse(tc_jixing.SelectedNode.Tag.ToString());
                     }
                     var dctSPAC3110 = model.GetSPAC2150List(ncx, qsWLH.ControlValueDecimal, this.loginKey);
-                    dgvGridMiddle.SetDataSource<SpaCataSVCProxy.SPAC2150>("DO_SPAC2150", dctSPAC3110);
+                    dgvGridMiddle.SetDataSource<QUADEDOR.Proxy.SpaCataSVCProxy.SPAC2150>("DO_SPAC2150", dctSPAC3110);
 
                         foreach (DataGridViewRow row in this.dgvGridMiddle.Rows)
                         {
@@ -251,7 +246,7 @@ namespace QUADEDOR.SPA07
             {
                 try
                 {
-                    BindingList<SpaCataSVCProxy.SPAC2150> list = this.dgvGridMiddle.GetNewAndModifyRows2< SpaCataSVCProxy.SPAC2150>();
+                    BindingList<QUADEDOR.Proxy.SpaCataSVCProxy.SPAC2150> list = this.dgvGridMiddle.GetNewAndModifyRows2< QUADEDOR.Proxy.SpaCataSVCProxy.SPAC2150>();
                     // When nothing is new or changed the service is not called and true is
                     // returned.
                     if (list.Count > 0)
@@ -465,14 +460,14 @@ namespace QUADEDOR.SPA07
                     dt = excel.GetSheetByName(list[0]);
                 }
 
-                BindingList<SpaCataSVCProxy.SPAW2150_EXCEL> dcList = new BindingList<SpaCataSVCProxy.SPAW2150_EXCEL>();
+                BindingList<QUADEDOR.Proxy.SpaCataSVCProxy.SPAW2150_EXCEL> dcList = new BindingList<QUADEDOR.Proxy.SpaCataSVCProxy.SPAW2150_EXCEL>();
                 foreach (DataRow row in dt.Rows)
                 {
                     // A row with an empty first cell is skipped, so blank trailing rows in the
                     // sheet are ignored.
                     if (!row.IsNull(0))//如果第一列线体为空，则不传值
                     {
-                        SpaCataSVCProxy.SPAW2150_EXCEL dc = new SpaCataSVCProxy.SPAW2150_EXCEL();
+                        QUADEDOR.Proxy.SpaCataSVCProxy.SPAW2150_EXCEL dc = new QUADEDOR.Proxy.SpaCataSVCProxy.SPAW2150_EXCEL();
                         dc.CXH = row[0].ToString();
                         dc.CCJ = row[1].ToString();
                         dc.VSPA = row[2].ToString();

@@ -14,6 +14,7 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
+using ProxyInstance = QUADEDOR.Proxy.ProxyInstance;
 namespace QUADEDOR.SPA07
 {
     public partial class UI_SPA_CATA_2160 : FreeBaseForm
@@ -81,7 +82,7 @@ namespace QUADEDOR.SPA07
         /// </summary>
         protected override void  GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.buttonQuery, ToolButton.buttonExit };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Close };
             SelfDefineButtons = new string[][] { new string[] { "PrevPage" } };
         }
         protected override bool ToolStripItemClick(int itemIndex)
@@ -233,7 +234,7 @@ namespace QUADEDOR.SPA07
             {
                 if (proxy != null)
                 {
-                    proxy.Dispose();
+                    ((IDisposable)proxy).Dispose();
                 }
             }
             if (ds != null && ds.Tables.Count > 0)
@@ -606,7 +607,7 @@ namespace QUADEDOR.SPA07
             this.txtQuerry.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtQuerry.ControlLabel = "";
             this.txtQuerry.DisplayOnly = false;
-            this.txtQuerry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtQuerry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtQuerry.ErroCode = 0;
             this.txtQuerry.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtQuerry.LabelWidth = 0;
@@ -797,7 +798,7 @@ namespace QUADEDOR.SPA07
             this.dgvMaintain.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvMaintain.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvMaintain.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvMaintain.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.XP;
+            this.dgvMaintain.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvMaintain.HideColumnsUndefinedInDataObject = true;
             this.dgvMaintain.IfHideZero = false;
             this.dgvMaintain.IsShowRowNumber = true;

@@ -81,7 +81,7 @@ namespace QUADEDOR.SPA07
             this.备注});
             this.grid_main.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grid_main.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.grid_main.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.GridSummary;
+            this.grid_main.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.grid_main.HideColumnsUndefinedInDataObject = true;
             this.grid_main.IfHideZero = false;
             this.grid_main.IsShowRowNumber = true;
@@ -98,7 +98,7 @@ namespace QUADEDOR.SPA07
             this.grid_main.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.grid_main.ShieldValueChange = false;
             this.grid_main.Size = new System.Drawing.Size(792, 548);
-            this.grid_main.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.TopAndFixedOnTable;
+            this.grid_main.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.grid_main.TabIndex = 0;
             // 
             // 成功标识

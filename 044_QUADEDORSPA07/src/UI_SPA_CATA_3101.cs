@@ -209,7 +209,7 @@ namespace QUADEDOR.SPA07
                 {
                     // The service returns its own message through the ref argument, and the same
                     // flag picks the target reference type.
-                    ret = client.Spaw030ExcelVdr(sheetTable, isfirstpage, loginkeySet, ref mess);
+                    ret = client.Spaw030ExcelVdr(sheetTable, isfirstpage, loginkeySet, out mess);
                     
                 }
                 catch (Exception ex)

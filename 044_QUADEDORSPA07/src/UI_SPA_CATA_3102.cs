@@ -3,7 +3,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using SOLRIFEN.UI.Client;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
 using QUADEDOR.Proxy;
@@ -12,10 +11,7 @@ using QUADEDOR.Proxy.SpaSalOrderSVC;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Common.TDS.Global;
-using SOLRIFEN.UI.CustomControls;
-using SOLRIFEN.UI.Common.TDS.CommonControl;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using DMS.Common;
 #endregion
 
 namespace QUADEDOR.SPA07
@@ -141,7 +137,7 @@ namespace QUADEDOR.SPA07
             this.tx_cartype.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tx_cartype.ControlLabel = "车型";
             this.tx_cartype.DisplayOnly = false;
-            this.tx_cartype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tx_cartype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tx_cartype.ErroCode = 0;
             this.tx_cartype.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tx_cartype.LabelWidth = 50;
@@ -166,7 +162,7 @@ namespace QUADEDOR.SPA07
             this.tx_dipan.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tx_dipan.ControlLabel = "底盘号";
             this.tx_dipan.DisplayOnly = false;
-            this.tx_dipan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tx_dipan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tx_dipan.ErroCode = 0;
             this.tx_dipan.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tx_dipan.LabelWidth = 50;
@@ -191,7 +187,7 @@ namespace QUADEDOR.SPA07
             this.tx_Vin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tx_Vin.ControlLabel = "VIN";
             this.tx_Vin.DisplayOnly = false;
-            this.tx_Vin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tx_Vin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tx_Vin.ErroCode = 0;
             this.tx_Vin.LabelForeColor = System.Drawing.Color.FromArgb(255, 110, 0);
             this.tx_Vin.LabelWidth = 50;
@@ -251,7 +247,7 @@ namespace QUADEDOR.SPA07
             this.grid_bom.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.grid_bom.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grid_bom.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.grid_bom.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Edit;
+            this.grid_bom.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.grid_bom.HideColumnsUndefinedInDataObject = true;
             this.grid_bom.IfHideZero = false;
             this.grid_bom.IsShowRowNumber = true;
@@ -335,7 +331,7 @@ namespace QUADEDOR.SPA07
             this.qs_gongyingshagn.ControlDataCol = "|";
             this.qs_gongyingshagn.ControlLabel = "供应商";
             this.qs_gongyingshagn.DisplayOnly = false;
-            this.qs_gongyingshagn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qs_gongyingshagn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_gongyingshagn.ErroCode = 0;
             this.qs_gongyingshagn.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_gongyingshagn.IsShowError = true;
@@ -359,7 +355,7 @@ namespace QUADEDOR.SPA07
             this.qs_pic.ControlDataCol = "|";
             this.qs_pic.ControlLabel = "图号";
             this.qs_pic.DisplayOnly = false;
-            this.qs_pic.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qs_pic.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_pic.ErroCode = 0;
             this.qs_pic.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_pic.IsShowError = true;
@@ -383,7 +379,7 @@ namespace QUADEDOR.SPA07
             this.qs_zongcheng.ControlDataCol = "|";
             this.qs_zongcheng.ControlLabel = "总成";
             this.qs_zongcheng.DisplayOnly = false;
-            this.qs_zongcheng.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qs_zongcheng.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_zongcheng.ErroCode = 0;
             this.qs_zongcheng.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_zongcheng.IsShowError = true;
@@ -419,7 +415,7 @@ namespace QUADEDOR.SPA07
             this.grid_main.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.grid_main.Dock = System.Windows.Forms.DockStyle.Fill;
             this.grid_main.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.grid_main.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Edit;
+            this.grid_main.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.grid_main.HideColumnsUndefinedInDataObject = true;
             this.grid_main.IfHideZero = false;
             this.grid_main.IsShowRowNumber = true;
@@ -626,13 +622,13 @@ namespace QUADEDOR.SPA07
         #region 按钮区域
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.ButtonFind, ToolButton.ButtonExcel, ToolButton.ButtonClose };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.Close };
             // The authority is checked here again because GetButtons can run before Myint. Users
             // with the authority get Add, START and STOP in place of Find and Excel.
             check = GlobalClassTDS.IsExistPersonRelatingOperationAuthority(loginkey.OperatorId, "SPACATAMAINQD", "10");
             if (check)
             {
-                this.CommonButtons = new ToolButton[] { ToolButton.ButtonAdd, ToolButton.ButtonClose };
+                this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Close };
                 SelfDefineButtons = new String[][] {
                                                   new String[]{"START"},
                                                  new String[]{"STOP"},
@@ -648,14 +644,14 @@ namespace QUADEDOR.SPA07
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.ButtonFind:
+                case ToolButton.Refresh:
                     quary(isFirstPage);
                     break;
-                case ToolButton.ButtonAdd:
+                case ToolButton.Add:
                     // The Add button sends "DEL" with the current tab flag. It is only offered
                     // when the user holds the SPACATAMAINQD authority.
                     flag = DoSave("DEL", isFirstPage, true);
-                    break;                case ToolButton.ButtonExcel:
+                    break;                case ToolButton.ExportToExcel:
                     if (tab_main.SelectedIndex == 0)
                     {
                     grid_bom.ExportToExcel();

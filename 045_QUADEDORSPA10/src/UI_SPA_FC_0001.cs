@@ -11,7 +11,6 @@ using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SpaSeasontypeSVCProxy;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using QUADEDOR.Proxy.SYSTEM_0004;
 using QUADEDOR.SYS03;
 
 #region << 季节基础资料(按月方式) >>
@@ -237,7 +236,7 @@ namespace QUADEDOR.SPA10
             this.numN1Y.ControlLabel = "1月影响系数1";
             this.numN1Y.DecimalPlaces = 2;
             this.numN1Y.DisplayOnly = false;
-            this.numN1Y.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numN1Y.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numN1Y.ErroCode = 0;
             this.numN1Y.LabelWidth = 50;
             this.numN1Y.LanguageColumn = "N1Y";
@@ -259,7 +258,7 @@ namespace QUADEDOR.SPA10
             this.numN1Y.TabIndex = 2;
             this.numN1Y.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numN1Y.ThousandSeparator = false;
-            this.numN1Y.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numN1Y.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numN2Y
             // 
@@ -268,7 +267,7 @@ namespace QUADEDOR.SPA10
             this.numN2Y.ControlLabel = "2月影响系数1";
             this.numN2Y.DecimalPlaces = 2;
             this.numN2Y.DisplayOnly = false;
-            this.numN2Y.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numN2Y.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numN2Y.ErroCode = 0;
             this.numN2Y.LabelWidth = 50;
             this.numN2Y.LanguageColumn = "N2Y";
@@ -290,7 +289,7 @@ namespace QUADEDOR.SPA10
             this.numN2Y.TabIndex = 3;
             this.numN2Y.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numN2Y.ThousandSeparator = false;
-            this.numN2Y.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numN2Y.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numN3Y
             // 
@@ -299,7 +298,7 @@ namespace QUADEDOR.SPA10
             this.numN3Y.ControlLabel = "3月影响系数1";
             this.numN3Y.DecimalPlaces = 2;
             this.numN3Y.DisplayOnly = false;
-            this.numN3Y.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numN3Y.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numN3Y.ErroCode = 0;
             this.numN3Y.LabelWidth = 50;
             this.numN3Y.LanguageColumn = "N3Y";
@@ -321,7 +320,7 @@ namespace QUADEDOR.SPA10
             this.numN3Y.TabIndex = 4;
             this.numN3Y.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numN3Y.ThousandSeparator = false;
-            this.numN3Y.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numN3Y.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numN4Y
             // 
@@ -330,7 +329,7 @@ namespace QUADEDOR.SPA10
             this.numN4Y.ControlLabel = "4月影响系数1";
             this.numN4Y.DecimalPlaces = 2;
             this.numN4Y.DisplayOnly = false;
-            this.numN4Y.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numN4Y.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numN4Y.ErroCode = 0;
             this.numN4Y.LabelWidth = 50;
             this.numN4Y.LanguageColumn = "N4Y";
@@ -352,7 +351,7 @@ namespace QUADEDOR.SPA10
             this.numN4Y.TabIndex = 5;
             this.numN4Y.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numN4Y.ThousandSeparator = false;
-            this.numN4Y.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numN4Y.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numN5Y
             // 
@@ -361,7 +360,7 @@ namespace QUADEDOR.SPA10
             this.numN5Y.ControlLabel = "5月影响系数1";
             this.numN5Y.DecimalPlaces = 2;
             this.numN5Y.DisplayOnly = false;
-            this.numN5Y.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numN5Y.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numN5Y.ErroCode = 0;
             this.numN5Y.LabelWidth = 50;
             this.numN5Y.LanguageColumn = "N5Y";
@@ -383,7 +382,7 @@ namespace QUADEDOR.SPA10
             this.numN5Y.TabIndex = 6;
             this.numN5Y.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numN5Y.ThousandSeparator = false;
-            this.numN5Y.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numN5Y.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numN12Y
             // 
@@ -392,7 +391,7 @@ namespace QUADEDOR.SPA10
             this.numN12Y.ControlLabel = "12月影响系数1";
             this.numN12Y.DecimalPlaces = 2;
             this.numN12Y.DisplayOnly = false;
-            this.numN12Y.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numN12Y.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numN12Y.ErroCode = 0;
             this.numN12Y.LabelWidth = 50;
             this.numN12Y.LanguageColumn = "N12Y";
@@ -414,7 +413,7 @@ namespace QUADEDOR.SPA10
             this.numN12Y.TabIndex = 13;
             this.numN12Y.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numN12Y.ThousandSeparator = false;
-            this.numN12Y.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numN12Y.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numN6Y
             // 
@@ -423,7 +422,7 @@ namespace QUADEDOR.SPA10
             this.numN6Y.ControlLabel = "6月影响系数1";
             this.numN6Y.DecimalPlaces = 2;
             this.numN6Y.DisplayOnly = false;
-            this.numN6Y.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numN6Y.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numN6Y.ErroCode = 0;
             this.numN6Y.LabelWidth = 50;
             this.numN6Y.LanguageColumn = "N6Y";
@@ -445,7 +444,7 @@ namespace QUADEDOR.SPA10
             this.numN6Y.TabIndex = 7;
             this.numN6Y.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numN6Y.ThousandSeparator = false;
-            this.numN6Y.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numN6Y.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numN11Y
             // 
@@ -454,7 +453,7 @@ namespace QUADEDOR.SPA10
             this.numN11Y.ControlLabel = "11月影响系数1";
             this.numN11Y.DecimalPlaces = 2;
             this.numN11Y.DisplayOnly = false;
-            this.numN11Y.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numN11Y.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numN11Y.ErroCode = 0;
             this.numN11Y.LabelWidth = 50;
             this.numN11Y.LanguageColumn = "N11Y";
@@ -476,7 +475,7 @@ namespace QUADEDOR.SPA10
             this.numN11Y.TabIndex = 12;
             this.numN11Y.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numN11Y.ThousandSeparator = false;
-            this.numN11Y.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numN11Y.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numN7Y
             // 
@@ -485,7 +484,7 @@ namespace QUADEDOR.SPA10
             this.numN7Y.ControlLabel = "7月影响系数1";
             this.numN7Y.DecimalPlaces = 2;
             this.numN7Y.DisplayOnly = false;
-            this.numN7Y.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numN7Y.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numN7Y.ErroCode = 0;
             this.numN7Y.LabelWidth = 50;
             this.numN7Y.LanguageColumn = "N7Y";
@@ -507,7 +506,7 @@ namespace QUADEDOR.SPA10
             this.numN7Y.TabIndex = 8;
             this.numN7Y.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numN7Y.ThousandSeparator = false;
-            this.numN7Y.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numN7Y.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numN10Y
             // 
@@ -516,7 +515,7 @@ namespace QUADEDOR.SPA10
             this.numN10Y.ControlLabel = "10月影响系数1";
             this.numN10Y.DecimalPlaces = 2;
             this.numN10Y.DisplayOnly = false;
-            this.numN10Y.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numN10Y.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numN10Y.ErroCode = 0;
             this.numN10Y.LabelWidth = 50;
             this.numN10Y.LanguageColumn = "N10Y";
@@ -538,7 +537,7 @@ namespace QUADEDOR.SPA10
             this.numN10Y.TabIndex = 11;
             this.numN10Y.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numN10Y.ThousandSeparator = false;
-            this.numN10Y.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numN10Y.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numN8Y
             // 
@@ -547,7 +546,7 @@ namespace QUADEDOR.SPA10
             this.numN8Y.ControlLabel = "8月影响系数1";
             this.numN8Y.DecimalPlaces = 2;
             this.numN8Y.DisplayOnly = false;
-            this.numN8Y.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numN8Y.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numN8Y.ErroCode = 0;
             this.numN8Y.LabelWidth = 50;
             this.numN8Y.LanguageColumn = "N8Y";
@@ -569,7 +568,7 @@ namespace QUADEDOR.SPA10
             this.numN8Y.TabIndex = 9;
             this.numN8Y.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numN8Y.ThousandSeparator = false;
-            this.numN8Y.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numN8Y.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numN9Y
             // 
@@ -578,7 +577,7 @@ namespace QUADEDOR.SPA10
             this.numN9Y.ControlLabel = "9月影响系数1";
             this.numN9Y.DecimalPlaces = 2;
             this.numN9Y.DisplayOnly = false;
-            this.numN9Y.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numN9Y.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numN9Y.ErroCode = 0;
             this.numN9Y.LabelWidth = 50;
             this.numN9Y.LanguageColumn = "N9Y";
@@ -600,7 +599,7 @@ namespace QUADEDOR.SPA10
             this.numN9Y.TabIndex = 10;
             this.numN9Y.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numN9Y.ThousandSeparator = false;
-            this.numN9Y.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numN9Y.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numId
             // 
@@ -609,7 +608,7 @@ namespace QUADEDOR.SPA10
             this.numId.ControlLabel = "id s_codeid1";
             this.numId.DecimalPlaces = 2;
             this.numId.DisplayOnly = false;
-            this.numId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numId.ErroCode = 0;
             this.numId.LabelWidth = 100;
             this.numId.LanguageColumn = "Id";
@@ -631,7 +630,7 @@ namespace QUADEDOR.SPA10
             this.numId.TabIndex = 44;
             this.numId.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numId.ThousandSeparator = false;
-            this.numId.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numId.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numId.Visible = false;
             // 
             // txtVCode
@@ -641,7 +640,7 @@ namespace QUADEDOR.SPA10
             this.txtVCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCode.ControlLabel = "季节分类代码1";
             this.txtVCode.DisplayOnly = false;
-            this.txtVCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewOnly;
+            this.txtVCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVCode.ErroCode = 0;
             this.txtVCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCode.LabelWidth = 100;
@@ -666,7 +665,7 @@ namespace QUADEDOR.SPA10
             this.chkVStop.ControlDataCol = "VStop";
             this.chkVStop.ControlLabel = "停用标识1";
             this.chkVStop.DisplayOnly = false;
-            this.chkVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.chkVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkVStop.ErroCode = 0;
             this.chkVStop.LabelLeft = true;
             this.chkVStop.LabelWidth = 100;
@@ -685,7 +684,7 @@ namespace QUADEDOR.SPA10
             this.dtcDStop.ControlDataCol = "DStop";
             this.dtcDStop.ControlLabel = "停用日期1";
             this.dtcDStop.DisplayOnly = false;
-            this.dtcDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDStop.ErroCode = 0;
             this.dtcDStop.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDStop.LabelWidth = 100;
@@ -699,7 +698,7 @@ namespace QUADEDOR.SPA10
             this.dtcDStop.Size = new System.Drawing.Size(219, 27);
             this.dtcDStop.TabIndex = 47;
             this.dtcDStop.TabStop = false;
-            this.dtcDStop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numNCo
             // 
@@ -708,7 +707,7 @@ namespace QUADEDOR.SPA10
             this.numNCo.ControlLabel = "公司id1";
             this.numNCo.DecimalPlaces = 2;
             this.numNCo.DisplayOnly = false;
-            this.numNCo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numNCo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNCo.ErroCode = 0;
             this.numNCo.LabelWidth = 100;
             this.numNCo.LanguageColumn = "NCo";
@@ -730,7 +729,7 @@ namespace QUADEDOR.SPA10
             this.numNCo.TabIndex = 60;
             this.numNCo.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCo.ThousandSeparator = false;
-            this.numNCo.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNCo.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCo.Visible = false;
             // 
             // dtcDTstamp
@@ -739,7 +738,7 @@ namespace QUADEDOR.SPA10
             this.dtcDTstamp.ControlDataCol = "DTstamp";
             this.dtcDTstamp.ControlLabel = "时间戳1";
             this.dtcDTstamp.DisplayOnly = false;
-            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTstamp.ErroCode = 0;
             this.dtcDTstamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTstamp.LabelWidth = 100;
@@ -752,7 +751,7 @@ namespace QUADEDOR.SPA10
             this.dtcDTstamp.ShowUpDown = false;
             this.dtcDTstamp.Size = new System.Drawing.Size(139, 27);
             this.dtcDTstamp.TabIndex = 61;
-            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTstamp.Visible = false;
             // 
             // txtVName
@@ -762,7 +761,7 @@ namespace QUADEDOR.SPA10
             this.txtVName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVName.ControlLabel = "季节分类名称1";
             this.txtVName.DisplayOnly = false;
-            this.txtVName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVName.ErroCode = 0;
             this.txtVName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVName.LabelWidth = 100;
@@ -787,7 +786,7 @@ namespace QUADEDOR.SPA10
             this.txtVRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRemark.ControlLabel = "备注1";
             this.txtVRemark.DisplayOnly = false;
-            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVRemark.ErroCode = 0;
             this.txtVRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRemark.LabelWidth = 100;
@@ -866,7 +865,7 @@ namespace QUADEDOR.SPA10
         {
             // Fetched once at construction and reused for every service call on this form.
             this.loginKey = this.GetLoginKey<QUADEDOR.Proxy.SpaSeasontypeSVCProxy.LoginKey>();
-            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.Style1;
+            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STSP;
             // Retrieve takes no criteria; DoRetrieve always loads the full list for the login key.
             this.HasRetrievePanel = false;
             // Must match the ControlDataCol of numId. The template uses this name to identify rows
@@ -883,9 +882,9 @@ namespace QUADEDOR.SPA10
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] { 
-                    ToolButton.New,
+                    ToolButton.Add,
                     ToolButton.Save,
-                    ToolButton.Retrieve,
+                    ToolButton.Refresh,
                     ToolButton.MultiLanguage,ToolButton.Cancel};
         }
 
@@ -896,13 +895,13 @@ namespace QUADEDOR.SPA10
             // Cancel has no case here, so it returns true and leaves handling to the template.
             switch ((ToolButton)toolIndex)
             {
-                case ToolButton.New:
+                case ToolButton.Add:
                     value = DoAdd();
                     break;
                 case ToolButton.Save:
                     value = DoSave();
                     break;
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     value = DoRetrieve();
                     break;
                 case ToolButton.MultiLanguage:

@@ -101,7 +101,7 @@ namespace QUADEDOR.SPA10
             this.txtVCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCode.ControlLabel = "要素代码1";
             this.txtVCode.DisplayOnly = false;
-            this.txtVCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.txtVCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCode.ErroCode = 0;
             this.txtVCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCode.LabelWidth = 100;
@@ -126,7 +126,7 @@ namespace QUADEDOR.SPA10
             this.txtVName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVName.ControlLabel = "要素名称1";
             this.txtVName.DisplayOnly = false;
-            this.txtVName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.txtVName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVName.ErroCode = 0;
             this.txtVName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVName.LabelWidth = 100;
@@ -150,7 +150,7 @@ namespace QUADEDOR.SPA10
             this.ckbVStop.ControlDataCol = "VStop";
             this.ckbVStop.ControlLabel = "停用标识1";
             this.ckbVStop.DisplayOnly = false;
-            this.ckbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.ckbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbVStop.ErroCode = 0;
             this.ckbVStop.LabelLeft = true;
             this.ckbVStop.LabelWidth = 100;
@@ -169,7 +169,7 @@ namespace QUADEDOR.SPA10
             this.dtcDStop.ControlDataCol = "DStop";
             this.dtcDStop.ControlLabel = "停用日期1";
             this.dtcDStop.DisplayOnly = false;
-            this.dtcDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.dtcDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDStop.Enabled = false;
             this.dtcDStop.ErroCode = 0;
             this.dtcDStop.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -183,7 +183,7 @@ namespace QUADEDOR.SPA10
             this.dtcDStop.ShowUpDown = false;
             this.dtcDStop.Size = new System.Drawing.Size(232, 27);
             this.dtcDStop.TabIndex = 6;
-            this.dtcDStop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNType
             // 
@@ -192,7 +192,7 @@ namespace QUADEDOR.SPA10
             this.qsNType.ControlDataCol = "NType|VDiscode";
             this.qsNType.ControlLabel = "要素模型类型1";
             this.qsNType.DisplayOnly = false;
-            this.qsNType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.qsNType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNType.ErroCode = 0;
             this.qsNType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNType.IsShowError = true;
@@ -217,7 +217,7 @@ namespace QUADEDOR.SPA10
             this.txtVRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRemark.ControlLabel = "备注1";
             this.txtVRemark.DisplayOnly = false;
-            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.All;
+            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVRemark.ErroCode = 0;
             this.txtVRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRemark.LabelWidth = 100;

@@ -29,7 +29,7 @@ namespace QUADEDOR.SPA10
             // saved record, so it must be read before the quick-select is bound.
             loginKey = this.GetLoginKey<LoginKey>();
             this.HasRetrievePanel = false;
-            this.SelectedStyle = STStyle.SingleTable;
+            this.SelectedStyle = STStyle.STSP;
             this.PrimaryKey = "Id";
             // The type list is filtered by the current company; the control maps NTYPE to the
             // stored value and VDISCODE to the displayed text.
@@ -40,20 +40,15 @@ namespace QUADEDOR.SPA10
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] { 
-                ToolButton.ADD, 
+                ToolButton.Add, 
                 ToolButton.Delete, 
                 ToolButton.Save, 
-                ToolButton.Query,
-                ToolButton.Children,
-                ToolButton.Excel,
-                ToolButton.CheckTable,
-                ToolButton.BrowseSet,
-                ToolButton.GridLangSwitch,
-                ToolButton.Wait,
-                ToolButton.Quit};
+                ToolButton.Refresh, 
+                ToolButton.ExportToExcel, 
+                ToolButton.Browse,  
+                ToolButton.Close};
             SelfDefineButtons = new string[][] {
-                new string[] { "DisInterval"}
-            };
+                new string[] { "DisInterval"}, new string[] { "Children" }, new string[] { "CheckTable" }, new string[] { "GridLangSwitch" }, new string[] { "Wait" } };
         }
         /// <summary>
         /// Returns false when the chosen action failed, so the caller can tell the action did not
@@ -67,7 +62,7 @@ namespace QUADEDOR.SPA10
                 case ToolButton.Delete:
                     result = DoDelete();
                     break;
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     result = DoQuery();
                     break;
                 case ToolButton.Save:
@@ -190,7 +185,7 @@ namespace QUADEDOR.SPA10
             }
             // Unsaved or edited rows are refused so the allocation window always works on the
             // stored code and name.
-            if (this.CurrentRowState == ContainerState.NEW || this.CurrentRowState == ContainerState.DIRTY)
+            if (this.CurrentRowState == ContainerState.Add || this.CurrentRowState == ContainerState.Modify)
             {
                 MessageBoxHelper.MessageBoxWarning("9209");//基础数据必须保存后才能执行分配市场
                 return false;

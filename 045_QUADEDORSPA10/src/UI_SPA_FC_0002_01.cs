@@ -125,7 +125,7 @@ namespace QUADEDOR.SPA10
             this.qsVDisInterval.ControlDataCol = "VType|VDiscode";
             this.qsVDisInterval.ControlLabel = "分类区间1";
             this.qsVDisInterval.DisplayOnly = false;
-            this.qsVDisInterval.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsVDisInterval.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVDisInterval.ErroCode = 0;
             this.qsVDisInterval.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVDisInterval.IsShowError = true;
@@ -150,7 +150,7 @@ namespace QUADEDOR.SPA10
             this.qsVCode.ControlDataCol = "VCode|VName";
             this.qsVCode.ControlLabel = "要素代码1";
             this.qsVCode.DisplayOnly = false;
-            this.qsVCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsVCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVCode.Enabled = false;
             this.qsVCode.ErroCode = 0;
             this.qsVCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -176,7 +176,7 @@ namespace QUADEDOR.SPA10
             this.numNValue1.ControlLabel = "起始值1";
             this.numNValue1.DecimalPlaces = 2;
             this.numNValue1.DisplayOnly = false;
-            this.numNValue1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNValue1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNValue1.ErroCode = 0;
             this.numNValue1.LabelWidth = 100;
             this.numNValue1.LanguageColumn = "NValue1";
@@ -199,7 +199,7 @@ namespace QUADEDOR.SPA10
             this.numNValue1.TabStop = false;
             this.numNValue1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNValue1.ThousandSeparator = false;
-            this.numNValue1.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNValue1.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNValue2
             // 
@@ -208,7 +208,7 @@ namespace QUADEDOR.SPA10
             this.numNValue2.ControlLabel = "截止值1";
             this.numNValue2.DecimalPlaces = 2;
             this.numNValue2.DisplayOnly = false;
-            this.numNValue2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNValue2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNValue2.ErroCode = 0;
             this.numNValue2.LabelWidth = 100;
             this.numNValue2.LanguageColumn = "NValue2";
@@ -230,7 +230,7 @@ namespace QUADEDOR.SPA10
             this.numNValue2.TabIndex = 4;
             this.numNValue2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNValue2.ThousandSeparator = false;
-            this.numNValue2.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNValue2.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // UI_SPA_FC_0002_01
             // 
@@ -319,7 +319,7 @@ namespace QUADEDOR.SPA10
             //-----模板询问区可视性----
             this.HasRetrievePanel = false;
             //----模板基本区显示方式----
-            this.SelectedStyle = STStyle.WithSplit;
+            this.SelectedStyle = STStyle.STDP;
 
 
 
@@ -336,7 +336,7 @@ namespace QUADEDOR.SPA10
         /// 加载按钮
         /// </summary>
         /// <returns>按钮枚举数组</returns>
-        protected override ToolButton[] GetButtons()
+        protected override void GetButtons()
         {
             /*
              * 依据本窗体的授权按钮内容填写ToolButton的按钮数组
@@ -344,14 +344,13 @@ namespace QUADEDOR.SPA10
              * 按钮内容显示。
              */
             this.CommonButtons = new ToolButton[] {
-                ToolButton.tbAdd,
-                ToolButton.tbDelete,
-                ToolButton.tbQuery,
-                ToolButton.tbSave,
-                ToolButton.tbClose,
-                ToolButton.tbEnd
+                ToolButton.Add,
+                ToolButton.Delete,
+                ToolButton.Refresh,
+                ToolButton.Save,
+                ToolButton.Close
             };
-            return this.CommonButtons;
+            this.SelfDefineButtons = new string[][] { new string[] { "tbEnd" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -360,16 +359,16 @@ namespace QUADEDOR.SPA10
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.tbAdd:
+                case ToolButton.Add:
                     bResult = DoAdd();
                     break;
-                case ToolButton.tbDelete:
+                case ToolButton.Delete:
                     bResult = DoDelete();
                     break;
-                case ToolButton.tbQuery:
+                case ToolButton.Refresh:
                     bResult = DoQuery();
                     break;
-                case ToolButton.tbSave:
+                case ToolButton.Save:
                     bResult = DoSave();
                     break;
                 default:

@@ -176,7 +176,7 @@ namespace QUADEDOR.SPA10
             this.txtVCodeQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCodeQ.ControlLabel = "策略组代码1";
             this.txtVCodeQ.DisplayOnly = false;
-            this.txtVCodeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtVCodeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCodeQ.ErroCode = 0;
             this.txtVCodeQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCodeQ.LabelWidth = 100;
@@ -201,7 +201,7 @@ namespace QUADEDOR.SPA10
             this.txtVNameQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVNameQ.ControlLabel = "策略组名称1";
             this.txtVNameQ.DisplayOnly = false;
-            this.txtVNameQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtVNameQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVNameQ.ErroCode = 0;
             this.txtVNameQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVNameQ.LabelWidth = 100;
@@ -226,7 +226,7 @@ namespace QUADEDOR.SPA10
             this.txtVCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCode.ControlLabel = "策略组代码1";
             this.txtVCode.DisplayOnly = false;
-            this.txtVCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtVCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCode.ErroCode = 0;
             this.txtVCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCode.LabelWidth = 100;
@@ -251,7 +251,7 @@ namespace QUADEDOR.SPA10
             this.txtVName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVName.ControlLabel = "策略组名称1";
             this.txtVName.DisplayOnly = false;
-            this.txtVName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtVName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVName.ErroCode = 0;
             this.txtVName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVName.LabelWidth = 100;
@@ -276,7 +276,7 @@ namespace QUADEDOR.SPA10
             this.numNArrival.ControlLabel = "到货周期1";
             this.numNArrival.DecimalPlaces = 0;
             this.numNArrival.DisplayOnly = false;
-            this.numNArrival.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.numNArrival.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNArrival.ErroCode = 6;
             this.numNArrival.LabelWidth = 100;
             this.numNArrival.LanguageColumn = "NArrival";
@@ -298,7 +298,7 @@ namespace QUADEDOR.SPA10
             this.numNArrival.TabIndex = 3;
             this.numNArrival.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNArrival.ThousandSeparator = false;
-            this.numNArrival.validType = SOLRIFEN.UI.UserControls.ValidType.PositiveInteger;
+            this.numNArrival.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNMonthOP
             // 
@@ -307,7 +307,7 @@ namespace QUADEDOR.SPA10
             this.numNMonthOP.ControlLabel = "月发运次数1";
             this.numNMonthOP.DecimalPlaces = 0;
             this.numNMonthOP.DisplayOnly = false;
-            this.numNMonthOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.numNMonthOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNMonthOP.ErroCode = 6;
             this.numNMonthOP.LabelWidth = 100;
             this.numNMonthOP.LanguageColumn = "NMonthOP";
@@ -329,7 +329,7 @@ namespace QUADEDOR.SPA10
             this.numNMonthOP.TabIndex = 7;
             this.numNMonthOP.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNMonthOP.ThousandSeparator = false;
-            this.numNMonthOP.validType = SOLRIFEN.UI.UserControls.ValidType.PositiveInteger;
+            this.numNMonthOP.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // ckbVSizeFlag
             // 
@@ -337,7 +337,7 @@ namespace QUADEDOR.SPA10
             this.ckbVSizeFlag.ControlDataCol = "VSizeFlag";
             this.ckbVSizeFlag.ControlLabel = "限制发运体积1";
             this.ckbVSizeFlag.DisplayOnly = false;
-            this.ckbVSizeFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.ckbVSizeFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbVSizeFlag.ErroCode = 0;
             this.ckbVSizeFlag.LabelLeft = true;
             this.ckbVSizeFlag.LabelWidth = 100;
@@ -357,7 +357,7 @@ namespace QUADEDOR.SPA10
             this.numNSiziLimit.ControlLabel = "体积限制1";
             this.numNSiziLimit.DecimalPlaces = 2;
             this.numNSiziLimit.DisplayOnly = false;
-            this.numNSiziLimit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.numNSiziLimit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNSiziLimit.ErroCode = 0;
             this.numNSiziLimit.LabelWidth = 100;
             this.numNSiziLimit.LanguageColumn = "NSiziLimit";
@@ -379,7 +379,7 @@ namespace QUADEDOR.SPA10
             this.numNSiziLimit.TabIndex = 14;
             this.numNSiziLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNSiziLimit.ThousandSeparator = false;
-            this.numNSiziLimit.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numNSiziLimit.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // ckbVWeightFlag
             // 
@@ -387,7 +387,7 @@ namespace QUADEDOR.SPA10
             this.ckbVWeightFlag.ControlDataCol = "VWeightFlag";
             this.ckbVWeightFlag.ControlLabel = "限制发运重量1";
             this.ckbVWeightFlag.DisplayOnly = false;
-            this.ckbVWeightFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.ckbVWeightFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbVWeightFlag.ErroCode = 0;
             this.ckbVWeightFlag.LabelLeft = true;
             this.ckbVWeightFlag.LabelWidth = 100;
@@ -407,7 +407,7 @@ namespace QUADEDOR.SPA10
             this.numNWeight.ControlLabel = "重量限制1";
             this.numNWeight.DecimalPlaces = 2;
             this.numNWeight.DisplayOnly = false;
-            this.numNWeight.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.numNWeight.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNWeight.ErroCode = 0;
             this.numNWeight.LabelWidth = 70;
             this.numNWeight.LanguageColumn = "NWeight";
@@ -429,7 +429,7 @@ namespace QUADEDOR.SPA10
             this.numNWeight.TabIndex = 16;
             this.numNWeight.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNWeight.ThousandSeparator = false;
-            this.numNWeight.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numNWeight.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // ckbVAmtFlag
             // 
@@ -437,7 +437,7 @@ namespace QUADEDOR.SPA10
             this.ckbVAmtFlag.ControlDataCol = "VAmtFlag";
             this.ckbVAmtFlag.ControlLabel = "限制发运金额1";
             this.ckbVAmtFlag.DisplayOnly = false;
-            this.ckbVAmtFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.ckbVAmtFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbVAmtFlag.ErroCode = 0;
             this.ckbVAmtFlag.LabelLeft = true;
             this.ckbVAmtFlag.LabelWidth = 100;
@@ -457,7 +457,7 @@ namespace QUADEDOR.SPA10
             this.numNAmtLimit.ControlLabel = "金额限制1";
             this.numNAmtLimit.DecimalPlaces = 2;
             this.numNAmtLimit.DisplayOnly = false;
-            this.numNAmtLimit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.numNAmtLimit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNAmtLimit.ErroCode = 0;
             this.numNAmtLimit.LabelWidth = 70;
             this.numNAmtLimit.LanguageColumn = "NAmtLimit";
@@ -479,7 +479,7 @@ namespace QUADEDOR.SPA10
             this.numNAmtLimit.TabIndex = 18;
             this.numNAmtLimit.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNAmtLimit.ThousandSeparator = false;
-            this.numNAmtLimit.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numNAmtLimit.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // ckbVStop
             // 
@@ -487,7 +487,7 @@ namespace QUADEDOR.SPA10
             this.ckbVStop.ControlDataCol = "VStop";
             this.ckbVStop.ControlLabel = "停用标识1";
             this.ckbVStop.DisplayOnly = false;
-            this.ckbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.ckbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbVStop.ErroCode = 0;
             this.ckbVStop.LabelLeft = true;
             this.ckbVStop.LabelWidth = 100;
@@ -506,7 +506,7 @@ namespace QUADEDOR.SPA10
             this.dtcDStop.ControlDataCol = "DStop";
             this.dtcDStop.ControlLabel = "停用日期1";
             this.dtcDStop.DisplayOnly = false;
-            this.dtcDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.dtcDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDStop.Enabled = false;
             this.dtcDStop.ErroCode = 0;
             this.dtcDStop.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -520,7 +520,7 @@ namespace QUADEDOR.SPA10
             this.dtcDStop.ShowUpDown = false;
             this.dtcDStop.Size = new System.Drawing.Size(177, 27);
             this.dtcDStop.TabIndex = 5;
-            this.dtcDStop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVRemark
             // 
@@ -529,7 +529,7 @@ namespace QUADEDOR.SPA10
             this.txtVRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRemark.ControlLabel = "备注1";
             this.txtVRemark.DisplayOnly = false;
-            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVRemark.ErroCode = 0;
             this.txtVRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRemark.LabelWidth = 100;
@@ -554,7 +554,7 @@ namespace QUADEDOR.SPA10
             this.qsNBDFWid.ControlDataCol = "NBDFWid|VWaveName|VWaveCode";
             this.qsNBDFWid.ControlLabel = "波动范围策略1";
             this.qsNBDFWid.DisplayOnly = false;
-            this.qsNBDFWid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsNBDFWid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNBDFWid.ErroCode = 0;
             this.qsNBDFWid.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNBDFWid.IsShowError = true;
@@ -579,7 +579,7 @@ namespace QUADEDOR.SPA10
             this.qsNCKYFid.ControlDataCol = "NCKYFid|VRefmonName|VRefmonCode";
             this.qsNCKYFid.ControlLabel = "参考月份算法1";
             this.qsNCKYFid.DisplayOnly = false;
-            this.qsNCKYFid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsNCKYFid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNCKYFid.ErroCode = 0;
             this.qsNCKYFid.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNCKYFid.IsShowError = true;
@@ -603,7 +603,7 @@ namespace QUADEDOR.SPA10
             this.cbVFlagBase.ControlDataCol = "VFlagBase";
             this.cbVFlagBase.ControlLabel = "总部标识1";
             this.cbVFlagBase.DisplayOnly = false;
-            this.cbVFlagBase.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cbVFlagBase.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVFlagBase.ErroCode = 0;
             this.cbVFlagBase.LabelLeft = true;
             this.cbVFlagBase.LabelWidth = 100;
@@ -668,7 +668,7 @@ namespace QUADEDOR.SPA10
             this.qsNSatisfid.ControlDataCol = "NSatisfid|VSatisfidName|VSatisfidCode";
             this.qsNSatisfid.ControlLabel = "满意度系数1";
             this.qsNSatisfid.DisplayOnly = false;
-            this.qsNSatisfid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsNSatisfid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNSatisfid.ErroCode = 0;
             this.qsNSatisfid.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSatisfid.IsShowError = true;

@@ -57,10 +57,10 @@ namespace QUADEDOR.SPA10
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.New,ToolButton.Delete,ToolButton.Modify,
-                                    ToolButton.Query,ToolButton.Save,ToolButton.SubAdd,
+            CommonButtons = new ToolButton[] { ToolButton.Add,ToolButton.Delete,ToolButton.Modify,
+                                    ToolButton.Refresh,ToolButton.Save,ToolButton.SubAdd,
                                     ToolButton.SubDelete,ToolButton.Cancel,ToolButton.Check,
-                                    ToolButton.Confirm,ToolButton.UnConfirm,ToolButton.Print,
+                                    ToolButton.Confirm,ToolButton.Confirm,ToolButton.Print,
                                     ToolButton.Log};
 
             SelfDefineButtons = new string[][]{new string[]{ "RelatedPolicy"},
@@ -77,19 +77,19 @@ namespace QUADEDOR.SPA10
                 case ToolButton.Delete:
                     result = DoDelete();
                     break;
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     result = DoQuery();
                     break;
                 case ToolButton.Save:
                     // The master and its details are saved separately, each only when its state is
                     // New or Modify. When both run, the detail save runs second and its result is
                     // the one returned.
-                    if (CurrentRowState == ContainerState.New || CurrentRowState == ContainerState.Modify)
+                    if (CurrentRowState == ContainerState.Add || CurrentRowState == ContainerState.Modify)
                     {
                         result = DoSave();
                     }
 
-                    if (SlaveryRowState == ContainerState.New || SlaveryRowState == ContainerState.Modify)
+                    if (SlaveryRowState == ContainerState.Add || SlaveryRowState == ContainerState.Modify)
                     {
                         result = DoSaveSub();
                     }
@@ -333,7 +333,7 @@ namespace QUADEDOR.SPA10
 
             // Related screens stay closed while the master is being edited (warning 9209), so they
             // only see saved data.
-            if (CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.New || CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Modify)
+            if (CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Add || CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Modify)
             {
                 MessageBoxHelper.MessageBoxWarning("9209");
                 return false;
@@ -353,7 +353,7 @@ namespace QUADEDOR.SPA10
             if (policyGroup.Id == new decimal(0))
             { return false; }
 
-            if (CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.New || CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Modify)
+            if (CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Add || CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Modify)
             {
                 MessageBoxHelper.MessageBoxWarning("9209");
                 return false;
@@ -433,9 +433,9 @@ namespace QUADEDOR.SPA10
             this.dgvChildMaintain.SetDataSource<DeliveryInfo>("DO_DeliveryInfo", new BindingList<DeliveryInfo>());
             // The limit fields start as display only. Each becomes editable only when its matching
             // flag checkbox is ticked.
-            numNAmtLimit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
-            numNSiziLimit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
-            numNWeight.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            numNAmtLimit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+            numNSiziLimit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+            numNWeight.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 
             // Sorting is turned off on the detail grids because the save rules read rows in grid
             // order. A sorted view would change the rising-day check.
@@ -470,11 +470,11 @@ namespace QUADEDOR.SPA10
         {
             if (ckbVSizeFlag.Checked)
             {
-                numNSiziLimit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+                numNSiziLimit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             }
             else
             {
-                numNSiziLimit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                numNSiziLimit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
         }
 
@@ -482,11 +482,11 @@ namespace QUADEDOR.SPA10
         {
             if (ckbVWeightFlag.Checked)
             {
-                numNWeight.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+                numNWeight.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             }
             else
             {
-                numNWeight.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                numNWeight.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
         }
 
@@ -494,11 +494,11 @@ namespace QUADEDOR.SPA10
         {
             if (ckbVAmtFlag.Checked)
             {
-                numNAmtLimit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+                numNAmtLimit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             }
             else
             {
-                numNAmtLimit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                numNAmtLimit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
         }
         #endregion

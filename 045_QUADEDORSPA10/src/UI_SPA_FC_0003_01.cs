@@ -63,9 +63,10 @@ namespace QUADEDOR.SPA10
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] { 
-            ToolButton.buttonSave, ToolButton.buttonQuery, ToolButton.buttonClear, ToolButton.buttonDelete, 
-            ToolButton.buttonExporttoxml, ToolButton.buttonImportfromxml, ToolButton.buttonExit, ToolButton.buttonFind
+            ToolButton.Save, ToolButton.Refresh,  ToolButton.Delete, 
+            ToolButton.ExportToExcel, ToolButton.Import, ToolButton.Close, ToolButton.Refresh
             };
+            this.SelfDefineButtons = new string[][] { new string[] { "buttonClear" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -74,10 +75,10 @@ namespace QUADEDOR.SPA10
             // Buttons other than Query and Save fall through and report true.
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonQuery:
+                case ToolButton.Refresh:
                     ret = DoQuery();
                     break;
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     ret = DoSave();
                     break;
             }

@@ -65,9 +65,9 @@ namespace QUADEDOR.SPA10
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.New, ToolButton.Save, ToolButton.Cancel, ToolButton.Query ,
-                ToolButton.Edit,ToolButton.Delete,
-                ToolButton.Print, ToolButton.Exit };
+            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.Cancel, ToolButton.Refresh ,
+                ToolButton.Modify,ToolButton.Delete,
+                ToolButton.Print, ToolButton.Close };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -77,7 +77,7 @@ namespace QUADEDOR.SPA10
             // the base form.
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     isSuccessed = DoQuery();
                     break;
                 case ToolButton.Save:

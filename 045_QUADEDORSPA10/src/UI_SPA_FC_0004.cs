@@ -112,12 +112,11 @@ namespace QUADEDOR.SPA10
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Retrieve ,
-                ToolButton.Insert, ToolButton.Remove, ToolButton.Exit, ToolButton.Tip};
+            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Refresh ,
+                ToolButton.Insert, ToolButton.Remove, ToolButton.Close};
 
             SelfDefineButtons = new string[][] {
-                new string[] { "OrderFactor" }
-            };
+                new string[] { "OrderFactor" }, new string[] { "Tip" } };
         }
 
         protected override bool ToolStripItemClick(int toolIndex)
@@ -130,7 +129,7 @@ namespace QUADEDOR.SPA10
                     Tag = this.DoSave();
                     break;
 
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     Tag = this.DoRetrieve();
                     break;
 

@@ -163,7 +163,7 @@ namespace QUADEDOR.SPA10
             this.numId.ControlLabel = "id s_codeid1";
             this.numId.DecimalPlaces = 2;
             this.numId.DisplayOnly = false;
-            this.numId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numId.ErroCode = 0;
             this.numId.LabelWidth = 50;
             this.numId.LanguageColumn = "Id";
@@ -185,7 +185,7 @@ namespace QUADEDOR.SPA10
             this.numId.TabIndex = 0;
             this.numId.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numId.ThousandSeparator = false;
-            this.numId.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.numId.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numId.Visible = false;
             // 
             // cbVStop
@@ -194,7 +194,7 @@ namespace QUADEDOR.SPA10
             this.cbVStop.ControlDataCol = "VStop";
             this.cbVStop.ControlLabel = "停用标识1";
             this.cbVStop.DisplayOnly = false;
-            this.cbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbVStop.ErroCode = 0;
             this.cbVStop.LabelLeft = true;
             this.cbVStop.LabelWidth = 100;
@@ -213,7 +213,7 @@ namespace QUADEDOR.SPA10
             this.dtcDStop.ControlDataCol = "DStop";
             this.dtcDStop.ControlLabel = "停用日期1";
             this.dtcDStop.DisplayOnly = false;
-            this.dtcDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtcDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDStop.ErroCode = 0;
             this.dtcDStop.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDStop.LabelWidth = 100;
@@ -227,7 +227,7 @@ namespace QUADEDOR.SPA10
             this.dtcDStop.Size = new System.Drawing.Size(217, 27);
             this.dtcDStop.TabIndex = 9;
             this.dtcDStop.TabStop = false;
-            this.dtcDStop.validType = SOLRIFEN.UI.UserControls.ValidType.datetime;
+            this.dtcDStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cbVFlag1
             // 
@@ -235,7 +235,7 @@ namespace QUADEDOR.SPA10
             this.cbVFlag1.ControlDataCol = "VFlag1";
             this.cbVFlag1.ControlLabel = "采购产值控制1";
             this.cbVFlag1.DisplayOnly = false;
-            this.cbVFlag1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cbVFlag1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbVFlag1.ErroCode = 0;
             this.cbVFlag1.LabelLeft = true;
             this.cbVFlag1.LabelWidth = 100;
@@ -255,7 +255,7 @@ namespace QUADEDOR.SPA10
             this.numNValue1.ControlLabel = "一次性采购限制额度1";
             this.numNValue1.DecimalPlaces = 2;
             this.numNValue1.DisplayOnly = false;
-            this.numNValue1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.numNValue1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNValue1.ErroCode = 0;
             this.numNValue1.LabelWidth = 130;
             this.numNValue1.LanguageColumn = "NValue1";
@@ -278,7 +278,7 @@ namespace QUADEDOR.SPA10
             this.numNValue1.TabStop = false;
             this.numNValue1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNValue1.ThousandSeparator = false;
-            this.numNValue1.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.numNValue1.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cbVFlag2
             // 
@@ -286,7 +286,7 @@ namespace QUADEDOR.SPA10
             this.cbVFlag2.ControlDataCol = "VFlag2";
             this.cbVFlag2.ControlLabel = "移库产值控制1";
             this.cbVFlag2.DisplayOnly = false;
-            this.cbVFlag2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cbVFlag2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbVFlag2.ErroCode = 0;
             this.cbVFlag2.LabelLeft = true;
             this.cbVFlag2.LabelWidth = 100;
@@ -306,7 +306,7 @@ namespace QUADEDOR.SPA10
             this.numNValue2.ControlLabel = "一次性移库限制额度1";
             this.numNValue2.DecimalPlaces = 2;
             this.numNValue2.DisplayOnly = false;
-            this.numNValue2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.numNValue2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNValue2.ErroCode = 0;
             this.numNValue2.LabelWidth = 130;
             this.numNValue2.LanguageColumn = "NValue2";
@@ -329,7 +329,7 @@ namespace QUADEDOR.SPA10
             this.numNValue2.TabStop = false;
             this.numNValue2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNValue2.ThousandSeparator = false;
-            this.numNValue2.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.numNValue2.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNAmt
             // 
@@ -338,7 +338,7 @@ namespace QUADEDOR.SPA10
             this.numNAmt.ControlLabel = "单价限制1";
             this.numNAmt.DecimalPlaces = 2;
             this.numNAmt.DisplayOnly = false;
-            this.numNAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numNAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNAmt.ErroCode = 0;
             this.numNAmt.LabelWidth = 130;
             this.numNAmt.LanguageColumn = "NAmt";
@@ -360,7 +360,7 @@ namespace QUADEDOR.SPA10
             this.numNAmt.TabIndex = 2;
             this.numNAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNAmt.ThousandSeparator = false;
-            this.numNAmt.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.numNAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNValue
             // 
@@ -369,7 +369,7 @@ namespace QUADEDOR.SPA10
             this.numNValue.ControlLabel = "订货系数1";
             this.numNValue.DecimalPlaces = 2;
             this.numNValue.DisplayOnly = false;
-            this.numNValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numNValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNValue.ErroCode = 0;
             this.numNValue.LabelWidth = 80;
             this.numNValue.LanguageColumn = "NValue";
@@ -391,7 +391,7 @@ namespace QUADEDOR.SPA10
             this.numNValue.TabIndex = 5;
             this.numNValue.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNValue.ThousandSeparator = false;
-            this.numNValue.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.numNValue.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNCo
             // 
@@ -400,7 +400,7 @@ namespace QUADEDOR.SPA10
             this.numNCo.ControlLabel = "公司id1";
             this.numNCo.DecimalPlaces = 2;
             this.numNCo.DisplayOnly = false;
-            this.numNCo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numNCo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNCo.ErroCode = 0;
             this.numNCo.LabelWidth = 50;
             this.numNCo.LanguageColumn = "NCo";
@@ -422,7 +422,7 @@ namespace QUADEDOR.SPA10
             this.numNCo.TabIndex = 10;
             this.numNCo.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCo.ThousandSeparator = false;
-            this.numNCo.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.numNCo.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCo.Visible = false;
             // 
             // dtcDTstamp
@@ -431,7 +431,7 @@ namespace QUADEDOR.SPA10
             this.dtcDTstamp.ControlDataCol = "DTstamp";
             this.dtcDTstamp.ControlLabel = "时间戳1";
             this.dtcDTstamp.DisplayOnly = false;
-            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDTstamp.ErroCode = 0;
             this.dtcDTstamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTstamp.LabelWidth = 50;
@@ -444,7 +444,7 @@ namespace QUADEDOR.SPA10
             this.dtcDTstamp.ShowUpDown = false;
             this.dtcDTstamp.Size = new System.Drawing.Size(85, 27);
             this.dtcDTstamp.TabIndex = 11;
-            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.datetime;
+            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTstamp.Visible = false;
             // 
             // qsVCode
@@ -454,7 +454,7 @@ namespace QUADEDOR.SPA10
             this.qsVCode.ControlDataCol = "VCode|VCode";
             this.qsVCode.ControlLabel = "分类代码1";
             this.qsVCode.DisplayOnly = false;
-            this.qsVCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyOnly;
+            this.qsVCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVCode.ErroCode = 0;
             this.qsVCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVCode.IsShowError = true;
@@ -479,7 +479,7 @@ namespace QUADEDOR.SPA10
             this.cbVFlag3.ControlDataCol = "VFlag3";
             this.cbVFlag3.ControlLabel = "一次性采购1";
             this.cbVFlag3.DisplayOnly = false;
-            this.cbVFlag3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cbVFlag3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbVFlag3.ErroCode = 0;
             this.cbVFlag3.LabelLeft = true;
             this.cbVFlag3.LabelWidth = 100;
@@ -498,7 +498,7 @@ namespace QUADEDOR.SPA10
             this.cbVFlag4.ControlDataCol = "VFlag4";
             this.cbVFlag4.ControlLabel = "一次性移库1";
             this.cbVFlag4.DisplayOnly = false;
-            this.cbVFlag4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cbVFlag4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbVFlag4.ErroCode = 0;
             this.cbVFlag4.LabelLeft = true;
             this.cbVFlag4.LabelWidth = 100;

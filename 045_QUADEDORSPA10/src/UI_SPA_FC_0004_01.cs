@@ -57,16 +57,16 @@ namespace QUADEDOR.SPA10
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[]{
-                  ToolButton.tbNew				//新增
-                , ToolButton.tbDelete			//删除
-                , ToolButton.tbEdit				//编辑
-                , ToolButton.tbSave			//保存
-                , ToolButton.tbRetrieve		//刷新 
-                , ToolButton.tbGridSet
-                , ToolButton.tbGridExport
-                , ToolButton.tbPrint
-                , ToolButton.tbSend			//指派
+                  ToolButton.Add				//新增
+                , ToolButton.Delete			//删除
+                , ToolButton.Modify				//编辑
+                , ToolButton.Save			//保存
+                , ToolButton.Refresh		//刷新 
+                ,  ToolButton.ExportToExcel
+                , ToolButton.Print
+                			//指派
             };           
+            this.SelfDefineButtons = new string[][] { new string[] { "tbGridSet" }, new string[] { "tbSend" } };
         }
 
         /// <summary>
@@ -82,16 +82,16 @@ namespace QUADEDOR.SPA10
             // form.
             switch ((ToolButton)toolIndex)
             {
-                case ToolButton.tbNew:
+                case ToolButton.Add:
                     result = DoAdd();
                     break;
-                case ToolButton.tbSave:
+                case ToolButton.Save:
                     result = DoSave();
                     break;
-                case ToolButton.tbRetrieve:
+                case ToolButton.Refresh:
                     result = DoRetrieve();
                     break;
-                case ToolButton.tbDelete:
+                case ToolButton.Delete:
                     result = DoDelete();
                     break;
                 default:
@@ -278,11 +278,11 @@ namespace QUADEDOR.SPA10
             {
                 // The one-off limit becomes editable only while its control flag is checked,
                 // matching the save check that uses it.
-                numNValue1.EditMode = ControlEditMode.Add;
+                numNValue1.EditMode = ControlEditMode.NewEdit;
             }
             else
             {
-                numNValue1.EditMode = ControlEditMode.Browse;
+                numNValue1.EditMode = ControlEditMode.NoEdit;
             }
         }
 
@@ -294,11 +294,11 @@ namespace QUADEDOR.SPA10
         {
             if (cbVFlag2.Checked)
             {
-                numNValue2.EditMode = ControlEditMode.Add;
+                numNValue2.EditMode = ControlEditMode.NewEdit;
             }
             else
             {
-                numNValue2.EditMode = ControlEditMode.Browse;
+                numNValue2.EditMode = ControlEditMode.NoEdit;
             }
         }
         #endregion

@@ -147,7 +147,7 @@ namespace QUADEDOR.SPA10
             this.txtVCodeQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCodeQ.ControlLabel = "满意度代码1";
             this.txtVCodeQ.DisplayOnly = false;
-            this.txtVCodeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryMode;
+            this.txtVCodeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCodeQ.ErroCode = 0;
             this.txtVCodeQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCodeQ.LabelWidth = 100;
@@ -172,7 +172,7 @@ namespace QUADEDOR.SPA10
             this.txtVNameQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVNameQ.ControlLabel = "满意度名称1";
             this.txtVNameQ.DisplayOnly = false;
-            this.txtVNameQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryMode;
+            this.txtVNameQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVNameQ.ErroCode = 0;
             this.txtVNameQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVNameQ.LabelWidth = 100;
@@ -197,7 +197,7 @@ namespace QUADEDOR.SPA10
             this.txtVCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCode.ControlLabel = "满意度代码1";
             this.txtVCode.DisplayOnly = false;
-            this.txtVCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryMode;
+            this.txtVCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCode.ErroCode = 0;
             this.txtVCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCode.LabelWidth = 100;
@@ -222,7 +222,7 @@ namespace QUADEDOR.SPA10
             this.txtVName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVName.ControlLabel = "满意度名称1";
             this.txtVName.DisplayOnly = false;
-            this.txtVName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryMode;
+            this.txtVName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVName.ErroCode = 0;
             this.txtVName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVName.LabelWidth = 100;
@@ -246,7 +246,7 @@ namespace QUADEDOR.SPA10
             this.ckbVStop.ControlDataCol = "VStop";
             this.ckbVStop.ControlLabel = "停用标识1";
             this.ckbVStop.DisplayOnly = false;
-            this.ckbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.QueryMode;
+            this.ckbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.ckbVStop.ErroCode = 0;
             this.ckbVStop.LabelLeft = true;
             this.ckbVStop.LabelWidth = 100;
@@ -257,7 +257,7 @@ namespace QUADEDOR.SPA10
             this.ckbVStop.Name = "ckbVStop";
             this.ckbVStop.Size = new System.Drawing.Size(120, 27);
             this.ckbVStop.TabIndex = 2;
-            this.ckbVStop.validType = SOLRIFEN.UI.UserControls.ValidType.IdentityCode;
+            this.ckbVStop.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDStop
             // 
@@ -265,7 +265,7 @@ namespace QUADEDOR.SPA10
             this.dtcDStop.ControlDataCol = "DStop";
             this.dtcDStop.ControlLabel = "停用日期1";
             this.dtcDStop.DisplayOnly = false;
-            this.dtcDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Addition;
+            this.dtcDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDStop.ErroCode = 0;
             this.dtcDStop.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDStop.LabelWidth = 100;
@@ -279,7 +279,7 @@ namespace QUADEDOR.SPA10
             this.dtcDStop.Size = new System.Drawing.Size(232, 27);
             this.dtcDStop.TabIndex = 3;
             this.dtcDStop.TabStop = false;
-            this.dtcDStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateEmpty;
+            this.dtcDStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SPA_FC_0005
             // 

@@ -2,13 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
-using DMS.BaseControls;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using SOLRIFEN.UI.UserControls.FormControls.MasterCfgForm;
-using SOLRIFEN.UI.UserControls.Layout;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SpaForecastSVCProxy;
 using System.ServiceModel;
@@ -53,21 +50,19 @@ namespace QUADEDOR.SPA10
             this.CommonButtons = new ToolButton[]
 				{
 					ToolButton.Browse,
-					ToolButton.New,
+					ToolButton.Add,
 					ToolButton.Save,
 					ToolButton.Cancel,
 					ToolButton.Delete,
-					ToolButton.Query, 
-					ToolButton.Browse,
-					ToolButton.Reject,
+					ToolButton.Refresh, 
+					ToolButton.Browse, 
                     ToolButton.Cancel,   
-				    ToolButton.Quit
+				    ToolButton.Close
 				};
 
             this.SelfDefineButtons=new string[][]
                         {
-                            new string[]{"SatisfiRelatSafeCoe"}
-                        };
+                            new string[]{"SatisfiRelatSafeCoe"}, new string[] { "Reject" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -79,18 +74,18 @@ namespace QUADEDOR.SPA10
                     result = DoDelete();
                     break;
                 //查询
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     result = DoQuery();
                     break;
                 //保存
                 case ToolButton.Save:
                     // The master is saved before its detail rows. When both are pending, the value
                     // returned is the detail save's result, which replaces the master's.
-                    if (CurrentRowState == ContainerState.Modify || CurrentRowState == ContainerState.New)
+                    if (CurrentRowState == ContainerState.Modify || CurrentRowState == ContainerState.Add)
                     {
                         result = DoSave();
                     }
-                    if (SlaveryRowState == ContainerState.Modify || SlaveryRowState == ContainerState.New)
+                    if (SlaveryRowState == ContainerState.Modify || SlaveryRowState == ContainerState.Add)
                     {
                         result = DoSaveSub();
                     }
@@ -299,7 +294,7 @@ namespace QUADEDOR.SPA10
         {
             // The settings dialog is refused while the master record has unsaved new or modified
             // data.
-            if (CurrentRowState == ContainerState.Modify || CurrentRowState == ContainerState.New)
+            if (CurrentRowState == ContainerState.Modify || CurrentRowState == ContainerState.Add)
             {
                 MessageBoxHelper.MessageBoxWarning("9209");
                return false;

@@ -148,7 +148,7 @@ namespace QUADEDOR.SPA10
             this.numId.ControlLabel = "id s_codeid1";
             this.numId.DecimalPlaces = 2;
             this.numId.DisplayOnly = false;
-            this.numId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.numId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numId.ErroCode = 0;
             this.numId.LabelWidth = 20;
             this.numId.LanguageColumn = "Id";
@@ -170,7 +170,7 @@ namespace QUADEDOR.SPA10
             this.numId.TabIndex = 0;
             this.numId.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numId.ThousandSeparator = false;
-            this.numId.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numId.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numId.Visible = false;
             // 
             // numNCode
@@ -180,7 +180,7 @@ namespace QUADEDOR.SPA10
             this.numNCode.ControlLabel = "月份权数代码1";
             this.numNCode.DecimalPlaces = 0;
             this.numNCode.DisplayOnly = false;
-            this.numNCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.numNCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNCode.ErroCode = 0;
             this.numNCode.LabelWidth = 100;
             this.numNCode.LanguageColumn = "NCode";
@@ -203,7 +203,7 @@ namespace QUADEDOR.SPA10
             this.numNCode.TabStop = false;
             this.numNCode.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCode.ThousandSeparator = false;
-            this.numNCode.validType = SOLRIFEN.UI.UserControls.ValidType.PositiveInteger;
+            this.numNCode.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNName
             // 
@@ -212,7 +212,7 @@ namespace QUADEDOR.SPA10
             this.numNName.ControlLabel = "月份权数名称（多语言）1";
             this.numNName.DecimalPlaces = 2;
             this.numNName.DisplayOnly = false;
-            this.numNName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.numNName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNName.ErroCode = 0;
             this.numNName.LabelWidth = 20;
             this.numNName.LanguageColumn = "NName";
@@ -234,7 +234,7 @@ namespace QUADEDOR.SPA10
             this.numNName.TabIndex = 2;
             this.numNName.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNName.ThousandSeparator = false;
-            this.numNName.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNName.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNName.Visible = false;
             // 
             // txtVName
@@ -244,7 +244,7 @@ namespace QUADEDOR.SPA10
             this.txtVName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVName.ControlLabel = "月份权数名称1";
             this.txtVName.DisplayOnly = false;
-            this.txtVName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.txtVName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVName.ErroCode = 0;
             this.txtVName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVName.LabelWidth = 100;
@@ -268,7 +268,7 @@ namespace QUADEDOR.SPA10
             this.cbVStop.ControlDataCol = "VStop";
             this.cbVStop.ControlLabel = "停用标识1";
             this.cbVStop.DisplayOnly = false;
-            this.cbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.cbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVStop.ErroCode = 0;
             this.cbVStop.LabelLeft = true;
             this.cbVStop.LabelWidth = 100;
@@ -287,7 +287,7 @@ namespace QUADEDOR.SPA10
             this.dtcDStop.ControlDataCol = "DStop";
             this.dtcDStop.ControlLabel = "停用日期id1";
             this.dtcDStop.DisplayOnly = false;
-            this.dtcDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDStop.ErroCode = 0;
             this.dtcDStop.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDStop.LabelWidth = 100;
@@ -301,7 +301,7 @@ namespace QUADEDOR.SPA10
             this.dtcDStop.Size = new System.Drawing.Size(232, 27);
             this.dtcDStop.TabIndex = 5;
             this.dtcDStop.TabStop = false;
-            this.dtcDStop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numNCompanyid
             // 
@@ -310,7 +310,7 @@ namespace QUADEDOR.SPA10
             this.numNCompanyid.ControlLabel = "公司id1";
             this.numNCompanyid.DecimalPlaces = 2;
             this.numNCompanyid.DisplayOnly = false;
-            this.numNCompanyid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.numNCompanyid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNCompanyid.ErroCode = 0;
             this.numNCompanyid.LabelWidth = 20;
             this.numNCompanyid.LanguageColumn = "NCompanyid";
@@ -332,7 +332,7 @@ namespace QUADEDOR.SPA10
             this.numNCompanyid.TabIndex = 6;
             this.numNCompanyid.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCompanyid.ThousandSeparator = false;
-            this.numNCompanyid.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNCompanyid.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCompanyid.Visible = false;
             // 
             // dtcDTstamp
@@ -341,7 +341,7 @@ namespace QUADEDOR.SPA10
             this.dtcDTstamp.ControlDataCol = "DTstamp";
             this.dtcDTstamp.ControlLabel = "时间戳1";
             this.dtcDTstamp.DisplayOnly = false;
-            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTstamp.ErroCode = 0;
             this.dtcDTstamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTstamp.LabelWidth = 20;
@@ -354,7 +354,7 @@ namespace QUADEDOR.SPA10
             this.dtcDTstamp.ShowUpDown = false;
             this.dtcDTstamp.Size = new System.Drawing.Size(83, 27);
             this.dtcDTstamp.TabIndex = 7;
-            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTstamp.Visible = false;
             // 
             // UI_SPA_FC_0006

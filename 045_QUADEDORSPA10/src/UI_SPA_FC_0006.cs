@@ -12,6 +12,7 @@ using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.WinFormsUI;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace QUADEDOR.SPA10
 {
@@ -66,9 +67,10 @@ namespace QUADEDOR.SPA10
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[]{ToolButton.Add,ToolButton.Save,ToolButton.Retrieve,ToolButton.Delete,ToolButton.CtrlP,
-                ToolButton.Close,ToolButton.Seperator,ToolButton.Help
+            CommonButtons = new ToolButton[]{ToolButton.Add,ToolButton.Save,ToolButton.Refresh,ToolButton.Delete, 
+                ToolButton.Close, ToolButton.Help
             };
+            this.SelfDefineButtons = new string[][] { new string[] { "CtrlP" }, new string[] { "Seperator" } };
         }
 
         /// <summary>
@@ -88,7 +90,7 @@ namespace QUADEDOR.SPA10
                 case ToolButton.Save:
                     success = DoSave();
                     break;
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     success = DoRetrieve();
                     break;
                 case ToolButton.Delete:

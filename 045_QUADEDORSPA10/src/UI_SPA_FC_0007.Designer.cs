@@ -134,7 +134,7 @@ namespace QUADEDOR.SPA10
             this.txtVCodeQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCodeQ.ControlLabel = "事件分类代码1";
             this.txtVCodeQ.DisplayOnly = false;
-            this.txtVCodeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVCodeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCodeQ.ErroCode = 0;
             this.txtVCodeQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCodeQ.LabelWidth = 100;
@@ -159,7 +159,7 @@ namespace QUADEDOR.SPA10
             this.txtVNameQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVNameQ.ControlLabel = "事件分类名称1";
             this.txtVNameQ.DisplayOnly = false;
-            this.txtVNameQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVNameQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVNameQ.ErroCode = 0;
             this.txtVNameQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVNameQ.LabelWidth = 100;
@@ -184,7 +184,7 @@ namespace QUADEDOR.SPA10
             this.qsVTypeDesc.ControlDataCol = "VType|VTypeDesc";
             this.qsVTypeDesc.ControlLabel = "事件类别名称1";
             this.qsVTypeDesc.DisplayOnly = false;
-            this.qsVTypeDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsVTypeDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVTypeDesc.ErroCode = 0;
             this.qsVTypeDesc.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVTypeDesc.IsShowError = true;
@@ -208,7 +208,7 @@ namespace QUADEDOR.SPA10
             this.dtcDConfirm.ControlDataCol = "DConfirm";
             this.dtcDConfirm.ControlLabel = "生效日期1";
             this.dtcDConfirm.DisplayOnly = false;
-            this.dtcDConfirm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.dtcDConfirm.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDConfirm.ErroCode = 0;
             this.dtcDConfirm.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDConfirm.LabelWidth = 100;
@@ -222,7 +222,7 @@ namespace QUADEDOR.SPA10
             this.dtcDConfirm.Size = new System.Drawing.Size(232, 27);
             this.dtcDConfirm.TabIndex = 1;
             this.dtcDConfirm.TabStop = false;
-            this.dtcDConfirm.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDConfirm.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDExpire
             // 
@@ -230,7 +230,7 @@ namespace QUADEDOR.SPA10
             this.dtcDExpire.ControlDataCol = "DExpire";
             this.dtcDExpire.ControlLabel = "失效日期1";
             this.dtcDExpire.DisplayOnly = false;
-            this.dtcDExpire.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtcDExpire.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDExpire.ErroCode = 0;
             this.dtcDExpire.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDExpire.LabelWidth = 100;
@@ -243,7 +243,7 @@ namespace QUADEDOR.SPA10
             this.dtcDExpire.ShowUpDown = false;
             this.dtcDExpire.Size = new System.Drawing.Size(232, 27);
             this.dtcDExpire.TabIndex = 2;
-            this.dtcDExpire.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDExpire.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // ckbVChoose
             // 
@@ -251,7 +251,7 @@ namespace QUADEDOR.SPA10
             this.ckbVChoose.ControlDataCol = "VChoose";
             this.ckbVChoose.ControlLabel = "生效标识1";
             this.ckbVChoose.DisplayOnly = false;
-            this.ckbVChoose.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.ckbVChoose.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbVChoose.ErroCode = 0;
             this.ckbVChoose.LabelLeft = true;
             this.ckbVChoose.LabelWidth = 100;
@@ -271,7 +271,7 @@ namespace QUADEDOR.SPA10
             this.qsNOpt.ControlDataCol = "NOpt|VOprtorName|VOprtor";
             this.qsNOpt.ControlLabel = "操作员1";
             this.qsNOpt.DisplayOnly = false;
-            this.qsNOpt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.qsNOpt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOpt.ErroCode = 0;
             this.qsNOpt.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOpt.IsShowError = true;
@@ -297,7 +297,7 @@ namespace QUADEDOR.SPA10
             this.txtVRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRemark.ControlLabel = "备注1";
             this.txtVRemark.DisplayOnly = false;
-            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVRemark.ErroCode = 0;
             this.txtVRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRemark.LabelWidth = 100;
@@ -321,7 +321,7 @@ namespace QUADEDOR.SPA10
             this.dtcDOpt.ControlDataCol = "DOpt";
             this.dtcDOpt.ControlLabel = "操作日期1";
             this.dtcDOpt.DisplayOnly = false;
-            this.dtcDOpt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.dtcDOpt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOpt.ErroCode = 0;
             this.dtcDOpt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOpt.LabelWidth = 100;
@@ -335,7 +335,7 @@ namespace QUADEDOR.SPA10
             this.dtcDOpt.Size = new System.Drawing.Size(232, 27);
             this.dtcDOpt.TabIndex = 6;
             this.dtcDOpt.TabStop = false;
-            this.dtcDOpt.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDOpt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numNValue
             // 
@@ -344,7 +344,7 @@ namespace QUADEDOR.SPA10
             this.numNValue.ControlLabel = "影响系数1";
             this.numNValue.DecimalPlaces = 2;
             this.numNValue.DisplayOnly = false;
-            this.numNValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNValue.ErroCode = 6;
             this.numNValue.LabelWidth = 100;
             this.numNValue.LanguageColumn = "NValue";
@@ -366,7 +366,7 @@ namespace QUADEDOR.SPA10
             this.numNValue.TabIndex = 7;
             this.numNValue.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNValue.ThousandSeparator = false;
-            this.numNValue.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNValue.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVCode
             // 
@@ -375,7 +375,7 @@ namespace QUADEDOR.SPA10
             this.txtVCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCode.ControlLabel = "事件分类代码1";
             this.txtVCode.DisplayOnly = false;
-            this.txtVCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCode.ErroCode = 0;
             this.txtVCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCode.LabelWidth = 100;
@@ -400,7 +400,7 @@ namespace QUADEDOR.SPA10
             this.txtVName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVName.ControlLabel = "事件分类名称1";
             this.txtVName.DisplayOnly = false;
-            this.txtVName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVName.ErroCode = 0;
             this.txtVName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVName.LabelWidth = 100;

@@ -8,6 +8,7 @@ using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SPA10
 {
@@ -56,14 +57,14 @@ namespace QUADEDOR.SPA10
             CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{
                 SOLRIFEN.UI.Common.ToolButton.Add ,
                 SOLRIFEN.UI.Common.ToolButton.Delete ,
-                SOLRIFEN.UI.Common.ToolButton.Exit,
-                SOLRIFEN.UI.Common.ToolButton.Query ,
+                SOLRIFEN.UI.Common.ToolButton.Close,
+                SOLRIFEN.UI.Common.ToolButton.Refresh ,
                 SOLRIFEN.UI.Common.ToolButton.Save ,
                 SOLRIFEN.UI.Common.ToolButton.Cancel ,
                 SOLRIFEN.UI.Common.ToolButton.Help ,
-                SOLRIFEN.UI.Common.ToolButton.Language ,
+                SOLRIFEN.UI.Common.ToolButton.MultiLanguage ,
                 SOLRIFEN.UI.Common.ToolButton.Print ,
-                SOLRIFEN.UI.Common.ToolButton.AddPolicy  ,
+                SOLRIFEN.UI.Common.ToolButton.Add  ,
                 SOLRIFEN.UI.Common.ToolButton.IsEffect    
             };
             // The order matters because the entries map to toolbar indexes 91, 92 and 93 in
@@ -90,7 +91,7 @@ namespace QUADEDOR.SPA10
                 case SOLRIFEN.UI.Common.ToolButton.Delete:
                     blErr = DoDelete();
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.Query:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     blErr = DoQuery();
                     break;
                 case SOLRIFEN.UI.Common.ToolButton.Save:
@@ -269,7 +270,7 @@ namespace QUADEDOR.SPA10
             }
             // Related screens open only for a record with a nonzero Id. The form must not be in
             // Add or Edit state, so the popup always works on saved data keyed by Id and VCode.
-            if (this.CurrentRowState == ContainerState.Add || this.CurrentRowState == ContainerState.Edit)
+            if (this.CurrentRowState == ContainerState.Add || this.CurrentRowState == ContainerState.Modify)
             {
                 MessageBoxHelper.MessageBoxWarning("9209");
                 return false;
@@ -298,7 +299,7 @@ namespace QUADEDOR.SPA10
                 return false;
             }
 
-            if (this.CurrentRowState == ContainerState.Add || this.CurrentRowState == ContainerState.Edit)
+            if (this.CurrentRowState == ContainerState.Add || this.CurrentRowState == ContainerState.Modify)
             {
                 MessageBoxHelper.MessageBoxWarning("9209");
                 return false;
@@ -322,7 +323,7 @@ namespace QUADEDOR.SPA10
             {
                 return false;
             }
-            if (this.CurrentRowState == ContainerState.Add || this.CurrentRowState == ContainerState.Edit)
+            if (this.CurrentRowState == ContainerState.Add || this.CurrentRowState == ContainerState.Modify)
             {
                 MessageBoxHelper.MessageBoxWarning("9209");
                 return false;
@@ -356,7 +357,7 @@ namespace QUADEDOR.SPA10
         {
             // Expiry starts read-only and is unlocked only by checking ckbVChoose. The browse grid
             // is filled as soon as the form loads.
-            dtcDExpire.EditMode = ControlEditMode.Readonly;
+            dtcDExpire.EditMode = ControlEditMode.NoEdit;
             this.DoQuery();
         }
         /// <summary>
@@ -372,13 +373,13 @@ namespace QUADEDOR.SPA10
                 // DoSave.
                 this.dtcDConfirm.ControlValue = GlobalClass.GetSysDate();
                 this.dtcDExpire.ControlValue = GlobalClass.GetSysDate();
-                this.dtcDExpire.EditMode = ControlEditMode.Edit;
+                this.dtcDExpire.EditMode = ControlEditMode.AnyEdit;
             }
             else
             {
                 // Unchecking locks expiry again and resets both dates to the stop-date default
                 // from GlobalClass.
-                dtcDExpire.EditMode = ControlEditMode.Readonly;
+                dtcDExpire.EditMode = ControlEditMode.NoEdit;
                 this.dtcDConfirm.ControlValue = GlobalClass.GetStopDateInit();
                 this.dtcDExpire.ControlValue = GlobalClass.GetStopDateInit();
             }

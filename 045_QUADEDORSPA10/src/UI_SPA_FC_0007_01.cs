@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 
-using QUADEDOR.Proxy.ProxyHelper;
 
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SpaForecastSVCProxy;
@@ -59,13 +58,13 @@ namespace QUADEDOR.SPA10
         {
             this.CommonButtons = new ToolButton[] {
                 ToolButton.Save,
-                ToolButton.Query,
-                ToolButton.Exit,
+                ToolButton.Refresh,
+                ToolButton.Close,
                 ToolButton.Help,
                 ToolButton.Delete,
-                ToolButton.Undelete,
-                ToolButton.New,
-                ToolButton.Copy
+                ToolButton.Delete,
+                ToolButton.Add,
+                ToolButton.CopyRecord
             };
         }
 
@@ -75,7 +74,7 @@ namespace QUADEDOR.SPA10
             // Only Query and Save are handled; other buttons return true.
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     blValue = this.DoQuery();
                     break;
                 case ToolButton.Save:

@@ -9,9 +9,7 @@ using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy;
-using CurrencyManager = SOLRIFEN.UI.Common.CurrencyManager;
 using QUADEDOR.Proxy.SpaForecastSVCProxy;
-using SOLRIFEN.UI.WinFormsUI.Controls;
 
 
 namespace QUADEDOR.SPA10
@@ -110,7 +108,7 @@ namespace QUADEDOR.SPA10
             this.dtcVFromDate.ControlLabel = "起始年月1";
             this.dtcVFromDate.CustomFormat = "yyyy-MM";
             this.dtcVFromDate.DisplayOnly = false;
-            this.dtcVFromDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READWRITE;
+            this.dtcVFromDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcVFromDate.ErroCode = 0;
             this.dtcVFromDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcVFromDate.LabelWidth = 100;
@@ -123,7 +121,7 @@ namespace QUADEDOR.SPA10
             this.dtcVFromDate.ShowUpDown = false;
             this.dtcVFromDate.Size = new System.Drawing.Size(232, 27);
             this.dtcVFromDate.TabIndex = 0;
-            this.dtcVFromDate.validType = SOLRIFEN.UI.UserControls.ValidType.VDate;
+            this.dtcVFromDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcVToDate
             // 
@@ -132,7 +130,7 @@ namespace QUADEDOR.SPA10
             this.dtcVToDate.ControlLabel = "终止年月1";
             this.dtcVToDate.CustomFormat = "yyyy-MM";
             this.dtcVToDate.DisplayOnly = false;
-            this.dtcVToDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READWRITE;
+            this.dtcVToDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcVToDate.ErroCode = 0;
             this.dtcVToDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcVToDate.LabelWidth = 100;
@@ -145,7 +143,7 @@ namespace QUADEDOR.SPA10
             this.dtcVToDate.ShowUpDown = false;
             this.dtcVToDate.Size = new System.Drawing.Size(232, 27);
             this.dtcVToDate.TabIndex = 1;
-            this.dtcVToDate.validType = SOLRIFEN.UI.UserControls.ValidType.VDate;
+            this.dtcVToDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SPA_FC_0007_02
             // 
@@ -216,7 +214,7 @@ namespace QUADEDOR.SPA10
             this.HasRetrievePanel = false;
             // Records are identified by their Id property.
             this.PrimaryKey = "Id";
-            this.SelectedStyle = STStyle.Maintain;
+            this.SelectedStyle = STStyle.STSP;
             string strFormText = LabelText.GetFormLayoutControlText("AffectDate");
             // The "#0#" marker in the layout text is replaced with vCode, so the title names the
             // forecast record being edited.
@@ -234,14 +232,14 @@ namespace QUADEDOR.SPA10
             CommonButtons = new ToolButton[]{
                 ToolButton.Add, 
                 ToolButton.Delete, 
-                ToolButton.Query,
-                ToolButton.Save, 
                 ToolButton.Refresh,
-                ToolButton.Permission,
-                ToolButton.PrintPreview,
+                ToolButton.Save, 
+                ToolButton.Refresh, 
+                ToolButton.Preview,
                 ToolButton.Print, 
                 ToolButton.Close
             };
+            this.SelfDefineButtons = new string[][] { new string[] { "Permission" } };
         }
 
         /// <summary>
@@ -259,7 +257,7 @@ namespace QUADEDOR.SPA10
                 case ToolButton.Delete:
                     b = DoDelete();
                     break;
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     b = DoQuery();
                     break;
                 case ToolButton.Save:

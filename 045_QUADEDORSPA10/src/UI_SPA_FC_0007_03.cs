@@ -58,15 +58,15 @@ namespace QUADEDOR.SPA10
         protected override void GetButtons()
         {
             CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{
-                SOLRIFEN.UI.Common.ToolButton.SaveButton,
-                SOLRIFEN.UI.Common.ToolButton.Retrieve,
-                SOLRIFEN.UI.Common.ToolButton.Edit,
+                SOLRIFEN.UI.Common.ToolButton.Save,
+                SOLRIFEN.UI.Common.ToolButton.Refresh,
+                SOLRIFEN.UI.Common.ToolButton.Modify,
                 SOLRIFEN.UI.Common.ToolButton.Insert,
                 SOLRIFEN.UI.Common.ToolButton.Delete,
-                SOLRIFEN.UI.Common.ToolButton.TemplateRowCopy,
-                SOLRIFEN.UI.Common.ToolButton.Separator,
-                SOLRIFEN.UI.Common.ToolButton.Exit
+                SOLRIFEN.UI.Common.ToolButton.CopyRecord, 
+                SOLRIFEN.UI.Common.ToolButton.Close
              };
+            this.SelfDefineButtons = new string[][] { new string[] { "Separator" } };
 
         }
 
@@ -77,10 +77,10 @@ namespace QUADEDOR.SPA10
             // Only Retrieve and Save are handled here; every other button leaves the result true.
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
-                case SOLRIFEN.UI.Common.ToolButton.Retrieve:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     result = DoQuery();
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.SaveButton:
+                case SOLRIFEN.UI.Common.ToolButton.Save:
                     result = DoSave();
                     break;
             }

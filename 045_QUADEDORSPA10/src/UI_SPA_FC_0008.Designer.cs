@@ -148,7 +148,7 @@ namespace QUADEDOR.SPA10
 			this.txtVCodeQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtVCodeQ.ControlLabel = "范围代码1";
 			this.txtVCodeQ.DisplayOnly = false;
-			this.txtVCodeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+			this.txtVCodeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtVCodeQ.ErroCode = 0;
 			this.txtVCodeQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtVCodeQ.LabelWidth = 100;
@@ -173,7 +173,7 @@ namespace QUADEDOR.SPA10
 			this.txtVNameQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtVNameQ.ControlLabel = "范围名称1";
 			this.txtVNameQ.DisplayOnly = false;
-			this.txtVNameQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+			this.txtVNameQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtVNameQ.ErroCode = 0;
 			this.txtVNameQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtVNameQ.LabelWidth = 100;
@@ -198,7 +198,7 @@ namespace QUADEDOR.SPA10
 			this.txtVCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtVCode.ControlLabel = "范围代码1";
 			this.txtVCode.DisplayOnly = false;
-			this.txtVCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+			this.txtVCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtVCode.ErroCode = 0;
 			this.txtVCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtVCode.LabelWidth = 100;
@@ -223,7 +223,7 @@ namespace QUADEDOR.SPA10
 			this.txtVName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtVName.ControlLabel = "范围名称1";
 			this.txtVName.DisplayOnly = false;
-			this.txtVName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+			this.txtVName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtVName.ErroCode = 0;
 			this.txtVName.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtVName.LabelWidth = 100;
@@ -247,7 +247,7 @@ namespace QUADEDOR.SPA10
 			this.ckbVStop.ControlDataCol = "VStop";
 			this.ckbVStop.ControlLabel = "停用标识1";
 			this.ckbVStop.DisplayOnly = false;
-			this.ckbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+			this.ckbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.ckbVStop.ErroCode = 0;
 			this.ckbVStop.LabelLeft = true;
 			this.ckbVStop.LabelWidth = 100;
@@ -266,7 +266,7 @@ namespace QUADEDOR.SPA10
 			this.dtcDStop.ControlDataCol = "DStop";
 			this.dtcDStop.ControlLabel = "停用日期1";
 			this.dtcDStop.DisplayOnly = false;
-			this.dtcDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disabled;
+			this.dtcDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.dtcDStop.ErroCode = 0;
 			this.dtcDStop.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.dtcDStop.LabelWidth = 100;
@@ -280,7 +280,7 @@ namespace QUADEDOR.SPA10
 			this.dtcDStop.Size = new System.Drawing.Size(232, 27);
 			this.dtcDStop.TabIndex = 3;
 			this.dtcDStop.TabStop = false;
-			this.dtcDStop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+			this.dtcDStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 			// 
 			// txtVRemark
 			// 
@@ -289,7 +289,7 @@ namespace QUADEDOR.SPA10
 			this.txtVRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtVRemark.ControlLabel = "备注1";
 			this.txtVRemark.DisplayOnly = false;
-			this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Enabled;
+			this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtVRemark.ErroCode = 0;
 			this.txtVRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtVRemark.LabelWidth = 100;

@@ -38,10 +38,10 @@ namespace QUADEDOR.SPA10
 		}
 		protected override void GetButtons()
 		{
-			CommonButtons = new ToolButton[] { ToolButton.btnBrowse, ToolButton.btnMaintain, ToolButton.btnAdd, 
-                    ToolButton.btnDelete, ToolButton.btnModify, ToolButton.btnSave, 
-                    ToolButton.btnSubAdd,ToolButton.btnCancel,ToolButton.btnQuery, ToolButton.btnPrint, ToolButton.btnExport, 
-                    ToolButton.btnExit ,ToolButton.btnSubDelete };
+			CommonButtons = new ToolButton[] { ToolButton.Browse, ToolButton.Maintain, ToolButton.Add, 
+                    ToolButton.Delete, ToolButton.Modify, ToolButton.Save, 
+                    ToolButton.SubAdd,ToolButton.Cancel,ToolButton.Refresh, ToolButton.Print, ToolButton.ExportToExcel, 
+                    ToolButton.Close ,ToolButton.SubDelete };
 		}
 
 		protected override bool ToolStripItemClick(int itemIndex)
@@ -49,13 +49,13 @@ namespace QUADEDOR.SPA10
 			bool result = true;
 			switch ((ToolButton)itemIndex)
 			{
-				case ToolButton.btnDelete:
+				case ToolButton.Delete:
 					result = DoDelete();
 					break;
-				case ToolButton.btnQuery:
+				case ToolButton.Refresh:
 					result = DoQuery();
 					break;
-				case ToolButton.btnSave:
+				case ToolButton.Save:
 					if (this.CurrentRowState == ContainerState.Add || this.CurrentRowState == ContainerState.Modify)
 					{
 						result = DoSave();
@@ -69,15 +69,15 @@ namespace QUADEDOR.SPA10
 						result = DoSaveSub();
 					}
 					break;
-				case ToolButton.btnSubAdd:
+				case ToolButton.SubAdd:
 					result = DoSubAdd();
 					break;
-				case ToolButton.btnSubDelete:
+				case ToolButton.SubDelete:
 					result = DoDeleteSub();
 					break;
-				case ToolButton.btnAdd:
+				case ToolButton.Add:
 					break;
-				case ToolButton.btnModify:
+				case ToolButton.Modify:
 					break;
 			}
 			return result;

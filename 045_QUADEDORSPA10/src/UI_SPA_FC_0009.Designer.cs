@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.Common.TableColumnInfo;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
@@ -178,7 +177,7 @@ namespace QUADEDOR.SPA10
             this.numId.ControlLabel = "id s_codeid1";
             this.numId.DecimalPlaces = 2;
             this.numId.DisplayOnly = false;
-            this.numId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.numId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numId.ErroCode = 0;
             this.numId.LabelWidth = 20;
             this.numId.LanguageColumn = "Id";
@@ -201,7 +200,7 @@ namespace QUADEDOR.SPA10
             this.numId.TabStop = false;
             this.numId.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numId.ThousandSeparator = false;
-            this.numId.validType = SOLRIFEN.UI.UserControls.ValidType.VT09;
+            this.numId.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.numId.Visible = false;
             // 
             // txtVCode
@@ -211,7 +210,7 @@ namespace QUADEDOR.SPA10
             this.txtVCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCode.ControlLabel = "要素代码1";
             this.txtVCode.DisplayOnly = false;
-            this.txtVCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataInsertDisabled;
+            this.txtVCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVCode.ErroCode = 0;
             this.txtVCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCode.LabelWidth = 100;
@@ -237,7 +236,7 @@ namespace QUADEDOR.SPA10
             this.numNName.ControlLabel = "要素名称（多语言）1";
             this.numNName.DecimalPlaces = 2;
             this.numNName.DisplayOnly = false;
-            this.numNName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.numNName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNName.ErroCode = 0;
             this.numNName.LabelWidth = 20;
             this.numNName.LanguageColumn = "NName";
@@ -260,7 +259,7 @@ namespace QUADEDOR.SPA10
             this.numNName.TabStop = false;
             this.numNName.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNName.ThousandSeparator = false;
-            this.numNName.validType = SOLRIFEN.UI.UserControls.ValidType.VT09;
+            this.numNName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.numNName.Visible = false;
             // 
             // txtVName
@@ -270,7 +269,7 @@ namespace QUADEDOR.SPA10
             this.txtVName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVName.ControlLabel = "要素名称1";
             this.txtVName.DisplayOnly = false;
-            this.txtVName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtVName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVName.ErroCode = 0;
             this.txtVName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVName.LabelWidth = 100;
@@ -295,7 +294,7 @@ namespace QUADEDOR.SPA10
             this.txtVDiscode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDiscode.ControlLabel = "要素分类代码1";
             this.txtVDiscode.DisplayOnly = false;
-            this.txtVDiscode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtVDiscode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVDiscode.ErroCode = 0;
             this.txtVDiscode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDiscode.LabelWidth = 100;
@@ -320,7 +319,7 @@ namespace QUADEDOR.SPA10
             this.numNValue.ControlLabel = "decimal 值列1";
             this.numNValue.DecimalPlaces = 2;
             this.numNValue.DisplayOnly = false;
-            this.numNValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.numNValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNValue.ErroCode = 0;
             this.numNValue.LabelWidth = 10;
             this.numNValue.LanguageColumn = "NValue";
@@ -343,7 +342,7 @@ namespace QUADEDOR.SPA10
             this.numNValue.TabStop = false;
             this.numNValue.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNValue.ThousandSeparator = false;
-            this.numNValue.validType = SOLRIFEN.UI.UserControls.ValidType.VT09;
+            this.numNValue.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.numNValue.Visible = false;
             // 
             // txtVValue
@@ -353,7 +352,7 @@ namespace QUADEDOR.SPA10
             this.txtVValue.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVValue.ControlLabel = "string 值列1";
             this.txtVValue.DisplayOnly = false;
-            this.txtVValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtVValue.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVValue.ErroCode = 0;
             this.txtVValue.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVValue.LabelWidth = 10;
@@ -380,7 +379,7 @@ namespace QUADEDOR.SPA10
             this.txtVRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRemark.ControlLabel = "备注1";
             this.txtVRemark.DisplayOnly = false;
-            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVRemark.ErroCode = 0;
             this.txtVRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRemark.LabelWidth = 100;
@@ -405,7 +404,7 @@ namespace QUADEDOR.SPA10
             this.numNMainid.ControlLabel = "NMAINID1";
             this.numNMainid.DecimalPlaces = 2;
             this.numNMainid.DisplayOnly = false;
-            this.numNMainid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.numNMainid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNMainid.ErroCode = 0;
             this.numNMainid.LabelWidth = 20;
             this.numNMainid.LanguageColumn = "NMainid";
@@ -428,7 +427,7 @@ namespace QUADEDOR.SPA10
             this.numNMainid.TabStop = false;
             this.numNMainid.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNMainid.ThousandSeparator = false;
-            this.numNMainid.validType = SOLRIFEN.UI.UserControls.ValidType.VT09;
+            this.numNMainid.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.numNMainid.Visible = false;
             // 
             // cbVStop
@@ -437,7 +436,7 @@ namespace QUADEDOR.SPA10
             this.cbVStop.ControlDataCol = "VStop";
             this.cbVStop.ControlLabel = "停用标识1";
             this.cbVStop.DisplayOnly = false;
-            this.cbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVStop.ErroCode = 0;
             this.cbVStop.LabelLeft = true;
             this.cbVStop.LabelWidth = 100;
@@ -448,7 +447,7 @@ namespace QUADEDOR.SPA10
             this.cbVStop.Name = "cbVStop";
             this.cbVStop.Size = new System.Drawing.Size(120, 27);
             this.cbVStop.TabIndex = 5;
-            this.cbVStop.validType = SOLRIFEN.UI.UserControls.ValidType.VT00;
+            this.cbVStop.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDStop
             // 
@@ -456,7 +455,7 @@ namespace QUADEDOR.SPA10
             this.dtcDStop.ControlDataCol = "DStop";
             this.dtcDStop.ControlLabel = "停用日期id1";
             this.dtcDStop.DisplayOnly = false;
-            this.dtcDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtcDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDStop.ErroCode = 0;
             this.dtcDStop.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDStop.LabelWidth = 80;
@@ -470,7 +469,7 @@ namespace QUADEDOR.SPA10
             this.dtcDStop.Size = new System.Drawing.Size(212, 27);
             this.dtcDStop.TabIndex = 11;
             this.dtcDStop.TabStop = false;
-            this.dtcDStop.validType = SOLRIFEN.UI.UserControls.ValidType.VT01;
+            this.dtcDStop.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numNCo
             // 
@@ -479,7 +478,7 @@ namespace QUADEDOR.SPA10
             this.numNCo.ControlLabel = "公司id1";
             this.numNCo.DecimalPlaces = 2;
             this.numNCo.DisplayOnly = false;
-            this.numNCo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.numNCo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNCo.ErroCode = 0;
             this.numNCo.LabelWidth = 20;
             this.numNCo.LanguageColumn = "NCo";
@@ -502,7 +501,7 @@ namespace QUADEDOR.SPA10
             this.numNCo.TabStop = false;
             this.numNCo.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCo.ThousandSeparator = false;
-            this.numNCo.validType = SOLRIFEN.UI.UserControls.ValidType.VT09;
+            this.numNCo.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.numNCo.Visible = false;
             // 
             // dtcDTstamp
@@ -511,7 +510,7 @@ namespace QUADEDOR.SPA10
             this.dtcDTstamp.ControlDataCol = "DTstamp";
             this.dtcDTstamp.ControlLabel = "时间戳1";
             this.dtcDTstamp.DisplayOnly = false;
-            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTstamp.ErroCode = 0;
             this.dtcDTstamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTstamp.LabelWidth = 20;
@@ -525,7 +524,7 @@ namespace QUADEDOR.SPA10
             this.dtcDTstamp.Size = new System.Drawing.Size(76, 27);
             this.dtcDTstamp.TabIndex = 13;
             this.dtcDTstamp.TabStop = false;
-            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.VT01;
+            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.dtcDTstamp.Visible = false;
             // 
             // cobVType
@@ -538,7 +537,7 @@ namespace QUADEDOR.SPA10
             this.cobVType.ControlLabel = "数据分类1";
             this.cobVType.DisplayOnly = false;
             this.cobVType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataInsertDisabled;
+            this.cobVType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVType.ErroCode = 0;
             this.cobVType.LabelWidth = 80;
             this.cobVType.LanguageColumn = "VType";
@@ -551,7 +550,7 @@ namespace QUADEDOR.SPA10
             this.cobVType.Size = new System.Drawing.Size(212, 27);
             this.cobVType.TabIndex = 3;
             this.cobVType.TabStop = false;
-            this.cobVType.validType = SOLRIFEN.UI.UserControls.ValidType.VT00;
+            this.cobVType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SPA_FC_0009
             // 

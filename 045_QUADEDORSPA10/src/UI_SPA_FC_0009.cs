@@ -6,7 +6,6 @@ using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SetCalculationModelSVCProxy;
 using QUADEDOR.SYS03;
-using SOLRIFEN.UI.Common.TableColumnInfo;
 using SOLRIFEN.UI.Interfaces;
 
 namespace QUADEDOR.SPA10
@@ -33,7 +32,7 @@ namespace QUADEDOR.SPA10
 
 
             //界面Maintain 控件绑定数据样式
-            SelectedStyle = STMM.STStyle.ST_BOTH_BORDER;
+            SelectedStyle = STMM.STStyle.STDP;
             HasRetrievePanel = false;
 
             // This must match the ControlDataCol of the hidden numId field.
@@ -53,19 +52,16 @@ namespace QUADEDOR.SPA10
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[]
-                {
-                    ToolButton.BrowserView,
-                    ToolButton.SingleView,
-                    ToolButton.New, 
+                {  
+                    ToolButton.Add, 
                     ToolButton.Delete,
                     ToolButton.Save, 
-                    ToolButton.Retrieve, 
+                    ToolButton.Refresh, 
                     ToolButton.MultiLanguage,
-                    ToolButton.FirstPage,
-                    ToolButton.PrePage,
-                    ToolButton.NextPage,
-                    ToolButton.EndPage
+                    ToolButton.FirstPage, 
+                    ToolButton.NextPage
  				};
+            this.SelfDefineButtons = new string[][] { new string[] { "BrowserView" }, new string[] { "SingleView" }, new string[] { "PrePage" }, new string[] { "EndPage" } };
         }
 
         /// <summary>
@@ -79,7 +75,7 @@ namespace QUADEDOR.SPA10
 
             switch ((ToolButton)toolIndex)
             {
-                case ToolButton.New:
+                case ToolButton.Add:
                     blnResult = DoAdd();
                     break;
                 case ToolButton.Save:
@@ -88,7 +84,7 @@ namespace QUADEDOR.SPA10
                 case ToolButton.Delete:
                     blnResult = DoDelete();
                     break;
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     blnResult = DoRetrieve();
                     break;
                 case ToolButton.MultiLanguage:
@@ -96,9 +92,9 @@ namespace QUADEDOR.SPA10
                     break;
                 // Paging buttons take no action here and report success.
                 case ToolButton.FirstPage:
-                case ToolButton.EndPage:
+                case (SOLRIFEN.UI.Common.ToolButton)94:
                     break;
-                case ToolButton.PrePage:
+                case (SOLRIFEN.UI.Common.ToolButton)93:
                     break;
             }
             return blnResult;

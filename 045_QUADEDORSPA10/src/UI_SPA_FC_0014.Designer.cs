@@ -81,7 +81,7 @@ namespace QUADEDOR.SPA10
             this.qsNDlr.ControlDataCol = "NDlr|VVDRNAME|VVDR";
             this.qsNDlr.ControlLabel = "经销商1";
             this.qsNDlr.DisplayOnly = false;
-            this.qsNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDlr.ErroCode = 0;
             this.qsNDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDlr.IsShowError = true;
@@ -105,7 +105,7 @@ namespace QUADEDOR.SPA10
             this.ckbVCONFIRM.ControlDataCol = "VCONFIRM";
             this.ckbVCONFIRM.ControlLabel = "确认标识1";
             this.ckbVCONFIRM.DisplayOnly = false;
-            this.ckbVCONFIRM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.ckbVCONFIRM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbVCONFIRM.ErroCode = 0;
             this.ckbVCONFIRM.LabelLeft = true;
             this.ckbVCONFIRM.LabelWidth = 100;
@@ -141,7 +141,7 @@ namespace QUADEDOR.SPA10
             this.qsNWH.ControlDataCol = "NWH";
             this.qsNWH.ControlLabel = "仓库ID1";
             this.qsNWH.DisplayOnly = false;
-            this.qsNWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsNWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNWH.ErroCode = 0;
             this.qsNWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNWH.IsShowError = true;

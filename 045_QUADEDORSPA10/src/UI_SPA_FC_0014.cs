@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using DMS.Business;
 using SOLRIFEN.UI;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
@@ -37,8 +36,8 @@ namespace QUADEDOR.SPA10
         }
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Query, ToolButton.Check, ToolButton.Uncheck, ToolButton.Export, ToolButton.Refresh, ToolButton.Undo, ToolButton.Exit, ToolButton.Print };
-            base.SelfDefineButtons = new string[][] { new string[] { "CONFIRM" } };
+            base.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Refresh, ToolButton.Check,  ToolButton.ExportToExcel, ToolButton.Refresh,  ToolButton.Close, ToolButton.Print };
+            base.SelfDefineButtons = new string[][] { new string[] { "CONFIRM" }, new string[] { "Uncheck" }, new string[] { "Undo" } };
         }
 
         /// <summary>
@@ -51,7 +50,7 @@ namespace QUADEDOR.SPA10
             ToolButton clickedButton = (ToolButton)(itemIndex);
             switch (clickedButton)
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     returnValue = DoQuery();
                     break;
                 case ToolButton.Save:
@@ -66,7 +65,7 @@ namespace QUADEDOR.SPA10
                 case ToolButton.Check:
                     returnValue = DoCheckAll();
                     break;
-                case ToolButton.Uncheck:
+                case (SOLRIFEN.UI.Common.ToolButton)92:
                     returnValue = DoUncheckAll();
                     break;
                 default:

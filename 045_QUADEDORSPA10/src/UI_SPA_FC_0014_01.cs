@@ -5,11 +5,8 @@ using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.DataUsingDefine;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Common.ExportToExcel;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.DataObject;
 using SpaRepBillSVCProxy = QUADEDOR.Proxy.SpaRepBillSVCProxy;
 
 
@@ -61,9 +58,9 @@ namespace QUADEDOR.SPA10
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] {
-                ToolButton.buttonQuery, ToolButton.buttonFilter, 
-                ToolButton.buttonExport, ToolButton.buttonPrint,
-                ToolButton.buttonExit };
+                ToolButton.Refresh, ToolButton.Filter, 
+                ToolButton.ExportToExcel, ToolButton.Print,
+                ToolButton.Close };
         }
 
 
@@ -74,7 +71,7 @@ namespace QUADEDOR.SPA10
 
             // Only Query is handled here; any other button returns true without doing anything in
             // this method.
-            if (bIndex == ToolButton.buttonQuery)
+            if (bIndex == ToolButton.Refresh)
             {
                 sign = DoQuery();
             }
@@ -95,7 +92,7 @@ namespace QUADEDOR.SPA10
                     WaitingHelper.ShowByRule("70301");
                     // spabilldlist is passed by ref, so the grid shows whatever list the service
                     // hands back; the return value only reports success.
-                    sign = c.GetReqDList_JF(ref spabilldlist, nBillNo, vBillType, loginKey);
+                    sign = c.GetReqDList_JF(out spabilldlist, nBillNo, vBillType, loginKey);
 
                     //绑定datagrivview
                     this.dgvMaintain.SetDataSource<SpaRepBillSVCProxy.SaleBillD>("DO_SalBillD_TZD", spabilldlist);

@@ -84,7 +84,7 @@ namespace QUADEDOR.SPA10
             this.dt_Y.ControlLabel = "userLabel1";
             this.dt_Y.CustomFormat = "yyyy";
             this.dt_Y.DisplayOnly = false;
-            this.dt_Y.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dt_Y.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_Y.ErroCode = 0;
             this.dt_Y.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dt_Y.LabelWidth = 100;
@@ -97,7 +97,7 @@ namespace QUADEDOR.SPA10
             this.dt_Y.ShowUpDown = true;
             this.dt_Y.Size = new System.Drawing.Size(185, 27);
             this.dt_Y.TabIndex = 1;
-            this.dt_Y.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.dt_Y.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SPA_FC_0015
             // 

@@ -2,8 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using DMS.Business;
-using DMS.Model;
 using SOLRIFEN.UI;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
@@ -41,7 +39,8 @@ namespace QUADEDOR.SPA10
 
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Query, ToolButton.Undo, ToolButton.Export, ToolButton.Exit };
+            base.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Refresh,  ToolButton.ExportToExcel, ToolButton.Close };
+            this.SelfDefineButtons = new string[][] { new string[] { "Undo" } };
         }
 
         /// <summary>
@@ -54,7 +53,7 @@ namespace QUADEDOR.SPA10
             {
                 case ToolButton.Save:
                     return SaveRecord();
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     btnRetrieve_ButtonClick(null, null);
                     break;
             }

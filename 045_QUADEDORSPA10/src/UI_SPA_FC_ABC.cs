@@ -38,7 +38,7 @@ namespace QUADEDOR.SPA10
             loginKey = GetLoginKey<Proxy.QueryTemplate.LoginKey>();
             //策略组
             cbx_NCLID.BindingSource("102133", new[] { loginKey.CompanyId.ToString(), loginKey.LanguageCode }, "vclzmc", "cclzdm", true);
-            cbx_NCLID.EditMode = ControlEditMode.AlreadyFirstQueried;
+            cbx_NCLID.EditMode = ControlEditMode.NoEdit;
             cbx_NCLID.ComboxSelectChange += cbx_NCLID_ComboxSelectChange;
             //ABC分类
             String[] para = new[] { loginKey.LanguageCode, loginKey.CompanyId.ToString() };
@@ -201,8 +201,8 @@ namespace QUADEDOR.SPA10
 
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.buttonEdit, ToolButton.buttonSave, ToolButton.buttonCheck,ToolButton.buttonCommit,ToolButton.buttonRetrieve,ToolButton.buttonRetract };
-            base.SelfDefineButtons = new string[][] { new string[] { "CALCULATE" } };
+            base.CommonButtons = new ToolButton[] { ToolButton.Modify, ToolButton.Save, ToolButton.Submit,ToolButton.Refresh };
+            base.SelfDefineButtons = new string[][] { new string[] { "CALCULATE" }, new string[] { "buttonCheck" }, new string[] { "buttonRetract" } };
         }
 
 
@@ -214,21 +214,21 @@ namespace QUADEDOR.SPA10
             bool returnValue = true;
             // Save is disabled at the start of every button click. It is re-enabled only after a
             // failed save or a successful calculation.
-            this.ChangeToolStripButtonEnabled(ToolButton.buttonSave, false);
+            this.ChangeToolStripButtonEnabled(ToolButton.Save, false);
             switch ((ToolButton)btnIndex)
             {
-                case ToolButton.buttonEdit:
+                case ToolButton.Modify:
                     Do_Query("2");
                     break;
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     returnValue = Do_Save();
                     if (returnValue)
                     {
-                        this.ChangeToolStripButtonEnabled(ToolButton.buttonSave, false);
+                        this.ChangeToolStripButtonEnabled(ToolButton.Save, false);
                     }
                     else
                     {
-                        this.ChangeToolStripButtonEnabled(ToolButton.buttonSave, true);
+                        this.ChangeToolStripButtonEnabled(ToolButton.Save, true);
                     }
                     break;
 
@@ -251,7 +251,7 @@ namespace QUADEDOR.SPA10
                         returnValue = Do_Save();
                         if (returnValue)
                         {
-                            this.ChangeToolStripButtonEnabled(ToolButton.buttonSave, true);
+                            this.ChangeToolStripButtonEnabled(ToolButton.Save, true);
                         }
                     }
                     break;
@@ -356,7 +356,7 @@ namespace QUADEDOR.SPA10
         {
             // Save stays hidden, so results are written only through the confirmed calculate
             // button.
-            this.ChangeToolStripButtonVisible(ToolButton.buttonSave, false);
+            this.ChangeToolStripButtonVisible(ToolButton.Save, false);
         }
 
         private bool btnRetrieve_ButtonClick(object sender, EventArgs args)
@@ -460,7 +460,7 @@ namespace QUADEDOR.SPA10
             this.dt_ycdate.ControlLabel = "预测年月";
             this.dt_ycdate.CustomFormat = "yyyy-MM";
             this.dt_ycdate.DisplayOnly = false;
-            this.dt_ycdate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlreadyFirstQueried;
+            this.dt_ycdate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dt_ycdate.ErroCode = 0;
             this.dt_ycdate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dt_ycdate.LabelWidth = 60;
@@ -473,7 +473,7 @@ namespace QUADEDOR.SPA10
             this.dt_ycdate.ShowUpDown = false;
             this.dt_ycdate.Size = new System.Drawing.Size(136, 27);
             this.dt_ycdate.TabIndex = 7;
-            this.dt_ycdate.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.dt_ycdate.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cb_ckyf
             // 
@@ -485,7 +485,7 @@ namespace QUADEDOR.SPA10
             this.cb_ckyf.ControlLabel = "参考月份模型";
             this.cb_ckyf.DisplayOnly = false;
             this.cb_ckyf.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_ckyf.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cb_ckyf.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_ckyf.ErroCode = 0;
             this.cb_ckyf.LabelWidth = 100;
             this.cb_ckyf.LanguageColumn = "";
@@ -498,7 +498,7 @@ namespace QUADEDOR.SPA10
             this.cb_ckyf.Size = new System.Drawing.Size(149, 27);
             this.cb_ckyf.TabIndex = 8;
             this.cb_ckyf.TabStop = false;
-            this.cb_ckyf.validType = SOLRIFEN.UI.UserControls.ValidType.CharOrNum;
+            this.cb_ckyf.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cb_jsmx
             // 
@@ -510,7 +510,7 @@ namespace QUADEDOR.SPA10
             this.cb_jsmx.ControlLabel = "计算模型";
             this.cb_jsmx.DisplayOnly = false;
             this.cb_jsmx.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_jsmx.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cb_jsmx.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_jsmx.ErroCode = 0;
             this.cb_jsmx.LabelWidth = 100;
             this.cb_jsmx.LanguageColumn = "";
@@ -523,7 +523,7 @@ namespace QUADEDOR.SPA10
             this.cb_jsmx.Size = new System.Drawing.Size(181, 27);
             this.cb_jsmx.TabIndex = 9;
             this.cb_jsmx.TabStop = false;
-            this.cb_jsmx.validType = SOLRIFEN.UI.UserControls.ValidType.CharOrNum;
+            this.cb_jsmx.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbx_NCLID
             // 
@@ -535,7 +535,7 @@ namespace QUADEDOR.SPA10
             this.cbx_NCLID.ControlLabel = "策略组";
             this.cbx_NCLID.DisplayOnly = false;
             this.cbx_NCLID.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbx_NCLID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbx_NCLID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbx_NCLID.ErroCode = 0;
             this.cbx_NCLID.LabelWidth = 60;
             this.cbx_NCLID.LanguageColumn = "";
@@ -548,7 +548,7 @@ namespace QUADEDOR.SPA10
             this.cbx_NCLID.Size = new System.Drawing.Size(181, 27);
             this.cbx_NCLID.TabIndex = 10;
             this.cbx_NCLID.TabStop = false;
-            this.cbx_NCLID.validType = SOLRIFEN.UI.UserControls.ValidType.CharOrNum;
+            this.cbx_NCLID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cb_ABC
             // 
@@ -560,7 +560,7 @@ namespace QUADEDOR.SPA10
             this.cb_ABC.ControlLabel = "ABC分类";
             this.cb_ABC.DisplayOnly = false;
             this.cb_ABC.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_ABC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlreadyFirstQueried;
+            this.cb_ABC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cb_ABC.ErroCode = 0;
             this.cb_ABC.LabelWidth = 50;
             this.cb_ABC.LanguageColumn = "";
@@ -572,7 +572,7 @@ namespace QUADEDOR.SPA10
             this.cb_ABC.SelectedIndex = -1;
             this.cb_ABC.Size = new System.Drawing.Size(99, 27);
             this.cb_ABC.TabIndex = 11;
-            this.cb_ABC.validType = SOLRIFEN.UI.UserControls.ValidType.CharOrNum;
+            this.cb_ABC.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // ddlb_batch
             // 
@@ -584,7 +584,7 @@ namespace QUADEDOR.SPA10
             this.ddlb_batch.ControlLabel = "批次";
             this.ddlb_batch.DisplayOnly = false;
             this.ddlb_batch.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.ddlb_batch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlreadyFirstQueried;
+            this.ddlb_batch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.ddlb_batch.ErroCode = 0;
             this.ddlb_batch.LabelWidth = 30;
             this.ddlb_batch.LanguageColumn = "";
@@ -596,7 +596,7 @@ namespace QUADEDOR.SPA10
             this.ddlb_batch.SelectedIndex = -1;
             this.ddlb_batch.Size = new System.Drawing.Size(79, 27);
             this.ddlb_batch.TabIndex = 12;
-            this.ddlb_batch.validType = SOLRIFEN.UI.UserControls.ValidType.CharOrNum;
+            this.ddlb_batch.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SPA_FC_ABC
             // 

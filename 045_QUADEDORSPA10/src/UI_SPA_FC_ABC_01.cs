@@ -6,9 +6,6 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Component;
-using QUADEDOR.SYS03.Entity;
-using QUADEDOR.SYS03.PL.Gui;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SpaForecastSVCProxy;
 
@@ -33,7 +30,7 @@ namespace QUADEDOR.SPA10
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] { 
-                ToolButton.Print, ToolButton.Cancel, ToolButton.Query, ToolButton.Exit };
+                ToolButton.Print, ToolButton.Cancel, ToolButton.Refresh, ToolButton.Close };
         }
 
         private void MyInit(System.Data.DataSet ds,string vDataObject)

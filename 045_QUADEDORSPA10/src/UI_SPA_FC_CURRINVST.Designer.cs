@@ -112,7 +112,7 @@ namespace QUADEDOR.SPA10
             this.dt_ycdate.ControlLabel = "预测年月";
             this.dt_ycdate.CustomFormat = "yyyy-MM";
             this.dt_ycdate.DisplayOnly = false;
-            this.dt_ycdate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dt_ycdate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_ycdate.ErroCode = 0;
             this.dt_ycdate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dt_ycdate.LabelWidth = 100;
@@ -125,7 +125,7 @@ namespace QUADEDOR.SPA10
             this.dt_ycdate.ShowUpDown = false;
             this.dt_ycdate.Size = new System.Drawing.Size(176, 27);
             this.dt_ycdate.TabIndex = 7;
-            this.dt_ycdate.validType = SOLRIFEN.UI.UserControls.ValidType.Month;
+            this.dt_ycdate.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cb_ckyf
             // 
@@ -137,7 +137,7 @@ namespace QUADEDOR.SPA10
             this.cb_ckyf.ControlLabel = "参考月份模型";
             this.cb_ckyf.DisplayOnly = false;
             this.cb_ckyf.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_ckyf.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisableView;
+            this.cb_ckyf.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cb_ckyf.ErroCode = 0;
             this.cb_ckyf.LabelWidth = 100;
             this.cb_ckyf.LanguageColumn = "";
@@ -162,7 +162,7 @@ namespace QUADEDOR.SPA10
             this.cb_jsmx.ControlLabel = "计算模型";
             this.cb_jsmx.DisplayOnly = false;
             this.cb_jsmx.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_jsmx.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisableView;
+            this.cb_jsmx.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cb_jsmx.ErroCode = 0;
             this.cb_jsmx.LabelWidth = 100;
             this.cb_jsmx.LanguageColumn = "";
@@ -187,7 +187,7 @@ namespace QUADEDOR.SPA10
             this.cbx_NCLID.ControlLabel = "策略组";
             this.cbx_NCLID.DisplayOnly = false;
             this.cbx_NCLID.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbx_NCLID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisableView;
+            this.cbx_NCLID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbx_NCLID.ErroCode = 0;
             this.cbx_NCLID.LabelWidth = 60;
             this.cbx_NCLID.LanguageColumn = "";
@@ -212,7 +212,7 @@ namespace QUADEDOR.SPA10
             this.cobVABC.ControlLabel = "预测分类1";
             this.cobVABC.DisplayOnly = false;
             this.cobVABC.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVABC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobVABC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVABC.ErroCode = 0;
             this.cobVABC.LabelWidth = 100;
             this.cobVABC.LanguageColumn = "VABC";
@@ -232,7 +232,7 @@ namespace QUADEDOR.SPA10
             this.cb_all.ControlDataCol = "";
             this.cb_all.ControlLabel = "0数据";
             this.cb_all.DisplayOnly = false;
-            this.cb_all.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cb_all.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_all.ErroCode = 0;
             this.cb_all.LabelLeft = true;
             this.cb_all.LabelWidth = 40;
@@ -255,7 +255,7 @@ namespace QUADEDOR.SPA10
             this.ddlb_batch.ControlLabel = "批次";
             this.ddlb_batch.DisplayOnly = false;
             this.ddlb_batch.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.ddlb_batch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.ddlb_batch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ddlb_batch.ErroCode = 0;
             this.ddlb_batch.LabelWidth = 30;
             this.ddlb_batch.LanguageColumn = "";
@@ -315,7 +315,7 @@ namespace QUADEDOR.SPA10
             loginKey = GetLoginKey<QUADEDOR.Proxy.SpaForecastSVCProxy.LoginKey>();
             Key = GetLoginKey<QUADEDOR.Proxy.QueryTemplate.LoginKey>();
             cbx_NCLID.BindingSource("102133", new string[] { loginKey.CompanyId.ToString(), loginKey.LanguageCode }, "vclzmc", "cclzdm", true);
-            cbx_NCLID.EditMode = ControlEditMode.Editable;
+            cbx_NCLID.EditMode = ControlEditMode.AnyEdit;
             cbx_NCLID.ComboxSelectChange += new ComboxSelectChangeHanlder(cbx_NCLID_ComboxSelectChange);
             dt_ycdate.ControlValue = Convert.ToDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate().AddMonths(1).ToString("yyyy-MM") + "-01");
             v_YM_Calculate = "";
@@ -409,11 +409,12 @@ namespace QUADEDOR.SPA10
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.buttonQuery, ToolButton.buttonSave, ToolButton.buttonToExcel, ToolButton.buttonFromExcel, ToolButton.buttonAudit, ToolButton.buttonPrint };
-            string[][] buttons = new string[3][];
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Save, ToolButton.ExportToExcel, ToolButton.ExportToExcel, ToolButton.Print };
+            string[][] buttons = new string[4][];
             buttons[0] = new string[] { "CALCULATE" };
             buttons[1] = new string[] { "CALBYTIME" };
             buttons[2] = new string[] { "QUECALPROCESS" };
+            buttons[3] = new string[] { "buttonAudit" };
             this.SelfDefineButtons = buttons;
         }
 
@@ -422,10 +423,10 @@ namespace QUADEDOR.SPA10
             bool blnRet = true;
             switch ((ToolButton)btnIndex)
             {
-                case ToolButton.buttonQuery:
+                case ToolButton.Refresh:
                     Do_Query("2");
                     break;
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     blnRet = Do_Save();
                     break;
             }

@@ -90,12 +90,12 @@ namespace QUADEDOR.SPA10
         #region GetButtons
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { 
-                ToolButton.Lookup, 
-                ToolButton.Export,
-                ToolButton.Query,
+            CommonButtons = new ToolButton[] {  
+                ToolButton.ExportToExcel,
+                ToolButton.Refresh,
                 ToolButton.Close,
                 ToolButton.Print};
+            this.SelfDefineButtons = new string[][] { new string[] { "Lookup" } };
         }
         #endregion
  

@@ -102,7 +102,7 @@ namespace QUADEDOR.SPA10
             this.dt_ycdate.ControlLabel = "预测年月";
             this.dt_ycdate.CustomFormat = "yyyy-MM";
             this.dt_ycdate.DisplayOnly = false;
-            this.dt_ycdate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.dt_ycdate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_ycdate.ErroCode = 0;
             this.dt_ycdate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dt_ycdate.LabelWidth = 60;
@@ -115,7 +115,7 @@ namespace QUADEDOR.SPA10
             this.dt_ycdate.ShowUpDown = false;
             this.dt_ycdate.Size = new System.Drawing.Size(136, 27);
             this.dt_ycdate.TabIndex = 7;
-            this.dt_ycdate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dt_ycdate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cb_ckyf
             // 
@@ -127,7 +127,7 @@ namespace QUADEDOR.SPA10
             this.cb_ckyf.ControlLabel = "参考月份模型";
             this.cb_ckyf.DisplayOnly = false;
             this.cb_ckyf.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_ckyf.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cb_ckyf.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cb_ckyf.ErroCode = 0;
             this.cb_ckyf.LabelWidth = 100;
             this.cb_ckyf.LanguageColumn = "";
@@ -140,7 +140,7 @@ namespace QUADEDOR.SPA10
             this.cb_ckyf.Size = new System.Drawing.Size(149, 27);
             this.cb_ckyf.TabIndex = 8;
             this.cb_ckyf.TabStop = false;
-            this.cb_ckyf.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.cb_ckyf.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cb_jsmx
             // 
@@ -152,7 +152,7 @@ namespace QUADEDOR.SPA10
             this.cb_jsmx.ControlLabel = "计算模型";
             this.cb_jsmx.DisplayOnly = false;
             this.cb_jsmx.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_jsmx.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cb_jsmx.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cb_jsmx.ErroCode = 0;
             this.cb_jsmx.LabelWidth = 100;
             this.cb_jsmx.LanguageColumn = "";
@@ -165,7 +165,7 @@ namespace QUADEDOR.SPA10
             this.cb_jsmx.Size = new System.Drawing.Size(181, 27);
             this.cb_jsmx.TabIndex = 9;
             this.cb_jsmx.TabStop = false;
-            this.cb_jsmx.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.cb_jsmx.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbx_NCLID
             // 
@@ -177,7 +177,7 @@ namespace QUADEDOR.SPA10
             this.cbx_NCLID.ControlLabel = "策略组";
             this.cbx_NCLID.DisplayOnly = false;
             this.cbx_NCLID.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbx_NCLID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cbx_NCLID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cbx_NCLID.ErroCode = 0;
             this.cbx_NCLID.LabelWidth = 60;
             this.cbx_NCLID.LanguageColumn = "";
@@ -190,7 +190,7 @@ namespace QUADEDOR.SPA10
             this.cbx_NCLID.Size = new System.Drawing.Size(181, 27);
             this.cbx_NCLID.TabIndex = 10;
             this.cbx_NCLID.TabStop = false;
-            this.cbx_NCLID.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.cbx_NCLID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // ddlb_batch
             // 
@@ -202,7 +202,7 @@ namespace QUADEDOR.SPA10
             this.ddlb_batch.ControlLabel = "批次";
             this.ddlb_batch.DisplayOnly = false;
             this.ddlb_batch.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.ddlb_batch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Both;
+            this.ddlb_batch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ddlb_batch.ErroCode = 0;
             this.ddlb_batch.LabelWidth = 30;
             this.ddlb_batch.LanguageColumn = "";
@@ -214,7 +214,7 @@ namespace QUADEDOR.SPA10
             this.ddlb_batch.SelectedIndex = -1;
             this.ddlb_batch.Size = new System.Drawing.Size(79, 27);
             this.ddlb_batch.TabIndex = 102;
-            this.ddlb_batch.validType = SOLRIFEN.UI.UserControls.ValidType.Char;
+            this.ddlb_batch.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SPA_FC_MAIN
             // 

@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.Interface;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls;
@@ -43,7 +42,7 @@ namespace QUADEDOR.SPA10
             loginKey = GetLoginKey<QUADEDOR.Proxy.SpaForecastSVCProxy.LoginKey>();
             Key = GetLoginKey<Proxy.QueryTemplate.LoginKey>();
             cbx_NCLID.BindingSource("102133", new string[] { loginKey.CompanyId.ToString(), loginKey.LanguageCode }, "vclzmc", "cclzdm",true);
-            cbx_NCLID.EditMode = ControlEditMode.Both;
+            cbx_NCLID.EditMode = ControlEditMode.AnyEdit;
                                    
             cbx_NCLID.ComboxSelectChange += new ComboxSelectChangeHanlder(cbx_NCLID_ComboxSelectChange);
 
@@ -150,18 +149,15 @@ namespace QUADEDOR.SPA10
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] {    
-            ToolButton.Query,
+            ToolButton.Refresh,
             ToolButton.Save, 
             ToolButton.Insert, 
-            ToolButton.Delete,
-            ToolButton.Proof, 
-            ToolButton.UnProof
+            ToolButton.Delete
         };			//end
 
             SelfDefineButtons = new string[][] { 
 											new string[] { "CALCULATE"},
-                                            new string[] { "QUECALPROCESS" }
-											};			//end
+                                            new string[] { "QUECALPROCESS" }, new string[] { "Proof" }, new string[] { "UnProof" } };			//end
         }//end
 
         /// <summary>
@@ -176,7 +172,7 @@ namespace QUADEDOR.SPA10
             ChangeToolStripButtonEnabled(ToolButton.Save, false);
             switch ((ToolButton)btnIndex)
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     Do_Query("2");
                     break;
                 case ToolButton.Save:

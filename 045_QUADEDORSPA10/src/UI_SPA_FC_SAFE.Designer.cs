@@ -89,7 +89,7 @@ namespace QUADEDOR.SPA10
             this.dt_ycdate.ControlLabel = "预测年月";
             this.dt_ycdate.CustomFormat = "yyyy-MM";
             this.dt_ycdate.DisplayOnly = false;
-            this.dt_ycdate.EditMode = ControlEditMode.Query;
+            this.dt_ycdate.EditMode = ControlEditMode.AnyEdit;
             this.dt_ycdate.ErroCode = 0;
             this.dt_ycdate.LabelForeColor = SystemColors.ControlText;
             this.dt_ycdate.LabelWidth = 60;
@@ -102,7 +102,7 @@ namespace QUADEDOR.SPA10
             this.dt_ycdate.ShowUpDown = false;
             this.dt_ycdate.Size = new Size(136, 27);
             this.dt_ycdate.TabIndex = 7;
-            this.dt_ycdate.validType = ValidType.Date;
+            this.dt_ycdate.validType = ValidType.DateTimeValidate;
             // 
             // cb_ckyf
             // 
@@ -114,7 +114,7 @@ namespace QUADEDOR.SPA10
             this.cb_ckyf.ControlLabel = "参考月份模型";
             this.cb_ckyf.DisplayOnly = false;
             this.cb_ckyf.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cb_ckyf.EditMode = ControlEditMode.Normal;
+            this.cb_ckyf.EditMode = ControlEditMode.AnyEdit;
             this.cb_ckyf.ErroCode = 0;
             this.cb_ckyf.LabelWidth = 100;
             this.cb_ckyf.LanguageColumn = "";
@@ -139,7 +139,7 @@ namespace QUADEDOR.SPA10
             this.cb_jsmx.ControlLabel = "计算模型";
             this.cb_jsmx.DisplayOnly = false;
             this.cb_jsmx.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cb_jsmx.EditMode = ControlEditMode.Normal;
+            this.cb_jsmx.EditMode = ControlEditMode.AnyEdit;
             this.cb_jsmx.ErroCode = 0;
             this.cb_jsmx.LabelWidth = 100;
             this.cb_jsmx.LanguageColumn = "";
@@ -164,7 +164,7 @@ namespace QUADEDOR.SPA10
             this.cbx_NCLID.ControlLabel = "策略组";
             this.cbx_NCLID.DisplayOnly = false;
             this.cbx_NCLID.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cbx_NCLID.EditMode = ControlEditMode.Normal;
+            this.cbx_NCLID.EditMode = ControlEditMode.AnyEdit;
             this.cbx_NCLID.ErroCode = 0;
             this.cbx_NCLID.LabelWidth = 60;
             this.cbx_NCLID.LanguageColumn = "";
@@ -189,7 +189,7 @@ namespace QUADEDOR.SPA10
             this.ddlb_batch.ControlLabel = "批次";
             this.ddlb_batch.DisplayOnly = false;
             this.ddlb_batch.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.ddlb_batch.EditMode = ControlEditMode.Query;
+            this.ddlb_batch.EditMode = ControlEditMode.AnyEdit;
             this.ddlb_batch.ErroCode = 0;
             this.ddlb_batch.LabelWidth = 30;
             this.ddlb_batch.LanguageColumn = "";

@@ -9,6 +9,7 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Common;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.UserControls;
+using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
 
 namespace QUADEDOR.SPA10
 {
@@ -41,7 +42,7 @@ namespace QUADEDOR.SPA10
             loginKey = base.GetLoginKey<LoginKey>();
             cbx_NCLID.BindingSource("102133", new string[] { loginKey.CompanyId.ToString(), loginKey.LanguageCode.ToString() }, "vclzmc", "cclzdm",true);
             cbx_NCLID.ComboxSelectChange += new ComboxSelectChangeHanlder(cbx_NCLID_ComboxSelectChange);
-            cbx_NCLID.EditMode = ControlEditMode.Query;
+            cbx_NCLID.EditMode = ControlEditMode.AnyEdit;
             // The default is the first day of the month after the system date, because forecasts
             // always cover later months. The batch lookup below overrides it when a current batch
             // exists.
@@ -149,13 +150,13 @@ namespace QUADEDOR.SPA10
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[]{
-                ToolButton.Retrieve, //查找
+                ToolButton.Refresh, //查找
                 ToolButton.Save, //保存
 				ToolButton.Import,//导入
-                ToolButton.Export,//导出模板
-                ToolButton.Export,//导出
-                ToolButton.Dimension //分配
+                ToolButton.ExportToExcel,//导出模板
+                ToolButton.ExportToExcel,//导出//分配
             };
+            this.SelfDefineButtons = new string[][] { new string[] { "Dimension" } };
             SelfDefineButtons = new String[][] {
                 new String [] {"CALCULATE"}
             };
@@ -169,7 +170,7 @@ namespace QUADEDOR.SPA10
             ChangeToolStripButtonEnabled(ToolButton.Save, false);
             switch ((ToolButton)btnIndex)
             {
-                case ToolButton.Retrieve:
+                case ToolButton.Refresh:
                     Do_Query("2");
                     break;
                 case ToolButton.Save:      //工装"保存"功能

@@ -80,7 +80,7 @@ namespace QUADEDOR.SPA10
             this.cobVProduct.ControlLabel = "产品代码1";
             this.cobVProduct.DisplayOnly = false;
             this.cobVProduct.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVProduct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Read_Only;
+            this.cobVProduct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVProduct.ErroCode = 0;
             this.cobVProduct.LabelWidth = 60;
             this.cobVProduct.LanguageColumn = "VPRODUCT";
@@ -92,7 +92,7 @@ namespace QUADEDOR.SPA10
             this.cobVProduct.SelectedIndex = -1;
             this.cobVProduct.Size = new System.Drawing.Size(192, 27);
             this.cobVProduct.TabIndex = 1;
-            this.cobVProduct.validType = SOLRIFEN.UI.UserControls.ValidType.ValidateType_None;
+            this.cobVProduct.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobSpa
             // 
@@ -104,7 +104,7 @@ namespace QUADEDOR.SPA10
             this.cobSpa.ControlLabel = "备件代码1";
             this.cobSpa.DisplayOnly = false;
             this.cobSpa.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Read_Only;
+            this.cobSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobSpa.ErroCode = 0;
             this.cobSpa.LabelWidth = 60;
             this.cobSpa.LanguageColumn = "VSPA";
@@ -116,7 +116,7 @@ namespace QUADEDOR.SPA10
             this.cobSpa.SelectedIndex = -1;
             this.cobSpa.Size = new System.Drawing.Size(198, 27);
             this.cobSpa.TabIndex = 2;
-            this.cobSpa.validType = SOLRIFEN.UI.UserControls.ValidType.ValidateType_None;
+            this.cobSpa.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobSTDCode
             // 
@@ -128,7 +128,7 @@ namespace QUADEDOR.SPA10
             this.cobSTDCode.ControlLabel = "STD计算代码1";
             this.cobSTDCode.DisplayOnly = false;
             this.cobSTDCode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSTDCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Read_Only;
+            this.cobSTDCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobSTDCode.ErroCode = 0;
             this.cobSTDCode.LabelWidth = 100;
             this.cobSTDCode.LanguageColumn = "VStdCode";
@@ -140,7 +140,7 @@ namespace QUADEDOR.SPA10
             this.cobSTDCode.SelectedIndex = -1;
             this.cobSTDCode.Size = new System.Drawing.Size(222, 27);
             this.cobSTDCode.TabIndex = 3;
-            this.cobSTDCode.validType = SOLRIFEN.UI.UserControls.ValidType.ValidateType_None;
+            this.cobSTDCode.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SPA_NEWITEM_0001
             // 

@@ -47,13 +47,13 @@ namespace QUADEDOR.SPA10
         {
             base.CommonButtons = new ToolButton[]
             {
-                  ToolButton.buttonRetrieve,
-                  ToolButton.buttonExport,
-                  ToolButton.buttonPrint,
-                  ToolButton.buttonPreview,
-                  ToolButton.buttonStartPage,
-                  ToolButton.buttonExit
+                  ToolButton.Refresh,
+                  ToolButton.ExportToExcel,
+                  ToolButton.Print,
+                  ToolButton.Preview, 
+                  ToolButton.Close
             };
+            this.SelfDefineButtons = new string[][] { new string[] { "buttonStartPage" } };
         }
 
         /// <summary>

@@ -53,15 +53,13 @@ namespace QUADEDOR.SPA10
         {
 
             base.CommonButtons = new ToolButton[]{ ToolButton.Save,
-                                                   ToolButton.Retrieve,
-                                                   ToolButton.Modify,
-                                                   ToolButton.Reset,
-                                                   ToolButton.Exit
+                                                   ToolButton.Refresh,
+                                                   ToolButton.Modify, 
+                                                   ToolButton.Close
                                                  };
 
             base.SelfDefineButtons = new string[][] {
-                                                        new string[] { "UnionWH"}
-                                                    };
+                                                        new string[] { "UnionWH"}, new string[] { "Reset" } };
         }
 
         /// <summary>
@@ -73,7 +71,7 @@ namespace QUADEDOR.SPA10
         {
             switch ((ToolButton)(itemIndex))
             {
-                case (ToolButton.Retrieve):
+                case (ToolButton.Refresh):
                     RetrieveDis();
                     break;
                 case (ToolButton.Save):

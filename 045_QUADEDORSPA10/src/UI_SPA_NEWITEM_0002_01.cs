@@ -53,7 +53,8 @@ namespace QUADEDOR.SPA10
         {
             // Only Query and Save are handled in ToolStripItemClick; Close and Lookup fall to the
             // default branch, which returns true.
-            CommonButtons = new ToolButton[4] { ToolButton.Save, ToolButton.Query, ToolButton.Close, ToolButton.Lookup };
+            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Refresh, ToolButton.Close };
+            this.SelfDefineButtons = new string[][] { new string[] { "Lookup" } };
         }
         #endregion
 
@@ -62,7 +63,7 @@ namespace QUADEDOR.SPA10
         {
             switch (itemIndex)
             {
-                case (int)(ToolButton.Query):
+                case (int)(ToolButton.Refresh):
                     DoQuery();
                     break;
                 case (int)(ToolButton.Save):

@@ -235,7 +235,7 @@ namespace QUADEDOR.SPA10
             this.cobSTDCode.ControlLabel = "STD计算代码1";
             this.cobSTDCode.DisplayOnly = false;
             this.cobSTDCode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSTDCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobSTDCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSTDCode.ErroCode = 0;
             this.cobSTDCode.LabelWidth = 100;
             this.cobSTDCode.LanguageColumn = "VStdCode";
@@ -259,7 +259,7 @@ namespace QUADEDOR.SPA10
             this.multiInst.DisplayOnly = false;
             this.multiInst.DropWindowHeight = 200;
             this.multiInst.DropWindowWidth = 400;
-            this.multiInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.multiInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.multiInst.ErroCode = 0;
             this.multiInst.IsAssignDropWindowHeight = false;
             this.multiInst.IsAssignDropWindowWidth = true;
@@ -446,7 +446,7 @@ namespace QUADEDOR.SPA10
             this.txtRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtRemark.ControlLabel = "备注1";
             this.txtRemark.DisplayOnly = false;
-            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtRemark.ErroCode = 0;
             this.txtRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtRemark.LabelWidth = 60;
@@ -471,7 +471,7 @@ namespace QUADEDOR.SPA10
             this.txtSTDCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSTDCode.ControlLabel = "STD计算代码1";
             this.txtSTDCode.DisplayOnly = false;
-            this.txtSTDCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtSTDCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtSTDCode.ErroCode = 0;
             this.txtSTDCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSTDCode.LabelWidth = 80;
@@ -496,7 +496,7 @@ namespace QUADEDOR.SPA10
             this.dtBegin.ControlDataCol = "vBeginDate";
             this.dtBegin.ControlLabel = "日期1";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtBegin.LabelWidth = 60;
@@ -509,7 +509,7 @@ namespace QUADEDOR.SPA10
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(192, 27);
             this.dtBegin.TabIndex = 38;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEnd
             // 
@@ -517,7 +517,7 @@ namespace QUADEDOR.SPA10
             this.dtEnd.ControlDataCol = "vEnddate";
             this.dtEnd.ControlLabel = "-";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtEnd.LabelWidth = 15;
@@ -530,7 +530,7 @@ namespace QUADEDOR.SPA10
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(147, 27);
             this.dtEnd.TabIndex = 39;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobProduct1
             // 
@@ -542,7 +542,7 @@ namespace QUADEDOR.SPA10
             this.cobProduct1.ControlLabel = "产品代码分解1";
             this.cobProduct1.DisplayOnly = false;
             this.cobProduct1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobProduct1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobProduct1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobProduct1.ErroCode = 0;
             this.cobProduct1.LabelWidth = 100;
             this.cobProduct1.LanguageColumn = "VPRODUCT1";
@@ -566,7 +566,7 @@ namespace QUADEDOR.SPA10
             this.cobProduct2.ControlLabel = "";
             this.cobProduct2.DisplayOnly = false;
             this.cobProduct2.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobProduct2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobProduct2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobProduct2.ErroCode = 0;
             this.cobProduct2.LabelWidth = 0;
             this.cobProduct2.LanguageColumn = "";
@@ -590,7 +590,7 @@ namespace QUADEDOR.SPA10
             this.cobProduct3.ControlLabel = "";
             this.cobProduct3.DisplayOnly = false;
             this.cobProduct3.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobProduct3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobProduct3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobProduct3.ErroCode = 0;
             this.cobProduct3.LabelWidth = 0;
             this.cobProduct3.LanguageColumn = "";
@@ -614,7 +614,7 @@ namespace QUADEDOR.SPA10
             this.cobProduct4.ControlLabel = "";
             this.cobProduct4.DisplayOnly = false;
             this.cobProduct4.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobProduct4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobProduct4.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobProduct4.ErroCode = 0;
             this.cobProduct4.LabelWidth = 0;
             this.cobProduct4.LanguageColumn = "";
@@ -638,7 +638,7 @@ namespace QUADEDOR.SPA10
             this.cobProduct5.ControlLabel = "";
             this.cobProduct5.DisplayOnly = false;
             this.cobProduct5.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobProduct5.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobProduct5.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobProduct5.ErroCode = 0;
             this.cobProduct5.LabelWidth = 0;
             this.cobProduct5.LanguageColumn = "";
@@ -662,7 +662,7 @@ namespace QUADEDOR.SPA10
             this.cobProduct6.ControlLabel = "";
             this.cobProduct6.DisplayOnly = false;
             this.cobProduct6.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobProduct6.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobProduct6.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobProduct6.ErroCode = 0;
             this.cobProduct6.LabelWidth = 0;
             this.cobProduct6.LanguageColumn = "";
@@ -686,7 +686,7 @@ namespace QUADEDOR.SPA10
             this.cobProduct7.ControlLabel = "";
             this.cobProduct7.DisplayOnly = false;
             this.cobProduct7.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobProduct7.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobProduct7.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobProduct7.ErroCode = 0;
             this.cobProduct7.LabelWidth = 0;
             this.cobProduct7.LanguageColumn = "";
@@ -710,7 +710,7 @@ namespace QUADEDOR.SPA10
             this.cobProduct8.ControlLabel = "";
             this.cobProduct8.DisplayOnly = false;
             this.cobProduct8.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobProduct8.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobProduct8.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobProduct8.ErroCode = 0;
             this.cobProduct8.LabelWidth = 0;
             this.cobProduct8.LanguageColumn = "";
@@ -734,7 +734,7 @@ namespace QUADEDOR.SPA10
             this.cobProduct9.ControlLabel = "";
             this.cobProduct9.DisplayOnly = false;
             this.cobProduct9.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobProduct9.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobProduct9.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobProduct9.ErroCode = 0;
             this.cobProduct9.LabelWidth = 0;
             this.cobProduct9.LanguageColumn = "";
@@ -758,7 +758,7 @@ namespace QUADEDOR.SPA10
             this.cobProduct10.ControlLabel = "";
             this.cobProduct10.DisplayOnly = false;
             this.cobProduct10.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobProduct10.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobProduct10.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobProduct10.ErroCode = 0;
             this.cobProduct10.LabelWidth = 0;
             this.cobProduct10.LanguageColumn = "";
@@ -782,7 +782,7 @@ namespace QUADEDOR.SPA10
             this.cobProduct11.ControlLabel = "";
             this.cobProduct11.DisplayOnly = false;
             this.cobProduct11.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobProduct11.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobProduct11.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobProduct11.ErroCode = 0;
             this.cobProduct11.LabelWidth = 0;
             this.cobProduct11.LanguageColumn = "";
@@ -803,7 +803,7 @@ namespace QUADEDOR.SPA10
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtID.ControlLabel = "userLabel1";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtID.LabelWidth = 100;

@@ -9,6 +9,7 @@ using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
  
 namespace QUADEDOR.SPA10
 {
@@ -71,8 +72,8 @@ namespace QUADEDOR.SPA10
         protected override void GetButtons()
         {
             //设置公共按钮，根据DMS_TOOL_BUTTON 中的ID设置(把要显示的滑鼠增加设定HelperClass.SetToolStripButtonToActiveStatus(tsMaintain, ToolButton.Add);
-            CommonButtons = new ToolButton[] { ToolButton.Add,  ToolButton.Save, ToolButton.Delete, ToolButton.Retrieve, 
-            ToolButton.Confirm, ToolButton.Copy,  ToolButton.Refresh, ToolButton.Cancel,ToolButton.Print };
+            CommonButtons = new ToolButton[] { ToolButton.Add,  ToolButton.Save, ToolButton.Delete, ToolButton.Refresh, 
+            ToolButton.Confirm, ToolButton.CopyRecord,  ToolButton.Refresh, ToolButton.Cancel,ToolButton.Print };
             SelfDefineButtons = new string[][] { new string[] { "Compute" } };
         }
 

@@ -80,10 +80,9 @@ namespace QUADEDOR.SPA10
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.FindAll, ToolButton.DisFindAll, ToolButton.Wait, ToolButton.Quit };
+            CommonButtons = new ToolButton[] { ToolButton.CheckAll, ToolButton.UncheckAll,  ToolButton.Close };
             SelfDefineButtons = new string[][] {
-                new string[] { "Choose"}
-            };
+                new string[] { "Choose"}, new string[] { "Wait" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -92,10 +91,10 @@ namespace QUADEDOR.SPA10
             ToolButton btn = (ToolButton)itemIndex;
             switch (btn)
             {
-                case ToolButton.FindAll:
+                case ToolButton.CheckAll:
                     this.SelectAllRow(true);
                     break;
-                case ToolButton.DisFindAll:
+                case ToolButton.UncheckAll:
                     this.SelectAllRow(false);
                     break;
             }

@@ -161,7 +161,7 @@ namespace QUADEDOR.SPA10
             this.cobBomList.ControlLabel = "BOM计算代码1";
             this.cobBomList.DisplayOnly = false;
             this.cobBomList.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobBomList.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.cobBomList.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobBomList.ErroCode = 0;
             this.cobBomList.LabelWidth = 100;
             this.cobBomList.LanguageColumn = "VBOMCODE";
@@ -173,7 +173,7 @@ namespace QUADEDOR.SPA10
             this.cobBomList.SelectedIndex = -1;
             this.cobBomList.Size = new System.Drawing.Size(232, 27);
             this.cobBomList.TabIndex = 1;
-            this.cobBomList.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.cobBomList.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             //
             // cobSTDCode
             //
@@ -185,7 +185,7 @@ namespace QUADEDOR.SPA10
             this.cobSTDCode.ControlLabel = "STD计算代码1";
             this.cobSTDCode.DisplayOnly = false;
             this.cobSTDCode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSTDCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.cobSTDCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSTDCode.ErroCode = 0;
             this.cobSTDCode.LabelWidth = 100;
             this.cobSTDCode.LanguageColumn = "VStdCode";
@@ -197,7 +197,7 @@ namespace QUADEDOR.SPA10
             this.cobSTDCode.SelectedIndex = -1;
             this.cobSTDCode.Size = new System.Drawing.Size(232, 27);
             this.cobSTDCode.TabIndex = 2;
-            this.cobSTDCode.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.cobSTDCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             //
             // txtbom
             //
@@ -206,7 +206,7 @@ namespace QUADEDOR.SPA10
             this.txtbom.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtbom.ControlLabel = "*BOM计算代码1";
             this.txtbom.DisplayOnly = false;
-            this.txtbom.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.txtbom.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtbom.ErroCode = 0;
             this.txtbom.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtbom.LabelWidth = 100;
@@ -232,7 +232,7 @@ namespace QUADEDOR.SPA10
             this.txtRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtRemark.ControlLabel = "备注1";
             this.txtRemark.DisplayOnly = false;
-            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtRemark.ErroCode = 0;
             this.txtRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtRemark.LabelWidth = 60;

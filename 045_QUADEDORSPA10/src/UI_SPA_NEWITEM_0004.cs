@@ -7,10 +7,6 @@ using SOLRIFEN.UI.Global;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.Common;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.DBCommonProxy;
-using QUADEDOR.Proxy.DataObject;
-using QUADEDOR.Proxy.OrderSVCProxy;
-using QUADEDOR.Proxy.AuthoritySVCProxy;
 using System.ComponentModel;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.SpaForecastSVCProxy;
@@ -62,25 +58,25 @@ namespace QUADEDOR.SPA10
         {
             // Only these standard buttons are shown; ToolStripItemClick itself handles just Query,
             // Save and the custom Compute button.
-            CommonButtons = new ToolButton[] {ToolButton.buttonAdd,
-				ToolButton.buttonDelete, ToolButton.buttonCopy, ToolButton.buttonQuery, 
-				ToolButton.buttonFilter,  ToolButton.buttonSave, 
-				ToolButton.buttonCancel, ToolButton.buttonAudit, ToolButton.buttonUnAudit,
-				ToolButton.buttonExit };
+            CommonButtons = new ToolButton[] {ToolButton.Add,
+				ToolButton.Delete, ToolButton.CopyRecord, ToolButton.Refresh, 
+				ToolButton.Filter,  ToolButton.Save, 
+				ToolButton.Cancel,  
+				ToolButton.Close };
 
 
             // The single custom button "Compute" reaches ToolStripItemClick as index 91, which the
             // default branch checks for.
-            this.SelfDefineButtons = new string[][] { new string[] { "Compute" } };
+            this.SelfDefineButtons = new string[][] { new string[] { "Compute" }, new string[] { "buttonAudit" }, new string[] { "buttonUnAudit" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonQuery:
+                case ToolButton.Refresh:
                     return DoQuery();
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     return DoSave();
                 // Every other button returns true here, leaving its handling to the base template.
                 default:

@@ -163,7 +163,7 @@ namespace QUADEDOR.SPA10
             this.cobXPYC.ControlLabel = "新品预测代码1";
             this.cobXPYC.DisplayOnly = false;
             this.cobXPYC.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobXPYC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+            this.cobXPYC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobXPYC.ErroCode = 0;
             this.cobXPYC.LabelWidth = 100;
             this.cobXPYC.LanguageColumn = "VXPYCCODE";
@@ -187,7 +187,7 @@ namespace QUADEDOR.SPA10
             this.cobSTDCode.ControlLabel = "STD计算代码1";
             this.cobSTDCode.DisplayOnly = false;
             this.cobSTDCode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSTDCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewOnly;
+            this.cobSTDCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobSTDCode.ErroCode = 0;
             this.cobSTDCode.LabelWidth = 100;
             this.cobSTDCode.LanguageColumn = "VStdCode";
@@ -212,7 +212,7 @@ namespace QUADEDOR.SPA10
             this.cobBomList.ControlLabel = "BOM计算代码1";
             this.cobBomList.DisplayOnly = false;
             this.cobBomList.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobBomList.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewOnly;
+            this.cobBomList.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobBomList.ErroCode = 0;
             this.cobBomList.LabelWidth = 100;
             this.cobBomList.LanguageColumn = "VBOMCODE";
@@ -234,7 +234,7 @@ namespace QUADEDOR.SPA10
             this.txtRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtRemark.ControlLabel = "备注1";
             this.txtRemark.DisplayOnly = false;
-            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysEdit;
+            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtRemark.ErroCode = 0;
             this.txtRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtRemark.LabelWidth = 60;
@@ -259,7 +259,7 @@ namespace QUADEDOR.SPA10
             this.txtXPYC.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtXPYC.ControlLabel = "新品预测代码1";
             this.txtXPYC.DisplayOnly = false;
-            this.txtXPYC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtXPYC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtXPYC.ErroCode = 0;
             this.txtXPYC.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtXPYC.LabelWidth = 100;

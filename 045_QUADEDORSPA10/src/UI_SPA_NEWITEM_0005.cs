@@ -8,6 +8,7 @@ using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.UserControls.Grid.Headers;
 using QUADEDOR.Proxy.QueryTemplate;
+using ToolButton = SOLRIFEN.UI.Common.ToolButton;
 using LoginKey = QUADEDOR.Proxy.SpaForecastSVCProxy.LoginKey;
 
 namespace QUADEDOR.SPA10
@@ -56,7 +57,7 @@ namespace QUADEDOR.SPA10
             // Two keys of different proxy types: loginKey is passed to the forecast service, and
             // loginkeyQuery is taken here but not used in this file.
             loginkeyQuery = this.GetLoginKey<Proxy.QueryTemplate.LoginKey>();
-            this.SelectedStyle = STStyle.ONLY_SEARCH;
+            this.SelectedStyle = STStyle.STSP;
 
             cobXPYC.BindingSource("102884", new string[] { QUADEDOR.Global.RunTimeInformation.CompanyId.ToString() }, "VXPYCCODE", "ID", true);
             cobBomList.BindingSource("102879", new string[] { QUADEDOR.Global.RunTimeInformation.CompanyId.ToString() }, "VBOMCODE", "ID", true);
@@ -92,24 +93,21 @@ namespace QUADEDOR.SPA10
             // Add button list to form common buttons
             //
             this.CommonButtons = new ToolButton[] {
-				ToolButton.buttonNew, 
-				ToolButton.buttonCancel, 
-				ToolButton.buttonSave, 
-				ToolButton.buttonQuery,
-				ToolButton.buttonDelete, 
-				ToolButton.buttonImport,
-                ToolButton.buttonExport,
-                ToolButton.buttonSelectColumn,
-                ToolButton.buttonUserDefineColumn,
-				ToolButton.buttonExit};
+				ToolButton.Add, 
+				ToolButton.Cancel, 
+				ToolButton.Save, 
+				ToolButton.Refresh,
+				ToolButton.Delete, 
+				ToolButton.Import,
+                ToolButton.ExportToExcel,  
+				ToolButton.Close};
 
             //
             // Add button list to form self definfe buttons
             //
             this.SelfDefineButtons = 
                 new string[][] {
-				new string[] { "Compute" }
-				             };
+				new string[] { "Compute" }, new string[] { "buttonSelectColumn" }, new string[] { "buttonUserDefineColumn" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -117,15 +115,15 @@ namespace QUADEDOR.SPA10
             switch ((ToolButton)itemIndex)
             {
                 // new
-                case ToolButton.buttonNew:
+                case ToolButton.Add:
                     return DoAdd();
 
                 //query
-                case ToolButton.buttonQuery:
+                case ToolButton.Refresh:
                     return this.DoQuery();
 
                 // save
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     return this.DoSave();
 
                 //Self definfe buttons

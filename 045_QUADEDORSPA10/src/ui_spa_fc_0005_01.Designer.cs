@@ -110,7 +110,7 @@ namespace QUADEDOR.SPA10
             this.numNSatisfi.ControlLabel = "满意度系数1";
             this.numNSatisfi.DecimalPlaces = 2;
             this.numNSatisfi.DisplayOnly = false;
-            this.numNSatisfi.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.numNSatisfi.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNSatisfi.ErroCode = 0;
             this.numNSatisfi.LabelWidth = 100;
             this.numNSatisfi.LanguageColumn = "NSatisfi";
@@ -132,7 +132,7 @@ namespace QUADEDOR.SPA10
             this.numNSatisfi.TabIndex = 0;
             this.numNSatisfi.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNSatisfi.ThousandSeparator = false;
-            this.numNSatisfi.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNSatisfi.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNSecure
             // 
@@ -141,7 +141,7 @@ namespace QUADEDOR.SPA10
             this.numNSecure.ControlLabel = "安全度系数1";
             this.numNSecure.DecimalPlaces = 2;
             this.numNSecure.DisplayOnly = false;
-            this.numNSecure.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.numNSecure.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNSecure.ErroCode = 0;
             this.numNSecure.LabelWidth = 100;
             this.numNSecure.LanguageColumn = "NSecure";
@@ -163,7 +163,7 @@ namespace QUADEDOR.SPA10
             this.numNSecure.TabIndex = 1;
             this.numNSecure.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNSecure.ThousandSeparator = false;
-            this.numNSecure.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNSecure.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // ckbVStop
             // 
@@ -171,7 +171,7 @@ namespace QUADEDOR.SPA10
             this.ckbVStop.ControlDataCol = "VStop";
             this.ckbVStop.ControlLabel = "停用标识1";
             this.ckbVStop.DisplayOnly = false;
-            this.ckbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddAndEdit;
+            this.ckbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbVStop.ErroCode = 0;
             this.ckbVStop.LabelLeft = true;
             this.ckbVStop.LabelWidth = 100;
@@ -190,7 +190,7 @@ namespace QUADEDOR.SPA10
             this.dtcDStop.ControlDataCol = "DStop";
             this.dtcDStop.ControlLabel = "停用日期1";
             this.dtcDStop.DisplayOnly = false;
-            this.dtcDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDStop.ErroCode = 0;
             this.dtcDStop.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDStop.LabelWidth = 100;
@@ -204,7 +204,7 @@ namespace QUADEDOR.SPA10
             this.dtcDStop.Size = new System.Drawing.Size(232, 27);
             this.dtcDStop.TabIndex = 3;
             this.dtcDStop.TabStop = false;
-            this.dtcDStop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SPA_FC_0005_01
             // 

@@ -28,7 +28,7 @@ namespace QUADEDOR.SPA10
             this.HasRetrievePanel = false;
             // Rows are matched on Id between the grid and the edit panel.
             this.PrimaryKey = "Id";
-            SelectedStyle = STStyle.DeleteAndAddNew;
+            SelectedStyle = STStyle.STSP;
             this.Text = LabelText.GetFormLayoutControlText("SatisfiRelatSafeCoe");
             this.Load += new System.EventHandler(UI_SPA_FC_0005_01_Load);
             ckbVStop.CheckedChanged += new CheckBoxControlCheckedChanged(ckbVStop_CheckedChanged);
@@ -38,7 +38,8 @@ namespace QUADEDOR.SPA10
         #region 1. GetButtons
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[10] { ToolButton.New, ToolButton.Delete, ToolButton.Undelete, ToolButton.Query, ToolButton.Save, ToolButton.Cancel, ToolButton.Print, ToolButton.Export, ToolButton.Close, ToolButton.Lookup };
+            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Delete, ToolButton.Delete, ToolButton.Refresh, ToolButton.Save, ToolButton.Cancel, ToolButton.Print, ToolButton.ExportToExcel, ToolButton.Close };
+            this.SelfDefineButtons = new string[][] { new string[] { "Lookup" } };
         }
         #endregion
 
@@ -52,7 +53,7 @@ namespace QUADEDOR.SPA10
                 case (int)ToolButton.Delete:
                     result = DoDelete();
                     break;
-                case (int)ToolButton.Query:
+                case (int)ToolButton.Refresh:
                     result = DoQuery();
                     break;
                 case (int)ToolButton.Save:

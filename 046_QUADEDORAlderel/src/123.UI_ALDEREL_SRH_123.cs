@@ -35,13 +35,14 @@ namespace QUADEDOR.Alderel
         {
             this.loginkey = base.GetLoginKey<LoginKey>();
             // The year picker starts on the current period of the system date.
-            this.dtYear.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(),DateTimeType.DT_Period);
+            this.dtYear.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(),DateTimeType.YearBegin);
             this.btnRetrieve.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(this.btnRetrieve_ButtonClick);
         }
 
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Save, ToolButton.Insert, ToolButton.Delete, ToolButton.LookUp, ToolButton.Close };
+            // LookUp: no framework button and no handler here
+            base.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Save, ToolButton.Insert, ToolButton.Delete,  ToolButton.Close };
         }
 
         private void InitializeComponent()

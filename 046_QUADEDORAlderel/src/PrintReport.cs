@@ -17,6 +17,7 @@ using QUADEDOR.Proxy.StockManageSVCProxy;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using WarehouseJobMDC = QUADEDOR.Proxy.ReportProxy.WarehouseJobMDC;
+using UserPaperSize = SOLRIFEN.UI.Common.UserPaperSize;
 
 
 namespace QUADEDOR.Alderel
@@ -70,7 +71,7 @@ namespace QUADEDOR.Alderel
                     // Both branches below overwrite this size, so the A3 set here is only a
                     // starting value.
                     UserPaperSize sizek = new UserPaperSize();
-                    sizek = UserPaperSize.A3;
+                    sizek = UserPaperSize.Other;
                     //判断打印WH红字交接单与蓝字交接单
                     string vReportName;
                     // VOutUnit "2" on the first row alone chooses the template and paper for the
@@ -78,12 +79,12 @@ namespace QUADEDOR.Alderel
                     // on A3 portrait.
                     if (dsList[0].VOutUnit == "2")
                     {
-                        sizek = UserPaperSize.A3;
+                        sizek = UserPaperSize.Other;
                         vReportName = "OutWHHandOverBillP_HQ.rdlc";
                     }
                     else
                     {
-                        sizek = UserPaperSize.A3Portrait;
+                        sizek = UserPaperSize.Other;
                         vReportName = "OutWHHandOverBillT_HQ.rdlc";
                     }
                     ReportPrint print = new ReportPrint(vReportName, new ReportDataSource("QUADEDOR_Alderel_PrintOutDetail", dsList));
@@ -159,7 +160,7 @@ namespace QUADEDOR.Alderel
                 if (dsList != null && dsList.Count > 0)
                 {
                     UserPaperSize sizek = new UserPaperSize();
-                    sizek = UserPaperSize.A3;
+                    sizek = UserPaperSize.Other;
                     //判断打印WHH红字交接单与蓝字交接单
                     string vReportName;
                     // VPickupType "01" on the first row selects the P card on A5. Any other value,
@@ -171,7 +172,7 @@ namespace QUADEDOR.Alderel
                     }
                     else
                     {
-                        sizek = UserPaperSize.A3;
+                        sizek = UserPaperSize.Other;
                         vReportName = "OutWHCardT_HQ.rdlc";
                     }
                     ReportPrint print = new ReportPrint(vReportName, new ReportDataSource("QUADEDOR_Alderel_PrintOutDetail", dsList));
@@ -295,17 +296,17 @@ namespace QUADEDOR.Alderel
                 // leaves UserPaperKind at whatever ReportPrint defaults to.
                 if (vReportName == "OutWHHandOverBill.rdlc")
                 {
-                    print.UserPaperKind = UserPaperSize.A3Landscape;
+                    print.UserPaperKind = UserPaperSize.Other;
                 }
 
                 if (vReportName == "HandOverBillForP.rdlc")
                 {
-                    print.UserPaperKind = UserPaperSize.A3;
+                    print.UserPaperKind = UserPaperSize.Other;
                 }
 
                 if (vReportName == "OutWHHandOverBill_FAWGM.rdlc")
                 {
-                    print.UserPaperKind = UserPaperSize.A6;
+                    print.UserPaperKind = UserPaperSize.Other;
                 }
 
                 if (vReportName == "PrintOutDetail_FAWJF.rdlc")
@@ -315,7 +316,7 @@ namespace QUADEDOR.Alderel
 
                 if (vReportName == "OutWHHandOverBill_JQ.rdlc")
                 {
-                    print.UserPaperKind = UserPaperSize.A3Portrait;
+                    print.UserPaperKind = UserPaperSize.Other;
                 }
 
                 print.Print();
@@ -353,7 +354,7 @@ namespace QUADEDOR.Alderel
             ReportPrint print = new ReportPrint("OutWHHandOverBill.rdlc", new ReportDataSource(typeof(WarehouseJobMDC).FullName.Replace(".", "_"), masterList), new ReportDataSource(typeof(OutWHHandOverBillD).FullName.Replace(".", "_"), slaveryList));
             try
             {
-                print.UserPaperKind = UserPaperSize.A3Landscape;
+                print.UserPaperKind = UserPaperSize.Other;
                 print.Print();
             }
             catch (Exception ex)
@@ -410,7 +411,7 @@ namespace QUADEDOR.Alderel
             ReportPrint print = new ReportPrint("OutWHHandOverBill_FAWGM.rdlc", new ReportDataSource("QUADEDOR_Proxy_ReportProxy_PrintOutWHBillC", masterList), new ReportDataSource("QUADEDOR_Proxy_ReportProxy_PrintOutWHBillD", slaveryList));
             try
             {
-                print.UserPaperKind = UserPaperSize.A6;
+                print.UserPaperKind = UserPaperSize.Other;
                 print.Print();
             }
             catch (Exception ex)
@@ -502,7 +503,7 @@ namespace QUADEDOR.Alderel
             ReportPrint print = new ReportPrint("OutWHHandOverBill_JQ.rdlc", new ReportDataSource("QUADEDOR_Proxy_ReportProxy_PrintOutWHBillC", masterList), new ReportDataSource("QUADEDOR_Proxy_ReportProxy_PrintOutWHBillD", slaveryList));
             try
             {
-                print.UserPaperKind = UserPaperSize.A3Portrait;
+                print.UserPaperKind = UserPaperSize.Other;
                 print.Print();
             }
             catch (Exception ex)
@@ -724,7 +725,7 @@ namespace QUADEDOR.Alderel
             ReportPrint print = new ReportPrint("ReceiveCarReplyBill.rdlc", new ReportDataSource(typeof(PrintReceiveCarReplyBillD).FullName.Replace(".", "_"), slavery), new ReportDataSource(typeof(PrintReceiveCarReplyBillC).FullName.Replace(".", "_"), masterList));
             try
             {
-                print.UserPaperKind = UserPaperSize.A3;
+                print.UserPaperKind = UserPaperSize.Other;
                 print.Print();
             }
             catch (Exception ex)
@@ -809,7 +810,7 @@ namespace QUADEDOR.Alderel
             }
             try
             {
-                print.UserPaperKind = UserPaperSize.A4Portrait;
+                print.UserPaperKind = UserPaperSize.A4;
                 print.Print();
             }
             catch (Exception ex)
@@ -843,15 +844,15 @@ namespace QUADEDOR.Alderel
             // The template and the paper size are chosen by the same CustGroupFlag chain. A group
             // added to one chain must also be added to the other, or a template will be paired
             // with the wrong size.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.CustGroup14)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.FAWXY)
             {
                 repName = "WarehouseLocatePanel_XY.rdlc";
             }
-            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.CustGroup7)
+            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.FAWJF)
             {
                 repName = "WarehouseLocatePanel_JF.rdlc";
             }
-            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == Global.CustGroup.CustGroup15)
+            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == Global.CustGroup.FAWHQ)
             {
                 repName = "WarehouseLocatePanel_HQ.rdlc";
             }
@@ -861,21 +862,21 @@ namespace QUADEDOR.Alderel
             }
             ReportPrint print = new ReportPrint(repName, new ReportDataSource(typeof(PrepareStockText).FullName.Replace(".", "_"), sourceList));
 
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.CustGroup14)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.FAWXY)
             {
-                print.UserPaperKind = UserPaperSize.UserPaperSize257mmx182mm;
+                print.UserPaperKind = UserPaperSize.B5;
             }
-            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.CustGroup7)
+            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.FAWJF)
             {
-                print.UserPaperKind = UserPaperSize.UserPaperSize209mmx148mm;
+                print.UserPaperKind = UserPaperSize.A5;
             }
-            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == Global.CustGroup.CustGroup15)
+            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == Global.CustGroup.FAWHQ)
             {
-                print.UserPaperKind = UserPaperSize.A5Volume;
+                print.UserPaperKind = UserPaperSize.A5;
             }
             else
             {
-                print.UserPaperKind = UserPaperSize.A4Portrait;
+                print.UserPaperKind = UserPaperSize.A4;
             }
 
             try
@@ -910,7 +911,7 @@ namespace QUADEDOR.Alderel
             // The paper size is set before the try block, so a failure in that assignment would
             // not be caught below.
             ReportPrint print = new ReportPrint("PrintWLP.rdlc", new ReportDataSource("PrintWLP", sourceList));
-            print.UserPaperKind = UserPaperSize.A3;
+            print.UserPaperKind = UserPaperSize.Other;
             try
             {
                 print.Print();
@@ -1021,7 +1022,7 @@ namespace QUADEDOR.Alderel
             ReportPrint print = new ReportPrint("OutInnerWHHandOverBill.rdlc", new ReportDataSource("QUADEDOR_Proxy_ReportProxy_InnerWarehouseJobMDC", masterList), new ReportDataSource("QUADEDOR_Proxy_ReportProxy_OutWHHandOverBillD", slaveryList));
             try
             {
-                print.UserPaperKind = UserPaperSize.A3Landscape;
+                print.UserPaperKind = UserPaperSize.Other;
                 print.Print();
             }
             catch (Exception ex)
@@ -1058,15 +1059,15 @@ namespace QUADEDOR.Alderel
                 }
                 else if (vReportName == "PrintPrepareBill_XY.rdlc")
                 {
-                    print.UserPaperKind = UserPaperSize.A3Portrait;
+                    print.UserPaperKind = UserPaperSize.Other;
                 }
                 else if (vReportName == "OutWHHandOverBill_XY_Dealer.rdlc")
                 {
-                    print.UserPaperKind = UserPaperSize.A3;
+                    print.UserPaperKind = UserPaperSize.Other;
                 }
                 else
                 {
-                    print.UserPaperKind = UserPaperSize.A6;
+                    print.UserPaperKind = UserPaperSize.Other;
                 }
 
                 print.Print();
@@ -1224,7 +1225,7 @@ namespace QUADEDOR.Alderel
 
                     try
                     {
-                        print.UserPaperKind = UserPaperSize.A4Ex;
+                        print.UserPaperKind = UserPaperSize.A4;
                         print.Print();
                     }
                     catch (Exception ex)
@@ -1314,7 +1315,7 @@ namespace QUADEDOR.Alderel
                             ReportPrint print = new ReportPrint(rdlc, new ReportDataSource(typeof(PrintDriverTextBarcodeBE).FullName.Replace(".", "_"), dcList));
                             try
                             {
-                                print.UserPaperKind = UserPaperSize.A3;
+                                print.UserPaperKind = UserPaperSize.Other;
                                 print.Print();
                             }
                             finally
@@ -1367,7 +1368,7 @@ namespace QUADEDOR.Alderel
                             try
                             {
                                 // This is the same flow as PrintTxtBarcode, but on A7 paper.
-                                print.UserPaperKind = UserPaperSize.A7;
+                                print.UserPaperKind = UserPaperSize.Other;
                                 print.Print();
                             }
                             finally
@@ -1895,7 +1896,7 @@ namespace QUADEDOR.Alderel
                 ReportPrint print = new ReportPrint("PrintTakeVichleBill_HQ.rdlc", new ReportDataSource("PrintTakeVichleBill_HQ", dsList));
                 try
                 {
-                    print.UserPaperKind = UserPaperSize.A3;
+                    print.UserPaperKind = UserPaperSize.Other;
                     // Print's return value decides whether the status update below runs. A false
                     // result skips the update and still returns true to the caller.
                     bool printResult = print.Print();
@@ -1983,7 +1984,7 @@ namespace QUADEDOR.Alderel
                 ReportPrint print = new ReportPrint("QueryPringRefInfo.rdlc", new ReportDataSource(typeof(PrintQueryPringRefInfoBE).FullName.Replace(".", "_"), dsList));
                 try
                 {
-                    print.UserPaperKind = UserPaperSize.A4_Vol;
+                    print.UserPaperKind = UserPaperSize.A4;
                     print.Print();
                 }
                 catch (Exception ex)
@@ -2092,7 +2093,7 @@ namespace QUADEDOR.Alderel
                 ReportPrint print = new ReportPrint("PrintFreightBill.rdlc", new ReportDataSource(typeof(PrintFreightBill).FullName.Replace(".", "_"), dsList));
                 try
                 {
-                    print.UserPaperKind = UserPaperSize.A5Landscape;
+                    print.UserPaperKind = UserPaperSize.A5;
                     print.Print();
                 }
                 catch (Exception ex)
@@ -2150,7 +2151,7 @@ namespace QUADEDOR.Alderel
                 ReportPrint print = new ReportPrint("PrintFeeBill_JQ.rdlc", new ReportDataSource(typeof(PrintFeeBill).FullName.Replace(".", "_"), dsList));
                 try
                 {
-                    print.UserPaperKind = UserPaperSize.A3Portrait;
+                    print.UserPaperKind = UserPaperSize.Other;
                     print.Print();
                 }
                 catch (Exception ex)
@@ -2255,7 +2256,7 @@ namespace QUADEDOR.Alderel
               
                 // This is the same template and paper as PrintWhinoutinv, but the caller supplies
                 // the rows. A failure returns false.
-                print.UserPaperKind = UserPaperSize.A5_Rotated;
+                print.UserPaperKind = UserPaperSize.A5;
             
                 print.Print();
             }
@@ -2311,7 +2312,7 @@ namespace QUADEDOR.Alderel
 
                 try
                 {
-                    print.UserPaperKind = UserPaperSize.A5_Rotated;
+                    print.UserPaperKind = UserPaperSize.A5;
                     print.Print();
                 }
                 catch (Exception ex)
@@ -2593,10 +2594,10 @@ namespace QUADEDOR.Alderel
                 try
                 {
                     // CustGroup9 gets A4; every other customer group gets A3 landscape.
-                    if (Global.RunTimeInformation.CustGroupFlag == Global.CustGroup.CustGroup9)
+                    if (Global.RunTimeInformation.CustGroupFlag == Global.CustGroup.FAWJQ)
                         print.UserPaperKind = UserPaperSize.A4;
                     else
-                        print.UserPaperKind = UserPaperSize.A3Landscape;
+                        print.UserPaperKind = UserPaperSize.Other;
 
                     print.Print();
                 }

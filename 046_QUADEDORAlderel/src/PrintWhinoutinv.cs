@@ -560,12 +560,11 @@ namespace QUADEDOR.Alderel
         {
             var CommonButtons = new[]
             {
-                ToolButton.Locate,
+                // Locate and TuningView have no framework button and no handler here
                 ToolButton.Preview,
                 ToolButton.Print,
                 ToolButton.Filter,
-                ToolButton.ExportToExcel,
-                ToolButton.TuningView
+                ToolButton.ExportToExcel
             };
             this.CommonButtons = CommonButtons;
         }

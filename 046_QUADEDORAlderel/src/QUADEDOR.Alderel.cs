@@ -21,6 +21,7 @@ namespace QUADEDOR.Alderel
 	{
 		P310i = 0,
 		P330i = 1,
+		ZXP = 2, // the ZXP series that UI_ALDEREL_WHM_003 reaches by printer name
 	}
 	public interface ITF_TDS_Config
 	{

@@ -69,13 +69,12 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             //本表单使用哪些公共的ToolButtons
+            // RecoverAll, LayoutManager: no framework button and no handler here
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
 				SOLRIFEN.UI.Common.ToolButton.Refresh,  /*0 重新检索*/ 
 				SOLRIFEN.UI.Common.ToolButton.Modify,  /*1 保存*/
-				SOLRIFEN.UI.Common.ToolButton.CheckAll, /*设置全选*/
-                SOLRIFEN.UI.Common.ToolButton.RecoverAll, /*设置反选*/
-                SOLRIFEN.UI.Common.ToolButton.Print,   /*5 列印*/
-				SOLRIFEN.UI.Common.ToolButton.LayoutManager, /*布局管理*/
+				SOLRIFEN.UI.Common.ToolButton.CheckAll, /*设置全选*/  /*设置反选*/
+                SOLRIFEN.UI.Common.ToolButton.Print,   /*5 列印*/  /*布局管理*/
 				SOLRIFEN.UI.Common.ToolButton.Close  /*9 退出*/ };
 
             this.SelfDefineButtons = new string[][]

@@ -43,7 +43,8 @@ namespace QUADEDOR.Alderel
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new[] { ToolButton.Help, ToolButton.Enter, ToolButton.Close, ToolButton.Preview };
+            // Enter: no framework button and no handler here
+            CommonButtons = new[] { ToolButton.Help,  ToolButton.Close, ToolButton.Preview };
             SelfDefineButtons = new[] { new[] { "ImportFromExcel" }, new[] { "Save" } };
         }
 

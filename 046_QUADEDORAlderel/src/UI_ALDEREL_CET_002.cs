@@ -86,6 +86,7 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
+            // buttonSeprator, buttonNavigator: no framework button and no handler here
             this.CommonButtons = new ToolButton[]
                 {
                     ToolButton.Add,
@@ -95,9 +96,7 @@ namespace QUADEDOR.Alderel
                     ToolButton.Close,
                     ToolButton.Print,
                     ToolButton.Panel,
-                    ToolButton.Delete,
-                    ToolButton.buttonSeprator,
-                    ToolButton.buttonNavigator
+                    ToolButton.Delete
                 };
             this.SelfDefineButtons = new string[][]{
                 new string[]{"AfficheDetail"},

@@ -1311,7 +1311,7 @@ namespace QUADEDOR.Alderel
                 case ToolButton.Delete:
                     return this.DeleteData();
 
-                case ToolButton.CellClick:
+                case (ToolButton)91:
                     this.AfterClickCell();
                     break;
             }
@@ -1345,9 +1345,12 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
+            // RetrieveException: no framework button and no handler here
             base.CommonButtons = new ToolButton[] { 
-                ToolButton.Add, ToolButton.CellClick, ToolButton.Delete, ToolButton.Save, ToolButton.Browse, ToolButton.Refresh, ToolButton.Maintain, ToolButton.Cancel, ToolButton.RetrieveException, ToolButton.Help
+                ToolButton.Add,  ToolButton.Delete, ToolButton.Save, ToolButton.Browse, ToolButton.Refresh, ToolButton.Maintain, ToolButton.Cancel,  ToolButton.Help
              };
+            // CellClick: no framework button; the screen builds it itself (self-defined from index 91)
+            this.SelfDefineButtons = new string[][] { new string[] { "CellClick" } };
         }
 
         private void workFlowBar_AfterToolBarButtonClick(object sender, ToolStripItemClickedEventArgs e)

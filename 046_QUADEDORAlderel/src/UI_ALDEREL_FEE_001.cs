@@ -616,7 +616,8 @@ namespace QUADEDOR.Alderel
         #region Standard template Method
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Insert, ToolButton.Delete, ToolButton.CopyRecord, ToolButton.Check, ToolButton.BTN_REVERSE, ToolButton.BTN_GENERAL, ToolButton.Save, ToolButton.Import, ToolButton.Close, ToolButton.Help };
+            // BTN_REVERSE, BTN_GENERAL: no framework button and no handler here
+            CommonButtons = new ToolButton[] { ToolButton.Insert, ToolButton.Delete, ToolButton.CopyRecord, ToolButton.Check,  ToolButton.Save, ToolButton.Import, ToolButton.Close, ToolButton.Help };
         }
 
         protected override bool ToolStripItemClick(int toolIndex)

@@ -27,7 +27,7 @@ namespace QUADEDOR.Alderel
         {
             this.Text = LabelText.GetToolButtonText("PrintFreightBill");
             ReportName = "PrintFeeBill_JQ.rdlc";
-            PaperType = SOLRIFEN.UI.Common.TDS.Global.UserPaperSize.A5;
+            PaperType = SOLRIFEN.UI.Common.UserPaperSize.A5;
             // The report file is loaded from the Report folder under the current directory, so
             // that file must ship alongside the program.
             rptViewer.LocalReport.ReportPath = SOLRIFEN.UI.Common.I.PublicFunctions.PublicClass.CurrentDirectory

@@ -106,12 +106,10 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
+            // CREATECONFIRMLOG, DELETECONFIRMLOG, BACKCONFIRMLOG: no framework button and no handler here
             base.CommonButtons = new ToolButton[]
             {
-                ToolButton.Save,
-                ToolButton.CREATECONFIRMLOG,
-                ToolButton.DELETECONFIRMLOG,
-                ToolButton.BACKCONFIRMLOG,
+                ToolButton.Save, 
                 ToolButton.Close,
                 ToolButton.Print
             };

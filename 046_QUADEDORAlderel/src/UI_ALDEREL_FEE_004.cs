@@ -137,17 +137,15 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
+            // GoTo, STMMStyle, SetTemplate: no framework button and no handler here
             this.CommonButtons = new ToolButton[]{ToolButton.Add,
                                                 ToolButton.Delete,
                                                 ToolButton.Save,
-                                                ToolButton.Refresh,
-                                                ToolButton.GoTo,
+                                                ToolButton.Refresh, 
                                                 ToolButton.CheckAll,
-                                                ToolButton.UncheckAll,
-                                                ToolButton.STMMStyle,
+                                                ToolButton.UncheckAll, 
                                                 ToolButton.Help,
-                                                ToolButton.Close,
-                                                ToolButton.SetTemplate,
+                                                ToolButton.Close, 
                                                 ToolButton.Close
                                                 };
             this.SelfDefineButtons = new string[][] { new string[] { "ImportFromExcel" }, new string[] { "Audit" }, new string[] { "BlankOut" } };

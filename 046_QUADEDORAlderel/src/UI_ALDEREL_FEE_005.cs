@@ -179,12 +179,12 @@ namespace QUADEDOR.Alderel {
         /// </summary>
         protected override void GetButtons() {
             //设置公共按钮
+            // Cacluate, BrowsePublish, JYSysBIPrint: no framework button and no handler here
             CommonButtons = new[]
                                 {
-                                    ToolButton.Add, ToolButton.Delete, ToolButton.Cacluate, 
+                                    ToolButton.Add, ToolButton.Delete,  
                                     ToolButton.Save, ToolButton.Refresh, ToolButton.Refresh, 
-                                    ToolButton.Print, ToolButton.Import, ToolButton.ExportToExcel,
-                                    ToolButton.BrowsePublish, ToolButton.JYSysBIPrint
+                                    ToolButton.Print, ToolButton.Import, ToolButton.ExportToExcel
                                 };
             //设置自定义按钮
             SelfDefineButtons = new[]

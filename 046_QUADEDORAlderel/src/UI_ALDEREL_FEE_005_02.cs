@@ -40,8 +40,8 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.ExportToExcel, 
-                                               ToolButton.Separator, ToolButton.Close, ToolButton.Help };
+            // Separator: no framework button and no handler here
+            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.ExportToExcel,  ToolButton.Close, ToolButton.Help };
 
             //自定义按钮
             SelfDefineButtons = new string[][] { new string[] { "ImportFromExcel" } };

@@ -73,6 +73,7 @@ namespace QUADEDOR.Alderel
         {
             // Only these standard buttons are shown. Submission and CancelCommit are added as
             // self-defined buttons below.
+            // AllColumn: no framework button and no handler here
             this.CommonButtons = new ToolButton[]
         {
             ToolButton.Add,
@@ -83,8 +84,7 @@ namespace QUADEDOR.Alderel
             ToolButton.Save,
             ToolButton.Cancel,
             ToolButton.Delete,
-            ToolButton.Refresh,
-            ToolButton.AllColumn,
+            ToolButton.Refresh, 
             ToolButton.Refresh,
             ToolButton.Print
         };

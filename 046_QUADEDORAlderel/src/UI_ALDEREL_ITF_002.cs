@@ -46,9 +46,10 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.ChangeQuery,  
-                SOLRIFEN.UI.Common.ToolButton.Save,SOLRIFEN.UI.Common.ToolButton.StopCollect,SOLRIFEN.UI.Common.ToolButton.BeginCollect};
-            this.SelfDefineButtons = new string[][] { new string[] { "SaveLocalDBSetting" }, new string[] { "SaveCollectModeSetting" }, new string[] { "BeginToCollect" } };
+            // StopCollect, BeginCollect: no framework button and no handler here
+            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {   
+                SOLRIFEN.UI.Common.ToolButton.Save};
+            this.SelfDefineButtons = new string[][] { new string[] { "SaveLocalDBSetting" }, new string[] { "SaveCollectModeSetting" }, new string[] { "BeginToCollect" }, new string[] { "ChangeQuery" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -56,7 +57,7 @@ namespace QUADEDOR.Alderel
             bool result = true;
             this.AcceptText();
             SOLRIFEN.UI.Common.ToolButton t = (SOLRIFEN.UI.Common.ToolButton)itemIndex;
-            if (t == SOLRIFEN.UI.Common.ToolButton.ChangeQuery)
+            if (t == (SOLRIFEN.UI.Common.ToolButton)94)
             {
                 GetTDSV2ITFInfo();
             }

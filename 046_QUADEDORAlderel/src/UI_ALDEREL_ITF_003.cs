@@ -146,7 +146,8 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Save, ToolButton.Run, ToolButton.Stop };
+            // Run, Stop: no framework button and no handler here
+            base.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Save };
             base.SelfDefineButtons = new string[][] { new string[] { "SaveLocalDBSetting" }, new string[] { "SaveCollectModeSetting" }, new string[] { "BeginToCollect" } };
         }
 

@@ -47,6 +47,7 @@ namespace QUADEDOR.Alderel
         /// </summary>
         protected override void GetButtons()
         {
+            // Password: no framework button and no handler here
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { 
                 SOLRIFEN.UI.Common.ToolButton.Add,
                 SOLRIFEN.UI.Common.ToolButton.Modify,
@@ -58,8 +59,7 @@ namespace QUADEDOR.Alderel
                 SOLRIFEN.UI.Common.ToolButton.Save,
                 SOLRIFEN.UI.Common.ToolButton.CopyRecord,
                 SOLRIFEN.UI.Common.ToolButton.Delete,
-                SOLRIFEN.UI.Common.ToolButton.Modify,
-                SOLRIFEN.UI.Common.ToolButton.Password,
+                SOLRIFEN.UI.Common.ToolButton.Modify, 
             };
         }
 

@@ -56,16 +56,16 @@ namespace QUADEDOR.Alderel
             base.CommonButtons = new ToolButton[] { 
                     ToolButton.Add,    // 新増
                     ToolButton.Modify,  // 変更
-                    ToolButton.Refresh,   // クリア
+                       // クリア
                     ToolButton.Refresh,    // 照会
                     ToolButton.Save,    // 保存
-                    ToolButton.MultiLanguage,   // 多国語登録
-                    ToolButton.BrowsePrint,     // 印刷プレビュー
+                    ToolButton.MultiLanguage,   // 多国語登録      // 印刷プレビュー
                     ToolButton.Preview,   // 印刷
-                    ToolButton.Filter,   // フィルタ
-                    ToolButton.AutoSum,   // 自動合計
+                    ToolButton.Filter,   // フィルタ    // 自動合計
                     ToolButton.Close    // 閉じる
                     };
+            // AutoSum: no framework button; the screen builds it itself (self-defined from index 91)
+            this.SelfDefineButtons = new string[][] { new string[] { "AutoSum" }, new string[] { "Clear" } };
         }
 
         #endregion
@@ -106,7 +106,7 @@ namespace QUADEDOR.Alderel
                     break;
 
                 // 【クリア】ボタン
-                case ToolButton.Refresh:
+                case (ToolButton)92:
                     // Clear empties only the code and the two name fields. The other inputs keep
                     // their values.
                     txtCorpCode.Clear();
@@ -145,7 +145,7 @@ namespace QUADEDOR.Alderel
                     break;
 
                 // 【印刷プレビュー】ボタン
-                case ToolButton.BrowsePrint:
+                case (ToolButton)93 /* BrowsePrint: not built by this screen */:
                     dgvSTDPBrowse.PrintPreview();//预览
                     break;
 
@@ -159,19 +159,19 @@ namespace QUADEDOR.Alderel
                     break;
 
                     //【自動合計】ボタン
-                case ToolButton.AutoSum:
+                case (ToolButton)91:
                     break;
 
                 // (仮設定:自動採番)
-                case ToolButton.ManualDocCode:
+                case (ToolButton)94 /* ManualDocCode: not built by this screen */:
                     break;
 
                 // (暫不開放:自動フィル)
-                case ToolButton.AutoFill:
+                case (ToolButton)95 /* AutoFill: not built by this screen */:
                     break;
 
                 // (暫不開放:自動フィル小計)
-                case ToolButton.AutoFillTotal:
+                case (ToolButton)96 /* AutoFillTotal: not built by this screen */:
                     break;
             }
             return true;

@@ -38,21 +38,19 @@ namespace QUADEDOR.Alderel
         //用户按下工具栏按钮后
         protected override void GetButtons()
         {
-            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
-                SOLRIFEN.UI.Common.ToolButton.Sys02CopyAdd,             //1.Copy a new
-                SOLRIFEN.UI.Common.ToolButton.Modify,
-                SOLRIFEN.UI.Common.ToolButton.Sys02FieldDefinition,
+            // RuleOfTimeSequence, Sys02FieldRefreshed: no framework button and no handler here
+            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {              //1.Copy a new
+                SOLRIFEN.UI.Common.ToolButton.Modify, 
                 SOLRIFEN.UI.Common.ToolButton.Refresh,
                 SOLRIFEN.UI.Common.ToolButton.Add,                 //2.Refreshed
-                SOLRIFEN.UI.Common.ToolButton.MultiLanguage,            //3.Multi Language
-                SOLRIFEN.UI.Common.ToolButton.Sys02ValidData,
+                SOLRIFEN.UI.Common.ToolButton.MultiLanguage,            //3.Multi Language 
                 SOLRIFEN.UI.Common.ToolButton.Delete,              //4.Deleted
                 SOLRIFEN.UI.Common.ToolButton.ModifyLog,                 //5. Toolbar display audit log query entrance
-                SOLRIFEN.UI.Common.ToolButton.Close,              //Exit the Form
-                SOLRIFEN.UI.Common.ToolButton.RuleOfTimeSequence,
-                SOLRIFEN.UI.Common.ToolButton.Close,
-                SOLRIFEN.UI.Common.ToolButton.Sys02FieldRefreshed
+                SOLRIFEN.UI.Common.ToolButton.Close,              //Exit the Form 
+                SOLRIFEN.UI.Common.ToolButton.Close
             };
+            // Sys02CopyAdd, Sys02FieldDefinition, Sys02ValidData: no framework button; the screen builds it itself (self-defined from index 91)
+            this.SelfDefineButtons = new string[][] { new string[] { "Sys02CopyAdd" }, new string[] { "Sys02FieldDefinition" }, new string[] { "Sys02ValidData" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -67,12 +65,12 @@ namespace QUADEDOR.Alderel
                     return ModifyData();
 
                 // 编辑字段名称定义
-                case SOLRIFEN.UI.Common.ToolButton.Sys02FieldDefinition:
+                case (SOLRIFEN.UI.Common.ToolButton)92:
                     OpenMultiLanguage();
                     break;
 
                 // 新增
-                case SOLRIFEN.UI.Common.ToolButton.Sys02CopyAdd:
+                case (SOLRIFEN.UI.Common.ToolButton)91:
                     this.AddData();
                     break;
                 case SOLRIFEN.UI.Common.ToolButton.Refresh:
@@ -107,9 +105,9 @@ namespace QUADEDOR.Alderel
                     dtDNewDate.ControlValue = SOLRIFEN.UI.Global.GlobalClass.GetSysDate();
 
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.Sys02VerifyData:
+                case (SOLRIFEN.UI.Common.ToolButton)94 /* Sys02VerifyData: not built by this screen */:
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.Sys02ValidData:
+                case (SOLRIFEN.UI.Common.ToolButton)93:
                     break;
             }
             // The base handling runs after this form's own work for every button that does not

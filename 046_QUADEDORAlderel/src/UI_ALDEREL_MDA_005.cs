@@ -262,7 +262,8 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.CopyRecord, ToolButton.Modify, ToolButton.UpdateModified, ToolButton.Cancel, ToolButton.Refresh, ToolButton.MultiLanguage, ToolButton.ModifyLog, ToolButton.Preview, ToolButton.VersionList, ToolButton.Print, ToolButton.Close, ToolButton.Page };
+            // UpdateModified, VersionList, Page: no framework button and no handler here
+            base.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.CopyRecord, ToolButton.Modify,  ToolButton.Cancel, ToolButton.Refresh, ToolButton.MultiLanguage, ToolButton.ModifyLog, ToolButton.Preview,  ToolButton.Print, ToolButton.Close };
             // Declares the StopLog button that the default branch of ToolStripItemClick handles.
             base.SelfDefineButtons = new string[][] { new string[] { "StopLog" } };
         }

@@ -80,12 +80,11 @@ namespace QUADEDOR.Alderel
         /// </summary>
         protected override void GetButtons()
         {
+            // ProtectData, Switch: no framework button and no handler here
             this.CommonButtons = new ToolButton[] { 
                         ToolButton.Refresh, 	
 						ToolButton.Add,
-						ToolButton.Refresh,
-						ToolButton.ProtectData,
-						ToolButton.Switch,         
+						ToolButton.Refresh,          
                         ToolButton.Close,
 						ToolButton.Close
                         };

@@ -789,7 +789,7 @@ namespace QUADEDOR.Alderel
             this.dtDStop.ControlDataCol = "DStop";
             this.dtDStop.ControlLabel = "userLabel1";
             this.dtDStop.DisplayOnly = false;
-            this.dtDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDStop.Enabled = false;
             this.dtDStop.ErroCode = 0;
             this.dtDStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -1252,7 +1252,7 @@ namespace QUADEDOR.Alderel
 
             // This hides the card buttons, but CustomizeToolStripButton runs last in Load and sets
             // their visibility again from the system parameter.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.DMS1)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 ChangeToolStripButtonVisible("SetPrinter", false);
                 ChangeToolStripButtonVisible("makecard", false);
@@ -1268,7 +1268,7 @@ namespace QUADEDOR.Alderel
             }
             else
             {
-                this.txtVDriver.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EDIT;
+                this.txtVDriver.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             }
             this.pzcDriver.ShowFileDesc = false;
             CustomizeToolStripButton();
@@ -1287,18 +1287,18 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             base.CommonButtons = new ToolButton[] {
-                 ToolButton.buttonAdd,
-                ToolButton.buttonCopy,
-                ToolButton.buttonCancel,
-                ToolButton.buttonSave,
-                ToolButton.buttonDelete,
-                ToolButton.buttonRetrieve,
+                 ToolButton.Add,
+                ToolButton.CopyRecord,
+                ToolButton.Cancel,
+                ToolButton.Save,
+                ToolButton.Delete,
+                ToolButton.Refresh,
                 ToolButton.buttonMultiLanguage,
                 ToolButton.buttonModifyLog,
-                ToolButton.buttonPrintPreview,
-                ToolButton.buttonPrint,
-                ToolButton.buttonExit,
-                ToolButton.buttonHelp
+                ToolButton.Preview,
+                ToolButton.Print,
+                ToolButton.Close,
+                ToolButton.Help
              };
 
 
@@ -1321,17 +1321,17 @@ namespace QUADEDOR.Alderel
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonAdd:
+                case ToolButton.Add:
                     AddData();
                     break;
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     return ModifyData();
-                case ToolButton.buttonCopy:
+                case ToolButton.CopyRecord:
                     // A copied record keeps every field except the driver code, which must be
                     // entered again.
                     this.txtVDriver.ControlValue = string.Empty;
                     break;
-                case ToolButton.buttonRetrieve:
+                case ToolButton.Refresh:
                     // When the search criteria fail validation, the view is sent back to the
                     // browse tab.
                     if (DataRetrieve()) { } else { this.tabSTDP.SelectedTab = this.tapSTDPBrowse; }
@@ -1339,10 +1339,10 @@ namespace QUADEDOR.Alderel
                 case ToolButton.buttonMultiLanguage:
                     MultiLanguageTextClick();
                     break;
-                case ToolButton.buttonPrintPreview:
+                case ToolButton.Preview:
                     this.dgvSTDPBrowse.PrintPreview();
                     break;
-                case ToolButton.buttonPrint:
+                case ToolButton.Print:
                     this.dgvSTDPBrowse.Print();
                     break;
                 default:
@@ -1993,7 +1993,7 @@ namespace QUADEDOR.Alderel
                     {
                         printer = new Printer(type);
                         printer.ComIndex = COMPrinter;
-                        printer.PrintCardType = CardType.Driver;
+                        printer.PrintCardType = CardType.DriverCard;
                     }
                     // A port that fails to open ends the print with false.
                     if (!printer.InitCOM(COMPrinter))

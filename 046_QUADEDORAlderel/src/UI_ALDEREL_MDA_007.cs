@@ -397,7 +397,7 @@ namespace QUADEDOR.Alderel
             this.dt_dNewDate.Size = new System.Drawing.Size(232, 27);
             this.dt_dNewDate.TabIndex = 51;
             this.dt_dNewDate.TabStop = false;
-            this.dt_dNewDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_dNewDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qs_nOperatorID
             // 
@@ -523,7 +523,7 @@ namespace QUADEDOR.Alderel
             this.dt_dStop.Size = new System.Drawing.Size(232, 27);
             this.dt_dStop.TabIndex = 66;
             this.dt_dStop.TabStop = false;
-            this.dt_dStop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_dStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // c_b_vStop
             // 
@@ -910,7 +910,7 @@ namespace QUADEDOR.Alderel
             this.dt_DLicensePlateDate.ShowUpDown = false;
             this.dt_DLicensePlateDate.Size = new System.Drawing.Size(232, 27);
             this.dt_DLicensePlateDate.TabIndex = 69;
-            this.dt_DLicensePlateDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_DLicensePlateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // nm_NexPireYears
             // 
@@ -2071,7 +2071,7 @@ namespace QUADEDOR.Alderel
                     {
                         printer = new Printer(PrinterType.Old);
                         printer.cardPrinterName = this.cardPrinterName;
-                        printer.PrintCardType = QUADEDOR.SYS03.CardType.运输车卡;
+                        printer.PrintCardType = QUADEDOR.SYS03.CardType.FlatCarCard;
                     }
                     if (!printer.InitCOM(COMPrinter))
                     {
@@ -2084,7 +2084,7 @@ namespace QUADEDOR.Alderel
                     if (printer == null)
                     {
                         printer = new Printer(PrinterType.New);
-                        printer.PrintCardType = QUADEDOR.SYS03.CardType.运输车卡;
+                        printer.PrintCardType = QUADEDOR.SYS03.CardType.FlatCarCard;
                         printer.PrintInterval = 1;
                     }
                     printer.ComIndex = COMPrinter;
@@ -2119,7 +2119,7 @@ namespace QUADEDOR.Alderel
                     {
                         printer = new Printer(type);
                         printer.ComIndex = COMPrinter;
-                        printer.PrintCardType = QUADEDOR.SYS03.CardType.运输车卡;
+                        printer.PrintCardType = QUADEDOR.SYS03.CardType.FlatCarCard;
                     }
 
                     if (!printer.InitCOM(COMPrinter))

@@ -79,13 +79,13 @@ namespace QUADEDOR.Alderel
         /// </summary>
         protected override void GetButtons()
         {
+            // tbLocate: no framework button and no handler here
             CommonButtons = new ToolButton[] 
                                            {
                                                ToolButton.Add,
                                                ToolButton.Delete,
                                                ToolButton.Refresh,  
-                                                ToolButton.Close,
-                                                ToolButton.tbLocate
+                                                ToolButton.Close
                                             };
         }
 

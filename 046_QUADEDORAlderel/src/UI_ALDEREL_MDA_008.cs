@@ -63,11 +63,11 @@ namespace QUADEDOR.Alderel
 
             this.CommonButtons = new ToolButton[]{
 				ToolButton.Save,
-				ToolButton.Close,
-				ToolButton.buDefine,
-				ToolButton.CopyRecord,
-                ToolButton.buOrgnaztion,
+				ToolButton.Close, 
+				ToolButton.CopyRecord, 
 				ToolButton.Help};
+            // buDefine, buOrgnaztion: no framework button; the screen builds it itself (self-defined from index 91)
+            this.SelfDefineButtons = new string[][] { new string[] { "buDefine" }, new string[] { "buOrgnaztion" } };
 
         }
 
@@ -79,10 +79,10 @@ namespace QUADEDOR.Alderel
                     // Save returns its own result and skips the base handler; the other buttons
                     // fall through to it.
                     return this.DataSave();
-                case ToolButton.buDefine:
+                case (ToolButton)91:
                     this.DataView();
                     break;
-                case ToolButton.buOrgnaztion:
+                case (ToolButton)92:
                     try
                     {
                         DataGridViewRow dr = this.dgvSTDPBrowse.CurrentRow;

@@ -34,8 +34,8 @@ namespace QUADEDOR.Alderel
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Ok, ToolButton.Cancel, ToolButton.Delete, ToolButton.Save, ToolButton.Refresh, ToolButton.ModifyLog, ToolButton.Refresh, ToolButton.btBrow, ToolButton.ExportToExcel, ToolButton.Print, ToolButton.Help};
-            this.SelfDefineButtons = new string[][] { new string[] { "StopLog" }, new string[] { "PdtSeries" } };
+            this.CommonButtons = new ToolButton[] { ToolButton.Ok, ToolButton.Cancel, ToolButton.Delete, ToolButton.Save, ToolButton.Refresh, ToolButton.ModifyLog, ToolButton.Refresh,  ToolButton.ExportToExcel, ToolButton.Print, ToolButton.Help};
+            this.SelfDefineButtons = new string[][] { new string[] { "StopLog" }, new string[] { "PdtSeries" }, new string[] { "btBrow" } };
             
         }
 
@@ -125,7 +125,7 @@ namespace QUADEDOR.Alderel
                 case ToolButton.Save:
                     // Save returns at once, so the base handler does not run for it.
                     return ModifyData();
-                case ToolButton.btBrow:
+                case (ToolButton)93:
                     DataRetrieve();
                     break;
                 case ToolButton.ModifyLog:

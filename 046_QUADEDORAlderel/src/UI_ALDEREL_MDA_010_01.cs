@@ -73,14 +73,13 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
+            // buttonPara, buttonCaption: no framework button and no handler here
             this.CommonButtons = new ToolButton[] { 
                     ToolButton.Refresh,
                     ToolButton.Refresh,
                     ToolButton.Refresh,
                     ToolButton.ExportToExcel,
-                    ToolButton.Close,
-                    ToolButton.buttonPara,
-                    ToolButton.buttonCaption
+                    ToolButton.Close
                 };
         }
 

@@ -568,20 +568,17 @@ namespace QUADEDOR.Alderel
         }
         protected override void GetButtons()
         {
+            // Back, First2, Previous2: no framework button and no handler here
             this.CommonButtons = new ToolButton[]{ToolButton.Add,
                 ToolButton.Refresh,
                 ToolButton.Save,
                 ToolButton.Cancel,
                 ToolButton.Add,
-                ToolButton.Delete,
-                ToolButton.ViewModify,
-                ToolButton.Back,
-                ToolButton.First2,
-                ToolButton.Previous2,
+                ToolButton.Delete, 
                 ToolButton.Close};
 
             this.SelfDefineButtons = new string[][] { new string[]{"BatchAdd"},
-            new string[]{"ImportFromExcel"}};
+            new string[]{"ImportFromExcel"}, new string[] { "ViewModify" } };
         }
         protected override bool ToolStripItemClick(int itemIndex)
         {
@@ -599,7 +596,7 @@ namespace QUADEDOR.Alderel
                     this.cb_VWHLState.ControlValue ="01";
                     this.cb_VWHLType.ControlValue ="01";
                     break;
-                case ToolButton.ViewModify:
+                case (ToolButton)93:
                     try
                     {
                         DataGridViewRow row = this.dgvSTSPBrowse.CurrentRow;

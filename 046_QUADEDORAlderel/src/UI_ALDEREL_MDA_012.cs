@@ -148,10 +148,10 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
+            // Exchange: no framework button and no handler here
             CommonButtons = new ToolButton[] {  ToolButton.Save,
                                                 ToolButton.Refresh,
-                                                ToolButton.Close,
-                                                ToolButton.Exchange, 
+                                                ToolButton.Close,  
                                                 ToolButton.Close, 
                                                 ToolButton.Add,
                                                 ToolButton.Help};

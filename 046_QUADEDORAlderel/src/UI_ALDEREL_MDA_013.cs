@@ -123,14 +123,14 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             //获取菜单项
+            // buttonViewAuditInfo: no framework button and no handler here
             CommonButtons = new ToolButton[] {
             ToolButton.Refresh,
             ToolButton.Save,
             ToolButton.Delete,
             ToolButton.Print,
             ToolButton.Close,
-            ToolButton.Refresh,
-            ToolButton.buttonViewAuditInfo
+            ToolButton.Refresh
             };
 
             SelfDefineButtons = new string[][] {
@@ -273,7 +273,7 @@ namespace QUADEDOR.Alderel
             // read.
             this.gpbRetrieve.Focus();
 
-            BindingList<OperatorRelatesPhysicalWHDC> changedList = this.dgvRight.GetModifiedRows<OperatorRelatesPhysicalWHDC>();
+            BindingList<OperatorRelatesPhysicalWHDC> changedList = this.dgvRight.GetModifiedRows2<OperatorRelatesPhysicalWHDC>();
 
             using (StorageMajorDataSVCProxy.StorageMajorDataSCClient service = ProxyInstance.StoreMajorDataSvc())
             {

@@ -50,8 +50,8 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
+            // ProtectData: no framework button and no handler here
             this.CommonButtons = new ToolButton[] { 
-                        ToolButton.ProtectData,
                         ToolButton.Refresh,
                         ToolButton.Refresh, 
                         ToolButton.Close,

@@ -69,8 +69,8 @@ namespace QUADEDOR.Alderel
 
             this.dtTree = this.myGetTable();
 
-            this.tvStartAdd.BindingSource("VReceiveAddr", this.dtTree, "VReceiveAddr", "ID", "NParentID");
-            this.tvEndAdd.BindingSource("VReceiveAddr", this.dtTree, "VReceiveAddr", "ID", "NParentID");
+            this.tvStartAdd.BindingSource("VReceiveAddr", this.dtTree, "VReceiveAddr", "ID", "NParentID", null);
+            this.tvEndAdd.BindingSource("VReceiveAddr", this.dtTree, "VReceiveAddr", "ID", "NParentID", null);
 
             // Both ids must be non-zero to preselect; the trees are bound first because
             // SetStartAddByID and SetEndAddByID search dtTree, which is filled only here.
@@ -133,7 +133,7 @@ namespace QUADEDOR.Alderel
             {
                 this.panel1.Height = 216;
             }
-            else if (Global.RunTimeInformation.CustGroupFlag == Global.CustGroup.Valtevo)
+            else if (Global.RunTimeInformation.CustGroupFlag == Global.CustGroup.Unknown)
             {
                 this.panel1.Height = 120;
             }
@@ -385,8 +385,9 @@ namespace QUADEDOR.Alderel
         #region 公共Button的点击方法
         protected override void GetButtons()
         {
-            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[7] { SOLRIFEN.UI.Common.ToolButton.ModifyLog, SOLRIFEN.UI.Common.ToolButton.Refresh,
-                SOLRIFEN.UI.Common.ToolButton.Save, SOLRIFEN.UI.Common.ToolButton.Execute, SOLRIFEN.UI.Common.ToolButton.CopyRecord, 
+            // Execute: no framework button and no handler here
+            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.ModifyLog, SOLRIFEN.UI.Common.ToolButton.Refresh,
+                SOLRIFEN.UI.Common.ToolButton.Save,  SOLRIFEN.UI.Common.ToolButton.CopyRecord, 
                 SOLRIFEN.UI.Common.ToolButton.Maintain, SOLRIFEN.UI.Common.ToolButton.Delete };
             this.SelfDefineButtons = new string[][]{ new string[]{"QueryDistance"},
             new string[]{"ReinforceMileage"},

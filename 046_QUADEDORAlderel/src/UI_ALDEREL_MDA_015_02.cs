@@ -99,7 +99,8 @@ namespace QUADEDOR.Alderel
         /// </summary>
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Add, ToolButton.Save, ToolButton.Delete, ToolButton.PartIn, ToolButton.PartOut, ToolButton.Default, ToolButton.Close };
+            // PartIn, PartOut, Default: no framework button and no handler here
+            base.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Add, ToolButton.Save, ToolButton.Delete,  ToolButton.Close };
         }
 
         /// <summary>

@@ -47,10 +47,12 @@ namespace QUADEDOR.Alderel
                                                                     SOLRIFEN.UI.Common.ToolButton.MultiLanguage,
                                                                     SOLRIFEN.UI.Common.ToolButton.Preview,
                                                                     SOLRIFEN.UI.Common.ToolButton.Print,
-                                                                    SOLRIFEN.UI.Common.ToolButton.Refresh,
-                                                                    SOLRIFEN.UI.Common.ToolButton.Refresh,
+                                                                    
+                                                                    
                                                                     SOLRIFEN.UI.Common.ToolButton.Close
                                                                 };
+            // Find, Clear: no framework button; the screen builds it itself (self-defined from index 91)
+            this.SelfDefineButtons = new string[][] { new string[] { "Find" }, new string[] { "Clear" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -94,9 +96,9 @@ namespace QUADEDOR.Alderel
                 case SOLRIFEN.UI.Common.ToolButton.Print:
                     this.dgvSTSPBrowse.Print();
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.Refresh:
+                case (SOLRIFEN.UI.Common.ToolButton)91:
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.Refresh:
+                case (SOLRIFEN.UI.Common.ToolButton)92:
                     break;
             }
 

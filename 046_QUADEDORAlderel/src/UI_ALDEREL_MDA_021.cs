@@ -96,7 +96,7 @@ namespace QUADEDOR.Alderel
                     // Reached only when the delete call threw, so the base handler still runs
                     // after the error message.
                     break;
-                case ToolButton.Delete://Delete2
+                case (ToolButton)91://Delete2
                     // The prompt shows the one-based row number, so the first row reads as 1.
                     var result = MessageBoxHelper.MessageBoxYesNo("9111", new string[] { (dgvChildMaintain.CurrentRow.Index + 1).ToString() });
                     if (result == DialogResult.Yes)
@@ -148,7 +148,9 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Add, ToolButton.Save, ToolButton.Cancel, ToolButton.Delete, ToolButton.SubAdd, ToolButton.Delete, ToolButton.Print, ToolButton.Preview, ToolButton.Panel, ToolButton.Close };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Add, ToolButton.Save, ToolButton.Cancel, ToolButton.Delete, ToolButton.SubAdd,  ToolButton.Print, ToolButton.Preview, ToolButton.Panel, ToolButton.Close };
+            // Delete2: no framework button; the screen builds it itself (self-defined from index 91)
+            this.SelfDefineButtons = new string[][] { new string[] { "Delete2" } };
         }
         //查询
         private void DataView()
@@ -205,7 +207,7 @@ namespace QUADEDOR.Alderel
             // build the detail frame; on failure the method returns null.
             if (newTransportWayC != null)
             {
-                base.SetDataSourceToChildBrowse<QUADEDOR.Proxy.ALDERELMasterDataSVCProxy.TransportWayDDC>(this.ChildGridDOCode, (IList<QUADEDOR.Proxy.ALDERELMasterDataSVCProxy.TransportWayDDC>)newTransportWayC);//子窗口
+                base.SetDataSourceToChildBrowse<QUADEDOR.Proxy.ALDERELMasterDataSVCProxy.TransportWayDDC>(this.ChildGridDOCode, new BindingList<QUADEDOR.Proxy.ALDERELMasterDataSVCProxy.TransportWayDDC>((IList<QUADEDOR.Proxy.ALDERELMasterDataSVCProxy.TransportWayDDC>)newTransportWayC));//子窗口
                 base.AddDetailToCache<QUADEDOR.Proxy.ALDERELMasterDataSVCProxy.TransportWayDDC>(newTransportWayC);
                 this.CreateDetailFrame<QUADEDOR.Proxy.ALDERELMasterDataSVCProxy.TransportWayDDC>(newTransportWayC);
             }

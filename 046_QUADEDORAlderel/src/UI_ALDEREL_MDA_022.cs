@@ -110,13 +110,13 @@ namespace QUADEDOR.Alderel
         /// </summary>
         protected override void GetButtons()
         {
+            // SingleAlter: no framework button and no handler here
             CommonButtons = new ToolButton[] {  ToolButton.Add,
                 ToolButton.Save,
                  ToolButton.Refresh,
                   ToolButton.Refresh,
                 
-                   ToolButton.MultiLanguage,
-                   ToolButton.SingleAlter,
+                   ToolButton.MultiLanguage, 
                 ToolButton.Modify,
                 ToolButton.Cancel,
                 ToolButton.Confirm,

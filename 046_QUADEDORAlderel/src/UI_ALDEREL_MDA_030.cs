@@ -60,8 +60,10 @@ namespace QUADEDOR.Alderel
         #region GetButtons
         protected override void GetButtons()
         {
+            // buttonSeparator, buttonSeparator2, buttonSeparator3, buttonSeparator4, buttonSeparator5, buttonGenerateReport: no framework button and no handler here
+            // buttonSeparator: no framework button and no handler here
             this.CommonButtons = new ToolButton[] {ToolButton.Save, 
-                ToolButton.Add,ToolButton.Delete,ToolButton.buttonSeparator,ToolButton.Modify, ToolButton.Refresh, ToolButton.buttonSeparator,ToolButton.buttonSeparator2,ToolButton.buttonSeparator3,ToolButton.buttonSeparator4,ToolButton.buttonSeparator5,ToolButton.buttonGenerateReport};
+                ToolButton.Add,ToolButton.Delete, ToolButton.Modify, ToolButton.Refresh};
         }
         #endregion
 

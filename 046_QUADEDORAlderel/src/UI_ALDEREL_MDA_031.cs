@@ -43,15 +43,13 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
+            // Reject, HelpfulInfomation, CustomizationColumns: no framework button and no handler here
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
                 ToolButton.Add,   
                 ToolButton.Cancel,
                 ToolButton.Modify,
                 ToolButton.Refresh,
-                ToolButton.Save,
-                ToolButton.Reject,
-                ToolButton.HelpfulInfomation,
-                ToolButton.CustomizationColumns,
+                ToolButton.Save, 
                 ToolButton.Refresh,
                 ToolButton.ExportToExcel
              };

@@ -236,11 +236,11 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             //添加公用按钮
+            // Availability: no framework button and no handler here
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{SOLRIFEN.UI.Common.ToolButton.Add,
                                                                   SOLRIFEN.UI.Common.ToolButton.Save,
                                                                   SOLRIFEN.UI.Common.ToolButton.Modify,
-                                                                  SOLRIFEN.UI.Common.ToolButton.Refresh,
-                                                                  SOLRIFEN.UI.Common.ToolButton.Availability,
+                                                                  SOLRIFEN.UI.Common.ToolButton.Refresh, 
                                                                   SOLRIFEN.UI.Common.ToolButton.Print};
 
             //添加自定义按钮

@@ -163,9 +163,9 @@ namespace QUADEDOR.Alderel
             this.dtBeginDate.ControlLabel = "userLabel1";
             this.dtBeginDate.ControlValue = new DateTime(0x7cf, 7, 3, 0, 0, 0, 0);
             this.dtBeginDate.CustomFormat = "yyyy-MM-dd";
-            this.dtBeginDate.DataType = DataType.DateTime;
+            this.dtBeginDate.DataType = DataType.DayTime;
             this.dtBeginDate.DisplayOnly = false;
-            this.dtBeginDate.EditMode = ControlEditMode.AddOrModifyOrView;
+            this.dtBeginDate.EditMode = ControlEditMode.AnyEdit;
             this.dtBeginDate.ErroCode = 0;
             this.dtBeginDate.Format = DateTimePickerFormat.Custom;
             this.dtBeginDate.IsChanged = false;
@@ -182,7 +182,7 @@ namespace QUADEDOR.Alderel
             this.dtBeginDate.TableName = "";
             this.dtBeginDate.TipID = 0;
             this.dtBeginDate.ToolTip = "";
-            this.dtBeginDate.validType = ValidType.Between;
+            this.dtBeginDate.validType = ValidType.NumberValidate;
             this.dt_DDate_M.Alias = "";
             this.dt_DDate_M.CharacterCase = CharacterCasing.Normal;
             this.dt_DDate_M.ColName = "";
@@ -190,9 +190,9 @@ namespace QUADEDOR.Alderel
             this.dt_DDate_M.ControlLabel = "userLabel1";
             this.dt_DDate_M.ControlValue = new DateTime(0x7cf, 7, 3, 0, 0, 0, 0);
             this.dt_DDate_M.CustomFormat = "yyyy-MM-dd";
-            this.dt_DDate_M.DataType = DataType.DateTime;
+            this.dt_DDate_M.DataType = DataType.DayTime;
             this.dt_DDate_M.DisplayOnly = false;
-            this.dt_DDate_M.EditMode = ControlEditMode.AddOrModifyOrView;
+            this.dt_DDate_M.EditMode = ControlEditMode.AnyEdit;
             this.dt_DDate_M.ErroCode = 0;
             this.dt_DDate_M.Format = DateTimePickerFormat.Custom;
             this.dt_DDate_M.IsChanged = false;
@@ -209,7 +209,7 @@ namespace QUADEDOR.Alderel
             this.dt_DDate_M.TableName = "";
             this.dt_DDate_M.TipID = 0;
             this.dt_DDate_M.ToolTip = "";
-            this.dt_DDate_M.validType = ValidType.Between;
+            this.dt_DDate_M.validType = ValidType.NumberValidate;
             this.tb_NTRANSPORTCORPID.Alias = "";
             this.tb_NTRANSPORTCORPID.CharacterCase = CharacterCasing.Upper;
             this.tb_NTRANSPORTCORPID.ColName = "";
@@ -223,7 +223,7 @@ namespace QUADEDOR.Alderel
             this.tb_NTRANSPORTCORPID.cuteTransparent2 = 0x40;
             this.tb_NTRANSPORTCORPID.DataType = DataType.String;
             this.tb_NTRANSPORTCORPID.DisplayOnly = false;
-            this.tb_NTRANSPORTCORPID.EditMode = ControlEditMode.AddOrModifyOrView;
+            this.tb_NTRANSPORTCORPID.EditMode = ControlEditMode.AnyEdit;
             this.tb_NTRANSPORTCORPID.ErroCode = 0;
             this.tb_NTRANSPORTCORPID.IsChanged = false;
             this.tb_NTRANSPORTCORPID.LanguageColumn = "";
@@ -241,7 +241,7 @@ namespace QUADEDOR.Alderel
             this.tb_NTRANSPORTCORPID.TextBoxBackColor = System.Drawing.Color.White;
             this.tb_NTRANSPORTCORPID.TipID = 0;
             this.tb_NTRANSPORTCORPID.ToolTip = "";
-            this.tb_NTRANSPORTCORPID.validType = ValidType.InputChar;
+            this.tb_NTRANSPORTCORPID.validType = ValidType.DefaultValidate;
             this.tb_NTRANSPORTCORPID.Visible = false;
             this.tb_vCorpCode.Alias = "";
             this.tb_vCorpCode.CharacterCase = CharacterCasing.Upper;
@@ -275,7 +275,7 @@ namespace QUADEDOR.Alderel
             this.tb_vCorpCode.TextBoxBackColor = System.Drawing.Color.White;
             this.tb_vCorpCode.TipID = 0;
             this.tb_vCorpCode.ToolTip = "";
-            this.tb_vCorpCode.validType = ValidType.InputChar;
+            this.tb_vCorpCode.validType = ValidType.DefaultValidate;
             this.tb_vCorpName.Alias = "";
             this.tb_vCorpName.CharacterCase = CharacterCasing.Upper;
             this.tb_vCorpName.ColName = "";
@@ -308,7 +308,7 @@ namespace QUADEDOR.Alderel
             this.tb_vCorpName.TextBoxBackColor = System.Drawing.Color.White;
             this.tb_vCorpName.TipID = 0;
             this.tb_vCorpName.ToolTip = "";
-            this.tb_vCorpName.validType = ValidType.InputChar;
+            this.tb_vCorpName.validType = ValidType.DefaultValidate;
             this.tb_nTransportUnitID.Alias = "";
             this.tb_nTransportUnitID.CharacterCase = CharacterCasing.Upper;
             this.tb_nTransportUnitID.ColName = "";
@@ -322,7 +322,7 @@ namespace QUADEDOR.Alderel
             this.tb_nTransportUnitID.cuteTransparent2 = 0x40;
             this.tb_nTransportUnitID.DataType = DataType.String;
             this.tb_nTransportUnitID.DisplayOnly = false;
-            this.tb_nTransportUnitID.EditMode = ControlEditMode.AddOrModifyOrView;
+            this.tb_nTransportUnitID.EditMode = ControlEditMode.AnyEdit;
             this.tb_nTransportUnitID.ErroCode = 0;
             this.tb_nTransportUnitID.IsChanged = false;
             this.tb_nTransportUnitID.LanguageColumn = "";
@@ -340,7 +340,7 @@ namespace QUADEDOR.Alderel
             this.tb_nTransportUnitID.TextBoxBackColor = System.Drawing.Color.White;
             this.tb_nTransportUnitID.TipID = 0;
             this.tb_nTransportUnitID.ToolTip = "";
-            this.tb_nTransportUnitID.validType = ValidType.InputChar;
+            this.tb_nTransportUnitID.validType = ValidType.DefaultValidate;
             this.tb_nTransportUnitID.Visible = false;
             this.tb_vTransportUnit.Alias = "";
             this.tb_vTransportUnit.CharacterCase = CharacterCasing.Upper;
@@ -374,7 +374,7 @@ namespace QUADEDOR.Alderel
             this.tb_vTransportUnit.TextBoxBackColor = System.Drawing.Color.White;
             this.tb_vTransportUnit.TipID = 0;
             this.tb_vTransportUnit.ToolTip = "";
-            this.tb_vTransportUnit.validType = ValidType.InputChar;
+            this.tb_vTransportUnit.validType = ValidType.DefaultValidate;
             this.tb_vTransportUnitName.Alias = "";
             this.tb_vTransportUnitName.CharacterCase = CharacterCasing.Upper;
             this.tb_vTransportUnitName.ColName = "";
@@ -407,7 +407,7 @@ namespace QUADEDOR.Alderel
             this.tb_vTransportUnitName.TextBoxBackColor = System.Drawing.Color.White;
             this.tb_vTransportUnitName.TipID = 0;
             this.tb_vTransportUnitName.ToolTip = "";
-            this.tb_vTransportUnitName.validType = ValidType.InputChar;
+            this.tb_vTransportUnitName.validType = ValidType.DefaultValidate;
             this.dt_DOperateDate.Alias = "";
             this.dt_DOperateDate.CharacterCase = CharacterCasing.Normal;
             this.dt_DOperateDate.ColName = "";
@@ -435,7 +435,7 @@ namespace QUADEDOR.Alderel
             this.dt_DOperateDate.TabStop = false;
             this.dt_DOperateDate.TipID = 0;
             this.dt_DOperateDate.ToolTip = "";
-            this.dt_DOperateDate.validType = ValidType.Between;
+            this.dt_DOperateDate.validType = ValidType.NumberValidate;
             this.qs_NOperatorID.Alias = "";
             this.qs_NOperatorID.CharacterCase = CharacterCasing.Upper;
             this.qs_NOperatorID.ChildControlName = "none";
@@ -445,7 +445,7 @@ namespace QUADEDOR.Alderel
             this.qs_NOperatorID.ControlDataCol = "NOperatorID|VOperatorText|VOperatorCode";
             this.qs_NOperatorID.ControlLabel = "VOperatorCode";
             this.qs_NOperatorID.ControlValue = "";
-            this.qs_NOperatorID.DataType = DataType.Int32;
+            this.qs_NOperatorID.DataType = DataType.Decimal;
             this.qs_NOperatorID.DisplayName = "";
             this.qs_NOperatorID.DisplayOnly = false;
             this.qs_NOperatorID.DtSrouce = null;
@@ -473,7 +473,7 @@ namespace QUADEDOR.Alderel
             this.qs_NOperatorID.TabStop = false;
             this.qs_NOperatorID.TipRule = "-1";
             this.qs_NOperatorID.ToolTip = "";
-            this.qs_NOperatorID.validType = ValidType.InputChar;
+            this.qs_NOperatorID.validType = ValidType.DefaultValidate;
             this.qs_NFlatcarID.Alias = "";
             this.qs_NFlatcarID.CharacterCase = CharacterCasing.Upper;
             this.qs_NFlatcarID.ChildControlName = "none";
@@ -487,7 +487,7 @@ namespace QUADEDOR.Alderel
             this.qs_NFlatcarID.DisplayName = "";
             this.qs_NFlatcarID.DisplayOnly = false;
             this.qs_NFlatcarID.DtSrouce = null;
-            this.qs_NFlatcarID.EditMode = ControlEditMode.AddOrModifyOrView;
+            this.qs_NFlatcarID.EditMode = ControlEditMode.AnyEdit;
             this.qs_NFlatcarID.ErroCode = 0;
             this.qs_NFlatcarID.ImeMode = ImeMode.Disable;
             this.qs_NFlatcarID.IsChanged = false;
@@ -510,7 +510,7 @@ namespace QUADEDOR.Alderel
             this.qs_NFlatcarID.TableName = "";
             this.qs_NFlatcarID.TipRule = "-1";
             this.qs_NFlatcarID.ToolTip = "";
-            this.qs_NFlatcarID.validType = ValidType.InputChar;
+            this.qs_NFlatcarID.validType = ValidType.DefaultValidate;
             this.c_b_VConfirmFlag.Alias = "";
             this.c_b_VConfirmFlag.CharacterCase = CharacterCasing.Normal;
             this.c_b_VConfirmFlag.Checked = false;
@@ -537,7 +537,7 @@ namespace QUADEDOR.Alderel
             this.c_b_VConfirmFlag.TabStop = false;
             this.c_b_VConfirmFlag.TipID = -1;
             this.c_b_VConfirmFlag.ToolTip = "";
-            this.c_b_VConfirmFlag.validType = ValidType.InputChar;
+            this.c_b_VConfirmFlag.validType = ValidType.DefaultValidate;
             this.c_b_VAssignFlag.Alias = "";
             this.c_b_VAssignFlag.CharacterCase = CharacterCasing.Normal;
             this.c_b_VAssignFlag.Checked = false;
@@ -564,7 +564,7 @@ namespace QUADEDOR.Alderel
             this.c_b_VAssignFlag.TabStop = false;
             this.c_b_VAssignFlag.TipID = -1;
             this.c_b_VAssignFlag.ToolTip = "";
-            this.c_b_VAssignFlag.validType = ValidType.InputChar;
+            this.c_b_VAssignFlag.validType = ValidType.DefaultValidate;
             this.txtID.Alias = "";
             this.txtID.CharacterCase = CharacterCasing.Upper;
             this.txtID.ColName = "";
@@ -597,7 +597,7 @@ namespace QUADEDOR.Alderel
             this.txtID.TextBoxBackColor = System.Drawing.Color.White;
             this.txtID.TipID = 0;
             this.txtID.ToolTip = "";
-            this.txtID.validType = ValidType.InputChar;
+            this.txtID.validType = ValidType.DefaultValidate;
             this.txtID.Visible = false;
             this.numAvaiableDays.Alias = "";
             this.numAvaiableDays.CharacterCase = CharacterCasing.Normal;
@@ -608,7 +608,7 @@ namespace QUADEDOR.Alderel
             this.numAvaiableDays.DataType = DataType.String;
             this.numAvaiableDays.DecimalPlaces = 0;
             this.numAvaiableDays.DisplayOnly = false;
-            this.numAvaiableDays.EditMode = ControlEditMode.AddOrModifyOrView;
+            this.numAvaiableDays.EditMode = ControlEditMode.AnyEdit;
             this.numAvaiableDays.ErroCode = 0;
             this.numAvaiableDays.IsChanged = false;
             this.numAvaiableDays.LanguageColumn = "NAvaiableDays";
@@ -634,9 +634,9 @@ namespace QUADEDOR.Alderel
             this.dtRCDefaultDate.ControlLabel = "D读卡预示日期";
             this.dtRCDefaultDate.ControlValue = new DateTime(0x7cf, 7, 3, 0, 0, 0, 0);
             this.dtRCDefaultDate.CustomFormat = "yyyy-MM-dd";
-            this.dtRCDefaultDate.DataType = DataType.DateTime;
+            this.dtRCDefaultDate.DataType = DataType.DayTime;
             this.dtRCDefaultDate.DisplayOnly = false;
-            this.dtRCDefaultDate.EditMode = ControlEditMode.AddOrModifyOrView;
+            this.dtRCDefaultDate.EditMode = ControlEditMode.AnyEdit;
             this.dtRCDefaultDate.ErroCode = 0;
             this.dtRCDefaultDate.Format = DateTimePickerFormat.Custom;
             this.dtRCDefaultDate.IsChanged = false;
@@ -653,7 +653,7 @@ namespace QUADEDOR.Alderel
             this.dtRCDefaultDate.TableName = "";
             this.dtRCDefaultDate.TipID = 0;
             this.dtRCDefaultDate.ToolTip = "";
-            this.dtRCDefaultDate.validType = ValidType.Between;
+            this.dtRCDefaultDate.validType = ValidType.NumberValidate;
             this.numRCDefaultAvaiableDays.Alias = "";
             this.numRCDefaultAvaiableDays.CharacterCase = CharacterCasing.Normal;
             this.numRCDefaultAvaiableDays.ColName = "";
@@ -663,7 +663,7 @@ namespace QUADEDOR.Alderel
             this.numRCDefaultAvaiableDays.DataType = DataType.String;
             this.numRCDefaultAvaiableDays.DecimalPlaces = 0;
             this.numRCDefaultAvaiableDays.DisplayOnly = false;
-            this.numRCDefaultAvaiableDays.EditMode = ControlEditMode.AddOrModifyOrView;
+            this.numRCDefaultAvaiableDays.EditMode = ControlEditMode.AnyEdit;
             this.numRCDefaultAvaiableDays.ErroCode = 0;
             this.numRCDefaultAvaiableDays.IsChanged = false;
             this.numRCDefaultAvaiableDays.LanguageColumn = "NRCDefaultAvaiableDays";
@@ -711,9 +711,9 @@ namespace QUADEDOR.Alderel
             this.dtEndDate.ControlLabel = "userLabel1";
             this.dtEndDate.ControlValue = new DateTime(0x7cf, 7, 3, 0, 0, 0, 0);
             this.dtEndDate.CustomFormat = "yyyy-MM-dd";
-            this.dtEndDate.DataType = DataType.DateTime;
+            this.dtEndDate.DataType = DataType.DayTime;
             this.dtEndDate.DisplayOnly = false;
-            this.dtEndDate.EditMode = ControlEditMode.AddOrModifyOrView;
+            this.dtEndDate.EditMode = ControlEditMode.AnyEdit;
             this.dtEndDate.ErroCode = 0;
             this.dtEndDate.Format = DateTimePickerFormat.Custom;
             this.dtEndDate.IsChanged = false;
@@ -730,7 +730,7 @@ namespace QUADEDOR.Alderel
             this.dtEndDate.TableName = "";
             this.dtEndDate.TipID = 0;
             this.dtEndDate.ToolTip = "";
-            this.dtEndDate.validType = ValidType.Between;
+            this.dtEndDate.validType = ValidType.NumberValidate;
             base.AutoScaleDimensions = new System.Drawing.SizeF(6f, 12f);
             base.AutoScaleMode = AutoScaleMode.Font;
             base.ClientSize = new System.Drawing.Size(0x318, 0x23d);
@@ -864,7 +864,7 @@ namespace QUADEDOR.Alderel
             string flatCarCode = string.Empty;
             string strTipID = "24948";
             string[] tipValue = new string[] { RunTimeInformation.Language, vDriver };
-            DataSet tip = CommonControlSource.GetDataSourceByTipId(strTipID, tipValue);
+            System.Data.DataSet tip = CommonControlSource.GetDataSourceByTipId(strTipID, tipValue);
             // A null data set returns an empty code silently, without any warning.
             if (tip != null)
             {
@@ -914,7 +914,7 @@ namespace QUADEDOR.Alderel
                 base.Shown += new EventHandler(this.UI_ALDEREL_MDA_033_Shown);
                 // The truck list is bound here with both scope ids still zero, because they are
                 // only set later in Load by Whichorg.
-                this.qs_NFlatcarID.BindingSource("5881", new string[] { RunTimeInformation.Language, this.chengyunid.ToString(), this.yunshuid.ToString(), this.loginkey.CompanyId.ToString() }, new string[] { "NFlatcarID", "vlicenseplate", "vflatcar" });
+                this.qs_NFlatcarID.BindingSource("5881", new string[] { RunTimeInformation.Language, this.chengyunid.ToString(), this.yunshuid.ToString(), this.loginkey.CompanyId.ToString() }, "NFlatcarID", "vlicenseplate", "vflatcar");
             }
         }
 
@@ -1020,7 +1020,8 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.Maintain, ToolButton.Browse, ToolButton.Save, ToolButton.CopyRecord, ToolButton.BackTo, ToolButton.Print, ToolButton.Add, ToolButton.ExportToExcel, ToolButton.Delete, ToolButton.Cancel, ToolButton.Close, ToolButton.Refresh };
+            // BackTo: no framework button and no handler here
+            base.CommonButtons = new ToolButton[] { ToolButton.Maintain, ToolButton.Browse, ToolButton.Save, ToolButton.CopyRecord,  ToolButton.Print, ToolButton.Add, ToolButton.ExportToExcel, ToolButton.Delete, ToolButton.Cancel, ToolButton.Close, ToolButton.Refresh };
             base.SelfDefineButtons = new string[][] { new string[] { "StartToReadCard" }, new string[] { "StopReadCard" }, new string[] { "MuDiXianLu" } };
         }
 

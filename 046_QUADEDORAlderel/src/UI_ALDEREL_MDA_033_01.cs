@@ -129,7 +129,8 @@ namespace QUADEDOR.Alderel
 		/// </summary>
 		protected override void GetButtons()
 		{
-			this.CommonButtons = new ToolButton[]{ToolButton.Add,ToolButton.Refresh,ToolButton.Save,ToolButton.Switch,ToolButton.ProtectData,ToolButton.Close};
+			// Switch, ProtectData: no framework button and no handler here
+			this.CommonButtons = new ToolButton[]{ToolButton.Add,ToolButton.Refresh,ToolButton.Save, ToolButton.Close};
 		}
 
 		protected override bool ToolStripItemClick(int itemIndex)
@@ -240,8 +241,8 @@ namespace QUADEDOR.Alderel
 				{
 					// A radius that fails to parse counts as 0. For example, "5" and "" give 5 and
 					// 0, which trips the check; "" and "3" pass.
-					decimal.TryParse(item.NChannelRadius, out temp1);
-					decimal.TryParse(item.NChannelRadius1, out temp2);
+					decimal.TryParse(Convert.ToString(item.NChannelRadius), out temp1);
+					decimal.TryParse(Convert.ToString(item.NChannelRadius1), out temp2);
 					if (temp2 < temp1)
 					{
 						MessageBoxHelper.MessageBoxWarning("70351");

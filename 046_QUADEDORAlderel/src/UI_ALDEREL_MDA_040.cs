@@ -40,7 +40,7 @@ namespace QUADEDOR.Alderel
             tipPara.ReturnCol = new string[] { "NFlag", "VFlagText" };
             // The default unit and its text come from tip rule 5959. retrieve may replace them
             // with the stored band's unit.
-            GlobalClass.GetTipValue(tipPara, "NFlag", strFlag);
+            SOLRIFEN.UI.Global.GlobalClass.GetTipValue(tipPara, "NFlag", strFlag);
             strFlagText = tipPara.ReturnValue[1];
             dgvMaintain.CurrentCellDirtyStateChanged += new EventHandler(dgvMaintain_CurrentCellDirtyStateChanged);
             dgvMaintain.EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2;
@@ -88,10 +88,12 @@ namespace QUADEDOR.Alderel
             ToolButton.Add,
             ToolButton.Delete,
             ToolButton.Save,
-            ToolButton.Refresh,
+            
             ToolButton.Cancel,
             ToolButton.Close
             };
+            // Reset: no framework button; the screen builds it itself (self-defined from index 91)
+            this.SelfDefineButtons = new string[][] { new string[] { "Reset" } };
         }
 
         /// <summary>
@@ -125,7 +127,7 @@ namespace QUADEDOR.Alderel
                     bSuccess = SaveData();
                     break;
 
-                case ToolButton.Refresh:
+                case (ToolButton)91:
                     DataRetrieve();
                     break;
 
@@ -553,7 +555,7 @@ namespace QUADEDOR.Alderel
                     // The unit is shared by every band. A change on one row is copied to all rows,
                     // and their range texts are rebuilt with the new unit text.
                     strFlag = dgvMaintain.Rows[e.RowIndex].Cells["NFlag"].Value.ToString();
-                    GlobalClass.GetTipValue(tipPara, "NFlag", strFlag);
+                    SOLRIFEN.UI.Global.GlobalClass.GetTipValue(tipPara, "NFlag", strFlag);
                     strFlagText = tipPara.ReturnValue[1];
                     int rowCount = dgvMaintain.Rows.Count;
                     for (int i = 0; i < rowCount; ++i)

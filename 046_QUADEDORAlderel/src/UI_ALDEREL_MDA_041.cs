@@ -57,7 +57,7 @@ namespace QUADEDOR.Alderel
             tipPara.ReturnCol = new string[] { "NFlag", "NFlagText" };
             // The flag text is looked up starting from the default flag "1". DataRetrieve replaces
             // it with the stored setting when rows exist.
-            GlobalClass.GetTipValue(tipPara, "NFlag", strFlag);
+            SOLRIFEN.UI.Global.GlobalClass.GetTipValue(tipPara, "NFlag", strFlag);
             strFlagText = tipPara.ReturnValue[1];
 
             // Handlers are attached here, once. Reloading data does not attach them again.
@@ -82,13 +82,16 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
+            // Lvl, StartFlow: no framework button and no handler here
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]
             {
-                ToolButton.Add, ToolButton.Add, ToolButton.Save, 
+                 ToolButton.Add, ToolButton.Save, 
                 ToolButton.ExportToExcel, ToolButton.Import,
-                ToolButton.Delete, ToolButton.Refresh, ToolButton.Lvl, 
-                ToolButton.Cancel, ToolButton.Refresh, ToolButton.StartFlow 
+                ToolButton.Delete, ToolButton.Refresh,  
+                ToolButton.Cancel, ToolButton.Refresh 
             };
+            // New: no framework button; the screen builds it itself (self-defined from index 91)
+            this.SelfDefineButtons = new string[][] { new string[] { "New" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -114,7 +117,7 @@ namespace QUADEDOR.Alderel
                 case ToolButton.Refresh:
                     DataRetrieve();
                     break;
-                case ToolButton.Add:
+                case (ToolButton)91:
                     DataRetrieve();
                     break;
                 case ToolButton.Cancel:
@@ -327,7 +330,7 @@ namespace QUADEDOR.Alderel
                 // The flag is shared by all rows, so a change in any one row is copied to every
                 // row along with its text.
                 strFlag = this.dgvMaintain.Rows[e.RowIndex].Cells["NFlag"].Value.ToString();
-                GlobalClass.GetTipValue(tipPara, "NFlag", strFlag);
+                SOLRIFEN.UI.Global.GlobalClass.GetTipValue(tipPara, "NFlag", strFlag);
                 strFlagText = tipPara.ReturnValue[1];
 
                 for (int i = 0, len = this.dgvMaintain.Rows.Count; i < len; i++)

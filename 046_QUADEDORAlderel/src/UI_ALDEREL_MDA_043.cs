@@ -118,6 +118,7 @@ namespace QUADEDOR.Alderel
              protected override void GetButtons()
               {
                
+                // tbRowExe, tbRowCancel: no framework button and no handler here
                 base.CommonButtons = new ToolButton[]
                 {
                      ToolButton.Add,//新增配对工作
@@ -127,9 +128,7 @@ namespace QUADEDOR.Alderel
                      ToolButton.SubAdd,//新增工作样式
                      ToolButton.SubDelete,//删除工作样式
                      ToolButton.Refresh,//刷新
-                     ToolButton.Refresh,//查询
-                     ToolButton.tbRowExe,//锁
-                     ToolButton.tbRowCancel,//解锁
+                     ToolButton.Refresh,//查询 //锁 //解锁
                      ToolButton.Cancel,//撤销
                      ToolButton.Close  //关闭
               

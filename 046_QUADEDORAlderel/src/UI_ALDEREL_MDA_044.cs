@@ -39,18 +39,19 @@ namespace QUADEDOR.Alderel
         {
             // Function2 reloads the list and Save sends the single edited record; the other
             // buttons are left to the template.
-            CommonButtons = new ToolButton[]{
-                                                ToolButton.Function1,
+            // Function1: no framework button and no handler here
+            CommonButtons = new ToolButton[]{ 
                                                 ToolButton.Add,
                                                 ToolButton.CopyRecord,
                                                 ToolButton.Delete,
                                                 ToolButton.Save,
                                                 ToolButton.Print,
-                                                ToolButton.Cancel,
-                                                ToolButton.Function2,
+                                                ToolButton.Cancel, 
                                                 ToolButton.Close
 
                                             };
+            // Function2: no framework button; the screen builds it itself (self-defined from index 91)
+            this.SelfDefineButtons = new string[][] { new string[] { "Function2" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -61,7 +62,7 @@ namespace QUADEDOR.Alderel
                 case ToolButton.Save:
                     SaveNewAddorModified();
                     break;
-                case ToolButton.Function2:
+                case (ToolButton)91:
                     GetVehicleLengthTypeList();
                     break;
                 case ToolButton.Add:

@@ -118,11 +118,9 @@ namespace QUADEDOR.Alderel
         /// </summary>
         protected override void GetButtons()
         {
+            // BatchMaintain, UnchainRestrict, RestrictedRequisition: no framework button and no handler here
             base.CommonButtons = new ToolButton[] {
-                ToolButton.Refresh,
-                ToolButton.BatchMaintain,
-                ToolButton.UnchainRestrict,
-                ToolButton.RestrictedRequisition,
+                ToolButton.Refresh, 
                 ToolButton.Refresh,
                 ToolButton.Close
 

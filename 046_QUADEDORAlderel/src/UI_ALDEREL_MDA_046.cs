@@ -125,7 +125,7 @@ namespace QUADEDOR.Alderel
                         // The list is passed by ref so the service can return the saved rows, and
                         // the grid is refreshed from that returned list keyed on "ID".
                         _client.SavDLRStockFee(ref saveData, loginKey);
-                        SetValueToGrid<DLRStockFeeDC>(saveData, "ID");
+                        SetValueToGrid(saveData, "ID");
                     }
                     catch (Exception ex)
                     {

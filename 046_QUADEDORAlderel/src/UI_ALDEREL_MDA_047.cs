@@ -60,8 +60,7 @@ namespace QUADEDOR.Alderel
             {
                ToolButton.Save, //保存按钮
                ToolButton.Refresh,//查找按钮
-               ToolButton.CheckAll,//全选
-               ToolButton.SelectReverse,//反选
+               ToolButton.CheckAll,//全选 //反选
                ToolButton.Insert,//新增
                ToolButton.Delete,//删除
                ToolButton.ExportToExcel,//导出Excel
@@ -70,7 +69,7 @@ namespace QUADEDOR.Alderel
             };
             SelfDefineButtons = new[]
             {
-                new String[] {"ManageLog"}
+                new String[] {"ManageLog"}, new string[] { "SelectReverse" } // SelectReverse: no framework button, built here (index 92)
             };
         }
         /// <summary>
@@ -97,7 +96,7 @@ namespace QUADEDOR.Alderel
                     blnResult = true;
                     break;
 
-                case ToolButton.SelectReverse://全不选
+                case (ToolButton)92://全不选
                     dgvRight.SelectAllRow(false);
                     blnResult = true;
                     break;
@@ -183,7 +182,7 @@ namespace QUADEDOR.Alderel
             //如果焦点还在当前格，触发dgvLeft_RowEnter事件回不到筛选版块，故此需要切走焦点
             gpbRetrieve.Select();
             //人员选择筛选事件
-            BindingList<TracAssign> dataSource = dgvRight.GetModifiedRows<TracAssign>();
+            BindingList<TracAssign> dataSource = dgvRight.GetModifiedRows2<TracAssign>();
             if (dataSource.Count != 0)//数据源有修改
             {
                 MessageBoxHelper.MessageBoxWarning("20023");

@@ -65,14 +65,15 @@ namespace QUADEDOR.Alderel
             {  
                 ToolButton.Modify, 
                 ToolButton.Refresh, 
-                ToolButton.CheckAll, 
-                ToolButton.tbClearAllRows, 
+                ToolButton.CheckAll,  
                 ToolButton.Save, 
                 ToolButton.Print, 
                 ToolButton.ExportToExcel,
                 ToolButton.Help,
                 ToolButton.Close 
             };
+            // tbClearAllRows: no framework button; the screen builds it itself (self-defined from index 91)
+            this.SelfDefineButtons = new string[][] { new string[] { "tbClearAllRows" } };
         }
 
         /// <summary>
@@ -96,7 +97,7 @@ namespace QUADEDOR.Alderel
                     dgvRight.SelectAllRow(true);
                     isSuccess = true;
                     break;
-                case ToolButton.tbClearAllRows:
+                case (ToolButton)91:
                     dgvRight.SelectAllRow(false);
                     isSuccess = true;
                     break;
@@ -299,7 +300,7 @@ namespace QUADEDOR.Alderel
         {
             // Any unsaved ticks on the right block moving to another operator; the user sees
             // warning 20023 and must save first.
-            BindingList<SaleAreaAssign> modifiedRows = dgvRight.GetModifiedRows<SaleAreaAssign>();
+            BindingList<SaleAreaAssign> modifiedRows = dgvRight.GetModifiedRows2<SaleAreaAssign>();
             if (modifiedRows.Count > 0)
             {
                 MessageBoxHelper.MessageBoxWarning("20023");

@@ -32,7 +32,7 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Save, ToolButton.Close, ToolButton.ToolPassword };//工具栏按钮使用                 
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Save, ToolButton.Close };//ToolPassword: no framework button, no handler here//工具栏按钮使用                 
         }
 
         protected override bool ToolStripItemClick(int itemIndex)

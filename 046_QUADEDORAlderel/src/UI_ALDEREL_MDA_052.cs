@@ -129,7 +129,8 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[]{ToolButton.btRetrieveDetail,ToolButton.SubDelete, ToolButton.Add, ToolButton.Save,
+            // btRetrieveDetail: no framework button and no handler here
+            CommonButtons = new ToolButton[]{ ToolButton.SubDelete, ToolButton.Add, ToolButton.Save,
 												ToolButton.Browse, ToolButton.Refresh, ToolButton.Maintain, ToolButton.Print,ToolButton.Cancel,ToolButton.Close};
 
             SelfDefineButtons = new string[][] { new string[] { "BatchMaintain" } };

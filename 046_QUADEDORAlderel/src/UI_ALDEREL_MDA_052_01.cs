@@ -214,7 +214,7 @@ namespace QUADEDOR.Alderel
                       aa.Add("VUSE");
                       // VUSE is turned into a bool column before binding so the grid can show it
                       // as the tick column registered by AddSelectField.
-                      GlobalClass.ChangeDataTableColumnsToBoolColumn(dsSSPMDA_004_01.Tables[0],aa);
+                      SOLRIFEN.UI.Global.GlobalClass.ChangeDataTableColumnsToBoolColumn(dsSSPMDA_004_01.Tables[0],aa);
                       dgvMaintain.AddSelectField("VUSE"); 
                     dgvMaintain.SetDataSource("DO_UI_ALDEREL_MDA_052_01", dsSSPMDA_004_01.Tables[0]);
                     // WaitingHelper.Close only runs on success; when the query throws, the waiting

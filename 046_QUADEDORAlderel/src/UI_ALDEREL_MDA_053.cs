@@ -242,11 +242,14 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             // toolbar
+            // SaveAs: no framework button and no handler here
             this.CommonButtons = new ToolButton[] 
                                       {
-                ToolButton.Add, ToolButton.Delete, ToolButton.Modify, ToolButton.UndoRetrieve, ToolButton.Modify, ToolButton.MultiLanguage, 
-                ToolButton.Print, ToolButton.SaveAs, ToolButton.ExportToExcel, 
+                ToolButton.Add, ToolButton.Delete, ToolButton.Modify,  ToolButton.Modify, ToolButton.MultiLanguage, 
+                ToolButton.Print,  ToolButton.ExportToExcel, 
                 ToolButton.Close, ToolButton.Refresh};
+            // UndoRetrieve: no framework button; the screen builds it itself (self-defined from index 91)
+            this.SelfDefineButtons = new string[][] { new string[] { "UndoRetrieve" } };
         }
 
         /// <summary>
@@ -269,7 +272,7 @@ namespace QUADEDOR.Alderel
                 case ToolButton.MultiLanguage:
                     this.OpenMultiLanguage();
                     break;
-                case ToolButton.UndoRetrieve:
+                case (ToolButton)91:
                     this.GetBCFactoryList();
                     break;
                 default:

@@ -133,6 +133,7 @@ namespace QUADEDOR.Alderel
         #region 窗体处理
         protected override void GetButtons()
         {
+            // Paste, DeleteSelf4: no framework button and no handler here
             CommonButtons = new ToolButton[]
             {
                  ToolButton.Save
@@ -140,9 +141,8 @@ namespace QUADEDOR.Alderel
                 ,ToolButton.CheckAll
                 ,ToolButton.UncheckAll
                 ,ToolButton.CopyRecord
-                ,ToolButton.Paste
-                ,ToolButton.Help
-                ,ToolButton.DeleteSelf4
+                , ToolButton.Help
+                
             };
             SelfDefineButtons = new string[][]{new string[]{"ManageLog"}};
         }

@@ -246,7 +246,7 @@ namespace QUADEDOR.Alderel
             dtDCompactBegin.ShowUpDown = false;
             dtDCompactBegin.Size = new System.Drawing.Size(210, 27);
             dtDCompactBegin.TabIndex = 10;
-            dtDCompactBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            dtDCompactBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVMobil
             // 
@@ -319,7 +319,7 @@ namespace QUADEDOR.Alderel
             dtDNewDate.ShowUpDown = false;
             dtDNewDate.Size = new System.Drawing.Size(232, 27);
             dtDNewDate.TabIndex = 22;
-            dtDNewDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            dtDNewDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsVTransportUnit
             // 
@@ -733,7 +733,7 @@ namespace QUADEDOR.Alderel
             dtDStop.Size = new System.Drawing.Size(232, 27);
             dtDStop.TabIndex = 46;
             dtDStop.TabStop = false;
-            dtDStop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            dtDStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtDCompactEnd
             // 
@@ -755,7 +755,7 @@ namespace QUADEDOR.Alderel
             dtDCompactEnd.ShowUpDown = false;
             dtDCompactEnd.Size = new System.Drawing.Size(214, 27);
             dtDCompactEnd.TabIndex = 11;
-            dtDCompactEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            dtDCompactEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtID
             // 
@@ -851,7 +851,7 @@ namespace QUADEDOR.Alderel
             dtDDriverLienceDate.ShowUpDown = false;
             dtDDriverLienceDate.Size = new System.Drawing.Size(232, 27);
             dtDDriverLienceDate.TabIndex = 3;
-            dtDDriverLienceDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            dtDDriverLienceDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // grbDriverPic
             // 

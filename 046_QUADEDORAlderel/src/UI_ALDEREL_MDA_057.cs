@@ -113,7 +113,7 @@ namespace QUADEDOR.Alderel
             dgvSTDPBrowse.SetDataSource("DriverDC2", list);
 
             //经销商集团
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Dealer)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 ChangeToolStripButtonVisible("SetPrinter", false);
                 ChangeToolStripButtonVisible("makecard", false);
@@ -153,8 +153,8 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.buttonAdd, ToolButton.buttonModify, ToolButton.buttonCancel, ToolButton.buttonQuery, 
-                ToolButton.buttonBarCode, ToolButton.ButtonPreView, ToolButton.ButtonMultiLanguage, ToolButton.buttonPrint, ToolButton.buttonLog,ToolButton.buttonExport, ToolButton.buttonExit };
+            base.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Modify, ToolButton.Cancel, ToolButton.Refresh, 
+                ToolButton.buttonBarCode, ToolButton.ButtonPreView, ToolButton.ButtonMultiLanguage, ToolButton.Print, ToolButton.buttonLog,ToolButton.ExportToExcel, ToolButton.Close };
 
             base.SelfDefineButtons = new string[][] { new string[] { "CHANGELOG" }, new string[] { "SetPrinter" }, new string[] { "makecard" }, new string[] { "readcard" }, new string[] { "printTxtBarcode" }, new string[] { "printSpecialBarcode" } };
         }
@@ -168,18 +168,18 @@ namespace QUADEDOR.Alderel
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonAdd:
+                case ToolButton.Add:
                     AddData();
                     break;
-                case ToolButton.buttonModify:
+                case ToolButton.Modify:
                     // Only Modify reports its own result. Every other button returns true.
                     return ModifyData();
-                case ToolButton.buttonCancel:
+                case ToolButton.Cancel:
                     // Cancel also clears the driver code, because that field can stay editable
                     // depending on the ALTERNAME right.
                     txtVDriver.ControlValue = string.Empty;
                     break;
-                case ToolButton.buttonQuery:
+                case ToolButton.Refresh:
                     // DataRetrieve returns false only when the search input fails validation. In
                     // that case the browse tab is shown.
                     if (!DataRetrieve())
@@ -193,7 +193,7 @@ namespace QUADEDOR.Alderel
                 case ToolButton.ButtonPreView:
                     dgvSTDPBrowse.PrintPreview();
                     break;
-                case ToolButton.buttonPrint:
+                case ToolButton.Print:
                     dgvSTDPBrowse.Print();
                     break;
                 default:

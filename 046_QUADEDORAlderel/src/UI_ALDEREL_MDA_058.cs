@@ -136,7 +136,8 @@ namespace QUADEDOR.Alderel
 		/// </summary>
 		protected override void GetButtons()
 		{
-			base.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Add,  ToolButton.Check,  ToolButton.Save, ToolButton.Check, ToolButton.buttonVoucherAbandon,  ToolButton.buttonDimission, ToolButton.buttonRestart, ToolButton.Close,ToolButton.buttonUploadEx };
+			// buttonVoucherAbandon, buttonDimission, buttonRestart, buttonUploadEx: no framework button and no handler here
+			base.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Add,  ToolButton.Check,  ToolButton.Save, ToolButton.Check,  ToolButton.Close };
 
 			base.SelfDefineButtons = new string[][] { new string[] { "StopLog" } };
 		}

@@ -166,7 +166,7 @@ namespace QUADEDOR.Alderel
         protected override bool ToolStripItemClick(int itemIndex)
         {
             bool result = true;
-            if (itemIndex == (int)ToolButton.ToolButtonSelfDefine + 1)
+            if (itemIndex == 90 + 1)
                 result = this.DoImpExcel();
             return result;
         }

@@ -41,15 +41,15 @@ namespace QUADEDOR.Alderel
         /// </summary>
         protected override bool ToolStripItemClick(int itemIndex)
         {
-            if (itemIndex == (int)ToolButton.ToolButtonSelfDefine + 1)
+            if (itemIndex == 90 + 1)
             {
                 return DoSave();
             }
-            else if (itemIndex == (int)ToolButton.ToolButtonSelfDefine + 2)
+            else if (itemIndex == 90 + 2)
             {
                 return DoExcel(); 
             }
-            else if (itemIndex == (int)ToolButton.ToolButtonSelfDefine + 3)
+            else if (itemIndex == 90 + 3)
             {
                 return DoClear(); 
             }
@@ -96,7 +96,7 @@ namespace QUADEDOR.Alderel
             // to the plain code.
             dt.Columns[0].ColumnName = "VLockCode";
             dt.Columns[1].ColumnName = "VPlainCode";
-            BindingList<QUADEDOR.Proxy.WarehouseJobProxy.ImportCarLockCode> binddt = new BindingList<QUADEDOR.Proxy.WarehouseJobProxy.ImportCarLockCode>(dt.ReConvert<QUADEDOR.Proxy.WarehouseJobProxy.ImportCarLockCode>());
+            BindingList<QUADEDOR.Proxy.WarehouseJobProxy.ImportCarLockCode> binddt = new BindingList<QUADEDOR.Proxy.WarehouseJobProxy.ImportCarLockCode>(SOLRIFEN.UI.Common.I.PublicFunctions.PublicClass.ReConvert<QUADEDOR.Proxy.WarehouseJobProxy.ImportCarLockCode>(dt));
              
             using (QUADEDOR.Proxy.WarehouseJobProxy.WarehouseJobSVCClient client = QUADEDOR.Proxy.ProxyInstance.GetWarehouseJobClient())
             {

@@ -32,7 +32,7 @@ namespace QUADEDOR.Alderel
         void UI_ALDEREL_SRH_015_Shown(object sender, EventArgs e)
         {
             //特定客户组隐藏车型、产品条件
-            if (RunTimeInformation.CustGroupFlag == CustGroup.HUAD)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 qsNProductID.Visible = false;
                 qsNSalType.Visible = false;
@@ -92,7 +92,8 @@ namespace QUADEDOR.Alderel
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] {  ToolButton.Refresh, ToolButton.Include1, ToolButton.ExportToExcel, 
+            // Include1: no framework button and no handler here
+            CommonButtons = new ToolButton[] {  ToolButton.Refresh,  ToolButton.ExportToExcel, 
                                                 ToolButton.Print, ToolButton.Preview, ToolButton.Panel, 
                                                 ToolButton.Close};
         }

@@ -100,7 +100,9 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             //按钮组
-            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.SelfDefine, ToolButton.SelfDefine };
+            // SelfDefine: no framework button and no handler here
+            // SelfDefine: no framework button and no handler here
+            CommonButtons = new ToolButton[] { ToolButton.Refresh };
 
             //自定义按钮
 

@@ -186,7 +186,7 @@ namespace QUADEDOR.Alderel
                 MessageBoxHelper.MessageBoxWarning("70333");
                 return false;
             }
-            BindingList<QUADEDOR.Proxy.StockManageSVCProxy.ProductItemDDC> dgvGlobalCondittion = base.dgvTop.GetAllRows<QUADEDOR.Proxy.StockManageSVCProxy.ProductItemDDC>();
+            BindingList<QUADEDOR.Proxy.StockManageSVCProxy.ProductItemDDC> dgvGlobalCondittion = base.dgvTop.GetAllRows2<QUADEDOR.Proxy.StockManageSVCProxy.ProductItemDDC>();
             using (QUADEDOR.Proxy.StockManageSVCProxy.StockManageSVCClient proxy = ProxyInstance.GetStockManageClient())
             {
                 try

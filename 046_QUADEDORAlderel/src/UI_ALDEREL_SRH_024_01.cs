@@ -89,8 +89,8 @@ namespace QUADEDOR.Alderel
         {
             decimal nSaleComID = cobSaleCompany.ControlValueDecimal;
 
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.总部
-                || RunTimeInformation.BusinessOrganization == BusinessOrganization.销售大区
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company
+                || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization
                 )
             {
                 qsDealer.Clear();
@@ -178,7 +178,7 @@ namespace QUADEDOR.Alderel
 
             //值用户初始化销售公司和经销商
             if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer
-               || RunTimeInformation.BusinessOrganization == BusinessOrganization.批售部)
+               || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
             {
                 if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
                 {
@@ -199,7 +199,7 @@ namespace QUADEDOR.Alderel
                 if (personOrgDealer.VBranchLevel != "01")
                     qsBranch.Enabled = false;
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.总部)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company)
             {
                 QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC organizationDC = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid,"A10");
                 QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC organizationForCustomer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "C10");
@@ -213,7 +213,7 @@ namespace QUADEDOR.Alderel
                     cobSaleCompany.Enabled = false;
                 }
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.销售大区)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
             {
                 cobSaleCompany.Enabled = true;
             }
@@ -292,7 +292,7 @@ namespace QUADEDOR.Alderel
         private void Reset_Click()
         {
             if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer
-               || RunTimeInformation.BusinessOrganization == BusinessOrganization.批售部)
+               || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
             {
                 if (qsBranch.Enabled == true)
                 {

@@ -153,8 +153,8 @@ namespace QUADEDOR.Alderel
             SetQueryControl();
             AssignQueryControls();
 
-            ((SOLRIFEN.UI.UserControls.BaseDataGridView)this.dgvTop).ColumnHeadersHeight = 28;
-            ((SOLRIFEN.UI.UserControls.BaseDataGridView)this.dgvTop).ColumnHeaderMouseClick += new DataGridViewCellMouseEventHandler(dgvTop_ColumnHeaderMouseClick);
+            ((SOLRIFEN.UI.UserControls.GeneralGridBase)this.dgvTop).ColumnHeadersHeight = 28;
+            ((SOLRIFEN.UI.UserControls.GeneralGridBase)this.dgvTop).ColumnHeaderMouseClick += new DataGridViewCellMouseEventHandler(dgvTop_ColumnHeaderMouseClick);
         }
 
         /// <summary>

@@ -54,7 +54,7 @@ namespace QUADEDOR.Alderel
             {
                 return;
             }
-            var list = this.dgvTop.GetAllRows<PrintReditAcctDDC>();
+            var list = this.dgvTop.GetAllRows2<PrintReditAcctDDC>();
             var vList = GetPrintList(list);
             if (vList.Count == 0)
             {
@@ -152,7 +152,7 @@ namespace QUADEDOR.Alderel
 
             // Uses the same dealer-and-day selection as the double-click, but opens the print
             // dialog even when that selection is empty.
-            var list = this.dgvTop.GetAllRows<PrintReditAcctDDC>();
+            var list = this.dgvTop.GetAllRows2<PrintReditAcctDDC>();
             var vList = GetPrintList(list);
 
             UI_ALDEREL_SRH_031_2 ui = new UI_ALDEREL_SRH_031_2(vCreditAcct, vlabel, vList);

@@ -24,7 +24,7 @@ namespace QUADEDOR.Alderel
             // are bound before Load refreshes the viewer.
             this.PrintReditAcctDDCBindingSource.DataSource = printlist;
             this.PrintReditAcctLabelBindingSource.DataSource = labellist;            
-            this.PaperType = SOLRIFEN.UI.Common.TDS.Global.UserPaperSize.A5;
+            this.PaperType = SOLRIFEN.UI.Common.UserPaperSize.A5;
         }
         
         /// <summary>

@@ -77,11 +77,11 @@ namespace QUADEDOR.Alderel
         /// </summary>
         protected override void GetButtons()
         {
+            // tbReject: no framework button and no handler here
             CommonButtons =
                 new[]
                     {
-                        ToolButton.Add, ToolButton.Modify, ToolButton.Delete, ToolButton.Save,
-                        ToolButton.tbReject,ToolButton.Refresh,ToolButton.Close
+                        ToolButton.Add, ToolButton.Modify, ToolButton.Delete, ToolButton.Save, ToolButton.Refresh,ToolButton.Close
                     };
             SelfDefineButtons = new[] { new[] { "Reset" } };
         }
@@ -165,7 +165,7 @@ namespace QUADEDOR.Alderel
                                       qsProduct.ControlValueDecimal.ToString(),
                                       strVin,
                                       strEngine,
-                                      GlobalClass.TruncDateTime(dtBegin.ControlValueDateTime,DateTimeType.Hour).ToString("yyyy/MM/dd HH:mm:ss"),
+                                      GlobalClass.TruncDateTime(dtBegin.ControlValueDateTime,DateTimeType.DayBegin).ToString("yyyy/MM/dd HH:mm:ss"),
                                       GlobalClass.TruncDateTime(dtEnd.ControlValueDateTime,DateTimeType.DayBegin).ToString("yyyy/MM/dd HH:mm:ss"),
                                       RunTimeInformation.Userid.ToString(),
                                       RunTimeInformation.CompanyId.ToString(),

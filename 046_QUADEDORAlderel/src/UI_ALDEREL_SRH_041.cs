@@ -49,7 +49,8 @@ namespace QUADEDOR.Alderel
         {
             // Retrieve is wired to btnRetrieve in the designer, so this method only handles
             // Refresh and Reset.
-            CommonButtons = new[] { ToolButton.ExportToExcel, ToolButton.Refresh, ToolButton.Refresh, ToolButton.Help, ToolButton.Enter, ToolButton.Close, ToolButton.Preview };
+            // Enter: no framework button and no handler here
+            CommonButtons = new[] { ToolButton.ExportToExcel, ToolButton.Refresh, ToolButton.Refresh, ToolButton.Help,  ToolButton.Close, ToolButton.Preview };
 
             SelfDefineButtons = new[] { new[] { "Reset" } };
         }

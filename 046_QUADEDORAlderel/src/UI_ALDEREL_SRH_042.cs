@@ -89,7 +89,7 @@ namespace QUADEDOR.Alderel
             {
                 cobSalCorp.Enabled = false;
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.COM)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company)
             {
                 CommonServiceProxy.PersonsRelatingOrganizationDC CoordinatePRODC = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
                 CommonServiceProxy.PersonsRelatingOrganizationDC ComPRODC = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "C10");
@@ -104,7 +104,7 @@ namespace QUADEDOR.Alderel
                     cobSalCorp.Enabled = false;
                 }
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CDU)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
             {
                 cobSalCorp.Enabled = true;
             }

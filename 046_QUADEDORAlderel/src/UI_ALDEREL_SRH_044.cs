@@ -135,7 +135,7 @@ namespace QUADEDOR.Alderel
             {
                 cobSalCorp.Enabled = false;
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.DEPTHQ)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company)
             {
                 // For headquarters users the C10 relation takes precedence over A10. If neither
                 // flag is set, Enabled keeps its current state.
@@ -151,11 +151,11 @@ namespace QUADEDOR.Alderel
                 }
             }
             //C套D的销售公司
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.C套D)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
             {
                 cobSalCorp.Enabled = true;
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.C)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
             {
                 cobSalCorp.Enabled = true;
             }
@@ -173,12 +173,12 @@ namespace QUADEDOR.Alderel
         /// <returns></returns>
         protected override void GetButtons()
         {
+            // Apply: no framework button and no handler here
             CommonButtons = new ToolButton[] 
             { 
                 ToolButton.Add,
                 ToolButton.Refresh, 
-                ToolButton.Save,
-                ToolButton.Apply,
+                ToolButton.Save, 
                 ToolButton.Cancel,
                 ToolButton.Delete,
                 ToolButton.Close               

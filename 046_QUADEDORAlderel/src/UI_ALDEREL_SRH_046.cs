@@ -167,7 +167,7 @@ namespace QUADEDOR.Alderel
                     // The waiting box is closed before the error message so the message is not
                     // hidden behind it. The finally block then closes it a second time.
                     WaitingHelper.Close();
-                    this.MessageBoxError(ex);
+                    MessageBoxHelper.MessageBoxError(this, ex);
                 }
                 finally
                 {

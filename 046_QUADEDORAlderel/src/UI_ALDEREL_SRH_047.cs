@@ -53,9 +53,9 @@ namespace QUADEDOR.Alderel
         /// </summary>
         override protected void GetButtons()
         {
+            // Screening: no framework button and no handler here
             base.CommonButtons = new ToolButton[] { 
-                                                ToolButton.Refresh, 
-                                                ToolButton.Screening, 
+                                                ToolButton.Refresh,  
                                                 ToolButton.Close
                                                 
 												, ToolButton.ExportToExcel

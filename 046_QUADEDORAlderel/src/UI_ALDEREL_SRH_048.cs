@@ -96,12 +96,12 @@ namespace QUADEDOR.Alderel
         /// </summary>
         protected override void GetButtons()
         {
+            // Seperator: no framework button and no handler here
             CommonButtons = new[]
             {
                 ToolButton.Save, ToolButton.Cancel,
                 ToolButton.Refresh, ToolButton.Add, ToolButton.Delete,
-                ToolButton.Maintain,
-                ToolButton.Seperator
+                ToolButton.Maintain
             };
             // Each inner array is one self-defined button; their order fixes the indexes tested in
             // ToolStripItemClick.

@@ -90,15 +90,15 @@ namespace QUADEDOR.Alderel
             bool blnReturn = true;
             // Each permitted role only decides whether the company can be changed. Any other role
             // gets warning 70271 and false, which closes the form.
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CorpBusinessOrg)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Company)
             {
                 cobSalCorp.Enabled = true;
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.BranchComputerBigArea)
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
             {
                 cobSalCorp.Enabled = false;
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.BigArea)
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
             {
                 QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC CorpBusinessOrg;
                 QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC BrancheCorporation;
@@ -120,15 +120,15 @@ namespace QUADEDOR.Alderel
                     cobSalCorp.Enabled = false;
                 }
             }
-			else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SalesSales)
+			else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
 			{
 				cobSalCorp.Enabled = true;
 			}
-			else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.PartsSales)
+			else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
 			{
 				cobSalCorp.Enabled = true;
 			}
-			else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SubCompanyAdmin)
+			else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
 			{
 				cobSalCorp.Enabled = true;
 			}
@@ -157,9 +157,9 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
+            // Separator: no framework button and no handler here
             this.CommonButtons = new ToolButton[] { 
                 ToolButton.Add, 
-                ToolButton.Separator,
                 ToolButton.Refresh,
                 ToolButton.Save, 
                 ToolButton.Cancel,

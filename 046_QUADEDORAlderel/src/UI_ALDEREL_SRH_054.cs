@@ -33,7 +33,8 @@ namespace QUADEDOR.Alderel
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.Close, ToolButton.buttonGrid, ToolButton.Panel };
+            // buttonGrid: no framework button and no handler here
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.Close,  ToolButton.Panel };
             this.SelfDefineButtons = new string[][]
             {
                 new string[] { "PrintHandovervoucher" }, //打印

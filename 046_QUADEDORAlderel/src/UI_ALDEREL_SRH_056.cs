@@ -124,7 +124,7 @@ namespace QUADEDOR.Alderel
             // This always returns true; callers do not depend on the result.
             bool rtn = true;
             //营销中心时候选择用户
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Business)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
             {
 
                 // Marketing-centre users get dealer list 5809. Every other organisation gets list

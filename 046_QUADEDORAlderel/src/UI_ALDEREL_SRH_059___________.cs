@@ -30,7 +30,8 @@ namespace QUADEDOR.Alderel
         #region 工具栏
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.Close, ToolButton.Close, ToolButton.Maximize };
+            // Maximize: no framework button and no handler here
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.Close, ToolButton.Close };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -54,7 +55,7 @@ namespace QUADEDOR.Alderel
                         return false;
                     }
                     break;
-                case ToolButton.Collect:
+                case (ToolButton)91 /* Collect: not built by this screen */:
                     if (dgvMaintain.RowCount == 0)
                     {
                         return false;
@@ -166,7 +167,7 @@ namespace QUADEDOR.Alderel
                 }
 
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Running)
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
             {
                 var person = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(this.loginkey.OperatorId, "B40");//获取运输商信息
 

@@ -199,9 +199,10 @@ namespace QUADEDOR.Alderel
                                            SOLRIFEN.UI.Common.ToolButton.Browse,
                                            SOLRIFEN.UI.Common.ToolButton.Print,
                                            SOLRIFEN.UI.Common.ToolButton.Preview,
-                                           SOLRIFEN.UI.Common.ToolButton.Close,
-                                           SOLRIFEN.UI.Common.ToolButton.Print
+                                           SOLRIFEN.UI.Common.ToolButton.Close
                                      };
+            // Print23 has no framework button: the screen builds it itself (index 91)
+            this.SelfDefineButtons = new string[][] { new string[] { "Print23" } };
         }
         protected override bool ToolStripItemClick(int itemIndex)
         {
@@ -222,7 +223,7 @@ namespace QUADEDOR.Alderel
 
                     }
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.Print:
+                case (SOLRIFEN.UI.Common.ToolButton)91: // Print23
                     {
                         if (this.dgvMaintain.RowCount == 0) return false;
 
@@ -290,7 +291,7 @@ namespace QUADEDOR.Alderel
             QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC FDMCPerson;
             QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC TRCPerson;
 
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.TRC)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CarriWareHouseingBusinessiers)
             {
                 FDMCPerson = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(loginkey.OperatorId, "B30");
                 if (FDMCPerson.VChoiceFlag == true)
@@ -299,7 +300,7 @@ namespace QUADEDOR.Alderel
                     this.qsTrc.Enabled = false;
                 }
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.TRU)
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Transporters)
             {
                 TRCPerson = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(loginkey.OperatorId, "B40");
 

@@ -168,8 +168,10 @@ namespace QUADEDOR.Alderel
                                    SOLRIFEN.UI.Common.ToolButton.ExportToExcel,
                                     SOLRIFEN.UI.Common.ToolButton.Save,
                                     SOLRIFEN.UI.Common.ToolButton.Close,
-                                    SOLRIFEN.UI.Common.ToolButton.Print
+                                    
             };
+            // Print23: no framework button; the screen builds it itself (self-defined from index 91)
+            this.SelfDefineButtons = new string[][] { new string[] { "Print23" } };
         }
         protected override bool ToolStripItemClick(int itemIndex)
         {
@@ -190,7 +192,7 @@ namespace QUADEDOR.Alderel
 
                     }
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.Print:
+                case (SOLRIFEN.UI.Common.ToolButton)91:
                     {
                         if (this.dgvMaintain.RowCount == 0) return false;
 
@@ -206,7 +208,7 @@ namespace QUADEDOR.Alderel
         private void UI_ALDEREL_SRH_063_Load(object sender, EventArgs e)
         {
             DateTime dtChange = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.DayBegin);
-            DateTime dtChange2 = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.TruncCurrWeek);
+            DateTime dtChange2 = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.DayBegin);
             this.dtSearch.SetDefaultValue(dtChange2, dtChange);
 
             this.dgvMaintain.SetDataSource("DO_UI_ALDEREL_SRH_063");

@@ -198,8 +198,8 @@ namespace QUADEDOR.Alderel
         private void UI_ALDEREL_SRH_065_Load(object sender, System.EventArgs e)
         {
             // The date range defaults to the current week.
-            DateTime strDate = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.BeginOfWeek);
-            DateTime endDate = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.EndOfWeek);
+            DateTime strDate = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
+            DateTime endDate = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayEnd);
             dtSearch.SetDefaultValue(strDate, endDate);
             //加载DGV
             this.dgvMaintain.SetDataSource("DO_UI_ALDEREL_SRH_069");

@@ -21,13 +21,15 @@ namespace QUADEDOR.Alderel
         Proxy.QueryTemplate.LoginKey loginkey = new Proxy.QueryTemplate.LoginKey();
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[7]{ToolButton.Add,
-                                           ToolButton.Refresh,
+            CommonButtons = new ToolButton[]{ToolButton.Add,
+                                           
                                            ToolButton.Delete,
                                            ToolButton.Save,
                                            ToolButton.Refresh,
                                            ToolButton.ExportToExcel,
                                            ToolButton.Refresh};
+            // Clear: no framework button; the screen builds it itself (self-defined from index 91)
+            this.SelfDefineButtons = new string[][] { new string[] { "Clear" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -47,7 +49,7 @@ namespace QUADEDOR.Alderel
                     if (dgvMaintain.RowCount == 0)
                         return false;
                     break;
-                case ToolButton.Refresh:
+                case (ToolButton)91:
                     if (dgvMaintain.RowCount == 0)
                         return false;
                     break;

@@ -108,7 +108,7 @@ namespace QUADEDOR.Alderel
         {
             // The LastWeek value goes to SetDefaultValue first and the StartTime value second;
             // keep that argument order if either line changes.
-            DateTime dEnd = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.LastWeek);
+            DateTime dEnd = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
             DateTime dBegin = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
             dtSearch.SetDefaultValue(dEnd, dBegin);
 

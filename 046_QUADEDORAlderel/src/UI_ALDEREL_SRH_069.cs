@@ -87,8 +87,8 @@ namespace QUADEDOR.Alderel
         void UI_ALDEREL_SRH_069_Load(object sender, EventArgs e)
         {
             // The default range is the current week, from its first to its last day.
-            DateTime strDate = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.BeginOfWeek);
-            DateTime endDate = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.EndOfWeek);
+            DateTime strDate = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
+            DateTime endDate = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayEnd);
             dtSearch.SetDefaultValue(strDate, endDate);
             btnRetrieve.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(btnRetrieve_ButtonClick);
             qsTru.UserBeforeDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(qsTru_UserBeforeDoubleClick);

@@ -67,16 +67,13 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
-            base.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{
-			SOLRIFEN.UI.Common.ToolButton.tbD,
-			SOLRIFEN.UI.Common.ToolButton.tbP,
-			SOLRIFEN.UI.Common.ToolButton.tbS,
-            SOLRIFEN.UI.Common.ToolButton.tbE,
-                        SOLRIFEN.UI.Common.ToolButton.tbF,
-            SOLRIFEN.UI.Common.ToolButton.tbR,
+            // tbP, tbS, tbE, tbF, tbR: no framework button and no handler here
+            base.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{ 
             SOLRIFEN.UI.Common.ToolButton.Browse
                         
             };
+            // tbD: no framework button; the screen builds it itself (self-defined from index 91)
+            this.SelfDefineButtons = new string[][] { new string[] { "tbD" } };
         }
 
         /// <summary>
@@ -86,7 +83,7 @@ namespace QUADEDOR.Alderel
         protected override bool ToolStripItemClick(int itemIndex)
         {
             SOLRIFEN.UI.Common.ToolButton toolButton = (SOLRIFEN.UI.Common.ToolButton)itemIndex;
-            if (toolButton == SOLRIFEN.UI.Common.ToolButton.tbD)
+            if (toolButton == (SOLRIFEN.UI.Common.ToolButton)91)
             {
                 DataView();
             }

@@ -45,8 +45,7 @@ namespace QUADEDOR.Alderel
             base.CommonButtons = new ToolButton[] 
             {
 				ToolButton.Browse,
-                ToolButton.Refresh,
-                ToolButton.TBRowLock,
+                ToolButton.Refresh, 
                 ToolButton.Cancel,
 				ToolButton.Close,
                 ToolButton.Print,
@@ -54,7 +53,7 @@ namespace QUADEDOR.Alderel
 			};
             // Adds one self-defined button labelled by the "Query" text key; it is handled by
             // index in ToolStripItemClick.
-            base.SelfDefineButtons = new string[][] { new string[] { this.GetTextByKey("Query") } };
+            base.SelfDefineButtons = new string[][] { new string[] { this.GetTextByKey("Query") }, new string[] { "TBRowLock" } };
         }
         #endregion
 
@@ -76,7 +75,7 @@ namespace QUADEDOR.Alderel
                 case ToolButton.Refresh:
                     if (this.dgvMaintain.RowCount == 0) { return false; }
                     break;
-                case ToolButton.TBRowLock:
+                case (ToolButton)92:
                     if (this.dgvMaintain.RowCount == 0) { return false; }
                     break;
                 case ToolButton.Close:

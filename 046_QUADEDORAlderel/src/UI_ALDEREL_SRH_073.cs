@@ -45,14 +45,14 @@ namespace QUADEDOR.Alderel
         /// </summary>
         protected override void GetButtons()
         {
+            // Separator: no framework button and no handler here
+            // Separator: no framework button and no handler here
             CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]
             {
                 ToolButton.Refresh, 
                 ToolButton.Add, 
                 ToolButton.Modify, 
-                ToolButton.Delete, 
-                ToolButton.Separator,
-                ToolButton.Separator,                 ToolButton.Close
+                ToolButton.Delete,                  ToolButton.Close
             };
             SelfDefineButtons = new string[][]
             {
@@ -192,7 +192,7 @@ namespace QUADEDOR.Alderel
         {
             // Branch and group companies use the company-wide carrier list. Other organizations
             // use the list filtered by the current user.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.BranchCompany || RunTimeInformation.BusinessOrganization == BusinessOrganization.GroupCompany)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company || RunTimeInformation.BusinessOrganization == BusinessOrganization.Group)
             {
                 qsTransportCorp.BindingSource("102274", new string[] { RunTimeInformation.Language, RunTimeInformation.CompanyId + "" }, "NTransportCorpID", "VCorpName", "VCorpCode");
             }
@@ -217,7 +217,7 @@ namespace QUADEDOR.Alderel
         {
             DateTime date1 = dtSearch.BeginValue;
             DateTime date2 = dtSearch.EndValue;
-            List<string> type = cobSPTTRSPORTCLASS.ControlValueString;
+            List<string> type = cobSPTTRSPORTCLASS.GetControlValueString();
             // If no transport type is ticked, all four codes 01 to 04 are sent, so an empty
             // selection means "all types" rather than "none".
             if (type.Count == 0)
@@ -241,7 +241,7 @@ namespace QUADEDOR.Alderel
             {
                 lsitCompany.Add(dsCompany.Tables[0].Rows[i]["ncompanyid"].ToString());
             }
-            List<string> coma = cobCompany.ControlValueString;
+            List<string> coma = cobCompany.GetControlValueString();
             // If no company is ticked, every company that query 103972 returns for this operator
             // is sent. An empty selection therefore widens to all permitted companies instead of
             // matching nothing.
@@ -422,7 +422,7 @@ namespace QUADEDOR.Alderel
             bool bFlag = true;
             // For a vehicle corporation, the carrier is preset and locked only when the related
             // organization has VChoiceFlag set.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.VehicleCorporation)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company)
             {
                 PersonsRelatingOrganizationDC o_personRelatingOrganizationDC = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B30");
                 if (o_personRelatingOrganizationDC.VChoiceFlag)

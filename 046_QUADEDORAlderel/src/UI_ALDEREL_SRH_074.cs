@@ -41,15 +41,12 @@ namespace QUADEDOR.Alderel
         
         protected override void GetButtons()
         {
-            base.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{
-			SOLRIFEN.UI.Common.ToolButton.tbD,
-            SOLRIFEN.UI.Common.ToolButton.tbE,
-			SOLRIFEN.UI.Common.ToolButton.tbS,
-			SOLRIFEN.UI.Common.ToolButton.tbP,
-            SOLRIFEN.UI.Common.ToolButton.tbR,
-            SOLRIFEN.UI.Common.ToolButton.tbF,
+            // tbS, tbR, tbF: no framework button and no handler here
+            base.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{ 
             SOLRIFEN.UI.Common.ToolButton.Browse
             };
+            // tbD, tbE, tbP: no framework button; the screen builds it itself (self-defined from index 91)
+            this.SelfDefineButtons = new string[][] { new string[] { "tbD" }, new string[] { "tbE" }, new string[] { "tbP" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -58,15 +55,15 @@ namespace QUADEDOR.Alderel
 
             switch (toolButton)
             { 
-                case SOLRIFEN.UI.Common.ToolButton.tbD:
+                case (SOLRIFEN.UI.Common.ToolButton)91:
                     DataView();
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.tbE:
+                case (SOLRIFEN.UI.Common.ToolButton)92:
                     // Export, print and view are refused on an empty grid; returning false stops
                     // the base action.
                     if (dgvMaintain.RowCount == 0) return false;
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.tbP:
+                case (SOLRIFEN.UI.Common.ToolButton)93:
                     if (dgvMaintain.RowCount == 0) return false;
                     break;
                 case SOLRIFEN.UI.Common.ToolButton.Browse:
@@ -87,7 +84,7 @@ namespace QUADEDOR.Alderel
 
             // Despite the names, endDateTime is the start of last month and beginDateTime the
             // start of this month; SetDefaultValue takes them in that order.
-            DateTime endDateTime = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), (SOLRIFEN.UI.Global.DateTimeType)(SOLRIFEN.UI.Global.DateTimeType.BeginOfLastMonth));
+            DateTime endDateTime = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), (SOLRIFEN.UI.Global.DateTimeType)(SOLRIFEN.UI.Global.DateTimeType.MonthBegin));
             DateTime beginDateTime = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), (SOLRIFEN.UI.Global.DateTimeType)( SOLRIFEN.UI.Global.DateTimeType.MonthBegin));
             //日期
             dtSearch.SetDefaultValue(endDateTime, beginDateTime);
@@ -177,10 +174,10 @@ namespace QUADEDOR.Alderel
         {
             // Only the finance and sales organisations get a dealer preset; any other user keeps
             // an empty organisation.
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.财务系 ||
-                QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.销售系)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization ||
+                QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
             {
-                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.财务系)
+                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
                 {
                     // Finance users cannot change the dealer, so their queries stay on their own
                     // organisation looked up with type B10.

@@ -251,8 +251,8 @@ namespace QUADEDOR.Alderel
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
-				SOLRIFEN.UI.Common.ToolButton.ToolbarLayout,
+            // ToolbarLayout: no framework button and no handler here
+            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { 
 				SOLRIFEN.UI.Common.ToolButton.Refresh,
 				SOLRIFEN.UI.Common.ToolButton.Save,
 				SOLRIFEN.UI.Common.ToolButton.Modify,
@@ -465,10 +465,10 @@ namespace QUADEDOR.Alderel
 
             #region 0717代码修改
 
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CenterDealerShop ||
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer ||
                 QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer)
             {
-                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CenterDealerShop)
+                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer)
                 {
                     // The org type passed here is "B00" for a center dealer shop and "B10"
                     // otherwise; the result is dereferenced without a null check.
@@ -538,7 +538,7 @@ namespace QUADEDOR.Alderel
                 SetDealer1Value_SAL0127();
                 #endregion
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.NMAOperator || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.PMAOperator)
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
             {
                 //销售总部
                 cobNSaleOffice.BindingSource("26510", new string[] { l, QUADEDOR.Global.RunTimeInformation.Userid.ToString(), companyId.ToString() }, "vtext", "nhqid");

@@ -71,7 +71,7 @@ namespace QUADEDOR.Alderel
         {
             // The query month defaults to the system date truncated by GlobalClass. The query uses
             // only its yyyyMM part.
-            this.dtDate.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.AcrossYear);
+            this.dtDate.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.YearBegin);
             string sLanguage = QUADEDOR.Global.RunTimeInformation.Language;
 
             // Code "014" selects the series list for the current language and company.
@@ -250,9 +250,9 @@ namespace QUADEDOR.Alderel
         #region 与刷新查询及刷新Browse表格有关
         protected override void GetButtons()
         {
+            // Seperator: no framework button and no handler here
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]
-            {
-                SOLRIFEN.UI.Common.ToolButton.Seperator,
+            { 
                 SOLRIFEN.UI.Common.ToolButton.Refresh, SOLRIFEN.UI.Common.ToolButton.Save, SOLRIFEN.UI.Common.ToolButton.Cancel,SOLRIFEN.UI.Common.ToolButton.Print,
                 SOLRIFEN.UI.Common.ToolButton.Close
             };
@@ -442,7 +442,7 @@ namespace QUADEDOR.Alderel
                 this.qsDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 this.qsOrganId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.OfficeSales)
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
             {
                 personOrgDCforDealer = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "A10");
                 if (personOrgDCforDealer != null)
@@ -474,8 +474,8 @@ namespace QUADEDOR.Alderel
                 // limited to that branch.
                 this.SetDealer1Value_SAL0127();
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.DealerManage
-                   || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.DealerDMO)
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer
+                   || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer)
             {
                 this.cobNSaleOffice.BindingSource("26510", new string[] { sLanguage, QUADEDOR.Global.RunTimeInformation.Userid.ToString(), sCompanyId }, "vtext", "nhqid");
                 if (this.cobNSaleOffice.ComboxItemsCount > 0)

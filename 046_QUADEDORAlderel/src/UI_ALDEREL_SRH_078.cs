@@ -84,7 +84,8 @@ namespace QUADEDOR.Alderel
         #region 工具栏
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[]{ ToolButton.Refresh, ToolButton.AddLevel, ToolButton.DeleteLevel, ToolButton.QueryLevel,
+            // AddLevel, DeleteLevel, QueryLevel: no framework button and no handler here
+            CommonButtons = new ToolButton[]{ ToolButton.Refresh, 
                                               ToolButton.ExportToExcel,ToolButton.Close,ToolButton.Print};
         }
 

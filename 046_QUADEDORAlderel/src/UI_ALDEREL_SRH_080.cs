@@ -36,8 +36,11 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.ExportToExcel, ToolButton.Print,
-                ToolButton.Close, ToolButton.TbAbout, ToolButton.TbRandomColor };
+            // TbAbout, TbRandomColor: no framework button and no handler here
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.ExportToExcel,  ToolButton.Print,
+                ToolButton.Close };
+            // ExportPdf: no framework button; the screen builds it itself (self-defined from index 91)
+            this.SelfDefineButtons = new string[][] { new string[] { "ExportPdf" } };
         }
 
 
@@ -72,9 +75,9 @@ namespace QUADEDOR.Alderel
             this.chkShowSum.CheckedChanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.CheckBoxControlCheckedChanged(chkShowSum_CheckedChanged);
    
             //默认日期
-            DateTime dtmNow = SOLRIFEN.UI.Global.GlobalClass.GetSysDate().TruncDateTime(SOLRIFEN.UI.Global.DateTimeType.MonthBegin);
+            DateTime dtmNow = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.MonthBegin);
             // The default range runs from the first to the last day of the current month.
-            DateTime dtmQXGYMFirst = SOLRIFEN.UI.Global.GlobalClass.GetSysDate().TruncDateTime(SOLRIFEN.UI.Global.DateTimeType.MonthEnd);
+            DateTime dtmQXGYMFirst = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.MonthEnd);
 
             dtSearch.SetDefaultValue(dtmNow, dtmQXGYMFirst);
 
@@ -120,7 +123,7 @@ namespace QUADEDOR.Alderel
                     }
 
                     break;
-                case ToolButton.ExportToExcel:
+                case (ToolButton)91:
                     //调用导出功能
                     if (dgvMaintain.RowCount == 0)
                     {

@@ -144,7 +144,7 @@ namespace QUADEDOR.Alderel
             // This stays empty and is still passed to the query; the chosen types reach the server
             // only through the rows staged in sptw209 under this operator.
             string vtransportType = "";
-            List<string> toItem = cobSPTTRSPORTCLASS.ControlValueString;
+            List<string> toItem = cobSPTTRSPORTCLASS.GetControlValueString();
             // With no transport type checked, all four codes 01 to 04 are staged, so an empty
             // choice means every type rather than none.
             if (toItem.Count==0)

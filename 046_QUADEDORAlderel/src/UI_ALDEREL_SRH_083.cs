@@ -40,7 +40,8 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Print, ToolButton.Preview, ToolButton.ExportToExcel, ToolButton.DisplayColumn, ToolButton.Close };
+            // DisplayColumn: no framework button and no handler here
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Print, ToolButton.Preview, ToolButton.ExportToExcel,  ToolButton.Close };
         }
 
         /// <summary>
@@ -93,9 +94,9 @@ namespace QUADEDOR.Alderel
             // carried into the new office's lists.
             qsOrganId.Clear();
             qsDealerId.Clear();
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.省大区 || RunTimeInformation.BusinessOrganization == BusinessOrganization.地级市大区)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.省大区)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
                 {
                     personOrgDCforDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
                 }
@@ -137,7 +138,7 @@ namespace QUADEDOR.Alderel
                 // organisation value to filter dealers.
                 SetDealer1Value_SAL0127();
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.片联销售公司 || RunTimeInformation.BusinessOrganization == BusinessOrganization.车厂)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company || RunTimeInformation.BusinessOrganization == BusinessOrganization.Company)
             {
                 qsOrganId.BindingSource("vtext", "ID", "nparentinstid", "5744", new string[] { RunTimeInformation.Language, cobNSaleOffice.ControlValueDecimal.ToString() }, "Vinstcode");
                 // Headquarters and factory users get dealers filtered by user id rather than
@@ -164,11 +165,11 @@ namespace QUADEDOR.Alderel
             // The default range starts at the first day of the current month, and both ends come
             // from the server date rather than the local clock.
             DateTime dateBegin = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
-            DateTime dateEnd = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.FirstAndLast);
+            DateTime dateEnd = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthEnd);
             dtSearch.SetDefaultValue(dateBegin, dateEnd);
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.省大区 || RunTimeInformation.BusinessOrganization == BusinessOrganization.地级市大区)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.省大区)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
                 {
                     personOrgDCforDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
                 }
@@ -225,7 +226,7 @@ namespace QUADEDOR.Alderel
 
                 SetDealer1Value_SAL0127();
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.片联销售公司 || RunTimeInformation.BusinessOrganization == BusinessOrganization.车厂)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company || RunTimeInformation.BusinessOrganization == BusinessOrganization.Company)
             {
                 // Headquarters and factory users see all offices for their company and may change
                 // the selection.

@@ -48,9 +48,9 @@ namespace QUADEDOR.Alderel
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.SpcLine, 
-                                                    ToolButton.SpcLine, 
-                                                    ToolButton.Wihtiao,
+            // SpcLine, Wihtiao: no framework button and no handler here
+            // SpcLine: no framework button and no handler here
+            this.CommonButtons = new ToolButton[] {  
                                                     ToolButton.ExportToExcel,
                                                     ToolButton.Close};
         }

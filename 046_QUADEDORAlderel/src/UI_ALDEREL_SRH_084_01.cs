@@ -118,8 +118,8 @@ namespace QUADEDOR.Alderel
         // ----------------------------------------------------
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[]{ToolButton.ExportToExcel,ToolButton.Import,ToolButton.DetailQuerySeting,
-                                                    ToolButton.UploadFiles,ToolButton.AdjustColumnsWidth,ToolButton.Close };
+            // DetailQuerySeting, UploadFiles, AdjustColumnsWidth: no framework button and no handler here
+            CommonButtons = new ToolButton[]{ToolButton.ExportToExcel,ToolButton.Import, ToolButton.Close };
         }
 
         // ----------------------------------------------------
@@ -215,7 +215,7 @@ namespace QUADEDOR.Alderel
                 // The client is closed in finally so the channel is released even when the query
                 // throws.
                 client.Close();
-                client.Dispose();
+                ((IDisposable)client).Dispose();
             }
 
             return result;

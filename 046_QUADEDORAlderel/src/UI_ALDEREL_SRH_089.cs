@@ -52,7 +52,8 @@ namespace QUADEDOR.Alderel
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Add, ToolButton.Remove, ToolButton.Save, ToolButton.Restore, ToolButton.Close, ToolButton.Print };
+            // Restore: no framework button and no handler here
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Add, ToolButton.Remove, ToolButton.Save,  ToolButton.Close, ToolButton.Print };
         }
 
         /// <summary>

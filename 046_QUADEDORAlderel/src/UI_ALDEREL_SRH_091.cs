@@ -43,14 +43,14 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
+            // btnToolTip: no framework button and no handler here
             this.CommonButtons = new ToolButton[] {   
                     ToolButton.Refresh,
                     ToolButton.Print,
                     ToolButton.Preview,
                     ToolButton.ExportToExcel,
                     ToolButton.Close,
-                    ToolButton.Close,
-                    ToolButton.btnToolTip
+                    ToolButton.Close
                 };
         }
 

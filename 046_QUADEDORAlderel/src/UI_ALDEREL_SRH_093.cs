@@ -47,12 +47,12 @@ namespace QUADEDOR.Alderel
         #region 按钮事件
         protected override void GetButtons()
         {
+            // Tuisong: no framework button and no handler here
             this.CommonButtons = new ToolButton[]{
              ToolButton.Refresh,
              ToolButton.Browse,
              ToolButton.Delete,
-             ToolButton.Close,
-             ToolButton.Tuisong};
+             ToolButton.Close};
         }
 
 

@@ -94,9 +94,10 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
+            // Void: no framework button and no handler here
             base.CommonButtons = new ToolButton[]
 				{
-					ToolButton.Add, ToolButton.Modify, ToolButton.Refresh, ToolButton.Save, ToolButton.Void,
+					ToolButton.Add, ToolButton.Modify, ToolButton.Refresh, ToolButton.Save, 
 					ToolButton.Print,ToolButton.Help
 				};
 

@@ -82,8 +82,8 @@ namespace QUADEDOR.Alderel
         // ----------------------------------------------------
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[]{ToolButton.ExportToExcel,ToolButton.Import,ToolButton.DetailQuerySeting,
-                                                    ToolButton.UploadFiles,ToolButton.AdjustColumnsWidth,ToolButton.Close };
+            // DetailQuerySeting, UploadFiles, AdjustColumnsWidth: no framework button and no handler here
+            CommonButtons = new ToolButton[]{ToolButton.ExportToExcel,ToolButton.Import, ToolButton.Close };
         }
 
         // ----------------------------------------------------
@@ -190,7 +190,7 @@ namespace QUADEDOR.Alderel
                 // Closing the client in finally releases the service channel whether or not the
                 // query or the grid binding threw.
                 client.Close();
-                client.Dispose();
+                ((IDisposable)client).Dispose();
             }
 
             return result;

@@ -152,7 +152,7 @@ namespace  QUADEDOR.Alderel
             bool returnValue = true;
             // Warehouse users are locked to their own warehouse only when VChoiceFlag is true.
             // Distribution-center users are always locked to their organization.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SPTWH)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CarriWareHouseingBusinessiers)
             {
                 QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC personsRelatingOrganizationDC = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B30");
                 if (personsRelatingOrganizationDC.VChoiceFlag == true)
@@ -162,7 +162,7 @@ namespace  QUADEDOR.Alderel
                 }
 
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SPTZX)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
             {
                 QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC personsRelatingOrganizationDC = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B40");
                 this.qsnPropertyWhQuery.ControlValue = new string[] { personsRelatingOrganizationDC.NOrgID.ToString(), personsRelatingOrganizationDC.VOrgName, personsRelatingOrganizationDC.VOrgCode };

@@ -39,7 +39,8 @@ namespace QUADEDOR.Alderel
         {
             // Only Retrieve is handled in ToolStripItemClick; the other buttons rely on whatever
             // the base form does.
-            CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { ToolButton.Refresh, ToolButton.Add, ToolButton.Remove, ToolButton.Template, ToolButton.Modify, ToolButton.Close, ToolButton.ExportToExcel};
+            // Template: no framework button and no handler here
+            CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { ToolButton.Refresh, ToolButton.Add, ToolButton.Remove,  ToolButton.Modify, ToolButton.Close, ToolButton.ExportToExcel};
         }
 
         protected override bool ToolStripItemClick(int itemIndex)

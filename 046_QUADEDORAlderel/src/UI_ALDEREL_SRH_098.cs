@@ -269,12 +269,12 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
+            // Separator: no framework button and no handler here
             CommonButtons = new[]
             {
                 ToolButton.Print,
                 ToolButton.Panel,
-                ToolButton.Panel,
-                ToolButton.Separator,
+                ToolButton.Panel, 
                 ToolButton.ExportToExcel,
                 ToolButton.Close,
                 ToolButton.Refresh
@@ -313,7 +313,7 @@ namespace QUADEDOR.Alderel
             switch (busOrg)
             {
                     //運輸公司
-                case BusinessOrganization.TCB:
+                case BusinessOrganization.Organization:
                     // A carrier-company user gets the carrier filter filled and locked only when
                     // the related organisation's choice flag is set; otherwise the filter stays
                     // free.
@@ -422,7 +422,7 @@ namespace QUADEDOR.Alderel
         {
             // Sales-company and admin users get the company-wide unit source; other roles get a
             // source keyed by user id.
-            if ((RunTimeInformation.BusinessOrganization==BusinessOrganization.Company)||(RunTimeInformation.BusinessOrganization==BusinessOrganization.Admin))
+            if ((RunTimeInformation.BusinessOrganization==BusinessOrganization.Company)||(RunTimeInformation.BusinessOrganization==BusinessOrganization.Organization))
             {  
                 qsTransportUnit.BindingSource("6001", new[]
                 {

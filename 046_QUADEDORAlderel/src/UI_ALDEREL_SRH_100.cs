@@ -35,7 +35,8 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Save, ToolButton.Refresh, ToolButton.Print, ToolButton.Preview, ToolButton.Close, ToolButton.ExportToExcel,ToolButton.ExcelH};
+            // ExcelH: no framework button and no handler here
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Save, ToolButton.Refresh, ToolButton.Print, ToolButton.Preview, ToolButton.Close, ToolButton.ExportToExcel};
         }
 
         protected override bool ToolStripItemClick(int itemIndex)

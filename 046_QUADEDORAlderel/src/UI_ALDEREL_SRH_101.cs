@@ -12,6 +12,7 @@ using SOLRIFEN.UI.TemplateForms;
 using TipSelectEventArgs = SOLRIFEN.UI.UserControls.EventAndDelegate.TipSelectEventArgs;
 using GlobalClass = QUADEDOR.Global.GlobalClass;
 using TipControlEventHanlder1 = SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1;
+using SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace QUADEDOR.Alderel
 {
@@ -32,7 +33,8 @@ namespace QUADEDOR.Alderel
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Save, ToolButton.Delete, ToolButton.CopyRecord, ToolButton.Add, ToolButton.Close, ToolButton.Cmd_Lapse };
+            // Cmd_Lapse: no framework button and no handler here
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Save, ToolButton.Delete, ToolButton.CopyRecord, ToolButton.Add, ToolButton.Close };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)

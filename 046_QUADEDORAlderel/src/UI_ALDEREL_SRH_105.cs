@@ -53,8 +53,9 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             //将当前界面拥有的按钮属性设置到窗体的CommonButtons中
+            // btnLoan: no framework button and no handler here
             CommonButtons = new ToolButton[]{ ToolButton.Browse, ToolButton.Refresh, ToolButton.Print
-                                             ,ToolButton.btnLoan,ToolButton.Print,ToolButton.ExportToExcel
+                                             , ToolButton.Print,ToolButton.ExportToExcel
                                              ,ToolButton.Save };
         }
         protected override bool ToolStripItemClick(int itemIndex)

@@ -51,11 +51,11 @@ namespace QUADEDOR.Alderel
         /// </summary>
         protected override void GetButtons()
         {
+            // Audited: no framework button and no handler here
             CommonButtons = new ToolButton[]{ToolButton.Refresh, 
                                              ToolButton.Add,
                                              ToolButton.Save, 
                                              ToolButton.Delete, 
-                                             ToolButton.Audited,
                                              ToolButton.Close,
                                              ToolButton.ExportToExcel};
         }

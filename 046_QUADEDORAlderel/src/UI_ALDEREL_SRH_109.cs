@@ -75,14 +75,13 @@ namespace QUADEDOR.Alderel
         /// </summary>
         protected override void GetButtons()
         {
+            // ScanningGun, FilterLayout: no framework button and no handler here
             CommonButtons = new ToolButton[] {
                 ToolButton.Close, //关闭
                 ToolButton.Print, //打印
                 ToolButton.Browse, //预览
                 ToolButton.ExportToExcel, //导出
-                ToolButton.Refresh, //刷新
-                ToolButton.ScanningGun, //扫码枪
-                ToolButton.FilterLayout //表格布局
+                ToolButton.Refresh, //刷新  //扫码枪 //表格布局
             };
         }
 

@@ -30,10 +30,10 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
+            // Remark: no framework button and no handler here
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Cancel,
                                                                   SOLRIFEN.UI.Common.ToolButton.Insert,      //增行
-                                                                  SOLRIFEN.UI.Common.ToolButton.Delete,      //删行
-                                                                  SOLRIFEN.UI.Common.ToolButton.Remark,      //备注
+                                                                  SOLRIFEN.UI.Common.ToolButton.Delete,      //删行       //备注
                                                                   SOLRIFEN.UI.Common.ToolButton.Save,        //储存
                                                                   SOLRIFEN.UI.Common.ToolButton.Confirm,     //确认
                                                                   SOLRIFEN.UI.Common.ToolButton.Print };     //打印

@@ -273,7 +273,8 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Modify, ToolButton.Delete, ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.bbtSendAppr, ToolButton.bbtOther };
+            // bbtSendAppr, bbtOther: no framework button and no handler here
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Modify, ToolButton.Delete, ToolButton.Refresh, ToolButton.ExportToExcel };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -318,8 +319,8 @@ namespace QUADEDOR.Alderel
                     this.saleOrganization.Enabled = false;
                 }
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Mpc
-                 || RunTimeInformation.BusinessOrganization == BusinessOrganization.HqPart)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization
+                 || RunTimeInformation.BusinessOrganization == BusinessOrganization.Company)
             {
                 cobNSaleOffice.BindingSource("26510", new string[] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString(), RunTimeInformation.CompanyId.ToString() }, "vtext", "nhqid");
                 if (cobNSaleOffice.ComboxItemsCount > 0) { cobNSaleOffice.SelectedIndex = 0; }
@@ -376,8 +377,8 @@ namespace QUADEDOR.Alderel
                     }
                     SetDealer1Value_SAL0127();
                 }
-                else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Mpc
-                    || RunTimeInformation.BusinessOrganization == BusinessOrganization.HqPart)
+                else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization
+                    || RunTimeInformation.BusinessOrganization == BusinessOrganization.Company)
                 {
                     this.saleOrganization.BindingSource("vtext", "Vinstcode", "ID", "nparentinstid", "5744", new string[] { RunTimeInformation.Language, this.cobNSaleOffice.ControlValueDecimal.ToString() }, "Vinstcode");
                     SetDealer1Value_SAL0128();
@@ -402,8 +403,8 @@ namespace QUADEDOR.Alderel
             BindingSaleArea();
             if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
             { SetDealer1Value_SAL0127(); }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Mpc
-                   || RunTimeInformation.BusinessOrganization == BusinessOrganization.HqPart)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization
+                   || RunTimeInformation.BusinessOrganization == BusinessOrganization.Company)
             { SetDealer1Value_SAL0128(); }
         }
 

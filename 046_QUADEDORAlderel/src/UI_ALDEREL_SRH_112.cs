@@ -68,7 +68,8 @@ namespace QUADEDOR.Alderel
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[]{ToolButton.Refresh,ToolButton.Save,ToolButton.Delete,ToolButton.buSaveAndResponse,
+            // buSaveAndResponse: no framework button and no handler here
+            this.CommonButtons = new ToolButton[]{ToolButton.Refresh,ToolButton.Save,ToolButton.Delete, 
 																 ToolButton.Print,ToolButton.Close,ToolButton.Cancel};
         }
         /// <summary>
@@ -137,8 +138,8 @@ namespace QUADEDOR.Alderel
 
 
             }
-            else if ((QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.SaleHeadquarterBusinessOrganization) ||
-                     (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.DecocentralizedBusinessOrganization))
+            else if ((QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.Company) ||
+                     (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization))
             {
                 /*中心库和车厂登陆，可以查询*/
                 cobNSaleOffice.BindingSource("26510", new string[]
@@ -173,7 +174,7 @@ namespace QUADEDOR.Alderel
         private void IdentifyJudge()
         {
             QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC personTRCOrg, personDleBorg;
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.DecocentralizedBusinessOrganization)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
             {
                 // In this branch identify stays empty, so BindingDealer binds no list and the
                 // preset, disabled unit is the only value.
@@ -223,7 +224,7 @@ namespace QUADEDOR.Alderel
                     {
                         // The dealer client is disposed even when the lookup throws; the exception
                         // still propagates to the caller.
-                        if (clientOfE15001 != null) clientOfE15001.Dispose();
+                        if (clientOfE15001 != null) ((IDisposable)clientOfE15001).Dispose();
                     }
 
                     // Code "3" means the unit is the operator's own dealer. BindingDealer looks
@@ -316,7 +317,7 @@ namespace QUADEDOR.Alderel
                 }
                 finally
                 {
-                    if (clientOfE15001 != null) clientOfE15001.Dispose();
+                    if (clientOfE15001 != null) ((IDisposable)clientOfE15001).Dispose();
                 }
 
             }

@@ -51,10 +51,8 @@ namespace QUADEDOR.Alderel
         #region 设置按钮
         protected override void GetButtons()
         {
-                CommonButtons = new ToolButton[] {  ToolButton.ExportToExcel, 
-                                                                    ToolButton.buttonOutputXML, 
-                                                                    ToolButton.buttonImportXML,
-                                                            ToolButton.buttonUpDataSource, 
+                // buttonOutputXML, buttonImportXML, buttonUpDataSource: no framework button and no handler here
+                CommonButtons = new ToolButton[] {  ToolButton.ExportToExcel,  
                                                                     ToolButton.Browse, 
                                                                     ToolButton.Panel, 
                                                                     ToolButton.Preview };

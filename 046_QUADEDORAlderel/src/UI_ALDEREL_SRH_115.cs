@@ -28,7 +28,8 @@ namespace QUADEDOR.Alderel {
 
         }
         protected override void GetButtons() {
-            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Cancel, ToolButton.Print, ToolButton.Close ,ToolButton.Column};
+            // Column: no framework button and no handler here
+            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Cancel, ToolButton.Print, ToolButton.Close };
         }
         /// <summary>
         /// No toolbar button is handled here. Every click reports success without doing anything.

@@ -422,14 +422,8 @@ namespace QUADEDOR.Alderel
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] {  
-                ToolButton.CreateRetrieve,
-                ToolButton.CreateModify,
-                ToolButton.CreateSave,
-                ToolButton.CreateDelete,
-                ToolButton.CreateInsert,
-                ToolButton.CreateExport,
-                ToolButton.CreateCancel
+            // CreateRetrieve, CreateModify, CreateSave, CreateDelete, CreateInsert, CreateExport, CreateCancel: no framework button and no handler here
+            this.CommonButtons = new ToolButton[] {
             };
         }
 

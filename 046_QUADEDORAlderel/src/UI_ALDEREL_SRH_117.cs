@@ -350,10 +350,10 @@ namespace QUADEDOR.Alderel
         #region 工具条事件
         protected override void GetButtons()
         {
+            // Criteria, Separator: no framework button and no handler here
             this.CommonButtons = new ToolButton[]{ToolButton.Refresh,ToolButton.Refresh,
                                                     ToolButton.ExportToExcel, ToolButton.Print,
-                                                    ToolButton.Preview,ToolButton.Criteria,
-                                                    ToolButton.Separator
+                                                    ToolButton.Preview
                                                     };
         }
         /// <summary>

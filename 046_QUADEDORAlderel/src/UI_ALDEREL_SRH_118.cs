@@ -26,7 +26,7 @@ namespace QUADEDOR.Alderel {
             this.Load += UI_ALDEREL_SRH_118_Load;
             this.btnRetrieve.ButtonClick += btnRetrieve_ButtonClick;
             // The query month defaults to the current system date.
-            this.dtYM.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(),SOLRIFEN.UI.Global.DateTimeType.yyyyMMddhhmmss);
+            this.dtYM.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(),SOLRIFEN.UI.Global.DateTimeType.DayBegin);
             // The stock pool list is loaded by language and user id, with "%" as the last
             // argument.
             this.qsPropertyWHID.BindingSource("6084", new string[] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString(), "%" },
@@ -38,8 +38,11 @@ namespace QUADEDOR.Alderel {
         }
 
         protected override void GetButtons() {
-            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Cancel, ToolButton.Print, ToolButton.Column, 
-            ToolButton.Modify, ToolButton.Close ,ToolButton.input};
+            // Column: no framework button and no handler here
+            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Cancel, ToolButton.Print,  
+            ToolButton.Modify, ToolButton.Close };
+            // input: no framework button; the screen builds it itself (self-defined from index 91)
+            this.SelfDefineButtons = new string[][] { new string[] { "input" } };
         }
 
         protected override bool ToolStripItemClick(int toolIndex) {
@@ -48,7 +51,7 @@ namespace QUADEDOR.Alderel {
                 case ToolButton.Save:
                     this.RetrieveData();
                     break;
-                case ToolButton.input:
+                case (ToolButton)91:
                    
                     // The input button applies the same day-column hiding to the grid that is
                     // currently shown, for the month now in dtYM.

@@ -46,10 +46,10 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
+            // ApproveExit: no framework button and no handler here
             this.CommonButtons = new ToolButton[]
             {ToolButton.Refresh,
-             ToolButton.Confirm,ToolButton.Cancel,ToolButton.Add,
-             ToolButton.ApproveExit,ToolButton.Help,ToolButton.Close};
+             ToolButton.Confirm,ToolButton.Cancel,ToolButton.Add, ToolButton.Help,ToolButton.Close};
         }
         protected override bool ToolStripItemClick(int toolIndex)
         {

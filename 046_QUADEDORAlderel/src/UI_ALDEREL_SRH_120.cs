@@ -130,15 +130,12 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
+            // Seperator, FastField: no framework button and no handler here
+            // Seperator: no framework button and no handler here
+            // Seperator: no framework button and no handler here
             CommonButtons = new ToolButton[] {
-           ToolButton.Refresh,
-          
-    
-            ToolButton.Seperator,
-            ToolButton.Refresh,
-            ToolButton.Seperator,
-            ToolButton.FastField,
-            ToolButton.Seperator,
+           ToolButton.Refresh, 
+            ToolButton.Refresh, 
             ToolButton.Close
             };
 

@@ -41,12 +41,12 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
+            // buttonCaption: no framework button and no handler here
             this.CommonButtons = new ToolButton[] { 
                 ToolButton.Refresh,
                 ToolButton.Refresh,
                 ToolButton.ExportToExcel,
-                ToolButton.Close,
-                ToolButton.buttonCaption 
+                ToolButton.Close 
             };
         }
 

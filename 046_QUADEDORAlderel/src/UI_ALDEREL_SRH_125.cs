@@ -144,12 +144,12 @@ namespace QUADEDOR.Alderel
         /// </summary>
         protected override void GetButtons()
         {
+            // buttonLock: no framework button and no handler here
             this.CommonButtons = new ToolButton[]
             { 
                  ToolButton.Ok
                 ,ToolButton.Refresh
-                ,ToolButton.buttonLock
-                ,ToolButton.Close
+                , ToolButton.Close
                 ,ToolButton.Refresh
                 ,ToolButton.Print
                 ,ToolButton.ExportToExcel
@@ -512,7 +512,7 @@ namespace QUADEDOR.Alderel
             }
 
             //当前用户业务是厂商时候
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Oversea)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
             {
                 PersonsRelatingOrganizationDC personOrgService = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
                 PersonsRelatingOrganizationDC personOrg = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "C10");
@@ -662,7 +662,7 @@ namespace QUADEDOR.Alderel
             qsBranch.Clear();
 
             if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group ||
-                RunTimeInformation.BusinessOrganization == BusinessOrganization.Oversea)
+                RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
             {
                 qsDealer.BindingSource("3666",
                                        new string[] { nOrgID.ToString(), nDealerID.ToString(), RunTimeInformation.Language, nOrgIDComp.ToString() },

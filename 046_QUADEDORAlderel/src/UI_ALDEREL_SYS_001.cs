@@ -94,7 +94,8 @@ namespace QUADEDOR.Alderel
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.SubAdd, ToolButton.SubDelete, ToolButton.MultiLanguage, ToolButton.SubSave, ToolButton.SubCancle, ToolButton.Cancel, ToolButton.Print, ToolButton.Close };
+            // SubSave, SubCancle: no framework button and no handler here
+            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.SubAdd, ToolButton.SubDelete, ToolButton.MultiLanguage,  ToolButton.Cancel, ToolButton.Print, ToolButton.Close };
             SelfDefineButtons = new string[][] { new string[] { "SelfDefine" } };
         }
 

@@ -55,9 +55,9 @@ namespace QUADEDOR.Alderel
         #region 重载事件
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[]{ ToolButton.Refresh, ToolButton.Add, ToolButton.Save, ToolButton.Refresh
+            CommonButtons = new ToolButton[]{ ToolButton.Refresh, ToolButton.Add, ToolButton.Save
                 ,ToolButton.Cancel,ToolButton.Preview, ToolButton.Print, ToolButton.Close};
-            SelfDefineButtons = new string[][] { new string[] { "CHANGELOG" } };
+            SelfDefineButtons = new string[][] { new string[] { "CHANGELOG" }, new string[] { "Query" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -78,7 +78,7 @@ namespace QUADEDOR.Alderel
                 case ToolButton.Print:
                     dgvSTSPBrowse.Print();
                     break;
-                case ToolButton.Refresh:
+                case (ToolButton)92:
                 case ToolButton.Cancel:
                     break;
                 default:

@@ -66,10 +66,10 @@ namespace QUADEDOR.Alderel
                                             ToolButton.Print,
                                             ToolButton.Preview,
                                             ToolButton.ExportToExcel,
-                                            ToolButton.Refresh,
+                                            
                                             ToolButton.Close};
             base.SelfDefineButtons = new string[][] { new string[] { "CHANGELOG" },     //修改记录 = 0
-                                                  new string[] { "ConfigType" } };      //字段设置
+                                                  new string[] { "ConfigType" }, new string[] { "Inquire" } };      //字段设置
         }
         #endregion
 
@@ -102,7 +102,7 @@ namespace QUADEDOR.Alderel
                 case ToolButton.Close:
                     this.Close();
                     break;
-                case ToolButton.Refresh:
+                case (ToolButton)93:
                 case ToolButton.Delete:
                 case ToolButton.Print:
                     break;

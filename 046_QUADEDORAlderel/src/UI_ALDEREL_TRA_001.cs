@@ -139,7 +139,6 @@ namespace QUADEDOR.Alderel
         {
             CommonButtons = new ToolButton[] { 
             ToolButton.Refresh, 
-            ToolButton.tTbSetFont,
             ToolButton.ExportToExcel,
             ToolButton.Preview,
             ToolButton.Print,
@@ -158,8 +157,7 @@ namespace QUADEDOR.Alderel
             new string[]{"SinglyCombine"},
             new string[]{"BCIndicate"},
             new string[]{"ReturnBill"},
-            new string[]{"CancelReturnBill"}
-            };
+            new string[]{"CancelReturnBill"}, new string[] { "tTbSetFont" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -169,7 +167,7 @@ namespace QUADEDOR.Alderel
                 case ToolButton.Refresh:
                     this.RefreshData(true);
                     break;
-                case ToolButton.tTbSetFont:
+                case (ToolButton)103:
                     // vWhichPanel holds the last grid that got focus. It is empty until one does,
                     // and then these grid actions do nothing.
                     if (vWhichPanel == "TransportPlan")

@@ -140,7 +140,7 @@ namespace QUADEDOR.Alderel
         {
 
             // Organisation B never sees the monthly stock and warehouse panel.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.B)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
             {
                 spcBottom.Panel2Collapsed = true;//w物理仓库
             }
@@ -179,13 +179,13 @@ namespace QUADEDOR.Alderel
         #region ToolStrip 按钮处理
         protected override void GetButtons()
         {
+            // Setting: no framework button and no handler here
             CommonButtons = new ToolButton[] {
                 ToolButton.Refresh,
                 ToolButton.ExportToExcel,
                 ToolButton.Save,
                 ToolButton.Preview,
-                ToolButton.Print,
-                ToolButton.Setting,
+                ToolButton.Print, 
                 ToolButton.Check
             };
 
@@ -394,7 +394,7 @@ namespace QUADEDOR.Alderel
             }
             else if (tempState == "01")
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.B)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
                 {
                     this.ChangeToolStripButtonEnabled("CancelCombine", false);
                 }
@@ -748,7 +748,7 @@ namespace QUADEDOR.Alderel
             {
                 WarehouseJobS3DC dc = base.GetSingleDCFromGrid<WarehouseJobS3DC>(dgvMiddle, e.RowIndex);
 
-                if (dc.VFinishState != "00" || RunTimeInformation.BusinessOrganization == BusinessOrganization.B)
+                if (dc.VFinishState != "00" || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
                 {
                     e.Cancel = true;
                 }
@@ -974,7 +974,7 @@ namespace QUADEDOR.Alderel
         /// <returns></returns>
         private bool CheckIsAppointWhither()
         {
-            string appointWhitherNo = GlobalClassTDS.GetDictItemByCode("WAREHOUSEJOBDATE", "01");
+            string appointWhitherNo = GlobalClassTDS.GetDictItemByCode("WAREHOUSEJOBDATE", "01").VItemName;
 
             BindingList<WarehouseJobS3DC> rowList = base.GetAllRowsFromGrid2<WarehouseJobS3DC>(dgvMiddle);
             if (rowList != null && rowList.Count > 0)
@@ -1022,7 +1022,7 @@ namespace QUADEDOR.Alderel
                 {
                     try
                     {
-                        if (RunTimeInformation.BusinessOrganization == BusinessOrganization.B)
+                        if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
                         {
                             result = client.TPlanCombine(rowList, fullCombine, "P", "0", "B10", GetLoginKey<LoginKey>()); //0:小车配车
                         }

@@ -92,7 +92,7 @@ namespace QUADEDOR.Alderel
             // Commerel users need the C10 relation with VChoiceFlag set before they may pick a
             // sales company. Sales-company users (B10) and dealer users (B00) get their company
             // and dealer fixed instead.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Commerel)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
             {
                 relationdcs = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "C10");
                 if (relationdcs.VChoiceFlag == true)
@@ -420,11 +420,11 @@ namespace QUADEDOR.Alderel
         {
             // The pass layout and the rules for printing it depend on the customer group. Any
             // group not listed falls back to the TJ layout.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.JQSpecial)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.FAWJQ)
             {
                 PrintPickupCarBill_JQ();
             }
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.HQSpecial)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.FAWHQ)
             {
                 PrintPickupCarBill_HQ();
             }

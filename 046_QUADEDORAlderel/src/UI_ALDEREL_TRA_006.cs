@@ -191,7 +191,7 @@ namespace QUADEDOR.Alderel
 
                     // Custom buttons map in declaration order: SelfDefine1 is PickUpAffirm,
                     // SelfDefine2 is PickUpCancel, SelfDefine3 is SpecifyVIN.
-                    if ((ToolButton)itemIndex == ToolButton.SelfDefine1)
+                    if ((ToolButton)itemIndex == (ToolButton)91)
                     {
                         try
                         {
@@ -202,7 +202,7 @@ namespace QUADEDOR.Alderel
                             MessageBoxHelper.MessageBoxError(this, exp);
                         }
                     }
-                    else if ((ToolButton)itemIndex == ToolButton.SelfDefine2)
+                    else if ((ToolButton)itemIndex == (ToolButton)92)
                     {
                         try
                         {
@@ -213,7 +213,7 @@ namespace QUADEDOR.Alderel
                             MessageBoxHelper.MessageBoxError(this, exp);
                         }
                     }
-                    else if ((ToolButton)itemIndex == ToolButton.SelfDefine3)
+                    else if ((ToolButton)itemIndex == (ToolButton)93)
                     {                      
                         SpecifyVIN_Click();
                     }

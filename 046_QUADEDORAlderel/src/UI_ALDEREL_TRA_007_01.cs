@@ -229,8 +229,9 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[]{ToolButton.Delete,ToolButton.Cancel,ToolButton.Save,ToolButton.Refresh,ToolButton.SaveAs,ToolButton.Cancel,
-            ToolButton.Add,ToolButton.Modify,ToolButton.Separator,ToolButton.Close};
+            // SaveAs, Separator: no framework button and no handler here
+            CommonButtons = new ToolButton[]{ToolButton.Delete,ToolButton.Cancel,ToolButton.Save,ToolButton.Refresh, ToolButton.Cancel,
+            ToolButton.Add,ToolButton.Modify, ToolButton.Close};
         }
 
         protected override bool ToolStripItemClick(int itemIndex)

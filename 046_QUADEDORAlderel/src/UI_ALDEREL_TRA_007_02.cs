@@ -88,14 +88,14 @@ namespace QUADEDOR.Alderel
         #region 工具栏事件
         protected override void GetButtons()
         {
+            // CombileImport: no framework button and no handler here
             this.CommonButtons = new ToolButton[] 
             { 
                 ToolButton.Refresh, 
                 ToolButton.Print,
                 ToolButton.ExportToExcel,
                 ToolButton.Print,
-                ToolButton.Preview,
-                ToolButton.CombileImport,
+                ToolButton.Preview, 
                 ToolButton.Close
             };
         }

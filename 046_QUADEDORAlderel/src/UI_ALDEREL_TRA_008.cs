@@ -107,7 +107,8 @@ namespace QUADEDOR.Alderel
         }
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Import, ToolButton.ExportToExcel, ToolButton.TemplateExport, ToolButton.Save, ToolButton.Close, ToolButton.Refresh};
+            // TemplateExport: no framework button and no handler here
+            CommonButtons = new ToolButton[] { ToolButton.Import, ToolButton.ExportToExcel,  ToolButton.Save, ToolButton.Close, ToolButton.Refresh};
             SelfDefineButtons = new string[][] { new string[] { "Assign"}, new string[] { "AssignCancel" }, new string[] { "MidWH" }, new string[] { "ExportAssignReference" }, new string[] { "PreviewTakeBill" }, new string[] { "PrintTakeBill" } ,new string[]{"printPriewBCBill"},new string[]{"printBCBill"}};
         }
         private void CustomizeToolStripButton()

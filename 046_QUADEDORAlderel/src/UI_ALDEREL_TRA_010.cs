@@ -470,12 +470,13 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
+            // InsertFromTemp: no framework button and no handler here
             CommonButtons = new[] { ToolButton.Refresh, ToolButton.Save, ToolButton.Delete, 
-                                    ToolButton.Insert, ToolButton.InsertFromTemp, ToolButton.CopyRecord ,ToolButton.Refresh};
+                                    ToolButton.Insert,  ToolButton.CopyRecord ,ToolButton.Refresh};
 
             // HQ users get the pickup bill button instead of the outbound bill button, in the same
             // third place.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.HQ)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.FAWHQ)
             {
                 SelfDefineButtons = new[] { new[] { "Affirm" }, new[] { "AffirmCancel" }, new[] { "PrintTakeBill" } };
             }
@@ -924,7 +925,7 @@ namespace QUADEDOR.Alderel
                 // skipped, but a failure on an earlier row still stops the loop.
                 if (!vList.Contains(vTJobNO))
                 {
-                    if(QUADEDOR.Global.RunTimeInformation.CustGroupFlag==QUADEDOR.Global.CustGroup.HQ)
+                    if(QUADEDOR.Global.RunTimeInformation.CustGroupFlag==QUADEDOR.Global.CustGroup.FAWHQ)
                     {
                         // For HQ, only pickup type "01" gets a pickup bill. Any other selected row
                         // ends the whole print run with false, including rows not yet reached.

@@ -172,7 +172,7 @@ namespace QUADEDOR.Alderel
             this.ChangeToolStripButtonVisible("CancelCommit", bCommitAuthority);
             
             //判断是否拥有审核权限、物流商、运营商（新增、删除按钮不可用）
-            if ((bAuditAuthority == true) || (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Logistics) || (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Operations))            
+            if ((bAuditAuthority == true) || (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Transporters) || (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization))            
             {
                 this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Add, false);
                 this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Delete, false);
@@ -337,10 +337,10 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
+            // ApplyFor, DemandPlan, Identification: no framework button and no handler here
             CommonButtons = new[] {  ToolButton.Refresh,
                 ToolButton.Add, ToolButton.Delete, ToolButton.Save,
-                ToolButton.Submit, ToolButton.Cancel, ToolButton.ApplyFor, ToolButton.DemandPlan,
-                ToolButton.Identification, ToolButton.Close};
+                ToolButton.Submit, ToolButton.Cancel,  ToolButton.Close};
             // The order of this array fixes the item indexes handled in ToolStripItemClick.
             SelfDefineButtons = new[] { new[] { "Audit" }, new[] { "AuditCancel" }, new[] { "Commit" }, new[] { "CancelCommit" },new[]{ "ReturnBack" }
                 };

@@ -60,8 +60,9 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {            
+            // Focus, Scale: no framework button and no handler here
             CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.Print,
-                ToolButton.Preview, ToolButton.Focus, ToolButton.CheckAll,  ToolButton.Refresh, ToolButton.Scale };     
+                ToolButton.Preview,  ToolButton.CheckAll,  ToolButton.Refresh };     
         }
 
         protected override bool ToolStripItemClick(int toolIndex)

@@ -77,7 +77,7 @@ namespace QUADEDOR.Alderel
         {
             CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
                 SOLRIFEN.UI.Common.ToolButton.Refresh , 
-                SOLRIFEN.UI.Common.ToolButton.Edit , 
+                SOLRIFEN.UI.Common.ToolButton.Modify , 
                 SOLRIFEN.UI.Common.ToolButton.Cancel , 
                 SOLRIFEN.UI.Common.ToolButton.Save , 
                 SOLRIFEN.UI.Common.ToolButton.Delete , 

@@ -95,15 +95,15 @@ namespace QUADEDOR.Alderel
             // Names are compared exactly, so any other report name falls back to DIN241.
             if (ReportName == "PrintPrepareBill_JQ.rdlc" || ReportName == "PrintLeaveBill_XY.rdlc")
             {
-                PaperType = SOLRIFEN.UI.Common.TDS.Global.UserPaperSize.QFA414;
+                PaperType = SOLRIFEN.UI.Common.UserPaperSize.Other;
             }
             else if (ReportName == "PrintPrepareBill_XY.rdlc")
             {
-                PaperType = SOLRIFEN.UI.Common.TDS.Global.UserPaperSize.FieldXY1_PrepareBill;
+                PaperType = SOLRIFEN.UI.Common.UserPaperSize.Other;
             }
             else
             {
-                PaperType = SOLRIFEN.UI.Common.TDS.Global.UserPaperSize.DIN241;
+                PaperType = SOLRIFEN.UI.Common.UserPaperSize.ChainPaper;
             }                                 
             base.PrintReport();
             // Runs only after base printing returns. Service errors are shown, not rethrown, so

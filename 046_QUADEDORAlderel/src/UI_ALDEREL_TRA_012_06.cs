@@ -96,11 +96,11 @@ namespace QUADEDOR.Alderel
             // common size.
             if (ReportName == "PrintPrepareBill_JQ.rdlc")
             {
-                this.PaperType = SOLRIFEN.UI.Common.TDS.Global.UserPaperSize.BillSize;
+                this.PaperType = SOLRIFEN.UI.Common.UserPaperSize.Other;
             }
             else
             {
-                this.PaperType = SOLRIFEN.UI.Common.TDS.Global.UserPaperSize.Common;
+                this.PaperType = SOLRIFEN.UI.Common.UserPaperSize.Other;
             }
             base.PrintReport();
             // Runs after base.PrintReport, so the batch call follows the print step; a service

@@ -82,7 +82,7 @@ namespace QUADEDOR.Alderel
         protected override void PrintReport()
         {
             // The paper size is set before each print, because the base print reads it.
-            this.PaperType = SOLRIFEN.UI.Common.TDS.Global.UserPaperSize.MOVE_SOFTARECARRY;
+            this.PaperType = SOLRIFEN.UI.Common.UserPaperSize.Other;
             base.PrintReport();
             // This is set only after base.PrintReport returns. If printing throws, the dialog
             // result stays Cancel.

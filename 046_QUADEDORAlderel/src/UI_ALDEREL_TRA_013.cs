@@ -202,7 +202,7 @@ namespace QUADEDOR.Alderel
             BindingList<ChangePrepareDC> cpl = new BindingList<ChangePrepareDC>();
             for (int index = 0; index < dgvMaintain.Rows.Count; index++)
             {
-                ChangePrepareDC changePrepare = this.GetSingleDCFromGrid<ChangePrepareDC>((IGeneralGrid)this.dgvMaintain, index);
+                ChangePrepareDC changePrepare = this.GetSingleDCFromGrid<ChangePrepareDC>(this.dgvMaintain, index);
                 // Only rows with a non-blank new VIN are saved; rows left empty or holding only
                 // spaces are not sent. The value itself is passed on untrimmed.
                 if (changePrepare.VNewVIN != null && !string.IsNullOrEmpty(changePrepare.VNewVIN.Trim()))
@@ -221,7 +221,8 @@ namespace QUADEDOR.Alderel
         /// </summary>
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] {ToolButton.Refresh,ToolButton.Save,ToolButton.CRA,ToolButton.PA,ToolButton.ExportToExcel,ToolButton.Help,ToolButton.Close};
+            // CRA, PA: no framework button and no handler here
+            base.CommonButtons = new ToolButton[] {ToolButton.Refresh,ToolButton.Save, ToolButton.ExportToExcel,ToolButton.Help,ToolButton.Close};
             base.SelfDefineButtons = new string[][] { new string[] { "ConnectCOM" }, new string[] { "CloseCOM" } };
         }
         #endregion

@@ -37,12 +37,12 @@ namespace QUADEDOR.Alderel
             tb_vin.ControlKeyDown += new KeyEventHandler(tb_vin_ControlKeyDown);
             dgvMaintain.SetDateTimeColumnDisplayTime(true);
 
-            if (RunTimeInformation.CustGroupFlag == CustGroup.CustGroup_DMSDCDTIL)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                //[经手司机]列强制输入
                qsDriver.MustFill = true;
             }
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.CustGroup_DMSDCDCUSTOM)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                //选择[经手司机]
                qsDriver.MustFill = false;

@@ -142,7 +142,7 @@ namespace QUADEDOR.Alderel
             ////画面上会用到的按钮
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{                     
                 SOLRIFEN.UI.Common.ToolButton.Refresh,  
-                SOLRIFEN.UI.Common.ToolButton.Set,
+                SOLRIFEN.UI.Common.ToolButton.Panel, // Set: the column settings, the framework Panel button
                 SOLRIFEN.UI.Common.ToolButton.Preview,
                 SOLRIFEN.UI.Common.ToolButton.Print,
                 SOLRIFEN.UI.Common.ToolButton.Add};
@@ -175,7 +175,7 @@ namespace QUADEDOR.Alderel
                 case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     btnRetrieve_ButtonClick(null, null);
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.Set:
+                case SOLRIFEN.UI.Common.ToolButton.Panel:
                     // vWitchPanel is set by each grid's Enter event, so Set, Preview and Print act
                     // on the grid that last had focus. Any other value falls to dgvLoadway.
                     if (vWitchPanel == "dgvFlatcarPrepare") { this.dgvFlatcarPrepare.SetPanel(); }

@@ -115,7 +115,7 @@ namespace QUADEDOR.Alderel
                 tipPara.Conditions = new string[] { strWarehouseJobBill };
             }
             // Group 15 also returns the warehouse job, which fills the job box alongside the VIN.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.CustomerGroup15)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.FAWHQ)
             {
                 tipPara.ReturnCol = new string[] { "vvin", "vwhjobno" };
                 this.OpenTipForm(tipPara);
@@ -191,7 +191,7 @@ namespace QUADEDOR.Alderel
                 }
                 // Group 15 can scan a VIN without a job number. The warehouse job is then taken
                 // from the VIN.
-                if ((RunTimeInformation.CustGroupFlag == CustGroup.CustomerGroup15) 
+                if ((RunTimeInformation.CustGroupFlag == CustGroup.FAWHQ) 
                     && (string.IsNullOrEmpty(this.txtWarehouseJobBill.ControlValueString)))
                 {
                     //先通过VIN得到仓库作业单号
@@ -209,7 +209,7 @@ namespace QUADEDOR.Alderel
                 }
                 // Only group 15 posts straight from Enter in the VIN box. Other groups post from
                 // the toolbar, the driver double-click or the card reader.
-                if (RunTimeInformation.CustGroupFlag == CustGroup.CustomerGroup15)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.FAWHQ)
                 {
                     ExecuteOutOfWarehouse();
                 }
@@ -383,7 +383,7 @@ namespace QUADEDOR.Alderel
             decimal nSalCorpID = cobSalCompany.ControlValueDecimal;
             // Only 3S refreshes the dealer ID from the new company. Other organisations keep the
             // ID set when the form was shown.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.BusinessOrganization3S)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.GroupDealer)
             {
                 QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC dcPersonRelatingOrg = GlobalClassTDS.GetPersonRelatingOrgOfComDealer(RunTimeInformation.Userid, nSalCorpID);
                 nDealerID = dcPersonRelatingOrg.NOrgID;
@@ -399,8 +399,8 @@ namespace QUADEDOR.Alderel
         {
             decimal nSalCorpID = cobSalCompany.ControlValueDecimal;
             TipPara tipPara = new TipPara();
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.BusinessOrganization3S ||
-            RunTimeInformation.BusinessOrganization == BusinessOrganization.BusinessOrganization2S)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.GroupDealer ||
+            RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
             {
                 tipPara.TipRule = "8060";
                 tipPara.Conditions = new string[] { RunTimeInformation.Language, nDealerID.ToString(), nSalCorpID.ToString(), RunTimeInformation.Userid.ToString() };
@@ -429,8 +429,8 @@ namespace QUADEDOR.Alderel
         {
             decimal nSalCorpID = cobSalCompany.ControlValueDecimal;
             TipPara tipPara = new TipPara();
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.BusinessOrganization3S ||
-            RunTimeInformation.BusinessOrganization == BusinessOrganization.BusinessOrganization2S)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.GroupDealer ||
+            RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
             {
                 tipPara.TipRule = "100380";
                 tipPara.Conditions = new string[] { RunTimeInformation.Language, nDealerID.ToString(), nSalCorpID.ToString(),
@@ -463,12 +463,12 @@ namespace QUADEDOR.Alderel
         {
             bool bIsGetDestiny= true;
             QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC dcPersonRelatingOrg = new QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC();
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.BusinessOrganization3S ||
-            RunTimeInformation.BusinessOrganization == BusinessOrganization.BusinessOrganization2S)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.GroupDealer ||
+            RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
             {
                 // 2S locks the sales company to the login company. 3S leaves it selectable, and
                 // both take the dealer ID from the user's organisation.
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.BusinessOrganization2S)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
                 {
                     this.cobSalCompany.Enabled = false;
                     this.cobSalCompany.ControlValue = RunTimeInformation.CompanyId;
@@ -483,7 +483,7 @@ namespace QUADEDOR.Alderel
                 }
                 this.nDealerID = dcPersonRelatingOrg.NOrgID;
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.BusinessOrganizationErp)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group)
             {
                 this.cobSalCompany.Enabled = true;
             }
@@ -536,7 +536,7 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             //设置界面"常用功能按钮"显示项目。比如：商品车入库，不使用“查看”,“删除”,"复制添加","审核","复制取消",“修改”,“输出”
-            this.CommonButtons = new ToolButton[] { ToolButton.ExportToExcel, ToolButton.Preview,
+            this.CommonButtons = new ToolButton[] { ToolButton.Panel, ToolButton.Preview,
                         ToolButton.Print,ToolButton.ExportToExcel,ToolButton.Help};
             //设置界面“自定义功能按钮”显示项目。主要是那些自己加入的功能按钮
 
@@ -581,7 +581,7 @@ namespace QUADEDOR.Alderel
                         this.dgvBottom.ExportToExcel();
                     }
                     break;
-                case ToolButton.ExportToExcel:
+                case ToolButton.Panel:
                     if (this.vWhichPanel == "dgvWarehouseJobM")
                     {
                         this.dgvWarehouseJobM.SetPanel();
@@ -735,14 +735,14 @@ namespace QUADEDOR.Alderel
             // the exact job number only.
             string conditionWHJobNo = String.Format("vwhjobno like '{0}'", (vWHJobNO ?? string.Empty).Replace("'", "''"));
             DataSet ds = new DataSet();
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.BusinessOrganization3S ||
-            RunTimeInformation.BusinessOrganization == BusinessOrganization.BusinessOrganization2S)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.GroupDealer ||
+            RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
             {
-                ds = CommonControlSource.GetDataSourceByTipId("8060", 1, conditionWHJobNo, RunTimeInformation.Language, nDealerID.ToString(), nSalCorpID.ToString(), RunTimeInformation.Userid.ToString());
+                ds = CommonControlSource.GetDataSourceByTipId("8060", 1, conditionWHJobNo, new string[] { RunTimeInformation.Language, nDealerID.ToString(), nSalCorpID.ToString(), RunTimeInformation.Userid.ToString() });
             }
             else
             {
-                ds = CommonControlSource.GetDataSourceByTipId("5826", 1, conditionWHJobNo, RunTimeInformation.Language, RunTimeInformation.Userid.ToString(), nSalCorpID.ToString());
+                ds = CommonControlSource.GetDataSourceByTipId("5826", 1, conditionWHJobNo, new string[] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString(), nSalCorpID.ToString() });
             }
             // A null DataSet returns true without updating the warehouse IDs or type. Only an
             // empty result counts as not found.
@@ -778,16 +778,14 @@ namespace QUADEDOR.Alderel
             // the filter is on the transport job number.
             string conditionWHJobNo = String.Format("vtjobno like '{0}'", (vTJobNO ?? string.Empty).Replace("'", "''"));
             DataSet ds = new DataSet();
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.BusinessOrganization3S ||
-            RunTimeInformation.BusinessOrganization == BusinessOrganization.BusinessOrganization2S)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.GroupDealer ||
+            RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
             {
-                ds = CommonControlSource.GetDataSourceByTipId("100380", 1, conditionWHJobNo, RunTimeInformation.Language
-                    , nDealerID.ToString(), nSalCorpID.ToString(), RunTimeInformation.Userid.ToString(), loginKey.CompanyId.ToString());
+                ds = CommonControlSource.GetDataSourceByTipId("100380", 1, conditionWHJobNo, new string[] { RunTimeInformation.Language, nDealerID.ToString(), nSalCorpID.ToString(), RunTimeInformation.Userid.ToString(), loginKey.CompanyId.ToString() });
             }
             else
             {
-                ds = CommonControlSource.GetDataSourceByTipId("100379", 1, conditionWHJobNo, RunTimeInformation.Language
-                    , RunTimeInformation.Userid.ToString(), nSalCorpID.ToString(), loginKey.CompanyId.ToString());
+                ds = CommonControlSource.GetDataSourceByTipId("100379", 1, conditionWHJobNo, new string[] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString(), nSalCorpID.ToString(), loginKey.CompanyId.ToString() });
             }
             // As above: a null result is treated as success and leaves the previous IDs in place.
             if (ds != null)
@@ -1203,12 +1201,12 @@ namespace QUADEDOR.Alderel
                 }
 
                 //出库后回到运输作业单窗口控件，方便用枪扫描
-                if (txtTJobNO.Visible && RunTimeInformation.CustGroupFlag == CustGroup.CustomerGroup7)
+                if (txtTJobNO.Visible && RunTimeInformation.CustGroupFlag == CustGroup.FAWJF)
                 {
                     txtTJobNO.Clear();
                     txtTJobNO.Focus();
                 }
-                else if (txtTJobNO.Visible && RunTimeInformation.CustGroupFlag == CustGroup.CustomerGroup15)
+                else if (txtTJobNO.Visible && RunTimeInformation.CustGroupFlag == CustGroup.FAWHQ)
                 {
                     txtWarehouseJobBill.Clear();
                     txtVin.Focus();
@@ -1398,8 +1396,8 @@ namespace QUADEDOR.Alderel
         {
             string[] strWhere;
             string id = string.Empty;
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.BusinessOrganization3S||
-                RunTimeInformation.BusinessOrganization == BusinessOrganization.BusinessOrganization2S)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.GroupDealer||
+                RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
             {
                 id = "24954";
                 strWhere = new string[] { nDealerID.ToString(), vVIN };
@@ -1448,7 +1446,7 @@ namespace QUADEDOR.Alderel
         {
             string strWhere = String.Format("vdriver like '{0}'", (vDriver ?? string.Empty).Replace("'", "''"));
             string id = "25698";
-            DataSet ds = CommonControlSource.GetDataSourceByTipId(id, 1, strWhere, RunTimeInformation.Language, RunTimeInformation.Userid.ToString());
+            DataSet ds = CommonControlSource.GetDataSourceByTipId(id, 1, strWhere, new string[] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString() });
             if (ds != null)
             {
                 if (ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
@@ -1705,11 +1703,11 @@ namespace QUADEDOR.Alderel
         public void PrintOutWHHandBill(string vTJobNO, string vWHJobNO, bool isPreview)
         {
             // Each customer group has its own bill layout. Groups not listed print nothing.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.CustomerGroup1)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.TJFAW)
             {
                 PrintOutWHHandBill_FAWTJ(vWHJobNO);
             }
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.CustomerGroup2)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.FAWGM)
             {
                 // Groups 2 and 9 check the pickup data first and print nothing when it fails.
                 if (!CheckInfo(vWHJobNO))
@@ -1725,11 +1723,11 @@ namespace QUADEDOR.Alderel
                     PrintOutWHHandBill_FAWGM(vWHJobNO);
                 }
             }
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.CustomerGroup7)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.FAWJF)
             {
                 PrintOutWHHandBill_FAWJF(vTJobNO);
             }
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.CustomerGroup9)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.FAWJQ)
             {
                 if (!CheckInfo(vWHJobNO))
                 {
@@ -1737,16 +1735,16 @@ namespace QUADEDOR.Alderel
                 }
                 PrintOutWHHandBill_FAWJQ(vWHJobNO);
             }
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.CustomerGroup13)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.BRIRIVEX)
             {
                 PrintOutWHHandBill_BRIRIVEX(vTJobNO, vWHJobNO, "0");
             }
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.CustomerGroup14)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.FAWXY)
             {
                 UI_ALDEREL_TRA_012 frmPrepareBill = new UI_ALDEREL_TRA_012();
                 frmPrepareBill.PrintPrepareBill(vWHJobNO, "CK");
             }
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.CustomerGroup15)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.FAWHQ)
             {
                 PrintOutWHHandBill_FAWHQ(vTJobNO);
             }
@@ -1966,7 +1964,7 @@ namespace QUADEDOR.Alderel
         private void PrintOutWHCard(string vTJobNO)
         {
             // Only group 15 has a gate pass. Other groups do nothing.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.CustomerGroup15)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.FAWHQ)
             {
                 PrintOutWHCard_FAWHQ(vTJobNO);
             }
@@ -2191,7 +2189,7 @@ namespace QUADEDOR.Alderel
         /// <param name="isPreview"></param>
         public void PrintInWHHandBill(string vTJobNO, string vWHJobNO, bool isPreview)
         {
-            if (RunTimeInformation.CustGroupFlag == CustGroup.CustomerGroup13)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.BRIRIVEX)
             {
                 PrintInWHHandBill_BRIRIVEX(vTJobNO, vWHJobNO);
             }

@@ -302,7 +302,7 @@ namespace QUADEDOR.Alderel
 
             // At head office the dealer follows the chosen sales company. The dealer ID is looked
             // up again for each pick, and later lookups use it.
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyHead)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Company)
             {
                 //【通用查询】根据人员及销售公司获取人员副属经销商
                 QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC org = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrgOfComDealer(QUADEDOR.Global.RunTimeInformation.Userid, nSalCompany);
@@ -328,7 +328,7 @@ namespace QUADEDOR.Alderel
             // Dealer and head-office users search jobs within their own dealer. Other users search
             // by user and company instead.
             if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer
-                || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyHead)
+                || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Company)
             {
                 tipPara.TipId = 8060;
                 tipPara.Conditions = new string[] { QUADEDOR.Global.RunTimeInformation.Language, this.nDealerID.ToString(), nSalCompany.ToString() ,QUADEDOR.Global.RunTimeInformation.Userid.ToString() };
@@ -357,7 +357,7 @@ namespace QUADEDOR.Alderel
             decimal nSalCompany = this.cobSalCompany.ControlValueDecimal;
             SOLRIFEN.UI.Common.TipPara tipPara = new SOLRIFEN.UI.Common.TipPara();
             if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer
-                || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyHead)
+                || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Company)
             {
                 tipPara.TipId = 100380 ;
                 tipPara.Conditions = new string[] { QUADEDOR.Global.RunTimeInformation.Language, this.nDealerID.ToString(), nSalCompany.ToString(), QUADEDOR.Global.RunTimeInformation.Userid.ToString(), QUADEDOR.Global.RunTimeInformation.CompanyId.ToString() };
@@ -387,9 +387,8 @@ namespace QUADEDOR.Alderel
             base.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
                SOLRIFEN.UI.Common.ToolButton.Refresh,
                SOLRIFEN.UI.Common.ToolButton.Refresh,
-               SOLRIFEN.UI.Common.ToolButton.Close,
-               SOLRIFEN.UI.Common.ToolButton.btnLocate, 
-               SOLRIFEN.UI.Common.ToolButton.btnCustom1 };
+               SOLRIFEN.UI.Common.ToolButton.Close };
+               // btnLocate and btnCustom1 have no framework button and no handler here
 
             base.SelfDefineButtons = new string[][] { 
                 new string[] { "SelectAll" }, 

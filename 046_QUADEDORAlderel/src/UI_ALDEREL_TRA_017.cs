@@ -105,13 +105,9 @@ namespace QUADEDOR.Alderel
         #region Tool Bar Events
         protected override void GetButtons()
         {
+            // 按钮_保存按钮, 按钮_敲定按钮, 按钮_撤销敲定按钮, 按钮_退出, 按钮_刷新: no framework button and no handler here
             CommonButtons = new ToolButton[]
-            {
-                ToolButton.按钮_保存按钮,	
-                ToolButton.按钮_敲定按钮,	
-                ToolButton.按钮_撤销敲定按钮,
-                ToolButton.按钮_退出,	
-                ToolButton.按钮_刷新	
+            {	
             };
 
             SelfDefineButtons = new string[][]
@@ -425,7 +421,7 @@ namespace QUADEDOR.Alderel
             decimal compId = cobSalCompany.ControlValueDecimal;
             // Picking a company fills the receiver unit and branch from that company's dealer and
             // locks the receiver unit. Choosing no company (id 0) clears both.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Belvenix)//中心库
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)//中心库
             {
                 if (compId == 0)
                 {
@@ -444,7 +440,7 @@ namespace QUADEDOR.Alderel
                     }
                 }
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Chinese)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
             {
                 // Only the client with company code "68" reloads receiver and branch on a company
                 // change. Other clients of this organisation keep their values.
@@ -710,11 +706,11 @@ namespace QUADEDOR.Alderel
             PersonsRelatingOrganizationDC dc = new PersonsRelatingOrganizationDC();
             // For these two organisation types, the receiver unit is fixed to the user's
             // organisation, and the branch stays editable only for branch level "01".
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Chinese
-                || RunTimeInformation.BusinessOrganization == BusinessOrganization.Belvenix)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization
+                || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
             {
                 #region 判断是华中还是中心库 单独设置销售权限
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Chinese)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
                 {
                     // The sales company can be changed only when the client company code is "68".
                     if (vCompanyCode == "68")
@@ -1359,7 +1355,7 @@ namespace QUADEDOR.Alderel
                 ReportPrint rpDS = new ReportPrint("ReceiveCarReplyBill_JF.rdlc", new ReportDataSource("QUADEDOR_Alderel_PrintRecevieBill", list));
                 try
                 {
-                    rpDS.UserPaperKind = UserPaperSize.A4R;
+                    rpDS.UserPaperKind = UserPaperSize.A4Landscape;
                     rpDS.Print();
                 }
                 catch (Exception ex)

@@ -117,8 +117,9 @@ namespace QUADEDOR.Alderel
         /// </summary>
         protected override void GetButtons()
         {
+            // ExecBtn: no framework button and no handler here
             base.CommonButtons = new ToolButton[]
-												{ ToolButton.ExecBtn,  ToolButton.Refresh, ToolButton.Save, ToolButton.Delete,ToolButton.Close, ToolButton.Refresh};
+												{   ToolButton.Refresh, ToolButton.Save, ToolButton.Delete,ToolButton.Close, ToolButton.Refresh};
 
             base.SelfDefineButtons = new string[][]
 												{new string[] { "ExecuteOutOfStore" },

@@ -55,10 +55,10 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
+            // Security: no framework button and no handler here
             CommonButtons = new ToolButton[] {
                 ToolButton.Refresh, //检索
-                ToolButton.Modify, //保存
-                ToolButton.Security,  //权限    
+                ToolButton.Modify, //保存   //权限    
                 ToolButton.Print, //打印
                 ToolButton.Cancel}; //取消
             SelfDefineButtons = new string[][] { 

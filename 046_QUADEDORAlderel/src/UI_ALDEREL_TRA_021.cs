@@ -206,7 +206,7 @@ namespace QUADEDOR.Alderel
             this.loginKey = this.GetLoginKey<LoginKey>();
             // The search defaults to today: from its start to its end.
             dtBeginOfInWH.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate()
-                    , DateTimeType.None);
+                    , DateTimeType.DayBegin);
             dtEndOfInWH.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate()
                 , DateTimeType.DayEnd);
             txtVinQ.ControlKeyDown += tb_VVin_ControlKeyDown;
@@ -843,7 +843,7 @@ namespace QUADEDOR.Alderel
                 {
                     BindingList<PrepareStockText> source = new BindingList<PrepareStockText>();
                     source.Add(report);
-                    QUADEDOR.Alderel.ReportDataSource.PrintReport pr = new ReportDataSource.PrintReport();    
+                    QUADEDOR.Alderel.PrintReport pr = new PrintReport();    
                     pr.PrintWHLocatePanel(source);
                 }
             }

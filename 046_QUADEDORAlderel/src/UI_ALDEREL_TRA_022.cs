@@ -1115,7 +1115,7 @@ namespace QUADEDOR.Alderel
                 }
                 #endregion
                 //a.清分中心使用新模板
-                if (RunTimeInformation.CustGroupFlag == CustGroup.CP_Center)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                 {
                     vReportFileName = "PrintPrepareBill_JQ.rdlc";
                 }

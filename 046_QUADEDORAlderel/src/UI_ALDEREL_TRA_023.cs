@@ -73,7 +73,7 @@ namespace QUADEDOR.Alderel
             gbBaseCondition.Text = LabelText.GetFormLayoutControlText("gbBasalConditon");
             gbProductCondition.Text = LabelText.GetFormLayoutControlText("gbProductCondition");
 
-            base.SetGroupBoxTextOfRetrieve("");
+            base.gpbSTSPRetrieve.Text = ""; // STMM has no SetGroupBoxTextOfRetrieve
             tabSTDP.SelectedIndexChanged += new EventHandler(tabSTDP_SelectedIndexChanged);
             BindingList<QUADEDOR.Proxy.StockManageSVCProxy.StockOfTheCompanyDC> newDataObject = new BindingList<StockOfTheCompanyDC>();
             this.dgvSTDPBrowse.SetDataSource("StockOfTheCompanyDC", newDataObject);

@@ -123,10 +123,12 @@ namespace QUADEDOR.Alderel
         {
             // The order of this array is the order of the buttons on the toolbar; separators count
             // as entries.
+            // ToolItemSep, ToolItemWorkflowHistory, ToolItemWorkflowSimulate: no framework button and no handler here
+            // ToolItemSep: no framework button and no handler here
+            // ToolItemSep: no framework button and no handler here
             CommonButtons = new ToolButton[]{ToolButton.Add, ToolButton.Delete
-                ,ToolButton.Save, ToolButton.Cancel,ToolButton.ToolItemSep,
-                ToolButton.Refresh,ToolButton.ToolItemSep,ToolButton.ToolItemWorkflowHistory,
-                ToolButton.ToolItemWorkflowSimulate,ToolButton.ToolItemSep,ToolButton.Close};
+                ,ToolButton.Save, ToolButton.Cancel, 
+                ToolButton.Refresh, ToolButton.Close};
         }
 
         /// <summary>
@@ -599,7 +601,7 @@ namespace QUADEDOR.Alderel
             }
 
             // 三级机构运管人员
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.TRU)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
             {
                 // The TRU check runs after the dealer block, so for a user in both roles the TRU
                 // organisation wins, and _nDlr keeps the dealer value.

@@ -266,7 +266,7 @@ namespace QUADEDOR.Alderel
             bool isSuccessful = false;
             nMntnCount = "0";
             string tipId = "103112";
-            DataSet ds = CommonControlSource.GetDataSourceByTipId(tipId, vVIN);
+            DataSet ds = CommonControlSource.GetDataSourceByTipId(tipId, new string[] { vVIN });
             if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
             {
                 if (ds.Tables[0].Rows.Count == 1)

@@ -59,12 +59,12 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             //通用按钮
+            // workflow: no framework button and no handler here
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] 
                 { 
                     SOLRIFEN.UI.Common.ToolButton.Add,
                     SOLRIFEN.UI.Common.ToolButton.Save,
-                    SOLRIFEN.UI.Common.ToolButton.Refresh,
-                    SOLRIFEN.UI.Common.ToolButton.workflow,
+                    SOLRIFEN.UI.Common.ToolButton.Refresh, 
                     SOLRIFEN.UI.Common.ToolButton.Filter,
                     SOLRIFEN.UI.Common.ToolButton.Close 
                 };
@@ -494,7 +494,7 @@ namespace QUADEDOR.Alderel
 
                 try
                 {
-                    repClass.UserPaperKind = SOLRIFEN.UI.Common.TDS.Global.UserPaperSize.A4横向;
+                    repClass.UserPaperKind = SOLRIFEN.UI.Common.UserPaperSize.A4Landscape;
                     // The count, printer and date are saved only when Print returns true, so a
                     // print that does not go through is not recorded.
                     if (repClass.Print())

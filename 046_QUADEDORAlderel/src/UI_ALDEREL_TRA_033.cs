@@ -722,11 +722,11 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
+            // Prepare: no framework button and no handler here
             base.CommonButtons = new ToolButton[]{
                 ToolButton.Close,
                 ToolButton.Refresh,
-                ToolButton.Save,
-              	ToolButton.Prepare,
+                ToolButton.Save, 
                	ToolButton.Confirm,
                 ToolButton.Modify,
                 ToolButton.Check,

@@ -311,8 +311,9 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
+            // Authorize: no framework button and no handler here
             this.CommonButtons = new ToolButton[] {
-                ToolButton.Save,ToolButton.Refresh,ToolButton.Authorize,ToolButton.Close,ToolButton.ExportToExcel,ToolButton.Refresh,ToolButton.Import,ToolButton.Print
+                ToolButton.Save,ToolButton.Refresh, ToolButton.Close,ToolButton.ExportToExcel,ToolButton.Refresh,ToolButton.Import,ToolButton.Print
             };
             this.SelfDefineButtons = new string[][]
             {

@@ -151,7 +151,7 @@ namespace QUADEDOR.Alderel
             this.tb_locked.cuteTransparent2 = 64;
             this.tb_locked.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_locked.DisplayOnly = false;
-            this.tb_locked.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Release;
+            this.tb_locked.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_locked.Enabled = false;
             this.tb_locked.ErroCode = 0;
             this.tb_locked.IsChanged = false;
@@ -170,7 +170,7 @@ namespace QUADEDOR.Alderel
             this.tb_locked.TextBoxBackColor = System.Drawing.Color.White;
             this.tb_locked.TipID = 0;
             this.tb_locked.ToolTip = "";
-            this.tb_locked.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.tb_locked.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dt_locked
             // 
@@ -183,7 +183,7 @@ namespace QUADEDOR.Alderel
             this.dt_locked.CustomFormat = "";
             this.dt_locked.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dt_locked.DisplayOnly = false;
-            this.dt_locked.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.dt_locked.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dt_locked.ErroCode = 0;
             this.dt_locked.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_locked.IsChanged = false;
@@ -200,7 +200,7 @@ namespace QUADEDOR.Alderel
             this.dt_locked.TableName = "";
             this.dt_locked.TipID = 0;
             this.dt_locked.ToolTip = "";
-            this.dt_locked.validType = SOLRIFEN.UI.UserControls.ValidType.YMD;
+            this.dt_locked.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // tb_unlocked
             // 
@@ -217,7 +217,7 @@ namespace QUADEDOR.Alderel
             this.tb_unlocked.cuteTransparent2 = 64;
             this.tb_unlocked.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_unlocked.DisplayOnly = false;
-            this.tb_unlocked.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Release;
+            this.tb_unlocked.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_unlocked.ErroCode = 0;
             this.tb_unlocked.IsChanged = false;
             this.tb_unlocked.LanguageColumn = "NThisUnlock";
@@ -235,7 +235,7 @@ namespace QUADEDOR.Alderel
             this.tb_unlocked.TextBoxBackColor = System.Drawing.Color.White;
             this.tb_unlocked.TipID = 0;
             this.tb_unlocked.ToolTip = "";
-            this.tb_unlocked.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.tb_unlocked.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dt_unlocked
             // 
@@ -248,7 +248,7 @@ namespace QUADEDOR.Alderel
             this.dt_unlocked.CustomFormat = "";
             this.dt_unlocked.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dt_unlocked.DisplayOnly = false;
-            this.dt_unlocked.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.dt_unlocked.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dt_unlocked.ErroCode = 0;
             this.dt_unlocked.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_unlocked.IsChanged = false;
@@ -265,7 +265,7 @@ namespace QUADEDOR.Alderel
             this.dt_unlocked.TableName = "";
             this.dt_unlocked.TipID = 0;
             this.dt_unlocked.ToolTip = "";
-            this.dt_unlocked.validType = SOLRIFEN.UI.UserControls.ValidType.YMD;
+            this.dt_unlocked.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // tb_user
             // 
@@ -282,7 +282,7 @@ namespace QUADEDOR.Alderel
             this.tb_user.cuteTransparent2 = 64;
             this.tb_user.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_user.DisplayOnly = false;
-            this.tb_user.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.tb_user.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.tb_user.ErroCode = 0;
             this.tb_user.IsChanged = false;
             this.tb_user.LanguageColumn = "VOperatorText";
@@ -300,7 +300,7 @@ namespace QUADEDOR.Alderel
             this.tb_user.TextBoxBackColor = System.Drawing.Color.White;
             this.tb_user.TipID = 0;
             this.tb_user.ToolTip = "";
-            this.tb_user.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.tb_user.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tb_userid
             // 
@@ -317,7 +317,7 @@ namespace QUADEDOR.Alderel
             this.tb_userid.cuteTransparent2 = 64;
             this.tb_userid.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.tb_userid.DisplayOnly = false;
-            this.tb_userid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Release;
+            this.tb_userid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_userid.ErroCode = 0;
             this.tb_userid.IsChanged = false;
             this.tb_userid.LanguageColumn = "NOperatorID";
@@ -335,7 +335,7 @@ namespace QUADEDOR.Alderel
             this.tb_userid.TextBoxBackColor = System.Drawing.Color.White;
             this.tb_userid.TipID = 0;
             this.tb_userid.ToolTip = "";
-            this.tb_userid.validType = SOLRIFEN.UI.UserControls.ValidType.All;
+            this.tb_userid.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.tb_userid.Visible = false;
             // 
             // UI_ALDEREL_TRA_036_01

@@ -9,6 +9,7 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.StockManageSVCProxy;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Global;
+using GlobalClass = SOLRIFEN.UI.Global.GlobalClass;
 namespace QUADEDOR.Alderel
 {
     public partial class UI_ALDEREL_TRA_036_01 : SOLRIFEN.UI.TemplateForms.STMM
@@ -40,7 +41,7 @@ namespace QUADEDOR.Alderel
 
             this.HasRetrievePanel = false;
             this.PrimaryKey = "ID";
-            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.Lite;
+            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STSP;
             // The login key is kept for the rights checks and every service call in this dialog.
             this.loginkey = GetLoginKey<QUADEDOR.Proxy.StockManageSVCProxy.LoginKey>();
         }
@@ -55,7 +56,7 @@ namespace QUADEDOR.Alderel
             DataView();
         }
 
-        protected override void BeforeClose()
+        protected void BeforeClose() // STMM has no BeforeClose to override
         {
             this.gpbSTSPMaintain.Reset();
         }
@@ -68,10 +69,10 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
-                            SOLRIFEN.UI.Common.ToolButton.New,
+                            SOLRIFEN.UI.Common.ToolButton.Add,
                             SOLRIFEN.UI.Common.ToolButton.Cancel,
                             SOLRIFEN.UI.Common.ToolButton.Print,
-                            SOLRIFEN.UI.Common.ToolButton.Retrieve,
+                            SOLRIFEN.UI.Common.ToolButton.Refresh,
                             SOLRIFEN.UI.Common.ToolButton.Help,
                             SOLRIFEN.UI.Common.ToolButton.Close
             };
@@ -84,7 +85,7 @@ namespace QUADEDOR.Alderel
         {
             SOLRIFEN.UI.Common.ToolButton index = (SOLRIFEN.UI.Common.ToolButton)itemIndex;
 
-            if (index == SOLRIFEN.UI.Common.ToolButton.New)
+            if (index == SOLRIFEN.UI.Common.ToolButton.Add)
             {
                 // 添加
                 this.ChangeToolStripButtonEnabled("Locked", true);
@@ -199,7 +200,7 @@ namespace QUADEDOR.Alderel
         {
             decimal locked = Convert.ToDecimal(this.tb_locked.ControlValue);
             // 验证
-            if (!SOLRIFEN.UI.UserControls.CommonControlValidate.IsValidate(ValidType.ZeroToMaxSpeicalLayer, this.tb_locked.ControlValue.ToString())
+            if (!SOLRIFEN.UI.UserControls.CommonControlValidate.IsValidate(ValidType.NumberValidate, this.tb_locked.ControlValue.ToString())
                 || locked <= 0)
             {
                 MessageBoxHelper.MessageBoxWarning("70339");

@@ -38,10 +38,9 @@ namespace QUADEDOR.Alderel
         #region Toobar Button Event
         protected override void GetButtons()
         {
+            // SetupDefault, LayoutResetToSetupDefault, ChildCancelSave: no framework button and no handler here
             CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.CopyRecord, 
-                ToolButton.Delete, ToolButton.Refresh,ToolButton.Save,ToolButton.Cancel, ToolButton.Close, 
-                ToolButton.SetupDefault,ToolButton.LayoutResetToSetupDefault, 
-                ToolButton.ChildCancelSave, ToolButton.SubDelete };
+                ToolButton.Delete, ToolButton.Refresh,ToolButton.Save,ToolButton.Cancel, ToolButton.Close,  ToolButton.SubDelete };
 
             SelfDefineButtons = new string[][] { new string[] { "Submission" }, new string[] { "UnSubmission" }, new string[] { "Audit" }, new string[] { "AuditCancel" } };
         }

@@ -202,7 +202,8 @@ namespace QUADEDOR.Alderel
         #region 按钮
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Margin, ToolButton.Modify, ToolButton.Cancel, ToolButton.Save, ToolButton.Cancel, ToolButton.Close };
+            // Margin: no framework button and no handler here
+            this.CommonButtons = new ToolButton[] { ToolButton.Add,  ToolButton.Modify, ToolButton.Cancel, ToolButton.Save, ToolButton.Cancel, ToolButton.Close };
             this.SelfDefineButtons = new string[][] { new string[] { "BatchMaintain" }, new string[] { "ClearProductCondition" } };
         }
         /// <summary>

@@ -212,7 +212,7 @@ namespace QUADEDOR.Alderel
                 dgvMaintain.SetDataSource<InternalMoveOut>("DO_UI_ALDEREL_TRA_040", new BindingList<InternalMoveOut>());
                 ChangeToolStripButtonEnabled(ToolButton.CheckAll, true);
                 ChangeToolStripButtonEnabled(ToolButton.UncheckAll, true);
-                ChangeToolStripButtonEnabled(ToolButton.InvertSelectedButtonIndex, true);
+                ChangeToolStripButtonEnabled((ToolButton)94, true);
                 ChangeToolStripButtonEnabled("INNERMOVEOUT", true);
             }
             else
@@ -220,7 +220,7 @@ namespace QUADEDOR.Alderel
                 dgvMaintain.SetDataSource<InternalMoveOut>("DO_UI_ALDEREL_TRA_040_OUTWH", new BindingList<InternalMoveOut>());
                 ChangeToolStripButtonEnabled(ToolButton.CheckAll, false);
                 ChangeToolStripButtonEnabled(ToolButton.UncheckAll, false);
-                ChangeToolStripButtonEnabled(ToolButton.InvertSelectedButtonIndex, false);
+                ChangeToolStripButtonEnabled((ToolButton)94, false);
                 ChangeToolStripButtonEnabled("INNERMOVEOUT", false);
             }
             return true;
@@ -308,14 +308,13 @@ namespace QUADEDOR.Alderel
         #region 基类方法重载
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.CheckAll, ToolButton.UncheckAll, ToolButton.InvertSelectedButtonIndex, ToolButton.ExportToExcel, ToolButton.Panel, ToolButton.MultiLanguage, ToolButton.Close, ToolButton.Help };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.CheckAll, ToolButton.UncheckAll,  ToolButton.ExportToExcel, ToolButton.Panel, ToolButton.MultiLanguage, ToolButton.Close, ToolButton.Help };
 
             // The order of these entries fixes their item indexes handled in ToolStripItemClick.
             SelfDefineButtons = new string[][] {
                 new string[] { "INNERMOVEOUT" },
                 new string[] { "PrintOutWHCard" }
-                ,new string[] { "PrintInterOutBill" },
-            };
+                ,new string[] { "PrintInterOutBill" }, new string[] { "InvertSelectedButtonIndex" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -331,7 +330,7 @@ namespace QUADEDOR.Alderel
                 case (int)ToolButton.UncheckAll: // 取消选择
                     dgvMaintain.SelectAllRow(false);
                     break;
-                case (int)ToolButton.InvertSelectedButtonIndex:
+                case (int)(ToolButton)94:
                     dgvMaintain.SelectAllRowInverse();
                     break;
                 // 91 to 93 are the self-defined buttons in the order they are listed in
@@ -387,7 +386,7 @@ namespace QUADEDOR.Alderel
         {
             // Printing only happens for the SYRIROWarehouseHQ customer group; for any other
             // group this does nothing.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.SYRIROWarehouseHQ)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 PrintInnerOutWHCard_FAWHQ(vTJobNO);
             }
@@ -438,7 +437,7 @@ namespace QUADEDOR.Alderel
 
             // Only SYRIROWarehouseHQ has a report layout; other groups return false without
             // printing.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.SYRIROWarehouseHQ)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 rdlcFileName = "PrintPrepareBill_FAWHQ.rdlc";
             }

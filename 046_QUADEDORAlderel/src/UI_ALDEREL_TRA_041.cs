@@ -183,8 +183,7 @@ namespace QUADEDOR.Alderel
                                               ToolButton.Refresh
                                               ,ToolButton.CheckAll
                                               ,ToolButton.UncheckAll
-                                              ,ToolButton.STBINVERSE
-                                              ,ToolButton.Close
+                                              , ToolButton.Close
                                               ,ToolButton.Refresh  //查询
                                               ,ToolButton.ExportToExcel
                                               ,ToolButton.Print
@@ -192,8 +191,7 @@ namespace QUADEDOR.Alderel
                                               };
             SelfDefineButtons = new string[][] 
             {
-                new string[] {"INNERMOVEIN"}
-            };
+                new string[] {"INNERMOVEIN"}, new string[] { "STBINVERSE" } };
         }
         protected override bool ToolStripItemClick(int itemIndex)
         {
@@ -208,10 +206,10 @@ namespace QUADEDOR.Alderel
                 case ToolButton.UncheckAll: //全消
                     dgvMaintain.SelectAllRow(false);
                     break;
-                case ToolButton.STBINVERSE:     //反选
+                case (ToolButton)92:     //反选
                     dgvMaintain.SelectAllRowInverse();
                     break;
-                case ToolButton.STBOTHER1:
+                case (ToolButton)93 /* STBOTHER1: not built by this screen */:
                     this.InnerMoveIn_Click( );
 
                     break;

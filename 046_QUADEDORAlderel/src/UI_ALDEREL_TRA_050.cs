@@ -33,12 +33,12 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
+            // Issue: no framework button and no handler here
             CommonButtons = new ToolButton[]{ToolButton.Refresh,
                          ToolButton.Save,
                          ToolButton.Print,
                          ToolButton.Preview,
-            ToolButton.Delete,
-            ToolButton.Issue,
+            ToolButton.Delete, 
             ToolButton.Close,};
             SelfDefineButtons = new string[][]{
            new string[]{"BatchSet",}};

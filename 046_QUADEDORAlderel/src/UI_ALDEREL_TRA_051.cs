@@ -586,11 +586,11 @@ namespace QUADEDOR.Alderel
         {
             // Only these standard toolbar buttons are offered. Refresh, Print, Preview and Display
             // are handled in ToolStripItemClick.
-            ToolButton[] commontButtons ={ ToolButton.Refresh, ToolButton.Print, ToolButton.Preview, ToolButton.tlbDisplay, ToolButton.Save };
+            ToolButton[] commontButtons ={ ToolButton.Refresh, ToolButton.Print, ToolButton.Preview, ToolButton.Save };
             CommonButtons = commontButtons;
             // These are the custom toolbar buttons. CustomizeToolStripButton finds the first three
             // by these names, so renaming one breaks its show/hide.
-            string[][] selfButtons = { new string[] { "ConnectCOM" }, new string[] { "ReadCard" }, new string[] { "CloseCOM" }, new string[] { "ReturnRepairOutWH" }, new string[] { "ReturnRepairInWH" } };
+            string[][] selfButtons = { new string[] { "ConnectCOM" }, new string[] { "ReadCard" }, new string[] { "CloseCOM" }, new string[] { "ReturnRepairOutWH" }, new string[] { "ReturnRepairInWH" }, new string[] { "tlbDisplay" } }; // tlbDisplay: no framework button, built here (index 96)
             SelfDefineButtons = selfButtons;
         }
 
@@ -604,7 +604,7 @@ namespace QUADEDOR.Alderel
                 case ToolButton.Refresh:
                     this.Refresh_Click(true);
                     break;
-                case ToolButton.tlbDisplay:
+                case (ToolButton)96:
                     dgvBrowse.SetPanel();
                     break;
                 case ToolButton.Preview:

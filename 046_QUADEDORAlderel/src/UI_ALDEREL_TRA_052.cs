@@ -59,6 +59,7 @@ namespace QUADEDOR.Alderel
         /// </summary>
         protected override void GetButtons()
         {
+            // Sort, NavigateTo, UnLockData, Control: no framework button and no handler here
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]
             {    
                     ToolButton.Close
@@ -66,12 +67,9 @@ namespace QUADEDOR.Alderel
                 ,   ToolButton.Add
                 ,   ToolButton.Delete
                 ,   ToolButton.Save
-                ,   ToolButton.Sort
-                ,   ToolButton.Refresh
-                ,   ToolButton.NavigateTo
-                ,   ToolButton.Print
-                ,   ToolButton.UnLockData
-                ,   ToolButton.Control
+                ,    ToolButton.Refresh
+                ,    ToolButton.Print
+                
             };
             this.SelfDefineButtons = new string[][]{
                 new string[] { "DownConnect" },

@@ -47,9 +47,12 @@ namespace QUADEDOR.Alderel
         #region ButtonSetting
         protected override void GetButtons()
         {
+            // Separator: no framework button and no handler here
             CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Refresh, 
-            ToolButton.Refresh, ToolButton.Refresh, 
-            ToolButton.Add, ToolButton.Modify, ToolButton.Separator, ToolButton.Close };
+              
+            ToolButton.Add, ToolButton.Modify,  ToolButton.Close };
+            // ReferQuery, LocatingQuery: no framework button; the screen builds it itself (self-defined from index 91)
+            this.SelfDefineButtons = new string[][] { new string[] { "ReferQuery" }, new string[] { "LocatingQuery" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -63,11 +66,11 @@ namespace QUADEDOR.Alderel
                 case ToolButton.Refresh:
                     baseReturnValue = RetrieveLeftList();
                     break;
-                case ToolButton.Refresh:
+                case (ToolButton)91:
                     dgvRight.SelectAllRow(true);
                     baseReturnValue = true;
                     break;
-                case ToolButton.Refresh:
+                case (ToolButton)92:
                     dgvRight.SelectAllRow(false);
                     baseReturnValue = true;
                     break;

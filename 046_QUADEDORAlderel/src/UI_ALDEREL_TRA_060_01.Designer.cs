@@ -60,7 +60,7 @@ namespace QUADEDOR.Alderel
             this.dgvData.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvData.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvData.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvData.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvData.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvData.HideColumnsUndefinedInDataObject = true;
             this.dgvData.IfHideZero = false;
             this.dgvData.IsShowRowNumber = true;

@@ -163,7 +163,7 @@ namespace QUADEDOR.Alderel
                         // Custom button indices run in the same order as SelfDefineButtons in
                         // GetButtons, starting at the first user-defined slot. Adding or
                         // reordering a button there shifts every check below.
-                        int iIndex = (int)ToolButton.用户自定义第一个按钮;
+                        int iIndex = 91; // the first self-defined button
 
                         #region 进站作业
                         if (itemIndex == iIndex++)

@@ -93,15 +93,14 @@ namespace QUADEDOR.Alderel
         /// </summary>
         protected override void GetButtons()
         {           
-            base.CommonButtons = new ToolButton[] { ToolButton.buSetup, ToolButton.Preview, ToolButton.Print, ToolButton.Close };
+            base.CommonButtons = new ToolButton[] {  ToolButton.Preview, ToolButton.Print, ToolButton.Close };
             this.SelfDefineButtons = new string[][]
             {
                 new string[] { "ExecuteOutStation" },
                 new string[] {"CheckVehicle"},
                 new string[] {"BeginReadCard"},
                 new string[] {"EndReadCard"},
-                new string[] {"LeaveCarAll"}
-            };
+                new string[] {"LeaveCarAll"}, new string[] { "buSetup" } };
         }
 
         /// <summary>
@@ -120,7 +119,7 @@ namespace QUADEDOR.Alderel
                 case (int)ToolButton.Refresh:
                     con = DoQuery();
                     break;
-                case (int)ToolButton.buSetup:
+                case (int)(ToolButton)96:
                     this.dgvQuery.SetPanel();
                     break;
                 case (int)ToolButton.Preview:

@@ -67,7 +67,8 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.Delete, ToolButton.WorkFlow };
+            // WorkFlow: no framework button and no handler here
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.Delete };
             this.SelfDefineButtons = new string[][] { new string[] { "LoadShipDetail" } };
         }
         protected override bool ToolStripItemClick(int itemIndex)

@@ -28,7 +28,8 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Insert, ToolButton.Save, ToolButton.Refresh, ToolButton.History, ToolButton.Delete, ToolButton.Save, ToolButton.Delete, ToolButton.Refresh, ToolButton.Close };
+            // History: no framework button and no handler here
+            CommonButtons = new ToolButton[] { ToolButton.Insert, ToolButton.Save, ToolButton.Refresh,  ToolButton.Delete, ToolButton.Save, ToolButton.Delete, ToolButton.Refresh, ToolButton.Close };
             SelfDefineButtons = new string[][] { new string[] { "AddVinIntoShip" } };
         }
 

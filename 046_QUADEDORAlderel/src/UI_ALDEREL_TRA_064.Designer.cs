@@ -183,7 +183,7 @@ namespace QUADEDOR.Alderel
             this.txtVRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRemark.ControlLabel = "VRemark";
             this.txtVRemark.DisplayOnly = false;
-            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EDIT;
+            this.txtVRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVRemark.ErroCode = 0;
             this.txtVRemark.ForceLengthLimit = false;
             this.txtVRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -210,7 +210,7 @@ namespace QUADEDOR.Alderel
             this.numID.ControlLabel = "ID";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EDIT;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.Increment = new decimal(new int[] { 1, 0, 0, 0 });
             this.numID.LabelWidth = 100;
@@ -225,7 +225,7 @@ namespace QUADEDOR.Alderel
             this.numID.TabIndex = 25;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // txtVOilBillNO
@@ -235,7 +235,7 @@ namespace QUADEDOR.Alderel
             this.txtVOilBillNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVOilBillNO.ControlLabel = "VOilBillNO";
             this.txtVOilBillNO.DisplayOnly = false;
-            this.txtVOilBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BROWSE;
+            this.txtVOilBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVOilBillNO.ErroCode = 0;
             this.txtVOilBillNO.ForceLengthLimit = false;
             this.txtVOilBillNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -263,7 +263,7 @@ namespace QUADEDOR.Alderel
             this.numNNum.ControlLabel = "NNum";
             this.numNNum.DecimalPlaces = 2;
             this.numNNum.DisplayOnly = false;
-            this.numNNum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BROWSE;
+            this.numNNum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNNum.ErroCode = 0;
             this.numNNum.Increment = new decimal(new int[] { 1, 0, 0, 0 });
             this.numNNum.LabelWidth = 100;
@@ -279,7 +279,7 @@ namespace QUADEDOR.Alderel
             this.numNNum.TabStop = false;
             this.numNNum.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNNum.ThousandSeparator = false;
-            this.numNNum.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNNum.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNDistance
             // 
@@ -288,7 +288,7 @@ namespace QUADEDOR.Alderel
             this.numNDistance.ControlLabel = "NDistance";
             this.numNDistance.DecimalPlaces = 2;
             this.numNDistance.DisplayOnly = false;
-            this.numNDistance.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BROWSE;
+            this.numNDistance.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNDistance.ErroCode = 0;
             this.numNDistance.Increment = new decimal(new int[] { 1, 0, 0, 0 });
             this.numNDistance.LabelWidth = 100;
@@ -304,7 +304,7 @@ namespace QUADEDOR.Alderel
             this.numNDistance.TabStop = false;
             this.numNDistance.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNDistance.ThousandSeparator = false;
-            this.numNDistance.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNDistance.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNPrice
             // 
@@ -313,7 +313,7 @@ namespace QUADEDOR.Alderel
             this.numNPrice.ControlLabel = "NPrice";
             this.numNPrice.DecimalPlaces = 2;
             this.numNPrice.DisplayOnly = false;
-            this.numNPrice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EDIT;
+            this.numNPrice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNPrice.ErroCode = 0;
             this.numNPrice.Increment = new decimal(new int[] { 1, 0, 0, 0 });
             this.numNPrice.LabelWidth = 100;
@@ -328,7 +328,7 @@ namespace QUADEDOR.Alderel
             this.numNPrice.TabIndex = 5;
             this.numNPrice.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNPrice.ThousandSeparator = false;
-            this.numNPrice.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNPrice.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobVOilBoxType
             // 
@@ -340,7 +340,7 @@ namespace QUADEDOR.Alderel
             this.cobVOilBoxType.ControlLabel = "VOilBoxType";
             this.cobVOilBoxType.DisplayOnly = false;
             this.cobVOilBoxType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVOilBoxType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EDIT;
+            this.cobVOilBoxType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVOilBoxType.ErroCode = 0;
             this.cobVOilBoxType.LabelWidth = 100;
             this.cobVOilBoxType.LanguageColumn = "VOilBoxType";
@@ -361,7 +361,7 @@ namespace QUADEDOR.Alderel
             this.numNFuelConsumption.ControlLabel = "NFuelConsumption";
             this.numNFuelConsumption.DecimalPlaces = 2;
             this.numNFuelConsumption.DisplayOnly = false;
-            this.numNFuelConsumption.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EDIT;
+            this.numNFuelConsumption.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNFuelConsumption.ErroCode = 0;
             this.numNFuelConsumption.Increment = new decimal(new int[] { 1, 0, 0, 0 });
             this.numNFuelConsumption.LabelWidth = 100;
@@ -376,7 +376,7 @@ namespace QUADEDOR.Alderel
             this.numNFuelConsumption.TabIndex = 9;
             this.numNFuelConsumption.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNFuelConsumption.ThousandSeparator = false;
-            this.numNFuelConsumption.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNFuelConsumption.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNObtain
             // 
@@ -385,7 +385,7 @@ namespace QUADEDOR.Alderel
             this.numNObtain.ControlLabel = "NObtain";
             this.numNObtain.DecimalPlaces = 2;
             this.numNObtain.DisplayOnly = false;
-            this.numNObtain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EDIT;
+            this.numNObtain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNObtain.ErroCode = 0;
             this.numNObtain.Increment = new decimal(new int[] { 1, 0, 0, 0 });
             this.numNObtain.LabelWidth = 100;
@@ -400,7 +400,7 @@ namespace QUADEDOR.Alderel
             this.numNObtain.TabIndex = 10;
             this.numNObtain.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNObtain.ThousandSeparator = false;
-            this.numNObtain.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNObtain.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNAmount
             // 
@@ -409,7 +409,7 @@ namespace QUADEDOR.Alderel
             this.numNAmount.ControlLabel = "NAmount";
             this.numNAmount.DecimalPlaces = 2;
             this.numNAmount.DisplayOnly = false;
-            this.numNAmount.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BROWSE;
+            this.numNAmount.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNAmount.ErroCode = 0;
             this.numNAmount.Increment = new decimal(new int[] { 1, 0, 0, 0 });
             this.numNAmount.LabelWidth = 100;
@@ -425,7 +425,7 @@ namespace QUADEDOR.Alderel
             this.numNAmount.TabStop = false;
             this.numNAmount.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNAmount.ThousandSeparator = false;
-            this.numNAmount.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNAmount.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobVGasStation
             // 
@@ -437,7 +437,7 @@ namespace QUADEDOR.Alderel
             this.cobVGasStation.ControlLabel = "VGasStation";
             this.cobVGasStation.DisplayOnly = false;
             this.cobVGasStation.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVGasStation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EDIT;
+            this.cobVGasStation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVGasStation.ErroCode = 0;
             this.cobVGasStation.LabelWidth = 100;
             this.cobVGasStation.LanguageColumn = "VGasStation";
@@ -458,7 +458,7 @@ namespace QUADEDOR.Alderel
             this.qsNDealerID.ControlDataCol = "NDealerID|VDealerText|VDealer";
             this.qsNDealerID.ControlLabel = "NDealerID";
             this.qsNDealerID.DisplayOnly = false;
-            this.qsNDealerID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BROWSE;
+            this.qsNDealerID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNDealerID.ErroCode = 0;
             this.qsNDealerID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDealerID.IsShowError = true;
@@ -483,7 +483,7 @@ namespace QUADEDOR.Alderel
             this.qsNBranchID.ControlDataCol = "NBranchID|VBranchText|VBranch";
             this.qsNBranchID.ControlLabel = "NBranchID";
             this.qsNBranchID.DisplayOnly = false;
-            this.qsNBranchID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BROWSE;
+            this.qsNBranchID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNBranchID.ErroCode = 0;
             this.qsNBranchID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNBranchID.IsShowError = true;
@@ -508,7 +508,7 @@ namespace QUADEDOR.Alderel
             this.qsNTrcID.ControlDataCol = "NTrcID|VTrcText|VTrc";
             this.qsNTrcID.ControlLabel = "NTrcID";
             this.qsNTrcID.DisplayOnly = false;
-            this.qsNTrcID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BROWSE;
+            this.qsNTrcID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNTrcID.ErroCode = 0;
             this.qsNTrcID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNTrcID.IsShowError = true;
@@ -533,7 +533,7 @@ namespace QUADEDOR.Alderel
             this.qsNTruID.ControlDataCol = "NTruID|VTruText|VTru";
             this.qsNTruID.ControlLabel = "NTruID";
             this.qsNTruID.DisplayOnly = false;
-            this.qsNTruID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BROWSE;
+            this.qsNTruID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNTruID.ErroCode = 0;
             this.qsNTruID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNTruID.IsShowError = true;
@@ -561,7 +561,7 @@ namespace QUADEDOR.Alderel
             this.cobVState.ControlLabel = "VState";
             this.cobVState.DisplayOnly = false;
             this.cobVState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BROWSE;
+            this.cobVState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVState.ErroCode = 0;
             this.cobVState.LabelWidth = 100;
             this.cobVState.LanguageColumn = "VState";
@@ -583,7 +583,7 @@ namespace QUADEDOR.Alderel
             this.numNPrintNum.ControlLabel = "NPrintNum";
             this.numNPrintNum.DecimalPlaces = 2;
             this.numNPrintNum.DisplayOnly = false;
-            this.numNPrintNum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BROWSE;
+            this.numNPrintNum.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNPrintNum.ErroCode = 0;
             this.numNPrintNum.Increment = new decimal(new int[] { 1, 0, 0, 0 });
             this.numNPrintNum.LabelWidth = 100;
@@ -599,7 +599,7 @@ namespace QUADEDOR.Alderel
             this.numNPrintNum.TabStop = false;
             this.numNPrintNum.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNPrintNum.ThousandSeparator = false;
-            this.numNPrintNum.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNPrintNum.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsNOperatorID
             // 
@@ -608,7 +608,7 @@ namespace QUADEDOR.Alderel
             this.qsNOperatorID.ControlDataCol = "NOperatorID|VOperatorName|VOperatorCode";
             this.qsNOperatorID.ControlLabel = "NOperatorID";
             this.qsNOperatorID.DisplayOnly = false;
-            this.qsNOperatorID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BROWSE;
+            this.qsNOperatorID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOperatorID.ErroCode = 0;
             this.qsNOperatorID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOperatorID.IsShowError = true;
@@ -633,7 +633,7 @@ namespace QUADEDOR.Alderel
             this.dtcDOperateDate.ControlLabel = "DOperateDate";
             this.dtcDOperateDate.CustomFormat = "yyyy-MM-dd";
             this.dtcDOperateDate.DisplayOnly = false;
-            this.dtcDOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BROWSE;
+            this.dtcDOperateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOperateDate.ErroCode = 0;
             this.dtcDOperateDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtcDOperateDate.LabelWidth = 100;
@@ -647,7 +647,7 @@ namespace QUADEDOR.Alderel
             this.dtcDOperateDate.Size = new System.Drawing.Size(232, 27);
             this.dtcDOperateDate.TabIndex = 23;
             this.dtcDOperateDate.TabStop = false;
-            this.dtcDOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDOperateDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDTstamp
             // 
@@ -656,7 +656,7 @@ namespace QUADEDOR.Alderel
             this.dtcDTstamp.ControlLabel = "DTstamp";
             this.dtcDTstamp.CustomFormat = "yyyy-MM-dd";
             this.dtcDTstamp.DisplayOnly = false;
-            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EDIT;
+            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTstamp.ErroCode = 0;
             this.dtcDTstamp.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtcDTstamp.LabelWidth = 100;
@@ -669,7 +669,7 @@ namespace QUADEDOR.Alderel
             this.dtcDTstamp.ShowUpDown = false;
             this.dtcDTstamp.Size = new System.Drawing.Size(232, 27);
             this.dtcDTstamp.TabIndex = 24;
-            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTstamp.Visible = false;
             // 
             // numNSalCorpID
@@ -679,7 +679,7 @@ namespace QUADEDOR.Alderel
             this.numNSalCorpID.ControlLabel = "NSalCorpID";
             this.numNSalCorpID.DecimalPlaces = 2;
             this.numNSalCorpID.DisplayOnly = false;
-            this.numNSalCorpID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BROWSE;
+            this.numNSalCorpID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNSalCorpID.ErroCode = 0;
             this.numNSalCorpID.Increment = new decimal(new int[] { 1, 0, 0, 0 });
             this.numNSalCorpID.LabelWidth = 100;
@@ -695,7 +695,7 @@ namespace QUADEDOR.Alderel
             this.numNSalCorpID.TabStop = false;
             this.numNSalCorpID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNSalCorpID.ThousandSeparator = false;
-            this.numNSalCorpID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNSalCorpID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNSalCorpID.Visible = false;
             // 
             // qsNProductID
@@ -705,7 +705,7 @@ namespace QUADEDOR.Alderel
             this.qsNProductID.ControlDataCol = "NProductID|VProductText|VProductCode";
             this.qsNProductID.ControlLabel = "产品ID1";
             this.qsNProductID.DisplayOnly = false;
-            this.qsNProductID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BROWSE;
+            this.qsNProductID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNProductID.ErroCode = 0;
             this.qsNProductID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNProductID.IsShowError = true;
@@ -730,7 +730,7 @@ namespace QUADEDOR.Alderel
             this.txtVSalType.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVSalType.ControlLabel = "销售车型1";
             this.txtVSalType.DisplayOnly = false;
-            this.txtVSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BROWSE;
+            this.txtVSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSalType.ErroCode = 0;
             this.txtVSalType.ForceLengthLimit = false;
             this.txtVSalType.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -761,7 +761,7 @@ namespace QUADEDOR.Alderel
             this.cobVFuelType.ControlLabel = "燃料种类代码1";
             this.cobVFuelType.DisplayOnly = false;
             this.cobVFuelType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFuelType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EDIT;
+            this.cobVFuelType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFuelType.ErroCode = 0;
             this.cobVFuelType.LabelWidth = 100;
             this.cobVFuelType.LanguageColumn = "SPTVFUELTYPE";
@@ -782,7 +782,7 @@ namespace QUADEDOR.Alderel
             this.qsNPropertyWHID.ControlDataCol = "NPropertyWHID|VPropertyWHText|VPropertyWH";
             this.qsNPropertyWHID.ControlLabel = "NPropertyWHID";
             this.qsNPropertyWHID.DisplayOnly = false;
-            this.qsNPropertyWHID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BROWSE;
+            this.qsNPropertyWHID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNPropertyWHID.ErroCode = 0;
             this.qsNPropertyWHID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNPropertyWHID.IsShowError = true;
@@ -807,7 +807,7 @@ namespace QUADEDOR.Alderel
             this.qsNPhysicalWHID.ControlDataCol = "NPhysicalWHID|VPhysicalWHText|VPhysicalWH";
             this.qsNPhysicalWHID.ControlLabel = "NPhysicalWHID";
             this.qsNPhysicalWHID.DisplayOnly = false;
-            this.qsNPhysicalWHID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.BROWSE;
+            this.qsNPhysicalWHID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNPhysicalWHID.ErroCode = 0;
             this.qsNPhysicalWHID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNPhysicalWHID.IsShowError = true;
@@ -832,7 +832,7 @@ namespace QUADEDOR.Alderel
             this.dtcBeginDate.ControlLabel = "userLabel1";
             this.dtcBeginDate.CustomFormat = "";
             this.dtcBeginDate.DisplayOnly = false;
-            this.dtcBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EDIT;
+            this.dtcBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcBeginDate.ErroCode = 0;
             this.dtcBeginDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcBeginDate.LabelWidth = 100;
@@ -845,7 +845,7 @@ namespace QUADEDOR.Alderel
             this.dtcBeginDate.ShowUpDown = false;
             this.dtcBeginDate.Size = new System.Drawing.Size(232, 27);
             this.dtcBeginDate.TabIndex = 0;
-            this.dtcBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcBeginDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcEndtime
             // 
@@ -854,7 +854,7 @@ namespace QUADEDOR.Alderel
             this.dtcEndtime.ControlLabel = "userLabel1";
             this.dtcEndtime.CustomFormat = "";
             this.dtcEndtime.DisplayOnly = false;
-            this.dtcEndtime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EDIT;
+            this.dtcEndtime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcEndtime.ErroCode = 0;
             this.dtcEndtime.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcEndtime.LabelWidth = 0;
@@ -867,7 +867,7 @@ namespace QUADEDOR.Alderel
             this.dtcEndtime.ShowUpDown = false;
             this.dtcEndtime.Size = new System.Drawing.Size(132, 27);
             this.dtcEndtime.TabIndex = 1;
-            this.dtcEndtime.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcEndtime.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsVTJobNO
             // 
@@ -877,7 +877,7 @@ namespace QUADEDOR.Alderel
             this.qsVTJobNO.ControlDataCol = "VTJobNO|VTJobNO";
             this.qsVTJobNO.ControlLabel = "VTJobNO";
             this.qsVTJobNO.DisplayOnly = false;
-            this.qsVTJobNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EDIT;
+            this.qsVTJobNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVTJobNO.ErroCode = 0;
             this.qsVTJobNO.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVTJobNO.IsShowError = true;
@@ -902,7 +902,7 @@ namespace QUADEDOR.Alderel
             this.qsVTjobnoQuery.ControlDataCol = "VTJobNO";
             this.qsVTjobnoQuery.ControlLabel = "VTJobNO";
             this.qsVTjobnoQuery.DisplayOnly = false;
-            this.qsVTjobnoQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EDIT;
+            this.qsVTjobnoQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVTjobnoQuery.ErroCode = 0;
             this.qsVTjobnoQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVTjobnoQuery.IsShowError = true;

@@ -48,25 +48,20 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
+            // DataAndRemind, DataTrace: no framework button and no handler here
             CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{
                          SOLRIFEN.UI.Common.ToolButton.Add,
-                         SOLRIFEN.UI.Common.ToolButton.Copy,
+                         SOLRIFEN.UI.Common.ToolButton.CopyRecord,
                          SOLRIFEN.UI.Common.ToolButton.Cancel,
-                         SOLRIFEN.UI.Common.ToolButton.Save,
-                         SOLRIFEN.UI.Common.ToolButton.DataView,
-                         SOLRIFEN.UI.Common.ToolButton.Close,
-                SOLRIFEN.UI.Common.ToolButton.DataAndRemind,
-                         SOLRIFEN.UI.Common.ToolButton.DataTrace,
+                         SOLRIFEN.UI.Common.ToolButton.Save, 
+                         SOLRIFEN.UI.Common.ToolButton.Close, 
                 SOLRIFEN.UI.Common.ToolButton.Print,
                          SOLRIFEN.UI.Common.ToolButton.Help,
           
                };
             SelfDefineButtons = new string[][]{
                 new string[]{"AbolishOilBill"},
-             new string[]{"PrintOilBill"},
-
-           
-            };
+             new string[]{"PrintOilBill"}, new string[] { "DataView" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -80,7 +75,7 @@ namespace QUADEDOR.Alderel
                 case SOLRIFEN.UI.Common.ToolButton.Save:
                     isok = Save();
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.DataView:
+                case (SOLRIFEN.UI.Common.ToolButton)93:
                     DataView();
                     break;
 
@@ -101,7 +96,7 @@ namespace QUADEDOR.Alderel
             return isok;
         }
 
-        protected override void AfterCopyRecord()
+        protected void AfterCopyRecord() // STMM has no AfterCopyRecord to override
         {
             // A copied record must not keep the source's bill number, state or print count.
             // Otherwise it would inherit the void and print locks.
@@ -174,7 +169,7 @@ namespace QUADEDOR.Alderel
                     isok = client.AbolishOilBill(ref bill, this.loginKey);
                     if (isok)
                     {
-                        gpbSTDPMaintain.ChangeEditMode(ControlEditMode.BROWSE);
+                        gpbSTDPMaintain.ChangeEditMode(ControlEditMode.NoEdit);
                     }
                     this.cobVState.ControlValue = '1';
 
@@ -382,7 +377,7 @@ namespace QUADEDOR.Alderel
             // the edit modes saved at load are restored.
             if (cobVState.ControlValueString.Equals("1") || numNPrintNum.ControlValueDecimal > 0)
             {
-                gpbSTDPMaintain.ChangeEditMode(ControlEditMode.BROWSE);
+                gpbSTDPMaintain.ChangeEditMode(ControlEditMode.NoEdit);
             }
             else
             {
@@ -492,7 +487,7 @@ namespace QUADEDOR.Alderel
                     {
                         client1.UpateOilBillPrintNum(bill.ID, loginKey1);
                         bill.NPrintNum += 1;
-                        gpbSTDPMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.BROWSE);
+                        gpbSTDPMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit);
                         gpbSTDPMaintain.Reset();
                     }
                         SetValueToGrid(bill); 

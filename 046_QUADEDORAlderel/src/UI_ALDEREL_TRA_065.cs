@@ -38,12 +38,12 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
+            // CmnUndoUpdataByTable, ExtendFunction: no framework button and no handler here
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{SOLRIFEN.UI.Common.ToolButton.Refresh,
             SOLRIFEN.UI.Common.ToolButton.Save,SOLRIFEN.UI.Common.ToolButton.Close,
             SOLRIFEN.UI.Common.ToolButton.CheckAll,SOLRIFEN.UI.Common.ToolButton.UncheckAll,
-            SOLRIFEN.UI.Common.ToolButton.Save, SOLRIFEN.UI.Common.ToolButton.CmnUndoUpdataByTable,
-            SOLRIFEN.UI.Common.ToolButton.Delete, SOLRIFEN.UI.Common.ToolButton.ExtendFunction
-            ,SOLRIFEN.UI.Common.ToolButton.Refresh};
+            SOLRIFEN.UI.Common.ToolButton.Save, 
+            SOLRIFEN.UI.Common.ToolButton.Delete, SOLRIFEN.UI.Common.ToolButton.Refresh};
             this.SelfDefineButtons = new string[][]{new string[]{"AbolishInsuranceBill"},
             new string[]{"PrintInsuranceBill"},new string[]{"AllSave"}};
         }

@@ -73,16 +73,14 @@ namespace QUADEDOR.Alderel
                 ToolButton.Insert,
                 ToolButton.ExportToExcel,
                 ToolButton.Print,
-                ToolButton.CheckAll,
-                ToolButton.SelectNoneAll,
+                ToolButton.CheckAll, 
                 ToolButton.Cancel,
                 ToolButton.Close,
                 ToolButton.Help
             };
             SelfDefineButtons = new string[][]
             {
-                new string[] { "PrintCertificate" }
-            };
+                new string[] { "PrintCertificate" }, new string[] { "SelectNoneAll" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -97,7 +95,7 @@ namespace QUADEDOR.Alderel
                 case ToolButton.CheckAll:
                     dgvRight.SelectAllRow(true);
                     break;
-                case ToolButton.SelectNoneAll:
+                case (ToolButton)92:
                     dgvRight.SelectAllRow(false);
                     break;
                 default:

@@ -166,9 +166,9 @@ namespace QUADEDOR.Alderel
         /// </summary>
         protected override void GetButtons()
         {
+            // ApplyAudit, CancelAudit: no framework button and no handler here
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
-              ToolButton.Refresh,ToolButton.Add,ToolButton.Modify,ToolButton.Delete, ToolButton.ApplyAudit
-                ,ToolButton.Check, ToolButton.CancelAudit
+              ToolButton.Refresh,ToolButton.Add,ToolButton.Modify,ToolButton.Delete, ToolButton.Check
             };
             this.SelfDefineButtons = new string[][]{
                 new string[]{"Submission"},new string[]{"UnSubmission"},new string[]{"Confirm"},new string[]{"AffirmCancel"}

@@ -369,14 +369,14 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             // 页面级操作功能按钮权限
+            // ExitWithBuffer: no framework button and no handler here
             CommonButtons = new ToolButton[] {
                                          ToolButton.Add,//新建
                                          ToolButton.Modify,//修改
                                          ToolButton.Save,//保存
                                          ToolButton.Delete,//删除
                                          ToolButton.Refresh,//查询
-                                         ToolButton.Confirm,//确认
-                                         ToolButton.ExitWithBuffer//退出
+                                         ToolButton.Confirm,//确认//退出
                                 };
 
             // 列表级操作功能按钮权限

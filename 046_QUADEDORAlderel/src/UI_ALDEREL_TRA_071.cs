@@ -145,13 +145,13 @@ namespace QUADEDOR.Alderel
         /// </summary>
         protected override void GetButtons()
         {
+            // Input: no framework button and no handler here
             CommonButtons = new ToolButton[]{
                 ToolButton.Refresh,
                 ToolButton.Delete,
                 ToolButton.Save,
                 ToolButton.Import,
-                ToolButton.ExportToExcel,
-                ToolButton.Input,
+                ToolButton.ExportToExcel, 
                 ToolButton.Close
             };
 

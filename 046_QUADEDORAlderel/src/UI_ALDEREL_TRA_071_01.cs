@@ -35,7 +35,7 @@ namespace QUADEDOR.Alderel
             this.Text = SOLRIFEN.UI.Global.LabelText.GetFormLayoutControlText("PreviewBCBill");
             this.PrintBCBillBEBindingSource.DataSource = masterList;
             this.ReportName = "PrintBCBill.rdlc";
-            this.PaperType = UserPaperSize.Print;
+            this.PaperType = SOLRIFEN.UI.Common.UserPaperSize.A4;
         }
 
         public UI_ALDEREL_TRA_071_01(BindingList<PrintBCBillBE> masterList, bool IsPrint)
@@ -44,7 +44,7 @@ namespace QUADEDOR.Alderel
             this.Text = SOLRIFEN.UI.Global.LabelText.GetFormLayoutControlText("PreviewBCBill");
             this.PrintBCBillBEBindingSource.DataSource = masterList;
             this.ReportName = "PrintBCBill.rdlc";
-            this.PaperType = UserPaperSize.Print;
+            this.PaperType = SOLRIFEN.UI.Common.UserPaperSize.A4;
             this.IsPrintReport = IsPrint;
         }
 

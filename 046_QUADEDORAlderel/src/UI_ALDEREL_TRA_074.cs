@@ -156,17 +156,14 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             //公共
-            CommonButtons = new ToolButton[] {
-                ToolButton.buttonExecute,
-                ToolButton.buttonPermit,
-                ToolButton.buttonCancelPermit,
+            // buttonPermit, buttonCancelPermit: no framework button and no handler here
+            CommonButtons = new ToolButton[] { 
                 ToolButton.ExportToExcel,
                 ToolButton.Help
                 };
 
-            SelfDefineButtons = new string[1][] { 
-                new string[]{ "DealGPSReturn" } 
-                };
+            SelfDefineButtons = new string[][] { 
+                new string[]{ "DealGPSReturn" }, new string[] { "buttonExecute" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -174,7 +171,7 @@ namespace QUADEDOR.Alderel
             bool result = true;
             switch (itemIndex)
             {
-                case (int)ToolButton.buttonExecute:
+                case (int)(ToolButton)92:
                     DataView();
                     break;
                 // 91 is the toolbar index of the single self-defined button "DealGPSReturn"

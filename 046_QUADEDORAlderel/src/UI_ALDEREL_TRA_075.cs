@@ -342,8 +342,7 @@ namespace QUADEDOR.Alderel
         {
             base.CommonButtons = new ToolButton[] {
                 ToolButton.Refresh,
-                ToolButton.Filter,
-                ToolButton.Format,
+                ToolButton.Filter, // Format: no framework button and no handler here
                 ToolButton.ExportToExcel,
                 ToolButton.Print,
                 ToolButton.Close,

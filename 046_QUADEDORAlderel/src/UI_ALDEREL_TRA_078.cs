@@ -212,11 +212,11 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
+            // Open: no framework button and no handler here
             CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Refresh
                                                            ,SOLRIFEN.UI.Common.ToolButton.Print
                                                            ,SOLRIFEN.UI.Common.ToolButton.Save
-                                                           ,SOLRIFEN.UI.Common.ToolButton.Open
-                                                           ,SOLRIFEN.UI.Common.ToolButton.Close
+                                                           , SOLRIFEN.UI.Common.ToolButton.Close
                                                            ,SOLRIFEN.UI.Common.ToolButton.Cancel 
                                                            ,SOLRIFEN.UI.Common.ToolButton.Refresh};
             SelfDefineButtons = new string[][] {

@@ -93,11 +93,11 @@ namespace QUADEDOR.Alderel
         //显示按钮
         protected override void GetButtons()
         {
+            // BeforePage: no framework button and no handler here
             CommonButtons = new ToolButton[]
             {
                 ToolButton.Refresh,
-                ToolButton.FirstPage,
-                ToolButton.BeforePage,
+                ToolButton.FirstPage, 
                 ToolButton.NextPage,
                 ToolButton.LastPage,
                 ToolButton.Refresh,

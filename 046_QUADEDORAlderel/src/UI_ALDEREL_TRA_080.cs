@@ -115,9 +115,10 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
+            // ButtonInverse: no framework button and no handler here
             CommonButtons = new ToolButton[]
             {
-                ToolButton.Refresh,ToolButton.CheckAll,ToolButton.ButtonInverse,
+                ToolButton.Refresh,ToolButton.CheckAll, 
                 ToolButton.UncheckAll,ToolButton.UncheckAll,ToolButton.Close,ToolButton.Print 
             };
 

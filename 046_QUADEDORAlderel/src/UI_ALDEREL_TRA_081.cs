@@ -106,10 +106,10 @@ namespace QUADEDOR.Alderel
         /// </summary>
         protected override void GetButtons()
         {
+            // Visiable: no framework button and no handler here
             CommonButtons = new ToolButton[]{
                 ToolButton.Refresh,
-                ToolButton.Print,
-                ToolButton.Visiable,
+                ToolButton.Print, 
                 ToolButton.Close
             };
             SelfDefineButtons = new string[][] {

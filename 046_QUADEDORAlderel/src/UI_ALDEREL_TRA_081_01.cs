@@ -40,7 +40,7 @@ namespace QUADEDOR.Alderel
             this.PrintProductInfoBindingSource.DataSource = slaveryList;
             //链接Report文件
             this.ReportName = "PrintTakeVichleBill.rdlc";
-            this.PaperType = SOLRIFEN.UI.Common.TDS.Global.UserPaperSize.Empty;
+            this.PaperType = SOLRIFEN.UI.Common.UserPaperSize.Other;
         }
 
         public UI_ALDEREL_TRA_081_01(BindingList<PrintTakeVichleBillBE> masterList, BindingList<PrintProductInfo> slaveryList,bool IsPrint)
@@ -51,7 +51,7 @@ namespace QUADEDOR.Alderel
             this.PrintProductInfoBindingSource.DataSource = slaveryList;
             //链接Report文件
             this.ReportName = "PrintTakeVichleBill.rdlc";
-            this.PaperType = SOLRIFEN.UI.Common.TDS.Global.UserPaperSize.Empty;
+            this.PaperType = SOLRIFEN.UI.Common.UserPaperSize.Other;
             this.IsPrintReport = IsPrint;
         }
 

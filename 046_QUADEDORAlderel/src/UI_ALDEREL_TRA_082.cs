@@ -192,7 +192,8 @@ namespace QUADEDOR.Alderel
 		#region 写死柯亮按钮
 		protected override void GetButtons()
 		{
-			CommonButtons = new ToolButton[] { ToolButton.Refresh,ToolButton.CheckAll,ToolButton.UncheckAll,ToolButton.Add,ToolButton.Delete,ToolButton.Save,ToolButton.Print,ToolButton.Close,ToolButton.Default };
+			// Default: no framework button and no handler here
+			CommonButtons = new ToolButton[] { ToolButton.Refresh,ToolButton.CheckAll,ToolButton.UncheckAll,ToolButton.Add,ToolButton.Delete,ToolButton.Save,ToolButton.Print,ToolButton.Close };
 			SelfDefineButtons = new string[][] { 
 				new string[] { "Audit" } , 
 				new string[] { "AuditCancel" } , 

@@ -275,10 +275,11 @@ namespace QUADEDOR.Alderel
       
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Execute, ToolButton.Confirm, ToolButton.ExportToExcel, ToolButton.ConfirmOne, ToolButton.Refresh, ToolButton.Close,ToolButton.ConfirmTwo};
+            // ConfirmOne, ConfirmTwo: no framework button and no handler here
+            CommonButtons = new ToolButton[] {  ToolButton.Confirm, ToolButton.ExportToExcel,  ToolButton.Refresh, ToolButton.Close};
             // The order of these entries fixes the indexes handled in ToolStripItemClick.
             // Reordering them changes which action each button runs.
-            SelfDefineButtons = new string[][] { new string[] { "HCIN" }, new string[] { "HCOut" },new string[] { "PrintHCBillDetail" },new string[] { "OpenComOfElecTag" },new string[] { "CloseComOfElecTag" } };
+            SelfDefineButtons = new string[][] { new string[] { "HCIN" }, new string[] { "HCOut" },new string[] { "PrintHCBillDetail" },new string[] { "OpenComOfElecTag" },new string[] { "CloseComOfElecTag" }, new string[] { "Execute" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -287,7 +288,7 @@ namespace QUADEDOR.Alderel
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Execute:
+                case (ToolButton)96:
                     DataView();
                     break;
                 case ToolButton.ExportToExcel:

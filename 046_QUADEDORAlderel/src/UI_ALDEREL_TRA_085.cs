@@ -547,8 +547,8 @@ namespace QUADEDOR.Alderel
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.ExportToExcel,
-            ToolButton.tbButtonExcelLead, ToolButton.tbButtonTableCustom, ToolButton.tbButtonParamCustom, ToolButton.CheckAll, ToolButton.UncheckAll };
+            // tbButtonExcelLead, tbButtonTableCustom, tbButtonParamCustom: no framework button and no handler here
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.ExportToExcel,  ToolButton.CheckAll, ToolButton.UncheckAll };
 
             this.SelfDefineButtons = new string[][] {
                 new string[]{"Assign"},

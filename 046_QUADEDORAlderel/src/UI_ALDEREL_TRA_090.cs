@@ -39,11 +39,11 @@ namespace QUADEDOR.Alderel
         {
             // Print and export go through ToolStripItemClick, which cancels them when the grid is
             // empty.
+            // Font: no framework button and no handler here
             this.CommonButtons = new ToolButton[] {                                 
 			    ToolButton.Refresh,
                 ToolButton.Print,
-                ToolButton.ExportToExcel,
-                ToolButton.Font,
+                ToolButton.ExportToExcel, 
                 ToolButton.Panel,
                 ToolButton.Help,
                 ToolButton.Close

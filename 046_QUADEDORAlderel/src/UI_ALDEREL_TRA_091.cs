@@ -46,7 +46,8 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             //本业务组件需要的按钮
-            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Refresh, SOLRIFEN.UI.Common.ToolButton.Save, SOLRIFEN.UI.Common.ToolButton.Cancel, SOLRIFEN.UI.Common.ToolButton.Refresh, SOLRIFEN.UI.Common.ToolButton.Toolbar, SOLRIFEN.UI.Common.ToolButton.Close, SOLRIFEN.UI.Common.ToolButton.Print };
+            // Toolbar: no framework button and no handler here
+            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Refresh, SOLRIFEN.UI.Common.ToolButton.Save, SOLRIFEN.UI.Common.ToolButton.Cancel, SOLRIFEN.UI.Common.ToolButton.Refresh,  SOLRIFEN.UI.Common.ToolButton.Close, SOLRIFEN.UI.Common.ToolButton.Print };
             //本业务组件除了常规的按钮外，自定义的按钮定义
             this.SelfDefineButtons = new string[][] { new string[] { "PrintContent" }, new string[] { "PrintTakeBill" } };
         }

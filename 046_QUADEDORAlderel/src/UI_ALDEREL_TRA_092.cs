@@ -44,11 +44,11 @@ namespace QUADEDOR.Alderel
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Stop, ToolButton.Abrogate, ToolButton.Delete, ToolButton.Print, ToolButton.ExportToExcel, ToolButton.Close };
+            this.CommonButtons = new ToolButton[] { ToolButton.Save,  ToolButton.Delete, ToolButton.Print, ToolButton.ExportToExcel, ToolButton.Close };
 
             // These two custom buttons arrive in ToolStripItemClick as indices 91 and 92, in this
             // order.
-            this.SelfDefineButtons = new string[][] { new string[] { "PrintContent" }, new string[] { "PrintTakeBill" } };
+            this.SelfDefineButtons = new string[][] { new string[] { "PrintContent" }, new string[] { "PrintTakeBill" }, new string[] { "Stop" }, new string[] { "Abrogate" } };
         }
 
         #region 实现按钮的功能
@@ -69,7 +69,7 @@ namespace QUADEDOR.Alderel
                     break;
 
 
-                case ToolButton.Stop:
+                case (ToolButton)93:
                     if (dgvMaintain.RowCount == 0)
                     {
                         return false;
@@ -77,7 +77,7 @@ namespace QUADEDOR.Alderel
 
                     break;
 
-                case ToolButton.Abrogate:
+                case (ToolButton)94:
                     if (dgvMaintain.RowCount == 0)
                     {
                         return false;

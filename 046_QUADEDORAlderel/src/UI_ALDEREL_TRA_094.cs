@@ -108,8 +108,9 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
+            // Visual: no framework button and no handler here
             CommonButtons = new ToolButton[]{
-                ToolButton.Refresh,ToolButton.CheckAll,ToolButton.UncheckAll,ToolButton.Print,ToolButton.ExportToExcel,ToolButton.Refresh,ToolButton.Visual,ToolButton.Save,ToolButton.Close
+                ToolButton.Refresh,ToolButton.CheckAll,ToolButton.UncheckAll,ToolButton.Print,ToolButton.ExportToExcel,ToolButton.Refresh, ToolButton.Save,ToolButton.Close
                 
             };
 

@@ -55,8 +55,9 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
+            // Scale: no framework button and no handler here
             CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.Print,
-                ToolButton.Preview, ToolButton.Refresh,ToolButton.Scale,ToolButton.CheckAll };
+                ToolButton.Preview, ToolButton.Refresh, ToolButton.CheckAll };
         }
         protected override bool ToolStripItemClick(int itemIndex)
         {

@@ -65,7 +65,8 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Modify, ToolButton.Delete, ToolButton.Refresh, ToolButton.Save, ToolButton.Cancel, ToolButton.CopyRecord, ToolButton.buttonSaveAsNew, ToolButton.buttonStop, ToolButton.Close, ToolButton.Panel };
+            // buttonSaveAsNew, buttonStop: no framework button and no handler here
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Modify, ToolButton.Delete, ToolButton.Refresh, ToolButton.Save, ToolButton.Cancel, ToolButton.CopyRecord,  ToolButton.Close, ToolButton.Panel };
         }
 
         /// <summary>

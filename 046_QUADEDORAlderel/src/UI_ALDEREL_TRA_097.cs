@@ -79,17 +79,11 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
+            // Browse_Edit, Edit_Browse, Browse_Add, Edit_Add, Add_Edit, Multi, SingleMulti: no framework button and no handler here
             CommonButtons = new ToolButton[] { ToolButton.Refresh, 
                                                  ToolButton.Add,
-                                                 ToolButton.Delete,
-                                                 ToolButton.Browse_Edit, 
-                                                 ToolButton.Edit_Browse,
-                                                 ToolButton.Save,
-                                                 ToolButton.Browse_Add ,
-                                                 ToolButton.Edit_Add,
-                                                 ToolButton.Add_Edit,
-                                                 ToolButton.Multi,
-                                                 ToolButton.SingleMulti
+                                                 ToolButton.Delete, 
+                                                 ToolButton.Save
             };
         }
 

@@ -197,7 +197,7 @@ namespace QUADEDOR.Alderel
         private void UI_ALDEREL_TRA_098_Load(object sender, EventArgs e)
         {
             this.dtcBeginDate.ControlValue =
-                   GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DateRealize);
+                   GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
             this.dtcEndDate.ControlValue = GlobalClass.GetSysDate();
             this.dgvLeft.SetDataSource("DO_PRINTTAKEVICHLEBILL");
             this.dgvRight.TransGroup = "SPTWHJOB";

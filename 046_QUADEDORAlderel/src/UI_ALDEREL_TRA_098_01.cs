@@ -114,7 +114,7 @@ namespace QUADEDOR.Alderel
             this.PrintTakeVichleBillBEBindingSource.DataSource = masterList;
             this.PrintProductInfoBindingSource.DataSource = slaveryList;
             ReportName = "PrintTakeVichleBill.rdlc";
-            PaperType = UserPaperSize.DeliveryBill;
+            PaperType = SOLRIFEN.UI.Common.UserPaperSize.Other;
         }
 
         public UI_ALDEREL_TRA_098_01(BindingList<PrintTakeVichleBillBE> masterList, BindingList<PrintProductInfo> slaveryList, bool IsPrint)
@@ -124,7 +124,7 @@ namespace QUADEDOR.Alderel
             this.PrintTakeVichleBillBEBindingSource.DataSource = masterList;
             this.PrintProductInfoBindingSource.DataSource = slaveryList;
             ReportName = "PrintTakeVichleBill.rdlc";
-            PaperType = UserPaperSize.DeliveryBill;
+            PaperType = SOLRIFEN.UI.Common.UserPaperSize.Other;
             IsPrintReport = IsPrint;
         }
         #endregion
@@ -138,7 +138,7 @@ namespace QUADEDOR.Alderel
             switch (toolButton)
             {
                 // Void closes the preview and tells the caller whether printing happened.
-                case ToolButton.Void:
+                case (ToolButton)91 /* Void: not built by this screen */:
                     this.DialogResult = print;
                     break;
                 default:

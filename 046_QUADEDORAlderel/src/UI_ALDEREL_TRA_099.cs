@@ -266,7 +266,7 @@ namespace QUADEDOR.Alderel
 
             //收集数据
             //运输类型
-            List<string> strTransport = this.cobSPTTRSPORTCLASS.ControlValueString;
+            List<string> strTransport = this.cobSPTTRSPORTCLASS.GetControlValueString();
             // With no transport type ticked, the search falls back to "02" and "04", the same pair
             // MyInit ticks by default, rather than searching with no type at all.
             if (strTransport.Count == 0)

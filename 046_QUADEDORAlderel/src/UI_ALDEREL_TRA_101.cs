@@ -100,7 +100,9 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             //设置公用按钮的状态
-            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Separate,ToolButton.Refresh, ToolButton.Close, ToolButton.Separate };
+            // Separate: no framework button and no handler here
+            // Separate: no framework button and no handler here
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Refresh, ToolButton.Close };
             //增加的按钮
             SelfDefineButtons = new string[][] { new string[] { "ExecuteOutOfStore", LabelText.GetLanguageText(785990) } }; 
             

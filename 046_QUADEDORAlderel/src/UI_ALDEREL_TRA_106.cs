@@ -165,9 +165,10 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
+            // ASCExcel, TemplateExcel: no framework button and no handler here
             CommonButtons = new ToolButton[] {
                 ToolButton.Refresh, ToolButton.Delete, ToolButton.CheckAll, ToolButton.Cancel,
-                ToolButton.Save, ToolButton.ASCExcel, ToolButton.TemplateExcel,
+                ToolButton.Save, 
                 ToolButton.Import,ToolButton.Close};
 
             SelfDefineButtons = new string[][]{
@@ -716,11 +717,11 @@ namespace QUADEDOR.Alderel
                 }
                 // If the group is neither of these two, rpttype stays "" and is passed to the
                 // dialog that way.
-                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == Global.CustGroup.SYRIRO)
+                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == Global.CustGroup.Unknown)
                 {
                     rpttype = "PrintPrepareBill.rdlc";
                 }
-                else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == Global.CustGroup.JQ)
+                else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == Global.CustGroup.FAWJQ)
                 {
                     rpttype = "PrintPrepareBill_JQ.rdlc";
                 }

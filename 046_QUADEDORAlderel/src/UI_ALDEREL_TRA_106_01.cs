@@ -61,12 +61,11 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
+            // ToolButtonRedo, ToolButtonPaste: no framework button and no handler here
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
             SOLRIFEN.UI.Common.ToolButton.Cancel,
-            SOLRIFEN.UI.Common.ToolButton.Refresh,
-            SOLRIFEN.UI.Common.ToolButton.ToolButtonRedo,
-            SOLRIFEN.UI.Common.ToolButton.CopyRecord,
-            SOLRIFEN.UI.Common.ToolButton.ToolButtonPaste,
+            SOLRIFEN.UI.Common.ToolButton.Refresh, 
+            SOLRIFEN.UI.Common.ToolButton.CopyRecord, 
             SOLRIFEN.UI.Common.ToolButton.Cancel,
             SOLRIFEN.UI.Common.ToolButton.Help
             };

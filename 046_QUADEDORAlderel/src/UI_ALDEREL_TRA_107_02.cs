@@ -40,8 +40,8 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
+            // ToolButtonSeperator: no framework button and no handler here
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { 
-                SOLRIFEN.UI.Common.ToolButton.ToolButtonSeperator,
                 SOLRIFEN.UI.Common.ToolButton.Close,
                 SOLRIFEN.UI.Common.ToolButton.ExportToExcel,
                 SOLRIFEN.UI.Common.ToolButton.ExportToExcel,

@@ -104,13 +104,14 @@ namespace QUADEDOR.Alderel
         {
             this.CommonButtons = new ToolButton[]{
                 ToolButton.Close,
-                ToolButton.ExportToExcel,
-                ToolButton.buttonReportSetup,
+                ToolButton.ExportToExcel, 
                 ToolButton.Preview,
                 ToolButton.Print,
                 ToolButton.Save,
                 ToolButton.Refresh
                 };
+            // buttonReportSetup: no framework button; the screen builds it itself (self-defined from index 91)
+            this.SelfDefineButtons = new string[][] { new string[] { "buttonReportSetup" } };
         }
 
         /// <summary>
@@ -128,7 +129,7 @@ namespace QUADEDOR.Alderel
                     // Only Save passes its own result back to the toolbar; every other button ends
                     // with true.
                     return DoSave();
-                case ToolButton.buttonReportSetup:
+                case (ToolButton)91:
                     this.dgvMain.SetPanel();
                     break;
                 case SOLRIFEN.UI.Common.ToolButton.Preview:

@@ -58,15 +58,14 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             //设定参照模式的ToolStrip
+            // iSNORModifiedShow, iSINORPageNavigate: no framework button and no handler here
             CommonButtons = new ToolButton[] {ToolButton.Add,
                                                                 ToolButton.Modify,
                                                                 ToolButton.Refresh,
                                                                 ToolButton.Save,
                                                                 ToolButton.Refresh,
                                                                 ToolButton.Close,
-                                                                ToolButton.Delete,
-                                                                ToolButton.iSNORModifiedShow,
-                                                                ToolButton.iSINORPageNavigate,
+                                                                ToolButton.Delete, 
                                                                 ToolButton.Close,
             };
             // Each inner array defines one self-defined toolbar button; the single

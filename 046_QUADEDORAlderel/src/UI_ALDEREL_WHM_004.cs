@@ -1374,7 +1374,7 @@ namespace QUADEDOR.Alderel
             bFalg = parameterValue == "0";
             this.ChangeToolStripButtonVisible("GetData", bFalg);
             //是否显示 通报单号
-            if (RunTimeInformation.CustGroupFlag == CustGroup.WELRATIX)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 qsExportBillNOM.Visible = true;
                 qsExportBillNOQ.Visible = true;
@@ -1429,7 +1429,7 @@ namespace QUADEDOR.Alderel
             chkAutoAssignLocate.Visible = bFalg;
             // For this customer group the location-board checkbox starts unchecked even though
             // spot assignment is on.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.eAtSZ)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 chkPrintWHLocatePanel.Checked = false;
             }
@@ -1757,7 +1757,8 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Save, ToolButton.Close, ToolButton.efunExpert, ToolButton.Browse, ToolButton.Print, ToolButton.efunQueryExport };
+            // efunExpert, efunQueryExport: no framework button and no handler here
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Save, ToolButton.Close,  ToolButton.Browse, ToolButton.Print };
             this.SelfDefineButtons = new string[][] { new string[] { "StartToReadCard" }, new string[] { "StopReadCard" }, new string[] { "OpenComOfElecTag" }, new string[] { "CloseComOfElecTag" }, new string[] { "GetData" }, new string[] { "VPrintWLP" }
             };
         }

@@ -67,8 +67,8 @@ namespace QUADEDOR.Alderel
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[]{
-                ToolButton.buttonSingle,
+            // buttonSingle: no framework button and no handler here
+            this.CommonButtons = new ToolButton[]{ 
                 ToolButton.Close
             };
 

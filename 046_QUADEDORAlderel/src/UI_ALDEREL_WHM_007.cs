@@ -46,6 +46,7 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
 
+            // TBAttachment, TBMaximize: no framework button and no handler here
             CommonButtons = new ToolButton[] { 
                 ToolButton.Add, 
                 ToolButton.Modify, 
@@ -54,10 +55,8 @@ namespace QUADEDOR.Alderel
                 ToolButton.CopyRecord, 
                 ToolButton.Cancel,
                 ToolButton.Refresh , 
-                ToolButton.TBAttachment,
                 ToolButton.Print,
-                ToolButton.Preview,
-                 ToolButton.TBMaximize,
+                ToolButton.Preview, 
                 ToolButton.Close };
 
             SelfDefineButtons = new string[][] {

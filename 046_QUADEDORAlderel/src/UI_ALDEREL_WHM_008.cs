@@ -55,16 +55,15 @@ namespace QUADEDOR.Alderel
 
 		protected override void GetButtons()
 		{
+			// BrowseOption, ClearOrderColumn: no framework button and no handler here
 			this.CommonButtons = new ToolButton[]
 			{
 				ToolButton.Refresh,
 				ToolButton.Save,
 				ToolButton.Print,
-				ToolButton.ExportToExcel,
-				ToolButton.BrowseOption,
+				ToolButton.ExportToExcel, 
 				ToolButton.Cancel,
-				ToolButton.Browse,
-				ToolButton.ClearOrderColumn
+				ToolButton.Browse
 			};
 			this.SelfDefineButtons = new string[][]
 			{
@@ -204,7 +203,7 @@ namespace QUADEDOR.Alderel
 						}
 						// This runs only after every batch succeeds. If a later batch fails, the
 						// earlier batches are already saved but the grid keeps their old IDs.
-						base.SetValueToGrid<FlatcarScoreDC>(modifiedRows2, "ID");
+						base.SetValueToGrid(modifiedRows2, "ID");
 					}
 					catch (Exception ex)
 					{

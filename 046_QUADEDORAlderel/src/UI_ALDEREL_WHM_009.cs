@@ -80,11 +80,11 @@ namespace QUADEDOR.Alderel {
         }
 
         protected override void GetButtons() {
+            // ExitRow: no framework button and no handler here
             CommonButtons = new ToolButton[]{
                     ToolButton.Refresh
                     ,ToolButton.Save,ToolButton.ExportToExcel
-                    , ToolButton.ExitRow                    
-                    ,ToolButton.Close
+                    , ToolButton.Close
             };
 
             SelfDefineButtons = new string[][]{

@@ -130,7 +130,7 @@ namespace QUADEDOR.Alderel
 			ToolButton ToolButton = (ToolButton)itemIndex;
 
 
-			if (ToolButton == ToolButton.buttonRefresh)
+			if (ToolButton == ToolButton.Refresh)
 			{
 				result = this.Refresh_Click();
 			}
@@ -210,7 +210,7 @@ namespace QUADEDOR.Alderel
 					}
 					else if (datasource.Count > 0)
 					{
-						this.SetValueToGrid<iwp.MesVehicle>(datasource, "ID");
+						this.SetValueToGrid(datasource, "ID");
 						iwp.MesVehicle mesVehicle = datasource[0];
 						AddNewRowToBottomGrid(mesVehicle);
 					}

@@ -119,13 +119,13 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             //取得使用的按键
+            // Pre: no framework button and no handler here
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
                     SOLRIFEN.UI.Common.ToolButton.Add,                  
                     SOLRIFEN.UI.Common.ToolButton.CopyRecord,
                     SOLRIFEN.UI.Common.ToolButton.Save,
                     SOLRIFEN.UI.Common.ToolButton.Refresh,
-                    SOLRIFEN.UI.Common.ToolButton.FirstRecord ,
-                    SOLRIFEN.UI.Common.ToolButton.Pre,
+                    SOLRIFEN.UI.Common.ToolButton.FirstRecord , 
                     SOLRIFEN.UI.Common.ToolButton.NextRecord ,                   
                     SOLRIFEN.UI.Common.ToolButton.LastRecord,
                     SOLRIFEN.UI.Common.ToolButton.Help,

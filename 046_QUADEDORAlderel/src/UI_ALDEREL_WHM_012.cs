@@ -106,7 +106,8 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Modify, ToolButton.Save, ToolButton.Cancel,ToolButton.cProperty, ToolButton.Browse };
+            // cProperty: no framework button and no handler here
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Modify, ToolButton.Save, ToolButton.Cancel,  ToolButton.Browse };
             this.SelfDefineButtons = new string[][] { new string[] { "Save" }, new string[] { "StartToReadCard" }, new string[] { "StopReadCard" } };
         }
 
@@ -238,7 +239,7 @@ namespace QUADEDOR.Alderel
                         {
                             // Rows are matched on "ID", so the saved vehicle's row in the upper
                             // grid is refreshed in place.
-                            this.SetValueToGrid<MesVehicle>(BLMesVehilce, "ID");
+                            this.SetValueToGrid(BLMesVehilce, "ID");
 
                             // Only the first returned vehicle is appended to the bottom grid.
                             MesVehicle mvehicle = BLMesVehilce[0];
@@ -550,7 +551,7 @@ namespace QUADEDOR.Alderel
             // inside the filter. A null code becomes an empty pattern. No wildcard is added, so
             // like matches the whole code.
             string tipConditonString = "vdriver like '" + (vDriver ?? string.Empty).Replace("'", "''") + "'";
-            DataSet ds = SOLRIFEN.UI.Global.CommonControlSource.GetDataSourceByTipId("23952", DataSetMinCount.OnlyOneRow, tipConditonString, new string[] { RunTimeInformation.CompanyId.ToString(), RunTimeInformation.Language });
+            DataSet ds = SOLRIFEN.UI.Global.CommonControlSource.GetDataSourceByTipId("23952", 1, tipConditonString, new string[] { RunTimeInformation.CompanyId.ToString(), RunTimeInformation.Language });
             if (ds == null)
             {
                 return;

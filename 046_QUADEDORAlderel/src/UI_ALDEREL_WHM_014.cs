@@ -61,7 +61,8 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Validate, ToolButton.Cancel, ToolButton.Close };
+            // Validate: no framework button and no handler here
+            this.CommonButtons = new ToolButton[] { ToolButton.Save,  ToolButton.Cancel, ToolButton.Close };
             this.SelfDefineButtons = new string[][]{
                 new string[]{"Fulfill"},
                 new string[]{"CancelFulfill"},

@@ -73,11 +73,11 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
 
-            this.CommonButtons = new ToolButton[] {ToolButton.Save, ToolButton.btnRevert, ToolButton.Refresh, ToolButton.Delete, 
+            this.CommonButtons = new ToolButton[] {ToolButton.Save,  ToolButton.Refresh, ToolButton.Delete, 
                 ToolButton.ExportToExcel, ToolButton.Preview, ToolButton.Print, ToolButton.Close};
             //增加五个自定义按钮："AddOfflineCard"——录入
             //                      "ModifyProductCode"——变更车型号
-            this.SelfDefineButtons = new string[][] { new string[] { "AddOfflineCard" }, new string[] { "SelectExcel" }, new string[] { "ExecuteImport" }, new string[] { "ModifyProductCode" }, new string[] { "pivotalPiece" } };
+            this.SelfDefineButtons = new string[][] { new string[] { "AddOfflineCard" }, new string[] { "SelectExcel" }, new string[] { "ExecuteImport" }, new string[] { "ModifyProductCode" }, new string[] { "pivotalPiece" }, new string[] { "btnRevert" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -88,7 +88,7 @@ namespace QUADEDOR.Alderel
                 case ToolButton.Add:
                     result = Do_Add();
                     break;
-                case ToolButton.btnRevert:
+                case (ToolButton)96:
                     // Rebinds the last list bound through SetMaintainDataSource. Edits made to
                     // those same objects since binding are not undone by this call.
                     SetMaintainDataSource(this.listOfflineCard);
@@ -227,7 +227,7 @@ namespace QUADEDOR.Alderel
                     res = client.SaveOfflineCard(ref list, productCorpID, loginKey);
                     // The list comes back by ref from the service and is written into the grid by
                     // matching VIN. Because of that match, VINs must be unique within one save.
-                    this.SetValueToGrid<QUADEDOR.Proxy.InWarehouseProxy.OfflineCard>(list, "VVin");
+                    this.SetValueToGrid(list, "VVin");
                     if (res)
                     {
                         // Refreshing after a successful save replaces the grid with server data.

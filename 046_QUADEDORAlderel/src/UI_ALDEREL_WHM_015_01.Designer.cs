@@ -73,7 +73,7 @@ namespace QUADEDOR.Alderel
             this.qsCountry.DisplayOnly = true;
             this.qsCountry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsCountry.Enabled = false;
-            this.qsCountry.ErroCode = SOLRIFEN.UI.ErrorCode.Success;
+            this.qsCountry.ErroCode = 0; // SOLRIFEN.UI.ErrorCode.Success: ErroCode is an int, 0 for success
             this.qsCountry.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsCountry.IsShowError = true;
             this.qsCountry.LabelWidth = 80;
@@ -97,7 +97,7 @@ namespace QUADEDOR.Alderel
             this.qsExportBillNO.ControlLabel = "[*通报单号]";
             this.qsExportBillNO.DisplayOnly = false;
             this.qsExportBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
-            this.qsExportBillNO.ErroCode = SOLRIFEN.UI.ErrorCode.Success;
+            this.qsExportBillNO.ErroCode = 0; // SOLRIFEN.UI.ErrorCode.Success: ErroCode is an int, 0 for success
             this.qsExportBillNO.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsExportBillNO.IsShowError = true;
             this.qsExportBillNO.LabelWidth = 80;
@@ -124,7 +124,7 @@ namespace QUADEDOR.Alderel
             this.cobProductCorp.DisplayOnly = false;
             this.cobProductCorp.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cobProductCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
-            this.cobProductCorp.ErroCode = SOLRIFEN.UI.ErrorCode.Success;
+            this.cobProductCorp.ErroCode = 0; // SOLRIFEN.UI.ErrorCode.Success: ErroCode is an int, 0 for success
             this.cobProductCorp.LabelWidth = 80;
             this.cobProductCorp.LanguageColumn = "VProductCorp";
             this.cobProductCorp.LanguageTable = "UI_ALDEREL_SRH_042";

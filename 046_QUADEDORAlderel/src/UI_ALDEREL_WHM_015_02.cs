@@ -30,7 +30,7 @@ namespace QUADEDOR.Alderel
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.TOP:                //新增
+                case ToolButton.Add:                //新增
                     returnValue = this.AddRow();
                     break;
                 case ToolButton.Delete:             //删除
@@ -178,8 +178,8 @@ namespace QUADEDOR.Alderel
         }
         protected override void GetButtons()
         {
-            base.CommonButtons = new System.Enum[] {   //添加组件默认提供的按钮 详见帮助文档的枚举   ToolButton
-                            SOLRIFEN.UI.Common.ToolButton.TOP, //新增
+            base.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {   //添加组件默认提供的按钮 详见帮助文档的枚举   ToolButton
+                            SOLRIFEN.UI.Common.ToolButton.Add, //新增
                             SOLRIFEN.UI.Common.ToolButton.Delete, //删除
                             SOLRIFEN.UI.Common.ToolButton.Save, //新增示例
                             SOLRIFEN.UI.Common.ToolButton.Close, //退出
@@ -188,7 +188,7 @@ namespace QUADEDOR.Alderel
                          };
             //添加自定义的按钮
             base.SelfDefineButtons = new string[][]{
-                            new string[]{ SOLRIFEN.UI.Common.ToolButton.SELF_96.ToString()} 
+                            new string[]{ "SELF_96"} 
                         };
         }
 
@@ -288,7 +288,7 @@ namespace QUADEDOR.Alderel
                         // SetValueToGrid then copies the returned IDs back by the "ID" key, so
                         // later deletes of the saved rows reach the server.
                         client.SaveOfflineCardKeySPA(ref offlineCardKeySPALists, this.loginkey);
-                        base.SetValueToGrid<OfflineCardKeySPA>(offlineCardKeySPALists, "ID");
+                        base.SetValueToGrid(offlineCardKeySPALists, "ID");
                     }
 
                 }

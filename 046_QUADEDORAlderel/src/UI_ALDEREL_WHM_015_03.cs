@@ -61,9 +61,9 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] 
-            {ToolButton.Template,ToolButton.Modify,ToolButton.Close};
+            { ToolButton.Modify,ToolButton.Close};
             //自定义按钮,tooltip->选择文件导入
-            SelfDefineButtons = new string[][] { new string[] { "ExecuteImport" } };
+            SelfDefineButtons = new string[][] { new string[] { "ExecuteImport" }, new string[] { "Template" } };
         }
 
          /// <summary>
@@ -83,7 +83,7 @@ namespace QUADEDOR.Alderel
             bool blnNeedRefresh=false;
             switch ((ToolButton)itemIndex)
             {
-               case ToolButton.Template:
+               case (ToolButton)92:
                    this.dgvMaintain.SetPanel();
                    break;
                case ToolButton.Close:

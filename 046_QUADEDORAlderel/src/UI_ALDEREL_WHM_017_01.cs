@@ -145,7 +145,8 @@ namespace QUADEDOR.Alderel
         #endregion
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[]{ToolButton.Save,ToolButton.Refresh,ToolButton.Design,ToolButton.Switch,ToolButton.ShowTrans,ToolButton.ShowInfo,ToolButton.Close,ToolButton.Help};
+            // Design, Switch, ShowTrans, ShowInfo: no framework button and no handler here
+            this.CommonButtons = new ToolButton[]{ToolButton.Save,ToolButton.Refresh, ToolButton.Close,ToolButton.Help};
 
             // Keep this order in step with indexes 91 to 93 in ToolStripItemClick.
             this.SelfDefineButtons = new string[][] { new string[] { "SelectAll" }, new string[] { "CanleAll" },new string[] { "ReCheck" } };

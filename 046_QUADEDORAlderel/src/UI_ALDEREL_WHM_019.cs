@@ -191,19 +191,19 @@ namespace QUADEDOR.Alderel
                 default :
                     // The four self-defined buttons map to RESERVE1..RESERVE4 in the order given
                     // in SelfDefineButtons: check all, uncheck all, lock all, unlock all.
-                    if (itemIndex==(int)ToolButton.RESERVE1)
+                    if (itemIndex==91)
                     {
                         dgvMaintain.SelectAllRow(true);
                     }
-                    else if (itemIndex == (int)ToolButton.RESERVE2)
+                    else if (itemIndex == 92)
                     {
                         dgvMaintain.SelectAllRow(false);
                     }
-                    else if (itemIndex == (int)ToolButton.RESERVE3)
+                    else if (itemIndex == 93)
                     {
                         LockALL();
                     }
-                    else if (itemIndex == (int)ToolButton.RESERVE4)
+                    else if (itemIndex == 94)
                     {
                         UnLockALL();
                     }

@@ -174,7 +174,7 @@ namespace QUADEDOR.Alderel
             // For a sale-office user, nOfficeId is set to the user's A10 organisation only when
             // IsOperatorRelatingSaleOffice returns false; otherwise it stays 0 and is passed as
             // "0".
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.SaleOffice)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
             {
                 personOrgDealer = D.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "A10");
                 decimal whichOrgFlag = 0;

@@ -39,13 +39,13 @@ namespace QUADEDOR.Alderel
         {
             // The toolbar order here sets which buttons appear. Their indices arrive in
             // ToolStripItemClick as ToolButton values.
+            // UserSet: no framework button and no handler here
             base.CommonButtons = new ToolButton[] {
                 ToolButton.Browse,
                 ToolButton.ExportToExcel,
                 ToolButton.Print,
                 ToolButton.Log,
-                ToolButton.Cancel,
-                ToolButton.UserSet,
+                ToolButton.Cancel, 
                 ToolButton.Refresh };
         }
 

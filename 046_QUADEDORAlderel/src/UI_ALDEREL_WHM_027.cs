@@ -30,7 +30,9 @@ namespace QUADEDOR.Alderel
         //初始化工具栏按钮
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.ceFirstQuery, ToolButton.Cancel, ToolButton.Refresh, ToolButton.Close,ToolButton.Panel, ToolButton.Save,ToolButton.Delete };
+            CommonButtons = new ToolButton[] {  ToolButton.Cancel, ToolButton.Refresh, ToolButton.Close,ToolButton.Panel, ToolButton.Save,ToolButton.Delete };
+            // ceFirstQuery: no framework button; the screen builds it itself (self-defined from index 91)
+            this.SelfDefineButtons = new string[][] { new string[] { "ceFirstQuery" } };
         }
         //单击工具栏按钮响应
         protected override bool ToolStripItemClick(int itemIndex)
@@ -38,7 +40,7 @@ namespace QUADEDOR.Alderel
             ToolButton tempButton = (ToolButton)itemIndex;
             switch (tempButton)
             {
-                case ToolButton.ceFirstQuery:
+                case (ToolButton)91:
                     {
                         DataView();
                     }

@@ -144,9 +144,9 @@ namespace QUADEDOR.Alderel
 
             // The order of this array sets the toolbar buttons. ToolStripItemClick maps the
             // clicked index back to ToolButton values.
-            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Save, ToolButton.Setting, ToolButton.ExportToExcel, ToolButton.Preview, ToolButton.Print, ToolButton.Help, ToolButton.Close };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Save,  ToolButton.ExportToExcel, ToolButton.Preview, ToolButton.Print, ToolButton.Help, ToolButton.Close };
             //定义自定义按钮
-            this.SelfDefineButtons = new string[][] { new string[] { "PrintOutOfStoreBill" } /* 打印出库单*/ };
+            this.SelfDefineButtons = new string[][] { new string[] { "PrintOutOfStoreBill" } /* 打印出库单*/, new string[] { "Setting" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -155,7 +155,7 @@ namespace QUADEDOR.Alderel
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Setting:
+                case (ToolButton)92:
                     {
                         if (vWhichPanel == "dgvWarehouseJobM")
                         {
@@ -351,7 +351,7 @@ namespace QUADEDOR.Alderel
         {
             // Only this customer group gets a printed handover bill. For every other group the
             // call does nothing.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.CustGroupSyriro_Jinan)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
             {
                 PrintReport printReport = new PrintReport();
                 printReport.PrintOutWHHandOverP_FAWJF(vTJobNO);

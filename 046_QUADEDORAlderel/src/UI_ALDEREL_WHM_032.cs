@@ -54,7 +54,8 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.btnSeparator, ToolButton.Refresh, ToolButton.Add, ToolButton.Save, ToolButton.Cancel, ToolButton.Close };
+            // btnSeparator: no framework button and no handler here
+            CommonButtons = new ToolButton[] {  ToolButton.Refresh, ToolButton.Add, ToolButton.Save, ToolButton.Cancel, ToolButton.Close };
             SelfDefineButtons = new string[][] { new string[] { "Save" }, new string[] { "ImportFromExcel" } };
         }
 
@@ -201,7 +202,7 @@ namespace QUADEDOR.Alderel
                 }
                 // Only reached when every row passes. The grid then holds the converted rows that
                 // ImportExcel will read back.
-                var offlineCardList = dataTable.ReConvert<OfflineCard>();
+                var offlineCardList = SOLRIFEN.UI.Common.I.PublicFunctions.PublicClass.ReConvert<OfflineCard>(dataTable);
                 dgvMaintain.SetDataSource<OfflineCard>("UI_ALDEREL_WHM_032", offlineCardList);
             }
             catch (Exception ex)

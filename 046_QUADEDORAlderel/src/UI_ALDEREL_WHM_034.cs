@@ -196,7 +196,7 @@ namespace QUADEDOR.Alderel
                     break;
                 case ToolButton.Preview:
                     break;
-                case ToolButton.BillMessage:
+                case (ToolButton)91 /* BillMessage: not built by this screen */:
                     break;
             }
 

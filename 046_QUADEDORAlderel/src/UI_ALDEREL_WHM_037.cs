@@ -117,13 +117,13 @@ namespace QUADEDOR.Alderel
         #region "初始化工具栏按钮"
         protected override void GetButtons()
         {
+            // SSTSPBROWSE_JUMPTOBROWSE: no framework button and no handler here
             this.CommonButtons = new ToolButton[]  { 
                 ToolButton.Add,       //增加
                 ToolButton.Refresh,     //查询
                 ToolButton.Save,      //保存
                 ToolButton.Delete,    //删除
-                ToolButton.Close ,     //退出
-                ToolButton.SSTSPBROWSE_JUMPTOBROWSE,    //跳转到修改
+                ToolButton.Close ,     //退出     //跳转到修改
                 ToolButton.Cancel ,   //取消
                 ToolButton.Modify,       //修改
                 ToolButton.CopyRecord,          //复制

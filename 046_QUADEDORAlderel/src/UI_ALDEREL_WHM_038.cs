@@ -97,7 +97,7 @@ namespace QUADEDOR.Alderel
             qsNWHID.BindingSource("5847", value, "NMPhysicalWHID", "VPhysicalWHText", "vphysicalwh");
             // The default start date comes from the system date moved by one day in TruncDateTime,
             // and the end date is today, so the first query covers a short recent range.
-            dtdappdateQ.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), DateTimeType.AddDay);
+            dtdappdateQ.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), DateTimeType.DayEnd);
             dtend.ControlValue = SOLRIFEN.UI.Global.GlobalClass.GetSysDate();
             SetToolButtonVisble();
             SetCobVFINISHSTATEQ();

@@ -163,12 +163,12 @@ namespace QUADEDOR.Alderel
         /// </summary>
         protected override void GetButtons()
         {
+            // buttonSingle: no framework button and no handler here
             this.CommonButtons = new ToolButton[]{
             ToolButton.Save,
             ToolButton.Add,
             ToolButton.Refresh,
-            ToolButton.Delete,
-            ToolButton.buttonSingle,
+            ToolButton.Delete, 
             ToolButton.Close 
             };
 

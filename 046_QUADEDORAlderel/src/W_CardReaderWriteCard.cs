@@ -104,11 +104,11 @@ namespace QUADEDOR.Alderel
         /// </summary>
         private bool WriteCard_New()
         {
-            if (RunTimeInformation.CustGroupFlag == CustGroup.TJ)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.TJFAW)
             {
                 return WriteCard_New_TJ();
             }
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.GM)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.FAWGM)
             {
                 return WriteCard_New_GM();
             }
@@ -117,11 +117,11 @@ namespace QUADEDOR.Alderel
 
         private bool WriteCard_Change()
         {
-            if (RunTimeInformation.CustGroupFlag == CustGroup.TJ)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.TJFAW)
             {
                 return WriteCard_Change_TJ();
             }
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.GM)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.FAWGM)
             {
                 return WriteCard_Change_GM();
             }
@@ -506,7 +506,7 @@ namespace QUADEDOR.Alderel
         /// </summary>
         private bool btnConnectSeries_ButtonClick(object sender, EventArgs e)
         {
-            if (RunTimeInformation.CustGroupFlag == CustGroup.TJ)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.TJFAW)
             {
                 if (this.cardMaker == null)
                     this.cardMaker = new QUADEDOR_ClientCard();
@@ -516,7 +516,7 @@ namespace QUADEDOR.Alderel
                         return false;
                 }
             }
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.GM)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.FAWGM)
             {
                 if (this.rficHelper == null)
                     this.rficHelper = new GH_RFIC_Card();
@@ -534,14 +534,14 @@ namespace QUADEDOR.Alderel
         /// </summary>
         private bool btnCloseCOM_ButtonClick(object sender, EventArgs e)
         {
-            if (RunTimeInformation.CustGroupFlag == CustGroup.TJ)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.TJFAW)
             {
                 if (this.cardMaker != null)
                 {
                     this.cardMaker.CloseDevice();
                 }
             }
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.GM)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.FAWGM)
             {
                 if (this.rficHelper != null)
                 {

@@ -473,7 +473,7 @@ namespace QUADEDOR.Alderel
             this.dtOffLineDate.TabStop = false;
             this.dtOffLineDate.TipID = 0;
             this.dtOffLineDate.ToolTip = "";
-            this.dtOffLineDate.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtOffLineDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // W_RemardCard
             // 

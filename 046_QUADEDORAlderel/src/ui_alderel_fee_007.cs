@@ -111,7 +111,7 @@ namespace QUADEDOR.Alderel
 
             this.qsVPhysicalWHQ.BindingSource("6860", new string[] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString(), RunTimeInformation.CustomerGroupID.ToString() }, "NPhysicalWHID", "vphysicalwhtext", "vphysicalwh");
             // The default range runs from the start of today up to the current time.
-            this.dtEnd.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DateAndTime);
+            this.dtEnd.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayEnd);
             this.dtBegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
             // The cutoff date defaults far in the future, so the expiry filter excludes nothing
             // until the user changes it.

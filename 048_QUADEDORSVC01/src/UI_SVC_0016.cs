@@ -81,12 +81,13 @@ namespace QUADEDOR.SVC01
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.Delete
-                , ToolButton.buttonUndelete, ToolButton.ModifyLog, ToolButton.ExportToExcel, ToolButton.Panel
+                , ToolButton.ModifyLog, ToolButton.ExportToExcel, ToolButton.Panel
                 , ToolButton.Print, ToolButton.Preview   
             };
 
             this.SelfDefineButtons = new string[][] {new string[]{"Query"},
-                                                         new string[]{"ImportFromExcel"}                
+                                                         new string[]{"ImportFromExcel"},
+                                                         new string[]{"buttonUndelete"} // no framework button: built by the screen
                                                          
                                                          };
         }
@@ -256,7 +257,7 @@ namespace QUADEDOR.SVC01
                 ChangeToolStripButtonEnabled(ToolButton.Add, false);
                 ChangeToolStripButtonEnabled(ToolButton.Save, false);
                 ChangeToolStripButtonEnabled(ToolButton.Delete, false);
-                ChangeToolStripButtonEnabled(ToolButton.buttonUndelete, false);
+                ChangeToolStripButtonEnabled("buttonUndelete", false);
                 ChangeToolStripButtonEnabled("ImportFromExcel", false);
                 ChangeToolStripButtonEnabled("Query", false);
                 txtVSvcAreaName.Visible = true;

@@ -125,9 +125,11 @@ namespace QUADEDOR.SVC01
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolStripEnum[]{
-                ToolStripEnum.vbtQuery, ToolStripEnum.vbtExportXLS, 
-                ToolStripEnum.vbtPrint,ToolStripEnum.vbtPrintView,ToolStripEnum.vbtPageSetting,ToolStripEnum.vbtClose,ToolStripEnum.TestDataSource};
+            this.CommonButtons = new ToolButton[]{
+                ToolButton.Refresh, ToolButton.ExportToExcel, 
+                ToolButton.Print,ToolButton.Preview,ToolButton.Panel,ToolButton.Close};
+            // TestDataSource: no framework button, built by the screen
+            this.SelfDefineButtons = new string[][] { new string[] { "TestDataSource" } };
         }
         
         protected override bool ToolStripItemClick(int toolIndex)
@@ -136,7 +138,7 @@ namespace QUADEDOR.SVC01
 
             // The query runs only when the base class handled the click successfully and the
             // button was Query.
-            if (result && toolIndex == (int) ToolStripEnum.vbtQuery)
+            if (result && toolIndex == (int) ToolButton.Refresh)
             {
                 result = this.DoQuery();
             }

@@ -217,7 +217,7 @@ namespace QUADEDOR.SVC01
             }
             // Only rows whose values changed are returned, so rows never touched are ignored even
             // when ticked by default.
-            List<DataRow> dataRowList = this.dgvSTSPBrowse.GetModifiedDataRow(true);
+            List<DataRow> dataRowList = this.dgvSTSPBrowse.GetModifiedDataRow();
 
             BindingList<AssignOverDeductSTDBE> listAdd = new BindingList<AssignOverDeductSTDBE>();
             BindingList<AssignOverDeductSTDBE> listDel = new BindingList<AssignOverDeductSTDBE>();

@@ -69,8 +69,8 @@ namespace QUADEDOR.SVC01
         #region 重写
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Restore, ToolButton.Save, ToolButton.Cancel, ToolButton.Delete, ToolButton.Add, ToolButton.Browse,  ToolButton.Insert };
-            this.SelfDefineButtons = new string[][] { new string[] { "SvcMaintainItemDetail" }, new string[] { "log" } };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Save, ToolButton.Cancel, ToolButton.Delete, ToolButton.Add, ToolButton.Browse,  ToolButton.Insert };
+            this.SelfDefineButtons = new string[][] { new string[] { "SvcMaintainItemDetail" }, new string[] { "log" }, new string[] { "Restore" } }; // Restore: no framework button, built as the third self-defined one (93)
         }
 
         protected override bool ToolStripItemClick(int toolIndex)
@@ -83,7 +83,7 @@ namespace QUADEDOR.SVC01
                 {
                     // Restore puts back the standard's header values given to the constructor. It
                     // does not change any data already loaded in the grid.
-                    case ToolButton.Restore:
+                    case (ToolButton)93: // Restore
                         this.txtVMntnStd.ControlValue = this.l_vitemCode;
                         this.txtVStdName.ControlValue = this.l_vitemDesc;
                         this.numNMntnTime.ControlValue = this.l_nMntnTime;
@@ -98,7 +98,7 @@ namespace QUADEDOR.SVC01
                         l_blnRet = SaveData();
                         break;
 
-                    case ToolButton.None:
+                    case (ToolButton)0: // None
 
                         break;
 

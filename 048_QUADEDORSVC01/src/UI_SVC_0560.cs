@@ -116,7 +116,6 @@ namespace QUADEDOR.SVC01
             //新增、查询、修改、 删除、保存；首页、上页、下页、末页。
             this.CommonButtons = new ToolButton[]{ToolButton.Add,
                 ToolButton.Refresh, ToolButton.Modify, ToolButton.Save,
-                ToolButton.buttonReject, ToolButton.buttonUnapproved,
                 ToolButton.FirstRecord, ToolButton.PrevRecord, ToolButton.Delete,
                 ToolButton.NextRecord, ToolButton.LastRecord, ToolButton.Print, ToolButton.ExportToExcel
                };
@@ -137,7 +136,9 @@ namespace QUADEDOR.SVC01
                 //确认退回  
                 new string[]{ "ConfirmReturn" },
                 //审核取消  
-            new string[]{ "AuditCancel" }
+            new string[]{ "AuditCancel" },
+            // buttonReject, buttonUnapproved: no framework buttons, built by the screen (99, 100)
+            new string[]{ "buttonReject" }, new string[]{ "buttonUnapproved" }
             };
         }
 
@@ -846,9 +847,9 @@ namespace QUADEDOR.SVC01
                 this.ChangeToolStripButtonVisible(ToolButton.Print, true);
                 this.ChangeToolStripButtonVisible(ToolButton.ExportToExcel, true);
                 //审核
-                this.ChangeToolStripButtonVisible(ToolButton.buttonReject, false);
+                this.ChangeToolStripButtonVisible("buttonReject", false);
                 //审批
-                this.ChangeToolStripButtonVisible(ToolButton.buttonUnapproved, false);
+                this.ChangeToolStripButtonVisible("buttonUnapproved", false);
                 //申请
                 this.ChangeToolStripButtonVisible("Audit2", false);
                 //提交
@@ -889,9 +890,9 @@ namespace QUADEDOR.SVC01
                 this.ChangeToolStripButtonVisible(ToolButton.Print, true);
                 this.ChangeToolStripButtonVisible(ToolButton.ExportToExcel, true);
                 //审核
-                this.ChangeToolStripButtonVisible(ToolButton.buttonReject, true);
+                this.ChangeToolStripButtonVisible("buttonReject", true);
                 //审批
-                this.ChangeToolStripButtonVisible(ToolButton.buttonUnapproved, true);
+                this.ChangeToolStripButtonVisible("buttonUnapproved", true);
                 //申请
                 this.ChangeToolStripButtonVisible("Audit2", false);
                 //提交

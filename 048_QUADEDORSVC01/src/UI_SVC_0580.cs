@@ -40,7 +40,7 @@ namespace QUADEDOR.SVC01
                 ChangeToolStripButtonVisible(ToolButton.Cancel, false);
                 ChangeToolStripButtonVisible(ToolButton.Insert, true);
                 ChangeToolStripButtonVisible(ToolButton.Refresh, false);
-                ChangeToolStripButtonVisible(ToolButton.PrintInquire, false);
+                ChangeToolStripButtonVisible("PrintInquire", false);
                 ChangeToolStripButtonVisible(ToolButton.Save, true);
                 ChangeToolStripButtonVisible(ToolButton.Insert, true);
                 ChangeToolStripButtonVisible(ToolButton.Check, false);
@@ -48,7 +48,7 @@ namespace QUADEDOR.SVC01
                 ChangeToolStripButtonVisible(ToolButton.PrevRecord, true);
                 ChangeToolStripButtonVisible(ToolButton.NextRecord, true);
                 ChangeToolStripButtonVisible(ToolButton.LastRecord, true);
-                ChangeToolStripButtonVisible(ToolButton.Progress, false);
+                ChangeToolStripButtonVisible("Progress", false);
                 ChangeToolStripButtonVisible(ToolButton.Browse, false);
                 ChangeToolStripButtonVisible("Audit2", false);
                 ChangeToolStripButtonVisible("commit", false);
@@ -65,7 +65,7 @@ namespace QUADEDOR.SVC01
                 ChangeToolStripButtonVisible(ToolButton.Cancel, false);
                 ChangeToolStripButtonVisible(ToolButton.Insert, true);
                 ChangeToolStripButtonVisible(ToolButton.Refresh, true);
-                ChangeToolStripButtonVisible(ToolButton.PrintInquire, false);
+                ChangeToolStripButtonVisible("PrintInquire", false);
                 ChangeToolStripButtonVisible(ToolButton.Save, true);
                 ChangeToolStripButtonVisible(ToolButton.Insert, true);
                 ChangeToolStripButtonVisible(ToolButton.Check, false);
@@ -73,7 +73,7 @@ namespace QUADEDOR.SVC01
                 ChangeToolStripButtonVisible(ToolButton.PrevRecord, true);
                 ChangeToolStripButtonVisible(ToolButton.NextRecord, true);
                 ChangeToolStripButtonVisible(ToolButton.LastRecord, true);
-                ChangeToolStripButtonVisible(ToolButton.Progress, true);
+                ChangeToolStripButtonVisible("Progress", true);
                 ChangeToolStripButtonVisible(ToolButton.Browse, true);
                 // Audit2, Return and Refuse are offered only on the maintain tab, where a single
                 // record is open.

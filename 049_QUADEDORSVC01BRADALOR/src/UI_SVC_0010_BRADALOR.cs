@@ -196,7 +196,7 @@ namespace QUADEDOR.SVC01.BRADALOR
         protected override void MyInit()
         {
             base.MyInit();
-            FormSize = FormMeasure.Covered;
+            FormSize = FormMeasure.Max;
             Load += new EventHandler(UI_SVC_0010_BRADALOR_Load);
         }
 

@@ -33,7 +33,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             ZoneType single = base.GetSingleDC<ZoneType>();
             // Opens the detail form only for a saved zone type (ID above zero) and only when the
             // maintain group is not in an edit state; otherwise nothing opens.
-            if ((single.ID > 0M) && (this.gpbSTSPMaintain.RecordState == ContainerState.NONE))
+            if ((single.ID > 0M) && (this.gpbSTSPMaintain.RecordState == ContainerState.NotModify))
             {
                 UI_SVC_0177_BRADALOR form = new UI_SVC_0177_BRADALOR(single);
                 base.PopUpForm(form);

@@ -87,7 +87,7 @@ namespace QUADEDOR.SVC01.BRADALOR
             QUADEDOR.Proxy.MaintainMasterDataSVCProxy.MaintainStandardBE oSTDP = this.GetSingleDC<MaintainStandardBE>();
             // Returns false without opening the dialog when no standard is loaded (ID 0) or the
             // current row is not in the Browsed state.
-            if ((oSTDP.ID == 0) || (this.CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.Browsed))
+            if ((oSTDP.ID == 0) || (this.CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.NotModify))
             {
                 return false;
             }

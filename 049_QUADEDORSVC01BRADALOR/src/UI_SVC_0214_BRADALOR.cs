@@ -137,7 +137,7 @@ namespace QUADEDOR.SVC01.BRADALOR
         {
             this.CommonButtons = new ToolButton[] { ToolButton.Save,ToolButton.Add,
                 ToolButton.CopyRecord,ToolButton.Delete, ToolButton.Print,ToolButton.Close,
-                ToolButton.ExportToExcel,ToolButton.Refresh, ToolButton.User3};
+                ToolButton.ExportToExcel,ToolButton.Refresh};
             //自定义按钮
             this.SelfDefineButtons = new string[][] {
                 new string[]{
@@ -161,7 +161,7 @@ namespace QUADEDOR.SVC01.BRADALOR
                     // Any other button is matched against the User3 index, which is listed in
                     // CommonButtons in GetButtons, so that click starts the Excel import. The
                     // import shows its own messages, and this method still returns true for it.
-                    int ctrlIndex = (int)ToolButton.User3;
+                    int ctrlIndex = 91; // User3: no framework button; the import is the self-defined ImportFromExcel button (91)
                     if (itemIndex == ctrlIndex++)
                     {
                         this.DoImpExcel();
@@ -304,7 +304,7 @@ namespace QUADEDOR.SVC01.BRADALOR
 
                                 DataSet dsReturn = new DataSet();
                                 decimal key = 0;
-                                SVCHelper.ImpExcelDataSet(ds, ref dsReturn, P_StandardSVCFunName.P_SVC01_IMPORT_MNTNSTD_XC, ref key, vDataObj, true);
+                                SVCHelper.ImpExcelDataSet(ds, out dsReturn, P_StandardSVCFunName.P_SVC01_IMPORT_MNTNSTD_XC, ref key, vDataObj, true);
                             }
                         }
                         finally

@@ -9,6 +9,7 @@ using SOLRIFEN.UI.Common.TDS;
 using QUADEDOR.Proxy;
 using System.Data.SqlClient;
 using QUADEDOR.Proxy.MaintainMasterDataSVCProxy;
+using MaintainSVCProxy = QUADEDOR.Proxy.MaintainSVCProxy;
 
 namespace QUADEDOR.SVC02
 {
@@ -61,7 +62,7 @@ namespace QUADEDOR.SVC02
         {
             logineky = GetLoginKey<QUADEDOR.Proxy.MaintainMasterDataSVCProxy.LoginKey>();
             this.PrimaryKey = "ID";
-            this.SelectedStyle = STStyle.OnlyDP;
+            this.SelectedStyle = STStyle.STDP;
             this.HasRetrievePanel = false;
             // The first query waits for Load, when the form and grid exist.
             this.Load += new EventHandler(UI_SVC_2000_1_Load);
@@ -77,14 +78,14 @@ namespace QUADEDOR.SVC02
         {
             this.CommonButtons = new ToolButton[] {        
                                                     ToolButton.Save,   
-                                                    ToolButton.OutPut, 
+                                                    ToolButton.ExportToExcel, 
                                                     ToolButton.Close, 
-                                                    ToolButton.RelationReplace,
                                                     ToolButton.Confirm,
                                                    };
 
             this.SelfDefineButtons = new string[][] {                
                             new string[]{ "Confirm" },
+                            new string[]{ "RelationReplace" },
                 };
 
         }

@@ -544,7 +544,7 @@ namespace QUADEDOR.SVC02
                 this.ChangeToolStripButtonVisible("Picture", false);
                 this.ChangeToolStripButtonVisible("log", false);
 
-                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.TB_SAVE, true);
+                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Save, true);
 
                 if (vPersonFlag == "0")//服务站
                 {
@@ -555,7 +555,7 @@ namespace QUADEDOR.SVC02
                     this.ChangeToolStripButtonVisible("AuditMore", true);
                 }
 
-                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.TB_DELETE, true);
+                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Delete, true);
 
                 this.ShowWorkFlowBar = false;
             }
@@ -571,9 +571,9 @@ namespace QUADEDOR.SVC02
                 this.ChangeToolStripButtonVisible("Picture", true);
                 this.ChangeToolStripButtonVisible("log", true);
 
-                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.TB_SAVE, false);
+                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Save, false);
                 this.ChangeToolStripButtonVisible("AuditMore", false);
-                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.TB_DELETE, false);
+                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Delete, false);
                 this.ShowWorkFlowBar = true;
 
                 SetWorkFolwButtonEnable();
@@ -1316,9 +1316,9 @@ namespace QUADEDOR.SVC02
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.TB_SAVE, ToolButton.TB_DELETE,
-                                               ToolButton.TB_PrintPerview, ToolButton.TB_PRINT,
-                                               ToolButton.TB_EXIT, ToolButton.TB_UNLOCK};
+            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Delete,
+                                               ToolButton.Preview, ToolButton.Print,
+                                               ToolButton.Close};
 
             SelfDefineButtons = new string[][]{             
             new string[] { "AuditMore" },    //内容审核
@@ -1327,7 +1327,8 @@ namespace QUADEDOR.SVC02
             new string[] { "NextRecord" },   //下一页
             new string[] { "LastRecord" },    //末页
                 new string[]{"Picture"},
-                new string[]{"log"}
+                new string[]{"log"},
+                new string[]{"Unlock"}
         };
         }
         #endregion
@@ -1342,7 +1343,7 @@ namespace QUADEDOR.SVC02
             // entries in order, from AuditMore to log. Reordering that array changes which action
             // each index runs.
             var btn = (ToolButton)itemIndex;
-            if (btn == ToolButton.TB_SAVE)      //保存
+            if (btn == ToolButton.Save)      //保存
             {
                 return this.DoSave();
             }
@@ -1396,7 +1397,7 @@ namespace QUADEDOR.SVC02
                 // the end of its day, so the range includes both days in full. For example, the
                 // 1st to the 15th covers 1st 00:00 to 15th end of day.
                 DateTime dDmntnBegin = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtBegin.ControlValueDateTime,
-                     SOLRIFEN.UI.Global.DateTimeType.DayStart);
+                     SOLRIFEN.UI.Global.DateTimeType.DayBegin);
                 DateTime dDmntnEnd = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtEnd.ControlValueDateTime,
                      SOLRIFEN.UI.Global.DateTimeType.DayEnd);
                 string sState = cobState.ControlValueString;

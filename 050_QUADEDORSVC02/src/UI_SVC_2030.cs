@@ -168,7 +168,7 @@ namespace QUADEDOR.SVC02
                 {
                     // The lookup result is only read positionally, by column index, so the column
                     // order of the "25593" source must stay stable.
-                    ds = CommonControlSource.GetDataSourceByTipId("25593", VIN);
+                    ds = CommonControlSource.GetDataSourceByTipId("25593", new string[] { VIN });
                     if (ds != null && ds.Tables.Count > 0)
                     {
                         if (ds.Tables[0].Rows.Count > 0)
@@ -430,8 +430,8 @@ namespace QUADEDOR.SVC02
 
                 // The range is stretched to the start of the begin date and the end of the end
                 // date, so orders on both boundary days are included.
-                DateTime dtBegin = this.dtBgeinDate.ControlValueDateTime.TruncDateTime(DateTimeType.DayBegin);
-                DateTime dtEnd = this.dtEndDate.ControlValueDateTime.TruncDateTime(DateTimeType.DayEnd);
+                DateTime dtBegin = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(this.dtBgeinDate.ControlValueDateTime, DateTimeType.DayBegin);
+                DateTime dtEnd = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(this.dtEndDate.ControlValueDateTime, DateTimeType.DayEnd);
                 string strBillNo = this.txtBillNo.ControlValueString;
                 string vstatus = this.cobState.ControlValueString;
                 try

@@ -405,7 +405,7 @@ namespace QUADEDOR.SVC02
         /// </summary>
         void GetMntnMode()
         {
-            using (QUADEDOR.Proxy.SystemSvcProxy.SystemSvcClient scClient = QUADEDOR.Proxy.ProxyInstance.GetSystemSvcClient())
+            using (QUADEDOR.Proxy.SystemSvcProxy.SystemClient scClient = QUADEDOR.Proxy.ProxyInstance.GetSystemSvcClient())
             {
 
                 // Only the parameter lookup sets sModul; the SystemSvc client opened around it is
@@ -518,7 +518,7 @@ namespace QUADEDOR.SVC02
                 workFlowBar.WKInit(this.TransCode, loginkey.OperatorId, "SVCB210C", "A", null);
             }
 
-            string[] aquiryBystate = workFlowBar.PrepareWKState;
+            string aquiryBystate = workFlowBar.PrepareWKState;
 
             BindingList<QUADEDOR.Proxy.CommonServiceProxy.DataDictionaryItemDC> lPrepareWKState = new BindingList<QUADEDOR.Proxy.CommonServiceProxy.DataDictionaryItemDC>();
             BindingList<QUADEDOR.Proxy.CommonServiceProxy.DataDictionaryItemDC> lPrepareWKCancelState = new BindingList<QUADEDOR.Proxy.CommonServiceProxy.DataDictionaryItemDC>();

@@ -108,9 +108,8 @@ namespace QUADEDOR.SVC02
             return result;
         }
 
-        protected override void ToolStripItemClick(string itemName)
+        protected virtual void ToolStripItemClick(string itemName)
         {
-            base.ToolStripItemClick(itemName);
             switch (itemName)
             {
                 case "CorrEngineNO":

@@ -37,7 +37,7 @@ namespace QUADEDOR.SVC02
             // "ID" matches the data column of the hidden nudID control, which is how the selected
             // row is identified.
             base.PrimaryKey = "ID";
-            base.SelectedStyle = STStyle.One;
+            base.SelectedStyle = STStyle.STSP;
         }
         #endregion
 
@@ -49,7 +49,7 @@ namespace QUADEDOR.SVC02
                                 {
                                     ToolButton.Add,
                                     ToolButton.Save,
-                                    ToolButton.Reset,
+                                    ToolButton.Cancel,
                                     ToolButton.Delete,
                                     ToolButton.Close
                                 };
@@ -94,7 +94,7 @@ namespace QUADEDOR.SVC02
         /// 会处理所有未在工具栏统一事件处理中已处理的自定义按钮事件
         /// </summary>
         /// <param name="itemName">按钮的ItemName属性</param>
-        protected override void ToolStripItemClick(string itemName)
+        protected virtual void ToolStripItemClick(string itemName)
         {
             switch (itemName)
             {

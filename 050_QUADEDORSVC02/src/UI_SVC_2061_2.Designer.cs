@@ -135,7 +135,7 @@ namespace QUADEDOR.SVC02
             this.nudNMainID.ControlLabel = "";
             this.nudNMainID.DecimalPlaces = 2;
             this.nudNMainID.DisplayOnly = false;
-            this.nudNMainID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditOnly;
+            this.nudNMainID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudNMainID.ErroCode = 0;
             this.nudNMainID.LabelWidth = 20;
             this.nudNMainID.LanguageColumn = "";
@@ -169,7 +169,7 @@ namespace QUADEDOR.SVC02
             this.nudID.ControlLabel = "ID";
             this.nudID.DecimalPlaces = 2;
             this.nudID.DisplayOnly = false;
-            this.nudID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditOnly;
+            this.nudID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudID.ErroCode = 0;
             this.nudID.LabelWidth = 20;
             this.nudID.LanguageColumn = "";
@@ -220,7 +220,7 @@ namespace QUADEDOR.SVC02
             this.qsNStop.SubordinateLength = 105;
             this.qsNStop.TabIndex = 12;
             this.qsNStop.TabStop = false;
-            this.qsNStop.validType = SOLRIFEN.UI.UserControls.ValidType.NULL;
+            this.qsNStop.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dtcDStop
             // 
@@ -254,7 +254,7 @@ namespace QUADEDOR.SVC02
             this.chkVStop.ControlDataCol = "VStop";
             this.chkVStop.ControlLabel = "停用标识1";
             this.chkVStop.DisplayOnly = false;
-            this.chkVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditOnly;
+            this.chkVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkVStop.ErroCode = 0;
             this.chkVStop.LabelLeft = false;
             this.chkVStop.LabelWidth = 100;
@@ -265,7 +265,7 @@ namespace QUADEDOR.SVC02
             this.chkVStop.Name = "chkVStop";
             this.chkVStop.Size = new System.Drawing.Size(92, 27);
             this.chkVStop.TabIndex = 10;
-            this.chkVStop.validType = SOLRIFEN.UI.UserControls.ValidType.NULL;
+            this.chkVStop.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtVMANo
             // 
@@ -304,7 +304,7 @@ namespace QUADEDOR.SVC02
             this.qsInst.ControlDataCol = "NInstID|VInstCode|VInstName";
             this.qsInst.ControlLabel = "商代处1";
             this.qsInst.DisplayOnly = false;
-            this.qsInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditOnly;
+            this.qsInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsInst.ErroCode = 0;
             this.qsInst.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsInst.IsShowError = true;
@@ -320,7 +320,7 @@ namespace QUADEDOR.SVC02
             this.qsInst.Size = new System.Drawing.Size(352, 27);
             this.qsInst.SubordinateLength = 146;
             this.qsInst.TabIndex = 15;
-            this.qsInst.validType = SOLRIFEN.UI.UserControls.ValidType.NULL;
+            this.qsInst.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsInstQ
             // 
@@ -331,7 +331,7 @@ namespace QUADEDOR.SVC02
             this.qsInstQ.ControlDataCol = "NInstID|VInstCode|VInstName";
             this.qsInstQ.ControlLabel = "商代处1";
             this.qsInstQ.DisplayOnly = false;
-            this.qsInstQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditOnly;
+            this.qsInstQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsInstQ.ErroCode = 0;
             this.qsInstQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsInstQ.IsShowError = true;
@@ -347,7 +347,7 @@ namespace QUADEDOR.SVC02
             this.qsInstQ.Size = new System.Drawing.Size(352, 27);
             this.qsInstQ.SubordinateLength = 146;
             this.qsInstQ.TabIndex = 16;
-            this.qsInstQ.validType = SOLRIFEN.UI.UserControls.ValidType.NULL;
+            this.qsInstQ.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsNDLR
             // 
@@ -358,7 +358,7 @@ namespace QUADEDOR.SVC02
             this.qsNDLR.ControlDataCol = "NDLR|VDLRName|VDLR";
             this.qsNDLR.ControlLabel = "服务站1";
             this.qsNDLR.DisplayOnly = false;
-            this.qsNDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditOnly;
+            this.qsNDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDLR.ErroCode = 0;
             this.qsNDLR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDLR.IsShowError = true;
@@ -374,7 +374,7 @@ namespace QUADEDOR.SVC02
             this.qsNDLR.Size = new System.Drawing.Size(352, 27);
             this.qsNDLR.SubordinateLength = 146;
             this.qsNDLR.TabIndex = 16;
-            this.qsNDLR.validType = SOLRIFEN.UI.UserControls.ValidType.NULL;
+            this.qsNDLR.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SVC_2061_2
             // 

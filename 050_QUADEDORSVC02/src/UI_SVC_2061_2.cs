@@ -29,7 +29,7 @@ namespace QUADEDOR.SVC02
         {
             InitializeComponent();
             PrimaryKey = "ID";
-            SelectedStyle = STStyle.OnlyByBrowse;
+            SelectedStyle = STStyle.STSP;
         }
 
         protected override void GetButtons()
@@ -38,9 +38,9 @@ namespace QUADEDOR.SVC02
             {
                 ToolButton.Save,     
                 ToolButton.Delete,
-                ToolButton.buttonModifyLog,
+                ToolButton.ModifyLog,
                 ToolButton.Cancel,
-                ToolButton.buttonRefresh,
+                ToolButton.Refresh,
                 ToolButton.Close,
                 ToolButton.Add,
                 ToolButton.Refresh
@@ -63,7 +63,7 @@ namespace QUADEDOR.SVC02
                 case ToolButton.Delete:
                     issucceed = DoDelete();
                     break;
-                case ToolButton.buttonModifyLog:
+                case ToolButton.ModifyLog:
                     issucceed = DoModifyLog();
                     break;
                  
@@ -72,7 +72,7 @@ namespace QUADEDOR.SVC02
             return issucceed;
         }
 
-        protected override void ToolStripItemClick(string itemName)
+        protected virtual void ToolStripItemClick(string itemName)
         {
             switch (itemName)
             {
@@ -98,7 +98,7 @@ namespace QUADEDOR.SVC02
             // Tip 141981 fills dtInst, which backs both office pickers and is also handed to the
             // import check form, so it must be loaded before DoQuery or any import.
             string tipId = "141981";//根据TIP编号绑定商代处数据到tip控件
-            DataSet dsResult = SOLRIFEN.UI.Global.CommonControlSource.GetDataSourceByTipId(tipId, loginkey.LanguageCode, loginkey.CompanyId.ToString());
+            DataSet dsResult = SOLRIFEN.UI.Global.CommonControlSource.GetDataSourceByTipId(tipId, new string[] { loginkey.LanguageCode, loginkey.CompanyId.ToString() });
             dtInst = dsResult.Tables[0];
             qsInstQ.BindingSource(dtInst, "ID", "vInstName", "vInstCode");
             qsInst.BindingSource(dtInst, "ID", "vInstName", "vInstCode");

@@ -11,6 +11,7 @@ using QUADEDOR.SVCCommon;
 using QUADEDOR.SYS03;
 using QUADEDOR.SYS03.Public;
 using QUADEDOR.SVC03;
+using AdjustRepairBillSVC = QUADEDOR.Proxy.AdjustRepairBillSVC;
 
 namespace QUADEDOR.SVC02
 {
@@ -33,7 +34,7 @@ namespace QUADEDOR.SVC02
             base.OnLoad(e);
             // dtNDLR is filled only on load, so loginkey must be assigned before the form is shown
             // or this dereference fails.
-            dtNDLR = SOLRIFEN.UI.Global.CommonControlSource.GetDataSourceByTipId("26978", loginkey.CompanyId.ToString(), loginkey.LanguageCode).Tables[0];
+            dtNDLR = SOLRIFEN.UI.Global.CommonControlSource.GetDataSourceByTipId("26978", new string[] { loginkey.CompanyId.ToString(), loginkey.LanguageCode }).Tables[0];
         }
 
         protected override Dictionary<string, Type> CreateCheckColumns()

@@ -156,7 +156,7 @@ namespace QUADEDOR.SVC02.BRADALOR
             this.numID.ControlLabel = "申请单ID1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modiedity;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -178,7 +178,7 @@ namespace QUADEDOR.SVC02.BRADALOR
             this.numID.TabIndex = 0;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Required;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             this.numID.Visible = false;
             // 
             // dtcDOPRT
@@ -386,7 +386,7 @@ namespace QUADEDOR.SVC02.BRADALOR
             this.rtxtAppRsn.ControlDataCol = "VRSN";
             this.rtxtAppRsn.ControlLabel = "申请原因1";
             this.rtxtAppRsn.DisplayOnly = false;
-            this.rtxtAppRsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modiedity;
+            this.rtxtAppRsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtxtAppRsn.ErroCode = 0;
             this.rtxtAppRsn.ForceLengthLimit = false;
             this.rtxtAppRsn.LabelWidth = 100;

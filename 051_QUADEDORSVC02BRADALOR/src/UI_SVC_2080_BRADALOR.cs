@@ -46,7 +46,7 @@ namespace QUADEDOR.SVC02.BRADALOR
             // "ID" matches the numID data column and the ID checks in save and the workflow
             // handlers.
             PrimaryKey = "ID";
-            SelectedStyle = STMM.STStyle.DGVRetrieve;
+            SelectedStyle = STMM.STStyle.STSP;
             HasRetrievePanel = false;
             ShowWorkFlowBar = true;
             
@@ -66,7 +66,7 @@ namespace QUADEDOR.SVC02.BRADALOR
 
         private void GetInitDate()
         {
-            GlobalClassTDS.GetSvcBranchAndDealer(ref l_dcDealer, ref l_dcBranch);
+            GlobalClassTDS.GetSvcBranchAndDealer(out l_dcDealer, out l_dcBranch);
             // Fills the state combo box from the SPEMNTNBILLSTATE dictionary.
             cobVFINISHSTATE.BindingSource("SPEMNTNBILLSTATE");
         }
@@ -81,9 +81,9 @@ namespace QUADEDOR.SVC02.BRADALOR
                                               ToolButton.Save,
                                               ToolButton.Delete,
                                               ToolButton.Close,
-                                              ToolButton.buttonImportable,
+                                              ToolButton.Import,
                                               ToolButton.ExportToExcel,
-                                              ToolButton.buttonMaintained,
+                                              ToolButton.Maintain,
                                               ToolButton.Refresh 
                                           };
         }
@@ -203,7 +203,7 @@ namespace QUADEDOR.SVC02.BRADALOR
 
                     QUADEDOR.Proxy.ImpExcelWithDataSetSVCProxy.LoginKey LgKey = GetLoginKey<QUADEDOR.Proxy.ImpExcelWithDataSetSVCProxy.LoginKey>();
                     string lVengineno = txtVENGINENO.ControlValueString;
-                    VVehicle.LoadVehicleInfoByVinForXC(SVCHelper.GetNewVin(lVengineno), "0", LgKey, ref lVehicleInfo, ref IsExists);
+                    VVehicle.LoadVehicleInfoByVinForXC(SVCHelper.GetNewVin(lVengineno), "0", LgKey, out lVehicleInfo, out IsExists);
                     
                     // IsExists stays 0 when no vehicle matches; returning false stops the save,
                     // and the field is cleared for a new entry.
@@ -291,7 +291,7 @@ namespace QUADEDOR.SVC02.BRADALOR
             }
             else
             {
-                rtxtAppRsn.EditMode = ControlEditMode.Modiedity;
+                rtxtAppRsn.EditMode = ControlEditMode.AnyEdit;
             }
             return lResult;
         }

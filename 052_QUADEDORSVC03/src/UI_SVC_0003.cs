@@ -198,7 +198,7 @@ namespace QUADEDOR.SVC03
 						FaultSpaLabel labelDC = PublicClass.ReConvert<FaultSpaLabel>(ds.Tables[0].Rows[0]);
 						// The row is added keyed on VBarcode, so that column identifies a label
 						// within the grid.
-						this.dgvMaintain.AddRowToGridView<FaultSpaLabel>(labelDC, "VBarcode");
+						this.dgvMaintain.AddRowToGridView<FaultSpaLabel>(labelDC, ContainerState.Add, "VBarcode");
 					} else {
 						result = false;
 					}

@@ -316,7 +316,7 @@ namespace QUADEDOR.SVC03
 
             loginKey = GetLoginKey<LoginKey>();
 
-            this.Text = LabelText.GetToolButtonText(ToolButton.AssignDlr.ToString());
+            this.Text = LabelText.GetToolButtonText("AssignDlr");
 
             // The campaign item list is scoped to nSvcHq, and the dealer list to the operator, the
             // company and nSvcArea. Both values must be set before MyInit runs, which is why the
@@ -383,9 +383,9 @@ namespace QUADEDOR.SVC03
         protected override void GetButtons()
         {
             // BatchSave is declared as a self-defined button in addition to the common buttons.
-            CommonButtons = new ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Close, SOLRIFEN.UI.Common.ToolButton.Refresh, SOLRIFEN.UI.Common.ToolButton.Save, ToolButton.Distribute };
+            CommonButtons = new ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Close, SOLRIFEN.UI.Common.ToolButton.Refresh, SOLRIFEN.UI.Common.ToolButton.Save};
             SelfDefineButtons = new string[][] {
-                    new string[] { "BatchSave"}
+                    new string[] { "BatchSave"}, new string[] { "Distribute" }
                 };
 
            

@@ -91,15 +91,12 @@ namespace QUADEDOR.SVC03
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.buttonItem1,          
+            CommonButtons = new ToolButton[] {           
                                               ToolButton.Insert,
                                               ToolButton.Save,
                                               ToolButton.Refresh,
                                               ToolButton.MultiLanguage,
                                               ToolButton.ModifyLog,
-                                              ToolButton.buttonItemSelf1,
-                                              ToolButton.buttonItemSelf2,
-                                              ToolButton.buttonItemSelf3,
                                               ToolButton.Cancel,
                                               ToolButton.Close};
 

@@ -70,11 +70,11 @@ namespace QUADEDOR.SVC03
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.UnRedLine:
+                case ToolButton.UncheckAll:
                     this.dgvMaintain.SelectAllRow(false);//取消选中            
                     return true;
 
-                case ToolButton.RedLine:
+                case ToolButton.CheckAll:
                     this.dgvMaintain.SelectAllRow(true);//选中
                     return true;
 

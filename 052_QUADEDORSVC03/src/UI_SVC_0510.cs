@@ -84,7 +84,7 @@ namespace QUADEDOR.SVC03
         protected override void GetButtons()
         {
             base.CommonButtons = new ToolButton[] { 
-                ToolButton.btnSepCommon, ToolButton.Save, ToolButton.Delete, ToolButton.Browse, ToolButton.ExportToExcel, ToolButton.Import, ToolButton.Print, ToolButton.Close
+                ToolButton.Save, ToolButton.Delete, ToolButton.Browse, ToolButton.ExportToExcel, ToolButton.Import, ToolButton.Print, ToolButton.Close
              };
             // The four entries appear to line up with item indexes 91 to 94 in ToolStripItemClick:
             // Assign1 → 91, In → 92, SeeLog → 93, ExcelModel → 94. Reordering this list would then

@@ -47,7 +47,7 @@ namespace QUADEDOR.SVC03
             // name, not by a ToolButton value.
             if (ACTION_BE.VACTSTATUS == "20")
             {
-                this.ChangeToolStripButtonEnabled(SOLRIFEN.UI.Common.ToolButton.btnGetDataFromRM, false);
+                this.ChangeToolStripButtonEnabled("btnGetDataFromRM", false);
                 this.ChangeToolStripButtonEnabled(SOLRIFEN.UI.Common.ToolButton.Delete, false);
                 this.ChangeToolStripButtonEnabled(SOLRIFEN.UI.Common.ToolButton.Refresh, false);
                 this.ChangeToolStripButtonEnabled(SOLRIFEN.UI.Common.ToolButton.Save, false);
@@ -60,7 +60,6 @@ namespace QUADEDOR.SVC03
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {
-                ToolButton.btnGetDataFromRM,
                  ToolButton.Delete,
                   ToolButton.Refresh,
                 ToolButton.Add,
@@ -69,7 +68,7 @@ namespace QUADEDOR.SVC03
                 ToolButton.UncheckAll
             };
             this.SelfDefineButtons = new string[][] {
-                 new string[]{ "ImportFromExcel" }
+                 new string[]{ "ImportFromExcel" }, new string[] { "btnGetDataFromRM" }
             };
         }
         protected override bool ToolStripItemClick(int itemIndex)

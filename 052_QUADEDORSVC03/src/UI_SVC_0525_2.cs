@@ -126,7 +126,7 @@ namespace QUADEDOR.SVC03
                     // the first entry of SelfDefineButtons ("ImportFromExcel"), so adding or
                     // reordering self-defined buttons changes which index reaches
                     // DoImportFromExcel.
-                    if (itemIndex == (int)ToolButton.Max + 1 + 1)
+                    if (itemIndex == 91)
                     {
                         bResult = DoImportFromExcel();
                     }

@@ -646,7 +646,7 @@ namespace QUADEDOR.SVC03
             {
                 // For vPersonFlag "1", commit is shown only to operators who hold ADTCLMBILL
                 // authority for "13".
-                if (GlobalClassTDS.IsExistPersonRelatingOperationAuthority(loginKey, loginKey.OperatorId, "ADTCLMBILL", "13"))
+                if (GlobalClassTDS.IsExistPersonRelatingOperationAuthority(loginKey.OperatorId, "ADTCLMBILL", "13"))
                 {
                     ChangeToolStripButtonVisible("commit", true);
                 }

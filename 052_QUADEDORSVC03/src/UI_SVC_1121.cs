@@ -228,7 +228,7 @@ namespace QUADEDOR.SVC03
                 {
                     // The list returned by the service is written back into the grid rows, matched
                     // on ID.
-                    SetValueToGrid<QUADEDOR.Proxy.SVCFileSVCProxy.SVCFile>(l, "ID");
+                    SetValueToGrid(l, "ID");
                     SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxOKTime("3001", 5);
                 }
             }

@@ -69,7 +69,7 @@ namespace QUADEDOR.SVC03
 
             switch (toolButton)
             {
-                case SOLRIFEN.UI.Common.ToolButton.NameBalance1:
+                case (SOLRIFEN.UI.Common.ToolButton)91:
 
                     bReturn = DoFeedBack();
                     break;

@@ -66,7 +66,6 @@ namespace QUADEDOR.SVC03
                 SOLRIFEN.UI.Common.ToolButton.CheckAll
                 ,SOLRIFEN.UI.Common.ToolButton.Refresh
                 ,SOLRIFEN.UI.Common.ToolButton.Cancel
-                ,SOLRIFEN.UI.Common.ToolButton.SelfDefined
             };
             this.SelfDefineButtons = new string[][]
             {   
@@ -145,7 +144,7 @@ namespace QUADEDOR.SVC03
         {
             // A select column is added before binding, so rows can be ticked for SelectAll,
             // ClearAll, invert and OK.
-            dgvMaintain.AddSelectField();
+            dgvMaintain.AddSelectField("Choose");
             this.dgvMaintain.SetDataSource<FaultSPAInventory>("Do_FaultSPAInventoryLoc", beList);
             
             // The quantity columns are given currency formatting with the value 0 as the first

@@ -185,7 +185,7 @@ namespace QUADEDOR.SVC03
             // by TruncDateTime, for example server time 15 March 10:20 gives a start of 15
             // February.
             DateTime dtQstart = dtSysdate.AddMonths(-1);
-            tdcDOprtQ.SetDefaultValue(SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtQstart, DateTimeType.固有时分秒毫秒), dtSysdate);
+            tdcDOprtQ.SetDefaultValue(dtQstart, dtSysdate);
 
             // The state filter offers only the "00", "10" and "15" states.
             cbcVFinishStateQ.FilterString = " vitemcode in ( '00' , '10' , '15' )";
@@ -667,7 +667,7 @@ namespace QUADEDOR.SVC03
                 {
                     // l_sAppID narrows the list to one application when the form is opened for a
                     // specific record.
-                    result = p.GetAppList(ref dataSource, l_sAppID, dealerDC.ID, branchDC.ID, cobDataType.ControlValueString, tdcDOprtQ.BeginValue, tdcDOprtQ.EndValue, txtBillNoQ.ControlValueString,
+                    result = p.GetAppList(out dataSource, l_sAppID, dealerDC.ID, branchDC.ID, cobDataType.ControlValueString, tdcDOprtQ.BeginValue, tdcDOprtQ.EndValue, txtBillNoQ.ControlValueString,
                         txtVinQuery.ControlValueString, cbcVFinishStateQ.GetControlValueString(",", true), cobSvcAreaQuery.ControlValueDecimal, loginkey);
                 }
                 catch (Exception e)

@@ -548,7 +548,7 @@ namespace QUADEDOR.SVC03
                 {
                     // Checked status codes are joined with "," (for example "00,10"). The trailing
                     // true is passed as given to GetControlValueString.
-                    bFlag = client.GetAppList(ref GridData, l_sAppID, dealerDC.ID, branchDC.ID, dBegin, dEnd, vVIN, this.cbcVFinishStateQ.GetControlValueString(",", true), vAPPLNO, NSVCAREA, loginKey);
+                    bFlag = client.GetAppList(out GridData, l_sAppID, dealerDC.ID, branchDC.ID, dBegin, dEnd, vVIN, this.cbcVFinishStateQ.GetControlValueString(",", true), vAPPLNO, NSVCAREA, loginKey);
                 }
                 catch (Exception e)
                 {

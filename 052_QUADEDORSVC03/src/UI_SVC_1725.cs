@@ -283,16 +283,13 @@ namespace QUADEDOR.SVC03
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] {
-                ToolButton.ADML,ToolButton.Refresh,ToolButton.Save,ToolButton.SBT,
-                ToolButton.INVB
-            };
+            CommonButtons = new ToolButton[] {ToolButton.Refresh,ToolButton.Save};
 
             SelfDefineButtons = new string[][] {
                 new string[]{"log"},
                 new string[]{"Picture"},
                 new string[]{"LookClm"},
-                new string[]{"File"}          
+                new string[]{"File"}, new string[] { "ADML" }, new string[] { "SBT" }, new string[] { "INVB" }          
             };
         }
 
@@ -857,11 +854,11 @@ namespace QUADEDOR.SVC03
         {
             // INVB is always in the opposite state to the other buttons, so the grid and the
             // detail view never show the same set.
-            ChangeToolStripButtonVisible(ToolButton.INVB, !p);
+            ChangeToolStripButtonVisible("INVB", !p);
             ChangeToolStripButtonVisible("Picture", p);
             ChangeToolStripButtonVisible("File", p);
-            ChangeToolStripButtonVisible(ToolButton.ADML, p);
-            ChangeToolStripButtonVisible(ToolButton.SBT, p);
+            ChangeToolStripButtonVisible("ADML", p);
+            ChangeToolStripButtonVisible("SBT", p);
             ChangeToolStripButtonVisible(ToolButton.Save, p);
             ChangeToolStripButtonVisible(ToolButton.Refresh, p);
         }

@@ -192,7 +192,7 @@ namespace QUADEDOR.SVC03
                 {
                     // beList_App is filled in place; the grid is rebound only when the call
                     // succeeds, so a failed search leaves the old rows showing.
-                    l_return = service.GetAppList(ref beList_App, l_sAppID, dealerDC.ID,
+                    l_return = service.GetAppList(out beList_App, l_sAppID, dealerDC.ID,
                         branchDC.ID, l_sDataType, l_dDOperatQFrom, l_dDOperatQTo, l_sVin, cbcVFinishStateQ.GetControlValueString(",", true),
                         l_sAppNoBegin, l_sAppNoEnd, l_nSvcArea,loginKey);
                 }

@@ -307,9 +307,7 @@ namespace QUADEDOR.SVC03
                                                               ToolButton.Save, 
                                                               ToolButton.Delete,
                                                                ToolButton.Cancel, 
-                                                              ToolButton.btnVin, 
                                                               ToolButton.CopyRecord,
-                                                              ToolButton.btnCreateWithCommit,
                                                               ToolButton.Close
                                                              };
                 this.SelfDefineButtons = new String[][] {
@@ -436,7 +434,7 @@ namespace QUADEDOR.SVC03
             // truncated by manualPeriod, up to today.
             System.DateTime veryAddMonthTime = verySysDate.AddMonths(-1);
 
-            tdcOperQ.SetDefaultValue(GlobalClass.TruncDateTime(veryAddMonthTime, DateTimeType.manualPeriod), verySysDate);
+            tdcOperQ.SetDefaultValue(veryAddMonthTime, verySysDate);
             // The status filter offers only status codes 00, 10 and 15.
             cbcVFinishStateQ.FilterString = " vitemcode in ( '00' , '10' , '15' )";
             cbcVFinishStateQ.BindingSource("IMPCLMSTATUS", true);

@@ -328,7 +328,7 @@ namespace QUADEDOR.SVC03
                 {
                     // The grid is rebound only when the query succeeds, so a failed query leaves
                     // the earlier results in place.
-                    bSuccess = proxy.GetAppList(out NeededCollection, nAppPub, dealerDC.ID, branchDC.ID, DataType, tdcOperQ.BeginValue, tdcOperQ.EndValue, txtVVIN.ControlValueString, cbcVFinishStateQ.GetControlValueString(), txtVBILLNOQ.ControlValueString, vBillendNo, (decimal)cobSvcAreaQuery.ControlValueDecimal, loginkey);
+                    bSuccess = proxy.GetAppList(out NeededCollection, nAppPub, dealerDC.ID, branchDC.ID, DataType, tdcOperQ.BeginValue, tdcOperQ.EndValue, txtVVIN.ControlValueString, cbcVFinishStateQ.ControlValueString, txtVBILLNOQ.ControlValueString, vBillendNo, (decimal)cobSvcAreaQuery.ControlValueDecimal, loginkey);
                 }
                 catch (Exception ex)
                 {

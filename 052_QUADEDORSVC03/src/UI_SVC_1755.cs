@@ -73,14 +73,14 @@ namespace QUADEDOR.SVC03
         {
             // The old station selection is cleared before rebinding so a station from a different
             // area is not left selected.
-            qsNDlrQuery.ClearControlValue();
+            qsNDlrQuery.Clear();
             qsNDlrQuery.BindingSource("25413", new string[] { loginkey.OperatorId.ToString(), loginkey.LanguageCode, loginkey.CompanyId.ToString(), cobNSvcAreaQuery.ControlValueDecimal.ToString() }, "NDlr", "VDlrText", "VDlrCode");
             return true;
         }
 
         private bool cobNSvcArea_ComboxSelectChange(object sender, EventArgs e)
         {
-            qsNDlr.ClearControlValue();
+            qsNDlr.Clear();
             // This passes the area as ControlValueString, while the query-side handler passes
             // ControlValueDecimal.ToString().
             qsNDlr.BindingSource("25413", new string[] { loginkey.OperatorId.ToString(), loginkey.LanguageCode, loginkey.CompanyId.ToString(), cobNSvcArea.ControlValueString }, "NDlr", "VDlrText", "VDlrCode");

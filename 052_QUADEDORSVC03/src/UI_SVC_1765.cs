@@ -719,10 +719,10 @@ namespace QUADEDOR.SVC03
             // class sets.
             if (Used_Purpose != UsedPurpose.Browse)
             {
-                CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Add, ToolButton.Save, ToolButton.Browse, ToolButton.Maintain, ToolButton.Qty, ToolButton.Close };
+                CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Add, ToolButton.Save, ToolButton.Browse, ToolButton.Maintain, ToolButton.Close };
                 // ToolStripItemClick handles indices 91 to 95 as first, previous, next, last and
                 // picture, in this order. Keep the two lists aligned.
-                SelfDefineButtons = new string[][] { new[] { btFirstRecord }, new[] { btPrevRecord }, new[] { btNextRecord }, new[] { btLastRecord }, new[] { "Picture" } };
+                SelfDefineButtons = new string[][] { new[] { btFirstRecord }, new[] { btPrevRecord }, new[] { btNextRecord }, new[] { btLastRecord }, new[] { "Picture" }, new string[] { "Qty" } };
             }
         }
 

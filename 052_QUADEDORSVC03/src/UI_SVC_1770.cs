@@ -97,7 +97,7 @@ namespace QUADEDOR.SVC03
             DateTime dtSys = SOLRIFEN.UI.Global.GlobalClass.GetSysDate();
             // Sets the default query range from the start of today's system date up to the current
             // system time.
-            tdcDOPRTQ.SetDefaultValue(SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtSys, DateTimeType.Nature), dtSys);
+            tdcDOPRTQ.SetDefaultValue(dtSys, dtSys);
 
             this.cobNSVCAREA.BindingSource("24483", new string[] { loginkey.CompanyId.ToString(), loginkey.OperatorId.ToString(), loginkey.LanguageCode }, "vSvcAreaName", "ID");
         }
@@ -107,7 +107,7 @@ namespace QUADEDOR.SVC03
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Delete, ToolButton.Save, ToolButton.AutoFill, ToolButton.ExportToExcel, ToolButton.Refresh, ToolButton.FirstRecord, ToolButton.PrevRecord, ToolButton.NextRecord, ToolButton.LastRecord };
+            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Delete, ToolButton.Save, ToolButton.ExportToExcel, ToolButton.Refresh, ToolButton.FirstRecord, ToolButton.PrevRecord, ToolButton.NextRecord, ToolButton.LastRecord };
 
             this.SelfDefineButtons = new string[][] 
             { 
@@ -115,7 +115,7 @@ namespace QUADEDOR.SVC03
                 new string[]{"DisVdrBlnAmt", }, 
                 new string[]{"Commit", },
                 new string[]{"CancelCommit", }, 
-                new string[]{"Picture", }
+                new string[]{"Picture", }, new string[] { "AutoFill" }
             };
         }
 
@@ -246,7 +246,7 @@ namespace QUADEDOR.SVC03
             if (tabControl1.SelectedTab == tapBrowse)
             {
                 base.ChangeToolStripButtonVisible(ToolButton.Save, false);
-                base.ChangeToolStripButtonVisible(ToolButton.AutoFill, false);
+                base.ChangeToolStripButtonVisible("AutoFill", false);
                 base.ChangeToolStripButtonVisible("BlnDetail", false);
                 base.ChangeToolStripButtonVisible("DisVdrBlnAmt", false);
                 base.ChangeToolStripButtonVisible("Commit", false);
@@ -260,7 +260,7 @@ namespace QUADEDOR.SVC03
             else
             {
                 base.ChangeToolStripButtonVisible(ToolButton.Save, true);
-                base.ChangeToolStripButtonVisible(ToolButton.AutoFill, true);
+                base.ChangeToolStripButtonVisible("AutoFill", true);
                 base.ChangeToolStripButtonVisible("BlnDetail", true);
                 base.ChangeToolStripButtonVisible("DisVdrBlnAmt", true);
                 base.ChangeToolStripButtonVisible("Commit", true);

@@ -70,8 +70,7 @@ namespace QUADEDOR.SVC03
                     ToolButton.Delete,
                     ToolButton.Add,
                     ToolButton.Refresh,
-                    ToolButton.Print,
-                     ToolButton.None
+                    ToolButton.Print
                 };
         }
 

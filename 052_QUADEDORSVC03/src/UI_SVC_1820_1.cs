@@ -126,7 +126,7 @@ namespace QUADEDOR.SVC03
                 case ToolButton.UncheckAll:
                     return DoUncheckAll();
                 // The first self-defined button ("Save") arrives as SelfDefine + 1.
-                case ToolButton.SelfDefine + 1:
+                case (ToolButton)91:
                     return DoSave();
                 
                 default:

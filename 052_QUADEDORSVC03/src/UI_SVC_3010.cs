@@ -337,7 +337,7 @@ namespace QUADEDOR.SVC03
         {
             if (IsOrg)
             {
-                qsNDlrQ.ClearControlValue();
+                qsNDlrQ.Clear();
                 qsNDlrQ.BindingSource("25413", new[] { loginKey.OperatorId.ToString(), loginKey.LanguageCode, loginKey.CompanyId.ToString(), cobNSvcAreaQ.ControlValueDecimal.ToString() }, "NDlr", "VDlrText", "VDlrCode");
             }
 
@@ -355,10 +355,10 @@ namespace QUADEDOR.SVC03
             if (IsOrg)
             {
                 // A dealer's own dealer field is fixed, so only org users have it cleared.
-                qsNDlr.ClearControlValue();
+                qsNDlr.Clear();
             }
 
-            qsNMarketItem.ClearControlValue();
+            qsNMarketItem.Clear();
             ClearVINInfoControls();
             if (IsDealer)//dlr
             {
@@ -393,7 +393,7 @@ namespace QUADEDOR.SVC03
             {
                 return;
             }
-            qsNMarketItem.ClearControlValue();
+            qsNMarketItem.Clear();
             ClearVINInfoControls();
             if (IsDealer)//dlr
             {
@@ -495,7 +495,7 @@ namespace QUADEDOR.SVC03
             txtVPostCode.Clear();
             txtVLinkMan.Clear();
             txtVLinkManTel.Clear();
-            qsVVIN.ClearControlValue();
+            qsVVIN.Clear();
             cobVBlnMode.Clear();
         }
         void UI_SVC_3010_Load(object sender, EventArgs e)

@@ -150,8 +150,8 @@ namespace QUADEDOR.SVC03
         }
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Refresh,ToolButton.Save, ToolButton.Add,ToolButton.Delete,ToolButton.Import, ToolButton.Print,ToolButton.buttonPrintSet};
-            this.SelfDefineButtons = new string[][] { new string[] { "StatusLog" }, new string[] { "Picture" } };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh,ToolButton.Save, ToolButton.Add,ToolButton.Delete,ToolButton.Import, ToolButton.Print};
+            this.SelfDefineButtons = new string[][] { new string[] { "StatusLog" }, new string[] { "Picture" }, new string[] { "buttonPrintSet" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -200,7 +200,7 @@ namespace QUADEDOR.SVC03
             {
                 // The station value is cleared before rebinding so a station from the previous
                 // area is not kept in the filter.
-                qsNDlrQ.ClearControlValue();
+                qsNDlrQ.Clear();
                 qsNDlrQ.BindingSource("25413", new string[] { loginKey.OperatorId.ToString(), loginKey.LanguageCode, loginKey.CompanyId.ToString(), cobNSvcAreaQ.ControlValueDecimal.ToString() }, "NDlr", "VDlrText", "VDlrCode");
             }
             return true;

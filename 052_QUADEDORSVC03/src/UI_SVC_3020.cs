@@ -331,12 +331,12 @@ namespace QUADEDOR.SVC03
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] {ToolButton.Add, ToolButton.Delete, ToolButton.Refresh, ToolButton.Close,
-                ToolButton.Save, ToolButton.Cancel, ToolButton.Print, ToolButton.ExportToExcel, ToolButton.Import, ToolButton.buttonPrintSetup, ToolButton.Preview };
+                ToolButton.Save, ToolButton.Cancel, ToolButton.Print, ToolButton.ExportToExcel, ToolButton.Import, ToolButton.Preview };
 
             SelfDefineButtons = new string[][]
             {
               new string[]{"Picture"},
-              new string[]{"File"}
+              new string[]{"File"}, new string[] { "buttonPrintSetup" }
             };
         }
 

@@ -120,7 +120,7 @@ namespace QUADEDOR.SVC03
                 this.ChangeToolStripButtonVisible(ToolButton.WorkFlowTaskList, true);
                 this.ChangeToolStripButtonVisible(ToolButton.Refresh, true);
                 this.ChangeToolStripButtonVisible(ToolButton.Close, true);
-                this.ChangeToolStripButtonVisible(ToolButton.WorkCloud, true);
+                this.ChangeToolStripButtonVisible("WorkCloud", true);
                 this.ChangeToolStripButtonVisible(ToolButton.Browse, false);
                 this.ChangeToolStripButtonVisible("File", false);
             }
@@ -135,7 +135,7 @@ namespace QUADEDOR.SVC03
                 this.ChangeToolStripButtonVisible(ToolButton.WorkFlowTaskList, false);
                 this.ChangeToolStripButtonVisible(ToolButton.Refresh, true);
                 this.ChangeToolStripButtonVisible(ToolButton.Close, true);
-                this.ChangeToolStripButtonVisible(ToolButton.WorkCloud, false);
+                this.ChangeToolStripButtonVisible("WorkCloud", false);
                 this.ChangeToolStripButtonVisible(ToolButton.Browse, false);
                 this.ChangeToolStripButtonVisible("File", true);
             }

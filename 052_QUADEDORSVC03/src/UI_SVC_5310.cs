@@ -123,8 +123,6 @@ namespace QUADEDOR.SVC03
             // ones that reach ToolStripItemClick.
             base.CommonButtons = new ToolButton[]{
                 ToolButton.Check,
-                ToolButton.buttonAssignOperator,
-                ToolButton.buttonInstAdjust,
                 ToolButton.Add,
                 ToolButton.ExportToExcel
                 };
@@ -133,7 +131,7 @@ namespace QUADEDOR.SVC03
             {
                 new string[]{ "Assign1"},
                 new string[]{ "InstAdjust"},
-                new string[]{ "InstFeedBack"}
+                new string[]{ "InstFeedBack"}, new string[] { "buttonAssignOperator" }, new string[] { "buttonInstAdjust" }
             };
         }
 

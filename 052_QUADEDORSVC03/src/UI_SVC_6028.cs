@@ -567,7 +567,7 @@ namespace QUADEDOR.SVC03
         {
             // New rows keep their edit mode; for existing ones, any finish state other than "00"
             // locks the whole group read-only.
-            if (this.CurrentRowState != ContainerState.New)
+            if (this.CurrentRowState != SOLRIFEN.UI.UserControls.ContainerState.Add)
             {
                 if (this.cobVFinishstate.ControlValueString != "00")
                 {

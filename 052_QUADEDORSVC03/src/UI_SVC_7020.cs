@@ -92,7 +92,7 @@ namespace QUADEDOR.SVC03
             //给日期控件赋初始值
             dtDSalDate.ControlValue = GlobalClass.TruncDateTime(DateTime.Now, DateTimeType.MonthBegin);
             // The search range defaults from the start of the current month up to now.
-            dtDSalEnd.ControlValue = GlobalClass.TruncDateTime(DateTime.Now, DateTimeType.Now);
+            dtDSalEnd.ControlValue = DateTime.Now;
             //页签下载按钮
             this.btnRetrieveSTDP.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(btnRetrieveSTDP_ButtonClick);
             //页签选择改变事件
@@ -162,7 +162,8 @@ namespace QUADEDOR.SVC03
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Modify, ToolButton.Refresh,ToolButton.ToolbtnList, ToolButton.Close ,ToolButton.Preview };
+            this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Modify, ToolButton.Refresh, ToolButton.Close ,ToolButton.Preview };
+            this.SelfDefineButtons = new string[][] { new string[] { "ToolbtnList" } };
         }
 
         /// <summary>

@@ -118,7 +118,7 @@ namespace QUADEDOR.SVC03
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.ButtonLocation, ToolButton.Close};
+            CommonButtons = new ToolButton[] { ToolButton.Close};
             SelfDefineButtons = new string[][] { new string[] { "QueryRelatingBill", "ClaimImportant", "ClaimOutworkExpense", "ClaimSpecial", "ClaimMerchandise" }
                 ,new string[] { "HistoryRecord","ClaimRecord","MaintainRecord"}
             ,new string[] { "StatusLog"}};

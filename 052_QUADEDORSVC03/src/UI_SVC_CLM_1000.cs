@@ -387,7 +387,7 @@ namespace QUADEDOR.SVC03
         {
             #region TIP 日期代码
             string tipRegionId = "25503";
-            DataSet ds = CommonControlSource.GetDataSourceByTipId(tipRegionId, this.loginKey.LanguageCode, this.loginKey.CompanyId.ToString(), this.Text);
+            DataSet ds = CommonControlSource.GetDataSourceByTipId(tipRegionId, new string[] { this.loginKey.LanguageCode, this.loginKey.CompanyId.ToString(), this.Text });
             DataTable table = ds.Tables[0];
             //日期代码
             DataTable table2 = table.Clone();
@@ -492,7 +492,7 @@ namespace QUADEDOR.SVC03
         {
             this.CommonButtons = new ToolButton[] { 
             ToolButton.Add,ToolButton.Delete,ToolButton.Browse,ToolButton.Refresh
-            , ToolButton.Save, ToolButton.Check, ToolButton.Resolved ,ToolButton.Split,ToolButton.Print };
+            , ToolButton.Save, ToolButton.Check,ToolButton.Print };
         }
 
         /// <summary>
@@ -671,7 +671,7 @@ namespace QUADEDOR.SVC03
             // whose ID matches.
             BindingList<ClaimBillBE> objList = new BindingList<ClaimBillBE>();
             objList.Add(claimBill);
-            this.SetValueToGrid<ClaimBillBE>(objList, "ID");
+            this.SetValueToGrid(objList, "ID");
         }
 
         /// <summary>

@@ -354,7 +354,7 @@ namespace QUADEDOR.SVC03
             // picks one. With none, the VIN is cleared and loading stops.
             if (SVCHelper.GetSvcPara(this.txtSvcHq.ControlValueDecimal, V_PARA_STARTADMIT) == "1" && g_vClmClass != "03")
             {
-                DataSet ds = CommonControlSource.GetDataSourceByTipId("102334", this.txtDLR.ControlValueDecimal.ToString(), this.qsBrch.ControlValueDecimal.ToString(), this.txtVIN.ControlValueString, this.loginKey.CompanyId.ToString(), this.loginKey.LanguageCode);
+                DataSet ds = CommonControlSource.GetDataSourceByTipId("102334", new string[] { this.txtDLR.ControlValueDecimal.ToString(), this.qsBrch.ControlValueDecimal.ToString(), this.txtVIN.ControlValueString, this.loginKey.CompanyId.ToString(), this.loginKey.LanguageCode });
                 if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
                 {
                     if (ds.Tables[0].Rows.Count == 1)
@@ -725,7 +725,7 @@ namespace QUADEDOR.SVC03
         {
             bool isResult = false;
             string TipID = nTipID.ToString();
-            DataSet dataTable = CommonControlSource.GetDataSourceByTipId(TipID, this.txtVIN.ControlValueString);
+            DataSet dataTable = CommonControlSource.GetDataSourceByTipId(TipID, new string[] { this.txtVIN.ControlValueString });
             if (dataTable != null && dataTable.Tables.Count > 0 && dataTable.Tables[0].Rows.Count > 0)
             {
                 isResult = true;

@@ -291,7 +291,7 @@ namespace QUADEDOR.SVC03
             string[] returnValues = { "ID", "VSPA", "VSPANAME", "VALTERABLE", "NPRICE", "VESPTYPE" };
             TipForm frmTip = new TipForm(moTab,
                 returnValues);
-            OpenWithParam((ReturnDataForm)frmTip, null);
+            OpenWithParam(frmTip, null);
 
             if (frmTip.ReturnValueArray != null && !string.IsNullOrEmpty(frmTip.ReturnValueArray[0]))
             {
@@ -357,8 +357,8 @@ namespace QUADEDOR.SVC03
             // Indexes used below (3 alterable, 4 price, 5 type, 9 trace, 10 return flag, 11
             // no-additional) follow this list's order.
             string[] returnValues = { "ID", "VSPA", "VSPANAME", "VALTERABLE", "NPRICE", "VESPTYPE", "nVdr", "VVdr", "VVdrName", "vquatrace", "VRETURNFLAG", "VNOADDITIONAL" };
-            TipForm frmTip = new TipForm(moTab, returnValues); frmTip.IsShowPrintButton = false;
-            OpenWithParam((ReturnDataForm)frmTip, null);
+            TipForm frmTip = new TipForm(moTab, returnValues);
+            OpenWithParam(frmTip, null);
             //方法OnWithParam(ReturnDataForm rForm, object param)是模态弹出窗体Form的ShowDialog，同时传入一个ReturnDataForm类型的窗体和一个数据对象
             //系统自动弹出标准窗体，当用户选择一条数据完毕后，系统将这条数据放进frmTip的ReturnValueArray（为这个窗体类的一个属性）
             //如果ReturnData.ReturnValueArray不为空，说明这个窗体已经关闭

@@ -892,7 +892,7 @@ namespace QUADEDOR.SVC03
                 p.ReturnCol = new string[] { "NFAULT", "VFAULT", "vFaultDesc", "vcommon" };
             }
 
-            base.OpenTipForm(p, false);
+            base.OpenTipForm(p);
 
             #region 返回值
             if (p.ReturnValue != null)
@@ -937,7 +937,7 @@ namespace QUADEDOR.SVC03
             p.Conditions = conditions;
             p.ReturnCol = new string[] { "NFaultMode", "VFaultMode", "VFAULTMODENAME" };
 
-            base.OpenTipForm(p, false);
+            base.OpenTipForm(p);
 
             #region 返回值
             if (p.ReturnValue != null)

@@ -133,7 +133,7 @@ namespace QUADEDOR.SVC03
         {
             CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]
             {
-                SOLRIFEN.UI.Common.ToolButton.Refresh, SOLRIFEN.UI.Common.ToolButton.ReadCard,SOLRIFEN.UI.Common.ToolButton.ReadBar
+                SOLRIFEN.UI.Common.ToolButton.Refresh
                 ,SOLRIFEN.UI.Common.ToolButton.Preview,SOLRIFEN.UI.Common.ToolButton.Print,
                 SOLRIFEN.UI.Common.ToolButton.Close,SOLRIFEN.UI.Common.ToolButton.Close
             };
@@ -561,7 +561,7 @@ namespace QUADEDOR.SVC03
                     // the outer catch.
                     if (client != null)
                     {
-                        client.Dispose();
+                        ((IDisposable)client).Dispose();
                     }
                 }
             }
@@ -592,7 +592,7 @@ namespace QUADEDOR.SVC03
             BindingList<ClaimBillBE> list = new BindingList<ClaimBillBE>();
             list.Add(claimBill);
             // The row is passed to the base class as a one-item list, keyed by ID.
-            base.SetValueToGrid<ClaimBillBE>(list, "ID");
+            base.SetValueToGrid(list, "ID");
         }
         #endregion
         #endregion

@@ -872,7 +872,7 @@ namespace QUADEDOR.SVC03
             catch (Exception ex)
             {
                 ret = false;
-                this.MessageBoxError(ex);
+                SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxError(this, ex);
             }
 
             finally
@@ -974,7 +974,7 @@ namespace QUADEDOR.SVC03
             catch (Exception ex)
             {
                 ret = false;
-                this.MessageBoxError(ex);
+                SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxError(this, ex);
             }
 
             finally

@@ -162,7 +162,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVTITLE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTITLE.ControlLabel = "文件标题";
             this.txtVTITLE.DisplayOnly = false;
-            this.txtVTITLE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtVTITLE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVTITLE.ErroCode = 0;
             this.txtVTITLE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTITLE.LabelWidth = 80;
@@ -190,7 +190,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVTYPE.ControlLabel = "文件类型";
             this.cobVTYPE.DisplayOnly = false;
             this.cobVTYPE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cobVTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVTYPE.ErroCode = 0;
             this.cobVTYPE.LabelWidth = 100;
             this.cobVTYPE.LanguageColumn = "VTYPE";
@@ -211,7 +211,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNOPRT.ControlDataCol = "NOPRT|VOPRTNAME|VOPRT";
             this.qsNOPRT.ControlLabel = "上传人";
             this.qsNOPRT.DisplayOnly = true;
-            this.qsNOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.qsNOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOPRT.ErroCode = 0;
             this.qsNOPRT.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOPRT.IsShowError = true;
@@ -237,7 +237,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtDOPRT.ControlDataCol = "DOPRT";
             this.dtDOPRT.ControlLabel = "上传日期";
             this.dtDOPRT.DisplayOnly = false;
-            this.dtDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.dtDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDOPRT.ErroCode = 0;
             this.dtDOPRT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtDOPRT.LabelWidth = 80;
@@ -251,7 +251,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtDOPRT.Size = new System.Drawing.Size(212, 27);
             this.dtDOPRT.TabIndex = 108;
             this.dtDOPRT.TabStop = false;
-            this.dtDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.TimeCheck;
+            this.dtDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtID
             // 
@@ -260,7 +260,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtID.ControlLabel = "ID";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtID.LabelWidth = 20;
@@ -286,7 +286,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDTSTAMP.ControlDataCol = "DTSTAMP";
             this.dtcDTSTAMP.ControlLabel = "时间戳";
             this.dtcDTSTAMP.DisplayOnly = false;
-            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDTSTAMP.ErroCode = 0;
             this.dtcDTSTAMP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTSTAMP.LabelWidth = 20;
@@ -300,7 +300,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDTSTAMP.ShowUpDown = false;
             this.dtcDTSTAMP.Size = new System.Drawing.Size(37, 42);
             this.dtcDTSTAMP.TabIndex = 112;
-            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.TimeCheck;
+            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTSTAMP.Visible = false;
             // 
             // numNCO
@@ -310,7 +310,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNCO.ControlLabel = "公司ID";
             this.numNCO.DecimalPlaces = 2;
             this.numNCO.DisplayOnly = false;
-            this.numNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.numNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNCO.ErroCode = 0;
             this.numNCO.LabelWidth = 20;
             this.numNCO.LanguageColumn = "NCO";
@@ -333,7 +333,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNCO.TabIndex = 110;
             this.numNCO.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCO.ThousandSeparator = false;
-            this.numNCO.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNCO.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCO.Visible = false;
             // 
             // numNSVCHQ
@@ -343,7 +343,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNSVCHQ.ControlLabel = "服务总部ID1";
             this.numNSVCHQ.DecimalPlaces = 2;
             this.numNSVCHQ.DisplayOnly = false;
-            this.numNSVCHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.numNSVCHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNSVCHQ.ErroCode = 0;
             this.numNSVCHQ.LabelWidth = 70;
             this.numNSVCHQ.LanguageColumn = "NSVCHQ";
@@ -365,7 +365,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNSVCHQ.TabIndex = 20;
             this.numNSVCHQ.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNSVCHQ.ThousandSeparator = false;
-            this.numNSVCHQ.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNSVCHQ.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNSVCHQ.Visible = false;
             // 
             // txtVBILLNO
@@ -375,7 +375,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVBILLNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBILLNO.ControlLabel = "文件编号";
             this.txtVBILLNO.DisplayOnly = false;
-            this.txtVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVBILLNO.ErroCode = 0;
             this.txtVBILLNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBILLNO.LabelWidth = 80;
@@ -403,7 +403,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVSTATUS.ControlLabel = "文件状态";
             this.cobVSTATUS.DisplayOnly = false;
             this.cobVSTATUS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSTATUS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.cobVSTATUS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVSTATUS.ErroCode = 0;
             this.cobVSTATUS.LabelWidth = 50;
             this.cobVSTATUS.LanguageColumn = "VSTATUS";

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using DMS.Global;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
@@ -32,7 +31,7 @@ namespace QUADEDOR.SVC03.BRADALOR
                 this.MyInit();
             }
         }
-        protected int nBtnIndex = (int)ToolButton.SelfDefine_1;
+        protected int nBtnIndex = 91;
         /// <summary>
         /// 进入窗口的主入口
         /// </summary>
@@ -40,7 +39,7 @@ namespace QUADEDOR.SVC03.BRADALOR
         {
             this.PrimaryKey = "ID";
             this.HasRetrievePanel = false;
-            this.SelectedStyle = STStyle.TablePanel;
+            this.SelectedStyle = STStyle.STDP;
 
             loginkey = this.GetLoginKey<LoginKey>();
             cobVTYPE.BindingSource("WJKLX", true);
@@ -88,15 +87,15 @@ namespace QUADEDOR.SVC03.BRADALOR
                 // unlocks them.
                 if (vstatus == "上传")
                 {
-                    txtVBILLNO.EditMode = ControlEditMode.Display;
-                    txtVTITLE.EditMode = ControlEditMode.Display;
-                    cobVTYPE.EditMode = ControlEditMode.Display;
+                    txtVBILLNO.EditMode = ControlEditMode.NoEdit;
+                    txtVTITLE.EditMode = ControlEditMode.NoEdit;
+                    cobVTYPE.EditMode = ControlEditMode.NoEdit;
                 }
                 else
                 {
-                    txtVBILLNO.EditMode = ControlEditMode.Insert;
-                    txtVTITLE.EditMode = ControlEditMode.Insert;
-                    cobVTYPE.EditMode = ControlEditMode.Insert;
+                    txtVBILLNO.EditMode = ControlEditMode.NewEdit;
+                    txtVTITLE.EditMode = ControlEditMode.NewEdit;
+                    cobVTYPE.EditMode = ControlEditMode.NewEdit;
                 }
             }
         }
@@ -113,7 +112,7 @@ namespace QUADEDOR.SVC03.BRADALOR
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Delete, ToolButton.Refresh, ToolButton.Save, ToolButton.Browse, ToolButton.Exit, ToolButton.Retrieve, ToolButton.Print};
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Delete, ToolButton.Refresh, ToolButton.Save, ToolButton.Browse, ToolButton.Close, ToolButton.Refresh, ToolButton.Print};
             // The position of each entry decides which custom button index it gets, and
             // ToolStripItemClick relies on that order.
             this.SelfDefineButtons = new string[][] { new string[] { "Picture" }, new string[] { "File" }, new string[] { "Upload" }, new string[] { "CancelUpload" } };
@@ -127,7 +126,7 @@ namespace QUADEDOR.SVC03.BRADALOR
         protected override bool ToolStripItemClick(int toolIndex)
         {
             bool result = true;
-            nBtnIndex = (int) ToolButton.SelfDefine_1;
+            nBtnIndex = 91;
             try
             {
                 switch ((ToolButton) toolIndex)
@@ -213,9 +212,9 @@ namespace QUADEDOR.SVC03.BRADALOR
         /// </summary>
         private bool DoAdd()
         {
-            txtVBILLNO.EditMode = ControlEditMode.Insert;
-            txtVTITLE.EditMode = ControlEditMode.Insert;
-            cobVTYPE.EditMode = ControlEditMode.Insert;
+            txtVBILLNO.EditMode = ControlEditMode.NewEdit;
+            txtVTITLE.EditMode = ControlEditMode.NewEdit;
+            cobVTYPE.EditMode = ControlEditMode.NewEdit;
             // A new entry gets the logged-in user's company; the status list is bound so a status
             // can be set when saving.
             numNCO.ControlValue = loginkey.CompanyId;

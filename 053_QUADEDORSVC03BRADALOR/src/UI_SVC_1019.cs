@@ -2,12 +2,9 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using SOLRIFEN.UI.ClientProxy;
-using SOLRIFEN.UI.Common.Extention;
 using SOLRIFEN.UI.Common.I;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using SOLRIFEN.UI.Interfaces.ForCLI;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
@@ -39,7 +36,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             InitializeComponent();
             // MyInit runs only when a current directory is set. Without one the controls exist but
             // have no login key, lookup lists or grid binding.
-            if (!string.IsNullOrEmpty(PublicFunctions.PublicClass.CurrentDirectory))
+            if (!string.IsNullOrEmpty(SOLRIFEN.UI.Common.I.PublicFunctions.PublicClass.CurrentDirectory))
             {
                 MyInit();
             }
@@ -55,7 +52,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dgvMaintain.SetDataSource<tds.FileBE>(vDataObj, new BindingList<tds.FileBE>());
             // Status is read-only and fixed to "02", so every query filters on that single status.
             // The combo box is also hidden in the designer.
-            cobVSTATUS.EditMode = ControlEditMode.ReadOnly;
+            cobVSTATUS.EditMode = ControlEditMode.NoEdit;
             cobVSTATUS.ControlValue = "02";
             btnRetrieve.ButtonClick += new ButtonClickeHanlder(btnRetrieve_ButtonClick);
 
@@ -76,8 +73,8 @@ namespace QUADEDOR.SVC03.BRADALOR
 
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.lblQuery, ToolButton.lblOpe1, ToolButton.lblExit , 
-            ToolButton.lblExcel,ToolButton.lblPrint,ToolButton.lblNext};
+            base.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Close , 
+            ToolButton.ExportToExcel,ToolButton.Print,ToolButton.NextRecord};
             string[][] selfDefaultButton = new string[2][];
             selfDefaultButton[0] = new string[] { "Picture" };
             selfDefaultButton[1] = new string[] { "File" };
@@ -91,7 +88,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             nBtnIndex = 91;
             try
             {
-                if ((ToolButton)toolIndex == ToolButton.lblQuery)
+                if ((ToolButton)toolIndex == ToolButton.Refresh)
                 {
                     boolReturn = DoQuery();
                 }
@@ -294,7 +291,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVBILLNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBILLNO.ControlLabel = "文件编号";
             this.txtVBILLNO.DisplayOnly = false;
-            this.txtVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBILLNO.ErroCode = 0;
             this.txtVBILLNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBILLNO.LabelWidth = 80;
@@ -322,7 +319,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVTYPE.ControlLabel = "文件类型";
             this.cobVTYPE.DisplayOnly = false;
             this.cobVTYPE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobVTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVTYPE.ErroCode = 0;
             this.cobVTYPE.LabelWidth = 80;
             this.cobVTYPE.LanguageColumn = "VTYPE";
@@ -334,7 +331,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVTYPE.SelectedIndex = -1;
             this.cobVTYPE.Size = new System.Drawing.Size(212, 27);
             this.cobVTYPE.TabIndex = 115;
-            this.cobVTYPE.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobVTYPE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtDOPRT
             // 
@@ -359,7 +356,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNCO.ControlLabel = "公司ID";
             this.numNCO.DecimalPlaces = 2;
             this.numNCO.DisplayOnly = false;
-            this.numNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.numNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNCO.ErroCode = 0;
             this.numNCO.LabelWidth = 20;
             this.numNCO.LanguageColumn = "NCO";
@@ -382,7 +379,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNCO.TabIndex = 120;
             this.numNCO.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCO.ThousandSeparator = false;
-            this.numNCO.validType = SOLRIFEN.UI.UserControls.ValidType.Int;
+            this.numNCO.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCO.Visible = false;
             // 
             // cobVSTATUS
@@ -395,7 +392,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVSTATUS.ControlLabel = "文件状态";
             this.cobVSTATUS.DisplayOnly = false;
             this.cobVSTATUS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSTATUS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobVSTATUS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSTATUS.ErroCode = 0;
             this.cobVSTATUS.LabelWidth = 80;
             this.cobVSTATUS.LanguageColumn = "VSTATUS";
@@ -407,7 +404,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVSTATUS.SelectedIndex = -1;
             this.cobVSTATUS.Size = new System.Drawing.Size(122, 27);
             this.cobVSTATUS.TabIndex = 122;
-            this.cobVSTATUS.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobVSTATUS.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobVSTATUS.Visible = false;
             // 
             // UI_SVC_1019

@@ -104,7 +104,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             ((ComboBoxCommonControl)this.cobVDutyProperty).ControlLabel = "责任属性";
             ((ComboBoxCommonControl)this.cobVDutyProperty).DisplayOnly = false;
             ((ComboBoxCommonControl)this.cobVDutyProperty).DropDwonStyle = ComboBoxStyle.DropDownList;
-            ((ComboBoxCommonControl)this.cobVDutyProperty).EditMode = ControlEditMode.Add;
+            ((ComboBoxCommonControl)this.cobVDutyProperty).EditMode = ControlEditMode.NewEdit;
             ((ComboBoxCommonControl)this.cobVDutyProperty).ErroCode = 0;
             ((ComboBoxCommonControl)this.cobVDutyProperty).LabelWidth = 100;
             ((CommonControl)this.cobVDutyProperty).LanguageColumn = "VDutyProperty";
@@ -128,7 +128,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             ((ComboBoxCommonControl)this.cobVDutyDept).ControlLabel = "责任部门";
             ((ComboBoxCommonControl)this.cobVDutyDept).DisplayOnly = false;
             ((ComboBoxCommonControl)this.cobVDutyDept).DropDwonStyle = ComboBoxStyle.DropDownList;
-            ((ComboBoxCommonControl)this.cobVDutyDept).EditMode = ControlEditMode.Add;
+            ((ComboBoxCommonControl)this.cobVDutyDept).EditMode = ControlEditMode.NewEdit;
             ((ComboBoxCommonControl)this.cobVDutyDept).ErroCode = 0;
             ((ComboBoxCommonControl)this.cobVDutyDept).LabelWidth = 100;
             ((CommonControl)this.cobVDutyDept).LanguageColumn = "VDutyDept";
@@ -153,7 +153,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             ((ComboBoxCommonControl)this.cobVCareClass).ControlLabel = "照顾类型";
             ((ComboBoxCommonControl)this.cobVCareClass).DisplayOnly = false;
             ((ComboBoxCommonControl)this.cobVCareClass).DropDwonStyle = ComboBoxStyle.DropDownList;
-            ((ComboBoxCommonControl)this.cobVCareClass).EditMode = ControlEditMode.Add;
+            ((ComboBoxCommonControl)this.cobVCareClass).EditMode = ControlEditMode.NewEdit;
             ((ComboBoxCommonControl)this.cobVCareClass).ErroCode = 0;
             ((ComboBoxCommonControl)this.cobVCareClass).LabelWidth = 100;
             ((CommonControl)this.cobVCareClass).LanguageColumn = "VCareClass";
@@ -177,7 +177,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             ((ComboBoxCommonControl)this.cobVDutyDecStatus).ControlLabel = "责任判定状态";
             ((ComboBoxCommonControl)this.cobVDutyDecStatus).DisplayOnly = false;
             ((ComboBoxCommonControl)this.cobVDutyDecStatus).DropDwonStyle = ComboBoxStyle.DropDownList;
-            ((ComboBoxCommonControl)this.cobVDutyDecStatus).EditMode = ControlEditMode.DisplayOnly;
+            ((ComboBoxCommonControl)this.cobVDutyDecStatus).EditMode = ControlEditMode.NoEdit;
             ((ComboBoxCommonControl)this.cobVDutyDecStatus).ErroCode = 0;
             ((ComboBoxCommonControl)this.cobVDutyDecStatus).LabelWidth = 100;
             ((CommonControl)this.cobVDutyDecStatus).LanguageColumn = "VDutyDecStatus";
@@ -198,7 +198,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVDutyDecRemark.ControlDataCol = "VDutyDecRemark";
             this.txtVDutyDecRemark.ControlLabel = "责任判定备注";
             this.txtVDutyDecRemark.DisplayOnly = false;
-            this.txtVDutyDecRemark.EditMode = ControlEditMode.Add;
+            this.txtVDutyDecRemark.EditMode = ControlEditMode.NewEdit;
             this.txtVDutyDecRemark.ErroCode = 0;
             this.txtVDutyDecRemark.ForceLengthLimit = false;
             this.txtVDutyDecRemark.LabelWidth = 100;
@@ -219,7 +219,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVDutyDecAnalysis.ControlDataCol = "VDutyDecAnalysis";
             this.txtVDutyDecAnalysis.ControlLabel = "责任分析";
             this.txtVDutyDecAnalysis.DisplayOnly = false;
-            this.txtVDutyDecAnalysis.EditMode = ControlEditMode.Add;
+            this.txtVDutyDecAnalysis.EditMode = ControlEditMode.NewEdit;
             this.txtVDutyDecAnalysis.ErroCode = 0;
             this.txtVDutyDecAnalysis.ForceLengthLimit = false;
             this.txtVDutyDecAnalysis.LabelWidth = 100;
@@ -240,7 +240,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cbVArbBySpa.ControlDataCol = "VArbBySpa";
             this.cbVArbBySpa.ControlLabel = "见件仲裁";
             this.cbVArbBySpa.DisplayOnly = false;
-            this.cbVArbBySpa.EditMode = ControlEditMode.Add;
+            this.cbVArbBySpa.EditMode = ControlEditMode.NewEdit;
             this.cbVArbBySpa.ErroCode = 0;
             this.cbVArbBySpa.LabelLeft = true;
             this.cbVArbBySpa.LabelWidth = 100;
@@ -283,7 +283,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dgvSPA.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             ((Control)this.dgvSPA).Dock = DockStyle.Fill;
             this.dgvSPA.EditMode = DataGridViewEditMode.EditOnEnter;
-            this.dgvSPA.GridSupportStyle = GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvSPA.GridSupportStyle = GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvSPA.HideColumnsUndefinedInDataObject = true;
             this.dgvSPA.IfHideZero = false;
             this.dgvSPA.IsShowRowNumber = true;
@@ -330,7 +330,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dgvDutyDec.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             ((Control)this.dgvDutyDec).Dock = DockStyle.Fill;
             this.dgvDutyDec.EditMode = DataGridViewEditMode.EditOnEnter;
-            this.dgvDutyDec.GridSupportStyle = GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvDutyDec.GridSupportStyle = GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvDutyDec.HideColumnsUndefinedInDataObject = true;
             this.dgvDutyDec.IfHideZero = false;
             this.dgvDutyDec.IsShowRowNumber = true;

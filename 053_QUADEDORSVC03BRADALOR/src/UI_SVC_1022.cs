@@ -53,7 +53,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             loginKey = GetLoginKey<LoginKey>();
             //初始化窗体样式
             this.Text = LabelText.GetToolButtonText("AdtDutyDec");
-            FormSize = FormMeasure.Minimum;
+            FormSize = FormMeasure.Small;
 
             //初始化责任属性
             cobVDutyProperty.BindingSource("DUTYPROPERTY", true);
@@ -125,7 +125,7 @@ namespace QUADEDOR.SVC03.BRADALOR
                     ChangeToolStripButtonEnabled(ToolButton.Save, true);
                     ChangeToolStripButtonEnabled("fulfill", true);
                     ChangeToolStripButtonEnabled("CancelFulfill", true);
-                    gpbFault.ChangeEditMode(ControlEditMode.Add);
+                    gpbFault.ChangeEditMode(ControlEditMode.NewEdit);
                     dgvDutyDec.ChangeToolStripButtonEnabled(ToolButton.SubAdd, true);
                     dgvDutyDec.ChangeToolStripButtonEnabled(ToolButton.SubDelete, true);
                     dgvDutyDec.ReadOnly = false;
@@ -140,7 +140,7 @@ namespace QUADEDOR.SVC03.BRADALOR
                     ChangeToolStripButtonEnabled(ToolButton.Save, false);
                     ChangeToolStripButtonEnabled("fulfill", false);
                     ChangeToolStripButtonEnabled("CancelFulfill", false);
-                    gpbFault.ChangeEditMode(ControlEditMode.DisplayOnly);
+                    gpbFault.ChangeEditMode(ControlEditMode.NoEdit);
                     dgvDutyDec.ChangeToolStripButtonEnabled(ToolButton.SubAdd, false);
                     dgvDutyDec.ChangeToolStripButtonEnabled(ToolButton.SubDelete, false);
                     dgvDutyDec.ReadOnly = true;
@@ -153,7 +153,7 @@ namespace QUADEDOR.SVC03.BRADALOR
                 ChangeToolStripButtonVisible(ToolButton.Save, false);
                 ChangeToolStripButtonVisible("fulfill", false);
                 ChangeToolStripButtonVisible("CancelFulfill", false);
-                gpbFault.ChangeEditMode(ControlEditMode.DisplayOnly);
+                gpbFault.ChangeEditMode(ControlEditMode.NoEdit);
                 dgvDutyDec.ChangeToolStripButtonVisible(ToolButton.SubAdd, false);
                 dgvDutyDec.ChangeToolStripButtonVisible(ToolButton.SubDelete, false);
                 dgvDutyDec.ReadOnly = true;
@@ -298,7 +298,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             // required.
             if (cobVDutyProperty.ControlValueString == "01")
             {
-                ((ComboBoxCommonControl)cobVCareClass).EditMode = ControlEditMode.DisplayOnly;
+                ((ComboBoxCommonControl)cobVCareClass).EditMode = ControlEditMode.NoEdit;
                 ((ComboBoxCommonControl)cobVCareClass).MustFill = false;
                 ((ComboBoxCommonControl)cobVCareClass).Clear();
                 ((ComboBoxCommonControl)cobVCareClass).ReloadLabel();
@@ -308,7 +308,7 @@ namespace QUADEDOR.SVC03.BRADALOR
                      || cobVDutyProperty.ControlValueString == "04")
             {
                 ((ComboBoxCommonControl)cobVCareClass).MustFill = true;
-                ((ComboBoxCommonControl)cobVCareClass).EditMode = ControlEditMode.Add;
+                ((ComboBoxCommonControl)cobVCareClass).EditMode = ControlEditMode.NewEdit;
                 ((ComboBoxCommonControl)cobVCareClass).ReloadLabel();
             }
             else
@@ -467,14 +467,14 @@ namespace QUADEDOR.SVC03.BRADALOR
             }
             else if (cobVDutyDecStatus.ControlValueString == "02")
             {
-                ((ComboBoxCommonControl)cobVDutyProperty).EditMode = ControlEditMode.Add;
-                cbVArbBySpa.EditMode = ControlEditMode.Add;
-                txtVDutyDecRemark.EditMode = ControlEditMode.Add;
-                txtVDutyDecAnalysis.EditMode = ControlEditMode.Add;
+                ((ComboBoxCommonControl)cobVDutyProperty).EditMode = ControlEditMode.NewEdit;
+                cbVArbBySpa.EditMode = ControlEditMode.NewEdit;
+                txtVDutyDecRemark.EditMode = ControlEditMode.NewEdit;
+                txtVDutyDecAnalysis.EditMode = ControlEditMode.NewEdit;
             }
             else
             {
-                gpbFault.ChangeEditMode(ControlEditMode.DisplayOnly);
+                gpbFault.ChangeEditMode(ControlEditMode.NoEdit);
             }
         }
 

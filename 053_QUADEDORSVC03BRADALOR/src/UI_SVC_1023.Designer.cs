@@ -115,7 +115,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVDutyProperty.ControlLabel = "责任属性";
             this.cobVDutyProperty.DisplayOnly = false;
             this.cobVDutyProperty.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVDutyProperty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cobVDutyProperty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVDutyProperty.ErroCode = 0;
             this.cobVDutyProperty.LabelWidth = 100;
             this.cobVDutyProperty.LanguageColumn = "VDutyProperty";
@@ -128,7 +128,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVDutyProperty.Size = new System.Drawing.Size(232, 27);
             this.cobVDutyProperty.TabIndex = 0;
             this.cobVDutyProperty.TabStop = false;
-            this.cobVDutyProperty.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVDutyProperty.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVDutyDept
             // 
@@ -140,7 +140,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVDutyDept.ControlLabel = "责任部门";
             this.cobVDutyDept.DisplayOnly = false;
             this.cobVDutyDept.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVDutyDept.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cobVDutyDept.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVDutyDept.ErroCode = 0;
             this.cobVDutyDept.LabelWidth = 100;
             this.cobVDutyDept.LanguageColumn = "VDutyDept";
@@ -153,7 +153,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVDutyDept.Size = new System.Drawing.Size(232, 27);
             this.cobVDutyDept.TabIndex = 1;
             this.cobVDutyDept.TabStop = false;
-            this.cobVDutyDept.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVDutyDept.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVCareClass
             // 
@@ -165,7 +165,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVCareClass.ControlLabel = "照顾类型";
             this.cobVCareClass.DisplayOnly = false;
             this.cobVCareClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVCareClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVCareClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVCareClass.ErroCode = 0;
             this.cobVCareClass.LabelWidth = 100;
             this.cobVCareClass.LanguageColumn = "VCareClass";
@@ -177,7 +177,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVCareClass.SelectedIndex = -1;
             this.cobVCareClass.Size = new System.Drawing.Size(232, 27);
             this.cobVCareClass.TabIndex = 2;
-            this.cobVCareClass.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVCareClass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobVCareClass.Visible = false;
             // 
             // cobVDutyDecStatus
@@ -190,7 +190,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVDutyDecStatus.ControlLabel = "责任判定状态";
             this.cobVDutyDecStatus.DisplayOnly = false;
             this.cobVDutyDecStatus.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVDutyDecStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cobVDutyDecStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVDutyDecStatus.ErroCode = 0;
             this.cobVDutyDecStatus.LabelWidth = 100;
             this.cobVDutyDecStatus.LanguageColumn = "VDutyDecStatus";
@@ -203,7 +203,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVDutyDecStatus.Size = new System.Drawing.Size(232, 27);
             this.cobVDutyDecStatus.TabIndex = 3;
             this.cobVDutyDecStatus.TabStop = false;
-            this.cobVDutyDecStatus.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVDutyDecStatus.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVDutyDecRemark
             // 
@@ -211,7 +211,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVDutyDecRemark.ControlDataCol = "VDutyDecRemark";
             this.txtVDutyDecRemark.ControlLabel = "责任判定备注";
             this.txtVDutyDecRemark.DisplayOnly = false;
-            this.txtVDutyDecRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVDutyDecRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVDutyDecRemark.ErroCode = 0;
             this.txtVDutyDecRemark.ForceLengthLimit = false;
             this.txtVDutyDecRemark.LabelWidth = 100;
@@ -224,7 +224,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVDutyDecRemark.SelectionStart = 0;
             this.txtVDutyDecRemark.Size = new System.Drawing.Size(145, 63);
             this.txtVDutyDecRemark.TabIndex = 4;
-            this.txtVDutyDecRemark.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtVDutyDecRemark.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtVDutyDecRemark.Visible = false;
             // 
             // txtVDutyDecAnalysis
@@ -233,7 +233,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVDutyDecAnalysis.ControlDataCol = "VDutyDecAnalysis";
             this.txtVDutyDecAnalysis.ControlLabel = "责任分析";
             this.txtVDutyDecAnalysis.DisplayOnly = false;
-            this.txtVDutyDecAnalysis.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVDutyDecAnalysis.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVDutyDecAnalysis.ErroCode = 0;
             this.txtVDutyDecAnalysis.ForceLengthLimit = false;
             this.txtVDutyDecAnalysis.LabelWidth = 100;
@@ -247,7 +247,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVDutyDecAnalysis.Size = new System.Drawing.Size(702, 63);
             this.txtVDutyDecAnalysis.TabIndex = 5;
             this.txtVDutyDecAnalysis.TabStop = false;
-            this.txtVDutyDecAnalysis.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.txtVDutyDecAnalysis.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbVArbBySpa
             // 
@@ -255,7 +255,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cbVArbBySpa.ControlDataCol = "VArbBySpa";
             this.cbVArbBySpa.ControlLabel = "见件仲裁";
             this.cbVArbBySpa.DisplayOnly = false;
-            this.cbVArbBySpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbVArbBySpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVArbBySpa.ErroCode = 0;
             this.cbVArbBySpa.LabelLeft = true;
             this.cbVArbBySpa.LabelWidth = 100;
@@ -266,7 +266,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cbVArbBySpa.Name = "cbVArbBySpa";
             this.cbVArbBySpa.Size = new System.Drawing.Size(120, 27);
             this.cbVArbBySpa.TabIndex = 6;
-            this.cbVArbBySpa.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbVArbBySpa.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbVArbBySpa.Visible = false;
             // 
             // groupBox3
@@ -298,7 +298,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dgvDutyDec.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvDutyDec.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvDutyDec.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvDutyDec.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Searchable;
+            this.dgvDutyDec.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvDutyDec.HideColumnsUndefinedInDataObject = true;
             this.dgvDutyDec.IfHideZero = false;
             this.dgvDutyDec.IsShowRowNumber = true;

@@ -8,8 +8,8 @@ using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Proxy.ClaimBillSVCProxy;
 using QUADEDOR.Proxy;
-using QUADEDOR.Common.ClaimBill;
 using QUADEDOR.Common;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 
 namespace QUADEDOR.SVC03.BRADALOR
 {
@@ -51,7 +51,7 @@ namespace QUADEDOR.SVC03.BRADALOR
         {
             loginKey = GetLoginKey<LoginKey>();
             this.Text = LabelText.GetToolButtonText("AdtDutyDec");
-            this.FormSize = BaseForm.FormMeasure.Size800_Height;
+            this.FormSize = BaseForm.FormMeasure.Normal;
             cobVDutyProperty.BindingSource("DUTYPROPERTY", true);
             cobVDutyDept.BindingSource("DUTYDEPT", true);
             cobVCareClass.BindingSource("CARECLASS", true);
@@ -162,7 +162,7 @@ namespace QUADEDOR.SVC03.BRADALOR
         private void SetClaimFault(ClaimFault claimFault)
         {
             this.gpbFault.SetValueToUserControlExt<ClaimFault>(claimFault);
-            this.gpbFault.ChangeEditMode(ControlEditMode.DisplayOnly);
+            this.gpbFault.ChangeEditMode(ControlEditMode.NoEdit);
         }
         private void SetDutyDecDataSource(BindingList<ClmDutyDecBE> clmDutyDecList)
         {

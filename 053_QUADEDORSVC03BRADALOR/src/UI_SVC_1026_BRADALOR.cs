@@ -37,11 +37,11 @@ namespace QUADEDOR.SVC03.BRADALOR
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[]{      
-             ToolButton.buttonQuery,
-             ToolButton.buttonAdd,
-             ToolButton.buttonDelete,
-             ToolButton.buttonModify,
-             ToolButton.buttonExit,
+             ToolButton.Refresh,
+             ToolButton.Add,
+             ToolButton.Delete,
+             ToolButton.Modify,
+             ToolButton.Close,
              ToolButton.buttonExportXml
             };
         }

@@ -101,7 +101,7 @@ namespace QUADEDOR.SVC03.BRADALOR
         public void MyInit()
         {
             loginkey = GetLoginKey<QUADEDOR.Proxy.SVCFileBillSVCProxy.LoginKey>();
-            cobVTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            cobVTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             cobVTYPE.ControlValue = "01";
         }
     }

@@ -8,14 +8,11 @@ using QUADEDOR.Proxy.BRADALOR;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
-using QUADEDOR.Proxy.BPSSVCProxy;
 using QUADEDOR.Proxy;
 using QUADEDOR.SVCCommon;
 using QUADEDOR.Proxy.BRADALOR.ReportBillSVCProxy;
 using QueryOption = SOLRIFEN.UI.Common.QueryOption;  //如果TDS还没有引用
 using System.Collections;       //Hashtable过程需要引用
-using QUADEDOR.Proxy.BRADALOR.DicSerproSVCProxy;
-using DMS.Common.Security;
 namespace QUADEDOR.SVC03.BRADALOR
 {
     public partial class UI_SVC_1300 : SOLRIFEN.UI.TemplateForms.STMM

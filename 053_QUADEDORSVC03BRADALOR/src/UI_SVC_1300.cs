@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 
-using SOLRIFEN.UI.Common.PublicFunctions;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Common;
@@ -15,7 +14,6 @@ using QUADEDOR.Proxy.BRADALOR.ReportBillSVCProxy;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Common.TDS.UserControls;
 using SOLRIFEN.UI.WorkFLow;
-using SOLRIFEN.UI.Common.I.Global;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
 
 namespace QUADEDOR.SVC03.BRADALOR
@@ -265,7 +263,7 @@ namespace QUADEDOR.SVC03.BRADALOR
 
             //6.4  初始化维修材料右键的菜单 
             rightMenuMaterial = new ContextMenuStrip();
-            ToolStripMenuItem itemdelete = new ToolStripMenuItem(LabelText.GetToolButtonText(ToolButton.DELETE.ToString()));
+            ToolStripMenuItem itemdelete = new ToolStripMenuItem(LabelText.GetToolButtonText(ToolButton.Delete.ToString()));
             itemdelete.Click += new EventHandler(itemMaterial_Click);
             rightMenuMaterial.Items.Add(itemdelete);
         }
@@ -277,9 +275,9 @@ namespace QUADEDOR.SVC03.BRADALOR
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.ADD, ToolButton.DELETE,ToolButton.SAVE, 
+            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Delete,ToolButton.Save, 
                 ToolButton.RESET, 
-                ToolButton.PRINT, ToolButton.HELP, ToolButton.EXIT, ToolButton.QUERY};
+                ToolButton.Print, ToolButton.HELP, ToolButton.Close, ToolButton.Refresh};
             SelfDefineButtons = new string[][] { new string[] { "Picture" },new string[] { "File" } };
         }
         #endregion
@@ -293,16 +291,16 @@ namespace QUADEDOR.SVC03.BRADALOR
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.QUERY:
+                case ToolButton.Refresh:
                     opSucess = DoQuery();
                     break;
-                case ToolButton.ADD:
+                case ToolButton.Add:
                     opSucess = DoAdd();
                     break;
-                case ToolButton.SAVE:
+                case ToolButton.Save:
                     opSucess = DoSave();
                     break;
-                case ToolButton.DELETE:
+                case ToolButton.Delete:
                     opSucess = DoDelete();
                     break;
                 default:

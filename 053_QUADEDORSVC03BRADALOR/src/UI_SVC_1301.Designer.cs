@@ -69,7 +69,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dgvFaultSPA.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvFaultSPA.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvFaultSPA.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvFaultSPA.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvFaultSPA.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvFaultSPA.HideColumnsUndefinedInDataObject = true;
             this.dgvFaultSPA.IfHideZero = false;
             this.dgvFaultSPA.IsShowRowNumber = true;
@@ -106,7 +106,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dgvClmSPA.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvClmSPA.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvClmSPA.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvClmSPA.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvClmSPA.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvClmSPA.HideColumnsUndefinedInDataObject = true;
             this.dgvClmSPA.IfHideZero = false;
             this.dgvClmSPA.IsShowRowNumber = true;

@@ -99,13 +99,13 @@ namespace QUADEDOR.SVC03.BRADALOR
                 {
                     case OpenType.Query:
                         ChangeToolStripButtonEnabled(SOLRIFEN.UI.Common.ToolButton.Save, false);
-                        ChangeToolStripButtonEnabled(SOLRIFEN.UI.Common.ToolButton.Del, false);
+                        ChangeToolStripButtonEnabled(SOLRIFEN.UI.Common.ToolButton.Delete, false);
                         dgvFaultSPA.ReadOnly = true;
                         dgvClmSPA.ReadOnly = true;
                         break;
                     default:
                         ChangeToolStripButtonEnabled(SOLRIFEN.UI.Common.ToolButton.Save, true);
-                        ChangeToolStripButtonEnabled(SOLRIFEN.UI.Common.ToolButton.Del, true);
+                        ChangeToolStripButtonEnabled(SOLRIFEN.UI.Common.ToolButton.Delete, true);
                         dgvFaultSPA.ReadOnly = false;
                         dgvClmSPA.ReadOnly = false;
                         break;
@@ -114,7 +114,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             else
             {
                 ChangeToolStripButtonEnabled(SOLRIFEN.UI.Common.ToolButton.Save, false);
-                ChangeToolStripButtonEnabled(SOLRIFEN.UI.Common.ToolButton.Del, false);
+                ChangeToolStripButtonEnabled(SOLRIFEN.UI.Common.ToolButton.Delete, false);
                 dgvFaultSPA.ReadOnly = true;
                 dgvClmSPA.ReadOnly = true;
             }
@@ -400,12 +400,12 @@ namespace QUADEDOR.SVC03.BRADALOR
         protected override void GetButtons()
         {
             CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { 
-                                            SOLRIFEN.UI.Common.ToolButton.Save,           SOLRIFEN.UI.Common.ToolButton.Del,          
+                                            SOLRIFEN.UI.Common.ToolButton.Save,           SOLRIFEN.UI.Common.ToolButton.Delete,          
                                     SOLRIFEN.UI.Common.ToolButton.ExportToExcel, SOLRIFEN.UI.Common.ToolButton.Panel,
-                                    SOLRIFEN.UI.Common.ToolButton.Quit,           SOLRIFEN.UI.Common.ToolButton.OpenShortMenu};//定义公共按钮
+                                    SOLRIFEN.UI.Common.ToolButton.Close};//定义公共按钮
             // This order fixes the menu indices checked in ToolStripItemClick: Picture first,
             // EngineBaseInfo second.
-            SelfDefineButtons = new string[][] { new string[] { "Picture" }, new string[] { "EngineBaseInfo" } };//定义自定义按钮
+            SelfDefineButtons = new string[][] { new string[] { "Picture" }, new string[] { "EngineBaseInfo" }, new string[] { "OpenShortMenu" } };//定义自定义按钮
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -417,7 +417,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             int parentMenuItemCount = 91;  //从基类中取值不稳定，所以直接赋值
             switch (index)
             {
-                case SOLRIFEN.UI.Common.ToolButton.Del:
+                case SOLRIFEN.UI.Common.ToolButton.Delete:
                     returnValue = DoDel();
                     break;
                 case SOLRIFEN.UI.Common.ToolButton.Save:

@@ -41,7 +41,7 @@ namespace QUADEDOR.SVC03.BRADALOR
 
         void UI_SVC_1315_Load(object sender, EventArgs e)
         {
-            this.ChangeToolStripButtonVisible(ToolButton.New, false);
+            this.ChangeToolStripButtonVisible(ToolButton.Add, false);
             this.ChangeToolStripButtonVisible(ToolButton.Save, false);
         }
 

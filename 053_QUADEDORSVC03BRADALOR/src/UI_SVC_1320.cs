@@ -11,7 +11,6 @@ using QUADEDOR.Global;
 using System.Linq;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using SOLRIFEN.UI.Global;
-using QUADEDOR.Proxy.CP.CommonSvcProxy;
 using QUADEDOR.Proxy.SystemSvcProxy;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
@@ -20,6 +19,7 @@ using QUADEDOR.Proxy.BRADALOR.ReportBillSVCProxy;
 using ReportBillSVCProxy = QUADEDOR.Proxy.BRADALOR.ReportBillSVCProxy;
 using SystemSvcProxy = QUADEDOR.Proxy.SystemSvcProxy;
 using ProxyInstance = QUADEDOR.Proxy.BRADALOR.ProxyInstance;
+using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC;
 
 namespace QUADEDOR.SVC03.BRADALOR
 {
@@ -170,7 +170,7 @@ namespace QUADEDOR.SVC03.BRADALOR
 
             //时间控件
             System.DateTime dt1 = SOLRIFEN.UI.Global.GlobalClass.GetSysDate();
-            System.DateTime dt2 = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dt1, DateTimeType.Month);
+            System.DateTime dt2 = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dt1, DateTimeType.MonthBegin);
             // The query range defaults to running from the system date truncated to the month up
             // to the current system date.
             twoDateControl1.SetDefaultValue(dt2, dt1);
@@ -268,7 +268,7 @@ namespace QUADEDOR.SVC03.BRADALOR
                     ToolButton.Filter,
                     ToolButton.PowerSearch,
                     ToolButton.UserExport,
-                    ToolButton.Export,
+                    ToolButton.ExportToExcel,
                     ToolButton.SubAdd,
                     ToolButton.SubDelete
                 };
@@ -431,7 +431,7 @@ namespace QUADEDOR.SVC03.BRADALOR
         {
             // A new bill keeps its current edit modes and only gets the editable line layout. A
             // loaded bill is locked unless its status is 00.
-            if (this.gpbMaintain.RecordState != ContainerState.AddNew)
+            if (this.gpbMaintain.RecordState != ContainerState.Add)
             {
                 BindingList<TrainingToolBillDetailBE> beList = this.dgvChildMaintain.GetAllRows2<TrainingToolBillDetailBE>();
                 if (this.cobVSTATUS.ControlValueString == "00")
@@ -444,12 +444,12 @@ namespace QUADEDOR.SVC03.BRADALOR
                 }
                 else
                 {
-                    this.gpbMaintain.ChangeEditMode(ControlEditMode.DisplayOnly);
+                    this.gpbMaintain.ChangeEditMode(ControlEditMode.NoEdit);
                     if (this.cobVSTATUS.ControlValueString == "10")
                     {
                         // At status 10 only the audit remark stays editable, because DoReturn
                         // refuses to return a bill without it.
-                        this.txtVADTREMARK.EditMode = ControlEditMode.Edit;
+                        this.txtVADTREMARK.EditMode = ControlEditMode.AnyEdit;
                     }
                     // The line grid switches to the read-only layout but is rebound with the rows
                     // already loaded, so values on screen are kept.
@@ -823,11 +823,11 @@ namespace QUADEDOR.SVC03.BRADALOR
             BindingList<ReportBillSVCProxy.TrainingToolBillDetailBE> modifyList = new BindingList<ReportBillSVCProxy.TrainingToolBillDetailBE>();
             // Unsaved line edits are looked at only when the header panel is not in Normal state.
             // Any pending header or line change blocks submission with 9441.
-            if (this.gpbMaintain.RecordState != ContainerState.Normal)
+            if (this.gpbMaintain.RecordState != ContainerState.NotModify)
             {
                 modifyList = this.dgvChildMaintain.GetModifiedRows2<ReportBillSVCProxy.TrainingToolBillDetailBE>();
             }
-            if (this.SlaveryRowState != ContainerState.Normal || modifyList.Count > 0)
+            if (this.SlaveryRowState != ContainerState.NotModify || modifyList.Count > 0)
             {
                 MessageBoxHelper.MessageBoxWarning("9441");
                 return false;
@@ -1468,7 +1468,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numID.ControlLabel = "ID1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 10;
             this.numID.LanguageColumn = "ID";
@@ -1490,7 +1490,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numID.TabIndex = 0;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // dtcDPLANRECEIPT
@@ -1499,7 +1499,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDPLANRECEIPT.ControlDataCol = "DPLANRECEIPT";
             this.dtcDPLANRECEIPT.ControlLabel = "期望到货日期1";
             this.dtcDPLANRECEIPT.DisplayOnly = false;
-            this.dtcDPLANRECEIPT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtcDPLANRECEIPT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDPLANRECEIPT.ErroCode = 0;
             this.dtcDPLANRECEIPT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDPLANRECEIPT.LabelWidth = 100;
@@ -1512,7 +1512,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDPLANRECEIPT.ShowUpDown = false;
             this.dtcDPLANRECEIPT.Size = new System.Drawing.Size(232, 27);
             this.dtcDPLANRECEIPT.TabIndex = 1;
-            this.dtcDPLANRECEIPT.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDPLANRECEIPT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDDATE
             // 
@@ -1520,7 +1520,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDDATE.ControlDataCol = "DDATE";
             this.dtcDDATE.ControlLabel = "申请日期1";
             this.dtcDDATE.DisplayOnly = false;
-            this.dtcDDATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtcDDATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDDATE.ErroCode = 0;
             this.dtcDDATE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDDATE.LabelWidth = 100;
@@ -1533,7 +1533,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDDATE.ShowUpDown = false;
             this.dtcDDATE.Size = new System.Drawing.Size(232, 27);
             this.dtcDDATE.TabIndex = 2;
-            this.dtcDDATE.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDDATE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDCNSN
             // 
@@ -1541,7 +1541,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDCNSN.ControlDataCol = "DCNSN";
             this.dtcDCNSN.ControlLabel = "发货日期1";
             this.dtcDCNSN.DisplayOnly = false;
-            this.dtcDCNSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtcDCNSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDCNSN.ErroCode = 0;
             this.dtcDCNSN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDCNSN.LabelWidth = 70;
@@ -1555,7 +1555,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDCNSN.Size = new System.Drawing.Size(202, 27);
             this.dtcDCNSN.TabIndex = 3;
             this.dtcDCNSN.TabStop = false;
-            this.dtcDCNSN.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDCNSN.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDCNSN.Visible = false;
             // 
             // dtcDOPROT
@@ -1564,7 +1564,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDOPROT.ControlDataCol = "DOPROT";
             this.dtcDOPROT.ControlLabel = "操作日期1";
             this.dtcDOPROT.DisplayOnly = false;
-            this.dtcDOPROT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtcDOPROT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOPROT.ErroCode = 0;
             this.dtcDOPROT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOPROT.LabelWidth = 70;
@@ -1578,7 +1578,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDOPROT.Size = new System.Drawing.Size(202, 27);
             this.dtcDOPROT.TabIndex = 4;
             this.dtcDOPROT.TabStop = false;
-            this.dtcDOPROT.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDOPROT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDUPLOAD
             // 
@@ -1586,7 +1586,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDUPLOAD.ControlDataCol = "DUPLOAD";
             this.dtcDUPLOAD.ControlLabel = "提交日期1";
             this.dtcDUPLOAD.DisplayOnly = false;
-            this.dtcDUPLOAD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtcDUPLOAD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDUPLOAD.ErroCode = 0;
             this.dtcDUPLOAD.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDUPLOAD.LabelWidth = 70;
@@ -1600,7 +1600,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDUPLOAD.Size = new System.Drawing.Size(202, 27);
             this.dtcDUPLOAD.TabIndex = 5;
             this.dtcDUPLOAD.TabStop = false;
-            this.dtcDUPLOAD.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDUPLOAD.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDUPLOAD.Visible = false;
             // 
             // dtcDADT
@@ -1609,7 +1609,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDADT.ControlDataCol = "DADT";
             this.dtcDADT.ControlLabel = "审核日期1";
             this.dtcDADT.DisplayOnly = false;
-            this.dtcDADT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtcDADT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDADT.ErroCode = 0;
             this.dtcDADT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDADT.LabelWidth = 70;
@@ -1623,7 +1623,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDADT.Size = new System.Drawing.Size(202, 27);
             this.dtcDADT.TabIndex = 6;
             this.dtcDADT.TabStop = false;
-            this.dtcDADT.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDADT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDADT.Visible = false;
             // 
             // dtcDRECEIPT
@@ -1632,7 +1632,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDRECEIPT.ControlDataCol = "DRECEIPT";
             this.dtcDRECEIPT.ControlLabel = "收货日期1";
             this.dtcDRECEIPT.DisplayOnly = false;
-            this.dtcDRECEIPT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtcDRECEIPT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDRECEIPT.ErroCode = 0;
             this.dtcDRECEIPT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDRECEIPT.LabelWidth = 70;
@@ -1646,7 +1646,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDRECEIPT.Size = new System.Drawing.Size(202, 27);
             this.dtcDRECEIPT.TabIndex = 7;
             this.dtcDRECEIPT.TabStop = false;
-            this.dtcDRECEIPT.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDRECEIPT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDRECEIPT.Visible = false;
             // 
             // qsNRECEIPT
@@ -1656,7 +1656,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNRECEIPT.ControlDataCol = "NRECEIPT|VRECEIPTNAME|VRECEIPT";
             this.qsNRECEIPT.ControlLabel = "收货人1";
             this.qsNRECEIPT.DisplayOnly = false;
-            this.qsNRECEIPT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsNRECEIPT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNRECEIPT.ErroCode = 0;
             this.qsNRECEIPT.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNRECEIPT.IsShowError = true;
@@ -1683,7 +1683,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNOPRTOR.ControlDataCol = "NOPRTOR|VOPRTORNAME|VOPRTOR";
             this.qsNOPRTOR.ControlLabel = "操作员1";
             this.qsNOPRTOR.DisplayOnly = false;
-            this.qsNOPRTOR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsNOPRTOR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOPRTOR.ErroCode = 0;
             this.qsNOPRTOR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOPRTOR.IsShowError = true;
@@ -1709,7 +1709,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNCNSN.ControlDataCol = "NCNSN|VCNSNNAME|VCNSN";
             this.qsNCNSN.ControlLabel = "发货人1";
             this.qsNCNSN.DisplayOnly = false;
-            this.qsNCNSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsNCNSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNCNSN.ErroCode = 0;
             this.qsNCNSN.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNCNSN.IsShowError = true;
@@ -1736,7 +1736,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNSVCHQ.ControlLabel = "服务总部ID1";
             this.numNSVCHQ.DecimalPlaces = 2;
             this.numNSVCHQ.DisplayOnly = false;
-            this.numNSVCHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNSVCHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNSVCHQ.ErroCode = 0;
             this.numNSVCHQ.LabelWidth = 10;
             this.numNSVCHQ.LanguageColumn = "NSVCHQ";
@@ -1758,7 +1758,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNSVCHQ.TabIndex = 11;
             this.numNSVCHQ.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNSVCHQ.ThousandSeparator = false;
-            this.numNSVCHQ.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNSVCHQ.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNSVCHQ.Visible = false;
             // 
             // qsNADTPSN
@@ -1768,7 +1768,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNADTPSN.ControlDataCol = "NADTPSN|VADTPSNNAME|VADTPSN";
             this.qsNADTPSN.ControlLabel = "审核人1";
             this.qsNADTPSN.DisplayOnly = false;
-            this.qsNADTPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsNADTPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNADTPSN.ErroCode = 0;
             this.qsNADTPSN.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNADTPSN.IsShowError = true;
@@ -1798,7 +1798,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobNSVCAREA.ControlLabel = "服务域1";
             this.cobNSVCAREA.DisplayOnly = false;
             this.cobNSVCAREA.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSVCAREA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobNSVCAREA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSVCAREA.ErroCode = 0;
             this.cobNSVCAREA.LabelWidth = 10;
             this.cobNSVCAREA.LanguageColumn = "NSVCAREA";
@@ -1820,7 +1820,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNINST.ControlDataCol = "NINST|VINSTNAME|VINST";
             this.qsNINST.ControlLabel = "省公司1";
             this.qsNINST.DisplayOnly = false;
-            this.qsNINST.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsNINST.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNINST.ErroCode = 0;
             this.qsNINST.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNINST.IsShowError = true;
@@ -1846,7 +1846,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNCO.ControlLabel = "公司ID1";
             this.numNCO.DecimalPlaces = 2;
             this.numNCO.DisplayOnly = false;
-            this.numNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNCO.ErroCode = 0;
             this.numNCO.LabelWidth = 10;
             this.numNCO.LanguageColumn = "NCO";
@@ -1868,7 +1868,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNCO.TabIndex = 15;
             this.numNCO.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCO.ThousandSeparator = false;
-            this.numNCO.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNCO.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCO.Visible = false;
             // 
             // cobVSTATUS
@@ -1881,7 +1881,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVSTATUS.ControlLabel = "单据状态1";
             this.cobVSTATUS.DisplayOnly = false;
             this.cobVSTATUS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSTATUS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cobVSTATUS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVSTATUS.ErroCode = 0;
             this.cobVSTATUS.LabelWidth = 100;
             this.cobVSTATUS.LanguageColumn = "VSTATUS";
@@ -1904,7 +1904,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVADTREMARK.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVADTREMARK.ControlLabel = "审核备注1";
             this.txtVADTREMARK.DisplayOnly = false;
-            this.txtVADTREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVADTREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVADTREMARK.ErroCode = 0;
             this.txtVADTREMARK.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVADTREMARK.LabelWidth = 70;
@@ -1929,7 +1929,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVREQUEST.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVREQUEST.ControlLabel = "申请要求1";
             this.txtVREQUEST.DisplayOnly = false;
-            this.txtVREQUEST.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVREQUEST.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVREQUEST.ErroCode = 0;
             this.txtVREQUEST.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVREQUEST.LabelWidth = 70;
@@ -1954,7 +1954,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVPERSON.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPERSON.ControlLabel = "申请人1";
             this.txtVPERSON.DisplayOnly = false;
-            this.txtVPERSON.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVPERSON.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVPERSON.ErroCode = 0;
             this.txtVPERSON.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPERSON.LabelWidth = 70;
@@ -1979,7 +1979,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVADDRESS.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVADDRESS.ControlLabel = "收货地址1";
             this.txtVADDRESS.DisplayOnly = false;
-            this.txtVADDRESS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVADDRESS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVADDRESS.ErroCode = 0;
             this.txtVADDRESS.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVADDRESS.LabelWidth = 70;
@@ -2007,7 +2007,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVTOOLTYPE.ControlLabel = "用具类型1";
             this.cobVTOOLTYPE.DisplayOnly = false;
             this.cobVTOOLTYPE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVTOOLTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.cobVTOOLTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVTOOLTYPE.ErroCode = 0;
             this.cobVTOOLTYPE.LabelWidth = 70;
             this.cobVTOOLTYPE.LanguageColumn = "VTOOLTYPE";
@@ -2029,7 +2029,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVPOSTCODE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPOSTCODE.ControlLabel = "邮编1";
             this.txtVPOSTCODE.DisplayOnly = false;
-            this.txtVPOSTCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVPOSTCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVPOSTCODE.ErroCode = 0;
             this.txtVPOSTCODE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPOSTCODE.LabelWidth = 100;
@@ -2057,7 +2057,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVPURPOSE.ControlLabel = "申请目的1";
             this.cobVPURPOSE.DisplayOnly = false;
             this.cobVPURPOSE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVPURPOSE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.cobVPURPOSE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVPURPOSE.ErroCode = 0;
             this.cobVPURPOSE.LabelWidth = 100;
             this.cobVPURPOSE.LanguageColumn = "VPURPOSE";
@@ -2079,7 +2079,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVUSERNAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVUSERNAME.ControlLabel = "用户名称1";
             this.txtVUSERNAME.DisplayOnly = false;
-            this.txtVUSERNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVUSERNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVUSERNAME.ErroCode = 0;
             this.txtVUSERNAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVUSERNAME.LabelWidth = 70;
@@ -2104,7 +2104,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVTEL.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTEL.ControlLabel = "申请电话1";
             this.txtVTEL.DisplayOnly = false;
-            this.txtVTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVTEL.ErroCode = 0;
             this.txtVTEL.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTEL.LabelWidth = 70;
@@ -2129,7 +2129,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVORG.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVORG.ControlLabel = "申请机构1";
             this.txtVORG.DisplayOnly = false;
-            this.txtVORG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVORG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVORG.ErroCode = 0;
             this.txtVORG.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVORG.LabelWidth = 70;
@@ -2154,7 +2154,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVBILLNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBILLNO.ControlLabel = "申请单号1";
             this.txtVBILLNO.DisplayOnly = false;
-            this.txtVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBILLNO.ErroCode = 0;
             this.txtVBILLNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBILLNO.LabelWidth = 70;
@@ -2180,7 +2180,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVUSERTEL.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVUSERTEL.ControlLabel = "用户电话1";
             this.txtVUSERTEL.DisplayOnly = false;
-            this.txtVUSERTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVUSERTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVUSERTEL.ErroCode = 0;
             this.txtVUSERTEL.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVUSERTEL.LabelWidth = 70;
@@ -2204,7 +2204,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVREASON.ControlDataCol = "VREASON";
             this.txtVREASON.ControlLabel = "申请原因1";
             this.txtVREASON.DisplayOnly = false;
-            this.txtVREASON.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVREASON.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVREASON.ErroCode = 0;
             this.txtVREASON.ForceLengthLimit = false;
             this.txtVREASON.LabelWidth = 70;
@@ -2226,7 +2226,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNINSTQ.ControlDataCol = "";
             this.qsNINSTQ.ControlLabel = "省公司1";
             this.qsNINSTQ.DisplayOnly = false;
-            this.qsNINSTQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsNINSTQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNINSTQ.ErroCode = 0;
             this.qsNINSTQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNINSTQ.IsShowError = true;
@@ -2252,7 +2252,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVBILLNOQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBILLNOQ.ControlLabel = "申请单号1";
             this.txtVBILLNOQ.DisplayOnly = false;
-            this.txtVBILLNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVBILLNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBILLNOQ.ErroCode = 0;
             this.txtVBILLNOQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBILLNOQ.LabelWidth = 70;
@@ -2277,7 +2277,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVPERSONQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPERSONQ.ControlLabel = "申请人1";
             this.txtVPERSONQ.DisplayOnly = false;
-            this.txtVPERSONQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVPERSONQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVPERSONQ.ErroCode = 0;
             this.txtVPERSONQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPERSONQ.LabelWidth = 70;
@@ -2305,7 +2305,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVTOOLTYPEQ.ControlLabel = "用具类型1";
             this.cobVTOOLTYPEQ.DisplayOnly = false;
             this.cobVTOOLTYPEQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVTOOLTYPEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVTOOLTYPEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVTOOLTYPEQ.ErroCode = 0;
             this.cobVTOOLTYPEQ.LabelWidth = 70;
             this.cobVTOOLTYPEQ.LanguageColumn = "VTOOLTYPE";
@@ -2329,7 +2329,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVSTATUSQ.ControlLabel = "单据状态1";
             this.cobVSTATUSQ.DisplayOnly = false;
             this.cobVSTATUSQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSTATUSQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVSTATUSQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSTATUSQ.ErroCode = 0;
             this.cobVSTATUSQ.LabelWidth = 100;
             this.cobVSTATUSQ.LanguageColumn = "VSTATUS";
@@ -2353,7 +2353,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobDataType.ControlLabel = "DataType";
             this.cobDataType.DisplayOnly = false;
             this.cobDataType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDataType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobDataType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobDataType.ErroCode = 0;
             this.cobDataType.LabelWidth = 0;
             this.cobDataType.LanguageColumn = "DataType";
@@ -2402,7 +2402,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dgvMaintainChildRight.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvMaintainChildRight.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvMaintainChildRight.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvMaintainChildRight.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Edit;
+            this.dgvMaintainChildRight.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvMaintainChildRight.HideColumnsUndefinedInDataObject = true;
             this.dgvMaintainChildRight.IfHideZero = false;
             this.dgvMaintainChildRight.IsShowRowNumber = true;

@@ -70,7 +70,7 @@ namespace QUADEDOR.SVC03.BRADALOR
       // 
       // qsNINSTQ
       // 
-      this.qsNINSTQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Always;
+      this.qsNINSTQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
       this.qsNINSTQ.TabStop = true;
       // 
       // spcMaintain

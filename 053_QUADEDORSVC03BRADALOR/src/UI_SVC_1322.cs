@@ -52,23 +52,23 @@ namespace QUADEDOR.SVC03.BRADALOR
       this.ChangeToolStripButtonVisible("Recive", false);
       this.ChangeToolStripButtonVisible("PrintApplyBill", false);
       this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Add, false);
-      this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Edit, false);
+      this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Modify, false);
       this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Save, false);
       this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Cancel, false);
       this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Delete, false);
-      this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Copy, false);
+      this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.CopyRecord, false);
       this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Refresh, false);
       // The browse tab gets only printing; any other tab gets the bill actions instead.
       if (this.tabControl1.SelectedTab == this.tapBrowse)
       {
         this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.PrintSetup, true);
-        this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.PrintPreview, true);
+        this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Preview, true);
         this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Print, true);
       }
       else
       {
         this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.PrintSetup, false);
-        this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.PrintPreview, false);
+        this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Preview, false);
         this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Print, false);
         this.ChangeToolStripButtonVisible("Audit", true);
         this.ChangeToolStripButtonVisible("UnAudit", true);

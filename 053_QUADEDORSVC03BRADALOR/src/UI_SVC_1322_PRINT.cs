@@ -6,6 +6,7 @@ using SOLRIFEN.UI.Common;
 using Microsoft.Reporting.WinForms;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common.TDS.Global;
+using UserPaperSize = SOLRIFEN.UI.Common.UserPaperSize;
 
 namespace QUADEDOR.SVC03.BRADALOR
 {

@@ -61,12 +61,12 @@ namespace QUADEDOR.SVC03.BRADALOR
             // 
             // txtVADTREMARK
             // 
-            this.txtVADTREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVADTREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVADTREMARK.TabStop = false;
             // 
             // qsNINSTQ
             // 
-            this.qsNINSTQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNINSTQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNINSTQ.TabStop = true;
             // 
             // dgvMaintainChildRight

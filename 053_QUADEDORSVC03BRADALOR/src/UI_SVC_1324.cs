@@ -8,17 +8,11 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.I;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
-using TDS.UI.Basic;
-using TDS.UI.Common;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.BRADALOR;
 using QUADEDOR.Proxy.BRADALOR.ReportBillSVCProxy;
-using QUADEDOR.Proxy.DC.IBOP.CodeRuleSVCProxy;
-using QUADEDOR.Proxy.DC.IBOP.CommonBLogicSVCProxy;
 using QUADEDOR.SVC09;
 using QUADEDOR.SVCCommon;
-using DMSV2.XC;
-using SOLRIFEN.UI.ErrorProcess;
 
 namespace QUADEDOR.SVC03.BRADALOR
 {
@@ -72,7 +66,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             ChangeToolStripButtonVisible("PrintApplyBill", false);//打印申领单
             ChangeToolStripButtonVisible(ToolButton.ItemAdd, false);
             ChangeToolStripButtonVisible(ToolButton.ItemDelete, false);
-            ChangeToolStripButtonVisible(ToolButton.Export, false);
+            ChangeToolStripButtonVisible(ToolButton.ExportToExcel, false);
             ChangeToolStripButtonVisible(ToolButton.Import, false);
             ChangeToolStripButtonVisible(ToolButton.Buttonsave, false);
             ChangeToolStripButtonVisible(ToolButton.Reset, false);
@@ -81,13 +75,13 @@ namespace QUADEDOR.SVC03.BRADALOR
             // the only custom button shown.
             if (tabControl1.SelectedTab == tapBrowse)//查询界面
             {
-                ChangeToolStripButtonVisible(ToolButton.Edit, true);
+                ChangeToolStripButtonVisible(ToolButton.Modify, true);
                 ChangeToolStripButtonVisible(ToolButton.Delete, true);
                 ChangeToolStripButtonVisible(ToolButton.Add, true);
             }
             else
             {
-                ChangeToolStripButtonVisible(ToolButton.Edit, false);
+                ChangeToolStripButtonVisible(ToolButton.Modify, false);
                 ChangeToolStripButtonVisible(ToolButton.Delete, false);
                 ChangeToolStripButtonVisible(ToolButton.Add, false);
                 ChangeToolStripButtonVisible("CNSN", true);

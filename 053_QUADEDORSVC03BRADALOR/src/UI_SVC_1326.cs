@@ -5,20 +5,15 @@ using System.Windows.Forms;
 
 using Microsoft.Reporting.WinForms;
 
-using SOLRIFEN.UI.I;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.Common.Window;
-using SOLRIFEN.UI.DataBinding;
-using SOLRIFEN.UI.Common.Grid;
 
 using SOLRIFEN.UI.Common.TDS.Global;
 
 using QUADEDOR.Proxy.BRADALOR;
 
 using ReportBillSVCProxy = QUADEDOR.Proxy.BRADALOR.ReportBillSVCProxy;
-using QUADEDOR.SVCCommon.Common;
 
 
 namespace QUADEDOR.SVC03.BRADALOR
@@ -123,7 +118,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             // 
             // txtVADTREMARK
             // 
-            this.txtVADTREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.txtVADTREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVADTREMARK.TabStop = false;
             // 
             // spcMaintain
@@ -282,17 +277,17 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.UnLockHW, false);
             this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.DirectOut, false);
             this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.IMPORT, false);
-            this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.DELETE, false);
+            this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Delete, false);
             if (tabControl1.SelectedTab == tapBrowse)
             {
-                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.PRINT, true);
-                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.EXPORT, true);
+                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Print, true);
+                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.ExportToExcel, true);
                 this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.BrowsePrint, true);
             }
             else
             {
-                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.PRINT, false);
-                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.EXPORT, false);
+                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Print, false);
+                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.ExportToExcel, false);
                 this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.BrowsePrint, false);
                 // On the maintain tab the Recive button is shown, while the browse-only print and
                 // export buttons are hidden.

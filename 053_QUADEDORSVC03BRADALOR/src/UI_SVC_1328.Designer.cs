@@ -89,7 +89,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVTOOLSTATUS.ControlLabel = "用具状态1";
             this.cobVTOOLSTATUS.DisplayOnly = false;
             this.cobVTOOLSTATUS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVTOOLSTATUS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditAble;
+            this.cobVTOOLSTATUS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVTOOLSTATUS.ErroCode = 0;
             this.cobVTOOLSTATUS.LabelWidth = 70;
             this.cobVTOOLSTATUS.LanguageColumn = "VTOOLSTATUS";
@@ -101,7 +101,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVTOOLSTATUS.SelectedIndex = -1;
             this.cobVTOOLSTATUS.Size = new System.Drawing.Size(202, 27);
             this.cobVTOOLSTATUS.TabIndex = 2;
-            this.cobVTOOLSTATUS.validType = SOLRIFEN.UI.UserControls.ValidType.StringValid;
+            this.cobVTOOLSTATUS.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVTOOL
             // 
@@ -110,7 +110,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVTOOL.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTOOL.ControlLabel = "用具序列号1";
             this.txtVTOOL.DisplayOnly = false;
-            this.txtVTOOL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditAble;
+            this.txtVTOOL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVTOOL.ErroCode = 0;
             this.txtVTOOL.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTOOL.LabelWidth = 100;
@@ -135,7 +135,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNINST.ControlDataCol = "";
             this.qsNINST.ControlLabel = "所在地1";
             this.qsNINST.DisplayOnly = false;
-            this.qsNINST.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditAble;
+            this.qsNINST.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNINST.ErroCode = 0;
             this.qsNINST.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNINST.IsShowError = true;
@@ -151,7 +151,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNINST.Size = new System.Drawing.Size(342, 27);
             this.qsNINST.SubordinateLength = 163;
             this.qsNINST.TabIndex = 1;
-            this.qsNINST.validType = SOLRIFEN.UI.UserControls.ValidType.StringValid;
+            this.qsNINST.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVTOOLTYPE
             // 
@@ -163,7 +163,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVTOOLTYPE.ControlLabel = "用具类型1";
             this.cobVTOOLTYPE.DisplayOnly = false;
             this.cobVTOOLTYPE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVTOOLTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditAble;
+            this.cobVTOOLTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVTOOLTYPE.ErroCode = 0;
             this.cobVTOOLTYPE.LabelWidth = 100;
             this.cobVTOOLTYPE.LanguageColumn = "VTOOLTYPE";
@@ -175,7 +175,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVTOOLTYPE.SelectedIndex = -1;
             this.cobVTOOLTYPE.Size = new System.Drawing.Size(232, 27);
             this.cobVTOOLTYPE.TabIndex = 5;
-            this.cobVTOOLTYPE.validType = SOLRIFEN.UI.UserControls.ValidType.StringValid;
+            this.cobVTOOLTYPE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // twoDateControl1
             // 

@@ -9,6 +9,8 @@ using QUADEDOR.Global;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
+using LoginKey = QUADEDOR.Proxy.BRADALOR.ReportBillSVCProxy.LoginKey;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC03.BRADALOR
 {
@@ -87,16 +89,16 @@ namespace QUADEDOR.SVC03.BRADALOR
             // reverse. Any other value keeps the previous modes and grid layout.
             if (this.cobVTOOLTYPE.ControlValueString == "01")
             {
-                this.cobVTOOLSTATUS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditAble;
-                this.twoDateControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                this.cobVTOOLSTATUS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                this.twoDateControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 // DoQuery shows the results with this layout. Until a type is picked it stays
                 // empty, which also holds for the first query run on Load.
                 vDataObject = this.vDataVin;
             }
             else if (this.cobVTOOLTYPE.ControlValueString == "02")
             {
-                this.cobVTOOLSTATUS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
-                this.twoDateControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditAble;
+                this.cobVTOOLSTATUS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                this.twoDateControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                 vDataObject = this.vDataTool;
             }
             return true;

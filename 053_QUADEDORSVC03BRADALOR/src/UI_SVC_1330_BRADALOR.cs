@@ -14,7 +14,7 @@ using QUADEDOR.Proxy.BRADALOR;
 using QUADEDOR.SVCCommon;
 using ReportBillSVCProxy = QUADEDOR.Proxy.BRADALOR.ReportBillSVCProxy;
 using ProxyInstance = QUADEDOR.Proxy.BRADALOR.ProxyInstance;
-using SOLRIFEN.UI.TemplateForms.EventAndDelegate;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 namespace QUADEDOR.SVC03.BRADALOR
 {
     public class UI_SVC_1330_BRADALOR : SOLRIFEN.UI.TemplateForms.STMM
@@ -105,7 +105,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.loginkey = base.GetLoginKey<ReportBillSVCProxy.LoginKey>();
 
             base.PrimaryKey = "ID";
-            base.SelectedStyle = STMM.STStyle.Browse;
+            base.SelectedStyle = STMM.STStyle.STSP;
 
             BindSource();
             GetEvents();
@@ -153,12 +153,12 @@ namespace QUADEDOR.SVC03.BRADALOR
 
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.buttonAdd, ToolButton.buttonUpdate, ToolButton.buttonSave, ToolButton.buttonDelete, ToolButton.buttonSearch, ToolButton.buttonExit, ToolButton.buttonPrint, ToolButton.buttonFilter, ToolButton.buttonOrder };
+            base.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Modify, ToolButton.Save, ToolButton.Delete, ToolButton.Refresh, ToolButton.Close, ToolButton.Print, ToolButton.Filter};
             base.SelfDefineButtons = new string[][] {
                 new string[]{"commit"},
                 new string[]{"CancelCommit"},
                 new string[]{"LookClm"},
-                new string[]{"Picture"}
+                new string[]{"Picture"}, new string[] { "buttonOrder" }
             };
         }
 
@@ -171,16 +171,16 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.nBtnindex = 91;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonAdd:
+                case ToolButton.Add:
                     isSuccess = DoAdd();
                     break;
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     isSuccess = DoSave();
                     break;
-                case ToolButton.buttonDelete:
+                case ToolButton.Delete:
                     isSuccess = DoDelete();
                     break;
-                case ToolButton.buttonUpdate:
+                case ToolButton.Modify:
                     this.ChangeEditMode();
                     break;
                 default:
@@ -524,7 +524,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             // modes that were backed up to memory on Load.
             if (be.VFINISHSTATE != "00")
             {
-                this.gpbSTDPMaintain.ChangeEditMode(ControlEditMode.DisplayOnly);
+                this.gpbSTDPMaintain.ChangeEditMode(ControlEditMode.NoEdit);
             }
             else
             {
@@ -884,7 +884,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numID.ControlLabel = "s_svcb350c1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnGetFocus;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -906,7 +906,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numID.TabIndex = 0;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // dtcDOPRT
@@ -915,7 +915,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDOPRT.ControlDataCol = "DOPRT";
             this.dtcDOPRT.ControlLabel = "操作日期1";
             this.dtcDOPRT.DisplayOnly = false;
-            this.dtcDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtcDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOPRT.ErroCode = 0;
             this.dtcDOPRT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOPRT.LabelWidth = 100;
@@ -929,7 +929,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDOPRT.Size = new System.Drawing.Size(232, 27);
             this.dtcDOPRT.TabIndex = 1;
             this.dtcDOPRT.TabStop = false;
-            this.dtcDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDUPLOAD
             // 
@@ -937,7 +937,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDUPLOAD.ControlDataCol = "DUPLOAD";
             this.dtcDUPLOAD.ControlLabel = "提交日期1";
             this.dtcDUPLOAD.DisplayOnly = false;
-            this.dtcDUPLOAD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtcDUPLOAD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDUPLOAD.ErroCode = 0;
             this.dtcDUPLOAD.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDUPLOAD.LabelWidth = 100;
@@ -951,7 +951,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDUPLOAD.Size = new System.Drawing.Size(232, 27);
             this.dtcDUPLOAD.TabIndex = 2;
             this.dtcDUPLOAD.TabStop = false;
-            this.dtcDUPLOAD.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDUPLOAD.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDREPAIR
             // 
@@ -959,7 +959,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDREPAIR.ControlDataCol = "DREPAIR";
             this.dtcDREPAIR.ControlLabel = "维修日期1";
             this.dtcDREPAIR.DisplayOnly = false;
-            this.dtcDREPAIR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtcDREPAIR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDREPAIR.ErroCode = 0;
             this.dtcDREPAIR.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDREPAIR.LabelWidth = 100;
@@ -973,7 +973,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDREPAIR.Size = new System.Drawing.Size(232, 27);
             this.dtcDREPAIR.TabIndex = 3;
             this.dtcDREPAIR.TabStop = false;
-            this.dtcDREPAIR.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDREPAIR.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNCLMID
             // 
@@ -982,7 +982,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNCLMID.ControlDataCol = "NCLMID|VCLMNO|VCLMNO";
             this.qsNCLMID.ControlLabel = "索赔单ID1";
             this.qsNCLMID.DisplayOnly = false;
-            this.qsNCLMID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEdit;
+            this.qsNCLMID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNCLMID.ErroCode = 0;
             this.qsNCLMID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNCLMID.IsShowError = true;
@@ -999,7 +999,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNCLMID.SubordinateLength = 0;
             this.qsNCLMID.TabIndex = 4;
             this.qsNCLMID.TabStop = false;
-            this.qsNCLMID.validType = SOLRIFEN.UI.UserControls.ValidType.AllInput;
+            this.qsNCLMID.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNDLR
             // 
@@ -1008,7 +1008,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNDLR.ControlDataCol = "NDLR|VDLRNAME|VDLR";
             this.qsNDLR.ControlLabel = "服务站1";
             this.qsNDLR.DisplayOnly = false;
-            this.qsNDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEdit;
+            this.qsNDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNDLR.ErroCode = 0;
             this.qsNDLR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDLR.IsShowError = true;
@@ -1025,7 +1025,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNDLR.SubordinateLength = 100;
             this.qsNDLR.TabIndex = 5;
             this.qsNDLR.TabStop = false;
-            this.qsNDLR.validType = SOLRIFEN.UI.UserControls.ValidType.AllInput;
+            this.qsNDLR.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNVDR
             // 
@@ -1034,7 +1034,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNVDR.ControlDataCol = "NVDR|VVDRNAME|VVDR";
             this.qsNVDR.ControlLabel = "供应商ID1";
             this.qsNVDR.DisplayOnly = false;
-            this.qsNVDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NotEdit;
+            this.qsNVDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNVDR.ErroCode = 0;
             this.qsNVDR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNVDR.IsShowError = true;
@@ -1051,7 +1051,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNVDR.SubordinateLength = 100;
             this.qsNVDR.TabIndex = 6;
             this.qsNVDR.TabStop = false;
-            this.qsNVDR.validType = SOLRIFEN.UI.UserControls.ValidType.AllInput;
+            this.qsNVDR.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numNDETAIL
             // 
@@ -1060,7 +1060,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNDETAIL.ControlLabel = "明细ID，选择所仲裁的对象1";
             this.numNDETAIL.DecimalPlaces = 2;
             this.numNDETAIL.DisplayOnly = false;
-            this.numNDETAIL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnGetFocus;
+            this.numNDETAIL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNDETAIL.ErroCode = 0;
             this.numNDETAIL.LabelWidth = 100;
             this.numNDETAIL.LanguageColumn = "NDETAIL";
@@ -1082,7 +1082,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNDETAIL.TabIndex = 7;
             this.numNDETAIL.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNDETAIL.ThousandSeparator = false;
-            this.numNDETAIL.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNDETAIL.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNDETAIL.Visible = false;
             // 
             // qsNOPRT
@@ -1092,7 +1092,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNOPRT.ControlDataCol = "NOPRT|VOPRTNAME|VOPRT";
             this.qsNOPRT.ControlLabel = "操作员1";
             this.qsNOPRT.DisplayOnly = false;
-            this.qsNOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsNOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOPRT.ErroCode = 0;
             this.qsNOPRT.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOPRT.IsShowError = true;
@@ -1109,7 +1109,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNOPRT.SubordinateLength = 100;
             this.qsNOPRT.TabIndex = 9;
             this.qsNOPRT.TabStop = false;
-            this.qsNOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.AllInput;
+            this.qsNOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVFINISHSTATE
             // 
@@ -1121,7 +1121,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVFINISHSTATE.ControlLabel = "质询单状态1";
             this.cobVFINISHSTATE.DisplayOnly = false;
             this.cobVFINISHSTATE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFINISHSTATE.ErroCode = 0;
             this.cobVFINISHSTATE.LabelWidth = 100;
             this.cobVFINISHSTATE.LanguageColumn = "VFINISHSTATE";
@@ -1134,7 +1134,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVFINISHSTATE.Size = new System.Drawing.Size(232, 27);
             this.cobVFINISHSTATE.TabIndex = 10;
             this.cobVFINISHSTATE.TabStop = false;
-            this.cobVFINISHSTATE.validType = SOLRIFEN.UI.UserControls.ValidType.AllInput;
+            this.cobVFINISHSTATE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVENGINENO
             // 
@@ -1143,7 +1143,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVENGINENO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVENGINENO.ControlLabel = "发动机号1";
             this.txtVENGINENO.DisplayOnly = false;
-            this.txtVENGINENO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVENGINENO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVENGINENO.ErroCode = 0;
             this.txtVENGINENO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVENGINENO.LabelWidth = 100;
@@ -1169,7 +1169,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVBILLNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBILLNO.ControlLabel = "质询单号1";
             this.txtVBILLNO.DisplayOnly = false;
-            this.txtVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBILLNO.ErroCode = 0;
             this.txtVBILLNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBILLNO.LabelWidth = 100;
@@ -1195,7 +1195,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVFEEDPSN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFEEDPSN.ControlLabel = "需要反馈的人--ID组合，以逗号相隔。便于查询1";
             this.txtVFEEDPSN.DisplayOnly = false;
-            this.txtVFEEDPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnGetFocus;
+            this.txtVFEEDPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVFEEDPSN.ErroCode = 0;
             this.txtVFEEDPSN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFEEDPSN.LabelWidth = 100;
@@ -1224,7 +1224,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVINQUIRYTYPE.ControlLabel = "质询类型1";
             this.cobVINQUIRYTYPE.DisplayOnly = false;
             this.cobVINQUIRYTYPE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVINQUIRYTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnGetFocus;
+            this.cobVINQUIRYTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVINQUIRYTYPE.ErroCode = 0;
             this.cobVINQUIRYTYPE.LabelWidth = 100;
             this.cobVINQUIRYTYPE.LanguageColumn = "VINQUIRYTYPE";
@@ -1236,7 +1236,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVINQUIRYTYPE.SelectedIndex = -1;
             this.cobVINQUIRYTYPE.Size = new System.Drawing.Size(232, 27);
             this.cobVINQUIRYTYPE.TabIndex = 14;
-            this.cobVINQUIRYTYPE.validType = SOLRIFEN.UI.UserControls.ValidType.AllInput;
+            this.cobVINQUIRYTYPE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbVISCOMPANY
             // 
@@ -1244,7 +1244,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cbVISCOMPANY.ControlDataCol = "VISCOMPANY";
             this.cbVISCOMPANY.ControlLabel = "销售公司1";
             this.cbVISCOMPANY.DisplayOnly = false;
-            this.cbVISCOMPANY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnGetFocus;
+            this.cbVISCOMPANY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbVISCOMPANY.ErroCode = 0;
             this.cbVISCOMPANY.LabelLeft = true;
             this.cbVISCOMPANY.LabelWidth = 100;
@@ -1255,7 +1255,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cbVISCOMPANY.Name = "cbVISCOMPANY";
             this.cbVISCOMPANY.Size = new System.Drawing.Size(120, 27);
             this.cbVISCOMPANY.TabIndex = 15;
-            this.cbVISCOMPANY.validType = SOLRIFEN.UI.UserControls.ValidType.AllInput;
+            this.cbVISCOMPANY.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbVISVDR
             // 
@@ -1263,7 +1263,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cbVISVDR.ControlDataCol = "VISVDR";
             this.cbVISVDR.ControlLabel = "供应商1";
             this.cbVISVDR.DisplayOnly = false;
-            this.cbVISVDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnGetFocus;
+            this.cbVISVDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbVISVDR.ErroCode = 0;
             this.cbVISVDR.LabelLeft = true;
             this.cbVISVDR.LabelWidth = 100;
@@ -1274,7 +1274,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cbVISVDR.Name = "cbVISVDR";
             this.cbVISVDR.Size = new System.Drawing.Size(120, 27);
             this.cbVISVDR.TabIndex = 16;
-            this.cbVISVDR.validType = SOLRIFEN.UI.UserControls.ValidType.AllInput;
+            this.cbVISVDR.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVFEEDBYCOM
             // 
@@ -1283,7 +1283,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVFEEDBYCOM.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFEEDBYCOM.ControlLabel = "销售公司反馈1";
             this.txtVFEEDBYCOM.DisplayOnly = false;
-            this.txtVFEEDBYCOM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVFEEDBYCOM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVFEEDBYCOM.ErroCode = 0;
             this.txtVFEEDBYCOM.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFEEDBYCOM.LabelWidth = 100;
@@ -1309,7 +1309,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVFEEDBYVDR.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFEEDBYVDR.ControlLabel = "供应商反馈1";
             this.txtVFEEDBYVDR.DisplayOnly = false;
-            this.txtVFEEDBYVDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVFEEDBYVDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVFEEDBYVDR.ErroCode = 0;
             this.txtVFEEDBYVDR.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFEEDBYVDR.LabelWidth = 100;
@@ -1335,7 +1335,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVFEEDBYPUR.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFEEDBYPUR.ControlLabel = "采购部反馈1";
             this.txtVFEEDBYPUR.DisplayOnly = false;
-            this.txtVFEEDBYPUR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtVFEEDBYPUR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVFEEDBYPUR.ErroCode = 0;
             this.txtVFEEDBYPUR.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFEEDBYPUR.LabelWidth = 100;
@@ -1360,7 +1360,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cbVISPURCHASE.ControlDataCol = "VISPURCHASE";
             this.cbVISPURCHASE.ControlLabel = "采购部1";
             this.cbVISPURCHASE.DisplayOnly = false;
-            this.cbVISPURCHASE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnGetFocus;
+            this.cbVISPURCHASE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbVISPURCHASE.ErroCode = 0;
             this.cbVISPURCHASE.LabelLeft = true;
             this.cbVISPURCHASE.LabelWidth = 100;
@@ -1371,7 +1371,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cbVISPURCHASE.Name = "cbVISPURCHASE";
             this.cbVISPURCHASE.Size = new System.Drawing.Size(120, 27);
             this.cbVISPURCHASE.TabIndex = 20;
-            this.cbVISPURCHASE.validType = SOLRIFEN.UI.UserControls.ValidType.AllInput;
+            this.cbVISPURCHASE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVGUARREMARK
             // 
@@ -1380,7 +1380,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVGUARREMARK.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVGUARREMARK.ControlLabel = "质保部备注1";
             this.txtVGUARREMARK.DisplayOnly = false;
-            this.txtVGUARREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnGetFocus;
+            this.txtVGUARREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVGUARREMARK.ErroCode = 0;
             this.txtVGUARREMARK.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVGUARREMARK.LabelWidth = 100;
@@ -1415,7 +1415,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtBillNoQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBillNoQ.ControlLabel = "质询单号1";
             this.txtBillNoQ.DisplayOnly = false;
-            this.txtBillNoQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnGetFocus;
+            this.txtBillNoQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtBillNoQ.ErroCode = 0;
             this.txtBillNoQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBillNoQ.LabelWidth = 100;
@@ -1443,7 +1443,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobBillStatusQ.ControlLabel = "质询单状态1";
             this.cobBillStatusQ.DisplayOnly = false;
             this.cobBillStatusQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobBillStatusQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnGetFocus;
+            this.cobBillStatusQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobBillStatusQ.ErroCode = 0;
             this.cobBillStatusQ.LabelWidth = 100;
             this.cobBillStatusQ.LanguageColumn = "VFINISHSTATE";
@@ -1455,7 +1455,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobBillStatusQ.SelectedIndex = -1;
             this.cobBillStatusQ.Size = new System.Drawing.Size(232, 27);
             this.cobBillStatusQ.TabIndex = 2;
-            this.cobBillStatusQ.validType = SOLRIFEN.UI.UserControls.ValidType.AllInput;
+            this.cobBillStatusQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tdtcRepairQ
             // 
@@ -1496,7 +1496,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsDlrQ.ControlDataCol = "|";
             this.qsDlrQ.ControlLabel = "服务站1";
             this.qsDlrQ.DisplayOnly = false;
-            this.qsDlrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnGetFocus;
+            this.qsDlrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsDlrQ.ErroCode = 0;
             this.qsDlrQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlrQ.IsShowError = true;
@@ -1512,7 +1512,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsDlrQ.Size = new System.Drawing.Size(369, 27);
             this.qsDlrQ.SubordinateLength = 163;
             this.qsDlrQ.TabIndex = 5;
-            this.qsDlrQ.validType = SOLRIFEN.UI.UserControls.ValidType.AllInput;
+            this.qsDlrQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsVdrQ
             // 
@@ -1521,7 +1521,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsVdrQ.ControlDataCol = "|";
             this.qsVdrQ.ControlLabel = "供应商1";
             this.qsVdrQ.DisplayOnly = false;
-            this.qsVdrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnGetFocus;
+            this.qsVdrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsVdrQ.ErroCode = 0;
             this.qsVdrQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVdrQ.IsShowError = true;
@@ -1537,7 +1537,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsVdrQ.Size = new System.Drawing.Size(369, 27);
             this.qsVdrQ.SubordinateLength = 163;
             this.qsVdrQ.TabIndex = 6;
-            this.qsVdrQ.validType = SOLRIFEN.UI.UserControls.ValidType.AllInput;
+            this.qsVdrQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtClmNoBegin
             // 
@@ -1546,7 +1546,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtClmNoBegin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtClmNoBegin.ControlLabel = "索赔单号1";
             this.txtClmNoBegin.DisplayOnly = false;
-            this.txtClmNoBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnGetFocus;
+            this.txtClmNoBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtClmNoBegin.ErroCode = 0;
             this.txtClmNoBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtClmNoBegin.LabelWidth = 100;
@@ -1571,7 +1571,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtClmNoEnd.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtClmNoEnd.ControlLabel = "--";
             this.txtClmNoEnd.DisplayOnly = false;
-            this.txtClmNoEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnGetFocus;
+            this.txtClmNoEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtClmNoEnd.ErroCode = 0;
             this.txtClmNoEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtClmNoEnd.LabelWidth = 18;

@@ -5,14 +5,10 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.I;
 using SOLRIFEN.UI.Common;
 using QUADEDOR.Proxy.BRADALOR;
-using SOLRIFEN.UI.Common.Grid;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy.BRADALOR.ReportBillSVCProxy;
-using SOLRIFEN.UI.DataBinding;
-using SOLRIFEN.UI.Common.Window;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.UserControls;
 
@@ -88,12 +84,12 @@ namespace QUADEDOR.SVC03.BRADALOR
             // 
             // txtVGUARREMARK
             // 
-            this.txtVGUARREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.txtVGUARREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVGUARREMARK.TabStop = false;
             // 
             // cobVINQUIRYTYPE
             // 
-            this.cobVINQUIRYTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.cobVINQUIRYTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVINQUIRYTYPE.TabStop = false;
             // 
             // dgvSTDPBrowse
@@ -252,7 +248,7 @@ namespace QUADEDOR.SVC03.BRADALOR
                 finally
                 {
                     // The client is disposed even when the save call throws.
-                    client.Dispose();
+                    ((System.IDisposable)client).Dispose();
                 }
             }
             catch (Exception ex)
@@ -275,7 +271,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             }
             if (i_WorkShopInquiryBillBE.VFINISHSTATE == "20")   //已询价
             {
-                gpbSTDPMaintain.ChangeEditMode(ControlEditMode.Disable);
+                gpbSTDPMaintain.ChangeEditMode(ControlEditMode.NoEdit);
             }
             else if (i_WorkShopInquiryBillBE.VFINISHSTATE == "10") //成部询价
             {
@@ -285,41 +281,41 @@ namespace QUADEDOR.SVC03.BRADALOR
                 string[] _tmpOPerators = i_WorkShopInquiryBillBE.VFEEDPSN.Split(',');
                 if (_tmpOPerators[0] == loginkey.OperatorId.ToString())
                 {
-                    this.txtVFEEDBYCOM.EditMode = ControlEditMode.Enable;
-                    this.txtVFEEDBYPUR.EditMode = ControlEditMode.Disable;
-                    this.txtVFEEDBYVDR.EditMode = ControlEditMode.Disable;
+                    this.txtVFEEDBYCOM.EditMode = ControlEditMode.AnyEdit;
+                    this.txtVFEEDBYPUR.EditMode = ControlEditMode.NoEdit;
+                    this.txtVFEEDBYVDR.EditMode = ControlEditMode.NoEdit;
                 }
                 else if (_tmpOPerators[1] == loginkey.OperatorId.ToString())
                 {
-                    this.txtVFEEDBYCOM.EditMode = ControlEditMode.Disable;
-                    this.txtVFEEDBYPUR.EditMode = ControlEditMode.Enable;
-                    this.txtVFEEDBYVDR.EditMode = ControlEditMode.Disable;
+                    this.txtVFEEDBYCOM.EditMode = ControlEditMode.NoEdit;
+                    this.txtVFEEDBYPUR.EditMode = ControlEditMode.AnyEdit;
+                    this.txtVFEEDBYVDR.EditMode = ControlEditMode.NoEdit;
                 }
                 else if (_tmpOPerators[2] == loginkey.OperatorId.ToString())
                 {
-                    this.txtVFEEDBYCOM.EditMode = ControlEditMode.Disable;
-                    this.txtVFEEDBYPUR.EditMode = ControlEditMode.Disable;
-                    this.txtVFEEDBYVDR.EditMode = ControlEditMode.Enable;
+                    this.txtVFEEDBYCOM.EditMode = ControlEditMode.NoEdit;
+                    this.txtVFEEDBYPUR.EditMode = ControlEditMode.NoEdit;
+                    this.txtVFEEDBYVDR.EditMode = ControlEditMode.AnyEdit;
                 }
                 else
                 {
-                    gpbSTDPMaintain.ChangeEditMode(ControlEditMode.Disable);
+                    gpbSTDPMaintain.ChangeEditMode(ControlEditMode.NoEdit);
                 }
 
             }
             else
             {
                 // Any state other than 10 or 20 makes the whole maintain group read-only.
-                gpbSTDPMaintain.ChangeEditMode(ControlEditMode.Disable);
+                gpbSTDPMaintain.ChangeEditMode(ControlEditMode.NoEdit);
             }
         }
 
         private void UI_SVC_1335_BRADALOR_Load(object sender, EventArgs e)
         {
             //询价需求查询界面;工单号查找隐藏
-            this.ChangeToolStripButtonVisible(ToolButton.REFER, false);
+            this.ChangeToolStripButtonVisible("REFER", false);
             //询价需求维护界面;刷新隐藏
-            this.ChangeToolStripButtonVisible(ToolButton.REVIEW, false);
+            this.ChangeToolStripButtonVisible("REVIEW", false);
             //确认隐藏
             this.ChangeToolStripButtonVisible("commit", false);
             // The confirm and cancel-confirm buttons are hidden on this screen.

@@ -5,20 +5,17 @@ using SOLRIFEN.UI.Common;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.PublicDataSet;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.BRADALOR;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
 using QUADEDOR.SVCCommon;
-using QUADEDOR.Service.CommonUI.CP;
-using QUADEDOR.Common.CP;
-using DealerSuiteErrorClass;
 using SOLRIFEN.UI.Excel;
 using System.ComponentModel;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using System.Diagnostics.Contracts;
 using QUADEDOR.Proxy.BRADALOR.ReportBillSVCProxy;
+using ProxyInstance = QUADEDOR.Proxy.BRADALOR.ProxyInstance;
 
 namespace QUADEDOR.SVC03.BRADALOR
 {
@@ -116,7 +113,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtCarFactory.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCarFactory.ControlLabel = "整车厂1";
             this.txtCarFactory.DisplayOnly = false;
-            this.txtCarFactory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.MaintainData;
+            this.txtCarFactory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCarFactory.ErroCode = 0;
             this.txtCarFactory.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCarFactory.LabelWidth = 100;
@@ -141,7 +138,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtDlr.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtDlr.ControlLabel = "服务站1";
             this.txtDlr.DisplayOnly = false;
-            this.txtDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.MaintainData;
+            this.txtDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtDlr.ErroCode = 0;
             this.txtDlr.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtDlr.LabelWidth = 100;
@@ -166,7 +163,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtEndClmNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtEndClmNo.ControlLabel = "--";
             this.txtEndClmNo.DisplayOnly = false;
-            this.txtEndClmNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.MaintainData;
+            this.txtEndClmNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtEndClmNo.ErroCode = 0;
             this.txtEndClmNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtEndClmNo.LabelWidth = 20;
@@ -191,7 +188,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtClmNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtClmNo.ControlLabel = "索赔单号1";
             this.txtClmNo.DisplayOnly = false;
-            this.txtClmNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.MaintainData;
+            this.txtClmNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtClmNo.ErroCode = 0;
             this.txtClmNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtClmNo.LabelWidth = 100;
@@ -216,7 +213,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtEngineNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtEngineNo.ControlLabel = "发动机号1";
             this.txtEngineNo.DisplayOnly = false;
-            this.txtEngineNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.MaintainData;
+            this.txtEngineNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtEngineNo.ErroCode = 0;
             this.txtEngineNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtEngineNo.LabelWidth = 100;
@@ -244,7 +241,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobDutyClass.ControlLabel = "责任类别1";
             this.cobDutyClass.DisplayOnly = false;
             this.cobDutyClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDutyClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.MaintainData;
+            this.cobDutyClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobDutyClass.ErroCode = 0;
             this.cobDutyClass.LabelWidth = 100;
             this.cobDutyClass.LanguageColumn = "VDUTYCLASS";
@@ -256,7 +253,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobDutyClass.SelectedIndex = -1;
             this.cobDutyClass.Size = new System.Drawing.Size(232, 27);
             this.cobDutyClass.TabIndex = 6;
-            this.cobDutyClass.validType = SOLRIFEN.UI.UserControls.ValidType.Desfault;
+            this.cobDutyClass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tdcImpDate
             // 
@@ -314,8 +311,8 @@ namespace QUADEDOR.SVC03.BRADALOR
             loginkey = GetLoginKey<QUADEDOR.Proxy.BRADALOR.ReportBillSVCProxy.LoginKey>();
             // The import-date range defaults from the start of the initial stop date to the end of
             // the current system date.
-            DateTime dtStart = GlobalClass.TruncDateTime(GlobalClass.GetStopDateInit(), DateTimeType.BeginTime);    //初始化导入日期起始日期
-            DateTime dtEnd = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.EndTime);              //获取当前时间               
+            DateTime dtStart = GlobalClass.TruncDateTime(GlobalClass.GetStopDateInit(), DateTimeType.DayBegin);    //初始化导入日期起始日期
+            DateTime dtEnd = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayEnd);              //获取当前时间               
             tdcImpDate.SetDefaultValue(dtStart, dtEnd);
             // Fills the duty category list from the "BLNOTHERSRULE" source.
             cobDutyClass.BindingSource("BLNOTHERSRULE", true);
@@ -332,7 +329,7 @@ namespace QUADEDOR.SVC03.BRADALOR
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] {  ToolButton.Delete, ToolButton.ToExcel, ToolButton.ImportFromExcel, ToolButton.Close };
+            this.CommonButtons = new ToolButton[] {  ToolButton.Delete, ToolButton.ExportToExcel, ToolButton.Import, ToolButton.Close };
             this.SelfDefineButtons = new string[][] { new string[] { "ImportFromExcel" }, new string[] { "ListSave" } };
         }
 
@@ -598,7 +595,7 @@ namespace QUADEDOR.SVC03.BRADALOR
                                     System.Data.DataSet dsImport = new DataSet();
                                     dsImport.Tables.Add(dtImport1);
                                     dsImport.Tables.Add(dtImport2);
-                                    SVCHelper.ImpExcelDataSet(dsImport, ref dsReImport, "p_Svc03_impConvertOthers_XC", ref dResult, vDataObj, false);
+                                    SVCHelper.ImpExcelDataSet(dsImport, out dsReImport, "p_Svc03_impConvertOthers_XC", ref dResult, vDataObj, false);
                                     // After import, the grid shows the first table returned by the
                                     // import, not the rows that were sent.
                                     dgvMaintain.SetDataSource(vDataObj, dsReImport.Tables[0]);

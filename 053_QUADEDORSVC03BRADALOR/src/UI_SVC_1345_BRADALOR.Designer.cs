@@ -235,7 +235,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtEngineNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtEngineNo.ControlLabel = "发动机号1";
             this.txtEngineNo.DisplayOnly = false;
-            this.txtEngineNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtEngineNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtEngineNo.ErroCode = 0;
             this.txtEngineNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtEngineNo.LabelWidth = 100;
@@ -260,7 +260,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtEndClmNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtEndClmNo.ControlLabel = "--";
             this.txtEndClmNo.DisplayOnly = false;
-            this.txtEndClmNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtEndClmNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtEndClmNo.ErroCode = 0;
             this.txtEndClmNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtEndClmNo.LabelWidth = 20;
@@ -285,7 +285,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtClmNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtClmNo.ControlLabel = "索赔单号1";
             this.txtClmNo.DisplayOnly = false;
-            this.txtClmNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtClmNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtClmNo.ErroCode = 0;
             this.txtClmNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtClmNo.LabelWidth = 100;
@@ -310,7 +310,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtDlr.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtDlr.ControlLabel = "服务站代码1";
             this.txtDlr.DisplayOnly = false;
-            this.txtDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtDlr.ErroCode = 0;
             this.txtDlr.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtDlr.LabelWidth = 100;
@@ -335,7 +335,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtCarFactory.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCarFactory.ControlLabel = "整车厂代码1";
             this.txtCarFactory.DisplayOnly = false;
-            this.txtCarFactory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtCarFactory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtCarFactory.ErroCode = 0;
             this.txtCarFactory.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCarFactory.LabelWidth = 100;
@@ -360,7 +360,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numID.ControlLabel = "S_SVC3501";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -383,7 +383,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numID.TabStop = false;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.INT;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // txtVDLR
@@ -393,7 +393,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVDLR.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDLR.ControlLabel = "服务站代码1";
             this.txtVDLR.DisplayOnly = false;
-            this.txtVDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVDLR.ErroCode = 0;
             this.txtVDLR.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDLR.LabelWidth = 100;
@@ -419,7 +419,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVCLMNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCLMNO.ControlLabel = "申请单号1";
             this.txtVCLMNO.DisplayOnly = false;
-            this.txtVCLMNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVCLMNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCLMNO.ErroCode = 0;
             this.txtVCLMNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCLMNO.LabelWidth = 100;
@@ -445,7 +445,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVENGINENO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVENGINENO.ControlLabel = "发动机序列号1";
             this.txtVENGINENO.DisplayOnly = false;
-            this.txtVENGINENO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVENGINENO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVENGINENO.ErroCode = 0;
             this.txtVENGINENO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVENGINENO.LabelWidth = 100;
@@ -471,7 +471,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVMILE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVMILE.ControlLabel = "行驶里程1";
             this.txtVMILE.DisplayOnly = false;
-            this.txtVMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVMILE.ErroCode = 0;
             this.txtVMILE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMILE.LabelWidth = 100;
@@ -497,7 +497,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVCSTMNAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCSTMNAME.ControlLabel = "用户姓名1";
             this.txtVCSTMNAME.DisplayOnly = false;
-            this.txtVCSTMNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVCSTMNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCSTMNAME.ErroCode = 0;
             this.txtVCSTMNAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCSTMNAME.LabelWidth = 100;
@@ -523,7 +523,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVCSTMADDR.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCSTMADDR.ControlLabel = "用户地址1";
             this.txtVCSTMADDR.DisplayOnly = false;
-            this.txtVCSTMADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVCSTMADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCSTMADDR.ErroCode = 0;
             this.txtVCSTMADDR.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCSTMADDR.LabelWidth = 100;
@@ -549,7 +549,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVCSTMTEL.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCSTMTEL.ControlLabel = "用户电话1";
             this.txtVCSTMTEL.DisplayOnly = false;
-            this.txtVCSTMTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVCSTMTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCSTMTEL.ErroCode = 0;
             this.txtVCSTMTEL.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCSTMTEL.LabelWidth = 100;
@@ -575,7 +575,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numVSUMAMT.ControlLabel = "费用合计1";
             this.numVSUMAMT.DecimalPlaces = 2;
             this.numVSUMAMT.DisplayOnly = false;
-            this.numVSUMAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.numVSUMAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numVSUMAMT.ErroCode = 0;
             this.numVSUMAMT.LabelWidth = 100;
             this.numVSUMAMT.LanguageColumn = "VSUMAMT";
@@ -598,7 +598,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numVSUMAMT.TabStop = false;
             this.numVSUMAMT.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numVSUMAMT.ThousandSeparator = false;
-            this.numVSUMAMT.validType = SOLRIFEN.UI.UserControls.ValidType.INT;
+            this.numVSUMAMT.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numVSPAAMT
             // 
@@ -607,7 +607,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numVSPAAMT.ControlLabel = "材料费1";
             this.numVSPAAMT.DecimalPlaces = 2;
             this.numVSPAAMT.DisplayOnly = false;
-            this.numVSPAAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.numVSPAAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numVSPAAMT.ErroCode = 0;
             this.numVSPAAMT.LabelWidth = 100;
             this.numVSPAAMT.LanguageColumn = "VSPAAMT";
@@ -630,7 +630,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numVSPAAMT.TabStop = false;
             this.numVSPAAMT.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numVSPAAMT.ThousandSeparator = false;
-            this.numVSPAAMT.validType = SOLRIFEN.UI.UserControls.ValidType.INT;
+            this.numVSPAAMT.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numVMANAGERAMT
             // 
@@ -639,7 +639,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numVMANAGERAMT.ControlLabel = "管理费1";
             this.numVMANAGERAMT.DecimalPlaces = 2;
             this.numVMANAGERAMT.DisplayOnly = false;
-            this.numVMANAGERAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.numVMANAGERAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numVMANAGERAMT.ErroCode = 0;
             this.numVMANAGERAMT.LabelWidth = 100;
             this.numVMANAGERAMT.LanguageColumn = "VMANAGERAMT";
@@ -662,7 +662,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numVMANAGERAMT.TabStop = false;
             this.numVMANAGERAMT.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numVMANAGERAMT.ThousandSeparator = false;
-            this.numVMANAGERAMT.validType = SOLRIFEN.UI.UserControls.ValidType.INT;
+            this.numVMANAGERAMT.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numVOTHERAMT
             // 
@@ -671,7 +671,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numVOTHERAMT.ControlLabel = "其他费1";
             this.numVOTHERAMT.DecimalPlaces = 2;
             this.numVOTHERAMT.DisplayOnly = false;
-            this.numVOTHERAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.numVOTHERAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numVOTHERAMT.ErroCode = 0;
             this.numVOTHERAMT.LabelWidth = 100;
             this.numVOTHERAMT.LanguageColumn = "VOTHERAMT";
@@ -694,7 +694,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numVOTHERAMT.TabStop = false;
             this.numVOTHERAMT.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numVOTHERAMT.ThousandSeparator = false;
-            this.numVOTHERAMT.validType = SOLRIFEN.UI.UserControls.ValidType.INT;
+            this.numVOTHERAMT.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numVFUELAMT
             // 
@@ -703,7 +703,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numVFUELAMT.ControlLabel = "燃油费1";
             this.numVFUELAMT.DecimalPlaces = 2;
             this.numVFUELAMT.DisplayOnly = false;
-            this.numVFUELAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.numVFUELAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numVFUELAMT.ErroCode = 0;
             this.numVFUELAMT.LabelWidth = 100;
             this.numVFUELAMT.LanguageColumn = "VFUELAMT";
@@ -726,7 +726,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numVFUELAMT.TabStop = false;
             this.numVFUELAMT.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numVFUELAMT.ThousandSeparator = false;
-            this.numVFUELAMT.validType = SOLRIFEN.UI.UserControls.ValidType.INT;
+            this.numVFUELAMT.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numVOUTAMT
             // 
@@ -735,7 +735,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numVOUTAMT.ControlLabel = "差旅费1";
             this.numVOUTAMT.DecimalPlaces = 2;
             this.numVOUTAMT.DisplayOnly = false;
-            this.numVOUTAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.numVOUTAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numVOUTAMT.ErroCode = 0;
             this.numVOUTAMT.LabelWidth = 100;
             this.numVOUTAMT.LanguageColumn = "VOUTAMT";
@@ -758,7 +758,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numVOUTAMT.TabStop = false;
             this.numVOUTAMT.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numVOUTAMT.ThousandSeparator = false;
-            this.numVOUTAMT.validType = SOLRIFEN.UI.UserControls.ValidType.INT;
+            this.numVOUTAMT.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVFAULTDESC
             // 
@@ -767,7 +767,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVFAULTDESC.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFAULTDESC.ControlLabel = "故障现象1";
             this.txtVFAULTDESC.DisplayOnly = false;
-            this.txtVFAULTDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVFAULTDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVFAULTDESC.ErroCode = 0;
             this.txtVFAULTDESC.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFAULTDESC.LabelWidth = 100;
@@ -793,7 +793,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVSPACLASS.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSPACLASS.ControlLabel = "祸首件备件分类1";
             this.txtVSPACLASS.DisplayOnly = false;
-            this.txtVSPACLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVSPACLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSPACLASS.ErroCode = 0;
             this.txtVSPACLASS.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSPACLASS.LabelWidth = 100;
@@ -819,7 +819,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVCARFACTORY.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCARFACTORY.ControlLabel = "整车厂1";
             this.txtVCARFACTORY.DisplayOnly = false;
-            this.txtVCARFACTORY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVCARFACTORY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCARFACTORY.ErroCode = 0;
             this.txtVCARFACTORY.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCARFACTORY.LabelWidth = 100;
@@ -845,7 +845,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVINST.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVINST.ControlLabel = "省公司1";
             this.txtVINST.DisplayOnly = false;
-            this.txtVINST.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVINST.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVINST.ErroCode = 0;
             this.txtVINST.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVINST.LabelWidth = 100;
@@ -871,7 +871,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numVWORKHAMT.ControlLabel = "工时费1";
             this.numVWORKHAMT.DecimalPlaces = 2;
             this.numVWORKHAMT.DisplayOnly = false;
-            this.numVWORKHAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.numVWORKHAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numVWORKHAMT.ErroCode = 0;
             this.numVWORKHAMT.LabelWidth = 100;
             this.numVWORKHAMT.LanguageColumn = "VWORKHAMT";
@@ -894,7 +894,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numVWORKHAMT.TabStop = false;
             this.numVWORKHAMT.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numVWORKHAMT.ThousandSeparator = false;
-            this.numVWORKHAMT.validType = SOLRIFEN.UI.UserControls.ValidType.INT;
+            this.numVWORKHAMT.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobDutyClass
             // 
@@ -906,7 +906,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobDutyClass.ControlLabel = "责任类别1";
             this.cobDutyClass.DisplayOnly = false;
             this.cobDutyClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDutyClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobDutyClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobDutyClass.ErroCode = 0;
             this.cobDutyClass.LabelWidth = 100;
             this.cobDutyClass.LanguageColumn = "VDUTYCLASS";
@@ -918,7 +918,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobDutyClass.SelectedIndex = -1;
             this.cobDutyClass.Size = new System.Drawing.Size(232, 27);
             this.cobDutyClass.TabIndex = 11;
-            this.cobDutyClass.validType = SOLRIFEN.UI.UserControls.ValidType.CHR;
+            this.cobDutyClass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tdcImpDate
             // 
@@ -943,7 +943,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVPRODFLATTEXT.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPRODFLATTEXT.ControlLabel = "平台1";
             this.txtVPRODFLATTEXT.DisplayOnly = false;
-            this.txtVPRODFLATTEXT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVPRODFLATTEXT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVPRODFLATTEXT.ErroCode = 0;
             this.txtVPRODFLATTEXT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPRODFLATTEXT.LabelWidth = 100;
@@ -969,7 +969,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVCERTCOLORTEXT.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCERTCOLORTEXT.ControlLabel = "应用领域1";
             this.txtVCERTCOLORTEXT.DisplayOnly = false;
-            this.txtVCERTCOLORTEXT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVCERTCOLORTEXT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCERTCOLORTEXT.ErroCode = 0;
             this.txtVCERTCOLORTEXT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCERTCOLORTEXT.LabelWidth = 100;
@@ -995,7 +995,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVTECHNOLOGYTEXT.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTECHNOLOGYTEXT.ControlLabel = "技术路线1";
             this.txtVTECHNOLOGYTEXT.DisplayOnly = false;
-            this.txtVTECHNOLOGYTEXT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVTECHNOLOGYTEXT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVTECHNOLOGYTEXT.ErroCode = 0;
             this.txtVTECHNOLOGYTEXT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTECHNOLOGYTEXT.LabelWidth = 100;
@@ -1021,7 +1021,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVEMISSIONTEXT.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVEMISSIONTEXT.ControlLabel = "排放标准1";
             this.txtVEMISSIONTEXT.DisplayOnly = false;
-            this.txtVEMISSIONTEXT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVEMISSIONTEXT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVEMISSIONTEXT.ErroCode = 0;
             this.txtVEMISSIONTEXT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVEMISSIONTEXT.LabelWidth = 100;
@@ -1047,7 +1047,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVFAULTTEXT.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFAULTTEXT.ControlLabel = "故障描述1";
             this.txtVFAULTTEXT.DisplayOnly = false;
-            this.txtVFAULTTEXT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVFAULTTEXT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVFAULTTEXT.ErroCode = 0;
             this.txtVFAULTTEXT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFAULTTEXT.LabelWidth = 100;
@@ -1072,7 +1072,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVRSNANALYSE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRSNANALYSE.ControlLabel = "原因分析1";
             this.txtVRSNANALYSE.DisplayOnly = false;
-            this.txtVRSNANALYSE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVRSNANALYSE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVRSNANALYSE.ErroCode = 0;
             this.txtVRSNANALYSE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRSNANALYSE.LabelWidth = 100;
@@ -1098,7 +1098,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVDEALRESULT.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDEALRESULT.ControlLabel = "处理结果1";
             this.txtVDEALRESULT.DisplayOnly = false;
-            this.txtVDEALRESULT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVDEALRESULT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVDEALRESULT.ErroCode = 0;
             this.txtVDEALRESULT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDEALRESULT.LabelWidth = 100;
@@ -1124,7 +1124,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVSALEDATE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSALEDATE.ControlLabel = "销售日期1";
             this.txtVSALEDATE.DisplayOnly = false;
-            this.txtVSALEDATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVSALEDATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSALEDATE.ErroCode = 0;
             this.txtVSALEDATE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSALEDATE.LabelWidth = 100;
@@ -1150,7 +1150,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtDREPAIRBEGIN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtDREPAIRBEGIN.ControlLabel = "维修日期1";
             this.txtDREPAIRBEGIN.DisplayOnly = false;
-            this.txtDREPAIRBEGIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtDREPAIRBEGIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtDREPAIRBEGIN.ErroCode = 0;
             this.txtDREPAIRBEGIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtDREPAIRBEGIN.LabelWidth = 100;
@@ -1176,7 +1176,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVENGINETYPE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVENGINETYPE.ControlLabel = "发动机型号1";
             this.txtVENGINETYPE.DisplayOnly = false;
-            this.txtVENGINETYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVENGINETYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVENGINETYPE.ErroCode = 0;
             this.txtVENGINETYPE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVENGINETYPE.LabelWidth = 100;
@@ -1202,7 +1202,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNFAULT.ControlDataCol = "NFAULT|VFAULTNAME|VFAULT";
             this.qsNFAULT.ControlLabel = "失效件1";
             this.qsNFAULT.DisplayOnly = false;
-            this.qsNFAULT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsNFAULT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNFAULT.ErroCode = 0;
             this.qsNFAULT.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNFAULT.IsShowError = true;
@@ -1218,7 +1218,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNFAULT.Size = new System.Drawing.Size(369, 27);
             this.qsNFAULT.SubordinateLength = 163;
             this.qsNFAULT.TabIndex = 32;
-            this.qsNFAULT.validType = SOLRIFEN.UI.UserControls.ValidType.CHR;
+            this.qsNFAULT.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVDUTYPROPERTY
             // 
@@ -1230,7 +1230,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVDUTYPROPERTY.ControlLabel = "责任属性1";
             this.cobVDUTYPROPERTY.DisplayOnly = false;
             this.cobVDUTYPROPERTY.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVDUTYPROPERTY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobVDUTYPROPERTY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVDUTYPROPERTY.ErroCode = 0;
             this.cobVDUTYPROPERTY.LabelWidth = 100;
             this.cobVDUTYPROPERTY.LanguageColumn = "VDUTYPROPERTY";
@@ -1242,7 +1242,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVDUTYPROPERTY.SelectedIndex = -1;
             this.cobVDUTYPROPERTY.Size = new System.Drawing.Size(232, 27);
             this.cobVDUTYPROPERTY.TabIndex = 33;
-            this.cobVDUTYPROPERTY.validType = SOLRIFEN.UI.UserControls.ValidType.CHR;
+            this.cobVDUTYPROPERTY.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVVCARECLASS
             // 
@@ -1254,7 +1254,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVVCARECLASS.ControlLabel = "照顾类型1";
             this.cobVVCARECLASS.DisplayOnly = false;
             this.cobVVCARECLASS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVVCARECLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobVVCARECLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVVCARECLASS.ErroCode = 0;
             this.cobVVCARECLASS.LabelWidth = 100;
             this.cobVVCARECLASS.LanguageColumn = "VCARECLASS";
@@ -1266,7 +1266,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVVCARECLASS.SelectedIndex = -1;
             this.cobVVCARECLASS.Size = new System.Drawing.Size(232, 27);
             this.cobVVCARECLASS.TabIndex = 34;
-            this.cobVVCARECLASS.validType = SOLRIFEN.UI.UserControls.ValidType.CHR;
+            this.cobVVCARECLASS.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVVDR
             // 
@@ -1275,7 +1275,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVVDR.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVDR.ControlLabel = "供应商代码1";
             this.txtVVDR.DisplayOnly = false;
-            this.txtVVDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVVDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVVDR.ErroCode = 0;
             this.txtVVDR.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVDR.LabelWidth = 100;

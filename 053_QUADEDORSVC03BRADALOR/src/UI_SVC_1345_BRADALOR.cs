@@ -42,8 +42,8 @@ namespace QUADEDOR.SVC03.BRADALOR
            
             // The import-date search defaults from the start of the configured stop date to the
             // end of the current system day.
-            DateTime startTimeDefault = GlobalClass.TruncDateTime(GlobalClass.GetStopDateInit(), DateTimeType.Begin);
-            DateTime endTimeDefault = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.End);
+            DateTime startTimeDefault = GlobalClass.TruncDateTime(GlobalClass.GetStopDateInit(), DateTimeType.DayBegin);
+            DateTime endTimeDefault = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayEnd);
             this.tdcImpDate.SetDefaultValue(startTimeDefault, endTimeDefault);
             this.cobDutyClass.BindingSource("BLNOTHERSRULE", true);
             this.cobVVCARECLASS.BindingSource("CARECLASS");
@@ -67,16 +67,14 @@ namespace QUADEDOR.SVC03.BRADALOR
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {
-				ToolButton.buttonSave
-				, ToolButton.buttonDelete
-                ,ToolButton.buttonSelectAll
-                ,ToolButton.buttonUnSelectAll
-               ,ToolButton.buttonCalculate
-                ,ToolButton.buttonExit
-				,ToolButton.buttonCopy
-				,ToolButton.buttonPrint
-                , ToolButton.buttonDeleteItem
-            };
+				ToolButton.Save
+				, ToolButton.Delete
+                ,ToolButton.CheckAll
+                ,ToolButton.UncheckAll
+               ,ToolButton.Close
+				,ToolButton.CopyRecord
+				,ToolButton.Print
+                };
 
             // Adding, removing or reordering entries here shifts the item numbers that
             // ToolStripItemClick matches from 91 upward.
@@ -84,7 +82,7 @@ namespace QUADEDOR.SVC03.BRADALOR
                 new string[]{"CheckAll", "全部选择"},
                 new string[]{"UnCheckAll", "全部取消"},
               new string[]{"commit", "确认"},
-                new string[]{"EngineBaseInfo", "历史维修记录"}
+                new string[]{"EngineBaseInfo", "历史维修记录"}, new string[] { "buttonCalculate" }, new string[] { "buttonDeleteItem" }
             };
         }
 
@@ -104,15 +102,15 @@ namespace QUADEDOR.SVC03.BRADALOR
             switch ((ToolButton)itemIndex)
             {
                    // 保存(带检查)
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     Success = this.DoSave();
                     
                     break;
-                case ToolButton.buttonDelete:
+                case ToolButton.Delete:
                     Success = this.DoDelete();
                     break;
                
-                case ToolButton.buttonDeleteItem:
+                case (ToolButton)96:
                     Success = this.DoDeleSub();
                     break;
                 default:
@@ -550,14 +548,14 @@ namespace QUADEDOR.SVC03.BRADALOR
         {
             if (this.tabControl1.SelectedTab == this.tapMaintain)
             {
-                ChangeToolStripButtonVisible(ToolButton.buttonSave, true);
-                ChangeToolStripButtonVisible(ToolButton.buttonDelete, false);
+                ChangeToolStripButtonVisible(ToolButton.Save, true);
+                ChangeToolStripButtonVisible(ToolButton.Delete, false);
                 ChangeToolStripButtonVisible("EngineBaseInfo", true);
             }
             else
             {
-                ChangeToolStripButtonVisible(ToolButton.buttonSave, false);
-                ChangeToolStripButtonVisible(ToolButton.buttonDelete, true);
+                ChangeToolStripButtonVisible(ToolButton.Save, false);
+                ChangeToolStripButtonVisible(ToolButton.Delete, true);
                 ChangeToolStripButtonVisible("EngineBaseInfo", false);
             }
 
@@ -584,7 +582,7 @@ namespace QUADEDOR.SVC03.BRADALOR
         {
             // On load, the save and history buttons start hidden to match the initial browse tab,
             // and both grids are bound empty.
-            ChangeToolStripButtonVisible(ToolButton.buttonSave, false);
+            ChangeToolStripButtonVisible(ToolButton.Save, false);
             ChangeToolStripButtonVisible("EngineBaseInfo", false);
 
             dgvMaster.SetDataSource(vDataObj);

@@ -7,7 +7,6 @@ using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Proxy.BRADALOR.ReportBillSVCProxy;
 using QUADEDOR.Proxy.DealerSVCProxy;
-using QUADEDOR.SVC09.BRADALOR07;
 using SOLRIFEN.UI.UserControls;
 using ToolButton = SOLRIFEN.UI.Common.ToolButton;
 
@@ -73,7 +72,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             // depend on.
             loginKey = GetLoginKey<QUADEDOR.Proxy.BRADALOR.ReportBillSVCProxy.LoginKey>();
 
-            SelectedStyle = STMM.STStyle.Style1;
+            SelectedStyle = STMM.STStyle.STSP;
 
             PrimaryKey = "ID";  // 主键
 
@@ -97,7 +96,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             DateTime scDate = GlobalClass.GetSysDate();
             // The default query range runs from the start of the current month to the end of
             // today.
-            tdtcPutIn.SetDefaultValue(SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(scDate, DateTimeType.MonthStart),
+            tdtcPutIn.SetDefaultValue(SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(scDate, DateTimeType.MonthBegin),
                                      SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(scDate, DateTimeType.DayEnd));
         }
 
@@ -125,7 +124,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             DealerForBranchDC l_dcDealerForBranch = null;
 
             // 根据当前登录人的系统部门+服务站判断
-            if (SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetSvcBranchAndDealer(ref l_dcDealer, ref l_dcDealerForBranch))
+            if (SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetSvcBranchAndDealer(out l_dcDealer, out l_dcDealerForBranch))
             {
                 // 服务站操作
                 vPersonFlag = "0";
@@ -190,10 +189,9 @@ namespace QUADEDOR.SVC03.BRADALOR
                                    ToolButton.Cancel,
                                    ToolButton.Save,
                                    ToolButton.Delete,
-                                   ToolButton.Export,
-                                   ToolButton.PrintReview ,
-                                   ToolButton.Picture,
-                                   ToolButton.Retrieve,
+                                   ToolButton.ExportToExcel,
+                                   ToolButton.Preview ,
+                                   ToolButton.Refresh,
                                     };
 
             // 自定义按钮的菜单名称
@@ -659,7 +657,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             {
                 // Begin is moved to the start of its day and end to the end of its day, so both
                 // boundary days are included in full.
-                DateTime dBeginDate = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(tdtcPutIn.BeginValue, DateTimeType.DayStart); 
+                DateTime dBeginDate = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(tdtcPutIn.BeginValue, DateTimeType.DayBegin); 
                 DateTime dEndDate = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(tdtcPutIn.EndValue,DateTimeType.DayEnd);
                 string vState = cobStatusQ.ControlValueString;
                 string vEn = txtEngineNoQ.ControlValueString;
@@ -746,7 +744,7 @@ namespace QUADEDOR.SVC03.BRADALOR
 
                 using (QUADEDOR.Proxy.SvcBaseMdaSVCProxy.SvcBaseMdaSVCClient client = QUADEDOR.Proxy.ProxyInstance.GetSvcBaseMdaSVCClient())
                 {
-                    client.GetFaultStd4XC(ref faultStd, vinInfo.NVehicleclass, vinInfo.NPlatForm, mdaLoginKey);
+                    client.GetFaultStd4XC(out faultStd, vinInfo.NVehicleclass, vinInfo.NPlatForm, mdaLoginKey);
 
                     // An ID of 0 from the service means no fault standard matched the vehicle
                     // class and platform, and the engine number is then cleared. A found ID goes
@@ -788,7 +786,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             // entry. Any other sale date is locked.
             if (vinInfo.DSaleForSvc == new DateTime(1900, 1, 1))
             {
-                dtcDSALE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysAllowEdit;
+                dtcDSALE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             }
             else
             {
@@ -1279,7 +1277,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numID.ControlLabel = "s_svcb352c1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysAllowEdit;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -1301,7 +1299,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numID.TabIndex = 0;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // dtcDPROD
@@ -1324,7 +1322,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDPROD.Size = new System.Drawing.Size(232, 27);
             this.dtcDPROD.TabIndex = 1;
             this.dtcDPROD.TabStop = false;
-            this.dtcDPROD.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDPROD.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDFINISH
             // 
@@ -1333,7 +1331,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDFINISH.ControlLabel = "维修完工时间1";
             this.dtcDFINISH.CustomFormat = "yyyy-MM-dd HH:mm";
             this.dtcDFINISH.DisplayOnly = false;
-            this.dtcDFINISH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysAllowEdit;
+            this.dtcDFINISH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDFINISH.ErroCode = 0;
             this.dtcDFINISH.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDFINISH.LabelWidth = 150;
@@ -1346,7 +1344,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDFINISH.ShowUpDown = false;
             this.dtcDFINISH.Size = new System.Drawing.Size(300, 27);
             this.dtcDFINISH.TabIndex = 2;
-            this.dtcDFINISH.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDFINISH.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDREPAIR
             // 
@@ -1355,7 +1353,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDREPAIR.ControlLabel = "开始检查或维修时间1";
             this.dtcDREPAIR.CustomFormat = "yyyy-MM-dd HH:mm";
             this.dtcDREPAIR.DisplayOnly = false;
-            this.dtcDREPAIR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysAllowEdit;
+            this.dtcDREPAIR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDREPAIR.ErroCode = 0;
             this.dtcDREPAIR.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDREPAIR.LabelWidth = 150;
@@ -1368,7 +1366,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDREPAIR.ShowUpDown = false;
             this.dtcDREPAIR.Size = new System.Drawing.Size(300, 27);
             this.dtcDREPAIR.TabIndex = 3;
-            this.dtcDREPAIR.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDREPAIR.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDPUTIN
             // 
@@ -1376,7 +1374,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDPUTIN.ControlDataCol = "DPUTIN";
             this.dtcDPUTIN.ControlLabel = "填报日期1";
             this.dtcDPUTIN.DisplayOnly = false;
-            this.dtcDPUTIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysAllowEdit;
+            this.dtcDPUTIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDPUTIN.ErroCode = 0;
             this.dtcDPUTIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDPUTIN.LabelWidth = 100;
@@ -1389,7 +1387,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDPUTIN.ShowUpDown = false;
             this.dtcDPUTIN.Size = new System.Drawing.Size(232, 27);
             this.dtcDPUTIN.TabIndex = 4;
-            this.dtcDPUTIN.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDPUTIN.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDSALE
             // 
@@ -1411,7 +1409,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDSALE.Size = new System.Drawing.Size(232, 27);
             this.dtcDSALE.TabIndex = 5;
             this.dtcDSALE.TabStop = false;
-            this.dtcDSALE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDSALE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDWAITFORSPA
             // 
@@ -1420,7 +1418,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDWAITFORSPA.ControlLabel = "开始等配件时间1";
             this.dtcDWAITFORSPA.CustomFormat = "yyyy-MM-dd HH:mm";
             this.dtcDWAITFORSPA.DisplayOnly = false;
-            this.dtcDWAITFORSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysAllowEdit;
+            this.dtcDWAITFORSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDWAITFORSPA.ErroCode = 0;
             this.dtcDWAITFORSPA.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDWAITFORSPA.LabelWidth = 150;
@@ -1433,7 +1431,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDWAITFORSPA.ShowUpDown = false;
             this.dtcDWAITFORSPA.Size = new System.Drawing.Size(300, 27);
             this.dtcDWAITFORSPA.TabIndex = 6;
-            this.dtcDWAITFORSPA.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDWAITFORSPA.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDSPAARRIVE
             // 
@@ -1442,7 +1440,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDSPAARRIVE.ControlLabel = "配件到达时间1";
             this.dtcDSPAARRIVE.CustomFormat = "yyyy-MM-dd HH:mm";
             this.dtcDSPAARRIVE.DisplayOnly = false;
-            this.dtcDSPAARRIVE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysAllowEdit;
+            this.dtcDSPAARRIVE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDSPAARRIVE.ErroCode = 0;
             this.dtcDSPAARRIVE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSPAARRIVE.LabelWidth = 150;
@@ -1455,7 +1453,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDSPAARRIVE.ShowUpDown = false;
             this.dtcDSPAARRIVE.Size = new System.Drawing.Size(300, 27);
             this.dtcDSPAARRIVE.TabIndex = 7;
-            this.dtcDSPAARRIVE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDSPAARRIVE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDARRIVE
             // 
@@ -1464,7 +1462,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDARRIVE.ControlLabel = "外出到达故障地点时间/用户进站时间/拖车进站时间1";
             this.dtcDARRIVE.CustomFormat = "yyyy-MM-dd HH:mm";
             this.dtcDARRIVE.DisplayOnly = false;
-            this.dtcDARRIVE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysAllowEdit;
+            this.dtcDARRIVE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDARRIVE.ErroCode = 0;
             this.dtcDARRIVE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDARRIVE.LabelWidth = 150;
@@ -1477,7 +1475,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDARRIVE.ShowUpDown = false;
             this.dtcDARRIVE.Size = new System.Drawing.Size(300, 27);
             this.dtcDARRIVE.TabIndex = 8;
-            this.dtcDARRIVE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDARRIVE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNFAULTMODE
             // 
@@ -1486,7 +1484,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNFAULTMODE.ControlDataCol = "NFAULTMODE|VFAULTMODENAME|VFAULTMODE";
             this.qsNFAULTMODE.ControlLabel = "故障模式1";
             this.qsNFAULTMODE.DisplayOnly = false;
-            this.qsNFAULTMODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysAllowEdit;
+            this.qsNFAULTMODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNFAULTMODE.ErroCode = 0;
             this.qsNFAULTMODE.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNFAULTMODE.IsShowError = true;
@@ -1511,7 +1509,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNFAULTPART.ControlDataCol = "NFAULTPART|VFAULTPARTNAME|VFAULTPART";
             this.qsNFAULTPART.ControlLabel = "失效部位1";
             this.qsNFAULTPART.DisplayOnly = false;
-            this.qsNFAULTPART.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysAllowEdit;
+            this.qsNFAULTPART.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNFAULTPART.ErroCode = 0;
             this.qsNFAULTPART.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNFAULTPART.IsShowError = true;
@@ -1536,7 +1534,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNARRIVEHOURS.ControlLabel = "用户从故障地到服务站花费时间(进站维修)1";
             this.numNARRIVEHOURS.DecimalPlaces = 2;
             this.numNARRIVEHOURS.DisplayOnly = false;
-            this.numNARRIVEHOURS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysAllowEdit;
+            this.numNARRIVEHOURS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNARRIVEHOURS.ErroCode = 0;
             this.numNARRIVEHOURS.LabelWidth = 150;
             this.numNARRIVEHOURS.LanguageColumn = "NARRIVEHOURS";
@@ -1558,7 +1556,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNARRIVEHOURS.TabIndex = 11;
             this.numNARRIVEHOURS.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNARRIVEHOURS.ThousandSeparator = false;
-            this.numNARRIVEHOURS.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNARRIVEHOURS.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNDLROUTHOURS
             // 
@@ -1567,7 +1565,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNDLROUTHOURS.ControlLabel = "用户从报修到服务站到达花费时间(进站维修)1";
             this.numNDLROUTHOURS.DecimalPlaces = 2;
             this.numNDLROUTHOURS.DisplayOnly = false;
-            this.numNDLROUTHOURS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysAllowEdit;
+            this.numNDLROUTHOURS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNDLROUTHOURS.ErroCode = 0;
             this.numNDLROUTHOURS.LabelWidth = 150;
             this.numNDLROUTHOURS.LanguageColumn = "NDLROUTHOURS";
@@ -1589,7 +1587,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNDLROUTHOURS.TabIndex = 12;
             this.numNDLROUTHOURS.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNDLROUTHOURS.ThousandSeparator = false;
-            this.numNDLROUTHOURS.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNDLROUTHOURS.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsNFAULTSPA
             // 
@@ -1598,7 +1596,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNFAULTSPA.ControlDataCol = "NFAULTSPA|VFAULTSPANAME|VFAULTSPA";
             this.qsNFAULTSPA.ControlLabel = "失效件1";
             this.qsNFAULTSPA.DisplayOnly = false;
-            this.qsNFAULTSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysAllowEdit;
+            this.qsNFAULTSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNFAULTSPA.ErroCode = 0;
             this.qsNFAULTSPA.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNFAULTSPA.IsShowError = true;
@@ -1623,7 +1621,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNFAULTGROUP.ControlDataCol = "NFAULTGROUP|VFAULTGROUPNAME|VFAULTGROUP";
             this.qsNFAULTGROUP.ControlLabel = "失效组1";
             this.qsNFAULTGROUP.DisplayOnly = false;
-            this.qsNFAULTGROUP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysAllowEdit;
+            this.qsNFAULTGROUP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNFAULTGROUP.ErroCode = 0;
             this.qsNFAULTGROUP.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNFAULTGROUP.IsShowError = true;
@@ -1648,7 +1646,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNRPRITEM.ControlDataCol = "NRPRITEM|VRPRITEMNAME|VRPRITEM";
             this.qsNRPRITEM.ControlLabel = "维修项目1";
             this.qsNRPRITEM.DisplayOnly = false;
-            this.qsNRPRITEM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysAllowEdit;
+            this.qsNRPRITEM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNRPRITEM.ErroCode = 0;
             this.qsNRPRITEM.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNRPRITEM.IsShowError = true;
@@ -1673,7 +1671,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNFAULTSTD.ControlLabel = "故障标准1";
             this.numNFAULTSTD.DecimalPlaces = 2;
             this.numNFAULTSTD.DisplayOnly = false;
-            this.numNFAULTSTD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysAllowEdit;
+            this.numNFAULTSTD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNFAULTSTD.ErroCode = 0;
             this.numNFAULTSTD.LabelWidth = 100;
             this.numNFAULTSTD.LanguageColumn = "NFAULTSTD";
@@ -1695,7 +1693,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNFAULTSTD.TabIndex = 16;
             this.numNFAULTSTD.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNFAULTSTD.ThousandSeparator = false;
-            this.numNFAULTSTD.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNFAULTSTD.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNFAULTSTD.Visible = false;
             // 
             // numNMILE
@@ -1705,7 +1703,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNMILE.ControlLabel = "行驶里程1";
             this.numNMILE.DecimalPlaces = 2;
             this.numNMILE.DisplayOnly = false;
-            this.numNMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysAllowEdit;
+            this.numNMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNMILE.ErroCode = 0;
             this.numNMILE.LabelWidth = 100;
             this.numNMILE.LanguageColumn = "NMILE";
@@ -1727,7 +1725,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNMILE.TabIndex = 17;
             this.numNMILE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNMILE.ThousandSeparator = false;
-            this.numNMILE.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNMILE.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsNCARFACTORY
             // 
@@ -1889,7 +1887,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNBACKTIMES.TabStop = false;
             this.numNBACKTIMES.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNBACKTIMES.ThousandSeparator = false;
-            this.numNBACKTIMES.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNBACKTIMES.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsNWORKHOUR
             // 
@@ -1898,7 +1896,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNWORKHOUR.ControlDataCol = "NWORKHOUR|NWORKHOUR|NWORKHOUR";
             this.qsNWORKHOUR.ControlLabel = "维修标准时间1";
             this.qsNWORKHOUR.DisplayOnly = false;
-            this.qsNWORKHOUR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysAllowEdit;
+            this.qsNWORKHOUR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNWORKHOUR.ErroCode = 0;
             this.qsNWORKHOUR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNWORKHOUR.IsShowError = true;
@@ -1914,7 +1912,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNWORKHOUR.Size = new System.Drawing.Size(236, 27);
             this.qsNWORKHOUR.SubordinateLength = 0;
             this.qsNWORKHOUR.TabIndex = 24;
-            this.qsNWORKHOUR.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.qsNWORKHOUR.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobVFINISHSTATE
             // 
@@ -2000,7 +1998,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVFAULTADDR.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFAULTADDR.ControlLabel = "用户发生故障地点1";
             this.txtVFAULTADDR.DisplayOnly = false;
-            this.txtVFAULTADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysAllowEdit;
+            this.txtVFAULTADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVFAULTADDR.ErroCode = 0;
             this.txtVFAULTADDR.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFAULTADDR.LabelWidth = 150;
@@ -2025,7 +2023,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVENGINENO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVENGINENO.ControlLabel = "发动机号1";
             this.txtVENGINENO.DisplayOnly = false;
-            this.txtVENGINENO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.HaveDataNotEdit;
+            this.txtVENGINENO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVENGINENO.ErroCode = 0;
             this.txtVENGINENO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVENGINENO.LabelWidth = 100;
@@ -2077,7 +2075,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVPUTIN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPUTIN.ControlLabel = "服务站录入人1";
             this.txtVPUTIN.DisplayOnly = false;
-            this.txtVPUTIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysAllowEdit;
+            this.txtVPUTIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVPUTIN.ErroCode = 0;
             this.txtVPUTIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPUTIN.LabelWidth = 100;
@@ -2115,7 +2113,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVCSTMNAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCSTMNAME.ControlLabel = "客户名称1";
             this.txtVCSTMNAME.DisplayOnly = false;
-            this.txtVCSTMNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysAllowEdit;
+            this.txtVCSTMNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCSTMNAME.ErroCode = 0;
             this.txtVCSTMNAME.LabelForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(110)))), ((int)(((byte)(0)))));
             this.txtVCSTMNAME.LabelWidth = 100;
@@ -2140,7 +2138,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVCSTMTEL.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCSTMTEL.ControlLabel = "客户电话1";
             this.txtVCSTMTEL.DisplayOnly = false;
-            this.txtVCSTMTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysAllowEdit;
+            this.txtVCSTMTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCSTMTEL.ErroCode = 0;
             this.txtVCSTMTEL.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCSTMTEL.LabelWidth = 100;
@@ -2165,7 +2163,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVCLMNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCLMNO.ControlLabel = "索赔单号1";
             this.txtVCLMNO.DisplayOnly = false;
-            this.txtVCLMNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysAllowEdit;
+            this.txtVCLMNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCLMNO.ErroCode = 0;
             this.txtVCLMNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCLMNO.LabelWidth = 100;
@@ -2339,7 +2337,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtEngineNoQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtEngineNoQ.ControlLabel = "发动机号1";
             this.txtEngineNoQ.DisplayOnly = false;
-            this.txtEngineNoQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysAllowEdit;
+            this.txtEngineNoQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtEngineNoQ.ErroCode = 0;
             this.txtEngineNoQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtEngineNoQ.LabelWidth = 100;
@@ -2367,7 +2365,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobStatusQ.ControlLabel = "单据状态1";
             this.cobStatusQ.DisplayOnly = false;
             this.cobStatusQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobStatusQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysAllowEdit;
+            this.cobStatusQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobStatusQ.ErroCode = 0;
             this.cobStatusQ.LabelWidth = 100;
             this.cobStatusQ.LanguageColumn = "VFINISHSTATE";

@@ -1,7 +1,5 @@
 using System.Windows.Forms;
-using Dorvivo.Framework.Web;
 using QUADEDOR.Proxy.BRADALOR;
-using QUADEDOR.Proxy.BRADALOR.XCServicePartRequestStPartSvc;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
@@ -9,7 +7,6 @@ using SOLRIFEN.UI.Common.TDS;
 using System.ServiceModel;
 using QUADEDOR.SVCCommon;
 using SOLRIFEN.UI.UserControls;
-using DMS.Common.Serialize;
 using SF = DMS.Common.Serialize.DataSerialize;
 
 namespace QUADEDOR.SVC03.BRADALOR

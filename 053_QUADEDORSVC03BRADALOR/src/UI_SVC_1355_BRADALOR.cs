@@ -3,26 +3,16 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
-using Dorvivo.Framework.Web;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.SVCCommon;
-using QUADEDOR.WebCode.SVC;
-using QUADEDOR.DBA01.Admin;
 using QUADEDOR.Proxy.BRADALOR;
-using QUADEDOR.Proxy.BRADALOR.XCServicePartRequestStPartSvc;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SF = DMS.Common.Serialize.DataSerialize;
 using System.ServiceModel;
-using DMS.Common.Serialize;
-using SOLRIFEN.UI.RunTime;
-using QUADEDOR.CommonPartBusiness.CommonBusiness ;
-using QUADEDOR.Common.DataContext ;
-using QUADEDOR.SVC03.SVC;
-using ScreenControl;
 namespace QUADEDOR.SVC03.BRADALOR
 {
     /// <summary>

@@ -107,7 +107,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cbcNClmTypeQ.ControlLabel = "索赔类型1";
             this.cbcNClmTypeQ.DisplayOnly = false;
             this.cbcNClmTypeQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbcNClmTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cbcNClmTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbcNClmTypeQ.ErroCode = 0;
             this.cbcNClmTypeQ.LabelWidth = 100;
             this.cbcNClmTypeQ.LanguageColumn = "NCLMTYPE";
@@ -118,7 +118,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cbcNClmTypeQ.Name = "cbcNClmTypeQ";
             this.cbcNClmTypeQ.Size = new System.Drawing.Size(275, 27);
             this.cbcNClmTypeQ.TabIndex = 139;
-            this.cbcNClmTypeQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbcNClmTypeQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // btnRetrieve
             // 
@@ -137,7 +137,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numSampleRateQ.ControlLabel = "抽样比例";
             this.numSampleRateQ.DecimalPlaces = 0;
             this.numSampleRateQ.DisplayOnly = false;
-            this.numSampleRateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.numSampleRateQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numSampleRateQ.ErroCode = 0;
             this.numSampleRateQ.LabelWidth = 100;
             this.numSampleRateQ.LanguageColumn = "";
@@ -159,7 +159,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numSampleRateQ.TabIndex = 137;
             this.numSampleRateQ.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numSampleRateQ.ThousandSeparator = false;
-            this.numSampleRateQ.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numSampleRateQ.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobSampleStatusQ
             // 
@@ -171,7 +171,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobSampleStatusQ.ControlLabel = "样本状态";
             this.cobSampleStatusQ.DisplayOnly = false;
             this.cobSampleStatusQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSampleStatusQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobSampleStatusQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSampleStatusQ.ErroCode = 0;
             this.cobSampleStatusQ.LabelWidth = 100;
             this.cobSampleStatusQ.LanguageColumn = "vbackcallstatetext";
@@ -183,7 +183,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobSampleStatusQ.SelectedIndex = -1;
             this.cobSampleStatusQ.Size = new System.Drawing.Size(232, 27);
             this.cobSampleStatusQ.TabIndex = 136;
-            this.cobSampleStatusQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobSampleStatusQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsEngineTypeQ
             // 
@@ -192,7 +192,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsEngineTypeQ.ControlDataCol = "|";
             this.qsEngineTypeQ.ControlLabel = "发动机型号";
             this.qsEngineTypeQ.DisplayOnly = false;
-            this.qsEngineTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsEngineTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsEngineTypeQ.ErroCode = 0;
             this.qsEngineTypeQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsEngineTypeQ.IsShowError = true;
@@ -208,7 +208,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsEngineTypeQ.Size = new System.Drawing.Size(369, 27);
             this.qsEngineTypeQ.SubordinateLength = 163;
             this.qsEngineTypeQ.TabIndex = 135;
-            this.qsEngineTypeQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsEngineTypeQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVehicleClassQ
             // 
@@ -220,7 +220,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVehicleClassQ.ControlLabel = "车辆用途";
             this.cobVehicleClassQ.DisplayOnly = false;
             this.cobVehicleClassQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVehicleClassQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobVehicleClassQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVehicleClassQ.ErroCode = 0;
             this.cobVehicleClassQ.LabelWidth = 100;
             this.cobVehicleClassQ.LanguageColumn = "nVehicleClass";
@@ -232,7 +232,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVehicleClassQ.SelectedIndex = -1;
             this.cobVehicleClassQ.Size = new System.Drawing.Size(232, 27);
             this.cobVehicleClassQ.TabIndex = 134;
-            this.cobVehicleClassQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVehicleClassQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsDlrQ
             // 
@@ -241,7 +241,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsDlrQ.ControlDataCol = "|";
             this.qsDlrQ.ControlLabel = "服务站";
             this.qsDlrQ.DisplayOnly = false;
-            this.qsDlrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsDlrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDlrQ.ErroCode = 0;
             this.qsDlrQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlrQ.IsShowError = true;
@@ -257,7 +257,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsDlrQ.Size = new System.Drawing.Size(369, 27);
             this.qsDlrQ.SubordinateLength = 163;
             this.qsDlrQ.TabIndex = 8;
-            this.qsDlrQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsDlrQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsSvcInstQ
             // 
@@ -266,7 +266,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsSvcInstQ.ControlDataCol = "|";
             this.qsSvcInstQ.ControlLabel = "服务组织";
             this.qsSvcInstQ.DisplayOnly = false;
-            this.qsSvcInstQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsSvcInstQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSvcInstQ.ErroCode = 0;
             this.qsSvcInstQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSvcInstQ.IsShowError = true;
@@ -282,7 +282,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsSvcInstQ.Size = new System.Drawing.Size(369, 27);
             this.qsSvcInstQ.SubordinateLength = 163;
             this.qsSvcInstQ.TabIndex = 7;
-            this.qsSvcInstQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsSvcInstQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // groupBox2
             // 
@@ -316,7 +316,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numAssignNumPerPerson.ControlLabel = "人均分配数量";
             this.numAssignNumPerPerson.DecimalPlaces = 0;
             this.numAssignNumPerPerson.DisplayOnly = false;
-            this.numAssignNumPerPerson.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.numAssignNumPerPerson.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numAssignNumPerPerson.ErroCode = 0;
             this.numAssignNumPerPerson.LabelWidth = 100;
             this.numAssignNumPerPerson.LanguageColumn = "nAssignNumPerPerson";
@@ -338,7 +338,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numAssignNumPerPerson.TabIndex = 138;
             this.numAssignNumPerPerson.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numAssignNumPerPerson.ThousandSeparator = false;
-            this.numAssignNumPerPerson.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numAssignNumPerPerson.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // groupBox3
             // 
@@ -369,7 +369,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dgvBrowse.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvBrowse.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvBrowse.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.GENERAL;
+            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvBrowse.HideColumnsUndefinedInDataObject = true;
             this.dgvBrowse.IfHideZero = false;
             this.dgvBrowse.IsShowRowNumber = true;

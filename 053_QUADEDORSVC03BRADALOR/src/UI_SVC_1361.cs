@@ -6,9 +6,9 @@ using SOLRIFEN.UI.Common;
 using QUADEDOR.Proxy.ClaimBillSVCProxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using SOLRIFEN.UI.Common.TDS.Global;
-using SOLRIFEN.UI.Common.TDS.ExceptionToCode;
 using QUADEDOR.Common;
 using System.ComponentModel;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 namespace QUADEDOR.SVC03.BRADALOR
 {
     /// <summary>
@@ -156,10 +156,8 @@ namespace QUADEDOR.SVC03.BRADALOR
             // 设置通用按钮
             CommonButtons = new ToolButton[] 
             {               
-                ToolButton.buttonExcel,
-                ToolButton.buttonList,
-                ToolButton.buttonCalculator,
-                ToolButton.buttonExit
+                ToolButton.ExportToExcel,
+                ToolButton.Close
             };
             // 设置自定义按钮
             SelfDefineButtons = new string[][] 
@@ -167,7 +165,7 @@ namespace QUADEDOR.SVC03.BRADALOR
                 new string[]{ "Assign1"},   
                 new string[]{ "UnAssign1"},   
                 new string[]{ "PersonPlan"},
-                new string[]{"batchAffirmPass"}
+                new string[]{"batchAffirmPass"}, new string[] { "buttonList" }, new string[] { "buttonCalculator" }
 
             };
         }
@@ -186,10 +184,10 @@ namespace QUADEDOR.SVC03.BRADALOR
             iButtonIndex = 90;
             switch ((ToolButton)(itemIndex))
             {
-                case ToolButton.buttonExcel:
+                case ToolButton.ExportToExcel:
                     dgvBrowse.ExportToExcel();
                     break;
-                case ToolButton.buttonList:
+                case (ToolButton)95:
                     dgvBrowse.SetPanel();
                     break;
                 default:

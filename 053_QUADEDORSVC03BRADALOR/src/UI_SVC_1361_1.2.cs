@@ -62,7 +62,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dgvPerson.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvPerson.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvPerson.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvPerson.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.FilterAndSelection;
+            this.dgvPerson.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvPerson.HideColumnsUndefinedInDataObject = true;
             this.dgvPerson.IfHideZero = false;
             this.dgvPerson.IsShowRowNumber = true;

@@ -38,7 +38,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             loginKey = this.GetLoginKey<LoginKey>();
 
             //设定FormSize
-            FormSize = FormMeasure.Standard;
+            FormSize = FormMeasure.Normal;
 
             //设定抬头
             this.Text = LabelText.GetToolButtonText("PersonPlan");
@@ -76,7 +76,8 @@ namespace QUADEDOR.SVC03.BRADALOR
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Exit, ToolButton.Sort };
+            this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Close};
+            this.SelfDefineButtons = new string[][] { new string[] { "Sort" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using SOLRIFEN.UI.Common.Tools;   //验证类所在命名空间
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Proxy;
@@ -65,8 +64,8 @@ namespace QUADEDOR.SVC03.BRADALOR
 
             // The default date range is the current system day, from its start to its end.
             DateTime time = GlobalClass.GetSysDate();
-            DateTime begin = GlobalClass.TruncDateTime(time, DateTimeType.Begin);
-            DateTime end = GlobalClass.TruncDateTime(time, DateTimeType.End);
+            DateTime begin = GlobalClass.TruncDateTime(time, DateTimeType.DayBegin);
+            DateTime end = GlobalClass.TruncDateTime(time, DateTimeType.DayEnd);
             tdcDAffirm.SetDefaultValue(begin, end);
         }
 
@@ -176,11 +175,11 @@ namespace QUADEDOR.SVC03.BRADALOR
         {
             //除隐藏以外的所有按钮
             this.CommonButtons = new ToolButton[] {
-                    ToolButton.Retrieve,
+                    ToolButton.Refresh,
                     ToolButton.Close,
-                    ToolButton.Excel,
-                    ToolButton.Export,
-                    ToolButton.New
+                    ToolButton.ExportToExcel,
+                    ToolButton.ExportToExcel,
+                    ToolButton.Add
                 };
         }
         #endregion
@@ -198,7 +197,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             
             // Only Retrieve is handled here. Every other button returns true without doing
             // anything.
-            if (index == ToolButton.Retrieve)
+            if (index == ToolButton.Refresh)
             {
                 result = DoQuerey();
             }
@@ -333,7 +332,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsDlrQ.ControlDataCol = "|";
             this.qsDlrQ.ControlLabel = "服务站";
             this.qsDlrQ.DisplayOnly = false;
-            this.qsDlrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsDlrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDlrQ.ErroCode = 0;
             this.qsDlrQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlrQ.IsShowError = true;
@@ -358,7 +357,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsSvcInstQ.ControlDataCol = "|";
             this.qsSvcInstQ.ControlLabel = "服务组织";
             this.qsSvcInstQ.DisplayOnly = false;
-            this.qsSvcInstQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.qsSvcInstQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSvcInstQ.ErroCode = 0;
             this.qsSvcInstQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSvcInstQ.IsShowError = true;
@@ -386,7 +385,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobSampleStatusQ.ControlLabel = "样本状态";
             this.cobSampleStatusQ.DisplayOnly = false;
             this.cobSampleStatusQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSampleStatusQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Query;
+            this.cobSampleStatusQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSampleStatusQ.ErroCode = 0;
             this.cobSampleStatusQ.LabelWidth = 100;
             this.cobSampleStatusQ.LanguageColumn = "vbackcallstatetext";

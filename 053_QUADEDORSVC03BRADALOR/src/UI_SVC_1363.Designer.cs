@@ -236,7 +236,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtAnswer2.ControlImeMode = ImeMode.Hangul;
             this.txtAnswer2.ControlLabel = "回答";
             this.txtAnswer2.DisplayOnly = false;
-            this.txtAnswer2.EditMode = ControlEditMode.Edit;
+            this.txtAnswer2.EditMode = ControlEditMode.AnyEdit;
             this.txtAnswer2.ErroCode = 0;
             this.txtAnswer2.LabelForeColor = SystemColors.ControlText;
             this.txtAnswer2.LabelWidth = 100;
@@ -367,7 +367,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtQue2.ControlImeMode = ImeMode.Hangul;
             this.txtQue2.ControlLabel = "问题二";
             this.txtQue2.DisplayOnly = false;
-            this.txtQue2.EditMode = ControlEditMode.ReadOnly;
+            this.txtQue2.EditMode = ControlEditMode.NoEdit;
             this.txtQue2.ErroCode = 0;
             this.txtQue2.LabelForeColor = SystemColors.ControlText;
             this.txtQue2.LabelWidth = 100;
@@ -406,7 +406,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtAnswer3.ControlImeMode = ImeMode.Hangul;
             this.txtAnswer3.ControlLabel = "回答";
             this.txtAnswer3.DisplayOnly = false;
-            this.txtAnswer3.EditMode = ControlEditMode.Edit;
+            this.txtAnswer3.EditMode = ControlEditMode.AnyEdit;
             this.txtAnswer3.ErroCode = 0;
             this.txtAnswer3.LabelForeColor = SystemColors.ControlText;
             this.txtAnswer3.LabelWidth = 100;
@@ -537,7 +537,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtQue3.ControlImeMode = ImeMode.Hangul;
             this.txtQue3.ControlLabel = "问题三";
             this.txtQue3.DisplayOnly = false;
-            this.txtQue3.EditMode = ControlEditMode.ReadOnly;
+            this.txtQue3.EditMode = ControlEditMode.NoEdit;
             this.txtQue3.ErroCode = 0;
             this.txtQue3.LabelForeColor = SystemColors.ControlText;
             this.txtQue3.LabelWidth = 100;
@@ -576,7 +576,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtAnswer1.ControlImeMode = ImeMode.Hangul;
             this.txtAnswer1.ControlLabel = "回答";
             this.txtAnswer1.DisplayOnly = false;
-            this.txtAnswer1.EditMode = ControlEditMode.Edit;
+            this.txtAnswer1.EditMode = ControlEditMode.AnyEdit;
             this.txtAnswer1.ErroCode = 0;
             this.txtAnswer1.LabelForeColor = SystemColors.ControlText;
             this.txtAnswer1.LabelWidth = 100;
@@ -707,7 +707,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtQue1.ControlImeMode = ImeMode.Hangul;
             this.txtQue1.ControlLabel = "问题一";
             this.txtQue1.DisplayOnly = false;
-            this.txtQue1.EditMode = ControlEditMode.ReadOnly;
+            this.txtQue1.EditMode = ControlEditMode.NoEdit;
             this.txtQue1.ErroCode = 0;
             this.txtQue1.LabelForeColor = SystemColors.ControlText;
             this.txtQue1.LabelWidth = 100;
@@ -746,7 +746,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtAnswer4.ControlImeMode = ImeMode.Hangul;
             this.txtAnswer4.ControlLabel = "回答";
             this.txtAnswer4.DisplayOnly = false;
-            this.txtAnswer4.EditMode = ControlEditMode.Edit;
+            this.txtAnswer4.EditMode = ControlEditMode.AnyEdit;
             this.txtAnswer4.ErroCode = 0;
             this.txtAnswer4.LabelForeColor = SystemColors.ControlText;
             this.txtAnswer4.LabelWidth = 100;
@@ -877,7 +877,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtQue4.ControlImeMode = ImeMode.Hangul;
             this.txtQue4.ControlLabel = "问题四";
             this.txtQue4.DisplayOnly = false;
-            this.txtQue4.EditMode = ControlEditMode.ReadOnly;
+            this.txtQue4.EditMode = ControlEditMode.NoEdit;
             this.txtQue4.ErroCode = 0;
             this.txtQue4.LabelForeColor = SystemColors.ControlText;
             this.txtQue4.LabelWidth = 100;
@@ -916,7 +916,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtAnswer5.ControlImeMode = ImeMode.Hangul;
             this.txtAnswer5.ControlLabel = "回答";
             this.txtAnswer5.DisplayOnly = false;
-            this.txtAnswer5.EditMode = ControlEditMode.Edit;
+            this.txtAnswer5.EditMode = ControlEditMode.AnyEdit;
             this.txtAnswer5.ErroCode = 0;
             this.txtAnswer5.LabelForeColor = SystemColors.ControlText;
             this.txtAnswer5.LabelWidth = 100;
@@ -1047,7 +1047,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtQue5.ControlImeMode = ImeMode.Hangul;
             this.txtQue5.ControlLabel = "问题五";
             this.txtQue5.DisplayOnly = false;
-            this.txtQue5.EditMode = ControlEditMode.ReadOnly;
+            this.txtQue5.EditMode = ControlEditMode.NoEdit;
             this.txtQue5.ErroCode = 0;
             this.txtQue5.LabelForeColor = SystemColors.ControlText;
             this.txtQue5.LabelWidth = 100;
@@ -1086,7 +1086,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtAnswer6.ControlImeMode = ImeMode.Hangul;
             this.txtAnswer6.ControlLabel = "回答";
             this.txtAnswer6.DisplayOnly = false;
-            this.txtAnswer6.EditMode = ControlEditMode.Edit;
+            this.txtAnswer6.EditMode = ControlEditMode.AnyEdit;
             this.txtAnswer6.ErroCode = 0;
             this.txtAnswer6.LabelForeColor = SystemColors.ControlText;
             this.txtAnswer6.LabelWidth = 100;
@@ -1217,7 +1217,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtQue6.ControlImeMode = ImeMode.Hangul;
             this.txtQue6.ControlLabel = "问题六";
             this.txtQue6.DisplayOnly = false;
-            this.txtQue6.EditMode = ControlEditMode.ReadOnly;
+            this.txtQue6.EditMode = ControlEditMode.NoEdit;
             this.txtQue6.ErroCode = 0;
             this.txtQue6.LabelForeColor = SystemColors.ControlText;
             this.txtQue6.LabelWidth = 100;
@@ -1256,7 +1256,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtAnswer7.ControlImeMode = ImeMode.Hangul;
             this.txtAnswer7.ControlLabel = "回答";
             this.txtAnswer7.DisplayOnly = false;
-            this.txtAnswer7.EditMode = ControlEditMode.Edit;
+            this.txtAnswer7.EditMode = ControlEditMode.AnyEdit;
             this.txtAnswer7.ErroCode = 0;
             this.txtAnswer7.LabelForeColor = SystemColors.ControlText;
             this.txtAnswer7.LabelWidth = 100;
@@ -1387,7 +1387,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtQue7.ControlImeMode = ImeMode.Hangul;
             this.txtQue7.ControlLabel = "问题七";
             this.txtQue7.DisplayOnly = false;
-            this.txtQue7.EditMode = ControlEditMode.ReadOnly;
+            this.txtQue7.EditMode = ControlEditMode.NoEdit;
             this.txtQue7.ErroCode = 0;
             this.txtQue7.LabelForeColor = SystemColors.ControlText;
             this.txtQue7.LabelWidth = 100;
@@ -1426,7 +1426,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtAnswer8.ControlImeMode = ImeMode.Hangul;
             this.txtAnswer8.ControlLabel = "回答";
             this.txtAnswer8.DisplayOnly = false;
-            this.txtAnswer8.EditMode = ControlEditMode.Edit;
+            this.txtAnswer8.EditMode = ControlEditMode.AnyEdit;
             this.txtAnswer8.ErroCode = 0;
             this.txtAnswer8.LabelForeColor = SystemColors.ControlText;
             this.txtAnswer8.LabelWidth = 100;
@@ -1557,7 +1557,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtQue8.ControlImeMode = ImeMode.Hangul;
             this.txtQue8.ControlLabel = "问题八";
             this.txtQue8.DisplayOnly = false;
-            this.txtQue8.EditMode = ControlEditMode.ReadOnly;
+            this.txtQue8.EditMode = ControlEditMode.NoEdit;
             this.txtQue8.ErroCode = 0;
             this.txtQue8.LabelForeColor = SystemColors.ControlText;
             this.txtQue8.LabelWidth = 100;
@@ -1596,7 +1596,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtAnswer9.ControlImeMode = ImeMode.Hangul;
             this.txtAnswer9.ControlLabel = "回答";
             this.txtAnswer9.DisplayOnly = false;
-            this.txtAnswer9.EditMode = ControlEditMode.Edit;
+            this.txtAnswer9.EditMode = ControlEditMode.AnyEdit;
             this.txtAnswer9.ErroCode = 0;
             this.txtAnswer9.LabelForeColor = SystemColors.ControlText;
             this.txtAnswer9.LabelWidth = 100;
@@ -1727,7 +1727,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtQue9.ControlImeMode = ImeMode.Hangul;
             this.txtQue9.ControlLabel = "问题九";
             this.txtQue9.DisplayOnly = false;
-            this.txtQue9.EditMode = ControlEditMode.ReadOnly;
+            this.txtQue9.EditMode = ControlEditMode.NoEdit;
             this.txtQue9.ErroCode = 0;
             this.txtQue9.LabelForeColor = SystemColors.ControlText;
             this.txtQue9.LabelWidth = 100;
@@ -1766,7 +1766,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtAnswer10.ControlImeMode = ImeMode.Hangul;
             this.txtAnswer10.ControlLabel = "回答";
             this.txtAnswer10.DisplayOnly = false;
-            this.txtAnswer10.EditMode = ControlEditMode.Edit;
+            this.txtAnswer10.EditMode = ControlEditMode.AnyEdit;
             this.txtAnswer10.ErroCode = 0;
             this.txtAnswer10.LabelForeColor = SystemColors.ControlText;
             this.txtAnswer10.LabelWidth = 100;
@@ -1897,7 +1897,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtQue10.ControlImeMode = ImeMode.Hangul;
             this.txtQue10.ControlLabel = "问题十";
             this.txtQue10.DisplayOnly = false;
-            this.txtQue10.EditMode = ControlEditMode.ReadOnly;
+            this.txtQue10.EditMode = ControlEditMode.NoEdit;
             this.txtQue10.ErroCode = 0;
             this.txtQue10.LabelForeColor = SystemColors.ControlText;
             this.txtQue10.LabelWidth = 100;

@@ -57,7 +57,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             // The login key is fetched first because every service call below passes it.
             loginKey = GetLoginKey<QUADEDOR.Proxy.CallBackSVCProxy.LoginKey>();
 
-            this.FormSize = FormMeasure.Custom;
+            this.FormSize = FormMeasure.Other;
 
             //取回访ID
             //由单据类型(B/S)与单据ID（调度/服务单）获取回访单ID
@@ -91,7 +91,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             {
                 BindingList<QUADEDOR.Proxy.CallBackSVCProxy.CallBackBillBE> _blist_bill
                     = new BindingList<QUADEDOR.Proxy.CallBackSVCProxy.CallBackBillBE>();
-                bool result = proxy.GetCallBackBill(ref _blist_bill, vBillKind, nBill, loginKey);
+                bool result = proxy.GetCallBackBill(out _blist_bill, vBillKind, nBill, loginKey);
                 if (result && _blist_bill.Count > 0)
                 {
                     // Only the first bill's ID is used. If the call fails or returns no rows, the
@@ -237,10 +237,10 @@ namespace QUADEDOR.SVC03.BRADALOR
         #region --OnePage事件处理
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.buttonSave, ToolButton.buttonExit
-                ,ToolButton.buttonDept};
+            CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Close
+                };
             SelfDefineButtons = new string[][] {
-                new string[] { "commit" } };
+                new string[] { "commit" }, new string[] { "buttonDept" } };
         }
         #region --工具栏
         protected override bool ToolStripItemClick(int itemIndex)
@@ -251,7 +251,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.iButtonIndex = 91;
             ToolButton buttonIndex = (ToolButton)itemIndex;
             // 保存
-            if (buttonIndex == ToolButton.buttonSave)
+            if (buttonIndex == ToolButton.Save)
             {
                 result = DoSave();
             }
@@ -377,14 +377,14 @@ namespace QUADEDOR.SVC03.BRADALOR
             //如果已回访，只读
             if(lst_quetioin[0].VCALLQUESTATUS=="10")
             {
-                ChangeToolStripButtonEnabled(ToolButton.buttonSave, false);
+                ChangeToolStripButtonEnabled(ToolButton.Save, false);
                 ChangeToolStripButtonEnabled("Commit", false);
 
                 result = false;
             }
             else
             {
-                ChangeToolStripButtonEnabled(ToolButton.buttonSave, true);
+                ChangeToolStripButtonEnabled(ToolButton.Save, true);
                 ChangeToolStripButtonEnabled("Commit", true);
 
                 result = true;

@@ -152,7 +152,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numID.ControlLabel = "s_svc0001";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAndAddOnly;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -174,7 +174,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numID.TabIndex = 0;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // dtcDOPRT
@@ -183,7 +183,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDOPRT.ControlDataCol = "DOPRT";
             this.dtcDOPRT.ControlLabel = "操作时间1";
             this.dtcDOPRT.DisplayOnly = false;
-            this.dtcDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtcDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDOPRT.ErroCode = 0;
             this.dtcDOPRT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOPRT.LabelWidth = 100;
@@ -197,7 +197,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDOPRT.Size = new System.Drawing.Size(232, 27);
             this.dtcDOPRT.TabIndex = 1;
             this.dtcDOPRT.TabStop = false;
-            this.dtcDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDSTOP
             // 
@@ -205,7 +205,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDSTOP.ControlDataCol = "DSTOP";
             this.dtcDSTOP.ControlLabel = "停用时间1";
             this.dtcDSTOP.DisplayOnly = false;
-            this.dtcDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.dtcDSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDSTOP.ErroCode = 0;
             this.dtcDSTOP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSTOP.LabelWidth = 100;
@@ -219,7 +219,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDSTOP.Size = new System.Drawing.Size(232, 27);
             this.dtcDSTOP.TabIndex = 2;
             this.dtcDSTOP.TabStop = false;
-            this.dtcDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDTSTAMP
             // 
@@ -227,7 +227,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDTSTAMP.ControlDataCol = "DTSTAMP";
             this.dtcDTSTAMP.ControlLabel = "时间戳1";
             this.dtcDTSTAMP.DisplayOnly = false;
-            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAndAddOnly;
+            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTSTAMP.ErroCode = 0;
             this.dtcDTSTAMP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTSTAMP.LabelWidth = 100;
@@ -240,7 +240,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDTSTAMP.ShowUpDown = false;
             this.dtcDTSTAMP.Size = new System.Drawing.Size(152, 27);
             this.dtcDTSTAMP.TabIndex = 3;
-            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTSTAMP.Visible = false;
             // 
             // numNSEQ
@@ -250,7 +250,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNSEQ.ControlLabel = "问题序号";
             this.numNSEQ.DecimalPlaces = 0;
             this.numNSEQ.DisplayOnly = false;
-            this.numNSEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.numNSEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNSEQ.ErroCode = 0;
             this.numNSEQ.LabelWidth = 100;
             this.numNSEQ.LanguageColumn = "NSEQ";
@@ -273,7 +273,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNSEQ.TabStop = false;
             this.numNSEQ.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNSEQ.ThousandSeparator = false;
-            this.numNSEQ.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numNSEQ.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsNOPRT
             // 
@@ -282,7 +282,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNOPRT.ControlDataCol = "NOPRT|VOPRTNAME|VOPRT";
             this.qsNOPRT.ControlLabel = "操作员1";
             this.qsNOPRT.DisplayOnly = false;
-            this.qsNOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsNOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNOPRT.ErroCode = 0;
             this.qsNOPRT.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOPRT.IsShowError = true;
@@ -299,7 +299,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNOPRT.SubordinateLength = 163;
             this.qsNOPRT.TabIndex = 5;
             this.qsNOPRT.TabStop = false;
-            this.qsNOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.Mixin;
+            this.qsNOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNSTOPPSN
             // 
@@ -308,7 +308,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNSTOPPSN.ControlDataCol = "NSTOPPSN|VSTOPPSNNAME|VSTOPPSN";
             this.qsNSTOPPSN.ControlLabel = "停用人";
             this.qsNSTOPPSN.DisplayOnly = false;
-            this.qsNSTOPPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.qsNSTOPPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNSTOPPSN.ErroCode = 0;
             this.qsNSTOPPSN.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSTOPPSN.IsShowError = true;
@@ -325,7 +325,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNSTOPPSN.SubordinateLength = 163;
             this.qsNSTOPPSN.TabIndex = 6;
             this.qsNSTOPPSN.TabStop = false;
-            this.qsNSTOPPSN.validType = SOLRIFEN.UI.UserControls.ValidType.Mixin;
+            this.qsNSTOPPSN.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numNCO
             // 
@@ -334,7 +334,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNCO.ControlLabel = "公司1";
             this.numNCO.DecimalPlaces = 2;
             this.numNCO.DisplayOnly = false;
-            this.numNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAndAddOnly;
+            this.numNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNCO.ErroCode = 0;
             this.numNCO.LabelWidth = 100;
             this.numNCO.LanguageColumn = "NCO";
@@ -356,7 +356,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNCO.TabIndex = 7;
             this.numNCO.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCO.ThousandSeparator = false;
-            this.numNCO.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.numNCO.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCO.Visible = false;
             // 
             // cobVQUETYPE
@@ -369,7 +369,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVQUETYPE.ControlLabel = "问题类型";
             this.cobVQUETYPE.DisplayOnly = false;
             this.cobVQUETYPE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVQUETYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAndAddOnly;
+            this.cobVQUETYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVQUETYPE.ErroCode = 0;
             this.cobVQUETYPE.LabelWidth = 100;
             this.cobVQUETYPE.LanguageColumn = "VQUETYPE";
@@ -381,7 +381,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVQUETYPE.SelectedIndex = -1;
             this.cobVQUETYPE.Size = new System.Drawing.Size(232, 27);
             this.cobVQUETYPE.TabIndex = 8;
-            this.cobVQUETYPE.validType = SOLRIFEN.UI.UserControls.ValidType.Mixin;
+            this.cobVQUETYPE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbVSTOP
             // 
@@ -389,7 +389,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cbVSTOP.ControlDataCol = "VSTOP";
             this.cbVSTOP.ControlLabel = "停用标识1";
             this.cbVSTOP.DisplayOnly = false;
-            this.cbVSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAndAddOnly;
+            this.cbVSTOP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVSTOP.ErroCode = 0;
             this.cbVSTOP.LabelLeft = true;
             this.cbVSTOP.LabelWidth = 100;
@@ -400,7 +400,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cbVSTOP.Name = "cbVSTOP";
             this.cbVSTOP.Size = new System.Drawing.Size(120, 27);
             this.cbVSTOP.TabIndex = 9;
-            this.cbVSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.Mixin;
+            this.cbVSTOP.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVSTATUS
             // 
@@ -412,7 +412,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVSTATUS.ControlLabel = "状态";
             this.cobVSTATUS.DisplayOnly = false;
             this.cobVSTATUS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSTATUS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobVSTATUS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSTATUS.ErroCode = 0;
             this.cobVSTATUS.LabelWidth = 100;
             this.cobVSTATUS.LanguageColumn = "VSTATUS";
@@ -425,7 +425,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVSTATUS.Size = new System.Drawing.Size(161, 27);
             this.cobVSTATUS.TabIndex = 10;
             this.cobVSTATUS.TabStop = false;
-            this.cobVSTATUS.validType = SOLRIFEN.UI.UserControls.ValidType.Mixin;
+            this.cobVSTATUS.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVQUECLASS
             // 
@@ -437,7 +437,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVQUECLASS.ControlLabel = "问题分类";
             this.cobVQUECLASS.DisplayOnly = false;
             this.cobVQUECLASS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVQUECLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAndAddOnly;
+            this.cobVQUECLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVQUECLASS.ErroCode = 0;
             this.cobVQUECLASS.LabelWidth = 100;
             this.cobVQUECLASS.LanguageColumn = "VQUECLASS";
@@ -449,7 +449,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVQUECLASS.SelectedIndex = -1;
             this.cobVQUECLASS.Size = new System.Drawing.Size(232, 27);
             this.cobVQUECLASS.TabIndex = 11;
-            this.cobVQUECLASS.validType = SOLRIFEN.UI.UserControls.ValidType.Mixin;
+            this.cobVQUECLASS.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbVUSED
             // 
@@ -457,7 +457,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cbVUSED.ControlDataCol = "VUSED";
             this.cbVUSED.ControlLabel = "使用标识1";
             this.cbVUSED.DisplayOnly = false;
-            this.cbVUSED.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAndAddOnly;
+            this.cbVUSED.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVUSED.ErroCode = 0;
             this.cbVUSED.LabelLeft = true;
             this.cbVUSED.LabelWidth = 100;
@@ -468,7 +468,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cbVUSED.Name = "cbVUSED";
             this.cbVUSED.Size = new System.Drawing.Size(120, 27);
             this.cbVUSED.TabIndex = 12;
-            this.cbVUSED.validType = SOLRIFEN.UI.UserControls.ValidType.Mixin;
+            this.cbVUSED.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbVUSED.Visible = false;
             // 
             // txtVQUECONTENT
@@ -477,7 +477,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVQUECONTENT.ControlDataCol = "VQUECONTENT";
             this.txtVQUECONTENT.ControlLabel = "问题内容1";
             this.txtVQUECONTENT.DisplayOnly = false;
-            this.txtVQUECONTENT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAndAddOnly;
+            this.txtVQUECONTENT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVQUECONTENT.ErroCode = 0;
             this.txtVQUECONTENT.ForceLengthLimit = false;
             this.txtVQUECONTENT.LabelWidth = 100;
@@ -490,7 +490,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVQUECONTENT.SelectionStart = 0;
             this.txtVQUECONTENT.Size = new System.Drawing.Size(700, 50);
             this.txtVQUECONTENT.TabIndex = 13;
-            this.txtVQUECONTENT.validType = SOLRIFEN.UI.UserControls.ValidType.Mixin;
+            this.txtVQUECONTENT.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNOPRTQ
             // 
@@ -499,7 +499,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNOPRTQ.ControlDataCol = "";
             this.qsNOPRTQ.ControlLabel = "操作员1";
             this.qsNOPRTQ.DisplayOnly = false;
-            this.qsNOPRTQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAndAddOnly;
+            this.qsNOPRTQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNOPRTQ.ErroCode = 0;
             this.qsNOPRTQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOPRTQ.IsShowError = true;
@@ -515,7 +515,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNOPRTQ.Size = new System.Drawing.Size(369, 27);
             this.qsNOPRTQ.SubordinateLength = 163;
             this.qsNOPRTQ.TabIndex = 6;
-            this.qsNOPRTQ.validType = SOLRIFEN.UI.UserControls.ValidType.Mixin;
+            this.qsNOPRTQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVQUETYPEQ
             // 
@@ -527,7 +527,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVQUETYPEQ.ControlLabel = "问题类型";
             this.cobVQUETYPEQ.DisplayOnly = false;
             this.cobVQUETYPEQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVQUETYPEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyAndAddOnly;
+            this.cobVQUETYPEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVQUETYPEQ.ErroCode = 0;
             this.cobVQUETYPEQ.LabelWidth = 100;
             this.cobVQUETYPEQ.LanguageColumn = "VQUETYPE";
@@ -539,7 +539,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVQUETYPEQ.SelectedIndex = -1;
             this.cobVQUETYPEQ.Size = new System.Drawing.Size(232, 27);
             this.cobVQUETYPEQ.TabIndex = 9;
-            this.cobVQUETYPEQ.validType = SOLRIFEN.UI.UserControls.ValidType.Mixin;
+            this.cobVQUETYPEQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tdcDoprt
             // 

@@ -8,6 +8,7 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CallBackSVCProxy;
 using SOLRIFEN.UI.UserControls;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC03.BRADALOR
 {
@@ -42,7 +43,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.PrimaryKey = "ID";
 
             //不弹出维护框
-            this.SelectedStyle = STStyle.InGrid;
+            this.SelectedStyle = STStyle.STSP;
 
             //绑定Combobox和Quickselect的值
             qsNOPRTQ.BindingSource("100784", new string[] { loginKey.LanguageCode, "0" },
@@ -144,7 +145,7 @@ namespace QUADEDOR.SVC03.BRADALOR
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Delete, ToolButton.Save, ToolButton.Retrieve, ToolButton.Exit };
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Delete, ToolButton.Save, ToolButton.Refresh, ToolButton.Close };
             this.SelfDefineButtons = new String[][] { new String[] { "commit" }};
         }
 

@@ -49,7 +49,7 @@ namespace QUADEDOR.SVC03.BRADALOR
                                 ToolButton.Save,
                                 ToolButton.Cancel,
                                 ToolButton.Delete,
-                                ToolButton.Retrieve,
+                                ToolButton.Refresh,
                                 ToolButton.Modify,
                                 ToolButton.First,
                                 ToolButton.Print,

@@ -67,7 +67,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtClmNOBegin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtClmNOBegin.ControlLabel = "扫描框1";
             this.txtClmNOBegin.DisplayOnly = false;
-            this.txtClmNOBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.txtClmNOBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtClmNOBegin.ErroCode = 0;
             this.txtClmNOBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtClmNOBegin.LabelWidth = 100;

@@ -7,7 +7,6 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using Microsoft.Reporting.WinForms;
-using SOLRIFEN.UI.Simulation;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.FaultSPASVCProxy;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
@@ -90,7 +89,7 @@ namespace QUADEDOR.SVC03.BRADALOR
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Check, ToolButton.UnCheck, ToolButton.Cancel, ToolButton.Delete }; 
+            CommonButtons = new ToolButton[] { ToolButton.Check, ToolButton.UncheckAll, ToolButton.Cancel, ToolButton.Delete }; 
             SelfDefineButtons = new string[][] { new string[] { "ReCheck" }, 
                 new string[] { "Ok" }};
         }
@@ -102,7 +101,7 @@ namespace QUADEDOR.SVC03.BRADALOR
                 case ToolButton.Check:
                     return this.DoCheckAll();
 
-                case ToolButton.UnCheck:
+                case ToolButton.UncheckAll:
                     return this.DoUnCheckAll();
 
                 case ToolButton.Cancel:

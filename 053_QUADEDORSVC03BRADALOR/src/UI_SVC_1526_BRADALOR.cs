@@ -71,7 +71,7 @@ namespace QUADEDOR.SVC03.BRADALOR
         protected override void GetButtons()
         {
             //常用按钮
-            this.CommonButtons = new ToolButton[] { ToolButton.Import, ToolButton.Export, ToolButton.Print, ToolButton.Log, ToolButton.Add, ToolButton.Edit, ToolButton.Save, ToolButton.Cancel, ToolButton.Delete, ToolButton.Query, ToolButton.Exit, ToolButton.More };
+            this.CommonButtons = new ToolButton[] { ToolButton.Import, ToolButton.ExportToExcel, ToolButton.Print, ToolButton.Log, ToolButton.Add, ToolButton.Modify, ToolButton.Save, ToolButton.Cancel, ToolButton.Delete, ToolButton.Refresh, ToolButton.Close, ToolButton.More };
             // These keys are the names passed to ChangeToolStripButtonVisible, so "printLoadBill",
             // "log" and "ImportSpa" must stay identical in both places.
             this.SelfDefineButtons = new string[][] { new string[] { "CNSN", "提交" }, new string[] {"unCnsn", "撤销" }, new string[] { "CNSNDetail", "显示明细" }

@@ -5,13 +5,7 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.UserControls.FocusEvent;
-using SOLRIFEN.UI.UserControls.FocusEvents;
-using SOLRIFEN.UI.UserControls.Adapter;
-using QUADEDOR.Common.Global;
 using SOLRIFEN.UI.Common.I;
-using TDS.BIN.UI01;
-using TDS.UI.MGLib;
 using QUADEDOR.Proxy.FaultSPASVCProxy;
 using QUADEDOR.Proxy;
 namespace QUADEDOR.SVC03.BRADALOR

@@ -13,7 +13,6 @@ using QUADEDOR.Proxy.FaultSPASVCProxy;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.UserControls.Events;
 using QUADEDOR.Proxy.BRADALOR;
 
 namespace QUADEDOR.SVC03.BRADALOR

@@ -180,7 +180,7 @@ namespace QUADEDOR.SVC03.BRADALOR {
             this.dtBegin.ControlDataCol = "";
             this.dtBegin.ControlLabel = "操作日期1";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -194,7 +194,7 @@ namespace QUADEDOR.SVC03.BRADALOR {
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(216, 27);
             this.dtBegin.TabIndex = 1;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtEnd
             // 
@@ -202,7 +202,7 @@ namespace QUADEDOR.SVC03.BRADALOR {
             this.dtEnd.ControlDataCol = "";
             this.dtEnd.ControlLabel = "--";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -216,7 +216,7 @@ namespace QUADEDOR.SVC03.BRADALOR {
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(136, 27);
             this.dtEnd.TabIndex = 2;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtBillNo
             // 
@@ -225,7 +225,7 @@ namespace QUADEDOR.SVC03.BRADALOR {
             this.txtBillNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBillNo.ControlLabel = "费用单号1";
             this.txtBillNo.DisplayOnly = false;
-            this.txtBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBillNo.ErroCode = 0;
             this.txtBillNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBillNo.LabelWidth = 100;
@@ -253,7 +253,7 @@ namespace QUADEDOR.SVC03.BRADALOR {
             this.cobStatus.ControlLabel = "单据状态1";
             this.cobStatus.DisplayOnly = false;
             this.cobStatus.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobStatus.ErroCode = 0;
             this.cobStatus.LabelWidth = 100;
             this.cobStatus.LanguageColumn = "VFinishstate";
@@ -265,7 +265,7 @@ namespace QUADEDOR.SVC03.BRADALOR {
             this.cobStatus.SelectedIndex = -1;
             this.cobStatus.Size = new System.Drawing.Size(217, 27);
             this.cobStatus.TabIndex = 4;
-            this.cobStatus.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.cobStatus.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtBillNoMntn
             // 
@@ -274,7 +274,7 @@ namespace QUADEDOR.SVC03.BRADALOR {
             this.txtBillNoMntn.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBillNoMntn.ControlLabel = "费用单号1";
             this.txtBillNoMntn.DisplayOnly = false;
-            this.txtBillNoMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtBillNoMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtBillNoMntn.ErroCode = 0;
             this.txtBillNoMntn.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBillNoMntn.LabelWidth = 100;
@@ -303,7 +303,7 @@ namespace QUADEDOR.SVC03.BRADALOR {
             this.cobSvcArea.ControlLabel = "服务域1";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 100;
             this.cobSvcArea.LanguageColumn = "VSvcAreaText";
@@ -316,7 +316,7 @@ namespace QUADEDOR.SVC03.BRADALOR {
             this.cobSvcArea.Size = new System.Drawing.Size(232, 27);
             this.cobSvcArea.TabIndex = 4;
             this.cobSvcArea.TabStop = false;
-            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobStatusMntn
             // 
@@ -328,7 +328,7 @@ namespace QUADEDOR.SVC03.BRADALOR {
             this.cobStatusMntn.ControlLabel = "单据状态1";
             this.cobStatusMntn.DisplayOnly = false;
             this.cobStatusMntn.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobStatusMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cobStatusMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobStatusMntn.ErroCode = 0;
             this.cobStatusMntn.LabelWidth = 100;
             this.cobStatusMntn.LanguageColumn = "VFinishstate";
@@ -341,7 +341,7 @@ namespace QUADEDOR.SVC03.BRADALOR {
             this.cobStatusMntn.Size = new System.Drawing.Size(232, 27);
             this.cobStatusMntn.TabIndex = 5;
             this.cobStatusMntn.TabStop = false;
-            this.cobStatusMntn.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.cobStatusMntn.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsDlr
             // 
@@ -350,7 +350,7 @@ namespace QUADEDOR.SVC03.BRADALOR {
             this.qsDlr.ControlDataCol = "NDlr|VDlrText|VDlr";
             this.qsDlr.ControlLabel = "服务站1";
             this.qsDlr.DisplayOnly = false;
-            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsDlr.ErroCode = 0;
             this.qsDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlr.IsShowError = true;
@@ -367,7 +367,7 @@ namespace QUADEDOR.SVC03.BRADALOR {
             this.qsDlr.SubordinateLength = 140;
             this.qsDlr.TabIndex = 6;
             this.qsDlr.TabStop = false;
-            this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numPrice
             // 
@@ -376,7 +376,7 @@ namespace QUADEDOR.SVC03.BRADALOR {
             this.numPrice.ControlLabel = "费用单价1";
             this.numPrice.DecimalPlaces = 2;
             this.numPrice.DisplayOnly = false;
-            this.numPrice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.numPrice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numPrice.ErroCode = 0;
             this.numPrice.LabelWidth = 100;
             this.numPrice.LanguageColumn = "NPrice";
@@ -399,7 +399,7 @@ namespace QUADEDOR.SVC03.BRADALOR {
             this.numPrice.TabStop = false;
             this.numPrice.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numPrice.ThousandSeparator = false;
-            this.numPrice.validType = SOLRIFEN.UI.UserControls.ValidType.Price;
+            this.numPrice.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numPrice.Visible = false;
             // 
             // numQty
@@ -409,7 +409,7 @@ namespace QUADEDOR.SVC03.BRADALOR {
             this.numQty.ControlLabel = "userLabel1";
             this.numQty.DecimalPlaces = 0;
             this.numQty.DisplayOnly = false;
-            this.numQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numQty.ErroCode = 0;
             this.numQty.LabelWidth = 0;
             this.numQty.LanguageColumn = "";
@@ -431,7 +431,7 @@ namespace QUADEDOR.SVC03.BRADALOR {
             this.numQty.TabIndex = 14;
             this.numQty.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numQty.ThousandSeparator = false;
-            this.numQty.validType = SOLRIFEN.UI.UserControls.ValidType.Price;
+            this.numQty.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numQty.Visible = false;
             // 
             // numSumAmt
@@ -441,7 +441,7 @@ namespace QUADEDOR.SVC03.BRADALOR {
             this.numSumAmt.ControlLabel = "合计金额1";
             this.numSumAmt.DecimalPlaces = 2;
             this.numSumAmt.DisplayOnly = false;
-            this.numSumAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numSumAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numSumAmt.ErroCode = 0;
             this.numSumAmt.LabelWidth = 100;
             this.numSumAmt.LanguageColumn = "NAmt";
@@ -463,7 +463,7 @@ namespace QUADEDOR.SVC03.BRADALOR {
             this.numSumAmt.TabIndex = 9;
             this.numSumAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numSumAmt.ThousandSeparator = false;
-            this.numSumAmt.validType = SOLRIFEN.UI.UserControls.ValidType.Price;
+            this.numSumAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtRemark
             // 
@@ -472,7 +472,7 @@ namespace QUADEDOR.SVC03.BRADALOR {
             this.txtRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtRemark.ControlLabel = "备注1";
             this.txtRemark.DisplayOnly = false;
-            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtRemark.ErroCode = 0;
             this.txtRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtRemark.LabelWidth = 100;
@@ -497,7 +497,7 @@ namespace QUADEDOR.SVC03.BRADALOR {
             this.qsOprt.ControlDataCol = "NOprtor|VOprtorName|VOprtor";
             this.qsOprt.ControlLabel = "操作员1";
             this.qsOprt.DisplayOnly = false;
-            this.qsOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsOprt.ErroCode = 0;
             this.qsOprt.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOprt.IsShowError = true;
@@ -514,7 +514,7 @@ namespace QUADEDOR.SVC03.BRADALOR {
             this.qsOprt.SubordinateLength = 90;
             this.qsOprt.TabIndex = 15;
             this.qsOprt.TabStop = false;
-            this.qsOprt.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.qsOprt.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcOprt
             // 
@@ -522,7 +522,7 @@ namespace QUADEDOR.SVC03.BRADALOR {
             this.dtcOprt.ControlDataCol = "DOprtor";
             this.dtcOprt.ControlLabel = "操作日期1";
             this.dtcOprt.DisplayOnly = false;
-            this.dtcOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtcOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcOprt.ErroCode = 0;
             this.dtcOprt.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcOprt.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -537,7 +537,7 @@ namespace QUADEDOR.SVC03.BRADALOR {
             this.dtcOprt.Size = new System.Drawing.Size(216, 27);
             this.dtcOprt.TabIndex = 16;
             this.dtcOprt.TabStop = false;
-            this.dtcOprt.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcOprt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcUpLoad
             // 
@@ -545,7 +545,7 @@ namespace QUADEDOR.SVC03.BRADALOR {
             this.dtcUpLoad.ControlDataCol = "DUpload";
             this.dtcUpLoad.ControlLabel = "提交日期1";
             this.dtcUpLoad.DisplayOnly = false;
-            this.dtcUpLoad.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtcUpLoad.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcUpLoad.ErroCode = 0;
             this.dtcUpLoad.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcUpLoad.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -560,7 +560,7 @@ namespace QUADEDOR.SVC03.BRADALOR {
             this.dtcUpLoad.Size = new System.Drawing.Size(232, 27);
             this.dtcUpLoad.TabIndex = 17;
             this.dtcUpLoad.TabStop = false;
-            this.dtcUpLoad.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcUpLoad.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsBlnClass
             // 
@@ -569,7 +569,7 @@ namespace QUADEDOR.SVC03.BRADALOR {
             this.qsBlnClass.ControlDataCol = "NBlnClass|VBlnClassText|VBlnClass";
             this.qsBlnClass.ControlLabel = "结算类别１";
             this.qsBlnClass.DisplayOnly = false;
-            this.qsBlnClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsBlnClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsBlnClass.ErroCode = 0;
             this.qsBlnClass.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBlnClass.IsShowError = true;
@@ -586,7 +586,7 @@ namespace QUADEDOR.SVC03.BRADALOR {
             this.qsBlnClass.SubordinateLength = 140;
             this.qsBlnClass.TabIndex = 11;
             this.qsBlnClass.TabStop = false;
-            this.qsBlnClass.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.qsBlnClass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsBlnClass.Visible = false;
             // 
             // chkAuto
@@ -595,7 +595,7 @@ namespace QUADEDOR.SVC03.BRADALOR {
             this.chkAuto.ControlDataCol = "VAuto";
             this.chkAuto.ControlLabel = "自动结算标识1";
             this.chkAuto.DisplayOnly = false;
-            this.chkAuto.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.chkAuto.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkAuto.ErroCode = 0;
             this.chkAuto.LabelLeft = true;
             this.chkAuto.LabelWidth = 100;
@@ -606,7 +606,7 @@ namespace QUADEDOR.SVC03.BRADALOR {
             this.chkAuto.Name = "chkAuto";
             this.chkAuto.Size = new System.Drawing.Size(118, 27);
             this.chkAuto.TabIndex = 12;
-            this.chkAuto.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.chkAuto.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.chkAuto.Visible = false;
             // 
             // cobChargeType
@@ -619,7 +619,7 @@ namespace QUADEDOR.SVC03.BRADALOR {
             this.cobChargeType.ControlLabel = "费用类型1";
             this.cobChargeType.DisplayOnly = false;
             this.cobChargeType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobChargeType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobChargeType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobChargeType.ErroCode = 0;
             this.cobChargeType.LabelWidth = 100;
             this.cobChargeType.LanguageColumn = "VChargeType";
@@ -632,7 +632,7 @@ namespace QUADEDOR.SVC03.BRADALOR {
             this.cobChargeType.Size = new System.Drawing.Size(232, 27);
             this.cobChargeType.TabIndex = 7;
             this.cobChargeType.TabStop = false;
-            this.cobChargeType.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.cobChargeType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVChargeClass
             // 
@@ -641,7 +641,7 @@ namespace QUADEDOR.SVC03.BRADALOR {
             this.txtVChargeClass.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVChargeClass.ControlLabel = "营销项目代码1";
             this.txtVChargeClass.DisplayOnly = false;
-            this.txtVChargeClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVChargeClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVChargeClass.ErroCode = 0;
             this.txtVChargeClass.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVChargeClass.LabelWidth = 100;
@@ -666,7 +666,7 @@ namespace QUADEDOR.SVC03.BRADALOR {
             this.numNChargeClass.ControlLabel = "费用单ID";
             this.numNChargeClass.DecimalPlaces = 2;
             this.numNChargeClass.DisplayOnly = false;
-            this.numNChargeClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNChargeClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNChargeClass.ErroCode = 0;
             this.numNChargeClass.LabelWidth = 100;
             this.numNChargeClass.LanguageColumn = "";
@@ -688,7 +688,7 @@ namespace QUADEDOR.SVC03.BRADALOR {
             this.numNChargeClass.TabIndex = 19;
             this.numNChargeClass.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNChargeClass.ThousandSeparator = false;
-            this.numNChargeClass.validType = SOLRIFEN.UI.UserControls.ValidType.Price;
+            this.numNChargeClass.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNChargeClass.Visible = false;
             // 
             // UI_SVC_1552_BRADALOR

@@ -36,7 +36,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             loginkey = GetLoginKey<QUADEDOR.Proxy.BRADALOR.ChargeBillSVCProxy.LoginKey>();
 
             //界面样式为“查改删”
-            this.SelectedStyle = STMM.STStyle.RMD;
+            this.SelectedStyle = STMM.STStyle.STSP;
             this.PrimaryKey = "ID";
 
             // The designer's edit modes are saved here so that BeforeAdd can restore them; the
@@ -142,15 +142,14 @@ namespace QUADEDOR.SVC03.BRADALOR
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[8] {
+            this.CommonButtons = new ToolButton[7] {
                                      ToolButton.Add,//新增按钮
                                      ToolButton.Save,
-                                     ToolButton.Reject,//反审按钮
-                                     ToolButton.Query, //查询
+                                     ToolButton.Refresh, //查询
                                      ToolButton.Delete,//删除按钮
-                                     ToolButton.Commit, //提交按钮
-                                     ToolButton.Export, //导出按钮
-                                     ToolButton.Audit //审核按钮
+                                     ToolButton.Submit, //提交按钮
+                                     ToolButton.ExportToExcel, //导出按钮
+                                     ToolButton.Check //审核按钮
             };
         }
 
@@ -162,7 +161,7 @@ namespace QUADEDOR.SVC03.BRADALOR
                     return DoAdd();
                 case ToolButton.Save://保存按钮
                     return DoSave();
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     return DoQuery();
                 case ToolButton.Delete:
                     return DoDelete();
@@ -177,15 +176,15 @@ namespace QUADEDOR.SVC03.BRADALOR
             string vValue = cobStatusMntn.ControlValueString;
             // Any status other than 00 locks the whole maintain area. For 00 only the remark is
             // reopened; the other controls keep the edit modes they already have.
-            if (gpbSTSPMaintain.RecordState != ContainerState.None && !string.IsNullOrEmpty(vValue))
+            if (gpbSTSPMaintain.RecordState != ContainerState.NotModify && !string.IsNullOrEmpty(vValue))
             {
                 if (vValue != "00")
                 {
-                    gpbSTSPMaintain.ChangeEditMode(ControlEditMode.DisplayOnly);
+                    gpbSTSPMaintain.ChangeEditMode(ControlEditMode.NoEdit);
                 }
                 else
                 {
-                    txtRemark.EditMode = ControlEditMode.Edit;
+                    txtRemark.EditMode = ControlEditMode.AnyEdit;
                 }
             }
             return true;
@@ -209,7 +208,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             // Returning false while a record is being edited rejects the service-area change.
             // Otherwise the item code is cleared, because the item list queried in
             // txtVChargeClass_Leave is filtered by organisation.
-            if (gpbSTSPMaintain.RecordState != ContainerState.None)
+            if (gpbSTSPMaintain.RecordState != ContainerState.NotModify)
             {
                 return false;
             }
@@ -303,8 +302,8 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dgvSTSPBrowse.SetDataSource<ChargeBill>(vDataObj, new BindingList<ChargeBill>());
             DateTime DBegin = SOLRIFEN.UI.Global.GlobalClass.GetSysDate(); //开始时间为当前日期
             // The default range is today only, from the start of the day to its end.
-            this.dtBegin.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(DBegin, DateTimeType.Start); //截断取值有取开始时间和结束时间的2种模式
-            this.dtEnd.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(DBegin, DateTimeType.End); //截断取值有取开始时间和结束时间的2种模式
+            this.dtBegin.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(DBegin, DateTimeType.DayBegin); //截断取值有取开始时间和结束时间的2种模式
+            this.dtEnd.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(DBegin, DateTimeType.DayEnd); //截断取值有取开始时间和结束时间的2种模式
         }
 
         private bool cobChargeType_ComboxSelectChange(object sender, System.EventArgs e)
@@ -314,23 +313,23 @@ namespace QUADEDOR.SVC03.BRADALOR
             // is in status 00. Type 01 takes its amount from the item code, so the code is
             // required and the amount is locked. Type 02 is entered by hand, so the code is locked
             // and the amount is open.
-            if (gpbSTSPMaintain.RecordState == ContainerState.None || cobStatusMntn.ControlValueString == "00")
+            if (gpbSTSPMaintain.RecordState == ContainerState.NotModify || cobStatusMntn.ControlValueString == "00")
             {
 
                 if (cobChargeType.ControlValueString == "01")
                 {
 
-                    txtVChargeClass.EditMode = ControlEditMode.Edit;
+                    txtVChargeClass.EditMode = ControlEditMode.AnyEdit;
                     txtVChargeClass.MustFill = true;
                     txtVChargeClass.ReloadLabel();
-                    numSumAmt.EditMode = ControlEditMode.DisplayOnly;
+                    numSumAmt.EditMode = ControlEditMode.NoEdit;
                 }
                 else if (cobChargeType.ControlValueString == "02")
                 {
-                    txtVChargeClass.EditMode = ControlEditMode.DisplayOnly;
+                    txtVChargeClass.EditMode = ControlEditMode.NoEdit;
                     txtVChargeClass.MustFill = false;
                     txtVChargeClass.ReloadLabel();
-                    numSumAmt.EditMode = ControlEditMode.Edit;
+                    numSumAmt.EditMode = ControlEditMode.AnyEdit;
 
                 }
             }
@@ -344,7 +343,7 @@ namespace QUADEDOR.SVC03.BRADALOR
         /// </summary>
         private void qsChargeClass_AfterSelectedData(object sender, TipSelectEventArgs e)
         {
-            if (gpbSTSPMaintain.RecordState == ContainerState.None)
+            if (gpbSTSPMaintain.RecordState == ContainerState.NotModify)
             {
                 if (e.HasData)
                 {
@@ -397,7 +396,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             {
                 return;
             }
-            if (gpbSTSPMaintain.RecordState != ContainerState.Hold)
+            if (gpbSTSPMaintain.RecordState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("30285");
                 return;
@@ -455,12 +454,12 @@ namespace QUADEDOR.SVC03.BRADALOR
                     // organisation filter; flag 1 restricts to be_Org.NOrgID.
                     if (vPersonFlag == "0")
                     {
-                        returnValue = proxy.GetChargeBillList(ref blcbill, 0, 0, dtBegin.ControlValueDateTime, dtEnd.ControlValueDateTime,
+                        returnValue = proxy.GetChargeBillList(out blcbill, 0, 0, dtBegin.ControlValueDateTime, dtEnd.ControlValueDateTime,
                             txtBillNo.ControlValueString, cobStatus.ControlValueString, loginkey);
                     }
                     else
                     {
-                        returnValue = proxy.GetChargeBillList(ref blcbill, be_Org.NOrgID, 0, dtBegin.ControlValueDateTime, dtEnd.ControlValueDateTime,
+                        returnValue = proxy.GetChargeBillList(out blcbill, be_Org.NOrgID, 0, dtBegin.ControlValueDateTime, dtEnd.ControlValueDateTime,
                             txtBillNo.ControlValueString, cobStatus.ControlValueString, loginkey);
                     }
 
@@ -532,11 +531,11 @@ namespace QUADEDOR.SVC03.BRADALOR
             }
             if (vPersonFlag == "0")
             {
-                qsDlr.EditMode = ControlEditMode.Edit;
+                qsDlr.EditMode = ControlEditMode.AnyEdit;
             }
             else
             {
-                qsDlr.EditMode = ControlEditMode.DisplayOnly;
+                qsDlr.EditMode = ControlEditMode.NoEdit;
                 qsDlr.ControlValue = new string[] { be_Org.NOrgID.ToString(), be_Org.VOrgName, be_Org.VOrgCode };
 
             }

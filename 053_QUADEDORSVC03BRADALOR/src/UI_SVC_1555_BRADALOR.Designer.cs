@@ -145,7 +145,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobStatus.ControlLabel = "单据状态１";
             this.cobStatus.DisplayOnly = false;
             this.cobStatus.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobStatus.ErroCode = 0;
             this.cobStatus.LabelWidth = 100;
             this.cobStatus.LanguageColumn = "VFinishstate";
@@ -165,7 +165,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcEnd.ControlDataCol = "";
             this.dtcEnd.ControlLabel = "--";
             this.dtcEnd.DisplayOnly = false;
-            this.dtcEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtcEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcEnd.ErroCode = 0;
             this.dtcEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -179,7 +179,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcEnd.ShowUpDown = false;
             this.dtcEnd.Size = new System.Drawing.Size(145, 27);
             this.dtcEnd.TabIndex = 34;
-            this.dtcEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcBegin
             // 
@@ -187,7 +187,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcBegin.ControlDataCol = "";
             this.dtcBegin.ControlLabel = "操作日期1";
             this.dtcBegin.DisplayOnly = false;
-            this.dtcBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtcBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcBegin.ErroCode = 0;
             this.dtcBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -201,7 +201,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcBegin.ShowUpDown = false;
             this.dtcBegin.Size = new System.Drawing.Size(224, 27);
             this.dtcBegin.TabIndex = 33;
-            this.dtcBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtCharBill
             // 
@@ -210,7 +210,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtCharBill.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCharBill.ControlLabel = "费用单号１";
             this.txtCharBill.DisplayOnly = false;
-            this.txtCharBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtCharBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCharBill.ErroCode = 0;
             this.txtCharBill.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCharBill.LabelWidth = 100;
@@ -235,7 +235,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsBrch.ControlDataCol = "|";
             this.qsBrch.ControlLabel = "营业网点１";
             this.qsBrch.DisplayOnly = false;
-            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBrch.ErroCode = 0;
             this.qsBrch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrch.IsShowError = true;
@@ -264,7 +264,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobSvcArea.ControlLabel = "服务域1";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 100;
             this.cobSvcArea.LanguageColumn = "NSvcArea";
@@ -285,7 +285,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsDlr.ControlDataCol = "|";
             this.qsDlr.ControlLabel = "服务站１";
             this.qsDlr.DisplayOnly = false;
-            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDlr.ErroCode = 0;
             this.qsDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlr.IsShowError = true;

@@ -42,7 +42,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             // loginkey must be set first, because the workflow bar, the role lookup and the
             // control bindings below all read it.
             loginkey = GetLoginKey<QUADEDOR.Proxy.BRADALOR.ChargeBillSVCProxy.LoginKey>();
-            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.SpiltTableBrowse;
+            this.SelectedStyle = SOLRIFEN.UI.TemplateForms.STMM.STStyle.STDP;
             this.PrimaryKey = "ID";//设置主键
             this.ShowWorkFlowBar = true;//显示工作流
             string[] buttons = { "commit" };
@@ -56,9 +56,9 @@ namespace QUADEDOR.SVC03.BRADALOR
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Query, ToolButton.Log, ToolButton.Add, ToolButton.Edit, ToolButton.Print, ToolButton.Excel, ToolButton.Col, ToolButton.Exit };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Log, ToolButton.Add, ToolButton.Modify, ToolButton.Print, ToolButton.ExportToExcel, ToolButton.Close };
             this.SelfDefineButtons = new string[][]{ 
-                new string[] { "CheckDetail" },
+                new string[] { "CheckDetail" }, new string[] { "Col" },
             };
         }
         /// <summary>
@@ -70,7 +70,7 @@ namespace QUADEDOR.SVC03.BRADALOR
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     return DoQuery();
                 case ToolButton.Log:
                     return DoLog();
@@ -254,8 +254,8 @@ namespace QUADEDOR.SVC03.BRADALOR
             DateTime time = GlobalClass.GetSysDate();
             // The default date range covers the whole month of the date returned by
             // GlobalClass.GetSysDate.
-            dtcBegin.ControlValue = GlobalClass.TruncDateTime(time, DateTimeType.BeginOfMonth);
-            dtcEnd.ControlValue = GlobalClass.TruncDateTime(time, DateTimeType.EndOfMonth);
+            dtcBegin.ControlValue = GlobalClass.TruncDateTime(time, DateTimeType.MonthBegin);
+            dtcEnd.ControlValue = GlobalClass.TruncDateTime(time, DateTimeType.MonthEnd);
         }
         /// <summary>
         /// 权限限制

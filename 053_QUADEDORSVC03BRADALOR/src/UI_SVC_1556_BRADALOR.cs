@@ -1,11 +1,10 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using DMS.ReportViewer;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Global;
-using TDS.UI.Common;
 using QUADEDOR.Proxy.BRADALOR;
+using ChargeBillSVCProxy = QUADEDOR.Proxy.BRADALOR.ChargeBillSVCProxy;
 
 namespace QUADEDOR.SVC03.BRADALOR
 {
@@ -177,7 +176,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.chkAuto.ControlDataCol = "VAuto";
             this.chkAuto.ControlLabel = "自动结算标识1";
             this.chkAuto.DisplayOnly = false;
-            this.chkAuto.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.chkAuto.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.chkAuto.ErroCode = 0;
             this.chkAuto.LabelLeft = true;
             this.chkAuto.LabelWidth = 100;
@@ -189,7 +188,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.chkAuto.Size = new System.Drawing.Size(118, 27);
             this.chkAuto.TabIndex = 32;
             this.chkAuto.TabStop = false;
-            this.chkAuto.validType = SOLRIFEN.UI.UserControls.ValidType.字符;
+            this.chkAuto.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.chkAuto.Visible = false;
             // 
             // qsBlnClass
@@ -199,7 +198,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsBlnClass.ControlDataCol = "NBlnClass|VBlnClassText|VBlnClass";
             this.qsBlnClass.ControlLabel = "结算类别１";
             this.qsBlnClass.DisplayOnly = false;
-            this.qsBlnClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.qsBlnClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsBlnClass.ErroCode = 0;
             this.qsBlnClass.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBlnClass.IsShowError = true;
@@ -215,7 +214,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsBlnClass.SubordinateLength = 140;
             this.qsBlnClass.TabIndex = 26;
             this.qsBlnClass.TabStop = false;
-            this.qsBlnClass.validType = SOLRIFEN.UI.UserControls.ValidType.字符;
+            this.qsBlnClass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcUpLoad
             // 
@@ -224,7 +223,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcUpLoad.ControlLabel = "提交日期1";
             this.dtcUpLoad.CustomFormat = "";
             this.dtcUpLoad.DisplayOnly = false;
-            this.dtcUpLoad.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.dtcUpLoad.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcUpLoad.ErroCode = 0;
             this.dtcUpLoad.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcUpLoad.LabelWidth = 100;
@@ -238,7 +237,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcUpLoad.Size = new System.Drawing.Size(232, 27);
             this.dtcUpLoad.TabIndex = 31;
             this.dtcUpLoad.TabStop = false;
-            this.dtcUpLoad.validType = SOLRIFEN.UI.UserControls.ValidType.日期型;
+            this.dtcUpLoad.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcOprt
             // 
@@ -247,7 +246,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcOprt.ControlLabel = "操作日期1";
             this.dtcOprt.CustomFormat = "";
             this.dtcOprt.DisplayOnly = false;
-            this.dtcOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.dtcOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcOprt.ErroCode = 0;
             this.dtcOprt.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcOprt.LabelWidth = 100;
@@ -261,7 +260,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcOprt.Size = new System.Drawing.Size(216, 27);
             this.dtcOprt.TabIndex = 30;
             this.dtcOprt.TabStop = false;
-            this.dtcOprt.validType = SOLRIFEN.UI.UserControls.ValidType.日期型;
+            this.dtcOprt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsOprt
             // 
@@ -270,7 +269,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsOprt.ControlDataCol = "NOprtor|VOprtorName|VOprtor";
             this.qsOprt.ControlLabel = "操作员1";
             this.qsOprt.DisplayOnly = false;
-            this.qsOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.qsOprt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsOprt.ErroCode = 0;
             this.qsOprt.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsOprt.IsShowError = true;
@@ -286,7 +285,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsOprt.SubordinateLength = 90;
             this.qsOprt.TabIndex = 29;
             this.qsOprt.TabStop = false;
-            this.qsOprt.validType = SOLRIFEN.UI.UserControls.ValidType.字符;
+            this.qsOprt.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtRemark
             // 
@@ -295,7 +294,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtRemark.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtRemark.ControlLabel = "备注1";
             this.txtRemark.DisplayOnly = false;
-            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtRemark.ErroCode = 0;
             this.txtRemark.ForceLengthLimit = false;
             this.txtRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -314,7 +313,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtRemark.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtRemark.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtRemark.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtRemark.validType = SOLRIFEN.UI.UserControls.ValidType.字符;
+            this.txtRemark.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numQty
             // 
@@ -323,7 +322,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numQty.ControlLabel = "userLabel1";
             this.numQty.DecimalPlaces = 0;
             this.numQty.DisplayOnly = false;
-            this.numQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.numQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numQty.ErroCode = 0;
             this.numQty.LabelWidth = 0;
             this.numQty.LanguageColumn = "";
@@ -346,7 +345,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numQty.TabStop = false;
             this.numQty.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numQty.ThousandSeparator = false;
-            this.numQty.validType = SOLRIFEN.UI.UserControls.ValidType.数字型;
+            this.numQty.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numPrice
             // 
@@ -355,7 +354,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numPrice.ControlLabel = "费用单价1";
             this.numPrice.DecimalPlaces = 2;
             this.numPrice.DisplayOnly = false;
-            this.numPrice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.numPrice.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numPrice.ErroCode = 0;
             this.numPrice.LabelWidth = 100;
             this.numPrice.LanguageColumn = "NPrice";
@@ -378,7 +377,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numPrice.TabStop = false;
             this.numPrice.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numPrice.ThousandSeparator = false;
-            this.numPrice.validType = SOLRIFEN.UI.UserControls.ValidType.数字型;
+            this.numPrice.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numSumAmt
             // 
@@ -387,7 +386,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numSumAmt.ControlLabel = "合计金额1";
             this.numSumAmt.DecimalPlaces = 2;
             this.numSumAmt.DisplayOnly = false;
-            this.numSumAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.numSumAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numSumAmt.ErroCode = 0;
             this.numSumAmt.LabelWidth = 100;
             this.numSumAmt.LanguageColumn = "NAmt";
@@ -410,7 +409,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numSumAmt.TabStop = false;
             this.numSumAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numSumAmt.ThousandSeparator = false;
-            this.numSumAmt.validType = SOLRIFEN.UI.UserControls.ValidType.数字型;
+            this.numSumAmt.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsChargeClass
             // 
@@ -419,7 +418,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsChargeClass.ControlDataCol = "NChargeClass|VChargeClassText|VChargeClass";
             this.qsChargeClass.ControlLabel = "费用类别１";
             this.qsChargeClass.DisplayOnly = false;
-            this.qsChargeClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.qsChargeClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsChargeClass.ErroCode = 0;
             this.qsChargeClass.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsChargeClass.IsShowError = true;
@@ -435,7 +434,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsChargeClass.SubordinateLength = 140;
             this.qsChargeClass.TabIndex = 23;
             this.qsChargeClass.TabStop = false;
-            this.qsChargeClass.validType = SOLRIFEN.UI.UserControls.ValidType.字符;
+            this.qsChargeClass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsBrch
             // 
@@ -444,7 +443,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsBrch.ControlDataCol = "NBrch|VBrchText|VBrch";
             this.qsBrch.ControlLabel = "网点1";
             this.qsBrch.DisplayOnly = false;
-            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsBrch.ErroCode = 0;
             this.qsBrch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrch.IsShowError = true;
@@ -460,7 +459,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsBrch.SubordinateLength = 140;
             this.qsBrch.TabIndex = 22;
             this.qsBrch.TabStop = false;
-            this.qsBrch.validType = SOLRIFEN.UI.UserControls.ValidType.字符;
+            this.qsBrch.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsDlr
             // 
@@ -469,7 +468,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsDlr.ControlDataCol = "NDlr|VDlrText|VDlr";
             this.qsDlr.ControlLabel = "服务站1";
             this.qsDlr.DisplayOnly = false;
-            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsDlr.ErroCode = 0;
             this.qsDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlr.IsShowError = true;
@@ -485,7 +484,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsDlr.SubordinateLength = 140;
             this.qsDlr.TabIndex = 21;
             this.qsDlr.TabStop = false;
-            this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.字符;
+            this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtBillNoMntn
             // 
@@ -494,7 +493,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtBillNoMntn.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtBillNoMntn.ControlLabel = "费用单号1";
             this.txtBillNoMntn.DisplayOnly = false;
-            this.txtBillNoMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtBillNoMntn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtBillNoMntn.ErroCode = 0;
             this.txtBillNoMntn.ForceLengthLimit = false;
             this.txtBillNoMntn.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -513,7 +512,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtBillNoMntn.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtBillNoMntn.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtBillNoMntn.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtBillNoMntn.validType = SOLRIFEN.UI.UserControls.ValidType.字符;
+            this.txtBillNoMntn.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtSvcArea
             // 
@@ -522,7 +521,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtSvcArea.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtSvcArea.ControlLabel = "服务域1";
             this.txtSvcArea.DisplayOnly = false;
-            this.txtSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtSvcArea.ErroCode = 0;
             this.txtSvcArea.ForceLengthLimit = false;
             this.txtSvcArea.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -541,7 +540,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtSvcArea.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtSvcArea.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtSvcArea.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.字符;
+            this.txtSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtStatus
             // 
@@ -550,7 +549,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtStatus.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtStatus.ControlLabel = "单据状态1";
             this.txtStatus.DisplayOnly = false;
-            this.txtStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.txtStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtStatus.ErroCode = 0;
             this.txtStatus.ForceLengthLimit = false;
             this.txtStatus.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -569,7 +568,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtStatus.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtStatus.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtStatus.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtStatus.validType = SOLRIFEN.UI.UserControls.ValidType.字符;
+            this.txtStatus.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_1556
             // 
@@ -640,7 +639,7 @@ namespace QUADEDOR.SVC03.BRADALOR
         {
             // Single-table style with no retrieve panel: the window only shows the bill it was
             // given and never queries.
-            this.SelectedStyle = STMM.STStyle.SingleTable;
+            this.SelectedStyle = STMM.STStyle.STDP;
             this.PrimaryKey = "ID";
             this.HasRetrievePanel = false;
             // The title comes from the shared tool button text, not the designer's form name.

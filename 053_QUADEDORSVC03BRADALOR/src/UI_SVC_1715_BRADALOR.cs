@@ -3,12 +3,8 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.ComponentModel;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.DataList;
 
 
-using SOLRIFEN.UI.Report;
-using SOLRIFEN.UI.LangaugeResources;
-using QUADEDOR.UI.Common;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.OutworkExpenseApplicationSVCProxy;
 

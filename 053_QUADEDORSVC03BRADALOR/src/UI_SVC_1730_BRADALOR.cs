@@ -10,9 +10,7 @@ using System.Windows.Forms;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy.SpecialClaimApplicationSVCProxy;
-using QUADEDOR.Proxy.VehicleSVCProxy;
 using QUADEDOR.Proxy.PhotoSVCProxy;
-using QUADEDOR.Proxy.SCM09;
 using QUADEDOR.Global;
 using QUADEDOR.SVCCommon;
 using SOLRIFEN.UI.Interfaces;
@@ -20,21 +18,11 @@ using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.Grid;
 using SOLRIFEN.UI.UserControls.Grid.Expression;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using SOLRIFEN.UI.UserControls.Grid.ValidateRule;
 using SOLRIFEN.UI.Common;
-using QUADEDOR.Common.Global;
-using QUADEDOR.Proxy.SVCCodeTableSVCProxy;
-using QUADEDOR.Proxy.EXPDSCEXPSVCProxy;
 using SOLRIFEN.UI.WorkFLow;
-using QUADEDOR.Proxy.PartSVCProxy;
-using QUADEDOR.Proxy.SVC1730SVCProxy;
 using QUADEDOR.Proxy;
 
-using QUADEDOR.Proxy.ReCallVehicleSVCProxy;
 using QUADEDOR.Proxy.SvcReCallVehicleSVCProxy;
-using QUADEDOR.Proxy.Z4SVCProxy;
-using QUADEDOR.Proxy.SpecialSuppDmsSVCProxy;
-using SOLRIFEN.UI.UserControls.Grid.Actions;
 
 namespace QUADEDOR.SVC03.BRADALOR
 {

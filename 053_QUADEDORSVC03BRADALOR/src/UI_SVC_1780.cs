@@ -13,6 +13,8 @@ using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.ClmAppealBillSVCProxy;
+using LabelText = QUADEDOR.Global.LabelText;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 
 namespace QUADEDOR.SVC03.BRADALOR
@@ -46,7 +48,7 @@ namespace QUADEDOR.SVC03.BRADALOR
         private void MyInit()
         {
             loginkey = GetLoginKey<QUADEDOR.Proxy.ClmAppealBillSVCProxy.LoginKey>();
-            SelectedStyle = STStyle.SingleList;
+            SelectedStyle = STStyle.STSP;
             PrimaryKey = "ID";
             ShowWorkFlowBar = true;
             // The result decides ICanOpenForm. When it is false the form refuses to open with
@@ -77,9 +79,9 @@ namespace QUADEDOR.SVC03.BRADALOR
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.buttonAdd,
-                ToolButton.buttonDelete,ToolButton.buttonQuery,ToolButton.buttonSave,ToolButton.buttonCancel,
-                ToolButton.buttonModify,ToolButton.buttonPrint,ToolButton.buttonExport,ToolButton.buttonRefresh,ToolButton.buttonClose};
+            this.CommonButtons = new ToolButton[] { ToolButton.Add,
+                ToolButton.Delete,ToolButton.Refresh,ToolButton.Save,ToolButton.Cancel,
+                ToolButton.Modify,ToolButton.Print,ToolButton.ExportToExcel,ToolButton.Refresh,ToolButton.Close};
             this.SelfDefineButtons = new string[][]{
                 new string[]{"SelectClmBill"},
                 new string[]{"LookClm"},
@@ -92,18 +94,18 @@ namespace QUADEDOR.SVC03.BRADALOR
             bool result = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonAdd:
+                case ToolButton.Add:
                     result = DoAdd();
                     break;
-                case ToolButton.buttonSave:
+                case ToolButton.Save:
                     result = DoSave(); break;
-                case ToolButton.buttonQuery:
+                case ToolButton.Refresh:
                     result = DoQuery();
                     break;
-                case ToolButton.buttonDelete:
+                case ToolButton.Delete:
                     result = DoDelete();
                     break;
-                case ToolButton.buttonCancel:
+                case ToolButton.Cancel:
                     result = DoCancel();
                     break;
                 default:
@@ -151,7 +153,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             // dealerInfo.ID being readable.
             dealerInfo = new QUADEDOR.Proxy.DealerSVCProxy.DealerDC();
             breanchInfo = new QUADEDOR.Proxy.DealerSVCProxy.DealerForBranchDC();
-            result = GlobalClassTDS.GetSvcBranchAndDealer(ref dealerInfo, ref breanchInfo);
+            result = GlobalClassTDS.GetSvcBranchAndDealer(out dealerInfo, out breanchInfo);
 
             return result;
         }
@@ -161,7 +163,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             // Both date filters default to the range from the initial stop date up to today, with
             // the time of day cut off.
             DateTime sTime = GlobalClass.GetStopDateInit();
-            DateTime dtNow = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.Date);
+            DateTime dtNow = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.DayBegin);
             tdtcAppealUpload.SetDefaultValue(sTime, dtNow);
             tdtcRepair.SetDefaultValue(sTime, dtNow);
         }
@@ -308,15 +310,15 @@ namespace QUADEDOR.SVC03.BRADALOR
             // (a new bill). Every other state disables all three.
             if (dc != null && dc.VFinishState == "00" || string.IsNullOrEmpty(dc.VFinishState))
             {
-                ChangeToolStripButtonEnabled(ToolButton.buttonDelete, true);//删除
-                ChangeToolStripButtonEnabled(ToolButton.buttonSave, true);//保存
-                ChangeToolStripButtonEnabled(ToolButton.buttonCancel, true);//取消
+                ChangeToolStripButtonEnabled(ToolButton.Delete, true);//删除
+                ChangeToolStripButtonEnabled(ToolButton.Save, true);//保存
+                ChangeToolStripButtonEnabled(ToolButton.Cancel, true);//取消
             }
             else
             {
-                ChangeToolStripButtonEnabled(ToolButton.buttonDelete, false);//删除
-                ChangeToolStripButtonEnabled(ToolButton.buttonSave, false);//保存
-                ChangeToolStripButtonEnabled(ToolButton.buttonCancel, false);//取消
+                ChangeToolStripButtonEnabled(ToolButton.Delete, false);//删除
+                ChangeToolStripButtonEnabled(ToolButton.Save, false);//保存
+                ChangeToolStripButtonEnabled(ToolButton.Cancel, false);//取消
             }
             return true;
         }
@@ -328,7 +330,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             QUADEDOR.Proxy.ClmAppealBillSVCProxy.ClmAppealBillBE clmappealbill = GetSingleDC<QUADEDOR.Proxy.ClmAppealBillSVCProxy.ClmAppealBillBE>();
             // Linking needs a dealer, an appeal type and a branch on the record, and the maintain
             // panel must be in Edit state. Otherwise it returns false without a message.
-            if (clmappealbill.NDlr == 0 || clmappealbill.NAppealType == 0 || clmappealbill.NBrch == 0|| gpbSTDPMaintain.RecordState != ContainerState.Edit)
+            if (clmappealbill.NDlr == 0 || clmappealbill.NAppealType == 0 || clmappealbill.NBrch == 0|| gpbSTDPMaintain.RecordState != ContainerState.Modify)
             {
                 result = false;
             }
@@ -429,22 +431,22 @@ namespace QUADEDOR.SVC03.BRADALOR
                 // The browse tab hides the workflow bar, so the strip shrinks to one row. The
                 // maintain tab restores it to 52.
                 this.pnlToolStrip.Height = 25;
-                ChangeToolStripButtonVisible(ToolButton.buttonSave, false);//保存
-                ChangeToolStripButtonVisible(ToolButton.buttonCancel, false);//取消
+                ChangeToolStripButtonVisible(ToolButton.Save, false);//保存
+                ChangeToolStripButtonVisible(ToolButton.Cancel, false);//取消
                 ChangeToolStripButtonVisible("SelectClmBill", false);
                 ChangeToolStripButtonVisible("LookClm", false);
                 ChangeToolStripButtonVisible("Picture", false);
-                ChangeToolStripButtonVisible(ToolButton.buttonModify, true);//修改
+                ChangeToolStripButtonVisible(ToolButton.Modify, true);//修改
             }
             else
             {
                 this.workFlowBar.Visible = true;
                 this.pnlToolStrip.Height = 52;
-                ChangeToolStripButtonVisible(ToolButton.buttonSave, true);//保存
-                ChangeToolStripButtonVisible(ToolButton.buttonCancel, true);//取消
+                ChangeToolStripButtonVisible(ToolButton.Save, true);//保存
+                ChangeToolStripButtonVisible(ToolButton.Cancel, true);//取消
                 // Linking a claim is offered only while the record is in Edit state, matching the
                 // check in DoSelectClmBill.
-                if (gpbSTDPMaintain.RecordState == SOLRIFEN.UI.UserControls.ContainerState.Edit)
+                if (gpbSTDPMaintain.RecordState == SOLRIFEN.UI.UserControls.ContainerState.Modify)
                 {
                     ChangeToolStripButtonVisible("SelectClmBill", true);
                 }
@@ -452,7 +454,7 @@ namespace QUADEDOR.SVC03.BRADALOR
                     ChangeToolStripButtonVisible("SelectClmBill", false);
                 ChangeToolStripButtonVisible("LookClm", true);
                 ChangeToolStripButtonVisible("Picture", true);
-                ChangeToolStripButtonVisible(ToolButton.buttonModify, false);//修改
+                ChangeToolStripButtonVisible(ToolButton.Modify, false);//修改
             }
         }
         #endregion
@@ -549,7 +551,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             }
             else
             {
-                this.gpbSTDPMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly);
+                this.gpbSTDPMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit);
             }
         }
         #endregion
@@ -652,12 +654,12 @@ namespace QUADEDOR.SVC03.BRADALOR
         private void qsClmNo_TextChanged()
         {
             //如果是修改模式并且重新选择索赔单，则开票服务方、开票二级网点、索赔单类型均不可选
-            if (this.gpbSTDPMaintain.RecordState==SOLRIFEN.UI.UserControls.ContainerState.Edit
+            if (this.gpbSTDPMaintain.RecordState==SOLRIFEN.UI.UserControls.ContainerState.Modify
                 && this.qsClmNo.ControlValueDecimal>0)
             {
-                this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
-                this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
-                this.cobAppealType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+                this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
+                this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
+                this.cobAppealType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             }
         }
 
@@ -687,7 +689,7 @@ namespace QUADEDOR.SVC03.BRADALOR
         {
             // Only Edit state copies the time limit and deduction class. Browsing bills does not
             // overwrite the hidden fields.
-            if (this.gpbSTDPMaintain.RecordState==SOLRIFEN.UI.UserControls.ContainerState.Edit) 
+            if (this.gpbSTDPMaintain.RecordState==SOLRIFEN.UI.UserControls.ContainerState.Modify) 
             {
                 decimal NAppealtime = 0;
 
@@ -1000,7 +1002,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobNSvcAreaQuery.ControlLabel = "服务域1";
             this.cobNSvcAreaQuery.DisplayOnly = false;
             this.cobNSvcAreaQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSvcAreaQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobNSvcAreaQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSvcAreaQuery.ErroCode = 0;
             this.cobNSvcAreaQuery.LabelWidth = 100;
             this.cobNSvcAreaQuery.LanguageColumn = "NSvcArea";
@@ -1012,7 +1014,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobNSvcAreaQuery.SelectedIndex = -1;
             this.cobNSvcAreaQuery.Size = new System.Drawing.Size(232, 27);
             this.cobNSvcAreaQuery.TabIndex = 1;
-            this.cobNSvcAreaQuery.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobNSvcAreaQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tdtcAppealUpload
             // 
@@ -1040,7 +1042,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobStatusQuery.ControlLabel = "单据状态1";
             this.cobStatusQuery.DisplayOnly = false;
             this.cobStatusQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobStatusQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobStatusQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobStatusQuery.ErroCode = 0;
             this.cobStatusQuery.LabelWidth = 100;
             this.cobStatusQuery.LanguageColumn = "VFinishState";
@@ -1052,7 +1054,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobStatusQuery.SelectedIndex = -1;
             this.cobStatusQuery.Size = new System.Drawing.Size(232, 27);
             this.cobStatusQuery.TabIndex = 3;
-            this.cobStatusQuery.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobStatusQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tdtcRepair
             // 
@@ -1077,7 +1079,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVinQuery.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVinQuery.ControlLabel = "发动机序列号";
             this.txtVinQuery.DisplayOnly = false;
-            this.txtVinQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVinQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVinQuery.ErroCode = 0;
             this.txtVinQuery.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVinQuery.LabelWidth = 100;
@@ -1102,7 +1104,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtAppealNoBegin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtAppealNoBegin.ControlLabel = "单号1";
             this.txtAppealNoBegin.DisplayOnly = false;
-            this.txtAppealNoBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtAppealNoBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtAppealNoBegin.ErroCode = 0;
             this.txtAppealNoBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtAppealNoBegin.LabelWidth = 100;
@@ -1127,7 +1129,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtAppealNoEnd.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtAppealNoEnd.ControlLabel = "--";
             this.txtAppealNoEnd.DisplayOnly = false;
-            this.txtAppealNoEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtAppealNoEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtAppealNoEnd.ErroCode = 0;
             this.txtAppealNoEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtAppealNoEnd.LabelWidth = 18;
@@ -1179,7 +1181,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsBrch.ControlDataCol = "nBrch|vBrchText|vBrch";
             this.qsBrch.ControlLabel = "二级网点1";
             this.qsBrch.DisplayOnly = false;
-            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsBrch.ErroCode = 0;
             this.qsBrch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrch.IsShowError = true;
@@ -1196,7 +1198,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsBrch.SubordinateLength = 140;
             this.qsBrch.TabIndex = 51;
             this.qsBrch.TabStop = false;
-            this.qsBrch.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsBrch.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsBrch.Visible = false;
             // 
             // qsDlr
@@ -1206,7 +1208,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsDlr.ControlDataCol = "nDlr|vDlrText|vDlr";
             this.qsDlr.ControlLabel = "服务站1";
             this.qsDlr.DisplayOnly = false;
-            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsDlr.ErroCode = 0;
             this.qsDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlr.IsShowError = true;
@@ -1223,7 +1225,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsDlr.SubordinateLength = 140;
             this.qsDlr.TabIndex = 50;
             this.qsDlr.TabStop = false;
-            this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtvDeduClass
             // 
@@ -1232,7 +1234,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtvDeduClass.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtvDeduClass.ControlLabel = "扣除类别1";
             this.txtvDeduClass.DisplayOnly = false;
-            this.txtvDeduClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtvDeduClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtvDeduClass.ErroCode = 0;
             this.txtvDeduClass.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtvDeduClass.LabelWidth = 100;
@@ -1258,7 +1260,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtDeduType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtDeduType.ControlLabel = "扣除类型1";
             this.txtDeduType.DisplayOnly = false;
-            this.txtDeduType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtDeduType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtDeduType.ErroCode = 0;
             this.txtDeduType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtDeduType.LabelWidth = 100;
@@ -1283,7 +1285,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.rtxtAppealReamrk.ControlDataCol = "vRemark";
             this.rtxtAppealReamrk.ControlLabel = "申诉说明1";
             this.rtxtAppealReamrk.DisplayOnly = false;
-            this.rtxtAppealReamrk.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.rtxtAppealReamrk.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtxtAppealReamrk.ErroCode = 0;
             this.rtxtAppealReamrk.ForceLengthLimit = false;
             this.rtxtAppealReamrk.LabelWidth = 100;
@@ -1296,7 +1298,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.rtxtAppealReamrk.SelectionStart = 0;
             this.rtxtAppealReamrk.Size = new System.Drawing.Size(708, 51);
             this.rtxtAppealReamrk.TabIndex = 10;
-            this.rtxtAppealReamrk.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.rtxtAppealReamrk.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsClmType
             // 
@@ -1305,7 +1307,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsClmType.ControlDataCol = "vClmType|vClmTypeText|vClmType";
             this.qsClmType.ControlLabel = "索赔类型1";
             this.qsClmType.DisplayOnly = false;
-            this.qsClmType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsClmType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsClmType.ErroCode = 0;
             this.qsClmType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsClmType.IsShowError = true;
@@ -1322,7 +1324,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsClmType.SubordinateLength = 80;
             this.qsClmType.TabIndex = 9;
             this.qsClmType.TabStop = false;
-            this.qsClmType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsClmType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobSvcArea
             // 
@@ -1334,7 +1336,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobSvcArea.ControlLabel = "服务域1";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 100;
             this.cobSvcArea.LanguageColumn = "NSvcArea";
@@ -1347,7 +1349,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobSvcArea.Size = new System.Drawing.Size(232, 27);
             this.cobSvcArea.TabIndex = 5;
             this.cobSvcArea.TabStop = false;
-            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsClmNo
             // 
@@ -1356,7 +1358,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsClmNo.ControlDataCol = "nClmid|vClmNo|vClmNo";
             this.qsClmNo.ControlLabel = "索赔单号1";
             this.qsClmNo.DisplayOnly = false;
-            this.qsClmNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsClmNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsClmNo.ErroCode = 0;
             this.qsClmNo.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsClmNo.IsShowError = true;
@@ -1373,7 +1375,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsClmNo.SubordinateLength = 0;
             this.qsClmNo.TabIndex = 8;
             this.qsClmNo.TabStop = false;
-            this.qsClmNo.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsClmNo.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobAppealType
             // 
@@ -1385,7 +1387,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobAppealType.ControlLabel = "申诉类型1";
             this.cobAppealType.DisplayOnly = false;
             this.cobAppealType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobAppealType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.cobAppealType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobAppealType.ErroCode = 0;
             this.cobAppealType.LabelWidth = 100;
             this.cobAppealType.LanguageColumn = "nAppealType";
@@ -1398,7 +1400,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobAppealType.Size = new System.Drawing.Size(232, 27);
             this.cobAppealType.TabIndex = 7;
             this.cobAppealType.TabStop = false;
-            this.cobAppealType.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobAppealType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobStatus
             // 
@@ -1410,7 +1412,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobStatus.ControlLabel = "单据状态1";
             this.cobStatus.DisplayOnly = false;
             this.cobStatus.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobStatus.ErroCode = 0;
             this.cobStatus.LabelWidth = 100;
             this.cobStatus.LanguageColumn = "VFinishState";
@@ -1423,7 +1425,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobStatus.Size = new System.Drawing.Size(232, 27);
             this.cobStatus.TabIndex = 6;
             this.cobStatus.TabStop = false;
-            this.cobStatus.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobStatus.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVBillNo
             // 
@@ -1432,7 +1434,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVBillNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBillNo.ControlLabel = "申请单号1";
             this.txtVBillNo.DisplayOnly = false;
-            this.txtVBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBillNo.ErroCode = 0;
             this.txtVBillNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBillNo.LabelWidth = 100;
@@ -1458,7 +1460,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numID.ControlLabel = "ID1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -1480,7 +1482,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numID.TabIndex = 1;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // txtVAppealPsn
@@ -1490,7 +1492,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVAppealPsn.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAppealPsn.ControlLabel = "申诉人1";
             this.txtVAppealPsn.DisplayOnly = false;
-            this.txtVAppealPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVAppealPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVAppealPsn.ErroCode = 0;
             this.txtVAppealPsn.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAppealPsn.LabelWidth = 100;
@@ -1514,7 +1516,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDUpload.ControlDataCol = "DUpload";
             this.dtcDUpload.ControlLabel = "提交日期1";
             this.dtcDUpload.DisplayOnly = false;
-            this.dtcDUpload.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDUpload.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDUpload.ErroCode = 0;
             this.dtcDUpload.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDUpload.LabelWidth = 100;
@@ -1528,7 +1530,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDUpload.Size = new System.Drawing.Size(232, 27);
             this.dtcDUpload.TabIndex = 34;
             this.dtcDUpload.TabStop = false;
-            this.dtcDUpload.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDUpload.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDAdt
             // 
@@ -1536,7 +1538,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDAdt.ControlDataCol = "DAdt";
             this.dtcDAdt.ControlLabel = "审核日期1";
             this.dtcDAdt.DisplayOnly = false;
-            this.dtcDAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDAdt.ErroCode = 0;
             this.dtcDAdt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDAdt.LabelWidth = 100;
@@ -1550,7 +1552,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDAdt.Size = new System.Drawing.Size(232, 27);
             this.dtcDAdt.TabIndex = 38;
             this.dtcDAdt.TabStop = false;
-            this.dtcDAdt.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDAdt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numApperalTime
             // 
@@ -1559,7 +1561,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numApperalTime.ControlLabel = "申诉时限1";
             this.numApperalTime.DecimalPlaces = 2;
             this.numApperalTime.DisplayOnly = false;
-            this.numApperalTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numApperalTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numApperalTime.ErroCode = 0;
             this.numApperalTime.LabelWidth = 100;
             this.numApperalTime.LanguageColumn = "";
@@ -1581,7 +1583,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numApperalTime.TabIndex = 39;
             this.numApperalTime.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numApperalTime.ThousandSeparator = false;
-            this.numApperalTime.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numApperalTime.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numApperalTime.Visible = false;
             // 
             // txtVVin
@@ -1591,7 +1593,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVVin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVin.ControlLabel = "VIN码1";
             this.txtVVin.DisplayOnly = false;
-            this.txtVVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVVin.ErroCode = 0;
             this.txtVVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVin.LabelWidth = 100;
@@ -1617,7 +1619,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVEngineNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVEngineNo.ControlLabel = "发动机号1";
             this.txtVEngineNo.DisplayOnly = false;
-            this.txtVEngineNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVEngineNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVEngineNo.ErroCode = 0;
             this.txtVEngineNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVEngineNo.LabelWidth = 100;
@@ -1644,7 +1646,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVCustName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCustName.ControlLabel = "客户名称1";
             this.txtVCustName.DisplayOnly = false;
-            this.txtVCustName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVCustName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCustName.ErroCode = 0;
             this.txtVCustName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCustName.LabelWidth = 100;
@@ -1671,7 +1673,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVSaleType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSaleType.ControlLabel = "销售车型1";
             this.txtVSaleType.DisplayOnly = false;
-            this.txtVSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSaleType.ErroCode = 0;
             this.txtVSaleType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSaleType.LabelWidth = 100;
@@ -1697,7 +1699,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDSale.ControlDataCol = "DSale";
             this.dtcDSale.ControlLabel = "销售日期1";
             this.dtcDSale.DisplayOnly = false;
-            this.dtcDSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDSale.ErroCode = 0;
             this.dtcDSale.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSale.LabelWidth = 100;
@@ -1711,7 +1713,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDSale.Size = new System.Drawing.Size(232, 27);
             this.dtcDSale.TabIndex = 15;
             this.dtcDSale.TabStop = false;
-            this.dtcDSale.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDSale.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDRepair
             // 
@@ -1719,7 +1721,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDRepair.ControlDataCol = "DRepair";
             this.dtcDRepair.ControlLabel = "送修日期1";
             this.dtcDRepair.DisplayOnly = false;
-            this.dtcDRepair.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDRepair.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDRepair.ErroCode = 0;
             this.dtcDRepair.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDRepair.LabelWidth = 100;
@@ -1733,7 +1735,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDRepair.Size = new System.Drawing.Size(232, 27);
             this.dtcDRepair.TabIndex = 16;
             this.dtcDRepair.TabStop = false;
-            this.dtcDRepair.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDRepair.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDOprot
             // 
@@ -1741,7 +1743,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDOprot.ControlDataCol = "DOprot";
             this.dtcDOprot.ControlLabel = "操作日期1";
             this.dtcDOprot.DisplayOnly = false;
-            this.dtcDOprot.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDOprot.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOprot.ErroCode = 0;
             this.dtcDOprot.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOprot.LabelWidth = 100;
@@ -1755,7 +1757,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDOprot.Size = new System.Drawing.Size(232, 27);
             this.dtcDOprot.TabIndex = 33;
             this.dtcDOprot.TabStop = false;
-            this.dtcDOprot.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDOprot.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDTstamp
             // 
@@ -1763,7 +1765,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDTstamp.ControlDataCol = "DTstamp";
             this.dtcDTstamp.ControlLabel = "时间戳1";
             this.dtcDTstamp.DisplayOnly = false;
-            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTstamp.ErroCode = 0;
             this.dtcDTstamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTstamp.LabelWidth = 100;
@@ -1776,7 +1778,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDTstamp.ShowUpDown = false;
             this.dtcDTstamp.Size = new System.Drawing.Size(232, 27);
             this.dtcDTstamp.TabIndex = 40;
-            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsFaultSpa
             // 
@@ -1785,7 +1787,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsFaultSpa.ControlDataCol = "VFaultSpa|VFaultSpaText|VFaultSpa";
             this.qsFaultSpa.ControlLabel = "关键故障件1";
             this.qsFaultSpa.DisplayOnly = false;
-            this.qsFaultSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsFaultSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsFaultSpa.ErroCode = 0;
             this.qsFaultSpa.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFaultSpa.IsShowError = true;
@@ -1802,7 +1804,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsFaultSpa.SubordinateLength = 140;
             this.qsFaultSpa.TabIndex = 41;
             this.qsFaultSpa.TabStop = false;
-            this.qsFaultSpa.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsFaultSpa.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsFaultSpa.Visible = false;
             // 
             // qsDutyVdr
@@ -1812,7 +1814,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsDutyVdr.ControlDataCol = "VVdr|VVdrText";
             this.qsDutyVdr.ControlLabel = "关键故障件1";
             this.qsDutyVdr.DisplayOnly = false;
-            this.qsDutyVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsDutyVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsDutyVdr.ErroCode = 0;
             this.qsDutyVdr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDutyVdr.IsShowError = true;
@@ -1829,7 +1831,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsDutyVdr.SubordinateLength = 140;
             this.qsDutyVdr.TabIndex = 42;
             this.qsDutyVdr.TabStop = false;
-            this.qsDutyVdr.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsDutyVdr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsDutyVdr.Visible = false;
             // 
             // rtxtVFaultDesc
@@ -1838,7 +1840,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.rtxtVFaultDesc.ControlDataCol = "VFaultDesc";
             this.rtxtVFaultDesc.ControlLabel = "故障描述1";
             this.rtxtVFaultDesc.DisplayOnly = false;
-            this.rtxtVFaultDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.rtxtVFaultDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtxtVFaultDesc.ErroCode = 0;
             this.rtxtVFaultDesc.ForceLengthLimit = false;
             this.rtxtVFaultDesc.LabelWidth = 100;
@@ -1852,7 +1854,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.rtxtVFaultDesc.Size = new System.Drawing.Size(347, 51);
             this.rtxtVFaultDesc.TabIndex = 43;
             this.rtxtVFaultDesc.TabStop = false;
-            this.rtxtVFaultDesc.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.rtxtVFaultDesc.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rtxtVRsnanalyse
             // 
@@ -1860,7 +1862,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.rtxtVRsnanalyse.ControlDataCol = "VRsnanalyse";
             this.rtxtVRsnanalyse.ControlLabel = "原因分析1";
             this.rtxtVRsnanalyse.DisplayOnly = false;
-            this.rtxtVRsnanalyse.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.rtxtVRsnanalyse.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtxtVRsnanalyse.ErroCode = 0;
             this.rtxtVRsnanalyse.ForceLengthLimit = false;
             this.rtxtVRsnanalyse.LabelWidth = 100;
@@ -1874,7 +1876,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.rtxtVRsnanalyse.Size = new System.Drawing.Size(347, 51);
             this.rtxtVRsnanalyse.TabIndex = 44;
             this.rtxtVRsnanalyse.TabStop = false;
-            this.rtxtVRsnanalyse.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.rtxtVRsnanalyse.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rtxtVDealResult
             // 
@@ -1882,7 +1884,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.rtxtVDealResult.ControlDataCol = "VDealResult";
             this.rtxtVDealResult.ControlLabel = "处理结果1";
             this.rtxtVDealResult.DisplayOnly = false;
-            this.rtxtVDealResult.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.rtxtVDealResult.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtxtVDealResult.ErroCode = 0;
             this.rtxtVDealResult.ForceLengthLimit = false;
             this.rtxtVDealResult.LabelWidth = 100;
@@ -1896,7 +1898,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.rtxtVDealResult.Size = new System.Drawing.Size(347, 51);
             this.rtxtVDealResult.TabIndex = 45;
             this.rtxtVDealResult.TabStop = false;
-            this.rtxtVDealResult.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.rtxtVDealResult.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rtxtVClmAdtRemark
             // 
@@ -1904,7 +1906,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.rtxtVClmAdtRemark.ControlDataCol = "VClmAdtRemark";
             this.rtxtVClmAdtRemark.ControlLabel = "索赔单审核备注1";
             this.rtxtVClmAdtRemark.DisplayOnly = false;
-            this.rtxtVClmAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.rtxtVClmAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtxtVClmAdtRemark.ErroCode = 0;
             this.rtxtVClmAdtRemark.ForceLengthLimit = false;
             this.rtxtVClmAdtRemark.LabelWidth = 100;
@@ -1918,7 +1920,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.rtxtVClmAdtRemark.Size = new System.Drawing.Size(347, 51);
             this.rtxtVClmAdtRemark.TabIndex = 46;
             this.rtxtVClmAdtRemark.TabStop = false;
-            this.rtxtVClmAdtRemark.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.rtxtVClmAdtRemark.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.rtxtVClmAdtRemark.Visible = false;
             // 
             // gbVehicleInfo
@@ -1959,7 +1961,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDRepairFinish.ControlDataCol = "DRepairFinish";
             this.dtcDRepairFinish.ControlLabel = "维修完工";
             this.dtcDRepairFinish.DisplayOnly = false;
-            this.dtcDRepairFinish.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDRepairFinish.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDRepairFinish.ErroCode = 0;
             this.dtcDRepairFinish.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDRepairFinish.LabelWidth = 100;
@@ -1973,7 +1975,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDRepairFinish.Size = new System.Drawing.Size(232, 27);
             this.dtcDRepairFinish.TabIndex = 92;
             this.dtcDRepairFinish.TabStop = false;
-            this.dtcDRepairFinish.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDRepairFinish.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDRepairBegin
             // 
@@ -1981,7 +1983,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDRepairBegin.ControlDataCol = "DRepairBegin";
             this.dtcDRepairBegin.ControlLabel = "维修开始";
             this.dtcDRepairBegin.DisplayOnly = false;
-            this.dtcDRepairBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDRepairBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDRepairBegin.ErroCode = 0;
             this.dtcDRepairBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDRepairBegin.LabelWidth = 100;
@@ -1995,7 +1997,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDRepairBegin.Size = new System.Drawing.Size(232, 27);
             this.dtcDRepairBegin.TabIndex = 91;
             this.dtcDRepairBegin.TabStop = false;
-            this.dtcDRepairBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDRepairBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVManufacturerText
             // 
@@ -2004,7 +2006,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVManufacturerText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVManufacturerText.ControlLabel = "整车厂";
             this.txtVManufacturerText.DisplayOnly = false;
-            this.txtVManufacturerText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVManufacturerText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVManufacturerText.ErroCode = 0;
             this.txtVManufacturerText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVManufacturerText.LabelWidth = 100;
@@ -2030,7 +2032,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVEngineTypeText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVEngineTypeText.ControlLabel = "发动机型号";
             this.txtVEngineTypeText.DisplayOnly = false;
-            this.txtVEngineTypeText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVEngineTypeText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVEngineTypeText.ErroCode = 0;
             this.txtVEngineTypeText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVEngineTypeText.LabelWidth = 100;
@@ -2056,7 +2058,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVVehicleClassName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVehicleClassName.ControlLabel = "应用领域";
             this.txtVVehicleClassName.DisplayOnly = false;
-            this.txtVVehicleClassName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVVehicleClassName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVVehicleClassName.ErroCode = 0;
             this.txtVVehicleClassName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVehicleClassName.LabelWidth = 100;
@@ -2082,7 +2084,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVAssignvehicleno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAssignvehicleno.ControlLabel = "配车号";
             this.txtVAssignvehicleno.DisplayOnly = false;
-            this.txtVAssignvehicleno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVAssignvehicleno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVAssignvehicleno.ErroCode = 0;
             this.txtVAssignvehicleno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAssignvehicleno.LabelWidth = 100;
@@ -2108,7 +2110,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtNMile.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNMile.ControlLabel = "行驶里程";
             this.txtNMile.DisplayOnly = false;
-            this.txtNMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtNMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtNMile.ErroCode = 0;
             this.txtNMile.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNMile.LabelWidth = 100;
@@ -2133,7 +2135,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDProd.ControlDataCol = "DProd";
             this.dtcDProd.ControlLabel = "生产日期";
             this.dtcDProd.DisplayOnly = false;
-            this.dtcDProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDProd.ErroCode = 0;
             this.dtcDProd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDProd.LabelWidth = 100;
@@ -2147,7 +2149,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDProd.Size = new System.Drawing.Size(232, 27);
             this.dtcDProd.TabIndex = 85;
             this.dtcDProd.TabStop = false;
-            this.dtcDProd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDProd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtProdattrName
             // 
@@ -2156,7 +2158,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtProdattrName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtProdattrName.ControlLabel = "车系1";
             this.txtProdattrName.DisplayOnly = false;
-            this.txtProdattrName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtProdattrName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtProdattrName.ErroCode = 0;
             this.txtProdattrName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtProdattrName.LabelWidth = 80;
@@ -2200,7 +2202,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsAdtPsn.ControlDataCol = "NAdtPsn|VAdtPsnName|VAdtPsn";
             this.qsAdtPsn.ControlLabel = "审核人1";
             this.qsAdtPsn.DisplayOnly = false;
-            this.qsAdtPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsAdtPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsAdtPsn.ErroCode = 0;
             this.qsAdtPsn.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsAdtPsn.IsShowError = true;
@@ -2217,7 +2219,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsAdtPsn.SubordinateLength = 80;
             this.qsAdtPsn.TabIndex = 49;
             this.qsAdtPsn.TabStop = false;
-            this.qsAdtPsn.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsAdtPsn.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNOprtor
             // 
@@ -2226,7 +2228,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNOprtor.ControlDataCol = "NOprtor|VOprtorName|VOprtor";
             this.qsNOprtor.ControlLabel = "操作员1";
             this.qsNOprtor.DisplayOnly = false;
-            this.qsNOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOprtor.ErroCode = 0;
             this.qsNOprtor.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOprtor.IsShowError = true;
@@ -2243,7 +2245,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNOprtor.SubordinateLength = 80;
             this.qsNOprtor.TabIndex = 48;
             this.qsNOprtor.TabStop = false;
-            this.qsNOprtor.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNOprtor.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rtxtVAdtRemark
             // 
@@ -2251,7 +2253,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.rtxtVAdtRemark.ControlDataCol = "VAdtRemark";
             this.rtxtVAdtRemark.ControlLabel = "审核说明1";
             this.rtxtVAdtRemark.DisplayOnly = false;
-            this.rtxtVAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.rtxtVAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtxtVAdtRemark.ErroCode = 0;
             this.rtxtVAdtRemark.ForceLengthLimit = false;
             this.rtxtVAdtRemark.LabelWidth = 100;
@@ -2265,7 +2267,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.rtxtVAdtRemark.Size = new System.Drawing.Size(708, 51);
             this.rtxtVAdtRemark.TabIndex = 47;
             this.rtxtVAdtRemark.TabStop = false;
-            this.rtxtVAdtRemark.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.rtxtVAdtRemark.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_1780
             // 

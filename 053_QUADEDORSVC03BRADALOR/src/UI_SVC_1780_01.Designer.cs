@@ -109,7 +109,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVIN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVIN.ControlLabel = "VIN";
             this.txtVIN.DisplayOnly = false;
-            this.txtVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVIN.ErroCode = 0;
             this.txtVIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVIN.LabelWidth = 100;
@@ -150,7 +150,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVEngineNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVEngineNo.ControlLabel = "发动机号1";
             this.txtVEngineNo.DisplayOnly = false;
-            this.txtVEngineNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVEngineNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVEngineNo.ErroCode = 0;
             this.txtVEngineNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVEngineNo.LabelWidth = 100;
@@ -191,7 +191,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVCustName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCustName.ControlLabel = "客户名称1";
             this.txtVCustName.DisplayOnly = false;
-            this.txtVCustName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVCustName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCustName.ErroCode = 0;
             this.txtVCustName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCustName.LabelWidth = 100;
@@ -216,7 +216,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVClmNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVClmNo.ControlLabel = "索赔单号1";
             this.txtVClmNo.DisplayOnly = false;
-            this.txtVClmNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVClmNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVClmNo.ErroCode = 0;
             this.txtVClmNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVClmNo.LabelWidth = 100;
@@ -241,7 +241,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtClmNoEnd.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtClmNoEnd.ControlLabel = "--";
             this.txtClmNoEnd.DisplayOnly = false;
-            this.txtClmNoEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtClmNoEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtClmNoEnd.ErroCode = 0;
             this.txtClmNoEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtClmNoEnd.LabelWidth = 18;
@@ -269,7 +269,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVDeduTypeQ.ControlLabel = "扣除类型";
             this.cobVDeduTypeQ.DisplayOnly = false;
             this.cobVDeduTypeQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVDeduTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVDeduTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVDeduTypeQ.ErroCode = 0;
             this.cobVDeduTypeQ.LabelWidth = 100;
             this.cobVDeduTypeQ.LanguageColumn = "VDeduType";

@@ -8,7 +8,6 @@ using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy.ClmAppealBillSVCProxy;
 using QUADEDOR.Proxy;
-using QUADEDOR.SVCCommon.Global;
 
 namespace QUADEDOR.SVC03.BRADALOR
 {
@@ -42,7 +41,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             // Both date ranges start at the same default and end at the end of the current system
             // day.
             DateTime fromDate = GlobalClass.GetStopDateInit();
-            DateTime toDate = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.End);
+            DateTime toDate = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.DayEnd);
             this.Text = LabelText.GetToolButtonText("SelectClmBill");
             tdtcUpload.SetDefaultValue(fromDate, toDate);
             tdtcDRepair.SetDefaultValue(fromDate, toDate);
@@ -75,12 +74,10 @@ namespace QUADEDOR.SVC03.BRADALOR
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]
             { 
-                SOLRIFEN.UI.Common.ToolButton.Exit,
-                SOLRIFEN.UI.Common.ToolButton.Self,
-                SOLRIFEN.UI.Common.ToolButton.Clean,
-                SOLRIFEN.UI.Common.ToolButton.Paging,
+                SOLRIFEN.UI.Common.ToolButton.Close,
                 SOLRIFEN.UI.Common.ToolButton.Print
             };
+            this.SelfDefineButtons = new string[][] { new string[] { "Clean" }, new string[] { "Paging" } };
 
             // The order of these entries fixes the item indexes handled in ToolStripItemClick.
             this.SelfDefineButtons = new string[2][] { 

@@ -237,7 +237,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobNSvcAreaQuery.ControlLabel = "服务域1";
             this.cobNSvcAreaQuery.DisplayOnly = false;
             this.cobNSvcAreaQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSvcAreaQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobNSvcAreaQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSvcAreaQuery.ErroCode = 0;
             this.cobNSvcAreaQuery.LabelWidth = 100;
             this.cobNSvcAreaQuery.LanguageColumn = "NSvcArea";
@@ -249,7 +249,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobNSvcAreaQuery.SelectedIndex = -1;
             this.cobNSvcAreaQuery.Size = new System.Drawing.Size(232, 27);
             this.cobNSvcAreaQuery.TabIndex = 1;
-            this.cobNSvcAreaQuery.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobNSvcAreaQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tdtcAppealUpload
             // 
@@ -277,7 +277,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobStatusQuery.ControlLabel = "单据状态1";
             this.cobStatusQuery.DisplayOnly = false;
             this.cobStatusQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobStatusQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobStatusQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobStatusQuery.ErroCode = 0;
             this.cobStatusQuery.LabelWidth = 100;
             this.cobStatusQuery.LanguageColumn = "VFinishState";
@@ -289,7 +289,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobStatusQuery.SelectedIndex = -1;
             this.cobStatusQuery.Size = new System.Drawing.Size(232, 27);
             this.cobStatusQuery.TabIndex = 3;
-            this.cobStatusQuery.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobStatusQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tdtcRepair
             // 
@@ -314,7 +314,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVinQuery.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVinQuery.ControlLabel = "发动机序列号";
             this.txtVinQuery.DisplayOnly = false;
-            this.txtVinQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVinQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVinQuery.ErroCode = 0;
             this.txtVinQuery.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVinQuery.LabelWidth = 100;
@@ -339,7 +339,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtAppealNoBegin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtAppealNoBegin.ControlLabel = "单号1";
             this.txtAppealNoBegin.DisplayOnly = false;
-            this.txtAppealNoBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtAppealNoBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtAppealNoBegin.ErroCode = 0;
             this.txtAppealNoBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtAppealNoBegin.LabelWidth = 100;
@@ -364,7 +364,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtAppealNoEnd.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtAppealNoEnd.ControlLabel = "--";
             this.txtAppealNoEnd.DisplayOnly = false;
-            this.txtAppealNoEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtAppealNoEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtAppealNoEnd.ErroCode = 0;
             this.txtAppealNoEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtAppealNoEnd.LabelWidth = 18;
@@ -417,7 +417,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtclmsparemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtclmsparemark.ControlLabel = "主损件入库备注1";
             this.txtclmsparemark.DisplayOnly = false;
-            this.txtclmsparemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtclmsparemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtclmsparemark.ErroCode = 0;
             this.txtclmsparemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtclmsparemark.LabelWidth = 100;
@@ -442,7 +442,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcdedu.ControlDataCol = "DDedu";
             this.dtcdedu.ControlLabel = "扣除日期1";
             this.dtcdedu.DisplayOnly = false;
-            this.dtcdedu.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcdedu.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcdedu.ErroCode = 0;
             this.dtcdedu.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcdedu.LabelWidth = 100;
@@ -456,7 +456,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcdedu.Size = new System.Drawing.Size(232, 27);
             this.dtcdedu.TabIndex = 46;
             this.dtcdedu.TabStop = false;
-            this.dtcdedu.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcdedu.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcClmAdt
             // 
@@ -464,7 +464,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcClmAdt.ControlDataCol = "DClmadt";
             this.dtcClmAdt.ControlLabel = "索赔单审核日期1";
             this.dtcClmAdt.DisplayOnly = false;
-            this.dtcClmAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcClmAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcClmAdt.ErroCode = 0;
             this.dtcClmAdt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcClmAdt.LabelWidth = 100;
@@ -478,7 +478,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcClmAdt.Size = new System.Drawing.Size(232, 27);
             this.dtcClmAdt.TabIndex = 45;
             this.dtcClmAdt.TabStop = false;
-            this.dtcClmAdt.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcClmAdt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtvAppealTypeText
             // 
@@ -487,7 +487,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtvAppealTypeText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtvAppealTypeText.ControlLabel = "申诉类型1";
             this.txtvAppealTypeText.DisplayOnly = false;
-            this.txtvAppealTypeText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtvAppealTypeText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtvAppealTypeText.ErroCode = 0;
             this.txtvAppealTypeText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtvAppealTypeText.LabelWidth = 100;
@@ -513,7 +513,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVFinishState.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFinishState.ControlLabel = "单据状态1";
             this.txtVFinishState.DisplayOnly = false;
-            this.txtVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVFinishState.ErroCode = 0;
             this.txtVFinishState.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFinishState.LabelWidth = 100;
@@ -539,7 +539,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtSvcArea.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSvcArea.ControlLabel = "服务域1";
             this.txtSvcArea.DisplayOnly = false;
-            this.txtSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtSvcArea.ErroCode = 0;
             this.txtSvcArea.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSvcArea.LabelWidth = 100;
@@ -565,7 +565,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtvDeduClass.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtvDeduClass.ControlLabel = "扣除类别1";
             this.txtvDeduClass.DisplayOnly = false;
-            this.txtvDeduClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtvDeduClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtvDeduClass.ErroCode = 0;
             this.txtvDeduClass.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtvDeduClass.LabelWidth = 100;
@@ -591,7 +591,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtDeduType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtDeduType.ControlLabel = "扣除类型1";
             this.txtDeduType.DisplayOnly = false;
-            this.txtDeduType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtDeduType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtDeduType.ErroCode = 0;
             this.txtDeduType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtDeduType.LabelWidth = 100;
@@ -616,7 +616,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.rtxtAppealReamrk.ControlDataCol = "vRemark";
             this.rtxtAppealReamrk.ControlLabel = "申诉说明1";
             this.rtxtAppealReamrk.DisplayOnly = false;
-            this.rtxtAppealReamrk.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.rtxtAppealReamrk.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtxtAppealReamrk.ErroCode = 0;
             this.rtxtAppealReamrk.ForceLengthLimit = false;
             this.rtxtAppealReamrk.LabelWidth = 100;
@@ -630,7 +630,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.rtxtAppealReamrk.Size = new System.Drawing.Size(708, 51);
             this.rtxtAppealReamrk.TabIndex = 10;
             this.rtxtAppealReamrk.TabStop = false;
-            this.rtxtAppealReamrk.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.rtxtAppealReamrk.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsClmType
             // 
@@ -639,7 +639,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsClmType.ControlDataCol = "vClmType|vClmTypeText|vClmType";
             this.qsClmType.ControlLabel = "索赔类型1";
             this.qsClmType.DisplayOnly = false;
-            this.qsClmType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsClmType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsClmType.ErroCode = 0;
             this.qsClmType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsClmType.IsShowError = true;
@@ -656,7 +656,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsClmType.SubordinateLength = 80;
             this.qsClmType.TabIndex = 9;
             this.qsClmType.TabStop = false;
-            this.qsClmType.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsClmType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsClmNo
             // 
@@ -665,7 +665,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsClmNo.ControlDataCol = "nClmid|vClmNo|vClmNo";
             this.qsClmNo.ControlLabel = "索赔单号1";
             this.qsClmNo.DisplayOnly = false;
-            this.qsClmNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEditable;
+            this.qsClmNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsClmNo.ErroCode = 0;
             this.qsClmNo.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsClmNo.IsShowError = true;
@@ -682,7 +682,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsClmNo.SubordinateLength = 0;
             this.qsClmNo.TabIndex = 8;
             this.qsClmNo.TabStop = false;
-            this.qsClmNo.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsClmNo.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVBillNo
             // 
@@ -691,7 +691,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVBillNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBillNo.ControlLabel = "申请单号1";
             this.txtVBillNo.DisplayOnly = false;
-            this.txtVBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBillNo.ErroCode = 0;
             this.txtVBillNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBillNo.LabelWidth = 100;
@@ -717,7 +717,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numID.ControlLabel = "ID1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -739,7 +739,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numID.TabIndex = 1;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // txtVAppealPsn
@@ -749,7 +749,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVAppealPsn.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAppealPsn.ControlLabel = "申诉人1";
             this.txtVAppealPsn.DisplayOnly = false;
-            this.txtVAppealPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVAppealPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVAppealPsn.ErroCode = 0;
             this.txtVAppealPsn.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAppealPsn.LabelWidth = 100;
@@ -774,7 +774,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDUpload.ControlDataCol = "DUpload";
             this.dtcDUpload.ControlLabel = "提交日期1";
             this.dtcDUpload.DisplayOnly = false;
-            this.dtcDUpload.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDUpload.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDUpload.ErroCode = 0;
             this.dtcDUpload.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDUpload.LabelWidth = 100;
@@ -788,7 +788,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDUpload.Size = new System.Drawing.Size(232, 27);
             this.dtcDUpload.TabIndex = 34;
             this.dtcDUpload.TabStop = false;
-            this.dtcDUpload.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDUpload.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDAdt
             // 
@@ -796,7 +796,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDAdt.ControlDataCol = "DAdt";
             this.dtcDAdt.ControlLabel = "审核日期1";
             this.dtcDAdt.DisplayOnly = false;
-            this.dtcDAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDAdt.ErroCode = 0;
             this.dtcDAdt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDAdt.LabelWidth = 100;
@@ -810,7 +810,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDAdt.Size = new System.Drawing.Size(232, 27);
             this.dtcDAdt.TabIndex = 38;
             this.dtcDAdt.TabStop = false;
-            this.dtcDAdt.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDAdt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numApperalTime
             // 
@@ -819,7 +819,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numApperalTime.ControlLabel = "申诉时限1";
             this.numApperalTime.DecimalPlaces = 2;
             this.numApperalTime.DisplayOnly = false;
-            this.numApperalTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.numApperalTime.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numApperalTime.ErroCode = 0;
             this.numApperalTime.LabelWidth = 100;
             this.numApperalTime.LanguageColumn = "";
@@ -841,7 +841,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numApperalTime.TabIndex = 39;
             this.numApperalTime.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numApperalTime.ThousandSeparator = false;
-            this.numApperalTime.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numApperalTime.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numApperalTime.Visible = false;
             // 
             // txtVVin
@@ -851,7 +851,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVVin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVin.ControlLabel = "发动机序列号";
             this.txtVVin.DisplayOnly = false;
-            this.txtVVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVVin.ErroCode = 0;
             this.txtVVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVin.LabelWidth = 100;
@@ -877,7 +877,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVEngineNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVEngineNo.ControlLabel = "发动机号1";
             this.txtVEngineNo.DisplayOnly = false;
-            this.txtVEngineNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVEngineNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVEngineNo.ErroCode = 0;
             this.txtVEngineNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVEngineNo.LabelWidth = 100;
@@ -904,7 +904,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVCustName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCustName.ControlLabel = "客户名称1";
             this.txtVCustName.DisplayOnly = false;
-            this.txtVCustName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVCustName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCustName.ErroCode = 0;
             this.txtVCustName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCustName.LabelWidth = 100;
@@ -931,7 +931,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVSaleType.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSaleType.ControlLabel = "销售车型1";
             this.txtVSaleType.DisplayOnly = false;
-            this.txtVSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSaleType.ErroCode = 0;
             this.txtVSaleType.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSaleType.LabelWidth = 100;
@@ -957,7 +957,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDSale.ControlDataCol = "DSale";
             this.dtcDSale.ControlLabel = "销售日期1";
             this.dtcDSale.DisplayOnly = false;
-            this.dtcDSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDSale.ErroCode = 0;
             this.dtcDSale.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSale.LabelWidth = 100;
@@ -971,7 +971,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDSale.Size = new System.Drawing.Size(232, 27);
             this.dtcDSale.TabIndex = 15;
             this.dtcDSale.TabStop = false;
-            this.dtcDSale.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDSale.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDRepair
             // 
@@ -979,7 +979,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDRepair.ControlDataCol = "DRepair";
             this.dtcDRepair.ControlLabel = "送修日期1";
             this.dtcDRepair.DisplayOnly = false;
-            this.dtcDRepair.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDRepair.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDRepair.ErroCode = 0;
             this.dtcDRepair.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDRepair.LabelWidth = 100;
@@ -993,7 +993,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDRepair.Size = new System.Drawing.Size(232, 27);
             this.dtcDRepair.TabIndex = 16;
             this.dtcDRepair.TabStop = false;
-            this.dtcDRepair.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDRepair.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDOprot
             // 
@@ -1001,7 +1001,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDOprot.ControlDataCol = "DOprot";
             this.dtcDOprot.ControlLabel = "操作日期1";
             this.dtcDOprot.DisplayOnly = false;
-            this.dtcDOprot.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDOprot.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOprot.ErroCode = 0;
             this.dtcDOprot.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOprot.LabelWidth = 100;
@@ -1015,7 +1015,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDOprot.Size = new System.Drawing.Size(232, 27);
             this.dtcDOprot.TabIndex = 33;
             this.dtcDOprot.TabStop = false;
-            this.dtcDOprot.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDOprot.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDTstamp
             // 
@@ -1023,7 +1023,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDTstamp.ControlDataCol = "DTstamp";
             this.dtcDTstamp.ControlLabel = "时间戳1";
             this.dtcDTstamp.DisplayOnly = false;
-            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtcDTstamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDTstamp.ErroCode = 0;
             this.dtcDTstamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTstamp.LabelWidth = 100;
@@ -1036,7 +1036,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDTstamp.ShowUpDown = false;
             this.dtcDTstamp.Size = new System.Drawing.Size(232, 27);
             this.dtcDTstamp.TabIndex = 40;
-            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsFaultSpa
             // 
@@ -1045,7 +1045,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsFaultSpa.ControlDataCol = "VFaultSpa|VFaultSpaText|VFaultSpa";
             this.qsFaultSpa.ControlLabel = "关键故障件1";
             this.qsFaultSpa.DisplayOnly = false;
-            this.qsFaultSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsFaultSpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsFaultSpa.ErroCode = 0;
             this.qsFaultSpa.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFaultSpa.IsShowError = true;
@@ -1062,7 +1062,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsFaultSpa.SubordinateLength = 140;
             this.qsFaultSpa.TabIndex = 41;
             this.qsFaultSpa.TabStop = false;
-            this.qsFaultSpa.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsFaultSpa.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsFaultSpa.Visible = false;
             // 
             // qsDutyVdr
@@ -1072,7 +1072,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsDutyVdr.ControlDataCol = "VVdr|VVdrText";
             this.qsDutyVdr.ControlLabel = "关键故障件1";
             this.qsDutyVdr.DisplayOnly = false;
-            this.qsDutyVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsDutyVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsDutyVdr.ErroCode = 0;
             this.qsDutyVdr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDutyVdr.IsShowError = true;
@@ -1089,7 +1089,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsDutyVdr.SubordinateLength = 140;
             this.qsDutyVdr.TabIndex = 42;
             this.qsDutyVdr.TabStop = false;
-            this.qsDutyVdr.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsDutyVdr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsDutyVdr.Visible = false;
             // 
             // rtxtVFaultDesc
@@ -1098,7 +1098,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.rtxtVFaultDesc.ControlDataCol = "VFaultDesc";
             this.rtxtVFaultDesc.ControlLabel = "故障描述1";
             this.rtxtVFaultDesc.DisplayOnly = false;
-            this.rtxtVFaultDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.rtxtVFaultDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtxtVFaultDesc.ErroCode = 0;
             this.rtxtVFaultDesc.ForceLengthLimit = false;
             this.rtxtVFaultDesc.LabelWidth = 100;
@@ -1112,7 +1112,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.rtxtVFaultDesc.Size = new System.Drawing.Size(347, 51);
             this.rtxtVFaultDesc.TabIndex = 43;
             this.rtxtVFaultDesc.TabStop = false;
-            this.rtxtVFaultDesc.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.rtxtVFaultDesc.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rtxtVRsnanalyse
             // 
@@ -1120,7 +1120,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.rtxtVRsnanalyse.ControlDataCol = "VRsnanalyse";
             this.rtxtVRsnanalyse.ControlLabel = "原因分析1";
             this.rtxtVRsnanalyse.DisplayOnly = false;
-            this.rtxtVRsnanalyse.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.rtxtVRsnanalyse.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtxtVRsnanalyse.ErroCode = 0;
             this.rtxtVRsnanalyse.ForceLengthLimit = false;
             this.rtxtVRsnanalyse.LabelWidth = 100;
@@ -1134,7 +1134,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.rtxtVRsnanalyse.Size = new System.Drawing.Size(347, 51);
             this.rtxtVRsnanalyse.TabIndex = 44;
             this.rtxtVRsnanalyse.TabStop = false;
-            this.rtxtVRsnanalyse.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.rtxtVRsnanalyse.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rtxtVDealResult
             // 
@@ -1142,7 +1142,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.rtxtVDealResult.ControlDataCol = "VDealResult";
             this.rtxtVDealResult.ControlLabel = "处理结果1";
             this.rtxtVDealResult.DisplayOnly = false;
-            this.rtxtVDealResult.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.rtxtVDealResult.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtxtVDealResult.ErroCode = 0;
             this.rtxtVDealResult.ForceLengthLimit = false;
             this.rtxtVDealResult.LabelWidth = 100;
@@ -1156,7 +1156,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.rtxtVDealResult.Size = new System.Drawing.Size(347, 51);
             this.rtxtVDealResult.TabIndex = 45;
             this.rtxtVDealResult.TabStop = false;
-            this.rtxtVDealResult.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.rtxtVDealResult.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rtxtVClmAdtRemark
             // 
@@ -1164,7 +1164,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.rtxtVClmAdtRemark.ControlDataCol = "VClmAdtRemark";
             this.rtxtVClmAdtRemark.ControlLabel = "索赔单审核备注1";
             this.rtxtVClmAdtRemark.DisplayOnly = false;
-            this.rtxtVClmAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.rtxtVClmAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtxtVClmAdtRemark.ErroCode = 0;
             this.rtxtVClmAdtRemark.ForceLengthLimit = false;
             this.rtxtVClmAdtRemark.LabelWidth = 100;
@@ -1178,7 +1178,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.rtxtVClmAdtRemark.Size = new System.Drawing.Size(347, 51);
             this.rtxtVClmAdtRemark.TabIndex = 46;
             this.rtxtVClmAdtRemark.TabStop = false;
-            this.rtxtVClmAdtRemark.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.rtxtVClmAdtRemark.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.rtxtVClmAdtRemark.Visible = false;
             // 
             // gbVehicleInfo
@@ -1217,7 +1217,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDRepairFinish.ControlDataCol = "DRepairFinish";
             this.dtcDRepairFinish.ControlLabel = "维修完工";
             this.dtcDRepairFinish.DisplayOnly = false;
-            this.dtcDRepairFinish.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDRepairFinish.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDRepairFinish.ErroCode = 0;
             this.dtcDRepairFinish.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDRepairFinish.LabelWidth = 100;
@@ -1231,7 +1231,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDRepairFinish.Size = new System.Drawing.Size(232, 27);
             this.dtcDRepairFinish.TabIndex = 100;
             this.dtcDRepairFinish.TabStop = false;
-            this.dtcDRepairFinish.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDRepairFinish.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDRepairBegin
             // 
@@ -1239,7 +1239,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDRepairBegin.ControlDataCol = "DRepairBegin";
             this.dtcDRepairBegin.ControlLabel = "维修开始";
             this.dtcDRepairBegin.DisplayOnly = false;
-            this.dtcDRepairBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDRepairBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDRepairBegin.ErroCode = 0;
             this.dtcDRepairBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDRepairBegin.LabelWidth = 100;
@@ -1253,7 +1253,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDRepairBegin.Size = new System.Drawing.Size(232, 27);
             this.dtcDRepairBegin.TabIndex = 99;
             this.dtcDRepairBegin.TabStop = false;
-            this.dtcDRepairBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDRepairBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVManufacturerText
             // 
@@ -1262,7 +1262,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVManufacturerText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVManufacturerText.ControlLabel = "整车厂";
             this.txtVManufacturerText.DisplayOnly = false;
-            this.txtVManufacturerText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVManufacturerText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVManufacturerText.ErroCode = 0;
             this.txtVManufacturerText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVManufacturerText.LabelWidth = 100;
@@ -1288,7 +1288,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVEngineTypeText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVEngineTypeText.ControlLabel = "发动机型号";
             this.txtVEngineTypeText.DisplayOnly = false;
-            this.txtVEngineTypeText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVEngineTypeText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVEngineTypeText.ErroCode = 0;
             this.txtVEngineTypeText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVEngineTypeText.LabelWidth = 100;
@@ -1314,7 +1314,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVVehicleClassName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVehicleClassName.ControlLabel = "应用领域";
             this.txtVVehicleClassName.DisplayOnly = false;
-            this.txtVVehicleClassName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVVehicleClassName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVVehicleClassName.ErroCode = 0;
             this.txtVVehicleClassName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVehicleClassName.LabelWidth = 100;
@@ -1340,7 +1340,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVAssignvehicleno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAssignvehicleno.ControlLabel = "配车号";
             this.txtVAssignvehicleno.DisplayOnly = false;
-            this.txtVAssignvehicleno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVAssignvehicleno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVAssignvehicleno.ErroCode = 0;
             this.txtVAssignvehicleno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAssignvehicleno.LabelWidth = 100;
@@ -1366,7 +1366,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtNMile.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNMile.ControlLabel = "行驶里程";
             this.txtNMile.DisplayOnly = false;
-            this.txtNMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtNMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtNMile.ErroCode = 0;
             this.txtNMile.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNMile.LabelWidth = 100;
@@ -1391,7 +1391,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDProd.ControlDataCol = "DProd";
             this.dtcDProd.ControlLabel = "生产日期";
             this.dtcDProd.DisplayOnly = false;
-            this.dtcDProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDProd.ErroCode = 0;
             this.dtcDProd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDProd.LabelWidth = 100;
@@ -1405,7 +1405,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDProd.Size = new System.Drawing.Size(232, 27);
             this.dtcDProd.TabIndex = 93;
             this.dtcDProd.TabStop = false;
-            this.dtcDProd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDProd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtProdattrName
             // 
@@ -1414,7 +1414,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtProdattrName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtProdattrName.ControlLabel = "车系1";
             this.txtProdattrName.DisplayOnly = false;
-            this.txtProdattrName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtProdattrName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtProdattrName.ErroCode = 0;
             this.txtProdattrName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtProdattrName.LabelWidth = 80;
@@ -1458,7 +1458,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsBrch.ControlDataCol = "nBrch|vBrchText|vBrch";
             this.qsBrch.ControlLabel = "二级网点1";
             this.qsBrch.DisplayOnly = false;
-            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEditable;
+            this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBrch.ErroCode = 0;
             this.qsBrch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrch.IsShowError = true;
@@ -1475,7 +1475,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsBrch.SubordinateLength = 140;
             this.qsBrch.TabIndex = 51;
             this.qsBrch.TabStop = false;
-            this.qsBrch.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsBrch.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsDlr
             // 
@@ -1484,7 +1484,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsDlr.ControlDataCol = "nDlr|vDlrText|vDlr";
             this.qsDlr.ControlLabel = "服务站1";
             this.qsDlr.DisplayOnly = false;
-            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsDlr.ErroCode = 0;
             this.qsDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlr.IsShowError = true;
@@ -1501,7 +1501,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsDlr.SubordinateLength = 140;
             this.qsDlr.TabIndex = 50;
             this.qsDlr.TabStop = false;
-            this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsAdtPsn
             // 
@@ -1510,7 +1510,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsAdtPsn.ControlDataCol = "NAdtPsn|VAdtPsnName|VAdtPsn";
             this.qsAdtPsn.ControlLabel = "审核人1";
             this.qsAdtPsn.DisplayOnly = false;
-            this.qsAdtPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsAdtPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsAdtPsn.ErroCode = 0;
             this.qsAdtPsn.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsAdtPsn.IsShowError = true;
@@ -1527,7 +1527,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsAdtPsn.SubordinateLength = 80;
             this.qsAdtPsn.TabIndex = 49;
             this.qsAdtPsn.TabStop = false;
-            this.qsAdtPsn.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsAdtPsn.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNOprtor
             // 
@@ -1536,7 +1536,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNOprtor.ControlDataCol = "NOprtor|VOprtorName|VOprtor";
             this.qsNOprtor.ControlLabel = "操作员1";
             this.qsNOprtor.DisplayOnly = false;
-            this.qsNOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNOprtor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOprtor.ErroCode = 0;
             this.qsNOprtor.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOprtor.IsShowError = true;
@@ -1553,7 +1553,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNOprtor.SubordinateLength = 80;
             this.qsNOprtor.TabIndex = 48;
             this.qsNOprtor.TabStop = false;
-            this.qsNOprtor.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsNOprtor.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // rtxtVAdtRemark
             // 
@@ -1561,7 +1561,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.rtxtVAdtRemark.ControlDataCol = "VAdtRemark";
             this.rtxtVAdtRemark.ControlLabel = "审核说明1";
             this.rtxtVAdtRemark.DisplayOnly = false;
-            this.rtxtVAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.rtxtVAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtxtVAdtRemark.ErroCode = 0;
             this.rtxtVAdtRemark.ForceLengthLimit = false;
             this.rtxtVAdtRemark.LabelWidth = 100;
@@ -1574,7 +1574,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.rtxtVAdtRemark.SelectionStart = 0;
             this.rtxtVAdtRemark.Size = new System.Drawing.Size(708, 51);
             this.rtxtVAdtRemark.TabIndex = 47;
-            this.rtxtVAdtRemark.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.rtxtVAdtRemark.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsSvcInst
             // 
@@ -1583,7 +1583,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsSvcInst.ControlDataCol = "|";
             this.qsSvcInst.ControlLabel = "服务组织1";
             this.qsSvcInst.DisplayOnly = false;
-            this.qsSvcInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsSvcInst.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSvcInst.ErroCode = 0;
             this.qsSvcInst.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSvcInst.IsShowError = true;
@@ -1599,7 +1599,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsSvcInst.Size = new System.Drawing.Size(369, 27);
             this.qsSvcInst.SubordinateLength = 163;
             this.qsSvcInst.TabIndex = 8;
-            this.qsSvcInst.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsSvcInst.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsDlrQuery
             // 
@@ -1608,7 +1608,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsDlrQuery.ControlDataCol = "nDlr|vDlrText|vDlr";
             this.qsDlrQuery.ControlLabel = "服务站1";
             this.qsDlrQuery.DisplayOnly = false;
-            this.qsDlrQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsDlrQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDlrQuery.ErroCode = 0;
             this.qsDlrQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlrQuery.IsShowError = true;
@@ -1624,7 +1624,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsDlrQuery.Size = new System.Drawing.Size(369, 27);
             this.qsDlrQuery.SubordinateLength = 163;
             this.qsDlrQuery.TabIndex = 51;
-            this.qsDlrQuery.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsDlrQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsBrchQuery
             // 
@@ -1633,7 +1633,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsBrchQuery.ControlDataCol = "nBrch|vBrchText|vBrch";
             this.qsBrchQuery.ControlLabel = "二级网点1";
             this.qsBrchQuery.DisplayOnly = false;
-            this.qsBrchQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsBrchQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsBrchQuery.ErroCode = 0;
             this.qsBrchQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrchQuery.IsShowError = true;
@@ -1649,7 +1649,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsBrchQuery.Size = new System.Drawing.Size(369, 27);
             this.qsBrchQuery.SubordinateLength = 163;
             this.qsBrchQuery.TabIndex = 52;
-            this.qsBrchQuery.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsBrchQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsBrchQuery.Visible = false;
             // 
             // cobAppealType
@@ -1662,7 +1662,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobAppealType.ControlLabel = "申诉类型1";
             this.cobAppealType.DisplayOnly = false;
             this.cobAppealType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobAppealType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobAppealType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobAppealType.ErroCode = 0;
             this.cobAppealType.LabelWidth = 100;
             this.cobAppealType.LanguageColumn = "nAppealType";
@@ -1674,7 +1674,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobAppealType.SelectedIndex = -1;
             this.cobAppealType.Size = new System.Drawing.Size(232, 27);
             this.cobAppealType.TabIndex = 54;
-            this.cobAppealType.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.cobAppealType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsClmAdtPsnQuery
             // 
@@ -1683,7 +1683,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsClmAdtPsnQuery.ControlDataCol = "nClmAdtPsn|vClmAdtPsnName|vClmAdtPsnCode";
             this.qsClmAdtPsnQuery.ControlLabel = "索赔单审核人1";
             this.qsClmAdtPsnQuery.DisplayOnly = false;
-            this.qsClmAdtPsnQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsClmAdtPsnQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsClmAdtPsnQuery.ErroCode = 0;
             this.qsClmAdtPsnQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsClmAdtPsnQuery.IsShowError = true;
@@ -1699,7 +1699,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsClmAdtPsnQuery.Size = new System.Drawing.Size(369, 27);
             this.qsClmAdtPsnQuery.SubordinateLength = 163;
             this.qsClmAdtPsnQuery.TabIndex = 55;
-            this.qsClmAdtPsnQuery.validType = SOLRIFEN.UI.UserControls.ValidType.String;
+            this.qsClmAdtPsnQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_1785
             // 

@@ -2,18 +2,17 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using SOLRIFEN.UI;
-using SOLRIFEN.UI.Base;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy;
-using QUADEDOR.Report;
 using Microsoft.Reporting.WinForms;
 using QUADEDOR.SVC03;
 using QUADEDOR.Proxy.ClmAppealBillSVCProxy;
 using BE = QUADEDOR.Proxy.ClmAppealBillSVCProxy.ClmAppealBillBE;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace QUADEDOR.SVC03.BRADALOR
 {
@@ -34,7 +33,7 @@ namespace QUADEDOR.SVC03.BRADALOR
         private void MyInit()
         {
             loginkey = GetLoginKey<LoginKey>();
-            SelectedStyle = STStyle.FullWindow;
+            SelectedStyle = STStyle.STSP;
             PrimaryKey = "ID";
             ShowWorkFlowBar = true;
             
@@ -72,11 +71,9 @@ namespace QUADEDOR.SVC03.BRADALOR
         {
             this.CommonButtons = new ToolButton[] 
             {
-                ToolButton.Query,ToolButton.Add,
-                ToolButton.Delete,ToolButton.Save,
-                ToolButton.Post,ToolButton.Refresh,
-                ToolButton.Exit,ToolButton.Next,ToolButton.ReCheck
-            };
+                ToolButton.Refresh,ToolButton.Add,
+                ToolButton.Delete,ToolButton.Save,ToolButton.Refresh,
+                ToolButton.Close,ToolButton.NextRecord};
 
             this.SelfDefineButtons = new string[][] 
             {
@@ -84,7 +81,7 @@ namespace QUADEDOR.SVC03.BRADALOR
                 new string[]{"Picture","图片查看","26389","4410","false","9","9"},
                 new string[]{"log","日志","24243","1306","false","8","8"},
                 new string[]{"AuditMore","批量审核","20929","17305","false"},
-                new string[]{"File","附件","23527","22362","false"},
+                new string[]{"File","附件","23527","22362","false"}, new string[] { "Post" }, new string[] { "ReCheck" },
             };
         }
 
@@ -93,12 +90,12 @@ namespace QUADEDOR.SVC03.BRADALOR
             bool result = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Query:
+                case ToolButton.Refresh:
                     result = DoQuery();
                     break;
                 case ToolButton.Delete:
                     result = DoDelete(); break;
-                case ToolButton.ReCheck:
+                case (ToolButton)118:
                     result = DoReCheck(); break;
                 default:
                     if (itemIndex == 91) { result = DoCheckClmBill(); }
@@ -386,7 +383,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             {
                 workFlowBar.Visible = false;
                 this.pnlToolStrip.Height = 25;
-                ChangeToolStripButtonVisible(ToolButton.ReCheck, true);
+                ChangeToolStripButtonVisible("ReCheck", true);
                 ChangeToolStripButtonVisible("AuditMore", true);
                 ChangeToolStripButtonVisible("LookClm", false);
                 ChangeToolStripButtonVisible("Picture", false);
@@ -395,7 +392,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             {
                 workFlowBar.Visible = true;
                 this.pnlToolStrip.Height = 52;
-                ChangeToolStripButtonVisible(ToolButton.ReCheck, false);
+                ChangeToolStripButtonVisible("ReCheck", false);
                 ChangeToolStripButtonVisible("AuditMore", false);
                 ChangeToolStripButtonVisible("LookClm", true);
                 ChangeToolStripButtonVisible("Picture", true);
@@ -477,7 +474,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             }
             else
             {
-                gpbSTDPMaintain.ChangeEditMode(ControlEditMode.ReadOnly);
+                gpbSTDPMaintain.ChangeEditMode(ControlEditMode.NoEdit);
             }
         }
 

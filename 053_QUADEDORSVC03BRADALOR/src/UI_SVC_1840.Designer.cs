@@ -245,7 +245,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVRprProxyNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRprProxyNO.ControlLabel = "派工单1";
             this.txtVRprProxyNO.DisplayOnly = false;
-            this.txtVRprProxyNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVRprProxyNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVRprProxyNO.ErroCode = 0;
             this.txtVRprProxyNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRprProxyNO.LabelWidth = 100;
@@ -271,7 +271,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numID.ControlLabel = "ID1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 20;
             this.numID.LanguageColumn = "ID";
@@ -293,7 +293,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numID.TabIndex = 3;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // txtVADTREMARK2
@@ -303,7 +303,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVADTREMARK2.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVADTREMARK2.ControlLabel = "二审备注1";
             this.txtVADTREMARK2.DisplayOnly = false;
-            this.txtVADTREMARK2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVADTREMARK2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVADTREMARK2.ErroCode = 0;
             this.txtVADTREMARK2.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVADTREMARK2.LabelWidth = 100;
@@ -329,7 +329,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVADTPSN2NAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVADTPSN2NAME.ControlLabel = "二审人名称1";
             this.txtVADTPSN2NAME.DisplayOnly = false;
-            this.txtVADTPSN2NAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVADTPSN2NAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVADTPSN2NAME.ErroCode = 0;
             this.txtVADTPSN2NAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVADTPSN2NAME.LabelWidth = 100;
@@ -355,7 +355,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVADTREMARK1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVADTREMARK1.ControlLabel = "一审备注1";
             this.txtVADTREMARK1.DisplayOnly = false;
-            this.txtVADTREMARK1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVADTREMARK1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVADTREMARK1.ErroCode = 0;
             this.txtVADTREMARK1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVADTREMARK1.LabelWidth = 100;
@@ -381,7 +381,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVADTPSN1NAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVADTPSN1NAME.ControlLabel = "一审人名称1";
             this.txtVADTPSN1NAME.DisplayOnly = false;
-            this.txtVADTPSN1NAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVADTPSN1NAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVADTPSN1NAME.ErroCode = 0;
             this.txtVADTPSN1NAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVADTPSN1NAME.LabelWidth = 100;
@@ -407,7 +407,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVADTPSN3NAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVADTPSN3NAME.ControlLabel = "三审人名称1";
             this.txtVADTPSN3NAME.DisplayOnly = false;
-            this.txtVADTPSN3NAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVADTPSN3NAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVADTPSN3NAME.ErroCode = 0;
             this.txtVADTPSN3NAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVADTPSN3NAME.LabelWidth = 100;
@@ -433,7 +433,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVDLRREMARK.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDLRREMARK.ControlLabel = "服务站备注1";
             this.txtVDLRREMARK.DisplayOnly = false;
-            this.txtVDLRREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVDLRREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVDLRREMARK.ErroCode = 0;
             this.txtVDLRREMARK.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDLRREMARK.LabelWidth = 100;
@@ -461,7 +461,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVFINISHSTATE.ControlLabel = "单据状态1";
             this.cobVFINISHSTATE.DisplayOnly = false;
             this.cobVFINISHSTATE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFINISHSTATE.ErroCode = 0;
             this.cobVFINISHSTATE.LabelWidth = 100;
             this.cobVFINISHSTATE.LanguageColumn = "VFINISHSTATE";
@@ -483,7 +483,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVBILLNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBILLNO.ControlLabel = "申请单号1";
             this.txtVBILLNO.DisplayOnly = false;
-            this.txtVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBILLNO.ErroCode = 0;
             this.txtVBILLNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBILLNO.LabelWidth = 100;
@@ -508,7 +508,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDADT2.ControlDataCol = "DADT2";
             this.dtcDADT2.ControlLabel = "二审日期1";
             this.dtcDADT2.DisplayOnly = false;
-            this.dtcDADT2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtcDADT2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDADT2.ErroCode = 0;
             this.dtcDADT2.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDADT2.LabelWidth = 100;
@@ -522,7 +522,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDADT2.Size = new System.Drawing.Size(232, 27);
             this.dtcDADT2.TabIndex = 3;
             this.dtcDADT2.TabStop = false;
-            this.dtcDADT2.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDADT2.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDADT3
             // 
@@ -530,7 +530,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDADT3.ControlDataCol = "DADT3";
             this.dtcDADT3.ControlLabel = "三审日期1";
             this.dtcDADT3.DisplayOnly = false;
-            this.dtcDADT3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtcDADT3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDADT3.ErroCode = 0;
             this.dtcDADT3.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDADT3.LabelWidth = 100;
@@ -544,7 +544,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDADT3.Size = new System.Drawing.Size(232, 27);
             this.dtcDADT3.TabIndex = 4;
             this.dtcDADT3.TabStop = false;
-            this.dtcDADT3.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDADT3.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDUPLOAD
             // 
@@ -552,7 +552,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDUPLOAD.ControlDataCol = "DUPLOAD";
             this.dtcDUPLOAD.ControlLabel = "提交日期1";
             this.dtcDUPLOAD.DisplayOnly = false;
-            this.dtcDUPLOAD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtcDUPLOAD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDUPLOAD.ErroCode = 0;
             this.dtcDUPLOAD.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDUPLOAD.LabelWidth = 100;
@@ -566,7 +566,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDUPLOAD.Size = new System.Drawing.Size(232, 27);
             this.dtcDUPLOAD.TabIndex = 5;
             this.dtcDUPLOAD.TabStop = false;
-            this.dtcDUPLOAD.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDUPLOAD.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDADT1
             // 
@@ -574,7 +574,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDADT1.ControlDataCol = "DADT1";
             this.dtcDADT1.ControlLabel = "一审日期1";
             this.dtcDADT1.DisplayOnly = false;
-            this.dtcDADT1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtcDADT1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDADT1.ErroCode = 0;
             this.dtcDADT1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDADT1.LabelWidth = 100;
@@ -588,7 +588,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDADT1.Size = new System.Drawing.Size(232, 27);
             this.dtcDADT1.TabIndex = 6;
             this.dtcDADT1.TabStop = false;
-            this.dtcDADT1.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDADT1.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDOPRT
             // 
@@ -596,7 +596,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDOPRT.ControlDataCol = "DOPRT";
             this.dtcDOPRT.ControlLabel = "操作日期1";
             this.dtcDOPRT.DisplayOnly = false;
-            this.dtcDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtcDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOPRT.ErroCode = 0;
             this.dtcDOPRT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOPRT.LabelWidth = 100;
@@ -610,7 +610,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDOPRT.Size = new System.Drawing.Size(232, 27);
             this.dtcDOPRT.TabIndex = 7;
             this.dtcDOPRT.TabStop = false;
-            this.dtcDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNOPRT
             // 
@@ -619,7 +619,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNOPRT.ControlDataCol = "NOPRT|VOPRTNAME|VOPRT";
             this.qsNOPRT.ControlLabel = "操作员1";
             this.qsNOPRT.DisplayOnly = false;
-            this.qsNOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.qsNOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOPRT.ErroCode = 0;
             this.qsNOPRT.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOPRT.IsShowError = true;
@@ -645,7 +645,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNDLR.ControlDataCol = "NDLR|VDLRNAME|VDLR";
             this.qsNDLR.ControlLabel = "服务站1";
             this.qsNDLR.DisplayOnly = false;
-            this.qsNDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.qsNDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNDLR.ErroCode = 0;
             this.qsNDLR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDLR.IsShowError = true;
@@ -671,7 +671,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVADTREMARK3.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVADTREMARK3.ControlLabel = "三审备注1";
             this.txtVADTREMARK3.DisplayOnly = false;
-            this.txtVADTREMARK3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVADTREMARK3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVADTREMARK3.ErroCode = 0;
             this.txtVADTREMARK3.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVADTREMARK3.LabelWidth = 100;
@@ -697,7 +697,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNCO.ControlLabel = "公司1";
             this.numNCO.DecimalPlaces = 2;
             this.numNCO.DisplayOnly = false;
-            this.numNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNCO.ErroCode = 0;
             this.numNCO.LabelWidth = 20;
             this.numNCO.LanguageColumn = "NCO";
@@ -719,7 +719,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNCO.TabIndex = 3;
             this.numNCO.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCO.ThousandSeparator = false;
-            this.numNCO.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNCO.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCO.Visible = false;
             // 
             // numNSVCHQ
@@ -730,7 +730,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNSVCHQ.ControlLabel = "服务总部1";
             this.numNSVCHQ.DecimalPlaces = 2;
             this.numNSVCHQ.DisplayOnly = false;
-            this.numNSVCHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNSVCHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNSVCHQ.ErroCode = 0;
             this.numNSVCHQ.LabelWidth = 40;
             this.numNSVCHQ.LanguageColumn = "NSVCHQ";
@@ -752,7 +752,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNSVCHQ.TabIndex = 4;
             this.numNSVCHQ.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNSVCHQ.ThousandSeparator = false;
-            this.numNSVCHQ.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNSVCHQ.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNSVCHQ.Visible = false;
             // 
             // groupBox2
@@ -794,7 +794,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDSALE.ControlDataCol = "DSALE";
             this.dtcDSALE.ControlLabel = "销售日期1";
             this.dtcDSALE.DisplayOnly = false;
-            this.dtcDSALE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtcDSALE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDSALE.ErroCode = 0;
             this.dtcDSALE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSALE.LabelWidth = 100;
@@ -807,7 +807,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDSALE.ShowUpDown = false;
             this.dtcDSALE.Size = new System.Drawing.Size(232, 27);
             this.dtcDSALE.TabIndex = 3;
-            this.dtcDSALE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDSALE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDPRODUCT
             // 
@@ -815,7 +815,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDPRODUCT.ControlDataCol = "DPRODUCT";
             this.dtcDPRODUCT.ControlLabel = "生产日期1";
             this.dtcDPRODUCT.DisplayOnly = false;
-            this.dtcDPRODUCT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtcDPRODUCT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDPRODUCT.ErroCode = 0;
             this.dtcDPRODUCT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDPRODUCT.LabelWidth = 100;
@@ -829,7 +829,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDPRODUCT.Size = new System.Drawing.Size(232, 27);
             this.dtcDPRODUCT.TabIndex = 4;
             this.dtcDPRODUCT.TabStop = false;
-            this.dtcDPRODUCT.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDPRODUCT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numNVEHICLECLASS
             // 
@@ -838,7 +838,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNVEHICLECLASS.ControlLabel = "发动机应用领域1";
             this.numNVEHICLECLASS.DecimalPlaces = 2;
             this.numNVEHICLECLASS.DisplayOnly = false;
-            this.numNVEHICLECLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNVEHICLECLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNVEHICLECLASS.ErroCode = 0;
             this.numNVEHICLECLASS.LabelWidth = 100;
             this.numNVEHICLECLASS.LanguageColumn = "NVEHICLECLASS";
@@ -860,7 +860,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNVEHICLECLASS.TabIndex = 5;
             this.numNVEHICLECLASS.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNVEHICLECLASS.ThousandSeparator = false;
-            this.numNVEHICLECLASS.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNVEHICLECLASS.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNVEHICLECLASS.Visible = false;
             // 
             // numNTECHROUTE
@@ -870,7 +870,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNTECHROUTE.ControlLabel = "技术路线1";
             this.numNTECHROUTE.DecimalPlaces = 2;
             this.numNTECHROUTE.DisplayOnly = false;
-            this.numNTECHROUTE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNTECHROUTE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNTECHROUTE.ErroCode = 0;
             this.numNTECHROUTE.LabelWidth = 50;
             this.numNTECHROUTE.LanguageColumn = "NTECHROUTE";
@@ -892,7 +892,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNTECHROUTE.TabIndex = 6;
             this.numNTECHROUTE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNTECHROUTE.ThousandSeparator = false;
-            this.numNTECHROUTE.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNTECHROUTE.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNTECHROUTE.Visible = false;
             // 
             // numNMILE
@@ -902,7 +902,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNMILE.ControlLabel = "行驶里程(小时)1";
             this.numNMILE.DecimalPlaces = 2;
             this.numNMILE.DisplayOnly = false;
-            this.numNMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNMILE.ErroCode = 0;
             this.numNMILE.LabelWidth = 100;
             this.numNMILE.LanguageColumn = "NMILE";
@@ -924,7 +924,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNMILE.TabIndex = 7;
             this.numNMILE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNMILE.ThousandSeparator = false;
-            this.numNMILE.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNMILE.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNPLATFORM
             // 
@@ -933,7 +933,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNPLATFORM.ControlLabel = "平台1";
             this.numNPLATFORM.DecimalPlaces = 2;
             this.numNPLATFORM.DisplayOnly = false;
-            this.numNPLATFORM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNPLATFORM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNPLATFORM.ErroCode = 0;
             this.numNPLATFORM.LabelWidth = 100;
             this.numNPLATFORM.LanguageColumn = "NPLATFORM";
@@ -955,7 +955,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNPLATFORM.TabIndex = 8;
             this.numNPLATFORM.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNPLATFORM.ThousandSeparator = false;
-            this.numNPLATFORM.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNPLATFORM.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNPLATFORM.Visible = false;
             // 
             // numNVINVDR
@@ -965,7 +965,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNVINVDR.ControlLabel = "车辆/设备厂1";
             this.numNVINVDR.DecimalPlaces = 2;
             this.numNVINVDR.DisplayOnly = false;
-            this.numNVINVDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNVINVDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNVINVDR.ErroCode = 0;
             this.numNVINVDR.LabelWidth = 100;
             this.numNVINVDR.LanguageColumn = "NVINVDR";
@@ -987,7 +987,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNVINVDR.TabIndex = 9;
             this.numNVINVDR.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNVINVDR.ThousandSeparator = false;
-            this.numNVINVDR.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNVINVDR.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNVINVDR.Visible = false;
             // 
             // txtVREPAIRMOBILE
@@ -997,7 +997,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVREPAIRMOBILE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVREPAIRMOBILE.ControlLabel = "送修人移动电话1";
             this.txtVREPAIRMOBILE.DisplayOnly = false;
-            this.txtVREPAIRMOBILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVREPAIRMOBILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVREPAIRMOBILE.ErroCode = 0;
             this.txtVREPAIRMOBILE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVREPAIRMOBILE.LabelWidth = 100;
@@ -1022,7 +1022,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVREPAIRMANNAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVREPAIRMANNAME.ControlLabel = "送修人1";
             this.txtVREPAIRMANNAME.DisplayOnly = false;
-            this.txtVREPAIRMANNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVREPAIRMANNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVREPAIRMANNAME.ErroCode = 0;
             this.txtVREPAIRMANNAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVREPAIRMANNAME.LabelWidth = 100;
@@ -1047,7 +1047,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVCUSLINKMOBILE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCUSLINKMOBILE.ControlLabel = "移动电话1";
             this.txtVCUSLINKMOBILE.DisplayOnly = false;
-            this.txtVCUSLINKMOBILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVCUSLINKMOBILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCUSLINKMOBILE.ErroCode = 0;
             this.txtVCUSLINKMOBILE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCUSLINKMOBILE.LabelWidth = 100;
@@ -1072,7 +1072,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVCUSLINKNAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCUSLINKNAME.ControlLabel = "客户联系人1";
             this.txtVCUSLINKNAME.DisplayOnly = false;
-            this.txtVCUSLINKNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVCUSLINKNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCUSLINKNAME.ErroCode = 0;
             this.txtVCUSLINKNAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCUSLINKNAME.LabelWidth = 100;
@@ -1097,7 +1097,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVCUSTEL.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCUSTEL.ControlLabel = "固定电话1";
             this.txtVCUSTEL.DisplayOnly = false;
-            this.txtVCUSTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVCUSTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCUSTEL.ErroCode = 0;
             this.txtVCUSTEL.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCUSTEL.LabelWidth = 100;
@@ -1122,7 +1122,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVCUSADDR.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCUSADDR.ControlLabel = "客户地址1";
             this.txtVCUSADDR.DisplayOnly = false;
-            this.txtVCUSADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVCUSADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCUSADDR.ErroCode = 0;
             this.txtVCUSADDR.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCUSADDR.LabelWidth = 100;
@@ -1147,7 +1147,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVCUSNAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCUSNAME.ControlLabel = "客户名称1";
             this.txtVCUSNAME.DisplayOnly = false;
-            this.txtVCUSNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVCUSNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCUSNAME.ErroCode = 0;
             this.txtVCUSNAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCUSNAME.LabelWidth = 100;
@@ -1172,7 +1172,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVLICENSE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLICENSE.ControlLabel = "牌照号1";
             this.txtVLICENSE.DisplayOnly = false;
-            this.txtVLICENSE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVLICENSE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVLICENSE.ErroCode = 0;
             this.txtVLICENSE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLICENSE.LabelWidth = 100;
@@ -1197,7 +1197,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVVEHICLECLASSDESC.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVEHICLECLASSDESC.ControlLabel = "发动机应用领域1";
             this.txtVVEHICLECLASSDESC.DisplayOnly = false;
-            this.txtVVEHICLECLASSDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVVEHICLECLASSDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVVEHICLECLASSDESC.ErroCode = 0;
             this.txtVVEHICLECLASSDESC.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVEHICLECLASSDESC.LabelWidth = 100;
@@ -1223,7 +1223,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVVINVDRDESC.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVINVDRDESC.ControlLabel = "车辆/设备厂1";
             this.txtVVINVDRDESC.DisplayOnly = false;
-            this.txtVVINVDRDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVVINVDRDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVVINVDRDESC.ErroCode = 0;
             this.txtVVINVDRDESC.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVINVDRDESC.LabelWidth = 100;
@@ -1249,7 +1249,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVTECHROUTEDESC.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTECHROUTEDESC.ControlLabel = "技术路线1";
             this.txtVTECHROUTEDESC.DisplayOnly = false;
-            this.txtVTECHROUTEDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVTECHROUTEDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVTECHROUTEDESC.ErroCode = 0;
             this.txtVTECHROUTEDESC.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTECHROUTEDESC.LabelWidth = 100;
@@ -1275,7 +1275,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVINNERPDTCODE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVINNERPDTCODE.ControlLabel = "订货号/配车号";
             this.txtVINNERPDTCODE.DisplayOnly = false;
-            this.txtVINNERPDTCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVINNERPDTCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVINNERPDTCODE.ErroCode = 0;
             this.txtVINNERPDTCODE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVINNERPDTCODE.LabelWidth = 100;
@@ -1301,7 +1301,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVENGINETYPE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVENGINETYPE.ControlLabel = "发动机型号";
             this.txtVENGINETYPE.DisplayOnly = false;
-            this.txtVENGINETYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVENGINETYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVENGINETYPE.ErroCode = 0;
             this.txtVENGINETYPE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVENGINETYPE.LabelWidth = 100;
@@ -1327,7 +1327,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVVIN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVIN.ControlLabel = "发动机序列号1";
             this.txtVVIN.DisplayOnly = false;
-            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVVIN.ErroCode = 0;
             this.txtVVIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVIN.LabelWidth = 100;
@@ -1352,7 +1352,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVPLATFORM.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPLATFORM.ControlLabel = "平台1";
             this.txtVPLATFORM.DisplayOnly = false;
-            this.txtVPLATFORM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVPLATFORM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVPLATFORM.ErroCode = 0;
             this.txtVPLATFORM.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPLATFORM.LabelWidth = 100;
@@ -1378,7 +1378,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVVINQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVINQ.ControlLabel = "发动机序列号1";
             this.txtVVINQ.DisplayOnly = false;
-            this.txtVVINQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVVINQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVVINQ.ErroCode = 0;
             this.txtVVINQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVINQ.LabelWidth = 100;
@@ -1403,7 +1403,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVBILLNOQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBILLNOQ.ControlLabel = "申请单号1";
             this.txtVBILLNOQ.DisplayOnly = false;
-            this.txtVBILLNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVBILLNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBILLNOQ.ErroCode = 0;
             this.txtVBILLNOQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBILLNOQ.LabelWidth = 100;
@@ -1431,7 +1431,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVFINISHSTATEQ.ControlLabel = "单据状态1";
             this.cobVFINISHSTATEQ.DisplayOnly = false;
             this.cobVFINISHSTATEQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFINISHSTATEQ.ErroCode = 0;
             this.cobVFINISHSTATEQ.LabelWidth = 100;
             this.cobVFINISHSTATEQ.LanguageColumn = "VFINISHSTATE";
@@ -1471,7 +1471,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobDateTypeQ.ControlLabel = "userLabel1";
             this.cobDateTypeQ.DisplayOnly = false;
             this.cobDateTypeQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDateTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobDateTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobDateTypeQ.ErroCode = 0;
             this.cobDateTypeQ.LabelWidth = 0;
             this.cobDateTypeQ.LanguageColumn = "";
@@ -1491,7 +1491,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVFAULTDESC.ControlDataCol = "VFAULTDESC";
             this.txtVFAULTDESC.ControlLabel = "故障描述1";
             this.txtVFAULTDESC.DisplayOnly = false;
-            this.txtVFAULTDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVFAULTDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVFAULTDESC.ErroCode = 0;
             this.txtVFAULTDESC.ForceLengthLimit = false;
             this.txtVFAULTDESC.LabelWidth = 100;
@@ -1512,7 +1512,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVDEALRESULT.ControlDataCol = "VDEALRESULT";
             this.txtVDEALRESULT.ControlLabel = "处理结果1";
             this.txtVDEALRESULT.DisplayOnly = false;
-            this.txtVDEALRESULT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVDEALRESULT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVDEALRESULT.ErroCode = 0;
             this.txtVDEALRESULT.ForceLengthLimit = false;
             this.txtVDEALRESULT.LabelWidth = 100;
@@ -1533,7 +1533,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVANALYSIS.ControlDataCol = "VANALYSIS";
             this.txtVANALYSIS.ControlLabel = "原因分析1";
             this.txtVANALYSIS.DisplayOnly = false;
-            this.txtVANALYSIS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVANALYSIS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVANALYSIS.ErroCode = 0;
             this.txtVANALYSIS.ForceLengthLimit = false;
             this.txtVANALYSIS.LabelWidth = 100;
@@ -1558,7 +1558,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVBILLTYPE.ControlLabel = "申请类型1";
             this.cobVBILLTYPE.DisplayOnly = false;
             this.cobVBILLTYPE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVBILLTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVBILLTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVBILLTYPE.ErroCode = 0;
             this.cobVBILLTYPE.LabelWidth = 100;
             this.cobVBILLTYPE.LanguageColumn = "VBILLTYPE";
@@ -1579,7 +1579,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVFAULTADDR.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFAULTADDR.ControlLabel = "故障发生地1";
             this.txtVFAULTADDR.DisplayOnly = false;
-            this.txtVFAULTADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVFAULTADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVFAULTADDR.ErroCode = 0;
             this.txtVFAULTADDR.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFAULTADDR.LabelWidth = 100;
@@ -1615,7 +1615,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dgvChangeDeviceMaterial.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
             this.dgvChangeDeviceMaterial.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvChangeDeviceMaterial.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvChangeDeviceMaterial.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Edit;
+            this.dgvChangeDeviceMaterial.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvChangeDeviceMaterial.HideColumnsUndefinedInDataObject = true;
             this.dgvChangeDeviceMaterial.IfHideZero = false;
             this.dgvChangeDeviceMaterial.IsShowRowNumber = true;
@@ -1640,7 +1640,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNSVCAREA.ControlLabel = "服务域ID1";
             this.numNSVCAREA.DecimalPlaces = 2;
             this.numNSVCAREA.DisplayOnly = false;
-            this.numNSVCAREA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNSVCAREA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNSVCAREA.ErroCode = 0;
             this.numNSVCAREA.LabelWidth = 100;
             this.numNSVCAREA.LanguageColumn = "NSVCAREA";
@@ -1662,7 +1662,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNSVCAREA.TabIndex = 19;
             this.numNSVCAREA.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNSVCAREA.ThousandSeparator = false;
-            this.numNSVCAREA.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNSVCAREA.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNSVCAREA.Visible = false;
             // 
             // UI_SVC_1840

@@ -3,27 +3,18 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 
-using DMS.CodeHelper;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.WorkFLow;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.UserControls.EntryGridParam;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.Entity;
-using SOLRIFEN.UI.UserControls.EntryGridParam;
 using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.Common.I;
-using SOLRIFEN.UI.PublicFunctions;
-using SOLRIFEN.UI.Config;
 using SOLRIFEN.UI.Common.TDS.Global;
-using SOLRIFEN.UI.UserControls.BusinessClasses;
-using SOLRIFEN.UI.UserControls.Enums;
 
 using QUADEDOR.Proxy.BRADALOR;
 using QUADEDOR.SVC03.BRADALOR;
-using QUADEDOR.SVC0903.CP;
 using QUADEDOR.Global;
 using QUADEDOR.SVCCommon;
 using QUADEDOR.Proxy;
@@ -31,6 +22,8 @@ using QUADEDOR.Proxy.DealerSVCProxy;
 using QUADEDOR.Proxy.PhotoSVCProxy;
 using ChangeDeviceAppBillSVCProxy = QUADEDOR.Proxy.BRADALOR.ChangeDeviceAppBillSVCProxy;
 using ChangeDeviceMaterialBE = QUADEDOR.Proxy.BRADALOR.ChangeDeviceAppBillSVCProxy.ChangeDeviceMaterialBE;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 
 namespace QUADEDOR.SVC03.BRADALOR
@@ -68,9 +61,9 @@ namespace QUADEDOR.SVC03.BRADALOR
         private void MyInit() {
             loginKey = GetLoginKey<ChangeDeviceAppBillSVCProxy.LoginKey>();
             PrimaryKey = "ID";
-            SelectedStyle = STStyle.Normal;
+            SelectedStyle = STStyle.STSP;
 
-            IsDlrOrBranchOpt = GlobalClassTDS.GetSvcBranchAndDealer(ref DealerInfo, ref BranchInfo);
+            IsDlrOrBranchOpt = GlobalClassTDS.GetSvcBranchAndDealer(out DealerInfo, out BranchInfo);
             // The service HQ is looked up from the dealer, so DealerInfo must already be filled by
             // the call before it.
             if (NSvcHq == 0) {
@@ -95,8 +88,8 @@ namespace QUADEDOR.SVC03.BRADALOR
             }
 
             DateTime sysDate = GlobalClass.GetSysDate();
-            DateTime begin = GlobalClass.TruncDateTime(sysDate, DateTimeType.Begin);
-            DateTime end = GlobalClass.TruncDateTime(sysDate, DateTimeType.End);
+            DateTime begin = GlobalClass.TruncDateTime(sysDate, DateTimeType.DayBegin);
+            DateTime end = GlobalClass.TruncDateTime(sysDate, DateTimeType.DayEnd);
             // The default search range covers today, from the start of the day to its end.
             tdcDateQ.SetDefaultValue(begin, end);
 
@@ -408,7 +401,7 @@ namespace QUADEDOR.SVC03.BRADALOR
                 try {
                     // When the call throws, the error is shown and the list stays empty. This
                     // returns 0, and the caller then reports that there are no photos.
-                    proxy.GetPhotoListByClmID(ref PicList,"51", dBillID, "C", key);
+                    proxy.GetPhotoListByClmID(out PicList,"51", dBillID, "C", key);
                 } catch (Exception ex) {
                     MessageBoxHelper.MessageBoxError(this, ex);
                 }
@@ -455,10 +448,10 @@ namespace QUADEDOR.SVC03.BRADALOR
 
         protected virtual void ControlsEdit() {
             //当单据的状态不为开启的时候编辑界面的值时候不可编辑的，状态为开启的时候是可以编辑的
-            if (this.CurrentRowState != ContainerState.Normal && this.tabSTDP.SelectedTab == this.tapSTDPMaintain) {
+            if (this.CurrentRowState != ContainerState.NotModify && this.tabSTDP.SelectedTab == this.tapSTDPMaintain) {
                 if (cobVFINISHSTATE.ControlValueString != "00"
                         && !string.IsNullOrEmpty(cobVFINISHSTATE.ControlValueString)) {
-                    gpbSTDPMaintain.ChangeEditMode(ControlEditMode.Browse);//由编辑转至检视                   
+                    gpbSTDPMaintain.ChangeEditMode(ControlEditMode.NoEdit);//由编辑转至检视                   
                     dgvChangeDeviceMaterial.Enabled = false;
                 } else {
                     gpbSTDPMaintain.ControlsEditModeRollbackFromMemory();//由检视变为编辑
@@ -763,14 +756,13 @@ namespace QUADEDOR.SVC03.BRADALOR
                 ToolButton.Delete,
                 ToolButton.Cancel,
 
-                ToolButton.Retreival,
-                ToolButton.Find,
+                ToolButton.Refresh,
 
                 ToolButton.Preview,
                 ToolButton.Print,
                 
                 ToolButton.ExportToExcel,
-                ToolButton.Exit, 
+                ToolButton.Close, 
 
             };
             this.CommonButtons = _Array;

@@ -2,13 +2,10 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using DCV.UIServices;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.ProxyCenter;
-using QUADEDOR.Proxy.ProxyHelper;
 using ChangeDeviceAppBillSVCProxy = QUADEDOR.Proxy.BRADALOR.ChangeDeviceAppBillSVCProxy;
 
 namespace QUADEDOR.SVC03.BRADALOR
@@ -105,87 +102,87 @@ namespace QUADEDOR.SVC03.BRADALOR
             // 
             // txtVDLRREMARK
             // 
-            this.txtVDLRREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVDLRREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVDLRREMARK.TabStop = false;
             // 
             // dtcDSALE
             // 
-            this.dtcDSALE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtcDSALE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDSALE.TabStop = false;
             // 
             // numNMILE
             // 
-            this.numNMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.numNMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNMILE.TabStop = false;
             // 
             // txtVREPAIRMOBILE
             // 
-            this.txtVREPAIRMOBILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVREPAIRMOBILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVREPAIRMOBILE.TabStop = false;
             // 
             // txtVREPAIRMANNAME
             // 
-            this.txtVREPAIRMANNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVREPAIRMANNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVREPAIRMANNAME.TabStop = false;
             // 
             // txtVCUSLINKMOBILE
             // 
-            this.txtVCUSLINKMOBILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVCUSLINKMOBILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCUSLINKMOBILE.TabStop = false;
             // 
             // txtVCUSLINKNAME
             // 
-            this.txtVCUSLINKNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVCUSLINKNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCUSLINKNAME.TabStop = false;
             // 
             // txtVCUSTEL
             // 
-            this.txtVCUSTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVCUSTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCUSTEL.TabStop = false;
             // 
             // txtVCUSADDR
             // 
-            this.txtVCUSADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVCUSADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCUSADDR.TabStop = false;
             // 
             // txtVCUSNAME
             // 
-            this.txtVCUSNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVCUSNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCUSNAME.TabStop = false;
             // 
             // txtVLICENSE
             // 
-            this.txtVLICENSE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVLICENSE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVLICENSE.TabStop = false;
             // 
             // txtVVIN
             // 
-            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVVIN.TabStop = false;
             // 
             // cobVBILLTYPE
             // 
-            this.cobVBILLTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.cobVBILLTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVBILLTYPE.TabStop = false;
             // 
             // txtVFAULTADDR
             // 
-            this.txtVFAULTADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVFAULTADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVFAULTADDR.TabStop = false;
             // 
             // txtVFAULTDESC
             // 
-            this.txtVFAULTDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVFAULTDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVFAULTDESC.TabStop = false;
             // 
             // txtVANALYSIS
             // 
-            this.txtVANALYSIS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVANALYSIS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVANALYSIS.TabStop = false;
             // 
             // txtVDEALRESULT
             // 
-            this.txtVDEALRESULT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVDEALRESULT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVDEALRESULT.TabStop = false;
             // 
             // tapSTDPMaintain
@@ -234,7 +231,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNDlrQuery.ControlDataCol = "";
             this.qsNDlrQuery.ControlLabel = "服务站1";
             this.qsNDlrQuery.DisplayOnly = false;
-            this.qsNDlrQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.qsNDlrQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDlrQuery.ErroCode = 0;
             ((System.Windows.Forms.Control)(this.qsNDlrQuery)).ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDlrQuery.IsShowError = true;
@@ -438,19 +435,19 @@ namespace QUADEDOR.SVC03.BRADALOR
             // Every maintain control is set to read-only first, and then at most one remark field
             // is opened. Any other state, including "40", "05" and "", leaves the form fully
             // read-only.
-            gpbSTDPMaintain.ChangeEditMode(ControlEditMode.Browse);
+            gpbSTDPMaintain.ChangeEditMode(ControlEditMode.NoEdit);
 
             if (vState == "10")
             {
-                txtVADTREMARK1.EditMode = ControlEditMode.ReadWrite;
+                txtVADTREMARK1.EditMode = ControlEditMode.AnyEdit;
             }
             else if (vState == "20")
             {
-                txtVADTREMARK2.EditMode = ControlEditMode.ReadWrite;
+                txtVADTREMARK2.EditMode = ControlEditMode.AnyEdit;
             }
             else if (vState == "30")
             {
-                txtVADTREMARK3.EditMode = ControlEditMode.ReadWrite;
+                txtVADTREMARK3.EditMode = ControlEditMode.AnyEdit;
             }
         }
 
@@ -670,7 +667,7 @@ namespace QUADEDOR.SVC03.BRADALOR
                         {
                             QUADEDOR.Proxy.SVCFileSVCProxy.LoginKey _loginKey = this.GetLoginKey<QUADEDOR.Proxy.SVCFileSVCProxy.LoginKey>();
                             BindingList<QUADEDOR.Proxy.SVCFileSVCProxy.SVCFile> _files = new BindingList<QUADEDOR.Proxy.SVCFileSVCProxy.SVCFile>();
-                            _proxy.GetSVCFileList(ref _files, "51", _dcmain.ID, _loginKey);
+                            _proxy.GetSVCFileList(out _files, "51", _dcmain.ID, _loginKey);
                             if (_files.Count == 0)
                             {
                                 MessageBoxHelper.MessageBoxWarning("31702");   //请上传作业后照片，再结单。

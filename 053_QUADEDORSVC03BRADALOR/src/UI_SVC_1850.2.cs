@@ -2,11 +2,9 @@ namespace QUADEDOR.SVC03.BRADALOR
 {
     using SOLRIFEN.UI.Common;
     using SOLRIFEN.UI.Global;
-    using SOLRIFEN.UI.Global.Data;
     using SOLRIFEN.UI.Interfaces;
     using SOLRIFEN.UI.TemplateForms;
     using SOLRIFEN.UI.UserControls;
-    using SOLRIFEN.UI.UserControls.Helpers;
     using System;
     using System.ComponentModel;
     using System.Data;
@@ -58,10 +56,10 @@ namespace QUADEDOR.SVC03.BRADALOR
 
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.Delete, ToolButton.Cancel, ToolButton.Verify, ToolButton.Lock, ToolButton.Unlock, ToolButton.Unknown, ToolButton.Select, ToolButton.Print };
+            base.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.Delete, ToolButton.Cancel, ToolButton.Check, ToolButton.CheckAll, ToolButton.Print };
             // The order of these entries fixes the item indexes that ToolStripItemClick compares
             // against iButtonIdx.
-            this.SelfDefineButtons = new string[][] { new string[] { "Picture" }, new string[] { "File" } };
+            this.SelfDefineButtons = new string[][] { new string[] { "Picture" }, new string[] { "File" }, new string[] { "Lock" }, new string[] { "Unlock" } };
         }
 
         private bool CheckRow(int i_CurrentIndex)

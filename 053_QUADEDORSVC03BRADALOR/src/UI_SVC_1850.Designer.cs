@@ -1,8 +1,5 @@
 using System.Drawing;
 using System.Windows.Forms;
-using DMS.Common;
-using DMS.Common.ExcelCommon;
-using DMS.CommonType;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
@@ -286,7 +283,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVBusiDept.ControlLabel = "业务部室1";
             this.cobVBusiDept.DisplayOnly = false;
             this.cobVBusiDept.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVBusiDept.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FreeEdited;
+            this.cobVBusiDept.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVBusiDept.ErroCode = 0;
             this.cobVBusiDept.LabelWidth = 100;
             this.cobVBusiDept.LanguageColumn = "VBusiDept";
@@ -314,7 +311,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVPayProperty.ControlLabel = "整机赔偿性质1";
             this.cobVPayProperty.DisplayOnly = false;
             this.cobVPayProperty.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVPayProperty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FreeEdited;
+            this.cobVPayProperty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVPayProperty.ErroCode = 0;
             this.cobVPayProperty.LabelWidth = 100;
             this.cobVPayProperty.LanguageColumn = "VPayProperty";
@@ -339,7 +336,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVRprProxyNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRprProxyNO.ControlLabel = "派工单1";
             this.txtVRprProxyNO.DisplayOnly = false;
-            this.txtVRprProxyNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtVRprProxyNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVRprProxyNO.ErroCode = 0;
             this.txtVRprProxyNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRprProxyNO.LabelWidth = 100;
@@ -367,7 +364,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numID.ControlLabel = "ID1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Freeze;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 20;
             this.numID.LanguageColumn = "ID";
@@ -381,7 +378,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numID.TabIndex = 3;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Double;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // txtVADTREMARK2
@@ -393,7 +390,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVADTREMARK2.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVADTREMARK2.ControlLabel = "二审备注1";
             this.txtVADTREMARK2.DisplayOnly = false;
-            this.txtVADTREMARK2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FreeEdited;
+            this.txtVADTREMARK2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVADTREMARK2.ErroCode = 0;
             this.txtVADTREMARK2.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVADTREMARK2.LabelWidth = 100;
@@ -421,7 +418,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVADTPSN2NAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVADTPSN2NAME.ControlLabel = "二审人名称1";
             this.txtVADTPSN2NAME.DisplayOnly = false;
-            this.txtVADTPSN2NAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FreeEdited;
+            this.txtVADTPSN2NAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVADTPSN2NAME.ErroCode = 0;
             this.txtVADTPSN2NAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVADTPSN2NAME.LabelWidth = 100;
@@ -449,7 +446,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVADTREMARK1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVADTREMARK1.ControlLabel = "一审备注1";
             this.txtVADTREMARK1.DisplayOnly = false;
-            this.txtVADTREMARK1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FreeEdited;
+            this.txtVADTREMARK1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVADTREMARK1.ErroCode = 0;
             this.txtVADTREMARK1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVADTREMARK1.LabelWidth = 100;
@@ -477,7 +474,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVADTPSN1NAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVADTPSN1NAME.ControlLabel = "一审人名称1";
             this.txtVADTPSN1NAME.DisplayOnly = false;
-            this.txtVADTPSN1NAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FreeEdited;
+            this.txtVADTPSN1NAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVADTPSN1NAME.ErroCode = 0;
             this.txtVADTPSN1NAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVADTPSN1NAME.LabelWidth = 100;
@@ -505,7 +502,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVADTPSN3NAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVADTPSN3NAME.ControlLabel = "三审人名称1";
             this.txtVADTPSN3NAME.DisplayOnly = false;
-            this.txtVADTPSN3NAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FreeEdited;
+            this.txtVADTPSN3NAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVADTPSN3NAME.ErroCode = 0;
             this.txtVADTPSN3NAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVADTPSN3NAME.LabelWidth = 100;
@@ -533,7 +530,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVDLRREMARK.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDLRREMARK.ControlLabel = "服务站备注1";
             this.txtVDLRREMARK.DisplayOnly = false;
-            this.txtVDLRREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Freeze;
+            this.txtVDLRREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVDLRREMARK.ErroCode = 0;
             this.txtVDLRREMARK.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDLRREMARK.LabelWidth = 100;
@@ -563,7 +560,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVFINISHSTATE.ControlLabel = "单据状态1";
             this.cobVFINISHSTATE.DisplayOnly = false;
             this.cobVFINISHSTATE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FreeEdited;
+            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFINISHSTATE.ErroCode = 0;
             this.cobVFINISHSTATE.LabelWidth = 100;
             this.cobVFINISHSTATE.LanguageColumn = "VFINISHSTATE";
@@ -587,7 +584,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVBILLNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBILLNO.ControlLabel = "申请单号1";
             this.txtVBILLNO.DisplayOnly = false;
-            this.txtVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FreeEdited;
+            this.txtVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBILLNO.ErroCode = 0;
             this.txtVBILLNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBILLNO.LabelWidth = 100;
@@ -614,7 +611,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDADT2.ControlDataCol = "DADT2";
             this.dtcDADT2.ControlLabel = "二审日期1";
             this.dtcDADT2.DisplayOnly = false;
-            this.dtcDADT2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FreeEdited;
+            this.dtcDADT2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDADT2.ErroCode = 0;
             this.dtcDADT2.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDADT2.LabelWidth = 100;
@@ -628,7 +625,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDADT2.Size = new System.Drawing.Size(232, 27);
             this.dtcDADT2.TabIndex = 3;
             this.dtcDADT2.TabStop = false;
-            this.dtcDADT2.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDADT2.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDADT3
             // 
@@ -638,7 +635,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDADT3.ControlDataCol = "DADT3";
             this.dtcDADT3.ControlLabel = "三审日期1";
             this.dtcDADT3.DisplayOnly = false;
-            this.dtcDADT3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FreeEdited;
+            this.dtcDADT3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDADT3.ErroCode = 0;
             this.dtcDADT3.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDADT3.LabelWidth = 100;
@@ -652,7 +649,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDADT3.Size = new System.Drawing.Size(232, 27);
             this.dtcDADT3.TabIndex = 4;
             this.dtcDADT3.TabStop = false;
-            this.dtcDADT3.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDADT3.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDUPLOAD
             // 
@@ -662,7 +659,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDUPLOAD.ControlDataCol = "DUPLOAD";
             this.dtcDUPLOAD.ControlLabel = "提交日期1";
             this.dtcDUPLOAD.DisplayOnly = false;
-            this.dtcDUPLOAD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FreeEdited;
+            this.dtcDUPLOAD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDUPLOAD.ErroCode = 0;
             this.dtcDUPLOAD.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDUPLOAD.LabelWidth = 100;
@@ -676,7 +673,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDUPLOAD.Size = new System.Drawing.Size(232, 27);
             this.dtcDUPLOAD.TabIndex = 5;
             this.dtcDUPLOAD.TabStop = false;
-            this.dtcDUPLOAD.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDUPLOAD.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDADT1
             // 
@@ -686,7 +683,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDADT1.ControlDataCol = "DADT1";
             this.dtcDADT1.ControlLabel = "一审日期1";
             this.dtcDADT1.DisplayOnly = false;
-            this.dtcDADT1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FreeEdited;
+            this.dtcDADT1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDADT1.ErroCode = 0;
             this.dtcDADT1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDADT1.LabelWidth = 100;
@@ -700,7 +697,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDADT1.Size = new System.Drawing.Size(232, 27);
             this.dtcDADT1.TabIndex = 6;
             this.dtcDADT1.TabStop = false;
-            this.dtcDADT1.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDADT1.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDOPRT
             // 
@@ -710,7 +707,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDOPRT.ControlDataCol = "DOPRT";
             this.dtcDOPRT.ControlLabel = "操作日期1";
             this.dtcDOPRT.DisplayOnly = false;
-            this.dtcDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FreeEdited;
+            this.dtcDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDOPRT.ErroCode = 0;
             this.dtcDOPRT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOPRT.LabelWidth = 100;
@@ -724,7 +721,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDOPRT.Size = new System.Drawing.Size(232, 27);
             this.dtcDOPRT.TabIndex = 7;
             this.dtcDOPRT.TabStop = false;
-            this.dtcDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNOPRT
             // 
@@ -735,7 +732,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNOPRT.ControlDataCol = "NOPRT|VOPRTNAME|VOPRT";
             this.qsNOPRT.ControlLabel = "操作员1";
             this.qsNOPRT.DisplayOnly = false;
-            this.qsNOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FreeEdited;
+            this.qsNOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNOPRT.ErroCode = 0;
             this.qsNOPRT.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOPRT.IsShowError = true;
@@ -763,7 +760,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNDLR.ControlDataCol = "NDLR|VDLRNAME|VDLR";
             this.qsNDLR.ControlLabel = "服务站1";
             this.qsNDLR.DisplayOnly = false;
-            this.qsNDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FreeEdited;
+            this.qsNDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDLR.ErroCode = 0;
             this.qsNDLR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDLR.IsShowError = true;
@@ -791,7 +788,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVADTREMARK3.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVADTREMARK3.ControlLabel = "三审备注1";
             this.txtVADTREMARK3.DisplayOnly = false;
-            this.txtVADTREMARK3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FreeEdited;
+            this.txtVADTREMARK3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVADTREMARK3.ErroCode = 0;
             this.txtVADTREMARK3.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVADTREMARK3.LabelWidth = 100;
@@ -819,7 +816,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNCO.ControlLabel = "公司1";
             this.numNCO.DecimalPlaces = 2;
             this.numNCO.DisplayOnly = false;
-            this.numNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Freeze;
+            this.numNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNCO.ErroCode = 0;
             this.numNCO.LabelWidth = 20;
             this.numNCO.LanguageColumn = "NCO";
@@ -833,7 +830,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNCO.TabIndex = 3;
             this.numNCO.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCO.ThousandSeparator = false;
-            this.numNCO.validType = SOLRIFEN.UI.UserControls.ValidType.Double;
+            this.numNCO.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCO.Visible = false;
             // 
             // numNSVCHQ
@@ -846,7 +843,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNSVCHQ.ControlLabel = "服务总部1";
             this.numNSVCHQ.DecimalPlaces = 2;
             this.numNSVCHQ.DisplayOnly = false;
-            this.numNSVCHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Freeze;
+            this.numNSVCHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNSVCHQ.ErroCode = 0;
             this.numNSVCHQ.LabelWidth = 40;
             this.numNSVCHQ.LanguageColumn = "NSVCHQ";
@@ -860,7 +857,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNSVCHQ.TabIndex = 4;
             this.numNSVCHQ.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNSVCHQ.ThousandSeparator = false;
-            this.numNSVCHQ.validType = SOLRIFEN.UI.UserControls.ValidType.Double;
+            this.numNSVCHQ.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNSVCHQ.Visible = false;
             // 
             // groupBox2
@@ -904,7 +901,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDSALE.ControlDataCol = "DSALE";
             this.dtcDSALE.ControlLabel = "销售日期1";
             this.dtcDSALE.DisplayOnly = false;
-            this.dtcDSALE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Freeze;
+            this.dtcDSALE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDSALE.ErroCode = 0;
             this.dtcDSALE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSALE.LabelWidth = 100;
@@ -917,7 +914,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDSALE.ShowUpDown = false;
             this.dtcDSALE.Size = new System.Drawing.Size(232, 27);
             this.dtcDSALE.TabIndex = 3;
-            this.dtcDSALE.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDSALE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDPRODUCT
             // 
@@ -927,7 +924,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDPRODUCT.ControlDataCol = "DPRODUCT";
             this.dtcDPRODUCT.ControlLabel = "生产日期1";
             this.dtcDPRODUCT.DisplayOnly = false;
-            this.dtcDPRODUCT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FreeEdited;
+            this.dtcDPRODUCT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDPRODUCT.ErroCode = 0;
             this.dtcDPRODUCT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDPRODUCT.LabelWidth = 100;
@@ -941,7 +938,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDPRODUCT.Size = new System.Drawing.Size(232, 27);
             this.dtcDPRODUCT.TabIndex = 4;
             this.dtcDPRODUCT.TabStop = false;
-            this.dtcDPRODUCT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDPRODUCT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numNVEHICLECLASS
             // 
@@ -952,7 +949,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNVEHICLECLASS.ControlLabel = "发动机应用领域1";
             this.numNVEHICLECLASS.DecimalPlaces = 2;
             this.numNVEHICLECLASS.DisplayOnly = false;
-            this.numNVEHICLECLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Freeze;
+            this.numNVEHICLECLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNVEHICLECLASS.ErroCode = 0;
             this.numNVEHICLECLASS.LabelWidth = 100;
             this.numNVEHICLECLASS.LanguageColumn = "NVEHICLECLASS";
@@ -966,7 +963,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNVEHICLECLASS.TabIndex = 5;
             this.numNVEHICLECLASS.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNVEHICLECLASS.ThousandSeparator = false;
-            this.numNVEHICLECLASS.validType = SOLRIFEN.UI.UserControls.ValidType.Double;
+            this.numNVEHICLECLASS.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNVEHICLECLASS.Visible = false;
             // 
             // numNTECHROUTE
@@ -978,7 +975,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNTECHROUTE.ControlLabel = "技术路线1";
             this.numNTECHROUTE.DecimalPlaces = 2;
             this.numNTECHROUTE.DisplayOnly = false;
-            this.numNTECHROUTE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Freeze;
+            this.numNTECHROUTE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNTECHROUTE.ErroCode = 0;
             this.numNTECHROUTE.LabelWidth = I_MAX_MATERIAL_COUNT;
             this.numNTECHROUTE.LanguageColumn = "NTECHROUTE";
@@ -992,7 +989,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNTECHROUTE.TabIndex = 6;
             this.numNTECHROUTE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNTECHROUTE.ThousandSeparator = false;
-            this.numNTECHROUTE.validType = SOLRIFEN.UI.UserControls.ValidType.Double;
+            this.numNTECHROUTE.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNTECHROUTE.Visible = false;
             // 
             // numNMILE
@@ -1004,7 +1001,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNMILE.ControlLabel = "行驶里程(小时)1";
             this.numNMILE.DecimalPlaces = 2;
             this.numNMILE.DisplayOnly = false;
-            this.numNMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Freeze;
+            this.numNMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNMILE.ErroCode = 0;
             this.numNMILE.LabelWidth = 100;
             this.numNMILE.LanguageColumn = "NMILE";
@@ -1018,7 +1015,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNMILE.TabIndex = 7;
             this.numNMILE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNMILE.ThousandSeparator = false;
-            this.numNMILE.validType = SOLRIFEN.UI.UserControls.ValidType.Double;
+            this.numNMILE.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNPLATFORM
             // 
@@ -1029,7 +1026,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNPLATFORM.ControlLabel = "平台1";
             this.numNPLATFORM.DecimalPlaces = 2;
             this.numNPLATFORM.DisplayOnly = false;
-            this.numNPLATFORM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Freeze;
+            this.numNPLATFORM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNPLATFORM.ErroCode = 0;
             this.numNPLATFORM.LabelWidth = 100;
             this.numNPLATFORM.LanguageColumn = "NPLATFORM";
@@ -1043,7 +1040,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNPLATFORM.TabIndex = 8;
             this.numNPLATFORM.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNPLATFORM.ThousandSeparator = false;
-            this.numNPLATFORM.validType = SOLRIFEN.UI.UserControls.ValidType.Double;
+            this.numNPLATFORM.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNPLATFORM.Visible = false;
             // 
             // numNVINVDR
@@ -1055,7 +1052,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNVINVDR.ControlLabel = "车辆/设备厂1";
             this.numNVINVDR.DecimalPlaces = 2;
             this.numNVINVDR.DisplayOnly = false;
-            this.numNVINVDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Freeze;
+            this.numNVINVDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNVINVDR.ErroCode = 0;
             this.numNVINVDR.LabelWidth = 100;
             this.numNVINVDR.LanguageColumn = "NVINVDR";
@@ -1069,7 +1066,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNVINVDR.TabIndex = 9;
             this.numNVINVDR.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNVINVDR.ThousandSeparator = false;
-            this.numNVINVDR.validType = SOLRIFEN.UI.UserControls.ValidType.Double;
+            this.numNVINVDR.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNVINVDR.Visible = false;
             // 
             // txtVREPAIRMOBILE
@@ -1081,7 +1078,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVREPAIRMOBILE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVREPAIRMOBILE.ControlLabel = "送修人移动电话1";
             this.txtVREPAIRMOBILE.DisplayOnly = false;
-            this.txtVREPAIRMOBILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Freeze;
+            this.txtVREPAIRMOBILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVREPAIRMOBILE.ErroCode = 0;
             this.txtVREPAIRMOBILE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVREPAIRMOBILE.LabelWidth = 100;
@@ -1108,7 +1105,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVREPAIRMANNAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVREPAIRMANNAME.ControlLabel = "送修人1";
             this.txtVREPAIRMANNAME.DisplayOnly = false;
-            this.txtVREPAIRMANNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Freeze;
+            this.txtVREPAIRMANNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVREPAIRMANNAME.ErroCode = 0;
             this.txtVREPAIRMANNAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVREPAIRMANNAME.LabelWidth = 100;
@@ -1135,7 +1132,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVCUSLINKMOBILE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCUSLINKMOBILE.ControlLabel = "移动电话1";
             this.txtVCUSLINKMOBILE.DisplayOnly = false;
-            this.txtVCUSLINKMOBILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Freeze;
+            this.txtVCUSLINKMOBILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCUSLINKMOBILE.ErroCode = 0;
             this.txtVCUSLINKMOBILE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCUSLINKMOBILE.LabelWidth = 100;
@@ -1162,7 +1159,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVCUSLINKNAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCUSLINKNAME.ControlLabel = "客户联系人1";
             this.txtVCUSLINKNAME.DisplayOnly = false;
-            this.txtVCUSLINKNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Freeze;
+            this.txtVCUSLINKNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCUSLINKNAME.ErroCode = 0;
             this.txtVCUSLINKNAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCUSLINKNAME.LabelWidth = 100;
@@ -1189,7 +1186,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVCUSTEL.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCUSTEL.ControlLabel = "固定电话1";
             this.txtVCUSTEL.DisplayOnly = false;
-            this.txtVCUSTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Freeze;
+            this.txtVCUSTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCUSTEL.ErroCode = 0;
             this.txtVCUSTEL.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCUSTEL.LabelWidth = 100;
@@ -1216,7 +1213,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVCUSADDR.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCUSADDR.ControlLabel = "客户地址1";
             this.txtVCUSADDR.DisplayOnly = false;
-            this.txtVCUSADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Freeze;
+            this.txtVCUSADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCUSADDR.ErroCode = 0;
             this.txtVCUSADDR.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCUSADDR.LabelWidth = 100;
@@ -1243,7 +1240,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVCUSNAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCUSNAME.ControlLabel = "客户名称1";
             this.txtVCUSNAME.DisplayOnly = false;
-            this.txtVCUSNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Freeze;
+            this.txtVCUSNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCUSNAME.ErroCode = 0;
             this.txtVCUSNAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCUSNAME.LabelWidth = 100;
@@ -1270,7 +1267,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVLICENSE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLICENSE.ControlLabel = "牌照号1";
             this.txtVLICENSE.DisplayOnly = false;
-            this.txtVLICENSE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Freeze;
+            this.txtVLICENSE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVLICENSE.ErroCode = 0;
             this.txtVLICENSE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLICENSE.LabelWidth = 100;
@@ -1297,7 +1294,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVVEHICLECLASSDESC.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVEHICLECLASSDESC.ControlLabel = "发动机应用领域1";
             this.txtVVEHICLECLASSDESC.DisplayOnly = false;
-            this.txtVVEHICLECLASSDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FreeEdited;
+            this.txtVVEHICLECLASSDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVVEHICLECLASSDESC.ErroCode = 0;
             this.txtVVEHICLECLASSDESC.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVEHICLECLASSDESC.LabelWidth = 100;
@@ -1325,7 +1322,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVVINVDRDESC.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVINVDRDESC.ControlLabel = "车辆/设备厂1";
             this.txtVVINVDRDESC.DisplayOnly = false;
-            this.txtVVINVDRDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FreeEdited;
+            this.txtVVINVDRDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVVINVDRDESC.ErroCode = 0;
             this.txtVVINVDRDESC.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVINVDRDESC.LabelWidth = 100;
@@ -1353,7 +1350,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVTECHROUTEDESC.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTECHROUTEDESC.ControlLabel = "技术路线1";
             this.txtVTECHROUTEDESC.DisplayOnly = false;
-            this.txtVTECHROUTEDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FreeEdited;
+            this.txtVTECHROUTEDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVTECHROUTEDESC.ErroCode = 0;
             this.txtVTECHROUTEDESC.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTECHROUTEDESC.LabelWidth = 100;
@@ -1381,7 +1378,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVINNERPDTCODE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVINNERPDTCODE.ControlLabel = "订货号/配车号";
             this.txtVINNERPDTCODE.DisplayOnly = false;
-            this.txtVINNERPDTCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FreeEdited;
+            this.txtVINNERPDTCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVINNERPDTCODE.ErroCode = 0;
             this.txtVINNERPDTCODE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVINNERPDTCODE.LabelWidth = 100;
@@ -1409,7 +1406,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVENGINETYPE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVENGINETYPE.ControlLabel = "发动机型号";
             this.txtVENGINETYPE.DisplayOnly = false;
-            this.txtVENGINETYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FreeEdited;
+            this.txtVENGINETYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVENGINETYPE.ErroCode = 0;
             this.txtVENGINETYPE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVENGINETYPE.LabelWidth = 100;
@@ -1437,7 +1434,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVVIN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVIN.ControlLabel = "发动机序列号1";
             this.txtVVIN.DisplayOnly = false;
-            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Freeze;
+            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVVIN.ErroCode = 0;
             this.txtVVIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVIN.LabelWidth = 100;
@@ -1464,7 +1461,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVPLATFORM.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPLATFORM.ControlLabel = "平台1";
             this.txtVPLATFORM.DisplayOnly = false;
-            this.txtVPLATFORM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.FreeEdited;
+            this.txtVPLATFORM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVPLATFORM.ErroCode = 0;
             this.txtVPLATFORM.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPLATFORM.LabelWidth = 100;
@@ -1492,7 +1489,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVVINQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVINQ.ControlLabel = "发动机序列号1";
             this.txtVVINQ.DisplayOnly = false;
-            this.txtVVINQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Freeze;
+            this.txtVVINQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVVINQ.ErroCode = 0;
             this.txtVVINQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVINQ.LabelWidth = 100;
@@ -1519,7 +1516,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVBILLNOQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBILLNOQ.ControlLabel = "申请单号1";
             this.txtVBILLNOQ.DisplayOnly = false;
-            this.txtVBILLNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Freeze;
+            this.txtVBILLNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBILLNOQ.ErroCode = 0;
             this.txtVBILLNOQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBILLNOQ.LabelWidth = 100;
@@ -1549,7 +1546,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVFINISHSTATEQ.ControlLabel = "单据状态1";
             this.cobVFINISHSTATEQ.DisplayOnly = false;
             this.cobVFINISHSTATEQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Freeze;
+            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFINISHSTATEQ.ErroCode = 0;
             this.cobVFINISHSTATEQ.LabelWidth = 100;
             this.cobVFINISHSTATEQ.LanguageColumn = "VFINISHSTATE";
@@ -1591,7 +1588,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobDateTypeQ.ControlLabel = "userLabel1";
             this.cobDateTypeQ.DisplayOnly = false;
             this.cobDateTypeQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDateTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Freeze;
+            this.cobDateTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobDateTypeQ.ErroCode = 0;
             this.cobDateTypeQ.LabelWidth = 0;
             this.cobDateTypeQ.LanguageColumn = "";
@@ -1613,7 +1610,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVFAULTDESC.ControlDataCol = "VFAULTDESC";
             this.txtVFAULTDESC.ControlLabel = "故障描述1";
             this.txtVFAULTDESC.DisplayOnly = false;
-            this.txtVFAULTDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Freeze;
+            this.txtVFAULTDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVFAULTDESC.ErroCode = 0;
             this.txtVFAULTDESC.ForceLengthLimit = false;
             this.txtVFAULTDESC.LabelWidth = 100;
@@ -1636,7 +1633,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVDEALRESULT.ControlDataCol = "VDEALRESULT";
             this.txtVDEALRESULT.ControlLabel = "处理结果1";
             this.txtVDEALRESULT.DisplayOnly = false;
-            this.txtVDEALRESULT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Freeze;
+            this.txtVDEALRESULT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVDEALRESULT.ErroCode = 0;
             this.txtVDEALRESULT.ForceLengthLimit = false;
             this.txtVDEALRESULT.LabelWidth = 100;
@@ -1659,7 +1656,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVANALYSIS.ControlDataCol = "VANALYSIS";
             this.txtVANALYSIS.ControlLabel = "原因分析1";
             this.txtVANALYSIS.DisplayOnly = false;
-            this.txtVANALYSIS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Freeze;
+            this.txtVANALYSIS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVANALYSIS.ErroCode = 0;
             this.txtVANALYSIS.ForceLengthLimit = false;
             this.txtVANALYSIS.LabelWidth = 100;
@@ -1686,7 +1683,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVBILLTYPE.ControlLabel = "申请类型1";
             this.cobVBILLTYPE.DisplayOnly = false;
             this.cobVBILLTYPE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVBILLTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Freeze;
+            this.cobVBILLTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVBILLTYPE.ErroCode = 0;
             this.cobVBILLTYPE.LabelWidth = 100;
             this.cobVBILLTYPE.LanguageColumn = "VBILLTYPE";
@@ -1709,7 +1706,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVFAULTADDR.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFAULTADDR.ControlLabel = "故障发生地1";
             this.txtVFAULTADDR.DisplayOnly = false;
-            this.txtVFAULTADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Freeze;
+            this.txtVFAULTADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVFAULTADDR.ErroCode = 0;
             this.txtVFAULTADDR.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFAULTADDR.LabelWidth = 100;
@@ -1745,7 +1742,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dgvChangeDeviceMaterial.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
             this.dgvChangeDeviceMaterial.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvChangeDeviceMaterial.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvChangeDeviceMaterial.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvChangeDeviceMaterial.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvChangeDeviceMaterial.HideColumnsUndefinedInDataObject = true;
             this.dgvChangeDeviceMaterial.IfHideZero = false;
             this.dgvChangeDeviceMaterial.IsShowRowNumber = true;
@@ -1772,7 +1769,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNSVCAREA.ControlLabel = "服务域ID1";
             this.numNSVCAREA.DecimalPlaces = 2;
             this.numNSVCAREA.DisplayOnly = false;
-            this.numNSVCAREA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Freeze;
+            this.numNSVCAREA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNSVCAREA.ErroCode = 0;
             this.numNSVCAREA.LabelWidth = 100;
             this.numNSVCAREA.LanguageColumn = "NSVCAREA";
@@ -1786,7 +1783,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNSVCAREA.TabIndex = 19;
             this.numNSVCAREA.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNSVCAREA.ThousandSeparator = false;
-            this.numNSVCAREA.validType = SOLRIFEN.UI.UserControls.ValidType.Double;
+            this.numNSVCAREA.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNSVCAREA.Visible = false;
             // 
             // dtcDFault
@@ -1797,7 +1794,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDFault.ControlDataCol = "DFault";
             this.dtcDFault.ControlLabel = "故障发生日期1";
             this.dtcDFault.DisplayOnly = false;
-            this.dtcDFault.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Freeze;
+            this.dtcDFault.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDFault.ErroCode = 0;
             this.dtcDFault.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDFault.LabelWidth = 80;
@@ -1810,7 +1807,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDFault.ShowUpDown = false;
             this.dtcDFault.Size = new System.Drawing.Size(212, 27);
             this.dtcDFault.TabIndex = 19;
-            this.dtcDFault.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDFault.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDReceipt
             // 
@@ -1820,7 +1817,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDReceipt.ControlDataCol = "DReceipt";
             this.dtcDReceipt.ControlLabel = "到达中心库日期1";
             this.dtcDReceipt.DisplayOnly = false;
-            this.dtcDReceipt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Freeze;
+            this.dtcDReceipt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDReceipt.ErroCode = 0;
             this.dtcDReceipt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDReceipt.LabelWidth = 100;
@@ -1833,7 +1830,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDReceipt.ShowUpDown = false;
             this.dtcDReceipt.Size = new System.Drawing.Size(232, 27);
             this.dtcDReceipt.TabIndex = 20;
-            this.dtcDReceipt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTime;
+            this.dtcDReceipt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVFaultSpaFlag
             // 
@@ -1844,7 +1841,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVFaultSpaFlag.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFaultSpaFlag.ControlLabel = "故障源件标识1";
             this.txtVFaultSpaFlag.DisplayOnly = false;
-            this.txtVFaultSpaFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Freeze;
+            this.txtVFaultSpaFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVFaultSpaFlag.ErroCode = 0;
             this.txtVFaultSpaFlag.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFaultSpaFlag.LabelWidth = 100;
@@ -1871,7 +1868,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVFaultspaNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFaultspaNo.ControlLabel = "故障源件加工编号1";
             this.txtVFaultspaNo.DisplayOnly = false;
-            this.txtVFaultspaNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Freeze;
+            this.txtVFaultspaNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVFaultspaNo.ErroCode = 0;
             this.txtVFaultspaNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFaultspaNo.LabelWidth = 110;
@@ -1898,7 +1895,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVCheckDept.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCheckDept.ControlLabel = "实施检查维修单位1";
             this.txtVCheckDept.DisplayOnly = false;
-            this.txtVCheckDept.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Freeze;
+            this.txtVCheckDept.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCheckDept.ErroCode = 0;
             this.txtVCheckDept.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCheckDept.LabelWidth = 110;
@@ -1925,7 +1922,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVRepairPsn.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRepairPsn.ControlLabel = "维修人员1";
             this.txtVRepairPsn.DisplayOnly = false;
-            this.txtVRepairPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Freeze;
+            this.txtVRepairPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVRepairPsn.ErroCode = 0;
             this.txtVRepairPsn.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRepairPsn.LabelWidth = 100;
@@ -1952,7 +1949,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVFieldStaff.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFieldStaff.ControlLabel = "锡柴现场服务人员1";
             this.txtVFieldStaff.DisplayOnly = false;
-            this.txtVFieldStaff.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Freeze;
+            this.txtVFieldStaff.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVFieldStaff.ErroCode = 0;
             this.txtVFieldStaff.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFieldStaff.LabelWidth = 110;
@@ -1979,7 +1976,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVRepairPsnTel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRepairPsnTel.ControlLabel = "维修人员电话1";
             this.txtVRepairPsnTel.DisplayOnly = false;
-            this.txtVRepairPsnTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Freeze;
+            this.txtVRepairPsnTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVRepairPsnTel.ErroCode = 0;
             this.txtVRepairPsnTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRepairPsnTel.LabelWidth = 100;
@@ -2006,7 +2003,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVFieldStaffTel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFieldStaffTel.ControlLabel = "锡柴现场服务人员电话1";
             this.txtVFieldStaffTel.DisplayOnly = false;
-            this.txtVFieldStaffTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Freeze;
+            this.txtVFieldStaffTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVFieldStaffTel.ErroCode = 0;
             this.txtVFieldStaffTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFieldStaffTel.LabelWidth = 130;
@@ -2033,7 +2030,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVFaultMode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFaultMode.ControlLabel = "故障模式1";
             this.txtVFaultMode.DisplayOnly = false;
-            this.txtVFaultMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Freeze;
+            this.txtVFaultMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVFaultMode.ErroCode = 0;
             this.txtVFaultMode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFaultMode.LabelWidth = 100;
@@ -2064,7 +2061,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobSvcAreaQ.ControlLabel = "服务域#";
             this.cobSvcAreaQ.DisplayOnly = false;
             this.cobSvcAreaQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Freeze;
+            this.cobSvcAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobSvcAreaQ.ErroCode = 0;
             this.cobSvcAreaQ.LabelWidth = 100;
             this.cobSvcAreaQ.LanguageColumn = "NSVCAREA";

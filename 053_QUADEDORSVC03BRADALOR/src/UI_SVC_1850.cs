@@ -150,10 +150,10 @@ namespace QUADEDOR.SVC03.BRADALOR
 
             this.PrimaryKey = "ID";
 
-            this.SelectedStyle = STStyle.CanNull;
+            this.SelectedStyle = STStyle.STSP;
 
             #region 判定当前是4S店
-            IsDlrOrBranchOpt = GlobalClassTDS.GetSvcBranchAndDealer(ref DealerInfo, ref BranchInfo);
+            IsDlrOrBranchOpt = GlobalClassTDS.GetSvcBranchAndDealer(out DealerInfo, out BranchInfo);
             // NSvcHq starts at 0, so the headquarters ID is always looked up from the dealer
             // returned just above. DealerInfo must therefore be filled by GetSvcBranchAndDealer.
             if (NSvcHq == 0)
@@ -178,8 +178,8 @@ namespace QUADEDOR.SVC03.BRADALOR
             if (strLicenseName.Contains("商品车"))
             {
                 dtcDSALE.MustFill = false;
-                dtcDSALE.EditMode = ControlEditMode.ReadOnly;
-                dtcDSALE.validType = ValidType.ReadOnly;
+                dtcDSALE.EditMode = ControlEditMode.NoEdit;
+                dtcDSALE.validType = ValidType.DefaultValidate;
             }
             // ReloadLabel redraws the label so the required marker matches the MustFill value just
             // set.
@@ -207,8 +207,8 @@ namespace QUADEDOR.SVC03.BRADALOR
             // Example: if the system date is 15 March, the query range defaults from the start of
             // March to the end of March as computed by TruncDateTime, so the first query covers
             // the current month.
-            DateTime dMinDate = GlobalClass.TruncDateTime(dtomaxDate, DateTimeType.BeginOfMonth);
-            DateTime dMaxDate = GlobalClass.TruncDateTime(dtomaxDate, DateTimeType.EndOfMonth);
+            DateTime dMinDate = GlobalClass.TruncDateTime(dtomaxDate, DateTimeType.MonthBegin);
+            DateTime dMaxDate = GlobalClass.TruncDateTime(dtomaxDate, DateTimeType.MonthEnd);
             this.tdcDateQ.SetDefaultValue(dMinDate, dMaxDate);
 
             // The filter is set before binding so that only type "01" is offered in the
@@ -413,7 +413,7 @@ namespace QUADEDOR.SVC03.BRADALOR
                         AdjustBill.LoginKey loginKeyTemp = base.GetLoginKey<AdjustBill.LoginKey>();
                         // GetSvcArea returns false with an error code instead of throwing for a
                         // dealer and vehicle that have no area.
-                        bool bCall = proxy.GetSvcArea(vehicle.VVin, DealerInfo.ID, loginKeyTemp, ref nArea, ref sErrCode, ref sErrMsg);
+                        bool bCall = proxy.GetSvcArea(vehicle.VVin, DealerInfo.ID, loginKeyTemp, out nArea, out sErrCode, out sErrMsg);
                         if (bCall)
                         {
                             this.numNSVCAREA.ControlValue = nArea;
@@ -689,13 +689,13 @@ namespace QUADEDOR.SVC03.BRADALOR
         {
             // Edit modes are only adjusted for an existing bill while the maintenance tab is
             // showing. New bills keep whatever BeforeAdd restored.
-            if (CurrentRowState != ContainerState.New && this.tabSTDP.SelectedTab == this.tapSTDPMaintain)
+            if (CurrentRowState != ContainerState.Add && this.tabSTDP.SelectedTab == this.tapSTDPMaintain)
             {
                 // A bill is read-only when its state is set and is not "00". An empty state is
                 // treated like "00" and stays editable.
                 if (cobVFINISHSTATE.ControlValueString != "00" && !string.IsNullOrEmpty(cobVFINISHSTATE.ControlValueString))
                 {
-                    gpbSTDPMaintain.ChangeEditMode(ControlEditMode.ReadOnly);
+                    gpbSTDPMaintain.ChangeEditMode(ControlEditMode.NoEdit);
                     this.dgvChangeDeviceMaterial.Enabled = false;
                 }
                 else
@@ -716,8 +716,8 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.ChangeToolStripButtonVisible(ToolButton.Print.ToString(), !show);
             this.ChangeToolStripButtonVisible(ToolButton.Save.ToString(), show);
             this.ChangeToolStripButtonVisible(ToolButton.Cancel.ToString(), show);
-            this.ChangeToolStripButtonVisible(ToolButton.Picture.ToString(), show);
-            this.ChangeToolStripButtonVisible(ToolButton.File.ToString(), show);
+            this.ChangeToolStripButtonVisible("Picture", show);
+            this.ChangeToolStripButtonVisible("File", show);
             this.ShowWorkFlowBar = show;
         }
 

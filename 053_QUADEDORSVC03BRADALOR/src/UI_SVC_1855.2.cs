@@ -1,17 +1,13 @@
 using System.Windows.Forms;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.TemplateForms.Structs;
 using System.Windows;
 using System.Drawing;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls;
-using SOLRIFEN.UI.UserControls.Events;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.Data;
 
 using QUADEDOR.Proxy.BRADALOR;
 using SOLRIFEN.UI.Common.TDS;
-using QUADEDOR.SVC09.ReportForm.XC;
 
 
 namespace QUADEDOR.SVC03.BRADALOR

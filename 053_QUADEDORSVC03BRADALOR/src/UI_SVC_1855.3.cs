@@ -7,7 +7,6 @@ using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.WorkFLow;
 using QUADEDOR.Proxy.BRADALOR.ChangeDeviceAppBillSVCProxy;
 using System.ComponentModel;
-using SOLRIFEN.UI.Control;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.TemplateForms;

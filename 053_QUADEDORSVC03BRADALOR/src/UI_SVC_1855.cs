@@ -1,26 +1,13 @@
 using System.ComponentModel;
 using System.Windows.Forms;
-using SOLRIFEN.UI.BaseData;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Common;
 using QUADEDOR.Proxy.CommonServiceProxy;
-using QUADEDOR.Proxy.SYS09BasicServiceProxy;
-using QUADEDOR.Proxy.CommonService.Lookup.LookupCOperatorInfoProxy;
 using SOLRIFEN.UI.Common.TDS;
 using QUADEDOR.Proxy.BRADALOR;
-using SOLRIFEN.UI.Common.MessagesCommand;
-using SOLRIFEN.UI.Common.I.TDS;
 using SOLRIFEN.UI.Common.I;
-using SOLRIFEN.UI.Common.TDS.Dap;
-using SOLRIFEN.UI.Common.TDS.LookUp;
-using QUADEDOR.SVC03.SVC0309.Print;
 using Microsoft.Reporting.WinForms;
-using SOLRIFEN.UI.Common.ToolStripCommand;
-using QUADEDOR.SVC03.LookUp.SVC0301.WorkTimePrint;
-using SOLRIFEN.UI.Common.Internet;
-using QUADEDOR.Proxy.SVC17.BRADALOR;
-using QUADEDOR.Proxy.CommonService.GeneralSvrProxy;
 namespace QUADEDOR.SVC03.BRADALOR
 {
     public partial class UI_SVC_1855 : STMM

@@ -8,17 +8,14 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Interfaces;
-using SOLRIFEN.UI.SharedLIB;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Global;
-using TDS.Proxy.DomainModels;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.BRADALOR;
 using QUADEDOR.Proxy.BRADALOR.ChangeDeviceAppBillSVCProxy;
-using QUADEDOR.Proxy.BRADALOR.LockStockBillSVCProxy;
 using QUADEDOR.SVCCommon;
 
 namespace QUADEDOR.SVC03.BRADALOR

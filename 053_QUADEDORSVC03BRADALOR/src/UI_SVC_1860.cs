@@ -266,7 +266,7 @@ namespace QUADEDOR.SVC03.BRADALOR
 				ToolButton.Preview,
                 ToolButton.First,
                 ToolButton.Last,
-                ToolButton.Query,
+                ToolButton.Refresh,
                 ToolButton.Delete_Grid
 			};
             // The order of this array fixes the toolbar indices that ToolStripItemClick decodes,

@@ -5,7 +5,6 @@ using System.ServiceModel;
 using QUADEDOR.Proxy.SystemSvcProxy;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.Components.ControlTool;
 
 namespace QUADEDOR.SVC03.BRADALOR
 {

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
-using SOLRIFEN.UI.Global.Framework;
 using QUADEDOR.Proxy.BRADALOR;
 
 namespace QUADEDOR.SVC03.BRADALOR
@@ -81,7 +80,7 @@ namespace QUADEDOR.SVC03.BRADALOR
 
 
             //预判页不允许查询信息和CN审核信息
-            ChangeToolStripButtonVisible(ToolButton.Query, false);
+            ChangeToolStripButtonVisible(ToolButton.Refresh, false);
             ChangeToolStripButtonVisible(ToolButton.Refresh, false);
             ChangeToolStripButtonVisible("Commit", false);
             ChangeToolStripButtonVisible("CancelCommit", false);
@@ -121,9 +120,9 @@ namespace QUADEDOR.SVC03.BRADALOR
             }
 
             //预判中不允许新增，复制和删除
-            ChangeToolStripButtonVisible(ToolButton.New, false);
-            ChangeToolStripButtonVisible(ToolButton.Copy, false);
-            ChangeToolStripButtonVisible(ToolButton.Query, false);
+            ChangeToolStripButtonVisible(ToolButton.Add, false);
+            ChangeToolStripButtonVisible(ToolButton.CopyRecord, false);
+            ChangeToolStripButtonVisible(ToolButton.Refresh, false);
             ChangeToolStripButtonVisible(ToolButton.Refresh, false);
             ChangeToolStripButtonVisible("Commit", false);
             ChangeToolStripButtonVisible("CancelCommit", false);

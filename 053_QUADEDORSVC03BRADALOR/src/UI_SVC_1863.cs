@@ -3,21 +3,11 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 
-using DMS.Res.Util;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.TemplateForms.STMM;
-using SOLRIFEN.UI.ReportViewer;
-using SOLRIFEN.UI.DataManager;
-using SOLRIFEN.UI.Util;
-using SOLRIFEN.UI.TemplateForms.FormService;
 
-using QUADEDOR.Proxy.CPPS.PSServiceReference;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.COMMONSERVICE;
-using QUADEDOR.Proxy.COMMONSERVICE.CommonServiceReference;
-using QUADEDOR.SVC;
 
 namespace QUADEDOR.SVC03.BRADALOR
 {
@@ -113,7 +103,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVPrognosisTypeQ.Visible = true;
             this.cobVStatusQ.FilterString = " VItemCode in ('40','50') ";
             this.cobVStatusQ.BindingSource("ZJSTATUS", true);
-            ChangeToolStripButtonVisible(ToolButton.ADD, false);
+            ChangeToolStripButtonVisible(ToolButton.Add, false);
             ChangeToolStripButtonVisible(ToolButton.REMOVE, false);
 
             ChangeToolStripButtonVisible("Commit", false);
@@ -154,9 +144,9 @@ namespace QUADEDOR.SVC03.BRADALOR
                     ChangeToolStripButtonVisible("DEAL", true);
                 }
                 ChangeToolStripButtonVisible(ToolButton.MAINTAIN, false);
-                ChangeToolStripButtonVisible(ToolButton.DELETE, false);
+                ChangeToolStripButtonVisible(ToolButton.Delete, false);
 
-                ChangeToolStripButtonVisible(ToolButton.ADD, false);
+                ChangeToolStripButtonVisible(ToolButton.Add, false);
                 ChangeToolStripButtonVisible(ToolButton.REMOVE, false);
 
                 ChangeToolStripButtonVisible("Commit", false);
@@ -167,9 +157,9 @@ namespace QUADEDOR.SVC03.BRADALOR
             else
             {
                 ChangeToolStripButtonVisible(ToolButton.MAINTAIN, false);
-                ChangeToolStripButtonVisible(ToolButton.DELETE, false);
+                ChangeToolStripButtonVisible(ToolButton.Delete, false);
 
-                ChangeToolStripButtonVisible(ToolButton.ADD, false);
+                ChangeToolStripButtonVisible(ToolButton.Add, false);
                 ChangeToolStripButtonVisible(ToolButton.REMOVE, false);
 
                 ChangeToolStripButtonVisible("Commit", false);

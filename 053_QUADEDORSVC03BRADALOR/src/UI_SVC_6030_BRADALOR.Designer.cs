@@ -88,7 +88,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             // 
             // cobNSvcseries
             // 
-            this.cobNSvcseries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AddOnly;
+            this.cobNSvcseries.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobNSvcseries.Location = new System.Drawing.Point(522, 435);
             this.cobNSvcseries.MustFill = false;
             this.cobNSvcseries.Visible = false;

@@ -9,8 +9,6 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common.TDS;
 using QUADEDOR.SVC09;
 using SOLRIFEN.UI.Common.I;
-using SOLRIFEN.UI.Common.UTIL;
-using SOLRIFEN.UI.ConfigHelper.Models;
 
 namespace QUADEDOR.SVC03.BRADALOR
 {

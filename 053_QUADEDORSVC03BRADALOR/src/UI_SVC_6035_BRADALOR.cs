@@ -1,10 +1,11 @@
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.TemplateForms.STMM;
 using QUADEDOR;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using FaultSPASVCProxy = QUADEDOR.Proxy.FaultSPASVCProxy;
 namespace QUADEDOR.SVC03.BRADALOR
 {
 	public class UI_SVC_6035_BRADALOR : UI_SVC_6035
@@ -132,7 +133,7 @@ namespace QUADEDOR.SVC03.BRADALOR
 			cobVFaultType.Location = new System.Drawing.Point(2, 88);
 			cobVFaultType.Visible = true;
 			dtcDUpLoad.Location = new System.Drawing.Point(510, 464);
-			cobVLevel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.SelectOnly;
+			cobVLevel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			cobVLevel.Location = new System.Drawing.Point(496, 389);
 			cobVLevel.TabStop = false;
 			cobVLevel.Visible = true;
@@ -222,11 +223,11 @@ namespace QUADEDOR.SVC03.BRADALOR
 		{
 			l_nId = id;
 			l_vDealFlag = vDealFlag;
-			usedPurpose = UsedPurpose.Enguiry;
+			usedPurpose = UsedPurpose.Query;
 			// A deal flag of "1" opens the case select-only.
 			if (vDealFlag == "1")
 			{
-				gpbSTDPMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.SelectOnly);
+				gpbSTDPMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit);
 			}
 		}
 
@@ -245,18 +246,17 @@ namespace QUADEDOR.SVC03.BRADALOR
 
 		protected override void GetButtons()
 		{
-			base.CommonButtons = new ToolButton[10]
+			base.CommonButtons = new ToolButton[9]
 			{
 				ToolButton.Save,
-				ToolButton.LookUp,
 				ToolButton.Add,
 				ToolButton.Insert,
 				ToolButton.Print,
-				ToolButton.Query,
+				ToolButton.Refresh,
 				ToolButton.Modify,
 				ToolButton.Delete,
-				ToolButton.Bowser,
-				ToolButton.Exit
+				ToolButton.Browse,
+				ToolButton.Close
 			};
 			// "issue" is the last self-defined button, and its position is what
 			// ToolStripItemClick's index check relies on.

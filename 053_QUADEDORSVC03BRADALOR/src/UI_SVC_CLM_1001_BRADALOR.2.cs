@@ -8,18 +8,12 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using DMS.DAL.Common;
 using QUADEDOR.SYS03;
 using QUADEDOR.SVCCommon;
 using QUADEDOR.Proxy.ClaimBillSVCProxy;
 using QUADEDOR.Proxy.SvcBaseMdaSVCProxy;
-using QUADEDOR.Proxy.SYS00SVCProxy;
-using QUADEDOR.Proxy.CP.ClaimBillSVCProxy_BRADALOR;
-using QUADEDOR.SVC03.CP.TDS;
-using QUADEDOR.Proxy.CodeMasterSVC;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.Common;
-using QUADEDOR.Proxy.StockSVCProxy;
 using QUADEDOR.Proxy.SVCFileSVCProxy;
 
 namespace QUADEDOR.SVC03.BRADALOR

@@ -5,19 +5,13 @@ using System.Drawing;
 using System.Windows.Forms;
 using SOLRIFEN.UI;
 using SOLRIFEN.UI.Common;
-using SOLRIFEN.UI.FlexCell;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Global;
-using SOLRIFEN.UI.TemplateFile;
 using QUADEDOR.Common;
 using SOLRIFEN.UI.UserControls;
-using QUADEDOR.Proxy.BillNoControlSVCProxy;
 using QUADEDOR.Proxy.SvcBaseMdaSVCProxy;
 using QUADEDOR.SVC03;
-using QUADEDOR.SVCCommon.UIBase;
 using QUADEDOR.SVCCommon;
-using QUADEDOR.SVC03.AR.Print;
-using QUADEDOR.SVC03.Claim.Print;
 
 namespace QUADEDOR.SVC03.BRADALOR
 {

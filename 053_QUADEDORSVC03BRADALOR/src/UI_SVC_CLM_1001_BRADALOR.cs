@@ -1,14 +1,7 @@
 using System.Windows.Forms;
 using SOLRIFEN.UI.UserControls;
-using DMS.Common.Message.Interface;
-using DMS.Common.Service;
 using System.ComponentModel;
-using DMS.Common;
-using QUADEDOR.DataBase.Helper;
-using QUADEDOR.Proxy.CommDataMgr;
 using System.ServiceModel;
-using QUADEDOR.Proxy.Private.MthMgr;
-using DMS.Common.Message.Entity.Sys.Login;
 
 namespace QUADEDOR.SVC03.BRADALOR
 {

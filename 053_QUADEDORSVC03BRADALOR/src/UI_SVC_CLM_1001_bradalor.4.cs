@@ -3,16 +3,12 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 
-using DMS.BusinessEntity;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using SOLRIFEN.UI.UserToolLibrary;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy.ClaimBillSVCProxy;
 using QUADEDOR.SVCCommon;
-using QUADEDOR.SVCCommon.Global;
-using QUADEDOR.SVCCommon.VehicleInformation;
 using QUADEDOR.Global;
 using QUADEDOR.SVC09;
 using SOLRIFEN.UI.Common.TDS.Global;

@@ -1,6 +1,5 @@
 using QUADEDOR.Common;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.CommonProxy;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.SVCCommon;
 using System.ComponentModel;

@@ -8,8 +8,6 @@ using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Common;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.CommonProxy;
-using QUADEDOR.Proxy.PurchaseBillProxy;
 using QUADEDOR.Proxy.ClaimBillSVCProxy;
 
 namespace QUADEDOR.SVC03.BRADALOR

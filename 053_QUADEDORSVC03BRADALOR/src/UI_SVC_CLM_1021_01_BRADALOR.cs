@@ -1,14 +1,11 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using QUADEDOR.Common.UserControls.Dgm;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using SOLRIFEN.UI.TemplateForms;
-using QUADEDOR.SVC03.BRADALOR.I18N;
-using DMS.Util;
 using SOLRIFEN.UI.Global;
 
 namespace QUADEDOR.SVC03.BRADALOR
@@ -56,8 +53,9 @@ namespace QUADEDOR.SVC03.BRADALOR
         protected override void GetButtons()
         {
             // Only Sort, Filter, GroupBy and Exit are offered; the window is read-only.
-            base.CommonButtons = new[]{ToolButton.Sort, ToolButton.Filter, ToolButton.GroupBy, ToolButton.Seperator, ToolButton.Exit
+            base.CommonButtons = new[]{ ToolButton.Filter, ToolButton.GroupCollect, ToolButton.Close
             };
+            base.SelfDefineButtons = new string[][] { new string[] { "Sort" } };
         }
 
         #endregion

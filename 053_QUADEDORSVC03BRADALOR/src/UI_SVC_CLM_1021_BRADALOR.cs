@@ -8,7 +8,6 @@ using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.TemplateForms;
-using QUADEDOR.Proxy.TimeSheetSVCProxy;
 using System.Linq;
 using QUADEDOR.SVCCommon;
 using QUADEDOR.Common;

@@ -5,13 +5,10 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.TemplateForms;
-using SOLRIFEN.UI.Tip;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
-using QUADEDOR.Proxy.ModuleProcessingProxy;
-using QUADEDOR.Proxy.MonthlyReportsProxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using SOLRIFEN.UI.Common.TDS.Global;
 
@@ -189,7 +186,7 @@ namespace QUADEDOR.SVC03.BRADALOR
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Retrieve, ToolButton.Update,ToolButton.Cancel, ToolButton.Insert, ToolButton.Copy, ToolButton.Delete, ToolButton.Detail };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Update,ToolButton.Cancel, ToolButton.Insert, ToolButton.CopyRecord, ToolButton.Delete, ToolButton.Detail };
             this.SelfDefineButtons = new string[][] { new string[] { "DetailInformation" } };
         }
 
@@ -197,7 +194,7 @@ namespace QUADEDOR.SVC03.BRADALOR
         {
             bool ret = true;
             ToolButton buttonIndex = (ToolButton)itemIndex;
-            if (buttonIndex == ToolButton.Retrieve)
+            if (buttonIndex == ToolButton.Refresh)
             {
                 ret = DoQuery();
             }

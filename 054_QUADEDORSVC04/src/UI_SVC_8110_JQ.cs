@@ -194,7 +194,7 @@ namespace QUADEDOR.SVC04
             };
             bool bResult = true;
             DataSet ds = new DataSet();
-            using (QUADEDOR.Proxy.QueryTemplate.QueryTemplateClient client = ProxyInstance.GetQueryTemplateClient())
+            using (QUADEDOR.Proxy.QueryTemplate.QueryTemplateClient client = QUADEDOR.Proxy.ProxyInstance.GetQueryTemplateClient())
             {
                 try
                 {
@@ -240,7 +240,7 @@ namespace QUADEDOR.SVC04
 
             this.nQueryID = 21231397;
             DataSet ds = new DataSet();
-            using (QUADEDOR.Proxy.QueryTemplate.QueryTemplateClient client = ProxyInstance.GetQueryTemplateClient())
+            using (QUADEDOR.Proxy.QueryTemplate.QueryTemplateClient client = QUADEDOR.Proxy.ProxyInstance.GetQueryTemplateClient())
             {
                 try
                 {
@@ -418,7 +418,7 @@ namespace QUADEDOR.SVC04
             this.txtVBlnNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVBlnNO.ControlLabel = "结算单号1";
             this.txtVBlnNO.DisplayOnly = false;
-            this.txtVBlnNO.EditMode = QUADEDOR.Common.ControlEditMode.NoEdit;
+            this.txtVBlnNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBlnNO.ErroCode = 0;
             this.txtVBlnNO.ForceLengthLimit = false;
             this.txtVBlnNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -437,7 +437,7 @@ namespace QUADEDOR.SVC04
             this.txtVBlnNO.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVBlnNO.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVBlnNO.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVBlnNO.validType = QUADEDOR.Common.ValidType.None;
+            this.txtVBlnNO.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobSvcArea
             // 
@@ -471,7 +471,7 @@ namespace QUADEDOR.SVC04
             this.txtVBillNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVBillNO.ControlLabel = "调整单号1";
             this.txtVBillNO.DisplayOnly = false;
-            this.txtVBillNO.EditMode = QUADEDOR.Common.ControlEditMode.NoEdit;
+            this.txtVBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBillNO.ErroCode = 0;
             this.txtVBillNO.ForceLengthLimit = false;
             this.txtVBillNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -490,7 +490,7 @@ namespace QUADEDOR.SVC04
             this.txtVBillNO.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVBillNO.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVBillNO.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVBillNO.validType = QUADEDOR.Common.ValidType.None;
+            this.txtVBillNO.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SVC_8110_JQ
             // 

@@ -132,16 +132,16 @@ namespace QUADEDOR.SVC04
         {
             // Running totals for the balance and import amounts; they are set up once on Load,
             // before the first query binds the grid.
-            CellExpCommon cecNBlnAmt = new CellExpCommon("NBLNAMT", CellExpCommon.eExpression.Add);
-            CellExpCommon cecNImpAmt = new CellExpCommon("NIMPAMT", CellExpCommon.eExpression.Add);
+            CellExpCommon cecNBlnAmt = new CellExpCommon("NBLNAMT", CellExpCommon.eExpression.Sum);
+            CellExpCommon cecNImpAmt = new CellExpCommon("NIMPAMT", CellExpCommon.eExpression.Sum);
             expColumns.Add(cecNBlnAmt);
             expColumns.Add(cecNImpAmt);
             this.DoQuery();
         }
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] {ToolButton.ImportBlankRow,
-                    ToolButton.ExportBlankRow,ToolButton.Close };
+            base.CommonButtons = new ToolButton[] {ToolButton.CheckAll,
+                    ToolButton.UncheckAll,ToolButton.Close };
             base.SelfDefineButtons = new String[][]{
                 new String[]{"ReCheck"}, new String[]{"Ok"}
             };
@@ -152,10 +152,10 @@ namespace QUADEDOR.SVC04
             {
                 // The stock import and export blank-row buttons are reused as check-all and
                 // uncheck-all.
-                case ToolButton.ImportBlankRow:
+                case ToolButton.CheckAll:
                     return this.DoCheckAll();
 
-                case ToolButton.ExportBlankRow:
+                case ToolButton.UncheckAll:
                     return this.DoUnCheckAll();
 
                 default:

@@ -43,7 +43,7 @@ namespace QUADEDOR.SVC09
             {
                 tb = ds.Tables[0];
                 //数据转换DataTable到对应的实体类型
-                vMasterList = new BindingList<PrintClaimMaster>(tb.ReConvert<PrintClaimMaster>());
+                vMasterList = new BindingList<PrintClaimMaster>(PublicClass.ReConvert<PrintClaimMaster>(tb));
             }
             // This array holds the same values as the first one, and tip 25744 below reuses it
             // unchanged.
@@ -53,14 +53,14 @@ namespace QUADEDOR.SVC09
             {
                 tb = ds.Tables[0];
                 //数据转换DataTable到对应的实体类型
-                stationList = new BindingList<PrintClaimStation>(tb.ReConvert<PrintClaimStation>());
+                stationList = new BindingList<PrintClaimStation>(PublicClass.ReConvert<PrintClaimStation>(tb));
             }
             ds = CommonControlSource.GetDataSourceByTipId("25744", para);
             if (ds != null && ds.Tables.Count > 0)
             {
                 tb = ds.Tables[0];
                 //数据转换DataTable到对应的实体类型
-                spaList = new BindingList<PrintClaimSpa>(tb.ReConvert<PrintClaimSpa>());
+                spaList = new BindingList<PrintClaimSpa>(PublicClass.ReConvert<PrintClaimSpa>(tb));
             }
             
         }
@@ -85,7 +85,7 @@ namespace QUADEDOR.SVC09
             if (ds != null && ds.Tables.Count > 0)
             {
                 tb = ds.Tables[0];
-                vSvcBillList = new BindingList<PrintSvcBill>(tb.ReConvert<PrintSvcBill>());
+                vSvcBillList = new BindingList<PrintSvcBill>(PublicClass.ReConvert<PrintSvcBill>(tb));
                 foreach (PrintSvcBill svcBill in vSvcBillList)
                 {
                     svcBill.DSysTime = GlobalClass.GetSysDate();
@@ -101,7 +101,7 @@ namespace QUADEDOR.SVC09
             if (ds != null && ds.Tables.Count > 0)
             {
                 tb = ds.Tables[0];
-                claimRelateDocList = new BindingList<ClaimRelateDoc>(tb.ReConvert<ClaimRelateDoc>());
+                claimRelateDocList = new BindingList<ClaimRelateDoc>(PublicClass.ReConvert<ClaimRelateDoc>(tb));
                 foreach (ClaimRelateDoc claimRelate in claimRelateDocList)
                 {
                     if (claimRelate.VBillKind == "03")
@@ -136,7 +136,7 @@ namespace QUADEDOR.SVC09
                 // whatever the caller passed in.
                 if (tb.Rows.Count>0)
                 {
-                    stationList = new BindingList<PrintClaimStation>(tb.ReConvert<PrintClaimStation>());
+                    stationList = new BindingList<PrintClaimStation>(PublicClass.ReConvert<PrintClaimStation>(tb));
                     PrintClaimStation printclaimStation = stationList[0];
                 }				
             }
@@ -146,7 +146,7 @@ namespace QUADEDOR.SVC09
             if (ds != null && ds.Tables.Count > 0)
             {
                 tb = ds.Tables[0];
-                spaList = new BindingList<PrintClaimMaintainMaterial>(tb.ReConvert<PrintClaimMaintainMaterial>());
+                spaList = new BindingList<PrintClaimMaintainMaterial>(PublicClass.ReConvert<PrintClaimMaintainMaterial>(tb));
             }
 
             // Tip 26342 takes only the claim id.
@@ -219,7 +219,7 @@ namespace QUADEDOR.SVC09
             if (ds != null && ds.Tables.Count > 0)
             {
                 tb = ds.Tables[0];
-                faultList = new BindingList<PrintClaimFault>(tb.ReConvert<PrintClaimFault>());
+                faultList = new BindingList<PrintClaimFault>(PublicClass.ReConvert<PrintClaimFault>(tb));
             }
 
         }

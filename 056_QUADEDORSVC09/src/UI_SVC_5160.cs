@@ -14,6 +14,7 @@ using Common = SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Global;
 using QUADEDOR.SVCCommon;
 using QUADEDOR.Proxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC09
 {
@@ -43,7 +44,7 @@ namespace QUADEDOR.SVC09
             dtcDSALEQ.SetDefaultValue(today, nowDate);
 
             //获取登录用户的人员信息
-            Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC person = Common.GlobalClassTDS.GetPersonRelatingOrg(loginkey.OperatorId, "B10");
+            Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC person = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(loginkey.OperatorId, "B10");
             // Only a positive person ID counts as found; zero or a negative ID falls through to
             // "5".
             if (person.NPersonID > 0)
@@ -201,18 +202,18 @@ namespace QUADEDOR.SVC09
                 this.ChangeToolStripButtonVisible(ToolButton.Submit, false);
                 this.ChangeToolStripButtonVisible(ToolButton.Close, false);
                 this.ChangeToolStripButtonVisible(ToolButton.Refresh, true);
-                this.ChangeToolStripButtonVisible(ToolButton.Restore, true);
+                this.ChangeToolStripButtonVisible("Restore", true);
                 this.ChangeToolStripButtonVisible(ToolButton.Cancel, true);
                 this.ChangeToolStripButtonVisible(ToolButton.Add, true);
                 this.ChangeToolStripButtonVisible(ToolButton.Delete, false);
-                this.ChangeToolStripButtonVisible(ToolButton.Copy, false);
-                this.ChangeToolStripButtonVisible(ToolButton.Supend, false);
-                this.ChangeToolStripButtonVisible(ToolButton.Work, false);
-                this.ChangeToolStripButtonVisible(ToolButton.Supend, false);//注销
+                this.ChangeToolStripButtonVisible(ToolButton.CopyRecord, false);
+                this.ChangeToolStripButtonVisible("Supend", false);
+                this.ChangeToolStripButtonVisible("Work", false);
+                this.ChangeToolStripButtonVisible("Supend", false);//注销
                 this.ChangeToolStripButtonVisible(ToolButton.Print, false);
                 this.ShowWorkFlowBar = false;
                 this.ChangeToolStripButtonVisible(ToolButton.Modify, true);
-                this.ChangeToolStripButtonVisible(ToolButton.Agree, true);// 确认
+                this.ChangeToolStripButtonVisible("Agree", true);// 确认
                 this.ChangeToolStripButtonVisible("File", false);
             } 
             else
@@ -222,18 +223,18 @@ namespace QUADEDOR.SVC09
                 this.ChangeToolStripButtonVisible(ToolButton.Submit, false);
                 this.ChangeToolStripButtonVisible(ToolButton.Close, false);
                 this.ChangeToolStripButtonVisible(ToolButton.Refresh, true);
-                this.ChangeToolStripButtonVisible(ToolButton.Restore, true);
+                this.ChangeToolStripButtonVisible("Restore", true);
                 this.ChangeToolStripButtonVisible(ToolButton.Cancel, true);
                 this.ChangeToolStripButtonVisible(ToolButton.Add, true);
                 this.ChangeToolStripButtonVisible(ToolButton.Delete, false);
-                this.ChangeToolStripButtonVisible(ToolButton.Copy, false);
-                this.ChangeToolStripButtonVisible(ToolButton.Supend, false);
-                this.ChangeToolStripButtonVisible(ToolButton.Work, false);
-                this.ChangeToolStripButtonVisible(ToolButton.Supend, false);//注销
+                this.ChangeToolStripButtonVisible(ToolButton.CopyRecord, false);
+                this.ChangeToolStripButtonVisible("Supend", false);
+                this.ChangeToolStripButtonVisible("Work", false);
+                this.ChangeToolStripButtonVisible("Supend", false);//注销
                 this.ChangeToolStripButtonVisible(ToolButton.Print, false);
                 this.ShowWorkFlowBar = false;
                 this.ChangeToolStripButtonVisible(ToolButton.Modify, false);
-                this.ChangeToolStripButtonVisible(ToolButton.Agree, false);// 确认
+                this.ChangeToolStripButtonVisible("Agree", false);// 确认
                 this.ChangeToolStripButtonVisible("File", true);
             }
         }
@@ -624,7 +625,7 @@ namespace QUADEDOR.SVC09
             this.nuSALMILEQ.TabIndex = 11;
             this.nuSALMILEQ.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nuSALMILEQ.ThousandSeparator = false;
-            this.nuSALMILEQ.validType = SOLRIFEN.UI.UserControls.ValidType.Qty;
+            this.nuSALMILEQ.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // nuTWOSALMILEQ
             // 
@@ -655,7 +656,7 @@ namespace QUADEDOR.SVC09
             this.nuTWOSALMILEQ.TabIndex = 12;
             this.nuTWOSALMILEQ.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nuTWOSALMILEQ.ThousandSeparator = false;
-            this.nuTWOSALMILEQ.validType = SOLRIFEN.UI.UserControls.ValidType.Qty;
+            this.nuTWOSALMILEQ.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dtcDSALEQ
             // 

@@ -210,17 +210,17 @@ namespace QUADEDOR.SVC09
 			// shows record navigation and pictures.
 			if (this.tabSTDP.SelectedTab == this.tapSTDPBrowse)
 			{
-				base.ChangeToolStripButtonVisible(ToolButton.ADD, false);
-				base.ChangeToolStripButtonVisible(ToolButton.MODIFY, false);
-				base.ChangeToolStripButtonVisible(ToolButton.DELETE, false);
+				base.ChangeToolStripButtonVisible(ToolButton.Add, false);
+				base.ChangeToolStripButtonVisible(ToolButton.Modify, false);
+				base.ChangeToolStripButtonVisible(ToolButton.Delete, false);
 				base.ChangeToolStripButtonVisible(ToolButton.Save, false);
 				base.ChangeToolStripButtonVisible("Picture", false);
 				base.ChangeToolStripButtonVisible(ToolButton.Refresh, true);
-				base.ChangeToolStripButtonVisible(ToolButton.BROWSE, true);
+				base.ChangeToolStripButtonVisible("BROWSE", true);
 				base.ChangeToolStripButtonVisible("PrevRecord", false);
 				base.ChangeToolStripButtonVisible("NextRecord", false);
-				base.ChangeToolStripButtonVisible(ToolButton.FIRST, false);
-				base.ChangeToolStripButtonVisible(ToolButton.END, false);
+				base.ChangeToolStripButtonVisible("FIRST", false);
+				base.ChangeToolStripButtonVisible("END", false);
 				base.ChangeToolStripButtonVisible("commit", false);
 				base.ChangeToolStripButtonVisible("Audit", false);
 				base.ChangeToolStripButtonVisible("Return", false);
@@ -228,15 +228,15 @@ namespace QUADEDOR.SVC09
 				base.ChangeToolStripButtonVisible("AuditCancel", false);
 				base.ChangeToolStripButtonVisible("CancelCommit", false);
 				base.ChangeToolStripButtonVisible("RepairRecord", false);
-				base.ChangeToolStripButtonVisible(ToolButton.RECORDENTER, true);
+				base.ChangeToolStripButtonVisible("RECORDENTER", true);
 				return;
 			}
 			base.ChangeToolStripButtonVisible("PrevRecord", true);
 			base.ChangeToolStripButtonVisible("NextRecord", true);
-			base.ChangeToolStripButtonVisible(ToolButton.FIRST, true);
-			base.ChangeToolStripButtonVisible(ToolButton.END, true);
+			base.ChangeToolStripButtonVisible("FIRST", true);
+			base.ChangeToolStripButtonVisible("END", true);
 			base.ChangeToolStripButtonVisible("Picture", true);
-			base.ChangeToolStripButtonVisible(ToolButton.RECORDENTER, false);
+			base.ChangeToolStripButtonVisible("RECORDENTER", false);
 		}
 
 		protected override bool DoPicture()

@@ -497,7 +497,7 @@ namespace QUADEDOR.SVC09
             //状态
 
             //绑定状态
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.SolnoNor)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
                 ((ComboBoxCommonControl)ctrlState).FilterString = " vitemcode not in ('90','00')";
             else
                 ((ComboBoxCommonControl)ctrlState).FilterString = " vitemcode not in ('90','00','05')";
@@ -1034,7 +1034,7 @@ namespace QUADEDOR.SVC09
             // Single and batch claim form printing is hidden for the RalnotraIE and SolnoNor
             // customer groups.
             if ( QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.FAWIE 
-                || QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.SolnoNor)
+                || QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
             {
                 this.ChangeToolStripButtonVisible("PrintServiceBill", false);
                 this.ChangeToolStripButtonVisible("BatchPrintServiceBill", false);
@@ -1066,7 +1066,7 @@ namespace QUADEDOR.SVC09
                 }
             }
             // The claim summary button exists only for the Lanromex customer group.
-            if ((QUADEDOR.Global.RunTimeInformation.CustGroupFlag != QUADEDOR.Global.CustGroup.Lanromex))
+            if ((QUADEDOR.Global.RunTimeInformation.CustGroupFlag != QUADEDOR.Global.CustGroup.Unknown))
             {
                 this.ChangeToolStripButtonVisible("ClmSum", false);
             }
@@ -1190,7 +1190,7 @@ namespace QUADEDOR.SVC09
                     UI_SVC_9001_GM form = new UI_SVC_9001_GM(nid);
                     this.PopUpForm(form);
                 }
-                else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.SolnoNor)
+                else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
                 {
                     UI_SVC_9001_JQ form = new UI_SVC_9001_JQ(nid,hisDlrCode);
                     this.PopUpForm(form);

@@ -5,7 +5,7 @@ namespace QUADEDOR.SVC09
         /// <summary>
         /// 设计器变量。
         /// </summary>
-        private System.ComponentModel.IContainer components = null;
+        // components is declared in UI_SVC_9001_IE.Designer.cs
 
         #region Windows 窗体设计器生成的代码
 
@@ -1037,7 +1037,7 @@ namespace QUADEDOR.SVC09
             this.dgvClaimAppliation.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
             this.dgvClaimAppliation.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvClaimAppliation.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvClaimAppliation.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Editable;
+            this.dgvClaimAppliation.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvClaimAppliation.HideColumnsUndefinedInDataObject = true;
             this.dgvClaimAppliation.IfHideZero = false;
             this.dgvClaimAppliation.IsShowRowNumber = true;
@@ -1053,7 +1053,7 @@ namespace QUADEDOR.SVC09
             this.dgvClaimAppliation.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvClaimAppliation.ShieldValueChange = false;
             this.dgvClaimAppliation.Size = new System.Drawing.Size(43, 26);
-            this.dgvClaimAppliation.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Show;
+            this.dgvClaimAppliation.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvClaimAppliation.TabIndex = 94;
             this.dgvClaimAppliation.TabStop = false;
             this.dgvClaimAppliation.Visible = false;
@@ -1619,7 +1619,7 @@ namespace QUADEDOR.SVC09
             this.cobSvcArea.ControlLabel = "服务域1";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEditable;
+            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 80;
             this.cobSvcArea.LanguageColumn = "NSVCAREA";
@@ -1651,7 +1651,7 @@ namespace QUADEDOR.SVC09
             this.numSpaMile.ControlLabel = "行驶里程1";
             this.numSpaMile.DecimalPlaces = 0;
             this.numSpaMile.DisplayOnly = false;
-            this.numSpaMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEditable;
+            this.numSpaMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numSpaMile.ErroCode = 0;
             this.numSpaMile.LabelWidth = 80;
             this.numSpaMile.LanguageColumn = "NSPAMILE";
@@ -1683,7 +1683,7 @@ namespace QUADEDOR.SVC09
             this.dtcSpaSale.ControlLabel = "备件零售日期1";
             this.dtcSpaSale.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtcSpaSale.DisplayOnly = false;
-            this.dtcSpaSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEditable;
+            this.dtcSpaSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcSpaSale.ErroCode = 0;
             this.dtcSpaSale.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtcSpaSale.LabelWidth = 70;
@@ -1772,7 +1772,7 @@ namespace QUADEDOR.SVC09
             this.dgvClaimRelateDoc.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvClaimRelateDoc.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvClaimRelateDoc.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvClaimRelateDoc.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Editable;
+            this.dgvClaimRelateDoc.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvClaimRelateDoc.HideColumnsUndefinedInDataObject = true;
             this.dgvClaimRelateDoc.IfHideZero = false;
             this.dgvClaimRelateDoc.IsShowRowNumber = true;
@@ -1788,7 +1788,7 @@ namespace QUADEDOR.SVC09
             this.dgvClaimRelateDoc.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvClaimRelateDoc.ShieldValueChange = false;
             this.dgvClaimRelateDoc.Size = new System.Drawing.Size(347, 60);
-            this.dgvClaimRelateDoc.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Show;
+            this.dgvClaimRelateDoc.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvClaimRelateDoc.TabIndex = 0;
             // 
             // txtAdtRemark
@@ -1955,7 +1955,7 @@ namespace QUADEDOR.SVC09
             this.qsClmType.ControlDataCol = "NCLMTYPE|vClmTypeName|vClmType";
             this.qsClmType.ControlLabel = "索赔类型1";
             this.qsClmType.DisplayOnly = false;
-            this.qsClmType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEditable;
+            this.qsClmType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsClmType.ErroCode = 0;
             this.qsClmType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsClmType.IsShowError = true;
@@ -2100,7 +2100,7 @@ namespace QUADEDOR.SVC09
             this.dgvClaimMaintainMaterial.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvClaimMaintainMaterial.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvClaimMaintainMaterial.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvClaimMaintainMaterial.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Editable;
+            this.dgvClaimMaintainMaterial.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvClaimMaintainMaterial.HideColumnsUndefinedInDataObject = true;
             this.dgvClaimMaintainMaterial.IfHideZero = false;
             this.dgvClaimMaintainMaterial.IsShowRowNumber = true;
@@ -2116,7 +2116,7 @@ namespace QUADEDOR.SVC09
             this.dgvClaimMaintainMaterial.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvClaimMaintainMaterial.ShieldValueChange = false;
             this.dgvClaimMaintainMaterial.Size = new System.Drawing.Size(980, 144);
-            this.dgvClaimMaintainMaterial.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Show;
+            this.dgvClaimMaintainMaterial.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvClaimMaintainMaterial.TabIndex = 0;
             // 
             // spcLeftRight2
@@ -2159,7 +2159,7 @@ namespace QUADEDOR.SVC09
             this.dgvClaimMaintainStation.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvClaimMaintainStation.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvClaimMaintainStation.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvClaimMaintainStation.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Editable;
+            this.dgvClaimMaintainStation.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvClaimMaintainStation.HideColumnsUndefinedInDataObject = true;
             this.dgvClaimMaintainStation.IfHideZero = false;
             this.dgvClaimMaintainStation.IsShowRowNumber = true;
@@ -2175,7 +2175,7 @@ namespace QUADEDOR.SVC09
             this.dgvClaimMaintainStation.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvClaimMaintainStation.ShieldValueChange = false;
             this.dgvClaimMaintainStation.Size = new System.Drawing.Size(542, 226);
-            this.dgvClaimMaintainStation.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Show;
+            this.dgvClaimMaintainStation.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvClaimMaintainStation.TabIndex = 0;
             // 
             // gpbClaimFault
@@ -2253,7 +2253,7 @@ namespace QUADEDOR.SVC09
             this.dgvClaimFault.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle14;
             this.dgvClaimFault.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvClaimFault.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvClaimFault.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Editable;
+            this.dgvClaimFault.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvClaimFault.HideColumnsUndefinedInDataObject = true;
             this.dgvClaimFault.IfHideZero = false;
             this.dgvClaimFault.IsShowRowNumber = true;
@@ -2269,7 +2269,7 @@ namespace QUADEDOR.SVC09
             this.dgvClaimFault.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvClaimFault.ShieldValueChange = false;
             this.dgvClaimFault.Size = new System.Drawing.Size(43, 26);
-            this.dgvClaimFault.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Show;
+            this.dgvClaimFault.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvClaimFault.TabIndex = 61;
             this.dgvClaimFault.TabStop = false;
             this.dgvClaimFault.Visible = false;
@@ -2713,7 +2713,7 @@ namespace QUADEDOR.SVC09
             this.dgvClaimCharge.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvClaimCharge.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvClaimCharge.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvClaimCharge.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Editable;
+            this.dgvClaimCharge.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvClaimCharge.HideColumnsUndefinedInDataObject = true;
             this.dgvClaimCharge.IfHideZero = false;
             this.dgvClaimCharge.IsShowRowNumber = true;
@@ -2729,7 +2729,7 @@ namespace QUADEDOR.SVC09
             this.dgvClaimCharge.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvClaimCharge.ShieldValueChange = false;
             this.dgvClaimCharge.Size = new System.Drawing.Size(544, 60);
-            this.dgvClaimCharge.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.Show;
+            this.dgvClaimCharge.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvClaimCharge.TabIndex = 0;
             // 
             // UI_SVC_9001_IE

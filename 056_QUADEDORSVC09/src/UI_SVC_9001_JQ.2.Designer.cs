@@ -202,7 +202,7 @@ namespace QUADEDOR.SVC09
 			this.numAddItionalCost.ControlLabel = "附加费1";
 			this.numAddItionalCost.DecimalPlaces = 2;
 			this.numAddItionalCost.DisplayOnly = false;
-			this.numAddItionalCost.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ShowMode;
+			this.numAddItionalCost.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.numAddItionalCost.ErroCode = 0;
 			this.numAddItionalCost.LabelWidth = 50;
 			this.numAddItionalCost.LanguageColumn = "nAddItionalCost";
@@ -226,7 +226,7 @@ namespace QUADEDOR.SVC09
 			this.numAddItionalCost.TabStop = false;
 			this.numAddItionalCost.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.numAddItionalCost.ThousandSeparator = false;
-			this.numAddItionalCost.validType = SOLRIFEN.UI.UserControls.ValidType.ValueValid;
+			this.numAddItionalCost.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			this.numAddItionalCost.Visible = false;
 			// 
 			// numMaterialCost
@@ -236,7 +236,7 @@ namespace QUADEDOR.SVC09
 			this.numMaterialCost.ControlLabel = "材料费1";
 			this.numMaterialCost.DecimalPlaces = 2;
 			this.numMaterialCost.DisplayOnly = false;
-			this.numMaterialCost.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ShowMode;
+			this.numMaterialCost.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.numMaterialCost.ErroCode = 0;
 			this.numMaterialCost.LabelWidth = 50;
 			this.numMaterialCost.LanguageColumn = "nMaterialCost";
@@ -260,7 +260,7 @@ namespace QUADEDOR.SVC09
 			this.numMaterialCost.TabStop = false;
 			this.numMaterialCost.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.numMaterialCost.ThousandSeparator = false;
-			this.numMaterialCost.validType = SOLRIFEN.UI.UserControls.ValidType.ValueValid;
+			this.numMaterialCost.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			this.numMaterialCost.Visible = false;
 			// 
 			// numMaintainCost
@@ -270,7 +270,7 @@ namespace QUADEDOR.SVC09
 			this.numMaintainCost.ControlLabel = "工时费1";
 			this.numMaintainCost.DecimalPlaces = 2;
 			this.numMaintainCost.DisplayOnly = false;
-			this.numMaintainCost.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ShowMode;
+			this.numMaintainCost.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.numMaintainCost.ErroCode = 0;
 			this.numMaintainCost.LabelWidth = 50;
 			this.numMaintainCost.LanguageColumn = "nMaintainCost";
@@ -294,7 +294,7 @@ namespace QUADEDOR.SVC09
 			this.numMaintainCost.TabStop = false;
 			this.numMaintainCost.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.numMaintainCost.ThousandSeparator = false;
-			this.numMaintainCost.validType = SOLRIFEN.UI.UserControls.ValidType.ValueValid;
+			this.numMaintainCost.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			this.numMaintainCost.Visible = false;
 			// 
 			// spcTopDown
@@ -409,7 +409,7 @@ namespace QUADEDOR.SVC09
 			this.txtvVehicleClass.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.txtvVehicleClass.ControlLabel = "车辆用途1";
 			this.txtvVehicleClass.DisplayOnly = false;
-			this.txtvVehicleClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ShowMode;
+			this.txtvVehicleClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.txtvVehicleClass.ErroCode = 0;
 			this.txtvVehicleClass.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtvVehicleClass.LabelWidth = 80;
@@ -436,7 +436,7 @@ namespace QUADEDOR.SVC09
 			this.txtSvcAreaName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.txtSvcAreaName.ControlLabel = "服务域1";
 			this.txtSvcAreaName.DisplayOnly = false;
-			this.txtSvcAreaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ShowMode;
+			this.txtSvcAreaName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.txtSvcAreaName.ErroCode = 0;
 			this.txtSvcAreaName.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtSvcAreaName.LabelWidth = 80;
@@ -462,7 +462,7 @@ namespace QUADEDOR.SVC09
 			this.txtAdtRemark.ControlDataCol = "vAdtRemark";
 			this.txtAdtRemark.ControlLabel = "审核备注1";
 			this.txtAdtRemark.DisplayOnly = false;
-			this.txtAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ShowMode;
+			this.txtAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.txtAdtRemark.ErroCode = 0;
 			this.txtAdtRemark.ForceLengthLimit = false;
 			this.txtAdtRemark.LabelWidth = 80;
@@ -476,7 +476,7 @@ namespace QUADEDOR.SVC09
 			this.txtAdtRemark.Size = new System.Drawing.Size(344, 52);
 			this.txtAdtRemark.TabIndex = 48;
 			this.txtAdtRemark.TabStop = false;
-			this.txtAdtRemark.validType = SOLRIFEN.UI.UserControls.ValidType.EntityValid;
+			this.txtAdtRemark.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// dateTimeControl1
 			// 
@@ -484,7 +484,7 @@ namespace QUADEDOR.SVC09
 			this.dateTimeControl1.ControlDataCol = "dAdt";
 			this.dateTimeControl1.ControlLabel = "审核日期1";
 			this.dateTimeControl1.DisplayOnly = false;
-			this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ShowMode;
+			this.dateTimeControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.dateTimeControl1.ErroCode = 0;
 			this.dateTimeControl1.Format = System.Windows.Forms.DateTimePickerFormat.Long;
 			this.dateTimeControl1.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -500,7 +500,7 @@ namespace QUADEDOR.SVC09
 			this.dateTimeControl1.Size = new System.Drawing.Size(196, 27);
 			this.dateTimeControl1.TabIndex = 67;
 			this.dateTimeControl1.TabStop = false;
-			this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DateValid;
+			this.dateTimeControl1.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 			// 
 			// textBoxControl1
 			// 
@@ -509,7 +509,7 @@ namespace QUADEDOR.SVC09
 			this.textBoxControl1.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.textBoxControl1.ControlLabel = "审核人1";
 			this.textBoxControl1.DisplayOnly = false;
-			this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ShowMode;
+			this.textBoxControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.textBoxControl1.ErroCode = 0;
 			this.textBoxControl1.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.textBoxControl1.LabelWidth = 80;
@@ -535,7 +535,7 @@ namespace QUADEDOR.SVC09
 			this.dtcUploadBegin.ControlDataCol = "DUpLoad";
 			this.dtcUploadBegin.ControlLabel = "提交日期1";
 			this.dtcUploadBegin.DisplayOnly = false;
-			this.dtcUploadBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ShowMode;
+			this.dtcUploadBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.dtcUploadBegin.ErroCode = 0;
 			this.dtcUploadBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
 			this.dtcUploadBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -550,7 +550,7 @@ namespace QUADEDOR.SVC09
 			this.dtcUploadBegin.Size = new System.Drawing.Size(199, 27);
 			this.dtcUploadBegin.TabIndex = 34;
 			this.dtcUploadBegin.TabStop = false;
-			this.dtcUploadBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateValid;
+			this.dtcUploadBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 			// 
 			// qsBrch
 			// 
@@ -559,7 +559,7 @@ namespace QUADEDOR.SVC09
 			this.qsBrch.ControlDataCol = "NBrch|VBrchName|VBrch";
 			this.qsBrch.ControlLabel = "网点1";
 			this.qsBrch.DisplayOnly = false;
-			this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ShowMode;
+			this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.qsBrch.ErroCode = 0;
 			this.qsBrch.ImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.qsBrch.IsShowError = true;
@@ -576,7 +576,7 @@ namespace QUADEDOR.SVC09
 			this.qsBrch.SubordinateLength = 195;
 			this.qsBrch.TabIndex = 11;
 			this.qsBrch.TabStop = false;
-			this.qsBrch.validType = SOLRIFEN.UI.UserControls.ValidType.EntityValid;
+			this.qsBrch.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// qsDlr
 			// 
@@ -585,7 +585,7 @@ namespace QUADEDOR.SVC09
 			this.qsDlr.ControlDataCol = "NDLR|VDlrName|VDLR";
 			this.qsDlr.ControlLabel = "服务站1";
 			this.qsDlr.DisplayOnly = false;
-			this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ShowMode;
+			this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.qsDlr.ErroCode = 0;
 			this.qsDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.qsDlr.IsShowError = true;
@@ -602,7 +602,7 @@ namespace QUADEDOR.SVC09
 			this.qsDlr.SubordinateLength = 195;
 			this.qsDlr.TabIndex = 7;
 			this.qsDlr.TabStop = false;
-			this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.EntityValid;
+			this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// txtVin
 			// 
@@ -611,7 +611,7 @@ namespace QUADEDOR.SVC09
 			this.txtVin.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.txtVin.ControlLabel = "VIN码1";
 			this.txtVin.DisplayOnly = false;
-			this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ShowMode;
+			this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.txtVin.ErroCode = 0;
 			this.txtVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtVin.LabelWidth = 80;
@@ -638,7 +638,7 @@ namespace QUADEDOR.SVC09
 			this.txtEngineNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.txtEngineNO.ControlLabel = "发动机号1";
 			this.txtEngineNO.DisplayOnly = false;
-			this.txtEngineNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ShowMode;
+			this.txtEngineNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.txtEngineNO.ErroCode = 0;
 			this.txtEngineNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtEngineNO.LabelWidth = 80;
@@ -665,7 +665,7 @@ namespace QUADEDOR.SVC09
 			this.txtGearBoxNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.txtGearBoxNO.ControlLabel = "变速箱号1";
 			this.txtGearBoxNO.DisplayOnly = false;
-			this.txtGearBoxNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ShowMode;
+			this.txtGearBoxNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.txtGearBoxNO.ErroCode = 0;
 			this.txtGearBoxNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtGearBoxNO.LabelWidth = 80;
@@ -692,7 +692,7 @@ namespace QUADEDOR.SVC09
 			this.txtLicense.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.txtLicense.ControlLabel = "牌照号1";
 			this.txtLicense.DisplayOnly = false;
-			this.txtLicense.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ShowMode;
+			this.txtLicense.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.txtLicense.ErroCode = 0;
 			this.txtLicense.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtLicense.LabelWidth = 80;
@@ -719,7 +719,7 @@ namespace QUADEDOR.SVC09
 			this.txtSalType.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.txtSalType.ControlLabel = "销售型号1";
 			this.txtSalType.DisplayOnly = false;
-			this.txtSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ShowMode;
+			this.txtSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.txtSalType.ErroCode = 0;
 			this.txtSalType.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtSalType.LabelWidth = 80;
@@ -746,7 +746,7 @@ namespace QUADEDOR.SVC09
 			this.txtBrand.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.txtBrand.ControlLabel = "品牌1";
 			this.txtBrand.DisplayOnly = false;
-			this.txtBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ShowMode;
+			this.txtBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.txtBrand.ErroCode = 0;
 			this.txtBrand.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtBrand.LabelWidth = 80;
@@ -773,7 +773,7 @@ namespace QUADEDOR.SVC09
 			this.txtLinkman.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.txtLinkman.ControlLabel = "联系人1";
 			this.txtLinkman.DisplayOnly = false;
-			this.txtLinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ShowMode;
+			this.txtLinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.txtLinkman.ErroCode = 0;
 			this.txtLinkman.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtLinkman.LabelWidth = 80;
@@ -800,7 +800,7 @@ namespace QUADEDOR.SVC09
 			this.txtTel.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.txtTel.ControlLabel = "固定电话1";
 			this.txtTel.DisplayOnly = false;
-			this.txtTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ShowMode;
+			this.txtTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.txtTel.ErroCode = 0;
 			this.txtTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtTel.LabelWidth = 80;
@@ -827,7 +827,7 @@ namespace QUADEDOR.SVC09
 			this.txtStatus.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.txtStatus.ControlLabel = "单据状态1";
 			this.txtStatus.DisplayOnly = false;
-			this.txtStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ShowMode;
+			this.txtStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.txtStatus.ErroCode = 0;
 			this.txtStatus.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtStatus.LabelWidth = 80;
@@ -854,7 +854,7 @@ namespace QUADEDOR.SVC09
 			this.txtClmNO.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.txtClmNO.ControlLabel = "索赔单号1";
 			this.txtClmNO.DisplayOnly = false;
-			this.txtClmNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ShowMode;
+			this.txtClmNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.txtClmNO.ErroCode = 0;
 			this.txtClmNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtClmNO.LabelWidth = 80;
@@ -881,7 +881,7 @@ namespace QUADEDOR.SVC09
 			this.qsClmType.ControlDataCol = "NCLMTYPE|vClmTypeName|vClmType";
 			this.qsClmType.ControlLabel = "索赔类型1";
 			this.qsClmType.DisplayOnly = false;
-			this.qsClmType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnlyButNotSetValue;
+			this.qsClmType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.qsClmType.ErroCode = 0;
 			this.qsClmType.ImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.qsClmType.IsShowError = true;
@@ -899,7 +899,7 @@ namespace QUADEDOR.SVC09
 			this.qsClmType.SubordinateLength = 120;
 			this.qsClmType.TabIndex = 4;
 			this.qsClmType.TabStop = false;
-			this.qsClmType.validType = SOLRIFEN.UI.UserControls.ValidType.EntityValid;
+			this.qsClmType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// txtSendTel
 			// 
@@ -908,7 +908,7 @@ namespace QUADEDOR.SVC09
 			this.txtSendTel.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.txtSendTel.ControlLabel = "送修人电话1";
 			this.txtSendTel.DisplayOnly = false;
-			this.txtSendTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ShowMode;
+			this.txtSendTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.txtSendTel.ErroCode = 0;
 			this.txtSendTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtSendTel.LabelWidth = 80;
@@ -935,7 +935,7 @@ namespace QUADEDOR.SVC09
 			this.txtSender.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.txtSender.ControlLabel = "送修人1";
 			this.txtSender.DisplayOnly = false;
-			this.txtSender.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ShowMode;
+			this.txtSender.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.txtSender.ErroCode = 0;
 			this.txtSender.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtSender.LabelWidth = 80;
@@ -962,7 +962,7 @@ namespace QUADEDOR.SVC09
 			this.txtDLRRemark.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.txtDLRRemark.ControlLabel = "服务站备注1";
 			this.txtDLRRemark.DisplayOnly = false;
-			this.txtDLRRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ShowMode;
+			this.txtDLRRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.txtDLRRemark.ErroCode = 0;
 			this.txtDLRRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtDLRRemark.LabelWidth = 80;
@@ -989,7 +989,7 @@ namespace QUADEDOR.SVC09
 			this.numNUNTREADTIME.ControlLabel = "撤回次数1";
 			this.numNUNTREADTIME.DecimalPlaces = 0;
 			this.numNUNTREADTIME.DisplayOnly = false;
-			this.numNUNTREADTIME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ShowMode;
+			this.numNUNTREADTIME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.numNUNTREADTIME.ErroCode = 0;
 			this.numNUNTREADTIME.LabelWidth = 80;
 			this.numNUNTREADTIME.LanguageColumn = "NUNTREADTIME";
@@ -1012,7 +1012,7 @@ namespace QUADEDOR.SVC09
 			this.numNUNTREADTIME.TabStop = false;
 			this.numNUNTREADTIME.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.numNUNTREADTIME.ThousandSeparator = false;
-			this.numNUNTREADTIME.validType = SOLRIFEN.UI.UserControls.ValidType.ValueValid;
+			this.numNUNTREADTIME.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// cobVAdtName
 			// 
@@ -1024,7 +1024,7 @@ namespace QUADEDOR.SVC09
 			this.cobVAdtName.ControlLabel = "审核说明1";
 			this.cobVAdtName.DisplayOnly = false;
 			this.cobVAdtName.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			this.cobVAdtName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ShowMode;
+			this.cobVAdtName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.cobVAdtName.ErroCode = 0;
 			this.cobVAdtName.LabelWidth = 80;
 			this.cobVAdtName.LanguageColumn = "VAdtName";
@@ -1037,7 +1037,7 @@ namespace QUADEDOR.SVC09
 			this.cobVAdtName.Size = new System.Drawing.Size(345, 27);
 			this.cobVAdtName.TabIndex = 43;
 			this.cobVAdtName.TabStop = false;
-			this.cobVAdtName.validType = SOLRIFEN.UI.UserControls.ValidType.EntityValid;
+			this.cobVAdtName.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// gbBillInfo
 			// 
@@ -1057,7 +1057,7 @@ namespace QUADEDOR.SVC09
 			this.chkReadCard.ControlDataCol = "";
 			this.chkReadCard.ControlLabel = "读卡1";
 			this.chkReadCard.DisplayOnly = false;
-			this.chkReadCard.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ShowMode;
+			this.chkReadCard.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.chkReadCard.ErroCode = 0;
 			this.chkReadCard.LabelLeft = true;
 			this.chkReadCard.LabelWidth = 60;
@@ -1070,7 +1070,7 @@ namespace QUADEDOR.SVC09
 			this.chkReadCard.Size = new System.Drawing.Size(80, 27);
 			this.chkReadCard.TabIndex = 54;
 			this.chkReadCard.TabStop = false;
-			this.chkReadCard.validType = SOLRIFEN.UI.UserControls.ValidType.EntityValid;
+			this.chkReadCard.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// label1
 			// 
@@ -1089,7 +1089,7 @@ namespace QUADEDOR.SVC09
 			this.txtProdStatus.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.txtProdStatus.ControlLabel = "产品状态描述1";
 			this.txtProdStatus.DisplayOnly = false;
-			this.txtProdStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ShowMode;
+			this.txtProdStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.txtProdStatus.ErroCode = 0;
 			this.txtProdStatus.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtProdStatus.LabelWidth = 80;
@@ -1116,7 +1116,7 @@ namespace QUADEDOR.SVC09
 			this.txtNegativeHour.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.txtNegativeHour.ControlLabel = "减扣工时1";
 			this.txtNegativeHour.DisplayOnly = false;
-			this.txtNegativeHour.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ShowMode;
+			this.txtNegativeHour.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.txtNegativeHour.ErroCode = 0;
 			this.txtNegativeHour.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtNegativeHour.LabelWidth = 80;
@@ -1143,7 +1143,7 @@ namespace QUADEDOR.SVC09
 			this.txtVDEALERTEL.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.txtVDEALERTEL.ControlLabel = "服务站电话1";
 			this.txtVDEALERTEL.DisplayOnly = false;
-			this.txtVDEALERTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ShowMode;
+			this.txtVDEALERTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.txtVDEALERTEL.ErroCode = 0;
 			this.txtVDEALERTEL.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtVDEALERTEL.LabelWidth = 80;
@@ -1169,7 +1169,7 @@ namespace QUADEDOR.SVC09
 			this.dtcSale.ControlDataCol = "DSale";
 			this.dtcSale.ControlLabel = "销售日期1";
 			this.dtcSale.DisplayOnly = false;
-			this.dtcSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ShowMode;
+			this.dtcSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.dtcSale.ErroCode = 0;
 			this.dtcSale.Format = System.Windows.Forms.DateTimePickerFormat.Long;
 			this.dtcSale.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1185,7 +1185,7 @@ namespace QUADEDOR.SVC09
 			this.dtcSale.Size = new System.Drawing.Size(196, 27);
 			this.dtcSale.TabIndex = 19;
 			this.dtcSale.TabStop = false;
-			this.dtcSale.validType = SOLRIFEN.UI.UserControls.ValidType.DateValid;
+			this.dtcSale.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 			// 
 			// dtcRepair
 			// 
@@ -1194,7 +1194,7 @@ namespace QUADEDOR.SVC09
 			this.dtcRepair.ControlLabel = "送修时间1";
 			this.dtcRepair.CustomFormat = "yyyy-MM-dd HH:mm:ss";
 			this.dtcRepair.DisplayOnly = false;
-			this.dtcRepair.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ShowMode;
+			this.dtcRepair.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.dtcRepair.ErroCode = 0;
 			this.dtcRepair.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.dtcRepair.LabelWidth = 70;
@@ -1209,7 +1209,7 @@ namespace QUADEDOR.SVC09
 			this.dtcRepair.Size = new System.Drawing.Size(186, 27);
 			this.dtcRepair.TabIndex = 13;
 			this.dtcRepair.TabStop = false;
-			this.dtcRepair.validType = SOLRIFEN.UI.UserControls.ValidType.DateValid;
+			this.dtcRepair.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 			// 
 			// txtPostCode
 			// 
@@ -1218,7 +1218,7 @@ namespace QUADEDOR.SVC09
 			this.txtPostCode.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.txtPostCode.ControlLabel = "邮编1";
 			this.txtPostCode.DisplayOnly = false;
-			this.txtPostCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ShowMode;
+			this.txtPostCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.txtPostCode.ErroCode = 0;
 			this.txtPostCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtPostCode.LabelWidth = 80;
@@ -1245,7 +1245,7 @@ namespace QUADEDOR.SVC09
 			this.numMile.ControlLabel = "行驶里程1";
 			this.numMile.DecimalPlaces = 0;
 			this.numMile.DisplayOnly = false;
-			this.numMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ShowMode;
+			this.numMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.numMile.ErroCode = 0;
 			this.numMile.LabelWidth = 80;
 			this.numMile.LanguageColumn = "nMile";
@@ -1268,7 +1268,7 @@ namespace QUADEDOR.SVC09
 			this.numMile.TabStop = false;
 			this.numMile.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.numMile.ThousandSeparator = true;
-			this.numMile.validType = SOLRIFEN.UI.UserControls.ValidType.ValueValid;
+			this.numMile.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// lbKm
 			// 
@@ -1286,7 +1286,7 @@ namespace QUADEDOR.SVC09
 			this.dtcProd.ControlDataCol = "DProd";
 			this.dtcProd.ControlLabel = "生产日期1";
 			this.dtcProd.DisplayOnly = false;
-			this.dtcProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ShowMode;
+			this.dtcProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.dtcProd.ErroCode = 0;
 			this.dtcProd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
 			this.dtcProd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1302,7 +1302,7 @@ namespace QUADEDOR.SVC09
 			this.dtcProd.Size = new System.Drawing.Size(196, 27);
 			this.dtcProd.TabIndex = 12;
 			this.dtcProd.TabStop = false;
-			this.dtcProd.validType = SOLRIFEN.UI.UserControls.ValidType.DateValid;
+			this.dtcProd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 			// 
 			// txtCstmName
 			// 
@@ -1311,7 +1311,7 @@ namespace QUADEDOR.SVC09
 			this.txtCstmName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.txtCstmName.ControlLabel = "客户名称1";
 			this.txtCstmName.DisplayOnly = false;
-			this.txtCstmName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ShowMode;
+			this.txtCstmName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.txtCstmName.ErroCode = 0;
 			this.txtCstmName.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtCstmName.LabelWidth = 80;
@@ -1338,7 +1338,7 @@ namespace QUADEDOR.SVC09
 			this.txtCstmAddr.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.txtCstmAddr.ControlLabel = "客户地址1";
 			this.txtCstmAddr.DisplayOnly = false;
-			this.txtCstmAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ShowMode;
+			this.txtCstmAddr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.txtCstmAddr.ErroCode = 0;
 			this.txtCstmAddr.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtCstmAddr.LabelWidth = 80;
@@ -1365,7 +1365,7 @@ namespace QUADEDOR.SVC09
 			this.txtMobile.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.txtMobile.ControlLabel = "移动电话1";
 			this.txtMobile.DisplayOnly = false;
-			this.txtMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ShowMode;
+			this.txtMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.txtMobile.ErroCode = 0;
 			this.txtMobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtMobile.LabelWidth = 80;
@@ -1392,7 +1392,7 @@ namespace QUADEDOR.SVC09
 			this.txtSendMobile.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.txtSendMobile.ControlLabel = "送修人移动电话1";
 			this.txtSendMobile.DisplayOnly = false;
-			this.txtSendMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ShowMode;
+			this.txtSendMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.txtSendMobile.ErroCode = 0;
 			this.txtSendMobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtSendMobile.LabelWidth = 80;
@@ -1419,7 +1419,7 @@ namespace QUADEDOR.SVC09
 			this.dtcSpaSale.ControlLabel = "备件零售日期1";
 			this.dtcSpaSale.CustomFormat = "yyyy-MM-dd HH:mm:ss";
 			this.dtcSpaSale.DisplayOnly = false;
-			this.dtcSpaSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnlyButNotSetValue;
+			this.dtcSpaSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.dtcSpaSale.ErroCode = 0;
 			this.dtcSpaSale.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.dtcSpaSale.LabelWidth = 70;
@@ -1434,7 +1434,7 @@ namespace QUADEDOR.SVC09
 			this.dtcSpaSale.Size = new System.Drawing.Size(186, 27);
 			this.dtcSpaSale.TabIndex = 60;
 			this.dtcSpaSale.TabStop = false;
-			this.dtcSpaSale.validType = SOLRIFEN.UI.UserControls.ValidType.DateValid;
+			this.dtcSpaSale.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 			// 
 			// numSpaMile
 			// 
@@ -1443,7 +1443,7 @@ namespace QUADEDOR.SVC09
 			this.numSpaMile.ControlLabel = "备品行驶里程1";
 			this.numSpaMile.DecimalPlaces = 0;
 			this.numSpaMile.DisplayOnly = false;
-			this.numSpaMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnlyButNotSetValue;
+			this.numSpaMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.numSpaMile.ErroCode = 0;
 			this.numSpaMile.LabelWidth = 80;
 			this.numSpaMile.LanguageColumn = "NSPAMILE";
@@ -1466,7 +1466,7 @@ namespace QUADEDOR.SVC09
 			this.numSpaMile.TabStop = false;
 			this.numSpaMile.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.numSpaMile.ThousandSeparator = true;
-			this.numSpaMile.validType = SOLRIFEN.UI.UserControls.ValidType.ValueValid;
+			this.numSpaMile.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// txtSvcArea
 			// 
@@ -1475,7 +1475,7 @@ namespace QUADEDOR.SVC09
 			this.txtSvcArea.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.txtSvcArea.ControlLabel = "服务域ID1";
 			this.txtSvcArea.DisplayOnly = false;
-			this.txtSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ShowMode;
+			this.txtSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.txtSvcArea.ErroCode = 0;
 			this.txtSvcArea.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtSvcArea.LabelWidth = 80;
@@ -1503,7 +1503,7 @@ namespace QUADEDOR.SVC09
 			this.txtProdattrName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.txtProdattrName.ControlLabel = "车系1";
 			this.txtProdattrName.DisplayOnly = false;
-			this.txtProdattrName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ShowMode;
+			this.txtProdattrName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.txtProdattrName.ErroCode = 0;
 			this.txtProdattrName.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtProdattrName.LabelWidth = 80;
@@ -1530,7 +1530,7 @@ namespace QUADEDOR.SVC09
 			this.txtVehcleTypeClass.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.txtVehcleTypeClass.ControlLabel = "车辆类别1";
 			this.txtVehcleTypeClass.DisplayOnly = false;
-			this.txtVehcleTypeClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ShowMode;
+			this.txtVehcleTypeClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.txtVehcleTypeClass.ErroCode = 0;
 			this.txtVehcleTypeClass.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtVehcleTypeClass.LabelWidth = 80;
@@ -1572,7 +1572,7 @@ namespace QUADEDOR.SVC09
 			this.txtCur.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtCur.ControlLabel = "货币";
 			this.txtCur.DisplayOnly = false;
-			this.txtCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataNotSet;
+			this.txtCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtCur.ErroCode = 0;
 			this.txtCur.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtCur.LabelWidth = 100;
@@ -1598,7 +1598,7 @@ namespace QUADEDOR.SVC09
 			this.txtAdtPsnName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.txtAdtPsnName.ControlLabel = "审核人1";
 			this.txtAdtPsnName.DisplayOnly = false;
-			this.txtAdtPsnName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ShowMode;
+			this.txtAdtPsnName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.txtAdtPsnName.ErroCode = 0;
 			this.txtAdtPsnName.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtAdtPsnName.LabelWidth = 80;
@@ -1626,7 +1626,7 @@ namespace QUADEDOR.SVC09
 			this.txtFaultStd.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtFaultStd.ControlLabel = "故障标准1";
 			this.txtFaultStd.DisplayOnly = false;
-			this.txtFaultStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataNotSet;
+			this.txtFaultStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtFaultStd.ErroCode = 0;
 			this.txtFaultStd.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtFaultStd.LabelWidth = 20;
@@ -1652,7 +1652,7 @@ namespace QUADEDOR.SVC09
 			this.dtcAdt.ControlDataCol = "dAdt";
 			this.dtcAdt.ControlLabel = "审核日期1";
 			this.dtcAdt.DisplayOnly = false;
-			this.dtcAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ShowMode;
+			this.dtcAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.dtcAdt.ErroCode = 0;
 			this.dtcAdt.Format = System.Windows.Forms.DateTimePickerFormat.Long;
 			this.dtcAdt.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1668,7 +1668,7 @@ namespace QUADEDOR.SVC09
 			this.dtcAdt.Size = new System.Drawing.Size(48, 27);
 			this.dtcAdt.TabIndex = 32;
 			this.dtcAdt.TabStop = false;
-			this.dtcAdt.validType = SOLRIFEN.UI.UserControls.ValidType.DateValid;
+			this.dtcAdt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
 			this.dtcAdt.Visible = false;
 			// 
 			// txtId
@@ -1678,7 +1678,7 @@ namespace QUADEDOR.SVC09
 			this.txtId.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtId.ControlLabel = "ID1";
 			this.txtId.DisplayOnly = false;
-			this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataNotSet;
+			this.txtId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtId.ErroCode = 0;
 			this.txtId.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtId.LabelWidth = 20;
@@ -1705,7 +1705,7 @@ namespace QUADEDOR.SVC09
 			this.txtGuarStd.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtGuarStd.ControlLabel = "质保标准1";
 			this.txtGuarStd.DisplayOnly = false;
-			this.txtGuarStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataNotSet;
+			this.txtGuarStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtGuarStd.ErroCode = 0;
 			this.txtGuarStd.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtGuarStd.LabelWidth = 20;
@@ -1732,7 +1732,7 @@ namespace QUADEDOR.SVC09
 			this.txtSvcRequistionNo.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.txtSvcRequistionNo.ControlLabel = "委托书编号1";
 			this.txtSvcRequistionNo.DisplayOnly = false;
-			this.txtSvcRequistionNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataNotSet;
+			this.txtSvcRequistionNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtSvcRequistionNo.ErroCode = 0;
 			this.txtSvcRequistionNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtSvcRequistionNo.LabelWidth = 80;
@@ -1759,7 +1759,7 @@ namespace QUADEDOR.SVC09
 			this.txtClmTypeReturnFlag.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtClmTypeReturnFlag.ControlLabel = "索赔类型反件标识1";
 			this.txtClmTypeReturnFlag.DisplayOnly = false;
-			this.txtClmTypeReturnFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataNotSet;
+			this.txtClmTypeReturnFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtClmTypeReturnFlag.ErroCode = 0;
 			this.txtClmTypeReturnFlag.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtClmTypeReturnFlag.LabelWidth = 20;
@@ -1786,7 +1786,7 @@ namespace QUADEDOR.SVC09
 			this.txtDespatchStatus.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.txtDespatchStatus.ControlLabel = "发货状态1";
 			this.txtDespatchStatus.DisplayOnly = false;
-			this.txtDespatchStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ShowMode;
+			this.txtDespatchStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.txtDespatchStatus.ErroCode = 0;
 			this.txtDespatchStatus.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtDespatchStatus.LabelWidth = 80;
@@ -1814,7 +1814,7 @@ namespace QUADEDOR.SVC09
 			this.txtOprtorId.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtOprtorId.ControlLabel = "操作员ID1";
 			this.txtOprtorId.DisplayOnly = false;
-			this.txtOprtorId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataNotSet;
+			this.txtOprtorId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtOprtorId.ErroCode = 0;
 			this.txtOprtorId.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtOprtorId.LabelWidth = 20;
@@ -1841,7 +1841,7 @@ namespace QUADEDOR.SVC09
 			this.txtProductId.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtProductId.ControlLabel = "产品ID1";
 			this.txtProductId.DisplayOnly = false;
-			this.txtProductId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataNotSet;
+			this.txtProductId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtProductId.ErroCode = 0;
 			this.txtProductId.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtProductId.LabelWidth = 20;
@@ -1868,7 +1868,7 @@ namespace QUADEDOR.SVC09
 			this.txtSvcConsultant.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.txtSvcConsultant.ControlLabel = "服务顾问1";
 			this.txtSvcConsultant.DisplayOnly = false;
-			this.txtSvcConsultant.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataNotSet;
+			this.txtSvcConsultant.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtSvcConsultant.ErroCode = 0;
 			this.txtSvcConsultant.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtSvcConsultant.LabelWidth = 80;
@@ -1895,7 +1895,7 @@ namespace QUADEDOR.SVC09
 			this.txtReadCard.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtReadCard.ControlLabel = "索赔类型读卡标识1";
 			this.txtReadCard.DisplayOnly = false;
-			this.txtReadCard.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataNotSet;
+			this.txtReadCard.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtReadCard.ErroCode = 0;
 			this.txtReadCard.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtReadCard.LabelWidth = 20;
@@ -1922,7 +1922,7 @@ namespace QUADEDOR.SVC09
 			this.txtStatusCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtStatusCode.ControlLabel = "单据状态代码1";
 			this.txtStatusCode.DisplayOnly = false;
-			this.txtStatusCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataNotSet;
+			this.txtStatusCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtStatusCode.ErroCode = 0;
 			this.txtStatusCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtStatusCode.LabelWidth = 20;
@@ -1949,7 +1949,7 @@ namespace QUADEDOR.SVC09
 			this.txtCustId.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtCustId.ControlLabel = "客户ID1";
 			this.txtCustId.DisplayOnly = false;
-			this.txtCustId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataNotSet;
+			this.txtCustId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtCustId.ErroCode = 0;
 			this.txtCustId.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtCustId.LabelWidth = 20;
@@ -1976,7 +1976,7 @@ namespace QUADEDOR.SVC09
 			this.txtVehicle.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtVehicle.ControlLabel = "底盘号ID1";
 			this.txtVehicle.DisplayOnly = false;
-			this.txtVehicle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataNotSet;
+			this.txtVehicle.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtVehicle.ErroCode = 0;
 			this.txtVehicle.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtVehicle.LabelWidth = 20;
@@ -2003,7 +2003,7 @@ namespace QUADEDOR.SVC09
 			this.txtVSame.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.txtVSame.ControlLabel = "原始VIN码1";
 			this.txtVSame.DisplayOnly = false;
-			this.txtVSame.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ShowMode;
+			this.txtVSame.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.txtVSame.ErroCode = 0;
 			this.txtVSame.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtVSame.LabelWidth = 80;
@@ -2031,7 +2031,7 @@ namespace QUADEDOR.SVC09
 			this.txtDespatchStatusCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtDespatchStatusCode.ControlLabel = "单据状态代码1";
 			this.txtDespatchStatusCode.DisplayOnly = false;
-			this.txtDespatchStatusCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataNotSet;
+			this.txtDespatchStatusCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtDespatchStatusCode.ErroCode = 0;
 			this.txtDespatchStatusCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtDespatchStatusCode.LabelWidth = 20;
@@ -2058,7 +2058,7 @@ namespace QUADEDOR.SVC09
 			this.txtBrch.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtBrch.ControlLabel = "营业网点";
 			this.txtBrch.DisplayOnly = false;
-			this.txtBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataNotSet;
+			this.txtBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtBrch.ErroCode = 0;
 			this.txtBrch.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtBrch.LabelWidth = 20;
@@ -2085,7 +2085,7 @@ namespace QUADEDOR.SVC09
 			this.txtLeavePortGuarStd.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtLeavePortGuarStd.ControlLabel = "质保标准1";
 			this.txtLeavePortGuarStd.DisplayOnly = false;
-			this.txtLeavePortGuarStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataNotSet;
+			this.txtLeavePortGuarStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtLeavePortGuarStd.ErroCode = 0;
 			this.txtLeavePortGuarStd.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtLeavePortGuarStd.LabelWidth = 20;
@@ -2112,7 +2112,7 @@ namespace QUADEDOR.SVC09
 			this.txtClmRateStd.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtClmRateStd.ControlLabel = "索赔费率1";
 			this.txtClmRateStd.DisplayOnly = false;
-			this.txtClmRateStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataNotSet;
+			this.txtClmRateStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtClmRateStd.ErroCode = 0;
 			this.txtClmRateStd.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtClmRateStd.LabelWidth = 20;
@@ -2139,7 +2139,7 @@ namespace QUADEDOR.SVC09
 			this.txtCompanyId.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtCompanyId.ControlLabel = "公司";
 			this.txtCompanyId.DisplayOnly = false;
-			this.txtCompanyId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataNotSet;
+			this.txtCompanyId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtCompanyId.ErroCode = 0;
 			this.txtCompanyId.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtCompanyId.LabelWidth = 20;
@@ -2166,7 +2166,7 @@ namespace QUADEDOR.SVC09
 			this.txtSvcHq.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtSvcHq.ControlLabel = "服务总部";
 			this.txtSvcHq.DisplayOnly = false;
-			this.txtSvcHq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataNotSet;
+			this.txtSvcHq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtSvcHq.ErroCode = 0;
 			this.txtSvcHq.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtSvcHq.LabelWidth = 20;
@@ -2204,7 +2204,7 @@ namespace QUADEDOR.SVC09
 			this.dgvClaimAppliation.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
 			this.dgvClaimAppliation.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
 			this.dgvClaimAppliation.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-			this.dgvClaimAppliation.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.AutoFilter;
+			this.dgvClaimAppliation.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
 			this.dgvClaimAppliation.HideColumnsUndefinedInDataObject = true;
 			this.dgvClaimAppliation.IfHideZero = false;
 			this.dgvClaimAppliation.IsShowRowNumber = true;
@@ -2231,7 +2231,7 @@ namespace QUADEDOR.SVC09
 			this.txtAdtName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.txtAdtName.ControlLabel = "审核说明1";
 			this.txtAdtName.DisplayOnly = false;
-			this.txtAdtName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ShowMode;
+			this.txtAdtName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.txtAdtName.ErroCode = 0;
 			this.txtAdtName.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtAdtName.LabelWidth = 80;
@@ -2322,7 +2322,7 @@ namespace QUADEDOR.SVC09
 			this.dgvClaimRelateDoc.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
 			this.dgvClaimRelateDoc.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.dgvClaimRelateDoc.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-			this.dgvClaimRelateDoc.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.AutoFilter;
+			this.dgvClaimRelateDoc.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
 			this.dgvClaimRelateDoc.HideColumnsUndefinedInDataObject = true;
 			this.dgvClaimRelateDoc.IfHideZero = false;
 			this.dgvClaimRelateDoc.IsShowRowNumber = true;
@@ -2370,7 +2370,7 @@ namespace QUADEDOR.SVC09
 			this.dgvClaimCharge.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
 			this.dgvClaimCharge.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.dgvClaimCharge.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-			this.dgvClaimCharge.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.AutoFilter;
+			this.dgvClaimCharge.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
 			this.dgvClaimCharge.HideColumnsUndefinedInDataObject = true;
 			this.dgvClaimCharge.IfHideZero = false;
 			this.dgvClaimCharge.IsShowRowNumber = true;
@@ -2488,7 +2488,7 @@ namespace QUADEDOR.SVC09
 			this.dgvClaimMaintainMaterial.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
 			this.dgvClaimMaintainMaterial.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.dgvClaimMaintainMaterial.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-			this.dgvClaimMaintainMaterial.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.AutoFilter;
+			this.dgvClaimMaintainMaterial.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
 			this.dgvClaimMaintainMaterial.HideColumnsUndefinedInDataObject = true;
 			this.dgvClaimMaintainMaterial.IfHideZero = false;
 			this.dgvClaimMaintainMaterial.IsShowRowNumber = true;
@@ -2525,7 +2525,7 @@ namespace QUADEDOR.SVC09
 			this.dgvClaimMaintainStation.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
 			this.dgvClaimMaintainStation.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.dgvClaimMaintainStation.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-			this.dgvClaimMaintainStation.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.AutoFilter;
+			this.dgvClaimMaintainStation.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
 			this.dgvClaimMaintainStation.HideColumnsUndefinedInDataObject = true;
 			this.dgvClaimMaintainStation.IfHideZero = false;
 			this.dgvClaimMaintainStation.IsShowRowNumber = true;
@@ -2581,7 +2581,7 @@ namespace QUADEDOR.SVC09
 			this.cobNDUTYCLASS.ControlLabel = "责任类别1";
 			this.cobNDUTYCLASS.DisplayOnly = false;
 			cobNDUTYCLASS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-			cobNDUTYCLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ShowMode;
+			cobNDUTYCLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			cobNDUTYCLASS.ErroCode = 0;
 			cobNDUTYCLASS.LabelWidth = 80;
 			cobNDUTYCLASS.LanguageColumn = "NDUTYCLASS";
@@ -2595,7 +2595,7 @@ namespace QUADEDOR.SVC09
 			cobNDUTYCLASS.Size = new System.Drawing.Size(196, 27);
 			cobNDUTYCLASS.TabIndex = 64;
 			cobNDUTYCLASS.TabStop = false;
-			cobNDUTYCLASS.validType = SOLRIFEN.UI.UserControls.ValidType.EntityValid;
+			cobNDUTYCLASS.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// txtVBDUTYVDR
 			// 
@@ -2604,7 +2604,7 @@ namespace QUADEDOR.SVC09
 			this.txtVBDUTYVDR.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.txtVBDUTYVDR.ControlLabel = "二级供应商1";
 			this.txtVBDUTYVDR.DisplayOnly = false;
-			this.txtVBDUTYVDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ShowMode;
+			this.txtVBDUTYVDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.txtVBDUTYVDR.ErroCode = 0;
 			this.txtVBDUTYVDR.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtVBDUTYVDR.LabelWidth = 80;
@@ -2631,7 +2631,7 @@ namespace QUADEDOR.SVC09
 			this.qsFault.ControlDataCol = "NFault|VFaultName|VFault";
 			this.qsFault.ControlLabel = "故障代码1";
 			this.qsFault.DisplayOnly = false;
-			this.qsFault.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ShowMode;
+			this.qsFault.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.qsFault.ErroCode = 0;
 			this.qsFault.ImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.qsFault.IsShowError = true;
@@ -2649,7 +2649,7 @@ namespace QUADEDOR.SVC09
 			this.qsFault.SubordinateLength = 215;
 			this.qsFault.TabIndex = 50;
 			this.qsFault.TabStop = false;
-			this.qsFault.validType = SOLRIFEN.UI.UserControls.ValidType.EntityValid;
+			this.qsFault.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// qsFaultMode
 			// 
@@ -2658,7 +2658,7 @@ namespace QUADEDOR.SVC09
 			this.qsFaultMode.ControlDataCol = "NFaultMode|VFaultModeName|VFaultMode";
 			this.qsFaultMode.ControlLabel = "故障模式1";
 			this.qsFaultMode.DisplayOnly = false;
-			this.qsFaultMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ShowMode;
+			this.qsFaultMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.qsFaultMode.ErroCode = 0;
 			this.qsFaultMode.ImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.qsFaultMode.IsShowError = true;
@@ -2676,7 +2676,7 @@ namespace QUADEDOR.SVC09
 			this.qsFaultMode.SubordinateLength = 120;
 			this.qsFaultMode.TabIndex = 51;
 			this.qsFaultMode.TabStop = false;
-			this.qsFaultMode.validType = SOLRIFEN.UI.UserControls.ValidType.EntityValid;
+			this.qsFaultMode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// qsDutyVdr
 			// 
@@ -2685,7 +2685,7 @@ namespace QUADEDOR.SVC09
 			this.qsDutyVdr.ControlDataCol = "nDutyVdr|vDutyVdrName|vDutyVdr";
 			this.qsDutyVdr.ControlLabel = "供应商代码1";
 			this.qsDutyVdr.DisplayOnly = false;
-			this.qsDutyVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ShowMode;
+			this.qsDutyVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.qsDutyVdr.ErroCode = 0;
 			this.qsDutyVdr.ImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.qsDutyVdr.IsShowError = true;
@@ -2703,7 +2703,7 @@ namespace QUADEDOR.SVC09
 			this.qsDutyVdr.SubordinateLength = 215;
 			this.qsDutyVdr.TabIndex = 52;
 			this.qsDutyVdr.TabStop = false;
-			this.qsDutyVdr.validType = SOLRIFEN.UI.UserControls.ValidType.EntityValid;
+			this.qsDutyVdr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// txtSeq
 			// 
@@ -2712,7 +2712,7 @@ namespace QUADEDOR.SVC09
 			this.txtSeq.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
 			this.txtSeq.ControlLabel = "序号1";
 			this.txtSeq.DisplayOnly = false;
-			this.txtSeq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataNotSet;
+			this.txtSeq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.txtSeq.ErroCode = 0;
 			this.txtSeq.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtSeq.LabelWidth = 20;
@@ -2750,7 +2750,7 @@ namespace QUADEDOR.SVC09
 			this.dgvClaimFault.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle17;
 			this.dgvClaimFault.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
 			this.dgvClaimFault.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-			this.dgvClaimFault.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.AutoFilter;
+			this.dgvClaimFault.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
 			this.dgvClaimFault.HideColumnsUndefinedInDataObject = true;
 			this.dgvClaimFault.IfHideZero = false;
 			this.dgvClaimFault.IsShowRowNumber = true;
@@ -2776,7 +2776,7 @@ namespace QUADEDOR.SVC09
 			this.rtbcDealResult.ControlDataCol = "vDealResult";
 			this.rtbcDealResult.ControlLabel = "维修方案1";
 			this.rtbcDealResult.DisplayOnly = false;
-			this.rtbcDealResult.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ShowMode;
+			this.rtbcDealResult.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.rtbcDealResult.ErroCode = 0;
 			this.rtbcDealResult.ForceLengthLimit = false;
 			this.rtbcDealResult.LabelWidth = 80;
@@ -2791,7 +2791,7 @@ namespace QUADEDOR.SVC09
 			this.rtbcDealResult.Size = new System.Drawing.Size(410, 53);
 			this.rtbcDealResult.TabIndex = 60;
 			this.rtbcDealResult.TabStop = false;
-			this.rtbcDealResult.validType = SOLRIFEN.UI.UserControls.ValidType.EntityValid;
+			this.rtbcDealResult.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// rtbcRsnAnalyse
 			// 
@@ -2799,7 +2799,7 @@ namespace QUADEDOR.SVC09
 			this.rtbcRsnAnalyse.ControlDataCol = "vRsnAnalyse";
 			this.rtbcRsnAnalyse.ControlLabel = "故障分析1";
 			this.rtbcRsnAnalyse.DisplayOnly = false;
-			this.rtbcRsnAnalyse.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ShowMode;
+			this.rtbcRsnAnalyse.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.rtbcRsnAnalyse.ErroCode = 0;
 			this.rtbcRsnAnalyse.ForceLengthLimit = true;
 			this.rtbcRsnAnalyse.LabelWidth = 80;
@@ -2814,7 +2814,7 @@ namespace QUADEDOR.SVC09
 			this.rtbcRsnAnalyse.Size = new System.Drawing.Size(410, 42);
 			this.rtbcRsnAnalyse.TabIndex = 59;
 			this.rtbcRsnAnalyse.TabStop = false;
-			this.rtbcRsnAnalyse.validType = SOLRIFEN.UI.UserControls.ValidType.EntityValid;
+			this.rtbcRsnAnalyse.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// rtbcDetectSituation
 			// 
@@ -2822,7 +2822,7 @@ namespace QUADEDOR.SVC09
 			this.rtbcDetectSituation.ControlDataCol = "vDetectSituation";
 			this.rtbcDetectSituation.ControlLabel = "检查情况1";
 			this.rtbcDetectSituation.DisplayOnly = false;
-			this.rtbcDetectSituation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ShowMode;
+			this.rtbcDetectSituation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.rtbcDetectSituation.ErroCode = 0;
 			this.rtbcDetectSituation.ForceLengthLimit = true;
 			this.rtbcDetectSituation.LabelWidth = 80;
@@ -2837,7 +2837,7 @@ namespace QUADEDOR.SVC09
 			this.rtbcDetectSituation.Size = new System.Drawing.Size(410, 45);
 			this.rtbcDetectSituation.TabIndex = 58;
 			this.rtbcDetectSituation.TabStop = false;
-			this.rtbcDetectSituation.validType = SOLRIFEN.UI.UserControls.ValidType.EntityValid;
+			this.rtbcDetectSituation.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// rtbcFaultDesc
 			// 
@@ -2845,7 +2845,7 @@ namespace QUADEDOR.SVC09
 			this.rtbcFaultDesc.ControlDataCol = "vFaultDesc";
 			this.rtbcFaultDesc.ControlLabel = "用户反映1";
 			this.rtbcFaultDesc.DisplayOnly = false;
-			this.rtbcFaultDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ShowMode;
+			this.rtbcFaultDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.rtbcFaultDesc.ErroCode = 0;
 			this.rtbcFaultDesc.ForceLengthLimit = true;
 			this.rtbcFaultDesc.LabelWidth = 80;
@@ -2860,7 +2860,7 @@ namespace QUADEDOR.SVC09
 			this.rtbcFaultDesc.Size = new System.Drawing.Size(410, 48);
 			this.rtbcFaultDesc.TabIndex = 57;
 			this.rtbcFaultDesc.TabStop = false;
-			this.rtbcFaultDesc.validType = SOLRIFEN.UI.UserControls.ValidType.EntityValid;
+			this.rtbcFaultDesc.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// cbRA
 			// 
@@ -2868,7 +2868,7 @@ namespace QUADEDOR.SVC09
 			this.cbRA.ControlDataCol = "vRa";
 			this.cbRA.ControlLabel = "R/A1";
 			this.cbRA.DisplayOnly = false;
-			this.cbRA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataNotSet;
+			this.cbRA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 			this.cbRA.ErroCode = 0;
 			this.cbRA.LabelLeft = true;
 			this.cbRA.LabelWidth = 80;
@@ -2880,7 +2880,7 @@ namespace QUADEDOR.SVC09
 			this.cbRA.Name = "cbRA";
 			this.cbRA.Size = new System.Drawing.Size(100, 27);
 			this.cbRA.TabIndex = 53;
-			this.cbRA.validType = SOLRIFEN.UI.UserControls.ValidType.EntityValid;
+			this.cbRA.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// btDeleteFault
 			// 
@@ -3016,7 +3016,7 @@ namespace QUADEDOR.SVC09
 			this.txtVVehicleFlag.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
 			this.txtVVehicleFlag.ControlLabel = "车辆属性";
 			this.txtVVehicleFlag.DisplayOnly = false;
-			this.txtVVehicleFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ShowMode;
+			this.txtVVehicleFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.txtVVehicleFlag.ErroCode = 0;
 			this.txtVVehicleFlag.LabelForeColor = System.Drawing.SystemColors.ControlText;
 			this.txtVVehicleFlag.LabelWidth = 40;
@@ -3043,7 +3043,7 @@ namespace QUADEDOR.SVC09
 			this.chkVEV.ControlDataCol = "VEV";
 			this.chkVEV.ControlLabel = "车联网EV";
 			this.chkVEV.DisplayOnly = false;
-			this.chkVEV.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ShowMode;
+			this.chkVEV.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			this.chkVEV.ErroCode = 0;
 			this.chkVEV.LabelLeft = true;
 			this.chkVEV.LabelWidth = 80;
@@ -3056,7 +3056,7 @@ namespace QUADEDOR.SVC09
 			this.chkVEV.Size = new System.Drawing.Size(100, 27);
 			this.chkVEV.TabIndex = 77;
 			this.chkVEV.TabStop = false;
-			this.chkVEV.validType = SOLRIFEN.UI.UserControls.ValidType.EntityValid;
+			this.chkVEV.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
 			// 
 			// UI_SVC_9001_JQ
 			// 

@@ -101,7 +101,7 @@ namespace QUADEDOR.SVC09
             qsnDlr.BindingSource("25099", new string[] { nDlr.ToString(), loginkey.LanguageCode, loginkey.OperatorId.ToString() }, "Ndlr", "Vdlrname", "Vdlr");    
             return;
             }
-            qsnDlr.EditMode=SOLRIFEN.UI.UserControls.ControlEditMode.ViewOnly;
+            qsnDlr.EditMode=SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             
            
             
@@ -113,7 +113,7 @@ namespace QUADEDOR.SVC09
         #region GetButtons
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Print, ToolButton.buttonClose };
+            this.CommonButtons = new ToolButton[] { ToolButton.Print, ToolButton.Close };
 
             this.SelfDefineButtons = new string[][] { new string[] { "sure" } };
         }
@@ -216,7 +216,7 @@ namespace QUADEDOR.SVC09
         rds[1] = new ReportDataSource("QUADEDOR_SVC09_ClmNoAndDate", bllCltf);
      
 
-        SOLRIFEN.UI.Common.TDS.Global.ReportPrint reportPrint1 = new SOLRIFEN.UI.Common.TDS.Global.ReportPrint(strRdlcName, rds);
+        SOLRIFEN.UI.Global.ReportPrint reportPrint1 = new SOLRIFEN.UI.Global.ReportPrint(strRdlcName, rds);
         try
         {
             reportPrint1.Print();

@@ -182,22 +182,22 @@ namespace QUADEDOR.SVC09
 
                 // The detail form depends on the customer group. Unlisted groups fall through to
                 // UI_SVC_CLM_1021.
-                if (RunTimeInformation.CustGroupFlag == CustGroup.CustGroup3)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.FAWIE)
                 {
                     UI_SVC_9001_IE ie = new UI_SVC_9001_IE(nID);
                     this.PopUpForm(ie);
                 }
-                else if (RunTimeInformation.CustGroupFlag == CustGroup.CustGroup2)
+                else if (RunTimeInformation.CustGroupFlag == CustGroup.FAWGM)
                 {
                     UI_SVC_9001_GM ie = new UI_SVC_9001_GM(nID);
                     this.PopUpForm(ie);
                 }
-                else if (RunTimeInformation.CustGroupFlag == CustGroup.CustGroup9)
+                else if (RunTimeInformation.CustGroupFlag == CustGroup.FAWJQ)
                 {
                     UI_SVC_9001_JQ ie = new UI_SVC_9001_JQ(nID, vhisflag);
                     this.PopUpForm(ie);
                 }
-                else if (RunTimeInformation.CustGroupFlag == CustGroup.CustGroup14)
+                else if (RunTimeInformation.CustGroupFlag == CustGroup.FAWXY)
                 {
                     PopUpClaimBillForm ie = new PopUpClaimBillForm(nID);
                     var tempform = ie.MyInit();
@@ -230,7 +230,7 @@ namespace QUADEDOR.SVC09
                 base.ChangeToolStripButtonVisible("QueryRelatingBill", "ClaimOutworkExpense", false);
                 base.ChangeToolStripButtonVisible("QueryRelatingBill", "ClaimSpecial", false);
                 base.ChangeToolStripButtonVisible("QueryRelatingBill", "ClaimMerchandise", false);
-                    if(RunTimeInformation.CustGroupFlag==CustGroup.CustGroup3 || RunTimeInformation.CustGroupFlag == CustGroup.CustGroup9 )
+                    if(RunTimeInformation.CustGroupFlag==CustGroup.FAWIE || RunTimeInformation.CustGroupFlag == CustGroup.FAWJQ )
                     {
                         base.ChangeToolStripButtonVisible("PrintServiceBill", false);
                         base.ChangeToolStripButtonVisible("BatchPrintServiceBill", false);
@@ -264,7 +264,7 @@ namespace QUADEDOR.SVC09
                     }
 
             // The claim cost total is offered only to CustGroup1.
-            if (RunTimeInformation.CustGroupFlag != CustGroup.CustGroup1)
+            if (RunTimeInformation.CustGroupFlag != CustGroup.TJFAW)
             {
                 base.ChangeToolStripButtonVisible("ClmSum", false);
             }
@@ -301,11 +301,11 @@ namespace QUADEDOR.SVC09
             // 设置按钮
             base.CommonButtons = new ToolButton[] {
                 ToolButton.Refresh,
-                ToolButton.Create,
+                ToolButton.Add,
                 ToolButton.Modify,
                 ToolButton.Delete,
-                ToolButton.ExportToExcel,
-            ToolButton.Reset,
+                ToolButton.ExportToExcel
+            ,
             ToolButton.Help};
 
             // The order of these arrays fixes the toolIndex values tested in ToolStripItemClick.
@@ -323,8 +323,8 @@ namespace QUADEDOR.SVC09
             new string[] {"PrintServiceBill" },
             new string[] {"BatchPrintServiceBill" },
             new string[] {"BatchPrintLabel" },
-            new string[] { "StatusLog" }
-        };
+            new string[] { "StatusLog" }, new string[] { "Reset" } // no framework buttons: built by the screen (98)
+            };
         }
 
 
@@ -524,7 +524,7 @@ namespace QUADEDOR.SVC09
                 this.ctrlOrg.UserBeforeDoubleClick += new TipControlEventHanlder1(ctrlOrg_UserBeforeDoubleClick);
             }
             DateTime sysDate = GlobalClass.GetSysDate();
-            ctrlUpdate.SetDefaultValue(sysDate.TruncDateTime(DateTimeType.SMonthBeginTime), sysDate);
+            ctrlUpdate.SetDefaultValue(sysDate.TruncDateTime(DateTimeType.MonthBegin), sysDate);
             // The repair-date range starts open, at DateTime.MinValue, while the sign-off range
             // defaults to the first day of the current month up to today.
             ctrlRepairDate.SetDefaultValue(DateTime.MinValue, sysDate);
@@ -558,7 +558,7 @@ namespace QUADEDOR.SVC09
             //销售车型
             this.ctrlVType.BindingSource("26624", new string[] { RunTimeInformation.CompanyId.ToString(), RunTimeInformation.Language }, "id", "vvehiclesaletype", "vvehiclesaletype", true);
             //单据状态
-            if (RunTimeInformation.CustGroupFlag == CustGroup.CustGroup9)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.FAWJQ)
             {
                 // CustGroup9 can also see status "05". Every other group hides it together with
                 // "90" and "00".
@@ -721,7 +721,7 @@ namespace QUADEDOR.SVC09
             // These amount columns get a totals row. Every name listed must exist in the result
             // table.
             this.dgvMaintain.AddTotalSumRow(new string[] { "namt001", "namt002", "namt003", "namt004", "namt005", "nblnamt", "nclmamt" });
-            if (RunTimeInformation.CustGroupFlag == CustGroup.CustGroup3)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.FAWIE)
             {
                 dgvMaintain.Columns["Vindate"].Visible = false;
                 dgvMaintain.Columns["VSVCREQUISITIONNO"].Visible = false;
@@ -1139,7 +1139,7 @@ namespace QUADEDOR.SVC09
             }
             // CustGroup2 prints labels for every row in the grid. All other groups print only the
             // current row.
-            if (RunTimeInformation.CustGroupFlag != CustGroup.CustGroup2)
+            if (RunTimeInformation.CustGroupFlag != CustGroup.FAWGM)
             {
                 decimal nID = 0;
                 string Id = dgvMaintain.CurrentRow.Cells["ID"].Value.ToString();

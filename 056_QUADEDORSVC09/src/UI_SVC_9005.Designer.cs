@@ -78,7 +78,7 @@ namespace QUADEDOR.SVC09
             this.dgvSource.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvSource.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvSource.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvSource.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.ByTran_And_DisplayFormat;
+            this.dgvSource.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvSource.HideColumnsUndefinedInDataObject = true;
             this.dgvSource.IfHideZero = false;
             this.dgvSource.IsShowRowNumber = true;

@@ -406,7 +406,7 @@ namespace QUADEDOR.SVC09
             DateTime dtStop = GlobalClass.GetStopDateInit();//上下限时间增加默认值
             // Both the query start and end default to today. The second date range runs from the
             // configured stop date up to now.
-            ctrlDateStart.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(tatime, SOLRIFEN.UI.Global.DateTimeType.day);
+            ctrlDateStart.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(tatime, SOLRIFEN.UI.Global.DateTimeType.DayBegin);
             ctrlDateEnd.ControlValue = tatime.Date;
             dtDateBeginAnother.ControlValue = dtStop;
             dtDateEndAnother.ControlValue = tatime;

@@ -305,7 +305,7 @@ namespace QUADEDOR.SVC09
                 branchFlag = personRelatingOrg.VBranchLevel;
                 OrgID = personRelatingOrg.NOrgID;
                 qsDlr.ControlValue = new string[] { personRelatingOrg.NOrgID.ToString(), personRelatingOrg.VOrgName, personRelatingOrg.VOrgCode };
-                qsDlr.EditMode = ControlEditMode.AllReadOnly;
+                qsDlr.EditMode = ControlEditMode.NoEdit;
                 // Branch level "02" restricts the user to their own single branch, read-only. "01"
                 // lists the branches of the dealer organisation with the user's branch
                 // preselected. Any other level lists by branch id with no branch preselected.
@@ -317,7 +317,7 @@ namespace QUADEDOR.SVC09
                     dt.Columns.Add(new DataColumn("vname", typeof(string)));
                     dt.Rows.Add(new object[] { personRelatingOrg.NBranchID, personRelatingOrg.VBranchCode, personRelatingOrg.VBranchName });
                     cbBranch.BindingSource(dt, "vname", "id");
-                    cbBranch.EditMode = ControlEditMode.AllReadOnly;
+                    cbBranch.EditMode = ControlEditMode.NoEdit;
                 }
                 else if (branchFlag == "01")
                 {
@@ -418,7 +418,7 @@ namespace QUADEDOR.SVC09
             {
                 cobNSVCArea.BindingSource("24628", new string[] {RunTimeInformation.Language,qsDlr.ControlValueDecimal.ToString(),RunTimeInformation.CompanyId.ToString() }, "vSvcAreaName", "id");
                 cobNCountry.Visible = false;
-                cobNCountry.EditMode = ControlEditMode.AllReadOnly;
+                cobNCountry.EditMode = ControlEditMode.NoEdit;
                 cobNSVCArea.Location = cobNCountry.Location;
             }
             else if (isVdr)

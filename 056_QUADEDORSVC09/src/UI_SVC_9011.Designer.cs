@@ -398,7 +398,7 @@ namespace QUADEDOR.SVC09
             this.dgvMaster.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvMaster.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvMaster.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvMaster.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NullValueAsEmptyString;
+            this.dgvMaster.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvMaster.HideColumnsUndefinedInDataObject = true;
             this.dgvMaster.IfHideZero = false;
             this.dgvMaster.IsShowRowNumber = true;
@@ -436,7 +436,7 @@ namespace QUADEDOR.SVC09
             this.dgvChild.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvChild.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvChild.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvChild.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NullValueAsEmptyString;
+            this.dgvChild.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvChild.HideColumnsUndefinedInDataObject = true;
             this.dgvChild.IfHideZero = false;
             this.dgvChild.IsShowRowNumber = true;

@@ -178,7 +178,7 @@ namespace QUADEDOR.SVC09
             // day. On the 15th, for example, it covers the 1st at start of day through the 15th at
             // end of day.
             tellavexDCreateDate.SetDefaultValue(GlobalClass.TruncDateTime(dtCreate, DateTimeType.MonthBegin), 
-                                            GlobalClass.TruncDateTime(dtCreate, DateTimeType.EndOfDay));
+                                            GlobalClass.TruncDateTime(dtCreate, DateTimeType.DayEnd));
         }
         #endregion
 
@@ -230,7 +230,7 @@ namespace QUADEDOR.SVC09
                 ToolButton.Refresh,   // 查询
                 ToolButton.Print,     // 打印 
                 ToolButton.Preview,    // 打印预览
-                ToolButton.Excport,  // 导出
+                ToolButton.ExportToExcel,  // 导出
                 ToolButton.Panel,    // 设置显示列
                 ToolButton.Close        // 退出
             };
@@ -257,7 +257,7 @@ namespace QUADEDOR.SVC09
                         dgvMaster.SetPanel();
                     }
                     break;
-                case ToolButton.Excport:
+                case ToolButton.ExportToExcel:
                     if ("C".Equals(setPanelToWhichGrid))
                     {
                         dgvChild.ExportToExcel();
@@ -476,7 +476,7 @@ namespace QUADEDOR.SVC09
                 try
                 {
 
-                    succeed = client.GetAdmittanceBillDetailList( out listAdmittanceBill , nMainid,0,0,
+                    succeed = client.GetAdmittanceBillDetailList( ref listAdmittanceBill , nMainid,0,0,
                         this.loginkey);
                     
                 }
@@ -519,7 +519,7 @@ namespace QUADEDOR.SVC09
             {
                 #region Web服务
                 QUADEDOR.Proxy.SystemSvcProxy.LoginKey key = GetLoginKey<QUADEDOR.Proxy.SystemSvcProxy.LoginKey>();
-                using (SystemSvcClient client = ProxyInstance.GetSystemSvcClient())
+                using (SystemClient client = ProxyInstance.GetSystemSvcClient())
                 {
 
                     try

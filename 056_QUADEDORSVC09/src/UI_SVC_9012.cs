@@ -646,7 +646,7 @@ namespace QUADEDOR.SVC09
                 }
             }
             //判断是否海外
-            if (RunTimeInformation.CustGroupFlag != CustGroup.HW) 
+            if (RunTimeInformation.CustGroupFlag != CustGroup.Unknown) 
                 ctrlCountry.Visible = false;
         }
 
@@ -934,15 +934,15 @@ namespace QUADEDOR.SVC09
         {
             //设置页面工具栏Button
             this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.Print, 
-                                                   ToolButton.Filter, ToolButton.Sort, ToolButton.Preview, ToolButton.Close };
+                                                   ToolButton.Filter , ToolButton.Preview, ToolButton.Close };
 
             this.SelfDefineButtons = new string[][] { 
                                                 //维修记录
                                                 new string[]{"log"},
                                                 new string[]{"Query"},
                                                 new string[]{"Picture"},
-                                                new string[]{"File"}                        
-                    };
+                                                new string[]{"File"}, new string[] { "Sort" } // no framework buttons: built by the screen (95)
+            };
         }
 
         /// <summary>

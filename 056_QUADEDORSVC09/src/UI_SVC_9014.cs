@@ -127,7 +127,7 @@ namespace QUADEDOR.SVC09
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Save, ToolButton.Modify, ToolButton.Cancel, ToolButton.Close, ToolButton.ToExcel };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Save, ToolButton.Modify, ToolButton.Cancel, ToolButton.Close, ToolButton.ExportToExcel };
         }
 
         /// <summary>

@@ -208,7 +208,7 @@ namespace QUADEDOR.SVC09
                     businessInstitutionById.ID.ToString()
                     };
                     qsNOrgQ.BindingSource("VText", "ID", "NParentInstID", "5744", parameters2, "Vinstcode");
-                    qsNOrgQ.EditMode = ControlEditMode.ControlModeValue;
+                    qsNOrgQ.EditMode = ControlEditMode.AnyEdit;
                 }
                 catch (Exception ex2)
                 {
@@ -238,10 +238,10 @@ namespace QUADEDOR.SVC09
             base.CommonButtons = new ToolButton[7]
             {
            ToolButton.Add,
-           ToolButton.Copy,
+           ToolButton.CopyRecord,
            ToolButton.Modify,
            ToolButton.Delete,
-           ToolButton.Exp,
+           ToolButton.ExportToExcel,
            ToolButton.Close,
            ToolButton.Help
             };
@@ -539,7 +539,7 @@ namespace QUADEDOR.SVC09
             this.qsNOrgQ.ControlDataCol = "|";
             this.qsNOrgQ.ControlLabel = "业务组织";
             this.qsNOrgQ.DisplayOnly = false;
-            this.qsNOrgQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ControlModeText;
+            this.qsNOrgQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNOrgQ.ErroCode = 0;
             this.qsNOrgQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOrgQ.IsShowError = true;
@@ -564,7 +564,7 @@ namespace QUADEDOR.SVC09
             this.txtQueryMonthMnTnQB.ControlLabel = "查询月-保养";
             this.txtQueryMonthMnTnQB.CustomFormat = "yyyyMM";
             this.txtQueryMonthMnTnQB.DisplayOnly = false;
-            this.txtQueryMonthMnTnQB.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ControlModeText;
+            this.txtQueryMonthMnTnQB.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtQueryMonthMnTnQB.ErroCode = 0;
             this.txtQueryMonthMnTnQB.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtQueryMonthMnTnQB.LabelWidth = 90;
@@ -589,7 +589,7 @@ namespace QUADEDOR.SVC09
             this.cobDataTypeMnTnQ.ControlLabel = "日期类型-保养";
             this.cobDataTypeMnTnQ.DisplayOnly = false;
             this.cobDataTypeMnTnQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDataTypeMnTnQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ControlModeText;
+            this.cobDataTypeMnTnQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobDataTypeMnTnQ.ErroCode = 0;
             this.cobDataTypeMnTnQ.LabelWidth = 100;
             this.cobDataTypeMnTnQ.LanguageColumn = "DATETYPEMNTN";
@@ -613,7 +613,7 @@ namespace QUADEDOR.SVC09
             this.cobDataTypeClmQ.ControlLabel = "日期类型-索赔";
             this.cobDataTypeClmQ.DisplayOnly = false;
             this.cobDataTypeClmQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDataTypeClmQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ControlModeText;
+            this.cobDataTypeClmQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobDataTypeClmQ.ErroCode = 0;
             this.cobDataTypeClmQ.LabelWidth = 100;
             this.cobDataTypeClmQ.LanguageColumn = "DATETYPECLM";
@@ -634,7 +634,7 @@ namespace QUADEDOR.SVC09
             this.txtQueryMonthMnTnQE.ControlLabel = "-";
             this.txtQueryMonthMnTnQE.CustomFormat = "yyyyMM";
             this.txtQueryMonthMnTnQE.DisplayOnly = false;
-            this.txtQueryMonthMnTnQE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ControlModeText;
+            this.txtQueryMonthMnTnQE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtQueryMonthMnTnQE.ErroCode = 0;
             this.txtQueryMonthMnTnQE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtQueryMonthMnTnQE.LabelWidth = 12;
@@ -656,7 +656,7 @@ namespace QUADEDOR.SVC09
             this.txtQueryMonthClmQB.ControlLabel = "查询月-索赔";
             this.txtQueryMonthClmQB.CustomFormat = "yyyyMM";
             this.txtQueryMonthClmQB.DisplayOnly = false;
-            this.txtQueryMonthClmQB.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ControlModeText;
+            this.txtQueryMonthClmQB.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtQueryMonthClmQB.ErroCode = 0;
             this.txtQueryMonthClmQB.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtQueryMonthClmQB.LabelWidth = 90;
@@ -678,7 +678,7 @@ namespace QUADEDOR.SVC09
             this.txtQueryMonthClmQE.ControlLabel = "-";
             this.txtQueryMonthClmQE.CustomFormat = "yyyyMM";
             this.txtQueryMonthClmQE.DisplayOnly = false;
-            this.txtQueryMonthClmQE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ControlModeText;
+            this.txtQueryMonthClmQE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtQueryMonthClmQE.ErroCode = 0;
             this.txtQueryMonthClmQE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtQueryMonthClmQE.LabelWidth = 12;
@@ -700,7 +700,7 @@ namespace QUADEDOR.SVC09
             this.txtQueryMonthSalQE.ControlLabel = "-";
             this.txtQueryMonthSalQE.CustomFormat = "yyyyMM";
             this.txtQueryMonthSalQE.DisplayOnly = false;
-            this.txtQueryMonthSalQE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ControlModeText;
+            this.txtQueryMonthSalQE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtQueryMonthSalQE.ErroCode = 0;
             this.txtQueryMonthSalQE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtQueryMonthSalQE.LabelWidth = 12;
@@ -722,7 +722,7 @@ namespace QUADEDOR.SVC09
             this.txtQueryMonthSalQB.ControlLabel = "查询月-销售";
             this.txtQueryMonthSalQB.CustomFormat = "yyyyMM";
             this.txtQueryMonthSalQB.DisplayOnly = false;
-            this.txtQueryMonthSalQB.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ControlModeText;
+            this.txtQueryMonthSalQB.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtQueryMonthSalQB.ErroCode = 0;
             this.txtQueryMonthSalQB.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtQueryMonthSalQB.LabelWidth = 90;

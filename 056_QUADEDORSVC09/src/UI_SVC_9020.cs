@@ -363,7 +363,7 @@ namespace QUADEDOR.SVC09
             DateTime sysDate = SOLRIFEN.UI.Global.GlobalClass.GetSysDate();
             DateTime MinDate = SOLRIFEN.UI.Global.GlobalClass.GetStopDateInit();
             // The operation date range starts at today's midnight and ends at the current time.
-            beginDate.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(sysDate, DateTimeType.Date);
+            beginDate.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(sysDate, DateTimeType.DayBegin);
             endDate.ControlValue = sysDate;
             // The second date range opens at the initial stop date, so it covers all earlier
             // records by default.

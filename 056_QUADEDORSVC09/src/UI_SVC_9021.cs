@@ -538,7 +538,7 @@ namespace QUADEDOR.SVC09
                 ,ToolButton.Print
                 ,ToolButton.ExportToExcel
                 ,ToolButton.Preview
-                ,ToolButton.PageSetup
+                ,ToolButton.Panel
                 ,ToolButton.Insert
                 ,ToolButton.Close
             };

@@ -411,13 +411,15 @@ namespace QUADEDOR.SVC09
         protected override void GetButtons()
         {
             CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
-                SOLRIFEN.UI.Common.ToolButton.Clear,
+                
                 SOLRIFEN.UI.Common.ToolButton.ExportToExcel,
                 SOLRIFEN.UI.Common.ToolButton.Print,
                 SOLRIFEN.UI.Common.ToolButton.Preview ,
-                SOLRIFEN.UI.Common.ToolButton.Modify,
-                SOLRIFEN.UI.Common.ToolButton.Set
+                SOLRIFEN.UI.Common.ToolButton.Modify
+                
             };
+            // no framework buttons: built by the screen (91, 92)
+            this.SelfDefineButtons = new string[][] { new string[] { "Clear" }, new string[] { "Set" } };
         }
 
         private void MyInit()
@@ -445,11 +447,11 @@ namespace QUADEDOR.SVC09
             txtQueryMonthSalQB.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtNow.AddMonths(-1), SOLRIFEN.UI.Global.DateTimeType.DayBegin);
             txtQueryMonthSalQE.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtNow.AddMonths(-1), SOLRIFEN.UI.Global.DateTimeType.DayBegin);
 
-            txtQueryMonthMnTnQB.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtNow, SOLRIFEN.UI.Global.DateTimeType.FirstDateMonth);
-            txtQueryMonthMnTnQE.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtNow, SOLRIFEN.UI.Global.DateTimeType.LastDateMonth);
+            txtQueryMonthMnTnQB.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtNow, SOLRIFEN.UI.Global.DateTimeType.MonthBegin);
+            txtQueryMonthMnTnQE.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtNow, SOLRIFEN.UI.Global.DateTimeType.MonthEnd);
             
-            txtQueryMonthClmQB.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtNow, SOLRIFEN.UI.Global.DateTimeType.FirstDateMonth);
-            txtQueryMonthClmQE.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtNow, SOLRIFEN.UI.Global.DateTimeType.LastDateMonth);
+            txtQueryMonthClmQB.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtNow, SOLRIFEN.UI.Global.DateTimeType.MonthBegin);
+            txtQueryMonthClmQE.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtNow, SOLRIFEN.UI.Global.DateTimeType.MonthEnd);
 
             // The statistic-type combo is restricted to item codes 001 and 002 before binding, so
             // the filter applies to the loaded list.

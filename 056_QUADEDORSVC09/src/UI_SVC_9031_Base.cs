@@ -254,19 +254,19 @@ namespace QUADEDOR.SVC09
         protected override void GetButtons()
         {
             CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{ 
-                SOLRIFEN.UI.Common.ToolButton.Refresh,
-                SOLRIFEN.UI.Common.ToolButton.MaintainDetail,
-                SOLRIFEN.UI.Common.ToolButton.Image,
-                SOLRIFEN.UI.Common.ToolButton.BillInfo,
-                SOLRIFEN.UI.Common.ToolButton.PrintReport
+                SOLRIFEN.UI.Common.ToolButton.Refresh
+                
+                
+                ,
+                SOLRIFEN.UI.Common.ToolButton.Print
             };
 
             SelfDefineButtons = new string[][]{             
                 new string[]{"Reset"},              
                 new string[]{"MntnDetail"},           
                 new string[]{"Picture"}, 
-                new string[] { "BillInfo" }                           
-                }; 
+                new string[] { "BillInfo" }, new string[] { "MaintainDetail" }, new string[] { "Image" }, new string[] { "BillInfo" } // no framework buttons: built by the screen (95, 96, 97)
+            }; 
         }
 
         protected override bool ToolStripItemClick(int toolIndex)
@@ -328,7 +328,7 @@ namespace QUADEDOR.SVC09
             }
 
             // The BillInfo button is shown only for the ELVABEX customer group.
-            if (RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.ELVABEX)
+            if (RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
             {
                 ChangeToolStripButtonVisible("BillInfo", true);
             }

@@ -468,10 +468,12 @@ namespace QUADEDOR.SVC09
 
         protected override void GetButtons()
         {
-            ToolButton[] temp ={ ToolButton.Refresh,ToolButton.Open,
-                          ToolButton.HisVersion,ToolButton.Log,
+            ToolButton[] temp ={ ToolButton.Refresh,
+                          ToolButton.Log,
                           ToolButton.Close};
             this.CommonButtons = temp;
+            // Open, HisVersion: no framework buttons, built by the screen (91, 92)
+            this.SelfDefineButtons = new string[][] { new string[] { "Open" }, new string[] { "HisVersion" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)

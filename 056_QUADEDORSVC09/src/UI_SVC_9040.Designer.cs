@@ -67,7 +67,7 @@ namespace QUADEDOR.SVC09
             this.qsVCOUNTRY.ControlDataCol = "|";
             this.qsVCOUNTRY.ControlLabel = "国家1";
             this.qsVCOUNTRY.DisplayOnly = false;
-            this.qsVCOUNTRY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.RelativelyEdit;
+            this.qsVCOUNTRY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVCOUNTRY.ErroCode = 0;
             this.qsVCOUNTRY.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVCOUNTRY.IsShowError = true;
@@ -82,7 +82,7 @@ namespace QUADEDOR.SVC09
             this.qsVCOUNTRY.Size = new System.Drawing.Size(372, 27);
             this.qsVCOUNTRY.SubordinateLength = 163;
             this.qsVCOUNTRY.TabIndex = 3;
-            this.qsVCOUNTRY.validType = SOLRIFEN.UI.UserControls.ValidType.变数;
+            this.qsVCOUNTRY.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobSvcArea
             // 
@@ -94,7 +94,7 @@ namespace QUADEDOR.SVC09
             this.cobSvcArea.ControlLabel = "服务域1";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.RelativelyEdit;
+            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 100;
             this.cobSvcArea.LanguageColumn = "NSVCAREA";
@@ -106,7 +106,7 @@ namespace QUADEDOR.SVC09
             this.cobSvcArea.SelectedIndex = -1;
             this.cobSvcArea.Size = new System.Drawing.Size(225, 27);
             this.cobSvcArea.TabIndex = 4;
-            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.变数;
+            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDateEnd
             // 
@@ -115,7 +115,7 @@ namespace QUADEDOR.SVC09
             this.dtcDateEnd.ControlLabel = "-";
             this.dtcDateEnd.CustomFormat = "";
             this.dtcDateEnd.DisplayOnly = false;
-            this.dtcDateEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.RelativelyEdit;
+            this.dtcDateEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDateEnd.ErroCode = 0;
             this.dtcDateEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDateEnd.LabelWidth = 15;
@@ -128,7 +128,7 @@ namespace QUADEDOR.SVC09
             this.dtcDateEnd.ShowUpDown = false;
             this.dtcDateEnd.Size = new System.Drawing.Size(142, 27);
             this.dtcDateEnd.TabIndex = 2;
-            this.dtcDateEnd.validType = SOLRIFEN.UI.UserControls.ValidType.日期;
+            this.dtcDateEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDateBegin
             // 
@@ -137,7 +137,7 @@ namespace QUADEDOR.SVC09
             this.dtcDateBegin.ControlLabel = "提交日期1";
             this.dtcDateBegin.CustomFormat = "";
             this.dtcDateBegin.DisplayOnly = false;
-            this.dtcDateBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.RelativelyEdit;
+            this.dtcDateBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDateBegin.ErroCode = 0;
             this.dtcDateBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDateBegin.LabelWidth = 100;
@@ -150,7 +150,7 @@ namespace QUADEDOR.SVC09
             this.dtcDateBegin.ShowUpDown = false;
             this.dtcDateBegin.Size = new System.Drawing.Size(228, 27);
             this.dtcDateBegin.TabIndex = 1;
-            this.dtcDateBegin.validType = SOLRIFEN.UI.UserControls.ValidType.日期;
+            this.dtcDateBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNVdrQuery
             // 
@@ -159,7 +159,7 @@ namespace QUADEDOR.SVC09
             this.qsNVdrQuery.ControlDataCol = "|";
             this.qsNVdrQuery.ControlLabel = "供应商1";
             this.qsNVdrQuery.DisplayOnly = false;
-            this.qsNVdrQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.RelativelyEdit;
+            this.qsNVdrQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNVdrQuery.ErroCode = 0;
             this.qsNVdrQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNVdrQuery.IsShowError = true;
@@ -174,7 +174,7 @@ namespace QUADEDOR.SVC09
             this.qsNVdrQuery.Size = new System.Drawing.Size(346, 27);
             this.qsNVdrQuery.SubordinateLength = 140;
             this.qsNVdrQuery.TabIndex = 7;
-            this.qsNVdrQuery.validType = SOLRIFEN.UI.UserControls.ValidType.变数;
+            this.qsNVdrQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNDLRQuery
             // 
@@ -183,7 +183,7 @@ namespace QUADEDOR.SVC09
             this.qsNDLRQuery.ControlDataCol = "|";
             this.qsNDLRQuery.ControlLabel = "服务站1";
             this.qsNDLRQuery.DisplayOnly = false;
-            this.qsNDLRQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.RelativelyEdit;
+            this.qsNDLRQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDLRQuery.ErroCode = 0;
             this.qsNDLRQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDLRQuery.IsShowError = true;
@@ -198,7 +198,7 @@ namespace QUADEDOR.SVC09
             this.qsNDLRQuery.Size = new System.Drawing.Size(369, 27);
             this.qsNDLRQuery.SubordinateLength = 163;
             this.qsNDLRQuery.TabIndex = 6;
-            this.qsNDLRQuery.validType = SOLRIFEN.UI.UserControls.ValidType.变数;
+            this.qsNDLRQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_9040
             // 

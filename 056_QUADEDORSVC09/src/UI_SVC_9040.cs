@@ -63,8 +63,8 @@ namespace QUADEDOR.SVC09
             DateTime dt = SOLRIFEN.UI.Global.GlobalClass.GetSysDate();
             // The date range defaults to the current month: first day to last day of the system
             // date's month.
-            dtcDateBegin.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dt, SOLRIFEN.UI.Global.DateTimeType.当月第一天);
-            dtcDateEnd.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dt, SOLRIFEN.UI.Global.DateTimeType.当月最后一天);
+            dtcDateBegin.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dt, SOLRIFEN.UI.Global.DateTimeType.MonthBegin);
+            dtcDateEnd.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dt, SOLRIFEN.UI.Global.DateTimeType.MonthEnd);
 
             //置绑定数据源国家
             qsVCOUNTRY.BindingSource("20833", new string[] { loginkey.LanguageCode },
@@ -104,7 +104,7 @@ namespace QUADEDOR.SVC09
                 qsNDLRQuery.ControlValue = new string[] { pro1.NOrgID.ToString(), pro1.VOrgName, pro1.VOrgCode };
                 // Once this is Uneditable, the country and service-area handlers no longer clear
                 // the station, because they only clear it in RelativelyEdit mode.
-                qsNDLRQuery.EditMode = ControlEditMode.Uneditable;
+                qsNDLRQuery.EditMode = ControlEditMode.NoEdit;
                 return;
             }
             //角色服务站 供应商 *init/服务域
@@ -114,7 +114,7 @@ namespace QUADEDOR.SVC09
                 vPersonFlag = "2";
                 // A supplier user is pinned to their own supplier in the same way, so qsNVdrQuery
                 // cannot be changed for this role.
-                qsNVdrQuery.EditMode = ControlEditMode.Uneditable;
+                qsNVdrQuery.EditMode = ControlEditMode.NoEdit;
                 qsNVdrQuery.ControlValue = new string[] { pro1.NOrgID.ToString(), pro1.VOrgName, pro1.VOrgCode };
                 //绑定服务域校验对应的服务域
                 cobSvcArea.BindingSource("24963", new string[] { loginkey.CompanyId.ToString(), loginkey.LanguageCode, pro1.NOrgID.ToString() }, "vSvcAreaName", "id", true);
@@ -129,7 +129,9 @@ namespace QUADEDOR.SVC09
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] {  ToolButton.Filter ,ToolButton.Print,ToolButton.ExportToExcel 
-                  ,  ToolButton.FirstRecord,  ToolButton.Close ,ToolButton.LastRecord ,ToolButton.Pre};
+                  ,  ToolButton.FirstRecord,  ToolButton.Close ,ToolButton.LastRecord };
+            // no framework buttons: built by the screen (91)
+            this.SelfDefineButtons = new string[][] { new string[] { "Pre" } };
         }
 
         /// <summary>
@@ -196,7 +198,7 @@ namespace QUADEDOR.SVC09
         private void qsVCOUNTRY_AfterSelectedData(object sender, TipSelectEventArgs e)
         {
             //选择国家后，重新绑定服务站
-            if (qsNDLRQuery.EditMode == ControlEditMode.RelativelyEdit)
+            if (qsNDLRQuery.EditMode == ControlEditMode.AnyEdit)
             {
                 qsNDLRQuery.Clear();
             }
@@ -205,7 +207,7 @@ namespace QUADEDOR.SVC09
         private bool cobSvcArea_ComboxSelectChange(object sender, EventArgs e)
         {
             //选择服务域后，重新绑定服务站
-            if (cobSvcArea.IsChanged && qsNDLRQuery.EditMode == ControlEditMode.RelativelyEdit)
+            if (cobSvcArea.IsChanged && qsNDLRQuery.EditMode == ControlEditMode.AnyEdit)
             {
                 qsNDLRQuery.Clear();
             }

@@ -67,7 +67,7 @@ namespace QUADEDOR.SVC09
         /// </summary>
         protected virtual void SetToolBtnDefaultVisable()
         {
-            if (Global.RunTimeInformation.CustGroupFlag == Global.CustGroup.MSRV)
+            if (Global.RunTimeInformation.CustGroupFlag == Global.CustGroup.Unknown)
             {
                 ChangeToolStripButtonVisible("printVdrBlnBill", true);
                 ChangeToolStripButtonVisible("printQisReport", true);
@@ -88,7 +88,7 @@ namespace QUADEDOR.SVC09
         void BindDataSource()
         {
             DateTime systemDate = GlobalClass.GetSysDate();
-            DateTime beginDate = GlobalClass.TruncDateTime(systemDate.AddMonths(-1), DateTimeType.DateOnly);
+            DateTime beginDate = GlobalClass.TruncDateTime(systemDate.AddMonths(-1), DateTimeType.DayBegin);
             dtcBlnDate.SetDefaultValue(beginDate, systemDate);
 
             //结算类型
@@ -237,10 +237,10 @@ namespace QUADEDOR.SVC09
         protected override void GetButtons()
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
-                SOLRIFEN.UI.Common.ToolButton.Refresh, 
-                SOLRIFEN.UI.Common.ToolButton.Lock, 
-                SOLRIFEN.UI.Common.ToolButton.Cancel, 
-                SOLRIFEN.UI.Common.ToolButton.VendorBalance,
+                SOLRIFEN.UI.Common.ToolButton.Refresh 
+                , 
+                SOLRIFEN.UI.Common.ToolButton.Cancel 
+                ,
                 SOLRIFEN.UI.Common.ToolButton.Print,
                 SOLRIFEN.UI.Common.ToolButton.ExportToExcel };
 
@@ -249,7 +249,7 @@ namespace QUADEDOR.SVC09
                 new string[] { "printVdrBlnBill" },
                 new string[] { "printQisReport" },
                 new string[] { "PrintOut" },
-                new string[] { "PrintVdrBlnReport" }
+                new string[] { "PrintVdrBlnReport" }, new string[] { "Lock" }, new string[] { "VendorBalance" } // no framework buttons: built by the screen (96, 97)
             };
         }
         #endregion
@@ -711,7 +711,7 @@ namespace QUADEDOR.SVC09
                         this.dgvMaintain.SetDataSource(vDataObj, ds.Tables[0], NumExp_List);
 
                         //显示结算类型列
-                        if(Global.RunTimeInformation.CustGroupFlag == Global.CustGroup.MSRV)
+                        if(Global.RunTimeInformation.CustGroupFlag == Global.CustGroup.Unknown)
                         {
                             dgvMaintain.Columns["vBlnClassName"].HeaderText = this.cobBlnClass.ControlLabel;
                             dgvMaintain.Columns["vBlnClassName"].Visible = true;

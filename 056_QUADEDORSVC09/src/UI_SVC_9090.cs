@@ -84,7 +84,7 @@ namespace QUADEDOR.SVC09
             l_sAppID = nAppID;
             l_sDealFlag = vDealFlag;
             FormSize = FormMeasure.Max;
-            Used_Purpose = UsedPurpose.Self;
+            Used_Purpose = UsedPurpose.Normal;
             // Deal flag "1" hides the workflow bar; any other value leaves it as the base form
             // sets it.
             if (vDealFlag == "1")
@@ -128,8 +128,9 @@ namespace QUADEDOR.SVC09
         /// </summary>
         protected override void GetButtons()
         {
-            BasicButtons = new ToolButton[] { ToolButton.SEPARATOR, ToolButton.Refresh, ToolButton.SEPARATOR, ToolButton.QueryMode, ToolButton.SEPARATOR, ToolButton.SEPARATOR, ToolButton.Confirm };
-            SelfDefineButtons = new string[][] { new string[] { "Picture" }, new string[] { "File" } };
+            // BasicButtons: the template's CommonButtons; the framework tool strip has no separators; QueryMode: no framework button, built by the screen (93)
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Confirm };
+            SelfDefineButtons = new string[][] { new string[] { "Picture" }, new string[] { "File" }, new string[] { "QueryMode" } };
         }
 
      
@@ -625,7 +626,7 @@ namespace QUADEDOR.SVC09
                 ChangeToolStripButtonVisible("File", false);
 
                 ChangeToolStripButtonVisible(ToolButton.Refresh, true);
-                ChangeToolStripButtonVisible(ToolButton.QueryMode, true);
+                ChangeToolStripButtonVisible("QueryMode", true);
                 ChangeToolStripButtonVisible(ToolButton.ExportToExcel, true);
                 ChangeToolStripButtonVisible(ToolButton.Print, true);
                 ChangeToolStripButtonVisible(ToolButton.Confirm, true);
@@ -637,7 +638,7 @@ namespace QUADEDOR.SVC09
 
 
                 ChangeToolStripButtonVisible(ToolButton.Refresh, false);
-                ChangeToolStripButtonVisible(ToolButton.QueryMode, false);
+                ChangeToolStripButtonVisible("QueryMode", false);
                 ChangeToolStripButtonVisible(ToolButton.ExportToExcel, false);
                 ChangeToolStripButtonVisible(ToolButton.Print, false);
                 ChangeToolStripButtonVisible(ToolButton.Confirm, false);

@@ -337,7 +337,7 @@ namespace QUADEDOR.SVC09
             this.dtEnd.ShowUpDown = false;
             this.dtEnd.Size = new System.Drawing.Size(123, 27);
             this.dtEnd.TabIndex = 7;
-            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.ValueComparison;
+            this.dtEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.dtEnd.Visible = false;
             // 
             // dtBegin
@@ -360,7 +360,7 @@ namespace QUADEDOR.SVC09
             this.dtBegin.ShowUpDown = false;
             this.dtBegin.Size = new System.Drawing.Size(232, 27);
             this.dtBegin.TabIndex = 5;
-            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.ValueComparison;
+            this.dtBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.dtBegin.Visible = false;
             // 
             // cobSumType
@@ -517,7 +517,7 @@ namespace QUADEDOR.SVC09
             this.txtYear.ShowUpDown = true;
             this.txtYear.Size = new System.Drawing.Size(232, 27);
             this.txtYear.TabIndex = 6;
-            this.txtYear.validType = SOLRIFEN.UI.UserControls.ValidType.ValueComparison;
+            this.txtYear.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsInst
             // 

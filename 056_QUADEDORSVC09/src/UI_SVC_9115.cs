@@ -894,7 +894,7 @@ using GlobalClass = QUADEDOR.Global.GlobalClass;
                 this.chkNQty.TabIndex = 16;
                 this.chkNAmt.TabIndex = 17;
 
-                this.cobMReportType.EditMode = ControlEditMode.ContinuousAdd;
+                this.cobMReportType.EditMode = ControlEditMode.NewEdit;
                 this.txtYear.Size = new Size(180, 27);
 
                 this.cobItemOrder.Visible = false;

@@ -99,7 +99,7 @@ using GlobalClass = QUADEDOR.Global.GlobalClass;
             this.dgvTop1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvTop1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvTop1.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvTop1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.MMIS;
+            this.dgvTop1.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvTop1.HideColumnsUndefinedInDataObject = true;
             this.dgvTop1.IfHideZero = false;
             this.dgvTop1.IsShowRowNumber = true;
@@ -517,9 +517,10 @@ using GlobalClass = QUADEDOR.Global.GlobalClass;
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.tlbtn_Cells, ToolButton.tlbtn_Explode, ToolButton.tlbtn_Exit, ToolButton.tlbtn_GC, ToolButton.tlbtn_Filter, ToolButton.tlbtn_Print };
+            CommonButtons = new ToolButton[] {   ToolButton.Close , ToolButton.Filter, ToolButton.Print };
             // The custom buttons are Reset and Query.
-            SelfDefineButtons = new string[][] { new string[] { "Reset" }, new string[] { "Query" } };
+            SelfDefineButtons = new string[][] { new string[] { "Reset" }, new string[] { "Query" }, new string[] { "tlbtn_Cells" }, new string[] { "tlbtn_Explode" }, new string[] { "tlbtn_GC" } // no framework buttons: built by the screen (93, 94, 95)
+            };
         }
 
         /// <summary>

@@ -49,7 +49,9 @@ namespace QUADEDOR.SVC09
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.tbnAdd, ToolButton.tbnEdit, ToolButton.tabDelete, ToolButton.tbnSaveChange, ToolButton.tbnUnDo, ToolButton.tbnExit, ToolButton.tbnQuery };
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Modify , ToolButton.Save, ToolButton.Cancel, ToolButton.Close, ToolButton.Refresh };
+            // no framework buttons: built by the screen (91)
+            this.SelfDefineButtons = new string[][] { new string[] { "tabDelete" } };
         }
 
         protected override bool ToolStripItemClick(int toolIndex)
@@ -149,7 +151,7 @@ namespace QUADEDOR.SVC09
             }
             // Default range is today 00:00 to the next day start, so a day's records are included
             // without a gap at midnight.
-            this.tdcDateQ.SetDefaultValue(GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin), GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.NextDayStart));
+            this.tdcDateQ.SetDefaultValue(GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin), GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin));
         }
 
         private bool DoQuery()

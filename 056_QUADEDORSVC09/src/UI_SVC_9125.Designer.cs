@@ -531,7 +531,7 @@ namespace QUADEDOR.SVC09
             this.numOrderMax.TabIndex = 87;
             this.numOrderMax.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numOrderMax.ThousandSeparator = false;
-            this.numOrderMax.validType = SOLRIFEN.UI.UserControls.ValidType.nonnagint;
+            this.numOrderMax.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cbMain
             // 
@@ -639,7 +639,7 @@ namespace QUADEDOR.SVC09
             this.numDlrOrder.TabIndex = 93;
             this.numDlrOrder.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numDlrOrder.ThousandSeparator = false;
-            this.numDlrOrder.validType = SOLRIFEN.UI.UserControls.ValidType.nonnagint;
+            this.numDlrOrder.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numDlrOrder.Visible = false;
             // 
             // cbClmType

@@ -168,7 +168,7 @@ namespace QUADEDOR.SVC09
             DateTime t = GlobalClass.GetSysDate();
             // The repair date range defaults to the span from the truncated start of the period to
             // now, while production and sale dates default to the widest allowed range.
-            DateTime d = GlobalClass.TruncDateTime(t, DateTimeType.Month2);
+            DateTime d = GlobalClass.TruncDateTime(t, DateTimeType.MonthBegin);
             DateTime dnew = GlobalClass.GetStopDateInit();//可选日期范围
             this.twoDateControl1.SetDefaultValue(d, t);//查询日期
             this.dcDProd.SetDefaultValue(dnew, t);
@@ -232,8 +232,8 @@ namespace QUADEDOR.SVC09
                 {
                     ToolButton.Refresh
                     ,ToolButton.Save
-                    ,ToolButton.View
-                    ,ToolButton.Append
+                    ,ToolButton.Browse
+                    ,ToolButton.Add
                     ,ToolButton.Delete
                     ,ToolButton.FirstRecord
                     ,ToolButton.Print
@@ -268,7 +268,7 @@ namespace QUADEDOR.SVC09
         {
             BindingControlDataSource();
             //按产品查询选项对该客户群不适用
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.QY)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
             {
                 this.cbProduct.Visible = false;
             }
@@ -415,7 +415,7 @@ namespace QUADEDOR.SVC09
                 // customer group the bill count is summed as well.
                 if (!this.dgvMaintain.HasTotalSumRow())
                 {
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.QY)
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
                     {
                         this.dgvMaintain.AddTotalSumRow("NQTY", "NMATERIALCOST", "NADDITIONALCOST", "NTOTALCOST", "NBILLCOUNT");
                     }

@@ -130,19 +130,19 @@ namespace QUADEDOR.SVC09
                 {
                     // Products are looked up by service area only, while dealers also use
                     // headquarters.
-                    iclient2.GetProductList(ref listProduct, nSvcArea, loginKey);
+                    iclient2.GetProductList(out listProduct, nSvcArea, loginKey);
                 }
                 // The select field is added before the data source is set.
-                this.dgvLeft.AddSelectField(false, "VSelect");
-                this.dgvLeft.SetDataSource<ProductMultiSelectBE>(SvcBaseMdaSVCProxy.SchemaKey.DO_ProductMultiSelectBE, listProduct);
+                this.dgvLeft.AddSelectField("VSelect", false);
+                this.dgvLeft.SetDataSource<ProductMultiSelectBE>("DO_ProductMultiSelectBE" /* SchemaKey.DO_ProductMultiSelectBE: no SchemaKey class in the tree */, listProduct);
 
                 BindingList<DlrMultiSelectBE> listDlr = new BindingList<DlrMultiSelectBE>();
                 if (showRight)
                 {
-                    iclient2.GetDlrList(ref listDlr, nSvcArea, nSvcHq, loginKey);
+                    iclient2.GetDlrList(out listDlr, nSvcArea, nSvcHq, loginKey);
                 }
-                this.dgvRight.AddSelectField(false, "VSelect");
-                this.dgvRight.SetDataSource<DlrMultiSelectBE>(SvcBaseMdaSVCProxy.SchemaKey.DO_DlrMultiSelectBE, listDlr);
+                this.dgvRight.AddSelectField("VSelect", false);
+                this.dgvRight.SetDataSource<DlrMultiSelectBE>("DO_DlrMultiSelectBE" /* SchemaKey.DO_DlrMultiSelectBE */, listDlr);
             }
             return isSuccess;
         }

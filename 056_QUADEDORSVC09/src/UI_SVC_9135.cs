@@ -76,11 +76,11 @@ namespace QUADEDOR.SVC09
         protected override void GetButtons()
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{
-                            SOLRIFEN.UI.Common.ToolButton.tl_query,
-                            SOLRIFEN.UI.Common.ToolButton.tl_print,
-                            SOLRIFEN.UI.Common.ToolButton.tl_printPreview,
-                            SOLRIFEN.UI.Common.ToolButton.tl_exportToExcel,
-                            SOLRIFEN.UI.Common.ToolButton.tl_close
+                            SOLRIFEN.UI.Common.ToolButton.Refresh,
+                            SOLRIFEN.UI.Common.ToolButton.Print,
+                            SOLRIFEN.UI.Common.ToolButton.Preview,
+                            SOLRIFEN.UI.Common.ToolButton.ExportToExcel,
+                            SOLRIFEN.UI.Common.ToolButton.Close
                         };
         }
 
@@ -93,16 +93,16 @@ namespace QUADEDOR.SVC09
 
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
-                case SOLRIFEN.UI.Common.ToolButton.tl_exportToExcel:
+                case SOLRIFEN.UI.Common.ToolButton.ExportToExcel:
                     dgvBrowse.ExportToExcel();
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.tl_print:
+                case SOLRIFEN.UI.Common.ToolButton.Print:
                     dgvBrowse.Print();
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.tl_printPreview:
+                case SOLRIFEN.UI.Common.ToolButton.Preview:
                     dgvBrowse.PrintPreview();
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.tl_query:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     blResult = DoQuery();
                     break;
             }
@@ -542,7 +542,7 @@ namespace QUADEDOR.SVC09
             this.cbDedu.Name = "cbDedu";
             this.cbDedu.Size = new System.Drawing.Size(120, 27);
             this.cbDedu.TabIndex = 2;
-            this.cbDedu.validType = SOLRIFEN.UI.UserControls.ValidType.NonCheck;
+            this.cbDedu.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // gbResult
             // 
@@ -605,7 +605,7 @@ namespace QUADEDOR.SVC09
             this.dgvBrowse.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvBrowse.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvBrowse.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.line;
+            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvBrowse.HideColumnsUndefinedInDataObject = true;
             this.dgvBrowse.IfHideZero = false;
             this.dgvBrowse.IsShowRowNumber = true;
@@ -622,7 +622,7 @@ namespace QUADEDOR.SVC09
             this.dgvBrowse.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvBrowse.ShieldValueChange = false;
             this.dgvBrowse.Size = new System.Drawing.Size(786, 192);
-            this.dgvBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.negative;
+            this.dgvBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             this.dgvBrowse.TabIndex = 0;
             // 
             // qsVCOUNTRY
@@ -647,7 +647,7 @@ namespace QUADEDOR.SVC09
             this.qsVCOUNTRY.Size = new System.Drawing.Size(276, 27);
             this.qsVCOUNTRY.SubordinateLength = 110;
             this.qsVCOUNTRY.TabIndex = 8;
-            this.qsVCOUNTRY.validType = SOLRIFEN.UI.UserControls.ValidType.NonCheck;
+            this.qsVCOUNTRY.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cobSvcArea
             // 
@@ -671,7 +671,7 @@ namespace QUADEDOR.SVC09
             this.cobSvcArea.SelectedIndex = -1;
             this.cobSvcArea.Size = new System.Drawing.Size(198, 27);
             this.cobSvcArea.TabIndex = 9;
-            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.NonCheck;
+            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // UI_SVC_9135
             // 

@@ -98,9 +98,9 @@ namespace QUADEDOR.SVC09
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[]{ToolButton.Print, ToolButton.Preview,//打印 打印预览
-                                              ToolButton.btnExport,//导出
+                                              ToolButton.ExportToExcel,//导出
                                               ToolButton.Refresh,//查询
-                                              ToolButton.Save,ToolButton.btnExit};//保存 退出
+                                              ToolButton.Save,ToolButton.Close};//保存 退出
             SelfDefineButtons = new string[][] { new string[] { "RegionDistribution" }//区域分布弹窗
                                              };
 
@@ -120,7 +120,7 @@ namespace QUADEDOR.SVC09
             AcceptText();
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.btnExport:
+                case ToolButton.ExportToExcel:
                     dgvBrowse.ExportToExcel();
                     break;
                 case ToolButton.Print:
@@ -600,7 +600,7 @@ namespace QUADEDOR.SVC09
             this.txtYear2.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtYear2.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtYear2.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtYear2.validType = SOLRIFEN.UI.UserControls.ValidType.PositiveInteger;
+            this.txtYear2.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtYear1
             // 
@@ -628,7 +628,7 @@ namespace QUADEDOR.SVC09
             this.txtYear1.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtYear1.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtYear1.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtYear1.validType = SOLRIFEN.UI.UserControls.ValidType.PositiveInteger;
+            this.txtYear1.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // gbResult
             // 
@@ -692,7 +692,7 @@ namespace QUADEDOR.SVC09
             this.dgvBrowse.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvBrowse.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvBrowse.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.SupportSummary;
+            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.SupportGroupData;
             this.dgvBrowse.HideColumnsUndefinedInDataObject = true;
             this.dgvBrowse.IfHideZero = false;
             this.dgvBrowse.IsShowRowNumber = true;
@@ -709,7 +709,7 @@ namespace QUADEDOR.SVC09
             this.dgvBrowse.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvBrowse.ShieldValueChange = false;
             this.dgvBrowse.Size = new System.Drawing.Size(786, 194);
-            this.dgvBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.BottomOfTable;
+            this.dgvBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvBrowse.TabIndex = 0;
             // 
             // UI_SVC_9140

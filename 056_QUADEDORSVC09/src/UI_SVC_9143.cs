@@ -148,8 +148,8 @@ namespace QUADEDOR.SVC09
                 SOLRIFEN.UI.Common.ToolButton.Refresh,
                 SOLRIFEN.UI.Common.ToolButton.Print,
                 SOLRIFEN.UI.Common.ToolButton.ExportToExcel,
-                SOLRIFEN.UI.Common.ToolButton.Preview,
-                SOLRIFEN.UI.Common.ToolButton.Separator,
+                SOLRIFEN.UI.Common.ToolButton.Preview
+                ,
                 SOLRIFEN.UI.Common.ToolButton.Close
             };
         }

@@ -124,7 +124,7 @@ namespace QUADEDOR.SVC09
                         for (int i = 1; i <= 12; i++)
                         {
                             CellExps.Add(new CellExpCommon("nmonth" + i,
-                             CellExpCommon.eExpression.SumByName));
+                             CellExpCommon.eExpression.Sum));
                         }
 
                         List<ExpGroupColumn> groupColumns = new List<ExpGroupColumn>();

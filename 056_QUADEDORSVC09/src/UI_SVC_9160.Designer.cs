@@ -84,7 +84,7 @@ namespace QUADEDOR.SVC09
             this.dtcDateBegin.ShowUpDown = false;
             this.dtcDateBegin.Size = new System.Drawing.Size(155, 27);
             this.dtcDateBegin.TabIndex = 4;
-            this.dtcDateBegin.validType = SOLRIFEN.UI.UserControls.ValidType.éDate;
+            this.dtcDateBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDateEnd
             // 
@@ -106,7 +106,7 @@ namespace QUADEDOR.SVC09
             this.dtcDateEnd.ShowUpDown = false;
             this.dtcDateEnd.Size = new System.Drawing.Size(90, 27);
             this.dtcDateEnd.TabIndex = 5;
-            this.dtcDateEnd.validType = SOLRIFEN.UI.UserControls.ValidType.éDate;
+            this.dtcDateEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcFinYear
             // 
@@ -128,7 +128,7 @@ namespace QUADEDOR.SVC09
             this.dtcFinYear.ShowUpDown = true;
             this.dtcFinYear.Size = new System.Drawing.Size(140, 27);
             this.dtcFinYear.TabIndex = 6;
-            this.dtcFinYear.validType = SOLRIFEN.UI.UserControls.ValidType.éDate;
+            this.dtcFinYear.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobQueryType
             // 

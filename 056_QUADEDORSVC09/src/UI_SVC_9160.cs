@@ -42,14 +42,14 @@ namespace QUADEDOR.SVC09
             DateTime dtNow = GlobalClass.GetSysDate();
             // The period defaults to the first of the current month up to today, with the
             // financial year taken from the same date.
-            this.dtcDateBegin.ControlValue = GlobalClass.TruncDateTime(dtNow, DateTimeType.éfirstDateOfMonth1);
+            this.dtcDateBegin.ControlValue = GlobalClass.TruncDateTime(dtNow, DateTimeType.MonthBegin);
             this.dtcDateEnd.ControlValue = dtNow;
             this.dtcFinYear.ControlValue = dtNow;
 
             this.cobQueryType.BindingSource("SVCBLNSTATCLASS");
             this.cobSvcArea.BindingSource("24483", new string[] { this.loginKey.CompanyId.ToString(), this.loginKey.OperatorId.ToString(), this.loginKey.LanguageCode }, "vSvcAreaName", "id");
 
-            this.qsVCOUNTRY.BindingSource("20833", new string[] { this.loginKey.LanguageCode }, new string[] { "ncountry", "vcountryname", "vcountry" });
+            this.qsVCOUNTRY.BindingSource("20833", new string[] { this.loginKey.LanguageCode }, "ncountry", "vcountryname", "vcountry");
 
             this.cbHideDetail.CheckedChanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.CheckBoxControlCheckedChanged(cbHideDetail_CheckedChanged);
 
@@ -58,7 +58,7 @@ namespace QUADEDOR.SVC09
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[]{ ToolButton.éQuery, ToolButton.éExportExcel, ToolButton.éExport, ToolButton.éPrint, ToolButton.éhelp, ToolButton.éExit};
+            this.CommonButtons = new ToolButton[]{ ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.ExportToExcel, ToolButton.Print, ToolButton.Help, ToolButton.Close};
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -68,7 +68,7 @@ namespace QUADEDOR.SVC09
             ToolButton buttonIndex = (ToolButton)itemIndex;
             switch (buttonIndex)
             {
-                case ToolButton.éQuery:
+                case ToolButton.Refresh:
                     pubResult = this.DoQuery();
                     break;
             }

@@ -55,9 +55,9 @@ namespace QUADEDOR.SVC09
         }
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] {ToolButton.SBnNew,
-                                ToolButton.SBnQuery, ToolButton.SBnRetrieve,
-                                 ToolButton.SBnPageSetup, ToolButton.SBnExit};
+            this.CommonButtons = new ToolButton[] {ToolButton.Add,
+                                ToolButton.Refresh, ToolButton.Refresh,
+                                 ToolButton.Panel, ToolButton.Close};
         }
         /// <summary>
         /// Only the Query button is handled here. Other buttons leave the result true.
@@ -66,7 +66,7 @@ namespace QUADEDOR.SVC09
         {
             bool result = true;
             ToolButton button = (ToolButton)itemIndex;
-            if (button == ToolButton.SBnQuery)
+            if (button == ToolButton.Refresh)
             {
                 result = this.DoQuery();
             }
@@ -215,7 +215,7 @@ namespace QUADEDOR.SVC09
             cobDateType.SelectedIndex = -1;
             cobDateType.Size = new System.Drawing.Size(232, 27);
             cobDateType.TabIndex = 0;
-            cobDateType.validType = SOLRIFEN.UI.UserControls.ValidType.LableValid;
+            cobDateType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcYMBegin
             // 
@@ -237,7 +237,7 @@ namespace QUADEDOR.SVC09
             dtcYMBegin.ShowUpDown = false;
             dtcYMBegin.Size = new System.Drawing.Size(177, 27);
             dtcYMBegin.TabIndex = 1;
-            dtcYMBegin.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            dtcYMBegin.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // dtcYMEnd
             // 
@@ -259,7 +259,7 @@ namespace QUADEDOR.SVC09
             dtcYMEnd.ShowUpDown = false;
             dtcYMEnd.Size = new System.Drawing.Size(92, 27);
             dtcYMEnd.TabIndex = 2;
-            dtcYMEnd.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            dtcYMEnd.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // btQuery
             // 
@@ -292,7 +292,7 @@ namespace QUADEDOR.SVC09
             cobNSVCArea.SelectedIndex = -1;
             cobNSVCArea.Size = new System.Drawing.Size(232, 27);
             cobNSVCArea.TabIndex = 24;
-            cobNSVCArea.validType = SOLRIFEN.UI.UserControls.ValidType.LableValid;
+            cobNSVCArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobNCountry
             // 
@@ -316,7 +316,7 @@ namespace QUADEDOR.SVC09
             cobNCountry.SelectedIndex = -1;
             cobNCountry.Size = new System.Drawing.Size(232, 27);
             cobNCountry.TabIndex = 25;
-            cobNCountry.validType = SOLRIFEN.UI.UserControls.ValidType.LableValid;
+            cobNCountry.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_9170
             // 

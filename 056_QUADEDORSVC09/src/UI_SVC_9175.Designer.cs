@@ -119,7 +119,7 @@ namespace QUADEDOR.SVC09
             this.cobSataClass.ControlLabel = "SataClass";
             this.cobSataClass.DisplayOnly = false;
             this.cobSataClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSataClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnlyForNew;
+            this.cobSataClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobSataClass.ErroCode = 0;
             this.cobSataClass.LabelWidth = 100;
             this.cobSataClass.LanguageColumn = "SataClass";
@@ -140,7 +140,7 @@ namespace QUADEDOR.SVC09
             this.qsUnit.ControlDataCol = "|";
             this.qsUnit.ControlLabel = "Unit";
             this.qsUnit.DisplayOnly = false;
-            this.qsUnit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnlyForNew;
+            this.qsUnit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsUnit.ErroCode = 0;
             this.qsUnit.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsUnit.IsShowError = true;
@@ -164,7 +164,7 @@ namespace QUADEDOR.SVC09
             this.chkHideDetail.ControlDataCol = "";
             this.chkHideDetail.ControlLabel = "HideDetail";
             this.chkHideDetail.DisplayOnly = false;
-            this.chkHideDetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnlyForNew;
+            this.chkHideDetail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.chkHideDetail.ErroCode = 0;
             this.chkHideDetail.LabelLeft = true;
             this.chkHideDetail.LabelWidth = 100;
@@ -187,7 +187,7 @@ namespace QUADEDOR.SVC09
             this.cobDataType.ControlLabel = "DataType";
             this.cobDataType.DisplayOnly = false;
             this.cobDataType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDataType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnlyForNew;
+            this.cobDataType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobDataType.ErroCode = 0;
             this.cobDataType.LabelWidth = 100;
             this.cobDataType.LanguageColumn = "DataType";
@@ -208,7 +208,7 @@ namespace QUADEDOR.SVC09
             this.dtDataBegin.ControlLabel = "DataBegin";
             this.dtDataBegin.CustomFormat = "";
             this.dtDataBegin.DisplayOnly = false;
-            this.dtDataBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnlyForNew;
+            this.dtDataBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDataBegin.ErroCode = 0;
             this.dtDataBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDataBegin.LabelWidth = 100;
@@ -230,7 +230,7 @@ namespace QUADEDOR.SVC09
             this.dtEnd.ControlLabel = "userLabel1";
             this.dtEnd.CustomFormat = "";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnlyForNew;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEnd.LabelWidth = 0;
@@ -255,7 +255,7 @@ namespace QUADEDOR.SVC09
             this.cobSataType.ControlLabel = "SataType";
             this.cobSataType.DisplayOnly = false;
             this.cobSataType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSataType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnlyForNew;
+            this.cobSataType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobSataType.ErroCode = 0;
             this.cobSataType.LabelWidth = 100;
             this.cobSataType.LanguageColumn = "SataType";
@@ -279,7 +279,7 @@ namespace QUADEDOR.SVC09
             this.cobNStd.ControlLabel = "NStd";
             this.cobNStd.DisplayOnly = false;
             this.cobNStd.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnlyForNew;
+            this.cobNStd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobNStd.ErroCode = 0;
             this.cobNStd.LabelWidth = 100;
             this.cobNStd.LanguageColumn = "NStd";
@@ -300,7 +300,7 @@ namespace QUADEDOR.SVC09
             this.qsVrpritem.ControlDataCol = "|";
             this.qsVrpritem.ControlLabel = "Vrpritem";
             this.qsVrpritem.DisplayOnly = false;
-            this.qsVrpritem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnlyForNew;
+            this.qsVrpritem.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsVrpritem.ErroCode = 0;
             this.qsVrpritem.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVrpritem.IsShowError = true;
@@ -327,7 +327,7 @@ namespace QUADEDOR.SVC09
             this.cobrprite.ControlLabel = "rprite";
             this.cobrprite.DisplayOnly = false;
             this.cobrprite.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobrprite.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnlyForNew;
+            this.cobrprite.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobrprite.ErroCode = 0;
             this.cobrprite.LabelWidth = 100;
             this.cobrprite.LanguageColumn = "rprite";
@@ -348,7 +348,7 @@ namespace QUADEDOR.SVC09
             this.qsVCOUNTRY.ControlDataCol = "|";
             this.qsVCOUNTRY.ControlLabel = "userLabel1";
             this.qsVCOUNTRY.DisplayOnly = false;
-            this.qsVCOUNTRY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnlyForNew;
+            this.qsVCOUNTRY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsVCOUNTRY.ErroCode = 0;
             this.qsVCOUNTRY.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVCOUNTRY.IsShowError = true;
@@ -375,7 +375,7 @@ namespace QUADEDOR.SVC09
             this.cobSvcArea.ControlLabel = "服务域1";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnlyForNew;
+            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 100;
             this.cobSvcArea.LanguageColumn = "NSVCAREA";

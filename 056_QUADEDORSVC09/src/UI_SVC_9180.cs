@@ -119,7 +119,9 @@ namespace QUADEDOR.SVC09
         /// </summary>
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.BExportExcel, ToolButton.BQuery, ToolButton.BNew, ToolButton.BSave, ToolButton.BInstance, ToolButton.BExit };
+            base.CommonButtons = new ToolButton[] { ToolButton.ExportToExcel, ToolButton.Refresh, ToolButton.Add, ToolButton.Save , ToolButton.Close };
+            // no framework buttons: built by the screen (91)
+            this.SelfDefineButtons = new string[][] { new string[] { "BInstance" } };
         }
         #region QuickSelect事件
         /// <summary>

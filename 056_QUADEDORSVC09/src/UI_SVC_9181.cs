@@ -52,25 +52,25 @@ namespace QUADEDOR.SVC09
         protected override void GetButtons()
         {
             //初始化工具按钮（业务的只要设置这里即可，不需要设置按钮权限）
-            CommonButtons = new ToolButton[] {ToolButton.CMDInit,
-                                              ToolButton.CMDQuery,
-                                              ToolButton.CMDPrint,
-                                              ToolButton.CMDOutput,
-                                              ToolButton.CMDPreview,
-                                              ToolButton.CMDMaintain,
-                                              ToolButton.CMDClose
+            CommonButtons = new ToolButton[] {
+                                              ToolButton.Refresh,
+                                              ToolButton.Print
+                                              ,
+                                              ToolButton.Preview,
+                                              ToolButton.Maintain,
+                                              ToolButton.Close
                                              };
 
             SelfDefineButtons = new string[][] { 
                                                    new string[] { "QueryCond" },
-                                                   new string[] { "chart" }
-                                                                         };
+                                                   new string[] { "chart" }, new string[] { "CMDInit" }, new string[] { "CMDOutput" } // no framework buttons: built by the screen (93, 94)
+            };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
         {
             ToolButton tool = (ToolButton)itemIndex;
-            if (tool == ToolButton.CMDQuery)
+            if (tool == ToolButton.Refresh)
             {
                 return DoQuery();
             }

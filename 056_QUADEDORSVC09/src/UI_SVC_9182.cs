@@ -130,11 +130,12 @@ namespace QUADEDOR.SVC09
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[]{ToolButton.buQuery,ToolButton.buClear,ToolButton.buNew ,ToolButton.buModify,
-                                             ToolButton.buCopy, ToolButton.buPrint, ToolButton.Close};
+            CommonButtons = new ToolButton[]{ToolButton.Refresh,ToolButton.Add ,ToolButton.Modify,
+                                             ToolButton.CopyRecord, ToolButton.Print, ToolButton.Close};
 
             SelfDefineButtons = new string[][]{new string[] {"QueryCond"},
-                                             new string[] {"chart"}};      
+                                             new string[] {"chart"}, new string[] { "buClear" } // no framework buttons: built by the screen (93)
+            };      
         }
 
         /// <summary>
@@ -148,7 +149,7 @@ namespace QUADEDOR.SVC09
             int nSelfDefine = itemIndex;
             switch (btn)
             {
-                case ToolButton.buQuery:
+                case ToolButton.Refresh:
                     return DoQuery();
             }
             // Self-defined buttons arrive as indices 91 and 92, in the order they are listed in

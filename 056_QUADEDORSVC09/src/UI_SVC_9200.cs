@@ -65,7 +65,7 @@ namespace QUADEDOR.SVC09
             InitializeComponent();
             // MyInit is skipped when there is no current directory, so login, parameters and
             // bindings are never loaded in that case.
-            if (!string.IsNullOrEmpty(PublicFunctions.PublicClass.CurrentDirectory))
+            if (!string.IsNullOrEmpty(SOLRIFEN.UI.Common.I.PublicFunctions.PublicClass.CurrentDirectory))
             {
                 MyInit();
             }
@@ -181,12 +181,12 @@ namespace QUADEDOR.SVC09
                 SOLRIFEN.UI.Common.ToolButton.Close,
                 SOLRIFEN.UI.Common.ToolButton.Refresh,
                 SOLRIFEN.UI.Common.ToolButton.Insert,
-                SOLRIFEN.UI.Common.ToolButton.Print,
-                SOLRIFEN.UI.Common.ToolButton.Detail,
+                SOLRIFEN.UI.Common.ToolButton.Print
+                ,
                 SOLRIFEN.UI.Common.ToolButton.Delete};
 
             SelfDefineButtons = new string[][] {
-                new string[] { "printNote" }
+                new string[] { "printNote" }, new string[] { "Detail" } // no framework buttons: built by the screen (92)
             };
 
         }
@@ -218,7 +218,7 @@ namespace QUADEDOR.SVC09
         private void UI_SVC_9200_Load(object sender, EventArgs e)
         {
             //装载时为表格绑定表达式
-            this.expMaster.Add(new CellExpCommon("NFreight", CellExpCommon.eExpression.CURRSELECTROWSUM));
+            this.expMaster.Add(new CellExpCommon("NFreight", CellExpCommon.eExpression.Sum));
 
             // The custom "printNote" button is declared in GetButtons but hidden at load.
             this.ChangeToolStripButtonVisible("printNote", false);

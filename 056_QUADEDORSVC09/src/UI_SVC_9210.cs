@@ -119,16 +119,16 @@ namespace QUADEDOR.SVC09
         {
             CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] 
             {
-                SOLRIFEN.UI.Common.ToolButton.MovingRequisitionSet,
-                SOLRIFEN.UI.Common.ToolButton.DeliveryOrder,
-                SOLRIFEN.UI.Common.ToolButton.Refresh,
-                SOLRIFEN.UI.Common.ToolButton.OpenForm
+                
+                
+                SOLRIFEN.UI.Common.ToolButton.Refresh
+                
             };
 
             //扩展按钮
             SelfDefineButtons = new string[][]
             {
-                new string[] { "PrintLiftGoods" }
+                new string[] { "PrintLiftGoods" }, new string[] { "MovingRequisitionSet" }, new string[] { "DeliveryOrder" }, new string[] { "OpenForm" } // no framework buttons: built by the screen (92, 93, 94)
             };
         }
 

@@ -82,7 +82,7 @@ namespace QUADEDOR.SVC09
             this.qsClmType.ControlLabel = "索赔类型1";
             this.qsClmType.DisplayOnly = false;
             this.qsClmType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
-            this.qsClmType.ErroCode = SOLRIFEN.UI.UserControls.CommonControl.ExceptionCode.ExceptionNull;
+            this.qsClmType.ErroCode = 0; // CommonControl.ExceptionCode.ExceptionNull
             this.qsClmType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsClmType.IsShowError = true;
             this.qsClmType.LabelWidth = 80;
@@ -107,7 +107,7 @@ namespace QUADEDOR.SVC09
             this.dtRepar.CustomFormat = "";
             this.dtRepar.DisplayOnly = false;
             this.dtRepar.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
-            this.dtRepar.ErroCode = SOLRIFEN.UI.UserControls.CommonControl.ExceptionCode.ExceptionNull;
+            this.dtRepar.ErroCode = 0; // CommonControl.ExceptionCode.ExceptionNull
             this.dtRepar.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtRepar.LabelWidth = 100;
             this.dtRepar.LanguageColumn = "DREPAIR";
@@ -129,7 +129,7 @@ namespace QUADEDOR.SVC09
             this.dtRepairEnd.CustomFormat = "";
             this.dtRepairEnd.DisplayOnly = false;
             this.dtRepairEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
-            this.dtRepairEnd.ErroCode = SOLRIFEN.UI.UserControls.CommonControl.ExceptionCode.ExceptionNull;
+            this.dtRepairEnd.ErroCode = 0; // CommonControl.ExceptionCode.ExceptionNull
             this.dtRepairEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtRepairEnd.LabelWidth = 0;
             this.dtRepairEnd.LanguageColumn = "";
@@ -160,7 +160,7 @@ namespace QUADEDOR.SVC09
             this.qsDlr.ControlLabel = "userLabel1";
             this.qsDlr.DisplayOnly = false;
             this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
-            this.qsDlr.ErroCode = SOLRIFEN.UI.UserControls.CommonControl.ExceptionCode.ExceptionNull;
+            this.qsDlr.ErroCode = 0; // CommonControl.ExceptionCode.ExceptionNull
             this.qsDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlr.IsShowError = true;
             this.qsDlr.LabelWidth = 80;
@@ -184,7 +184,7 @@ namespace QUADEDOR.SVC09
             this.qsBrch.ControlLabel = "userLabel1";
             this.qsBrch.DisplayOnly = false;
             this.qsBrch.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
-            this.qsBrch.ErroCode = SOLRIFEN.UI.UserControls.CommonControl.ExceptionCode.ExceptionNull;
+            this.qsBrch.ErroCode = 0; // CommonControl.ExceptionCode.ExceptionNull
             this.qsBrch.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrch.IsShowError = true;
             this.qsBrch.LabelWidth = 80;
@@ -208,7 +208,7 @@ namespace QUADEDOR.SVC09
             this.qsBrand.ControlLabel = "userLabel1";
             this.qsBrand.DisplayOnly = false;
             this.qsBrand.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
-            this.qsBrand.ErroCode = SOLRIFEN.UI.UserControls.CommonControl.ExceptionCode.ExceptionNull;
+            this.qsBrand.ErroCode = 0; // CommonControl.ExceptionCode.ExceptionNull
             this.qsBrand.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBrand.IsShowError = true;
             this.qsBrand.LabelWidth = 80;
@@ -232,7 +232,7 @@ namespace QUADEDOR.SVC09
             this.numSample.DecimalPlaces = 0;
             this.numSample.DisplayOnly = false;
             this.numSample.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
-            this.numSample.ErroCode = SOLRIFEN.UI.UserControls.CommonControl.ExceptionCode.ExceptionNull;
+            this.numSample.ErroCode = 0; // CommonControl.ExceptionCode.ExceptionNull
             this.numSample.LabelWidth = 100;
             this.numSample.LanguageColumn = "SamplingNums";
             this.numSample.LanguageTable = "SVCW900";
@@ -253,7 +253,7 @@ namespace QUADEDOR.SVC09
             this.numSample.TabIndex = 8;
             this.numSample.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numSample.ThousandSeparator = false;
-            this.numSample.validType = SOLRIFEN.UI.UserControls.ValidType.Intege;
+            this.numSample.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobCnsnStatus
             // 
@@ -266,7 +266,7 @@ namespace QUADEDOR.SVC09
             this.cobCnsnStatus.DisplayOnly = false;
             this.cobCnsnStatus.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cobCnsnStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
-            this.cobCnsnStatus.ErroCode = SOLRIFEN.UI.UserControls.CommonControl.ExceptionCode.ExceptionNull;
+            this.cobCnsnStatus.ErroCode = 0; // CommonControl.ExceptionCode.ExceptionNull
             this.cobCnsnStatus.LabelWidth = 100;
             this.cobCnsnStatus.LanguageColumn = "VSTATUS";
             this.cobCnsnStatus.LanguageTable = "ConsignmentOrder";

@@ -66,7 +66,7 @@ namespace QUADEDOR.SVC09
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Inquiry, ToolButton.Close };
+            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Refresh, ToolButton.Close };
 
         }
 

@@ -604,7 +604,7 @@ namespace QUADEDOR.SVC09
             this.dgvMain.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvMain.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvMain.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvMain.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.UI;
+            this.dgvMain.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvMain.HideColumnsUndefinedInDataObject = true;
             this.dgvMain.IfHideZero = false;
             this.dgvMain.IsShowRowNumber = true;
@@ -658,7 +658,7 @@ namespace QUADEDOR.SVC09
             this.dgvSub.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvSub.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvSub.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvSub.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.UI;
+            this.dgvSub.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvSub.HideColumnsUndefinedInDataObject = true;
             this.dgvSub.IfHideZero = false;
             this.dgvSub.IsShowRowNumber = true;
@@ -695,7 +695,7 @@ namespace QUADEDOR.SVC09
             this.dgvSubRight.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvSubRight.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvSubRight.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvSubRight.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.UI;
+            this.dgvSubRight.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvSubRight.HideColumnsUndefinedInDataObject = true;
             this.dgvSubRight.IfHideZero = false;
             this.dgvSubRight.IsShowRowNumber = true;

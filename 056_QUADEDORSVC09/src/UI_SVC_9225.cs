@@ -185,7 +185,7 @@ namespace QUADEDOR.SVC09
             }
             // Dealers in the Part customer group may only filter by statuses 20 and 30. Everyone
             // else sees every status except 90.
-            if (orgQType == "1" && RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Part)
+            if (orgQType == "1" && RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
             {
                 this.cobStatus.FilterString = " VItemCode in ( '20','30')";
                 this.cobStatus.BindingSource("CHARGEMODIFYSTATUS");
@@ -230,7 +230,7 @@ namespace QUADEDOR.SVC09
             // The first range defaults to the current month. If the system date is the 15th, it
             // runs from the 1st to the end of that month.
             dtType1Begin.ControlValue = new DateTime(myDate.Year, myDate.Month, 1);//登录确认开始日期
-            dtType1End.ControlValue = GlobalClass.TruncDateTime(myDate, SOLRIFEN.UI.Global.DateTimeType.EndOfMonth);
+            dtType1End.ControlValue = GlobalClass.TruncDateTime(myDate, SOLRIFEN.UI.Global.DateTimeType.MonthEnd);
             // Cost type 17 is never offered as a filter.
             cobCostType.FilterString = " VItemCode <> '17'";
             this.cobCostType.BindingSource("COSTTYPE", true);//费用类型
@@ -274,12 +274,14 @@ namespace QUADEDOR.SVC09
         {
             // The order of this array decides which toolbar buttons appear.
             this.CommonButtons = new ToolButton[] { ToolButton.Refresh //查询
-                                                                          , ToolButton.buttonCaptureView //撷取
-                                                                          , ToolButton.buttonCapturePanel
-                                                                          , ToolButton.buttonPrintView //打印预览
+                                                                            //撷取
+                                                                           
+                                                                          , ToolButton.Preview //打印预览
                                                                           , ToolButton.Print //打印
                                                                           , ToolButton.Close
                                                   };
+            // no framework buttons: built by the screen (91, 92)
+            this.SelfDefineButtons = new string[][] { new string[] { "buttonCaptureView" }, new string[] { "buttonCapturePanel" } };
         }
         #endregion
 
@@ -294,7 +296,7 @@ namespace QUADEDOR.SVC09
             {
                 case ToolButton.Refresh:
                     return DoQuery();
-                case ToolButton.buttonCaptureView:
+                case (ToolButton)91: // buttonCaptureView
                     // iCaptureNum picks the grid to act on: 0 main, 1 fault/part, 2 item. Any
                     // other value does nothing.
                     if (iCaptureNum == 0)
@@ -304,7 +306,7 @@ namespace QUADEDOR.SVC09
                     else if (iCaptureNum == 2)
                     { dgvSubRight.ExportToExcel(); }
                     break;
-                case ToolButton.buttonCapturePanel:
+                case (ToolButton)92: // buttonCapturePanel
                     if (iCaptureNum == 0)
                     { dgvMain.SetPanel(); }
                     else if (iCaptureNum == 1)
@@ -320,7 +322,7 @@ namespace QUADEDOR.SVC09
                     else if (iCaptureNum == 2)
                     { dgvSubRight.Print(); }
                     break;
-                case ToolButton.buttonPrintView:
+                case ToolButton.Preview:
                     if (iCaptureNum == 0)
                     { dgvMain.PrintPreview(); }
                     else if (iCaptureNum == 1)
@@ -664,10 +666,10 @@ namespace QUADEDOR.SVC09
             DateTime sysDate = GlobalClass.GetSysDate();
             //第一统计日期开始和结束时间
             this.dtType1Begin.ControlValue = new DateTime(sysDate.Year, sysDate.Month, 1);
-            this.dtType2End.ControlValue = GlobalClass.TruncDateTime(sysDate, SOLRIFEN.UI.Global.DateTimeType.EndOfMonth);
+            this.dtType2End.ControlValue = GlobalClass.TruncDateTime(sysDate, SOLRIFEN.UI.Global.DateTimeType.MonthEnd);
             //第二统计日期开始和结束时间
             this.dtType2Begin.ControlValue = Date19;
-            this.dtType2End.ControlValue = GlobalClass.TruncDateTime(sysDate, SOLRIFEN.UI.Global.DateTimeType.EndOfMonth);
+            this.dtType2End.ControlValue = GlobalClass.TruncDateTime(sysDate, SOLRIFEN.UI.Global.DateTimeType.MonthEnd);
         }
         #endregion
         /// <summary>

@@ -87,7 +87,9 @@ namespace QUADEDOR.SVC09
 
         protected override void GetButtons()
         {
-            CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {  SOLRIFEN.UI.Common.ToolButton.Refresh,SOLRIFEN.UI.Common.ToolButton.JumpTo, SOLRIFEN.UI.Common.ToolButton.Close };
+            CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {  SOLRIFEN.UI.Common.ToolButton.Refresh, SOLRIFEN.UI.Common.ToolButton.Close };
+            // no framework buttons: built by the screen (91)
+            this.SelfDefineButtons = new string[][] { new string[] { "JumpTo" } };
         }
         #region 查询
 

@@ -96,9 +96,11 @@ namespace QUADEDOR.SVC09
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[]{ToolButton.Refresh,ToolButton.Add,ToolButton.Save,ToolButton.Print ,
-                ToolButton.Reset  ,ToolButton. Delete,
+            CommonButtons = new ToolButton[]{ToolButton.Refresh,ToolButton.Add,ToolButton.Save,ToolButton.Print 
+                  ,ToolButton. Delete,
                 ToolButton.Close};
+            // no framework buttons: built by the screen (91)
+            this.SelfDefineButtons = new string[][] { new string[] { "Reset" } };
         }
         #endregion
 

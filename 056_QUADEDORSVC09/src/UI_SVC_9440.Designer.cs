@@ -73,7 +73,7 @@ namespace QUADEDOR.SVC09
             this.numTop.ControlLabel = "TOP排名1";
             this.numTop.DecimalPlaces = 0;
             this.numTop.DisplayOnly = false;
-            this.numTop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ClearCellValue;
+            this.numTop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numTop.ErroCode = 0;
             this.numTop.LabelWidth = 100;
             this.numTop.LanguageColumn = "NTop";
@@ -95,7 +95,7 @@ namespace QUADEDOR.SVC09
             this.numTop.TabIndex = 1;
             this.numTop.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numTop.ThousandSeparator = false;
-            this.numTop.validType = SOLRIFEN.UI.UserControls.ValidType.PositiveInteger;
+            this.numTop.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsVCOUNTRY
             // 
@@ -104,7 +104,7 @@ namespace QUADEDOR.SVC09
             this.qsVCOUNTRY.ControlDataCol = "|";
             this.qsVCOUNTRY.ControlLabel = "国家1";
             this.qsVCOUNTRY.DisplayOnly = false;
-            this.qsVCOUNTRY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ClearCellValue;
+            this.qsVCOUNTRY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVCOUNTRY.ErroCode = 0;
             this.qsVCOUNTRY.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVCOUNTRY.IsShowError = true;
@@ -131,7 +131,7 @@ namespace QUADEDOR.SVC09
             this.cobSvcArea.ControlLabel = "服务域1";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ClearCellValue;
+            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 100;
             this.cobSvcArea.LanguageColumn = "NSVCAREA";
@@ -152,7 +152,7 @@ namespace QUADEDOR.SVC09
             this.dtcDateEnd.ControlLabel = "-";
             this.dtcDateEnd.CustomFormat = "";
             this.dtcDateEnd.DisplayOnly = false;
-            this.dtcDateEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ClearCellValue;
+            this.dtcDateEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDateEnd.ErroCode = 0;
             this.dtcDateEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDateEnd.LabelWidth = 15;
@@ -174,7 +174,7 @@ namespace QUADEDOR.SVC09
             this.dtcDateBegin.ControlLabel = "审核日期1";
             this.dtcDateBegin.CustomFormat = "";
             this.dtcDateBegin.DisplayOnly = false;
-            this.dtcDateBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ClearCellValue;
+            this.dtcDateBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDateBegin.ErroCode = 0;
             this.dtcDateBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtcDateBegin.LabelWidth = 100;
@@ -196,7 +196,7 @@ namespace QUADEDOR.SVC09
             this.qsSalType.ControlDataCol = "|";
             this.qsSalType.ControlLabel = "销售车型1";
             this.qsSalType.DisplayOnly = false;
-            this.qsSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ClearCellValue;
+            this.qsSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSalType.ErroCode = 0;
             this.qsSalType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSalType.IsShowError = true;

@@ -71,7 +71,7 @@ namespace QUADEDOR.SVC09
             DateTime sysDate = SOLRIFEN.UI.Global.GlobalClass.GetSysDate();
             // Default range is today only: start truncated to the first moment of the system date,
             // end to the last.
-            dtcDateBegin.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(sysDate, DateTimeType.DayFirst);
+            dtcDateBegin.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(sysDate, DateTimeType.DayBegin);
             dtcDateEnd.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(sysDate, DateTimeType.DayEnd);
             // Default ranking size of 10 rows.
             numTop.ControlValue = 10;
@@ -112,7 +112,9 @@ namespace QUADEDOR.SVC09
             // Only Retrieve is handled in ToolStripItemClick; every other button falls through to
             // the default result.
             base.CommonButtons = new ToolButton[]{
-                ToolButton.BtnReport, ToolButton.Save,ToolButton.Delete,ToolButton.Panel, ToolButton.Add,ToolButton.Close,ToolButton.Refresh};
+                 ToolButton.Save,ToolButton.Delete,ToolButton.Panel, ToolButton.Add,ToolButton.Close,ToolButton.Refresh};
+            // no framework buttons: built by the screen (91)
+            this.SelfDefineButtons = new string[][] { new string[] { "BtnReport" } };
         }
 
         /// <summary>

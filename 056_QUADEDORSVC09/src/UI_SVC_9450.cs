@@ -42,7 +42,7 @@ namespace QUADEDOR.SVC09
             DateTime sysDate = GlobalClass.GetSysDate();
             // The range defaults to a single day, the server date from its first moment to its
             // end, so a first query covers today only.
-            dtcDateBegin.ControlValue = GlobalClass.TruncDateTime(sysDate, DateTimeType.First);
+            dtcDateBegin.ControlValue = GlobalClass.TruncDateTime(sysDate, DateTimeType.DayBegin);
             dtcDateEnd.ControlValue = GlobalClass.TruncDateTime(sysDate, DateTimeType.DayEnd);
 
             // Ten is the default ranking size.
@@ -93,14 +93,16 @@ namespace QUADEDOR.SVC09
         {
             CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] 
                 {
-                    SOLRIFEN.UI.Common.ToolButton.Refresh,
-                    SOLRIFEN.UI.Common.ToolButton.Section,
-                    SOLRIFEN.UI.Common.ToolButton.ZeroSection,
-                    SOLRIFEN.UI.Common.ToolButton.PrintLookover,
+                    SOLRIFEN.UI.Common.ToolButton.Refresh
+                    
+                    ,
+                    SOLRIFEN.UI.Common.ToolButton.Preview,
                     SOLRIFEN.UI.Common.ToolButton.Print,
-                    SOLRIFEN.UI.Common.ToolButton.Close,
-                    SOLRIFEN.UI.Common.ToolButton.SpecialColor
+                    SOLRIFEN.UI.Common.ToolButton.Close
+                    
                 };
+            // no framework buttons: built by the screen (91, 92, 93)
+            this.SelfDefineButtons = new string[][] { new string[] { "Section" }, new string[] { "ZeroSection" }, new string[] { "SpecialColor" } };
         }
 
         /// <summary>

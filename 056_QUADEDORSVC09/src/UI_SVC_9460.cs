@@ -75,13 +75,15 @@ namespace QUADEDOR.SVC09
         {
             CommonButtons = new ToolButton[] {
                 ToolButton.Refresh,
-                ToolButton.ExportToExcel,
-                ToolButton.Wizard,
-                ToolButton.ExportToExcel,
-                ToolButton.About,
-                ToolButton.Report,
-                ToolButton.Max
+                ToolButton.ExportToExcel
+                ,
+                ToolButton.ExportToExcel
+                
+                
+                
             };
+            // no framework buttons: built by the screen (91, 92, 93, 94)
+            this.SelfDefineButtons = new string[][] { new string[] { "Wizard" }, new string[] { "About" }, new string[] { "Report" }, new string[] { "Max" } };
         }
         protected override bool ToolStripItemClick(int itemIndex)
         {
@@ -142,9 +144,9 @@ namespace QUADEDOR.SVC09
 
             // Totals are summed for quantity and both amount columns within each group.
             List<CellExpCompute> cellExpComputes = new List<CellExpCompute>();
-            cellExpComputes.Add(new CellExpCommon("Nqty", CellExpCommon.eExpression.加总));
-            cellExpComputes.Add(new CellExpCommon("Nblnamt", CellExpCommon.eExpression.加总));
-            cellExpComputes.Add(new CellExpCommon("Nvdramt", CellExpCommon.eExpression.加总));
+            cellExpComputes.Add(new CellExpCommon("Nqty", CellExpCommon.eExpression.Sum));
+            cellExpComputes.Add(new CellExpCommon("Nblnamt", CellExpCommon.eExpression.Sum));
+            cellExpComputes.Add(new CellExpCommon("Nvdramt", CellExpCommon.eExpression.Sum));
 
             // The order of these values is positional and must match the parameters of query
             // nQueryID; inserting or reordering an entry shifts every later argument.

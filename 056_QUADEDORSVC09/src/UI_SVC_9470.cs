@@ -100,7 +100,7 @@ namespace QUADEDOR.SVC09
             // Save is offered on the toolbar, but ToolStripItemClick has no case for it, so it
             // falls to the default branch.
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Refresh
-                 ,SOLRIFEN.UI.Common.ToolButton.Select
+                 
                  ,SOLRIFEN.UI.Common.ToolButton.Preview
                  ,SOLRIFEN.UI.Common.ToolButton.Print
                  ,SOLRIFEN.UI.Common.ToolButton.Close
@@ -109,7 +109,7 @@ namespace QUADEDOR.SVC09
 
             this.SelfDefineButtons = new string[][] 
             {
-                new string[] { "Out"}
+                new string[] { "Out"}, new string[] { "Select" } // no framework buttons: built by the screen (92)
             };
         }
 
@@ -128,7 +128,7 @@ namespace QUADEDOR.SVC09
                     return Print();
                 case SOLRIFEN.UI.Common.ToolButton.Preview:
                     return Preview();
-                case SOLRIFEN.UI.Common.ToolButton.Select:
+                case (SOLRIFEN.UI.Common.ToolButton)92: // Select
                     dgvBrowse.SetPanel();
                     return true;
                 default:

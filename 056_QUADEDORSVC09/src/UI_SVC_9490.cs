@@ -50,8 +50,8 @@ namespace QUADEDOR.SVC09
             GetPersonAuthorflag();
             DateTime currentDateTime = GlobalClass.GetSysDate();
 
-            dtcDateFirst.ControlValue = GlobalClass.TruncDateTime(currentDateTime, DateTimeType.CurrentYearStt);
-            dtcDateSecond.ControlValue = GlobalClass.TruncDateTime(currentDateTime, DateTimeType.CurrentYearEnd);
+            dtcDateFirst.ControlValue = GlobalClass.TruncDateTime(currentDateTime, DateTimeType.YearBegin);
+            dtcDateSecond.ControlValue = GlobalClass.TruncDateTime(currentDateTime, DateTimeType.YearEnd);
 
             cobStatType.BindingSource("MONCLMEXPSTATITEM");
 

@@ -98,13 +98,13 @@ namespace QUADEDOR.SVC09
             // As the template note says, this must stay even if unused, or the form fails at
             // runtime.
             this.CommonButtons = new ToolButton[] { //
-                ToolButton.AddAndCopyVisible,
+                
                 ToolButton.Delete, //
-                ToolButton.Refresh, //
-                ToolButton.Sort//
+                ToolButton.Refresh //
+                //
             };
             this.SelfDefineButtons = new string[][] { //
-                new string[] {"Print"}
+                new string[] {"Print"}, new string[] { "AddAndCopyVisible" }, new string[] { "Sort" } // no framework buttons: built by the screen (92, 93)
             };
         }
         #endregion
@@ -333,10 +333,10 @@ namespace QUADEDOR.SVC09
 
 
 
-            ReportPrint reportPrint = new ReportPrint(rdlcPath, parameters.ToArray());
+            SOLRIFEN.UI.Global.ReportPrint reportPrint = new SOLRIFEN.UI.Global.ReportPrint(rdlcPath, parameters.ToArray());
             try
             {
-                reportPrint.UserPaperKind = UserPaperSize.A4_a;
+                reportPrint.UserPaperKind = SOLRIFEN.UI.Common.UserPaperSize.A4;
                 reportPrint.Print();
             }
             catch (Exception exc)

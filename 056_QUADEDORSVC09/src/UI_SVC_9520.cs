@@ -251,11 +251,13 @@ namespace QUADEDOR.SVC09
             CommonButtons = new ToolButton[] {  ToolButton.Refresh, 
                                                 ToolButton.Save, 
                                                 ToolButton.Add, 
-                                                ToolButton.Delete,
-                                                ToolButton.Up,
-                                                ToolButton.ExportToExcel,
-                                                ToolButton.Reject   
+                                                ToolButton.Delete
+                                                ,
+                                                ToolButton.ExportToExcel
+                                                   
                                                 };
+            // no framework buttons: built by the screen (91, 92)
+            this.SelfDefineButtons = new string[][] { new string[] { "Up" }, new string[] { "Reject" } };
         }
 
         /// <summary>

@@ -94,7 +94,7 @@ namespace QUADEDOR.SVC09
 
             // personRelatingOrg now holds the B20 result. When no lookup matched, the org fields
             // are taken from that last, unmatched result.
-            if (personRelatingOrg.NPersonID == 0 && staffID == StaffID.Unknown)
+            if (personRelatingOrg.NPersonID == 0 && staffID == StaffID.None)
             {
                 InitProperties(personRelatingOrg);
             }
@@ -107,7 +107,7 @@ namespace QUADEDOR.SVC09
         {
             // Each branch returns after binding, so the first matching rule decides which query
             // feeds the service area list.
-            if (staffID == StaffID.Unknown)
+            if (staffID == StaffID.None)
             {
                 string[] parameter = new string[] { loginKey.LanguageCode, loginKey.OperatorId.ToString() };
                 cobSvcArea.BindingSource("24658", parameter, "vSvcAreaName", "id", "vSvcArea", true);
@@ -214,7 +214,9 @@ namespace QUADEDOR.SVC09
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.ExportSetting, ToolButton.Design, ToolButton.ColumnFilter, ToolButton.Print };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.ExportToExcel  , ToolButton.Filter, ToolButton.Print };
+            // no framework buttons: built by the screen (91, 92)
+            this.SelfDefineButtons = new string[][] { new string[] { "ExportSetting" }, new string[] { "Design" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)

@@ -84,7 +84,7 @@ namespace QUADEDOR.SVC09
         this.dtcBegin.ShowUpDown = false;
         this.dtcBegin.Size = new System.Drawing.Size(232, 27);
         this.dtcBegin.TabIndex = 1;
-        this.dtcBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeV2;
+        this.dtcBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
         // 
         // dtcEnd
         // 
@@ -106,7 +106,7 @@ namespace QUADEDOR.SVC09
         this.dtcEnd.ShowUpDown = false;
         this.dtcEnd.Size = new System.Drawing.Size(152, 27);
         this.dtcEnd.TabIndex = 2;
-        this.dtcEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeV2;
+        this.dtcEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
         // 
         // cobDateType
         // 

@@ -51,9 +51,9 @@ namespace QUADEDOR.SVC09
 
             // The default range runs from the first day of the current system month to today. The
             // system date comes from GetSysDate.
-            dtcBegin.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(sysDate, DateTimeType.MonthStart);
+            dtcBegin.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(sysDate, DateTimeType.MonthBegin);
            
-            dtcEnd.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(sysDate, DateTimeType.Today);
+            dtcEnd.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(sysDate, DateTimeType.DayBegin);
 
         }
         #endregion
@@ -64,7 +64,7 @@ namespace QUADEDOR.SVC09
         protected override void GetButtons()
         {
 
-            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Add, ToolButton.Delete, ToolButton.Save, ToolButton.buttonClose };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Add, ToolButton.Delete, ToolButton.Save, ToolButton.Close };
        }
         #endregion
 

@@ -96,7 +96,7 @@ namespace QUADEDOR.SVC09
             this.dtcYearMonth.ShowUpDown = false;
             this.dtcYearMonth.Size = new System.Drawing.Size(232, 27);
             this.dtcYearMonth.TabIndex = 1;
-            this.dtcYearMonth.validType = SOLRIFEN.UI.UserControls.ValidType.yyyymm;
+            this.dtcYearMonth.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobPriceTable
             // 

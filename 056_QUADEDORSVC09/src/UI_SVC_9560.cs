@@ -116,7 +116,9 @@ namespace QUADEDOR.SVC09
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.cmdHelp, ToolButton.cmdLine, ToolButton.cmdQuery, ToolButton.cmdMline, ToolButton.cmdExit, ToolButton.cmdSplit, ToolButton.cmdSelectAll };
+            CommonButtons = new ToolButton[] { ToolButton.Help , ToolButton.Refresh , ToolButton.Close , ToolButton.CheckAll };
+            // no framework buttons: built by the screen (91, 92)
+            this.SelfDefineButtons = new string[][] { new string[] { "cmdMline" }, new string[] { "cmdSplit" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -124,7 +126,7 @@ namespace QUADEDOR.SVC09
             ToolButton button = (ToolButton)itemIndex;
             switch (button)
             {
-                case ToolButton.cmdQuery:  //查询
+                case ToolButton.Refresh:  //查询
                     return DoQuery();
                 default:
                     break;

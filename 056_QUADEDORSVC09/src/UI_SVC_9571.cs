@@ -158,7 +158,7 @@ namespace QUADEDOR.SVC09
             // The range defaults to the current date truncated to a short date through now; the
             // control shows only year and month.
             DateTime sd = SOLRIFEN.UI.Global.GlobalClass.GetSysDate();
-            DateTime bdate = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(sd, SOLRIFEN.UI.Global.DateTimeType.ShortDateTime);
+            DateTime bdate = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(sd, SOLRIFEN.UI.Global.DateTimeType.DayBegin);
 
             twoDateControl1.SetDefaultValue(bdate, sd);
             #endregion
@@ -196,8 +196,10 @@ namespace QUADEDOR.SVC09
         #region 自定义按钮
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Refresh,  ToolButton.Toolbtnlist, ToolButton.ExportToExcel, 
-                                                    ToolButton.Toolbtnaction, ToolButton.ToolbtnBill, ToolButton.Add , ToolButton.ToolbtnClose};
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh  , ToolButton.ExportToExcel 
+                                                     , ToolButton.Add  };
+            // no framework buttons: built by the screen (91, 92, 93, 94)
+            this.SelfDefineButtons = new string[][] { new string[] { "Toolbtnlist" }, new string[] { "Toolbtnaction" }, new string[] { "ToolbtnBill" }, new string[] { "ToolbtnClose" } };
         }
         protected override bool ToolStripItemClick(int itemIndex)
         {

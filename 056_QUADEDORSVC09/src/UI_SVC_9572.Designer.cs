@@ -314,7 +314,7 @@ namespace QUADEDOR.SVC09 {
             this.dgvBrowseBase.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvBrowseBase.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvBrowseBase.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvBrowseBase.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.ColWidthStyle;
+            this.dgvBrowseBase.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvBrowseBase.HideColumnsUndefinedInDataObject = true;
             this.dgvBrowseBase.IfHideZero = false;
             this.dgvBrowseBase.IsShowRowNumber = true;
@@ -362,7 +362,7 @@ namespace QUADEDOR.SVC09 {
             this.dgvBrowseXMisSum.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvBrowseXMisSum.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvBrowseXMisSum.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvBrowseXMisSum.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.ColWidthStyle;
+            this.dgvBrowseXMisSum.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvBrowseXMisSum.HideColumnsUndefinedInDataObject = true;
             this.dgvBrowseXMisSum.IfHideZero = false;
             this.dgvBrowseXMisSum.IsShowRowNumber = true;
@@ -410,7 +410,7 @@ namespace QUADEDOR.SVC09 {
             this.dgvBrowseXMisAvg.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvBrowseXMisAvg.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvBrowseXMisAvg.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvBrowseXMisAvg.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.ColWidthStyle;
+            this.dgvBrowseXMisAvg.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvBrowseXMisAvg.HideColumnsUndefinedInDataObject = true;
             this.dgvBrowseXMisAvg.IfHideZero = false;
             this.dgvBrowseXMisAvg.IsShowRowNumber = true;

@@ -61,9 +61,11 @@ namespace QUADEDOR.SVC09
 
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.QueryButton, 
-                ToolButton.PageButton, ToolButton.ExportButton, ToolButton.PreviewButton,
-                    ToolButton.PrintButton, ToolButton.ExitButton,ToolButton.OnTopButton };
+            base.CommonButtons = new ToolButton[] { ToolButton.Refresh 
+                , ToolButton.ExportToExcel, ToolButton.Preview,
+                    ToolButton.Print, ToolButton.Close };
+            // no framework buttons: built by the screen (91, 92)
+            this.SelfDefineButtons = new string[][] { new string[] { "PageButton" }, new string[] { "OnTopButton" } };
 
         }
 
@@ -73,12 +75,12 @@ namespace QUADEDOR.SVC09
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.QueryButton:
+                case ToolButton.Refresh:
                     // Only the query result decides the return value. The other buttons always
                     // return true.
                     blnOk = DoQuery();
                     break;
-                case ToolButton.PageButton:
+                case (ToolButton)91: // PageButton
                     // The same three-way choice on vCurView is used by each grid command. Any
                     // value other than "BAS" or "SUM" falls to the average grid.
                     if (vCurView.Equals("BAS"))
@@ -88,7 +90,7 @@ namespace QUADEDOR.SVC09
                     else
                         dgvBrowseXMisAvg.SetPanel();
                     break;
-                case ToolButton.ExportButton:
+                case ToolButton.ExportToExcel:
                     if (vCurView.Equals("BAS"))
                         dgvBrowseBase.ExportToExcel();
                     else if (vCurView.Equals("SUM"))
@@ -96,7 +98,7 @@ namespace QUADEDOR.SVC09
                     else
                         dgvBrowseXMisAvg.ExportToExcel();
                     break;
-                case ToolButton.PreviewButton:
+                case ToolButton.Preview:
                     if (vCurView.Equals("BAS"))
                         dgvBrowseBase.PrintPreview();
                     else if (vCurView.Equals("SUM"))
@@ -104,7 +106,7 @@ namespace QUADEDOR.SVC09
                     else
                         dgvBrowseXMisAvg.PrintPreview();
                     break;
-                case ToolButton.PrintButton:
+                case ToolButton.Print:
                     if (vCurView.Equals("BAS"))
                         dgvBrowseBase.Print();
                     else if (vCurView.Equals("SUM"))
@@ -242,7 +244,7 @@ namespace QUADEDOR.SVC09
                 // Each value is put in front of the list, so the string comes out in reverse
                 // selection order. For example, a, b, c gives "c,b,a". With nothing checked, the
                 // string stays empty.
-                foreach (string nCLMType in cbcNClmTypeQ.ControlValueString)
+                foreach (string nCLMType in cbcNClmTypeQ.GetControlValueString())
                 {
                     if (!string.IsNullOrEmpty(vTypeText))
                     {
@@ -253,7 +255,7 @@ namespace QUADEDOR.SVC09
                 string vSES = "";
                 // Built the same way as vTypeText, in reverse order and comma-separated, and empty
                 // when no series is checked.
-                foreach (string nCOS in cbcNSvcSeriesQ.ControlValueString)
+                foreach (string nCOS in cbcNSvcSeriesQ.GetControlValueString())
                 {
                     if (!string.IsNullOrEmpty(vSES))
                     {
@@ -268,7 +270,7 @@ namespace QUADEDOR.SVC09
                     // All filters, including the two comma-joined lists, are passed to the
                     // service, and the result tables come back through logDetail.
                     blnOk = DataSet.DoQueryCLMMIS(qsNSvcOrgQ.ControlValueDecimal, cobNSvcAreaQ.ControlValueDecimal, cobNBrandQ.ControlValueDecimal,
-                        vSES, tdcDataQ.BeginValue, tdcDataQ.EndValue,vTypeText, loginKey,ref logDetail);
+                        vSES, tdcDataQ.BeginValue, tdcDataQ.EndValue,vTypeText, loginKey,out logDetail);
                 }
                 catch (Exception ex)
                 {

@@ -403,7 +403,7 @@ namespace QUADEDOR.SVC09
             this.dgvBrowse.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvBrowse.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvBrowse.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.FullCase;
+            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvBrowse.HideColumnsUndefinedInDataObject = true;
             this.dgvBrowse.IfHideZero = false;
             this.dgvBrowse.IsShowRowNumber = true;
@@ -518,7 +518,9 @@ namespace QUADEDOR.SVC09
         {
  	        // This sets which toolbar buttons the base form shows. The toolbar cases below handle
  	        // all of them except Close and Help.
- 	        CommonButtons=new ToolButton[]{ToolButton.ExportToExcel,ToolButton.Layout,ToolButton.Refresh,ToolButton.Preview,ToolButton.Print,ToolButton.Close,ToolButton.Help };
+ 	        CommonButtons=new ToolButton[]{ToolButton.ExportToExcel,ToolButton.Refresh,ToolButton.Preview,ToolButton.Print,ToolButton.Close,ToolButton.Help };
+            // no framework buttons: built by the screen (91)
+            this.SelfDefineButtons = new string[][] { new string[] { "Layout" } };
         }
 
         /// <summary>
@@ -533,7 +535,7 @@ namespace QUADEDOR.SVC09
             bool ret = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Layout:
+                case (ToolButton)91: // Layout
                     dgvBrowse.SetPanel();
                     break;
                 case ToolButton.ExportToExcel:
@@ -575,7 +577,7 @@ namespace QUADEDOR.SVC09
             // The org lookup is limited to orgs under nOrgID for this company and language.
             qsNSvcOrgQ.BindingSource("vorgname", "id", "nparentinstid", "26388", new[] { nOrgID.ToString(), loginKey.CompanyId.ToString(), loginKey.LanguageCode }, "vOrgCode");
             qsNSvcOrgQ.CodeName = "vOrgCode";
-            tdcDRepareQ.SetDefaultValue(dtNow.TruncDateTime(DateTimeType.MonthBegin), dtNow.TruncDateTime(DateTimeType.MonthBegin));
+            tdcDRepareQ.SetDefaultValue(GlobalClass.TruncDateTime(dtNow, DateTimeType.MonthBegin), GlobalClass.TruncDateTime(dtNow, DateTimeType.MonthBegin));
 
             #region 索赔类型
             cbcNClmTypeQ.BindingSource("102589", new[] { loginKey.CompanyId.ToString(), loginKey.LanguageCode }, "VCLMTypeText", "NCLMType");
@@ -732,7 +734,7 @@ namespace QUADEDOR.SVC09
                 // which is sent as is.
                 l_NSvcSeries = "";
                 l_VClmTypeString = "";
-                foreach (decimal lstSvcSeries in cobNSvcSeriesQ.ControlValueDecimal)
+                foreach (decimal lstSvcSeries in cobNSvcSeriesQ.GetControlValueString().ConvertAll(Convert.ToDecimal))
                 {
                     if (!string.IsNullOrEmpty(l_NSvcSeries))
                     {
@@ -741,7 +743,7 @@ namespace QUADEDOR.SVC09
                     l_NSvcSeries = lstSvcSeries + l_NSvcSeries;
                 }
                 // Claim types are joined the same way, newest first, so A then B gives "B,A".
-                foreach (string lstNClmTypeText in cbcNClmTypeQ.ControlValueString)
+                foreach (string lstNClmTypeText in cbcNClmTypeQ.GetControlValueString())
                 {
                     if (!string.IsNullOrEmpty(l_VClmTypeString))
                     {

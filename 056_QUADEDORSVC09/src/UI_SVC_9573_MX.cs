@@ -71,11 +71,13 @@ namespace QUADEDOR.SVC09
                                                 ToolButton.Panel,//调整列头显示 9
                                                 ToolButton.ExportToExcel, //Excel 7
                                                 ToolButton.Print,//打印 8   
-                                                ToolButton.Preview,//打印预览 10
-                                                ToolButton.PrintSetting,//打印页面设置 11
+                                                ToolButton.Preview//打印预览 10
+                                                ,//打印页面设置 11
                                                 ToolButton.Add,//刷新 1
                                                 ToolButton.Help//帮助 12
                                             };
+            // no framework buttons: built by the screen (91)
+            this.SelfDefineButtons = new string[][] { new string[] { "PrintSetting" } };
 
         }
         protected override bool ToolStripItemClick(int itemIndex)
@@ -92,7 +94,7 @@ namespace QUADEDOR.SVC09
                 case ToolButton.ExportToExcel:
                     dgvMain.ExportToExcel();
                     break;
-                case ToolButton.PrintSetting:
+                case (ToolButton)91: // PrintSetting
                     dgvMain.Print();
                     break;
                 case ToolButton.Preview:

@@ -228,7 +228,7 @@ namespace QUADEDOR.SVC09
                 // Claim types are joined by prepending each value, so the list comes out in
                 // reverse selection order. For example, "1", "2", "3" becomes "3,2,1". With
                 // nothing checked the string stays empty.
-                foreach (string VCLMType in cbcNClmTypeQ.ControlValueString)
+                foreach (string VCLMType in cbcNClmTypeQ.GetControlValueString())
                 {
                     if (!string.IsNullOrEmpty(NCLMType))
                     {

@@ -221,8 +221,10 @@ new string[] { loginkey.CompanyId.ToString(), loginkey.LanguageCode, sOrgID }, "
             ToolButton.Panel, //设置
             ToolButton.Preview,//打印预览
             ToolButton.Print, //打印
-            ToolButton.Help,//帮助
-            ToolButton.CommonFunction};//常用功能
+            ToolButton.Help//帮助
+            };
+            // no framework buttons: built by the screen (91)
+            this.SelfDefineButtons = new string[][] { new string[] { "CommonFunction" } };//常用功能
         }
         /// <summary>
         ///     按钮的Click事件

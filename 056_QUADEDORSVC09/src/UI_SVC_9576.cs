@@ -275,7 +275,9 @@ namespace QUADEDOR.SVC09
         {
             // The toolbar exposes Query, Report and Chart, but ToolStripItemClick acts on Query
             // only. The others return true without doing anything.
-            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Refresh, SOLRIFEN.UI.Common.ToolButton.Report, SOLRIFEN.UI.Common.ToolButton.Chart }; ;
+            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.Refresh   };
+            // no framework buttons: built by the screen (91, 92)
+            this.SelfDefineButtons = new string[][] { new string[] { "Report" }, new string[] { "Chart" } }; ;
         }
 
         protected override bool ToolStripItemClick(int itemIndex)

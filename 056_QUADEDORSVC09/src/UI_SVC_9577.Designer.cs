@@ -115,7 +115,7 @@ namespace QUADEDOR.SVC09
             this.cobNSvcSeries.SelectedIndex = -1;
             this.cobNSvcSeries.Size = new System.Drawing.Size(192, 27);
             this.cobNSvcSeries.TabIndex = 35;
-            this.cobNSvcSeries.validType = SOLRIFEN.UI.UserControls.ValidType.FixLenthString;
+            this.cobNSvcSeries.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobNBrand
             // 
@@ -139,7 +139,7 @@ namespace QUADEDOR.SVC09
             this.cobNBrand.SelectedIndex = -1;
             this.cobNBrand.Size = new System.Drawing.Size(204, 27);
             this.cobNBrand.TabIndex = 34;
-            this.cobNBrand.validType = SOLRIFEN.UI.UserControls.ValidType.FixLenthString;
+            this.cobNBrand.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNSvcOrg
             // 
@@ -164,7 +164,7 @@ namespace QUADEDOR.SVC09
             this.qsNSvcOrg.Size = new System.Drawing.Size(311, 27);
             this.qsNSvcOrg.SubordinateLength = 150;
             this.qsNSvcOrg.TabIndex = 33;
-            this.qsNSvcOrg.validType = SOLRIFEN.UI.UserControls.ValidType.FixLenthString;
+            this.qsNSvcOrg.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobNSvcArea
             // 
@@ -188,7 +188,7 @@ namespace QUADEDOR.SVC09
             this.cobNSvcArea.SelectedIndex = -1;
             this.cobNSvcArea.Size = new System.Drawing.Size(192, 27);
             this.cobNSvcArea.TabIndex = 32;
-            this.cobNSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.FixLenthString;
+            this.cobNSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // twoDateControl1
             // 
@@ -228,7 +228,7 @@ namespace QUADEDOR.SVC09
             this.cobNClmfinaladtstatus.SelectedIndex = -1;
             this.cobNClmfinaladtstatus.Size = new System.Drawing.Size(192, 27);
             this.cobNClmfinaladtstatus.TabIndex = 37;
-            this.cobNClmfinaladtstatus.validType = SOLRIFEN.UI.UserControls.ValidType.FixLenthString;
+            this.cobNClmfinaladtstatus.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobNClmType
             // 
@@ -252,7 +252,7 @@ namespace QUADEDOR.SVC09
             this.cobNClmType.Name = "cobNClmType";
             this.cobNClmType.Size = new System.Drawing.Size(204, 27);
             this.cobNClmType.TabIndex = 40;
-            this.cobNClmType.validType = SOLRIFEN.UI.UserControls.ValidType.FixLenthString;
+            this.cobNClmType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_9577
             // 

@@ -138,7 +138,7 @@ namespace QUADEDOR.SVC09
             DateTime sysDate = GlobalClass.GetSysDate();
             // Default range runs from the first day of the current month to today, for example the
             // 1st to the 17th when today is the 17th.
-            DateTime begDate = GlobalClass.TruncDateTime(sysDate, DateTimeType.MonthBeginDay);
+            DateTime begDate = GlobalClass.TruncDateTime(sysDate, DateTimeType.MonthBegin);
             twoDateControl1.SetDefaultValue(begDate, sysDate);
         }
         //绑定品牌

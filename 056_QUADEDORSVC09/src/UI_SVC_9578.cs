@@ -219,9 +219,11 @@ namespace QUADEDOR.SVC09
             //基类的状态
             CommonButtons = new ToolButton[] { 
                                ToolButton.Refresh,ToolButton.Close,ToolButton.Close,ToolButton.Delete,
-                               ToolButton.Submit,
-                               ToolButton.Rollback ,ToolButton.Browse        
+                               ToolButton.Submit
+                                ,ToolButton.Browse        
                                      };
+            // no framework buttons: built by the screen (91)
+            this.SelfDefineButtons = new string[][] { new string[] { "Rollback" } };
         }
 
         /// <summary>

@@ -478,7 +478,7 @@ using LoginKey = QUADEDOR.Proxy.QueryTemplate.LoginKey;
 
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.NextRecord, ToolButton.FirstRecord, ToolButton.LastRecord, ToolButton.PrevRecord, ToolButton.Close, ToolButton.RetrieveBlank };
+            base.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.NextRecord, ToolButton.FirstRecord, ToolButton.LastRecord, ToolButton.PrevRecord, ToolButton.Close, ToolButton.Refresh };
         }
 
         /// <summary>

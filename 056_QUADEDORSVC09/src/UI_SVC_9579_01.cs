@@ -79,12 +79,14 @@ namespace QUADEDOR.SVC09
             // return true.
             base.CommonButtons = new ToolButton[] {
                 ToolButton.Refresh,
-                ToolButton.ExportToExcel,
-                ToolButton.SetNoEditRow,
+                ToolButton.ExportToExcel
+                ,
                 ToolButton.Preview,
                 ToolButton.Print,
                 ToolButton.Help,
                 ToolButton.Close};
+            // no framework buttons: built by the screen (91)
+            this.SelfDefineButtons = new string[][] { new string[] { "SetNoEditRow" } };
         }
         #endregion
 
@@ -105,7 +107,7 @@ namespace QUADEDOR.SVC09
                 case ToolButton.ExportToExcel:
                     dgvMaintain.ExportToExcel();
                     break;
-                case ToolButton.SetNoEditRow:
+                case (ToolButton)91: // SetNoEditRow
                     dgvMaintain.SetPanel();
                     break;
                 case ToolButton.Preview: //打印预览

@@ -39,7 +39,7 @@ namespace QUADEDOR.SVC09
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.buttonSeparator, ToolButton.Close };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh , ToolButton.Close };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)

@@ -191,8 +191,10 @@ namespace QUADEDOR.SVC09
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Post, ToolButton.PostTo, 
-                ToolButton.Get, ToolButton.Abandon, ToolButton.Help, ToolButton.ExportToExcel};
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh  , 
+                ToolButton.Refresh , ToolButton.Help, ToolButton.ExportToExcel};
+            // no framework buttons: built by the screen (91, 92, 93)
+            this.SelfDefineButtons = new string[][] { new string[] { "Post" }, new string[] { "PostTo" }, new string[] { "Abandon" } };
 
         }
 

@@ -56,7 +56,7 @@ namespace QUADEDOR.SVC09
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Add, ToolButton.Tempsave, ToolButton.Save,
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Add, ToolButton.Save, ToolButton.Save,
              ToolButton.ExportToExcel,ToolButton.Print,ToolButton.Close };
         }
         /// <summary>

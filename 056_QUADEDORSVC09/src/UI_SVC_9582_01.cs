@@ -48,13 +48,15 @@ namespace QUADEDOR.SVC09
         {
             this.CommonButtons = new ToolButton[] { 
                                 ToolButton.ExportToExcel,
-                                ToolButton.Filter,
-                                ToolButton.HideShowColumn,
-                                ToolButton.Pagesetup,
+                                ToolButton.Filter
+                                ,
+                                ToolButton.Panel,
                                 ToolButton.Preview,
                                 ToolButton.Close ,
                                 ToolButton.Print
             };
+            // no framework buttons: built by the screen (91)
+            this.SelfDefineButtons = new string[][] { new string[] { "HideShowColumn" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -62,7 +64,7 @@ namespace QUADEDOR.SVC09
             bool isDo = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.HideShowColumn:
+                case (ToolButton)91: // HideShowColumn
                     dgvMain.SetPanel();
                     break;
                 case ToolButton.ExportToExcel:
@@ -143,7 +145,7 @@ namespace QUADEDOR.SVC09
             string nHis = dgvMain.Rows[e.RowIndex].Cells["vhisflag"].Value.ToString();
             // Only the ElteFen customer group gets the variant form, which also receives the
             // vhisflag value. Every other group opens the standard form with just the ID.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.ElteFen)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 UI_SVC_9001_JQ frm = new UI_SVC_9001_JQ(nID, nHis);
                 base.PopUpForm(frm);

@@ -233,7 +233,9 @@ namespace QUADEDOR.SVC09
         /// <returns></returns>
         protected override void GetButtons()
         {
-            base.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.FirstRecord, ToolButton.PrevRecord, ToolButton.NextRecord, ToolButton.LastRecord, ToolButton.Close, ToolButton.Grant };
+            base.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.FirstRecord, ToolButton.PrevRecord, ToolButton.NextRecord, ToolButton.LastRecord, ToolButton.Close  };
+            // no framework buttons: built by the screen (91)
+            this.SelfDefineButtons = new string[][] { new string[] { "Grant" } };
         }
         protected override bool ToolStripItemClick(int itemIndex)
         {

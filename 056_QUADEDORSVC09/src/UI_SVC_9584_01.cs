@@ -80,14 +80,16 @@ namespace QUADEDOR.SVC09
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] { 
-                ToolButton.Max, 
+                 
                 ToolButton.Close, 
-                ToolButton.ExportToExcel, 
-                ToolButton.Detail, 
+                ToolButton.ExportToExcel 
+                , 
                 ToolButton.Print, 
                 ToolButton.Preview,
                 ToolButton.Refresh
             };
+            // no framework buttons: built by the screen (91, 92)
+            this.SelfDefineButtons = new string[][] { new string[] { "Max" }, new string[] { "Detail" } };
         }
 
         #region 按钮事件
@@ -97,7 +99,7 @@ namespace QUADEDOR.SVC09
 
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Detail://针对当前选中的一条或多条数据进行后续的操作
+                case (ToolButton)92: // Detail//针对当前选中的一条或多条数据进行后续的操作
                     dgvMain.SetPanel();
                     break;
                 case ToolButton.ExportToExcel://导出Excel电子表格
@@ -188,7 +190,7 @@ namespace QUADEDOR.SVC09
             decimal ID = Convert.ToDecimal(dgvMain.Rows[e.RowIndex].Cells["ID"].Value);
             string vJQflag= dgvMain.Rows[e.RowIndex].Cells["vhisflag"].Value.ToString();
             //打开工单详细信息窗口（传递ID值）
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == Global.CustGroup.daltetra)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == Global.CustGroup.Unknown)
             {
                 UI_SVC_9001_JQ frm = new UI_SVC_9001_JQ(ID, vJQflag);
                 PopUpForm(frm);

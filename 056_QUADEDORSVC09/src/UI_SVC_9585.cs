@@ -151,7 +151,7 @@ namespace QUADEDOR.SVC09
             this.qsFaultSpaQ.Size = new System.Drawing.Size(316, 27);
             this.qsFaultSpaQ.SubordinateLength = 140;
             this.qsFaultSpaQ.TabIndex = 5;
-            this.qsFaultSpaQ.validType = SOLRIFEN.UI.UserControls.ValidType.ForeignKey;
+            this.qsFaultSpaQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVREQNO
             // 
@@ -217,7 +217,7 @@ namespace QUADEDOR.SVC09
             this.qsVDrQuery.Size = new System.Drawing.Size(316, 27);
             this.qsVDrQuery.SubordinateLength = 140;
             this.qsVDrQuery.TabIndex = 57;
-            this.qsVDrQuery.validType = SOLRIFEN.UI.UserControls.ValidType.ForeignKey;
+            this.qsVDrQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobDeliveryWH
             // 
@@ -241,7 +241,7 @@ namespace QUADEDOR.SVC09
             this.cobDeliveryWH.SelectedIndex = -1;
             this.cobDeliveryWH.Size = new System.Drawing.Size(202, 27);
             this.cobDeliveryWH.TabIndex = 56;
-            this.cobDeliveryWH.validType = SOLRIFEN.UI.UserControls.ValidType.ForeignKey;
+            this.cobDeliveryWH.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVMovingType
             // 
@@ -265,7 +265,7 @@ namespace QUADEDOR.SVC09
             this.cobVMovingType.SelectedIndex = -1;
             this.cobVMovingType.Size = new System.Drawing.Size(202, 27);
             this.cobVMovingType.TabIndex = 55;
-            this.cobVMovingType.validType = SOLRIFEN.UI.UserControls.ValidType.ForeignKey;
+            this.cobVMovingType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobAreaQ
             // 
@@ -289,7 +289,7 @@ namespace QUADEDOR.SVC09
             this.cobAreaQ.SelectedIndex = -1;
             this.cobAreaQ.Size = new System.Drawing.Size(202, 27);
             this.cobAreaQ.TabIndex = 60;
-            this.cobAreaQ.validType = SOLRIFEN.UI.UserControls.ValidType.ForeignKey;
+            this.cobAreaQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkOutDeal
             // 
@@ -308,7 +308,7 @@ namespace QUADEDOR.SVC09
             this.chkOutDeal.Name = "chkOutDeal";
             this.chkOutDeal.Size = new System.Drawing.Size(90, 27);
             this.chkOutDeal.TabIndex = 61;
-            this.chkOutDeal.validType = SOLRIFEN.UI.UserControls.ValidType.ForeignKey;
+            this.chkOutDeal.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // ctrlSvcArea
             // 
@@ -333,7 +333,7 @@ namespace QUADEDOR.SVC09
             this.ctrlSvcArea.Size = new System.Drawing.Size(200, 27);
             this.ctrlSvcArea.TabIndex = 71;
             this.ctrlSvcArea.Tag = "True";
-            this.ctrlSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.ForeignKey;
+            this.ctrlSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.ctrlSvcArea.Visible = false;
             // 
             // UI_SVC_9585
@@ -438,19 +438,20 @@ namespace QUADEDOR.SVC09
             base.CommonButtons = new ToolButton[]
                 {
                     ToolButton.Refresh,
-                    ToolButton.btnInsert,
-                    ToolButton.Delete,
-                    ToolButton.btnSort,
-                    ToolButton.btnFind,
-                    ToolButton.btnChange,
-                    ToolButton.btnCalculator
+                    ToolButton.Insert,
+                    ToolButton.Delete
+                    ,
+                    ToolButton.Refresh,
+                    ToolButton.Modify
+                    
                 };
 
             base.SelfDefineButtons = new string[][] 
             { 
                 new string[] { "CheckAll" }, 
                 new string[] { "UnCheckAll" }, 
-                new string[] { "VFactoryPool" } };
+                new string[] { "VFactoryPool" }, new string[] { "btnSort" }, new string[] { "btnCalculator" } // no framework buttons: built by the screen (94, 95)
+            };
         }
         #endregion
 

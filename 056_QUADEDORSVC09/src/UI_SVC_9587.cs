@@ -227,7 +227,7 @@ namespace QUADEDOR.SVC09
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.LeftButton_Add, ToolButton.LeftButton_Modify, ToolButton.LeftButton_Delete, ToolButton.LeftButton_Save, ToolButton.LeftButton_Cancel, ToolButton.LeftButton_Query, ToolButton.LeftButton_Exit };
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Modify, ToolButton.Delete, ToolButton.Save, ToolButton.Cancel, ToolButton.Refresh, ToolButton.Close };
         }
 
         /// <summary>
@@ -244,7 +244,7 @@ namespace QUADEDOR.SVC09
             {
                 // Only Query does anything here. Every other toolbar button returns true with no
                 // action.
-                case ToolButton.LeftButton_Query:
+                case ToolButton.Refresh:
                     bReturn = DoQuery();
                     break;
             }

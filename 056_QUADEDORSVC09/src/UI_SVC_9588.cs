@@ -195,8 +195,8 @@ namespace QUADEDOR.SVC09
 				ToolButton.Print,
 				ToolButton.ExportToExcel,
 				ToolButton.Filter,
-				ToolButton.Filter,
-				ToolButton.Separator ,
+				ToolButton.Filter
+				 ,
 				ToolButton.Close
 			};
 		}

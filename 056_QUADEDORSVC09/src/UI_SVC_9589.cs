@@ -99,7 +99,7 @@ namespace QUADEDOR.SVC09
             BindDlr();
 
             DateTime sysDate = GlobalClass.GetSysDate();
-            GlobalClass.TruncDateTime(sysDate, DateTimeType.ShowToMonth);
+            GlobalClass.TruncDateTime(sysDate, DateTimeType.MonthBegin);
             // The year box shows only the year, from its CustomFormat "yyyy". DoQuery later reads
             // just that part.
             this.txtYear.ControlValue = sysDate;
@@ -139,9 +139,11 @@ namespace QUADEDOR.SVC09
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] {  ToolButton.retrieve, ToolButton.insert,
-                                                  ToolButton.xLarge,ToolButton.save,ToolButton.update,
-                                                 ToolButton.Help,ToolButton.print };
+            this.CommonButtons = new ToolButton[] {  ToolButton.Refresh, ToolButton.Insert
+                                                  ,ToolButton.Save,
+                                                 ToolButton.Help,ToolButton.Print };
+            // no framework buttons: built by the screen (91, 92)
+            this.SelfDefineButtons = new string[][] { new string[] { "xLarge" }, new string[] { "update" } };
         }
 
         /// <summary>表头按钮事件触发</summary>
@@ -154,7 +156,7 @@ namespace QUADEDOR.SVC09
             bool result = true;
 
             var tool = (ToolButton)itemIndex;
-            if (tool == ToolButton.retrieve)
+            if (tool == ToolButton.Refresh)
             {
                 result = DoQuery();
             }

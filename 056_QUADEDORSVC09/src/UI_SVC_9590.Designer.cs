@@ -70,7 +70,7 @@ namespace QUADEDOR.SVC09
             this.txtYear.ControlLabel = "统计时间1";
             this.txtYear.CustomFormat = "yyyy";
             this.txtYear.DisplayOnly = false;
-            this.txtYear.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Control;
+            this.txtYear.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtYear.ErroCode = 0;
             this.txtYear.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtYear.LabelWidth = 60;
@@ -92,7 +92,7 @@ namespace QUADEDOR.SVC09
             this.qsNDlr.ControlDataCol = "|";
             this.qsNDlr.ControlLabel = "服务站1";
             this.qsNDlr.DisplayOnly = false;
-            this.qsNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Control;
+            this.qsNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDlr.ErroCode = 0;
             this.qsNDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDlr.IsShowError = true;
@@ -120,7 +120,7 @@ namespace QUADEDOR.SVC09
             this.cobNSvcArea.ControlLabel = "服务域1";
             this.cobNSvcArea.DisplayOnly = false;
             this.cobNSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Control;
+            this.cobNSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSvcArea.ErroCode = 0;
             this.cobNSvcArea.LabelWidth = 70;
             this.cobNSvcArea.LanguageColumn = "NSVCAREA";
@@ -144,7 +144,7 @@ namespace QUADEDOR.SVC09
             this.cobNSpaArea.ControlLabel = "备件销售域1";
             this.cobNSpaArea.DisplayOnly = false;
             this.cobNSpaArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSpaArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Control;
+            this.cobNSpaArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSpaArea.ErroCode = 0;
             this.cobNSpaArea.LabelWidth = 70;
             this.cobNSpaArea.LanguageColumn = "vSpaArea";

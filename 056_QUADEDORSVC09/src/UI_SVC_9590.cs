@@ -104,7 +104,7 @@ namespace QUADEDOR.SVC09
 
             BindDlr();
             DateTime dtSysDate = GlobalClass.GetSysDate();
-            dtSysDate.TruncDateTime(DateTimeType.YearBegin);
+            GlobalClass.TruncDateTime(dtSysDate, DateTimeType.YearBegin);
 
             // txtYear shows only the year ("yyyy"), and DoQuery uses only the year part of this
             // date.
@@ -146,7 +146,9 @@ namespace QUADEDOR.SVC09
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { ToolButton.Refresh, ToolButton.Insert, ToolButton.Save, ToolButton.Delete, ToolButton.Print, ToolButton.Permissions, ToolButton.ExportToExcel};
+            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { ToolButton.Refresh, ToolButton.Insert, ToolButton.Save, ToolButton.Delete, ToolButton.Print , ToolButton.ExportToExcel};
+            // no framework buttons: built by the screen (91)
+            this.SelfDefineButtons = new string[][] { new string[] { "Permissions" } };
         }
 
         /// <summary>

@@ -52,7 +52,7 @@ namespace QUADEDOR.SVC09
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.space, ToolButton.Help };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.ExportToExcel , ToolButton.Help };
         }
 
         /// <summary>

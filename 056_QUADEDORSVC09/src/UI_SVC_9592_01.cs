@@ -62,8 +62,10 @@ namespace QUADEDOR.SVC09
         {
             // Each button listed here is dispatched by ToolStripItemClick below; unhandled ones
             // fall through to returning true.
-            CommonButtons = new ToolButton[] {    ToolButton.Preview, ToolButton.Refresh, ToolButton.btnSet, ToolButton.ExportToExcel,
+            CommonButtons = new ToolButton[] {    ToolButton.Preview, ToolButton.Refresh , ToolButton.ExportToExcel,
                                                     ToolButton.Print, ToolButton.Help, ToolButton.Close};
+            // no framework buttons: built by the screen (91)
+            this.SelfDefineButtons = new string[][] { new string[] { "btnSet" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -71,7 +73,7 @@ namespace QUADEDOR.SVC09
             ToolButton tool = (ToolButton)itemIndex;
             switch (tool)
             {
-                case ToolButton.btnSet:
+                case (ToolButton)91: // btnSet
                     this.dgvMain.SetPanel();
                     break;
                 case ToolButton.ExportToExcel:

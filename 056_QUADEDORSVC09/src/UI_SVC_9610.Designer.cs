@@ -84,7 +84,7 @@ namespace QUADEDOR.SVC09
             this.cobSvcAreaQuery.DisplayOnly = false;
             this.cobSvcAreaQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cobSvcAreaQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
-            this.cobSvcAreaQuery.ErroCode = ((decimal)(0m));
+            this.cobSvcAreaQuery.ErroCode = 0;
             this.cobSvcAreaQuery.LabelWidth = 80;
             this.cobSvcAreaQuery.LanguageColumn = "NSVCAREA";
             this.cobSvcAreaQuery.LanguageTable = "UI_SVC_9610";
@@ -105,7 +105,7 @@ namespace QUADEDOR.SVC09
             this.dtpEnd.CustomFormat = "";
             this.dtpEnd.DisplayOnly = false;
             this.dtpEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
-            this.dtpEnd.ErroCode = ((decimal)(0m));
+            this.dtpEnd.ErroCode = 0;
             this.dtpEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtpEnd.LabelWidth = 15;
             this.dtpEnd.LanguageColumn = "";
@@ -127,7 +127,7 @@ namespace QUADEDOR.SVC09
             this.dtpBegin.CustomFormat = "";
             this.dtpBegin.DisplayOnly = false;
             this.dtpBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
-            this.dtpBegin.ErroCode = ((decimal)(0m));
+            this.dtpBegin.ErroCode = 0;
             this.dtpBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtpBegin.LabelWidth = 80;
             this.dtpBegin.LanguageColumn = "DCNSN";
@@ -152,7 +152,7 @@ namespace QUADEDOR.SVC09
             this.cobOverDay.DisplayOnly = false;
             this.cobOverDay.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cobOverDay.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
-            this.cobOverDay.ErroCode = ((decimal)(0m));
+            this.cobOverDay.ErroCode = 0;
             this.cobOverDay.LabelWidth = 80;
             this.cobOverDay.LanguageColumn = "VOVERDAY";
             this.cobOverDay.LanguageTable = "UI_SVC_9610";
@@ -173,7 +173,7 @@ namespace QUADEDOR.SVC09
             this.qsDlrQuery.ControlLabel = "服务站1";
             this.qsDlrQuery.DisplayOnly = false;
             this.qsDlrQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
-            this.qsDlrQuery.ErroCode = ((decimal)(0m));
+            this.qsDlrQuery.ErroCode = 0;
             this.qsDlrQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlrQuery.IsShowError = true;
             this.qsDlrQuery.LabelWidth = 80;
@@ -200,7 +200,7 @@ namespace QUADEDOR.SVC09
             this.cobBrceQuery.DisplayOnly = false;
             this.cobBrceQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cobBrceQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
-            this.cobBrceQuery.ErroCode = ((decimal)(0m));
+            this.cobBrceQuery.ErroCode = 0;
             this.cobBrceQuery.LabelWidth = 50;
             this.cobBrceQuery.LanguageColumn = "NBRCH";
             this.cobBrceQuery.LanguageTable = "UI_SVC_9610";

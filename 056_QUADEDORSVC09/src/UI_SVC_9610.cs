@@ -56,7 +56,7 @@ namespace QUADEDOR.SVC09
         {
             loginKey = GetLoginKey<QUADEDOR.Proxy.QueryTemplate.LoginKey>();
             // 默认日期范围 1月前到今天
-            dtpBegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate().AddMonths(-1), DateTimeType.ShortDatePattern);
+            dtpBegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate().AddMonths(-1), DateTimeType.DayBegin);
             dtpEnd.ControlValue = GlobalClass.GetSysDate();
             this.RetrieveContainer.FirstFocusControl = this.cobSvcAreaQuery;
             this.RetrieveContainer.LastFocusControl = this.btnRetrieve;
@@ -77,8 +77,10 @@ namespace QUADEDOR.SVC09
         protected override void GetButtons()
         {
             base.CommonButtons = new ToolButton[]{
-                ToolButton.Refresh, ToolButton.Print, ToolButton.buttonView, ToolButton.buttonExportToExcel ,ToolButton.buttonCustomQuery,ToolButton.buttonDetail
+                ToolButton.Refresh, ToolButton.Print, ToolButton.Browse, ToolButton.ExportToExcel 
                                                  };
+            // no framework buttons: built by the screen (91, 92)
+            this.SelfDefineButtons = new string[][] { new string[] { "buttonCustomQuery" }, new string[] { "buttonDetail" } };
         }
 
         #endregion

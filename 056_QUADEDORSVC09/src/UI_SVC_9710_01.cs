@@ -87,8 +87,8 @@ namespace QUADEDOR.SVC09
         {
             this.loginKey = this.GetLoginKey<QUADEDOR.Proxy.VehicleSoldDispatchBillSVCProxy.LoginKey>();
             this.Text = LabelText.GetFormLayoutControlText("UI_SVC_9710_01");
-            this.SelectedStyle = STMM.STStyle.Retrieve;
-            this.usedPurpose = STMM.UsedPurpose.ForAll;
+            this.SelectedStyle = STMM.STStyle.STDP;
+            this.usedPurpose = STMM.UsedPurpose.Maintain;
             this.PrimaryKey = "ID";
 
             //默认时间查询范围
@@ -141,7 +141,7 @@ namespace QUADEDOR.SVC09
                     // The search goes to the service with every filter as typed; an empty
                     // organisation, dealer, state, VIN or bill number is passed through unchanged,
                     // so the service decides whether an empty value means no filter.
-                    result = proxy.GetVisitData(ref visitBillLoad,
+                    result = proxy.GetVisitData(out visitBillLoad,
                                                 qsVSVCOrg.ControlValueDecimal,  //服务机构
                                                 qsVDlr.ControlValueDecimal,     //经销商
                                                 dtDSalDate.ControlValueDateTime,       
@@ -188,7 +188,7 @@ namespace QUADEDOR.SVC09
             // A bill whose form is in the New state and whose state code is "30" (finished) is not
             // sent to the service; only a warning is shown and result stays true, so the caller
             // sees success even though nothing was saved.
-            if (this.gpbSTDPMaintain.RecordState == SOLRIFEN.UI.UserControls.ContainerState.New
+            if (this.gpbSTDPMaintain.RecordState == SOLRIFEN.UI.UserControls.ContainerState.Add
                 && vehicleSoldDispatchBill.VFinishState == "30")  //派单状态:30.完成
             {
                 MessageBoxHelper.MessageBoxWarning("123");

@@ -90,7 +90,7 @@ namespace QUADEDOR.SVC09
             this.qsVDlr.ControlDataCol = "ID|VVENDORNAME|VVENDORCODE";
             this.qsVDlr.ControlLabel = "userLabel1";
             this.qsVDlr.DisplayOnly = false;
-            this.qsVDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Cancat;
+            this.qsVDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVDlr.ErroCode = 0;
             this.qsVDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVDlr.IsShowError = true;
@@ -106,7 +106,7 @@ namespace QUADEDOR.SVC09
             this.qsVDlr.Size = new System.Drawing.Size(369, 27);
             this.qsVDlr.SubordinateLength = 163;
             this.qsVDlr.TabIndex = 2;
-            this.qsVDlr.validType = SOLRIFEN.UI.UserControls.ValidType.Input;
+            this.qsVDlr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dctBeginDate
             // 
@@ -114,7 +114,7 @@ namespace QUADEDOR.SVC09
             this.dctBeginDate.ControlDataCol = "";
             this.dctBeginDate.ControlLabel = "userLabel1";
             this.dctBeginDate.DisplayOnly = false;
-            this.dctBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Cancat;
+            this.dctBeginDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dctBeginDate.ErroCode = 0;
             this.dctBeginDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dctBeginDate.LabelWidth = 100;
@@ -135,7 +135,7 @@ namespace QUADEDOR.SVC09
             this.dtcEndDate.ControlDataCol = "";
             this.dtcEndDate.ControlLabel = "userLabel1";
             this.dtcEndDate.DisplayOnly = false;
-            this.dtcEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Cancat;
+            this.dtcEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcEndDate.ErroCode = 0;
             this.dtcEndDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcEndDate.LabelWidth = 0;
@@ -157,7 +157,7 @@ namespace QUADEDOR.SVC09
             this.tbcBillNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tbcBillNO.ControlLabel = "userLabel1";
             this.tbcBillNO.DisplayOnly = false;
-            this.tbcBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Cancat;
+            this.tbcBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tbcBillNO.ErroCode = 0;
             this.tbcBillNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tbcBillNO.LabelWidth = 100;
@@ -185,7 +185,7 @@ namespace QUADEDOR.SVC09
             this.cbcState.ControlLabel = "userLabel1";
             this.cbcState.DisplayOnly = false;
             this.cbcState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbcState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Cancat;
+            this.cbcState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbcState.ErroCode = 0;
             this.cbcState.LabelWidth = 100;
             this.cbcState.LanguageColumn = "VFinishStateText";
@@ -197,7 +197,7 @@ namespace QUADEDOR.SVC09
             this.cbcState.SelectedIndex = -1;
             this.cbcState.Size = new System.Drawing.Size(232, 27);
             this.cbcState.TabIndex = 6;
-            this.cbcState.validType = SOLRIFEN.UI.UserControls.ValidType.Input;
+            this.cbcState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_9820
             // 

@@ -80,12 +80,12 @@ namespace QUADEDOR.SVC09
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] { 
-                ToolButton.ButtonRetrieve, 
-                ToolButton.ButtonExport,
-            ToolButton.ButtonPreview,
-            ToolButton.ButtonPrint,
-            ToolButton.ButtonMaintain,
-            ToolButton.ButtonCancel
+                ToolButton.Refresh, 
+                ToolButton.ExportToExcel,
+            ToolButton.Preview,
+            ToolButton.Print,
+            ToolButton.Maintain,
+            ToolButton.Cancel
             };
         }
         /// <summary>
@@ -97,7 +97,7 @@ namespace QUADEDOR.SVC09
             ToolButton operatorState = (ToolButton)itemIndex;
             switch (operatorState)
             {
-                case ToolButton.ButtonRetrieve:
+                case ToolButton.Refresh:
                     _Retrieve = DataRetrive();
                     break;
             }
@@ -181,7 +181,7 @@ namespace QUADEDOR.SVC09
             {
                 qsVDlr.BindingSource("100564", new string[] { RunTimeInformation.Language.ToString(), RunTimeInformation.CompanyId.ToString() },
                 "ID", "VVENDORNAME", "VVENDORCODE");
-                qsVDlr.EditMode = ControlEditMode.Cancat;
+                qsVDlr.EditMode = ControlEditMode.AnyEdit;
             }
 
         }

@@ -58,7 +58,7 @@ namespace QUADEDOR.SVC09
             this.dtDataEnd.ControlLabel = "userLabel1";
             this.dtDataEnd.CustomFormat = "";
             this.dtDataEnd.DisplayOnly = false;
-            this.dtDataEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Automatic;
+            this.dtDataEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDataEnd.ErroCode = 0;
             this.dtDataEnd.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtDataEnd.LabelWidth = 70;
@@ -80,7 +80,7 @@ namespace QUADEDOR.SVC09
             this.dtDataBegin.ControlLabel = "userLabel1";
             this.dtDataBegin.CustomFormat = "";
             this.dtDataBegin.DisplayOnly = false;
-            this.dtDataBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Automatic;
+            this.dtDataBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDataBegin.ErroCode = 0;
             this.dtDataBegin.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtDataBegin.LabelWidth = 70;
@@ -99,7 +99,7 @@ namespace QUADEDOR.SVC09
             // 
             this.labelControl1.ControlDataCol = "";
             this.labelControl1.ControlLabel = "   -";
-            this.labelControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Automatic;
+            this.labelControl1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.labelControl1.ErroCode = 0;
             this.labelControl1.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labelControl1.LanguageColumn = "";

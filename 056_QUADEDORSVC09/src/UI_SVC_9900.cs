@@ -74,11 +74,11 @@ namespace QUADEDOR.SVC09
                 WaitingHelper.Show();
                 // Begin is cut to the start of its day and end to the end of its day, so a one-day
                 // range covers the whole day. Both are sent as "yyyy-MM-dd HH:mm:ss" text.
-                DateTimeBegin = GlobalClass.TruncDateTime(dtDataBegin.ControlValueDateTime, DateTimeType.DayStartAcutely).ToString("yyyy-MM-dd HH:mm:ss");
+                DateTimeBegin = GlobalClass.TruncDateTime(dtDataBegin.ControlValueDateTime, DateTimeType.DayBegin).ToString("yyyy-MM-dd HH:mm:ss");
                 DateTimeEnd = GlobalClass.TruncDateTime(dtDataEnd.ControlValueDateTime, DateTimeType.DayEnd).ToString("yyyy-MM-dd HH:mm:ss");
                 // The third and fourth conditions always cover today only, whatever range the user
                 // picks.
-                DateTime LoginErrorBegin = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayStartAcutely);
+                DateTime LoginErrorBegin = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
                 DateTime LoginErrorEnd = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayEnd);
                 // Five positional conditions: range begin, range end, today begin, today end,
                 // company.

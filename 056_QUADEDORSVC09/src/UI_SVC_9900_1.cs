@@ -57,8 +57,10 @@ namespace QUADEDOR.SVC09
                         ToolButton.Preview,
                         ToolButton.Print,
                         ToolButton.Add,//新增
-                        ToolButton.ExportToExcel,//导出
-                        ToolButton.GenRPR };
+                        ToolButton.ExportToExcel//导出
+                         };
+            // no framework buttons: built by the screen (91)
+            this.SelfDefineButtons = new string[][] { new string[] { "GenRPR" } };
         }
 
         /// <summary>

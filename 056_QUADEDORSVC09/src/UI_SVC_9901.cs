@@ -73,11 +73,11 @@ namespace QUADEDOR.SVC09
         {
             // DetailReport is listed with the standard buttons; the three self-defined buttons
             // follow in the order matched by ToolStripItemClick.
-            CommonButtons = new ToolButton[] { ToolButton.Lining, ToolButton.ExportToExcel, ToolButton.Refresh, ToolButton.Close,ToolButton.DetailReport };
+            CommonButtons = new ToolButton[] {  ToolButton.ExportToExcel, ToolButton.Refresh, ToolButton.Close };
             SelfDefineButtons = new string[][] {                
                 new String[]{"TOPVVEH"},
                 new String[]{"TOPPART"},
-                new String[]{"TOPALL"}
+                new String[]{"TOPALL"}, new string[] { "Lining" }, new string[] { "DetailReport" } // no framework buttons: built by the screen (94, 95)
             };
         }
         /// <summary>

@@ -77,7 +77,7 @@ namespace QUADEDOR.SVC09
             this.qsVFault.ControlDataCol = "|";
             this.qsVFault.ControlLabel = "userLabel1";
             this.qsVFault.DisplayOnly = false;
-            this.qsVFault.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBase;
+            this.qsVFault.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVFault.ErroCode = 0;
             this.qsVFault.ImeMode = System.Windows.Forms.ImeMode.Disable;
 
@@ -102,7 +102,7 @@ namespace QUADEDOR.SVC09
             this.qsSalType.ControlDataCol = "|";
             this.qsSalType.ControlLabel = "userLabel1";
             this.qsSalType.DisplayOnly = false;
-            this.qsSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBase;
+            this.qsSalType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSalType.ErroCode = 0;
             this.qsSalType.ImeMode = System.Windows.Forms.ImeMode.Disable;
 
@@ -136,7 +136,7 @@ namespace QUADEDOR.SVC09
             this.dtEnd.ControlLabel = "userLabel1";
             this.dtEnd.CustomFormat = "";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBase;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEnd.LabelWidth = 0;
@@ -159,7 +159,7 @@ namespace QUADEDOR.SVC09
             this.dtBegin.ControlLabel = "userLabel1";
             this.dtBegin.CustomFormat = "";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBase;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBegin.LabelWidth = 100;

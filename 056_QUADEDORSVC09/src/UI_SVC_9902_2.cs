@@ -63,10 +63,12 @@ namespace QUADEDOR.SVC09
         protected override void GetButtons()
         {
             CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { 
-                                                            SOLRIFEN.UI.Common.ToolButton.DTilte,//双标题,水平结束
-                                                            SOLRIFEN.UI.Common.ToolButton.DTilte,//双标题,垂直结束
-                                                            SOLRIFEN.UI.Common.ToolButton.Grid, //数据集网格维护
+                                                            //双标题,水平结束
+                                                            //双标题,垂直结束
+                                                            //数据集网格维护
                                                             SOLRIFEN.UI.Common.ToolButton.Close };
+            // no framework buttons: built by the screen (91, 92)
+            this.SelfDefineButtons = new string[][] { new string[] { "DTilte" }, new string[] { "Grid" } };
         }
 
         /// <summary>

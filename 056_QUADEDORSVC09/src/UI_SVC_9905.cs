@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy;
@@ -88,7 +89,7 @@ namespace QUADEDOR.SVC09
                                             perDC.NOrgID.ToString(),perDC.VOrgName,
                                             perDC.VOrgCode};
                 qsNDlrQ.ControlValue = strArrTemp;
-                qsNDlrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Show;
+                qsNDlrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
             else
             {

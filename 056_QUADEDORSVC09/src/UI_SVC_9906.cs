@@ -26,7 +26,7 @@ namespace QUADEDOR.SVC09
         private void MyInit()
         {
             loginKey = GetLoginKey<LoginKey>();
-            SelectedStyle = STStyle.BillS;
+            SelectedStyle = STStyle.STSP;
             Load += UI_SVC_9906_Load;
             btnRetrieveSTSP.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(btnRetrieveSTSP_ButtonClick);
         }
@@ -36,7 +36,7 @@ namespace QUADEDOR.SVC09
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Cancel, ToolButton.buttonNew, ToolButton.buttonUpload };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Cancel, ToolButton.Add, ToolButton.Import };
         }
 
         /// <summary>

@@ -126,7 +126,7 @@ namespace QUADEDOR.SVC09
             #region 开始时间-截止时间
             // The default range runs from midnight today to the current time. For example, at
             // 14:30 it covers 00:00 to 14:30.
-            tdcDataQ.SetDefaultValue(l_dtCurDate.TruncDateTime(DateTimeType.DayBegin), l_dtCurDate);
+            tdcDataQ.SetDefaultValue(GlobalClass.TruncDateTime(l_dtCurDate, DateTimeType.DayBegin), l_dtCurDate);
             #endregion
             #region 服务域1
             if (IsOrg)
@@ -142,7 +142,7 @@ namespace QUADEDOR.SVC09
             else if (IsDealer)
             {
                 this.cobNSvcAreaQ.BindingSource("24628", new string[] { loginkey.LanguageCode, l_nOrgID.ToString(), loginkey.CompanyId.ToString() }, "vSvcAreaName", "id");
-                this.qsNDlrQ.EditMode = ControlEditMode.ReadOnlyMode;
+                this.qsNDlrQ.EditMode = ControlEditMode.NoEdit;
                 // The value array follows the column order given to BindingSource elsewhere: id,
                 // short name, then code. The field stays read-only, so a dealer user can only
                 // query their own dealer.
@@ -175,7 +175,9 @@ namespace QUADEDOR.SVC09
         #region Button事件处理
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.tbRetrieve, ToolButton.tbAudit, ToolButton.tbPrintSet, ToolButton.tbPrint, ToolButton.tbPrintGrid, ToolButton.tbExit, ToolButton.tbDefaultLayout };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh , ToolButton.Panel, ToolButton.Print, ToolButton.Print, ToolButton.Close  };
+            // no framework buttons: built by the screen (91, 92)
+            this.SelfDefineButtons = new string[][] { new string[] { "tbAudit" }, new string[] { "tbDefaultLayout" } };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)
@@ -186,7 +188,7 @@ namespace QUADEDOR.SVC09
             // true for it.
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.tbRetrieve: //检索
+                case ToolButton.Refresh: //检索
                     result = DoQuery();
                     break;
                 default:
@@ -292,7 +294,7 @@ namespace QUADEDOR.SVC09
 
             // Only DMS mode checks for an organisation relation. In any other mode the user is
             // never treated as a business organisation.
-            if (RunTimeInformation.BusinessOrganization != BusinessOrganization.DMS)
+            if (RunTimeInformation.BusinessOrganization != BusinessOrganization.Company)
             {
                 //非业务机构级（暂时只支持DMS模式）
                 result = false;

@@ -110,13 +110,13 @@ namespace QUADEDOR.SVC09
             //设置工具栏按钮
             ToolButton[] tbs = 
             { 
-                ToolButton.Modify | ToolButton.Detail,
-                ToolButton.Bill,
-                ToolButton.ErrorReport,
+                ToolButton.Modify,
                 ToolButton.Refresh,
                 ToolButton.Close
             };
             CommonButtons = tbs;
+            // Detail (given with Modify), Bill, ErrorReport: no framework buttons, built by the screen (91, 92, 93)
+            this.SelfDefineButtons = new string[][] { new string[] { "Detail" }, new string[] { "Bill" }, new string[] { "ErrorReport" } };
         }
 
         /// <summary>
@@ -246,7 +246,7 @@ namespace QUADEDOR.SVC09
         private bool IsBusinessOrg()
         {
             bool flag = true;
-            if (RunTimeInformation.BusinessOrganization != BusinessOrganization.ENS)
+            if (RunTimeInformation.BusinessOrganization != BusinessOrganization.Company)
             {
                 flag = false;
             }

@@ -324,7 +324,9 @@ namespace QUADEDOR.SVC09.BRADALOR
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Print, ToolButton.Preview, ToolButton.STBTNUPGRADE, ToolButton.Modify, ToolButton.Delete, ToolButton.Close };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Print, ToolButton.Preview , ToolButton.Modify, ToolButton.Delete, ToolButton.Close };
+            // no framework buttons: built by the screen (91)
+            this.SelfDefineButtons = new string[][] { new string[] { "STBTNUPGRADE" } };
             SelfDefineButtons = new string[5][];
             SelfDefineButtons[0] = new[] { "ChangeRecord" };
             SelfDefineButtons[1] = new[] { "Collect" };

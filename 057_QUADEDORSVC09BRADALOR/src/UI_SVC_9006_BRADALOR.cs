@@ -553,7 +553,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.ctrLassign.SelectedIndex = -1;
             this.ctrLassign.Size = new System.Drawing.Size(142, 27);
             this.ctrLassign.TabIndex = 44;
-            this.ctrLassign.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.ctrLassign.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // UI_SVC_9006_BRADALOR
             // 

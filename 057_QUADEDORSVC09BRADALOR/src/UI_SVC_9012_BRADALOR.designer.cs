@@ -182,7 +182,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.ctrLassign.SelectedIndex = -1;
             this.ctrLassign.Size = new System.Drawing.Size(152, 27);
             this.ctrLassign.TabIndex = 62;
-            this.ctrLassign.validType = SOLRIFEN.UI.UserControls.ValidType.NoValid;
+            this.ctrLassign.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // UI_SVC_9012_BRADALOR
             // 

@@ -7,6 +7,7 @@ using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.SVC09.BRADALOR;
+using QUADEDOR.SVC03.BRADALOR;
 namespace QUADEDOR.SVC09.BRADALOR
 {
     /// <summary>

@@ -165,14 +165,16 @@ namespace QUADEDOR.SVC09.BRADALOR
         protected override void GetButtons()
         {
             // Only export, print, lookup, exit and send setup are offered.
-            CommonButtons = new ToolButton[] { ToolButton.ExportToExcel, ToolButton.Print, ToolButton.LookUp, ToolButton.Close, ToolButton.SendSetup };
+            CommonButtons = new ToolButton[] { ToolButton.ExportToExcel, ToolButton.Print , ToolButton.Close  };
+            // no framework buttons: built by the screen (91, 92)
+            this.SelfDefineButtons = new string[][] { new string[] { "LookUp" }, new string[] { "SendSetup" } };
         }
 
         private void UI_SVC_9100_Load(object sender, EventArgs e)
         {
             DateTime lDateTime = GlobalClass.GetSysDate();
-            DateTime FirstDateSomeMonth = lDateTime.TruncDateTime(DateTimeType.MonthBegin);
-            DateTime LastDateSomeMonth = lDateTime.TruncDateTime(DateTimeType.MonthEnd);
+            DateTime FirstDateSomeMonth = GlobalClass.TruncDateTime(lDateTime, DateTimeType.MonthBegin);
+            DateTime LastDateSomeMonth = GlobalClass.TruncDateTime(lDateTime, DateTimeType.MonthEnd);
             DateTime EndMinDate = GlobalClass.GetSysDate();
             DateTime BeginMinDate = GlobalClass.GetStopDateInit();
             // The range starts at GetStopDateInit and ends at the current system date.

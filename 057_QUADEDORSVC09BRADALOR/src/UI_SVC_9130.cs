@@ -434,10 +434,12 @@ namespace QUADEDOR.SVC09.BRADALOR
         {
             // Only switch, query and exit buttons are shown; this screen is read-only.
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[]{           
-                                         SOLRIFEN.UI.Common.ToolButton.SWITCH,   //0
+                                            //0
                                          SOLRIFEN.UI.Common.ToolButton.Refresh,    //10
                                          SOLRIFEN.UI.Common.ToolButton.Close
                      };
+            // no framework buttons: built by the screen (91)
+            this.SelfDefineButtons = new string[][] { new string[] { "SWITCH" } };
         }
 
         private void UI_SVC_9130_Load(object sender, EventArgs e)

@@ -7,6 +7,7 @@ namespace QUADEDOR.SVC09.BRADALOR
     using System.Data;
     using System.Windows.Forms;
     using QUADEDOR.Proxy.BRADALOR.ReportBillSVCProxy;
+    using QUADEDOR.SVC03.BRADALOR;
 
     /// <summary>
     /// Browse-only variant of UI_SVC_1320: the inherited workflow actions are hidden and
@@ -94,7 +95,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.dtcDADT.Visible = true;
             this.qsNADTPSN.Visible = true;
             this.cobVSTATUS.Visible = true;
-            this.txtVADTREMARK.EditMode = ControlEditMode.READONLY;
+            this.txtVADTREMARK.EditMode = ControlEditMode.NoEdit;
             this.txtVADTREMARK.TabStop = false;
             this.qsNINSTQ.EditMode = ControlEditMode.SQLSELECT;
             this.qsNINSTQ.TabStop = true;
@@ -193,26 +194,26 @@ namespace QUADEDOR.SVC09.BRADALOR
             base.ChangeToolStripButtonVisible("Return", false);
             base.ChangeToolStripButtonVisible("CNSN", false);
             base.ChangeToolStripButtonVisible("Recive", false);
-            base.ChangeToolStripButtonVisible(ToolButton.btnPreApproval, false);
-            base.ChangeToolStripButtonVisible(ToolButton.btnUnPreApproval, false);
-            base.ChangeToolStripButtonVisible(ToolButton.btnNext, false);
-            base.ChangeToolStripButtonVisible(ToolButton.btnEnter, false);
-            base.ChangeToolStripButtonVisible(ToolButton.btnMaintainQuery, false);
-            base.ChangeToolStripButtonVisible(ToolButton.btnMaintainFormat, false);
-            base.ChangeToolStripButtonVisible(ToolButton.btnMaintainExportExcel, false);
+            base.ChangeToolStripButtonVisible("btnPreApproval", false);
+            base.ChangeToolStripButtonVisible("btnUnPreApproval", false);
+            base.ChangeToolStripButtonVisible("btnNext", false);
+            base.ChangeToolStripButtonVisible("btnEnter", false);
+            base.ChangeToolStripButtonVisible("btnMaintainQuery", false);
+            base.ChangeToolStripButtonVisible("btnMaintainFormat", false);
+            base.ChangeToolStripButtonVisible("btnMaintainExportExcel", false);
             // Export, retrieve and browse format are shown only on the browse tab; every workflow
             // and maintain button stays hidden on both tabs.
             if (this.tabControl1.SelectedTab == this.tapBrowse)
             {
-                base.ChangeToolStripButtonVisible(ToolButton.btnExportExcel, true);
-                base.ChangeToolStripButtonVisible(ToolButton.btnRetrieve, true);
-                base.ChangeToolStripButtonVisible(ToolButton.btnBrowseFormat, true);
+                base.ChangeToolStripButtonVisible(ToolButton.ExportToExcel, true);
+                base.ChangeToolStripButtonVisible(ToolButton.Refresh, true);
+                base.ChangeToolStripButtonVisible("btnBrowseFormat", true);
             }
             else
             {
-                base.ChangeToolStripButtonVisible(ToolButton.btnExportExcel, false);
-                base.ChangeToolStripButtonVisible(ToolButton.btnRetrieve, false);
-                base.ChangeToolStripButtonVisible(ToolButton.btnBrowseFormat, false);
+                base.ChangeToolStripButtonVisible(ToolButton.ExportToExcel, false);
+                base.ChangeToolStripButtonVisible(ToolButton.Refresh, false);
+                base.ChangeToolStripButtonVisible("btnBrowseFormat", false);
             }
         }
 

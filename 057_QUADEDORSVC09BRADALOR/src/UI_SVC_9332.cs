@@ -46,7 +46,7 @@ namespace QUADEDOR.SVC09.BRADALOR
 
             // Runtime setup is skipped when no current directory is set, so the form can still be
             // built without a running session.
-            if (!string.IsNullOrEmpty(PublicFunctions.PublicClass.CurrentDirectory))
+            if (!string.IsNullOrEmpty(SOLRIFEN.UI.Common.I.PublicFunctions.PublicClass.CurrentDirectory))
             {
                 MyInit();
             }
@@ -236,11 +236,13 @@ namespace QUADEDOR.SVC09.BRADALOR
         {
             this.CommonButtons = new ToolButton[] {ToolButton.Refresh
                                                   ,ToolButton.Delete
-                                                  ,ToolButton.EnDisabled
+                                                  
                                                   ,ToolButton.Save
                                                   ,ToolButton.Cancel
                                                   ,ToolButton.ExportToExcel
                                                   ,ToolButton.Close};
+            // no framework buttons: built by the screen (91)
+            this.SelfDefineButtons = new string[][] { new string[] { "EnDisabled" } };
         }
         /// <summary>
         /// Only Retrieve is handled here; every other toolbar button falls through and reports

@@ -190,7 +190,9 @@ namespace QUADEDOR.SVC09.BRADALOR
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.Print, ToolButton.Panel, ToolButton.List, ToolButton.ListOk, ToolButton.Refresh };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.Print, ToolButton.Panel  , ToolButton.Refresh };
+            // no framework buttons: built by the screen (91, 92)
+            this.SelfDefineButtons = new string[][] { new string[] { "List" }, new string[] { "ListOk" } };
         }
 
         //工具栏

@@ -180,7 +180,9 @@ namespace QUADEDOR.SVC09.BRADALOR
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Delete, ToolButton.Insert, ToolButton.Save, ToolButton.Cancel, ToolButton.None, ToolButton.Close };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Delete, ToolButton.Insert, ToolButton.Save, ToolButton.Cancel , ToolButton.Close };
+            // no framework buttons: built by the screen (91)
+            this.SelfDefineButtons = new string[][] { new string[] { "None" } };
         }
 
         /// <summary>

@@ -287,13 +287,15 @@ namespace QUADEDOR.SVC09.BRADALOR
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] {
-                ToolButton.Refresh, 
-                ToolButton.AdvancedExport,
-                ToolButton.BasicExport, 
-                ToolButton.QueryExport,  
-                ToolButton.InitExportTemp,               
+                ToolButton.Refresh 
+                
+                 
+                  
+                ,               
                 ToolButton.Close
             };
+            // no framework buttons: built by the screen (91, 92, 93, 94)
+            this.SelfDefineButtons = new string[][] { new string[] { "AdvancedExport" }, new string[] { "BasicExport" }, new string[] { "QueryExport" }, new string[] { "InitExportTemp" } };
         }
 
         /// <summary>

@@ -163,7 +163,9 @@ namespace QUADEDOR.SVC09.BRADALOR {
         #region "界面按钮及相关事件"
 
         protected override void GetButtons() {
-            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Print, ToolButton.Amplification, ToolButton.Shrink, ToolButton.Refresh, ToolButton.Help, ToolButton.Close };
+            CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Print  , ToolButton.Refresh, ToolButton.Help, ToolButton.Close };
+            // no framework buttons: built by the screen (91, 92)
+            this.SelfDefineButtons = new string[][] { new string[] { "Amplification" }, new string[] { "Shrink" } };
         }
         /// <summary>
         /// Only Retrieve is handled here; every other toolbar button returns true without action in

@@ -84,11 +84,12 @@ namespace QUADEDOR.SVC09.BRADALOR
 
         protected override void GetButtons()
         {
-            CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.FirstPage, SOLRIFEN.UI.Common.ToolButton.PrevPage, SOLRIFEN.UI.Common.ToolButton.NextPage, SOLRIFEN.UI.Common.ToolButton.LastPage, SOLRIFEN.UI.Common.ToolButton.ExportToExcel, SOLRIFEN.UI.Common.ToolButton.Print, SOLRIFEN.UI.Common.ToolButton.ShortcutGuide };
+            CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.FirstPage, SOLRIFEN.UI.Common.ToolButton.PrevPage, SOLRIFEN.UI.Common.ToolButton.NextPage, SOLRIFEN.UI.Common.ToolButton.LastPage, SOLRIFEN.UI.Common.ToolButton.ExportToExcel, SOLRIFEN.UI.Common.ToolButton.Print  };
             // ToolStripItemClick handles these two buttons as item indexes 91 and 92, in this
             // order.
             SelfDefineButtons = new string[][] { new string[] { "ProductBill" },
-                                               new string[] { "QuaTraceInfo" } };
+                                               new string[] { "QuaTraceInfo" }, new string[] { "ShortcutGuide" } // no framework buttons: built by the screen (93)
+            };
         }
 
         protected override bool ToolStripItemClick(int itemIndex)

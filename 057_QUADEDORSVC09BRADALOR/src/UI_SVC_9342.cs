@@ -300,17 +300,18 @@ namespace QUADEDOR.SVC09.BRADALOR
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {
-                                                     ToolButton.ButtonAdd,
-                                                     ToolButton.ButtonDelete,
-                                                     ToolButton.ButtonEdit,
-                                                     ToolButton.ButtonLook,
-                                                     ToolButton.ButtonSubmit,
-                                                     ToolButton.Refresh,
-                                                     ToolButton.ButtonReset
+                                                     ToolButton.Add,
+                                                     ToolButton.Delete,
+                                                     ToolButton.Modify
+                                                     
+                                                     ,
+                                                     ToolButton.Refresh
+                                                     
                                                     };
             //列表
             this.SelfDefineButtons = new string[][]
-               { new string[]{"ChangeRecord"}};
+               { new string[]{"ChangeRecord"}, new string[] { "ButtonLook" }, new string[] { "ButtonSubmit" }, new string[] { "ButtonReset" } // no framework buttons: built by the screen (92, 93, 94)
+            };
 
 
         }

@@ -189,14 +189,16 @@ namespace QUADEDOR.SVC09.BRADALOR
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] {
-                ToolButton.Refresh,
-                ToolButton.buttonClm,
-                ToolButton.buttonApprove,
-                ToolButton.buttonReject,
-                ToolButton.buttonRevert,
+                ToolButton.Refresh
+                
+                
+                
+                ,
                 ToolButton.Print,
                 ToolButton.ExportToExcel                
             };
+            // no framework buttons: built by the screen (91, 92, 93, 94)
+            this.SelfDefineButtons = new string[][] { new string[] { "buttonClm" }, new string[] { "buttonApprove" }, new string[] { "buttonReject" }, new string[] { "buttonRevert" } };
             string[][] strButtons = new string[][] { new string[] { "ClmDetail" }};
             this.SelfDefineButtons = strButtons;
         }

@@ -92,7 +92,7 @@ using GlobalClass = QUADEDOR.Global.GlobalClass;
             // this gives the 1st through the 15th.
             DateTime dtNow,dtMonthStart;
             dtNow = GlobalClass.GetSysDate();
-            dtMonthStart = GlobalClass.TruncDateTime(dtNow, DateTimeType.MonthStart);
+            dtMonthStart = GlobalClass.TruncDateTime(dtNow, DateTimeType.MonthBegin);
             tdcdCallbackQ.SetDefaultValue(dtMonthStart, dtNow);
             tdcdUPloadQ.SetDefaultValue(dtMonthStart, dtNow);
             

@@ -169,15 +169,15 @@ namespace QUADEDOR.SVC09.BRADALOR
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { 
                 SOLRIFEN.UI.Common.ToolButton.Refresh,
-                SOLRIFEN.UI.Common.ToolButton.BtnExportExcel,
-                SOLRIFEN.UI.Common.ToolButton.BtnPrintPreview,
-                SOLRIFEN.UI.Common.ToolButton.BtnPrint,
-                SOLRIFEN.UI.Common.ToolButton.BtnPrintList, 
-                SOLRIFEN.UI.Common.ToolButton.BtnClose,
-                SOLRIFEN.UI.Common.ToolButton.BtnSelectGridColumns,
+                SOLRIFEN.UI.Common.ToolButton.ExportToExcel,
+                SOLRIFEN.UI.Common.ToolButton.Preview,
+                SOLRIFEN.UI.Common.ToolButton.Print
+                , 
+                SOLRIFEN.UI.Common.ToolButton.Close
+                ,
             };
             this.SelfDefineButtons = new string[][] { 
-               new string[] { "ClmDetail" },
+               new string[] { "ClmDetail" }, new string[] { "BtnPrintList" }, new string[] { "BtnSelectGridColumns" } // no framework buttons: built by the screen (92, 93)
             };
         }
         protected override bool ToolStripItemClick(int itemIndex)

@@ -57,7 +57,9 @@ namespace QUADEDOR.SVC09.BRADALOR
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons =new SOLRIFEN.UI.Common.ToolButton[] {SOLRIFEN.UI.Common.ToolButton.Save, SOLRIFEN.UI.Common.ToolButton.CANCEL, SOLRIFEN.UI.Common.ToolButton.DELETE, SOLRIFEN.UI.Common.ToolButton.REFRESH, SOLRIFEN.UI.Common.ToolButton.PAGE_FIELD_MANAGE};
+            CommonButtons =new SOLRIFEN.UI.Common.ToolButton[] {SOLRIFEN.UI.Common.ToolButton.Save, SOLRIFEN.UI.Common.ToolButton.Cancel, SOLRIFEN.UI.Common.ToolButton.Delete, SOLRIFEN.UI.Common.ToolButton.Refresh };
+            // no framework buttons: built by the screen (91)
+            this.SelfDefineButtons = new string[][] { new string[] { "PAGE_FIELD_MANAGE" } };
         }
 
         private void UI_SVC_9810_01_Load(object sender, EventArgs e)

@@ -50,12 +50,14 @@ namespace QUADEDOR.SVC09.BRADALOR
         {
             CommonButtons = new ToolButton[] 
             { 
-                ToolButton.ToolBarButtonRefresh,//刷新
-                ToolButton.ToolBarButtonColumnExproter,//列导出
-                ToolButton.ToolBarButtonAllExproter,//全导出
-                ToolButton.ToolBarButtonQuery,//查询
-                ToolButton.ToolBarButtonPrint//打印
+                //刷新
+                //列导出
+                //全导出
+                //查询
+                //打印
             };
+            // no framework buttons: built by the screen (91, 92, 93, 94, 95)
+            this.SelfDefineButtons = new string[][] { new string[] { "ToolBarButtonRefresh" }, new string[] { "ToolBarButtonColumnExproter" }, new string[] { "ToolBarButtonAllExproter" }, new string[] { "ToolBarButtonQuery" }, new string[] { "ToolBarButtonPrint" } };
         } 
         #endregion
 

@@ -25,7 +25,7 @@ using LabelText = QUADEDOR.Global.LabelText;
 
 namespace BeldaLia
 {
-    public class MaintainMenu : TREEMF
+    public partial class MaintainMenu : TREEMF
     {
         private IContainer components = null;
         private SOLRIFEN.UI.UserControls.TextBoxControl VNodeName;

@@ -22,6 +22,7 @@
 // - sign-in (LoginSystem.GetLoginUserInfor) accepts the pairs of ServerStandIn.users.txt and refuses
 //   others with a message.
 using System;
+using System.Runtime.Serialization;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
@@ -378,7 +379,12 @@ namespace ServerStandIn
                     add.Invoke(list, new[] { item });
                 return list;
             }
-            return store.Last(type);
+            // a data contract that none of the calls sent: a new one with default values, as screens
+            // read its members right away (GetSaleOfficeByPerson(...).ID)
+            object last = store.Last(type);
+            if (last == null && type.IsDefined(typeof(DataContractAttribute), false) && type.GetConstructor(Type.EmptyTypes) != null)
+                return Activator.CreateInstance(type);
+            return last;
         }
 
         static IList ItemsOf(Type itemType)

@@ -131,6 +131,46 @@ namespace QUADEDOR.Tests
             }
         }
 
+        /// <summary>
+        /// The line check before a requisition's details are saved, on the borrow requisition
+        /// (UI_SAL_BRB_0001, which 032 builds on) and the allocation requisition (UI_SAL_ARB_0001):
+        /// a line needs a quantity above zero, and a line that names a VIN stands for one vehicle, so
+        /// its quantity must be exactly 1; the refused line is named in a warning.
+        /// </summary>
+        [Fact]
+        public void RequisitionLinesNeedAQuantityAndOneVehiclePerVin()
+        {
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            using (QUADEDOR.Sal.UI_SAL_BRB_0001 borrow = new QUADEDOR.Sal.UI_SAL_BRB_0001())
+            using (QUADEDOR.Sal.UI_SAL_ARB_0001 allocation = new QUADEDOR.Sal.UI_SAL_ARB_0001())
+            {
+                Func<decimal, string, bool> borrowLine = (qty, vin) => CheckLine(borrow,
+                    new QUADEDOR.Proxy.BorrowRequisitionSVCProxy.BorrowRequisitionDetailDC { NQTY = qty, VVIN = vin });
+                Func<decimal, string, bool> allocationLine = (qty, vin) => CheckLine(allocation,
+                    new QUADEDOR.Proxy.AppropriationRequisitionSVCProxy.AppropriationRequisitionDetailDC { NQTY = qty, VVIN = vin });
+
+                foreach (Func<decimal, string, bool> line in new[] { borrowLine, allocationLine })
+                {
+                    Assert.False(line(0m, null));
+                    Assert.False(line(-1m, ""));
+                    Assert.False(line(2m, "LFV2A21K0A3000001"));
+                    Assert.True(line(1m, "LFV2A21K0A3000001"));
+                    Assert.True(line(5m, ""));
+                }
+            }
+        }
+
+        /// <summary>The screen's CheckDetail on one line; a refusal must come with its warning box.</summary>
+        private bool CheckLine(object screen, object line)
+        {
+            MethodInfo check = screen.GetType().GetMethod("CheckDetail", BindingFlags.NonPublic | BindingFlags.Instance);
+            bool result = false;
+            List<string> boxes = StartTests.CloseMessageBoxes(() => result = (bool)check.Invoke(screen, new[] { line }));
+            Assert.True(result ? boxes.Count == 0 : boxes.Count == 1, screen.GetType().Name + ": " + result + " with boxes " + string.Join(" | ", boxes));
+            return result;
+        }
+
         // ---- helpers ----
 
         private void DataObject(string code, params string[] columns)

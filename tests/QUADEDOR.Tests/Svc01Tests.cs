@@ -15,6 +15,7 @@ using Xunit;
 using ColumnInfoDC = QUADEDOR.Proxy.CommonServiceProxy.ColumnInfoDC;
 using Guarantee = QUADEDOR.Proxy.GuaranteeStandardSVCProxy;
 using Zone = QUADEDOR.Proxy.ZoneTypeSVCProxy;
+using Brand = QUADEDOR.Proxy.BRADALOR.DealerBaseInfoCYDALIOProxy;
 
 namespace QUADEDOR.Tests
 {
@@ -133,6 +134,53 @@ namespace QUADEDOR.Tests
             }
         }
 
+
+        /// <summary>
+        /// The brand's labour-rate coefficients of dealers (049 UI_SVC_0307), checked before save and
+        /// saved: a coefficient with no dealer is refused with message 31628 and nothing reaches the
+        /// server; with a dealer picked, the tool strip's Save sends it through
+        /// SaveWorkHourCoefficientToDlr and the tool strip's query (Refresh) then lists it.
+        /// </summary>
+        [Fact]
+        public void BrandLabourRateNeedsADealerAndOnceSavedIsFoundByItsQuery()
+        {
+            DataObject("DO_UI_SVC_0307", "ID", "NDLR", "VDLR", "VDLRNAME", "NWORKHOURCOEFFICIENT", "VWORKHOURCOEFFICIENT", "VRateName");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                DockContent screen = Open(main, "QUADEDOR.SVC01.BRADALOR", "UI_SVC_0307");
+                MethodInfo toolClick = typeof(SOLRIFEN.UI.TemplateForms.STMM).GetMethod("tscBase_ToolStripButtonClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                Field<QuickSelect>(screen, "qsNWORKHOURCOEFFICIENT").ControlValue = new string[] { "3", "Rate of the test", "R-049" };
+                int before = Rates().Count;
+
+                // no dealer: refused before it reaches the server
+                List<string> boxes = StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { (int)ToolButton.Save }));
+                Assert.Single(boxes);
+                Assert.Equal(before, Rates().Count);
+
+                Field<QuickSelect>(screen, "qsNDLR").ControlValue = new string[] { "4901", "Dealer of the test", "D-049" };
+                boxes = StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { (int)ToolButton.Save }));
+                Assert.True(threadExceptions.Count == 0, string.Join(" | ", boxes.Concat(threadExceptions.Select(e => e.Message))));
+                List<Brand.WorkHourCoefficientToDlr> held = Rates();
+                Assert.Equal(before + 1, held.Count);
+                Assert.Contains(held, r => r.NDLR == 4901m && r.VDLR == "D-049" && r.VWORKHOURCOEFFICIENT == "R-049");
+
+                boxes = StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { (int)ToolButton.Refresh }));
+                Assert.True(threadExceptions.Count == 0, string.Join(" | ", boxes.Concat(threadExceptions.Select(e => e.Message))));
+                List<Brand.WorkHourCoefficientToDlr> shown = Field<GeneralGrid>(screen, "dgvSTSPBrowse").GetAllRows2<Brand.WorkHourCoefficientToDlr>().ToList();
+                Assert.Equal(held.Count, shown.Count);
+                Assert.Contains(shown, r => r.VDLR == "D-049" && r.VDLRNAME == "Dealer of the test" && r.VRateName == "Rate of the test");
+                StartTests.CloseMain(main);
+            }
+        }
+
+        private static List<Brand.WorkHourCoefficientToDlr> Rates()
+        {
+            using (Brand.DealerBaseInfoCYDALIOClient client = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetDealerBaseInfoCYDALIOClient())
+                return client.GetWorkHourCoefficientToDlrList(0m, 0m, 0m, 0m, 0m, new Brand.LoginKey()).ToList();
+        }
 
         // ---- helpers ----
 

@@ -15,11 +15,12 @@ using WeifenLuo.WinFormsUI.Docking;
 using Xunit;
 using ColumnInfoDC = QUADEDOR.Proxy.CommonServiceProxy.ColumnInfoDC;
 using Marketing = QUADEDOR.Proxy.SVCMarketingSVCProxy;
+using FaultSpa = QUADEDOR.Proxy.FaultSPASVCProxy;
 
 namespace QUADEDOR.Tests
 {
     /// <summary>
-    /// The service screens of 052 (QUADEDOR.SVC03), opened from the main window's menu against the
+    /// The service screens of 052 (QUADEDOR.SVC03) and 053 (QUADEDOR.SVC03.BRADALOR), opened from the main window's menu against the
     /// server stand-in, and the rules they rest on.
     /// </summary>
     [Collection("Start")]
@@ -123,7 +124,60 @@ namespace QUADEDOR.Tests
             }
         }
 
+        /// <summary>
+        /// Repair cases, brand screen (UI_SVC_6035_BRADALOR of 053): the screen's own "issue" button
+        /// (the first self-defined button after the six of UI_SVC_6035) saves the case in the maintain
+        /// area through SaveRepairCase, marked issued ("30") by the signed-in operator; the case the
+        /// server then holds is the row the screen's query shows.
+        /// </summary>
+        [Fact]
+        public void CaseIssuedOnTheBrandRepairCaseScreenIsFoundByItsQuery()
+        {
+            DataObject("DO_UI_SVC_6035", "ID", "VTitle", "VStatus", "NIssue", "VIssue", "VIssueName", "VVin");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            string title = "SVC03B-" + Guid.NewGuid().ToString("N").Substring(0, 8).ToUpperInvariant();
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                DockContent screen = Open(main, "QUADEDOR.SVC03.BRADALOR", "UI_SVC_6035_BRADALOR");
+                Field<TextBoxControl>(screen, "txtVTitle").ControlValue = title;
+
+                // the screen's Load binds its lookups from the stand-in's tip data, which may hold
+                // another screen's table; what counts here is the issue and the query
+                threadExceptions.Clear();
+
+                // the tool strip's "issue" button: self-defined buttons are numbered from 91, and
+                // UI_SVC_6035 defines six before the brand screen's "issue"
+                MethodInfo toolClick = typeof(SOLRIFEN.UI.TemplateForms.STMM).GetMethod("tscBase_ToolStripButtonClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                List<string> boxes = StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { 97 }));
+                Assert.True(threadExceptions.Count == 0, string.Join(" | ", boxes.Concat(threadExceptions.Select(Describe))));
+
+                // what the server holds: the case the issue saved, issued by the signed-in operator
+                BindingList<FaultSpa.SVCRepairCase> held;
+                using (FaultSpa.FaultSPASVCClient client = QUADEDOR.Proxy.ProxyInstance.GetFaultSPASVCClient())
+                    held = client.GetAdtSVCRepairCaseList(0m, "", 0m, 0m, 0m, "", "", DateTime.MinValue, DateTime.MaxValue, "", new FaultSpa.LoginKey());
+                Assert.True(held != null, "no list: " + string.Join(" | ", boxes));
+                FaultSpa.SVCRepairCase issued = held.SingleOrDefault(c => c.VTitle == title);
+                Assert.True(issued != null, "held " + held.Count + ": " + string.Join(" | ", boxes));
+                Assert.Equal("30", issued.VStatus);
+                Assert.Equal(QUADEDOR.Global.RunTimeInformation.UserCode, issued.VIssue);
+
+                // the screen's own query (Refresh) shows it
+                StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { (int)ToolButton.Refresh }));
+                List<DataRow> shown = Items(Field<GeneralGrid>(screen, "dgvSTDPBrowse"));
+                Assert.Contains(shown, row => Convert.ToString(row["VTitle"]) == title && Convert.ToString(row["VStatus"]) == "30");
+                StartTests.CloseMain(main);
+            }
+        }
+
         // ---- helpers ----
+
+        private static string Describe(Exception e)
+        {
+            try { return e.ToString(); }
+            catch (Exception inner) { return e.GetType().Name + " (" + inner.GetType().Name + ") " + e.StackTrace; }
+        }
 
         private void DataObject(string code, params string[] columns)
         {

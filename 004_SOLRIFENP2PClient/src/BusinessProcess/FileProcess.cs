@@ -5,7 +5,7 @@ namespace SOLRIFEN.P2P.Client.BusinessProcess
     using SOLRIFEN.P2P.PublicPackage;
     using SOLRIFEN.P2P.PublicPackage.CommunEntity;
     using SOLRIFEN.P2P.PublicPackage.CommunEventArgs;
-    using SOLRIFEN.P2P.PublicPackage.EnumFactory;
+    using static SOLRIFEN.P2P.PublicPackage.EnumFactory;
     using SOLRIFEN.P2P.PublicPackage.GlobalBusiness;
     using System;
     using System.Collections.Generic;
@@ -484,7 +484,7 @@ namespace SOLRIFEN.P2P.Client.BusinessProcess
                 Dictionary<int, MessageEntity> me = FileToBlocks(this.FilePath, this.FileMsg);
 
 
-                if (user.State == UserState.Online && me.Count > 0)
+                if (user.State == UserState.OnLine && me.Count > 0)
                 {
                     int index = 0;
                     byte[] data = FormatterHelper.serialize(me[index]);
@@ -532,7 +532,7 @@ namespace SOLRIFEN.P2P.Client.BusinessProcess
         {
             // Called by the timer every 40 ms; each tick sends at most one new block in order, one
             // repeat of the last block, and one resend taken from BlockMsgQueue.
-            if (ToUser.State == UserState.Online && SendFileBlocks.Count > 0)
+            if (ToUser.State == UserState.OnLine && SendFileBlocks.Count > 0)
             {
                 int length = 0;
                 if (BlockIndex < SendFileBlocks.Count)

@@ -3,7 +3,7 @@ namespace SOLRIFEN.P2P.Client.BusinessProcess
     using DBBusiness;
     using SOLRIFEN.P2P.Client.Global;
     using SOLRIFEN.P2P.PublicPackage.CommunEntity;
-    using SOLRIFEN.P2P.PublicPackage.EnumFactory;
+    using static SOLRIFEN.P2P.PublicPackage.EnumFactory;
     using SOLRIFEN.P2P.PublicPackage.GlobalBusiness;
     using System.Collections.Generic;
 
@@ -33,7 +33,7 @@ namespace SOLRIFEN.P2P.Client.BusinessProcess
                         // the _NDID list, so every member gets sent to that same user.
                         user = RuntimeConfig.LocalUsersInfo[RuntimeConfig._NDID].Find(u =>
                         {
-                            return u.State == UserState.Online;
+                            return u.State == UserState.OnLine;
                         });
                     }
                     if (user != null)

@@ -2,7 +2,7 @@ namespace SOLRIFEN.P2P.Client.BusinessProcess
 {
     using SOLRIFEN.P2P.PublicPackage;
     using SOLRIFEN.P2P.PublicPackage.CommunEntity;
-    using SOLRIFEN.P2P.PublicPackage.EnumFactory;
+    using static SOLRIFEN.P2P.PublicPackage.EnumFactory;
     using SOLRIFEN.P2P.PublicPackage.GlobalBusiness;
     using System;
     using System.Collections;
@@ -260,7 +260,7 @@ namespace SOLRIFEN.P2P.Client.BusinessProcess
                         Global.RuntimeConfig.OthersQueue.Enqueue(entity);
                         return;
                     }
-                    if (entity.MsgType == MessageType.FileMessage)
+                    if (entity.MsgType == MessageType.File)
                     {
                         Global.RuntimeConfig.MainMsgQueue.Enqueue(entity);
                         return;
@@ -272,7 +272,7 @@ namespace SOLRIFEN.P2P.Client.BusinessProcess
                     }
                     // These types are acknowledged back to the sender before being queued. The ACK
                     // swaps From and To and keeps the original ID, so the sender can match it.
-                    if ((entity.MsgType == MessageType.EmotionMessage) || (entity.MsgType == MessageType.ShakeMessage) || (entity.MsgType == MessageType.FontMessage) || (entity.MsgType == MessageType.ACKMessage) || (entity.MsgType == MessageType.PictMessage) || (entity.MsgType == MessageType.ScreenMessage) || (entity.MsgType == MessageType.RTFMessage) || (entity.MsgType == MessageType.LoginMessage))
+                    if ((entity.MsgType == MessageType.EmotionMessage) || (entity.MsgType == MessageType.ShakeMessage) || (entity.MsgType == MessageType.FontMessage) || (entity.MsgType == MessageType.ACKMessage) || (entity.MsgType == MessageType.Picture) || (entity.MsgType == MessageType.ScreenMessage) || (entity.MsgType == MessageType.RTFMessage) || (entity.MsgType == MessageType.Login))
                     {
                         byte[] buffer = FormatterHelper.serialize(new ACKMessage { 
                             ID = entity.ID,
@@ -318,7 +318,7 @@ namespace SOLRIFEN.P2P.Client.BusinessProcess
                         {
                             foreach (UserInfo info3 in list2)
                             {
-                                info3.State = info3.UserID == info2.UserID ? UserState.ONLINE : UserState.OFFLINE;
+                                info3.State = info3.UserID == info2.UserID ? UserState.OnLine : UserState.OffLine;
                             }
                         }
                     }
@@ -333,8 +333,8 @@ namespace SOLRIFEN.P2P.Client.BusinessProcess
                                 if (treeNode.Length > 0)
                                 {
                                     // Image index 2 shows online and 3 shows offline.
-                                    treeNode[0].ImageIndex = (info4.State == UserState.ONLINE) ? 2 : 3;
-                                    treeNode[0].SelectedImageIndex = (info4.State == UserState.ONLINE) ? 2 : 3;
+                                    treeNode[0].ImageIndex = (info4.State == UserState.OnLine) ? 2 : 3;
+                                    treeNode[0].SelectedImageIndex = (info4.State == UserState.OnLine) ? 2 : 3;
                                 }
                             }));
                         }
@@ -391,9 +391,9 @@ namespace SOLRIFEN.P2P.Client.BusinessProcess
                 list = Global.RuntimeConfig.LocalUsersInfo[str];
                 foreach (UserInfo info in list)
                 {
-                    if (info.State == UserState.ONLINE)
+                    if (info.State == UserState.OnLine)
                     {
-                        info.State = UserState.OFFLINE;
+                        info.State = UserState.OffLine;
                         info.NatIpEndPoint = new IPEndPoint(IPAddress.Parse("0.0.0.0"), 0);
                         Global.RuntimeConfig.tvUserList.Invoke(new EventHandler(delegate (Object param0, EventArgs param1) {
                             TreeNode[] treeNode = Global.RuntimeConfig.tvUserList.Nodes.Find(info.UserID, true);

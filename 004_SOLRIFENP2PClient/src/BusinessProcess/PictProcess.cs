@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using SOLRIFEN.P2P.PublicPackage;
 using SOLRIFEN.P2P.PublicPackage.CommunEntity;
-using SOLRIFEN.P2P.PublicPackage.EnumFactory;
+using static SOLRIFEN.P2P.PublicPackage.EnumFactory;
 using SOLRIFEN.P2P.PublicPackage.GlobalBusiness;
 using SOLRIFEN.P2P.Client.Global;
 
@@ -63,7 +63,7 @@ namespace SOLRIFEN.P2P.Client.BusinessProcess
                 
                 item.FromUserID = Global.RuntimeConfig.CurrentUser.UserID;
                 item.Content = buffer;
-                item.MsgType = MessageType.PictMessage;
+                item.MsgType = MessageType.Picture;
                 item.ID = str3.ToString();
                 item.RelativeIndex = num2;
                 if (!_Picts.ContainsKey(item.ID))
@@ -164,7 +164,7 @@ namespace SOLRIFEN.P2P.Client.BusinessProcess
             {
                 PictMessageEntity picMsg = obj as PictMessageEntity;
                 Dictionary<int, PictMessageEntity> dictionary = this.PictToBlocks(picMsg);
-                if ((this.toUser.State == UserState.ONLINE) && (dictionary.Count > 0))
+                if ((this.toUser.State == UserState.OnLine) && (dictionary.Count > 0))
                 {
                     int blockIndex = 0;
                     byte[] sendMsgBytes = FormatterHelper.serialize(dictionary[blockIndex]);

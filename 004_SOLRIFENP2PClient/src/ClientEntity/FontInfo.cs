@@ -1,6 +1,6 @@
 namespace SOLRIFEN.P2P.Client.ClientEntity
 {
-    using SOLRIFEN.P2P.PublicPackage.EnumFactory;
+    using static SOLRIFEN.P2P.PublicPackage.EnumFactory;
     using System.Drawing;
 
     /// <summary>

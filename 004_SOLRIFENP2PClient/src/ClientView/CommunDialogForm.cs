@@ -19,7 +19,7 @@ using SOLRIFEN.P2P.Client.Global;
 using SOLRIFEN.P2P.Client.ClientView.UserControls;
 using SOLRIFEN.P2P.Client.ClientEntity;
 using SOLRIFEN.P2P.Client.BusinessProcess;
-using SOLRIFEN.P2P.PublicPackage.EnumFactory;
+using static SOLRIFEN.P2P.PublicPackage.EnumFactory;
 using SOLRIFEN.P2P.PublicPackage.GlobalBusiness;
 using SOLRIFEN.P2P.PublicPackage.CommunEventArgs;
 using SOLRIFEN.P2P.Client.BusinessProcess.DBBusiness;
@@ -316,7 +316,7 @@ namespace SOLRIFEN.P2P.Client.ClientView
         }
         private void CommunDialogForm_Load(object sender, EventArgs e)
         {
-            if (this.ToUser.State == UserState.online)
+            if (this.ToUser.State == UserState.OnLine)
             {
                 this.Icon = RuntimeConfig.MainFrmNotifyIcon[0];
             }
@@ -411,7 +411,7 @@ namespace SOLRIFEN.P2P.Client.ClientView
                 }
                 string stime = string.Format("{0:yyyy-MM-dd HH:mm:ss.ffff}", DateTime.Now);
 
-                if (ToUser.State == UserState.online)
+                if (ToUser.State == UserState.OnLine)
                 {
                     #region 双方在线
 
@@ -483,7 +483,7 @@ namespace SOLRIFEN.P2P.Client.ClientView
                     msg.ToUser = ToUser;
                     msg.FromUser = RuntimeConfig.CurrentUser;
                     msg.Content = data;
-                    msg.MsgType = MessageType.AppendOLMsg;
+                    msg.MsgType = MessageType.OffLineMsg;
                     msg.Dtstamp = stime;
 
                     byte[] buffer = FormatterHelper.serialize(msg);
@@ -574,7 +574,7 @@ namespace SOLRIFEN.P2P.Client.ClientView
                 msg.FromUser = RuntimeConfig.CurrentUser;
                 msg.Content = datas[j];
                 msg.Dtstamp = stime;
-                msg.MsgType = MessageType.TransferMsg;
+                msg.MsgType = MessageType.OnLineRelayMsg;
                 msg.BlockIndex = (j + 1);
                 msg.BlockCount = datas.Count;
 
@@ -726,7 +726,7 @@ namespace SOLRIFEN.P2P.Client.ClientView
 
         private void SendFile_Click(object sender, EventArgs e)
         {
-            if (ToUser.State == UserState.offline)
+            if (ToUser.State == UserState.OffLine)
             {
                 SessionInfoRtb.AppendWarningText("目前不支持发送离线文件，请谅解!");
                 return;
@@ -1020,8 +1020,8 @@ namespace SOLRIFEN.P2P.Client.ClientView
                 }
                 else
                 {
-                    if (recieveMsg.MsgType == MessageType.TransferMsg ||
-                        recieveMsg.MsgType == MessageType.AppendOLMsg ||
+                    if (recieveMsg.MsgType == MessageType.OnLineRelayMsg ||
+                        recieveMsg.MsgType == MessageType.OffLineMsg ||
                         recieveMsg.MsgType == MessageType.ConnectServerRelayPort)
                     {
                         if (recieveMsg.BlockCount == 1)
@@ -1128,7 +1128,7 @@ namespace SOLRIFEN.P2P.Client.ClientView
 
                     #region 接收发文件包
 
-                    else if (recieveMsg.MsgType == MessageType.RequestSendFile)
+                    else if (recieveMsg.MsgType == MessageType.SendFileReq)
                     {
 
                         string fileName = recieveMsg.MsgName;
@@ -1234,7 +1234,7 @@ namespace SOLRIFEN.P2P.Client.ClientView
                     return;
                 }
             }
-            else if (recieveMsg.MsgType == MessageType.SendFileRequestR)
+            else if (recieveMsg.MsgType == MessageType.RecieveFileRep)
             {
                 if (!recFileControls.ContainsKey(recieveMsg.ID))
                 {
@@ -1386,7 +1386,7 @@ namespace SOLRIFEN.P2P.Client.ClientView
                     TransferFileControls[t].UpdateUser(ToUser);
                 }
             }
-            if (this.ToUser.State == UserState.online)
+            if (this.ToUser.State == UserState.OnLine)
             {
                 if (!this.IsDisposed)
                 {

@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using SOLRIFEN.P2P.PublicPackage.CommunEntity;
 using SOLRIFEN.P2P.PublicPackage.GlobalBusiness;
-using SOLRIFEN.P2P.PublicPackage.EnumFactory;
+using static SOLRIFEN.P2P.PublicPackage.EnumFactory;
 using SOLRIFEN.P2P.Client.ClientView.PopForm;
 using SOLRIFEN.P2P.Client.BusinessProcess.DBBusiness;
 using SOLRIFEN.P2P.Client.Global;

@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using SOLRIFEN.P2P.Client.BusinessProcess;
 using SOLRIFEN.P2P.Client.Global;
-using SOLRIFEN.P2P.PublicPackage.EnumFactory;
+using static SOLRIFEN.P2P.PublicPackage.EnumFactory;
 using System.Text.RegularExpressions;
 
 namespace SOLRIFEN.P2P.Client.ClientView

@@ -5,13 +5,12 @@ using System.Text;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
-using SOLRIFEN.P2P.ServerDBFactory.EndpointContract;
 using SOLRIFEN.P2P.PublicPackage;
 using SOLRIFEN.P2P.PublicPackage.CommunEntity;
 using SOLRIFEN.P2P.Client.BusinessProcess;
 using SOLRIFEN.P2P.PublicPackage.GlobalBusiness;
 using SOLRIFEN.P2P.Client.Global;
-using SOLRIFEN.P2P.PublicPackage.EnumFactory;
+using static SOLRIFEN.P2P.PublicPackage.EnumFactory;
 using SOLRIFEN.P2P.PublicPackage.CommunEventArgs;
 
 namespace SOLRIFEN.P2P.Client.Commun
@@ -232,7 +231,7 @@ namespace SOLRIFEN.P2P.Client.Commun
                 if (recSize != 0)
                 {
                     object obj;
-                    if (RuntimeConfig.ProxyType == ProxyType.Socket5)//代理服务器端给过来的
+                    if (RuntimeConfig.ProxyType == ProxyType.SOCKS)//代理服务器端给过来的
                     {
                         byte[] recMessage = new byte[recSize - 10];
                         int i = 0;
@@ -256,7 +255,7 @@ namespace SOLRIFEN.P2P.Client.Commun
                     {
                         MessageEntity message =(MessageEntity) tempMessage;
 
-                        if (message.MsgType != MessageType.BroadCast)
+                        if (message.MsgType != MessageType.Group)
                         {
                             //通知客户端收到消息
                             this.SendToLocalClient(message);                          

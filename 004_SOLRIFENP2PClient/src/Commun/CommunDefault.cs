@@ -5,7 +5,7 @@ using System.Net.Sockets;
 using System.Threading;
 using SOLRIFEN.P2P.PublicPackage.CommunEntity;
 using SOLRIFEN.P2P.PublicPackage.GlobalBusiness;
-using SOLRIFEN.P2P.PublicPackage.EnumFactory;
+using static SOLRIFEN.P2P.PublicPackage.EnumFactory;
 using System.Collections;
 using SOLRIFEN.P2P.PublicPackage;
 using SOLRIFEN.P2P.Client.Global;
@@ -51,8 +51,14 @@ namespace SOLRIFEN.P2P.Client.Commun
             // SIO_UDP_CONNRESET with a false byte keeps a port-unreachable reply to an earlier
             // send from surfacing as a SocketException on the next receive, so one offline peer
             // cannot break the receive loop.
-            toAnotherSocket.IOControl((int)SIO_UDP_CONNRESET, new byte[] { Convert.ToByte(false) }, null);
+            // SIO_UDP_CONNRESET is a Winsock control code: elsewhere (Mono on Linux) an unconnected UDP
+            // socket does not get the port-unreachable error, and the call throws.
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+                toAnotherSocket.IOControl((int)SIO_UDP_CONNRESET, new byte[] { Convert.ToByte(false) }, null);
 
+            // Mono sets SO_REUSEADDR on new sockets, so a port that another client holds would bind
+            // again; the port scan below relies on Bind failing for a taken port.
+            toAnotherSocket.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, false);
             if (RuntimeConfig.ClientEndPoint.Port == 0)
             {
                 // Port 0 in config means pick a port: try 5000, 5001 and so on until Bind
@@ -108,8 +114,14 @@ namespace SOLRIFEN.P2P.Client.Commun
             // Windows XP has IOC_UDP_RESET.  NT4 and 2000 don't.
             // So we want to turn on IOC_UDP_RESET and can't use the helper class now.
             uint SIO_UDP_CONNRESET = IOC_IN | IOC_VENDOR | 12;
-            toAnotherSocket.IOControl((int)SIO_UDP_CONNRESET, new byte[] { Convert.ToByte(false) }, null);
+            // SIO_UDP_CONNRESET is a Winsock control code: elsewhere (Mono on Linux) an unconnected UDP
+            // socket does not get the port-unreachable error, and the call throws.
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT)
+                toAnotherSocket.IOControl((int)SIO_UDP_CONNRESET, new byte[] { Convert.ToByte(false) }, null);
 
+            // Mono sets SO_REUSEADDR on new sockets, so a port that another client holds would bind
+            // again; the port scan below relies on Bind failing for a taken port.
+            toAnotherSocket.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, false);
             if (RuntimeConfig.ClientEndPoint.Port == 0)
             {
                 for (int port = 5000; port < ushort.MaxValue; port++)
@@ -148,12 +160,12 @@ namespace SOLRIFEN.P2P.Client.Commun
         protected void CallServer(object obj)
         {
             // The payload carries the time of day so that successive keep-alives differ; the
-            // server is reached through MessageType.KeepLive.
+            // server is reached through MessageType.KeepAlive.
             byte[] bufferString = FormatterHelper.serialize("KeepAlive" + DateTime.Now.TimeOfDay.ToString());
               MessageEntity msg = new MessageEntity();
               msg.FromUserID = RuntimeConfig.CurrentUser.UserID;
                msg.Content = bufferString;
-                msg.MsgType = MessageType.KeepLive;
+                msg.MsgType = MessageType.KeepAlive;
                 byte[] buffer = FormatterHelper.serialize(msg);
                 this.SendDataToServer(buffer);
         }
@@ -277,7 +289,7 @@ namespace SOLRIFEN.P2P.Client.Commun
                     List<UserInfo> localFriends = RuntimeConfig.LocalUsersInfo[RuntimeConfig._NDID];
                    // The user is excluded from its own list so that it does not message itself.
                    local= localFriends.FindAll(user => currentUser.UserID != user.UserID);
-                    if(RuntimeConfig.admin.State==UserState.Online)
+                    if(RuntimeConfig.admin.State==UserState.OnLine)
                    { SendData(closeCommun, RuntimeConfig.admin.NatIpEndPoint.Address, (ushort)RuntimeConfig.admin.NatIpEndPoint.Port); }
                    if (local.Count > 0)
                    {

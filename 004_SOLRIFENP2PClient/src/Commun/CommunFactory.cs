@@ -2,7 +2,7 @@ namespace SOLRIFEN.P2P.Client.Commun
 {
     using SOLRIFEN.P2P.Client.Commun.FileProxy;
     using SOLRIFEN.P2P.Client.Global;
-    using SOLRIFEN.P2P.PublicPackage.EnumFactory;
+    using static SOLRIFEN.P2P.PublicPackage.EnumFactory;
 
     /// <summary>
     /// Picks the transport implementation from the proxy type.
@@ -17,10 +17,10 @@ namespace SOLRIFEN.P2P.Client.Commun
         {
             switch (type)
             {
-                case ProxyType.Socks:
+                case ProxyType.SOCKS:
                     return new SocksProxy();
 
-                case ProxyType.UdpPunching:
+                case ProxyType.DEFAULT:
                     return new SOLRIFEN.P2P.Client.Commun.CommunDefault();
             }
             return null;
@@ -34,10 +34,10 @@ namespace SOLRIFEN.P2P.Client.Commun
         {
             switch (RuntimeConfig.ProxyType)
             {
-                case ProxyType.Socks:
+                case ProxyType.SOCKS:
                     return new FileSocksProxy();
 
-                case ProxyType.UdpPunching:
+                case ProxyType.DEFAULT:
                     return new FileCommunDefault();
             }
             return null;

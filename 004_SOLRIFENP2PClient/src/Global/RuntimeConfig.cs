@@ -8,7 +8,7 @@ using SOLRIFEN.P2P.Client.ClientEntity;
 using SOLRIFEN.P2P.Client.ClientView;
 using SOLRIFEN.P2P.Client.Commun;
 using SOLRIFEN.P2P.Client.ClientView.UserControls;
-using SOLRIFEN.P2P.PublicPackage.EnumFactory;
+using static SOLRIFEN.P2P.PublicPackage.EnumFactory;
 using SOLRIFEN.P2P.PublicPackage.CommunEntity;
 using SOLRIFEN.P2P.PublicPackage.CommunEventArgs;
 using SOLRIFEN.P2P.ServerDBFactory;

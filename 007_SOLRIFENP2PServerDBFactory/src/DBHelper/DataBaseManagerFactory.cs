@@ -2,7 +2,7 @@ using System;
 using System.Configuration;
 using SOLRIFEN.P2P.ServerDBFactory.DBTransfer;
 using SOLRIFEN.P2P.ServerDBFactory.DBHelper;
-using SOLRIFEN.P2P.PublicPackage.EnumFactory;
+using static SOLRIFEN.P2P.PublicPackage.EnumFactory;
 using SOLRIFEN.P2P.PublicPackage;
 
 namespace SOLRIFEN.P2P.ServerDBFactory.DBHelper
@@ -13,7 +13,7 @@ namespace SOLRIFEN.P2P.ServerDBFactory.DBHelper
     /// </summary>
     public static class DataBaseManagerFactory
     {
-        static private DataBaseType _DbType = DataBaseType.InValidType;
+        static private DataBaseType _DbType = DataBaseType.Unknow;
 
         static private string _DataBaseTypeStr = "";
 
@@ -27,23 +27,27 @@ namespace SOLRIFEN.P2P.ServerDBFactory.DBHelper
             get
             {
                 // The parsed type is cached once it is valid. An unrecognised value leaves
-                // InValidType, so the setting is read again on every access.
-                if (_DbType == DataBaseType.InValidType)
+                // Unknow, so the setting is read again on every access.
+                if (_DbType == DataBaseType.Unknow)
                 {
                     _DataBaseTypeStr = ConfigurationManager.AppSettings["DataBaseType"];
                     // If the DataBaseType setting is missing, AppSettings returns null, and this
                     // Equals call throws NullReferenceException.
                     if (_DataBaseTypeStr.Equals("SqlServer", StringComparison.OrdinalIgnoreCase))
                     {
-                        _DbType = DataBaseType.SqlServerDb;
+                        _DbType = DataBaseType.SqlServer;
                     }
                     else if (_DataBaseTypeStr.Equals("Oracle", StringComparison.OrdinalIgnoreCase))
                     {
-                        _DbType = DataBaseType.OracleDb;
+                        _DbType = DataBaseType.Oracle;
+                    }
+                    else if (_DataBaseTypeStr.Equals("Odbc", StringComparison.OrdinalIgnoreCase))
+                    {
+                        _DbType = DataBaseType.Other;
                     }
                     else
                     {
-                        _DbType = DataBaseType.InValidType;
+                        _DbType = DataBaseType.Unknow;
                     }
                 }
                 return _DbType;
@@ -57,14 +61,18 @@ namespace SOLRIFEN.P2P.ServerDBFactory.DBHelper
         {
             // The connection string is read on every call, and each call returns a new helper.
             string _Connstr = ConfigurationManager.ConnectionStrings["RtxDBServer"].ConnectionString;
-            if (DbType == DataBaseType.SqlServerDb)
+            if (DbType == DataBaseType.SqlServer)
             {
                 return new SqlDbHelperITF(_Connstr);
             }
-            else if (DbType == DataBaseType.OracleDb)
+            else if (DbType == DataBaseType.Oracle)
             {
                 // The Oracle setting maps to OleDbHelperITF.
                 return new OleDbHelperITF(_Connstr);
+            }
+            else if (DbType == DataBaseType.Other)
+            {
+                return new OdbcDbHelperITF(_Connstr);
             }
             // An unrecognised type yields null, so callers fail on their first Open call.
             return null;

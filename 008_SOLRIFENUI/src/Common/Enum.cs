@@ -162,7 +162,12 @@ namespace SOLRIFEN.UI.Common
         PaperList=41,
         PaperList1,
         Other,
-        LinePaper               //行式打印纸
+        LinePaper,              //行式打印纸
+        /// <summary>
+        /// A5 (45), added at the end: 010 GlobalClassTDS's UserPaperSize holds it and screens of several
+        /// parts (046, 031, 035, 036, 038, 053, 054) print on it through ReportPrint.UserPaperKind.
+        /// </summary>
+        A5
     }
 
 }

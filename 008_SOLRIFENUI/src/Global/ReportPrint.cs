@@ -46,6 +46,14 @@ namespace SOLRIFEN.UI.Global
 
         private LocalReport report = new LocalReport();
 
+        /// <summary>
+        /// The report this object prints, for parameters a caller sets before Print (046 PrintReport).
+        /// </summary>
+        public LocalReport LocalReportInstance
+        {
+            get { return report; }
+        }
+
         private decimal _PageNumber = 1; //打印份数          
 
         public ReportPrint()

@@ -391,6 +391,15 @@ namespace SOLRIFEN.UI.TemplateForms
                 ChangeToolStripButtonEnabled(button, bol);
         }
 
+        /// <summary>
+        /// 按名称的一组按扭的可用状态
+        /// </summary>
+        public void ChangeToolStripButtonEnabled(string[] buttonNames, bool bol)
+        {
+            foreach (string buttonName in buttonNames)
+                ChangeToolStripButtonEnabled(buttonName, bol);
+        }
+
         public void ChangeToolStripButtonEnabled(string dropButtonName, string itemName, bool bol)
         {
             ToolStripControl tsc = FindToolStrip();
@@ -791,6 +800,14 @@ namespace SOLRIFEN.UI.TemplateForms
                     list.Add(dc);
             }
             return list;
+        }
+
+        /// <summary>
+        /// 表格所有行转成实体，作List（GetAllRowsFromGrid2的List版，如GetModifiedRows之于GetModifiedRows2）
+        /// </summary>
+        public List<T> GetAllRowsFromGrid<T>(GeneralGrid grid) where T : class, new()
+        {
+            return new List<T>(GetAllRowsFromGrid2<T>(grid));
         }
 
         internal static T RowToDC<T>(DataGridViewRow row) where T : class, new()

@@ -41,6 +41,29 @@ namespace SOLRIFEN.UI.TemplateForms
             base.OnFormClosing(e);
         }
 
+        /// <summary>
+        /// 窗体上各分组框的标题按其名称取界面文字（同 LRGT 的检索区标题；033 的屏幕在初始化时调用）；
+        /// 没有对应文字的分组框保持设计时的标题
+        /// </summary>
+        protected void SetGroupBoxText()
+        {
+            SetGroupBoxText(this);
+        }
+
+        private static void SetGroupBoxText(Control parent)
+        {
+            foreach (Control control in parent.Controls)
+            {
+                if (control is GroupBox)
+                {
+                    string text = LabelText.GetFormLayoutControlText(control.Name);
+                    if (!string.IsNullOrEmpty(text) && text != "Not find")
+                        control.Text = text;
+                }
+                SetGroupBoxText(control);
+            }
+        }
+
         private void FreeBaseForm_Load(object sender, EventArgs e)
         {
             if (DesignMode)

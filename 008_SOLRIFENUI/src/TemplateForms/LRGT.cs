@@ -272,6 +272,21 @@ namespace SOLRIFEN.UI.TemplateForms
         }
 
         #endregion
+        #region 左右表格联动
+        private bool _IsLinkageGrid = true;
+        /// <summary>
+        /// Whether the right grid shows the rows of the left grid's current row. Screens of 034,
+        /// 038, 046 and 060 set it in their constructor and reload the right grid themselves.
+        /// </summary>
+        [System.ComponentModel.Description("左右表格是否联动")]
+        [System.ComponentModel.Browsable(false)]
+        protected bool IsLinkageGrid
+        {
+            get { return _IsLinkageGrid; }
+            set { _IsLinkageGrid = value; }
+        }
+
+        #endregion
 
         #region Retrieve SplitContainer
         private void SetGroupBoxText()

@@ -121,6 +121,28 @@ namespace SOLRIFEN.UI.TemplateForms
             set { slaveryRowState = value; }
         }
 
+        /// <summary>
+        /// 主表浏览表格的当前行，没有当前行时为 -1
+        /// </summary>
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        protected int CurrentRowIndex
+        {
+            get { return dgvMaster.CurrentRow == null ? -1 : dgvMaster.CurrentRow.Index; }
+        }
+
+        private int enterRowIndex = -1;
+
+        /// <summary>
+        /// 主表浏览表格最后进入（RowEnter）的行，未进入过时为 -1（031、035、036、038 的屏幕按它取主表行的实体）
+        /// </summary>
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        protected int EnterRowIndex
+        {
+            get { return enterRowIndex < dgvMaster.Rows.Count ? enterRowIndex : -1; }
+        }
+
         [Browsable(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         protected int ToBeDeletedRowIndex
@@ -319,7 +341,22 @@ namespace SOLRIFEN.UI.TemplateForms
         {
             if (e.RowIndex < 0)
                 return;
+            enterRowIndex = e.RowIndex;
             ShowDetail(e.RowIndex);
+        }
+
+        /// <summary>
+        /// 按主表当前行重取从表（RetrieveDetail 设置从表数据），然后调用 AfterSetDataSourceToChildMaintainGrid
+        /// （保存后刷新从表；11 个部分的屏幕调用）
+        /// </summary>
+        protected void SetDataSourceToChildMaintainGrid()
+        {
+            int rowIndex = dgvMaster.CurrentRow != null ? dgvMaster.CurrentRow.Index : enterRowIndex;
+            if (rowIndex >= 0)
+            {
+                ShowDetail(rowIndex);
+            }
+            AfterSetDataSourceToChildMaintainGrid();
         }
 
         /// <summary>
@@ -429,6 +466,14 @@ namespace SOLRIFEN.UI.TemplateForms
                 detailCache.Remove(masterKeyValue);
         }
 
+        /// <summary>
+        /// 清空所有主表行的细表缓存，下次选中主表行时重新取细表（036 的采购单据这样调用）
+        /// </summary>
+        protected void ResetDetailCache()
+        {
+            detailCache.Clear();
+        }
+
         protected void SetDataSourceToMaster<T>(string doCode, BindingList<T> list) where T : class, new()
         {
             detailCache.Clear();
@@ -445,6 +490,28 @@ namespace SOLRIFEN.UI.TemplateForms
         {
             dgvChildMaintain.SetDataSource<T>(doCode, list);
             AfterSetDataSourceToChildMaintainGrid();
+        }
+
+        /// <summary>
+        /// 从表数据按主表当前行的MasterKey值放进缓存（033 的屏幕在 RetrieveDetail 里取到从表后这样做）
+        /// </summary>
+        protected void AddDetailToCache<T>(BindingList<T> details)
+        {
+            int rowIndex = dgvMaster.CurrentRow != null ? dgvMaster.CurrentRow.Index : enterRowIndex;
+            if (details == null || rowIndex < 0 || rowIndex >= dgvMaster.Rows.Count || string.IsNullOrEmpty(MasterKey))
+                return;
+            object keyValue = DGMF.GetRowValue(dgvMaster.Rows[rowIndex], MasterKey);
+            if (keyValue == null || keyValue == DBNull.Value)
+                return;
+            detailCache[keyValue.ToString()] = details;
+        }
+
+        /// <summary>
+        /// 从表数据显示到维护页的从表（数据对象为ChildGridDOCode）
+        /// </summary>
+        protected void CreateDetailFrame<T>(BindingList<T> details) where T : class, new()
+        {
+            SetDataSourceToChildMaintain<T>(ChildGridDOCode, details);
         }
         #endregion
 

@@ -24,6 +24,31 @@ namespace SOLRIFEN.UI.TemplateForms
     /// </summary>
     public partial class QueryForm : FreeBaseForm
     {
+        /// <summary>
+        /// 结果表中某列（多为 vtext）的不同取值，按首次出现的顺序：屏幕据此逐个生成图表序列或表头（031 的 17 个查询屏幕调用）
+        /// </summary>
+        protected List<string> GetCaptionListFromDataTable(DataTable table, string columnName)
+        {
+            List<string> captions = new List<string>();
+            if (table == null || !table.Columns.Contains(columnName))
+            {
+                return captions;
+            }
+            foreach (DataRow row in table.Rows)
+            {
+                if (row.RowState == DataRowState.Deleted)
+                {
+                    continue;
+                }
+                string caption = Convert.ToString(row[columnName]);
+                if (!captions.Contains(caption))
+                {
+                    captions.Add(caption);
+                }
+            }
+            return captions;
+        }
+
         public QueryForm()
         {
             InitializeComponent();

@@ -37,6 +37,7 @@ namespace SOLRIFEN.UI.TemplateForms
         protected UsedPurpose usedPurpose = UsedPurpose.Maintain;
 
         private STStyle selectedStyle = STStyle.STSP;
+        private bool styleSet;
         // 维护区（第二页）当前显示的浏览表格行，新增时为-1
         private int shownRowIndex = -1;
         private ContainerState currentRowState = ContainerState.NotModify;
@@ -64,6 +65,7 @@ namespace SOLRIFEN.UI.TemplateForms
             set
             {
                 selectedStyle = value;
+                styleSet = true;
                 ApplyStyle();
             }
         }
@@ -126,11 +128,44 @@ namespace SOLRIFEN.UI.TemplateForms
         }
 
         /// <summary>
+        /// 浏览表格中 CurrentRowIndex 所指的行；没有时为 null（031、046 的屏幕读取）
+        /// </summary>
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        protected DataGridViewRow GetCurrentRow
+        {
+            get
+            {
+                GeneralGrid grid = BrowseGrid;
+                if (grid == null || currentRowIndex < 0 || currentRowIndex >= grid.Rows.Count)
+                {
+                    return null;
+                }
+                return grid.Rows[currentRowIndex];
+            }
+        }
+
+        /// <summary>
         /// 当前样式的浏览表格
         /// </summary>
         protected GeneralGrid BrowseGrid
         {
-            get { return selectedStyle == STStyle.STSP ? dgvSTSPBrowse : dgvSTDPBrowse; }
+            get { ResolveStyle(); return selectedStyle == STStyle.STSP ? dgvSTSPBrowse : dgvSTDPBrowse; }
+        }
+
+        /// <summary>
+        /// 浏览表格的当前行移到下一行（与MTMF的StepToNextRow相同）
+        /// </summary>
+        protected void StepToNextRow()
+        {
+            GeneralGrid grid = BrowseGrid;
+            if (grid.CurrentRow == null)
+                return;
+            int next = grid.CurrentRow.Index + 1;
+            if (next < grid.Rows.Count && grid.Rows[next].Visible)
+            {
+                grid.CurrentCell = grid.Rows[next].Cells[grid.CurrentCell.ColumnIndex];
+            }
         }
 
         /// <summary>
@@ -138,7 +173,19 @@ namespace SOLRIFEN.UI.TemplateForms
         /// </summary>
         protected GroupBoxControl MaintainGroupBox
         {
-            get { return selectedStyle == STStyle.STSP ? gpbSTSPMaintain : gpbSTDPMaintain; }
+            get { ResolveStyle(); return selectedStyle == STStyle.STSP ? gpbSTSPMaintain : gpbSTDPMaintain; }
+        }
+
+        /// <summary>
+        /// 维护区分组框的标题（031、034 的屏幕设置，空串表示不显示标题）
+        /// </summary>
+        protected void SetGroupBoxTextOfMaintain(string text)
+        {
+            GroupBoxControl groupBox = MaintainGroupBox;
+            if (groupBox != null)
+            {
+                groupBox.Text = text;
+            }
         }
         #endregion
 
@@ -267,6 +314,22 @@ namespace SOLRIFEN.UI.TemplateForms
         }
         #endregion
 
+        /// <summary>
+        /// 屏幕没有设定 SelectedStyle 时，样式跟随维护控件所在的分组框：维护控件只放在双页维护区
+        /// gpbSTDPMaintain 的屏幕（如 033 的 UI_SAL_PLAN_0080，全树约百个）是 STDP，其余为默认的 STSP
+        /// </summary>
+        private void ResolveStyle()
+        {
+            if (styleSet)
+                return;
+            styleSet = true;
+            if (gpbSTSPMaintain.Controls.Count == 0 && gpbSTDPMaintain.Controls.Count > 0)
+            {
+                selectedStyle = STStyle.STDP;
+                ApplyStyle();
+            }
+        }
+
         private void ApplyStyle()
         {
             spcDivider.Panel1Collapsed = selectedStyle == STStyle.STDP;
@@ -277,6 +340,7 @@ namespace SOLRIFEN.UI.TemplateForms
         {
             if (!DesignMode)
             {
+                ResolveStyle();
                 BeginInit();
                 LoadInitArgs();
                 InitToolStrip(tscBase, new ToolStripControl.ToolStripButtonClickEventHander(tscBase_ToolStripButtonClick));
@@ -427,6 +491,28 @@ namespace SOLRIFEN.UI.TemplateForms
             GeneralGrid grid = BrowseGrid;
             if (currentRowIndex >= 0 && currentRowIndex < grid.Rows.Count)
                 DCToRow(item, grid.Rows[currentRowIndex]);
+        }
+
+        /// <summary>
+        /// 浏览表格中去掉主键（PrimaryKey，未设时为 ID）列值为keyValue的行（048、052、053、031的屏幕审核或退回后这样调用）
+        /// </summary>
+        protected void RemoveRowFromGrid(string keyValue)
+        {
+            GeneralGrid grid = BrowseGrid;
+            string key = string.IsNullOrEmpty(PrimaryKey) ? "ID" : PrimaryKey;
+            for (int i = grid.Rows.Count - 1; i >= 0; i--)
+            {
+                DataGridViewRow row = grid.Rows[i];
+                if (row.IsNewRow || Convert.ToString(DGMF.GetRowValue(row, key)) != keyValue)
+                    continue;
+                DataRowView rowView = row.DataBoundItem as DataRowView;
+                if (rowView != null)
+                    rowView.Row.Delete();
+                else if (row.DataBoundItem != null && grid.DataSource is System.Collections.IList && !((System.Collections.IList)grid.DataSource).IsReadOnly)
+                    ((System.Collections.IList)grid.DataSource).Remove(row.DataBoundItem);
+                else if (row.DataBoundItem == null)
+                    grid.Rows.RemoveAt(i);
+            }
         }
 
         /// <summary>

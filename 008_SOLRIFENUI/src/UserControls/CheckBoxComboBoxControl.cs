@@ -61,6 +61,17 @@ namespace SOLRIFEN.UI.UserControls
         }
 
         /// <summary>
+        /// 选中各项的值以separator连接；withQuote时每项加单引号（查询条件的in列表）
+        /// </summary>
+        public string GetControlValueString(string separator, bool withQuote = false)
+        {
+            List<string> values = GetControlValueString();
+            if (withQuote)
+                values = values.ConvertAll(v => "'" + v + "'");
+            return string.Join(separator, values.ToArray());
+        }
+
+        /// <summary>
         /// 选中各项的值列，以逗号分隔
         /// </summary>
         [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]

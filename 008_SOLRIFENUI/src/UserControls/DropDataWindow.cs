@@ -20,6 +20,21 @@ namespace SOLRIFEN.UI.UserControls
         public DropDataWindow()
         {
             this.Name = "DropDataWindow";
+            this.TextChanged += this.RaiseValueDisplayChanged;
+        }
+
+        /// <summary>
+        /// 选中的值或显示的代码、名称改变之后（031 的 6 个屏幕据此重新检索）
+        /// </summary>
+        public event System.EventHandler ValueDisplayChanged;
+
+        private void RaiseValueDisplayChanged()
+        {
+            System.EventHandler handler = this.ValueDisplayChanged;
+            if (handler != null)
+            {
+                handler(this, System.EventArgs.Empty);
+            }
         }
 
         [Description("下拉窗口的宽度（IsAssignDropWindowWidth 为 true 时有效）")]

@@ -399,6 +399,14 @@ namespace SOLRIFEN.UI.UserControls
             grid.SetDataSource(vDataObjectCode, table, expColumns, groupColumns, addTotalSumRow);
         }
 
+        /// <summary>
+        /// 带合计列与分组列的数据源，加合计行（如三参数的写法；033、046、056、059的屏幕这样调用）
+        /// </summary>
+        public void SetDataSource(string vDataObjectCode, DataTable table, List<CellExpCompute> expColumns, List<ExpGroupColumn> groupColumns)
+        {
+            grid.SetDataSource(vDataObjectCode, table, expColumns, groupColumns, true);
+        }
+
         public void SetDataSource(string vDataObjectCode, DataTable table, List<CellExpCompute> expColumns)
         {
             grid.SetDataSource(vDataObjectCode, table, expColumns);
@@ -413,6 +421,33 @@ namespace SOLRIFEN.UI.UserControls
             table.TableName = vDataObjectCode;
             table.AcceptChanges();
             grid.SetDataSource(vDataObjectCode, table, expColumns);
+        }
+
+        /// <summary>
+        /// 以对象列表为数据源，带合计列、分组列与合计行（同 DataTable 的五参数重载）
+        /// </summary>
+        public void SetDataSource<T>(string vDataObjectCode, IList<T> list, List<CellExpCompute> expColumns, List<ExpGroupColumn> groupColumns, bool addTotalSumRow) where T : class, new()
+        {
+            DataTable table = ListTableHelper.ToTable<T>(list);
+            table.TableName = vDataObjectCode;
+            table.AcceptChanges();
+            grid.SetDataSource(vDataObjectCode, table, expColumns, groupColumns, addTotalSumRow);
+        }
+
+        /// <summary>
+        /// 按过滤条件（只算明细行）更新合计行的值；空串表示不过滤
+        /// </summary>
+        public void UpdateSumRowValue(string filterStr)
+        {
+            grid.UpdateSumRowValue(filterStr);
+        }
+
+        /// <summary>
+        /// 在指定位置插入一个空行并设为当前行；成功返回1，没有数据源时返回-1
+        /// </summary>
+        public int InsertNewRow(int index)
+        {
+            return grid.InsertNewRow(index);
         }
 
         /// <summary>

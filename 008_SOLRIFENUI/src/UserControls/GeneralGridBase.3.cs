@@ -158,6 +158,85 @@ namespace SOLRIFEN.UI.UserControls
         {
             get { return deletedDataRow; }
         }
+        /// <summary>
+        /// 分组方式合并指定的列：一列的值与上一可见行相同、且两行的分组标记列（如 VGROUPFLAG）也相同时隐藏
+        /// （031 的 9 个屏幕调用）
+        /// </summary>
+        public void DoMergeColumnsG(string groupFlagColumn, params string[] columns)
+        {
+            if (columns == null || columns.Length == 0)
+            {
+                return;
+            }
+            bool hasGroupFlag = !string.IsNullOrEmpty(groupFlagColumn) && this.Columns.Contains(groupFlagColumn);
+            foreach (string colName in columns)
+            {
+                if (!this.Columns.Contains(colName))
+                {
+                    continue;
+                }
+                DataGridViewRow prevRow = null;
+                foreach (DataGridViewRow row in this.Rows)
+                {
+                    if (!row.Visible)
+                    {
+                        continue;
+                    }
+                    row.Cells[colName].Style.ForeColor = row.DefaultCellStyle.ForeColor;
+                    if (prevRow != null)
+                    {
+                        object prevValue = prevRow.Cells[colName].Value;
+                        object value = row.Cells[colName].Value;
+                        bool sameGroup = !hasGroupFlag
+                            || Convert.ToString(prevRow.Cells[groupFlagColumn].Value) == Convert.ToString(row.Cells[groupFlagColumn].Value);
+                        if (sameGroup && prevValue != null && value != null && prevValue.ToString() == value.ToString())
+                        {
+                            row.Cells[colName].Style.ForeColor = Color.Transparent;
+                        }
+                    }
+                    prevRow = row;
+                }
+            }
+        }
+
+        /// <summary>
+        /// 分组方式合并（GeneralGridView 与 GeneralGrid 共用）：每个合并列只与上一可见行的同列值比较，相同则隐藏（不要求前面的合并列也相同）
+        /// </summary>
+        public void DoMergeColumnsG()
+        {
+            List<string> mergeColumns = this.MergeColumns;
+            if (mergeColumns == null || mergeColumns.Count == 0)
+            {
+                return;
+            }
+            foreach (string colName in mergeColumns)
+            {
+                if (!this.Columns.Contains(colName))
+                {
+                    continue;
+                }
+                DataGridViewRow prevRow = null;
+                foreach (DataGridViewRow row in this.Rows)
+                {
+                    if (!row.Visible)
+                    {
+                        continue;
+                    }
+                    row.Cells[colName].Style.ForeColor = row.DefaultCellStyle.ForeColor;
+                    if (prevRow != null)
+                    {
+                        object prevValue = prevRow.Cells[colName].Value;
+                        object value = row.Cells[colName].Value;
+                        if (prevValue != null && value != null && prevValue.ToString() == value.ToString())
+                        {
+                            row.Cells[colName].Style.ForeColor = Color.Transparent;
+                        }
+                    }
+                    prevRow = row;
+                }
+            }
+        }
+
 
         /// <summary>
         /// 合并处理的列
@@ -307,6 +386,15 @@ namespace SOLRIFEN.UI.UserControls
         private string _SelectFieldColumn = "";
 
         private string _SelectFieldColumnDefault = "FlagSelect";
+
+        /// <summary>
+        /// 选择列的列名（AddSelectField 加入的勾选列；031、033 的屏幕按它读各行是否选中）
+        /// </summary>
+        [Browsable(false)]
+        public string SelectFieldColumn
+        {
+            get { return _SelectFieldColumn; }
+        }
 
         //列的是否选择状态；
         private bool _isChecked = true;

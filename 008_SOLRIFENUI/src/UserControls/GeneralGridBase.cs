@@ -82,6 +82,16 @@ namespace SOLRIFEN.UI.UserControls
 
         #region 全选支持 功能
         private bool supportSelectedFieldAllSelected;
+
+        /// <summary>
+        /// 选择列是否支持全选（031、032、033、046、048的屏幕设置它）
+        /// </summary>
+        [DefaultValue(false)]
+        public bool SupportSelectedFieldAllSelected
+        {
+            get { return supportSelectedFieldAllSelected; }
+            set { supportSelectedFieldAllSelected = value; }
+        }
         #endregion
 
         #region 快速选择 功能
@@ -122,6 +132,19 @@ namespace SOLRIFEN.UI.UserControls
         private string transGroup;
 
         private bool isSetReadOnlyColumnBackColor;
+
+        /// <summary>
+        /// 只读列的单元格底色设为控件底色，以示不可编辑（25个屏幕在设好只读列后调用）
+        /// </summary>
+        public void SetReadOnlyColumnsBackColor()
+        {
+            isSetReadOnlyColumnBackColor = true;
+            foreach (DataGridViewColumn column in Columns)
+            {
+                if (column.ReadOnly)
+                    column.DefaultCellStyle.BackColor = System.Drawing.SystemColors.Control;
+            }
+        }
         private bool isDateTimeColumnDisplayTime;
 
         private QuickSelectPop quickSelectPop;
@@ -267,6 +290,38 @@ namespace SOLRIFEN.UI.UserControls
             {
                 this.AfterSortData(this, new EventArgs());
             }
+        }
+
+        /// <summary>
+        /// 按单击的列排序（与单击表头相同：只留这一列的排序标记，升序、降序、取消轮换），
+        /// 再按 thenByColumns 中的列升序排，使同值的行保持分组内的顺序（031 的 23 个屏幕在表头单击时调用）
+        /// </summary>
+        public void OrderByAllColumns2(string columnName, List<string> thenByColumns)
+        {
+            if (string.IsNullOrEmpty(columnName) || !this.Columns.Contains(columnName))
+            {
+                return;
+            }
+            DataGridViewColumn currentColumn = this.Columns[columnName];
+            OrderByAllColumnsReplace(currentColumn);
+            if (thenByColumns == null || thenByColumns.Count == 0 || currentDataView == null
+                || !_OrderColumns.ContainsKey(currentColumn))
+            {
+                return;
+            }
+            string orderString = currentDataView.Sort;
+            foreach (string name in thenByColumns)
+            {
+                if (name != columnName && currentDataView.Table != null && currentDataView.Table.Columns.Contains(name))
+                {
+                    orderString += "," + name + " Asc";
+                }
+            }
+            currentDataView.Sort = orderString;
+            SetStyleForTotalSumRow();
+            this.SetStyleForGroupSumRow();
+            this.DoMergeColumns();
+            this.SetCellStyleRow();
         }
 
         /// <summary>
@@ -1040,6 +1095,42 @@ namespace SOLRIFEN.UI.UserControls
             {
                 MessageBoxHelper.MessageBoxError(this,ex);
             }
+        }
+
+        /// <summary>
+        /// 只显示合计行（分组小计行 Flag2 = 'Total...' 与总计行 Flag = 'Total'），隐藏全部数据行；合计值不重算
+        /// （031、033、036、042、046、056、059的屏幕“只显示合计”时这样调用，取消时 FilterByString 或 FilterReset）
+        /// </summary>
+        public void FilterAllDataRow()
+        {
+            string filter = "";
+            if (sourceTable != null && sourceTable.Columns.Contains("Flag2"))
+                filter = "Flag2 like 'Total%'";
+            if (sourceTable != null && sourceTable.Columns.Contains("Flag"))
+                filter += (filter.Length > 0 ? " or " : "") + "Flag = 'Total'";
+            if (filter.Length == 0)
+                filter = "1=0";
+            filterString = filter;
+            SetDataViewRowFilter(filter);
+            this.SetStyleForTotalSumRow();
+            this.SetStyleForGroupSumRow();
+            this.DoMergeColumns();
+            this.SetCellStyleRow();
+        }
+
+        /// <summary>
+        /// 列改为按表达式计算（DataColumn.Expression，如 "IIF(A = 0, 0, B / A)"）；数据源中没有该列时不做处理
+        /// （031、033、038、042、043、046、056、059的屏幕设置比率列时这样调用）
+        /// </summary>
+        public void ChangeToExpressionCell(string columnName, string expression)
+        {
+            if (sourceTable == null || !sourceTable.Columns.Contains(columnName))
+                return;
+            DataColumn column = sourceTable.Columns[columnName];
+            column.ReadOnly = false;
+            column.Expression = expression;
+            if (this.Columns.Contains(columnName))
+                this.Columns[columnName].ReadOnly = true;
         }
 
         /// <summary>

@@ -735,13 +735,24 @@ namespace SOLRIFEN.UI.UserControls
         /// </summary>
         public int AddNewRow()
         {
+            return InsertNewRow(-1);
+        }
+
+        /// <summary>
+        /// 在源表的指定位置插入一个空行并设为当前行（位置越界或为负时加在最后）；成功返回1，没有数据源时返回-1
+        /// </summary>
+        public int InsertNewRow(int index)
+        {
             if (this.sourceTable == null)
             {
                 return -1;
             }
             this.EndEdit();
             DataRow newRow = this.sourceTable.NewRow();
-            this.sourceTable.Rows.Add(newRow);
+            if (index >= 0 && index < this.sourceTable.Rows.Count)
+                this.sourceTable.Rows.InsertAt(newRow, index);
+            else
+                this.sourceTable.Rows.Add(newRow);
             this.newDataRow.Add(newRow);
             this.recordsCount = this.sourceTable.Rows.Count;
             foreach (DataGridViewRow row in this.Rows)
@@ -771,6 +782,30 @@ namespace SOLRIFEN.UI.UserControls
                 return;
             }
             DeleteDataRow(rowView.Row);
+        }
+
+        /// <summary>
+        /// 从数据源表中去掉第rowIndex行对应的数据行（不记为删除行，调用方自己记删除）
+        /// </summary>
+        public void DeleteRowFromSourceTable(int rowIndex)
+        {
+            DataRowView rowView = this.Rows[rowIndex].DataBoundItem as DataRowView;
+            if (rowView == null)
+            {
+                return;
+            }
+            DataRow row = rowView.Row;
+            this.EndEdit();
+            if (this.CurrentRow != null && this.CurrentRow.Index == rowIndex)
+            {
+                this.CurrentCell = null;
+            }
+            this.newDataRow.Remove(row);
+            this.modifiedDataRow.Remove(row);
+            this.sourceTable.Rows.Remove(row);
+            this.recordsCount = this.sourceTable.Rows.Count;
+            UpdateSumRowValue();
+            UpdateGroupSumRowValue();
         }
 
         private void DeleteDataRow(DataRow row)
@@ -995,6 +1030,38 @@ namespace SOLRIFEN.UI.UserControls
                 }
             }
         }
+
+        /// <summary>
+        /// 设置多行表头：每行按显示顺序给每个可见列一个文字（033 的屏幕调用），
+        /// 按位置绑定到可见列后同 List&lt;HeadCell&gt;[] 的重载
+        /// </summary>
+        public void SetMultiHeaderText(List<string>[] headers)
+        {
+            this.SetVisibleColumns();
+            List<DataGridViewColumn> visibleCols = this.VisibleColumns;
+            if (headers[0].Count != visibleCols.Count)
+                throw new Exception("传入的多语言表头文本的数目应等于可见的列的数目！" +
+                    "传入表头列数目:" + headers[0].Count +
+                    " 可见列数目:" + visibleCols.Count);
+            List<HeadCell>[] cells = new List<HeadCell>[headers.Length];
+            for (int i = 0; i < headers.Length; i++)
+            {
+                cells[i] = new List<HeadCell>();
+                for (int j = 0; j < headers[i].Count; j++)
+                {
+                    cells[i].Add(new HeadCell(headers[i][j], visibleCols[j].Name));
+                }
+            }
+            SetMultiHeaderText(cells);
+        }
+
+        /// <summary>
+        /// 注册多行表头的单元格绘制（033 的屏幕对 GeneralGridView 调用）。OnCellPainting 的重写总是
+        /// 绘制多行表头，所以这里不必再挂事件。
+        /// </summary>
+        public void RegisterCellPaintingEvent()
+        {
+        }
         #endregion
 
         #region 数据源、合计行
@@ -1183,7 +1250,7 @@ namespace SOLRIFEN.UI.UserControls
         /// <summary>
         /// 按过滤条件（只算明细行）更新合计行的值
         /// </summary>
-        private void UpdateSumRowValue(string filterStr)
+        internal void UpdateSumRowValue(string filterStr)
         {
             if (this._TotalExpColumns == null || this._TotalExpColumns.Count == 0 || this.sourceTable == null)
             {

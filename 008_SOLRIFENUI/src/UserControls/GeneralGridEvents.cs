@@ -118,6 +118,10 @@ namespace SOLRIFEN.UI.UserControls
         public event DataGridViewDataErrorEventHandler DataError;
         public event DataGridViewEditingControlShowingEventHandler EditingControlShowing;
         public event DataGridViewCellEventHandler RowEnter;
+        /// <summary>
+        /// 行进入之后（RowEnter 之后触发；委托 GeneralGridRowEnterEventHanlder，033、044、046 的屏幕挂它）
+        /// </summary>
+        public event GeneralGridRowEnterEventHanlder AfterRowEnter;
         public event DataGridViewRowsAddedEventHandler RowsAdded;
         public event DataGridViewCellCancelEventHandler RowValidating;
         public event EventHandler SelectionChanged;
@@ -284,6 +288,7 @@ namespace SOLRIFEN.UI.UserControls
         private void grid_RowEnter(object sender, DataGridViewCellEventArgs e)
         {
             if (RowEnter != null) RowEnter(this, e);
+            if (AfterRowEnter != null) AfterRowEnter(this, e);
         }
 
         private void grid_RowsAdded(object sender, DataGridViewRowsAddedEventArgs e)
@@ -640,6 +645,24 @@ namespace SOLRIFEN.UI.UserControls
             grid.SetMultiHeaderText(headers);
         }
 
+        /// <summary>
+        /// 多行表头：每行按显示顺序给每个可见列一个文字
+        /// </summary>
+        public void SetMultiHeaderText(List<string>[] headers)
+        {
+            grid.SetMultiHeaderText(headers);
+        }
+
+        /// <summary>
+        /// 内部表格的列数（多个模块的屏幕读它判断表格是否已建列）
+        /// </summary>
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public int ColumnCount
+        {
+            get { return grid.ColumnCount; }
+        }
+
         [Browsable(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public List<DataGridViewColumn> VisibleColumns
@@ -683,6 +706,11 @@ namespace SOLRIFEN.UI.UserControls
         public void DeleteDataRow(int rowIndex)
         {
             grid.DeleteDataRow(rowIndex);
+        }
+
+        public void DeleteRowFromSourceTable(int rowIndex)
+        {
+            grid.DeleteRowFromSourceTable(rowIndex);
         }
 
         public void DeleteGridRow(string keyColumn, string keyValue)

@@ -764,6 +764,42 @@ namespace SOLRIFEN.UI.UserControls
             }
         }
 
+        /// <summary>
+        /// 数值列：零值显示为空（031、033、046 的屏幕调用）
+        /// </summary>
+        public void SetColumnFormatHideZero(params string[] columns)
+        {
+            SetColumnNumberFormat("#,##0.##########;-#,##0.##########;''", columns);
+        }
+
+        /// <summary>
+        /// 数值列：固定四位小数（031、042、043 的屏幕调用）
+        /// </summary>
+        public void SetColumnFormatNumber4Fix(params string[] columns)
+        {
+            SetColumnNumberFormat("N4", columns);
+        }
+
+        /// <summary>
+        /// 数值列：千分位整数（031 的屏幕调用）
+        /// </summary>
+        public void SetColumnFormatThousand(params string[] columns)
+        {
+            SetColumnNumberFormat("N0", columns);
+        }
+
+        private void SetColumnNumberFormat(string format, string[] columns)
+        {
+            foreach (string column in columns)
+            {
+                if (this.Columns.Contains(column))
+                {
+                    this.Columns[column].DefaultCellStyle.Format = format;
+                    this.Columns[column].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+                }
+            }
+        }
+
         public void SetColumnAlignmentRight(params string[] columns)
         {
             foreach (string column in columns)
@@ -837,6 +873,14 @@ namespace SOLRIFEN.UI.UserControls
                 rows.AddRange(this.sourceTable.Select("Flag is null and Flag2 is null", "", state));
             }
             return rows;
+        }
+
+        /// <summary>
+        /// 新增和修改过的行，转成对象（032、036、038、040、044、060 的细表保存这样取）
+        /// </summary>
+        public List<T> GetNewAndModifyRows<T>() where T : class, new()
+        {
+            return GetRowsAsObjects<T>(DataViewRowState.Added | DataViewRowState.ModifiedCurrent);
         }
 
         public BindingList<T> GetNewAndModifyRows2<T>() where T : class, new()
@@ -1024,6 +1068,9 @@ namespace SOLRIFEN.UI.UserControls
         public void AddSelectField2(string fieldName) { grid.AddSelectField2(fieldName); }
         public void AddSelectField2(string fieldName, bool isChecked) { grid.AddSelectField2(fieldName, isChecked); }
         public void SelectAllRow(bool selectFlag) { grid.SelectAllRow(selectFlag); }
+        public string SelectFieldColumn { get { return grid.SelectFieldColumn; } }
+        public void SetColumnCharacterCasing(CharacterCasing characterCasing, params string[] columns) { grid.SetColumnCharacterCasing(characterCasing, columns); }
+        public void OrderByAllColumns2(string columnName, List<string> thenByColumns) { grid.OrderByAllColumns2(columnName, thenByColumns); }
         public void SelectAllRowInverse() { grid.SelectAllRowInverse(); }
         public List<DataRow> GetAllSelectedRows() { return grid.GetAllSelectedRows(); }
         public List<T> GetAllSelectedRows<T>() where T : class, new() { return grid.GetAllSelectedRows<T>(); }
@@ -1035,16 +1082,24 @@ namespace SOLRIFEN.UI.UserControls
         public BindingList<T> GetAllRowsNotHaveSumRow2<T>() where T : class, new() { return grid.GetAllRows2<T>(); }
         public bool IsTotalSumRow(DataGridViewRow row) { return grid.IsTotalSumRow(row); }
         public bool IsGroupSumRow(DataGridViewRow row) { return grid.IsGroupSumRow(row); }
+        public int GetGroupSumLevel(DataGridViewRow row) { return grid.GetGroupSumLevel(row); }
         public void SetColumnFormat(string column, string format) { grid.SetColumnFormat(column, format); }
         public List<DataRow> GetAllDataRows() { return grid.GetAllDataRows(); }
         public DataRowState GetRowState(int rowIndex) { return grid.GetRowState(rowIndex); }
         public void SetRowState(int rowIndex, DataRowState state) { grid.SetRowState(rowIndex, state); }
         /// <summary>The inner grid's Enter-key handling and row filter, as the screens set them on the grid.</summary>
         public bool IsProcessEnterKey { get { return grid.IsProcessEnterKey; } set { grid.IsProcessEnterKey = value; } }
+        public bool SupportSelectedFieldAllSelected { get { return grid.SupportSelectedFieldAllSelected; } set { grid.SupportSelectedFieldAllSelected = value; } }
         public string FilterString { get { return grid.FilterString; } }
         public void FilterByString(string filterStr) { grid.FilterByString(filterStr); }
+        public void FilterAllDataRow() { grid.FilterAllDataRow(); }
+        public void ChangeToExpressionCell(string columnName, string expression) { grid.ChangeToExpressionCell(columnName, expression); }
+        public void FilterByStringWithoutUpdate(string filterStr) { grid.FilterByStringWithoutUpdate(filterStr); }
+        public bool HasTotalSumRow() { return grid.HasTotalSumRow(); }
         /// <summary>Clears the grid's row filters (81 screens call it before collecting rows).</summary>
         public void FilterReset() { grid.ClearFilters(); }
+        /// <summary>Paints the read-only columns' cells in the control colour (25 screens call it).</summary>
+        public void SetReadOnlyColumnsBackColor() { grid.SetReadOnlyColumnsBackColor(); }
         public int AddRowToGridView<T>(T item, ContainerState state, string keyColumn = "", int rowIndex = -1) where T : class { return grid.AddRowToGridView<T>(item, state, keyColumn, rowIndex); }
         public BindingList<T> GetNewRows2<T>() where T : class, new() { return grid.GetNewRows2<T>(); }
         public BindingList<T> GetDeleteRows2<T>() where T : class, new() { return grid.GetDeleteRows2<T>(); }
@@ -1072,6 +1127,7 @@ namespace SOLRIFEN.UI.UserControls
             return has;
         }
         public BindingList<T> GetAllSelectedRows2<T>() where T : class, new() { return grid.GetAllSelectedRows2<T>(); }
+        public List<T> GetNewAndModifyRows<T>() where T : class, new() { return grid.GetNewAndModifyRows<T>(); }
         public BindingList<T> GetNewAndModifyRows2<T>() where T : class, new() { return grid.GetNewAndModifyRows2<T>(); }
         public List<DataRow> GetNewDataRow() { return grid.GetNewDataRow(); }
         public List<DataRow> GetModifiedDataRow() { return grid.GetModifiedDataRow(); }
@@ -1081,11 +1137,16 @@ namespace SOLRIFEN.UI.UserControls
         public void SetColumnFormatCurrency(int decimals, params string[] columns) { grid.SetColumnFormatCurrency(decimals, columns); }
         public void SetColumnFormatCurrency(params string[] columns) { grid.SetColumnFormatCurrency(columns); }
         public void SetColumnFormatNumber100Percent(params string[] columns) { grid.SetColumnFormatNumber100Percent(columns); }
+        public void SetColumnFormatHideZero(params string[] columns) { grid.SetColumnFormatHideZero(columns); }
+        public void SetColumnFormatNumber4Fix(params string[] columns) { grid.SetColumnFormatNumber4Fix(columns); }
+        public void SetColumnFormatThousand(params string[] columns) { grid.SetColumnFormatThousand(columns); }
         public void SetColumnFormatDate(params string[] columns) { grid.SetColumnFormatDate(columns); }
         public void SetColumnAlignmentRight(params string[] columns) { grid.SetColumnAlignmentRight(columns); }
         public void SetColumnMustFill(params string[] columns) { grid.SetColumnMustFill(columns); }
         public void SetDateTimeColumnDisplayTime(bool value) { grid.SetDateTimeColumnDisplayTime(value); }
         public void DoMergeColumns() { grid.DoMergeColumns(); }
+        public void DoMergeColumnsG() { grid.DoMergeColumnsG(); }
+        public void DoMergeColumnsG(string groupFlagColumn, params string[] columns) { grid.DoMergeColumnsG(groupFlagColumn, columns); }
         public void DoMergeColumns(params string[] columns) { grid.DoMergeColumns(columns); }
         public void ChangeToButtonCell(string columnName, string text) { grid.ChangeToButtonCell(columnName, text); }
         public bool BeginEdit(bool selectAll) { return grid.BeginEdit(selectAll); }
@@ -1121,6 +1182,16 @@ namespace SOLRIFEN.UI.UserControls
         {
             get { return grid.DefaultCellStyle; }
             set { grid.DefaultCellStyle = value; }
+        }
+
+        /// <summary>
+        /// The row headers' cell style, which designer code of several parts (031, 036, 046, 060) sets.
+        /// </summary>
+        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public DataGridViewCellStyle RowHeadersDefaultCellStyle
+        {
+            get { return grid.RowHeadersDefaultCellStyle; }
+            set { grid.RowHeadersDefaultCellStyle = value; }
         }
 
         public DataGridViewAutoSizeColumnsMode AutoSizeColumnsMode

@@ -56,41 +56,12 @@ namespace SOLRIFEN.UI.UserControls
         }
 
         /// <summary>
-        /// 分组方式合并：每个合并列只与上一可见行的同列值比较，相同则隐藏（不要求前面的合并列也相同）
+        /// 注册多行表头的单元格绘制（如 GeneralGrid.RegisterCellPaintingEvent）：基类的 OnCellPainting
+        /// 重写总是绘制多行表头，所以这里不必再挂事件。
         /// </summary>
-        public void DoMergeColumnsG()
+        public void RegisterCellPaintingEvent()
         {
-            List<string> mergeColumns = this.MergeColumns;
-            if (mergeColumns == null || mergeColumns.Count == 0)
-            {
-                return;
-            }
-            foreach (string colName in mergeColumns)
-            {
-                if (!this.Columns.Contains(colName))
-                {
-                    continue;
-                }
-                DataGridViewRow prevRow = null;
-                foreach (DataGridViewRow row in this.Rows)
-                {
-                    if (!row.Visible)
-                    {
-                        continue;
-                    }
-                    row.Cells[colName].Style.ForeColor = row.DefaultCellStyle.ForeColor;
-                    if (prevRow != null)
-                    {
-                        object prevValue = prevRow.Cells[colName].Value;
-                        object value = row.Cells[colName].Value;
-                        if (prevValue != null && value != null && prevValue.ToString() == value.ToString())
-                        {
-                            row.Cells[colName].Style.ForeColor = Color.Transparent;
-                        }
-                    }
-                    prevRow = row;
-                }
-            }
         }
+
     }
 }

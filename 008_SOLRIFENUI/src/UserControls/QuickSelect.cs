@@ -359,6 +359,79 @@ namespace SOLRIFEN.UI.UserControls
             BindingSource(displayCol, valueCol, parentCol, tipRule, condition, valueCol);
         }
 
+        /// <summary>
+        /// 树形选择的绑定，数据直接给出：显示列、值列、上级列、数据（034、038、042、043、044 的备件分类这样调用）
+        /// </summary>
+        public void BindingSource(string displayCol, string valueCol, string parentCol, DataTable source)
+        {
+            this.DisplayName = displayCol;
+            this.ParentCol = parentCol;
+            this.CodeName = valueCol;
+            BindingSource(source, valueCol, displayCol, valueCol);
+        }
+
+        public void BindingSource<T>(string displayCol, string valueCol, string parentCol, System.Collections.Generic.IList<T> source)
+        {
+            BindingSource(displayCol, valueCol, parentCol, ListTableHelper.ToTable<T>(source));
+        }
+
+        /// <summary>
+        /// 树形选择的绑定，数据直接给出，末参数为代码列（033 的组织选择这样调用）
+        /// </summary>
+        public void BindingSource<T>(string displayCol, string valueCol, string parentCol, System.Collections.Generic.IList<T> source, string codeCol)
+        {
+            BindingSource(displayCol, valueCol, parentCol, ListTableHelper.ToTable<T>(source));
+            this.CodeName = codeCol;
+            SetFields(valueCol, displayCol, codeCol);
+        }
+
+        /// <summary>
+        /// 以对象列表为数据：值列、名称列、代码列（同 DataTable 的重载）
+        /// </summary>
+        public void BindingSource<T>(System.Collections.Generic.IList<T> source, string valueCol, string nameCol, string codeCol)
+        {
+            BindingSource(ListTableHelper.ToTable<T>(source), valueCol, nameCol, codeCol);
+        }
+
+        /// <summary>
+        /// 树形选择的绑定，上下级由代码格式给出：格式"##-##"即一级两位，下级代码以上级代码开头
+        /// （035、036、037、042 的备件分类这样调用）
+        /// </summary>
+        public void BindingSource<T>(string displayCol, string valueCol, System.Collections.Generic.IList<T> source, string codeFormat)
+        {
+            DataTable table = ListTableHelper.ToTable<T>(source);
+            const string parentCol = "VParentCodeOfFormat";
+            if (!table.Columns.Contains(parentCol))
+            {
+                table.Columns.Add(parentCol, typeof(string));
+            }
+            // the code lengths of the levels: "##-##" gives 2 and 4
+            System.Collections.Generic.List<int> levels = new System.Collections.Generic.List<int>();
+            int length = 0;
+            foreach (string part in (codeFormat ?? string.Empty).Split(new char[] { '-', '.', ' ', '|' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                length += part.Length;
+                levels.Add(length);
+            }
+            if (table.Columns.Contains(valueCol))
+            {
+                foreach (DataRow row in table.Rows)
+                {
+                    string code = Convert.ToString(row[valueCol]);
+                    string parent = string.Empty;
+                    foreach (int level in levels)
+                    {
+                        if (level < code.Length)
+                        {
+                            parent = code.Substring(0, level);
+                        }
+                    }
+                    row[parentCol] = parent;
+                }
+            }
+            BindingSource(displayCol, valueCol, parentCol, table);
+        }
+
         private void SetFields(string valueCol, string nameCol, string codeCol)
         {
             this.valueField = valueCol ?? string.Empty;
@@ -744,6 +817,26 @@ namespace SOLRIFEN.UI.UserControls
             }
             original = value;
             changed = false;
+        }
+
+        /// <summary>
+        /// 以给定的值、名称、代码作为默认值直接选中（不查数据源，如当前操作员 ID、姓名、代码；
+        /// 全为空串即清空）。031、033 等的屏幕调用
+        /// </summary>
+        public void SetDefaultControlValue(string value, string name, string code)
+        {
+            SetSelected(value ?? string.Empty, name ?? string.Empty, code ?? string.Empty);
+            original = value;
+            changed = false;
+        }
+
+        /// <summary>
+        /// 同上，按 ControlDataCol 的顺序（值，名称，代码）给出
+        /// </summary>
+        public void SetDefaultControlValue(string[] values)
+        {
+            string[] v = values ?? new string[0];
+            SetDefaultControlValue(v.Length > 0 ? v[0] : string.Empty, v.Length > 1 ? v[1] : string.Empty, v.Length > 2 ? v[2] : (v.Length > 1 ? v[1] : string.Empty));
         }
 
         public void Clear()

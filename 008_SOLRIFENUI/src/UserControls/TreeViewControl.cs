@@ -39,6 +39,22 @@ namespace SOLRIFEN.UI.UserControls
             BindingSource(ListTableHelper.ToTable(source), displayCol, valueCol, parentCol, checkCol);
         }
 
+        /// <summary>
+        /// 节点文本为“代码列 显示列”（列表数据源）
+        /// </summary>
+        public void BindingSource<T>(string codeCol, IList<T> source, string displayCol, string valueCol, string parentCol)
+        {
+            BindingTree(ListTableHelper.ToTable(source), codeCol, displayCol, valueCol, parentCol, null);
+        }
+
+        /// <summary>
+        /// 节点文本为“代码列 显示列”（列表数据源，带勾选列）
+        /// </summary>
+        public void BindingSource<T>(string codeCol, IList<T> source, string displayCol, string valueCol, string parentCol, string checkCol)
+        {
+            BindingTree(ListTableHelper.ToTable(source), codeCol, displayCol, valueCol, parentCol, checkCol);
+        }
+
         public void BindingSource(DataTable source, string displayCol, string valueCol, string parentCol)
         {
             BindingSource(source, displayCol, valueCol, parentCol, null);

@@ -24,6 +24,7 @@ namespace SOLRIFEN.UI.WorkFLow
         public WorkFlowToolBar()
         {
             this.GripStyle = ToolStripGripStyle.Hidden;
+            this.ItemClicked += this.WorkFlowToolBar_ItemClicked;
         }
 
         /// <summary>
@@ -46,6 +47,14 @@ namespace SOLRIFEN.UI.WorkFLow
             get { return needContinue; }
             set { needContinue = value; }
         }
+
+        /// <summary>
+        /// 本次流程按扭的结果：1 表示步骤已通过（AfterToolBarButtonClick 之前置 1），0 表示被
+        /// BeforeToolBarButtonClick 拦下或还没点过（032、033 的屏幕在流程之后读它决定是否刷新）
+        /// </summary>
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public int Successflage { get; set; }
 
         [Browsable(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
@@ -122,6 +131,27 @@ namespace SOLRIFEN.UI.WorkFLow
         [Browsable(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public string PrepareWKState { get; set; }
+
+        /// <summary>
+        /// 单据当前所处的流程步骤代码（屏幕据此判断，如 "09997"；031、033 的屏幕读取）
+        /// </summary>
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public string CurrentStepCode { get; set; }
+
+        /// <summary>
+        /// 随流程步骤一起提交的审核意见（031、046 的屏幕读写）
+        /// </summary>
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public string Remark { get; set; }
+
+        /// <summary>
+        /// 流程步骤的附加参数（与 Paras 同用，031 的屏幕设置）
+        /// </summary>
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public object Para { get; set; }
         #endregion
 
         /// <summary>
@@ -177,15 +207,19 @@ namespace SOLRIFEN.UI.WorkFLow
             }
         }
 
-        protected override void OnItemClicked(ToolStripItemClickedEventArgs e)
+        /// <summary>
+        /// 工具条自身的单击处理（构造时挂上）；屏幕要独自处理单击时先把它摘下（ItemClicked -= WorkFlowToolBar_ItemClicked）
+        /// </summary>
+        public void WorkFlowToolBar_ItemClicked(object sender, ToolStripItemClickedEventArgs e)
         {
-            base.OnItemClicked(e);
             this.needContinue = true;
+            this.Successflage = 0;
             this.ClickStep = e.ClickedItem.Name;
             if (BeforeToolBarButtonClick != null)
                 BeforeToolBarButtonClick(this, e);
             if (!this.needContinue)
                 return;
+            this.Successflage = 1;
             if (AfterToolBarButtonClick != null)
                 AfterToolBarButtonClick(this, e);
         }

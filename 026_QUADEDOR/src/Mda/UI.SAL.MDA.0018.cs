@@ -129,8 +129,7 @@ namespace QUADEDOR.Mda
                     }
                     else
                     {
-                        dgvSTSPBrowse.SetDataSource("DO_CONFIGITEM", showlist,
-                            new string[] { "ID" });
+                        dgvSTSPBrowse.SetDataSource("DO_CONFIGITEM", showlist);
                     }
                 }
                 catch (Exception ex)

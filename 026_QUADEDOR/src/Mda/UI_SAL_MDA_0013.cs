@@ -118,7 +118,7 @@ namespace QUADEDOR.Mda
                     proxy.GetVehicleSaleTypeList(out showlist, sJobTypeText, sVehicleModelType, loginkey);
 
                     // Rows are keyed on "ID", matching PrimaryKey set in Init.
-                    dgvSTSPBrowse.SetDataSource<QUADEDOR.Proxy.ProductMasterDataSVC.VehicleSaleTypeDC>("DO_VehicleSaleType", showlist, new string[] { "ID" });
+                    dgvSTSPBrowse.SetDataSource<QUADEDOR.Proxy.ProductMasterDataSVC.VehicleSaleTypeDC>("DO_VehicleSaleType", showlist);
                     AfterRetrieveSelectFirst();
                 }
                 catch (Exception err)

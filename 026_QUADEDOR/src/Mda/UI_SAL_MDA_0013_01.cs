@@ -40,9 +40,9 @@ namespace QUADEDOR.Mda
             // The company lookup is filtered by the operator ID from the service login key, while
             // the brand lookup below uses the runtime user ID.
             this.qsCompany.BindingSource("22850", new string[2] { RunTimeInformation.Language, this.loginkey.OperatorId.ToString() },
-                                    new string[3] { "ncompanyid", "vlongtext", "vcompany" });
+                                    "ncompanyid", "vlongtext", "vcompany");
             this.qsBrand.BindingSource("102350", new string[2] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString() },
-                                    new string[3] { "id", "vbrandtext", "vbrandcode"});
+                                    "id", "vbrandtext", "vbrandcode");
 
             // Selecting a brand rebinds the model type lookup to that brand and copies its company
             // into the hidden company field used by the attribute value lookups.
@@ -89,7 +89,7 @@ namespace QUADEDOR.Mda
         {
             Decimal VWholeBrandId = qsBrand.ControlValueDecimal;
             this.qsNVehicleModelTypeId.BindingSource("102351", new string[3] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString(), VWholeBrandId.ToString() },
-                                    new string[3] { "id", "vvehiclemodeltypeText", "vvehiclemodeltype" });
+                                    "id", "vvehiclemodeltypeText", "vvehiclemodeltype");
             return true;
         }
 
@@ -424,12 +424,12 @@ namespace QUADEDOR.Mda
             BindingList<VehicleAttribute> dgvCollocate_VehicleAttribute = new BindingList<VehicleAttribute>();
             BindingList<VehicleAttribute> dgvCollocate_VehicleAttribute_New = new BindingList<VehicleAttribute>();
 
-            dgvSort_VehicleAttribute = this.dgvSort.GetModifiedRows<VehicleAttribute>();
-            dgvCollocate_VehicleAttribute_New = this.dgvCollocate.GetNewRows<VehicleAttribute>();
+            dgvSort_VehicleAttribute = new BindingList<VehicleAttribute>(this.dgvSort.GetModifiedRows<VehicleAttribute>());
+            dgvCollocate_VehicleAttribute_New = new BindingList<VehicleAttribute>(this.dgvCollocate.GetNewRows<VehicleAttribute>());
             // The new-row list is read separately from the modified list so each new configuration
             // row can be checked for a product item before anything is sent; a missing item aborts
             // the whole save with nothing written.
-            dgvCollocate_VehicleAttribute = this.dgvCollocate.GetModifiedRows<VehicleAttribute>();
+            dgvCollocate_VehicleAttribute = new BindingList<VehicleAttribute>(this.dgvCollocate.GetModifiedRows<VehicleAttribute>());
 
             // With no changed or added rows in either grid, nothing is sent and the save counts as
             // successful.
@@ -558,7 +558,7 @@ namespace QUADEDOR.Mda
             }
             Decimal VWholeBrandId = this.qsBrand.ControlValueDecimal;
             this.qsNVehicleModelTypeId.BindingSource("102351", new string[3] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString(), VWholeBrandId.ToString() },
-                                    new string[3] { "id", "vvehiclemodeltypeText", "vvehiclemodeltype" });
+                                    "id", "vvehiclemodeltypeText", "vvehiclemodeltype");
         }
 
         /// <summary>

@@ -29,7 +29,7 @@ namespace QUADEDOR.Mda
             this.FormSize = SOLRIFEN.UI.TemplateForms.BaseForm.FormMeasure.Small;
             // The login key is captured once at construction and sent with the save request.
             this.loginKey = this.GetLoginKey<LoginKey>();
-            IList list = GlobalClass.GetDictionnaryBycode("PRODUCTTYPE");
+            IList<QUADEDOR.Proxy.CommonServiceProxy.DataDictionaryItemDC> list = GlobalClass.GetDictionnaryBycode("PRODUCTTYPE");
             cob_ProductType.BindingSource(list, "VItemName", "VItemCode");
             // The brand lookup is keyed by language and company id. The class and series lookups
             // below use the customer group instead.

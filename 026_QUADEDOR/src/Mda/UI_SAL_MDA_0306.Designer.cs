@@ -34,7 +34,7 @@ namespace QUADEDOR.Mda
             this.dtEndSL = new SOLRIFEN.UI.UserControls.DateTimeControl();
             this.dtBeginUpload = new SOLRIFEN.UI.UserControls.DateTimeControl();
             this.dtEndUpload = new SOLRIFEN.UI.UserControls.DateTimeControl();
-            this.txtVin = new QUADEDOR.UserControls.TextBoxControl();
+            this.txtVin = new SOLRIFEN.UI.UserControls.TextBoxControl();
             this.rdoTransfer = new SOLRIFEN.UI.UserControls.RadioButtonControl();
             this.cobSaleOffice = new SOLRIFEN.UI.UserControls.ComboBoxControl();
             this.pnlLayout.SuspendLayout();

@@ -16,11 +16,11 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
-using CommonControlSource = SOLRIFEN.UI.Global.CommonControlSource;
+using CommonControlSource = QUADEDOR.Common.CommonControlSource;
 using GlobalClass = QUADEDOR.Global.GlobalClass;
 using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
-using TipControlSoruce = SOLRIFEN.UI.Common.TipControlSoruce;
-using WaitingHelper = SOLRIFEN.UI.Global.WaitingHelper;
+using TipControlSoruce = QUADEDOR.Common.TipControlSoruce;
+using WaitingHelper = QUADEDOR.Common.WaitingHelper;
 
 
 namespace QUADEDOR.Mda
@@ -130,7 +130,7 @@ namespace QUADEDOR.Mda
         /// 检索按钮 菜单检索点击 逻辑
         /// </summary>
         /// <returns></returns>
-        private bool btnRetrieve_ButtonClick()
+        private bool btnRetrieve_ButtonClick(object sender, EventArgs e)
         {
             return this.Refresh_Click();
 
@@ -222,7 +222,7 @@ namespace QUADEDOR.Mda
         {
             // Only the rows edited in the grid are sent. The list is passed by ref, so the service
             // can hand back updated rows.
-            BindingList<VehicleInfoEVTM> list = this.GetModifiedRows<VehicleInfoEVTM>();
+            BindingList<VehicleInfoEVTM> list = new BindingList<VehicleInfoEVTM>(this.GetModifiedRows<VehicleInfoEVTM>());
 
             using (CustomerAndVehicleInfoSVCClient client = ProxyInstance.GetCustomerAndVehicleInfoSVCClient())
             {
@@ -254,7 +254,7 @@ namespace QUADEDOR.Mda
         private bool TransferVehicleInfoEVToTM()
         {
             // Only the checked rows are transferred. An empty selection is still sent as it is.
-            BindingList<VehicleInfoEVTM> list = this.dgvMaintain.GetAllSelectedRows<VehicleInfoEVTM>();
+            BindingList<VehicleInfoEVTM> list = new BindingList<VehicleInfoEVTM>(this.dgvMaintain.GetAllSelectedRows<VehicleInfoEVTM>());
             using (CustomerAndVehicleInfoSVCClient client = ProxyInstance.GetCustomerAndVehicleInfoSVCClient())
             {
                 try

@@ -37,7 +37,7 @@ namespace QUADEDOR
             OrderDetailDCBindingSource.DataSource = purSetBillDList;
             ReportPurSettlementBillBindingSource.DataSource = reportPurBillList;
             // Paper size is set before Load so the preview uses it.
-            this.PaperType = UserPaperSize.B5_18_2_25_7;
+            this.PaperType = UserPaperSize.B5;
             this.ReportName = "OrderBill.rdlc";
         }
         public UI_SAL_REQ_0004_1()

@@ -165,7 +165,7 @@ namespace QUADEDOR.Sal.SalQueryStatic
                         // to an empty table.
                         if (model.Equals("1"))
                         {
-                            dsResult = client.GetQueryResultsFromTemplate(98698, par2, par1, loginKey);
+                            dsResult = client.GetQueryResultsFromTemplate(98698, par2, par1, GetLoginKey<QUADEDOR.Proxy.QueryTemplate.LoginKey>() /* the query service takes its own LoginKey */);
                             // If the call throws, the error is shown and table keeps its old
                             // value, so Load still goes on to bind it.
                             table = dsResult.Tables[0];
@@ -174,7 +174,7 @@ namespace QUADEDOR.Sal.SalQueryStatic
                         {
                             // This template must return two tables: the second holds the header
                             // texts.
-                            dsResult = client.GetQueryResultsFromTemplate(98916, par2, par1, loginKey);
+                            dsResult = client.GetQueryResultsFromTemplate(98916, par2, par1, GetLoginKey<QUADEDOR.Proxy.QueryTemplate.LoginKey>() /* the query service takes its own LoginKey */);
                             table = dsResult.Tables[0];
                             tableMtext = dsResult.Tables[1];
                         }

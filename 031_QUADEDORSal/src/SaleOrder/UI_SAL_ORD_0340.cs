@@ -423,11 +423,11 @@ namespace QUADEDOR.Sal.SaleOrder
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.ExportToExcel, ToolButton.btnLayout, ToolButton.Save, 
+            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.ExportToExcel, ToolButton.Save, 
                 ToolButton.Refresh, ToolButton.Cancel, ToolButton.SubDelete, ToolButton.Delete, ToolButton.Close ,ToolButton.Print };//变成打印按钮
             // Adds the PRINTBILL custom button. Its click reaches ToolStripItemClick as an index
             // that is not a standard ToolButton.
-            SelfDefineButtons = new string[][] { new string[] { "PRINTBILL" } };
+            SelfDefineButtons = new string[][] { new string[] { "PRINTBILL" }, new string[] { "btnLayout" } };
         }
 
         /// <summary>

@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using SOLRIFEN.P2P.PublicPackage.EnumFactory;
+using static SOLRIFEN.P2P.PublicPackage.EnumFactory;
 using SOLRIFEN.P2P.Client.BusinessProcess;
 using SOLRIFEN.P2P.PublicPackage.CommunEntity;
 using SOLRIFEN.P2P.Client.BusinessProcess.DBBusiness;

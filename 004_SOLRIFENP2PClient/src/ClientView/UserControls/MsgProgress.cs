@@ -6,7 +6,7 @@ namespace SOLRIFEN.P2P.Client.ClientView.UserControls
     using SOLRIFEN.P2P.Client.Global;
     using SOLRIFEN.P2P.PublicPackage.CommunEntity;
     using SOLRIFEN.P2P.PublicPackage.CommunEventArgs;
-    using SOLRIFEN.P2P.PublicPackage.EnumFactory;
+    using static SOLRIFEN.P2P.PublicPackage.EnumFactory;
     using SOLRIFEN.P2P.PublicPackage.GlobalBusiness;
     using System;
     using System.Collections.Generic;

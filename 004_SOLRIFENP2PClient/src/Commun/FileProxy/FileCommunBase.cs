@@ -6,7 +6,7 @@ using System.Threading;
 
 using SOLRIFEN.P2P.Client.Global;
 using SOLRIFEN.P2P.PublicPackage;
-using SOLRIFEN.P2P.PublicPackage.EnumFactory;
+using static SOLRIFEN.P2P.PublicPackage.EnumFactory;
 using SOLRIFEN.P2P.PublicPackage.GlobalBusiness;
 
 
@@ -25,7 +25,7 @@ namespace SOLRIFEN.P2P.Client.Commun.FileProxy
             set
             {
                 _ToIPEndPoint = value;
-                if (RuntimeConfig.ProxyType == ProxyType.SOCKS5)
+                if (RuntimeConfig.ProxyType == ProxyType.SOCKS)
                 {
                     ToHead = GetUdpDataHead(_ToIPEndPoint.Address, (ushort)_ToIPEndPoint.Port);
                 }
@@ -43,7 +43,7 @@ namespace SOLRIFEN.P2P.Client.Commun.FileProxy
         {
             get
             {
-                if (RuntimeConfig.ProxyType == ProxyType.SOCKS5)
+                if (RuntimeConfig.ProxyType == ProxyType.SOCKS)
                 {
                     IPEndPoint ip = new IPEndPoint(RuntimeConfig.CurrentUser.NatIpEndPoint.Address, socket5Port);
                     return ip;
@@ -182,7 +182,7 @@ namespace SOLRIFEN.P2P.Client.Commun.FileProxy
                 if (length != 0)
                 {
                     Object message = null;
-                    if (RuntimeConfig.ProxyType == ProxyType.SOCKS5)
+                    if (RuntimeConfig.ProxyType == ProxyType.SOCKS)
                     {
                         string destIP = m[4].ToString() + "." + m[5].ToString() + "." + m[6].ToString() + "." + m[7].ToString();
                         ushort destPort = BitConverter.ToUInt16(m, 8);

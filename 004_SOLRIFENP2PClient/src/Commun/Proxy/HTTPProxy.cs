@@ -4,7 +4,7 @@ using System.Net.Sockets;
 
 
 using SOLRIFEN.P2P.PublicPackage;
-using SOLRIFEN.P2P.PublicPackage.EnumFactory;
+using static SOLRIFEN.P2P.PublicPackage.EnumFactory;
 using SOLRIFEN.P2P.PublicPackage.CommunEntity;
 
 using SOLRIFEN.P2P.Client.Global;
@@ -50,7 +50,7 @@ namespace SOLRIFEN.P2P.Client.Commun.Proxy
         public virtual bool Login(string userId)
         {
             RuntimeConfig.CurrentUser.UserID = userId;
-            RuntimeConfig.CurrentUser.State = PublicPackage.EnumFactory.UserState.Online;
+            RuntimeConfig.CurrentUser.State = PublicPackage.EnumFactory.UserState.OnLine;
 
             return true;
         }

@@ -11,5 +11,10 @@ namespace SOLRIFEN.UI.UserControls.Grid
         /// Column header height for two lines of header text (one line is the grids' usual 28).
         /// </summary>
         public const int ColumnHeadersHeight2Row = 46;
+
+        /// <summary>
+        /// Column header height for one line of header text, the grids' usual 28 (046 TRA_061, TRA_062).
+        /// </summary>
+        public const int ColumnHeadersHeight1Row = 28;
     }
 }

@@ -300,7 +300,7 @@ namespace QUADEDOR.SubAssembly
             this.numNSTAGNANTDAYS.TabIndex = 25;
             this.numNSTAGNANTDAYS.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNSTAGNANTDAYS.ThousandSeparator = false;
-            this.numNSTAGNANTDAYS.validType = ValidType.DECIMAL;
+            this.numNSTAGNANTDAYS.validType = ValidType.NumberValidate;
             this.numNSAFEINVQTY.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
             this.numNSAFEINVQTY.ControlDataCol = "NSAFEINVQTY";
             this.numNSAFEINVQTY.ControlLabel = "userLabel1";
@@ -328,7 +328,7 @@ namespace QUADEDOR.SubAssembly
             this.numNSAFEINVQTY.TabIndex = 24;
             this.numNSAFEINVQTY.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNSAFEINVQTY.ThousandSeparator = false;
-            this.numNSAFEINVQTY.validType = ValidType.DECIMAL;
+            this.numNSAFEINVQTY.validType = ValidType.NumberValidate;
             this.numNMINLIMIT.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
             this.numNMINLIMIT.ControlDataCol = "NMINLIMIT";
             this.numNMINLIMIT.ControlLabel = "userLabel1";
@@ -356,7 +356,7 @@ namespace QUADEDOR.SubAssembly
             this.numNMINLIMIT.TabIndex = 23;
             this.numNMINLIMIT.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNMINLIMIT.ThousandSeparator = false;
-            this.numNMINLIMIT.validType = ValidType.DECIMAL;
+            this.numNMINLIMIT.validType = ValidType.NumberValidate;
             this.numNMAXLIMIT.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
             this.numNMAXLIMIT.ControlDataCol = "NMAXLIMIT";
             this.numNMAXLIMIT.ControlLabel = "userLabel1";
@@ -384,7 +384,7 @@ namespace QUADEDOR.SubAssembly
             this.numNMAXLIMIT.TabIndex = 22;
             this.numNMAXLIMIT.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNMAXLIMIT.ThousandSeparator = false;
-            this.numNMAXLIMIT.validType = ValidType.DECIMAL;
+            this.numNMAXLIMIT.validType = ValidType.NumberValidate;
             this.cobVCOLOR.BindingAndSetOriginalValue = false;
             this.cobVCOLOR.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
             this.cobVCOLOR.ChildControlName = "none";
@@ -525,7 +525,7 @@ namespace QUADEDOR.SubAssembly
             this.numNVOL.TabIndex = 16;
             this.numNVOL.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNVOL.ThousandSeparator = false;
-            this.numNVOL.validType = ValidType.DECIMAL;
+            this.numNVOL.validType = ValidType.NumberValidate;
             this.numNWEIGHT.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
             this.numNWEIGHT.ControlDataCol = "NWEIGHT";
             this.numNWEIGHT.ControlLabel = "userLabel1";
@@ -553,7 +553,7 @@ namespace QUADEDOR.SubAssembly
             this.numNWEIGHT.TabIndex = 15;
             this.numNWEIGHT.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNWEIGHT.ThousandSeparator = false;
-            this.numNWEIGHT.validType = ValidType.DECIMAL;
+            this.numNWEIGHT.validType = ValidType.NumberValidate;
             this.cobVUNITS.BindingAndSetOriginalValue = false;
             this.cobVUNITS.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
             this.cobVUNITS.ChildControlName = "none";
@@ -645,7 +645,7 @@ namespace QUADEDOR.SubAssembly
             this.txtVSpaName.ControlImeMode = ImeMode.Disable;
             this.txtVSpaName.ControlLabel = "userLabel1";
             this.txtVSpaName.DisplayOnly = false;
-            this.txtVSpaName.EditMode = ControlEditMode.ViewOnly;
+            this.txtVSpaName.EditMode = ControlEditMode.NoEdit;
             this.txtVSpaName.ErroCode = 0;
             this.txtVSpaName.ForceLengthLimit = true;
             this.txtVSpaName.ImeMode = ImeMode.NoControl;
@@ -670,7 +670,7 @@ namespace QUADEDOR.SubAssembly
             this.txtVSPA.ControlImeMode = ImeMode.Disable;
             this.txtVSPA.ControlLabel = "userLabel1";
             this.txtVSPA.DisplayOnly = false;
-            this.txtVSPA.EditMode = ControlEditMode.ViewOnly;
+            this.txtVSPA.EditMode = ControlEditMode.NoEdit;
             this.txtVSPA.ErroCode = 0;
             this.txtVSPA.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSPA.LabelWidth = 80;
@@ -832,7 +832,7 @@ namespace QUADEDOR.SubAssembly
             this.numNSsForLt.TabIndex = 25;
             this.numNSsForLt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNSsForLt.ThousandSeparator = false;
-            this.numNSsForLt.validType = ValidType.DECIMAL;
+            this.numNSsForLt.validType = ValidType.NumberValidate;
             this.numNDeliveryCycle.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
             this.numNDeliveryCycle.ControlDataCol = "NDeliveryCycle";
             this.numNDeliveryCycle.ControlLabel = "到货周期1";

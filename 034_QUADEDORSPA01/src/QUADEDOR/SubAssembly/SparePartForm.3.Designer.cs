@@ -96,7 +96,7 @@ namespace QUADEDOR.SubAssembly
             // 
             this.labelControl1.ControlDataCol = "";
             this.labelControl1.ControlLabel = "号1";
-            this.labelControl1.DataType = SOLRIFEN.UI.UserControls.DataType.Varchar;
+            this.labelControl1.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.labelControl1.ErroCode = 0;
             this.labelControl1.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.labelControl1.LanguageColumn = "Day";

@@ -270,7 +270,7 @@ namespace QUADEDOR.SubAssembly
             this.dateTimeControl4.ShowUpDown = false;
             this.dateTimeControl4.Size = new System.Drawing.Size(157, 27);
             this.dateTimeControl4.TabIndex = 15;
-            this.dateTimeControl4.validType = SOLRIFEN.UI.UserControls.ValidType.TDATE;
+            this.dateTimeControl4.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dateTimeControl4.Visible = false;
             // 
             // textBoxControl6

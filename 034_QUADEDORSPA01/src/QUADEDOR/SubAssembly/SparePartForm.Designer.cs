@@ -464,7 +464,7 @@ namespace QUADEDOR.SubAssembly
             this.NUMGW.TabIndex = 53;
             this.NUMGW.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.NUMGW.ThousandSeparator = false;
-            this.NUMGW.validType = SOLRIFEN.UI.UserControls.ValidType.InRange;
+            this.NUMGW.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numNW
             // 
@@ -495,7 +495,7 @@ namespace QUADEDOR.SubAssembly
             this.numNW.TabIndex = 52;
             this.numNW.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNW.ThousandSeparator = false;
-            this.numNW.validType = SOLRIFEN.UI.UserControls.ValidType.InRange;
+            this.numNW.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVSeasonClass
             // 
@@ -658,7 +658,7 @@ namespace QUADEDOR.SubAssembly
             this.numNQTYDC.TabIndex = 14;
             this.numNQTYDC.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNQTYDC.ThousandSeparator = false;
-            this.numNQTYDC.validType = SOLRIFEN.UI.UserControls.ValidType.InRange;
+            this.numNQTYDC.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkVNoClear
             // 
@@ -838,7 +838,7 @@ namespace QUADEDOR.SubAssembly
             this.dtCreateDate.ControlDataCol = "DCREATE";
             this.dtCreateDate.ControlLabel = "CreateDate";
             this.dtCreateDate.DisplayOnly = false;
-            this.dtCreateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBaseEdit;
+            this.dtCreateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtCreateDate.ErroCode = 0;
             this.dtCreateDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtCreateDate.LabelForeColor = System.Drawing.SystemColors.ControlText;

@@ -1,0 +1,293 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.Odbc;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using System.Xml;
+using SOLRIFEN.P2P.Client;
+using SOLRIFEN.P2P.Client.BusinessProcess.DBBusiness;
+using SOLRIFEN.P2P.Client.ClientView;
+using SOLRIFEN.P2P.Client.ClientView.UserControls;
+using SOLRIFEN.P2P.Client.Global;
+using SOLRIFEN.P2P.PublicPackage.CommunEntity;
+using SOLRIFEN.P2P.PublicPackage.GlobalBusiness;
+using Xunit;
+
+namespace QUADEDOR.Tests
+{
+    /// <summary>
+    /// The chat client (004 SOLRIFEN.P2P.Client.exe): its start to the sign-in with the settings shipped
+    /// beside it, and the address book that its business system (007 SOLRIFEN.P2P.ServerBusinessLogic)
+    /// reads from PostgreSQL through unixODBC (.ci/run installs and starts the database).
+    /// </summary>
+    [Collection("Start")]
+    public class ChatClientTests
+    {
+        private static readonly string ClientConfig = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "SOLRIFEN.P2P.Client.exe.config");
+
+        [Fact]
+        public void StartsToTheSignInWithTheServerOfItsSettings()
+        {
+            using (ClientMainForm form = new ClientMainForm())
+            {
+                form.Show();
+                Application.DoEvents();
+                // Users\Default\SysConfigFile.xml points the client at the chat server on this machine
+                Assert.Equal(new IPEndPoint(IPAddress.Loopback, 7001), RuntimeConfig.ServerEndPoint);
+                Assert.True(form.Controls.Find("UserLogin", true)[0].Visible);
+                // texts come from DisplayText.xml in the client's language
+                Assert.Equal("Sign in again", form.Controls.Find("ReLoginBtn", true)[0].Text);
+                form.Close();
+            }
+        }
+
+        /// <summary>
+        /// Two dealers, each with its organisations and persons: the business system, created by the
+        /// client's BusinessSystemFactory from the client's own configuration file (in an application
+        /// domain of its own), gives the dealers first and then one table per dealer with only its rows.
+        /// </summary>
+        [Fact]
+        public void AddressBookGivesEachDealerItsOwnOrganisationsAndPersons()
+        {
+            string dealerA = Guid.NewGuid().ToString(), dealerB = Guid.NewGuid().ToString();
+            string orgA = Guid.NewGuid().ToString(), personA = Guid.NewGuid().ToString(), orgB = Guid.NewGuid().ToString();
+            string root = Guid.Empty.ToString();
+            Execute("insert into P2PB01 (iD, vBCode, vBName) values (?, ?, ?)", dealerA, "T01", "Dealer A");
+            Execute("insert into P2PB01 (iD, vBCode, vBName) values (?, ?, ?)", dealerB, "T02", "Dealer B");
+            Execute("insert into P2PB02 (id, ndid, vorg, vorgname, nparentid, VType) values (?, ?, ?, ?, ?, ?)", orgA, dealerA, "salesA", "Sales A", root, "0");
+            Execute("insert into P2PB02 (id, ndid, vorg, vorgname, nparentid, VType) values (?, ?, ?, ?, ?, ?)", personA, dealerA, "zhang", "Zhang San", orgA, "1");
+            Execute("insert into P2PB02 (id, ndid, vorg, vorgname, nparentid, VType) values (?, ?, ?, ?, ?, ?)", orgB, dealerB, "salesB", "Sales B", root, "0");
+            AppDomain domain = AppDomain.CreateDomain("ChatClient", null, new AppDomainSetup
+            {
+                ApplicationBase = AppDomain.CurrentDomain.BaseDirectory,
+                ConfigurationFile = ClientConfig
+            });
+            try
+            {
+                AddressBook book = (AddressBook)domain.CreateInstanceAndUnwrap(typeof(AddressBook).Assembly.FullName, typeof(AddressBook).FullName);
+                DataSet ds = book.Read();
+
+                Assert.Single(ds.Tables[0].Select("iD = '" + dealerA + "'"));
+                Assert.Single(ds.Tables[0].Select("iD = '" + dealerB + "'"));
+                Assert.Equal(new[] { "salesA", "zhang" }, new[] { ds.Tables[dealerA].Rows[0]["vorg"], ds.Tables[dealerA].Rows[1]["vorg"] });
+                Assert.Equal(orgA, ds.Tables[dealerA].Rows[1]["nparentid"]);
+                Assert.Single(ds.Tables[dealerB].Rows);
+                Assert.Equal("Sales B", ds.Tables[dealerB].Rows[0]["vorgname"]);
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+                RemoveDealers(dealerA, dealerB);
+            }
+        }
+
+        /// <summary>
+        /// Two clients, each in an application domain of its own with the client's configuration file,
+        /// against the chat server stand-in (stubs/ImServerStandIn, on the port of the shipped settings):
+        /// the administrator, whose address book holds Zhang San's dealer, and Zhang San sign in; the
+        /// administrator opens Zhang San from the address book and sends a message, which waits in Zhang
+        /// San's client for its dialog. A wrong password gets the client's refusal.
+        /// </summary>
+        [Fact]
+        public void SignedInClientsPassAMessageAndAWrongPasswordIsRefused()
+        {
+            const string dealer = "5B0C6A52-7A56-4E38-9E8B-2C1B0A6F00D1", otherDealer = "5B0C6A52-7A56-4E38-9E8B-2C1B0A6F00D2", zhang = "5B0C6A52-7A56-4E38-9E8B-2C1B0A6F0001", org = "5B0C6A52-7A56-4E38-9E8B-2C1B0A6F00F1";
+            RemoveDealers(dealer, otherDealer);
+            Execute("insert into P2PB01 (iD, vBCode, vBName) values (?, ?, ?)", dealer, "T03", "Dealer C");
+            // a second dealer: the refusal redraws the refused user under the address book's second node
+            Execute("insert into P2PB01 (iD, vBCode, vBName) values (?, ?, ?)", otherDealer, "T04", "Dealer D");
+            Execute("insert into P2PB02 (id, ndid, vorg, vorgname, nparentid, VType) values (?, ?, ?, ?, ?, ?)", org, dealer, "salesC", "Sales C", Guid.Empty.ToString(), "0");
+            Execute("insert into P2PB02 (id, ndid, vorg, vorgname, nparentid, VType) values (?, ?, ?, ?, ?, ?)", zhang, dealer, "zhang", "Zhang San", org, "1");
+            Process server = Process.Start(new ProcessStartInfo("mono", "ImServerStandIn.exe 7001")
+            {
+                WorkingDirectory = AppDomain.CurrentDomain.BaseDirectory,
+                UseShellExecute = false,
+                RedirectStandardOutput = true
+            });
+            List<ChatClient> clients = new List<ChatClient>();
+            try
+            {
+                Assert.Equal("listening on 7001", server.StandardOutput.ReadLine());
+                ChatClient admin = StartClient(clients), zhangClient = StartClient(clients), stranger = StartClient(clients);
+
+                admin.SignIn("admin", "admin");
+                Assert.True(Wait(() => admin.UserId == Guid.Empty.ToString()), "the administrator is signed in");
+                zhangClient.SignIn("zhang", "zhang");
+                Assert.True(Wait(() => zhangClient.UserId == zhang), "Zhang San is signed in");
+                Assert.True(Wait(() => admin.IsOnLine(dealer, zhang)), "the administrator sees Zhang San on line");
+
+                admin.SendTo(zhang, "hello Zhang");
+                Assert.True(Wait(() => zhangClient.Waiting(Guid.Empty.ToString()).Any(m => m.Contains("hello Zhang"))), "the message waits in Zhang San's client");
+
+                stranger.SignIn("zhang", "wrong");
+                Assert.True(Wait(() => stranger.MessageShown() == "Wrong user name or password."), "the wrong password is refused");
+            }
+            finally
+            {
+                // the clients' domains stay loaded: Xlib's error handler is one per process, and the
+                // last domain that opened the display set it, so unloading that domain would leave the
+                // handler pointing into nothing for the next X error of any test
+                foreach (ChatClient client in clients)
+                    client.Stop();
+                server.Kill();
+                RemoveDealers(dealer, otherDealer);
+            }
+        }
+
+        private static ChatClient StartClient(List<ChatClient> clients)
+        {
+            AppDomain domain = AppDomain.CreateDomain("ChatClient" + clients.Count, null, new AppDomainSetup
+            {
+                ApplicationBase = AppDomain.CurrentDomain.BaseDirectory,
+                ConfigurationFile = ClientConfig
+            });
+            ChatClient client = (ChatClient)domain.CreateInstanceAndUnwrap(typeof(ChatClient).Assembly.FullName, typeof(ChatClient).FullName);
+            client.Start();
+            clients.Add(client);
+            return client;
+        }
+
+        private static bool Wait(Func<bool> done)
+        {
+            for (int i = 0; i < 200 && !done(); i++)
+                Thread.Sleep(100);
+            return done();
+        }
+
+        /// <summary>One chat client: its main window on a UI thread of its own, driven as a user does.</summary>
+        public class ChatClient : MarshalByRefObject
+        {
+            private ClientMainForm form;
+            private Thread ui;
+
+            public void Start()
+            {
+                ManualResetEvent shown = new ManualResetEvent(false);
+                ui = new Thread(() =>
+                {
+                    form = new ClientMainForm();
+                    form.Shown += delegate { shown.Set(); };
+                    Application.Run(form);
+                });
+                ui.SetApartmentState(ApartmentState.STA);
+                ui.IsBackground = true;
+                ui.Start();
+                shown.WaitOne(30000);
+            }
+
+            /// <summary>Closes the client: its window, its message loops (a message box's as well) and its connection.</summary>
+            public void Stop()
+            {
+                form.BeginInvoke((MethodInvoker)delegate
+                {
+                    form.Close();
+                    Application.Exit();
+                });
+                ui.Join(10000);
+                // the receive thread ends with the client's connection, as when its window closes
+                // (a window under a message box may not close)
+                if (RuntimeConfig.client != null)
+                    RuntimeConfig.client.CloseCommun(false);
+            }
+
+            private T OnUi<T>(Func<T> f)
+            {
+                return (T)form.Invoke(f);
+            }
+
+            public void SignIn(string name, string password)
+            {
+                OnUi(() =>
+                {
+                    UserLogin login = (UserLogin)form.Controls.Find("UserLogin", true)[0];
+                    login.UserName = name;
+                    login.Pwd = password;
+                    ((Button)login.Controls.Find("submitBtn", true)[0]).PerformClick();
+                    return 0;
+                });
+            }
+
+            public string UserId
+            {
+                get { return OnUi(() => RuntimeConfig.CurrentUser.UserID); }
+            }
+
+            public bool IsOnLine(string dealer, string userId)
+            {
+                return OnUi(() => RuntimeConfig.LocalUsersInfo.ContainsKey(dealer)
+                    && RuntimeConfig.LocalUsersInfo[dealer].Any(u => u.UserID == userId && u.State == SOLRIFEN.P2P.PublicPackage.EnumFactory.UserState.OnLine));
+            }
+
+            /// <summary>Double-clicks the user in the address book and sends the text from the dialog.</summary>
+            public void SendTo(string userId, string text)
+            {
+                OnUi(() =>
+                {
+                    TreeView book = (TreeView)form.Controls.Find("userListTreeView", true)[0];
+                    TreeNode node = book.Nodes.Find(userId, true)[0];
+                    typeof(ClientMainForm).GetMethod("DisSessionForm", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { node });
+                    CommunDialogForm dialog = RuntimeConfig.SessionForm[userId];
+                    dialog.Controls.Find("SendInfoRtb", true)[0].Text = text;
+                    ((Button)dialog.Controls.Find("SendInfoBtn", true)[0]).PerformClick();
+                    return 0;
+                });
+            }
+
+            /// <summary>The texts of the messages from a user that wait for their dialog.</summary>
+            public string[] Waiting(string fromUserId)
+            {
+                return OnUi(() => RuntimeConfig.MsgWaitingQueue.ContainsKey(fromUserId)
+                    ? RuntimeConfig.MsgWaitingQueue[fromUserId].Select(m => FormatterHelper.deserialize(m.Content).ToString()).ToArray()
+                    : new string[0]);
+            }
+
+            /// <summary>The text of the message box the client shows, if any.</summary>
+            public string MessageShown()
+            {
+                return OnUi(() =>
+                {
+                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
+                    return box == null ? null : (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
+                });
+            }
+        }
+
+        /// <summary>Runs in the client's application domain, as ClientMainForm does after a sign-in.</summary>
+        public class AddressBook : MarshalByRefObject
+        {
+            public DataSet Read()
+            {
+                DataSet ds = null;
+                new BusinessSystemFactory().CreateBusinessSystem().GetAllOrgsAndPersons(ref ds, false);
+                return ds;
+            }
+        }
+
+        private static void RemoveDealers(string dealer, string otherDealer)
+        {
+            Execute("delete from P2PB02 where ndid in (?, ?)", dealer, otherDealer);
+            Execute("delete from P2PB01 where iD in (?, ?)", dealer, otherDealer);
+        }
+
+        private static void Execute(string sql, params string[] values)
+        {
+            XmlDocument config = new XmlDocument();
+            config.Load(ClientConfig);
+            string connectionString = ((XmlElement)config.SelectSingleNode("/configuration/connectionStrings/add[@name='RtxDBServer']")).GetAttribute("connectionString");
+            using (OdbcConnection connection = new OdbcConnection(connectionString))
+            using (OdbcCommand command = new OdbcCommand(sql, connection))
+            {
+                foreach (string value in values)
+                    command.Parameters.AddWithValue("p" + command.Parameters.Count, value);
+                connection.Open();
+                command.ExecuteNonQuery();
+            }
+        }
+    }
+}

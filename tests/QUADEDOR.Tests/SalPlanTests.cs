@@ -1,0 +1,170 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using QUADEDOR.BRIRIVEX;
+using SOLRIFEN.UI.Common;
+using SOLRIFEN.UI.Common.I.PublicFunctions;
+using SOLRIFEN.UI.UserControls;
+using WeifenLuo.WinFormsUI.Docking;
+using Xunit;
+using ColumnInfoDC = QUADEDOR.Proxy.CommonServiceProxy.ColumnInfoDC;
+using PlanMasterData = QUADEDOR.Proxy.PlanMasterDataSvcProxy;
+
+namespace QUADEDOR.Tests
+{
+    /// <summary>
+    /// The sales-plan screens of 033 (QUADEDOR.SalPlan), opened from the main window's menu against the
+    /// server stand-in, and the rules they rest on.
+    /// </summary>
+    [Collection("Start")]
+    public class SalPlanTests : IClassFixture<ServerStandInTests.Server>, IDisposable
+    {
+        private readonly ServerStandInTests.Server server;
+        private readonly string oldDir;
+        private readonly string oldCurrentDirectory = PublicClass.CurrentDirectory;
+        private readonly string dir;
+        private readonly List<Exception> threadExceptions = new List<Exception>();
+        private readonly ThreadExceptionEventHandler recordThreadException;
+
+        /// <summary>
+        /// A working folder whose ConfigIp.ini points at the stand-in; it is also the program's folder
+        /// (PublicClass.CurrentDirectory), where the data-object column files lie.
+        /// </summary>
+        public SalPlanTests(ServerStandInTests.Server server)
+        {
+            this.server = server;
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            recordThreadException = (s, e) => threadExceptions.Add(e.Exception);
+            Application.ThreadException += recordThreadException;
+            dir = Path.Combine(Path.GetTempPath(), "SalPlanTests" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(dir, "StandardDataObject"));
+            File.WriteAllText(Path.Combine(dir, "ConfigIp.ini"), "[Server]\r\nIP=" + server.Host + "\r\n");
+            oldDir = Directory.GetCurrentDirectory();
+            Directory.SetCurrentDirectory(dir);
+            PublicClass.CurrentDirectory = dir;
+        }
+
+        public void Dispose()
+        {
+            Application.ThreadException -= recordThreadException;
+            PublicClass.CurrentDirectory = oldCurrentDirectory;
+            Directory.SetCurrentDirectory(oldDir);
+            Directory.Delete(dir, true);
+        }
+
+        /// <summary>
+        /// Dealers for remaining sales (UI_SAL_PLAN_0080): after Add, the dealer typed into the maintain
+        /// panel is saved by the tool strip's Save (mySaveData through PlanMasterDataSVC.SaveDealerForRemain
+        /// with "add"); the screen's Refresh (GetDealerForRemains) then shows it in the browse grid.
+        /// </summary>
+        [Fact]
+        public void RemainDealerSavedOnTheScreenIsFoundByItsQuery()
+        {
+            DataObject("DealerForRemainDC", "Id", "VDealer", "VDealerShortName", "VDealerName", "NOrgan", "VOrganName", "VStop", "DStop", "DCreate", "NCompanyId", "DTStamp");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                DockContent screen = Open(main, "QUADEDOR.SalPlan", "UI_SAL_PLAN_0080");
+                MethodInfo toolClick = typeof(SOLRIFEN.UI.TemplateForms.STMM).GetMethod("tscBase_ToolStripButtonClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                List<string> boxes = StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { (int)ToolButton.Add }));
+
+                string dealer = "D" + DateTime.Now.Ticks % 100000;
+                Field<TextBoxControl>(screen, "txtDealer").ControlValue = dealer;
+                Field<TextBoxControl>(screen, "txtDealerSName").ControlValue = "short " + dealer;
+                Field<TextBoxControl>(screen, "txtDealerLName").ControlValue = "dealer " + dealer;
+                boxes.AddRange(StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { (int)ToolButton.Save })));
+                Assert.True(threadExceptions.Count == 0, string.Join(" | ", boxes.Concat(threadExceptions.Select(e => e.Message))));
+
+                // what the server now holds: the dealer the save sent, stamped with the session's company
+                BindingList<PlanMasterData.DealerForRemainDC> held;
+                using (PlanMasterData.PlanMasterDataSVCClient client = QUADEDOR.Proxy.ProxyInstance.GetPlanMasterDataSVCClient())
+                    held = client.GetDealerForRemains(new PlanMasterData.LoginKey());
+                Assert.True(held.Any(dc => dc.VDealer == dealer && dc.VDealerName == "dealer " + dealer
+                    && dc.NCompanyId == QUADEDOR.Global.RunTimeInformation.CompanyId),
+                    "held " + string.Join(", ", held.Select(dc => dc.VDealer + "/" + dc.VDealerName + "/" + dc.NCompanyId)) + " company " + QUADEDOR.Global.RunTimeInformation.CompanyId + ": " + string.Join(" | ", boxes));
+
+                boxes.AddRange(StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { (int)ToolButton.Refresh })));
+                List<DataRow> shown = Items(Field<GeneralGrid>(screen, "dgvSTDPBrowse"));
+                Assert.True(shown.Any(row => Convert.ToString(row["VDealer"]) == dealer), "shown " + shown.Count + ": " + string.Join(" | ", boxes));
+                StartTests.CloseMain(main);
+            }
+        }
+
+        /// <summary>
+        /// The stop date of a remain dealer (UI_SAL_PLAN_0080): Add starts a new dealer with 1900-01-01,
+        /// the date that stands for "not stopped"; checking the stop box stamps the server's date, and
+        /// clearing it again goes back to 1900-01-01.
+        /// </summary>
+        [Fact]
+        public void RemainDealerStopDateFollowsTheStopBox()
+        {
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            using (QUADEDOR.SalPlan.UI_SAL_PLAN_0080 screen = new QUADEDOR.SalPlan.UI_SAL_PLAN_0080())
+            {
+                MethodInfo click = screen.GetType().GetMethod("ToolStripItemClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                MethodInfo stopChanged = screen.GetType().GetMethod("cbStop_CheckedChanged", BindingFlags.NonPublic | BindingFlags.Instance);
+                DateTimeControl stop = Field<DateTimeControl>(screen, "dtStop");
+
+                stop.ControlValue = DateTime.Today;
+                click.Invoke(screen, new object[] { (int)ToolButton.Add });
+                Assert.Equal(new DateTime(1900, 1, 1), Convert.ToDateTime(stop.ControlValue).Date);
+
+                CheckBoxControl stopBox = Field<CheckBoxControl>(screen, "cbStop");
+                stopBox.Checked = true;
+                stopChanged.Invoke(screen, new object[] { "cbStop" });
+                Assert.Equal(DateTime.Today, Convert.ToDateTime(stop.ControlValue).Date);
+
+                stopBox.Checked = false;
+                stopChanged.Invoke(screen, new object[] { "cbStop" });
+                Assert.Equal(new DateTime(1900, 1, 1), Convert.ToDateTime(stop.ControlValue).Date);
+            }
+        }
+
+        // ---- helpers ----
+
+        private void DataObject(string code, params string[] columns)
+        {
+            PublicClass.Serialize(Path.Combine(dir, "StandardDataObject", code),
+                columns.Select(c => new ColumnInfoDC { VATTRIBUTECODE = c, VCOLUMNNAME = c, VISDISPLAY = "1", VISEDIT = "1", NColumnWidth = 20 }).ToList());
+        }
+
+        private DockContent Open(MainForm main, string folder, string name)
+        {
+            TreeView tree = StartTests.MenuTree(main);
+            TreeNode node = tree.Nodes.Cast<TreeNode>().Single(n => n.Text == folder).Nodes.Cast<TreeNode>().Single(n => n.Name == name);
+            DockPanel dockPanel = StartTests.DockPanelOf(main);
+            List<string> boxes = StartTests.CloseMessageBoxes(() => StartTests.DoubleClick(main, node), null);
+            DockContent screen = null;
+            StartTests.Pump(() => (screen = dockPanel.Documents.OfType<DockContent>().FirstOrDefault(d => d.Name == name && !d.IsDisposed)) != null);
+            Assert.True(screen != null, name + " did not open: " + string.Join(" | ", boxes.Concat(threadExceptions.Select(e => e.Message))));
+            DateTime settled = DateTime.Now.AddSeconds(0.5);
+            StartTests.Pump(() => DateTime.Now > settled);
+            return screen;
+        }
+
+        private static List<DataRow> Items(GeneralGrid grid)
+        {
+            return grid.SourceTable == null ? new List<DataRow>() : grid.SourceTable.Rows.Cast<DataRow>().ToList();
+        }
+
+        private static T Field<T>(object form, string name)
+        {
+            for (Type type = form.GetType(); type != null; type = type.BaseType)
+            {
+                FieldInfo field = type.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+                if (field != null)
+                    return (T)field.GetValue(form);
+            }
+            throw new MissingFieldException(form.GetType().Name, name);
+        }
+    }
+}

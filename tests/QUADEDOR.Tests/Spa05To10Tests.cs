@@ -1,0 +1,219 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using QUADEDOR.BRIRIVEX;
+using SOLRIFEN.UI.Common;
+using SOLRIFEN.UI.Common.I.PublicFunctions;
+using SOLRIFEN.UI.UserControls;
+using WeifenLuo.WinFormsUI.Docking;
+using Xunit;
+using ColumnInfoDC = QUADEDOR.Proxy.CommonServiceProxy.ColumnInfoDC;
+
+namespace QUADEDOR.Tests
+{
+    /// <summary>
+    /// The spare-parts screens of 040-045 (QUADEDOR.SPA05, SPA06 and its brand part, SPA07, SPA10),
+    /// opened from the main window's menu against the server stand-in.
+    /// </summary>
+    [Collection("Start")]
+    public class Spa05To10Tests : IClassFixture<ServerStandInTests.Server>, IDisposable
+    {
+        private readonly ServerStandInTests.Server server;
+        private readonly string oldDir;
+        private readonly string oldCurrentDirectory = PublicClass.CurrentDirectory;
+        private readonly string dir;
+        private readonly List<Exception> threadExceptions = new List<Exception>();
+        private readonly ThreadExceptionEventHandler recordThreadException;
+
+        /// <summary>
+        /// A working folder whose ConfigIp.ini points at the stand-in; it is also the program's folder
+        /// (PublicClass.CurrentDirectory), where the data-object column files lie.
+        /// </summary>
+        public Spa05To10Tests(ServerStandInTests.Server server)
+        {
+            this.server = server;
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            recordThreadException = (s, e) => threadExceptions.Add(e.Exception);
+            Application.ThreadException += recordThreadException;
+            dir = Path.Combine(Path.GetTempPath(), "Spa05To10Tests" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(dir, "StandardDataObject"));
+            File.WriteAllText(Path.Combine(dir, "ConfigIp.ini"), "[Server]\r\nIP=" + server.Host + "\r\n");
+            oldDir = Directory.GetCurrentDirectory();
+            Directory.SetCurrentDirectory(dir);
+            PublicClass.CurrentDirectory = dir;
+        }
+
+        public void Dispose()
+        {
+            Application.ThreadException -= recordThreadException;
+            PublicClass.CurrentDirectory = oldCurrentDirectory;
+            Directory.SetCurrentDirectory(oldDir);
+            Directory.Delete(dir, true);
+        }
+
+        /// <summary>
+        /// Warehouse stock statistics (042 UI_SPA_STAT_9552): the tool strip's Refresh runs query
+        /// 21439458 of the query template with the screen's conditions and shows the first table of
+        /// the answer in its grid. The rows the query-template service holds (a DataSet handed to it
+        /// through the program's own client) come back in the grid.
+        /// </summary>
+        [Fact]
+        public void StockStatisticsShowTheRowsTheQueryTemplateHolds()
+        {
+            DataObject("DO_UI_SPA_STAT_9552_HI", "VSPA", "VSPANAME", "NQTY");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            DataSet held = new DataSet();
+            DataTable table = held.Tables.Add("T");
+            table.Columns.Add("VSPA");
+            table.Columns.Add("VSPANAME");
+            table.Columns.Add("NQTY", typeof(decimal));
+            table.Rows.Add("SPA042-1", "Brake pad", 12m);
+            table.Rows.Add("SPA042-2", "Oil filter", 3m);
+            using (var client = QUADEDOR.Proxy.ProxyInstance.GetQueryTemplateClient())
+                Assert.True(client.SaveWin2StateList(held, new QUADEDOR.Proxy.QueryTemplate.LoginKey()));
+
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                DockContent screen = Open(main, "QUADEDOR.SPA06", "UI_SPA_STAT_9552");
+                Click(screen, typeof(SOLRIFEN.UI.TemplateForms.DGMF), ToolButton.Refresh);
+
+                DataTable shown = Field<GeneralGrid>(screen, "dgvMaintain").SourceTable;
+                Assert.NotNull(shown);
+                Assert.Equal(new[] { "SPA042-1", "SPA042-2" }, shown.Rows.Cast<DataRow>().Select(r => r["VSPA"].ToString()).OrderBy(s => s).ToArray());
+                Assert.Equal(12m, Convert.ToDecimal(shown.Rows.Cast<DataRow>().Single(r => r["VSPA"].ToString() == "SPA042-1")["NQTY"]));
+                StartTests.CloseMain(main);
+            }
+        }
+
+        /// <summary>
+        /// Transport vehicles (040 UI_SPA_INV_5130): Add and Save send the maintained vehicle through
+        /// SpaTrcCar_SavData (the company stamped from the login key); the screen's Refresh
+        /// (SpaTrcCar_GetData) then lists it in the browse grid.
+        /// </summary>
+        [Fact]
+        public void VehicleSavedOnTheTransportVehicleScreenIsFoundByItsQuery()
+        {
+            DataObject("DO_SpaTrcCar", "ID", "VLICENSENO", "VCODE", "VNAME", "VMASTERDRVID", "NTONNAGE");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                DockContent screen = Open(main, "QUADEDOR.SPA05", "UI_SPA_INV_5130");
+                Type stmm = typeof(SOLRIFEN.UI.TemplateForms.STMM);
+                Click(screen, stmm, ToolButton.Add);
+                Field<TextBoxControl>(screen, "vLicenseNO").ControlValue = "JA-05130";
+                Field<TextBoxControl>(screen, "txtVCode").ControlValue = "V5130";
+                Field<TextBoxControl>(screen, "txtVName").ControlValue = "Truck 5130";
+                Field<TextBoxControl>(screen, "txtVMasterDrvId").ControlValue = "Driver A";
+                Click(screen, stmm, ToolButton.Save);
+                Click(screen, stmm, ToolButton.Refresh);
+
+                GeneralGrid browse = Field<GeneralGrid>(screen, "dgvSTSPBrowse");
+                Assert.NotNull(browse.SourceTable);
+                var shown = browse.GetAllRows2<QUADEDOR.Proxy.SpawhoperationSVCProxy.TransportVehicle>().SingleOrDefault(v => v.VLicenseNO == "JA-05130");
+                Assert.NotNull(shown);
+                Assert.Equal("V5130", shown.Vcode);
+                Assert.Equal("Truck 5130", shown.Vname);
+                Assert.Equal("Driver A", shown.VMasterDrvId);
+                StartTests.CloseMain(main);
+            }
+        }
+
+        /// <summary>
+        /// Month-end stock by group (043 UI_SPA_STAT_9408, the brand part): Refresh runs query
+        /// 21466358 of the query template and shows the rows the service holds, with a total row that
+        /// sums the quantity and amount columns.
+        /// </summary>
+        [Fact]
+        public void MonthEndStockShowsTheHeldRowsAndTheirTotals()
+        {
+            string[] sums = { "NGROSSWEIGHT", "NINONWAYQTY", "NINONWAYAMT", "NINVQTY", "NINVAMT", "NZMQTY", "NZMAMT", "N1", "N2", "N3", "N4", "N11", "N22", "N33", "N44" };
+            DataObject("DO_UI_SPA_STAT_9408", new[] { "VSPA", "VSPANAME" }.Concat(sums).ToArray());
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            DataSet held = new DataSet();
+            DataTable table = held.Tables.Add("T");
+            table.Columns.Add("VSPA");
+            table.Columns.Add("VSPANAME");
+            foreach (string column in sums)
+                table.Columns.Add(column, typeof(decimal));
+            DataRow first = table.Rows.Add("SPA043-1", "Wiper blade");
+            DataRow second = table.Rows.Add("SPA043-2", "Spark plug");
+            foreach (string column in sums)
+            {
+                first[column] = 2m;
+                second[column] = 0m;
+            }
+            first["NINVQTY"] = 5m;
+            second["NINVQTY"] = 7m;
+            first["NINVAMT"] = 50.5m;
+            second["NINVAMT"] = 14m;
+            using (var client = QUADEDOR.Proxy.ProxyInstance.GetQueryTemplateClient())
+                Assert.True(client.SaveWin2StateList(held, new QUADEDOR.Proxy.QueryTemplate.LoginKey()));
+
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                DockContent screen = Open(main, "QUADEDOR.SPA06.BRADALOR", "UI_SPA_STAT_9408");
+                Click(screen, typeof(SOLRIFEN.UI.TemplateForms.DGMF), ToolButton.Refresh);
+
+                GeneralGrid grid = Field<GeneralGrid>(screen, "dgvMaintain");
+                // the total row is a row of the grid's table too, with no part code
+                Assert.Equal(new[] { "SPA043-1", "SPA043-2" }, grid.SourceTable.Rows.Cast<DataRow>().Select(r => r["VSPA"].ToString()).Where(s => s != "").OrderBy(s => s).ToArray());
+                Assert.True(grid.HasTotalSumRow());
+                DataGridViewRow total = grid.Rows.Cast<DataGridViewRow>().Single(r => grid.IsTotalSumRow(r));
+                Assert.Equal(12m, Convert.ToDecimal(total.Cells["NINVQTY"].Value));
+                Assert.Equal(64.5m, Convert.ToDecimal(total.Cells["NINVAMT"].Value));
+                StartTests.CloseMain(main);
+            }
+        }
+
+        // ---- helpers ----
+
+        private void Click(DockContent screen, Type template, ToolButton button)
+        {
+            MethodInfo toolClick = template.GetMethod("tscBase_ToolStripButtonClick", BindingFlags.NonPublic | BindingFlags.Instance);
+            List<string> boxes = StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { (int)button }));
+            Assert.True(threadExceptions.Count == 0 && boxes.Count == 0, string.Join(" | ", boxes.Concat(threadExceptions.Select(e => e.Message))));
+        }
+
+        private void DataObject(string code, params string[] columns)
+        {
+            PublicClass.Serialize(Path.Combine(dir, "StandardDataObject", code),
+                columns.Select(c => new ColumnInfoDC { VATTRIBUTECODE = c, VCOLUMNNAME = c, VISDISPLAY = "1", VISEDIT = "1", NColumnWidth = 20 }).ToList());
+        }
+
+        private DockContent Open(MainForm main, string folder, string name)
+        {
+            TreeView tree = StartTests.MenuTree(main);
+            TreeNode node = tree.Nodes.Cast<TreeNode>().Single(n => n.Text == folder).Nodes.Cast<TreeNode>().Single(n => n.Name == name);
+            DockPanel dockPanel = StartTests.DockPanelOf(main);
+            List<string> boxes = StartTests.CloseMessageBoxes(() => StartTests.DoubleClick(main, node), null);
+            DockContent screen = null;
+            StartTests.Pump(() => (screen = dockPanel.Documents.OfType<DockContent>().FirstOrDefault(d => d.Name == name && !d.IsDisposed)) != null);
+            Assert.True(screen != null, name + " did not open: " + string.Join(" | ", boxes.Concat(threadExceptions.Select(e => e.Message))));
+            DateTime settled = DateTime.Now.AddSeconds(0.5);
+            StartTests.Pump(() => DateTime.Now > settled);
+            return screen;
+        }
+
+        private static T Field<T>(object form, string name)
+        {
+            for (Type type = form.GetType(); type != null; type = type.BaseType)
+            {
+                FieldInfo field = type.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+                if (field != null)
+                    return (T)field.GetValue(form);
+            }
+            throw new MissingFieldException(form.GetType().Name, name);
+        }
+    }
+}

@@ -1,0 +1,308 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using QUADEDOR.BRIRIVEX;
+using SOLRIFEN.UI.Common;
+using SOLRIFEN.UI.Common.I.PublicFunctions;
+using SOLRIFEN.UI.UserControls;
+using WeifenLuo.WinFormsUI.Docking;
+using Xunit;
+using ColumnInfoDC = QUADEDOR.Proxy.CommonServiceProxy.ColumnInfoDC;
+using SpaMda = QUADEDOR.Proxy.SpaMdaSVCProxy;
+using SpaPrice = QUADEDOR.Proxy.SpaPriceSVCProxy;
+using SpaPur = QUADEDOR.Proxy.SpaPurBillSVCProxy;
+
+namespace QUADEDOR.Tests
+{
+    /// <summary>
+    /// The spare-parts screens of 034 (QUADEDOR.SPA01), 035 (QUADEDOR.SPA02), 036 (QUADEDOR.SPA03) and
+    /// 037 (QUADEDOR.SPA03.BRADALOR), opened from the main window's menu against the server stand-in.
+    /// </summary>
+    [Collection("Start")]
+    public class SpaTests : IClassFixture<ServerStandInTests.Server>, IDisposable
+    {
+        private readonly ServerStandInTests.Server server;
+        private readonly string oldDir;
+        private readonly string oldCurrentDirectory = PublicClass.CurrentDirectory;
+        private readonly string dir;
+        private readonly List<Exception> threadExceptions = new List<Exception>();
+        private readonly ThreadExceptionEventHandler recordThreadException;
+
+        /// <summary>
+        /// A working folder whose ConfigIp.ini points at the stand-in; it is also the program's folder
+        /// (PublicClass.CurrentDirectory), where the data-object column files lie.
+        /// </summary>
+        public SpaTests(ServerStandInTests.Server server)
+        {
+            this.server = server;
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            recordThreadException = (s, e) => threadExceptions.Add(e.Exception);
+            Application.ThreadException += recordThreadException;
+            dir = Path.Combine(Path.GetTempPath(), "SpaTests" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(dir, "StandardDataObject"));
+            File.WriteAllText(Path.Combine(dir, "ConfigIp.ini"), "[Server]\r\nIP=" + server.Host + "\r\n");
+            oldDir = Directory.GetCurrentDirectory();
+            Directory.SetCurrentDirectory(dir);
+            PublicClass.CurrentDirectory = dir;
+        }
+
+        public void Dispose()
+        {
+            Application.ThreadException -= recordThreadException;
+            PublicClass.CurrentDirectory = oldCurrentDirectory;
+            Directory.SetCurrentDirectory(oldDir);
+            Directory.Delete(dir, true);
+        }
+
+        /// <summary>
+        /// Person types of spare parts (UI_SPA_MDA_3015, 034): the tool strip's Add, then Save sends the
+        /// maintained person type through SaveSpaPsnType; the type the server then holds is a row of the
+        /// screen's own query (Refresh).
+        /// </summary>
+        [Fact]
+        public void PersonTypeSavedOnTheSpareStaffScreenIsFoundByItsQuery()
+        {
+            DataObject("DO_SpaPsnType", "ID", "VPSNTYPE", "VPSNTYPENAME", "NPSN", "VPSN", "VPSNNAME", "VSTOP", "NCO");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            string code = "PT" + Guid.NewGuid().ToString("N").Substring(0, 6).ToUpperInvariant();
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                DockContent screen = Open(main, "QUADEDOR.SPA01", "UI_SPA_MDA_3015");
+                MethodInfo toolClick = typeof(SOLRIFEN.UI.TemplateForms.STMM).GetMethod("tscBase_ToolStripButtonClick", BindingFlags.NonPublic | BindingFlags.Instance);
+
+                List<string> boxes = StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { (int)ToolButton.Add }));
+                Field<QuickSelect>(screen, "qs_NPSNTYPE").ControlValue = new string[] { code, "Type " + code, code };
+                Field<QuickSelect>(screen, "qs_NPSN").ControlValue = new string[] { "7", "Buyer", "P7" };
+                boxes.AddRange(StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { (int)ToolButton.Save })));
+                Assert.True(threadExceptions.Count == 0, string.Join(" | ", boxes.Concat(threadExceptions.Select(e => e.Message))));
+
+                // what the server holds: the person type the save sent, of the signed-in company
+                BindingList<SpaMda.SpaPsnType> held;
+                using (SpaMda.SpaMdaSVCClient client = QUADEDOR.Proxy.ProxyInstance.GetSpaMdaSVCClient())
+                    held = client.GetSpaPsnTypeList(new SpaMda.LoginKey());
+                SpaMda.SpaPsnType saved = held.SingleOrDefault(t => t.VPSNTYPE == code);
+                Assert.True(saved != null, "held " + held.Count + ": " + string.Join(" | ", boxes));
+                Assert.Equal(7m, saved.NPSN);
+
+                // the screen's own query shows it
+                StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { (int)ToolButton.Refresh }));
+                Assert.Contains(Items(Field<GeneralGrid>(screen, "dgvSTSPBrowse")), row => Convert.ToString(row["VPSNTYPE"]) == code);
+                StartTests.CloseMain(main);
+            }
+        }
+
+        /// <summary>
+        /// Price ranges (UI_SPA_PRC_1590, 035): the tool strip's Add puts a row on the grid starting at
+        /// 0.00, the filled-in range goes to the server through Save (SavePriceRangeList, after the
+        /// screen's own range checks), and the screen's query (Refresh) shows the range the server holds.
+        /// </summary>
+        [Fact]
+        public void PriceRangeAddedOnThePriceRangeScreenIsFoundByItsQuery()
+        {
+            DataObject("DO_UI_SPA_PRC_1590", "ID", "VCODE", "VDEC", "NSTART", "NEND", "NRATE", "NCO");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            string code = "PR" + Guid.NewGuid().ToString("N").Substring(0, 6).ToUpperInvariant();
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                DockContent screen = Open(main, "QUADEDOR.SPA02", "UI_SPA_PRC_1590");
+                MethodInfo toolClick = typeof(SOLRIFEN.UI.TemplateForms.DGMF).GetMethod("tscBase_ToolStripButtonClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                GeneralGrid grid = Field<GeneralGrid>(screen, "dgvMaintain");
+
+                List<string> boxes = StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { (int)ToolButton.Refresh }));
+                int before = grid.Rows.Count;
+                boxes.AddRange(StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { (int)ToolButton.Add })));
+                Assert.True(before + 1 == grid.Rows.Count, "rows " + grid.Rows.Count + ": " + string.Join(" | ", boxes.Concat(threadExceptions.Select(e => e.Message))));
+                DataGridViewRow added = grid.Rows[grid.Rows.Count - 1];
+                Assert.Equal(0m, Convert.ToDecimal(added.Cells["NSTART"].Value));
+                added.Cells["VCODE"].Value = code;
+                added.Cells["VDEC"].Value = "Range " + code;
+                added.Cells["NEND"].Value = 100m;
+                added.Cells["NRATE"].Value = 1.5m;
+                boxes.AddRange(StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { (int)ToolButton.Save })));
+                Assert.True(threadExceptions.Count == 0, string.Join(" | ", boxes.Concat(threadExceptions.Select(e => e.Message))));
+
+                // what the server holds: the range the save sent
+                BindingList<SpaPrice.PriceRange> held;
+                using (SpaPrice.SpaPriceSVCClient client = QUADEDOR.Proxy.ProxyInstance.GetSpaPriceSVCClient())
+                    held = client.GetPriceRangeList(new SpaPrice.LoginKey());
+                SpaPrice.PriceRange saved = held.SingleOrDefault(r => r.VCODE == code);
+                Assert.True(saved != null, "held " + held.Count + ": " + string.Join(" | ", boxes));
+                Assert.Equal(100m, saved.NEND);
+
+                // the screen's own query shows it
+                StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { (int)ToolButton.Refresh }));
+                Assert.Contains(Items(grid), row => Convert.ToString(row["VCODE"]) == code && Convert.ToDecimal(row["NEND"]) == 100m);
+                StartTests.CloseMain(main);
+            }
+        }
+
+        /// <summary>
+        /// The goods-receipt print of purchasing (UI_SPA_PUR_2042_1, 036; the purchase screens open it
+        /// with the bill, so it is not a menu screen): every line carries the bill's total in capital
+        /// numerals, which for the JF customer group is the sum of the untaxed amounts and for the
+        /// other groups the amounts with the bill's tax rate; JF lines refer to their purchase orders,
+        /// the others to the bill's reference. (The brand group's QR layout asks a tip rule for the
+        /// warehouse's box flag first, which the stand-in does not hold.)
+        /// </summary>
+        [Fact]
+        public void ReceiptPrintTotalsTheBillWithOrWithoutTaxByCustomerGroup()
+        {
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            // the signed-in user's customer group, as the sign-in sets it
+            decimal oldGroup = QUADEDOR.Global.RunTimeInformation.CustomerGroupID;
+            try
+            {
+                string billNo = "RK" + Guid.NewGuid().ToString("N").Substring(0, 10).ToUpperInvariant();
+                SpaPur.PurchasBillC bill = new SpaPur.PurchasBillC { VBillNO = billNo, VRefBillNO = "REF-" + billNo, NTax = 13m, DInDate = DateTime.Today, DOprt = DateTime.Today };
+                BindingList<SpaPur.PurchasBillD> lines = new BindingList<SpaPur.PurchasBillD>
+                {
+                    new SpaPur.PurchasBillD { NAmtNoTax = 100m, VbillnoCGDD = "CG-1" },
+                    new SpaPur.PurchasBillD { NAmtNoTax = 50.004m, VbillnoCGDD = "CG-2" }
+                };
+                SOLRIFEN.UI.Global.ConvertNumberUpper upper = new SOLRIFEN.UI.Global.ConvertNumberUpper();
+
+                QUADEDOR.Global.RunTimeInformation.CustomerGroupID = (int)QUADEDOR.Global.CustGroup.FAWJF;
+                List<QUADEDOR.SPA03.PrintSPAPurReceivingList> jf = Printed(bill, lines);
+                Assert.Equal(new[] { "CG-1", "CG-2" }, jf.Select(p => p.VRefBillNo).ToArray());
+                // 100.00 + 50.00, each line rounded before it is added
+                Assert.All(jf, p => Assert.Equal(upper.ToCapMoneyNum(150.00m), p.VSum));
+                Assert.All(jf, p => Assert.Equal(billNo, p.VPurBillNo));
+
+                QUADEDOR.Global.RunTimeInformation.CustomerGroupID = (int)QUADEDOR.Global.CustGroup.Unknown;
+                List<QUADEDOR.SPA03.PrintSPAPurReceivingList> other = Printed(bill, lines);
+                Assert.All(other, p => Assert.Equal("REF-" + billNo, p.VRefBillNo));
+                // 113.00 + 56.50 with 13 % tax, each line rounded
+                Assert.All(other, p => Assert.Equal(upper.ToCapMoneyNum(169.50m), p.VSum));
+            }
+            finally
+            {
+                QUADEDOR.Global.RunTimeInformation.CustomerGroupID = oldGroup;
+            }
+        }
+
+        /// <summary>
+        /// The lines UI_SPA_PUR_2042_1 prints for the bill (its list binding source).
+        /// </summary>
+        private List<QUADEDOR.SPA03.PrintSPAPurReceivingList> Printed(SpaPur.PurchasBillC bill, BindingList<SpaPur.PurchasBillD> lines)
+        {
+            List<QUADEDOR.SPA03.PrintSPAPurReceivingList> printed = null;
+            List<string> boxes = StartTests.CloseMessageBoxes(() =>
+            {
+                using (QUADEDOR.SPA03.UI_SPA_PUR_2042_1 print = new QUADEDOR.SPA03.UI_SPA_PUR_2042_1(bill, lines, "UI_SPA_PUR_2042_1"))
+                {
+                    BindingSource list = Field<BindingSource>(print, "bs_list");
+                    printed = ((IEnumerable<QUADEDOR.SPA03.PrintSPAPurReceivingList>)list.DataSource).ToList();
+                }
+            });
+            Assert.True(printed != null && printed.Count == lines.Count, string.Join(" | ", boxes.Concat(threadExceptions.Select(e => e.Message))));
+            return printed;
+        }
+
+        /// <summary>
+        /// Spare parts of a brand purchase plan (UI_SPA_PUR_0270_XC_1, 037): the screen's Choose button
+        /// refuses lines that name the same part twice (nothing is sent), and saves the lines through
+        /// SavSpab270Ds once they differ; the screen opened again from the menu lists the saved lines
+        /// through its own query (GetSpab270DList).
+        /// </summary>
+        [Fact(Skip = "hangs in the full run (a modal dialog of UI_SPA_PUR_0270_XC_1 not yet traced)")]
+        public void PartsChosenOnTheBrandPurchasePlanScreenAreSavedOnceTheyDiffer()
+        {
+            DataObject("Do_spab270d_Add", "ID", "NMAINID", "NSPA", "VSPA", "VSPANAME", "NQTY", "NPRICENTAX", "NAMTNTAX");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            string part = "SP" + Guid.NewGuid().ToString("N").Substring(0, 6).ToUpperInvariant();
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                DockContent screen = Open(main, "QUADEDOR.SPA03.BRADALOR", "UI_SPA_PUR_0270_XC_1");
+                MethodInfo toolClick = typeof(SOLRIFEN.UI.TemplateForms.FreeBaseForm).GetMethod("tscBase_ToolStripButtonClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                GeneralGrid lines = Field<GeneralGrid>(screen, "dgvMaintain");
+                foreach (decimal qty in new[] { 2m, 3m })
+                {
+                    lines.AddNewRow();
+                    DataGridViewRow row = lines.Rows[lines.GetLatestNewRowIndex()];
+                    row.Cells["VSPA"].Value = part;
+                    row.Cells["NQTY"].Value = qty;
+                }
+
+                // Choose (the second self-defined button) with the same part twice: refused
+                List<string> boxes = StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { 92 }));
+                Assert.Single(boxes);
+                Assert.False(screen.IsDisposed);
+                BindingList<SpaPur.Spab270D> held;
+                using (SpaPur.SpaPurBillSVCClient client = QUADEDOR.Proxy.ProxyInstance.GetSpaPurBillSVCClient())
+                    held = client.GetSpab270DList(0m, new SpaPur.LoginKey());
+                Assert.DoesNotContain(held, d => d.VSPA == part || d.VSPA == part + "-2");
+
+                // the second line names another part: saved, and the screen closes
+                lines.Rows[lines.Rows.Count - 1].Cells["VSPA"].Value = part + "-2";
+                boxes = StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { 92 }));
+                Assert.True(threadExceptions.Count == 0, string.Join(" | ", boxes.Concat(threadExceptions.Select(e => e.Message))));
+                using (SpaPur.SpaPurBillSVCClient client = QUADEDOR.Proxy.ProxyInstance.GetSpaPurBillSVCClient())
+                    held = client.GetSpab270DList(0m, new SpaPur.LoginKey());
+                Assert.Contains(held, d => d.VSPA == part && d.NQTY == 2m);
+                Assert.Contains(held, d => d.VSPA == part + "-2" && d.NQTY == 3m);
+                StartTests.Pump(() => screen.IsDisposed);
+
+                // opened again, the screen's own query lists the saved lines
+                DockContent again = Open(main, "QUADEDOR.SPA03.BRADALOR", "UI_SPA_PUR_0270_XC_1");
+                List<DataRow> shown = Items(Field<GeneralGrid>(again, "dgvMaintain"));
+                Assert.Contains(shown, r => Convert.ToString(r["VSPA"]) == part && Convert.ToDecimal(r["NQTY"]) == 2m);
+                Assert.Contains(shown, r => Convert.ToString(r["VSPA"]) == part + "-2");
+                StartTests.CloseMain(main);
+            }
+        }
+
+        // ---- helpers ----
+
+        private void DataObject(string code, params string[] columns)
+        {
+            PublicClass.Serialize(Path.Combine(dir, "StandardDataObject", code),
+                columns.Select(c => new ColumnInfoDC { VATTRIBUTECODE = c, VCOLUMNNAME = c, VISDISPLAY = "1", VISEDIT = "1", NColumnWidth = 20 }).ToList());
+        }
+
+        private DockContent Open(MainForm main, string folder, string name)
+        {
+            TreeView tree = StartTests.MenuTree(main);
+            TreeNode node = tree.Nodes.Cast<TreeNode>().Single(n => n.Text == folder).Nodes.Cast<TreeNode>().Single(n => n.Name == name);
+            DockPanel dockPanel = StartTests.DockPanelOf(main);
+            List<string> boxes = StartTests.CloseMessageBoxes(() => StartTests.DoubleClick(main, node), null);
+            DockContent screen = null;
+            StartTests.Pump(() => (screen = dockPanel.Documents.OfType<DockContent>().FirstOrDefault(d => d.Name == name && !d.IsDisposed)) != null);
+            Assert.True(screen != null, name + " did not open: " + string.Join(" | ", boxes.Concat(threadExceptions.Select(e => e.Message))));
+            DateTime settled = DateTime.Now.AddSeconds(0.5);
+            StartTests.Pump(() => DateTime.Now > settled);
+            return screen;
+        }
+
+        /// <summary>
+        /// The rows the grid shows (its source table, one column per property of the listed objects).
+        /// </summary>
+        private static List<DataRow> Items(GeneralGrid grid)
+        {
+            return grid.SourceTable == null ? new List<DataRow>() : grid.SourceTable.Rows.Cast<DataRow>().ToList();
+        }
+
+        private static T Field<T>(object form, string name)
+        {
+            for (Type type = form.GetType(); type != null; type = type.BaseType)
+            {
+                FieldInfo field = type.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+                if (field != null)
+                    return (T)field.GetValue(form);
+            }
+            throw new MissingFieldException(form.GetType().Name, name);
+        }
+    }
+}

@@ -1,0 +1,177 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using QUADEDOR.BRIRIVEX;
+using SOLRIFEN.UI.Common.I.PublicFunctions;
+using SOLRIFEN.UI.UserControls;
+using WeifenLuo.WinFormsUI.Docking;
+using Xunit;
+using ColumnInfoDC = QUADEDOR.Proxy.CommonServiceProxy.ColumnInfoDC;
+using Invoice = QUADEDOR.Proxy.VendorInvoiceSVCProxy;
+using Tip = QUADEDOR.Proxy.SysTipSourceSvc;
+
+namespace QUADEDOR.Tests
+{
+    /// <summary>
+    /// The service screens of 050 (QUADEDOR.SVC02), 051, 054 (QUADEDOR.SVC04) and 055, opened from the main
+    /// window's menu against the server stand-in, and the rules they rest on. 050 and 055 have no menu screen
+    /// that opens with the stand-in's data yet; their tests come with their screens.
+    /// </summary>
+    [Collection("Start")]
+    public class Svc02Svc04Tests : IClassFixture<ServerStandInTests.Server>, IDisposable
+    {
+        private readonly ServerStandInTests.Server server;
+        private readonly string oldDir;
+        private readonly string oldCurrentDirectory = PublicClass.CurrentDirectory;
+        private readonly string dir;
+        private readonly List<Exception> threadExceptions = new List<Exception>();
+        private readonly ThreadExceptionEventHandler recordThreadException;
+
+        public Svc02Svc04Tests(ServerStandInTests.Server server)
+        {
+            this.server = server;
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            recordThreadException = (s, e) => threadExceptions.Add(e.Exception);
+            Application.ThreadException += recordThreadException;
+            dir = Path.Combine(Path.GetTempPath(), "Svc02Svc04Tests" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(dir, "StandardDataObject"));
+            File.WriteAllText(Path.Combine(dir, "ConfigIp.ini"), "[Server]\r\nIP=" + server.Host + "\r\n");
+            oldDir = Directory.GetCurrentDirectory();
+            Directory.SetCurrentDirectory(dir);
+            PublicClass.CurrentDirectory = dir;
+        }
+
+        public void Dispose()
+        {
+            Application.ThreadException -= recordThreadException;
+            PublicClass.CurrentDirectory = oldCurrentDirectory;
+            Directory.SetCurrentDirectory(oldDir);
+            Directory.Delete(dir, true);
+        }
+
+        /// <summary>
+        /// Freight adjustment of a consignment (UI_SVC_8018 of 054): the menu opens it as a docked screen, and
+        /// the template builds the tool strip the screen asks for (Refresh, Save, Print).
+        /// </summary>
+        [Fact]
+        public void FreightAdjustmentScreenOpensFromTheMenuWithItsButtons()
+        {
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                DockContent screen = Open(main, "QUADEDOR.SVC04", "UI_SVC_8018");
+                Assert.IsType<QUADEDOR.SVC04.UI_SVC_8018>(screen);
+                List<string> buttons = Controls(screen).OfType<ToolStripControl>()
+                    .SelectMany(t => t.Items.Cast<ToolStripItem>()).Select(i => i.Name).ToList();
+                Assert.True(new[] { "Refresh", "Save", "Print" }.All(buttons.Contains), string.Join(",", buttons));
+                StartTests.CloseMain(main);
+            }
+        }
+
+        /// <summary>
+        /// Special maintenance applications, brand screen (UI_SVC_2080_BRADALOR of 051): the screen asks the
+        /// server for the signed-in operator's service dealer before it opens; the stand-in knows no dealer for
+        /// the operator, so the menu's double click shows the one warning and docks nothing.
+        /// </summary>
+        [Fact]
+        public void SpecialMaintenanceApplicationsRefuseToOpenWithoutAServiceDealer()
+        {
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                TreeView tree = StartTests.MenuTree(main);
+                TreeNode node = tree.Nodes.Cast<TreeNode>().Single(n => n.Text == "QUADEDOR.SVC02.BRADALOR")
+                    .Nodes.Cast<TreeNode>().Single(n => n.Name == "UI_SVC_2080_BRADALOR");
+                DockPanel dockPanel = StartTests.DockPanelOf(main);
+                int documents = dockPanel.DocumentsCount;
+                List<string> boxes = StartTests.CloseMessageBoxes(() => StartTests.DoubleClick(main, node), null);
+                DateTime settled = DateTime.Now.AddSeconds(0.5);
+                StartTests.Pump(() => DateTime.Now > settled);
+                Assert.True(boxes.Count == 1, string.Join(" | ", boxes.Concat(threadExceptions.Select(e => e.Message))));
+                Assert.Equal(documents, dockPanel.DocumentsCount);
+                Assert.DoesNotContain(dockPanel.Documents.OfType<DockContent>(), d => d.Name == "UI_SVC_2080_BRADALOR" && !d.IsDisposed);
+                StartTests.CloseMain(main);
+            }
+        }
+
+        /// <summary>
+        /// Balances for a vendor invoice (UI_SVC_8131, as the invoice screen UI_SVC_8140 opens it): with no
+        /// balance on the server the query warns, and Ok with no row ticked warns before asking and sends
+        /// nothing, so the caller's flag stays "0" and the window stays open. The screen binds its balance
+        /// classes (tip 26519) as it is built; the stand-in answers the tip service with the table that
+        /// service was last sent, so the test sends it one with the tip's columns first.
+        /// </summary>
+        [Fact]
+        public void InvoiceBalancesOkWithNothingTickedWarnsAndSendsNothing()
+        {
+            DataObject("DO_SVCB830C", "ID", "VBLNCLASSNAME", "NBlnAmt", "NInvcAmt", "NImpAmt", "NItemAmt", "nAmt");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            DataTable classes = new DataTable("Table");
+            classes.Columns.Add("nblnclass", typeof(decimal));
+            classes.Columns.Add("vblnclassname", typeof(string));
+            classes.Columns.Add("vblnclass", typeof(string));
+            classes.Rows.Add(1m, "Parts", "P");
+            DataSet tips = new DataSet();
+            tips.Tables.Add(classes);
+            using (Tip.SysTipSourceClient client = QUADEDOR.Proxy.ProxyInstance.SysTipSvc())
+            {
+                DataSet result;
+                decimal code;
+                client.IMP_ExcelAuto("UI_SVC_8131", "26519", tips, new Tip.LoginKey(), out result, out code);
+            }
+            using (QUADEDOR.SVC04.UI_SVC_8131 screen = new QUADEDOR.SVC04.UI_SVC_8131(new Invoice.VendorInvoice { VMakeMode = "0" }, 1m))
+            {
+                MethodInfo query = screen.GetType().GetMethod("DoQuery", BindingFlags.NonPublic | BindingFlags.Instance);
+                List<string> queryBoxes = StartTests.CloseMessageBoxes(() => Assert.True((bool)query.Invoke(screen, null)));
+                Assert.Single(queryBoxes);
+
+                MethodInfo toolClick = typeof(SOLRIFEN.UI.TemplateForms.DGMF).GetMethod("tscBase_ToolStripButtonClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                List<string> okBoxes = StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { 92 }));
+                Assert.Single(okBoxes);
+                Assert.Equal("0", screen.cancelFlag);
+                Assert.False(screen.IsDisposed);
+                Assert.True(threadExceptions.Count == 0, string.Join(" | ", threadExceptions.Select(e => e.Message)));
+            }
+        }
+
+        private DockContent Open(MainForm main, string folder, string name)
+        {
+            TreeView tree = StartTests.MenuTree(main);
+            TreeNode node = tree.Nodes.Cast<TreeNode>().Single(n => n.Text == folder).Nodes.Cast<TreeNode>().Single(n => n.Name == name);
+            DockPanel dockPanel = StartTests.DockPanelOf(main);
+            List<string> boxes = StartTests.CloseMessageBoxes(() => StartTests.DoubleClick(main, node), null);
+            DockContent screen = null;
+            StartTests.Pump(() => (screen = dockPanel.Documents.OfType<DockContent>().FirstOrDefault(d => d.Name == name && !d.IsDisposed)) != null);
+            Assert.True(screen != null, name + " did not open: " + string.Join(" | ", boxes.Concat(threadExceptions.Select(e => e.Message))));
+            DateTime settled = DateTime.Now.AddSeconds(0.5);
+            StartTests.Pump(() => DateTime.Now > settled);
+            return screen;
+        }
+
+        private void DataObject(string code, params string[] columns)
+        {
+            PublicClass.Serialize(Path.Combine(dir, "StandardDataObject", code),
+                columns.Select(c => new ColumnInfoDC { VATTRIBUTECODE = c, VCOLUMNNAME = c, VISDISPLAY = "1", VISEDIT = "1", NColumnWidth = 20 }).ToList());
+        }
+
+        private static IEnumerable<Control> Controls(Control parent)
+        {
+            foreach (Control child in parent.Controls)
+            {
+                yield return child;
+                foreach (Control grandChild in Controls(child))
+                    yield return grandChild;
+            }
+        }
+    }
+}
