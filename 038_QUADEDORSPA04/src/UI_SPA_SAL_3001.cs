@@ -228,11 +228,11 @@ namespace QUADEDOR.SPA04
             if (personRelatingOrgDc.VChoiceFlag == true && personRelatingOrgDc.VSubSaleFlag == "1")
             {
                 this.disdlr = personRelatingOrgDc.NOrgID;
-                this.UserIdentity.Identity = IdentityName.Delaer;
+                this.UserIdentity.Identity = IdentityName.经销商;
             }
             else if (personRelatingOrgDc.VChoiceFlag == true)
             {
-                this.UserIdentity.Identity = IdentityName.Admin;
+                this.UserIdentity.Identity = IdentityName.Administrator;
             }
             else
             {
@@ -289,7 +289,7 @@ namespace QUADEDOR.SPA04
                 }
             }
 
-            if ((UserIdentity.Identity == IdentityName.Admin || UserIdentity.Identity == IdentityName.Delaer))
+            if ((UserIdentity.Identity == IdentityName.Administrator || UserIdentity.Identity == IdentityName.经销商))
             {
                 string v_Element_property = GlobalClassTDS.GetDictItemAttribute("SPAPROGRAMCONFIG", "UI_SPA_SAL_3001_01", loginKey.CompanyId);
 
@@ -369,7 +369,7 @@ namespace QUADEDOR.SPA04
                         string dataObjectName = "DO_GetSpaD_Dealer";
                         // Admins and dealers both get the dealer data object, and guests get
                         // DO_GetSpaD.
-                        if (UserIdentity.Identity == IdentityName.Admin)
+                        if (UserIdentity.Identity == IdentityName.Administrator)
                         {
                             dataObjectName = "DO_GetSpaD_Dealer";
                         }

@@ -288,7 +288,7 @@ namespace QUADEDOR.SPA04
                         columnsName.Add("VLIMITFLAG");
                         // The bool conversion turns these flag columns into check boxes. Which
                         // columns are converted depends on the identity set in Page_Load.
-                        if (UserIdentity.Identity != IdentityName.Dealer)//不是服务站将销售限制转换
+                        if (UserIdentity.Identity != IdentityName.经销商)//不是服务站将销售限制转换
                         {
                             columnsName.Add("VSALUSE");
                         }
@@ -303,7 +303,7 @@ namespace QUADEDOR.SPA04
                         string methodName = "DO_GetSpaD";
                         // The grid layout depends on the user's identity, so Page_Load must set
                         // UserIdentity.Identity before the first search.
-                        if (UserIdentity.Identity == IdentityName.Dealer)
+                        if (UserIdentity.Identity == IdentityName.经销商)
                         {
                             methodName = "DO_GetSpaD_Dealer";
                         }
@@ -473,7 +473,7 @@ namespace QUADEDOR.SPA04
             if (GlobalClassTDS.GetDictItemAttribute("SPAPROGRAMCONFIG", "UI_SPA_SAL_3000_06", loginKey.CompanyId) == "0") {  if (this.dgvSpaList.Columns.Contains("VSALUSE")) { this.dgvSpaList.Columns["VSALUSE"].Visible = false; } }//销售限制隐藏
 
             //加盟经销商和特许服务店隐藏此两列
-            if (UserIdentity.Identity == IdentityName.Distribution || UserIdentity.Identity == IdentityName.Dealer)
+            if (UserIdentity.Identity == IdentityName.分销商 || UserIdentity.Identity == IdentityName.经销商)
             {
                 if (GlobalClassTDS.GetDictItemAttribute("SPAPROGRAMCONFIG", "UI_SPA_SAL_3001_01", loginKey.CompanyId) == "1")//默认供应商隐藏
                 {
@@ -745,16 +745,16 @@ namespace QUADEDOR.SPA04
                 if (temp.VSubSaleFlag == "1") //1销售
                 {
                     disdlr = temp.NOrgID;
-                    UserIdentity.Identity = IdentityName.Distribution;
+                    UserIdentity.Identity = IdentityName.分销商;
                 }
                 else
                 {
-                    UserIdentity.Identity = IdentityName.Dealer;
+                    UserIdentity.Identity = IdentityName.经销商;
                 }
             }
             else
             {
-                UserIdentity.Identity = IdentityName.SupplyParts;
+                UserIdentity.Identity = IdentityName.备件销售组织;
             }
 
             // The order-line grid is bound to the caller's list before CalItemSequence reads NItem

@@ -1652,7 +1652,7 @@ namespace QUADEDOR.SPA04
                     dgvSpaList.Columns["VVDRNAME"].Visible = false;
                 }
             }
-            if (UserIdentity.Identity == IdentityName.SERVICER || UserIdentity.Identity == IdentityName.TRAFFIC)
+            if (UserIdentity.Identity == IdentityName.服务组织 || UserIdentity.Identity == IdentityName.运输商)
             {
                 if (SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetDictItemAttribute("SPAPROGRAMCONFIG", "UI_SPA_SAL_3001_01", loginKey.CompanyId) == "0")
                 {

@@ -824,17 +824,17 @@ namespace QUADEDOR.SPA04
                 {
 
                     disdlr = prod.NOrgID;
-                    UserIdentity.Identity = SOLRIFEN.UI.TemplateForms.IdentityName.VdrIdentity;
+                    UserIdentity.Identity = QUADEDOR.Common.TemplateForms.IdentityName.供应商;
                 }
                 else
                 {
-                    UserIdentity.Identity = SOLRIFEN.UI.TemplateForms.IdentityName.AgeIdentity;
+                    UserIdentity.Identity = QUADEDOR.Common.TemplateForms.IdentityName.经销商;
                 }
 
             }
             else
             {
-                UserIdentity.Identity = SOLRIFEN.UI.TemplateForms.IdentityName.HqIdentity;
+                UserIdentity.Identity = QUADEDOR.Common.TemplateForms.IdentityName.总部;
             }
             this.btnRetrieve.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(btnRetrieve_ButtonClick);
             this.btnConfirm.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(btnConfirm_ButtonClick);

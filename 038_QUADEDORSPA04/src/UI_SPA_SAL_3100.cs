@@ -112,11 +112,11 @@ namespace QUADEDOR.SPA04
                 //判断是否是下级招待所
                 if (person_dc.VSubSaleFlag == "1")
                 {
-                    UserIdentity.Identity = SOLRIFEN.UI.TemplateForms.IdentityName.SalesTaskUsers; //身份13
+                    UserIdentity.Identity = QUADEDOR.Common.TemplateForms.IdentityName.分销商; //身份13
                 }
                 else
                 {
-                    UserIdentity.Identity = SOLRIFEN.UI.TemplateForms.IdentityName.SalesTaskDealer;//身份8
+                    UserIdentity.Identity = QUADEDOR.Common.TemplateForms.IdentityName.经销商;//身份8
                 }
                 //默认查询字段
                 dealerFlag = "2";
@@ -710,7 +710,7 @@ namespace QUADEDOR.SPA04
 
 
             //对登录权限处理，对Indentity的处理
-            if (UserIdentity.Identity == SOLRIFEN.UI.TemplateForms.IdentityName.SalesTaskUsers)
+            if (UserIdentity.Identity == QUADEDOR.Common.TemplateForms.IdentityName.分销商)
             {
                 this.qsDisDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 string[] qsDisDealerValue = new string[3];
@@ -720,7 +720,7 @@ namespace QUADEDOR.SPA04
                 this.qsDisDealer.ControlValue = qsDisDealerValue;
                 this.qs_fwz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             }
-            else if (UserIdentity.Identity == SOLRIFEN.UI.TemplateForms.IdentityName.SalesTaskDealer)
+            else if (UserIdentity.Identity == QUADEDOR.Common.TemplateForms.IdentityName.经销商)
             {
                 this.qsDisDealer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                 string[] qsDisDealerValue = new string[3];

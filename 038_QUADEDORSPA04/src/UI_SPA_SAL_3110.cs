@@ -177,14 +177,14 @@ namespace QUADEDOR.SPA04
             if (dc.VChoiceFlag)
             {
                 if (dc.VSubSaleFlag == "1")
-                    UserIdentity.Identity = IdentityName.FXS;
+                    UserIdentity.Identity = IdentityName.分销商;
                 else
-                    UserIdentity.Identity = IdentityName.DL;
+                    UserIdentity.Identity = IdentityName.经销商;
             }
 
             // A distributor cannot pick another distributor. The field is locked to the user's own
             // organisation as id, name and code, in that order.
-            if (UserIdentity.Identity == IdentityName.FXS)
+            if (UserIdentity.Identity == IdentityName.分销商)
             {
                 this.qs_DISDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 this.qs_DISDLR.ControlValue = new string[3] { dc.NOrgID.ToString(), dc.VOrgName, dc.VOrgCode };

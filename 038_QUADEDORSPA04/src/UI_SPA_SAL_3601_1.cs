@@ -1773,7 +1773,7 @@ namespace QUADEDOR.SPA04
                 }
             }
 
-            if ((UserIdentity.Identity == IdentityName.DLR || UserIdentity.Identity == IdentityName.VDR))
+            if ((UserIdentity.Identity == IdentityName.经销商 || UserIdentity.Identity == IdentityName.供应商))
             {
                 if (SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetDictItemAttribute("SPAPROGRAMCONFIG", "UI_SPA_SAL_3001_01", this.loginKey.CompanyId) == "0")
                 {//开放主机厂销售订单的删除功能

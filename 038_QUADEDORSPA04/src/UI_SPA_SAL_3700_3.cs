@@ -1492,7 +1492,7 @@ namespace QUADEDOR.SPA04
             }
             // This check runs after the first one, so for these identities its result is the one
             // that sticks.
-            if (UserIdentity.Identity == IdentityName.ServiceStation || UserIdentity.Identity == IdentityName.AfterSaleAdmin)
+            if (UserIdentity.Identity == IdentityName.服务组织 || UserIdentity.Identity == IdentityName.AfterSaleAdmin)
             {
                 var dicValue2 = GlobalClassTDS.GetDictItemAttribute("SPAPROGRAMCONFIG", "UI_SPA_SAL_3001_01", loginKey.CompanyId);
                 if (dicValue2 == "0")

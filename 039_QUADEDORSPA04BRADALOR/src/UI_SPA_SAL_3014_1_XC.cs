@@ -134,13 +134,13 @@ namespace QUADEDOR.SPA04.BRADALOR
                 if (para.VSubSaleFlag == "1")
                 {
                     disdlr = para.NOrgID;
-                    UserIdentity.Identity = IdentityName.SubSalerIdentity;//登录操作员为分销商
+                    UserIdentity.Identity = IdentityName.分销商;//登录操作员为分销商
                 }
                 else
-                    UserIdentity.Identity = IdentityName.SalerIdentity;//登录操作员为经销商
+                    UserIdentity.Identity = IdentityName.经销商;//登录操作员为经销商
             }
             else
-                UserIdentity.Identity = IdentityName.FreeMan;
+                UserIdentity.Identity = IdentityName.未知;
 
              
             this.dgvBrowse.SetDataSource("DO_UI_SPA_SAL_3014_1_XC_L");
@@ -500,7 +500,7 @@ namespace QUADEDOR.SPA04.BRADALOR
                         columnNames.Add("VCHOOSE");
 
                         string do_qry_se="";
-                        if (UserIdentity.Identity == IdentityName.SalerIdentity)
+                        if (UserIdentity.Identity == IdentityName.经销商)
                         {
                             do_qry_se = "DO_UI_SPA_SAL_3014_1_XC_L";
                         }

@@ -173,7 +173,7 @@ namespace QUADEDOR.SPA04.BRADALOR
                     string vbilltype = cobBilltype.ControlValueString;
                     // Vendor and odd identities are limited to their own organisation code; for
                     // every other identity the dealer filter stays empty.
-                    if (UserIdentity.Identity == IdentityName.vdr || UserIdentity.Identity == IdentityName.odd)
+                    if (UserIdentity.Identity == IdentityName.供应商 || UserIdentity.Identity == IdentityName.odd)
                     {
                         dlrs = person_B10.VOrgCode;
                     }
@@ -236,7 +236,7 @@ namespace QUADEDOR.SPA04.BRADALOR
                 {
                     this.qs_fwz.BindingSource("20807", new string[] { loginKey.LanguageCode, loginKey.CompanyId.ToString() }, "NDLRId", "VDLRName", "VDLR");
                 }
-                if (UserIdentity.Identity == IdentityName.vdr)
+                if (UserIdentity.Identity == IdentityName.供应商)
                 {
                     qs_fwz.EditMode = ControlEditMode.Disable;
                 }

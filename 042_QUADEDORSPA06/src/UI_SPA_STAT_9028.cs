@@ -127,7 +127,7 @@ namespace QUADEDOR.SPA06
             if (rPersonRel.VChoiceFlag && rPersonRel.VOrgType == "B10" && rPersonRel.VSubSaleFlag == "0")
             {
                 // Marks the session identity as a dealer, which is a side effect beyond this form.
-                UserIdentity.Identity = IdentityName.DLR;
+                UserIdentity.Identity = IdentityName.经销商;
                 dDlrID = rPersonRel.NOrgID;
                 strDlrCode = rPersonRel.VOrgCode;
                 strDlrName = rPersonRel.VOrgName;

@@ -615,7 +615,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             // sets the global identity as a side effect.
             if (psorg.VChoiceFlag && psorg.VSubSaleFlag == "1")
             {
-                UserIdentity.Identity = IdentityName.DIS;
+                UserIdentity.Identity = IdentityName.分销商;
                 dDealID = psorg.NOrgID;
                 strDealCode = psorg.VOrgCode;
                 strDealName = psorg.VOrgName;

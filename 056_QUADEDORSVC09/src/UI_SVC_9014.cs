@@ -348,7 +348,7 @@ namespace QUADEDOR.SVC09
                         }
                         else
                         {
-                            UserIdentity.Identity = IdentityName.Dlr;
+                            UserIdentity.Identity = IdentityName.经销商;
                         }
                     }
                     catch (Exception ex)

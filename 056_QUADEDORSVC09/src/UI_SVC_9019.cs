@@ -156,7 +156,7 @@ namespace QUADEDOR.SVC09
                             }
                             else
                             {
-                                UserIdentity.Identity = IdentityName.HQ;
+                                UserIdentity.Identity = IdentityName.总部;
                             }
                         }
                         catch (Exception ex)

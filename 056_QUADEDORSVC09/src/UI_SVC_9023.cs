@@ -685,9 +685,9 @@ namespace QUADEDOR.SVC09
                     try
                     {
                         if (client.IsPersonBelongToSaleOffice(GetLoginKey<QUADEDOR.Proxy.SystemSvcProxy.LoginKey>()))
-                            UserIdentity.Identity = SOLRIFEN.UI.TemplateForms.IdentityName.SalOrganization;
+                            UserIdentity.Identity = QUADEDOR.Common.TemplateForms.IdentityName.整车销售组织;
                         else
-                            UserIdentity.Identity = SOLRIFEN.UI.TemplateForms.IdentityName.None;
+                            UserIdentity.Identity = QUADEDOR.Common.TemplateForms.IdentityName.未知;
 
                     }
                     catch (Exception ex)
@@ -702,13 +702,13 @@ namespace QUADEDOR.SVC09
             }
             else
             {
-                UserIdentity.Identity = SOLRIFEN.UI.TemplateForms.IdentityName.OrgWithBusinessData;
+                UserIdentity.Identity = QUADEDOR.Common.TemplateForms.IdentityName.OrgWithBusinessData;
             }
 
             // Sale-office and business-data users may pick any child organisation under their sale
             // office.
-            if (UserIdentity.Identity == SOLRIFEN.UI.TemplateForms.IdentityName.SalOrganization
-                || UserIdentity.Identity == SOLRIFEN.UI.TemplateForms.IdentityName.OrgWithBusinessData)
+            if (UserIdentity.Identity == QUADEDOR.Common.TemplateForms.IdentityName.整车销售组织
+                || UserIdentity.Identity == QUADEDOR.Common.TemplateForms.IdentityName.OrgWithBusinessData)
             {
                 QUADEDOR.Proxy.CommonServiceProxy.BusinessInstitutionDC saloffice = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetSaleOfficeByPerson(RunTimeInformation.Userid);
                 string[] values = { loginkey.LanguageCode, saloffice.ID.ToString() };

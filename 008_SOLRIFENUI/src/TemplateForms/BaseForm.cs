@@ -74,6 +74,11 @@ namespace SOLRIFEN.UI.TemplateForms
         protected string transGroup;
 
         /// <summary>
+        /// 当前用户的身份：窗体按登录人的组织设定，据此决定查询条件
+        /// </summary>
+        protected QUADEDOR.Common.TemplateForms.UserIdentityStruct UserIdentity;
+
+        /// <summary>
         /// 检索区域的控件容器及焦点范围
         /// </summary>
         protected Contriner RetrieveContainer;

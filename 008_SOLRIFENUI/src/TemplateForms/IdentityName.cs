@@ -21,6 +21,23 @@ namespace QUADEDOR.Common.TemplateForms
         分销商,
         区域,
         公司身份,
-        总部
+        总部,
+        // identities that screens set and read and that none of the members above means
+        SaleOffice,
+        BaseBranch,
+        BaseProvinceBranch,
+        ZeroOrg,
+        SecOrg,
+        Administrator,
+        SuperUser,
+        Guest,
+        AfterSaleAdmin,
+        Supervisor,
+        odd,
+        REP,
+        Ctm,
+        SysPersonerDefault,
+        VisitorsToGroup,
+        OrgWithBusinessData
     }
 }
