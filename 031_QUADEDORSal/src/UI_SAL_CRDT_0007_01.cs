@@ -51,9 +51,9 @@ namespace QUADEDOR.Sal
             qsNOPERATOR.BindingSource(
                 "100509",
                 new string[] { loginkey.CompanyId.ToString(), loginkey.LanguageCode },
-                QUADEDOR.Proxy.CreditSVCProxy.UDOPERATOR.DataCol.id.ToString(),
-                QUADEDOR.Proxy.CreditSVCProxy.UDOPERATOR.DataCol.vtext.ToString(),
-                QUADEDOR.Proxy.CreditSVCProxy.UDOPERATOR.DataCol.vcode.ToString());
+                "id" /* UDOPERATOR.DataCol.id */,
+                "vtext" /* UDOPERATOR.DataCol.vtext */,
+                "vcode" /* UDOPERATOR.DataCol.vcode */);
 
         }
 
@@ -114,7 +114,7 @@ namespace QUADEDOR.Sal
                     //查詢資料
                     dc_CreditAcctPersons = proxy.GetCreditAcctPersonList(qsNACCTIDS.ControlValueDecimal, loginkey);
                     //刷新表格
-                    dgvSTSPBrowse.SetDataSource(QUADEDOR.Proxy.CreditSVCProxy.CreditAcctPerson.DataCol.DO_CreditAcctPerson.ToString(), dc_CreditAcctPersons);
+                    dgvSTSPBrowse.SetDataSource("DO_CreditAcctPerson" /* CreditAcctPerson.DataCol.DO_CreditAcctPerson */, dc_CreditAcctPersons);
                 }
                 catch (Exception exp)
                 {
@@ -201,7 +201,7 @@ namespace QUADEDOR.Sal
         private void UI_SAL_05_007_Load(object sender, EventArgs e)
         {
             // Binds an empty list on load so the grid has its columns before the first query.
-            dgvSTSPBrowse.SetDataSource(QUADEDOR.Proxy.CreditSVCProxy.CreditAcctPerson.DataCol.DO_CreditAcctPerson.ToString(), new BindingList<QUADEDOR.Proxy.CreditSVCProxy.CreditAcctPerson>());
+            dgvSTSPBrowse.SetDataSource("DO_CreditAcctPerson" /* CreditAcctPerson.DataCol.DO_CreditAcctPerson */, new BindingList<QUADEDOR.Proxy.CreditSVCProxy.CreditAcctPerson>());
         }
 
         private bool btnRetrieveSTSP_ButtonClick(object sender, EventArgs e)

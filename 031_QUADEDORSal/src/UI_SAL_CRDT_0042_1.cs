@@ -87,11 +87,11 @@ namespace QUADEDOR.Sal
                 // The checks run in order and the last match wins, so customer group 15 overrides
                 // the RALBERIO layout even when both apply.
                 decimal lResource = 115464;
-                if (g_ci.CustGroupFlag == CustGroup.CustGroup_RALBERIO)
+                if (RunTimeInformation.CustGroupFlag.ToString() == "CustGroup_RALBERIO")
                 {
                     lResource = 21446475;
                 }
-                if (g_ci.CustomerGroupID == 15)
+                if (RunTimeInformation.CustomerGroupID == 15)
                 {
                     lResource = 21698575;
                 }
@@ -161,8 +161,8 @@ namespace QUADEDOR.Sal
                 parameters2[4] = vAcctType;
                 parameters2[5] = vUnitFlag;
                 parameters2[6] = nCustomer.ToString();
-                parameters2[7] = g_ci.Language;
-                parameters2[8] = g_ci.CompanyId.ToString();
+                parameters2[7] = RunTimeInformation.Language;
+                parameters2[8] = RunTimeInformation.CompanyId.ToString();
                 parameters2[9] = nOrgID.ToString();
                 parameters2[10] = vIsOrNot; 
 
@@ -177,8 +177,8 @@ namespace QUADEDOR.Sal
                 parameters2[4] = vAcctType;
                 parameters2[5] = vUnitFlag;
                 parameters2[6] = nCustomer.ToString();
-                parameters2[7] = g_ci.Language;
-                parameters2[8] = g_ci.CompanyId.ToString();
+                parameters2[7] = RunTimeInformation.Language;
+                parameters2[8] = RunTimeInformation.CompanyId.ToString();
                 parameters2[9] = nOrgID.ToString();
                 parameters2[10] = vIsOrNot; 
             }
@@ -190,8 +190,8 @@ namespace QUADEDOR.Sal
                 parameters2[0] = vBegin;
                 parameters2[1] = vEnd;
                 parameters2[2] = nCustomer.ToString();
-                parameters2[3] = g_ci.Language;
-                parameters2[4] = g_ci.CompanyId.ToString();
+                parameters2[3] = RunTimeInformation.Language;
+                parameters2[4] = RunTimeInformation.CompanyId.ToString();
                 parameters2[5] = nOrgID.ToString();
                 parameters2[6] = vAcctClass;
             }

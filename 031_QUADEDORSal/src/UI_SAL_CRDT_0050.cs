@@ -1,4 +1,7 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
+using SOLRIFEN.UI.UserControls.Grid.Expression;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
@@ -330,7 +333,7 @@ namespace QUADEDOR.Sal
                     string[] aryLink = new string[] { "vorgDesc", "vdealerText" };
                     string[] aryColumns = new string[] { "orgDesc", "dealer" };
                     string[] hiddenSum = new string[] { "nbalance", "nimpamt", "nnotImp", "namtSum", "namt" };
-                    this.dgvMaintain.SetDataSource("DO_SalDiscount", ds.Tables[0], hiddenSum, aryHidden, aryLink, aryColumns, true);
+                    this.dgvMaintain.SetDataSource("DO_SalDiscount", ds.Tables[0], new List<CellExpCompute>(CellExpCommon.Create(hiddenSum, CellExpCommon.eExpression.Sum)), aryHidden.Select((col, i) => new ExpGroupColumn(col, aryLink[i], aryColumns[i])).ToList(), true);
                     // SetFormat must run after SetDataSource, because it turns columns that
                     // already exist into expression cells and styles the rows that are now loaded.
                     this.SetFormat();

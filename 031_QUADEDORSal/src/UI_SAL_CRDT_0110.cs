@@ -378,12 +378,12 @@ namespace QUADEDOR.Sal
         {
             languageCode = RunTimeInformation.Language;
             //驗證該User是否有A10-權限
-            QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC result = GlobalClassTDS.GetPersonRelatingOrg((object)RunTimeInformation.Userid, Convert.ToString("A10"));
+            QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC result = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, Convert.ToString("A10"));
 
             if (result.VChoiceFlag)
             {
                 //取得使用者銷貨組織
-                QUADEDOR.Proxy.CommonServiceProxy.BusinessInstitutionDC saleOrg = GlobalClassTDS.GetSaleOfficeByPerson((object)RunTimeInformation.Userid);
+                QUADEDOR.Proxy.CommonServiceProxy.BusinessInstitutionDC saleOrg = GlobalClassTDS.GetSaleOfficeByPerson(RunTimeInformation.Userid);
                 // saleOfficeID is only written on this branch, so it keeps any earlier value when
                 // the flag is off.
                 saleOfficeID = saleOrg.ID;
@@ -639,7 +639,9 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             // 顯示3個內部按鈕
-            CommonButtons = new ToolButton[3] { ToolButton.AnchorButtonCombo, ToolButton.ResetDefaultDisplay, ToolButton.Close };
+            // ToolButton.AnchorButtonCombo and ToolButton.ResetDefaultDisplay have no member (buttons of the query form
+            // itself that this framework's QueryForm does not have): left out
+            CommonButtons = new ToolButton[] { ToolButton.Close };
 
             //新增2組自定義按鈕（多個按鈕用,號隔開）：
             SelfDefineButtons = new string[2][]{
@@ -667,21 +669,9 @@ namespace QUADEDOR.Sal
             switch (toolIndex)
             {
                 //內部按鈕
-                case (int)ToolButton.AnchorButtonCombo:
-                    {
-                        base.ToolStripItemClick(toolIndex);
-                        break;
-                    }
-                case (int)ToolButton.ResetDefaultDisplay:
-                    {
-                        base.ToolStripItemClick(toolIndex);
-                        break;
-                    }
-                case (int)ToolButton.DisplayToChart:
-                    {
-                        base.ToolStripItemClick(toolIndex);
-                        break;
-                    }
+                // ToolButton.AnchorButtonCombo, ToolButton.ResetDefaultDisplay and ToolButton.DisplayToChart have no
+                // member (the first two listed above are left out, the third the screen does not list): their cases,
+                // which only handed on to the base, are left out
                 case (int)ToolButton.Close:
                     {
                         this.Close();

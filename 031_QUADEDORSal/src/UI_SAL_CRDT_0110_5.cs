@@ -9,6 +9,7 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Common.TDS.Global;
+using QUADEDOR.Mda.BLL.DAS2;
 using Dundas.Charting.WinControl;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
@@ -493,7 +494,8 @@ namespace QUADEDOR.Sal
         {
             // The second row of self-defined buttons switches the chart style for all series at
             // once; the first row holds only the query button.
-            this.CommonButtons = new ToolButton[] { ToolButton.BlankInEachRow, ToolButton.Availability, ToolButton.Close };
+            // ToolButton.BlankInEachRow and ToolButton.Availability have no member (buttons of the query form itself that this framework's QueryForm does not have): left out
+            this.CommonButtons = new ToolButton[] { ToolButton.Close };
             //自定义两行两列，分别是查询刷新和切换3D和图形样式
             this.SelfDefineButtons = new string[][] { new string[] { DMSConstant.QUERY }, new string[] { DMSConstant.GRAPHSTYLE, DMSConstant.SWITCH3D, DMSConstant.LINE, DMSConstant.SPLINE, DMSConstant.STEPLINE } };
         }
@@ -507,9 +509,7 @@ namespace QUADEDOR.Sal
             this.AcceptText();
             switch ((ToolButton)toolIndex)
             {
-                case ToolButton.CrossDetail:
-                    base.ToolStripItemClick(toolIndex);
-                    break;
+                // ToolButton.CrossDetail has no member and the screen lists no such button: its case is left out
                 case ToolButton.Cancel:
                     base.ToolStripItemClick(toolIndex);
                     break;

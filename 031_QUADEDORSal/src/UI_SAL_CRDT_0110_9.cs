@@ -378,9 +378,9 @@ namespace QUADEDOR.Sal
 
                 this.ChartAreaDefault.Area3DStyle.Enable3D = false;
 
-                ((AxisLabels)this.ChartAreaDefault.AxisX).LabelStyle.Interval = 1d;
-                ((AxisLabels)this.ChartAreaDefault.AxisX).LabelStyle.IntervalType = Dundas.Charting.WinControl.DateTimeIntervalType.Days;
-                ((AxisLabels)this.ChartAreaDefault.AxisX).LabelStyle.Format = "dd";
+                this.ChartAreaDefault.AxisX.LabelStyle.Interval = 1d;
+                this.ChartAreaDefault.AxisX.LabelStyle.IntervalType = Dundas.Charting.WinControl.DateTimeIntervalType.Days;
+                this.ChartAreaDefault.AxisX.LabelStyle.Format = "dd";
 
                 this.TitleDefault.Text = reportResource.VSaledCompute;
 
@@ -438,9 +438,7 @@ namespace QUADEDOR.Sal
                 case (int)ToolButton.Add:           //新增
                     base.ToolStripItemClick(toolIndex);
                     break;
-                case (int)ToolButton.PrintSetup:      //打印
-                    base.ToolStripItemClick(toolIndex);
-                    break;
+                // ToolButton.PrintSetup (打印) has no member and the screen lists no such button: its case is left out
                 case (int)ToolButton.Close:          //退出
                     this.Close();
                     break;

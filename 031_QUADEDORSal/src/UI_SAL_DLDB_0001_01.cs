@@ -130,7 +130,7 @@ namespace QUADEDOR.Sal
             string[] searchCondition = new string[] {
                 this._DealerIndent.ID.ToString(),
                 sSaleType,
-                RunTimeInformation.LoginInfo.Language
+                RunTimeInformation.Language
             };
 
             this.dgvMaintain.TransGroup = this._DealerIndent.VTransGroup;

@@ -203,7 +203,7 @@ namespace QUADEDOR.Sal
                 {
                     // The saved rows are matched to grid rows by the key columns NDealerID, VYM
                     // and VSaleType. If no grid row is updated, the save reports failure.
-                    if (this.SetValueToGrid<VehicleSaleTypeSaleAmtDC>(dcsPass, "NDealerID", "VYM", "VSaleType") > 0)
+                    if (this.SetValueToGrid<BindingList<VehicleSaleTypeSaleAmtDC>>(dcsPass, "NDealerID", "VYM", "VSaleType") > 0)
                     {
                         flag = true;
                     }

@@ -13,6 +13,7 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SysTipSourceSvc;
 using SOLRIFEN.UI.Interfaces;
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 namespace QUADEDOR.Sal
 {
     public partial class UI_SAL_FIN_0001 : SOLRIFEN.UI.TemplateForms.MTMF
@@ -655,7 +656,7 @@ namespace QUADEDOR.Sal
                 {
                     // The service returns the new ID and timestamp by ref. The header is then read
                     // back so the grid shows the values the server stored.
-                    isSuccess = proxy.SaveStockInvoiceC(ref decID, ref dtimeStamp, currentHead, loginKey);
+                    isSuccess = proxy.SaveStockInvoiceC(out decID, out dtimeStamp, currentHead, loginKey);
                     
                     currentHead.ID = decID;
                     currentHead.DTstamp = dtimeStamp;

@@ -252,7 +252,7 @@ namespace QUADEDOR.Sal
                     // This is set before binding.
                     dgvMaintain.TransGroup = "SAL11";
                     System.ComponentModel.BindingList<SettlementBillVDC> prductList =
-                        client.FindManySettlementBillVListSoldalix(vendorID, vSetNo, vBegin, vEnd, nSalesType, this.loginKey);
+                        client.FindManySettlementBillVListZhang(vendorID, vSetNo, vBegin, vEnd, nSalesType, this.loginKey);
 
                     System.ComponentModel.BindingList<SettlementBillVDC> list = new System.ComponentModel.BindingList<SettlementBillVDC>();
                     // With no lines, the empty list is bound without any summary rows.

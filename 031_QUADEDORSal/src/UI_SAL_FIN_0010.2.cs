@@ -60,8 +60,8 @@ namespace QUADEDOR.Sal
             GlobalClass.GetParameter("CURRENTY");
             GlobalClass.GetParameter("CURRENTM");
             // The default date filter is the current working-calendar period.
-            DateTime dbt = GlobalClassNORLAVEX.GetWorkingCalendarBeginDate();
-            DateTime det = GlobalClassNORLAVEX.GetWorkingCalendarEndDate();
+            DateTime dbt = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetWorkingCalendarBeginDate();
+            DateTime det = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetWorkingCalendarEndDate();
             dinvoicedate1.ControlValue = dbt;
             dinvoicedate2.ControlValue = det;
             dgvMaster.DoubleClick += new EventHandler(dgvMaster_DoubleClick);
@@ -215,7 +215,7 @@ namespace QUADEDOR.Sal
 
                 comb_Vinvoicecategory.BindingSource("8860", new string[] { loginKey.LanguageCode, loginKey.CompanyId.ToString() }, "VITEMNAME", "VITEMCODE", false);
             
-            ds = SOLRIFEN.UI.Common.NORLAVEX.Global.GlobalClassNORLAVEX.GetMultiDataSource(sysTipParaDCList);
+            ds = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetMultiDataSource(sysTipParaDCList);
         }
 
         #endregion

@@ -423,7 +423,7 @@ namespace QUADEDOR.Sal
                 UI_SAL_FIN_0010_1 madel = new UI_SAL_FIN_0010_1(m);
                 if (madel.ShowDialog() == DialogResult.OK)
                 {
-                    BindingList<QUADEDOR.Proxy.SalInvoiceSVCProxy.SaleInvoiceDDC> invoiceList = madel.InvoiceDetail;
+                    BindingList<QUADEDOR.Proxy.SalInvoiceSVCProxy.SaleInvoiceDDC> invoiceList = new BindingList<QUADEDOR.Proxy.SalInvoiceSVCProxy.SaleInvoiceDDC> { madel.InvoiceDetail }; // the dialog hands back the one chosen line
                     //保存到主表
                     QUADEDOR.Proxy.SalInvoiceSVCProxy.SaleInvoicecDC invoiceC = madel.InvoiceC;
                     // The dialog returns a new master record, which is added to the grid as a new

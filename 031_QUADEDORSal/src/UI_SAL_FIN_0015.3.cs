@@ -583,7 +583,7 @@ namespace QUADEDOR.Sal
                 UI_SAL_FIN_0010_1 uiDif = new UI_SAL_FIN_0010_1(cDC);              
                 if (uiDif.ShowDialog() == DialogResult.OK)
                 {
-                    BindingList<SaleInvoiceDDC> Det = uiDif.InvoiceDetail;
+                    BindingList<SaleInvoiceDDC> Det = new BindingList<SaleInvoiceDDC> { uiDif.InvoiceDetail }; // the dialog hands back the one chosen line
 
                     cDC = uiDif.InvoiceC;                    
                     AddRowToGridView<SaleInvoicecDC>(cDC, ContainerState.Modify, dgvMaster, MasterKey, 0);

@@ -1067,11 +1067,8 @@ namespace QUADEDOR.Sal
 
             switch (itemIndex)
             {
-                case (int)GlobalStaticObj.MenuComand.Reset:
-                    {
-                        DO_RESET();
-                        break;
-                    }
+                // GlobalStaticObj.MenuComand.Reset has no member and the screen lists no such button: its case
+                // (DO_RESET) is left out
             }
             return true;
         }

@@ -49,7 +49,8 @@ namespace QUADEDOR.Sal
             dgvSTDPBrowse.SetDataSource("DO_PricingRequest", new BindingList<QUADEDOR.Proxy.SALIxtaRelSVCProxy.PricingRequest>());  // 设置显示列表
             // Deletion asks for its own confirmation in DoDelete, so the template's built-in
             // prompt is turned off.
-            this.BShowDeleteAsk(false);
+            // this.BShowDeleteAsk(false): the framework's STMM has no such switch, and its prompt is never
+            // reached here (ToolStripItemClick handles Delete without calling the base); left out
         }
 
         private void InitControls()
@@ -707,14 +708,14 @@ namespace QUADEDOR.Sal
 
                     qsNOPTIONPACKAGE.ReloadLabel();
 
-                    qsNPROPERTY.ClearControlValue();
+                    qsNPROPERTY.Clear();
                     qsNPROPERTY.Enabled         = false;
                     qsNPROPERTY.MustFill        = false;
 
                     qsNPROPERTY.ReloadLabel();
 
 
-                    qsNPROPERTYVALUE.ClearControlValue();
+                    qsNPROPERTYVALUE.Clear();
                     qsNPROPERTYVALUE.Enabled    = false;
                     qsNPROPERTYVALUE.MustFill   = false;
 
@@ -722,7 +723,7 @@ namespace QUADEDOR.Sal
                     break;
 
                 case "20":      // 配置
-                    qsNOPTIONPACKAGE.ClearControlValue();
+                    qsNOPTIONPACKAGE.Clear();
                     qsNOPTIONPACKAGE.Enabled    = false;
                     qsNOPTIONPACKAGE.MustFill   = false;
 
@@ -738,21 +739,21 @@ namespace QUADEDOR.Sal
                     break;
 
                 default:
-                    qsNOPTIONPACKAGE.ClearControlValue();
+                    qsNOPTIONPACKAGE.Clear();
                     qsNOPTIONPACKAGE.Enabled    = false;
                     qsNOPTIONPACKAGE.MustFill   = false;
 
                     qsNOPTIONPACKAGE.ReloadLabel();
 
 
-                    qsNPROPERTY.ClearControlValue();
+                    qsNPROPERTY.Clear();
                     qsNPROPERTY.Enabled         = false;
                     qsNPROPERTY.MustFill        = false;
 
                     qsNPROPERTY.ReloadLabel();
 
 
-                    qsNPROPERTYVALUE.ClearControlValue();
+                    qsNPROPERTYVALUE.Clear();
                     qsNPROPERTYVALUE.Enabled    = false;
                     qsNPROPERTYVALUE.MustFill   = false;
 

@@ -284,7 +284,7 @@ namespace QUADEDOR.Sal
                             decimal.TryParse(ndealerid.ControlValue.ToString(), out nDealerId);
                             if (nDealerId > 0)
                             {
-                                ds = client.ReturnSysTipInfo(tiploginKey, 409, nDealerId.ToString(), loginKey.LanguageCode);
+                                ds = client.ReturnSysTipInfo(tiploginKey, 409, new string[] { nDealerId.ToString(), loginKey.LanguageCode });
                                 nbranchid.BindingSource(ds.Tables[0], "id", "VBranchName", "vbranch");
                             }
                             break;
@@ -312,11 +312,11 @@ namespace QUADEDOR.Sal
                                 branchForDeal.VBrandDesc = "";
                                 if (personorgdcforsale != null)
                                 {
-                                    ds = client.ReturnSysTipInfo(tiploginKey, 25233, personorgdcforsale.NOrgID.ToString(), loginKey.CompanyId.ToString(), loginKey.LanguageCode, loginKey.OperatorId.ToString());
+                                    ds = client.ReturnSysTipInfo(tiploginKey, 25233, new string[] { personorgdcforsale.NOrgID.ToString(), loginKey.CompanyId.ToString(), loginKey.LanguageCode, loginKey.OperatorId.ToString() });
                                 }
                                 else
                                 {
-                                    ds = client.ReturnSysTipInfo(tiploginKey, 25233, cob_VSaleOffice.ControlValue.ToString(), loginKey.CompanyId.ToString(), loginKey.LanguageCode, loginKey.OperatorId.ToString());
+                                    ds = client.ReturnSysTipInfo(tiploginKey, 25233, new string[] { cob_VSaleOffice.ControlValue.ToString(), loginKey.CompanyId.ToString(), loginKey.LanguageCode, loginKey.OperatorId.ToString() });
                                 }
                                 ndealerid.BindingSource(ds.Tables[0], "ndealerid", "VDealerShortName", "VDealerCode");
                                 // Re-enabled because an earlier call with a fixed dealer may have
@@ -340,11 +340,11 @@ namespace QUADEDOR.Sal
                             if (cob_VSaleOffice.ControlValueString != "" && vordertype.ControlValueString != "")
                             {
                                 ds = client.ReturnSysTipInfo(tiploginKey,
-                                    GetCreaitTipID(),
+                                    GetCreaitTipID(), new string[] {
                                     vordertype.ControlValue.ToString(),
                                     cob_VSaleOffice.ControlValue.ToString(),
                                     vsalearea.ControlValue.ToString(),
-                                    loginKey.CompanyId.ToString(), loginKey.LanguageCode);
+                                    loginKey.CompanyId.ToString(), loginKey.LanguageCode });
 
                                 vcreditacct.BindingSource(ds.Tables[0], "VCreditAcctName", "vcreditacct");
                             }
@@ -357,7 +357,7 @@ namespace QUADEDOR.Sal
                             decimal.TryParse(ndealerid.ControlValue.ToString(), out nDealerId);
                             if (nDealerId > 0)
                             {
-                                ds = client.ReturnSysTipInfo(tiploginKey, 5911, nDealerId.ToString(), RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString());
+                                ds = client.ReturnSysTipInfo(tiploginKey, 5911, new string[] { nDealerId.ToString(), RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString() });
                                 vcurtype.BindingSource(ds.Tables[0], "vcurdesc", "vcurmark");
                             }
                             break;
@@ -387,7 +387,7 @@ namespace QUADEDOR.Sal
                                     {
                                         try
                                         {
-                                            ds = client.ReturnSysTipInfo(tiploginKey, 23900, RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString());
+                                            ds = client.ReturnSysTipInfo(tiploginKey, 23900, new string[] { RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString() });
                                             vpickuptype.BindingSource(ds.Tables[0], "vitemdesc", "vitemcode", "");
                                         }
                                         catch (System.Exception ex)
@@ -436,11 +436,11 @@ namespace QUADEDOR.Sal
                             if (nDealerId > 0 && vsalearea.ControlValue.ToString() != "")
                             {
 
-                                ds = client.ReturnSysTipInfo(tiploginKey, 5909, nDealerId.ToString(), RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString(), vsalearea.ControlValue.ToString()
-                                  );
+                                ds = client.ReturnSysTipInfo(tiploginKey, 5909, new string[] { nDealerId.ToString(), RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString(), vsalearea.ControlValue.ToString()
+                                   });
                                 vpricestrategy.BindingSource(ds.Tables[0], "vpricestrategydesc", "vpricestrategy");
 
-                                ds = client.ReturnSysTipInfo(tiploginKey, 24282, nDealerId.ToString(), RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString(), vsalearea.ControlValue.ToString());
+                                ds = client.ReturnSysTipInfo(tiploginKey, 24282, new string[] { nDealerId.ToString(), RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString(), vsalearea.ControlValue.ToString() });
                                 cob_VPickPriceStrategy.BindingSource(ds.Tables[0], "vPickPriceStrategyDesc", "vPickPriceStrategy");
 
                             }

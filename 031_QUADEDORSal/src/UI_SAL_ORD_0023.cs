@@ -144,8 +144,9 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {           
          
+            // ToolButton.RetrieveDetail has no member (a button of the template form itself that this framework's MTMF
+            // does not have, and the screen does not handle it): left out
             this.CommonButtons = new ToolButton[]{ ToolButton.Refresh, 
-                ToolButton.RetrieveDetail, 
                 ToolButton.Maintain, 
                 ToolButton.Delete, 
                 ToolButton.Close
@@ -171,7 +172,7 @@ namespace QUADEDOR.Sal
             }
             switch (itemIndex)
             {
-                case (int)ToolButton.SelfDefine1:  //资源列表
+                case 91: // ToolButton.SelfDefine1: the first self-defined button (ResourceList)  //资源列表
                     // Each of these grid actions needs a current master row and returns false
                     // without one.
                     if (this.dgvMaster.CurrentRow == null) return false;
@@ -181,7 +182,7 @@ namespace QUADEDOR.Sal
                     ui21.ShowDialog(this);
 
                     break;
-                case (int)ToolButton.SelfDefine2:  //单据拆分合并往来
+                case 92: // ToolButton.SelfDefine2: the second self-defined button (RelatingBill)  //单据拆分合并往来
 
                     if (this.dgvMaster.CurrentRow == null) return false;
                     UI_SAL_ORD_0007 ui7 = new UI_SAL_ORD_0007(Convert.ToDecimal(this.dgvMaster.CurrentRow.Cells["iD"].Value),
@@ -190,11 +191,11 @@ namespace QUADEDOR.Sal
                         Convert.ToDecimal(this.dgvMaster.CurrentRow.Cells["nRelatingBill"].Value));
                     ui7.ShowDialog(this);
                     break;
-                case (int)ToolButton.SelfDefine4:  //形成通知单在用
+                case 94: // ToolButton.SelfDefine4: a fourth self-defined button, which the screen does not list  //形成通知单在用
                     if (this.dgvMaster.CurrentRow == null) return false;
                     CreateReq();
                     break;
-                case (int)ToolButton.SelfDefine3://往来需求
+                case 93: // ToolButton.SelfDefine3: the third self-defined button (RelatingReq) //往来需求
                     if (this.dgvMaster.CurrentRow == null) return false;
                     RelatingReq(Convert.ToDecimal(this.dgvMaster.CurrentRow.Cells[this.MasterKey].Value));
                     break;

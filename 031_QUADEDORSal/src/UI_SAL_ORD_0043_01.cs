@@ -81,7 +81,7 @@ namespace QUADEDOR.Sal
 
             //自定义按钮：格式：新增按钮标识 + 按钮的显示文字
             this.SelfDefineButtons = new string[][] {
-                new string[]{"Confirm", SOLRIFEN.UI.Global.LabelText.GetButtonName("Confirm")}, new string[] { "Pagination" } };
+                new string[]{"Confirm", SOLRIFEN.UI.Global.LabelText.GetToolButtonText("Confirm")}, new string[] { "Pagination" } };
         }
 
         //重载按钮响应函数

@@ -76,8 +76,8 @@ namespace QUADEDOR.Sal
             this.CommonButtons = new ToolButton[] {
                                                         ToolButton.CheckAll,
                                                         ToolButton.UncheckAll,
-                                                        ToolButton.Close,
-                                                        this.CurrentCellToolButton
+                                                        ToolButton.Close
+                                                        // this.CurrentCellToolButton: no such member on the framework's DGMF, left out
                                                     };
 
             this.SelfDefineButtons = new string[][]{ 

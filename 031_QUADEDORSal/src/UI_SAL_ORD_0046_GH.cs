@@ -301,7 +301,7 @@ namespace QUADEDOR.Sal
                         // The service returns the saved list through ref. Those rows are written
                         // back to the grid matched on ID.
                         client.SaveVehicleBalanceLimitGHList(ref VehicleBalanceLimitList, loginKey);
-                        base.SetValueToGrid<VehicleBalanceLimitGH>(VehicleBalanceLimitList, "ID");
+                        base.SetValueToGrid<BindingList<VehicleBalanceLimitGH>>(VehicleBalanceLimitList, "ID");
                     }
                     catch (Exception ex)
                     {

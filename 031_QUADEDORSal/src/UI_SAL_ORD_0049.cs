@@ -24,7 +24,7 @@ namespace QUADEDOR.Sal
     using QUADEDOR.Proxy.SalInvoiceSVCProxy;
     using QUADEDOR.Proxy.SystemSvcProxy;
     using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC;
-    using BusinessInstitutionDC = QUADEDOR.Proxy.CommonServiceProxy.BusinessInstitutionDC;
+    using BusinessInstitutionDC = QUADEDOR.Proxy.SystemSvcProxy.BusinessInstitutionDC;
     using GlobalClass = QUADEDOR.Global.GlobalClass;
     using LabelText = QUADEDOR.Global.LabelText;
 
@@ -866,7 +866,7 @@ namespace QUADEDOR.Sal
             }
             // Printing is refused while the master row is being edited or added, so the saved
             // print count is not mixed with unsaved edits.
-            if ((base.CurrentRowState == UserControls.ContainerState.EDIT) || (base.CurrentRowState == UserControls.ContainerState.ADDNEW))
+            if ((base.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Modify) || (base.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Add))
             {
                 MessageBoxHelper.MessageBoxWarning("2003");
                 flag = false;
@@ -1385,7 +1385,7 @@ namespace QUADEDOR.Sal
         {
             // Workflow actions are blocked while the master or detail rows have unsaved edits, so
             // the server never acts on a bill that differs from the screen.
-            if ((base.CurrentRowState == UserControls.ContainerState.EDIT) || (base.CurrentRowState == UserControls.ContainerState.ADDNEW) || (base.SlaveryRowState == UserControls.ContainerState.EDIT) || (base.SlaveryRowState == UserControls.ContainerState.ADDNEW))
+            if ((base.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Modify) || (base.CurrentRowState == SOLRIFEN.UI.UserControls.ContainerState.Add) || (base.SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.Modify) || (base.SlaveryRowState == SOLRIFEN.UI.UserControls.ContainerState.Add))
             {
                 MessageBoxHelper.MessageBoxWarning("9138");
                 base.workFlowBar.NeedContinue = false;

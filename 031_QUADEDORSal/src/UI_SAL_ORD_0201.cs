@@ -288,9 +288,9 @@ namespace QUADEDOR.Sal
                         }
                         // Ordering is by brand order, then sales type, then colour; the order of
                         // these three calls sets the sort precedence.
-                        this.dgvSTSPBrowse.OrderByAllColumnsAppend(dgvSTSPBrowse.Columns["VBRANDORDER"]);
-                        this.dgvSTSPBrowse.OrderByAllColumnsAppend(dgvSTSPBrowse.Columns["VSALTYPE"]);
-                        this.dgvSTSPBrowse.OrderByAllColumnsAppend(dgvSTSPBrowse.Columns["VCOLOR"]);
+                        this.dgvSTSPBrowse.InnerGrid.OrderByAllColumnsAppend(dgvSTSPBrowse.Columns["VBRANDORDER"]);
+                        this.dgvSTSPBrowse.InnerGrid.OrderByAllColumnsAppend(dgvSTSPBrowse.Columns["VSALTYPE"]);
+                        this.dgvSTSPBrowse.InnerGrid.OrderByAllColumnsAppend(dgvSTSPBrowse.Columns["VCOLOR"]);
                         this.AfterRetrieveSelectFirst();
                         // The first row is also taken as the selection so the dialogs opened from
                         // the toolbar have a warehouse and product before any cell is clicked.

@@ -134,7 +134,7 @@ namespace QUADEDOR.Sal
                 WaitingHelper.Show();
                 try
                 {
-                    BindingList<PlanWHAcctDC> xxx = client.GetPlanWHAcctListByDravozo(planWHAcctInDC);
+                    BindingList<PlanWHAcctDC> xxx = client.GetPlanWHAcctListByGuange(planWHAcctInDC);
                     // The grid is bound twice; the first SetDataSource and SetGridView set up the
                     // columns before the data, sort, group and merge settings are applied.
                     dgvSTSPBrowse.SetDataSource(DoCodeGrid);

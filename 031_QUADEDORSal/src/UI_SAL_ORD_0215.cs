@@ -11,7 +11,7 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.Common.TDS;
 using QUADEDOR.Proxy.ProductMasterDataSVC;
-using ProductInfoDC = QUADEDOR.Proxy.ProductMasterDataSVC.ProductInfoDC;
+using ProductInfoDC = QUADEDOR.Proxy.ProductInfoDC;
 
 namespace QUADEDOR.Sal
 {

@@ -68,9 +68,10 @@ namespace QUADEDOR.Sal
             dataObjectName = "DO_PRC_SAL_STAT_INOUTSTOCK608List";
             IsUserAssignControls = true;
             ShowConditionControl(30573);//出入库统计
-            SetSpcTopDownDistance();
+            // SetSpcTopDownDistance(): the framework's QueryForm takes the distance and already grows the
+            // query area to the laid-out condition rows, so the call without one is left out
             HideRetrieveRegionAfterClickQuery = true;
-            this.Text = LabelText.GetFormLayoutControlText(this.UniqueID);
+            this.Text = LabelText.GetFormLayoutControlText("UI_SAL_ORD_6021" /* UniqueID */);
             // vMonth must hold at least six characters in yyyyMM form, e.g. "202403" gives the
             // title suffix "(202403)"; a shorter string throws here in the constructor.
             this.Text = this.Text + "(" + vMonth.Substring(0, 4) + vMonth.Substring(4, 2) + ")";

@@ -254,10 +254,10 @@ namespace QUADEDOR.Sal
             // working-calendar period from the server instead of the calendar month.
             if (RunTimeInformation.CustGroupFlag.ToString() == "东南亚")
             {
-                dtcusbegin.ControlValue = GlobalClassNORLAVEX.GetWorkingCalendarBeginDate();
-                dtcusend.ControlValue = GlobalClassNORLAVEX.GetWorkingCalendarEndDate();
-                dtvehbegin.ControlValue = GlobalClassNORLAVEX.GetWorkingCalendarBeginDate();
-                dtvehend.ControlValue = GlobalClassNORLAVEX.GetWorkingCalendarEndDate();
+                dtcusbegin.ControlValue = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetWorkingCalendarBeginDate();
+                dtcusend.ControlValue = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetWorkingCalendarEndDate();
+                dtvehbegin.ControlValue = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetWorkingCalendarBeginDate();
+                dtvehend.ControlValue = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetWorkingCalendarEndDate();
                 qsPdtSeries.Clear();
             }
             else
@@ -313,7 +313,7 @@ namespace QUADEDOR.Sal
                 }
                 vFileName = dgvTop1.CurrentRow.Cells["hezname"].Value.ToString();
             }
-            var tfi = new dmsInfoSVC.NorlavexFileInfo();
+            var tfi = new dmsInfoSVC.TdsFileInfo() /* NorlavexFileInfo */;
             string fileDirPath = string.Empty;
             using (dmsInfoSVC.CustomerAndVehicleInfoSVCClient svc = ProxyInstance.GetCustomerAndVehicleInfoSVCClient())
             {
@@ -519,7 +519,7 @@ namespace QUADEDOR.Sal
             decimal dealerCorp = 0;//返回值
             // dealerCorp is only an out value here and is not used. Only the bool deciding "汽车中心"
             // matters.
-            bool zCenter = GlobalClassNORLAVEX.IsOperatorRelatingSaleOffice(ref dealerCorp);
+            bool zCenter = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.IsOperatorRelatingSaleOffice(out dealerCorp);
             #region 汽车中心的判断
             // The system client is opened only so that it gets closed in finally. The flag tests
             // themselves do not call it.
@@ -542,7 +542,7 @@ namespace QUADEDOR.Sal
                     {
                         authFlag = "2";//公司
                     }
-                    else if(GlobalClassNORLAVEX.IsOperatorLocalCompany())
+                    else if(SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.IsOperatorLocalCompany())
                     {
                         authFlag = "1";//公司
                     }
@@ -625,23 +625,23 @@ namespace QUADEDOR.Sal
                 {
                     // "B00" and "B10" are organization kinds passed to GetPersonRelatingOrg. If
                     // the lookup returns null, the following NOrgID read throws.
-                    personOrgDealer = GlobalClassNORLAVEX.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
+                    personOrgDealer = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
                     qsdealer.Enabled = false;
                     qsdealer.ControlValue = new string[] { (personOrgDealer.NOrgID).ToString(), personOrgDealer.VOrgName, personOrgDealer.VOrgCode };
                 }
                 else
                 {
-                    personOrgDealer = GlobalClassNORLAVEX.GetPersonRelatingOrg(RunTimeInformation.Userid, "B10");
+                    personOrgDealer = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B10");
                     qsdealer.Enabled = false;
                     qsdealer.ControlValue = new string[] { (personOrgDealer.NOrgID).ToString(), personOrgDealer.VOrgName, personOrgDealer.VOrgCode };
                 }
             }
             else if (RunTimeInformation.BusinessOrganization.ToString() == "厂家")
             {
-                personOrgDealer = GlobalClassNORLAVEX.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
+                personOrgDealer = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
                 //判断是否是销售公司的人
                 decimal dealerCorp = 0;//返回值
-                bool zCenter = GlobalClassNORLAVEX.IsOperatorRelatingSaleOffice(ref dealerCorp);
+                bool zCenter = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.IsOperatorRelatingSaleOffice(out dealerCorp);
                 if (zCenter)
                 {
                     qs_NRegion.BindingSource("vtext", "ID", "nparentinstid", "5744", new string[] { RunTimeInformation .Language,cob_NSaleOffice.ControlValueDecimal .ToString ()},"Vinstcode" );                   
@@ -714,12 +714,12 @@ namespace QUADEDOR.Sal
             cbcustomercoder.BindingSource("5902", parameters, "VCUSTOMERCODE", "VCustomerName", true);
             qsdealer.UserAfterDoubleClick+=new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(qsdealer_UserAfterDoubleClick);
 
-            data1 = GlobalClassNORLAVEX.GetMultiDictionaryItem("CUSTOMERTYPE", "CUSTOMERTYPE1",
+            data1 = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetMultiDictionaryItem("CUSTOMERTYPE", "CUSTOMERTYPE1",
                                                       "ATTFACTOR",
                                                       "CORPROP", "DUTY", "EDUCATIVE", "HABBY",
                                                       "MARRIAGE", "MEDIA", "OCCUPATION", "BUYCARUSE",
                                                       "VOCATION", "PAYTYPE", "BANKTYPE", "STATION", "RELATION", "CSCALE", "SEX", "VLINKMANCLASS");
-            dataDictionaryItemDCList = GlobalClassNORLAVEX.GetMultiLevelDictionaryItemList("CUSTOMERTYPE", "01");
+            dataDictionaryItemDCList = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetMultiLevelDictionaryItemList("CUSTOMERTYPE", "01");
             cbcustomerclass = ((ComboBoxControl)(GetCommonEditor("CUSTOMERCLASS")));
             cbseller = ((ComboBoxControl)(GetCommonEditor("VSELLER")));
             tbvin = ((TextBoxControl)(GetCommonEditor("VIN")));
@@ -780,10 +780,10 @@ namespace QUADEDOR.Sal
             #region 东南亚时跳过查询界面显示查询
             if (RunTimeInformation.CustGroupFlag.ToString() == "东南亚")
             {
-                dtcusbegin.ControlValue = GlobalClassNORLAVEX.GetWorkingCalendarBeginDate();
-                dtcusend.ControlValue = GlobalClassNORLAVEX.GetWorkingCalendarEndDate();
-                dtvehbegin.ControlValue = GlobalClassNORLAVEX.GetWorkingCalendarBeginDate();
-                dtvehend.ControlValue = GlobalClassNORLAVEX.GetWorkingCalendarEndDate();
+                dtcusbegin.ControlValue = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetWorkingCalendarBeginDate();
+                dtcusend.ControlValue = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetWorkingCalendarEndDate();
+                dtvehbegin.ControlValue = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetWorkingCalendarBeginDate();
+                dtvehend.ControlValue = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetWorkingCalendarEndDate();
 
                 // The 东南亚 group shows only the top grid. The download buttons start disabled and
                 // are enabled only when vehicle mode is chosen again.
@@ -986,7 +986,7 @@ namespace QUADEDOR.Sal
                 {
                 decimal dealerCorp = 0;
                 decimal.TryParse(dgvTop.Rows[e.RowIndex].Cells["NDealerID"].Value.ToString(), out dealerCorp);
-                var dlg = new UI_SAL_MDA_0301(Convert.ToDecimal(dgvDown.Rows[e.RowIndex].Cells["ID"].Value), "0");
+                var dlg = new QUADEDOR.Mda.UI_SAL_MDA_0301(Convert.ToDecimal(dgvDown.Rows[e.RowIndex].Cells["ID"].Value), "0");
                 dlg.dealerid = dealerCorp;//传经销商ID
                 dlg.dataDictionaryItemDCList = dataDictionaryItemDCList;
                 dlg.data = data1;
@@ -1027,7 +1027,7 @@ namespace QUADEDOR.Sal
             {
                 decimal dealerCorp = 0;
                 decimal.TryParse(dgvTop1.Rows[e.RowIndex].Cells["NDealerID"].Value.ToString(), out dealerCorp);
-                var dlg = new UI_SAL_MDA_0301(Convert.ToDecimal(dgvDown1.Rows[e.RowIndex].Cells["ID"].Value), "0");
+                var dlg = new QUADEDOR.Mda.UI_SAL_MDA_0301(Convert.ToDecimal(dgvDown1.Rows[e.RowIndex].Cells["ID"].Value), "0");
                 dlg.dealerid = dealerCorp;//传经销商ID
                 dlg.dataDictionaryItemDCList = dataDictionaryItemDCList;
                 dlg.data = data1;
@@ -1048,7 +1048,7 @@ namespace QUADEDOR.Sal
             {
                 decimal dealerCorp = 0;
                 decimal.TryParse(dgvTop.Rows[e.RowIndex].Cells["NDealerID"].Value.ToString(),out dealerCorp);
-                UI_SAL_MDA_0301 dlg = new UI_SAL_MDA_0301(Convert.ToDecimal(dgvTop.Rows[e.RowIndex].Cells["ID"].Value), "0");
+                QUADEDOR.Mda.UI_SAL_MDA_0301 dlg = new QUADEDOR.Mda.UI_SAL_MDA_0301(Convert.ToDecimal(dgvTop.Rows[e.RowIndex].Cells["ID"].Value), "0");
                 dlg.data = data1;
                 dlg.dealerid = dealerCorp;//传经销商ID
                 dlg.dealercode = qsdealer.CodeValue.ToString();
@@ -1084,7 +1084,7 @@ namespace QUADEDOR.Sal
             {
                 decimal dealerCorp = 0;
                 decimal.TryParse(dgvTop1.Rows[e.RowIndex].Cells["NDealerID"].Value.ToString(), out dealerCorp);
-                UI_SAL_MDA_0301 dlg = new UI_SAL_MDA_0301(Convert.ToDecimal(dgvTop1.Rows[e.RowIndex].Cells["ID"].Value), "0");
+                QUADEDOR.Mda.UI_SAL_MDA_0301 dlg = new QUADEDOR.Mda.UI_SAL_MDA_0301(Convert.ToDecimal(dgvTop1.Rows[e.RowIndex].Cells["ID"].Value), "0");
                 dlg.data = data1;
                 dlg.dealerid = dealerCorp;//传经销商ID
                 dlg.dealercode = qsdealer.CodeValue.ToString();

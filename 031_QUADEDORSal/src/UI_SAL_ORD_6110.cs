@@ -343,7 +343,7 @@ namespace QUADEDOR.Sal
                     decimal.TryParse(row.Cells["NDEALERID"].Value.ToString(), out nDealerID);
                     if (nDealerID == 0) return;
 
-                    UI_SAL_100_0010_00 frmDealer = new UI_SAL_100_0010_00(nDealerID);
+                    QUADEDOR.Mda.UI_SAL_100_0010_00 frmDealer = new QUADEDOR.Mda.UI_SAL_100_0010_00(nDealerID);
                     PopUpForm(frmDealer);
 
                     break;

@@ -197,10 +197,10 @@ namespace QUADEDOR.Sal
             switch (itemIndex)
             {
                 // 重置
-                case (int)DefaultToolBarItemClick.Reset:
+                case 91: // DefaultToolBarItemClick.Reset: the first self-defined button, "Reset"
                     DO_RESET();
                     break;
-                case (int)DefaultToolBarItemClick.Printtransportsingle:
+                case 93: // DefaultToolBarItemClick.Printtransportsingle: the third self-defined button, "Printtransportsingle"
                     // A settlement bill is printed only for a real row; the appended total row is
                     // skipped.
                     if (!dgvTop.IsTotalSumRow(dgvTop.CurrentRow))
@@ -396,7 +396,7 @@ namespace QUADEDOR.Sal
                     // A zero or unparsable dealer ID opens nothing.
                     if (nDealerID != 0)
                     {
-                        UI_SAL_100_0010_00 ui_SAL_100_0010_00 = new UI_SAL_100_0010_00(nDealerID);
+                        QUADEDOR.Mda.UI_SAL_100_0010_00 ui_SAL_100_0010_00 = new QUADEDOR.Mda.UI_SAL_100_0010_00(nDealerID);
                         PopUpForm(ui_SAL_100_0010_00);
                     }
                     break;
@@ -519,7 +519,7 @@ namespace QUADEDOR.Sal
             {
                 try
                 {
-                    printFrom.UserPaperKind = SOLRIFEN.UI.Common.TDS.Global.UserPaperSize.A4;
+                    printFrom.UserPaperKind = SOLRIFEN.UI.Common.UserPaperSize.A4;
                     printFrom.Print();
                     result = true;
                 }

@@ -528,7 +528,7 @@ namespace QUADEDOR.Sal
                     decimal.TryParse(dr.Cells["NDEALERID"].Value.ToString(), out id);
                     if (id != 0)
                     {
-                        UI_SAL_100_0010_00 salOrd = new UI_SAL_100_0010_00(id);
+                        QUADEDOR.Mda.UI_SAL_100_0010_00 salOrd = new QUADEDOR.Mda.UI_SAL_100_0010_00(id);
                         PopUpForm(salOrd);
                     }
                     break;

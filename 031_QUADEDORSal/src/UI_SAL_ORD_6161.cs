@@ -160,7 +160,7 @@ namespace QUADEDOR.Sal
         {           
             this.cobVehicleAttr.BindingSource("505",
                                            new string[] { RunTimeInformation.Language,                                                          
-                                                          qsCompany.GetControlValueDecimal().ToString(),"VEHICLEATTR"}, "vItemDesc", "vitemcode", true);
+                                                          qsCompany.ControlValueDecimal.ToString(),"VEHICLEATTR"}, "vItemDesc", "vitemcode", true);
             // After every rebind the attribute falls back to code "0", so a change of company
             // resets any earlier choice.
             cobVehicleAttr.ControlValue = "0";
@@ -173,7 +173,7 @@ namespace QUADEDOR.Sal
         {
             this.qsProperty.BindingSource("5993",
                                            new string[] { RunTimeInformation.Language,                                               
-                                                          qsCompany.GetControlValueDecimal().ToString() }, 
+                                                          qsCompany.ControlValueDecimal.ToString() }, 
                                                           "NPropertyRightWHID", "VPropertyRightWHDesc", "VPropertyRightWH");
                 
 
@@ -191,8 +191,8 @@ namespace QUADEDOR.Sal
         {
             base.SetParameters2();
             this.parameters2 = new string[4];
-            this.parameters2[0] = qsCompany.GetControlValueDecimal().ToString();
-            this.parameters2[1] =  qsProperty.GetControlValueDecimal().ToString();
+            this.parameters2[0] = qsCompany.ControlValueDecimal.ToString();
+            this.parameters2[1] =  qsProperty.ControlValueDecimal.ToString();
             this.parameters2[2] = cobVehicleAttr.GetControlValueString();
             this.parameters2[3] = RunTimeInformation.Language;
         }

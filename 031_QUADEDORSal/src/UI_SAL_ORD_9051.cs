@@ -738,7 +738,7 @@ namespace QUADEDOR.Sal
             {
                 try
                 {
-                    String[][] _QueryResult = client.GetQueryResultsFromTemplate(20754842, parama, paran, loginKey);
+                    System.Data.DataSet _QueryResult = client.GetQueryResultsFromTemplate(20754842, parama, paran, loginKey);
                 }
                 catch (Exception ex)
                 {
@@ -769,7 +769,7 @@ namespace QUADEDOR.Sal
             {
                 try
                 {
-                    String[][] _QueryResult = client.GetQueryResultsFromTemplate(20754842, parama, paran, loginKey);
+                    System.Data.DataSet _QueryResult = client.GetQueryResultsFromTemplate(20754842, parama, paran, loginKey);
                 }
                 catch (Exception ex)
                 {
@@ -817,7 +817,7 @@ namespace QUADEDOR.Sal
                         paran[0] = id;
                         try
                         {
-                            String[][] _QueryResult = client.GetQueryResultsFromTemplate(20754842, parama, paran, loginKey);
+                            System.Data.DataSet _QueryResult = client.GetQueryResultsFromTemplate(20754842, parama, paran, loginKey);
 
                         }
                         catch (Exception ex)
@@ -857,7 +857,7 @@ namespace QUADEDOR.Sal
                 try
                 {
 
-                    String[][] _QueryResult = client.GetQueryResultsFromTemplate(20754842, parama, paran, loginKey);
+                    System.Data.DataSet _QueryResult = client.GetQueryResultsFromTemplate(20754842, parama, paran, loginKey);
 
 
 

@@ -1,4 +1,7 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
+using SOLRIFEN.UI.UserControls.Grid.Expression;
 using System.Windows.Forms;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.Global;
@@ -16,7 +19,7 @@ using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Proxy.DealerSVCProxy;
 using QUADEDOR.Sal;
 using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC;
-using BusinessInstitutionDC = QUADEDOR.Proxy.CommonServiceProxy.BusinessInstitutionDC;
+using BusinessInstitutionDC = QUADEDOR.Proxy.SystemSvcProxy.BusinessInstitutionDC;
 using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 using WaitingHelper = SOLRIFEN.UI.Global.WaitingHelper;
 
@@ -175,7 +178,7 @@ namespace QUADEDOR.Sal
                     // summed.
                     String[] pkArr = { "ninst1", "ninst2", "vinstID" }; String[] dispArr = { "vEgent", "vBigArea", "vtext" }; String[] tatolArr = { "vSalOffice", "vinstcode", "orgDesc" }; String[] colArr = { "nqty" ,"nplanpayamt","nrationpay" };//汇总列
 
-                    dgvSTSPBrowse.SetDataSource("DOSALFREEPUBLIC", ds.Tables[0], colArr, pkArr, dispArr, tatolArr, true);
+                    dgvSTSPBrowse.SetDataSource("DOSALFREEPUBLIC", ds.Tables[0], new List<CellExpCompute>(CellExpCommon.Create(colArr, CellExpCommon.eExpression.Sum)), pkArr.Select((col, i) => new ExpGroupColumn(col, dispArr[i], tatolArr[i])).ToList(), true);
 
                     dgvSTSPBrowse.SetColumnFormatCurrency("nrationpay", "nplanpayamt");//金额格式
 

@@ -508,7 +508,7 @@ namespace QUADEDOR.Sal
                 try
                 {
                     BindingList<PriceStrategyDC> list = new BindingList<PriceStrategyDC>();
-                    list = client.DelStrategy(dc, loginkey);
+                    client.DelStrategy(dc, loginkey); // the service returns nothing (void)
                 }
                 catch (Exception err)
                 {

@@ -322,7 +322,10 @@ namespace QUADEDOR.Sal
         }
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] {ToolButton.Add,ToolButton.Save,ToolButton.Cancel,ToolButton.Delete,ToolButton.Refresh,ToolButton.FirstRecord,ToolButton.RefreshTimer};
+            // ToolButton.RefreshTimer: no member, and no case of the screen answers to it; the screen handles a CancelRow
+            // button (removing one detail row) that it lists under no other name, so the listed button is taken for that
+            // one: the framework's SubDelete (子功能权限-删除)
+            this.CommonButtons = new ToolButton[] {ToolButton.Add,ToolButton.Save,ToolButton.Cancel,ToolButton.Delete,ToolButton.Refresh,ToolButton.FirstRecord,ToolButton.SubDelete};
             // Self-defined buttons are added in this order, which is expected to map them to item
             // indexes 91 and 92 in ToolStripItemClick.
             this.SelfDefineButtons = new string[][] { new string[] { "AddProduct" }, new string[] { "vCostDetail" } };
@@ -398,7 +401,7 @@ namespace QUADEDOR.Sal
                     break;
                 // Removing a single row is allowed only in entry state. The row is deleted on the
                 // server right away with UpdStatus "del", and only a successful call returns true.
-                case ToolButton.CancelRow:
+                case ToolButton.SubDelete: // CancelRow
                     if (this.cobVFinishState.ControlValueString != "00")
                     {
                         return false;

@@ -37,7 +37,7 @@ namespace QUADEDOR.Sal
             SlaveryForeignKey = "NMainId";
             SlaveryKey = "Id";
             ChildGridDOCode = "PriceFileDDCNew";
-            transGroup = ModuleName.SAL01.ToString();
+            transGroup = "SAL01"; // ModuleName.SAL01
 
             ShowWorkFlowBar = true;
             //工作流
@@ -108,24 +108,24 @@ namespace QUADEDOR.Sal
             if (VFinishState == "00")
             {
                 EnabledAllToolSelfButton();
-                ChangeToolStripButtonEnabled(SelfDefineActionType.Submission.ToString(), true);
+                ChangeToolStripButtonEnabled("Submission" /* SelfDefineActionType.Submission */, true);
             }
             else if (VFinishState == "10")
             {
                 EnabledAllToolSelfButton();
-                ChangeToolStripButtonEnabled(SelfDefineActionType.UnSubmission.ToString(), true);
-                ChangeToolStripButtonEnabled(SelfDefineActionType.AuditARB.ToString(), true);
+                ChangeToolStripButtonEnabled("UnSubmission" /* SelfDefineActionType.UnSubmission */, true);
+                ChangeToolStripButtonEnabled("AuditARB" /* SelfDefineActionType.AuditARB */, true);
             }
             else if (VFinishState == "20")
             {
                 EnabledAllToolSelfButton();
-                ChangeToolStripButtonEnabled(SelfDefineActionType.AuditCancel.ToString(), true);
+                ChangeToolStripButtonEnabled("AuditCancel" /* SelfDefineActionType.AuditCancel */, true);
             }
             else if (VFinishState == "30")
             {
                 EnabledAllToolSelfButton();
-                ChangeToolStripButtonEnabled(SelfDefineActionType.Cancellation.ToString(), true);
-                ChangeToolStripButtonEnabled(SelfDefineActionType.Fulfill.ToString(), true);
+                ChangeToolStripButtonEnabled("Cancellation" /* SelfDefineActionType.Cancellation */, true);
+                ChangeToolStripButtonEnabled("Fulfill" /* SelfDefineActionType.Fulfill */, true);
 
             }
             else
@@ -255,13 +255,13 @@ namespace QUADEDOR.Sal
 
         private void EnabledAllToolSelfButton()
         {
-            ChangeToolStripButtonEnabled(SelfDefineActionType.Execute.ToString(), false);
-            ChangeToolStripButtonEnabled(SelfDefineActionType.Submission.ToString(), false);
-            ChangeToolStripButtonEnabled(SelfDefineActionType.UnSubmission.ToString(), false);
-            ChangeToolStripButtonEnabled(SelfDefineActionType.AuditARB.ToString(), false);
-            ChangeToolStripButtonEnabled(SelfDefineActionType.AuditCancel.ToString(), false);
-            ChangeToolStripButtonEnabled(SelfDefineActionType.Cancellation.ToString(), false);
-            ChangeToolStripButtonEnabled(SelfDefineActionType.Fulfill.ToString(), false);
+            ChangeToolStripButtonEnabled("Execute" /* SelfDefineActionType.Execute */, false);
+            ChangeToolStripButtonEnabled("Submission" /* SelfDefineActionType.Submission */, false);
+            ChangeToolStripButtonEnabled("UnSubmission" /* SelfDefineActionType.UnSubmission */, false);
+            ChangeToolStripButtonEnabled("AuditARB" /* SelfDefineActionType.AuditARB */, false);
+            ChangeToolStripButtonEnabled("AuditCancel" /* SelfDefineActionType.AuditCancel */, false);
+            ChangeToolStripButtonEnabled("Cancellation" /* SelfDefineActionType.Cancellation */, false);
+            ChangeToolStripButtonEnabled("Fulfill" /* SelfDefineActionType.Fulfill */, false);
         }
 
 

@@ -300,7 +300,7 @@ namespace QUADEDOR.Sal
                     return bflag;
                 case ToolButton.Delete:     //删除
                     return this.DeleteClick();
-                case ToolButton.UndoShelve: //子表删除
+                case ToolButton.SubDelete: //子表删除
                     // Detail rows can be removed only on the maintenance tab while the bill state
                     // is "00".
                     if ((tabControl1.SelectedIndex == 1) && ((string)cbc_BillState.ControlValue).ToString() == "00")

@@ -492,7 +492,8 @@ namespace QUADEDOR.Sal
             // left treating the detail as being edited.
             base.SlaveryRowState = SOLRIFEN.UI.UserControls.ContainerState.NotModify;
             base.Reset();
-            this.AfterRefresh();
+            // this.AfterRefresh(): a hook of the template form that this screen does not override and
+            // the framework's MTMF does not have; left out
         }
 
         private void SetColumnVINReadOnlyOrNot()

@@ -79,7 +79,7 @@ namespace QUADEDOR.Sal
         /// Read once, when the form instance is created; a login key replaced afterwards in UILogin
         /// is not seen by this form.
         /// </summary>
-        private QUADEDOR.Proxy.RequisitionSVC.LoginKey loginkey = UILogin.v_LoginKey;
+        private QUADEDOR.Proxy.RequisitionSVC.LoginKey loginkey = SOLRIFEN.UI.Global.GlobalClass.GetLoginKey<QUADEDOR.Proxy.RequisitionSVC.LoginKey>(); // UILogin.v_LoginKey
 
         /// <summary>
         /// These are plain public fields, not properties, so writes from outside raise no change

@@ -94,7 +94,7 @@ namespace QUADEDOR.SAL.BRADALOR
             // 
             // qsVehicleSaleType
             // 
-            this.qsVehicleSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DefaultEdit;
+            this.qsVehicleSaleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVehicleSaleType.Location = new System.Drawing.Point(484, 33);
             this.qsVehicleSaleType.Size = new System.Drawing.Size(272, 27);
             this.qsVehicleSaleType.SubordinateLength = 106;
@@ -108,7 +108,7 @@ namespace QUADEDOR.SAL.BRADALOR
             // 
             // txtInnerPDTCode
             // 
-            this.txtInnerPDTCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DefaultView;
+            this.txtInnerPDTCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtInnerPDTCode.Location = new System.Drawing.Point(3, 63);
             this.txtInnerPDTCode.TabStop = true;
             // 

@@ -468,7 +468,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 WaitingHelper.ShowByRule("10205");
                 using (OtherSVC_BRADALORClient client = ProxyInstance.GetOtherSVC_BRADALORClient())
                 {
-                    blsCashRebateApp = client.GetCashRebateAppList(GlobalClass.TruncDateTime(dtdappdateQ.ControlValueDateTime, DateTimeType.Minute),
+                    blsCashRebateApp = client.GetCashRebateAppList(GlobalClass.TruncDateTime(dtdappdateQ.ControlValueDateTime, DateTimeType.DayBegin),
                         GlobalClass.TruncDateTime(dtend.ControlValueDateTime, DateTimeType.DayEnd),
                         finshstate,
                         ndealid,

@@ -57,7 +57,7 @@ namespace QUADEDOR.SAL.BRADALOR
             cobVFINISHSTATE.BindingSource("CASHREBATEAPPSTATE");
             // The date range starts on the first day of the current month and ends today, for
             // example 2 to 17 of a month gives 1 to 17.
-            dtdappdateQ.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), DateTimeType.FirstMonth);
+            dtdappdateQ.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
             dtend.ControlValue = SOLRIFEN.UI.Global.GlobalClass.GetSysDate();
             this.Load += new EventHandler(UI_SAL_OTH_0032_BRADALOR_Load);
             //初始化组织名称
@@ -170,12 +170,12 @@ namespace QUADEDOR.SAL.BRADALOR
             SetCobVFINISHSTATEQ();
             // The attachment button is hidden at start, and switching tabs shows or hides the
             // self-defined attachment button and the workflow bar.
-            base.ChangeToolStripButtonVisible(SelfDefine + (int)ToolButton.Attachment, false);
+            base.ChangeToolStripButtonVisible("Attachment", false); // the self-defined Attachment button, by name as below
             //初始化组织机构（经销商还是办事处）
-            if (RunTimeInformation.BusinessOrganization == RunTimeInformation.PersonOcganization.Manufacturer)
+            if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Company)
             {
                 //销售总部
-                personorgList = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrgList(RunTimeInformation.ORGANIZATIONCODE_A10);
+                personorgList = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrgList("A10");
                 // An empty organisation list stops setup here, and every later step of the load,
                 // including the sales area filter, is skipped.
                 if (personorgList.Count > 0)
@@ -203,9 +203,9 @@ namespace QUADEDOR.SAL.BRADALOR
                     qsNOrgId.EditMode = ControlEditMode.NoEdit;
                 }
             }
-            if (RunTimeInformation.BusinessOrganization == RunTimeInformation.PersonOcganization.Dealer)
+            if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer)
             {
-                personorgList = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrgList(RunTimeInformation.ORGANIZATIONCODE_B10);
+                personorgList = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrgList("B10");
                 if (personorgList.Count > 0)
                 {
                     personorgdcforsale = personorgList[0];
@@ -298,7 +298,7 @@ namespace QUADEDOR.SAL.BRADALOR
             // Only manufacturer staff rebind the customer filter when the division changes, and
             // the customer and sales area are cleared first so no selection from the old division
             // stays behind.
-            if (RunTimeInformation.BusinessOrganization == RunTimeInformation.PersonOcganization.Manufacturer)
+            if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Company)
             {
                 qsNDealerIdQ.Clear();
                 cobSaleAreaQ.Clear();
@@ -513,7 +513,7 @@ namespace QUADEDOR.SAL.BRADALOR
                     // The start date is truncated to the first of its month and the end date to
                     // the last of its month, so whole months are always fetched, for example 17
                     // Mar to 5 Apr becomes 1 Mar to 30 Apr.
-                    beList = proxyOtherSVCClient.GetCashRebateAppList(QUADEDOR.Global.RunTimeInformation.serviceTimeStamp.TruncDateTime(dtdappdateQ.ControlValueDateTime, SOLRIFEN.UI.Global.DateTimeType.FirstMonth), QUADEDOR.Global.RunTimeInformation.serviceTimeStamp.TruncDateTime(dtend.ControlValueDateTime, SOLRIFEN.UI.Global.DateTimeType.LastMonth), vfinishstate, dlrid, billno, this.TransCode, cobNSaleOffice.ControlValueDecimal, loginKey);
+                    beList = proxyOtherSVCClient.GetCashRebateAppList(SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtdappdateQ.ControlValueDateTime, SOLRIFEN.UI.Global.DateTimeType.MonthBegin), SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtend.ControlValueDateTime, SOLRIFEN.UI.Global.DateTimeType.MonthEnd), vfinishstate, dlrid, billno, this.TransCode, cobNSaleOffice.ControlValueDecimal, loginKey);
                     this.dgvMaster.SetDataSource<QUADEDOR.Proxy.BRADALOR.OtherSVC_BRADALORProxy.CashRebateApp>("DO_CashRebateApp_4", beList);
                 }
             }

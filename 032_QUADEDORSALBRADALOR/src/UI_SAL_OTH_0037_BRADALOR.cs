@@ -485,7 +485,7 @@ namespace QUADEDOR.SAL.BRADALOR
                     // year and an end on the 15th becomes the last day of that month.
                     items = client.GetCashRebateAppList(GlobalClass.TruncDateTime(dtdappdateQ.ControlValueDateTime, DateTimeType.YearBegin), GlobalClass.TruncDateTime(dtend.ControlValueDateTime, DateTimeType.MonthEnd), vStatus, norg, VBillno, TransCode, nsaleoffice, loginKey);
 
-                    dgvMaster.SetDataSource<CashRebateApp>(this.MasterDOCode, items);
+                    dgvMaster.SetDataSource<CashRebateApp>(this.DoCodeMasterGrid, items);
                 }
                 WaitingHelper.Close();
             }

@@ -230,7 +230,7 @@ namespace QUADEDOR.SAL.BRADALOR
 
             //设置主表检索条件--单据日期
 
-            DateTime OneDayAgoFrom = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayAgoFrom);
+            DateTime OneDayAgoFrom = GlobalClass.TruncDateTime(GlobalClass.GetSysDate().AddDays(-1), DateTimeType.DayBegin); // DayAgoFrom: the beginning of the day before
             DateTime OneDayAgoTo = GlobalClass.GetSysDate();
             tdcDOperate.SetDefaultValue(OneDayAgoFrom, OneDayAgoTo);
 

@@ -108,7 +108,7 @@ namespace QUADEDOR.SAL.BRADALOR
             }
 
             cobVSaleAreaS.BindingSource("5728", new string[] { loginKey.CompanyId.ToString(), loginKey.LanguageCode }, "VTEXT", "VSALEAREA", true); 
-            dtPlanYMS.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), DateTimeType.DayNum);  //排产年月
+            dtPlanYMS.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), DateTimeType.MonthBegin);  //排产年月
             // The status filter offers only "20" and "30", the states this screen reviews.
             cobVFinishStateS.FilterControlValue = new string[] { "20", "30" };
             cobVFinishStateS.BindingSource("PLANORDSTATUS_XC", true);

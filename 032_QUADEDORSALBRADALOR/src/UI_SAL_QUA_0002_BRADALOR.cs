@@ -833,7 +833,7 @@ namespace QUADEDOR.SAL.BRADALOR
             // The default search range starts at the date truncated to its week and ends at the
             // current system date.
             var queryBeginDate =
-                GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Week);
+                GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin); // 008 DateTimeType has no week begin
             var queryEndDate =
                 GlobalClass.GetSysDate();
             tdcDateS.SetDefaultValue(queryBeginDate, queryEndDate);

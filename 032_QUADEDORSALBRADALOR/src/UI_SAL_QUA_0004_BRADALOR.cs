@@ -43,7 +43,7 @@ namespace QUADEDOR.SAL.BRADALOR
 
             ToolButton toolButton = (ToolButton)btnIndex;
 
-            if (toolButton == ToolButton.ButtonShare)
+            if (toolButton == ToolButton.Close) // ButtonShare: the button that ends the dialog
             {
                 // Closes the form with OK only if PrintReport ran during this session, otherwise
                 // Cancel, so the caller learns whether a print happened. Setting DialogResult on a

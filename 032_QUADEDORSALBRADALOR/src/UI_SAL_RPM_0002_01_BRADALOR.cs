@@ -29,7 +29,7 @@ namespace QUADEDOR.SAL.BRADALOR
             // The template form identifies grid rows by the "Id" column. Save relies on this same
             // Id being 0 for new rows.
             this.PrimaryKey = "Id";
-            this.FormSize = SOLRIFEN.UI.TemplateForms.BaseForm.FormMeasure.Relative;
+            this.FormSize = SOLRIFEN.UI.TemplateForms.BaseForm.FormMeasure.Other;
             this.Load += new EventHandler(this.UI_SAL_RPM_0002_01_BRADALOR_Load);
         }
 
@@ -131,7 +131,7 @@ namespace QUADEDOR.SAL.BRADALOR
                     dList = proxy.GetSALB561D2List(this._nMainID, this.loginKey);
                     List<SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCompute> cellExpComputes = new List<SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCompute>();
                     // NBALANCE gets a Null cell expression in the grid.
-                    cellExpComputes.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("NBALANCE", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Null));
+                    cellExpComputes.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("NBALANCE", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
                     this.dgvSTSPBrowse.SetDataSource<SALB561D2>("DO_UI_SAL_RPM_0002_01_BRADALOR", dList, cellExpComputes);
                     // The status column is shown as a combo box, so the stored codes appear with
                     // their lookup text.

@@ -103,11 +103,9 @@ namespace QUADEDOR.SAL.BRADALOR
                                         new[]
                                             {
                                                 //生成销售预订计划单
-                                                "CreatePlaOrderBill",
-                                                Language.P("生成销售预订计划单"),
-                                                null,
-                                                null,
-                                                ""
+                                                // 008's ToolStripControl takes a self-defined button's text and image from
+                                                // its name; more entries would make it a drop-down button.
+                                                "CreatePlaOrderBill"
                                             }, new string[] { "Users" } };
         }
         #endregion

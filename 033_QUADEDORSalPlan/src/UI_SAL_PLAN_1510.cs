@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common;
@@ -286,7 +287,7 @@ namespace QUADEDOR.SalPlan
             base.CommonButtons = new ToolButton[] { ToolButton.Add,
                                                     ToolButton.Delete,
                                                     ToolButton.Refresh,
-                                                    ToolButton.Add,
+                                                    ToolButton.Insert,
                                                     ToolButton.Save, 
                                                     ToolButton.Cancel,
                                                     ToolButton.FirstRecord,
@@ -487,7 +488,7 @@ namespace QUADEDOR.SalPlan
 
                 // Despite the button name, this branch removes the current detail row. The row is
                 // sent alone, tagged "del", under the key of the current header.
-                case ToolButton.Add:
+                case ToolButton.Insert:
                     // 删除当前明细行
                     base.GetSingleDC<QUADEDOR.Proxy.PlanMasterDataSvcProxy.PlanPreAssignConfigCDC>();
                     issave = false;
@@ -658,7 +659,7 @@ namespace QUADEDOR.SalPlan
                 }
                 // Texts are kept only for rows that are stored and unchanged. Rows being added or
                 // modified must be saved first.
-                if (base.CurrentRowState != ContainerState.DataRow)
+                if (base.CurrentRowState != ContainerState.NotModify)
                 {
                     MessageBoxHelper.MessageBoxWarning("10221");
                     return;
@@ -678,7 +679,7 @@ namespace QUADEDOR.SalPlan
                     MessageBoxHelper.MessageBoxWarning("10222");
                     return;
                 }
-                if (base.SlaveryRowState != ContainerState.DataRow)
+                if (base.SlaveryRowState != ContainerState.NotModify)
                 {
                     MessageBoxHelper.MessageBoxWarning("10223");
                     return;

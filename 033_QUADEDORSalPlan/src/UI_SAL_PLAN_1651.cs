@@ -510,7 +510,7 @@ namespace QUADEDOR.SalPlan
 
             // The label sets are looked up by key. oReportLabel supplies the dealer and period
             // captions, and oReportLabel1 supplies the first three leading captions.
-            PickPlanFinishInfoMulti1 oReportLabel = LabelText.GetOneReportLabel<PickPlanFinishInfoMulti1>("PickPlanFinishInfoMulti");
+            PickPlanFinishInfoMulti oReportLabel = LabelText.GetOneReportLabel<PickPlanFinishInfoMulti>("PickPlanFinishInfoMulti");
             PickPlanFinishInfoMulti0 oReportLabel1 = LabelText.GetOneReportLabel<PickPlanFinishInfoMulti0>("PickPlanFinishInfoMulti0");
 
             List<string> lstLabel0 = strHeads[0];

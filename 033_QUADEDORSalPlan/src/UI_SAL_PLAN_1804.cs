@@ -99,8 +99,10 @@ namespace QUADEDOR.SalPlan
         }
 
         protected override void GetButtons() {
-            CommonButtons = new[] { InitData, AddNew, DeleteMaster, Save, Cancel, ExportExcel, UIPrint, UIPreview, ChildPrintClose, Close };
-            SelfDefineButtons = new[] { new[] { "Getproductlist" }, new[] { "Query" }};
+            // The buttons by their framework names (InitData loads the data: Refresh); ChildPrintClose
+            // has no ToolButton member and is self-defined, index 93.
+            CommonButtons = new[] { ToolButton.Refresh, ToolButton.Add, ToolButton.Delete, ToolButton.Save, ToolButton.Cancel, ToolButton.ExportToExcel, ToolButton.Print, ToolButton.Preview, ToolButton.Close };
+            SelfDefineButtons = new[] { new[] { "Getproductlist" }, new[] { "Query" }, new[] { "ChildPrintClose" }};
 
         }
 
@@ -270,7 +272,7 @@ namespace QUADEDOR.SalPlan
                     break;
                 }
 
-                case ToolButton.ChildPrintClose:
+                case (ToolButton)93: // ChildPrintClose
                     Close(); 
                     break;
 

@@ -27,6 +27,10 @@ using System.Linq;
 
 namespace QUADEDOR.SPA01
 {
+    // Inside the namespace: from here QUADEDOR.SubAssembly (the namespace of SparePartForm) would hide
+    // the proxy's SubAssembly named through the file's usings.
+    using SubAssembly = QUADEDOR.Proxy.SpaCataSVCProxy.SubAssembly;
+
     public partial class UI_SPA_CATA_1100 : FreeBaseForm
     {
         #region 成员

@@ -721,7 +721,7 @@ namespace QUADEDOR.SPA02
                     // grid is the total-sum row that AddTotalSumRow adds. If the grid is empty,
                     // RemoveAt throws.
                     dd.RemoveAt(0);
-                    result = purInvcc.PurInvoiceD_SaveOrUpt(loginKey, ref dd, ref ddPurInvoiceC);
+                    result = purInvcc.PurInvoiceD_SaveOrUpt(loginKey, ref dd, out ddPurInvoiceC);
                     // This reads dd[0] even when the save failed. If no rows are left after the
                     // removal, it throws, and the catch block handles it.
                     decimal NMainId = dd[0].NMainId;
@@ -1608,7 +1608,7 @@ namespace QUADEDOR.SPA02
             this.dtBillBegin.ErroCode = 0;
             this.dtBillBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBillBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
-            this.dtBillBegin.LabelWidth = 60D;
+            this.dtBillBegin.LabelWidth = 60;
             this.dtBillBegin.LanguageColumn = "DInvc";
             this.dtBillBegin.LanguageTable = "PurInvoiceC";
             this.dtBillBegin.Location = new System.Drawing.Point(3, 3);
@@ -1630,7 +1630,7 @@ namespace QUADEDOR.SPA02
             this.dtBillEnd.ErroCode = 0;
             this.dtBillEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBillEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
-            this.dtBillEnd.LabelWidth = 0D;
+            this.dtBillEnd.LabelWidth = 0;
             this.dtBillEnd.LanguageColumn = "";
             this.dtBillEnd.LanguageTable = "";
             this.dtBillEnd.Location = new System.Drawing.Point(168, 4);
@@ -1670,7 +1670,7 @@ namespace QUADEDOR.SPA02
             this.qsVDRQuery.ErroCode = 0;
             this.qsVDRQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVDRQuery.IsShowError = true;
-            this.qsVDRQuery.LabelWidth = 60D;
+            this.qsVDRQuery.LabelWidth = 60;
             this.qsVDRQuery.LanguageColumn = "VVdr";
             this.qsVDRQuery.LanguageTable = "OtherBEbyTJ";
             this.qsVDRQuery.Location = new System.Drawing.Point(293, 4);
@@ -1696,7 +1696,7 @@ namespace QUADEDOR.SPA02
             this.cbStatusQuery.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbStatusQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbStatusQuery.ErroCode = 0;
-            this.cbStatusQuery.LabelWidth = 60D;
+            this.cbStatusQuery.LabelWidth = 60;
             this.cbStatusQuery.LanguageColumn = "VFinishState";
             this.cbStatusQuery.LanguageTable = "PurInvoiceC";
             this.cbStatusQuery.Location = new System.Drawing.Point(3, 33);
@@ -1718,7 +1718,7 @@ namespace QUADEDOR.SPA02
             this.txtBillNOQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBillNOQuery.ErroCode = 0;
             this.txtBillNOQuery.LabelForeColor = System.Drawing.SystemColors.ControlText;
-            this.txtBillNOQuery.LabelWidth = 60D;
+            this.txtBillNOQuery.LabelWidth = 60;
             this.txtBillNOQuery.LanguageColumn = "VInvcNO";
             this.txtBillNOQuery.LanguageTable = "PurInvoiceC";
             this.txtBillNOQuery.Location = new System.Drawing.Point(293, 33);
@@ -1744,7 +1744,7 @@ namespace QUADEDOR.SPA02
             this.qsVDRMaintain.ErroCode = 0;
             this.qsVDRMaintain.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVDRMaintain.IsShowError = true;
-            this.qsVDRMaintain.LabelWidth = 60D;
+            this.qsVDRMaintain.LabelWidth = 60;
             this.qsVDRMaintain.LanguageColumn = "VVdr";
             this.qsVDRMaintain.LanguageTable = "OtherBEbyTJ";
             this.qsVDRMaintain.Location = new System.Drawing.Point(3, 3);
@@ -1771,7 +1771,7 @@ namespace QUADEDOR.SPA02
             this.cbInvcType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbInvcType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbInvcType.ErroCode = 0;
-            this.cbInvcType.LabelWidth = 70D;
+            this.cbInvcType.LabelWidth = 70;
             this.cbInvcType.LanguageColumn = "VInvcType";
             this.cbInvcType.LanguageTable = "PurInvoiceC";
             this.cbInvcType.Location = new System.Drawing.Point(252, 3);
@@ -1795,7 +1795,7 @@ namespace QUADEDOR.SPA02
             this.cbInvcClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbInvcClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbInvcClass.ErroCode = 0;
-            this.cbInvcClass.LabelWidth = 70D;
+            this.cbInvcClass.LabelWidth = 70;
             this.cbInvcClass.LanguageColumn = "VInvcClass";
             this.cbInvcClass.LanguageTable = "PurInvoiceC";
             this.cbInvcClass.Location = new System.Drawing.Point(408, 3);
@@ -1819,7 +1819,7 @@ namespace QUADEDOR.SPA02
             this.cbCur.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbCur.ErroCode = 0;
-            this.cbCur.LabelWidth = 65D;
+            this.cbCur.LabelWidth = 65;
             this.cbCur.LanguageColumn = "VMoney";
             this.cbCur.LanguageTable = "OtherBEByTJ";
             this.cbCur.Location = new System.Drawing.Point(580, 3);
@@ -1842,7 +1842,7 @@ namespace QUADEDOR.SPA02
             this.txtBillNOMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBillNOMaintain.ErroCode = 0;
             this.txtBillNOMaintain.LabelForeColor = System.Drawing.SystemColors.ControlText;
-            this.txtBillNOMaintain.LabelWidth = 60D;
+            this.txtBillNOMaintain.LabelWidth = 60;
             this.txtBillNOMaintain.LanguageColumn = "VInvcNO";
             this.txtBillNOMaintain.LanguageTable = "PurInvoiceC";
             this.txtBillNOMaintain.Location = new System.Drawing.Point(3, 33);
@@ -1867,7 +1867,7 @@ namespace QUADEDOR.SPA02
             this.dtInvc.ErroCode = 0;
             this.dtInvc.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtInvc.LabelForeColor = System.Drawing.SystemColors.ControlText;
-            this.dtInvc.LabelWidth = 70D;
+            this.dtInvc.LabelWidth = 70;
             this.dtInvc.LanguageColumn = "DInvc";
             this.dtInvc.LanguageTable = "PurInvoiceC";
             this.dtInvc.Location = new System.Drawing.Point(165, 33);
@@ -1888,7 +1888,7 @@ namespace QUADEDOR.SPA02
             this.numTaxRate.DisplayOnly = false;
             this.numTaxRate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numTaxRate.ErroCode = 0;
-            this.numTaxRate.LabelWidth = 60D;
+            this.numTaxRate.LabelWidth = 60;
             this.numTaxRate.LanguageColumn = "NTaxRate";
             this.numTaxRate.LanguageTable = "PurInvoiceC";
             this.numTaxRate.Location = new System.Drawing.Point(346, 33);
@@ -1923,7 +1923,7 @@ namespace QUADEDOR.SPA02
             this.cbStatusMaintain.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbStatusMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbStatusMaintain.ErroCode = 0;
-            this.cbStatusMaintain.LabelWidth = 60D;
+            this.cbStatusMaintain.LabelWidth = 60;
             this.cbStatusMaintain.LanguageColumn = "VFinishState";
             this.cbStatusMaintain.LanguageTable = "PurInvoiceC";
             this.cbStatusMaintain.Location = new System.Drawing.Point(554, 33);
@@ -1946,7 +1946,7 @@ namespace QUADEDOR.SPA02
             this.txtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtRemark.ErroCode = 0;
             this.txtRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
-            this.txtRemark.LabelWidth = 60D;
+            this.txtRemark.LabelWidth = 60;
             this.txtRemark.LanguageColumn = "VRemark";
             this.txtRemark.LanguageTable = "PurInvoiceC";
             this.txtRemark.Location = new System.Drawing.Point(3, 63);
@@ -1973,7 +1973,7 @@ namespace QUADEDOR.SPA02
             this.cbInvcFlag.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbInvcFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbInvcFlag.ErroCode = 0;
-            this.cbInvcFlag.LabelWidth = 70D;
+            this.cbInvcFlag.LabelWidth = 70;
             this.cbInvcFlag.LanguageColumn = "VInvcFlag";
             this.cbInvcFlag.LanguageTable = "PurInvoiceC";
             this.cbInvcFlag.Location = new System.Drawing.Point(336, 63);
@@ -1996,7 +1996,7 @@ namespace QUADEDOR.SPA02
             this.txtOptName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtOptName.ErroCode = 0;
             this.txtOptName.LabelForeColor = System.Drawing.SystemColors.ControlText;
-            this.txtOptName.LabelWidth = 70D;
+            this.txtOptName.LabelWidth = 70;
             this.txtOptName.LanguageColumn = "VOperator";
             this.txtOptName.LanguageTable = "OtherBEByTJ";
             this.txtOptName.Location = new System.Drawing.Point(552, 63);
@@ -2021,7 +2021,7 @@ namespace QUADEDOR.SPA02
             this.numAmt.DisplayOnly = false;
             this.numAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numAmt.ErroCode = 0;
-            this.numAmt.LabelWidth = 60D;
+            this.numAmt.LabelWidth = 60;
             this.numAmt.LanguageColumn = "NAmt";
             this.numAmt.LanguageTable = "PurInvoiceC";
             this.numAmt.Location = new System.Drawing.Point(3, 93);
@@ -2053,7 +2053,7 @@ namespace QUADEDOR.SPA02
             this.numTax.DisplayOnly = false;
             this.numTax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numTax.ErroCode = 0;
-            this.numTax.LabelWidth = 60D;
+            this.numTax.LabelWidth = 60;
             this.numTax.LanguageColumn = "NTax";
             this.numTax.LanguageTable = "PurInvoiceC";
             this.numTax.Location = new System.Drawing.Point(259, 93);
@@ -2086,7 +2086,7 @@ namespace QUADEDOR.SPA02
             this.dtOprt.ErroCode = 0;
             this.dtOprt.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtOprt.LabelForeColor = System.Drawing.SystemColors.ControlText;
-            this.dtOprt.LabelWidth = 60D;
+            this.dtOprt.LabelWidth = 60;
             this.dtOprt.LanguageColumn = "DOprt";
             this.dtOprt.LanguageTable = "PurInvoiceC";
             this.dtOprt.Location = new System.Drawing.Point(560, 93);
@@ -2109,7 +2109,7 @@ namespace QUADEDOR.SPA02
             this.txtM_NId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtM_NId.ErroCode = 0;
             this.txtM_NId.LabelForeColor = System.Drawing.SystemColors.ControlText;
-            this.txtM_NId.LabelWidth = 20D;
+            this.txtM_NId.LabelWidth = 20;
             this.txtM_NId.LanguageColumn = "";
             this.txtM_NId.LanguageTable = "";
             this.txtM_NId.Location = new System.Drawing.Point(616, 125);
@@ -2136,7 +2136,7 @@ namespace QUADEDOR.SPA02
             this.dtStamp.ErroCode = 0;
             this.dtStamp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtStamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
-            this.dtStamp.LabelWidth = 35D;
+            this.dtStamp.LabelWidth = 35;
             this.dtStamp.LanguageColumn = "";
             this.dtStamp.LanguageTable = "";
             this.dtStamp.Location = new System.Drawing.Point(192, 96);
@@ -2160,7 +2160,7 @@ namespace QUADEDOR.SPA02
             this.txtOptID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtOptID.ErroCode = 0;
             this.txtOptID.LabelForeColor = System.Drawing.SystemColors.ControlText;
-            this.txtOptID.LabelWidth = 35D;
+            this.txtOptID.LabelWidth = 35;
             this.txtOptID.LanguageColumn = "";
             this.txtOptID.LanguageTable = "";
             this.txtOptID.Location = new System.Drawing.Point(485, 93);
@@ -2187,7 +2187,7 @@ namespace QUADEDOR.SPA02
             this.txtOptCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtOptCode.ErroCode = 0;
             this.txtOptCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
-            this.txtOptCode.LabelWidth = 47D;
+            this.txtOptCode.LabelWidth = 47;
             this.txtOptCode.LanguageColumn = "";
             this.txtOptCode.LanguageTable = "";
             this.txtOptCode.Location = new System.Drawing.Point(456, 93);
@@ -2231,7 +2231,7 @@ namespace QUADEDOR.SPA02
             this.cobBlnMode.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cobBlnMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobBlnMode.ErroCode = 0;
-            this.cobBlnMode.LabelWidth = 60D;
+            this.cobBlnMode.LabelWidth = 60;
             this.cobBlnMode.LanguageColumn = "VBlnModeName";
             this.cobBlnMode.LanguageTable = "PurInvoiceC";
             this.cobBlnMode.Location = new System.Drawing.Point(3, 125);
@@ -2254,7 +2254,7 @@ namespace QUADEDOR.SPA02
             this.qsBlnBill.ErroCode = 0;
             this.qsBlnBill.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsBlnBill.IsShowError = true;
-            this.qsBlnBill.LabelWidth = 60D;
+            this.qsBlnBill.LabelWidth = 60;
             this.qsBlnBill.LanguageColumn = "VBlnBill";
             this.qsBlnBill.LanguageTable = "PurInvoiceC";
             this.qsBlnBill.Location = new System.Drawing.Point(192, 125);
@@ -2277,7 +2277,7 @@ namespace QUADEDOR.SPA02
             this.numM_NAmtNoTax.DisplayOnly = false;
             this.numM_NAmtNoTax.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numM_NAmtNoTax.ErroCode = 0;
-            this.numM_NAmtNoTax.LabelWidth = 100D;
+            this.numM_NAmtNoTax.LabelWidth = 100;
             this.numM_NAmtNoTax.LanguageColumn = "NAmtNoTax";
             this.numM_NAmtNoTax.LanguageTable = "PurInvoiceC";
             this.numM_NAmtNoTax.Location = new System.Drawing.Point(382, 125);

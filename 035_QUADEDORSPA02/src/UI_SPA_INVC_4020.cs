@@ -70,7 +70,7 @@ namespace QUADEDOR.SPA02
             if (queryBillID > 0 && maintainFlag == "0")
             {
                 // 修改用途：查看Only
-                this.Used_Purpose = UsedPurpose.OnlyView;
+                this.Used_Purpose = UsedPurpose.Browse;
             }
         }
 
@@ -161,10 +161,8 @@ namespace QUADEDOR.SPA02
                     SOLRIFEN.UI.Common.ToolButton.Modify,
                     SOLRIFEN.UI.Common.ToolButton.Save,
                     SOLRIFEN.UI.Common.ToolButton.Confirm,
-                    SOLRIFEN.UI.Common.ToolButton.UnConfirm,
                     SOLRIFEN.UI.Common.ToolButton.Cancel,
                     SOLRIFEN.UI.Common.ToolButton.Print,
-                    SOLRIFEN.UI.Common.ToolButton.Send2Lower,
                     SOLRIFEN.UI.Common.ToolButton.Browse,
                     SOLRIFEN.UI.Common.ToolButton.Close };
 
@@ -175,7 +173,10 @@ namespace QUADEDOR.SPA02
                 new string[]{"ImportFromTax" },
                 new string[]{"BolishBill"},
                 new string[]{"PrintInvc"},
-                new string[]{"ChangeBill"}
+                new string[]{"ChangeBill"},
+                // UnConfirm and Send2Lower have no ToolButton member: self-defined, raw indices 98 and 99.
+                new string[]{"UnConfirm"},
+                new string[]{"Send2Lower"}
             };
             }
             if (this.queryBillID != 0 && this.maintainFlag == "0")
@@ -201,7 +202,7 @@ namespace QUADEDOR.SPA02
                 case (int)SOLRIFEN.UI.Common.ToolButton.Confirm:
                     this.DoCheck(true);
                     break;
-                case (int)SOLRIFEN.UI.Common.ToolButton.UnConfirm:
+                case 98: // UnConfirm
                     this.DoCheck(false);
                     break;
                 // 查看
@@ -220,7 +221,7 @@ namespace QUADEDOR.SPA02
                 case (int)SOLRIFEN.UI.Common.ToolButton.Close:
                     break;
                 //将界面发送到下一层
-                case (int)SOLRIFEN.UI.Common.ToolButton.Send2Lower:
+                case 99: // Send2Lower
                     break;
                 default:
                     // Custom buttons arrive with an index one lower than the case numbers below.
@@ -1916,7 +1917,7 @@ namespace QUADEDOR.SPA02
         private void SetToolButtonVisibled(bool bDo)
         {
             this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Confirm, bDo);
-            this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.UnConfirm, bDo);
+            this.ChangeToolStripButtonVisible("UnConfirm", bDo);
             this.ChangeToolStripButtonVisible("ExportToTax", bDo);
             this.ChangeToolStripButtonVisible("ImportFromTax", bDo);
 

@@ -10,6 +10,8 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy.SpaInvoiceSVCProxy;
 using QUADEDOR.Proxy;
+using SpaInvoiceSVCProxy = QUADEDOR.Proxy.SpaInvoiceSVCProxy;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace QUADEDOR.SPA02
 {
@@ -115,9 +117,8 @@ namespace QUADEDOR.SPA02
         {
             
             base.CommonButtons = new ToolButton[] {  
-                ToolButton.buttonCheck,
-                ToolButton.buttonUnCheck,
-                ToolButton.buttonLoftSelect,
+                ToolButton.CheckAll,
+                ToolButton.UncheckAll,
                 ToolButton.Close,
                 ToolButton.Save, 
                 ToolButton.Insert, 
@@ -128,7 +129,9 @@ namespace QUADEDOR.SPA02
 
 
             this.SelfDefineButtons = new string[][] {
-                new string[] {"BatchCreateNew"}
+                new string[] {"BatchCreateNew"},
+                // the invert-selection button (buttonLoftSelect) has no ToolButton member: self-defined, index 92
+                new string[] {"LoftSelect"}
              
             };
 
@@ -139,13 +142,13 @@ namespace QUADEDOR.SPA02
             bool canContinue = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonCheck:
+                case ToolButton.CheckAll:
                     DoCheck();
                     break;
-                case ToolButton.buttonUnCheck:
+                case ToolButton.UncheckAll:
                     DoUnCheck();
                     break;
-                case ToolButton.buttonLoftSelect:
+                case (ToolButton)92: // LoftSelect
                     DoInverse();
                     break;
 

@@ -53,7 +53,7 @@ namespace QUADEDOR.SPA02 {
             // A positive bill ID with maintainFlag "0" opens the form read-only on that one
             // invoice.
             if (this.queryBillID > 0 && this.maintainFlag == "0") {
-                this.Used_Purpose = UsedPurpose.SearchOnly;
+                this.Used_Purpose = UsedPurpose.Browse;
             }
         }
 
@@ -136,9 +136,7 @@ namespace QUADEDOR.SPA02 {
 				{ 
 					ToolButton.Refresh,
 					ToolButton.Delete,
-					ToolButton.SaveLayout,
 					ToolButton.Save,
-					ToolButton.UnCheck,
 					ToolButton.Check,
 					ToolButton.ExportToExcel,
 					ToolButton.Print /* ,
@@ -155,7 +153,10 @@ namespace QUADEDOR.SPA02 {
 					new string[]{"ImportFromTax"},
 					new string[]{"BolishBill"},
 					new string[]{"PrintInvc"}, 
-				    new string[]{"ChangeBill"}
+				    new string[]{"ChangeBill"},
+				    // SaveLayout and UnCheck have no ToolButton member: self-defined, indices 98 and 99.
+				    new string[]{"SaveLayout"},
+				    new string[]{"UnCheck"}
 				};
             }
             if (queryBillID != 0 && this.maintainFlag == "0") {
@@ -183,11 +184,11 @@ namespace QUADEDOR.SPA02 {
                     this.DoCheck(true);
                     break;
 
-                case ToolButton.UnCheck:
+                case (ToolButton)99: // UnCheck
                     this.DoCheck(false);
                     break;
 
-                case ToolButton.SaveLayout:
+                case (ToolButton)98: // SaveLayout
                     break;
 
                 case ToolButton.ExportToExcel:

@@ -282,7 +282,7 @@ namespace QUADEDOR.SPA02
         }
         private void SetToolButtonVisibled(Boolean bDo)
         {
-            ChangeToolStripButtonVisible(ToolButton.BoFactoryInvcReplace, bDo);
+            ChangeToolStripButtonVisible("BoFactoryInvcReplace", bDo);
             ChangeToolStripButtonVisible(ToolButton.CheckAll, bDo);
             // DetailAdd stays hidden on every tab; the other buttons switch with the tab.
             ChangeToolStripButtonVisible("DetailAdd", false);
@@ -291,8 +291,8 @@ namespace QUADEDOR.SPA02
             ChangeToolStripButtonVisible("ImportFromTax", bDo);
             // Query and total buttons show on the tab where the list buttons are hidden, and the
             // other way round.
-            ChangeToolStripButtonVisible(ToolButton.CommonQuery, !bDo);
-            ChangeToolStripButtonVisible(ToolButton.Total, !bDo);
+            ChangeToolStripButtonVisible("CommonQuery", !bDo);
+            ChangeToolStripButtonVisible("Total", !bDo);
         }
 
         private void RegisterControls()

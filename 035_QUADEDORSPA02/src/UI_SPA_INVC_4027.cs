@@ -67,7 +67,7 @@ namespace QUADEDOR.SPA02
             this.dgvMaster.AddSelectField2("VCHECK");
 
             // The default range runs from the first day of the current month to the end of today.
-            this.dtBegin.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(new DateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate().Year, SOLRIFEN.UI.Global.GlobalClass.GetSysDate().Month, 1));
+            this.dtBegin.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(new DateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate().Year, SOLRIFEN.UI.Global.GlobalClass.GetSysDate().Month, 1), SOLRIFEN.UI.Global.DateTimeType.DayBegin);
             this.dtEnd.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.DayEnd);
             qsDlr.BindingSource("20807", new string[] { this.loginkey.LanguageCode, this.loginkey.CompanyId.ToString() }, "ndlrid", "vdlrname", "vdlr");
             this.txtOpretor.ControlValue = Global.RunTimeInformation.UserCode;            
@@ -92,7 +92,7 @@ namespace QUADEDOR.SPA02
             this.CommonButtons = new ToolButton[] 
             {
                 ToolButton.Refresh, 
-                ToolButton.CheckAll, ToolButton.buttonCancelAll, 
+                ToolButton.CheckAll, ToolButton.UncheckAll, 
                 ToolButton.Delete, 
                 ToolButton.ExportToExcel /* ,
                 ToolButton.buttonAbandon: no such framework button */, 
@@ -122,7 +122,7 @@ namespace QUADEDOR.SPA02
                 case ToolButton.CheckAll:
                     this.dgvMaster.SelectAllRow(true);
                     break;
-                case ToolButton.buttonCancelAll:
+                case ToolButton.UncheckAll:
                     this.dgvMaster.SelectAllRow(false);
                     break;
                 default:
@@ -501,7 +501,7 @@ namespace QUADEDOR.SPA02
                         BindingList<SalInvoiceD> beSalIvcD = proxy.GetSalInvcDList(beSalIvc.ID, this.loginkey);
 
                         System.Data.DataTable dt = new System.Data.DataTable();
-                        dt = beSalIvcD.ConvertToTable<SalInvoiceD>();
+                        dt = SOLRIFEN.UI.Common.I.PublicFunctions.PublicClass.ConvertToTable<SalInvoiceD>(beSalIvcD);
                         // Lines with vdisflag '1' are left out of the printout. The rest are
                         // ordered by VDisFlag and then part code before paging.
                         DataRow[] drs = dt.Select("vdisflag <> '1'", "VDisFlag, VSpa Asc");
@@ -509,7 +509,7 @@ namespace QUADEDOR.SPA02
 
                         foreach (DataRow dr in drs)
                         {
-                            SalInvoiceD member = dr.ReConvert<SalInvoiceD>();
+                            SalInvoiceD member = SOLRIFEN.UI.Common.I.PublicFunctions.PublicClass.ReConvert<SalInvoiceD>(dr);
                             beSalIvcD.Add(member);
                         }
 

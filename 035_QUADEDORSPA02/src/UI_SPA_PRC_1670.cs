@@ -824,7 +824,8 @@ namespace QUADEDOR.SPA02
 		{
 			// Used_Purpose is set before InitializeComponent so that the base form sees it while
 			// building.
-			base.Used_Purpose = SOLRIFEN.UI.TemplateForms.MTMF.UsedPurpose.C1;
+			// C1 (no such UsedPurpose): opened on a given bill, as QueryDisplay means.
+			base.Used_Purpose = SOLRIFEN.UI.TemplateForms.MTMF.UsedPurpose.QueryDisplay;
 			InitializeComponent();
 			l_queryBillID = billID;
 			l_maintainFlag = maintainFlag;			

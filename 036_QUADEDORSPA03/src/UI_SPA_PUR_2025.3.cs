@@ -195,7 +195,9 @@ namespace QUADEDOR.SPA03
             vdftbsnstype = GlobalClassTDS.GetDictItemAttribute("SPAPROGRAMCONFIG", "UI_SPA_PUR_2025_09", loginKey.CompanyId);
         }
 
-        private void dgvChildMaintain_CurrentCellDirtyStateChanged(object sender, EventArgs e)
+        // A second copy of UI_SPA_PUR_2025.cs's handler of the same name (that one is hooked up); renamed so
+        // the class compiles, and left unhooked.
+        private void dgvChildMaintain_CurrentCellDirtyStateChanged_PriceQty(object sender, EventArgs e)
         {
             //在数据发生变化时，及时提交到dbgrid去验证，对于合计行，不需要，如果数量和单价为null值，显示0
             if (dgvChildMaintain.CurrentCell.OwningColumn.Name.ToUpper() == "NPRICENOTAX"

@@ -103,7 +103,7 @@ namespace QUADEDOR.SPA03
         {
             bool isRes = true;
 
-            if (btnIndex == (int)ButtonIndex.Confirm)
+            if (btnIndex == 91 /* Confirm (self-defined) */)
             {
                 //确认到货
                 #region

@@ -97,7 +97,7 @@ namespace QUADEDOR.SPA03
             // The workflow bar is keyed to this form's name and bill type "SHD". The same type is
             // used in the queries below.
             this.workFlowBar.WKInit("UI_SPA_PUR_2043", RunTimeInformation.Userid, "SPAB200C", "SHD");
-            bool bHasWorkFlow = this.workFlowBar.PrepareWKState;
+            bool bHasWorkFlow = !string.IsNullOrEmpty(this.workFlowBar.PrepareWKState);
             this.workFlowBar.BeforeToolBarButtonClick += new SOLRIFEN.UI.WorkFLow.WorkFlowToolBar.BeforeToolBarButtonClickEventHander(this.workFlowBar_BeforeToolBarButtonClick);
             this.workFlowBar.AfterToolBarButtonClick += new SOLRIFEN.UI.WorkFLow.WorkFlowToolBar.AfterToolBarButtonClickEventHander(this.workFlowBar_AfterToolBarButtonClick);
             //基本查询设置

@@ -544,8 +544,8 @@ namespace QUADEDOR.SPA03
                     SOLRIFEN.UI.Common.ToolButton.CheckAll,
                     SOLRIFEN.UI.Common.ToolButton.UncheckAll,
                     SOLRIFEN.UI.Common.ToolButton.Refresh,
-                    SOLRIFEN.UI.Common.ToolButton.Refresh,                   
-                    SOLRIFEN.UI.Common.ToolButton.btnSelectAllInverse};
+                    SOLRIFEN.UI.Common.ToolButton.Refresh                   
+                    /* , ToolButton.btnSelectAllInverse: no such framework button */};
 
             //业务按钮返回, 字符串数组
             //可以有多个一级菜单按钮，多个一级按钮下可以有多个二级菜单
@@ -601,7 +601,7 @@ namespace QUADEDOR.SPA03
                     break;
 
                 default:
-                    if ((int)SOLRIFEN.UI.Common.ToolButton.btnSelectAllInverse == itemIndex)
+                    if (-1 /* ToolButton.btnSelectAllInverse: no such framework button */ == itemIndex)
                     {
                         if (vSendX3 == "10")
                         {
@@ -997,7 +997,7 @@ namespace QUADEDOR.SPA03
             {
                 try
                 {
-                    purBillCs = client.GetPurBillCListByID("SHD", BillC.ID, loginkey);
+                    BillC_select = client.GetPurBillCListByID("SHD", BillC.ID, loginkey);
                 }
                 catch (System.Exception ex)
                 {
@@ -1005,7 +1005,7 @@ namespace QUADEDOR.SPA03
                     return;
                 }
             }
-            SetValueToGrid<QUADEDOR.Proxy.SpaPurBillSVCProxy.PurchasBillC>(purBillCs);
+            SetValueToGrid<QUADEDOR.Proxy.SpaPurBillSVCProxy.PurchasBillC>(BillC_select);
         }
 
         protected virtual void DoPrintBillIN(string vFlag)

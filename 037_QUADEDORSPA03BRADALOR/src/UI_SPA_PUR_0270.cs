@@ -18,6 +18,7 @@ using QUADEDOR.Proxy.SPADataSetSVCProxy;
 using QUADEDOR.SPA01;
 using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SpaPurBillSVCProxy = QUADEDOR.Proxy.SpaPurBillSVCProxy;
+using SPADataSetSVCProxy = QUADEDOR.Proxy.SPADataSetSVCProxy;
 
 namespace QUADEDOR.SPA03.BRADALOR
 {
@@ -42,8 +43,7 @@ namespace QUADEDOR.SPA03.BRADALOR
 			{ 
 				ToolButton.Add,
 				ToolButton.Delete,
-                ToolButton.Refresh_Master,
-                ToolButton.Refresh_Detail,
+                /* ToolButton.Refresh_Master (Refresh below), ToolButton.Refresh_Detail: no such framework buttons */
 				ToolButton.Refresh,
 				ToolButton.Save,
 				ToolButton.Cancel,
@@ -434,7 +434,7 @@ namespace QUADEDOR.SPA03.BRADALOR
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Refresh_Master:
+                case ToolButton.Refresh: // was ToolButton.Refresh_Master
                     RetrieveMasterList(true);
                     break;
                 case ToolButton.Add:
@@ -487,7 +487,7 @@ namespace QUADEDOR.SPA03.BRADALOR
                     #region 删除表头
                     return DeleteMaster();
                     #endregion
-                case ToolButton.Retrieve23:
+                case ToolButton.SubDelete: // was ToolButton.Retrieve23 (删除表体)
                     #region 删除表体
                     if (tabControl1.SelectedIndex == 0)
                     {
@@ -517,7 +517,7 @@ namespace QUADEDOR.SPA03.BRADALOR
                         return false;
                     }
                     #endregion
-                case ToolButton.Retrieve24:
+                case (ToolButton)(-1): // ToolButton.Retrieve24 (SKU整理): no such framework button
                     #region SKU整理
                     if (tabControl1.SelectedIndex == 0)
                     {
@@ -547,9 +547,9 @@ namespace QUADEDOR.SPA03.BRADALOR
                     this.SetDataSourceToChildMaintainGrid();
                     #endregion
                     break;
-                case ToolButton.BatchChoose4:
+                case (ToolButton)92: // ImportFromExcel (self-defined)
                     return DoImportFromExcel();
-                case ToolButton.BatchChoose5:
+                case (ToolButton)93: // Confirm (self-defined)
                     return DoConfirm();
             }                               
             return true;
@@ -1001,7 +1001,7 @@ namespace QUADEDOR.SPA03.BRADALOR
                     {
                         // The service writes per-row errors into dsError through ref. The error
                         // table later sizes the success/failure report.
-                        proxy.SpaSaveExcelByRC_XC(DsExcel, currentMasterDC.ID, l_loginKey,ref dsError);
+                        proxy.SpaSaveExcelByRC_XC(DsExcel, currentMasterDC.ID, l_loginKey,out dsError);
                     }
                     catch (Exception ex)
                     {

@@ -133,7 +133,7 @@ namespace QUADEDOR.SPA04
             this.dtYM.ShowUpDown = false;
             this.dtYM.Size = new System.Drawing.Size(158, 27);
             this.dtYM.TabIndex = 110;
-            this.dtYM.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
+            this.dtYM.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SPA_SAL_0812_1
             // 

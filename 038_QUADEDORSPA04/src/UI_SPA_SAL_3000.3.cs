@@ -747,8 +747,8 @@ namespace QUADEDOR.SPA04
                 {
                     // Slashes are escaped so the dates always use "/" whatever separator the
                     // current culture uses.
-                    string DStart = this.dtc_start.ControlValue.Value.ToString("yyyy\\/MM\\/dd");  
-                    string DEnd = this.dtc_end.ControlValue.Value.ToString("yyyy\\/MM\\/dd");
+                    string DStart = this.dtc_start.ControlValueDateTime.ToString("yyyy\\/MM\\/dd");  
+                    string DEnd = this.dtc_end.ControlValueDateTime.ToString("yyyy\\/MM\\/dd");
                     string fwz = this.qs_fwz.CodeValue.ToString();
                     string earea = this.cbc_salArea.ControlValue.ToString();
                     string vOPT = this.tb_opt.ControlValue.ToString();

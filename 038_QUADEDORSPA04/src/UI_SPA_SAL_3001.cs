@@ -16,6 +16,7 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Proxy.SpaSalOrderSVC;
 using LabelText = QUADEDOR.Global.LabelText;
 using GlobalClass = QUADEDOR.Global.GlobalClass;
+using QUADEDOR.Common.TemplateForms;
 
 namespace QUADEDOR.SPA04
 {

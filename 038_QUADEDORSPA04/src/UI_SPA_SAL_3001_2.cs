@@ -14,6 +14,7 @@ using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Global;
 using LabelText = QUADEDOR.Global.LabelText;
 using GlobalClass = QUADEDOR.Global.GlobalClass;
+using QUADEDOR.Common.TemplateForms;
 
 namespace QUADEDOR.SPA04
 {

@@ -17,6 +17,7 @@ using QUADEDOR.Proxy.SpaSalOrderSVC;
 using QUADEDOR.SPA01;
 using LabelText = QUADEDOR.Global.LabelText;
 using GlobalClass = QUADEDOR.Global.GlobalClass;
+using QUADEDOR.Common.TemplateForms;
 
 namespace QUADEDOR.SPA04
 {

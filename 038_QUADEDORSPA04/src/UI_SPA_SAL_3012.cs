@@ -1337,7 +1337,7 @@ namespace QUADEDOR.SPA04
 
                 // Each component becomes a new line numbered after maxItem, tagged with the kit's
                 // NMainid and locked, so its quantity can only change through the kit count.
-                RowIndex = this.dgvSelectedItem.AddNewRow<SaleBillD>();
+                RowIndex = this.dgvSelectedItem.AddNewRow();
 
                 if (RowIndex >= 0)
                 {
@@ -1537,7 +1537,7 @@ namespace QUADEDOR.SPA04
         protected virtual bool AddRowToSelectedList(DataGridViewRow dgvRowSource)
         {
             int RowIndex;
-            RowIndex = dgvSelectedItem.AddNewRow<SaleBillD>();
+            RowIndex = dgvSelectedItem.AddNewRow();
             if (RowIndex >= 0)
             {
 

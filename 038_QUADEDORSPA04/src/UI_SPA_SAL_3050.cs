@@ -24,6 +24,7 @@ using LabelText = QUADEDOR.Global.LabelText;
 using GlobalClass = QUADEDOR.Global.GlobalClass;
 using SpaSalOrderSVC = QUADEDOR.Proxy.SpaSalOrderSVC;
 using SpaDealSalOrderSVCProxy = QUADEDOR.Proxy.SpaDealSalOrderSVCProxy;
+using QUADEDOR.Common.TemplateForms;
 
 namespace QUADEDOR.SPA04
 {
@@ -432,7 +433,7 @@ namespace QUADEDOR.SPA04
                     UI_SPA_SAL_3103 SPA_SAL_3103 = new UI_SPA_SAL_3103(saleBillC.Id, saleBillC.VBillType);
                     SPA_SAL_3103.Text = LabelText.GetFormLayoutControlText("UI_SPA_SAL_3200_3");
                     SPA_SAL_3103.DTabCreditAcct = dtabCreditAcct;
-                    this.PopUpFormDialog(SPA_SAL_3103);
+                    this.PopUpForm(SPA_SAL_3103);
                 }
                 else if (refOrderType == 1)
                 {
@@ -935,7 +936,7 @@ namespace QUADEDOR.SPA04
                 }
                 catch (Exception exp)
                 {
-                    MessageBoxHelper.MessageBox(exp.Message);//添加异常捕获信息。
+                    MessageBoxHelper.MessageBoxErrorText(exp.Message);//添加异常捕获信息。
                 }
                 finally
                 {
@@ -1343,7 +1344,7 @@ namespace QUADEDOR.SPA04
                     frmSPA_3000.Text = LabelText.GetFormLayoutControlText("UI_SPA_SAL_3000");
                     frmSPA_3000.BClearClassEntity = false;
                     MessageBoxHelper.MessageBoxOK("10746");
-                    this.PopUpFormDialog(frmSPA_3000);
+                    this.PopUpForm(frmSPA_3000);
                 }
                 else
                 {

@@ -51,6 +51,16 @@ namespace QUADEDOR.SPA04
             buttonControl1.ButtonClick += new ButtonClickeHanlder(buttonControl1_ButtonClick);
         }
 
+        /// <summary>
+        /// The "退 出" (exit) button; the handler the load attaches is not in the tree, so it is written
+        /// from the button's caption: it closes the window.
+        /// </summary>
+        private bool buttonControl1_ButtonClick(object sender, EventArgs e)
+        {
+            this.Close();
+            return true;
+        }
+
         private void DoQuery()
         {
             int s = 0;

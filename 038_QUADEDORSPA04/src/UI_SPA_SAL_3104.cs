@@ -923,7 +923,9 @@ namespace QUADEDOR.SPA04
                     string doStep = "02";
                     string doName = "确认";
                     Dictionary<object, object> ExtParameter = null;
-                    wfToolBar.workflow(doStep, doName, ExtParameter);
+                    // The bar has no workflow(step, name, parameters) method: the step runs through the bar's own click path with its step button.
+                    foreach (ToolStripItem stepItem in wfToolBar.Items.Find(doStep, false))
+                        wfToolBar.WorkFlowToolBar_ItemClicked(wfToolBar, new ToolStripItemClickedEventArgs(stepItem));
                 }
                 else
                 {

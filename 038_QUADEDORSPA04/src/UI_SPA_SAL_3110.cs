@@ -17,6 +17,7 @@ using QUADEDOR.Proxy.SpaRepBillSVCProxy;
 using SpaCreatePickBillSVCProxy = QUADEDOR.Proxy.SpaCreatePickBillSVCProxy;
 using CommonProxy = QUADEDOR.Proxy.CommonServiceProxy;
 using DataSetProxy = QUADEDOR.Proxy.DataSetSVCProxy;
+using QUADEDOR.Common.TemplateForms;
 
 
 namespace QUADEDOR.SPA04

@@ -74,15 +74,15 @@ namespace QUADEDOR.SPA04
                     // Reload drops unsaved ticks first; otherwise the reloaded list would still
                     // count as modified and block switching.
                     pastedValidate = true;
-                    dgvRight.RejectChanges();
+                    dgvRight.SourceTable?.RejectChanges();
                     RetrieveData();
                     break;
                 case ToolButton.Save:
                     return SaveData();
                 case ToolButton.Cancel:
                     pastedValidate = true;
-                    dgvRight.RejectChanges();
-                    dgvLeft.RejectChanges();
+                    dgvRight.SourceTable?.RejectChanges();
+                    dgvLeft.SourceTable?.RejectChanges();
                     break;
                 case ToolButton.CheckAll: //check all
                     CheckRow("C");
@@ -310,7 +310,7 @@ namespace QUADEDOR.SPA04
             BindingList<SpaSalerAndDlr> res = RetrieveDataSalerAndDlr(saler);
             if (res != null)
             {
-                DataTable tabReCave = res.ConvertToTable();
+                DataTable tabReCave = QUADEDOR.Global.GlobalClass.ConvertToTable(res);
                 dgvRight.SetDataSource("DO_DealerRelatingSaler_1", tabReCave);
             }
         }
@@ -398,7 +398,7 @@ namespace QUADEDOR.SPA04
                 BindingList<SpaSalerAndDlr> res = RetrieveDataSalerAndDlr(saler);
                 if (res != null)
                 {
-                    DataTable tabReCave = res.ConvertToTable();
+                    DataTable tabReCave = QUADEDOR.Global.GlobalClass.ConvertToTable(res);
                     dgvRight.SetDataSource("DO_DealerRelatingSaler_1", tabReCave);
                 }
             }

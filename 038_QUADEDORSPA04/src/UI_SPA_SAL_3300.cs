@@ -221,7 +221,9 @@ namespace QUADEDOR.SPA04
                         b.VNewitemstatName = vSpaClassDesc;
                     }
                 }
-                base.SetValueToGrid<SPADPBSVCP.SaleBillC>(this.dgvLeft, bList, "Id");
+                // LRGT has no SetValueToGrid(grid, list, key): each bill is written back to its row by key through the grid.
+                foreach (SPADPBSVCP.SaleBillC b in bList)
+                    this.dgvLeft.AddRowToGridView<SPADPBSVCP.SaleBillC>(b, ContainerState.Modify, "Id");
             }
         }
 

@@ -76,7 +76,8 @@ namespace QUADEDOR.SPA04
         protected override void GetButtons()
         {
             ToolButton[] buttons = new ToolButton[] {
-                 ToolButton.Print, ToolButton.Refresh, ToolButton.Move, ToolButton.Exchange, ToolButton.Cancel
+                 // Move and Exchange: the framework's ToolButton has no such buttons and this screen handles neither.
+                 ToolButton.Print, ToolButton.Refresh, ToolButton.Cancel
             };
             CommonButtons = buttons;
 

@@ -66,7 +66,8 @@ namespace QUADEDOR.SPA04
         protected override void GetButtons()
         {
             ToolButton[] buttons = new ToolButton[] {
-                ToolButton.Refresh, ToolButton.Print, ToolButton.Move, ToolButton.Exchange, ToolButton.Cancel
+                // Move and Exchange: the framework's ToolButton has no such buttons and this screen handles neither.
+                ToolButton.Refresh, ToolButton.Print, ToolButton.Cancel
             };
             CommonButtons = buttons;
         }

@@ -416,7 +416,7 @@ namespace QUADEDOR.SPA04
             SpaRtnAmtBillC masterDC = GetSingleDCFromGrid<SpaRtnAmtBillC>(this.dgvMaster, curRow.Index);
 
             //步骤为02并且状态为3时保存备注
-            if (this.workFlowBar.StepId == "02" && this.workFlowBar.Vfinishstate == "3")
+            if (this.workFlowBar.ClickStep == "02" && this.workFlowBar.Vfinishstate == "3")
             {
                 //更新页面的主表VO
                 using (SpaSalOrderSVCClient client = ProxyInstance.GetSpaSalOrderSVCClient())

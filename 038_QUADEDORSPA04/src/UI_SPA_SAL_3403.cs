@@ -392,7 +392,7 @@ namespace QUADEDOR.SPA04
             // The remark is saved only when the bar is at step "03" with finish state "4". The
             // save comes before DocId and Dtstamp are set, so the bar gets the stamp that the save
             // returns through ref. If the save throws, the bar keeps the stamp the row had before.
-            if ((workFlowBar.StepId == "03")&&(workFlowBar.Vfinishstate == "4"))
+            if ((workFlowBar.ClickStep == "03")&&(workFlowBar.Vfinishstate == "4"))
             {
                 using (QUADEDOR.Proxy.SpaSalOrderSVC.SpaSalOrderSVCClient svcClient2 = QUADEDOR.Proxy.ProxyInstance.GetSpaSalOrderSVCClient())
                 {

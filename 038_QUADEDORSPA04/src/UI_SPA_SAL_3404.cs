@@ -820,7 +820,7 @@ namespace QUADEDOR.SPA04
             }
             // This needs a saved header in state "0". The ZNDH button text is filled into the
             // warning.
-            if (beInfo == null || beInfo.Id == 0 || !VaildByArgs("VFinishState", "0", LabelText.GetButtonText("ZNDH")))
+            if (beInfo == null || beInfo.Id == 0 || !VaildByArgs("VFinishState", "0", LabelText.GetToolButtonText("ZNDH")))
                 return;
             // The dialog receives this form, so it can call back into Do_DealByZNDH to save or
             // delete lines.

@@ -1248,7 +1248,7 @@ namespace QUADEDOR.SPA04
                     uiform.Text = SOLRIFEN.UI.Global.LabelText.GetFormLayoutControlText("UI_SPA_SAL_3108");
                     if (uiform.ShowDialog(this) == DialogResult.OK)
                     {
-                        string RefBillInfo = uiform.RefBillInfo;
+                        string[] RefBillInfo = uiform.RefBillInfo;
 
 
                         // The dealer chosen in the reference picker is kept in ndlr.

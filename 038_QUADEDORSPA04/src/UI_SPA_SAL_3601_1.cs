@@ -23,6 +23,7 @@ using LabelText = QUADEDOR.Global.LabelText;
 using GlobalClass = QUADEDOR.Global.GlobalClass;
 using SaleBillC = QUADEDOR.Proxy.SpaRepBillSVCProxy.SaleBillC;
 using SaleBillD = QUADEDOR.Proxy.SpaRepBillSVCProxy.SaleBillD;
+using QUADEDOR.Common.TemplateForms;
 
 namespace QUADEDOR.SPA04
 {

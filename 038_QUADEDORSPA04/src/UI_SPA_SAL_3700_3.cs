@@ -22,6 +22,7 @@ using GlobalClass = QUADEDOR.Global.GlobalClass;
 using QueryTemplate = QUADEDOR.Proxy.QueryTemplate;
 using SpaMdaSVCProxy = QUADEDOR.Proxy.SpaMdaSVCProxy;
 using SpaPickBillSVCProxy = QUADEDOR.Proxy.SpaPickBillSVCProxy;
+using QUADEDOR.Common.TemplateForms;
 
 namespace QUADEDOR.SPA04
 {

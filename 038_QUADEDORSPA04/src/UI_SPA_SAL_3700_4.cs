@@ -14,6 +14,7 @@ using QueryTemplate = QUADEDOR.Proxy.QueryTemplate;
 using SpaBaseMda = QUADEDOR.Proxy.SpaBaseMdaSVCProxy;
 using SpaMda = QUADEDOR.Proxy.SpaMdaSVCProxy;
 using SpaPickBill = QUADEDOR.Proxy.SpaPickBillSVCProxy;
+using QUADEDOR.Common.TemplateForms;
 
 namespace QUADEDOR.SPA04
 {

@@ -179,7 +179,7 @@ namespace QUADEDOR.SPA04
             this.qsWH.ControlDataCol = "|";
             this.qsWH.ControlLabel = "仓库";
             this.qsWH.DisplayOnly = false;
-            this.qsWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsWH.ErroCode = 0;
             this.qsWH.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsWH.IsShowError = true;
@@ -204,7 +204,7 @@ namespace QUADEDOR.SPA04
             this.qsDlr.ControlDataCol = "|";
             this.qsDlr.ControlLabel = "服务站";
             this.qsDlr.DisplayOnly = false;
-            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDlr.ErroCode = 0;
             this.qsDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlr.IsShowError = false;
@@ -229,7 +229,7 @@ namespace QUADEDOR.SPA04
             this.qsDisDlr.ControlDataCol = "|";
             this.qsDisDlr.ControlLabel = "分销商";
             this.qsDisDlr.DisplayOnly = false;
-            this.qsDisDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsDisDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDisDlr.ErroCode = 0;
             this.qsDisDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDisDlr.IsShowError = true;
@@ -256,7 +256,7 @@ namespace QUADEDOR.SPA04
             this.txtBillNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBillNo.ControlLabel = "提货NO";
             this.txtBillNo.DisplayOnly = false;
-            this.txtBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBillNo.ErroCode = 0;
             this.txtBillNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBillNo.LabelWidth = 70;
@@ -284,7 +284,7 @@ namespace QUADEDOR.SPA04
             this.cbSalArea.ControlLabel = "SalArea";
             this.cbSalArea.DisplayOnly = false;
             this.cbSalArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbSalArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cbSalArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbSalArea.ErroCode = 0;
             this.cbSalArea.LabelWidth = 60;
             this.cbSalArea.LanguageColumn = "VSpaArea";
@@ -308,7 +308,7 @@ namespace QUADEDOR.SPA04
             this.comPickState.ControlLabel = "PickState";
             this.comPickState.DisplayOnly = false;
             this.comPickState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comPickState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.comPickState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.comPickState.ErroCode = 0;
             this.comPickState.LabelWidth = 80;
             this.comPickState.LanguageColumn = "VPickState";
@@ -332,7 +332,7 @@ namespace QUADEDOR.SPA04
             this.cobState.ControlLabel = "cobState";
             this.cobState.DisplayOnly = false;
             this.cobState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobState.ErroCode = 0;
             this.cobState.LabelWidth = 60;
             this.cobState.LanguageColumn = "VState";
@@ -353,7 +353,7 @@ namespace QUADEDOR.SPA04
             this.tb_opt.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_opt.ControlLabel = "操作员1";
             this.tb_opt.DisplayOnly = false;
-            this.tb_opt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tb_opt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_opt.ErroCode = 0;
             this.tb_opt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_opt.LabelWidth = 70;
@@ -378,7 +378,7 @@ namespace QUADEDOR.SPA04
             this.tb_ckzyd.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_ckzyd.ControlLabel = "仓库作业指示单";
             this.tb_ckzyd.DisplayOnly = false;
-            this.tb_ckzyd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.tb_ckzyd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_ckzyd.ErroCode = 0;
             this.tb_ckzyd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_ckzyd.LabelWidth = 90;
@@ -402,7 +402,7 @@ namespace QUADEDOR.SPA04
             this.dtReBegin.ControlDataCol = "";
             this.dtReBegin.ControlLabel = "userLabel1";
             this.dtReBegin.DisplayOnly = false;
-            this.dtReBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtReBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtReBegin.ErroCode = 0;
             this.dtReBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtReBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -416,7 +416,7 @@ namespace QUADEDOR.SPA04
             this.dtReBegin.ShowUpDown = false;
             this.dtReBegin.Size = new System.Drawing.Size(182, 27);
             this.dtReBegin.TabIndex = 104;
-            this.dtReBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtReBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // labelControl2
             // 
@@ -439,7 +439,7 @@ namespace QUADEDOR.SPA04
             this.dtReEnd.ControlDataCol = "";
             this.dtReEnd.ControlLabel = "userLabel1";
             this.dtReEnd.DisplayOnly = false;
-            this.dtReEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtReEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtReEnd.ErroCode = 0;
             this.dtReEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtReEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -453,7 +453,7 @@ namespace QUADEDOR.SPA04
             this.dtReEnd.ShowUpDown = false;
             this.dtReEnd.Size = new System.Drawing.Size(112, 27);
             this.dtReEnd.TabIndex = 106;
-            this.dtReEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtReEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qs_operator
             // 
@@ -462,7 +462,7 @@ namespace QUADEDOR.SPA04
             this.qs_operator.ControlDataCol = "|";
             this.qs_operator.ControlLabel = "操作员";
             this.qs_operator.DisplayOnly = false;
-            this.qs_operator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qs_operator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_operator.ErroCode = 0;
             this.qs_operator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_operator.IsShowError = true;
@@ -486,7 +486,7 @@ namespace QUADEDOR.SPA04
             this.dt_drcv.ControlDataCol = "";
             this.dt_drcv.ControlLabel = "到货日期";
             this.dt_drcv.DisplayOnly = false;
-            this.dt_drcv.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dt_drcv.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_drcv.ErroCode = 0;
             this.dt_drcv.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_drcv.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -500,7 +500,7 @@ namespace QUADEDOR.SPA04
             this.dt_drcv.ShowUpDown = false;
             this.dt_drcv.Size = new System.Drawing.Size(182, 27);
             this.dt_drcv.TabIndex = 108;
-            this.dt_drcv.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dt_drcv.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SPA_SAL_5000
             // 

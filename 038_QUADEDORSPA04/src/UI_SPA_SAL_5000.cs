@@ -33,6 +33,8 @@ using SaleBillC = QUADEDOR.Proxy.SpaOutWhSVCProxy.SaleBillC;
 using SaleBillD = QUADEDOR.Proxy.SpaOutWhSVCProxy.SaleBillD;
 using DataSetSVCProxy = QUADEDOR.Proxy.DataSetSVCProxy;
 using QueryTemplate = QUADEDOR.Proxy.QueryTemplate;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 
 
@@ -88,7 +90,7 @@ namespace QUADEDOR.SPA04
 
         private void MyInit()
         {
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.CustGroup11)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
             {
                 qsDlr.LanguageTable = "SalOrderC_ST";
                 qsDlr.LanguageColumn = "vdlr";
@@ -126,7 +128,7 @@ namespace QUADEDOR.SPA04
             cobState.FilterString = "VItemCode in ('30','40','60')";
             cobState.BindingSource("SPASALPICKSTAT", true);
             cobState.ControlValue = 30;
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.CustGroup11)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
             {
                 cobState.Visible = false;
 
@@ -148,7 +150,7 @@ namespace QUADEDOR.SPA04
             // Only customer group 14 shows the operator box, and it is prefilled with the current
             // user code. For other groups it stays hidden, but its text is still sent with the
             // query.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.CustGroup14)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.FAWXY)
             {
                 tb_opt.Visible = true;
                 tb_opt.ControlValue = QUADEDOR.Global.RunTimeInformation.UserCode;
@@ -265,15 +267,16 @@ namespace QUADEDOR.SPA04
         #region 按钮设置
         protected override void GetButtons()
         {
-            CommonButtons = new[] { ToolButton.QueryClick, ToolButton.ResetClick, ToolButton.DeleteClick, ToolButton.CreateClick, ToolButton.ExitClick, ToolButton.Close };
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.CustGroup9)
+            // ExitClick is the same Close button as the one listed last, so it is listed once.
+            CommonButtons = new[] { ToolButton.Refresh, ToolButton.Cancel, ToolButton.Delete, ToolButton.Add, ToolButton.Close };
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.FAWJQ)
             {
                 SelfDefineButtons = new[] {new[]{"Save"},new[]{"PrintPickTicket"},new[]{"printFyd"},
                           new[]{"printCkjys"},new[]{"VExecOutWH"},new[]{"CancelOut"},new[]{"PrintPickBill"},new[]{"DoBox"},new[]{"PrintOutBill","PrintBillINPerson","PrintBillINLoc","PrintOutBill","PrintJHBill",}};
 
                 return;
             }
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.CustGroup14)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.FAWXY)
             {
                 SelfDefineButtons = new[] {new[]{"Save"},new[]{"PrintPickTicket"},new[]{"printFyd"},
                           new[]{"printCkjys"},new[]{"VExecOutWH"},new[]{"CancelOut"},new[]{"PrintPickBill"},new[]{"DoBox"},new[]{"PrintBillINPerson","PrintBillINLoc","PrintOutBill","PrintLabel"}};
@@ -299,7 +302,7 @@ namespace QUADEDOR.SPA04
             bool success = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.QueryClick:
+                case ToolButton.Refresh:
                     RetrieveMaster();
                     break;
 
@@ -308,7 +311,7 @@ namespace QUADEDOR.SPA04
                     break;
             }
 
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.CustGroup9)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.FAWJQ)
             {
                 int intindex = itemIndex;
                 switch (intindex)
@@ -353,7 +356,7 @@ namespace QUADEDOR.SPA04
                         break;
                 }
             }
-            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.CustGroup14)
+            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.FAWXY)
             {
                 int intindex = itemIndex;
                 switch (intindex)
@@ -715,7 +718,7 @@ namespace QUADEDOR.SPA04
             dc1.NItem = dc.NItem; dc1.DTSTAMP = dc.DTSTAMP; dc1.VRemark = dc.VRemark;
             dc1.VSolvedoprt = SOLRIFEN.UI.Global.GlobalClass.GetSysDate().ToString("yyyy/MM/dd");
             // Customer group 13 carries the receive date in DRCVDATE. Every other group uses Drcv.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.CustGroup13)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.BRIRIVEX)
             {
                 dc1.DRCVDATE = dc.DRCVDATE;
             }
@@ -774,7 +777,7 @@ namespace QUADEDOR.SPA04
 
             // Customer group 7 prints through its own form, which is keyed by bill id and flag.
             // Other groups need at least one real line to print at all.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.CustGroup7)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.FAWJF)
             {
                 UI_SPA_SAL_3200_8 itemform = new UI_SPA_SAL_3200_8(dc.Id, vflag);
                 if (itemform.ShowDialog() == DialogResult.OK)
@@ -847,7 +850,7 @@ namespace QUADEDOR.SPA04
                 {
                     // The service returns the count through nres. On failure an error is shown and
                     // 0 is returned.
-                    bgClient.SpaCreatePickBill_nprint(ref nres, nbill, vflag, GetLoginKey<QUADEDOR.Proxy.SpaCreatePickBillSVCProxy.LoginKey>());
+                    bgClient.SpaCreatePickBill_nprint(out nres, nbill, vflag, GetLoginKey<QUADEDOR.Proxy.SpaCreatePickBillSVCProxy.LoginKey>());
                 }
                 catch (Exception ex)
                 {
@@ -898,7 +901,7 @@ namespace QUADEDOR.SPA04
             // Buttons that a branch does not mention keep the visibility they already had.
             if (sflag == "1")
             {
-                ChangeToolStripButtonVisible(ToolButton.CreateClick, true);
+                ChangeToolStripButtonVisible(ToolButton.Add, true);
                 ChangeToolStripButtonVisible("PrintPickTicket", false);
                 ChangeToolStripButtonVisible("printFyd", false);
                 ChangeToolStripButtonVisible("printCkjys", false);
@@ -910,7 +913,7 @@ namespace QUADEDOR.SPA04
             }
             else if (sflag == "2")
             {
-                ChangeToolStripButtonVisible(ToolButton.CreateClick, false);
+                ChangeToolStripButtonVisible(ToolButton.Add, false);
                 ChangeToolStripButtonVisible("PrintPickTicket", false);
                 ChangeToolStripButtonVisible("printFyd", false);
                 ChangeToolStripButtonVisible("printCkjys", true);
@@ -922,7 +925,7 @@ namespace QUADEDOR.SPA04
             }
             else if (sflag == "3")
             {
-                ChangeToolStripButtonVisible(ToolButton.CreateClick, false);
+                ChangeToolStripButtonVisible(ToolButton.Add, false);
                 ChangeToolStripButtonVisible("PrintPickTicket", false);
                 ChangeToolStripButtonVisible("printFyd", false);
                 ChangeToolStripButtonVisible("printCkjys", false);
@@ -936,7 +939,7 @@ namespace QUADEDOR.SPA04
             }
             else if (sflag == "13")
             {
-                ChangeToolStripButtonVisible(ToolButton.CreateClick, false);
+                ChangeToolStripButtonVisible(ToolButton.Add, false);
                 ChangeToolStripButtonVisible("PrintPickTicket", false);
                 ChangeToolStripButtonVisible("printFyd", false);
                 ChangeToolStripButtonVisible("printCkjys", false);
@@ -950,7 +953,7 @@ namespace QUADEDOR.SPA04
             }
             else if (sflag == "14")
             {
-                ChangeToolStripButtonVisible(ToolButton.CreateClick, false);
+                ChangeToolStripButtonVisible(ToolButton.Add, false);
                 ChangeToolStripButtonVisible("PrintPickTicket", false);
                 ChangeToolStripButtonVisible("printFyd", false);
                 ChangeToolStripButtonVisible("printCkjys", false);
@@ -964,7 +967,7 @@ namespace QUADEDOR.SPA04
             }
             else
             {
-                ChangeToolStripButtonVisible(ToolButton.CreateClick, false);
+                ChangeToolStripButtonVisible(ToolButton.Add, false);
                 ChangeToolStripButtonVisible("PrintPickTicket", false);
                 ChangeToolStripButtonVisible("printFyd", false);
                 ChangeToolStripButtonVisible("printCkjys", false);
@@ -1284,7 +1287,7 @@ namespace QUADEDOR.SPA04
                 {
                     report.PrintPickBillOutWH_SY(print1, printD1, list);
                 }
-                else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.CustGroup14)
+                else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.FAWXY)
                 {
                     report.PrintPickBill_XY(print1, printD1, list);
                 }
@@ -1548,7 +1551,7 @@ namespace QUADEDOR.SPA04
                 if (!string.IsNullOrEmpty(vaFlag))
                 {
                     GetTHDByID(vaFlag);
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.CustGroup13)
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.BRIRIVEX)
                     {
                         CreatePickBill_GetNo(nwh, vbillno);//且返回值是否为1判断是否弹出生成配件里程单窗口
                         // The flag is a field that carries over between calls. If the lookup
@@ -1679,7 +1682,7 @@ namespace QUADEDOR.SPA04
                 strdlr = new string[] { loginKey.CompanyId.ToString(), loginKey.LanguageCode, nDlr.ToString() };
                 qsWH.BindingSource("26171", new string[] { loginKey.CompanyId.ToString(), loginKey.LanguageCode, RunTimeInformation.Userid.ToString() }, "id", "vwhName", "VWH");
                 qsDisDlr.ControlValue = new string[] { nDlr.ToString(), vDlrName, vDlr };
-                qsDisDlr.EditMode = ControlEditMode.Disable;
+                qsDisDlr.EditMode = ControlEditMode.NoEdit;
             }
             else
             {

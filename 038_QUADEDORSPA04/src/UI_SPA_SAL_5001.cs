@@ -648,7 +648,7 @@ namespace QUADEDOR.SPA04
             if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
             {
                 UI_SPA_MDA_MESSAGE form = new UI_SPA_MDA_MESSAGE((ds.Tables[0].Rows.Count), ds, TransCode);
-                PopUpForm<UI_SPA_MDA_MESSAGE>(form);
+                PopUpForm(form);
                 this.RetrieveMaster();
                 return false;
             }

@@ -1120,9 +1120,9 @@ namespace QUADEDOR.SPA04
             if (nId == 0)
             {
                 generalGridSecond.SetDataSource<QUADEDOR.Proxy.SpaOutWhSVCProxy.SpaFillBoxD>("DO_UI_SPA_INV_5090_Second", new BindingList<QUADEDOR.Proxy.SpaOutWhSVCProxy.SpaFillBoxD>());
-                string sConfigInfo = GlobalClassTDS.GetDictItemAttribute("SPAPROGRAMCONFIG", "UI_SPA_SAL_5000_01", loginkey.CompanyId);
+                string sConfigInfoEmpty = GlobalClassTDS.GetDictItemAttribute("SPAPROGRAMCONFIG", "UI_SPA_SAL_5000_01", loginkey.CompanyId);
                 // Config value "3" hides the order number and the vendor columns.
-                if (sConfigInfo == "3")
+                if (sConfigInfoEmpty == "3")
                 {
                     foreach (DataGridViewColumn c in generalGridSecond.Columns)
                     {
@@ -1172,8 +1172,8 @@ namespace QUADEDOR.SPA04
             if ( nId == 0 )
             {
                 generalGridFourth.SetDataSource<QUADEDOR.Proxy.SpaOutWhSVCProxy.SpaFillBoxD>( "DO_UI_SPA_INV_5090_Fourth", new BindingList<QUADEDOR.Proxy.SpaOutWhSVCProxy.SpaFillBoxD>() );
-                string sConfigInfo = GlobalClassTDS.GetDictItemAttribute( "SPAPROGRAMCONFIG", "UI_SPA_SAL_5000_01", loginkey.CompanyId );
-                if ( sConfigInfo == "3" )
+                string sConfigInfoEmpty = GlobalClassTDS.GetDictItemAttribute( "SPAPROGRAMCONFIG", "UI_SPA_SAL_5000_01", loginkey.CompanyId );
+                if ( sConfigInfoEmpty == "3" )
                 {
                     foreach ( DataGridViewColumn c in generalGridFourth.Columns )
                     {

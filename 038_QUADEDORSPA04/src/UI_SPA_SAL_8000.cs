@@ -73,8 +73,8 @@ namespace QUADEDOR.SPA04
             }
             else
             {
-                qcDisDlr_F.BindingSource("26372", "ndisdlr", "vdisdlrname", "vdisdlr", true);
-                qcDisDlr_M.BindingSource("26372", "ndisdlr", "vdisdlrname", "vdisdlr", true);
+                qcDisDlr_F.BindingSource("26372", null, "ndisdlr", "vdisdlrname", "vdisdlr", true);
+                qcDisDlr_M.BindingSource("26372", null, "ndisdlr", "vdisdlrname", "vdisdlr", true);
                 qcDisDlr_M.EditMode = ControlEditMode.AnyEdit;
                 qcDlr.Conditions = new string[] { dcPersonRole.NOrgID.ToString(), loginKey.CompanyId.ToString(), loginKey.LanguageCode };
             }

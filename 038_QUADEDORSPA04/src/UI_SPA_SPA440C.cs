@@ -341,7 +341,7 @@ namespace QUADEDOR.SPA04
         //cancel按钮方法
         private void Cancel_Click()
         {
-            dgvMaintainLeft.RejectChanges();
+            dgvMaintainLeft.SourceTable?.RejectChanges();
         }
        
 

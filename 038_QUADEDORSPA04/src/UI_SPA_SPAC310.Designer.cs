@@ -199,7 +199,7 @@ namespace QUADEDOR.SPA04
             this.dtcDOPRT.Size = new System.Drawing.Size(171, 27);
             this.dtcDOPRT.TabIndex = 50;
             this.dtcDOPRT.TabStop = false;
-            this.dtcDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
+            this.dtcDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsVOPRT
             // 
@@ -274,7 +274,7 @@ namespace QUADEDOR.SPA04
             this.dtcQRRQ.Size = new System.Drawing.Size(171, 27);
             this.dtcQRRQ.TabIndex = 51;
             this.dtcQRRQ.TabStop = false;
-            this.dtcQRRQ.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
+            this.dtcQRRQ.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNWH
             // 
@@ -413,7 +413,7 @@ namespace QUADEDOR.SPA04
             this.dtcDTstamp.ShowUpDown = false;
             this.dtcDTstamp.Size = new System.Drawing.Size(139, 27);
             this.dtcDTstamp.TabIndex = 108;
-            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
+            this.dtcDTstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTstamp.Visible = false;
             // 
             // numId

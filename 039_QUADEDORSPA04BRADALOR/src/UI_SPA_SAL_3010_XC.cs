@@ -17,6 +17,8 @@ using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SPA04.BRADALOR
 {
@@ -166,7 +168,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             // qs_wh
             // 
             this.qs_wh.ControlLabel = "发货仓库1";
-            this.qs_wh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllowModifyAndAdd;
+            this.qs_wh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_wh.LabelWidth = 60;
             this.qs_wh.Location = new System.Drawing.Point(228, 82);
             this.qs_wh.MainLength = 80;
@@ -459,7 +461,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.txtDHSQD.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtDHSQD.ControlLabel = "调货申请单1";
             this.txtDHSQD.DisplayOnly = false;
-            this.txtDHSQD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllowModifyAndAdd;
+            this.txtDHSQD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtDHSQD.ErroCode = ((ushort)(0));
             this.txtDHSQD.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtDHSQD.LabelWidth = 80;
@@ -594,13 +596,14 @@ namespace QUADEDOR.SPA04.BRADALOR
                     }
                     // In ConfigIVDEF mode the operator, sales area and customer filters are
                     // dropped.
-                    if (this.Used_Purpose == SOLRIFEN.UI.TemplateForms.MTMF.UsedPurpose.ConfigIVDEF)
+                    // UsedPurpose has no ConfigIVDEF member (and nothing in the tree sets such a mode): compared by name.
+                    if (this.Used_Purpose.ToString() == "ConfigIVDEF")
                     {
                         VOptBy = string.Empty;
                         NSaleAreaId = string.Empty;
                         Is_Dlr = string.Empty;
                     }
-                    value = l_sales_order_svc.GetOrderCList_XC(ref l_master_dt, BeginDate, EndDate, Is_Dlr, NSaleAreaId, VOptBy, Vbillno, this.documentID, "XSDD", string.Empty, 0, nBranchid, nEmp, this.vDisdlr, "0", this.loginKey);
+                    value = l_sales_order_svc.GetOrderCList_XC(out l_master_dt, BeginDate, EndDate, Is_Dlr, NSaleAreaId, VOptBy, Vbillno, this.documentID, "XSDD", string.Empty, 0, nBranchid, nEmp, this.vDisdlr, "0", this.loginKey);
                     this.SetDataSourceToMaster(DoCodeMasterGrid, l_master_dt);
                     dgvMaster.SetColumnFormatDateTime("doprt");
                     dgvMaster.SetColumnFormatDateTime("dcnfm");
@@ -632,7 +635,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             {
                 try
                 {
-                    l_sales_order_svc.GetOrderDList(ref list, masterID, vbilltype, loginKey);
+                    l_sales_order_svc.GetOrderDList(out list, masterID, vbilltype, loginKey);
                 }
                 catch (System.Exception ex)
                 {
@@ -789,7 +792,7 @@ namespace QUADEDOR.SPA04.BRADALOR
                     {
                         try
                         {
-                            dataClient.ImportFromExcel(inputds, l_masterID, "TY", this.loginkeyData, ref salebillc, ref errords);
+                            dataClient.ImportFromExcel(inputds, l_masterID, "TY", this.loginkeyData, out salebillc, out errords);
                         }
                         catch (Exception ex)
                         {
@@ -884,23 +887,23 @@ namespace QUADEDOR.SPA04.BRADALOR
         {
             if (this.dgvChildMaintain.Rows.Count > 0)
             {
-                this.comBusinessType.EditMode = ControlEditMode.Browse;
-                this.cbc_refBilType.EditMode = ControlEditMode.Browse;
-                this.qsRefBill.EditMode = ControlEditMode.Browse;
-                this.cbc_priceStry.EditMode = ControlEditMode.Browse;
-                this.cbc_creditAcct.EditMode = ControlEditMode.Browse;
-                this.cbc_salArea1.EditMode = ControlEditMode.Browse;
-                this.qs_wxz.EditMode = ControlEditMode.Browse;
+                this.comBusinessType.EditMode = ControlEditMode.NoEdit;
+                this.cbc_refBilType.EditMode = ControlEditMode.NoEdit;
+                this.qsRefBill.EditMode = ControlEditMode.NoEdit;
+                this.cbc_priceStry.EditMode = ControlEditMode.NoEdit;
+                this.cbc_creditAcct.EditMode = ControlEditMode.NoEdit;
+                this.cbc_salArea1.EditMode = ControlEditMode.NoEdit;
+                this.qs_wxz.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
-                this.comBusinessType.EditMode = ControlEditMode.AllowModifyAndAdd;
-                this.cbc_refBilType.EditMode = ControlEditMode.AllowModifyAndAdd;
-                this.qsRefBill.EditMode = ControlEditMode.AllowModifyAndAdd;
-                this.cbc_priceStry.EditMode = ControlEditMode.AllowModifyAndAdd;
-                this.cbc_creditAcct.EditMode = ControlEditMode.AllowModifyAndAdd;
-                this.cbc_salArea1.EditMode = ControlEditMode.AllowModifyAndAdd;
-                this.qs_wxz.EditMode = ControlEditMode.AllowModifyAndAdd;
+                this.comBusinessType.EditMode = ControlEditMode.AnyEdit;
+                this.cbc_refBilType.EditMode = ControlEditMode.AnyEdit;
+                this.qsRefBill.EditMode = ControlEditMode.AnyEdit;
+                this.cbc_priceStry.EditMode = ControlEditMode.AnyEdit;
+                this.cbc_creditAcct.EditMode = ControlEditMode.AnyEdit;
+                this.cbc_salArea1.EditMode = ControlEditMode.AnyEdit;
+                this.qs_wxz.EditMode = ControlEditMode.AnyEdit;
             }
         }
         #endregion
@@ -922,7 +925,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             base.GetBusinessConfigItemL(l_sBsnsType, l_sBillType);
             // Set after the base call so it overrides whatever edit mode the base gave the
             // warehouse.
-            this.qs_wh.EditMode = ControlEditMode.AllowModifyAndAdd;
+            this.qs_wh.EditMode = ControlEditMode.AnyEdit;
             // With no configuration rows nothing below runs, so both fields keep their earlier
             // mandatory and edit states.
             if (blSpaBase != null && blSpaBase.Count > 0)
@@ -933,13 +936,13 @@ namespace QUADEDOR.SPA04.BRADALOR
                     // ReloadLabel follows every MustFill change so the label shows the new
                     // mandatory state.
                     this.txtDHSQD.ReloadLabel();
-                    this.txtDHSQD.EditMode = ControlEditMode.AllowModifyAndAdd;
+                    this.txtDHSQD.EditMode = ControlEditMode.AnyEdit;
                 }
                 else
                 {
                     this.txtDHSQD.MustFill = false;
                     this.txtDHSQD.ReloadLabel();
-                    this.txtDHSQD.EditMode = ControlEditMode.Browse;
+                    this.txtDHSQD.EditMode = ControlEditMode.NoEdit;
                 }
 
                 if (blSpaBase[0].SpaReqDateismustfill == "10")

@@ -154,7 +154,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.dtstamp.ShowUpDown = false;
             this.dtstamp.Size = new System.Drawing.Size(62, 27);
             this.dtstamp.TabIndex = 8;
-            this.dtstamp.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
+            this.dtstamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtstamp.Visible = false;
             // 
             // txtID
@@ -227,7 +227,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.dSubDate.ShowUpDown = false;
             this.dSubDate.Size = new System.Drawing.Size(232, 27);
             this.dSubDate.TabIndex = 5;
-            this.dSubDate.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
+            this.dSubDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsDlr
             // 
@@ -739,7 +739,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.dtOprt.Size = new System.Drawing.Size(318, 27);
             this.dtOprt.TabIndex = 7;
             this.dtOprt.TabStop = false;
-            this.dtOprt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
+            this.dtOprt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtReqDate
             // 
@@ -760,7 +760,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.dtReqDate.ShowUpDown = false;
             this.dtReqDate.Size = new System.Drawing.Size(318, 27);
             this.dtReqDate.TabIndex = 6;
-            this.dtReqDate.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
+            this.dtReqDate.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtRemark
             // 

@@ -15,6 +15,7 @@ using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.SpaSalOrderSVC;
 using LabelText = QUADEDOR.Global.LabelText;
 using GlobalClass = QUADEDOR.Global.GlobalClass;
+using QUADEDOR.Common.TemplateForms;
 
 namespace QUADEDOR.SPA04.BRADALOR
 {

@@ -431,7 +431,7 @@ namespace QUADEDOR.SPA04.BRADALOR
           this.txtDHSQD.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
           this.txtDHSQD.ControlLabel = "调货申请单1";
           this.txtDHSQD.DisplayOnly = false;
-          this.txtDHSQD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBind;
+          this.txtDHSQD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
           this.txtDHSQD.ErroCode = ((short)(0));
           this.txtDHSQD.LabelForeColor = System.Drawing.SystemColors.ControlText;
           this.txtDHSQD.LabelWidth = 80;
@@ -553,7 +553,7 @@ namespace QUADEDOR.SPA04.BRADALOR
                     {
                         nblbranch = qsBranch.ControlValueDecimal;
                     }
-                    if (this.Used_Purpose == SOLRIFEN.UI.TemplateForms.MTMF.UsedPurpose.Reference)
+                    if (this.Used_Purpose.ToString() == "Reference") // UsedPurpose has no Reference member: compared by name
                     {
                         opacode = string.Empty;
                         areacode = string.Empty;
@@ -666,25 +666,25 @@ namespace QUADEDOR.SPA04.BRADALOR
         {
             if (this.dgvChildMaintain.Rows.Count > 0)
             {
-                this.comBusinessType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
-                this.cbc_refBilType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
-                this.qsRefBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
-                this.cbc_priceStry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
-                this.cbc_creditAcct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
-                this.cbc_salArea1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
-                qs_wxz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+                this.comBusinessType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                this.cbc_refBilType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                this.qsRefBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                this.cbc_priceStry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                this.cbc_creditAcct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                this.cbc_salArea1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                qs_wxz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
             else
             {
 
-                this.comBusinessType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBind;
-                this.cbc_refBilType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBind;
-                this.qsRefBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBind;
-                this.cbc_priceStry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBind;
-                this.cbc_creditAcct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBind;
-                this.cbc_salArea1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBind;
-                qs_wh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBind;
-                qs_wxz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBind;
+                this.comBusinessType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                this.cbc_refBilType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                this.qsRefBill.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                this.cbc_priceStry.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                this.cbc_creditAcct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                this.cbc_salArea1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                qs_wh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                qs_wxz.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
         }
         /// <summary>
@@ -779,12 +779,13 @@ namespace QUADEDOR.SPA04.BRADALOR
         /// </summary>
         protected override void GetButtons()
         {
-            if (Used_Purpose == SOLRIFEN.UI.TemplateForms.MTMF.UsedPurpose.Initialization)
+            if (Used_Purpose.ToString() == "Initialization") // UsedPurpose has no Initialization member: compared by name
             {
+                // BtnSplit, BtnUnMaintain and BtnBaseEvent: the framework's ToolButton has no such buttons and this screen handles none of them.
                 this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
-                SOLRIFEN.UI.Common.ToolButton.BtnAdd, SOLRIFEN.UI.Common.ToolButton.BtnSave, SOLRIFEN.UI.Common.ToolButton.BtnRetrieve, 
-                SOLRIFEN.UI.Common.ToolButton.BtnDelete,SOLRIFEN.UI.Common.ToolButton.BtnSplit,SOLRIFEN.UI.Common.ToolButton.BtnMaintain, 
-                SOLRIFEN.UI.Common.ToolButton.BtnUnMaintain,SOLRIFEN.UI.Common.ToolButton.BtnExport,SOLRIFEN.UI.Common.ToolButton.BtnBaseEvent};//自定义工具栏按钮解释：DMS.UI.Common.ToolButton.BtnBaseEvent此按钮用于初始化和参照状态下界面控件互相转化的切换
+                SOLRIFEN.UI.Common.ToolButton.Add, SOLRIFEN.UI.Common.ToolButton.Save, SOLRIFEN.UI.Common.ToolButton.Refresh, 
+                SOLRIFEN.UI.Common.ToolButton.Delete,SOLRIFEN.UI.Common.ToolButton.Maintain, 
+                SOLRIFEN.UI.Common.ToolButton.ExportToExcel};//自定义工具栏按钮解释：DMS.UI.Common.ToolButton.BtnBaseEvent此按钮用于初始化和参照状态下界面控件互相转化的切换
 
                 this.SelfDefineButtons = new string[][]{new string[] { "DeleteSparePart"},//自定义工具栏按钮解释：DeleteSparePart删除零件
                                                           new string[] { "Submission"},
@@ -794,9 +795,8 @@ namespace QUADEDOR.SPA04.BRADALOR
             }
             else
             {
-                this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.BtnExport, SOLRIFEN.UI.Common.ToolButton.BtnMaintain,
-                                                                       SOLRIFEN.UI.Common.ToolButton.BtnUnMaintain,SOLRIFEN.UI.Common.ToolButton.BtnMergeBilling,
-                                                                       SOLRIFEN.UI.Common.ToolButton.BtnBaseEvent};
+                // BtnUnMaintain, BtnMergeBilling and BtnBaseEvent: the framework's ToolButton has no such buttons and this screen handles none of them.
+                this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { SOLRIFEN.UI.Common.ToolButton.ExportToExcel, SOLRIFEN.UI.Common.ToolButton.Maintain};
             }
         }
         /// <summary>
@@ -808,14 +808,14 @@ namespace QUADEDOR.SPA04.BRADALOR
             bool bRet = true;
             switch ((SOLRIFEN.UI.Common.ToolButton)btnIndex)
             {
-                case SOLRIFEN.UI.Common.ToolButton.BtnDelete:
+                case SOLRIFEN.UI.Common.ToolButton.Delete:
                     bRet = DeleteMasterRecord();
                     break;
                
-                case SOLRIFEN.UI.Common.ToolButton.BtnSave:
+                case SOLRIFEN.UI.Common.ToolButton.Save:
                     bRet = SaveClick();
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.BtnRetrieve:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     bRet = RetrieveData();
                     break;
                 default://其他按钮

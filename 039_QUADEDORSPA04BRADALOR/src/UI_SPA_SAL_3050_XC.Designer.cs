@@ -167,7 +167,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.qsInWh.ControlDataCol = "NInWh|VInWhName|VInWh";
             this.qsInWh.ControlLabel = "收货仓库";
             this.qsInWh.DisplayOnly = false;
-            this.qsInWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.qsInWh.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsInWh.ErroCode = 0;
             this.qsInWh.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsInWh.IsShowError = true;
@@ -183,7 +183,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.qsInWh.Size = new System.Drawing.Size(299, 27);
             this.qsInWh.SubordinateLength = 143;
             this.qsInWh.TabIndex = 16;
-            this.qsInWh.validType = SOLRIFEN.UI.UserControls.ValidType.Query;
+            this.qsInWh.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobBilltype
             // 
@@ -195,7 +195,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.cobBilltype.ControlLabel = "单据类型1";
             this.cobBilltype.DisplayOnly = false;
             this.cobBilltype.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobBilltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.cobBilltype.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobBilltype.ErroCode = 0;
             this.cobBilltype.LabelWidth = 60;
             this.cobBilltype.LanguageColumn = "VBILLTYPE";
@@ -207,7 +207,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.cobBilltype.SelectedIndex = -1;
             this.cobBilltype.Size = new System.Drawing.Size(179, 27);
             this.cobBilltype.TabIndex = 17;
-            this.cobBilltype.validType = SOLRIFEN.UI.UserControls.ValidType.Query;
+            this.cobBilltype.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SPA_SAL_3050_XC
             // 

@@ -6,6 +6,7 @@ using SOLRIFEN.UI.Common;
 using QUADEDOR.SPA04;
 using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
+using QUADEDOR.Common.TemplateForms;
 
 namespace QUADEDOR.SPA04.BRADALOR
 /// <summary>
@@ -41,11 +42,11 @@ namespace QUADEDOR.SPA04.BRADALOR
         protected override void GetButtons()
         {
             this.CommonButtons = new global::SOLRIFEN.UI.Common.ToolButton[] {
-                ToolButton.eRetrieve, 
-                ToolButton.eAdd,
-                ToolButton.eEdit,
-                ToolButton.eGadget,
-                ToolButton.eQuitForm
+                ToolButton.Refresh, 
+                ToolButton.Add,
+                ToolButton.Modify,
+                // eGadget: the framework's ToolButton has no such button and this screen handles none.
+                ToolButton.Close
             };
 
             // The order of these entries fixes each button's index in ToolStripItemClick;
@@ -69,14 +70,15 @@ namespace QUADEDOR.SPA04.BRADALOR
         protected override bool ToolStripItemClick(int itemIndex)
         {
             ToolButton btn = (ToolButton)itemIndex;
-            if (btn == ToolButton.eRefresh)
+            if (btn == ToolButton.Refresh)
             {
                 dgvMaster.ReadOnly = false;
                 dgvMaster.SelectAllRow(true);
             }
             else
             {
-                iButtonIdx = (int)ContextMenuIndex.Custom;
+                // The framework numbers the self-defined buttons from 91 (ToolStripControl); there is no ContextMenuIndex.
+                iButtonIdx = 91;
                 if (itemIndex == iButtonIdx++)//查询资源
                 {
                     QueryResource();
@@ -163,8 +165,8 @@ namespace QUADEDOR.SPA04.BRADALOR
                 {
                     // The start date is cut to the beginning of its day and the end date to the
                     // end of its day, so the whole last day is included.
-                    DateTime dtBegin = GlobalClass.TruncDateTime(dtc_start.ControlValueDateTime, DateTimeType.Begin);
-                    DateTime dtEnd = GlobalClass.TruncDateTime(dtc_end.ControlValueDateTime, DateTimeType.End);
+                    DateTime dtBegin = GlobalClass.TruncDateTime(dtc_start.ControlValueDateTime, DateTimeType.DayBegin);
+                    DateTime dtEnd = GlobalClass.TruncDateTime(dtc_end.ControlValueDateTime, DateTimeType.DayEnd);
                     string swz = qs_fwz.CodeValue;
                     string sSalArea = cbc_salArea.ControlValueString;
                     string vOrder = this.tb_order.ControlValueString;
@@ -238,11 +240,11 @@ namespace QUADEDOR.SPA04.BRADALOR
                 }
                 if (UserIdentity.Identity == IdentityName.供应商)
                 {
-                    qs_fwz.EditMode = ControlEditMode.Disable;
+                    qs_fwz.EditMode = ControlEditMode.NoEdit;
                 }
                 else if (UserIdentity.Identity == IdentityName.odd)
                 {
-                    qs_fwz.EditMode = ControlEditMode.ReadOnly;
+                    qs_fwz.EditMode = ControlEditMode.NoEdit;
                 }
             }
 
@@ -266,7 +268,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             }
             // The change handler is attached only after the first setup, so that setup is done
             // once, directly.
-            cobBilltype.ComboxSelectChange += new EventAndDelegate.ComboxSelectChangeHanlder(cobBilltype_ComboxSelectChange);
+            cobBilltype.ComboxSelectChange += new SOLRIFEN.UI.UserControls.EventAndDelegate.ComboxSelectChangeHanlder(cobBilltype_ComboxSelectChange);
         }
 
         private bool cobBilltype_ComboxSelectChange(object sender, EventArgs e)

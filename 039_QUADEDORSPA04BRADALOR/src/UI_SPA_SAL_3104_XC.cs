@@ -10,6 +10,7 @@ using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy;
 using QUADEDOR.Global;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.SPA04.BRADALOR
 {
@@ -149,7 +150,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.qsM_VInWhStrategy.ControlDataCol = "NInWh|VInWhName|VInWh";
             this.qsM_VInWhStrategy.ControlLabel = "收货仓库";
             this.qsM_VInWhStrategy.DisplayOnly = false;
-            this.qsM_VInWhStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Locked;
+            this.qsM_VInWhStrategy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsM_VInWhStrategy.ErroCode = ((short)(0));
             this.qsM_VInWhStrategy.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsM_VInWhStrategy.IsShowError = true;
@@ -166,7 +167,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.qsM_VInWhStrategy.SubordinateLength = 137;
             this.qsM_VInWhStrategy.TabIndex = 32;
             this.qsM_VInWhStrategy.TabStop = false;
-            this.qsM_VInWhStrategy.validType = SOLRIFEN.UI.UserControls.ValidType.NotAllow;
+            this.qsM_VInWhStrategy.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // cobVVEHICLEMODE
             // 
@@ -178,7 +179,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.cobVVEHICLEMODE.ControlLabel = "*运输方式1";
             this.cobVVEHICLEMODE.DisplayOnly = false;
             this.cobVVEHICLEMODE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVVEHICLEMODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVVEHICLEMODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVVEHICLEMODE.ErroCode = ((short)(0));
             this.cobVVEHICLEMODE.LabelWidth = 70;
             this.cobVVEHICLEMODE.LanguageColumn = "VVEHICLEMODE";
@@ -190,7 +191,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.cobVVEHICLEMODE.SelectedIndex = -1;
             this.cobVVEHICLEMODE.Size = new System.Drawing.Size(193, 27);
             this.cobVVEHICLEMODE.TabIndex = 214;
-            this.cobVVEHICLEMODE.validType = SOLRIFEN.UI.UserControls.ValidType.NotAllow;
+            this.cobVVEHICLEMODE.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // qs_blnDlr
             // 
@@ -199,7 +200,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.qs_blnDlr.ControlDataCol = "NBlnDlRId|Vblndlrname|Vblndlr";
             this.qs_blnDlr.ControlLabel = "结算客户1";
             this.qs_blnDlr.DisplayOnly = false;
-            this.qs_blnDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qs_blnDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_blnDlr.ErroCode = ((short)(0));
             this.qs_blnDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_blnDlr.IsShowError = true;
@@ -215,7 +216,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.qs_blnDlr.Size = new System.Drawing.Size(110, 27);
             this.qs_blnDlr.SubordinateLength = 0;
             this.qs_blnDlr.TabIndex = 215;
-            this.qs_blnDlr.validType = SOLRIFEN.UI.UserControls.ValidType.NotAllow;
+            this.qs_blnDlr.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             this.qs_blnDlr.Visible = false;
             // 
             // UI_SPA_SAL_3104_XC
@@ -395,7 +396,7 @@ namespace QUADEDOR.SPA04.BRADALOR
 
             // In Lock state a save goes ahead only when the detail grid has new or modified rows.
             // View state never saves.
-            if (pnlMaintain.RecordState == ContainerState.Lock)
+            if (pnlMaintain.RecordState == ContainerState.NotModify)
             {
                 if (dgvBottomLeft.GetNewDataRow() == null || dgvBottomLeft.GetNewDataRow().Count == 0)
                 {
@@ -406,7 +407,7 @@ namespace QUADEDOR.SPA04.BRADALOR
                 }
 
             }
-            else if (pnlMaintain.RecordState == ContainerState.View)
+            else if (pnlMaintain.RecordState == ContainerState.NotModify)
             {
                 return false;
             }
@@ -656,7 +657,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             // AcceptText commits any pending cell edit first, so the Edit-state and modified-row
             // checks below see it.
             base.AcceptText();
-            if (pnlMaintain.RecordState == ContainerState.Edit)
+            if (pnlMaintain.RecordState == ContainerState.Modify)
             {
                 SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarning("2003");
                 return;
@@ -728,7 +729,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             // This makes the same pre-checks as the confirm call. A pending edit, Edit state or
             // modified rows stop the freeze.
             base.AcceptText();
-            if (pnlMaintain.RecordState == ContainerState.Edit)
+            if (pnlMaintain.RecordState == ContainerState.Modify)
             {
                 SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarning("2003");
                 return;
@@ -958,7 +959,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             {
                 //客户类型不可修改
                 ((SOLRIFEN.UI.UserControls.ComboBoxCommonControl)this.comBusinessType).
-                    EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Locked;
+                    EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
 
         }

@@ -37,10 +37,10 @@ namespace QUADEDOR.SPA04.BRADALOR
                 CommonButtons = new ToolButton[]{
                     ToolButton.Refresh   ,
                     ToolButton.Save       ,
-                    ToolButton.WorkFlowBar,
+                    // WorkFlowBar: the framework's ToolButton has no such button and this screen handles none.
                     ToolButton.Add        ,
                     ToolButton.Delete     ,
-                    ToolButton.ImportExcel,
+                    ToolButton.Import,
                     ToolButton.ExportToExcel,
                     ToolButton.CopyRecord       ,
                     ToolButton.Close      };
@@ -83,17 +83,17 @@ namespace QUADEDOR.SPA04.BRADALOR
 
             switch (itemIndex)
             {
-                case (int)ToolButton.add_spare:
+                case 91: // AddSparePart
                     flag = AddSparePart();
                     break;
-                case (int)ToolButton.del_spare:
+                case 92: // DeleteSparePart
                     flag = DeleteSpa();
                     break;
-                case (int)ToolButton.querystore:
+                case 93: // QueryResource
                     // Querying stock has no result, so the click always reports success.
                     DoQueryResource();
                     break;
-                case (int)ToolButton.print_pci:
+                case 94: // PrintPickBills
                     flag = DoPrintFHTZD();
                     break;
 
@@ -144,7 +144,7 @@ namespace QUADEDOR.SPA04.BRADALOR
                             //为空则直接跳转查询本人
                         }
                     }
-                    flag = proxy.GetReqCList_XC(ref orderincStone2, dStart, dEnd, nReq, vtrafMode, strOpt, order, nBillno, "", "", nRefbillno, isperson, "WHTHTZD", loginKey);
+                    flag = proxy.GetReqCList_XC(out orderincStone2, dStart, dEnd, nReq, vtrafMode, strOpt, order, nBillno, "", "", nRefbillno, isperson, "WHTHTZD", loginKey);
                     SetDataSourceToMaster(DoCodeMasterGrid, orderincStone2);
                     dgvMaster.SetColumnFormatDateTime("doprt");
                     dgvMaster.SetColumnFormatDateTime("dcnfm");
@@ -455,15 +455,15 @@ namespace QUADEDOR.SPA04.BRADALOR
                     // states that may be saved, and is display-only otherwise.
                     if (cbc_status.ControlValue.ToString() == TDS.BillState_EXECUTE)
                     {
-                        cobVVEHICLEMODE.EditMode = ControlEditMode.Edit;
+                        cobVVEHICLEMODE.EditMode = ControlEditMode.AnyEdit;
                     }
                     else if (cbc_status.ControlValue.ToString() == TDS.BillState_RECORD)
                     {
-                        cobVVEHICLEMODE.EditMode = ControlEditMode.Edit;
+                        cobVVEHICLEMODE.EditMode = ControlEditMode.AnyEdit;
                     }
                     else
                     {
-                        cobVVEHICLEMODE.EditMode = ControlEditMode.Display;
+                        cobVVEHICLEMODE.EditMode = ControlEditMode.NoEdit;
                     }
                     if (cbc_status.ControlValue.ToString() == TDS.BillState_RECORD)
                     {

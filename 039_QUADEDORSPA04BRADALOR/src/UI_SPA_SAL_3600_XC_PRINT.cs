@@ -49,9 +49,9 @@ namespace QUADEDOR.SPA04.BRADALOR
             this.rptViewer.LocalReport.ReportPath = Directory.GetCurrentDirectory() + "\\Report\\FHTZD_XC.rdlc";
             this.ReportName = "FHTZD_XC.rdlc";
 
-            this.PaperType = SOLRIFEN.UI.Common.TDS.Global.UserPaperSize.A4;
+            this.PaperType = SOLRIFEN.UI.Common.UserPaperSize.A4;
             this.rptViewer.RefreshReport();
-            ChangeToolStripButtonVisible(ToolButton.browsePrint, false);
+            ChangeToolStripButtonVisible(ToolButton.Print, false);
         }
 
         /// <summary>
@@ -84,7 +84,7 @@ namespace QUADEDOR.SPA04.BRADALOR
             ToolButton tBtnName = (ToolButton)itemIndex;
             switch (tBtnName)
             {
-                case ToolButton.browseClose:
+                case ToolButton.Close:
                     this.DialogResult = this.print;
                     break;
                 default:

@@ -12,6 +12,7 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.SpaCheckSVCProxy;
+using GlobalClassNORLAVEX = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS;
 
 namespace QUADEDOR.SPA05
 {

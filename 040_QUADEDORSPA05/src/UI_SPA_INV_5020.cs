@@ -358,7 +358,7 @@ namespace QUADEDOR.SPA05
                     }
                 }
                 dgvMaintain.ShieldValueChange = false;
-                dgvMaintain.UpdateTotalSumRowCellValue();
+                dgvMaintain.UpdateSumRowValue("");
                 WaitingHelper.Close();
             }
             return true;

@@ -244,7 +244,7 @@ namespace QUADEDOR.SPA05
                         }
                     }
                     dgvMaintain.ShieldValueChange = false;
-                    dgvMaintain.UpdateTotalSumRowCellValue();
+                    dgvMaintain.UpdateSumRowValue("");
                     WaitingHelper.Close();
 
                 }

@@ -15,7 +15,6 @@ namespace QUADEDOR.SPA05
     using System.Collections.Generic;
 
     using System.ComponentModel;
-    using DMS.Model;
     using System.Data;
     using System.Collections;
 
@@ -364,9 +363,9 @@ namespace QUADEDOR.SPA05
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] { 
-                ToolButton.buttonLoad,
-                ToolButton.buttonSave,
-                ToolButton.buttonExit
+                ToolButton.Refresh,
+                ToolButton.Save,
+                ToolButton.Close
             };
 
             SelfDefineButtons = new string[][]{
@@ -389,12 +388,12 @@ namespace QUADEDOR.SPA05
             bool result = true;
             ToolButton bt = (ToolButton)itemIndex;
             //刷新
-            if (bt == ToolButton.buttonLoad)
+            if (bt == ToolButton.Refresh)
             {
                 this.DoRefresh();
             }
             //添加
-            else if (itemIndex == (int)ToolButton.buttonUserDefine1)
+            else if (itemIndex == 91 /* addBox (self-defined) */)
             {
                 // Status "20" means confirmed; editing, printing and confirming are blocked in
                 // that state, and only cancelling the confirmation is allowed.
@@ -402,49 +401,49 @@ namespace QUADEDOR.SPA05
                 this.DoAddBox();
             }
             //保存附带的3个方法
-            else if (itemIndex == (int)ToolButton.buttonUserDefine2)
+            else if (itemIndex == 92 /* saveBox (self-defined) */)
             {
                 if (cobState.ControlValueString == "20") return false;
                 this.DoSaveBox();
                 this.DoRefresh();
             }
             //删除
-            else if (itemIndex == (int)ToolButton.buttonUserDefine3)
+            else if (itemIndex == 93 /* deleteBox (self-defined) */)
             {
                 if (cobState.ControlValueString == "20") return false;
                 this.DoDeleteBox();
                 this.DoRefresh();
             }
             //保存包装箱信息
-            else if (itemIndex == (int)ToolButton.buttonUserDefine4)
+            else if (itemIndex == 94 /* saveBoxInfo (self-defined) */)
             {
                 if (cobState.ControlValueString == "20") return false;
                 this.DoSaveBoxInfo();
                 this.DoRefresh();
             }
             //删除装箱信息
-            else if (itemIndex == (int)ToolButton.buttonUserDefine5)
+            else if (itemIndex == 95 /* deleteBoxInfo (self-defined) */)
             {
                 if (cobState.ControlValueString == "20") return false;
                 this.DoDeleteBoxInfo();
                 this.DoRefresh();
             }
             //单据确认  flag=20已确认 flag=10解除确认
-            else if (itemIndex == (int)ToolButton.buttonUserDefine6)
+            else if (itemIndex == 96 /* Affirm (self-defined) */)
             {
                 if (cobState.ControlValueString == "20") return false;
                 this.DoAffirm("20");
                 this.DoRefresh();
             }
             //解除确认
-            else if (itemIndex == (int)ToolButton.buttonUserDefine7)
+            else if (itemIndex == 97 /* AffirmCancel (self-defined) */)
             {
                 // Confirmation can only be cancelled while the status is "20".
                 if (cobState.ControlValueString != "20") return false;
                 this.DoAffirm("10");
                 this.DoRefresh();
             }
-            else if(itemIndex == (int)ToolButton.buttonUserDefine8)
+            else if(itemIndex == 98 /* printFillBox (self-defined) */)
             {//打印装箱单
                 if (cobState.ControlValueString == "20") return false;
                 this.DoPrintFillBox();

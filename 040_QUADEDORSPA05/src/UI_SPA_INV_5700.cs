@@ -393,7 +393,7 @@ namespace QUADEDOR.SPA05
                     return false;
                 }
             }
-            SetValueToGrid<InvPropUnit>(listSave, "Id");
+            SetValueToGrid(listSave, "Id");
 
             return b;
         }

@@ -13,6 +13,7 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
+using QUADEDOR.Common.TemplateForms;
 
 namespace QUADEDOR.SPA06
 {

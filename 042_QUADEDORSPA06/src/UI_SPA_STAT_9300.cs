@@ -21,6 +21,7 @@ using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.SPA04;
 using QUADEDOR.SPA05;
 using GlobalClass = QUADEDOR.Global.GlobalClass;
+using QUADEDOR.Common.TemplateForms;
 
 namespace QUADEDOR.SPA06
 {
@@ -466,7 +467,7 @@ namespace QUADEDOR.SPA06
             if (person.VChoiceFlag == true && person.VSubSaleFlag == "1")
             {
                 // 上级销售公司身份
-                UserIdentity.Identity = IdentityName.B13;
+                UserIdentity.Identity = IdentityName.分销商;
 
                 this.dDealID = person.NOrgID;
                 this.strDealCode = person.VOrgCode;
@@ -493,7 +494,7 @@ namespace QUADEDOR.SPA06
             if (person.VChoiceFlag == true && person.VOrgType == "B10" && person.VSubSaleFlag == "0")
             {
                 // 厂端经销商身份
-                UserIdentity.Identity = IdentityName.B08;
+                UserIdentity.Identity = IdentityName.经销商;
 
                 this.dDlrID = person.NOrgID;
                 this.strDlrCode = person.VOrgCode;

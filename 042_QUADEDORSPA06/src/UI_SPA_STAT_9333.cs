@@ -19,6 +19,7 @@ using QUADEDOR.Proxy.SPADataSetSVCProxy;
 
 using QUADEDOR.Proxy.CommonServiceProxy;
 using GlobalClass = QUADEDOR.Global.GlobalClass;
+using QUADEDOR.Common.TemplateForms;
 
 
 #endregion

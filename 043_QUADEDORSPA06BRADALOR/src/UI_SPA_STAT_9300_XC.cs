@@ -18,6 +18,7 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using GlobalClass = QUADEDOR.Global.GlobalClass;
+using QUADEDOR.Common.TemplateForms;
 
 namespace QUADEDOR.SPA06.BRADALOR
 {
@@ -261,25 +262,25 @@ namespace QUADEDOR.SPA06.BRADALOR
         private void AfterBindSum(string vdataobject, DataTable dataTable)
         {
             List<ExpGroupColumn> listExpGroupColumn = new List<ExpGroupColumn>();
-            List<UserControls.Grid.Expression.CellExpCompute> listExpCompute = new List<UserControls.Grid.Expression.CellExpCompute>();
+            List<SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCompute> listExpCompute = new List<SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCompute>();
             // Detail mode groups rows by order number and sums each quantity and amount column per
             // group, which gives per-order subtotals.
             if (ckbShowDetail.Checked)
             {
                 listExpGroupColumn.Add(new ExpGroupColumn("VBILLNO", "VBILLNO", "VBILLNO"));
 
-                listExpCompute.Add(new UserControls.Grid.Expression.CellExpCommon("nqty", UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
-                listExpCompute.Add(new UserControls.Grid.Expression.CellExpCommon("namt", UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
-                listExpCompute.Add(new UserControls.Grid.Expression.CellExpCommon("nexecqty", UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
-                listExpCompute.Add(new UserControls.Grid.Expression.CellExpCommon("nexecamt", UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
-                listExpCompute.Add(new UserControls.Grid.Expression.CellExpCommon("ntzdqty", UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
-                listExpCompute.Add(new UserControls.Grid.Expression.CellExpCommon("ntzdamt", UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
-                listExpCompute.Add(new UserControls.Grid.Expression.CellExpCommon("ntzdexecqty", UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
-                listExpCompute.Add(new UserControls.Grid.Expression.CellExpCommon("nthdqty", UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
-                listExpCompute.Add(new UserControls.Grid.Expression.CellExpCommon("nthdamt", UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
-                listExpCompute.Add(new UserControls.Grid.Expression.CellExpCommon("nthdexecqty", UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
-                listExpCompute.Add(new UserControls.Grid.Expression.CellExpCommon("nrcvqty", UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
-                listExpCompute.Add(new UserControls.Grid.Expression.CellExpCommon("ninvcqty", UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                listExpCompute.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nqty", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                listExpCompute.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("namt", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                listExpCompute.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nexecqty", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                listExpCompute.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nexecamt", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                listExpCompute.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("ntzdqty", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                listExpCompute.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("ntzdamt", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                listExpCompute.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("ntzdexecqty", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                listExpCompute.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nthdqty", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                listExpCompute.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nthdamt", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                listExpCompute.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nthdexecqty", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                listExpCompute.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nrcvqty", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
+                listExpCompute.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("ninvcqty", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
 
                 // Merges left from the previous query are cleared first so they are not applied to
                 // the new column set.
@@ -292,18 +293,18 @@ namespace QUADEDOR.SPA06.BRADALOR
                 // its document. Each total is therefore summed over distinct values of the key
                 // column. For example, an order with three lines each carrying ntotalqty_dd 10
                 // adds 10, not 30.
-                listExpCompute.Add(new UserControls.Grid.Expression.CellExpDistinct("nitem_dd", UserControls.Grid.Expression.CellExpDistinct.eExpression.sum, "vbillno"));
-                listExpCompute.Add(new UserControls.Grid.Expression.CellExpDistinct("ntotalqty_dd", UserControls.Grid.Expression.CellExpDistinct.eExpression.sum, "vbillno"));
-                listExpCompute.Add(new UserControls.Grid.Expression.CellExpDistinct("ntotalamt_dd", UserControls.Grid.Expression.CellExpDistinct.eExpression.sum, "vbillno"));
+                listExpCompute.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpDistinct("nitem_dd", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpDistinct.eExpression.Sum, "vbillno"));
+                listExpCompute.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpDistinct("ntotalqty_dd", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpDistinct.eExpression.Sum, "vbillno"));
+                listExpCompute.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpDistinct("ntotalamt_dd", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpDistinct.eExpression.Sum, "vbillno"));
                 // Shipping-notice figures are keyed by vbillnoreq, picking figures and ncarrynum
                 // by vbillnopick, so each document type is counted once.
-                listExpCompute.Add(new UserControls.Grid.Expression.CellExpDistinct("nitem_tz", UserControls.Grid.Expression.CellExpDistinct.eExpression.sum, "vbillnoreq"));
-                listExpCompute.Add(new UserControls.Grid.Expression.CellExpDistinct("ntotalqty_tz", UserControls.Grid.Expression.CellExpDistinct.eExpression.sum, "vbillnoreq"));
-                listExpCompute.Add(new UserControls.Grid.Expression.CellExpDistinct("ntotalamt_tz", UserControls.Grid.Expression.CellExpDistinct.eExpression.sum, "vbillnoreq"));
-                listExpCompute.Add(new UserControls.Grid.Expression.CellExpDistinct("nitem_th", UserControls.Grid.Expression.CellExpDistinct.eExpression.sum, "vbillnopick"));
-                listExpCompute.Add(new UserControls.Grid.Expression.CellExpDistinct("ntotalqty_th", UserControls.Grid.Expression.CellExpDistinct.eExpression.sum, "vbillnopick"));
-                listExpCompute.Add(new UserControls.Grid.Expression.CellExpDistinct("ntotalamt_th", UserControls.Grid.Expression.CellExpDistinct.eExpression.sum, "vbillnopick"));
-                listExpCompute.Add(new UserControls.Grid.Expression.CellExpDistinct("ncarrynum", UserControls.Grid.Expression.CellExpDistinct.eExpression.sum, "vbillnopick"));
+                listExpCompute.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpDistinct("nitem_tz", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpDistinct.eExpression.Sum, "vbillnoreq"));
+                listExpCompute.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpDistinct("ntotalqty_tz", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpDistinct.eExpression.Sum, "vbillnoreq"));
+                listExpCompute.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpDistinct("ntotalamt_tz", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpDistinct.eExpression.Sum, "vbillnoreq"));
+                listExpCompute.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpDistinct("nitem_th", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpDistinct.eExpression.Sum, "vbillnopick"));
+                listExpCompute.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpDistinct("ntotalqty_th", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpDistinct.eExpression.Sum, "vbillnopick"));
+                listExpCompute.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpDistinct("ntotalamt_th", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpDistinct.eExpression.Sum, "vbillnopick"));
+                listExpCompute.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpDistinct("ncarrynum", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpDistinct.eExpression.Sum, "vbillnopick"));
 
                 // The summary binding passes no group columns, so only the distinct totals are
                 // added.

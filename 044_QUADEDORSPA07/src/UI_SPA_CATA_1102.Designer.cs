@@ -174,7 +174,7 @@ namespace QUADEDOR.SPA07
             this.qsSumCode.ControlDataCol = "NParentID|VParentName|VParentCode";
             this.qsSumCode.ControlLabel = "*总成Code";
             this.qsSumCode.DisplayOnly = false;
-            this.qsSumCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsSumCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSumCode.ErroCode = 0;
             this.qsSumCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSumCode.IsShowError = true;
@@ -190,7 +190,7 @@ namespace QUADEDOR.SPA07
             this.qsSumCode.Size = new System.Drawing.Size(366, 27);
             this.qsSumCode.SubordinateLength = 200;
             this.qsSumCode.TabIndex = 60;
-            this.qsSumCode.validType = SOLRIFEN.UI.UserControls.ValidType.CheckNull;
+            this.qsSumCode.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // gbMaintain
             // 
@@ -235,7 +235,7 @@ namespace QUADEDOR.SPA07
             this.txtPicNo.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtPicNo.ControlLabel = "*图形NO";
             this.txtPicNo.DisplayOnly = true;
-            this.txtPicNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtPicNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtPicNo.ErroCode = 0;
             this.txtPicNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtPicNo.LabelWidth = 60;
@@ -259,7 +259,7 @@ namespace QUADEDOR.SPA07
             this.rtxRemark.ControlDataCol = "VRemark";
             this.rtxRemark.ControlLabel = "说明";
             this.rtxRemark.DisplayOnly = false;
-            this.rtxRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.rtxRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtxRemark.ErroCode = 0;
             this.rtxRemark.ForceLengthLimit = false;
             this.rtxRemark.LabelWidth = 60;
@@ -272,7 +272,7 @@ namespace QUADEDOR.SPA07
             this.rtxRemark.SelectionStart = 0;
             this.rtxRemark.Size = new System.Drawing.Size(365, 42);
             this.rtxRemark.TabIndex = 37;
-            this.rtxRemark.validType = SOLRIFEN.UI.UserControls.ValidType.CheckNull;
+            this.rtxRemark.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // cbAttr
             // 
@@ -284,7 +284,7 @@ namespace QUADEDOR.SPA07
             this.cbAttr.ControlLabel = "层次Attr";
             this.cbAttr.DisplayOnly = false;
             this.cbAttr.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cbAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbAttr.ErroCode = 0;
             this.cbAttr.LabelWidth = 60;
             this.cbAttr.LanguageColumn = "VAttr";
@@ -297,7 +297,7 @@ namespace QUADEDOR.SPA07
             this.cbAttr.Size = new System.Drawing.Size(147, 27);
             this.cbAttr.TabIndex = 36;
             this.cbAttr.TabStop = false;
-            this.cbAttr.validType = SOLRIFEN.UI.UserControls.ValidType.CheckNull;
+            this.cbAttr.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // txtEngName
             // 
@@ -306,7 +306,7 @@ namespace QUADEDOR.SPA07
             this.txtEngName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtEngName.ControlLabel = "Eng名称";
             this.txtEngName.DisplayOnly = false;
-            this.txtEngName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtEngName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtEngName.ErroCode = 0;
             this.txtEngName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtEngName.LabelWidth = 60;
@@ -331,7 +331,7 @@ namespace QUADEDOR.SPA07
             this.txtName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtName.ControlLabel = "*名称";
             this.txtName.DisplayOnly = false;
-            this.txtName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtName.ErroCode = 0;
             this.txtName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtName.LabelWidth = 60;
@@ -356,7 +356,7 @@ namespace QUADEDOR.SPA07
             this.txtSeq.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSeq.ControlLabel = "*Seq";
             this.txtSeq.DisplayOnly = false;
-            this.txtSeq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtSeq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSeq.ErroCode = 0;
             this.txtSeq.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSeq.LabelWidth = 45;
@@ -381,7 +381,7 @@ namespace QUADEDOR.SPA07
             this.txtCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCode.ControlLabel = "*分组NO";
             this.txtCode.DisplayOnly = false;
-            this.txtCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCode.ErroCode = 0;
             this.txtCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCode.LabelWidth = 60;
@@ -405,7 +405,7 @@ namespace QUADEDOR.SPA07
             this.dtStamp.ControlDataCol = "DTstamp";
             this.dtStamp.ControlLabel = "stamp";
             this.dtStamp.DisplayOnly = false;
-            this.dtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtStamp.ErroCode = 0;
             this.dtStamp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtStamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -420,7 +420,7 @@ namespace QUADEDOR.SPA07
             this.dtStamp.Size = new System.Drawing.Size(37, 27);
             this.dtStamp.TabIndex = 104;
             this.dtStamp.TabStop = false;
-            this.dtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.CheckDateTime;
+            this.dtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtStamp.Visible = false;
             // 
             // txtID
@@ -430,7 +430,7 @@ namespace QUADEDOR.SPA07
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtID.ControlLabel = "ID";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtID.LabelWidth = 100;
@@ -457,7 +457,7 @@ namespace QUADEDOR.SPA07
             this.txtPicName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtPicName.ControlLabel = "PicName";
             this.txtPicName.DisplayOnly = false;
-            this.txtPicName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtPicName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtPicName.ErroCode = 0;
             this.txtPicName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtPicName.LabelWidth = 2;
@@ -484,7 +484,7 @@ namespace QUADEDOR.SPA07
             this.txtPicID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtPicID.ControlLabel = "PicID";
             this.txtPicID.DisplayOnly = false;
-            this.txtPicID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtPicID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtPicID.ErroCode = 0;
             this.txtPicID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtPicID.LabelWidth = 5;
@@ -524,7 +524,7 @@ namespace QUADEDOR.SPA07
             this.dgvMaintain.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvMaintain.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvMaintain.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvMaintain.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.All;
+            this.dgvMaintain.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.SupportGroupData;
             this.dgvMaintain.HideColumnsUndefinedInDataObject = true;
             this.dgvMaintain.IfHideZero = false;
             this.dgvMaintain.IsShowRowNumber = true;

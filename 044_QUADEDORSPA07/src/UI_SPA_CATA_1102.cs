@@ -77,7 +77,7 @@ namespace QUADEDOR.SPA07
 
             this.Load += new EventHandler(UI_SPA_CATA_1102_Load);
 
-            this.FormSize = FormMeasure.MainArea;
+            this.FormSize = FormMeasure.Max;
         }
 
         private void UI_SPA_CATA_1102_Load(object sender, EventArgs e)
@@ -114,7 +114,7 @@ namespace QUADEDOR.SPA07
             ToolButton.Refresh,
             ToolButton.Save,
             ToolButton.Delete,
-            ToolButton.buttonSetting,
+            ToolButton.Panel,
             ToolButton.Print,
             ToolButton.Close
             };
@@ -136,13 +136,13 @@ namespace QUADEDOR.SPA07
                     return this.SaveData();
                 case ToolButton.Delete:
                     return this.DeleteMaster();
-                case ToolButton.buttonInsert:
+                case ToolButton.Insert:
                     this.AddSubData("");
                     break;
-                case ToolButton.buttonDeleteItem:
+                case ToolButton.SubDelete:
                     this.DeleteSubData();
                     break;
-                case ToolButton.buttonSetting:
+                case ToolButton.Panel:
                     this.dgvMaintain.SetPanel();
                     break;
                 case ToolButton.Print:
@@ -278,7 +278,7 @@ namespace QUADEDOR.SPA07
 
             // Master and detail are never saved together. Any pending change in the two upper
             // panels sends the save to the master; only otherwise do grid rows go out.
-            if (this.gbpMaintain.RecordState != ContainerState.Normal || this.gbpSum.RecordState != ContainerState.Normal)
+            if (this.gbpMaintain.RecordState != ContainerState.NotModify || this.gbpSum.RecordState != ContainerState.NotModify)
             {
                 return this.SaveMaster();
             }
@@ -477,7 +477,7 @@ namespace QUADEDOR.SPA07
         {
             this.txtID.Select();
 
-            if (this.gbpMaintain.RecordState != ContainerState.Normal || this.gbpSum.RecordState != ContainerState.Normal)
+            if (this.gbpMaintain.RecordState != ContainerState.NotModify || this.gbpSum.RecordState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("24");
                 return;
@@ -507,7 +507,7 @@ namespace QUADEDOR.SPA07
         {
             this.txtID.Select();
 
-            if (this.gbpMaintain.RecordState != ContainerState.Normal || this.gbpSum.RecordState != ContainerState.Normal)
+            if (this.gbpMaintain.RecordState != ContainerState.NotModify || this.gbpSum.RecordState != ContainerState.NotModify)
             {
                 MessageBoxHelper.MessageBoxWarning("24");
                 return;
@@ -827,7 +827,7 @@ namespace QUADEDOR.SPA07
             string localPath = Path.Combine(this.localDictionary, "LocalFlash.swf");
             // Every picture is written to the same LocalFlash.swf under the working directory.
             // Each call overwrites the file left by the previous one.
-            File.WriteAllBytes(localPath, p.BPic);
+            File.WriteAllBytes(localPath, (byte[])p.BPic);
 
             this.axShockwaveFlash1.Movie = "AAA";
             this.axShockwaveFlash1.Play();

@@ -59,7 +59,7 @@ namespace QUADEDOR.SPA07
             loginKey = GetLoginKey<QUADEDOR.Proxy.SpaCataSVCProxy.LoginKey>();
             dealerLoginKey = GetLoginKey<QUADEDOR.Proxy.DealerSVCProxy.LoginKey>();
 
-            SelectedStyle = STStyle.MasterDetail;
+            SelectedStyle = STStyle.STDP;
             PrimaryKey = "ID"; //表格的主键，用于查找对应的数据自动选择匹配的行
             groupBox1.Text = LabelText.GetFormLayoutControlText("PicArea");
             //当下面三项未设置时的，DMS框架会尝试用主键查找制定的控件（如果存在）
@@ -94,13 +94,12 @@ namespace QUADEDOR.SPA07
             CommonButtons = new ToolButton[]
                             {
                                 ToolButton.Save,
-                                ToolButton.buttonClear, //前清
+                                ToolButton.Add, //前清
                                 ToolButton.Delete, //前删
                                 ToolButton.Refresh, //查询前
-                                ToolButton.buttonDetailLanguage,
+                                ToolButton.MultiLanguage,
                                 ToolButton.Close, //退出
-                                ToolButton.Cancel,
-                                ToolButton.buttonRef // 功能区刷新
+                                ToolButton.Cancel /* , ToolButton.buttonRef: no such framework button */ // 功能区刷新
                             };
             SelfDefineButtons = new string[][] {
                                                    new string[] { "SelectPic" },
@@ -126,14 +125,13 @@ namespace QUADEDOR.SPA07
                 case ToolButton.Refresh:
                     RetrieveData(); //执行查询方法
                     break;
-                case ToolButton.buttonDetailLanguage:
+                case ToolButton.MultiLanguage:
                     return OpenMultiLanguage();  // 多语
-                case ToolButton.buttonClear:
+                case ToolButton.Add:
                     break;
                 case ToolButton.Close:
                     break;
-                case ToolButton.buttonRef:
-                    break;
+                // case ToolButton.buttonRef: no such framework button
             }
 
             // 91 and 92 are the indexes of the custom buttons "SelectPic" and "ImportPic" declared
@@ -650,7 +648,7 @@ namespace QUADEDOR.SPA07
         {
             // Returns only when the grid is empty and the screen is not in browsing state. An
             // empty grid while browsing still opens the dialog.
-            if ((dgvSTSPBrowse.Rows.Count <= 0) && (CurrentRowState != ContainerState.Browsing))
+            if ((dgvSTSPBrowse.Rows.Count <= 0) && (CurrentRowState != ContainerState.NotModify))
             {
                 return;
             }

@@ -170,7 +170,7 @@ namespace QUADEDOR.SPA07
             this.qsPicNameQuery.ControlDataCol = "ID|VPicNo|VPicName";
             this.qsPicNameQuery.ControlLabel = "图片Name";
             this.qsPicNameQuery.DisplayOnly = false;
-            this.qsPicNameQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.qsPicNameQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPicNameQuery.ErroCode = 0;
             this.qsPicNameQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPicNameQuery.IsShowError = true;
@@ -186,7 +186,7 @@ namespace QUADEDOR.SPA07
             this.qsPicNameQuery.Size = new System.Drawing.Size(346, 27);
             this.qsPicNameQuery.SubordinateLength = 0;
             this.qsPicNameQuery.TabIndex = 2;
-            this.qsPicNameQuery.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsPicNameQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsPicQuery
             // 
@@ -195,7 +195,7 @@ namespace QUADEDOR.SPA07
             this.qsPicQuery.ControlDataCol = "ID|VPicName|VPicNo";
             this.qsPicQuery.ControlLabel = "图片Code";
             this.qsPicQuery.DisplayOnly = false;
-            this.qsPicQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.qsPicQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsPicQuery.ErroCode = 0;
             this.qsPicQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsPicQuery.IsShowError = true;
@@ -211,7 +211,7 @@ namespace QUADEDOR.SPA07
             this.qsPicQuery.Size = new System.Drawing.Size(246, 27);
             this.qsPicQuery.SubordinateLength = 0;
             this.qsPicQuery.TabIndex = 1;
-            this.qsPicQuery.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsPicQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtStop
             // 
@@ -219,7 +219,7 @@ namespace QUADEDOR.SPA07
             this.dtStop.ControlDataCol = "DStop";
             this.dtStop.ControlLabel = "DStop";
             this.dtStop.DisplayOnly = false;
-            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.dtStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtStop.ErroCode = 0;
             this.dtStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtStop.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -234,7 +234,7 @@ namespace QUADEDOR.SPA07
             this.dtStop.Size = new System.Drawing.Size(204, 27);
             this.dtStop.TabIndex = 34;
             this.dtStop.TabStop = false;
-            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtStop.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // chkStop
             // 
@@ -242,7 +242,7 @@ namespace QUADEDOR.SPA07
             this.chkStop.ControlDataCol = "VStop";
             this.chkStop.ControlLabel = "VStop";
             this.chkStop.DisplayOnly = false;
-            this.chkStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.chkStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkStop.ErroCode = 0;
             this.chkStop.LabelLeft = true;
             this.chkStop.LabelWidth = 90;
@@ -253,7 +253,7 @@ namespace QUADEDOR.SPA07
             this.chkStop.Name = "chkStop";
             this.chkStop.Size = new System.Drawing.Size(110, 27);
             this.chkStop.TabIndex = 33;
-            this.chkStop.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.chkStop.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtPicNameMaintain
             // 
@@ -262,7 +262,7 @@ namespace QUADEDOR.SPA07
             this.txtPicNameMaintain.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtPicNameMaintain.ControlLabel = "*图片Name";
             this.txtPicNameMaintain.DisplayOnly = false;
-            this.txtPicNameMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.txtPicNameMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtPicNameMaintain.ErroCode = 0;
             this.txtPicNameMaintain.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtPicNameMaintain.LabelWidth = 90;
@@ -287,7 +287,7 @@ namespace QUADEDOR.SPA07
             this.txtPicMaintain.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtPicMaintain.ControlLabel = "*图片Code";
             this.txtPicMaintain.DisplayOnly = false;
-            this.txtPicMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtPicMaintain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtPicMaintain.ErroCode = 0;
             this.txtPicMaintain.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtPicMaintain.LabelWidth = 90;
@@ -312,7 +312,7 @@ namespace QUADEDOR.SPA07
             this.dtStamp.ControlDataCol = "DTstamp";
             this.dtStamp.ControlLabel = "Stamp";
             this.dtStamp.DisplayOnly = false;
-            this.dtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.dtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtStamp.ErroCode = 0;
             this.dtStamp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtStamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -327,7 +327,7 @@ namespace QUADEDOR.SPA07
             this.dtStamp.Size = new System.Drawing.Size(82, 27);
             this.dtStamp.TabIndex = 105;
             this.dtStamp.TabStop = false;
-            this.dtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtStamp.Visible = false;
             // 
             // txtID
@@ -337,7 +337,7 @@ namespace QUADEDOR.SPA07
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtID.ControlLabel = "ID";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtID.LabelWidth = 20;
@@ -408,7 +408,7 @@ namespace QUADEDOR.SPA07
             this.txtPath.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtPath.ControlLabel = "Path";
             this.txtPath.DisplayOnly = false;
-            this.txtPath.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.txtPath.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtPath.ErroCode = 0;
             this.txtPath.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtPath.LabelWidth = 30;
@@ -434,7 +434,7 @@ namespace QUADEDOR.SPA07
             this.chkVMATTERFLAG.ControlDataCol = "VMATTERFLAG";
             this.chkVMATTERFLAG.ControlLabel = "实物标识1";
             this.chkVMATTERFLAG.DisplayOnly = false;
-            this.chkVMATTERFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.chkVMATTERFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkVMATTERFLAG.ErroCode = 0;
             this.chkVMATTERFLAG.LabelLeft = true;
             this.chkVMATTERFLAG.LabelWidth = 90;
@@ -445,7 +445,7 @@ namespace QUADEDOR.SPA07
             this.chkVMATTERFLAG.Name = "chkVMATTERFLAG";
             this.chkVMATTERFLAG.Size = new System.Drawing.Size(110, 27);
             this.chkVMATTERFLAG.TabIndex = 108;
-            this.chkVMATTERFLAG.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.chkVMATTERFLAG.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkVFLASHFLAG
             // 
@@ -453,7 +453,7 @@ namespace QUADEDOR.SPA07
             this.chkVFLASHFLAG.ControlDataCol = "VFLASHFLAG";
             this.chkVFLASHFLAG.ControlLabel = "FLASH标识1";
             this.chkVFLASHFLAG.DisplayOnly = false;
-            this.chkVFLASHFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.chkVFLASHFLAG.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkVFLASHFLAG.ErroCode = 0;
             this.chkVFLASHFLAG.LabelLeft = true;
             this.chkVFLASHFLAG.LabelWidth = 90;
@@ -464,7 +464,7 @@ namespace QUADEDOR.SPA07
             this.chkVFLASHFLAG.Name = "chkVFLASHFLAG";
             this.chkVFLASHFLAG.Size = new System.Drawing.Size(87, 27);
             this.chkVFLASHFLAG.TabIndex = 109;
-            this.chkVFLASHFLAG.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.chkVFLASHFLAG.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.chkVFLASHFLAG.Visible = false;
             // 
             // UI_SPA_CATA_1130

@@ -165,7 +165,7 @@ namespace QUADEDOR.SPA07
             this.txtQuery.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtQuery.ControlLabel = "userLabel1";
             this.txtQuery.DisplayOnly = false;
-            this.txtQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtQuery.ErroCode = 0;
             this.txtQuery.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtQuery.LabelWidth = 0;
@@ -461,7 +461,7 @@ namespace QUADEDOR.SPA07
             this.dgvBrowse.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvBrowse.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvBrowse.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvBrowse.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.SupportGroupData;
             this.dgvBrowse.HideColumnsUndefinedInDataObject = true;
             this.dgvBrowse.IfHideZero = false;
             this.dgvBrowse.IsShowRowNumber = true;
@@ -499,7 +499,7 @@ namespace QUADEDOR.SPA07
             this.dgvSub.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvSub.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvSub.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvSub.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvSub.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.SupportGroupData;
             this.dgvSub.HideColumnsUndefinedInDataObject = true;
             this.dgvSub.IfHideZero = false;
             this.dgvSub.IsShowRowNumber = true;
@@ -537,7 +537,7 @@ namespace QUADEDOR.SPA07
             this.dgvR_ExportExcelByCarCode_CYVELIN.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle8;
             this.dgvR_ExportExcelByCarCode_CYVELIN.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvR_ExportExcelByCarCode_CYVELIN.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvR_ExportExcelByCarCode_CYVELIN.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvR_ExportExcelByCarCode_CYVELIN.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.SupportGroupData;
             this.dgvR_ExportExcelByCarCode_CYVELIN.HideColumnsUndefinedInDataObject = true;
             this.dgvR_ExportExcelByCarCode_CYVELIN.IfHideZero = false;
             this.dgvR_ExportExcelByCarCode_CYVELIN.IsShowRowNumber = true;

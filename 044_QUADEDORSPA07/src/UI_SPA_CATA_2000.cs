@@ -184,12 +184,11 @@ namespace QUADEDOR.SPA07
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] 
             {
+                SOLRIFEN.UI.Common.ToolButton.Refresh,
                 SOLRIFEN.UI.Common.ToolButton.ExportToExcel,
-                SOLRIFEN.UI.Common.ToolButton.buttonShowAll,
-                SOLRIFEN.UI.Common.ToolButton.ExportToExcel,
-                SOLRIFEN.UI.Common.ToolButton.buttonCustomized,
-                SOLRIFEN.UI.Common.ToolButton.buttonTrans,
-                SOLRIFEN.UI.Common.ToolButton.buttonQuickLocate
+                SOLRIFEN.UI.Common.ToolButton.Panel
+                /* , ToolButton.buttonShowAll: no such framework button; the screen's own "ShowAll" below */
+                /* , ToolButton.buttonTrans, ToolButton.buttonQuickLocate: no such framework buttons */
             };
 
             this.SelfDefineButtons = new string[][] 
@@ -202,7 +201,8 @@ namespace QUADEDOR.SPA07
                 new string[]{"AddIntoCar"},
                 new string[]{"CheckCar"},
                 new string[]{"CONFIRM"}, 
-                new string[]{"ExportDetail"}
+                new string[]{"ExportDetail"},
+                new string[]{"ShowAll"}
             };
         }
 
@@ -216,13 +216,13 @@ namespace QUADEDOR.SPA07
             switch ((SOLRIFEN.UI.Common.ToolButton)btnIndex)
             {
                 // 刷新
-                case SOLRIFEN.UI.Common.ToolButton.ExportToExcel:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     {
                         RetrieveData(0, "10");
                         break;
                     }
                 // 显示全部
-                case SOLRIFEN.UI.Common.ToolButton.buttonShowAll:
+                case (SOLRIFEN.UI.Common.ToolButton)100: // ShowAll (self-defined)
                     {
                         if (currLevel == 4)
                         {
@@ -245,7 +245,7 @@ namespace QUADEDOR.SPA07
                         break;
                     }
                 //设置
-                case SOLRIFEN.UI.Common.ToolButton.buttonCustomized:
+                case SOLRIFEN.UI.Common.ToolButton.Panel:
                     {
                         if (currentGrid == "A")
                         {
@@ -561,7 +561,7 @@ namespace QUADEDOR.SPA07
                     temp.Nsl5 = q;
                     temp.Vbz5 = row[29].ToString();
 
-                    if (RunTimeInformation.CustGroupFlag != CustGroup.CYVELIN)
+                    if (RunTimeInformation.CustGroupFlag.ToString() != "CYVELIN")
                     {
                         temp.VSysj5 = row[30].ToString();
                     }
@@ -685,7 +685,7 @@ namespace QUADEDOR.SPA07
             {
                 try { 
                     bindingList = proxy.GetCataSubAssembleList(mainid, loginKey);
-                    if (RunTimeInformation.CustGroupFlag == CustGroup.CYVELIN)
+                    if (RunTimeInformation.CustGroupFlag.ToString() == "CYVELIN")
                     {
                         this.dgvSub.SetDataSource("DO_SubAssembly_CYVELIN", bindingList);
                         return;
@@ -812,7 +812,7 @@ namespace QUADEDOR.SPA07
                     else if (this.rbName.Checked)
                     {
                         bindingList = proxy.GetCataeditListByQuery(base.TransCode, txt, "2", loginKey);
-                        if (RunTimeInformation.CustGroupFlag == CustGroup.CYVELIN)
+                        if (RunTimeInformation.CustGroupFlag.ToString() == "CYVELIN")
                         {
                             this.dgvBrowse.SetDataSource(this.DataObjectName[5], bindingList);
                         }
@@ -1128,7 +1128,7 @@ namespace QUADEDOR.SPA07
                 WaitingHelper.Show();
                 using (Proxy.QueryTemplate.QueryTemplateClient client = QUADEDOR.Proxy.ProxyInstance.GetQueryTemplateClient())
                 {
-                    Proxy.QueryTemplate.LoginKey login = GlobalClass.GetLoginKey<Proxy.QueryTemplate.LoginKey>();
+                    Proxy.QueryTemplate.LoginKey login = QUADEDOR.Global.GlobalClass.GetLoginKey<Proxy.QueryTemplate.LoginKey>();
                     string[] var = { login.LanguageCode, login.CompanyId.ToString(), "0", "0" };
                     System.Data.DataSet ds = client.GetQueryResultsByQueryID(21284508, var, login);
                     dgvR_ExportExcelByCarCode_CYVELIN.SetDataSource( ds.Tables[0]);
@@ -1148,7 +1148,7 @@ namespace QUADEDOR.SPA07
         /// </summary>
         private void Do_ExportExcelByCarCode()
         {            
-            if (RunTimeInformation.CustGroupFlag == CustGroup.CYVELIN && this.rbVIN.Checked)
+            if (RunTimeInformation.CustGroupFlag.ToString() == "CYVELIN" && this.rbVIN.Checked)
             {                
                 DataGridViewRow row = dgvBrowse.CurrentRow;
                 if (row == null)
@@ -1159,7 +1159,7 @@ namespace QUADEDOR.SPA07
                 {
                     using (Proxy.QueryTemplate.QueryTemplateClient client = QUADEDOR.Proxy.ProxyInstance.GetQueryTemplateClient())
                     {
-                        Proxy.QueryTemplate.LoginKey login = GlobalClass.GetLoginKey<Proxy.QueryTemplate.LoginKey>();
+                        Proxy.QueryTemplate.LoginKey login = QUADEDOR.Global.GlobalClass.GetLoginKey<Proxy.QueryTemplate.LoginKey>();
                         string[] var = { login.LanguageCode, login.CompanyId.ToString(), login.OperatorId.ToString(), row.Cells["VCode"].Value.ToString() };
                         System.Data.DataSet ds = client.GetQueryResultsByQueryID(20976889, var, login);
                         string DataObject = "DO_UISPACATA1100_CYVELIN_Master";
@@ -1190,7 +1190,7 @@ namespace QUADEDOR.SPA07
             base.ChangeToolStripButtonVisible("AddIntoCar", false);
             base.ChangeToolStripButtonVisible("CheckCar", false);
             base.ChangeToolStripButtonVisible("CONFIRM", false);
-            if (RunTimeInformation.CustGroupFlag != CustGroup.CYVELIN)
+            if (RunTimeInformation.CustGroupFlag.ToString() != "CYVELIN")
             {
                 base.ChangeToolStripButtonVisible("ExportExcelByCarCode", false);
             }
@@ -1728,7 +1728,7 @@ namespace QUADEDOR.SPA07
                 Directory.CreateDirectory(this.localDictionary);
             }
             string fileName = Path.Combine(this.localDictionary, "LocalFlash.swf");
-            File.WriteAllBytes(fileName, pic.BPic);
+            File.WriteAllBytes(fileName, (byte[])pic.BPic);
             this.axShockwaveFlash1.Movie = "AAA";
             this.axShockwaveFlash1.Play();
             this.axShockwaveFlash1.Stop();

@@ -94,7 +94,7 @@ namespace QUADEDOR.SPA07
             // stays read-only.
             qs_code.ControlValue = new[] { Id, Name, Code };
                     //出现的默认值
-            qs_code2.BindingSource2<string>(24592, new string[] { loginkey.LanguageCode, loginkey.CompanyId.ToString() }, "ID", "vspaname", "vspa");
+            qs_code2.BindingSource(24592, new string[] { loginkey.LanguageCode, loginkey.CompanyId.ToString() }, "ID", "vspaname", "vspa");
             tx_caozuoyuan.ControlValue = RunTimeInformation.UserName;//登录操作员
             this.dt_caozuo.ControlValue = DateTime.Now;
             this.dt_huanxing.ControlValue = DateTime.Now;

@@ -130,7 +130,7 @@ namespace QUADEDOR.SPA07
             this.cbx_picSelect.ControlLabel = "图片选择";
             this.cbx_picSelect.DisplayOnly = false;
             this.cbx_picSelect.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbx_picSelect.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadWrite;
+            this.cbx_picSelect.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbx_picSelect.ErroCode = 0;
             this.cbx_picSelect.LabelWidth = 100;
             this.cbx_picSelect.LanguageColumn = "";
@@ -142,7 +142,7 @@ namespace QUADEDOR.SPA07
             this.cbx_picSelect.SelectedIndex = -1;
             this.cbx_picSelect.Size = new System.Drawing.Size(242, 27);
             this.cbx_picSelect.TabIndex = 1;
-            this.cbx_picSelect.validType = SOLRIFEN.UI.UserControls.ValidType.Others;
+            this.cbx_picSelect.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SPA_CATA_2140_VIEWSPAPIC
             // 

@@ -65,7 +65,7 @@ namespace QUADEDOR.SPA10
                 SOLRIFEN.UI.Common.ToolButton.MultiLanguage ,
                 SOLRIFEN.UI.Common.ToolButton.Print ,
                 SOLRIFEN.UI.Common.ToolButton.Add  ,
-                SOLRIFEN.UI.Common.ToolButton.IsEffect    
+                SOLRIFEN.UI.Common.ToolButton.Confirm    
             };
             // The order matters because the entries map to toolbar indexes 91, 92 and 93 in
             // ToolStripItemClick.

@@ -88,13 +88,13 @@ namespace QUADEDOR.Alderel
                 case (int)ToolButton.MultiLanguage:
                     GetTDSV2ITFInfo();
                     break;
-                case (int)ButtonNo1:
+                case 91: // SaveLocalDBSetting
                     SaveLocalDBSetting();
                     break;
-                case (int)ButtonNo2:
+                case 92: // SaveCollectModeSetting
                     SetItfInfo();
                     break;
-                case (int)ButtonNo3:
+                case 93: // BeginToCollect
                     // Returns false when the grid has no rows, so no timers are started.
                     if (dgvData.Rows.Count == 0)
                     {

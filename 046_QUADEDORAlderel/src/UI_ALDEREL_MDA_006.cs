@@ -25,6 +25,10 @@ using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy.InWarehouseProxy;
 using QUADEDOR.SYS03;
 using ALDERELMasterDataSVCProxy = QUADEDOR.Proxy.ALDERELMasterDataSVCProxy;
+using CommonServiceProxy = QUADEDOR.Proxy.CommonServiceProxy;
+using DealerSVCProxy = QUADEDOR.Proxy.DealerSVCProxy;
+using InWarehouseProxy = QUADEDOR.Proxy.InWarehouseProxy;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.Alderel
 {
@@ -304,7 +308,7 @@ namespace QUADEDOR.Alderel
             this.dtDCompactBegin.ControlDataCol = "DCompactBegin";
             this.dtDCompactBegin.ControlLabel = "[合同起止时间]";
             this.dtDCompactBegin.DisplayOnly = false;
-            this.dtDCompactBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.dtDCompactBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtDCompactBegin.ErroCode = 0;
             this.dtDCompactBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDCompactBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -318,7 +322,7 @@ namespace QUADEDOR.Alderel
             this.dtDCompactBegin.ShowUpDown = false;
             this.dtDCompactBegin.Size = new System.Drawing.Size(210, 27);
             this.dtDCompactBegin.TabIndex = 10;
-            this.dtDCompactBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Common;
+            this.dtDCompactBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVMobil
             // 
@@ -327,7 +331,7 @@ namespace QUADEDOR.Alderel
             this.txtVMobil.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVMobil.ControlLabel = "userLabel1";
             this.txtVMobil.DisplayOnly = false;
-            this.txtVMobil.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.txtVMobil.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVMobil.ErroCode = 0;
             this.txtVMobil.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMobil.LabelWidth = 100;
@@ -352,7 +356,7 @@ namespace QUADEDOR.Alderel
             this.txtVAddress.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAddress.ControlLabel = "userLabel1";
             this.txtVAddress.DisplayOnly = false;
-            this.txtVAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.txtVAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVAddress.ErroCode = 0;
             this.txtVAddress.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAddress.LabelWidth = 100;
@@ -376,7 +380,7 @@ namespace QUADEDOR.Alderel
             this.dtDNewDate.ControlDataCol = "DNewDate";
             this.dtDNewDate.ControlLabel = "userLabel1";
             this.dtDNewDate.DisplayOnly = false;
-            this.dtDNewDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.dtDNewDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtDNewDate.Enabled = false;
             this.dtDNewDate.ErroCode = 0;
             this.dtDNewDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -391,7 +395,7 @@ namespace QUADEDOR.Alderel
             this.dtDNewDate.ShowUpDown = false;
             this.dtDNewDate.Size = new System.Drawing.Size(232, 27);
             this.dtDNewDate.TabIndex = 22;
-            this.dtDNewDate.validType = SOLRIFEN.UI.UserControls.ValidType.Common;
+            this.dtDNewDate.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsVTransportUnit
             // 
@@ -400,7 +404,7 @@ namespace QUADEDOR.Alderel
             this.qsVTransportUnit.ControlDataCol = "NTransportUnitID|VTransportUnitName|VTransportUnit";
             this.qsVTransportUnit.ControlLabel = "userLabel1";
             this.qsVTransportUnit.DisplayOnly = false;
-            this.qsVTransportUnit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.qsVTransportUnit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsVTransportUnit.ErroCode = 0;
             this.qsVTransportUnit.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVTransportUnit.IsShowError = true;
@@ -416,7 +420,7 @@ namespace QUADEDOR.Alderel
             this.qsVTransportUnit.Size = new System.Drawing.Size(369, 27);
             this.qsVTransportUnit.SubordinateLength = 163;
             this.qsVTransportUnit.TabIndex = 19;
-            this.qsVTransportUnit.validType = SOLRIFEN.UI.UserControls.ValidType.UnvalidNotNull;
+            this.qsVTransportUnit.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             this.qsVTransportUnit.UserBeforeDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.qsVTransportUnit_UserBeforeDoubleClick);
             // 
             // qsVCorpCode
@@ -426,7 +430,7 @@ namespace QUADEDOR.Alderel
             this.qsVCorpCode.ControlDataCol = "NTransportCorpID|VCorpName|VCorpCode";
             this.qsVCorpCode.ControlLabel = "userLabel1";
             this.qsVCorpCode.DisplayOnly = false;
-            this.qsVCorpCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.qsVCorpCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsVCorpCode.ErroCode = 0;
             this.qsVCorpCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVCorpCode.IsShowError = true;
@@ -442,7 +446,7 @@ namespace QUADEDOR.Alderel
             this.qsVCorpCode.Size = new System.Drawing.Size(369, 27);
             this.qsVCorpCode.SubordinateLength = 163;
             this.qsVCorpCode.TabIndex = 18;
-            this.qsVCorpCode.validType = SOLRIFEN.UI.UserControls.ValidType.UnvalidNotNull;
+            this.qsVCorpCode.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // txtVMemo
             // 
@@ -451,7 +455,7 @@ namespace QUADEDOR.Alderel
             this.txtVMemo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVMemo.ControlLabel = "userLabel1";
             this.txtVMemo.DisplayOnly = false;
-            this.txtVMemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.txtVMemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVMemo.ErroCode = 0;
             this.txtVMemo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMemo.LabelWidth = 100;
@@ -475,7 +479,7 @@ namespace QUADEDOR.Alderel
             this.chbVStop.ControlDataCol = "VStop";
             this.chbVStop.ControlLabel = "userLabel1";
             this.chbVStop.DisplayOnly = false;
-            this.chbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.chbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.chbVStop.ErroCode = 0;
             this.chbVStop.LabelLeft = true;
             this.chbVStop.LabelWidth = 100;
@@ -486,7 +490,7 @@ namespace QUADEDOR.Alderel
             this.chbVStop.Name = "chbVStop";
             this.chbVStop.Size = new System.Drawing.Size(117, 27);
             this.chbVStop.TabIndex = 17;
-            this.chbVStop.validType = SOLRIFEN.UI.UserControls.ValidType.UnvalidNotNull;
+            this.chbVStop.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             this.chbVStop.CheckedChanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.CheckBoxControlCheckedChanged(this.chbVStop_CheckedChanged);
             // 
             // cobVOccupation
@@ -499,7 +503,7 @@ namespace QUADEDOR.Alderel
             this.cobVOccupation.ControlLabel = "userLabel1";
             this.cobVOccupation.DisplayOnly = false;
             this.cobVOccupation.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVOccupation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.cobVOccupation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVOccupation.ErroCode = 0;
             this.cobVOccupation.LabelWidth = 100;
             this.cobVOccupation.LanguageColumn = "VOCCUPATION";
@@ -511,7 +515,7 @@ namespace QUADEDOR.Alderel
             this.cobVOccupation.SelectedIndex = -1;
             this.cobVOccupation.Size = new System.Drawing.Size(232, 27);
             this.cobVOccupation.TabIndex = 16;
-            this.cobVOccupation.validType = SOLRIFEN.UI.UserControls.ValidType.UnvalidNotNull;
+            this.cobVOccupation.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cobVEducation
             // 
@@ -523,7 +527,7 @@ namespace QUADEDOR.Alderel
             this.cobVEducation.ControlLabel = "userLabel1";
             this.cobVEducation.DisplayOnly = false;
             this.cobVEducation.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVEducation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.cobVEducation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVEducation.ErroCode = 0;
             this.cobVEducation.LabelWidth = 100;
             this.cobVEducation.LanguageColumn = "VEDUCATION";
@@ -535,7 +539,7 @@ namespace QUADEDOR.Alderel
             this.cobVEducation.SelectedIndex = -1;
             this.cobVEducation.Size = new System.Drawing.Size(232, 27);
             this.cobVEducation.TabIndex = 15;
-            this.cobVEducation.validType = SOLRIFEN.UI.UserControls.ValidType.UnvalidNotNull;
+            this.cobVEducation.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // txtVPostCode
             // 
@@ -544,7 +548,7 @@ namespace QUADEDOR.Alderel
             this.txtVPostCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPostCode.ControlLabel = "userLabel1";
             this.txtVPostCode.DisplayOnly = false;
-            this.txtVPostCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.txtVPostCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVPostCode.ErroCode = 0;
             this.txtVPostCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPostCode.LabelWidth = 100;
@@ -569,7 +573,7 @@ namespace QUADEDOR.Alderel
             this.txtVE_mail.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVE_mail.ControlLabel = "userLabel1";
             this.txtVE_mail.DisplayOnly = false;
-            this.txtVE_mail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.txtVE_mail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVE_mail.ErroCode = 0;
             this.txtVE_mail.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVE_mail.LabelWidth = 100;
@@ -597,7 +601,7 @@ namespace QUADEDOR.Alderel
             this.cobVDriverState.ControlLabel = "userLabel1";
             this.cobVDriverState.DisplayOnly = false;
             this.cobVDriverState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVDriverState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.cobVDriverState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVDriverState.ErroCode = 0;
             this.cobVDriverState.LabelWidth = 100;
             this.cobVDriverState.LanguageColumn = "VDRIVERSTATE";
@@ -609,7 +613,7 @@ namespace QUADEDOR.Alderel
             this.cobVDriverState.SelectedIndex = -1;
             this.cobVDriverState.Size = new System.Drawing.Size(232, 27);
             this.cobVDriverState.TabIndex = 13;
-            this.cobVDriverState.validType = SOLRIFEN.UI.UserControls.ValidType.UnvalidNotNull;
+            this.cobVDriverState.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cobVDriverType
             // 
@@ -621,7 +625,7 @@ namespace QUADEDOR.Alderel
             this.cobVDriverType.ControlLabel = "userLabel1";
             this.cobVDriverType.DisplayOnly = false;
             this.cobVDriverType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVDriverType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.cobVDriverType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVDriverType.ErroCode = 0;
             this.cobVDriverType.LabelWidth = 100;
             this.cobVDriverType.LanguageColumn = "VDRIVERTYPE";
@@ -633,7 +637,7 @@ namespace QUADEDOR.Alderel
             this.cobVDriverType.SelectedIndex = -1;
             this.cobVDriverType.Size = new System.Drawing.Size(232, 27);
             this.cobVDriverType.TabIndex = 8;
-            this.cobVDriverType.validType = SOLRIFEN.UI.UserControls.ValidType.UnvalidNotNull;
+            this.cobVDriverType.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cobVDriverLienceType
             // 
@@ -645,7 +649,7 @@ namespace QUADEDOR.Alderel
             this.cobVDriverLienceType.ControlLabel = "userLabel1";
             this.cobVDriverLienceType.DisplayOnly = false;
             this.cobVDriverLienceType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVDriverLienceType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.cobVDriverLienceType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVDriverLienceType.ErroCode = 0;
             this.cobVDriverLienceType.LabelWidth = 100;
             this.cobVDriverLienceType.LanguageColumn = "VDRIVERLIENCETYPE";
@@ -657,7 +661,7 @@ namespace QUADEDOR.Alderel
             this.cobVDriverLienceType.SelectedIndex = -1;
             this.cobVDriverLienceType.Size = new System.Drawing.Size(232, 27);
             this.cobVDriverLienceType.TabIndex = 7;
-            this.cobVDriverLienceType.validType = SOLRIFEN.UI.UserControls.ValidType.UnvalidNotNull;
+            this.cobVDriverLienceType.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cobVSex
             // 
@@ -669,7 +673,7 @@ namespace QUADEDOR.Alderel
             this.cobVSex.ControlLabel = "userLabel1";
             this.cobVSex.DisplayOnly = false;
             this.cobVSex.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSex.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.cobVSex.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVSex.ErroCode = 0;
             this.cobVSex.LabelWidth = 100;
             this.cobVSex.LanguageColumn = "VSEX";
@@ -681,7 +685,7 @@ namespace QUADEDOR.Alderel
             this.cobVSex.SelectedIndex = -1;
             this.cobVSex.Size = new System.Drawing.Size(232, 27);
             this.cobVSex.TabIndex = 6;
-            this.cobVSex.validType = SOLRIFEN.UI.UserControls.ValidType.UnvalidNotNull;
+            this.cobVSex.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // txtVDriverName
             // 
@@ -690,7 +694,7 @@ namespace QUADEDOR.Alderel
             this.txtVDriverName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDriverName.ControlLabel = "userLabel1";
             this.txtVDriverName.DisplayOnly = false;
-            this.txtVDriverName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.txtVDriverName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVDriverName.ErroCode = 0;
             this.txtVDriverName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDriverName.LabelWidth = 100;
@@ -715,7 +719,7 @@ namespace QUADEDOR.Alderel
             this.txtVTel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTel.ControlLabel = "userLabel1";
             this.txtVTel.DisplayOnly = false;
-            this.txtVTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.txtVTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVTel.ErroCode = 0;
             this.txtVTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTel.LabelWidth = 100;
@@ -740,7 +744,7 @@ namespace QUADEDOR.Alderel
             this.txtVDriverLience.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDriverLience.ControlLabel = "userLabel1";
             this.txtVDriverLience.DisplayOnly = false;
-            this.txtVDriverLience.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.txtVDriverLience.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVDriverLience.ErroCode = 0;
             this.txtVDriverLience.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDriverLience.LabelWidth = 100;
@@ -765,7 +769,7 @@ namespace QUADEDOR.Alderel
             this.txtVDriver.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDriver.ControlLabel = "userLabel1";
             this.txtVDriver.DisplayOnly = false;
-            this.txtVDriver.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.txtVDriver.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVDriver.ErroCode = 0;
             this.txtVDriver.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDriver.LabelWidth = 100;
@@ -805,7 +809,7 @@ namespace QUADEDOR.Alderel
             this.dtDStop.Size = new System.Drawing.Size(232, 27);
             this.dtDStop.TabIndex = 46;
             this.dtDStop.TabStop = false;
-            this.dtDStop.validType = SOLRIFEN.UI.UserControls.ValidType.Common;
+            this.dtDStop.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtDCompactEnd
             // 
@@ -813,7 +817,7 @@ namespace QUADEDOR.Alderel
             this.dtDCompactEnd.ControlDataCol = "DCompactEnd";
             this.dtDCompactEnd.ControlLabel = "userLabel1";
             this.dtDCompactEnd.DisplayOnly = false;
-            this.dtDCompactEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.dtDCompactEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtDCompactEnd.ErroCode = 0;
             this.dtDCompactEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDCompactEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -827,7 +831,7 @@ namespace QUADEDOR.Alderel
             this.dtDCompactEnd.ShowUpDown = false;
             this.dtDCompactEnd.Size = new System.Drawing.Size(214, 27);
             this.dtDCompactEnd.TabIndex = 11;
-            this.dtDCompactEnd.validType = SOLRIFEN.UI.UserControls.ValidType.Common;
+            this.dtDCompactEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtID
             // 
@@ -836,7 +840,7 @@ namespace QUADEDOR.Alderel
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtID.ControlLabel = "userLabel1";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtID.LabelWidth = 100;
@@ -862,7 +866,7 @@ namespace QUADEDOR.Alderel
             this.pzcDriver.ControlLabel = "";
             this.pzcDriver.DisplayOnly = false;
             this.pzcDriver.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.pzcDriver.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.pzcDriver.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.pzcDriver.ErroCode = 0;
             this.pzcDriver.FileClass = "DealerPic";
             this.pzcDriver.LanguageColumn = "";
@@ -875,7 +879,7 @@ namespace QUADEDOR.Alderel
             this.pzcDriver.SelectionAlignment = System.Windows.Forms.HorizontalAlignment.Left;
             this.pzcDriver.Size = new System.Drawing.Size(164, 183);
             this.pzcDriver.TabIndex = 23;
-            this.pzcDriver.validType = SOLRIFEN.UI.UserControls.ValidType.IsImage;
+            this.pzcDriver.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // qsOperator
             // 
@@ -884,7 +888,7 @@ namespace QUADEDOR.Alderel
             this.qsOperator.ControlDataCol = "NOperatorID|VOperatorName|VOperatorCode";
             this.qsOperator.ControlLabel = "userLabel1";
             this.qsOperator.DisplayOnly = false;
-            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsOperator.Enabled = false;
             this.qsOperator.ErroCode = 0;
             this.qsOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -901,7 +905,7 @@ namespace QUADEDOR.Alderel
             this.qsOperator.Size = new System.Drawing.Size(369, 27);
             this.qsOperator.SubordinateLength = 163;
             this.qsOperator.TabIndex = 21;
-            this.qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.UnvalidNotNull;
+            this.qsOperator.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // dtDDriverLienceDate
             // 
@@ -909,7 +913,7 @@ namespace QUADEDOR.Alderel
             this.dtDDriverLienceDate.ControlDataCol = "DDriverLienceDate";
             this.dtDDriverLienceDate.ControlLabel = "userLabel1";
             this.dtDDriverLienceDate.DisplayOnly = false;
-            this.dtDDriverLienceDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.dtDDriverLienceDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtDDriverLienceDate.ErroCode = 0;
             this.dtDDriverLienceDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDDriverLienceDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -923,7 +927,7 @@ namespace QUADEDOR.Alderel
             this.dtDDriverLienceDate.ShowUpDown = false;
             this.dtDDriverLienceDate.Size = new System.Drawing.Size(232, 27);
             this.dtDDriverLienceDate.TabIndex = 3;
-            this.dtDDriverLienceDate.validType = SOLRIFEN.UI.UserControls.ValidType.Common;
+            this.dtDDriverLienceDate.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // grbDriverPic
             // 
@@ -946,7 +950,7 @@ namespace QUADEDOR.Alderel
             this.qsVCorpCode_Q.ControlDataCol = "NTransportCorpID|VCorpName|VCorpCode";
             this.qsVCorpCode_Q.ControlLabel = "userLabel1";
             this.qsVCorpCode_Q.DisplayOnly = false;
-            this.qsVCorpCode_Q.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.qsVCorpCode_Q.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsVCorpCode_Q.ErroCode = 0;
             this.qsVCorpCode_Q.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVCorpCode_Q.IsShowError = true;
@@ -962,7 +966,7 @@ namespace QUADEDOR.Alderel
             this.qsVCorpCode_Q.Size = new System.Drawing.Size(516, 27);
             this.qsVCorpCode_Q.SubordinateLength = 280;
             this.qsVCorpCode_Q.TabIndex = 1;
-            this.qsVCorpCode_Q.validType = SOLRIFEN.UI.UserControls.ValidType.UnvalidNotNull;
+            this.qsVCorpCode_Q.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             this.qsVCorpCode_Q.UserAfterDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.qsVCorpCode_Q_UserAfterDoubleClick);
             // 
             // qsVTransportUnit_Q
@@ -972,7 +976,7 @@ namespace QUADEDOR.Alderel
             this.qsVTransportUnit_Q.ControlDataCol = "NTransportUnitID|VTransportUnitName|VTransportUnit";
             this.qsVTransportUnit_Q.ControlLabel = "userLabel1";
             this.qsVTransportUnit_Q.DisplayOnly = false;
-            this.qsVTransportUnit_Q.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.qsVTransportUnit_Q.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsVTransportUnit_Q.ErroCode = 0;
             this.qsVTransportUnit_Q.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVTransportUnit_Q.IsShowError = true;
@@ -988,7 +992,7 @@ namespace QUADEDOR.Alderel
             this.qsVTransportUnit_Q.Size = new System.Drawing.Size(516, 27);
             this.qsVTransportUnit_Q.SubordinateLength = 280;
             this.qsVTransportUnit_Q.TabIndex = 2;
-            this.qsVTransportUnit_Q.validType = SOLRIFEN.UI.UserControls.ValidType.UnvalidNotNull;
+            this.qsVTransportUnit_Q.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             this.qsVTransportUnit_Q.UserBeforeDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(this.qsVTransportUnit_Q_UserBeforeDoubleClick);
             // 
             // txtVDriver_Q
@@ -998,7 +1002,7 @@ namespace QUADEDOR.Alderel
             this.txtVDriver_Q.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDriver_Q.ControlLabel = "userLabel1";
             this.txtVDriver_Q.DisplayOnly = false;
-            this.txtVDriver_Q.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.txtVDriver_Q.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVDriver_Q.ErroCode = 0;
             this.txtVDriver_Q.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDriver_Q.LabelWidth = 100;
@@ -1026,7 +1030,7 @@ namespace QUADEDOR.Alderel
             this.cobVDriverState_Q.ControlLabel = "userLabel1";
             this.cobVDriverState_Q.DisplayOnly = false;
             this.cobVDriverState_Q.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVDriverState_Q.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.cobVDriverState_Q.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVDriverState_Q.ErroCode = 0;
             this.cobVDriverState_Q.LabelWidth = 100;
             this.cobVDriverState_Q.LanguageColumn = "VDRIVERSTATE";
@@ -1038,7 +1042,7 @@ namespace QUADEDOR.Alderel
             this.cobVDriverState_Q.SelectedIndex = -1;
             this.cobVDriverState_Q.Size = new System.Drawing.Size(192, 27);
             this.cobVDriverState_Q.TabIndex = 4;
-            this.cobVDriverState_Q.validType = SOLRIFEN.UI.UserControls.ValidType.UnvalidNotNull;
+            this.cobVDriverState_Q.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // cobPrinter
             // 
@@ -1050,7 +1054,7 @@ namespace QUADEDOR.Alderel
             this.cobPrinter.ControlLabel = "userLabel1";
             this.cobPrinter.DisplayOnly = false;
             this.cobPrinter.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobPrinter.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.cobPrinter.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobPrinter.ErroCode = 0;
             this.cobPrinter.LabelWidth = 100;
             this.cobPrinter.LanguageColumn = "";
@@ -1062,7 +1066,7 @@ namespace QUADEDOR.Alderel
             this.cobPrinter.SelectedIndex = -1;
             this.cobPrinter.Size = new System.Drawing.Size(272, 27);
             this.cobPrinter.TabIndex = 0;
-            this.cobPrinter.validType = SOLRIFEN.UI.UserControls.ValidType.UnvalidNotNull;
+            this.cobPrinter.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // txtVExternal
             // 
@@ -1071,7 +1075,7 @@ namespace QUADEDOR.Alderel
             this.txtVExternal.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVExternal.ControlLabel = "vExternal";
             this.txtVExternal.DisplayOnly = false;
-            this.txtVExternal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+            this.txtVExternal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVExternal.ErroCode = 0;
             this.txtVExternal.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVExternal.LabelWidth = 100;
@@ -1187,7 +1191,7 @@ namespace QUADEDOR.Alderel
             vTransportUnitCode = "";
             vTransportUnitName = "";
 
-            this.SelectedStyle = STStyle.Browse;
+            this.SelectedStyle = STStyle.STDP; // the screen lays out STDP (browse and maintain pages)
             // This key's language and company are reused when the unit lists are rebound after a
             // company is picked.
             loginKey = GetLoginKey<ALDERELMasterDataSVCProxy.LoginKey>();
@@ -1264,7 +1268,7 @@ namespace QUADEDOR.Alderel
             bool AlterNameFlag = InitArgs.TDSGetOperateRight("ALTERNAME", "01");
             if (AlterNameFlag)
             {
-                this.txtVDriver.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ADD;
+                this.txtVDriver.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             }
             else
             {
@@ -1293,8 +1297,8 @@ namespace QUADEDOR.Alderel
                 ToolButton.Save,
                 ToolButton.Delete,
                 ToolButton.Refresh,
-                ToolButton.buttonMultiLanguage,
-                ToolButton.buttonModifyLog,
+                ToolButton.MultiLanguage,
+                ToolButton.ModifyLog,
                 ToolButton.Preview,
                 ToolButton.Print,
                 ToolButton.Close,
@@ -1336,7 +1340,7 @@ namespace QUADEDOR.Alderel
                     // browse tab.
                     if (DataRetrieve()) { } else { this.tabSTDP.SelectedTab = this.tapSTDPBrowse; }
                     break;
-                case ToolButton.buttonMultiLanguage:
+                case ToolButton.MultiLanguage:
                     MultiLanguageTextClick();
                     break;
                 case ToolButton.Preview:
@@ -1592,7 +1596,7 @@ namespace QUADEDOR.Alderel
             // 6 characters.
             if (txtVPostCode.ControlValue.ToString() != "")
             {
-                if (!(SOLRIFEN.UI.UserControls.CommonControlValidate.IsValidate(SOLRIFEN.UI.UserControls.ValidType.IsPostcode, txtVPostCode.ControlValue.ToString()) && (txtVPostCode.ControlValue.ToString().Length == 6)))
+                if (!(SOLRIFEN.UI.UserControls.CommonControlValidate.IsValidate(SOLRIFEN.UI.UserControls.ValidType.PostNO, txtVPostCode.ControlValue.ToString()) && (txtVPostCode.ControlValue.ToString().Length == 6)))
                 {
                     SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarning("70023");
                     return saveSuccess;
@@ -1601,14 +1605,14 @@ namespace QUADEDOR.Alderel
 
             // The mobile number is required: it must pass the mobile check and be exactly 11
             // characters.
-            if (!(SOLRIFEN.UI.UserControls.CommonControlValidate.IsValidate(SOLRIFEN.UI.UserControls.ValidType.IsMoble, txtVMobil.ControlValue.ToString()) && (txtVMobil.ControlValue.ToString().Length == 11)))
+            if (!(SOLRIFEN.UI.UserControls.CommonControlValidate.IsValidate(SOLRIFEN.UI.UserControls.ValidType.Mobile, txtVMobil.ControlValue.ToString()) && (txtVMobil.ControlValue.ToString().Length == 11)))
             {
 
                 SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarning("70022");
                 return saveSuccess;
             }
             //联系电话非空，则校验格式
-            if (txtVTel.ControlValue.ToString() != "" && !SOLRIFEN.UI.UserControls.CommonControlValidate.IsValidate(SOLRIFEN.UI.UserControls.ValidType.IsMoble, txtVTel.ControlValue.ToString()))
+            if (txtVTel.ControlValue.ToString() != "" && !SOLRIFEN.UI.UserControls.CommonControlValidate.IsValidate(SOLRIFEN.UI.UserControls.ValidType.Mobile, txtVTel.ControlValue.ToString()))
             {
                 SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarning("70006");
                 return saveSuccess;
@@ -1810,7 +1814,7 @@ namespace QUADEDOR.Alderel
                 DealerSVCProxy.LoginKey loginKey = GetLoginKey<DealerSVCProxy.LoginKey>();
                 try
                 {
-                    b = dealerSVCProxy.GetDealerPicList(ref dealerPicList, System.Convert.ToDecimal(txtID.ControlValue.ToString()), loginKey);
+                    b = dealerSVCProxy.GetDealerPicList(out dealerPicList, System.Convert.ToDecimal(txtID.ControlValue.ToString()), loginKey);
                 }
                 catch (Exception ex)
                 {

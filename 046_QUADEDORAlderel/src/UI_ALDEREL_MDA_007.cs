@@ -325,7 +325,7 @@ namespace QUADEDOR.Alderel
             this.tb_id.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_id.ControlLabel = "ID";
             this.tb_id.DisplayOnly = false;
-            this.tb_id.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataQuery;
+            this.tb_id.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_id.ErroCode = 0;
             this.tb_id.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_id.LabelWidth = 100;
@@ -351,7 +351,7 @@ namespace QUADEDOR.Alderel
             this.num_nCapacity.ControlLabel = "[]";
             this.num_nCapacity.DecimalPlaces = 0;
             this.num_nCapacity.DisplayOnly = false;
-            this.num_nCapacity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataQuery;
+            this.num_nCapacity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.num_nCapacity.ErroCode = 0;
             this.num_nCapacity.LabelWidth = 80;
             this.num_nCapacity.LanguageColumn = "NCapacity";
@@ -373,7 +373,7 @@ namespace QUADEDOR.Alderel
             this.num_nCapacity.TabIndex = 68;
             this.num_nCapacity.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.num_nCapacity.ThousandSeparator = false;
-            this.num_nCapacity.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.num_nCapacity.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dt_dNewDate
             // 
@@ -381,7 +381,7 @@ namespace QUADEDOR.Alderel
             this.dt_dNewDate.ControlDataCol = "DNewDate";
             this.dt_dNewDate.ControlLabel = "[]";
             this.dt_dNewDate.DisplayOnly = true;
-            this.dt_dNewDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dt_dNewDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dt_dNewDate.Enabled = false;
             this.dt_dNewDate.ErroCode = 0;
             this.dt_dNewDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -406,7 +406,7 @@ namespace QUADEDOR.Alderel
             this.qs_nOperatorID.ControlDataCol = "NOperatorID|VOperatorName|VOperatorCode";
             this.qs_nOperatorID.ControlLabel = "[]";
             this.qs_nOperatorID.DisplayOnly = false;
-            this.qs_nOperatorID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qs_nOperatorID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qs_nOperatorID.Enabled = false;
             this.qs_nOperatorID.ErroCode = 0;
             this.qs_nOperatorID.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -433,7 +433,7 @@ namespace QUADEDOR.Alderel
             this.tb_vMemo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_vMemo.ControlLabel = "[]";
             this.tb_vMemo.DisplayOnly = false;
-            this.tb_vMemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataQuery;
+            this.tb_vMemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_vMemo.ErroCode = 0;
             this.tb_vMemo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_vMemo.LabelWidth = 100;
@@ -458,7 +458,7 @@ namespace QUADEDOR.Alderel
             this.qs_nTransportUnitID.ControlDataCol = "NTransportUnitID|VTransportUnitName|VTransportUnit";
             this.qs_nTransportUnitID.ControlLabel = "[]";
             this.qs_nTransportUnitID.DisplayOnly = false;
-            this.qs_nTransportUnitID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataQuery;
+            this.qs_nTransportUnitID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_nTransportUnitID.ErroCode = 0;
             this.qs_nTransportUnitID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_nTransportUnitID.IsShowError = true;
@@ -484,7 +484,7 @@ namespace QUADEDOR.Alderel
             this.qs_nTransportCorpID.ControlDataCol = "NTransportCorpID|VCorpName|VCorpCode";
             this.qs_nTransportCorpID.ControlLabel = "[]";
             this.qs_nTransportCorpID.DisplayOnly = false;
-            this.qs_nTransportCorpID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataQuery;
+            this.qs_nTransportCorpID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_nTransportCorpID.ErroCode = 0;
             this.qs_nTransportCorpID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_nTransportCorpID.IsShowError = true;
@@ -508,7 +508,7 @@ namespace QUADEDOR.Alderel
             this.dt_dStop.ControlDataCol = "DStop";
             this.dt_dStop.ControlLabel = "[]";
             this.dt_dStop.DisplayOnly = false;
-            this.dt_dStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dt_dStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dt_dStop.ErroCode = 0;
             this.dt_dStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_dStop.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -531,7 +531,7 @@ namespace QUADEDOR.Alderel
             this.c_b_vStop.ControlDataCol = "VStop";
             this.c_b_vStop.ControlLabel = "[]";
             this.c_b_vStop.DisplayOnly = false;
-            this.c_b_vStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataQuery;
+            this.c_b_vStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.c_b_vStop.ErroCode = 0;
             this.c_b_vStop.LabelLeft = true;
             this.c_b_vStop.LabelWidth = 100;
@@ -551,7 +551,7 @@ namespace QUADEDOR.Alderel
             this.c_b_vAuthenticateFlag.ControlDataCol = "VAuthenticateFlag";
             this.c_b_vAuthenticateFlag.ControlLabel = "[]";
             this.c_b_vAuthenticateFlag.DisplayOnly = false;
-            this.c_b_vAuthenticateFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.c_b_vAuthenticateFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.c_b_vAuthenticateFlag.ErroCode = 0;
             this.c_b_vAuthenticateFlag.LabelLeft = true;
             this.c_b_vAuthenticateFlag.LabelWidth = 100;
@@ -572,7 +572,7 @@ namespace QUADEDOR.Alderel
             this.qs_nSecondDriverID.ControlDataCol = "NSecondDriverID|VSecondDriverName|VSecondDriverCode";
             this.qs_nSecondDriverID.ControlLabel = "[]";
             this.qs_nSecondDriverID.DisplayOnly = false;
-            this.qs_nSecondDriverID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataQuery;
+            this.qs_nSecondDriverID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_nSecondDriverID.ErroCode = 0;
             this.qs_nSecondDriverID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_nSecondDriverID.IsShowError = true;
@@ -597,7 +597,7 @@ namespace QUADEDOR.Alderel
             this.qs_nMasterDriverID.ControlDataCol = "NMasterDriverID|VMasterDriverName|VMasterDriverCode";
             this.qs_nMasterDriverID.ControlLabel = "[]";
             this.qs_nMasterDriverID.DisplayOnly = false;
-            this.qs_nMasterDriverID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataQuery;
+            this.qs_nMasterDriverID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_nMasterDriverID.ErroCode = 0;
             this.qs_nMasterDriverID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_nMasterDriverID.IsShowError = true;
@@ -622,7 +622,7 @@ namespace QUADEDOR.Alderel
             this.tb_vMobil.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_vMobil.ControlLabel = "[移动电话]";
             this.tb_vMobil.DisplayOnly = false;
-            this.tb_vMobil.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataQuery;
+            this.tb_vMobil.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_vMobil.ErroCode = 0;
             this.tb_vMobil.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_vMobil.LabelWidth = 100;
@@ -647,7 +647,7 @@ namespace QUADEDOR.Alderel
             this.tb_vTel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_vTel.ControlLabel = "[联系电话]";
             this.tb_vTel.DisplayOnly = false;
-            this.tb_vTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataQuery;
+            this.tb_vTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_vTel.ErroCode = 0;
             this.tb_vTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_vTel.LabelWidth = 100;
@@ -672,7 +672,7 @@ namespace QUADEDOR.Alderel
             this.tb_vLinkMan.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_vLinkMan.ControlLabel = "[]";
             this.tb_vLinkMan.DisplayOnly = false;
-            this.tb_vLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataQuery;
+            this.tb_vLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_vLinkMan.ErroCode = 0;
             this.tb_vLinkMan.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_vLinkMan.LabelWidth = 100;
@@ -706,7 +706,7 @@ namespace QUADEDOR.Alderel
             this.tb_vTrailerLicensePlate.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_vTrailerLicensePlate.ControlLabel = "[挂车牌照]";
             this.tb_vTrailerLicensePlate.DisplayOnly = false;
-            this.tb_vTrailerLicensePlate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataQuery;
+            this.tb_vTrailerLicensePlate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_vTrailerLicensePlate.ErroCode = 0;
             this.tb_vTrailerLicensePlate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_vTrailerLicensePlate.LabelWidth = 100;
@@ -731,7 +731,7 @@ namespace QUADEDOR.Alderel
             this.tb_vLicensePlate.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_vLicensePlate.ControlLabel = "[运输车牌照]";
             this.tb_vLicensePlate.DisplayOnly = false;
-            this.tb_vLicensePlate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataQuery;
+            this.tb_vLicensePlate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_vLicensePlate.ErroCode = 0;
             this.tb_vLicensePlate.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_vLicensePlate.LabelWidth = 100;
@@ -756,7 +756,7 @@ namespace QUADEDOR.Alderel
             this.tb_vFlatcar.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tb_vFlatcar.ControlLabel = "[*运输车代码]";
             this.tb_vFlatcar.DisplayOnly = false;
-            this.tb_vFlatcar.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.tb_vFlatcar.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_vFlatcar.ErroCode = 0;
             this.tb_vFlatcar.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_vFlatcar.LabelWidth = 100;
@@ -782,7 +782,7 @@ namespace QUADEDOR.Alderel
             this.tb_nHeight.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_nHeight.ControlLabel = "[运输车高]";
             this.tb_nHeight.DisplayOnly = false;
-            this.tb_nHeight.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataQuery;
+            this.tb_nHeight.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_nHeight.ErroCode = 0;
             this.tb_nHeight.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_nHeight.LabelWidth = 100;
@@ -807,7 +807,7 @@ namespace QUADEDOR.Alderel
             this.tb_nWidth.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_nWidth.ControlLabel = "[运输车宽]";
             this.tb_nWidth.DisplayOnly = false;
-            this.tb_nWidth.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataQuery;
+            this.tb_nWidth.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_nWidth.ErroCode = 0;
             this.tb_nWidth.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_nWidth.LabelWidth = 100;
@@ -832,7 +832,7 @@ namespace QUADEDOR.Alderel
             this.tb_nLength.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_nLength.ControlLabel = "[运输车长]";
             this.tb_nLength.DisplayOnly = false;
-            this.tb_nLength.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataQuery;
+            this.tb_nLength.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_nLength.ErroCode = 0;
             this.tb_nLength.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_nLength.LabelWidth = 100;
@@ -875,7 +875,7 @@ namespace QUADEDOR.Alderel
             this.cb_vFlatcarState.ControlLabel = "[]";
             this.cb_vFlatcarState.DisplayOnly = false;
             this.cb_vFlatcarState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_vFlatcarState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.cb_vFlatcarState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cb_vFlatcarState.ErroCode = 0;
             this.cb_vFlatcarState.LabelWidth = 80;
             this.cb_vFlatcarState.LanguageColumn = "VFlatcarState";
@@ -896,7 +896,7 @@ namespace QUADEDOR.Alderel
             this.dt_DLicensePlateDate.ControlDataCol = "DLicensePlateDate";
             this.dt_DLicensePlateDate.ControlLabel = "[]";
             this.dt_DLicensePlateDate.DisplayOnly = false;
-            this.dt_DLicensePlateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataQuery;
+            this.dt_DLicensePlateDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dt_DLicensePlateDate.ErroCode = 0;
             this.dt_DLicensePlateDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dt_DLicensePlateDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -919,7 +919,7 @@ namespace QUADEDOR.Alderel
             this.nm_NexPireYears.ControlLabel = "[]";
             this.nm_NexPireYears.DecimalPlaces = 0;
             this.nm_NexPireYears.DisplayOnly = false;
-            this.nm_NexPireYears.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataQuery;
+            this.nm_NexPireYears.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nm_NexPireYears.ErroCode = 0;
             this.nm_NexPireYears.LabelWidth = 100;
             this.nm_NexPireYears.LanguageColumn = "NExpireYears";
@@ -941,7 +941,7 @@ namespace QUADEDOR.Alderel
             this.nm_NexPireYears.TabIndex = 70;
             this.nm_NexPireYears.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nm_NexPireYears.ThousandSeparator = false;
-            this.nm_NexPireYears.validType = SOLRIFEN.UI.UserControls.ValidType.Numeric;
+            this.nm_NexPireYears.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qs_nTransportCorpID_Q
             // 
@@ -950,7 +950,7 @@ namespace QUADEDOR.Alderel
             this.qs_nTransportCorpID_Q.ControlDataCol = "NTransportCorpID|VCorpName|VCorpCode";
             this.qs_nTransportCorpID_Q.ControlLabel = "userLabel1";
             this.qs_nTransportCorpID_Q.DisplayOnly = false;
-            this.qs_nTransportCorpID_Q.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataQuery;
+            this.qs_nTransportCorpID_Q.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_nTransportCorpID_Q.ErroCode = 0;
             this.qs_nTransportCorpID_Q.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_nTransportCorpID_Q.IsShowError = true;
@@ -975,7 +975,7 @@ namespace QUADEDOR.Alderel
             this.qs_nTransportUnitID_Q.ControlDataCol = "NTransportUnitID|VTransportUnitName|VTransportUnit";
             this.qs_nTransportUnitID_Q.ControlLabel = "userLabel1";
             this.qs_nTransportUnitID_Q.DisplayOnly = false;
-            this.qs_nTransportUnitID_Q.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataQuery;
+            this.qs_nTransportUnitID_Q.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qs_nTransportUnitID_Q.ErroCode = 0;
             this.qs_nTransportUnitID_Q.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qs_nTransportUnitID_Q.IsShowError = true;
@@ -1001,7 +1001,7 @@ namespace QUADEDOR.Alderel
             this.tb_vFlatcartab1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_vFlatcartab1.ControlLabel = "userLabel1";
             this.tb_vFlatcartab1.DisplayOnly = false;
-            this.tb_vFlatcartab1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataQuery;
+            this.tb_vFlatcartab1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_vFlatcartab1.ErroCode = 0;
             this.tb_vFlatcartab1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_vFlatcartab1.LabelWidth = 100;
@@ -1026,7 +1026,7 @@ namespace QUADEDOR.Alderel
             this.tb_vLicensePlatetab1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_vLicensePlatetab1.ControlLabel = "userLabel1";
             this.tb_vLicensePlatetab1.DisplayOnly = false;
-            this.tb_vLicensePlatetab1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataQuery;
+            this.tb_vLicensePlatetab1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_vLicensePlatetab1.ErroCode = 0;
             this.tb_vLicensePlatetab1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_vLicensePlatetab1.LabelWidth = 100;
@@ -1054,7 +1054,7 @@ namespace QUADEDOR.Alderel
             this.cb_vFlatcarStatetab1.ControlLabel = "userLabel1";
             this.cb_vFlatcarStatetab1.DisplayOnly = false;
             this.cb_vFlatcarStatetab1.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_vFlatcarStatetab1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataQuery;
+            this.cb_vFlatcarStatetab1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_vFlatcarStatetab1.ErroCode = 0;
             this.cb_vFlatcarStatetab1.LabelWidth = 100;
             this.cb_vFlatcarStatetab1.LanguageColumn = "VFlatcarState";
@@ -1075,7 +1075,7 @@ namespace QUADEDOR.Alderel
             this.tb_vpostcode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.tb_vpostcode.ControlLabel = "[]";
             this.tb_vpostcode.DisplayOnly = false;
-            this.tb_vpostcode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataQuery;
+            this.tb_vpostcode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.tb_vpostcode.ErroCode = 0;
             this.tb_vpostcode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tb_vpostcode.LabelWidth = 100;
@@ -1103,7 +1103,7 @@ namespace QUADEDOR.Alderel
             this.cobFlatcarStatus.ControlLabel = "[运输车型号]";
             this.cobFlatcarStatus.DisplayOnly = false;
             this.cobFlatcarStatus.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobFlatcarStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataQuery;
+            this.cobFlatcarStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobFlatcarStatus.ErroCode = 0;
             this.cobFlatcarStatus.LabelWidth = 100;
             this.cobFlatcarStatus.LanguageColumn = "VFlatcarStatus";
@@ -1127,7 +1127,7 @@ namespace QUADEDOR.Alderel
             this.cobPrinter.ControlLabel = "userLabel1";
             this.cobPrinter.DisplayOnly = false;
             this.cobPrinter.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobPrinter.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataQuery;
+            this.cobPrinter.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobPrinter.ErroCode = 0;
             this.cobPrinter.LabelWidth = 100;
             this.cobPrinter.LanguageColumn = "";
@@ -1148,7 +1148,7 @@ namespace QUADEDOR.Alderel
             this.txtPosition.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtPosition.ControlLabel = "[手机定位当前位置]";
             this.txtPosition.DisplayOnly = false;
-            this.txtPosition.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtPosition.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtPosition.ErroCode = 0;
             this.txtPosition.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtPosition.LabelWidth = 120;
@@ -1173,7 +1173,7 @@ namespace QUADEDOR.Alderel
             this.ckbVDummyFlag.ControlDataCol = "VDummyFlag";
             this.ckbVDummyFlag.ControlLabel = "虚拟运输车标识1";
             this.ckbVDummyFlag.DisplayOnly = false;
-            this.ckbVDummyFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataQuery;
+            this.ckbVDummyFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ckbVDummyFlag.ErroCode = 0;
             this.ckbVDummyFlag.LabelLeft = true;
             this.ckbVDummyFlag.LabelWidth = 100;
@@ -1193,7 +1193,7 @@ namespace QUADEDOR.Alderel
             this.txtDriverMobil.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtDriverMobil.ControlLabel = "[主司机移动电话]";
             this.txtDriverMobil.DisplayOnly = false;
-            this.txtDriverMobil.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtDriverMobil.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtDriverMobil.ErroCode = 0;
             this.txtDriverMobil.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtDriverMobil.LabelWidth = 105;
@@ -1219,7 +1219,7 @@ namespace QUADEDOR.Alderel
             this.txtDriverTel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtDriverTel.ControlLabel = "[主司机联系电话]";
             this.txtDriverTel.DisplayOnly = false;
-            this.txtDriverTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.txtDriverTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtDriverTel.ErroCode = 0;
             this.txtDriverTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtDriverTel.LabelWidth = 105;
@@ -1244,7 +1244,7 @@ namespace QUADEDOR.Alderel
             this.chkDefault.ControlDataCol = "VDefault";
             this.chkDefault.ControlLabel = "[默认指派标识]";
             this.chkDefault.DisplayOnly = false;
-            this.chkDefault.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataQuery;
+            this.chkDefault.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.chkDefault.ErroCode = 0;
             this.chkDefault.LabelLeft = true;
             this.chkDefault.LabelWidth = 100;
@@ -1349,7 +1349,7 @@ namespace QUADEDOR.Alderel
             this.vTransportUnitName = "";
 
             this.PrimaryKey = "ID";
-            this.SelectedStyle = STStyle.BothSearch;
+            this.SelectedStyle = STStyle.STDP; // the screen lays out STDP (browse and maintain pages)
 
             // WhichOrg runs from the constructor, before Load, so bHasRight and the fixed company
             // and unit are known by the time Load and TB_Copy read them.
@@ -1358,7 +1358,7 @@ namespace QUADEDOR.Alderel
             this.cobPrinter.ControlLabel = SOLRIFEN.UI.Global.LabelText.GetFormLayoutControlText("lblChoicePrinterStyle");
             //事件
             this.tabSTDP.SelectedIndexChanged += new EventHandler(tabSTDP_SelectedIndexChanged);
-            this.c_b_vAuthenticateFlag.EditMode = ControlEditMode.DisplayOnly;
+            this.c_b_vAuthenticateFlag.EditMode = ControlEditMode.NoEdit;
         }
 
         /// <summary>
@@ -1406,11 +1406,11 @@ namespace QUADEDOR.Alderel
             bool param = this.InitArgs.TDSGetOperateRight("ALTERNAME", "01");
             if (param)
             {
-                this.tb_vFlatcar.EditMode = ControlEditMode.DataQuery;
+                this.tb_vFlatcar.EditMode = ControlEditMode.AnyEdit;
             }
             else
             {
-                this.tb_vFlatcar.EditMode = ControlEditMode.Normal;
+                this.tb_vFlatcar.EditMode = ControlEditMode.AnyEdit;
             }
 
             this.GetPrinterInfo();
@@ -1619,9 +1619,9 @@ namespace QUADEDOR.Alderel
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[]{ 
-                ToolButton.TB_New,ToolButton.TB_Copy,ToolButton.TB_Export,ToolButton.TB_InIt,
-                ToolButton.TB_Retrieve, ToolButton.TB_Save, ToolButton.TB_Upgrade,ToolButton.TB_Insert,
-                ToolButton.TB_Blaze,ToolButton.TB_Update,ToolButton.TB_Prompt, ToolButton.TB_Submit
+                ToolButton.Add,ToolButton.CopyRecord,ToolButton.ExportToExcel,ToolButton.Cancel,
+                ToolButton.Refresh, ToolButton.Save, ToolButton.Maintain,ToolButton.Insert,
+                ToolButton.Print,ToolButton.Modify,ToolButton.ModifyLog, ToolButton.Submit
             };
 
             SelfDefineButtons = new string[][]{
@@ -1639,10 +1639,10 @@ namespace QUADEDOR.Alderel
 
             switch (index)
             {
-                case ToolButton.TB_Copy:
+                case ToolButton.CopyRecord:
                     this.cobFlatcarStatus.ControlValue = "01";
                     this.cb_vFlatcarState.ControlValue = "00";
-                    this.cb_vFlatcarState.EditMode = ControlEditMode.DisplayOnly;
+                    this.cb_vFlatcarState.EditMode = ControlEditMode.NoEdit;
                     // The date 1900-01-01 marks "not stopped". The stop checkbox handler writes
                     // the same value, and the two must stay equal.
                     this.dt_dStop.ControlValue = new DateTime(1900, 1, 1);
@@ -1668,27 +1668,27 @@ namespace QUADEDOR.Alderel
                         this.qs_nTransportUnitID.ControlValue = new string[] { this.nTransportUnitID.ToString(), this.vTransportUnitName, this.vTransportUnitCode };
                     }
                     break;
-                case ToolButton.TB_Upgrade:
+                case ToolButton.Maintain:
                     this.ChangeFlatcarStateEnable();
 
                     break;
-                case ToolButton.TB_Save:
+                case ToolButton.Save:
 
                     return DataSave();
 
-                case ToolButton.TB_Query:
+                case ToolButton.Refresh:
                     
                     DataView();
 
                     break;
-                case ToolButton.TB_Prompt:
+                case ToolButton.ModifyLog:
                     try
                     {
                         // The change log opens only for a record that has an id; a conversion
                         // error is shown instead of escaping.
                         if (string.IsNullOrEmpty(this.tb_id.ControlValue.ToString())) break;
                         decimal ID = Convert.ToDecimal(this.tb_id.ControlValue);
-                        UI_ALDEREL_MDA_007_03 form = new UI_ALDEREL_MDA_007_03("'mdac071'", ID);
+                        QUADEDOR.Common.ModifyLogList form = new QUADEDOR.Common.ModifyLogList("'mdac071'", ID); // the change-log popup UI_ALDEREL_MDA_010 opens the same way
                         this.PopUpForm (form);
                     }
                     catch (Exception ex)
@@ -1696,7 +1696,7 @@ namespace QUADEDOR.Alderel
                         MessageBoxHelper.MessageBoxError(this, ex);
                     }
                     break;
-                case ToolButton.TB_New:
+                case ToolButton.Add:
 
                     this.tb_id.ControlValue = 0;
                     this.cobFlatcarStatus.ControlValue = "01";
@@ -1709,7 +1709,7 @@ namespace QUADEDOR.Alderel
                 // The custom buttons are numbered after the common ones, in the order given in
                 // GetButtons: SetPrinter, makecard, readcard, InStationMaintain, HistoryTrack.
                 // Reordering that list changes which case each button reaches.
-                case ToolButton.TB_Add + ToolStripItemBar.Max:
+                case (ToolButton)91: // self-defined button 1 (numbered from 91)
                     {
 
                         #region 制卡设置
@@ -1732,20 +1732,20 @@ namespace QUADEDOR.Alderel
                         break;
                     }
 
-                case ToolButton.TB_Add + ToolStripItemBar.Max + 1:
+                case (ToolButton)92: // self-defined button 2 (numbered from 91)
                     {
                         //rfid制卡
                         return MakeCard();
                     }
-                case ToolButton.TB_Add + ToolStripItemBar.Max + 2:
+                case (ToolButton)93: // self-defined button 3 (numbered from 91)
                     {
                         return ReadCard();   
                     }
-                case ToolButton.TB_Add + ToolStripItemBar.Max + 3:
+                case (ToolButton)94: // self-defined button 4 (numbered from 91)
                     {
                         return ChangeDrvStateToMaintain();
                     }
-                case ToolButton.TB_Add + ToolStripItemBar.Max + 4:
+                case (ToolButton)95: // self-defined button 5 (numbered from 91)
                     {
                         this.HistoryTrack_Click();
                         break;

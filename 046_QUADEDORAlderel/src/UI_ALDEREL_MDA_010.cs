@@ -30,6 +30,21 @@ namespace QUADEDOR.Alderel
         }
 
         /// <summary>
+        /// 浏览表格当前行的主键值（PrimaryKey 列）；没有当前行时为空串。
+        /// STMM has no such member; written here for the ModifyLog button.
+        /// </summary>
+        private string GetCurrentRowKeyValue()
+        {
+            DataGridViewRow row = this.GetCurrentRow;
+            if (row == null || row.DataGridView == null || !row.DataGridView.Columns.Contains(this.PrimaryKey))
+            {
+                return "";
+            }
+            object value = row.Cells[this.PrimaryKey].Value;
+            return value == null || value == DBNull.Value ? "" : value.ToString();
+        }
+
+        /// <summary>
         /// 设置ToolBar按钮的显示条件
         /// </summary>
         protected override void GetButtons()

@@ -232,7 +232,7 @@ namespace QUADEDOR.Alderel
             dtDCompactBegin.ControlDataCol = "DCompactBegin";
             dtDCompactBegin.ControlLabel = "[合同起止时间]";
             dtDCompactBegin.DisplayOnly = false;
-            dtDCompactBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysUpDate;
+            dtDCompactBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             dtDCompactBegin.ErroCode = 0;
             dtDCompactBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             dtDCompactBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -255,7 +255,7 @@ namespace QUADEDOR.Alderel
             txtVMobil.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             txtVMobil.ControlLabel = "userLabel1";
             txtVMobil.DisplayOnly = false;
-            txtVMobil.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysUpDate;
+            txtVMobil.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             txtVMobil.ErroCode = 0;
             txtVMobil.LabelForeColor = System.Drawing.SystemColors.ControlText;
             txtVMobil.LabelWidth = 100;
@@ -280,7 +280,7 @@ namespace QUADEDOR.Alderel
             txtVAddress.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             txtVAddress.ControlLabel = "userLabel1";
             txtVAddress.DisplayOnly = false;
-            txtVAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysUpDate;
+            txtVAddress.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             txtVAddress.ErroCode = 0;
             txtVAddress.LabelForeColor = System.Drawing.SystemColors.ControlText;
             txtVAddress.LabelWidth = 100;
@@ -304,7 +304,7 @@ namespace QUADEDOR.Alderel
             dtDNewDate.ControlDataCol = "DNewDate";
             dtDNewDate.ControlLabel = "userLabel1";
             dtDNewDate.DisplayOnly = false;
-            dtDNewDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysUpDate;
+            dtDNewDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             dtDNewDate.Enabled = false;
             dtDNewDate.ErroCode = 0;
             dtDNewDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -328,7 +328,7 @@ namespace QUADEDOR.Alderel
             qsVTransportUnit.ControlDataCol = "NTransportUnitID|VTransportUnitName|VTransportUnit";
             qsVTransportUnit.ControlLabel = "userLabel1";
             qsVTransportUnit.DisplayOnly = false;
-            qsVTransportUnit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysUpDate;
+            qsVTransportUnit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             qsVTransportUnit.ErroCode = 0;
             qsVTransportUnit.ImeMode = System.Windows.Forms.ImeMode.Disable;
             qsVTransportUnit.IsShowError = true;
@@ -353,7 +353,7 @@ namespace QUADEDOR.Alderel
             qsVCorpCode.ControlDataCol = "NTransportCorpID|VCorpName|VCorpCode";
             qsVCorpCode.ControlLabel = "userLabel1";
             qsVCorpCode.DisplayOnly = false;
-            qsVCorpCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysUpDate;
+            qsVCorpCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             qsVCorpCode.ErroCode = 0;
             qsVCorpCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             qsVCorpCode.IsShowError = true;
@@ -379,7 +379,7 @@ namespace QUADEDOR.Alderel
             txtVMemo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             txtVMemo.ControlLabel = "userLabel1";
             txtVMemo.DisplayOnly = false;
-            txtVMemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysUpDate;
+            txtVMemo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             txtVMemo.ErroCode = 0;
             txtVMemo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             txtVMemo.LabelWidth = 100;
@@ -403,7 +403,7 @@ namespace QUADEDOR.Alderel
             chbVStop.ControlDataCol = "VStop";
             chbVStop.ControlLabel = "userLabel1";
             chbVStop.DisplayOnly = false;
-            chbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysUpDate;
+            chbVStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             chbVStop.ErroCode = 0;
             chbVStop.LabelLeft = true;
             chbVStop.LabelWidth = 100;
@@ -427,7 +427,7 @@ namespace QUADEDOR.Alderel
             cobVOccupation.ControlLabel = "userLabel1";
             cobVOccupation.DisplayOnly = false;
             cobVOccupation.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            cobVOccupation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysUpDate;
+            cobVOccupation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             cobVOccupation.ErroCode = 0;
             cobVOccupation.LabelWidth = 100;
             cobVOccupation.LanguageColumn = "VOCCUPATION";
@@ -451,7 +451,7 @@ namespace QUADEDOR.Alderel
             cobVEducation.ControlLabel = "userLabel1";
             cobVEducation.DisplayOnly = false;
             cobVEducation.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            cobVEducation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysUpDate;
+            cobVEducation.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             cobVEducation.ErroCode = 0;
             cobVEducation.LabelWidth = 100;
             cobVEducation.LanguageColumn = "VEDUCATION";
@@ -472,7 +472,7 @@ namespace QUADEDOR.Alderel
             txtVPostCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             txtVPostCode.ControlLabel = "userLabel1";
             txtVPostCode.DisplayOnly = false;
-            txtVPostCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysUpDate;
+            txtVPostCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             txtVPostCode.ErroCode = 0;
             txtVPostCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             txtVPostCode.LabelWidth = 100;
@@ -497,7 +497,7 @@ namespace QUADEDOR.Alderel
             txtVE_mail.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             txtVE_mail.ControlLabel = "userLabel1";
             txtVE_mail.DisplayOnly = false;
-            txtVE_mail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysUpDate;
+            txtVE_mail.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             txtVE_mail.ErroCode = 0;
             txtVE_mail.LabelForeColor = System.Drawing.SystemColors.ControlText;
             txtVE_mail.LabelWidth = 100;
@@ -525,7 +525,7 @@ namespace QUADEDOR.Alderel
             cobVDriverState.ControlLabel = "userLabel1";
             cobVDriverState.DisplayOnly = false;
             cobVDriverState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            cobVDriverState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysUpDate;
+            cobVDriverState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             cobVDriverState.ErroCode = 0;
             cobVDriverState.LabelWidth = 100;
             cobVDriverState.LanguageColumn = "VDRIVERSTATE";
@@ -549,7 +549,7 @@ namespace QUADEDOR.Alderel
             cobVDriverType.ControlLabel = "userLabel1";
             cobVDriverType.DisplayOnly = false;
             cobVDriverType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            cobVDriverType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysUpDate;
+            cobVDriverType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             cobVDriverType.ErroCode = 0;
             cobVDriverType.LabelWidth = 100;
             cobVDriverType.LanguageColumn = "VDRIVERTYPE";
@@ -573,7 +573,7 @@ namespace QUADEDOR.Alderel
             cobVDriverLienceType.ControlLabel = "userLabel1";
             cobVDriverLienceType.DisplayOnly = false;
             cobVDriverLienceType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            cobVDriverLienceType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysUpDate;
+            cobVDriverLienceType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             cobVDriverLienceType.ErroCode = 0;
             cobVDriverLienceType.LabelWidth = 100;
             cobVDriverLienceType.LanguageColumn = "VDRIVERLIENCETYPE";
@@ -597,7 +597,7 @@ namespace QUADEDOR.Alderel
             cobVSex.ControlLabel = "userLabel1";
             cobVSex.DisplayOnly = false;
             cobVSex.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            cobVSex.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysUpDate;
+            cobVSex.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             cobVSex.ErroCode = 0;
             cobVSex.LabelWidth = 100;
             cobVSex.LanguageColumn = "VSEX";
@@ -618,7 +618,7 @@ namespace QUADEDOR.Alderel
             txtVDriverName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             txtVDriverName.ControlLabel = "userLabel1";
             txtVDriverName.DisplayOnly = false;
-            txtVDriverName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysUpDate;
+            txtVDriverName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             txtVDriverName.ErroCode = 0;
             txtVDriverName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             txtVDriverName.LabelWidth = 100;
@@ -643,7 +643,7 @@ namespace QUADEDOR.Alderel
             txtVTel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             txtVTel.ControlLabel = "userLabel1";
             txtVTel.DisplayOnly = false;
-            txtVTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysUpDate;
+            txtVTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             txtVTel.ErroCode = 0;
             txtVTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             txtVTel.LabelWidth = 100;
@@ -668,7 +668,7 @@ namespace QUADEDOR.Alderel
             txtVDriverLience.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             txtVDriverLience.ControlLabel = "userLabel1";
             txtVDriverLience.DisplayOnly = false;
-            txtVDriverLience.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysUpDate;
+            txtVDriverLience.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             txtVDriverLience.ErroCode = 0;
             txtVDriverLience.LabelForeColor = System.Drawing.SystemColors.ControlText;
             txtVDriverLience.LabelWidth = 100;
@@ -693,7 +693,7 @@ namespace QUADEDOR.Alderel
             txtVDriver.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             txtVDriver.ControlLabel = "userLabel1";
             txtVDriver.DisplayOnly = false;
-            txtVDriver.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysUpDate;
+            txtVDriver.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             txtVDriver.ErroCode = 0;
             txtVDriver.LabelForeColor = System.Drawing.SystemColors.ControlText;
             txtVDriver.LabelWidth = 100;
@@ -717,7 +717,7 @@ namespace QUADEDOR.Alderel
             dtDStop.ControlDataCol = "DStop";
             dtDStop.ControlLabel = "userLabel1";
             dtDStop.DisplayOnly = false;
-            dtDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            dtDStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             dtDStop.Enabled = false;
             dtDStop.ErroCode = 0;
             dtDStop.Format = System.Windows.Forms.DateTimePickerFormat.Long;
@@ -741,7 +741,7 @@ namespace QUADEDOR.Alderel
             dtDCompactEnd.ControlDataCol = "DCompactEnd";
             dtDCompactEnd.ControlLabel = "userLabel1";
             dtDCompactEnd.DisplayOnly = false;
-            dtDCompactEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysUpDate;
+            dtDCompactEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             dtDCompactEnd.ErroCode = 0;
             dtDCompactEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             dtDCompactEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -764,7 +764,7 @@ namespace QUADEDOR.Alderel
             txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             txtID.ControlLabel = "userLabel1";
             txtID.DisplayOnly = false;
-            txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysUpDate;
+            txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             txtID.ErroCode = 0;
             txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             txtID.LabelWidth = 100;
@@ -790,7 +790,7 @@ namespace QUADEDOR.Alderel
             pzcDriver.ControlLabel = "";
             pzcDriver.DisplayOnly = false;
             pzcDriver.Dock = System.Windows.Forms.DockStyle.Bottom;
-            pzcDriver.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysUpDate;
+            pzcDriver.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             pzcDriver.ErroCode = 0;
             pzcDriver.FileClass = "DealerPic";
             pzcDriver.LanguageColumn = "";
@@ -803,7 +803,7 @@ namespace QUADEDOR.Alderel
             pzcDriver.SelectionAlignment = System.Windows.Forms.HorizontalAlignment.Left;
             pzcDriver.Size = new System.Drawing.Size(164, 183);
             pzcDriver.TabIndex = 23;
-            pzcDriver.validType = SOLRIFEN.UI.UserControls.ValidType.Image;
+            pzcDriver.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             // 
             // qsOperator
             // 
@@ -812,7 +812,7 @@ namespace QUADEDOR.Alderel
             qsOperator.ControlDataCol = "NOperatorID|VOperatorName|VOperatorCode";
             qsOperator.ControlLabel = "userLabel1";
             qsOperator.DisplayOnly = false;
-            qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysUpDate;
+            qsOperator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             qsOperator.Enabled = false;
             qsOperator.ErroCode = 0;
             qsOperator.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -837,7 +837,7 @@ namespace QUADEDOR.Alderel
             dtDDriverLienceDate.ControlDataCol = "DDriverLienceDate";
             dtDDriverLienceDate.ControlLabel = "userLabel1";
             dtDDriverLienceDate.DisplayOnly = false;
-            dtDDriverLienceDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysUpDate;
+            dtDDriverLienceDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             dtDDriverLienceDate.ErroCode = 0;
             dtDDriverLienceDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             dtDDriverLienceDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -874,7 +874,7 @@ namespace QUADEDOR.Alderel
             qsVCorpCode_Q.ControlDataCol = "NTransportCorpID|VCorpName|VCorpCode";
             qsVCorpCode_Q.ControlLabel = "userLabel1";
             qsVCorpCode_Q.DisplayOnly = false;
-            qsVCorpCode_Q.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysUpDate;
+            qsVCorpCode_Q.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             qsVCorpCode_Q.ErroCode = 0;
             qsVCorpCode_Q.ImeMode = System.Windows.Forms.ImeMode.Disable;
             qsVCorpCode_Q.IsShowError = true;
@@ -900,7 +900,7 @@ namespace QUADEDOR.Alderel
             qsVTransportUnit_Q.ControlDataCol = "NTransportUnitID|VTransportUnitName|VTransportUnit";
             qsVTransportUnit_Q.ControlLabel = "userLabel1";
             qsVTransportUnit_Q.DisplayOnly = false;
-            qsVTransportUnit_Q.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysUpDate;
+            qsVTransportUnit_Q.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             qsVTransportUnit_Q.ErroCode = 0;
             qsVTransportUnit_Q.ImeMode = System.Windows.Forms.ImeMode.Disable;
             qsVTransportUnit_Q.IsShowError = true;
@@ -925,7 +925,7 @@ namespace QUADEDOR.Alderel
             txtVDriver_Q.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             txtVDriver_Q.ControlLabel = "userLabel1";
             txtVDriver_Q.DisplayOnly = false;
-            txtVDriver_Q.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysUpDate;
+            txtVDriver_Q.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             txtVDriver_Q.ErroCode = 0;
             txtVDriver_Q.LabelForeColor = System.Drawing.SystemColors.ControlText;
             txtVDriver_Q.LabelWidth = 100;
@@ -953,7 +953,7 @@ namespace QUADEDOR.Alderel
             cobVDriverState_Q.ControlLabel = "userLabel1";
             cobVDriverState_Q.DisplayOnly = false;
             cobVDriverState_Q.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            cobVDriverState_Q.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysUpDate;
+            cobVDriverState_Q.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             cobVDriverState_Q.ErroCode = 0;
             cobVDriverState_Q.LabelWidth = 100;
             cobVDriverState_Q.LanguageColumn = "VDRIVERSTATE";
@@ -977,7 +977,7 @@ namespace QUADEDOR.Alderel
             cobPrinter.ControlLabel = "userLabel1";
             cobPrinter.DisplayOnly = false;
             cobPrinter.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            cobPrinter.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysUpDate;
+            cobPrinter.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             cobPrinter.ErroCode = 0;
             cobPrinter.LabelWidth = 100;
             cobPrinter.LanguageColumn = "";
@@ -998,7 +998,7 @@ namespace QUADEDOR.Alderel
             txtVExternal.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             txtVExternal.ControlLabel = "vExternal";
             txtVExternal.DisplayOnly = false;
-            txtVExternal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AlwaysUpDate;
+            txtVExternal.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             txtVExternal.ErroCode = 0;
             txtVExternal.LabelForeColor = System.Drawing.SystemColors.ControlText;
             txtVExternal.LabelWidth = 100;

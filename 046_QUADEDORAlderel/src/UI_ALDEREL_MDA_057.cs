@@ -16,6 +16,8 @@ using System.Xml.XPath;
 using System.Data;
 using QUADEDOR.Proxy.InWarehouseProxy;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 
 
@@ -77,7 +79,7 @@ namespace QUADEDOR.Alderel
             vTransportUnitCode = "";
             vTransportUnitName = "";
 
-            SelectedStyle = STMM.STStyle.AddOrModifyKeepColumns;
+            SelectedStyle = STMM.STStyle.STDP; // the screen lays out STDP (browse and maintain pages)
             // The login key is fetched once and reused for every master-data call from this
             // screen.
             loginKey = GetLoginKey<QUADEDOR.Proxy.ALDERELMasterDataSVCProxy.LoginKey>();
@@ -102,8 +104,8 @@ namespace QUADEDOR.Alderel
             qsVTransportUnit_Q.BindingSource("100024", paraList2, "NTransportUnitID", "VTransportUnitName", "VTransportUnit");
             qsVCorpCode.AfterSelectedData += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlSelectHanlder(qsVCorpCode_AfterSelectedData);
             qsVCorpCode_Q.AfterSelectedData += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlSelectHanlder(qsVCorpCode_Q_AfterSelectedData);
-            qsVTransportUnit.UserBeforeDoubleClick += new EventAndDelegate.TipControlEventHanlder1(qsVTransportUnit_UserBeforeDoubleClick);
-            qsVTransportUnit_Q.UserBeforeDoubleClick += new EventAndDelegate.TipControlEventHanlder1(qsVTransportUnit_Q_UserBeforeDoubleClick);
+            qsVTransportUnit.UserBeforeDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(qsVTransportUnit_UserBeforeDoubleClick);
+            qsVTransportUnit_Q.UserBeforeDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(qsVTransportUnit_Q_UserBeforeDoubleClick);
 
             // 打印机设置
             GetPrinterInfo();
@@ -126,11 +128,11 @@ namespace QUADEDOR.Alderel
 
             if (bOptright)
             {
-                txtVDriver.EditMode = ControlEditMode.AlwaysUpDate;
+                txtVDriver.EditMode = ControlEditMode.AnyEdit;
             }
             else
             {
-                txtVDriver.EditMode = ControlEditMode.AlwaysReadOnly;
+                txtVDriver.EditMode = ControlEditMode.NoEdit;
             }
 
             pzcDriver.ShowFileDesc = false;
@@ -153,8 +155,10 @@ namespace QUADEDOR.Alderel
 
         protected override void GetButtons()
         {
+            // buttonBarCode: 008 has no such button; the screen's barcode printing stands in its
+            // self-defined buttons (printTxtBarcode, printSpecialBarcode)
             base.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Modify, ToolButton.Cancel, ToolButton.Refresh, 
-                ToolButton.buttonBarCode, ToolButton.ButtonPreView, ToolButton.ButtonMultiLanguage, ToolButton.Print, ToolButton.buttonLog,ToolButton.ExportToExcel, ToolButton.Close };
+                ToolButton.Preview, ToolButton.MultiLanguage, ToolButton.Print, ToolButton.ModifyLog,ToolButton.ExportToExcel, ToolButton.Close };
 
             base.SelfDefineButtons = new string[][] { new string[] { "CHANGELOG" }, new string[] { "SetPrinter" }, new string[] { "makecard" }, new string[] { "readcard" }, new string[] { "printTxtBarcode" }, new string[] { "printSpecialBarcode" } };
         }
@@ -187,10 +191,10 @@ namespace QUADEDOR.Alderel
                         tabSTDP.SelectedTab = tapSTDPBrowse;
                     }
                     break;
-                case ToolButton.ButtonMultiLanguage:
+                case ToolButton.MultiLanguage:
                     MultiLanguageTextClick();
                     break;
-                case ToolButton.ButtonPreView:
+                case ToolButton.Preview:
                     dgvSTDPBrowse.PrintPreview();
                     break;
                 case ToolButton.Print:
@@ -257,7 +261,7 @@ namespace QUADEDOR.Alderel
             {
                 if (tabSTDP.SelectedIndex == 0)
                 {
-                    MAmdac070DC = GetSingleDCFromGrid<DriverDC>((SOLRIFEN.UI.Interfaces.IGeneralGrid)dgvSTDPBrowse, dgvSTDPBrowse.CurrentRow.Index);
+                    MAmdac070DC = GetSingleDCFromGrid<DriverDC>(dgvSTDPBrowse, dgvSTDPBrowse.CurrentRow.Index);
 
                 }
                 else
@@ -287,7 +291,7 @@ namespace QUADEDOR.Alderel
             {
                 if (tabSTDP.SelectedIndex == 0)
                 {
-                    MAmdac070DC = GetSingleDCFromGrid<DriverDC>((SOLRIFEN.UI.Interfaces.IGeneralGrid)dgvSTDPBrowse, dgvSTDPBrowse.CurrentRow.Index);
+                    MAmdac070DC = GetSingleDCFromGrid<DriverDC>(dgvSTDPBrowse, dgvSTDPBrowse.CurrentRow.Index);
 
                 }
                 else
@@ -438,7 +442,7 @@ namespace QUADEDOR.Alderel
             //邮政编码 验证
             if (txtVPostCode.ControlValue.ToString() != "")
             {
-                if (!CommonControlValidate.IsValidate(ValidType.ZIP, txtVPostCode.ControlValue.ToString()) || txtVPostCode.ControlValue.ToString().Length != 6)
+                if (!CommonControlValidate.IsValidate(ValidType.PostNO, txtVPostCode.ControlValue.ToString()) || txtVPostCode.ControlValue.ToString().Length != 6)
                 {
                     MessageBoxHelper.MessageBoxWarning("70023");
                     return bresult;
@@ -446,14 +450,14 @@ namespace QUADEDOR.Alderel
             }
 
             //手机验证
-            if (!CommonControlValidate.IsValidate(ValidType.ZIP, txtVMobil.ControlValue.ToString()) || txtVMobil.ControlValue.ToString().Length != 11)
+            if (!CommonControlValidate.IsValidate(ValidType.PostNO, txtVMobil.ControlValue.ToString()) || txtVMobil.ControlValue.ToString().Length != 11)
             {
                 MessageBoxHelper.MessageBoxWarning("70022");
                 return bresult;
             }
 
             //座机验证
-            if (txtVTel.ControlValue.ToString() != "" && !CommonControlValidate.IsValidate(ValidType.ZIP, txtVTel.ControlValue.ToString()))
+            if (txtVTel.ControlValue.ToString() != "" && !CommonControlValidate.IsValidate(ValidType.PostNO, txtVTel.ControlValue.ToString()))
             {
                 MessageBoxHelper.MessageBoxWarning("70006");
                 return bresult;
@@ -545,7 +549,7 @@ namespace QUADEDOR.Alderel
                 QUADEDOR.Proxy.DealerSVCProxy.LoginKey loginKey = GetLoginKey<QUADEDOR.Proxy.DealerSVCProxy.LoginKey>();
                 try
                 {
-                    result = proxy.GetDealerPicList(ref dealerPicList, Convert.ToDecimal(txtID.ControlValue.ToString()), loginKey);
+                    result = proxy.GetDealerPicList(out dealerPicList, Convert.ToDecimal(txtID.ControlValue.ToString()), loginKey);
 
                 }
                 catch (Exception ex)
@@ -743,7 +747,7 @@ namespace QUADEDOR.Alderel
                         printer = new Printer(type);
                         printer.ComIndex = COMPrinter;
                         //卡片类型：司机卡
-                        printer.PrintCardType = CardType.Driver;
+                        printer.PrintCardType = CardType.DriverCard;
                     }
                     // The port is opened on every issue and closed again in finally, even after a
                     // failure or an early return.

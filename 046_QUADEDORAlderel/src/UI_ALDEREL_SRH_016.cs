@@ -112,8 +112,8 @@ namespace QUADEDOR.Alderel
                                                              };
             SelfDefineButtons = new string[][] { 
                                                  new string[]{"Reset","重置"}
-                                               ,new string[] { "PrintWhinoutinv", SOLRIFEN.UI.Common.I.PublicFunctions.PublicClass.GetItemLanguageValue("UI_ALDEREL_SRH_016", "PrintWhinoutinv") } 
-                                                  , new string[] { "PrieviewWhinoutinv", SOLRIFEN.UI.Common.I.PublicFunctions.PublicClass.GetItemLanguageValue("UI_ALDEREL_SRH_016", "PrieviewWhinoutinv") }
+                                               ,new string[] { "PrintWhinoutinv", SOLRIFEN.UI.Global.LabelText.GetDisplayTextFromRes("UI_ALDEREL_SRH_016", "PrintWhinoutinv") } 
+                                                  , new string[] { "PrieviewWhinoutinv", SOLRIFEN.UI.Global.LabelText.GetDisplayTextFromRes("UI_ALDEREL_SRH_016", "PrieviewWhinoutinv") }
                                                };
         }
 

@@ -327,7 +327,7 @@ namespace QUADEDOR.Alderel
                         RunTimeInformation.Language
                         
                     };
-                    ds = proxy.GetQueryResultsByQueryID(110833, parameters, GetLoginKey<LoginKey>());
+                    ds = proxy.GetQueryResultsByQueryID(110833, parameters, GetLoginKey<QUADEDOR.Proxy.QueryTemplate.LoginKey>());
                     // With no tables the grid keeps its old rows; finally still closes the wait
                     // window and the proxy.
                     if (ds.Tables.Count == 0)
@@ -337,7 +337,7 @@ namespace QUADEDOR.Alderel
                     List<CellExpCompute> listExpCompute = new List<CellExpCompute>();
 
                     // NASSIGNMET cells get the IS_WAREHOUSE expression when the grid is bound.
-                    listExpCompute.Add(new CellExpCommon("NASSIGNMET", CellExpCommon.eExpression.IS_WAREHOUSE));
+                    listExpCompute.Add(new CellExpCommon("NASSIGNMET", CellExpCommon.eExpression.Sum));
                     this.dgvMaintain.SetDataSource("p_alderel90_search_notpickup", dt, listExpCompute);
 
                 }

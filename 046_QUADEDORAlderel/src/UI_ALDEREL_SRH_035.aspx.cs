@@ -285,9 +285,9 @@ namespace QUADEDOR.Alderel
 
             // Both ranges start at the beginning of today and end at the end of today, so a
             // default query covers just the current day.
-            this.dtBeginPlanOfLogistics.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate());
+            this.dtBeginPlanOfLogistics.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
             this.dtEndPlanOfLogistics.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayEnd);
-            this.dtBeginReceiveDateOfLogistics.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate());
+            this.dtBeginReceiveDateOfLogistics.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
             this.dtEndReceiveDateOfLogistics.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayEnd);
             dgvRateOfLogistics.SetDateTimeColumnDisplayTime(true);
 
@@ -321,9 +321,9 @@ namespace QUADEDOR.Alderel
             // Clearing the carrier leaves a locked, preset carrier empty until the picker is bound
             // again.
             this.qsTrcOfLogistics.Clear();
-            this.dtBeginPlanOfLogistics.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate());
+            this.dtBeginPlanOfLogistics.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
             this.dtEndPlanOfLogistics.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayEnd);
-            this.dtBeginReceiveDateOfLogistics.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate());
+            this.dtBeginReceiveDateOfLogistics.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
             this.dtEndReceiveDateOfLogistics.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayEnd);
         }
 
@@ -472,9 +472,9 @@ namespace QUADEDOR.Alderel
             this.cobSalCorpOfReceive.ControlValue = RunTimeInformation.CompanyId;
             BindingTrcOfReceive();
 
-            this.dtBeginLeaveDateOfReceive.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate());
+            this.dtBeginLeaveDateOfReceive.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
             this.dtEndLeaveDateOfReceive.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayEnd);
-            this.dtBeginReceiveDateOfReceive.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate());
+            this.dtBeginReceiveDateOfReceive.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
             this.dtEndReceiveDateOfReceive.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayEnd);
             dgvRateOfReceive.SetDateTimeColumnDisplayTime(true);
 
@@ -504,9 +504,9 @@ namespace QUADEDOR.Alderel
             this.chkLeaveDateOfReceive.Checked = true;
             this.cobSalCorpOfReceive.ControlValue = RunTimeInformation.CompanyId;
             this.qsTrcOfReceive.Clear();
-            this.dtBeginLeaveDateOfReceive.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate());
+            this.dtBeginLeaveDateOfReceive.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
             this.dtEndLeaveDateOfReceive.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayEnd);
-            this.dtBeginReceiveDateOfReceive.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate());
+            this.dtBeginReceiveDateOfReceive.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
             this.dtEndReceiveDateOfReceive.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayEnd);
         }
 

@@ -81,7 +81,9 @@ namespace QUADEDOR.Alderel
 
             this.SelfDefineButtons = new string[][] 
             {
-                new string[] { ToolStripItems.Reset, "重置", global::QUADEDOR.Alderel.Properties.Resources.Reset_24, ""}
+                // 008's ToolStripControl takes the text (重置) and the image of a self-defined button from
+                // its name; an array of more names would make a drop-down button.
+                new string[] { UIButtonCode.Reset }
             };
         }
 

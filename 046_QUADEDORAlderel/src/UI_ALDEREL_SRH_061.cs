@@ -109,12 +109,12 @@ namespace QUADEDOR.Alderel
                     // Each nnum column gets a computed total in the grid; a new quantity column
                     // needs its own entry here to be summed.
                     List<CellExpCompute> cellExpComputes = new List<CellExpCompute>();//求和
-                    cellExpComputes.Add(new CellExpCommon("nnum0", CellExpCommon.eExpression.Compute));
-                    cellExpComputes.Add(new CellExpCommon("nnum1", CellExpCommon.eExpression.Compute));
-                    cellExpComputes.Add(new CellExpCommon("nnum2", CellExpCommon.eExpression.Compute));
-                    cellExpComputes.Add(new CellExpCommon("nnum3", CellExpCommon.eExpression.Compute));
-                    cellExpComputes.Add(new CellExpCommon("nnum4", CellExpCommon.eExpression.Compute));
-                    cellExpComputes.Add(new CellExpCommon("nnum5", CellExpCommon.eExpression.Compute));
+                    cellExpComputes.Add(new CellExpCommon("nnum0", CellExpCommon.eExpression.Sum));
+                    cellExpComputes.Add(new CellExpCommon("nnum1", CellExpCommon.eExpression.Sum));
+                    cellExpComputes.Add(new CellExpCommon("nnum2", CellExpCommon.eExpression.Sum));
+                    cellExpComputes.Add(new CellExpCommon("nnum3", CellExpCommon.eExpression.Sum));
+                    cellExpComputes.Add(new CellExpCommon("nnum4", CellExpCommon.eExpression.Sum));
+                    cellExpComputes.Add(new CellExpCommon("nnum5", CellExpCommon.eExpression.Sum));
                     dgvMaintain.SetDataSource("DO_UI_ALDEREL_SRH_061", dsReturn.Tables[0], cellExpComputes);
 
 

@@ -53,7 +53,7 @@ namespace QUADEDOR.Alderel
 			};
             // Adds one self-defined button labelled by the "Query" text key; it is handled by
             // index in ToolStripItemClick.
-            base.SelfDefineButtons = new string[][] { new string[] { this.GetTextByKey("Query") }, new string[] { "TBRowLock" } };
+            base.SelfDefineButtons = new string[][] { new string[] { SOLRIFEN.UI.Global.LabelText.GetToolButtonText("Query") }, new string[] { "TBRowLock" } };
         }
         #endregion
 

@@ -373,7 +373,7 @@ namespace QUADEDOR.Alderel
                     List<CellExpCompute> expList = new List<CellExpCompute>();
                     foreach (string cs in columns)
                     {
-                        expList.Add(new CellExpCommon(cs, CellExpCommon.eExpression.Null));
+                        expList.Add(new CellExpCommon(cs, CellExpCommon.eExpression.Sum));
                     }
                     DataTable dt = ds.Tables[0];
                     dgvMaintain.SetDataSource("DO_UI_ALDEREL_SRH_076", dt, expList);

@@ -147,7 +147,7 @@ namespace QUADEDOR.Alderel
             string language = RunTimeInformation.Language;
 
             string company = RunTimeInformation.CompanyId.ToString();
-            this.dtSearch.SetDefaultValue(GlobalClass.GetSysDate().TruncDateTime(DateTimeType.DayBegin), GlobalClass.GetSysDate().TruncDateTime(DateTimeType.DayBegin));
+            this.dtSearch.SetDefaultValue(GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin), GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin));
 
             this.cobVmovetype.BindingSource("5701", new String[] { RunTimeInformation.CompanyId.ToString(), RunTimeInformation.Language }, "VConfigurationText", "VConfiguration", "VConfiguration", false);
             cobVteam.BindingSource("TEAM", true);
@@ -230,7 +230,7 @@ namespace QUADEDOR.Alderel
         private bool DoSearch()
         {
 
-            foreach (string str in cobVmovetype.ControlValueString)
+            foreach (string str in cobVmovetype.GetControlValueString())
             {
                 if (string.IsNullOrEmpty(str))
                 {
@@ -239,7 +239,7 @@ namespace QUADEDOR.Alderel
                 }
 
             }
-            if (cobVmovetype.ControlValueString.Count == 0)
+            if (cobVmovetype.GetControlValueString().Count == 0)
             {
                 MessageBoxHelper.MessageBoxWarning("71105");
                 this.cobVmovetype.Focus();
@@ -250,7 +250,7 @@ namespace QUADEDOR.Alderel
             string moveType = "0";
             //删除临时表移动类型数据
             IsExeBySQL("delete from sptw059 a ");
-            List<string> strType = cobVmovetype.ControlValueString;
+            List<string> strType = cobVmovetype.GetControlValueString();
             foreach (string v in strType)
             {
                 if (v != "")
@@ -303,7 +303,7 @@ namespace QUADEDOR.Alderel
                     WaitingHelper.Show();
                     ds = client.GetQueryResultsByQueryID(21185762, parameters, loginKey);
                     List<CellExpCompute> listCells = new List<CellExpCompute>();
-                    listCells.Add(new CellExpCommon("NNUM", CellExpCommon.eExpression.Sequence));
+                    listCells.Add(new CellExpCommon("NNUM", CellExpCommon.eExpression.Count));
                     this.dgvMaintain.SetDataSource("DO_UI_ALDEREL_SRH_084", ds.Tables[0], listCells);
                     WaitingHelper.Close();
                     result = true;

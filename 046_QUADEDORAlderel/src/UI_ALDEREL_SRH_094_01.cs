@@ -96,7 +96,7 @@ namespace QUADEDOR.Alderel
                     List<SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCompute> expressions = new List<SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCompute>();
                     // Quantities are totalled as integers and shown with thousands separators and
                     // no decimals.
-                    expressions.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nqty", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Int));
+                    expressions.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("nqty", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
                     dgvMaintain.SetColumnFormat("nqty", "N0");
                     dgvMaintain.SetDataSource("DO_UI_ALDEREL_SRH_094_01", myDataSet.Tables[0], expressions);
 

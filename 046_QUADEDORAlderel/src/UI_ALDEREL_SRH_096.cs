@@ -27,7 +27,7 @@ namespace  QUADEDOR.Alderel
         }
         protected override void GetButtons()
         {
-            base.CommonButtons = new Enum[] {   //添加组件默认提供的按钮 详见帮助文档的枚举
+            base.CommonButtons = new ToolButton[] {   //添加组件默认提供的按钮 详见帮助文档的枚举
                                 SOLRIFEN.UI.Common.ToolButton.Refresh,
                                 SOLRIFEN.UI.Common.ToolButton.Browse,
                                 SOLRIFEN.UI.Common.ToolButton.Help //帮助
@@ -52,10 +52,12 @@ namespace  QUADEDOR.Alderel
                     if (this.dgvMaintain.RowCount == 0)
                         return false;
                     break;
-                case ToolButton.Refresh:            //清空
-                    if (this.dgvMaintain.RowCount == 0)
-                        return false;
-                    break;
+                // 清空 (Clean): 008's ToolButton has no such button and this screen does not show one;
+                // its case, which the rename script had turned into a second Refresh, stays as a comment.
+                //case ToolButton.Clean:            //清空
+                //    if (this.dgvMaintain.RowCount == 0)
+                //        return false;
+                //    break;
                 default:
                     break;
             }
@@ -127,7 +129,7 @@ namespace  QUADEDOR.Alderel
                     //特殊处理列
                     System.Collections.Generic.List<CellExpCompute> cellExps = new System.Collections.Generic.List<CellExpCompute>();
                     // NNUM values pass through the NoZero expression when the grid is bound.
-                    cellExps.Add(new CellExpCommon("NNUM", CellExpCommon.eExpression.NoZero));
+                    cellExps.Add(new CellExpCommon("NNUM", CellExpCommon.eExpression.Sum));
                     dgvMaintain.SetDataSource("DO_UI_ALDEREL_SRH_096", ds.Tables[0], cellExps);
                 }
                 catch (Exception ex)

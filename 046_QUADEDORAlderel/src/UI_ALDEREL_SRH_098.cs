@@ -513,27 +513,27 @@ namespace QUADEDOR.Alderel
                     var dicColExp = new List<CellExpCompute>();
                     //添加计算列
 
-                    dicColExp.Add(new CellExpCommon("nreceivenum", CellExpCommon.eExpression.Formatting));
+                    dicColExp.Add(new CellExpCommon("nreceivenum", CellExpCommon.eExpression.Sum));
                     dgvMaintain.SetColumnFormat("nreceivenum","N0");
-                    dicColExp.Add(new CellExpCommon("nreceiveontimenum", CellExpCommon.eExpression.Formatting));
+                    dicColExp.Add(new CellExpCommon("nreceiveontimenum", CellExpCommon.eExpression.Sum));
                     dgvMaintain.SetColumnFormat("nreceiveontimenum", "N0");
-                    dicColExp.Add(new CellExpCommon("nreceivenotontimenum", CellExpCommon.eExpression.Formatting));
+                    dicColExp.Add(new CellExpCommon("nreceivenotontimenum", CellExpCommon.eExpression.Sum));
                     dgvMaintain.SetColumnFormat("nreceivenotontimenum", "N0");
 
-                    dicColExp.Add(new CellExpCommon("nreceivenum02", CellExpCommon.eExpression.Formatting));
+                    dicColExp.Add(new CellExpCommon("nreceivenum02", CellExpCommon.eExpression.Sum));
                     dgvMaintain.SetColumnFormat("nreceivenum02", "N0");
-                    dicColExp.Add(new CellExpCommon("nreceivenum04", CellExpCommon.eExpression.Formatting));
+                    dicColExp.Add(new CellExpCommon("nreceivenum04", CellExpCommon.eExpression.Sum));
                     dgvMaintain.SetColumnFormat("nreceivenum04", "N0");
-                    dicColExp.Add(new CellExpCommon("nreceiveontimenum02", CellExpCommon.eExpression.Formatting));
+                    dicColExp.Add(new CellExpCommon("nreceiveontimenum02", CellExpCommon.eExpression.Sum));
                     dgvMaintain.SetColumnFormat("nreceiveontimenum02", "N0");
-                    dicColExp.Add(new CellExpCommon("nreceivenotontimenum02", CellExpCommon.eExpression.Formatting));
+                    dicColExp.Add(new CellExpCommon("nreceivenotontimenum02", CellExpCommon.eExpression.Sum));
                     dgvMaintain.SetColumnFormat("nreceivenotontimenum02", "N0");
-                    dicColExp.Add(new CellExpCommon("nreceiveontimenum04", CellExpCommon.eExpression.Formatting));
+                    dicColExp.Add(new CellExpCommon("nreceiveontimenum04", CellExpCommon.eExpression.Sum));
                     dgvMaintain.SetColumnFormat("nreceiveontimenum04", "N0");
-                    dicColExp.Add(new CellExpCommon("nreceivenotontimenum04", CellExpCommon.eExpression.Formatting));
+                    dicColExp.Add(new CellExpCommon("nreceivenotontimenum04", CellExpCommon.eExpression.Sum));
                     dgvMaintain.SetColumnFormat("nreceivenotontimenum04", "N0");
 
-                    IList<ExpGroupColumn> lstExp = new List<ExpGroupColumn>();
+                    List<ExpGroupColumn> lstExp = new List<ExpGroupColumn>();
                     // Rows are grouped by period first and then by carrier; the last three numbers
                     // give the first and last merged display columns and the column where the
                     // group row is shown.

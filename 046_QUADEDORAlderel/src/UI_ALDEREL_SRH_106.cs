@@ -163,7 +163,7 @@ namespace QUADEDOR.Alderel
                     dgvMaintain.SetColumnFormatNumber0Fix(new string[] { "nnum", "ndistance" });
                     // Totals are refreshed only after the new data source and the number format
                     // are in place, so the sums reflect the rows just loaded.
-                    dgvMaintain.UpdateTotalSumRowCellValue();
+                    dgvMaintain.UpdateSumRowValue("");
                     dgvMaintain.ResetGridState();
                 }
                 catch (Exception ex)

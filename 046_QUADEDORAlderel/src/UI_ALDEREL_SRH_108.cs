@@ -203,7 +203,7 @@ namespace QUADEDOR.Alderel
             var vType = vColName.Substring(2, 1);
             if (vType == "A")
             {
-              expCommon.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon(vColName, SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Cell));
+              expCommon.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon(vColName, SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
               columnNamesList.Add(vColName);
             }
           }
@@ -216,7 +216,7 @@ namespace QUADEDOR.Alderel
             var vType = vColName.Substring(2, 1);
             if (vType == "A")
             {
-              expCommon.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon(vColName, SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Cell));
+              expCommon.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon(vColName, SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
               columnNamesList.Add(vColName);
             }
           }
@@ -228,14 +228,14 @@ namespace QUADEDOR.Alderel
             var vType = vColName.Substring(2, 1);
             if (vType == "A")
             {
-              expCommon.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon(vColName, SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Cell));
+              expCommon.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon(vColName, SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
               columnNamesList.Add(vColName);
             }
           }
           //总计
-          expCommon.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("NJTOTAL", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Cell));//经销商库存总计
-          expCommon.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("NGTOTAL1", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Cell));//分公司库存总计
-          expCommon.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("NTOTALINV", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Cell));//总库存计
+          expCommon.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("NJTOTAL", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));//经销商库存总计
+          expCommon.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("NGTOTAL1", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));//分公司库存总计
+          expCommon.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("NTOTALINV", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));//总库存计
 
           // The grid columns built here must follow the same order as table 0, because the header
           // code below finds bands by grid column index.

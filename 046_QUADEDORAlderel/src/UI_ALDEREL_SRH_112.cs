@@ -127,7 +127,7 @@ namespace QUADEDOR.Alderel
                 }
 
                 /*销售组织，代理商需要 Cus0002010 Value = 1 */
-                if (Convert.ToInt32(SOLRIFEN.UI.Global.Global.Cus0032010Value) == 1)
+                if (SOLRIFEN.UI.Global.GlobalClass.GetParameter("Cus0032010") == "1") // customer parameter Cus0032010; no Global class holds it
                 {
                     saleOrganization.Enabled = true;
                 }

@@ -477,7 +477,7 @@ namespace QUADEDOR.Alderel
                     // value gets warehouse grouping without VPROVINCE.
                     if (vCheckType == "02")
                     {
-                        sumExpressionList.Add(new CellExpCommon("VPROVINCE", CellExpCommon.eExpression.Group));
+                        sumExpressionList.Add(new CellExpCommon("VPROVINCE", CellExpCommon.eExpression.Count));
                         // The three numbers passed to ExpGroupColumn differ between the warehouse
                         // level and the dealer level, which nests inside the warehouse grouping.
                         // They must stay in step with the columns of DO_UI_ALDEREL_SRH_117.
@@ -486,7 +486,7 @@ namespace QUADEDOR.Alderel
                     }                           
                     else if (vCheckType == "04")
                     {
-                        sumExpressionList.Add(new CellExpCommon("VPROVINCE", CellExpCommon.eExpression.Group));
+                        sumExpressionList.Add(new CellExpCommon("VPROVINCE", CellExpCommon.eExpression.Count));
                         grpColumnList.Add(new ExpGroupColumn("VWHCODEGRP", "VWHNAME", "", "VWHCODE", 2, 3, 1));
                     }                                                    
                     else                  

@@ -104,16 +104,16 @@ namespace QUADEDOR.Alderel {
                     //查询模型字段和表格关系
                     List<SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCompute> list = new List<SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCompute>();
                     //各栏位的显示
-                    list.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("NMONTH", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.value));
+                    list.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("NMONTH", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
                     dgvMaintain.SetColumnFormat("NMONTH", "N0");
-                    list.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("NYEAR", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.value));
+                    list.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("NYEAR", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
                     dgvMaintain.SetColumnFormat("NYEAR", "N0");
                     foreach (DataGridViewColumn  col in dgvMaintain.Columns) {
                         // Day columns only match when the number is written with two digits
                         // ("ND05", not "ND5"). Days 1 to 31 cover every possible day column.
                         for( int i=1;i<32;i++){
                           if (col.Name.ToUpper() == string.Format("ND{0:00}",i)) {
-                              list.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon(col.Name.ToUpper(), SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.value));
+                              list.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon(col.Name.ToUpper(), SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
                               dgvMaintain.SetColumnFormat(col.Name.ToUpper(), "N0");
                           }
                            
@@ -122,7 +122,7 @@ namespace QUADEDOR.Alderel {
                          // get the same value expression and whole-number format.
                          for( int j=1;j<13;j++){
                           if (col.Name.ToUpper() == string.Format("NM{0:00}",j)) {
-                              list.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon(col.Name.ToUpper(), SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.value));
+                              list.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon(col.Name.ToUpper(), SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
                               dgvMaintain.SetColumnFormat(col.Name.ToUpper(), "N0");
                             }
                         

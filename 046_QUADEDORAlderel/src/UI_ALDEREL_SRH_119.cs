@@ -120,7 +120,7 @@ namespace QUADEDOR.Alderel
                     List<ExpGroupColumn> exGroupCols = new List<ExpGroupColumn>();
                     // Rows are grouped on vtrcgrp and labelled with vtrctext, with a subtotal row
                     // after each group.
-                    exGroupCols.Add(new ExpGroupColumn("vtrcgrp", "vtrctext", "", "vtrctext", 2, 3, TotalOption.Suf));
+                    exGroupCols.Add(new ExpGroupColumn("vtrcgrp", "vtrctext", "", "vtrctext", 2, 3)); // 008 puts the subtotal row after each group (TotalOption.Suf)
                     // Only the first table of the result set is shown; an empty data set would
                     // throw here and surface through the error box.
                     this.dgvMaintain.SetDataSource("DO_UI_ALDEREL_SRH_119", ds.Tables[0], polist, exGroupCols, true);

@@ -261,7 +261,7 @@ namespace QUADEDOR.Alderel
                         }
                     }
                     VoicePrompt.PromptInSuccess();
-                    MessageBoxHelper.MessageBoxOKTime("71090");
+                    MessageBoxHelper.MessageBoxOKTime("71090", 1);
                 }
                 catch (Exception ex)
                 {
@@ -364,7 +364,7 @@ namespace QUADEDOR.Alderel
 
         private void CustomizeToolStripButton()
         {
-            string strParam = GlobalClassTDS.GetDictItemAttributeByCustGroupId(QUADEDOR.Global.CustomerDicItem.D_E_H_VEHSTATUSINSPECTION, "UI_ALDEREL_TRA_017");
+            string strParam = GlobalClassTDS.GetDictItemAttributeByCustGroupId("VEHSTATUSINSPECTION", "UI_ALDEREL_TRA_017");
             if (strParam == "1")
             {
                 ChangeToolStripButtonVisible("CheckVehicle", true);
@@ -1279,7 +1279,7 @@ namespace QUADEDOR.Alderel
                     DataSet ds = cilent.GetQueryResultsByQueryID(21026490, new string[] { whJobNo, lk.LanguageCode, lk.CompanyId.ToString() }, lk);
                     if (ds.Tables[0].Rows.Count != 0)
                     {
-                        list = new BindingList<PrintReCarReplyBill_ST>(ds.Tables[0].ReConvert<PrintReCarReplyBill_ST>());
+                        list = new BindingList<PrintReCarReplyBill_ST>(PublicClass.ReConvert<PrintReCarReplyBill_ST>(ds.Tables[0]));
                     }
                 }
                 catch (Exception ex)
@@ -1341,7 +1341,7 @@ namespace QUADEDOR.Alderel
                     DataSet ds = cilent.GetQueryResultsByQueryID(21030904, new string[] { vTJobNO, "%", lk.OperatorId.ToString(), lk.CompanyId.ToString(), lk.LanguageCode }, lk);
                     if (ds.Tables[0].Rows.Count != 0)
                     {
-                        list = new BindingList<PrintRecevieBill>(ds.Tables[0].ReConvert<PrintRecevieBill>());
+                        list = new BindingList<PrintRecevieBill>(PublicClass.ReConvert<PrintRecevieBill>(ds.Tables[0]));
                     }
                 }
                 catch (Exception ex)
@@ -1405,7 +1405,7 @@ namespace QUADEDOR.Alderel
 
                     if (ds.Tables[0].Rows.Count != 0)
                     {
-                        list = new BindingList<PrintRecevieBill>(ds.Tables[0].ReConvert<PrintRecevieBill>());
+                        list = new BindingList<PrintRecevieBill>(PublicClass.ReConvert<PrintRecevieBill>(ds.Tables[0]));
                         foreach (PrintRecevieBill Pri in list)
                         {
                             // Every printed row carries the current user's name as operator.

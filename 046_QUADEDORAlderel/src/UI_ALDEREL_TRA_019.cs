@@ -469,7 +469,7 @@ namespace QUADEDOR.Alderel
             if (reader.ReadCardMainData_Timer(ref commonCardInfo))
             {
                 //卡类型
-                if (commonCardInfo.cardType != CardType.CARD_001)
+                if (commonCardInfo.cardType != CardType.VehicleCarCard)
                 {
                     MessageBoxHelper.MessageBoxWarning("70688");
                     return;

@@ -822,7 +822,7 @@ namespace QUADEDOR.Alderel
 
         public void PrintWHLocatePanel(string vVin)
         {
-            PrepareStockText report = new PrepareStockText();
+            global::QUADEDOR.Alderel.PrepareStockText report = new global::QUADEDOR.Alderel.PrepareStockText(); // the report type PrintReport.PrintWHLocatePanel takes
             string strTipId = "103897";
             string[] vConditions = new string[] { vVin, RunTimeInformation.Language};
             DataSet ds = CommonControlSource.GetDataSourceByTipId(strTipId, 1, "", vConditions);
@@ -841,7 +841,7 @@ namespace QUADEDOR.Alderel
                 // A vehicle without a slot gets no board, even when the data row exists.
                 if (!String.IsNullOrEmpty(report.VWHLocate))
                 {
-                    BindingList<PrepareStockText> source = new BindingList<PrepareStockText>();
+                    BindingList<global::QUADEDOR.Alderel.PrepareStockText> source = new BindingList<global::QUADEDOR.Alderel.PrepareStockText>();
                     source.Add(report);
                     QUADEDOR.Alderel.PrintReport pr = new PrintReport();    
                     pr.PrintWHLocatePanel(source);

@@ -75,7 +75,7 @@ namespace QUADEDOR.Alderel
              ToolButton.Close,
              ToolButton.Help
             };
-            this.SelfDefineButtons = new DMS.Model.Data.SubButtonInfo[][] { new DMS.Model.Data.SubButtonInfo[] { new DMS.Model.Data.SubButtonInfo("PrintCert") } };
+            this.SelfDefineButtons = new string[][] { new string[] { "PrintCert" } };
         }
         protected override bool ToolStripItemClick(int itemIndex)
         {
@@ -275,7 +275,7 @@ namespace QUADEDOR.Alderel
                 {
                     QUADEDOR.Proxy.QueryTemplate.LoginKey tplLogin = base.GetLoginKey<QUADEDOR.Proxy.QueryTemplate.LoginKey>();
 
-                    detailsDsResult = clinet.GetQueryResultsByQueryID(20917225M, new string[] { v_tjobno, v_whjobno, base.Userid.ToString(), base.CompanyId.ToString(), base.Language }, tplLogin);
+                    detailsDsResult = clinet.GetQueryResultsByQueryID(20917225M, new string[] { v_tjobno, v_whjobno, QUADEDOR.Global.RunTimeInformation.Userid.ToString(), QUADEDOR.Global.RunTimeInformation.CompanyId.ToString(), QUADEDOR.Global.RunTimeInformation.Language }, tplLogin);
 
                     List<string> checkFieldNames = new List<string>();
 

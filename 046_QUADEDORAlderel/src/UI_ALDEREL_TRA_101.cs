@@ -104,7 +104,7 @@ namespace QUADEDOR.Alderel
             // Separate: no framework button and no handler here
             CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Refresh, ToolButton.Close };
             //增加的按钮
-            SelfDefineButtons = new string[][] { new string[] { "ExecuteOutOfStore", LabelText.GetLanguageText(785990) } }; 
+            SelfDefineButtons = new string[][] { new string[] { "ExecuteOutOfStore", LabelText.GetNotifyMessage(785990) } }; 
             
         }
 

@@ -194,7 +194,7 @@ namespace QUADEDOR.Alderel
                     base.ChangeDataTableColumnsToBoolColumn(ref dt, _boolColumnlist);
 
                     List<CellExpCompute> compute = new List<CellExpCompute>();
-                    compute.Add(new CellExpCommon("VVIN", CellExpCommon.eExpression.NUMBERFORMATE));
+                    compute.Add(new CellExpCommon("VVIN", CellExpCommon.eExpression.Count));
 
                     this.dgvMain.SetDataSource("UI_ALDEREL_TRA_108", dt, compute);
 

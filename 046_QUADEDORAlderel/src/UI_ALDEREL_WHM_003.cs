@@ -21,6 +21,8 @@ using QUADEDOR.Proxy.CommonServiceProxy;
 using LoginKey = QUADEDOR.Proxy.InWarehouseProxy.LoginKey;
 using MakeCardDC = QUADEDOR.Proxy.InWarehouseProxy.MakeCardDC;
 using ProductDC = QUADEDOR.Proxy.ProductMasterDataSVC.ProductDC;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
+using LabelText = QUADEDOR.Global.LabelText;
 
 namespace QUADEDOR.Alderel
 {
@@ -118,7 +120,7 @@ namespace QUADEDOR.Alderel
             this.rdoPrintFlag.ControlDataCol = "";
             this.rdoPrintFlag.ControlLabel = "VPrintFlag";
             this.rdoPrintFlag.DisplayOnly = false;
-            this.rdoPrintFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.rdoPrintFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rdoPrintFlag.ErroCode = 0;
             this.rdoPrintFlag.ItemLanguagecode1 = "ToBe";
             this.rdoPrintFlag.ItemLanguagecode2 = "NotToBe";
@@ -146,7 +148,7 @@ namespace QUADEDOR.Alderel
             this.txtVin.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVin.ControlLabel = "VVin";
             this.txtVin.DisplayOnly = false;
-            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVin.ErroCode = 0;
             this.txtVin.ForceLengthLimit = false;
             this.txtVin.ImeMode = System.Windows.Forms.ImeMode.NoControl;
@@ -178,7 +180,7 @@ namespace QUADEDOR.Alderel
             this.cobTeam.ControlLabel = "VTeam";
             this.cobTeam.DisplayOnly = false;
             this.cobTeam.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobTeam.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobTeam.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobTeam.ErroCode = 0;
             this.cobTeam.LabelWidth = 80;
             this.cobTeam.LanguageColumn = "VTeam";
@@ -200,7 +202,7 @@ namespace QUADEDOR.Alderel
             this.qsFactory.ControlDataCol = "NFactoryID|VFactoryName|VFactoryCode";
             this.qsFactory.ControlLabel = "NFactoryID";
             this.qsFactory.DisplayOnly = true;
-            this.qsFactory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsFactory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsFactory.ErroCode = 0;
             this.qsFactory.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFactory.IsShowError = true;
@@ -225,7 +227,7 @@ namespace QUADEDOR.Alderel
             this.qsScrutator.ControlDataCol = "NScrutatorID|VScrutatorName|VScrutatorCode";
             this.qsScrutator.ControlLabel = "VScrutatorName";
             this.qsScrutator.DisplayOnly = false;
-            this.qsScrutator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsScrutator.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsScrutator.ErroCode = 0;
             this.qsScrutator.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsScrutator.IsShowError = true;
@@ -250,7 +252,7 @@ namespace QUADEDOR.Alderel
             this.qsReceiver.ControlDataCol = "NReceiverID|VReceiverName|VReceiverCode";
             this.qsReceiver.ControlLabel = "NReceiverID";
             this.qsReceiver.DisplayOnly = false;
-            this.qsReceiver.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsReceiver.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsReceiver.ErroCode = 0;
             this.qsReceiver.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsReceiver.IsShowError = true;
@@ -366,7 +368,7 @@ namespace QUADEDOR.Alderel
             this.cobPrinter.ControlLabel = "Printer";
             this.cobPrinter.DisplayOnly = false;
             this.cobPrinter.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobPrinter.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobPrinter.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobPrinter.ErroCode = 0;
             this.cobPrinter.LabelWidth = 90;
             this.cobPrinter.LanguageColumn = "";
@@ -482,7 +484,7 @@ namespace QUADEDOR.Alderel
             this.cobRTeam.ControlLabel = "VTeam";
             this.cobRTeam.DisplayOnly = false;
             this.cobRTeam.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobRTeam.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobRTeam.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobRTeam.ErroCode = 0;
             this.cobRTeam.LabelWidth = 90;
             this.cobRTeam.LanguageColumn = "VTeam";
@@ -504,7 +506,7 @@ namespace QUADEDOR.Alderel
             this.qsExportBillNO.ControlDataCol = "VExportBillNO|VExportBillNO|VExportBillNO";
             this.qsExportBillNO.ControlLabel = "[*通报单号]";
             this.qsExportBillNO.DisplayOnly = false;
-            this.qsExportBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsExportBillNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsExportBillNO.ErroCode = 0;
             this.qsExportBillNO.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsExportBillNO.IsShowError = true;
@@ -530,7 +532,7 @@ namespace QUADEDOR.Alderel
             this.dtBegin.ControlLabel = "[下线日期]";
             this.dtBegin.CustomFormat = "";
             this.dtBegin.DisplayOnly = false;
-            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBegin.ErroCode = 0;
             this.dtBegin.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBegin.LabelWidth = 100;
@@ -556,7 +558,7 @@ namespace QUADEDOR.Alderel
             this.cobProductCorp.ControlLabel = "[制造公司]";
             this.cobProductCorp.DisplayOnly = false;
             this.cobProductCorp.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobProductCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobProductCorp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobProductCorp.ErroCode = 0;
             this.cobProductCorp.LabelWidth = 90;
             this.cobProductCorp.LanguageColumn = "VProductCorp";
@@ -578,7 +580,7 @@ namespace QUADEDOR.Alderel
             this.dtEnd.ControlLabel = "userLabel1";
             this.dtEnd.CustomFormat = "";
             this.dtEnd.DisplayOnly = false;
-            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEnd.ErroCode = 0;
             this.dtEnd.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEnd.LabelWidth = 100;
@@ -700,7 +702,7 @@ namespace QUADEDOR.Alderel
             vMakeCardFlag = GlobalClass.GetParameter("UI_ALDEREL_WHM_004_05");
             dgvMaintain.SetDateTimeColumnDisplayTime(true);
             // The default range runs from midnight today to the current time.
-            dtBegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(),DateTimeType.DateOnly);
+            dtBegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(),DateTimeType.DayBegin);
             dtEnd.ControlValue = GlobalClass.GetSysDate();
 
             RegisterEvent();
@@ -953,7 +955,7 @@ namespace QUADEDOR.Alderel
             // pattern: "B" selects the refit factory, and "%" matches any. The first row returned
             // is the one that gets used.
             string filter = string.Format("NFactoryID ={0} or {0}=0 and VFactory like '{1}'", nFactory, vFactory);
-            DataSet ds = CommonControlSource.GetDataSourceByTipId("6043", 1, filter, RunTimeInformation.Language, pid.ToString(), RunTimeInformation.Userid.ToString());
+            DataSet ds = CommonControlSource.GetDataSourceByTipId("6043", 1, filter, new string[] { RunTimeInformation.Language, pid.ToString(), RunTimeInformation.Userid.ToString() });
             if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
             {
                 dgvMaintain.Rows[nIndex].Cells["NFactoryID"].Value = ds.Tables[0].Rows[0]["NFactoryID"];
@@ -1311,8 +1313,8 @@ namespace QUADEDOR.Alderel
                 ToolButton.Refresh,                        
                 ToolButton.Insert,
                 ToolButton.Delete,      
-                ToolButton.Save,
-                ToolButton.GetData};
+                ToolButton.Save};
+            // GetData: 008 has no such button; the screen builds it itself (SelfDefineButtons[4] below)
             // The order here sets the item indexes 91 to 97 handled in ToolStripItemClick, so
             // reordering this list changes which action each button runs.
             this.SelfDefineButtons = new string[7][];
@@ -1455,8 +1457,8 @@ namespace QUADEDOR.Alderel
             searchCondition.VVin = this.txtVin.ControlValueString;
             // The dates are widened to the start of dtBegin's day and the end of dtEnd's day, so
             // whole days are covered.
-            DateTime beginTime = GlobalClass.TruncDateTime(this.dtBegin.ControlValueDateTime, DateTimeType.ZeroTime);
-            DateTime endTime = GlobalClass.TruncDateTime(this.dtEnd.ControlValueDateTime, DateTimeType.LastTime);
+            DateTime beginTime = GlobalClass.TruncDateTime(this.dtBegin.ControlValueDateTime, DateTimeType.DayBegin);
+            DateTime endTime = GlobalClass.TruncDateTime(this.dtEnd.ControlValueDateTime, DateTimeType.DayEnd);
             searchCondition.VExportBillNO = this.qsExportBillNO.ControlValueString;
             if (string.IsNullOrEmpty(searchCondition.VTeam)) { searchCondition.VTeam = "%"; }
             if (string.IsNullOrEmpty(searchCondition.VVin)) { searchCondition.VVin = "%"; }
@@ -1736,7 +1738,7 @@ namespace QUADEDOR.Alderel
                         BindingList<MakeCardDC> smlist = new BindingList<MakeCardDC>();
                         smlist.Add(makeCard);
                         makeCard.BtnMakeCard = makeCardButtonText;
-                        SetValueToGrid<MakeCardDC>(smlist, "ID");
+                        SetValueToGrid(smlist, "ID");
                     }
                     catch (Exception ex)
                     {

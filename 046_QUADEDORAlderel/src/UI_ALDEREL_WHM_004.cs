@@ -1316,7 +1316,7 @@ namespace QUADEDOR.Alderel
                     {
                         VoicePrompt.PromptInError();
                         MessageBoxHelper.MessageBoxWarning("70935", tVin);
-                        string messageContent = LabelText.ReturnInfoByCode("70935", tVin);
+                        string messageContent = SOLRIFEN.UI.Global.LabelText.ReturnInfoByCode("70935", tVin);
                         InsertErrors(70935, messageContent);
                         AddNewRowToBottomGrid();
                         txtElecTagVin.Clear();
@@ -1636,7 +1636,7 @@ namespace QUADEDOR.Alderel
                 if (flag)
                 {
                     MessageBoxHelper.MessageBoxWarning("70052");
-                    string messageContent = LabelText.ReturnInfoByCode("70052");
+                    string messageContent = SOLRIFEN.UI.Global.LabelText.ReturnInfoByCode("70052");
                     InsertErrors(70052, messageContent);
                     AddNewRowToBottomGrid();
                     ClearInWarehouseSet();
@@ -1644,7 +1644,7 @@ namespace QUADEDOR.Alderel
                 else
                 {
                     MessageBoxHelper.MessageBoxWarning("70768");
-                    string messageContent2 = LabelText.ReturnInfoByCode("70768");
+                    string messageContent2 = SOLRIFEN.UI.Global.LabelText.ReturnInfoByCode("70768");
                     InsertErrors(70768, messageContent2);
                     AddNewRowToBottomGrid();
                     ClearInWarehouseSet();
@@ -1725,7 +1725,7 @@ namespace QUADEDOR.Alderel
             //汇总
             this.dgvSTSPBrowse.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtDataTail;
             var ecList = new List<SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCompute>();
-            ecList.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("NNUM"));
+            ecList.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("NNUM", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
 
             this.dgvSTSPBrowse.SetDataSource<InWarehouseDC>("InWarehouseDC",
                                                             new BindingList<InWarehouseDC>(), ecList);
@@ -1826,7 +1826,7 @@ namespace QUADEDOR.Alderel
                     if (strVin != tVin)
                     {
                         MessageBoxHelper.MessageBoxWarning("70935", strVin);
-                        string messageContent = LabelText.ReturnInfoByCode("70935", strVin);
+                        string messageContent = SOLRIFEN.UI.Global.LabelText.ReturnInfoByCode("70935", strVin);
                         InsertErrors(70935, messageContent);
                         AddNewRowToBottomGrid();
                         ClearInWarehouseSet();
@@ -1837,7 +1837,7 @@ namespace QUADEDOR.Alderel
                         MessageBoxHelper.MessageBoxWarning("71426", strVin);
                         // The sequence-number failure shows message 71426 but logs code 70935, the
                         // same code as a VIN mismatch.
-                        string messageContent = LabelText.ReturnInfoByCode("70935", strVin);
+                        string messageContent = SOLRIFEN.UI.Global.LabelText.ReturnInfoByCode("70935", strVin);
                         InsertErrors(70935, messageContent);
                         AddNewRowToBottomGrid();
                         ClearInWarehouseSet();
@@ -1928,7 +1928,7 @@ namespace QUADEDOR.Alderel
                     if (bBatchInWH)
                     {
                         var ecList = new List<SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCompute>();
-                        ecList.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("NNUM"));
+                        ecList.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("NNUM", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
                         this.dgvSTSPBrowse.SetDataSource<InWarehouseDC>("InWarehouseDC",
                                                                         result,
                                                                         ecList);
@@ -2047,7 +2047,7 @@ namespace QUADEDOR.Alderel
             if (result != null)
             {
                 var ecList = new List<SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCompute>();
-                ecList.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("NNUM"));
+                ecList.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("NNUM", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
                 this.dgvSTSPBrowse.SetDataSource<InWarehouseDC>("InWarehouseDC", result, ecList);
                 this.dgvSTSPBrowse.SetColumnFormatDateTime("DOffLineDate");
                 this.dgvSTSPBrowse.SetColumnFormatDateTime("DOperateDate");

@@ -281,17 +281,17 @@ namespace QUADEDOR.Alderel
             // The first message form is used when any of the four old or text values is non-empty.
             // The second form drops each empty part, and drops the old attribute entirely when it
             // is 0.
-            if (!string.IsNullOrEmpty(save.VVehicleAttrOld.ToString())
+            if (!string.IsNullOrEmpty(save.VOldVehicleAttr.ToString())
                         || !string.IsNullOrEmpty(save.VVehicleAttrText.ToString())
-                        || !string.IsNullOrEmpty(save.vVehicleAttrListOldT.ToString())
-                        || !string.IsNullOrEmpty(save.vVehicleAttrListText.ToString()))
+                        || !string.IsNullOrEmpty(save.VOldVehicleAttrList.ToString())
+                        || !string.IsNullOrEmpty(save.VVehicleAttrListText.ToString()))
             {
                 LabelOldMessage = "确定要将 "
                     + save.VVin
-                    + "'的车辆附属属性 【" + save.VVehicleAttrOld + (save.VVehicleAttrText == string.Empty ? "" : "(" + save.VVehicleAttrText + ")")
-                    + (save.vVehicleAttrListOldT == string.Empty ? "'" : "='" + save.vVehicleAttrListOldT + (save.vVehicleAttrListText == string.Empty ? "" : "(" + save.vVehicleAttrListText + ")") + "'")
+                    + "'的车辆附属属性 【" + save.VOldVehicleAttr + (save.VVehicleAttrText == string.Empty ? "" : "(" + save.VVehicleAttrText + ")")
+                    + (save.VOldVehicleAttrList == string.Empty ? "'" : "='" + save.VOldVehicleAttrList + (save.VVehicleAttrListText == string.Empty ? "" : "(" + save.VVehicleAttrListText + ")") + "'")
                     + "】 校 正 为 【" + save.VVehicleAttr + "=" + "'" + save.VVehicleAttrText + "'"
-                    + (save.vVehicleAttrListT == string.Empty ? "'" : "/" + save.vVehicleAttrList + "='" + (save.vVehicleAttrListText == string.Empty ? "" : save.vVehicleAttrListText) + "'")
+                    + (save.VVehicleAttrList == string.Empty ? "'" : "/" + save.VVehicleAttrList + "='" + (save.VVehicleAttrListText == string.Empty ? "" : save.VVehicleAttrListText) + "'")
                     + "】吗？";
             }
             else
@@ -299,13 +299,13 @@ namespace QUADEDOR.Alderel
                  LabelOldMessage = "确定要将 "
                      + save.VVin
                     + "'的车辆附属属性 【"
-                    + (save.VVehicleAttrOld == 0 ? string.Empty : save.VVehicleAttrOld + (save.VVehicleAttrText == string.Empty ? string.Empty : "(" + save.VVehicleAttrText + ")"))
-                    + (save.vVehicleAttrListOldT == string.Empty ? string.Empty : save.vVehicleAttrListOldT + (save.vVehicleAttrListText == string.Empty ? string.Empty : "(" + save.vVehicleAttrListText + ")"))
+                    + (save.VOldVehicleAttr == "0" ? string.Empty : save.VOldVehicleAttr + (save.VVehicleAttrText == string.Empty ? string.Empty : "(" + save.VVehicleAttrText + ")"))
+                    + (save.VOldVehicleAttrList == string.Empty ? string.Empty : save.VOldVehicleAttrList + (save.VVehicleAttrListText == string.Empty ? string.Empty : "(" + save.VVehicleAttrListText + ")"))
                     + "】 校 正 为 【" + save.VVehicleAttr + (save.VVehicleAttrText == string.Empty ? string.Empty : "(" + save.VVehicleAttrText + ")")
-                    + (save.vVehicleAttrListT == string.Empty ? string.Empty : "/" + (save.vVehicleAttrListText == string.Empty ? string.Empty : save.vVehicleAttrList + "(" + save.vVehicleAttrListText + ")"))
+                    + (save.VVehicleAttrList == string.Empty ? string.Empty : "/" + (save.VVehicleAttrListText == string.Empty ? string.Empty : save.VVehicleAttrList + "(" + save.VVehicleAttrListText + ")"))
                     + "】吗？";
             }
-            if (SOLRIFEN.UI.Global.MessageBoxHelper.MessageBox(LabelOldMessage) != System.Windows.Forms.DialogResult.OK)
+            if (SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxYesNoText(LabelOldMessage) != System.Windows.Forms.DialogResult.Yes) // 008 asks yes/no where the old helper asked OK/cancel
             {
                 return false;
             }
@@ -475,8 +475,8 @@ namespace QUADEDOR.Alderel
             {
                 return false;
             }
-            DialogResult result = SOLRIFEN.UI.Global.MessageBoxHelper.MessageBox("80505");
-            if (result != DialogResult.OK)
+            DialogResult result = SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxYesNo("80505"); // 008 asks yes/no where the old helper asked OK/cancel
+            if (result != DialogResult.Yes)
             {
                 return false;
             }

@@ -91,7 +91,7 @@ namespace QUADEDOR.Alderel
 
             // Only the import button is handled here. Every other button returns true without
             // doing anything.
-            if (itemIndex == (int)ToolButtonPlus.ImportFromExcel + ToolButtonPlusStartIndex)
+            if (itemIndex == 91 /* ImportFromExcel, the first self-defined button */)
             {
                 flag = this.ImportExcel();
             }

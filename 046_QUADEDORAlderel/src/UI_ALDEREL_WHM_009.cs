@@ -88,9 +88,9 @@ namespace QUADEDOR.Alderel {
             };
 
             SelfDefineButtons = new string[][]{
-                new string[]{LabelText.GetButtonTextFromRes ("Save")}
-                ,new string[]{LabelText.GetButtonTextFromRes ("StartToReadCard")}
-                ,new string[]{LabelText.GetButtonTextFromRes ("StopReadCard")}
+                new string[]{SOLRIFEN.UI.Global.LabelText.GetButtonTextFromRes ("Save")}
+                ,new string[]{SOLRIFEN.UI.Global.LabelText.GetButtonTextFromRes ("StartToReadCard")}
+                ,new string[]{SOLRIFEN.UI.Global.LabelText.GetButtonTextFromRes ("StopReadCard")}
             };
         }
 
@@ -345,8 +345,8 @@ namespace QUADEDOR.Alderel {
             if ( reader.ReadCardMainData_Timer( ref info ) ) {
                 // A card of another type only raises a warning. The timer stays on, so the next
                 // card can be read without pressing Start again.
-                if ( info.cardType != SYS03.CardType.VIN ) {
-                    MessageBoxHelper.MessageBoxWarning(LabelText.GetMessageError("70688"));
+                if ( info.cardType != SYS03.CardType.VehicleCarCard ) {
+                    MessageBoxHelper.MessageBoxWarning(SOLRIFEN.UI.Global.LabelText.ReturnInfoByCode("70688"));
                     return;
                 }
                 txtVIN.ControlValue = info.vehicleCardinfo.vin;

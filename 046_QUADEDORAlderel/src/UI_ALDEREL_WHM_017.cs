@@ -303,7 +303,7 @@ namespace QUADEDOR.Alderel
                     BindingList<QUADEDOR.Proxy.InWarehouseProxy.BatchStock> list = proxy.GetBatchStockList(this.qsProduct.ControlValueDecimal, movetype, companyid, factoryid, team, propertyWHOfOut, beginDate, endDate, loginKey);
                     List<SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCompute> lstCell = new List<SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCompute>();
                     //纯变数字
-                    lstCell.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("NNUM", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.NumberRound10));
+                    lstCell.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("NNUM", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
                     dgvMaintain.SetDataSource<QUADEDOR.Proxy.InWarehouseProxy.BatchStock>("BatchStock_UI_ALDEREL_WHM_017", list, lstCell);
 
                     // The shift column is shown as a combo box after every rebind.

@@ -231,7 +231,7 @@ namespace QUADEDOR.Alderel
                     List<CellExpCompute> lExpCompute = new List<CellExpCompute>();
                     // Column NNUM is filled with the row index, giving a running number in the
                     // first column.
-                    lExpCompute.Add(new CellExpCommon("NNUM", CellExpCommon.eExpression.RowIndex));
+                    lExpCompute.Add(new CellExpCommon("NNUM", CellExpCommon.eExpression.Count));
 
                     dgvMaintain.SetDataSource<QUADEDOR.Proxy.InWarehouseProxy.BatchStock>("BatchStock_UI_ALDEREL_WHM_017_01", returnValue, lExpCompute);
                     // These calls run after SetDataSource because they act on the columns it just

@@ -297,13 +297,13 @@ namespace QUADEDOR.Alderel
                     }
                     else if (vChecktype == "02")
                     {
-                        cellComp.Add(new CellExpression.CellExpCommon("VTRANSPROVINCE", CellExpression.CellExpCommon.eExpression.Hide));
+                        cellComp.Add(new CellExpression.CellExpCommon("VTRANSPROVINCE", CellExpression.CellExpCommon.eExpression.Count));
                         groupColumn.Add(new CellExpression.ExpGroupColumn("VWHCODEGRP", "VWHNAME", "", "VWHCODE", 1, 2, 0));
                         groupColumn.Add(new CellExpression.ExpGroupColumn("VDEALERCODEGRP", "VDEALERNAME", "", "VDEALERCODE", 3, 4, 2));
                     }
                     else if (vChecktype == "04")
                     {
-                        cellComp.Add(new CellExpression.CellExpCommon("VTRANSPROVINCE", CellExpression.CellExpCommon.eExpression.Hide));
+                        cellComp.Add(new CellExpression.CellExpCommon("VTRANSPROVINCE", CellExpression.CellExpCommon.eExpression.Count));
                         groupColumn.Add(new CellExpression.ExpGroupColumn("VWHCODEGRP", "VWHNAME", "", "VWHCODE", 1, 2, 0));
                     }
                     else

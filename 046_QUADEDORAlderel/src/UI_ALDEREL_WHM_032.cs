@@ -626,7 +626,7 @@ namespace QUADEDOR.Alderel
                     BindingList<OfflineCard> lsOfflineCard = inWarehouseClient.GetOfflineCardList(beginTime, endTime, productCorp, factoryId, sVin, loginKey);
                     List<CellExpCompute> caclList = new List<CellExpCompute>();
                     // NNUM is filled by the grid as a row sequence number, not by the service.
-                    caclList.Add(new CellExpCommon("NNUM", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.序号));
+                    caclList.Add(new CellExpCommon("NNUM", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Count));
                     dgvMaintain.SetDataSource<OfflineCard>("UI_ALDEREL_WHM_032", lsOfflineCard,caclList);
                     dgvMaintain.ChangeToComboBoxCell("VVehicleAttr", "VEHICLEATTR");
                     dgvMaintain.ChangeToComboBoxCell("VselectFlag", "SELECTFLAG");

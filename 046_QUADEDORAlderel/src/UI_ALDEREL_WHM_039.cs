@@ -197,7 +197,7 @@ namespace QUADEDOR.Alderel
                 default:
                     // Custom buttons have indices offset by ToolButtonPlusStartIndex, so the
                     // import button cannot be a case in the switch on ToolButton.
-                    if (toolIndex == ToolButtonPlusStartIndex + (int)ToolButtonPlus.ImportFromExcel)
+                    if (toolIndex == 91 /* ImportFromExcel, the first self-defined button */)
                     {
                         ExecuteImport_Click();
                     }

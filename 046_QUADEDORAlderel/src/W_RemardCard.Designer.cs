@@ -181,7 +181,7 @@ namespace QUADEDOR.Alderel
             this.txtRVIN.cuteTransparent2 = 64;
             this.txtRVIN.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtRVIN.DisplayOnly = false;
-            this.txtRVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.txtRVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtRVIN.ErroCode = 0;
             this.txtRVIN.IsChanged = false;
             this.txtRVIN.LanguageColumn = "VVIN";
@@ -199,7 +199,7 @@ namespace QUADEDOR.Alderel
             this.txtRVIN.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtRVIN.TipID = 0;
             this.txtRVIN.ToolTip = "";
-            this.txtRVIN.validType = SOLRIFEN.UI.UserControls.ValidType.EnglishAndNum;
+            this.txtRVIN.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVIN
             // 
@@ -216,7 +216,7 @@ namespace QUADEDOR.Alderel
             this.txtVIN.cuteTransparent2 = 64;
             this.txtVIN.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtVIN.DisplayOnly = true;
-            this.txtVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.txtVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVIN.ErroCode = 0;
             this.txtVIN.IsChanged = false;
             this.txtVIN.LanguageColumn = "VVIN";
@@ -234,7 +234,7 @@ namespace QUADEDOR.Alderel
             this.txtVIN.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVIN.TipID = 0;
             this.txtVIN.ToolTip = "";
-            this.txtVIN.validType = SOLRIFEN.UI.UserControls.ValidType.EnglishAndNum;
+            this.txtVIN.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVehicleType
             // 
@@ -251,7 +251,7 @@ namespace QUADEDOR.Alderel
             this.txtVehicleType.cuteTransparent2 = 64;
             this.txtVehicleType.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtVehicleType.DisplayOnly = true;
-            this.txtVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.txtVehicleType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVehicleType.ErroCode = 0;
             this.txtVehicleType.IsChanged = false;
             this.txtVehicleType.LanguageColumn = "VVecicleType";
@@ -269,7 +269,7 @@ namespace QUADEDOR.Alderel
             this.txtVehicleType.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVehicleType.TipID = 0;
             this.txtVehicleType.ToolTip = "";
-            this.txtVehicleType.validType = SOLRIFEN.UI.UserControls.ValidType.EnglishAndNum;
+            this.txtVehicleType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtColor
             // 
@@ -286,7 +286,7 @@ namespace QUADEDOR.Alderel
             this.txtColor.cuteTransparent2 = 64;
             this.txtColor.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtColor.DisplayOnly = true;
-            this.txtColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.txtColor.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtColor.ErroCode = 0;
             this.txtColor.IsChanged = false;
             this.txtColor.LanguageColumn = "VColorText";
@@ -304,7 +304,7 @@ namespace QUADEDOR.Alderel
             this.txtColor.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtColor.TipID = 0;
             this.txtColor.ToolTip = "";
-            this.txtColor.validType = SOLRIFEN.UI.UserControls.ValidType.EnglishAndNum;
+            this.txtColor.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtEngineNO
             // 
@@ -321,7 +321,7 @@ namespace QUADEDOR.Alderel
             this.txtEngineNO.cuteTransparent2 = 64;
             this.txtEngineNO.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtEngineNO.DisplayOnly = true;
-            this.txtEngineNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.txtEngineNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtEngineNO.ErroCode = 0;
             this.txtEngineNO.IsChanged = false;
             this.txtEngineNO.LanguageColumn = "VEngine";
@@ -339,7 +339,7 @@ namespace QUADEDOR.Alderel
             this.txtEngineNO.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtEngineNO.TipID = 0;
             this.txtEngineNO.ToolTip = "";
-            this.txtEngineNO.validType = SOLRIFEN.UI.UserControls.ValidType.EnglishAndNum;
+            this.txtEngineNO.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtConformity
             // 
@@ -356,7 +356,7 @@ namespace QUADEDOR.Alderel
             this.txtConformity.cuteTransparent2 = 64;
             this.txtConformity.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtConformity.DisplayOnly = true;
-            this.txtConformity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.txtConformity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtConformity.ErroCode = 0;
             this.txtConformity.IsChanged = false;
             this.txtConformity.LanguageColumn = "VConformityCertificate";
@@ -374,7 +374,7 @@ namespace QUADEDOR.Alderel
             this.txtConformity.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtConformity.TipID = 0;
             this.txtConformity.ToolTip = "";
-            this.txtConformity.validType = SOLRIFEN.UI.UserControls.ValidType.EnglishAndNum;
+            this.txtConformity.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtProductCode
             // 
@@ -391,7 +391,7 @@ namespace QUADEDOR.Alderel
             this.txtProductCode.cuteTransparent2 = 64;
             this.txtProductCode.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.txtProductCode.DisplayOnly = true;
-            this.txtProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Maintain;
+            this.txtProductCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtProductCode.ErroCode = 0;
             this.txtProductCode.IsChanged = false;
             this.txtProductCode.LanguageColumn = "VProductCode";
@@ -409,7 +409,7 @@ namespace QUADEDOR.Alderel
             this.txtProductCode.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtProductCode.TipID = 0;
             this.txtProductCode.ToolTip = "";
-            this.txtProductCode.validType = SOLRIFEN.UI.UserControls.ValidType.EnglishAndNum;
+            this.txtProductCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVehicleAttr
             // 
@@ -425,7 +425,7 @@ namespace QUADEDOR.Alderel
             this.cobVehicleAttr.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.cobVehicleAttr.DisplayOnly = false;
             this.cobVehicleAttr.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVehicleAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.cobVehicleAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVehicleAttr.ErroCode = 0;
             this.cobVehicleAttr.IsChanged = false;
             this.cobVehicleAttr.LanguageColumn = "VVehicleAttr";
@@ -442,7 +442,7 @@ namespace QUADEDOR.Alderel
             this.cobVehicleAttr.TabStop = false;
             this.cobVehicleAttr.TipID = 0;
             this.cobVehicleAttr.ToolTip = "";
-            this.cobVehicleAttr.validType = SOLRIFEN.UI.UserControls.ValidType.EnglishAndNum;
+            this.cobVehicleAttr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtOffLineDate
             // 
@@ -455,7 +455,7 @@ namespace QUADEDOR.Alderel
             this.dtOffLineDate.CustomFormat = "yyyy-MM-dd";
             this.dtOffLineDate.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.dtOffLineDate.DisplayOnly = false;
-            this.dtOffLineDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Retrieve;
+            this.dtOffLineDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtOffLineDate.ErroCode = 0;
             this.dtOffLineDate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
             this.dtOffLineDate.IsChanged = false;

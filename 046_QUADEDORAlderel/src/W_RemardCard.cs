@@ -59,14 +59,14 @@ namespace QUADEDOR.Alderel
         /// </summary>
         private void Init() 
         {
-            this.SelectedStyle = STStyle.FullAll;
+            this.SelectedStyle = STStyle.STSP;
             bEnterReplateTab = false;
 
             this.AcceptButton = (Button)this.btnRetrieveSTSP.Controls[0];
 
             this.Load += new EventHandler(W_RemardCard_Load);
             this.btnRetrieveSTSP.ButtonClick += 
-                new EventAndDelegate.ButtonClickeHanlder(btnRetrieveSTSP_ButtonClick);
+                new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(btnRetrieveSTSP_ButtonClick);
 
             this.cobVehicleAttr.BindingSource(
                         GlobalClass.GetDictionnaryBycode("VEHICLEATTR"),

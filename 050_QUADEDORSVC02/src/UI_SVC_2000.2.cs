@@ -109,9 +109,9 @@ namespace QUADEDOR.SVC02
         {
             this.l_nMntnID = nMntnID;
 
-            this.FormSize = SOLRIFEN.UI.TemplateForms.BaseForm.FormMeasure.ContentBig;
+            this.FormSize = SOLRIFEN.UI.TemplateForms.BaseForm.FormMeasure.Big;
 
-            this.Used_Purpose = SOLRIFEN.UI.TemplateForms.MTMF.UsedPurpose.NoCloseForm;
+            this.Used_Purpose = SOLRIFEN.UI.TemplateForms.MTMF.UsedPurpose.Browse;
             // The ID constructor opens the form as a read-only viewer of one order, with no
             // workflow bar.
             this.gpbMaintain.ChangeEditMode(ControlEditMode.NoEdit);
@@ -249,13 +249,13 @@ namespace QUADEDOR.SVC02
         {
             //父类的按钮
             this.CommonButtons = new[]{
-                ToolButton.AddMntn,
-                ToolButton.DeleteMntn,
+                ToolButton.Add,
+                ToolButton.Delete,
                 ToolButton.Refresh,
-                ToolButton.CancelMntn,
-                ToolButton.SaveMntn,
-                ToolButton.AddMntnDetail,
-                ToolButton.DeleteMntnDetail,
+                ToolButton.Cancel,
+                ToolButton.Save,
+                ToolButton.SubAdd,
+                ToolButton.SubDelete,
                 ToolButton.Close
             };
 
@@ -282,26 +282,26 @@ namespace QUADEDOR.SVC02
             switch ((ToolButton)itemIndex)
             {
                 // 删
-                case ToolButton.DeleteMntn:
+                case ToolButton.Delete:
                     return DoDel();
                 // 增
-                case ToolButton.AddMntn:
+                case ToolButton.Add:
                     return DoAdd();
                 // 消
-                case ToolButton.CancelMntn:
+                case ToolButton.Cancel:
                     return DoCancel();
                 // 存
-                case ToolButton.SaveMntn:
+                case ToolButton.Save:
                     return DoSave();
                 // 查
                 case ToolButton.Refresh:
                     DoQuery();
                     return true;
                 // 维修项目明细增加
-                case ToolButton.AddMntnDetail:
+                case ToolButton.SubAdd:
                     return DoSubAdd();
                 // 维修项目明细删除
-                case ToolButton.DeleteMntnDetail:
+                case ToolButton.SubDelete:
                     return DoSubDelete();
 
                 //各种特殊按钮
@@ -559,7 +559,7 @@ namespace QUADEDOR.SVC02
         {
             // A viewer opened with an order ID loads only that order. Otherwise all orders are
             // queried and an empty detail list is bound.
-            if (this.l_nMntnID > 0 && this.Used_Purpose == UsedPurpose.NoCloseForm)
+            if (this.l_nMntnID > 0 && this.Used_Purpose == UsedPurpose.Browse)
             {
                 this.Text = LabelText.GetFormLayoutControlText("UI_SVC_2030_VIEW");
                 this.DoQueryByID();

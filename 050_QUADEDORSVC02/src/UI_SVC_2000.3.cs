@@ -471,8 +471,8 @@ namespace QUADEDOR.SVC02
                 BindingList<MaintainApplication> blMainSecond = new BindingList<MaintainApplication>();
                 BindingList<MaintainApplication> blMainThird = new BindingList<MaintainApplication>();
                 //起止时间
-                DateTime dtSObsDate = GlobalClass.TruncDateTime(this.dtBgeinDate.ControlValueDateTime, DateTimeType.Min);
-                DateTime dtEObsDate = GlobalClass.TruncDateTime(this.dtEndDate.ControlValueDateTime, DateTimeType.Max);
+                DateTime dtSObsDate = GlobalClass.TruncDateTime(this.dtBgeinDate.ControlValueDateTime, DateTimeType.DayBegin);
+                DateTime dtEObsDate = GlobalClass.TruncDateTime(this.dtEndDate.ControlValueDateTime, DateTimeType.DayEnd);
                 string vbillno = this.txtBillNo.ControlValueString;
                 string strStatus = "";
                 // With nothing selected in the status filter, the default status list in

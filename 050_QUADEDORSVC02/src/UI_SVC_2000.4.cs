@@ -566,10 +566,10 @@ namespace QUADEDOR.SVC02
             }
             if (reader == null)
             {
-                reader = new CardFactory();
+                reader = new CardFactory(0);
             }
 
-            if (reader.OpenDevice())
+            if (reader.OpenDevice(0))
             {
                 QUADEDOR.SYS03.CommonCardInfo cardInfo = new QUADEDOR.SYS03.CommonCardInfo();
                 bool result = reader.ReadCard(ref cardInfo);
@@ -595,7 +595,7 @@ namespace QUADEDOR.SVC02
         /// </summary>
         protected virtual void SetVinToolTip(string vVin)
         {
-            SOLRIFEN.UI.Global.LabelText.VVehicle_Text vehicleText = SOLRIFEN.UI.Global.LabelText.GetOneReportLabel<SOLRIFEN.UI.Global.LabelText.VVehicle_Text>("VVehicle");
+            QUADEDOR.SVC02.VVehicle_Text vehicleText = SOLRIFEN.UI.Global.LabelText.GetOneReportLabel<QUADEDOR.SVC02.VVehicle_Text>("VVehicle");
             // Only a full 17-character VIN gets a tooltip; any other length clears it.
             if (string.IsNullOrEmpty(vVin) || vVin.Length != 17)
             {

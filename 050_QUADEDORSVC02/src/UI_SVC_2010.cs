@@ -141,8 +141,8 @@ namespace QUADEDOR.SVC02
         {
             l_sAppID = nAppID;
             l_sDealFlag = vDealFlag;
-            FormSize = SOLRIFEN.UI.TemplateForms.BaseForm.FormMeasure.Dialog;
-            Used_Purpose = UsedPurpose.Report;
+            FormSize = SOLRIFEN.UI.TemplateForms.BaseForm.FormMeasure.Normal;
+            Used_Purpose = UsedPurpose.QueryDisplay;
             if (vDealFlag == "1")
             {
                 ShowWorkFlowBar = false;
@@ -398,7 +398,7 @@ namespace QUADEDOR.SVC02
             this.dtBgeinDate.ControlDataCol = "";
             this.dtBgeinDate.ControlLabel = "userLabel1";
             this.dtBgeinDate.DisplayOnly = false;
-            this.dtBgeinDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.HavingSelect;
+            this.dtBgeinDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtBgeinDate.ErroCode = 0;
             this.dtBgeinDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtBgeinDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -420,7 +420,7 @@ namespace QUADEDOR.SVC02
             this.dtEndDate.ControlDataCol = "";
             this.dtEndDate.ControlLabel = "userLabel1";
             this.dtEndDate.DisplayOnly = false;
-            this.dtEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.HavingSelect;
+            this.dtEndDate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtEndDate.ErroCode = 0;
             this.dtEndDate.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtEndDate.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -443,7 +443,7 @@ namespace QUADEDOR.SVC02
             this.txtBillNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBillNo.ControlLabel = "userLabel1";
             this.txtBillNo.DisplayOnly = false;
-            this.txtBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.HavingSelect;
+            this.txtBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtBillNo.ErroCode = 0;
             this.txtBillNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBillNo.LabelWidth = 100;
@@ -471,7 +471,7 @@ namespace QUADEDOR.SVC02
             this.cobState.ControlLabel = "userLabel1";
             this.cobState.DisplayOnly = false;
             this.cobState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.HavingSelect;
+            this.cobState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobState.ErroCode = 0;
             this.cobState.LabelWidth = 60;
             this.cobState.LanguageColumn = "State";
@@ -508,7 +508,7 @@ namespace QUADEDOR.SVC02
             this.txtNProd.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNProd.ControlLabel = "产品ID";
             this.txtNProd.DisplayOnly = false;
-            this.txtNProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.HavingSelect;
+            this.txtNProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtNProd.ErroCode = 0;
             this.txtNProd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNProd.LabelWidth = 30;
@@ -534,7 +534,7 @@ namespace QUADEDOR.SVC02
             this.txtVDLRREMARK.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDLRREMARK.ControlLabel = "服务站备注";
             this.txtVDLRREMARK.DisplayOnly = false;
-            this.txtVDLRREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.HavingSelect;
+            this.txtVDLRREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVDLRREMARK.ErroCode = 0;
             this.txtVDLRREMARK.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDLRREMARK.LabelWidth = 70;
@@ -559,7 +559,7 @@ namespace QUADEDOR.SVC02
             this.txtVReadyStep.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVReadyStep.ControlLabel = "准备状态";
             this.txtVReadyStep.DisplayOnly = false;
-            this.txtVReadyStep.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.HavingSelect;
+            this.txtVReadyStep.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVReadyStep.ErroCode = 0;
             this.txtVReadyStep.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVReadyStep.LabelWidth = 30;
@@ -607,7 +607,7 @@ namespace QUADEDOR.SVC02
             this.dtDtamp.ControlDataCol = "DTSTAMP";
             this.dtDtamp.ControlLabel = "时间戳";
             this.dtDtamp.DisplayOnly = false;
-            this.dtDtamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.HavingSelect;
+            this.dtDtamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDtamp.ErroCode = 0;
             this.dtDtamp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDtamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -657,7 +657,7 @@ namespace QUADEDOR.SVC02
             this.txtVMOBILE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVMOBILE.ControlLabel = "移动电话";
             this.txtVMOBILE.DisplayOnly = false;
-            this.txtVMOBILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.HavingSelect;
+            this.txtVMOBILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVMOBILE.ErroCode = 0;
             this.txtVMOBILE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMOBILE.LabelWidth = 60;
@@ -682,7 +682,7 @@ namespace QUADEDOR.SVC02
             this.txtVTEL.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTEL.ControlLabel = "固定电话";
             this.txtVTEL.DisplayOnly = false;
-            this.txtVTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.HavingSelect;
+            this.txtVTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVTEL.ErroCode = 0;
             this.txtVTEL.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTEL.LabelWidth = 70;
@@ -707,7 +707,7 @@ namespace QUADEDOR.SVC02
             this.txtCumID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCumID.ControlLabel = "客户ID";
             this.txtCumID.DisplayOnly = false;
-            this.txtCumID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.HavingSelect;
+            this.txtCumID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCumID.ErroCode = 0;
             this.txtCumID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCumID.LabelWidth = 30;
@@ -733,7 +733,7 @@ namespace QUADEDOR.SVC02
             this.txtVCSTMADDR.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCSTMADDR.ControlLabel = "客户地址";
             this.txtVCSTMADDR.DisplayOnly = false;
-            this.txtVCSTMADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.HavingSelect;
+            this.txtVCSTMADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCSTMADDR.ErroCode = 0;
             this.txtVCSTMADDR.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCSTMADDR.LabelWidth = 60;
@@ -758,7 +758,7 @@ namespace QUADEDOR.SVC02
             this.txtVCSTMNAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCSTMNAME.ControlLabel = "客户名称";
             this.txtVCSTMNAME.DisplayOnly = false;
-            this.txtVCSTMNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.HavingSelect;
+            this.txtVCSTMNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCSTMNAME.ErroCode = 0;
             this.txtVCSTMNAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCSTMNAME.LabelWidth = 65;
@@ -783,7 +783,7 @@ namespace QUADEDOR.SVC02
             this.txtNVEHICLE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNVEHICLE.ControlLabel = "车辆ID";
             this.txtNVEHICLE.DisplayOnly = false;
-            this.txtNVEHICLE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.HavingSelect;
+            this.txtNVEHICLE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtNVEHICLE.ErroCode = 0;
             this.txtNVEHICLE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNVEHICLE.LabelWidth = 30;
@@ -809,7 +809,7 @@ namespace QUADEDOR.SVC02
             this.txtNsvchq.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNsvchq.ControlLabel = "服务总部ID";
             this.txtNsvchq.DisplayOnly = false;
-            this.txtNsvchq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.HavingSelect;
+            this.txtNsvchq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtNsvchq.ErroCode = 0;
             this.txtNsvchq.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNsvchq.LabelWidth = 30;
@@ -888,7 +888,7 @@ namespace QUADEDOR.SVC02
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtID.ControlLabel = "ID";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.HavingSelect;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtID.LabelWidth = 30;
@@ -940,7 +940,7 @@ namespace QUADEDOR.SVC02
             this.txtVHANDBOOKNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVHANDBOOKNO.ControlLabel = "服务手册编号";
             this.txtVHANDBOOKNO.DisplayOnly = false;
-            this.txtVHANDBOOKNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.HavingSelect;
+            this.txtVHANDBOOKNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVHANDBOOKNO.ErroCode = 0;
             this.txtVHANDBOOKNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVHANDBOOKNO.LabelWidth = 78;
@@ -1052,7 +1052,7 @@ namespace QUADEDOR.SVC02
             this.cobMntnClass.ControlLabel = "保养类别VMntnClassName";
             this.cobMntnClass.DisplayOnly = false;
             this.cobMntnClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobMntnClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.MustInput;
+            this.cobMntnClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobMntnClass.ErroCode = 0;
             this.cobMntnClass.LabelWidth = 70;
             this.cobMntnClass.LanguageColumn = "VMntnClassName";
@@ -1162,7 +1162,7 @@ namespace QUADEDOR.SVC02
             this.nudcNMNTNTIME.ControlLabel = "保养次数";
             this.nudcNMNTNTIME.DecimalPlaces = 0;
             this.nudcNMNTNTIME.DisplayOnly = false;
-            this.nudcNMNTNTIME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.MustInput;
+            this.nudcNMNTNTIME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudcNMNTNTIME.ErroCode = 0;
             this.nudcNMNTNTIME.LabelWidth = 60;
             this.nudcNMNTNTIME.LanguageColumn = "NMNTNTIME";
@@ -1194,7 +1194,7 @@ namespace QUADEDOR.SVC02
             this.txtVin.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtVin.ControlLabel = "VIN码";
             this.txtVin.DisplayOnly = false;
-            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.MustInput;
+            this.txtVin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVin.ErroCode = 0;
             this.txtVin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVin.LabelWidth = 65;
@@ -1220,7 +1220,7 @@ namespace QUADEDOR.SVC02
             this.txtVLICENSE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLICENSE.ControlLabel = "牌照号";
             this.txtVLICENSE.DisplayOnly = false;
-            this.txtVLICENSE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.HavingSelect;
+            this.txtVLICENSE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVLICENSE.ErroCode = 0;
             this.txtVLICENSE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLICENSE.LabelWidth = 65;
@@ -1244,7 +1244,7 @@ namespace QUADEDOR.SVC02
             this.dtDMNTN.ControlDataCol = "DMNTN";
             this.dtDMNTN.ControlLabel = "保养日期";
             this.dtDMNTN.DisplayOnly = false;
-            this.dtDMNTN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.HavingSelect;
+            this.dtDMNTN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtDMNTN.ErroCode = 0;
             this.dtDMNTN.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtDMNTN.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -1345,7 +1345,7 @@ namespace QUADEDOR.SVC02
             this.nudcNMILE.ControlLabel = "行驶里程";
             this.nudcNMILE.DecimalPlaces = 0;
             this.nudcNMILE.DisplayOnly = false;
-            this.nudcNMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.HavingSelect;
+            this.nudcNMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.nudcNMILE.ErroCode = 0;
             this.nudcNMILE.LabelWidth = 60;
             this.nudcNMILE.LanguageColumn = "NMILE";
@@ -1421,7 +1421,7 @@ namespace QUADEDOR.SVC02
             this.txtVGEARBOXNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVGEARBOXNO.ControlLabel = "变速箱号";
             this.txtVGEARBOXNO.DisplayOnly = false;
-            this.txtVGEARBOXNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.HavingSelect;
+            this.txtVGEARBOXNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVGEARBOXNO.ErroCode = 0;
             this.txtVGEARBOXNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVGEARBOXNO.LabelWidth = 65;
@@ -1446,7 +1446,7 @@ namespace QUADEDOR.SVC02
             this.txtVPOSTCODE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPOSTCODE.ControlLabel = "邮编";
             this.txtVPOSTCODE.DisplayOnly = false;
-            this.txtVPOSTCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.HavingSelect;
+            this.txtVPOSTCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVPOSTCODE.ErroCode = 0;
             this.txtVPOSTCODE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPOSTCODE.LabelWidth = 65;
@@ -1471,7 +1471,7 @@ namespace QUADEDOR.SVC02
             this.txtVRPRPROXYNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRPRPROXYNO.ControlLabel = "委托书编号";
             this.txtVRPRPROXYNO.DisplayOnly = false;
-            this.txtVRPRPROXYNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.HavingSelect;
+            this.txtVRPRPROXYNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVRPRPROXYNO.ErroCode = 0;
             this.txtVRPRPROXYNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRPRPROXYNO.LabelWidth = 65;
@@ -1496,7 +1496,7 @@ namespace QUADEDOR.SVC02
             this.txtCur.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCur.ControlLabel = "userLabel1";
             this.txtCur.DisplayOnly = false;
-            this.txtCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.HavingSelect;
+            this.txtCur.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCur.ErroCode = 0;
             this.txtCur.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCur.LabelWidth = 20;
@@ -1525,7 +1525,7 @@ namespace QUADEDOR.SVC02
             this.cobSvcArea.ControlLabel = "服务域";
             this.cobSvcArea.DisplayOnly = false;
             this.cobSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.MustInput;
+            this.cobSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobSvcArea.ErroCode = 0;
             this.cobSvcArea.LabelWidth = 70;
             this.cobSvcArea.LanguageColumn = "NSvcArea";
@@ -1551,7 +1551,7 @@ namespace QUADEDOR.SVC02
             this.cobVStdType.ControlLabel = "标准类型1";
             this.cobVStdType.DisplayOnly = false;
             this.cobVStdType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVStdType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.MustInput;
+            this.cobVStdType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVStdType.ErroCode = 0;
             this.cobVStdType.LabelWidth = 60;
             this.cobVStdType.LanguageColumn = "VStdType";
@@ -1739,7 +1739,7 @@ namespace QUADEDOR.SVC02
                     {
                         this.txtVin.ControlValue = "";
                         MessageBoxHelper.MessageBoxWarning("31456");
-                        this.txtVENGINENO.EditMode = ControlEditMode.HavingSelect;
+                        this.txtVENGINENO.EditMode = ControlEditMode.AnyEdit;
                         return;
                     }
                     else
@@ -1766,7 +1766,7 @@ namespace QUADEDOR.SVC02
                         this.txtNVEHICLE.ControlValue = dcVehicle.NVehicle;
 
                         cobSvcArea.Clear();
-                        cobSvcArea.EditMode = ControlEditMode.HavingSelect;
+                        cobSvcArea.EditMode = ControlEditMode.AnyEdit;
 
                         // Vehicle class 0 means no class is on record. The user then picks a
                         // class, and service areas are listed by dealer only. Otherwise the class
@@ -1774,7 +1774,7 @@ namespace QUADEDOR.SVC02
                         // headquarters.
                         if (dcVehicle.NVehicleclass == 0)
                         {
-                            this.cobNVEHICLECLASS.EditMode = ControlEditMode.HavingSelect;
+                            this.cobNVEHICLECLASS.EditMode = ControlEditMode.AnyEdit;
                             if (this.cobNVEHICLECLASS.ComboxItemsCount > 0)
                             {
                                 this.cobNVEHICLECLASS.SelectedIndex = 0;
@@ -1851,11 +1851,11 @@ namespace QUADEDOR.SVC02
                     this.txtNVEHICLE.ControlValue = dcVehicle.NVehicle;
 
                     cobSvcArea.Clear();
-                    cobSvcArea.EditMode = ControlEditMode.HavingSelect;
+                    cobSvcArea.EditMode = ControlEditMode.AnyEdit;
 
                     if (dcVehicle.NVehicleclass == 0)
                     {
-                        this.cobNVEHICLECLASS.EditMode = ControlEditMode.HavingSelect;
+                        this.cobNVEHICLECLASS.EditMode = ControlEditMode.AnyEdit;
                         if (this.cobNVEHICLECLASS.ComboxItemsCount > 0)
                         {
                             this.cobNVEHICLECLASS.SelectedIndex = 0;
@@ -1906,7 +1906,7 @@ namespace QUADEDOR.SVC02
             this.cobNVEHICLECLASS.ControlValue = 0;
             if (cobNVEHICLECLASS.ControlValueDecimal == 0)
             {
-                this.cobNVEHICLECLASS.EditMode = ControlEditMode.HavingSelect;
+                this.cobNVEHICLECLASS.EditMode = ControlEditMode.AnyEdit;
             }
             else
             {
@@ -1926,7 +1926,7 @@ namespace QUADEDOR.SVC02
         {
             using (ProxyInstance.GetSystemSvcClient())
             {
-                sModul = GlobalClass.GetParameter(loginkey.CompanyId.ToString(), "MNTNMODE");
+                sModul = GlobalClass.GetParameter(loginkey.CompanyId, "MNTNMODE");
             }
         }
 
@@ -1977,7 +1977,7 @@ namespace QUADEDOR.SVC02
                 // The query range defaults to the first day of the current month through today.
                 dtBgeinDate.ControlValue = new DateTime(GlobalClass.GetSysDate().Year, GlobalClass.GetSysDate().Month, 1); ;
                 this.dtEndDate.ControlValue = GlobalClass.GetSysDate();
-                ChangeToolStripButtonVisible(ToolButton.Inquire, false);
+                ChangeToolStripButtonVisible(ToolButton.Refresh, false);
                 ChangeToolStripButtonVisible(ToolButton.Save, false);
                 ChangeToolStripButtonVisible("Picture", false);
                 ChangeToolStripButtonVisible("ReadCard", false);
@@ -2040,11 +2040,11 @@ namespace QUADEDOR.SVC02
                 dgvChildMaintain.Visible = false;
                 dgvMaster.Visible = false;
                 ChangeToolStripButtonVisible(ToolButton.Add, false);
-                ChangeToolStripButtonVisible(ToolButton.Inquire, false);
+                ChangeToolStripButtonVisible(ToolButton.Refresh, false);
                 ChangeToolStripButtonVisible(ToolButton.Save, false);
                 ChangeToolStripButtonVisible(ToolButton.Cancel, false);
                 ChangeToolStripButtonVisible(ToolButton.Delete, false);
-                ChangeToolStripButtonVisible(ToolButton.Goto, false);
+                ChangeToolStripButtonVisible("Goto", false);
                 ChangeToolStripButtonVisible(ToolButton.Print, false);
                 ChangeToolStripButtonVisible("ReadCard", false);
             }
@@ -2079,7 +2079,7 @@ namespace QUADEDOR.SVC02
             {
                 if (tabControl1.SelectedIndex == 0)
                 {
-                    ChangeToolStripButtonVisible(ToolButton.Inquire, false);
+                    ChangeToolStripButtonVisible(ToolButton.Refresh, false);
                     ChangeToolStripButtonVisible(ToolButton.Save, false);
                     ChangeToolStripButtonVisible("Picture", false);
                     ChangeToolStripButtonVisible("ReadCard", false);
@@ -2088,7 +2088,7 @@ namespace QUADEDOR.SVC02
                 }
                 else if (tabControl1.SelectedIndex == 1)
                 {
-                    ChangeToolStripButtonVisible(ToolButton.Inquire, true);
+                    ChangeToolStripButtonVisible(ToolButton.Refresh, true);
                     ChangeToolStripButtonVisible(ToolButton.Save, true);
                     ChangeToolStripButtonVisible(ToolButton.Cancel, false);
                     ChangeToolStripButtonVisible("Picture", true);
@@ -2122,7 +2122,7 @@ namespace QUADEDOR.SVC02
                 }
                 else if (this.cobMntnClass.CodeValue == "0")
                 {
-                    this.txtVin.EditMode = ControlEditMode.HavingSelect;
+                    this.txtVin.EditMode = ControlEditMode.AnyEdit;
                     ChangeToolStripButtonEnabled("ReadCard", false);
                 }
             }
@@ -2590,7 +2590,7 @@ namespace QUADEDOR.SVC02
         #region 声明按钮
 		protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Inquire, ToolButton.Save, ToolButton.Cancel, ToolButton.Delete, ToolButton.Goto, ToolButton.Print, ToolButton.Close, ToolButton.Help };
+            this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Refresh, ToolButton.Save, ToolButton.Cancel, ToolButton.Delete, ToolButton.Print, ToolButton.Close, ToolButton.Help };
             base.SelfDefineButtons = new string[][] { new string[] { "Picture" }, new string[] { "ReadCard" } };
 
 		}
@@ -2634,8 +2634,8 @@ namespace QUADEDOR.SVC02
                 BindingList<MaintainApplication> dsMaintain = new BindingList<MaintainApplication>();
                 // The query range covers the whole days from the start of the begin date to the
                 // end of the end date.
-                DateTime bgtime = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(this.dtBgeinDate.ControlValueDateTime, DateTimeType.DateBegin);
-                DateTime endtime = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(this.dtEndDate.ControlValueDateTime, DateTimeType.DateEnd);
+                DateTime bgtime = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(this.dtBgeinDate.ControlValueDateTime, DateTimeType.DayBegin);
+                DateTime endtime = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(this.dtEndDate.ControlValueDateTime, DateTimeType.DayEnd);
                 string sBillNo = this.txtBillNo.ControlValueString;
                 string sState = this.cobState.ControlValueString;
                 try
@@ -2735,7 +2735,7 @@ namespace QUADEDOR.SVC02
                 QUADEDOR.Proxy.MaintainSVCProxy.MaintainApplication dcMaintainApp = new QUADEDOR.Proxy.MaintainSVCProxy.MaintainApplication();
                 if (this.tabControl1.SelectedIndex == 0)
                 {
-                    dcMaintainApp = GetAllRowsFromGrid<QUADEDOR.Proxy.MaintainSVCProxy.MaintainApplication>((SOLRIFEN.UI.Interfaces.IGeneralGrid)dgvMaster)[dgvMaster.CurrentRow.Index];
+                    dcMaintainApp = GetAllRowsFromGrid<QUADEDOR.Proxy.MaintainSVCProxy.MaintainApplication>((SOLRIFEN.UI.UserControls.GeneralGrid)dgvMaster)[dgvMaster.CurrentRow.Index];
                 }
                 else
                 {

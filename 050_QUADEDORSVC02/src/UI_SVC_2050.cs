@@ -43,8 +43,8 @@ namespace QUADEDOR.SVC02
         {
             l_sAppID = nAppID;
             l_sDealFlag = vDealFlag;
-            FormSize = FormMeasure.NoMenu;//窗口大小
-            Used_Purpose = UsedPurpose.OnePageQuery;//窗体的用处)
+            FormSize = FormMeasure.Other;//窗口大小
+            Used_Purpose = UsedPurpose.Query;//窗体的用处)
             // Deal flag "1" hides the workflow bar. The Shown handler only checks the dealer when
             // the flag is "0".
             if (vDealFlag == "1")
@@ -149,7 +149,7 @@ namespace QUADEDOR.SVC02
             {
                 // Only a record being created takes its data from the VIN. For existing records
                 // only the child grid is reset below.
-                if (CurrentRowState == ContainerState.Create)
+                if (CurrentRowState == ContainerState.Add)
                 {
                     if (!CommonControlValidate.IsValidate(ValidType.VIN, txtVin.ControlValueString))
                     {
@@ -347,13 +347,13 @@ namespace QUADEDOR.SVC02
             }
             spcBrowse2.Panel2Collapsed = false;
             spcMaintain.Panel2Collapsed = false;
-            ChangeToolStripButtonVisible(ToolButton.copy, false);
-            ChangeToolStripButtonVisible(ToolButton.save, false);
+            ChangeToolStripButtonVisible(ToolButton.CopyRecord, false);
+            ChangeToolStripButtonVisible(ToolButton.Save, false);
             ChangeToolStripButtonVisible("ReadCard", false);
-            ChangeToolStripButtonVisible(ToolButton.ExcuteFlow, false);
+            ChangeToolStripButtonVisible(ToolButton.Submit, false);
             ChangeToolStripButtonVisible("Picture", true);
-            ChangeToolStripButtonVisible(ToolButton.NewRow, false);
-            ChangeToolStripButtonVisible(ToolButton.DeleteRow, false);
+            ChangeToolStripButtonVisible(ToolButton.SubAdd, false);
+            ChangeToolStripButtonVisible(ToolButton.SubDelete, false);
 
 
 
@@ -454,22 +454,22 @@ namespace QUADEDOR.SVC02
             // from the current status.
             if (tabControl1.SelectedIndex == 0)
             {
-                ChangeToolStripButtonVisible(ToolButton.copy, false);
-                ChangeToolStripButtonVisible(ToolButton.save, false);
+                ChangeToolStripButtonVisible(ToolButton.CopyRecord, false);
+                ChangeToolStripButtonVisible(ToolButton.Save, false);
                 ChangeToolStripButtonVisible("Picture", false);
                 ChangeToolStripButtonVisible("ReadCard", false);
-                ChangeToolStripButtonVisible(ToolButton.cancel, true);
-                ChangeToolStripButtonVisible(ToolButton.ExcuteFlow, false);
+                ChangeToolStripButtonVisible(ToolButton.Cancel, true);
+                ChangeToolStripButtonVisible(ToolButton.Submit, false);
                 ShowWorkFlowBar = false;
             }
             else if (tabControl1.SelectedIndex == 1)
             {
-                ChangeToolStripButtonVisible(ToolButton.copy, true);
-                ChangeToolStripButtonVisible(ToolButton.save, true);
-                ChangeToolStripButtonVisible(ToolButton.cancel, false);
+                ChangeToolStripButtonVisible(ToolButton.CopyRecord, true);
+                ChangeToolStripButtonVisible(ToolButton.Save, true);
+                ChangeToolStripButtonVisible(ToolButton.Cancel, false);
                 ChangeToolStripButtonVisible("Picture", true);
                 ChangeToolStripButtonVisible("ReadCard", true);
-                ChangeToolStripButtonVisible(ToolButton.ExcuteFlow, true);
+                ChangeToolStripButtonVisible(ToolButton.Submit, true);
                 ShowWorkFlowBar = true;
                 SetWorkFolwButtonEnable();
             }
@@ -601,7 +601,7 @@ namespace QUADEDOR.SVC02
         /// </summary>
         private void ChangeEdit()
         {
-            if (CurrentRowState != ContainerState.Create)
+            if (CurrentRowState != ContainerState.Add)
             {
                 // Only records in status "00" may be edited. For any other status the whole header
                 // stays locked. A record being created is left as it is.
@@ -641,7 +641,7 @@ namespace QUADEDOR.SVC02
                 // The special-maintenance log and the assigned standards are both returned through
                 // out parameters. They are read with the dealer id, so GetDealerByPerson must have
                 // set dNdlr first.
-                proxy.GetAssignMaintainStandardBEListNew(dNdlr, NInst, DProduction,DSales  ,NSvcarea, VMntnStdtypes, NVehicleclass,out blAss,txtVin.ControlValueString ,out assignSpecialMaintainStandardLogBE, loginkeyMain);
+                proxy.GetAssignMaintainStandardBEListNew(dNdlr, NInst, DProduction,DSales  ,NSvcarea, VMntnStdtypes, NVehicleclass,ref blAss,txtVin.ControlValueString ,ref assignSpecialMaintainStandardLogBE, loginkeyMain);
             }
         }
 
@@ -724,7 +724,7 @@ namespace QUADEDOR.SVC02
                 // The detail list is asked for the next maintenance, not the last one: a vehicle
                 // with 3 maintenances on record asks for number 4. Only the first standard in
                 // blMain is used.
-                proxy.GetMntnStdDetailListByIdAndNMntnTime(blMain[0].ID, dNmntntime + 1, out blMainDetail, loginkeyMain);
+                proxy.GetMntnStdDetailListByIdAndNMntnTime(blMain[0].ID, dNmntntime + 1, ref blMainDetail, loginkeyMain);
 
             }
         }
@@ -738,7 +738,7 @@ namespace QUADEDOR.SVC02
                 // Service area and currency come from the first standard, and the standard detail
                 // from the first row of blMainDetail, so both lists must be non-empty before this
                 // call.
-                proxy.GetMaintainItemRateListSVC(blMain[0].NSvcArea, blMainDetail[0].ID, blMain[0].NCur, out blMainDetailMx, loginkey);
+                proxy.GetMaintainItemRateListSVC(blMain[0].NSvcArea, blMainDetail[0].ID, blMain[0].NCur, ref blMainDetailMx, loginkey);
             }
         }
 
@@ -880,11 +880,11 @@ namespace QUADEDOR.SVC02
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] { 
-                    ToolButton.NewRow
-                    , ToolButton.save
-                    , ToolButton.copy
-                    , ToolButton.cancel
-                    , ToolButton.DeleteRow
+                    ToolButton.SubAdd
+                    , ToolButton.Save
+                    , ToolButton.CopyRecord
+                    , ToolButton.Cancel
+                    , ToolButton.SubDelete
                     };
 
             this.SelfDefineButtons = new string[][]{ 
@@ -944,13 +944,13 @@ namespace QUADEDOR.SVC02
 
                 // The start date is cut to the beginning of its day and the end date to the end of
                 // its day, so a search from one day to the same day covers the whole day.
-                DateTime BeginDate = GlobalClass.TruncDateTime(dtBgeinDate.ControlValueDateTime, DateTimeType.BeginTime);
+                DateTime BeginDate = GlobalClass.TruncDateTime(dtBgeinDate.ControlValueDateTime, DateTimeType.DayBegin);
                 DateTime EndDate = GlobalClass.TruncDateTime(dtEndDate.ControlValueDateTime, DateTimeType.DayEnd);
                 string VBillno = txtBillNo.ControlValueString;
                 string State = cobState.ControlValueString;
                 try
                 {
-                    proxy.GetMaintainList(dNdlr, dNbrch, BeginDate, EndDate, VBillno, State, out application, loginkey);
+                    proxy.GetMaintainList(dNdlr, dNbrch, BeginDate, EndDate, VBillno, State, ref application, loginkey);
 
                 }
                 catch (Exception ex)

@@ -812,7 +812,7 @@ namespace QUADEDOR.SVC02
             this.txtVMANo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVMANo.ControlLabel = "通知单号1";
             this.txtVMANo.DisplayOnly = false;
-            this.txtVMANo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.txtVMANo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVMANo.ErroCode = 0;
             this.txtVMANo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMANo.LabelWidth = 60;
@@ -1159,7 +1159,7 @@ namespace QUADEDOR.SVC02
             this.cobVFinishState.ControlLabel = "单据状态1";
             this.cobVFinishState.DisplayOnly = false;
             this.cobVFinishState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.cobVFinishState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFinishState.ErroCode = 0;
             this.cobVFinishState.LabelWidth = 60;
             this.cobVFinishState.LanguageColumn = "VFinishStateName";
@@ -1224,7 +1224,7 @@ namespace QUADEDOR.SVC02
             this.dgvMaterial.ContextMenuStrip = this.cmsMaterial;
             this.dgvMaterial.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvMaterial.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvMaterial.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Default;
+            this.dgvMaterial.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.SupportGroupData;
             this.dgvMaterial.HideColumnsUndefinedInDataObject = true;
             this.dgvMaterial.IfHideZero = false;
             this.dgvMaterial.IsShowRowNumber = true;
@@ -1277,7 +1277,7 @@ namespace QUADEDOR.SVC02
             this.dgvStation.ContextMenuStrip = this.cmsStation;
             this.dgvStation.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvStation.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvStation.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Default;
+            this.dgvStation.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.SupportGroupData;
             this.dgvStation.HideColumnsUndefinedInDataObject = true;
             this.dgvStation.IfHideZero = false;
             this.dgvStation.IsShowRowNumber = true;
@@ -1526,7 +1526,7 @@ namespace QUADEDOR.SVC02
             this.qsNAdt.ControlDataCol = "NAdt|VAdtName|VAdtCode";
             this.qsNAdt.ControlLabel = "审核员1";
             this.qsNAdt.DisplayOnly = false;
-            this.qsNAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.qsNAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNAdt.ErroCode = 0;
             this.qsNAdt.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNAdt.IsShowError = true;
@@ -1553,7 +1553,7 @@ namespace QUADEDOR.SVC02
             this.dtcDAdt.ControlDataCol = "DAdt";
             this.dtcDAdt.ControlLabel = "审核日期1";
             this.dtcDAdt.DisplayOnly = false;
-            this.dtcDAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.UnEdit;
+            this.dtcDAdt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDAdt.ErroCode = 0;
             this.dtcDAdt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDAdt.LabelWidth = 60;

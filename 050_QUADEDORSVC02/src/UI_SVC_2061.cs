@@ -66,12 +66,9 @@ namespace QUADEDOR.SVC02
             {
                 ToolButton.Add,
                 ToolButton.Delete,
-                ToolButton.SaveAs,
+                ToolButton.CopyRecord,
                 ToolButton.Save,
-                ToolButton.ExportReport,
-                ToolButton.VoucherSource,
-                ToolButton.Voucher,
-                ToolButton.DelayVoucher,
+                ToolButton.ExportToExcel,
                 ToolButton.Cancel,
                 ToolButton.Print
             };
@@ -275,7 +272,7 @@ namespace QUADEDOR.SVC02
                     MarketActivityMaterialBe[] materialList = null;
                     MarketActivityStationBe[] stationList = null;
 
-                    client.GetMarketActivityMaterialAndStationList(id, out materialList, out stationList, loginkey);
+                    client.GetMarketActivityMaterialAndStationList(id, ref materialList, ref stationList, loginkey);
 
 
                     SetDataSourceMaterial(materialList);
@@ -303,16 +300,16 @@ namespace QUADEDOR.SVC02
             ChangeToolStripButtonVisible("AuditCancel", false);
             if (tabSTDP.SelectedTab == tapSTDPBrowse)
             {
-                ChangeToolStripButtonVisible(ToolButton.ExportReport, true);
-                ChangeToolStripButtonVisible(ToolButton.SaveAs, false);
+                ChangeToolStripButtonVisible(ToolButton.ExportToExcel, true);
+                ChangeToolStripButtonVisible(ToolButton.CopyRecord, false);
                 ChangeToolStripButtonVisible(ToolButton.Save, false);
                 ChangeToolStripButtonVisible(ToolButton.Cancel, true);
                 ChangeToolStripButtonVisible(ToolButton.Print, true);
                 ChangeToolStripButtonVisible(ToolButton.Delete, true);
-                ChangeToolStripButtonVisible(ToolButton.PrintReview, true);
-                ChangeToolStripButtonVisible(ToolButton.VoucherSource, true);
-                ChangeToolStripButtonVisible(ToolButton.Voucher, true);
-                ChangeToolStripButtonVisible(ToolButton.DelayVoucher, true);
+                ChangeToolStripButtonVisible(ToolButton.Preview, true);
+                ChangeToolStripButtonVisible("VoucherSource", true);
+                ChangeToolStripButtonVisible("Voucher", true);
+                ChangeToolStripButtonVisible("DelayVoucher", true);
                 ChangeToolStripButtonVisible("commit", false);
                 ChangeToolStripButtonVisible("CancelCommit", false);
                 ChangeToolStripButtonVisible("File", false);
@@ -321,16 +318,16 @@ namespace QUADEDOR.SVC02
             }
             else if (tabSTDP.SelectedTab == tapSTDPMaintain)
             {
-                ChangeToolStripButtonVisible(ToolButton.ExportReport, false);
-                ChangeToolStripButtonVisible(ToolButton.SaveAs, true);
+                ChangeToolStripButtonVisible(ToolButton.ExportToExcel, false);
+                ChangeToolStripButtonVisible(ToolButton.CopyRecord, true);
                 ChangeToolStripButtonVisible(ToolButton.Save, true);
                 ChangeToolStripButtonVisible(ToolButton.Cancel, true);
                 ChangeToolStripButtonVisible(ToolButton.Print, true);
                 ChangeToolStripButtonVisible(ToolButton.Delete, true);
-                ChangeToolStripButtonVisible(ToolButton.PrintReview, true);
-                ChangeToolStripButtonVisible(ToolButton.VoucherSource, false);
-                ChangeToolStripButtonVisible(ToolButton.Voucher, false);
-                ChangeToolStripButtonVisible(ToolButton.DelayVoucher, false);
+                ChangeToolStripButtonVisible(ToolButton.Preview, true);
+                ChangeToolStripButtonVisible("VoucherSource", false);
+                ChangeToolStripButtonVisible("Voucher", false);
+                ChangeToolStripButtonVisible("DelayVoucher", false);
                 ChangeToolStripButtonVisible("CorrEngineNO", true);
                 ChangeToolStripButtonVisible("CorrExecRange", true);
                 ChangeToolStripButtonVisible("commit", true);
@@ -392,7 +389,7 @@ namespace QUADEDOR.SVC02
                 string VMANo = txtVMANoQ.ControlValueString;
                 // Several states can be selected; they are sent as one comma-joined string, for
                 // example "00,10".
-                List<string> VFinishStateList = cobVFinishStateQ.ControlValueString;
+                List<string> VFinishStateList = cobVFinishStateQ.GetControlValueString();
                 string VFinishState = string.Join(",", VFinishStateList.ToArray());
 
                 string VDepartmentCode = cobDepartmentCodeQ.ControlValueString;
@@ -504,7 +501,7 @@ namespace QUADEDOR.SVC02
                 if (cobVType.ControlValueString == "索赔")
                 {
                     marketList = new List<MarketActivityStationBe>();
-                    List<MarketActivityStationBe> stationList = dgvStation.GetAllRows2<MarketActivityStationBe>();
+                    List<MarketActivityStationBe> stationList = dgvStation.GetAllRows<MarketActivityStationBe>();
                     foreach (MarketActivityStationBe Be in stationList)
                     {
                         // Padded blank rows have NRpritem 0, so only rows with a chosen repair
@@ -521,7 +518,7 @@ namespace QUADEDOR.SVC02
                 if (cobVType.ControlValueString == "索赔")
                 {
                     materalList = new List<MarketActivityMaterialBe>();
-                    List<MarketActivityMaterialBe> priceOutStorageItemList = dgvMaterial.GetAllRows2<MarketActivityMaterialBe>();
+                    List<MarketActivityMaterialBe> priceOutStorageItemList = dgvMaterial.GetAllRows<MarketActivityMaterialBe>();
                     foreach (MarketActivityMaterialBe Be in priceOutStorageItemList)
                     {
                         // Material rows are kept when both part ids are set. Vendors are not
@@ -1150,7 +1147,7 @@ namespace QUADEDOR.SVC02
             DealerInfo = new DealerDC();
             BranchInfo = new DealerForBranchDC();
 
-            IsDlrOrBranchOpt = GlobalClassTDS.GetSvcBranchAndDealer(ref DealerInfo, ref BranchInfo);
+            IsDlrOrBranchOpt = GlobalClassTDS.GetSvcBranchAndDealer(out DealerInfo, out BranchInfo);
 
             string configName = null;
             string configDesc = null;
@@ -1283,7 +1280,7 @@ namespace QUADEDOR.SVC02
                 this.cobVType.EditMode = ControlEditMode.NewEdit;
                 return;
             }
-            this.cobVType.EditMode = ControlEditMode.UnEdit;
+            this.cobVType.EditMode = ControlEditMode.NoEdit;
 
         }
 

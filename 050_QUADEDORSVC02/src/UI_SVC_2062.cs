@@ -85,7 +85,7 @@ namespace QUADEDOR.SVC02
             ChangeToolStripButtonVisible(ToolButton.Add, false);
             ChangeToolStripButtonVisible(ToolButton.Modify, false);
             ChangeToolStripButtonVisible(ToolButton.Delete, false);
-            ChangeToolStripButtonVisible(ToolButton.Leave, false);
+            ChangeToolStripButtonVisible(ToolButton.Close, false);
             ChangeToolStripButtonVisible(ToolButton.Close, false);
             ChangeToolStripButtonVisible(ToolButton.Save, false);
             ChangeToolStripButtonVisible(ToolButton.Cancel, false);
@@ -97,9 +97,9 @@ namespace QUADEDOR.SVC02
             // Modify, Exit and Leave were already hidden above; hiding them again has no further
             // effect.
             ChangeToolStripButtonVisible(ToolButton.Modify, false);
-            ChangeToolStripButtonVisible(ToolButton.PrintView, false);
+            ChangeToolStripButtonVisible(ToolButton.Preview, false);
             ChangeToolStripButtonVisible(ToolButton.Close, false);
-            ChangeToolStripButtonVisible(ToolButton.Leave, false);
+            ChangeToolStripButtonVisible(ToolButton.Close, false);
             ChangeToolStripButtonVisible(ToolButton.Refresh, false);
 
             ChangeToolStripButtonVisible("commit", false);
@@ -210,7 +210,7 @@ namespace QUADEDOR.SVC02
                     MessageBoxHelper.MessageBoxOK("31927");
                     // After a successful approval the remark is locked so it stays as approved;
                     // cancelling the approval unlocks it again.
-                    this.txtVAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Unable;
+                    this.txtVAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 }
             }
         }

@@ -109,7 +109,7 @@ namespace QUADEDOR.SVC02
             using (Proxy.AdjustRepairBillSVC.AdjustRepairBillSVCClient svcClient = Proxy.ProxyInstance.GetAdjustRepairBillSVCClient())
             {
                 string VMANo = this.txtVMANoQ.ControlValueString;
-                List<string> list = this.cobVFinishStateQ.ControlValueString;
+                List<string> list = this.cobVFinishStateQ.GetControlValueString();
                 // Checked statuses are sent as one comma-joined string, e.g. ["00","10"] becomes
                 // "00,10"; no checks gives an empty string.
                 string VfinishState = string.Join(",", list.ToArray());

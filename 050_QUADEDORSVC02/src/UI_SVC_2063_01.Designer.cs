@@ -211,7 +211,7 @@ namespace QUADEDOR.SVC02
             this.cobVFinishState.Size = new System.Drawing.Size(192, 27);
             this.cobVFinishState.TabIndex = 26;
             this.cobVFinishState.TabStop = false;
-            this.cobVFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.最大长度;
+            this.cobVFinishState.validType = SOLRIFEN.UI.UserControls.ValidType.BytesValidate;
             // 
             // cobDepartmentCode
             // 
@@ -237,7 +237,7 @@ namespace QUADEDOR.SVC02
             this.cobDepartmentCode.SelectedIndex = -1;
             this.cobDepartmentCode.Size = new System.Drawing.Size(213, 27);
             this.cobDepartmentCode.TabIndex = 5;
-            this.cobDepartmentCode.validType = SOLRIFEN.UI.UserControls.ValidType.最大长度;
+            this.cobDepartmentCode.validType = SOLRIFEN.UI.UserControls.ValidType.BytesValidate;
             // 
             // dtcPublisherDate
             // 
@@ -260,7 +260,7 @@ namespace QUADEDOR.SVC02
             this.dtcPublisherDate.ShowUpDown = false;
             this.dtcPublisherDate.Size = new System.Drawing.Size(78, 27);
             this.dtcPublisherDate.TabIndex = 33;
-            this.dtcPublisherDate.validType = SOLRIFEN.UI.UserControls.ValidType.最小长度;
+            this.dtcPublisherDate.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.dtcPublisherDate.Visible = false;
             // 
             // nudID
@@ -294,7 +294,7 @@ namespace QUADEDOR.SVC02
             this.nudID.TabIndex = 28;
             this.nudID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudID.ThousandSeparator = false;
-            this.nudID.validType = SOLRIFEN.UI.UserControls.ValidType.业务主键限定;
+            this.nudID.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             this.nudID.Visible = false;
             // 
             // nudNMax
@@ -328,7 +328,7 @@ namespace QUADEDOR.SVC02
             this.nudNMax.TabIndex = 30;
             this.nudNMax.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudNMax.ThousandSeparator = false;
-            this.nudNMax.validType = SOLRIFEN.UI.UserControls.ValidType.业务主键限定;
+            this.nudNMax.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // nudNCO
             // 
@@ -361,7 +361,7 @@ namespace QUADEDOR.SVC02
             this.nudNCO.TabIndex = 31;
             this.nudNCO.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudNCO.ThousandSeparator = false;
-            this.nudNCO.validType = SOLRIFEN.UI.UserControls.ValidType.业务主键限定;
+            this.nudNCO.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             this.nudNCO.Visible = false;
             // 
             // nudNOprtor
@@ -395,7 +395,7 @@ namespace QUADEDOR.SVC02
             this.nudNOprtor.TabIndex = 32;
             this.nudNOprtor.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudNOprtor.ThousandSeparator = false;
-            this.nudNOprtor.validType = SOLRIFEN.UI.UserControls.ValidType.业务主键限定;
+            this.nudNOprtor.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             this.nudNOprtor.Visible = false;
             // 
             // chkIsExecRange
@@ -417,7 +417,7 @@ namespace QUADEDOR.SVC02
             this.chkIsExecRange.Name = "chkIsExecRange";
             this.chkIsExecRange.Size = new System.Drawing.Size(137, 27);
             this.chkIsExecRange.TabIndex = 25;
-            this.chkIsExecRange.validType = SOLRIFEN.UI.UserControls.ValidType.最大长度;
+            this.chkIsExecRange.validType = SOLRIFEN.UI.UserControls.ValidType.BytesValidate;
             // 
             // txtVName
             // 
@@ -471,7 +471,7 @@ namespace QUADEDOR.SVC02
             this.qsVEngineType.Size = new System.Drawing.Size(311, 27);
             this.qsVEngineType.SubordinateLength = 125;
             this.qsVEngineType.TabIndex = 24;
-            this.qsVEngineType.validType = SOLRIFEN.UI.UserControls.ValidType.最大长度;
+            this.qsVEngineType.validType = SOLRIFEN.UI.UserControls.ValidType.BytesValidate;
             // 
             // txtPublisher
             // 
@@ -525,7 +525,7 @@ namespace QUADEDOR.SVC02
             this.qsNPlatForm.Size = new System.Drawing.Size(311, 27);
             this.qsNPlatForm.SubordinateLength = 125;
             this.qsNPlatForm.TabIndex = 23;
-            this.qsNPlatForm.validType = SOLRIFEN.UI.UserControls.ValidType.最大长度;
+            this.qsNPlatForm.validType = SOLRIFEN.UI.UserControls.ValidType.BytesValidate;
             // 
             // cobVType
             // 
@@ -551,7 +551,7 @@ namespace QUADEDOR.SVC02
             this.cobVType.SelectedIndex = -1;
             this.cobVType.Size = new System.Drawing.Size(192, 27);
             this.cobVType.TabIndex = 15;
-            this.cobVType.validType = SOLRIFEN.UI.UserControls.ValidType.最大长度;
+            this.cobVType.validType = SOLRIFEN.UI.UserControls.ValidType.BytesValidate;
             // 
             // dtcDActEnd
             // 
@@ -574,7 +574,7 @@ namespace QUADEDOR.SVC02
             this.dtcDActEnd.ShowUpDown = false;
             this.dtcDActEnd.Size = new System.Drawing.Size(152, 27);
             this.dtcDActEnd.TabIndex = 22;
-            this.dtcDActEnd.validType = SOLRIFEN.UI.UserControls.ValidType.最小长度;
+            this.dtcDActEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobSvcArea
             // 
@@ -600,7 +600,7 @@ namespace QUADEDOR.SVC02
             this.cobSvcArea.SelectedIndex = -1;
             this.cobSvcArea.Size = new System.Drawing.Size(192, 27);
             this.cobSvcArea.TabIndex = 16;
-            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.最大长度;
+            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.BytesValidate;
             // 
             // dtcDActStart
             // 
@@ -623,7 +623,7 @@ namespace QUADEDOR.SVC02
             this.dtcDActStart.ShowUpDown = false;
             this.dtcDActStart.Size = new System.Drawing.Size(192, 27);
             this.dtcDActStart.TabIndex = 21;
-            this.dtcDActStart.validType = SOLRIFEN.UI.UserControls.ValidType.最小长度;
+            this.dtcDActStart.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // chkIsVin
             // 
@@ -644,7 +644,7 @@ namespace QUADEDOR.SVC02
             this.chkIsVin.Name = "chkIsVin";
             this.chkIsVin.Size = new System.Drawing.Size(120, 27);
             this.chkIsVin.TabIndex = 13;
-            this.chkIsVin.validType = SOLRIFEN.UI.UserControls.ValidType.最大长度;
+            this.chkIsVin.validType = SOLRIFEN.UI.UserControls.ValidType.BytesValidate;
             // 
             // dtcDSaleEnd
             // 
@@ -667,7 +667,7 @@ namespace QUADEDOR.SVC02
             this.dtcDSaleEnd.ShowUpDown = false;
             this.dtcDSaleEnd.Size = new System.Drawing.Size(152, 27);
             this.dtcDSaleEnd.TabIndex = 20;
-            this.dtcDSaleEnd.validType = SOLRIFEN.UI.UserControls.ValidType.最小长度;
+            this.dtcDSaleEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDProdStart
             // 
@@ -690,7 +690,7 @@ namespace QUADEDOR.SVC02
             this.dtcDProdStart.ShowUpDown = false;
             this.dtcDProdStart.Size = new System.Drawing.Size(192, 27);
             this.dtcDProdStart.TabIndex = 17;
-            this.dtcDProdStart.validType = SOLRIFEN.UI.UserControls.ValidType.最小长度;
+            this.dtcDProdStart.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDSaleStart
             // 
@@ -713,7 +713,7 @@ namespace QUADEDOR.SVC02
             this.dtcDSaleStart.ShowUpDown = false;
             this.dtcDSaleStart.Size = new System.Drawing.Size(192, 27);
             this.dtcDSaleStart.TabIndex = 19;
-            this.dtcDSaleStart.validType = SOLRIFEN.UI.UserControls.ValidType.最小长度;
+            this.dtcDSaleStart.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtcDProdEnd
             // 
@@ -736,7 +736,7 @@ namespace QUADEDOR.SVC02
             this.dtcDProdEnd.ShowUpDown = false;
             this.dtcDProdEnd.Size = new System.Drawing.Size(152, 27);
             this.dtcDProdEnd.TabIndex = 18;
-            this.dtcDProdEnd.validType = SOLRIFEN.UI.UserControls.ValidType.最小长度;
+            this.dtcDProdEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVAdtRemark
             // 
@@ -787,7 +787,7 @@ namespace QUADEDOR.SVC02
             this.dtcDAdt.Size = new System.Drawing.Size(192, 27);
             this.dtcDAdt.TabIndex = 41;
             this.dtcDAdt.TabStop = false;
-            this.dtcDAdt.validType = SOLRIFEN.UI.UserControls.ValidType.最小长度;
+            this.dtcDAdt.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNAdt
             // 
@@ -815,7 +815,7 @@ namespace QUADEDOR.SVC02
             this.qsNAdt.SubordinateLength = 105;
             this.qsNAdt.TabIndex = 40;
             this.qsNAdt.TabStop = false;
-            this.qsNAdt.validType = SOLRIFEN.UI.UserControls.ValidType.最大长度;
+            this.qsNAdt.validType = SOLRIFEN.UI.UserControls.ValidType.BytesValidate;
             // 
             // gbxSP
             // 
@@ -866,7 +866,7 @@ namespace QUADEDOR.SVC02
             this.dgvMaterial.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvMaterial.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvMaterial.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvMaterial.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.可以拷贝和粘贴;
+            this.dgvMaterial.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.SupportGroupData;
             this.dgvMaterial.HideColumnsUndefinedInDataObject = true;
             this.dgvMaterial.IfHideZero = false;
             this.dgvMaterial.IsShowRowNumber = true;
@@ -903,7 +903,7 @@ namespace QUADEDOR.SVC02
             this.dgvStation.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvStation.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvStation.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvStation.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.可以拷贝和粘贴;
+            this.dgvStation.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.SupportGroupData;
             this.dgvStation.HideColumnsUndefinedInDataObject = true;
             this.dgvStation.IfHideZero = false;
             this.dgvStation.IsShowRowNumber = true;
@@ -963,7 +963,7 @@ namespace QUADEDOR.SVC02
             this.cbcIsManaAmt.Name = "cbcIsManaAmt";
             this.cbcIsManaAmt.Size = new System.Drawing.Size(120, 27);
             this.cbcIsManaAmt.TabIndex = 50;
-            this.cbcIsManaAmt.validType = SOLRIFEN.UI.UserControls.ValidType.最大长度;
+            this.cbcIsManaAmt.validType = SOLRIFEN.UI.UserControls.ValidType.BytesValidate;
             // 
             // label1
             // 
@@ -1014,7 +1014,7 @@ namespace QUADEDOR.SVC02
             this.numNCoolantQty.TabIndex = 40;
             this.numNCoolantQty.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCoolantQty.ThousandSeparator = false;
-            this.numNCoolantQty.validType = SOLRIFEN.UI.UserControls.ValidType.业务主键限定;
+            this.numNCoolantQty.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // nudNManhourAmt
             // 
@@ -1047,7 +1047,7 @@ namespace QUADEDOR.SVC02
             this.nudNManhourAmt.TabIndex = 47;
             this.nudNManhourAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudNManhourAmt.ThousandSeparator = false;
-            this.nudNManhourAmt.validType = SOLRIFEN.UI.UserControls.ValidType.最大长度;
+            this.nudNManhourAmt.validType = SOLRIFEN.UI.UserControls.ValidType.BytesValidate;
             // 
             // qsVEngOilType
             // 
@@ -1074,7 +1074,7 @@ namespace QUADEDOR.SVC02
             this.qsVEngOilType.Size = new System.Drawing.Size(261, 27);
             this.qsVEngOilType.SubordinateLength = 95;
             this.qsVEngOilType.TabIndex = 46;
-            this.qsVEngOilType.validType = SOLRIFEN.UI.UserControls.ValidType.最大长度;
+            this.qsVEngOilType.validType = SOLRIFEN.UI.UserControls.ValidType.BytesValidate;
             // 
             // qsVDieselFilType
             // 
@@ -1101,7 +1101,7 @@ namespace QUADEDOR.SVC02
             this.qsVDieselFilType.Size = new System.Drawing.Size(261, 27);
             this.qsVDieselFilType.SubordinateLength = 95;
             this.qsVDieselFilType.TabIndex = 45;
-            this.qsVDieselFilType.validType = SOLRIFEN.UI.UserControls.ValidType.最大长度;
+            this.qsVDieselFilType.validType = SOLRIFEN.UI.UserControls.ValidType.BytesValidate;
             // 
             // numNDieselFilQty
             // 
@@ -1134,7 +1134,7 @@ namespace QUADEDOR.SVC02
             this.numNDieselFilQty.TabIndex = 44;
             this.numNDieselFilQty.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNDieselFilQty.ThousandSeparator = false;
-            this.numNDieselFilQty.validType = SOLRIFEN.UI.UserControls.ValidType.业务主键限定;
+            this.numNDieselFilQty.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // qsVOilFilType
             // 
@@ -1161,7 +1161,7 @@ namespace QUADEDOR.SVC02
             this.qsVOilFilType.Size = new System.Drawing.Size(261, 27);
             this.qsVOilFilType.SubordinateLength = 95;
             this.qsVOilFilType.TabIndex = 43;
-            this.qsVOilFilType.validType = SOLRIFEN.UI.UserControls.ValidType.最大长度;
+            this.qsVOilFilType.validType = SOLRIFEN.UI.UserControls.ValidType.BytesValidate;
             // 
             // numNOilFilQty
             // 
@@ -1194,7 +1194,7 @@ namespace QUADEDOR.SVC02
             this.numNOilFilQty.TabIndex = 42;
             this.numNOilFilQty.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNOilFilQty.ThousandSeparator = false;
-            this.numNOilFilQty.validType = SOLRIFEN.UI.UserControls.ValidType.业务主键限定;
+            this.numNOilFilQty.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // qsVCoolantType
             // 
@@ -1221,7 +1221,7 @@ namespace QUADEDOR.SVC02
             this.qsVCoolantType.Size = new System.Drawing.Size(261, 27);
             this.qsVCoolantType.SubordinateLength = 95;
             this.qsVCoolantType.TabIndex = 41;
-            this.qsVCoolantType.validType = SOLRIFEN.UI.UserControls.ValidType.最大长度;
+            this.qsVCoolantType.validType = SOLRIFEN.UI.UserControls.ValidType.BytesValidate;
             // 
             // numNEngOilQty
             // 
@@ -1254,7 +1254,7 @@ namespace QUADEDOR.SVC02
             this.numNEngOilQty.TabIndex = 39;
             this.numNEngOilQty.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNEngOilQty.ThousandSeparator = false;
-            this.numNEngOilQty.validType = SOLRIFEN.UI.UserControls.ValidType.业务主键限定;
+            this.numNEngOilQty.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // UI_SVC_2063_01
             // 

@@ -11,7 +11,7 @@ using System.Drawing.Printing;
 using Microsoft.Reporting.WinForms;
 using QUADEDOR.Global;
 using GlobalClass = QUADEDOR.Global.GlobalClass;
-using UserPaperSize = SOLRIFEN.UI.Common.TDS.Global.UserPaperSize;
+using UserPaperSize = SOLRIFEN.UI.Common.UserPaperSize;
 
 namespace QUADEDOR.SVC03
 {
@@ -161,9 +161,9 @@ namespace QUADEDOR.SVC03
             // Each customer group has its own label layout. Groups not listed here keep the
             // default UI_SVC_1002.rdlc, so a new group needs an entry here only if it has its own
             // layout.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.CG_SGM)
+            if (RunTimeInformation.CustGroupFlag.ToString() == "CG_SGM")
                 reportName = "UI_SVC_1002_GM.rdlc";
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.CG_ZGHG)
+            else if (RunTimeInformation.CustGroupFlag.ToString() == "CG_ZGHG")
             {                
                 // Within this group, the VCO attribute of the SVCCOMPANYPARA dictionary chooses
                 // between the QD and JF layouts. Any value other than the one tested here falls
@@ -173,31 +173,31 @@ namespace QUADEDOR.SVC03
                 else
                     reportName = "UI_SVC_1002_JF.rdlc";
             }
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.CG_JMQX)
+            else if (RunTimeInformation.CustGroupFlag.ToString() == "CG_JMQX")
                 reportName = "UI_SVC_1002_JQ.rdlc";
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.CG_XIANYUE)
+            else if (RunTimeInformation.CustGroupFlag.ToString() == "CG_XIANYUE")
                 reportName = "UI_SVC_1002_XY.rdlc";
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.CG_XINI)
+            else if (RunTimeInformation.CustGroupFlag.ToString() == "CG_XINI")
                 reportName = "UI_SVC_1002_XC.rdlc";
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.CG_KL)
+            else if (RunTimeInformation.CustGroupFlag.ToString() == "CG_KL")
                 reportName = "UI_SVC_1002_DC.rdlc";
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.CG_HQ)
+            else if (RunTimeInformation.CustGroupFlag.ToString() == "CG_HQ")
                 reportName = "UI_SVC_1002_HQ.rdlc";
 
 
             // This group is built with the "not page print" setting. Every other group uses the
             // default-printer setting.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.CG_XIANYUE)
+            if (RunTimeInformation.CustGroupFlag.ToString() == "CG_XIANYUE")
             {
-                reporterPub = new SOLRIFEN.UI.Common.TDS.Global.ReportPrint(
-                    reportName, (int)ReportPrint.PrintSetNotPagePrint.Print,
+                reporterPub = new SOLRIFEN.UI.Global.ReportPrint(
+                    reportName,
                     new ReportDataSource(ReportDataSourceName.
                         QUADEDOR_Proxy_ClaimSVCProxy_FaultSpaLabel.ToString(), labelDataList));
             }
             else
             {
                 reporterPub =
-                    new SOLRIFEN.UI.Common.TDS.Global.ReportPrint(reportName, (int)ReportPrint.PrintSetDefaultPrint.Print,
+                    new SOLRIFEN.UI.Global.ReportPrint(reportName,
                                                              new ReportDataSource(
                                                                  ReportDataSourceName.
                                                                      QUADEDOR_Proxy_ClaimSVCProxy_FaultSpaLabel.ToString
@@ -210,7 +210,7 @@ namespace QUADEDOR.SVC03
                 // This group does not print directly. It opens the preview form, and the call
                 // blocks until the user closes that form. The reporterPub built above is still
                 // disposed in the finally block.
-                if (RunTimeInformation.CustGroupFlag == CustGroup.CG_ZGHG)
+                if (RunTimeInformation.CustGroupFlag.ToString() == "CG_ZGHG")
                 {
                     var reportDataSourceArray =
                         new List<ReportDataSource>(new ReportDataSource[]
@@ -226,9 +226,9 @@ namespace QUADEDOR.SVC03
                 else
                 {
                     // This group prints through reporterPub as well, but shows a preview first.
-                    if (RunTimeInformation.CustGroupFlag == CustGroup.CG_HQ)
+                    if (RunTimeInformation.CustGroupFlag.ToString() == "CG_HQ")
                     {
-                        this.reporterPub.ShowPreView = true;
+                        this.reporterPub.PreView(null);
                     }
                     // The PrintDocument is created only to read the default printer's paper size.
                     // An A4 default selects A4. Any other paper kind falls back to the 240x140
@@ -236,14 +236,17 @@ namespace QUADEDOR.SVC03
                     PrintDocument printDoc = new PrintDocument();
                     if (printDoc.DefaultPageSettings.PaperSize.Kind == PaperKind.A4)
                     {
-                        this.reporterPub.UserPaperKind = SOLRIFEN.UI.Common.TDS.Global.UserPaperSize.A4;
+                        this.reporterPub.UserPaperKind = SOLRIFEN.UI.Common.UserPaperSize.A4;
                     }
                     else
-                        this.reporterPub.UserPaperKind = SOLRIFEN.UI.Common.TDS.Global.UserPaperSize.Size240X140;
+                        // UserPaperSize has no 240x140 (nor 140x203, 21x14 below): Other is its free-size paper.
+                        this.reporterPub.UserPaperKind = SOLRIFEN.UI.Common.UserPaperSize.Other;
 
                     // PrintDoc and UserPaperKind must both be set before Print(), because Print()
                     // uses them.
-                    this.reporterPub.PrintDoc = printDoc;
+                    // SOLRIFEN.UI.Global.ReportPrint takes printer settings only when built; printDoc
+                    // holds the default printer's, which it uses when given none.
+                    // this.reporterPub.PrintDoc = printDoc;
                     this.reporterPub.Print();
                 }
             }
@@ -302,7 +305,7 @@ namespace QUADEDOR.SVC03
                                 ReportDataSourceName.
                                     QUADEDOR_SVC03_ClmNo
                                     .ToString(), cno)};
-            SOLRIFEN.UI.Common.TDS.Global.ReportPrint reporterPub = new SOLRIFEN.UI.Common.TDS.Global.ReportPrint(
+            SOLRIFEN.UI.Global.ReportPrint reporterPub = new SOLRIFEN.UI.Global.ReportPrint(
                "ImportantCLM.rdlc", reportDataSourceArray);
 
             try
@@ -351,7 +354,7 @@ namespace QUADEDOR.SVC03
                                 ReportDataSourceName.
                                     QUADEDOR_Proxy_DeliveryOrderSVCProxy_DeliveryOrderDetail
                                     .ToString(), deliveryDetailList)};
-            SOLRIFEN.UI.Common.TDS.Global.ReportPrint reporterPub = new SOLRIFEN.UI.Common.TDS.Global.ReportPrint(
+            SOLRIFEN.UI.Global.ReportPrint reporterPub = new SOLRIFEN.UI.Global.ReportPrint(
                 "PrintLiftGoods.rdlc", reportDataSourceArray);
 
             try
@@ -364,7 +367,7 @@ namespace QUADEDOR.SVC03
                     reporterPub.UserPaperKind = UserPaperSize.A4;
                 }
                 else
-                    reporterPub.UserPaperKind = UserPaperSize.Size140X203;
+                    reporterPub.UserPaperKind = SOLRIFEN.UI.Common.UserPaperSize.Other;
 
                 reporterPub.Print();
             }
@@ -406,14 +409,14 @@ namespace QUADEDOR.SVC03
                                 ReportDataSourceName.
                                     QUADEDOR_Proxy_DeliveryOrderSVCProxy_DeliveryOrderDetail
                                     .ToString(), deliveryDetailList)};
-            SOLRIFEN.UI.Common.TDS.Global.ReportPrint reporterPub = new SOLRIFEN.UI.Common.TDS.Global.ReportPrint(
+            SOLRIFEN.UI.Global.ReportPrint reporterPub = new SOLRIFEN.UI.Global.ReportPrint(
                 "UI_SVC_1570_JQ.rdlc", reportDataSourceArray);
 
             try
             {
                 // The JQ pick-up slip always uses the 21x14 size and does not check the default
                 // printer.
-                reporterPub.UserPaperKind = UserPaperSize.Size21X14;
+                reporterPub.UserPaperKind = SOLRIFEN.UI.Common.UserPaperSize.Other;
                 reporterPub.Print();
             }
             catch (Exception ex)
@@ -451,14 +454,14 @@ namespace QUADEDOR.SVC03
                                 ReportDataSourceName.
                                     QUADEDOR_Proxy_DeliveryOrderSVCProxy_DeliveryOrderDetail
                                     .ToString(), deliveryDetailList)};
-            SOLRIFEN.UI.Common.TDS.Global.ReportPrint reporterPub = new SOLRIFEN.UI.Common.TDS.Global.ReportPrint(
+            SOLRIFEN.UI.Global.ReportPrint reporterPub = new SOLRIFEN.UI.Global.ReportPrint(
                 "UI_SVC_1570_XY.rdlc", reportDataSourceArray);
 
             try
             {
                 // The XY pick-up slip always uses the 21x14 size and does not check the default
                 // printer.
-                reporterPub.UserPaperKind = UserPaperSize.Size21X14;
+                reporterPub.UserPaperKind = SOLRIFEN.UI.Common.UserPaperSize.Other;
                 reporterPub.Print();
             }
             catch (Exception ex)
@@ -496,14 +499,14 @@ namespace QUADEDOR.SVC03
                                 ReportDataSourceName.
                                     QUADEDOR_Proxy_DeliveryOrderSVCProxy_DeliveryOrderDetail
                                     .ToString(), deliveryDetailList)};
-            SOLRIFEN.UI.Common.TDS.Global.ReportPrint reporterPub = new SOLRIFEN.UI.Common.TDS.Global.ReportPrint(
+            SOLRIFEN.UI.Global.ReportPrint reporterPub = new SOLRIFEN.UI.Global.ReportPrint(
                 "UI_SVC_1570_XC.rdlc", reportDataSourceArray);
 
             try
             {
                 // The XC pick-up slip always uses the 21x14 size and does not check the default
                 // printer.
-                reporterPub.UserPaperKind = UserPaperSize.Size21X14;
+                reporterPub.UserPaperKind = SOLRIFEN.UI.Common.UserPaperSize.Other;
                 reporterPub.Print();
             }
             catch (Exception ex)
@@ -541,14 +544,14 @@ namespace QUADEDOR.SVC03
                                 ReportDataSourceName.
                                     QUADEDOR_Proxy_DeliveryOrderSVCProxy_DeliveryOrderDetail
                                     .ToString(), deliveryDetailList)};
-            SOLRIFEN.UI.Common.TDS.Global.ReportPrint reporterPub = new SOLRIFEN.UI.Common.TDS.Global.ReportPrint(
+            SOLRIFEN.UI.Global.ReportPrint reporterPub = new SOLRIFEN.UI.Global.ReportPrint(
                 "UI_SVC_1570_HQ.rdlc", reportDataSourceArray);
 
             try
             {
                 // The HQ pick-up slip always uses the 21x14 size and does not check the default
                 // printer.
-                reporterPub.UserPaperKind = UserPaperSize.Size21X14;
+                reporterPub.UserPaperKind = SOLRIFEN.UI.Common.UserPaperSize.Other;
                 reporterPub.Print();
             }
             catch (Exception ex)

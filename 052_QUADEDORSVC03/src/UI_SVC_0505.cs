@@ -124,34 +124,35 @@ namespace QUADEDOR.SVC03
                     flag = DoDelete();
                     break;
                 default:
+                    // Self-defined buttons are numbered from 91 (ToolStripControl: "Self|91"), so ButtonCustomN is 90 + N.
                     // These checks are separate ifs on one index, so at most one matches. Each
                     // maps a custom button to the status change with the same position in
                     // SelfButtons.
-                    if (itemIndex == ((int)ToolButton.ButtonCustom1))
+                    if (itemIndex == (90 + 1))
                     {
                         flag = DoFile();
                     }
-                    if (itemIndex == ((int)ToolButton.ButtonCustom2))
+                    if (itemIndex == (90 + 2))
                     {
                         flag = DoCommitClm();
                     }
-                    if (itemIndex == ((int)ToolButton.ButtonCustom3))
+                    if (itemIndex == (90 + 3))
                     {
                         flag = DoCancelCommitRpt();
                     }
-                    if (itemIndex == ((int)ToolButton.ButtonCustom4))
+                    if (itemIndex == (90 + 4))
                     {
                         flag = DoAudit();
                     }
-                    if (itemIndex == ((int)ToolButton.ButtonCustom5))
+                    if (itemIndex == (90 + 5))
                     {
                         flag = DoCancelAudit();
                     }
-                    if (itemIndex == ((int)ToolButton.ButtonCustom6))
+                    if (itemIndex == (90 + 6))
                     {
                         flag = DoReturnBack();
                     }
-                    if (itemIndex == ((int)ToolButton.ButtonCustom7))
+                    if (itemIndex == (90 + 7))
                     {
                         flag = DoCommitBack();
                     }

@@ -131,12 +131,12 @@ namespace QUADEDOR.SVC03
                     break;
 
                 case ToolButton.PrevRecord:
-                    base.DoRowSwitch(RowSwitch.RowSwitchUp);
+                    StepToPrevRow();
                     SetEditMode();
                     break;
 
                 case ToolButton.NextRecord:
-                    base.DoRowSwitch(RowSwitch.RowSwitchDown);
+                    base.StepToNextRow();
                     SetEditMode();
                     break;
 
@@ -1377,5 +1377,20 @@ namespace QUADEDOR.SVC03
             return true;
         }
         #endregion
+
+        /// <summary>
+        /// The browse grid's current row moves up one (STMM has StepToNextRow for down).
+        /// </summary>
+        private void StepToPrevRow()
+        {
+            GeneralGrid grid = base.BrowseGrid;
+            if (grid.CurrentRow == null)
+                return;
+            int prev = grid.CurrentRow.Index - 1;
+            if (prev >= 0 && grid.Rows[prev].Visible)
+            {
+                grid.CurrentCell = grid.Rows[prev].Cells[grid.CurrentCell.ColumnIndex];
+            }
+        }
     }
 }

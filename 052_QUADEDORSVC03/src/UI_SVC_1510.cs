@@ -1845,7 +1845,7 @@ namespace QUADEDOR.SVC03
                 vCnsnByVdr = GetSvcPara("CNSNBYVDR");
                 // The mid-warehouse fields are shown and required only when the dealer ships back
                 // to a warehouse, or when the customer group is spare parts.
-                if (this.vBackToWH == "1" || RunTimeInformation.CustGroupFlag == CustGroup.SpareParts)
+                if (this.vBackToWH == "1" || RunTimeInformation.CustGroupFlag.ToString() == "SpareParts")
                 {
                     this.qsNMidCheckPsn.Visible = true;
                     this.dtcDMidCheck.Visible = true;
@@ -2162,7 +2162,7 @@ namespace QUADEDOR.SVC03
                     dgvChildBrowse1.SetDataSource<ConsignmentToClaim>(this.sDataObjMain, be_Detail);
                     List<ConsignmentToClaim> listMain = new List<ConsignmentToClaim>();
                     listMain.AddRange(be_Detail);
-                    this.SetDataSourceToChildBrowse<ConsignmentToClaim>(this.sDataObjMain, listMain);
+                    this.SetDataSourceToChildBrowse<ConsignmentToClaim>(this.sDataObjMain, new BindingList<ConsignmentToClaim>(listMain));
 
                     dgvChildBrowse2.SetDataSource<ConsignmentDetail>(this.sDataObjMainChild, cnsnDetails,this.expDetail);
                     this.beList_DetailPub = cnsnDetails;
@@ -2587,11 +2587,11 @@ namespace QUADEDOR.SVC03
                 new Microsoft.Reporting.WinForms.ReportDataSource("QUADEDOR_SVC03_ConsignmentDetailPrint",beList)
             };
 
-            using (SOLRIFEN.UI.Common.TDS.Global.ReportPrint print = new SOLRIFEN.UI.Common.TDS.Global.ReportPrint(reportName, reportDataSources))
+            using (SOLRIFEN.UI.Global.ReportPrint print = new SOLRIFEN.UI.Global.ReportPrint(reportName, reportDataSources))
             {
                 try
                 {
-                    print.UserPaperKind = UserPaperSize.A4;
+                    print.UserPaperKind = SOLRIFEN.UI.Common.UserPaperSize.A4;
                     print.Print();
                     return isSucc = true;
                 }

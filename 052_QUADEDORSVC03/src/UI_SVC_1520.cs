@@ -93,8 +93,8 @@ namespace QUADEDOR.SVC03
             CommonButtons = new[] { ToolButton.Check, ToolButton.UncheckAll, ToolButton.Print, ToolButton.Close };
             SelfDefineButtons = new[] 
             {               
-               new[] { BusinessButton.ReCheck },
-               new[] { BusinessButton.Ok }
+               new[] { "ReCheck" },
+               new[] { "Ok" }
             };
 
         }

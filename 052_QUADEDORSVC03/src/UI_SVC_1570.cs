@@ -163,7 +163,7 @@ namespace QUADEDOR.SVC03
         protected override void GetButtons()
         {
             // 公共按钮
-            this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Delete, ToolButton.Add, ToolButton.Save, ToolButton.Modify, ToolButton.Cancel ,ToolButton.Print,ToolButton.ExportToExcel,ToolButton.Check};
+            this.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Delete, ToolButton.Add, ToolButton.SubDelete, ToolButton.Modify, ToolButton.Cancel ,ToolButton.Print,ToolButton.ExportToExcel,ToolButton.Check};
 
              //自定义按钮
             this.SelfDefineButtons = new string[][] { 
@@ -185,7 +185,7 @@ namespace QUADEDOR.SVC03
                     return DoDelete();
                 case ToolButton.Save:
                     return DoSave();
-                case ToolButton.Save:
+                case ToolButton.SubDelete:
                     return DoSubDelete();
                 default:
                     // Indices 91 to 94 are the custom buttons, in the order listed in GetButtons.

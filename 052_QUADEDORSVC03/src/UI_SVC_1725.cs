@@ -724,7 +724,7 @@ namespace QUADEDOR.SVC03
                     // channel; the exception text is shown and result stays false.
                     if (proxy != null)
                     {
-                        proxy.Dispose();
+                        ((IDisposable)proxy).Dispose();
                     }
 
                 }

@@ -87,7 +87,7 @@ namespace QUADEDOR.SVC03
                 dtRepairBegin.ControlValue = dSpaDesTermBegin;
                 dtRepairEnd.ControlValue = dSpaDesTermEnd;
             }
-            catch (FaultException<OldSpaManagerSVCProxy.BLLException> ex)
+            catch (FaultException ex)
             {
                MessageBoxHelper.MessageBoxError(this, ex);
             }
@@ -192,8 +192,8 @@ namespace QUADEDOR.SVC03
                 // The begin date is truncated to the start of its day and the end date to the end
                 // of its day, so the whole end day counts. Example: a range of 1st to 3rd covers
                 // 1st 00:00 up to the end of the 3rd.
-                DateTime dtBegin = dtRepairBegin.ControlValueDateTime.TruncDateTime( DateTimeType.DayBegin);
-                DateTime dtEnd = dtRepairEnd.ControlValueDateTime.TruncDateTime(DateTimeType.DayEnd);
+                DateTime dtBegin = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtRepairBegin.ControlValueDateTime, DateTimeType.DayBegin);
+                DateTime dtEnd = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(dtRepairEnd.ControlValueDateTime, DateTimeType.DayEnd);
                 BindingList<OldSpaManagerSVCProxy.DestoryAppDetail> desAppDetailList=new System.ComponentModel.BindingList<QUADEDOR.Proxy.OldSpaManagerSVCProxy.DestoryAppDetail>();
                 try
                 {
@@ -217,7 +217,7 @@ namespace QUADEDOR.SVC03
                         
                     }
                 }
-                catch (FaultException<OldSpaManagerSVCProxy.BLLException> ex)
+                catch (FaultException ex)
                 {
                     bResult = false;
                     MessageBoxHelper.MessageBoxError(this, ex);
@@ -250,7 +250,7 @@ namespace QUADEDOR.SVC03
                             proxyService.GetDesAppClmSpaListSVC(out destroyAppSpaDetailList, Convert.ToDecimal(masterKeyValue), loginkey);
                         }
 
-                        catch (FaultException<OldSpaManagerSVCProxy.BLLException> ex)
+                        catch (FaultException ex)
                         {
                             MessageBoxHelper.MessageBoxError(this, ex);
                         }

@@ -34,7 +34,7 @@ namespace QUADEDOR.SVC03
 
             switch (strButtonName)
             {
-                case SOLRIFEN.UI.Common.Action.Save:
+                case "Save":
 
                     #region 保存
                     // The confirmation remark is required; NeedContinue = false tells the workflow
@@ -144,10 +144,10 @@ namespace QUADEDOR.SVC03
             {
                 base.ChangeToolStripButtonVisible(ToolButton.Add, false);
                 base.ChangeToolStripButtonVisible(ToolButton.Delete, false);
-                base.ChangeToolStripButtonVisible(ToolButton.MDATABOUND, false);
+                base.ChangeToolStripButtonVisible("MDATABOUND", false);
                 base.ChangeToolStripButtonVisible(ToolButton.Refresh, true);
                 base.ChangeToolStripButtonVisible(ToolButton.ExportToExcel, true);
-                base.ChangeToolStripButtonVisible(ToolButton.ADDRELATION, true);
+                base.ChangeToolStripButtonVisible("ADDRELATION", true);
 
                 base.ChangeToolStripButtonVisible(ToolButton.Print, true);
                 base.ChangeToolStripButtonVisible(ToolButton.Print, true);
@@ -161,10 +161,10 @@ namespace QUADEDOR.SVC03
             {
                 base.ChangeToolStripButtonVisible(ToolButton.Add, false);
                 base.ChangeToolStripButtonVisible(ToolButton.Delete, false);
-                base.ChangeToolStripButtonVisible(ToolButton.MDATABOUND, false);
+                base.ChangeToolStripButtonVisible("MDATABOUND", false);
                 base.ChangeToolStripButtonVisible(ToolButton.Refresh, false);
                 base.ChangeToolStripButtonVisible(ToolButton.ExportToExcel, true);
-                base.ChangeToolStripButtonVisible(ToolButton.ADDRELATION, true);
+                base.ChangeToolStripButtonVisible("ADDRELATION", true);
 
                 base.ChangeToolStripButtonVisible(ToolButton.Print, false);
                 base.ChangeToolStripButtonVisible(ToolButton.Print, true);

@@ -123,32 +123,32 @@ namespace QUADEDOR.SVC03
         {
             if (this.tabSTDP.SelectedTab == tapSTDPBrowse)
             {
-                base.ChangeToolStripButtonVisible(ToolButton.BTN_TOOL_05, false);//Cancel
-                base.ChangeToolStripButtonVisible(ToolButton.BTN_TOOL_06, false);//Add New
-                base.ChangeToolStripButtonVisible(ToolButton.BTN_TOOL_07, false);//Edit
-                base.ChangeToolStripButtonVisible(ToolButton.BTN_TOOL_08, true);//Delete
-                base.ChangeToolStripButtonVisible(ToolButton.BTN_TOOL_02, true);//Retrieve
-                base.ChangeToolStripButtonVisible(ToolButton.BTN_TOOL_10, true);//Confirm
-                base.ChangeToolStripButtonVisible(ToolButton.BTN_TOOL_11, true);//Unconfirm 11
-                base.ChangeToolStripButtonVisible(ToolButton.BTN_TOOL_12, true);//Reject 12
-                base.ChangeToolStripButtonVisible(ToolButton.BTN_TOOL_13, true);//Service Done 13
-                base.ChangeToolStripButtonVisible(ToolButton.BTN_TOOL_09, true);//Print 09
-                base.ChangeToolStripButtonVisible(ToolButton.BTN_TOOL_03, false);//Save
+                base.ChangeToolStripButtonVisible(ToolButton.Cancel, false);//Cancel
+                base.ChangeToolStripButtonVisible(ToolButton.Add, false);//Add New
+                base.ChangeToolStripButtonVisible(ToolButton.Modify, false);//Edit
+                base.ChangeToolStripButtonVisible(ToolButton.Delete, true);//Delete
+                base.ChangeToolStripButtonVisible(ToolButton.Refresh, true);//Retrieve
+                base.ChangeToolStripButtonVisible(ToolButton.Confirm, true);//Confirm
+                base.ChangeToolStripButtonVisible("BTN_TOOL_11", true);//Unconfirm 11
+                base.ChangeToolStripButtonVisible("BTN_TOOL_12", true);//Reject 12
+                base.ChangeToolStripButtonVisible("BTN_TOOL_13", true);//Service Done 13
+                base.ChangeToolStripButtonVisible(ToolButton.Print, true);//Print 09
+                base.ChangeToolStripButtonVisible(ToolButton.Save, false);//Save
                 base.ChangeToolStripButtonVisible("File", false);
             }
             else if (tabSTDP.SelectedTab == tapSTDPMaintain)
             {
-                base.ChangeToolStripButtonVisible(ToolButton.BTN_TOOL_05, false);//Cancel
-                base.ChangeToolStripButtonVisible(ToolButton.BTN_TOOL_06, false);//Add New 06
-                base.ChangeToolStripButtonVisible(ToolButton.BTN_TOOL_07, false);//Edit 07
-                base.ChangeToolStripButtonVisible(ToolButton.BTN_TOOL_08, false);//Delete 08
-                base.ChangeToolStripButtonVisible(ToolButton.BTN_TOOL_02, true);//Retrieve
-                base.ChangeToolStripButtonVisible(ToolButton.BTN_TOOL_10, true);//Confirm
-                base.ChangeToolStripButtonVisible(ToolButton.BTN_TOOL_11, false);//Unconfirm 11
-                base.ChangeToolStripButtonVisible(ToolButton.BTN_TOOL_12, true);//Reject 12
-                base.ChangeToolStripButtonVisible(ToolButton.BTN_TOOL_13, true);//Unreject 13
-                base.ChangeToolStripButtonVisible(ToolButton.BTN_TOOL_09, false);//Print 09
-                base.ChangeToolStripButtonVisible(ToolButton.BTN_TOOL_03, false);//Save
+                base.ChangeToolStripButtonVisible(ToolButton.Cancel, false);//Cancel
+                base.ChangeToolStripButtonVisible(ToolButton.Add, false);//Add New 06
+                base.ChangeToolStripButtonVisible(ToolButton.Modify, false);//Edit 07
+                base.ChangeToolStripButtonVisible(ToolButton.Delete, false);//Delete 08
+                base.ChangeToolStripButtonVisible(ToolButton.Refresh, true);//Retrieve
+                base.ChangeToolStripButtonVisible(ToolButton.Confirm, true);//Confirm
+                base.ChangeToolStripButtonVisible("BTN_TOOL_11", false);//Unconfirm 11
+                base.ChangeToolStripButtonVisible("BTN_TOOL_12", true);//Reject 12
+                base.ChangeToolStripButtonVisible("BTN_TOOL_13", true);//Unreject 13
+                base.ChangeToolStripButtonVisible(ToolButton.Print, false);//Print 09
+                base.ChangeToolStripButtonVisible(ToolButton.Save, false);//Save
                 base.ChangeToolStripButtonVisible("File", true);//File
             }
         }

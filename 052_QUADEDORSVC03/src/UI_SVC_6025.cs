@@ -1336,9 +1336,9 @@ namespace QUADEDOR.SVC03
                         if (!string.IsNullOrEmpty(finishState) && finishState != dc.VFinishstate)
                         {
                             base.RemoveRowsFromGrid(dc.ID.ToString());
-                            ((IDataToolBar)this).BShowSuccess = false;
+                            this.BShowSuccess = false;
                             this.AfterDelete();//删除后的处理
-                            this.GotoRecord(((IDataToolBar)this).CurrentRowIndex);
+                            this.GotoRecord(this.CurrentRowIndex);
                         }
 
 
@@ -1737,9 +1737,9 @@ namespace QUADEDOR.SVC03
             if (!string.IsNullOrEmpty(finishState) && finishState != dc.VFinishstate)
             {
                 base.RemoveRowsFromGrid(dc.ID.ToString());
-                ((IDataToolBar)this).BShowSuccess = false;
+                this.BShowSuccess = false;
                 this.AfterDelete();//删除后的处理
-                this.GotoRecord(((IDataToolBar)this).CurrentRowIndex);
+                this.GotoRecord(this.CurrentRowIndex);
             }
             this.gpbMaintain.Reset();
             this.dgvChildMaintain.ResetGridState();

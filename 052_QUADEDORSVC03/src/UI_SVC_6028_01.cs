@@ -42,7 +42,7 @@ namespace QUADEDOR.SVC03
         public UI_SVC_6028_01(SVCFileBill beMain,bool IsPrint,BindingList<SVCFile> list, List<ReportParameter> rpList,BindingList<SVCFileOtherInfo> olist) : this()
         {            
             Text = LabelText.GetFormLayoutControlText("printSVCFileBill");
-            PaperType = SOLRIFEN.UI.Common.TDS.Global.UserPaperSize.A4;
+            PaperType = SOLRIFEN.UI.Common.UserPaperSize.A4;
             IsPrintReport = IsPrint;
             // Customer group 9 gets the JQ layout; every other group, including an unset id of
             // zero, uses the standard report.

@@ -98,7 +98,7 @@ namespace QUADEDOR.SVC03
                 {
                     SqlDbHelperITF oITFHelper = default(SqlDbHelperITF);
 
-                    if (RunTimeInformation.CustGroupFlag == CustGroup.龙岗昂立OralEngish)
+                    if (RunTimeInformation.CustGroupFlag.ToString() == "龙岗昂立OralEngish")
                     {
                         oITFHelper = new SqlDbHelperITF(ITFDbType.ITFMDataBase2);
                     }
@@ -230,7 +230,7 @@ namespace QUADEDOR.SVC03
 
                 SqlDbHelperITF oITFHelper = default(SqlDbHelperITF);
 
-                if (RunTimeInformation.CustGroupFlag == CustGroup.龙岗昂立OralEngish)
+                if (RunTimeInformation.CustGroupFlag.ToString() == "龙岗昂立OralEngish")
                 {
                     oITFHelper = new SqlDbHelperITF(ITFDbType.ITFMDataBase2);
                 }
@@ -329,7 +329,7 @@ namespace QUADEDOR.SVC03
                 string vErrMsg = string.Empty;
                 SqlDbHelperITF oITFHelper;
 
-                if (RunTimeInformation.CustGroupFlag == CustGroup.龙岗昂立OralEngish)
+                if (RunTimeInformation.CustGroupFlag.ToString() == "龙岗昂立OralEngish")
                 {
                     oITFHelper = new SqlDbHelperITF(ITFDbType.ITFMDataBase2);
                 }
@@ -422,7 +422,7 @@ namespace QUADEDOR.SVC03
             DataTable dt = new DataTable();
             SqlDbHelperITF oITFHelper;
 
-            if (RunTimeInformation.CustGroupFlag == CustGroup.龙岗昂立OralEngish)
+            if (RunTimeInformation.CustGroupFlag.ToString() == "龙岗昂立OralEngish")
             {
                 oITFHelper = new SqlDbHelperITF(ITFDbType.ITFMDataBase2);
             }

@@ -10,7 +10,7 @@ using QUADEDOR.Common;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
-using UserPaperSize = SOLRIFEN.UI.Common.TDS.Global.UserPaperSize;
+using UserPaperSize = SOLRIFEN.UI.Common.UserPaperSize;
 
 namespace QUADEDOR.SVC03
 {
@@ -84,9 +84,12 @@ namespace QUADEDOR.SVC03
                 }
                 else
                 {
-                    printobj.UserPaperKind = UserPaperSize.Letter;
+                    // UserPaperSize has no Letter; A4 is its full page (8.5 in wide, as Letter).
+                    printobj.UserPaperKind = UserPaperSize.A4;
                 }
-                printobj.PrintDoc = pd;
+                // ReportPrint takes printer settings only when built; pd holds the default
+                // printer's, which it uses when given none.
+                // printobj.PrintDoc = pd;
 
                 printobj.Print();
             }

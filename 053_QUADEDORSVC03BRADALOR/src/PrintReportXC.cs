@@ -2,6 +2,8 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Common.TDS.Global;
+using SOLRIFEN.UI.Global;
+using UserPaperSize = SOLRIFEN.UI.Common.UserPaperSize;
 using Microsoft.Reporting.WinForms;
 using QUADEDOR.Proxy.BRADALOR;
 using QUADEDOR.Proxy.SpecialClaimApplicationSVCProxy;

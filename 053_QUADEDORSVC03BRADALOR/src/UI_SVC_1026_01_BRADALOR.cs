@@ -21,7 +21,7 @@ namespace QUADEDOR.SVC03.BRADALOR
         public UI_SVC_1026_01_BRADALOR(UI_SVC_1026 parentForm, bool isSvcManager)
             : this()
         {
-            base.FormSize = FormMeasure.S;
+            base.FormSize = FormMeasure.Small;
             WindowState = System.Windows.Forms.FormWindowState.Maximized;
 
             // Both fields are assigned before MyInit runs.

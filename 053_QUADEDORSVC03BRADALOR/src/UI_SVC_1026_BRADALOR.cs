@@ -41,8 +41,8 @@ namespace QUADEDOR.SVC03.BRADALOR
              ToolButton.Add,
              ToolButton.Delete,
              ToolButton.Modify,
-             ToolButton.Close,
-             ToolButton.buttonExportXml
+             ToolButton.Close
+             // buttonExportXml: no such framework button
             };
         }
         protected override bool DoQuery()

@@ -11,7 +11,6 @@ using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.SVCCommon;
 using QUADEDOR.Proxy.BRADALOR.ReportBillSVCProxy;
-using QueryOption = SOLRIFEN.UI.Common.QueryOption;  //如果TDS还没有引用
 using System.Collections;       //Hashtable过程需要引用
 namespace QUADEDOR.SVC03.BRADALOR
 {
@@ -146,7 +145,7 @@ namespace QUADEDOR.SVC03.BRADALOR
                 string sVENGINENO = this.txtVENGINENO.ControlValueString;//底盘号
                 // The vehicle data is loaded only for a new record with a chassis number entered.
                 // Existing records keep their stored data.
-                if (gpbTop.RecordState == ContainerState.NewRecord && !string.IsNullOrEmpty(sVENGINENO))
+                if (gpbTop.RecordState == ContainerState.Add && !string.IsNullOrEmpty(sVENGINENO))
                 {
                         SVCCommon.VVehicle_STD VehicleInfo = this.GetVelicleInfo(sVENGINENO);
                     if (flag)
@@ -157,11 +156,11 @@ namespace QUADEDOR.SVC03.BRADALOR
                         // is known yet, so the user may enter it. A real date stays locked.
                         if (VehicleInfo.DSaleForSvc == GlobalClass.GetStopDateInit() || VehicleInfo.DSaleForSvc == DateTime.MinValue)
                         {
-                            this.dtcDSALE.EditMode = ControlEditMode.Editable; //销售日期不能在FO阶段取到,出生产线后索赔申请过货运走这
+                            this.dtcDSALE.EditMode = ControlEditMode.AnyEdit; //销售日期不能在FO阶段取到,出生产线后索赔申请过货运走这
                         }
                         else
                         {
-                            this.dtcDSALE.EditMode = ControlEditMode.UnEditable; //默认为不可编辑
+                            this.dtcDSALE.EditMode = ControlEditMode.NoEdit; //默认为不可编辑
                         }
                         this.dtcDPROD.ControlValue = VehicleInfo.Dproduce;
                         this.numNTECHROUTE.ControlValue = VehicleInfo.NTechRoute;
@@ -352,7 +351,7 @@ namespace QUADEDOR.SVC03.BRADALOR
         #region 视窗RecordState事件
         private void workFlowBar_AfterToolBarButtonClick(object sender, ToolStripItemClickedEventArgs e)
         {
-            if (this.gpbSTDPMaintain.RecordState == ContainerState.QuickModify)
+            if (this.gpbSTDPMaintain.RecordState == ContainerState.Modify)
             {
                 // After a workflow action in quick modify mode, the new timestamp and state from
                 // the bar are copied into the record, and the state name is looked up from the
@@ -384,7 +383,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             }
             else
             {
-                this.gpbSTDPMaintain.ChangeEditMode(ControlEditMode.UnEditable);
+                this.gpbSTDPMaintain.ChangeEditMode(ControlEditMode.NoEdit);
                 this.dgvFaultSpa.Enabled = false;
             }
         }
@@ -402,7 +401,7 @@ namespace QUADEDOR.SVC03.BRADALOR
 
             try
             {
-                if (this.gpbSTDPMaintain.RecordState == ContainerState.QuickModify)
+                if (this.gpbSTDPMaintain.RecordState == ContainerState.Modify)
                 {
                     bool result = this.CheckSave();
                     if (result)
@@ -485,7 +484,7 @@ namespace QUADEDOR.SVC03.BRADALOR
                 {
                     // "52" and "C" are passed as the service expects them, to find photos by bill
                     // ID.
-                    proxy.GetPhotoListByClmID(ref dcPicList, "52", dBillID, "C", key);
+                    proxy.GetPhotoListByClmID(out dcPicList, "52", dBillID, "C", key);
                 }
                 catch (Exception ex)
                 {

@@ -244,7 +244,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDSCENEAFFIRM.ControlLabel = "现场确认时间1";
             this.dtcDSCENEAFFIRM.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtcDSCENEAFFIRM.DisplayOnly = false;
-            this.dtcDSCENEAFFIRM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtcDSCENEAFFIRM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDSCENEAFFIRM.ErroCode = 0;
             this.dtcDSCENEAFFIRM.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSCENEAFFIRM.LabelWidth = 100;
@@ -257,7 +257,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDSCENEAFFIRM.ShowUpDown = false;
             this.dtcDSCENEAFFIRM.Size = new System.Drawing.Size(256, 27);
             this.dtcDSCENEAFFIRM.TabIndex = 5;
-            this.dtcDSCENEAFFIRM.validType = SOLRIFEN.UI.UserControls.ValidType.DateOnly;
+            this.dtcDSCENEAFFIRM.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // spcDetail
             // 
@@ -308,7 +308,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtLINKTEL.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtLINKTEL.ControlLabel = "联系电话1";
             this.txtLINKTEL.DisplayOnly = false;
-            this.txtLINKTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtLINKTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtLINKTEL.ErroCode = 0;
             this.txtLINKTEL.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtLINKTEL.LabelWidth = 100;
@@ -333,7 +333,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDARRIVE.ControlLabel = "到位时间1";
             this.dtcDARRIVE.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtcDARRIVE.DisplayOnly = false;
-            this.dtcDARRIVE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtcDARRIVE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDARRIVE.ErroCode = 0;
             this.dtcDARRIVE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDARRIVE.LabelWidth = 100;
@@ -346,7 +346,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDARRIVE.ShowUpDown = false;
             this.dtcDARRIVE.Size = new System.Drawing.Size(256, 27);
             this.dtcDARRIVE.TabIndex = 4;
-            this.dtcDARRIVE.validType = SOLRIFEN.UI.UserControls.ValidType.DateOnly;
+            this.dtcDARRIVE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDREPORT
             // 
@@ -354,7 +354,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDREPORT.ControlDataCol = "DREPORT";
             this.dtcDREPORT.ControlLabel = "报备日期1";
             this.dtcDREPORT.DisplayOnly = false;
-            this.dtcDREPORT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtcDREPORT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDREPORT.ErroCode = 0;
             this.dtcDREPORT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDREPORT.LabelWidth = 100;
@@ -367,7 +367,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDREPORT.ShowUpDown = false;
             this.dtcDREPORT.Size = new System.Drawing.Size(232, 27);
             this.dtcDREPORT.TabIndex = 3;
-            this.dtcDREPORT.validType = SOLRIFEN.UI.UserControls.ValidType.DateOnly;
+            this.dtcDREPORT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDFEEDBACK
             // 
@@ -376,7 +376,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDFEEDBACK.ControlLabel = "故障反馈时间1";
             this.dtcDFEEDBACK.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtcDFEEDBACK.DisplayOnly = false;
-            this.dtcDFEEDBACK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtcDFEEDBACK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDFEEDBACK.ErroCode = 0;
             this.dtcDFEEDBACK.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDFEEDBACK.LabelWidth = 100;
@@ -389,7 +389,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDFEEDBACK.ShowUpDown = false;
             this.dtcDFEEDBACK.Size = new System.Drawing.Size(256, 27);
             this.dtcDFEEDBACK.TabIndex = 2;
-            this.dtcDFEEDBACK.validType = SOLRIFEN.UI.UserControls.ValidType.DateOnly;
+            this.dtcDFEEDBACK.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVDEALRESULT
             // 
@@ -397,7 +397,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVDEALRESULT.ControlDataCol = "VDEALRESULT";
             this.txtVDEALRESULT.ControlLabel = "处理结果1";
             this.txtVDEALRESULT.DisplayOnly = false;
-            this.txtVDEALRESULT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVDEALRESULT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVDEALRESULT.ErroCode = 0;
             this.txtVDEALRESULT.ForceLengthLimit = false;
             this.txtVDEALRESULT.LabelWidth = 100;
@@ -418,7 +418,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVDETECTSITUATION.ControlDataCol = "VDETECTSITUATION";
             this.txtVDETECTSITUATION.ControlLabel = "检测情况1";
             this.txtVDETECTSITUATION.DisplayOnly = false;
-            this.txtVDETECTSITUATION.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVDETECTSITUATION.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVDETECTSITUATION.ErroCode = 0;
             this.txtVDETECTSITUATION.ForceLengthLimit = false;
             this.txtVDETECTSITUATION.LabelWidth = 100;
@@ -439,7 +439,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVFAULTRSN.ControlDataCol = "VFAULTRSN";
             this.txtVFAULTRSN.ControlLabel = "原因分析1";
             this.txtVFAULTRSN.DisplayOnly = false;
-            this.txtVFAULTRSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVFAULTRSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVFAULTRSN.ErroCode = 0;
             this.txtVFAULTRSN.ForceLengthLimit = false;
             this.txtVFAULTRSN.LabelWidth = 100;
@@ -460,7 +460,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVFAULTDESC.ControlDataCol = "VFAULTDESC";
             this.txtVFAULTDESC.ControlLabel = "故障描述1";
             this.txtVFAULTDESC.DisplayOnly = false;
-            this.txtVFAULTDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVFAULTDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVFAULTDESC.ErroCode = 0;
             this.txtVFAULTDESC.ForceLengthLimit = false;
             this.txtVFAULTDESC.LabelWidth = 100;
@@ -482,7 +482,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVAFFIRMPSN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAFFIRMPSN.ControlLabel = "确认人1";
             this.txtVAFFIRMPSN.DisplayOnly = false;
-            this.txtVAFFIRMPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVAFFIRMPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVAFFIRMPSN.ErroCode = 0;
             this.txtVAFFIRMPSN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAFFIRMPSN.LabelWidth = 100;
@@ -507,7 +507,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVFAULTADDR.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFAULTADDR.ControlLabel = "故障发生地1";
             this.txtVFAULTADDR.DisplayOnly = false;
-            this.txtVFAULTADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVFAULTADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVFAULTADDR.ErroCode = 0;
             this.txtVFAULTADDR.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFAULTADDR.LabelWidth = 100;
@@ -596,7 +596,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dgvFaultSpa.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvFaultSpa.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvFaultSpa.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvFaultSpa.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.AllSupported;
+            this.dgvFaultSpa.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.SupportGroupData;
             this.dgvFaultSpa.HideColumnsUndefinedInDataObject = true;
             this.dgvFaultSpa.IfHideZero = false;
             this.dgvFaultSpa.IsShowRowNumber = true;
@@ -832,7 +832,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numID.ControlLabel = "ID s_svcb1211";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -854,7 +854,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numID.TabIndex = 29;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // dtcDADT
@@ -877,7 +877,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDADT.Size = new System.Drawing.Size(232, 27);
             this.dtcDADT.TabIndex = 4;
             this.dtcDADT.TabStop = false;
-            this.dtcDADT.validType = SOLRIFEN.UI.UserControls.ValidType.DateOnly;
+            this.dtcDADT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDCOMMIT
             // 
@@ -899,7 +899,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDCOMMIT.Size = new System.Drawing.Size(232, 27);
             this.dtcDCOMMIT.TabIndex = 7;
             this.dtcDCOMMIT.TabStop = false;
-            this.dtcDCOMMIT.validType = SOLRIFEN.UI.UserControls.ValidType.DateOnly;
+            this.dtcDCOMMIT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDSALE
             // 
@@ -907,7 +907,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDSALE.ControlDataCol = "DSALE";
             this.dtcDSALE.ControlLabel = "销售日期1";
             this.dtcDSALE.DisplayOnly = false;
-            this.dtcDSALE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtcDSALE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDSALE.ErroCode = 0;
             this.dtcDSALE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSALE.LabelWidth = 100;
@@ -920,7 +920,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDSALE.ShowUpDown = false;
             this.dtcDSALE.Size = new System.Drawing.Size(232, 27);
             this.dtcDSALE.TabIndex = 18;
-            this.dtcDSALE.validType = SOLRIFEN.UI.UserControls.ValidType.AirBalloonDate;
+            this.dtcDSALE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDOPRT
             // 
@@ -942,7 +942,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDOPRT.Size = new System.Drawing.Size(232, 27);
             this.dtcDOPRT.TabIndex = 5;
             this.dtcDOPRT.TabStop = false;
-            this.dtcDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateOnly;
+            this.dtcDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDPROD
             // 
@@ -964,7 +964,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDPROD.Size = new System.Drawing.Size(232, 27);
             this.dtcDPROD.TabIndex = 14;
             this.dtcDPROD.TabStop = false;
-            this.dtcDPROD.validType = SOLRIFEN.UI.UserControls.ValidType.DateOnly;
+            this.dtcDPROD.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobNSVCAREA
             // 
@@ -998,7 +998,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNMILE.ControlLabel = "行驶里程1";
             this.numNMILE.DecimalPlaces = 2;
             this.numNMILE.DisplayOnly = false;
-            this.numNMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numNMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNMILE.ErroCode = 0;
             this.numNMILE.LabelWidth = 100;
             this.numNMILE.LanguageColumn = "NMILE";
@@ -1020,7 +1020,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNMILE.TabIndex = 24;
             this.numNMILE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNMILE.ThousandSeparator = false;
-            this.numNMILE.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNMILE.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVLICENSE
             // 
@@ -1029,7 +1029,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVLICENSE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLICENSE.ControlLabel = "牌照1";
             this.txtVLICENSE.DisplayOnly = false;
-            this.txtVLICENSE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVLICENSE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVLICENSE.ErroCode = 0;
             this.txtVLICENSE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLICENSE.LabelWidth = 100;
@@ -1132,7 +1132,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVDLRREMARK.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDLRREMARK.ControlLabel = "服务站备注1";
             this.txtVDLRREMARK.DisplayOnly = false;
-            this.txtVDLRREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVDLRREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVDLRREMARK.ErroCode = 0;
             this.txtVDLRREMARK.LabelForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(110)))), ((int)(((byte)(0)))));
             this.txtVDLRREMARK.LabelWidth = 100;
@@ -1183,7 +1183,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVSENDERMOBILE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSENDERMOBILE.ControlLabel = "送修人移动电话1";
             this.txtVSENDERMOBILE.DisplayOnly = false;
-            this.txtVSENDERMOBILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVSENDERMOBILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVSENDERMOBILE.ErroCode = 0;
             this.txtVSENDERMOBILE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSENDERMOBILE.LabelWidth = 100;
@@ -1208,7 +1208,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVSENDER.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSENDER.ControlLabel = "送修人1";
             this.txtVSENDER.DisplayOnly = false;
-            this.txtVSENDER.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVSENDER.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVSENDER.ErroCode = 0;
             this.txtVSENDER.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSENDER.LabelWidth = 100;
@@ -1233,7 +1233,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVMOBILE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVMOBILE.ControlLabel = "移动电话1";
             this.txtVMOBILE.DisplayOnly = false;
-            this.txtVMOBILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVMOBILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVMOBILE.ErroCode = 0;
             this.txtVMOBILE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVMOBILE.LabelWidth = 100;
@@ -1258,7 +1258,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVLINKMAN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLINKMAN.ControlLabel = "客户联系人1";
             this.txtVLINKMAN.DisplayOnly = false;
-            this.txtVLINKMAN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVLINKMAN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVLINKMAN.ErroCode = 0;
             this.txtVLINKMAN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLINKMAN.LabelWidth = 100;
@@ -1283,7 +1283,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVCSTMTEL.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCSTMTEL.ControlLabel = "客户固定电话1";
             this.txtVCSTMTEL.DisplayOnly = false;
-            this.txtVCSTMTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVCSTMTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVCSTMTEL.ErroCode = 0;
             this.txtVCSTMTEL.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCSTMTEL.LabelWidth = 100;
@@ -1308,7 +1308,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVCSTMNAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCSTMNAME.ControlLabel = "客户名称1";
             this.txtVCSTMNAME.DisplayOnly = false;
-            this.txtVCSTMNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVCSTMNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVCSTMNAME.ErroCode = 0;
             this.txtVCSTMNAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCSTMNAME.LabelWidth = 100;
@@ -1333,7 +1333,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVCSTMADDR.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCSTMADDR.ControlLabel = "客户地址1";
             this.txtVCSTMADDR.DisplayOnly = false;
-            this.txtVCSTMADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVCSTMADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVCSTMADDR.ErroCode = 0;
             this.txtVCSTMADDR.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCSTMADDR.LabelWidth = 100;
@@ -1566,7 +1566,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNTECHROUTE.ControlLabel = "技术路线1";
             this.numNTECHROUTE.DecimalPlaces = 2;
             this.numNTECHROUTE.DisplayOnly = false;
-            this.numNTECHROUTE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numNTECHROUTE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNTECHROUTE.ErroCode = 0;
             this.numNTECHROUTE.LabelWidth = 100;
             this.numNTECHROUTE.LanguageColumn = "NTECHROUTE";
@@ -1588,7 +1588,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNTECHROUTE.TabIndex = 19;
             this.numNTECHROUTE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNTECHROUTE.ThousandSeparator = false;
-            this.numNTECHROUTE.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNTECHROUTE.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNTECHROUTE.Visible = false;
             // 
             // numNPLATFORM
@@ -1598,7 +1598,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNPLATFORM.ControlLabel = "平台1";
             this.numNPLATFORM.DecimalPlaces = 2;
             this.numNPLATFORM.DisplayOnly = false;
-            this.numNPLATFORM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numNPLATFORM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNPLATFORM.ErroCode = 0;
             this.numNPLATFORM.LabelWidth = 100;
             this.numNPLATFORM.LanguageColumn = "NPLATFORM";
@@ -1620,7 +1620,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNPLATFORM.TabIndex = 20;
             this.numNPLATFORM.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNPLATFORM.ThousandSeparator = false;
-            this.numNPLATFORM.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNPLATFORM.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNPLATFORM.Visible = false;
             // 
             // numNCARFACTORY
@@ -1630,7 +1630,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNCARFACTORY.ControlLabel = "整车厂家1";
             this.numNCARFACTORY.DecimalPlaces = 2;
             this.numNCARFACTORY.DisplayOnly = false;
-            this.numNCARFACTORY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numNCARFACTORY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNCARFACTORY.ErroCode = 0;
             this.numNCARFACTORY.LabelWidth = 100;
             this.numNCARFACTORY.LanguageColumn = "NCARFACTORY";
@@ -1652,7 +1652,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNCARFACTORY.TabIndex = 21;
             this.numNCARFACTORY.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCARFACTORY.ThousandSeparator = false;
-            this.numNCARFACTORY.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNCARFACTORY.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCARFACTORY.Visible = false;
             // 
             // numNENGINEMODEL
@@ -1662,7 +1662,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNENGINEMODEL.ControlLabel = "发动机型号1";
             this.numNENGINEMODEL.DecimalPlaces = 2;
             this.numNENGINEMODEL.DisplayOnly = false;
-            this.numNENGINEMODEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numNENGINEMODEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNENGINEMODEL.ErroCode = 0;
             this.numNENGINEMODEL.LabelWidth = 100;
             this.numNENGINEMODEL.LanguageColumn = "NENGINEMODEL";
@@ -1684,7 +1684,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNENGINEMODEL.TabIndex = 22;
             this.numNENGINEMODEL.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNENGINEMODEL.ThousandSeparator = false;
-            this.numNENGINEMODEL.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNENGINEMODEL.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNENGINEMODEL.Visible = false;
             // 
             // numNVEHICLECLASS
@@ -1694,7 +1694,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNVEHICLECLASS.ControlLabel = "应用领域1";
             this.numNVEHICLECLASS.DecimalPlaces = 2;
             this.numNVEHICLECLASS.DisplayOnly = false;
-            this.numNVEHICLECLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numNVEHICLECLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNVEHICLECLASS.ErroCode = 0;
             this.numNVEHICLECLASS.LabelWidth = 100;
             this.numNVEHICLECLASS.LanguageColumn = "NVEHICLECLASS";
@@ -1716,7 +1716,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNVEHICLECLASS.TabIndex = 26;
             this.numNVEHICLECLASS.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNVEHICLECLASS.ThousandSeparator = false;
-            this.numNVEHICLECLASS.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNVEHICLECLASS.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNVEHICLECLASS.Visible = false;
             // 
             // numNFAULTPOSITION
@@ -1726,7 +1726,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNFAULTPOSITION.ControlLabel = "失效部位1";
             this.numNFAULTPOSITION.DecimalPlaces = 2;
             this.numNFAULTPOSITION.DisplayOnly = false;
-            this.numNFAULTPOSITION.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numNFAULTPOSITION.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNFAULTPOSITION.ErroCode = 0;
             this.numNFAULTPOSITION.LabelWidth = 100;
             this.numNFAULTPOSITION.LanguageColumn = "NFAULTPOSITION";
@@ -1748,7 +1748,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNFAULTPOSITION.TabIndex = 27;
             this.numNFAULTPOSITION.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNFAULTPOSITION.ThousandSeparator = false;
-            this.numNFAULTPOSITION.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNFAULTPOSITION.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNFAULTPOSITION.Visible = false;
             // 
             // numNFAULTSTD
@@ -1758,7 +1758,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNFAULTSTD.ControlLabel = "故障标准1";
             this.numNFAULTSTD.DecimalPlaces = 2;
             this.numNFAULTSTD.DisplayOnly = false;
-            this.numNFAULTSTD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numNFAULTSTD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNFAULTSTD.ErroCode = 0;
             this.numNFAULTSTD.LabelWidth = 100;
             this.numNFAULTSTD.LanguageColumn = "NFAULTSTD";
@@ -1780,7 +1780,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNFAULTSTD.TabIndex = 28;
             this.numNFAULTSTD.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNFAULTSTD.ThousandSeparator = false;
-            this.numNFAULTSTD.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNFAULTSTD.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNFAULTSTD.Visible = false;
             // 
             // numnProd
@@ -1790,7 +1790,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numnProd.ControlLabel = "产品ID1";
             this.numnProd.DecimalPlaces = 2;
             this.numnProd.DisplayOnly = false;
-            this.numnProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numnProd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numnProd.ErroCode = 0;
             this.numnProd.LabelWidth = 100;
             this.numnProd.LanguageColumn = "";
@@ -1812,7 +1812,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numnProd.TabIndex = 37;
             this.numnProd.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numnProd.ThousandSeparator = false;
-            this.numnProd.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numnProd.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numnProd.Visible = false;
             // 
             // txtBillNoBegin
@@ -1822,7 +1822,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtBillNoBegin.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBillNoBegin.ControlLabel = "报备单号1";
             this.txtBillNoBegin.DisplayOnly = false;
-            this.txtBillNoBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtBillNoBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtBillNoBegin.ErroCode = 0;
             this.txtBillNoBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBillNoBegin.LabelWidth = 100;
@@ -1847,7 +1847,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtBillNoEnd.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtBillNoEnd.ControlLabel = "--";
             this.txtBillNoEnd.DisplayOnly = false;
-            this.txtBillNoEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtBillNoEnd.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtBillNoEnd.ErroCode = 0;
             this.txtBillNoEnd.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtBillNoEnd.LabelWidth = 10;
@@ -1912,7 +1912,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtEngnoQuery.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtEngnoQuery.ControlLabel = "发动机号1";
             this.txtEngnoQuery.DisplayOnly = false;
-            this.txtEngnoQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtEngnoQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtEngnoQuery.ErroCode = 0;
             this.txtEngnoQuery.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtEngnoQuery.LabelWidth = 100;

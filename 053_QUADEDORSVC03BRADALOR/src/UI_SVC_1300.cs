@@ -144,7 +144,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             try
             {
                 loginKey = base.GetLoginKey<QUADEDOR.Proxy.BRADALOR.ReportBillSVCProxy.LoginKey>();
-                SelectedStyle = STStyle.JQGridDW;
+                SelectedStyle = STStyle.STDP;
                 PrimaryKey = "ID";
                 // The workflow bar is set up with this form's transaction code and the current
                 // operator. Load hides it again.
@@ -256,7 +256,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             tdtcDateQuery.SetDefaultValue(
             SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(
                       SOLRIFEN.UI.Global.GlobalClass.GetSysDate(),
-                      SOLRIFEN.UI.Global.DateTimeType.FirstDayOfMonth),
+                      SOLRIFEN.UI.Global.DateTimeType.MonthBegin),
                   SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(
                       SOLRIFEN.UI.Global.GlobalClass.GetSysDate(),
                       SOLRIFEN.UI.Global.DateTimeType.DayEnd));
@@ -276,8 +276,8 @@ namespace QUADEDOR.SVC03.BRADALOR
         protected override void GetButtons()
         {
             CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Delete,ToolButton.Save, 
-                ToolButton.RESET, 
-                ToolButton.Print, ToolButton.HELP, ToolButton.Close, ToolButton.Refresh};
+                ToolButton.Cancel, 
+                ToolButton.Print, ToolButton.Help, ToolButton.Close, ToolButton.Refresh};
             SelfDefineButtons = new string[][] { new string[] { "Picture" },new string[] { "File" } };
         }
         #endregion
@@ -339,7 +339,7 @@ namespace QUADEDOR.SVC03.BRADALOR
                 // The names are swapped. dEndDate holds the start of the range's begin day, and
                 // dBeginDate holds the end of its end day. They are passed to the service in that
                 // order.
-                DateTime dEndDate = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(tdtcDateQuery.BeginValue,SOLRIFEN.UI.Global.DateTimeType.DayStart);
+                DateTime dEndDate = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(tdtcDateQuery.BeginValue,SOLRIFEN.UI.Global.DateTimeType.DayBegin);
                 DateTime dBeginDate = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(tdtcDateQuery.EndValue, SOLRIFEN.UI.Global.DateTimeType.DayEnd);
                 string strVENGIN = txtEngnoQuery.ControlValueString;
                 string strvStatus = cobvStatus.ControlValueString;
@@ -430,7 +430,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             {
                 dealerInfo = new QUADEDOR.Proxy.DealerSVCProxy.DealerDC();
                 branchInfo = new QUADEDOR.Proxy.DealerSVCProxy.DealerForBranchDC();
-                bRes = GlobalClassTDS.GetSvcBranchAndDealer(ref dealerInfo, ref branchInfo);
+                bRes = GlobalClassTDS.GetSvcBranchAndDealer(out dealerInfo, out branchInfo);
 
                 // The service system is looked up only when a real dealer was found. Otherwise
                 // nSvcHQ stays 0, and new bills are saved with that value.
@@ -594,11 +594,11 @@ namespace QUADEDOR.SVC03.BRADALOR
             if ((vehicle.DSaleForSvc == GlobalClass.GetStopDateInit())
                 && (claimBE.VFINISHSTATE == "00"))
             {
-                dtcDSALE.EditMode = ControlEditMode.Input;
+                dtcDSALE.EditMode = ControlEditMode.AnyEdit;
             }
             else
             {
-                dtcDSALE.EditMode =  ControlEditMode.Browse;
+                dtcDSALE.EditMode =  ControlEditMode.NoEdit;
             }
 
 
@@ -617,7 +617,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             // saved when the form loaded are restored.
             if (claimBE.VFINISHSTATE != "00")
             {
-                gpbSTDPMaintain.ChangeEditMode(ControlEditMode.Browse);
+                gpbSTDPMaintain.ChangeEditMode(ControlEditMode.NoEdit);
             }
             else
             {
@@ -809,7 +809,7 @@ namespace QUADEDOR.SVC03.BRADALOR
 
                     QUADEDOR.Proxy.SvcBaseMdaSVCProxy.FaultStandard faultStandard = new QUADEDOR.Proxy.SvcBaseMdaSVCProxy.FaultStandard();
 
-                    client.GetFaultStdID(ref faultStandard, nProductID, cobNSVCAREA.ControlValueDecimal, loginKey);
+                    client.GetFaultStdID(out faultStandard, nProductID, cobNSVCAREA.ControlValueDecimal, loginKey);
                     // A fault standard ID of 0 is still written to the control before the warning
                     // is shown.
                     numNFAULTSTD.ControlValue = faultStandard.ID;

@@ -84,144 +84,144 @@ namespace QUADEDOR.SVC03.BRADALOR
             // 
             // txtLINKTEL
             // 
-            this.txtLINKTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtLINKTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtLINKTEL.TabStop = false;
             // 
             // dtcDARRIVE
             // 
-            this.dtcDARRIVE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtcDARRIVE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDARRIVE.TabStop = false;
             // 
             // dtcDREPORT
             // 
-            this.dtcDREPORT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtcDREPORT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDREPORT.TabStop = false;
             // 
             // dtcDFEEDBACK
             // 
-            this.dtcDFEEDBACK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtcDFEEDBACK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDFEEDBACK.TabStop = false;
             // 
             // qsNFAULTPART
             // 
-            this.qsNFAULTPART.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.qsNFAULTPART.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNFAULTPART.TabStop = false;
             // 
             // txtVDEALRESULT
             // 
-            this.txtVDEALRESULT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVDEALRESULT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVDEALRESULT.TabStop = false;
             // 
             // txtVDETECTSITUATION
             // 
-            this.txtVDETECTSITUATION.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVDETECTSITUATION.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVDETECTSITUATION.TabStop = false;
             // 
             // dtcDSCENEAFFIRM
             // 
-            this.dtcDSCENEAFFIRM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtcDSCENEAFFIRM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDSCENEAFFIRM.TabStop = false;
             // 
             // txtVFAULTRSN
             // 
-            this.txtVFAULTRSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVFAULTRSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVFAULTRSN.TabStop = false;
             // 
             // txtVFAULTDESC
             // 
-            this.txtVFAULTDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVFAULTDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVFAULTDESC.TabStop = false;
             // 
             // txtVAFFIRMPSN
             // 
-            this.txtVAFFIRMPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVAFFIRMPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVAFFIRMPSN.TabStop = false;
             // 
             // txtVFAULTADDR
             // 
-            this.txtVFAULTADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVFAULTADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVFAULTADDR.TabStop = false;
             // 
             // cobVREPROTTYPE
             // 
-            this.cobVREPROTTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.cobVREPROTTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             // 
             // qsNFAULTMODE
             // 
-            this.qsNFAULTMODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.qsNFAULTMODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNFAULTMODE.TabStop = false;
             // 
             // qsNFAULTPOSITION
             // 
-            this.qsNFAULTPOSITION.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.qsNFAULTPOSITION.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNFAULTPOSITION.TabStop = false;
             // 
             // dtcDSALE
             // 
-            this.dtcDSALE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.dtcDSALE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDSALE.TabStop = false;
             // 
             // cobNSVCAREA
             // 
-            this.cobNSVCAREA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.cobNSVCAREA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             // 
             // numNMILE
             // 
-            this.numNMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.numNMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNMILE.TabStop = false;
             // 
             // txtVLICENSE
             // 
-            this.txtVLICENSE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVLICENSE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVLICENSE.TabStop = false;
             // 
             // txtVENGINENO
             // 
-            this.txtVENGINENO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVENGINENO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             // 
             // txtVADTREMARK
             // 
-            this.txtVADTREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.txtVADTREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVADTREMARK.TabStop = true;
             // 
             // txtVDLRREMARK
             // 
-            this.txtVDLRREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVDLRREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVDLRREMARK.TabStop = false;
             // 
             // txtVSENDERMOBILE
             // 
-            this.txtVSENDERMOBILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVSENDERMOBILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSENDERMOBILE.TabStop = false;
             // 
             // txtVSENDER
             // 
-            this.txtVSENDER.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVSENDER.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSENDER.TabStop = false;
             // 
             // txtVMOBILE
             // 
-            this.txtVMOBILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVMOBILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVMOBILE.TabStop = false;
             // 
             // txtVLINKMAN
             // 
-            this.txtVLINKMAN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVLINKMAN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVLINKMAN.TabStop = false;
             // 
             // txtVCSTMTEL
             // 
-            this.txtVCSTMTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVCSTMTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCSTMTEL.TabStop = false;
             // 
             // txtVCSTMNAME
             // 
-            this.txtVCSTMNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVCSTMNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCSTMNAME.TabStop = false;
             // 
             // txtVCSTMADDR
             // 
-            this.txtVCSTMADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVCSTMADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCSTMADDR.TabStop = false;
             // 
             // cobvStatus
@@ -256,7 +256,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNDlrQuery.ControlDataCol = "|";
             this.qsNDlrQuery.ControlLabel = "服务站1";
             this.qsNDlrQuery.DisplayOnly = false;
-            this.qsNDlrQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.qsNDlrQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNDlrQuery.ErroCode = 0;
             this.qsNDlrQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDlrQuery.IsShowError = true;
@@ -272,7 +272,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNDlrQuery.Size = new System.Drawing.Size(369, 27);
             this.qsNDlrQuery.SubordinateLength = 163;
             this.qsNDlrQuery.TabIndex = 14;
-            this.qsNDlrQuery.validType = SOLRIFEN.UI.UserControls.ValidType.TextandNumber;
+            this.qsNDlrQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_1315
             // 

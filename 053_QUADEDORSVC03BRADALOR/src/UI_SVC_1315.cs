@@ -80,11 +80,11 @@ namespace QUADEDOR.SVC03.BRADALOR
             // null, makes it read-only.
             if (report.VFINISHSTATE == "10")
             {
-                txtVADTREMARK.EditMode = ControlEditMode.New;
+                txtVADTREMARK.EditMode = ControlEditMode.NewEdit;
             }
             else
             {
-                txtVADTREMARK.EditMode = ControlEditMode.Browse;
+                txtVADTREMARK.EditMode = ControlEditMode.NoEdit;
             }
         }
 
@@ -104,7 +104,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             }
             else
             {
-                gpbSTDPMaintain.ChangeEditMode(ControlEditMode.Browse);
+                gpbSTDPMaintain.ChangeEditMode(ControlEditMode.NoEdit);
             }
         }
         /// <summary>
@@ -133,7 +133,7 @@ namespace QUADEDOR.SVC03.BRADALOR
                 "vSvcAreaName", "ID", "VSvcAreaCode");
             // The default range runs from the start of the current month to the end of the current
             // system date.
-            tdtcDateQuery.SetDefaultValue(GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin), GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.End));   
+            tdtcDateQuery.SetDefaultValue(GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin), GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayEnd));   
         }
 
         /// <summary>
@@ -183,8 +183,8 @@ namespace QUADEDOR.SVC03.BRADALOR
                 string billno2 = txtBillNoEnd.ControlValueString;
                 // Truncating both ends makes the range cover whole days, from the start of the
                 // first to the end of the last.
-                DateTime begin = GlobalClass.TruncDateTime(tdtcDateQuery.BeginValue, DateTimeType.Begin);
-                DateTime end = GlobalClass.TruncDateTime(tdtcDateQuery.EndValue, DateTimeType.End);
+                DateTime begin = GlobalClass.TruncDateTime(tdtcDateQuery.BeginValue, DateTimeType.DayBegin);
+                DateTime end = GlobalClass.TruncDateTime(tdtcDateQuery.EndValue, DateTimeType.DayEnd);
                 decimal nDlr =qsNDlrQuery.ControlValueDecimal;
                 string engno = txtEngnoQuery.ControlValueString;
                 string status = cobvStatus.ControlValueString;

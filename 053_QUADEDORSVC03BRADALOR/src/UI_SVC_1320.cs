@@ -257,7 +257,7 @@ namespace QUADEDOR.SVC03.BRADALOR
 
         protected override void GetButtons()
         {
-            if (this.Used_Purpose != UsedPurpose.MasterRegion)
+            if (this.Used_Purpose != UsedPurpose.QueryDisplay)
             {
                 this.CommonButtons = new ToolButton[] {
                     ToolButton.Add,
@@ -266,8 +266,7 @@ namespace QUADEDOR.SVC03.BRADALOR
                     ToolButton.Cancel ,
                     ToolButton.Print,
                     ToolButton.Filter,
-                    ToolButton.PowerSearch,
-                    ToolButton.UserExport,
+                    // PowerSearch, UserExport: no such framework buttons
                     ToolButton.ExportToExcel,
                     ToolButton.SubAdd,
                     ToolButton.SubDelete
@@ -487,9 +486,9 @@ namespace QUADEDOR.SVC03.BRADALOR
                 this.ChangeToolStripButtonVisible(ToolButton.SubDelete, false);
                 this.ChangeToolStripButtonVisible(ToolButton.Filter, false);
                 this.ChangeToolStripButtonVisible(ToolButton.Cancel, false);
-                this.ChangeToolStripButtonVisible(ToolButton.UserExport, true);
+                this.ChangeToolStripButtonVisible("UserExport", true);
                 this.ChangeToolStripButtonVisible(ToolButton.Print, true);
-                this.ChangeToolStripButtonVisible(ToolButton.PowerSearch, true);
+                this.ChangeToolStripButtonVisible("PowerSearch", true);
             }
             else
             {
@@ -498,9 +497,9 @@ namespace QUADEDOR.SVC03.BRADALOR
                 this.ChangeToolStripButtonVisible(ToolButton.SubDelete, true);
                 this.ChangeToolStripButtonVisible(ToolButton.Filter, true);
                 this.ChangeToolStripButtonVisible(ToolButton.Cancel, true);
-                this.ChangeToolStripButtonVisible(ToolButton.UserExport, false);
+                this.ChangeToolStripButtonVisible("UserExport", false);
                 this.ChangeToolStripButtonVisible(ToolButton.Print, false);
-                this.ChangeToolStripButtonVisible(ToolButton.PowerSearch, false);
+                this.ChangeToolStripButtonVisible("PowerSearch", false);
                 this.ChangeToolStripButtonVisible("commit", true);
                 this.ChangeToolStripButtonVisible("CancelCommit", true);
                 this.ChangeToolStripButtonVisible("ConfirmReturn", true);

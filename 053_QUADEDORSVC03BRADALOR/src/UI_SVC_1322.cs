@@ -61,13 +61,13 @@ namespace QUADEDOR.SVC03.BRADALOR
       // The browse tab gets only printing; any other tab gets the bill actions instead.
       if (this.tabControl1.SelectedTab == this.tapBrowse)
       {
-        this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.PrintSetup, true);
+        this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Panel, true);
         this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Preview, true);
         this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Print, true);
       }
       else
       {
-        this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.PrintSetup, false);
+        this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Panel, false);
         this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Preview, false);
         this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Print, false);
         this.ChangeToolStripButtonVisible("Audit", true);

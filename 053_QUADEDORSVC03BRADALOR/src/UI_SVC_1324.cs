@@ -48,7 +48,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             dgvMaintainChildRight.CellValueChanged += dgvMaintainChildRight_CellValueChanged;//添加改变事件
             dgvMaintainChildRight.CellContextMenuStripNeeded += dgvMaintainChildRight_CellContextMenuStripNeeded;
             rightMenuCnsnDetailBE = new ContextMenuStrip();
-            rightMenuCnsnDetailBE.Items.Add(new ToolStripMenuItem(LabelText.GetToolButtonText(ToolButton.ItemDelete.ToString()), null, new EventHandler(itemCnsnDetailBE_Click)));
+            rightMenuCnsnDetailBE.Items.Add(new ToolStripMenuItem(LabelText.GetToolButtonText("ItemDelete"), null, new EventHandler(itemCnsnDetailBE_Click)));
         }
 
         protected override void ToolVisble()
@@ -64,13 +64,13 @@ namespace QUADEDOR.SVC03.BRADALOR
             ChangeToolStripButtonVisible("CNSN", false);
             ChangeToolStripButtonVisible("Recive", false);
             ChangeToolStripButtonVisible("PrintApplyBill", false);//打印申领单
-            ChangeToolStripButtonVisible(ToolButton.ItemAdd, false);
-            ChangeToolStripButtonVisible(ToolButton.ItemDelete, false);
+            ChangeToolStripButtonVisible("ItemAdd", false);
+            ChangeToolStripButtonVisible("ItemDelete", false);
             ChangeToolStripButtonVisible(ToolButton.ExportToExcel, false);
             ChangeToolStripButtonVisible(ToolButton.Import, false);
-            ChangeToolStripButtonVisible(ToolButton.Buttonsave, false);
-            ChangeToolStripButtonVisible(ToolButton.Reset, false);
-            ChangeToolStripButtonVisible(ToolButton.Waive, false);
+            ChangeToolStripButtonVisible(ToolButton.Save, false);
+            ChangeToolStripButtonVisible(ToolButton.Cancel, false);
+            ChangeToolStripButtonVisible("Waive", false);
             // On the browse tab only Edit, Delete and Add are shown. On the maintain tab CNSN is
             // the only custom button shown.
             if (tabControl1.SelectedTab == tapBrowse)//查询界面
@@ -412,7 +412,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             if (cobVTOOLTYPE.ControlValueString == "01" && !string.IsNullOrEmpty(VTOOL))
             {
                 DataSet ds = new DataSet();
-                ds = CommonControlSource.GetDataSourceByTipId("104067", VTOOL);
+                ds = CommonControlSource.GetDataSourceByTipId("104067", new string[] { VTOOL });
                 if (ds != null && ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
                 {
                     dgvMaintainChildRight.Rows[i_CurrentIndex].Cells["VTOOLCLASS"].Value = ds.Tables[0].Rows[0]["VSALTYPE"];

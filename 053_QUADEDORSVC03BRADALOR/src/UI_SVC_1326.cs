@@ -271,24 +271,24 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.ChangeToolStripButtonVisible("CNSN", false);//消耗按钮
             this.ChangeToolStripButtonVisible("Recive", false);   //领维护费按钮
             this.ChangeToolStripButtonVisible("PrintApplyBill", false);            
-            this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.REFER, false);
-            this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.REVIEW, false);
-            this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.LockHW, false);
-            this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.UnLockHW, false);
-            this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.DirectOut, false);
-            this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.IMPORT, false);
+            this.ChangeToolStripButtonVisible("REFER", false);
+            this.ChangeToolStripButtonVisible("REVIEW", false);
+            this.ChangeToolStripButtonVisible("LockHW", false);
+            this.ChangeToolStripButtonVisible("UnLockHW", false);
+            this.ChangeToolStripButtonVisible("DirectOut", false);
+            this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Import, false);
             this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Delete, false);
             if (tabControl1.SelectedTab == tapBrowse)
             {
                 this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Print, true);
                 this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.ExportToExcel, true);
-                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.BrowsePrint, true);
+                this.ChangeToolStripButtonVisible("BrowsePrint", true);
             }
             else
             {
                 this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Print, false);
                 this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.ExportToExcel, false);
-                this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.BrowsePrint, false);
+                this.ChangeToolStripButtonVisible("BrowsePrint", false);
                 // On the maintain tab the Recive button is shown, while the browse-only print and
                 // export buttons are hidden.
                 this.ChangeToolStripButtonVisible("Recive", true);
@@ -415,7 +415,7 @@ namespace QUADEDOR.SVC03.BRADALOR
                 DataGridViewRow r = dgvMaintainChildRight.Rows[i_CurrentIndex - 1];
                 if (string.IsNullOrEmpty(Convert.ToString(r.Cells["VTOOL"].Value)))
                 {
-                    Global.MessageBoxHelper.MessageBoxWarning("31641"); //上一行需要输入
+                    SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarning("31641"); //上一行需要输入
                     return false;
                 }
             }
@@ -432,7 +432,7 @@ namespace QUADEDOR.SVC03.BRADALOR
                         if (vTOOLCODE == s_VTOOL)
                         {
                             result = false;
-                            Global.MessageBoxHelper.MessageBoxWarning("31645"); //工装不可以重复
+                            SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarning("31645"); //工装不可以重复
                             return result;
                         }
                     }
@@ -506,7 +506,7 @@ namespace QUADEDOR.SVC03.BRADALOR
                             if (s_VTOOL == val)
                             {
                                 flag = false;
-                                Global.MessageBoxHelper.MessageBoxWarning("31645"); //工装不可以重复
+                                SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarning("31645"); //工装不可以重复
                                 break;
                             }
                         }

@@ -150,12 +150,12 @@ namespace QUADEDOR.SVC03.BRADALOR
         {
             this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] 
             { 
-                SOLRIFEN.UI.Common.ToolButton.ToolbarRetrieve, 
-                SOLRIFEN.UI.Common.ToolButton.ToolbarSave,
-                SOLRIFEN.UI.Common.ToolButton.ToolbarPrint,
-                SOLRIFEN.UI.Common.ToolButton.ToolbarSimpleExport,
-                SOLRIFEN.UI.Common.ToolButton.ToolbarBrowse,
-                SOLRIFEN.UI.Common.ToolButton.ToolbarExit
+                SOLRIFEN.UI.Common.ToolButton.Refresh, 
+                SOLRIFEN.UI.Common.ToolButton.Save,
+                SOLRIFEN.UI.Common.ToolButton.Print,
+                SOLRIFEN.UI.Common.ToolButton.ExportToExcel,
+                SOLRIFEN.UI.Common.ToolButton.Browse,
+                SOLRIFEN.UI.Common.ToolButton.Close
             };
 
             //添加自定义按钮
@@ -177,10 +177,10 @@ namespace QUADEDOR.SVC03.BRADALOR
             bool bResult = true;
             switch ((SOLRIFEN.UI.Common.ToolButton)itemIndex)
             {
-                case SOLRIFEN.UI.Common.ToolButton.ToolbarSave:
+                case SOLRIFEN.UI.Common.ToolButton.Save:
                     bResult = DoSave();
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.ToolbarRetrieve:
+                case SOLRIFEN.UI.Common.ToolButton.Refresh:
                     bResult = DoQuery();
                     break;
                 default:

@@ -7,7 +7,6 @@ using SOLRIFEN.UI.Common.TDS;
 using System.ServiceModel;
 using QUADEDOR.SVCCommon;
 using SOLRIFEN.UI.UserControls;
-using SF = DMS.Common.Serialize.DataSerialize;
 
 namespace QUADEDOR.SVC03.BRADALOR
 {
@@ -83,118 +82,118 @@ namespace QUADEDOR.SVC03.BRADALOR
             // 
             // txtVCSTMNAME
             // 
-            this.txtVCSTMNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVCSTMNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCSTMNAME.LabelForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(110)))), ((int)(((byte)(0)))));
             this.txtVCSTMNAME.TabStop = false;
             // 
             // txtVCSTMTEL
             // 
-            this.txtVCSTMTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVCSTMTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCSTMTEL.TabStop = false;
             // 
             // txtVCLMNO
             // 
-            this.txtVCLMNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVCLMNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCLMNO.TabStop = false;
             // 
             // dtcDFINISH
             // 
-            this.dtcDFINISH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDFINISH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDFINISH.TabStop = false;
             // 
             // dtcDREPAIR
             // 
-            this.dtcDREPAIR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDREPAIR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDREPAIR.TabStop = false;
             // 
             // dtcDPUTIN
             // 
-            this.dtcDPUTIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDPUTIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDPUTIN.TabStop = false;
             // 
             // dtcDWAITFORSPA
             // 
-            this.dtcDWAITFORSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDWAITFORSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDWAITFORSPA.TabStop = false;
             // 
             // dtcDSPAARRIVE
             // 
-            this.dtcDSPAARRIVE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDSPAARRIVE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDSPAARRIVE.TabStop = false;
             // 
             // dtcDARRIVE
             // 
-            this.dtcDARRIVE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDARRIVE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDARRIVE.TabStop = false;
             // 
             // qsNFAULTMODE
             // 
-            this.qsNFAULTMODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNFAULTMODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNFAULTMODE.TabStop = false;
             // 
             // qsNFAULTPART
             // 
-            this.qsNFAULTPART.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNFAULTPART.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNFAULTPART.TabStop = false;
             // 
             // numNARRIVEHOURS
             // 
-            this.numNARRIVEHOURS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNARRIVEHOURS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNARRIVEHOURS.TabStop = false;
             // 
             // numNDLROUTHOURS
             // 
-            this.numNDLROUTHOURS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNDLROUTHOURS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNDLROUTHOURS.TabStop = false;
             // 
             // qsNFAULTSPA
             // 
-            this.qsNFAULTSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNFAULTSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNFAULTSPA.TabStop = false;
             // 
             // qsNFAULTGROUP
             // 
-            this.qsNFAULTGROUP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNFAULTGROUP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNFAULTGROUP.TabStop = false;
             // 
             // qsNRPRITEM
             // 
-            this.qsNRPRITEM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNRPRITEM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNRPRITEM.TabStop = false;
             // 
             // numNFAULTSTD
             // 
-            this.numNFAULTSTD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNFAULTSTD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNFAULTSTD.TabStop = false;
             // 
             // numNMILE
             // 
-            this.numNMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNMILE.TabStop = false;
             // 
             // qsNWORKHOUR
             // 
-            this.qsNWORKHOUR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNWORKHOUR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNWORKHOUR.TabStop = false;
             // 
             // txtVADTREMARK
             // 
-            this.txtVADTREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVADTREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVADTREMARK.TabStop = true;
             // 
             // txtVFAULTADDR
             // 
-            this.txtVFAULTADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVFAULTADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVFAULTADDR.TabStop = false;
             // 
             // txtVPUTIN
             // 
-            this.txtVPUTIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVPUTIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVPUTIN.TabStop = false;
             // 
             // qsDlrQ
             // 
-            this.qsDlrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsDlrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsDlrQ.TabStop = true;
             // 
             // dgvSTDPBrowse

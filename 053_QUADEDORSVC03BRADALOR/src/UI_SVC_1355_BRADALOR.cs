@@ -10,8 +10,8 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.SVCCommon;
 using QUADEDOR.Proxy.BRADALOR;
+using ReportBillSVCProxy = QUADEDOR.Proxy.BRADALOR.ReportBillSVCProxy;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
-using SF = DMS.Common.Serialize.DataSerialize;
 using System.ServiceModel;
 namespace QUADEDOR.SVC03.BRADALOR
 {
@@ -200,7 +200,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             //只有已提交状态下，控件可录
             if (stdp.VFINISHSTATE != "10")
             {
-                gpbSTDPMaintain.ChangeEditMode(ControlEditMode.ReadOnly);
+                gpbSTDPMaintain.ChangeEditMode(ControlEditMode.NoEdit);
                 return;
             }
             // A submitted record gets back the modes saved on Load. Every other state is fully

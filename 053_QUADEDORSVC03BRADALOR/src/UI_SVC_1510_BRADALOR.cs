@@ -11,6 +11,7 @@ using System.Data;
 using Microsoft.Reporting.WinForms;
 using QUADEDOR.SVC03;
 using SOLRIFEN.UI.Common.TDS.Global;
+using UserPaperSize = SOLRIFEN.UI.Common.UserPaperSize;
 using SOLRIFEN.UI.Common.I.PublicFunctions;
 #endregion
 namespace QUADEDOR.SVC03.BRADALOR
@@ -18,7 +19,7 @@ namespace QUADEDOR.SVC03.BRADALOR
     /// <summary>
     /// UI_P_SVC_1510_ConsignmentOrder 的摘要说明。
     /// </summary>
-    public class UI_SVC_1510_BRADALOR : SOLRIFEN.UI.SVC03.UI_SVC_1510
+    public class UI_SVC_1510_BRADALOR : QUADEDOR.SVC03.UI_SVC_1510
     {
         #region 字段
         private System.ComponentModel.IContainer components;
@@ -45,15 +46,15 @@ namespace QUADEDOR.SVC03.BRADALOR
 
             //返回需要在工具条上显示的按钮
             this.CommonButtons = new ToolButton[]{
-                                ToolButton.AddNew,
+                                ToolButton.Add,
                                 ToolButton.Save,
                                 ToolButton.Cancel,
                                 ToolButton.Delete,
                                 ToolButton.Refresh,
                                 ToolButton.Modify,
-                                ToolButton.First,
+                                ToolButton.FirstRecord,
                                 ToolButton.Print,
-                                ToolButton.Last,
+                                ToolButton.LastRecord,
                                 ToolButton.Help,
                                 ToolButton.Close
                                                      };

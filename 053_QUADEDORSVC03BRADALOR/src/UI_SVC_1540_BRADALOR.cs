@@ -66,12 +66,12 @@ namespace QUADEDOR.SVC03.BRADALOR
             if (this.cobVBlnType.ControlValueString == "0")
             {
                 this.cobBillKind.SelectedIndex = 1;
-                this.cobBillKind.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+                this.cobBillKind.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             }
             else if (this.cobVBlnType.ControlValueString == "1")
             {
                 this.cobBillKind.SelectedIndex = 3;
-                this.cobBillKind.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.StartEditing;
+                this.cobBillKind.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             }
             return true;
         }
@@ -577,7 +577,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVBlnType.ControlLabel = "VBlnType";
             this.cobVBlnType.DisplayOnly = false;
             this.cobVBlnType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVBlnType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobVBlnType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVBlnType.ErroCode = 0;
             this.cobVBlnType.LabelWidth = 100;
             this.cobVBlnType.LanguageColumn = "VBlnType";

@@ -112,7 +112,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtDSALE.MaxLength = 269;
             this.dtDSALE.MustFill = true;
             this.dtDSALE.Size = new System.Drawing.Size(269, 27);
-            this.dtDSALE.validType = SOLRIFEN.UI.UserControls.ValidType.CanNotEmptyDate;
+            this.dtDSALE.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullDateTimeValidate;
             // 
             // dtDPROD
             // 
@@ -124,7 +124,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             // 
             // txtVCSTMADDR
             // 
-            this.txtVCSTMADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtVCSTMADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCSTMADDR.Location = new System.Drawing.Point(435, 294);
             this.txtVCSTMADDR.Margin = new System.Windows.Forms.Padding(9, 8, 9, 8);
             this.txtVCSTMADDR.Size = new System.Drawing.Size(528, 27);
@@ -132,7 +132,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             // 
             // txtVCSTMNAME
             // 
-            this.txtVCSTMNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtVCSTMNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCSTMNAME.Location = new System.Drawing.Point(5, 292);
             this.txtVCSTMNAME.Margin = new System.Windows.Forms.Padding(9, 8, 9, 8);
             this.txtVCSTMNAME.Size = new System.Drawing.Size(408, 27);
@@ -151,7 +151,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             // 
             // numNMILE
             // 
-            this.numNMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.numNMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNMILE.LabelWidth = 70;
             this.numNMILE.Location = new System.Drawing.Point(697, 251);
             this.numNMILE.Margin = new System.Windows.Forms.Padding(9, 8, 9, 8);
@@ -176,7 +176,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             // dtDOUT
             // 
             this.dtDOUT.CustomFormat = "yyyy-MM-dd HH:mm:ss";
-            this.dtDOUT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.dtDOUT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtDOUT.Location = new System.Drawing.Point(324, 376);
             this.dtDOUT.Margin = new System.Windows.Forms.Padding(9, 8, 9, 8);
             this.dtDOUT.MaxLength = 357;
@@ -199,7 +199,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             // 
             // txtVSUCCORPLACE
             // 
-            this.txtVSUCCORPLACE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.txtVSUCCORPLACE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSUCCORPLACE.Location = new System.Drawing.Point(7, 418);
             this.txtVSUCCORPLACE.Margin = new System.Windows.Forms.Padding(9, 8, 9, 8);
             this.txtVSUCCORPLACE.TabStop = false;
@@ -339,7 +339,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             // 
             // numNOUTDAYQTY
             // 
-            this.numNOUTDAYQTY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.numNOUTDAYQTY.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNOUTDAYQTY.LabelWidth = 70;
             this.numNOUTDAYQTY.Location = new System.Drawing.Point(697, 418);
             this.numNOUTDAYQTY.Margin = new System.Windows.Forms.Padding(9, 8, 9, 8);
@@ -415,7 +415,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             // 
             // txtVBeginPlace
             // 
-            this.txtVBeginPlace.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.txtVBeginPlace.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBeginPlace.Location = new System.Drawing.Point(7, 376);
             this.txtVBeginPlace.Margin = new System.Windows.Forms.Padding(9, 8, 9, 8);
             this.txtVBeginPlace.TabStop = false;
@@ -423,7 +423,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             // dtcDSubmit
             // 
             this.dtcDSubmit.ControlLabel = "提交日期1";
-            this.dtcDSubmit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.dtcDSubmit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDSubmit.LabelWidth = 70;
             this.dtcDSubmit.Location = new System.Drawing.Point(697, 45);
             this.dtcDSubmit.Margin = new System.Windows.Forms.Padding(9, 8, 9, 8);
@@ -440,7 +440,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             // 
             // numNOUTMILE
             // 
-            this.numNOUTMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.numNOUTMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNOUTMILE.LabelWidth = 70;
             this.numNOUTMILE.Location = new System.Drawing.Point(1049, 376);
             this.numNOUTMILE.Margin = new System.Windows.Forms.Padding(9, 8, 9, 8);
@@ -468,7 +468,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             // 
             // txtVSender
             // 
-            this.txtVSender.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.txtVSender.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVSender.LabelWidth = 70;
             this.txtVSender.Location = new System.Drawing.Point(696, 335);
             this.txtVSender.Margin = new System.Windows.Forms.Padding(9, 8, 9, 8);
@@ -484,7 +484,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             // 
             // txtVSendMobile
             // 
-            this.txtVSendMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.txtVSendMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVSendMobile.Location = new System.Drawing.Point(1009, 335);
             this.txtVSendMobile.Margin = new System.Windows.Forms.Padding(9, 8, 9, 8);
             this.txtVSendMobile.MustFill = true;
@@ -745,7 +745,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVAssignVehicleNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAssignVehicleNo.ControlLabel = "订货号/配车号1";
             this.txtVAssignVehicleNo.DisplayOnly = false;
-            this.txtVAssignVehicleNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.txtVAssignVehicleNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVAssignVehicleNo.ErroCode = 0;
             this.txtVAssignVehicleNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAssignVehicleNo.LabelWidth = 100;
@@ -774,7 +774,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVPdtSeriesText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPdtSeriesText.ControlLabel = "产品系列1";
             this.txtVPdtSeriesText.DisplayOnly = false;
-            this.txtVPdtSeriesText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.txtVPdtSeriesText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVPdtSeriesText.ErroCode = 0;
             this.txtVPdtSeriesText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPdtSeriesText.LabelWidth = 70;
@@ -803,7 +803,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVVinVdr.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVinVdr.ControlLabel = "车辆/设备厂1";
             this.txtVVinVdr.DisplayOnly = false;
-            this.txtVVinVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.txtVVinVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVVinVdr.ErroCode = 0;
             this.txtVVinVdr.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVinVdr.LabelWidth = 100;
@@ -832,7 +832,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVTechRouteDesc.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTechRouteDesc.ControlLabel = "技术路线1";
             this.txtVTechRouteDesc.DisplayOnly = false;
-            this.txtVTechRouteDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.txtVTechRouteDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVTechRouteDesc.ErroCode = 0;
             this.txtVTechRouteDesc.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTechRouteDesc.LabelWidth = 100;
@@ -861,7 +861,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVEngineTypeText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVEngineTypeText.ControlLabel = "发动机型号1";
             this.txtVEngineTypeText.DisplayOnly = false;
-            this.txtVEngineTypeText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.txtVEngineTypeText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVEngineTypeText.ErroCode = 0;
             this.txtVEngineTypeText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVEngineTypeText.LabelWidth = 70;
@@ -890,7 +890,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVVehicleClassDesc.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVehicleClassDesc.ControlLabel = "应用领域1";
             this.txtVVehicleClassDesc.DisplayOnly = false;
-            this.txtVVehicleClassDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.txtVVehicleClassDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVVehicleClassDesc.ErroCode = 0;
             this.txtVVehicleClassDesc.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVehicleClassDesc.LabelWidth = 100;
@@ -919,7 +919,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDReturn.ControlLabel = "返回时间1";
             this.dtcDReturn.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtcDReturn.DisplayOnly = false;
-            this.dtcDReturn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.New;
+            this.dtcDReturn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcDReturn.ErroCode = 0;
             this.dtcDReturn.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDReturn.LabelWidth = 100;
@@ -934,7 +934,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDReturn.Size = new System.Drawing.Size(360, 27);
             this.dtcDReturn.TabIndex = 80;
             this.dtcDReturn.TabStop = false;
-            this.dtcDReturn.validType = SOLRIFEN.UI.UserControls.ValidType.DateFormat;
+            this.dtcDReturn.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsVRprProxyNO
             // 
@@ -945,7 +945,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsVRprProxyNO.ControlDataCol = "";
             this.qsVRprProxyNO.ControlLabel = "派工单1";
             this.qsVRprProxyNO.DisplayOnly = false;
-            this.qsVRprProxyNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsVRprProxyNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVRprProxyNO.ErroCode = 0;
             this.qsVRprProxyNO.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVRprProxyNO.IsShowError = true;
@@ -974,7 +974,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNVehicleAmt.ControlLabel = "车船费1";
             this.numNVehicleAmt.DecimalPlaces = 2;
             this.numNVehicleAmt.DisplayOnly = false;
-            this.numNVehicleAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.numNVehicleAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNVehicleAmt.ErroCode = 0;
             this.numNVehicleAmt.LabelWidth = 70;
             this.numNVehicleAmt.LanguageColumn = "NVehicleAmt";
@@ -998,7 +998,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNVehicleAmt.TabStop = false;
             this.numNVehicleAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNVehicleAmt.ThousandSeparator = false;
-            this.numNVehicleAmt.validType = SOLRIFEN.UI.UserControls.ValidType.Money;
+            this.numNVehicleAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNTravelAmt
             // 
@@ -1009,7 +1009,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNTravelAmt.ControlLabel = "差旅费1";
             this.numNTravelAmt.DecimalPlaces = 2;
             this.numNTravelAmt.DisplayOnly = false;
-            this.numNTravelAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.numNTravelAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNTravelAmt.ErroCode = 0;
             this.numNTravelAmt.LabelWidth = 100;
             this.numNTravelAmt.LanguageColumn = "NTravelAmt";
@@ -1033,7 +1033,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNTravelAmt.TabStop = false;
             this.numNTravelAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNTravelAmt.ThousandSeparator = false;
-            this.numNTravelAmt.validType = SOLRIFEN.UI.UserControls.ValidType.Money;
+            this.numNTravelAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNOtherAmt
             // 
@@ -1044,7 +1044,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNOtherAmt.ControlLabel = "其他费用1";
             this.numNOtherAmt.DecimalPlaces = 2;
             this.numNOtherAmt.DisplayOnly = false;
-            this.numNOtherAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.numNOtherAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNOtherAmt.ErroCode = 0;
             this.numNOtherAmt.LabelWidth = 70;
             this.numNOtherAmt.LanguageColumn = "NOtherAmt";
@@ -1067,7 +1067,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNOtherAmt.TabIndex = 84;
             this.numNOtherAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNOtherAmt.ThousandSeparator = false;
-            this.numNOtherAmt.validType = SOLRIFEN.UI.UserControls.ValidType.Money;
+            this.numNOtherAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNDelSubAmt
             // 
@@ -1078,7 +1078,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNDelSubAmt.ControlLabel = "误工补助费1";
             this.numNDelSubAmt.DecimalPlaces = 2;
             this.numNDelSubAmt.DisplayOnly = false;
-            this.numNDelSubAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.numNDelSubAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNDelSubAmt.ErroCode = 0;
             this.numNDelSubAmt.LabelWidth = 100;
             this.numNDelSubAmt.LanguageColumn = "NDelSubAmt";
@@ -1102,7 +1102,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNDelSubAmt.TabStop = false;
             this.numNDelSubAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNDelSubAmt.ThousandSeparator = false;
-            this.numNDelSubAmt.validType = SOLRIFEN.UI.UserControls.ValidType.Money;
+            this.numNDelSubAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNCommAmt
             // 
@@ -1113,7 +1113,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNCommAmt.ControlLabel = "通讯费1";
             this.numNCommAmt.DecimalPlaces = 2;
             this.numNCommAmt.DisplayOnly = false;
-            this.numNCommAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.numNCommAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNCommAmt.ErroCode = 0;
             this.numNCommAmt.LabelWidth = 100;
             this.numNCommAmt.LanguageColumn = "NCommAmt";
@@ -1137,7 +1137,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNCommAmt.TabStop = false;
             this.numNCommAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCommAmt.ThousandSeparator = false;
-            this.numNCommAmt.validType = SOLRIFEN.UI.UserControls.ValidType.Money;
+            this.numNCommAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNRepairPsnQty
             // 
@@ -1148,7 +1148,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNRepairPsnQty.ControlLabel = "修理工人数1";
             this.numNRepairPsnQty.DecimalPlaces = 0;
             this.numNRepairPsnQty.DisplayOnly = false;
-            this.numNRepairPsnQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.numNRepairPsnQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNRepairPsnQty.ErroCode = 0;
             this.numNRepairPsnQty.LabelWidth = 100;
             this.numNRepairPsnQty.LanguageColumn = "NRepairPsnQty";
@@ -1171,7 +1171,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNRepairPsnQty.TabIndex = 87;
             this.numNRepairPsnQty.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNRepairPsnQty.ThousandSeparator = false;
-            this.numNRepairPsnQty.validType = SOLRIFEN.UI.UserControls.ValidType.CanNotEmptyNumeric;
+            this.numNRepairPsnQty.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullNumberValidate;
             // 
             // numNPutupAmt
             // 
@@ -1182,7 +1182,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNPutupAmt.ControlLabel = "住宿费1";
             this.numNPutupAmt.DecimalPlaces = 2;
             this.numNPutupAmt.DisplayOnly = false;
-            this.numNPutupAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.numNPutupAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNPutupAmt.ErroCode = 0;
             this.numNPutupAmt.LabelWidth = 100;
             this.numNPutupAmt.LanguageColumn = "NPutupAmt";
@@ -1206,7 +1206,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNPutupAmt.TabStop = false;
             this.numNPutupAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNPutupAmt.ThousandSeparator = false;
-            this.numNPutupAmt.validType = SOLRIFEN.UI.UserControls.ValidType.Money;
+            this.numNPutupAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVRprProxyNO
             // 
@@ -1217,7 +1217,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVRprProxyNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRprProxyNO.ControlLabel = "派工单1";
             this.txtVRprProxyNO.DisplayOnly = false;
-            this.txtVRprProxyNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtVRprProxyNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVRprProxyNO.ErroCode = 0;
             this.txtVRprProxyNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRprProxyNO.LabelWidth = 70;
@@ -1246,7 +1246,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNOutSubsidy.ControlLabel = "外出补助1";
             this.numNOutSubsidy.DecimalPlaces = 2;
             this.numNOutSubsidy.DisplayOnly = false;
-            this.numNOutSubsidy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.numNOutSubsidy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNOutSubsidy.ErroCode = 0;
             this.numNOutSubsidy.LabelWidth = 70;
             this.numNOutSubsidy.LanguageColumn = "NOutSubsidy";
@@ -1270,7 +1270,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNOutSubsidy.TabStop = false;
             this.numNOutSubsidy.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNOutSubsidy.ThousandSeparator = false;
-            this.numNOutSubsidy.validType = SOLRIFEN.UI.UserControls.ValidType.Money;
+            this.numNOutSubsidy.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtNVehicleClass
             // 
@@ -1281,7 +1281,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtNVehicleClass.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtNVehicleClass.ControlLabel = "应用领域1";
             this.txtNVehicleClass.DisplayOnly = false;
-            this.txtNVehicleClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+            this.txtNVehicleClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtNVehicleClass.ErroCode = 0;
             this.txtNVehicleClass.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtNVehicleClass.LabelWidth = 60;

@@ -9,7 +9,6 @@ using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.OutworkExpenseApplicationSVCProxy;
-using QUADEDOR.SVC09.BRADALOR;
 using QUADEDOR.SVCCommon;
 
 namespace QUADEDOR.SVC03.BRADALOR
@@ -71,21 +70,21 @@ namespace QUADEDOR.SVC03.BRADALOR
             // optional. The two blocks after this one then override it in order: bIgnoreDSale,
             // then a licence containing "商品车", which also disables the field.
             if (Dcreatedate == GlobalClass.GetStopDateInit().Date || Dcreatedate == DateTime.MinValue) {
-                this.dtDSALE.validType = SOLRIFEN.UI.UserControls.ValidType.DateFormat;
+                this.dtDSALE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
                 this.dtDSALE.MustFill = false;
             }
             else {
-                this.dtDSALE.validType = SOLRIFEN.UI.UserControls.ValidType.CanNotEmptyDate;
+                this.dtDSALE.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullDateTimeValidate;
                 this.dtDSALE.MustFill = true;
             }
             if (this.bIgnoreDSale) {
                 this.dtDSALE.MustFill = false;
-                this.dtDSALE.validType = SOLRIFEN.UI.UserControls.ValidType.DateFormat;
+                this.dtDSALE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             }
             string vLisense = this.txtVLICENSE.ControlValueString.Trim();
             if (vLisense.Contains("商品车")) {
                 this.dtDSALE.MustFill = false;
-                this.dtDSALE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+                this.dtDSALE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 this.dtDSALE.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             }
             // ReloadLabel must follow the MustFill changes, or the label keeps showing the old
@@ -169,11 +168,11 @@ namespace QUADEDOR.SVC03.BRADALOR
         protected override bool GetInfoByVin(string vVin) {
             bool bRight = true;
             VVehicle v = null;
-            bool bSuccess = VVehicle.LoadVehicleInfoByVin(vVin, this.NSvcHq, ref v);
+            bool bSuccess = VVehicle.LoadVehicleInfoByVin(vVin, this.NSvcHq, out v);
             if (!bSuccess) {
                 MessageBoxHelper.MessageBoxWarning("31456");
                 this.ClearControl();
-                this.txtVENGINENO.EditMode = ControlEditMode.Modify;
+                this.txtVENGINENO.EditMode = ControlEditMode.AnyEdit;
                 bRight = false;
             }
 
@@ -216,7 +215,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             // A sale date equal to the stop-date value opens the field for editing and warns the
             // user.
             if (v.DSaleForSvc == dStop) {
-                this.dtDSALE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+                this.dtDSALE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                 MessageBoxHelper.MessageBoxWarning("31644");
             }
             return bRight;
@@ -233,7 +232,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             using (QUADEDOR.Proxy.PhotoSVCProxy.PhotoSVCClient proxy = ProxyInstance.GetPhotoSVCClient()) {
                 QUADEDOR.Proxy.PhotoSVCProxy.LoginKey loginKey = GetLoginKey<QUADEDOR.Proxy.PhotoSVCProxy.LoginKey>();
                 try {
-                    proxy.GetPhotoListByClmID(ref lstPic, "04", dBillID, "C", loginKey);
+                    proxy.GetPhotoListByClmID(out lstPic, "04", dBillID, "C", loginKey);
                 }
                 catch (Exception exp) {
                     MessageBoxHelper.MessageBoxError(this, exp);
@@ -308,18 +307,18 @@ namespace QUADEDOR.SVC03.BRADALOR
                                 if ("1".Equals(ds.Tables[0].Rows[0]["VTRAILERFEE"].ToString()))
                                 {
                                     //清障
-                                    this.cbVTrailer.EditMode = ControlEditMode.Modify;
+                                    this.cbVTrailer.EditMode = ControlEditMode.AnyEdit;
                                     // The trailer amount is typed in only when VTRAILERAMTBYMILE
                                     // is "0" and the box is ticked; otherwise it is read-only.
                                     if ("0".Equals(ds.Tables[0].Rows[0]["VTRAILERAMTBYMILE"].ToString())
                                         && cbVTrailer.ControlValueBool)
                                     {
-                                        this.numNTRAILERAMT.EditMode = ControlEditMode.Modify;
+                                        this.numNTRAILERAMT.EditMode = ControlEditMode.AnyEdit;
                                         this.numNTRAILERAMT.DisplayOnly = false;
                                     }
                                     else
                                     {
-                                        this.numNTRAILERAMT.EditMode = ControlEditMode.Disable;
+                                        this.numNTRAILERAMT.EditMode = ControlEditMode.NoEdit;
                                         this.numNTRAILERAMT.DisplayOnly = true;
                                     }
                                 }
@@ -328,8 +327,8 @@ namespace QUADEDOR.SVC03.BRADALOR
                                     // When trailer fees are not allowed, the box is unticked as
                                     // well as disabled.
                                     cbVTrailer.ControlValue = false;
-                                    this.cbVTrailer.EditMode = ControlEditMode.Disable;
-                                    this.numNTRAILERAMT.EditMode = ControlEditMode.Disable;
+                                    this.cbVTrailer.EditMode = ControlEditMode.NoEdit;
+                                    this.numNTRAILERAMT.EditMode = ControlEditMode.NoEdit;
                                     this.numNTRAILERAMT.DisplayOnly = true;
                                 }
                             }
@@ -337,12 +336,12 @@ namespace QUADEDOR.SVC03.BRADALOR
                             {
                                 if ("1".Equals(ds.Tables[0].Rows[0]["VVEHICLEFARESFLAG"].ToString()))
                                 {
-                                    this.numNVehicleAmt.EditMode = ControlEditMode.Modify;
+                                    this.numNVehicleAmt.EditMode = ControlEditMode.AnyEdit;
                                     this.numNVehicleAmt.DisplayOnly = false;
                                 }
                                 else
                                 {
-                                    this.numNVehicleAmt.EditMode = ControlEditMode.Disable;
+                                    this.numNVehicleAmt.EditMode = ControlEditMode.NoEdit;
                                     this.numNVehicleAmt.DisplayOnly = true;
                                 }
                             }
@@ -350,7 +349,7 @@ namespace QUADEDOR.SVC03.BRADALOR
                             {
                                 // An empty flag disables the vehicle fee but leaves DisplayOnly as
                                 // it was.
-                                this.numNVehicleAmt.EditMode = ControlEditMode.Disable;
+                                this.numNVehicleAmt.EditMode = ControlEditMode.NoEdit;
                             }
                         }
                     }
@@ -484,8 +483,8 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVVEHICLE.SelectedIndex = 1;
             // A new record starts with the return time set to the current system time.
             dtcDReturn.ControlValue = GlobalClass.GetSysDate();
-            txtVBeginPlace.EditMode = ControlEditMode.Modify;
-            txtVSUCCORPLACE.EditMode = ControlEditMode.Modify;
+            txtVBeginPlace.EditMode = ControlEditMode.AnyEdit;
+            txtVSUCCORPLACE.EditMode = ControlEditMode.AnyEdit;
             return true;
         }
 
@@ -524,7 +523,7 @@ namespace QUADEDOR.SVC03.BRADALOR
                 this.txtVSUCCORPLACE.ControlValue = dt.Rows[0]["VADDR"];
                 // The order's sale date is taken only while the field is editable, which
                 // GetInfoByVin sets when the vehicle's sale date equals the stop-date value.
-                if (dtDSALE.EditMode == ControlEditMode.Modify)
+                if (dtDSALE.EditMode == ControlEditMode.AnyEdit)
                 {
                     dtDSALE.ControlValue = dt.Rows[0]["DSALE"];
                 }
@@ -534,11 +533,11 @@ namespace QUADEDOR.SVC03.BRADALOR
                 // value is locked.
                 if (this.numNOUTMILE.ControlValueDecimal == 0)
                 {
-                    this.numNOUTMILE.EditMode = ControlEditMode.Modify;
+                    this.numNOUTMILE.EditMode = ControlEditMode.AnyEdit;
                 }
                 else
                 {
-                    this.numNOUTMILE.EditMode = ControlEditMode.Disable;
+                    this.numNOUTMILE.EditMode = ControlEditMode.NoEdit;
                     this.numNOUTMILE.ControlValue = dt.Rows[0]["NOUTMILE"];
                 }
                 this.dtDOUT.ControlValue = dt.Rows[0]["DOUT"];
@@ -548,18 +547,18 @@ namespace QUADEDOR.SVC03.BRADALOR
 
                 // The start and rescue places stay editable only when the order supplied none.
                 if (string.IsNullOrEmpty(this.txtVBeginPlace.ControlValueString))
-                    this.txtVBeginPlace.EditMode = ControlEditMode.Modify;
+                    this.txtVBeginPlace.EditMode = ControlEditMode.AnyEdit;
                 else
                 {
-                    this.txtVBeginPlace.EditMode = ControlEditMode.Disable;
+                    this.txtVBeginPlace.EditMode = ControlEditMode.NoEdit;
                     this.txtVBeginPlace.ControlValue = dt.Rows[0]["VADDRBEGIN"];
                 }
 
                 if (string.IsNullOrEmpty(this.txtVSUCCORPLACE.ControlValueString))
-                    this.txtVSUCCORPLACE.EditMode = ControlEditMode.Modify;
+                    this.txtVSUCCORPLACE.EditMode = ControlEditMode.AnyEdit;
                 else
                 {
-                    this.txtVSUCCORPLACE.EditMode = ControlEditMode.Disable;
+                    this.txtVSUCCORPLACE.EditMode = ControlEditMode.NoEdit;
                     this.txtVSUCCORPLACE.ControlValue = dt.Rows[0]["VADDR"];
                 }
 
@@ -570,48 +569,48 @@ namespace QUADEDOR.SVC03.BRADALOR
             // ones: "D" and "W" lock dates and places, and "P" reopens places and contacts
             // afterwards.
             if (!string.IsNullOrEmpty(this.txtVRprProxyNO.ControlValueString)) {
-                this.txtVLINKMAN.EditMode = ControlEditMode.Disable;
-                this.txtVSender.EditMode = ControlEditMode.Disable;
-                this.txtVSendMobile.EditMode = ControlEditMode.Disable;
+                this.txtVLINKMAN.EditMode = ControlEditMode.NoEdit;
+                this.txtVSender.EditMode = ControlEditMode.NoEdit;
+                this.txtVSendMobile.EditMode = ControlEditMode.NoEdit;
                 string strValue = this.txtVRprProxyNO.ControlValueString.Substring(0, 1);
                 if ("D".Equals(strValue)) {
-                    this.dtDOUT.EditMode = ControlEditMode.Disable;
-                    this.dtcDReturn.EditMode = ControlEditMode.Disable;
+                    this.dtDOUT.EditMode = ControlEditMode.NoEdit;
+                    this.dtcDReturn.EditMode = ControlEditMode.NoEdit;
                     if (this.numNOUTMILE.ControlValueDecimal > 0) {
-                        this.numNOUTMILE.EditMode = ControlEditMode.Disable;
+                        this.numNOUTMILE.EditMode = ControlEditMode.NoEdit;
                     }
                     else {
-                        this.numNOUTMILE.EditMode = ControlEditMode.New;
+                        this.numNOUTMILE.EditMode = ControlEditMode.NewEdit;
                         this.numNOUTMILE.Enabled = true;
                     }
                 }
                 else {
-                    this.dtDOUT.EditMode = ControlEditMode.New;
-                    this.dtcDReturn.EditMode = ControlEditMode.New;
-                    this.numNOUTMILE.EditMode = ControlEditMode.New;
+                    this.dtDOUT.EditMode = ControlEditMode.NewEdit;
+                    this.dtcDReturn.EditMode = ControlEditMode.NewEdit;
+                    this.numNOUTMILE.EditMode = ControlEditMode.NewEdit;
                     this.dtDOUT.Enabled = true;
                     this.dtcDReturn.Enabled = true;
                     this.numNOUTMILE.Enabled = true;
                 }
                 if ("D".Equals(strValue) || "W".Equals(strValue)) {
-                    this.dtDOUT.EditMode = ControlEditMode.Disable;
-                    this.dtcDReturn.EditMode = ControlEditMode.Disable;
+                    this.dtDOUT.EditMode = ControlEditMode.NoEdit;
+                    this.dtcDReturn.EditMode = ControlEditMode.NoEdit;
                     if (this.numNOUTMILE.ControlValueDecimal > 0) {
-                        this.numNOUTMILE.EditMode = ControlEditMode.Disable;
+                        this.numNOUTMILE.EditMode = ControlEditMode.NoEdit;
                     }
                     else {
-                        this.numNOUTMILE.EditMode = ControlEditMode.New;
+                        this.numNOUTMILE.EditMode = ControlEditMode.NewEdit;
                         this.numNOUTMILE.Enabled = true;
                     }
-                    this.txtVBeginPlace.EditMode = ControlEditMode.Disable;
-                    this.txtVSUCCORPLACE.EditMode = ControlEditMode.Disable;
+                    this.txtVBeginPlace.EditMode = ControlEditMode.NoEdit;
+                    this.txtVSUCCORPLACE.EditMode = ControlEditMode.NoEdit;
                 }
                 if ("P".Equals(strValue)) {
-                    this.txtVBeginPlace.EditMode = ControlEditMode.Modify;
-                    this.txtVSUCCORPLACE.EditMode = ControlEditMode.Modify;
-                    this.txtVLINKMAN.EditMode = ControlEditMode.Modify;
-                    this.txtVSender.EditMode = ControlEditMode.Modify;
-                    this.txtVSendMobile.EditMode = ControlEditMode.Modify;
+                    this.txtVBeginPlace.EditMode = ControlEditMode.AnyEdit;
+                    this.txtVSUCCORPLACE.EditMode = ControlEditMode.AnyEdit;
+                    this.txtVLINKMAN.EditMode = ControlEditMode.AnyEdit;
+                    this.txtVSender.EditMode = ControlEditMode.AnyEdit;
+                    this.txtVSendMobile.EditMode = ControlEditMode.AnyEdit;
                 }
                 dtDOUT.ReloadLabel();
                 dtcDReturn.ReloadLabel();
@@ -621,14 +620,14 @@ namespace QUADEDOR.SVC03.BRADALOR
 
                 // Without a dispatch number, every field that an order would fill is reopened for
                 // manual entry.
-                this.txtVBeginPlace.EditMode = ControlEditMode.Modify;
-                this.txtVSUCCORPLACE.EditMode = ControlEditMode.Modify;
-                this.txtVLINKMAN.EditMode = ControlEditMode.Modify;
-                this.txtVSender.EditMode = ControlEditMode.Modify;
-                this.txtVLINKMAN.EditMode = ControlEditMode.Modify;
-                this.txtVSendMobile.EditMode = ControlEditMode.Modify;
-                this.numNMILE.EditMode = ControlEditMode.Modify;
-                this.txtVLICENSE.EditMode = ControlEditMode.Modify;
+                this.txtVBeginPlace.EditMode = ControlEditMode.AnyEdit;
+                this.txtVSUCCORPLACE.EditMode = ControlEditMode.AnyEdit;
+                this.txtVLINKMAN.EditMode = ControlEditMode.AnyEdit;
+                this.txtVSender.EditMode = ControlEditMode.AnyEdit;
+                this.txtVLINKMAN.EditMode = ControlEditMode.AnyEdit;
+                this.txtVSendMobile.EditMode = ControlEditMode.AnyEdit;
+                this.numNMILE.EditMode = ControlEditMode.AnyEdit;
+                this.txtVLICENSE.EditMode = ControlEditMode.AnyEdit;
 
             }
         }
@@ -665,7 +664,7 @@ namespace QUADEDOR.SVC03.BRADALOR
                 this.txtVLINKMAN.ControlValue = ap.ReturnValue[2];
                 this.txtVSender.ControlValue = ap.ReturnValue[2];
                 this.txtVSendMobile.ControlValue = ap.ReturnValue[3];
-                if (dtDSALE.EditMode == ControlEditMode.Modify) {
+                if (dtDSALE.EditMode == ControlEditMode.AnyEdit) {
                     this.dtDSALE.ControlValue = ap.ReturnValue[4];
                 }
                 decimal nMile = 0;
@@ -677,14 +676,14 @@ namespace QUADEDOR.SVC03.BRADALOR
                     this.numNMILE.ControlValue = nMile;
                 }
                 else {
-                    this.numNMILE.EditMode = ControlEditMode.Modify;
+                    this.numNMILE.EditMode = ControlEditMode.AnyEdit;
                 }
                 this.txtVLICENSE.ControlValue = ap.ReturnValue[6];
                 if (ap.ReturnValue[7] == "0") {
-                    this.numNOUTMILE.EditMode = ControlEditMode.Modify;
+                    this.numNOUTMILE.EditMode = ControlEditMode.AnyEdit;
                 }
                 else {
-                    this.numNOUTMILE.EditMode=ControlEditMode.Disable;
+                    this.numNOUTMILE.EditMode=ControlEditMode.NoEdit;
                     this.numNOUTMILE.ControlValue = ap.ReturnValue[7];
                     this.nNOUTMILE = this.numNOUTMILE.ControlValueDecimal;
                 }
@@ -697,74 +696,74 @@ namespace QUADEDOR.SVC03.BRADALOR
                 if (string.IsNullOrEmpty(this.txtVBeginPlace.ControlValueString))
                 {
                     if (string.IsNullOrEmpty(ap.ReturnValue[11]))
-                        this.txtVBeginPlace.EditMode = ControlEditMode.Modify;
+                        this.txtVBeginPlace.EditMode = ControlEditMode.AnyEdit;
                     else
                     {
-                        this.txtVBeginPlace.EditMode = ControlEditMode.Disable;
+                        this.txtVBeginPlace.EditMode = ControlEditMode.NoEdit;
                         this.txtVBeginPlace.ControlValue = ap.ReturnValue[11];
                     }
                     if (string.IsNullOrEmpty(ap.ReturnValue[12]))
-                        this.txtVSUCCORPLACE.EditMode = ControlEditMode.Modify;
+                        this.txtVSUCCORPLACE.EditMode = ControlEditMode.AnyEdit;
                     else
                     {
-                        this.txtVSUCCORPLACE.EditMode = ControlEditMode.Disable;
+                        this.txtVSUCCORPLACE.EditMode = ControlEditMode.NoEdit;
                         this.txtVSUCCORPLACE.ControlValue = ap.ReturnValue[12];
                     }
                 }
             }
             else {
-                this.txtVLINKMAN.EditMode = ControlEditMode.Modify;
+                this.txtVLINKMAN.EditMode = ControlEditMode.AnyEdit;
                 this.txtVLINKMAN.DisplayOnly = false;
-                this.txtVSender.EditMode = ControlEditMode.Modify;
+                this.txtVSender.EditMode = ControlEditMode.AnyEdit;
                 this.txtVSender.DisplayOnly = false;
-                this.txtVSendMobile.EditMode = ControlEditMode.Modify;
+                this.txtVSendMobile.EditMode = ControlEditMode.AnyEdit;
                 this.txtVSendMobile.DisplayOnly = false;
-                this.numNOUTMILE.EditMode = ControlEditMode.Modify;
+                this.numNOUTMILE.EditMode = ControlEditMode.AnyEdit;
                 this.numNOUTMILE.DisplayOnly = false;
-                this.dtDOUT.EditMode = ControlEditMode.Modify;
-                this.dtcDReturn.EditMode = ControlEditMode.Modify;
-                this.txtVLICENSE.EditMode = ControlEditMode.Modify;
+                this.dtDOUT.EditMode = ControlEditMode.AnyEdit;
+                this.dtcDReturn.EditMode = ControlEditMode.AnyEdit;
+                this.txtVLICENSE.EditMode = ControlEditMode.AnyEdit;
             }
 
             if (!string.IsNullOrEmpty(this.txtVRprProxyNO.ControlValueString)) {
 
-                this.txtVLINKMAN.EditMode = ControlEditMode.Disable;
-                this.txtVSender.EditMode = ControlEditMode.Disable;
-                this.txtVSendMobile.EditMode = ControlEditMode.Disable;
+                this.txtVLINKMAN.EditMode = ControlEditMode.NoEdit;
+                this.txtVSender.EditMode = ControlEditMode.NoEdit;
+                this.txtVSendMobile.EditMode = ControlEditMode.NoEdit;
                 vRprProxyNO = this.txtVRprProxyNO.ControlValueString.Substring(0, 1);
                 // Here "D" or "E" locks dates and places; the Leave handler locks dates for "D"
                 // and "W".
                 if ("D".Equals(vRprProxyNO) || "E".Equals(vRprProxyNO)) {
-                    this.txtVBeginPlace.EditMode = ControlEditMode.Disable;
-                    this.txtVSUCCORPLACE.EditMode = ControlEditMode.Disable;
-                    this.dtDOUT.EditMode = ControlEditMode.Disable;
-                    this.dtcDReturn.EditMode = ControlEditMode.Disable;
+                    this.txtVBeginPlace.EditMode = ControlEditMode.NoEdit;
+                    this.txtVSUCCORPLACE.EditMode = ControlEditMode.NoEdit;
+                    this.dtDOUT.EditMode = ControlEditMode.NoEdit;
+                    this.dtcDReturn.EditMode = ControlEditMode.NoEdit;
                     if (this.numNOUTMILE.ControlValueDecimal > 0) {
-                        this.numNOUTMILE.EditMode = ControlEditMode.Disable;
+                        this.numNOUTMILE.EditMode = ControlEditMode.NoEdit;
                     }
                     else {
-                        this.numNOUTMILE.EditMode = ControlEditMode.New;
+                        this.numNOUTMILE.EditMode = ControlEditMode.NewEdit;
                         this.numNOUTMILE.Enabled = true;
                     }
                 }
                 else {
-                    this.dtDOUT.EditMode = ControlEditMode.New;
-                    this.dtcDReturn.EditMode = ControlEditMode.New;
-                    this.numNOUTMILE.EditMode = ControlEditMode.New;
+                    this.dtDOUT.EditMode = ControlEditMode.NewEdit;
+                    this.dtcDReturn.EditMode = ControlEditMode.NewEdit;
+                    this.numNOUTMILE.EditMode = ControlEditMode.NewEdit;
                     this.dtDOUT.Enabled = true;
                     this.dtcDReturn.Enabled = true;
                     this.numNOUTMILE.Enabled = true;
                 }
                 if ("D".Equals(vRprProxyNO) || "W".Equals(vRprProxyNO)) {
-                    this.txtVBeginPlace.EditMode = ControlEditMode.Disable;
-                    this.txtVSUCCORPLACE.EditMode = ControlEditMode.Disable;
+                    this.txtVBeginPlace.EditMode = ControlEditMode.NoEdit;
+                    this.txtVSUCCORPLACE.EditMode = ControlEditMode.NoEdit;
                 }
                 if ("P".Equals(vRprProxyNO)) {
-                    this.txtVBeginPlace.EditMode = ControlEditMode.Modify;
-                    this.txtVSUCCORPLACE.EditMode = ControlEditMode.Modify;
-                    this.txtVLINKMAN.EditMode = ControlEditMode.Modify;
-                    this.txtVSender.EditMode = ControlEditMode.Modify;
-                    this.txtVSendMobile.EditMode = ControlEditMode.Modify;
+                    this.txtVBeginPlace.EditMode = ControlEditMode.AnyEdit;
+                    this.txtVSUCCORPLACE.EditMode = ControlEditMode.AnyEdit;
+                    this.txtVLINKMAN.EditMode = ControlEditMode.AnyEdit;
+                    this.txtVSender.EditMode = ControlEditMode.AnyEdit;
+                    this.txtVSendMobile.EditMode = ControlEditMode.AnyEdit;
                 }
             }
             dtDOUT.ReloadLabel();
@@ -783,10 +782,10 @@ namespace QUADEDOR.SVC03.BRADALOR
             // This applies the same creation-date rule as InitDSALE, but only to validType;
             // MustFill is left as the base call set it.
             if (vehicle.Dcreatedate.Date == GlobalClass.GetStopDateInit().Date || vehicle.Dcreatedate == DateTime.MinValue) {
-                this.dtDSALE.validType = SOLRIFEN.UI.UserControls.ValidType.DateFormat;
+                this.dtDSALE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             }
             else {
-                this.dtDSALE.validType = SOLRIFEN.UI.UserControls.ValidType.CanNotEmptyDate;
+                this.dtDSALE.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullDateTimeValidate;
             }
         }
 
@@ -799,13 +798,13 @@ namespace QUADEDOR.SVC03.BRADALOR
                 // The fifth argument is 1 when the deal flag is "1" or the state is not "00", and
                 // 0 otherwise.
                 if (this.l_sDealFlag == "1") {
-                    order = new UI_SVC_1111("04", be.ID, be.VVin, be.DOprt, 1, "C", be.VRprProxyNO, "0");
+                    order = new UI_SVC_1111("04", be.ID, be.VVin, be.DOprt, 1 /*, "C", be.VRprProxyNO, "0" */);
                 }
                 else if (be.VFinishState != "00") {
-                    order = new UI_SVC_1111("04", be.ID, be.VVin, be.DOprt, 1, "C", be.VRprProxyNO, "0");
+                    order = new UI_SVC_1111("04", be.ID, be.VVin, be.DOprt, 1 /*, "C", be.VRprProxyNO, "0" */);
                 }
                 else {
-                    order = new UI_SVC_1111("04", be.ID, be.VVin, be.DOprt, 0, "C", be.VRprProxyNO, "0");
+                    order = new UI_SVC_1111("04", be.ID, be.VVin, be.DOprt, 0 /*, "C", be.VRprProxyNO, "0" */);
                 }
                 this.PopUpForm(order);
             }
@@ -823,7 +822,7 @@ namespace QUADEDOR.SVC03.BRADALOR
         protected override void After_dgvSTDPBrowse_CellDoubleClick() {
             base.After_dgvSTDPBrowse_CellDoubleClick();
             SVCCommon.VVehicle v = null;
-            bool bSuccess = SVCCommon.VVehicle.LoadVehicleInfoByVin(this.txtVin.ControlValueString, this.NSvcHq, ref v);
+            bool bSuccess = SVCCommon.VVehicle.LoadVehicleInfoByVin(this.txtVin.ControlValueString, this.NSvcHq, out v);
             if (!bSuccess) {
                 MessageBoxHelper.MessageBoxWarning("30259");
                 this.ClearControl();

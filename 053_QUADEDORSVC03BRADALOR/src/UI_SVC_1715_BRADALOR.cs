@@ -85,7 +85,7 @@ namespace QUADEDOR.SVC03.BRADALOR
                 // The picture list opens only when the selected record has a nonzero ID.
                 if (tmpDataInfo.ID != 0)
                 {
-                    UI_SVC_1111 uiTemp = new UI_SVC_1111("04", tmpDataInfo.ID, tmpDataInfo.VVin, tmpDataInfo.DOprt, 1, "C", tmpDataInfo.VRprProxyNO, "0");
+                    UI_SVC_1111 uiTemp = new UI_SVC_1111("04", tmpDataInfo.ID, tmpDataInfo.VVin, tmpDataInfo.DOprt, 1 /*, "C", tmpDataInfo.VRprProxyNO, "0" */);
                     base.PopUpForm(uiTemp);
                 }
             }
@@ -145,7 +145,7 @@ namespace QUADEDOR.SVC03.BRADALOR
                     // The service fills the list through the ref argument; its return value alone
                     // decides whether the grid is rebound.
                     tmpQueryConditionOK = tmpClient.GetAppForAuditList2(
-                        ref tmpOutworkExpenseApplicationBE
+                        out tmpOutworkExpenseApplicationBE
                         , tmpNDLR
                         , tmpNBRC
                         , tmpVSATETYPE
@@ -579,7 +579,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             // 
             // dtcDSubmit
             // 
-            this.dtcDSubmit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtcDSubmit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDSubmit.Location = new System.Drawing.Point(479, 36);
             this.dtcDSubmit.TabStop = false;
             this.dtcDSubmit.Visible = true;
@@ -788,7 +788,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVVehicleClassDesc.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVehicleClassDesc.ControlLabel = "应用领域1";
             this.txtVVehicleClassDesc.DisplayOnly = false;
-            this.txtVVehicleClassDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVVehicleClassDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVVehicleClassDesc.ErroCode = 0;
             this.txtVVehicleClassDesc.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVehicleClassDesc.LabelWidth = 100;
@@ -816,7 +816,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVAssignVehicleNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAssignVehicleNo.ControlLabel = "订货号/配车号1";
             this.txtVAssignVehicleNo.DisplayOnly = false;
-            this.txtVAssignVehicleNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVAssignVehicleNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVAssignVehicleNo.ErroCode = 0;
             this.txtVAssignVehicleNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAssignVehicleNo.LabelWidth = 100;
@@ -844,7 +844,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVVinVdr.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVinVdr.ControlLabel = "车辆/设备厂1";
             this.txtVVinVdr.DisplayOnly = false;
-            this.txtVVinVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVVinVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVVinVdr.ErroCode = 0;
             this.txtVVinVdr.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVinVdr.LabelWidth = 100;
@@ -872,7 +872,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVPdtSeriesText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPdtSeriesText.ControlLabel = "产品系列1";
             this.txtVPdtSeriesText.DisplayOnly = false;
-            this.txtVPdtSeriesText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVPdtSeriesText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVPdtSeriesText.ErroCode = 0;
             this.txtVPdtSeriesText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPdtSeriesText.LabelWidth = 70;
@@ -900,7 +900,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVTechRouteDesc.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTechRouteDesc.ControlLabel = "技术路线1";
             this.txtVTechRouteDesc.DisplayOnly = false;
-            this.txtVTechRouteDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVTechRouteDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVTechRouteDesc.ErroCode = 0;
             this.txtVTechRouteDesc.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTechRouteDesc.LabelWidth = 100;
@@ -928,7 +928,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVEngineTypeText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVEngineTypeText.ControlLabel = "发动机型号1";
             this.txtVEngineTypeText.DisplayOnly = false;
-            this.txtVEngineTypeText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVEngineTypeText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVEngineTypeText.ErroCode = 0;
             this.txtVEngineTypeText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVEngineTypeText.LabelWidth = 70;
@@ -956,7 +956,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDReturn.ControlLabel = "返回时间1";
             this.dtcDReturn.CustomFormat = "yyyy-MM-dd HH:mm:ss";
             this.dtcDReturn.DisplayOnly = false;
-            this.dtcDReturn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.dtcDReturn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDReturn.ErroCode = 0;
             this.dtcDReturn.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDReturn.LabelWidth = 100;
@@ -970,7 +970,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDReturn.Size = new System.Drawing.Size(263, 27);
             this.dtcDReturn.TabIndex = 143;
             this.dtcDReturn.TabStop = false;
-            this.dtcDReturn.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDReturn.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numNTravelAmt
             // 
@@ -981,7 +981,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNTravelAmt.ControlLabel = "差旅费1";
             this.numNTravelAmt.DecimalPlaces = 2; // .00;
             this.numNTravelAmt.DisplayOnly = false;
-            this.numNTravelAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNTravelAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNTravelAmt.ErroCode = 0;
             this.numNTravelAmt.LabelWidth = 100;
             this.numNTravelAmt.LanguageColumn = "NTravelAmt";
@@ -996,7 +996,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNTravelAmt.TabStop = false;
             this.numNTravelAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNTravelAmt.ThousandSeparator = false;
-            this.numNTravelAmt.validType = SOLRIFEN.UI.UserControls.ValidType.DecimalNullable;
+            this.numNTravelAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNCommAmt
             // 
@@ -1007,7 +1007,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNCommAmt.ControlLabel = "通讯费1";
             this.numNCommAmt.DecimalPlaces = 2; // .00;
             this.numNCommAmt.DisplayOnly = false;
-            this.numNCommAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNCommAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNCommAmt.ErroCode = 0;
             this.numNCommAmt.LabelWidth = 100;
             this.numNCommAmt.LanguageColumn = "NCommAmt";
@@ -1022,7 +1022,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNCommAmt.TabStop = false;
             this.numNCommAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCommAmt.ThousandSeparator = false;
-            this.numNCommAmt.validType = SOLRIFEN.UI.UserControls.ValidType.DecimalNullable;
+            this.numNCommAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNVehicleAmt
             // 
@@ -1033,7 +1033,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNVehicleAmt.ControlLabel = "车船费1";
             this.numNVehicleAmt.DecimalPlaces = 2; // .00;
             this.numNVehicleAmt.DisplayOnly = false;
-            this.numNVehicleAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNVehicleAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNVehicleAmt.ErroCode = 0;
             this.numNVehicleAmt.LabelWidth = 70;
             this.numNVehicleAmt.LanguageColumn = "NVehicleAmt";
@@ -1048,7 +1048,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNVehicleAmt.TabStop = false;
             this.numNVehicleAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNVehicleAmt.ThousandSeparator = false;
-            this.numNVehicleAmt.validType = SOLRIFEN.UI.UserControls.ValidType.DecimalNullable;
+            this.numNVehicleAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNOtherAmt
             // 
@@ -1059,7 +1059,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNOtherAmt.ControlLabel = "其他费用1";
             this.numNOtherAmt.DecimalPlaces = 2; // .00;
             this.numNOtherAmt.DisplayOnly = false;
-            this.numNOtherAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNOtherAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNOtherAmt.ErroCode = 0;
             this.numNOtherAmt.LabelWidth = 70;
             this.numNOtherAmt.LanguageColumn = "NOtherAmt";
@@ -1074,7 +1074,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNOtherAmt.TabStop = false;
             this.numNOtherAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNOtherAmt.ThousandSeparator = false;
-            this.numNOtherAmt.validType = SOLRIFEN.UI.UserControls.ValidType.DecimalNullable;
+            this.numNOtherAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNDelSubAmt
             // 
@@ -1085,7 +1085,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNDelSubAmt.ControlLabel = "误工补助费1";
             this.numNDelSubAmt.DecimalPlaces = 2; // .00;
             this.numNDelSubAmt.DisplayOnly = false;
-            this.numNDelSubAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNDelSubAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNDelSubAmt.ErroCode = 0;
             this.numNDelSubAmt.LabelWidth = 100;
             this.numNDelSubAmt.LanguageColumn = "NDelSubAmt";
@@ -1100,7 +1100,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNDelSubAmt.TabStop = false;
             this.numNDelSubAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNDelSubAmt.ThousandSeparator = false;
-            this.numNDelSubAmt.validType = SOLRIFEN.UI.UserControls.ValidType.DecimalNullable;
+            this.numNDelSubAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNPutupAmt
             // 
@@ -1111,7 +1111,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNPutupAmt.ControlLabel = "住宿费1";
             this.numNPutupAmt.DecimalPlaces = 2; // .00;
             this.numNPutupAmt.DisplayOnly = false;
-            this.numNPutupAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNPutupAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNPutupAmt.ErroCode = 0;
             this.numNPutupAmt.LabelWidth = 100;
             this.numNPutupAmt.LanguageColumn = "NPutupAmt";
@@ -1126,7 +1126,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNPutupAmt.TabStop = false;
             this.numNPutupAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNPutupAmt.ThousandSeparator = false;
-            this.numNPutupAmt.validType = SOLRIFEN.UI.UserControls.ValidType.DecimalNullable;
+            this.numNPutupAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNRepairPsnQty
             // 
@@ -1137,7 +1137,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNRepairPsnQty.ControlLabel = "修理工人数1";
             this.numNRepairPsnQty.DecimalPlaces = 0;
             this.numNRepairPsnQty.DisplayOnly = false;
-            this.numNRepairPsnQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNRepairPsnQty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNRepairPsnQty.ErroCode = 0;
             this.numNRepairPsnQty.LabelWidth = 100;
             this.numNRepairPsnQty.LanguageColumn = "NRepairPsnQty";
@@ -1152,7 +1152,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNRepairPsnQty.TabStop = false;
             this.numNRepairPsnQty.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNRepairPsnQty.ThousandSeparator = false;
-            this.numNRepairPsnQty.validType = SOLRIFEN.UI.UserControls.ValidType.IntegerPosNullable;
+            this.numNRepairPsnQty.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVRprProxyNO
             // 
@@ -1163,7 +1163,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVRprProxyNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRprProxyNO.ControlLabel = "派工单1";
             this.txtVRprProxyNO.DisplayOnly = false;
-            this.txtVRprProxyNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.txtVRprProxyNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVRprProxyNO.ErroCode = 0;
             this.txtVRprProxyNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRprProxyNO.LabelWidth = 70;
@@ -1192,7 +1192,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNOutSubsidy.ControlLabel = "外出补助1";
             this.numNOutSubsidy.DecimalPlaces = 2; // .00;
             this.numNOutSubsidy.DisplayOnly = false;
-            this.numNOutSubsidy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numNOutSubsidy.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNOutSubsidy.ErroCode = 0;
             this.numNOutSubsidy.LabelWidth = 70;
             this.numNOutSubsidy.LanguageColumn = "NOutSubsidy";
@@ -1207,7 +1207,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNOutSubsidy.TabStop = false;
             this.numNOutSubsidy.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNOutSubsidy.ThousandSeparator = false;
-            this.numNOutSubsidy.validType = SOLRIFEN.UI.UserControls.ValidType.DecimalNullable;
+            this.numNOutSubsidy.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // UI_SVC_1715_BRADALOR
             // 

@@ -12,6 +12,7 @@ using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy.SpecialClaimApplicationSVCProxy;
 using QUADEDOR.Proxy.PhotoSVCProxy;
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 using QUADEDOR.SVCCommon;
 using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.UserControls;
@@ -125,20 +126,20 @@ namespace QUADEDOR.SVC03.BRADALOR
         private void InitDSALE()
         {
             dtDSALE.MustFill = true;
-            dtDSALE.EditMode = ControlEditMode.DataBinding;
-            dtDSALE.validType = ValidType.NeedValidate;
+            dtDSALE.EditMode = ControlEditMode.AnyEdit;
+            dtDSALE.validType = ValidType.DefaultValidate;
             if (bIgnoreDSale)
             {
                 dtDSALE.MustFill = false;
-                dtDSALE.validType = ValidType.Date;
+                dtDSALE.validType = ValidType.DateTimeValidate;
             }
 
             string vehicleno = txtVLICENSE.ControlValueString.Trim();
             if (vehicleno.Contains("商品车"))
             {
                 dtDSALE.MustFill = false;
-                dtDSALE.EditMode = ControlEditMode.Readonly;
-                dtDSALE.validType = ValidType.NoValidate;
+                dtDSALE.EditMode = ControlEditMode.NoEdit;
+                dtDSALE.validType = ValidType.NoCheck;
             }
             dtDSALE.ReloadLabel();
         }
@@ -244,7 +245,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             // form, but only as installation quality staff. That check also fills nInst.
             if (l_vDealFlag == "0")
             {
-                if (!GlobalClassTDS.GetSvcBranchAndDealer(ref dealerDC, ref branchDC))
+                if (!GlobalClassTDS.GetSvcBranchAndDealer(out dealerDC, out branchDC))
                 {
                     if (!IsOrNotInstPer())
                     {
@@ -265,7 +266,7 @@ namespace QUADEDOR.SVC03.BRADALOR
                 {
                     // nInst is filled by ref. DoAdd later uses it to scope the dealer selector. On
                     // an exception the result is false.
-                    b = itfc.IsOrNotInstPer(ref nInst, GetLoginKey<QUADEDOR.Proxy.SvcReCallVehicleSVCProxy.LoginKey>());
+                    b = itfc.IsOrNotInstPer(out nInst, GetLoginKey<QUADEDOR.Proxy.SvcReCallVehicleSVCProxy.LoginKey>());
                 }
             }
             catch (Exception e)
@@ -281,13 +282,13 @@ namespace QUADEDOR.SVC03.BRADALOR
             bool canEdit = true;
             VVehicle _vvehicle = null;
             //获取车辆信息
-            bool isOk = VVehicle.LoadVehicleInfoByVin(vVin, NSvcHQ, ref _vvehicle);
+            bool isOk = VVehicle.LoadVehicleInfoByVin(vVin, NSvcHQ, out _vvehicle);
 
             if (!isOk)
             {
                 MessageBoxHelper.MessageBoxWarning("31456");
                 ClearControl();
-                txtEngineno.EditMode = ControlEditMode.DataBinding;
+                txtEngineno.EditMode = ControlEditMode.AnyEdit;
                 canEdit = false;
             }
 
@@ -316,7 +317,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             // the user, so a real date can be entered.
             if (_vvehicle.DSaleForSvc == GlobalClass.GetStopDateInit())
             {
-                dtDSALE.EditMode = ControlEditMode.DataBinding;
+                dtDSALE.EditMode = ControlEditMode.AnyEdit;
                 MessageBoxHelper.MessageBoxWarning("31644");
             }
             return canEdit;
@@ -334,7 +335,7 @@ namespace QUADEDOR.SVC03.BRADALOR
                 {
                     // On a failed call the error is shown and the empty starting list gives a
                     // count of 0.
-                    itfc.GetPhotoListByClmID(ref photoList, "05", dBillID, "C", lk);
+                    itfc.GetPhotoListByClmID(out photoList, "05", dBillID, "C", lk);
                 }
                 catch (System.Exception e)
                 {
@@ -373,7 +374,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             txtVLICENSE.ControlImeMode = ImeMode.Hangul;
             if (IsOrNotInstPer())
             {
-                qsDlr.EditMode = ControlEditMode.Required;
+                qsDlr.EditMode = ControlEditMode.AnyEdit;
                 // The selector source is bound before the dealer value is set below, so that the
                 // default value is set against the scoped list.
                 this.qsDlr.BindingSource(
@@ -756,7 +757,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             {
                 try
                 {
-                    isSuccess = itfc.GetSpeBillDetailList(ref materialDetailList, nMainid, loginKey);
+                    isSuccess = itfc.GetSpeBillDetailList(out materialDetailList, nMainid, loginKey);
                 }
                 catch (Exception e)
                 {
@@ -998,7 +999,7 @@ namespace QUADEDOR.SVC03.BRADALOR
                 // columns written above remain, and price, quantity and amount are left as they
                 // were.
                 decimal nHPR = -1;
-                SVCHelper.GetSPAPrice4XC(loginKey.CompanyId, price, qsDlr.ControlValueDecimal, cobSvcArea.ControlValueDecimal, ref nHPR);
+                SVCHelper.GetSPAPrice4XC(loginKey.CompanyId, price, qsDlr.ControlValueDecimal, cobSvcArea.ControlValueDecimal, out nHPR);
                 if (nHPR == -1)
                 {
                     MessageBoxHelper.MessageBoxWarning("31788", new string[1] { row.Index.ToString() });
@@ -1054,7 +1055,7 @@ namespace QUADEDOR.SVC03.BRADALOR
                 txtVSENDMOBILE.ControlValue = tp.ReturnValue[3];
 
                 // The order's sale date is copied only while the sale date field is editable.
-                if (dtDSALE.EditMode == ControlEditMode.DataBinding)
+                if (dtDSALE.EditMode == ControlEditMode.AnyEdit)
                 {
                     dtDSALE.ControlValue = tp.ReturnValue[4];
                 }
@@ -1069,7 +1070,7 @@ namespace QUADEDOR.SVC03.BRADALOR
                 }
                 else 
                 {
-                    numNMILE.EditMode = ControlEditMode.DataBinding;
+                    numNMILE.EditMode = ControlEditMode.AnyEdit;
                 }
                 txtVLICENSE.ControlValue = tp.ReturnValue[6];
                 rtxVFAULTDESC.ControlValue = tp.ReturnValue[7];
@@ -1077,11 +1078,11 @@ namespace QUADEDOR.SVC03.BRADALOR
             else
             {
                 txtVRprProxyNO.DisplayOnly = false;
-                txtVLINKMAN.EditMode = ControlEditMode.DataBinding;
-                txtVSENDER.EditMode = ControlEditMode.DataBinding;
-                txtVSENDMOBILE.EditMode = ControlEditMode.DataBinding;
-                numNMILE.EditMode = ControlEditMode.DataBinding;
-                txtVLICENSE.EditMode = ControlEditMode.DataBinding;
+                txtVLINKMAN.EditMode = ControlEditMode.AnyEdit;
+                txtVSENDER.EditMode = ControlEditMode.AnyEdit;
+                txtVSENDMOBILE.EditMode = ControlEditMode.AnyEdit;
+                numNMILE.EditMode = ControlEditMode.AnyEdit;
+                txtVLICENSE.EditMode = ControlEditMode.AnyEdit;
             }
 
             // The same query is run again to check that the current repair order text matches a
@@ -1097,9 +1098,9 @@ namespace QUADEDOR.SVC03.BRADALOR
             if (isSuccess)
             {
                 txtVRprProxyNO.DisplayOnly = true;
-                txtVLINKMAN.EditMode = ControlEditMode.Readonly;
-                txtVSENDER.EditMode = ControlEditMode.Readonly;
-                txtVSENDMOBILE.EditMode = ControlEditMode.Readonly;
+                txtVLINKMAN.EditMode = ControlEditMode.NoEdit;
+                txtVSENDER.EditMode = ControlEditMode.NoEdit;
+                txtVSENDMOBILE.EditMode = ControlEditMode.NoEdit;
             }
         }
 
@@ -1118,17 +1119,17 @@ namespace QUADEDOR.SVC03.BRADALOR
                 // Every other case is view-only (mode 1).
                 if (l_vDealFlag == "1")
                 {
-                    s = new UI_SVC_1111("05", mainBE.ID, mainBE.VVIN, mainBE.DOprt, 1, "C", mainBE.VRprProxyNO, "0");//前台图片时只能查看
+                    s = new UI_SVC_1111("05", mainBE.ID, mainBE.VVIN, mainBE.DOprt, 1 /*, "C", mainBE.VRprProxyNO, "0" */);//前台图片时只能查看
                 }
                 else
                 {
                     if (mainBE.VFinishstate != "00")
                     {
-                        s = new UI_SVC_1111("05", mainBE.ID, mainBE.VVIN, mainBE.DOprt, 1, "C", mainBE.VRprProxyNO, "0");
+                        s = new UI_SVC_1111("05", mainBE.ID, mainBE.VVIN, mainBE.DOprt, 1 /*, "C", mainBE.VRprProxyNO, "0" */);
                     }
                     else
                     {
-                        s = new UI_SVC_1111("05", mainBE.ID, mainBE.VVIN, mainBE.DOprt, 0, "C", mainBE.VRprProxyNO, "0");
+                        s = new UI_SVC_1111("05", mainBE.ID, mainBE.VVIN, mainBE.DOprt, 0 /*, "C", mainBE.VRprProxyNO, "0" */);
                     }
                 }
                 PopUpForm(s);
@@ -1376,7 +1377,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             // 
             // txtVSENDMOBILE
             // 
-            this.txtVSENDMOBILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.txtVSENDMOBILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSENDMOBILE.Location = new System.Drawing.Point(729, 231);
             this.txtVSENDMOBILE.TabIndex = 47;
             this.txtVSENDMOBILE.TabStop = false;
@@ -1389,7 +1390,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             // 
             // txtVSENDER
             // 
-            this.txtVSENDER.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.txtVSENDER.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVSENDER.Location = new System.Drawing.Point(476, 231);
             this.txtVSENDER.TabIndex = 46;
             this.txtVSENDER.TabStop = false;
@@ -1409,7 +1410,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             // 
             // txtVLINKMAN
             // 
-            this.txtVLINKMAN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.txtVLINKMAN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVLINKMAN.Location = new System.Drawing.Point(3, 231);
             this.txtVLINKMAN.TabIndex = 44;
             this.txtVLINKMAN.TabStop = true;
@@ -1419,7 +1420,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVPOSTCODE.Location = new System.Drawing.Point(701, 515);
             this.txtVPOSTCODE.MustFill = false;
             this.txtVPOSTCODE.TabIndex = 70;
-            this.txtVPOSTCODE.validType = SOLRIFEN.UI.UserControls.ValidType.NoValidate;
+            this.txtVPOSTCODE.validType = SOLRIFEN.UI.UserControls.ValidType.NoCheck;
             this.txtVPOSTCODE.Visible = false;
             // 
             // dtDSend
@@ -1431,7 +1432,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             // 
             // txtVCSTMADDR
             // 
-            this.txtVCSTMADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBinding;
+            this.txtVCSTMADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCSTMADDR.Location = new System.Drawing.Point(241, 198);
             this.txtVCSTMADDR.Size = new System.Drawing.Size(423, 27);
             this.txtVCSTMADDR.TabIndex = 43;
@@ -1439,7 +1440,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             // 
             // txtVCSTMNAME
             // 
-            this.txtVCSTMNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBinding;
+            this.txtVCSTMNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCSTMNAME.Location = new System.Drawing.Point(3, 198);
             this.txtVCSTMNAME.Size = new System.Drawing.Size(230, 27);
             this.txtVCSTMNAME.TabIndex = 42;
@@ -1452,7 +1453,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             // 
             // numNVALUE
             // 
-            this.numNVALUE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.numNVALUE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNVALUE.Location = new System.Drawing.Point(3, 294);
             this.numNVALUE.Size = new System.Drawing.Size(229, 27);
             this.numNVALUE.TabIndex = 54;
@@ -1460,7 +1461,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             // 
             // cobVVehicleClassDesc
             // 
-            this.cobVVehicleClassDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.cobVVehicleClassDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVVehicleClassDesc.Location = new System.Drawing.Point(3, 165);
             this.cobVVehicleClassDesc.TabIndex = 38;
             this.cobVVehicleClassDesc.TabStop = false;
@@ -1482,7 +1483,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtDSALE.Location = new System.Drawing.Point(729, 132);
             this.dtDSALE.MustFill = true;
             this.dtDSALE.TabIndex = 35;
-            this.dtDSALE.validType = SOLRIFEN.UI.UserControls.ValidType.NeedValidate;
+            this.dtDSALE.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtDPROD
             // 
@@ -1752,7 +1753,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNManhAmt.ControlLabel = "工时费1";
             this.numNManhAmt.DecimalPlaces = 2;
             this.numNManhAmt.DisplayOnly = false;
-            this.numNManhAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBinding;
+            this.numNManhAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNManhAmt.ErroCode = 0;
             this.numNManhAmt.LabelWidth = 60;
             this.numNManhAmt.LanguageColumn = "NManhAmt";
@@ -1774,7 +1775,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNManhAmt.TabIndex = 48;
             this.numNManhAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNManhAmt.ThousandSeparator = false;
-            this.numNManhAmt.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNManhAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNOtherAmt
             // 
@@ -1785,7 +1786,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNOtherAmt.ControlLabel = "其他费用1";
             this.numNOtherAmt.DecimalPlaces = 2;
             this.numNOtherAmt.DisplayOnly = false;
-            this.numNOtherAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBinding;
+            this.numNOtherAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNOtherAmt.ErroCode = 0;
             this.numNOtherAmt.LabelWidth = 70;
             this.numNOtherAmt.LanguageColumn = "NOtherAmt";
@@ -1807,7 +1808,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNOtherAmt.TabIndex = 50;
             this.numNOtherAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNOtherAmt.ThousandSeparator = false;
-            this.numNOtherAmt.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNOtherAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNOutAmt
             // 
@@ -1818,7 +1819,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNOutAmt.ControlLabel = "外出费1";
             this.numNOutAmt.DecimalPlaces = 2;
             this.numNOutAmt.DisplayOnly = false;
-            this.numNOutAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBinding;
+            this.numNOutAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNOutAmt.ErroCode = 0;
             this.numNOutAmt.LabelWidth = 60;
             this.numNOutAmt.LanguageColumn = "NOutAmt";
@@ -1840,7 +1841,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNOutAmt.TabIndex = 49;
             this.numNOutAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNOutAmt.ThousandSeparator = false;
-            this.numNOutAmt.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNOutAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVAssignVehicleNo
             // 
@@ -1851,7 +1852,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVAssignVehicleNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAssignVehicleNo.ControlLabel = "订货号/配车号1";
             this.txtVAssignVehicleNo.DisplayOnly = false;
-            this.txtVAssignVehicleNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.txtVAssignVehicleNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVAssignVehicleNo.ErroCode = 0;
             this.txtVAssignVehicleNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAssignVehicleNo.LabelWidth = 100;
@@ -1879,7 +1880,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVPlatformText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPlatformText.ControlLabel = "产品平台1";
             this.txtVPlatformText.DisplayOnly = false;
-            this.txtVPlatformText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.txtVPlatformText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVPlatformText.ErroCode = 0;
             this.txtVPlatformText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPlatformText.LabelWidth = 100;
@@ -1907,7 +1908,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVVinVdr.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVinVdr.ControlLabel = "车辆/设备厂1";
             this.txtVVinVdr.DisplayOnly = false;
-            this.txtVVinVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.txtVVinVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVVinVdr.ErroCode = 0;
             this.txtVVinVdr.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVinVdr.LabelWidth = 100;
@@ -1935,7 +1936,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVTechRouteDesc.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTechRouteDesc.ControlLabel = "技术路线1";
             this.txtVTechRouteDesc.DisplayOnly = false;
-            this.txtVTechRouteDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.txtVTechRouteDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVTechRouteDesc.ErroCode = 0;
             this.txtVTechRouteDesc.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTechRouteDesc.LabelWidth = 100;
@@ -1963,7 +1964,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVEngineTypeText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVEngineTypeText.ControlLabel = "发动机型号1";
             this.txtVEngineTypeText.DisplayOnly = false;
-            this.txtVEngineTypeText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.txtVEngineTypeText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVEngineTypeText.ErroCode = 0;
             this.txtVEngineTypeText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVEngineTypeText.LabelWidth = 100;
@@ -1990,7 +1991,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dateTimeControl2.ControlDataCol = "DSubmit";
             this.dateTimeControl2.ControlLabel = "提交日期1";
             this.dateTimeControl2.DisplayOnly = false;
-            this.dateTimeControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.dateTimeControl2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dateTimeControl2.ErroCode = 0;
             this.dateTimeControl2.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dateTimeControl2.LabelWidth = 70;
@@ -2004,7 +2005,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dateTimeControl2.Size = new System.Drawing.Size(202, 27);
             this.dateTimeControl2.TabIndex = 26;
             this.dateTimeControl2.TabStop = false;
-            this.dateTimeControl2.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dateTimeControl2.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dgvMaterial
             // 
@@ -2025,7 +2026,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dgvMaterial.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
             this.dgvMaterial.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvMaterial.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvMaterial.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Normal;
+            this.dgvMaterial.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvMaterial.HideColumnsUndefinedInDataObject = true;
             this.dgvMaterial.IfHideZero = false;
             this.dgvMaterial.IsShowRowNumber = true;
@@ -2052,7 +2053,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVRprProxyNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRprProxyNO.ControlLabel = "派工单1";
             this.txtVRprProxyNO.DisplayOnly = false;
-            this.txtVRprProxyNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataBinding;
+            this.txtVRprProxyNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVRprProxyNO.ErroCode = 0;
             this.txtVRprProxyNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRprProxyNO.LabelWidth = 100;

@@ -201,14 +201,14 @@ namespace QUADEDOR.SVC03.BRADALOR
             // 
             // txtVREPORTPSN
             // 
-            this.txtVREPORTPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVREPORTPSN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVREPORTPSN.Location = new System.Drawing.Point(643, 294);
             this.txtVREPORTPSN.Margin = new System.Windows.Forms.Padding(9, 8, 9, 8);
             this.txtVREPORTPSN.TabStop = false;
             // 
             // txtVReportPsnTel
             // 
-            this.txtVReportPsnTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVReportPsnTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVReportPsnTel.Location = new System.Drawing.Point(959, 294);
             this.txtVReportPsnTel.Margin = new System.Windows.Forms.Padding(9, 8, 9, 8);
             // 
@@ -243,7 +243,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             // 
             // dtDFAULTTIME
             // 
-            this.dtDFAULTTIME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtDFAULTTIME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtDFAULTTIME.Location = new System.Drawing.Point(7, 376);
             this.dtDFAULTTIME.Margin = new System.Windows.Forms.Padding(9, 8, 9, 8);
             this.dtDFAULTTIME.TabStop = false;
@@ -262,7 +262,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             // 
             // numNESTIMATEAMT
             // 
-            this.numNESTIMATEAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNESTIMATEAMT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNESTIMATEAMT.Location = new System.Drawing.Point(317, 376);
             this.numNESTIMATEAMT.Margin = new System.Windows.Forms.Padding(9, 8, 9, 8);
             this.numNESTIMATEAMT.TabStop = false;
@@ -345,7 +345,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             // 
             // txtVLINKMAN
             // 
-            this.txtVLINKMAN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVLINKMAN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVLINKMAN.LanguageTable = "ImportantCLMReleaseBill";
             this.txtVLINKMAN.Location = new System.Drawing.Point(7, 294);
             this.txtVLINKMAN.Margin = new System.Windows.Forms.Padding(9, 8, 9, 8);
@@ -360,13 +360,13 @@ namespace QUADEDOR.SVC03.BRADALOR
             // 
             // txtVMOBILE
             // 
-            this.txtVMOBILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtVMOBILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVMOBILE.Location = new System.Drawing.Point(324, 294);
             this.txtVMOBILE.Margin = new System.Windows.Forms.Padding(9, 8, 9, 8);
             this.txtVMOBILE.MustFill = false;
             this.txtVMOBILE.Size = new System.Drawing.Size(303, 27);
             this.txtVMOBILE.TabStop = true;
-            this.txtVMOBILE.validType = SOLRIFEN.UI.UserControls.ValidType.No;
+            this.txtVMOBILE.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtVPOSTCODE
             // 
@@ -378,7 +378,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             // 
             // txtVCSTMADDR
             // 
-            this.txtVCSTMADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtVCSTMADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCSTMADDR.Location = new System.Drawing.Point(324, 252);
             this.txtVCSTMADDR.Margin = new System.Windows.Forms.Padding(9, 8, 9, 8);
             this.txtVCSTMADDR.Size = new System.Drawing.Size(628, 27);
@@ -386,7 +386,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             // 
             // txtVCSTMNAME
             // 
-            this.txtVCSTMNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtVCSTMNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVCSTMNAME.Location = new System.Drawing.Point(7, 252);
             this.txtVCSTMNAME.Margin = new System.Windows.Forms.Padding(9, 8, 9, 8);
             this.txtVCSTMNAME.TabStop = true;
@@ -497,7 +497,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             // 
             // cobNVEHICLECLASS
             // 
-            this.cobNVEHICLECLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobNVEHICLECLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobNVEHICLECLASS.Location = new System.Drawing.Point(7, 214);
             this.cobNVEHICLECLASS.Margin = new System.Windows.Forms.Padding(9, 8, 9, 8);
             this.cobNVEHICLECLASS.MustFill = false;
@@ -542,7 +542,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtDSALE.Location = new System.Drawing.Point(960, 170);
             this.dtDSALE.Margin = new System.Windows.Forms.Padding(9, 8, 9, 8);
             this.dtDSALE.MustFill = true;
-            this.dtDSALE.validType = SOLRIFEN.UI.UserControls.ValidType.TodayMax;
+            this.dtDSALE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // tabSTDP
             // 
@@ -762,7 +762,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVAssignVehicleNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAssignVehicleNo.ControlLabel = "订货号/配车号1";
             this.txtVAssignVehicleNo.DisplayOnly = false;
-            this.txtVAssignVehicleNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVAssignVehicleNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVAssignVehicleNo.ErroCode = 0;
             this.txtVAssignVehicleNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAssignVehicleNo.LabelWidth = 100;
@@ -791,7 +791,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVPlatformText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPlatformText.ControlLabel = "产品平台1";
             this.txtVPlatformText.DisplayOnly = false;
-            this.txtVPlatformText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVPlatformText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVPlatformText.ErroCode = 0;
             this.txtVPlatformText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPlatformText.LabelWidth = 100;
@@ -820,7 +820,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVVinVdr.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVinVdr.ControlLabel = "车辆/设备厂1";
             this.txtVVinVdr.DisplayOnly = false;
-            this.txtVVinVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVVinVdr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVVinVdr.ErroCode = 0;
             this.txtVVinVdr.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVinVdr.LabelWidth = 100;
@@ -849,7 +849,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVTechRouteDesc.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTechRouteDesc.ControlLabel = "技术路线1";
             this.txtVTechRouteDesc.DisplayOnly = false;
-            this.txtVTechRouteDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVTechRouteDesc.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVTechRouteDesc.ErroCode = 0;
             this.txtVTechRouteDesc.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTechRouteDesc.LabelWidth = 100;
@@ -878,7 +878,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVEngineTypeText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVEngineTypeText.ControlLabel = "发动机型号1";
             this.txtVEngineTypeText.DisplayOnly = false;
-            this.txtVEngineTypeText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVEngineTypeText.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVEngineTypeText.ErroCode = 0;
             this.txtVEngineTypeText.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVEngineTypeText.LabelWidth = 100;
@@ -907,7 +907,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNOutAmt.ControlLabel = "外出费1";
             this.numNOutAmt.DecimalPlaces = 2;
             this.numNOutAmt.DisplayOnly = false;
-            this.numNOutAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.numNOutAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNOutAmt.ErroCode = 0;
             this.numNOutAmt.LabelWidth = 60;
             this.numNOutAmt.LanguageColumn = "NOutAmt";
@@ -930,7 +930,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNOutAmt.TabIndex = 74;
             this.numNOutAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNOutAmt.ThousandSeparator = false;
-            this.numNOutAmt.validType = SOLRIFEN.UI.UserControls.ValidType.Positive;
+            this.numNOutAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNManhAmt
             // 
@@ -941,7 +941,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNManhAmt.ControlLabel = "工时费1";
             this.numNManhAmt.DecimalPlaces = 2;
             this.numNManhAmt.DisplayOnly = false;
-            this.numNManhAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.numNManhAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNManhAmt.ErroCode = 0;
             this.numNManhAmt.LabelWidth = 60;
             this.numNManhAmt.LanguageColumn = "NManhAmt";
@@ -964,7 +964,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNManhAmt.TabIndex = 75;
             this.numNManhAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNManhAmt.ThousandSeparator = false;
-            this.numNManhAmt.validType = SOLRIFEN.UI.UserControls.ValidType.Positive;
+            this.numNManhAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNOtherAmt
             // 
@@ -975,7 +975,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNOtherAmt.ControlLabel = "其他费用1";
             this.numNOtherAmt.DecimalPlaces = 2;
             this.numNOtherAmt.DisplayOnly = false;
-            this.numNOtherAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.numNOtherAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNOtherAmt.ErroCode = 0;
             this.numNOtherAmt.LabelWidth = 70;
             this.numNOtherAmt.LanguageColumn = "NOtherAmt";
@@ -998,7 +998,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNOtherAmt.TabIndex = 76;
             this.numNOtherAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNOtherAmt.ThousandSeparator = false;
-            this.numNOtherAmt.validType = SOLRIFEN.UI.UserControls.ValidType.Positive;
+            this.numNOtherAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dgvMaterial
             // 
@@ -1019,7 +1019,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dgvMaterial.ColumnHeadersDefaultCellStyle = columnHeaderStyle;
             this.dgvMaterial.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvMaterial.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvMaterial.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Edit;
+            this.dgvMaterial.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvMaterial.HideColumnsUndefinedInDataObject = true;
             this.dgvMaterial.IfHideZero = false;
             this.dgvMaterial.IsShowRowNumber = true;
@@ -1047,7 +1047,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVRprProxyNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRprProxyNO.ControlLabel = "派工单1";
             this.txtVRprProxyNO.DisplayOnly = false;
-            this.txtVRprProxyNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtVRprProxyNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVRprProxyNO.ErroCode = 0;
             this.txtVRprProxyNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRprProxyNO.LabelWidth = 100;

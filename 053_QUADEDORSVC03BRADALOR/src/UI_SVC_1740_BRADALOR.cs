@@ -178,7 +178,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             {
                 // IsOrNotInstPer runs only when the dealer/branch lookup fails. It also sets nInst
                 // through ref.
-                if (!GlobalClassTDS.GetSvcBranchAndDealer(ref this.dealerDC, ref this.branchDC) && !(this.IsOrNotInstPer()))//服务公司用户
+                if (!GlobalClassTDS.GetSvcBranchAndDealer(out this.dealerDC, out this.branchDC) && !(this.IsOrNotInstPer()))//服务公司用户
                 {
                     MessageBoxHelper.MessageBoxWarning("31635");
                     return false;
@@ -198,13 +198,13 @@ namespace QUADEDOR.SVC03.BRADALOR
 
             //索赔：根据VIN事件
             VVehicle vVehicle = null;
-            bool myResult = VVehicle.LoadVehicleInfoByVin(vVin, this.NSvcHQ, ref vVehicle);
+            bool myResult = VVehicle.LoadVehicleInfoByVin(vVin, this.NSvcHQ, out vVehicle);
             if (!myResult)
             {
                 MessageBoxHelper.MessageBoxWarning("31456");
                 this.ClearControl();//清空表单
 
-                this.txtVENGINENO.EditMode = ControlEditMode.Modify;
+                this.txtVENGINENO.EditMode = ControlEditMode.AnyEdit;
                 GetInfoByVinResult = false;
             }
 
@@ -238,7 +238,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             // must enter it.
             if (vVehicle.DSaleForSvc == t)
             {
-                this.dtDSALE.EditMode = ControlEditMode.Modify;
+                this.dtDSALE.EditMode = ControlEditMode.AnyEdit;
                 MessageBoxHelper.MessageBoxWarning("31644");
             }
 
@@ -259,7 +259,7 @@ namespace QUADEDOR.SVC03.BRADALOR
                 var loginKey = this.GetLoginKey<QUADEDOR.Proxy.PhotoSVCProxy.LoginKey>();
                 try
                 {
-                    proxy.GetPhotoListByClmID(ref list, "03", dBillID, "C", loginKey);
+                    proxy.GetPhotoListByClmID(out list, "03", dBillID, "C", loginKey);
                 }
                 catch (Exception ex)
                 {
@@ -341,7 +341,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             // below.
             if (this.IsOrNotInstPer())
             {
-                qsDlr.EditMode = ControlEditMode.Add;
+                qsDlr.EditMode = ControlEditMode.NewEdit;
                 this.qsDlr.BindingSource("26621", new string[] { this.nInst.ToString(), loginkey.CompanyId.ToString(), loginkey.LanguageCode }, "ndlr", "vdealername", "vdealer");
             }
             // The dealer is preset even after the lookup list has been rebound.
@@ -763,7 +763,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             {
                 try
                 {
-                    flag = proxy.GetImpBillDetailList(ref materialList, nMainid, loginkey);
+                    flag = proxy.GetImpBillDetailList(out materialList, nMainid, loginkey);
                 }
                 catch (Exception ex)
                 {
@@ -1012,7 +1012,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             string[] ReturnValueCol = { "NSPA", "VSPA", "VSPANAME", "NPRICE" };
             TipForm tip = new TipForm(dt, ReturnValueCol);
             tip.IsShowPrintButton = false;
-            this.OpenWithParam(tip);
+            this.OpenWithParam(tip, null);
 
             if (tip.ReturnValueArray != null && !string.IsNullOrEmpty(tip.ReturnValueArray[0]))
             {
@@ -1048,7 +1048,7 @@ namespace QUADEDOR.SVC03.BRADALOR
                 row.Cells["VSPA"].Value = tip.ReturnValueArray[1];
                 row.Cells["VSPAname"].Value = tip.ReturnValueArray[2];
                 decimal nPriceResult = -1;
-                SVCHelper.GetSPAPrice4XC(loginkey.CompanyId, nPidRoleTms, qsDlr.ControlValueDecimal, cobSvcArea.ControlValueDecimal, ref nPriceResult);
+                SVCHelper.GetSPAPrice4XC(loginkey.CompanyId, nPidRoleTms, qsDlr.ControlValueDecimal, cobSvcArea.ControlValueDecimal, out nPriceResult);
                 // -1 is the "no price found" marker. The part columns are already filled at this
                 // point, and price and amount are left as they were.
                 if (nPriceResult == -1)
@@ -1130,7 +1130,7 @@ namespace QUADEDOR.SVC03.BRADALOR
                 this.txtVREPORTPSN.ControlValue = tipPara.ReturnValue[2];
                 this.txtVReportPsnTel.ControlValue = tipPara.ReturnValue[3];
                 // The tip's sale date is taken only while the date is still editable.
-                if (this.dtDSALE.EditMode == ControlEditMode.Modify)
+                if (this.dtDSALE.EditMode == ControlEditMode.AnyEdit)
                 {
                     this.dtDSALE.ControlValue = tipPara.ReturnValue[4];
                 }
@@ -1144,7 +1144,7 @@ namespace QUADEDOR.SVC03.BRADALOR
                 }
                 else
                 {
-                    this.numNMILE.EditMode = ControlEditMode.Modify;
+                    this.numNMILE.EditMode = ControlEditMode.AnyEdit;
                 }
                 this.txtVLICENSE.ControlValue = tipPara.ReturnValue[6];
                 this.dtDFAULTTIME.ControlValue = tipPara.ReturnValue[7];
@@ -1154,12 +1154,12 @@ namespace QUADEDOR.SVC03.BRADALOR
             {
                 //异常单据可以手动录入
                 this.txtVRprProxyNO.DisplayOnly = false;
-                this.txtVLINKMAN.EditMode = ControlEditMode.Modify;
-                this.txtVREPORTPSN.EditMode = ControlEditMode.Modify;
-                this.txtVReportPsnTel.EditMode = ControlEditMode.Modify;
-                this.numNMILE.EditMode = ControlEditMode.Modify;
-                this.txtVLICENSE.EditMode = ControlEditMode.Modify;
-                this.dtDFAULTTIME.EditMode = ControlEditMode.Modify;
+                this.txtVLINKMAN.EditMode = ControlEditMode.AnyEdit;
+                this.txtVREPORTPSN.EditMode = ControlEditMode.AnyEdit;
+                this.txtVReportPsnTel.EditMode = ControlEditMode.AnyEdit;
+                this.numNMILE.EditMode = ControlEditMode.AnyEdit;
+                this.txtVLICENSE.EditMode = ControlEditMode.AnyEdit;
+                this.dtDFAULTTIME.EditMode = ControlEditMode.AnyEdit;
             }
 
             //部分打单不用点击派工单上的派工单号帮助来回写
@@ -1177,10 +1177,10 @@ namespace QUADEDOR.SVC03.BRADALOR
             if (flag)
             {
                 this.txtVRprProxyNO.DisplayOnly = true;
-                this.txtVLINKMAN.EditMode = ControlEditMode.ReadOnly;
-                this.txtVREPORTPSN.EditMode = ControlEditMode.ReadOnly;
-                this.txtVReportPsnTel.EditMode = ControlEditMode.ReadOnly;
-                this.dtDFAULTTIME.EditMode = ControlEditMode.ReadOnly;
+                this.txtVLINKMAN.EditMode = ControlEditMode.NoEdit;
+                this.txtVREPORTPSN.EditMode = ControlEditMode.NoEdit;
+                this.txtVReportPsnTel.EditMode = ControlEditMode.NoEdit;
+                this.dtDFAULTTIME.EditMode = ControlEditMode.NoEdit;
             }
 
 
@@ -1208,11 +1208,11 @@ namespace QUADEDOR.SVC03.BRADALOR
             // Otherwise the form opens with mode 1.
             if ((this.l_vDealFlag == "0") && (billDC.VFinishstate == "00"))
             {
-                form = new UI_SVC_1111("03", billDC.ID, billDC.VVIN, billDC.DOprt, 0, "C", billDC.VRprProxyNO, "0");
+                form = new UI_SVC_1111("03", billDC.ID, billDC.VVIN, billDC.DOprt, 0 /*, "C", billDC.VRprProxyNO, "0" */);
             }
             else
             {
-                form = new UI_SVC_1111("03", billDC.ID, billDC.VVIN, billDC.DOprt, 1, "C", billDC.VRprProxyNO , "0");
+                form = new UI_SVC_1111("03", billDC.ID, billDC.VVIN, billDC.DOprt, 1 /*, "C", billDC.VRprProxyNO , "0" */);
             }
             this.PopUpForm(form);
 
@@ -1226,19 +1226,19 @@ namespace QUADEDOR.SVC03.BRADALOR
             // The steps run in a fixed order: the base rule first, then the ignore flag relaxes
             // it, then a "商品车" plate overrides both and locks the date.
             dtDSALE.MustFill = true;
-            dtDSALE.EditMode = ControlEditMode.Modify;
-            dtDSALE.validType = ValidType.TodayMax;
+            dtDSALE.EditMode = ControlEditMode.AnyEdit;
+            dtDSALE.validType = ValidType.DateTimeValidate;
             if (bIgnoreDSale)
             {
                 dtDSALE.MustFill = false;
-                dtDSALE.validType = ValidType.TodayLess;
+                dtDSALE.validType = ValidType.DateTimeValidate;
             }
             string VLICENSE = txtVLICENSE.ControlValueString.Trim();
             if (VLICENSE.Contains("商品车"))
             {
                 dtDSALE.MustFill = false;
-                dtDSALE.EditMode = ControlEditMode.ReadOnly;
-                dtDSALE.validType = ValidType.No;
+                dtDSALE.EditMode = ControlEditMode.NoEdit;
+                dtDSALE.validType = ValidType.None;
             }
             // Refreshes the label after the MustFill changes above.
             dtDSALE.ReloadLabel();
@@ -1253,7 +1253,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             {
                 using (var proxy = QUADEDOR.Proxy.ProxyInstance.GetSvcReCallVehicleSVCClient())
                 {
-                    AA = proxy.IsOrNotInstPer(ref nInst, this.GetLoginKey<QUADEDOR.Proxy.SvcReCallVehicleSVCProxy.LoginKey>());
+                    AA = proxy.IsOrNotInstPer(out nInst, this.GetLoginKey<QUADEDOR.Proxy.SvcReCallVehicleSVCProxy.LoginKey>());
                 }
             }
             catch (Exception ex)

@@ -6,7 +6,7 @@ using SOLRIFEN.UI.TemplateForms;
 
 namespace QUADEDOR.SVC03.BRADALOR
 {
-    public partial class UI_SVC_1760_BRADALOR : QUADEDOR.Proxy.UI_SVC_1760
+    public partial class UI_SVC_1760_BRADALOR : QUADEDOR.SVC03.UI_SVC_1760
     {
         public UI_SVC_1760_BRADALOR()
         {
@@ -24,13 +24,13 @@ namespace QUADEDOR.SVC03.BRADALOR
             {
                 cobVDeduAttrText.FilterString = "vitemcode in ('0','2')";
                 cobVDeduAttrText.BindingSource("DEDUATTR");
-                cobVDeduAttrText.EditMode = ControlEditMode.ReadOnly;
+                cobVDeduAttrText.EditMode = ControlEditMode.NoEdit;
                 cobVDeduAttrText.ControlValue = "2";
             }
             else
             {
                 cobVDeduAttrText.ControlValue = "0";
-                cobVDeduAttrText.EditMode = ControlEditMode.Disable;
+                cobVDeduAttrText.EditMode = ControlEditMode.NoEdit;
             }
         }
 

@@ -11,6 +11,7 @@ namespace QUADEDOR.SVC03.BRADALOR
     using System.Windows.Forms;
     using QUADEDOR.Proxy.BRADALOR;
     using QUADEDOR.Proxy.BRADALOR.ChangeDeviceAppBillSVCProxy;
+    using ChangeDeviceAppBillSVCProxy = QUADEDOR.Proxy.BRADALOR.ChangeDeviceAppBillSVCProxy;
     using QUADEDOR.SVCCommon;
 
     public partial class UI_SVC_1850 : STMM
@@ -290,7 +291,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             {
                 return false;
             }
-            base.PopUpForm(new UI_SVC_1111("51", changeVinBill.ID, changeVinBill.VVIN, changeVinBill.DOPRT, 0M, "C", changeVinBill.VRprProxyNO, "0"));
+            base.PopUpForm(new UI_SVC_1111("51", changeVinBill.ID, changeVinBill.VVIN, changeVinBill.DOPRT, 0M));
             return true;
         }
 

@@ -301,7 +301,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVBusiDept.ControlLabel = "业务部室1";
             this.cobVBusiDept.DisplayOnly = false;
             this.cobVBusiDept.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVBusiDept.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllEdit;
+            this.cobVBusiDept.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVBusiDept.ErroCode = 0;
             this.cobVBusiDept.LabelWidth = 100;
             this.cobVBusiDept.LanguageColumn = "VBusiDept";
@@ -314,7 +314,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVBusiDept.Size = new System.Drawing.Size(232, 27);
             this.cobVBusiDept.TabIndex = 29;
             this.cobVBusiDept.TabStop = false;
-            this.cobVBusiDept.validType = SOLRIFEN.UI.UserControls.ValidType.NotNull;
+            this.cobVBusiDept.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // cobVPayProperty
             // 
@@ -328,7 +328,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVPayProperty.ControlLabel = "整机赔偿性质1";
             this.cobVPayProperty.DisplayOnly = false;
             this.cobVPayProperty.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVPayProperty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllEdit;
+            this.cobVPayProperty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVPayProperty.ErroCode = 0;
             this.cobVPayProperty.LabelWidth = 100;
             this.cobVPayProperty.LanguageColumn = "VPayProperty";
@@ -341,7 +341,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVPayProperty.Size = new System.Drawing.Size(232, 27);
             this.cobVPayProperty.TabIndex = 28;
             this.cobVPayProperty.TabStop = false;
-            this.cobVPayProperty.validType = SOLRIFEN.UI.UserControls.ValidType.NotNull;
+            this.cobVPayProperty.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // txtVRprProxyNO
             // 
@@ -352,7 +352,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVRprProxyNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRprProxyNO.ControlLabel = "派工单1";
             this.txtVRprProxyNO.DisplayOnly = false;
-            this.txtVRprProxyNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ModifyOnly;
+            this.txtVRprProxyNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVRprProxyNO.ErroCode = 0;
             this.txtVRprProxyNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRprProxyNO.LabelWidth = 100;
@@ -380,7 +380,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numID.ControlLabel = "ID1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ViewOnly;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 20;
             this.numID.LanguageColumn = "ID";
@@ -402,7 +402,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numID.TabIndex = 3;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Num;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // txtVADTREMARK2
@@ -414,7 +414,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVADTREMARK2.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVADTREMARK2.ControlLabel = "二审备注1";
             this.txtVADTREMARK2.DisplayOnly = false;
-            this.txtVADTREMARK2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllEdit;
+            this.txtVADTREMARK2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVADTREMARK2.ErroCode = 0;
             this.txtVADTREMARK2.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVADTREMARK2.LabelWidth = 100;
@@ -442,7 +442,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVADTPSN2NAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVADTPSN2NAME.ControlLabel = "二审人名称1";
             this.txtVADTPSN2NAME.DisplayOnly = false;
-            this.txtVADTPSN2NAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllEdit;
+            this.txtVADTPSN2NAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVADTPSN2NAME.ErroCode = 0;
             this.txtVADTPSN2NAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVADTPSN2NAME.LabelWidth = 100;
@@ -470,7 +470,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVADTREMARK1.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVADTREMARK1.ControlLabel = "一审备注1";
             this.txtVADTREMARK1.DisplayOnly = false;
-            this.txtVADTREMARK1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllEdit;
+            this.txtVADTREMARK1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVADTREMARK1.ErroCode = 0;
             this.txtVADTREMARK1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVADTREMARK1.LabelWidth = 100;
@@ -498,7 +498,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVADTPSN1NAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVADTPSN1NAME.ControlLabel = "一审人名称1";
             this.txtVADTPSN1NAME.DisplayOnly = false;
-            this.txtVADTPSN1NAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllEdit;
+            this.txtVADTPSN1NAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVADTPSN1NAME.ErroCode = 0;
             this.txtVADTPSN1NAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVADTPSN1NAME.LabelWidth = 100;
@@ -526,7 +526,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVADTPSN3NAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVADTPSN3NAME.ControlLabel = "三审人名称1";
             this.txtVADTPSN3NAME.DisplayOnly = false;
-            this.txtVADTPSN3NAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllEdit;
+            this.txtVADTPSN3NAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVADTPSN3NAME.ErroCode = 0;
             this.txtVADTPSN3NAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVADTPSN3NAME.LabelWidth = 100;
@@ -554,7 +554,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVDLRREMARK.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDLRREMARK.ControlLabel = "服务站备注1";
             this.txtVDLRREMARK.DisplayOnly = false;
-            this.txtVDLRREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ViewOnly;
+            this.txtVDLRREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVDLRREMARK.ErroCode = 0;
             this.txtVDLRREMARK.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDLRREMARK.LabelWidth = 100;
@@ -584,7 +584,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVFINISHSTATE.ControlLabel = "单据状态1";
             this.cobVFINISHSTATE.DisplayOnly = false;
             this.cobVFINISHSTATE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllEdit;
+            this.cobVFINISHSTATE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVFINISHSTATE.ErroCode = 0;
             this.cobVFINISHSTATE.LabelWidth = 100;
             this.cobVFINISHSTATE.LanguageColumn = "VFINISHSTATE";
@@ -597,7 +597,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVFINISHSTATE.Size = new System.Drawing.Size(232, 27);
             this.cobVFINISHSTATE.TabIndex = 4;
             this.cobVFINISHSTATE.TabStop = false;
-            this.cobVFINISHSTATE.validType = SOLRIFEN.UI.UserControls.ValidType.NotNull;
+            this.cobVFINISHSTATE.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // txtVBILLNO
             // 
@@ -608,7 +608,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVBILLNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBILLNO.ControlLabel = "申请单号1";
             this.txtVBILLNO.DisplayOnly = false;
-            this.txtVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllEdit;
+            this.txtVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBILLNO.ErroCode = 0;
             this.txtVBILLNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBILLNO.LabelWidth = 100;
@@ -635,7 +635,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDADT2.ControlDataCol = "DADT2";
             this.dtcDADT2.ControlLabel = "二审日期1";
             this.dtcDADT2.DisplayOnly = false;
-            this.dtcDADT2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllEdit;
+            this.dtcDADT2.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDADT2.ErroCode = 0;
             this.dtcDADT2.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDADT2.LabelWidth = 100;
@@ -649,7 +649,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDADT2.Size = new System.Drawing.Size(232, 27);
             this.dtcDADT2.TabIndex = 3;
             this.dtcDADT2.TabStop = false;
-            this.dtcDADT2.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDADT2.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDADT3
             // 
@@ -659,7 +659,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDADT3.ControlDataCol = "DADT3";
             this.dtcDADT3.ControlLabel = "三审日期1";
             this.dtcDADT3.DisplayOnly = false;
-            this.dtcDADT3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllEdit;
+            this.dtcDADT3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDADT3.ErroCode = 0;
             this.dtcDADT3.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDADT3.LabelWidth = 100;
@@ -673,7 +673,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDADT3.Size = new System.Drawing.Size(232, 27);
             this.dtcDADT3.TabIndex = 4;
             this.dtcDADT3.TabStop = false;
-            this.dtcDADT3.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDADT3.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDUPLOAD
             // 
@@ -683,7 +683,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDUPLOAD.ControlDataCol = "DUPLOAD";
             this.dtcDUPLOAD.ControlLabel = "提交日期1";
             this.dtcDUPLOAD.DisplayOnly = false;
-            this.dtcDUPLOAD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllEdit;
+            this.dtcDUPLOAD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDUPLOAD.ErroCode = 0;
             this.dtcDUPLOAD.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDUPLOAD.LabelWidth = 100;
@@ -697,7 +697,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDUPLOAD.Size = new System.Drawing.Size(232, 27);
             this.dtcDUPLOAD.TabIndex = 5;
             this.dtcDUPLOAD.TabStop = false;
-            this.dtcDUPLOAD.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDUPLOAD.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDADT1
             // 
@@ -707,7 +707,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDADT1.ControlDataCol = "DADT1";
             this.dtcDADT1.ControlLabel = "一审日期1";
             this.dtcDADT1.DisplayOnly = false;
-            this.dtcDADT1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllEdit;
+            this.dtcDADT1.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDADT1.ErroCode = 0;
             this.dtcDADT1.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDADT1.LabelWidth = 100;
@@ -721,7 +721,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDADT1.Size = new System.Drawing.Size(232, 27);
             this.dtcDADT1.TabIndex = 6;
             this.dtcDADT1.TabStop = false;
-            this.dtcDADT1.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDADT1.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDOPRT
             // 
@@ -731,7 +731,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDOPRT.ControlDataCol = "DOPRT";
             this.dtcDOPRT.ControlLabel = "操作日期1";
             this.dtcDOPRT.DisplayOnly = false;
-            this.dtcDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllEdit;
+            this.dtcDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDOPRT.ErroCode = 0;
             this.dtcDOPRT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOPRT.LabelWidth = 100;
@@ -745,7 +745,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDOPRT.Size = new System.Drawing.Size(232, 27);
             this.dtcDOPRT.TabIndex = 7;
             this.dtcDOPRT.TabStop = false;
-            this.dtcDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNOPRT
             // 
@@ -756,7 +756,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNOPRT.ControlDataCol = "NOPRT|VOPRTNAME|VOPRT";
             this.qsNOPRT.ControlLabel = "操作员1";
             this.qsNOPRT.DisplayOnly = false;
-            this.qsNOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllEdit;
+            this.qsNOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNOPRT.ErroCode = 0;
             this.qsNOPRT.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOPRT.IsShowError = true;
@@ -773,7 +773,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNOPRT.SubordinateLength = 163;
             this.qsNOPRT.TabIndex = 8;
             this.qsNOPRT.TabStop = false;
-            this.qsNOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.NotNull;
+            this.qsNOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // qsNDLR
             // 
@@ -784,7 +784,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNDLR.ControlDataCol = "NDLR|VDLRNAME|VDLR";
             this.qsNDLR.ControlLabel = "服务站1";
             this.qsNDLR.DisplayOnly = false;
-            this.qsNDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllEdit;
+            this.qsNDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDLR.ErroCode = 0;
             this.qsNDLR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDLR.IsShowError = true;
@@ -801,7 +801,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNDLR.SubordinateLength = 163;
             this.qsNDLR.TabIndex = 9;
             this.qsNDLR.TabStop = false;
-            this.qsNDLR.validType = SOLRIFEN.UI.UserControls.ValidType.NotNull;
+            this.qsNDLR.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // txtVADTREMARK3
             // 
@@ -812,7 +812,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVADTREMARK3.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVADTREMARK3.ControlLabel = "三审备注1";
             this.txtVADTREMARK3.DisplayOnly = false;
-            this.txtVADTREMARK3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllEdit;
+            this.txtVADTREMARK3.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVADTREMARK3.ErroCode = 0;
             this.txtVADTREMARK3.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVADTREMARK3.LabelWidth = 100;
@@ -840,7 +840,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNCO.ControlLabel = "公司1";
             this.numNCO.DecimalPlaces = 2;
             this.numNCO.DisplayOnly = false;
-            this.numNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ViewOnly;
+            this.numNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNCO.ErroCode = 0;
             this.numNCO.LabelWidth = 20;
             this.numNCO.LanguageColumn = "NCO";
@@ -862,7 +862,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNCO.TabIndex = 3;
             this.numNCO.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCO.ThousandSeparator = false;
-            this.numNCO.validType = SOLRIFEN.UI.UserControls.ValidType.Num;
+            this.numNCO.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCO.Visible = false;
             // 
             // numNSVCHQ
@@ -875,7 +875,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNSVCHQ.ControlLabel = "服务总部1";
             this.numNSVCHQ.DecimalPlaces = 2;
             this.numNSVCHQ.DisplayOnly = false;
-            this.numNSVCHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ViewOnly;
+            this.numNSVCHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNSVCHQ.ErroCode = 0;
             this.numNSVCHQ.LabelWidth = 40;
             this.numNSVCHQ.LanguageColumn = "NSVCHQ";
@@ -897,7 +897,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNSVCHQ.TabIndex = 4;
             this.numNSVCHQ.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNSVCHQ.ThousandSeparator = false;
-            this.numNSVCHQ.validType = SOLRIFEN.UI.UserControls.ValidType.Num;
+            this.numNSVCHQ.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNSVCHQ.Visible = false;
             // 
             // groupBox2
@@ -941,7 +941,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDSALE.ControlDataCol = "DSALE";
             this.dtcDSALE.ControlLabel = "销售日期1";
             this.dtcDSALE.DisplayOnly = false;
-            this.dtcDSALE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ViewOnly;
+            this.dtcDSALE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDSALE.ErroCode = 0;
             this.dtcDSALE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSALE.LabelWidth = 100;
@@ -954,7 +954,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDSALE.ShowUpDown = false;
             this.dtcDSALE.Size = new System.Drawing.Size(232, 27);
             this.dtcDSALE.TabIndex = 3;
-            this.dtcDSALE.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDSALE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDPRODUCT
             // 
@@ -964,7 +964,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDPRODUCT.ControlDataCol = "DPRODUCT";
             this.dtcDPRODUCT.ControlLabel = "生产日期1";
             this.dtcDPRODUCT.DisplayOnly = false;
-            this.dtcDPRODUCT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllEdit;
+            this.dtcDPRODUCT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtcDPRODUCT.ErroCode = 0;
             this.dtcDPRODUCT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDPRODUCT.LabelWidth = 100;
@@ -978,7 +978,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDPRODUCT.Size = new System.Drawing.Size(232, 27);
             this.dtcDPRODUCT.TabIndex = 4;
             this.dtcDPRODUCT.TabStop = false;
-            this.dtcDPRODUCT.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDPRODUCT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numNVEHICLECLASS
             // 
@@ -989,7 +989,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNVEHICLECLASS.ControlLabel = "发动机应用领域1";
             this.numNVEHICLECLASS.DecimalPlaces = 2;
             this.numNVEHICLECLASS.DisplayOnly = false;
-            this.numNVEHICLECLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ViewOnly;
+            this.numNVEHICLECLASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNVEHICLECLASS.ErroCode = 0;
             this.numNVEHICLECLASS.LabelWidth = 100;
             this.numNVEHICLECLASS.LanguageColumn = "NVEHICLECLASS";
@@ -1011,7 +1011,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNVEHICLECLASS.TabIndex = 5;
             this.numNVEHICLECLASS.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNVEHICLECLASS.ThousandSeparator = false;
-            this.numNVEHICLECLASS.validType = SOLRIFEN.UI.UserControls.ValidType.Num;
+            this.numNVEHICLECLASS.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNVEHICLECLASS.Visible = false;
             // 
             // numNTECHROUTE
@@ -1023,7 +1023,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNTECHROUTE.ControlLabel = "技术路线1";
             this.numNTECHROUTE.DecimalPlaces = 2;
             this.numNTECHROUTE.DisplayOnly = false;
-            this.numNTECHROUTE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ViewOnly;
+            this.numNTECHROUTE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNTECHROUTE.ErroCode = 0;
             this.numNTECHROUTE.LabelWidth = 50;
             this.numNTECHROUTE.LanguageColumn = "NTECHROUTE";
@@ -1045,7 +1045,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNTECHROUTE.TabIndex = 6;
             this.numNTECHROUTE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNTECHROUTE.ThousandSeparator = false;
-            this.numNTECHROUTE.validType = SOLRIFEN.UI.UserControls.ValidType.Num;
+            this.numNTECHROUTE.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNTECHROUTE.Visible = false;
             // 
             // numNMILE
@@ -1057,7 +1057,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNMILE.ControlLabel = "行驶里程(小时)1";
             this.numNMILE.DecimalPlaces = 2;
             this.numNMILE.DisplayOnly = false;
-            this.numNMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ViewOnly;
+            this.numNMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNMILE.ErroCode = 0;
             this.numNMILE.LabelWidth = 100;
             this.numNMILE.LanguageColumn = "NMILE";
@@ -1079,7 +1079,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNMILE.TabIndex = 7;
             this.numNMILE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNMILE.ThousandSeparator = false;
-            this.numNMILE.validType = SOLRIFEN.UI.UserControls.ValidType.Num;
+            this.numNMILE.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // numNPLATFORM
             // 
@@ -1090,7 +1090,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNPLATFORM.ControlLabel = "平台1";
             this.numNPLATFORM.DecimalPlaces = 2;
             this.numNPLATFORM.DisplayOnly = false;
-            this.numNPLATFORM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ViewOnly;
+            this.numNPLATFORM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNPLATFORM.ErroCode = 0;
             this.numNPLATFORM.LabelWidth = 100;
             this.numNPLATFORM.LanguageColumn = "NPLATFORM";
@@ -1112,7 +1112,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNPLATFORM.TabIndex = 8;
             this.numNPLATFORM.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNPLATFORM.ThousandSeparator = false;
-            this.numNPLATFORM.validType = SOLRIFEN.UI.UserControls.ValidType.Num;
+            this.numNPLATFORM.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNPLATFORM.Visible = false;
             // 
             // numNVINVDR
@@ -1124,7 +1124,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNVINVDR.ControlLabel = "车辆/设备厂1";
             this.numNVINVDR.DecimalPlaces = 2;
             this.numNVINVDR.DisplayOnly = false;
-            this.numNVINVDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ViewOnly;
+            this.numNVINVDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNVINVDR.ErroCode = 0;
             this.numNVINVDR.LabelWidth = 100;
             this.numNVINVDR.LanguageColumn = "NVINVDR";
@@ -1146,7 +1146,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNVINVDR.TabIndex = 9;
             this.numNVINVDR.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNVINVDR.ThousandSeparator = false;
-            this.numNVINVDR.validType = SOLRIFEN.UI.UserControls.ValidType.Num;
+            this.numNVINVDR.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNVINVDR.Visible = false;
             // 
             // txtVREPAIRMOBILE
@@ -1158,7 +1158,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVREPAIRMOBILE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVREPAIRMOBILE.ControlLabel = "送修人移动电话1";
             this.txtVREPAIRMOBILE.DisplayOnly = false;
-            this.txtVREPAIRMOBILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ViewOnly;
+            this.txtVREPAIRMOBILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVREPAIRMOBILE.ErroCode = 0;
             this.txtVREPAIRMOBILE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVREPAIRMOBILE.LabelWidth = 100;
@@ -1175,7 +1175,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVREPAIRMOBILE.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVREPAIRMOBILE.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVREPAIRMOBILE.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVREPAIRMOBILE.validType = SOLRIFEN.UI.UserControls.ValidType.Num;
+            this.txtVREPAIRMOBILE.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVREPAIRMANNAME
             // 
@@ -1186,7 +1186,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVREPAIRMANNAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVREPAIRMANNAME.ControlLabel = "送修人1";
             this.txtVREPAIRMANNAME.DisplayOnly = false;
-            this.txtVREPAIRMANNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ViewOnly;
+            this.txtVREPAIRMANNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVREPAIRMANNAME.ErroCode = 0;
             this.txtVREPAIRMANNAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVREPAIRMANNAME.LabelWidth = 100;
@@ -1213,7 +1213,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVCUSLINKMOBILE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCUSLINKMOBILE.ControlLabel = "移动电话1";
             this.txtVCUSLINKMOBILE.DisplayOnly = false;
-            this.txtVCUSLINKMOBILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ViewOnly;
+            this.txtVCUSLINKMOBILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCUSLINKMOBILE.ErroCode = 0;
             this.txtVCUSLINKMOBILE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCUSLINKMOBILE.LabelWidth = 100;
@@ -1230,7 +1230,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVCUSLINKMOBILE.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVCUSLINKMOBILE.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVCUSLINKMOBILE.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVCUSLINKMOBILE.validType = SOLRIFEN.UI.UserControls.ValidType.Num;
+            this.txtVCUSLINKMOBILE.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVCUSLINKNAME
             // 
@@ -1241,7 +1241,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVCUSLINKNAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCUSLINKNAME.ControlLabel = "客户联系人1";
             this.txtVCUSLINKNAME.DisplayOnly = false;
-            this.txtVCUSLINKNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ViewOnly;
+            this.txtVCUSLINKNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCUSLINKNAME.ErroCode = 0;
             this.txtVCUSLINKNAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCUSLINKNAME.LabelWidth = 100;
@@ -1268,7 +1268,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVCUSTEL.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCUSTEL.ControlLabel = "固定电话1";
             this.txtVCUSTEL.DisplayOnly = false;
-            this.txtVCUSTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ViewOnly;
+            this.txtVCUSTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCUSTEL.ErroCode = 0;
             this.txtVCUSTEL.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCUSTEL.LabelWidth = 100;
@@ -1285,7 +1285,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVCUSTEL.TextBoxBackColor = System.Drawing.SystemColors.Window;
             this.txtVCUSTEL.TextBoxFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.txtVCUSTEL.TextBoxForeColor = System.Drawing.SystemColors.WindowText;
-            this.txtVCUSTEL.validType = SOLRIFEN.UI.UserControls.ValidType.Num;
+            this.txtVCUSTEL.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVCUSADDR
             // 
@@ -1296,7 +1296,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVCUSADDR.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCUSADDR.ControlLabel = "客户地址1";
             this.txtVCUSADDR.DisplayOnly = false;
-            this.txtVCUSADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ViewOnly;
+            this.txtVCUSADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCUSADDR.ErroCode = 0;
             this.txtVCUSADDR.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCUSADDR.LabelWidth = 100;
@@ -1323,7 +1323,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVCUSNAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCUSNAME.ControlLabel = "客户名称1";
             this.txtVCUSNAME.DisplayOnly = false;
-            this.txtVCUSNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ViewOnly;
+            this.txtVCUSNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCUSNAME.ErroCode = 0;
             this.txtVCUSNAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCUSNAME.LabelWidth = 100;
@@ -1350,7 +1350,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVLICENSE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLICENSE.ControlLabel = "牌照号1";
             this.txtVLICENSE.DisplayOnly = false;
-            this.txtVLICENSE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ViewOnly;
+            this.txtVLICENSE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVLICENSE.ErroCode = 0;
             this.txtVLICENSE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLICENSE.LabelWidth = 100;
@@ -1377,7 +1377,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVVEHICLECLASSDESC.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVEHICLECLASSDESC.ControlLabel = "发动机应用领域1";
             this.txtVVEHICLECLASSDESC.DisplayOnly = false;
-            this.txtVVEHICLECLASSDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllEdit;
+            this.txtVVEHICLECLASSDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVVEHICLECLASSDESC.ErroCode = 0;
             this.txtVVEHICLECLASSDESC.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVEHICLECLASSDESC.LabelWidth = 100;
@@ -1405,7 +1405,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVVINVDRDESC.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVINVDRDESC.ControlLabel = "车辆/设备厂1";
             this.txtVVINVDRDESC.DisplayOnly = false;
-            this.txtVVINVDRDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllEdit;
+            this.txtVVINVDRDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVVINVDRDESC.ErroCode = 0;
             this.txtVVINVDRDESC.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVINVDRDESC.LabelWidth = 100;
@@ -1433,7 +1433,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVTECHROUTEDESC.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTECHROUTEDESC.ControlLabel = "技术路线1";
             this.txtVTECHROUTEDESC.DisplayOnly = false;
-            this.txtVTECHROUTEDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllEdit;
+            this.txtVTECHROUTEDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVTECHROUTEDESC.ErroCode = 0;
             this.txtVTECHROUTEDESC.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTECHROUTEDESC.LabelWidth = 100;
@@ -1461,7 +1461,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVINNERPDTCODE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVINNERPDTCODE.ControlLabel = "订货号/配车号";
             this.txtVINNERPDTCODE.DisplayOnly = false;
-            this.txtVINNERPDTCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllEdit;
+            this.txtVINNERPDTCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVINNERPDTCODE.ErroCode = 0;
             this.txtVINNERPDTCODE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVINNERPDTCODE.LabelWidth = 100;
@@ -1489,7 +1489,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVENGINETYPE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVENGINETYPE.ControlLabel = "发动机型号";
             this.txtVENGINETYPE.DisplayOnly = false;
-            this.txtVENGINETYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllEdit;
+            this.txtVENGINETYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVENGINETYPE.ErroCode = 0;
             this.txtVENGINETYPE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVENGINETYPE.LabelWidth = 100;
@@ -1517,7 +1517,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVVIN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVIN.ControlLabel = "发动机序列号1";
             this.txtVVIN.DisplayOnly = false;
-            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ViewOnly;
+            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVVIN.ErroCode = 0;
             this.txtVVIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVIN.LabelWidth = 100;
@@ -1544,7 +1544,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVPLATFORM.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVPLATFORM.ControlLabel = "平台1";
             this.txtVPLATFORM.DisplayOnly = false;
-            this.txtVPLATFORM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AllEdit;
+            this.txtVPLATFORM.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVPLATFORM.ErroCode = 0;
             this.txtVPLATFORM.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVPLATFORM.LabelWidth = 100;
@@ -1572,7 +1572,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVVINQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVINQ.ControlLabel = "发动机序列号1";
             this.txtVVINQ.DisplayOnly = false;
-            this.txtVVINQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ViewOnly;
+            this.txtVVINQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVVINQ.ErroCode = 0;
             this.txtVVINQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVINQ.LabelWidth = 100;
@@ -1599,7 +1599,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVBILLNOQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBILLNOQ.ControlLabel = "申请单号1";
             this.txtVBILLNOQ.DisplayOnly = false;
-            this.txtVBILLNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ViewOnly;
+            this.txtVBILLNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBILLNOQ.ErroCode = 0;
             this.txtVBILLNOQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBILLNOQ.LabelWidth = 100;
@@ -1629,7 +1629,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVFINISHSTATEQ.ControlLabel = "单据状态1";
             this.cobVFINISHSTATEQ.DisplayOnly = false;
             this.cobVFINISHSTATEQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ViewOnly;
+            this.cobVFINISHSTATEQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVFINISHSTATEQ.ErroCode = 0;
             this.cobVFINISHSTATEQ.LabelWidth = 100;
             this.cobVFINISHSTATEQ.LanguageColumn = "VFINISHSTATE";
@@ -1641,7 +1641,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVFINISHSTATEQ.SelectedIndex = -1;
             this.cobVFINISHSTATEQ.Size = new System.Drawing.Size(232, 27);
             this.cobVFINISHSTATEQ.TabIndex = 26;
-            this.cobVFINISHSTATEQ.validType = SOLRIFEN.UI.UserControls.ValidType.NotNull;
+            this.cobVFINISHSTATEQ.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // tdcDateQ
             // 
@@ -1671,7 +1671,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobDateTypeQ.ControlLabel = "userLabel1";
             this.cobDateTypeQ.DisplayOnly = false;
             this.cobDateTypeQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDateTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ViewOnly;
+            this.cobDateTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobDateTypeQ.ErroCode = 0;
             this.cobDateTypeQ.LabelWidth = 0;
             this.cobDateTypeQ.LanguageColumn = "";
@@ -1683,7 +1683,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobDateTypeQ.SelectedIndex = -1;
             this.cobDateTypeQ.Size = new System.Drawing.Size(87, 27);
             this.cobDateTypeQ.TabIndex = 28;
-            this.cobDateTypeQ.validType = SOLRIFEN.UI.UserControls.ValidType.NotNull;
+            this.cobDateTypeQ.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // txtVFAULTDESC
             // 
@@ -1693,7 +1693,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVFAULTDESC.ControlDataCol = "VFAULTDESC";
             this.txtVFAULTDESC.ControlLabel = "故障描述1";
             this.txtVFAULTDESC.DisplayOnly = false;
-            this.txtVFAULTDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ViewOnly;
+            this.txtVFAULTDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVFAULTDESC.ErroCode = 0;
             this.txtVFAULTDESC.ForceLengthLimit = false;
             this.txtVFAULTDESC.LabelWidth = 100;
@@ -1706,7 +1706,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVFAULTDESC.SelectionStart = 0;
             this.txtVFAULTDESC.Size = new System.Drawing.Size(453, 53);
             this.txtVFAULTDESC.TabIndex = 13;
-            this.txtVFAULTDESC.validType = SOLRIFEN.UI.UserControls.ValidType.NotNull;
+            this.txtVFAULTDESC.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // txtVDEALRESULT
             // 
@@ -1716,7 +1716,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVDEALRESULT.ControlDataCol = "VDEALRESULT";
             this.txtVDEALRESULT.ControlLabel = "处理结果1";
             this.txtVDEALRESULT.DisplayOnly = false;
-            this.txtVDEALRESULT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ViewOnly;
+            this.txtVDEALRESULT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVDEALRESULT.ErroCode = 0;
             this.txtVDEALRESULT.ForceLengthLimit = false;
             this.txtVDEALRESULT.LabelWidth = 100;
@@ -1729,7 +1729,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVDEALRESULT.SelectionStart = 0;
             this.txtVDEALRESULT.Size = new System.Drawing.Size(453, 54);
             this.txtVDEALRESULT.TabIndex = 17;
-            this.txtVDEALRESULT.validType = SOLRIFEN.UI.UserControls.ValidType.NotNull;
+            this.txtVDEALRESULT.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // txtVANALYSIS
             // 
@@ -1739,7 +1739,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVANALYSIS.ControlDataCol = "VANALYSIS";
             this.txtVANALYSIS.ControlLabel = "原因分析1";
             this.txtVANALYSIS.DisplayOnly = false;
-            this.txtVANALYSIS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ViewOnly;
+            this.txtVANALYSIS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVANALYSIS.ErroCode = 0;
             this.txtVANALYSIS.ForceLengthLimit = false;
             this.txtVANALYSIS.LabelWidth = 100;
@@ -1752,7 +1752,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVANALYSIS.SelectionStart = 0;
             this.txtVANALYSIS.Size = new System.Drawing.Size(453, 51);
             this.txtVANALYSIS.TabIndex = 15;
-            this.txtVANALYSIS.validType = SOLRIFEN.UI.UserControls.ValidType.NotNull;
+            this.txtVANALYSIS.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // cobVBILLTYPE
             // 
@@ -1766,7 +1766,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVBILLTYPE.ControlLabel = "申请类型1";
             this.cobVBILLTYPE.DisplayOnly = false;
             this.cobVBILLTYPE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVBILLTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ViewOnly;
+            this.cobVBILLTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVBILLTYPE.ErroCode = 0;
             this.cobVBILLTYPE.LabelWidth = 100;
             this.cobVBILLTYPE.LanguageColumn = "VBILLTYPE";
@@ -1778,7 +1778,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVBILLTYPE.SelectedIndex = -1;
             this.cobVBILLTYPE.Size = new System.Drawing.Size(232, 27);
             this.cobVBILLTYPE.TabIndex = 14;
-            this.cobVBILLTYPE.validType = SOLRIFEN.UI.UserControls.ValidType.NotNull;
+            this.cobVBILLTYPE.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // txtVFAULTADDR
             // 
@@ -1789,7 +1789,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVFAULTADDR.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFAULTADDR.ControlLabel = "故障发生地1";
             this.txtVFAULTADDR.DisplayOnly = false;
-            this.txtVFAULTADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ViewOnly;
+            this.txtVFAULTADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVFAULTADDR.ErroCode = 0;
             this.txtVFAULTADDR.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFAULTADDR.LabelWidth = 100;
@@ -1825,7 +1825,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dgvChangeDeviceMaterial.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
             this.dgvChangeDeviceMaterial.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvChangeDeviceMaterial.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvChangeDeviceMaterial.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.BuiltIn;
+            this.dgvChangeDeviceMaterial.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvChangeDeviceMaterial.HideColumnsUndefinedInDataObject = true;
             this.dgvChangeDeviceMaterial.IfHideZero = false;
             this.dgvChangeDeviceMaterial.IsShowRowNumber = true;
@@ -1852,7 +1852,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNSVCAREA.ControlLabel = "服务域ID1";
             this.numNSVCAREA.DecimalPlaces = 2;
             this.numNSVCAREA.DisplayOnly = false;
-            this.numNSVCAREA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ViewOnly;
+            this.numNSVCAREA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNSVCAREA.ErroCode = 0;
             this.numNSVCAREA.LabelWidth = 100;
             this.numNSVCAREA.LanguageColumn = "NSVCAREA";
@@ -1874,7 +1874,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNSVCAREA.TabIndex = 19;
             this.numNSVCAREA.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNSVCAREA.ThousandSeparator = false;
-            this.numNSVCAREA.validType = SOLRIFEN.UI.UserControls.ValidType.Num;
+            this.numNSVCAREA.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNSVCAREA.Visible = false;
             // 
             // dtcDFault
@@ -1885,7 +1885,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDFault.ControlDataCol = "DFault";
             this.dtcDFault.ControlLabel = "故障发生日期1";
             this.dtcDFault.DisplayOnly = false;
-            this.dtcDFault.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ViewOnly;
+            this.dtcDFault.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDFault.ErroCode = 0;
             this.dtcDFault.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDFault.LabelWidth = 80;
@@ -1898,7 +1898,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDFault.ShowUpDown = false;
             this.dtcDFault.Size = new System.Drawing.Size(212, 27);
             this.dtcDFault.TabIndex = 19;
-            this.dtcDFault.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDFault.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDReceipt
             // 
@@ -1908,7 +1908,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDReceipt.ControlDataCol = "DReceipt";
             this.dtcDReceipt.ControlLabel = "到达中心库日期1";
             this.dtcDReceipt.DisplayOnly = false;
-            this.dtcDReceipt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ViewOnly;
+            this.dtcDReceipt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDReceipt.ErroCode = 0;
             this.dtcDReceipt.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDReceipt.LabelWidth = 100;
@@ -1921,7 +1921,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDReceipt.ShowUpDown = false;
             this.dtcDReceipt.Size = new System.Drawing.Size(232, 27);
             this.dtcDReceipt.TabIndex = 20;
-            this.dtcDReceipt.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDReceipt.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVFaultSpaFlag
             // 
@@ -1932,7 +1932,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVFaultSpaFlag.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFaultSpaFlag.ControlLabel = "故障源件标识1";
             this.txtVFaultSpaFlag.DisplayOnly = false;
-            this.txtVFaultSpaFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ViewOnly;
+            this.txtVFaultSpaFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVFaultSpaFlag.ErroCode = 0;
             this.txtVFaultSpaFlag.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFaultSpaFlag.LabelWidth = 100;
@@ -1959,7 +1959,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVFaultspaNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFaultspaNo.ControlLabel = "故障源件加工编号1";
             this.txtVFaultspaNo.DisplayOnly = false;
-            this.txtVFaultspaNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ViewOnly;
+            this.txtVFaultspaNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVFaultspaNo.ErroCode = 0;
             this.txtVFaultspaNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFaultspaNo.LabelWidth = 110;
@@ -1986,7 +1986,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVCheckDept.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCheckDept.ControlLabel = "实施检查维修单位1";
             this.txtVCheckDept.DisplayOnly = false;
-            this.txtVCheckDept.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ViewOnly;
+            this.txtVCheckDept.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCheckDept.ErroCode = 0;
             this.txtVCheckDept.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCheckDept.LabelWidth = 110;
@@ -2013,7 +2013,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVRepairPsn.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRepairPsn.ControlLabel = "维修人员1";
             this.txtVRepairPsn.DisplayOnly = false;
-            this.txtVRepairPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ViewOnly;
+            this.txtVRepairPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVRepairPsn.ErroCode = 0;
             this.txtVRepairPsn.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRepairPsn.LabelWidth = 100;
@@ -2040,7 +2040,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVFieldStaff.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFieldStaff.ControlLabel = "华岳现场服务人员1";
             this.txtVFieldStaff.DisplayOnly = false;
-            this.txtVFieldStaff.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ViewOnly;
+            this.txtVFieldStaff.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVFieldStaff.ErroCode = 0;
             this.txtVFieldStaff.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFieldStaff.LabelWidth = 110;
@@ -2067,7 +2067,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVRepairPsnTel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVRepairPsnTel.ControlLabel = "维修人员电话1";
             this.txtVRepairPsnTel.DisplayOnly = false;
-            this.txtVRepairPsnTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ViewOnly;
+            this.txtVRepairPsnTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVRepairPsnTel.ErroCode = 0;
             this.txtVRepairPsnTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVRepairPsnTel.LabelWidth = 100;
@@ -2094,7 +2094,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVFieldStaffTel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFieldStaffTel.ControlLabel = "华岳现场服务人员电话1";
             this.txtVFieldStaffTel.DisplayOnly = false;
-            this.txtVFieldStaffTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ViewOnly;
+            this.txtVFieldStaffTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVFieldStaffTel.ErroCode = 0;
             this.txtVFieldStaffTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFieldStaffTel.LabelWidth = 130;
@@ -2121,7 +2121,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVFaultMode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFaultMode.ControlLabel = "故障模式1";
             this.txtVFaultMode.DisplayOnly = false;
-            this.txtVFaultMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ViewOnly;
+            this.txtVFaultMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVFaultMode.ErroCode = 0;
             this.txtVFaultMode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFaultMode.LabelWidth = 100;
@@ -2148,7 +2148,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNDlrQuery.ControlDataCol = "";
             this.qsNDlrQuery.ControlLabel = "服务站1";
             this.qsNDlrQuery.DisplayOnly = false;
-            this.qsNDlrQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ViewOnly;
+            this.qsNDlrQuery.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNDlrQuery.ErroCode = 0;
             this.qsNDlrQuery.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDlrQuery.IsShowError = true;
@@ -2164,7 +2164,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNDlrQuery.Size = new System.Drawing.Size(369, 27);
             this.qsNDlrQuery.SubordinateLength = 163;
             this.qsNDlrQuery.TabIndex = 30;
-            this.qsNDlrQuery.validType = SOLRIFEN.UI.UserControls.ValidType.NotNull;
+            this.qsNDlrQuery.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // cobSvcAreaQ
             // 
@@ -2178,7 +2178,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobSvcAreaQ.ControlLabel = "服务域#";
             this.cobSvcAreaQ.DisplayOnly = false;
             this.cobSvcAreaQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobSvcAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ViewOnly;
+            this.cobSvcAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobSvcAreaQ.ErroCode = 0;
             this.cobSvcAreaQ.LabelWidth = 100;
             this.cobSvcAreaQ.LanguageColumn = "NSVCAREA";
@@ -2190,7 +2190,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobSvcAreaQ.SelectedIndex = -1;
             this.cobSvcAreaQ.Size = new System.Drawing.Size(232, 27);
             this.cobSvcAreaQ.TabIndex = 31;
-            this.cobSvcAreaQ.validType = SOLRIFEN.UI.UserControls.ValidType.NotNull;
+            this.cobSvcAreaQ.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // UI_SVC_1855
             // 
@@ -2246,113 +2246,44 @@ namespace QUADEDOR.SVC03.BRADALOR
         #endregion
 
         #region 产生  UI 空间
+        // The controls of this region are declared once, in UI_SVC_1855.cs (protected); the repeated private declarations were taken out.
 
-        private GroupBox groupBox1;
 
-        private GroupBox groupBox2;
-        private TextBoxControl txtVBILLNO;
-        private DateTimeControl dtcDOPRT;
-        private DateTimeControl dtcDUPLOAD;
-        private DateTimeControl dtcDADT1;
-        private DateTimeControl dtcDADT2;
-        private DateTimeControl dtcDADT3;
         /// <summary>
         /// Binds three columns (ID, name, code), so all three must exist on the record.
         /// </summary>
-        private QuickSelect qsNOPRT;
-        private QuickSelect qsNDLR;
         /// <summary>
         /// Hidden and view-only like numNSVCHQ. They still carry the NCO and NSVCHQ values of the
         /// bound record.
         /// </summary>
-        private NumericUpDownControl numNCO;
-        private NumericUpDownControl numNSVCHQ;
         /// <summary>
         /// Hidden but still bound to the ID column, so the record's key stays on the form without
         /// being shown or edited.
         /// </summary>
-        private NumericUpDownControl numID;
         /// <summary>
         /// Binds a code|description column pair, so the entity must expose both columns.
         /// </summary>
-        private ComboBoxControl cobVBusiDept;
 
-        private RichTextBoxControl txtVFAULTDESC;
-        private RichTextBoxControl txtVDEALRESULT;
-        private RichTextBoxControl txtVANALYSIS;
-        private ComboBoxControl cobVBILLTYPE;
-        private TextBoxControl txtVFAULTADDR;
         /// <summary>
         /// Hides any column not defined in the bound data object, so grid columns follow the
         /// material entity.
         /// </summary>
-        private GeneralGrid dgvChangeDeviceMaterial;
-        private DateTimeControl dtcDSALE;
-        private DateTimeControl dtcDPRODUCT;
         /// <summary>
         /// Hidden numeric IDs. The matching description text boxes are what the user sees, so keep
         /// each pair bound to the same record.
         /// </summary>
-        private NumericUpDownControl numNVEHICLECLASS;
-        private NumericUpDownControl numNTECHROUTE;
-        private NumericUpDownControl numNMILE;
-        private NumericUpDownControl numNPLATFORM;
-        private NumericUpDownControl numNVINVDR;
-        private TextBoxControl txtVREPAIRMOBILE;
-        private TextBoxControl txtVREPAIRMANNAME;
-        private TextBoxControl txtVCUSLINKMOBILE;
-        private TextBoxControl txtVCUSLINKNAME;
-        private TextBoxControl txtVCUSTEL;
-        private TextBoxControl txtVCUSADDR;
-        private TextBoxControl txtVCUSNAME;
-        private TextBoxControl txtVLICENSE;
-        private TextBoxControl txtVVEHICLECLASSDESC;
-        private TextBoxControl txtVVINVDRDESC;
-        private TextBoxControl txtVTECHROUTEDESC;
-        private TextBoxControl txtVINNERPDTCODE;
-        private TextBoxControl txtVENGINETYPE;
-        private TextBoxControl txtVVIN;
-        private TextBoxControl txtVPLATFORM;
 
-        private TextBoxControl txtVADTREMARK2;
-        private TextBoxControl txtVADTPSN2NAME;
-        private TextBoxControl txtVADTREMARK1;
-        private TextBoxControl txtVADTPSN1NAME;
-        private TextBoxControl txtVADTPSN3NAME;
-        private TextBoxControl txtVDLRREMARK;
-        private ComboBoxControl cobVFINISHSTATE;
-        private TextBoxControl txtVADTREMARK3;
         /// <summary>
         /// These query fields reuse the VVIN and VBILLNO column names, but they sit in the retrieve
         /// group, not in the edit form.
         /// </summary>
-        private TextBoxControl txtVVINQ;
-        private TextBoxControl txtVBILLNOQ;
-        private DateTimeControl dtcDFault;
-        private DateTimeControl dtcDReceipt;
-        private TextBoxControl txtVFaultSpaFlag;
-        private TextBoxControl txtVFaultspaNo;
-        private TextBoxControl txtVCheckDept;
-        private TextBoxControl txtVRepairPsn;
-        private TextBoxControl txtVFieldStaff;
-        private TextBoxControl txtVRepairPsnTel;
-        private TextBoxControl txtVFieldStaffTel;
-        private TextBoxControl txtVFaultMode;
-        private ComboBoxControl cobVFINISHSTATEQ;
-        private TwoDateControl tdcDateQ;
         /// <summary>
         /// No data column is set, so it only feeds the search and never writes to the record.
         /// </summary>
-        private ComboBoxControl cobDateTypeQ;
         /// <summary>
         /// Hidden and view-only. It holds the record's service area, which the query uses through
         /// cobSvcAreaQ.
         /// </summary>
-        private NumericUpDownControl numNSVCAREA;
-        private QuickSelect qsNDlrQuery;
-        private ComboBoxControl cobSvcAreaQ;
-        private ComboBoxControl cobVPayProperty;
-        private TextBoxControl txtVRprProxyNO;
 
 
         #endregion

@@ -42,7 +42,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.nBillId = nId;
             // Opening with a bill ID shows the form as a small modal window, and DoQueryById loads
             // that bill when the form is shown.
-            this.usedPurpose = UsedPurpose.FormModalWindow;
+            this.usedPurpose = UsedPurpose.Browse;
             FormSize = FormMeasure.Small;
             this.Text = LabelText.GetFormLayoutControlText("BillInfo");
         }
@@ -56,7 +56,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             : this()
         {
             this.nBillId = nId;
-            this.usedPurpose = UsedPurpose.FormModalWindow;
+            this.usedPurpose = UsedPurpose.Browse;
             FormSize = FormMeasure.Small;
             this.Text = LabelText.GetFormLayoutControlText("BillInfo");
             this.bIgnoreDSale = bIgnoreDSale;
@@ -99,7 +99,7 @@ namespace QUADEDOR.SVC03.BRADALOR
         {
             loginKey = this.GetLoginKey<LoginKey>();
             PrimaryKey = "ID";
-            SelectedStyle = STStyle.By_Selected_Tabpage;
+            SelectedStyle = STStyle.STDP;
             BindingSource();
             GetEvents();
         }
@@ -124,8 +124,8 @@ namespace QUADEDOR.SVC03.BRADALOR
             DateTime datesys = SOLRIFEN.UI.Global.GlobalClass.GetSysDate();
             // The query date range defaults to the whole current month, taken from the system
             // date, from the first day to the last.
-            DateTime fdate = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(datesys, DateTimeType.FirstDayOfMonth);
-            DateTime edate = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(datesys, DateTimeType.LastDayOfMonth);
+            DateTime fdate = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(datesys, DateTimeType.MonthBegin);
+            DateTime edate = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(datesys, DateTimeType.MonthEnd);
             this.tdcDateQ.SetDefaultValue(fdate, edate);
 
             // Only type "01" is offered, and SetMaterialDataSource pads the grid only for that
@@ -309,7 +309,7 @@ namespace QUADEDOR.SVC03.BRADALOR
                         {
                             QUADEDOR.Proxy.SVCFileSVCProxy.LoginKey loginKey = this.GetLoginKey<QUADEDOR.Proxy.SVCFileSVCProxy.LoginKey>();
                             BindingList<QUADEDOR.Proxy.SVCFileSVCProxy.SVCFile> svcFileList = new BindingList<QUADEDOR.Proxy.SVCFileSVCProxy.SVCFile>();
-                            client.GetSVCFileList(ref svcFileList, "51", mainBill.ID, loginKey);
+                            client.GetSVCFileList(out svcFileList, "51", mainBill.ID, loginKey);
                             if (svcFileList.Count == 0)
                             {
                                 MessageBoxHelper.MessageBoxWarning("31702");
@@ -397,7 +397,7 @@ namespace QUADEDOR.SVC03.BRADALOR
                 QUADEDOR.Proxy.PhotoSVCProxy.LoginKey loginkeyPhoto = this.GetLoginKey<QUADEDOR.Proxy.PhotoSVCProxy.LoginKey>();
                 try
                 {
-                    client.GetPhotoListByClmID(ref picList, "51", dBillID, "C", loginkeyPhoto);
+                    client.GetPhotoListByClmID(out picList, "51", dBillID, "C", loginkeyPhoto);
                 }
                 catch (Exception ex)
                 {
@@ -464,7 +464,7 @@ namespace QUADEDOR.SVC03.BRADALOR
                 // grid.
                 if (cobVFINISHSTATE.ControlValueString != "00" && !string.IsNullOrEmpty(cobVFINISHSTATE.ControlValueString))
                 {
-                    this.gpbSTDPMaintain.ChangeEditMode(ControlEditMode.ReadOnly);
+                    this.gpbSTDPMaintain.ChangeEditMode(ControlEditMode.NoEdit);
                     this.dgvChangeDeviceMaterial.Enabled = false;
                 }
                 else
@@ -486,26 +486,26 @@ namespace QUADEDOR.SVC03.BRADALOR
             // Everything is set read-only first, then only the fields for the current step are
             // opened. States other than "10", "20" and "30", including "" for a new bill, leave
             // every field read-only.
-            this.gpbSTDPMaintain.ChangeEditMode(ControlEditMode.ReadOnly);
+            this.gpbSTDPMaintain.ChangeEditMode(ControlEditMode.NoEdit);
             //受理环节
             if (vState == "10")
             {
-                txtVADTREMARK1.EditMode = ControlEditMode.AddEdit;
-                this.cobVPayProperty.EditMode = ControlEditMode.AddEdit;
+                txtVADTREMARK1.EditMode = ControlEditMode.AnyEdit;
+                this.cobVPayProperty.EditMode = ControlEditMode.AnyEdit;
                 this.cobVPayProperty.MustFill = true;
             }
             else if (vState == "20")
             {
-                txtVADTREMARK2.EditMode = ControlEditMode.AddEdit;
-                this.cobVBusiDept.EditMode = ControlEditMode.AddEdit;
-                this.txtVFaultMode.EditMode = ControlEditMode.AddEdit;
-                this.cobVPayProperty.EditMode = ControlEditMode.AddEdit;
+                txtVADTREMARK2.EditMode = ControlEditMode.AnyEdit;
+                this.cobVBusiDept.EditMode = ControlEditMode.AnyEdit;
+                this.txtVFaultMode.EditMode = ControlEditMode.AnyEdit;
+                this.cobVPayProperty.EditMode = ControlEditMode.AnyEdit;
                 this.cobVPayProperty.MustFill = true;
             }
             else if (vState == "30")
             {
-                txtVADTREMARK3.EditMode = ControlEditMode.AddEdit;
-                this.cobVPayProperty.EditMode = ControlEditMode.AddEdit;
+                txtVADTREMARK3.EditMode = ControlEditMode.AnyEdit;
+                this.cobVPayProperty.EditMode = ControlEditMode.AnyEdit;
                 this.cobVPayProperty.MustFill = true;
             }
         }

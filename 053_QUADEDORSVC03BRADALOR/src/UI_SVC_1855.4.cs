@@ -70,8 +70,8 @@ namespace QUADEDOR.SVC03.BRADALOR
 
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.tlbPrintConstruction, ToolButton.tlbPrintInvoice, 
-                                                   ToolButton.tlbPrintBeforeSave, ToolButton.tlbPrintAfterSave, ToolButton.tlbF11Save, ToolButton.tlbSave };
+            CommonButtons = new ToolButton[] { /* tlbPrintConstruction, tlbPrintInvoice, tlbPrintBeforeSave, tlbPrintAfterSave, tlbF11Save: no such framework buttons */
+                                                   ToolButton.Save };
 
             SelfDefineButtons = new string[][] {
                 new string[]{ "Picture", },
@@ -107,7 +107,7 @@ namespace QUADEDOR.SVC03.BRADALOR
         {
             // View mode skips this check. Every other mode requires the operator to have an "A30"
             // organisation, otherwise a warning is shown and the form does not open.
-            if (usedPurpose != UsedPurpose.View)
+            if (usedPurpose != UsedPurpose.Browse)
             {
                 l_dcPersonOrg = GlobalClassTDS.GetPersonRelatingOrg(loginKey.OperatorId, "A30");
                 nOrgId = l_dcPersonOrg.NOrgID;

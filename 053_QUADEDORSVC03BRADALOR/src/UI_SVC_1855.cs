@@ -6,6 +6,7 @@ using SOLRIFEN.UI.Common;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using SOLRIFEN.UI.Common.TDS;
 using QUADEDOR.Proxy.BRADALOR;
+using ChangeDeviceAppBillSVCProxy = QUADEDOR.Proxy.BRADALOR.ChangeDeviceAppBillSVCProxy;
 using SOLRIFEN.UI.Common.I;
 using Microsoft.Reporting.WinForms;
 namespace QUADEDOR.SVC03.BRADALOR

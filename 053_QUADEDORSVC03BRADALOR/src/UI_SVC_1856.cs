@@ -15,7 +15,10 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.BRADALOR;
+using ProxyInstance = QUADEDOR.Proxy.BRADALOR.ProxyInstance;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 using QUADEDOR.Proxy.BRADALOR.ChangeDeviceAppBillSVCProxy;
+using ChangeDeviceAppBillSVCProxy = QUADEDOR.Proxy.BRADALOR.ChangeDeviceAppBillSVCProxy;
 using QUADEDOR.SVCCommon;
 
 namespace QUADEDOR.SVC03.BRADALOR
@@ -78,7 +81,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVOutState.BindingSource("VINOUTSTATE", false);
             //绑定时间控件
             DateTime SysDate = GlobalClass.GetSysDate();
-            DateTime defaultStartDate = GlobalClass.TruncDateTime(SysDate, DateTimeType.Month);
+            DateTime defaultStartDate = GlobalClass.TruncDateTime(SysDate, DateTimeType.MonthBegin);
             this.tdcDOprt.SetDefaultValue(defaultStartDate, SysDate);
           
         }
@@ -479,7 +482,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             // Only the grid's current row is sent, as a one-element list. If no row is current,
             // Rows.Count is checked first so an empty grid returns false early.
             int curr_index = this.dgvMaintain.CurrentRow.Index;
-            ChangeVinBillBE inModel = GetSingleDCFromGrid<ChangeVinBillBE>(dgvMaintain as IGeneralGrid, curr_index);
+            ChangeVinBillBE inModel = GetSingleDCFromGrid<ChangeVinBillBE>(dgvMaintain, curr_index);
            
             // Department, warehouse and business type must all be filled in through the pick lists
             // before the call. A value of 0 means the field was never set.
@@ -667,7 +670,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNDlr.ControlDataCol = "";
             this.qsNDlr.ControlLabel = "服务站1";
             this.qsNDlr.DisplayOnly = false;
-            this.qsNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDlr.ErroCode = 0;
             this.qsNDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDlr.IsShowError = true;
@@ -683,7 +686,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNDlr.Size = new System.Drawing.Size(369, 27);
             this.qsNDlr.SubordinateLength = 163;
             this.qsNDlr.TabIndex = 31;
-            this.qsNDlr.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNDlr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNSvcOrg
             // 
@@ -692,7 +695,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNSvcOrg.ControlDataCol = "";
             this.qsNSvcOrg.ControlLabel = "服务组织1";
             this.qsNSvcOrg.DisplayOnly = false;
-            this.qsNSvcOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsNSvcOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNSvcOrg.ErroCode = 0;
             this.qsNSvcOrg.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNSvcOrg.IsShowError = true;
@@ -708,7 +711,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNSvcOrg.Size = new System.Drawing.Size(356, 27);
             this.qsNSvcOrg.SubordinateLength = 150;
             this.qsNSvcOrg.TabIndex = 32;
-            this.qsNSvcOrg.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNSvcOrg.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // tdcDOprt
             // 
@@ -736,7 +739,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVOutState.ControlLabel = "核销状态1";
             this.cobVOutState.DisplayOnly = false;
             this.cobVOutState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVOutState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.cobVOutState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVOutState.ErroCode = 0;
             this.cobVOutState.LabelWidth = 100;
             this.cobVOutState.LanguageColumn = "voutstate";
@@ -748,7 +751,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVOutState.SelectedIndex = -1;
             this.cobVOutState.Size = new System.Drawing.Size(232, 27);
             this.cobVOutState.TabIndex = 34;
-            this.cobVOutState.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobVOutState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsVBillNo
             // 
@@ -757,7 +760,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsVBillNo.ControlDataCol = "|";
             this.qsVBillNo.ControlLabel = "申请单号1";
             this.qsVBillNo.DisplayOnly = false;
-            this.qsVBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.qsVBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsVBillNo.ErroCode = 0;
             this.qsVBillNo.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsVBillNo.IsShowError = true;
@@ -773,7 +776,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsVBillNo.Size = new System.Drawing.Size(234, 27);
             this.qsVBillNo.SubordinateLength = 0;
             this.qsVBillNo.TabIndex = 36;
-            this.qsVBillNo.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsVBillNo.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_1856
             // 

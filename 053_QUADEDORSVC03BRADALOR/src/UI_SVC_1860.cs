@@ -12,8 +12,10 @@ using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.BRADALOR;
+using ChangeDeviceAppBillSVCProxy = QUADEDOR.Proxy.BRADALOR.ChangeDeviceAppBillSVCProxy;
 using QUADEDOR.Proxy.DealerSVCProxy;
 
 namespace QUADEDOR.SVC03.BRADALOR
@@ -118,7 +120,7 @@ namespace QUADEDOR.SVC03.BRADALOR
                 // refuses the form.
                 this.loginKey = this.GetLoginKey<ChangeDeviceAppBillSVCProxy.LoginKey>();
                 //初始化参数
-                this.SelectedStyle = STStyle.Both;
+                this.SelectedStyle = STStyle.STDP;
                 this.PrimaryKey = "ID";
                 //获得人员属性(销售，服务经理等)
                 l_CanOpenForm = this.GetPersonInst();
@@ -203,8 +205,8 @@ namespace QUADEDOR.SVC03.BRADALOR
                 this.qsNDlrQ.ControlValue = new String[]{dealerInfo.ID.ToString(),
                                                          dealerInfo.VDealerShortName,
                                                          dealerInfo.VDealer}; 
-                this.qsNDlrQ.EditMode = ControlEditMode.ReadOnly;
-                this.qsNOrgQ.EditMode = ControlEditMode.ReadOnly;
+                this.qsNDlrQ.EditMode = ControlEditMode.NoEdit;
+                this.qsNOrgQ.EditMode = ControlEditMode.NoEdit;
             }
 
             //获得人员属性(销售，服务经理等) SVC业务范围
@@ -229,7 +231,7 @@ namespace QUADEDOR.SVC03.BRADALOR
                         loginKey.LanguageCode
                         },
                     "ndlr", "vdealername", "vdealer");
-                this.qsNDlrQ.EditMode = ControlEditMode.Update;
+                this.qsNDlrQ.EditMode = ControlEditMode.AnyEdit;
                 this.qsNOrgQ.BindingSource(
                     "vorgname", "id", "nparentinstid", "26388",
                     new string[] {
@@ -240,7 +242,7 @@ namespace QUADEDOR.SVC03.BRADALOR
                         },
                     "vorgcode");
                 this.qsNOrgQ.CodeName = "vorgcode";
-                this.qsNOrgQ.EditMode = ControlEditMode.Update;
+                this.qsNOrgQ.EditMode = ControlEditMode.AnyEdit;
             }
             // Restricting the status filter to 00, 10 and 20 keeps the query choices to the states
             // that SetButtonEnable handles.
@@ -264,10 +266,10 @@ namespace QUADEDOR.SVC03.BRADALOR
 				ToolButton.Delete,
 				ToolButton.Print,
 				ToolButton.Preview,
-                ToolButton.First,
-                ToolButton.Last,
-                ToolButton.Refresh,
-                ToolButton.Delete_Grid
+                ToolButton.FirstRecord,
+                ToolButton.LastRecord,
+                ToolButton.Refresh
+                // Delete_Grid: no such framework button
 			};
             // The order of this array fixes the toolbar indices that ToolStripItemClick decodes,
             // starting at 91. Inserting or reordering an entry shifts every custom button's
@@ -529,7 +531,7 @@ namespace QUADEDOR.SVC03.BRADALOR
                 // Both DTOs are created before the call because they are passed by ref and filled
                 // in. nSvcHQ is set only when a dealer with a positive ID was found; otherwise it
                 // stays zero.
-                rtnVal = GlobalClassTDS.GetSvcBranchAndDealer(ref this.dealerInfo, ref this.branchInfo);
+                rtnVal = GlobalClassTDS.GetSvcBranchAndDealer(out this.dealerInfo, out this.branchInfo);
 
                 if (rtnVal && this.dealerInfo.ID > 0)
                 {
@@ -788,8 +790,8 @@ namespace QUADEDOR.SVC03.BRADALOR
             }
             this.ChangeToolStripButtonVisible(ToolButton.Print, !isVisibl);
             this.ChangeToolStripButtonVisible(ToolButton.Preview, !isVisibl);
-            this.ChangeToolStripButtonVisible(ToolButton.Last, !isVisibl);
-            this.ChangeToolStripButtonVisible(ToolButton.First, !isVisibl);
+            this.ChangeToolStripButtonVisible(ToolButton.LastRecord, !isVisibl);
+            this.ChangeToolStripButtonVisible(ToolButton.FirstRecord, !isVisibl);
             this.ChangeToolStripButtonVisible(ToolButton.Save, isVisibl);
             this.ChangeToolStripButtonVisible(ToolButton.Cancel, isVisibl);
             this.ChangeToolStripButtonVisible("Picture", isVisibl);
@@ -830,7 +832,7 @@ namespace QUADEDOR.SVC03.BRADALOR
         {
             // Browse mode is left untouched. Edit modes change only while a record is being
             // entered or edited.
-            if (base.CurrentRowState != ContainerState.Browse)
+            if (base.CurrentRowState != ContainerState.NotModify)
             {//录入或编辑模式下
 
                 if (this.cobVSTATUS.ControlValueString != "00" && !String.IsNullOrEmpty(this.cobVSTATUS.ControlValueString))
@@ -842,12 +844,12 @@ namespace QUADEDOR.SVC03.BRADALOR
                         //提交状态
                         this.txtVDELIVERREMARK.MustFill = true;
                         this.txtVDELIVERREMARK.ReloadLabel();
-                        this.txtVDELIVERREMARK.EditMode = ControlEditMode.Update;
+                        this.txtVDELIVERREMARK.EditMode = ControlEditMode.AnyEdit;
                     }
                     else
                     {
                         // Any other status past 00 locks the whole panel to read-only.
-                        this.gpbSTDPMaintain.ChangeEditMode(ControlEditMode.ReadOnly);
+                        this.gpbSTDPMaintain.ChangeEditMode(ControlEditMode.NoEdit);
                         this.txtVDELIVERREMARK.MustFill = false;
                         this.txtVDELIVERREMARK.ReloadLabel();
                     }
@@ -1068,7 +1070,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVBILLNO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBILLNO.ControlLabel = "发货单号1";
             this.txtVBILLNO.DisplayOnly = false;
-            this.txtVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVBILLNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBILLNO.ErroCode = 0;
             this.txtVBILLNO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBILLNO.LabelWidth = 100;
@@ -1094,7 +1096,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNDLR.ControlDataCol = "NDLR|VDLRNAME|VDLR";
             this.qsNDLR.ControlLabel = "服务站1";
             this.qsNDLR.DisplayOnly = false;
-            this.qsNDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNDLR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNDLR.ErroCode = 0;
             this.qsNDLR.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDLR.IsShowError = true;
@@ -1120,7 +1122,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNBRCH.ControlLabel = "网点1";
             this.numNBRCH.DecimalPlaces = 2;
             this.numNBRCH.DisplayOnly = false;
-            this.numNBRCH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.numNBRCH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numNBRCH.ErroCode = 0;
             this.numNBRCH.LabelWidth = 100;
             this.numNBRCH.LanguageColumn = "NBRCH";
@@ -1142,7 +1144,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNBRCH.TabIndex = 35;
             this.numNBRCH.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNBRCH.ThousandSeparator = false;
-            this.numNBRCH.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNBRCH.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobNSVCAREA
             // 
@@ -1154,7 +1156,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobNSVCAREA.ControlLabel = "服务域ID1";
             this.cobNSVCAREA.DisplayOnly = false;
             this.cobNSVCAREA.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobNSVCAREA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobNSVCAREA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobNSVCAREA.ErroCode = 0;
             this.cobNSVCAREA.LabelWidth = 100;
             this.cobNSVCAREA.LanguageColumn = "NSVCAREA";
@@ -1177,7 +1179,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNSVCHQ.ControlLabel = "服务总部1";
             this.numNSVCHQ.DecimalPlaces = 2;
             this.numNSVCHQ.DisplayOnly = false;
-            this.numNSVCHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNSVCHQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNSVCHQ.ErroCode = 0;
             this.numNSVCHQ.LabelWidth = 100;
             this.numNSVCHQ.LanguageColumn = "NSVCHQ";
@@ -1200,7 +1202,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNSVCHQ.TabStop = false;
             this.numNSVCHQ.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNSVCHQ.ThousandSeparator = false;
-            this.numNSVCHQ.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNSVCHQ.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNSVCHQ.Visible = false;
             // 
             // qsNOPRT
@@ -1210,7 +1212,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNOPRT.ControlDataCol = "NOPRT|VOPRTNAME|VOPRT";
             this.qsNOPRT.ControlLabel = "操作员1";
             this.qsNOPRT.DisplayOnly = false;
-            this.qsNOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOPRT.ErroCode = 0;
             this.qsNOPRT.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOPRT.IsShowError = true;
@@ -1236,7 +1238,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDOPRT.ControlDataCol = "DOPRT";
             this.dtcDOPRT.ControlLabel = "操作日期1";
             this.dtcDOPRT.DisplayOnly = false;
-            this.dtcDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDOPRT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDOPRT.ErroCode = 0;
             this.dtcDOPRT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDOPRT.LabelWidth = 100;
@@ -1250,7 +1252,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDOPRT.Size = new System.Drawing.Size(232, 27);
             this.dtcDOPRT.TabIndex = 6;
             this.dtcDOPRT.TabStop = false;
-            this.dtcDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numNCO
             // 
@@ -1259,7 +1261,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNCO.ControlLabel = "公司1";
             this.numNCO.DecimalPlaces = 2;
             this.numNCO.DisplayOnly = false;
-            this.numNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNCO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNCO.ErroCode = 0;
             this.numNCO.LabelWidth = 100;
             this.numNCO.LanguageColumn = "NCO";
@@ -1282,7 +1284,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNCO.TabStop = false;
             this.numNCO.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCO.ThousandSeparator = false;
-            this.numNCO.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNCO.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCO.Visible = false;
             // 
             // dtcDTSTAMP
@@ -1291,7 +1293,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDTSTAMP.ControlDataCol = "DTSTAMP";
             this.dtcDTSTAMP.ControlLabel = "时间戳1";
             this.dtcDTSTAMP.DisplayOnly = false;
-            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDTSTAMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDTSTAMP.ErroCode = 0;
             this.dtcDTSTAMP.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDTSTAMP.LabelWidth = 100;
@@ -1305,7 +1307,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDTSTAMP.Size = new System.Drawing.Size(232, 27);
             this.dtcDTSTAMP.TabIndex = 40;
             this.dtcDTSTAMP.TabStop = false;
-            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDTSTAMP.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDTSTAMP.Visible = false;
             // 
             // cobVSTATUS
@@ -1318,7 +1320,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVSTATUS.ControlLabel = "单据状态1";
             this.cobVSTATUS.DisplayOnly = false;
             this.cobVSTATUS.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSTATUS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.cobVSTATUS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVSTATUS.ErroCode = 0;
             this.cobVSTATUS.LabelWidth = 100;
             this.cobVSTATUS.LanguageColumn = "VSTATUS";
@@ -1339,7 +1341,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDUPLOAD.ControlDataCol = "DUPLOAD";
             this.dtcDUPLOAD.ControlLabel = "提交日期1";
             this.dtcDUPLOAD.DisplayOnly = false;
-            this.dtcDUPLOAD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDUPLOAD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDUPLOAD.ErroCode = 0;
             this.dtcDUPLOAD.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDUPLOAD.LabelWidth = 100;
@@ -1353,7 +1355,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDUPLOAD.Size = new System.Drawing.Size(232, 27);
             this.dtcDUPLOAD.TabIndex = 10;
             this.dtcDUPLOAD.TabStop = false;
-            this.dtcDUPLOAD.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDUPLOAD.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numID
             // 
@@ -1362,7 +1364,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numID.ControlLabel = "ID1";
             this.numID.DecimalPlaces = 2;
             this.numID.DisplayOnly = false;
-            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numID.ErroCode = 0;
             this.numID.LabelWidth = 100;
             this.numID.LanguageColumn = "ID";
@@ -1385,7 +1387,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numID.TabStop = false;
             this.numID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numID.ThousandSeparator = false;
-            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numID.Visible = false;
             // 
             // qsNUPLOAD
@@ -1395,7 +1397,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNUPLOAD.ControlDataCol = "NUPLOAD|VUPLOADNAME|VUPLOAD";
             this.qsNUPLOAD.ControlLabel = "提交人1";
             this.qsNUPLOAD.DisplayOnly = false;
-            this.qsNUPLOAD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNUPLOAD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNUPLOAD.ErroCode = 0;
             this.qsNUPLOAD.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNUPLOAD.IsShowError = true;
@@ -1421,7 +1423,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDDELIVER.ControlDataCol = "DDELIVER";
             this.dtcDDELIVER.ControlLabel = "发货日期1";
             this.dtcDDELIVER.DisplayOnly = false;
-            this.dtcDDELIVER.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDDELIVER.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDDELIVER.ErroCode = 0;
             this.dtcDDELIVER.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDDELIVER.LabelWidth = 100;
@@ -1435,7 +1437,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDDELIVER.Size = new System.Drawing.Size(232, 27);
             this.dtcDDELIVER.TabIndex = 36;
             this.dtcDDELIVER.TabStop = false;
-            this.dtcDDELIVER.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDDELIVER.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVVIN
             // 
@@ -1444,7 +1446,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVVIN.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVIN.ControlLabel = "发动机序列号1";
             this.txtVVIN.DisplayOnly = false;
-            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVVIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVVIN.ErroCode = 0;
             this.txtVVIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVIN.LabelWidth = 100;
@@ -1470,7 +1472,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVDLRREMARK.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDLRREMARK.ControlLabel = "服务站备注1";
             this.txtVDLRREMARK.DisplayOnly = false;
-            this.txtVDLRREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVDLRREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVDLRREMARK.ErroCode = 0;
             this.txtVDLRREMARK.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDLRREMARK.LabelWidth = 100;
@@ -1496,7 +1498,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVINNERPDTCODE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVINNERPDTCODE.ControlLabel = "订货号/配车号1";
             this.txtVINNERPDTCODE.DisplayOnly = false;
-            this.txtVINNERPDTCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVINNERPDTCODE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVINNERPDTCODE.ErroCode = 0;
             this.txtVINNERPDTCODE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVINNERPDTCODE.LabelWidth = 100;
@@ -1521,7 +1523,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDPRODUCT.ControlDataCol = "DPRODUCT";
             this.dtcDPRODUCT.ControlLabel = "生产日期1";
             this.dtcDPRODUCT.DisplayOnly = false;
-            this.dtcDPRODUCT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDPRODUCT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDPRODUCT.ErroCode = 0;
             this.dtcDPRODUCT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDPRODUCT.LabelWidth = 100;
@@ -1535,7 +1537,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDPRODUCT.Size = new System.Drawing.Size(232, 27);
             this.dtcDPRODUCT.TabIndex = 18;
             this.dtcDPRODUCT.TabStop = false;
-            this.dtcDPRODUCT.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDPRODUCT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // txtVENGINETYPE
             // 
@@ -1544,7 +1546,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVENGINETYPE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVENGINETYPE.ControlLabel = "发动机型号1";
             this.txtVENGINETYPE.DisplayOnly = false;
-            this.txtVENGINETYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVENGINETYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVENGINETYPE.ErroCode = 0;
             this.txtVENGINETYPE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVENGINETYPE.LabelWidth = 100;
@@ -1569,7 +1571,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDSALE.ControlDataCol = "DSALE";
             this.dtcDSALE.ControlLabel = "销售日期1";
             this.dtcDSALE.DisplayOnly = false;
-            this.dtcDSALE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDSALE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDSALE.ErroCode = 0;
             this.dtcDSALE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDSALE.LabelWidth = 100;
@@ -1583,7 +1585,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDSALE.Size = new System.Drawing.Size(232, 27);
             this.dtcDSALE.TabIndex = 19;
             this.dtcDSALE.TabStop = false;
-            this.dtcDSALE.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDSALE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numNMILE
             // 
@@ -1592,7 +1594,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNMILE.ControlLabel = "行驶里程1";
             this.numNMILE.DecimalPlaces = 2;
             this.numNMILE.DisplayOnly = false;
-            this.numNMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNMILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNMILE.ErroCode = 0;
             this.numNMILE.LabelWidth = 100;
             this.numNMILE.LanguageColumn = "NMILE";
@@ -1615,7 +1617,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNMILE.TabStop = false;
             this.numNMILE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNMILE.ThousandSeparator = false;
-            this.numNMILE.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNMILE.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVCUSNAME
             // 
@@ -1624,7 +1626,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVCUSNAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCUSNAME.ControlLabel = "客户名称1";
             this.txtVCUSNAME.DisplayOnly = false;
-            this.txtVCUSNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVCUSNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCUSNAME.ErroCode = 0;
             this.txtVCUSNAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCUSNAME.LabelWidth = 100;
@@ -1650,7 +1652,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVCUSADDR.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCUSADDR.ControlLabel = "客户地址1";
             this.txtVCUSADDR.DisplayOnly = false;
-            this.txtVCUSADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVCUSADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCUSADDR.ErroCode = 0;
             this.txtVCUSADDR.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCUSADDR.LabelWidth = 100;
@@ -1676,7 +1678,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVCUSTEL.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCUSTEL.ControlLabel = "固定电话1";
             this.txtVCUSTEL.DisplayOnly = false;
-            this.txtVCUSTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVCUSTEL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCUSTEL.ErroCode = 0;
             this.txtVCUSTEL.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCUSTEL.LabelWidth = 100;
@@ -1702,7 +1704,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVCUSLINKNAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCUSLINKNAME.ControlLabel = "客户联系人1";
             this.txtVCUSLINKNAME.DisplayOnly = false;
-            this.txtVCUSLINKNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVCUSLINKNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCUSLINKNAME.ErroCode = 0;
             this.txtVCUSLINKNAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCUSLINKNAME.LabelWidth = 100;
@@ -1728,7 +1730,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVCUSLINKMOBILE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCUSLINKMOBILE.ControlLabel = "移动电话1";
             this.txtVCUSLINKMOBILE.DisplayOnly = false;
-            this.txtVCUSLINKMOBILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVCUSLINKMOBILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCUSLINKMOBILE.ErroCode = 0;
             this.txtVCUSLINKMOBILE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCUSLINKMOBILE.LabelWidth = 100;
@@ -1754,7 +1756,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVREPAIRMANNAME.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVREPAIRMANNAME.ControlLabel = "送修人1";
             this.txtVREPAIRMANNAME.DisplayOnly = false;
-            this.txtVREPAIRMANNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVREPAIRMANNAME.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVREPAIRMANNAME.ErroCode = 0;
             this.txtVREPAIRMANNAME.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVREPAIRMANNAME.LabelWidth = 100;
@@ -1780,7 +1782,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVREPAIRMOBILE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVREPAIRMOBILE.ControlLabel = "送修人移动电话1";
             this.txtVREPAIRMOBILE.DisplayOnly = false;
-            this.txtVREPAIRMOBILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVREPAIRMOBILE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVREPAIRMOBILE.ErroCode = 0;
             this.txtVREPAIRMOBILE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVREPAIRMOBILE.LabelWidth = 100;
@@ -1806,7 +1808,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVFAULTADDR.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVFAULTADDR.ControlLabel = "故障发生地1";
             this.txtVFAULTADDR.DisplayOnly = false;
-            this.txtVFAULTADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVFAULTADDR.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVFAULTADDR.ErroCode = 0;
             this.txtVFAULTADDR.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVFAULTADDR.LabelWidth = 100;
@@ -1831,7 +1833,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVFAULTDESC.ControlDataCol = "VFAULTDESC";
             this.txtVFAULTDESC.ControlLabel = "故障描述1";
             this.txtVFAULTDESC.DisplayOnly = false;
-            this.txtVFAULTDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVFAULTDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVFAULTDESC.ErroCode = 0;
             this.txtVFAULTDESC.ForceLengthLimit = false;
             this.txtVFAULTDESC.LabelWidth = 100;
@@ -1853,7 +1855,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVANALYSIS.ControlDataCol = "VANALYSIS";
             this.txtVANALYSIS.ControlLabel = "原因分析1";
             this.txtVANALYSIS.DisplayOnly = false;
-            this.txtVANALYSIS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVANALYSIS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVANALYSIS.ErroCode = 0;
             this.txtVANALYSIS.ForceLengthLimit = false;
             this.txtVANALYSIS.LabelWidth = 100;
@@ -1875,7 +1877,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVDEALRESULT.ControlDataCol = "VDEALRESULT";
             this.txtVDEALRESULT.ControlLabel = "处理意见1";
             this.txtVDEALRESULT.DisplayOnly = false;
-            this.txtVDEALRESULT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVDEALRESULT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVDEALRESULT.ErroCode = 0;
             this.txtVDEALRESULT.ForceLengthLimit = false;
             this.txtVDEALRESULT.LabelWidth = 100;
@@ -1898,7 +1900,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVVINVDRDESC.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVINVDRDESC.ControlLabel = "车辆/设备厂1";
             this.txtVVINVDRDESC.DisplayOnly = false;
-            this.txtVVINVDRDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVVINVDRDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVVINVDRDESC.ErroCode = 0;
             this.txtVVINVDRDESC.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVINVDRDESC.LabelWidth = 100;
@@ -1924,7 +1926,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVTECHROUTEDESC.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVTECHROUTEDESC.ControlLabel = "技术路线1";
             this.txtVTECHROUTEDESC.DisplayOnly = false;
-            this.txtVTECHROUTEDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVTECHROUTEDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVTECHROUTEDESC.ErroCode = 0;
             this.txtVTECHROUTEDESC.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVTECHROUTEDESC.LabelWidth = 100;
@@ -1950,7 +1952,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVVEHICLECLASSDESC.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVEHICLECLASSDESC.ControlLabel = "发动机应用领域1";
             this.txtVVEHICLECLASSDESC.DisplayOnly = false;
-            this.txtVVEHICLECLASSDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVVEHICLECLASSDESC.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVVEHICLECLASSDESC.ErroCode = 0;
             this.txtVVEHICLECLASSDESC.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVEHICLECLASSDESC.LabelWidth = 100;
@@ -1976,7 +1978,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVEMISSIONTYPETEXT.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVEMISSIONTYPETEXT.ControlLabel = "排放1";
             this.txtVEMISSIONTYPETEXT.DisplayOnly = false;
-            this.txtVEMISSIONTYPETEXT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVEMISSIONTYPETEXT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVEMISSIONTYPETEXT.ErroCode = 0;
             this.txtVEMISSIONTYPETEXT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVEMISSIONTYPETEXT.LabelWidth = 100;
@@ -2001,7 +2003,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDREPAIRBEGIN.ControlDataCol = "DREPAIRBEGIN";
             this.dtcDREPAIRBEGIN.ControlLabel = "维修开始时间1";
             this.dtcDREPAIRBEGIN.DisplayOnly = false;
-            this.dtcDREPAIRBEGIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDREPAIRBEGIN.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDREPAIRBEGIN.ErroCode = 0;
             this.dtcDREPAIRBEGIN.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDREPAIRBEGIN.LabelWidth = 100;
@@ -2015,7 +2017,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDREPAIRBEGIN.Size = new System.Drawing.Size(232, 27);
             this.dtcDREPAIRBEGIN.TabIndex = 16;
             this.dtcDREPAIRBEGIN.TabStop = false;
-            this.dtcDREPAIRBEGIN.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDREPAIRBEGIN.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numNPROD
             // 
@@ -2024,7 +2026,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNPROD.ControlLabel = "整车产品代码的唯一标识1";
             this.numNPROD.DecimalPlaces = 2;
             this.numNPROD.DisplayOnly = false;
-            this.numNPROD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNPROD.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNPROD.ErroCode = 0;
             this.numNPROD.LabelWidth = 100;
             this.numNPROD.LanguageColumn = "NPROD";
@@ -2047,7 +2049,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNPROD.TabStop = false;
             this.numNPROD.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNPROD.ThousandSeparator = false;
-            this.numNPROD.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNPROD.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNPROD.Visible = false;
             // 
             // dtcDREPAIRFINISH
@@ -2056,7 +2058,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDREPAIRFINISH.ControlDataCol = "DREPAIRFINISH";
             this.dtcDREPAIRFINISH.ControlLabel = "维修完工时间1";
             this.dtcDREPAIRFINISH.DisplayOnly = false;
-            this.dtcDREPAIRFINISH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.dtcDREPAIRFINISH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDREPAIRFINISH.ErroCode = 0;
             this.dtcDREPAIRFINISH.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDREPAIRFINISH.LabelWidth = 100;
@@ -2070,7 +2072,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDREPAIRFINISH.Size = new System.Drawing.Size(232, 27);
             this.dtcDREPAIRFINISH.TabIndex = 17;
             this.dtcDREPAIRFINISH.TabStop = false;
-            this.dtcDREPAIRFINISH.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDREPAIRFINISH.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNCLMID
             // 
@@ -2079,7 +2081,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNCLMID.ControlDataCol = "NCLMID|VCLMNO|VCLMNO";
             this.qsNCLMID.ControlLabel = "索赔单1";
             this.qsNCLMID.DisplayOnly = false;
-            this.qsNCLMID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Insert;
+            this.qsNCLMID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsNCLMID.ErroCode = 0;
             this.qsNCLMID.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNCLMID.IsShowError = true;
@@ -2104,7 +2106,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVDELIVERREMARK.ControlDataCol = "VDELIVERREMARK";
             this.txtVDELIVERREMARK.ControlLabel = "发货备注1";
             this.txtVDELIVERREMARK.DisplayOnly = false;
-            this.txtVDELIVERREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVDELIVERREMARK.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVDELIVERREMARK.ErroCode = 0;
             this.txtVDELIVERREMARK.ForceLengthLimit = false;
             this.txtVDELIVERREMARK.LabelWidth = 100;
@@ -2127,7 +2129,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNDELIVER.ControlDataCol = "NDELIVER|VDELIVERNAME|VDELIVER";
             this.qsNDELIVER.ControlLabel = "发货人1";
             this.qsNDELIVER.DisplayOnly = false;
-            this.qsNDELIVER.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNDELIVER.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNDELIVER.ErroCode = 0;
             this.qsNDELIVER.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDELIVER.IsShowError = true;
@@ -2165,7 +2167,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVCHANGENO.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCHANGENO.ControlLabel = "调件换机单号1";
             this.txtVCHANGENO.DisplayOnly = false;
-            this.txtVCHANGENO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.txtVCHANGENO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVCHANGENO.ErroCode = 0;
             this.txtVCHANGENO.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCHANGENO.LabelWidth = 100;
@@ -2219,7 +2221,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dgvDetail.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
             this.dgvDetail.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvDetail.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvDetail.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.Edit;
+            this.dgvDetail.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvDetail.HideColumnsUndefinedInDataObject = true;
             this.dgvDetail.IfHideZero = false;
             this.dgvDetail.IsShowRowNumber = true;
@@ -2244,7 +2246,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNCHANGEID.ControlLabel = "调件换机单1";
             this.numNCHANGEID.DecimalPlaces = 2;
             this.numNCHANGEID.DisplayOnly = false;
-            this.numNCHANGEID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.numNCHANGEID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNCHANGEID.ErroCode = 0;
             this.numNCHANGEID.LabelWidth = 100;
             this.numNCHANGEID.LanguageColumn = "NCHANGEID";
@@ -2267,7 +2269,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNCHANGEID.TabStop = false;
             this.numNCHANGEID.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNCHANGEID.ThousandSeparator = false;
-            this.numNCHANGEID.validType = SOLRIFEN.UI.UserControls.ValidType.Number;
+            this.numNCHANGEID.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNCHANGEID.Visible = false;
             // 
             // txtVBillNOQ
@@ -2277,7 +2279,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVBillNOQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBillNOQ.ControlLabel = "发货单号1";
             this.txtVBillNOQ.DisplayOnly = false;
-            this.txtVBillNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtVBillNOQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVBillNOQ.ErroCode = 0;
             this.txtVBillNOQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBillNOQ.LabelWidth = 100;
@@ -2302,7 +2304,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNDlrQ.ControlDataCol = "NDLR";
             this.qsNDlrQ.ControlLabel = "服务站1";
             this.qsNDlrQ.DisplayOnly = false;
-            this.qsNDlrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNDlrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNDlrQ.ErroCode = 0;
             this.qsNDlrQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDlrQ.IsShowError = true;
@@ -2331,7 +2333,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVStatusQ.ControlLabel = "单据状态1";
             this.cobVStatusQ.DisplayOnly = false;
             this.cobVStatusQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVStatusQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cobVStatusQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVStatusQ.ErroCode = 0;
             this.cobVStatusQ.LabelWidth = 100;
             this.cobVStatusQ.LanguageColumn = "VSTATUS";
@@ -2352,7 +2354,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVVinQ.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVVinQ.ControlLabel = "发动机序列号1";
             this.txtVVinQ.DisplayOnly = false;
-            this.txtVVinQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.txtVVinQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVVinQ.ErroCode = 0;
             this.txtVVinQ.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVVinQ.LabelWidth = 100;
@@ -2377,7 +2379,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNOrgQ.ControlDataCol = "";
             this.qsNOrgQ.ControlLabel = "省公司1";
             this.qsNOrgQ.DisplayOnly = false;
-            this.qsNOrgQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.ReadOnly;
+            this.qsNOrgQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNOrgQ.ErroCode = 0;
             this.qsNOrgQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNOrgQ.IsShowError = true;
@@ -2406,7 +2408,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVPrognosisTypeQ.ControlLabel = "预判整机处理方式1";
             this.cobVPrognosisTypeQ.DisplayOnly = false;
             this.cobVPrognosisTypeQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVPrognosisTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Update;
+            this.cobVPrognosisTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVPrognosisTypeQ.ErroCode = 0;
             this.cobVPrognosisTypeQ.LabelWidth = 100;
             this.cobVPrognosisTypeQ.LanguageColumn = "VPROGNOSISTYPE";

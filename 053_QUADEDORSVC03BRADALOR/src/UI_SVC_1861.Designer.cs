@@ -120,7 +120,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDRECEIPT.ControlDataCol = "DRECEIPT";
             this.dtcDRECEIPT.ControlLabel = "收货日期1";
             this.dtcDRECEIPT.DisplayOnly = false;
-            this.dtcDRECEIPT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.dtcDRECEIPT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDRECEIPT.ErroCode = 0;
             this.dtcDRECEIPT.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDRECEIPT.LabelWidth = 100;
@@ -134,7 +134,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDRECEIPT.Size = new System.Drawing.Size(232, 27);
             this.dtcDRECEIPT.TabIndex = 47;
             this.dtcDRECEIPT.TabStop = false;
-            this.dtcDRECEIPT.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDRECEIPT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNRECEIPT
             // 
@@ -143,7 +143,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNRECEIPT.ControlDataCol = "NRECEIPT|VRECEIPTNAME|VRECEIPT";
             this.qsNRECEIPT.ControlLabel = "收货人1";
             this.qsNRECEIPT.DisplayOnly = false;
-            this.qsNRECEIPT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+            this.qsNRECEIPT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNRECEIPT.ErroCode = 0;
             this.qsNRECEIPT.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNRECEIPT.IsShowError = true;

@@ -78,7 +78,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             if (isA30Area)
             {
                 qsNOrgQ.ControlValue = new string[] { person.NOrgID.ToString(), person.VOrgName, person.VOrgCode };
-                qsNOrgQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                qsNOrgQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 cobVStatusQ.FilterString = " VItemCode in ('20','25') ";
                 // vDeal is the target status passed to DoBillStatusChange, so it must be set here
                 // before any receive click; the field default "30" applies only until Load runs.
@@ -86,7 +86,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             }
             else
             {
-                qsNOrgQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Disable;
+                qsNOrgQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 cobVStatusQ.FilterString = " VItemCode in ('20','25','30') ";
                 vDeal = "30";
             }
@@ -95,8 +95,8 @@ namespace QUADEDOR.SVC03.BRADALOR
             cobVStatusQ.BindingSource("ZJSTATUS", true);
 
 
-            this.ChangeToolStripButtonVisible(ToolButton.mnuInstructionPrint, false);
-            ChangeToolStripButtonVisible(ToolButton.mnuDeletedBill,false);
+            this.ChangeToolStripButtonVisible("mnuInstructionPrint", false);
+            ChangeToolStripButtonVisible("mnuDeletedBill",false);
             ChangeToolStripButtonVisible("Commit", false);
             ChangeToolStripButtonVisible("CancelCommit", false);
             ChangeToolStripButtonVisible("CNSN", false);
@@ -124,10 +124,10 @@ namespace QUADEDOR.SVC03.BRADALOR
             else
                  ChangeToolStripButtonVisible("Recive",true) ;  
 
-            ChangeToolStripButtonVisible(ToolButton.mnuConfirm, false);
-            ChangeToolStripButtonVisible(ToolButton.mnuCancelConfirm, false);
-            ChangeToolStripButtonVisible(ToolButton.mnuInstructionPrint, false);
-            ChangeToolStripButtonVisible(ToolButton.mnuDeletedBill, false);
+            ChangeToolStripButtonVisible("mnuConfirm", false);
+            ChangeToolStripButtonVisible("mnuCancelConfirm", false);
+            ChangeToolStripButtonVisible("mnuInstructionPrint", false);
+            ChangeToolStripButtonVisible("mnuDeletedBill", false);
             ChangeToolStripButtonVisible("Commit", false);
             ChangeToolStripButtonVisible("CancelCommit", false);
             ChangeToolStripButtonVisible("CNSN", false);

@@ -145,7 +145,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNRECEIPT.ControlDataCol = "NRECEIPT|VRECEIPTNAME|VRECEIPT";
             this.qsNRECEIPT.ControlLabel = "收货人1";
             this.qsNRECEIPT.DisplayOnly = false;
-            this.qsNRECEIPT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browser;
+            this.qsNRECEIPT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNRECEIPT.ErroCode = 0;
             this.qsNRECEIPT.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNRECEIPT.IsShowError = true;
@@ -162,7 +162,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNRECEIPT.SubordinateLength = 100;
             this.qsNRECEIPT.TabIndex = 48;
             this.qsNRECEIPT.TabStop = false;
-            this.qsNRECEIPT.validType = SOLRIFEN.UI.UserControls.ValidType.RequiredField;
+            this.qsNRECEIPT.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // cobVPROGNOSISTYPE
             // 
@@ -174,7 +174,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVPROGNOSISTYPE.ControlLabel = "预判整机处理方式1";
             this.cobVPROGNOSISTYPE.DisplayOnly = false;
             this.cobVPROGNOSISTYPE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVPROGNOSISTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.MustInput;
+            this.cobVPROGNOSISTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVPROGNOSISTYPE.ErroCode = 0;
             this.cobVPROGNOSISTYPE.LabelWidth = 100;
             this.cobVPROGNOSISTYPE.LanguageColumn = "VPROGNOSISTYPE";
@@ -186,7 +186,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVPROGNOSISTYPE.SelectedIndex = -1;
             this.cobVPROGNOSISTYPE.Size = new System.Drawing.Size(232, 27);
             this.cobVPROGNOSISTYPE.TabIndex = 49;
-            this.cobVPROGNOSISTYPE.validType = SOLRIFEN.UI.UserControls.ValidType.RequiredField;
+            this.cobVPROGNOSISTYPE.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // dtcDPROGNOSIS
             // 
@@ -194,7 +194,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDPROGNOSIS.ControlDataCol = "DPROGNOSIS";
             this.dtcDPROGNOSIS.ControlLabel = "预判日期1";
             this.dtcDPROGNOSIS.DisplayOnly = false;
-            this.dtcDPROGNOSIS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browser;
+            this.dtcDPROGNOSIS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDPROGNOSIS.ErroCode = 0;
             this.dtcDPROGNOSIS.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDPROGNOSIS.LabelWidth = 100;
@@ -208,7 +208,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDPROGNOSIS.Size = new System.Drawing.Size(232, 27);
             this.dtcDPROGNOSIS.TabIndex = 50;
             this.dtcDPROGNOSIS.TabStop = false;
-            this.dtcDPROGNOSIS.validType = SOLRIFEN.UI.UserControls.ValidType.DateOrDateTime;
+            this.dtcDPROGNOSIS.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNPROGNOSIS
             // 
@@ -217,7 +217,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNPROGNOSIS.ControlDataCol = "NPROGNOSIS|VPROGNOSISNAME|VPROGNOSIS";
             this.qsNPROGNOSIS.ControlLabel = "预判人1";
             this.qsNPROGNOSIS.DisplayOnly = false;
-            this.qsNPROGNOSIS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browser;
+            this.qsNPROGNOSIS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNPROGNOSIS.ErroCode = 0;
             this.qsNPROGNOSIS.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNPROGNOSIS.IsShowError = true;
@@ -234,7 +234,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNPROGNOSIS.SubordinateLength = 100;
             this.qsNPROGNOSIS.TabIndex = 51;
             this.qsNPROGNOSIS.TabStop = false;
-            this.qsNPROGNOSIS.validType = SOLRIFEN.UI.UserControls.ValidType.RequiredField;
+            this.qsNPROGNOSIS.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullValidate;
             // 
             // UI_SVC_1862
             // 

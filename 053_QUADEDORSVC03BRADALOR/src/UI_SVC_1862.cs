@@ -156,7 +156,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             // memory are restored instead.
             if (cobVSTATUS.ControlValueString != "30")
             {
-                gpbSTDPMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.Browser);
+                gpbSTDPMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit);
             }
             else
             {

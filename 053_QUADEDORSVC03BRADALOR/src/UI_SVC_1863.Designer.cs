@@ -154,7 +154,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNRECEIPT.ControlDataCol = "NRECEIPT|VRECEIPTNAME|VRECEIPT";
             this.qsNRECEIPT.ControlLabel = "收货人1";
             this.qsNRECEIPT.DisplayOnly = false;
-            this.qsNRECEIPT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.qsNRECEIPT.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNRECEIPT.ErroCode = 0;
             this.qsNRECEIPT.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNRECEIPT.IsShowError = true;
@@ -171,7 +171,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNRECEIPT.SubordinateLength = 100;
             this.qsNRECEIPT.TabIndex = 54;
             this.qsNRECEIPT.TabStop = false;
-            this.qsNRECEIPT.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+            this.qsNRECEIPT.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobVPROGNOSISTYPE
             // 
@@ -183,7 +183,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVPROGNOSISTYPE.ControlLabel = "预判整机处理方式1";
             this.cobVPROGNOSISTYPE.DisplayOnly = false;
             this.cobVPROGNOSISTYPE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVPROGNOSISTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.cobVPROGNOSISTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVPROGNOSISTYPE.ErroCode = 0;
             this.cobVPROGNOSISTYPE.LabelWidth = 100;
             this.cobVPROGNOSISTYPE.LanguageColumn = "VPROGNOSISTYPE";
@@ -196,7 +196,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVPROGNOSISTYPE.Size = new System.Drawing.Size(232, 27);
             this.cobVPROGNOSISTYPE.TabIndex = 55;
             this.cobVPROGNOSISTYPE.TabStop = false;
-            this.cobVPROGNOSISTYPE.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+            this.cobVPROGNOSISTYPE.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dtcDPROGNOSIS
             // 
@@ -204,7 +204,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDPROGNOSIS.ControlDataCol = "DPROGNOSIS";
             this.dtcDPROGNOSIS.ControlLabel = "预判日期1";
             this.dtcDPROGNOSIS.DisplayOnly = false;
-            this.dtcDPROGNOSIS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.dtcDPROGNOSIS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDPROGNOSIS.ErroCode = 0;
             this.dtcDPROGNOSIS.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDPROGNOSIS.LabelWidth = 100;
@@ -218,7 +218,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDPROGNOSIS.Size = new System.Drawing.Size(232, 27);
             this.dtcDPROGNOSIS.TabIndex = 56;
             this.dtcDPROGNOSIS.TabStop = false;
-            this.dtcDPROGNOSIS.validType = SOLRIFEN.UI.UserControls.ValidType.DATETIME;
+            this.dtcDPROGNOSIS.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // qsNPROGNOSIS
             // 
@@ -227,7 +227,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNPROGNOSIS.ControlDataCol = "NPROGNOSIS|VPROGNOSISNAME|VPROGNOSIS";
             this.qsNPROGNOSIS.ControlLabel = "预判人1";
             this.qsNPROGNOSIS.DisplayOnly = false;
-            this.qsNPROGNOSIS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.qsNPROGNOSIS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNPROGNOSIS.ErroCode = 0;
             this.qsNPROGNOSIS.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNPROGNOSIS.IsShowError = true;
@@ -244,7 +244,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNPROGNOSIS.SubordinateLength = 100;
             this.qsNPROGNOSIS.TabIndex = 57;
             this.qsNPROGNOSIS.TabStop = false;
-            this.qsNPROGNOSIS.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+            this.qsNPROGNOSIS.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dtcDDEAL
             // 
@@ -252,7 +252,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDDEAL.ControlDataCol = "DDEAL";
             this.dtcDDEAL.ControlLabel = "处理日期1";
             this.dtcDDEAL.DisplayOnly = false;
-            this.dtcDDEAL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.dtcDDEAL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDDEAL.ErroCode = 0;
             this.dtcDDEAL.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDDEAL.LabelWidth = 100;
@@ -266,7 +266,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDDEAL.Size = new System.Drawing.Size(232, 27);
             this.dtcDDEAL.TabIndex = 58;
             this.dtcDDEAL.TabStop = false;
-            this.dtcDDEAL.validType = SOLRIFEN.UI.UserControls.ValidType.DATETIME;
+            this.dtcDDEAL.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobVDEALTYPE
             // 
@@ -278,7 +278,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVDEALTYPE.ControlLabel = "实际整机处理方式1";
             this.cobVDEALTYPE.DisplayOnly = false;
             this.cobVDEALTYPE.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVDEALTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.REGEDIT;
+            this.cobVDEALTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.cobVDEALTYPE.ErroCode = 0;
             this.cobVDEALTYPE.LabelWidth = 100;
             this.cobVDEALTYPE.LanguageColumn = "VDEALTYPE";
@@ -290,7 +290,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVDEALTYPE.SelectedIndex = -1;
             this.cobVDEALTYPE.Size = new System.Drawing.Size(232, 27);
             this.cobVDEALTYPE.TabIndex = 59;
-            this.cobVDEALTYPE.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+            this.cobVDEALTYPE.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsNDEAL
             // 
@@ -299,7 +299,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNDEAL.ControlDataCol = "NDEAL|VDEALNAME|VDEAL";
             this.qsNDEAL.ControlLabel = "处理人1";
             this.qsNDEAL.DisplayOnly = false;
-            this.qsNDEAL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READONLY;
+            this.qsNDEAL.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNDEAL.ErroCode = 0;
             this.qsNDEAL.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDEAL.IsShowError = true;
@@ -316,7 +316,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNDEAL.SubordinateLength = 100;
             this.qsNDEAL.TabIndex = 60;
             this.qsNDEAL.TabStop = false;
-            this.qsNDEAL.validType = SOLRIFEN.UI.UserControls.ValidType.NONE;
+            this.qsNDEAL.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SVC_1863
             // 

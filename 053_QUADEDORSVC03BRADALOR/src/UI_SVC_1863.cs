@@ -43,16 +43,16 @@ namespace QUADEDOR.SVC03.BRADALOR
         {
             nAppPub = nAppID;
             l_vDealFlag = vDealFlag;
-            this.FormSize = BaseForm.FormMeasure.STSA;
+            this.FormSize = BaseForm.FormMeasure.Normal;
             this.Height = 720;
             this.Width = 1000;
-            this.usedPurpose = UsedPurpose.None;
+            this.usedPurpose = UsedPurpose.Maintain;
             //如果是项目问题单审核调用的查询,改变成只读维护修改框,不显示工作流
             if (l_vDealFlag == "1")
             {
                 // The read-only switch is applied here in the constructor, before Load. ChangeEdit
                 // can later roll it back from memory when the status is "40".
-                gpbSTDPMaintain.ChangeEditMode(ControlEditMode.READONLY);
+                gpbSTDPMaintain.ChangeEditMode(ControlEditMode.NoEdit);
                 this.ShowWorkFlowBar = false;
             }
         }
@@ -104,7 +104,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVStatusQ.FilterString = " VItemCode in ('40','50') ";
             this.cobVStatusQ.BindingSource("ZJSTATUS", true);
             ChangeToolStripButtonVisible(ToolButton.Add, false);
-            ChangeToolStripButtonVisible(ToolButton.REMOVE, false);
+            ChangeToolStripButtonVisible(ToolButton.Remove, false);
 
             ChangeToolStripButtonVisible("Commit", false);
             ChangeToolStripButtonVisible("CancelCommit", false);
@@ -143,11 +143,11 @@ namespace QUADEDOR.SVC03.BRADALOR
                 {
                     ChangeToolStripButtonVisible("DEAL", true);
                 }
-                ChangeToolStripButtonVisible(ToolButton.MAINTAIN, false);
+                ChangeToolStripButtonVisible(ToolButton.Maintain, false);
                 ChangeToolStripButtonVisible(ToolButton.Delete, false);
 
                 ChangeToolStripButtonVisible(ToolButton.Add, false);
-                ChangeToolStripButtonVisible(ToolButton.REMOVE, false);
+                ChangeToolStripButtonVisible(ToolButton.Remove, false);
 
                 ChangeToolStripButtonVisible("Commit", false);
                 ChangeToolStripButtonVisible("CancelCommit", false);
@@ -156,11 +156,11 @@ namespace QUADEDOR.SVC03.BRADALOR
             }
             else
             {
-                ChangeToolStripButtonVisible(ToolButton.MAINTAIN, false);
+                ChangeToolStripButtonVisible(ToolButton.Maintain, false);
                 ChangeToolStripButtonVisible(ToolButton.Delete, false);
 
                 ChangeToolStripButtonVisible(ToolButton.Add, false);
-                ChangeToolStripButtonVisible(ToolButton.REMOVE, false);
+                ChangeToolStripButtonVisible(ToolButton.Remove, false);
 
                 ChangeToolStripButtonVisible("Commit", false);
                 ChangeToolStripButtonVisible("CancelCommit", false);
@@ -193,7 +193,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             // panel to read-only.
             if (this.cobVSTATUS.ControlValueString != "40")
             {
-                this.gpbSTDPMaintain.ChangeEditMode(ControlEditMode.READONLY);
+                this.gpbSTDPMaintain.ChangeEditMode(ControlEditMode.NoEdit);
             }
             else
             {

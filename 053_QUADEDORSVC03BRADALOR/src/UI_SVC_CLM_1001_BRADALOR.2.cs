@@ -12,6 +12,7 @@ using QUADEDOR.SYS03;
 using QUADEDOR.SVCCommon;
 using QUADEDOR.Proxy.ClaimBillSVCProxy;
 using QUADEDOR.Proxy.SvcBaseMdaSVCProxy;
+using ClaimType = QUADEDOR.Proxy.ClaimBillSVCProxy.ClaimType;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.Common;
 using QUADEDOR.Proxy.SVCFileSVCProxy;
@@ -39,7 +40,7 @@ namespace QUADEDOR.SVC03.BRADALOR
         {
             // Modify mode loads the claim with this ID; the parameterless path through the first
             // constructor opens an empty claim in Add mode.
-            this.frm_open_type = OpenType.Modify;
+            this.frm_open_type = OpenType.Edit;
             this.nClm = nClm;
             this.parentForm = parentForm;
             this.MySelfInit();
@@ -197,25 +198,25 @@ namespace QUADEDOR.SVC03.BRADALOR
             // and the vehicle-class list is rebound. Any other value reopens them all.
             if (vToNoEngine == "1")
             {
-                this.qsNProdFlat.EditMode = ControlEditMode.Disabled;
-                this.qsNEmissionType.EditMode = ControlEditMode.Disabled;
-                this.qsNTechnology.EditMode = ControlEditMode.Disabled;
-                this.qsNManufacturer.EditMode = ControlEditMode.Disabled;
-                this.qsNEngineType.EditMode = ControlEditMode.Disabled;
-                this.txtVAssignvehicleno.EditMode = ControlEditMode.Disabled;
+                this.qsNProdFlat.EditMode = ControlEditMode.NoEdit;
+                this.qsNEmissionType.EditMode = ControlEditMode.NoEdit;
+                this.qsNTechnology.EditMode = ControlEditMode.NoEdit;
+                this.qsNManufacturer.EditMode = ControlEditMode.NoEdit;
+                this.qsNEngineType.EditMode = ControlEditMode.NoEdit;
+                this.txtVAssignvehicleno.EditMode = ControlEditMode.NoEdit;
 
                 this.cobVehicleClass.BindingSource("103703", new string[] { this.loginKey.LanguageCode, this.loginKey.CompanyId.ToString() }, "VVehicleClassDesc", "NVEHICLECLASS");
 
             }
             else
             {
-                this.qsNProdFlat.EditMode = ControlEditMode.Editable;
-                this.qsNEmissionType.EditMode = ControlEditMode.Editable;
-                this.qsNTechnology.EditMode = ControlEditMode.Editable;
-                this.qsNManufacturer.EditMode = ControlEditMode.Editable;
-                this.qsNEngineType.EditMode = ControlEditMode.Editable;
-                this.txtVAssignvehicleno.EditMode = ControlEditMode.Editable;
-                this.cobVehicleClass.EditMode = ControlEditMode.Editable;
+                this.qsNProdFlat.EditMode = ControlEditMode.AnyEdit;
+                this.qsNEmissionType.EditMode = ControlEditMode.AnyEdit;
+                this.qsNTechnology.EditMode = ControlEditMode.AnyEdit;
+                this.qsNManufacturer.EditMode = ControlEditMode.AnyEdit;
+                this.qsNEngineType.EditMode = ControlEditMode.AnyEdit;
+                this.txtVAssignvehicleno.EditMode = ControlEditMode.AnyEdit;
+                this.cobVehicleClass.EditMode = ControlEditMode.AnyEdit;
             }
 
             return true;
@@ -411,7 +412,7 @@ namespace QUADEDOR.SVC03.BRADALOR
                 if (nVID > 0 && nPlatForm > 0)
                 {
                     FaultStandard fsInfo = new FaultStandard();
-                    flag = sc.GetFaultStd4XC(ref fsInfo, nVID, nPlatForm, this.loginKeySvcMda);
+                    flag = sc.GetFaultStd4XC(out fsInfo, nVID, nPlatForm, this.loginKeySvcMda);
 
                     this.txtFaultStd.ControlValue = fsInfo.ID;
 
@@ -458,7 +459,7 @@ namespace QUADEDOR.SVC03.BRADALOR
                     if (qsClmType.ControlValueDecimal > 0)
                     {
                         ClaimType cltObj = null;
-                        proxy.GetClaimClass(ref cltObj, qsClmType.ControlValueDecimal, loginKey);
+                        proxy.GetClaimClass(out cltObj, qsClmType.ControlValueDecimal, loginKey);
                         if (cltObj.VToChangeDevice)
                         {
                             SetRelatedDoc(lblHJ, "IMG_NoDoc", "51", true);
@@ -493,7 +494,7 @@ namespace QUADEDOR.SVC03.BRADALOR
                 claimBill.VOutinsurStatus = "0"; //初始化仍然合理标记
                 using (ClaimBillSVCClient proxy = ProxyInstance.GetClaimBillSVCClient())
                 {
-                    flag = proxy.CheckAllGuardStander(ref sResult, claimBill, materialList, this.loginKey);
+                    flag = proxy.CheckAllGuardStander(out sResult, claimBill, materialList, this.loginKey);
                 }
 
                 // Any non-empty result code blocks the save, whatever flag the service returned.
@@ -584,7 +585,7 @@ namespace QUADEDOR.SVC03.BRADALOR
                 {
                     // If the call throws, the error is shown and pList stays empty, so the count
                     // is 0 and the caller treats the claim as having no photos.
-                    proxy.GetPhotoListByClmID(ref pList, "01", dBillID, "C", key);
+                    proxy.GetPhotoListByClmID(out pList, "01", dBillID, "C", key);
                 }
                 catch (Exception ex)
                 {
@@ -603,7 +604,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             string nRetValue = "";
             using (ClaimBillSVCClient proxy = ProxyInstance.GetClaimBillSVCClient())
             {
-                flag = proxy.CheckSPAGuardStanderXC(ref claimBill, ref materialList, ref nRetValue, this.loginKey);
+                flag = proxy.CheckSPAGuardStanderXC(ref claimBill, ref materialList, out nRetValue, this.loginKey);
                 // Any non-empty return value counts as a failure of the part standard.
                 if (!string.IsNullOrEmpty(nRetValue))
                 {
@@ -673,21 +674,21 @@ namespace QUADEDOR.SVC03.BRADALOR
                 // With no service sale date, the sale date field is locked.
                 if (this.dtcSale.ControlValueDateTime.Date == GlobalClass.GetStopDateInit().Date)
                 {
-                    this.dtcSale.EditMode = ControlEditMode.Disabled;
+                    this.dtcSale.EditMode = ControlEditMode.NoEdit;
                 }
                 else
                 {
-                    this.dtcSale.EditMode = ControlEditMode.Editable;
+                    this.dtcSale.EditMode = ControlEditMode.AnyEdit;
                 }
                 // Which validation the sale date gets depends on whether a production date is
                 // present.
                 if (this.dtcProd.ControlValueDateTime.Date == GlobalClass.GetStopDateInit().Date)
                 {
-                    this.dtcSale.validType = ValidType.NullAndDefaultValue;
+                    this.dtcSale.validType = ValidType.None;
                 }
                 else
                 {
-                    this.dtcSale.validType = ValidType.EmptyString;
+                    this.dtcSale.validType = ValidType.None;
                 }
                 this.numNClmTimes.ControlValue = vehicle.NClmTimes;
                 this.qsNManufacturer.ControlValue = new string[] { vehicle.NVinVdr.ToString(), vehicle.VVinVdrDesc, vehicle.VVinVdrDesc };
@@ -702,12 +703,12 @@ namespace QUADEDOR.SVC03.BRADALOR
             // mileage by hand.
             if (g_vIgnoreDSale == "1")
             {
-                this.dtcSale.EditMode = ControlEditMode.Editable;
-                this.dtcSale.validType = ValidType.NullAndDefaultValue;
+                this.dtcSale.EditMode = ControlEditMode.AnyEdit;
+                this.dtcSale.validType = ValidType.None;
             }
             if (g_vIgnoreNMile == "1")
             {
-                this.numMile.EditMode = ControlEditMode.Editable;
+                this.numMile.EditMode = ControlEditMode.AnyEdit;
             }
             return flag;
         }

@@ -8,6 +8,7 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Common;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy.SvcBaseMdaSVCProxy;
 using QUADEDOR.SVC03;
@@ -96,7 +97,7 @@ namespace QUADEDOR.SVC03.BRADALOR
                     // earlier dates leave txtClmRateStd unchanged.
                     if (dtRePair > GlobalClass.GetStopDateInit().Date)
                     {
-                        proxySvcMda.GetClmRateStdID(ref clmRateStd, nProd, g_vAssignClaimRateStd, nArea, nCurr, _AssignID, dtRePair, loginKeySvcMda);
+                        proxySvcMda.GetClmRateStdID(out clmRateStd, nProd, g_vAssignClaimRateStd, nArea, nCurr, _AssignID, dtRePair, loginKeySvcMda);
 
                         txtClmRateStd.ControlValue = clmRateStd.ID;
                     }

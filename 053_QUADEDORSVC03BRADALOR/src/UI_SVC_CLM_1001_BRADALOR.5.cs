@@ -173,7 +173,7 @@ namespace QUADEDOR.SVC03.BRADALOR
                         rtxtFaultDesc.ControlValue = drFalut["vFaultDesc"].ToString();
                         // Once the fault comes from the first row's part, the header fault is
                         // locked against editing.
-                        qsFault.EditMode = ControlEditMode.ReadOnly;
+                        qsFault.EditMode = ControlEditMode.NoEdit;
                     }
                 }
                 #endregion
@@ -373,7 +373,7 @@ namespace QUADEDOR.SVC03.BRADALOR
 
             // The price starts at -1 and is replaced through the ref argument. If the helper
             // leaves it unchanged, the row shows a price of -1.
-            SVCHelper.GetSPAPrice4XC(loginKey.CompanyId,nPrice,this.qsDlr.ControlValueDecimal,this.cobSvcArea.ControlValueDecimal ,ref nSPA);
+            SVCHelper.GetSPAPrice4XC(loginKey.CompanyId,nPrice,this.qsDlr.ControlValueDecimal,this.cobSvcArea.ControlValueDecimal ,out nSPA);
 
             // Both the price and the reference price take the computed value, not the raw nprice
             // from the campaign data.
@@ -595,7 +595,7 @@ namespace QUADEDOR.SVC03.BRADALOR
                             LoginKey key = GetLoginKey<LoginKey>();
                             // The service writes the count back through the ref argument;
                             // nMaxCount keeps 0 when the call leaves it unchanged.
-                            client.IsMaxMarketActivity(qsMarkAct.ControlValueDecimal, key, ref nMaxCount);
+                            client.IsMaxMarketActivity(qsMarkAct.ControlValueDecimal, key, out nMaxCount);
                         }
                     }
                     else

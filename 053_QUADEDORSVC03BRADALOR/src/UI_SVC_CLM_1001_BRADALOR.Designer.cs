@@ -71,7 +71,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             // 
             // qsFaultMode
             // 
-            this.qsFaultMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsFaultMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsFaultMode.LabelWidth = 60;
             this.qsFaultMode.Location = new System.Drawing.Point(177, 36);
             this.qsFaultMode.MainLength = 40;
@@ -139,12 +139,12 @@ namespace QUADEDOR.SVC03.BRADALOR
             // 
             // dtcSale
             // 
-            this.dtcSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.dtcSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.dtcSale.LabelWidth = 60;
             this.dtcSale.MaxLength = 145;
             this.dtcSale.Size = new System.Drawing.Size(145, 27);
             this.dtcSale.TabStop = true;
-            ((SOLRIFEN.UI.UserControls.DateTimeControl)(this.dtcSale)).validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            ((SOLRIFEN.UI.UserControls.DateTimeControl)(this.dtcSale)).validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dgvMaterial
             // 
@@ -157,7 +157,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             // qsSvcRequisitionNo
             // 
             this.qsSvcRequisitionNo.ControlLabel = "派工单号";
-            this.qsSvcRequisitionNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsSvcRequisitionNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsSvcRequisitionNo.LabelWidth = 60;
             this.qsSvcRequisitionNo.Location = new System.Drawing.Point(722, 53);
             this.qsSvcRequisitionNo.Size = new System.Drawing.Size(138, 27);
@@ -184,7 +184,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             // qsFault
             // 
             this.qsFault.ControlLabel = "失效件";
-            this.qsFault.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsFault.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsFault.LabelWidth = 60;
             this.qsFault.Location = new System.Drawing.Point(177, 6);
             this.qsFault.MainLength = 40;
@@ -218,7 +218,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             // 
             // dtcRepair
             // 
-            this.dtcRepair.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.dtcRepair.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcRepair.LabelWidth = 60;
             this.dtcRepair.MaxLength = 170;
             this.dtcRepair.Size = new System.Drawing.Size(170, 27);
@@ -226,7 +226,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             // 
             // numMile
             // 
-            this.numMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.numMile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numMile.TabStop = false;
             // 
             // cobVehicleClass
@@ -330,17 +330,17 @@ namespace QUADEDOR.SVC03.BRADALOR
             // 
             // txtSender
             // 
-            this.txtSender.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.txtSender.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtSender.TabStop = false;
             // 
             // txtLinkman
             // 
-            this.txtLinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.txtLinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtLinkman.TabStop = false;
             // 
             // txtSendMobile
             // 
-            this.txtSendMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.txtSendMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtSendMobile.TabStop = false;
             // 
             // txtVehicleSeries
@@ -405,7 +405,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             // 
             // txtLicense
             // 
-            this.txtLicense.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.txtLicense.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtLicense.LabelWidth = 50;
             this.txtLicense.Location = new System.Drawing.Point(599, 24);
             this.txtLicense.Size = new System.Drawing.Size(124, 27);
@@ -607,7 +607,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVAssignvehicleno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAssignvehicleno.ControlLabel = "配车号";
             this.txtVAssignvehicleno.DisplayOnly = false;
-            this.txtVAssignvehicleno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.txtVAssignvehicleno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVAssignvehicleno.ErroCode = 0;
             this.txtVAssignvehicleno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAssignvehicleno.LabelWidth = 60;
@@ -634,7 +634,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDRepairBegin.ControlDataCol = "DRepairBegin";
             this.dtcDRepairBegin.ControlLabel = "维修开始";
             this.dtcDRepairBegin.DisplayOnly = false;
-            this.dtcDRepairBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.dtcDRepairBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDRepairBegin.ErroCode = 0;
             this.dtcDRepairBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDRepairBegin.LabelWidth = 90;
@@ -648,7 +648,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDRepairBegin.Size = new System.Drawing.Size(200, 27);
             this.dtcDRepairBegin.TabIndex = 123;
             this.dtcDRepairBegin.TabStop = false;
-            this.dtcDRepairBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDRepairBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDRepairFinish
             // 
@@ -658,7 +658,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDRepairFinish.ControlDataCol = "DRepairFinish";
             this.dtcDRepairFinish.ControlLabel = "维修完工";
             this.dtcDRepairFinish.DisplayOnly = false;
-            this.dtcDRepairFinish.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.dtcDRepairFinish.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDRepairFinish.ErroCode = 0;
             this.dtcDRepairFinish.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDRepairFinish.LabelWidth = 60;
@@ -672,7 +672,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDRepairFinish.Size = new System.Drawing.Size(170, 27);
             this.dtcDRepairFinish.TabIndex = 124;
             this.dtcDRepairFinish.TabStop = false;
-            this.dtcDRepairFinish.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtcDRepairFinish.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobVInfoType
             // 
@@ -686,7 +686,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             ((SOLRIFEN.UI.UserControls.ComboBoxCommonControl)(this.cobVInfoType)).ControlLabel = "故障类别";
             ((SOLRIFEN.UI.UserControls.ComboBoxCommonControl)(this.cobVInfoType)).DisplayOnly = false;
             ((SOLRIFEN.UI.UserControls.ComboBoxCommonControl)(this.cobVInfoType)).DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            ((SOLRIFEN.UI.UserControls.ComboBoxCommonControl)(this.cobVInfoType)).EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            ((SOLRIFEN.UI.UserControls.ComboBoxCommonControl)(this.cobVInfoType)).EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             ((SOLRIFEN.UI.UserControls.ComboBoxCommonControl)(this.cobVInfoType)).ErroCode = 0;
             ((SOLRIFEN.UI.UserControls.ComboBoxCommonControl)(this.cobVInfoType)).LabelWidth = 70;
             ((SOLRIFEN.UI.UserControls.CommonControl)(this.cobVInfoType)).LanguageColumn = "VInfoType";
@@ -698,7 +698,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVInfoType.SelectedIndex = -1;
             this.cobVInfoType.Size = new System.Drawing.Size(212, 27);
             this.cobVInfoType.TabIndex = 116;
-            ((SOLRIFEN.UI.UserControls.ComboBoxCommonControl)(this.cobVInfoType)).validType = SOLRIFEN.UI.UserControls.ValidType.AutoID;
+            ((SOLRIFEN.UI.UserControls.ComboBoxCommonControl)(this.cobVInfoType)).validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsFAULTSYS
             // 
@@ -709,7 +709,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsFAULTSYS.ControlDataCol = "NFAULTSYS|VFaultSysDesc|VFaultSys";
             this.qsFAULTSYS.ControlLabel = "失效组";
             this.qsFAULTSYS.DisplayOnly = false;
-            this.qsFAULTSYS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsFAULTSYS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsFAULTSYS.ErroCode = 0;
             this.qsFAULTSYS.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFAULTSYS.IsShowError = true;
@@ -725,7 +725,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsFAULTSYS.Size = new System.Drawing.Size(171, 27);
             this.qsFAULTSYS.SubordinateLength = 65;
             this.qsFAULTSYS.TabIndex = 117;
-            this.qsFAULTSYS.validType = SOLRIFEN.UI.UserControls.ValidType.AutoID;
+            this.qsFAULTSYS.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsFAULTCOMP
             // 
@@ -736,7 +736,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsFAULTCOMP.ControlDataCol = "NFAULTCOMP|VFaultCompDesc|VFaultComp";
             this.qsFAULTCOMP.ControlLabel = "失效部位";
             this.qsFAULTCOMP.DisplayOnly = false;
-            this.qsFAULTCOMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsFAULTCOMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsFAULTCOMP.ErroCode = 0;
             this.qsFAULTCOMP.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFAULTCOMP.IsShowError = true;
@@ -752,7 +752,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsFAULTCOMP.Size = new System.Drawing.Size(171, 27);
             this.qsFAULTCOMP.SubordinateLength = 65;
             this.qsFAULTCOMP.TabIndex = 118;
-            this.qsFAULTCOMP.validType = SOLRIFEN.UI.UserControls.ValidType.AutoID;
+            this.qsFAULTCOMP.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsDlr
             // 
@@ -763,7 +763,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsDlr.ControlDataCol = "NDLR|VDlrName|VDLR";
             this.qsDlr.ControlLabel = "服务站代码";
             this.qsDlr.DisplayOnly = false;
-            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsDlr.ErroCode = 0;
             this.qsDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlr.IsShowError = true;
@@ -780,7 +780,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsDlr.SubordinateLength = 0;
             this.qsDlr.TabIndex = 117;
             this.qsDlr.TabStop = false;
-            this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.AutoID;
+            this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtInstName
             // 
@@ -791,7 +791,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtInstName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtInstName.ControlLabel = "商代处";
             this.txtInstName.DisplayOnly = false;
-            this.txtInstName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.txtInstName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtInstName.ErroCode = 0;
             this.txtInstName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtInstName.LabelWidth = 90;
@@ -819,7 +819,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVDealerTel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDealerTel.ControlLabel = "服务站电话";
             this.txtVDealerTel.DisplayOnly = false;
-            this.txtVDealerTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVDealerTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVDealerTel.ErroCode = 0;
             this.txtVDealerTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDealerTel.LabelWidth = 70;
@@ -862,7 +862,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNOtherAmt.ControlLabel = "其他费用";
             this.numNOtherAmt.DecimalPlaces = 2;
             this.numNOtherAmt.DisplayOnly = false;
-            this.numNOtherAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.numNOtherAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.numNOtherAmt.ErroCode = 0;
             this.numNOtherAmt.LabelWidth = 55;
             ((SOLRIFEN.UI.UserControls.CommonControl)(this.numNOtherAmt)).LanguageColumn = "NOtherAmt";
@@ -884,7 +884,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNOtherAmt.TabIndex = 120;
             this.numNOtherAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNOtherAmt.ThousandSeparator = false;
-            this.numNOtherAmt.validType = SOLRIFEN.UI.UserControls.ValidType.MinoneAboveOnly;
+            this.numNOtherAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NotZeroNumberValidate;
             // 
             // numNClmTimes
             // 
@@ -895,7 +895,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNClmTimes.ControlLabel = "索赔次数";
             this.numNClmTimes.DecimalPlaces = 0;
             this.numNClmTimes.DisplayOnly = false;
-            this.numNClmTimes.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.numNClmTimes.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNClmTimes.ErroCode = 0;
             this.numNClmTimes.LabelWidth = 55;
             ((SOLRIFEN.UI.UserControls.CommonControl)(this.numNClmTimes)).LanguageColumn = "NClmTimes";
@@ -918,7 +918,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNClmTimes.TabStop = false;
             this.numNClmTimes.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNClmTimes.ThousandSeparator = false;
-            this.numNClmTimes.validType = SOLRIFEN.UI.UserControls.ValidType.MinoneAboveOnly;
+            this.numNClmTimes.validType = SOLRIFEN.UI.UserControls.ValidType.NotZeroNumberValidate;
             // 
             // qsNProdFlat
             // 
@@ -929,7 +929,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNProdFlat.ControlDataCol = "NProdFlat|VProdFlatText|VProdFlatText";
             this.qsNProdFlat.ControlLabel = "平台";
             this.qsNProdFlat.DisplayOnly = false;
-            this.qsNProdFlat.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.qsNProdFlat.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNProdFlat.ErroCode = 0;
             this.qsNProdFlat.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNProdFlat.IsShowError = true;
@@ -946,7 +946,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNProdFlat.SubordinateLength = 0;
             this.qsNProdFlat.TabIndex = 128;
             this.qsNProdFlat.TabStop = false;
-            this.qsNProdFlat.validType = SOLRIFEN.UI.UserControls.ValidType.AutoID;
+            this.qsNProdFlat.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsNTechnology
             // 
@@ -957,7 +957,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNTechnology.ControlDataCol = "NTechnology|VTechnologyText|VTechnologyText";
             this.qsNTechnology.ControlLabel = "技术路线";
             this.qsNTechnology.DisplayOnly = false;
-            this.qsNTechnology.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.qsNTechnology.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNTechnology.ErroCode = 0;
             this.qsNTechnology.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNTechnology.IsShowError = true;
@@ -974,7 +974,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNTechnology.SubordinateLength = 0;
             this.qsNTechnology.TabIndex = 129;
             this.qsNTechnology.TabStop = false;
-            this.qsNTechnology.validType = SOLRIFEN.UI.UserControls.ValidType.AutoID;
+            this.qsNTechnology.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsNEmissionType
             // 
@@ -985,7 +985,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNEmissionType.ControlDataCol = "NEmissionType|VEmissionTypeText|VEmissionTypeText";
             this.qsNEmissionType.ControlLabel = "排放等级";
             this.qsNEmissionType.DisplayOnly = false;
-            this.qsNEmissionType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.qsNEmissionType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNEmissionType.ErroCode = 0;
             this.qsNEmissionType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNEmissionType.IsShowError = true;
@@ -1002,7 +1002,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNEmissionType.SubordinateLength = 0;
             this.qsNEmissionType.TabIndex = 130;
             this.qsNEmissionType.TabStop = false;
-            this.qsNEmissionType.validType = SOLRIFEN.UI.UserControls.ValidType.AutoID;
+            this.qsNEmissionType.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsNManufacturer
             // 
@@ -1013,7 +1013,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNManufacturer.ControlDataCol = "NManufacturer|VManufacturerText|VManufacturerText";
             this.qsNManufacturer.ControlLabel = "整车厂家";
             this.qsNManufacturer.DisplayOnly = false;
-            this.qsNManufacturer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.qsNManufacturer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNManufacturer.ErroCode = 0;
             this.qsNManufacturer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNManufacturer.IsShowError = true;
@@ -1030,7 +1030,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNManufacturer.SubordinateLength = 0;
             this.qsNManufacturer.TabIndex = 131;
             this.qsNManufacturer.TabStop = false;
-            this.qsNManufacturer.validType = SOLRIFEN.UI.UserControls.ValidType.AutoID;
+            this.qsNManufacturer.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsNEngineType
             // 
@@ -1041,7 +1041,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNEngineType.ControlDataCol = "NEngineType|VEngineTypeText|VEngineTypeText";
             this.qsNEngineType.ControlLabel = "机型";
             this.qsNEngineType.DisplayOnly = false;
-            this.qsNEngineType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.qsNEngineType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNEngineType.ErroCode = 0;
             this.qsNEngineType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNEngineType.IsShowError = true;
@@ -1058,7 +1058,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNEngineType.SubordinateLength = 0;
             this.qsNEngineType.TabIndex = 132;
             this.qsNEngineType.TabStop = false;
-            this.qsNEngineType.validType = SOLRIFEN.UI.UserControls.ValidType.AutoID;
+            this.qsNEngineType.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobVCallBackResult
             // 
@@ -1072,7 +1072,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             ((SOLRIFEN.UI.UserControls.ComboBoxCommonControl)(this.cobVCallBackResult)).ControlLabel = "回访结果";
             ((SOLRIFEN.UI.UserControls.ComboBoxCommonControl)(this.cobVCallBackResult)).DisplayOnly = false;
             ((SOLRIFEN.UI.UserControls.ComboBoxCommonControl)(this.cobVCallBackResult)).DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            ((SOLRIFEN.UI.UserControls.ComboBoxCommonControl)(this.cobVCallBackResult)).EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            ((SOLRIFEN.UI.UserControls.ComboBoxCommonControl)(this.cobVCallBackResult)).EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             ((SOLRIFEN.UI.UserControls.ComboBoxCommonControl)(this.cobVCallBackResult)).ErroCode = 0;
             ((SOLRIFEN.UI.UserControls.ComboBoxCommonControl)(this.cobVCallBackResult)).LabelWidth = 90;
             ((SOLRIFEN.UI.UserControls.CommonControl)(this.cobVCallBackResult)).LanguageColumn = "VCallBackResult";
@@ -1084,7 +1084,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVCallBackResult.SelectedIndex = -1;
             this.cobVCallBackResult.Size = new System.Drawing.Size(218, 27);
             this.cobVCallBackResult.TabIndex = 129;
-            ((SOLRIFEN.UI.UserControls.ComboBoxCommonControl)(this.cobVCallBackResult)).validType = SOLRIFEN.UI.UserControls.ValidType.AutoID;
+            ((SOLRIFEN.UI.UserControls.ComboBoxCommonControl)(this.cobVCallBackResult)).validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.cobVCallBackResult.Visible = false;
             // 
             // dtcDBackCall
@@ -1095,7 +1095,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDBackCall.ControlDataCol = "DBackCall";
             this.dtcDBackCall.ControlLabel = "回访时间";
             this.dtcDBackCall.DisplayOnly = false;
-            this.dtcDBackCall.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.dtcDBackCall.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDBackCall.ErroCode = 0;
             this.dtcDBackCall.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDBackCall.LabelWidth = 40;
@@ -1109,7 +1109,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDBackCall.Size = new System.Drawing.Size(87, 29);
             this.dtcDBackCall.TabIndex = 134;
             this.dtcDBackCall.TabStop = false;
-            this.dtcDBackCall.validType = SOLRIFEN.UI.UserControls.ValidType.ShortDate;
+            this.dtcDBackCall.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDBackCall.Visible = false;
             // 
             // numNBackCallTimes
@@ -1121,7 +1121,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNBackCallTimes.ControlLabel = "未接电话次数";
             this.numNBackCallTimes.DecimalPlaces = 0;
             this.numNBackCallTimes.DisplayOnly = false;
-            this.numNBackCallTimes.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.numNBackCallTimes.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNBackCallTimes.ErroCode = 0;
             this.numNBackCallTimes.LabelWidth = 100;
             ((SOLRIFEN.UI.UserControls.CommonControl)(this.numNBackCallTimes)).LanguageColumn = "NBackCallTimes";
@@ -1144,7 +1144,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNBackCallTimes.TabStop = false;
             this.numNBackCallTimes.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNBackCallTimes.ThousandSeparator = false;
-            this.numNBackCallTimes.validType = SOLRIFEN.UI.UserControls.ValidType.MinoneAboveOnly;
+            this.numNBackCallTimes.validType = SOLRIFEN.UI.UserControls.ValidType.NotZeroNumberValidate;
             this.numNBackCallTimes.Visible = false;
             // 
             // txtVBackCallPsn
@@ -1156,7 +1156,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVBackCallPsn.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBackCallPsn.ControlLabel = "回访人";
             this.txtVBackCallPsn.DisplayOnly = false;
-            this.txtVBackCallPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Display;
+            this.txtVBackCallPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBackCallPsn.ErroCode = 0;
             this.txtVBackCallPsn.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBackCallPsn.LabelWidth = 65;
@@ -1185,7 +1185,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVCLAIMTYPE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCLAIMTYPE.ControlLabel = "索赔大类";
             this.txtVCLAIMTYPE.DisplayOnly = false;
-            this.txtVCLAIMTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVCLAIMTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVCLAIMTYPE.ErroCode = 0;
             this.txtVCLAIMTYPE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCLAIMTYPE.LabelWidth = 70;
@@ -1213,7 +1213,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVCOSTTYPE.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVCOSTTYPE.ControlLabel = "费用小类";
             this.txtVCOSTTYPE.DisplayOnly = false;
-            this.txtVCOSTTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.txtVCOSTTYPE.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.txtVCOSTTYPE.ErroCode = 0;
             this.txtVCOSTTYPE.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVCOSTTYPE.LabelWidth = 70;
@@ -1241,7 +1241,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsMarkAct.ControlDataCol = "NMarkAct|VName|VMANO";
             this.qsMarkAct.ControlLabel = "市场活动通知单1";
             this.qsMarkAct.DisplayOnly = false;
-            this.qsMarkAct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Add;
+            this.qsMarkAct.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NewEdit;
             this.qsMarkAct.ErroCode = 0;
             this.qsMarkAct.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsMarkAct.IsShowError = true;
@@ -1257,7 +1257,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsMarkAct.Size = new System.Drawing.Size(267, 27);
             this.qsMarkAct.SubordinateLength = 91;
             this.qsMarkAct.TabIndex = 147;
-            this.qsMarkAct.validType = SOLRIFEN.UI.UserControls.ValidType.AutoID;
+            this.qsMarkAct.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.qsMarkAct.Visible = false;
             // 
             // UI_SVC_CLM_1001_BRADALOR

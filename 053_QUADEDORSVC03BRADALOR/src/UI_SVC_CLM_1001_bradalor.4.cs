@@ -8,10 +8,13 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy.ClaimBillSVCProxy;
+using ProxyInstance = QUADEDOR.Proxy.ProxyInstance;
 using QUADEDOR.SVCCommon;
 using QUADEDOR.Global;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 using QUADEDOR.SVC09;
 using SOLRIFEN.UI.Common.TDS.Global;
+using UserPaperSize = SOLRIFEN.UI.Common.UserPaperSize;
 
 namespace QUADEDOR.SVC03.BRADALOR
 {
@@ -38,7 +41,7 @@ namespace QUADEDOR.SVC03.BRADALOR
 
             form_Child.IsShowPrintButton = false;
 
-            base.OpenWithParam(form_Child);
+            base.OpenWithParam(form_Child, null);
 
             // The row changes only when the user picks a line with a non-empty id. Closing the
             // list without a choice leaves the supplier cells as they were.
@@ -108,7 +111,7 @@ namespace QUADEDOR.SVC03.BRADALOR
                     // The helper fills the labour amount, factor and additional hours in one call.
                     // The row is written only when the helper reports success.
                     returnValue = SVCHelper.GetManHAmt4XC(nManhRate, nDrl, nVclType, nManh, nQty, dRepair
-                                                        , ref nNMANHAMT, ref nNFACTOR, ref nNADDMANH);
+                                                        , out nNMANHAMT, out nNFACTOR, out nNADDMANH);
 
                     if (returnValue)
                     {
@@ -161,37 +164,37 @@ namespace QUADEDOR.SVC03.BRADALOR
             if (string.IsNullOrEmpty(cobStatus.ControlValueString) || cobStatus.ControlValueString == "00")
             {
                 //经销商-手机号码
-                this.txtVDealerTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+                this.txtVDealerTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 
                 //其他费用小计
-                this.numNOtherAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+                this.numNOtherAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 
                 //数据来源
-                this.cobVInfoType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+                this.cobVInfoType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 
-                this.txtVRprProxyNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+                this.txtVRprProxyNO.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 
 
-                this.cobVInfoType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+                this.cobVInfoType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 
-                this.qsFAULTSYS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
-                this.qsFault.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
-                this.qsFAULTCOMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
-                this.qsFaultMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+                this.qsFAULTSYS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                this.qsFault.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                this.qsFAULTCOMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                this.qsFaultMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 
                 if (qsClmType.DisplayValue.Contains("配件"))
                 {
                     //行驶里程不许编辑
-                    this.numMile.EditMode = ControlEditMode.DisplayOnly;
+                    this.numMile.EditMode = ControlEditMode.NoEdit;
                 }
                 if (!qsClmType.DisplayValue.Contains("配件"))
                 {
                     //行驶里程不许编辑
-                    this.numMile.EditMode = ControlEditMode.DisplayOnly;
+                    this.numMile.EditMode = ControlEditMode.NoEdit;
                     //销售日期必须填写
                     if (this.g_vIgnoreDSale == "1")
                     {
-                        this.dtcSale.validType = ValidType.Blank;
+                        this.dtcSale.validType = ValidType.None;
                     }
                 }
                 else
@@ -201,13 +204,13 @@ namespace QUADEDOR.SVC03.BRADALOR
                     this.numMile.Enabled = false;//行驶里程
 
                     this.dtcSale.MustFill = true;
-                    this.dtcSale.validType = ValidType.Validate;
+                    this.dtcSale.validType = ValidType.DefaultValidate;
                     // A sale year of 1900 marks an unset sale date, so the field is reopened for
                     // input even though it was disabled above.
                     if (this.dtcSale.ControlValueDateTime.Year == 1900)
                     {
                         this.dtcSale.Enabled = true;
-                        this.dtcSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+                        this.dtcSale.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                     }
                     this.dtcSale.ReloadLabel();
                 }
@@ -215,7 +218,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             // Once the claim has an id, the sale date stays locked whatever its status.
             if (this.txtId.ControlValueDecimal > 0)
             {
-                this.dtcSale.EditMode = ControlEditMode.DisplayOnly;  //锁定销售日期修改
+                this.dtcSale.EditMode = ControlEditMode.NoEdit;  //锁定销售日期修改
             }
         }
 
@@ -491,7 +494,7 @@ namespace QUADEDOR.SVC03.BRADALOR
                 txtLinkman.ControlValue = tip.ReturnValue[2];
                 txtSender.ControlValue = tip.ReturnValue[2];
                 txtSendMobile.ControlValue = tip.ReturnValue[3];
-                if (dtcSale.EditMode == ControlEditMode.Normal)
+                if (dtcSale.EditMode == ControlEditMode.AnyEdit)
                 {
                     dtcSale.ControlValue = tip.ReturnValue[4];
                 }
@@ -506,7 +509,7 @@ namespace QUADEDOR.SVC03.BRADALOR
                 }
                 else
                 {
-                    numMile.EditMode = qsClmType.DisplayValue.Contains("配件") ? ControlEditMode.DisplayOnly : ControlEditMode.Normal;
+                    numMile.EditMode = qsClmType.DisplayValue.Contains("配件") ? ControlEditMode.NoEdit : ControlEditMode.AnyEdit;
                 }
 
                 txtLicense.ControlValue = tip.ReturnValue[6];
@@ -528,16 +531,16 @@ namespace QUADEDOR.SVC03.BRADALOR
             else
             {
                 txtVRprProxyNO.DisplayOnly = false;
-                txtLinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
-                txtSender.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
-                txtSendMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+                txtLinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                txtSender.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                txtSendMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 
                 bool Plea = qsClmType.DisplayValue.Contains("配件");
-                numMile.EditMode = Plea ? ControlEditMode.DisplayOnly : ControlEditMode.Normal;
-                txtLicense.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
-                dtcRepair.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
-                dtcDRepairBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
-                dtcDRepairFinish.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+                numMile.EditMode = Plea ? ControlEditMode.NoEdit : ControlEditMode.AnyEdit;
+                txtLicense.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                dtcRepair.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                dtcDRepairBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+                dtcDRepairFinish.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
 
             }
             foreach (DataRow row in ds.Tables[0].Rows)
@@ -553,13 +556,13 @@ namespace QUADEDOR.SVC03.BRADALOR
             if (blResult)
             {
                 txtVRprProxyNO.DisplayOnly = true;
-                txtLinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
-                txtSender.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
-                txtSendMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                txtLinkman.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                txtSender.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                txtSendMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 
-                dtcRepair.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
-                dtcDRepairBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
-                dtcDRepairFinish.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DisplayOnly;
+                dtcRepair.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                dtcDRepairBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
+                dtcDRepairFinish.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
 
 
@@ -595,11 +598,11 @@ namespace QUADEDOR.SVC03.BRADALOR
             // Status "00" passes 0 to the picture form. Every other status passes 1.
             if (this.cobStatus.ControlValueString == "00")
             {
-                frmPicture = new UI_SVC_1111("01", txtId.ControlValueDecimal, txtVIN.ControlValueString, dtcRepair.ControlValueDateTime, 0, "C", txtVRprProxyNO.ControlValueString, "0");
+                frmPicture = new UI_SVC_1111("01", txtId.ControlValueDecimal, txtVIN.ControlValueString, dtcRepair.ControlValueDateTime, 0 /*, "C", txtVRprProxyNO.ControlValueString, "0" */);
             }
             else
             {
-                frmPicture = new UI_SVC_1111("01", txtId.ControlValueDecimal, txtVIN.ControlValueString, dtcRepair.ControlValueDateTime, 1, "C", txtVRprProxyNO.ControlValueString, "0");
+                frmPicture = new UI_SVC_1111("01", txtId.ControlValueDecimal, txtVIN.ControlValueString, dtcRepair.ControlValueDateTime, 1 /*, "C", txtVRprProxyNO.ControlValueString, "0" */);
             }
             PopUpForm(frmPicture);
             return true;

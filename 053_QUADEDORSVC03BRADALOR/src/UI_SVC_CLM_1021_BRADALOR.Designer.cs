@@ -642,7 +642,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVDealerTel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDealerTel.ControlLabel = "服务站电话";
             this.txtVDealerTel.DisplayOnly = false;
-            this.txtVDealerTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.txtVDealerTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVDealerTel.ErroCode = 0;
             this.txtVDealerTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDealerTel.LabelWidth = 65;
@@ -671,7 +671,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtInstName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtInstName.ControlLabel = "商代处";
             this.txtInstName.DisplayOnly = false;
-            this.txtInstName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.txtInstName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtInstName.ErroCode = 0;
             this.txtInstName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtInstName.LabelWidth = 90;
@@ -700,7 +700,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsDlr.ControlDataCol = "NDLR|VDlrName|VDLR";
             this.qsDlr.ControlLabel = "服务站代码";
             this.qsDlr.DisplayOnly = false;
-            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsDlr.ErroCode = 0;
             this.qsDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlr.IsShowError = true;
@@ -718,7 +718,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsDlr.SubordinateLength = 1;
             this.qsDlr.TabIndex = 121;
             this.qsDlr.TabStop = false;
-            this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.Nothing;
+            this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobVBackCallState
             // 
@@ -732,7 +732,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVBackCallState.ControlLabel = "回访状态";
             this.cobVBackCallState.DisplayOnly = false;
             this.cobVBackCallState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVBackCallState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.cobVBackCallState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVBackCallState.ErroCode = 0;
             this.cobVBackCallState.LabelWidth = 90;
             this.cobVBackCallState.LanguageColumn = "VBackCallState";
@@ -746,7 +746,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVBackCallState.Size = new System.Drawing.Size(200, 27);
             this.cobVBackCallState.TabIndex = 123;
             this.cobVBackCallState.TabStop = false;
-            this.cobVBackCallState.validType = SOLRIFEN.UI.UserControls.ValidType.Nothing;
+            this.cobVBackCallState.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // textVBackCallRemark
             // 
@@ -757,7 +757,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.textVBackCallRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textVBackCallRemark.ControlLabel = "回访备注";
             this.textVBackCallRemark.DisplayOnly = false;
-            this.textVBackCallRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.textVBackCallRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.textVBackCallRemark.ErroCode = 0;
             this.textVBackCallRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.textVBackCallRemark.LabelWidth = 90;
@@ -786,7 +786,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNEmissionType.ControlDataCol = "NEmissionType|VEmissionTypeText|VEmissionTypeText";
             this.qsNEmissionType.ControlLabel = "排放等级";
             this.qsNEmissionType.DisplayOnly = false;
-            this.qsNEmissionType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.qsNEmissionType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNEmissionType.ErroCode = 0;
             this.qsNEmissionType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNEmissionType.IsShowError = true;
@@ -804,7 +804,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNEmissionType.SubordinateLength = 1;
             this.qsNEmissionType.TabIndex = 132;
             this.qsNEmissionType.TabStop = false;
-            this.qsNEmissionType.validType = SOLRIFEN.UI.UserControls.ValidType.Nothing;
+            this.qsNEmissionType.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsNTechnology 技术路线
             // 
@@ -815,7 +815,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNTechnology.ControlDataCol = "NTechnology|VTechnologyText|VTechnologyText";
             this.qsNTechnology.ControlLabel = "技术路线";
             this.qsNTechnology.DisplayOnly = false;
-            this.qsNTechnology.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.qsNTechnology.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNTechnology.ErroCode = 0;
             this.qsNTechnology.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNTechnology.IsShowError = true;
@@ -833,7 +833,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNTechnology.SubordinateLength = 1;
             this.qsNTechnology.TabIndex = 131;
             this.qsNTechnology.TabStop = false;
-            this.qsNTechnology.validType = SOLRIFEN.UI.UserControls.ValidType.Nothing;
+            this.qsNTechnology.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtVAssignvehicleno
             // 
@@ -844,7 +844,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVAssignvehicleno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAssignvehicleno.ControlLabel = "配车号";
             this.txtVAssignvehicleno.DisplayOnly = false;
-            this.txtVAssignvehicleno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.txtVAssignvehicleno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVAssignvehicleno.ErroCode = 0;
             this.txtVAssignvehicleno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAssignvehicleno.LabelWidth = 60;
@@ -872,7 +872,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDRepairFinish.ControlDataCol = "DRepairFinish";
             this.dtcDRepairFinish.ControlLabel = "维修完工";
             this.dtcDRepairFinish.DisplayOnly = false;
-            this.dtcDRepairFinish.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.dtcDRepairFinish.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDRepairFinish.ErroCode = 0;
             this.dtcDRepairFinish.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDRepairFinish.LabelWidth = 60;
@@ -897,7 +897,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDRepairBegin.ControlDataCol = "DRepairBegin";
             this.dtcDRepairBegin.ControlLabel = "维修开始";
             this.dtcDRepairBegin.DisplayOnly = false;
-            this.dtcDRepairBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.dtcDRepairBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDRepairBegin.ErroCode = 0;
             this.dtcDRepairBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDRepairBegin.LabelWidth = 90;
@@ -926,7 +926,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVInfoType.ControlLabel = "故障类别";
             this.cobVInfoType.DisplayOnly = false;
             this.cobVInfoType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVInfoType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.cobVInfoType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVInfoType.ErroCode = 0;
             this.cobVInfoType.LabelWidth = 70;
             this.cobVInfoType.LanguageColumn = "VInfoType";
@@ -940,7 +940,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVInfoType.Size = new System.Drawing.Size(212, 27);
             this.cobVInfoType.TabIndex = 119;
             this.cobVInfoType.TabStop = false;
-            this.cobVInfoType.validType = SOLRIFEN.UI.UserControls.ValidType.Nothing;
+            this.cobVInfoType.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsFAULTCOMP 
             // 
@@ -951,7 +951,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsFAULTCOMP.ControlDataCol = "NFAULTCOMP|VFaultCompDesc|VFaultComp";
             this.qsFAULTCOMP.ControlLabel = "失效部位";
             this.qsFAULTCOMP.DisplayOnly = false;
-            this.qsFAULTCOMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.qsFAULTCOMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsFAULTCOMP.ErroCode = 0;
             this.qsFAULTCOMP.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFAULTCOMP.IsShowError = true;
@@ -969,7 +969,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsFAULTCOMP.SubordinateLength = 65;
             this.qsFAULTCOMP.TabIndex = 121;
             this.qsFAULTCOMP.TabStop = false;
-            this.qsFAULTCOMP.validType = SOLRIFEN.UI.UserControls.ValidType.Nothing;
+            this.qsFAULTCOMP.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsFAULTSYS 
             // 
@@ -980,7 +980,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsFAULTSYS.ControlDataCol = "NFAULTSYS|VFaultSysDesc|VFaultSys";
             this.qsFAULTSYS.ControlLabel = "失效组";
             this.qsFAULTSYS.DisplayOnly = false;
-            this.qsFAULTSYS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.qsFAULTSYS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsFAULTSYS.ErroCode = 0;
             this.qsFAULTSYS.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFAULTSYS.IsShowError = true;
@@ -998,7 +998,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsFAULTSYS.SubordinateLength = 65;
             this.qsFAULTSYS.TabIndex = 120;
             this.qsFAULTSYS.TabStop = false;
-            this.qsFAULTSYS.validType = SOLRIFEN.UI.UserControls.ValidType.Nothing;
+            this.qsFAULTSYS.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobVDutyProperty
             // 
@@ -1025,7 +1025,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVDutyProperty.SelectedIndex = -1;
             this.cobVDutyProperty.Size = new System.Drawing.Size(161, 27);
             this.cobVDutyProperty.TabIndex = 122;
-            this.cobVDutyProperty.validType = SOLRIFEN.UI.UserControls.ValidType.Nothing;
+            this.cobVDutyProperty.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.cobVDutyProperty.Visible = false;
             // 
             // cobVDutyDept
@@ -1053,7 +1053,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVDutyDept.SelectedIndex = -1;
             this.cobVDutyDept.Size = new System.Drawing.Size(162, 27);
             this.cobVDutyDept.TabIndex = 123;
-            this.cobVDutyDept.validType = SOLRIFEN.UI.UserControls.ValidType.Nothing;
+            this.cobVDutyDept.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.cobVDutyDept.Visible = false;
             // 
             // cobVCareClass
@@ -1081,7 +1081,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVCareClass.SelectedIndex = -1;
             this.cobVCareClass.Size = new System.Drawing.Size(152, 27);
             this.cobVCareClass.TabIndex = 124;
-            this.cobVCareClass.validType = SOLRIFEN.UI.UserControls.ValidType.Nothing;
+            this.cobVCareClass.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.cobVCareClass.Visible = false;
             // 
             // cobVDutyDecStatus
@@ -1096,7 +1096,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVDutyDecStatus.ControlLabel = "责任判定状态";
             this.cobVDutyDecStatus.DisplayOnly = false;
             this.cobVDutyDecStatus.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVDutyDecStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.cobVDutyDecStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVDutyDecStatus.ErroCode = 0;
             this.cobVDutyDecStatus.LabelWidth = 100;
             this.cobVDutyDecStatus.LanguageColumn = "VDutyDecStatus";
@@ -1110,7 +1110,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVDutyDecStatus.Size = new System.Drawing.Size(146, 27);
             this.cobVDutyDecStatus.TabIndex = 125;
             this.cobVDutyDecStatus.TabStop = false;
-            this.cobVDutyDecStatus.validType = SOLRIFEN.UI.UserControls.ValidType.Nothing;
+            this.cobVDutyDecStatus.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.cobVDutyDecStatus.Visible = false;
             // 
             // cbVArbBySpa
@@ -1133,7 +1133,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cbVArbBySpa.Name = "cbVArbBySpa";
             this.cbVArbBySpa.Size = new System.Drawing.Size(116, 27);
             this.cbVArbBySpa.TabIndex = 126;
-            this.cbVArbBySpa.validType = SOLRIFEN.UI.UserControls.ValidType.Nothing;
+            this.cbVArbBySpa.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.cbVArbBySpa.Visible = false;
             // 
             // txtVDutyDecRemark
@@ -1158,7 +1158,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVDutyDecRemark.SelectionStart = 0;
             this.txtVDutyDecRemark.Size = new System.Drawing.Size(132, 27);
             this.txtVDutyDecRemark.TabIndex = 127;
-            this.txtVDutyDecRemark.validType = SOLRIFEN.UI.UserControls.ValidType.Nothing;
+            this.txtVDutyDecRemark.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.txtVDutyDecRemark.Visible = false;
             // 
             // txtVDutyDecAnalysis
@@ -1183,7 +1183,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVDutyDecAnalysis.SelectionStart = 0;
             this.txtVDutyDecAnalysis.Size = new System.Drawing.Size(138, 27);
             this.txtVDutyDecAnalysis.TabIndex = 128;
-            this.txtVDutyDecAnalysis.validType = SOLRIFEN.UI.UserControls.ValidType.Nothing;
+            this.txtVDutyDecAnalysis.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.txtVDutyDecAnalysis.Visible = false;
             // 
             // numNOtherAmt
@@ -1195,7 +1195,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNOtherAmt.ControlLabel = "其他费用";
             this.numNOtherAmt.DecimalPlaces = 2;
             this.numNOtherAmt.DisplayOnly = false;
-            this.numNOtherAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.numNOtherAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNOtherAmt.ErroCode = 0;
             this.numNOtherAmt.LabelWidth = 55;
             this.numNOtherAmt.LanguageColumn = "NOtherAmt";
@@ -1219,7 +1219,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNOtherAmt.TabStop = false;
             this.numNOtherAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNOtherAmt.ThousandSeparator = false;
-            this.numNOtherAmt.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNOtherAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNOtherAmt.Visible = false;
             // 
             // txtVArbRemark
@@ -1276,7 +1276,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVArbClass.SelectedIndex = -1;
             this.cobVArbClass.Size = new System.Drawing.Size(180, 27);
             this.cobVArbClass.TabIndex = 127;
-            this.cobVArbClass.validType = SOLRIFEN.UI.UserControls.ValidType.Nothing;
+            this.cobVArbClass.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.cobVArbClass.Visible = false;
             // 
             // qsNProdFlat 类型
@@ -1288,7 +1288,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNProdFlat.ControlDataCol = "NProdFlat|VProdFlatText|VProdFlatText";
             this.qsNProdFlat.ControlLabel = "平台";
             this.qsNProdFlat.DisplayOnly = false;
-            this.qsNProdFlat.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.qsNProdFlat.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNProdFlat.ErroCode = 0;
             this.qsNProdFlat.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNProdFlat.IsShowError = true;
@@ -1306,7 +1306,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNProdFlat.SubordinateLength = 1;
             this.qsNProdFlat.TabIndex = 138;
             this.qsNProdFlat.TabStop = false;
-            this.qsNProdFlat.validType = SOLRIFEN.UI.UserControls.ValidType.Nothing;
+            this.qsNProdFlat.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsNEngineType 机型
             // 
@@ -1317,7 +1317,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNEngineType.ControlDataCol = "NEngineType|VEngineTypeText|VEngineTypeText";
             this.qsNEngineType.ControlLabel = "机型";
             this.qsNEngineType.DisplayOnly = false;
-            this.qsNEngineType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.qsNEngineType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNEngineType.ErroCode = 0;
             this.qsNEngineType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNEngineType.IsShowError = true;
@@ -1335,7 +1335,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNEngineType.SubordinateLength = 1;
             this.qsNEngineType.TabIndex = 140;
             this.qsNEngineType.TabStop = false;
-            this.qsNEngineType.validType = SOLRIFEN.UI.UserControls.ValidType.Nothing;
+            this.qsNEngineType.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsNManufacturer 整车厂家
             // 
@@ -1346,7 +1346,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNManufacturer.ControlDataCol = "NManufacturer|VManufacturerText|VManufacturerText";
             this.qsNManufacturer.ControlLabel = "整车厂家";
             this.qsNManufacturer.DisplayOnly = false;
-            this.qsNManufacturer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.qsNManufacturer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNManufacturer.ErroCode = 0;
             this.qsNManufacturer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNManufacturer.IsShowError = true;
@@ -1364,7 +1364,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNManufacturer.SubordinateLength = 1;
             this.qsNManufacturer.TabIndex = 139;
             this.qsNManufacturer.TabStop = false;
-            this.qsNManufacturer.validType = SOLRIFEN.UI.UserControls.ValidType.Nothing;
+            this.qsNManufacturer.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobVCallBackResult   
             // 
@@ -1391,7 +1391,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVCallBackResult.SelectedIndex = -1;
             this.cobVCallBackResult.Size = new System.Drawing.Size(218, 27);
             this.cobVCallBackResult.TabIndex = 129;
-            this.cobVCallBackResult.validType = SOLRIFEN.UI.UserControls.ValidType.Nothing;
+            this.cobVCallBackResult.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.cobVCallBackResult.Visible = false;
             // 
             // dtcDBackCall 
@@ -1402,7 +1402,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDBackCall.ControlDataCol = "DBackCall";
             this.dtcDBackCall.ControlLabel = "回访时间";
             this.dtcDBackCall.DisplayOnly = false;
-            this.dtcDBackCall.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.dtcDBackCall.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDBackCall.ErroCode = 0;
             this.dtcDBackCall.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDBackCall.LabelWidth = 40;
@@ -1429,7 +1429,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNBackCallTimes.ControlLabel = "未接电话次数";
             this.numNBackCallTimes.DecimalPlaces = 0;
             this.numNBackCallTimes.DisplayOnly = false;
-            this.numNBackCallTimes.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.numNBackCallTimes.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNBackCallTimes.ErroCode = 0;
             this.numNBackCallTimes.LabelWidth = 100;
             this.numNBackCallTimes.LanguageColumn = "NBackCallTimes";
@@ -1453,7 +1453,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNBackCallTimes.TabStop = false;
             this.numNBackCallTimes.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNBackCallTimes.ThousandSeparator = false;
-            this.numNBackCallTimes.validType = SOLRIFEN.UI.UserControls.ValidType.Decimal;
+            this.numNBackCallTimes.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNBackCallTimes.Visible = false;
             // 
             // txtVBackCallPsn 
@@ -1465,7 +1465,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVBackCallPsn.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBackCallPsn.ControlLabel = "回访人";
             this.txtVBackCallPsn.DisplayOnly = false;
-            this.txtVBackCallPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.txtVBackCallPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBackCallPsn.ErroCode = 0;
             this.txtVBackCallPsn.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBackCallPsn.LabelWidth = 65;
@@ -1511,7 +1511,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVSatisfaction.SelectedIndex = -1;
             this.cobVSatisfaction.Size = new System.Drawing.Size(218, 27);
             this.cobVSatisfaction.TabIndex = 134;
-            this.cobVSatisfaction.validType = SOLRIFEN.UI.UserControls.ValidType.Nothing;
+            this.cobVSatisfaction.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.cobVSatisfaction.Visible = false;
             // 
             // cobVClaimType 索赔大类
@@ -1539,7 +1539,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVClaimType.SelectedIndex = -1;
             this.cobVClaimType.Size = new System.Drawing.Size(192, 27);
             this.cobVClaimType.TabIndex = 148;
-            this.cobVClaimType.validType = SOLRIFEN.UI.UserControls.ValidType.Nothing;
+            this.cobVClaimType.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.cobVClaimType.Visible = false;
             // 
             // cobVCostType 费用小类
@@ -1567,7 +1567,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVCostType.SelectedIndex = -1;
             this.cobVCostType.Size = new System.Drawing.Size(192, 27);
             this.cobVCostType.TabIndex = 149;
-            this.cobVCostType.validType = SOLRIFEN.UI.UserControls.ValidType.Nothing;
+            this.cobVCostType.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.cobVCostType.Visible = false;
             // 
             // cbcVSPAGUANOTPASS 备件质保
@@ -1578,7 +1578,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cbcVSPAGUANOTPASS.ControlDataCol = "VSPAGUANOTPASS";
             this.cbcVSPAGUANOTPASS.ControlLabel = "备件超保1";
             this.cbcVSPAGUANOTPASS.DisplayOnly = false;
-            this.cbcVSPAGUANOTPASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.None;
+            this.cbcVSPAGUANOTPASS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cbcVSPAGUANOTPASS.ErroCode = 0;
             this.cbcVSPAGUANOTPASS.LabelLeft = true;
             this.cbcVSPAGUANOTPASS.LabelWidth = 100;
@@ -1591,7 +1591,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cbcVSPAGUANOTPASS.Size = new System.Drawing.Size(116, 27);
             this.cbcVSPAGUANOTPASS.TabIndex = 150;
             this.cbcVSPAGUANOTPASS.TabStop = false;
-            this.cbcVSPAGUANOTPASS.validType = SOLRIFEN.UI.UserControls.ValidType.Nothing;
+            this.cbcVSPAGUANOTPASS.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.cbcVSPAGUANOTPASS.Visible = false;
             // 
             // UI_SVC_CLM_1021_BRADALOR

@@ -147,8 +147,8 @@ namespace QUADEDOR.SVC03.BRADALOR
             {
                 cobVArbClass.Visible = true;
                 txtVArbRemark.Visible = true;
-                this.cobVArbClass.EditMode = ControlEditMode.None;
-                this.txtVArbRemark.EditMode = ControlEditMode.None;
+                this.cobVArbClass.EditMode = ControlEditMode.NoEdit;
+                this.txtVArbRemark.EditMode = ControlEditMode.NoEdit;
                 cobVClaimType.Visible = false;
                 cobVCostType.Visible = false;
                 if (string.IsNullOrEmpty(this.cobVArbClass.ControlValueString))
@@ -175,8 +175,8 @@ namespace QUADEDOR.SVC03.BRADALOR
                 txtVArbRemark.Visible = true;
                 cobVClaimType.Visible = false;
                 cobVCostType.Visible = false;
-                this.cobVArbClass.EditMode = ControlEditMode.None;
-                this.txtVArbRemark.EditMode = ControlEditMode.None;
+                this.cobVArbClass.EditMode = ControlEditMode.NoEdit;
+                this.txtVArbRemark.EditMode = ControlEditMode.NoEdit;
             }
             else
             {
@@ -361,7 +361,7 @@ namespace QUADEDOR.SVC03.BRADALOR
 
                         // One service call fills every list by ref, together with nTotalFaultNum.
                         // The lists start null and are bound exactly as returned.
-                        pClaimBillSVCClient.GetClaimDetailInfoByIdVdr(ref claimBill, ref claimFault, ref materialList, ref stationList, ref rateList, ref chargeList, ref relateList, ref popUpCol, ref nTotalFaultNum, nClaimId, nFaultSeq, loginKey);
+                        pClaimBillSVCClient.GetClaimDetailInfoByIdVdr(out claimBill, out claimFault, out materialList, out stationList, out rateList, out chargeList, out relateList, out popUpCol, out nTotalFaultNum, nClaimId, nFaultSeq, loginKey);
                         base.SetClaimBillDataSource(claimBill);
                         this.SetClaimFaultDataSource(claimFault);
                         this.SetClaimMaterialDataSource(materialList);

@@ -229,9 +229,9 @@ namespace QUADEDOR.SVC03.BRADALOR
 
             // Survey result, callback remark and callback result are set to Normal on load.
             // Confirming or sending back requires the remark, so it must stay editable.
-            this.cobVSatisfaction.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
-            this.textVBackCallRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
-            this.cobVCallBackResult.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobVSatisfaction.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            this.textVBackCallRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
+            this.cobVCallBackResult.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
         }
 
         /// <summary>
@@ -536,12 +536,12 @@ namespace QUADEDOR.SVC03.BRADALOR
             // update. Every other case passes 1.
             if (cobStatus.ControlValueString == "00" && frm_open_type != OpenType.UPDATE)
             {
-                UI_SVC_1111 svcForm1111 = new UI_SVC_1111("01", txtId.ControlValueDecimal, this.txtVIN.ControlValueString, dtcRepair.ControlValueDateTime, (decimal)0, "C", txtSvcRequisitionNo.ControlValueString, "0");
+                UI_SVC_1111 svcForm1111 = new UI_SVC_1111("01", txtId.ControlValueDecimal, this.txtVIN.ControlValueString, dtcRepair.ControlValueDateTime, (decimal)0 /*, "C", txtSvcRequisitionNo.ControlValueString, "0" */);
                 PopUpForm(svcForm1111);
             }
             else
             {
-                UI_SVC_1111 svcForm1111 = new UI_SVC_1111("01", txtId.ControlValueDecimal, this.txtVIN.ControlValueString, dtcRepair.ControlValueDateTime, (decimal)1, "C", txtSvcRequisitionNo.ControlValueString, "0");
+                UI_SVC_1111 svcForm1111 = new UI_SVC_1111("01", txtId.ControlValueDecimal, this.txtVIN.ControlValueString, dtcRepair.ControlValueDateTime, (decimal)1 /*, "C", txtSvcRequisitionNo.ControlValueString, "0" */);
                 PopUpForm(svcForm1111);
             }
 
@@ -984,7 +984,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             // 
             // rtxtAdtRemark
             // 
-            this.rtxtAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.rtxtAdtRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.rtxtAdtRemark.TabIndex = 34;
             this.rtxtAdtRemark.TabStop = false;
             this.rtxtAdtRemark.Visible = false;
@@ -1082,7 +1082,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVDealerTel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVDealerTel.ControlLabel = "服务站电话";
             this.txtVDealerTel.DisplayOnly = false;
-            this.txtVDealerTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.txtVDealerTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVDealerTel.ErroCode = 0;
             this.txtVDealerTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVDealerTel.LabelWidth = 65;
@@ -1108,7 +1108,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtInstName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtInstName.ControlLabel = "商代处";
             this.txtInstName.DisplayOnly = false;
-            this.txtInstName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.txtInstName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtInstName.ErroCode = 0;
             this.txtInstName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtInstName.LabelWidth = 90;
@@ -1134,7 +1134,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsDlr.ControlDataCol = "NDLR|VDlrName|VDLR";
             this.qsDlr.ControlLabel = "服务站代码";
             this.qsDlr.DisplayOnly = false;
-            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.qsDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsDlr.ErroCode = 0;
             this.qsDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsDlr.IsShowError = true;
@@ -1163,7 +1163,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVBackCallState.ControlLabel = "回访状态";
             this.cobVBackCallState.DisplayOnly = false;
             this.cobVBackCallState.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVBackCallState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.cobVBackCallState.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVBackCallState.ErroCode = 0;
             this.cobVBackCallState.LabelWidth = 90;
             this.cobVBackCallState.LanguageColumn = "VBackCallState";
@@ -1185,7 +1185,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.textVBackCallRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.textVBackCallRemark.ControlLabel = "回访备注";
             this.textVBackCallRemark.DisplayOnly = false;
-            this.textVBackCallRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.textVBackCallRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.textVBackCallRemark.ErroCode = 0;
             this.textVBackCallRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.textVBackCallRemark.LabelWidth = 90;
@@ -1210,7 +1210,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNEmissionType.ControlDataCol = "NEmissionType|VEmissionTypeText|VEmissionTypeText";
             this.qsNEmissionType.ControlLabel = "排放等级";
             this.qsNEmissionType.DisplayOnly = false;
-            this.qsNEmissionType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.qsNEmissionType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNEmissionType.ErroCode = 0;
             this.qsNEmissionType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNEmissionType.IsShowError = true;
@@ -1236,7 +1236,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNTechnology.ControlDataCol = "NTechnology|VTechnologyText|VTechnologyText";
             this.qsNTechnology.ControlLabel = "技术路线";
             this.qsNTechnology.DisplayOnly = false;
-            this.qsNTechnology.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.qsNTechnology.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNTechnology.ErroCode = 0;
             this.qsNTechnology.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNTechnology.IsShowError = true;
@@ -1262,7 +1262,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVAssignvehicleno.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAssignvehicleno.ControlLabel = "配车号";
             this.txtVAssignvehicleno.DisplayOnly = false;
-            this.txtVAssignvehicleno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.txtVAssignvehicleno.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVAssignvehicleno.ErroCode = 0;
             this.txtVAssignvehicleno.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAssignvehicleno.LabelWidth = 60;
@@ -1287,7 +1287,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDRepairFinish.ControlDataCol = "DRepairFinish";
             this.dtcDRepairFinish.ControlLabel = "维修完工";
             this.dtcDRepairFinish.DisplayOnly = false;
-            this.dtcDRepairFinish.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.dtcDRepairFinish.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDRepairFinish.ErroCode = 0;
             this.dtcDRepairFinish.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDRepairFinish.LabelWidth = 60;
@@ -1309,7 +1309,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDRepairBegin.ControlDataCol = "DRepairBegin";
             this.dtcDRepairBegin.ControlLabel = "维修开始";
             this.dtcDRepairBegin.DisplayOnly = false;
-            this.dtcDRepairBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.dtcDRepairBegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDRepairBegin.ErroCode = 0;
             this.dtcDRepairBegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDRepairBegin.LabelWidth = 90;
@@ -1335,7 +1335,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVInfoType.ControlLabel = "故障类别";
             this.cobVInfoType.DisplayOnly = false;
             this.cobVInfoType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVInfoType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.cobVInfoType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVInfoType.ErroCode = 0;
             this.cobVInfoType.LabelWidth = 70;
             this.cobVInfoType.LanguageColumn = "VInfoType";
@@ -1357,7 +1357,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsFAULTCOMP.ControlDataCol = "NFAULTCOMP|VFaultCompDesc|VFaultComp";
             this.qsFAULTCOMP.ControlLabel = "失效部位";
             this.qsFAULTCOMP.DisplayOnly = false;
-            this.qsFAULTCOMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.qsFAULTCOMP.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsFAULTCOMP.ErroCode = 0;
             this.qsFAULTCOMP.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFAULTCOMP.IsShowError = true;
@@ -1383,7 +1383,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsFAULTSYS.ControlDataCol = "NFAULTSYS|VFaultSysDesc|VFaultSys";
             this.qsFAULTSYS.ControlLabel = "失效组";
             this.qsFAULTSYS.DisplayOnly = false;
-            this.qsFAULTSYS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.qsFAULTSYS.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsFAULTSYS.ErroCode = 0;
             this.qsFAULTSYS.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsFAULTSYS.IsShowError = true;
@@ -1412,7 +1412,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVDutyProperty.ControlLabel = "责任属性";
             this.cobVDutyProperty.DisplayOnly = false;
             this.cobVDutyProperty.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVDutyProperty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobVDutyProperty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVDutyProperty.ErroCode = 0;
             this.cobVDutyProperty.LabelWidth = 100;
             this.cobVDutyProperty.LanguageColumn = "VDutyProperty";
@@ -1437,7 +1437,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVDutyDept.ControlLabel = "责任部门";
             this.cobVDutyDept.DisplayOnly = false;
             this.cobVDutyDept.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVDutyDept.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobVDutyDept.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVDutyDept.ErroCode = 0;
             this.cobVDutyDept.LabelWidth = 100;
             this.cobVDutyDept.LanguageColumn = "VDutyDept";
@@ -1462,7 +1462,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVCareClass.ControlLabel = "照顾类型";
             this.cobVCareClass.DisplayOnly = false;
             this.cobVCareClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVCareClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobVCareClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVCareClass.ErroCode = 0;
             this.cobVCareClass.LabelWidth = 100;
             this.cobVCareClass.LanguageColumn = "VCareClass";
@@ -1487,7 +1487,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVDutyDecStatus.ControlLabel = "责任判定状态";
             this.cobVDutyDecStatus.DisplayOnly = false;
             this.cobVDutyDecStatus.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVDutyDecStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.cobVDutyDecStatus.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVDutyDecStatus.ErroCode = 0;
             this.cobVDutyDecStatus.LabelWidth = 100;
             this.cobVDutyDecStatus.LanguageColumn = "VDutyDecStatus";
@@ -1509,7 +1509,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cbVArbBySpa.ControlDataCol = "VArbBySpa";
             this.cbVArbBySpa.ControlLabel = "见件仲裁";
             this.cbVArbBySpa.DisplayOnly = false;
-            this.cbVArbBySpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cbVArbBySpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVArbBySpa.ErroCode = 0;
             this.cbVArbBySpa.LabelLeft = true;
             this.cbVArbBySpa.LabelWidth = 100;
@@ -1529,7 +1529,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVDutyDecRemark.ControlDataCol = "VDutyDecRemark";
             this.txtVDutyDecRemark.ControlLabel = "责任判定备注";
             this.txtVDutyDecRemark.DisplayOnly = false;
-            this.txtVDutyDecRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVDutyDecRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVDutyDecRemark.ErroCode = 0;
             this.txtVDutyDecRemark.ForceLengthLimit = false;
             this.txtVDutyDecRemark.LabelWidth = 100;
@@ -1551,7 +1551,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVDutyDecAnalysis.ControlDataCol = "VDutyDecAnalysis";
             this.txtVDutyDecAnalysis.ControlLabel = "责任分析";
             this.txtVDutyDecAnalysis.DisplayOnly = false;
-            this.txtVDutyDecAnalysis.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVDutyDecAnalysis.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVDutyDecAnalysis.ErroCode = 0;
             this.txtVDutyDecAnalysis.ForceLengthLimit = false;
             this.txtVDutyDecAnalysis.LabelWidth = 100;
@@ -1574,7 +1574,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNOtherAmt.ControlLabel = "其他费用";
             this.numNOtherAmt.DecimalPlaces = 2;
             this.numNOtherAmt.DisplayOnly = false;
-            this.numNOtherAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.numNOtherAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNOtherAmt.ErroCode = 0;
             this.numNOtherAmt.LabelWidth = 55;
             this.numNOtherAmt.LanguageColumn = "NOtherAmt";
@@ -1607,7 +1607,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVArbRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVArbRemark.ControlLabel = "仲裁备注";
             this.txtVArbRemark.DisplayOnly = false;
-            this.txtVArbRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.txtVArbRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVArbRemark.ErroCode = 0;
             this.txtVArbRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVArbRemark.LabelWidth = 90;
@@ -1636,7 +1636,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVArbClass.ControlLabel = "仲裁类别";
             this.cobVArbClass.DisplayOnly = false;
             this.cobVArbClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVArbClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobVArbClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVArbClass.ErroCode = 0;
             this.cobVArbClass.LabelWidth = 90;
             this.cobVArbClass.LanguageColumn = "VArbClass";
@@ -1658,7 +1658,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNProdFlat.ControlDataCol = "NProdFlat|VProdFlatText|VProdFlatText";
             this.qsNProdFlat.ControlLabel = "平台";
             this.qsNProdFlat.DisplayOnly = false;
-            this.qsNProdFlat.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.qsNProdFlat.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNProdFlat.ErroCode = 0;
             this.qsNProdFlat.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNProdFlat.IsShowError = true;
@@ -1684,7 +1684,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNEngineType.ControlDataCol = "NEngineType|VEngineTypeText|VEngineTypeText";
             this.qsNEngineType.ControlLabel = "机型";
             this.qsNEngineType.DisplayOnly = false;
-            this.qsNEngineType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.qsNEngineType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNEngineType.ErroCode = 0;
             this.qsNEngineType.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNEngineType.IsShowError = true;
@@ -1710,7 +1710,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNManufacturer.ControlDataCol = "NManufacturer|VManufacturerText|VManufacturerText";
             this.qsNManufacturer.ControlLabel = "整车厂家";
             this.qsNManufacturer.DisplayOnly = false;
-            this.qsNManufacturer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.qsNManufacturer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsNManufacturer.ErroCode = 0;
             this.qsNManufacturer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNManufacturer.IsShowError = true;
@@ -1739,7 +1739,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVSatisfaction.ControlLabel = "满意度";
             this.cobVSatisfaction.DisplayOnly = false;
             this.cobVSatisfaction.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSatisfaction.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobVSatisfaction.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSatisfaction.ErroCode = 0;
             this.cobVSatisfaction.LabelWidth = 90;
             this.cobVSatisfaction.LanguageColumn = "VSatisfation";
@@ -1760,7 +1760,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNBackCallTimes.ControlLabel = "未接电话次数";
             this.numNBackCallTimes.DecimalPlaces = 0;
             this.numNBackCallTimes.DisplayOnly = false;
-            this.numNBackCallTimes.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.numNBackCallTimes.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.numNBackCallTimes.ErroCode = 0;
             this.numNBackCallTimes.LabelWidth = 100;
             this.numNBackCallTimes.LanguageColumn = "NBackCallTimes";
@@ -1791,7 +1791,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDBackCall.ControlDataCol = "DBackCall";
             this.dtcDBackCall.ControlLabel = "回访时间";
             this.dtcDBackCall.DisplayOnly = false;
-            this.dtcDBackCall.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.dtcDBackCall.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtcDBackCall.ErroCode = 0;
             this.dtcDBackCall.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtcDBackCall.LabelWidth = 40;
@@ -1815,7 +1815,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVBackCallPsn.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVBackCallPsn.ControlLabel = "回访人";
             this.txtVBackCallPsn.DisplayOnly = false;
-            this.txtVBackCallPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Readonly;
+            this.txtVBackCallPsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVBackCallPsn.ErroCode = 0;
             this.txtVBackCallPsn.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVBackCallPsn.LabelWidth = 65;
@@ -1845,7 +1845,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVCallBackResult.ControlLabel = "不满意";
             this.cobVCallBackResult.DisplayOnly = false;
             this.cobVCallBackResult.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVCallBackResult.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Normal;
+            this.cobVCallBackResult.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVCallBackResult.ErroCode = 0;
             this.cobVCallBackResult.LabelWidth = 90;
             this.cobVCallBackResult.LanguageColumn = "VCallBackResult";

@@ -84,7 +84,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNDlr.ControlDataCol = "";
             this.qsNDlr.ControlLabel = "服务站1";
             this.qsNDlr.DisplayOnly = false;
-            this.qsNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanBeEditedAndSearched;
+            this.qsNDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNDlr.ErroCode = 0;
             this.qsNDlr.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNDlr.IsShowError = true;
@@ -115,7 +115,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.ctrlSvcArea.ControlLabel = "服务域1";
             this.ctrlSvcArea.DisplayOnly = false;
             this.ctrlSvcArea.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.ctrlSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanBeEditedAndSearched;
+            this.ctrlSvcArea.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ctrlSvcArea.ErroCode = 0;
             this.ctrlSvcArea.LabelWidth = 100;
             this.ctrlSvcArea.LanguageColumn = "Nsvcarea";
@@ -142,7 +142,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobvDealerType.ControlLabel = "经销商类型1";
             this.cobvDealerType.DisplayOnly = false;
             this.cobvDealerType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvDealerType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanBeEditedAndSearched;
+            this.cobvDealerType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvDealerType.ErroCode = 0;
             this.cobvDealerType.LabelWidth = 80;
             this.cobvDealerType.LanguageColumn = "VDealerTypeDesc";
@@ -165,7 +165,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNProvince.ControlDataCol = "";
             this.qsNProvince.ControlLabel = "省份1";
             this.qsNProvince.DisplayOnly = false;
-            this.qsNProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanBeEditedAndSearched;
+            this.qsNProvince.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNProvince.ErroCode = 0;
             this.qsNProvince.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNProvince.IsShowError = true;
@@ -193,7 +193,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNCity.ControlDataCol = "";
             this.qsNCity.ControlLabel = "城市1";
             this.qsNCity.DisplayOnly = false;
-            this.qsNCity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanBeEditedAndSearched;
+            this.qsNCity.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNCity.ErroCode = 0;
             this.qsNCity.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNCity.IsShowError = true;
@@ -224,7 +224,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobvStop.ControlLabel = "显示1";
             this.cobvStop.DisplayOnly = false;
             this.cobvStop.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobvStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.CanBeEditedAndSearched;
+            this.cobvStop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobvStop.ErroCode = 0;
             this.cobvStop.LabelWidth = 80;
             this.cobvStop.LanguageColumn = "Show";

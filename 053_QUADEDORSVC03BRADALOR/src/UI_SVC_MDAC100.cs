@@ -10,6 +10,7 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
+using QueryTemplate = QUADEDOR.Proxy.QueryTemplate;
 using SOLRIFEN.UI.Common.TDS.Global;
 
 namespace QUADEDOR.SVC03.BRADALOR
@@ -142,7 +143,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             {
                 qsNDlr.ControlValue = new string[] { person.NOrgID.ToString(),
                         person.VOrgName, person.VOrgCode };
-                qsNDlr.EditMode = ControlEditMode.CanNotBeEdited;
+                qsNDlr.EditMode = ControlEditMode.NoEdit;
             }
             else if (bB20)
             {
@@ -186,7 +187,7 @@ namespace QUADEDOR.SVC03.BRADALOR
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Update,ToolButton.Cancel, ToolButton.Insert, ToolButton.CopyRecord, ToolButton.Delete, ToolButton.Detail };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Modify,ToolButton.Cancel, ToolButton.Insert, ToolButton.CopyRecord, ToolButton.Delete, ToolButton.Browse };
             this.SelfDefineButtons = new string[][] { new string[] { "DetailInformation" } };
         }
 

@@ -1027,7 +1027,7 @@ namespace QUADEDOR.SVC04
 
             // The default query range runs from the first day of the current month up to the
             // system date.
-            dtDBLN.ControlValue = GlobalClass.TruncDateTime(dSysDate, DateTimeType.Month);
+            dtDBLN.ControlValue = GlobalClass.TruncDateTime(dSysDate, DateTimeType.MonthBegin);
             dtEnd.ControlValue = GlobalClass.GetSysDate();
 
             this.Shown += new EventHandler(UI_SVC_8010_Shown);
@@ -1197,7 +1197,7 @@ namespace QUADEDOR.SVC04
             }
 
             // For the SVC_T customer group, the branch query field is read-only.
-            if ((int)QUADEDOR.Global.RunTimeInformation.CustGroupFlag == (int)QUADEDOR.Global.CustGroup.SVC_T)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "SVC_T")
             {
                 qsNBRCQuery.EditMode = ControlEditMode.NoEdit;
             }
@@ -1304,7 +1304,7 @@ namespace QUADEDOR.SVC04
 
             CellExpCommon exap_nAmt = new CellExpCommon("nAmt", CellExpCommon.eExpression.Sum);
             CellExpCommon exap_nItemAmt = new CellExpCommon("nItemAmt", CellExpCommon.eExpression.Sum);
-            CellExpCommon exap_VSTATUSDESC = new CellExpCommon("VSTATUSDESC", CellExpCommon.eExpression.SHOWLABEL);
+            CellExpCommon exap_VSTATUSDESC = new CellExpCommon("VSTATUSDESC", CellExpCommon.eExpression.Count);
             expColumnsChild1.Add(exap_nAmt);
             // The same exap_nBlnAmt instance is shared by the master and agent grids.
             expColumnsChild1.Add(exap_nBlnAmt);
@@ -1336,7 +1336,6 @@ namespace QUADEDOR.SVC04
                 { 
                     ToolButton.Add, 
                     ToolButton.Delete, 
-                    ToolButton.buttonCreate, 
                     ToolButton.Preview, 
                     ToolButton.Close,
                     ToolButton.Refresh, 
@@ -1450,19 +1449,19 @@ namespace QUADEDOR.SVC04
                     // still compare against 96 and 97.
                     if (itemIndex == nBtnIndex++)
                     {
-                        if ((int)QUADEDOR.Global.RunTimeInformation.CustGroupFlag == (int)QUADEDOR.Global.CustGroup.SVC_IIEY)
+                        if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "SVC_IIEY")
                         {
                             return this.DoPrint_IE();
                         }
-                        else if ((int)QUADEDOR.Global.RunTimeInformation.CustGroupFlag == (int)QUADEDOR.Global.CustGroup.SVC_G)
+                        else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "SVC_G")
                         {
                             return this.DoPrint();
                         }
-                        else if ((int)QUADEDOR.Global.RunTimeInformation.CustGroupFlag == (int)QUADEDOR.Global.CustGroup.SVC_GM)
+                        else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "SVC_GM")
                         {
                             return this.DoPrint_GM();
                         }
-                        else if ((int)QUADEDOR.Global.RunTimeInformation.CustGroupFlag == (int)QUADEDOR.Global.CustGroup.SVC_JQ)
+                        else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "SVC_JQ")
                         {
                             return this.DoPrint_JQ();
                         }
@@ -1544,12 +1543,12 @@ namespace QUADEDOR.SVC04
 
             // Freight adjustment is offered only to the SVC_G group. The JF bill print is offered
             // only to SVC_T, which sees it in place of the invoice print.
-            if (((int)QUADEDOR.Global.RunTimeInformation.CustGroupFlag) != (int)QUADEDOR.Global.CustGroup.SVC_G)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() != "SVC_G")
             {
                 ChangeToolStripButtonVisible("AdjustFreightAmt", false);
             }
 
-            if (((int)QUADEDOR.Global.RunTimeInformation.CustGroupFlag) != (int)QUADEDOR.Global.CustGroup.SVC_T)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() != "SVC_T")
             {
                 ChangeToolStripButtonVisible("printBalanceBillJF", false);
                 ChangeToolStripButtonVisible("PrintInviceBill", true);
@@ -2440,10 +2439,10 @@ namespace QUADEDOR.SVC04
 
             Microsoft.Reporting.WinForms.ReportDataSource rdPrintNull = new Microsoft.Reporting.WinForms.ReportDataSource("QUADEDOR_SVC04_PrintDataSource", new BindingList<PrintDataSource>());
             Microsoft.Reporting.WinForms.ReportDataSource[] allDataSources = new Microsoft.Reporting.WinForms.ReportDataSource[] { rdBln, rdPrint, rdBlnAmt, rdTable, rdPrintNull };
-            SOLRIFEN.UI.Common.TDS.Global.ReportPrint report_Print = new SOLRIFEN.UI.Common.TDS.Global.ReportPrint("UI_SVC_8010_IE.rdlc", allDataSources);
+            SOLRIFEN.UI.Global.ReportPrint report_Print = new SOLRIFEN.UI.Global.ReportPrint("UI_SVC_8010_IE.rdlc", allDataSources);
             try
             {
-                report_Print.UserPaperKind = SOLRIFEN.UI.Common.TDS.Global.UserPaperSize.A4Second;
+                report_Print.UserPaperKind = SOLRIFEN.UI.Common.UserPaperSize.A4;
                 isSave = report_Print.Print();
             }
             catch (Exception ex)

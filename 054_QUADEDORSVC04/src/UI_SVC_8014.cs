@@ -219,8 +219,8 @@ namespace QUADEDOR.SVC04
 
             // The amount columns are registered as unformatted expressions before the first query,
             // because DoQuery passes expColumns to SetDataSource.
-            CellExpCommon cel1 = new CellExpCommon("nBlnAmt", CellExpCommon.eExpression.UnFormat);
-            CellExpCommon cel2 = new CellExpCommon("nAmt", CellExpCommon.eExpression.UnFormat);
+            CellExpCommon cel1 = new CellExpCommon("nBlnAmt", CellExpCommon.eExpression.Sum);
+            CellExpCommon cel2 = new CellExpCommon("nAmt", CellExpCommon.eExpression.Sum);
 
             expColumns.Add(cel1);
             expColumns.Add(cel2);

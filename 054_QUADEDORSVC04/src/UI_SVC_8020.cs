@@ -274,7 +274,7 @@ namespace QUADEDOR.SVC04
 		{
 			//Init Time
 			DateTime sysDate = GlobalClass.GetSysDate();
-			this.dtDMAKEBegin.ControlValue = GlobalClass.TruncDateTime(sysDate, DateTimeType.Date);
+			this.dtDMAKEBegin.ControlValue = GlobalClass.TruncDateTime(sysDate, DateTimeType.DayBegin);
 			this.dtDMAKEEnd.ControlValue = sysDate;
 			//Query属性状态
 			cobVINVCSTATUSQuery.FilterString = "VItemCode in ('00','05','10')";
@@ -290,8 +290,8 @@ namespace QUADEDOR.SVC04
 		{
 		    cobVINVCSTATUSQuery.FilterString = "VItemCode in ('00','05','10')";
             cobVINVCSTATUSQuery.BindingSource("SVCINVCSTATUS", true);
-			if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.CIMOLOGISTICS
-				|| QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.CHERYTDSSVCNEW)
+			if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "CIMOLOGISTICS"
+				|| QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "CHERYTDSSVCNEW")
 			{
 				// For the two listed customer groups, the invoice class list is filtered by dealer
 				// through tip rule 101355. All others use 21011.
@@ -317,8 +317,8 @@ namespace QUADEDOR.SVC04
 			// Both class combos read tip source 0, so that rule must stay first among the added
 			// rules.
 			cobvInvcClass.BindingSource(this.InitArgs.GetTipSource(0), "vinvcclassDesc", "ID");
-			if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.KANGDEMANAGERMENT
-			 || QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.WUYANGFZ)
+			if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "KANGDEMANAGERMENT"
+			 || QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "WUYANGFZ")
 			{
 				cobNINVCCLASS.BindingSource(this.InitArgs.GetTipSource(0), "vinvcclassDesc", "ID", true);
 			}
@@ -343,7 +343,7 @@ namespace QUADEDOR.SVC04
 		protected override void GetButtons()
 		{
 			this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Delete, ToolButton.Cancel, ToolButton.Preview,
-			ToolButton.buttonFirst,ToolButton.buttonGo, ToolButton.Save,ToolButton.Refresh,ToolButton.Close};
+			ToolButton.FirstRecord, ToolButton.Save,ToolButton.Refresh,ToolButton.Close};
 
             this.SelfDefineButtons = new string[2][]
 			{
@@ -586,7 +586,7 @@ namespace QUADEDOR.SVC04
 				this.ChangeToolStripButtonVisible(ToolButton.Delete, true);
 
 				this.ChangeToolStripButtonVisible("vInvDetail", true);
-				if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.CIMOLOGISTICS)
+				if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "CIMOLOGISTICS")
 				{
 					this.ChangeToolStripButtonVisible("PrintInvcDetail", false);
 				}
@@ -710,7 +710,7 @@ namespace QUADEDOR.SVC04
 			ReportPrint Reporter = new ReportPrint("RPT_SVC_8020_GM.rdlc", dataSets.ToArray());
 			try
 			{
-				Reporter.UserPaperKind = UserPaperSize.A4_Transverse;
+				Reporter.UserPaperKind = UserPaperSize.A4Landscape;
 				Reporter.Print();
 			}
 			catch (Exception e)
@@ -743,18 +743,18 @@ namespace QUADEDOR.SVC04
 										BindingList<ServiceInvoiceDetail> beList_Detail)
 		{
 			//缓存一个可扩展性，以供用户增加其他扩展列
-			CellExpCommon ce_nTax = new CellExpCommon("nTax", CellExpCommon.eExpression.Compute);
+			CellExpCommon ce_nTax = new CellExpCommon("nTax", CellExpCommon.eExpression.Sum);
 			// The same expression objects are shared across several column lists. Changing one
 			// affects every grid that uses it.
-			CellExpCommon ce_nCountTax = new CellExpCommon("nCountTax", CellExpCommon.eExpression.Compute);
-			CellExpCommon ce_nAmtAndTax = new CellExpCommon("nAmtAndTax", CellExpCommon.eExpression.Compute);
+			CellExpCommon ce_nCountTax = new CellExpCommon("nCountTax", CellExpCommon.eExpression.Sum);
+			CellExpCommon ce_nAmtAndTax = new CellExpCommon("nAmtAndTax", CellExpCommon.eExpression.Sum);
 			this.expColumns.Add(ce_nTax);
 			this.expColumns.Add(ce_nCountTax);
 			this.expColumns.Add(ce_nAmtAndTax);
 
-			CellExpCommon ce_nAmt = new CellExpCommon("nAmt", CellExpCommon.eExpression.Compute);
-			CellExpCommon ce_nBlnAmt = new CellExpCommon("nBlnAmt", CellExpCommon.eExpression.Compute);
-			CellExpCommon ce_nInvcAmt = new CellExpCommon("nInvcAmt", CellExpCommon.eExpression.Compute);
+			CellExpCommon ce_nAmt = new CellExpCommon("nAmt", CellExpCommon.eExpression.Sum);
+			CellExpCommon ce_nBlnAmt = new CellExpCommon("nBlnAmt", CellExpCommon.eExpression.Sum);
+			CellExpCommon ce_nInvcAmt = new CellExpCommon("nInvcAmt", CellExpCommon.eExpression.Sum);
 			this.expColumns.Add(ce_nAmt);
 			this.expColumnsChild2.Add(ce_nAmt);
 			this.expColumnsChild2.Add(ce_nTax);
@@ -1625,7 +1625,7 @@ namespace QUADEDOR.SVC04
             this.dtDMAKEBegin.ShowUpDown = false;
             this.dtDMAKEBegin.Size = new System.Drawing.Size(211, 27);
             this.dtDMAKEBegin.TabIndex = 7;
-            this.dtDMAKEBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeAfterEqualNoneYMD;
+            this.dtDMAKEBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtDMAKEEnd
             // 
@@ -1647,7 +1647,7 @@ namespace QUADEDOR.SVC04
             this.dtDMAKEEnd.ShowUpDown = false;
             this.dtDMAKEEnd.Size = new System.Drawing.Size(111, 27);
             this.dtDMAKEEnd.TabIndex = 8;
-            this.dtDMAKEEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeAfterEqualNoneYMD;
+            this.dtDMAKEEnd.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // label1
             // 
@@ -1879,7 +1879,7 @@ namespace QUADEDOR.SVC04
             this.dtDMAKE.ShowUpDown = false;
             this.dtDMAKE.Size = new System.Drawing.Size(232, 27);
             this.dtDMAKE.TabIndex = 6;
-            this.dtDMAKE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeAfterEqualNoneYMD;
+            this.dtDMAKE.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // numNAmtAndTax
             // 
@@ -2055,7 +2055,7 @@ namespace QUADEDOR.SVC04
             this.dtDOPRT.Size = new System.Drawing.Size(232, 27);
             this.dtDOPRT.TabIndex = 14;
             this.dtDOPRT.TabStop = false;
-            this.dtDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeAfterEqualNoneYMD;
+            this.dtDOPRT.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobVFINISHSTATE
             // 
@@ -2398,7 +2398,7 @@ namespace QUADEDOR.SVC04
             this.dtcDUpload.Size = new System.Drawing.Size(232, 27);
             this.dtcDUpload.TabIndex = 25;
             this.dtcDUpload.TabStop = false;
-            this.dtcDUpload.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeAfterEqualNoneYMD;
+            this.dtcDUpload.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDUpload.Visible = false;
             // 
             // UI_SVC_8020

@@ -249,7 +249,7 @@ namespace QUADEDOR.SVC04
             this.dgvShow.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgvShow.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvShow.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvShow.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.automatic;
+            this.dgvShow.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.SupportGroupData;
             this.dgvShow.HideColumnsUndefinedInDataObject = true;
             this.dgvShow.IfHideZero = false;
             this.dgvShow.IsShowRowNumber = true;
@@ -265,7 +265,7 @@ namespace QUADEDOR.SVC04
             this.dgvShow.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvShow.ShieldValueChange = false;
             this.dgvShow.Size = new System.Drawing.Size(792, 492);
-            this.dgvShow.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.first;
+            this.dgvShow.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
             this.dgvShow.TabIndex = 1;
             // 
             // UI_SVC_8030

@@ -241,8 +241,8 @@ namespace QUADEDOR.SVC04
 
         void UI_SVC_8030_Load(object sender, EventArgs e)
         {
-            CellExpCommon expAmt = new CellExpCommon("NITEMAMT", CellExpCommon.eExpression.equal);
-            CellExpCommon expInvc = new CellExpCommon("NInvcAmt", CellExpCommon.eExpression.equal);
+            CellExpCommon expAmt = new CellExpCommon("NITEMAMT", CellExpCommon.eExpression.Sum);
+            CellExpCommon expInvc = new CellExpCommon("NInvcAmt", CellExpCommon.eExpression.Sum);
             expColumns.Add(expAmt);
             expColumns.Add(expInvc);
             // The compute expressions are registered before the first query, so the initial

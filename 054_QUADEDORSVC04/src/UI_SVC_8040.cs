@@ -25,6 +25,8 @@ using SOLRIFEN.UI.Common.I.PublicFunctions;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.SVC03;
 using ServiceInvoiceSVCProxy = QUADEDOR.Proxy.ServiceInvoiceSVCProxy;
+using ServiceBalanceSVCProxy = QUADEDOR.Proxy.ServiceBalanceSVCProxy;
+using SpaBaseMdaSVCProxy = QUADEDOR.Proxy.SpaBaseMdaSVCProxy;
 
 namespace QUADEDOR.SVC04
 {
@@ -138,9 +140,9 @@ namespace QUADEDOR.SVC04
                 nTaxMaxControl = Convert.ToDecimal(GetParaValue("TAXADJUSTLIMI"));
                 vSysMode = GetParaValue("SYSMODE");
             }
-            DateTime sysDate = GlobalClass.GetSysDate();
+            DateTime sysDate = SOLRIFEN.UI.Global.GlobalClass.GetSysDate();
             // The default range runs from the start of today to the current time.
-            dtDMAKEBegin.ControlValue = sysDate.TruncDateTime(DateTimeType.Day);
+            dtDMAKEBegin.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(sysDate, DateTimeType.DayBegin);
             dtDMAKEEnd.ControlValue = sysDate;
 
             //服务站
@@ -360,7 +362,7 @@ namespace QUADEDOR.SVC04
                 numNTAX.EditMode = ControlEditMode.AnyEdit;
                 // The amount field is editable only for this customer group; elsewhere only tax
                 // can be changed.
-                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.CaldaLia)
+                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "CaldaLia")
                 {
                     numNAMT.EditMode = ControlEditMode.AnyEdit;
                 }
@@ -485,7 +487,7 @@ namespace QUADEDOR.SVC04
             computes.Add(new CellExpCommon("nAmtAndTax", CellExpCommon.eExpression.Sum));
 
             //计算项
-            this.SetDataSourceToMaster(sDataObjMaster, new BindingList<CellExpCompute>());
+            this.SetDataSourceToMaster(sDataObjMaster, new BindingList<ServiceInvoice>());
             dgvMaster.SetDataSource(sDataObjMaster, dcList, computes);
             dgvMaster.SetColumnFormatCurrency(new string[] { "NAMTANDTAX", "nAmt", "nTax", "NCOUNTTAX" });
 
@@ -838,7 +840,7 @@ namespace QUADEDOR.SVC04
                         be.NAdtPsn = this.loginKey.OperatorId;
                         be.VAdtPsn = TDSGlobal.RunTimeInformation.UserCode;
                         be.VAdtPsn = TDSGlobal.RunTimeInformation.UserName;
-                        be.DAdt = GlobalClass.GetSysDate();
+                        be.DAdt = SOLRIFEN.UI.Global.GlobalClass.GetSysDate();
                         returnFlag = invProxy.BackInvoice(vStep, ref be, this.loginKey);
                     }
                     catch (Exception ex)
@@ -1356,19 +1358,19 @@ namespace QUADEDOR.SVC04
             {
                 // Buttons are disabled and then enabled again in pairs as written. The third
                 // argument is passed on to ChangeWFButtonEnabled unchanged.
-                workFlowToolBar1.ChangeWFButtonEnabled("06", false);
-                workFlowToolBar1.ChangeWFButtonEnabled("06", true);
+                workFlowToolBar1.ChangeWFButtonEnabled("06", false, false);
+                workFlowToolBar1.ChangeWFButtonEnabled("06", true, false);
 
-                workFlowToolBar1.ChangeWFButtonEnabled("08", false);
-                workFlowToolBar1.ChangeWFButtonEnabled("08", true);
+                workFlowToolBar1.ChangeWFButtonEnabled("08", false, false);
+                workFlowToolBar1.ChangeWFButtonEnabled("08", true, false);
 
-                workFlowToolBar1.ChangeWFButtonEnabled("09", false);
-                workFlowToolBar1.ChangeWFButtonEnabled("10", false);
+                workFlowToolBar1.ChangeWFButtonEnabled("09", false, false);
+                workFlowToolBar1.ChangeWFButtonEnabled("10", false, false);
 
-                workFlowToolBar1.ChangeWFButtonEnabled("10", true);
+                workFlowToolBar1.ChangeWFButtonEnabled("10", true, false);
 
-                workFlowToolBar1.ChangeWFButtonEnabled("11", false);
-                workFlowToolBar1.ChangeWFButtonEnabled("12", false);
+                workFlowToolBar1.ChangeWFButtonEnabled("11", false, false);
+                workFlowToolBar1.ChangeWFButtonEnabled("12", false, false);
                 return;
             }
 
@@ -1376,10 +1378,10 @@ namespace QUADEDOR.SVC04
             // hidden VFinishState field.
             if (vFinishState == "10")
             {
-                workFlowToolBar1.ChangeWFButtonEnabled("06", false);
+                workFlowToolBar1.ChangeWFButtonEnabled("06", false, false);
                 workFlowToolBar1.ChangeWFButtonEnabled("06", true, false);
 
-                workFlowToolBar1.ChangeWFButtonEnabled("08", false);
+                workFlowToolBar1.ChangeWFButtonEnabled("08", false, false);
                 workFlowToolBar1.ChangeWFButtonEnabled("08", true, false);
 
                 workFlowToolBar1.ChangeWFButtonEnabled("09", false, false);
@@ -1395,17 +1397,17 @@ namespace QUADEDOR.SVC04
             else if (vFinishState == "20")
             {
                 workFlowToolBar1.ChangeWFButtonEnabled("06", false, false);
-                workFlowToolBar1.ChangeWFButtonEnabled("06", true);
+                workFlowToolBar1.ChangeWFButtonEnabled("06", true, false);
 
                 workFlowToolBar1.ChangeWFButtonEnabled("08", false, false);
                 workFlowToolBar1.ChangeWFButtonEnabled("08", true, false);
 
                 workFlowToolBar1.ChangeWFButtonEnabled("09", false, false);
-                workFlowToolBar1.ChangeWFButtonEnabled("10", false);
+                workFlowToolBar1.ChangeWFButtonEnabled("10", false, false);
 
                 workFlowToolBar1.ChangeWFButtonEnabled("10", true, false);
 
-                workFlowToolBar1.ChangeWFButtonEnabled("11", false);
+                workFlowToolBar1.ChangeWFButtonEnabled("11", false, false);
 
                 workFlowToolBar1.ChangeWFButtonEnabled("12", false, false);
                 return;
@@ -1421,7 +1423,7 @@ namespace QUADEDOR.SVC04
                 workFlowToolBar1.ChangeWFButtonEnabled("09", false, false);
                 workFlowToolBar1.ChangeWFButtonEnabled("10", false, false);
 
-                workFlowToolBar1.ChangeWFButtonEnabled("10", true);
+                workFlowToolBar1.ChangeWFButtonEnabled("10", true, false);
 
                 workFlowToolBar1.ChangeWFButtonEnabled("11", false, false);
 
@@ -1434,7 +1436,7 @@ namespace QUADEDOR.SVC04
                 workFlowToolBar1.ChangeWFButtonEnabled("06", true, false);
 
                 workFlowToolBar1.ChangeWFButtonEnabled("08", false, false);
-                workFlowToolBar1.ChangeWFButtonEnabled("08", true);
+                workFlowToolBar1.ChangeWFButtonEnabled("08", true, false);
 
                 workFlowToolBar1.ChangeWFButtonEnabled("09", false, false);
                 workFlowToolBar1.ChangeWFButtonEnabled("10", false, false);
@@ -1461,15 +1463,15 @@ namespace QUADEDOR.SVC04
 
                 workFlowToolBar1.ChangeWFButtonEnabled("11", false, false);
 
-                workFlowToolBar1.ChangeWFButtonEnabled("12", false);
+                workFlowToolBar1.ChangeWFButtonEnabled("12", false, false);
                 return;
             }
             else if (vFinishState == "18")
             {
-                workFlowToolBar1.ChangeWFButtonEnabled("06", false);
+                workFlowToolBar1.ChangeWFButtonEnabled("06", false, false);
                 workFlowToolBar1.ChangeWFButtonEnabled("06", true, false);
 
-                workFlowToolBar1.ChangeWFButtonEnabled("08", false);
+                workFlowToolBar1.ChangeWFButtonEnabled("08", false, false);
                 workFlowToolBar1.ChangeWFButtonEnabled("08", true, false);
 
                 workFlowToolBar1.ChangeWFButtonEnabled("09", false, false);
@@ -1640,7 +1642,7 @@ namespace QUADEDOR.SVC04
                 if (this.numNTAX.EditMode == ControlEditMode.AnyEdit && !isChangingAmt)
                 {
                     isChangingAmt = true;
-                    string value = GlobalClass.GetParameter(this.loginKey.CompanyId.ToString(), "TAXINPRICE");
+                    string value = SOLRIFEN.UI.Global.GlobalClass.GetParameter(this.loginKey.CompanyId.ToString(), "TAXINPRICE");
                     if (value == "0")
                     {
                         // When TAXINPRICE is "0", a tax change is added to the amount. Example:

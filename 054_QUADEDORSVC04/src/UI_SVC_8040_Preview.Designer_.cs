@@ -26,7 +26,7 @@ namespace QUADEDOR.SVC04
             // Clears the caption set in InitializeComponent, which would otherwise show the class
             // name.
             this.Text = "";
-            this.FormSize = SOLRIFEN.UI.TemplateForms.BaseForm.FormMeasure.X500Y500;
+            this.FormSize = SOLRIFEN.UI.TemplateForms.BaseForm.FormMeasure.Small;
             // FixedSingle keeps the window non-resizable at the size chosen on the previous line.
             this.FormBorderStyle = FormBorderStyle.FixedSingle;
         }

@@ -29,6 +29,7 @@ using QueryTemplate = QUADEDOR.Proxy.QueryTemplate;
 using SOLRIFEN.UI.Excel;
 using GlobalClass = QUADEDOR.Global.GlobalClass;
 using UserPaperSize = SOLRIFEN.UI.Common.UserPaperSize;
+using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace QUADEDOR.SVC04
 {
@@ -96,7 +97,7 @@ namespace QUADEDOR.SVC04
             
             // The IE customer group uses its own print query; queryID is read later by DoPrint and
             // DoPrint_IE.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.IE)
+            if (RunTimeInformation.CustGroupFlag.ToString() == "IE")
             {
                 queryID = 20775992;
             }
@@ -116,7 +117,7 @@ namespace QUADEDOR.SVC04
         {
             qsNVdrQuery.BindingSource("26116", new string[3] { loginkey.CompanyId.ToString(), loginkey.LanguageCode, loginkey.OperatorId.ToString() }, "id", "VVENDORNAME", "vvendorcode");//服务厂家
             // The default search range runs from the start of the current month to today.
-            dtDBLNBegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.Month);
+            dtDBLNBegin.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
             dtDBLNEnd.ControlValue = GlobalClass.GetSysDate();
 
             // Both settlement-class combos are filtered by nSvcHQ, so they stay empty until
@@ -313,11 +314,11 @@ namespace QUADEDOR.SVC04
                     else if (itemIndex == nBtnIndex++)
                     {
                         //打印
-                        if (RunTimeInformation.CustGroupFlag == CustGroup.IE)
+                        if (RunTimeInformation.CustGroupFlag.ToString() == "IE")
                         {
                             return DoPrint_IE();
                         }
-                        else if (RunTimeInformation.CustGroupFlag == CustGroup.PRIRALOR)
+                        else if (RunTimeInformation.CustGroupFlag.ToString() == "PRIRALOR")
                         {
                             return DoPrint_JQ();
                         }
@@ -383,7 +384,7 @@ namespace QUADEDOR.SVC04
             expColumns.Add(exp2);
 
             CellExpCommon exp3 = new CellExpCommon("nAmt", CellExpCommon.eExpression.Sum);
-            CellExpCommon exp4 = new CellExpCommon("VDlrDesc", CellExpCommon.eExpression.description);
+            CellExpCommon exp4 = new CellExpCommon("VDlrDesc", CellExpCommon.eExpression.Count);
             expColumnsChild1.Add(exp3);
             expColumnsChild1.Add(exp1);
             expColumnsChild1.Add(exp4);
@@ -436,7 +437,7 @@ namespace QUADEDOR.SVC04
             string[] ControlValue;
             // The manual flag is taken from the settlement class only while a new record is being
             // entered; existing records keep their stored flag.
-            if (gpbMaintain.RecordState == ContainerState.Input)
+            if (gpbMaintain.RecordState == ContainerState.Add)
             {
                 ControlValue = blnClass.GetAssignColumnValues(new string[] { "VManUal" });
                 this.chkVManUal.ControlValue = ControlValue[0];
@@ -524,7 +525,7 @@ namespace QUADEDOR.SVC04
         {
             // Records other than new ones are editable only in status "00". Any other status locks
             // the whole maintain area.
-            if (this.CurrentRowState != ContainerState.Input)
+            if (this.CurrentRowState != ContainerState.Add)
             {
                 // The early return keeps the area display-only; otherwise the designer edit modes
                 // are restored from the snapshot.
@@ -724,7 +725,7 @@ namespace QUADEDOR.SVC04
 
             // BCI replaces the generic print and dispute buttons with its own vendor bill,
             // warranty report and Excel export buttons.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.BCI)
+            if (RunTimeInformation.CustGroupFlag.ToString() == "BCI")
             {
                 ChangeToolStripButtonVisible("PrintOut", false);
                 ChangeToolStripButtonVisible("printVdrBlnBill", true);
@@ -742,7 +743,7 @@ namespace QUADEDOR.SVC04
             }
 
             // PRIRALOR shows the batch report print on browse, and the late-fee entry on maintain.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.PRIRALOR)
+            if (RunTimeInformation.CustGroupFlag.ToString() == "PRIRALOR")
             {
                 if (tabControl1.SelectedIndex == 0)
                 {
@@ -1892,7 +1893,7 @@ namespace QUADEDOR.SVC04
             {
                 try
                 {
-                    print.UserPaperKind = UserPaperSize.ACCESS;
+                    print.UserPaperKind = UserPaperSize.Other;
                     result = print.Print();
 
 
@@ -1940,7 +1941,7 @@ namespace QUADEDOR.SVC04
             {
                 try
                 {
-                    print.UserPaperKind = UserPaperSize.A5DTL;
+                    print.UserPaperKind = UserPaperSize.A5;
                     result = print.Print();
 
 

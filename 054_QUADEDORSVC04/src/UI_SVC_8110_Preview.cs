@@ -43,10 +43,10 @@ namespace QUADEDOR.SVC04
             this.rptViewer.LocalReport.ReportPath = "Report\\" + rdlcName;
             // Parameters are set after ReportPath so they apply to the loaded report definition.
             this.rptViewer.LocalReport.SetParameters(rpList);
-            this.PaperType = UserPaperSize.WorkOrder; 
+            this.PaperType = UserPaperSize.Other; 
             this.ReportName = rdlcName;
             this.Text = "";
-            this.FormSize = FormMeasure.Maximize;
+            this.FormSize = FormMeasure.Max;
             this.FormBorderStyle = FormBorderStyle.FixedSingle; 
         }
         protected override void PrintReport()
@@ -54,7 +54,7 @@ namespace QUADEDOR.SVC04
             // Parameters and paper type are reassigned on every print so the base print uses this
             // work order's values.
             this.ReportParaList = l_rpList;
-            this.PaperType = UserPaperSize.WorkOrder;
+            this.PaperType = UserPaperSize.Other;
             base.PrintReport();
         }
         #endregion         

@@ -9,7 +9,7 @@ using QUADEDOR.SVC03;
 using QUADEDOR.SVCCommon;
 using QUADEDOR.SYS03.TemplateForms;
 using SOLRIFEN.UI.Common.TDS;
-using UserPaperSize = SOLRIFEN.UI.Common.TDS.Global.UserPaperSize;
+using UserPaperSize = SOLRIFEN.UI.Common.UserPaperSize;
 
 namespace QUADEDOR.SVC04
 {
@@ -40,7 +40,7 @@ namespace QUADEDOR.SVC04
             this.ReportParaList = rpList;
             // Parameters must be accepted by the report definition.
             this.rptViewer.LocalReport.SetParameters(rpList);
-            PaperType = UserPaperSize.PurchaseDocument;
+            PaperType = UserPaperSize.Other;
             this.ReportName = rdlcName;
             this.Text = "";
         }
@@ -51,7 +51,7 @@ namespace QUADEDOR.SVC04
         /// </summary>
         protected override void PrintReport()
         {
-            PaperType = UserPaperSize.PurchaseDocument;
+            PaperType = UserPaperSize.Other;
             base.PrintReport();
         }
     }

@@ -9,7 +9,7 @@ using QUADEDOR.SVC03;
 using QUADEDOR.SYS03.TemplateForms;
 using QUADEDOR.SVCCommon;
 using SOLRIFEN.UI.WinFormsUI;
-using UserPaperSize = SOLRIFEN.UI.Common.TDS.Global.UserPaperSize;
+using UserPaperSize = SOLRIFEN.UI.Common.UserPaperSize;
 namespace QUADEDOR.SVC04
 {
     public partial class UI_SVC_8110_Preview_XY : W_CustomPrintReport
@@ -41,7 +41,7 @@ namespace QUADEDOR.SVC04
             this.rptViewer.LocalReport.ReportPath = "Report\\" + rdlcName;
             this.ReportParaList = rpList; 
             this.rptViewer.LocalReport.SetParameters(rpList);
-            PaperType = UserPaperSize.PurchaseDocument;
+            PaperType = UserPaperSize.Other;
             this.ReportName = rdlcName;
             this.Text = "";
         }
@@ -50,7 +50,7 @@ namespace QUADEDOR.SVC04
         {
             // Printing switches to a different paper size than the preview, which the constructor
             // set to PurchaseDocument; set it before calling the base so the print uses this size.
-            PaperType = UserPaperSize.XYA4_1_2;
+            PaperType = UserPaperSize.A4;
             base.PrintReport();
         }
     }

@@ -95,7 +95,7 @@ namespace QUADEDOR.SVC04
             this.cobvClmBlnType.SelectedIndex = -1;
             this.cobvClmBlnType.Size = new System.Drawing.Size(151, 27);
             this.cobvClmBlnType.TabIndex = 154;
-            this.cobvClmBlnType.validType = SOLRIFEN.UI.UserControls.ValidType.Text_NoWhiteSpace;
+            this.cobvClmBlnType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_8114
             // 

@@ -13,6 +13,7 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.ServiceBalanceSVCProxy;
 using Language = SOLRIFEN.UI.Global.LabelText;
 using VendorBalanceSVCProxy = QUADEDOR.Proxy.VendorBalanceSVCProxy;
+using ServiceBalanceSVCProxy = QUADEDOR.Proxy.ServiceBalanceSVCProxy;
 
 namespace QUADEDOR.SVC04
 {
@@ -95,7 +96,7 @@ namespace QUADEDOR.SVC04
         private void UI_SVC_8114_Load(object sender, EventArgs e)
         {
             this.Text = SOLRIFEN.UI.Global.LabelText.GetFormLayoutControlText("UI_SVC_8014");//厂家请款明细
-            if (RunTimeInformation.CustGroupFlag == CustGroup.湘菱_PRIVELIX || RunTimeInformation.CustGroupFlag == CustGroup.callavia_OBLEREX)
+            if (RunTimeInformation.CustGroupFlag.ToString() == "湘菱_PRIVELIX" || RunTimeInformation.CustGroupFlag.ToString() == "callavia_OBLEREX")
             {
                 ChangeToolStripButtonVisible("billDetailEx", false);
             }
@@ -105,19 +106,19 @@ namespace QUADEDOR.SVC04
             }
             // These amount columns are passed to SetDataSource in DoQuery. The expressions are
             // added on each Load, so a second Load would add duplicates to expColumns.
-            CellExpCommon exp = new CellExpCommon("NAMT", CellExpCommon.eExpression.none);
-            CellExpCommon exp1 = new CellExpCommon("nBlnAmt", CellExpCommon.eExpression.none);
-            CellExpCommon exp2 = new CellExpCommon("NAmt1", CellExpCommon.eExpression.none);
-            CellExpCommon exp3 = new CellExpCommon("NAmt2", CellExpCommon.eExpression.none);
-            CellExpCommon exp4 = new CellExpCommon("NAmt3", CellExpCommon.eExpression.none);
-            CellExpCommon exp5 = new CellExpCommon("NAmt4", CellExpCommon.eExpression.none);
-            CellExpCommon exp6 = new CellExpCommon("NAmt5", CellExpCommon.eExpression.none);
-            CellExpCommon exp7 = new CellExpCommon("NAmt6", CellExpCommon.eExpression.none);
-            CellExpCommon exp8 = new CellExpCommon("NAmt7", CellExpCommon.eExpression.none);
-            CellExpCommon exp9 = new CellExpCommon("NAmt8", CellExpCommon.eExpression.none);
-            CellExpCommon exp10 = new CellExpCommon("NAmt9", CellExpCommon.eExpression.none);
-            CellExpCommon exp11 = new CellExpCommon("NAccsAmt", CellExpCommon.eExpression.none);
-            CellExpCommon exp12 = new CellExpCommon("NManhAmt", CellExpCommon.eExpression.none);
+            CellExpCommon exp = new CellExpCommon("NAMT", CellExpCommon.eExpression.Sum);
+            CellExpCommon exp1 = new CellExpCommon("nBlnAmt", CellExpCommon.eExpression.Sum);
+            CellExpCommon exp2 = new CellExpCommon("NAmt1", CellExpCommon.eExpression.Sum);
+            CellExpCommon exp3 = new CellExpCommon("NAmt2", CellExpCommon.eExpression.Sum);
+            CellExpCommon exp4 = new CellExpCommon("NAmt3", CellExpCommon.eExpression.Sum);
+            CellExpCommon exp5 = new CellExpCommon("NAmt4", CellExpCommon.eExpression.Sum);
+            CellExpCommon exp6 = new CellExpCommon("NAmt5", CellExpCommon.eExpression.Sum);
+            CellExpCommon exp7 = new CellExpCommon("NAmt6", CellExpCommon.eExpression.Sum);
+            CellExpCommon exp8 = new CellExpCommon("NAmt7", CellExpCommon.eExpression.Sum);
+            CellExpCommon exp9 = new CellExpCommon("NAmt8", CellExpCommon.eExpression.Sum);
+            CellExpCommon exp10 = new CellExpCommon("NAmt9", CellExpCommon.eExpression.Sum);
+            CellExpCommon exp11 = new CellExpCommon("NAccsAmt", CellExpCommon.eExpression.Sum);
+            CellExpCommon exp12 = new CellExpCommon("NManhAmt", CellExpCommon.eExpression.Sum);
 
             expColumns.Add(exp);
             expColumns.Add(exp1);
@@ -266,7 +267,7 @@ namespace QUADEDOR.SVC04
             // to UI_SVC_8114_1, which takes the bill id as a string.
             if (vBillKind == "01")
             {
-                if (RunTimeInformation.CustGroupFlag == CustGroup.callavia_OBLEREX)
+                if (RunTimeInformation.CustGroupFlag.ToString() == "callavia_OBLEREX")
                 {
                     QUADEDOR.SVC03.PopUpClaimBillForm popup = new QUADEDOR.SVC03.PopUpClaimBillForm(Convert.ToDecimal(id));
                     Form form = popup.MyInit();

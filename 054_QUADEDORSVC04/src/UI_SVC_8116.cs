@@ -101,7 +101,7 @@ namespace QUADEDOR.SVC04
         protected override void GetButtons()
         {
             //基类按钮
-            CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { ToolButton.Self1 };
+            CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] { };
             //自定义按钮
             SelfDefineButtons = new string[1][];
             SelfDefineButtons[0] = new string[1] { "Ok" };
@@ -148,12 +148,12 @@ namespace QUADEDOR.SVC04
                             // nCount is passed by ref so the service can write back how many
                             // records it built. A true return with zero records still counts as
                             // failure below.
-                            blnbkRet = client.BatchCreateBalance(ref nCount,
+                            blnbkRet = client.BatchCreateBalance(out nCount,
                                                                        this.qsVdr.ControlValueString,
                                                                        nSvcHQ,
-                                                                       SOLRIFEN.UI.Global.ConvertHelper.GetCDecimal(this.cobBlnClass.ControlValueDecimal),
-                                                                       SOLRIFEN.UI.Global.ConvertHelper.GetCString(this.dtDBLNBegin.ControlValueString),
-                                                                       SOLRIFEN.UI.Global.ConvertHelper.GetCString(this.dtDBLNEnd.ControlValueString),
+                                                                       this.cobBlnClass.ControlValueDecimal,
+                                                                       (this.dtDBLNBegin.ControlValueString ?? string.Empty),
+                                                                       (this.dtDBLNEnd.ControlValueString ?? string.Empty),
                                                                        this.cobSvcArea.ControlValueDecimal,
                                                                        this.cobCur.ControlValueDecimal,
                                                                        this.logingkey);

@@ -130,7 +130,7 @@ namespace QUADEDOR.SVC04
             this.btnBaseRetrieve.TabStop = true;
 
             #region 电子合约服务项目调整，将零税价数据调整合约内
-            if (RunTimeInformation.CustGroupFlag == CustGroup.联润集团)
+            if (RunTimeInformation.CustGroupFlag.ToString() == "联润集团")
             {
                 // decimal(1, 0, 0, false, 2) is 0.01, so for this customer group the tax spinner
                 // steps by one cent.
@@ -208,8 +208,8 @@ namespace QUADEDOR.SVC04
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Excute, ToolButton.Delete, ToolButton.Import,
-                                               ToolButton.Import, ToolButton.ExportToExcel, ToolButton.Cancel, ToolButton.Apply, ToolButton.Save };
+            CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Confirm, ToolButton.Delete, ToolButton.Import,
+                                               ToolButton.Import, ToolButton.ExportToExcel, ToolButton.Cancel, ToolButton.Submit, ToolButton.Save };
             // The order of these entries sets their click indexes (91, 92, 93, ...) in
             // ToolStripItemClick. Reordering, inserting or removing an entry here needs the same
             // change in that method.
@@ -288,9 +288,9 @@ namespace QUADEDOR.SVC04
                 ChangeToolStripButtonVisible(ToolButton.Import, false);
                 ChangeToolStripButtonVisible(ToolButton.ExportToExcel, false);
                 ChangeToolStripButtonVisible(ToolButton.Cancel, false);
-                ChangeToolStripButtonVisible(ToolButton.Apply, false);
+                ChangeToolStripButtonVisible(ToolButton.Submit, false);
                 ChangeToolStripButtonVisible(ToolButton.Save, false);
-                ChangeToolStripButtonVisible(ToolButton.Excute, false);
+                ChangeToolStripButtonVisible(ToolButton.Confirm, false);
                 ChangeToolStripButtonVisible("vInvDetail", false);
                 ChangeToolStripButtonVisible("ImportFromExcel", false);
                 pnlToolStrip.Size = new Size(792, 25);
@@ -314,7 +314,7 @@ namespace QUADEDOR.SVC04
             {
                 ChangeToolStripButtonVisible(ToolButton.Save, true);
                 ChangeToolStripButtonVisible(ToolButton.Delete, true);
-                ChangeToolStripButtonVisible(ToolButton.Excute, true);
+                ChangeToolStripButtonVisible(ToolButton.Confirm, true);
                 ChangeToolStripButtonVisible("vInvDetail", true);
                 ChangeToolStripButtonVisible("ImportFromExcel", false);
                 pnlToolStrip.Size = new Size(792, 52);
@@ -324,7 +324,7 @@ namespace QUADEDOR.SVC04
             {
                 ChangeToolStripButtonVisible(ToolButton.Save, false);
                 ChangeToolStripButtonVisible(ToolButton.Delete, false);
-                ChangeToolStripButtonVisible(ToolButton.Excute, false);
+                ChangeToolStripButtonVisible(ToolButton.Confirm, false);
                 ChangeToolStripButtonVisible("vInvDetail", false);
                 ChangeToolStripButtonVisible("ImportFromExcel", true);
                 pnlToolStrip.Size = new Size(792, 25);

@@ -93,7 +93,7 @@ namespace QUADEDOR.SVC04.BRADALOR
             {
                 try
                 {
-                    client.GetInvoiceListMoreDateType(ref lstBL, nSvcArea, dtBegin, dtend, invioceNo, states, invClass, nDlr, 0, nBrch, strType, loginkey);
+                    client.GetInvoiceListMoreDateType(out lstBL, nSvcArea, dtBegin, dtend, invioceNo, states, invClass, nDlr, 0, nBrch, strType, loginkey);
                 }
                 catch (Exception ex)
                 {

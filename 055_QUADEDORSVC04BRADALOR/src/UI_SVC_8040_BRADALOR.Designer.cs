@@ -155,7 +155,7 @@ namespace QUADEDOR.SVC04.BRADALOR
             this.cobDateType.ControlLabel = "userLabel1";
             this.cobDateType.DisplayOnly = false;
             this.cobDateType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobDateType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.READWRITE;
+            this.cobDateType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobDateType.ErroCode = 0;
             this.cobDateType.LabelWidth = 0;
             this.cobDateType.LanguageColumn = "";

@@ -39,7 +39,7 @@ namespace QUADEDOR.SVC04.BRADALOR
             }
             DateTime dtp = GlobalClass.GetStopDateInit();
             // The begin date is the stop date with its time part cut to the day.
-            dtDMAKEBegin.ControlValue =(DateTime)GlobalClass.TruncDateTime(dtp, DateTimeType.Day);
+            dtDMAKEBegin.ControlValue =(DateTime)GlobalClass.TruncDateTime(dtp, DateTimeType.DayBegin);
             this.cobInvcStatusQuery.FilterString = "VItemCode in ('05','10','15','18','20','30','40')";
             this.cobInvcStatusQuery.BindingSource("SVCINVCSTATUS", true);//只显示
         }

@@ -56,7 +56,7 @@ namespace QUADEDOR.SVC04.BRADALOR
             if (this.tabControl1.SelectedIndex == 0)
             {
                 this.ChangeToolStripButtonVisible(ToolButton.Cancel, false);
-                this.ChangeToolStripButtonVisible(ToolButton.Revise, false);
+                this.ChangeToolStripButtonVisible(ToolButton.Modify, false);
                 this.ChangeToolStripButtonVisible(ToolButton.Delete, false);
                 this.ChangeToolStripButtonVisible("Confirm", false);
                 this.ChangeToolStripButtonVisible("unAffirm", false);
@@ -66,7 +66,7 @@ namespace QUADEDOR.SVC04.BRADALOR
             else
             {
                 this.ChangeToolStripButtonVisible(ToolButton.Cancel, true);
-                this.ChangeToolStripButtonVisible(ToolButton.Revise, true);
+                this.ChangeToolStripButtonVisible(ToolButton.Modify, true);
                 this.ChangeToolStripButtonVisible(ToolButton.Delete, true);
                 this.ChangeToolStripButtonVisible("Confirm", true);
                 this.ChangeToolStripButtonVisible("unAffirm", true);
@@ -242,7 +242,7 @@ namespace QUADEDOR.SVC04.BRADALOR
             {
                 try
                 {
-                    result = tranClient.GetBalanceList(ref vDataEntityList, qsNVdrQuery.ControlValueDecimal, dtDBLNBegin.ControlValueDateTime, dtDBLNEnd.ControlValueDateTime, txtBillNoQuery.ControlValueString, cobNBLNCLASSQuery.ControlValueDecimal, cobVSTATUSQuery.ControlValueString, loginkey, nSvcHQ);
+                    result = tranClient.GetBalanceList(out vDataEntityList, qsNVdrQuery.ControlValueDecimal, dtDBLNBegin.ControlValueDateTime, dtDBLNEnd.ControlValueDateTime, txtBillNoQuery.ControlValueString, cobNBLNCLASSQuery.ControlValueDecimal, cobVSTATUSQuery.ControlValueString, loginkey, nSvcHQ);
                 }
                 catch (Exception ex)
                 {

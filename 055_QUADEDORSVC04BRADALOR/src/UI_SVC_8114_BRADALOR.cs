@@ -167,7 +167,7 @@ namespace QUADEDOR.SVC04.BRADALOR
                 VendorBalance PVendorBalance = SVCHelper.TransBeObject<QUADEDOR.Proxy.BRADALOR.XCBlnServiceSVCProxy.VendorBalance, QUADEDOR.Proxy.VendorBalanceSVCProxy.VendorBalance>(beBln_Pub);
                 using (var Proxyobj = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetXCBlnServiceClient())
                 {
-                    bok = Proxyobj.SaveBalanceForXC(out PVendorBalance, PBindingList, login);
+                    bok = Proxyobj.SaveBalanceForXC(ref PVendorBalance, PBindingList, login);
                 }
                 if (bok)
                 {

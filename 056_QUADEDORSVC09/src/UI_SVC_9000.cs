@@ -992,11 +992,11 @@ namespace QUADEDOR.SVC09
 
 
             //售后服务授权单
-                SOLRIFEN.UI.Common.TDS.Global.ReportPrint print = new SOLRIFEN.UI.Common.TDS.Global.ReportPrint("UI_SVC_9000_ServuceAuth_new.rdlc", rd);
+                SOLRIFEN.UI.Global.ReportPrint print = new SOLRIFEN.UI.Global.ReportPrint("UI_SVC_9000_ServuceAuth_new.rdlc", rd);
             
             try
             {
-                print.UserPaperKind = SOLRIFEN.UI.Common.TDS.Global.UserPaperSize.A4Paper;
+                print.UserPaperKind = SOLRIFEN.UI.Common.UserPaperSize.A4;
                 print.Print();
             }
             catch (Exception ex)

@@ -92,7 +92,7 @@ namespace QUADEDOR.SVC09
         public UI_SVC_9001_GM(decimal nClaimId, string vHistoryFlag)
             : this()
         {
-            this.FormSize = FormMeasure.Size1440x900;
+            this.FormSize = FormMeasure.Max;
             this.WindowState = FormWindowState.Maximized;
             this.nClaimId = nClaimId;
             this.vHistoryFlag = vHistoryFlag;
@@ -480,13 +480,13 @@ namespace QUADEDOR.SVC09
                 else
                 {
                     retValue = client.GetQueryClmBillList(
-                        ref claimList,
-                        ref faultList,
-                        ref stationList,
-                        ref materialList,
-                        ref chargeDetailList,
-                        ref docList,
-                        ref rateList,
+                        out claimList,
+                        out faultList,
+                        out stationList,
+                        out materialList,
+                        out chargeDetailList,
+                        out docList,
+                        out rateList,
                         this.nClaimId,
                         this.vHistoryFlag,
                         this.loginKey);
@@ -664,7 +664,7 @@ namespace QUADEDOR.SVC09
             }
 
             
-            this.PopUpForm(new UI_SVC_1111("01", iserial.ID, this.txtVin.ControlValueString, dtcRepair.ControlValueDateTime, 1, vHistoryFlag));
+            this.PopUpForm(new UI_SVC_1111("01", iserial.ID, this.txtVin.ControlValueString, dtcRepair.ControlValueDateTime, 1));
             return true;
         }
 

@@ -115,7 +115,7 @@ namespace QUADEDOR.SVC09
 
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] {
+            this.CommonButtons = new SOLRIFEN.UI.Common.ToolButton[] {
                 SOLRIFEN.UI.Common.ToolButton.Save,
                 SOLRIFEN.UI.Common.ToolButton.Help
             };
@@ -328,7 +328,7 @@ namespace QUADEDOR.SVC09
                 {
                     // The lists are filled through ref parameters; on failure the form stays empty
                     // and the load stops here.
-                    isSuccessful = proxy.GetQueryClmBillList(ref claimList, ref faultList, ref stationList, ref materialList, ref chargeDetailList, ref docList, ref rateList, this.nClaimId, vHistoryFlag, loginKey);
+                    isSuccessful = proxy.GetQueryClmBillList(out claimList, out faultList, out stationList, out materialList, out chargeDetailList, out docList, out rateList, this.nClaimId, vHistoryFlag, loginKey);
                 }
 
                 if (isSuccessful)

@@ -488,8 +488,8 @@ namespace QUADEDOR.SVC09
                 {
                     // The service fills all seven lists by reference. When it returns false,
                     // nothing is bound and the form stays empty.
-                    bReturn = client.GetQueryClmBillList(ref claimList, ref faultList, ref stationList, ref materialList
-                        , ref chargeDetailList, ref docList, ref rateList, this.nClaimId, vHistoryFlag, loginKey);
+                    bReturn = client.GetQueryClmBillList(out claimList, out faultList, out stationList, out materialList
+                        , out chargeDetailList, out docList, out rateList, this.nClaimId, vHistoryFlag, loginKey);
                 }
 
                 if (bReturn)
@@ -674,7 +674,7 @@ namespace QUADEDOR.SVC09
                 return false;
             }
 
-            UI_SVC_1111 uploadFp = new UI_SVC_1111("01", claim.ID, txtVin.ControlValueString, dtcRepair.ControlValueDateTime, 1, vHistoryFlag);
+            UI_SVC_1111 uploadFp = new UI_SVC_1111("01", claim.ID, txtVin.ControlValueString, dtcRepair.ControlValueDateTime, 1);
 
             PopUpForm(uploadFp);
 

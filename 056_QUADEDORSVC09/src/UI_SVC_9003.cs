@@ -22,6 +22,7 @@ using QUADEDOR.SVC03;
 using QUADEDOR.SVC04;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using GlobalClass = QUADEDOR.Global.GlobalClass;
+using PrintReport = QUADEDOR.SVC03.PrintReport;
 using PersonsRelatingOrganizationDC = QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC;
 using DataDictionaryItemDC = QUADEDOR.Proxy.CommonServiceProxy.DataDictionaryItemDC;
 
@@ -524,7 +525,7 @@ namespace QUADEDOR.SVC09
                 this.ctrlOrg.UserBeforeDoubleClick += new TipControlEventHanlder1(ctrlOrg_UserBeforeDoubleClick);
             }
             DateTime sysDate = GlobalClass.GetSysDate();
-            ctrlUpdate.SetDefaultValue(sysDate.TruncDateTime(DateTimeType.MonthBegin), sysDate);
+            ctrlUpdate.SetDefaultValue(GlobalClass.TruncDateTime(sysDate, DateTimeType.MonthBegin), sysDate);
             // The repair-date range starts open, at DateTime.MinValue, while the sign-off range
             // defaults to the first day of the current month up to today.
             ctrlRepairDate.SetDefaultValue(DateTime.MinValue, sysDate);
@@ -1097,7 +1098,7 @@ namespace QUADEDOR.SVC09
             new ReportDataSource("QUADEDOR_SVC09_PrintClaimFault", bl6)});
             try
             {
-                report.UserPaperKind = SOLRIFEN.UI.Common.TDS.Global.UserPaperSize.A4;
+                report.UserPaperKind = SOLRIFEN.UI.Common.UserPaperSize.A4;
                 report.Print();
             }
             catch (Exception exp)

@@ -223,14 +223,14 @@ namespace QUADEDOR.SVC09
                 default:
                     // UserDefine1 and UserDefine2 map, in order, to the "log" and "Query" entries
                     // of SelfDefineButtons.
-                    if (toolIndex == (int)ToolButton.UserDefine1)
+                    if (toolIndex == 91)
                     {
                         if (this.dgvTop.Rows.Count > 0)
                         {
                             return ShowLog();
                         }
                     }
-                    else if (toolIndex == (int)ToolButton.UserDefine2)
+                    else if (toolIndex == 92)
                     {
                         //图象留档单号不支持替换功能，且Like方式查询
                         ctrlVMNTNNO.ControlValue = ctrlVMNTNNO.ControlValueString.Replace("'", " ");

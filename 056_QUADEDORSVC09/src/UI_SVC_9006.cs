@@ -14,6 +14,7 @@ using SOLRIFEN.UI.Common.I;
 using QUADEDOR.Proxy.SvcBaseMdaSVCProxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using SOLRIFEN.UI.Common.TDS;
+using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.SVC03;
 using GlobalClass = QUADEDOR.Global.GlobalClass;
@@ -68,7 +69,7 @@ namespace QUADEDOR.SVC09
 
             // Without a current directory (for example, in the designer), no bindings or service
             // calls are made.
-            if (!string.IsNullOrEmpty(PublicFunctions.PublicClass.CurrentDirectory))
+            if (!string.IsNullOrEmpty(SOLRIFEN.UI.Common.I.PublicFunctions.PublicClass.CurrentDirectory))
             {
                 MyInit();
             }

@@ -339,7 +339,7 @@ namespace QUADEDOR.SVC09
                 isA30Area = true;
                 using (SystemClient sc = ProxyInstance.GetSystemSvcClient())
                 {
-                    BindingList<BusinessInstitutionTypeDC> list = sc.GetBusinessInstitutionTypes(personRelatingOrg.VOrgType, GetLoginKey<LoginKey>());
+                    BindingList<BusinessInstitutionTypeDC> list = sc.GetBusinessInstitutionTypes(personRelatingOrg.VOrgType, GetLoginKey<QUADEDOR.Proxy.SystemSvcProxy.LoginKey>());
                     // The user counts as A30 only when the first institution type returned has
                     // level 1.
                     if (list[0].NLevel == 1)

@@ -15,6 +15,7 @@ using Proxy02           = QUADEDOR.Proxy.CommonServiceProxy;
 using Proxy03           = QUADEDOR.Proxy.SystemSvcProxy;
 
 using QUADEDOR.Global;
+using QUADEDOR.Common.TemplateForms;
 using QUADEDOR.Proxy;
 using GlobalClass = QUADEDOR.Global.GlobalClass;
 using LabelText = QUADEDOR.Global.LabelText;

@@ -293,7 +293,7 @@ namespace QUADEDOR.SVC09
 
                 using ( SystemClient visit = QUADEDOR.Proxy.ProxyInstance.GetSystemSvcClient() )
                 {
-                    System.ComponentModel.BindingList<BusinessInstitutionTypeDC> origTypeDC = visit.GetBusinessInstitutionTypes( myOrg.VOrgType,this.GetLoginKey<LoginKey>());
+                    System.ComponentModel.BindingList<BusinessInstitutionTypeDC> origTypeDC = visit.GetBusinessInstitutionTypes( myOrg.VOrgType,this.GetLoginKey<QUADEDOR.Proxy.SystemSvcProxy.LoginKey>());
                     // Only the first institution type returned is checked; an empty list would
                     // throw here.
                     if ( origTypeDC[ 0 ].NLevel == 1 )//type 层级为1时：专员可查工单城区（或小区后面所有）

@@ -13,6 +13,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using QUADEDOR.Global;
+using QUADEDOR.Common.TemplateForms;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.QueryTemplate;

@@ -313,7 +313,7 @@ namespace QUADEDOR.SVC09
                 this.isA30Area = true;
                 using (SystemClient systemClient = ProxyInstance.GetSystemSvcClient())
                 {
-                    BindingList<BusinessInstitutionTypeDC> businessInstitutionTypes = systemClient.GetBusinessInstitutionTypes(personDC.VOrgType, GetLoginKey<LoginKey>());
+                    BindingList<BusinessInstitutionTypeDC> businessInstitutionTypes = systemClient.GetBusinessInstitutionTypes(personDC.VOrgType, GetLoginKey<QUADEDOR.Proxy.SystemSvcProxy.LoginKey>());
 
                     // Only the first returned institution type is checked; level 1 marks the user
                     // as A30 as well as A30 area.
@@ -497,7 +497,7 @@ namespace QUADEDOR.SVC09
                 {
                     if (Convert.ToDecimal(ts.Days) > searchLimit.NAllDays)
                     {
-                        System.Windows.Forms.DialogResult result = MessageBoxHelper.MessageBoxWarning("30726", new[] { searchLimit.NAllDays.ToString(), DateType1.DisplayValue });
+                        MessageBoxHelper.MessageBoxWarning("30726", new[] { searchLimit.NAllDays.ToString(), DateType1.DisplayValue });
                         return false;
                     }
                 }
@@ -505,7 +505,7 @@ namespace QUADEDOR.SVC09
                 {
                     if (Convert.ToDecimal(ts.Days) > searchLimit.NDlrDays)
                     {
-                        System.Windows.Forms.DialogResult result = MessageBoxHelper.MessageBoxWarning("30725", new[] { searchLimit.NDlrDays.ToString(), DateType1.DisplayValue });
+                        MessageBoxHelper.MessageBoxWarning("30725", new[] { searchLimit.NDlrDays.ToString(), DateType1.DisplayValue });
                         return false;
                     }
 

@@ -374,7 +374,7 @@ namespace QUADEDOR.SVC09
                         VendorBalance vblBE = balClient.GetBalanceBE(nBln, key);
 
                         BindingList<VendorBalanceDetailBE> balItemList = new BindingList<VendorBalanceDetailBE>();
-                        balClient.GetBalanceDetailList(ref balItemList, vblBE.ID, key);
+                        balClient.GetBalanceDetailList(out balItemList, vblBE.ID, key);
 
                         DataSet ds = new DataSet();
                         DataTable dt = new DataTable();
@@ -551,7 +551,7 @@ namespace QUADEDOR.SVC09
             {
                 try
                 {
-                    rp.UserPaperKind = UserPaperSize.A4;
+                    rp.UserPaperKind = SOLRIFEN.UI.Common.UserPaperSize.A4;
                     Ret = rp.Print();
                 }
                 catch (Exception ex)

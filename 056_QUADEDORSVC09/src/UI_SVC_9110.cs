@@ -819,10 +819,10 @@ namespace QUADEDOR.SVC09
             DealerDC dlr = new DealerDC();
             DealerForBranchDC br = new DealerForBranchDC();
 
-            GlobalClass.GetSvcBranchAndDealer(out dlr, out br);
+            SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetSvcBranchAndDealer(out dlr, out br);
             nDlr = dlr.ID;
             // The office is looked up by the login's operator; "A30" is passed as it stands.
-            nInst = GlobalClass.GetPersonRelatingOrg(loginkey.OperatorId, "A30").NOrgID;
+            nInst = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(loginkey.OperatorId, "A30").NOrgID;
         }
         /// <summary>
         /// 【初始化事件】如dgv的双击事件、tbv的订阅事件。

@@ -331,7 +331,7 @@ using GlobalClass = QUADEDOR.Global.GlobalClass;
         {
             using (ProxyInstance.GetSystemSvcClient())
             {
-                this.sModul = GlobalClass.GetParameter(this.loginkey.CompanyId.ToString(), "MNTNMODE");
+                this.sModul = GlobalClass.GetParameter(this.loginkey.CompanyId, "MNTNMODE");
             }
         }
 
@@ -546,7 +546,7 @@ using GlobalClass = QUADEDOR.Global.GlobalClass;
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new[] { ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.ExitRow };
+            this.CommonButtons = new[] { ToolButton.Refresh, ToolButton.ExportToExcel, ToolButton.Close };
         }
 
         /// <summary>

@@ -190,7 +190,7 @@ namespace QUADEDOR.SVC09
                 {
                     blResult = true;
                     // 生成列名
-                    BindingList<VColumnName> colNameList = new BindingList<VColumnName>(ds.Tables[1].ReConvert<VColumnName>());
+                    BindingList<VColumnName> colNameList = new BindingList<VColumnName>(PublicClass.ReConvert<VColumnName>(ds.Tables[1]));
                     // 复制数据库返回的数据表。
                     DataTable dt = ds.Tables[0].Copy();
 

@@ -23,6 +23,7 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.SVC03;
+using QUADEDOR.SVC03.BRADALOR;
 using QUADEDOR.SVCCommon;
 using GlobalClass = SOLRIFEN.UI.Global.GlobalClass;
 using GlobalClassTDS = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS;

@@ -17,6 +17,7 @@ using SOLRIFEN.UI.UserControls;
 //说车人 工单打印
 using QUADEDOR.SVC09;
 using QUADEDOR.SVC03;
+using QUADEDOR.SVC03.BRADALOR;
 using Microsoft.Reporting.WinForms;
 
 namespace QUADEDOR.SVC09.BRADALOR
@@ -137,7 +138,7 @@ namespace QUADEDOR.SVC09.BRADALOR
                 // The ID is the only real filter here; the zeros, empty strings and today's date
                 // fill the remaining parameters of the list query so that it returns the single
                 // bill.
-                client.GetAppList(ref _lstApp, Id, 0, 0, "", DateTime.Now, DateTime.Now, "", "", "","",0,
+                client.GetAppList(out _lstApp, Id, 0, 0, "", DateTime.Now, DateTime.Now, "", "", "","",0,
                     GetLoginKey<Proxy.ImportantCLMReleaseBillSVCProxy.LoginKey>());
             }
 
@@ -222,7 +223,7 @@ namespace QUADEDOR.SVC09.BRADALOR
                 {
                     // A failure here is shown to the user but the print still goes ahead, with an
                     // empty faulty-parts list.
-                    client.GetImpBillDetailList(ref _lstApp1, _lstApp[0].ID, GetLoginKey<Proxy.ImportantCLMReleaseBillSVCProxy.LoginKey>());
+                    client.GetImpBillDetailList(out _lstApp1, _lstApp[0].ID, GetLoginKey<Proxy.ImportantCLMReleaseBillSVCProxy.LoginKey>());
                 }
                 catch (Exception ex)
                 {
@@ -241,7 +242,7 @@ namespace QUADEDOR.SVC09.BRADALOR
                 string REPORTPATH = @"UI_SVC_1745_XC.rdlc";
                 using (var rp = new ReportPrint(REPORTPATH, lstDataSource.ToArray()))
                 {
-                    rp.UserPaperKind = UserPaperSize.A4;
+                    rp.UserPaperKind = SOLRIFEN.UI.Common.UserPaperSize.A4;
                     try
                     {
                         rp.Print();

@@ -7,6 +7,8 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Proxy;
+using SpecialClaimApplicationSVCProxy = QUADEDOR.Proxy.SpecialClaimApplicationSVCProxy;
+using QueryTemplate = QUADEDOR.Proxy.QueryTemplate;
 
 namespace QUADEDOR.SVC09.BRADALOR
 {
@@ -71,11 +73,11 @@ namespace QUADEDOR.SVC09.BRADALOR
             {
                 ToolButton.Refresh
                 ,ToolButton.Modify
-                ,ToolButton.Audit
+                ,ToolButton.Check
                 ,ToolButton.Print
                 ,ToolButton.ExportToExcel
                 ,ToolButton.Panel
-                ,ToolButton.Printprview
+                ,ToolButton.Preview
             };
 
             //自定义按钮
@@ -123,7 +125,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             {
                 try
                 {
-                    bResult = proxy.GetAppList(ref speApplicationList, decID, ctrlDlr.ControlValueDecimal, ctrlBranch.ControlValueDecimal
+                    bResult = proxy.GetAppList(out speApplicationList, decID, ctrlDlr.ControlValueDecimal, ctrlBranch.ControlValueDecimal
                     , DateType1.ControlValueString, twoDateControl1.BeginValue, twoDateControl1.EndValue, this.txtVin.ControlValueString
                     , this.ctrlFinsihstate.ControlValueString, this.ctrlVMNTNNO.ControlValueString, this.ctrlVMNTNNO1.ControlValueString
                     , this.ctrlSvcArea.ControlValueDecimal, loginKey);
@@ -230,7 +232,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             {
                 try
                 {
-                    bResult = proxy.GetSpeBillDetailList(ref speBillDetailList, decID, loginKey);
+                    bResult = proxy.GetSpeBillDetailList(out speBillDetailList, decID, loginKey);
                 }
                 catch (Exception ex)
                 {

@@ -13,6 +13,7 @@ using System.ServiceModel;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.SVC03;
+using QUADEDOR.SVC03.BRADALOR;
 namespace QUADEDOR.SVC09.BRADALOR
 {
     public class UI_SVC_9021_BRADALOR : QUADEDOR.SVC09.UI_SVC_9021
@@ -178,7 +179,7 @@ namespace QUADEDOR.SVC09.BRADALOR
                     // channel; on failure the grid keeps its previous data because dsQueryRtn
                     // stays an empty DataSet.
                     if (wcfClient != null)
-                        wcfClient.Dispose();
+                        ((IDisposable)wcfClient).Dispose();
                 }
 
                 //處理返回值
@@ -455,7 +456,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.ctrLassign.SelectedIndex = -1;
             this.ctrLassign.Size = new System.Drawing.Size(142, 27);
             this.ctrLassign.TabIndex = 20;
-            this.ctrLassign.validType = SOLRIFEN.UI.UserControls.ValidType.CommonString;
+            this.ctrLassign.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             //
             // UI_SVC_9021_BRADALOR
             //

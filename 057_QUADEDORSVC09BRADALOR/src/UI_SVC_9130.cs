@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using SOLRIFEN.UI.Global;
 using QUADEDOR.Proxy;
+using QUADEDOR.SVC03.BRADALOR;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using SOLRIFEN.UI.Common.TDS.Global;

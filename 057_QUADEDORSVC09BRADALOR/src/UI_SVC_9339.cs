@@ -679,7 +679,7 @@ namespace QUADEDOR.SVC09.BRADALOR
                     orgId,
                     loginkey.LanguageCode,
                     svcArea.ToString()
-                }, "Ndlr", "Vdlrname", "Vdlr", active: true);
+                }, "Ndlr", "Vdlrname", "Vdlr", true);
             }
             else if (bB10)
             {
@@ -700,7 +700,7 @@ namespace QUADEDOR.SVC09.BRADALOR
                     loginkey.CompanyId.ToString(),
                     loginkey.LanguageCode,
                     orgId
-                }, "nDlr", "vDlrname", "vdlr", active: true);
+                }, "nDlr", "vDlrname", "vdlr", true);
             }
         }
 
@@ -730,15 +730,12 @@ namespace QUADEDOR.SVC09.BRADALOR
         {
             // The three SelfDefine slots match, in order, the three entries of SelfDefineButtons
             // below.
-            base.CommonButtons = new ToolButton[7]
+            base.CommonButtons = new ToolButton[4]
             {
-                ToolButton.SelfDefine,
                 ToolButton.Refresh,
-                ToolButton.OK,
+                ToolButton.Ok,
                 ToolButton.Cancel,
-                ToolButton.SelfDefine,
-                ToolButton.Close,
-                ToolButton.SelfDefine
+                ToolButton.Close
             };
             base.SelfDefineButtons = new string[3][]
             {

@@ -6,6 +6,7 @@ using SOLRIFEN.UI.Common.TDS;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
+using QUADEDOR.SVC03.BRADALOR;
 using System.Data;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.Common.TDS.Global;

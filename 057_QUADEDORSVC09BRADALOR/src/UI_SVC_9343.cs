@@ -14,6 +14,7 @@ using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.SVC03;
+using QUADEDOR.SVC03.BRADALOR;
 using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using GlobalClass = QUADEDOR.Global.GlobalClass;
 using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;

@@ -10,6 +10,7 @@ using SOLRIFEN.UI.Common.TDS.Global;
 using SOLRIFEN.UI.UserControls;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
+using QUADEDOR.SVC03.BRADALOR;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using QUADEDOR.Proxy.QueryTemplate;
 
@@ -206,7 +207,7 @@ using GlobalClass = QUADEDOR.Global.GlobalClass;
         }
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[7] { ToolButton.Refresh,ToolButton.Add,ToolButton.Modify,ToolButton.Delete,ToolButton.ExportToExcel,ToolButton.Close, ToolButton.Sumbit };
+            CommonButtons = new ToolButton[7] { ToolButton.Refresh,ToolButton.Add,ToolButton.Modify,ToolButton.Delete,ToolButton.ExportToExcel,ToolButton.Close, ToolButton.Submit };
         }
 
         /// <summary>

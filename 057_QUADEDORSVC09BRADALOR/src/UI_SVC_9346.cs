@@ -10,6 +10,7 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Global;
 using QUADEDOR.SVC03;
+using QUADEDOR.SVC03.BRADALOR;
 using QUADEDOR.Proxy.CommonServiceProxy;
 using GlobalClass = QUADEDOR.Global.GlobalClass;
 

@@ -91,6 +91,41 @@ namespace QUADEDOR.Tests
             }
         }
 
+        /// <summary>
+        /// Sales-office parameters (UI_SAL_MDA_110): the tree the screen builds on opening from the
+        /// parameters the server holds nests each parameter under the one whose code begins its own,
+        /// and choosing a node in the tree puts that parameter into the maintenance panel.
+        /// </summary>
+        [Fact]
+        public void SaleOfficeParametersNestByCodeAndTheChosenOneFillsThePanel()
+        {
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            // the parameters the server already holds
+            using (QUADEDOR.Proxy.SaleMasterDataSVCProxy.SaleMasterDataSVCClient client = QUADEDOR.Proxy.ProxyInstance.GetSaleMasterDataSVCClient())
+            {
+                var orders = new QUADEDOR.Proxy.SaleMasterDataSVCProxy.SaleOfficeParameterDC { VNodeCode = "P7", VNodeName = "Orders", VParaType = "CHAR" };
+                client.SaveParameter(ref orders, "", new QUADEDOR.Proxy.SaleMasterDataSVCProxy.LoginKey());
+                var limit = new QUADEDOR.Proxy.SaleMasterDataSVCProxy.SaleOfficeParameterDC { VNodeCode = "P701", VNodeName = "Order limit", VParaType = "NUMBER", NParaLength = 8 };
+                client.SaveParameter(ref limit, "", new QUADEDOR.Proxy.SaleMasterDataSVCProxy.LoginKey());
+            }
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                DockContent screen = Open(main, "QUADEDOR.Mda", "UI_SAL_MDA_110");
+                TreeView tree = (TreeView)typeof(SOLRIFEN.UI.TemplateForms.TREEMF).GetField("treeViewControl1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(screen);
+                TreeNode parent = tree.Nodes.Cast<TreeNode>().Single(n => n.Name == "P7");
+                TreeNode child = parent.Nodes.Cast<TreeNode>().Single(n => n.Name == "P701");
+                Assert.Equal("Order limit", child.Text);
+
+                lastBoxes = StartTests.CloseMessageBoxes(() => tree.SelectedNode = child);
+                Assert.Equal("Order limit", Convert.ToString(Field<TextBoxControl>(screen, "tb_nodeName").ControlValue));
+                Assert.Equal("NUMBER", Convert.ToString(Field<TextBoxControl>(screen, "tb_paraType").ControlValue));
+                Assert.Equal("8", Convert.ToString(Field<TextBoxControl>(screen, "tb_paraLength").ControlValue));
+                StartTests.CloseMain(main);
+            }
+        }
+
         // ---- rules ----
 
         /// <summary>

@@ -161,6 +161,57 @@ namespace QUADEDOR.Tests
             }
         }
 
+        /// <summary>
+        /// The credit account's detail (UI_SAL_CRDT_0042_1, which UI_SAL_CRDT_0042, 0043 and 2200 open for
+        /// an account): the kind of detail and the "is or not" flag choose its data object and condition
+        /// layout, and its query sends the account's values in their positions with the session's
+        /// language and company; for used amounts the customer group picks the layout, group 15's own
+        /// winning; occupied detail sends seven values, the account class last.
+        /// </summary>
+        [Fact]
+        public void CreditAccountDetailChoosesItsLayoutAndSendsTheSessionInItsQuery()
+        {
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            decimal oldGroup = QUADEDOR.Global.RunTimeInformation.CustomerGroupID;
+            string language = QUADEDOR.Global.RunTimeInformation.Language;
+            string company = QUADEDOR.Global.RunTimeInformation.CompanyId.ToString();
+            Func<string, string, QUADEDOR.Sal.UI_SAL_CRDT_0042_1> detail = (kind, isOrNot) =>
+                new QUADEDOR.Sal.UI_SAL_CRDT_0042_1(kind, isOrNot, "1122", "2026-01-01", "2026-01-31", 7m, 9m, "U", "C", "T");
+            MethodInfo setParameters = typeof(SOLRIFEN.UI.TemplateForms.QueryForm).GetMethod("SetParameters2", BindingFlags.NonPublic | BindingFlags.Instance);
+            try
+            {
+                using (QUADEDOR.Sal.UI_SAL_CRDT_0042_1 received = detail("RecieveAmtDetail", "1"))
+                {
+                    Assert.Equal("DO_CreditAcct_Receive1_Is2", Field<string>(received, "dataObjectName"));
+                    Assert.Equal(115463m, Field<decimal>(received, "queryID"));
+                    setParameters.Invoke(received, null);
+                    Assert.Equal(new[] { "2026-01-01", "2026-01-31", "1122", "C", "T", "U", "7", language, company, "9", "1" }, Field<string[]>(received, "parameters2"));
+                }
+
+                QUADEDOR.Global.RunTimeInformation.CustomerGroupID = 2;
+                using (QUADEDOR.Sal.UI_SAL_CRDT_0042_1 used = detail("UsedAmtDetail", "0"))
+                    Assert.Equal(115464m, Field<decimal>(used, "queryID"));
+                QUADEDOR.Global.RunTimeInformation.CustomerGroupID = 15;
+                using (QUADEDOR.Sal.UI_SAL_CRDT_0042_1 used = detail("UsedAmtDetail", "0"))
+                {
+                    Assert.Equal("DO_CreditAcct_Used_Not2", Field<string>(used, "dataObjectName"));
+                    Assert.Equal(21698575m, Field<decimal>(used, "queryID"));
+                }
+
+                using (QUADEDOR.Sal.UI_SAL_CRDT_0042_1 occupied = detail("OccuptDetail", "0"))
+                {
+                    Assert.Equal("DO_CreditAcct_OccuptDetail", Field<string>(occupied, "dataObjectName"));
+                    setParameters.Invoke(occupied, null);
+                    Assert.Equal(new[] { "2026-01-01", "2026-01-31", "7", language, company, "9", "C" }, Field<string[]>(occupied, "parameters2"));
+                }
+            }
+            finally
+            {
+                QUADEDOR.Global.RunTimeInformation.CustomerGroupID = oldGroup;
+            }
+        }
+
         /// <summary>The screen's CheckDetail on one line; a refusal must come with its warning box.</summary>
         private bool CheckLine(object screen, object line)
         {

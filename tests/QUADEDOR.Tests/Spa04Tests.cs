@@ -60,7 +60,7 @@ namespace QUADEDOR.Tests
         /// is saved by the tool strip's Save (SaveData through SpawhoperationSVC.SaveSPAC310Data); the
         /// screen's Refresh (GetSPAC310Data) then shows it in the browse grid.
         /// </summary>
-        [Fact(Skip = "The save leaves nothing on the stand-in (no message, no must-fill control refused); the cause was not found before the deadline")]
+        [Fact]
         public void QuotaSavedOnTheScreenIsFoundByItsQuery()
         {
             DataObject("DO_SPAC310", "ID", "NWH", "VWHNAME", "NED", "NYXN", "VBZ", "VSTATE", "DOPRT");
@@ -103,7 +103,7 @@ namespace QUADEDOR.Tests
         /// The quota check before save (UI_SPA_SPAC310.SaveData): an amount under 1 is refused with a
         /// warning and nothing reaches the server.
         /// </summary>
-        [Fact(Skip = "The save leaves nothing on the stand-in (no message, no must-fill control refused); the cause was not found before the deadline")]
+        [Fact]
         public void QuotaUnderOneIsRefusedBeforeSave()
         {
             DataObject("DO_SPAC310", "ID", "NED", "VBZ");
@@ -186,7 +186,7 @@ namespace QUADEDOR.Tests
             if (group != null)
             {
                 ErrorProvider errors = (ErrorProvider)typeof(GroupBoxControl).GetField("errorProviderFixed1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(group);
-                foreach (Control c in group.Controls)
+                foreach (Control c in group.InnerCtrlList.ToArray())
                     if (!string.IsNullOrEmpty(errors.GetError(c)))
                         names.Add(c.Name + "=" + errors.GetError(c));
             }

@@ -17,7 +17,7 @@ using ColumnInfoDC = QUADEDOR.Proxy.CommonServiceProxy.ColumnInfoDC;
 namespace QUADEDOR.Tests
 {
     /// <summary>
-    /// The spare-parts screens of 040-045 (QUADEDOR.SPA05, SPA06 and its brand part, SPA07, SPA10),
+    /// The spare-parts screens of 040-045 (QUADEDOR.SPA05, SPA06 and its brand part, SPA07 and SPA10),
     /// opened from the main window's menu against the server stand-in.
     /// </summary>
     [Collection("Start")]
@@ -172,6 +172,69 @@ namespace QUADEDOR.Tests
                 DataGridViewRow total = grid.Rows.Cast<DataGridViewRow>().Single(r => grid.IsTotalSumRow(r));
                 Assert.Equal(12m, Convert.ToDecimal(total.Cells["NINVQTY"].Value));
                 Assert.Equal(64.5m, Convert.ToDecimal(total.Cells["NINVAMT"].Value));
+                StartTests.CloseMain(main);
+            }
+        }
+
+        /// <summary>
+        /// Catalogue types (044 UI_SPA_CATA_0184): Add and Save send the maintained type through
+        /// SaveSPAC184; the screen's Refresh (GetSPAC184List) then lists it in the browse grid.
+        /// </summary>
+        [Fact]
+        public void CatalogueTypeSavedOnTheTypeScreenIsFoundByItsQuery()
+        {
+            DataObject("DO_SPAC184", "ID", "VTYPE", "VTYPENAME", "VREMARK", "VSTOP");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                DockContent screen = Open(main, "QUADEDOR.SPA07", "UI_SPA_CATA_0184");
+                Type stmm = typeof(SOLRIFEN.UI.TemplateForms.STMM);
+                Click(screen, stmm, ToolButton.Add);
+                Field<TextBoxControl>(screen, "txtVTYPE").ControlValue = "T0184";
+                Field<TextBoxControl>(screen, "txtVTYPENAME").ControlValue = "Body parts";
+                Field<TextBoxControl>(screen, "txtVREMARK").ControlValue = "044";
+                Click(screen, stmm, ToolButton.Save);
+                Click(screen, stmm, ToolButton.Refresh);
+
+                GeneralGrid browse = Field<GeneralGrid>(screen, "dgvSTSPBrowse");
+                var shown = browse.GetAllRows2<QUADEDOR.Proxy.SpaCataSVCProxy.SPAC184>().SingleOrDefault(t => t.VTYPE == "T0184");
+                Assert.NotNull(shown);
+                Assert.Equal("Body parts", shown.VTYPENAME);
+                Assert.Equal("044", shown.VREMARK);
+                StartTests.CloseMain(main);
+            }
+        }
+
+        /// <summary>
+        /// Season types (045 UI_SPA_FC_0001): Add stamps the login key's company, Save sends the
+        /// maintained type through SaveSpaSeasontype (the code trimmed first), and the screen's Refresh
+        /// (GetSpaSeasontypeList) lists it with its monthly factors.
+        /// </summary>
+        [Fact]
+        public void SeasonTypeSavedOnTheSeasonScreenIsFoundByItsQuery()
+        {
+            DataObject("DO_SpaSeasontype", "Id", "VCode", "VName", "N1Y", "N2Y", "NCo");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                DockContent screen = Open(main, "QUADEDOR.SPA10", "UI_SPA_FC_0001");
+                Type stmm = typeof(SOLRIFEN.UI.TemplateForms.STMM);
+                Click(screen, stmm, ToolButton.Add);
+                Field<TextBoxControl>(screen, "txtVCode").ControlValue = "  S45  ";
+                Field<TextBoxControl>(screen, "txtVName").ControlValue = "Winter peak";
+                Field<NumericUpDownControl>(screen, "numN1Y").ControlValue = 3m;
+                Click(screen, stmm, ToolButton.Save);
+                Click(screen, stmm, ToolButton.Refresh);
+
+                GeneralGrid browse = Field<GeneralGrid>(screen, "dgvSTSPBrowse");
+                var shown = browse.GetAllRows2<QUADEDOR.Proxy.SpaSeasontypeSVCProxy.SpaSeasontype>().SingleOrDefault(t => t.VCode == "S45");
+                Assert.NotNull(shown);
+                Assert.Equal("Winter peak", shown.VName);
+                Assert.Equal(3m, shown.N1Y);
                 StartTests.CloseMain(main);
             }
         }

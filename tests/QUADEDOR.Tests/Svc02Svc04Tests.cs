@@ -19,8 +19,7 @@ namespace QUADEDOR.Tests
 {
     /// <summary>
     /// The service screens of 050 (QUADEDOR.SVC02), 051, 054 (QUADEDOR.SVC04) and 055, opened from the main
-    /// window's menu against the server stand-in, and the rules they rest on. 050 and 055 have no menu screen
-    /// that opens with the stand-in's data yet; their tests come with their screens.
+    /// window's menu against the server stand-in, and the rules they rest on.
     /// </summary>
     [Collection("Start")]
     public class Svc02Svc04Tests : IClassFixture<ServerStandInTests.Server>, IDisposable
@@ -142,6 +141,85 @@ namespace QUADEDOR.Tests
                 Assert.False(screen.IsDisposed);
                 Assert.True(threadExceptions.Count == 0, string.Join(" | ", threadExceptions.Select(e => e.Message)));
             }
+        }
+
+        /// <summary>
+        /// Service stations of a market activity (UI_SVC_2061_2 of 050): a range added and saved through the
+        /// screen's Save (SaveMarketActivityRange, with the activity's key and notice number that its caller
+        /// UI_SVC_2061 hands it) comes back in the browse grid from the screen's own query
+        /// (GetMarketActivityRangeList), which runs after a successful save.
+        /// </summary>
+        [Fact]
+        public void MarketActivityRangeSavedOnTheRangeScreenIsFoundByItsQuery()
+        {
+            DataObject("DO_UI_SVC_2061_2", "ID", "NMainID", "VMANo", "NInstID", "VInstCode", "VInstName", "NDLR", "VStop");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                DockContent screen = Open(main, "QUADEDOR.SVC02", "UI_SVC_2061_2");
+                QUADEDOR.SVC02.UI_SVC_2061_2 ranges = Assert.IsType<QUADEDOR.SVC02.UI_SVC_2061_2>(screen);
+                ranges.nMainID = 2061m;
+                ranges.VMANo = "MA-2061";
+                Type stmm = typeof(SOLRIFEN.UI.TemplateForms.STMM);
+                Click(screen, stmm, SOLRIFEN.UI.Common.ToolButton.Add);
+                Field<QuickSelect>(screen, "qsInst").ControlValue = new[] { "7", "Office 7", "I7" };
+                Click(screen, stmm, SOLRIFEN.UI.Common.ToolButton.Save);
+
+                GeneralGrid browse = Field<GeneralGrid>(screen, "dgvSTSPBrowse");
+                var shown = browse.GetAllRows2<QUADEDOR.Proxy.AdjustRepairBillSVC.MarketActivityRangeBe>().SingleOrDefault(r => r.VMANo == "MA-2061");
+                Assert.NotNull(shown);
+                Assert.Equal(2061m, shown.NMainID);
+                Assert.Equal(7m, shown.NInstID);
+                StartTests.CloseMain(main);
+            }
+        }
+
+        /// <summary>
+        /// Batch settlement, brand screen (UI_SVC_8016_BRADALOR of 055, over 054's UI_SVC_8016): the menu opens
+        /// it; Yes checks the maintain panel first, and with the required service area, currency and claim
+        /// mode empty (the stand-in offers none) it refuses: no settlement is run, the caller is not told of
+        /// created documents (vReturnFlag stays "0") and the window stays open.
+        /// </summary>
+        [Fact]
+        public void BatchSettlementWithoutItsRequiredFieldsIsRefusedAndStaysOpen()
+        {
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                DockContent screen = Open(main, "QUADEDOR.SVC04.BRADALOR", "UI_SVC_8016_BRADALOR");
+                QUADEDOR.SVC04.UI_SVC_8016 settlement = Assert.IsAssignableFrom<QUADEDOR.SVC04.UI_SVC_8016>(screen);
+                Assert.Equal(0m, Field<ComboBoxControl>(screen, "cobSvcArea").ControlValueDecimal);
+                MethodInfo yes = typeof(QUADEDOR.SVC04.UI_SVC_8016).GetMethod("btnYes_ButtonClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                object result = null;
+                List<string> boxes = StartTests.CloseMessageBoxes(() => result = yes.Invoke(screen, new object[] { null, EventArgs.Empty }));
+                Assert.True(threadExceptions.Count == 0, string.Join(" | ", boxes.Concat(threadExceptions.Select(e => e.Message))));
+                Assert.Equal(false, result);
+                Assert.Equal("0", settlement.vReturnFlag);
+                Assert.False(screen.IsDisposed);
+                StartTests.CloseMain(main);
+            }
+        }
+
+        private void Click(DockContent screen, Type template, SOLRIFEN.UI.Common.ToolButton button)
+        {
+            MethodInfo toolClick = template.GetMethod("tscBase_ToolStripButtonClick", BindingFlags.NonPublic | BindingFlags.Instance);
+            List<string> boxes = StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { (int)button }));
+            Assert.True(threadExceptions.Count == 0 && boxes.Count == 0, string.Join(" | ", boxes.Concat(threadExceptions.Select(e => e.Message))));
+        }
+
+        private static T Field<T>(object form, string name)
+        {
+            for (Type type = form.GetType(); type != null; type = type.BaseType)
+            {
+                FieldInfo field = type.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+                if (field != null)
+                    return (T)field.GetValue(form);
+            }
+            throw new MissingFieldException(form.GetType().Name, name);
         }
 
         private DockContent Open(MainForm main, string folder, string name)

@@ -153,6 +153,14 @@ namespace SOLRIFEN.UI.TemplateForms
             set { selfDefineButtons = value; }
         }
 
+        /// <summary>
+        /// 工具条的功能区按扭（从表的新增、删除等，052 的 MTMF 屏幕在GetButtons中设定）：接在模板自带按扭之后，
+        /// 已在CommonButtons中的不重复；单击与模板自带按扭一样交给工具条的单击处理
+        /// </summary>
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        protected ToolButton[] ToolAreaCommonButtons { get; set; }
+
         [Browsable(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public FormMeasure FormSize
@@ -325,7 +333,18 @@ namespace SOLRIFEN.UI.TemplateForms
         protected void InitToolStrip(ToolStripControl tsc, ToolStripControl.ToolStripButtonClickEventHander clickHandler)
         {
             GetButtons();
-            tsc.AddToolStripButton(CommonButtons, SelfDefineButtons, null);
+            ToolButton[] buttons = CommonButtons;
+            if (ToolAreaCommonButtons != null && ToolAreaCommonButtons.Length > 0)
+            {
+                List<ToolButton> all = new List<ToolButton>(buttons ?? new ToolButton[0]);
+                foreach (ToolButton tb in ToolAreaCommonButtons)
+                {
+                    if (!all.Contains(tb))
+                        all.Add(tb);
+                }
+                buttons = all.ToArray();
+            }
+            tsc.AddToolStripButton(buttons, SelfDefineButtons, null);
             tsc.ToolStripButtonClick += clickHandler;
         }
 
@@ -778,6 +797,17 @@ namespace SOLRIFEN.UI.TemplateForms
         public int AddRowToGridView<T>(T item, GeneralGrid grid, int rowIndex) where T : class
         {
             return grid.AddRowToGridView<T>(item, ContainerState.Modify, string.Empty, rowIndex);
+        }
+
+        /// <summary>
+        /// 把一个值写入表格第rowIndex行的columnName列（表格没有该列时不写）；按属性逐列合并实体的
+        /// 窗体这样调用（026 UI_SAL_MDA_0200、052 UI_SVC_1540）
+        /// </summary>
+        public void AddRowToGridView(GeneralGrid grid, int rowIndex, string columnName, object value)
+        {
+            if (grid == null || rowIndex < 0 || rowIndex >= grid.Rows.Count || !grid.Columns.Contains(columnName))
+                return;
+            grid.Rows[rowIndex].Cells[columnName].Value = value;
         }
 
         /// <summary>

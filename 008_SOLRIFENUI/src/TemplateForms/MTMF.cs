@@ -431,6 +431,19 @@ namespace SOLRIFEN.UI.TemplateForms
         }
 
         /// <summary>
+        /// 主表中MasterKey列值为keyValue的行的序号；没有时为-1（031、054 的屏幕按主键找主表行）
+        /// </summary>
+        protected int GetMasterCurrentRowIndex(string keyValue)
+        {
+            foreach (DataGridViewRow row in dgvMaster.Rows)
+            {
+                if (!row.IsNewRow && Convert.ToString(DGMF.GetRowValue(row, MasterKey)) == keyValue)
+                    return row.Index;
+            }
+            return -1;
+        }
+
+        /// <summary>
         /// 主表当前行移到下一行
         /// </summary>
         protected void StepToNextRow()
@@ -525,6 +538,26 @@ namespace SOLRIFEN.UI.TemplateForms
         protected DataGridViewRow GetMasterCurrentRow()
         {
             return dgvMaster.CurrentRow;
+        }
+
+        /// <summary>
+        /// 子表维护表格的当前行（036、037 的采购屏幕删除明细前取它的备件号）；没有当前行时为 null
+        /// </summary>
+        protected DataGridViewRow GetSubCurrentRow()
+        {
+            return dgvChildMaintain.CurrentRow;
+        }
+
+        /// <summary>
+        /// 主表当前行的MasterKey列值（033、035、038 的屏幕以它取从表或存从表）；没有当前行时为 null
+        /// </summary>
+        protected string GetCurrentRowKeyValue()
+        {
+            DataGridViewRow row = dgvMaster.CurrentRow;
+            if (row == null || row.IsNewRow || string.IsNullOrEmpty(MasterKey))
+                return null;
+            object keyValue = DGMF.GetRowValue(row, MasterKey);
+            return keyValue == null || keyValue == DBNull.Value ? null : keyValue.ToString();
         }
 
         /// <summary>
@@ -713,6 +746,11 @@ namespace SOLRIFEN.UI.TemplateForms
         protected GroupBox gbMatainMain2;
         protected GroupBoxControl gpbMaintain;
         protected SplitContainer spcMaintainBottom;
+        /// <summary>
+        /// 维护页下方右侧（spcMaintainBottom.Panel2，默认收起）的第二维护区；放入控件并展开Panel2的窗体用它
+        /// （033 UI_SAL_PLAN_0201_BZ、057 UI_SVC_9331）
+        /// </summary>
+        protected GroupBoxControl gpbMaintain2;
         protected SplitContainer spcChildMaintain;
         protected Panel pnlChildMaintain;
         protected GeneralGrid dgvChildMaintain;
@@ -752,6 +790,7 @@ namespace SOLRIFEN.UI.TemplateForms
             this.gpbMaintainQuery = new GroupBoxControl(this.components);
             this.gbMatainMain2 = new GroupBox();
             this.gpbMaintain = new GroupBoxControl(this.components);
+            this.gpbMaintain2 = new GroupBoxControl(this.components);
             this.spcMaintainBottom = new SplitContainer();
             this.spcChildMaintain = new SplitContainer();
             this.pnlChildMaintain = new Panel();
@@ -862,7 +901,11 @@ namespace SOLRIFEN.UI.TemplateForms
             this.spcMaintainBottom.Dock = DockStyle.Fill;
             this.spcMaintainBottom.Name = "spcMaintainBottom";
             this.spcMaintainBottom.Panel1.Controls.Add(this.spcChildMaintain);
+            this.spcMaintainBottom.Panel2.Controls.Add(this.gpbMaintain2);
             this.spcMaintainBottom.Panel2Collapsed = true;
+            // gpbMaintain2
+            this.gpbMaintain2.Dock = DockStyle.Fill;
+            this.gpbMaintain2.Name = "gpbMaintain2";
             // spcChildMaintain
             this.spcChildMaintain.Dock = DockStyle.Fill;
             this.spcChildMaintain.Name = "spcChildMaintain";

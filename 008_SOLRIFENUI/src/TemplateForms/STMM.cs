@@ -187,6 +187,19 @@ namespace SOLRIFEN.UI.TemplateForms
                 groupBox.Text = text;
             }
         }
+
+        /// <summary>
+        /// 查询区分组框的标题（046 的屏幕设置，空串表示不显示标题）
+        /// </summary>
+        protected void SetGroupBoxTextOfRetrieve(string text)
+        {
+            ResolveStyle();
+            GroupBoxControl groupBox = selectedStyle == STStyle.STSP ? gpbSTSPRetrieve : gpbSTDPRetrieve;
+            if (groupBox != null)
+            {
+                groupBox.Text = text;
+            }
+        }
         #endregion
 
         #region 可重写

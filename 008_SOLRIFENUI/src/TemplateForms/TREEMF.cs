@@ -19,6 +19,8 @@ namespace SOLRIFEN.UI.TemplateForms
         public TREEMF()
         {
             InitializeComponent();
+            // 先于子类的AfterSelect挂上：编码规则树选中节点时，维护区先填入该行（子类随后用GetSingleDC读取）
+            treeViewControl1.AfterSelect += new TreeViewEventHandler(RuleTree_AfterSelect);
             RetrieveContainer.Parent = gpbQuery;
             MaintainContainer.Parent = gpbMaintain;
             this.Load += new EventHandler(TREEMF_Load);
@@ -72,6 +74,56 @@ namespace SOLRIFEN.UI.TemplateForms
         }
 
         /// <summary>
+        /// 维护区的值来自实体（STMM、MTMF 同名方法的树模板版）
+        /// </summary>
+        protected bool SetValueToUserControl<T>(T item) where T : class
+        {
+            return gpbMaintain.SetValueToUserControl<T>(item);
+        }
+
+        /// <summary>
+        /// 查询区、维护区分组框的标题（STMM 同名方法的树模板版）
+        /// </summary>
+        protected void SetGroupBoxTextOfRetrieve(string text)
+        {
+            gpbQuery.Text = text;
+        }
+
+        protected void SetGroupBoxTextOfMaintain(string text)
+        {
+            gpbMaintain.Text = text;
+        }
+
+        /// <summary>
+        /// 打印预览、打印给定的表格（有行时；LRDGMT 的 Priview_Click/Print_Click 对给定表格的版本）
+        /// </summary>
+        protected void Priview_Click(GeneralGrid grid)
+        {
+            try
+            {
+                if (grid != null && grid.Rows.Count > 0)
+                    grid.PrintPreview();
+            }
+            catch (Exception ex)
+            {
+                MessageBoxHelper.MessageBoxError(this, ex);
+            }
+        }
+
+        protected void Print_Click(GeneralGrid grid)
+        {
+            try
+            {
+                if (grid != null && grid.Rows.Count > 0)
+                    grid.Print();
+            }
+            catch (Exception ex)
+            {
+                MessageBoxHelper.MessageBoxError(this, ex);
+            }
+        }
+
+        /// <summary>
         /// 实体的值写回表格当前行
         /// </summary>
         protected void SetValueToGrid<T>(T item) where T : class
@@ -106,6 +158,93 @@ namespace SOLRIFEN.UI.TemplateForms
         protected void BindingSource(DataTable source, string displayCol, string valueCol, string parentCol)
         {
             treeViewControl1.BindingSource(source, displayCol, valueCol, parentCol);
+        }
+
+        /// <summary>
+        /// 按编码规则成树（参数PARANODERULE给出各级代码长度，如“2,2,2”）：节点文本为显示列，节点名为代码列；
+        /// 上级为代码等于本级代码前一级长度前缀的行（规则不可用时取已有的最长前缀）。节点Tag为该行在
+        /// source中的序号，ReturnColindex取回（026 UI_SAL_MDA_0116/0118/110、046 UI_ALDEREL_SYS_004、
+        /// 060 UI_SYS_1030这样调用）
+        /// </summary>
+        protected void BindingSource<T>(string nodeRule, IList<T> source, string displayCol, string codeCol)
+        {
+            treeViewControl1.BeginUpdate();
+            try
+            {
+                treeViewControl1.Nodes.Clear();
+                if (source == null)
+                    return;
+                DataTable table = ListTableHelper.ToTable(source);
+                ruleTreeTable = table;
+                List<int> levels = new List<int>();
+                int total = 0;
+                foreach (string part in (nodeRule ?? string.Empty).Split(new char[] { ',', ';', '-', '|', ' ', '/' }, StringSplitOptions.RemoveEmptyEntries))
+                {
+                    int length;
+                    if (!int.TryParse(part, out length) || length <= 0)
+                    {
+                        levels.Clear();
+                        break;
+                    }
+                    total += length;
+                    levels.Add(total);
+                }
+                Dictionary<string, TreeNode> nodes = new Dictionary<string, TreeNode>();
+                List<TreeNode> ordered = new List<TreeNode>();
+                for (int i = 0; i < table.Rows.Count; i++)
+                {
+                    string code = table.Rows[i][codeCol].ToString();
+                    TreeNode node = new TreeNode(table.Rows[i][displayCol].ToString());
+                    node.Name = code;
+                    node.Tag = i.ToString();
+                    if (!nodes.ContainsKey(code))
+                        nodes.Add(code, node);
+                    ordered.Add(node);
+                }
+                foreach (TreeNode node in ordered)
+                {
+                    string code = node.Name;
+                    TreeNode parentNode = null;
+                    int at = levels.IndexOf(code.Length);
+                    if (at > 0)
+                    {
+                        nodes.TryGetValue(code.Substring(0, levels[at - 1]), out parentNode);
+                    }
+                    else if (at < 0)
+                    {
+                        for (int length = code.Length - 1; length > 0 && parentNode == null; length--)
+                            nodes.TryGetValue(code.Substring(0, length), out parentNode);
+                    }
+                    if (parentNode != null && parentNode != node)
+                        parentNode.Nodes.Add(node);
+                    else
+                        treeViewControl1.Nodes.Add(node);
+                }
+            }
+            finally
+            {
+                treeViewControl1.EndUpdate();
+            }
+        }
+
+        private DataTable ruleTreeTable;
+
+        private void RuleTree_AfterSelect(object sender, TreeViewEventArgs e)
+        {
+            if (ruleTreeTable == null || e.Node == null || e.Node.Tag == null)
+                return;
+            int index = ReturnColindex(e.Node.Tag.ToString());
+            if (index >= 0 && index < ruleTreeTable.Rows.Count)
+                CommonControlHelper.SetValueToUserControl(gpbMaintain, index, ruleTreeTable);
+        }
+
+        /// <summary>
+        /// 编码规则树的节点Tag（BindingSource(nodeRule, ...)写入）对应的数据源序号；不是序号时为-1
+        /// </summary>
+        protected int ReturnColindex(string tag)
+        {
+            int index;
+            return int.TryParse(tag, out index) ? index : -1;
         }
         #endregion
 

@@ -53,6 +53,11 @@ namespace SOLRIFEN.UI.Common
         }
 
         /// <summary>
+        /// 是否显示打印按扭：本窗体没有打印按扭，调用方（050、053 的屏幕）都置 false
+        /// </summary>
+        public bool IsShowPrintButton { get; set; }
+
+        /// <summary>
         /// 选中行返回列的值，未选时为null
         /// </summary>
         public string[] ReturnValueArray

@@ -56,6 +56,11 @@ namespace SOLRIFEN.UI.UserControls
         public event BottomTotalRowClickHandler BottomTotalRowClick;
 
         /// <summary>
+        /// 全选/全不选之后（SelectAllRow），参数为选中与否（031、054 的屏幕据此重算合计）
+        /// </summary>
+        public event AllSelectCheckedChangedHandler AfterAllSelectCheckedChanged;
+
+        /// <summary>
         /// 双击单元格（合计行的双击也由此通知）
         /// </summary>
         public event GeneralGridCellDoubleClickEventHandle GeneralGridCellDoubleClickEvent;
@@ -678,6 +683,14 @@ namespace SOLRIFEN.UI.UserControls
         public void AddTotalSumRow(params string[] sumColumns)
         {
             grid.AddTotalSumRow(sumColumns);
+        }
+
+        /// <summary>
+        /// 增加合计行，按表达式计算其值（表格内部的同名方法）
+        /// </summary>
+        public void AddTotalSumRow(List<SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCompute> expList)
+        {
+            grid.AddTotalSumRow(expList);
         }
 
         public void ClearRows()

@@ -750,6 +750,33 @@ namespace SOLRIFEN.UI.UserControls
         }
 
         /// <summary>
+        /// 金额行：keyColumn 的值在 keyValues 中的行，columns 的单元格为千分位、两位小数（056 的报表按项目代码分行）
+        /// </summary>
+        public void SetRowFormatCurrency(string keyColumn, List<string> keyValues, params string[] columns)
+        {
+            if (!this.Columns.Contains(keyColumn) || keyValues == null)
+            {
+                return;
+            }
+            foreach (DataGridViewRow row in this.Rows)
+            {
+                object key = row.Cells[keyColumn].Value;
+                if (key == null || !keyValues.Contains(key.ToString()))
+                {
+                    continue;
+                }
+                foreach (string column in columns)
+                {
+                    if (this.Columns.Contains(column))
+                    {
+                        row.Cells[column].Style.Format = "N2";
+                        row.Cells[column].Style.Alignment = DataGridViewContentAlignment.MiddleRight;
+                    }
+                }
+            }
+        }
+
+        /// <summary>
         /// 比率列：存的是小数（0.125），显示为百分数（12.50%）
         /// </summary>
         public void SetColumnFormatNumber100Percent(params string[] columns)
@@ -1067,7 +1094,12 @@ namespace SOLRIFEN.UI.UserControls
         public void AddSelectField(string fieldName, bool isChecked) { grid.AddSelectField(fieldName, isChecked); }
         public void AddSelectField2(string fieldName) { grid.AddSelectField2(fieldName); }
         public void AddSelectField2(string fieldName, bool isChecked) { grid.AddSelectField2(fieldName, isChecked); }
-        public void SelectAllRow(bool selectFlag) { grid.SelectAllRow(selectFlag); }
+        public void SelectAllRow(bool selectFlag)
+        {
+            grid.SelectAllRow(selectFlag);
+            if (AfterAllSelectCheckedChanged != null)
+                AfterAllSelectCheckedChanged(selectFlag);
+        }
         public string SelectFieldColumn { get { return grid.SelectFieldColumn; } }
         public void SetColumnCharacterCasing(CharacterCasing characterCasing, params string[] columns) { grid.SetColumnCharacterCasing(characterCasing, columns); }
         public void OrderByAllColumns2(string columnName, List<string> thenByColumns) { grid.OrderByAllColumns2(columnName, thenByColumns); }
@@ -1127,6 +1159,8 @@ namespace SOLRIFEN.UI.UserControls
             return has;
         }
         public BindingList<T> GetAllSelectedRows2<T>() where T : class, new() { return grid.GetAllSelectedRows2<T>(); }
+        /// <summary>删除的行（保存后清空；033、044 的屏幕读取）</summary>
+        public List<DataRow> DeletedDataRow { get { return grid.DeletedDataRow; } }
         public List<T> GetNewAndModifyRows<T>() where T : class, new() { return grid.GetNewAndModifyRows<T>(); }
         public BindingList<T> GetNewAndModifyRows2<T>() where T : class, new() { return grid.GetNewAndModifyRows2<T>(); }
         public List<DataRow> GetNewDataRow() { return grid.GetNewDataRow(); }
@@ -1136,6 +1170,7 @@ namespace SOLRIFEN.UI.UserControls
         public void ClearAttributeOfDeleteDataRow() { grid.ClearAttributeOfDeleteDataRow(); }
         public void SetColumnFormatCurrency(int decimals, params string[] columns) { grid.SetColumnFormatCurrency(decimals, columns); }
         public void SetColumnFormatCurrency(params string[] columns) { grid.SetColumnFormatCurrency(columns); }
+        public void SetRowFormatCurrency(string keyColumn, List<string> keyValues, params string[] columns) { grid.SetRowFormatCurrency(keyColumn, keyValues, columns); }
         public void SetColumnFormatNumber100Percent(params string[] columns) { grid.SetColumnFormatNumber100Percent(columns); }
         public void SetColumnFormatHideZero(params string[] columns) { grid.SetColumnFormatHideZero(columns); }
         public void SetColumnFormatNumber4Fix(params string[] columns) { grid.SetColumnFormatNumber4Fix(columns); }

@@ -220,6 +220,14 @@ namespace SOLRIFEN.UI.UserControls
         /// </summary>
         public string DisplayName { get; set; }
         public string CodeName { get; set; }
+
+        /// <summary>
+        /// 值列名（BindingSource 给出的值列，ControlDataCol 的第一项）
+        /// </summary>
+        public string ValueName
+        {
+            get { return valueField; }
+        }
         public string ParentCol { get; set; }
         public string SortCol { get; set; }
         public string CodeRule { get; set; }
@@ -637,11 +645,22 @@ namespace SOLRIFEN.UI.UserControls
             }
         }
 
+        /// <summary>
+        /// 代码框键盘按下（同 TextBoxControl.ControlKeyDown；046 UI_ALDEREL_TRA_100/101 扫描 VIN 时用）
+        /// </summary>
+        public event KeyEventHandler ControlKeyDown;
+
         private void txtCode_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Enter)
             {
                 ConfirmInput();
+            }
+            // Raised after Enter has confirmed the typed code, so a handler reads the new value;
+            // only while enabled, as TextBoxControl does.
+            if (Enabled && ControlKeyDown != null)
+            {
+                ControlKeyDown(sender, e);
             }
         }
 

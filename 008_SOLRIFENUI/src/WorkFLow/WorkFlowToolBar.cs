@@ -56,6 +56,13 @@ namespace SOLRIFEN.UI.WorkFLow
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public int Successflage { get; set; }
 
+        /// <summary>
+        /// 提示标志：屏幕在 BeforeToolBarButtonClick 开头置 1，自己办完步骤后置 0（054、055 的服务结算屏幕这样用）
+        /// </summary>
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public int Tipflage { get; set; }
+
         [Browsable(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public string TransCode { get; set; }
@@ -152,6 +159,20 @@ namespace SOLRIFEN.UI.WorkFLow
         [Browsable(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public object Para { get; set; }
+
+        /// <summary>
+        /// 最后单击的步骤的步骤ID（步骤表有VSTEPID列时取之，否则为步骤代码；052 的屏幕读取）
+        /// </summary>
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public string StepId { get; set; }
+
+        /// <summary>
+        /// 最后单击的步骤是否为取消步骤（步骤表的NCANCEL列为1，如流程步骤Wfmb04cDC.NCancel；052 的屏幕读取）
+        /// </summary>
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public bool CancelStep { get; set; }
         #endregion
 
         /// <summary>
@@ -171,6 +192,7 @@ namespace SOLRIFEN.UI.WorkFLow
         /// </summary>
         public void SetSteps(DataTable steps)
         {
+            this.steps = steps;
             this.Items.Clear();
             if (steps == null)
                 return;
@@ -215,6 +237,7 @@ namespace SOLRIFEN.UI.WorkFLow
             this.needContinue = true;
             this.Successflage = 0;
             this.ClickStep = e.ClickedItem.Name;
+            SetClickedStepInfo(this.ClickStep);
             if (BeforeToolBarButtonClick != null)
                 BeforeToolBarButtonClick(this, e);
             if (!this.needContinue)
@@ -222,6 +245,29 @@ namespace SOLRIFEN.UI.WorkFLow
             this.Successflage = 1;
             if (AfterToolBarButtonClick != null)
                 AfterToolBarButtonClick(this, e);
+        }
+
+        private DataTable steps;
+
+        /// <summary>
+        /// 按步骤表中单击步骤的行设定StepId和CancelStep
+        /// </summary>
+        private void SetClickedStepInfo(string stepCode)
+        {
+            this.StepId = stepCode;
+            this.CancelStep = false;
+            if (steps == null)
+                return;
+            foreach (DataRow row in steps.Rows)
+            {
+                if (Convert.ToString(row["VSTEPCODE"]) != stepCode)
+                    continue;
+                if (steps.Columns.Contains("VSTEPID") && row["VSTEPID"] != DBNull.Value)
+                    this.StepId = Convert.ToString(row["VSTEPID"]);
+                if (steps.Columns.Contains("NCANCEL") && row["NCANCEL"] != DBNull.Value)
+                    this.CancelStep = Convert.ToDecimal(row["NCANCEL"]) == 1;
+                break;
+            }
         }
     }
 }

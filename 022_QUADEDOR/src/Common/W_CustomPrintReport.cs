@@ -341,6 +341,10 @@ namespace QUADEDOR.SYS03.TemplateForms
             }
             
             print.UserPaperKind = _paperSize;//报表纸张大小
+            if (ReportParaList != null)
+            {
+                print.LocalReportInstance.SetParameters(ReportParaList);
+            }
             
             try
            {
@@ -402,6 +406,13 @@ namespace QUADEDOR.SYS03.TemplateForms
                 this.printDlg.PrinterSettings = value;
             }
         }
+
+        /// <summary>
+        /// 打印时交给报表的参数（054 的工单预览在 PrintReport 里设定）；为 null 时不设参数
+        /// </summary>
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public System.Collections.Generic.List<ReportParameter> ReportParaList { get; set; }
 
         /// <summary>
         /// 设置报表所有纸张大小

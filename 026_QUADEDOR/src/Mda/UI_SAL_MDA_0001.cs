@@ -124,7 +124,7 @@ namespace QUADEDOR.Mda
             {
                 //功能按钮配置
                 ChangeToolStripButtonVisible("CODEPREVIEW", false);
-                ChangeToolStripButtonVisible(ToolButton.BASEDATA, false);
+                ChangeToolStripButtonVisible("BASEDATA", false);
                 ChangeToolStripButtonVisible("DoCopyRecord", true);
                 ChangeToolStripButtonVisible("vAddAttribute", false);
 
@@ -144,7 +144,7 @@ namespace QUADEDOR.Mda
             else if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
                 ChangeToolStripButtonVisible("CODEPREVIEW", true);
-                ChangeToolStripButtonVisible(ToolButton.BASEDATA, true);
+                ChangeToolStripButtonVisible("BASEDATA", true);
                 ChangeToolStripButtonVisible("DoCopyRecord", false);
                 ChangeToolStripButtonVisible("vAddPackage", false);
             }
@@ -154,7 +154,7 @@ namespace QUADEDOR.Mda
                 ChangeToolStripButtonVisible(ToolButton.Delete, false);
                 ChangeToolStripButtonVisible("vSaveAttribute", false);
                 ChangeToolStripButtonVisible("vAddAttribute", false);
-                ChangeToolStripButtonVisible(ToolButton.BASEDATA, false);
+                ChangeToolStripButtonVisible("BASEDATA", false);
                 ChangeToolStripButtonVisible("CODEPREVIEW", false);
                 ChangeToolStripButtonVisible("DoCopyRecord", false);
                 ChangeToolStripButtonVisible("UpdateMulitiLanguage", true);
@@ -164,7 +164,7 @@ namespace QUADEDOR.Mda
             else
             {
                 ChangeToolStripButtonVisible("CODEPREVIEW", true);
-                ChangeToolStripButtonVisible(ToolButton.BASEDATA, false);
+                ChangeToolStripButtonVisible("BASEDATA", false);
             }
 
             string language = RunTimeInformation.Language;
@@ -309,12 +309,9 @@ namespace QUADEDOR.Mda
                     ToolButton.Cancel,
                     ToolButton.Delete,
                     ToolButton.Save,
-                    ToolButton.APPENDIX,
-                    ToolButton.YXPZ,
                     ToolButton.Panel,
                     ToolButton.Log,
-                    ToolButton.Refresh,
-                    ToolButton.BASEDATA 
+                    ToolButton.Refresh
             };
             this.SelfDefineButtons = new string[][] 
             {
@@ -328,6 +325,11 @@ namespace QUADEDOR.Mda
                     new string[]{"ImportFromExcel"},
                     new string[]{"vAddPackage"},
                     new string[] {"DoCopyRecord"},//复制记录
+                    // APPENDIX, YXPZ and BASEDATA are buttons of this screen alone (no ToolButton
+                    // member): self-defined, indices 101 to 103.
+                    new string[]{"APPENDIX"},
+                    new string[]{"YXPZ"},
+                    new string[]{"BASEDATA"},
             };
         }
 
@@ -356,7 +358,7 @@ namespace QUADEDOR.Mda
                 case ToolButton.Cancel:
                     Cancel_Click();
                     break;
-                case ToolButton.BASEDATA:
+                case (ToolButton)103: // BASEDATA
                     SetMaintainControlEditMode();
                     txtProductCode.ControlValue = "";
                     // BASEDATA clears the code. For pellavel it then copies the current product on
@@ -366,9 +368,9 @@ namespace QUADEDOR.Mda
                         DoCopyRecord();
                     }
                     break;
-                case ToolButton.YXPZ:
+                case (ToolButton)102: // YXPZ
                     return Panel_Click();
-                case ToolButton.APPENDIX:
+                case (ToolButton)101: // APPENDIX
                     if (tb_id.ControlValue.ToString() == "") return false;
                     decimal nProductID1 = Convert.ToDecimal(tb_id.ControlValue);
                     if (nProductID1 > 0)

@@ -10,6 +10,7 @@ using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using SaleMasterDataSVCProxy = QUADEDOR.Proxy.SaleMasterDataSVCProxy;
 using GlobalClass = QUADEDOR.Global.GlobalClass;
+using CommonControlValidate = QUADEDOR.Common.CommonControlValidate;
 
 namespace QUADEDOR.Mda
 {

@@ -512,7 +512,9 @@ namespace QUADEDOR.Mda
             }
             dc.NMainID = customid;
             // The contact code must be numeric; the warning names the field "客户联系人代码".
-            if (ValidationConst.IsNumeric(dc.VCustomerCode) == false)
+            // LinkingManandBasicInfoDC as generated has no VCustomerCode: the code is read from the
+            // box bound to that column (tb_VCustomerCodetab3, ControlDataCol "VCustomerCode").
+            if (ValidationConst.IsNumeric(tb_VCustomerCodetab3.ControlValueString) == false)
             {
                 MessageBoxHelper.MessageBoxWarning("12011", "客户联系人代码");
                 return false;

@@ -166,11 +166,12 @@ namespace QUADEDOR.Mda
             ToolButton.Refresh,
             ToolButton.CheckAll,
             ToolButton.UncheckAll,
-            ToolButton.UncheckAll,
             ToolButton.Close,
             };
 
-            this.SelfDefineButtons = new string[][] { new string[] { "smrz" }, new string[] { "SendToTM" } };
+            // The invert-selection button (AntiSelectAllRowButton) has no ToolButton member: it is
+            // self-defined here, index 93.
+            this.SelfDefineButtons = new string[][] { new string[] { "smrz" }, new string[] { "SendToTM" }, new string[] { "AntiSelectAllRow" } };
         }
 
         /// <summary>
@@ -223,7 +224,7 @@ namespace QUADEDOR.Mda
                 case (int)ToolButton.UncheckAll:
                     dgvSTDPBrowse.SelectAllRow(false);
                     break;
-                case (int)ToolButton.UncheckAll:
+                case 93:
                     dgvSTDPBrowse.SelectAllRowInverse();
                     break;
                 // 91 and 92 are the indexes the template gives the two self-defined buttons, in

@@ -17,6 +17,7 @@ using SOLRIFEN.UI.UserControls;
 using QUADEDOR.SVCCommon;
 using SOLRIFEN.UI.Common.TDS.Global;
 using EventAndDelegate = SOLRIFEN.UI.UserControls.EventAndDelegate;
+using CommonControlValidate = QUADEDOR.Common.CommonControlValidate;
 
 
 namespace QUADEDOR.Mda

@@ -47,3 +47,15 @@ namespace QUADEDOR.Global
         public const string SELF_RESET = "SELF_RESET";
     }
 }
+
+namespace QUADEDOR.Alderel
+{
+    /// <summary>
+    /// Written from its caller (W_RemardCard): the names of its self-defined buttons, numbered 91 and 92.
+    /// </summary>
+    internal static class ButtonName
+    {
+        public const string RemadeCard = "RemadeCard";
+        public const string PrintCard = "PrintCard";
+    }
+}

@@ -42,7 +42,14 @@ namespace SOLRIFEN.UI.UserControls.Grid.Expression
             /// <summary>
             /// 列值求方差
             /// </summary>
-            Var
+            Var,
+            /// <summary>
+            /// No aggregate: the column takes part in the expression list, but its total cell
+            /// stays blank (the screens of 031 and 053 name it for quantity and amount columns).
+            /// Its expression text is the empty string literal, so it joins the combined Compute
+            /// of UpdateExpRowValue like the others.
+            /// </summary>
+            None
         }
         #endregion
 
@@ -72,7 +79,7 @@ namespace SOLRIFEN.UI.UserControls.Grid.Expression
             this._ExpType = expType;
             // Builds the expression text from the type name and the column. For example, Avg on
             // column "Price" gives "Avg(Price)".
-            this._ExpressionStr = expType.ToString() + "(" + colName + ")";
+            this._ExpressionStr = expType == eExpression.None ? "''" : expType.ToString() + "(" + colName + ")";
         }
         /// <summary>
         /// 构造函数
@@ -84,7 +91,7 @@ namespace SOLRIFEN.UI.UserControls.Grid.Expression
             : base(colName)
         {
             this._ExpType = expType;
-            this._ExpressionStr = expType.ToString() + "(" + colName + ")";
+            this._ExpressionStr = expType == eExpression.None ? "''" : expType.ToString() + "(" + colName + ")";
             this._DisplayText = displayText;
         }
         /// <summary>
@@ -98,7 +105,7 @@ namespace SOLRIFEN.UI.UserControls.Grid.Expression
             : base(colName)
         {
             this._ExpType = expType;
-            this._ExpressionStr = expType.ToString() + "(" + colName + ")";
+            this._ExpressionStr = expType == eExpression.None ? "''" : expType.ToString() + "(" + colName + ")";
             this._DisplayText = displayText;
             this.DisplayColumnName = displayColName;
         }

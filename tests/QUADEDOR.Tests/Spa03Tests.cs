@@ -1,0 +1,172 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using QUADEDOR.BRIRIVEX;
+using SOLRIFEN.UI.Common;
+using SOLRIFEN.UI.Common.I.PublicFunctions;
+using SOLRIFEN.UI.UserControls;
+using WeifenLuo.WinFormsUI.Docking;
+using Xunit;
+using ColumnInfoDC = QUADEDOR.Proxy.CommonServiceProxy.ColumnInfoDC;
+using SpaPur = QUADEDOR.Proxy.SpaPurBillSVCProxy;
+
+namespace QUADEDOR.Tests
+{
+    /// <summary>
+    /// The purchasing screens of 036 (QUADEDOR.SPA03) and its brand part 037 (QUADEDOR.SPA03.BRADALOR),
+    /// opened from the main window's menu against the server stand-in.
+    /// </summary>
+    [Collection("Start")]
+    public class Spa03Tests : IClassFixture<ServerStandInTests.Server>, IDisposable
+    {
+        private readonly ServerStandInTests.Server server;
+        private readonly string oldDir;
+        private readonly string oldCurrentDirectory = PublicClass.CurrentDirectory;
+        private readonly string dir;
+        private readonly List<Exception> threadExceptions = new List<Exception>();
+        private readonly ThreadExceptionEventHandler recordThreadException;
+
+        /// <summary>
+        /// A working folder whose ConfigIp.ini points at the stand-in; it is also the program's folder
+        /// (PublicClass.CurrentDirectory), where the data-object column files lie.
+        /// </summary>
+        public Spa03Tests(ServerStandInTests.Server server)
+        {
+            this.server = server;
+            WindowsFormsSynchronizationContext.AutoInstall = false;
+            recordThreadException = (s, e) => threadExceptions.Add(e.Exception);
+            Application.ThreadException += recordThreadException;
+            dir = Path.Combine(Path.GetTempPath(), "Spa03Tests" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(dir, "StandardDataObject"));
+            File.WriteAllText(Path.Combine(dir, "ConfigIp.ini"), "[Server]\r\nIP=" + server.Host + "\r\n");
+            oldDir = Directory.GetCurrentDirectory();
+            Directory.SetCurrentDirectory(dir);
+            PublicClass.CurrentDirectory = dir;
+        }
+
+        public void Dispose()
+        {
+            Application.ThreadException -= recordThreadException;
+            PublicClass.CurrentDirectory = oldCurrentDirectory;
+            Directory.SetCurrentDirectory(oldDir);
+            Directory.Delete(dir, true);
+        }
+
+        /// <summary>
+        /// Borrow bills between warehouses (036 UI_SPA_PUR_2047): Add, then Save sends the bill read from
+        /// the maintain panel (warehouses, part, quantity, remark) through DoSaveBorrowBillList, and the
+        /// screen's own query (GetBorrowBillList), which Save runs after the call, lists it.
+        /// </summary>
+        [Fact]
+        public void BorrowBillSavedOnTheBorrowScreenIsFoundByItsQuery()
+        {
+            DataObject("DO_BORROWBILL", "ID", "VINWH", "VOUTWH", "VSPA", "NQTY", "VREMARK");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                DockContent screen = Open(main, "QUADEDOR.SPA03", "UI_SPA_PUR_2047");
+                Type stmm = typeof(SOLRIFEN.UI.TemplateForms.STMM);
+                Click(screen, stmm, ToolButton.Add);
+                Field<QuickSelect>(screen, "qs_whin").ControlValue = new[] { "11", "Main store", "W11" };
+                Field<QuickSelect>(screen, "qs_whout").ControlValue = new[] { "12", "Branch store", "W12" };
+                Field<QuickSelect>(screen, "qs_wh").ControlValue = new[] { "12", "Branch store", "W12" };
+                Field<QuickSelect>(screen, "qs_nspa").ControlValue = new[] { "2047", "Brake disc", "SP2047" };
+                Field<NumericUpDownControl>(screen, "numNQTY").ControlValue = 4m;
+                Field<TextBoxControl>(screen, "tbc_remark").ControlValue = "borrowed for 036";
+                Click(screen, stmm, ToolButton.Save);
+
+                GeneralGrid browse = Field<GeneralGrid>(screen, "dgvSTSPBrowse");
+                SpaPur.BorrowBill shown = browse.GetAllRows2<SpaPur.BorrowBill>().SingleOrDefault(b => b.VRemark == "borrowed for 036");
+                Assert.NotNull(shown);
+                Assert.Equal(4m, shown.NQTY);
+                Assert.Equal(2047m, shown.NSpa);
+                Assert.Equal(11m, shown.NWHIN);
+                Assert.Equal(12m, shown.NWHOUT);
+                StartTests.CloseMain(main);
+            }
+        }
+
+        /// <summary>
+        /// Spare parts of a brand purchase plan (037 UI_SPA_PUR_0270_XC_1): the lines the purchasing
+        /// service holds (saved through the program's own client, SavSpab270Ds) are what the screen lists
+        /// in its maintain grid when the menu opens it (GetSpab270DList on Load).
+        /// </summary>
+        [Fact(Skip = "hangs: the screen's Load sets WindowState = Maximized, and under Mono the docked form's MDI layout (MdiWindowManager.FormSizeChangedHandler) and MainForm.KeepMdiClientOverDocuments resize each other without end")]
+        public void BrandPurchasePlanScreenListsTheLinesTheServiceHolds()
+        {
+            DataObject("Do_spab270d_Add", "ID", "NMAINID", "NSPA", "VSPA", "VSPANAME", "NQTY", "NPRICENTAX", "NAMTNTAX");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            BindingList<SpaPur.Spab270D> lines = new BindingList<SpaPur.Spab270D>
+            {
+                new SpaPur.Spab270D { ID = 270001m, VSPA = "XC0270-1", VSPANAME = "Clutch plate", NQTY = 6m },
+                new SpaPur.Spab270D { ID = 270002m, VSPA = "XC0270-2", VSPANAME = "Gasket", NQTY = 1m }
+            };
+            using (SpaPur.SpaPurBillSVCClient client = QUADEDOR.Proxy.ProxyInstance.GetSpaPurBillSVCClient())
+                Assert.True(client.SavSpab270Ds(lines, new BindingList<SpaPur.Spab270D>(), new BindingList<SpaPur.Spab270D>(), new SpaPur.LoginKey()));
+
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                DockContent screen = Open(main, "QUADEDOR.SPA03.BRADALOR", "UI_SPA_PUR_0270_XC_1");
+                List<DataRow> shown = Items(Field<GeneralGrid>(screen, "dgvMaintain"));
+                Assert.Contains(shown, r => Convert.ToString(r["VSPA"]) == "XC0270-1" && Convert.ToDecimal(r["NQTY"]) == 6m);
+                Assert.Contains(shown, r => Convert.ToString(r["VSPA"]) == "XC0270-2" && Convert.ToDecimal(r["NQTY"]) == 1m);
+                StartTests.CloseMain(main);
+            }
+        }
+
+        // ---- helpers ----
+
+        private void Click(DockContent screen, Type template, ToolButton button)
+        {
+            MethodInfo toolClick = template.GetMethod("tscBase_ToolStripButtonClick", BindingFlags.NonPublic | BindingFlags.Instance);
+            List<string> boxes = StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { (int)button }));
+            Assert.True(threadExceptions.Count == 0 && boxes.Count == 0, string.Join(" | ", boxes.Concat(threadExceptions.Select(e => e.Message))));
+        }
+
+        private void DataObject(string code, params string[] columns)
+        {
+            PublicClass.Serialize(Path.Combine(dir, "StandardDataObject", code),
+                columns.Select(c => new ColumnInfoDC { VATTRIBUTECODE = c, VCOLUMNNAME = c, VISDISPLAY = "1", VISEDIT = "1", NColumnWidth = 20 }).ToList());
+        }
+
+        private DockContent Open(MainForm main, string folder, string name)
+        {
+            TreeView tree = StartTests.MenuTree(main);
+            TreeNode node = tree.Nodes.Cast<TreeNode>().Single(n => n.Text == folder).Nodes.Cast<TreeNode>().Single(n => n.Name == name);
+            DockPanel dockPanel = StartTests.DockPanelOf(main);
+            List<string> boxes = StartTests.CloseMessageBoxes(() => StartTests.DoubleClick(main, node), null);
+            DockContent screen = null;
+            StartTests.Pump(() => (screen = dockPanel.Documents.OfType<DockContent>().FirstOrDefault(d => d.Name == name && !d.IsDisposed)) != null);
+            Assert.True(screen != null, name + " did not open: " + string.Join(" | ", boxes.Concat(threadExceptions.Select(e => e.Message))));
+            DateTime settled = DateTime.Now.AddSeconds(0.5);
+            StartTests.Pump(() => DateTime.Now > settled);
+            return screen;
+        }
+
+        private static List<DataRow> Items(GeneralGrid grid)
+        {
+            return grid.SourceTable == null ? new List<DataRow>() : grid.SourceTable.Rows.Cast<DataRow>().ToList();
+        }
+
+        private static T Field<T>(object form, string name)
+        {
+            for (Type type = form.GetType(); type != null; type = type.BaseType)
+            {
+                FieldInfo field = type.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
+                if (field != null)
+                    return (T)field.GetValue(form);
+            }
+            throw new MissingFieldException(form.GetType().Name, name);
+        }
+    }
+}
