@@ -215,7 +215,7 @@ namespace QUADEDOR.Tests
         /// SavSpab270Ds once they differ; the screen opened again from the menu lists the saved lines
         /// through its own query (GetSpab270DList).
         /// </summary>
-        [Fact(Skip = "hangs in the full run (a modal dialog of UI_SPA_PUR_0270_XC_1 not yet traced)")]
+        [Fact(Skip = "hangs: UI_SPA_PUR_0270_XC_1 sets WindowState = Maximized in Load, and under Mono its MDI layout and MainForm.KeepMdiClientOverDocuments resize each other without end (README, Screens under Mono)")]
         public void PartsChosenOnTheBrandPurchasePlanScreenAreSavedOnceTheyDiffer()
         {
             DataObject("Do_spab270d_Add", "ID", "NMAINID", "NSPA", "VSPA", "VSPANAME", "NQTY", "NPRICENTAX", "NAMTNTAX");
