@@ -29,6 +29,14 @@ namespace QUADEDOR.SVCCommon
 
         public const int N_VIN_LENGTH = 17;
 
+        /// <summary>
+        /// The VIN length the service screens work with (N_VIN_LENGTH)
+        /// </summary>
+        public static int getVinLength()
+        {
+            return N_VIN_LENGTH;
+        }
+
         #endregion
 
 
