@@ -84,7 +84,11 @@ namespace QUADEDOR.BRIRIVEX
                 mdiClient.BringToFront();
                 foreach (Form child in mdiClient.MdiChildren)
                 {
-                    child.Bounds = new Rectangle(Point.Empty, mdiClient.ClientSize);
+                    //最大化的画面由 Mono 的 MDI 管理铺满；再设其大小，两边会互相调整不止
+                    if (child.WindowState != FormWindowState.Maximized)
+                    {
+                        child.Bounds = new Rectangle(Point.Empty, mdiClient.ClientSize);
+                    }
                 }
             }
             finally

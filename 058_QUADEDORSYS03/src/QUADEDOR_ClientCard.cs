@@ -81,6 +81,27 @@ namespace QUADEDOR.SYS03
             return ErrNoDevice;
         }
 
+        // The older port API that 052 UI_SVC_1010 reads the vehicle card through (its designer opens the
+        // port on first use; InitPort <= 0 is the failure it reports). No device: the port never opens.
+        public bool OpenCom
+        {
+            get { return false; }
+        }
+
+        public int InitPort(int port)
+        {
+            return ErrNoDevice;
+        }
+
+        public int GetVehicleInfo(ref inform info)
+        {
+            return ErrNoDevice;
+        }
+
+        public void ClosePort()
+        {
+        }
+
         public void ShowErrorMessage()
         {
             MessageBox.Show(NoDeviceMessage);

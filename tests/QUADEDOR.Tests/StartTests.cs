@@ -162,29 +162,10 @@ namespace QUADEDOR.Tests
 
         internal static void Login()
         {
-            KeepWaitingWindowClosed();
             using (frmLogin login = new frmLogin("admin", "admin"))
             {
                 CloseMessageBoxes(() => Assert.Equal(DialogResult.OK, login.ShowDialog()));
             }
-        }
-
-        /// <summary>
-        /// Under Mono every UI thread reads X events from the one display: the waiting window that a
-        /// screen shows on a thread of its own while it queries (WaitingHelper) can take the NoExpose
-        /// event that the screen's thread waits for when a text box scrolls (XplatUIX11.ScrollWindow),
-        /// and that thread then waits for ever. The tests keep the waiting window from opening: its
-        /// thread field holds a live parked thread, so Show() takes the window for one already running.
-        /// </summary>
-        private static void KeepWaitingWindowClosed()
-        {
-            FieldInfo field = typeof(SOLRIFEN.UI.Global.WaitingHelper).GetField("MySplashThread", BindingFlags.NonPublic | BindingFlags.Static);
-            Thread running = (Thread)field.GetValue(null);
-            if (running != null && running.IsAlive)
-                return;
-            Thread parked = new Thread(() => Thread.Sleep(Timeout.Infinite)) { IsBackground = true };
-            parked.Start();
-            field.SetValue(null, parked);
         }
 
         /// <summary>

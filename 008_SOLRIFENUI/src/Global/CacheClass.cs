@@ -144,15 +144,19 @@ namespace SOLRIFEN.UI.Global
             {
                 Assembly ass = null;
                 // The assembly is cached per key, not per assembly name, so two keys naming the
-                // same assembly each call Assembly.Load once; the dictionary has no locking.
-                if (_FactoryDllCach.ContainsKey(vKey))
+                // same assembly each call Assembly.Load once. The start's background thread
+                // (UI_MainForm_Hidden.DoThreadInitData) reads it while the UI thread does: locked.
+                lock (_FactoryDllCach)
                 {
-                    ass = _FactoryDllCach[vKey];
-                }
-                else
-                {
-                    ass = Assembly.Load(infos[1].Trim());
-                    _FactoryDllCach.Add(vKey, ass);
+                    if (_FactoryDllCach.ContainsKey(vKey))
+                    {
+                        ass = _FactoryDllCach[vKey];
+                    }
+                    else
+                    {
+                        ass = Assembly.Load(infos[1].Trim());
+                        _FactoryDllCach.Add(vKey, ass);
+                    }
                 }
                 // CreateInstance returns null when the type is absent from the assembly rather
                 // than throwing, so this method can return null without an error.

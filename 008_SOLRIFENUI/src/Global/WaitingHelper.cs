@@ -73,6 +73,11 @@ namespace SOLRIFEN.UI.Global
 
         public static void Show(string displayInfo)
         {
+            //Mono 的 X11 驱动不能让第二个线程的消息循环与主线程同用一个显示：两边会互相取走对方等待的事件而挂起，Mono 下不显示等待窗口
+            if (System.Type.GetType("Mono.Runtime") != null)
+            {
+                return;
+            }
             isShowSplashForm = true;
             DisplayInfo = displayInfo;
             bSetLabel = true;

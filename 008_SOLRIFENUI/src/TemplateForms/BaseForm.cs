@@ -61,6 +61,7 @@ namespace SOLRIFEN.UI.TemplateForms
         private string transPara = "";
         private ToolButton[] commonButtons;
         private string[][] selfDefineButtons;
+        private string[][] selfDefineFirstButtons;
         private FormMeasure formSize = FormMeasure.Other;
         private bool hasRetrievePanel = true;
         private bool collapsed = false;
@@ -104,6 +105,14 @@ namespace SOLRIFEN.UI.TemplateForms
             this.sysModule = TempTransInformation.SysModule;
             this.transPara = TempTransInformation.TransPara;
             this.KeyPreview = true;
+            //未经关闭就释放的窗体（加载中出错或自行关闭）也从打开窗体的缓存中去掉，否则再打开时取到已释放的窗体
+            this.Disposed += delegate
+            {
+                if (BClearClassEntity && !string.IsNullOrEmpty(this.Name) && GlobalClass.GetClassEntity(this.Name) == this)
+                {
+                    GlobalClass.StoreClassEntity(this.Name, null);
+                }
+            };
         }
 
         #region 属性
@@ -151,6 +160,18 @@ namespace SOLRIFEN.UI.TemplateForms
         {
             get { return selfDefineButtons; }
             set { selfDefineButtons = value; }
+        }
+
+        /// <summary>
+        /// 排在模板自带按扭之前的自定义按扭（同 ReturnDataForm 的 SelfDefineFirstButtons；059 的 UI_Tool_BASE_001
+        /// 从自定义查询的扩展类取得），交给工具条的 AddToolStripButton
+        /// </summary>
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        protected virtual string[][] SelfDefineFirstButtons
+        {
+            get { return selfDefineFirstButtons; }
+            set { selfDefineFirstButtons = value; }
         }
 
         /// <summary>
@@ -344,7 +365,7 @@ namespace SOLRIFEN.UI.TemplateForms
                 }
                 buttons = all.ToArray();
             }
-            tsc.AddToolStripButton(buttons, SelfDefineButtons, null);
+            tsc.AddToolStripButton(buttons, SelfDefineButtons, SelfDefineFirstButtons);
             tsc.ToolStripButtonClick += clickHandler;
         }
 

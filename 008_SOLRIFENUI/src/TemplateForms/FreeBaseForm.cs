@@ -14,7 +14,6 @@ namespace SOLRIFEN.UI.TemplateForms
         public FreeBaseForm()
         {
             InitializeComponent();
-            this.Load += new EventHandler(FreeBaseForm_Load);
         }
 
         /// <summary>
@@ -30,6 +29,38 @@ namespace SOLRIFEN.UI.TemplateForms
         protected virtual bool BeforeClose()
         {
             return true;
+        }
+
+        /// <summary>
+        /// 显示自定义查询的结果：059 的 CustomerTableQueryControl 没有自己的显示表格时交给所在窗体；
+        /// 自由模板本身没有表格，什么也不做，有结果表格的窗体重写它
+        /// </summary>
+        public virtual void ShowQueryResult(System.Data.DataSet ds)
+        {
+        }
+
+        /// <summary>
+        /// 自定义查询显示结果之后调用（059 的 CustomerTableQueryControl；UI_Tool_BASE_001 重写它刷新摘要等）
+        /// </summary>
+        public virtual void DoAfterShowQueryResult(System.Data.DataSet ds)
+        {
+        }
+
+        /// <summary>
+        /// 查询按钮（QueryButton）的类别：059 的 CustomerTableQueryControl 没有扩展类时向所在窗体要；
+        /// null 时再按下面的数据表形式要，两者都为 null 时查询按钮没有类别
+        /// </summary>
+        public virtual System.Collections.Generic.List<SOLRIFEN.UI.Common.UserControls.Common.QueryButtonType> GetQueryButtonBindingSource()
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// 查询按钮的数据表及其值列、显示列、是否可用列（见上）
+        /// </summary>
+        public virtual System.Data.DataTable GetQueryButtonBindingSource(ref string valueField, ref string textField, ref string enabledField)
+        {
+            return null;
         }
 
         protected override void OnFormClosing(FormClosingEventArgs e)
@@ -62,6 +93,15 @@ namespace SOLRIFEN.UI.TemplateForms
                 }
                 SetGroupBoxText(control);
             }
+        }
+
+        /// <summary>
+        /// 模板的初始化（BeginInit、初始参数、工具条）在 Load 事件之前：画面在 BeginInit 中挂上的 Load 处理也会执行
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            FreeBaseForm_Load(this, e);
+            base.OnLoad(e);
         }
 
         private void FreeBaseForm_Load(object sender, EventArgs e)

@@ -50,7 +50,6 @@ namespace SOLRIFEN.UI.TemplateForms
         {
             InitializeComponent();
             ApplyStyle();
-            this.Load += new EventHandler(STMM_Load);
         }
 
         #region 属性
@@ -347,6 +346,15 @@ namespace SOLRIFEN.UI.TemplateForms
         {
             spcDivider.Panel1Collapsed = selectedStyle == STStyle.STDP;
             spcDivider.Panel2Collapsed = selectedStyle == STStyle.STSP;
+        }
+
+        /// <summary>
+        /// 模板的初始化（BeginInit、初始参数、工具条）在 Load 事件之前：画面在 BeginInit 中挂上的 Load 处理也会执行
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            STMM_Load(this, e);
+            base.OnLoad(e);
         }
 
         private void STMM_Load(object sender, EventArgs e)

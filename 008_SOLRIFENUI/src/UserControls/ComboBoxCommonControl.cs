@@ -600,6 +600,27 @@ namespace SOLRIFEN.UI.UserControls
             }
             return dtabOriginalSource;
         }
+        /// <summary>
+        /// 当前选中项在数据源中的行（同 GetAssignColumnValues 按值列匹配第一行；没有数据源、值列或匹配行时为 null；
+        /// 051 的 UI_SVC_2000_BRADALOR 读所选保养类别的 IsOutBill、VMARKACT 列）
+        /// </summary>
+        public DataRow GetSelectedInnerDataRow()
+        {
+            if (dtabOriginalSource == null || dtabOriginalSource.Rows.Count == 0 || dataField == string.Empty || this.ControlValue == null)
+            {
+                return null;
+            }
+            string key = this.ControlValue.ToString();
+            foreach (DataRow dr in dtabOriginalSource.Rows)
+            {
+                if (dr[dataField].ToString() == key)
+                {
+                    return dr;
+                }
+            }
+            return null;
+        }
+
         public string[] GetAssignColumnValues(params string[] columns)
         {
             string[] colValues = new string[columns.Length];

@@ -751,6 +751,13 @@ namespace SOLRIFEN.UI.UserControls
         /// <summary>
         /// 获取时间类型
         /// </summary>
+        /// <summary>
+        /// 格式的扩展标记（059 的自定义查询对 "yyyy-MM-dd HH:mm:ss Ext" 格式记下它）；控件本身只保存
+        /// </summary>
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public string Extension { get; set; }
+
         [Description("用于格式化在控件中显示的日期和/或时间的自定义格式字符串。")]
         public string CustomFormat
         {

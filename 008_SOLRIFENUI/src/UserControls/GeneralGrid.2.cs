@@ -459,6 +459,15 @@ namespace SOLRIFEN.UI.UserControls
             get { return grid.DynamicColumnTable; }
             set { grid.DynamicColumnTable = value; }
         }
+
+        /// <summary>
+        /// 快速选择列（交给内部表格）
+        /// </summary>
+        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public List<SOLRIFEN.UI.Common.UserControls.GeneralGridController.Common.QuickSelectColumnInfor> QuickSelectColumns
+        {
+            get { return grid.QuickSelectColumns; }
+        }
         #endregion
     }
 }

@@ -353,6 +353,28 @@ namespace SOLRIFEN.UI.UserControls
 
         }
 
+        /// <summary>
+        /// 工具栏样式：AccordingSet（默认）时在按扭之后加关闭按扭（GeneralGrid_Load）
+        /// </summary>
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public eToolBarStyle ToolBarStyle
+        {
+            get { return _ToolBarStyle; }
+            set { _ToolBarStyle = value; }
+        }
+
+        /// <summary>
+        /// 工具栏的模板按扭，加载时生成（GeneralGrid_Load）；未设定时用默认的一组
+        /// </summary>
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public ToolButton[] ToolAreaCommonButtons
+        {
+            get { return toolAreaCommonButtons; }
+            set { toolAreaCommonButtons = value; }
+        }
+
         [Browsable(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public bool IsCurrentRowDirty

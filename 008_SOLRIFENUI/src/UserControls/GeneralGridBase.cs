@@ -96,6 +96,14 @@ namespace SOLRIFEN.UI.UserControls
 
         #region 快速选择 功能
         private List<QuickSelectColumnInfor> quickSelectColumns = new List<QuickSelectColumnInfor>();
+        /// <summary>
+        /// 快速选择列（038 的 UI_SPA_SAL_3100_1 设置它）
+        /// </summary>
+        [Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public List<QuickSelectColumnInfor> QuickSelectColumns
+        {
+            get { return quickSelectColumns; }
+        }
         #endregion
         private bool isAlowMulFilter;
 

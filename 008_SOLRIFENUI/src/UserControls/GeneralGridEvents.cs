@@ -127,6 +127,10 @@ namespace SOLRIFEN.UI.UserControls
         /// 行进入之后（RowEnter 之后触发；委托 GeneralGridRowEnterEventHanlder，033、044、046 的屏幕挂它）
         /// </summary>
         public event GeneralGridRowEnterEventHanlder AfterRowEnter;
+        /// <summary>
+        /// 行进入之前（059 的 UI_Tool_BASE_001 挂它）：返回 false 时这次行进入不再触发 RowEnter 和 AfterRowEnter
+        /// </summary>
+        public event GeneralGridRowEnterEventHanlder BeforeRowEnter;
         public event DataGridViewRowsAddedEventHandler RowsAdded;
         public event DataGridViewCellCancelEventHandler RowValidating;
         public event EventHandler SelectionChanged;
@@ -292,6 +296,7 @@ namespace SOLRIFEN.UI.UserControls
 
         private void grid_RowEnter(object sender, DataGridViewCellEventArgs e)
         {
+            if (BeforeRowEnter != null && !BeforeRowEnter(this, e)) return;
             if (RowEnter != null) RowEnter(this, e);
             if (AfterRowEnter != null) AfterRowEnter(this, e);
         }

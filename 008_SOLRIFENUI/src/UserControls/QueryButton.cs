@@ -139,6 +139,37 @@ namespace SOLRIFEN.UI.UserControls
             }
         }
 
+        /// <summary>
+        /// 按查询规则（提示ID）取数据生成按钮：textField为显示列，valueField为值列，codeField为编码列
+        /// （059 的自定义查询按 NSource/VColText/VColValue/VColCode 绑定；编码列留在SourceTable中）
+        /// </summary>
+        public void BindingSource(string tipRule, string[] condition, string textField, string valueField, string codeField)
+        {
+            DataTable dt = null;
+            DataSet ds = SOLRIFEN.UI.Global.CommonControlSource.GetDataSourceByTipId(tipRule, condition);
+            if (ds != null && ds.Tables.Count > 0)
+            {
+                dt = ds.Tables[0];
+            }
+            if (dt == null || !dt.Columns.Contains(valueField) || !dt.Columns.Contains(textField))
+            {
+                sourceTable = dt;
+                queryTypes = new List<QueryButtonType>();
+                CreateButtons(null);
+                return;
+            }
+            BindingSource(dt, valueField, textField, null);
+        }
+
+        /// <summary>
+        /// 当前选中按钮的事件参数（同单击时交出的参数；没有选中时值为空串、列表为空）
+        /// </summary>
+        public QueryButtonClickEventArgs GetEventAgrs()
+        {
+            List<QueryButtonType> list = GetCheckedTypes();
+            return new QueryButtonClickEventArgs(list.Count > 0 ? list[0].ValueString : string.Empty, list);
+        }
+
         private List<QueryButtonType> GetCheckedTypes()
         {
             List<QueryButtonType> list = new List<QueryButtonType>();

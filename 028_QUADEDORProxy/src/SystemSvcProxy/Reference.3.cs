@@ -59,6 +59,9 @@ namespace QUADEDOR.Proxy.SystemSvcProxy {
 
         [global::System.Runtime.Serialization.OptionalFieldAttribute()]
         private string VDictCodeField;
+        
+        [global::System.Runtime.Serialization.OptionalFieldAttribute()]
+        private string VDictIDField;
 
         [global::System.Runtime.Serialization.OptionalFieldAttribute()]
         private string VEditTypeField;
@@ -253,6 +256,16 @@ namespace QUADEDOR.Proxy.SystemSvcProxy {
             }
             set {
                 this.VDictCodeField = value;
+            }
+        }
+
+        [global::System.Runtime.Serialization.DataMemberAttribute()]
+        public string VDictID {
+            get {
+                return this.VDictIDField;
+            }
+            set {
+                this.VDictIDField = value;
             }
         }
 

@@ -17,6 +17,9 @@ namespace QUADEDOR.Proxy.VisitSTDSVCProxy {
         private decimal IDField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
+        private decimal NBatchNoField;
+        
+        [System.Runtime.Serialization.OptionalFieldAttribute()]
         private decimal NCLMTypeField;
         
         [System.Runtime.Serialization.OptionalFieldAttribute()]
@@ -72,6 +75,16 @@ namespace QUADEDOR.Proxy.VisitSTDSVCProxy {
             }
             set {
                 this.IDField = value;
+            }
+        }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public decimal NBatchNo {
+            get {
+                return this.NBatchNoField;
+            }
+            set {
+                this.NBatchNoField = value;
             }
         }
         
