@@ -134,7 +134,7 @@ namespace QUADEDOR.SPA06
                         // Rows are grouped on vpersoncode, so each storekeeper gets a block; the
                         // query is expected to return that column.
                         List<ExpGroupColumn> lstGroup = new List<ExpGroupColumn>();
-                        lstGroup.Add(new ExpGroupColumn("vpersoncode", "vpersoncode", "", ExpGroupColumn.eMath.None, 3));
+                        lstGroup.Add(new ExpGroupColumn("vpersoncode", "vpersoncode", "", 0, 3)); // ExpGroupColumn (008) has no eMath: the group column computes nothing (eMath.None); subtotal label in column 0, text in column 3
 
                         // The same nine sum columns as the summary branch; a column added to the
                         // query must be listed in both places to get a total.

@@ -21,7 +21,7 @@ using GlobalClass = QUADEDOR.Global.GlobalClass;
 namespace QUADEDOR.SPA06
 {
     //配件价格明细查询
-    public class UI_SPA_STAT_9021 : QueryForm
+    public partial class UI_SPA_STAT_9021 : QueryForm
     {
         private DateTimeControl dYm;
         private QuickSelect qsPrice;

@@ -474,10 +474,10 @@ namespace QUADEDOR.SPA06.BRADALOR
 			//添加自定义按钮
 			string[][] vSelfButton = new string[4][]
 			            {
-			                new string[]{"Reset",SOLRIFEN.UI.Common.Language.GetMessage("100011")}//清空选择
-			                ,new string[]{"stateDetail",SOLRIFEN.UI.Common.Language.GetMessage("20803")}//状态明细
-			                ,new string[]{"billDetailEx",SOLRIFEN.UI.Common.Language.GetMessage("20892")}//单据详细
-							,new string[]{"PrintPurReceiving", SOLRIFEN.UI.Common.Language.GetMessage("20895")}//打印收货单
+			                new string[]{"Reset",SOLRIFEN.UI.Global.LabelText.ReturnInfoByCode("100011")}//清空选择
+			                ,new string[]{"stateDetail",SOLRIFEN.UI.Global.LabelText.ReturnInfoByCode("20803")}//状态明细
+			                ,new string[]{"billDetailEx",SOLRIFEN.UI.Global.LabelText.ReturnInfoByCode("20892")}//单据详细
+							,new string[]{"PrintPurReceiving", SOLRIFEN.UI.Global.LabelText.ReturnInfoByCode("20895")}//打印收货单
 			            };
 			base.SelfDefineButtons = vSelfButton;
 		}
@@ -537,7 +537,7 @@ namespace QUADEDOR.SPA06.BRADALOR
 			// The operation time is cut to year and month, six digits, which is the form
 			// UI_SPA_STAT_9001 receives.
 			dOprt = Convert.ToDateTime(dOprt).ToString("yyyyMM");
-			QUADEDOR.SPA06.UI_SPA_STAT_9001 vForm = new UI_SPA_STAT_9001(vBillType, vBillID, dOprt);
+			QUADEDOR.SPA06.UI_SPA_STAT_9001 vForm = new QUADEDOR.SPA06.UI_SPA_STAT_9001(vBillType, vBillID, dOprt);
 			base.PopUpForm(vForm);
 			return returnvalue;
 		}
@@ -628,8 +628,10 @@ namespace QUADEDOR.SPA06.BRADALOR
 				DateTime.TryParse(dgvRow.Cells["dindatec"].Value.ToString(), out indate);
 			}
 			purBillC.DInDate = indate;
-			purBillC.VTaxTypeName = dgvRow.Cells["VTAXTYPENAME"].Value.ToString();
-			purBillC.VTaxType = dgvRow.Cells["VTAXTYPECODE"].Value.ToString();
+			// PurchasBillC (028 SpaPurBillSVCProxy, the service's data contract) has no VTaxTypeName/VTaxType
+			// members, so the grid's tax type is not sent with the note:
+			// purBillC.VTaxTypeName = dgvRow.Cells["VTAXTYPENAME"].Value.ToString();
+			// purBillC.VTaxType = dgvRow.Cells["VTAXTYPECODE"].Value.ToString();
 			decimal ntax = 0;
 			decimal.TryParse(dgvRow.Cells["ntaxc"].Value.ToString(), out ntax);
 			purBillC.NTax = ntax;

@@ -4,7 +4,7 @@
 // control starts with its defaults. Run from the part's folder:
 //   mcs -r:System.Windows.Forms resources/make_resources.cs -out:/tmp/make_resources_044.exe
 //   mono /tmp/make_resources_044.exe src/UI_SPA_CATA_1102_1.Designer.cs \
-//       src/UI_SPA_CATA_1130.designer.cs src/UI_SPA_CATA_2000.Designer.cs
+//       src/UI_SPA_CATA_1130.designer.cs src/UI_SPA_CATA_2000.Designer.cs src/UI_SPA_CATA_2140.cs
 // Each file gives resources/<namespace>.<class>.resources, the class being the one its ComponentResourceManager
 // names.
 using System;
@@ -27,7 +27,8 @@ static class MakeResources
             string output = Path.Combine("resources", ns + "." + cls + ".resources");
             using (ResourceWriter writer = new ResourceWriter(output))
             {
-                foreach (Match m in Regex.Matches(text, @"\(\((?:System\.Windows\.Forms\.|System\.Collections\.Generic\.)?([\w.<>, ]+)\)\(resources\.GetObject\(""([^""]+)""\)\)\)"))
+                // ((T)(resources.GetObject("key"))), or (T) resources.GetObject("key") as UI_SPA_CATA_2140 writes it
+                foreach (Match m in Regex.Matches(text, @"\(\(?(?:System\.Windows\.Forms\.|System\.Collections\.Generic\.)?([\w.<>, ]+)\)\s*\(?resources\.GetObject\(""([^""]+)""\)"))
                 {
                     string type = m.Groups[1].Value, key = m.Groups[2].Value;
                     if (type == "AxHost.State")

@@ -73,7 +73,7 @@ namespace QUADEDOR.SPA07
             this.dtbegin.ControlLabel = "收货单日期";
             this.dtbegin.CustomFormat = "yyyy/MM/dd";
             this.dtbegin.DisplayOnly = false;
-            this.dtbegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtbegin.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtbegin.ErroCode = 0;
             this.dtbegin.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtbegin.LabelWidth = 100;
@@ -86,7 +86,7 @@ namespace QUADEDOR.SPA07
             this.dtbegin.ShowUpDown = true;
             this.dtbegin.Size = new System.Drawing.Size(191, 27);
             this.dtbegin.TabIndex = 1;
-            this.dtbegin.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtbegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtend
             // 
@@ -95,7 +95,7 @@ namespace QUADEDOR.SPA07
             this.dtend.ControlLabel = "-";
             this.dtend.CustomFormat = "yyyy/MM/dd";
             this.dtend.DisplayOnly = false;
-            this.dtend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Editable;
+            this.dtend.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.dtend.ErroCode = 0;
             this.dtend.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.dtend.LabelWidth = 15;
@@ -108,7 +108,7 @@ namespace QUADEDOR.SPA07
             this.dtend.ShowUpDown = true;
             this.dtend.Size = new System.Drawing.Size(106, 27);
             this.dtend.TabIndex = 2;
-            this.dtend.validType = SOLRIFEN.UI.UserControls.ValidType.Date;
+            this.dtend.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // UI_SPA_CATA_1607
             // 

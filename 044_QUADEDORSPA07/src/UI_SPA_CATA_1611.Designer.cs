@@ -111,7 +111,7 @@ namespace QUADEDOR.SPA07
             this.qsSumCode.ControlDataCol = "NParentID|VParentName|VParentCode";
             this.qsSumCode.ControlLabel = "*总成Code";
             this.qsSumCode.DisplayOnly = false;
-            this.qsSumCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.qsSumCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsSumCode.ErroCode = 0;
             this.qsSumCode.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSumCode.IsShowError = true;
@@ -127,7 +127,7 @@ namespace QUADEDOR.SPA07
             this.qsSumCode.Size = new System.Drawing.Size(328, 27);
             this.qsSumCode.SubordinateLength = 162;
             this.qsSumCode.TabIndex = 61;
-            this.qsSumCode.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsSumCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cb_main
             // 
@@ -139,7 +139,7 @@ namespace QUADEDOR.SPA07
             this.cb_main.ControlLabel = "总成分类";
             this.cb_main.DisplayOnly = false;
             this.cb_main.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cb_main.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cb_main.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cb_main.ErroCode = 0;
             this.cb_main.LabelWidth = 60;
             this.cb_main.LanguageColumn = "";
@@ -151,7 +151,7 @@ namespace QUADEDOR.SPA07
             this.cb_main.SelectedIndex = -1;
             this.cb_main.Size = new System.Drawing.Size(243, 27);
             this.cb_main.TabIndex = 3;
-            this.cb_main.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cb_main.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // btn_query
             // 
@@ -255,7 +255,7 @@ namespace QUADEDOR.SPA07
             this.tx_parentid.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.tx_parentid.ControlLabel = "PicID";
             this.tx_parentid.DisplayOnly = false;
-            this.tx_parentid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Never;
+            this.tx_parentid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.tx_parentid.ErroCode = 0;
             this.tx_parentid.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.tx_parentid.LabelWidth = 5;
@@ -282,7 +282,7 @@ namespace QUADEDOR.SPA07
             this.txtID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtID.ControlLabel = "ID";
             this.txtID.DisplayOnly = false;
-            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Never;
+            this.txtID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtID.ErroCode = 0;
             this.txtID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtID.LabelWidth = 100;
@@ -309,7 +309,7 @@ namespace QUADEDOR.SPA07
             this.txtPicID.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtPicID.ControlLabel = "PicID";
             this.txtPicID.DisplayOnly = false;
-            this.txtPicID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Never;
+            this.txtPicID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtPicID.ErroCode = 0;
             this.txtPicID.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtPicID.LabelWidth = 5;
@@ -336,7 +336,7 @@ namespace QUADEDOR.SPA07
             this.txtPicName.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtPicName.ControlLabel = "PicName";
             this.txtPicName.DisplayOnly = false;
-            this.txtPicName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Never;
+            this.txtPicName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtPicName.ErroCode = 0;
             this.txtPicName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtPicName.LabelWidth = 2;
@@ -363,7 +363,7 @@ namespace QUADEDOR.SPA07
             this.txtPicNo.ControlImeMode = System.Windows.Forms.ImeMode.Disable;
             this.txtPicNo.ControlLabel = "*图形NO";
             this.txtPicNo.DisplayOnly = true;
-            this.txtPicNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtPicNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtPicNo.ErroCode = 0;
             this.txtPicNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtPicNo.LabelWidth = 60;
@@ -387,7 +387,7 @@ namespace QUADEDOR.SPA07
             this.rtxRemark.ControlDataCol = "VRemark";
             this.rtxRemark.ControlLabel = "说明";
             this.rtxRemark.DisplayOnly = false;
-            this.rtxRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.rtxRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.rtxRemark.ErroCode = 0;
             this.rtxRemark.ForceLengthLimit = false;
             this.rtxRemark.LabelWidth = 60;
@@ -400,7 +400,7 @@ namespace QUADEDOR.SPA07
             this.rtxRemark.SelectionStart = 0;
             this.rtxRemark.Size = new System.Drawing.Size(458, 52);
             this.rtxRemark.TabIndex = 119;
-            this.rtxRemark.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.rtxRemark.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cbAttr
             // 
@@ -412,7 +412,7 @@ namespace QUADEDOR.SPA07
             this.cbAttr.ControlLabel = "层次Attr";
             this.cbAttr.DisplayOnly = false;
             this.cbAttr.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cbAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.cbAttr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbAttr.ErroCode = 0;
             this.cbAttr.LabelWidth = 60;
             this.cbAttr.LanguageColumn = "VAttr";
@@ -424,7 +424,7 @@ namespace QUADEDOR.SPA07
             this.cbAttr.SelectedIndex = -1;
             this.cbAttr.Size = new System.Drawing.Size(172, 27);
             this.cbAttr.TabIndex = 118;
-            this.cbAttr.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cbAttr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtEngName
             // 
@@ -433,7 +433,7 @@ namespace QUADEDOR.SPA07
             this.txtEngName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtEngName.ControlLabel = "Eng名称";
             this.txtEngName.DisplayOnly = false;
-            this.txtEngName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtEngName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtEngName.ErroCode = 0;
             this.txtEngName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtEngName.LabelWidth = 60;
@@ -458,7 +458,7 @@ namespace QUADEDOR.SPA07
             this.txtName.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtName.ControlLabel = "*名称";
             this.txtName.DisplayOnly = false;
-            this.txtName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtName.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtName.ErroCode = 0;
             this.txtName.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtName.LabelWidth = 60;
@@ -483,7 +483,7 @@ namespace QUADEDOR.SPA07
             this.txtSeq.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSeq.ControlLabel = "*Seq";
             this.txtSeq.DisplayOnly = false;
-            this.txtSeq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtSeq.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSeq.ErroCode = 0;
             this.txtSeq.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSeq.LabelWidth = 45;
@@ -508,7 +508,7 @@ namespace QUADEDOR.SPA07
             this.txtCode.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtCode.ControlLabel = "*分组NO";
             this.txtCode.DisplayOnly = false;
-            this.txtCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Modify;
+            this.txtCode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtCode.ErroCode = 0;
             this.txtCode.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtCode.LabelWidth = 60;
@@ -532,7 +532,7 @@ namespace QUADEDOR.SPA07
             this.dtStamp.ControlDataCol = "DTstamp";
             this.dtStamp.ControlLabel = "stamp";
             this.dtStamp.DisplayOnly = false;
-            this.dtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Never;
+            this.dtStamp.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.dtStamp.ErroCode = 0;
             this.dtStamp.Format = System.Windows.Forms.DateTimePickerFormat.Long;
             this.dtStamp.LabelForeColor = System.Drawing.SystemColors.ControlText;
@@ -547,7 +547,7 @@ namespace QUADEDOR.SPA07
             this.dtStamp.Size = new System.Drawing.Size(37, 27);
             this.dtStamp.TabIndex = 120;
             this.dtStamp.TabStop = false;
-            this.dtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.Time;
+            this.dtStamp.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtStamp.Visible = false;
             // 
             // dgvMaintain
@@ -570,7 +570,7 @@ namespace QUADEDOR.SPA07
             this.dgvMaintain.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvMaintain.Dock = System.Windows.Forms.DockStyle.Fill;
             this.dgvMaintain.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dgvMaintain.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.AspControl;
+            this.dgvMaintain.GridSupportStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.dgvMaintain.HideColumnsUndefinedInDataObject = true;
             this.dgvMaintain.IfHideZero = false;
             this.dgvMaintain.IsShowRowNumber = true;

@@ -256,7 +256,7 @@ namespace QUADEDOR.SPA07
         {
             CommonButtons = new ToolButton[]
             {
-                ToolButton.Add,ToolButton.Delete, ToolButton.SUBADD,ToolButton.SUBDELETE,ToolButton.Save,ToolButton.EXCEL,ToolButton.Close
+                ToolButton.Add,ToolButton.Delete, ToolButton.SubAdd,ToolButton.SubDelete,ToolButton.Save,ToolButton.ExportToExcel,ToolButton.Close
             };
 
 
@@ -277,10 +277,10 @@ namespace QUADEDOR.SPA07
                 case (int)ToolButton.Delete:
                     Do_deleteMain();
                     break;
-                case (int)ToolButton.SUBADD:
+                case (int)ToolButton.SubAdd:
                     Do_SubAdd();
                     break;
-                case (int)ToolButton.SUBDELETE:
+                case (int)ToolButton.SubDelete:
                     Do_SubDelete();
                     break;
                 case (int)ToolButton.Save:
@@ -295,22 +295,22 @@ namespace QUADEDOR.SPA07
                     // Refresh reloads the tree from parent 0 with the fixed category "10".
                     RetrieveData(0,"10");
                     break;
-                case (int)ToolButton.EXCEL:
+                case (int)ToolButton.ExportToExcel:
                     dgvMaintain.ExportToExcel();
                     break;
                 case (int)ToolButton.Print:
                     break;
-                case (int)ToolButton.HELP:
+                case (int)ToolButton.Help:
                     break;
-                case (int)ToolButton.HOME:
+                case (int)ToolButton.FirstPage:
                     break;
-                case (int)ToolButton.PREVIEW:
+                case (int)ToolButton.Preview:
                     break;
-                case (int)ToolButton.FIRST:
+                case (int)ToolButton.FirstRecord:
                     break;
-                case (int)ToolButton.PREV:
+                case (int)ToolButton.PrevRecord:
                     break;
-                case (int)ToolButton.NEXT:
+                case (int)ToolButton.NextRecord:
                     break;
                 default:
                     break;
@@ -319,7 +319,7 @@ namespace QUADEDOR.SPA07
             #region special
 
             // The single self-defined button is reported as the index one past USER_DEFINE.
-            if (btnIndex == ((int)ToolButton.USER_DEFINE + 1))
+            if (btnIndex == 91) // the first self-defined button (008 ToolStripControl numbers them from 91)
             {
                 //子零件
                 Do_SubSubAdd();
@@ -335,7 +335,7 @@ namespace QUADEDOR.SPA07
             txtID.Select();
             // While the detail panel is editable, Save stores only the assembly record. The
             // sub-assembly rows are saved only when the panel is read-only.
-            if (this.groupBoxControl1.RecordState != ContainerState.ReadOnly)
+            if (this.groupBoxControl1.RecordState != ContainerState.NotModify)
             {
                 return this.SaveMaster();
             }

@@ -673,7 +673,7 @@ namespace QUADEDOR.SPA07 {
             this.cbc_query.ControlLabel = "查询条件选择";
             this.cbc_query.DisplayOnly = false;
             this.cbc_query.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cbc_query.EditMode = ControlEditMode.PermitEdit;
+            this.cbc_query.EditMode = ControlEditMode.AnyEdit;
             this.cbc_query.ErroCode = 0;
             this.cbc_query.LabelWidth = 100;
             this.cbc_query.LanguageColumn = "";
@@ -685,7 +685,7 @@ namespace QUADEDOR.SPA07 {
             this.cbc_query.SelectedIndex = -1;
             this.cbc_query.Size = new Size(0xf2, 0x1b);
             this.cbc_query.TabIndex = 5;
-            this.cbc_query.validType = ValidType.NoValid;
+            this.cbc_query.validType = ValidType.None;
             this.btn_qy.ControlLabel = "查询";
             this.btn_qy.LanguageColumn = "";
             this.btn_qy.LanguageTable = "";
@@ -698,7 +698,7 @@ namespace QUADEDOR.SPA07 {
             this.tb_Quary.ControlImeMode = ImeMode.Hangul;
             this.tb_Quary.ControlLabel = "userLabel1";
             this.tb_Quary.DisplayOnly = false;
-            this.tb_Quary.EditMode = ControlEditMode.PermitEdit;
+            this.tb_Quary.EditMode = ControlEditMode.AnyEdit;
             this.tb_Quary.ErroCode = 0;
             this.tb_Quary.LabelForeColor = SystemColors.ControlText;
             this.tb_Quary.LabelWidth = 0;
@@ -860,7 +860,7 @@ namespace QUADEDOR.SPA07 {
             this.cbx_picSelect.ControlLabel = "图片选择";
             this.cbx_picSelect.DisplayOnly = false;
             this.cbx_picSelect.DropDwonStyle = ComboBoxStyle.DropDownList;
-            this.cbx_picSelect.EditMode = ControlEditMode.PermitEdit;
+            this.cbx_picSelect.EditMode = ControlEditMode.AnyEdit;
             this.cbx_picSelect.ErroCode = 0;
             this.cbx_picSelect.LabelWidth = 100;
             this.cbx_picSelect.LanguageColumn = "";
@@ -872,7 +872,7 @@ namespace QUADEDOR.SPA07 {
             this.cbx_picSelect.SelectedIndex = -1;
             this.cbx_picSelect.Size = new Size(0xf2, 0x1b);
             this.cbx_picSelect.TabIndex = 0;
-            this.cbx_picSelect.validType = ValidType.NoValid;
+            this.cbx_picSelect.validType = ValidType.None;
             this.cbx_picSelect.ComboxSelectChange += new ComboxSelectChangeHanlder(this.cbx_picSelect_ComboxSelectChange);
             this.picHotControl.Dock = DockStyle.Fill;
             this.picHotControl.Location = new Point(0, 0);
@@ -953,7 +953,7 @@ namespace QUADEDOR.SPA07 {
             this.generalGrid1.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.generalGrid1.Dock = DockStyle.Fill;
             this.generalGrid1.EditMode = DataGridViewEditMode.EditOnEnter;
-            this.generalGrid1.GridSupportStyle = GeneralGrid.eGridSupportStyle.SortAndRightkeyFilter;
+            this.generalGrid1.GridSupportStyle = GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.generalGrid1.HideColumnsUndefinedInDataObject = true;
             this.generalGrid1.IfHideZero = false;
             this.generalGrid1.IsShowRowNumber = true;
@@ -1017,7 +1017,7 @@ namespace QUADEDOR.SPA07 {
             this.grid_peijian.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.grid_peijian.Dock = DockStyle.Fill;
             this.grid_peijian.EditMode = DataGridViewEditMode.EditOnEnter;
-            this.grid_peijian.GridSupportStyle = GeneralGrid.eGridSupportStyle.SortAndRightkeyFilter;
+            this.grid_peijian.GridSupportStyle = GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.grid_peijian.HideColumnsUndefinedInDataObject = true;
             this.grid_peijian.IfHideZero = false;
             this.grid_peijian.IsShowRowNumber = true;
@@ -1072,7 +1072,7 @@ namespace QUADEDOR.SPA07 {
             this.generalGrid3.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.generalGrid3.Dock = DockStyle.Fill;
             this.generalGrid3.EditMode = DataGridViewEditMode.EditOnEnter;
-            this.generalGrid3.GridSupportStyle = GeneralGrid.eGridSupportStyle.SortAndRightkeyFilter;
+            this.generalGrid3.GridSupportStyle = GeneralGrid.eGridSupportStyle.NotSupportGroupData;
             this.generalGrid3.HideColumnsUndefinedInDataObject = true;
             this.generalGrid3.IfHideZero = false;
             this.generalGrid3.IsShowRowNumber = true;
@@ -1542,7 +1542,7 @@ namespace QUADEDOR.SPA07 {
                     client.Close();
                 }
             }
-            byte[] src = pic.BPic;
+            byte[] src = (byte[]) pic.BPic;
             if ((pic.BPic != null) && (src.Length > 0)) {
                 string filename = pic.VPicSeq.Replace("/", "-");
                 if (!Directory.Exists(this.localDictionary)) {
@@ -1685,9 +1685,9 @@ namespace QUADEDOR.SPA07 {
             } else {
                 this.generalGrid3.SetDataSource("do_spacatasvcinfo");
             }
-            this.grid_peijian.AutoResizeColumnHeadersHeight();
-            this.generalGrid1.AutoResizeColumnHeadersHeight();
-            this.generalGrid3.AutoResizeColumnHeadersHeight();
+            this.grid_peijian.InnerGrid.AutoResizeColumnHeadersHeight();
+            this.generalGrid1.InnerGrid.AutoResizeColumnHeadersHeight();
+            this.generalGrid3.InnerGrid.AutoResizeColumnHeadersHeight();
             this.GetPic();
             WaitingHelper.Close();
         }

@@ -182,7 +182,7 @@ namespace QUADEDOR.Alderel
             this.dtBeginDate.TableName = "";
             this.dtBeginDate.TipID = 0;
             this.dtBeginDate.ToolTip = "";
-            this.dtBeginDate.validType = ValidType.NumberValidate;
+            this.dtBeginDate.validType = ValidType.DateTimeValidate;
             this.dt_DDate_M.Alias = "";
             this.dt_DDate_M.CharacterCase = CharacterCasing.Normal;
             this.dt_DDate_M.ColName = "";
@@ -209,7 +209,7 @@ namespace QUADEDOR.Alderel
             this.dt_DDate_M.TableName = "";
             this.dt_DDate_M.TipID = 0;
             this.dt_DDate_M.ToolTip = "";
-            this.dt_DDate_M.validType = ValidType.NumberValidate;
+            this.dt_DDate_M.validType = ValidType.DateTimeValidate;
             this.tb_NTRANSPORTCORPID.Alias = "";
             this.tb_NTRANSPORTCORPID.CharacterCase = CharacterCasing.Upper;
             this.tb_NTRANSPORTCORPID.ColName = "";
@@ -435,7 +435,7 @@ namespace QUADEDOR.Alderel
             this.dt_DOperateDate.TabStop = false;
             this.dt_DOperateDate.TipID = 0;
             this.dt_DOperateDate.ToolTip = "";
-            this.dt_DOperateDate.validType = ValidType.NumberValidate;
+            this.dt_DOperateDate.validType = ValidType.DateTimeValidate;
             this.qs_NOperatorID.Alias = "";
             this.qs_NOperatorID.CharacterCase = CharacterCasing.Upper;
             this.qs_NOperatorID.ChildControlName = "none";
@@ -653,7 +653,7 @@ namespace QUADEDOR.Alderel
             this.dtRCDefaultDate.TableName = "";
             this.dtRCDefaultDate.TipID = 0;
             this.dtRCDefaultDate.ToolTip = "";
-            this.dtRCDefaultDate.validType = ValidType.NumberValidate;
+            this.dtRCDefaultDate.validType = ValidType.DateTimeValidate;
             this.numRCDefaultAvaiableDays.Alias = "";
             this.numRCDefaultAvaiableDays.CharacterCase = CharacterCasing.Normal;
             this.numRCDefaultAvaiableDays.ColName = "";
@@ -730,7 +730,7 @@ namespace QUADEDOR.Alderel
             this.dtEndDate.TableName = "";
             this.dtEndDate.TipID = 0;
             this.dtEndDate.ToolTip = "";
-            this.dtEndDate.validType = ValidType.NumberValidate;
+            this.dtEndDate.validType = ValidType.DateTimeValidate;
             base.AutoScaleDimensions = new System.Drawing.SizeF(6f, 12f);
             base.AutoScaleMode = AutoScaleMode.Font;
             base.ClientSize = new System.Drawing.Size(0x318, 0x23d);

@@ -130,6 +130,47 @@ namespace QUADEDOR.Tests
             }
         }
 
+        /// <summary>
+        /// Stock by warehouse (042 UI_SPA_STAT_9311, its first tab): the tab's query button runs query
+        /// 20050389 with the tab's filters and shows the rows the service holds, with a total row that
+        /// sums the stock quantities and amounts.
+        /// </summary>
+        [Fact]
+        public void StockTabShowsTheHeldRowsWithTheirTotals()
+        {
+            string[] keys = { "VWH", "VWHNAME", "VSPA", "VSPANAME", "VCOMFLAG", "VCHECKFLAG" };
+            string[] sums = { "NSALUSE", "NINITQTY", "NIN", "NOUT", "NINVQTY", "NOCCUPYQTY", "NSALNOTUSE", "NINONWAYQTY", "NPENDAPPRQTY", "nupqty", "ndownqty", "ninitamt", "ninvamt" };
+            DataObject("DO_p_spa90_multiinv_1", keys.Concat(sums).ToArray());
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            DataSet held = new DataSet();
+            DataTable table = held.Tables.Add("Table");
+            foreach (string c in keys)
+                table.Columns.Add(c, typeof(string));
+            foreach (string c in sums)
+                table.Columns.Add(c, typeof(decimal));
+            table.Rows.Add("WH01", "Main store", "SPA042-9311-1", "Brake pad", "0", "1", 4m, 5m, 3m, 2m, 6m, 1m, 1m, 0m, 0m, 0m, 0m, 50m, 60m);
+            table.Rows.Add("WH01", "Main store", "SPA042-9311-2", "Oil filter", "0", "0", 2m, 1m, 1m, 0m, 2m, 0m, 0m, 0m, 0m, 0m, 0m, 10m, 20m);
+            Held(held);
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                DockContent screen = Open(main, "QUADEDOR.SPA06", "UI_SPA_STAT_9311");
+                Button query = Field<Button>(Field<ButtonControl>(screen, "buttonControl1"), "button1");
+                List<string> boxes = StartTests.CloseMessageBoxes(() => query.PerformClick());
+                Assert.True(threadExceptions.Count == 0, string.Join(" | ", boxes.Concat(threadExceptions.Select(e => e.Message))));
+                GeneralGrid grid = Field<GeneralGrid>(screen, "generalGrid1");
+                Assert.NotNull(grid.SourceTable);
+                DataRow pad = grid.SourceTable.Rows.Cast<DataRow>().Single(r => Convert.ToString(r["VSPA"]) == "SPA042-9311-1");
+                Assert.Equal("Brake pad", pad["VSPANAME"]);
+                Assert.True(grid.HasTotalSumRow());
+                DataGridViewRow total = grid.Rows.Cast<DataGridViewRow>().Single(r => grid.IsTotalSumRow(r));
+                Assert.Equal(8m, Convert.ToDecimal(total.Cells["NINVQTY"].Value));
+                Assert.Equal(80m, Convert.ToDecimal(total.Cells["ninvamt"].Value));
+                StartTests.CloseMain(main);
+            }
+        }
+
         // ---- helpers ----
 
         /// <summary>Puts a DataSet on the stand-in through the query template service.</summary>
