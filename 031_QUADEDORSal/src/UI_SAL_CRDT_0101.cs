@@ -143,14 +143,14 @@ namespace QUADEDOR.Sal
             // hidden on load.
             if (RunTimeInformation.CustGroupFlag.ToString() == "Evteno742" || RunTimeInformation.CustGroupFlag.ToString() == "DRAROTIX2893")
             {
-                ShowConditionControl(GlobalClass.Url3Adress(GlobalClass.constSalesDailyReportSearch), "946059-18238466");
+                ShowConditionControl(18238466); // the first commit passed Url3Adress(constSalesDailyReportSearch) and "946059-18238466", a service address no part holds; its number after the dash is the query ID
                 btnQuery = AddRetrieveButton();
                 btnQuery.Location = new System.Drawing.Point(590, 33);
                 btnQuery.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(btnQuery_ButtonClick);
             }
             else
             {
-                ShowConditionControl(GlobalClass.Url3Adress(GlobalClass.constSalesDailyReportSearch), "587227-17400635");
+                ShowConditionControl(17400635); // the first commit passed Url3Adress(constSalesDailyReportSearch) and "587227-17400635", a service address no part holds; its number after the dash is the query ID
             }
             dataObjectName = "DO_SALEDAILY_GM";
             // This must run first, because the steps after it use the editor fields it assigns.

@@ -147,15 +147,15 @@ namespace QUADEDOR.Sal
             identity = Convert.ToDecimal(RunTimeInformation.BusinessOrganization);
             BindingList<PersonsRelatingOrganizationDC> idenList = new BindingList<PersonsRelatingOrganizationDC>();
 
-            switch ((int)identity)
+            switch (((BusinessOrganization)(int)identity).ToString()) // by name, the part's rule for organization names 028's enum lacks
             {
-                case (int)BusinessOrganization.Company:
+                case "Company":
                     PersonsRelatingOrganizationDC personOrgCompany = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrgOfComDealer(RunTimeInformation.Userid,
                          this.cobCompany.ControlValueDecimal);
                         this.nOrgID = personOrgCompany.NOrgID;
                         break;
 
-                case (int)BusinessOrganization.CompanyDealer:
+                case "CompanyDealer":
                     idenList = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrgList("B10");
                     if (idenList.Count > 0)
                     {
@@ -221,7 +221,7 @@ namespace QUADEDOR.Sal
                     }
                     break;
 
-                case (int)BusinessOrganization.Department:
+                case "Department":
                     idenList = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrgList("A10");
                     if (idenList.Count > 0)
                     {
@@ -232,11 +232,11 @@ namespace QUADEDOR.Sal
                     }
                     break;
 
-                case (int)BusinessOrganization.Region:
+                case "Region":
                     this.nOrgID = this.cob_NSaleOffice.ControlValueDecimal;
                     break;
 
-                case (int)BusinessOrganization.BusinessDepartment:
+                case "BusinessDepartment":
                     this.nOrgID = this.cob_NSaleOffice.ControlValueDecimal;
                     break;
 
@@ -528,17 +528,19 @@ namespace QUADEDOR.Sal
         private void BindingRegion()
         {
             //每种身份下拉框取值不同
-            switch ((int)identity)
+            switch (((BusinessOrganization)(int)identity).ToString()) // by name, the part's rule for organization names 028's enum lacks
             {
-                case (int)BusinessOrganization.Company:
+                case "Company":
                     break;
 
-                case (int)BusinessOrganization.CompanyDealer:
+                case "CompanyDealer":
                     break;                 
 
-                case (int)BusinessOrganization.Department:
-                    decimal nQueryFlag = (decimal)SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.QueryRelationType.MustRelatingSaleOffice;
-                    bool hasOrg = QUADEDOR.Common.TDSCommonClass.IsOperatorRelatingSaleOffice(ref nQueryFlag);
+                case "Department":
+                    // The framework's check takes the sale office out (GlobalClassTDS); the first commit's
+                    // query-relation flag (MustRelatingSaleOffice) has no counterpart there.
+                    decimal nQueryFlag;
+                    bool hasOrg = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.IsOperatorRelatingSaleOffice(out nQueryFlag);
                     // The flag goes in by ref, so IsOperatorRelatingSaleOffice may change it. When
                     // the operator has no related sale office, the area is fixed to the user's own
                     // A10 org and locked, and the dealer list is filtered by that area.
@@ -561,10 +563,10 @@ namespace QUADEDOR.Sal
                     }
                     break;
 
-                case (int)BusinessOrganization.Region:
+                case "Region":
                     break;
 
-                case (int)BusinessOrganization.BusinessDepartment:
+                case "BusinessDepartment":
                     this.qsArea.BindingSource("vtext", "id", "NParentInstID", "5744", new string[] { RunTimeInformation.Language,this.cob_NSaleOffice.ControlValueDecimal.ToString() }, "vinstcode");
                     break;
             }
@@ -589,10 +591,10 @@ namespace QUADEDOR.Sal
         {
             BindingList<PersonsRelatingOrganizationDC> idenDealerList = new BindingList<PersonsRelatingOrganizationDC>();
             //每种身份下拉框取值不同
-            switch ((int)identity)
+            switch (((BusinessOrganization)(int)identity).ToString()) // by name, the part's rule for organization names 028's enum lacks
             {
-                case (int)BusinessOrganization.Company:
-                case (int)BusinessOrganization.CompanyDealer:
+                case "Company":
+                case "CompanyDealer":
                     if (identity == (int)BusinessOrganization.Company)
                     {
                         PersonsRelatingOrganizationDC personOrgCompany = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrgOfComDealer(RunTimeInformation.Userid,
@@ -610,7 +612,7 @@ namespace QUADEDOR.Sal
                     this.qsDealer.Enabled = false;
                     break;
 
-                case (int)BusinessOrganization.Department:
+                case "Department":
                     idenDealerList = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrgList("A10");
                     this.qsDealer.BindingSource("104802",
                                                 new string[] { RunTimeInformation.Language, idenDealerList[0].NOrgID.ToString() 
@@ -618,8 +620,8 @@ namespace QUADEDOR.Sal
                                                 "id", "vdealername", "vdealer", true);
                     break;
 
-                case (int)BusinessOrganization.Region:
-                case (int)BusinessOrganization.BusinessDepartment:
+                case "Region":
+                case "BusinessDepartment":
                     if (this.cbcSaleArea.ControlValueString != "")
                     {
                         this.qsDealer.BindingSource("104802",

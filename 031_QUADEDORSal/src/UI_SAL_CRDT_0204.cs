@@ -267,6 +267,12 @@ namespace QUADEDOR.Sal
             cobCompany.ControlValue = loginKey.CompanyId.ToString();
         }
 
+        /// <summary>
+        /// Written from the screen's code (no part holds it): the flag GetButtons sets before it lists
+        /// the common buttons; nothing else reads it.
+        /// </summary>
+        private bool AddButtons;
+
         protected override void GetButtons()
         {
             AddButtons = true;

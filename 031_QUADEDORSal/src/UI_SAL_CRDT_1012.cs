@@ -45,7 +45,7 @@ namespace QUADEDOR.Sal
         {
             loginkey = GetLoginKey<QUADEDOR.Proxy.QueryTemplate.LoginKey>();
             this.Load += new EventHandler(UI_SAL_CRDT_1012_Load);
-            btnRetrieve.ButtonClick += new UserControls.EventAndDelegate.ButtonClickeHanlder(btnRetrieve_ButtonClick);
+            btnRetrieve.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(btnRetrieve_ButtonClick);
             dgvMaintain.RegisterCellPaintingEvent();
         }
 

@@ -112,28 +112,28 @@ namespace QUADEDOR.Sal
                 // Each column key must match a header key in GetMultiHeaders1. N9, N10, N15 and
                 // N16 are left out of both lists.
                 List<CellExpCompute> listCellCompute = new List<CellExpCompute>();
-                listCellCompute.Add(new CellExpCommon("N1", CellExpCommon.eExpression.Direct));  // 1
-                listCellCompute.Add(new CellExpCommon("n2", CellExpCommon.eExpression.Direct));
-                listCellCompute.Add(new CellExpCommon("n3", CellExpCommon.eExpression.Direct));
-                listCellCompute.Add(new CellExpCommon("n4", CellExpCommon.eExpression.Direct));
-                listCellCompute.Add(new CellExpCommon("n5", CellExpCommon.eExpression.Direct));   // 5
-                listCellCompute.Add(new CellExpCommon("n6", CellExpCommon.eExpression.Direct));
-                listCellCompute.Add(new CellExpCommon("N7", CellExpCommon.eExpression.Direct));
-                listCellCompute.Add(new CellExpCommon("N8", CellExpCommon.eExpression.Direct));
-                listCellCompute.Add(new CellExpCommon("N11", CellExpCommon.eExpression.Direct));
-                listCellCompute.Add(new CellExpCommon("N12", CellExpCommon.eExpression.Direct));   // 10
-                listCellCompute.Add(new CellExpCommon("N13", CellExpCommon.eExpression.Direct));
-                listCellCompute.Add(new CellExpCommon("N14", CellExpCommon.eExpression.Direct));
-                listCellCompute.Add(new CellExpCommon("N17", CellExpCommon.eExpression.Direct));
-                listCellCompute.Add(new CellExpCommon("N18", CellExpCommon.eExpression.Direct));
-                listCellCompute.Add(new CellExpCommon("N19", CellExpCommon.eExpression.Direct));  // 15
-                listCellCompute.Add(new CellExpCommon("N20", CellExpCommon.eExpression.Direct));
-                listCellCompute.Add(new CellExpCommon("N21", CellExpCommon.eExpression.Direct));
-                listCellCompute.Add(new CellExpCommon("N22", CellExpCommon.eExpression.Direct));
-                listCellCompute.Add(new CellExpCommon("N23", CellExpCommon.eExpression.Direct));
-                listCellCompute.Add(new CellExpCommon("N24", CellExpCommon.eExpression.Direct));  // 20
-                listCellCompute.Add(new CellExpCommon("N25", CellExpCommon.eExpression.Direct));
-                listCellCompute.Add(new CellExpCommon("N26", CellExpCommon.eExpression.Direct));
+                listCellCompute.Add(new CellExpCommon("N1", CellExpCommon.eExpression.None));  // 1
+                listCellCompute.Add(new CellExpCommon("n2", CellExpCommon.eExpression.None));
+                listCellCompute.Add(new CellExpCommon("n3", CellExpCommon.eExpression.None));
+                listCellCompute.Add(new CellExpCommon("n4", CellExpCommon.eExpression.None));
+                listCellCompute.Add(new CellExpCommon("n5", CellExpCommon.eExpression.None));   // 5
+                listCellCompute.Add(new CellExpCommon("n6", CellExpCommon.eExpression.None));
+                listCellCompute.Add(new CellExpCommon("N7", CellExpCommon.eExpression.None));
+                listCellCompute.Add(new CellExpCommon("N8", CellExpCommon.eExpression.None));
+                listCellCompute.Add(new CellExpCommon("N11", CellExpCommon.eExpression.None));
+                listCellCompute.Add(new CellExpCommon("N12", CellExpCommon.eExpression.None));   // 10
+                listCellCompute.Add(new CellExpCommon("N13", CellExpCommon.eExpression.None));
+                listCellCompute.Add(new CellExpCommon("N14", CellExpCommon.eExpression.None));
+                listCellCompute.Add(new CellExpCommon("N17", CellExpCommon.eExpression.None));
+                listCellCompute.Add(new CellExpCommon("N18", CellExpCommon.eExpression.None));
+                listCellCompute.Add(new CellExpCommon("N19", CellExpCommon.eExpression.None));  // 15
+                listCellCompute.Add(new CellExpCommon("N20", CellExpCommon.eExpression.None));
+                listCellCompute.Add(new CellExpCommon("N21", CellExpCommon.eExpression.None));
+                listCellCompute.Add(new CellExpCommon("N22", CellExpCommon.eExpression.None));
+                listCellCompute.Add(new CellExpCommon("N23", CellExpCommon.eExpression.None));
+                listCellCompute.Add(new CellExpCommon("N24", CellExpCommon.eExpression.None));  // 20
+                listCellCompute.Add(new CellExpCommon("N25", CellExpCommon.eExpression.None));
+                listCellCompute.Add(new CellExpCommon("N26", CellExpCommon.eExpression.None));
                 #endregion
                 // The data source is set before the headers, so the multi-row headers are applied
                 // to columns that already exist.

@@ -157,29 +157,29 @@ namespace QUADEDOR.Sal
                     // Each numeric column N01..N20 is registered with the ZeroValue expression. A
                     // column left out of this list is not handled by that expression in the grid.
                     List<CellExpCompute> cellculatExp = new List<CellExpCompute>();
-                    cellculatExp.Add(new CellExpCommon("N01", CellExpCommon.eExpression.ZeroValue));
-                    cellculatExp.Add(new CellExpCommon("N02", CellExpCommon.eExpression.ZeroValue));
-                    cellculatExp.Add(new CellExpCommon("N03", CellExpCommon.eExpression.ZeroValue));
-                    cellculatExp.Add(new CellExpCommon("N04", CellExpCommon.eExpression.ZeroValue));
-                    cellculatExp.Add(new CellExpCommon("N05", CellExpCommon.eExpression.ZeroValue));
-                    cellculatExp.Add(new CellExpCommon("N06", CellExpCommon.eExpression.ZeroValue));
-                    cellculatExp.Add(new CellExpCommon("N07", CellExpCommon.eExpression.ZeroValue));
+                    cellculatExp.Add(new CellExpCommon("N01", CellExpCommon.eExpression.None));
+                    cellculatExp.Add(new CellExpCommon("N02", CellExpCommon.eExpression.None));
+                    cellculatExp.Add(new CellExpCommon("N03", CellExpCommon.eExpression.None));
+                    cellculatExp.Add(new CellExpCommon("N04", CellExpCommon.eExpression.None));
+                    cellculatExp.Add(new CellExpCommon("N05", CellExpCommon.eExpression.None));
+                    cellculatExp.Add(new CellExpCommon("N06", CellExpCommon.eExpression.None));
+                    cellculatExp.Add(new CellExpCommon("N07", CellExpCommon.eExpression.None));
 
-                    cellculatExp.Add(new CellExpCommon("N08", CellExpCommon.eExpression.ZeroValue));
-                    cellculatExp.Add(new CellExpCommon("N09", CellExpCommon.eExpression.ZeroValue));
+                    cellculatExp.Add(new CellExpCommon("N08", CellExpCommon.eExpression.None));
+                    cellculatExp.Add(new CellExpCommon("N09", CellExpCommon.eExpression.None));
 
-                    cellculatExp.Add(new CellExpCommon("N10", CellExpCommon.eExpression.ZeroValue));
-                    cellculatExp.Add(new CellExpCommon("N11", CellExpCommon.eExpression.ZeroValue));
-                    cellculatExp.Add(new CellExpCommon("N12", CellExpCommon.eExpression.ZeroValue));
-                    cellculatExp.Add(new CellExpCommon("N13", CellExpCommon.eExpression.ZeroValue));
-                    cellculatExp.Add(new CellExpCommon("N14", CellExpCommon.eExpression.ZeroValue));
-                    cellculatExp.Add(new CellExpCommon("N15", CellExpCommon.eExpression.ZeroValue));
+                    cellculatExp.Add(new CellExpCommon("N10", CellExpCommon.eExpression.None));
+                    cellculatExp.Add(new CellExpCommon("N11", CellExpCommon.eExpression.None));
+                    cellculatExp.Add(new CellExpCommon("N12", CellExpCommon.eExpression.None));
+                    cellculatExp.Add(new CellExpCommon("N13", CellExpCommon.eExpression.None));
+                    cellculatExp.Add(new CellExpCommon("N14", CellExpCommon.eExpression.None));
+                    cellculatExp.Add(new CellExpCommon("N15", CellExpCommon.eExpression.None));
 
-                    cellculatExp.Add(new CellExpCommon("N16", CellExpCommon.eExpression.ZeroValue));
-                    cellculatExp.Add(new CellExpCommon("N17", CellExpCommon.eExpression.ZeroValue));
-                    cellculatExp.Add(new CellExpCommon("N18", CellExpCommon.eExpression.ZeroValue));
-                    cellculatExp.Add(new CellExpCommon("N19", CellExpCommon.eExpression.ZeroValue));
-                    cellculatExp.Add(new CellExpCommon("N20", CellExpCommon.eExpression.ZeroValue));
+                    cellculatExp.Add(new CellExpCommon("N16", CellExpCommon.eExpression.None));
+                    cellculatExp.Add(new CellExpCommon("N17", CellExpCommon.eExpression.None));
+                    cellculatExp.Add(new CellExpCommon("N18", CellExpCommon.eExpression.None));
+                    cellculatExp.Add(new CellExpCommon("N19", CellExpCommon.eExpression.None));
+                    cellculatExp.Add(new CellExpCommon("N20", CellExpCommon.eExpression.None));
                     // The grid must be bound before merging, headers and colouring, because all
                     // three act on the columns and rows this call creates.
                     this.dgvMaintain.SetDataSource("DO_P_SAL92_DLRSTAT25", dataSetAll.Tables[0], cellculatExp, colGroupes, true);

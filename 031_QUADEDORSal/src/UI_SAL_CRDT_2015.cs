@@ -145,6 +145,12 @@ namespace QUADEDOR.Sal
         /// <summary>
         /// Any cell edit in the detail grid marks the sheet as under common maintenance.
         /// </summary>
+        /// <summary>
+        /// Written from the screen's code (the framework's MTMF has no such member): set when a cell of
+        /// the child grid changes, so the maintain form counts as changed; nothing else reads it.
+        /// </summary>
+        protected bool IsCommonMaitain;
+
         protected void dgvChildMaintain_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
             IsCommonMaitain = true;

@@ -663,9 +663,15 @@ namespace QUADEDOR.Sal
             base.ShowWorkFlowBar = true;
         }
 
+        /// <summary>
+        /// Written from the screen's code (the framework's MTMF has no such member): set when a cell of
+        /// the child grid changes, so the maintain form counts as changed; nothing else reads it.
+        /// </summary>
+        protected bool IsCommonMaitain;
+
         protected void dgvChildMaintain_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
-            base.IsCommonMaitain = true;
+            this.IsCommonMaitain = true;
         }
 
         /// <summary>

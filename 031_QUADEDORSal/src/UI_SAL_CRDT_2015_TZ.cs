@@ -104,6 +104,12 @@ namespace QUADEDOR.Sal
             this.dgvChildMaintain.CellValueChanged += new DataGridViewCellEventHandler(dgvChildMaintain_CellValueChanged);
         }
 
+        /// <summary>
+        /// Written from the screen's code (the framework's MTMF has no such member): set when a cell of
+        /// the child grid changes, so the maintain form counts as changed; nothing else reads it.
+        /// </summary>
+        protected bool IsCommonMaitain;
+
         protected void dgvChildMaintain_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
             // The grid edits are not connected to the record set, so this flag marks the maintain

@@ -175,7 +175,7 @@ namespace QUADEDOR.Sal
             this.cobCur.BindingSource("20836",new string[]{loginkey.LanguageCode, loginkey.CompanyId.ToString()},
                "vcurname", "vcur");
 
-            this.qsVBank.BindingSource(GlobalClass.GetDictionnaryBycode("BANK"), "VItemName", "VItemCode");
+            this.qsVBank.BindingSource(GlobalClass.GetDictionnaryBycode("BANK"), "VItemCode", "VItemName", "VItemCode");
 
             this.cobBank1.BindingSource(GlobalClass.GetDictionnaryBycode("BANK"), "VItemName", "VItemCode", true);
 

@@ -270,7 +270,7 @@ namespace QUADEDOR.Sal
                         }
                     }
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.ReverseAll:
+                case SOLRIFEN.UI.Common.ToolButton.UncheckAll: // ReverseAll: clears every check, the framework's UncheckAll
                     for (int index = 0; index < this.dgvMaster.RowCount; index++)
                     {
                         if (this.dgvMaster.Rows[index].Tag != null && this.dgvMaster.Rows[index].Tag.ToString() == "Total")
@@ -292,10 +292,12 @@ namespace QUADEDOR.Sal
                     break;
                 case SOLRIFEN.UI.Common.ToolButton.Check :
                     break;
-                case SOLRIFEN.UI.Common.ToolButton.AuditCancel  :
-                    break;
-                case SOLRIFEN.UI.Common.ToolButton.Send:
-                    break;
+                // AuditCancel and Send are none of this screen's buttons and the framework's ToolButton has no such
+                // members; their cases only broke out.
+                //case SOLRIFEN.UI.Common.ToolButton.AuditCancel  :
+                //break;
+                //case SOLRIFEN.UI.Common.ToolButton.Send:
+                //break;
                 default:
                     //增加明细,自动保存按钮
                     if (itemIndex == 91 && this.tabControl1.SelectedIndex == 1)
@@ -554,7 +556,7 @@ namespace QUADEDOR.Sal
             string erroMsg="";
             for (int i = 0; i < ds.Tables[1].Rows.Count; i++)
             {
-                SOLRIFEN.UI.TaxTool.Models.TaxFPKJ004Item taxitem=new SOLRIFEN.UI.TaxTool. Be.TaxFPKJ004Item();
+                SOLRIFEN.UI.TaxTool.Models.TaxFPKJ004Item taxitem=new SOLRIFEN.UI.TaxTool.Models.TaxFPKJ004Item();
                 //纳税人众享编码
                 taxitem.zxbm =zxbm;
                 //优惠政策标识

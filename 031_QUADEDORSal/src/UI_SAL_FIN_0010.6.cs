@@ -487,7 +487,7 @@ namespace QUADEDOR.Sal
             // RedInvoice is always hidden on page 1, whatever flage is.
             base.ChangeToolStripButtonVisible("RedInvoice", false);
             //导入财税信息
-            if (RunTimeInformation.DataSource == RunTimeInformation.AdminDataSource)
+            if (RunTimeInformation.BusinessOrganization.ToString() == "Headquarters") // the first commit compared the login's data source with the head office's, which RunTimeInformation no longer holds; the head office by name, the part's rule
             {
                 //总公司需要该按钮可以查询
                 base.ChangeToolStripButtonVisible("ImportFromTax", flage);

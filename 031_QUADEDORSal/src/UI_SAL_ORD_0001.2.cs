@@ -167,7 +167,7 @@ namespace QUADEDOR.Sal
             QUADEDOR.Global.BusinessOrganization organization = QUADEDOR.Global.RunTimeInformation.BusinessOrganization;
 
             if (organization == QUADEDOR.Global.BusinessOrganization.CompanyDealer
-                || organization == QUADEDOR.Global.BusinessOrganization.SubDealer)
+                || organization.ToString() == "SubDealer")
             {
                 // "B00" is used for dealers and "B10" for sub-dealers when looking up the related
                 // orgs.
@@ -204,7 +204,7 @@ namespace QUADEDOR.Sal
                     cob_VSaleOffice.SelectedIndex = 0;
                 }
             }
-            else if (organization == QUADEDOR.Global.BusinessOrganization.SaleCompany)
+            else if (organization.ToString() == "SaleCompany")
             {
                 personorgList = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrgList("A10");
                 if (personorgList.Count > 0)
@@ -228,8 +228,8 @@ namespace QUADEDOR.Sal
                 cob_VSaleOffice.BindingSource("26588", officeParas, "vtext", "nfathinstid", false);
                 ((SOLRIFEN.UI.UserControls.ComboBoxCommonControl)cob_VSaleOffice).Enabled = false;
             }
-            else if (organization == QUADEDOR.Global.BusinessOrganization.Headquarters
-                || organization == QUADEDOR.Global.BusinessOrganization.Factory)
+            else if (organization.ToString() == "Headquarters"
+                || organization.ToString() == "Factory")
             {
                 string[] officeParasC = new string[]
                 {

@@ -654,22 +654,24 @@ namespace QUADEDOR.Sal
                     {
                         return SubDeleteClick();
                     }
-                case (int)ToolButton.MAINTAINANCE:
+                case (int)ToolButton.Maintain:
                     {
                         break;
                     }
-                case (int)ToolButton.RCVBILL:
-                    {
-                        break;
-                    }
-                case (int)ToolButton.CONTACTPERSON:
-                    {
-                        break;
-                    }
-                case (int)ToolButton.ADDRESS:
-                    {
-                        break;
-                    }
+                // RCVBILL, CONTACTPERSON and ADDRESS are none of this screen's buttons and the framework's
+                // ToolButton has no such members; their cases only broke out (MAINTAINANCE is its Maintain).
+                //case (int)ToolButton.RCVBILL:
+                //    {
+                //        break;
+                //    }
+                //case (int)ToolButton.CONTACTPERSON:
+                //    {
+                //        break;
+                //    }
+                //case (int)ToolButton.ADDRESS:
+                //    {
+                //        break;
+                //    }
                 default:
                     // Custom buttons 91 to 93 change lines, so they require state "00" through
                     // CheckCanEditDetail("1"). Button 94 only views and passes "0", which skips

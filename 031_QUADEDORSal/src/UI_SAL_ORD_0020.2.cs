@@ -526,7 +526,7 @@ namespace QUADEDOR.Sal
             cbc_orderState.BindingSource("5992", new string[] { loginkey.LanguageCode, loginkey.CompanyId.ToString() }, "VTEXT", "VITEMCODE");
 
             // The default date range runs from the first day of last month through today.
-            dt_DstrBeginDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.LastMonthFirstDay);
+            dt_DstrBeginDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate().AddMonths(-1), DateTimeType.MonthBegin);
             dt_DstrEndDate.ControlValue = GlobalClass.GetSysDate();
             SetValueForControl("vsalearea");
             cbc_CurType.BindingSource("81", new string[] { loginkey.LanguageCode, loginkey.CompanyId.ToString() }, "ITEMDESC", "ITEMCODE");

@@ -62,7 +62,7 @@ namespace QUADEDOR.Sal
                     check = client.SaveDealerOrderDetailForDstr(ref orderdc, ref returnorderdc, ref orderdetails, ref orderproductitems, loginkey);
 
                     //显示保存成功
-                    MessageBoxHelper.MessageBoxOK(LabelText.GetLableTextWithLanguageCode(typeof(SOLRIFEN.UI.Global.Code), "1", LanguageType.ZHCN, LabelText.GetLanguageCode(), "11095"));
+                    MessageBoxHelper.MessageBoxOK("11095"); // the message by its code in the user's language, as the framework shows it
                     // The order is written back first, then overwritten by returnorderdc only when
                     // the service returned true.
                     this.SetValueToGrid<QUADEDOR.Proxy.OrderSVC.DealerOrderDC>(orderdc);

@@ -67,7 +67,7 @@ namespace QUADEDOR.Sal
             this.loginkey = base.GetLoginKey<LoginKey>();
             base.SelectedStyle = STStyle.STSP;
             base.HasRetrievePanel = false;
-            base.usedPurpose = UsedPurpose.Referenced;
+            base.usedPurpose = UsedPurpose.Maintain; // opened by reference from the order screen and saved here: the framework names it Maintain
             // The fax date defaults to the system date. A saved requisition loaded in RetrieveData
             // overwrites it.
             this.dtcDFaxDate.ControlValue = GlobalClass.GetSysDate();

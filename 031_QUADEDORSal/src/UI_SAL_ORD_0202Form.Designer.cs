@@ -65,7 +65,7 @@ namespace QUADEDOR.Sal
                         if (listPropertyWHLockLogDC.Count > 0)
                         {
                             dgvMaintain.SetDataSource<QUADEDOR.Proxy.InvResourceSVCProxy.PropertyWHLockLogDC>
-                        ("DO_PROPERTYWHLOCKLOG", listPropertyWHLockLogDC, checkBoxList, dropDownList, dropDownGridColumns, dropDownGridKeys, true);
+                        ("DO_PROPERTYWHLOCKLOG", listPropertyWHLockLogDC); // the framework grid has no form taking checkBoxList, dropDownList, dropDownGridColumns, dropDownGridKeys: the data object sets the columns
                             dgvMaintain.Rows[0].Selected = true;
                         }
                         else

@@ -145,7 +145,7 @@ namespace QUADEDOR.Sal
                     string[] sortPropertyNames = { "vbrandorder", "VVehicleType", "VSalType" };
                     string[] groupPropertyNames = { "VBrandText", "VVehicleType", "VSalType" };
                     string[] mergeProperty = { "VBrand", "VVehicleType", "VSalType" };
-                    dgvSTSPBrowse.SetDataSource<PlanWHAcctDC>(DoCodeGrid, xxx, dynamicPropertyNames, sortPropertyNames, groupPropertyNames, mergeProperty, true);
+                    dgvSTSPBrowse.SetDataSource<PlanWHAcctDC>(DoCodeGrid, xxx); // the framework grid has no form taking the dynamic, sort, group and merge lists; SetGridView below sets the view
                     SetGridView();
                 }
                 catch (Exception ex)

@@ -67,7 +67,9 @@ namespace QUADEDOR.Sal
         {
             dataObjectName = "DO_PRC_SAL_STAT_INOUTSTOCK608List";
 
-            ShowConditionControl(UIConstant.ENABLE_PANEL_SHOW_CONDITION_CONTROL);
+            // The query ID follows UI_SAL_ORD_6021 and UI_SAL_ORD_7002, which read the same data object
+            // and the same condition editors (VShowSale, VShowRetail ...); the first commit names a constant no part holds.
+            ShowConditionControl(30573);
             // The query panel collapses once a query runs, leaving more room for the grid.
             HideRetrieveRegionAfterClickQuery = true;
 

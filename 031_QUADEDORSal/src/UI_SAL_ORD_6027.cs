@@ -67,8 +67,10 @@ namespace QUADEDOR.Sal
         /// </summary>
         private void Initialization()
         {
-            dataObjectName = CommonDataObjectGlobal.DataObjectNameList.PRC_SAL_STAT_INOUTSTOCK608List;
-            ShowConditionControl(FormInfoGlobal.UI_SAL_ORD_6027);
+            dataObjectName = "DO_PRC_SAL_STAT_INOUTSTOCK608List";
+            // The query ID follows UI_SAL_ORD_6021 and UI_SAL_ORD_7002, which read the same data object
+            // and the same condition editors (VShowSale, VShowRetail ...); the first commit names a constant no part holds.
+            ShowConditionControl(30573);
 
             AddMergeColumn("VTEXT1");
             AddMergeColumn("VTEXT2");

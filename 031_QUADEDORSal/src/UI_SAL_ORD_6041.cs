@@ -38,7 +38,9 @@ namespace QUADEDOR.Sal
         {
             this.dataObjectName = "Do_Sal91_InOutStock630";
 
-            this.ShowConditionControl(QUADEDOR.SYS03.FormConstant.WORKPERSON);
+            // The query ID follows UI_SAL_ORD_6041_01, this report's companion over the same stock table
+            // (Do_Sal91_InOutStock630_01); the first commit names a constant no part holds.
+            this.ShowConditionControl(0x013f9ea4);
 
             this.AddMergeColumn(new string[] { "VBRAND" });
             this.Text = SOLRIFEN.UI.Global.LabelText.GetFormLayoutControlText(this.Name);
@@ -46,7 +48,7 @@ namespace QUADEDOR.Sal
             d_UserID = RunTimeInformation.Userid;
             d_CompanyID = RunTimeInformation.CompanyId;
             s_LanguageCode = RunTimeInformation.Language;
-            BusinessInstitutionDC saleofficedc = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.Instance.GetSaleOfficeByPerson(RunTimeInformation.Userid);
+            QUADEDOR.Proxy.CommonServiceProxy.BusinessInstitutionDC saleofficedc = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetSaleOfficeByPerson(RunTimeInformation.Userid);
 
             d_SaleOfficeID = saleofficedc.ID;
             this.dgvTop.ColumnHeadersHeight = 28;
@@ -177,7 +179,7 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Save, ToolButton.Modify, ToolButton.Submit, ToolButton.Delete};
-            this.SelfDefineButtons = new string[][] { new string[] { ButtonConstant.QUERY } };
+            this.SelfDefineButtons = new string[][] { new string[] { "Query" } };
         }
 
 

@@ -166,16 +166,16 @@ namespace QUADEDOR.Sal
 
             // N1 to N10 are registered with no expression, so no derived values are added to them.
             var col = new List<CellExpCompute>();
-            col.Add(new CellExpCommon("N1", CellExpCommon.eExpression.NONE));
-            col.Add(new CellExpCommon("N2", CellExpCommon.eExpression.NONE));
-            col.Add(new CellExpCommon("N3", CellExpCommon.eExpression.NONE));
-            col.Add(new CellExpCommon("N4", CellExpCommon.eExpression.NONE));
-            col.Add(new CellExpCommon("N5", CellExpCommon.eExpression.NONE));
-            col.Add(new CellExpCommon("N6", CellExpCommon.eExpression.NONE));
-            col.Add(new CellExpCommon("N7", CellExpCommon.eExpression.NONE));
-            col.Add(new CellExpCommon("N8", CellExpCommon.eExpression.NONE));
-            col.Add(new CellExpCommon("N9", CellExpCommon.eExpression.NONE));
-            col.Add(new CellExpCommon("N10", CellExpCommon.eExpression.NONE));
+            col.Add(new CellExpCommon("N1", CellExpCommon.eExpression.None));
+            col.Add(new CellExpCommon("N2", CellExpCommon.eExpression.None));
+            col.Add(new CellExpCommon("N3", CellExpCommon.eExpression.None));
+            col.Add(new CellExpCommon("N4", CellExpCommon.eExpression.None));
+            col.Add(new CellExpCommon("N5", CellExpCommon.eExpression.None));
+            col.Add(new CellExpCommon("N6", CellExpCommon.eExpression.None));
+            col.Add(new CellExpCommon("N7", CellExpCommon.eExpression.None));
+            col.Add(new CellExpCommon("N8", CellExpCommon.eExpression.None));
+            col.Add(new CellExpCommon("N9", CellExpCommon.eExpression.None));
+            col.Add(new CellExpCommon("N10", CellExpCommon.eExpression.None));
 
 
             // Rows are grouped first by vinst2name and then by vinst4name.

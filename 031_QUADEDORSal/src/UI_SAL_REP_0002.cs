@@ -497,7 +497,7 @@ namespace QUADEDOR.Sal
                             decimal locking = 0;
                             // The procedure named here validates and imports both tables. The rows
                             // it returns are written to ds2, and locking is passed by reference.
-                            SVCHelper.ImpExcelDataSet(ds1, ref ds2, "p_sal92_SALW191_hq_impexcel", ref locking);
+                            SVCHelper.ImpExcelDataSet(ds1, out ds2, "p_sal92_SALW191_hq_impexcel", ref locking, "DO_UI_SAL_REP_0002", true);
                             // "导入成功" appears only when the first returned table has no rows. When
                             // rows come back, no message is shown and true is still returned.
                             if (ds2 != null && ds2.Tables.Count > 0 && ds2.Tables[0].Rows.Count == 0)
@@ -638,7 +638,7 @@ namespace QUADEDOR.Sal
                         loginKey.CompanyId.ToString(),
                         loginKey.LanguageCode
                     };
-                qsDealer.BindingSource<string[]>("5581", args, "NCustomerID", "VDEALERSHORTNAME", "VDealerCode", true);
+                qsDealer.BindingSource("5581", args, "NCustomerID", "VDEALERSHORTNAME", "VDealerCode", true);
             }
             else if (identify.Equals("1"))
             {
@@ -668,7 +668,7 @@ namespace QUADEDOR.Sal
                                 loginKey.CompanyId.ToString(),
                                 loginKey.LanguageCode
                             };
-                qsDealer.BindingSource<string[]>("5581", args, "NCustomerID", "VDEALERSHORTNAME", "VDealerCode", true);
+                qsDealer.BindingSource("5581", args, "NCustomerID", "VDEALERSHORTNAME", "VDealerCode", true);
 
             }
             else if (identify.Equals("3"))

@@ -102,11 +102,11 @@ namespace QUADEDOR.Sal
             // date. For example, the 15th of one month becomes the 1st of the next month.
             dtVMonthQ.ControlValue = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), SOLRIFEN.UI.Global.DateTimeType.MonthBegin).AddMonths(1);
             List<CellExpCompute> exps = new List<CellExpCompute>();
-            exps.Add(new CellExpCommon("NDAY", CellExpCommon.eExpression.Persen));
-            exps.Add(new CellExpCommon("NTARGET", CellExpCommon.eExpression.Persen));
-            exps.Add(new CellExpCommon("NH7QTY", CellExpCommon.eExpression.Persen));
-            exps.Add(new CellExpCommon("NH5QTY", CellExpCommon.eExpression.Persen));
-            exps.Add(new CellExpCommon("NBUDGET", CellExpCommon.eExpression.Persen));
+            exps.Add(new CellExpCommon("NDAY", CellExpCommon.eExpression.None));
+            exps.Add(new CellExpCommon("NTARGET", CellExpCommon.eExpression.None));
+            exps.Add(new CellExpCommon("NH7QTY", CellExpCommon.eExpression.None));
+            exps.Add(new CellExpCommon("NH5QTY", CellExpCommon.eExpression.None));
+            exps.Add(new CellExpCommon("NBUDGET", CellExpCommon.eExpression.None));
             // The grid starts bound to an empty list so its columns and combo cells exist before
             // the first query.
             dgvSTDPBrowse.SetDataSource<RegionPromActivity>("DO_UI_SAL_RPA_0002", new BindingList<RegionPromActivity>(), exps);
@@ -277,11 +277,11 @@ namespace QUADEDOR.Sal
                     // or empty value is left for the service to interpret.
                     BindingList<RegionPromActivity> dc = client.GetRegionPromActivityList(strstates, strMonth, _nOrgan, nDealerID, loginKey);
                     List<CellExpCompute> exps = new List<CellExpCompute>();
-                    exps.Add(new CellExpCommon("NDAY", CellExpCommon.eExpression.Persen));
-                    exps.Add(new CellExpCommon("NTARGET", CellExpCommon.eExpression.Persen));
-                    exps.Add(new CellExpCommon("NH7QTY", CellExpCommon.eExpression.Persen));
-                    exps.Add(new CellExpCommon("NH5QTY", CellExpCommon.eExpression.Persen));
-                    exps.Add(new CellExpCommon("NBUDGET", CellExpCommon.eExpression.Persen));
+                    exps.Add(new CellExpCommon("NDAY", CellExpCommon.eExpression.None));
+                    exps.Add(new CellExpCommon("NTARGET", CellExpCommon.eExpression.None));
+                    exps.Add(new CellExpCommon("NH7QTY", CellExpCommon.eExpression.None));
+                    exps.Add(new CellExpCommon("NH5QTY", CellExpCommon.eExpression.None));
+                    exps.Add(new CellExpCommon("NBUDGET", CellExpCommon.eExpression.None));
 
                     dgvSTDPBrowse.SetDataSource<RegionPromActivity>("DO_UI_SAL_RPA_0002", dc, exps);
                     dgvSTDPBrowse.ChangeToComboBoxCell("VTYPE", "ACTIVITYTYPE");

@@ -107,7 +107,7 @@ namespace QUADEDOR.SalPlan
         {
             // The select, Submission and AddProduct buttons are always enabled or disabled
             // together.
-            ChangeToolStripButtonEnabled(ToolButton.IBTN_SELECT, isEnabledOrNo);
+            ChangeToolStripButtonEnabled("IBTN_SELECT", isEnabledOrNo);
             ChangeToolStripButtonEnabled("Submission", isEnabledOrNo);
             ChangeToolStripButtonEnabled("AddProduct", isEnabledOrNo);
         }

@@ -495,7 +495,7 @@ namespace QUADEDOR.SalPlan
             {
                 // The list is indexed from zero while periods are numbered from one, so period 1
                 // maps to the first entry.
-                string vplanperiodno = YMDCList[nPeriod - 1].VPlanPeriodNO;
+                string vplanperiodno = Convert.ToString(YMDCList[nPeriod - 1].VPlanPeriodNO);
                 string vplanym = YMDCList[nPeriod - 1].VPlanYM;
                 
                 

@@ -183,7 +183,7 @@ namespace QUADEDOR.SalPlan
             {
                 if (e.ScrollOrientation == ScrollOrientation.VerticalScroll)
                 {
-                    generalGrid3.VerticalGridScrollBar.Value = generalGrid1.VerticalGridScrollBar.Value;
+                    VerticalGridScrollBar(generalGrid3).Value = VerticalGridScrollBar(generalGrid1).Value;
                     generalGrid3.InnerGrid.FirstDisplayedScrollingRowIndex = generalGrid1.InnerGrid.FirstDisplayedScrollingRowIndex;
                 }
             }
@@ -196,7 +196,7 @@ namespace QUADEDOR.SalPlan
         {
             if (e.ScrollOrientation == ScrollOrientation.VerticalScroll)
             {
-                generalGrid1.VerticalGridScrollBar.Value = generalGrid3.VerticalGridScrollBar.Value;
+                VerticalGridScrollBar(generalGrid1).Value = VerticalGridScrollBar(generalGrid3).Value;
                 generalGrid1.InnerGrid.FirstDisplayedScrollingRowIndex = generalGrid3.InnerGrid.FirstDisplayedScrollingRowIndex;
             }
         }
@@ -247,7 +247,7 @@ namespace QUADEDOR.SalPlan
         {
             if (generalGrid3.IsCurrentCellDirty)
             {
-                (generalGrid3 as DataGridView).CommitEdit(DataGridViewDataErrorContexts.Commit);
+                generalGrid3.InnerGrid.CommitEdit(DataGridViewDataErrorContexts.Commit);
             }
         }
         /// <summary>
@@ -384,7 +384,7 @@ namespace QUADEDOR.SalPlan
         {
             if (generalGrid1.IsCurrentCellDirty)
             {
-                (generalGrid1 as DataGridView).CommitEdit(DataGridViewDataErrorContexts.Commit);
+                generalGrid1.InnerGrid.CommitEdit(DataGridViewDataErrorContexts.Commit);
             }
         }
         /// <summary>

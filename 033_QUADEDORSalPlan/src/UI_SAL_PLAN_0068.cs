@@ -18,7 +18,7 @@ using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SalPlan
 {
-    public class UI_SAL_PLAN_0068 : SOLRIFEN.UI.TemplateForms.STMM
+    public partial class UI_SAL_PLAN_0068 : SOLRIFEN.UI.TemplateForms.STMM
     {
         private System.ComponentModel.IContainer components;
         private string vtype;

@@ -50,7 +50,7 @@ namespace QUADEDOR.SalPlan
             // fields and the binding sources refer to the same data.
             this.masterList = masterList;
             this.detailList = detailList;
-            this.PaperType = SOLRIFEN.UI.Common.TDS.Global.UserPaperSize.CustomSize;
+            this.PaperType = SOLRIFEN.UI.Common.UserPaperSize.Other;
             // Must match the file name under the Report folder that the Load handler reads; the
             // embedded report set in InitializeComponent is replaced on Load.
             ReportName = "UI_SAL_PLAN_0330_01.rdlc";
@@ -71,7 +71,7 @@ namespace QUADEDOR.SalPlan
             // The base handles the common buttons first; this method always returns true whichever
             // button was pressed.
             base.ToolStripItemClick(itemIndex);
-            if (itemIndex == (int)ToolButton.ExportWord)//导出到Word
+            if (itemIndex == 92)//导出到Word
             {
                 ExportWord();
             }

@@ -29,7 +29,7 @@ namespace QUADEDOR.SalPlan
 
 			switch (itemIndex)
 			{
-				case (int) SOLRIFEN.UI.Common.ToolButton.Group:
+				case (int) SOLRIFEN.UI.Common.ToolButton.GroupCollect:
 					{
 						if (tabControl1.SelectedIndex == 0)
 						{
@@ -54,7 +54,7 @@ namespace QUADEDOR.SalPlan
 						// 经销商调整
 						this.SaveDealerAdjustData();
 						break;
-				case (int) SOLRIFEN.UI.Common.ToolButton.Sort:
+				case (int) SOLRIFEN.UI.Common.ToolButton.Panel:
 					if (tabControl1.SelectedIndex == 0)
 					{
 						this.dgvWeek.SetPanel();
@@ -104,7 +104,7 @@ namespace QUADEDOR.SalPlan
 
 				// Reset reloads the screen with the current query conditions. A load failure is
 				// shown as a warning instead of being passed on.
-				case (int) QUADEDOR.SalPlan.ToolButton.Reset:
+				case (int) SelfButton.Reset:
 					try
 					{
 						this.RetrieveData();
@@ -116,7 +116,7 @@ namespace QUADEDOR.SalPlan
 
 					break;
 
-				case (int) QUADEDOR.SalPlan.ToolButton.FilterSetting:
+				case (int) SelfButton.FilterSetting:
 					try
 					{
 						string str_ch = LabelText.GetFormLayoutControlText("UI_SAL_PLAN1652");
@@ -162,7 +162,7 @@ namespace QUADEDOR.SalPlan
 					}
 					break;
 
-				case (int) QUADEDOR.SalPlan.ToolButton.Move:
+				case (int) SelfButton.Move:
 					// Move, Back and ProDetails all need a current product row on the product tab.
 					// Without one they return false before any service call is made.
 					if (this.dgvWeek.Rows.Count == 0) return false;
@@ -262,7 +262,7 @@ namespace QUADEDOR.SalPlan
 					}
 					break;
 
-				case (int) QUADEDOR.SalPlan.ToolButton.Back: //回调
+				case (int) SelfButton.Back: //回调
 					if (this.dgvWeek.Rows.Count == 0) return false;
 					if (tabControl1.SelectedIndex == 0)
 					{
@@ -359,7 +359,7 @@ namespace QUADEDOR.SalPlan
 					}
 					break;
 
-                case (int)QUADEDOR.SalPlan.ToolButton.ProDetails:	//产品分配详细
+                case (int)SelfButton.ProDetails:	//产品分配详细
 					if (this.dgvWeek.Rows.Count == 0) return false;
 					if (tabControl1.SelectedIndex == 0)
 					{
@@ -382,7 +382,7 @@ namespace QUADEDOR.SalPlan
 					}
 					break;
 
-                case (int)QUADEDOR.SalPlan.ToolButton.Detail:
+                case (int)SelfButton.Detail:
 					if (this.dgvWeek.RowCount == 0) return false;
 					try
 					{ 

@@ -22,7 +22,7 @@ namespace QUADEDOR.SalPlan
     ///PA003020F1-销售计划管理-月度计划
     ///UI_SAL_PLAN_7002
     /// </summary>
-    public class UI_SAL_PLAN_7002 : DGMF
+    public partial class UI_SAL_PLAN_7002 : DGMF
     {
         #region 窗体设计器生成的代码
 

@@ -112,7 +112,7 @@ namespace QUADEDOR.SalPlan
             BusinessInstitutionDC c = new BusinessInstitutionDC();  //解决业务员在第二个销售办公室中设置为第一办公室下的问题
             // With OrgID 0 the office is looked up by person only; otherwise a team membership can
             // also supply it.
-            c = QUADEDOR.Global.RunTimeInformation.OrgID == 0 ? SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetSaleOfficeByPerson(QUADEDOR.Global.RunTimeInformation.Userid) : SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetSaleOfficeByPersonOrTeam(QUADEDOR.Global.RunTimeInformation.Userid);
+            c = OrgID == 0 ? SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetSaleOfficeByPerson(QUADEDOR.Global.RunTimeInformation.Userid) : GetSaleOfficeByPersonOrTeam(QUADEDOR.Global.RunTimeInformation.Userid);
             _salofficeID = c.ID;
 
             this.cbSaleOffice.ComboxSelectChange += new ComboxSelectChangeHanlder(cbSaleOffice_ComboxSelectChange);

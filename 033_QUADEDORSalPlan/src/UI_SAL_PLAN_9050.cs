@@ -14,7 +14,7 @@ using SystemSvcProxy = QUADEDOR.Proxy.SystemSvcProxy;
 
 namespace QUADEDOR.SalPlan
 {
-    public class UI_SAL_PLAN_9050 : QueryForm
+    public partial class UI_SAL_PLAN_9050 : QueryForm
     {
         DealerSVCProxy.LoginKey dealerLogin = new DealerSVCProxy.LoginKey();
         SystemSvcProxy.LoginKey systLogin = new SystemSvcProxy.LoginKey();

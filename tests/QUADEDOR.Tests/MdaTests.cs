@@ -187,6 +187,60 @@ namespace QUADEDOR.Tests
             }
         }
 
+        /// <summary>
+        /// Combined dealers (QUADEDOR.Jalrivia UI_SAL_100_2001): Add opens the dealer detail
+        /// (UI_SAL_100_0010_01) as a dialog; a dealer entered on its dealer tab (its Modify starts a new
+        /// record) and saved through its Save (the panel's record sent to DealerSVC.SaveCombDealer) is
+        /// in the list the screen's query (GetCombDealerLists) fills.
+        /// </summary>
+        [Fact]
+        public void CombinedDealerSavedInItsDetailIsFoundByTheDealerListsQuery()
+        {
+            DataObject("UI_SAL_100_2001", "ID", "VDealer", "VDealerName", "VDealerShortName", "VCorporation");
+            DataObject("DO_CombDealerForBranch", "ID", "VBranch", "VBranchName");
+            string name = "Dealer " + DateTime.Now.Ticks % 100000;
+            StartTests.Login();
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                DockContent screen = Open(main, "QUADEDOR.Jalrivia", "UI_SAL_100_2001");
+
+                // the detail dialog: new record, the name boxes, Save, then close it
+                bool saved = false;
+                List<string> detailBoxes = new List<string>();
+                System.Windows.Forms.Timer detail = new System.Windows.Forms.Timer { Interval = 100 };
+                detail.Tick += (s, e) =>
+                {
+                    Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "UI_SAL_100_0010_01" && f.Visible);
+                    if (form == null)
+                        return;
+                    detail.Stop();
+                    Click(form, ToolButton.Modify);
+                    detailBoxes.AddRange(lastBoxes);
+                    Field<TextBoxControl>(form, "txtVDealerName").ControlValue = name;
+                    Field<TextBoxControl>(form, "txtVDealerShortName").ControlValue = "short " + name;
+                    Field<TextBoxControl>(form, "txtVCorporation").ControlValue = "Corp " + name;
+                    saved = Click(form, ToolButton.Save);
+                    detailBoxes.AddRange(lastBoxes);
+                    form.Close();
+                };
+                detail.Start();
+                MethodInfo toolClick = typeof(SOLRIFEN.UI.TemplateForms.DGMF).GetMethod("tscBase_ToolStripButtonClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                List<string> boxes = StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { (int)ToolButton.Add }));
+                detail.Dispose();
+                Assert.True(saved, "not saved: " + string.Join(" | ", boxes.Concat(detailBoxes).Concat(threadExceptions.Select(e => e.Message))));
+
+                MethodInfo retrieve = screen.GetType().GetMethod("btnRetrieve_Click", BindingFlags.NonPublic | BindingFlags.Instance);
+                boxes.AddRange(StartTests.CloseMessageBoxes(() => retrieve.Invoke(screen, new object[] { null, EventArgs.Empty })));
+                GeneralGrid grid = Field<GeneralGrid>(screen, "dgvMaintain");
+                DataRow found = grid.SourceTable.Rows.Cast<DataRow>().FirstOrDefault(r => Convert.ToString(r["VDealerName"]) == name);
+                Assert.True(found != null, "not listed among " + grid.SourceTable.Rows.Count + ": " + string.Join(" | ", boxes));
+                Assert.Equal("short " + name, Convert.ToString(found["VDealerShortName"]));
+                Assert.Equal("Corp " + name, Convert.ToString(found["VCorporation"]));
+                StartTests.CloseMain(main);
+            }
+        }
+
         // ---- helpers ----
 
         /// <summary>

@@ -212,6 +212,37 @@ namespace QUADEDOR.Tests
             }
         }
 
+        /// <summary>
+        /// The end date of a credit bill read from an import sheet (UI_SAL_CRDT_2010_00's CheckEndDate,
+        /// which CreateData applies to column 11): the cell must be ten characters; "/", "." and the
+        /// Chinese year/month/day markers stand for "-"; the year must lie in 2000-2100, the month in
+        /// 01-12 and the day in the month (leap years counted); an eight-digit date without separators
+        /// is not accepted at ten characters.
+        /// </summary>
+        [Fact]
+        public void CreditBillImportEndDateTakesTenCharacterDatesOfThatMonth()
+        {
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            using (QUADEDOR.Sal.UI_SAL_CRDT_2010_00 screen = new QUADEDOR.Sal.UI_SAL_CRDT_2010_00())
+            {
+                MethodInfo check = screen.GetType().GetMethod("CheckEndDate", BindingFlags.NonPublic | BindingFlags.Instance);
+                Func<string, string> endDate = text =>
+                {
+                    object[] args = new object[] { text, null };
+                    return (bool)check.Invoke(screen, args) ? (string)args[1] : null;
+                };
+                Assert.Equal("2024-03-15", endDate("2024/03/15"));
+                Assert.Equal("2024-02-29", endDate("2024.02.29"));
+                Assert.Equal("2024-3-15", endDate("2024\u5e743\u670815\u65e5"));
+                Assert.Null(endDate("2023-02-29"));
+                Assert.Null(endDate("1999-12-31"));
+                Assert.Null(endDate("2024-13-01"));
+                Assert.Null(endDate("2024/3/5"));
+                Assert.Null(endDate("  20240315"));
+            }
+        }
+
         /// <summary>The screen's CheckDetail on one line; a refusal must come with its warning box.</summary>
         private bool CheckLine(object screen, object line)
         {

@@ -18,6 +18,7 @@ using QUADEDOR.SVCCommon;
 using SOLRIFEN.UI.WinFormsUI;
 using QUADEDOR.Common;
 using SOLRIFEN.UI.Common.Global;
+using QUADEDOR.Mda;
 using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 
 #endregion
