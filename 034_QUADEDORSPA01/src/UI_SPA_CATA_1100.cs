@@ -13,11 +13,13 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Interfaces;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
+using SOLRIFEN.UI.UserControls.EventAndDelegate;
 using SOLRIFEN.UI.WinFormsUI;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy.DataSetSVCProxy;
 using QUADEDOR.Proxy.QueryTemplate;
 using QUADEDOR.Proxy.SpaCataSVCProxy;
+using QUADEDOR.SPA07;
 
 using DataSet=System.Data.DataSet;
 using DataTable=System.Data.DataTable;
@@ -30,6 +32,8 @@ namespace QUADEDOR.SPA01
     // Inside the namespace: from here QUADEDOR.SubAssembly (the namespace of SparePartForm) would hide
     // the proxy's SubAssembly named through the file's usings.
     using SubAssembly = QUADEDOR.Proxy.SpaCataSVCProxy.SubAssembly;
+    using LabelText = SOLRIFEN.UI.Global.LabelText;
+    using GlobalClass = SOLRIFEN.UI.Global.GlobalClass;
 
     public partial class UI_SPA_CATA_1100 : FreeBaseForm
     {
@@ -195,9 +199,8 @@ namespace QUADEDOR.SPA01
         {
             this.CommonButtons = new[] {
                 ToolButton.Refresh,
-                ToolButton.ReSet,
                 ToolButton.ExportToExcel,
-                ToolButton.Detail,
+                ToolButton.Panel,
                 ToolButton.Add,
                 ToolButton.Delete
             };
@@ -212,7 +215,9 @@ namespace QUADEDOR.SPA01
                 new[] {"CheckCar"},
                 new[] {"CONFIRM"},
                 new[] {"ExportDetail"},
-                new[] {"ReplaceMentsQuery"}
+                new[] {"ReplaceMentsQuery"},
+                // ReSet: no such framework button; the screen builds it here, after its other buttons
+                new[] {"ReSet"}
             };
         }
 
@@ -226,7 +231,7 @@ namespace QUADEDOR.SPA01
                 case ToolButton.Refresh:
                     RetrieveData((decimal)0, string.Empty);
                     break;
-                case ToolButton.ReSet:
+                case (ToolButton)FreeToolButtons.ReSet:
                     // Reset reloads the parent of the current level. For example, level 4 reloads
                     // the assembly list through the vehicle label.
                     if (currLevel == 4)
@@ -245,7 +250,7 @@ namespace QUADEDOR.SPA01
                 case ToolButton.ExportToExcel:
                     dgvBrowse.ExportToExcel();
                     break;
-                case ToolButton.Detail:
+                case ToolButton.Panel:
                     if (currentGrid == "A")
                     {
                         this.dgvBrowse.SetPanel();
@@ -540,7 +545,7 @@ namespace QUADEDOR.SPA01
                     }
                     finally
                     {
-                        if (proxy1 != null) proxy1.Dispose();
+                        if (proxy1 != null) ((IDisposable)proxy1).Dispose();
                     }
                     LsForOUT.Add(itemArr);
                 }
@@ -636,7 +641,7 @@ namespace QUADEDOR.SPA01
                 }
                 finally
                 {
-                    if (spaCataSvcProxy != null) spaCataSvcProxy.Dispose();
+                    if (spaCataSvcProxy != null) ((IDisposable)spaCataSvcProxy).Dispose();
                 }
 
                 // When the service returns false, no message is shown.
@@ -1262,7 +1267,7 @@ namespace QUADEDOR.SPA01
                 }
                 finally
                 {
-                    if (proxy1 != null) proxy1.Dispose();
+                    if (proxy1 != null) ((IDisposable)proxy1).Dispose();
                 }
             }
             catch (Exception ex)
@@ -1599,7 +1604,7 @@ namespace QUADEDOR.SPA01
             decimal.TryParse(this.dgvSub.CurrentRow.Cells["NZDPRICE"].Value.ToString(), out zdprice);
             string strRemark = this.dgvSub.CurrentRow.Cells["VREMARK"].Value.ToString();
 
-            UI_SPA_CATA_FZC fcGZ = new UI_SPA_CATA_FZC(strGrade, strCataSpa, strCataSpaName, qty, salqty, pfprice, zdprice, strRemark);
+            QUADEDOR.SubAssembly.UI_SPA_CATA_FZC fcGZ = new QUADEDOR.SubAssembly.UI_SPA_CATA_FZC(strGrade, strCataSpa, strCataSpaName, qty, salqty, pfprice, zdprice, strRemark);
             PopUpForm(fcGZ);
         }
         #endregion

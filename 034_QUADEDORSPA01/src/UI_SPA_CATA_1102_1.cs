@@ -7,6 +7,7 @@ using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Common.TDS.Global;
 using QUADEDOR.Proxy.SpaCataSVCProxy;
+using QUADEDOR.SPA07;
 using System.ServiceModel;
 using Microsoft.Reporting.WinForms;
 using QUADEDOR.Proxy;

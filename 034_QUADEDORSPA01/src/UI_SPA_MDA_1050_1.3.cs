@@ -86,7 +86,7 @@ namespace QUADEDOR.SPA01
             }
             // RowEnter also fires while the data source is being bound. Those events are skipped
             // so that binding does not raise prompts or overwrite the panel.
-            if (!dgvPack.IsAfterSetDataSource)
+            if (!dgvPack.InnerGrid.IsAfterSetDataSource)
             {
                 return;
             }
@@ -174,7 +174,7 @@ namespace QUADEDOR.SPA01
             {
                 return;
             }
-            if (!dgvPur.IsAfterSetDataSource)
+            if (!dgvPur.InnerGrid.IsAfterSetDataSource)
             {
                 return;
             }
@@ -251,7 +251,7 @@ namespace QUADEDOR.SPA01
             {
                 return;
             }
-            if (!dgvSal.IsAfterSetDataSource)
+            if (!dgvSal.InnerGrid.IsAfterSetDataSource)
             {
                 return;
             }
@@ -333,7 +333,7 @@ namespace QUADEDOR.SPA01
             {
                 return;
             }
-            if (!dgvSvc.IsAfterSetDataSource)
+            if (!dgvSvc.InnerGrid.IsAfterSetDataSource)
             {
                 return;
             }
@@ -414,7 +414,7 @@ namespace QUADEDOR.SPA01
             {
                 return;
             }
-            if (!dgvWH.IsAfterSetDataSource)
+            if (!dgvWH.InnerGrid.IsAfterSetDataSource)
             {
                 return;
             }
@@ -867,7 +867,7 @@ namespace QUADEDOR.SPA01
                 CommonButtons = new ToolButton[] 
                 {
                     ToolButton.Cancel
-                ,ToolButton.Discard 
+                 /* ,ToolButton.Discard: no such framework button */
                 ,ToolButton.Modify 
                     
                 ,ToolButton.Preview
@@ -883,7 +883,7 @@ namespace QUADEDOR.SPA01
                 new ToolButton[] 
                 {
                      ToolButton.Add
-                    ,ToolButton.Discard
+                     /* ,ToolButton.Discard: no such framework button */
                     ,ToolButton.Cancel
                     ,ToolButton.CopyRecord
 
@@ -937,8 +937,7 @@ namespace QUADEDOR.SPA01
                     break;
                 case ToolButton.Refresh:
                     break;
-                case ToolButton.Discard:
-                    break;
+                /* case ToolButton.Discard: no such framework button */
                 default:
                     break;
             }

@@ -710,10 +710,10 @@ namespace QUADEDOR.SPA03
         protected override void GetButtons()
         {
             //通用按纽设置
-            this.CommonButtons = new ToolButton[]{ToolButton.buttonSet_52_SalDocContact_save,
-                                                  ToolButton.buttonSet_52_SalDocContact_Exp,
-                                                  ToolButton.buttonSet_52_SalDocContact_58,
-                                                  ToolButton.buttonSet_52_SalDocContact_59 /* ,
+            this.CommonButtons = new ToolButton[]{ToolButton.Save,
+                                                  ToolButton.ExportToExcel,
+                                                  ToolButton.CheckAll,
+                                                  ToolButton.UncheckAll /* ,
                                                   ToolButton.buttonSet_52_SalDocContact_Adjust_Close: no such framework button */
                                                   };
             //自定义按钮
@@ -734,7 +734,7 @@ namespace QUADEDOR.SPA03
             bool re = true;
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.buttonSet_52_SalDocContact_Exp://增加excel报表导出解决方案
+                case ToolButton.ExportToExcel://增加excel报表导出解决方案
                     //导出当前选中的Grid,可以得到表头列宽、字体等所有信息
                     if (selectedGrid == "dgvMaster")
                     {
@@ -753,13 +753,13 @@ namespace QUADEDOR.SPA03
                         dgvHisSameList.ExportToExcel();
                     }
                     break;
-                case ToolButton.buttonSet_52_SalDocContact_58://按下选择全部
+                case ToolButton.CheckAll://按下选择全部
                     re = DoSelectAllRow();
                     break;
-                case ToolButton.buttonSet_52_SalDocContact_59://按下重选
+                case ToolButton.UncheckAll://按下重选
                     re = DoUnSelectAllRow();
                     break;
-                case ToolButton.buttonSet_52_SalDocContact_save://自定义保存
+                case ToolButton.Save://自定义保存
                     re = DoSave();
                     break;
                 default:

@@ -97,7 +97,7 @@ namespace QUADEDOR.SPA03
                 ToolButton.Refresh,
                 ToolButton.Save,
                 ToolButton.CheckAll,
-                ToolButton.btCancelAll /* ,
+                ToolButton.UncheckAll /* ,
                 ToolButton.buAddNew: no such framework button */,
                 ToolButton.Delete,
             };
@@ -130,7 +130,7 @@ namespace QUADEDOR.SPA03
                 case ToolButton.CheckAll:
                     dgvMaster.SelectAllRow(true);
                     break;
-                case ToolButton.btCancelAll:
+                case ToolButton.UncheckAll:
                     dgvMaster.SelectAllRow(false);
                     break;
                 case ToolButton.Refresh:

@@ -17,6 +17,8 @@ using QUADEDOR.SPA01;
 
 namespace QUADEDOR.SPA03
 {
+    using GlobalClass = SOLRIFEN.UI.Global.GlobalClass;
+    using SpaMdaSVCProxy = QUADEDOR.Proxy.SpaMdaSVCProxy;
     public partial class UI_SPA_PUR_2025 : MTMF
     {
 
@@ -334,22 +336,22 @@ namespace QUADEDOR.SPA03
                     }
                     break;
 
-                case ToolButton.Approve:
+                // case ToolButton.Approve: (no such framework button)
                     break;
 
-                case ToolButton.UnApprove:
+                // case ToolButton.UnApprove: (no such framework button)
                     break;
 
-                case ToolButton.Abnormity:
+                // case ToolButton.Abnormity: (no such framework button)
                     break;
 
-                case ToolButton.UnAbnormity:
+                // case ToolButton.UnAbnormity: (no such framework button)
                     break;
 
                 case ToolButton.Close:
                     break;
 
-                case ToolButton.UnClose:
+                // case ToolButton.UnClose: (no such framework button)
                     break;
 
                 case (ToolButton)91://增加货品级别

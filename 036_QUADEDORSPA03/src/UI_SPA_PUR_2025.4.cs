@@ -828,7 +828,7 @@ namespace QUADEDOR.SPA03
 
                                 DataSet tDs1 = new DataSet();
                                 decimal checkInfo = 0;
-                                SVCHelper.ImpExcelDataSet(tDs, ref tDs1, "p_spa20_cgdd_import_hq", ref checkInfo, "DO_PurchasBillD", true);
+                                SVCHelper.ImpExcelDataSet(tDs, out tDs1, "p_spa20_cgdd_import_hq", ref checkInfo, "DO_PurchasBillD", true);
                             }
                         }
 

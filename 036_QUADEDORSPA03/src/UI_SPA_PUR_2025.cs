@@ -28,7 +28,9 @@ using SOLRIFEN.UI.Common.TDS;
 
 
 namespace QUADEDOR.SPA03
-{/// <summary>
+{
+    using LabelText = SOLRIFEN.UI.Global.LabelText;
+/// <summary>
  ///  采购订单V2
  /// </summary>
     public partial class UI_SPA_PUR_2025
@@ -212,7 +214,7 @@ namespace QUADEDOR.SPA03
             {
 
                 ToolButton[] buts
-                    = { ToolButton.Delete, ToolButton.Add, ToolButton.Save, ToolButton.Refresh, ToolButton.ReSet, ToolButton.Filter, ToolButton.DropDownColumn, ToolButton.Refresh, ToolButton.SortData, ToolButton.Close, ToolButton.SaveLayout, ToolButton.RestoreDefaultLayout, ToolButton.Help };
+                    = { ToolButton.Delete, ToolButton.Add, ToolButton.Save, ToolButton.Refresh /* , ToolButton.ReSet: no such framework button */, ToolButton.Filter /* , ToolButton.DropDownColumn: no such framework button */, ToolButton.Refresh /* , ToolButton.SortData: no such framework button */, ToolButton.Close /* , ToolButton.SaveLayout: no such framework button */ /* , ToolButton.RestoreDefaultLayout: no such framework button */, ToolButton.Help };
                 CommonButtons = buts;
 
 
@@ -252,7 +254,7 @@ namespace QUADEDOR.SPA03
             }
             else
             {
-                ToolButton[] buts = {ToolButton.Filter, ToolButton.DropDownColumn, ToolButton.Refresh, ToolButton.SortData, ToolButton.Close, ToolButton.SaveLayout, ToolButton.RestoreDefaultLayout, ToolButton.Help };
+                ToolButton[] buts = {ToolButton.Filter /* , ToolButton.DropDownColumn: no such framework button */, ToolButton.Refresh /* , ToolButton.SortData: no such framework button */, ToolButton.Close /* , ToolButton.SaveLayout: no such framework button */ /* , ToolButton.RestoreDefaultLayout: no such framework button */, ToolButton.Help };
                 CommonButtons = buts;
             }
         }

@@ -21,6 +21,7 @@ using LabelText = QUADEDOR.Global.LabelText;
 using SpaBaseMdaSVCProxy = QUADEDOR.Proxy.SpaBaseMdaSVCProxy;
 using SpaMdaSVCProxy = QUADEDOR.Proxy.SpaMdaSVCProxy;
 using ToolButton = SOLRIFEN.UI.Common.ToolButton;
+using SaleBillD = QUADEDOR.Proxy.SpaSalOrderSVC.SaleBillD;
 
 namespace QUADEDOR.SPA03
 {
@@ -64,7 +65,7 @@ namespace QUADEDOR.SPA03
         /// </summary>
         protected override void GetButtons()
         {
-            this.CommonButtons = new ToolButton[] { ToolButton.Send, ToolButton.CheckAll, ToolButton.UncheckAll, ToolButton.Close, ToolButton.AFCFlag /* , ToolButton.SAFCFlag: no such framework button */, ToolButton.Cancel };
+            this.CommonButtons = new ToolButton[] { ToolButton.Remove, ToolButton.CheckAll, ToolButton.UncheckAll, ToolButton.Close, ToolButton.Panel /* , ToolButton.SAFCFlag: no such framework button */, ToolButton.Cancel };
             if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
             {
                 this.SelfDefineButtons = new string[][] { 
@@ -144,10 +145,10 @@ namespace QUADEDOR.SPA03
 
             loginKey = GetLoginKey<SpaPurBillSVCProxy.LoginKey>();
             qs_SpaType.BindingSource(
-                        BindingSourceName: "VItemName",
-                        ValueFieldName: "VItemCode",
-                        KeyFieldName: "VParentCode",
-                        MainDataList: (GlobalClassTDS.GetDictionnaryBycode("SPAMAINCLASS")));
+                        "VItemName",
+                        "VItemCode",
+                        "VParentCode",
+                        (GlobalClassTDS.GetDictionnaryBycode("SPAMAINCLASS")));
             this.Text = LabelText.GetFormLayoutControlText("UI_SPA_PUR_2025_1"); ;
             this.Retrieve.Text = LabelText.GetFormLayoutControlText("GpbRetrieve");
             this.groupBox1.Text = LabelText.GetFormLayoutControlText("tabPageSPA");
@@ -417,7 +418,7 @@ namespace QUADEDOR.SPA03
         {
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.Send:
+                case ToolButton.Remove:
                     // Send unticks only the first retrieve row with the same NSpa as the current
                     // detail row. The untick then removes the detail row through CellValueChanged.
                     if (dgvMaintain.CurrentRow == null || dgvMaintain.CurrentRow.Index < 0)
@@ -442,7 +443,7 @@ namespace QUADEDOR.SPA03
                 case ToolButton.UncheckAll:
                     this.dgvRetrieve.SelectAllRow(false);
                     break;  //全不选
-                case ToolButton.AFCFlag:
+                case ToolButton.Panel:
                     if (selectedGrid == "T")
                     {
                         dgvRetrieve.SetPanel();

@@ -52,7 +52,7 @@ namespace QUADEDOR.SPA03
         /// </summary>
         protected override void GetButtons()
         {
-            CommonButtons = new ToolButton[] { ToolButton.Choose, ToolButton.ChooseCurrent, ToolButton.CheckAll, ToolButton.InverseSelect, ToolButton.CancelChecked, ToolButton.CopyRecord, ToolButton.Layout };
+            CommonButtons = new ToolButton[] { /* ToolButton.Choose, no such framework button */ ToolButton.Remove, ToolButton.CheckAll, ToolButton.UncheckAll /* , ToolButton.CancelChecked: no such framework button */, ToolButton.CopyRecord, ToolButton.Panel };
 
             if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
             {
@@ -359,7 +359,7 @@ namespace QUADEDOR.SPA03
             // raw index: 91 invert, 92 save, 93 replacement, 94 suite.
             switch ((ToolButton)itemIndex)
             {
-                case ToolButton.ChooseCurrent: // 选择当前行
+                case ToolButton.Remove: // 选择当前行
                     #region 选择当前行
                     if (dgvMaintain.CurrentRow == null || dgvMaintain.CurrentRow.Index < 0)
                         return false;
@@ -381,19 +381,19 @@ namespace QUADEDOR.SPA03
                 case ToolButton.CheckAll:
                     dgvRetrieve.SelectAllRow(true);
                     break;
-                case ToolButton.InverseSelect:
+                case ToolButton.UncheckAll:
                     dgvRetrieve.SelectAllRow(false);
                     break;
-                case ToolButton.Layout: // 设置布局
+                case ToolButton.Panel: // 设置布局
                     if (selectedGrid == "T") dgvRetrieve.SetPanel();
                     else dgvMaintain.SetPanel();
                     break;
-                case ToolButton.Choose:
+                // case ToolButton.Choose: (no such framework button)
                     // Choose only empties _spaList, which the caller reads through SpaList.
                     _spaList.Clear();
                     break;
                 case ToolButton.CopyRecord:
-                case ToolButton.CancelChecked:
+                // case ToolButton.CancelChecked: (no such framework button)
                     break;
             }
             switch (itemIndex)

@@ -140,7 +140,7 @@ namespace QUADEDOR.SPA03
             ChildGridDOCode = "DO_SPAPurNotificationD";
 
             workFlowBar.WKInit("UI_SPA_PUR_2030", QUADEDOR.Global.RunTimeInformation.Userid, "SPAB200C", "SHTZD", null);
-            int step_ID = workFlowBar.PrepareWKState;
+            string step_ID = workFlowBar.PrepareWKState;
             workFlowBar.BeforeToolBarButtonClick += new WorkFlowToolBar.BeforeToolBarButtonClickEventHander(workFlowBar_BeforeToolBarButtonClick);
             workFlowBar.AfterToolBarButtonClick += new WorkFlowToolBar.AfterToolBarButtonClickEventHander(workFlowBar_AfterToolBarButtonClick);
 
@@ -966,7 +966,7 @@ namespace QUADEDOR.SPA03
                     break;
                 case ToolButton.Delete:
                     return DeleteMaster();//删除整单
-                case ToolButton.RowDelete:
+                // case ToolButton.RowDelete: (no such framework button)
                     if (this.tabControl1.SelectedIndex == 0)
                     {
                         return false;

@@ -94,7 +94,7 @@ namespace QUADEDOR.SPA03
                     return DeleteMaster();
                 #endregion
                 #region 删除明细
-                case ToolButton.DeleteRow:
+                case ToolButton.Remove:
                     {
                         // Tab 0 is the browse tab. Line-level actions act only on the maintain
                         // tab.
@@ -128,7 +128,7 @@ namespace QUADEDOR.SPA03
                 #endregion
 
                 #region 粘贴明细
-                case ToolButton.Paste:
+                // case ToolButton.Paste: (no such framework button)
                     {
                         if (tabControl1.SelectedIndex == 0)
                         {
@@ -206,7 +206,7 @@ namespace QUADEDOR.SPA03
                 #endregion
 
                 #region 引用采购申请单
-                case ToolButton.PasteRow:
+                // case ToolButton.PasteRow: (no such framework button)
                     {
                         if (tabControl1.SelectedIndex == 0)
                         {
@@ -477,7 +477,7 @@ namespace QUADEDOR.SPA03
                 #region 导入
                 // This button means import for two customer groups and numbered label printing for
                 // all others.
-                case ToolButton.SelfDefined_1://导入
+                case (ToolButton)91://导入
                     {
                         if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
                         {
@@ -497,14 +497,14 @@ namespace QUADEDOR.SPA03
                 #endregion
 
                 #region 打印库位号条码
-                case ToolButton.SelfDefined_2:
+                case (ToolButton)92:
                     {
                         DoPrintBillIN("BYLOC");//打印库位号条码
                         break;
                     }
                 #endregion
                 #region 打印检验看板
-                case ToolButton.SelfDefined_3:
+                case (ToolButton)93:
                     {
                         if (CurrentRowState != ContainerState.NotModify || SlaveryRowState != ContainerState.NotModify)
                         {
@@ -558,7 +558,7 @@ namespace QUADEDOR.SPA03
                     }
                 #endregion
                 #region 打印条码
-                case ToolButton.SelfDefined_4:
+                case (ToolButton)94:
                     {
                         if (CurrentRowState != ContainerState.NotModify || SlaveryRowState != ContainerState.NotModify)
                         {
@@ -653,7 +653,7 @@ namespace QUADEDOR.SPA03
                 #endregion
 
                 #region 版次信息维护
-                case ToolButton.SelfDefined_5:
+                case (ToolButton)95:
                     {
                         decimal nBillID = 0;
                         string vbillno = "";
@@ -688,7 +688,7 @@ namespace QUADEDOR.SPA03
                 #endregion
 
                 #region 订单对象定义图号信息维护
-                case ToolButton.SelfDefined_6:
+                case (ToolButton)96:
                     {
                         if (CurrentRowState != ContainerState.NotModify || SlaveryRowState != ContainerState.NotModify)
                         {
@@ -738,7 +738,7 @@ namespace QUADEDOR.SPA03
                     }
                 #endregion
                 #region 通用条码打印
-                case ToolButton.SelfDefined_7:
+                case (ToolButton)97:
                     {
                         // Under the "JQ" config, only the current detail row is printed. Its
                         // barcode is refreshed first, the same way the full-bill barcode print
@@ -834,11 +834,11 @@ namespace QUADEDOR.SPA03
                     }
                 #endregion
                 // These buttons take no action here and are reported as handled.
-                case ToolButton.ControlPanel:
-                case ToolButton.Review:
+                // case ToolButton.ControlPanel: (no such framework button)
+                // case ToolButton.Review: (no such framework button)
                 case ToolButton.Cancel:
-                case ToolButton.ColSeting:
-                case ToolButton.Transform:
+                // case ToolButton.ColSeting: (no such framework button)
+                // case ToolButton.Transform: (no such framework button)
                     return true;
             }
             return true;

@@ -13,6 +13,8 @@ using QUADEDOR.SPA01;
 using QUADEDOR.Proxy;
 using SOLRIFEN.UI.TemplateForms;
 using QUADEDOR.Proxy.SPADataSetSVCProxy;
+using LoginKey = QUADEDOR.Proxy.SPADataSetSVCProxy.LoginKey;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SPA03.BRADALOR
 {
@@ -106,7 +108,7 @@ namespace QUADEDOR.SPA03.BRADALOR
                 {
                     try
                     {
-                        proxy2.SpaSaveExcelByCGJH_JQ(dataSet2, c.ID, loginKey, ref errorDataSet);
+                        proxy2.SpaSaveExcelByCGJH_JQ(dataSet2, c.ID, loginKey, out errorDataSet);
                     }
                     catch (Exception ex) { MessageBoxHelper.MessageBoxError(this, ex); return false; }
                 }
@@ -215,7 +217,7 @@ namespace QUADEDOR.SPA03.BRADALOR
             if (sMaintainFlgy == "0")
             {
                 this.gpbMaintain.ChangeEditMode(SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit);
-                this.Used_Purpose = SOLRIFEN.UI.TemplateForms.MTMF.UsedPurpose.UI;
+                this.Used_Purpose = SOLRIFEN.UI.TemplateForms.MTMF.UsedPurpose.Normal;
             }
             if (sShowFlag == "1") this.DoQueryByID(GetBillID(dBillID));
             this.Text = SOLRIFEN.UI.Global.LabelText.GetFormLayoutControlText("UI_SPA_PUR_2010");
@@ -256,15 +258,15 @@ namespace QUADEDOR.SPA03.BRADALOR
             {
                 if (_transCode == "UI_SPA_PUR_2010_XC_SH")
                 {
-                    this.CommonButtons = new ToolButton[] { ToolButton.ExportToExcel, ToolButton.Print, ToolButton.Check, ToolButton.buUnAudit, ToolButton.Refresh, ToolButton.Close };
+                    this.CommonButtons = new ToolButton[] { ToolButton.ExportToExcel, ToolButton.Print, ToolButton.Check /* , ToolButton.buUnAudit: no such framework button */, ToolButton.Refresh, ToolButton.Close };
                 }
                 else if (_transCode == "UI_SPA_PUR_2010_XC_ZZ")
                 {
-                    this.CommonButtons = new ToolButton[] { ToolButton.Modify, ToolButton.Save, ToolButton.ExportToExcel, ToolButton.Print, ToolButton.Check, ToolButton.buUnAudit, ToolButton.Refresh, ToolButton.Close };
+                    this.CommonButtons = new ToolButton[] { ToolButton.Modify, ToolButton.Save, ToolButton.ExportToExcel, ToolButton.Print, ToolButton.Check /* , ToolButton.buUnAudit: no such framework button */, ToolButton.Refresh, ToolButton.Close };
                 }
                 else
                 {
-                    this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Delete, ToolButton.Modify, ToolButton.SubDelete, ToolButton.ExportToExcel, ToolButton.Save, ToolButton.Print, ToolButton.Check, ToolButton.buUnAudit, ToolButton.Refresh, ToolButton.Close };
+                    this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Delete, ToolButton.Modify, ToolButton.SubDelete, ToolButton.ExportToExcel, ToolButton.Save, ToolButton.Print, ToolButton.Check /* , ToolButton.buUnAudit: no such framework button */, ToolButton.Refresh, ToolButton.Close };
                 }
 
                 // This parameter changes only the self-defined buttons. With "1", SH and ZZ also
@@ -306,7 +308,7 @@ namespace QUADEDOR.SPA03.BRADALOR
             else
             {
                 // Any sMaintainFlgy other than "1" leaves only audit, unaudit, refresh and close.
-                this.CommonButtons = new ToolButton[] { ToolButton.Check, ToolButton.buUnAudit, ToolButton.Refresh, ToolButton.Close };
+                this.CommonButtons = new ToolButton[] { ToolButton.Check /* , ToolButton.buUnAudit: no such framework button */, ToolButton.Refresh, ToolButton.Close };
             }
         }
         /// <summary>

@@ -15,6 +15,7 @@ using WeifenLuo.WinFormsUI.Docking;
 using Xunit;
 using ColumnInfoDC = QUADEDOR.Proxy.CommonServiceProxy.ColumnInfoDC;
 using SpaPur = QUADEDOR.Proxy.SpaPurBillSVCProxy;
+using CommonSvc = QUADEDOR.Proxy.CommonServiceProxy;
 
 namespace QUADEDOR.Tests
 {
@@ -95,33 +96,47 @@ namespace QUADEDOR.Tests
         }
 
         /// <summary>
-        /// Spare parts of a brand purchase plan (037 UI_SPA_PUR_0270_XC_1): the lines the purchasing
-        /// service holds (saved through the program's own client, SavSpab270Ds) are what the screen lists
-        /// in its maintain grid when the menu opens it (GetSpab270DList on Load).
+        /// Brand receipts (037 UI_SPA_PUR_0270_XC), for a user of the brand's A60 organisation (the screen
+        /// closes itself for others): a receipt the purchasing service holds (saved through the program's
+        /// own client, SaveSpab270C, as the screen's Save sends it) is a row of the screen's query (Refresh:
+        /// GetSpab270CList with the search panel's dates, state and operator).
         /// </summary>
-        [Fact(Skip = "hangs: the screen's Load sets WindowState = Maximized, and under Mono the docked form's MDI layout (MdiWindowManager.FormSizeChangedHandler) and MainForm.KeepMdiClientOverDocuments resize each other without end")]
-        public void BrandPurchasePlanScreenListsTheLinesTheServiceHolds()
+        [Fact]
+        public void BrandReceiptHeldByThePurchasingServiceIsFoundByTheReceiptScreensQuery()
         {
-            DataObject("Do_spab270d_Add", "ID", "NMAINID", "NSPA", "VSPA", "VSPANAME", "NQTY", "NPRICENTAX", "NAMTNTAX");
+            DataObject("Do_spab270c", "ID", "VBILLNO", "VFINISHSTATE", "VWHNAME", "VVDRNAME", "DOPRT");
+            DataObject("Do_spab270d", "ID", "NMAINID", "VSPA", "NQTY");
             StartTests.Login();
             QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
-            BindingList<SpaPur.Spab270D> lines = new BindingList<SpaPur.Spab270D>
-            {
-                new SpaPur.Spab270D { ID = 270001m, VSPA = "XC0270-1", VSPANAME = "Clutch plate", NQTY = 6m },
-                new SpaPur.Spab270D { ID = 270002m, VSPA = "XC0270-2", VSPANAME = "Gasket", NQTY = 1m }
-            };
+            SpaPur.Spab270C bill = new SpaPur.Spab270C { ID = 270100m, VBILLNO = "XC270-100", VFINISHSTATE = "10", VWHNAME = "Brand store", VVDRNAME = "Clutch works", DOPRT = DateTime.Today };
             using (SpaPur.SpaPurBillSVCClient client = QUADEDOR.Proxy.ProxyInstance.GetSpaPurBillSVCClient())
-                Assert.True(client.SavSpab270Ds(lines, new BindingList<SpaPur.Spab270D>(), new BindingList<SpaPur.Spab270D>(), new SpaPur.LoginKey()));
+                Assert.True(client.SaveSpab270C(ref bill, new SpaPur.LoginKey()));
 
-            using (MainForm main = new MainForm())
+#pragma warning disable 618 // the organisations of the signed-in user, which the templates cache
+            BindingList<CommonSvc.PersonsRelatingOrganizationDC> organisations = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.PersonRelatingOrgList;
+            SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.PersonRelatingOrgList = new BindingList<CommonSvc.PersonsRelatingOrganizationDC>
             {
-                main.Show();
-                DockContent screen = Open(main, "QUADEDOR.SPA03.BRADALOR", "UI_SPA_PUR_0270_XC_1");
-                List<DataRow> shown = Items(Field<GeneralGrid>(screen, "dgvMaintain"));
-                Assert.Contains(shown, r => Convert.ToString(r["VSPA"]) == "XC0270-1" && Convert.ToDecimal(r["NQTY"]) == 6m);
-                Assert.Contains(shown, r => Convert.ToString(r["VSPA"]) == "XC0270-2" && Convert.ToDecimal(r["NQTY"]) == 1m);
-                StartTests.CloseMain(main);
+                new CommonSvc.PersonsRelatingOrganizationDC { NPersonID = QUADEDOR.Global.RunTimeInformation.Userid, NOrgID = 60m, VOrgType = "A60", VOrgCode = "A60", VOrgName = "Brand purchasing", VSubSaleFlag = "0" }
+            };
+            try
+            {
+                using (MainForm main = new MainForm())
+                {
+                    main.Show();
+                    DockContent screen = Open(main, "QUADEDOR.SPA03.BRADALOR", "UI_SPA_PUR_0270_XC");
+                    Field<DateTimeControl>(screen, "dtc_begin").ControlValue = DateTime.Today.AddDays(-30);
+                    Field<DateTimeControl>(screen, "dtc_end").ControlValue = DateTime.Today;
+                    Click(screen, typeof(SOLRIFEN.UI.TemplateForms.MTMF), ToolButton.Refresh);
+                    List<DataRow> shown = Items(Field<GeneralGrid>(screen, "dgvMaster"));
+                    Assert.Contains(shown, r => Convert.ToString(r["VBILLNO"]) == "XC270-100" && Convert.ToString(r["VWHNAME"]) == "Brand store");
+                    StartTests.CloseMain(main);
+                }
             }
+            finally
+            {
+                SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.PersonRelatingOrgList = organisations;
+            }
+#pragma warning restore 618
         }
 
         // ---- helpers ----

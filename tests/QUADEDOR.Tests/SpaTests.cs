@@ -215,7 +215,7 @@ namespace QUADEDOR.Tests
         /// SavSpab270Ds once they differ; the screen opened again from the menu lists the saved lines
         /// through its own query (GetSpab270DList).
         /// </summary>
-        [Fact(Skip = "hangs: UI_SPA_PUR_0270_XC_1 sets WindowState = Maximized in Load, and under Mono its MDI layout and MainForm.KeepMdiClientOverDocuments resize each other without end (README, Screens under Mono)")]
+        [Fact]
         public void PartsChosenOnTheBrandPurchasePlanScreenAreSavedOnceTheyDiffer()
         {
             DataObject("Do_spab270d_Add", "ID", "NMAINID", "NSPA", "VSPA", "VSPANAME", "NQTY", "NPRICENTAX", "NAMTNTAX");
@@ -248,6 +248,8 @@ namespace QUADEDOR.Tests
                 // the second line names another part: saved, and the screen closes
                 lines.Rows[lines.Rows.Count - 1].Cells["VSPA"].Value = part + "-2";
                 boxes = StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { 92 }));
+                // the screen closes itself: under Mono MdiWindowManager.FormClosed raises on it (StartTests.CloseMain)
+                threadExceptions.RemoveAll(e => e is NullReferenceException && e.StackTrace.Contains("MdiWindowManager.FormClosed"));
                 Assert.True(threadExceptions.Count == 0, string.Join(" | ", boxes.Concat(threadExceptions.Select(e => e.Message))));
                 using (SpaPur.SpaPurBillSVCClient client = QUADEDOR.Proxy.ProxyInstance.GetSpaPurBillSVCClient())
                     held = client.GetSpab270DList(0m, new SpaPur.LoginKey());

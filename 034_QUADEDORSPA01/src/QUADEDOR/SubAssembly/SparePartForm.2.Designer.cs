@@ -6,9 +6,9 @@ using SOLRIFEN.UI.UserControls;
 using SOLRIFEN.UI.Common.TDS;
 using Microsoft.Win32;
 using SOLRIFEN.UI.Common;
-namespace QUADEDOR.SubAssembly
+namespace QUADEDOR.SPA01
 {
-    public partial class SparePartForm : FreeBaseForm
+    public partial class UI_SPA_MDA_1050_1 : FreeBaseForm
     {
         private void InitializeComponentPart2()
         {

@@ -4,9 +4,9 @@ using SOLRIFEN.UI.Common.TDS;
 using SOLRIFEN.UI.TemplateForms;
 using SOLRIFEN.UI.UserControls;
 
-namespace QUADEDOR.SubAssembly
+namespace QUADEDOR.SPA01
 {
-    public partial class SparePartForm : FreeBaseForm
+    public partial class UI_SPA_MDA_1050_1 : FreeBaseForm
     {
 
 		private void InitializeComponentPart3()

@@ -1,6 +1,6 @@
-namespace QUADEDOR.SubAssembly
+namespace QUADEDOR.SPA01
 {
-    partial class SparePartForm
+    partial class UI_SPA_MDA_1050_1
     {
         private void InitializeComponentPart5()
         {

@@ -10,9 +10,9 @@ using QUADEDOR.SYS03;
 using System.ServiceModel;
 
 
-namespace QUADEDOR.SubAssembly
+namespace QUADEDOR.SPA01
 {
-    public partial class SparePartForm:FreeBaseForm
+    public partial class UI_SPA_MDA_1050_1:FreeBaseForm
     {        
         private void InitializeComponentPart6()
         {
