@@ -242,7 +242,9 @@ namespace QUADEDOR.SVC01
                 //操作日期
                 vItem.DOprt = System.DateTime.Now;
                 vItem.NCo = logineky.CompanyId;
-                vItem.NSvcHq = QUADEDOR.Global.RunTimeInformation.CenterOrgID;
+                // RunTimeInformation has no CenterOrgID: the operator's service HQ is looked up the way the sibling screens do (UI_SVC_0036).
+                string hqCode, hqName;
+                vItem.NSvcHq = QUADEDOR.SVCCommon.SVCHelper.GetSvcHQByPersonID(logineky.OperatorId, out hqCode, out hqName);
             }
 
             try

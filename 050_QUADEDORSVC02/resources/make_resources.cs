@@ -1,7 +1,7 @@
 // Writes the .resources that this part reads: the .resx files that held its images are not in the tree,
 // so each image, icon and image list is a blank placeholder (16x16, transparent). Run from the part's folder:
 //   mcs -r:System.Drawing -r:System.Windows.Forms resources/make_resources.cs -out:/tmp/make_resources_050.exe
-//   xvfb-run -a mono /tmp/make_resources_050.exe src/UI_SVC_2061.Designer.cs src/UI_SVC_2063.Designer.cs src/UI_SVC_2000.Designer.cs
+//   xvfb-run -a mono /tmp/make_resources_050.exe src/UI_SVC_2061.Designer.cs src/UI_SVC_2063.Designer.cs src/UI_SVC_2000.Designer.cs src/UI_SVC_2002.2.Designer.cs
 // Each designer file gives resources/<namespace>.<class>.resources with what it reads with
 // resources.GetObject (the checked items of a check-box combo box: none).
 using System;

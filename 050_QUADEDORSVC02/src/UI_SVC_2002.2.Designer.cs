@@ -777,7 +777,7 @@ namespace QUADEDOR.SVC02
             // 
             this.lab2.ControlDataCol = "";
             this.lab2.ControlLabel = "KM";
-            this.lab2.DataType = SOLRIFEN.UI.UserControls.DataType.Nvarchar;
+            this.lab2.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.lab2.ErroCode = 0;
             this.lab2.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lab2.LanguageColumn = "";
@@ -788,7 +788,7 @@ namespace QUADEDOR.SVC02
             this.lab2.TabIndex = 39;
             this.lab2.TabStop = false;
             this.lab2.Tag = "True";
-            this.lab2.validType = SOLRIFEN.UI.UserControls.ValidType.HasNoValid;
+            this.lab2.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dtDPROD
             // 
@@ -1245,7 +1245,7 @@ namespace QUADEDOR.SVC02
             this.labelControl3.BackColor = System.Drawing.SystemColors.ControlLight;
             this.labelControl3.ControlDataCol = "";
             this.labelControl3.ControlLabel = "单据信息";
-            this.labelControl3.DataType = SOLRIFEN.UI.UserControls.DataType.Nvarchar;
+            this.labelControl3.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.labelControl3.Dock = System.Windows.Forms.DockStyle.Top;
             this.labelControl3.ErroCode = 0;
             this.labelControl3.Font = new System.Drawing.Font("宋体", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
@@ -1257,7 +1257,7 @@ namespace QUADEDOR.SVC02
             this.labelControl3.Name = "labelControl3";
             this.labelControl3.Size = new System.Drawing.Size(988, 20);
             this.labelControl3.TabIndex = 116;
-            this.labelControl3.validType = SOLRIFEN.UI.UserControls.ValidType.HasNoValid;
+            this.labelControl3.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // splitContainer1
             // 
@@ -1363,7 +1363,7 @@ namespace QUADEDOR.SVC02
             // 
             this.labHJJE.ControlDataCol = "NMNTNAMT";
             this.labHJJE.ControlLabel = "合计金额：";
-            this.labHJJE.DataType = SOLRIFEN.UI.UserControls.DataType.Nvarchar;
+            this.labHJJE.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.labHJJE.Dock = System.Windows.Forms.DockStyle.Right;
             this.labHJJE.ErroCode = 0;
             this.labHJJE.Font = new System.Drawing.Font("宋体", 11F, System.Drawing.FontStyle.Bold);
@@ -1376,7 +1376,7 @@ namespace QUADEDOR.SVC02
             this.labHJJE.Name = "labHJJE";
             this.labHJJE.Size = new System.Drawing.Size(96, 32);
             this.labHJJE.TabIndex = 121;
-            this.labHJJE.validType = SOLRIFEN.UI.UserControls.ValidType.HasNoValid;
+            this.labHJJE.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtBSpeFlag
             // 
@@ -1409,7 +1409,7 @@ namespace QUADEDOR.SVC02
             // 
             this.labNMntnAmt.ControlDataCol = "NMNTNAMT";
             this.labNMntnAmt.ControlLabel = "";
-            this.labNMntnAmt.DataType = SOLRIFEN.UI.UserControls.DataType.Nvarchar;
+            this.labNMntnAmt.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.labNMntnAmt.Dock = System.Windows.Forms.DockStyle.Right;
             this.labNMntnAmt.ErroCode = 0;
             this.labNMntnAmt.Font = new System.Drawing.Font("宋体", 11F, System.Drawing.FontStyle.Bold);
@@ -1422,14 +1422,14 @@ namespace QUADEDOR.SVC02
             this.labNMntnAmt.Name = "labNMntnAmt";
             this.labNMntnAmt.Size = new System.Drawing.Size(70, 32);
             this.labNMntnAmt.TabIndex = 119;
-            this.labNMntnAmt.validType = SOLRIFEN.UI.UserControls.ValidType.HasNoValid;
+            this.labNMntnAmt.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // labVMntnNo
             // 
             this.labVMntnNo.BackColor = System.Drawing.Color.Transparent;
             this.labVMntnNo.ControlDataCol = "";
             this.labVMntnNo.ControlLabel = "No.保养单号";
-            this.labVMntnNo.DataType = SOLRIFEN.UI.UserControls.DataType.Nvarchar;
+            this.labVMntnNo.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.labVMntnNo.ErroCode = 0;
             this.labVMntnNo.Font = new System.Drawing.Font("宋体", 11F, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Underline);
             this.labVMntnNo.ForeColor = System.Drawing.Color.Blue;
@@ -1441,7 +1441,7 @@ namespace QUADEDOR.SVC02
             this.labVMntnNo.Name = "labVMntnNo";
             this.labVMntnNo.Size = new System.Drawing.Size(170, 27);
             this.labVMntnNo.TabIndex = 117;
-            this.labVMntnNo.validType = SOLRIFEN.UI.UserControls.ValidType.HasNoValid;
+            this.labVMntnNo.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobMntnClass
             // 
@@ -1469,7 +1469,7 @@ namespace QUADEDOR.SVC02
             this.cobMntnClass.TabIndex = 2;
             this.cobMntnClass.TabStop = false;
             this.cobMntnClass.Tag = "True";
-            this.cobMntnClass.validType = SOLRIFEN.UI.UserControls.ValidType.HasNoValid;
+            this.cobMntnClass.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtNBrch
             // 
@@ -1706,7 +1706,7 @@ namespace QUADEDOR.SVC02
             this.cobVAdtCode.TabIndex = 122;
             this.cobVAdtCode.TabStop = false;
             this.cobVAdtCode.Tag = "True";
-            this.cobVAdtCode.validType = SOLRIFEN.UI.UserControls.ValidType.HasNoValid;
+            this.cobVAdtCode.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtVAdtRemark
             // 
@@ -1727,7 +1727,7 @@ namespace QUADEDOR.SVC02
             this.txtVAdtRemark.SelectionStart = 0;
             this.txtVAdtRemark.Size = new System.Drawing.Size(438, 38);
             this.txtVAdtRemark.TabIndex = 121;
-            this.txtVAdtRemark.validType = SOLRIFEN.UI.UserControls.ValidType.HasNoValid;
+            this.txtVAdtRemark.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtVDLRREMARK
             // 
@@ -1749,7 +1749,7 @@ namespace QUADEDOR.SVC02
             this.txtVDLRREMARK.Size = new System.Drawing.Size(526, 65);
             this.txtVDLRREMARK.TabIndex = 119;
             this.txtVDLRREMARK.TabStop = false;
-            this.txtVDLRREMARK.validType = SOLRIFEN.UI.UserControls.ValidType.HasNoValid;
+            this.txtVDLRREMARK.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // dtcDAdt
             // 
@@ -1985,7 +1985,7 @@ namespace QUADEDOR.SVC02
             this.cobSaleClass.TabIndex = 113;
             this.cobSaleClass.TabStop = false;
             this.cobSaleClass.Tag = "False";
-            this.cobSaleClass.validType = SOLRIFEN.UI.UserControls.ValidType.HasNoValid;
+            this.cobSaleClass.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.cobSaleClass.Visible = false;
             // 
             // txtNSaleMonths
@@ -2044,7 +2044,7 @@ namespace QUADEDOR.SVC02
             // 
             this.labelControl5.ControlDataCol = "";
             this.labelControl5.ControlLabel = "月";
-            this.labelControl5.DataType = SOLRIFEN.UI.UserControls.DataType.Nvarchar;
+            this.labelControl5.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.labelControl5.ErroCode = 0;
             this.labelControl5.ForeColor = System.Drawing.Color.Red;
             this.labelControl5.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -2056,13 +2056,13 @@ namespace QUADEDOR.SVC02
             this.labelControl5.TabIndex = 116;
             this.labelControl5.TabStop = false;
             this.labelControl5.Tag = "True";
-            this.labelControl5.validType = SOLRIFEN.UI.UserControls.ValidType.HasNoValid;
+            this.labelControl5.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // labelControl4
             // 
             this.labelControl4.ControlDataCol = "";
             this.labelControl4.ControlLabel = "月";
-            this.labelControl4.DataType = SOLRIFEN.UI.UserControls.DataType.Nvarchar;
+            this.labelControl4.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.labelControl4.ErroCode = 0;
             this.labelControl4.ForeColor = System.Drawing.Color.Red;
             this.labelControl4.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -2074,14 +2074,14 @@ namespace QUADEDOR.SVC02
             this.labelControl4.TabIndex = 115;
             this.labelControl4.TabStop = false;
             this.labelControl4.Tag = "True";
-            this.labelControl4.validType = SOLRIFEN.UI.UserControls.ValidType.HasNoValid;
+            this.labelControl4.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // labelControl2
             // 
             this.labelControl2.BackColor = System.Drawing.SystemColors.ControlLight;
             this.labelControl2.ControlDataCol = "";
             this.labelControl2.ControlLabel = "车辆客户信息";
-            this.labelControl2.DataType = SOLRIFEN.UI.UserControls.DataType.Nvarchar;
+            this.labelControl2.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.labelControl2.ErroCode = 0;
             this.labelControl2.Font = new System.Drawing.Font("宋体", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.labelControl2.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -2092,14 +2092,14 @@ namespace QUADEDOR.SVC02
             this.labelControl2.Name = "labelControl2";
             this.labelControl2.Size = new System.Drawing.Size(197, 20);
             this.labelControl2.TabIndex = 4;
-            this.labelControl2.validType = SOLRIFEN.UI.UserControls.ValidType.HasNoValid;
+            this.labelControl2.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // lbcvMntnStdName
             // 
             this.lbcvMntnStdName.BackColor = System.Drawing.SystemColors.ControlLight;
             this.lbcvMntnStdName.ControlDataCol = "VMntnStdName";
             this.lbcvMntnStdName.ControlLabel = "";
-            this.lbcvMntnStdName.DataType = SOLRIFEN.UI.UserControls.DataType.Nvarchar;
+            this.lbcvMntnStdName.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.lbcvMntnStdName.Dock = System.Windows.Forms.DockStyle.Top;
             this.lbcvMntnStdName.ErroCode = 0;
             this.lbcvMntnStdName.Font = new System.Drawing.Font("宋体", 11.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
@@ -2112,7 +2112,7 @@ namespace QUADEDOR.SVC02
             this.lbcvMntnStdName.Name = "lbcvMntnStdName";
             this.lbcvMntnStdName.Size = new System.Drawing.Size(988, 20);
             this.lbcvMntnStdName.TabIndex = 3;
-            this.lbcvMntnStdName.validType = SOLRIFEN.UI.UserControls.ValidType.HasNoValid;
+            this.lbcvMntnStdName.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtvMntnStdName
             // 
@@ -2166,7 +2166,7 @@ namespace QUADEDOR.SVC02
             this.qsAreaQ.SubordinateLength = 150;
             this.qsAreaQ.TabIndex = 2;
             this.qsAreaQ.Tag = "True";
-            this.qsAreaQ.validType = SOLRIFEN.UI.UserControls.ValidType.HasNoValid;
+            this.qsAreaQ.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobSvcAreaQ
             // 
@@ -2191,7 +2191,7 @@ namespace QUADEDOR.SVC02
             this.cobSvcAreaQ.Size = new System.Drawing.Size(223, 27);
             this.cobSvcAreaQ.TabIndex = 3;
             this.cobSvcAreaQ.Tag = "True";
-            this.cobSvcAreaQ.validType = SOLRIFEN.UI.UserControls.ValidType.HasNoValid;
+            this.cobSvcAreaQ.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsBrchQ
             // 
@@ -2217,7 +2217,7 @@ namespace QUADEDOR.SVC02
             this.qsBrchQ.SubordinateLength = 162;
             this.qsBrchQ.TabIndex = 10;
             this.qsBrchQ.Tag = "True";
-            this.qsBrchQ.validType = SOLRIFEN.UI.UserControls.ValidType.HasNoValid;
+            this.qsBrchQ.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsNDlrQ
             // 
@@ -2243,7 +2243,7 @@ namespace QUADEDOR.SVC02
             this.qsNDlrQ.SubordinateLength = 150;
             this.qsNDlrQ.TabIndex = 9;
             this.qsNDlrQ.Tag = "True";
-            this.qsNDlrQ.validType = SOLRIFEN.UI.UserControls.ValidType.HasNoValid;
+            this.qsNDlrQ.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // cobvDateType
             // 
@@ -2267,7 +2267,7 @@ namespace QUADEDOR.SVC02
             this.cobvDateType.SelectedIndex = -1;
             this.cobvDateType.Size = new System.Drawing.Size(90, 27);
             this.cobvDateType.TabIndex = 6;
-            this.cobvDateType.validType = SOLRIFEN.UI.UserControls.ValidType.HasNoValid;
+            this.cobvDateType.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.cobvDateType.Visible = false;
             // 
             // cobVStatusQ
@@ -2293,7 +2293,7 @@ namespace QUADEDOR.SVC02
             this.cobVStatusQ.Size = new System.Drawing.Size(223, 27);
             this.cobVStatusQ.TabIndex = 7;
             this.cobVStatusQ.Tag = "True";
-            this.cobVStatusQ.validType = SOLRIFEN.UI.UserControls.ValidType.HasNoValid;
+            this.cobVStatusQ.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // tdcDate
             // 
@@ -2451,7 +2451,7 @@ namespace QUADEDOR.SVC02
             this.cbBBackFlag.Size = new System.Drawing.Size(120, 27);
             this.cbBBackFlag.TabIndex = 132;
             this.cbBBackFlag.TabStop = false;
-            this.cbBBackFlag.validType = SOLRIFEN.UI.UserControls.ValidType.HasNoValid;
+            this.cbBBackFlag.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.cbBBackFlag.Visible = false;
             // 
             // UI_SVC_2002

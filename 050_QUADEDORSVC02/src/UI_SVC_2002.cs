@@ -50,8 +50,8 @@ namespace QUADEDOR.SVC02
 
                 // The begin date is cut to the start of its day and the end date to the end of its
                 // day, so a one-day range still covers the whole of that day.
-                DateTime dBeginDate = GlobalClass.TruncDateTime(tdcDate.BeginValue, DateTimeType.StartOfDay);
-                DateTime dEndDate = GlobalClass.TruncDateTime(tdcDate.EndValue, DateTimeType.EndOfDay);
+                DateTime dBeginDate = GlobalClass.TruncDateTime(tdcDate.BeginValue, DateTimeType.DayBegin);
+                DateTime dEndDate = GlobalClass.TruncDateTime(tdcDate.EndValue, DateTimeType.DayEnd);
                 string vFinishState = cobVStatusQ.ControlValueString;
 
                 BindingList<MaintainSVCProxy.MaintainApplication> tbMntnList = new BindingList<MaintainSVCProxy.MaintainApplication>();

@@ -269,7 +269,7 @@ namespace QUADEDOR.SVC02 {
         ///  设置窗口级按钮及自定义按钮
         /// </summary>
         protected override void GetButtons() {
-            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Save, ToolButton.Check, ToolButton.Picture, ToolButton.Log, ToolButton.Close, ToolButton.File };
+            this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Save, ToolButton.Check, ToolButton.Log, ToolButton.Close };
             this.SelfDefineButtons = new string[][] { new string[] { "AuditMore" }, new string[] { "FirstRecord" }, new string[] { "PrevRecord" }, new string[] { "NextRecord" }, new string[] { "LastRecord" }, new string[] { "Picture" }, new string[] { "log" }, new string[] { "File" } };
         }
 
@@ -333,8 +333,8 @@ namespace QUADEDOR.SVC02 {
 
                 // The range covers the start of the begin day to the end of the end day. So begin
                 // and end on the same date return that whole day.
-                DateTime dtWorkAppBeginDate = GlobalClass.TruncDateTime(dtBegin.ControlValueDateTime, DateTimeType.BeginOfDay);
-                DateTime dtWorkAppEndDate = GlobalClass.TruncDateTime(dtEnd.ControlValueDateTime, DateTimeType.EndOfDay);
+                DateTime dtWorkAppBeginDate = GlobalClass.TruncDateTime(dtBegin.ControlValueDateTime, DateTimeType.DayBegin);
+                DateTime dtWorkAppEndDate = GlobalClass.TruncDateTime(dtEnd.ControlValueDateTime, DateTimeType.DayEnd);
 
                 string vState = cobState.ControlValueString;
                 BindingList<MaintainApplication> list = new BindingList<MaintainApplication>();
@@ -381,7 +381,7 @@ namespace QUADEDOR.SVC02 {
             if (list == null) {
                 using (MaintainSVCClient client = ProxyInstance.GetMaintainSVCClient()) {
                     try {
-                        bResult = client.GetMNTNItemDetailSVC(ref list, Convert.ToDecimal(masterKeyValue), loginkey);
+                        bResult = client.GetMNTNItemDetailSVC(out list, Convert.ToDecimal(masterKeyValue), loginkey);
                     } catch (Exception ex) {
                         MessageBoxHelper.MessageBoxError(this, ex);
                     }

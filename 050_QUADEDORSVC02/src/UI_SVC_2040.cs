@@ -316,7 +316,7 @@ namespace QUADEDOR.SVC02
             this.cobState.Size = new System.Drawing.Size(154, 27);
             this.cobState.TabIndex = 4;
             this.cobState.Tag = "True";
-            this.cobState.validType = SOLRIFEN.UI.UserControls.ValidType.TextOrNum;
+            this.cobState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtEnd
             // 
@@ -345,7 +345,7 @@ namespace QUADEDOR.SVC02
             // 
             this.lab1.ControlDataCol = "";
             this.lab1.ControlLabel = "-";
-            this.lab1.DataType = SOLRIFEN.UI.UserControls.DataType.ChineseCharacter;
+            this.lab1.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.lab1.ErroCode = 0;
             this.lab1.LableTextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.lab1.LanguageColumn = "";
@@ -356,7 +356,7 @@ namespace QUADEDOR.SVC02
             this.lab1.TabIndex = 13;
             this.lab1.TabStop = false;
             this.lab1.Tag = "True";
-            this.lab1.validType = SOLRIFEN.UI.UserControls.ValidType.TextOrNum;
+            this.lab1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtBegin
             // 
@@ -405,7 +405,7 @@ namespace QUADEDOR.SVC02
             this.qsBrch.SubordinateLength = 162;
             this.qsBrch.TabIndex = 1;
             this.qsBrch.Tag = "True";
-            this.qsBrch.validType = SOLRIFEN.UI.UserControls.ValidType.TextOrNum;
+            this.qsBrch.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsServiceNode
             // 
@@ -431,7 +431,7 @@ namespace QUADEDOR.SVC02
             this.qsServiceNode.SubordinateLength = 150;
             this.qsServiceNode.TabIndex = 0;
             this.qsServiceNode.Tag = "True";
-            this.qsServiceNode.validType = SOLRIFEN.UI.UserControls.ValidType.TextOrNum;
+            this.qsServiceNode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtDPROD
             // 
@@ -586,7 +586,7 @@ namespace QUADEDOR.SVC02
             this.cobNVEHICLECLASS.TabIndex = 18;
             this.cobNVEHICLECLASS.TabStop = false;
             this.cobNVEHICLECLASS.Tag = "True";
-            this.cobNVEHICLECLASS.validType = SOLRIFEN.UI.UserControls.ValidType.TextOrNum;
+            this.cobNVEHICLECLASS.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // nudcNMNTNTIME
             // 
@@ -619,7 +619,7 @@ namespace QUADEDOR.SVC02
             this.nudcNMNTNTIME.Tag = "True";
             this.nudcNMNTNTIME.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudcNMNTNTIME.ThousandSeparator = false;
-            this.nudcNMNTNTIME.validType = SOLRIFEN.UI.UserControls.ValidType.PositiveIntegerAndZero;
+            this.nudcNMNTNTIME.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // cobVSTATUSMain
             // 
@@ -645,7 +645,7 @@ namespace QUADEDOR.SVC02
             this.cobVSTATUSMain.TabIndex = 8;
             this.cobVSTATUSMain.TabStop = false;
             this.cobVSTATUSMain.Tag = "True";
-            this.cobVSTATUSMain.validType = SOLRIFEN.UI.UserControls.ValidType.TextOrNum;
+            this.cobVSTATUSMain.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtDtamp
             // 
@@ -729,7 +729,7 @@ namespace QUADEDOR.SVC02
             this.nudcSave.Tag = "False";
             this.nudcSave.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudcSave.ThousandSeparator = false;
-            this.nudcSave.validType = SOLRIFEN.UI.UserControls.ValidType.PositiveIntegerAndZero;
+            this.nudcSave.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.nudcSave.Visible = false;
             // 
             // cobVAdtCode
@@ -756,7 +756,7 @@ namespace QUADEDOR.SVC02
             this.cobVAdtCode.TabIndex = 28;
             this.cobVAdtCode.TabStop = false;
             this.cobVAdtCode.Tag = "True";
-            this.cobVAdtCode.validType = SOLRIFEN.UI.UserControls.ValidType.TextOrNum;
+            this.cobVAdtCode.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // dtDSALE
             // 
@@ -995,7 +995,7 @@ namespace QUADEDOR.SVC02
             this.qsDlr.TabIndex = 3;
             this.qsDlr.TabStop = false;
             this.qsDlr.Tag = "True";
-            this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.TextOrNum;
+            this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobMntnClass
             // 
@@ -1021,7 +1021,7 @@ namespace QUADEDOR.SVC02
             this.cobMntnClass.TabIndex = 2;
             this.cobMntnClass.TabStop = false;
             this.cobMntnClass.Tag = "True";
-            this.cobMntnClass.validType = SOLRIFEN.UI.UserControls.ValidType.TextOrNum;
+            this.cobMntnClass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtBillNoMaintain
             // 
@@ -1108,7 +1108,7 @@ namespace QUADEDOR.SVC02
             this.undcNMNTNAMT.Tag = "True";
             this.undcNMNTNAMT.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.undcNMNTNAMT.ThousandSeparator = false;
-            this.undcNMNTNAMT.validType = SOLRIFEN.UI.UserControls.ValidType.PositiveIntegerAndZero;
+            this.undcNMNTNAMT.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // qsBrch1
             // 
@@ -1135,7 +1135,7 @@ namespace QUADEDOR.SVC02
             this.qsBrch1.TabIndex = 88;
             this.qsBrch1.TabStop = false;
             this.qsBrch1.Tag = "True";
-            this.qsBrch1.validType = SOLRIFEN.UI.UserControls.ValidType.TextOrNum;
+            this.qsBrch1.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtNADTPSN
             // 
@@ -1249,7 +1249,7 @@ namespace QUADEDOR.SVC02
             this.nudcNMILE.Tag = "True";
             this.nudcNMILE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.nudcNMILE.ThousandSeparator = false;
-            this.nudcNMILE.validType = SOLRIFEN.UI.UserControls.ValidType.PositiveIntegerAndZero;
+            this.nudcNMILE.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // txtVCSTMADDR
             // 
@@ -1329,7 +1329,7 @@ namespace QUADEDOR.SVC02
             this.cobSvcArea.TabIndex = 109;
             this.cobSvcArea.TabStop = false;
             this.cobSvcArea.Tag = "True";
-            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.TextOrNum;
+            this.cobSvcArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVRPRPROXYNO
             // 
@@ -1505,7 +1505,7 @@ namespace QUADEDOR.SVC02
             this.cobVStdType.Size = new System.Drawing.Size(134, 27);
             this.cobVStdType.TabIndex = 117;
             this.cobVStdType.Tag = "False";
-            this.cobVStdType.validType = SOLRIFEN.UI.UserControls.ValidType.TextOrNum;
+            this.cobVStdType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobVStdType.Visible = false;
             // 
             // txtVInnerpdt
@@ -1644,13 +1644,13 @@ namespace QUADEDOR.SVC02
             this.cobSvcAreaQuery.Size = new System.Drawing.Size(174, 27);
             this.cobSvcAreaQuery.TabIndex = 14;
             this.cobSvcAreaQuery.Tag = "True";
-            this.cobSvcAreaQuery.validType = SOLRIFEN.UI.UserControls.ValidType.TextOrNum;
+            this.cobSvcAreaQuery.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // lbKM
             // 
             this.lbKM.ControlDataCol = "";
             this.lbKM.ControlLabel = "KM";
-            this.lbKM.DataType = SOLRIFEN.UI.UserControls.DataType.ChineseCharacter;
+            this.lbKM.DataType = SOLRIFEN.UI.UserControls.DataType.String;
             this.lbKM.ErroCode = 0;
             this.lbKM.LableTextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.lbKM.LanguageColumn = "";
@@ -1660,7 +1660,7 @@ namespace QUADEDOR.SVC02
             this.lbKM.Size = new System.Drawing.Size(28, 21);
             this.lbKM.TabIndex = 122;
             this.lbKM.Tag = "True";
-            this.lbKM.validType = SOLRIFEN.UI.UserControls.ValidType.TextOrNum;
+            this.lbKM.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsArea
             // 
@@ -1686,7 +1686,7 @@ namespace QUADEDOR.SVC02
             this.qsArea.SubordinateLength = 150;
             this.qsArea.TabIndex = 15;
             this.qsArea.Tag = "True";
-            this.qsArea.validType = SOLRIFEN.UI.UserControls.ValidType.TextOrNum;
+            this.qsArea.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsVElecTagState
             // 
@@ -1712,7 +1712,7 @@ namespace QUADEDOR.SVC02
             this.qsVElecTagState.SubordinateLength = 163;
             this.qsVElecTagState.TabIndex = 123;
             this.qsVElecTagState.Tag = "False";
-            this.qsVElecTagState.validType = SOLRIFEN.UI.UserControls.ValidType.TextOrNum;
+            this.qsVElecTagState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.qsVElecTagState.Visible = false;
             // 
             // txtVSendPsn
@@ -1893,7 +1893,7 @@ namespace QUADEDOR.SVC02
             this.cobVSaleDateSource.TabIndex = 129;
             this.cobVSaleDateSource.TabStop = false;
             this.cobVSaleDateSource.Tag = "False";
-            this.cobVSaleDateSource.validType = SOLRIFEN.UI.UserControls.ValidType.TextOrNum;
+            this.cobVSaleDateSource.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobVSaleDateSource.Visible = false;
             // 
             // txtVAdtRemark
@@ -1945,7 +1945,7 @@ namespace QUADEDOR.SVC02
             this.cobvDateType.SelectedIndex = -1;
             this.cobvDateType.Size = new System.Drawing.Size(90, 27);
             this.cobvDateType.TabIndex = 17;
-            this.cobvDateType.validType = SOLRIFEN.UI.UserControls.ValidType.TextOrNum;
+            this.cobvDateType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobvDateType.Visible = false;
             // 
             // UI_SVC_2040

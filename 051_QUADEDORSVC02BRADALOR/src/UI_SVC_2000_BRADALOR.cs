@@ -394,8 +394,8 @@ namespace QUADEDOR.SVC02.BRADALOR
 				BindingList<QUADEDOR.Proxy.BRADALOR.XCMaintainSVCProxy.MaintainApplication> otherBills = new BindingList<QUADEDOR.Proxy.BRADALOR.XCMaintainSVCProxy.MaintainApplication>();
 				// The dates are widened to the start and end of day, so both boundary days are
 				// fully included.
-				DateTime beginDate = GlobalClass.TruncDateTime(this.dtBgeinDate.ControlValueDateTime, DateTimeType.DateBegin);
-				DateTime endDate = GlobalClass.TruncDateTime(this.dtEndDate.ControlValueDateTime, DateTimeType.DateEnd);
+				DateTime beginDate = GlobalClass.TruncDateTime(this.dtBgeinDate.ControlValueDateTime, DateTimeType.DayBegin);
+				DateTime endDate = GlobalClass.TruncDateTime(this.dtEndDate.ControlValueDateTime, DateTimeType.DayEnd);
 				string vStatus = "";
 				// With no status ticked, the query falls back to the full vStatusStr list.
 				if (string.IsNullOrEmpty(this.cobVStatusQ.GetControlValueString(",", false)))
@@ -413,7 +413,7 @@ namespace QUADEDOR.SVC02.BRADALOR
 					decimal cobMntnType = this.cobMntnType.ControlValueDecimal;
 					string vEngineNo = this.txtEngNo.ControlValueString;
 					QUADEDOR.Proxy.BRADALOR.XCMaintainSVCProxy.LoginKey loginKey = base.GetLoginKey<QUADEDOR.Proxy.BRADALOR.XCMaintainSVCProxy.LoginKey>();
-					xCMaintainSVCClient.GetMaintainMntnListForXC(this.dNdlr, this.dNbrch, vfbfrom, vfbto, cobMntnType, vEngineNo, vStatus, beginDate, endDate, out allBills, loginKey);
+					xCMaintainSVCClient.GetMaintainMntnListForXC(this.dNdlr, this.dNbrch, vfbfrom, vfbto, cobMntnType, vEngineNo, vStatus, beginDate, endDate, ref allBills, loginKey);
 					// Bills in state "00" come first, then "05" and "15", then the rest. Each
 					// group keeps the service's order.
 					foreach (QUADEDOR.Proxy.BRADALOR.XCMaintainSVCProxy.MaintainApplication bill in allBills)
@@ -515,7 +515,7 @@ namespace QUADEDOR.SVC02.BRADALOR
 					decimal nprodflat = this.vinInfo.NProdflat;
 					decimal nTechnology = this.vinInfo.NTechnology;
 					decimal nEmission = this.vinInfo.NEmission;
-					decimal codeValue = this.cobMntnClass.CodeValue;
+					decimal codeValue = Convert.ToDecimal(string.IsNullOrEmpty(this.cobMntnClass.CodeValue) ? "0" : this.cobMntnClass.CodeValue);
 					decimal nSaleType = this.vinInfo.NSaleType;
 					decimal nCertColor = this.vinInfo.NCertColor;
 					DateTime dSale = this.dtDSALE.ControlValueDateTime;
@@ -903,7 +903,7 @@ namespace QUADEDOR.SVC02.BRADALOR
 					try
 					{
 						QUADEDOR.Proxy.MaintainSVCProxy.LoginKey loginkey = base.GetLoginKey<QUADEDOR.Proxy.MaintainSVCProxy.LoginKey>();
-						this.numManhAmt.ControlValue = maintainSVCClient.GetMaintainHAmtAndDetial(nprodflat, nemission, nmntnTime, this.vEngineType, cobSvcArea, nCur, out this.blMainDetailMx, loginkey);
+						this.numManhAmt.ControlValue = maintainSVCClient.GetMaintainHAmtAndDetial(nprodflat, nemission, nmntnTime, this.vEngineType, cobSvcArea, nCur, ref this.blMainDetailMx, loginkey);
 						// The grid is filled only when empty, so rows already entered are not
 						// replaced.
 						if (this.dgvChildMaintain.Rows.Count == 0)
@@ -1101,7 +1101,7 @@ namespace QUADEDOR.SVC02.BRADALOR
 					// The detail list is replaced for the chosen activity, and the grid is filled
 					// only if empty.
 					this.blMainDetailMx = new BindingList<QUADEDOR.Proxy.MaintainSVCProxy.MaintainDetail>();
-					this.numManhAmt.ControlValue = maintainSVCClient.GetMaintainHAmtAndDetialOfMarketAct(nmarketActID, this.NCur, out this.blMainDetailMx, loginKey);
+					this.numManhAmt.ControlValue = maintainSVCClient.GetMaintainHAmtAndDetialOfMarketAct(nmarketActID, this.NCur, ref this.blMainDetailMx, loginKey);
 					if (this.dgvChildMaintain.Rows.Count == 0)
 					{
 						this.SetMainChildDataSourse(this.blMainDetailMx);
@@ -1351,7 +1351,7 @@ namespace QUADEDOR.SVC02.BRADALOR
 			this.qsnmanufacturer.SubordinateLength = 0;
 			this.qsnmanufacturer.TabIndex = 122;
 			this.qsnmanufacturer.TabStop = false;
-			this.qsnmanufacturer.validType = ValidType.Comm;
+			this.qsnmanufacturer.validType = ValidType.DefaultValidate;
 			this.qsnVehicleClass.ButtonLanguageColumn = "";
 			this.qsnVehicleClass.ButtonLanguageTable = "";
 			this.qsnVehicleClass.CharacterCase = CharacterCasing.Upper;
@@ -1376,7 +1376,7 @@ namespace QUADEDOR.SVC02.BRADALOR
 			this.qsnVehicleClass.SubordinateLength = 0;
 			this.qsnVehicleClass.TabIndex = 123;
 			this.qsnVehicleClass.TabStop = false;
-			this.qsnVehicleClass.validType = ValidType.Comm;
+			this.qsnVehicleClass.validType = ValidType.DefaultValidate;
 			this.qsNEmission.ButtonLanguageColumn = "";
 			this.qsNEmission.ButtonLanguageTable = "";
 			this.qsNEmission.CharacterCase = CharacterCasing.Upper;
@@ -1401,7 +1401,7 @@ namespace QUADEDOR.SVC02.BRADALOR
 			this.qsNEmission.SubordinateLength = 0;
 			this.qsNEmission.TabIndex = 124;
 			this.qsNEmission.TabStop = false;
-			this.qsNEmission.validType = ValidType.Comm;
+			this.qsNEmission.validType = ValidType.DefaultValidate;
 			this.qsNTechnology.ButtonLanguageColumn = "";
 			this.qsNTechnology.ButtonLanguageTable = "";
 			this.qsNTechnology.CharacterCase = CharacterCasing.Upper;
@@ -1426,7 +1426,7 @@ namespace QUADEDOR.SVC02.BRADALOR
 			this.qsNTechnology.SubordinateLength = 0;
 			this.qsNTechnology.TabIndex = 125;
 			this.qsNTechnology.TabStop = false;
-			this.qsNTechnology.validType = ValidType.Comm;
+			this.qsNTechnology.validType = ValidType.DefaultValidate;
 			this.txtVAssignVehicleNo.ButtonLanguageColumn = "";
 			this.txtVAssignVehicleNo.ButtonLanguageTable = "";
 			this.txtVAssignVehicleNo.CharacterCase = CharacterCasing.Upper;
@@ -1632,7 +1632,7 @@ namespace QUADEDOR.SVC02.BRADALOR
 			this.cobMntnType.Size = new Size(216, 27);
 			this.cobMntnType.TabIndex = 8;
 			this.cobMntnType.Tag = "True";
-			this.cobMntnType.validType = ValidType.Comm;
+			this.cobMntnType.validType = ValidType.DefaultValidate;
 			this.txtEngNo.ButtonLanguageColumn = "";
 			this.txtEngNo.ButtonLanguageTable = "";
 			this.txtEngNo.CharacterCase = CharacterCasing.Upper;
@@ -1681,7 +1681,7 @@ namespace QUADEDOR.SVC02.BRADALOR
 			this.qsSpeMntnBillNo.SubordinateLength = 0;
 			this.qsSpeMntnBillNo.TabIndex = 132;
 			this.qsSpeMntnBillNo.TabStop = false;
-			this.qsSpeMntnBillNo.validType = ValidType.Comm;
+			this.qsSpeMntnBillNo.validType = ValidType.DefaultValidate;
 			this.numClmRate.ButtonLanguageColumn = "";
 			this.numClmRate.ButtonLanguageTable = "";
 			this.numClmRate.CharacterCase = CharacterCasing.Normal;
@@ -1777,7 +1777,7 @@ namespace QUADEDOR.SVC02.BRADALOR
 			this.qsOutChargeID.SubordinateLength = 0;
 			this.qsOutChargeID.TabIndex = 138;
 			this.qsOutChargeID.Tag = "True";
-			this.qsOutChargeID.validType = ValidType.Comm;
+			this.qsOutChargeID.validType = ValidType.DefaultValidate;
 			this.txtOutCharge.ButtonLanguageColumn = "";
 			this.txtOutCharge.ButtonLanguageTable = "";
 			this.txtOutCharge.CharacterCase = CharacterCasing.Upper;
@@ -1826,7 +1826,7 @@ namespace QUADEDOR.SVC02.BRADALOR
 			this.qsMarkAct.Size = new Size(267, 27);
 			this.qsMarkAct.SubordinateLength = 91;
 			this.qsMarkAct.TabIndex = 148;
-			this.qsMarkAct.validType = ValidType.Comm;
+			this.qsMarkAct.validType = ValidType.DefaultValidate;
 			base.AutoScaleDimensions = new SizeF(6f, 12f);
 			base.ClientSize = new Size(1008, 730);
 			base.Name = "UI_SVC_2000_BRADALOR";

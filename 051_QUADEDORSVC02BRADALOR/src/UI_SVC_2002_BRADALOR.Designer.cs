@@ -322,7 +322,7 @@ namespace QUADEDOR.SVC02.BRADALOR
             this.qsnmanufacturer.ControlDataCol = "nmanufacturer|vmanufacturertext|vmanufacturertext";
             this.qsnmanufacturer.ControlLabel = "整车厂家1";
             this.qsnmanufacturer.DisplayOnly = false;
-            this.qsnmanufacturer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditAll;
+            this.qsnmanufacturer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsnmanufacturer.ErroCode = 0;
             this.qsnmanufacturer.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsnmanufacturer.IsShowError = true;
@@ -339,7 +339,7 @@ namespace QUADEDOR.SVC02.BRADALOR
             this.qsnmanufacturer.SubordinateLength = 0;
             this.qsnmanufacturer.TabIndex = 132;
             this.qsnmanufacturer.TabStop = false;
-            this.qsnmanufacturer.validType = SOLRIFEN.UI.UserControls.ValidType.NotValidate;
+            this.qsnmanufacturer.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsNEmission
             // 
@@ -350,7 +350,7 @@ namespace QUADEDOR.SVC02.BRADALOR
             this.qsNEmission.ControlDataCol = "NEmission|VEmissionText|VEmissionText";
             this.qsNEmission.ControlLabel = "排量1";
             this.qsNEmission.DisplayOnly = false;
-            this.qsNEmission.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditAll;
+            this.qsNEmission.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNEmission.ErroCode = 0;
             this.qsNEmission.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNEmission.IsShowError = true;
@@ -367,7 +367,7 @@ namespace QUADEDOR.SVC02.BRADALOR
             this.qsNEmission.SubordinateLength = 0;
             this.qsNEmission.TabIndex = 134;
             this.qsNEmission.TabStop = false;
-            this.qsNEmission.validType = SOLRIFEN.UI.UserControls.ValidType.NotValidate;
+            this.qsNEmission.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsnVehicleClass
             // 
@@ -378,7 +378,7 @@ namespace QUADEDOR.SVC02.BRADALOR
             this.qsnVehicleClass.ControlDataCol = "NVEHICLECLASS|VVehicleClass|VVehicleClassName";
             this.qsnVehicleClass.ControlLabel = "应用领域1";
             this.qsnVehicleClass.DisplayOnly = false;
-            this.qsnVehicleClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditAll;
+            this.qsnVehicleClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsnVehicleClass.ErroCode = 0;
             this.qsnVehicleClass.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsnVehicleClass.IsShowError = true;
@@ -395,7 +395,7 @@ namespace QUADEDOR.SVC02.BRADALOR
             this.qsnVehicleClass.SubordinateLength = 0;
             this.qsnVehicleClass.TabIndex = 133;
             this.qsnVehicleClass.TabStop = false;
-            this.qsnVehicleClass.validType = SOLRIFEN.UI.UserControls.ValidType.NotValidate;
+            this.qsnVehicleClass.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtVAssignVehicleNo
             // 
@@ -406,7 +406,7 @@ namespace QUADEDOR.SVC02.BRADALOR
             this.txtVAssignVehicleNo.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVAssignVehicleNo.ControlLabel = "配车号1";
             this.txtVAssignVehicleNo.DisplayOnly = false;
-            this.txtVAssignVehicleNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditAll;
+            this.txtVAssignVehicleNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVAssignVehicleNo.ErroCode = 0;
             this.txtVAssignVehicleNo.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVAssignVehicleNo.LabelWidth = 100;
@@ -434,7 +434,7 @@ namespace QUADEDOR.SVC02.BRADALOR
             this.qsNTechnology.ControlDataCol = "NTechnology|VTechnologyText|VTechnologyText";
             this.qsNTechnology.ControlLabel = "技术路线1";
             this.qsNTechnology.DisplayOnly = false;
-            this.qsNTechnology.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditAll;
+            this.qsNTechnology.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNTechnology.ErroCode = 0;
             this.qsNTechnology.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNTechnology.IsShowError = true;
@@ -451,7 +451,7 @@ namespace QUADEDOR.SVC02.BRADALOR
             this.qsNTechnology.SubordinateLength = 0;
             this.qsNTechnology.TabIndex = 136;
             this.qsNTechnology.TabStop = false;
-            this.qsNTechnology.validType = SOLRIFEN.UI.UserControls.ValidType.NotValidate;
+            this.qsNTechnology.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // numManhAmt
             // 
@@ -462,7 +462,7 @@ namespace QUADEDOR.SVC02.BRADALOR
             this.numManhAmt.ControlLabel = "工时费1";
             this.numManhAmt.DecimalPlaces = 2;
             this.numManhAmt.DisplayOnly = false;
-            this.numManhAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditAll;
+            this.numManhAmt.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.numManhAmt.ErroCode = 0;
             this.numManhAmt.LabelWidth = 60;
             this.numManhAmt.LanguageColumn = "nmanhamt";
@@ -485,7 +485,7 @@ namespace QUADEDOR.SVC02.BRADALOR
             this.numManhAmt.TabStop = false;
             this.numManhAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numManhAmt.ThousandSeparator = false;
-            this.numManhAmt.validType = SOLRIFEN.UI.UserControls.ValidType.GreaterThanZero;
+            this.numManhAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NotZeroNumberValidate;
             // 
             // txtVSendpsn
             // 
@@ -496,7 +496,7 @@ namespace QUADEDOR.SVC02.BRADALOR
             this.txtVSendpsn.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSendpsn.ControlLabel = "送修人1";
             this.txtVSendpsn.DisplayOnly = false;
-            this.txtVSendpsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditAll;
+            this.txtVSendpsn.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSendpsn.ErroCode = 0;
             this.txtVSendpsn.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSendpsn.LabelWidth = 60;
@@ -524,7 +524,7 @@ namespace QUADEDOR.SVC02.BRADALOR
             this.txtVLinkMan.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVLinkMan.ControlLabel = "客户联系人1";
             this.txtVLinkMan.DisplayOnly = false;
-            this.txtVLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditAll;
+            this.txtVLinkMan.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVLinkMan.ErroCode = 0;
             this.txtVLinkMan.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVLinkMan.LabelWidth = 60;
@@ -552,7 +552,7 @@ namespace QUADEDOR.SVC02.BRADALOR
             this.txtSendMobile.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtSendMobile.ControlLabel = "送修人移动电话1";
             this.txtSendMobile.DisplayOnly = false;
-            this.txtSendMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditAll;
+            this.txtSendMobile.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtSendMobile.ErroCode = 0;
             this.txtSendMobile.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtSendMobile.LabelWidth = 60;
@@ -580,7 +580,7 @@ namespace QUADEDOR.SVC02.BRADALOR
             this.txtVSendTel.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVSendTel.ControlLabel = "送修人电话1";
             this.txtVSendTel.DisplayOnly = false;
-            this.txtVSendTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditAll;
+            this.txtVSendTel.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVSendTel.ErroCode = 0;
             this.txtVSendTel.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVSendTel.LabelWidth = 60;
@@ -626,7 +626,7 @@ namespace QUADEDOR.SVC02.BRADALOR
             this.cobMntnType.Size = new System.Drawing.Size(216, 27);
             this.cobMntnType.TabIndex = 12;
             this.cobMntnType.Tag = "True";
-            this.cobMntnType.validType = SOLRIFEN.UI.UserControls.ValidType.NotValidate;
+            this.cobMntnType.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // txtBillNoEnd
             // 
@@ -691,7 +691,7 @@ namespace QUADEDOR.SVC02.BRADALOR
             this.qsSpeMntnBillNo.ControlDataCol = "VSpeMntnAppBillNo|VSpeMntnAppBillNo|VSpeMntnAppBillNo";
             this.qsSpeMntnBillNo.ControlLabel = "特殊保养申请单号1";
             this.qsSpeMntnBillNo.DisplayOnly = false;
-            this.qsSpeMntnBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.DataReadOnly;
+            this.qsSpeMntnBillNo.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.qsSpeMntnBillNo.ErroCode = 0;
             this.qsSpeMntnBillNo.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsSpeMntnBillNo.IsShowError = true;
@@ -708,7 +708,7 @@ namespace QUADEDOR.SVC02.BRADALOR
             this.qsSpeMntnBillNo.SubordinateLength = 0;
             this.qsSpeMntnBillNo.TabIndex = 142;
             this.qsSpeMntnBillNo.TabStop = false;
-            this.qsSpeMntnBillNo.validType = SOLRIFEN.UI.UserControls.ValidType.NotValidate;
+            this.qsSpeMntnBillNo.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // qsMarkAct
             // 
@@ -735,7 +735,7 @@ namespace QUADEDOR.SVC02.BRADALOR
             this.qsMarkAct.Size = new System.Drawing.Size(267, 27);
             this.qsMarkAct.SubordinateLength = 91;
             this.qsMarkAct.TabIndex = 149;
-            this.qsMarkAct.validType = SOLRIFEN.UI.UserControls.ValidType.NotValidate;
+            this.qsMarkAct.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             this.qsMarkAct.Visible = false;
             // 
             // txtOutCharge
@@ -747,7 +747,7 @@ namespace QUADEDOR.SVC02.BRADALOR
             this.txtOutCharge.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtOutCharge.ControlLabel = "外出费";
             this.txtOutCharge.DisplayOnly = false;
-            this.txtOutCharge.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditAll;
+            this.txtOutCharge.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtOutCharge.ErroCode = 0;
             this.txtOutCharge.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtOutCharge.LabelWidth = 70;
@@ -775,7 +775,7 @@ namespace QUADEDOR.SVC02.BRADALOR
             this.qsOutChargeID.ControlDataCol = "NOUTCHARGEID|VOUTChARGETEXT|VOUTChARGETEXT";
             this.qsOutChargeID.ControlLabel = "外出单号1";
             this.qsOutChargeID.DisplayOnly = false;
-            this.qsOutChargeID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.EditAll;
+            this.qsOutChargeID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsOutChargeID.Enabled = false;
             this.qsOutChargeID.ErroCode = 0;
             this.qsOutChargeID.ImeMode = System.Windows.Forms.ImeMode.Disable;
@@ -794,7 +794,7 @@ namespace QUADEDOR.SVC02.BRADALOR
             this.qsOutChargeID.TabIndex = 151;
             this.qsOutChargeID.TabStop = false;
             this.qsOutChargeID.Tag = "True";
-            this.qsOutChargeID.validType = SOLRIFEN.UI.UserControls.ValidType.NotValidate;
+            this.qsOutChargeID.validType = SOLRIFEN.UI.UserControls.ValidType.None;
             // 
             // UI_SVC_2002_BRADALOR
             // 

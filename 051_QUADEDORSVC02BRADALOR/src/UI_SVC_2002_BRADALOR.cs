@@ -6,6 +6,8 @@ using SOLRIFEN.UI.Global;
 using SOLRIFEN.UI.Common;
 using SOLRIFEN.UI.TemplateForms;using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.BRADALOR;
+using XCMaintainSVCProxy = QUADEDOR.Proxy.BRADALOR.XCMaintainSVCProxy;
+using MaintainSVCProxy = QUADEDOR.Proxy.MaintainSVCProxy;
 namespace QUADEDOR.SVC02.BRADALOR
 {
     public partial class UI_SVC_2002_BRADALOR : UI_SVC_2002
@@ -40,7 +42,7 @@ namespace QUADEDOR.SVC02.BRADALOR
 
         protected override bool DoQuery()
         {
-            using (XCMaintainSVCProxy.XCMaintainSVCClient dcClient = ProxyInstance.GetXCMaintainSVCClient())
+            using (XCMaintainSVCProxy.XCMaintainSVCClient dcClient = QUADEDOR.Proxy.BRADALOR.ProxyInstance.GetXCMaintainSVCClient())
             {
                 decimal nDlrID = qsNDlrQ.ControlValueDecimal;
                 decimal brID = qsBrchQ.ControlValueDecimal;

@@ -116,7 +116,7 @@ namespace QUADEDOR.SVC04
             this.dtcdBlnEnd.ControlValue = dt;
             // The inventory start date is set from one month before today, cut by TruncDateTime
             // with DateTimeType.Last.
-            this.dtcInvDateBegin.ControlValue = GlobalClass.TruncDateTime(dt.AddMonths(-1),SOLRIFEN.UI.Global.DateTimeType.Last );
+            this.dtcInvDateBegin.ControlValue = GlobalClass.TruncDateTime(dt.AddMonths(-1),SOLRIFEN.UI.Global.DateTimeType.DayBegin );
             this.dtcDInvEnd.ControlValue = dt;
 
             #endregion
@@ -182,7 +182,7 @@ namespace QUADEDOR.SVC04
             , SOLRIFEN.UI.Common.ToolButton.UncheckAll,SOLRIFEN.UI.Common.ToolButton.Browse
             ,SOLRIFEN.UI.Common.ToolButton.ExportToExcel
             ,SOLRIFEN.UI.Common.ToolButton.CheckAll,SOLRIFEN.UI.Common.ToolButton.UncheckAll  
-            ,SOLRIFEN.UI.Common.ToolButton.ExportAll
+            ,SOLRIFEN.UI.Common.ToolButton.ExportToExcel
              };
 
 

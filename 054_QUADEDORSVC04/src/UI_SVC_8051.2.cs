@@ -376,7 +376,7 @@ namespace QUADEDOR.SVC04
                 this.ChangeToolStripButtonEnabled("ClearVdr", false);
                 this.ChangeToolStripButtonEnabled("CancelArbitrate", false);
 
-                this.txtAdtRemark.EditMode = ControlEditMode.DisplayEdit;
+                this.txtAdtRemark.EditMode = ControlEditMode.NoEdit;
                 this.cobNDUTYCLASS.EditMode = ControlEditMode.AnyEdit;
                 this.qsDutyVdr.EditMode = ControlEditMode.AnyEdit;
             }
@@ -390,9 +390,9 @@ namespace QUADEDOR.SVC04
                 this.ChangeToolStripButtonEnabled("ClearVdr", false);
                 this.ChangeToolStripButtonEnabled("CancelArbitrate", false);
 
-                this.txtAdtRemark.EditMode = ControlEditMode.DisplayEdit;
-                this.cobNDUTYCLASS.EditMode = ControlEditMode.DisplayEdit;
-                this.qsDutyVdr.EditMode = ControlEditMode.DisplayEdit;
+                this.txtAdtRemark.EditMode = ControlEditMode.NoEdit;
+                this.cobNDUTYCLASS.EditMode = ControlEditMode.NoEdit;
+                this.qsDutyVdr.EditMode = ControlEditMode.NoEdit;
             }
             else if (txtStatusCode.ControlValueString == "20")
             {
@@ -404,7 +404,7 @@ namespace QUADEDOR.SVC04
                 this.ChangeToolStripButtonEnabled("ClearVdr", false);
                 this.ChangeToolStripButtonEnabled("CancelArbitrate", true);
 
-                this.txtAdtRemark.EditMode = ControlEditMode.DisplayEdit;
+                this.txtAdtRemark.EditMode = ControlEditMode.NoEdit;
                 this.cobNDUTYCLASS.EditMode = ControlEditMode.AnyEdit;
                 this.qsDutyVdr.EditMode = ControlEditMode.AnyEdit;
             }

@@ -43,7 +43,7 @@ namespace QUADEDOR.SVC04
         public UI_SVC_8051(UI_SVC_8050 parentForm)
             : this()
         {
-            FormSize = FormMeasure.Ninety;
+            FormSize = FormMeasure.Max;
             WindowState = FormWindowState.Maximized;
             this.parentForm = parentForm;
             MyInit();
@@ -774,13 +774,13 @@ namespace QUADEDOR.SVC04
                 else
                 {
                     result = client.GetAdtClmBillList(
-                        ref appList,
-                        ref faultList,
-                        ref stationList,
-                        ref materialList,
-                        ref chargeDetailList,
-                        ref docList,
-                        ref rateList,
+                        out appList,
+                        out faultList,
+                        out stationList,
+                        out materialList,
+                        out chargeDetailList,
+                        out docList,
+                        out rateList,
                         nClaimId, loginKey);
                 }
 

@@ -99,6 +99,42 @@ namespace QUADEDOR.Tests
         }
 
         /// <summary>
+        /// Special vehicle classes (UI_SVC_0115): a class added and saved through the tool strip's Save
+        /// (SaveSimpleDate, which stamps a new row with the signed-in operator's name and the company) is
+        /// the one the screen's query (GetSvcSpecialVehicleClassList, its Retrieve button) shows.
+        /// </summary>
+        [Fact]
+        public void SpecialVehicleClassSavedOnItsScreenIsFoundByItsQueryWithItsCreator()
+        {
+            DataObject("DO_UI_SVC_0110", "ID", "VVehicleClass", "VVehicleClassText", "VLimitType", "VReturnFlag", "VStop", "VOprtName", "NSvcHq", "NCo");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                DockContent screen = Open(main, "QUADEDOR.SVC01", "UI_SVC_0115");
+                MethodInfo toolClick = typeof(SOLRIFEN.UI.TemplateForms.STMM).GetMethod("tscBase_ToolStripButtonClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                List<string> boxes = StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { (int)ToolButton.Add }));
+                Assert.True(threadExceptions.Count == 0, string.Join(" | ", boxes.Concat(threadExceptions.Select(e => e.Message))));
+                Field<TextBoxControl>(screen, "txtClasCodeW").ControlValue = "SV-115";
+                Field<TextBoxControl>(screen, "txtClassNameW").ControlValue = "Special class of the test";
+                boxes = StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { (int)ToolButton.Save }));
+                Assert.True(threadExceptions.Count == 0, string.Join(" | ", boxes.Concat(threadExceptions.Select(e => e.Message))));
+
+                MethodInfo retrieve = screen.GetType().GetMethod("btnRetrieveSTSP_ButtonClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                object found = null;
+                boxes = StartTests.CloseMessageBoxes(() => found = retrieve.Invoke(screen, new object[] { null, EventArgs.Empty }));
+                Assert.True(threadExceptions.Count == 0 && Equals(found, true), string.Join(" | ", boxes.Concat(threadExceptions.Select(e => e.Message))));
+                var shown = Field<GeneralGrid>(screen, "dgvSTSPBrowse").GetAllRows2<QUADEDOR.Proxy.SvcBaseMdaSVCProxy.SvcSpecialVehicleClass>()
+                    .SingleOrDefault(c => c.VVehicleClass == "SV-115");
+                Assert.NotNull(shown);
+                Assert.Equal("Special class of the test", shown.VVehicleClassText);
+                Assert.Equal(QUADEDOR.Global.RunTimeInformation.UserName, shown.VOprtName);
+                StartTests.CloseMain(main);
+            }
+        }
+
+        /// <summary>
         /// Assigning a guarantee standard to a service point (UI_SVC_0043), checked before save: begin
         /// dates count from the first moment of their day and end dates to the last, so a range that
         /// begins later in the day than it ends is saved (with its dates widened to whole days), while

@@ -1,0 +1,84 @@
+// Writes the .resources that this part reads: the .resx files are not in the tree. UI_SVC_2000_BRADALOR's
+// InitializeComponent reads the checked items of its check-box combo box (List<int>) through its
+// ComponentResourceManager: none are checked. Images and icons would be blank placeholders (16x16).
+// Copied from 050's resources/make_resources.cs, with the List<int> read through any resource-manager variable.
+// Run from the part's folder:
+//   mcs -r:System.Drawing -r:System.Windows.Forms resources/make_resources.cs -out:/tmp/make_resources_051.exe
+//   xvfb-run -a mono /tmp/make_resources_051.exe src/UI_SVC_2000_BRADALOR.cs
+using System;
+using System.Drawing;
+using System.IO;
+using System.Reflection;
+using System.Resources;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+
+static class MakeResources
+{
+    static void Main(string[] files)
+    {
+        foreach (string file in files)
+        {
+            string text = File.ReadAllText(file);
+            string ns = Regex.Match(text, @"namespace\s+([\w.]+)").Groups[1].Value;
+            string cls = Regex.Match(text, @"(?:partial\s+)?class\s+(\w+)").Groups[1].Value;
+            string output = Path.Combine("resources", ns + "." + cls + ".resources");
+            using (ResourceWriter writer = new ResourceWriter(output))
+            {
+                foreach (Match m in Regex.Matches(text, @"ResourceManager\.GetObject\(""(\w+)"""))
+                    writer.AddResource(m.Groups[1].Value, new Bitmap(16, 16));
+                // the checked items of a check-box combo box: none
+                foreach (Match m in Regex.Matches(text, @"\((?:System\.Collections\.Generic\.)?List<int>\)\s*\w+\.GetObject\(""([^""]+)""\)"))
+                    writer.AddResource(m.Groups[1].Value, new System.Collections.Generic.List<int>());
+                foreach (Match m in Regex.Matches(text, @"\(\((?:System\.Collections\.Generic\.)?List<int>\)\(resources\.GetObject\(""([^""]+)""\)"))
+                    writer.AddResource(m.Groups[1].Value, new System.Collections.Generic.List<int>());
+                foreach (Match m in Regex.Matches(text, @"\(\(?(?:System\.Drawing\.|System\.Windows\.Forms\.)?(\w+)\)\(?resources\.GetObject\(""([^""]+)""\)"))
+                {
+                    string type = m.Groups[1].Value, key = m.Groups[2].Value;
+                    if (type == "Icon")
+                        writer.AddResource(key, BlankIcon());
+                    else if (type == "Image" || type == "Bitmap")
+                        writer.AddResource(key, new Bitmap(16, 16));
+                    else if (type == "ImageListStreamer")
+                    {
+                        // as many blank images as the designer names keys for
+                        string list = Regex.Match(key, @"^(\w+)\.ImageStream$").Groups[1].Value;
+                        int count = Regex.Matches(text, @"this\." + list + @"\.Images\.SetKeyName\(").Count;
+                        ImageList images = new ImageList();
+                        images.ColorDepth = ColorDepth.Depth32Bit;
+                        Image[] blanks = new Image[count];
+                        for (int i = 0; i < count; i++)
+                            images.Images.Add(blanks[i] = new Bitmap(16, 16));
+                        ImageListStreamer stream = images.ImageStream;
+                        // Mono's ImageListStreamer writes only from these two fields, which it
+                        // leaves unset for a streamer taken from an ImageList
+                        BindingFlags flags = BindingFlags.NonPublic | BindingFlags.Instance;
+                        typeof(ImageListStreamer).GetField("image_size", flags).SetValue(stream, new Size(16, 16));
+                        typeof(ImageListStreamer).GetField("images", flags).SetValue(stream, blanks);
+                        writer.AddResource(key, stream);
+                    }
+                    else
+                        throw new NotSupportedException(type + " " + key);
+                }
+            }
+            Console.WriteLine(output);
+        }
+    }
+
+    static Icon BlankIcon()
+    {
+        // a 16x16 32-bit icon, fully transparent
+        MemoryStream ms = new MemoryStream();
+        BinaryWriter w = new BinaryWriter(ms);
+        int image = 40 + 16 * 16 * 4 + 4 * 16;
+        w.Write((short)0); w.Write((short)1); w.Write((short)1);
+        w.Write((byte)16); w.Write((byte)16); w.Write((byte)0); w.Write((byte)0);
+        w.Write((short)1); w.Write((short)32); w.Write(image); w.Write(22);
+        w.Write(40); w.Write(16); w.Write(32); w.Write((short)1); w.Write((short)32);
+        w.Write(0); w.Write(0); w.Write(0); w.Write(0); w.Write(0); w.Write(0);
+        w.Write(new byte[16 * 16 * 4]);
+        for (int i = 0; i < 4 * 16; i++) w.Write((byte)0xff);
+        ms.Position = 0;
+        return new Icon(ms);
+    }
+}
