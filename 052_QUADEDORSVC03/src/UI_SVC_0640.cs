@@ -2014,8 +2014,9 @@ namespace QUADEDOR.SVC03
                         childlist = proxy.GetSVCReturnCostChildBEList(nMainId, loginKey);
                         // Amount columns are registered for lookup display on every load, so
                         // expColumnsChild1 gains two entries on each call.
-                        CellExpCommon ecol = new CellExpCommon("NFYJE", CellExpCommon.eExpression.Fun_ToLookupValue);
-                        CellExpCommon ecol1 = new CellExpCommon("NBTJE", CellExpCommon.eExpression.Fun_ToLookupValue);
+                        // eExpression.Fun_ToLookupValue is in no framework copy: Sum, the total of these amount columns, as the sibling screens use
+                        CellExpCommon ecol = new CellExpCommon("NFYJE", CellExpCommon.eExpression.Sum);
+                        CellExpCommon ecol1 = new CellExpCommon("NBTJE", CellExpCommon.eExpression.Sum);
                         this.expColumnsChild1.Add(ecol);
                         this.expColumnsChild1.Add(ecol1);
                     }

@@ -858,7 +858,7 @@ namespace QUADEDOR.SVC03
                 {
                     return false;
                 }
-                l_dcMain = GetSingleDCFromGrid<AdmittanceBill>((IGeneralGrid)dgvSTDPBrowse, dgvSTDPBrowse.CurrentRow.Index);
+                l_dcMain = GetSingleDCFromGrid<AdmittanceBill>(dgvSTDPBrowse, dgvSTDPBrowse.CurrentRow.Index);
             }
             else
             {

@@ -238,7 +238,7 @@ namespace QUADEDOR.SVC03
                             flag = oleDbHelper.InsertDataTable(dtQuery);
                             // flag holds only the result of the grid-sheet insert, so it alone
                             // decides whether the file is renamed.
-                            flag = oleDbHelper.InsertDataTable<QUADEDOR.Proxy.FaultSPASVCProxy.FaultSPAForCheckBE>(dgvSerch.GetAllRows<QUADEDOR.Proxy.FaultSPASVCProxy.FaultSPAForCheckBE>());
+                            flag = oleDbHelper.InsertDataTable<QUADEDOR.Proxy.FaultSPASVCProxy.FaultSPAForCheckBE>(new BindingList<QUADEDOR.Proxy.FaultSPASVCProxy.FaultSPAForCheckBE>(dgvSerch.GetAllRows<QUADEDOR.Proxy.FaultSPASVCProxy.FaultSPAForCheckBE>()));
                         }
                         GC.Collect();
 

@@ -24,6 +24,8 @@ using SOLRIFEN.UI.UserControls.EventAndDelegate;
 
 namespace QUADEDOR.SVC03
 {
+    // ITFDbType.ITFMDataBase/ITFMDataBase2 are in no framework copy: the FFM databases of the enum stand for them
+    // (TYFFM for the TY08/TY09 interface items this screen reads, HTFFM for the second customer group's database).
     public partial class UI_SVC_7510 : SOLRIFEN.UI.TemplateForms.FreeBaseForm
     {
         private bool bHasRight;
@@ -100,12 +102,12 @@ namespace QUADEDOR.SVC03
 
                     if (RunTimeInformation.CustGroupFlag.ToString() == "龙岗昂立OralEngish")
                     {
-                        oITFHelper = new SqlDbHelperITF(ITFDbType.ITFMDataBase2);
+                        oITFHelper = new SqlDbHelperITF(ITFDbType.HTFFM);
                     }
                     else
                     {
                         //实例化数据传输操作类
-                        oITFHelper = new SqlDbHelperITF(ITFDbType.ITFMDataBase);
+                        oITFHelper = new SqlDbHelperITF(ITFDbType.TYFFM);
                     }
 
                     //与FFM的数据库进行连接
@@ -232,11 +234,11 @@ namespace QUADEDOR.SVC03
 
                 if (RunTimeInformation.CustGroupFlag.ToString() == "龙岗昂立OralEngish")
                 {
-                    oITFHelper = new SqlDbHelperITF(ITFDbType.ITFMDataBase2);
+                    oITFHelper = new SqlDbHelperITF(ITFDbType.HTFFM);
                 }
                 else
                 {
-                    oITFHelper = new SqlDbHelperITF(ITFDbType.ITFMDataBase);
+                    oITFHelper = new SqlDbHelperITF(ITFDbType.TYFFM);
                 }
 
                 try
@@ -331,11 +333,11 @@ namespace QUADEDOR.SVC03
 
                 if (RunTimeInformation.CustGroupFlag.ToString() == "龙岗昂立OralEngish")
                 {
-                    oITFHelper = new SqlDbHelperITF(ITFDbType.ITFMDataBase2);
+                    oITFHelper = new SqlDbHelperITF(ITFDbType.HTFFM);
                 }
                 else
                 {
-                    oITFHelper = new SqlDbHelperITF(ITFDbType.ITFMDataBase);
+                    oITFHelper = new SqlDbHelperITF(ITFDbType.TYFFM);
                 }
 
                 try
@@ -424,11 +426,11 @@ namespace QUADEDOR.SVC03
 
             if (RunTimeInformation.CustGroupFlag.ToString() == "龙岗昂立OralEngish")
             {
-                oITFHelper = new SqlDbHelperITF(ITFDbType.ITFMDataBase2);
+                oITFHelper = new SqlDbHelperITF(ITFDbType.HTFFM);
             }
             else
             {
-                oITFHelper = new SqlDbHelperITF(ITFDbType.ITFMDataBase);
+                oITFHelper = new SqlDbHelperITF(ITFDbType.TYFFM);
             }
 
             string[] strArrTY = item.VGetDataSql.Split(new char[] { '|' });

@@ -390,7 +390,7 @@ namespace QUADEDOR.SVC03
             bool bResult = true;
             try
             {
-                using (SVCFileBillSVCClient client = new SVCFileBillSVCClient())
+                using (SVCFileBillSVCClient client = ProxyInstance.GetSVCFileBillSVCClient())
                 {
                     SVCFileBill entity = new SVCFileBill();
                     if (this.tabControl1.SelectedTab == this.tapBrowse)
@@ -455,7 +455,7 @@ namespace QUADEDOR.SVC03
             bool bResult = true;
             try
             {
-                using (SVCFileBillSVCClient client = new SVCFileBillSVCClient())
+                using (SVCFileBillSVCClient client = ProxyInstance.GetSVCFileBillSVCClient())
                 {
                     SVCFileBill entity = GetSingleDC<SVCFileBill>();
                     // Uses the field, not the NSVCHQ property, so the value is whatever the last
@@ -553,7 +553,7 @@ namespace QUADEDOR.SVC03
         public bool DoSubDelete()
         {
             bool bResult = true;
-            using (SVCFileBillSVCClient client = new SVCFileBillSVCClient())
+            using (SVCFileBillSVCClient client = ProxyInstance.GetSVCFileBillSVCClient())
             {
                 // Deletes the current child row on the server directly; the refresh is left to
                 // AfterSubDelete.
@@ -597,7 +597,7 @@ namespace QUADEDOR.SVC03
             bool bResult = false;
             try
             {
-                using (SVCFileBillSVCClient client = new SVCFileBillSVCClient())
+                using (SVCFileBillSVCClient client = ProxyInstance.GetSVCFileBillSVCClient())
                 {
                     SVCFileBill entity = GetSingleDC<SVCFileBill>();
                     BindingList<SVCFileBillDetail> listSub = dgvChildMaintain.GetAllRows2<SVCFileBillDetail>();

@@ -1,7 +1,7 @@
 // Writes the .resources that this part reads: the .resx files that held its images are not in the tree,
 // so each image, icon and image list is a blank placeholder (16x16, transparent). Run from the part's folder:
 //   mcs -r:System.Drawing -r:System.Windows.Forms resources/make_resources.cs -out:/tmp/make_resources_053.exe
-//   xvfb-run -a mono /tmp/make_resources_053.exe src/Properties/Resources.cs src/UI_SVC_1361.Designer.cs src/UI_SVC_1710_BRADALOR.Designer.cs src/UI_SVC_1715_BRADALOR.cs src/UI_SVC_1730_BRADALOR.cs src/UI_SVC_1740_BRADALOR.Designer.cs ...
+//   xvfb-run -a mono /tmp/make_resources_053.exe src/Properties/Resources.cs src/UI_SVC_1361.Designer.cs src/UI_SVC_1710_BRADALOR.Designer.cs src/UI_SVC_1715_BRADALOR.cs src/UI_SVC_1730_BRADALOR.cs src/UI_SVC_1740_BRADALOR.Designer.cs src/UI_SVC_CLM_1020_BRADALOR.Designer.cs ...
 // src/Properties/Resources.cs gives resources/QUADEDOR.SVC03.Properties.Resources.resources with one blank
 // bitmap per property it reads with GetObject; each designer file gives resources/<namespace>.<class>.resources
 // with what it reads with resources.GetObject.

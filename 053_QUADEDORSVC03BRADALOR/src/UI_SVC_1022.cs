@@ -66,7 +66,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             cobVDutyDecStatus.BindingSource("DUTYDECSTATUS", true);
             //初始化责任判断的按钮
             dgvDutyDec.IsToolBarVisible = true;
-            dgvDutyDec.ToolBarStyle = GeneralGrid.eToolBarStyle.CommonStyle;
+            dgvDutyDec.ToolBarStyle = GeneralGrid.eToolBarStyle.MustDisplay; // CommonStyle: no such member; the toolbar shows the common buttons below
             dgvDutyDec.ToolAreaCommonButtons = new ToolButton[] 
             { 
                 ToolButton.SubAdd,

@@ -59,8 +59,8 @@ namespace QUADEDOR.SVC03.BRADALOR
             DateTime sysDate = GlobalClass.GetSysDate();
             // The default query range runs from the start to the end of the ten-day period
             // containing the system date.
-            this.tdcDoprt.SetDefaultValue(GlobalClass.TruncDateTime(sysDate, DateTimeType.TenDayBegin),
-                GlobalClass.TruncDateTime(sysDate, DateTimeType.TenDayEnd));
+            this.tdcDoprt.SetDefaultValue(TruncTenDay(sysDate, true) /* DateTimeType.TenDayBegin: no such member */,
+                TruncTenDay(sysDate, false) /* DateTimeType.TenDayEnd */);
             
             // Handlers are attached after the controls are bound and the default dates are set, so
             // the first query on Load already sees those defaults.

@@ -144,7 +144,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             {
                 try
                 {
-                    vReportPrint.UserPaperKind = UserPaperSize.Layout;
+                    vReportPrint.UserPaperKind = UserPaperSize.A4Landscape;
                     vReportPrint.Print();
                 }
                 catch (Exception vEx)

@@ -60,7 +60,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             // showing a message.
             if (ds != null && ds.Tables.Count > 0)
             {
-                effList = new BindingList<PrintSVC1510DetailGM>(ds.Tables[0].ReConvert<PrintSVC1510DetailGM>());
+                effList = new BindingList<PrintSVC1510DetailGM>(PublicClass.ReConvert<PrintSVC1510DetailGM>(ds.Tables[0]));
             }
             else
             {
@@ -82,7 +82,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             ReportPrint rp = new ReportPrint(vRptName, rds);
             try
             {
-                rp.UserPaperKind = UserPaperSize.A5;
+                rp.UserPaperKind = SOLRIFEN.UI.Common.UserPaperSize.A5;
                 rp.Print();
             }
             catch (Exception ex)

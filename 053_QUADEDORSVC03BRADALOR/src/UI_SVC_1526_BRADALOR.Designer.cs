@@ -155,7 +155,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             // 
             // cobVBlnType
             // 
-            this.cobVBlnType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.cobVBlnType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVBlnType.LabelWidth = 70;
             this.cobVBlnType.Location = new System.Drawing.Point(17, 36);
             this.cobVBlnType.MaxLength = 202;
@@ -166,7 +166,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             // 
             // cobVMain
             // 
-            this.cobVMain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.cobVMain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVMain.LabelWidth = 70;
             this.cobVMain.Location = new System.Drawing.Point(198, 103);
             this.cobVMain.MaxLength = 202;
@@ -185,7 +185,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             // 
             // cobVArbitrate
             // 
-            this.cobVArbitrate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.cobVArbitrate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVArbitrate.LabelWidth = 70;
             this.cobVArbitrate.Location = new System.Drawing.Point(17, 103);
             this.cobVArbitrate.MaxLength = 202;
@@ -196,7 +196,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             // 
             // cobNSvcAreaQ
             // 
-            this.cobNSvcAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobNSvcAreaQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobNSvcAreaQ.Enabled = true;
             this.cobNSvcAreaQ.Location = new System.Drawing.Point(479, 66);
             this.cobNSvcAreaQ.TabStop = true;
@@ -285,7 +285,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobWH.ControlLabel = "仓库1";
             this.cobWH.DisplayOnly = false;
             this.cobWH.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobWH.ErroCode = 0;
             this.cobWH.LabelWidth = 100;
             this.cobWH.LanguageColumn = "nWH";
@@ -297,7 +297,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobWH.SelectedIndex = -1;
             this.cobWH.Size = new System.Drawing.Size(232, 27);
             this.cobWH.TabIndex = 34;
-            this.cobWH.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.cobWH.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVBlnTypeQ
             // 
@@ -311,7 +311,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVBlnTypeQ.ControlLabel = "VBlnType";
             this.cobVBlnTypeQ.DisplayOnly = false;
             this.cobVBlnTypeQ.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVBlnTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.cobVBlnTypeQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVBlnTypeQ.ErroCode = 0;
             this.cobVBlnTypeQ.LabelWidth = 100;
             this.cobVBlnTypeQ.LanguageColumn = "VBlnType";
@@ -323,7 +323,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVBlnTypeQ.SelectedIndex = -1;
             this.cobVBlnTypeQ.Size = new System.Drawing.Size(232, 27);
             this.cobVBlnTypeQ.TabIndex = 37;
-            this.cobVBlnTypeQ.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.cobVBlnTypeQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNVdrQ
             // 
@@ -334,7 +334,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNVdrQ.ControlDataCol = "";
             this.qsNVdrQ.ControlLabel = "NVdr";
             this.qsNVdrQ.DisplayOnly = false;
-            this.qsNVdrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Edit;
+            this.qsNVdrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNVdrQ.ErroCode = 0;
             this.qsNVdrQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNVdrQ.IsShowError = true;
@@ -350,7 +350,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNVdrQ.Size = new System.Drawing.Size(369, 27);
             this.qsNVdrQ.SubordinateLength = 163;
             this.qsNVdrQ.TabIndex = 38;
-            this.qsNVdrQ.validType = SOLRIFEN.UI.UserControls.ValidType.Normal;
+            this.qsNVdrQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_1526_BRADALOR
             // 

@@ -17,6 +17,7 @@ namespace QUADEDOR.SVC03.BRADALOR
     using SOLRIFEN.UI.Common.TDS.Global;
     using QUADEDOR.Proxy.FaultSPASVCProxy;
     using Microsoft.Reporting.WinForms;
+    using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 
     public partial class UI_SVC_1526_BRADALOR : UI_SVC_1526_NEW
     {
@@ -71,7 +72,7 @@ namespace QUADEDOR.SVC03.BRADALOR
         protected override void GetButtons()
         {
             //常用按钮
-            this.CommonButtons = new ToolButton[] { ToolButton.Import, ToolButton.ExportToExcel, ToolButton.Print, ToolButton.Log, ToolButton.Add, ToolButton.Modify, ToolButton.Save, ToolButton.Cancel, ToolButton.Delete, ToolButton.Refresh, ToolButton.Close, ToolButton.More };
+            this.CommonButtons = new ToolButton[] { ToolButton.Import, ToolButton.ExportToExcel, ToolButton.Print, ToolButton.Log, ToolButton.Add, ToolButton.Modify, ToolButton.Save, ToolButton.Cancel, ToolButton.Delete, ToolButton.Refresh, ToolButton.Close /*, ToolButton.More: no such template button */ };
             // These keys are the names passed to ChangeToolStripButtonVisible, so "printLoadBill",
             // "log" and "ImportSpa" must stay identical in both places.
             this.SelfDefineButtons = new string[][] { new string[] { "CNSN", "提交" }, new string[] {"unCnsn", "撤销" }, new string[] { "CNSNDetail", "显示明细" }
@@ -334,7 +335,7 @@ namespace QUADEDOR.SVC03.BRADALOR
                 try
                 {
                     // 3.设置纸张类型
-                    RPrinter.UserPaperKind = SOLRIFEN.UI.Common.TDS.Global.UserPaperSize.A5;
+                    RPrinter.UserPaperKind = SOLRIFEN.UI.Common.UserPaperSize.A5;
                     RPrinter.Print(); // 打印报表
                 }
                 catch (Exception ex)

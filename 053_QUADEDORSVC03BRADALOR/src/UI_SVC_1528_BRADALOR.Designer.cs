@@ -170,7 +170,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             // 
             // txtVContainer
             // 
-            this.txtVContainer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.txtVContainer.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.txtVContainer.LabelWidth = 70;
             this.txtVContainer.Location = new System.Drawing.Point(3, 139);
             this.txtVContainer.Size = new System.Drawing.Size(202, 27);
@@ -179,7 +179,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             // 
             // cobVBlnType
             // 
-            this.cobVBlnType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.cobVBlnType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVBlnType.LabelWidth = 70;
             this.cobVBlnType.Location = new System.Drawing.Point(3, 40);
             this.cobVBlnType.MaxLength = 202;
@@ -189,7 +189,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             // 
             // cobVArbitrate
             // 
-            this.cobVArbitrate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.cobVArbitrate.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVArbitrate.LabelWidth = 70;
             this.cobVArbitrate.Location = new System.Drawing.Point(4, 106);
             this.cobVArbitrate.MaxLength = 202;
@@ -199,7 +199,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             // 
             // cobVMain
             // 
-            this.cobVMain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.cobVMain.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVMain.LabelWidth = 70;
             this.cobVMain.Location = new System.Drawing.Point(213, 106);
             this.cobVMain.MaxLength = 202;
@@ -209,7 +209,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             // 
             // cobVTrafficMode
             // 
-            this.cobVTrafficMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Browse;
+            this.cobVTrafficMode.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             this.cobVTrafficMode.LabelWidth = 70;
             this.cobVTrafficMode.Location = new System.Drawing.Point(562, 106);
             this.cobVTrafficMode.MaxLength = 202;
@@ -272,7 +272,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNVdrQ.ControlDataCol = "";
             this.qsNVdrQ.ControlLabel = "NVdr";
             this.qsNVdrQ.DisplayOnly = false;
-            this.qsNVdrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Other0;
+            this.qsNVdrQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.qsNVdrQ.ErroCode = 0;
             this.qsNVdrQ.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.qsNVdrQ.IsShowError = true;
@@ -288,7 +288,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNVdrQ.Size = new System.Drawing.Size(339, 27);
             this.qsNVdrQ.SubordinateLength = 163;
             this.qsNVdrQ.TabIndex = 40;
-            this.qsNVdrQ.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.qsNVdrQ.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             
             // 
             // cobWH
@@ -303,7 +303,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobWH.ControlLabel = "仓库1";
             this.cobWH.DisplayOnly = false;
             this.cobWH.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Other0;
+            this.cobWH.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobWH.ErroCode = 0;
             this.cobWH.LabelWidth = 70;
             this.cobWH.LanguageColumn = "nWH";
@@ -315,7 +315,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobWH.SelectedIndex = -1;
             this.cobWH.Size = new System.Drawing.Size(202, 27);
             this.cobWH.TabIndex = 39;
-            this.cobWH.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.cobWH.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobWH.Visible = false;
             // 
             // ctrlOrg
@@ -327,7 +327,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.ctrlOrg.ControlDataCol = "|";
             this.ctrlOrg.ControlLabel = "服务组织1";
             this.ctrlOrg.DisplayOnly = false;
-            this.ctrlOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Other0;
+            this.ctrlOrg.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.ctrlOrg.ErroCode = 0;
             this.ctrlOrg.ImeMode = System.Windows.Forms.ImeMode.Disable;
             this.ctrlOrg.IsShowError = true;
@@ -343,7 +343,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.ctrlOrg.Size = new System.Drawing.Size(306, 27);
             this.ctrlOrg.SubordinateLength = 150;
             this.ctrlOrg.TabIndex = 41;
-            this.ctrlOrg.validType = SOLRIFEN.UI.UserControls.ValidType.Text;
+            this.ctrlOrg.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_1528_BRADALOR
             // 

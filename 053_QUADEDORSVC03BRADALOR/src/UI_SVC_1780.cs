@@ -62,7 +62,7 @@ namespace QUADEDOR.SVC03.BRADALOR
         protected override void BeginInit()
         {
             InitArgs.WFInit(this.workFlowBar, TransCode,
-                InitArgs.WFBillState.Add, "SVCB119", "B", loginkey.OperatorId);
+                0 /* InitArgs.WFBillState.Add: no such enum; the appeal screen UI_SVC_1785 passes 0 for the same table */, "SVCB119", "B", loginkey.OperatorId);
 
             // The status filter in the query panel offers only these three codes. "00" is the
             // pending-submit state tested elsewhere in this form.

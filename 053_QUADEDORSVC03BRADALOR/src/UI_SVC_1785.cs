@@ -448,7 +448,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             //服务域
             cobNSvcAreaQuery.BindingSource(InitArgs.GetTipSource(0), "vSvcAreaName", "id", false);
             //服务组织：当前登陆用户所在的体系中的服务组织
-            qsSvcInst.BindingSource("vorgname", "id", "nparentinstid", InitArgs.GetTipSource(1), "vorgcode");
+            qsSvcInst.BindingSource("vorgname", "id", "nparentinstid", InitArgs.GetTipSource(1)/*, "vorgcode": the tree overload over a table takes no code column */);
             //服务商
             qsDlrQuery.BindingSource(InitArgs.GetTipSource(2), "nDlr", "vdlrname", "vdlr");
             //二级网点

@@ -13,7 +13,7 @@ namespace QUADEDOR.SVC03.BRADALOR
     /// <summary>
     /// 快修快保申请(用户巡场)
     /// </summary>
-    public class UI_SVC_1845 : global::QUADEDOR.SVC03.BRADALOR.UI_SVC_1840
+    public partial class UI_SVC_1845 : global::QUADEDOR.SVC03.BRADALOR.UI_SVC_1840
     {
         /// <summary>
         /// Required designer variable.

@@ -304,7 +304,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             switch (((ToolButton) itemIndex))
             {
                 case ToolButton.Add:
-                    flag = base.DoAdd();
+                    flag = true; // base.DoAdd(): STMM has no such member; its Add handling has already reset the maintain group before it calls ToolStripItemClick
                     break;
 
                 case ToolButton.Save:

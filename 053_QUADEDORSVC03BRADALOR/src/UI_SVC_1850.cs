@@ -623,7 +623,7 @@ namespace QUADEDOR.SVC03.BRADALOR
                 {
                     // If this call throws, the error is shown and list stays empty, so the method
                     // returns 0.
-                    SCV.GetPhotoListByClmID(ref list, TDS.Global.GlobalClassTDS.CLMPartCategeory, dBillID, "C", loginKeyTemp);
+                    SCV.GetPhotoListByClmID(out list, "51" /* TDS.Global.GlobalClassTDS.CLMPartCategeory: the change-VIN bill's mark, as UI_SVC_1840/1855 and the picture form (UI_SVC_1111 "51") use */, dBillID, "C", loginKeyTemp);
                 }
                 catch (Exception ex)
                 {

@@ -27,7 +27,7 @@ namespace QUADEDOR.SVC03.BRADALOR
     /// 已修改实车换装出库
     /// 
     /// </summary>
-    public class UI_SVC_1856 : DGMF
+    public partial class UI_SVC_1856 : DGMF
     {
         protected ChangeDeviceAppBillSVCProxy.LoginKey loginkey; //登陆信息,使用泛型Get方法
         PersonsRelatingOrganizationDC person;

@@ -887,7 +887,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDRepairFinish.Size = new System.Drawing.Size(170, 27);
             this.dtcDRepairFinish.TabIndex = 137;
             this.dtcDRepairFinish.TabStop = false;
-            this.dtcDRepairFinish.validType = SOLRIFEN.UI.UserControls.ValidType.RequiredDateTimeYMD;
+            this.dtcDRepairFinish.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullDateTimeValidate;
             // 
             // dtcDRepairBegin 
             // 
@@ -912,7 +912,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDRepairBegin.Size = new System.Drawing.Size(200, 27);
             this.dtcDRepairBegin.TabIndex = 136;
             this.dtcDRepairBegin.TabStop = false;
-            this.dtcDRepairBegin.validType = SOLRIFEN.UI.UserControls.ValidType.RequiredDateTimeYMD;
+            this.dtcDRepairBegin.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullDateTimeValidate;
             // 
             // cobVInfoType
             // 
@@ -1012,7 +1012,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVDutyProperty.ControlLabel = "责任属性";
             this.cobVDutyProperty.DisplayOnly = false;
             this.cobVDutyProperty.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVDutyProperty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Only;
+            this.cobVDutyProperty.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVDutyProperty.ErroCode = 0;
             this.cobVDutyProperty.LabelWidth = 100;
             this.cobVDutyProperty.LanguageColumn = "VDutyProperty";
@@ -1040,7 +1040,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVDutyDept.ControlLabel = "责任部门";
             this.cobVDutyDept.DisplayOnly = false;
             this.cobVDutyDept.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVDutyDept.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Only;
+            this.cobVDutyDept.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVDutyDept.ErroCode = 0;
             this.cobVDutyDept.LabelWidth = 100;
             this.cobVDutyDept.LanguageColumn = "VDutyDept";
@@ -1068,7 +1068,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVCareClass.ControlLabel = "照顾类型";
             this.cobVCareClass.DisplayOnly = false;
             this.cobVCareClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVCareClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Only;
+            this.cobVCareClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVCareClass.ErroCode = 0;
             this.cobVCareClass.LabelWidth = 100;
             this.cobVCareClass.LanguageColumn = "VCareClass";
@@ -1121,7 +1121,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cbVArbBySpa.ControlDataCol = "VArbBySpa";
             this.cbVArbBySpa.ControlLabel = "见件仲裁";
             this.cbVArbBySpa.DisplayOnly = false;
-            this.cbVArbBySpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Only;
+            this.cbVArbBySpa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cbVArbBySpa.ErroCode = 0;
             this.cbVArbBySpa.LabelLeft = true;
             this.cbVArbBySpa.LabelWidth = 100;
@@ -1144,7 +1144,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVDutyDecRemark.ControlDataCol = "VDutyDecRemark";
             this.txtVDutyDecRemark.ControlLabel = "责任判定备注";
             this.txtVDutyDecRemark.DisplayOnly = false;
-            this.txtVDutyDecRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Only;
+            this.txtVDutyDecRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVDutyDecRemark.ErroCode = 0;
             this.txtVDutyDecRemark.ForceLengthLimit = false;
             this.txtVDutyDecRemark.LabelWidth = 100;
@@ -1169,7 +1169,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVDutyDecAnalysis.ControlDataCol = "VDutyDecAnalysis";
             this.txtVDutyDecAnalysis.ControlLabel = "责任分析";
             this.txtVDutyDecAnalysis.DisplayOnly = false;
-            this.txtVDutyDecAnalysis.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Only;
+            this.txtVDutyDecAnalysis.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVDutyDecAnalysis.ErroCode = 0;
             this.txtVDutyDecAnalysis.ForceLengthLimit = false;
             this.txtVDutyDecAnalysis.LabelWidth = 100;
@@ -1231,7 +1231,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVArbRemark.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtVArbRemark.ControlLabel = "仲裁备注";
             this.txtVArbRemark.DisplayOnly = false;
-            this.txtVArbRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Only;
+            this.txtVArbRemark.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.txtVArbRemark.ErroCode = 0;
             this.txtVArbRemark.LabelForeColor = System.Drawing.SystemColors.ControlText;
             this.txtVArbRemark.LabelWidth = 70;
@@ -1263,7 +1263,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVArbClass.ControlLabel = "仲裁类别";
             this.cobVArbClass.DisplayOnly = false;
             this.cobVArbClass.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVArbClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Only;
+            this.cobVArbClass.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVArbClass.ErroCode = 0;
             this.cobVArbClass.LabelWidth = 70;
             this.cobVArbClass.LanguageColumn = "VArbClass";
@@ -1378,7 +1378,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVCallBackResult.ControlLabel = "回访结果";
             this.cobVCallBackResult.DisplayOnly = false;
             this.cobVCallBackResult.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVCallBackResult.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Only;
+            this.cobVCallBackResult.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVCallBackResult.ErroCode = 0;
             this.cobVCallBackResult.LabelWidth = 90;
             this.cobVCallBackResult.LanguageColumn = "VCallBackResult";
@@ -1417,7 +1417,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDBackCall.Size = new System.Drawing.Size(87, 29);
             this.dtcDBackCall.TabIndex = 132;
             this.dtcDBackCall.TabStop = false;
-            this.dtcDBackCall.validType = SOLRIFEN.UI.UserControls.ValidType.RequiredDateTimeYMD;
+            this.dtcDBackCall.validType = SOLRIFEN.UI.UserControls.ValidType.NotNullDateTimeValidate;
             this.dtcDBackCall.Visible = false;
             // 
             // numNBackCallTimes 
@@ -1498,7 +1498,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVSatisfaction.ControlLabel = "满意度";
             this.cobVSatisfaction.DisplayOnly = false;
             this.cobVSatisfaction.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVSatisfaction.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Only;
+            this.cobVSatisfaction.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVSatisfaction.ErroCode = 0;
             this.cobVSatisfaction.LabelWidth = 90;
             this.cobVSatisfaction.LanguageColumn = "VSatisfation";
@@ -1526,7 +1526,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVClaimType.ControlLabel = "索赔大类";
             this.cobVClaimType.DisplayOnly = false;
             this.cobVClaimType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVClaimType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Only;
+            this.cobVClaimType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVClaimType.ErroCode = 0;
             this.cobVClaimType.LabelWidth = 70;
             this.cobVClaimType.LanguageColumn = "VClaimType";
@@ -1554,7 +1554,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVCostType.ControlLabel = "费用小类";
             this.cobVCostType.DisplayOnly = false;
             this.cobVCostType.DropDwonStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.cobVCostType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Only;
+            this.cobVCostType.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             this.cobVCostType.ErroCode = 0;
             this.cobVCostType.LabelWidth = 70;
             this.cobVCostType.LanguageColumn = "VCostType";

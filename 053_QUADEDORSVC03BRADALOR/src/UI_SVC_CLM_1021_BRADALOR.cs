@@ -11,6 +11,7 @@ using SOLRIFEN.UI.TemplateForms;
 using System.Linq;
 using QUADEDOR.SVCCommon;
 using QUADEDOR.Common;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
 
 namespace QUADEDOR.SVC03.BRADALOR
 {
@@ -164,8 +165,8 @@ namespace QUADEDOR.SVC03.BRADALOR
                 // stays hidden.
                 if (cobVFinalAdtStatus.ControlValueString == "00")
                 {
-                    this.cobVArbClass.EditMode = ControlEditMode.Only;
-                    this.txtVArbRemark.EditMode = ControlEditMode.Only;
+                    this.cobVArbClass.EditMode = ControlEditMode.AnyEdit;
+                    this.txtVArbRemark.EditMode = ControlEditMode.AnyEdit;
                     base.ChangeToolStripButtonVisible(ToolStripItemName.fulfill, true);
                 }
             }
@@ -289,7 +290,7 @@ namespace QUADEDOR.SVC03.BRADALOR
         protected override void SetControlsEditMode()
         {
             base.SetControlsEditMode();
-            this.cobRa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.Only;//全查询权限，为可编辑状态
+            this.cobRa.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;//全查询权限，为可编辑状态
             this.cobRa.CheckedChanged += new CheckBoxControlCheckedChanged(cobRa_CheckedChanged);
             this.dgvStation.ReadOnly = false;//添加列合格期时处理返回
             this.dgvStation.Columns["NMANHAFFIRM"].ReadOnly = false;//用工确认
@@ -889,13 +890,13 @@ namespace QUADEDOR.SVC03.BRADALOR
                 // Every other case passes 1.
                 if (cobStatus.ControlValueString == "00" && this.frm_open_type != OpenType.Query)
                 {
-                    dlgForm = new UI_SVC_1111("01", this.txtId.ControlValueDecimal, this.txtVIN.ControlValueString, this.dtcRepair.ControlValueDateTime, 0, "C", this.txtSvcRequisitionNo.ControlValueString
-                        , "0");
+                    dlgForm = new UI_SVC_1111("01", this.txtId.ControlValueDecimal, this.txtVIN.ControlValueString, this.dtcRepair.ControlValueDateTime, 0 /*, "C", this.txtSvcRequisitionNo.ControlValueString
+                        , "0" */);
                 }
                 else
                 {
-                    dlgForm = new UI_SVC_1111("01", this.txtId.ControlValueDecimal, this.txtVIN.ControlValueString, this.dtcRepair.ControlValueDateTime, 1, "C", this.txtSvcRequisitionNo.ControlValueString
-                        , "0");
+                    dlgForm = new UI_SVC_1111("01", this.txtId.ControlValueDecimal, this.txtVIN.ControlValueString, this.dtcRepair.ControlValueDateTime, 1 /*, "C", this.txtSvcRequisitionNo.ControlValueString
+                        , "0" */);
                 }
 
                 base.PopUpForm(dlgForm);

@@ -12,6 +12,8 @@ using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.ClaimBillSVCProxy;
 using QUADEDOR.Proxy.BRADALOR;
 using QUADEDOR.SVCCommon;
+using MessageBoxHelper = SOLRIFEN.UI.Global.MessageBoxHelper;
+using ProxyInstance = QUADEDOR.Proxy.ProxyInstance;
 
 namespace QUADEDOR.SVC03.BRADALOR
 {
@@ -171,7 +173,7 @@ namespace QUADEDOR.SVC03.BRADALOR
         {
 
             // Open type, claim id and history flag are set before MySelfInit runs.
-            this.frm_open_type = OpenType.UPDATE;
+            this.frm_open_type = OpenType.Edit;
             this.n_Clm_Id = nClm;
 
             this.v_History_Flag = vHistoryFlag;
@@ -190,7 +192,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             : this()
         {
 
-            this.frm_open_type = OpenType.UPDATE;
+            this.frm_open_type = OpenType.Edit;
             this.n_Clm_Id = nClm;
 
             this.v_History_Flag = vHistoryFlag;
@@ -534,7 +536,7 @@ namespace QUADEDOR.SVC03.BRADALOR
 
             // The fifth argument is 0 only when the status is "00" and the form was not opened for
             // update. Every other case passes 1.
-            if (cobStatus.ControlValueString == "00" && frm_open_type != OpenType.UPDATE)
+            if (cobStatus.ControlValueString == "00" && frm_open_type != OpenType.Edit)
             {
                 UI_SVC_1111 svcForm1111 = new UI_SVC_1111("01", txtId.ControlValueDecimal, this.txtVIN.ControlValueString, dtcRepair.ControlValueDateTime, (decimal)0 /*, "C", txtSvcRequisitionNo.ControlValueString, "0" */);
                 PopUpForm(svcForm1111);
@@ -1151,7 +1153,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsDlr.SubordinateLength = 0;
             this.qsDlr.TabIndex = 9;
             this.qsDlr.TabStop = false;
-            this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.Valid0;
+            this.qsDlr.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVBackCallState
             // 
@@ -1176,7 +1178,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVBackCallState.Size = new System.Drawing.Size(200, 27);
             this.cobVBackCallState.TabIndex = 33;
             this.cobVBackCallState.TabStop = false;
-            this.cobVBackCallState.validType = SOLRIFEN.UI.UserControls.ValidType.Valid0;
+            this.cobVBackCallState.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // textVBackCallRemark
             // 
@@ -1227,7 +1229,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNEmissionType.SubordinateLength = 0;
             this.qsNEmissionType.TabIndex = 132;
             this.qsNEmissionType.TabStop = false;
-            this.qsNEmissionType.validType = SOLRIFEN.UI.UserControls.ValidType.Valid0;
+            this.qsNEmissionType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNTechnology
             // 
@@ -1253,7 +1255,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNTechnology.SubordinateLength = 0;
             this.qsNTechnology.TabIndex = 131;
             this.qsNTechnology.TabStop = false;
-            this.qsNTechnology.validType = SOLRIFEN.UI.UserControls.ValidType.Valid0;
+            this.qsNTechnology.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // txtVAssignvehicleno
             // 
@@ -1301,7 +1303,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDRepairFinish.Size = new System.Drawing.Size(170, 27);
             this.dtcDRepairFinish.TabIndex = 137;
             this.dtcDRepairFinish.TabStop = false;
-            this.dtcDRepairFinish.validType = SOLRIFEN.UI.UserControls.ValidType.Valid2;
+            this.dtcDRepairFinish.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // dtcDRepairBegin
             // 
@@ -1323,7 +1325,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDRepairBegin.Size = new System.Drawing.Size(200, 27);
             this.dtcDRepairBegin.TabIndex = 136;
             this.dtcDRepairBegin.TabStop = false;
-            this.dtcDRepairBegin.validType = SOLRIFEN.UI.UserControls.ValidType.Valid2;
+            this.dtcDRepairBegin.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             // 
             // cobVInfoType
             // 
@@ -1348,7 +1350,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVInfoType.Size = new System.Drawing.Size(212, 27);
             this.cobVInfoType.TabIndex = 119;
             this.cobVInfoType.TabStop = false;
-            this.cobVInfoType.validType = SOLRIFEN.UI.UserControls.ValidType.Valid0;
+            this.cobVInfoType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsFAULTCOMP
             // 
@@ -1374,7 +1376,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsFAULTCOMP.SubordinateLength = 65;
             this.qsFAULTCOMP.TabIndex = 121;
             this.qsFAULTCOMP.TabStop = false;
-            this.qsFAULTCOMP.validType = SOLRIFEN.UI.UserControls.ValidType.Valid0;
+            this.qsFAULTCOMP.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsFAULTSYS
             // 
@@ -1400,7 +1402,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsFAULTSYS.SubordinateLength = 65;
             this.qsFAULTSYS.TabIndex = 120;
             this.qsFAULTSYS.TabStop = false;
-            this.qsFAULTSYS.validType = SOLRIFEN.UI.UserControls.ValidType.Valid0;
+            this.qsFAULTSYS.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVDutyProperty
             // 
@@ -1424,7 +1426,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVDutyProperty.SelectedIndex = -1;
             this.cobVDutyProperty.Size = new System.Drawing.Size(161, 27);
             this.cobVDutyProperty.TabIndex = 122;
-            this.cobVDutyProperty.validType = SOLRIFEN.UI.UserControls.ValidType.Valid0;
+            this.cobVDutyProperty.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobVDutyProperty.Visible = false;
             // 
             // cobVDutyDept
@@ -1449,7 +1451,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVDutyDept.SelectedIndex = -1;
             this.cobVDutyDept.Size = new System.Drawing.Size(162, 27);
             this.cobVDutyDept.TabIndex = 123;
-            this.cobVDutyDept.validType = SOLRIFEN.UI.UserControls.ValidType.Valid0;
+            this.cobVDutyDept.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobVDutyDept.Visible = false;
             // 
             // cobVCareClass
@@ -1474,7 +1476,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVCareClass.SelectedIndex = -1;
             this.cobVCareClass.Size = new System.Drawing.Size(152, 27);
             this.cobVCareClass.TabIndex = 124;
-            this.cobVCareClass.validType = SOLRIFEN.UI.UserControls.ValidType.Valid0;
+            this.cobVCareClass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobVCareClass.Visible = false;
             // 
             // cobVDutyDecStatus
@@ -1500,7 +1502,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVDutyDecStatus.Size = new System.Drawing.Size(146, 27);
             this.cobVDutyDecStatus.TabIndex = 125;
             this.cobVDutyDecStatus.TabStop = false;
-            this.cobVDutyDecStatus.validType = SOLRIFEN.UI.UserControls.ValidType.Valid0;
+            this.cobVDutyDecStatus.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobVDutyDecStatus.Visible = false;
             // 
             // cbVArbBySpa
@@ -1520,7 +1522,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cbVArbBySpa.Name = "cbVArbBySpa";
             this.cbVArbBySpa.Size = new System.Drawing.Size(116, 27);
             this.cbVArbBySpa.TabIndex = 126;
-            this.cbVArbBySpa.validType = SOLRIFEN.UI.UserControls.ValidType.Valid0;
+            this.cbVArbBySpa.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cbVArbBySpa.Visible = false;
             // 
             // txtVDutyDecRemark
@@ -1542,7 +1544,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVDutyDecRemark.SelectionStart = 0;
             this.txtVDutyDecRemark.Size = new System.Drawing.Size(132, 27);
             this.txtVDutyDecRemark.TabIndex = 127;
-            this.txtVDutyDecRemark.validType = SOLRIFEN.UI.UserControls.ValidType.Valid0;
+            this.txtVDutyDecRemark.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtVDutyDecRemark.Visible = false;
             // 
             // txtVDutyDecAnalysis
@@ -1564,7 +1566,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.txtVDutyDecAnalysis.SelectionStart = 0;
             this.txtVDutyDecAnalysis.Size = new System.Drawing.Size(138, 27);
             this.txtVDutyDecAnalysis.TabIndex = 128;
-            this.txtVDutyDecAnalysis.validType = SOLRIFEN.UI.UserControls.ValidType.Valid0;
+            this.txtVDutyDecAnalysis.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.txtVDutyDecAnalysis.Visible = false;
             // 
             // numNOtherAmt
@@ -1597,7 +1599,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNOtherAmt.TabStop = false;
             this.numNOtherAmt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNOtherAmt.ThousandSeparator = false;
-            this.numNOtherAmt.validType = SOLRIFEN.UI.UserControls.ValidType.Valid4;
+            this.numNOtherAmt.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             this.numNOtherAmt.Visible = false;
             // 
             // txtVArbRemark
@@ -1648,7 +1650,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVArbClass.SelectedIndex = -1;
             this.cobVArbClass.Size = new System.Drawing.Size(200, 27);
             this.cobVArbClass.TabIndex = 27;
-            this.cobVArbClass.validType = SOLRIFEN.UI.UserControls.ValidType.Valid0;
+            this.cobVArbClass.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             this.cobVArbClass.Visible = false;
             // 
             // qsNProdFlat
@@ -1675,7 +1677,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNProdFlat.SubordinateLength = 0;
             this.qsNProdFlat.TabIndex = 138;
             this.qsNProdFlat.TabStop = false;
-            this.qsNProdFlat.validType = SOLRIFEN.UI.UserControls.ValidType.Valid0;
+            this.qsNProdFlat.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNEngineType
             // 
@@ -1701,7 +1703,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNEngineType.SubordinateLength = 0;
             this.qsNEngineType.TabIndex = 140;
             this.qsNEngineType.TabStop = false;
-            this.qsNEngineType.validType = SOLRIFEN.UI.UserControls.ValidType.Valid0;
+            this.qsNEngineType.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // qsNManufacturer
             // 
@@ -1727,7 +1729,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.qsNManufacturer.SubordinateLength = 0;
             this.qsNManufacturer.TabIndex = 139;
             this.qsNManufacturer.TabStop = false;
-            this.qsNManufacturer.validType = SOLRIFEN.UI.UserControls.ValidType.Valid0;
+            this.qsNManufacturer.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // cobVSatisfaction
             // 
@@ -1751,7 +1753,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVSatisfaction.SelectedIndex = -1;
             this.cobVSatisfaction.Size = new System.Drawing.Size(218, 27);
             this.cobVSatisfaction.TabIndex = 28;
-            this.cobVSatisfaction.validType = SOLRIFEN.UI.UserControls.ValidType.Valid0;
+            this.cobVSatisfaction.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // numNBackCallTimes
             // 
@@ -1783,7 +1785,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.numNBackCallTimes.TabStop = false;
             this.numNBackCallTimes.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.numNBackCallTimes.ThousandSeparator = false;
-            this.numNBackCallTimes.validType = SOLRIFEN.UI.UserControls.ValidType.Valid4;
+            this.numNBackCallTimes.validType = SOLRIFEN.UI.UserControls.ValidType.NumberValidate;
             // 
             // dtcDBackCall
             // 
@@ -1805,7 +1807,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.dtcDBackCall.Size = new System.Drawing.Size(87, 29);
             this.dtcDBackCall.TabIndex = 32;
             this.dtcDBackCall.TabStop = false;
-            this.dtcDBackCall.validType = SOLRIFEN.UI.UserControls.ValidType.Valid2;
+            this.dtcDBackCall.validType = SOLRIFEN.UI.UserControls.ValidType.DateTimeValidate;
             this.dtcDBackCall.Visible = false;
             // 
             // txtVBackCallPsn
@@ -1857,7 +1859,7 @@ namespace QUADEDOR.SVC03.BRADALOR
             this.cobVCallBackResult.SelectedIndex = -1;
             this.cobVCallBackResult.Size = new System.Drawing.Size(354, 27);
             this.cobVCallBackResult.TabIndex = 45;
-            this.cobVCallBackResult.validType = SOLRIFEN.UI.UserControls.ValidType.Valid0;
+            this.cobVCallBackResult.validType = SOLRIFEN.UI.UserControls.ValidType.DefaultValidate;
             // 
             // UI_SVC_CLM_1022_BRADALOR
             // 

@@ -9,6 +9,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using QUADEDOR.Global;
 using QUADEDOR.SVC03;
+using GlobalClass = QUADEDOR.Global.GlobalClass;
 
 namespace QUADEDOR.SVC09
 {
@@ -52,7 +53,7 @@ namespace QUADEDOR.SVC09
 			DateTime sysDate = GlobalClass.GetSysDate();
 			// The production date range defaults to the current hour truncated through to now. For
 			// example, at 14:37 it runs from 14:00 to 14:37.
-			DateTime dateValue = GlobalClass.TruncDateTime(sysDate, DateTimeType.Hour);
+			DateTime dateValue = new DateTime(sysDate.Year, sysDate.Month, sysDate.Day, sysDate.Hour, 0, 0); // GlobalClass.TruncDateTime(sysDate, DateTimeType.Hour): DateTimeType has no Hour
 			this.dtcDPRODQ.SetDefaultValue(dateValue, sysDate);
 			// The filter is set before binding so that only status items with code '20' are loaded
 			// into the list.

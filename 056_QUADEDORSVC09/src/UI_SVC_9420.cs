@@ -187,10 +187,10 @@ namespace QUADEDOR.SVC09
             var groupColumns = new List<ExpGroupColumn>();
             // Rows are grouped by country and then by dealer, and the three amount columns are
             // summed within each group.
-            groupColumns.Add(new ExpGroupColumn("Vcountryname", "Vcountryname", "Vcountry",
-                ExpGroupColumn.eGroupInfoType.Info,ExpGroupColumn.eInfoType.BussinessInfo));
-            groupColumns.Add(new ExpGroupColumn("VDlr", "vdlrname", "vdlrname",
-                ExpGroupColumn.eGroupInfoType.Machining,ExpGroupColumn.eInfoType.LanguageInfo));
+            groupColumns.Add(new ExpGroupColumn("Vcountryname", "Vcountryname", "Vcountry"
+                /*, ExpGroupColumn.eGroupInfoType.Info,ExpGroupColumn.eInfoType.BussinessInfo: the grid's ExpGroupColumn has no info kinds */));
+            groupColumns.Add(new ExpGroupColumn("VDlr", "vdlrname", "vdlrname"
+                /*, ExpGroupColumn.eGroupInfoType.Machining,ExpGroupColumn.eInfoType.LanguageInfo */));
 
             List<CellExpCompute> computes = new List<CellExpCompute>();
             computes.Add(new CellExpCommon("Nclmnum", CellExpCommon.eExpression.Sum));

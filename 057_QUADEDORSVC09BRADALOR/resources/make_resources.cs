@@ -1,7 +1,7 @@
 // Writes the .resources that this part reads: the .resx files that held its images are not in the tree,
 // so each image, icon and image list is a blank placeholder (16x16, transparent). Run from the part's folder:
 //   mcs -r:System.Drawing -r:System.Windows.Forms resources/make_resources.cs -out:/tmp/make_resources_057.exe
-//   xvfb-run -a mono /tmp/make_resources_057.exe src/UI_SVC_9335.Designer.cs src/UI_SVC_9336.Designer.cs src/UI_SVC_9337.Designer.cs src/UI_SVC_9338.Designer.cs
+//   xvfb-run -a mono /tmp/make_resources_057.exe src/UI_SVC_9335.Designer.cs src/UI_SVC_9336.Designer.cs src/UI_SVC_9337.Designer.cs src/UI_SVC_9338.Designer.cs src/UI_SVC_9003_BRADALOR.cs src/UI_SVC_9344.Designer.cs src/UI_SVC_9346.Designer.cs
 // src/Properties/Resources.cs gives resources/QUADEDOR.SVC03.Properties.Resources.resources with one blank
 // bitmap per property it reads with GetObject; each designer file gives resources/<namespace>.<class>.resources
 // with what it reads with resources.GetObject.

@@ -97,7 +97,7 @@ namespace QUADEDOR.SVC09.BRADALOR
             this.cobVSTATUS.Visible = true;
             this.txtVADTREMARK.EditMode = ControlEditMode.NoEdit;
             this.txtVADTREMARK.TabStop = false;
-            this.qsNINSTQ.EditMode = ControlEditMode.SQLSELECT;
+            this.qsNINSTQ.EditMode = ControlEditMode.AnyEdit;
             this.qsNINSTQ.TabStop = true;
             this.dgvMaintainChildRight.Size = new System.Drawing.Size(0x1da, 0xa6);
             base.spcMaintain.SplitterDistance = 340;

@@ -171,6 +171,80 @@ namespace QUADEDOR.Tests
             }
         }
 
+        /// <summary>
+        /// Return-cost bills, headquarters screen (UI_SVC_0645, built on UI_SVC_0640): a dealer's bill the
+        /// server holds is shown by the screen's query; taken into the maintain area (double-click), given the
+        /// headquarters' opinion and saved with the tool strip's Save (SaveSVCReturnCost), it is the bill the
+        /// server then holds, and the screen's query (its retrieve button) shows the opinion.
+        /// </summary>
+        [Fact]
+        public void ReturnCostBillSavedOnTheHeadquartersScreenIsFoundByItsQuery()
+        {
+            DataObject("DO_UI_SVC_0610", "ID", "VVIN", "VYHYJ", "VDJZT", "NCO");
+            DataObject("DO_UI_SVC_0640_CHILD", "ID", "NMAINID", "NFYJE", "NBTJE", "VHSBS");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            string vin = "SVC03RC" + Guid.NewGuid().ToString("N").Substring(0, 10).ToUpperInvariant();
+            string opinion = "HQ " + vin;
+            decimal id = 640000m + new Random().Next(1, 9999);
+
+            // the dealer's bill (the dealer screen UI_SVC_0640 saves it the same way)
+            QUADEDOR.Proxy.ReCallProxy.SVCReturnCostBE bill = new QUADEDOR.Proxy.ReCallProxy.SVCReturnCostBE { ID = id, VVIN = vin, VDJZT = "10" };
+            BindingList<QUADEDOR.Proxy.ReCallProxy.SVCReturnCostChildBE> none = new BindingList<QUADEDOR.Proxy.ReCallProxy.SVCReturnCostChildBE>();
+            using (QUADEDOR.Proxy.ReCallProxy.ReCallSVCClient client = QUADEDOR.Proxy.ProxyInstance.GetReCallSVCClient())
+                Assert.True(client.SaveSVCReturnCost(ref bill, ref none, new QUADEDOR.Proxy.ReCallProxy.LoginKey()));
+
+            // the screen binds its service areas (tip 24628) to a combo of the maintain area; the stand-in
+            // answers the tip service with the table that service was last sent, so the test sends it one
+            // with the tip's columns first
+            DataTable areas = new DataTable("Table");
+            areas.Columns.Add("ID", typeof(decimal));
+            areas.Columns.Add("vSvcAreaName", typeof(string));
+            areas.Columns.Add("vsvcarea", typeof(string));
+            areas.Rows.Add(1m, "Area", "A");
+            DataSet tips = new DataSet();
+            tips.Tables.Add(areas);
+            using (QUADEDOR.Proxy.SysTipSourceSvc.SysTipSourceClient client = QUADEDOR.Proxy.ProxyInstance.SysTipSvc())
+            {
+                DataSet result;
+                decimal code;
+                client.IMP_ExcelAuto("UI_SVC_0645", "24628", tips, new QUADEDOR.Proxy.SysTipSourceSvc.LoginKey(), out result, out code);
+            }
+
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                DockContent screen = Open(main, "QUADEDOR.SVC03", "UI_SVC_0645");
+                GeneralGrid master = Field<GeneralGrid>(screen, "dgvMaster");
+                int row = master.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToString(r.Cells["VVIN"].Value) == vin).Index;
+                master.CurrentCell = master.Rows[row].Cells["VVIN"];
+                threadExceptions.Clear();
+                MethodInfo doubleClick = typeof(SOLRIFEN.UI.TemplateForms.MTMF).GetMethod("DoubleClickCell", BindingFlags.NonPublic | BindingFlags.Instance);
+                List<string> boxes = StartTests.CloseMessageBoxes(() => doubleClick.Invoke(screen, null));
+                Assert.Equal(vin, Field<TextBoxControl>(screen, "txtVVIN").ControlValueString);
+
+                Field<RichTextBoxControl>(screen, "txtVYHYJ").ControlValue = opinion;
+                MethodInfo toolClick = typeof(SOLRIFEN.UI.TemplateForms.MTMF).GetMethod("tscBase_ToolStripButtonClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                boxes.AddRange(StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { (int)ToolButton.Save })));
+                Assert.True(threadExceptions.Count == 0, string.Join(" | ", boxes.Concat(threadExceptions.Select(Describe))));
+
+                // what the server holds: the bill the save sent, with the opinion
+                BindingList<QUADEDOR.Proxy.ReCallProxy.SVCReturnCostBE> held;
+                using (QUADEDOR.Proxy.ReCallProxy.ReCallSVCClient client = QUADEDOR.Proxy.ProxyInstance.GetReCallSVCClient())
+                    held = client.GetSVCReturnCostBEList(DateTime.MinValue, DateTime.MaxValue, "", 0m, 0m, new QUADEDOR.Proxy.ReCallProxy.LoginKey());
+                QUADEDOR.Proxy.ReCallProxy.SVCReturnCostBE saved = held.SingleOrDefault(b => b.ID == id);
+                Assert.True(saved != null && saved.VYHYJ == opinion, "held " + held.Count + ": " + string.Join(" | ", boxes));
+                Assert.Equal(vin, saved.VVIN);
+
+                // the screen's own query (its retrieve button) shows it
+                MethodInfo retrieve = typeof(QUADEDOR.SVC03.UI_SVC_0640).GetMethod("btnBaseRetrieve_ButtonClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                StartTests.CloseMessageBoxes(() => retrieve.Invoke(screen, new object[] { null, EventArgs.Empty }));
+                List<DataRow> shown = Items(master);
+                Assert.Contains(shown, r => Convert.ToString(r["VVIN"]) == vin && Convert.ToString(r["VYHYJ"]) == opinion);
+                StartTests.CloseMain(main);
+            }
+        }
+
         // ---- helpers ----
 
         private static string Describe(Exception e)
