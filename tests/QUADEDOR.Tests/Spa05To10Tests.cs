@@ -17,7 +17,7 @@ using ColumnInfoDC = QUADEDOR.Proxy.CommonServiceProxy.ColumnInfoDC;
 namespace QUADEDOR.Tests
 {
     /// <summary>
-    /// The spare-parts screens of 040-045 (QUADEDOR.SPA05, SPA06 and its brand part, SPA07 and SPA10),
+    /// The spare-parts screens of 040-045 (QUADEDOR.SPA05 and its brand part, SPA06 and its brand part, SPA07 and SPA10),
     /// opened from the main window's menu against the server stand-in.
     /// </summary>
     [Collection("Start")]
@@ -123,6 +123,40 @@ namespace QUADEDOR.Tests
                 Assert.Equal("V5130", shown.Vcode);
                 Assert.Equal("Truck 5130", shown.Vname);
                 Assert.Equal("Driver A", shown.VMasterDrvId);
+                StartTests.CloseMain(main);
+            }
+        }
+
+        /// <summary>
+        /// Freight settlement bills of the brand (041 UI_SPA_INV_5500_XC): Add and Save send the
+        /// maintained bill header through SavSpaFreightSettleBELTELOR; the screen's Refresh
+        /// (GetFreightSettleBELTELORList with the month and state of the search panel) then lists it in
+        /// the master grid with its gross weight and remark.
+        /// </summary>
+        [Fact]
+        public void FreightSettlementBillSavedOnTheBrandScreenIsFoundByItsQuery()
+        {
+            DataObject("DO_FreightSettleBELTELOR", "ID", "VBILLNO", "VFINISHSTATE", "NTOTALGROSSWEIGHT", "VREMARK");
+            DataObject("DO_FreightSettleXCD", "ID", "NMAINID", "NTOTALGROSSWEIGHT", "NCV", "NAMOUNT", "NJSAMT");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                DockContent screen = Open(main, "QUADEDOR.SPA05.BRADALOR", "UI_SPA_INV_5500_XC");
+                Type mtmf = typeof(SOLRIFEN.UI.TemplateForms.MTMF);
+                Click(screen, mtmf, ToolButton.Add);
+                Field<TextBoxControl>(screen, "txtBillno").ControlValue = "YF-5500-041";
+                Field<NumericUpDownControl>(screen, "nudTGW").ControlValue = 2000m;
+                Field<TextBoxControl>(screen, "txtRemark").ControlValue = "Brand freight";
+                Click(screen, mtmf, ToolButton.Save);
+                Click(screen, mtmf, ToolButton.Refresh);
+
+                GeneralGrid master = Field<GeneralGrid>(screen, "dgvMaster");
+                var shown = master.GetAllRows2<QUADEDOR.Proxy.SpawhoperationSVCProxy.FreightSettleBELTELOR>().SingleOrDefault(b => b.VBillno == "YF-5500-041");
+                Assert.NotNull(shown);
+                Assert.Equal(2000m, shown.NTotalGrossWeight);
+                Assert.Equal("Brand freight", shown.VRemark);
                 StartTests.CloseMain(main);
             }
         }
