@@ -226,7 +226,27 @@ namespace SOLRIFEN.UI.UserControls
             HideUpDownButton();
         }
 
+        private bool hidingUpDownButton;
+
         private void HideUpDownButton()
+        {
+            //Mono 下设置子控件位置会立刻重新布局并再调用到这里，不重入，否则无止境
+            if (hidingUpDownButton)
+            {
+                return;
+            }
+            hidingUpDownButton = true;
+            try
+            {
+                HideUpDownButtonCore();
+            }
+            finally
+            {
+                hidingUpDownButton = false;
+            }
+        }
+
+        private void HideUpDownButtonCore()
         {
             Control editor = this.Controls[0];
             Control buttons = this.Controls[1];
