@@ -35,40 +35,55 @@ namespace QUADEDOR.Tests
         /// </summary>
         public sealed class Server : IDisposable
         {
-            private readonly Process process;
-            public readonly string Host;
+            private Process process;
+            public string Host { get; private set; }
 
             public Server()
             {
                 // CodeBase: the runner may shadow-copy the test assembly away from bin/
                 string bin = Path.GetDirectoryName(new Uri(typeof(ServerStandInTests).Assembly.CodeBase).LocalPath);
-                var probe = new TcpListener(IPAddress.Loopback, 0);
-                probe.Start();
-                int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-                probe.Stop();
-                Host = "127.0.0.1:" + port;
-                process = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(bin, "ServerStandIn.exe") + "\" " + port + " \"" + bin + "\"")
+                var errors = new System.Collections.Concurrent.ConcurrentQueue<string>();
+                // a free port can be taken by another connection before the stand-in binds it: then it
+                // exits, and it is started again on another port
+                for (int attempt = 1; ; attempt++)
                 {
-                    UseShellExecute = false,
-                    RedirectStandardOutput = true,
-                    RedirectStandardError = true,
-                });
-                process.OutputDataReceived += (s, e) => { };
-                process.ErrorDataReceived += (s, e) => { };
-                process.BeginOutputReadLine();
-                process.BeginErrorReadLine();
+                    var probe = new TcpListener(IPAddress.Loopback, 0);
+                    probe.Start();
+                    int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+                    probe.Stop();
+                    Host = "127.0.0.1:" + port;
+                    process = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(bin, "ServerStandIn.exe") + "\" " + port + " \"" + bin + "\"")
+                    {
+                        UseShellExecute = false,
+                        RedirectStandardOutput = true,
+                        RedirectStandardError = true,
+                    });
+                    process.OutputDataReceived += (s, e) => { };
+                    process.ErrorDataReceived += (s, e) => { if (e.Data != null) errors.Enqueue(e.Data); };
+                    process.BeginOutputReadLine();
+                    process.BeginErrorReadLine();
+                    if (Started(port))
+                        return;
+                    if (attempt == 3 || !process.HasExited)
+                        throw new InvalidOperationException("the server stand-in did not start: " + string.Join(" / ", errors));
+                    process.Dispose();
+                }
+            }
+
+            private bool Started(int port)
+            {
                 DateTime until = DateTime.Now.AddSeconds(60);
                 while (true)
                 {
                     try
                     {
                         using (new TcpClient("127.0.0.1", port))
-                            break;
+                            return true;
                     }
                     catch (SocketException)
                     {
                         if (DateTime.Now > until || process.HasExited)
-                            throw new InvalidOperationException("the server stand-in did not start");
+                            return false;
                         Thread.Sleep(200);
                     }
                 }
