@@ -236,18 +236,6 @@ namespace SOLRIFEN.UI.UserControls
                 return;
             }
             hidingUpDownButton = true;
-            try
-            {
-                HideUpDownButtonCore();
-            }
-            finally
-            {
-                hidingUpDownButton = false;
-            }
-        }
-
-        private void HideUpDownButtonCore()
-        {
             Control editor = this.Controls[0];
             Control buttons = this.Controls[1];
 
@@ -279,6 +267,7 @@ namespace SOLRIFEN.UI.UserControls
                 editor.BackColor = SystemColors.Window;
                 editor.Invalidate();
             }
+            hidingUpDownButton = false;
         }
 
         #endregion
