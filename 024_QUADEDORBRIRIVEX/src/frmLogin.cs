@@ -3,6 +3,7 @@ using System.Data;
 using System.Net;
 using System.Net.Sockets;
 using System.Windows.Forms;
+using BeldaLia;
 using QUADEDOR.Global;
 using QUADEDOR.Proxy;
 using QUADEDOR.Proxy.LoginSystemProxy;
@@ -136,6 +137,23 @@ namespace QUADEDOR.BRIRIVEX
             GlobalInformation.ResourceLanguage = RunTimeInformation.Language;
             GlobalInformation.ResourceGroupId = RunTimeInformation.ResourceGroupId;
             GlobalInformation.ResourceSubGroupId = RunTimeInformation.ResourceSubGroupId;
+
+            //用户的系统菜单（带节点ID）：门户启动的UI_MainForm_Hidden按门户传来的节点ID查找画面（SystemService.FindTransInfo）
+            try
+            {
+                GlobalClassTDS.SetLoginKey(loginKey);
+                using (LoginSystemClient client = ProxyInstance.GetLoginSystemClient())
+                {
+                    DataSet menu = client.GetSystemTreeAndLoginInfo(RunTimeInformation.CompanyId, userID, loginKey);
+                    if (menu != null && menu.Tables.Count > 0)
+                        SystemService.SystemTreeNodesTable = menu.Tables[0];
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBoxHelper.MessageBoxError(this, ex);
+                return false;
+            }
             return true;
         }
 

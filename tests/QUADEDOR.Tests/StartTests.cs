@@ -3,11 +3,14 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
 using BeldaLia;
 using QUADEDOR.BRIRIVEX;
 using QUADEDOR.Global;
+using SOLRIFEN.UI.Common.Global;
+using SOLRIFEN.UI.Common.Portal;
 using WeifenLuo.WinFormsUI.Docking;
 using Xunit;
 
@@ -157,6 +160,71 @@ namespace QUADEDOR.Tests
                 Assert.Same(first, first.Pane.ActiveContent);
                 Assert.Same(first, main.ActiveMdiChild);
                 CloseMain(main);
+            }
+        }
+
+        /// <summary>
+        /// The portal's way in (Main once IsValidRelease has handed on the portal's parameters): the
+        /// portal's user signs in, and the hidden main window opens a menu node's screen for the
+        /// portal's open-form message (its handle in the message's result), closes it for the
+        /// close-form message, and opens nothing for a node the menu does not hold. The portal is
+        /// another program: the test hands the window the WM_COPYDATA messages it sends.
+        /// </summary>
+        [Fact]
+        public void PortalsUserSignsInAndTheHiddenWindowOpensAndClosesTheScreenOfAMenuNode()
+        {
+            RunTimeInformation.Userid = 0;
+            // user$password$system flag$dealer$portal window handle$system sequence
+            PortalMsgReceive.Init("test$test123$BRIRIVEX$1$0$1");
+            using (frmLogin login = new frmLogin(PortalMsgReceive.Instance.Login, PortalMsgReceive.Instance.Pwd))
+            {
+                CloseMessageBoxes(() => Assert.Equal(DialogResult.OK, login.ShowDialog()));
+            }
+            Assert.Equal(2m, RunTimeInformation.Userid);
+            using (UI_MainForm_Hidden hidden = new UI_MainForm_Hidden())
+            {
+                hidden.Show();
+                Pump(() => !hidden.Visible);
+                string text, code, module, program, ns, belong;
+                int node = Enumerable.Range(1, 100000).First(id => SystemService.FindTransInfo(id, out text, out code, out module, out program, out ns, out belong) && code == "UI_SYS_201");
+
+                Form screen = Control.FromHandle(PortalMessage(hidden, APortalMsg.WPARAM_FORM_OPEN, node)) as Form;
+                Assert.NotNull(screen);
+                Assert.Equal("UI_SYS_201", screen.Name);
+                Assert.True(screen.Visible);
+                Assert.Equal((IntPtr)APortalMsg.RET_OK, PortalMessage(hidden, APortalMsg.WPARAM_FORM_CLOSE, node));
+                Assert.True(screen.IsDisposed);
+
+                int forms = Application.OpenForms.Count;
+                Assert.Equal(IntPtr.Zero, PortalMessage(hidden, APortalMsg.WPARAM_FORM_OPEN, 999999));
+                Assert.Equal(forms, Application.OpenForms.Count);
+            }
+        }
+
+        /// <summary>
+        /// The portal's form message for a menu node, as it sends it (WM_COPYDATA, wParam 3, a
+        /// ThirdPartyAction), through the window's own WndProc; returns the message's result.
+        /// </summary>
+        private static IntPtr PortalMessage(Form window, int action, int nodeId)
+        {
+            ThirdPartyAction ta = new ThirdPartyAction { SystemSeq = 1, Type = APortalMsg.WM_FORM, Action = action, DataInt1 = nodeId };
+            Win32API.COPYDATASTRUCT cds = new Win32API.COPYDATASTRUCT { dwData = (IntPtr)APortalMsg.CopyData_ThirdPartyAction, cbData = Marshal.SizeOf(ta) };
+            cds.lpData = Marshal.AllocHGlobal(cds.cbData);
+            IntPtr lParam = Marshal.AllocHGlobal(Marshal.SizeOf(cds));
+            try
+            {
+                Marshal.StructureToPtr(ta, cds.lpData, false);
+                Marshal.StructureToPtr(cds, lParam, false);
+                object[] args = { Message.Create(window.Handle, Win32API.WM_COPYDATA, new IntPtr(3), lParam) };
+                MethodInfo wndProc = window.GetType().GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
+                Assert.Empty(CloseMessageBoxes(() => wndProc.Invoke(window, args)));
+                return ((Message)args[0]).Result;
+            }
+            finally
+            {
+                Marshal.FreeHGlobal(lParam);
+                Marshal.DestroyStructure(cds.lpData, typeof(ThirdPartyAction));
+                Marshal.FreeHGlobal(cds.lpData);
             }
         }
 
