@@ -14,13 +14,14 @@ namespace QUADEDOR.Sal
     {
         /// <summary>
         /// Load (joined in the designer): the grids start bound to empty lists so their columns exist
-        /// before a search, as UI_SAL_ORD_0001_00's Load does
+        /// before a search, as UI_SAL_ORD_0001_00's Load does, the master to the data object the
+        /// screen's query fills it with (RetrieveMasterList)
         /// (this screen's designer joins its other handlers itself).
         /// </summary>
         private void UI_SAL_ORD_0001_Load(object sender, EventArgs e)
         {
             System.ComponentModel.BindingList<QUADEDOR.Proxy.OrderSVC.DealerOrderDC> masterList = new System.ComponentModel.BindingList<QUADEDOR.Proxy.OrderSVC.DealerOrderDC>();
-            dgvMaster.SetDataSource<QUADEDOR.Proxy.OrderSVC.DealerOrderDC>(DoCodeMasterGrid, masterList);
+            dgvMaster.SetDataSource<QUADEDOR.Proxy.OrderSVC.DealerOrderDC>("DO_DEALERORDERCLIST", masterList);
             System.ComponentModel.BindingList<QUADEDOR.Proxy.OrderSVC.OrderDetailDC> detailList = new System.ComponentModel.BindingList<QUADEDOR.Proxy.OrderSVC.OrderDetailDC>();
             dgvChildBrowse.SetDataSource<QUADEDOR.Proxy.OrderSVC.OrderDetailDC>(ChildGridDOCode, detailList);
             dgvChildMaintain.SetDataSource<QUADEDOR.Proxy.OrderSVC.OrderDetailDC>(ChildGridDOCode, detailList);

@@ -238,7 +238,7 @@ namespace QUADEDOR.SPA02
             // source. Otherwise the single bill is fetched.
             if (l_queryBillID == 0)
             {
-                dgvMaster.SetDataSource<PriceGradeApplBillC>(this.DoCodeMasterGrid, new BindingList<PriceGradeApplBillC>());
+                dgvMaster.SetDataSource<PriceGradeApplBillC>("DO_SpaPriceGradeApplBillC", new BindingList<PriceGradeApplBillC>());
                 this.SetDataSourceToChildBrowse<PriceGradeApplBillD>(ChildGridDOCode, new BindingList<PriceGradeApplBillD>());
             }
             else

@@ -95,6 +95,38 @@ namespace QUADEDOR.Tests
         }
 
         /// <summary>
+        /// The dealer's vehicle order (UI_SAL_ORD_0001): it opens with its master grid on the order
+        /// list's data object; Add and Save send the order header typed into the maintain panel
+        /// (SaveMaster through OrderSVC.SaveDealerOrder, after the branch and address check); the
+        /// screen's Refresh (RetrieveMasterList, GetDealerOrderList) then lists it in the master grid.
+        /// </summary>
+        [Fact]
+        public void DealerOrderSavedOnTheScreenIsFoundByItsQuery()
+        {
+            DataObject("DO_DEALERORDERCLIST", "ID", "VORDERNO", "VRECEIVEADDR", "VDLRREMARK", "VFINISHSTATE");
+            DataObject("Do_DealerOrderDList1", "ID", "NMAINID", "VVIN", "NQTY");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                DockContent screen = Open(main, "QUADEDOR.Sal", "UI_SAL_ORD_0001");
+                MethodInfo toolClick = typeof(SOLRIFEN.UI.TemplateForms.MTMF).GetMethod("tscBase_ToolStripButtonClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                List<string> boxes = StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { (int)ToolButton.Add }));
+                string address = "ADDR" + DateTime.Now.Ticks % 100000;
+                Field<TextBoxControl>(screen, "vreceiveaddr").ControlValue = address;
+                Field<TextBoxControl>(screen, "vdlrremark").ControlValue = "URGENT ORDER";
+                boxes.AddRange(StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { (int)ToolButton.Save })));
+                Assert.True(threadExceptions.Count == 0, string.Join(" | ", boxes.Concat(threadExceptions.Select(e => e.Message))));
+
+                boxes.AddRange(StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { (int)ToolButton.Refresh })));
+                var shown = Field<GeneralGrid>(screen, "dgvMaster").GetAllRows2<QUADEDOR.Proxy.OrderSVC.DealerOrderDC>();
+                Assert.True(shown.Any(o => o.VReceiveAddr == address && o.VDLRRemark == "URGENT ORDER"), "shown " + shown.Count + ": " + string.Join(" | ", boxes));
+                StartTests.CloseMain(main);
+            }
+        }
+
+        /// <summary>
         /// The control area taken from the maintain panel (GetControlAreaDCFromUI): an empty ID box
         /// gives ID 0 (a new area), the session's company and language are stamped on it, and a
         /// cleared stop box stores 1900-01-01, the date that stands for "no stop date"; a checked stop

@@ -528,11 +528,15 @@ namespace SOLRIFEN.UI.TemplateForms
         }
 
         /// <summary>
-        /// 从表数据显示到维护页的从表（数据对象为ChildGridDOCode）
+        /// 从表数据显示到维护页的从表（数据对象为ChildGridDOCode；不设它的屏幕（033 的）先按自己的数据对象绑好维护页从表，沿用那个）
         /// </summary>
         protected void CreateDetailFrame<T>(BindingList<T> details) where T : class, new()
         {
-            SetDataSourceToChildMaintain<T>(ChildGridDOCode, details);
+            if (string.IsNullOrEmpty(ChildGridDOCode))
+                dgvChildMaintain.SetDataSource<T>(details);
+            else
+                dgvChildMaintain.SetDataSource<T>(ChildGridDOCode, details);
+            AfterSetDataSourceToChildMaintainGrid();
         }
         #endregion
 
