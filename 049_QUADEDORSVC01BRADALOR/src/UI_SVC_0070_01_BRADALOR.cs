@@ -806,9 +806,6 @@ namespace QUADEDOR.SVC01.BRADALOR
                 case ToolButton.MultiLanguage:
                     return SHowMulti();
                 default:
-                    // 自定义按扭从91开始编号：91 ImportFromExcel
-                    if (itemIndex == 91)
-                        ToolStripItemClick("ImportFromExcel");
                     break;
             }
             return true;
@@ -817,7 +814,7 @@ namespace QUADEDOR.SVC01.BRADALOR
         /// 点击按钮执行动作
         /// </summary>
         /// <param name="itemName">按钮Name，可以是自定义设置的</param>
-        protected void ToolStripItemClick(string itemName)
+        protected override void ToolStripItemClick(string itemName)
         {
             if (itemName == "ImportFromExcel")
             {

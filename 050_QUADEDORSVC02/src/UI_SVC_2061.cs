@@ -105,8 +105,9 @@ namespace QUADEDOR.SVC02
             return result;
         }
 
-        protected virtual void ToolStripItemClick(string itemName)
+        protected override void ToolStripItemClick(string itemName)
         {
+            base.ToolStripItemClick(itemName);
             switch (itemName)
             {
                 case "CorrEngineNO":

@@ -94,7 +94,7 @@ namespace QUADEDOR.SVC02
         /// 会处理所有未在工具栏统一事件处理中已处理的自定义按钮事件
         /// </summary>
         /// <param name="itemName">按钮的ItemName属性</param>
-        protected virtual void ToolStripItemClick(string itemName)
+        protected override void ToolStripItemClick(string itemName)
         {
             switch (itemName)
             {

@@ -72,7 +72,7 @@ namespace QUADEDOR.SVC02
             return issucceed;
         }
 
-        protected virtual void ToolStripItemClick(string itemName)
+        protected override void ToolStripItemClick(string itemName)
         {
             switch (itemName)
             {

@@ -67,7 +67,7 @@ namespace QUADEDOR.SVC03
                 default: return true;
             }
         }
-        protected virtual void ToolStripItemClick(string itemName)
+        protected override void ToolStripItemClick(string itemName)
         {
             switch (itemName)
             {

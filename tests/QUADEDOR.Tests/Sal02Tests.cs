@@ -107,7 +107,7 @@ namespace QUADEDOR.Tests
             {
                 decimal dealer = 4100 + DateTime.Now.Ticks % 700;
                 Field<QuickSelect>(screen, "qsNDealer").ControlValue = new string[] { dealer.ToString(), "Dealer " + dealer, "R" + dealer };
-                MethodInfo click = screen.GetType().GetMethod("ToolStripItemClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                MethodInfo click = screen.GetType().GetMethod("ToolStripItemClick", BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(int) }, null);
                 List<string> boxes = StartTests.CloseMessageBoxes(() => Assert.True((bool)click.Invoke(screen, new object[] { (int)ToolButton.Save })));
                 Assert.Empty(boxes);
                 BindingList<Other.SalWorkingRelationShip> held;

@@ -110,7 +110,7 @@ namespace QUADEDOR.Tests
             QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
             using (QUADEDOR.SalPlan.UI_SAL_PLAN_0080 screen = new QUADEDOR.SalPlan.UI_SAL_PLAN_0080())
             {
-                MethodInfo click = screen.GetType().GetMethod("ToolStripItemClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                MethodInfo click = screen.GetType().GetMethod("ToolStripItemClick", BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(int) }, null);
                 MethodInfo stopChanged = screen.GetType().GetMethod("cbStop_CheckedChanged", BindingFlags.NonPublic | BindingFlags.Instance);
                 DateTimeControl stop = Field<DateTimeControl>(screen, "dtStop");
 

@@ -83,7 +83,7 @@ namespace QUADEDOR.Tests
 
                 // the screen's Save (its question-type lists come from the stand-in's empty dictionaries,
                 // so the template's must-fill check is passed by going to the screen's own handler)
-                MethodInfo itemClick = screen.GetType().GetMethod("ToolStripItemClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                MethodInfo itemClick = screen.GetType().GetMethod("ToolStripItemClick", BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(int) }, null);
                 bool saved = false;
                 boxes = StartTests.CloseMessageBoxes(() => saved = (bool)itemClick.Invoke(screen, new object[] { (int)ToolButton.Save }));
                 Assert.True(saved, string.Join(" | ", boxes.Concat(threadExceptions.Select(e => e.Message))));

@@ -324,6 +324,13 @@ namespace SOLRIFEN.UI.TemplateForms
         protected virtual void workFlowBar_AfterToolBarButtonClick(object sender, ToolStripItemClickedEventArgs e)
         {
         }
+
+        /// <summary>
+        /// 自定义按扭（含下拉按扭的菜单项）单击，参数为按扭的Name，即SelfDefineButtons中的名字；按索引的ToolStripItemClick之后调用
+        /// </summary>
+        protected virtual void ToolStripItemClick(string itemName)
+        {
+        }
         #endregion
 
         /// <summary>
@@ -630,6 +637,9 @@ namespace SOLRIFEN.UI.TemplateForms
                         break;
                     default:
                         ToolStripItemClick(toolIndex);
+                        ToolStripItem selfItem = toolIndex > 90 ? FindSelfItem(tscBase.Items, "Self|" + toolIndex) : null;
+                        if (selfItem != null)
+                            ToolStripItemClick(selfItem.Name);
                         break;
                 }
             }
@@ -642,6 +652,23 @@ namespace SOLRIFEN.UI.TemplateForms
         protected override void TriggerShortCutKeyEvent(int itemIndex)
         {
             tscBase_ToolStripButtonClick(itemIndex);
+        }
+
+        /// <summary>
+        /// Tag为tag（Self|n）的自定义按扭，下拉按扭的菜单项也在内
+        /// </summary>
+        private static ToolStripItem FindSelfItem(ToolStripItemCollection items, string tag)
+        {
+            foreach (ToolStripItem item in items)
+            {
+                if (item.Tag != null && item.Tag.ToString() == tag)
+                    return item;
+                ToolStripDropDownItem dropDown = item as ToolStripDropDownItem;
+                ToolStripItem found = dropDown == null ? null : FindSelfItem(dropDown.DropDownItems, tag);
+                if (found != null)
+                    return found;
+            }
+            return null;
         }
         #endregion
 
