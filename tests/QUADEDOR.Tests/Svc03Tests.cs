@@ -245,6 +245,46 @@ namespace QUADEDOR.Tests
             }
         }
 
+        /// <summary>
+        /// Service rules (UI_SVC_0004): the screen's own "提交" menu item (Commit), clicked on its tool
+        /// strip, reaches the screen's ToolStripItemClick(string) by its name; a stopped rule is refused
+        /// with the screen's message.
+        /// </summary>
+        [Fact]
+        public void CommitMenuItemOfTheServiceRuleScreenRunsTheScreensHandler()
+        {
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+
+            // the screen's constructor reads its service station (tip 24634: id, nsvchq) from the first
+            // row; the stand-in answers the tip service with the table that service was last sent, so the
+            // test sends it one with those columns first
+            DataTable station = new DataTable("Table");
+            station.Columns.Add("id", typeof(decimal));
+            station.Columns.Add("nsvchq", typeof(decimal));
+            station.Rows.Add(1m, 1m);
+            DataSet tips = new DataSet();
+            tips.Tables.Add(station);
+            using (QUADEDOR.Proxy.SysTipSourceSvc.SysTipSourceClient client = QUADEDOR.Proxy.ProxyInstance.SysTipSvc())
+            {
+                DataSet result;
+                decimal code;
+                client.IMP_ExcelAuto("UI_SVC_0004", "24634", tips, new QUADEDOR.Proxy.SysTipSourceSvc.LoginKey(), out result, out code);
+            }
+
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                // 048 has a UI_SVC_0004 too: the menu names both by their full names
+                DockContent screen = Open(main, "QUADEDOR.SVC03", "QUADEDOR.SVC03.UI_SVC_0004");
+                Field<CheckBoxControl>(screen, "cbxVStop").Checked = true;
+                ToolStripDropDownButton commit = (ToolStripDropDownButton)Field<ToolStripControl>(screen, "tscBase").Items["提交"];
+                List<string> boxes = StartTests.CloseMessageBoxes(() => commit.DropDownItems["Commit"].PerformClick());
+                Assert.True(boxes.Contains("停用状态不能提交!"), string.Join(" | ", boxes.Concat(threadExceptions.Select(Describe))));
+                StartTests.CloseMain(main);
+            }
+        }
+
         // ---- helpers ----
 
         private static string Describe(Exception e)
