@@ -1226,7 +1226,7 @@ namespace SOLRIFEN.UI.UserControls
                 // Start 22 pixels below the bottom edge of the lowest control, then widen one
                 // pixel at a time while this panel still shows a vertical scroll bar. The loop
                 // stops at maxDistance, the largest distance that still leaves Panel2 its minimum
-                // size.
+                // size, or when a distance set does not move the splitter (under Mono it may not take).
                 sc.SplitterDistance = lowestIndex + 22;
                 int maxDistance = sc.Height - sc.SplitterWidth - sc.Panel2MinSize;
                 while (this.VScroll == true)
@@ -1237,7 +1237,12 @@ namespace SOLRIFEN.UI.UserControls
                     }
                     else
                     {
+                        int distance = sc.SplitterDistance;
                         sc.SplitterDistance += 1;
+                        if (sc.SplitterDistance == distance)
+                        {
+                            break;
+                        }
                     }
                 }
                 // If the scroll bar is still there even at the limit, growing did not help, so the
