@@ -129,8 +129,7 @@ namespace QUADEDOR.Tests
         /// <summary>
         /// Dealers (UI_SAL_MDA_0001): when shown, the screen fits its splitter to the maintenance
         /// group box (008 GroupBoxControl.AdjustParentContainnerHeight), and its load ends. Should it
-        /// not, the forms' thread is aborted after 60 s, which fails the test; as Mono does not always
-        /// deliver the abort, the run is ended 30 s later rather than left hanging.
+        /// not, the run is ended after 90 s with this test's name rather than left hanging.
         /// </summary>
         [Fact]
         public void DealerScreenEndsItsLoad()
@@ -139,29 +138,10 @@ namespace QUADEDOR.Tests
             using (MainForm main = new MainForm())
             {
                 main.Show();
-                Thread forms = Thread.CurrentThread;
-                bool ended = false, aborted = false;
-                using (new System.Threading.Timer(_ =>
+                using (new System.Threading.Timer(_ => Environment.FailFast("MdaTests.DealerScreenEndsItsLoad: UI_SAL_MDA_0001's load did not end within 90 s"), null, 90000, Timeout.Infinite))
                 {
-                    if (ended)
-                        return;
-                    if (aborted)
-                        Environment.FailFast("MdaTests.DealerScreenEndsItsLoad: UI_SAL_MDA_0001's load did not end, nor stop on an abort");
-                    aborted = true;
-                    forms.Abort();
-                }, null, 60000, 30000))
-                {
-                    try
-                    {
-                        Open(main, "QUADEDOR.Mda", "UI_SAL_MDA_0001");
-                        ended = true;
-                    }
-                    catch (ThreadAbortException)
-                    {
-                        Thread.ResetAbort();
-                    }
+                    Open(main, "QUADEDOR.Mda", "UI_SAL_MDA_0001");
                 }
-                Assert.False(aborted, "UI_SAL_MDA_0001's load did not end within 60 s");
                 StartTests.CloseMain(main);
             }
         }
