@@ -10,8 +10,12 @@
 // serializer (DataContractSerializer or XmlSerializer, message contracts included):
 // - items a call sends (data contracts, lists of them, DataSets) are kept in memory by type while it
 //   runs; an operation that returns a list, an array or a DataSet of that type returns them;
-// - ref parameters come back as sent, bool is true, a DateTime is the current time, other values
-//   are their defaults (lists and DataSets are empty, never missing);
+// - sample master data, kept at start as if a call had sent it: the data contracts of StandInData/*.xml
+//   in the bin folder (an Item per contract, its type named, in the contract's own serializer's XML;
+//   StandInData/Dealer.xml: the dealer D001 and its service branch B001 that every user works at);
+// - ref parameters come back as sent (a ref bool as true, a ref list sent empty or null with the items
+//   kept), bool is true, a DateTime is the current time, other values are their defaults (lists and
+//   DataSets are empty, never missing);
 // - the menu (CommonService.GetSystemTreeNodes, LoginSystem.RefreshNodes/GetSystemTreeAndLoginInfo)
 //   lists a folder per module assembly in the bin folder and a node per screen class that the main
 //   window's OpenForm can open (public DockContent subclass with a parameterless constructor, in the
@@ -36,6 +40,8 @@ using System.ServiceModel.Description;
 using System.ServiceModel.Dispatcher;
 using System.Text;
 using System.Threading;
+using System.Xml;
+using System.Xml.Serialization;
 
 namespace ServerStandIn
 {
@@ -82,6 +88,7 @@ namespace ServerStandIn
             users = new Users(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ServerStandIn.users.txt"));
             menu = new Menu(binFolder);
             sqlTables = new SqlTables(binFolder);
+            ReadSampleData(Path.Combine(binFolder, "StandInData"));
 
             var listener = new HttpListener();
             listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
@@ -93,6 +100,28 @@ namespace ServerStandIn
                 ThreadPool.QueueUserWorkItem(_ => Answer(context));
             }
             return 0;
+        }
+
+        /// <summary>
+        /// The master data a server holds before anyone signs in: each Item of StandInData/*.xml is a data
+        /// contract of the named type in that contract's own serializer's XML, kept as if a call had sent it.
+        /// </summary>
+        static void ReadSampleData(string folder)
+        {
+            if (!Directory.Exists(folder))
+                return;
+            foreach (string file in Directory.GetFiles(folder, "*.xml").OrderBy(f => f, StringComparer.Ordinal))
+            {
+                var document = new XmlDocument();
+                document.Load(file);
+                foreach (XmlElement item in document.DocumentElement.SelectNodes("Item"))
+                {
+                    Type type = Type.GetType(item.GetAttribute("type"), true);
+                    var reader = new XmlNodeReader(item.SelectSingleNode("*"));
+                    store.Keep(null, type.IsDefined(typeof(DataContractAttribute), false)
+                        ? new DataContractSerializer(type).ReadObject(reader) : new XmlSerializer(type).Deserialize(reader));
+                }
+            }
         }
 
         static void LoadContracts(string file)
@@ -286,9 +315,15 @@ namespace ServerStandIn
                     AnswerDictionaries(op, parameters[0], reply);
                 return reply;
             }
+            // out parameters, and ref flags and ref lists sent empty (CheckSVCBrchAndDlr's flags, a query's
+            // result list), are answered as results are
             foreach (ParameterInfo p in op.Method.GetParameters())
-                if (p.IsOut)
-                    parameters[p.Position] = ValueOf(op, p.ParameterType.GetElementType());
+            {
+                Type type = p.ParameterType.IsByRef ? p.ParameterType.GetElementType() : null;
+                if (p.IsOut || type == typeof(bool) || (type != null && ListItemType(type) != null
+                    && (parameters[p.Position] == null || !((IEnumerable)parameters[p.Position]).Cast<object>().Any())))
+                    parameters[p.Position] = ValueOf(op, type);
+            }
             return op.Method.ReturnType == typeof(void) ? null
                 : selected != null ? SelectedValue(selected, op.Method.ReturnType) : ValueOf(op, op.Method.ReturnType);
         }

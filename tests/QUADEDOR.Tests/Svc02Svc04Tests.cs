@@ -12,7 +12,9 @@ using SOLRIFEN.UI.UserControls;
 using WeifenLuo.WinFormsUI.Docking;
 using Xunit;
 using ColumnInfoDC = QUADEDOR.Proxy.CommonServiceProxy.ColumnInfoDC;
+using Dealer = QUADEDOR.Proxy.DealerSVCProxy;
 using Invoice = QUADEDOR.Proxy.VendorInvoiceSVCProxy;
+using Mntn = QUADEDOR.Proxy.MaintainMasterDataSVCProxy;
 using Tip = QUADEDOR.Proxy.SysTipSourceSvc;
 
 namespace QUADEDOR.Tests
@@ -76,14 +78,21 @@ namespace QUADEDOR.Tests
 
         /// <summary>
         /// Special maintenance applications, brand screen (UI_SVC_2080_BRADALOR of 051): the screen asks the
-        /// server for the signed-in operator's service dealer before it opens; the stand-in knows no dealer for
-        /// the operator, so the menu's double click shows the one warning and docks nothing.
+        /// server for the signed-in operator's service dealer before it opens; with none for the operator (the
+        /// stand-in answers the dealer it was last sent: here one saved without an ID, in place of its sample
+        /// dealer D001) the menu's double click shows the one warning and docks nothing.
         /// </summary>
         [Fact]
         public void SpecialMaintenanceApplicationsRefuseToOpenWithoutAServiceDealer()
         {
             StartTests.Login();
             QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            Dealer.DealerDC sample;
+            using (Dealer.DealerClient client = QUADEDOR.Proxy.ProxyInstance.GetDealerSvcClient())
+            {
+                sample = client.GetDealerByID(1m, new Dealer.LoginKey());
+                SaveDealer(client, new Dealer.DealerDC { VDealerName = "Not registered" });
+            }
             using (MainForm main = new MainForm())
             {
                 main.Show();
@@ -100,6 +109,16 @@ namespace QUADEDOR.Tests
                 Assert.DoesNotContain(dockPanel.Documents.OfType<DockContent>(), d => d.Name == "UI_SVC_2080_BRADALOR" && !d.IsDisposed);
                 StartTests.CloseMain(main);
             }
+            using (Dealer.DealerClient client = QUADEDOR.Proxy.ProxyInstance.GetDealerSvcClient())
+                SaveDealer(client, sample);
+        }
+
+        private static void SaveDealer(Dealer.DealerClient client, Dealer.DealerDC dealer)
+        {
+            decimal id;
+            string code;
+            DateTime stamp;
+            Assert.True(client.SaveDealer(out id, out code, out stamp, dealer, new Dealer.LoginKey()));
         }
 
         /// <summary>
@@ -172,6 +191,81 @@ namespace QUADEDOR.Tests
                 Assert.NotNull(shown);
                 Assert.Equal(2061m, shown.NMainID);
                 Assert.Equal(7m, shown.NInstID);
+                StartTests.CloseMain(main);
+            }
+        }
+
+        /// <summary>
+        /// Repair order (UI_SVC_2000 of 050): with the stand-in's sample dealer D001 and its service branch B001
+        /// the screen passes its dealer check and opens from the menu; Add fills in the dealer and branch, and an
+        /// order for a vehicle saved through the screen's Save (SaveMaintainMntnForStd, after its checks
+        /// against the maintenance standard assigned to the dealer) is found by its Refresh (GetMaintainMntnList).
+        /// </summary>
+        [Fact]
+        public void RepairOrderSavedOnTheScreenIsFoundByItsQuery()
+        {
+            DataObject("Do_UI_SVC_2000", "ID", "VMntnNo", "VVin", "VFinishState", "NMntnAmt");
+            DataObject("Do_UI_SVC_2000_SUB", "ID", "NMntn", "VAssyCode");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            // the maintenance standard assigned to the dealer, with at most 6 visits
+            using (var client = QUADEDOR.Proxy.ProxyInstance.GetMaintainMasterDataSVCClient())
+            {
+                var assigned = new System.ComponentModel.BindingList<Mntn.AssignMaintainStandardBE> { new Mntn.AssignMaintainStandardBE { ID = 1m, NMntnStd = 2000m } };
+                var standard = new Mntn.MaintainStandardBE { ID = 2000m, NMntnDegree = 6m, VDisContinuous = true };
+                Assert.True(client.SaveAssignMntnStdList(ref assigned, new Mntn.LoginKey()));
+                Assert.True(client.SaveMntnStd(ref standard, new Mntn.LoginKey()));
+            }
+            // the stand-in answers every tip with the table the tip service was last sent: the service areas
+            // and repair classes the combos bind, and (read by position, tip 25593) the vehicle's last visit
+            // count and its date/mileage limits
+            DataTable tip = new DataTable("Table");
+            tip.Columns.Add("id", typeof(decimal));
+            tip.Columns.Add("DLIMIT1", typeof(string));
+            tip.Columns.Add("NMNTNCLASS", typeof(decimal));
+            tip.Columns.Add("DLIMIT2", typeof(string));
+            tip.Columns.Add("NLIMIT2", typeof(decimal));
+            tip.Columns.Add("NSVCHQ", typeof(decimal));
+            tip.Columns.Add("nvehicleclass", typeof(decimal));
+            foreach (string column in new[] { "vSvcAreaName", "vsvcarea", "VMntnClassName", "Vreadcard", "vbranchName", "vbranch", "State", "Statecode", "vvehicleclassname", "vvehicleclass" })
+                tip.Columns.Add(column, typeof(string));
+            tip.Rows.Add(1m, "2099-12-31", 1m, "2099-12-31", 0m, 1m, 1m, "Area 1", "A1", "Maintenance", "0", "Sample Service Branch", "B001", "New", "00", "Car", "C1");
+            DataSet tips = new DataSet();
+            tips.Tables.Add(tip);
+            using (Tip.SysTipSourceClient client = QUADEDOR.Proxy.ProxyInstance.SysTipSvc())
+            {
+                DataSet result;
+                decimal code;
+                client.IMP_ExcelAuto("UI_SVC_2000", "24628", tips, new Tip.LoginKey(), out result, out code);
+            }
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                DockContent screen = Open(main, "QUADEDOR.SVC02", "UI_SVC_2000");
+                // the dictionary MNTNSTDTYPE (settlement type), which the stand-in does not hold
+                DataTable types = new DataTable();
+                types.Columns.Add("Text");
+                types.Columns.Add("Value");
+                types.Rows.Add("Standard", "01");
+                Field<ComboBoxControl>(screen, "cobVStdType").BindingSource(types, "Text", "Value", null, false);
+                Type mtmf = typeof(SOLRIFEN.UI.TemplateForms.MTMF);
+                Click(screen, mtmf, SOLRIFEN.UI.Common.ToolButton.Add);
+                Assert.Equal(1m, Field<QuickSelect>(screen, "qsDlr").ControlValueDecimal);
+                Field<TextBoxControl>(screen, "txtVin").ControlValue = "SVC2000VIN";
+                Field<TextBoxControl>(screen, "txtVLICENSE").ControlValue = "SAMPLE-01";
+                Field<TextBoxControl>(screen, "txtVCSTMNAME").ControlValue = "Sample Customer";
+                Field<TextBoxControl>(screen, "txtVCSTMADDR").ControlValue = "1 Sample Street";
+                Field<ComboBoxControl>(screen, "cobNVEHICLECLASS").ControlValue = 1m;
+                Field<NumericUpDownControl>(screen, "nudcNMILE").ControlValue = 5000m;
+                Field<NumericUpDownControl>(screen, "nudcNMNTNTIME").ControlValue = 2m;
+                Click(screen, mtmf, SOLRIFEN.UI.Common.ToolButton.Save);
+                Click(screen, mtmf, SOLRIFEN.UI.Common.ToolButton.Refresh);
+
+                GeneralGrid master = Field<GeneralGrid>(screen, "dgvMaster");
+                var shown = master.GetAllRows2<QUADEDOR.Proxy.MaintainSVCProxy.MaintainApplication>().SingleOrDefault(o => o.VVIN == "SVC2000VIN");
+                Assert.NotNull(shown);
+                Assert.Equal(1m, shown.NDLR);
+                Assert.Equal(5000m, shown.NMile);
                 StartTests.CloseMain(main);
             }
         }

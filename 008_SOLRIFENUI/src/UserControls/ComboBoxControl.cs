@@ -105,7 +105,13 @@ namespace SOLRIFEN.UI.UserControls
         public int SelectedIndex
         {
             get { return cobCombobox.SelectedIndex; }
-            set { cobCombobox.SelectedIndex = value; }
+            // a tip rule's items are fetched first, as giving the control a value does (050 UI_SVC_2000's Add
+            // selects the first repair class and service area)
+            set
+            {
+                SetDataSource();
+                cobCombobox.SelectedIndex = value;
+            }
         }
 
         public string GetControlValueString()
