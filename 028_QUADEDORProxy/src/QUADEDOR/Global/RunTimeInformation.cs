@@ -185,6 +185,17 @@ namespace QUADEDOR.Global
             set { _connetctIp = value; }
         }
 
+        /// <summary>
+        /// 数据源: the login's data source, which the screens compare with the head office's
+        /// (AdminDataSource); nothing in the tree sets either.
+        /// </summary>
+        public static string DataSource { get; set; }
+
+        /// <summary>
+        /// 总公司数据源
+        /// </summary>
+        public static string AdminDataSource { get; set; }
+
 
         #region [登录流水号]
         private static string _LoginStamp = string.Empty;
