@@ -197,8 +197,8 @@ namespace QUADEDOR.Sal
             this.dtcDOPERATE.ControlValue = SOLRIFEN.UI.Global.GlobalClass.GetSysDate();
             // A new record always starts at the first state in the list.
             this.cobVFINISHSTATE.SelectedIndex = 0;
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "DistributorOrganization"
-                || QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "SecondaryAgentOrganization")
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.DistributorOrganization
+                || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.SecondaryAgentOrganization)
             {
                 // This uses personOrgInfo, which InitOrgInfo fills at load for the same two
                 // organisation types. A new record starts with the user's own dealer, locked.
@@ -464,10 +464,10 @@ namespace QUADEDOR.Sal
         /// </summary>
         void InitOrgInfo()
         {
-            if (RunTimeInformation.BusinessOrganization.ToString() == "DistributorOrganization"
-                || RunTimeInformation.BusinessOrganization.ToString() == "SecondaryAgentOrganization")
+            if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.DistributorOrganization
+                || RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SecondaryAgentOrganization)
             {
-                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "DistributorOrganization")
+                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.DistributorOrganization)
                 {
                     personOrgInfo = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
                     this.qsNDEALERID.ControlValue = new string[] { personOrgInfo.NOrgID.ToString(), personOrgInfo.VOrgName, personOrgInfo.VOrgCode };
@@ -485,7 +485,7 @@ namespace QUADEDOR.Sal
                 n_dealerid = personOrgInfo.NOrgID;
                 n_organ = 0;
             }
-            else if (RunTimeInformation.BusinessOrganization.ToString() == "SaleOrganization")
+            else if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SaleOrganization)
             {
                 personOrgInfo = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
                 string[] condition = { RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString(), "%", personOrgInfo.NOrgID.ToString(), "0", "0" };

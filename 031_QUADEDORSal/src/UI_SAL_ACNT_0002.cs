@@ -252,7 +252,7 @@ namespace QUADEDOR.Sal
         {
             // Only dealer logins are supported; any other business organization throws, and since
             // this runs from Load the form does not finish opening.
-            if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer)
+            if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.DEALER)
             {
                 this.personOrgInfo = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
                 // Parameters for quick-select source "26838": language, company, "%", the login's

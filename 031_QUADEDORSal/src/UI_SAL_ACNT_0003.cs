@@ -248,10 +248,10 @@ namespace QUADEDOR.Sal
         private void InitOrgInfo()
         {
             //如果为经销商身份，则不需要切换机构级别
-            if (RunTimeInformation.BusinessOrganization.ToString() == "SaleChannelDealer" ||
-                RunTimeInformation.BusinessOrganization.ToString() == "ServiceChannelDealer")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SaleChannelDealer ||
+                RunTimeInformation.BusinessOrganization == BusinessOrganization.ServiceChannelDealer)
             {
-                if (RunTimeInformation.BusinessOrganization.ToString() == "SaleChannelDealer")
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SaleChannelDealer)
                 {
                     // B00:销售通路
                     personOrgInfo = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
@@ -271,7 +271,7 @@ namespace QUADEDOR.Sal
             }
 
             //如果为通路公司身份，则需判断切换机构级别
-            if (RunTimeInformation.BusinessOrganization.ToString() == "COCChannel")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.COCChannel)
             {
                 //取得机构名
                 personOrgInfo = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");

@@ -146,9 +146,9 @@ namespace QUADEDOR.Sal
         /// </summary>
         private void IdentifyJudge()
         {
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer || RunTimeInformation.BusinessOrganization.ToString() == "Branch")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer || RunTimeInformation.BusinessOrganization == BusinessOrganization.Branch)
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
                 {
                     this.personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B00");//B点专员
 

@@ -330,15 +330,15 @@ namespace QUADEDOR.Sal
         private void IdentifyJudge()
         {
             //本部角色		
-            if (RunTimeInformation.BusinessOrganization.ToString() == "BIZ_DEPT_B00"
-                || RunTimeInformation.BusinessOrganization.ToString() == "BIZ_DEPT_B10")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.BIZ_DEPT_B00
+                || RunTimeInformation.BusinessOrganization == BusinessOrganization.BIZ_DEPT_B10)
             {
-                if (RunTimeInformation.BusinessOrganization.ToString() == "BIZ_DEPT_B00")
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.BIZ_DEPT_B00)
                 {
                     //获取用户绑定到的单位
                     personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B00");
                 }
-                else if (RunTimeInformation.BusinessOrganization.ToString() == "BIZ_DEPT_B10")
+                else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.BIZ_DEPT_B10)
                 {
                     personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B10");
                 }

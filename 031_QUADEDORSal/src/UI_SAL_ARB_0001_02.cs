@@ -520,7 +520,7 @@ namespace QUADEDOR.Sal
             Decimal queryID = 20626610;
 
             //质量部产品查询
-            if (RunTimeInformation.CustGroupFlag.ToString() == "ZENRETIX")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.ZENRETIX)
             {
                 queryID = 21278979;
                 String txtYear = String.IsNullOrEmpty(this.cobvcpxl.ControlValueString) ? "%" : this.cobvcpxl.ControlValueString;

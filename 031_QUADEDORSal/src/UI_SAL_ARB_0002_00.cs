@@ -190,9 +190,9 @@ namespace QUADEDOR.Sal
             // Dealer and branch users are pinned to their own organisation (flag "1"), and
             // everyone else picks a dealer freely (flag "2"); BindingDealerM branches on this
             // flag, so it must be set first.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer || RunTimeInformation.BusinessOrganization.ToString() == "Branch")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer || RunTimeInformation.BusinessOrganization == BusinessOrganization.Branch)
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
                 {
                     personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B00");
                 }

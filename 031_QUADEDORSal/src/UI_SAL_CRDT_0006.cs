@@ -142,7 +142,7 @@ namespace QUADEDOR.Sal
 
             // The end-flag box is shown only for the Sincerity customer group and stays hidden
             // otherwise.
-            if (RunTimeInformation.CustGroupFlag.ToString() == "Sincerity")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Sincerity)
             {
                 this.cbVEndFlag.Visible = true;
             }
@@ -198,7 +198,7 @@ namespace QUADEDOR.Sal
         {
             bool returnValue = true;
             AcctTypeDC acctType = GetSingleDC<AcctTypeDC>();
-            if (RunTimeInformation.CustGroupFlag.ToString() == "Advance")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Advance)
             {
                 if (acctType.VAcctClass == "02" || acctType.VAcctClass == "05")
                 {

@@ -252,7 +252,7 @@ namespace QUADEDOR.Sal
         {
             // The no-financing-interface flag is shown only for that customer group or customer
             // group ID 15.
-            if (RunTimeInformation.CustGroupFlag.ToString() == "铭信" || RunTimeInformation.CustomerGroupID == 15)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.铭信 || RunTimeInformation.CustomerGroupID == 15)
             {
                 cbVNOFANSFLAG.Visible = true;
             }

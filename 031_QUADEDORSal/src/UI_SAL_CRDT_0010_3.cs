@@ -65,14 +65,14 @@ namespace QUADEDOR.Sal
 
                     //信用账户的查询条件经销商部门指定厂家的信用账户
                     //20130621根据经销商公司类型做限制
-                    if (global::QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "ManagementStore")
+                    if (global::QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.ManagementStore)
                     {
                         // The list query and the final flag depend on the customer group. Company
                         // users get query 20866 with the flag set to true, other groups get it
                         // with false, and management stores use 104042.
                         this.cobR_VCreditAcct.BindingSource("104042", pragram, "VCREDITACCTNAME", "VCREDITACCT", false);
                     }
-                    else if (global::QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "Company")
+                    else if (global::QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Company)
                     {
                         this.cobR_VCreditAcct.BindingSource("20866", pragram, "VCREDITACCTNAME", "VCREDITACCT", true);
                     }

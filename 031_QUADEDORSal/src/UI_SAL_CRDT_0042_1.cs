@@ -87,7 +87,7 @@ namespace QUADEDOR.Sal
                 // The checks run in order and the last match wins, so customer group 15 overrides
                 // the RALBERIO layout even when both apply.
                 decimal lResource = 115464;
-                if (RunTimeInformation.CustGroupFlag.ToString() == "CustGroup_RALBERIO")
+                if (RunTimeInformation.CustGroupFlag == CustGroup.CustGroup_RALBERIO)
                 {
                     lResource = 21446475;
                 }

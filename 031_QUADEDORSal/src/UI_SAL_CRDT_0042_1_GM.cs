@@ -90,7 +90,7 @@ namespace QUADEDOR.Sal
                     decimal h = 20654663;
                     // The customer-group checks run in order, so a group ID of 15 overrides the
                     // other group's panel when both hold.
-                    if (RunTimeInformation.CustGroupFlag.ToString() == "FEN_TE_CUSTGROUP")
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.FEN_TE_CUSTGROUP)
                     {
                         h = 21446475;
                     }

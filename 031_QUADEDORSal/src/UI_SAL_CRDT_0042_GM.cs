@@ -222,7 +222,7 @@ namespace QUADEDOR.Sal
             // cob_company_ComboxSelectChange.
             this.cob_SaleOrg.BindingSource("26510", new string[] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString(), cob_company.ControlValueDecimal.ToString() }, "vtext", "nhqid", true);
             // Ford customers use the working calendar period instead of the calendar month.
-            if (RunTimeInformation.CustGroupFlag.ToString() == "Ford")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Ford)
             {
                 dtbegin.ControlValue = GlobalClassTDS.GetWorkingCalendarBeginDate();
                 dtend.ControlValue = GlobalClassTDS.GetWorkingCalendarEndDate();               
@@ -411,7 +411,7 @@ namespace QUADEDOR.Sal
         /// </summary>
         protected override bool BeforeRefresh_Click()
         {
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "Ford")
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Ford)
             {
                 // The value columns summed on every group subtotal and total row. Double-click
                 // detail works on n2, n3 and noccupyamt.

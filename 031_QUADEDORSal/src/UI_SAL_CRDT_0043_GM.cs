@@ -110,7 +110,7 @@ namespace QUADEDOR.Sal
             DateTime dtime = Convert.ToDateTime(dtYear + "/" + dtMonth + "/01");
             DateTime dtimeOne = dtime.AddMonths(1).AddDays(-1);
             // This customer group uses the working calendar period instead of the calendar month.
-            if (RunTimeInformation.CustGroupFlag.ToString() == "EScotal")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.EScotal)
             {
                 dtbegin.ControlValue = GlobalClassTDS.GetWorkingCalendarBeginDate();
                 dtend.ControlValue = GlobalClassTDS.GetWorkingCalendarEndDate();
@@ -545,7 +545,7 @@ namespace QUADEDOR.Sal
 
             // These customer groups get a fourth grouping level on ninst4. PopUpSubWin only maps
             // levels 0 to 2, so rows of the fourth level pass 0.
-            if (RunTimeInformation.CustGroupFlag.ToString() == "EScotal" || RunTimeInformation.CustomerGroupID == 15)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.EScotal || RunTimeInformation.CustomerGroupID == 15)
             {
 
                 string[] strGroupByField = new string[] { "ninst1", "ninst2", "vinstID","ninst4" }; //分组依据依次为1.制造商;2.销售大区;3.销售区域;

@@ -164,7 +164,7 @@ namespace QUADEDOR.Sal
             this.IsUserAssignControls = true;                   //设置IsUserAssignControls属性为true，则使用DataControl中已经指派的控件，false则进行排序                      
             this.ShowConditionControl(200474);                   //对应数据源的编号
             
-            if (RunTimeInformation.CustGroupFlag.ToString() == "Shanxi")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Shanxi)
             {
                 btnQuery = this.AddRetrieveButton();
                 btnQuery.Location = new System.Drawing.Point(400, 90);
@@ -191,7 +191,7 @@ namespace QUADEDOR.Sal
             displayMode = (RadioButtonControl)this.GetCommonEditor("QUERYMODE");   //按照经销商，以及产品进行统计
             // The New customer group adds a third mode, by invoicing clerk (value 2). The keys "1"
             // and "0" keep the same meaning as the two modes used by the other groups.
-            if (RunTimeInformation.CustGroupFlag.ToString() == "New")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.New)
             {
                 //按 开票人增加的方式查询
                 Dictionary<string, string> dic = new Dictionary<string, string>();
@@ -280,7 +280,7 @@ namespace QUADEDOR.Sal
             vColor = "%";
             ndealer = 0;
             ninstid = 0;
-            if (RunTimeInformation.CustGroupFlag.ToString() == "New")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.New)
             {
                 if (this.displayMode.ControlValue.ToString() == "0")
                 {
@@ -470,7 +470,7 @@ namespace QUADEDOR.Sal
         protected override bool BeforeRefresh_Click()
         {
             //设置表头，根据不同的功能设置不同的表头
-            if (RunTimeInformation.CustGroupFlag.ToString() == "New")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.New)
             {
                 // Currency formatting is applied only to columns that exist, because the set of
                 // columns differs per data object and display mode.
@@ -592,7 +592,7 @@ namespace QUADEDOR.Sal
 
             this.parameters2[9] = this.cbSaleOrg.ControlValueDecimal.ToString();
             //界面分为3种数据查询
-            if (RunTimeInformation.CustGroupFlag.ToString() == "New")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.New)
             {
                 // Each display mode reads from its own data object. Mode 2 (by invoicing clerk)
                 // exists only for the New customer group. In the other groups every mode except 0
@@ -631,7 +631,7 @@ namespace QUADEDOR.Sal
             SaleOrg(); 
             // The Shanxi group queries through the button added in Initialization, so the toolbar
             // query button is hidden here.
-            if (RunTimeInformation.CustGroupFlag.ToString() == "Shanxi")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Shanxi)
             {
                 ChangeToolStripButtonVisible("Query", false);
             }
@@ -772,9 +772,9 @@ namespace QUADEDOR.Sal
             // Agent-level and dealer-level users are both treated as "Delear", which sends
             // organization 0. Any level not listed here leaves vIdentity empty, and nOrgID is sent
             // instead.
-            if (RunTimeInformation.BusinessOrganization.ToString() == "代理商级别" || RunTimeInformation.BusinessOrganization.ToString() == "经销商级别")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.代理商级别 || RunTimeInformation.BusinessOrganization == BusinessOrganization.经销商级别)
             {
-                if (RunTimeInformation.BusinessOrganization.ToString() == "代理商级别")
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.代理商级别)
                 {
                     personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B00");
                 }
@@ -784,12 +784,12 @@ namespace QUADEDOR.Sal
                 }
                 vIdentity = "Delear";
             }
-            else if (RunTimeInformation.BusinessOrganization.ToString() == "维修站级别")
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.维修站级别)
             {
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("A10");
                 vIdentity = "Inst";
             }
-            else if (RunTimeInformation.BusinessOrganization.ToString() == "分代表处" || RunTimeInformation.BusinessOrganization.ToString() == "分公司")
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.分代表处 || RunTimeInformation.BusinessOrganization == BusinessOrganization.分公司)
             {
                 vIdentity = "LocalCompany";
             }

@@ -141,7 +141,7 @@ namespace QUADEDOR.Sal
         {
             // These customer groups get their own retrieve button, and the Query toolbar button is
             // hidden on load.
-            if (RunTimeInformation.CustGroupFlag.ToString() == "Evteno742" || RunTimeInformation.CustGroupFlag.ToString() == "DRAROTIX2893")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Evteno742 || RunTimeInformation.CustGroupFlag == CustGroup.DRAROTIX2893)
             {
                 ShowConditionControl(18238466); // the first commit passed Url3Adress(constSalesDailyReportSearch) and "946059-18238466", a service address no part holds; its number after the dash is the query ID
                 btnQuery = AddRetrieveButton();
@@ -453,7 +453,7 @@ namespace QUADEDOR.Sal
             try
             {
                 decimal templateId = 0;
-                if (RunTimeInformation.CustGroupFlag.ToString() == "Evteno742" || RunTimeInformation.CustGroupFlag.ToString() == "DRAROTIX2893")
+                if (RunTimeInformation.CustGroupFlag == CustGroup.Evteno742 || RunTimeInformation.CustGroupFlag == CustGroup.DRAROTIX2893)
                 {
                     templateId = 21238777;
                 }
@@ -529,7 +529,7 @@ namespace QUADEDOR.Sal
             ExpGroupColumn colBrand = new ExpGroupColumn("VBRAND", "VBRANDTEXT", "VBRAND");
             groupColList.Add(colBrand);
             //部分客户群不需要产品大类分组
-            if (RunTimeInformation.CustGroupFlag.ToString() != "Evteno742" && RunTimeInformation.CustGroupFlag.ToString() != "DRAROTIX2893")
+            if (RunTimeInformation.CustGroupFlag != CustGroup.Evteno742 && RunTimeInformation.CustGroupFlag != CustGroup.DRAROTIX2893)
             {
                 ExpGroupColumn col1stclass = new ExpGroupColumn("vo1stclass", "vo1stclasstext", "vo1stclass");
                 groupColList.Add(col1stclass);
@@ -553,7 +553,7 @@ namespace QUADEDOR.Sal
             lstN.Add(new HeadCell(label.V1STCLASSTEXT, "V1STCLASSTEXT"));
             // Only these customer groups have a product series column, so its header is added just
             // for them.
-            if (RunTimeInformation.CustGroupFlag.ToString() == "Evteno742" || RunTimeInformation.CustGroupFlag.ToString() == "DRAROTIX2893")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Evteno742 || RunTimeInformation.CustGroupFlag == CustGroup.DRAROTIX2893)
             {
                 lstN.Add(new HeadCell(label.VPDTSERIESTEXT, "VPDTSERIESTEXT"));
             }
@@ -562,7 +562,7 @@ namespace QUADEDOR.Sal
             lstN.Add(new HeadCell(label.V2ndclasstext, "V2ndclasstext"));
             lstNH.Add(new HeadCell(label.VBRANDTEXT, "VBRANDTEXT"));
             lstNH.Add(new HeadCell(label.V1STCLASSTEXT, "V1STCLASSTEXT"));
-            if (RunTimeInformation.CustGroupFlag.ToString() == "Evteno742" || RunTimeInformation.CustGroupFlag.ToString() == "DRAROTIX2893")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Evteno742 || RunTimeInformation.CustGroupFlag == CustGroup.DRAROTIX2893)
             {
                 lstNH.Add(new HeadCell(label.VPDTSERIESTEXT, "VPDTSERIESTEXT"));
             }
@@ -802,7 +802,7 @@ namespace QUADEDOR.Sal
         }
        private void UI_SAL_CRDT_0101_Load(object sender, EventArgs e)
         {
-            if (RunTimeInformation.CustGroupFlag.ToString() == "Evteno742" || RunTimeInformation.CustGroupFlag.ToString() == "DRAROTIX2893")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Evteno742 || RunTimeInformation.CustGroupFlag == CustGroup.DRAROTIX2893)
             {
                 ChangeToolStripButtonVisible("Query", false);
             }

@@ -570,7 +570,7 @@ namespace QUADEDOR.Sal
             headerCell1.Add(new HeadCell(label.V1STCLASSTEXT,"V1STCLASSTEXT"));
             // VPDTSERIESTEXT gets a first-row header only for these customer groups, while the
             // second row always lists it.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "Raltevio" || QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "RalteVioCSC")
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Raltevio || QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.RalteVioCSC)
             {
                 headerCell1.Add(new HeadCell(label.VPDTSERIESTEXT, "VPDTSERIESTEXT"));
             }

@@ -37,7 +37,7 @@ namespace QUADEDOR.Sal
             // CBU customers and the other customer groups use different condition layouts, grid
             // grouping and sum column counts. Any change to one branch here needs the matching
             // change in the other branches below.
-            if (RunTimeInformation.CustGroupFlag.ToString() == "CBU")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.CBU)
             {
                 this.ShowConditionControl(new decimal(21245583));
             }
@@ -50,7 +50,7 @@ namespace QUADEDOR.Sal
             this.MyControlEventInit();
             this.GeneralGrid = dgvDisplay;
 
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() != "CBU")
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag != CustGroup.CBU)
             {
                 dgvDisplay.TransGroup = "SAL80";
             }
@@ -62,7 +62,7 @@ namespace QUADEDOR.Sal
             List<ExpGroupColumn> groupColumns = new List<ExpGroupColumn>();
             // For CBU, the extra arguments give the region and dealer levels their own display
             // columns, so both levels carry both a code and a name.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "CBU")
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.CBU)
             {
                 groupColumns.Add(new ExpGroupColumn("NRegionID", "VRegionName", "vinstcode", "VRegionCode", 1,2,0));
                 groupColumns.Add(new ExpGroupColumn("NDEALERID", "VDEALERNAME", "VDEALER", "VDEALER", 3, 1,0));
@@ -78,7 +78,7 @@ namespace QUADEDOR.Sal
 
             // The sum columns are named N1..N13 for CBU and N1..N8 otherwise. The count must match
             // the columns the data object returns.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "CBU")
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.CBU)
             {
                 for (int index = 0; index < 13; ++index)
                 {
@@ -512,7 +512,7 @@ namespace QUADEDOR.Sal
             // groups currently do the same thing.
             if (dgvDisplay.Rows.Count > 0)
             {
-                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() != "CBU")
+                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag != CustGroup.CBU)
                 {
                     if (cbSum.Checked)
                     {

@@ -200,7 +200,7 @@ namespace QUADEDOR.Sal
         private void MyInit()
         {
             //CRDT账户的情况下
-            if (RunTimeInformation.CustGroupFlag.ToString() == "CRDT")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.CRDT)
             {
                 // The condition set depends on whether the login belongs to the CRDT customer
                 // group.
@@ -363,10 +363,10 @@ namespace QUADEDOR.Sal
             // Branch and Potential logins look up their organization with types "B00" and "B10"
             // and get a selectable list that starts at the first entry. Headquarter logins get a
             // list that cannot be edited. For any other organization the box is left unbound.
-            if (RunTimeInformation.BusinessOrganization.ToString() == "Branch" || RunTimeInformation.BusinessOrganization.ToString() == "Potential")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Branch || RunTimeInformation.BusinessOrganization == BusinessOrganization.Potential)
             {
                 //根据人员ID、类型获取相对应的组织（即登录人属于展厅组织或是分公司组织）
-                if (RunTimeInformation.BusinessOrganization.ToString() == "Branch")
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Branch)
                 {
                     // This overwrites the personOrgDealer value that InitSaleOfficeID stored.
                     personOrgDealer = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
@@ -386,7 +386,7 @@ namespace QUADEDOR.Sal
                     }
                 }
             }
-            else if (RunTimeInformation.BusinessOrganization.ToString() == "Headquarter")
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Headquarter)
             {
                 
                 personOrgDealer = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");//总部
@@ -1044,7 +1044,7 @@ namespace QUADEDOR.Sal
                     {
                         // On the third level only CRDT accounts put the settlement label on column
                         // _7. Everyone else sees the seven column labels there.
-                        if (RunTimeInformation.CustGroupFlag.ToString() == "CRDT")//CRDT账户
+                        if (RunTimeInformation.CustGroupFlag == CustGroup.CRDT)//CRDT账户
                         {
                             if (j == 6)
                             {
@@ -1062,7 +1062,7 @@ namespace QUADEDOR.Sal
                     }
                     else
                     {
-                        if (RunTimeInformation.CustGroupFlag.ToString() == "CRDT")//CRDT账户
+                        if (RunTimeInformation.CustGroupFlag == CustGroup.CRDT)//CRDT账户
                         {
                             if (j == 6)
                             {

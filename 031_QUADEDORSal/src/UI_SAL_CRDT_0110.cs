@@ -144,7 +144,7 @@ namespace QUADEDOR.Sal
             this.ShowQueryProgress = true;
             // These customer groups get their own retrieve button in Initialization, so the
             // toolbar Query button is hidden to avoid two ways to query.
-            if (RunTimeInformation.CustGroupFlag.ToString() == "神達" || RunTimeInformation.CustGroupFlag.ToString() == "捷達")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.神達 || RunTimeInformation.CustGroupFlag == CustGroup.捷達)
             {
                 ChangeToolStripButtonVisible("Query", false);
             } 
@@ -204,7 +204,7 @@ namespace QUADEDOR.Sal
             //LOV:  Company, Sales office,  Sales area, Rayon, Branch, Staff No,  Class, Brand, Model series, Model type, Cosmos, DateFrom, DateTo, Currency, UOM            
             //|   |   |
             //0.  0.  0.0
-            if (RunTimeInformation.CustGroupFlag.ToString() == "神達" || RunTimeInformation.CustGroupFlag.ToString() == "捷達")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.神達 || RunTimeInformation.CustGroupFlag == CustGroup.捷達)
             {
                 // The decimal selects which condition controls are shown, using the digit layout
                 // described above.
@@ -215,7 +215,7 @@ namespace QUADEDOR.Sal
                 btnQuery.Location = new Point(590, 18);
                 btnQuery.ButtonClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.ButtonClickeHanlder(btnQuery_ButtonClick);
             }
-            else if(RunTimeInformation.CustGroupFlag.ToString() == "_3C")
+            else if(RunTimeInformation.CustGroupFlag == CustGroup._3C)
             {
                 ShowConditionControl((decimal)21708981);
             }
@@ -242,7 +242,7 @@ namespace QUADEDOR.Sal
 
             // For this customer group the company, office and brand filters are hidden, but they
             // are still bound, so their values still reach the query.
-            if (RunTimeInformation.CustGroupFlag.ToString() == "_3C")
+            if (RunTimeInformation.CustGroupFlag == CustGroup._3C)
             {
                 cmbCompany.Visible = false;
                 cbSaleOffice.Visible = false;

@@ -132,7 +132,7 @@ namespace QUADEDOR.Sal
 
             AssignQueryControls();
             //特殊处理T客户
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "TCust")
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.TCust)
             {
                 cmbCompany.Visible = false;
                 cbSaleOffice.Visible = false;

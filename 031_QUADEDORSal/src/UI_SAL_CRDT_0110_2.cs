@@ -280,7 +280,7 @@ namespace QUADEDOR.Sal
             this.AssignQueryControls();
             // Agent users do not see company, sales office, brand and vehicle type; sales type and
             // sales area move up to fill the row.
-            if (RunTimeInformation.CustGroupFlag.ToString() == "Agent")//客戶類型為代理商的處理
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Agent)//客戶類型為代理商的處理
             {
                 this.cmbCompany.Visible = false;
                 this.cbSaleOffice.Visible = false;

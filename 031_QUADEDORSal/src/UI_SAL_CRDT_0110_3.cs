@@ -127,7 +127,7 @@ namespace QUADEDOR.Sal {
             base.AssignQueryControls();
             // For this customer group, company, office, brand and vehicle-type filters are hidden.
             // The remaining two editors move up into the first row.
-            if (RunTimeInformation.CustGroupFlag.ToString() == "SELROZO") {
+            if (RunTimeInformation.CustGroupFlag == CustGroup.SELROZO) {
                 this.cmbCompany.Visible = false;
                 this.cbSaleOffice.Visible = false;
                 this.qsBrand.Visible = false;

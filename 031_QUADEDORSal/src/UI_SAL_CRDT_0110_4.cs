@@ -206,7 +206,7 @@ namespace QUADEDOR.Sal
             base.AssignQueryControls();
             // For the Verify customer group, company, office, brand and vehicle type are hidden,
             // and the two remaining filters are moved up to fill the first row.
-            if (RunTimeInformation.CustGroupFlag.ToString() == "Verify")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Verify)
             {
                 this.cmbCompany.Visible = false;
                 this.cbSaleOffice.Visible = false;

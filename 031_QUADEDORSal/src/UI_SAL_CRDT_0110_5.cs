@@ -220,7 +220,7 @@ namespace QUADEDOR.Sal
 
             // For admin users the company, sales office, brand and vehicle type filters are
             // hidden, and the sales type and area boxes move up to fill the first row.
-            if (RunTimeInformation.CustGroupFlag.ToString() == "Admin")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Admin)
             {
                 this.cmbCompany.Visible = false;
                 this.cbSaleOffice.Visible = false;

@@ -209,7 +209,7 @@ namespace QUADEDOR.Sal
             AssignQueryControls();
 
             //销售公司无权限-》可以操作
-            if (RunTimeInformation.CustGroupFlag.ToString() == "SaleGroup")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.SaleGroup)
             {
                 cmbCompany.Visible = false;
                 cbSaleOffice.Visible = false;

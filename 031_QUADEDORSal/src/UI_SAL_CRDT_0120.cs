@@ -49,7 +49,7 @@ namespace QUADEDOR.Sal
 
 
             //初始化时间
-            if (RunTimeInformation.CustGroupFlag.ToString() == "SELMENIX")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.SELMENIX)
             {
                 // SELMENIX customers default all three ranges to the working-calendar period.
                 // Everyone else gets the first to last day of the current system month, for

@@ -58,7 +58,7 @@ namespace QUADEDOR.Sal
 
             #region 时间初始化
             //按产品线分流管理,该客户组使用系统工作日历(开始日期+结束日期)。其它情况开始日期为当月第一天,结束日期为当月最后一天
-            if (RunTimeInformation.CustGroupFlag.ToString() == "OMA")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.OMA)
             {
                 // This customer group takes every date range from the system working calendar. All
                 // other groups default to the first through the last day of the current month.
@@ -147,15 +147,15 @@ namespace QUADEDOR.Sal
             identity = Convert.ToDecimal(RunTimeInformation.BusinessOrganization);
             BindingList<PersonsRelatingOrganizationDC> idenList = new BindingList<PersonsRelatingOrganizationDC>();
 
-            switch (((BusinessOrganization)(int)identity).ToString()) // by name, the part's rule for organization names 028's enum lacks
+            switch ((int)identity)
             {
-                case "Company":
+                case (int)BusinessOrganization.Company:
                     PersonsRelatingOrganizationDC personOrgCompany = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrgOfComDealer(RunTimeInformation.Userid,
                          this.cobCompany.ControlValueDecimal);
                         this.nOrgID = personOrgCompany.NOrgID;
                         break;
 
-                case "CompanyDealer":
+                case (int)BusinessOrganization.Dealer:
                     idenList = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrgList("B10");
                     if (idenList.Count > 0)
                     {
@@ -221,7 +221,7 @@ namespace QUADEDOR.Sal
                     }
                     break;
 
-                case "Department":
+                case (int)BusinessOrganization.Department:
                     idenList = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrgList("A10");
                     if (idenList.Count > 0)
                     {
@@ -232,11 +232,11 @@ namespace QUADEDOR.Sal
                     }
                     break;
 
-                case "Region":
+                case (int)BusinessOrganization.Region:
                     this.nOrgID = this.cob_NSaleOffice.ControlValueDecimal;
                     break;
 
-                case "BusinessDepartment":
+                case (int)BusinessOrganization.BusinessDepartment:
                     this.nOrgID = this.cob_NSaleOffice.ControlValueDecimal;
                     break;
 
@@ -488,7 +488,7 @@ namespace QUADEDOR.Sal
             
             //根据人员和机构类型构造绑定数据源参数源
             if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company ||
-                RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+                RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
             {
                 if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company)
                 {
@@ -508,7 +508,7 @@ namespace QUADEDOR.Sal
                                                               ,this.personOrgDealer.NOrgID.ToString() };
                 this.cbcSaleArea.BindingSource("104758", inParamsCombo, "VSaleAreaName", "VSaleArea",true);
             }
-            else if (RunTimeInformation.BusinessOrganization.ToString() == "Department")
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Department)
             {                
                 this.personOrgDealer = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
 
@@ -528,15 +528,15 @@ namespace QUADEDOR.Sal
         private void BindingRegion()
         {
             //每种身份下拉框取值不同
-            switch (((BusinessOrganization)(int)identity).ToString()) // by name, the part's rule for organization names 028's enum lacks
+            switch ((int)identity)
             {
-                case "Company":
+                case (int)BusinessOrganization.Company:
                     break;
 
-                case "CompanyDealer":
+                case (int)BusinessOrganization.Dealer:
                     break;                 
 
-                case "Department":
+                case (int)BusinessOrganization.Department:
                     // The framework's check takes the sale office out (GlobalClassTDS); the first commit's
                     // query-relation flag (MustRelatingSaleOffice) has no counterpart there.
                     decimal nQueryFlag;
@@ -563,10 +563,10 @@ namespace QUADEDOR.Sal
                     }
                     break;
 
-                case "Region":
+                case (int)BusinessOrganization.Region:
                     break;
 
-                case "BusinessDepartment":
+                case (int)BusinessOrganization.BusinessDepartment:
                     this.qsArea.BindingSource("vtext", "id", "NParentInstID", "5744", new string[] { RunTimeInformation.Language,this.cob_NSaleOffice.ControlValueDecimal.ToString() }, "vinstcode");
                     break;
             }
@@ -591,10 +591,10 @@ namespace QUADEDOR.Sal
         {
             BindingList<PersonsRelatingOrganizationDC> idenDealerList = new BindingList<PersonsRelatingOrganizationDC>();
             //每种身份下拉框取值不同
-            switch (((BusinessOrganization)(int)identity).ToString()) // by name, the part's rule for organization names 028's enum lacks
+            switch ((int)identity)
             {
-                case "Company":
-                case "CompanyDealer":
+                case (int)BusinessOrganization.Company:
+                case (int)BusinessOrganization.Dealer:
                     if (identity == (int)BusinessOrganization.Company)
                     {
                         PersonsRelatingOrganizationDC personOrgCompany = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrgOfComDealer(RunTimeInformation.Userid,
@@ -612,7 +612,7 @@ namespace QUADEDOR.Sal
                     this.qsDealer.Enabled = false;
                     break;
 
-                case "Department":
+                case (int)BusinessOrganization.Department:
                     idenDealerList = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrgList("A10");
                     this.qsDealer.BindingSource("104802",
                                                 new string[] { RunTimeInformation.Language, idenDealerList[0].NOrgID.ToString() 
@@ -620,8 +620,8 @@ namespace QUADEDOR.Sal
                                                 "id", "vdealername", "vdealer", true);
                     break;
 
-                case "Region":
-                case "BusinessDepartment":
+                case (int)BusinessOrganization.Region:
+                case (int)BusinessOrganization.BusinessDepartment:
                     if (this.cbcSaleArea.ControlValueString != "")
                     {
                         this.qsDealer.BindingSource("104802",

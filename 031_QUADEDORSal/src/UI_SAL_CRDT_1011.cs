@@ -162,7 +162,7 @@ namespace QUADEDOR.Sal
                     // CBU users and all other customer groups run different query IDs but get the
                     // same columns back, because the grouping, sums and headers below are shared
                     // by both.
-                    if (RunTimeInformation.CustGroupFlag.ToString() == "CBU")
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.CBU)
                     {
                         data = client.GetQueryResultsByQueryID(21238878, dlrcondition, loginKey);
                     }

@@ -103,7 +103,7 @@ namespace QUADEDOR.Sal
                     // Customer group _30702 uses a different query than everyone else; this test,
                     // the column visibility below and the extra header cells must stay in step, or
                     // headers will not line up with columns.
-                    if (RunTimeInformation.CustGroupFlag.ToString() == "_30702")
+                    if (RunTimeInformation.CustGroupFlag == CustGroup._30702)
                     {
                         ds = client.GetQueryResultsByQueryID(21238879, args, loginKey); 
                     }
@@ -128,7 +128,7 @@ namespace QUADEDOR.Sal
                 // rows tested below exist only after this call, so colouring must come after it.
                 dgvMaintain.SetDataSource("DO_P_SAL92_DLRSTAT18", ds.Tables[0], ExpList);
 
-                if (RunTimeInformation.CustGroupFlag.ToString() == "_30702")
+                if (RunTimeInformation.CustGroupFlag == CustGroup._30702)
                 {
                     dgvMaintain.Columns["VPDTSERIES"].Visible = true;
                     dgvMaintain.Columns["VPDTSERIESTEXT"].Visible = true;
@@ -179,7 +179,7 @@ namespace QUADEDOR.Sal
             List<HeadCell> secondRowHdList = lists[1];
             firstRowHdList.Add(new HeadCell(oneOP.vbrandtext, "vbrandtext"));
             secondRowHdList.Add(new HeadCell(oneOP.vbrandtext, "vbrandtext"));
-            if (RunTimeInformation.CustGroupFlag.ToString() == "_30702")
+            if (RunTimeInformation.CustGroupFlag == CustGroup._30702)
             {
                 firstRowHdList.Add(new HeadCell(oneOP.VPdtseries, "VPdtseries"));
                 secondRowHdList.Add(new HeadCell(oneOP.VPdtseries, "VPdtseries"));

@@ -88,10 +88,10 @@ namespace QUADEDOR.Sal
             // 销售事业部/销售经营体 branches differ only in the org code passed, "B00" or "B10". 销售门店 uses a
             // different query and locks the combo. For any other organization the combo is left
             // unbound.
-            if (RunTimeInformation.BusinessOrganization.ToString() == "销售事业部"
-                || RunTimeInformation.BusinessOrganization.ToString() == "销售经营体")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.销售事业部
+                || RunTimeInformation.BusinessOrganization == BusinessOrganization.销售经营体)
             {
-                if (RunTimeInformation.BusinessOrganization.ToString() == "销售事业部")
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.销售事业部)
                 {
                     personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
                     nsaleoffice.BindingSource("26554", new string[] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString(), personOrgDealer.NOrgID.ToString() }, "vtext", "nhqid", true);
@@ -112,7 +112,7 @@ namespace QUADEDOR.Sal
                     }
                 }
             }
-            else if (RunTimeInformation.BusinessOrganization.ToString() == "销售门店")
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.销售门店)
             {
                 personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
                 this.nsaleoffice.BindingSource("26588", new string[] { RunTimeInformation.Language, personOrgDealer.NOrgID.ToString() }, "vtext", "nfathinstid", false);
@@ -260,7 +260,7 @@ namespace QUADEDOR.Sal
 
 
                     //隐藏现金字段
-                    if (RunTimeInformation.CustGroupFlag.ToString() == "cyvemex")
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.cyvemex)
                     {
                         dgvMaintain.Columns["N7"].Visible = false;
                         dgvMaintain.Columns["N8"].Visible = false;

@@ -382,7 +382,7 @@ namespace QUADEDOR.Sal
             {
                 using (QueryTemplateClient client = ProxyInstance.GetQueryTemplateClient())
                 {
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "POS")
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.POS)
                     {
                         // POS customer groups run a different query ID. Both queries use the same
                         // date, company, language and user parameters.

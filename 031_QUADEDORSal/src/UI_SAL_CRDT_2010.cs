@@ -155,7 +155,7 @@ namespace QUADEDOR.Sal
                 {
                     // Dealer-group users get list 25053. Everyone else gets list 5651 with a "%"
                     // filter.
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "DLR")
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.DLR)
                     {
                         qsCustomerQ.BindingSource("25053", new string[] { loginKey.CompanyId.ToString(), loginKey.LanguageCode }, "ID", "VDEALERNAME", "VDEALER", true);
                     }
@@ -179,7 +179,7 @@ namespace QUADEDOR.Sal
                 }
                 else if (cobUnitFlag.ControlValue.ToString() == "2")
                 {
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "DLR")
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.DLR)
                     {
                         qsCustomer.BindingSource("25053", new string[] { loginKey.CompanyId.ToString(), loginKey.LanguageCode }, "ID", "VDEALERNAME", "VDEALER", true);
                     }

@@ -1251,7 +1251,7 @@ namespace QUADEDOR.Sal
         {
             // The end-date editability check applies only to the TFSCGROUP customer group. For
             // other groups the end-date control keeps whatever edit mode it already has.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "TFSCGROUP")
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.TFSCGROUP)
             {
                 string isendflag = "0";
                 //单位结束标识:isendflag

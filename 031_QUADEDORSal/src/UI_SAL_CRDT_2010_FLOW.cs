@@ -350,7 +350,7 @@ namespace QUADEDOR.Sal
             dgvSTDPBrowse.AddTotalSumRow( new string[] { "NBalance" });
 
             IdentifyJudge();
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "TDLC")
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.TDLC)
             {
                 this.txtVFinanceNO.UserDoubleClick += new TipControlEventHanlder(txtVFinanceNO_UserDoubleClick);
                 this.txtVFinanceNO.DisplayOnly = true;
@@ -407,7 +407,7 @@ namespace QUADEDOR.Sal
             GetVEndFlagValue();
 
             //清除财务账号
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "TDLC")
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.TDLC)
             {
                 // Under TDLC a finance number chosen for the old account type is cleared once the
                 // type changes.
@@ -1475,7 +1475,7 @@ namespace QUADEDOR.Sal
             }
             // Under TDSC, account class "01" with type "01" defaults the gathering mode to BANK,
             // and any other type under "01" to BILL. Every other class defaults to BANK.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "TDSC")
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.TDSC)
             {
                 if (((ComboBoxCommonControl)cobAcctClass).ControlValue.ToString() == "01")
                 {
@@ -1505,7 +1505,7 @@ namespace QUADEDOR.Sal
         /// </summary>
         private void GetVEndFlagValue()
         {
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "TDLC")
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.TDLC)
             {
                 string l_VEndFlag = "0";
                 using (QUADEDOR.Proxy.QueryTemplate.QueryTemplateClient l_client = ProxyInstance.GetQueryTemplateClient())
@@ -1569,7 +1569,7 @@ namespace QUADEDOR.Sal
 
             string l_VEndFlag = "0";
             // Outside the TDLC customer group no query runs and "0" is returned.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "TDLC")
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.TDLC)
             {
                 using (QUADEDOR.Proxy.QueryTemplate.QueryTemplateClient l_client = ProxyInstance.GetQueryTemplateClient())
                 {

@@ -50,7 +50,7 @@ namespace QUADEDOR.Sal
             s_flowStats = workFlowBar.PrepareWKState;
             cbState.FilterString = "vitemcode in (" + s_flowStats + ")";
             cbState.BindingSource("PROFITRULE");
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "Sample")
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Sample)
             {
                 DataTable ds = SOLRIFEN.UI.Global.GlobalClass.GetDictionnaryBycode("VFINREGIONTYPE");
                 // Select() returns a snapshot array, so rows can be removed from the table while
@@ -65,7 +65,7 @@ namespace QUADEDOR.Sal
                 VAPPLYTYPE.BindingSource(ds, "VItemName", "VItemCode", false);
 
             }
-            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "RalraLin")
+            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.RalraLin)
             {
                 // The leading space and the quoted codes are part of the filter expression that
                 // BindingSource applies.
@@ -336,7 +336,7 @@ namespace QUADEDOR.Sal
             cobSaleInst.ControlValue = " ";
             // For these customer groups quantity ranges are off by default. Everyone else starts
             // with them on.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "Sample" || QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "RalraLin" || QUADEDOR.Global.RunTimeInformation.CustomerGroupID == 15)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Sample || QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.RalraLin || QUADEDOR.Global.RunTimeInformation.CustomerGroupID == 15)
             {
                 VNUMFLAG.Checked = false;
                 NENDQTY.Enabled = false;

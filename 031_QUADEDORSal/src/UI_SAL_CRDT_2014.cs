@@ -89,7 +89,7 @@ namespace QUADEDOR.Sal
             // Each organisation kind looks up the user's organisation under its own code. If no
             // kind matches, or the lookup returns null, nBssOrg stays 0 and the customer list is
             // bound with 0.
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "GroupBusiness00")
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.GroupBusiness00)
             {
                 userAuth = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "B00");
                 if (userAuth != null)
@@ -97,7 +97,7 @@ namespace QUADEDOR.Sal
                     nBssOrg = nBssOrg = userAuth.NOrgID;
                 }
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "Dealer10")
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Dealer10)
             {
                 userAuth = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "B10");
                 if (userAuth != null)
@@ -114,7 +114,7 @@ namespace QUADEDOR.Sal
                     }
                 }
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "Vehicle20")
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Vehicle20)
             {
                 userAuth = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "A10");
                 if (userAuth != null)
@@ -133,7 +133,7 @@ namespace QUADEDOR.Sal
         {
 
             decimal nBssOrg = new decimal(0);
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "GroupBusiness00")
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.GroupBusiness00)
             {
                 userAuth = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "B00");
                 if (userAuth != null)
@@ -141,7 +141,7 @@ namespace QUADEDOR.Sal
                     nBssOrg = nBssOrg = userAuth.NOrgID;
                 }
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "Dealer10")
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Dealer10)
             {
                 userAuth = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "B10");
                 if (userAuth != null)
@@ -156,7 +156,7 @@ namespace QUADEDOR.Sal
                     }
                 }
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "Vehicle20")
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Vehicle20)
             {
                 userAuth = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "A10");
                 if (userAuth != null)

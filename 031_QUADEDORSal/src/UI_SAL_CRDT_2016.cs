@@ -87,10 +87,10 @@ namespace QUADEDOR.Sal
             // Each business organization looks up the user's organization under its own code and
             // shows only that organization's dealers. general and Dealer pass "0" as the
             // organization id.
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "OverSeas"
-                      || QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "Officially")
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.OverSeas
+                      || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Officially)
             {
-                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "OverSeas")
+                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.OverSeas)
                 {
                     // personOrgDealer.NOrgID is read straight after the lookup, with no null
                     // check.
@@ -103,13 +103,13 @@ namespace QUADEDOR.Sal
                     this.qsR_Vcustomercode.BindingSource("100191", new string[] { loginKey.LanguageCode, loginKey.CompanyId.ToString(), personOrgDealer.NOrgID.ToString() }, "ndealerid", "VDealerShortName", "VDealerCode", true);//绑定客户信息
                 }
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "Domestic")
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Domestic)
             {
                 personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "A10");
                 this.qsR_Vcustomercode.BindingSource("100191", new string[] { loginKey.LanguageCode, loginKey.CompanyId.ToString(), personOrgDealer.NOrgID.ToString() }, "ndealerid", "VDealerShortName", "VDealerCode", true);//绑定客户信息
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "general" 
-                || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer)
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.general 
+                || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Dealer)
             {
                 this.qsR_Vcustomercode.BindingSource("100191", new string[] { loginKey.LanguageCode, loginKey.CompanyId.ToString(), "0" }, "ndealerid", "VDealerShortName", "VDealerCode", true);//绑定客户信息
             }

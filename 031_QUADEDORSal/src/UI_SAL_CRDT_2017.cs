@@ -540,9 +540,9 @@ namespace QUADEDOR.Sal
             // Dealer users have their dealer fixed and read-only. Headquarters users get a list
             // scoped to their own organisation. Factory users get a list scoped to their user id.
             // Any other role has no list bound and no personOrgDealer, so a search would fail.
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "SalesDealer" || QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "PartsDealer")
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SalesDealer || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.PartsDealer)
             {
-                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "SalesDealer")
+                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SalesDealer)
                 {
                     personOrgDealer = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "B00");
                 }
@@ -554,7 +554,7 @@ namespace QUADEDOR.Sal
                 qs_NDealerID.EditMode = ControlEditMode.NoEdit;
 
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "HEADQUARTERS")
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.HEADQUARTERS)
             {
                 personOrgDealer = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "A10");
                 string[] listPara = { 
@@ -567,8 +567,8 @@ namespace QUADEDOR.Sal
                                     };
                 qs_NDealerID.BindingSource("100344", listPara, "NDealerId", "vDealerName", "VDealer", true);
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "ASSEMBLINGFACTORY"
-                || QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "PRODUCTIONFACTORY")
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.ASSEMBLINGFACTORY
+                || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.PRODUCTIONFACTORY)
             {
                 string[] listPara = { 
                                         QUADEDOR.Global.RunTimeInformation.Language,
@@ -587,9 +587,9 @@ namespace QUADEDOR.Sal
         private void SetDealer2()
         {
 
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "SalesDealer" || QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "PartsDealer")
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SalesDealer || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.PartsDealer)
             {
-                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "SalesDealer")
+                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SalesDealer)
                 {
                     personOrgDealer = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "B00");
                 }
@@ -604,7 +604,7 @@ namespace QUADEDOR.Sal
                 BindingSaleArea(personOrgDealer.NOrgID);
 
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "HEADQUARTERS")
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.HEADQUARTERS)
             {
                 personOrgDealer = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "A10");
                 string[] listPara = { 
@@ -617,8 +617,8 @@ namespace QUADEDOR.Sal
                                     };
                 qs_NDealerID1.BindingSource("100344", listPara, "NDealerId", "vDealerName", "VDealer", true);
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "ASSEMBLINGFACTORY"
-                || QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "PRODUCTIONFACTORY")
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.ASSEMBLINGFACTORY
+                || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.PRODUCTIONFACTORY)
             {
                 string[] listPara = { 
                                         QUADEDOR.Global.RunTimeInformation.Language,
@@ -701,7 +701,7 @@ namespace QUADEDOR.Sal
             // Dealer users can only work on their own dealer, so it is filled in at once, together
             // with what it depends on. Other users pick a dealer, which runs the same steps
             // through AfterSelectedData.
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "SalesDealer" || QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "PartsDealer")
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SalesDealer || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.PartsDealer)
             {
                 qs_NDealerID1.ControlValue = new string[] { personOrgDealer.NOrgID.ToString(), personOrgDealer.VOrgName, personOrgDealer.VOrgCode };
                 SetDealerInfor();

@@ -532,10 +532,10 @@ namespace QUADEDOR.Sal
         private void SetDealer()
         {
 
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "DistrictAgent" ||
-                QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.GroupDealer)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.DistrictAgent ||
+                QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.DealerGroup)
             {
-                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "DistrictAgent")
+                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.DistrictAgent)
                 {
                     personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "B00");
                 }
@@ -547,14 +547,14 @@ namespace QUADEDOR.Sal
                 qs_NDealerID.ControlValue = new string[] { personOrgDealer.NOrgID.ToString(), personOrgDealer.VOrgName, personOrgDealer.VOrgCode };
                 this.qs_NDealerID.EditMode = ControlEditMode.NoEdit;
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer)
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Dealer)
             {
                 personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "A10");
                 string[] array = new string[] { QUADEDOR.Global.RunTimeInformation.Language, QUADEDOR.Global.RunTimeInformation.CompanyId.ToString(), "%", personOrgDealer.NOrgID.ToString(), "%", "0" };
                 qs_NDealerID.BindingSource("100344", array, "NDealerId", "vDealerName", "VDealer");
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "KeyAccount" ||
-                QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "KeyAccountGroup")
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.KeyAccount ||
+                QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.KeyAccountGroup)
             {
                 string[] array = new string[] { QUADEDOR.Global.RunTimeInformation.Language, QUADEDOR.Global.RunTimeInformation.CompanyId.ToString(), "%", QUADEDOR.Global.RunTimeInformation.Userid.ToString(), "%", "0" };
                 qs_NDealerID.BindingSource("26839", array, "NDealerId", "vDealerName", "VDealer");
@@ -568,10 +568,10 @@ namespace QUADEDOR.Sal
         private void SetDealer2()
         {
 
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "DistrictAgent" ||
-                QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.GroupDealer)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.DistrictAgent ||
+                QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.DealerGroup)
             {
-                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "DistrictAgent")
+                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.DistrictAgent)
                 {
                     personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "B00");
                 }
@@ -583,14 +583,14 @@ namespace QUADEDOR.Sal
                 qs_NDealerID1.ControlValue = new string[] { personOrgDealer.NOrgID.ToString(), personOrgDealer.VOrgName, personOrgDealer.VOrgCode };
                 this.qs_NDealerID1.EditMode = ControlEditMode.NoEdit;
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer)
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Dealer)
             {
                 personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "A10");
                 string[] array = new string[] { QUADEDOR.Global.RunTimeInformation.Language, QUADEDOR.Global.RunTimeInformation.CompanyId.ToString(), "%", personOrgDealer.NOrgID.ToString(), "%", "0" };
                 qs_NDealerID1.BindingSource("100344", array, "NDealerId", "vDealerName", "VDealer");
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "KeyAccount" ||
-                QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "KeyAccountGroup")
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.KeyAccount ||
+                QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.KeyAccountGroup)
             {
                 string[] array = new string[] { QUADEDOR.Global.RunTimeInformation.Language, QUADEDOR.Global.RunTimeInformation.CompanyId.ToString(), "%", QUADEDOR.Global.RunTimeInformation.Userid.ToString(), "%", "0" };
                 qs_NDealerID1.BindingSource("26839", array, "NDealerId", "vDealerName", "VDealer");

@@ -246,7 +246,7 @@ namespace QUADEDOR.Sal
             string visabolish = "%";
             decimal nSaleOffice = this.cbc_NSaleOffice.ControlValueDecimal;
 
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "FenvaTec")
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.FenvaTec)
                 visabolish = "1";
             else
                 visabolish = "%";
@@ -262,7 +262,7 @@ namespace QUADEDOR.Sal
                               vinvoicetypecode, differentFlag, visabolish, loginKey);
                     // The check-box column starts cleared for one customer group and ticked for
                     // all others, so the default batch selection differs by group.
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "FenvaTec")
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.FenvaTec)
                     {
                         foreach (QUADEDOR.Proxy.SalInvoiceSVCProxy.SaleInvoicecDC m in gatheringmainDCList)
                         {
@@ -509,11 +509,11 @@ namespace QUADEDOR.Sal
             if (this.comb_Vinvoicecategory.ComboxItemsCount > 0) comb_Vinvoicecategory.SelectedIndex = 0;
             // One customer group gets the category read-only here, while another always gets it
             // editable on a new invoice.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "DordeTec")
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.DordeTec)
             {
                 this.comb_Vinvoicecategory.EditMode = ControlEditMode.NoEdit;
             }
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "FenvaTec")
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.FenvaTec)
             {
                 //在新增界面设置开票类型可修改
                 this.comb_Vinvoicecategory.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
@@ -612,7 +612,7 @@ namespace QUADEDOR.Sal
                 try
                 {
                     //销售处理操作人获取登录用户
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "DordeTec")
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.DordeTec)
                     {
                         // For categories "5" and "7" the invoice is marked as exported and
                         // imported by the current user at save time; other categories have those
@@ -686,7 +686,7 @@ namespace QUADEDOR.Sal
                 this.gpbMaintain.Enabled = true;
                 this.dgvChildMaintain.ReadOnly = false;
             }
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "DordeTec")
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.DordeTec)
             {
                 // For one customer group the category stays read-only until the invoice has at
                 // least one detail line, ignoring the total row.

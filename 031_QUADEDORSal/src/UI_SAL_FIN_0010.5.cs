@@ -194,7 +194,7 @@ namespace QUADEDOR.Sal
                 if (vsaletype != null && vsaletype.Trim() != "")
                 {
 
-                    if (RunTimeInformation.CustGroupFlag.ToString() == "重卡")
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.重卡)
                     {
                         if (invoicecar.VSalType == vsaletype && invoicecar.Nprice == nprice)
                         {
@@ -202,7 +202,7 @@ namespace QUADEDOR.Sal
                         }
 
                     }
-                    else if (RunTimeInformation.CustGroupFlag.ToString() == "乘用车")
+                    else if (RunTimeInformation.CustGroupFlag == CustGroup.乘用车)
                     {
                         // For passenger vehicles the price compared is pick price plus basic
                         // price. The key may also carry a leading "." before the vehicle type.
@@ -277,7 +277,7 @@ namespace QUADEDOR.Sal
                         ddc.NPostId = invoicecar.NPostId;
                         return ddc;
                     }
-                    else if (RunTimeInformation.CustGroupFlag.ToString() == "重卡")
+                    else if (RunTimeInformation.CustGroupFlag == CustGroup.重卡)
                     {
                         if (invoicecar.Nprice == nprice)
                         {
@@ -285,7 +285,7 @@ namespace QUADEDOR.Sal
                         }
 
                     }
-                    else if (RunTimeInformation.CustGroupFlag.ToString() == "乘用车")
+                    else if (RunTimeInformation.CustGroupFlag == CustGroup.乘用车)
                     {
                         if (invoicecar.NBasicPrice + invoicecar.NPickPrice == nprice)
                         {

@@ -292,7 +292,7 @@ namespace QUADEDOR.Sal
                    
                     // All three department branches bind the same table with MustFill off; only
                     // the last argument of BindingSource differs for the accessory centre.
-                    if (RunTimeInformation.CustGroupFlag.ToString() == "精品中心")
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.精品中心)
                        
                     {
                         vcreditacct.BindingSource(this.ds.Tables["5951"], "VCreditAcctName", "vcreditacct");
@@ -301,7 +301,7 @@ namespace QUADEDOR.Sal
                         // as optional.
                         vcreditacct.ReloadLabel();
                     }
-                    else if (RunTimeInformation.CustGroupFlag.ToString() == "二手车")
+                    else if (RunTimeInformation.CustGroupFlag == CustGroup.二手车)
                     {
                         vcreditacct.BindingSource(this.ds.Tables["5951"], "VCreditAcctName", "vcreditacct", true);
                         vcreditacct.MustFill = false;
@@ -414,7 +414,7 @@ namespace QUADEDOR.Sal
             #region 设置子表gridView的DataSource
             base.SetDataSourceToChildBrowse(ChildGridDOCode, lstInvoiceDC);
             #endregion
-            if (RunTimeInformation.CustGroupFlag.ToString() == "精品中心")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.精品中心)
             {
                comb_Vinvoicecategory.EditMode = ControlEditMode.NoEdit;//精品中心中发票种类置为只读
             }
@@ -458,7 +458,7 @@ namespace QUADEDOR.Sal
         //增行
         private void MenuPage1(bool flage)
         {
-            if (RunTimeInformation.CustGroupFlag.ToString() == "销售")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.销售)
             {
                 //销售部增行按钮
                 base.ChangeToolStripButtonVisible("alladd", flage);
@@ -470,7 +470,7 @@ namespace QUADEDOR.Sal
                 base.ChangeToolStripButtonVisible("alladd", false);
 
             }
-            if (RunTimeInformation.CustGroupFlag.ToString() == "售后")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.售后)
             {
                 //售后部自动保存
                 base.ChangeToolStripButtonVisible("AutoSave", flage);
@@ -487,7 +487,7 @@ namespace QUADEDOR.Sal
             // RedInvoice is always hidden on page 1, whatever flage is.
             base.ChangeToolStripButtonVisible("RedInvoice", false);
             //导入财税信息
-            if (RunTimeInformation.BusinessOrganization.ToString() == "Headquarters") // the first commit compared the login's data source with the head office's, which RunTimeInformation no longer holds; the head office by name, the part's rule
+            if (RunTimeInformation.DataSource == RunTimeInformation.AdminDataSource)
             {
                 //总公司需要该按钮可以查询
                 base.ChangeToolStripButtonVisible("ImportFromTax", flage);
@@ -504,14 +504,14 @@ namespace QUADEDOR.Sal
             base.ChangeToolStripButtonVisible("InvoiceAbolishSk", false);
 
             //营销人员没有导入到财税和发票转开的操作权限
-            if (RunTimeInformation.CustGroupFlag.ToString() == "精品中心")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.精品中心)
             {
                 base.ChangeToolStripButtonVisible("ExportToTax", false);
                 base.ChangeToolStripButtonVisible("ImportFromTax", false);
                 base.ChangeToolStripButtonVisible("CheckAll", false);
                 base.ChangeToolStripButtonVisible("UncheckAll", false);
             }
-            if (RunTimeInformation.CustGroupFlag.ToString() == "二手车")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.二手车)
             {
                 base.ChangeToolStripButtonVisible("ExportToTax", false);
                 base.ChangeToolStripButtonVisible("ImportFromTax", false);
@@ -543,20 +543,20 @@ namespace QUADEDOR.Sal
 
             // For the accessory centre, DoCopyRecord is shown whatever flage is, so it stays
             // visible after leaving page 2.
-            if (RunTimeInformation.CustGroupFlag.ToString() == "精品中心")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.精品中心)
             {
                 base.ChangeToolStripButtonVisible("ExportToTax", false);
                 base.ChangeToolStripButtonVisible("ImportFromTax", false);
                 base.ChangeToolStripButtonVisible("SingleInvoice", flage);
                 base.ChangeToolStripButtonVisible("DoCopyRecord", true);//联票复制
             }
-            if (RunTimeInformation.CustGroupFlag.ToString() == "二手车")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.二手车)
             {
                 // For used cars, InvoiceAbolishSk is forced visible whatever flage is, which also
                 // affects the state left behind when page 1 is shown.
                 base.ChangeToolStripButtonVisible("InvoiceAbolishSk", true);
             }
-            if (RunTimeInformation.CustGroupFlag.ToString() == "售后")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.售后)
             {
                 base.ChangeToolStripButtonVisible("AutoSave", flage);
             }

@@ -177,7 +177,7 @@ namespace QUADEDOR.Sal
                     DataSet ds = null;
                     // Simple-enterprise customers use a different query. Both queries take the
                     // same three parameters in the same order.
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "SimpleEnterprise")
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.SimpleEnterprise)
                     {
                         ds = client.GetQueryResultsByQueryID(21072499, strArray, GetLoginKey<QUADEDOR.Proxy.QueryTemplate.LoginKey>() /* the query service takes its own LoginKey */);
                     }
@@ -199,7 +199,7 @@ namespace QUADEDOR.Sal
                         this.dgvMaintain.SetDataSource("DO_SALESETTLE", ds.Tables[0]);
                         dgvMaintain.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.DisplayedCells);
                         this.dgvMaintain.Columns["VCHOOSE"].DisplayIndex = 0;
-                        if (RunTimeInformation.CustGroupFlag.ToString() == "TalneFen")
+                        if (RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.TalneFen)
                         {
                             // The totals row is added only for TalneFen and sums the listed
                             // columns, which must exist in that query's result.
@@ -383,7 +383,7 @@ namespace QUADEDOR.Sal
                 // For TalneFen, lines are grouped by fact price and sale type. The count of
                 // distinct groups must not exceed nLimitNum, and the sum of fact prices must not
                 // exceed nLimitAmt.
-                if (RunTimeInformation.CustGroupFlag.ToString() == "TalneFen")
+                if (RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.TalneFen)
                 {
                     decimal  total = 0m;
                     for (int index = 0; index < invoicedetails.Count; index++)
@@ -451,7 +451,7 @@ namespace QUADEDOR.Sal
                 }
 
                 #region 开票，车辆不能被开2遍
-                if (RunTimeInformation.CustGroupFlag.ToString() == "TalneFen")
+                if (RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.TalneFen)
                 {
                     // Starts the list with '0' so the IN-style parameter is never empty. Quotes in
                     // a VIN are doubled: A and B'C give '0','A','B''C'.
@@ -582,7 +582,7 @@ namespace QUADEDOR.Sal
                 // sum.
                 rate_profit += Convert.ToDecimal(dr.Cells["NProfit"].Value);
             }
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "NorvifenCC")
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.NorvifenCC)
             {
                 if (!Convert.IsDBNull(dr.Cells["nprice"].Value))
                 {
@@ -602,7 +602,7 @@ namespace QUADEDOR.Sal
                     detail.Nprice = Convert.ToDecimal(dr.Cells["nprice"].Value);
                 }
             }
-            if(RunTimeInformation.CustGroupFlag.ToString() == "TalneFen")
+            if(RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.TalneFen)
             {
                 // Sale type is read only for TalneFen, the only branch that groups lines by it.
                 if (!Convert.IsDBNull(dr.Cells["VSalType"].Value))

@@ -67,7 +67,7 @@ namespace QUADEDOR.Sal
 
                     // Rows come back with the check box cleared for the zalriro group and set for
                     // every other group.
-                    if (RunTimeInformation.CustGroupFlag.ToString() == "zalriro")
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.zalriro)
                     {
                         foreach (SaleInvoicecDC dc in masterList)
                         {
@@ -259,13 +259,13 @@ namespace QUADEDOR.Sal
                 comb_Vinvoicecategory.SelectedIndex = 0;
             }
 
-            if (RunTimeInformation.CustGroupFlag.ToString() == "solvorio")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.solvorio)
             {
                 comb_Vinvoicecategory.EditMode = ControlEditMode.AnyEdit;
             }
             // For zalriro the category is locked to the second item; this needs at least two
             // items in the list.
-            if (RunTimeInformation.CustGroupFlag.ToString() == "zalriro")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.zalriro)
             {
                 comb_Vinvoicecategory.EditMode = ControlEditMode.NoEdit;
                 comb_Vinvoicecategory.SelectedIndex = 1;
@@ -370,7 +370,7 @@ namespace QUADEDOR.Sal
                 bool result = false;
                 try
                 {
-                    if (RunTimeInformation.CustGroupFlag.ToString() == "solvorio")
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.solvorio)
                     {
                         // For solvorio, categories "5" and "7" are saved as already exported and
                         // imported by the current operator; every other category gets the
@@ -441,7 +441,7 @@ namespace QUADEDOR.Sal
                 gpbMaintain.Enabled = true;
                 dgvChildMaintain.ReadOnly = false;
             }
-            if (RunTimeInformation.CustGroupFlag.ToString() == "solvorio")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.solvorio)
             {
                 // For solvorio, the category stays editable only while the invoice has no lines,
                 // so a category cannot change under existing lines.

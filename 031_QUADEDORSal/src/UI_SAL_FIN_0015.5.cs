@@ -48,14 +48,14 @@ namespace QUADEDOR.Sal
                 // checked here never matches and falls through to null.
                 if (vsaletype != null && vsaletype.Trim() != "")
                 {
-                    if (RunTimeInformation.CustGroupFlag.ToString() == "CYDEVIO")
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.CYDEVIO)
                     {
                         if (detail.VSalType == vsaletype && detail.Nprice == nprice)
                         {
                                 return detail;
                         }
                     }
-                    else if (RunTimeInformation.CustGroupFlag.ToString() == "BRATADOR")
+                    else if (RunTimeInformation.CustGroupFlag == CustGroup.BRATADOR)
                     {
                         // For this group the price compared is base plus pick-up price, e.g.
                         // NBasicPrice 100000 and NPickPrice 2000 match an nprice of 102000.
@@ -136,14 +136,14 @@ namespace QUADEDOR.Sal
                         return DetailNoDiscount;
                     }
 
-                    if (RunTimeInformation.CustGroupFlag.ToString() == "CYDEVIO")
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.CYDEVIO)
                     {
                         if (detail.Nprice == nprice)
                         {
                             return detail;
                         }
                     }
-                    else if (RunTimeInformation.CustGroupFlag.ToString() == "BRATADOR")
+                    else if (RunTimeInformation.CustGroupFlag == CustGroup.BRATADOR)
                     {
                         if (detail.NBasicPrice + detail.NPickPrice == nprice)
                         {
@@ -496,7 +496,7 @@ namespace QUADEDOR.Sal
                     // The credit account is optional only for the Calbera customer group and
                     // required for every other group; ReloadLabel refreshes the label after the
                     // change.
-                    if (RunTimeInformation.CustGroupFlag.ToString() == "Calbera")
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.Calbera)
                     {
                         vcreditacct.MustFill = false;
                     }

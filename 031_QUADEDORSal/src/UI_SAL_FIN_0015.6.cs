@@ -123,7 +123,7 @@ namespace QUADEDOR.Sal
             BindingList<SaleInvoiceDDC> RecD = new BindingList<SaleInvoiceDDC>();
             base.SetDataSourceToChildBrowse<SaleInvoiceDDC>(base.ChildGridDOCode, RecD);
             //欧3发票需要为给定值
-            if (RunTimeInformation.CustGroupFlag.ToString() == "CustomerGroupeS3")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.CustomerGroupeS3)
             {
                 this.comb_Vinvoicecategory.EditMode = ControlEditMode.AnyEdit;
             };           
@@ -166,7 +166,7 @@ namespace QUADEDOR.Sal
         {
             // Only group S1 may issue invoices in bulk; every other group has the button hidden
             // regardless of the flag.
-            if (RunTimeInformation.CustGroupFlag.ToString() == "CustomerGroupS1")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.CustomerGroupS1)
             {
                 //当主机厂的时候，直接公示开发票
                 ChangeToolStripButtonVisible("alladd", flage);
@@ -185,7 +185,7 @@ namespace QUADEDOR.Sal
             // Two different S3 flags are handled: CustomerGroupeS3 only hides buttons, while
             // CustomerGroupS3 also shows BW export, fill printing and check-all buttons with the
             // page.
-            if (RunTimeInformation.CustGroupFlag.ToString() == "CustomerGroupeS3")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.CustomerGroupeS3)
             {
                 //欧3注释按导出金税和导入发票信息
                 ChangeToolStripButtonVisible("ExportToTax", false);   //添加
@@ -195,7 +195,7 @@ namespace QUADEDOR.Sal
                 ChangeToolStripButtonVisible("UncheckAll", false);
             }
             //欧3.0不能导入金税发票和导入发票信息
-            if (RunTimeInformation.CustGroupFlag.ToString() == "CustomerGroupS3")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.CustomerGroupS3)
             {
                 //欧3注释按导出金税和导入发票信息
                 ChangeToolStripButtonVisible("ExportToTax", false);   //添加
@@ -224,7 +224,7 @@ namespace QUADEDOR.Sal
             // Shown even when the page is being hidden, since it ignores the flag.
             ChangeToolStripButtonVisible("InvoiceAbolishSk", true);//明细缴销
 
-            if (RunTimeInformation.CustGroupFlag.ToString() == "CustomerGroupeS3")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.CustomerGroupeS3)
             {
                 //欧3注释按导出金税和导入发票信息
                 ChangeToolStripButtonVisible("ExportToTax", false);   //添加

@@ -80,11 +80,11 @@ namespace QUADEDOR.Sal
 
             // Each customer group gets its own condition layout. Only JH0000 also gets a separate
             // query button, because its toolbar Query is hidden on Load.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "GZ0007")
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.GZ0007)
             {
                 ShowConditionControl(21238791);
             }
-            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "JH0000")
+            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.JH0000)
             {
                 ShowConditionControl(21435616);
                 this.btnQuery = this.AddRetrieveButton();
@@ -144,7 +144,7 @@ namespace QUADEDOR.Sal
             dtBegin.ControlValue = GlobalClass.TruncDateTime(sysDate, DateTimeType.MonthBegin);
             dtEnd.ControlValue = sysDate;
 
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "JH0000")
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.JH0000)
             {
                 iskp = (ComboBoxControl)GetCommonEditor("iskp");
                 isck = (CheckBoxControl)GetCommonEditor("isck");
@@ -185,8 +185,8 @@ namespace QUADEDOR.Sal
             this.cobVOrderType.LabelWidth = 80;
 
             //集团客户隐藏相应的控件
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "GZ0007"
-                || QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "JH0000")
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.GZ0007
+                || QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.JH0000)
             {
                 // These groups filter without product classes. The hidden controls are still read
                 // into slots 7–9.
@@ -196,7 +196,7 @@ namespace QUADEDOR.Sal
             }
 
             //集团客户显示车型平台，隐藏品牌
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "JH0000")
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.JH0000)
             {
                 // JH0000 filters by vehicle platform in place of brand, and SetParameters2 slot 5
                 // follows the same switch.
@@ -230,7 +230,7 @@ namespace QUADEDOR.Sal
             //车型平台
             BindingFlat();
             //销售类型
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "JH0000")
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.JH0000)
             {
                 BindingSaleType1();
             }
@@ -245,7 +245,7 @@ namespace QUADEDOR.Sal
             //产品二级分类
             BindingSecondClass();
             //订单类型
-            if ((identity == 1 || identity == 2) && QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "JH0000")
+            if ((identity == 1 || identity == 2) && QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.JH0000)
             {
                 // identity is assigned only inside BindingDealer, which BindingControl calls a few
                 // steps earlier, so this test sees the current login's organisation type. If
@@ -259,7 +259,7 @@ namespace QUADEDOR.Sal
             }
             this.cobState.BindingSource("25138", new string[] { language, companyID, "90", "SALSETTLEMENTSTATUS" }, "VText", "VItemCode", true);
 
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "JH0000")
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.JH0000)
             {
                 //是否开票 下拉框默认选项
                 SOLRIFEN.UI.UserControls.ComboBoxItem CBI4 = new ComboBoxItem("全部", "%");
@@ -328,7 +328,7 @@ namespace QUADEDOR.Sal
 
         void UI_SAL_FIN_0027_Load(object sender, EventArgs e)
         {
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "JH0000")
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.JH0000)
             {
                 // JH0000 queries through btnQuery added in Init instead.
                 ChangeToolStripButtonVisible("Query", false);
@@ -349,7 +349,7 @@ namespace QUADEDOR.Sal
                QUADEDOR.Global.RunTimeInformation.Userid.ToString(),
                this.cobCompany.ControlValueDecimal.ToString()
             };
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "JH0000")
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.JH0000)
             {
                 parames = new string[3]{
                QUADEDOR.Global.RunTimeInformation.Language,
@@ -375,7 +375,7 @@ namespace QUADEDOR.Sal
                QUADEDOR.Global.RunTimeInformation.Userid.ToString(),
                QUADEDOR.Global.RunTimeInformation.Language
             };
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "JH0000")
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.JH0000)
             {
                 parames = new string[2]{               
                QUADEDOR.Global.RunTimeInformation.Userid.ToString(),
@@ -423,13 +423,13 @@ namespace QUADEDOR.Sal
 
             // Under JH0000 only TD, TP and Company organisations bind the area list. Any other
             // organisation leaves it unbound.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "JH0000")
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.JH0000)
             {
                 string[] sqAry;
 
-                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "TDCompany" || QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "TPCompany")
+                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.TDCompany || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.TPCompany)
                 {
-                    if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "TDCompany")
+                    if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.TDCompany)
                     {
                         personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "B00");
                     }
@@ -597,7 +597,7 @@ namespace QUADEDOR.Sal
                     nOrg = personorgList[0].NOrgID;
                 }
 
-                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "JH0000")
+                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.JH0000)
                 {
                     string[] sqAry = new string[4]{
                         QUADEDOR.Global.RunTimeInformation.Language,
@@ -737,10 +737,10 @@ namespace QUADEDOR.Sal
         private void JudgeIdentity()
         {
             //大区公司及特许公司
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "TDCompany"
-                || QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "TPCompany")
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.TDCompany
+                || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.TPCompany)
             {
-                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "TDCompany")
+                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.TDCompany)
                 {
                     personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B00");
                 }
@@ -775,7 +775,7 @@ namespace QUADEDOR.Sal
                 vIdentity = "Inst";
             }
             //总公司、小经销店
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "TGroup"||QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "TDay")
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.TGroup||QUADEDOR.Global.RunTimeInformation.BusinessOrganization==QUADEDOR.Global.BusinessOrganization.TDay)
             {
                 vIdentity = "LocalCompany";
             }
@@ -920,7 +920,7 @@ namespace QUADEDOR.Sal
         {
             // 16 parameters normally, 19 for JH0000.
             int n = 16;
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "JH0000")
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.JH0000)
             {
                 //集团客户版 新增3个参数 
                 n = 19;
@@ -937,7 +937,7 @@ namespace QUADEDOR.Sal
             parameters2[3] = dtBegin.ControlValueDateTime.ToString("yyyy\\/MM\\/dd");//日期(开始)
             parameters2[4] = dtEnd.ControlValueDateTime.ToString("yyyy\\/MM\\/dd");//日期(结束)
 
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "JH0000")
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.JH0000)
             {
                 // Slot 5 carries the platform code for JH0000 and the brand code otherwise,
                 // matching which of the two controls is visible.
@@ -961,7 +961,7 @@ namespace QUADEDOR.Sal
             parameters2[14] = cobVOrderType.ControlValueString;
             parameters2[15] = this.cbSaleOffice.ControlValueDecimal.ToString();
 
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "JH0000")
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.JH0000)
             {
                 // Sends "1" or "0". The three trailing slots exist only for JH0000, so isck, iskp
                 // and txtVin are read only here, where MyControlInit has fetched them.
@@ -1009,12 +1009,12 @@ namespace QUADEDOR.Sal
                 dgvDisplay.ChangeToCalendarCell("dfinanceauditdate", true);
             }
 
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "GZ0007")
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.GZ0007)
             {
                 dgvDisplay.ChangeToCalendarCell("dexpdate", true);
             }
 
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "JH0000")
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.JH0000)
             {
                 if (dgvDisplay.Columns.Contains("NAMT"))
                 {
@@ -1082,7 +1082,7 @@ namespace QUADEDOR.Sal
             BindingCompany();
             cbSaleOffice.SelectedIndex = 0;
 
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "JH0000")
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.JH0000)
             {
                 txtVin.Clear();
                 isck.Checked = false;

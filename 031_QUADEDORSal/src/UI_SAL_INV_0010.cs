@@ -269,10 +269,10 @@ namespace QUADEDOR.Sal
             // Region and Province users are both treated as dealers, "Delear". The first related
             // org row gives the dealer id, name and code. If that list is empty, nDealerId stays 0
             // and vDealerName and vDealerCode stay null, but the identity is still "Delear".
-            if (RunTimeInformation.BusinessOrganization.ToString() == "Region" || RunTimeInformation.BusinessOrganization.ToString() == "Province")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Region || RunTimeInformation.BusinessOrganization == BusinessOrganization.Province)
             {
                 //如果是区域或省份，则登陆者所属的经销商即为维护窗口所指定的经销商
-                if (RunTimeInformation.BusinessOrganization.ToString() == "Region")
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Region)
                 {
                     personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B00");
                 }
@@ -289,7 +289,7 @@ namespace QUADEDOR.Sal
                 }
                 vIdentity = "Delear";
             }
-            else if (RunTimeInformation.BusinessOrganization.ToString() == "HQ")
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.HQ)
             {
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("A10");
                 if (personorgList.Count > 0)
@@ -299,7 +299,7 @@ namespace QUADEDOR.Sal
                 }
                 vIdentity = "Inst";
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company || RunTimeInformation.BusinessOrganization.ToString() == "LocalCompany")
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company || RunTimeInformation.BusinessOrganization == BusinessOrganization.LocalCompany)
             {
                 vIdentity = "LocalCompany";
             }

@@ -245,9 +245,9 @@ namespace QUADEDOR.Sal
         {
             // Retail and trade logins count as dealers and differ only in the organisation type
             // queried.
-            if (RunTimeInformation.BusinessOrganization.ToString() == "nRetail" || RunTimeInformation.BusinessOrganization.ToString() == "NTrade")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.nRetail || RunTimeInformation.BusinessOrganization == BusinessOrganization.NTrade)
             {
-                if (RunTimeInformation.BusinessOrganization.ToString() == "nRetail")
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.nRetail)
                 {
                     personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B00");
                 }
@@ -266,7 +266,7 @@ namespace QUADEDOR.Sal
                 // The spelling "Delear" must match the checks in SetSalOffice, Load and Shown.
                 vIdentity = "Delear";
             }
-            else if (RunTimeInformation.BusinessOrganization.ToString() == "nInst")//公司登陆
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.nInst)//公司登陆
             {
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("A10");
                 if (personorgList.Count > 0)
@@ -275,7 +275,7 @@ namespace QUADEDOR.Sal
                 }
                 vIdentity = "Inst";
             }
-            else if (RunTimeInformation.BusinessOrganization.ToString() == "nFinance" || RunTimeInformation.BusinessOrganization.ToString() == "nCompanyBranch")//分支机构或财务角色
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.nFinance || RunTimeInformation.BusinessOrganization == BusinessOrganization.nCompanyBranch)//分支机构或财务角色
             {
                 vIdentity = "LocalCompany";
             }

@@ -309,12 +309,12 @@ namespace QUADEDOR.Sal
              // Sets vIdentity to "Delear", "Inst" or "LocalCompany"; any other organization type
              // leaves it as it was, empty on first run, which the Load and Shown handlers treat as
              // not a dealer.
-             if (RunTimeInformation.BusinessOrganization.ToString() == "SubDealer" || RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+             if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SubDealer || RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
             {
                 // Sub-dealers and dealers read different organization lists; only the first entry
                 // is used, and an empty list leaves nDealerId at zero while the user is still
                 // marked as a dealer.
-                personorgList = "SubDealer" == RunTimeInformation.BusinessOrganization.ToString() ? GlobalClassTDS.GetPersonRelatingOrgList("B00") : GlobalClassTDS.GetPersonRelatingOrgList("B10");
+                personorgList = BusinessOrganization.SubDealer == RunTimeInformation.BusinessOrganization ? GlobalClassTDS.GetPersonRelatingOrgList("B00") : GlobalClassTDS.GetPersonRelatingOrgList("B10");
 
                 if (personorgList.Count > 0)
                 {
@@ -325,7 +325,7 @@ namespace QUADEDOR.Sal
 
                 vIdentity = "Delear";
             }
-            else if (RunTimeInformation.BusinessOrganization.ToString() == "Institution")
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Institution)
             {
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("A10");//获取机构的组织树
                 if (personorgList.Count > 0)
@@ -334,7 +334,7 @@ namespace QUADEDOR.Sal
                 }
                 vIdentity = "Inst";
             }
-            else if (RunTimeInformation.BusinessOrganization.ToString() == "CKD" || RunTimeInformation.BusinessOrganization.ToString() == "DT")
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CKD || RunTimeInformation.BusinessOrganization == BusinessOrganization.DT)
             {
                 vIdentity = "LocalCompany";
             }

@@ -157,10 +157,10 @@ namespace QUADEDOR.Sal
         {
             // The organisation type decides how the dealer and sales-office lists are filled. BSC
             // uses person-org code "B00", SC uses "B10", and dealer users use "A10".
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "BSC"
-                || QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "SC")
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.BSC
+                || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SC)
             {
-                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "BSC")
+                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.BSC)
                 {
                     personOrgInfo = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "B00");
                     cbc_NSaleOffice.BindingSource("26554", new string[] { 
@@ -205,7 +205,7 @@ namespace QUADEDOR.Sal
                     }
                 }
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer)
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.DEALER)
             {
                 personOrgInfo = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "A10");
                 string[] p = new string[] { 

@@ -1645,10 +1645,10 @@ namespace QUADEDOR.Sal
             // The branches pick the person-organization type for each kind of business
             // organization; for other organization kinds the final branch reads personOrgInfo,
             // which no earlier branch set on that path.
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "Mine" || QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "WholesaleDepartment")
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Mine || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.WholesaleDepartment)
             {
 
-                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "Mine")
+                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Mine)
                 {
                     personOrgInfo = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "B00");
                     this.cbc_NSaleOffice.BindingSource("26554", new string[] { QUADEDOR.Global.RunTimeInformation.Language, QUADEDOR.Global.RunTimeInformation.Userid.ToString(), personOrgInfo.NOrgID.ToString() }, "vtext", "nhqid", false);
@@ -1681,7 +1681,7 @@ namespace QUADEDOR.Sal
                     this.qsNORGQ.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 }
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "Corporation")
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Corporation)
             {
                 personOrgInfo = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "A10");
                 // "%" and the two "0" values are positional arguments to query "26838"; both

@@ -174,10 +174,10 @@ namespace QUADEDOR.Sal
             // NSC users only fill the sale office list. NMC users, and users of any other
             // organisation type, get both dealer pickers fixed to their own organisation. HQ users
             // get both pickers bound to dealer lists.
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "NSC" ||
-                QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "NMC")
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.NSC ||
+                QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.NMC)
             {
-                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "NSC")
+                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.NSC)
                 {
                     personOrgInfo = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "B00");
                     this.cbc_NSaleOffice.BindingSource("26554", new string[] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString(), personOrgInfo.NOrgID.ToString() }, "vtext", "nhqid", false);
@@ -186,7 +186,7 @@ namespace QUADEDOR.Sal
                         this.cbc_NSaleOffice.SelectedIndex = 0;
                     }
                 }
-                else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "NMC")
+                else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.NMC)
                 {
                     personOrgInfo = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "B10");
                     this.cbc_NSaleOffice.BindingSource("26554", new string[] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString(), personOrgInfo.NOrgID.ToString() }, "vtext", "nhqid", false);
@@ -200,7 +200,7 @@ namespace QUADEDOR.Sal
                     this.qsNORGQ.EditMode = ControlEditMode.NoEdit;
                 }
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "HQ")
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.HQ)
             {
                 personOrgInfo = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "A10");
                 string[] p_user = { RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString(), "%", personOrgInfo.NOrgID.ToString(), "0", "0" };

@@ -70,7 +70,7 @@ namespace QUADEDOR.Sal
 
             // The related-bill button exists only for the GPC customer group, so index 92 can only
             // arrive there.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "GPC")
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.GPC)
                 this.SelfDefineButtons = new string[2][] { new string[] { "Confirm" }, new string[] { "MaintainRelatingBill"} };
             else
                 this.SelfDefineButtons = new string[1][] { new string[] { "Confirm" } };
@@ -216,7 +216,7 @@ namespace QUADEDOR.Sal
                 }
                 else if (this.cobUnitFlagQ.ControlValue.ToString() == "2")
                 {
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "CDMS")
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.CDMS)
                     {
                         qsDealerQ.BindingSource("25053",
                             new string[] { loginkey.CompanyId.ToString(), loginkey.LanguageCode }
@@ -253,7 +253,7 @@ namespace QUADEDOR.Sal
                 }
                 else if (this.cobUnitFlag.ControlValue.ToString() == "2")
                 {
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "CDMS")
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.CDMS)
                     {
                         qsDealer.BindingSource("25053",
                             new string[] { loginkey.CompanyId.ToString(), loginkey.LanguageCode }

@@ -1192,7 +1192,7 @@ namespace QUADEDOR.Sal
 				this.loginkey.LanguageCode,
 				this.loginkey.CompanyId.ToString()
 			}, "vcurname", "vcur", false);
-			if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "SP")
+			if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.SP)
 			{
 				this.cobBank.BindingSource(GlobalClass.GetDictionnaryBycode("OPERATEBANK"), "VItemName", "VItemCode");
 				this.cobBank1.BindingSource(GlobalClass.GetDictionnaryBycode("OPERATEBANK"), "VItemName", "VItemCode", true);
@@ -1214,7 +1214,7 @@ namespace QUADEDOR.Sal
 			base.ShowWorkFlowBar = true;
 			this.workFlowBar.WKInit("UI_SAL_MDA_2020_FLOW", QUADEDOR.Global.RunTimeInformation.Userid, "SALB061", "GATHERING", null);
 			this.cob_VFinishState.BindingSource("GATHERING");
-			if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "SPA")
+			if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.SPA)
 			{
 				this.cobIsConfirmQ.FilterControlValue = new string[]
 				{
@@ -1228,7 +1228,7 @@ namespace QUADEDOR.Sal
 			else
 			{
 				this.txtVFinanceNO.Visible = false;
-				if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "HQ")
+				if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.FAWHQ)
 				{
 					this.cobIsConfirmQ.BindingSource("GATHERING", true);
 				}

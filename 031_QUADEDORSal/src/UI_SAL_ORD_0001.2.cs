@@ -105,7 +105,7 @@ namespace QUADEDOR.Sal
                 // office combos depend on the user's organisation.
                 SetUserDestiny();
 
-                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "SaleFlag")
+                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.SaleFlag)
                 {
                     cobVSpecialOrderType.BindingSource("SpecialOrderType", true);
                 }
@@ -166,12 +166,12 @@ namespace QUADEDOR.Sal
         {
             QUADEDOR.Global.BusinessOrganization organization = QUADEDOR.Global.RunTimeInformation.BusinessOrganization;
 
-            if (organization == QUADEDOR.Global.BusinessOrganization.CompanyDealer
-                || organization.ToString() == "SubDealer")
+            if (organization == QUADEDOR.Global.BusinessOrganization.Dealer
+                || organization == QUADEDOR.Global.BusinessOrganization.SubDealer)
             {
                 // "B00" is used for dealers and "B10" for sub-dealers when looking up the related
                 // orgs.
-                string orgCode = organization == QUADEDOR.Global.BusinessOrganization.CompanyDealer ? "B00" : "B10";
+                string orgCode = organization == QUADEDOR.Global.BusinessOrganization.Dealer ? "B00" : "B10";
                 personorgList = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrgList(orgCode);
                 // With an empty list the dealer org stays unassigned, and reading NOrgID below
                 // would then throw unless it was set earlier.
@@ -204,7 +204,7 @@ namespace QUADEDOR.Sal
                     cob_VSaleOffice.SelectedIndex = 0;
                 }
             }
-            else if (organization.ToString() == "SaleCompany")
+            else if (organization == QUADEDOR.Global.BusinessOrganization.SaleCompany)
             {
                 personorgList = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrgList("A10");
                 if (personorgList.Count > 0)
@@ -228,8 +228,8 @@ namespace QUADEDOR.Sal
                 cob_VSaleOffice.BindingSource("26588", officeParas, "vtext", "nfathinstid", false);
                 ((SOLRIFEN.UI.UserControls.ComboBoxCommonControl)cob_VSaleOffice).Enabled = false;
             }
-            else if (organization.ToString() == "Headquarters"
-                || organization.ToString() == "Factory")
+            else if (organization == QUADEDOR.Global.BusinessOrganization.Headquarters
+                || organization == QUADEDOR.Global.BusinessOrganization.Factory)
             {
                 string[] officeParasC = new string[]
                 {
@@ -356,7 +356,7 @@ namespace QUADEDOR.Sal
 
             // A sales company may not change its sales office, so the office combo stays disabled
             // for it on every new order.
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "SaleCompany")
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SaleCompany)
             {
                 ((SOLRIFEN.UI.UserControls.ComboBoxCommonControl)cob_VSaleOffice).Enabled = false;
             }
@@ -445,7 +445,7 @@ namespace QUADEDOR.Sal
                 VPlanAttrDesc.SelectedIndex = 0;
             }
 
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "SaleFlag")
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.SaleFlag)
             {
                 vremark.Enabled = true;
             }

@@ -207,7 +207,7 @@ namespace QUADEDOR.Sal
                 { 
                     // Under rule 101, only the HSERVICE customer group gets the warehouse-rule
                     // picker. Every other group falls back to the general picker.
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "HSERVICE")//服务站权限
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.HSERVICE)//服务站权限
                     {
                         UI_SAL_ORD_0001_06 orderrecord = new UI_SAL_ORD_0001_06(dealerorder, VERIFY_RULE);
                         orderrecord.Text = LabelText.GetFormLayoutControlText("UI_SAL_ORD_0005");//经销商订单明细（添加）

@@ -312,7 +312,7 @@ namespace QUADEDOR.Sal
             SetValueForControl("vpricestrategy");
             SetValueForControl("vcurrtype");
             // Account and frozen-sum lookups are skipped for dealer users.
-            if (RunTimeInformation.CustGroupFlag.ToString() != "经销商")
+            if (RunTimeInformation.CustGroupFlag != CustGroup.经销商)
             {
                 GetAccount(true);
                 GetDealFrozenSum();
@@ -386,7 +386,7 @@ namespace QUADEDOR.Sal
 
             voldordertype = ((ComboBoxCommonControl)vordertype).ControlValue.ToString();
             SetValueForControl("vcreditacct");
-            if (RunTimeInformation.CustGroupFlag.ToString() == "经销商")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.经销商)
             {
                 // If GetPresale fails, presale stays "0" and the form is treated as not presale.
                 string presale = "0";

@@ -310,7 +310,7 @@ namespace QUADEDOR.Sal
         private bool cob_VSaleOffice_ComboxSelectChange(object sender, EventArgs e)
         {
             //营业处发生变化清空经销商和地州代码
-            if (RunTimeInformation.BusinessOrganization.ToString() == "区域处" || RunTimeInformation.BusinessOrganization.ToString() == "基地")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.区域处 || RunTimeInformation.BusinessOrganization == BusinessOrganization.基地)
             {
 
 

@@ -166,9 +166,9 @@ namespace QUADEDOR.Sal
         {
             // Group and direct-dealer logins fill the office lists from query "26554" keyed by the
             // user and their organisation, and may pick the real dealer.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.GroupDealer || RunTimeInformation.BusinessOrganization.ToString() == "DirectDealer")//集团及经销商登陆
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.DealerGroup || RunTimeInformation.BusinessOrganization == BusinessOrganization.DirectDealer)//集团及经销商登陆
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.GroupDealer)//集团登陆
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.DealerGroup)//集团登陆
                 {
                     personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B00"); //取对应组织列表
                     // With no related organisation the holder field is left as it was; if it is
@@ -210,7 +210,7 @@ namespace QUADEDOR.Sal
                 }
                 this.qsNRealDealer.EditMode = ControlEditMode.AnyEdit;
             }
-            else if (RunTimeInformation.BusinessOrganization.ToString() == "Sale")//销售公司登陆
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Sale)//销售公司登陆
             {
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("A10");
                 if (personorgList.Count > 0)
@@ -225,7 +225,7 @@ namespace QUADEDOR.Sal
                 this.cob_VSaleOffice.Enabled = false;
                 this.qsNRealDealer.EditMode = ControlEditMode.NoEdit;
             }
-            else if (RunTimeInformation.BusinessOrganization.ToString() == "Dept" || RunTimeInformation.BusinessOrganization.ToString() == "DealerGroupDept")
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dept || RunTimeInformation.BusinessOrganization == BusinessOrganization.DealerGroupDept)
             {
                 this.cob_VSaleOfficeC.BindingSource("26510", new string[] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString(), RunTimeInformation.CompanyId.ToString() }, "vtext", "nhqid",true);
                 this.cob_VSaleOffice.BindingSource("26510", new string[] {RunTimeInformation.Language, RunTimeInformation.Userid.ToString(), RunTimeInformation.CompanyId.ToString() }, "vtext", "nhqid", false);
@@ -495,7 +495,7 @@ namespace QUADEDOR.Sal
             this.vpickuptype.Clear();
             // Only sales-company users may choose the office on a new order; others get the first
             // office of their list.
-            if (RunTimeInformation.BusinessOrganization.ToString() == "Sale")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Sale)
             {
                 this.cob_VSaleOffice.EditMode = ControlEditMode.AnyEdit;
             }

@@ -476,7 +476,7 @@ where a.nmainid = {2}
                 this.nwhid.Enabled = false;
             }
             //订货中心为商用车本部时销售大区不可编辑
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "SERVICE_OUT")
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.SERVICE_OUT)
             {
                 this.cob_VSaleOffice.Enabled = false;
             }

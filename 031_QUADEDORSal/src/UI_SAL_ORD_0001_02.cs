@@ -121,7 +121,7 @@ namespace QUADEDOR.Sal
                 else
                 {
                     queryID = 37040;
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "Dealer")
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Dealer)
                     {
                         // Only dealer users get the grid's TransGroup set from the order.
                         this.dgvMaintain.TransGroup = orderDC.VTransGroup;

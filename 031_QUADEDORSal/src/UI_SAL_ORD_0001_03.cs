@@ -135,7 +135,7 @@ namespace QUADEDOR.Sal
                     dataSet = qc.GetQueryResultsByQueryID(20611303m, parameters, loginKey);
                     // After-sales users get the order's transfer group applied to the grid before
                     // the data is bound.
-                    if (RunTimeInformation.CustGroupFlag.ToString() == "AFTERSALES")
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.AFTERSALES)
                     {
                         this.dgvMaintain.TransGroup = orderDC.VTransGroup;
                     }
@@ -311,7 +311,7 @@ namespace QUADEDOR.Sal
             }
             // PDC lines are priced at the base price only; other groups pay base plus pick price,
             // e.g. 100 + 15 gives 115.
-            if (RunTimeInformation.CustGroupFlag.ToString() == "PDC")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.PDC)
             {
                 _dt.NPrice = _dt.NBasicPrice; //PDC PDT直接入仓,用基价都报关
             }

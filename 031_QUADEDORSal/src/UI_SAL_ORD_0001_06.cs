@@ -80,7 +80,7 @@ namespace QUADEDOR.Sal
                     DataSet dst = new DataSet();
                     // This customer group uses its own query and always gets multi-select,
                     // whatever vTranCode was passed in.
-                    if (RunTimeInformation.CustGroupFlag.ToString() == "江铃")
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.江铃)
                     {
                         string[] paramList = { loginKey.LanguageCode, orderDC.ID.ToString(), vWGType };
                         dst = client.GetQueryResultsByQueryID(21239654M, paramList, loginKey);
@@ -120,7 +120,7 @@ namespace QUADEDOR.Sal
                         vObjectData = "MTOPRODUCTINFO";
                         // This customer group keeps the plain grid layout but switches to
                         // multi-select by setting only the click mode.
-                        if (RunTimeInformation.CustGroupFlag.ToString() == "lorbetix")
+                        if (RunTimeInformation.CustGroupFlag == CustGroup.lorbetix)
                         {
                             vObjectData = "MTOPRODUCTINFO_JK";
                         }
@@ -277,7 +277,7 @@ namespace QUADEDOR.Sal
             }
             // The pick price column is read only for these two customer groups, whose queries
             // supply it.
-            if (RunTimeInformation.CustGroupFlag.ToString() == "江铃" || RunTimeInformation.CustGroupFlag.ToString() == "lorbetix")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.江铃 || RunTimeInformation.CustGroupFlag == CustGroup.lorbetix)
             {
                 if (!Convert.IsDBNull(dr.Cells["nPickprice"].Value))
                 {

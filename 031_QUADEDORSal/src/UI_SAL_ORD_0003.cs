@@ -119,7 +119,7 @@ namespace QUADEDOR.Sal
             }
             // The gift-quantity recalculation is only wired for the CG017 group, the same group
             // that gets the total-sum row and the select buttons.
-            if (RunTimeInformation.CustGroupFlag.ToString() == "CG017_velberen")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.CG017_velberen)
             {
                 this.dgvMaintain.CellValueChanged += new DataGridViewCellEventHandler(dgvMaintain_CellValueChanged);
             }
@@ -433,7 +433,7 @@ namespace QUADEDOR.Sal
                 {
 
                     dgvMaintain.SetDataSource("Do_PriceFileForOrder", ds.Tables[0]);
-                    if (RunTimeInformation.CustGroupFlag.ToString() == "CG017_velberen")
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.CG017_velberen)
                     {
                         // The sum row totals the gift, free and reserved quantities. Code that
                         // walks the rows must skip it with IsTotalSumRow.
@@ -487,7 +487,7 @@ namespace QUADEDOR.Sal
             // number or by the retrieve button in the panel.
             this.CommonButtons = new ToolButton[] { ToolButton.Cancel, ToolButton.Close };
 
-            if (RunTimeInformation.CustGroupFlag.ToString() == "CG017_velberen")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.CG017_velberen)
             {
                 this.SelfDefineButtons = new string[2][] {
               new string[1]{"SelectAll"},
@@ -589,7 +589,7 @@ namespace QUADEDOR.Sal
                         // to come from the same source document.
                         dealerorder.NRelatingBill = orderdetails[0].Nindex;
                         dealerorder.VRelatingBillType = vstdrmode;
-                        if (RunTimeInformation.CustGroupFlag.ToString() == "CG017_velberen"
+                        if (RunTimeInformation.CustGroupFlag == CustGroup.CG017_velberen
                             && dealerorder.VRelatingBillType == "02")
                         {
                             // For this customer group, the price-file number typed in vbillno is
@@ -665,7 +665,7 @@ namespace QUADEDOR.Sal
             if (!System.Convert.IsDBNull(dr.Cells["nprice"].Value))
                 detail.NPrice = System.Convert.ToDecimal(dr.Cells["nprice"].Value);
             // For the CG017 group, the price-file price is also kept as the basic price.
-            if (RunTimeInformation.CustGroupFlag.ToString() == "CG017_velberen" &&
+            if (RunTimeInformation.CustGroupFlag == CustGroup.CG017_velberen &&
                 !System.Convert.IsDBNull(dr.Cells["nprice"].Value))
             {
                 detail.NBasicPrice = System.Convert.ToDecimal(dr.Cells["nprice"].Value);

@@ -104,7 +104,7 @@ namespace QUADEDOR.Sal
             cob_ProductType.BindingSource("DEALERPRODUCTTYPE");
 
             // Group C03 starts with product class "0"; every other group starts with "1".
-            if (RunTimeInformation.CustGroupFlag.ToString() == "C03")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.C03)
             {
                 cob_ProductType.ControlValue = "0";//特装
             }
@@ -565,7 +565,7 @@ namespace QUADEDOR.Sal
 
             // Customers in group C07 use another query with six extra filters and a flag. Any
             // empty filter is sent as "%", so it matches everything.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "C07")
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.C07)
             {
                 queryid = 21278977;
                 string vCPXL = string.IsNullOrEmpty(cobvcpxl.ControlValueString) ? "%" : cobvcpxl.ControlValueString;
@@ -600,7 +600,7 @@ namespace QUADEDOR.Sal
                 try
                 {
 
-                    if (RunTimeInformation.CustGroupFlag.ToString() == "C03")
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.C03)
                     {
                         // Group C03 sets the grid's TransGroup before the data source is bound.
                         dgvLeft.TransGroup = "SAL01";

@@ -169,7 +169,7 @@ namespace QUADEDOR.Sal
             // The maintain grid is filled from the rows currently loaded in the browse grid. It
             // does not reload from the server.
             this.dgvChildMaintain.SetDataSource<OrderDetailDC>(ChildGridDOCode, this.dgvChildBrowse.GetAllRows<OrderDetailDC>());
-            if (RunTimeInformation.CustGroupFlag.ToString() == "KZGroup")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.KZGroup)
                 this.dgvChildMaintain.AddTotalSumRow(new string[] { "NQTY", "NAmt", "NPROFIT1", "NPROFIT", "NPROFIT3", "NPROFIT4", "NPROFIT6" });
             // vUseType is set to "1" in the constructor, so credit rows are taken from
             // dgvChildBrowse2. The DataSet branch is used only if vUseType is changed elsewhere.
@@ -296,7 +296,7 @@ namespace QUADEDOR.Sal
                 // For the KZ group, the new value is checked only against the floating rebate
                 // balance from GetProfitBalance("02"), with no lower bound. Other groups may set
                 // any value from zero up to the old value.
-                if (RunTimeInformation.CustGroupFlag.ToString() == "KZGroup")
+                if (RunTimeInformation.CustGroupFlag == CustGroup.KZGroup)
                 {
                     decimal dKyProfit = GetProfitBalance("02", dFactProfit);
                     if (dFactProfit1 > dKyProfit)
@@ -346,7 +346,7 @@ namespace QUADEDOR.Sal
                 decimal dFactProfit1 = 0, dFactProfit = 0;
                 decimal.TryParse(row.Cells["NPROFIT6"].Value.ToString(), out dFactProfit1);
                 decimal.TryParse(row.Cells["nprofit6_old"].Value.ToString(), out dFactProfit);
-                if (RunTimeInformation.CustGroupFlag.ToString() == "KZGroup")
+                if (RunTimeInformation.CustGroupFlag == CustGroup.KZGroup)
                 {
                     // This follows the same rule as NPROFIT, but the balance type is "20" and the
                     // percent type is "07", for the NProfit6 column.

@@ -71,7 +71,7 @@ namespace QUADEDOR.Sal
         #region  状态控制
         private void tbc_State_TextChange()
         {
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "Dealer")
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Dealer)
             {
                 #region 经销商
                 DealerOrderDC dealorderDC = this.GetSingleDC<DealerOrderDC>();
@@ -129,7 +129,7 @@ namespace QUADEDOR.Sal
             }
             else
             {
-                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "End_User")
+                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.End_User)
                 {
                     this.cob_VCreditAcct.Enabled = false;
                     this.VPlanAttrDesc.Enabled = false;
@@ -433,7 +433,7 @@ namespace QUADEDOR.Sal
             {
                 // A detail check of "1" allows company users only at finish state "10" and dealers
                 // only at "20"; other groups pass.
-                if (RunTimeInformation.CustGroupFlag.ToString() == "Company")
+                if (RunTimeInformation.CustGroupFlag == CustGroup.Company)
                 {
                     if (udc.VFinishState != "10")
                     {
@@ -442,7 +442,7 @@ namespace QUADEDOR.Sal
                 }
                 else
                 {
-                    if ((RunTimeInformation.CustGroupFlag.ToString() == "Dealer") && (udc.VFinishState != "20"))
+                    if ((RunTimeInformation.CustGroupFlag == CustGroup.Dealer) && (udc.VFinishState != "20"))
                     {
                         return false;
                     }

@@ -219,7 +219,7 @@ namespace QUADEDOR.Sal
 
             // Edit rights depend on user group and order state: EC users may edit at state "20",
             // BU users and all other groups at state "10". With no detail rows nothing is changed.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "EC")
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.EC)
             {
                 if (dgvChildMaintain.Rows.Count > 0)
                 {
@@ -302,7 +302,7 @@ namespace QUADEDOR.Sal
                     }
                 }
             }
-            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "BU")
+            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.BU)
             {
                 if (dgvChildMaintain.Rows.Count > 0)
                 {
@@ -450,7 +450,7 @@ namespace QUADEDOR.Sal
             bool result = true;
             // The credit check runs only for BU users saving a new order. Edits and other groups
             // skip it.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "BU" && CurrentRowState == ContainerState.Add)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.BU && CurrentRowState == ContainerState.Add)
             {
                 QUADEDOR.Proxy.OrderSVC.DealerOrderDC dc = this.GetSingleDC<QUADEDOR.Proxy.OrderSVC.DealerOrderDC>();
                 //用于检核确认时确认没有超额

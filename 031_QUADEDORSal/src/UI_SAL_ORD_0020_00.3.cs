@@ -729,7 +729,7 @@ namespace QUADEDOR.Sal
         /// <param name="vflag">02-油卡，20 - 建店</param>
         protected virtual bool xDealWithProfit(decimal temp, decimal temp0, string vflag)
         {
-            if (RunTimeInformation.CustGroupFlag.ToString() == "VELDAFEN")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.VELDAFEN)
             {
                 // The new rebate may not exceed the original value on the document, and is then
                 // checked against the balance.

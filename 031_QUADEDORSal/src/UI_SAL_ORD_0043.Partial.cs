@@ -997,7 +997,7 @@ namespace QUADEDOR.Sal
 
             // Dealer users get their user ID as an extra query argument, so the vendor lists are
             // narrowed for them. Other users get the two-argument form.
-            if (RunTimeInformation.CustGroupFlag.ToString() == "Dealer")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Dealer)
             {
                 //方法返回结果集[供方经销商] 查询条件[LoginKey包括]
                 this.cbc_VVendorQ.BindingSource("24410", new string[] { RunTimeInformation.CompanyId.ToString(), RunTimeInformation.Language, RunTimeInformation.Userid.ToString() }, "VVendorName", "NVendorID");

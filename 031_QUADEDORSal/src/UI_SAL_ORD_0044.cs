@@ -76,7 +76,7 @@ namespace QUADEDOR.Sal
         {
             this.InitializeComponent();
             // The splitter is moved before MyInit, which runs the first data binding.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "精功")
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.精功)
             {
                 spcBrowse.SplitterDistance = spcBrowse.SplitterDistance - 80;
             }
@@ -135,7 +135,7 @@ namespace QUADEDOR.Sal
 
             // Only belnofen has a credit account selection that decides whether the finance number
             // is required.
-            if (RunTimeInformation.CustGroupFlag.ToString() == "江淮")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.江淮)
             {
                 this.cob_creditAcct.ComboxSelectChange += new ComboxSelectChangeHanlder(cob_creditAcct_ComboxSelectChange);//选择信用账户带出融资比例
             }
@@ -199,19 +199,19 @@ namespace QUADEDOR.Sal
             // Company users see dealers for the chosen sale office. Dealer users are limited to
             // their own organisation. HQ and regional users have the dealer fixed to their own
             // organisation and locked.
-            if (RunTimeInformation.BusinessOrganization.ToString() == "直辖公司" || RunTimeInformation.BusinessOrganization.ToString() == "分子公司")
+            if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.直辖公司 || RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.分子公司)
             {
 
                 this.qs_dealer.BindingSource("26578", new string[] { RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString(), this.cob_NSaleOffice2.ControlValueDecimal.ToString() }, "ndealerid", "VDealerShortName", "VDealerCode");
             }
-            else if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer)
+            else if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.经销商)
             {
                 this.qs_dealer.BindingSource("26578", new string[] { RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString(), personOrgDealer.NOrgID.ToString() }, "ndealerid", "VDealerShortName", "VDealerCode");
             }
-            else if (RunTimeInformation.BusinessOrganization.ToString() == "总部" || RunTimeInformation.BusinessOrganization.ToString() == "大区")
+            else if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.总部 || RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.大区)
             {
 
-                if (RunTimeInformation.BusinessOrganization.ToString() == "总部")
+                if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.总部)
                 {
                     personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
                     this.qs_dealer.ControlValue = new String[]{personOrgDealer.NOrgID.ToString(),personOrgDealer.VOrgName,
@@ -489,7 +489,7 @@ namespace QUADEDOR.Sal
             this.MenuPage1(true);
             this.ShowWorkFlowBar = false;
 
-            if (RunTimeInformation.CustGroupFlag.ToString() == "江淮")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.江淮)
             {
                 // belnofen defaults the outbound date range to today, from the truncated start to
                 // the end of the day.
@@ -503,7 +503,7 @@ namespace QUADEDOR.Sal
                 qsOrganization.BindingSource("5757", new string[] { OrgId.ToString(), loginKey.LanguageCode }, "NINSTID", "VInstName", "VInstCode");
 
             }
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "精功")
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.精功)
             {
                 this.ChangeToolStripButtonVisible("CreateSettlement", false);
             }
@@ -789,7 +789,7 @@ namespace QUADEDOR.Sal
                     this.cob_orderType.Enabled = true;
                     this.cob_creditAcct.Enabled = true;
                     txt_memo.Enabled = true;
-                    if (RunTimeInformation.CustGroupFlag.ToString() == "江淮")
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.江淮)
                     {
                         txtVFinanceNO.Enabled = true;
                     }
@@ -803,7 +803,7 @@ namespace QUADEDOR.Sal
                     this.cob_orderType.Enabled = false;
                     this.cob_creditAcct.Enabled = false;
                     txt_memo.Enabled = true;
-                    if (RunTimeInformation.CustGroupFlag.ToString() == "江淮")
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.江淮)
                     {
                         txtVFinanceNO.Enabled = false;
                     }
@@ -818,7 +818,7 @@ namespace QUADEDOR.Sal
                 this.cob_orderType.Enabled = false;
                 this.cob_creditAcct.Enabled = false;
                 txt_memo.Enabled = false;
-                if (RunTimeInformation.CustGroupFlag.ToString() == "江淮")
+                if (RunTimeInformation.CustGroupFlag == CustGroup.江淮)
                 {
                     txtVFinanceNO.Enabled = false;
                 }
@@ -828,7 +828,7 @@ namespace QUADEDOR.Sal
 
 
 
-            if (RunTimeInformation.CustGroupFlag.ToString() == "江淮")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.江淮)
             {
                 // Total rows are added only for belnofen. The same column set is used in
                 // AfterSetDataSourceToChildBrowse.
@@ -867,7 +867,7 @@ namespace QUADEDOR.Sal
             {
                 try
                 {
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "江淮")
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.江淮)
                     {
                         decimal OrganId = 0;
                         // vDealer becomes "%" once and then holds whatever qs_dealerQ last set.
@@ -936,7 +936,7 @@ namespace QUADEDOR.Sal
             {
                 try
                 {
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "江淮")
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.江淮)
                     {
                         string stBeginTime = this.dOutWhDate.BeginValue.ToString("yyyy-MM-dd");
                         string stEndTime = this.dOutWhDate.EndValue.ToString("yyyy-MM-dd");
@@ -1021,7 +1021,7 @@ namespace QUADEDOR.Sal
                         this.qs_dealer.Enabled = false;
                         this.cob_orderType.Enabled = false;
                         this.cob_creditAcct.Enabled = false;
-                        if (RunTimeInformation.CustGroupFlag.ToString() == "江淮")
+                        if (RunTimeInformation.CustGroupFlag == CustGroup.江淮)
                         {
                             txtVFinanceNO.Enabled = false;
                         }
@@ -1456,7 +1456,7 @@ namespace QUADEDOR.Sal
             this.cob_orderType.Enabled = true;
             this.cob_creditAcct.Enabled = true;
             txt_memo.Enabled = true;
-            if (RunTimeInformation.CustGroupFlag.ToString() == "江淮")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.江淮)
             {
                 txtVFinanceNO.Enabled = true;
             }
@@ -1495,7 +1495,7 @@ namespace QUADEDOR.Sal
             this.ChangeToolStripButtonVisible("Print", flage);
             this.ChangeToolStripButtonVisible("Preview", flage);
             this.ChangeToolStripButtonVisible("Panel", flage);
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "江淮")
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.江淮)
             {
                 this.ChangeToolStripButtonVisible("CreateSettlement", true);
             }
@@ -1511,7 +1511,7 @@ namespace QUADEDOR.Sal
             this.ChangeToolStripButtonVisible("Save", flage);
             this.ChangeToolStripButtonVisible("SubAdd", flage);
             this.ChangeToolStripButtonVisible("SubDelete", flage);
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "江淮")
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.江淮)
             {
                 this.ChangeToolStripButtonVisible("CreateSettlement", false);
             }
@@ -1636,9 +1636,9 @@ namespace QUADEDOR.Sal
 
             // HQ and regional users are tied to their own organisation (B00 or B10). The dealer is
             // fixed to that organisation and the search list offers their offices.
-            if (RunTimeInformation.BusinessOrganization.ToString() == "总部" || RunTimeInformation.BusinessOrganization.ToString() == "大区")
+            if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.总部 || RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.大区)
             {
-                if (RunTimeInformation.BusinessOrganization.ToString() == "总部")
+                if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.总部)
                 {
                     personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
                     this.OrgId = personOrgDealer.NOrgID;
@@ -1650,7 +1650,7 @@ namespace QUADEDOR.Sal
                     this.cob_NSaleOffice2.BindingSource("26554", new string[] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString(), personOrgDealer.NOrgID.ToString() }, "vtext", "nhqid", false);       
                     this.qs_dealer.ControlValue = new String[]{personOrgDealer.NOrgID.ToString(),personOrgDealer.VOrgName,
 																		personOrgDealer.VOrgCode};
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "江淮")
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.江淮)
                     {
                         this.qs_dealerQ.ControlValue = new String[]{personOrgDealer.NOrgID.ToString(),personOrgDealer.VOrgName,
 																		personOrgDealer.VOrgCode};
@@ -1675,7 +1675,7 @@ namespace QUADEDOR.Sal
                     }
                     this.qs_dealer.ControlValue = new String[]{personOrgDealer.NOrgID.ToString(),personOrgDealer.VOrgName,
 																		personOrgDealer.VOrgCode};
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "江淮")
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.江淮)
                     {
                         this.qs_dealerQ.ControlValue = new String[]{personOrgDealer.NOrgID.ToString(),personOrgDealer.VOrgName,
 																		personOrgDealer.VOrgCode};
@@ -1687,7 +1687,7 @@ namespace QUADEDOR.Sal
                 return;
             }
             // Dealer users get their parent institution as the sale office and cannot change it.
-            if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer)
+            if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.经销商)
             {
                 personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
                 this.OrgId = personOrgDealer.NOrgID;
@@ -1696,12 +1696,12 @@ namespace QUADEDOR.Sal
                 this.cob_NSaleOffice2.BindingSource("26588", new string[] { RunTimeInformation.Language, personOrgDealer.NOrgID.ToString() }, "vtext", "nfathinstid", false);
                 this.cob_NSaleOffice2.Enabled = false;
                 this.qs_dealer.BindingSource("26578", new string[] { RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString(), personOrgDealer.NOrgID.ToString() }, "ndealerid", "VDealerShortName", "VDealerCode");
-                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "江淮")
+                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.江淮)
                 {
                     this.qs_dealerQ.BindingSource("26578", new string[] { RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString(), personOrgDealer.NOrgID.ToString() }, "ndealerid", "VDealerShortName", "VDealerCode");
                 }
             }
-            else if (RunTimeInformation.BusinessOrganization.ToString() == "直辖公司" || RunTimeInformation.BusinessOrganization.ToString() == "分子公司")
+            else if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.直辖公司 || RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.分子公司)
             {
                 // Company users search under the company ID. The dealer list follows the first
                 // sale office selected.
@@ -1717,7 +1717,7 @@ namespace QUADEDOR.Sal
                     this.cob_NSaleOffice2.SelectedIndex = 0;
                 }
                 this.qs_dealer.BindingSource("26578", new string[] { RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString(), cob_NSaleOffice2.ControlValueDecimal.ToString() }, "ndealerid", "VDealerShortName", "VDealerCode");
-                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "江淮")
+                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.江淮)
                 {
                     this.qs_dealerQ.BindingSource("26578", new string[] { RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString(), cob_NSaleOffice2.ControlValueDecimal.ToString() }, "ndealerid", "VDealerShortName", "VDealerCode");
                 }
@@ -1770,7 +1770,7 @@ namespace QUADEDOR.Sal
         protected override void AfterSetDataSourceToChildBrowse()
         {
             base.AfterSetDataSourceToChildBrowse();
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "江淮")
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.江淮)
             {
                 this.dgvChildBrowse.AddTotalSumRow(new string[] { "NFactPrice"
                 ,"NPROFIT1"

@@ -121,17 +121,17 @@ namespace QUADEDOR.Sal
         {
             // The login organization type picks the relation code used to find the organization ID
             // that limits the search.
-            if (Global.RunTimeInformation.BusinessOrganization.ToString() == "车厂")
+            if (Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.车厂)
             {
                 this.personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(Global.RunTimeInformation.Userid, "B00");
                 dOrgId = personOrgDealer.NOrgID;
             }
-            else if (Global.RunTimeInformation.BusinessOrganization.ToString() == "HQ")
+            else if (Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.HQ)
             {
                 this.personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(Global.RunTimeInformation.Userid, "B10");
                 dOrgId = personOrgDealer.NOrgID;
             }
-            else if (Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.GroupDealer)
+            else if (Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.经销商集团)
             {
                 this.personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(Global.RunTimeInformation.Userid, "A10");
                 dOrgId = personOrgDealer.NOrgID;
@@ -206,7 +206,7 @@ namespace QUADEDOR.Sal
         protected override void AfterSetDataSourceToChildMaintainGrid()
         {
 
-            if (Global.RunTimeInformation.CustGroupFlag.ToString() == "五征")
+            if (Global.RunTimeInformation.CustGroupFlag == CustGroup.五征)
             {
                 base.AfterSetDataSourceToChildMaintainGrid();
                 if (cob_finishStateM.ControlValueString == "10")
@@ -236,15 +236,15 @@ namespace QUADEDOR.Sal
             }
             // Each customer group gets its own set of summed columns; groups not listed here get
             // no total row.
-            if (Global.RunTimeInformation.CustGroupFlag.ToString() == "五征")
+            if (Global.RunTimeInformation.CustGroupFlag == CustGroup.五征)
             {
                 dgvChildMaintain.AddTotalSumRow("NFactPrice", "NPROFIT1", "NPROFIT", "NPROFIT2", "NPROFIT3", "NPROFIT4", "NPROFIT6");
             }
-            if (Global.RunTimeInformation.CustGroupFlag.ToString() == "LANDAVO")
+            if (Global.RunTimeInformation.CustGroupFlag == CustGroup.LANDAVO)
             {
                 dgvChildMaintain.AddTotalSumRow("NFactPrice", "NPROFIT1", "NPROFIT", "NPROFIT2", "NPROFIT3", "NPROFIT4", "NPROFIT6", "NQTY", "NOTHERPRICE");
             }
-            if (Global.RunTimeInformation.CustGroupFlag.ToString() == "NORRAREL")
+            if (Global.RunTimeInformation.CustGroupFlag == CustGroup.NORRAREL)
             {
                 dgvChildMaintain.AddTotalSumRow("NFactPrice", "NPROFIT1", "NPROFIT", "NPROFIT2", "NPROFIT3", "NPROFIT4", "NPROFIT6", "NQTY");
             }
@@ -425,7 +425,7 @@ namespace QUADEDOR.Sal
             this.dgvChildMaintain.SetColumnFormatNumber100Percent("NProfitPercent7");
             this.dgvChildMaintain.SetColumnFormatNumber100Percent("NProfitPercent8");
             this.dgvChildMaintain.SetColumnFormatNumber100Percent("NProfitPercent9");
-            if (Global.RunTimeInformation.CustGroupFlag.ToString() == "五征")
+            if (Global.RunTimeInformation.CustGroupFlag == CustGroup.五征)
             {
                 this.dgvChildBrowse.SetColumnFormatCurrency("NPrice");
                 this.dgvChildMaintain.SetColumnFormatCurrency("NPrice");
@@ -655,15 +655,15 @@ namespace QUADEDOR.Sal
         protected override void AfterSetDataSourceToChildBrowse()
         {
             base.AfterSetDataSourceToChildBrowse();
-            if (Global.RunTimeInformation.CustGroupFlag.ToString() == "五征")
+            if (Global.RunTimeInformation.CustGroupFlag == CustGroup.五征)
             {
                 dgvChildBrowse.AddTotalSumRow("NFactPrice", "NPROFIT1", "NPROFIT", "NPROFIT2", "NPROFIT3", "NPROFIT4", "NPROFIT6");
             }
-            if (Global.RunTimeInformation.CustGroupFlag.ToString() == "LANDAVO")
+            if (Global.RunTimeInformation.CustGroupFlag == CustGroup.LANDAVO)
             {
                 dgvChildBrowse.AddTotalSumRow("NFactPrice", "NPROFIT1", "NPROFIT", "NPROFIT2", "NPROFIT3", "NPROFIT4", "NPROFIT6", "NQTY", "NOTHERPRICE");
             }
-            if (Global.RunTimeInformation.CustGroupFlag.ToString() == "NORRAREL")
+            if (Global.RunTimeInformation.CustGroupFlag == CustGroup.NORRAREL)
             {
                 dgvChildBrowse.AddTotalSumRow("NFactPrice", "NPROFIT1", "NPROFIT", "NPROFIT2", "NPROFIT3", "NPROFIT4", "NPROFIT6", "NQTY");
             }
@@ -835,7 +835,7 @@ namespace QUADEDOR.Sal
             }
             // NORRAREL limits the state list to the four settlement states; other groups load
             // states allowed for the workflow state.
-            if (Global.RunTimeInformation.CustGroupFlag.ToString() == "NORRAREL")
+            if (Global.RunTimeInformation.CustGroupFlag == CustGroup.NORRAREL)
             {
                 this.cob_finishStateR.FilterControlValue = new string[] { "10", "20", "30", "40" };
                 this.cob_finishStateR.BindingSource("SALSETTLEMENTSTATUS");
@@ -1116,11 +1116,11 @@ namespace QUADEDOR.Sal
             // The report file comes from the dictionary, unless the customer group picks a fixed
             // layout.
             string strReportFileName = GlobalClassTDS.GetDictItemAttribute("SALPROGRAMCONFIG", "UI_SAL_ORD_0045_01");
-            if (Global.RunTimeInformation.CustGroupFlag.ToString() == "五征")
+            if (Global.RunTimeInformation.CustGroupFlag == CustGroup.五征)
             {
                 strReportFileName = "SettlementBill_CO40_JQ.rdlc";
             }
-            if (Global.RunTimeInformation.CustGroupFlag.ToString() == "LANDAVO")
+            if (Global.RunTimeInformation.CustGroupFlag == CustGroup.LANDAVO)
             {
                 strReportFileName = "SettlementBill_CO40_XY.rdlc";
                 // LANDAVO reports print the rebate label read for the first bill in the list.
@@ -1157,7 +1157,7 @@ namespace QUADEDOR.Sal
                 this.dgvChildMaintain.Columns["NProfit"].ReadOnly = true;
                 this.dgvChildMaintain.Columns["NProfit2"].ReadOnly = true;
                 //直销整车订单
-                if (Global.RunTimeInformation.CustGroupFlag.ToString() == "NORRAREL")
+                if (Global.RunTimeInformation.CustGroupFlag == CustGroup.NORRAREL)
                 {
                     if (curSettlementBillC.VFinishState == "20" && curSettlementBillC.VOrderType == "05")
                     {
@@ -1181,9 +1181,9 @@ namespace QUADEDOR.Sal
                     return;
                 // && binds before ||, so this is true for state 10 under zaldador or for state 20
                 // under any group.
-                if (curSettlementBillC.VFinishState == "10" && Global.RunTimeInformation.CustGroupFlag.ToString() == "五征" || curSettlementBillC.VFinishState == "20")
+                if (curSettlementBillC.VFinishState == "10" && Global.RunTimeInformation.CustGroupFlag == CustGroup.五征 || curSettlementBillC.VFinishState == "20")
                 {
-                    if (Global.RunTimeInformation.CustGroupFlag.ToString() != "五征")
+                    if (Global.RunTimeInformation.CustGroupFlag != CustGroup.五征)
                     {
                         this.dgvChildMaintain.Columns["NProfit"].ReadOnly = false;                     
                         if (curSettlementBillC.VFinishState == "20" && curSettlementBillC.VOrderType == "05")

@@ -360,7 +360,7 @@ namespace QUADEDOR.Sal
 
             // Dealer users get vendor lists that are also filtered by their user ID. Other users
             // see every vendor of the company.
-            if (RunTimeInformation.CustGroupFlag.ToString() == "经销商")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.经销商)
             {
                 this.cbc_VVendorQ.BindingSource("24410", new string[] { RunTimeInformation.CompanyId.ToString(), RunTimeInformation.Language, RunTimeInformation.Userid.ToString() }, "VVendorName", "NVendorID");
                 this.cob_VVendor.BindingSource("24410", new string[] { RunTimeInformation.CompanyId.ToString(), RunTimeInformation.Language, RunTimeInformation.Userid.ToString() }, "VVendorName", "NVendorID");

@@ -1067,7 +1067,7 @@ namespace QUADEDOR.Sal
 			// Major and platform dealers can only bill themselves, so the dealer is fixed and its
 			// area and currency lists load at once. Nation dealers choose among their own dealers.
 			// Head office chooses by the selected office.
-			if (RunTimeInformation.BusinessOrganization.ToString() == "MajorDealer" || RunTimeInformation.BusinessOrganization.ToString() == "PlatformDealer")
+			if (RunTimeInformation.BusinessOrganization == BusinessOrganization.MajorDealer || RunTimeInformation.BusinessOrganization == BusinessOrganization.PlatformDealer)
 			{
 				this.qsSaleterCode.ControlValue = new string[]
 				{
@@ -1078,7 +1078,7 @@ namespace QUADEDOR.Sal
 				this.qsSaleterCode.Enabled = false;
 				this.qsSalerCodeChanged();
 			}
-			else if (RunTimeInformation.BusinessOrganization.ToString() == "NationDealer")
+			else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.NationDealer)
 			{
 				this.qsSaleterCode.Enabled = true;
 				this.qsSaleterCode.BindingSource("26578", new string[]
@@ -1088,7 +1088,7 @@ namespace QUADEDOR.Sal
 					this.personOrgDealer.NOrgID.ToString()
 				}, "ndealerid", "VDealerShortName", "VDealerCode");
 			}
-			else if (RunTimeInformation.BusinessOrganization.ToString() == "HeadQuarters" || RunTimeInformation.BusinessOrganization.ToString() == "SaleFirm")
+			else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.HeadQuarters || RunTimeInformation.BusinessOrganization == BusinessOrganization.SaleFirm)
 			{
 				this.qsSaleterCode.BindingSource("26578", new string[]
 				{
@@ -1491,9 +1491,9 @@ namespace QUADEDOR.Sal
 
 		private void SetUserDestiny()
 		{
-			if (RunTimeInformation.BusinessOrganization.ToString() == "MajorDealer" || RunTimeInformation.BusinessOrganization.ToString() == "PlatformDealer")
+			if (RunTimeInformation.BusinessOrganization == BusinessOrganization.MajorDealer || RunTimeInformation.BusinessOrganization == BusinessOrganization.PlatformDealer)
 			{
-				if (RunTimeInformation.BusinessOrganization.ToString() == "MajorDealer")
+				if (RunTimeInformation.BusinessOrganization == BusinessOrganization.MajorDealer)
 				{
 					// The organisation kind code passed depends on the dealer type: "B00" for
 					// major dealers, "B10" for platform dealers, "A10" for nation dealers. The
@@ -1541,7 +1541,7 @@ namespace QUADEDOR.Sal
 					this.qsSaleterCode.Enabled = false;
 				}
 			}
-			else if (RunTimeInformation.BusinessOrganization.ToString() == "NationDealer")
+			else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.NationDealer)
 			{
 				this.personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
 				this.OrgId = this.personOrgDealer.NOrgID;
@@ -1560,7 +1560,7 @@ namespace QUADEDOR.Sal
 					this.personOrgDealer.NOrgID.ToString()
 				}, "ndealerid", "VDealerShortName", "VDealerCode");
 			}
-			else if (RunTimeInformation.BusinessOrganization.ToString() == "HeadQuarters" || RunTimeInformation.BusinessOrganization.ToString() == "SaleFirm")
+			else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.HeadQuarters || RunTimeInformation.BusinessOrganization == BusinessOrganization.SaleFirm)
 			{
 				// Head office and sale firms use the company itself as the organisation scope.
 				this.OrgId = RunTimeInformation.CompanyId;
@@ -1862,7 +1862,7 @@ namespace QUADEDOR.Sal
 			}
 			// The total row is added only for the IxviRen customer group. NPROFIT5 and NPROFIT7
 			// to NPROFIT9 are not summed.
-			if (RunTimeInformation.CustGroupFlag.ToString() == "IxviRen")
+			if (RunTimeInformation.CustGroupFlag == CustGroup.IxviRen)
 			{
 				this.dgvChildMaintain.AddTotalSumRow(new string[]
 				{
@@ -1882,7 +1882,7 @@ namespace QUADEDOR.Sal
 		protected override void AfterSetDataSourceToChildBrowse()
 		{
 			base.AfterSetDataSourceToChildBrowse();
-			if (RunTimeInformation.CustGroupFlag.ToString() == "IxviRen")
+			if (RunTimeInformation.CustGroupFlag == CustGroup.IxviRen)
 			{
 				this.dgvChildBrowse.AddTotalSumRow(new string[]
 				{
@@ -2212,7 +2212,7 @@ namespace QUADEDOR.Sal
 			{
 				decimal.TryParse(row.Cells["NProfit9"].Value.ToString(), out NProfit9);
 			}
-			if (RunTimeInformation.CustGroupFlag.ToString() == "PriceByUnit")
+			if (RunTimeInformation.CustGroupFlag == CustGroup.PriceByUnit)
 			{
 				// For PriceByUnit groups the base is the unit price alone, not quantity times
 				// price. Example: NPrice 100000, NProfit1 3000, NProfit2 500, others 0 gives 97500

@@ -71,7 +71,7 @@ namespace QUADEDOR.Sal
         protected override void AfterSetDataSourceToChildBrowse()
         {
             base.AfterSetDataSourceToChildBrowse();
-            if (RunTimeInformation.CustGroupFlag.ToString() == "FAWXV")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.FAWXV)
             {
                 this.dgvChildBrowse.AddTotalSumRow(new string[] {
                     "NFactPrice",
@@ -95,7 +95,7 @@ namespace QUADEDOR.Sal
         {
             base.AfterSetDataSourceToChildMaintainGrid();
             this.SetMaintainControlEnable();
-            if (RunTimeInformation.CustGroupFlag.ToString() == "FAWXV")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.FAWXV)
             {
                 this.dgvChildMaintain.AddTotalSumRow(new string[] {
                     "NFactPrice",
@@ -983,11 +983,11 @@ namespace QUADEDOR.Sal
             // The default layout name comes from the dictionary entry "UI_SAL_ORD_0049_01". The
             // two customer-group checks below replace it, and FAWXV is checked last, so it wins.
             string reportName = GlobalClassTDS.GetDictItemAttribute("SALPROGRAMCONFIG", "UI_SAL_ORD_0049_01");
-            if (RunTimeInformation.CustGroupFlag.ToString() == "BENTLEYV")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.BENTLEYV)
             {
                 reportName = "SettlementBill_Other_30_JQ.rdlc";
             }
-            if (RunTimeInformation.CustGroupFlag.ToString() == "FAWXV")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.FAWXV)
             {
                 reportName = "SettlementBill_CO40_XY.rdlc";
                 // Only the first master bill is used for the profit text, which is fine because
@@ -1167,9 +1167,9 @@ namespace QUADEDOR.Sal
         /// </summary>
         private void SetUserDestiny()
         {
-            if ((RunTimeInformation.BusinessOrganization.ToString() == "DealerMarketing") || (RunTimeInformation.BusinessOrganization.ToString() == "DealerService"))
+            if ((RunTimeInformation.BusinessOrganization == BusinessOrganization.DealerMarketing) || (RunTimeInformation.BusinessOrganization == BusinessOrganization.DealerService))
             {
-                if (RunTimeInformation.BusinessOrganization.ToString() == "DealerMarketing")
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.DealerMarketing)
                 {
                     this.personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
                     this.mUnitId = this.personOrgDealer.NOrgID;
@@ -1180,7 +1180,7 @@ namespace QUADEDOR.Sal
                     this.mUnitId = this.personOrgDealer.NOrgID;
                 }
             }
-            else if (RunTimeInformation.BusinessOrganization.ToString() == "TDS")
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.TDS)
             {
                 this.personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
                 this.mUnitId = this.personOrgDealer.NOrgID;
@@ -1197,7 +1197,7 @@ namespace QUADEDOR.Sal
             // For DMIP the state filter uses the dictionary limited to states "10" and "40". Other
             // groups query states for the workflow state prepared in MyInit, so mStatus must be
             // set before this runs.
-            if (RunTimeInformation.CustGroupFlag.ToString() == "DMIP")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.DMIP)
             {
                 this.cobRBillState.FilterControlValue = new string[] { "10", "40" };
                 this.cobRBillState.BindingSource("SALSETTLEMENTBACK");
@@ -1348,7 +1348,7 @@ namespace QUADEDOR.Sal
             this.dgvChildMaintain.SetColumnFormatNumber100Percent("NProfitPercent7");
             this.dgvChildMaintain.SetColumnFormatNumber100Percent("NProfitPercent8");
             this.dgvChildMaintain.SetColumnFormatNumber100Percent("NProfitPercent9");
-            if (RunTimeInformation.CustGroupFlag.ToString() == "BENTLEYV")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.BENTLEYV)
             {
                 this.dgvChildBrowse.SetColumnFormatCurrency(new string[] { "NPrice" });
                 this.dgvChildMaintain.SetColumnFormatCurrency(new string[] { "NPrice" });

@@ -109,7 +109,7 @@ namespace QUADEDOR.Sal
             txtVFinanceNO.DisplayOnly = true;
             // The credit account handler, which can make the finance number mandatory, is only
             // wired for the CALRITRO group.
-            if (RunTimeInformation.CustGroupFlag.ToString() == "CALRITRO")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.CALRITRO)
             {
                 cob_creditAcct.ComboxSelectChange += new SOLRIFEN.UI.UserControls.EventAndDelegate.ComboxSelectChangeHanlder(cob_creditAcct_ComboxSelectChange);
             }
@@ -175,17 +175,17 @@ namespace QUADEDOR.Sal
 
             // Changing the maintain office rebinds the dealer list only for roles that can pick
             // dealers. HQ roles reset the dealer to their own organization each time.
-            if (RunTimeInformation.BusinessOrganization.ToString() == "SaleAreaCenter" || RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Suppliers)
+            if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SaleAreaCenter || RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Supply)
             {
                 qs_dealer.BindingSource("26578", new string[] { RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString(), cob_NSaleOffice2.ControlValueDecimal.ToString() }, "ndealerid", "VDealerShortName", "VDealerCode");
             }
-            else if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer)
+            else if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Dealer)
             {
                 qs_dealer.BindingSource("26578", new string[] { RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString(), personOrgDealer.NOrgID.ToString() }, "ndealerid", "VDealerShortName", "VDealerCode");
             }
-            else if (RunTimeInformation.BusinessOrganization.ToString() == "SaleAreaHQ" || RunTimeInformation.BusinessOrganization.ToString() == "MarketHQ")
+            else if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SaleAreaHQ || RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.MarketHQ)
             {
-                if (RunTimeInformation.BusinessOrganization.ToString() == "SaleAreaHQ")
+                if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SaleAreaHQ)
                 {
                     personOrgDealer = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "B00");
                     qs_dealer.ControlValue = new string[] { personOrgDealer.NOrgID.ToString(), personOrgDealer.VOrgName, personOrgDealer.VOrgCode };
@@ -504,7 +504,7 @@ namespace QUADEDOR.Sal
             {//浮动返利
                 // This compares the customer group carried on the invoice login key, while other
                 // branches in this file use RunTimeInformation.CustGroupFlag.
-                if (((QUADEDOR.Global.CustGroup)(int)loginKey.CustGroupId).ToString() == "CALRITRO")
+                if (loginKey.CustGroupId == (decimal)QUADEDOR.Global.CustGroup.CALRITRO)
                 {
                     decimal nProfit = 0;
                     decimal.TryParse(row.Cells["NPROFIT"].Value.ToString(), out nProfit);
@@ -725,7 +725,7 @@ namespace QUADEDOR.Sal
                     this.cobVPROPERTY.Enabled = true;
 
                     this.txt_memo.Enabled = true;
-                    if (RunTimeInformation.CustGroupFlag.ToString() == "CALRITRO")
+                    if (RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.CALRITRO)
                     {
                         this.txtVFinanceNO.Enabled = true;
                     }
@@ -741,7 +741,7 @@ namespace QUADEDOR.Sal
                     this.txtVFinanceNO.Enabled = false;
                     this.cobVPROPERTY.Enabled = false;
                     this.txt_memo.Enabled = true;
-                    if (RunTimeInformation.CustGroupFlag.ToString() == "CALRITRO")
+                    if (RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.CALRITRO)
                     {
                         this.txtVFinanceNO.Enabled = false;
                     }
@@ -762,7 +762,7 @@ namespace QUADEDOR.Sal
                 this.txtVFinanceNO.Enabled = false;
                 this.cobVPROPERTY.Enabled = false;
                 this.txt_memo.Enabled = false;
-                if (RunTimeInformation.CustGroupFlag.ToString() == "CALRITRO")
+                if (RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.CALRITRO)
                 {
                     this.txtVFinanceNO.Enabled = false;
                 }
@@ -772,7 +772,7 @@ namespace QUADEDOR.Sal
             #region 添加合计行到详细列表
             // The columns in the totals row depend on the customer group. Only the FEW and LANDAVO
             // groups add quantity, and only FEW adds the other price.
-            if (RunTimeInformation.CustGroupFlag.ToString() == "CALRITRO")
+            if (RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.CALRITRO)
             {
                 this.dgvChildMaintain.AddTotalSumRow(new string[] {
                 "NFactPrice",
@@ -784,7 +784,7 @@ namespace QUADEDOR.Sal
                 "NPROFIT6"});
             }
 
-            if (RunTimeInformation.CustGroupFlag.ToString() == "FEW")
+            if (RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.FEW)
             {
                 this.dgvChildMaintain.AddTotalSumRow(new string[] {
                 "NFactPrice",
@@ -798,7 +798,7 @@ namespace QUADEDOR.Sal
                 "NOTHERPRICE"});
             }
 
-            if (RunTimeInformation.CustGroupFlag.ToString() == "LANDAVO")
+            if (RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.LANDAVO)
             {
                 this.dgvChildMaintain.AddTotalSumRow(new string[] {
                 "NFactPrice",
@@ -970,7 +970,7 @@ namespace QUADEDOR.Sal
                         this.cob_creditAcct.Enabled = false;
                         this.txtVFinanceNO.Enabled = false;
                         this.cobVPROPERTY.Enabled = false;
-                        if (RunTimeInformation.CustGroupFlag.ToString() == "CALRITRO")
+                        if (RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.CALRITRO)
                         {
                             this.txtVFinanceNO.Enabled = false;
                         }
@@ -1372,7 +1372,7 @@ namespace QUADEDOR.Sal
             this.ChangeToolStripButtonVisible("Print", flage);
             this.ChangeToolStripButtonVisible("Preview", flage);
             this.ChangeToolStripButtonVisible("Panel", flage);
-            if (RunTimeInformation.CustGroupFlag.ToString() == "CALRITRO")
+            if (RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.CALRITRO)
             {
                 this.ChangeToolStripButtonVisible("CreateSettlement", true);
             }
@@ -1383,7 +1383,7 @@ namespace QUADEDOR.Sal
             this.ChangeToolStripButtonVisible("Save", flage);
             this.ChangeToolStripButtonVisible("SubAdd", flage);
             this.ChangeToolStripButtonVisible("SubDelete", flage);
-            if (RunTimeInformation.CustGroupFlag.ToString() == "CALRITRO")
+            if (RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.CALRITRO)
             {
                 this.ChangeToolStripButtonVisible("CreateSettlement", false);
             }
@@ -1504,9 +1504,9 @@ namespace QUADEDOR.Sal
             // tied to their own organization ("B00" or "B10") and dealer users to "A10". Sale area
             // centre and supply users use the company ID and may pick any dealer under the chosen
             // office.
-            if (RunTimeInformation.BusinessOrganization.ToString() == "SaleAreaHQ" || RunTimeInformation.BusinessOrganization.ToString() == "MarketHQ")
+            if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SaleAreaHQ || RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.MarketHQ)
             {
-                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "SaleAreaHQ")
+                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SaleAreaHQ)
                 {                    
                     personOrgDealer = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "B00");
                     OrgId = personOrgDealer.NOrgID;
@@ -1544,7 +1544,7 @@ namespace QUADEDOR.Sal
                     qs_DealerTextChanged();
                 }
             }
-            else if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer)
+            else if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Dealer)
             {
                 personOrgDealer = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "A10");
                 OrgId = personOrgDealer.NOrgID;
@@ -1557,7 +1557,7 @@ namespace QUADEDOR.Sal
                 qs_dealer.BindingSource("26578", new string[] { RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString(), personOrgDealer.NOrgID.ToString() }, "ndealerid", "VDealerShortName", "VDealerCode");
                 qs_dealerQ.BindingSource("26578", new string[] { RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString(), personOrgDealer.NOrgID.ToString() }, "ndealerid", "VDealerShortName", "VDealerCode");
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "SaleAreaCenter" || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Suppliers)
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SaleAreaCenter || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Supply)
             {
                 OrgId = RunTimeInformation.CompanyId;
                 cob_NSaleOffice.BindingSource("26510", new string[] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString(), RunTimeInformation.CompanyId.ToString() }, "vtext", "nhqid", true);//销售总部
@@ -1605,7 +1605,7 @@ namespace QUADEDOR.Sal
         {
             base.AfterSetDataSourceToChildBrowse();
             #region 添加合计行到详细列表
-            if (RunTimeInformation.CustGroupFlag.ToString() == "CALRITRO")
+            if (RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.CALRITRO)
             {
                 this.dgvChildBrowse.AddTotalSumRow(new string[] {
                 "NFactPrice",
@@ -1617,7 +1617,7 @@ namespace QUADEDOR.Sal
                 "NPROFIT6"});
             }
 
-            if (RunTimeInformation.CustGroupFlag.ToString() == "FEW")
+            if (RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.FEW)
             {
                 this.dgvChildBrowse.AddTotalSumRow(new string[] {
                 "NFactPrice",
@@ -1631,7 +1631,7 @@ namespace QUADEDOR.Sal
                 "NOTHERPRICE"});
             }
 
-            if (RunTimeInformation.CustGroupFlag.ToString() == "LANDAVO")
+            if (RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.LANDAVO)
             {
                 this.dgvChildBrowse.AddTotalSumRow(new string[] {
                 "NFactPrice",

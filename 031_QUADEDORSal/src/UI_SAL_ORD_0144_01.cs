@@ -358,7 +358,7 @@ namespace QUADEDOR.Sal
             // vehicle is picked, every red row in the grid must be picked too. Example: 3 red rows
             // with 2 of them picked plus 1 normal row picked is rejected. Picking only red rows is
             // allowed.
-            if (RunTimeInformation.CustGroupFlag.ToString() != "SATELLITE")
+            if (RunTimeInformation.CustGroupFlag != CustGroup.SATELLITE)
             {
                 if (nOriginTmp != 0 || nBlueTmp != 0)
                 {

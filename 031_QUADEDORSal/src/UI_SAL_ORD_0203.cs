@@ -458,7 +458,7 @@ namespace QUADEDOR.Sal
         /// <param name="e"></param>
         private void UI_SAL_ORD_0203_Load(object sender, EventArgs e)
         {
-            if (RunTimeInformation.CustGroupFlag.ToString() == "GALTANIA")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.GALTANIA)
             {
                 txtVProductCode.Visible = true;
             }

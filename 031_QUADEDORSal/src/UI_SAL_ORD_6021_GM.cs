@@ -190,7 +190,7 @@ namespace QUADEDOR.Sal
                 // The Fenlaren customer group uses a different template and sends two extra "%"
                 // parameters. The first thirteen parameters must keep the same order in both
                 // lists.
-                if (RunTimeInformation.CustGroupFlag.ToString() == "Fenlaren")
+                if (RunTimeInformation.CustGroupFlag == CustGroup.Fenlaren)
                 {
                     iType = 21709281;
                     prmList = new string[] { vMonth, authFlag, saleOrgID.ToString(), nbranchID.ToString(), companyID.ToString(), amountOrmoney, "00", "", vBranchLevel, RunTimeInformation.Language, saleArea, NSaleOffice, RunTimeInformation.Userid.ToString(), "%", "%" };

@@ -146,7 +146,7 @@ namespace QUADEDOR.Sal
             // For this customer group the sale type and brand filters are hidden and the
             // ready-for-delivery filter is shown. The query id in RetrieveData depends on the same
             // test.
-            if (RunTimeInformation.CustGroupFlag.ToString() == "B实施项目中心")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.B实施项目中心)
             {
                 cbSaleType.Visible = false;
                 cbBrand.Visible = false;
@@ -193,7 +193,7 @@ namespace QUADEDOR.Sal
                 return false;
             }
             decimal queryID = new decimal(0);
-            if (RunTimeInformation.CustGroupFlag.ToString() == "B实施项目中心")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.B实施项目中心)
             {
                 queryID = 21709283;
             }

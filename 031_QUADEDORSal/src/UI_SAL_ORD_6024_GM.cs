@@ -194,7 +194,7 @@ namespace QUADEDOR.Sal
             this.Text = title + "(" + name + vYear + ")";
             // For global distribution the sale-type and brand toggles are hidden and
             // ready-for-delivery is shown instead; other customer groups get the opposite set.
-            if (RunTimeInformation.CustGroupFlag.ToString() == "全球分销")
+            if (RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.全球分销)
             {
                 this.cbSaleType.Visible = false;
                 this.cbBrand.Visible = false;
@@ -253,7 +253,7 @@ namespace QUADEDOR.Sal
             // filter by brand and series need two more, at indexes 13 and 14, so cnt must match
             // the branch taken when the query command is chosen below.
             var cnt = 13; 
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "中东"||QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "全球分销")
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.中东||QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.全球分销)
             {
                 cnt = 15; 
             }
@@ -281,7 +281,7 @@ namespace QUADEDOR.Sal
                 try
                 {
                     decimal queryCommand = 20620131;
-                    if (RunTimeInformation.CustGroupFlag.ToString() == "中东")
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.中东)
                     {
                         queryCommand = 21248484;
                         // An empty brand or series is replaced by "%" so the template matches all
@@ -300,7 +300,7 @@ namespace QUADEDOR.Sal
 
                         strParamValues[14] = vPtdseries ;
                         }
-                    else if (RunTimeInformation.CustGroupFlag.ToString() == "全球分销")
+                    else if (RunTimeInformation.CustGroupFlag == CustGroup.全球分销)
                     {
                         queryCommand = 21709281;
                         if (string.IsNullOrEmpty(vBrand))

@@ -66,7 +66,7 @@ namespace QUADEDOR.Sal
             // different LoginKey proxy types.
             loginKey = GetLoginKey<SystemSvcProxy.LoginKey>();
             // 显示固定需要添加的工具条             
-            if (RunTimeInformation.CustGroupFlag.ToString() == "东南亚")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.东南亚)
             {
                 base.ShowConditionControl(21744289);
             }
@@ -80,7 +80,7 @@ namespace QUADEDOR.Sal
             }
 
             loginkey = GetLoginKey<QueryTemplate.LoginKey>();
-            if (RunTimeInformation.CustGroupFlag.ToString() == "东南亚")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.东南亚)
             {
                 SetSpcTopDownDistance(200);
             }
@@ -122,7 +122,7 @@ namespace QUADEDOR.Sal
             // Both must be fetched before this point.
             BindingNSaleArea();
             //增加项目系列
-            if (RunTimeInformation.CustGroupFlag.ToString() == "东南亚")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.东南亚)
             {
                 qsPdtSeries = (QuickSelect)(GetCommonEditor("NAlderelSeries"));
                 BindingNPdtSeries();
@@ -143,7 +143,7 @@ namespace QUADEDOR.Sal
         protected override void GetButtons()
         {
             base.GetButtons();
-            if (RunTimeInformation.CustGroupFlag.ToString() == "东南亚")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.东南亚)
             {
                 // Only the 东南亚 group replaces the base toolbar. The order of these entries decides
                 // the item indexes handled in ToolStripItemClick.
@@ -165,7 +165,7 @@ namespace QUADEDOR.Sal
             // For the 东南亚 group the toolbar is custom (see GetButtons), so indexes 93 and 94 are
             // the download buttons and 91 is Reset. Filter and Export are then left to the base
             // class.
-            if (RunTimeInformation.CustGroupFlag.ToString() == "东南亚")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.东南亚)
             {
                 switch (itemIndex)
                 {
@@ -252,7 +252,7 @@ namespace QUADEDOR.Sal
             #region 东南亚代码
             // Reset overwrites the dates it has just cleared. The 东南亚 group takes the
             // working-calendar period from the server instead of the calendar month.
-            if (RunTimeInformation.CustGroupFlag.ToString() == "东南亚")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.东南亚)
             {
                 dtcusbegin.ControlValue = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetWorkingCalendarBeginDate();
                 dtcusend.ControlValue = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetWorkingCalendarEndDate();
@@ -374,7 +374,7 @@ namespace QUADEDOR.Sal
             {
                 cu_vind = qsdealer.CodeValue;
             }
-            if (RunTimeInformation.CustGroupFlag.ToString() == "东南亚")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.东南亚)
             {
                 parameters2 = new string[16];
             }
@@ -434,7 +434,7 @@ namespace QUADEDOR.Sal
                 parameters2[13] = cob_NSaleCompany.ControlValueDecimal.ToString();
 
                 #region 东南亚时增加项目系列
-                if (RunTimeInformation.CustGroupFlag.ToString() == "东南亚")
+                if (RunTimeInformation.CustGroupFlag == CustGroup.东南亚)
                 {
                     string vPdtSeries = "%";
                     // A decimal's ToString is never empty, so this check always passes and slot 15
@@ -485,7 +485,7 @@ namespace QUADEDOR.Sal
                 parameters2[13] = cob_NSaleCompany.ControlValueDecimal.ToString();
 
                 #region 东南亚时增加项目系列
-                if (RunTimeInformation.CustGroupFlag.ToString() == "东南亚")
+                if (RunTimeInformation.CustGroupFlag == CustGroup.东南亚)
                 {
                     string vPdtSeries = "%";
                     if (!String.IsNullOrEmpty(qsPdtSeries.ControlValueDecimal.ToString()))
@@ -530,7 +530,7 @@ namespace QUADEDOR.Sal
                     // The order decides the flag when several tests are true. 修理厂 wins over a
                     // sale-office operator, and the sale-office test wins over 厂家. "3" makes
                     // setCancel keep the dealer filter.
-                    if (RunTimeInformation.BusinessOrganization.ToString() == "修理厂")
+                    if (RunTimeInformation.BusinessOrganization == BusinessOrganization.修理厂)
                     {
                         authFlag = "3";//经销商
                     }
@@ -538,7 +538,7 @@ namespace QUADEDOR.Sal
                     {
                         authFlag = "0";//汽车中心
                     }
-                    else if (RunTimeInformation.BusinessOrganization.ToString() == "厂家")
+                    else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.厂家)
                     {
                         authFlag = "2";//公司
                     }
@@ -582,7 +582,7 @@ namespace QUADEDOR.Sal
 
         private void BindingNSaleOffice()
         {
-            if (RunTimeInformation.CustGroupFlag.ToString() == "力帆")
+            if (RunTimeInformation.CustGroupFlag==CustGroup.力帆)
             {
                 // For pellavik the office list is bound without the extra true flag that the other
                 // groups pass. The first office is then preselected whenever the list has entries.
@@ -617,11 +617,11 @@ namespace QUADEDOR.Sal
         /// </summary>
         private void SetUserDestiny()
         {
-            if (RunTimeInformation.BusinessOrganization.ToString() == "汽车制造" || RunTimeInformation.BusinessOrganization.ToString() == "修理厂")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.汽车制造 || RunTimeInformation.BusinessOrganization == BusinessOrganization.修理厂)
             {
                 qs_NRegion.ControlValue = new string[] { "", "", "" };
                 qs_NRegion.Enabled = false;
-                if (RunTimeInformation.BusinessOrganization.ToString() == "汽车制造")
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.汽车制造)
                 {
                     // "B00" and "B10" are organization kinds passed to GetPersonRelatingOrg. If
                     // the lookup returns null, the following NOrgID read throws.
@@ -636,7 +636,7 @@ namespace QUADEDOR.Sal
                     qsdealer.ControlValue = new string[] { (personOrgDealer.NOrgID).ToString(), personOrgDealer.VOrgName, personOrgDealer.VOrgCode };
                 }
             }
-            else if (RunTimeInformation.BusinessOrganization.ToString() == "厂家")
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.厂家)
             {
                 personOrgDealer = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
                 //判断是否是销售公司的人
@@ -663,7 +663,7 @@ namespace QUADEDOR.Sal
                 }
                 qsdealer.BindingSource("26904", new string[] { RunTimeInformation.Language, personOrgDealer.NOrgID.ToString(), strVsalearea }, "id", "vdealername", "vdealer");
             }
-            else if (RunTimeInformation.BusinessOrganization.ToString() == "销售公司" || RunTimeInformation.BusinessOrganization.ToString() == "服务公司")
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.销售公司 || RunTimeInformation.BusinessOrganization == BusinessOrganization.服务公司)
             {
                 qs_NRegion.BindingSource("vtext", "ID", "nparentinstid", "5744", new string[] { RunTimeInformation.Language, cob_NSaleOffice.ControlValueDecimal.ToString() }, "Vinstcode");
                 if (qs_NRegion.ControlValue.ToString() == "")
@@ -767,7 +767,7 @@ namespace QUADEDOR.Sal
             tbvin.Enabled = true;
             vflag = false;
             #region 特殊布局
-            if (RunTimeInformation.CustGroupFlag.ToString() == "海外")
+            if (RunTimeInformation.CustGroupFlag==CustGroup.海外)
             {
                 selectcu.Size = new Size(90, 27);
                 qs_NRegion.Location = new Point(235, 33);
@@ -778,7 +778,7 @@ namespace QUADEDOR.Sal
             }
             #endregion
             #region 东南亚时跳过查询界面显示查询
-            if (RunTimeInformation.CustGroupFlag.ToString() == "东南亚")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.东南亚)
             {
                 dtcusbegin.ControlValue = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetWorkingCalendarBeginDate();
                 dtcusend.ControlValue = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetWorkingCalendarEndDate();
@@ -809,7 +809,7 @@ namespace QUADEDOR.Sal
 
             // IsDearler is passed to the customer dialog and marks users from 修理厂 or 汽车制造
             // organizations.
-            if (RunTimeInformation.BusinessOrganization.ToString() == "修理厂" || RunTimeInformation.BusinessOrganization.ToString() == "汽车制造")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.修理厂 || RunTimeInformation.BusinessOrganization == BusinessOrganization.汽车制造)
             {
                 IsDearler = true;
             }
@@ -906,7 +906,7 @@ namespace QUADEDOR.Sal
                 cbseller.Enabled = false;
                 tbvin.Enabled = false;
                 #region 东南亚特殊
-                if (RunTimeInformation.CustGroupFlag.ToString() == "东南亚")
+                if (RunTimeInformation.CustGroupFlag == CustGroup.东南亚)
                 {
                     qsPdtSeries.Enabled = false;
                 }
@@ -925,7 +925,7 @@ namespace QUADEDOR.Sal
                 cbseller.Enabled = true;
                 tbvin.Enabled = true;
                 #region 东南亚特殊
-                if (RunTimeInformation.CustGroupFlag.ToString() == "东南亚")
+                if (RunTimeInformation.CustGroupFlag == CustGroup.东南亚)
                 {
                     qsPdtSeries.Enabled = true;
                 }
@@ -933,7 +933,7 @@ namespace QUADEDOR.Sal
                 vflag = false;
             }
             #region 东南亚
-            if (RunTimeInformation.CustGroupFlag.ToString() == "东南亚")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.东南亚)
             {
                 if (Convert.ToDecimal(selectcu.ControlValue) == 1)
                 {

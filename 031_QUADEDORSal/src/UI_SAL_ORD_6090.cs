@@ -180,7 +180,7 @@ namespace QUADEDOR.Sal
                 try
                 {
                     //根据当前用户的所属组织类型判断其能够的使用权限
-                    if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer)
+                    if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Dealer)
                     {
                         //经销商
                         this.personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "B10");
@@ -189,7 +189,7 @@ namespace QUADEDOR.Sal
                         this.saleOrgID = personOrgDealer.NOrgID;
                         this.branchID = personOrgDealer.NBranchID;
                     }
-                    else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "Branch")
+                    else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Branch)
                     {
                         //分公司
                         this.personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "B00");
@@ -211,7 +211,7 @@ namespace QUADEDOR.Sal
                         this.saleOrgID = personOrgDealer.NOrgID;
                         this.identity = "0";
                     }         
-                    else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "PoolVehicleCompany")
+                    else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.PoolVehicleCompany)
                     {
                         //总部
                         this.identity = "1";
@@ -296,7 +296,7 @@ namespace QUADEDOR.Sal
                 this.cobCompany.Enabled = false;
             }
             this.cobCompany.ControlValue = QUADEDOR.Global.RunTimeInformation.CompanyId.ToString();
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer || QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "Branch")
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Dealer || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Branch)
             {
                 this.cobCompany.Enabled = false;
             }
@@ -359,7 +359,7 @@ namespace QUADEDOR.Sal
         private void BindingStatClass()
         {
             string[] args;
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer || QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "Branch")
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Dealer || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Branch)
             {
                 this.cobStatClass.BindingSource("10960", args = new string[]
 				{
@@ -692,7 +692,7 @@ namespace QUADEDOR.Sal
             // Slots 13 and 14 carry brand and series, with "%" standing for any.
             int parameterLength = 13;
             //两个查询条件,查询产品系列和细系列
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "AFTERBAG" || QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "WAREHOUSEKEEPER")
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.AFTERBAG || QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.WAREHOUSEKEEPER)
             {
                 parameterLength = 15;
             }
@@ -728,7 +728,7 @@ namespace QUADEDOR.Sal
                     // series. The parameter count must match the chosen template.
                     decimal templateId = new decimal(20620131);
                     //两个查询条件,查询产品系列和细系列
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "AFTERBAG" || QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "WAREHOUSEKEEPER")
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.AFTERBAG || QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.WAREHOUSEKEEPER)
                     {
                         templateId = new decimal(21248484);
                         string brandName = this.cobvBrand.ControlValueString;
@@ -1021,7 +1021,7 @@ namespace QUADEDOR.Sal
             // in slots 12 and 13.
             int parameterLength = 12;
             //两个查询条件,查询产品系列和细系列
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "AFTERBAG" || QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "WAREHOUSEKEEPER")
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.AFTERBAG || QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.WAREHOUSEKEEPER)
             {
                 parameterLength = 14;
             }
@@ -1053,7 +1053,7 @@ namespace QUADEDOR.Sal
                 {
                     decimal templateId = new decimal(20621700);
                     //两个查询条件,查询产品系列和细系列
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "AFTERBAG" || QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "WAREHOUSEKEEPER")
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.AFTERBAG || QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.WAREHOUSEKEEPER)
                     {
                         templateId = new decimal(21248483);
                         string brandName = this.cobvBrand.ControlValueString;
@@ -1301,7 +1301,7 @@ namespace QUADEDOR.Sal
                 try
                 {
                     decimal templateId = new decimal(20621959);
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "AFTERBAG" || QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "WAREHOUSEKEEPER")
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.AFTERBAG || QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.WAREHOUSEKEEPER)
                     {
                         templateId = new decimal(21248485);
                     }
@@ -1872,7 +1872,7 @@ namespace QUADEDOR.Sal
         {
             int parameterLength = 12;
             //两个查询条件,查询产品系列和细系列
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "AFTERBAG" || QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "WAREHOUSEKEEPER")
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.AFTERBAG || QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.WAREHOUSEKEEPER)
             {
                 parameterLength = 14;
             }
@@ -1905,7 +1905,7 @@ namespace QUADEDOR.Sal
                     // The base template is the same as in RetrieveProductProvince; only the
                     // customer-group variant differs.
                     decimal templateId = new decimal(20621700);
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "AFTERBAG" || QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "WAREHOUSEKEEPER")
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.AFTERBAG || QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.WAREHOUSEKEEPER)
                     {
                         templateId = new decimal(21726454);
                         string brandName = this.cobvBrand.ControlValueString;
@@ -1963,7 +1963,7 @@ namespace QUADEDOR.Sal
         {
             int parameterLength = 12;
             //两个查询条件,查询产品系列和细系列
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "AFTERBAG" || QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "WAREHOUSEKEEPER")
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.AFTERBAG || QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.WAREHOUSEKEEPER)
             {
                 parameterLength = 14;
             }
@@ -1995,7 +1995,7 @@ namespace QUADEDOR.Sal
                 try
                 {
                     decimal templateId = new decimal(20621700);
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "AFTERBAG" || QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "WAREHOUSEKEEPER")
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.AFTERBAG || QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.WAREHOUSEKEEPER)
                     {
                         templateId = new decimal(21726455);
                         string brandName = this.cobvBrand.ControlValueString;

@@ -165,14 +165,14 @@ namespace QUADEDOR.Sal
                     // Dealer organisations are tested before the sale-office check. A dealer user
                     // therefore gets identity "3" and its own org and branch IDs even when related
                     // to a sale office.
-                    if (RunTimeInformation.BusinessOrganization.ToString() == "Organization_B10")
+                    if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization_B10)
                     {
                         personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B10");
                         identity = "3";//经销商
                         saleOrgID = personOrgDealer.NOrgID;
                         branchID = personOrgDealer.NBranchID;
                     }
-                    else if (RunTimeInformation.BusinessOrganization.ToString() == "Organization_B00")
+                    else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization_B00)
                     {
                         //经销商 销售公司
 
@@ -187,14 +187,14 @@ namespace QUADEDOR.Sal
                         //集团大区
                         identity = "0";
                     }
-                    else if (RunTimeInformation.BusinessOrganization.ToString() == "Organization_A10")
+                    else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization_A10)
                     {
                         //销售公司
                         personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
                         saleOrgID = personOrgDealer.NOrgID;
                         identity = "0";
                     }
-                    else if (RunTimeInformation.BusinessOrganization.ToString() == "Organization_NetFHQ")
+                    else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization_NetFHQ)
                     {
                         //网销
                         identity = "1";//网销
@@ -300,7 +300,7 @@ namespace QUADEDOR.Sal
 
             // The company defaults to the logged-in company.
             cobCompany.ControlValue = RunTimeInformation.CompanyId.ToString();
-            if (RunTimeInformation.BusinessOrganization.ToString() == "Organization_B10" || RunTimeInformation.BusinessOrganization.ToString() == "Organization_B00")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization_B10 || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization_B00)
             {
                 cobCompany.Enabled = false;
             }
@@ -357,7 +357,7 @@ namespace QUADEDOR.Sal
         private void BindingStatClass()
         {
             // Dealer organisations get a different class list.
-            if (RunTimeInformation.BusinessOrganization.ToString() == "Organization_B10" || RunTimeInformation.BusinessOrganization.ToString() == "Organization_B00")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization_B10 || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization_B00)
             {
                 cobStatClass.BindingSource("10960", new string[] { cobCompany.ControlValueDecimal.ToString(), language },"VTEXT", "VITEMCODE");
             }

@@ -85,7 +85,7 @@ namespace QUADEDOR.Sal
             // Each customer group shows its own set of filter controls. Controls left out of a
             // mask are not shown, so code that reads an editor outside the mask for that group
             // cannot rely on it.
-            if ("ZenlaVio" == RunTimeInformation.CustGroupFlag.ToString())
+            if (CustGroup.ZenlaVio == RunTimeInformation.CustGroupFlag)
             {
                 this.ShowConditionControl(
                 (Int64)ConditionControl.Show.NORDERTYPE |
@@ -99,7 +99,7 @@ namespace QUADEDOR.Sal
                 (Int64)ConditionControl.Show.VQUERYTYPE |
                 (Int64)ConditionControl.Show.VPriceFileFlag);
             }
-            else if ("ElmeRel" == RunTimeInformation.CustGroupFlag.ToString())
+            else if (CustGroup.ElmeRel == RunTimeInformation.CustGroupFlag)
             {
                 this.ShowConditionControl(
                 (Int64)ConditionControl.Show.NORDERTYPE |
@@ -190,7 +190,7 @@ namespace QUADEDOR.Sal
             // ElmeRel and group 15 replace the default date range with the working calendar
             // range. They also get the query type and price file combos. Item values "0", "1" and
             // "2" are the codes the query receives, so their order must be kept.
-            if ("ElmeRel" == RunTimeInformation.CustGroupFlag.ToString())
+            if (CustGroup.ElmeRel == RunTimeInformation.CustGroupFlag)
             {
                 dtCommitBeginDate.ControlValue = GlobalClassTDS.GetWorkingCalendarBeginDate();
                 dtCommitEndDate.ControlValue = GlobalClassTDS.GetWorkingCalendarEndDate();
@@ -244,10 +244,10 @@ namespace QUADEDOR.Sal
             // vOperFlag records the user's organization kind: "2" dealer or counter dealer, "0"
             // DVS sales office, "1" local office or EU, "9" anything else. A value of "9" blocks
             // querying in BeforeRefresh_Click.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer || RunTimeInformation.BusinessOrganization.ToString() == "CounterDealer")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer || RunTimeInformation.BusinessOrganization == BusinessOrganization.CounterDealer)
             {
                 vOperFlag = "2";
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
                 {
                     personRelatingOrgList = GlobalClassTDS.GetPersonRelatingOrgList("B00");
                     // Only the first related organization is used. If the list is empty, personOrg
@@ -270,7 +270,7 @@ namespace QUADEDOR.Sal
                     nDealerID = personOrg.NOrgID;
                 }
             }
-            else if (RunTimeInformation.BusinessOrganization.ToString() == "DvsSalesOffice")
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.DvsSalesOffice)
             {
                 vOperFlag = "0";
                 personRelatingOrgList = GlobalClassTDS.GetPersonRelatingOrgList("A10");
@@ -285,7 +285,7 @@ namespace QUADEDOR.Sal
                     saleOrgID = personRelatingOrgList[0].NOrgID;
                 }
             }
-            else if (RunTimeInformation.BusinessOrganization.ToString() == "LocalOffice" || RunTimeInformation.BusinessOrganization.ToString() == "EU")
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.LocalOffice || RunTimeInformation.BusinessOrganization == BusinessOrganization.EU)
             {
                 vOperFlag = "1";
             }
@@ -350,7 +350,7 @@ namespace QUADEDOR.Sal
                 case "VORDERNO":
                     // Order slip printing by double click is for TalneRen only. It is skipped on
                     // the totals row, which has no single order.
-                    if (RunTimeInformation.CustGroupFlag.ToString() == "TalneRen" && !dgvTop1.IsTotalSumRow(dgvTop1.CurrentRow))
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.TalneRen && !dgvTop1.IsTotalSumRow(dgvTop1.CurrentRow))
                     {
                         PrintSettlementBill();
                     }
@@ -363,7 +363,7 @@ namespace QUADEDOR.Sal
                     // State and invoice columns are listed so a double click on them does nothing.
                     break;
                 case "VREQNO":
-                    if (RunTimeInformation.CustGroupFlag.ToString() != "TalneRen")
+                    if (RunTimeInformation.CustGroupFlag != CustGroup.TalneRen)
                         return;
                     // A row without a request number shows warning 10819, except on the totals
                     // row, where nothing happens.
@@ -506,7 +506,7 @@ namespace QUADEDOR.Sal
 
             // ElmeRel binds the same source without the final true argument that the other groups
             // pass.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "ElmeRel")
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.ElmeRel)
             {
                 cobNSaleOffice.BindingSource("26460", new string[] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString(), companyID.ToString() }, "vsalofficename", "nsalofficeid");
                 return;
@@ -529,9 +529,9 @@ namespace QUADEDOR.Sal
             // Dealer users query sale areas with their own organization ID. Sales office users
             // pass "0" for it. If GetPersonRelatingOrg returns null, the dealer branch throws on
             // NOrgID.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer || RunTimeInformation.BusinessOrganization.ToString() == "CounterDealer")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer || RunTimeInformation.BusinessOrganization == BusinessOrganization.CounterDealer)
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
                 {
                     personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
                 }
@@ -546,7 +546,7 @@ namespace QUADEDOR.Sal
                                                 personOrgDealer.NOrgID.ToString()};
                 cobSaleArea.BindingSource("104758", strParam, "VSaleAreaName", "VSaleArea", true);
             }
-            else if (RunTimeInformation.BusinessOrganization.ToString() == "DvsSalesOffice")
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.DvsSalesOffice)
             {
                 personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
                 string[] strParam = new string[] { RunTimeInformation.Language,
@@ -751,12 +751,12 @@ namespace QUADEDOR.Sal
         {
             // ElmeRel and ZenlaVio merge the vinst text columns along with the dealer columns.
             // Other groups merge the dealer and branch columns.
-            if ("ElmeRel" == RunTimeInformation.CustGroupFlag.ToString())
+            if (CustGroup.ElmeRel == RunTimeInformation.CustGroupFlag)
             {
                 dgvTop1.DoMergeColumns("vinst2Text", "vinst3Text", "vinst4Text", "vdealer", "vdealername");
                 return;
             }
-            if ("ZenlaVio" == RunTimeInformation.CustGroupFlag.ToString())
+            if (CustGroup.ZenlaVio == RunTimeInformation.CustGroupFlag)
             {
                 dgvTop1.DoMergeColumns("vinst2Text", "vinst3Text", "vinst4Text", "vdealer", "vdealername");
                 return;
@@ -789,7 +789,7 @@ namespace QUADEDOR.Sal
         {
             CommonButtons = new ToolButton[] { ToolButton.Cancel, ToolButton.Refresh, ToolButton.Close };
             // Only TalneRen gets the two print buttons, which arrive as item indexes 93 and 94.
-            if ("TalneRen" == RunTimeInformation.CustGroupFlag.ToString())
+            if (CustGroup.TalneRen == RunTimeInformation.CustGroupFlag)
             {
                 string[][] arr = new string[4][];
                 arr[0] = new string[] { "Reset" };
@@ -798,7 +798,7 @@ namespace QUADEDOR.Sal
                 arr[3] = new string[] { "Printtransportsingle" };
                 SelfDefineButtons = arr;
             }
-            else if ("SyvoMex" == RunTimeInformation.CustGroupFlag.ToString())
+            else if (CustGroup.SyvoMex == RunTimeInformation.CustGroupFlag)
             {
                 string[][] arr = new string[2][];
                 arr[0] = new string[] { "Reset" };
@@ -867,7 +867,7 @@ namespace QUADEDOR.Sal
             //4.主机构
             cobNSaleOffice.SelectedIndex = 0;
             //7.查询类型
-            if ("ElmeRel" == RunTimeInformation.CustGroupFlag.ToString())
+            if (CustGroup.ElmeRel == RunTimeInformation.CustGroupFlag)
             {
                 cobPriceFile.SelectedIndex = 0;
                 cobQueryType.SelectedIndex = 0;

@@ -109,7 +109,7 @@ namespace QUADEDOR.Sal
             cobNsaleoffice = this.GetCommonEditor("NSaleoffice") as ComboBoxControl;
             // Both branches bind the same query. Only the non-Evritra branch passes the trailing
             // true flag.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "Evritra")
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Evritra)
             {
                 cobNsaleoffice.BindingSource("26510", new string[] { QUADEDOR.Global.RunTimeInformation.Language, QUADEDOR.Global.RunTimeInformation.Userid.ToString(), cobCompany.ControlValueDecimal.ToString() }, "vtext", "nhqid");
             }
@@ -141,7 +141,7 @@ namespace QUADEDOR.Sal
             dtBeginDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayBegin);
             dtEndDate = this.GetCommonEditor("VEndDate") as DateTimeControl;
             dtEndDate.ControlValue = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.DayEnd);
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "Evritra")
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Evritra)
             {
                 dtBeginDate.ControlValue = GlobalClassTDS.GetWorkingCalendarBeginDate();
                 dtEndDate.ControlValue = GlobalClassTDS.GetWorkingCalendarEndDate();
@@ -172,13 +172,13 @@ namespace QUADEDOR.Sal
         {
 
             this.CommonButtons = new ToolButton[] { ToolButton.Close, ToolButton.Refresh, ToolButton.Print };
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "Evritra")
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Evritra)
             {
                  // Only Evritra gets the transport-bill print button that is handled in
                  // ToolStripItemClick.
                  this.SelfDefineButtons = new string[][] { new string[] { "Reset" }, new string[] { "Query" },new string[] { "Printtransportsingle" } };
             }
-            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "LeavingCountry")
+            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.LeavingCountry)
             {
                 this.SelfDefineButtons = new string[][] { new string[] { "Reset" }, new string[] { "Query" } };
             }
@@ -224,7 +224,7 @@ namespace QUADEDOR.Sal
             // then selected in the office combo.
             BindingCompany();
             cobNsaleoffice.SelectedIndex = 1;
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "Evritra")
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Evritra)
             {
                 dtBeginDate.ControlValue = GlobalClassTDS.GetWorkingCalendarBeginDate();
                 dtEndDate.ControlValue = GlobalClassTDS.GetWorkingCalendarEndDate();
@@ -328,7 +328,7 @@ namespace QUADEDOR.Sal
 
         private void BindingSaleArea()
         {
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "Evritra")
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Evritra)
             {
                 cobSaleArea.BindingSource("26564", new string[] { QUADEDOR.Global.RunTimeInformation.Language, QUADEDOR.Global.RunTimeInformation.Userid.ToString(), cobNsaleoffice.ControlValueDecimal.ToString(), cobCompany.ControlValueDecimal.ToString() }, "vtext", "VSALEAREA",true);
             }
@@ -402,7 +402,7 @@ namespace QUADEDOR.Sal
                     break;
                 case "VREQNO":
                     #region 采购结算
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "Evritra" && !dgvTop.IsTotalSumRow(dgvTop.CurrentRow))
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Evritra && !dgvTop.IsTotalSumRow(dgvTop.CurrentRow))
                     {
                         PrintSettlementBill();
                     }

@@ -103,7 +103,7 @@ namespace QUADEDOR.Sal
             SOLRIFEN.UI.UserControls.QuickSelect dealerEditor = (SOLRIFEN.UI.UserControls.QuickSelect)GetCommonEditor("VDealer");//经销商
             SOLRIFEN.UI.UserControls.TextBoxControl txtReqNo = (SOLRIFEN.UI.UserControls.TextBoxControl)GetCommonEditor("VReqNo");//需求计划号
             SOLRIFEN.UI.UserControls.TextBoxControl txtApplyNo = (SOLRIFEN.UI.UserControls.TextBoxControl)GetCommonEditor("VApplyNo");//批售申请号
-            if (RunTimeInformation.CustGroupFlag.ToString() == "Nigeria")
+            if (RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Nigeria)
             {
                 // For the Nigeria group, these run after the month defaults above, so the
                 // working-calendar period replaces them.
@@ -243,13 +243,13 @@ namespace QUADEDOR.Sal
             // Sets identify and authFlag as pairs. "2" is for factory and brother factory, where
             // the dealer is fixed. "0" is the centre, "1" is the maintenance or business
             // department, and "6" is any other organisation.
-            if (RunTimeInformation.BusinessOrganization.ToString() == "Factory" ||
-                RunTimeInformation.BusinessOrganization.ToString() == "BrotherFactory")
+            if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Factory ||
+                RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.BrotherFactory)
             {
                 identify = "2";
                 authFlag = "2";
                 //集团智能看经销商，经销商智能看自己
-                if (RunTimeInformation.BusinessOrganization.ToString() == "BrotherFactory")
+                if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.BrotherFactory)
                 {
                     // Brother factory logins take their first "B00" organisation, and factory
                     // logins take their first "B10" organisation. When the list is empty,
@@ -274,7 +274,7 @@ namespace QUADEDOR.Sal
                     d_DealerID = personOrg.NOrgID;//存放服务商ID
                 }
             }
-            else if (RunTimeInformation.BusinessOrganization.ToString() == "Center")
+            else if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Center)
             {
                 //窗口是查看自己的，身份是集团身份
                 authFlag = "0";
@@ -287,8 +287,8 @@ namespace QUADEDOR.Sal
                     personOrg = personRelatingOrgList[0];
                 }
             }
-            else if (RunTimeInformation.BusinessOrganization.ToString() == "MaintenanceDepartment" ||
-                RunTimeInformation.BusinessOrganization.ToString() == "BusinessDepartment")
+            else if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.MaintenanceDepartment ||
+                RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.BusinessDepartment)
             {
                 authFlag = "1";
                 identify = "1";
@@ -310,7 +310,7 @@ namespace QUADEDOR.Sal
                 RunTimeInformation.Userid.ToString(),
                 RunTimeInformation.Language }, "VCOMPANYNAME", "ID", "vcompanycode");
             cobCompany.ControlValue = RunTimeInformation.CompanyId.ToString();
-            if (RunTimeInformation.CustGroupFlag.ToString() == "Brother")
+            if (RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Brother)
             {
                 cobCompany.Enabled = false;
             }
@@ -322,7 +322,7 @@ namespace QUADEDOR.Sal
         {
             decimal companyId = cobCompany.ControlValueDecimal;
 
-            if (RunTimeInformation.CustGroupFlag.ToString() == "Nigeria")
+            if (RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Nigeria)
             {
                 cobNSaleOffice.BindingSource("26460",
                         new string[] { RunTimeInformation.Language,//换语言变量
@@ -362,7 +362,7 @@ namespace QUADEDOR.Sal
             {
                 companyId = cobCompany.ControlValueDecimal;
             }
-            if (RunTimeInformation.CustGroupFlag.ToString() == "Nigeria")
+            if (RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Nigeria)
             {
                 cobSaleArea.BindingSource("26564", new string[] { RunTimeInformation.Language,//换语言变量
                     RunTimeInformation.Userid.ToString(),//当前登录用户

@@ -111,7 +111,7 @@ namespace QUADEDOR.Sal
             #region 客户
             // For this customer group the date range starts from the working calendar instead of
             // today's date, and the sale area list is filled at start.
-            if (RunTimeInformation.CustGroupFlag.ToString() == "JALVORIA")
+            if (RunTimeInformation.CustGroupFlag==CustGroup.JALVORIA)
             {
                 BindingSaleArea();
 
@@ -243,12 +243,12 @@ namespace QUADEDOR.Sal
         {
             // Identify and authFlag hold codes: "2" for dealer, "0" for branch, "1" for province
             // or headquarters, and "6" for any other type, which has no query rights.
-            if (RunTimeInformation.BusinessOrganization.ToString() == "LDDealer" || RunTimeInformation.BusinessOrganization.ToString() == "SPDealer")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.LDDealer || RunTimeInformation.BusinessOrganization == BusinessOrganization.SPDealer)
             {
                 //经销商
                 identify = "2";
                 authFlag = "2";
-                if (RunTimeInformation.BusinessOrganization.ToString() == "LDDealer")
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.LDDealer)
                 {
                     //获取组织结构
 
@@ -280,7 +280,7 @@ namespace QUADEDOR.Sal
 
 
             }
-            else if (RunTimeInformation.BusinessOrganization.ToString() == "Branch")
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Branch)
             {
                 authFlag = "0";
                 identify = "0";
@@ -296,7 +296,7 @@ namespace QUADEDOR.Sal
                 }
 
             }
-            else if (RunTimeInformation.BusinessOrganization.ToString() == "Province" || RunTimeInformation.BusinessOrganization.ToString() == "Headquarters")
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Province || RunTimeInformation.BusinessOrganization == BusinessOrganization.Headquarters)
             {
                 authFlag = "1";//总部用户
 
@@ -329,7 +329,7 @@ namespace QUADEDOR.Sal
         {
             decimal NCompanyId = cobCompany.ControlValueDecimal;
 
-            if (RunTimeInformation.CustGroupFlag.ToString() == "JALVORIA")
+            if (RunTimeInformation.CustGroupFlag==CustGroup.JALVORIA)
             {
                 string id = "26460";
                 string[] pars ={ RunTimeInformation.Language, RunTimeInformation.Userid.ToString(), NCompanyId.ToString() };
@@ -359,7 +359,7 @@ namespace QUADEDOR.Sal
                 NCompanyId = cobCompany.ControlValueDecimal;
             }
 
-            if (RunTimeInformation.CustGroupFlag.ToString() == "JALVORIA")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.JALVORIA)
             {
                 string id = "26564";
                 string[] pars =

@@ -71,8 +71,8 @@ namespace QUADEDOR.Sal
             // Only these two customer groups get a default company at startup, together with
             // property and vehicle attribute lists bound to it. For other groups those two lists
             // stay unbound until a company is chosen by double-click.
-            if (RunTimeInformation.CustGroupFlag.ToString() == "ShanghaiShanghai" ||
-                RunTimeInformation.CustGroupFlag.ToString() == "ShanghaiValvivia")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.ShanghaiShanghai ||
+                RunTimeInformation.CustGroupFlag == CustGroup.ShanghaiValvivia)
             {
                 using (QUADEDOR.Proxy.SysTipSourceSvc.SysTipSourceClient client = QUADEDOR.Proxy.ProxyInstance.SysTipSvc())
                 {
@@ -214,8 +214,8 @@ namespace QUADEDOR.Sal
 
             // These customer groups see the lock count but not the presale columns. All other
             // groups see the presale columns but not the lock count.
-            if (RunTimeInformation.CustGroupFlag.ToString() == "ShanghaiShanghai" ||
-                RunTimeInformation.CustGroupFlag.ToString() == "ShanghaiValvivia")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.ShanghaiShanghai ||
+                RunTimeInformation.CustGroupFlag == CustGroup.ShanghaiValvivia)
             {
                 this.dgvTop.Columns["NPresalUsable"].Visible = false;
                 this.dgvTop.Columns["NPresalOccu"].Visible = false;

@@ -86,7 +86,7 @@ namespace QUADEDOR.Sal
             {
                 try
                 {
-                    if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+                    if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
                     {
                         vOperFlag = "3";  //经销商
                     }
@@ -94,7 +94,7 @@ namespace QUADEDOR.Sal
                     {
                         vOperFlag = "0";    //集团
                     }
-                    else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "SaleOffice")
+                    else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.SaleOffice)
                     {
                         vOperFlag = "2";       //办事处
                     }
@@ -305,11 +305,11 @@ namespace QUADEDOR.Sal
         private void SetUserDestiny()
         {
             string[] arry7 = null;
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.Group || QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "LocalCompany")
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.Group || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.LocalCompany)
             {
                 this.SaleOrganization.Enabled = false;
                 this.SaleOrganization.ControlValue = new string[] { "", "", "" };
-                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "LocalCompany")
+                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.LocalCompany)
                 {
 
                     personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "B00");
@@ -335,7 +335,7 @@ namespace QUADEDOR.Sal
 
                 }
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "SaleOffice")  //办事处
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.SaleOffice)  //办事处
             {
                 personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "A10");
 
@@ -366,7 +366,7 @@ namespace QUADEDOR.Sal
                 this.qsUnit.BindingSource("26543", new string[] { QUADEDOR.Global.RunTimeInformation.Language, personOrgDealer.NOrgID.ToString(), aa }, "id", "vdealername", "vdealer");
                 nUnitId = cob_NSaleOffice.ControlValueDecimal;
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "Department" || QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "SalesOfficeDepartment")  //办公室部门
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.Department || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.SalesOfficeDepartment)  //办公室部门
             {
                 SaleOrganization.BindingSource("vtext", "ID", "nparentinstid", "5744", new string[] { QUADEDOR.Global.RunTimeInformation.Language, cob_NSaleOffice.ControlValueDecimal.ToString() }, "Vinstcode");
 
@@ -540,9 +540,9 @@ namespace QUADEDOR.Sal
             string bandCode = "%";
             string aa = "";
 
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.Group || QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "LocalCompany")
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.Group || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.LocalCompany)
             {
-                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "LocalCompany")//细分公司
+                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.LocalCompany)//细分公司
                 {
 
                     personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "B00");
@@ -558,7 +558,7 @@ namespace QUADEDOR.Sal
                 }
                 
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "SaleOffice")  //办事处
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.SaleOffice)  //办事处
             {
 
                 personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "A10");
@@ -577,7 +577,7 @@ namespace QUADEDOR.Sal
 
 
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "SalesOfficeDepartment" || QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "Department")  //办事部门或办事处的部门
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.SalesOfficeDepartment || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.Department)  //办事部门或办事处的部门
             {
                 if (!(SaleOrganization.ControlValue.ToString() != ""))
                 {

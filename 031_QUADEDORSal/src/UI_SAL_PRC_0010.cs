@@ -375,7 +375,7 @@ namespace QUADEDOR.Sal
             }
             // Codes longer than 5 characters are rejected unless the customer group is ZJBX. This
             // matches the MaxLength of 5 set on textBoxControl1.
-            if (RunTimeInformation.CustGroupFlag.ToString() != "ZJBX" && dc.VPRICESTRATEGY.Length > 5)
+            if (RunTimeInformation.CustGroupFlag != CustGroup.ZJBX && dc.VPRICESTRATEGY.Length > 5)
             {
                 MessageBoxHelper.MessageBoxWarning("12144");
                 return false;

@@ -817,7 +817,7 @@ namespace QUADEDOR.Sal
             this.dgvMaster.SetDataSource<QUADEDOR.Proxy.SalPriceSVCProxy.PriceFileCDC>("PriceFileCDC", new BindingList<QUADEDOR.Proxy.SalPriceSVCProxy.PriceFileCDC>());
             this.SetDataSourceToChildBrowse<QUADEDOR.Proxy.SalPriceSVCProxy.PriceFileDDC>(this.ChildGridDOCode, new BindingList<QUADEDOR.Proxy.SalPriceSVCProxy.PriceFileDDC>());
             // This customer group hides the guarantee field.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "TORTAVIA")
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.TORTAVIA)
             {
                 this.tbc_VGuarantee.Visible = false;
             }

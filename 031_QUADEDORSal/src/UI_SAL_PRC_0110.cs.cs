@@ -121,10 +121,10 @@ namespace QUADEDOR.Sal
             // their org with different codes and bind the sale office list. A Company user is also
             // pinned to their own dealer in both the query and maintain fields. DownFirm users get
             // a dealer list they can choose from.
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "EuroCompany"
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.EuroCompany
                 || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Company)
             {
-                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "EuroCompany")
+                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.EuroCompany)
                 {
                     personOrgInfo = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "B00");
                     cbc_NSaleOffice.BindingSource("26554", new string[] { QUADEDOR.Global.RunTimeInformation.Language
@@ -156,7 +156,7 @@ namespace QUADEDOR.Sal
                     qsNORGQ.EditMode = ControlEditMode.NoEdit;
                 }
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "DownFirm")
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.DownFirm)
             {
                 personOrgInfo = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "A10");
                 // These six parameters are positional for query "26838". Their order must match

@@ -192,9 +192,9 @@ namespace QUADEDOR.Sal
         /// </summary>
         private void InitOrgInfo()
         {
-            if (RunTimeInformation.BusinessOrganization.ToString() == "SaleFiliale" || RunTimeInformation.BusinessOrganization.ToString() == "SaleOffice")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SaleFiliale || RunTimeInformation.BusinessOrganization == BusinessOrganization.SaleOffice)
             {
-                if (RunTimeInformation.BusinessOrganization.ToString() == "SaleFiliale")
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SaleFiliale)
                 {
                     personOrgInfo = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
                     this.cbc_NSaleOffice.BindingSource("26554",
@@ -229,7 +229,7 @@ namespace QUADEDOR.Sal
                 }
 
             }
-            else if (RunTimeInformation.BusinessOrganization.ToString() == "SaleCompany")
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SaleCompany)
             {
                 personOrgInfo = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid,"A10");
                 // SaleCompany users share one parameter array for both dealer lists, so the query

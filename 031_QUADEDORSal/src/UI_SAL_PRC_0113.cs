@@ -84,7 +84,7 @@ namespace QUADEDOR.Sal
         //初始化关联的公司，本部情况下为办事处，分公司情况下为分公司，经销商情况下为经销商
         private void InitOrgInfo()
         {
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Suppliers || QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "Branch")
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Suppliers || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Branch)
             {
                 //分公司情况下，获取当前登录用户所在的分公司(与分销商不同的地方是需要先获取从属本部)
                 if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Suppliers)
@@ -114,7 +114,7 @@ namespace QUADEDOR.Sal
                     qsNORGQ.EditMode = ControlEditMode.NoEdit;
                 }
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "Distributor")
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Distributor)
             {
                 //获取当前登录用户所在经销商
                 personOrgInfo = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "A10");

@@ -1020,10 +1020,10 @@ namespace QUADEDOR.Sal
         private void InitOrgInfo()
         {
             //集团或事业部
-            if (RunTimeInformation.BusinessOrganization.ToString() == "Div" || RunTimeInformation.BusinessOrganization.ToString() == "Macgic")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Div || RunTimeInformation.BusinessOrganization == BusinessOrganization.Macgic)
             {
                 //集团级
-                if (RunTimeInformation.BusinessOrganization.ToString() == "Div")
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Div)
                 {
                     personOrgInfo = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
                     this.cbc_NSaleOffice.BindingSource("26554", new string[] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString(), this.personOrgInfo.NOrgID.ToString() }, "vtext", "nhqID", false);

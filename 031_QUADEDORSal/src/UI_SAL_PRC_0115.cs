@@ -329,9 +329,9 @@ namespace QUADEDOR.Sal
                 // Dealer and Backup users are fixed to their own organisation: Dealer uses role
                 // "B00" and Backup uses "B10". Both dealer pickers show that organisation and are
                 // locked.
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer || RunTimeInformation.BusinessOrganization.ToString() == "Backup")
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer || RunTimeInformation.BusinessOrganization == BusinessOrganization.Backup)
                 {
-                    if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+                    if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
                     {
                         // The returned value is used without a null check. If the user has no
                         // organisation for this role, the array built below throws, and the catch
@@ -357,7 +357,7 @@ namespace QUADEDOR.Sal
                         };
                     this.qsNDealerid.EditMode = ControlEditMode.NoEdit;
                 }
-                else if (RunTimeInformation.BusinessOrganization.ToString() == "Kam")
+                else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Kam)
                 {
                     //经销商代码全选地区里面已分配的经销商
 
@@ -390,7 +390,7 @@ namespace QUADEDOR.Sal
                     // SetDealer1Value_SAL0127 reads saleOrganization.
                     this.SetDealer1Value_SAL0127();
                 }
-                else if (RunTimeInformation.BusinessOrganization.ToString() == "Director" || RunTimeInformation.BusinessOrganization.ToString() == "KAL")
+                else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Director || RunTimeInformation.BusinessOrganization == BusinessOrganization.KAL)
                 {
                     this.saleOrganization.BindingSource("vtext", "Vinstcode", "ID", "nparentinstid", "5744", new string[] { RunTimeInformation.Language, cobNSaleOffice.ControlValueDecimal.ToString() }, "Vinstcode");
                     this.SetDealer1Value_SAL0128();
@@ -412,9 +412,9 @@ namespace QUADEDOR.Sal
             this.qsNDealer.Clear();
             // This repeats the role rules from cobNSaleOffice_ComboxSelectChange, so an area pick
             // never frees the dealer for Dealer or Backup users.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer || RunTimeInformation.BusinessOrganization.ToString() == "Backup")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer || RunTimeInformation.BusinessOrganization == BusinessOrganization.Backup)
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
                 {
                     personOrgDCforDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
                 }
@@ -438,11 +438,11 @@ namespace QUADEDOR.Sal
 
                 this.qsNDealerid.EditMode = ControlEditMode.NoEdit;
             }
-            else if (RunTimeInformation.BusinessOrganization.ToString() == "Kam")
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Kam)
             {
                 this.SetDealer1Value_SAL0127();
             }
-            else if (RunTimeInformation.BusinessOrganization.ToString() == "Director" || RunTimeInformation.BusinessOrganization.ToString() == "KAL")
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Director || RunTimeInformation.BusinessOrganization == BusinessOrganization.KAL)
             {
                 this.SetDealer1Value_SAL0128();
             }
@@ -450,9 +450,9 @@ namespace QUADEDOR.Sal
 
         private void BindingSource()
         {
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer || RunTimeInformation.BusinessOrganization.ToString() == "Backup")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer || RunTimeInformation.BusinessOrganization == BusinessOrganization.Backup)
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
                 {
                     personOrgDCforDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
                 }
@@ -484,7 +484,7 @@ namespace QUADEDOR.Sal
                 // The "SaleDetail" button is hidden for Dealer and Backup users.
                 this.ChangeToolStripButtonVisible("SaleDetail", false);
             }
-            else if (RunTimeInformation.BusinessOrganization.ToString() == "Kam")
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Kam)
             {
                 personOrgDCforDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
 
@@ -517,7 +517,7 @@ namespace QUADEDOR.Sal
 
                 this.SetDealer1Value_SAL0127();
             }
-            else if (RunTimeInformation.BusinessOrganization.ToString() == "Director" || RunTimeInformation.BusinessOrganization.ToString() == "KAL")
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Director || RunTimeInformation.BusinessOrganization == BusinessOrganization.KAL)
             {
                 // Director and KAL users get the offices linked to their user and company. The
                 // area and dealer lists below are bound for the first office.

@@ -314,12 +314,12 @@ namespace QUADEDOR.Sal
                 saleOrganization.Clear();
                 qsNDealer.Clear();
 
-                if (RunTimeInformation.BusinessOrganization.ToString() == "HQ" || RunTimeInformation.BusinessOrganization.ToString() == "HQSALEDLR")
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.HQ || RunTimeInformation.BusinessOrganization == BusinessOrganization.HQSALEDLR)
                 {
                     // HQ users get the "B00" organization and HQSALEDLR users get "B10". The
                     // result is placed in the dealer fields and fixed, so these roles cannot pick
                     // another dealer.
-                    personOrgDCforDealer = RunTimeInformation.BusinessOrganization.ToString() == "HQ"
+                    personOrgDCforDealer = RunTimeInformation.BusinessOrganization == BusinessOrganization.HQ
                                                         ? GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00")
                                                         : GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B10");
 
@@ -328,7 +328,7 @@ namespace QUADEDOR.Sal
                     this.qsNDealerid.ControlValue = new string[] { personOrgDCforDealer.NOrgID.ToString(), personOrgDCforDealer.VOrgName, personOrgDCforDealer.VOrgCode };
                     this.qsNDealerid.EditMode = ControlEditMode.NoEdit;
                 }
-                else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+                else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
                 {
                     personOrgDCforDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
                     decimal tmpParentInstID = 0;
@@ -348,7 +348,7 @@ namespace QUADEDOR.Sal
                     }
                     SetDealer1Value_SAL0127();
                 }
-                else if (RunTimeInformation.BusinessOrganization.ToString() == "RO" || RunTimeInformation.BusinessOrganization.ToString() == "BO")
+                else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.RO || RunTimeInformation.BusinessOrganization == BusinessOrganization.BO)
                 {
                     this.saleOrganization.BindingSource("vtext", "Vinstcode", "ID", "nparentinstid", "5744",
                         new string[] { RunTimeInformation.Language, cobNSaleOffice.ControlValueDecimal.ToString() }, "Vinstcode");
@@ -371,9 +371,9 @@ namespace QUADEDOR.Sal
             // The dealer is cleared whenever the office changes so a dealer from a different
             // office cannot stay selected.
             qsNDealer.Clear();
-            if (RunTimeInformation.BusinessOrganization.ToString() == "HQ" || RunTimeInformation.BusinessOrganization.ToString() == "HQSALEDLR")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.HQ || RunTimeInformation.BusinessOrganization == BusinessOrganization.HQSALEDLR)
             {
-                personOrgDCforDealer = RunTimeInformation.BusinessOrganization.ToString() == "HQ"
+                personOrgDCforDealer = RunTimeInformation.BusinessOrganization == BusinessOrganization.HQ
                                                         ? GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00")
                                                         : GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B10");
 
@@ -385,13 +385,13 @@ namespace QUADEDOR.Sal
                 return;
             }
 
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
             {
                 SetDealer1Value_SAL0127();
                 return;
             }
 
-            if (RunTimeInformation.BusinessOrganization.ToString() == "RO" || RunTimeInformation.BusinessOrganization.ToString() == "BO")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.RO || RunTimeInformation.BusinessOrganization == BusinessOrganization.BO)
             {
                 SetDealer1Value_SAL0128();
                 return;
@@ -403,9 +403,9 @@ namespace QUADEDOR.Sal
             decimal parentInstID;
             bool isOperatorRelatingSaleOffice;
 
-            if (RunTimeInformation.BusinessOrganization.ToString() == "HQ" || RunTimeInformation.BusinessOrganization.ToString() == "HQSALEDLR")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.HQ || RunTimeInformation.BusinessOrganization == BusinessOrganization.HQSALEDLR)
             {
-                personOrgDCforDealer = RunTimeInformation.BusinessOrganization.ToString() == "HQ"
+                personOrgDCforDealer = RunTimeInformation.BusinessOrganization == BusinessOrganization.HQ
                                                         ? GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00")
                                                         : GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B10");
                 this.cobNSaleOffice.BindingSource("26554", new string[] { RunTimeInformation.Language,
@@ -423,7 +423,7 @@ namespace QUADEDOR.Sal
                 return;
             }
 
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
             {
                 personOrgDCforDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
                 // For dealers, the sales office list is bound only when an organization is found,
@@ -449,7 +449,7 @@ namespace QUADEDOR.Sal
                 return;
             }
 
-            if (RunTimeInformation.BusinessOrganization.ToString() == "RO" || RunTimeInformation.BusinessOrganization.ToString() == "BO")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.RO || RunTimeInformation.BusinessOrganization == BusinessOrganization.BO)
             {
                 this.cobNSaleOffice.BindingSource("26510", new string[] { RunTimeInformation.Language,
                                                 RunTimeInformation.Userid.ToString(),RunTimeInformation.CompanyId.ToString() }, "vtext", "nhqid");

@@ -279,9 +279,9 @@ namespace QUADEDOR.Sal
                 // search.
                 saleOrganization.Clear();
                 qsNDealer.Clear();
-                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "YXB_SHXSZB" || QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "YXB_SHXSZB_BMY")
+                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.YXB_SHXSZB || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.YXB_SHXSZB_BMY)
                 {
-                    if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "YXB_SHXSZB")
+                    if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.YXB_SHXSZB)
                     {
                         this.personOrgDCforDealer = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid,"B00");
                     }
@@ -298,7 +298,7 @@ namespace QUADEDOR.Sal
                     qsNDealerid.EditMode = ControlEditMode.NoEdit;
 
                 }
-                else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "YXB_SHM")
+                else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.YXB_SHM)
                 {
                     this.personOrgDCforDealer = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "A10");
                     decimal dropdownSalesUnitisRelatingSaleOfficeOrgId = 0;
@@ -318,7 +318,7 @@ namespace QUADEDOR.Sal
                     }
                     SetDealer1Value_SAL0127();
                 }
-                else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "YXB_DQJL" || QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "YXB_DQJLZL")
+                else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.YXB_DQJL || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.YXB_DQJLZL)
                 {
                     this.saleOrganization.BindingSource("vtext", "Vinstcode", "ID", "nparentinstid", "5744", new string[] { QUADEDOR.Global.RunTimeInformation.Language, cobNSaleOffice.ControlValueDecimal.ToString() }, "Vinstcode");
                     SetDealer1Value_SAL0128();
@@ -338,9 +338,9 @@ namespace QUADEDOR.Sal
             // A new business office invalidates the chosen dealer, so the dealer is cleared before
             // it is rebound or refixed.
             qsNDealer.Clear();
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "YXB_SHXSZB" || QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "YXB_SHXSZB_BMY")
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.YXB_SHXSZB || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.YXB_SHXSZB_BMY)
             {
-                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "YXB_SHXSZB")
+                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.YXB_SHXSZB)
                 {
                     this.personOrgDCforDealer = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "B00");
                 }
@@ -353,11 +353,11 @@ namespace QUADEDOR.Sal
                 this.qsNDealerid.ControlValue = new string[] { this.personOrgDCforDealer.NOrgID.ToString(), this.personOrgDCforDealer.VOrgName, personOrgDCforDealer.VOrgCode };
                 qsNDealerid.EditMode = ControlEditMode.NoEdit;
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "YXB_SHM")
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.YXB_SHM)
             {
                 SetDealer1Value_SAL0127();
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "YXB_DQJL" || QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "YXB_DQJLZL")
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.YXB_DQJL || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.YXB_DQJLZL)
             {
                 SetDealer1Value_SAL0128();
             }
@@ -365,9 +365,9 @@ namespace QUADEDOR.Sal
 
         private void BindingSource()
         {
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "YXB_SHXSZB" || QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "YXB_SHXSZB_BMY")
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.YXB_SHXSZB || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.YXB_SHXSZB_BMY)
             {
-                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "YXB_SHXSZB")
+                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.YXB_SHXSZB)
                 {
                     this.personOrgDCforDealer = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "B00");
                 }
@@ -390,7 +390,7 @@ namespace QUADEDOR.Sal
                 // The "SaleDetail" button is hidden only for these two organisations.
                 ChangeToolStripButtonVisible("SaleDetail", false);
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "YXB_SHM")
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.YXB_SHM)
             {
                 this.personOrgDCforDealer = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "A10");
                 // The sales office combo is bound and locked only when an organisation was found
@@ -416,7 +416,7 @@ namespace QUADEDOR.Sal
                 SetDealer1Value_SAL0127();
 
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "YXB_DQJL" || QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "YXB_DQJLZL")
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.YXB_DQJL || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.YXB_DQJLZL)
             {
                 this.cobNSaleOffice.BindingSource("26510",
                     new string[] { QUADEDOR.Global.RunTimeInformation.Language, QUADEDOR.Global.RunTimeInformation.Userid.ToString(), QUADEDOR.Global.RunTimeInformation.CompanyId.ToString() },

@@ -342,11 +342,11 @@ namespace QUADEDOR.Sal
                     DataSet ds = new DataSet();
                     // The query ID depends on the customer group. Any group other than the two
                     // named ones uses the first query.
-                    if (RunTimeInformation.CustGroupFlag.ToString() == "dalvitra")
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.dalvitra)
                     {
                         ds = client.GetQueryResultsByQueryID(21254224, arrObj, loginkey);
                     }
-                    else if (RunTimeInformation.CustGroupFlag.ToString() == "dalmetor")
+                    else if (RunTimeInformation.CustGroupFlag == CustGroup.dalmetor)
                     {
                         ds = client.GetQueryResultsByQueryID(21447358, arrObj, loginkey);
                     }

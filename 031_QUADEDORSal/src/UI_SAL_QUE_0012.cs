@@ -63,7 +63,7 @@ namespace QUADEDOR.Sal
             // For the XY standard customer group the dealer and product pick lists are rebound
             // just before each double click, so they follow the current sales area and sales
             // office.
-            if(QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "XY标准")
+            if(QUADEDOR.Global.RunTimeInformation.CustGroupFlag==QUADEDOR.Global.CustGroup.XY标准)
             {
                 qsNDealer.UserBeforeDoubleClick += qsNDealerXY_UserBeforeDoubleClick;
                 qsvProductcode.UserBeforeDoubleClick += qsvProductcodeXY_UserBeforeDoubleClick;
@@ -106,7 +106,7 @@ namespace QUADEDOR.Sal
                 // has a row to show in.
                 dgvMaintain.SumRowStyle = SOLRIFEN.UI.UserControls.GeneralGrid.eSumRowStyle.AlwaysAtScreenBottom;
                 dgvMaintain.SetDataSource("DO_UI_SAL_QUE_0012");
-                if(QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "XY标准")
+                if(QUADEDOR.Global.RunTimeInformation.CustGroupFlag==QUADEDOR.Global.CustGroup.XY标准)
                 {
                     BindingSourceXY();
                 }
@@ -154,10 +154,10 @@ namespace QUADEDOR.Sal
 
             // The pick lists offered depend on the user's place in the organization; each branch
             // binds the sales office, sales organization and dealer controls for that level.
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "销售各代表处"
-               || QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "销售代表处")
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.销售各代表处
+               || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.销售代表处)
             {
-                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "销售各代表处")
+                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.销售各代表处)
                 {
                     // B00 or B10 chooses which organization link is read for the user. The result
                     // is used without a null check in this branch, so a user with no link fails
@@ -185,7 +185,7 @@ namespace QUADEDOR.Sal
                 saleOrganization.EditMode = ControlEditMode.NoEdit;
 
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "总部")
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.总部)
             {
                 this.personOrgDCforDealer = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "A10");
                 // Only when the A10 link exists is the sales office list bound and locked;
@@ -224,8 +224,8 @@ namespace QUADEDOR.Sal
                 this.SetDealer1Value_SAL0127();
 
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "产品公司"
-            || QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "总厂")
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.产品公司
+            || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.总厂)
             {
                 //销售总部
                 this.cobNSaleOffice.BindingSource("26510", new string[] { QUADEDOR.Global.RunTimeInformation.Language, QUADEDOR.Global.RunTimeInformation.Userid.ToString(), QUADEDOR.Global.RunTimeInformation.CompanyId.ToString() }, "vtext", "nhqid");
@@ -271,10 +271,10 @@ namespace QUADEDOR.Sal
 
             #region 人员关联组织绑定[经销商/销售组织]
 
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "销售各代表处"
-               || QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "销售代表处")
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.销售各代表处
+               || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.销售代表处)
             {
-                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "销售各代表处")
+                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.销售各代表处)
                 {
                     this.personOrgDCforDealer = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "B00");
                 }
@@ -298,7 +298,7 @@ namespace QUADEDOR.Sal
                 //商务代表处
                 saleOrganization.EditMode = ControlEditMode.NoEdit;
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "总部")
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.总部)
             {
                 this.personOrgDCforDealer = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "A10");
                 if (this.personOrgDCforDealer != null)
@@ -334,8 +334,8 @@ namespace QUADEDOR.Sal
                 this.SetDealer1ValueXY();
 
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "产品公司"
-            || QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "总厂")
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.产品公司
+            || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.总厂)
             {
                 //销售总部
                 this.cobNSaleOffice.BindingSource("26510", new string[] { QUADEDOR.Global.RunTimeInformation.Language, QUADEDOR.Global.RunTimeInformation.Userid.ToString(), QUADEDOR.Global.RunTimeInformation.CompanyId.ToString() }, "vtext", "nhqid");
@@ -548,10 +548,10 @@ namespace QUADEDOR.Sal
 
                 #region 人员关联组织绑定[经销商/销售组织]
 
-                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "销售各代表处"
-              || QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "销售代表处")
+                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.销售各代表处
+              || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.销售代表处)
                 {
-                    if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "销售各代表处")
+                    if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.销售各代表处)
                     {
                         // personOrgDCforDealer is refreshed on every change, and the dealer is
                         // reset to the user's own organization.
@@ -570,7 +570,7 @@ namespace QUADEDOR.Sal
 
 
                 }
-                else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "总部")
+                else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.总部)
                 {
 
                     this.personOrgDCforDealer = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "A10");
@@ -600,8 +600,8 @@ namespace QUADEDOR.Sal
                     this.SetDealer1Value_SAL0127();
 
                 }
-                else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "产品公司"
-                    || QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "总厂")
+                else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.产品公司
+                    || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.总厂)
                 {
                     //经销商代码
                     this.saleOrganization.BindingSource("vtext"
@@ -644,12 +644,12 @@ namespace QUADEDOR.Sal
 
             // XY customers rebuild the dealer list with SetDealer1ValueXY; others use the SAL0127
             // or SAL0128 queries, matching what was bound on load.
-            if(QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "XY标准")
+            if(QUADEDOR.Global.RunTimeInformation.CustGroupFlag==QUADEDOR.Global.CustGroup.XY标准)
             {
-                 if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "销售各代表处"
-                || QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "销售代表处")
+                 if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.销售各代表处
+                || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.销售代表处)
                 {
-                    if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "销售各代表处")
+                    if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.销售各代表处)
                     {
                         this.personOrgDCforDealer = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "B00");
                     }
@@ -662,22 +662,22 @@ namespace QUADEDOR.Sal
                     qsNDealer.ControlValue = new string[] { this.personOrgDCforDealer.NOrgID.ToString(), this.personOrgDCforDealer.VOrgName, this.personOrgDCforDealer.VOrgCode };
                     qsNDealer.EditMode = ControlEditMode.NoEdit;
                 }
-                else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "总部")
+                else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.总部)
                 {
                     this.SetDealer1ValueXY();
                 }
-                else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "产品公司"
-                         || QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "总厂")
+                else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.产品公司
+                         || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.总厂)
                 {
                     this.SetDealer1ValueXY();
                 }
             }
             else
             {
-                  if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "销售各代表处"
-                || QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "销售代表处")
+                  if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.销售各代表处
+                || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.销售代表处)
                 {
-                    if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "销售各代表处")
+                    if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.销售各代表处)
                     {
                         this.personOrgDCforDealer = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "B00");
                     }
@@ -694,14 +694,14 @@ namespace QUADEDOR.Sal
 
 
                 }
-                else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "总部")
+                else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.总部)
                 {
 
                     this.SetDealer1Value_SAL0127();
 
                 }
-                else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "产品公司"
-                    || QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "总厂")
+                else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.产品公司
+                    || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.总厂)
                 {
 
                     this.SetDealer1Value_SAL0128();

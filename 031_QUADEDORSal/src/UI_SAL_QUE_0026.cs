@@ -222,14 +222,14 @@ namespace QUADEDOR.Sal
         {
             bool result = true;
         
-                switch (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString()) // by name: MainOrganization, SubOrganization, Dependent and BOUA are no members of BusinessOrganization
+                switch (QUADEDOR.Global.RunTimeInformation.BusinessOrganization)
                 {
-                    case "MainOrganization" :
-                    case "SubOrganization":
+                    case QUADEDOR.Global.BusinessOrganization.MainOrganization :
+                    case QUADEDOR.Global.BusinessOrganization.SubOrganization:
                         SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarning("11667");
                         result = false;
                         break;
-                    case "CompanyDealer":
+                    case QUADEDOR.Global.BusinessOrganization.Dealer:
                         this.personOrgDCforDealer = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "A10");
                         // If the lookup returns null, nOrgId keeps its previous value, which is 0
                         // unless it was set earlier.
@@ -238,8 +238,8 @@ namespace QUADEDOR.Sal
                             this.nOrgId = this.personOrgDCforDealer.NOrgID;
                         }
                         break;
-                    case "Dependent":
-                    case "BOUA":
+                    case QUADEDOR.Global.BusinessOrganization.Dependent:
+                    case QUADEDOR.Global.BusinessOrganization.BOUA:
                         this.nOrgId = 0;
                         break;
                 }

@@ -107,10 +107,10 @@ namespace QUADEDOR.Sal
         private void JudgeIdentity()
         {
             //取经销商公司
-            if ((QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer) ||
-                (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "Subsidiary"))
+            if ((QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Dealer) ||
+                (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Subsidiary))
             {
-                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer)
+                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Dealer)
                 {
                     personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B00");
                 }
@@ -128,7 +128,7 @@ namespace QUADEDOR.Sal
                 vIdentity = "Delear";
             }
             //取总监
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "Service")
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Service)
             {
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("A10");
                 if (personorgList.Count >= 1)
@@ -141,7 +141,7 @@ namespace QUADEDOR.Sal
             }
             //取大区
             else if ((QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Company)
-                || (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "LocalCompany"))
+                || (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.LocalCompany))
             {
                 // Company users get no default region here; BindingRegion lets them pick from the
                 // regions under the chosen sales headquarters.
@@ -346,11 +346,11 @@ namespace QUADEDOR.Sal
 
                     DataSet ds = new DataSet();
                     // Customer groups other than ECP use the same query as DATA.
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "DATA")
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.DATA)
                     {
                         ds = client.GetQueryResultsByQueryID(21295475, param, loginkey);
                     }
-                    else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "ECP")
+                    else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.ECP)
                         ds = client.GetQueryResultsByQueryID(21447217, param, loginkey);
                     else
                     {

@@ -540,13 +540,13 @@ namespace QUADEDOR.Sal
             // Sales-office and dealer users get sale areas filtered by their related organisation
             // id. Users with no organisation pass "0". For any other organisation type the combo
             // stays unbound.
-            if (RunTimeInformation.BusinessOrganization.ToString() == "SaleOffice"
-                || RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SaleOffice
+                || RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
             {
 
                 // The "B00" relation is used for sales offices and "B10" for dealers. Its NOrgID
                 // is the last query argument.
-                if (RunTimeInformation.BusinessOrganization.ToString() == "SaleOffice")
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SaleOffice)
                 {
                     personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
                 }
@@ -564,7 +564,7 @@ namespace QUADEDOR.Sal
                      };
                 cbcSaleArea.BindingSource("104758", args, "VSaleAreaName", "VSaleArea");
             }
-            else if (RunTimeInformation.BusinessOrganization.ToString() == "None")
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.None)
             {
                 string[] args = new string[] 
                     {   RunTimeInformation.Language ,

@@ -503,7 +503,7 @@ namespace QUADEDOR.Sal
                     parent.vCombinType = dgvMaster.CurrentRow.Cells["VCombinType"].Value.ToString();//单挑或者合并
                     // Pickup type is read only for the BELLERIO customer group. For other groups
                     // parent keeps whatever vPickUpType it already had.
-                    if (RunTimeInformation.CustGroupFlag.ToString() == "BELLERIO")
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.BELLERIO)
                     {
                         parent.vPickUpType = dgvMaster.CurrentRow.Cells["VPickUpType"].Value.ToString();//收货方式
                     }
@@ -534,7 +534,7 @@ namespace QUADEDOR.Sal
                     // The warehouse and collection dealer/branch columns are read only for the
                     // BELLERIO group. The grid layout for other groups need not contain these
                     // columns.
-                    if (RunTimeInformation.CustGroupFlag.ToString() == "BELLERIO")
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.BELLERIO)
                     {
                         decimal.TryParse(dgvMaster.CurrentRow.Cells["NWHID"].Value.ToString(), out parent.nWHID);//出入库仓库ID
                         parent.vWHCode = dgvMaster.CurrentRow.Cells["VWHCode"].Value.ToString();//经销商出入库仓库ID
@@ -589,7 +589,7 @@ namespace QUADEDOR.Sal
                         parent.vCertNO = "";
                         parent.vCombinType = "00";//单挑或者合并
                         decimal.TryParse(dgvMaster.CurrentRow.Cells["NCerterceiveaddr"].Value.ToString(),out parent.NCERTRECEIVEADDR);
-                        if (RunTimeInformation.CustGroupFlag.ToString() == "BELLERIO")
+                        if (RunTimeInformation.CustGroupFlag == CustGroup.BELLERIO)
                         {
                             parent.vPickUpType = dgvMaster.CurrentRow.Cells["VPickUpType"].Value.ToString();
                         }

@@ -66,7 +66,7 @@ namespace QUADEDOR.Sal
         /// </summary>
         protected override void GetButtons()
         {
-            if (RunTimeInformation.CustGroupFlag.ToString() == "TAIRAN")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.TAIRAN)
             {
                 this.CommonButtons = new ToolButton[] { ToolButton.Add, ToolButton.Modify, ToolButton.Delete, ToolButton.Print, ToolButton.Help, ToolButton.Save, ToolButton.Cancel, ToolButton.Close };
                 this.SelfDefineButtons = new string[10][] { 
@@ -114,7 +114,7 @@ namespace QUADEDOR.Sal
                 this.ChangeToolStripButtonVisible("Execute", false);
                 this.ChangeToolStripButtonVisible("cancelexecute", false);
                 this.ChangeToolStripButtonVisible("PrintOrder_JF", false);
-                if (RunTimeInformation.CustGroupFlag.ToString() == "BNS")
+                if (RunTimeInformation.CustGroupFlag == CustGroup.BNS)
                 {
                     ChangeToolStripButtonVisible(ToolButton.Delete, false);
                 }
@@ -129,7 +129,7 @@ namespace QUADEDOR.Sal
                 this.ChangeToolStripButtonVisible("Execute", true);
                 this.ChangeToolStripButtonVisible("cancelexecute", true);
                 this.ChangeToolStripButtonVisible("PrintOrder_JF", true);
-                if (RunTimeInformation.CustGroupFlag.ToString() == "BNS")
+                if (RunTimeInformation.CustGroupFlag == CustGroup.BNS)
                 {
                     ChangeToolStripButtonVisible(ToolButton.Delete, true);
                 }

@@ -114,7 +114,7 @@ namespace QUADEDOR.Sal
 
                     // Under the 基地OEM customer group, the out warehouse comes from the source bill
                     // and is locked.
-                    if (RunTimeInformation.CustGroupFlag.ToString() == "基地OEM")
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.基地OEM)
                     {
                         qs_WH.ControlValue = new string[] { nWHID.ToString(), vWHName, vWHCode };
                         qs_WH.Enabled = false;
@@ -131,7 +131,7 @@ namespace QUADEDOR.Sal
                         // Only the move types MOVEOUTWHITHT and DISPENSINGOUT take the warehouse
                         // from the bill. Other "02" types leave it as entered.
                         qs_WH.ControlValue = new string[] { nWHID.ToString(), vWHName, vWHCode };
-                        if (RunTimeInformation.CustGroupFlag.ToString() == "基地OEM")
+                        if (RunTimeInformation.CustGroupFlag == CustGroup.基地OEM)
                         {
                             qs_WH.Enabled = false;
                         }

@@ -166,7 +166,7 @@ namespace QUADEDOR.Sal
             this.cbc_CombinType.ControlValue = "00";
             // The default movement type depends on the customer group: self-pickup sales out for
             // group Four, allocation out otherwise.
-            if (RunTimeInformation.CustGroupFlag.ToString() == "Four")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Four)
             {
                 this.cbc_MoveType.ControlValue = "SALTODLRWHITHT";// 销售自提出库
             }

@@ -90,7 +90,7 @@ namespace QUADEDOR.Sal
                     {
                         // Only group C customers with pickup type "01" resolve a physical
                         // warehouse. It is done only when the first query's first cell is "3".
-                        if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "GroupC")
+                        if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.GroupC)
                         {
                             string VPickUpType = dc.VPickUpType;
                             if (VPickUpType == "01")

@@ -178,11 +178,11 @@ namespace QUADEDOR.Sal {
         public override bool ICanOpenForm() {
             bool returnValue = true;
             // Dealers and branches get warning 11667. Returning false stops the form from opening.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer || RunTimeInformation.BusinessOrganization.ToString() == "Branch") {
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer || RunTimeInformation.BusinessOrganization == BusinessOrganization.Branch) {
                 MessageBoxHelper.MessageBoxWarning("11667");
                 returnValue = false;
             }
-            else if (RunTimeInformation.BusinessOrganization.ToString() == "OEM") 
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.OEM) 
             {
                 // nOrgId is set only when an "A10" relation exists for the user. Otherwise it
                 // keeps its default of 0, the same value DHD and LCLX users are given.
@@ -193,7 +193,7 @@ namespace QUADEDOR.Sal {
                 }
 
             } 
-            else if (RunTimeInformation.BusinessOrganization.ToString() == "DHD" || RunTimeInformation.BusinessOrganization.ToString() == "LCLX") 
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.DHD || RunTimeInformation.BusinessOrganization == BusinessOrganization.LCLX) 
             {
                 nOrgId = 0;
             }

@@ -2023,9 +2023,9 @@ namespace QUADEDOR.Sal
 
         private void JudgeIdentity()
         {
-            if (RunTimeInformation.BusinessOrganization.ToString() == "SERVICE" || RunTimeInformation.BusinessOrganization.ToString() == "HEAD_BRANCH")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SERVICE || RunTimeInformation.BusinessOrganization == BusinessOrganization.HEAD_BRANCH)
             {
-                if (RunTimeInformation.BusinessOrganization.ToString() == "SERVICE")
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SERVICE)
                 {
                     personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B00");
                 }
@@ -2038,7 +2038,7 @@ namespace QUADEDOR.Sal
                 if (personorgList.Count >= 1)
                     nOrgID = personorgList[0].NOrgID;
             }
-            else if (RunTimeInformation.BusinessOrganization.ToString() == "HEAD_OFFICE")
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.HEAD_OFFICE)
             {
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("A10");
 

@@ -162,12 +162,12 @@ namespace QUADEDOR.Sal
         private void InitOrgInfo()
         {
             // 获得查询view内容的选择控件的条件表，取得人员关联的组织信息
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "SaleOffice"
-                || QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "Branch")
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SaleOffice
+                || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Branch)
             {
                 // Sale office and branch users both load their related organisation. The code
                 // "B00" or "B10" chooses which relation is read.
-                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "SaleOffice")
+                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SaleOffice)
                 {
                     personOrgInfo = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "B00");
                     this.cbc_NSaleOffice.BindingSource(
@@ -227,7 +227,7 @@ namespace QUADEDOR.Sal
                         "NDealerId", "VDealerShortName", "VDealerCode");
                 }
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "CentralDT")
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CentralDT)
             {
                 // Central staff get a dealer list rather than a fixed dealer. Both the source
                 // dealer picker and the query dealer picker share one parameter array, so they

@@ -600,7 +600,7 @@ namespace QUADEDOR.Sal
                 // without a leading '.', and NPickPrice + NBasicPrice against the price.
                 if (vsaletype != null && vsaletype.Trim() != "")
                 {
-                    if (RunTimeInformation.CustGroupFlag.ToString() == "NoPickCar")
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.NoPickCar)
                     {
                         //匹配售卖类型和价格
                         if (dc.VSalType == vsaletype
@@ -609,7 +609,7 @@ namespace QUADEDOR.Sal
                             return dc;
                         }
                     }
-                    else if (RunTimeInformation.CustGroupFlag.ToString() == "FromJC")
+                    else if (RunTimeInformation.CustGroupFlag == CustGroup.FromJC)
                     {
                         //配车匹配提车外部车型和价格
                         //匹配售卖类型
@@ -686,14 +686,14 @@ namespace QUADEDOR.Sal
                     {
                         // Non-discount lines are then matched on price only, using the same
                         // per-group price rule as above. The first line in list order wins.
-                        if (RunTimeInformation.CustGroupFlag.ToString() == "NoPickCar")
+                        if (RunTimeInformation.CustGroupFlag == CustGroup.NoPickCar)
                         {
                             if (dc.Nprice == nprice)
                             {
                                 return dc;
                             }
                         }
-                        else if (RunTimeInformation.CustGroupFlag.ToString() == "FromJC")
+                        else if (RunTimeInformation.CustGroupFlag == CustGroup.FromJC)
                         {
                             if (dc.NBasicPrice + dc.NPickPrice == nprice)
                             {

@@ -534,7 +534,7 @@ namespace QUADEDOR.Sal
         {
             // The "alladd" button is shown only for the CRM customer group, whatever flag is
             // passed.
-            if (RunTimeInformation.CustGroupFlag.ToString() == "CRM")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.CRM)
             {
                 ChangeToolStripButtonVisible("alladd", flag);
             }

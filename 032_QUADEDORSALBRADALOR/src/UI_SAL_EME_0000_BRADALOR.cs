@@ -1304,7 +1304,7 @@ namespace QUADEDOR.SAL.BRADALOR
         /// </summary>
         protected virtual void SetControlBindingSource()
         {
-            if (RunTimeInformation.BusinessOrganization.ToString() == "SalesOffice" || RunTimeInformation.BusinessOrganization.ToString() == "Administration")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SalesOffice || RunTimeInformation.BusinessOrganization == BusinessOrganization.Administration)
             {
                 //根据机构数据关系类型PARENTCHILD取对应的机构数据关系对象
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("A10");
@@ -1334,7 +1334,7 @@ namespace QUADEDOR.SAL.BRADALOR
             }
             // This check is separate from the one above; for any other organisation type
             // personorgdcforsale stays null.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Office)
             {
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B10");
                 if (personorgList.Count > 0)
@@ -1370,7 +1370,7 @@ namespace QUADEDOR.SAL.BRADALOR
         /// </summary>
         protected virtual void SetDealerSBindingSource()
         {
-            if (RunTimeInformation.BusinessOrganization.ToString() == "SalesOffice" || RunTimeInformation.BusinessOrganization.ToString() == "Administration")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SalesOffice || RunTimeInformation.BusinessOrganization == BusinessOrganization.Administration)
             {
 
                 this.qsNDealerIdS.BindingSource("104493",
@@ -1378,7 +1378,7 @@ namespace QUADEDOR.SAL.BRADALOR
                    "NREQUNIT", "VReqUnitName", "VReqUnit");
                 this.qsNDealerIdS.EditMode = ControlEditMode.NoEdit;
             }
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Office)
             {
                 this.qsNDealerIdS.ControlValue = new string[] { personorgdcforsale.NOrgID.ToString(), personorgdcforsale.VOrgName, personorgdcforsale.VOrgCode };
                 this.qsNDealerIdS.EditMode = ControlEditMode.NoEdit;
@@ -1494,7 +1494,7 @@ namespace QUADEDOR.SAL.BRADALOR
         /// </summary>
         private bool AddClick()
         {
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Office)
             {
                 this.qsNdealerid.ControlValue = new string[] { personorgdcforsale.NOrgID.ToString(), personorgdcforsale.VOrgName, personorgdcforsale.VOrgCode };
                 using (QueryTemplateClient proxy = ProxyInstance.GetQueryTemplateClient())

@@ -310,7 +310,7 @@ namespace QUADEDOR.SAL.BRADALOR
             {
                 // At state "00" the dealer stays locked for the 产量平衡工作小组 organisation and is
                 // editable for every other organisation; the remaining fields open for all.
-                if (RunTimeInformation.BusinessOrganization.ToString() == "产量平衡工作小组")
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.产量平衡工作小组)
                 {
                     this.qsNdealerid.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
                 }

@@ -46,7 +46,7 @@ namespace QUADEDOR.SAL.BRADALOR
 
         void UI_SAL_MOD_0002_BRADALOR_Load(object sender, EventArgs e)
         {
-            if (RunTimeInformation.BusinessOrganization.ToString() == "主机公司")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.主机公司)
             {
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("A10");
                 if (personorgList.Count > 0)
@@ -65,7 +65,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 this.cobNsaleoffice.BindingSource("26588", new string[] { RunTimeInformation.Language, personorgdcforsale.NOrgID.ToString() }, "vtext", "nfathinstid");
             }
 
-            if (RunTimeInformation.BusinessOrganization.ToString() == "营销管理单位")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.营销管理单位)
             {
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B10");
                 if (personorgList.Count > 0)

@@ -43,7 +43,7 @@ namespace QUADEDOR.SAL.BRADALOR
         private void UI_SAL_MOD_0003_BRADALOR_Load(object sender, EventArgs e)
         {
             //绑定营销大区
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "SmartBrand")
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SmartBrand)
             {
                 personorgList = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrgList("A10");
                 if (personorgList.Count > 0) personorgdcforsale = personorgList[0];
@@ -60,7 +60,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 cobNsaleoffice.BindingSource("26588",new string[]{QUADEDOR.Global.RunTimeInformation.Language,personorgdcforsale.NOrgID.ToString()},"vtext","nfathinstid");
             }
 
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "Hiker")
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Hiker)
             {
                 personorgList = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrgList("B10");
                 if (personorgList.Count > 0) personorgdcforsale = personorgList[0];

@@ -212,7 +212,7 @@ namespace QUADEDOR.SAL.BRADALOR
             // The sales-office list depends on the business organization: one organization tries
             // code "A10" and falls back to "C10", the other uses only "B10". In each case the
             // first related organization is taken.
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "商品营运中心")
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.商品营运中心)
             {
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("A10"); //生产基地
                 if (personorgList.Count > 0)
@@ -239,7 +239,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 // passes the user id, so the parameter order must match each query code.
                 cobNsaleoffice.BindingSource("26588", new string[] { RunTimeInformation.Language, personorgdcforsale.NOrgID.ToString() }, "vtext", "nfathinstid");
             }
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "品牌事业部")
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.品牌事业部)
             {
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B10");
                 if (personorgList.Count > 0)

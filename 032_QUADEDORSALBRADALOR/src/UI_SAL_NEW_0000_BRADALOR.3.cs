@@ -242,7 +242,7 @@ namespace QUADEDOR.SAL.BRADALOR
             // The requesting-unit lookup depends on the operator's organization level. Association
             // users are matched to an "A10" org first and then to a "C10" org; the first match is
             // used.
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "Association")
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Association)
             {
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("A10");
                 if (personorgList.Count > 0)
@@ -267,7 +267,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 qsNdealerid.BindingSource("104573", new string[] { QUADEDOR.Global.RunTimeInformation.CompanyId.ToString(), QUADEDOR.Global.RunTimeInformation.Language, personorgdcforsale.NOrgID.ToString() }, "NREQUNIT", "VReqUnitName", "VReqUnit");
             }
 
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "RegionalCompany")
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.RegionalCompany)
             {
                 // IsOperatorRelatingSaleOffice fills this value through ref; it stays 0 when
                 // nothing is written back.
@@ -277,7 +277,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 qsNdealerid.BindingSource("104573", new string[] { QUADEDOR.Global.RunTimeInformation.CompanyId.ToString(), QUADEDOR.Global.RunTimeInformation.Language, isSaleOffice.ToString() }, "NREQUNIT", "VReqUnitName", "VReqUnit");
             }
 
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SaleOffice)
             {
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B10");
                 if (personorgList.Count > 0)
@@ -318,7 +318,7 @@ namespace QUADEDOR.SAL.BRADALOR
 
         protected virtual void SetDealerSBindingSource()
         {
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "Association")
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Association)
             {
                 // This uses personorgdcforsale as set in SetControlBindingSource, so that method
                 // must run first. If it returned early, the field is not set.
@@ -326,7 +326,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 qsNDealerIdS.EditMode = ControlEditMode.AnyEdit;
 
             }
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "RegionalCompany")
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.RegionalCompany)
             {
                 decimal isSaleOffice;
                 isSaleOffice = 0;
@@ -334,7 +334,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 qsNDealerIdS.BindingSource("104573", new string[] { QUADEDOR.Global.RunTimeInformation.CompanyId.ToString(), QUADEDOR.Global.RunTimeInformation.Language, isSaleOffice.ToString() }, "NREQUNIT", "VReqUnitName", "VReqUnit");
                 qsNDealerIdS.EditMode = ControlEditMode.AnyEdit;
             }
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SaleOffice)
             {
                 // Sale-office users cannot change the unit filter; it is locked to their own org.
                 qsNDealerIdS.ControlValue = new string[] { personorgdcforsale.NOrgID.ToString(), personorgdcforsale.VOrgName, personorgdcforsale.VOrgCode };
@@ -441,7 +441,7 @@ namespace QUADEDOR.SAL.BRADALOR
         private bool AddClick()
         {
             //添加时带出默认组织机构
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SaleOffice)
             {
                 // Sale-office users get their own org as the requesting unit. This must be set
                 // before the query below, which reads it back as a parameter.

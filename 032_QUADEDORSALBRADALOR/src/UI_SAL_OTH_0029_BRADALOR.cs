@@ -281,7 +281,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dgvChildBrowse.SetDataSource("DO_CashRebateAppD", new List<CashRebateAppD>());
             this.dgvChildMaintain.SetDataSource("DO_CashRebateAppD", new List<CashRebateAppD>());
 
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "Retail")
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Retail)
             {
 
                 personorgList = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrgList("A10");
@@ -319,7 +319,7 @@ namespace QUADEDOR.SAL.BRADALOR
 
 
 
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "Sale")
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Sale)
             {
                 personorgList = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrgList("B10");
                 if (personorgList.Count > 0)
@@ -652,7 +652,7 @@ namespace QUADEDOR.SAL.BRADALOR
         /// </summary>
         private void qsNOrgId_TextChanged()
         {
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "Retail")
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Retail)
             {
                 this.qsNDealerIdQ.Clear();
                 this.cobSaleAreaQ.Clear();

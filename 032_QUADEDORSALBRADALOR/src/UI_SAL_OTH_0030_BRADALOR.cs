@@ -716,7 +716,7 @@ namespace QUADEDOR.SAL.BRADALOR
 
         private void qsNOrgId_TextChanged()
         {
-            if (RunTimeInformation.BusinessOrganization.ToString() == "LSD")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.LSD)
             {
                 // Changing the division clears the dealer and the sale area, because both depend
                 // on it.
@@ -947,7 +947,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.dgvChildMaintain.SetDataSource<CashRebateAppD>("DO_CashRebateAppD_RO", new List<CashRebateAppD>());
             this.SetCobVFINISHSTATEQ();
             base.ChangeToolStripButtonVisible("CheckAttachment", false);
-            if (RunTimeInformation.BusinessOrganization.ToString() == "LSD")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.LSD)
             {
                 this.personorgList = GlobalClassTDS.GetPersonRelatingOrgList("A10");
                 // With no related organization, Load stops after the warning. The sales office,
@@ -977,7 +977,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 }
             }
             // A dealer user is locked to their own dealer in both the query and maintain pickers.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
             {
                 this.personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B10");
                 if (this.personorgList.Count > 0)

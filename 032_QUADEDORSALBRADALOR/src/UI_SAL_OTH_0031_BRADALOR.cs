@@ -151,7 +151,7 @@ namespace QUADEDOR.SAL.BRADALOR
 
             // Only organizations A and B get default filters. For any other BusinessOrganization
             // the division, customer and sales-area lists stay unbound.
-            if (RunTimeInformation.BusinessOrganization.ToString() == "A")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.A)
             {
                 personorgList = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrgList("A10");
                 // The first related organization is used as the user's own. With none, Load stops
@@ -180,7 +180,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 }
             }
 
-            if (RunTimeInformation.BusinessOrganization.ToString() == "B")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.B)
             {
                 personorgList = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrgList("B10");
                 if (personorgList.Count > 0)
@@ -259,7 +259,7 @@ namespace QUADEDOR.SAL.BRADALOR
         //考核事业部改变事件
         private void qsNOrgId_TextChanged()
         {
-            if (RunTimeInformation.BusinessOrganization.ToString() == "A")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.A)
             {
                 // For organization A, changing the division resets the customer and sales area so
                 // no stale pair stays selected.

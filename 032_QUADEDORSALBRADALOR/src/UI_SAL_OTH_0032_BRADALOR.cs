@@ -172,7 +172,7 @@ namespace QUADEDOR.SAL.BRADALOR
             // self-defined attachment button and the workflow bar.
             base.ChangeToolStripButtonVisible("Attachment", false); // the self-defined Attachment button, by name as below
             //初始化组织机构（经销商还是办事处）
-            if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Company)
+            if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Manufacturer)
             {
                 //销售总部
                 personorgList = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrgList("A10");
@@ -203,7 +203,7 @@ namespace QUADEDOR.SAL.BRADALOR
                     qsNOrgId.EditMode = ControlEditMode.NoEdit;
                 }
             }
-            if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer)
+            if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Dealer)
             {
                 personorgList = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrgList("B10");
                 if (personorgList.Count > 0)
@@ -298,7 +298,7 @@ namespace QUADEDOR.SAL.BRADALOR
             // Only manufacturer staff rebind the customer filter when the division changes, and
             // the customer and sales area are cleared first so no selection from the old division
             // stays behind.
-            if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Company)
+            if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Manufacturer)
             {
                 qsNDealerIdQ.Clear();
                 cobSaleAreaQ.Clear();

@@ -194,7 +194,7 @@ namespace QUADEDOR.SAL.BRADALOR
             base.ChangeToolStripButtonVisible("CheckAttachment", false);
 
             //体系
-            if (RunTimeInformation.BusinessOrganization.ToString() == "SEL")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SEL)
             {
                 //获取人员关联组织
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("A10");
@@ -226,7 +226,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 }
             }
             //分销
-            if (RunTimeInformation.BusinessOrganization.ToString() == "DST")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.DST)
             {
                 //获取人员关联组织
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B10");
@@ -321,7 +321,7 @@ namespace QUADEDOR.SAL.BRADALOR
             // In SEL mode, changing the business unit clears the dealer and sale area so no stale
             // choice stays behind. When the business unit is empty, the dealer list falls back to
             // the user's own organization.
-            if (RunTimeInformation.BusinessOrganization.ToString() == "SEL")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SEL)
             {
                 qsNDealerIdQ.Clear();
                 cobSaleAreaQ.Clear();

@@ -219,7 +219,7 @@ namespace QUADEDOR.SAL.BRADALOR
             // Business-department users get the division picker; distributor users take the branch
             // below. Any other organisation type binds neither, so the division and customer
             // filters stay empty.
-            if (RunTimeInformation.BusinessOrganization.ToString() == "BusinessDept")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.BusinessDept)
             {
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("A10");
                 // Only the first related organisation is used. With none, loading stops here and
@@ -258,7 +258,7 @@ namespace QUADEDOR.SAL.BRADALOR
 
             #region 分销商的选择和客户编码默认赋值
 
-            if (RunTimeInformation.BusinessOrganization.ToString() == "Distributor")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Distributor)
             {
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B10");
                 if (personorgList.Count > 0)
@@ -342,7 +342,7 @@ namespace QUADEDOR.SAL.BRADALOR
             // Changing the division clears the dealer and sales area, then rebinds the dealer list
             // for that division. If the division is empty, the user's own organisation is used,
             // and an empty sales office is passed as "0".
-            if (RunTimeInformation.BusinessOrganization.ToString() == "BusinessDept")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.BusinessDept)
             {
                 this.qsNDealerIdQ.Clear();
                 cobSaleAreaQ.Clear();

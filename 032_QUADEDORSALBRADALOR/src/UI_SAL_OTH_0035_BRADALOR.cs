@@ -121,7 +121,7 @@ namespace QUADEDOR.SAL.BRADALOR
             ChangeToolStripButtonVisible("CheckAttachment", false);
             // Each business organization uses a different org list and lookup chain. Any other
             // organization leaves the org, customer and sales-area filters unbound.
-            if (RunTimeInformation.BusinessOrganization.ToString() == "Rjsph")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Rjsph)
             {
                 this.personorgList = GlobalClassTDS.GetPersonRelatingOrgList("A10");
                 // With no related organization the load stops here, and later bindings that rely
@@ -151,7 +151,7 @@ namespace QUADEDOR.SAL.BRADALOR
                     this.qsNOrgId.EditMode = ControlEditMode.NoEdit;
                 }
             }
-            if (RunTimeInformation.BusinessOrganization.ToString() == "Pfsph")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Pfsph)
             {
                 this.personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B10");
                 if (this.personorgList.Count > 0)
@@ -226,7 +226,7 @@ namespace QUADEDOR.SAL.BRADALOR
         }
         private void qsNOrgId_TextChanged()
         {
-            if (RunTimeInformation.BusinessOrganization.ToString() == "Rjsph")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Rjsph)
             {
                 // A change of division clears the customer and sales area, which belonged to the
                 // old division. Then the customer list is rebound for the new division.

@@ -174,7 +174,7 @@ namespace QUADEDOR.SAL.BRADALOR
             ChangeToolStripButtonVisible("CheckAttachment", false);
 
             //销售事业部
-            if (RunTimeInformation.BusinessOrganization.ToString() == "SalesBG")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SalesBG)
             {
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("A10");
                 if (personorgList.Count > 0)
@@ -204,7 +204,7 @@ namespace QUADEDOR.SAL.BRADALOR
             }
 
             //经销商
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
             {
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B10");
                 if (personorgList.Count > 0)
@@ -280,7 +280,7 @@ namespace QUADEDOR.SAL.BRADALOR
             // This only takes effect for head office users. Changing the division clears the
             // chosen customer and sales area, then reloads the customers for the division. With no
             // division chosen, the user's own organisation is used.
-            if (RunTimeInformation.BusinessOrganization.ToString() == "SalesBG")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SalesBG)
             {
                 qsNDealerIdQ.Clear();
                 cobSaleAreaQ.Clear();

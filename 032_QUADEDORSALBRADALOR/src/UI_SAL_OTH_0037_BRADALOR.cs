@@ -148,7 +148,7 @@ namespace QUADEDOR.SAL.BRADALOR
             // browse tab.
             this.ChangeToolStripButtonVisible("CheckAttachment", false);
             //个人版判断组织机构分类
-            if (RunTimeInformation.BusinessOrganization.ToString() == "Dmos")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dmos)
             {
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("A10");//个人组织机构
                 // Without a related organisation the load stops here, and none of the later query
@@ -184,7 +184,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 }
             }
             //商用车
-            if (RunTimeInformation.BusinessOrganization.ToString() == "Cv")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Cv)
             {
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B10");//个人组织机构
                 if (personorgList.Count > 0)
@@ -268,7 +268,7 @@ namespace QUADEDOR.SAL.BRADALOR
         /// </summary>
         void qsNOrgId_TextChanged()
         {
-            if (RunTimeInformation.BusinessOrganization.ToString() == "Dmos")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dmos)
             {
                 // Changing the organisation clears the dealer and sales area, so a dealer from
                 // another organisation cannot stay selected.

@@ -936,7 +936,7 @@ namespace QUADEDOR.SAL.BRADALOR
             // For head-office users the first related organisation is used. If there is none, a
             // warning is shown and the rest of Load is skipped, leaving the organisation and sale
             // office controls unbound.
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.Group)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.总部)
             {
                 this.personorgList = GlobalClassTDS.GetPersonRelatingOrgList("A10");
                 if (this.personorgList.Count > 0)
@@ -968,7 +968,7 @@ namespace QUADEDOR.SAL.BRADALOR
 
             // For region users the customer fields are prefilled with the user's organisation. The
             // organisation itself is then looked up by that customer.
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.大区)
             {
                 this.personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B10");
                 if (this.personorgList.Count > 0)
@@ -1054,7 +1054,7 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             // Only head-office users rebind here. The customer and sale area are cleared first, so
             // no selection is left over from the old organisation.
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Group)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.总部)
             {
                 this.qsNDealerIdQ.Clear();
                 this.cobSaleAreaQ.Clear();

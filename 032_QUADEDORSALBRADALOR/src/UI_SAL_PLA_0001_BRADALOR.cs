@@ -171,7 +171,7 @@ namespace QUADEDOR.SAL.BRADALOR
 
         private void UI_SAL_PLA_0001_BRADALOR_Load(object sender, EventArgs e)
         {
-            if (Global.RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.Group)
+            if (Global.RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.HQ)
             {
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("A10");
                 if (personorgList.Count > 0)
@@ -200,7 +200,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 qsNOrgIdS.BindingSource("104493", new string[] { Global.RunTimeInformation.CompanyId.ToString(), Global.RunTimeInformation.Language, personorgdcforsale.NOrgID.ToString() }, "NREQUNIT", "VReqUnitName", "VReqUnit");
             }
 
-            if (Global.RunTimeInformation.BusinessOrganization.ToString() == "SaleRegion")
+            if (Global.RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.SaleRegion)
             {
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B10");//销售区域的，一个login只可能属于一个销售区域
                 if (personorgList.Count > 0)
@@ -576,7 +576,7 @@ namespace QUADEDOR.SAL.BRADALOR
         //检索主表维护的处理
         private void AddClick()
         {
-            if (Global.RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.Group)
+            if (Global.RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.HQ)
             {
                 cobNSaleOffice.BindingSource("26588", new string[] { Global.RunTimeInformation.Language, personorgdcforsale.NOrgID.ToString() }, "vtext", "nfathinstid");
                 qsNOrgId.Clear();
@@ -584,7 +584,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 
             }
 
-            if (Global.RunTimeInformation.BusinessOrganization.ToString() == "SaleRegion")
+            if (Global.RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.SaleRegion)
             {
                 cobNSaleOffice.BindingSource("26554", new string[] { Global.RunTimeInformation.Language, Global.RunTimeInformation.Userid.ToString(), personorgdcforsale.NOrgID.ToString() }, "vtext", "nhqid");
                 qsNOrgId.ControlValue = new string[] { personorgdcforsale.NOrgID.ToString(), personorgdcforsale.VOrgName, personorgdcforsale.VOrgCode };
@@ -604,7 +604,7 @@ namespace QUADEDOR.SAL.BRADALOR
 
 
             SetControlState();
-            if (Global.RunTimeInformation.BusinessOrganization.ToString() == "SaleRegion")
+            if (Global.RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.SaleRegion)
             {
                 qsNOrgId.EditMode = ControlEditMode.AnyEdit;
                 

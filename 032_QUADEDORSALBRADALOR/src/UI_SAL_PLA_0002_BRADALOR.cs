@@ -86,7 +86,7 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             this.pnlToolStrip.Size = new System.Drawing.Size(pnlToolStrip.Size.Width, 52);
             this.workFlowToolBar1.Visible = true;
-            if (RunTimeInformation.BusinessOrganization.ToString() == "Administration")
+            if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Administration)
             {
                 // Administration users take the first "A10" relation and fall back to "C10" if
                 // there is none. Only the first entry of the list is used.
@@ -114,7 +114,7 @@ namespace QUADEDOR.SAL.BRADALOR
 
                 qsNOrgIdS.BindingSource("103812", new string[] { RunTimeInformation.CompanyId.ToString(), RunTimeInformation.Language }, "NREQUNIT", "VReqUnitName", "VReqUnit");
             }
-            if (RunTimeInformation.BusinessOrganization.ToString() == "SalesPlace")
+            if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SalesPlace)
             {
                 // Sales-place users are tied to the first "B10" relation. Their customer filter is
                 // preset to that organisation.

@@ -64,7 +64,7 @@ namespace QUADEDOR.SAL.BRADALOR
             // users use only "B10". If none is found, loading stops before the remaining filters
             // and the grid change handler are bound, and personorgdcforsale stays null, so Search
             // will fail.
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "DC")
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.DC)
             {
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("A10");
                 if (personorgList.Count > 0)
@@ -88,7 +88,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 qsNOrgIdS.BindingSource("103812", new string[] { RunTimeInformation.CompanyId.ToString(), RunTimeInformation.Language }, "NREQUNIT", "VReqUnitName", "VReqUnit");      //客户
             }
 
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "EBU")
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.EBU)
             {
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B10");
                 if(personorgList.Count>0)

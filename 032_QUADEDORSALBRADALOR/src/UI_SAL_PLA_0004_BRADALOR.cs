@@ -76,7 +76,7 @@ namespace QUADEDOR.SAL.BRADALOR
 
             // For finished goods, the organisation is looked up under A10 first and under C10 if
             // that is empty. The first entry becomes the default organisation.
-            if (RunTimeInformation.BusinessOrganization.ToString() == "FinishedGoods")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.FinishedGoods)
             {
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("A10");
 
@@ -106,7 +106,7 @@ namespace QUADEDOR.SAL.BRADALOR
 
             // Finished vehicles use B10 only, and the customer filter is preset to that
             // organisation.
-            if (RunTimeInformation.BusinessOrganization.ToString() == "FinishedVehicle")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.FinishedVehicle)
             {
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B10");
 

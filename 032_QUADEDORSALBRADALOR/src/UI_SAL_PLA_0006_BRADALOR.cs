@@ -53,7 +53,7 @@ namespace QUADEDOR.SAL.BRADALOR {
         void UI_SAL_PLA_0006_BRADALOR_Load(object sender, EventArgs e)
         {
             ///客户端获取交易组织
-            if (RunTimeInformation.BusinessOrganization.ToString() == "CP")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CP)
             {
                 ///成品库
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("A10");
@@ -90,7 +90,7 @@ namespace QUADEDOR.SAL.BRADALOR {
 
             // Under DT the customer box is filled directly with the user's own organization (ID,
             // name, code) instead of being bound to a lookup list.
-            if (RunTimeInformation.BusinessOrganization.ToString() == "DT")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.DT)
             {
                 // 成品库
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B10");

@@ -343,7 +343,7 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             #region 组织机构部分
             //销售公司         
-            if (RunTimeInformation.BusinessOrganization.ToString() == "BO_SaleCompany" || RunTimeInformation.BusinessOrganization.ToString() == "BO_MXSaleCompany")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.BO_SaleCompany || RunTimeInformation.BusinessOrganization == BusinessOrganization.BO_MXSaleCompany)
             {
                 // The sales company list is tried first. If it is empty, the "C10" list is used.
                 // In both cases only the first entry is taken.
@@ -373,7 +373,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 qsDealerIdS.BindingSource("104493", new String[3] { RunTimeInformation.CompanyId.ToString(), RunTimeInformation.Language,personorgdcforsale.NOrgID.ToString() }, "NREQUNIT", "VReqUnitName", "VReqUnit");
             }
             //厂家
-            if (RunTimeInformation.BusinessOrganization.ToString() == "BO_FactoryDept")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.BO_FactoryDept)
             {
                 // A factory user gets the dealer search box preset to their own organization,
                 // given as id, name and code.

@@ -211,7 +211,7 @@ namespace QUADEDOR.SAL.BRADALOR
             this.qsNWHID.UserBeforeDoubleClick += new TipControlEventHanlder1(qsNWHID_UserBeforeDoubleClick);
             #region 绑定数据
             //登陆用户的组织机构
-            if (RunTimeInformation.BusinessOrganization.ToString() == "Sale")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Sale)
             {
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("A10");
                 if (personorgList.Count > 0)
@@ -233,7 +233,7 @@ namespace QUADEDOR.SAL.BRADALOR
             }
             // Business-organisation users take their org from "B10". That org is also fixed as the
             // customer, which is why AddClick locks qsNReqUnit for them.
-            if (RunTimeInformation.BusinessOrganization.ToString() == "Business")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Business)
             {
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B10");
                 if (personorgList.Count > 0)
@@ -289,7 +289,7 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             // Customer and warehouse lists depend on the factory, so changing the factory clears
             // both. Business users keep the customer, since it is their own org.
-            if (RunTimeInformation.BusinessOrganization.ToString() != "Business")
+            if (RunTimeInformation.BusinessOrganization != BusinessOrganization.Business)
             {
                 qsNReqUnit.ControlValue = new string[] { "", "", "" };
                 qsNWHID.ControlValue = new string[] { "", "", "" };
@@ -544,7 +544,7 @@ namespace QUADEDOR.SAL.BRADALOR
         {
 
             //登陆用户的组织机构
-            if (RunTimeInformation.BusinessOrganization.ToString() == "Sale")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Sale)
             {
                 //添加销售总部                
                 this.cobNSaleOffice.BindingSource("26588", new string[] { RunTimeInformation.Language, personorgdcforsale.NOrgID.ToString() }, "vtext", "nfathinstid");
@@ -552,7 +552,7 @@ namespace QUADEDOR.SAL.BRADALOR
 
 
             }
-            if (RunTimeInformation.BusinessOrganization.ToString() == "Business")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Business)
             {
                 this.cobNSaleOffice.BindingSource("26554", new string[] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString(), personorgdcforsale.NOrgID.ToString() }, "vtext", "nhqid");
                 qsNReqUnit.ControlValue = new string[] { personorgdcforsale.NOrgID.ToString(), personorgdcforsale.VOrgName, personorgdcforsale.VOrgCode };
@@ -579,7 +579,7 @@ namespace QUADEDOR.SAL.BRADALOR
             SetControlState();
             // Set after SetControlState, this overrides its customer edit mode: Business users can
             // never change the customer, and others always can.
-            if (RunTimeInformation.BusinessOrganization.ToString() == "Business")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Business)
             {
                 qsNReqUnit.EditMode = ControlEditMode.NoEdit;
             }

@@ -265,7 +265,7 @@ namespace QUADEDOR.SAL.BRADALOR
 
             // Organisation-dependent setup: DSC users take their sales organisation from the "A10"
             // list, falling back to "C10"; NMC users take it from "B10".
-            if (RunTimeInformation.BusinessOrganization.ToString() == "DSC")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.DSC)
             {
                 //查询出必要的权限组织
                 //销售
@@ -309,7 +309,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 
             }
 
-            if (RunTimeInformation.BusinessOrganization.ToString() == "NMC")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.NMC)
             {
                 //查询出必要的权限组织
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B10");
@@ -390,7 +390,7 @@ namespace QUADEDOR.SAL.BRADALOR
         {
             // For any organisation other than NMC, changing the factory clears customer and
             // warehouse, since both lookups are filtered by factory; NMC keeps its fixed customer.
-            if (RunTimeInformation.BusinessOrganization.ToString() != "NMC")
+            if (RunTimeInformation.BusinessOrganization != BusinessOrganization.NMC)
             {
                 //清空客户和入库仓库
                 //清空当前值
@@ -571,7 +571,7 @@ namespace QUADEDOR.SAL.BRADALOR
         private void AddClick()
         {
             //使用VSM权限查询
-            if (RunTimeInformation.BusinessOrganization.ToString() == "DSC")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.DSC)
             {
                 //公司
                 cobNSaleOffice.BindingSource(
@@ -586,7 +586,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 qsNReqUnit.EditMode = ControlEditMode.NewEdit;
             }
            
-            if (RunTimeInformation.BusinessOrganization.ToString() == "NMC")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.NMC)
             {
                 //公司
                 cobNSaleOffice.BindingSource(

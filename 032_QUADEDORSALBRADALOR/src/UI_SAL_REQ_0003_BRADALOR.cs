@@ -253,7 +253,7 @@ namespace QUADEDOR.SAL.BRADALOR
             // Logistics users take their organisation from "A10", falling back to "C10"; if both
             // are empty the rest of Load is skipped, leaving combos unbound and personorgdcforsale
             // null, which AddClick later dereferences.
-            if (RunTimeInformation.BusinessOrganization.ToString() == "Logistics")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Logistics)
             {
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("A10");
                 if (personorgList.Count > 0)
@@ -281,7 +281,7 @@ namespace QUADEDOR.SAL.BRADALOR
 
             // Dealer users must have a "B10" organisation; the customer is fixed to that
             // organisation rather than chosen.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
             {
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B10");
                 if (personorgList.Count > 0)
@@ -346,7 +346,7 @@ namespace QUADEDOR.SAL.BRADALOR
         bool cobFACTORYTYPE_ComboxSelectChange(object sender, EventArgs e)
         {
 
-            if (RunTimeInformation.BusinessOrganization != BusinessOrganization.CompanyDealer)
+            if (RunTimeInformation.BusinessOrganization != BusinessOrganization.Dealer)
             {
                 // Each lookup holds three values: id, name and code.
                 qsNReqUnit.ControlValue = new string[] { "", "", "" };
@@ -528,14 +528,14 @@ namespace QUADEDOR.SAL.BRADALOR
         /// </summary>
         private void AddClick()
         {
-            if (RunTimeInformation.BusinessOrganization.ToString() == "Logistics")
+            if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Logistics)
             {
                 cobNSaleOffice.BindingSource("26588", new string[] { RunTimeInformation.Language, personorgdcforsale.NOrgID.ToString() }, "vtext", "nfathinstid");
                 qsNReqUnit.Clear();
                 qsNReqUnit.BindingSource("103812", new string[] { RunTimeInformation.CompanyId.ToString(), RunTimeInformation.Language }, "NREQUNIT", "VReqUnitName", "VReqUnit");
                 qsNReqUnit.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;
             }
-            if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer)
+            if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Dealer)
             {
                 cobNSaleOffice.BindingSource("26554", new string[] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString(), personorgdcforsale.NOrgID.ToString() }, "vtext", "nhqid");
                 qsNReqUnit.ControlValue = new string[] { personorgdcforsale.NOrgID.ToString(), personorgdcforsale.VOrgName, personorgdcforsale.VOrgCode };

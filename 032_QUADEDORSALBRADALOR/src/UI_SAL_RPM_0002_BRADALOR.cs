@@ -467,10 +467,10 @@ namespace QUADEDOR.SAL.BRADALOR
             // is looked up under relation code "B00" for StoreDealer and "B10" for TDealer. Its
             // NOrgID becomes _nDealerID, which every later query sends. Other roles leave
             // _nDealerID at 0.
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "StoreDealer"
-               || QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "TDealer")
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.StoreDealer
+               || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.TDealer)
             {
-                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "StoreDealer")
+                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.StoreDealer)
                 {
                     //获取经销商隶属于当前登陆
                     personOrgDCforDealer =
@@ -501,7 +501,7 @@ namespace QUADEDOR.SAL.BRADALOR
 
             }
             //事务部，财务人员
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "SADep")
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SADep)
             {
                 // SADep users get their own organisation under relation code "A10". This may come
                 // back null; only the combo binding below is guarded against that.
@@ -539,7 +539,7 @@ namespace QUADEDOR.SAL.BRADALOR
 
 
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "SAComp" || QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() == "SAOrg")
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SAComp || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SAOrg)
             {
                 // SAComp and SAOrg users choose among all offices of their company. The division
                 // picker stays editable and is seeded from the first office.

@@ -564,11 +564,11 @@ namespace QUADEDOR.SAL.BRADALOR
             // Sale and sale-branch users are tied to their own organisation. Its id becomes
             // _nDealerID, the organisation picker is filled and locked, and the method returns
             // early.
-            if (RunTimeInformation.BusinessOrganization.ToString() == "Sale"
-                || RunTimeInformation.BusinessOrganization.ToString() == "SaleBranch")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Sale
+                || RunTimeInformation.BusinessOrganization == BusinessOrganization.SaleBranch)
             {
                 //自定义经销商经营范围
-                if (RunTimeInformation.BusinessOrganization.ToString() == "Sale")
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Sale)
                 {
                     // The organisation type code depends on the role: "B00" for sale, "B10" for
                     // sale branch.
@@ -594,7 +594,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 qsNorgan.EditMode = ControlEditMode.NoEdit;
                 return;
             }
-            else if (RunTimeInformation.BusinessOrganization.ToString() == "AfterSale")
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.AfterSale)
             {
                 // After-sale users are looked up with type "A10". The sale office list is only
                 // filled when the lookup returns a row.
@@ -629,8 +629,8 @@ namespace QUADEDOR.SAL.BRADALOR
                     return;
                 }
             }
-            else if (RunTimeInformation.BusinessOrganization.ToString() == "OtherCompany"
-                || RunTimeInformation.BusinessOrganization.ToString() == "MeteCompanyCorporation")
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.OtherCompany
+                || RunTimeInformation.BusinessOrganization == BusinessOrganization.MeteCompanyCorporation)
             {
                 //统控、集团上市公司权限：可以看销售公司负责所有销售
                 cobNSaleOffice.BindingSource("26510", new string[] { RunTimeInformation.Language, 

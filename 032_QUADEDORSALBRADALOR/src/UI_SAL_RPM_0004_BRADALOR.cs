@@ -135,9 +135,9 @@ namespace QUADEDOR.SAL.BRADALOR
 
             // SC and XC users are tied to one dealer. The dealer is set again from their own
             // organisation and stays locked, so the division change has no effect for them.
-            if (RunTimeInformation.BusinessOrganization.ToString() == "SC" || RunTimeInformation.BusinessOrganization.ToString() == "XC")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SC || RunTimeInformation.BusinessOrganization == BusinessOrganization.XC)
             {
-                if (RunTimeInformation.BusinessOrganization.ToString() == "SC")
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SC)
                 {
                     // "B00" is the organisation type looked up for SC users, and "B10" the type
                     // for XC users. BindingMySource uses the same codes.
@@ -155,12 +155,12 @@ namespace QUADEDOR.SAL.BRADALOR
             }
 
 
-            if (RunTimeInformation.BusinessOrganization.ToString() == "SP")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SP)
             {
                 SetDealer1Value_SAL0127();
             }
-            else if (RunTimeInformation.BusinessOrganization.ToString() == "SCHQ"
-                  || RunTimeInformation.BusinessOrganization.ToString() == "SPHQ")
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SCHQ
+                  || RunTimeInformation.BusinessOrganization == BusinessOrganization.SPHQ)
             {
                 SetDealer1Value_SAL0128();
             }
@@ -221,9 +221,9 @@ namespace QUADEDOR.SAL.BRADALOR
         /// </summary>
         private void BindingMySource()
         {
-            if (RunTimeInformation.BusinessOrganization.ToString() == "SC" || RunTimeInformation.BusinessOrganization.ToString() == "XC")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SC || RunTimeInformation.BusinessOrganization == BusinessOrganization.XC)
             {
-                if (RunTimeInformation.BusinessOrganization.ToString() == "SC")
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SC)
                 {
                     personOrgDCforDealer = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
                 }
@@ -251,7 +251,7 @@ namespace QUADEDOR.SAL.BRADALOR
                 return;
             }
 
-            if (RunTimeInformation.BusinessOrganization.ToString() == "SP")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SP)
             {
                 personOrgDCforDealer = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
 
@@ -292,8 +292,8 @@ namespace QUADEDOR.SAL.BRADALOR
             }
 
 
-            if (RunTimeInformation.BusinessOrganization.ToString() == "SCHQ"
-                  || RunTimeInformation.BusinessOrganization.ToString() == "SPHQ")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SCHQ
+                  || RunTimeInformation.BusinessOrganization == BusinessOrganization.SPHQ)
             {
                 this.cobNSaleOffice.BindingSource("26510", new string[] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString(),RunTimeInformation.CompanyId.ToString () },
                 "vtext", "nhqid");

@@ -270,7 +270,7 @@ namespace  QUADEDOR.SAL.BRADALOR
         {
             #region 经销店
             //经销店
-            if (RunTimeInformation.BusinessOrganization.ToString() == "CCompany")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CCompany)
             {
                 // C companies look up the "A10" relation first and fall back to "C10", always
                 // taking the first entry.
@@ -303,7 +303,7 @@ namespace  QUADEDOR.SAL.BRADALOR
                     "VReqUnitName",
                     "VReqUnit");
             }
-            if (RunTimeInformation.BusinessOrganization.ToString() == "SellCompany")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SellCompany)
             {
                 decimal orgId = 0;//销售公司关联的组织机构ID
                 // orgId is passed by reference and starts at 0; the dealer list is filtered by
@@ -315,7 +315,7 @@ namespace  QUADEDOR.SAL.BRADALOR
                    "VReqUnitName",
                    "VReqUnit");
             }
-            if (RunTimeInformation.BusinessOrganization.ToString() == "BCompany")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.BCompany)
             {
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B10");
                 if (personorgList.Count > 0)
@@ -369,7 +369,7 @@ namespace  QUADEDOR.SAL.BRADALOR
         {
             #region 经销店
             //经销店
-            if (RunTimeInformation.BusinessOrganization.ToString() == "CCompany")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CCompany)
             {
                 qsNDealerIdS.BindingSource("104493",
                 new string[] { RunTimeInformation.CompanyId.ToString(), RunTimeInformation.Language, personorgdcforsale.NOrgID.ToString() },
@@ -380,7 +380,7 @@ namespace  QUADEDOR.SAL.BRADALOR
                 // companies, which are locked to their own organisation below.
                 qsNDealerIdS.EditMode = ControlEditMode.AnyEdit;//任何组织查询都可选经销商
             }
-            if (RunTimeInformation.BusinessOrganization.ToString() == "SellCompany")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SellCompany)
             {
                 decimal orgId = 0;//销售公司关联的组织机构ID
                 GlobalClassTDS.IsOperatorRelatingSaleOffice(out orgId);
@@ -392,7 +392,7 @@ namespace  QUADEDOR.SAL.BRADALOR
                 qsNDealerIdS.EditMode = ControlEditMode.AnyEdit;
             }
 
-            if (RunTimeInformation.BusinessOrganization.ToString() == "BCompany")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.BCompany)
             {
                 //仅查询自己登陆组织
                 qsNDealerIdS.ControlValue = new string[] {
@@ -518,7 +518,7 @@ namespace  QUADEDOR.SAL.BRADALOR
         private bool AddClick()
         {
             // 客户默认值
-            if (RunTimeInformation.BusinessOrganization.ToString() == "BCompany")
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.BCompany)
             {
                 // The customer is filled from the login organisation before the query below, which
                 // reads it back as its third parameter.

@@ -974,7 +974,7 @@ namespace QUADEDOR.SalPlan
                     // columns.
                     _groupcolodef.Add(new ExpGroupColumn("VBrand", "VBrandText", "VBrand", "VBrandOrder"));
                 }
-                else if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                else if (RunTimeInformation.CustGroupFlag == CustGroup.RENRORIX)
                 {
                     // This customer group puts brand before series and groups by sale type instead
                     // of emission and vehicle type.

@@ -135,8 +135,8 @@ namespace QUADEDOR.SalPlan
                 this.cob_SaleArea.Clear();
 
                 //经销上级组织+登录用户的业务片区
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization ||
-                    RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Private ||
+                    RunTimeInformation.BusinessOrganization == BusinessOrganization.JV
                     )
                 {
 
@@ -149,7 +149,7 @@ namespace QUADEDOR.SalPlan
                     this.BindingSaleArea();
                 }
                 //2014.05.21 国际化的经销商+用户的OrgId
-                else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+                else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Internaltional)
                 {
                     // For international organisations the dealer list is filtered by the user's
                     // organisation id. In the branch below it is filtered by the chosen sales
@@ -251,7 +251,7 @@ namespace QUADEDOR.SalPlan
                 // The special-product yellow is set before the product-type loop, so a matching
                 // type colour overwrites it; yellow only stays when no type entry matches.
                 // bool.Parse throws unless the cell holds a boolean text.
-                if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown && bool.Parse(r.Cells["VSPEPRODUCTFLAG"].Value.ToString()))
+                if (RunTimeInformation.CustGroupFlag == CustGroup.CPP && bool.Parse(r.Cells["VSPEPRODUCTFLAG"].Value.ToString()))
                 {
                     r.DefaultCellStyle.BackColor = System.Drawing.Color.Yellow;
                 }
@@ -286,7 +286,7 @@ namespace QUADEDOR.SalPlan
         private bool GetMidPlanPara()
         {
             // Only the Fxny customer group gets false; every other group gets true.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Fxny)
             {
                 return false;
             }

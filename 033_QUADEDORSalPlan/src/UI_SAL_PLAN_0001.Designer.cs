@@ -169,7 +169,7 @@ namespace QUADEDOR.SalPlan
 				GetFillPlan_W(12, gGM12, this.tPM12, tCM, vplantype_m, nbeginmonth_m, nfillmonthqty_m, vplanmode_m, YMDCList_m);
 			}
 
-			if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+			if (RunTimeInformation.CustGroupFlag == CustGroup.selletia)
 			{
 				foreach (DataGridViewRow gr in dgvMaintain.Rows)
 				{

@@ -301,10 +301,10 @@ namespace QUADEDOR.SalPlan
         {
             // Ssc and Sc users get their own organization as a fixed dealer. Oe users get a fixed
             // sales office and pick a dealer. All others pick both.
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.Ssc || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.Sc)
             {
                 //是销售处
-                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.Ssc)
                 {
                     // Ssc and Sc look up the person's organization with different codes, and the
                     // rest of the branch is the same.
@@ -322,7 +322,7 @@ namespace QUADEDOR.SalPlan
                 qs_Dealer.Enabled = false;
                 BindingSaleArea();
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.Oe)
             {
                 personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
                 cob_nSaleOfficeId.BindingSource("26588", new string[] { RunTimeInformation.Language, personOrgDealer.NOrgID.ToString() }, "vtext", "nfathinstid");//销售处
@@ -379,7 +379,7 @@ namespace QUADEDOR.SalPlan
                 // ReqPlanDWDC below.
                 BindingList<ReqPlanDMDC> itemGrid = dgv.GetAllRowsNotHaveSumRow2<ReqPlanDMDC>();
 
-                if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.Cuv)
                 {
                     //需要该窗体
                     //二次维护订单数
@@ -406,7 +406,7 @@ namespace QUADEDOR.SalPlan
             {
                 BindingList<ReqPlanDWDC> itemGrid = dgv.GetAllRows2<ReqPlanDWDC>();
 
-                if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.Cuv)
                 {
                     //需要该窗体
                     //二次维护订单数
@@ -464,7 +464,7 @@ namespace QUADEDOR.SalPlan
 
             #region GrayDenyWrite
 
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown) 
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Bj) 
              {
             #region orgion
 

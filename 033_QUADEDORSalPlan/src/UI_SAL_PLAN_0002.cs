@@ -188,9 +188,9 @@ namespace QUADEDOR.SalPlan
             // The area query's parent org comes from the user's related org, "B00" or "B10" for
             // branch companies and "A10" for the company. Division users use the selected sales
             // office instead.
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Company || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.依赖型分公司 || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.独立型分公司)
             {
-                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Company)
+                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.依赖型分公司)
                 {
                     this.personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "B00");
                     // GetPersonRelatingOrg is assumed to return non-null here; a null result would
@@ -203,7 +203,7 @@ namespace QUADEDOR.SalPlan
                     qs_area.BindingSource("vtext", "ID", "nparentinstid", "5744", new string[] { QUADEDOR.Global.RunTimeInformation.Language, personOrgDealer.NOrgID.ToString() }, "Vinstcode");
                 }
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.公司)
             {
                 this.personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "A10");
                 if (vSalDstrForDDY)
@@ -215,7 +215,7 @@ namespace QUADEDOR.SalPlan
                     qs_area.BindingSource("vtext", "ID", "nparentinstid", "5744", new string[] { QUADEDOR.Global.RunTimeInformation.Language, personOrgDealer.NOrgID.ToString() }, "Vinstcode");
                 }
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.事业部_中药 || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.事业部_化药)
             {
                 if (vSalDstrForDDY)
                 {
@@ -414,7 +414,7 @@ namespace QUADEDOR.SalPlan
                             UI_SAL_PLAN_0004_01 form = new UI_SAL_PLAN_0004_01(this.PlanType, this.InstId, this.InstIdName, planID, this.SaleArea, this.FillYM, this.FillTimes);
                             form.Text = qs_area.DisplayValue;
                             PopUpForm(form);
-                            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+                            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.中药滴滴涕ACKS)
                             {
                                 DataRetrieve();
                             }

@@ -324,7 +324,7 @@ namespace QUADEDOR.SalPlan
                         // The SGMWDL customer group groups only by brand, sale type and dealer.
                         // Every other group also groups by emission and vehicle type. Tab 2 always
                         // uses the full five-level grouping.
-                        if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                        if (RunTimeInformation.CustGroupFlag == CustGroup.SGMWDL)
                         {
                             expGroupColumnList1.Add(new ExpGroupColumn("VBrandText", "VBrandText", "VBrand"));
                             expGroupColumnList1.Add(new ExpGroupColumn("VSalType", "VSalType", "VSalType"));
@@ -874,7 +874,7 @@ namespace QUADEDOR.SalPlan
         /// </summary>
         private bool GetMidPlanPara()
         {
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.SGMWDL)
             {
                 return false;
             }

@@ -272,7 +272,7 @@ namespace QUADEDOR.SalPlan
             }
 
             // Both branches bind the same list with the same condition.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.BrileNor)
             { qs_salaotocode.BindingSource("102727", condition1, "salaotocode", "salaotoname", true); }
 
             else
@@ -301,7 +301,7 @@ namespace QUADEDOR.SalPlan
             // BrileNor swaps the quick-select filters for the four category combo boxes. DoQuery
             // reads the set that matches the group, so the visibility here and the query branch
             // must stay in step.
-            if(RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if(RunTimeInformation.CustGroupFlag == CustGroup.BrileNor)
             {
                 this.qs_vbrandcode.Visible = false;
                 this.qs_pai.Visible = false;
@@ -356,7 +356,7 @@ namespace QUADEDOR.SalPlan
             // The BrileNor customer group queries through the generic query template with the
             // combo-box filters. All other groups call the plan service with the quick-select
             // filters.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.BrileNor)
             {
                 string QueryID;
 

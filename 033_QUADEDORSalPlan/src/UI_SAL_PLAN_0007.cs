@@ -263,10 +263,10 @@ namespace QUADEDOR.SalPlan
         /// </summary>
         private void JudgeIdentity()
         {
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer
-                || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer
+                || RunTimeInformation.BusinessOrganization == BusinessOrganization.Representative)
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
                 {
                     personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B00");//角色经销商
                 }
@@ -298,8 +298,8 @@ namespace QUADEDOR.SalPlan
                 else
                 {
                     //总公司
-                    if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization
-                        || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+                    if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SalseSubsidiary
+                        || RunTimeInformation.BusinessOrganization == BusinessOrganization.SalePlanDepartment)
                     {
                         vIdentity = "LocalCompany";
                     }

@@ -605,7 +605,7 @@ namespace QUADEDOR.SalPlan
 
                     // The VLimit1 column is shown in the grid for every customer group except
                     // CUSTGROUP_IH.
-                    if (RunTimeInformation.CustGroupFlag != CustGroup.Unknown)
+                    if (RunTimeInformation.CustGroupFlag != CustGroup.CUSTGROUP_IH)
                     {
                         dgvSTDPBrowse.AddSelectField("VLimit1");
                     }

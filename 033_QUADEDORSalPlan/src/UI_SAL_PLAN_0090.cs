@@ -444,12 +444,12 @@ namespace QUADEDOR.SalPlan
         {
             // Corporate sales and marketing users choose from the offices under their related
             // organisation; "B00" and "B10" choose which relation is looked up.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization ||
-                RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CorpSaleDepartment ||
+                RunTimeInformation.BusinessOrganization == BusinessOrganization.CorpMarketDepartment)
             {
 
                 QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC vDoc;
-                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
+                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CorpSaleDepartment)
                     vDoc = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
                 else
                     vDoc = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B10");
@@ -459,7 +459,7 @@ namespace QUADEDOR.SalPlan
                                                 , "vtext", "NSALEOFFICE");
 
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Saleofficemanagedepartment)
             {//销售公司管理部的用户销售公司可以不锁定
                 QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC vDoc = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
                 cob_SaleOffice.BindingSource("26588", new string[] { QUADEDOR.Global.RunTimeInformation.Language, vDoc.NOrgID.ToString() }

@@ -58,9 +58,9 @@ namespace QUADEDOR.SalPlan
                 // Staff at sub dealers and area dealers can pick from several sales offices, so
                 // the list is filled for the user and their related organization and the first
                 // entry is preselected.
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SubDealer || RunTimeInformation.BusinessOrganization == BusinessOrganization.AreaDealer)
                 {
-                    if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+                    if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SubDealer)
                     {
                         // Sub dealers look up the organization related to the user with code
                         // "B00"; area dealers use "B10" below. Both then fill the same office list
@@ -82,7 +82,7 @@ namespace QUADEDOR.SalPlan
                         }
                     }
                 }
-                else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+                else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
                 {
                     // A dealer has one fixed parent office, keyed by "nfathinstid", so the list is
                     // filled and then locked. No entry is preselected here, unlike the other
@@ -91,7 +91,7 @@ namespace QUADEDOR.SalPlan
                     cbc_NSaleOffice2.BindingSource("26588", new string[] { RunTimeInformation.Language, personOrgDealer.NOrgID.ToString() }, "vtext", "nfathinstid", false);
                     cbc_NSaleOffice2.Enabled = false;
                 }
-                else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+                else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.EASALES || RunTimeInformation.BusinessOrganization == BusinessOrganization.SHSALES)
                 {
                     cbc_NSaleOffice2.BindingSource("26510", new string[] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString(), RunTimeInformation.CompanyId.ToString() }, "vtext", "nhqid", false);
                     if (cbc_NSaleOffice2.ComboxItemsCount > 0)
@@ -105,10 +105,10 @@ namespace QUADEDOR.SalPlan
                 cob_VSaleArea.BindingSource("26528", new string[] { RunTimeInformation.Language, decCust.ToString(), RunTimeInformation.Userid.ToString(), "A0022", "SAL63" }, "VSaleAreaDesc", "VSaleArea");
                 // Export customer groups get no currency list. Only the standard group gets the
                 // deposit strategy list in cbc_priceStra.
-                if (RunTimeInformation.CustGroupFlag != CustGroup.Unknown)
+                if (RunTimeInformation.CustGroupFlag != CustGroup.ExportModel)
                 {
                     cbc_curr.BindingSource("23372", new string[] { decCust.ToString(), RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString() }, "VCurDesc", "VCurType");
-                    if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.StandardModel)
                     {
                         cbc_priceStra.BindingSource("23370", new string[] { decCust.ToString(), RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString(), this.cob_VSaleArea.ControlValueString }, "VDepositStrategyDesc", "VDepositStrategy");
                     }
@@ -127,7 +127,7 @@ namespace QUADEDOR.SalPlan
         {
             // Deposit rules apply only to the standard customer group. When the dealer type list
             // is empty, the deposit flag is left cleared.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.StandardModel)
             {
                 cbc_depositFlag.Clear();
                 if (cbc_dlrType.ComboxItemsCount > 0)
@@ -195,7 +195,7 @@ namespace QUADEDOR.SalPlan
             // when no dealer is selected (value 0).
             if (!string.IsNullOrEmpty(decCust.ToString()))
             {
-                if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.StandardModel)
                 {
                     cbc_priceStra.BindingSource("23370", new string[] { decCust.ToString(), RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString(), cob_VSaleArea.ControlValueString }, "VDepositStrategyDesc", "VDepositStrategy");
                 }

@@ -46,16 +46,16 @@ namespace QUADEDOR.SalPlan
             // The credit risk grid starts each new plan with an empty list.
             this.dgvChildMaintain1.SetDataSource("DO_CREDITRISKAMT1", new BindingList<CreditRiskAmtDC>());
 
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.E)
             {
                 // Only customer group E binds the deposit flag list, whose values depend on brand.
                 BindingDepositFlag();  //尾款标志需根据品牌取值
             }
 
             //填充各种下拉框
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization || RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.党委 || RunTimeInformation.BusinessOrganization == BusinessOrganization.经销商)
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.党委)
                 {
                     // Each role looks up its related organization with its own code ("B00" here,
                     // "B10" and "A10" below). The result feeds every binding after it.
@@ -91,10 +91,10 @@ namespace QUADEDOR.SalPlan
                                     "A0022",
                                     "SAL63" }, "VSaleAreaDesc", "VSaleArea");
                 //币种
-                if (RunTimeInformation.CustGroupFlag!=CustGroup.Unknown)
+                if (RunTimeInformation.CustGroupFlag!=CustGroup.M)
                  this.cbc_curr.BindingSource("23372", new string[] { this.qs_dealer.ControlValueDecimal.ToString(), RunTimeInformation.Language,RunTimeInformation.CompanyId.ToString()}, "VCurDesc", "VCurType");
                 //3自主经销商才有定金政策
-                if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.E)
                 {
                     DataSet ds = new DataSet();
                     int con = 24171;
@@ -120,7 +120,7 @@ namespace QUADEDOR.SalPlan
                 this.cob_VPickPriceStrategy.BindingSource("23370", new string[] { this.qs_dealer.ControlValueDecimal.ToString(), RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString(), cob_VSaleArea.ControlValueString }, "vpickstrategydesc", "vpickstrategy");
                 
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.工厂)
             {
                 // For the 工厂 role the sales office is fixed from the organization, and the dealer
                 // stays selectable from a bound list.
@@ -133,7 +133,7 @@ namespace QUADEDOR.SalPlan
             }
             // Customer group M always starts with deposit flag "1", regardless of the role branch
             // above.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.M)
             {
                 this.cbc_depositFlag.ControlValue = "1";
             }
@@ -335,7 +335,7 @@ namespace QUADEDOR.SalPlan
 
             // The price strategy list is rebound with the dealer and sale area currently on
             // screen, so a changed sale area is reflected before importing.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.E)
             {
                 this.cbc_priceStra.BindingSource("23370", new string[] { this.qs_dealer.ControlValueDecimal.ToString(), RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString(), cob_VSaleArea.ControlValueString }, "VDepositStrategyDesc", "VDepositStrategy");
             }

@@ -337,7 +337,7 @@ namespace QUADEDOR.SalPlan
             // passes.
             foreach (ReqPlanD1 item in DList)
             {
-                if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.Dealer_SELROZO_ZK)
                 {
                     DateTime temptime = item.DPlanDate;
                     // An unset DateTime formats as "00010101", which is DateTime.MinValue. This
@@ -355,7 +355,7 @@ namespace QUADEDOR.SalPlan
                 }
                 else
                 {
-                    if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.Dealer_SELROZO)
                     {
                         // The sale office is looked up from the selected dealer, not from the
                         // office combo boxes.
@@ -518,7 +518,7 @@ namespace QUADEDOR.SalPlan
         {
             cbc_dlrType.Enabled = false;
 
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Dealer_SELROZO_ZK)
             {
                 // For this customer group the second panel of the maintain splitter is hidden, and
                 // the pickup, transit, export, currency, account type and price clause lists are
@@ -535,7 +535,7 @@ namespace QUADEDOR.SalPlan
                 cob_VPriceItem.BindingSource("SPAPRICECLAUSE");
                 cbc_depositFlag.BindingSource("23320", new string[2] { RunTimeInformation.CompanyId.ToString(), RunTimeInformation.Language }, "VPLANDEPOSITFLAGDesc", "VPLANDEPOSITFLAG");
             }
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.Dealer_SELROZO)
             {
 
                 cob_VPickUpType.BindingSource("PICKUPTYPE");
@@ -583,9 +583,9 @@ namespace QUADEDOR.SalPlan
             // For B01 and B10 users the dealer is fixed to the user's own related organization and
             // cannot be changed. Both office combo boxes default to their first entry when any
             // entry exists.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.B01 || RunTimeInformation.BusinessOrganization == BusinessOrganization.B10)
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.B10)
                 {
                     // B10 resolves the related organization with the code "B10", while B01 uses
                     // B00.
@@ -607,7 +607,7 @@ namespace QUADEDOR.SalPlan
 
                     qs_dealer.Enabled = false;
                 }
-                else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+                else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.B01)
                 {
                     personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
                     cbc_NSaleOffice.BindingSource("26554", new string[] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString(), personOrgDealer.NOrgID.ToString() }, "vtext", "nhqid", true);
@@ -627,7 +627,7 @@ namespace QUADEDOR.SalPlan
                     qs_dealer.Enabled = false;
                 }
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.B00)
             {
 
                 // For B00 users, both office combo boxes are bound from the user's A10-related
@@ -650,7 +650,7 @@ namespace QUADEDOR.SalPlan
                 qs_dealer.Enabled = true;
 
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.B06 || RunTimeInformation.BusinessOrganization == BusinessOrganization.B07)
             {
                 // For B06 and B07 users the offices come from the user and company, and the dealer
                 // picker is left as it is.

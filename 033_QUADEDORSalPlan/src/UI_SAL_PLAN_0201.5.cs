@@ -33,7 +33,7 @@ using LabelText = QUADEDOR.Global.LabelText;
             }
             // For these two organization levels the flag is always locked, whatever the lookup
             // returned or the dealer type is.
-            if ((RunTimeInformation.BusinessOrganization == BusinessOrganization.Group) || (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company))
+            if ((RunTimeInformation.BusinessOrganization == BusinessOrganization.总公司) || (RunTimeInformation.BusinessOrganization == BusinessOrganization.分公司))
             {
                 this.cbc_depositFlag.Enabled = false;
             }

@@ -96,7 +96,7 @@ namespace QUADEDOR.SalPlan
 
             // The SOLTEZA customer group uses a different workflow code, so that group's plans
             // follow their own approval route.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.SOLTEZA)
             { workFlowToolBar1.WKInit("UI_SAL_PLAN_0201", RunTimeInformation.Userid, "SALB001C", "YDD_CYVELIN"); }
             else
             {
@@ -258,7 +258,7 @@ namespace QUADEDOR.SalPlan
         {
             base.AfterCancel();
             decimal NDESDeal = qs_dealer.ControlValueDecimal;
-            if (RunTimeInformation.CustGroupFlag != CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag != CustGroup.SOLTEZA)
             {
                 cbc_curr.BindingSource("23372", new string[] { NDESDeal.ToString(), QUADEDOR.Global.RunTimeInformation.Language, QUADEDOR.Global.RunTimeInformation.CompanyId.ToString() }, "VCurDesc", "VCurType");
             }
@@ -276,7 +276,7 @@ namespace QUADEDOR.SalPlan
 
             // The deposit-strategy list is loaded only for the BRIRIREN customer group, and the
             // currency list for every group except SOLTEZA.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.BRIRIVEX)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.BRIRIREN)
             {
                 cbc_priceStra.BindingSource("23370", new string[] { NDESDeal.ToString(), QUADEDOR.Global.RunTimeInformation.Language, QUADEDOR.Global.RunTimeInformation.CompanyId.ToString(), cob_VSaleArea.ControlValueString }, "VDepositStrategyDesc", "VDepositStrategy");
             }
@@ -552,7 +552,7 @@ namespace QUADEDOR.SalPlan
         {
             base.Before_dgvMaster_CellDoubleClick();
             ReqPlanC1 dc = this.GetSingleDCFromGrid<ReqPlanC1>(this.dgvMaster, this.dgvMaster.CurrentRow.Index);
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.BRIRIVEX)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.BRIRIREN)
             {
                 this.cbc_priceStra.BindingSource("23370", new string[] { dc.NOrgId.ToString(), QUADEDOR.Global.RunTimeInformation.Language, QUADEDOR.Global.RunTimeInformation.CompanyId.ToString(),dc.VSaleArea }, "VDepositStrategyDesc", "VDepositStrategy");
             }

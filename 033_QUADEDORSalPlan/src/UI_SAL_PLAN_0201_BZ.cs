@@ -530,7 +530,7 @@ namespace QUADEDOR.SalPlan
                 }
 
                 //非美规车，periodNo取分期具体日期的day
-                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag != QUADEDOR.Global.CustGroup.Unknown)
+                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag != QUADEDOR.Global.CustGroup.QUADEDOR)
                 {
                     // For every customer group except QUADEDOR, the period number is taken from the
                     // day of the plan date. A plan date on the 15th gives NPERIOD 15.

@@ -880,10 +880,10 @@ namespace QUADEDOR.SalPlan
             // use organisation type "B00" and provincial users use "B10", and both preselect the
             // first office. Dealers get only their parent office, with the box disabled. Sales
             // managers and sales administration get the company list. Other roles bind nothing.
-            if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Group ||
-              RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization )
+            if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.NationalSales ||
+              RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.ProvincialSales )
             {
-                if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Group)
+                if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.NationalSales)
                 {
                     personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "B00");
                     //可销售经销商
@@ -910,7 +910,7 @@ namespace QUADEDOR.SalPlan
             }
            
             else
-                if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer)
+                if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Dealer)
                 {
 
                     personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "A10");
@@ -923,8 +923,8 @@ namespace QUADEDOR.SalPlan
                 }
                 else
                 {
-                    if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization
-                        || RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
+                    if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SalesManager
+                        || RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SalesAdministration)
                     {
                         //可销售经销商
                         string[] param2 = new string[] { 

@@ -485,9 +485,9 @@ namespace QUADEDOR.SalPlan
         {
             // BU and RBU users choose from the offices of their own organisation, which is looked
             // up with code B00 or B10. The first office is preselected.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.BU || RunTimeInformation.BusinessOrganization == BusinessOrganization.RBU)
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.BU)
                 {
                     personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
                     this.cobNSaleOffice.BindingSource("26554", new string[] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString(), personOrgDealer.NOrgID.ToString() }
@@ -504,7 +504,7 @@ namespace QUADEDOR.SalPlan
                         this.cobNSaleOffice.SelectedIndex = 0;
                 }
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
             {
                 personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");  //19  经销商工作小组
                 this.cobNSaleOffice.BindingSource("26588", new string[] { RunTimeInformation.Language, personOrgDealer.NOrgID.ToString() }
@@ -512,7 +512,7 @@ namespace QUADEDOR.SalPlan
                 // Dealer users get a fixed office list limited to their dealer working group.
                 this.cobNSaleOffice.EditMode = ControlEditMode.AnyEdit;
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SalesOffice || RunTimeInformation.BusinessOrganization == BusinessOrganization.SalesTeam)
             {
                 this.cobNSaleOffice.BindingSource("26510", new string[] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString(), RunTimeInformation.CompanyId.ToString() }
                                                    , "vtext", "nhqid", true);
@@ -536,9 +536,9 @@ namespace QUADEDOR.SalPlan
         /// </summary>
         private void SetDealerValue()
         {
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.BU || RunTimeInformation.BusinessOrganization == BusinessOrganization.RBU)
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.BU)
                     personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
                 else
                     personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B10");
@@ -546,7 +546,7 @@ namespace QUADEDOR.SalPlan
                 this.qsNDealerId.ControlValue = new string[] { personOrgDealer.NOrgID.ToString(), personOrgDealer.VOrgName, personOrgDealer.VOrgCode };
                 this.qsNDealerId.EditMode = ControlEditMode.AnyEdit;
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
             {
                 personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10"); //19  经销商工作小组
                 //所有经销商工作小组对应的经销商  
@@ -561,7 +561,7 @@ namespace QUADEDOR.SalPlan
                 };
                 qsNDealerId.BindingSource("26838", proxyArgs, "NDealerId", "VDealerShortName", "VDealerCode");
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SalesOffice || RunTimeInformation.BusinessOrganization == BusinessOrganization.SalesTeam)
             {
                 //所有经销商
                 string vSaleArea = string.IsNullOrEmpty(this.cobVSaleArea.ControlValueString) ? "%" : this.cobVSaleArea.ControlValueString;

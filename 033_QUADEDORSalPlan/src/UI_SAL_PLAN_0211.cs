@@ -104,10 +104,10 @@ namespace QUADEDOR.SalPlan
         /// </summary>
         private void SetUserDestiny()
         {
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer
-                || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)//总部人员 11111
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.DealerBusinessUnit
+                || RunTimeInformation.BusinessOrganization == BusinessOrganization.HeadQuarterBusinessUnit)//总部人员 11111
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.DealerBusinessUnit)
                 {
                     // The dealer and headquarters branches differ only in the organisation code
                     // passed here.
@@ -130,14 +130,14 @@ namespace QUADEDOR.SalPlan
             }
             else
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)//A级经销商 0
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.TDSInstituteBusinessUnit)//A级经销商 0
                 {
                     personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
                     cbc_NSaleOffice.BindingSource("26588", new string[] { Global.RunTimeInformation.Language, personOrgDealer.NOrgID.ToString() }, "vtext", "nfathinstid", false);
                     // Locked because this role is tied to a single parent institute.
                     cbc_NSaleOffice.Enabled = false;
                 }
-                else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)//市场部和总监组织  6 7
+                else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.DirectorBusinessUnit || RunTimeInformation.BusinessOrganization == BusinessOrganization.DepartmentBusinessUnit)//市场部和总监组织  6 7
                 {
                     cbc_NSaleOffice.BindingSource("26510", new string[] { Global.RunTimeInformation.Language, RunTimeInformation.Userid.ToString(), RunTimeInformation.CompanyId.ToString() }, "vtext", "nhqid", false);
                     if (cbc_NSaleOffice.ComboxItemsCount > 0)

@@ -189,7 +189,7 @@ namespace QUADEDOR.SalPlan
 
             // A dealer user gets their own organisation filled in as the dealer filter. Other
             // users are already refused by ICanOpenForm.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
             {
                 personOrgDealer = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B10");
                 qsNDealerId.ControlValue = new string[] { personOrgDealer.NOrgID.ToString(), personOrgDealer.VOrgName, personOrgDealer.VOrgCode };
@@ -437,7 +437,7 @@ namespace QUADEDOR.SalPlan
         public override bool ICanOpenForm()
         {
             bool result = true;
-            if (RunTimeInformation.BusinessOrganization != QUADEDOR.Global.BusinessOrganization.CompanyDealer)
+            if (RunTimeInformation.BusinessOrganization != QUADEDOR.Global.BusinessOrganization.Dealer)
             {
                 MessageBoxHelper.MessageBoxWarning("11534");
                 result = false;

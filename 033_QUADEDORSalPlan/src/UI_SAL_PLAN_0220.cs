@@ -55,7 +55,7 @@ namespace QUADEDOR.SalPlan
 
             this.groupBox1.Text = SOLRIFEN.UI.Global.LabelText.GetFormLayoutControlText("GpbRetrieve");
 
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Business)
             {
                 dtc_outbegin.Visible = true;
                 dtc_outend.Visible = true;
@@ -528,7 +528,7 @@ namespace QUADEDOR.SalPlan
                         // Zoom customer groups. A server error ends the handler before DocIds are
                         // set.
                         case "00061":
-                            if (RunTimeInformation.CustGroupFlag != CustGroup.Unknown && RunTimeInformation.CustGroupFlag != CustGroup.Unknown)
+                            if (RunTimeInformation.CustGroupFlag != CustGroup.Business && RunTimeInformation.CustGroupFlag != CustGroup.Zoom)
                             {
                                 using (AdvanceOrderSVCClient Proxy = ProxyInstance.GetAdvanceOrderSVCClient())
                                 {
@@ -549,7 +549,7 @@ namespace QUADEDOR.SalPlan
                             break;
                         // 10061 cancels scheduling on the server first, except for the Zoom group.
                         case "10061":
-                            if (RunTimeInformation.CustGroupFlag != CustGroup.Unknown)
+                            if (RunTimeInformation.CustGroupFlag != CustGroup.Zoom)
                             {
                                 using (AdvanceOrderSVCClient client = ProxyInstance.GetAdvanceOrderSVCClient())
                                 {
@@ -576,7 +576,7 @@ namespace QUADEDOR.SalPlan
                     }
                     // For the Business group each ticked row is checked with CheckPlanX3. A failed
                     // query ends the handler.
-                    if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.Business)
                     {
                         if (!CheckPlanX3(ReqPlanc1.ID))
                         {
@@ -708,7 +708,7 @@ namespace QUADEDOR.SalPlan
             // The Business group sends three extra trailing values (the checkbox and the
             // receive-date range) and uses its own query. The order of entries must match the
             // query's parameter order.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Business)
             {
              conditions = new string[] 
 					{ 
@@ -755,7 +755,7 @@ namespace QUADEDOR.SalPlan
                 DataSet queryResultSet = new DataSet();
                 try
                 {
-                    if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.Business)
                     {
                         queryResultSet = client.GetQueryResultsByQueryID(21583008, conditions, loginKey);
                     }
@@ -780,7 +780,7 @@ namespace QUADEDOR.SalPlan
                         this.dgv_order.SetColumnFormatDateTime("DOPERATE");
                         this.dgv_order.SetColumnFormatDateTime("DFIRSTAuditDate");
                         this.dgv_order.SetColumnFormatDateTime("DSecondAuditDate");
-                        if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                        if (RunTimeInformation.CustGroupFlag == CustGroup.Business)
                         {
                             this.dgv_order.SetColumnFormatDateTime("doutdate");
                             this.dgv_order.ChangeToComboBoxCell("VEnough", "ORDERENOUGH");
@@ -1222,10 +1222,10 @@ namespace QUADEDOR.SalPlan
         {
             // The office list and its default depend on the user's organisation level. For Company
             // users the list is bound once and locked.
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization
-                || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.Office
+                || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDist)
             {
-                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.Office)
                 {
                     personOrgDealer = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "B00");
 
@@ -1261,8 +1261,8 @@ namespace QUADEDOR.SalPlan
                     personOrgDealer.NOrgID.ToString() }, "vtext", "nfathinstid", false);
                 cbc_NSaleOffice.Enabled = false;
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization
-                || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.SaleBranch
+                || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.BranchSup)
             {
                 
                 cbc_NSaleOffice.BindingSource("26510", new string[] {  

@@ -978,9 +978,9 @@ namespace QUADEDOR.SalPlan
             // Dealers are pinned to their own organisation and the dealer picker is made
             // read-only. Sales branches get a fixed sales office. Headquarters and factory may
             // pick any office.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer || RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer || RunTimeInformation.BusinessOrganization == BusinessOrganization.SecondaryDealer)
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
                 {
                     personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
                     parameters = new string[] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString(), personOrgDealer.NOrgID.ToString() };
@@ -998,7 +998,7 @@ namespace QUADEDOR.SalPlan
                 qs_dealerM.EditMode = ControlEditMode.NoEdit;
                 return;
             }
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SalesBranch)
             {
                 personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
                 nOrgId = personOrgDealer.NOrgID;
@@ -1010,7 +1010,7 @@ namespace QUADEDOR.SalPlan
                 SetDealerValue_SAL0127();
                 return;
             }
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group || RunTimeInformation.BusinessOrganization == BusinessOrganization.Group)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Headquarters || RunTimeInformation.BusinessOrganization == BusinessOrganization.Factory)
             {
                 parameters = new string[] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString(), RunTimeInformation.CompanyId.ToString() };
                 cbc_NSaleOfficeid.BindingSource("26510", parameters, "vtext", "nhqid", false);
@@ -1156,7 +1156,7 @@ namespace QUADEDOR.SalPlan
             if (finishState == "00" || string.IsNullOrEmpty(finishState))
             {
                 gpbSTDPMaintain.Enabled = true;
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer || RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer || RunTimeInformation.BusinessOrganization == BusinessOrganization.SecondaryDealer)
                 {
                     qs_dealerM.EditMode = ControlEditMode.NoEdit;
                     return;
@@ -1172,16 +1172,16 @@ namespace QUADEDOR.SalPlan
             // Changing the sale area clears the dealer, and qs_dealerM_AfterSelectedData in turn
             // clears the linked order, so no stale order stays tied to the old area.
             qs_dealerM.Clear();
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer || RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer || RunTimeInformation.BusinessOrganization == BusinessOrganization.SecondaryDealer)
             {
                 qs_dealerM.ControlValue = new string[] { personOrgDealer.NOrgID.ToString(), personOrgDealer.VOrgName, personOrgDealer.VOrgCode };
                 qs_dealerM.EditMode = ControlEditMode.NoEdit;
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SalesBranch)
             {
                 SetDealerValue_SAL0127();
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group || RunTimeInformation.BusinessOrganization == BusinessOrganization.Group)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Headquarters || RunTimeInformation.BusinessOrganization == BusinessOrganization.Factory)
             {
                 SetDealerValue_SAL0128();
             }
@@ -1209,7 +1209,7 @@ namespace QUADEDOR.SalPlan
                     if (finishState == "00" || string.IsNullOrEmpty(finishState))
                     {
                         gpbSTDPMaintain.Enabled = true;
-                        if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer || RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+                        if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer || RunTimeInformation.BusinessOrganization == BusinessOrganization.SecondaryDealer)
                         {
                             qs_dealerM.EditMode = ControlEditMode.NoEdit;
                         }

@@ -148,10 +148,10 @@ namespace QUADEDOR.SalPlan
         /// </summary>
         private void SetUserDestiny()
         {
-            if ((RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization) ||
-                (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization))//销售公司省份角色
+            if ((RunTimeInformation.BusinessOrganization == BusinessOrganization.Province) ||
+                (RunTimeInformation.BusinessOrganization == BusinessOrganization.City))//销售公司省份角色
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Province)
                 {
 
                     // personorgdcfordealer is set only when the list has rows, but it is
@@ -185,7 +185,7 @@ namespace QUADEDOR.SalPlan
                 this.qsNORGIDQ.Enabled = false;
                 n_organ = Convert.ToDecimal(0);
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company)//销售公司
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SaleCompany)//销售公司
             {
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("A10");
                 if (personorgList.Count > 0)
@@ -204,8 +204,8 @@ namespace QUADEDOR.SalPlan
                 this.cobNSALEOFFICEQ.Enabled = false;
                 SetDealerValue_SAL0127();
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization
-              || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Area
+              || RunTimeInformation.BusinessOrganization == BusinessOrganization.Region)
             {
                 cobNSALEOFFICEQ.BindingSource("26510", new string[] { QUADEDOR.Global.RunTimeInformation.Language, RunTimeInformation.Userid.ToString(), RunTimeInformation.CompanyId.ToString() }, "vtext", "nhqid", true);
                 SetDealerValue_SAL0128();

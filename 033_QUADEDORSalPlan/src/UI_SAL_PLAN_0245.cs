@@ -116,7 +116,7 @@ using LabelText = QUADEDOR.Global.LabelText;
             this.cbc_planType1.Enabled = false;
             // OtherGroup binds the export, currency, payment, status and pricing lists. All other
             // groups bind only the deposit flag and dealer type.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.OtherGroup)
             {
                 this.cob_VPickUpType.BindingSource("PICKUPTYPE");
                 this.cob_VTransitType.BindingSource("TRANSITTYPE");
@@ -195,7 +195,7 @@ using LabelText = QUADEDOR.Global.LabelText;
             decimal controlValueDecimal = this.qs_dealer.ControlValueDecimal;
             this.qs_VSaleArea.BindingSource("26528", new string[] { QUADEDOR.Global.RunTimeInformation.Language, controlValueDecimal.ToString(), 
                 QUADEDOR.Global.RunTimeInformation.Userid.ToString(), "A0022", "SAL63" }, "VSaleArea", "VSaleAreaDesc");
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag != QUADEDOR.Global.CustGroup.Unknown)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag != QUADEDOR.Global.CustGroup.OtherGroup)
             {
                 this.cbc_curr.BindingSource("23372", new string[] { controlValueDecimal.ToString(), 
                     QUADEDOR.Global.RunTimeInformation.Language, QUADEDOR.Global.RunTimeInformation.CompanyId.ToString() }, "VCurDesc", "VCurType");
@@ -244,7 +244,7 @@ using LabelText = QUADEDOR.Global.LabelText;
             // restored values can be shown, and then the credit grid is refilled for that order.
             base.AfterCancel();
             decimal controlValueDecimal = this.qs_dealer.ControlValueDecimal;
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag != QUADEDOR.Global.CustGroup.Unknown)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag != QUADEDOR.Global.CustGroup.OtherGroup)
             {
                 this.cbc_curr.BindingSource("23372", new string[] { controlValueDecimal.ToString(), 
                     QUADEDOR.Global.RunTimeInformation.Language, QUADEDOR.Global.RunTimeInformation.CompanyId.ToString() }, "VCurDesc", "VCurType");
@@ -285,7 +285,7 @@ using LabelText = QUADEDOR.Global.LabelText;
         {
             // The deposit flag is recalculated only for the PersonalGroup customer group. Dealer
             // type "1" forces "0" and locks the combo. Other types look the flag up again.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.PersonalGroup)
             {
                 this.cbc_depositFlag.Clear();
                 if (this.cbc_dlrType.ControlValueString == "1")
@@ -372,7 +372,7 @@ using LabelText = QUADEDOR.Global.LabelText;
         protected override void GetButtons()
         {
             base.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Save, ToolButton.Print, ToolButton.SubAdd, ToolButton.SubAdd, ToolButton.SubDelete };
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.OtherGroup)
             {
                 // The two self-defined buttons only exist for the OtherGroup customer group.
                 // ToolStripItemClick maps them by index.
@@ -1612,9 +1612,9 @@ using LabelText = QUADEDOR.Global.LabelText;
             // get a fixed dealer from their own organisation ("B00" or "B10"). Dealer HQ users get
             // a fixed office and choose among their dealers. Department and BU users only get an
             // office list.
-            if ((QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Group) || (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization))
+            if ((QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Hq) || (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.FinanceCenter))
             {
-                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Group)
+                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Hq)
                 {
                     this.personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "B00");
                     ComboBoxControl officeControl = this.cbc_NSaleOffice;
@@ -1643,7 +1643,7 @@ using LabelText = QUADEDOR.Global.LabelText;
                     this.qs_dealer.Enabled = false;
                 }
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.DealerHq)
             {
                 this.personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "A10");
                 ComboBoxControl dealerOfficeControl = this.cbc_NSaleOffice;
@@ -1657,7 +1657,7 @@ using LabelText = QUADEDOR.Global.LabelText;
                     "VDealerShortName", "VDealerCode");
                 this.qs_dealer.Enabled = true;
             }
-            else if ((QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization) || (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization))
+            else if ((QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.DealerDept) || (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.DealerBu))
             {
                 this.cbc_NSaleOffice.BindingSource("26510", new string[] { QUADEDOR.Global.RunTimeInformation.Language, QUADEDOR.Global.RunTimeInformation.Userid.ToString(), QUADEDOR.Global.RunTimeInformation.CompanyId.ToString() }, "vtext", "nhqid", false);
                 if (this.cbc_NSaleOffice.ComboxItemsCount > 0)

@@ -203,9 +203,9 @@ namespace QUADEDOR.SalPlan
         /// </summary>
         public void SetBindingControl()
         {
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SalesHQ || RunTimeInformation.BusinessOrganization == BusinessOrganization.SalesArea)
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SalesHQ)
                 {
                     personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
                     this.cobSaleOffice.BindingSource("26554", new string[] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString(), personOrgDealer.NOrgID.ToString() }, "vtext", "nhqid");
@@ -231,7 +231,7 @@ namespace QUADEDOR.SalPlan
                     this.qsVdealer.EditMode = ControlEditMode.NoEdit;
                 }
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)//经销商
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)//经销商
             {
                 personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
                 this.cobSaleOffice.BindingSource("26588", new string[] { RunTimeInformation.Language, personOrgDealer.NOrgID.ToString() }, "vtext", "nfathinstid", false);
@@ -239,7 +239,7 @@ namespace QUADEDOR.SalPlan
                 string[] strCondition = new string[] { RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString(), "%", personOrgDealer.NOrgID.ToString(), "%", "0" }; //车厂级
                 this.qsVdealer.BindingSource("26838", strCondition, "NDealerId", "VDealerShortName", "VDealerCode");
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SalesDept || RunTimeInformation.BusinessOrganization == BusinessOrganization.SalesTeam)
             {
                 this.cobSaleOffice.BindingSource("26510", new string[] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString(), RunTimeInformation.CompanyId.ToString() }, "vtext", "nhqid");
                 if (cobSaleOffice.ComboxItemsCount > 0)
@@ -377,7 +377,7 @@ namespace QUADEDOR.SalPlan
             }
 
 
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SalesHQ || RunTimeInformation.BusinessOrganization == BusinessOrganization.SalesArea)
             {
                 if (personOrgDealer.VOrgName != null && personOrgDealer.VOrgCode != null)
                 {
@@ -385,13 +385,13 @@ namespace QUADEDOR.SalPlan
                     qsVdealer.EditMode = ControlEditMode.NoEdit;
                 }
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)//经销商
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)//经销商
             {
                 personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
                 string[] strCondition = new string[] { RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString(), "%", personOrgDealer.NOrgID.ToString(), "%", "0" }; //车厂级
                 this.qsVdealer.BindingSource("26838", strCondition, "NDealerId", "VDealerShortName", "VDealerCode");
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SalesDept || RunTimeInformation.BusinessOrganization == BusinessOrganization.SalesTeam)
             {
                 string[] strCondition = new string[] { RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString(), "%", RunTimeInformation.Userid.ToString(), "%", "0" };  //人员级
                 this.qsVdealer.BindingSource("26839", strCondition, "NDealerId", "VDealerShortName", "VDealerCode");

@@ -86,7 +86,7 @@ namespace QUADEDOR.SalPlan
             {
                 ChangeToolStripButtonVisible("selectDetail", false);
             }
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.独家)
             {//独家不需要明细
                 ChangeToolStripButtonVisible("selectDetail", false);
             }

@@ -410,7 +410,7 @@ namespace QUADEDOR.SalPlan
             //保存未修改的grid
             this.IsSaveNotChangedGrid = true;
             //该客户群不需要挂信用账户
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.德国戴姆勒)
             {
                 // For this customer group no credit account is required, so the controls are
                 // hidden and their MustFill is turned off, letting ValidateUserInput in DoSave
@@ -527,10 +527,10 @@ namespace QUADEDOR.SalPlan
         {
 
             ///当前账户的销售单位ID
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company || RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.销售公司 || RunTimeInformation.BusinessOrganization == BusinessOrganization.经销商)
             {
                 ///把销售单位绑定到经销商选择器
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.销售公司)
                 {
                     //获取当前操作员的组织信息
                     personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
@@ -566,7 +566,7 @@ namespace QUADEDOR.SalPlan
             else
             {
                 //获取当前操作员的组织信息
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.部门)
                 {
                     // Department users get one headquarters from their parent organization, and
                     // the combo is disabled so it cannot change.
@@ -588,7 +588,7 @@ namespace QUADEDOR.SalPlan
                     this.qsVdealer.BindingSource("26838", dealerValue, "NDealerId", "VDealerShortName", "VDealerCode");
                 }
                 //区域
-                else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+                else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.片区 || RunTimeInformation.BusinessOrganization == BusinessOrganization.大区)
                 {
                     //总部
                     cobSaleOffice.BindingSource("26510", new string[] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString(), RunTimeInformation.CompanyId.ToString() }, "vtext", "nhqid");
@@ -1105,7 +1105,7 @@ namespace QUADEDOR.SalPlan
             {
                 this.cobSaleArea.Clear();
             }
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company || RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.销售公司 || RunTimeInformation.BusinessOrganization == BusinessOrganization.经销商)
             {
                 if (personOrgDealer.VOrgName != null && personOrgDealer.VOrgCode != null)
                 {
@@ -1114,7 +1114,7 @@ namespace QUADEDOR.SalPlan
                 }
             }
             //获取当前操作员的组织信息
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.部门)
             {
                 // The department organization is fetched again on each headquarters change,
                 // overwriting the value stored by SetBindingControl.
@@ -1131,7 +1131,7 @@ namespace QUADEDOR.SalPlan
                 this.qsVdealer.BindingSource("26838", dealerValue, "NDealerId", "VDealerShortName", "VDealerCode");
             }
             //区域
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.片区 || RunTimeInformation.BusinessOrganization == BusinessOrganization.大区)
             {
                 string[] dealerValue ={
                                           RunTimeInformation.Language,

@@ -98,9 +98,9 @@ namespace QUADEDOR.SalPlan
             qsNDealer.Clear();
             // NSC and sale-office users are tied to one organisation, looked up by role code B00
             // or B10. The dealer box is filled with that organisation and locked.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.NSC || RunTimeInformation.BusinessOrganization == BusinessOrganization.SaleOffice)
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.NSC)
                 {
                     personOrgDCforDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
                 }
@@ -115,13 +115,13 @@ namespace QUADEDOR.SalPlan
 
                 this.qsNDealer.EditMode = ControlEditMode.NoEdit;
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Area)
             {
                 // Area users get their dealer list reloaded for the newly chosen sale
                 // organisation.
                 SetDealer1Value_SAL0127();
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization || RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.DLR || RunTimeInformation.BusinessOrganization == BusinessOrganization.DLRNoInvo)
             {
                 SetDealer1Value_SAL0128();
             }
@@ -139,9 +139,9 @@ namespace QUADEDOR.SalPlan
 
         private void BindingSource()
         {
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.NSC || RunTimeInformation.BusinessOrganization == BusinessOrganization.SaleOffice)
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.NSC)
                 {
                     personOrgDCforDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
                 }
@@ -170,7 +170,7 @@ namespace QUADEDOR.SalPlan
                 this.qsNDealer.EditMode = ControlEditMode.NoEdit;
                 this.saleOrganization.EditMode = ControlEditMode.NoEdit;
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Area)
             {
                 // Area users: the parent sale office comes from the A10 relation. If the lookup
                 // returns null, the office combo stays unbound. The else branch below and
@@ -198,7 +198,7 @@ namespace QUADEDOR.SalPlan
                 }
                 this.SetDealer1Value_SAL0127();
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization || RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.DLR || RunTimeInformation.BusinessOrganization == BusinessOrganization.DLRNoInvo)
             {
                 this.cobNSaleOffice.BindingSource(
                         "26510",

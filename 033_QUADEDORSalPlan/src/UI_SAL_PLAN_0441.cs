@@ -59,9 +59,9 @@ namespace QUADEDOR.SalPlan
             qsNDealer.Clear();
 
             // 总部 and 品牌部 users are fixed to their own organisation as dealer and cannot change it.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.总部 || RunTimeInformation.BusinessOrganization == BusinessOrganization.品牌部)
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.总部)
                 {
                     // "B00" is used for 总部 and "B10" for 品牌部.
                     personOrgDCforDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
@@ -76,12 +76,12 @@ namespace QUADEDOR.SalPlan
                 this.qsNDealer.ControlValue = new string[] { personOrgDCforDealer.NOrgID.ToString(), personOrgDCforDealer.VOrgName, personOrgDCforDealer.VOrgCode };
                 this.qsNDealer.EditMode = ControlEditMode.NoEdit;
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.大区)
             {
                 // 大区 users get dealers filtered by the chosen area or by their own organisation.
                 SetDealer1Value_SAL0127();
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.运营组 || RunTimeInformation.BusinessOrganization == BusinessOrganization.营业所)
             {
                 // 运营组 and 营业所 users get dealers filtered by their user ID.
                 SetDealer1Value_SAL0128();
@@ -109,9 +109,9 @@ namespace QUADEDOR.SalPlan
             // The order below matters. The sales office list must be bound and selected before the
             // area list, because the area query takes cobNSaleOffice.ControlValueDecimal. The area
             // must be set before the dealer list, because the dealer query reads it.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.总部 || RunTimeInformation.BusinessOrganization == BusinessOrganization.品牌部)
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.总部)
                 {
                     personOrgDCforDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
                 }
@@ -138,7 +138,7 @@ namespace QUADEDOR.SalPlan
             }
             // This is a separate if, not an else, and 总部/品牌部 never match it, so at most one of
             // these branches runs.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.大区)
             {
                 //获取大区
                 personOrgDCforDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
@@ -169,7 +169,7 @@ namespace QUADEDOR.SalPlan
                 // Runs after the area is set, so the dealer list is filtered by it.
                 SetDealer1Value_SAL0127();
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.运营组 || RunTimeInformation.BusinessOrganization == BusinessOrganization.营业所)
             {
                 cobNSaleOffice.BindingSource("26510", new string[] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString(), RunTimeInformation.CompanyId.ToString() }
                                             , "vtext", "nhqid");

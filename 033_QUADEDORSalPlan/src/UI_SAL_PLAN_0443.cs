@@ -123,9 +123,9 @@ namespace QUADEDOR.SalPlan
 
             // Dealer and maintenance users cannot change the organization. It is fixed to their
             // own organization's children, and strFlag lets an empty value through in DoQuery.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Business || RunTimeInformation.BusinessOrganization == BusinessOrganization.Maintain)
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Business)
                 {
                     personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
                     qs_area.BindingSource("vtext", "ID", "nparentinstid", "5744", new string[] { RunTimeInformation.Language, personOrgDealer.NOrgID.ToString() }, "Vinstcode");
@@ -140,7 +140,7 @@ namespace QUADEDOR.SalPlan
                 qs_area.MustFill = false;
                 strFlag = true;
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.HQ)
             {
                 personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
                 // Users with the VSALDSTRFORDDY authority get the user-aware organization list
@@ -155,7 +155,7 @@ namespace QUADEDOR.SalPlan
                 }
                 qs_area.MustFill = true;
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SOffice || RunTimeInformation.BusinessOrganization == BusinessOrganization.SSSP)
             {                
                 if (vSalDstrForDDY)
                 {
@@ -255,9 +255,9 @@ namespace QUADEDOR.SalPlan
         private void SetUserDestiny()
         {
             //如果是经销商，经销商表等于为不可用，销售总部等于为自己的总部
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Business || RunTimeInformation.BusinessOrganization == BusinessOrganization.Maintain)
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Business)
                 {
                     personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B00");
                     if (personorgList.Count > 0)
@@ -291,7 +291,7 @@ namespace QUADEDOR.SalPlan
 
                 n_organ = 0;
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.HQ)
             {
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("A10");
                 if (personorgList.Count > 0)
@@ -310,7 +310,7 @@ namespace QUADEDOR.SalPlan
                 SetDealerValue_SAL0127();
             }
             //如果是销售总部或整合角色，经销商表等于为默认为所有，销售总部等于为自己的总部，采取选用
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SOffice || RunTimeInformation.BusinessOrganization == BusinessOrganization.SSSP)
             {
                 //获取销售总部 
                 this.cobNSALEOFFICEQ.BindingSource("26510", new string[] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString(), RunTimeInformation.CompanyId.ToString() }, "vtext", "nhqid", true);
@@ -468,13 +468,13 @@ namespace QUADEDOR.SalPlan
         void qs_area_AfterSelectedData(object sender, TipSelectEventArgs e)
         {
             this.qsNORGIDQ.Clear();
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.BusinessComponents)
             {
 
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Business || RunTimeInformation.BusinessOrganization == BusinessOrganization.Maintain)
                 {
                     //如果是经销商
-                    if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group)
+                    if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Business)
                     {
                         personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
                     }
@@ -485,21 +485,21 @@ namespace QUADEDOR.SalPlan
                     this.qsNORGIDQ.ControlValue = new string[]{personOrgDealer.NOrgID.ToString(),personOrgDealer.VOrgName,
                                                                 personOrgDealer.VOrgCode};
                 }
-                else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group)
+                else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.HQ)
                 {
                     SetDealer1ValueXY();
                 }
-                else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+                else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SOffice || RunTimeInformation.BusinessOrganization == BusinessOrganization.SSSP)
                 {
                     SetDealer1ValueXY();
                 }
             }
             else
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Business || RunTimeInformation.BusinessOrganization == BusinessOrganization.Maintain)
                 {
                     //如果是经销商
-                    if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group)
+                    if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Business)
                     {
                         personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
                     }
@@ -510,11 +510,11 @@ namespace QUADEDOR.SalPlan
                     this.qsNORGIDQ.ControlValue = new string[]{personOrgDealer.NOrgID.ToString(),personOrgDealer.VOrgName,
                                                                 personOrgDealer.VOrgCode};
                 }
-                else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group)
+                else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.HQ)
                 {
                     SetDealerValue_SAL0127();
                 }
-                else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+                else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SOffice || RunTimeInformation.BusinessOrganization == BusinessOrganization.SSSP)
                 {
                     SetDealerValue_SAL0128();
                 }

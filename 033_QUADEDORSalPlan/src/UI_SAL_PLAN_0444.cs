@@ -499,12 +499,12 @@ namespace QUADEDOR.SalPlan
         private void SetUserDestiny()
         {
             // 判断用户
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization //分公司
-                || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)// 办事处
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.LocalBranchArea //分公司
+                || RunTimeInformation.BusinessOrganization == BusinessOrganization.LocalBranchSite)// 办事处
             {
                 // 增加默认值 
                 // 判断用户是分公司，还是办事处
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)// 判断用户是分公司
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.LocalBranchArea)// 判断用户是分公司
                 {
                     // Branch users take the first organization of type "B00" as their own. The
                     // headquarters list is then bound for that organization.
@@ -523,7 +523,7 @@ namespace QUADEDOR.SalPlan
                     if (this.cobNSALEOFFICEQ.ComboxItemsCount > 0)
                         this.cobNSALEOFFICEQ.SelectedIndex = 0;
                 }
-                else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)//判断用户是办事处
+                else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.LocalBranchSite)//判断用户是办事处
                 {
 						  // Office users use organization type "B10". Here the first item is
 						  // selected without checking the count.
@@ -544,7 +544,7 @@ namespace QUADEDOR.SalPlan
                 // 不为运营总部，同时赋值
                 n_organ = 0;
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)  // 运营总部
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.OperateCenter)  // 运营总部
             {
                 // For the operation center, the first "A10" organization is used and n_organ
                 // becomes 0. When the list is empty, n_organ takes the NOrgID of whatever
@@ -569,7 +569,7 @@ namespace QUADEDOR.SalPlan
                 cobNSALEOFFICEQ.Enabled = false;
 
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SaleCenter || RunTimeInformation.BusinessOrganization == BusinessOrganization.Developer)
             {
                 // Sales center and developer users get all headquarters of their company.
                 cobNSALEOFFICEQ.BindingSource(

@@ -102,9 +102,9 @@ namespace QUADEDOR.SalPlan
             // organisation. Heads see a fixed, display-only list under their B00 or B10
             // organisation. A sales office must fill the field. Branch offices and stock offices
             // bind the list using the selected sales headquarters.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group || RunTimeInformation.BusinessOrganization == BusinessOrganization.Group)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CMCHead || RunTimeInformation.BusinessOrganization == BusinessOrganization.BEHead)
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CMCHead)
                 {
                     personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
                     qs_area.BindingSource("vtext", "ID", "nparentinstid", "5744", new string[] { RunTimeInformation.Language, personOrgDealer.NOrgID.ToString() }, "Vinstcode");
@@ -118,7 +118,7 @@ namespace QUADEDOR.SalPlan
                 qs_area.MustFill = false;
                 strFlag = true;
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SalesOffice)
             {
                 personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
                 // With the VSALDSTRFORDDY authority, query 103902 also filters by user id. Without
@@ -133,7 +133,7 @@ namespace QUADEDOR.SalPlan
                 }
                 qs_area.MustFill = true;
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization || RunTimeInformation.BusinessOrganization == BusinessOrganization.Company)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.StockOffice || RunTimeInformation.BusinessOrganization == BusinessOrganization.SubCompany)
             {
                 if (vSalDstrForDDY)
                 {
@@ -195,10 +195,10 @@ namespace QUADEDOR.SalPlan
             // Heads are pinned to the first organisation linked to them, and the dealer control is
             // locked to it. The lookup at index 0 is guarded by the count check, but the NOrgID
             // read that follows is not.
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Group
-                || RunTimeInformation.BusinessOrganization == BusinessOrganization.Group)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CMCHead
+                || RunTimeInformation.BusinessOrganization == BusinessOrganization.BEHead)
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CMCHead)
                 {
                     this.personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B00");
                     if (this.personorgList.Count > 0)
@@ -228,7 +228,7 @@ namespace QUADEDOR.SalPlan
                 n_organ = 0;
                 return;
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization) //销售组织
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SalesOffice) //销售组织
             {
                 this.personorgList = GlobalClassTDS.GetPersonRelatingOrgList("A10");
                 if (this.personorgList.Count > 0)
@@ -250,8 +250,8 @@ namespace QUADEDOR.SalPlan
                 this.SetDealerValue_SAL0127();
                 return;
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Company
-                || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)//分公司
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SubCompany
+                || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.StockOffice)//分公司
             {
                 //分公司组织表的N_BO_TYPE = '101501'的值
                 this.cobNSALEOFFICEQ.BindingSource("26510", new string[] { QUADEDOR.Global.RunTimeInformation.Language,
@@ -336,13 +336,13 @@ namespace QUADEDOR.SalPlan
             // Cooperation users get their dealer list from SetDealer1Value, which also takes the
             // sales area into account. Other users get the list from the SAL0127 or SAL0128
             // lookups.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.CooperationUser)
             {
-                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Group
-                    || RunTimeInformation.BusinessOrganization == BusinessOrganization.Group)
+                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CMCHead
+                    || RunTimeInformation.BusinessOrganization == BusinessOrganization.BEHead)
                 {
 
-                    if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group)
+                    if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CMCHead)
                     {
                         personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
 
@@ -355,13 +355,13 @@ namespace QUADEDOR.SalPlan
                     qsNORGIDQ.ControlValue = new string[] { personOrgDealer.NOrgID.ToString(), personOrgDealer.VOrgName, personOrgDealer.VOrgCode };
                     return;
                 }
-                else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
+                else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SalesOffice)
                 {
                     this.SetDealer1Value();
                     return;
                 }
-                else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Company
-                    || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
+                else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SubCompany
+                    || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.StockOffice)
                 {
                     this.SetDealer1Value();
                     return;
@@ -369,10 +369,10 @@ namespace QUADEDOR.SalPlan
             }
             else
             {
-                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Group
-                     || RunTimeInformation.BusinessOrganization == BusinessOrganization.Group)
+                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CMCHead
+                     || RunTimeInformation.BusinessOrganization == BusinessOrganization.BEHead)
                 {                  
-                    if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group)
+                    if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CMCHead)
                     {
                         personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
 
@@ -385,13 +385,13 @@ namespace QUADEDOR.SalPlan
                     qsNORGIDQ.ControlValue = new string[] { personOrgDealer.NOrgID.ToString(), personOrgDealer.VOrgName, personOrgDealer.VOrgCode };
                     return;
                 }
-                else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
+                else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SalesOffice)
                 {
                     this.SetDealerValue_SAL0127();
                     return;
                 }
-                else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Company
-                    || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
+                else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SubCompany
+                    || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.StockOffice)
                 {
                     this.SetDealerValue_SAL0128();
                     return;

@@ -793,10 +793,10 @@ namespace QUADEDOR.SalPlan
         {
             string[] conditionArray;
             PersonsRelatingOrganizationDC companyInfo;
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Transporters 
-                || RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)//增加配件
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.组织机构为发运中心 
+                || RunTimeInformation.BusinessOrganization == BusinessOrganization.组织机构为配件经销商)//增加配件
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Transporters)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.组织机构为发运中心)
                 {
                     companyInfo = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");//发运中心
                 }
@@ -812,7 +812,7 @@ namespace QUADEDOR.SalPlan
                 qs_Dealer.ControlValue = new string[] { companyInfo.NOrgID.ToString(), companyInfo.VOrgName, companyInfo.VOrgCode };
                 qs_Dealer.Enabled = false;
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.组织机构为营销总公司)
             {
                 companyInfo = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");//营销总公司
                 cobNSaleOffice.BindingSource("26588",
@@ -879,14 +879,14 @@ namespace QUADEDOR.SalPlan
             bool result = false;
             try
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Transporters 
-                    || RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.组织机构为发运中心 
+                    || RunTimeInformation.BusinessOrganization == BusinessOrganization.组织机构为配件经销商)
                 {
                     //增加发运中心 配件经销商不用选择大区（默认配上配件经销商的本身的门店）
                      //增加发运中心和配件经销商带出自己不用刷新
                     PersonsRelatingOrganizationDC companyInfo;
 
-                    if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Transporters)
+                    if (RunTimeInformation.BusinessOrganization == BusinessOrganization.组织机构为发运中心)
                     {
                         companyInfo = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");//发运中心
                     }

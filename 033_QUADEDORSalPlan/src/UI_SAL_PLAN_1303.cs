@@ -557,9 +557,9 @@ namespace QUADEDOR.SalPlan
         {
             // The office list source and its parameters depend on the user's business
             // organisation. HQPeople get a single fixed office and the combo is disabled.
-            if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization || RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
+            if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.A10 || RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.B10)
             {
-                if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
+                if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.A10)
                 {
                     personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
                 }
@@ -570,7 +570,7 @@ namespace QUADEDOR.SalPlan
 
                 cob_nSaleOfficeId.BindingSource("26554", new string[] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString(), personOrgDealer.NOrgID.ToString() }, "vtext", "Nhqid");
             }
-            else if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
+            else if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.HQPeople)
             {
                 personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
                 cob_nSaleOfficeId.BindingSource("26588", new string[] { RunTimeInformation.Language, personOrgDealer.NOrgID.ToString() }, "vtext", "nfathinstid");

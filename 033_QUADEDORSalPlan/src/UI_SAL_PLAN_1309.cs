@@ -91,7 +91,7 @@ private void UI_SAL_PLAN_1309_Load(object sender, EventArgs e)
 
             // The AfterSelect handler is wired only for this customer group, because only
             // DoAllNext, reached from that group's extra buttons, reads selectNode.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.负责客户)
             {
                 //UI_SAL_PLAN_1309.负责客户定位节点
                 tvOrgAndDealer.AfterSelect += new TreeViewEventHandler(tvOrgAndDealer_AfterSelect);
@@ -201,7 +201,7 @@ private void UI_SAL_PLAN_1309_Load(object sender, EventArgs e)
             base.CommonButtons = new ToolButton[] { ToolButton.Save, ToolButton.Refresh, ToolButton.Add, ToolButton.Delete, 
                 ToolButton.Close};
 
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.负责客户)
             {
                 base.SelfDefineButtons = new string[][] { new string[] { "SelectAllNext" }, new string[] { "CanleAllNext" } };
             }
@@ -429,7 +429,7 @@ private void UI_SAL_PLAN_1309_Load(object sender, EventArgs e)
             // DoAllNext sets this flag before ticking children, so the first AfterCheck it causes
             // is swallowed and that node does not cascade further. Only that first event is
             // skipped; later siblings in the same loop still cascade.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown && selectNodeFlag)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.负责客户 && selectNodeFlag)
             {
                 selectNodeFlag = false;
                 return;
@@ -438,7 +438,7 @@ private void UI_SAL_PLAN_1309_Load(object sender, EventArgs e)
             TreeNode node = e.Node;
 
             bool checkState = node.Checked;
-            if (RunTimeInformation.CustGroupFlag != CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag != CustGroup.负责客户)
             {
 
                 // For other customer groups, checking a node whose children already include a

@@ -486,9 +486,9 @@ namespace QUADEDOR.SalPlan
             // Staff of an other company or first-level organisation get the sales offices tied to
             // their own organisation. The relation code is "B00" for an other company and "B10"
             // otherwise.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.OtherCompany || RunTimeInformation.BusinessOrganization == BusinessOrganization.OneLevel)
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company)//一级 TDS
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.OtherCompany)//一级 TDS
                     personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
                 else//二级
                     personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B10");
@@ -496,7 +496,7 @@ namespace QUADEDOR.SalPlan
                 // default value and the query decides what that returns.
                 cob_nSaleOfficeId.BindingSource("26554", new string[] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString(), personOrgDealer.NOrgID.ToString() }, "vtext", "Nhqid");
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)//经销商查询自己的信息  销售处
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.GroupCompany)//经销商查询自己的信息  销售处
             {
                 personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
                 cob_nSaleOfficeId.BindingSource("26588", new string[] { RunTimeInformation.Language, personOrgDealer.NOrgID.ToString() }, "vtext", "nfathinstid");

@@ -126,7 +126,7 @@ namespace QUADEDOR.SalPlan
             // Narrows the plan types offered; for the PRIRALOR_CAR_KEY customer group only type 03
             // remains.
             cb_type.FilterControlValue = new string[] { "02", "03", "04" };
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.PRIRALOR_CAR_KEY)
             {
                 cb_type.FilterControlValue = new string[] { "03" };
             }

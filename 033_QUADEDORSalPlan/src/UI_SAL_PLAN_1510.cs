@@ -253,9 +253,9 @@ namespace QUADEDOR.SalPlan
             // The office list depends on the user's business organization. BU1 and BU2 list the
             // offices under the user's organization, an office user sees only their own office
             // with the box locked, and all others get the list by company.
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.BU1 || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.BU2)
             {                
-                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
+                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.BU1)
                 {
                     dc = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "B00");//处
                 }
@@ -265,7 +265,7 @@ namespace QUADEDOR.SalPlan
                 }
                 cob_SaleOffice.BindingSource("26554", new string[] { QUADEDOR.Global.RunTimeInformation.Language, QUADEDOR.Global.RunTimeInformation.Userid.ToString(), dc.NOrgID.ToString() }, "vtext", "NSALEOFFICE", "vinstcode", false);
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.办事处)
             {                
                 dc = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "A10");
                 cob_SaleOffice.BindingSource("26588", new string[] { QUADEDOR.Global.RunTimeInformation.Language,dc.NOrgID.ToString() }, "vtext", "nfathinstid", "vinstcode", false);   // 销售办事处

@@ -541,13 +541,13 @@ namespace QUADEDOR.SalPlan
         private void SetUserDestiny()
         {
             //如果用户类型为：销售公司定岗或者总部定岗
-            if ((RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.Organization)
-                || (RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.Group))
+            if ((RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.SaleOffice)
+                || (RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.HQ))
             {
                 // Sales-office users look up relation "B00" and HQ users look up "B10". The org
                 // returned fills both the office list parameters and the fixed dealer value.
                 PersonsRelatingOrganizationDC personOrgDealer;
-                if (RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.Organization)
+                if (RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.SaleOffice)
                 {
                     personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid,
                                                                     "B00");
@@ -574,7 +574,7 @@ namespace QUADEDOR.SalPlan
                 qs_vdealer.Enabled = false;
             }
             //如果用户类型为：部门定岗
-            else if (RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.Organization)
+            else if (RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.Department)
             {
                 PersonsRelatingOrganizationDC personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
                 cob_nSaleOfficeId.BindingSource("26588",
@@ -738,12 +738,12 @@ namespace QUADEDOR.SalPlan
         {
             qs_vdealer.Clear();
             // Sales-office and HQ users already have a fixed dealer, so nothing is rebound.
-            if ((RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.Organization)
-                || (RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.Group))
+            if ((RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.SaleOffice)
+                || (RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.HQ))
             {
                 //Do Nothing
             }
-            else if (RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.Organization)
+            else if (RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.Department)
             {
                 PersonsRelatingOrganizationDC personOrgDealer = GlobalClassTDS.
                     GetPersonRelatingOrg(RunTimeInformation.Userid,
@@ -823,12 +823,12 @@ namespace QUADEDOR.SalPlan
             bool isSucess = true;
             try
             {
-                if ((RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.Organization)
-                || (RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.Group))
+                if ((RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.SaleOffice)
+                || (RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.HQ))
                 {
                     return isSucess;
                 }
-                else if (RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.Organization)
+                else if (RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.Department)
                 {
                     PersonsRelatingOrganizationDC personOrgDealer = new PersonsRelatingOrganizationDC();
                     personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid,

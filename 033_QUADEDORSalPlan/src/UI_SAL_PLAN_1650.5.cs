@@ -175,12 +175,12 @@ namespace QUADEDOR.SalPlan
                 try
                 {
                     ////取得与操作员关联的结构组织内码和组织类型
-                    if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization || RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+                    if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SalesOffice || RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
                     {
                         // The code passed to GetPersonRelatingOrg depends on the organisation
                         // type: B00 for SalesOffice and B10 for Dealer. Both types then share
                         // identity 3.
-                        if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+                        if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SalesOffice)
                         {
                             personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
                         }
@@ -197,7 +197,7 @@ namespace QUADEDOR.SalPlan
                         ChangeToolStripButtonVisible("AdjustOutPlan", false);
                         ChangeToolStripButtonVisible("AllAdjust", false);
                     }
-                    else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group)
+                    else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Headquarters)
                     {
                         // Headquarters users split into 1 or 2 depending on the service's answer
                         // for loginKey2. Only identity 1 keeps the adjustment buttons.

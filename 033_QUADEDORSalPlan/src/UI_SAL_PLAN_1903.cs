@@ -389,7 +389,7 @@ namespace QUADEDOR.SalPlan
                             // The _九丰 customer group uses its own detail query and shows
                             // VMISSIONTYPE as a combo list. Every other group uses the standard
                             // query.
-                            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                            if (RunTimeInformation.CustGroupFlag == CustGroup._九丰)
                             {
                                 list = svr.GetEvectionPlanDList_JQ(Convert.ToInt32(masterKeyValue), tempDC.VPlanYM, tempDC.ID, loginkey);
                             }
@@ -413,7 +413,7 @@ namespace QUADEDOR.SalPlan
                 // This binding runs even when the server call fails, so a failed load leaves the
                 // detail grid empty instead of keeping the previous plan's lines.
                 this.generalGrid2.SetDataSource<EvectionPlanDDC>("DO_EvectionPlanSHZ", list);
-                if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                if (RunTimeInformation.CustGroupFlag == CustGroup._九丰)
                 {
                     this.generalGrid2.ChangeToComboBoxCell("VMISSIONTYPE", "MISSIONTYPE_JQ", true);
                 }

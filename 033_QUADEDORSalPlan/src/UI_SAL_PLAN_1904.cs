@@ -626,7 +626,7 @@ namespace QUADEDOR.SalPlan
 
                     // Customer group GarriRex uses its own detail query and, below, its own
                     // mission-type list.
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.GarriRex)
                     {
                         List = proxy.GetEvectionPlanDListHD_JQ(masterKeyValue, vym, npersonid, this.loginkey);
 
@@ -649,7 +649,7 @@ namespace QUADEDOR.SalPlan
             // Combo cells are rebuilt after every SetDataSource because rebinding replaces the
             // column setup.
             generalGrid2.ChangeToComboBoxCell("NMatch", "NMATCH");
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.GarriRex)
             {
                 generalGrid2.ChangeToComboBoxCell("VMissionType", "MISSIONTYPE_JQ", true);
             }

@@ -358,7 +358,7 @@ namespace QUADEDOR.SalPlan
                 {
                     // The ZENNEMEX customer group uses its own detail template and also turns
                     // vmissiontype into a combo column; other groups only get the v6 combo.
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.JY)
                     {
                         //指定客户主体加载差异查询
                         long templateId = 21230784;

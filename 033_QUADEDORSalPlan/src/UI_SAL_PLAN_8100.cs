@@ -822,9 +822,9 @@ namespace QUADEDOR.SalPlan
         /// </summary>
         private void JudgeIdentity()
         {
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.DealerOrganization || RunTimeInformation.BusinessOrganization == BusinessOrganization.ServiceStationOrganization)
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.DealerOrganization)
                 {
                     personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B00");    //经销商
                 }
@@ -852,7 +852,7 @@ namespace QUADEDOR.SalPlan
                     vOrgCode = personorgList[0].VOrgCode;
                 }
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)  //区域及商务片区
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.AreaOrganization || RunTimeInformation.BusinessOrganization == BusinessOrganization.CommercialAreaOrganization)  //区域及商务片区
             {
                 vIdentity = "LocalCompany";
             }

@@ -1292,12 +1292,12 @@ namespace QUADEDOR.SalPlan
         private void JudgeIdentity()
         {
             if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == 
-                QUADEDOR.Global.BusinessOrganization.Organization 
+                QUADEDOR.Global.BusinessOrganization.SecondaryNetwork 
                 || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == 
-                QUADEDOR.Global.BusinessOrganization.CompanyDealer)
+                QUADEDOR.Global.BusinessOrganization.PrimaryNetwork)
             {
                 if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == 
-                    QUADEDOR.Global.BusinessOrganization.CompanyDealer)//一网
+                    QUADEDOR.Global.BusinessOrganization.PrimaryNetwork)//一网
                 {
                     personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B00");
                 }
@@ -1318,7 +1318,7 @@ namespace QUADEDOR.SalPlan
                 vIdentity = "Delear";
             }
             else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == 
-                QUADEDOR.Global.BusinessOrganization.Organization)
+                QUADEDOR.Global.BusinessOrganization.HeadOffice)
             {
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("A10");
 
@@ -1332,9 +1332,9 @@ namespace QUADEDOR.SalPlan
                 vIdentity = "Inst";
             }
             else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == 
-                QUADEDOR.Global.BusinessOrganization.Organization 
+                QUADEDOR.Global.BusinessOrganization.SalesArea 
                 || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == 
-                QUADEDOR.Global.BusinessOrganization.Organization)
+                QUADEDOR.Global.BusinessOrganization.SalesOffice)
             {
                 vIdentity = "LocalCompany";
             }

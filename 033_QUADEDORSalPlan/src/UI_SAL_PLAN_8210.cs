@@ -749,7 +749,7 @@ namespace QUADEDOR.SalPlan
             }
             else if (vIdentity == "Delear")
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
                 {
                     personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B00");
                 }
@@ -773,9 +773,9 @@ namespace QUADEDOR.SalPlan
         /// </summary>
         private void JudgeIdentity()
         {
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer || RunTimeInformation.BusinessOrganization == BusinessOrganization.Company)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer || RunTimeInformation.BusinessOrganization == BusinessOrganization.LocalCompany)
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
                 {
                     personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B00");
                 }
@@ -793,7 +793,7 @@ namespace QUADEDOR.SalPlan
                 }
                 vIdentity = "Delear";
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Institution)
             {
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("A10");
                 if (personorgList.Count >= 1)
@@ -804,7 +804,7 @@ namespace QUADEDOR.SalPlan
                 }
                 vIdentity = "Inst";
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Combine || RunTimeInformation.BusinessOrganization == BusinessOrganization.MultOrgPerson)
             {
                 vIdentity = "LocalCompany";
             }

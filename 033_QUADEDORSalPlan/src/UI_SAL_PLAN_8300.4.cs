@@ -176,9 +176,9 @@ namespace QUADEDOR.SalPlan
             {
                 try
                 {
-                    if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+                    if (RunTimeInformation.BusinessOrganization == BusinessOrganization.DealerCompany || RunTimeInformation.BusinessOrganization == BusinessOrganization.AssemblyFactory)
                     {
-                        if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+                        if (RunTimeInformation.BusinessOrganization == BusinessOrganization.DealerCompany)
                         {
                             // Dealers and assembly plants look up their related organisation with
                             // different type codes, "B00" or "B10"; the result also supplies
@@ -204,7 +204,7 @@ namespace QUADEDOR.SalPlan
                         ChangeToolStripButtonVisible("AdjustOutPlan", false);
                         ChangeToolStripButtonVisible("AllAdjust", false);
                     }
-                    else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company)
+                    else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SaleCompany)
                     {
                         // Sales company staff split on whether the service links them to a sales
                         // office, which decides whether the adjustment buttons stay visible.

@@ -707,7 +707,7 @@ using LabelText = QUADEDOR.Global.LabelText;
             this.dgvWeek.GeneralGridCellDoubleClickEvent += new GeneralGridCellDoubleClickEventHandle(this.dgvWeek_GeneralGridCellDoubleClickEvent);
             // Dealer users are fixed to their own dealer at load time, and the picker resets to it
             // each time before it opens.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Dealer)
             {
                 this.SetDealer(this.personOrgDealer);
                 this.qsDealer.UserBeforeDoubleClick += new TipControlEventHanlder1(this.qsDealer_UserBeforeDoubleClick);

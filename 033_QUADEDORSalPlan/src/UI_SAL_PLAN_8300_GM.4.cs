@@ -154,9 +154,9 @@ namespace QUADEDOR.SalPlan
 					// organisations, 1 = head office user in a sales office, 2 = head office user
 					// outside a sales office, 3 = Dealer, 4 = SubDealer. SetArea and SetDealer
 					// branch on these values, so they must stay in step.
-					if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer || RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+					if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer || RunTimeInformation.BusinessOrganization == BusinessOrganization.SubDealer)
 					{
-						if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+						if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
 						{
 							this.personOrgDealer = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
 							this.identity = 3;
@@ -176,7 +176,7 @@ namespace QUADEDOR.SalPlan
 						base.ChangeToolStripButtonVisible("AdjustOutPlan", false);
 						base.ChangeToolStripButtonVisible("AllAdjust", false);
 					}
-					else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+					else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.COM)
 					{
 						if (systemClient.IsPersonBelongToSaleOffice(this.loginKey2))
 						{

@@ -260,7 +260,7 @@ namespace QUADEDOR.SalPlan
             nConfigItemID = SalePlan.GetNconfigitemid("", PlanType, loginkey);
           
             // Long-unit customers only see the short-plan tab, and cannot switch to the lock plan.
-            if (UserInfo.CustGroupFlag == CustGroup.Unknown)
+            if (UserInfo.CustGroupFlag == CustGroup.LongUnit)
             {
                 tabPage1.Text = LabelText.GetFormLayoutControlText("TabShortPlan");
                 tabControl1.TabPages.Remove(tabPage2);
@@ -399,7 +399,7 @@ namespace QUADEDOR.SalPlan
             else
             {
                 plantype = _AssignPlanType[0];
-                if (UserInfo.CustGroupFlag == CustGroup.Unknown)
+                if (UserInfo.CustGroupFlag == CustGroup.LongUnit)
                 {
                     if (e.IsGroupSumRow || e.IsTotalSummaryRow)
                     {
@@ -615,7 +615,7 @@ namespace QUADEDOR.SalPlan
             }
             else
             {
-                if (UserInfo.CustGroupFlag == CustGroup.Unknown) //长单位标识(只能短单位提报)
+                if (UserInfo.CustGroupFlag == CustGroup.LongUnit) //长单位标识(只能短单位提报)
                 {
                     this.tabControl1.SelectedIndex = 0;
                     // Long-unit users get only the short-plan grid. The headers are set directly
@@ -1103,7 +1103,7 @@ namespace QUADEDOR.SalPlan
             }
             else if (vIdentity == "Delear")
             {
-                if (UserInfo.BusinessOrganization == BusinessOrganization.CompanyDealer)
+                if (UserInfo.BusinessOrganization == BusinessOrganization.Delear)
                 {
                     // Dealer users read their B00 relation. Dealer sales-area users read B10.
                     personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B00");
@@ -1128,9 +1128,9 @@ namespace QUADEDOR.SalPlan
         /// </summary>
         private void JudgeIdentity()
         {
-            if (UserInfo.BusinessOrganization == BusinessOrganization.CompanyDealer || UserInfo.BusinessOrganization == BusinessOrganization.Organization)
+            if (UserInfo.BusinessOrganization == BusinessOrganization.Delear || UserInfo.BusinessOrganization == BusinessOrganization.DelearSaleArea)
             {
-                if (UserInfo.BusinessOrganization == BusinessOrganization.CompanyDealer)
+                if (UserInfo.BusinessOrganization == BusinessOrganization.Delear)
                 {
                     personorgList = GlobalClassTDS.GetPersonRelatingOrgList("B00");
                 }
@@ -1146,7 +1146,7 @@ namespace QUADEDOR.SalPlan
                 }
                 this.vIdentity = "Delear";
             }
-            else if (UserInfo.BusinessOrganization == BusinessOrganization.Organization)
+            else if (UserInfo.BusinessOrganization == BusinessOrganization.Inst)
             {
                 personorgList = GlobalClassTDS.GetPersonRelatingOrgList("A10");
                 vIdentity = "Inst";
@@ -1158,7 +1158,7 @@ namespace QUADEDOR.SalPlan
                 }
 
             }
-            else if (UserInfo.BusinessOrganization == BusinessOrganization.Organization || UserInfo.BusinessOrganization == BusinessOrganization.Organization)
+            else if (UserInfo.BusinessOrganization == BusinessOrganization.LocalCompanyArea || UserInfo.BusinessOrganization == BusinessOrganization.LocalCompanyDC)
             {
                 vIdentity = "LocalCompany";
             }

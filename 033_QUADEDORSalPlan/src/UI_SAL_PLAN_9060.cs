@@ -285,12 +285,12 @@ void UI_SAL_PLAN_9060_Load(object sender, EventArgs e)
         {
             // Dealer and branch users cannot filter by area office, so the field is cleared and
             // locked.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer || RunTimeInformation.BusinessOrganization == BusinessOrganization.Branch)
             {
                 qs_area.ControlValue = new string[] { "", "", "" };
                 qs_area.Enabled = false;
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SaleOffice)
             {
                 personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
                 decimal parentOffice = 0 ;
@@ -310,7 +310,7 @@ void UI_SAL_PLAN_9060_Load(object sender, EventArgs e)
 
             }
             else
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SubOffice || RunTimeInformation.BusinessOrganization == BusinessOrganization.Admin)
                 {
                     // Sub-office and admin users can choose any area office under the selected
                     // office.
@@ -321,10 +321,10 @@ void UI_SAL_PLAN_9060_Load(object sender, EventArgs e)
         {
             // Dealer users are pinned to their B00 organisation and branch users to their B10
             // organisation. The dealer field is locked in both cases.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer || RunTimeInformation.BusinessOrganization == BusinessOrganization.Branch)
             {
 
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
                 {
                     personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
                     qs_dealer.Enabled = false;
@@ -338,7 +338,7 @@ void UI_SAL_PLAN_9060_Load(object sender, EventArgs e)
                 }
             }
             else
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SaleOffice)
                 {
                     personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
                     
@@ -347,7 +347,7 @@ void UI_SAL_PLAN_9060_Load(object sender, EventArgs e)
                     qs_dealer.BindingSource("26543", new string[] { RunTimeInformation.Language, personOrgDealer.NOrgID.ToString(), cb_vsalearea.ControlValue.ToString() }, "id", "vdealername", "vdealer");
                 }
                 else
-                    if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+                    if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SubOffice || RunTimeInformation.BusinessOrganization == BusinessOrganization.Admin)
                     {
                         // Without an area office, dealers are listed under the selected office and
                         // sales area. When an area office is set, this list is left unchanged.

@@ -112,7 +112,7 @@ namespace QUADEDOR.Jalrivia
                 nUnitId = loginKey.CompanyId;
             }
             //品牌----------         
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.GeneralDealer)
             {//品牌                
                 if (vAuthorFlag == "1")
                 {
@@ -133,8 +133,8 @@ namespace QUADEDOR.Jalrivia
             //排量              
             kj_pl.BindingSource("5662", new string[] { languageCode, RunTimeInformation.CustomerGroupID.ToString() }, "VEmission", "VEmissionDesc","VEmission");
             //销售车型------如果是经销商     
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown
-                    || RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.GeneralDealer
+                    || RunTimeInformation.CustGroupFlag == CustGroup.ShortlheadDelear)
             {
                 if (vAuthorFlag == "1")
                 {
@@ -307,7 +307,7 @@ namespace QUADEDOR.Jalrivia
         {
             // The sale type source depends on the customer group. General dealers filter by office
             // and brand, and everyone else filters by unit, brand and vehicle type.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.GeneralDealer)
             {
                 //获取本地公司,销售域
                 if (vAuthorFlag == "1")
@@ -374,7 +374,7 @@ namespace QUADEDOR.Jalrivia
 
            
             //产品三级分类隐藏,只用简单筛选条件
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.ShortlheadDelear)
             { 
                 // For this customer group the product hierarchy is hidden and the remaining fields
                 // are moved up to close the gaps.
@@ -411,7 +411,7 @@ namespace QUADEDOR.Jalrivia
         {
             // The brand is cleared first, because the brand list depends on the sales area.
             kj_pp.Clear();
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.GeneralDealer)
             {//品牌                
                 if (vAuthorFlag == "1")
                 {
@@ -565,7 +565,7 @@ namespace QUADEDOR.Jalrivia
             int i;
             // Shared subsidiaries send the multi-select groups as one comma-joined string, while
             // other groups send the single kj_swz value.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.SharedHDSubsidiary)
             {
                 //事务组多选判断
                 strlist = kj_swzs.SelectedValueClone;
@@ -740,7 +740,7 @@ namespace QUADEDOR.Jalrivia
                     // The UGM group uses SetupLimForGM. That call takes no load, vehicle type,
                     // sale type, colour, sale form or product type 1/2 filters, so those fields
                     // are not saved for UGM.
-                    if (RunTimeInformation.CustGroupFlag == CustGroup.FAWGM)
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.UGM)
                     {
                         blsuccess = proxy.SetupLimForGM(strsalArea
                                                              , strTransGroup

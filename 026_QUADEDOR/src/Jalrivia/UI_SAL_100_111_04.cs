@@ -392,7 +392,7 @@ namespace QUADEDOR.Jalrivia
 
             // A neutral customer group takes transaction groups from the multi-select kj_swzs and
             // ignores kj_swz; any other group uses the single kj_swz and ignores kj_swzs.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Neutral)
             {//中立客户
 
                 List<string> strTransValue = this.kj_swzs.SelectedValueClone;

@@ -797,10 +797,10 @@ namespace QUADEDOR.Jalrivia
             // Branch managers use relation type "B00", branch supervisors "B10" and sales offices
             // "A10". For any other role personOrgDealer stays unset and both office pickers are
             // left as designed.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization
-                    || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.分公司经理
+                    || RunTimeInformation.BusinessOrganization == BusinessOrganization.分公司主管)
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.分公司经理)
                 {
                     
                     //得到重组职务关系，职务对应类型
@@ -812,7 +812,7 @@ namespace QUADEDOR.Jalrivia
                     personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B10");
                 }
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.商代处)
             {
                
                 //得到重组职务关系，职务对应类型

@@ -36,10 +36,10 @@ namespace QUADEDOR.Jalrivia
         {
             // MD and ZD users are tied to a single dealer, so the dealer is filled in and locked.
             // DL users instead get a dealer list scoped to their own org.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.MDBranch || RunTimeInformation.BusinessOrganization == BusinessOrganization.ZDBranch)
             {
                 //获取根据登陆人带出 品牌经销商
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.MDBranch)
                 {
                     personOrgDealer = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
                     qsNDealer.ControlValue = new string[] { personOrgDealer.NOrgID.ToString(), personOrgDealer.VOrgName, personOrgDealer.VOrgCode };
@@ -52,7 +52,7 @@ namespace QUADEDOR.Jalrivia
                     qsNDealer.EditMode = ControlEditMode.NoEdit;
                 }
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.DLBranch)
             {
                 //获取根据登陆人带出 获取经销商
                 personOrgDealer = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");

@@ -123,7 +123,7 @@ namespace QUADEDOR.Mda
                     showlist = proxy.GetConfigItemList(RunTimeInformation.CompanyId, loginKey);
                     // For the PartHank customer group the grid gets no column list. Other groups
                     // pass "ID", which the shared grid control uses for that column.
-                    if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.PartHank)
                     {
                         dgvSTSPBrowse.SetDataSource("DO_CONFIGITEM", showlist);
                     }

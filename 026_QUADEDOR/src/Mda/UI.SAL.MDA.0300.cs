@@ -152,7 +152,7 @@ namespace QUADEDOR.Mda
                 ChangeToolStripButtonEnabled("BatchRetail", false);
             }
 
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown || RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.CQFWJL || RunTimeInformation.CustGroupFlag == CustGroup.CQFWJL2)
             {
                 #region 按钮权限问题控制
 
@@ -173,7 +173,7 @@ namespace QUADEDOR.Mda
                     ChangeToolStripButtonEnabled(ToolButton.Add, flag);
                     #endregion
                 }
-                else if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                else if (RunTimeInformation.CustGroupFlag == CustGroup.CQFWJL)
                 {
                     ChangeToolStripButtonEnabled("BatchRetail", true);
                 }
@@ -183,7 +183,7 @@ namespace QUADEDOR.Mda
 
             // For CQMDSJL the batch-sale and import buttons are hidden outright, whatever was set
             // above.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.CQMDSJL)
             {
                 ChangeToolStripButtonVisible("BatchRetail", false);
                 ChangeToolStripButtonVisible("ImportRetail", false);
@@ -194,7 +194,7 @@ namespace QUADEDOR.Mda
 
             // CKQY uses the DO_Customer2 column layout and every other group uses DO_Customer1.
             // DataView must make the same choice.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.CKQY)
             {
                 generalGrid1.SetDataSource<CustomerInfoDC>("DO_Customer2", list);
             }
@@ -228,7 +228,7 @@ namespace QUADEDOR.Mda
                     // c_b_Vstop_CheckedChanged rather than read from the checkbox here.
                     BindingList<CustomerInfoDC> list = client.GetCustomerInfo(DealerId, dtc_BeginDate.ControlValueDateTime
                         , dtc_EndDate.ControlValueDateTime, cb_VCustomerType2.ControlValue.ToString(), isstop, tb_customerName.ControlValue.ToString(), loginkey);
-                    if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.CKQY)
                     {
                         generalGrid1.SetDataSource<CustomerInfoDC>("DO_Customer2", list);
                     }

@@ -183,7 +183,7 @@ namespace QUADEDOR.Mda
 
             // Only for the Lorneren customer group are continent fields pre-filled with the
             // defaults held in vContinentID, vContinentCode and vContinentName.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Lorneren)
             {
                 SetContinentValue();
             }
@@ -276,7 +276,7 @@ namespace QUADEDOR.Mda
         /// </summary>
         private void Initialization()
         {
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.TorveNix)
             {
                 Flat.Visible = true;
                 Band.Visible = false;

@@ -755,7 +755,7 @@ namespace QUADEDOR.Mda
                 this.SetDealerCodeReadable();
 
                 // beacuse this form need  reference by other form , so  it is need write this 
-                if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.CHINA)
                 {
                     // The continent default comes from fields held by the form, and is applied
                     // only for the CHINA customer group.

@@ -203,7 +203,7 @@ namespace QUADEDOR.Mda
             decimal originalDealerID = dealer.ID;
             string originalDealerCode = dealer.VDealer;
             //verify whether dealer is branch
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.TAS000050_TAM)
             {
                 string dealertype = string.Empty;
                 dealertype = cmbxDealerTypeDealer.ControlValueString;

@@ -333,7 +333,7 @@ namespace QUADEDOR.Mda
                 SetSPADFTTRCEnabled();
 
                 //将当前用户大区编码 大区名称带到新增的营业网点信息当中
-                if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.Group5614)
                 {
                     qsContinentBranch.ControlValue = new string[] { vContinentID, vContinentName, vContinentCode };
                 }

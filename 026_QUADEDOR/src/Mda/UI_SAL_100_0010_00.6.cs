@@ -198,7 +198,7 @@ namespace QUADEDOR.Mda
                     tbxDealerShortName.ControlValueString,
                     tbxDealerCode.ControlValueString  };
                 //开票填制单位-默认为经销商全称  
-                if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.Sysaro)
                 {
                     tbxVatNameFin.ControlValue = tbxDealerName.ControlValueString;
                 }

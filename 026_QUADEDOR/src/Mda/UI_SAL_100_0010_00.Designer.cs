@@ -681,7 +681,7 @@ namespace QUADEDOR.Mda
 
         private bool btBankCredit_ButtonClick(object sender, EventArgs e)
         {
-            if ((Global.RunTimeInformation.CustGroupFlag == Global.CustGroup.Unknown) && currentBranchDC.VBranchLevel != "01")
+            if ((Global.RunTimeInformation.CustGroupFlag == Global.CustGroup.AreaOffice) && currentBranchDC.VBranchLevel != "01")
             {
                 return false;
             }

@@ -222,7 +222,7 @@ namespace QUADEDOR.Mda
             // group sees only the sales, service and parts tabs. The detail tab stays in both
             // cases. This removal decides which tab is selected once the constructor finishes, and
             // that in turn decides which photos get loaded.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.乘用车)
             {
                 tabControlBranchInfo.TabPages.Remove(this.tabPageSalAlderel);
                 tabControlBranchInfo.TabPages.Remove(this.tabPageService);

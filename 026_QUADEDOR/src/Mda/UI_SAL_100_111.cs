@@ -57,7 +57,7 @@ namespace QUADEDOR.Mda
             BindingDealer();
             //绑定车系
             qsTransGroupCode.BindingSource("53", new string[] { strLanguage }, "VTransGroupCode", "VTransGroupText");
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.BravarexGroup)
             {
                 cobvLimittype.BindingSource(GlobalClass.GetDictionnaryBycode("LIMTYPE"), "VItemName", "VItemCode", true);
                 cobvLimittype.Visible = true;
@@ -288,7 +288,7 @@ namespace QUADEDOR.Mda
                 // The limit-type filter applies only to the customer group for which Init made
                 // cobvLimittype visible and bound. For all other groups the combo is hidden and
                 // the service result is shown as is.
-                if (RunTimeInformation.CustGroupFlag==CustGroup.Unknown)
+                if (RunTimeInformation.CustGroupFlag==CustGroup.BravarexGroup)
                 {
                     string strLimittypeValue = cobvLimittype.ControlValueString;
                     // Under limit type "01", rows with an empty VLimitType are also kept, so unset

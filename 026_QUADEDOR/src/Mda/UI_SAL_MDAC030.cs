@@ -347,10 +347,10 @@ namespace QUADEDOR.Mda
             string[] sParam = null;
             // Dealers and repair stations read their organisation from "B00" or "B10", and only
             // they set dealerFlag to "Y".
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer ||
-                RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SALES_DEALER ||
+                RunTimeInformation.BusinessOrganization == BusinessOrganization.SALES_REPAIR)
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SALES_DEALER)
                 {
                     this.personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");//经销商
                     sParam = new[] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString(), this.personOrgDealer.NOrgID.ToString() };
@@ -371,7 +371,7 @@ namespace QUADEDOR.Mda
 
                 this.dealerFlag = "Y";
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.FACTORY)
             {
                 this.personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
                 sParam = new string[] { RunTimeInformation.Language, personOrgDealer.NOrgID.ToString() };
@@ -387,8 +387,8 @@ namespace QUADEDOR.Mda
                 this.cobNSalOfficeId.EditMode = ControlEditMode.NoEdit;
 
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group ||
-                 RunTimeInformation.BusinessOrganization == BusinessOrganization.Group)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SALES_NHQ ||
+                 RunTimeInformation.BusinessOrganization == BusinessOrganization.AFTER_NHQ)
             {
                 // Headquarters users filter by company ID instead of an organisation lookup.
                 sParam = new[] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString(), RunTimeInformation.CompanyId.ToString() };

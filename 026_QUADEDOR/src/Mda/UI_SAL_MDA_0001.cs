@@ -112,7 +112,7 @@ namespace QUADEDOR.Mda
             // Import is hidden by default and shown only for the customer groups listed below.
             ChangeToolStripButtonVisible("ImportFromExcel", false);//导入功能现在对外需求先不放开
             //对部分客户单独放开导入导出功能
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown || RunTimeInformation.CustGroupFlag == CustGroup.Unknown || RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.数科 || RunTimeInformation.CustGroupFlag == CustGroup.SyroLin || RunTimeInformation.CustGroupFlag == CustGroup.prilatro)
             {
                 ChangeToolStripButtonVisible("ImportFromExcel", true);
             }
@@ -120,7 +120,7 @@ namespace QUADEDOR.Mda
             {
                 ChangeToolStripButtonVisible("ImportFromExcel", false);
             }
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.数科)
             {
                 //功能按钮配置
                 ChangeToolStripButtonVisible("CODEPREVIEW", false);
@@ -129,7 +129,7 @@ namespace QUADEDOR.Mda
                 ChangeToolStripButtonVisible("vAddAttribute", false);
 
             }
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.培恩)
             {
                 ChangeToolStripButtonVisible("vAddAttribute", false);
                 ChangeToolStripButtonVisible("ExportProductInfo", false);
@@ -141,14 +141,14 @@ namespace QUADEDOR.Mda
                 txtProducttext.ReloadLabel();
                 txtProductLongText.ReloadLabel();
             }
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.DRAVAREN)
             {
                 ChangeToolStripButtonVisible("CODEPREVIEW", true);
                 ChangeToolStripButtonVisible("BASEDATA", true);
                 ChangeToolStripButtonVisible("DoCopyRecord", false);
                 ChangeToolStripButtonVisible("vAddPackage", false);
             }
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.prilatro)
             {
                 ChangeToolStripButtonVisible(ToolButton.Add, false);
                 ChangeToolStripButtonVisible(ToolButton.Delete, false);
@@ -337,7 +337,7 @@ namespace QUADEDOR.Mda
         {
             // For pellavel, any button other than index 6 ends a pending copy: the copied
             // attribute values will no longer be pasted after the next save.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown && (toolIndex != 6))
+            if (RunTimeInformation.CustGroupFlag == CustGroup.培恩 && (toolIndex != 6))
             {
                 isCopyRecord = false;
                 isSetCopyValue = false;
@@ -363,7 +363,7 @@ namespace QUADEDOR.Mda
                     txtProductCode.ControlValue = "";
                     // BASEDATA clears the code. For pellavel it then copies the current product on
                     // the server.
-                    if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.培恩)
                     {
                         DoCopyRecord();
                     }
@@ -489,7 +489,7 @@ nRessortcode.ToString(),RunTimeInformation.Language,productItem, RunTimeInformat
             }
             this.dgvClassAttrib.AcceptCellText(e.ColumnIndex);
             // Picking a value after a copy paste re-enables attribute saving for pellavel.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.培恩)
             {
                 isSaveCopyValue = false;
             }
@@ -589,7 +589,7 @@ nRessortcode.ToString(),RunTimeInformation.Language,productItem, RunTimeInformat
 
             // Any manual pick after a paste clears isSaveCopyValue, which lets SaveAttribute_Click
             // save again for pellavel.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.培恩)
             {
                 isSaveCopyValue = false;
             }
@@ -663,7 +663,7 @@ nRessortcode.ToString(),RunTimeInformation.Language,productItem, RunTimeInformat
             // After a pellavel copy has been saved (see Save), entering the new row pastes the
             // captured attribute values over the freshly loaded grids. isSaveCopyValue then blocks
             // SaveAttribute_Click until the user changes a value.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown && isSetCopyValue)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.培恩 && isSetCopyValue)
             {
                 DoSetCopyProductItemValue();
                 isSaveCopyValue = true;
@@ -784,7 +784,7 @@ nRessortcode.ToString(),RunTimeInformation.Language,productItem, RunTimeInformat
             SetValueToGrid<ProductDC>(productDC);
             // Once a pellavel copy is saved, the next row entry pastes the captured attribute
             // values (see dgvSTSPBrowse_AfterRowEnter).
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown && isCopyRecord)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.培恩 && isCopyRecord)
             {
                 isCopyRecord = false;
                 isSetCopyValue = true;
@@ -858,7 +858,7 @@ nRessortcode.ToString(),RunTimeInformation.Language,productItem, RunTimeInformat
             }
             // For pellavel, pasted copy values cannot be saved until a value has been picked again
             // in one of the grids.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown && isSaveCopyValue)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.培恩 && isSaveCopyValue)
             {
                 return false;
             }
@@ -891,7 +891,7 @@ nRessortcode.ToString(),RunTimeInformation.Language,productItem, RunTimeInformat
                     // state code on the server, so the header is reloaded and pushed back to the
                     // grid.
                     ProductDC productDC = GetProductDCBYID();
-                    if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.培恩)
                     {
                         // For pellavel the short text and the name are both overwritten with the
                         // product code.
@@ -1297,7 +1297,7 @@ nRessortcode.ToString(),RunTimeInformation.Language,productItem, RunTimeInformat
                         {
                             // pellavel products must have a product code before they can be
                             // submitted.
-                            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown && string.IsNullOrEmpty(productDC.VProductCode))
+                            if (RunTimeInformation.CustGroupFlag == CustGroup.培恩 && string.IsNullOrEmpty(productDC.VProductCode))
                             {
                                 MessageBoxHelper.MessageBoxWarning("60197");
                                 return;
@@ -1387,7 +1387,7 @@ nRessortcode.ToString(),RunTimeInformation.Language,productItem, RunTimeInformat
                 {
                     try
                     {
-                        if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown && string.IsNullOrEmpty(productDC.VProductCode))
+                        if (RunTimeInformation.CustGroupFlag == CustGroup.培恩 && string.IsNullOrEmpty(productDC.VProductCode))
                         {
                             MessageBoxHelper.MessageBoxWarning("60197");
                             this.workFlowToolBar1.NeedContinue = false;

@@ -63,15 +63,15 @@ namespace QUADEDOR.Mda
         /// </summary>
         private void BindingSource()
         {
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SO || RunTimeInformation.BusinessOrganization == BusinessOrganization.RT)
             {
                 v_Flag = "1";
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.HO_US)
             {
                 v_Flag = "0";
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization || RunTimeInformation.BusinessOrganization == BusinessOrganization.Group)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.LCC || RunTimeInformation.BusinessOrganization == BusinessOrganization.GCO)
             {
                 v_Flag = "0";
             }
@@ -139,7 +139,7 @@ namespace QUADEDOR.Mda
             // QCLF customers load the criteria rows from a query template as a DataTable; the
             // others get a typed list from the stock service. Reset_Click must rebind from the
             // same branch.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.QCLF)
             {
                 using (var s = ProxyInstance.GetQueryTemplateClient())
                 {
@@ -340,7 +340,7 @@ namespace QUADEDOR.Mda
             
             // Binds again after GetProductItemValue, which has already bound on success; on
             // failure this shows the previously loaded data.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.QCLF)
             {
                 dgvQueryL.SetDataSource("ProductItemDDCByLYZT", dsResponse.Tables[0]);
             }
@@ -396,7 +396,7 @@ namespace QUADEDOR.Mda
                     base.ChangeDataTableColumnsToBoolColumn(ref dtSource, columList);
                     // Only QCLF customers in an SO or RT organization get the dealer layout with
                     // coloured plant stock; everyone else gets the plain layout.
-                    if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.QCLF)
                     {
                         if (v_Flag == "0")
                         {

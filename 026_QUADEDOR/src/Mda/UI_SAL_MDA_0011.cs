@@ -54,7 +54,7 @@ namespace QUADEDOR.Mda
         { 
             // A distributor group hides the order key and also drops MustFill. Without the second
             // step, the hidden field would still be required and block saving.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.QUADEDOR_Distributor)
             {
                 tbxOrderKey.Visible = false;
                 tbxOrderKey.MustFill = false;
@@ -65,12 +65,12 @@ namespace QUADEDOR.Mda
             ChangeToolStripButtonVisible("GroupBrand", false);
             ChangeToolStripButtonVisible("WarBrand", false);
 
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.QUADEDOR_Conzern)
             {
                 ChangeToolStripButtonVisible("GroupBrand", true);
             }
 
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.War)
             {
                 ChangeToolStripButtonVisible("WarBrand", true);
             }

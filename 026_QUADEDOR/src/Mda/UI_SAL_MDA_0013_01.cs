@@ -67,7 +67,7 @@ namespace QUADEDOR.Mda
 
             // Under BENZ, changing the brand clears the chosen model type and the model type
             // lookup is rebound to the current brand each time before it opens.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.BENZ)
             {
                 qsNVehicleModelTypeId.UserBeforeDoubleClick += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipControlEventHanlder1(qsNVehicleModelTypeId_UserBeforeDoubleClick);
                 qsBrand.TextChanged += new SOLRIFEN.UI.UserControls.EventAndDelegate.TipCOntrolSelectChanged(qsBrand_TextChanged);
@@ -202,7 +202,7 @@ namespace QUADEDOR.Mda
                 this.MaintainContainer.CandidateFirstFocusControl = this.qsBrand;
             }
 
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.BENZ)
             {
                 // The model type becomes required only for BENZ; elsewhere it stays optional as
                 // set in the designer.
@@ -533,7 +533,7 @@ namespace QUADEDOR.Mda
             // the model types first. Unticking resets the date to 1900-01-01.
             if ((chkStop.ControlValue.ToString()) == "1")
             {
-                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.FORD)
                 {
                     GetStop();
                 }
@@ -585,7 +585,7 @@ namespace QUADEDOR.Mda
                 {
                     return;
                 }
-                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown && VProduct_Item == "004")
+                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.BENZ && VProduct_Item == "004")
                 {
                     return;
                 }

@@ -66,7 +66,7 @@ namespace QUADEDOR.Mda
         {
             // Users in the STM customer group can never edit code or name. Everyone else needs the
             // ALTERNAME right with value 01.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.STM)
             {
                 txtDetailCode.EditMode = ControlEditMode.NoEdit;
                 txtItemName.EditMode = ControlEditMode.NoEdit;

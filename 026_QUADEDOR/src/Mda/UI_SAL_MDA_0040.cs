@@ -207,7 +207,7 @@ namespace QUADEDOR.Mda
             // Sales branch users get an office list that is keyed by their A10 organisation and
             // cannot be edited. Dealer users get an office list keyed by their own user id and
             // company.
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SalesBranch)
             {
                 personOrgDCforDealer = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "A10");
                 if (personOrgDCforDealer != null)
@@ -243,8 +243,8 @@ namespace QUADEDOR.Mda
                     saleOrganization.Enabled = false;
                 }
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer ||
-                     QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer)
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.DefaultDealer ||
+                     QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Subordinatedealer)
             {
                 ((ComboBoxCommonControl)this.cobNSaleOffice).BindingSource("26510",
                                                     new[]
@@ -410,7 +410,7 @@ namespace QUADEDOR.Mda
                 saleOrganization.Clear();
                 qsNDealer.Clear();
 
-                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
+                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SalesBranch)
                 {
 
                     // Reloaded on each office change. SetDealer1Value_SAL0127 reads NOrgID from
@@ -432,8 +432,8 @@ namespace QUADEDOR.Mda
 
                     SetDealer1Value_SAL0127();
                 }
-                else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer ||
-                     QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer)
+                else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.DefaultDealer ||
+                     QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Subordinatedealer)
                 {
                     saleOrganization.BindingSource("vtext", "Vinstcode", "ID", "nparentinstid", "5744", new[] { RunTimeInformation.Language, cobNSaleOffice.ControlValueDecimal.ToString() }, "Vinstcode");
 
@@ -460,13 +460,13 @@ namespace QUADEDOR.Mda
             // dealer list is rebound for the user's organisation type.
             qsNDealer.Clear();
 
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SalesBranch)
             {
 
                 SetDealer1Value_SAL0127();
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer ||
-                     QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer)
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.DefaultDealer ||
+                     QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Subordinatedealer)
             {
 
                 SetDealer1Value_SAL0128();

@@ -195,11 +195,11 @@ namespace QUADEDOR.Mda
             QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC personOrgDealer;
             // Dealer and dealer-sub users are fixed to their own organization. The dealer box is
             // disabled, and isDealerFlag is passed to every query.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer ||
-                RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer ||
+                RunTimeInformation.BusinessOrganization == BusinessOrganization.DealerSub)
             {
                 //经销商可以改变其经销商，但不能全选
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
                 {
                     personOrgDealer = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
                 }
@@ -211,7 +211,7 @@ namespace QUADEDOR.Mda
                 this.qsNDealerID.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 isDealerFlag = true;
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.HeadQ)
             {
                 // Headquarters users get a dealer list filtered by their A10 organization ID.
                 // Channel and marketing users below get one filtered by their user ID instead.
@@ -227,8 +227,8 @@ namespace QUADEDOR.Mda
                                           "VDealerShortName",
                                           "VDealerCode");
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization ||
-                     RunTimeInformation.BusinessOrganization == BusinessOrganization.Group)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Channel ||
+                     RunTimeInformation.BusinessOrganization == BusinessOrganization.Marketing)
             {
                 string[] dealerParams = new string[] { RunTimeInformation.Language, 
                     RunTimeInformation.CompanyId.ToString(), 

@@ -615,10 +615,10 @@ namespace QUADEDOR.Mda
         /// </summary>
         private void SetDealer()
         {
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Head || RunTimeInformation.BusinessOrganization == BusinessOrganization.Regional)
             {
                 // Head and regional users differ only in the code passed to GetPersonRelatingOrg.
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Head)
                 {
                     personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
                 }
@@ -633,7 +633,7 @@ namespace QUADEDOR.Mda
             }
             else
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.DealerCompany)
                 {
                     personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
                     // The dealer list is limited to the organisation found for the user, with "%"
@@ -642,7 +642,7 @@ namespace QUADEDOR.Mda
                     qsNDealerID.BindingSource("26838", loadArgs126, "NDealerId", "VDealerShortName", "VDealerCode");
                 }
 
-                else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+                else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Channel || RunTimeInformation.BusinessOrganization == BusinessOrganization.Office)
                 {
                     string[] loadArgs126 = { RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString(), "%", RunTimeInformation.Userid.ToString(), "0", "0" };
                     qsNDealerID.BindingSource("26839", loadArgs126, "NDealerId", "VDealerShortName", "VDealerCode");

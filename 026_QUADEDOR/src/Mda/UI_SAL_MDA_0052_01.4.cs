@@ -130,9 +130,9 @@ namespace QUADEDOR.Mda
         /// </summary>
         private void SetDealer()
         {
-            if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Group || RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Group)//当前人为本部功能人员时，经销商不可修改；
+            if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.TMC || RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.TME)//当前人为本部功能人员时，经销商不可修改；
             {
-                if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Group)
+                if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.TMC)
                 {
                     personOrgDealer = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
                 }
@@ -144,7 +144,7 @@ namespace QUADEDOR.Mda
                 qsNDealerID.ControlValue = new string[] { personOrgDealer.NOrgID.ToString(), personOrgDealer.VOrgName, personOrgDealer.VOrgCode };
                 qsNDealerID.EditMode = ControlEditMode.NoEdit;       
             }
-            else if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer)//当前人为经销商人员时，带出本人所属经销商；
+            else if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Dealers)//当前人为经销商人员时，带出本人所属经销商；
             {
                 personOrgDealer = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
                 // The fifth and sixth entries, "0" and "0", and the "%" wildcard are passed as
@@ -152,7 +152,7 @@ namespace QUADEDOR.Mda
                 string[] vals = new string[] { RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString(), "%", personOrgDealer.NOrgID.ToString(), "0", "0" };
                 qsNDealerID.BindingSource("26838", vals, "NDealerId", "VDealerShortName", "VDealerCode");
             }
-            else if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Suppliers || RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer)//当前人为客户科与主机厂人员，可查询所有经销商
+            else if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Suppliers || RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Customer)//当前人为客户科与主机厂人员，可查询所有经销商
             {
                 string[] vals = new string[] { RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString(), "%", RunTimeInformation.Userid.ToString(), "0", "0" };
                 qsNDealerID.BindingSource("26839", vals, "NDealerId", "VDealerShortName", "VDealerCode");

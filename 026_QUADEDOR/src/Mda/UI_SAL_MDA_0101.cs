@@ -34,7 +34,7 @@ namespace QUADEDOR.Mda
             uc_qsTransGroup.BindingSource("75", new string[] { QUADEDOR.Global.RunTimeInformation.Language }, "VTRANSGROUPCODE", "VTRANSGROUPTEXT");
             uc_cobSaleArea.BindingSource("5728", new string[] { QUADEDOR.Global.RunTimeInformation.CompanyId.ToString(), QUADEDOR.Global.RunTimeInformation.Language }, "VTEXT", "VSALEAREA");
             //文本化_库客户群显示受限类型选择框
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.G文本化_库客户群)
             {
                 // The limit type filter exists only for this customer group and stays hidden (per
                 // the designer) for everyone else.
@@ -161,7 +161,7 @@ namespace QUADEDOR.Mda
                     BindingList<ProductForLimTransGroupDC> packResult = new BindingList<ProductForLimTransGroupDC>();
                     // The limit type filter is used only for this customer group, the same case
                     // where the constructor makes the filter visible.
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.G文本化_库客户群)
                     {
                         string selectedValue = cobvLimittype.ControlValueString;
                         if (selectedValue == "01")
@@ -243,7 +243,7 @@ namespace QUADEDOR.Mda
                     BindingList<ConfigItemValueForLimTransGroupDC> packResult = new BindingList<ConfigItemValueForLimTransGroupDC>();
                     // Same filtering rules as for the product list: "01" also keeps blank types,
                     // "02" is exact, anything else keeps all.
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.G文本化_库客户群)
                     {
                         string selectedValue = cobvLimittype.ControlValueString;
                         if (selectedValue == "01")

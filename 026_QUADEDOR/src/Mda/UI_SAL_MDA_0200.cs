@@ -139,7 +139,7 @@ namespace QUADEDOR.Mda
             {
                 MessageBoxHelper.MessageBoxWarning("10305");
             }
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.T0)
             {
                 this.qsBrand.BindingSource("23961", new string[] { this.loginKey.LanguageCode, this.loginKey.CompanyId.ToString() }, "nbrandid", "vtext", "vcode");
             }
@@ -877,7 +877,7 @@ namespace QUADEDOR.Mda
             this.dgvPublic.SetDataSource<DealerOftenProductLDC>("DO_DealerOftenProductL", new BindingList<DealerOftenProductLDC>());
             this.dgvOften.SetDataSource<DealerOftenProductRDC>("DO_DealerOftenProductR", new BindingList<DealerOftenProductRDC>());
             // The AfficheOften button is hidden for customer group T0.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.T0)
             {
                 base.ChangeToolStripButtonVisible("AfficheOften", false);
             }

@@ -100,7 +100,7 @@ namespace QUADEDOR.Mda
         }
         private void InitDG()
         {
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Pribevex)
             {
                 // For the Pribevex customer group the product type filter is optional, so the
                 // label is reloaded to drop the required marker before binding.

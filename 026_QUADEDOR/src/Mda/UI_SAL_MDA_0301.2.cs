@@ -196,7 +196,7 @@ namespace QUADEDOR.Mda
             cobVCUSTOMERTYPE3.BindingSource("VTMCUSTYPE");
             tab3_cobVCUSTOMERTYPE3.BindingSource("VTMCUSTYPELINK");
             //经销商下的客户属性
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown || RunTimeInformation.CustomerGroupID == 15)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Dealer || RunTimeInformation.CustomerGroupID == 15)
             {
                 cobVCUSTOMERTYPE3.MustFill = true;
                 cobVCUSTOMERTYPE3.Visible = true;
@@ -210,7 +210,7 @@ namespace QUADEDOR.Mda
             cobVCustomerClass.BindingSource("VCUSTOMCLASS"); //客户性质
             // The smrz button is shown only to dealer and HQ admin users; all others have it
             // hidden.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown || RunTimeInformation.CustGroupFlag == CustGroup.FAWHQ)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Dealer || RunTimeInformation.CustGroupFlag == CustGroup.HQAdmin)
             {
                 ChangeToolStripButtonVisible("smrz", true);
             }
@@ -350,7 +350,7 @@ namespace QUADEDOR.Mda
             // Customer-group users may save without the address, job, media, education and
             // postcode fields. ReloadLabel refreshes each required-field marker after the flag
             // changes.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Customer)
             {
                 cob_NRegion.MustFill = false;
                 cob_NRegion.ReloadLabel();
@@ -375,10 +375,10 @@ namespace QUADEDOR.Mda
             SetControlMustFill();
             // Users outside dealer and HQ organisations cannot change the domestic/foreign
             // attribute.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer || RunTimeInformation.BusinessOrganization == BusinessOrganization.Group)//如果客户是经销商
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.DEALER || RunTimeInformation.BusinessOrganization == BusinessOrganization.HQ)//如果客户是经销商
             {
                 IsDearler = true;
-                if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown || RunTimeInformation.CustGroupFlag == CustGroup.FAWHQ)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.Dealer || RunTimeInformation.CustGroupFlag == CustGroup.HQAdmin)
                 {
                     string sign = GetInformationByQueryID(21303704, dealerid.ToString());
                     // When query 21303704 returns "1" for this dealer, Modify is disabled. Any
@@ -399,7 +399,7 @@ namespace QUADEDOR.Mda
                 IsDearler = false;
                 cobVISINWARD.EditMode = ControlEditMode.NoEdit;
             }
-            if (RunTimeInformation.CustGroupFlag == CustGroup.FAWHQ)//客户名称上市主机厂编辑不可编辑2014-4-14
+            if (RunTimeInformation.CustGroupFlag == CustGroup.HQUser)//客户名称上市主机厂编辑不可编辑2014-4-14
             {
                 // An HQ user cannot type a customer name while the record has no ID (0); an
                 // existing record stays editable.
@@ -415,7 +415,7 @@ namespace QUADEDOR.Mda
             }//客户身份证失去焦点触发事件
             // The registered address on the contacts tab is required only for dealer and HQ admin
             // users.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown || RunTimeInformation.CustGroupFlag == CustGroup.FAWHQ)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Dealer || RunTimeInformation.CustGroupFlag == CustGroup.HQAdmin)
             {
                 tb_vCustomerAddress_tab3.MustFill = true; //注册地址必填
             }
@@ -459,7 +459,7 @@ namespace QUADEDOR.Mda
             string type = cb_vUse.ControlValueString;
             // The legal-person name and mobile rules apply only to dealer users. Other groups keep
             // whatever MustFill these fields already have.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Dealer)
             {
                 // Use "11" requires the legal person and their mobile.
                 if (type == "11")

@@ -161,7 +161,7 @@ namespace QUADEDOR.Mda
                         MessageBoxHelper.MessageBoxOK("10745");
                         return base.ToolStripItemClick(itemIndex);
                     }
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Other)
                     {
                          if (nm_NYears.ControlValueDecimal <=0)
                          {
@@ -192,7 +192,7 @@ namespace QUADEDOR.Mda
                             {
 //更新DMP
                                 UpdateDmp();
-                                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.SalesCorporation)
                                 {
                                     tb_vCustomerName.EditMode = ControlEditMode.AnyEdit;
                                 }
@@ -604,7 +604,7 @@ namespace QUADEDOR.Mda
             decimal iValue;
             decimal.TryParse(cob_NContinent.ControlValue.ToString(), out iValue);
             string[] sValues = new string[] { loginkey.LanguageCode.ToString(), iValue.ToString(), QUADEDOR.Global.RunTimeInformation.CustomerGroupID.ToString() };
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.SalesCorporation)
             {
                 cob_NCountry.BindingSource("24642", sValues, "VCountryName", "ID",true);
             }
@@ -621,7 +621,7 @@ namespace QUADEDOR.Mda
             decimal iValue;
             decimal.TryParse(cob_NCountry.ControlValue.ToString(), out iValue);
             string[] sValues = new string[] { loginkey.LanguageCode.ToString(), iValue.ToString(), QUADEDOR.Global.RunTimeInformation.CustomerGroupID.ToString() };
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.SalesCorporation)
             {
                 cob_NRegion.BindingSource("24644", sValues, "VRegionName", "ID", true);
             }
@@ -638,7 +638,7 @@ namespace QUADEDOR.Mda
             decimal iValue;
             decimal.TryParse(cob_NRegion.ControlValue.ToString(), out iValue);
             string[] sValues = new string[] { loginkey.LanguageCode.ToString(), iValue.ToString(), QUADEDOR.Global.RunTimeInformation.CustomerGroupID.ToString() };
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.SalesCorporation)
             {
                 cb_nProvinceID.BindingSource("24645", sValues, "VProvinceName", "NProvinceID", true);
             }
@@ -662,7 +662,7 @@ namespace QUADEDOR.Mda
             decimal iValue;
             decimal.TryParse(cb_nProvinceID.ControlValue.ToString(), out iValue);
             string[] sValues = new string[] { Global.RunTimeInformation.Language.ToString(), iValue.ToString() };
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.SalesCorporation)
             {
                 cb_nCityID.BindingSource("5703", sValues, "VCityName", "NCityID", true);
             }
@@ -679,7 +679,7 @@ namespace QUADEDOR.Mda
             if (((cb_nProvinceID_tab3.ControlValue).ToString() != ""))
             {
                 string[] sValues = new string[] { Global.RunTimeInformation.Language.ToString(), (cb_nProvinceID_tab3.ControlValue).ToString() };
-                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.SalesCorporation)
                 {
                     cb_nCityID_tab3.BindingSource("5703", sValues, "VCityName", "NCityID", true);
                 }
@@ -705,7 +705,7 @@ namespace QUADEDOR.Mda
             decimal.TryParse(cb_nCityID.ControlValue.ToString(), out iValue);
 
             string[] sValues = new string[] { Global.RunTimeInformation.Language.ToString(), iValue.ToString() };
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.SalesCorporation)
             {
                 cbb_county.BindingSource("6460", sValues, "VcountyName", "ID", true);
             }

@@ -37,7 +37,7 @@ namespace QUADEDOR.Mda
             if (cb_nCityID_tab3.ControlValue.ToString() != "")
             {
                 string[] QueryPara = new string[] { RunTimeInformation.Language, cb_nCityID_tab3.ControlValue.ToString() };
-                if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.三湘)
                 {
                     this.cb_county_tab3.BindingSource("6460", QueryPara, "VcountyName", "ID", true);
                 }
@@ -51,7 +51,7 @@ namespace QUADEDOR.Mda
                 if (cb_nCityID_tab3.ControlValue.ToString() == "")
                 {
                     string[] QueryPara = new string[] { RunTimeInformation.Language };
-                    if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.三湘)
                     {
                         this.cb_county_tab3.BindingSource("6560", QueryPara, "VcountyName", "ID", true);
                     }
@@ -243,7 +243,7 @@ namespace QUADEDOR.Mda
                     MessageBoxHelper.MessageBoxWarning("60073");
                     return false;
                 }
-                if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.海昌)
                 {
                     Regex reg = new Regex(@"^1[345678]\d{9}$", RegexOptions.IgnoreCase);
                     if (!reg.IsMatch(tb_vMobile.ControlValue.ToString()))
@@ -260,7 +260,7 @@ namespace QUADEDOR.Mda
                     MessageBoxHelper.MessageBoxWarning("12051", "法人移动电话位数不正确！");
                     return false;
                 }
-                if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.海昌)
                 {
                     Regex reg = new Regex(@"^1[345678]\d{9}$", RegexOptions.IgnoreCase);
                     if (!reg.IsMatch(txtVARTIFICIALMOBILE.ControlValueString))
@@ -402,18 +402,18 @@ namespace QUADEDOR.Mda
                 // Only zenrezo and pelnorel take the certificate data from the customer, and only
                 // for customer type "01"/"1". For other types the contact name is blanked, so the
                 // later required-field validation in tab3Save can stop the contact save.
-                if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown || RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.梅州 || RunTimeInformation.CustGroupFlag == CustGroup.海昌)
                 {
                     if (dc.VCustomerType == "01" || dc.VCustomerType == "1")
                     {
                         // The three-element array is the value format this certificate-type
                         // control takes: code, text, code.
                         tab3_cobVCUSTOMERTYPE3.ControlValue = new string[3] { dc.VCUSTOMERTYPE3, dc.VCUSTOMERTYPE3Text, dc.VCUSTOMERTYPE3 };
-                        if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                        if (RunTimeInformation.CustGroupFlag == CustGroup.海昌)
                         {
                             cab3_VCertificateNO.ControlValue = dc.VCertificateNO;
                         }
-                        else if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                        else if (RunTimeInformation.CustGroupFlag == CustGroup.梅州)
                         {
                             cab3_VCertificateNO.ControlValue = dc.VCustomerCode;
                         }
@@ -527,12 +527,12 @@ namespace QUADEDOR.Mda
             // pelrilia requires the contact mobile to be exactly 11 characters, even when empty.
             // 海昌 requires the 1[3-8] plus nine digits pattern, so an empty contact mobile is
             // rejected there too.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown && tb_vMobile_tab3.ControlValueString.Length != 11)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.三湘 && tb_vMobile_tab3.ControlValueString.Length != 11)
             {
                 MessageBoxHelper.MessageBoxWarning("12051", "移动电话号必须11位");
                 return false;
             }
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.海昌)
             {
                 Regex reg = new Regex(@"^1[345678]\d{9}$", RegexOptions.IgnoreCase);
                 if (!reg.IsMatch(tb_vMobile_tab3.ControlValueString))

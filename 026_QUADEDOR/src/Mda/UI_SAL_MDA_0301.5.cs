@@ -194,7 +194,7 @@ namespace QUADEDOR.Mda
         {
             // Only for the MO customer group: the short name is hidden and the listed fields
             // become optional. Other groups keep the designer settings.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.MO)
             {
                 tb_vShortenedForm.MustFill = false;
                 // ReloadLabel is called after each MustFill change so the label's required-field

@@ -78,7 +78,7 @@ namespace QUADEDOR.Mda
         {
             // For other customer groups, or when not in dealer mode, the button state set by the
             // base form is left untouched.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown || QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Dealer || QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.TDSDealer)
             {
                 if (_IsDealer == true)
                 {
@@ -334,7 +334,7 @@ namespace QUADEDOR.Mda
             // check runs before the stop request.
             if (this._IsDealer)
             {
-                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown || QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.SubDealer || QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Dealer)
                 {
                     DateTime dSytem = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), DateTimeType.DayBegin);
                     DateTime dSytem1 = SOLRIFEN.UI.Global.GlobalClass.TruncDateTime(SOLRIFEN.UI.Global.GlobalClass.GetSysDate(), DateTimeType.DayEnd);
@@ -348,7 +348,7 @@ namespace QUADEDOR.Mda
                         return false;
                     }
                 }
-                else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.PDIDealer)
                 {
                     DateTime dSytem = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetWorkingCalendarBeginDate();
                     DateTime dSytem1 = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetWorkingCalendarEndDate();

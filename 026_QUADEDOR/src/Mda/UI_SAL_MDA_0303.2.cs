@@ -60,7 +60,7 @@ namespace QUADEDOR.Mda
 
 			// For this customer group the retail amount must be greater than zero. Zero or a
 			// negative amount blocks the save.
-			if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+			if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.DrabetixCustomer)
 			{
 				if(vehicleDC.NRetailAMT <= 0)
 				{
@@ -99,7 +99,7 @@ namespace QUADEDOR.Mda
             }
 
             //vin唯一控制
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.HT)
             {
                 using (QueryTemplateClient proxy = ProxyInstance.GetQueryTemplateClient())
                 {
@@ -532,7 +532,7 @@ namespace QUADEDOR.Mda
 
             tipPara.TipId = 24578;
 
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.HT)
             {
                 // HT adds the vtbox and VSJ columns, so index 7 below only exists for HT.
                 tipPara.ReturnCol = new string[] { "VVin", "VRetailVin", "NRetailProductid", "vproductcode", "VRetailEngine", "NSaleOffice", "VSaleArea", "vtbox","VSJ" };
@@ -560,7 +560,7 @@ namespace QUADEDOR.Mda
             bool r = false;
             if (tipPara.ReturnValue != null)
             {
-				if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+				if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.HT)
 				{
 					string tbox = tipPara.ReturnValue[7].ToString();
 					// For HT, a T-BOX connected vehicle can only be chosen when real-name status

@@ -113,7 +113,7 @@ namespace QUADEDOR.Mda
         private void GetAttachment(string vFlag) {
             // Stored names are fetched only for the Quabenex group. For other groups, and for
             // unsaved records where the id is not above zero, the fields are left as they are.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown) {
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Quabenex) {
                 decimal vid = numID.ControlValueDecimal;
                 if (vid > 0) {
                     using (CustomerAndVehicleInfoSVCProxy.CustomerAndVehicleInfoSVCClient containe=ProxyInstance.GetCustomerAndVehicleInfoSVCClient()) {

@@ -273,7 +273,7 @@ namespace QUADEDOR.Mda
 
         private void JudgeIdentity()
         {
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company || RunTimeInformation.BusinessOrganization == BusinessOrganization.Branch)
             {
                 if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company)
                 {
@@ -383,7 +383,7 @@ namespace QUADEDOR.Mda
             SetValueToUserControl();
             // For this customer group a dealer flagged "1" by the query cannot add vehicles; any
             // other value keeps Add enabled.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown && isDealer)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Pritero && isDealer)
             {
                 string IsSalesSys = GetInformationByQueryID(21303704, new string[] { dealerId.ToString() });
                 if (IsSalesSys == "1")
@@ -825,7 +825,7 @@ namespace QUADEDOR.Mda
 
             // This customer group clears attachment fields, sets the invoice date default and
             // hides card reading again after it was shown above.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Other)
             {
                 fp.Clear();
                 hgz.Clear();

@@ -241,7 +241,7 @@ namespace QUADEDOR.Mda
                         BindingList<VehicleInfoDC> vehicleInfoList = TranslateStockOfDLRDCsIntoVehicleInfoDCs(selectedstockOfDlrList);
                         // The per-VIN sale check runs only for this customer group. Other groups
                         // save without it.
-                        if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+                        if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Weltatro)
                         {
                             //检查车辆是否可售
                             using (QUADEDOR.Proxy.QueryTemplate.QueryTemplateClient proxyQueryTemplate = QUADEDOR.Proxy.ProxyInstance.GetQueryTemplateClient())

@@ -1009,10 +1009,10 @@ namespace QUADEDOR.Mda
         /// </summary>
         private void SetUserDestiny()
         {
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer
-                || RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.DepthDealer
+                || RunTimeInformation.BusinessOrganization == BusinessOrganization.OrdinaryDealer)
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.DepthDealer)
                 {
                     personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "B00");
                 }
@@ -1022,7 +1022,7 @@ namespace QUADEDOR.Mda
                 }
                 return;
             }
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.EndUser)
             {
                 personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
                 decimal nOperater = 0;

@@ -550,22 +550,22 @@ namespace QUADEDOR.Mda
             // If no branch below matches, personDealer stays an empty object and vDealder keeps
             // its previous value. Its initial value "0" makes BindingSorceDealer change nothing.
             QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC personDealer = new QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC();
-            if (RunTimeInformation.BusinessOrganization.Equals(BusinessOrganization.Organization))
+            if (RunTimeInformation.BusinessOrganization.Equals(BusinessOrganization.Sal))
             {
                 personDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
                 vDealder = "2";
             }
-            else if (RunTimeInformation.BusinessOrganization.Equals(BusinessOrganization.Organization))
+            else if (RunTimeInformation.BusinessOrganization.Equals(BusinessOrganization.SalL))
             {
                 personDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B10");
                 vDealder = "2";
             }
-            else if (RunTimeInformation.BusinessOrganization.Equals(BusinessOrganization.Organization))
+            else if (RunTimeInformation.BusinessOrganization.Equals(BusinessOrganization.SalesChief))
             {
                 personDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
                 vDealder = "3";
             }
-            else if (RunTimeInformation.BusinessOrganization.Equals(BusinessOrganization.Organization) || RunTimeInformation.BusinessOrganization.Equals(BusinessOrganization.Group))
+            else if (RunTimeInformation.BusinessOrganization.Equals(BusinessOrganization.Cm) || RunTimeInformation.BusinessOrganization.Equals(BusinessOrganization.Management))
             {
                 vDealder = "1";
             }

@@ -448,13 +448,13 @@ namespace QUADEDOR.Mda
         {
             // The user's business organization decides which org record is loaded: "B00" for DRM,
             // "B10" for DAR, "A10" for DDM. Any other organization leaves personOrgDealer null.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization
-                || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.DRM
+                || RunTimeInformation.BusinessOrganization == BusinessOrganization.DAR)
             {
                 #region DAR、DRM用户的情况
 
                 //DAR、DRM可以看到属于他们分公司的所有网点
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.DRM)
                 {
                     personOrgDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
                 }
@@ -465,7 +465,7 @@ namespace QUADEDOR.Mda
                 }
                 #endregion
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.DDM)
             {
                 #region DDM用户的情况
 

@@ -183,9 +183,9 @@ namespace QUADEDOR.Mda
         private void SetUserDestiny()
         { 
             // Only the head office picks a dealer organisation. A division leaves the field null.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company || RunTimeInformation.BusinessOrganization == BusinessOrganization.Company)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.MasterCompany || RunTimeInformation.BusinessOrganization == BusinessOrganization.DivisionCompany)
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.DivisionCompany)
                 {
                     return;
                 }

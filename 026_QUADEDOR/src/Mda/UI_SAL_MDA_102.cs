@@ -42,7 +42,7 @@ namespace QUADEDOR.Mda
             #endregion
             // For this customer group, both code fields get a different label from the one set in
             // the designer.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.aldefen)
             {
                 qsVTAXTYPECODEQ.ControlLabel = "税收分类编码";
                 txtVTAXTYPECODE.ControlLabel = "税收分类编码";

@@ -574,7 +574,7 @@ namespace QUADEDOR.Mda
             // Only head-office customers pass through node authorization, and they do so before
             // the length and number checks. A denial stops the save, and DoParameterAuthorization
             // has already shown its own message.
-            if (Global.RunTimeInformation.CustGroupFlag == Global.CustGroup.FAWHQ)
+            if (Global.RunTimeInformation.CustGroupFlag == Global.CustGroup.HQCUSTOMER)
             {
                 // The node code comes from the DC currently bound to the form.
                 bool retAuthority = DoParameterAuthorization(@"HQPARAEAUTHOR", vSaleOfficeParameterDC.VNodeCode);

@@ -395,7 +395,7 @@ namespace QUADEDOR.Mda
             // identify.
             IdentifyJudge();
           base.ShowWorkFlowBar = true;
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Company)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CityCompany)
             {
                 //此处特殊处理：因当前流程都是由销售总部的城市部进行处理的，后续如果有其他流程也需要进行相关处理，否则会有问题
                 //基地
@@ -431,8 +431,8 @@ namespace QUADEDOR.Mda
 
 
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Group
-                || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Company)
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SaleHeadQuarter
+                || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SaleCompany)
             {
                 //基地
                 cobNSaleOffice.BindingSource("26510", new string[] { QUADEDOR.Global.RunTimeInformation.Language, QUADEDOR.Global.RunTimeInformation.Userid.ToString(), QUADEDOR.Global.RunTimeInformation.CompanyId.ToString() }, "vtext", "nhqid");
@@ -493,7 +493,7 @@ namespace QUADEDOR.Mda
                 qsNDealer.Clear();
 
                 //销售总部
-                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Company)
+                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CityCompany)
                 {
                     //此处特殊处理：因当前流程都是由销售总部的城市部进行处理的，后续如果有其他流程也需要进行相关处理，否则会有问题
                     //基地
@@ -515,8 +515,8 @@ namespace QUADEDOR.Mda
                   SetDealer1Value_SAL0127();
                     
                 }
-                else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Group
-                    || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Company)
+                else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SaleHeadQuarter
+                    || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SaleCompany)
                 {
                     saleOrganization.BindingSource("vtext", "Vinstcode", "ID", "nparentinstid", "5744", new string[] { QUADEDOR.Global.RunTimeInformation.Language, cobNSaleOffice.ControlValueDecimal.ToString() },"Vinstcode");
                     SetDealer1Value_SAL0128();
@@ -583,12 +583,12 @@ namespace QUADEDOR.Mda
             // each organisation choice.
             qsNDealer.Clear();
             //销售总部
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Company)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CityCompany)
             {
                 SetDealer1Value_SAL0127();
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Group
-                || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Company)
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SaleHeadQuarter
+                || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SaleCompany)
             {
                 SetDealer1Value_SAL0128();
             }

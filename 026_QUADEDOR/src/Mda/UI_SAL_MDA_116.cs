@@ -325,7 +325,7 @@ namespace QUADEDOR.Mda
         private void UI_SAL_MDA_116_Load(object sender, EventArgs e)
         {
             IdentifyJudge();
-            if (GlobalTDS.RunTimeInformation.BusinessOrganization == GlobalTDS.BusinessOrganization.Organization)
+            if (GlobalTDS.RunTimeInformation.BusinessOrganization == GlobalTDS.BusinessOrganization.OM)
             {
                 // For OM users, the headquarters list is limited to the organisation linked
                 // through the A10 relation and made display-only. If there is no such relation,
@@ -357,8 +357,8 @@ namespace QUADEDOR.Mda
                     this.saleOrganization.Enabled = false;
                 }
             }
-            else if (GlobalTDS.RunTimeInformation.BusinessOrganization == GlobalTDS.BusinessOrganization.Organization
-                || GlobalTDS.RunTimeInformation.BusinessOrganization == GlobalTDS.BusinessOrganization.Organization)
+            else if (GlobalTDS.RunTimeInformation.BusinessOrganization == GlobalTDS.BusinessOrganization.SPC
+                || GlobalTDS.RunTimeInformation.BusinessOrganization == GlobalTDS.BusinessOrganization.Division)
             {
                 this.cobNSaleOffice.BindingSource("26510", new string[] { GlobalTDS.RunTimeInformation.Language, GlobalTDS.RunTimeInformation.Userid.ToString(), GlobalTDS.RunTimeInformation.CompanyId.ToString() }, "vtext", "nhqid");
                 if (this.cobNSaleOffice.ComboxItemsCount > 0)
@@ -417,7 +417,7 @@ namespace QUADEDOR.Mda
                 this.qsNDealer.Clear();
                 this.cob_SaleArea.Clear();
                 //组织机构 下拉、双击
-                if (GlobalTDS.RunTimeInformation.BusinessOrganization == GlobalTDS.BusinessOrganization.Organization)
+                if (GlobalTDS.RunTimeInformation.BusinessOrganization == GlobalTDS.BusinessOrganization.OM)
                 {
                     personOrgDCforDealer = GlobalClassTDS.GetPersonRelatingOrg(GlobalTDS.RunTimeInformation.Userid, "A10");
                     decimal operatorId = new decimal();
@@ -435,8 +435,8 @@ namespace QUADEDOR.Mda
                     // SetDealer1Value_SAL0127 reads the organisation value when one is set.
                     SetDealer1Value_SAL0127();
                 }
-                else if (GlobalTDS.RunTimeInformation.BusinessOrganization == GlobalTDS.BusinessOrganization.Organization
-                    || GlobalTDS.RunTimeInformation.BusinessOrganization == GlobalTDS.BusinessOrganization.Organization)
+                else if (GlobalTDS.RunTimeInformation.BusinessOrganization == GlobalTDS.BusinessOrganization.SPC
+                    || GlobalTDS.RunTimeInformation.BusinessOrganization == GlobalTDS.BusinessOrganization.Division)
                 {
                     this.saleOrganization.BindingSource("vtext", "Vinstcode", "ID", "nparentinstid", "5744", new string[] { QUADEDOR.Global.RunTimeInformation.Language, this.cobNSaleOffice.ControlValueDecimal.ToString() }, "Vinstcode");
                     SetDealer1Value_SAL0128();
@@ -488,12 +488,12 @@ namespace QUADEDOR.Mda
             //当片区一区关联一级机构查询时对应经销商带出
             this.cob_SaleArea.Clear();
             this.BindingSaleArea();
-            if (GlobalTDS.RunTimeInformation.BusinessOrganization == GlobalTDS.BusinessOrganization.Organization)
+            if (GlobalTDS.RunTimeInformation.BusinessOrganization == GlobalTDS.BusinessOrganization.OM)
             {
                 SetDealer1Value_SAL0127();
             }
-            else if (GlobalTDS.RunTimeInformation.BusinessOrganization == GlobalTDS.BusinessOrganization.Organization
-                  || GlobalTDS.RunTimeInformation.BusinessOrganization == GlobalTDS.BusinessOrganization.Organization)
+            else if (GlobalTDS.RunTimeInformation.BusinessOrganization == GlobalTDS.BusinessOrganization.SPC
+                  || GlobalTDS.RunTimeInformation.BusinessOrganization == GlobalTDS.BusinessOrganization.Division)
             {
                 SetDealer1Value_SAL0128();
             }

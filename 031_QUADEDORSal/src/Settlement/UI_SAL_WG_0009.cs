@@ -82,7 +82,7 @@ namespace QUADEDOR.Sal.Settlement
             RetrieveSettlementList();
             // Right-click filtering with the merged total display is wired only for this customer
             // group.
-            if (RunTimeInformation.CustGroupFlag.ToString() == "Dalrivia")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Dalrivia)
             {
                 this.dgvMaintain.AfterRightKeyFilter += new EventHandler(dgvMaintain_AfterRightKeyFilter);
                 this.dgvMaintain.BeforeRightKeyFilter += new EventHandler(dgvMaintain_BeforeRightKeyFilter);

@@ -585,7 +585,7 @@ namespace QUADEDOR.Mda
             }
 
             //判断客户组，是则仓库策略只读
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.G8)
             {
                 // For customer group G8 the warehouse strategy is read-only.
                 cobwhstrategyForSPA.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;

@@ -45,20 +45,20 @@ namespace SOLRIFEN.UI.Common.Global
                 return;
             }
 
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization
-                || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Asm
+                || RunTimeInformation.BusinessOrganization == BusinessOrganization.Rsm)
             {
                 personOrgDC = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
                 return;
             }
 
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
             {
                 personOrgDC = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B10");
                 return;
             }
 
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SaleOffice)
             {
                 personOrgDC = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
          
@@ -89,8 +89,8 @@ namespace SOLRIFEN.UI.Common.Global
                     cobNSaleOffice.BindingSource("26588", new string[] { RunTimeInformation.Language, personOrgDC.NOrgID.ToString() }, "vtext", "nfathinstid", false);
                 }
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer
-                || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer
+                || RunTimeInformation.BusinessOrganization == BusinessOrganization.SaleOffice
             )
             {
                 cobNSaleOffice.BindingSource
@@ -131,7 +131,7 @@ namespace SOLRIFEN.UI.Common.Global
         /// </summary>
         public void BindingSaleORGInfo(decimal nSaleofficeId, ref QuickSelect qsOrg)
         {
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
             {
                 qsOrg.ControlValue = new string[] 
                 {
@@ -184,8 +184,8 @@ namespace SOLRIFEN.UI.Common.Global
                 nSaleOrgid = 0;
             }
 
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization
-                || RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SaleOffice
+                || RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
             {
                 qsNDealer.ControlValue = new string[] 
                 {
@@ -213,8 +213,8 @@ namespace SOLRIFEN.UI.Common.Global
                     SetDealer1Value_SAL0127(nSaleOfficeId.ToString(), nSaleOrgid.ToString(), ref qsNDealer);
                 }
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization
-                || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Asm
+                || RunTimeInformation.BusinessOrganization == BusinessOrganization.Rsm)
             {
                 SetDealer1Value_SAL0128(nSaleOfficeId.ToString(), ref qsNDealer);
             }
