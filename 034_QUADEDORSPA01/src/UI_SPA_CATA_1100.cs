@@ -615,7 +615,7 @@ namespace QUADEDOR.SPA01
 
                         // Column 30 is read only outside Japan, so Japanese sheets may stop at
                         // column 29.
-                        if (RunTimeInformation.CustGroupFlag != CustGroup.Unknown)
+                        if (RunTimeInformation.CustGroupFlag != CustGroup.Japan)
                         {
                             ae.VSysj5 = row[30].ToString();
                         }
@@ -714,7 +714,7 @@ namespace QUADEDOR.SPA01
                 {
                     dclist = proxy1.GetCataSubAssembleList(mainid, loginKey);
                     #region 导入日本 附加信息添加
-                    if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.Japan)
                     {
                         dgvSub.SetDataSource("DO_SubAssembly_CYVELIN", dclist);
                     }
@@ -725,7 +725,7 @@ namespace QUADEDOR.SPA01
                         #region 采购出库过滤
                         // Outside the catalogue screen itself, Chn shows only parts whose sale
                         // status is in use.
-                        if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown && base.TransCode != "UI_SPA_CATA_1100")
+                        if (RunTimeInformation.CustGroupFlag == CustGroup.Chn && base.TransCode != "UI_SPA_CATA_1100")
                         {
                             // i is stepped back after RemoveAt, so the element that moves into the
                             // freed index is still checked.
@@ -744,7 +744,7 @@ namespace QUADEDOR.SPA01
                         dgvSub.SetDataSource(s_DataObject1, dclist);
 
                         #region 颜色调整
-                        if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                        if (RunTimeInformation.CustGroupFlag == CustGroup.Chn)
                         {
                             if (base.TransCode == "UI_SPA_CATA_1100")
                             {
@@ -898,7 +898,7 @@ namespace QUADEDOR.SPA01
                     else if (rbName.Checked)
                     {
                         dclist = proxy1.GetCataeditListByQuery(base.TransCode, vleft, "2", loginKey);
-                        if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                        if (RunTimeInformation.CustGroupFlag == CustGroup.Japan)
                         {
                             dgvBrowse.SetDataSource(DataObjectName[5], dclist);
                         }
@@ -1204,7 +1204,7 @@ namespace QUADEDOR.SPA01
         private void Do_ExportExcelDetail()
         {
             #region 预览
-            if(RunTimeInformation.CustGroupFlag == CustGroup.Unknown )
+            if(RunTimeInformation.CustGroupFlag == CustGroup.Chn )
             {
                 if (dgvBrowse.RowCount <= 0)
                 {
@@ -1282,7 +1282,7 @@ namespace QUADEDOR.SPA01
         private void Do_ExportExcelByCarCode()
         {
             #region 日本
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Japan)
             {
                 // This export runs only for Japan and only after a VIN search. In any other case
                 // the button does nothing.
@@ -1358,7 +1358,7 @@ namespace QUADEDOR.SPA01
             ChangeToolStripButtonVisible("AddIntoCar", false);
             ChangeToolStripButtonVisible("CheckCar", false);
             ChangeToolStripButtonVisible("CONFIRM", false);
-            if (RunTimeInformation.CustGroupFlag != CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag != CustGroup.Japan)
             {
                 ChangeToolStripButtonVisible("ExportExcelByCarCode", false);
             }

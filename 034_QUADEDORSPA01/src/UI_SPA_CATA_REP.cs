@@ -134,7 +134,7 @@ namespace QUADEDOR.SPA01
 
 		private void UI_SPA_CATA_REP_Load(object sender, EventArgs e)
 		{
-			if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+			if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.BRAREVIA)
 			{
 				base.WindowState = FormWindowState.Maximized;
 			}

@@ -43,7 +43,7 @@ namespace QUADEDOR.SPA01
             this.Load += new EventHandler(UI_SPA_MDA_0010_01_Load);
             this.Shown += new EventHandler(UI_SPA_MDA_0010_01_Shown);
 
-            if(RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if(RunTimeInformation.CustGroupFlag == CustGroup.Talviza)
             {
                 this.comVcalender.DisplayOnly = true;
             }
@@ -121,7 +121,7 @@ namespace QUADEDOR.SPA01
             this.CommonButtons = new ToolButton[] { ToolButton.Refresh, ToolButton.Save, ToolButton.Close };
             // Only the Talviza customer group gets the import and export buttons, which take the
             // IDs buttonOther+1 and buttonOther+2.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Talviza)
             {
                 this.SelfDefineButtons = new string[][] { 
                     new string[] { ((int)ToolButton.Save).ToString() },

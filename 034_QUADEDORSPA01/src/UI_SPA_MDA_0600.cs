@@ -191,7 +191,7 @@ namespace QUADEDOR.SPA01
         {
             // For this customer group the retrieve group's input is validated first and the query
             // stops with false when it fails; other groups query without that check.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.CALTETIX)
             {
                 if (!this.gpbSTSPRetrieve.ValidateUserInput())
                 {

@@ -430,11 +430,11 @@ using GlobalClass = QUADEDOR.Global.GlobalClass;
         {
             // Each organization level looks up the user under its own code. Only the dealer level
             // stores an organization id for filtering.
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.Company)           // 公司级
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.BRANCH)           // 公司级
             {
                 userAuth = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "B00");
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)      // 经销商
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.DEALER)      // 经销商
             {
                 userAuth = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "B10");
                 if (userAuth != null)
@@ -442,7 +442,7 @@ using GlobalClass = QUADEDOR.Global.GlobalClass;
                     nDlr_Auth = userAuth.NOrgID;
                 }
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)       // 办事处
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.OFFICE)       // 办事处
             {
                 userAuth = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "A20");
                 return;

@@ -715,11 +715,11 @@ namespace QUADEDOR.SPA01
             // Each organisation type looks up its relation with a different code. Only the dealer
             // branch sets nDlr_Auth. If no relation is found, nDlr_Auth stays 0 and the
             // unrestricted warehouse tip is used.
-            if (RunTimeInformation.BusinessOrganization ==  BusinessOrganization.Company)
+            if (RunTimeInformation.BusinessOrganization ==  BusinessOrganization.ZENVEVIK)
             {
                 userAuth = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
             {
                 userAuth = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B10");
                 if (userAuth != null)
@@ -727,7 +727,7 @@ namespace QUADEDOR.SPA01
                     nDlr_Auth = userAuth.NOrgID;
                 }
             }
-            else if (RunTimeInformation.BusinessOrganization ==  BusinessOrganization.CarriWareHouseingBusinessiers)
+            else if (RunTimeInformation.BusinessOrganization ==  BusinessOrganization.Logistics)
             {
                 userAuth = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A20");
             }

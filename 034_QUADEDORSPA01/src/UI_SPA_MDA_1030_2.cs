@@ -467,11 +467,11 @@ namespace QUADEDOR.SPA01
             // Each organisation type looks up the user's organisation with its own code. Only the
             // DLR branch sets nDlr_Auth, and only when a match is found. For other types it stays
             // 0, which means no restriction.
-            if ( RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization )
+            if ( RunTimeInformation.BusinessOrganization == BusinessOrganization.DMS )
             {
                 this.userAuth = GlobalClassTDS.GetPersonRelatingOrg( RunTimeInformation.Userid, "B00" );
             }
-            else if ( RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer )
+            else if ( RunTimeInformation.BusinessOrganization == BusinessOrganization.DLR )
             {
                 this.userAuth = GlobalClassTDS.GetPersonRelatingOrg( RunTimeInformation.Userid, "B10" );
                 if ( this.userAuth != null )
@@ -479,7 +479,7 @@ namespace QUADEDOR.SPA01
                     this.nDlr_Auth = this.userAuth.NOrgID;
                 }
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Suppliers)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SP)
             {
                 this.userAuth = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A20");
             }

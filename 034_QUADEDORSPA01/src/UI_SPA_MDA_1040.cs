@@ -121,7 +121,7 @@ namespace QUADEDOR.SPA01
 
             // The authorisation button exists only for this customer group, and ToolStripItemClick
             // maps index 91 to it.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.SEN)
             {
                 this.SelfDefineButtons = new string[][] 
             {

@@ -439,7 +439,7 @@ namespace QUADEDOR.SPA01
             //采购区域
             cobSpaPurArea.BindingSource("25238", new string[] { loginkey.CompanyId.ToString(), loginkey.OperatorId.ToString(), loginkey.LanguageCode }, "vspaareaname", "vspaarea");
             //客户类别
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Cyrebex)
             {
                 comvvdrclass.BindingSource("VDRCLASS", true);
             }

@@ -419,7 +419,7 @@ namespace QUADEDOR.SPA01
                
 
             // This class selector is only visible for one customer group.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Wonderful)
             {
                 comvvdrclass.Visible = true;
             }

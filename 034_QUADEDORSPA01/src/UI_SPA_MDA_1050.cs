@@ -137,7 +137,7 @@ namespace QUADEDOR.SPA01
             if (!displayFlag && addFlag)
             {
                 // SWC customer groups get the same buttons as the others, but without ShowData.
-                if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.SWC)
                 {
                     this.CommonButtons = new[] 
                     { 
@@ -170,7 +170,7 @@ namespace QUADEDOR.SPA01
             }
             else
             {
-                if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.SWC)
                 {
                     this.CommonButtons = new[] 
                     { 
@@ -470,7 +470,7 @@ namespace QUADEDOR.SPA01
                     }
                     else
                     {
-                        if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                        if (RunTimeInformation.CustGroupFlag == CustGroup.SWC)
                         {
                             // Columns are renamed by position, so the sheet must keep the
                             // template's column order. With fewer than 4 columns nothing is
@@ -530,7 +530,7 @@ namespace QUADEDOR.SPA01
                         // whole import.
                         if (dt1.Rows.Count != 0)
                         {
-                            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                            if (RunTimeInformation.CustGroupFlag == CustGroup.SWC)
                             {
                                 foreach (DataRow dr8 in dt1.Rows)
                                 {
@@ -834,7 +834,7 @@ namespace QUADEDOR.SPA01
                                         // The fixed-position layouts are sent to different service
                                         // methods, and the SWC layout carries only its four
                                         // renamed columns.
-                                        if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                                        if (RunTimeInformation.CustGroupFlag == CustGroup.SWC)
                                         {
                                             result = spaCommonProxy.MasterExcelToST(ds, loginkeySet, out ds1);
                                         }

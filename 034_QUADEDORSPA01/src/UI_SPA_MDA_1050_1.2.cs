@@ -114,7 +114,7 @@ namespace QUADEDOR.SPA01
 
             }
             else if(SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetDictItemAttribute("SPAPROGRAMCONFIG", "UI_SPA_MDA_1050_07", this.loginKey.CompanyId) == "0" &&
-                RunTimeInformation.CustGroupFlag==CustGroup.Unknown)
+                RunTimeInformation.CustGroupFlag==CustGroup.KR)
             {
                 this.chkVKeyPartsFlag.Visible = true;
             }

@@ -729,7 +729,7 @@ namespace QUADEDOR.SPA01
                 }
                 // For the Galvedor customer group a stop reason is not required; every other group
                 // must enter one.
-                if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.Galvedor)
                 {
                     this.txtStopReason.MustFill = false;
                 }

@@ -93,7 +93,7 @@ using GlobalClass = QUADEDOR.Global.GlobalClass;
         /// </summary>
         protected override void GetButtons()
         {
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.HI)
             {
                 this.CommonButtons = new ToolButton[] {
                            ToolButton.Save

@@ -499,7 +499,7 @@ namespace QUADEDOR.SPA01
 				{
 					// Column names differ by group. The HI group also limits the three optional
 					// text fields to 100 bytes.
-					if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+					if (RunTimeInformation.CustGroupFlag == CustGroup.HI)
 					{
 						 foreach (DataRow dr in dtt.Rows)
 						    {

@@ -85,7 +85,7 @@ namespace QUADEDOR.SPA01
             // This customer group gets two extra custom buttons for bulk part import; the custom
             // button indices start at 91 in the order listed, so 94 and 95 exist only for this
             // group.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.TELMERIO)
             {
                 SelfDefineButtons = new string[][] { 
                     new string[] { "ImportFromExcel" },
@@ -106,7 +106,7 @@ namespace QUADEDOR.SPA01
         ///// <returns></returns>
         protected override bool ToolStripItemClick(int itemIndex)
         {
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.TELMERIO)
             {
                 if (itemIndex == 91)//读取Excel
                 {

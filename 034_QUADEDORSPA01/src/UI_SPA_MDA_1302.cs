@@ -38,7 +38,7 @@ namespace QUADEDOR.SPA01
 
             // The ST customer group lists pickup types as transport modes, all others use the
             // tariff mode list; edit and query combos must use the same source.
-            if (RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.ST)
             {
                 cbxTransType.BindingSource("SPAPICKUPTYPE");
                 // The second argument is set only on the query combo, which is optional.

@@ -176,7 +176,7 @@ namespace QUADEDOR.SPA01
                     result.Tables[0].AcceptChanges();
                     // The same screen code maps to different layouts depending on the customer
                     // group set at run time.
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.tordeno)
                         dgvMaintain.SetDataSource("DO_UI_SPA_PUR2010_ERROR", result.Tables[0]);
                     else
                         dgvMaintain.SetDataSource("DO_UI_SPA_SAL_3002_JF", result.Tables[0]);

@@ -68,7 +68,7 @@ namespace QUADEDOR.SPA02
             dtReEnd.ControlValue = new DateTime(nYear, nMonth, DateTime.DaysInMonth(nYear, nMonth));
 
             //组别
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.GroupStaff)
             {
                 // Group staff see only states 20, 26, 40 and 99. Other groups see every state
                 // except 00 and 10. The filter must be set before BindingSource, which loads the
@@ -96,7 +96,7 @@ namespace QUADEDOR.SPA02
             SlaveryForeignKey = "NMainId";
 
             //设置DO
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.GroupProduction)
             {
                 // Production groups use a different child grid layout. Page_Load reads
                 // ChildGridDOCode, so it must be set here, before the form loads.

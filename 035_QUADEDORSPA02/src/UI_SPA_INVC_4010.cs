@@ -942,7 +942,7 @@ namespace QUADEDOR.SPA02
             {
                 dgvMaster.SetDataSource<PurInvoiceC>(this.doName, new BindingList<PurInvoiceC>());
                 RetrieveDetail("0");
-                if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.S3HZZP)
                 {
                     this.qsBlnBill.EditMode = ControlEditMode.AnyEdit;
                     this.qsBlnBill.MustFill = true;
@@ -951,7 +951,7 @@ namespace QUADEDOR.SPA02
             else
             {
                 Do_Query();
-                if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.S3HZZP)
                 {
                     this.qsBlnBill.EditMode = ControlEditMode.AnyEdit;
                     this.qsBlnBill.MustFill = true;
@@ -1002,7 +1002,7 @@ namespace QUADEDOR.SPA02
 
             // For the S3HZZP customer group, the settlement bill is always required and the mode
             // is locked, whatever mode was chosen above.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.S3HZZP)
             {
                 this.qsBlnBill.EditMode = ControlEditMode.AnyEdit;
                 this.qsBlnBill.MustFill = true;

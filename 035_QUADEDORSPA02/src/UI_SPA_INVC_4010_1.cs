@@ -231,7 +231,7 @@ namespace QUADEDOR.SPA02
 
                     // The customer group lock is applied after Grid_AfterChecked, because that
                     // method unlocks the cells of ticked rows.
-                    if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.CustGroup_TALBENO)
                     {
                         dgvMaintain.Columns["NTQty"].ReadOnly = true;
                         dgvMaintain.Columns["NQty"].ReadOnly = true;
@@ -500,7 +500,7 @@ namespace QUADEDOR.SPA02
                                 // quantity times price.
                                 if (vStdBsnsType == "CGTC")
                                 {
-                                    if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                                    if (RunTimeInformation.CustGroupFlag == CustGroup.CustGroup_TALBENO)
                                     {
                                         row.Cells["NTQty"].Value = Convert.ToDecimal(row.Cells["NQty"].Value) - Convert.ToDecimal(row.Cells["NInvcQty"].Value); //扣补作业收货单所有剩余 不管货单匹配数量                                   
                                     }
@@ -528,7 +528,7 @@ namespace QUADEDOR.SPA02
                                 row.Cells["NTTax"].Value = Math.Round(Convert.ToDecimal(row.Cells["NTAmtNoTax"].Value) * (beInfoMain.NTaxRate / 100), 2);
                                 row.Cells["NTAmt"].Value = Convert.ToDecimal(row.Cells["NTAmtNoTax"].Value) + Convert.ToDecimal(row.Cells["NTTax"].Value);
 
-                                if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                                if (RunTimeInformation.CustGroupFlag == CustGroup.CustGroup_TALBENO)
                                 {
                                     row.Cells["NTQty"].ReadOnly = true;
                                 }
@@ -634,7 +634,7 @@ namespace QUADEDOR.SPA02
                             // For this customer group an edited gross amount drives the net amount
                             // as gross minus tax, e.g. 113.00 minus 13.00 gives 100.00; the
                             // quantity-based helper is reused because it is a plain subtraction.
-                            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                            if (RunTimeInformation.CustGroupFlag == CustGroup.CustGroup_TALBENO)
                             { 
                                 dgvMaintain.Rows[dgv.CurrentCell.RowIndex].Cells["NTAmtNoTax"].Value = ComputeTQtyByQtyAndInvcQty(Convert.ToDecimal(dgvMaintain.Rows[dgv.CurrentCell.RowIndex].Cells["NTAmt"].Value), Convert.ToDecimal(dgvMaintain.Rows[dgv.CurrentCell.RowIndex].Cells["NTTax"].Value));
 
@@ -654,7 +654,7 @@ namespace QUADEDOR.SPA02
                                 Convert.ToDecimal(dgvMaintain.Rows[dgv.CurrentCell.RowIndex].Cells["NPrice"].Value));
                         }
                     }
-                    if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.CustGroup_TALBENO)
                     {
                         dgvMaintain.Rows[iRow].Cells["NTQty"].ReadOnly = true;
                     }
@@ -809,7 +809,7 @@ namespace QUADEDOR.SPA02
                         //默认为检测计量数量
                         if (vStdBsnsType == "CGTC")
                         {
-                            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                            if (RunTimeInformation.CustGroupFlag == CustGroup.CustGroup_TALBENO)
                             {
                                 // Same rule as the single-line path: the full remaining quantity
                                 // for TALBENO, otherwise zero for "CGTC".
@@ -840,7 +840,7 @@ namespace QUADEDOR.SPA02
                         dgvMaintain.Rows[iRow].Cells["NTAmt"].Value = Convert.ToDecimal(dgvMaintain.Rows[iRow].Cells["NTAmtNoTax"].Value) + Convert.ToDecimal(dgvMaintain.Rows[iRow].Cells["NTTax"].Value);
 
 
-                        if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                        if (RunTimeInformation.CustGroupFlag == CustGroup.CustGroup_TALBENO)
                         {
                             dgvMaintain.Rows[iRow].Cells["NTQty"].ReadOnly = true;
                         }

@@ -141,7 +141,7 @@ namespace QUADEDOR.SPA02
 
             // The export and import types are read only for this customer group. Otherwise both
             // stay empty, so the text-file paths are always used.
-            if (Global.RunTimeInformation.CustGroupFlag == Global.CustGroup.Unknown)
+            if (Global.RunTimeInformation.CustGroupFlag == Global.CustGroup.ETSTENAO)
             {
                 GetBusinessConfigItemRV("XSFP", "XSFP");
             }

@@ -71,7 +71,7 @@ namespace QUADEDOR.SPA02
 			dtReEnd.ControlValue = new DateTime(nYear, nMonth, DateTime.DaysInMonth(nYear, nMonth));
 
 			//状态不显示0作废
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Factory)
 			{
 				cobReFinishState.FilterString = "VItemCode not in ('00', '26')";
 			}

@@ -61,7 +61,7 @@ namespace QUADEDOR.SPA02
             // February of a leap year, for example, the range runs from the 1st to the 29th.
             dtReBegin.ControlValue = new DateTime(nYear, nMonth, 1);
             dtReEnd.ControlValue = new DateTime(nYear, nMonth,System.DateTime.DaysInMonth(nYear, nMonth));
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Torrorix_PD)
             {
                 // The Torrorix_PD customer group also hides status '26' from the filter. All other
                 // groups hide only '00'.

@@ -201,7 +201,7 @@ namespace QUADEDOR.SPA02
 
             // The CV customer group sees only the listed statuses; other groups see all but "00",
             // the status given to deleted bills.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.CV)
             {
                 cobReFinishState.FilterString = "VItemCode in ('10','20', '26', '40', '99')";
             }

@@ -453,7 +453,7 @@ namespace QUADEDOR.SPA02
 
                     // Only the MIDELOR customer group gets NTaxPrice; for the others the cell
                     // keeps whatever default the new row has.
-                    if (CustGroup.Unknown == RunTimeInformation.CustGroupFlag)
+                    if (CustGroup.MIDELOR == RunTimeInformation.CustGroupFlag)
                     {
                         // The rate is read again on every tick, so a changed parameter takes
                         // effect on the next row chosen without reopening the dialog.

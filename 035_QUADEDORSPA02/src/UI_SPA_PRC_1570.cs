@@ -143,7 +143,7 @@ namespace QUADEDOR.SPA02
             dgvChildMaintain.SetReadOnlyColumnsBackColor();
 
             // The tax-flag handler is attached only for the GroupFcy customer group.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.GroupFcy)
                 chkIsTax.CheckedChanged += new CheckBoxControlCheckedChanged(chkIsTax_CheckedChanged);
 
             if (l_queryBillID == 0 || l_maintainFlag == "1")

@@ -59,7 +59,7 @@ namespace QUADEDOR.SPA02
             this.dtReEnd.ControlValue = new DateTime(this.nYear, this.nMonth, DateTime.DaysInMonth(this.nYear, this.nMonth));
 
             //过滤出应用环境的账本状态
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == Global.CustGroup.Unknown)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == Global.CustGroup.Spa)
             {
                 // Under the Spa customer group only states 10, 20, 30, 40 and 99 can be picked;
                 // every other group sees all states except "00".

@@ -1431,7 +1431,7 @@ namespace QUADEDOR.SPA03
                     }
 
                     //重庆唯一客户：默认预计交期为当前系统时间
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.DALRELIN)
                     {
                         DateTime t_dtSys = GlobalClass.GetSysDate();
                         int year = t_dtSys.Year;
@@ -1491,7 +1491,7 @@ namespace QUADEDOR.SPA03
                 }
                 else
                 {
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.DALRELIN)
                     {
                         if (this.cobOrderRule.ControlValueString == "04")
                         {
@@ -1821,7 +1821,7 @@ namespace QUADEDOR.SPA03
                 }
                 else
                 {
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.DALRELIN)
                     {
                         // For DALRELIN, the parameter value decides first: "00" makes the warehouse
                         // optional and read-only, "10" makes it required and editable. Any other
@@ -2337,7 +2337,7 @@ namespace QUADEDOR.SPA03
             if (this.nudcPlanYm.ControlValueDecimal != 190001)
             {
                 //重庆唯一客户：默认预计交期为当前系统时间
-                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.DALRELIN)
                 {
                     DateTime t_dtSys = GlobalClass.GetSysDate();
                     int year = t_dtSys.Year;
@@ -2838,7 +2838,7 @@ namespace QUADEDOR.SPA03
                 dt = table1.Clone();
 
                 //导入临时表验证
-                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.ALSALIO)
                 {
                     foreach (DataRow dr in table1.Rows)
                     {

@@ -66,7 +66,7 @@ namespace QUADEDOR.SPA03
         protected override void GetButtons()
         {
             this.CommonButtons = new ToolButton[] { ToolButton.Remove, ToolButton.CheckAll, ToolButton.UncheckAll, ToolButton.Close, ToolButton.Panel /* , ToolButton.SAFCFlag: no such framework button */, ToolButton.Cancel };
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Q7)
             {
                 this.SelfDefineButtons = new string[][] { 
                     new string[] { "ReCheck" }, new string[] { "Save" },new string[] { "CXTHJ" } ,new string[] { "SuiteQuery" }
@@ -298,7 +298,7 @@ namespace QUADEDOR.SPA03
         {
             numCount.ControlValue = 1000;
             //该客户组不显示库存不足备件选项
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Gex)
             {
                 ckbWhNotEnough.Visible = false;
             }
@@ -520,7 +520,7 @@ namespace QUADEDOR.SPA03
                         }
                     }
                     // The Q7 branch and the general path run the same steps.
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Q7)
                     {
                         if (GetSpaList())
                         {
@@ -857,7 +857,7 @@ namespace QUADEDOR.SPA03
                         dgvMaintain.Rows[rowindex].Cells["NBLNPRICE"].Value = dgvRetrieve.Rows[rowIndex].Cells["NPRICENOTAX"].Value;
                         dgvMaintain.Rows[rowindex].Cells["NBLNAMT"].Value = dgvRetrieve.Rows[rowIndex].Cells["NAMTNOTAX"].Value;
                     }
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Qa)
                     {
                         dgvMaintain.Rows[rowindex].Cells["NVdr"].Value = dgvRetrieve.Rows[rowIndex].Cells["NVdr"].Value;
                         dgvMaintain.Rows[rowindex].Cells["VVdr"].Value = dgvRetrieve.Rows[rowIndex].Cells["VVdr"].Value;
@@ -1061,7 +1061,7 @@ namespace QUADEDOR.SPA03
                             {
                                 if (_vStBstype == "CGTK")
                                 {
-                                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Q7)
                                     {
                                         // For returns (CGTK) quantities are negative, so sizes are
                                         // compared by absolute value. Example: NQty -8, usable 5
@@ -1084,7 +1084,7 @@ namespace QUADEDOR.SPA03
                                 }
                                 else
                                 {
-                                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Q7)
                                     {
                                         // Under CustGroup Q7 the retrieve row's entered quantity
                                         // is added to the usable quantity. Example: usable 5 and

@@ -145,11 +145,11 @@ namespace QUADEDOR.SPA03
                     {
                         list.NCnfmQty = dtl.NCnfmQty;
                     }
-                    if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.lorbetix)
                     {
                         list.VColor = dtl.Vcolor;
                     }
-                    if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.华祺)
                     {
                         list.VColor = dtl.Vcolor;
                     }
@@ -240,7 +240,7 @@ namespace QUADEDOR.SPA03
                     {
                         list.NCnfmQty = dtl.NCnfmQty;
                     }
-                    if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.lorbetix)
                     {
                         list.VColor = dtl.Vcolor;
                     }
@@ -336,7 +336,7 @@ namespace QUADEDOR.SPA03
                 list.VCountryName = BillC.VCountryName;
                 list.VExpectArrival = BillC.DExpectArrival.ToString("yyyy年MM月dd日");
                 list.VOprtorName = BillC.VOprtorName;
-                if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.lorbetix)
                 {
                     list.VColor = dtl.Vcolor;
                 }
@@ -359,11 +359,11 @@ namespace QUADEDOR.SPA03
             this.PaperType = SOLRIFEN.UI.Common.UserPaperSize.A4;
 
 
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.lorbetix)
             {
                 this.ReportName = "UI_SPA_PUR_2025_P3.rdlc";
             }
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.华祺)
             {
                 this.ReportName = "UI_SPA_PUR_2025_P3_HQ.rdlc";
             }

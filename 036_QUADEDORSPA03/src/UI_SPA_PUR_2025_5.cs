@@ -54,7 +54,7 @@ namespace QUADEDOR.SPA03
         {
             CommonButtons = new ToolButton[] { /* ToolButton.Choose, no such framework button */ ToolButton.Remove, ToolButton.CheckAll, ToolButton.UncheckAll /* , ToolButton.CancelChecked: no such framework button */, ToolButton.CopyRecord, ToolButton.Panel };
 
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Telvivo)
             {
                 SelfDefineButtons = new string[][]{
                     new string[]{"ReCheck"},
@@ -988,7 +988,7 @@ namespace QUADEDOR.SPA03
                                 // > 5 + 3, so the line is rejected.
                                 if (_vStBstype == "CGTK")
                                 {
-                                    if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                                    if (RunTimeInformation.CustGroupFlag == CustGroup.Telvivo)
                                     {
                                         if (Math.Abs(spa.NQty) > (nUsableQty + Math.Abs(ncount)))
                                         {
@@ -1011,7 +1011,7 @@ namespace QUADEDOR.SPA03
                                     // usable 5 passes (10 > 9 is false only if the line is at most
                                     // 9; here 10 > 9 is true, so it is rejected). Elsewhere the
                                     // limit is usable stock alone.
-                                    if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                                    if (RunTimeInformation.CustGroupFlag == CustGroup.Telvivo)
                                     {
                                         if (spa.NQty > (ncount + nUsableQty))
                                         {

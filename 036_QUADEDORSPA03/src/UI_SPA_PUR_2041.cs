@@ -620,7 +620,7 @@ namespace QUADEDOR.SPA03
             dgvChildMaintain.SetDataSource<SpaPurBillSVCProxy.PurchasBillD>("DO_PurchasBillDSHD", blBillD);
 
             //由于单品版没有此为必须字段，为了方便，每次查询都清空。其它版本保留已有的值
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag != QUADEDOR.Global.CustGroup.Unknown)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag != QUADEDOR.Global.CustGroup.VALDEVIK_SinglePiece)
             {
                 //值不为空查询时保留原有值，若为空则重新备赋值
                 if (blBillD.Count > 0)

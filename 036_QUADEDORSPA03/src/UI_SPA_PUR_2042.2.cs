@@ -338,7 +338,7 @@ namespace QUADEDOR.SPA03
             decimal operatorID = 0;
 
             // Only the DROBO group filters by the selected operator; every other group passes 0.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.DROBO)
             {
                 operatorID = qsOperator.ControlValueDecimal;
             }
@@ -362,7 +362,7 @@ namespace QUADEDOR.SPA03
             {
                 try
                 {
-                    if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.JEFF)
                     {
                         // JEFF loads either by the BillCIDs list or by a single bill id with a
                         // reference id, depending on VSHTZDFlag.
@@ -418,7 +418,7 @@ namespace QUADEDOR.SPA03
                     // For JEFF, this loop works out the largest bill ID in the list, and the grid
                     // row with that ID is then selected. For example, IDs 5, 9 and 7 give dsed 9.
                     // If no row matches, inum stays 0 and the first row is selected.
-                    if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown&&lblist.Count>0)
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.JEFF&&lblist.Count>0)
                     {
                         decimal dmax = lblist[0].ID;
                         decimal dsed=0;
@@ -579,7 +579,7 @@ namespace QUADEDOR.SPA03
             else
             {
                 this.dtc_begin.ControlValue = new DateTime();
-                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.JEFF)
                 {
                     this.MaximizeBox = true;
 
@@ -613,7 +613,7 @@ namespace QUADEDOR.SPA03
             // The toolbar settings are applied in order and later blocks override earlier ones:
             // first by customer group, then OBOEL, then the external opening, and finally the JQ
             // setting.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.JEFF)
             {
                 this.ChangeToolStripButtonVisible("PrintPackBill", true);
                 this.ChangeToolStripButtonVisible("PrintLableByHand", true);
@@ -635,7 +635,7 @@ namespace QUADEDOR.SPA03
                 this.ChangeToolStripButtonVisible("PrintBillINLoc", true);
                 this.ChangeToolStripButtonVisible("PrintPurReceiving1", true);
             }
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.OBOEL)
             {
                 this.ChangeToolStripButtonVisible("SelectRefBill", false);
                 this.ChangeToolStripButtonVisible("PrintBillIN", false);

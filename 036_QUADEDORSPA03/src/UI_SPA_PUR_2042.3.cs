@@ -141,7 +141,7 @@ namespace QUADEDOR.SPA03
                     cb_first.ControlValue = "0";
                 }
                 ///供应商、币别判断
-                if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown || RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.New || RunTimeInformation.CustGroupFlag == CustGroup.Old)
                 {
                     if (bci[0].NeedVdr == "10")
                     {

@@ -592,7 +592,7 @@ namespace QUADEDOR.SPA03
 
             // For this customer group the receipt prints in every finish state and the label also
             // carries the time. Other groups print only in state "60" or "10".
-            if (Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (Global.RunTimeInformation.CustGroupFlag == CustGroup.LanmeNex)
             {
                 PrintSpaPurBillInLable LableHead = new PrintSpaPurBillInLable();
                 LableHead.VCompanyName = GlobalClassTDS.GetCompanyNameByPersonId();

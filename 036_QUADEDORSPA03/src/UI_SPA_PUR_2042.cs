@@ -205,7 +205,7 @@ namespace QUADEDOR.SPA03
                 // Customer-group checks run in order, and each replaces the whole self-defined
                 // button list rather than adding to it. A group not matched here keeps the full
                 // default list.
-                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.HX123456)
                 {
                     base.SelfDefineButtons = new string[][] { 
                     new string[] { "AddSparePart" }, 
@@ -217,7 +217,7 @@ namespace QUADEDOR.SPA03
 
                 }
 
-                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.MIE2017XH)
                 {
                     base.SelfDefineButtons = new string[][] { 
                     new string[] { "AddSparePart" }, 
@@ -227,7 +227,7 @@ namespace QUADEDOR.SPA03
 
                 }
 
-                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.agi)
                 {
                     base.SelfDefineButtons = new string[][] {
                     new string[] { "AddSparePart" },
@@ -374,7 +374,7 @@ namespace QUADEDOR.SPA03
                             new string[] { QUADEDOR.Global.RunTimeInformation.CompanyId.ToString(), QUADEDOR.Global.RunTimeInformation.Language, "SHD", loginKey.OperatorId.ToString() },
                             "vbsnstypeName", "vbsnstype", "vstdbsnstype", false, null);
                     }
-                    else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+                    else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.MIE2017XH)
                     {
                         cbc_dstype.BindingSource("104419",
                             new string[] { QUADEDOR.Global.RunTimeInformation.CompanyId.ToString(), QUADEDOR.Global.RunTimeInformation.Language, "SHD", loginKey.OperatorId.ToString() },
@@ -420,7 +420,7 @@ namespace QUADEDOR.SPA03
                             new string[] { QUADEDOR.Global.RunTimeInformation.CompanyId.ToString(), QUADEDOR.Global.RunTimeInformation.Language, "SHD", loginKey.OperatorId.ToString() },
                             "vbsnstypeName", "vbsnstype", "vstdbsnstype", false, null);
                     }
-                    else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+                    else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.MIE2017XH)
                     {
                         cbc_dstype.BindingSource("104419",
                             new string[] { QUADEDOR.Global.RunTimeInformation.CompanyId.ToString(), QUADEDOR.Global.RunTimeInformation.Language, "SHD", loginKey.OperatorId.ToString() },
@@ -468,14 +468,14 @@ namespace QUADEDOR.SPA03
             }
 
             // Runs after the try, so the HX controls are hidden even when a binding failed.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.HX123456)
             {
                 HideHXControls();
             }
 
             // For MIE2017XH the operator lookup is shown and defaults to the current user. The
             // early return skips the line that hides it.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.MIE2017XH)
             {
                 qsOperator.BindingSource("20731",
                     new string[] { loginKey.LanguageCode, loginKey.CompanyId.ToString() },
@@ -516,7 +516,7 @@ namespace QUADEDOR.SPA03
         /// </summary>
         private void tabControl1_TabIndexChanged(object sender, EventArgs e)
         {
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.HX123456)
             {
                 HideHXControls();
             }

@@ -163,7 +163,7 @@ namespace QUADEDOR.SPA03
                     SPC.NBlnprice = PurBD.NBlnPrice;
                     SPC.NBlnamt = PurBD.NBlnAmt;
                 }
-                if (RunTimeInformation.CustGroupFlag == CustGroup.BRIRIVEX)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.XC)
                 {
                     SPC.NGrossWeight = PurBD.Ngrossweight;
                 }
@@ -179,7 +179,7 @@ namespace QUADEDOR.SPA03
                 // Only the first row carries the bill's tax rate, so the layout shows it once
                 // rather than once per line.
                 LC[0].NTax = BillC.NTax;
-                if (RunTimeInformation.CustGroupFlag == CustGroup.BRIRIVEX)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.XC)
                 {
                     // The QR code holds the bill number and goes only on the first row, as
                     // Base64-encoded GIF bytes. This block is skipped when there are no lines.
@@ -218,7 +218,7 @@ namespace QUADEDOR.SPA03
             {
                 this.PaperType = SOLRIFEN.UI.Common.UserPaperSize.Other;
             }
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.BRIRIVEX)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.XC)
             {
                 this.PaperType = SOLRIFEN.UI.Common.UserPaperSize.Other;
             }
@@ -231,13 +231,13 @@ namespace QUADEDOR.SPA03
             // branches, so a layout added for one group must be added in both places.
             if (RunTimeInformation.CustGroupFlag == CustGroup.FAWGM)
                 this.ReportName = "UI_SPA_PUR_2042_P_GM.rdlc";
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.FAWGM)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.GMBulu)
                 this.ReportName = "UI_SPA_PUR_2042_P_GM_NEW.rdlc";
             else if (RunTimeInformation.CustGroupFlag == CustGroup.FAWSY)
                 this.ReportName = "UI_SPA_PUR_2042_P_SY.rdlc";
             else if (RunTimeInformation.CustGroupFlag == CustGroup.FAWJF)
                 this.ReportName = "UI_SPA_PUR_2042_P_JF.rdlc";
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.BRIRIVEX)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.XC)
             {
                 DataSet ds = new DataSet();
                 ds = GetMGBoxFlag(nmgwh, vBillno);
@@ -455,7 +455,7 @@ namespace QUADEDOR.SPA03
 
             // This constructor uses A4 for XC and landscape A4 for every other group. It ignores
             // the per-group paper sizes of the other constructor.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.BRIRIVEX)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.XC)
             {
                 this.PaperType = SOLRIFEN.UI.Common.UserPaperSize.A4;
             }
@@ -488,7 +488,7 @@ namespace QUADEDOR.SPA03
                                 
             if (RunTimeInformation.CustGroupFlag == CustGroup.FAWGM)
                 this.rptViewer.LocalReport.ReportPath = Directory.GetCurrentDirectory() + "\\Report\\UI_SPA_PUR_2042_P_GM.rdlc";
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.FAWGM)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.GMBulu)
                 this.rptViewer.LocalReport.ReportPath = Directory.GetCurrentDirectory() + "\\Report\\UI_SPA_PUR_2042_P_GM_NEW.rdlc";
             else if (RunTimeInformation.CustGroupFlag == CustGroup.FAWSY)
                 this.rptViewer.LocalReport.ReportPath = Directory.GetCurrentDirectory() + "\\Report\\UI_SPA_PUR_2042_P_SY.rdlc";
@@ -519,7 +519,7 @@ namespace QUADEDOR.SPA03
             {
                 this.rptViewer.LocalReport.ReportPath = Directory.GetCurrentDirectory() + "\\Report\\UI_SPA_PUR_2042_P_XY.rdlc";
             }
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.BRIRIVEX)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.XC)
             {
                 // This repeats the box-flag query from the constructor at load time, with the same
                 // warehouse and bill number and the same first-row assumption.

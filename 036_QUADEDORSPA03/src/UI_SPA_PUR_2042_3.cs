@@ -105,7 +105,7 @@ namespace QUADEDOR.SPA03
             string vsp = "";
 
 
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Tdsjf)
             {
                 foreach (QUADEDOR.Proxy.SpaPurBillSVCProxy.PurchasBillD Billd in BillDs)
                 {
@@ -199,7 +199,7 @@ namespace QUADEDOR.SPA03
 
             // The paper type and report name must match the branch that built the rows, because
             // each layout expects different fields.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Tdsjf)
             {
                 this.PaperType = SOLRIFEN.UI.Common.UserPaperSize.Other;
                 this.ReportName = "UI_SPA_PUR_2042_3_JF.rdlc";
@@ -249,7 +249,7 @@ namespace QUADEDOR.SPA03
             decimal NSequence = 0;
             string vsp = "";
 
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Tdsjf)
             {
                 foreach (QUADEDOR.Proxy.SpaPurBillSVCProxy.PurchasBillD Billd in BillDs)
                 {
@@ -301,7 +301,7 @@ namespace QUADEDOR.SPA03
                 }
 
             }
-            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Tdsjq)
             {
                 foreach (QUADEDOR.Proxy.SpaPurBillSVCProxy.PurchasBillD Billd in BillDs)
                 {
@@ -352,12 +352,12 @@ namespace QUADEDOR.SPA03
 
             bs_label.DataSource = beSalLabel1;
             #endregion
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Tdsjf)
             {
                 this.PaperType = SOLRIFEN.UI.Common.UserPaperSize.Other;
                 this.ReportName = "UI_SPA_PUR_2042_3_JF.rdlc";
             }
-            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Tdsjq)
             {
                 this.PaperType = SOLRIFEN.UI.Common.UserPaperSize.Other;
                 this.ReportName = "UI_SPA_PUR_2042_3_JQ.rdlc";
@@ -390,14 +390,14 @@ namespace QUADEDOR.SPA03
             this.rptViewer.LocalReport.DataSources.Add(dataSource);
             this.rptViewer.LocalReport.DataSources.Add(dataSource1);
 
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Tdsjf)
             {
                 // The report file is loaded from the working directory at run time and takes
                 // precedence over the embedded resource set in the designer; the Report folder
                 // must sit under the current directory.
                 this.rptViewer.LocalReport.ReportPath = System.IO.Directory.GetCurrentDirectory() + "\\Report\\UI_SPA_PUR_2042_3_JF.rdlc";
             }
-            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Tdsjq)
             {
                 this.rptViewer.LocalReport.ReportPath = System.IO.Directory.GetCurrentDirectory() + "\\Report\\UI_SPA_PUR_2042_3_JQ.rdlc";
             }

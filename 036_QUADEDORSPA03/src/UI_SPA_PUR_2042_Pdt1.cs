@@ -151,7 +151,7 @@ namespace QUADEDOR.SPA03
                         // For this customer group, lines are pulled through a different picker
                         // form. Both branches reload the detail afterwards whether or not anything
                         // was picked, because the picker may already have written to the server.
-                        if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                        if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.renlebex)
                         {
                             var uiType2042_1 = new UI_SPA_PUR_2025_5(dc.ID, dc.VBsnsType,
                                 dc.VStdBsnsType, dc.NRefBill,
@@ -385,7 +385,7 @@ namespace QUADEDOR.SPA03
                         }
                         // For this customer group, a bill whose VFinishState is "10" is not
                         // printed at all, and the click is reported as not handled.
-                        if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown && pbc.VFinishState == "10")
+                        if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.tellalin && pbc.VFinishState == "10")
                         {
                             return false;
                         }
@@ -396,7 +396,7 @@ namespace QUADEDOR.SPA03
 
                             // The report name depends on the customer group. The chosen name is
                             // passed to the print form, while the HQ path does not receive it.
-                            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown || QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.galvivia || QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.协鑫)
                             {
                                 printType = "PrintPurReceivingCYVELIN";
                             }
@@ -479,12 +479,12 @@ namespace QUADEDOR.SPA03
                 // all others.
                 case (ToolButton)91://导入
                     {
-                        if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                        if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.cyriro)
                         {
 
                             DoImportFromExcel_xy();
                         }
-                        else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                        else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.tellalin)
                         {
                             DoImportFromExcel();
                         }
@@ -628,7 +628,7 @@ namespace QUADEDOR.SPA03
                             }
                         }
 
-                        if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                        if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.dordarel)
                         {
                             using (UI_SPA_PUR_2043_1 frm = new UI_SPA_PUR_2043_1(pbc, pBillList, "PrintPurReceiving1", printName))
                             {

@@ -260,7 +260,7 @@ namespace QUADEDOR.SPA03
                         using (SpaPurBillSVCClient client = QUADEDOR.Proxy.ProxyInstance.GetSpaPurBillSVCClient())
                         {
                             string rptname = "";
-                            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown || RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                            if (RunTimeInformation.CustGroupFlag == CustGroup.CYVELIN || RunTimeInformation.CustGroupFlag == CustGroup.JCKSH)
                             {
                                 rptname = "PrintPurReceivingCYVELIN";
                             }
@@ -475,7 +475,7 @@ namespace QUADEDOR.SPA03
                                 purBillDC.VSpa = purBillDC.VOrderSpa;
                             }
                         }
-                        if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                        if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.VsA)
                         {
                             using (UI_SPA_PUR_2043_1 financeForm = new UI_SPA_PUR_2043_1(purBillC, purBillD, "PrintPurReceiving1", printName))
                             {
@@ -724,7 +724,7 @@ namespace QUADEDOR.SPA03
             {
                 this.ChangeToolStripButtonVisible("AutoDistributeGoods", false);
             }
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.VsA)
             {
                 this.ChangeToolStripButtonVisible("PrintLableByHand", true);
                 this.ChangeToolStripButtonVisible("PrintPurReceiving1", false);

@@ -202,7 +202,7 @@ namespace QUADEDOR.SPA03
                 purchasbilld.Clear();
 
 
-                if (global::QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                if (global::QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.LD)
                 {
                     // If nothing is ticked, the method returns here and purchasbilld stays
                     // cleared, so Choose then prints nothing.
@@ -253,7 +253,7 @@ namespace QUADEDOR.SPA03
             {
                 return;
             }
-            if (global::QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (global::QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.LD)
             {
                 // The query template takes its parameters by position: receipt ID, company,
                 // language code, operator.

@@ -200,18 +200,18 @@ namespace QUADEDOR.SPA03
             dgvChildBrowse.SupportSelectedFieldAllSelected = false;
             ChangeToolStripButtonVisible("SaleConfirm", false);
 
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.都乐)
             {
                 ChangeToolStripButtonVisible("BillDetail", false);
                 ChangeToolStripButtonVisible("PrintBillIN", false);
                 ChangeToolStripButtonVisible("PrintBillINPerson", false);
                 ChangeToolStripButtonVisible("PrintBillINLoc", false);
             }
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.朗逸)
             {
                 ChangeToolStripButtonVisible("SaleConfirm", true);
             }
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.强一)
             {
                 ChangeToolStripButtonVisible("PrintPurReceiving1", true);
             }
@@ -239,7 +239,7 @@ namespace QUADEDOR.SPA03
         {
             this.dgvChildBrowse.ReadOnly = false;
 
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.强一)
             {
                 // This customer group also sums scan quantity and gross weights; others sum only
                 // ordered, received and this-time quantities.
@@ -716,7 +716,7 @@ namespace QUADEDOR.SPA03
 
 
             this.SetDataSourceToChildBrowse<QUADEDOR.Proxy.SpaPurBillSVCProxy.PurchasBillD>(ChildGridDOCode, purBillDs_returnValue);
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.强一)
             {
                 dgvChildBrowse.AddTotalSumRow("NQTY", "NIMPQTY", "NSCANQTY", "NTHISQTY", "NGROSSWEIGHT", "NROWGROSSWEIGHT");
             }

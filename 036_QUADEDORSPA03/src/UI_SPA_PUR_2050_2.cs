@@ -272,7 +272,7 @@ namespace QUADEDOR.SPA03
                         {
                             if (bd.VArea == dr.Cells["VAREA"].Value.ToString())
                             {
-                                if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                                if (RunTimeInformation.CustGroupFlag == CustGroup.DSSGGROUP)
                                 {
                                     // For this customer group the import quantity is first
                                     // replaced by NQty. This decides whether the line passes the
@@ -310,7 +310,7 @@ namespace QUADEDOR.SPA03
                 {
                     if (billDInnerList.Count > 0)
                     {
-                        if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                        if (RunTimeInformation.CustGroupFlag == CustGroup.POSCOGROUP)
                         {
                             // For this customer group, item sequence numbers are renumbered from 1
                             // in selection order. For example, three lines get 1, 2 and 3,

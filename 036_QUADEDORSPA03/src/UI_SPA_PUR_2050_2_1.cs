@@ -58,7 +58,7 @@ namespace QUADEDOR.SPA03
 
             // Only the 广美控股 group gets its own layout and paper size; every other group shares the
             // default report on 发票纸.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.南雄客户)
             {
                 // The layout is loaded from the Report folder under the current working directory,
                 // so starting the program from another directory breaks the lookup.
@@ -66,7 +66,7 @@ namespace QUADEDOR.SPA03
                 ReportName = "UI_SPA_PUR_2050_2_1.rdlc";
                 PaperType = SOLRIFEN.UI.Common.UserPaperSize.Other;
             }
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.广美控股)
             {
                 rptViewer.LocalReport.ReportPath = Directory.GetCurrentDirectory() + "\\Report\\UI_SPA_PUR_2050_2_1_GM.rdlc";
                 ReportName = "UI_SPA_PUR_2050_2_1_GM.rdlc";

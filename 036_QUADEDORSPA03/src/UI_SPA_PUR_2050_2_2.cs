@@ -108,7 +108,7 @@ namespace QUADEDOR.SPA03
                 rptViewer.LocalReport.ReportPath = Environment.CurrentDirectory + "\\Report\\" + "UI_SPA_PUR_2050_2_2_XY.rdlc"; //加载报表样式
                 this.ReportName = "UI_SPA_PUR_2050_2_2_XY.rdlc";
             }
-            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.BRIRIVEX)  //--XC
+            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.XC)  //--XC
             {
                 rptViewer.LocalReport.ReportPath = Environment.CurrentDirectory + "\\Report\\" + "UI_SPA_PUR_2050_2_2_XC.rdlc"; //加载报表样式
                 this.ReportName = "UI_SPA_PUR_2050_2_2_XC.rdlc";
@@ -130,7 +130,7 @@ namespace QUADEDOR.SPA03
             {
                 this.PaperType = SOLRIFEN.UI.Common.UserPaperSize.B5;
             }
-            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.BRIRIVEX)  //-XC
+            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.XC)  //-XC
             {
                 this.PaperType = SOLRIFEN.UI.Common.UserPaperSize.Other;
             }

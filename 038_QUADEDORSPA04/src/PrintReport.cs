@@ -163,7 +163,7 @@ namespace QUADEDOR.SPA04
                     print.UserPaperKind = UserPaperSize.A5;
                     // For the HGL customer group the A5 report is replaced by the _ST template
                     // printed on A4. The same three lists are bound under the same dataset names.
-                    if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.HGL)
                     {
                         string reportFileName2 = "SpaCreatePickBill_PickBill_ST.rdlc";
                         ReportDataSource[] reportDataSourceList2 = new ReportDataSource[3];

@@ -583,7 +583,7 @@ namespace QUADEDOR.SPA04
                 // together.
                 if (nQty == 0)
                 {
-                    if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.Vindicator)
                     {
                         if (nSalQty == 0)
                         {
@@ -657,7 +657,7 @@ namespace QUADEDOR.SPA04
 
                 if (nQuantity == 0)
                 {
-                    if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.Vindicator)
                     {
                         if (nSales == 0)
                         {

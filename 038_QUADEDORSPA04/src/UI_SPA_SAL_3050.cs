@@ -964,7 +964,7 @@ namespace QUADEDOR.SPA04
 
             // The status change only triggers a retrieve for the VW customer group. Otherwise the
             // handler is detached.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.VW)
             {
                 this.cbc_status.ComboxSelectChange += new ComboxSelectChangeHanlder(cbc_status_ComboxSelectChange);
             }

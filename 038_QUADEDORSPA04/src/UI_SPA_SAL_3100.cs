@@ -559,7 +559,7 @@ namespace QUADEDOR.SPA04
             #region 独家代理商
             // For the SPA_TYAQ customer group, quantity and remark are always editable. This block
             // runs last, so it overrides the urgency setting above.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.NORLELIO)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.SPA_TYAQ)
             {
                 dgvChildBrowse.ReadOnly = false;
                 dgvChildBrowse.Columns["NQTY"].ReadOnly = false;
@@ -1211,7 +1211,7 @@ namespace QUADEDOR.SPA04
             // Members of the SPA_fwzdl group save only through the base save, and need operation
             // right "50" on "SPAORDERS". The detail rules below are never reached for this group
             // in this method.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.NORLELIO)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.SPA_fwzdl)
             {
                 if (!GlobalClassTDS.IsExistPersonRelatingOperationAuthority(loginKey.OperatorId, "SPAORDERS", "50"))
                 {
@@ -1247,7 +1247,7 @@ namespace QUADEDOR.SPA04
 
             // This quantity rule only lets a line be lowered, never raised above its loaded
             // quantity in details_old. For example, original 10 allows 8 but rejects 12.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.NORLELIO)//独家代理商
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.SPA_fwzdl)//独家代理商
             {
                 foreach (SaleOrder.SaleBillD mdetail in mdetails)
                 {

@@ -32,7 +32,7 @@ namespace QUADEDOR.SPA04
 
         void UI_SPA_SAL_3102_Load(object sender, EventArgs e)
         {
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.NORLELIO)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.宏兴)
             {
                 this.WindowState = FormWindowState.Maximized;
             }

@@ -133,7 +133,7 @@ namespace QUADEDOR.SPA04
             {
                 // Once this group's layout is chosen it stays for later reloads, since
                 // DoCodeMasterGrid is only ever set back to the default in Init.
-                if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.GarteRia)
                 {
                     DoCodeMasterGrid = "DO_SpaSalOrderC_3103_ST";
                 }

@@ -169,7 +169,7 @@ namespace QUADEDOR.SPA04
             pnlMaintain.ControlsEditModeBackupToMemory();
             // The TaldeviaCustomer group shows country and contract fields in place of the
             // distributor and relabels the screen.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.TaldeviaCustomer)
             {
                 qs_disDlr.Visible = false;
                 qsCountryCode.Visible = true;
@@ -427,7 +427,7 @@ namespace QUADEDOR.SPA04
                 this.ChangeToolStripButtonVisible("ExeDistributeGoods", false);
                 this.wfToolBar.Visible = false;
             }
-            if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.HC)
             {
                 this.ChangeToolStripButtonVisible("JJDJGHRWD", true);
             }
@@ -912,7 +912,7 @@ namespace QUADEDOR.SPA04
                 // For the WWZ001 customer group, hand-created notices still in status 10 can be
                 // confirmed right after saving through workflow step 02. Declining the prompt also
                 // makes the method return false.
-                if (vishand == "HAND" && this.cbc_status.ControlValueString == "10" && RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
+                if (vishand == "HAND" && this.cbc_status.ControlValueString == "10" && RunTimeInformation.CustGroupFlag == CustGroup.WWZ001)
                 {
                     if (MessageBoxHelper.MessageBoxYesNo("21229") != System.Windows.Forms.DialogResult.Yes)
                     {
@@ -1968,11 +1968,11 @@ namespace QUADEDOR.SPA04
             {
                 PrintReport report = new PrintReport();
                 // The HCJ and IGCL customer groups use their own pick-slip layouts.
-                if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.HCJ)
                 {
                     report.PrintPickBillOutWH_SY(printList, saveList, dList);
                 }
-                else if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
+                else if (RunTimeInformation.CustGroupFlag == CustGroup.IGCL)
                 {
                     report.PrintPickBill_XY(printList, saveList, dList);
                 }

@@ -147,7 +147,7 @@ namespace QUADEDOR.SPA04
             }
 
             // The urgent supply task button is shown only for the CAGG customer group.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.NORLELIO)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.CAGG)
             {
                 this.ChangeToolStripButtonVisible("JJDJGHRWD", true);
             }
@@ -810,7 +810,7 @@ namespace QUADEDOR.SPA04
             {
                 PrintReport printReport = new PrintReport();
                 //专用打印
-                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.NORLELIO)
+                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.SYZB)
                 {
                     printReport.PrintPickBillOutWH_SY(plList, dList2, dList);
                 }

@@ -97,7 +97,7 @@ namespace QUADEDOR.SPA04
             dgvLeft.AddSelectField2("vchooseflag");
 
             // 根据汽车品牌设置不同单号
-            if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.荣威)
             {
                 // Load assigns LanguageColumn again for each customer group, and it runs after
                 // this.
@@ -226,7 +226,7 @@ namespace QUADEDOR.SPA04
             }
 
             //按钮
-            if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.一汽工场)
             {
                 this.CommonButtons = new ToolButton[]{
                     ToolButton.Refresh,
@@ -249,7 +249,7 @@ namespace QUADEDOR.SPA04
                 };
 
             }
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.通用精品)
             {
                 this.CommonButtons = new ToolButton[]{
                     ToolButton.Refresh,
@@ -320,7 +320,7 @@ namespace QUADEDOR.SPA04
         #region 按钮点击事件
         protected override bool ToolStripItemClick(int itemIndex)
         {
-            if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.通用精品)
             {
                 ToolButton buttonType = (ToolButton)itemIndex;
 
@@ -395,7 +395,7 @@ namespace QUADEDOR.SPA04
                 {
                     WaitingHelper.ShowByRule("10205");
                     //更改右表结构
-                    if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.一汽工场)
                     {
                         dgvRight.SetDataSource<SaleBillD>("SaleBillD_UI_SPA_SAL_3200_FAWIE", new BindingList<SaleBillD>());
                     }
@@ -420,7 +420,7 @@ namespace QUADEDOR.SPA04
                     string vDocuNo; 
                     // This group calls a different query that takes the document number and has no
                     // operator, order number or transport mode.
-                    if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.一汽工场)
                     {
                         vDocuNo = txtDocuNo.ControlValueString;
                         client.SpaCreatePickBill_GetReqCListForFAWIE(out listResult, dBegin, dEnd, vState, nWH, vBillNO, vSPAArea, vDisDlr, this.vUserIdentity, vDocuNo, loginKey);
@@ -429,7 +429,7 @@ namespace QUADEDOR.SPA04
                     else
                     {
                         client.SpaCreatePickBill_GetReqCList(out listResult, dBegin, dEnd, vState, nWH, vOPrt, vBillNO, vSPAArea, vDisDlr, vddBillno, this.vUserIdentity, vTraffMode, loginKey);
-                        if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
+                        if (RunTimeInformation.CustGroupFlag == CustGroup.荣威)
                         {
                             dgvLeft.SetDataSource<SaleBillC>("SaleBillC_UI_SPA_SAL_3200_ST", listResult);
                         }
@@ -456,7 +456,7 @@ namespace QUADEDOR.SPA04
                         dgvLeft.Rows[dgvLeft.CurrentRow.Index].DefaultCellStyle.ForeColor = Color.Red;
                         dgvLeft.Rows[dgvLeft.CurrentRow.Index].DefaultCellStyle.SelectionForeColor = Color.Red;
                     }
-                    if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.通用精品)
                     {
                         DoSetRowRed();
                     }
@@ -499,14 +499,14 @@ namespace QUADEDOR.SPA04
         private void UI_SPA_SAL_3200_Load(object sender, EventArgs e)
         {
             //初始化右部表格
-            if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.一汽工场)
             {
                 dgvLeft.SetDataSource<QUADEDOR.Proxy.SpaCreatePickBillSVCProxy.SaleBillC>("SaleBillC_UI_SPA_SAL_3200_FAWIE", new BindingList<QUADEDOR.Proxy.SpaCreatePickBillSVCProxy.SaleBillC>());
                 dgvRight.SetDataSource<QUADEDOR.Proxy.SpaCreatePickBillSVCProxy.SaleBillD>("SaleBillD_UI_SPA_SAL_3200_FAWIE", new BindingList<QUADEDOR.Proxy.SpaCreatePickBillSVCProxy.SaleBillD>());
             }
             else
             {
-                if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.荣威)
                 {
                     dgvLeft.SetDataSource<QUADEDOR.Proxy.SpaCreatePickBillSVCProxy.SaleBillC>("SaleBillC_UI_SPA_SAL_3200_ST", new BindingList<QUADEDOR.Proxy.SpaCreatePickBillSVCProxy.SaleBillC>());
                 }
@@ -518,19 +518,19 @@ namespace QUADEDOR.SPA04
             }
 
             //部分客户群不显示经销商
-            if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO || RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.通用精品 || RunTimeInformation.CustGroupFlag == CustGroup.金杯)
             {
                 qsDisDlr.Visible = false;
                 txtBillNO.LanguageColumn = "vBillno";
                 txtddBillno.Visible = false;
             }
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.荣威)
             { 
                 qsDisDlr.Visible = false;
                 txtBillNO.LanguageColumn = "vfhdno";
                 txtddBillno.Visible = true;
             }
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.上菲红)
             {
                 qsDisDlr.Visible = false;
                 txtBillNO.LanguageColumn = "vBillno";
@@ -609,7 +609,7 @@ namespace QUADEDOR.SPA04
                         return;
                     }
 
-                    if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.荣威)
                     {
                         foreach (DataGridViewRow dgr in dgvLeft.Rows)
                         {
@@ -627,7 +627,7 @@ namespace QUADEDOR.SPA04
                         }
                     }
 
-                    if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO && billc.Vflag == "30" && billc.VStdBsnsType == "FZCXS")
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.上海通用精品 && billc.Vflag == "30" && billc.VStdBsnsType == "FZCXS")
                     {
                         MessageBoxHelper.MessageBoxWarning("21003");//特殊操作订货产生的请材料无法生成拣货单
                         return;
@@ -635,7 +635,7 @@ namespace QUADEDOR.SPA04
                 }
             }
 
-            if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.金杯)
             {
                 foreach (SaleBillC saleBill in listSaleBillC)
                 {
@@ -656,13 +656,13 @@ namespace QUADEDOR.SPA04
             decimal id = CreatePickBill_Create(listSaleBillC);
             if (id != 0)
             {
-                if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.通用精品)
                 {
                     UI_SPA_SAL_3200_2 uiSPA11 = new UI_SPA_SAL_3200_2(id, this.dgvLeft.CurrentRow.Cells["VSTDBSNSTYPE"].Value.ToString());
                     PopUpForm(uiSPA11);
                     RetrieveData();
                 }
-                else if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
+                else if (RunTimeInformation.CustGroupFlag == CustGroup.金杯)
                 {
                     UI_SPA_SAL_3200_9 uiSPA19 = new UI_SPA_SAL_3200_9(id, this.vMGBoxFLag, "");
                     PopUpForm(uiSPA19);
@@ -827,13 +827,13 @@ namespace QUADEDOR.SPA04
                     client.SpaCreatePickBill_Refbillcount(out result, out id, listSaleBillC, loginKey);
                     if (result == 1)
                     {
-                        if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
+                        if (RunTimeInformation.CustGroupFlag == CustGroup.通用精品)
                         {
                             UI_SPA_SAL_3200_2 uiSPA11 = new UI_SPA_SAL_3200_2(id, this.dgvLeft.CurrentRow.Cells["VSTDBSNSTYPE"].Value.ToString());
                             PopUpForm(uiSPA11);
                             RetrieveData();
                         }
-                        else if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
+                        else if (RunTimeInformation.CustGroupFlag == CustGroup.金杯)
                         {
                             // One form opens per selected notice. Every form gets the same id, but
                             // each gets the flag looked up for its own warehouse and bill number.
@@ -930,7 +930,7 @@ namespace QUADEDOR.SPA04
         private void BindingDisDlr()
         {
             //判断客户群
-           if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
+           if (RunTimeInformation.CustGroupFlag == CustGroup.荣威)
             {
                 qsDisDlr.Visible = false;
             }
@@ -989,7 +989,7 @@ namespace QUADEDOR.SPA04
                         client.SpaCreatePickBill_GetPickBillD(out listResult, masterId, loginKey);
                     }
                     
-                    if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.一汽工场)
                     {
                         dgvRight.SetDataSource<SaleBillD>("SaleBillD_UI_SPA_SAL_3200_FAWIE", listResult);
                         dgvRight.SetColumnFormatCurrency(6, "NCurprice");

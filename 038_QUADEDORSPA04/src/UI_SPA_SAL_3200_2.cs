@@ -117,7 +117,7 @@ namespace QUADEDOR.SPA04 {
         private void BindingMaintainPage() {
             cobSpaArea.BindingSource("20946", new string[] { RunTimeInformation.Language,RunTimeInformation.CompanyId.ToString() }, "VSaleAreaDesc", "VSaleArea");
             // Both branches bind the same transport mode list.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO) {
+            if (RunTimeInformation.CustGroupFlag == CustGroup.TQ) {
                 cobTrafMode.BindingSource("SPATRIFMODE");
             } else {
                 cobTrafMode.BindingSource("SPATRIFMODE");
@@ -136,7 +136,7 @@ namespace QUADEDOR.SPA04 {
             }
             // ST03 shows the export country picker and uses its own label table for the bill
             // number.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO) {
+            if (RunTimeInformation.CustGroupFlag == CustGroup.ST03) {
                 qsCountryCode.BindingSource("24619", new string[] { loginKey.LanguageCode, "%", RunTimeInformation.CustomerGroupID.ToString() }, "ID", "VCountryName", "VCountryCode");
                 qsCountryCode.Visible = true;
                 txtBillNO.LanguageTable = "UI_SPA_SAL_3200_2_ST";
@@ -169,7 +169,7 @@ namespace QUADEDOR.SPA04 {
                 this.ChangeToolStripButtonEnabled(ToolButton.Delete, true);
                 this.ChangeToolStripButtonEnabled(ToolButton.SubDelete, true); 
             }
-            if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO) {
+            if (RunTimeInformation.CustGroupFlag == CustGroup.GT) {
                 qsDisDlr.Visible = false;
                 qs_Inwh.Visible = true;
                 // For the GT group, ZCXS business type needs the dealer, credit account and price
@@ -203,7 +203,7 @@ namespace QUADEDOR.SPA04 {
                 qs_Inwh.BindingSource("102609", new string[] { "0", "0", RunTimeInformation.Userid.ToString(), loginKey.CompanyId.ToString(), loginKey.LanguageCode }, "id", "vwhName", "VWH");
                 qsCountryCode.Visible = false;
                 txtVContract.Visible = false;
-            } else if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO) {
+            } else if (RunTimeInformation.CustGroupFlag == CustGroup.ST03) {
                 qsCountryCode.BindingSource("24619", new string[] { loginKey.LanguageCode, "%", RunTimeInformation.CustomerGroupID.ToString() }, "ID", "VCountryName", "VCountryCode");
                 qsCountryCode.Visible = true;
                 qsDisDlr.Visible = false;
@@ -228,7 +228,7 @@ namespace QUADEDOR.SPA04 {
             // For ST03, the first call enables workflow button "07" in one variant only for finish
             // state "10", and the second call only for state "30". This same logic runs again
             // whenever the state combo changes.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO) {
+            if (RunTimeInformation.CustGroupFlag == CustGroup.ST03) {
                 if (cobFinishState.ControlValueString == "10") {
                     workFlowBar.ChangeWFButtonEnabled("07", false, true);
                 } else {
@@ -243,7 +243,7 @@ namespace QUADEDOR.SPA04 {
         }
 
         private bool cobFinishState_ComboxSelectChange(object sender, EventArgs e) {
-            if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO) {
+            if (RunTimeInformation.CustGroupFlag == CustGroup.ST03) {
                 if (cobFinishState.ControlValueString == "10") {
                     workFlowBar.ChangeWFButtonEnabled("07", false, true);
                 } else {
@@ -262,7 +262,7 @@ namespace QUADEDOR.SPA04 {
         #region pritor config
 
         protected override void GetButtons() {
-            if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO) {
+            if (RunTimeInformation.CustGroupFlag == CustGroup.WH) {
                 CommonButtons = new ToolButton[] { ToolButton.Refresh,ToolButton.Refresh,ToolButton.Save,
                     ToolButton.Delete,ToolButton.SubDelete,ToolButton.SubDelete,ToolButton.Cancel,ToolButton.Print,
                     ToolButton.NoneQ,ToolButton.Help};
@@ -323,7 +323,7 @@ namespace QUADEDOR.SPA04 {
                 case ToolButton.SubDelete:
                     return SubDelete_Click();
                 default:
-                    if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO) {
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.WH) {
                         // The custom button indexes follow the order of SelfDefineButtons in
                         // GetButtons, starting at 91. WH and XY each have five buttons, the others
                         // four. Adding or reordering a button there shifts these numbers.
@@ -701,9 +701,9 @@ namespace QUADEDOR.SPA04 {
 
             try {
                 PrintReport report = new PrintReport();               
-                if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO) {
+                if (RunTimeInformation.CustGroupFlag == CustGroup.JL) {
                     report.PrintPickBill_SY(Label, saleBill, detail);
-                } else if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO) {
+                } else if (RunTimeInformation.CustGroupFlag == CustGroup.WH) {
                     DataSet saleOrderC = new DataSet();
                     using (QUADEDOR.Proxy.QueryTemplate.QueryTemplateClient proxy = QUADEDOR.Proxy.ProxyInstance.GetQueryTemplateClient()) {
                         QUADEDOR.Proxy.QueryTemplate.LoginKey loginKeyQT = GetLoginKey<QUADEDOR.Proxy.QueryTemplate.LoginKey>();
@@ -848,7 +848,7 @@ namespace QUADEDOR.SPA04 {
 
             // The WH group's slip form loads the bill by ID and flag, so the res and lSaleBillD
             // copies built above are only used by the other groups.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO) {
+            if (RunTimeInformation.CustGroupFlag == CustGroup.WH) {
                 UI_SPA_SAL_3200_8 f = new UI_SPA_SAL_3200_8(SaleBillC.Id, vflag);
                 if (f.ShowDialog() == DialogResult.OK) {
                     GetOrSetNPrint(SaleBillC.Id, "3");
@@ -1018,7 +1018,7 @@ namespace QUADEDOR.SPA04 {
                 this.dgvChildMaintain.SetColumnFormatCurrency("Namt");
             }
             // The TF group also totals the two weight columns.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO) {
+            if (RunTimeInformation.CustGroupFlag == CustGroup.TF) {
                 this.dgvChildMaintain.AddTotalSumRow("NREQQTY", "NQTY", "Namt", "NExecQty", "NPICKQTY", 
                     "NOUTQTY", "NRCVQTY", "NINVCQTY", "NUNDERLOCQTY", "nGrossweight","nRowGrossweight");
             } else {
@@ -1066,7 +1066,7 @@ namespace QUADEDOR.SPA04 {
                 return;
             }
             //检查同一备件的订货件号是否一致
-            if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO) {
+            if (RunTimeInformation.CustGroupFlag == CustGroup.ST03) {
                 BindingList<SaleBillD> lstSaleBillD = new BindingList<SaleBillD>();
                 BindingList<SaleBillD> lstDiffD = new BindingList<SaleBillD>();
                 if (vbillnonextMode == "07") {

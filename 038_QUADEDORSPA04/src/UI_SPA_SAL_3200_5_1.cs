@@ -139,7 +139,7 @@ namespace QUADEDOR.SPA04
 
             // The customer group picks the report file, its name and paper size; any group not
             // listed here gets the default OutBill layout.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.DRADETEC)
             {
                 // Report paths are built from the current working directory, so the Report folder
                 // must sit under whatever directory the process runs in.
@@ -147,7 +147,7 @@ namespace QUADEDOR.SPA04
                 this.ReportName = "OutBill_XY.rdlc";
                 this.PaperType = SOLRIFEN.UI.Common.UserPaperSize.A4;
             }
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.BrameVia)
             {
                 DataSet dsMgboxflag = new DataSet();
                 //with(@csmgwh,@csvbillno,@ncompanyid)

@@ -1204,7 +1204,7 @@ namespace QUADEDOR.SPA04
 
             this.DoCodeMasterGrid = "SaleBillC_UI_SPA_SAL_3200_3";
 
-            if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.AUDISLCJV)
             {
                 this.ChildGridDOCode = "SalBillD_UI_SPA_SAL_3200_2_XC";
             }
@@ -1432,7 +1432,7 @@ namespace QUADEDOR.SPA04
                 {
                     proxy.SpaCreatePickBill_GetPickBillC(out pList, nBill, loginKey);
                     
-                    if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.AUDICN)
                     {
                         SetCountry();
                         this.gpbMaintain.Reset();
@@ -1965,7 +1965,7 @@ namespace QUADEDOR.SPA04
             saleBillCD.VRemark = saleBillC.VRemark;
             saleBillCD.Dout = saleBillC.Dout;
             //该客户群累计送货量按“承诺截止日”计算
-            if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.AUDISLCJV)
             {
                 saleBillCD.DRCVDATE = saleBillC.DRCVDATE;
             }

@@ -71,7 +71,7 @@ namespace QUADEDOR.SPA04
 
             // The business type and new-item status filters are shown only for the VALVIVIA
             // customer group. Their values are still sent to the query when hidden.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.VALVIVIA)
             {
                 comBusinessType.Visible = true;
                 cobNewItem.Visible = true;
@@ -126,7 +126,7 @@ namespace QUADEDOR.SPA04
             CommonButtons = tbs;
 
             //设置特殊工具栏按钮
-            if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.VALVIVIA)
             {
                 string[][] SPButtons = new string[5][];
                 SPButtons[0] = new string[] { "PickBillDetail" };
@@ -310,7 +310,7 @@ namespace QUADEDOR.SPA04
                 {
                     printForm.PrintPickBill_SY(printLabelList, BillCList, BillDList);
                 }
-                else if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
+                else if (RunTimeInformation.CustGroupFlag == CustGroup.VALVIVIA)
                 {
                     DataSet outds = new DataSet();
                     using (QUADEDOR.Proxy.QueryTemplate.QueryTemplateClient client = QUADEDOR.Proxy.ProxyInstance.GetQueryTemplateClient())
@@ -465,7 +465,7 @@ namespace QUADEDOR.SPA04
 
             // VALVIVIA loads its own data from the bill ID and flag. The other groups print the
             // objects copied above.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.VALVIVIA)
             {
                 UI_SPA_SAL_3200_8 upd = new UI_SPA_SAL_3200_8(bill.Id, vflag);
                 if (upd.ShowDialog() == DialogResult.OK)

@@ -368,7 +368,7 @@ namespace QUADEDOR.SPA04
                 // Dealer-group users can edit only the actual rebate and its remark on unfinished
                 // bills. For every group, state "1" disables editing buttons and locks the master
                 // grid.
-                if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.DLR)
                 {
                     string state = cob_VFinishState.ControlValueString;
                     if (state == "1")
@@ -517,7 +517,7 @@ namespace QUADEDOR.SPA04
                         // Outside the dealer group, any line whose actual rebate differs from the
                         // calculated rebate must have a VRemark2 explanation. One missing remark
                         // blocks the whole save. A null VRemark2 is not equal to "" and so passes.
-                        if (RunTimeInformation.CustGroupFlag != CustGroup.NORLELIO)
+                        if (RunTimeInformation.CustGroupFlag != CustGroup.DLR)
                         {
                             if (a.NActRtAmt != a.NRtnAmt)
                             {
@@ -879,7 +879,7 @@ namespace QUADEDOR.SPA04
                 ChangeToolStripButtonVisible(ToolButton.ExportToExcel, false);
                 ChangeToolStripButtonVisible(ToolButton.ModifyLog, false);
                 #region 服务站人员可以修改实际返利
-                if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.DLR)
                 {
                     string state = cob_VFinishState.ControlValueString;
                     // The two independent ifs mean a state other than "0" or "1" changes no
@@ -1038,7 +1038,7 @@ namespace QUADEDOR.SPA04
                     ChangeToolStripButtonEnabled("ExcelImportActRtamt", true);
                 }
                 #region 服务站人员可以修改实际返利
-                if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.DLR)
                 {
                     if (state == "0")
                     {

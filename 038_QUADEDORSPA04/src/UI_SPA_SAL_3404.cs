@@ -288,12 +288,12 @@ namespace QUADEDOR.SPA04
         {
             // OEM and dealer users cannot change the operator filter, while head-center users can.
             // Any other organisation type leaves userAuth null.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.OEM)
             {
                 userAuth = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
                 qsR_Vop.EditMode = ControlEditMode.NoEdit;
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.DLR)
             {
                 userAuth = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B10");
                 if (userAuth != null)
@@ -306,7 +306,7 @@ namespace QUADEDOR.SPA04
                 }
                 qsR_Vop.EditMode = ControlEditMode.NoEdit;
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.HDCENTER)
             {
                 userAuth = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A20");
                 qsR_Vop.EditMode = ControlEditMode.NewEdit;

@@ -146,12 +146,12 @@ namespace QUADEDOR.SPA04
         /// </summary>
         private void GetUserAuth()
         {
-            if (Global.RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.Group)
+            if (Global.RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.总部)
             {
                 this.userAuth = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(Global.RunTimeInformation.Userid, "B00");
                 return;
             }
-            if (Global.RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.Organization)
+            if (Global.RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.大区)
             {
                 this.userAuth = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(Global.RunTimeInformation.Userid, "B10");
                 if (this.userAuth != null)
@@ -162,12 +162,12 @@ namespace QUADEDOR.SPA04
                 }
                 return;
             }
-            if (Global.RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.Group)
+            if (Global.RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.品牌)
             {
                 this.userAuth = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(Global.RunTimeInformation.Userid, "A20");
                 return;
             }
-            if (Global.RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.CompanyDealer)
+            if (Global.RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.经销商)
             {
                 return;
             }

@@ -114,7 +114,7 @@ namespace QUADEDOR.SPA04
                 this.MaximizeBox = true;
             }
             this.gpbMaintain.ChangeEditMode(ControlEditMode.AnyEdit);
-            if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.创佳)
             {
                 this.qs_fwz.LanguageTable = "SalOrderC_ST";
                 this.qs_fwz.LanguageColumn = "vdlr";
@@ -522,7 +522,7 @@ namespace QUADEDOR.SPA04
                 return false;
             }
             //将销售发运通知单主数据，发运通知单配件明细数据和当前已存在配件列表封装成一个新的配件窗体
-            if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.创佳)
             {
                 UI_SPA_SAL_3600_3 frm = new UI_SPA_SAL_3600_3(order.Id, order, oldOrderDetails, blSpaBase[0].NeedCopy);
                 if (frm.ShowDialog() == DialogResult.OK)
@@ -703,7 +703,7 @@ namespace QUADEDOR.SPA04
                                     }
                                     // For quatetec with NeedCopy "00", a return line must have a
                                     // quantity of zero or less.
-                                    if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO && blSpaBase[0].NeedCopy=="00")
+                                    if (RunTimeInformation.CustGroupFlag == CustGroup.创佳 && blSpaBase[0].NeedCopy=="00")
                                     {
                                         if (item2.Vspa == row.Cells["Vspa"].Value.ToString())
                                         {
@@ -1778,7 +1778,7 @@ namespace QUADEDOR.SPA04
         private bool cbc_salArea1_ComboxSelectChange(object sender, EventArgs e)
         {
             this.cbc_creditAcct.BindingSource("20981", new string[] { this.cbc_salArea1.ControlValue.ToString(), this.loginKey.CompanyId.ToString(), this.loginKey.LanguageCode }, "vcreditacctName", "vcreditacct");
-            if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.创佳)
             {
                 this.qs_wxz.Clear();
                 this.qs_wxz.BindingSource("104713", new string[] { this.loginKey.CompanyId.ToString(), this.loginKey.LanguageCode, this.cbc_salArea1.ControlValueString }, "NDLRId", "VDLRName", "VDLR");
@@ -1868,7 +1868,7 @@ namespace QUADEDOR.SPA04
             {
                 qs_disDlr.BindingSource("21042", new string[] { RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString() }, "nDis", "vdisname", "vdiscode");
             }
-            if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.创佳)
             {
                 this.qs_fwz.LanguageTable = "SalOrderC_ST";
                 this.qs_fwz.LanguageColumn = "vdlr";
@@ -1880,7 +1880,7 @@ namespace QUADEDOR.SPA04
                 this.qs_fwz.LanguageTable = "orderspa";
             }
             // For belrator, the distributor field is hidden and freight mode is shown instead.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.华星)
             {
                 qs_disDlr.Visible = false;
                 cobvFreight.Visible = true;

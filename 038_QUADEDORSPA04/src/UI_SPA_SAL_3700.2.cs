@@ -79,7 +79,7 @@ namespace QUADEDOR.SPA04
                 // For these customer groups, disposal, other and requisition outbound types rebind
                 // the distribution dealer list to the chosen business type. Disposal and
                 // requisition types also make that dealer required.
-                if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO || RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO || RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.HWKD || RunTimeInformation.CustGroupFlag == CustGroup.HWPGM || RunTimeInformation.CustGroupFlag == CustGroup.RICHU)
                 {
                     if (strValues[0] == "SBCK" || strValues[0] == "QTCK" || strValues[0] == "LYCK" || strValues[0] == "LYTK")
                     {

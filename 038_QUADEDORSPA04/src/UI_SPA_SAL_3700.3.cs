@@ -426,7 +426,7 @@ namespace QUADEDOR.SPA04
 
             // HD and ZLJ share one dialog, and CYO, XY and every other group each use their own.
             // All branches save with the status that the chosen dialog returns.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO || QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.HD || QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.ZLJ)
             {
                 UI_SPA_SAL_3700_3 manageFrm = new UI_SPA_SAL_3700_3(order.Id, order.VStdBsnsType, saveList, this.TransCode, order.VBsnsType, order.NVdr, order.VVdr, order.VVdrName);
                 if (manageFrm.ShowDialog() == DialogResult.OK)
@@ -451,7 +451,7 @@ namespace QUADEDOR.SPA04
                     }
                 }
             }
-            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
+            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.CYO)
             {
                 UI_SPA_SAL_3700_4 manageFrm = new UI_SPA_SAL_3700_4(order.Id, order.VStdBsnsType, saveList, this.TransCode, order.VBsnsType, order.NVdr, order.VVdr, order.VVdrName);
                 if (manageFrm.ShowDialog() == DialogResult.OK)
@@ -736,7 +736,7 @@ namespace QUADEDOR.SPA04
                     return false;
                 }
             }
-            else if(QUADEDOR.Global.RunTimeInformation.CustGroupFlag != CustGroup.NORLELIO && QUADEDOR.Global.RunTimeInformation.CustGroupFlag != CustGroup.NORLELIO && QUADEDOR.Global.RunTimeInformation.CustGroupFlag != CustGroup.NORLELIO
+            else if(QUADEDOR.Global.RunTimeInformation.CustGroupFlag != CustGroup.HD && QUADEDOR.Global.RunTimeInformation.CustGroupFlag != CustGroup.CYO && QUADEDOR.Global.RunTimeInformation.CustGroupFlag != CustGroup.ZLJ
                 && !this.qs_disDlr.ControlValue.ToString().Equals("") && !this.qs_disDlr.ControlValue.ToString().Equals("0"))
             {
                 SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarning("20238");
@@ -887,7 +887,7 @@ namespace QUADEDOR.SPA04
                 this.qs_disDlr.ControlValue = new string[] { this.person_dc.NOrgID.ToString(), this.person_dc.VOrgName, this.person_dc.VOrgCode };
                 this.qs_disDlr.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
 			}
-            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO || QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO || QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
+            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.HD || QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.CYO || QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.ZLJ)
             {
                 this.qs_disDlr.BindingSource("102649", new string[] { this.loginKey.CompanyId.ToString(), this.loginKey.LanguageCode.ToString(), this.comBusinessType.ControlValueString }, "ndeptid", "vdeptname","vdeptcode");
             }

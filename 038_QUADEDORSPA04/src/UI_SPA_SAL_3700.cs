@@ -235,9 +235,9 @@ namespace QUADEDOR.SPA04
             }
             cbc_salArea.BindingSource("20946", dlr, "VSaleAreaDesc", "VSaleArea",true);
             this.tb_opt.ControlValue = QUADEDOR.Global.RunTimeInformation.UserCode;
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.FAWHQ ||
-                  QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO ||
-                  QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Head ||
+                  QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.SouthChina ||
+                  QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.NorthChina)
             { 
                 this.qs_disDlr.ControlDataCol = "NDeptID|VDEPTNAME|VDEPTCODE";
                 this.qs_disDlr.ControlLabel = "NDeptID";
@@ -282,8 +282,8 @@ namespace QUADEDOR.SPA04
                                  , "nDis", "vdisname", "vdiscode");
                 }
             }
-            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.FAWHQ ||
-                  QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO || QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
+            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Head ||
+                  QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.SouthChina || QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.NorthChina)
             { 
                 qs_disDlr.BindingSource("102649",
                           new string[]{loginKey.CompanyId.ToString(), loginKey.LanguageCode.ToString(),
@@ -491,7 +491,7 @@ namespace QUADEDOR.SPA04
                 return false;
             }
             string[] vestdFlag = comBusinessType.GetAssignColumnValues(new string[] { "vstdbsnstype" });
-            if (vestdFlag != null && vestdFlag.Length == 1 && vestdFlag[0] == "XSTK" && QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
+            if (vestdFlag != null && vestdFlag.Length == 1 && vestdFlag[0] == "XSTK" && QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.SouthChina)
             {
             
                 string vBefBilltype = cbc_refBilType.ControlValue.ToString();

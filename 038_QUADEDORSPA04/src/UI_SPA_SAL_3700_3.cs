@@ -367,7 +367,7 @@ namespace QUADEDOR.SPA04
             }
             // For third-party customers on LYTK, every quantity must be negative. The first zero
             // or positive line blocks the choose.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO && stdBsnsType == "LYTK")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.D第三方 && stdBsnsType == "LYTK")
             {
                 foreach (DataGridViewRow row in dgvSelectedItem.Rows)
                 {

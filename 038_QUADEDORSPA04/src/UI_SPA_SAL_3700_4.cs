@@ -352,7 +352,7 @@ namespace QUADEDOR.SPA04
             }
 
             // 退库数量必须为负
-            if (QUADEDOR.Global.CustGroup.NORLELIO == QUADEDOR.Global.RunTimeInformation.CustGroupFlag)
+            if (QUADEDOR.Global.CustGroup.CALDEREL == QUADEDOR.Global.RunTimeInformation.CustGroupFlag)
             {
                 if (this.stdBsnsType == "LYTK")
                 {

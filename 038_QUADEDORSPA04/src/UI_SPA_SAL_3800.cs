@@ -80,7 +80,7 @@ namespace QUADEDOR.SPA04
             this.BindingControls();
             this.RegisterControls();
 
-            if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Valrebex)
             {
                 this.dgvMaintain.SetDataSource<SaleBillC>("DO_SaleBillC_DHQR_XY", new BindingList<SaleBillC>());
             }
@@ -190,7 +190,7 @@ namespace QUADEDOR.SPA04
                     {
                         dgvMaintain.SetDataSource<SaleBillC>("DO_SPA3800", bindCData);
                     }
-                    else if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
+                    else if (RunTimeInformation.CustGroupFlag == CustGroup.Valrebex)
                     {
                         this.dgvMaintain.SetDataSource<SaleBillC>("DO_SaleBillC_DHQR_XY", bindCData);
                         this.dgvMaintain.AddTotalSumRow("NAmt", "NTax");
@@ -517,7 +517,7 @@ namespace QUADEDOR.SPA04
             // For identity 1 the dealer field gets a different label, except for the Caltano
             // customer group.
             if (vIdentity == "1"
-                && RunTimeInformation.CustGroupFlag != CustGroup.NORLELIO)
+                && RunTimeInformation.CustGroupFlag != CustGroup.Caltano)
             {
                 string vLabel = LabelText.GetFormLayoutControlText("VDisDlr");
                 this.qsDlr.ControlLabel = vLabel;

@@ -366,7 +366,7 @@ namespace QUADEDOR.SPA04
                     client.SpaRcv_GetCList(out bindingList, this.vBillType, this.vIdentity, this.cbSalArea.ControlValueString, this.qsDlr.CodeValue, this.qsBranch.CodeValue, this.txtBillNo.ControlValueString, "", this.loginKey);
                     // This customer group uses its own grid layout with a total row for amount and
                     // tax.
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.NORLELIO)
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Dallelor)
                     {
                         dgvMaster.SetDataSource(s_MasterDataObject + "_DHQR_XY", bindingList);
                         dgvMaster.AddTotalSumRow("NAmt", "NTax");
@@ -432,7 +432,7 @@ namespace QUADEDOR.SPA04
                 this.dgvChildBrowse.SetColumnFormatCurrency(2, "NAmt");
                 this.dgvChildBrowse.SetColumnFormatCurrency(0, "NQTY", "NOUTQTY", "NRCVQTY", "NTHISQTY");
 
-                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.NORLELIO)
+                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Dallelor)
                 {
                     dgvChildBrowse.AddTotalSumRow("NQTY", "NAmt", "NOUTQTY", "NRCVQTY", "NTHISQTY");
                 }
@@ -550,7 +550,7 @@ namespace QUADEDOR.SPA04
 
             // In this customer group the detail grid carries a total row, which must be left out
             // so it is not posted as a part line.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.NORLELIO)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Dallelor)
             {
                 dList = dgvChildBrowse.GetAllRowsNotHaveSumRow2<SaleBillD>();
             }
@@ -736,7 +736,7 @@ namespace QUADEDOR.SPA04
 
             this.gbDaohuo.Text = text;
 
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.NORLELIO)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.MIRIVEX)
             {
                 this.txtRemark.LanguageColumn = "Vremark_ty";
             }

@@ -90,7 +90,7 @@ namespace QUADEDOR.SPA04
 
         private void MyInit()
         {
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.CustGroup11)
             {
                 qsDlr.LanguageTable = "SalOrderC_ST";
                 qsDlr.LanguageColumn = "vdlr";
@@ -128,7 +128,7 @@ namespace QUADEDOR.SPA04
             cobState.FilterString = "VItemCode in ('30','40','60')";
             cobState.BindingSource("SPASALPICKSTAT", true);
             cobState.ControlValue = 30;
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.CustGroup11)
             {
                 cobState.Visible = false;
 
@@ -150,7 +150,7 @@ namespace QUADEDOR.SPA04
             // Only customer group 14 shows the operator box, and it is prefilled with the current
             // user code. For other groups it stays hidden, but its text is still sent with the
             // query.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.FAWXY)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.CustGroup14)
             {
                 tb_opt.Visible = true;
                 tb_opt.ControlValue = QUADEDOR.Global.RunTimeInformation.UserCode;
@@ -269,14 +269,14 @@ namespace QUADEDOR.SPA04
         {
             // ExitClick is the same Close button as the one listed last, so it is listed once.
             CommonButtons = new[] { ToolButton.Refresh, ToolButton.Cancel, ToolButton.Delete, ToolButton.Add, ToolButton.Close };
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.FAWJQ)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.CustGroup9)
             {
                 SelfDefineButtons = new[] {new[]{"Save"},new[]{"PrintPickTicket"},new[]{"printFyd"},
                           new[]{"printCkjys"},new[]{"VExecOutWH"},new[]{"CancelOut"},new[]{"PrintPickBill"},new[]{"DoBox"},new[]{"PrintOutBill","PrintBillINPerson","PrintBillINLoc","PrintOutBill","PrintJHBill",}};
 
                 return;
             }
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.FAWXY)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.CustGroup14)
             {
                 SelfDefineButtons = new[] {new[]{"Save"},new[]{"PrintPickTicket"},new[]{"printFyd"},
                           new[]{"printCkjys"},new[]{"VExecOutWH"},new[]{"CancelOut"},new[]{"PrintPickBill"},new[]{"DoBox"},new[]{"PrintBillINPerson","PrintBillINLoc","PrintOutBill","PrintLabel"}};
@@ -311,7 +311,7 @@ namespace QUADEDOR.SPA04
                     break;
             }
 
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.FAWJQ)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.CustGroup9)
             {
                 int intindex = itemIndex;
                 switch (intindex)
@@ -356,7 +356,7 @@ namespace QUADEDOR.SPA04
                         break;
                 }
             }
-            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.FAWXY)
+            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.CustGroup14)
             {
                 int intindex = itemIndex;
                 switch (intindex)
@@ -718,7 +718,7 @@ namespace QUADEDOR.SPA04
             dc1.NItem = dc.NItem; dc1.DTSTAMP = dc.DTSTAMP; dc1.VRemark = dc.VRemark;
             dc1.VSolvedoprt = SOLRIFEN.UI.Global.GlobalClass.GetSysDate().ToString("yyyy/MM/dd");
             // Customer group 13 carries the receive date in DRCVDATE. Every other group uses Drcv.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.BRIRIVEX)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.CustGroup13)
             {
                 dc1.DRCVDATE = dc.DRCVDATE;
             }
@@ -777,7 +777,7 @@ namespace QUADEDOR.SPA04
 
             // Customer group 7 prints through its own form, which is keyed by bill id and flag.
             // Other groups need at least one real line to print at all.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.FAWJF)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.CustGroup7)
             {
                 UI_SPA_SAL_3200_8 itemform = new UI_SPA_SAL_3200_8(dc.Id, vflag);
                 if (itemform.ShowDialog() == DialogResult.OK)
@@ -1287,7 +1287,7 @@ namespace QUADEDOR.SPA04
                 {
                     report.PrintPickBillOutWH_SY(print1, printD1, list);
                 }
-                else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.FAWXY)
+                else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.CustGroup14)
                 {
                     report.PrintPickBill_XY(print1, printD1, list);
                 }
@@ -1551,7 +1551,7 @@ namespace QUADEDOR.SPA04
                 if (!string.IsNullOrEmpty(vaFlag))
                 {
                     GetTHDByID(vaFlag);
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.BRIRIVEX)
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.CustGroup13)
                     {
                         CreatePickBill_GetNo(nwh, vbillno);//且返回值是否为1判断是否弹出生成配件里程单窗口
                         // The flag is a field that carries over between calls. If the lookup

@@ -53,7 +53,7 @@ namespace QUADEDOR.SPA04
             base.Text = LabelText.GetFormLayoutControlText("UI_SPA_SAL_5000_1");
 
             base.DoCodeMasterGrid = "DO_WarehouseOperationC";
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.NORLELIO)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.青岛)
             {
                 base.ChildGridDOCode = "DO_WarehouseOperationD";
             }
@@ -429,7 +429,7 @@ namespace QUADEDOR.SPA04
             GetTHDDOUTByID(dcMaster.ID);
             // VSPADLRCLASS is reused to carry the source receipt out date to the print form.
             dc.VSPADLRCLASS = VDout;
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.NORLELIO)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.青岛)
             {
                 // VNOINVDEALMODE is reused to carry the receive date, only for the 青岛 customer
                 // group.

@@ -127,7 +127,7 @@ namespace QUADEDOR.SPA04
             BindingMaster();
 
             gbpMaster.ChangeEditMode(ControlEditMode.NoEdit);
-            if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.C502)
             {
                 this.MaximizeBox = true;
                 this.WindowState = FormWindowState.Maximized;
@@ -136,7 +136,7 @@ namespace QUADEDOR.SPA04
             {
                 this.MaximizeBox = false;
             }
-            if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.C510)
             {
                 ChangeToolStripButtonVisible("PrintPickBill", false);
                 ChangeToolStripButtonVisible("PrintOutBill", false);
@@ -351,7 +351,7 @@ namespace QUADEDOR.SPA04
                 dL.Add(d);
             }
 
-            if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.C502)
             {
                 // The C502 form loads the bill itself by id. The copied header and lines built
                 // above are used only by the other branch.
@@ -747,15 +747,15 @@ namespace QUADEDOR.SPA04
 
                 pr = new PrintReport();
 
-                if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.C506)
                 {
                     pr.PrintPickBill_SY(taskNoList, saleBillCList, dList);
                 }
-                else if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
+                else if (RunTimeInformation.CustGroupFlag == CustGroup.C509)
                 {
                     pr.PrintPickBill_JQ(taskNoList, saleBillCList, dList);
                 }
-                else if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
+                else if (RunTimeInformation.CustGroupFlag == CustGroup.C514)
                 {
                     pr.PrintPickBill_XY(taskNoList, saleBillCList, dList);
                 }

@@ -437,7 +437,7 @@ namespace QUADEDOR.SPA04 {
         /// 自定义初始化方法
         /// </summary>
         private void MyInit() {
-            if(QUADEDOR.Global.RunTimeInformation.CustGroupFlag==QUADEDOR.Global.CustGroup.NORLELIO)
+            if(QUADEDOR.Global.RunTimeInformation.CustGroupFlag==QUADEDOR.Global.CustGroup.XG)
             {
                 this.qsDlr.LanguageTable = "SalOrderC_ST";
                 this.qsDlr.LanguageColumn = "vdlr";
@@ -458,7 +458,7 @@ namespace QUADEDOR.SPA04 {
             this.comPickState.Visible = false;
             this.cobState.BindingSource("SPABOXSTATQD");
             this.cobState.ControlValue = 0;
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.NORLELIO)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.XG)
                 this.cobState.Visible = false;
 
             if (GlobalClassTDS.GetDictItemAttribute("SPAPROGRAMCONFIG","UI_SPA_SAL_5000_06", this.loginKey.CompanyId)=="1")

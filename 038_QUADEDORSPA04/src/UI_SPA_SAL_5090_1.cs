@@ -707,7 +707,7 @@ namespace QUADEDOR.SPA04
             {
                 index.DOprt = DateTime.Now;
                 //如果等于14需要将包装箱赋值成批次
-                if ( RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO )
+                if ( RunTimeInformation.CustGroupFlag == CustGroup.DCSMAIN )
                 {
                     index.VBox = index.VBatchNo;
                 }

@@ -127,7 +127,7 @@ namespace QUADEDOR.SPA04
             this.afterLoad = true;
             // The XSV customer group only sees Save, Retrieve, About and Exit. Bulk ticking and
             // copy-down are hidden from it.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.NORLELIO)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.XSV)
             {
                 this.ChangeToolStripButtonVisible("ReCheck", false);
                 this.ChangeToolStripButtonVisible("DownConnect", false);

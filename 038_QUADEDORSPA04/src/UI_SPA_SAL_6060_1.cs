@@ -49,7 +49,7 @@ namespace QUADEDOR.SPA04
                 pl.VLabel = SOLRIFEN.UI.Global.LabelText.GetFormLayoutControlText("PrintOutBillLabelJF");
             }
             //绑定标题
-            else if (RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.NORLELIO)
+            else if (RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.YQJ)
             {
                 pl.VLabel = "示例甲号工业集团";
             }

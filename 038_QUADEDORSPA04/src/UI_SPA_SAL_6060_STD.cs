@@ -358,7 +358,7 @@ namespace QUADEDOR.SPA04
             // month that is the 30th.
             dtEnd.ControlValue = GlobalClass.TruncDateTime(new DateTime(now.Year, now.Month, DateTime.DaysInMonth(now.Year, now.Month)), DateTimeType.DayEnd);
             this.qsDlr.BindingSource("20807", new string[] { loginkey.LanguageCode, loginkey.CompanyId.ToString() }, "ndlrid", "vdlrname", "vdlr");
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.NORLELIO)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.D63)
             {
                 cobSpaArea.BindingSource("26563", new string[] { loginkey.LanguageCode, loginkey.CompanyId.ToString(), loginkey.OperatorId.ToString() }, "vspaareaname", "vspaarea");
             }
@@ -688,11 +688,11 @@ namespace QUADEDOR.SPA04
             this.dgvRight.SetDataSource<QUADEDOR.Proxy.SpaInvoiceSVCProxy.SalInvoiceIndexC2>("DO_SalInvoiceIndexC2", data);
             // The customer group decides which columns get a total row. The select and check loops
             // skip that row.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.NORLELIO)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.D63)
             {
                 dgvRight.AddTotalSumRow("ntotalamt", "nitem", "ntotalqty", "ndisamt");
             }
-            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.NORLELIO)
+            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.D49)
             {
                 dgvRight.AddTotalSumRow("ntotalamt", "nitem", "ntotalqty", "ndisamt", "nfinalnamt");
             }

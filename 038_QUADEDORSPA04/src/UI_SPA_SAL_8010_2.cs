@@ -77,7 +77,7 @@ namespace QUADEDOR.SPA04
             this.DoCodeMasterGrid = "DO_WarehouseOperationC";
             // The detail grid layout "DO_WarehouseOperationD" is set only for the SDH customer
             // group.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.SDH)
             {
                 this.ChildGridDOCode = "DO_WarehouseOperationD";
             }
@@ -268,7 +268,7 @@ namespace QUADEDOR.SPA04
                 {
                     proxy.SpaWarehouseOperationC_GetC(out spacDCBindingList, nBill, loginKey);
                     //客户定制
-                    if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.WBS)
                     {
                         // For the WBS customer group the maintain panel is reset before the new
                         // master list is bound.
@@ -618,7 +618,7 @@ namespace QUADEDOR.SPA04
             // This call must come before VSPADLRCLASS is set, because it fills VDout.
             GetTHDDOUTByID(spac.ID);
             printC.VSPADLRCLASS = VDout;
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.SDH)
             {
                 // Only the SDH customer group prints the arrival date, formatted yyyy/MM/dd and
                 // carried in VNOINVDEALMODE.

@@ -76,7 +76,7 @@ namespace QUADEDOR.SPA04
 
             // The detail grid layout is switched only for this customer group. Otherwise the base
             // form's ChildGridDOCode is kept.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.WELVALIN_BASIC)
                 ChildGridDOCode = "DO_WarehouseOperationD";
 
             // Master ID links to detail NMAINID. The base form uses these names to load and cache
@@ -490,7 +490,7 @@ namespace QUADEDOR.SPA04
                     
                         // For this customer group the maintain panel is reset before rebinding, so
                         // values from the previous notice are cleared.
-                        if (RunTimeInformation.CustGroupFlag == CustGroup.NORLELIO)
+                        if (RunTimeInformation.CustGroupFlag == CustGroup.WELVALIN)
                             this.gpbMaintain.Reset();
 
                     this.dgvMaster.SetDataSource(this.DoCodeMasterGrid, dList);

@@ -1242,7 +1242,7 @@ namespace QUADEDOR.SPA04
         private void GetUserAuth()
         {
             //获取登记人权限
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.MyCompany)
             {
                 // userAuth stays null for organizations other than these three. nDlr_Auth is set
                 // only for a brand dealer.
@@ -1250,7 +1250,7 @@ namespace QUADEDOR.SPA04
 
                 qsR_Vop.EditMode = ControlEditMode.AnyEdit;
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.BrandDealer)
             {
                 userAuth = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B10");
                 if (userAuth != null)
@@ -1264,7 +1264,7 @@ namespace QUADEDOR.SPA04
 
                 qsR_Vop.EditMode = ControlEditMode.AnyEdit;
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.MyShop)
             {
                 userAuth = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A20");
 

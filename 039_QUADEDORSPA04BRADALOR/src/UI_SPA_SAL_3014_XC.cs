@@ -121,12 +121,12 @@ namespace QUADEDOR.SPA04.BRADALOR
         /// </summary>
         private void GetUserAuth()
         {
-            if (Global.RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.Company)
+            if (Global.RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.SalesCompany)
             {
                 this.userAuth = GlobalClassTDS.GetPersonRelatingOrg(Global.RunTimeInformation.Userid, "B00");
                 this.qsR_Vop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
-            else if (Global.RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.CompanyDealer)
+            else if (Global.RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.Dealer)
             {
                 this.userAuth = GlobalClassTDS.GetPersonRelatingOrg(Global.RunTimeInformation.Userid, "B10");
                 if (this.userAuth != null)
@@ -142,7 +142,7 @@ namespace QUADEDOR.SPA04.BRADALOR
                 }
                 this.qsR_Vop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
-            else if (Global.RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.Group)
+            else if (Global.RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.OEM)
             {
                 this.userAuth = GlobalClassTDS.GetPersonRelatingOrg(Global.RunTimeInformation.Userid, "A20");
                 this.qsR_Vop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;

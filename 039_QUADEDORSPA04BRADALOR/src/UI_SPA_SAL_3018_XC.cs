@@ -110,12 +110,12 @@ namespace QUADEDOR.SPA04.BRADALOR
             // Each organisation level looks up the user's organisation under its own code: B00 for
             // main, B10 for 4S, A20 for factory. Only the factory level may change the operator
             // filter.
-            if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Group)
+            if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.BO_MAIN)
             {
                 userAuth = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
                 this.qsR_Vop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
-            else if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer)
+            else if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.BO_4S)
             {
                 userAuth = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B10");
                 if (userAuth != null)
@@ -130,7 +130,7 @@ namespace QUADEDOR.SPA04.BRADALOR
                 }
                 this.qsR_Vop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
-            else if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Group)
+            else if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.BO_Factory)
             {
                 userAuth = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A20");
                 this.qsR_Vop.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.AnyEdit;

@@ -38,7 +38,7 @@ namespace QUADEDOR.SPA05
             // For this customer group, supplier names are blanked for branch or dealer sales users
             // unless the program config value is "0". This runs before the lists are bound, so the
             // report never sees the names.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.海山)
             {
                 if(IsDis() || IsDlr())
                 {
@@ -63,7 +63,7 @@ namespace QUADEDOR.SPA05
 
             // The layout depends on the same customer group check as the hiding above, so both
             // files must keep their dataset names in step.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.海山)
             {
                 this.rptViewer.LocalReport.ReportPath = @"Report\UI_SPA_INV_5010_XY.rdlc";
                 this.ReportName = "UI_SPA_INV_5010_XY.rdlc";

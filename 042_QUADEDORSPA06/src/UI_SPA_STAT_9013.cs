@@ -107,7 +107,7 @@ namespace QUADEDOR.SPA06
             // For the pridazo customer group, the part filters use another language table, the
             // stat class combo is hidden, and the part class picker takes over its size and
             // position.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.煜鑫)
             {
                 vSpa.LanguageTable = "UI_SPA_STAT_9311";
                 vSpa.LanguageColumn = "spa";
@@ -124,7 +124,7 @@ namespace QUADEDOR.SPA06
         {
             GetPerson();
             SetData();
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.煜鑫)
             {
                 // The labels are cleared so the fixed caption set below is not replaced by a
                 // language lookup.
@@ -197,7 +197,7 @@ namespace QUADEDOR.SPA06
             // This runs after the branches above and rebinds the business type list with the
             // current bill type. For pridazo it overrides whichever binding was chosen, so
             // notices list their own business types instead of "SHD" ones.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.煜鑫)
             {
                 cbVbsnstype.BindingSource("20808", new string[] { loginKey.CompanyId.ToString(),loginKey.LanguageCode, billType }, "vbsnstypeName", "vbsnstype", "vstdbsnstype", true);
 
@@ -527,7 +527,7 @@ namespace QUADEDOR.SPA06
             vSpaname.Location = new Point(630, 63);
             // For pridazo, the part code box is moved onto the part name box's position and the
             // name box is hidden.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.煜鑫)
             {
                 vSpaname.Location = new Point(630, 63);
                 vSpa.Location = new Point(630, 63);
@@ -547,7 +547,7 @@ namespace QUADEDOR.SPA06
             string vspastatclass = statClass.ControlValueString;
             // For pridazo, the part class picker replaces the hidden stat class combo in the same
             // parameter slot.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown) {
+            if (RunTimeInformation.CustGroupFlag == CustGroup.煜鑫) {
                 vspastatclass = VSPACLASS.ControlValueString;
             }
             string vspa = vSpa.ControlValueString;
@@ -558,7 +558,7 @@ namespace QUADEDOR.SPA06
             // "XC", otherwise "QT") are the last two.
             this.parameters2 = new string[] { BeginDate, EndDate, vbillno, vrefbillno, RunTimeInformation.CompanyId.ToString(),
             RunTimeInformation.Language,nfxs.ToString(), vDlrCode, vWhCode,strbsnstype,vspa, vspaname,vspastatclass,billType, 
-                vspaPurArea, RunTimeInformation.Userid.ToString(),"0",  (RunTimeInformation.CustGroupFlag==CustGroup.FAWJF?"JF":( RunTimeInformation.CustGroupFlag==CustGroup.Unknown?"XC":"QT")) 
+                vspaPurArea, RunTimeInformation.Userid.ToString(),"0",  (RunTimeInformation.CustGroupFlag==CustGroup.FAWJF?"JF":( RunTimeInformation.CustGroupFlag==CustGroup.XC?"XC":"QT")) 
             };
         }
 

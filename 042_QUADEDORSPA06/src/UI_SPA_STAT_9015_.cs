@@ -100,7 +100,7 @@ namespace QUADEDOR.SPA06
             this.cobState = (ComboBoxControl)GetCommonEditor("cobState");
             // The status filter only narrows what the dictionary binding below shows, so it has to
             // be set before BindingSource runs.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.BJ)
             {
                 this.cobState.FilterString = "VItemCode in ('20', '26', '40', '99')";
             }

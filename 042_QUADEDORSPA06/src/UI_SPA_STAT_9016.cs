@@ -69,7 +69,7 @@ namespace QUADEDOR.SPA06
 
             // This customer group sees only statuses 20, 26, 40 and 99; others see every status
             // except 00 and 10.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Brivonix)
             {
                 //过滤配送公司取消状态的数据
 

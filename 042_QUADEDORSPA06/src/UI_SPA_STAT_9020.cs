@@ -239,7 +239,7 @@ namespace QUADEDOR.SPA06
                 // rights: both gives the full layout, neither gives _R, and only one gives _Price
                 // or _INV.
                 string funcRightType = "";
-                if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.珀挚)
                 {
                     funcRightType = "Do_QuerySpa";
                 }

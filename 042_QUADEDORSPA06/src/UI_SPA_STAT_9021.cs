@@ -120,7 +120,7 @@ namespace QUADEDOR.SPA06
 
 
             //采购停用
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.ZENRETIX)
             {
                 cbxVPurStop.Visible = true;
             }
@@ -129,7 +129,7 @@ namespace QUADEDOR.SPA06
                 cbxVPurStop.Visible = false;
             }
             //只显示无价配件
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.BRIMETRO)
             {
                 cbxVOnlyDisNoPrice.Visible = true;
             }
@@ -149,7 +149,7 @@ namespace QUADEDOR.SPA06
             qsPrice = (QuickSelect)GetCommonEditor("qsPrice");
             // Only DALBELIX makes the price table optional. The label's leading * marks a required
             // field.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.DALBELIX)
             {
                 qsPrice.MustFill = false;
                 qsPrice.ControlLabel = "价格表";
@@ -164,7 +164,7 @@ namespace QUADEDOR.SPA06
             qsPrice.SubordinateLength = 100;  //名称长度
 
             qsVdr = (QuickSelect)GetCommonEditor("qsVdr");
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.ZENRETIX)
             {
                 qsVdr.IsShowError = false;
                 qsVdr.LabelWidth = 80;
@@ -187,7 +187,7 @@ namespace QUADEDOR.SPA06
             qsSpaClass.SubordinateLength = 215;
 
             qsVspa = (QuickSelect)GetCommonEditor("txtVspa");
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.DALBELIX)
             {
                 qsVspa.LabelWidth = 70;
                 qsVspa.MainLength = 100;            // 编号长度
@@ -230,14 +230,14 @@ namespace QUADEDOR.SPA06
             qsSpaClass.BindingSource<DataDictionaryItemDC>("VItemName", "VItemCode"
                 , GlobalClassTDS.GetDictionnaryBycode("SPAMAINCLASS"), keyColNames);
             // For OBVETEC this rebinding replaces the dictionary source set just above.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.OBVETEC)
             {
                 // Query id "20826" takes its arguments by position: language, dictionary code,
                 // then company.
                 qsSpaClass.BindingSource("VITEMNAME", "VITEMCODE", "vparentcode", "20826", new string[] { QUADEDOR.Global.RunTimeInformation.Language, "SPAMAINCLASS"
                     , QUADEDOR.Global.RunTimeInformation.CompanyId.ToString() }, "VITEMCODE");
             }
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.OBVETEC)
             {
                 // OBVETEC and BRIMETRO also pass the user id, so the price tables can be limited
                 // per user. Other groups get the company's tables.
@@ -245,7 +245,7 @@ namespace QUADEDOR.SPA06
                 , QUADEDOR.Global.RunTimeInformation.Language , QUADEDOR.Global.RunTimeInformation.Userid.ToString() }
                 , "id", "vpricetablename", "vpricetable");  //价格表
             }
-            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.BRIMETRO)
             {
                 qsPrice.BindingSource("101787", new string[] { QUADEDOR.Global.RunTimeInformation.CompanyId.ToString()
                 , QUADEDOR.Global.RunTimeInformation.Language , QUADEDOR.Global.RunTimeInformation.Userid.ToString() }
@@ -265,7 +265,7 @@ namespace QUADEDOR.SPA06
                                 , "id", "vspaname", "vspa");  //配件查找带回
 
             //配件基本数据修改
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.OBVETEC)
             {
                 qsVspa.LanguageTable = "PSpa90SpaPrice";
                 qsVspa.LanguageColumn = "vspa";
@@ -306,7 +306,7 @@ namespace QUADEDOR.SPA06
             };
 
 
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.OBVETEC)
             {
                 // For this group there are no export buttons, so indexes 93 and 94 should not
                 // occur, although ToolStripItemClick still handles them.
@@ -314,7 +314,7 @@ namespace QUADEDOR.SPA06
                 new string[]{"Reset"}
                 ,new string[]{"Query"}, new string[] { "buttonClearConditon" } };
             }
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.TELDEVEX)
             {
                 SelfDefineButtons = new string[][]{
                 new string[]{"Reset"}
@@ -405,7 +405,7 @@ namespace QUADEDOR.SPA06
             // Without a code, the control's raw value is passed as it is.
             if (!string.IsNullOrEmpty(qsVdr.CodeValue))//优先查询供应商编号
             {
-                if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.ZENRETIX)
                 {
                     vdr = "%" + qsVdr.CodeValue + "%";
                 }
@@ -540,7 +540,7 @@ namespace QUADEDOR.SPA06
             //双击明细表明细列进行查看
             this.dgvTop.CellDoubleClick += new DataGridViewCellEventHandler(dgvTop_CellDoubleClick);
 
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.ZENRETIX)
             {
                 ChangeToolStripButtonVisible("ExportSPADiffPrice", true);
             }

@@ -448,7 +448,7 @@ namespace QUADEDOR.SPA06
                 }
                 else if (vIdentity == "Inst")
                 {
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.小团队)
                     {
                         qsCustomer.BindingSource("104218", new string[] { QUADEDOR.Global.RunTimeInformation.Language, QUADEDOR.Global.RunTimeInformation.CompanyId.ToString() }, "ndlrid", "vdlrname", "vdlr", true);
                     }
@@ -459,7 +459,7 @@ namespace QUADEDOR.SPA06
                 }
                 else
                 {
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.小团队)
                     {
                         qsCustomer.BindingSource("104218", new string[] { QUADEDOR.Global.RunTimeInformation.Language, QUADEDOR.Global.RunTimeInformation.CompanyId.ToString() }, "ndlrid", "vdlrname", "vdlr", true);
                     }

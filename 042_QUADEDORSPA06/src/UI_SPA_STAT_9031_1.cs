@@ -120,7 +120,7 @@ namespace QUADEDOR.SPA06
             {
                 // The invoice mode picks its condition control by the customer group flag of the
                 // running session, not by anything passed to the form.
-                if(RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+                if(RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.EFunctionCustGroup)
                      base.ShowConditionControl(21319450M);
                 else
                      base.ShowConditionControl(20577745M);

@@ -287,7 +287,7 @@ namespace QUADEDOR.SPA06
             chkSum.ControlValue = "1";
             chkDlr.ControlValue = "1";
             //该客户组的检索条件和格式将有所不同
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.JALRERIO)
             {
                 //【检索】按钮的位置要比其他做的靠上点
                 //就是省、市的 TOP位置
@@ -368,7 +368,7 @@ namespace QUADEDOR.SPA06
 		private void BindingSPAARea()
 		{
             //该客户组的VSPA销售域与其他有所不同
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.JALRERIO)
             {
                 //VSPA销售域获取
                 this.cobVSPAArea.BindingSource("25483", new string[] { QUADEDOR.Global.RunTimeInformation.Language, Convert.ToString(QUADEDOR.Global.RunTimeInformation.CompanyId) }, "vspaareaname", "vspaarea");

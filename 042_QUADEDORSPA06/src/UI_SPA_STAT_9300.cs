@@ -150,7 +150,7 @@ namespace QUADEDOR.SPA06
             // ControlEditMode 初始化
             if (!bIsDicItemAttributeGM)
             {
-                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.SUMMARYDETAIL)
                 {
                     // C209141-26249 2020.08.28
                     base.ShowConditionControl(20832090m);
@@ -179,7 +179,7 @@ namespace QUADEDOR.SPA06
             qsBranch.UserBeforeDoubleClick += new TipControlEventHanlder1(qsBranch_UserBeforeDoubleClick);
             qsDlr.UserBeforeDoubleClick += new TipControlEventHanlder1(qsDlr_UserBeforeDoubleClick);
             // C209141-26249 2020.08.28
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.GARBENEX)
             {
                 // 隐藏上级经销商
                 this.qsDis.Visible = false;
@@ -202,7 +202,7 @@ namespace QUADEDOR.SPA06
                 this.qsBranch.LanguageTable = "p_spa90_salorder_st";
                 this.qsBranch.LanguageColumn = "vbranch";
             }
-            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.FORD)
             {
                 // 改动 处理 双语不能传入 显示特殊代码 2020.06.12
                 this.qsDis.LanguageTable = "disdealer";
@@ -388,7 +388,7 @@ namespace QUADEDOR.SPA06
             dtend.ControlValue = GlobalClassTDS.GetWorkingCalendarEndDate();
 
             // 2021.06.10 因为查询不出数据 /*SPAA65620*/ 改动
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.GARBENEX)
             {
                 // For GARBENEX the part category is bound to a query with the language, a fixed
                 // parent code and the company. Other groups use the SPASTATCLASS dictionary.
@@ -431,7 +431,7 @@ namespace QUADEDOR.SPA06
             this.qsVspaname.BindingSource("25058", new string[] { RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString() }, "id", "vspa", "vspaname");
 
             //配件属性
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.GARBENEX)
             {
                 this.cbSpaArea.BindingSource("25483", new string[] { RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString() }, "vspaareaname", "vspaarea", false);
                 // GARBENEX preselects the part attribute "TXSY". The list for other groups is
@@ -818,7 +818,7 @@ namespace QUADEDOR.SPA06
             // detail one. Standard mode outside SUMMARYDETAIL always uses the summary object.
             if (!bIsDicItemAttributeGM)
             {
-                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.SUMMARYDETAIL)
                 {
                     // 查汇总
                     if (ckbShowDetail.ControlValueString == "0")
@@ -898,7 +898,7 @@ namespace QUADEDOR.SPA06
                     expComputeList.Add(new CellExpDistinct("nthdexecqty", CellExpDistinct.eExpression.Sum, new string[] { "vthdbillno", "vthdspa" }));
                     expComputeList.Add(new CellExpDistinct("nrcvqty", CellExpDistinct.eExpression.Sum, new string[] { "vthdbillno", "vthdspa" }));
                     expComputeList.Add(new CellExpDistinct("ninvcqty", CellExpDistinct.eExpression.Sum, new string[] { "vthdbillno", "vthdspa" }));
-                    if (RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+                    if (RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.EXPORT)
                     {
                         expComputeList.Add(new CellExpDistinct("NGROSSWEIGHT", CellExpDistinct.eExpression.Sum, new string[] { "vthdbillno", "vthdspa" }));
                         expComputeList.Add(new CellExpDistinct("NROWGROSSWEIGHT", CellExpDistinct.eExpression.Sum, new string[] { "vthdbillno", "vthdspa" }));
@@ -953,7 +953,7 @@ namespace QUADEDOR.SPA06
                 else
                 {
                     this.generalGrid1.SetColumnFormatCurrency(2, new string[] { "namt", "nexecamt", "ntzdamt", "nthdamt" });
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.GARBENEX)
                     {
                         this.generalGrid1.SetColumnFormatCurrency(0, new string[] { "nqty", "nexecqty", "ntzdqty", "ntzdexecqty", "nthdqty", "nthdexecqty", "nrcvqty", "ninvcqty", "nexecqtyno" });
                     }
@@ -1070,7 +1070,7 @@ namespace QUADEDOR.SPA06
             {
                 if (ckbShowDetail.ControlValueString == "0")
                 {
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.JT)
                     {
                         this.generalGrid1.SetColumnFormatNumber100Percent("Vintime");
                     }
@@ -1090,7 +1090,7 @@ namespace QUADEDOR.SPA06
                     generalGrid1.Columns["vbranchname"].HeaderCell.Style.ForeColor = Color.SaddleBrown;
                     generalGrid1.Columns["vstatdesc"].HeaderCell.Style.ForeColor = Color.SaddleBrown;
                     generalGrid1.Columns["dcnfm"].HeaderCell.Style.ForeColor = Color.SaddleBrown;
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.GARBENEX)
                     {
                         generalGrid1.Columns["VSOLVED"].HeaderCell.Style.ForeColor = Color.SaddleBrown;
                         generalGrid1.Columns["VSOLVEDOPRTNAME"].HeaderCell.Style.ForeColor = Color.SaddleBrown;
@@ -1105,12 +1105,12 @@ namespace QUADEDOR.SPA06
                     generalGrid1.Columns["vorgname"].HeaderCell.Style.ForeColor = Color.SaddleBrown;
                     generalGrid1.Columns["vprovincename"].HeaderCell.Style.ForeColor = Color.SaddleBrown;
                     generalGrid1.Columns["vcityname"].HeaderCell.Style.ForeColor = Color.SaddleBrown;
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.GARBENEX)
                     {
                         generalGrid1.Columns["vsalcontract"].HeaderCell.Style.ForeColor = Color.SaddleBrown;
                         generalGrid1.Columns["vcountrycodename"].HeaderCell.Style.ForeColor = Color.SaddleBrown;
                     }
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.JT)
                     {
                         generalGrid1.Columns["Vintime"].HeaderCell.Style.ForeColor = Color.SaddleBrown;
                     }
@@ -1160,7 +1160,7 @@ namespace QUADEDOR.SPA06
                     generalGrid1.Columns["dout"].HeaderCell.Style.ForeColor = Color.Red;
                     generalGrid1.Columns["drcv"].HeaderCell.Style.ForeColor = Color.Red;
                     // 还原显示
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.GARBENEX)
                     {
                         generalGrid1.Columns["nitem_tz"].Visible = false;
                         generalGrid1.Columns["vwh"].Visible = false;
@@ -1191,7 +1191,7 @@ namespace QUADEDOR.SPA06
                     generalGrid1.Columns["vpersonname"].HeaderCell.Style.ForeColor = Color.SaddleBrown;
                     generalGrid1.Columns["doprt"].HeaderCell.Style.ForeColor = Color.SaddleBrown;
                     generalGrid1.Columns["dcnfm"].HeaderCell.Style.ForeColor = Color.SaddleBrown;
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.GARBENEX)
                     {
                         generalGrid1.Columns["VSOLVED"].HeaderCell.Style.ForeColor = Color.SaddleBrown;
                         generalGrid1.Columns["VSOLVEDOPRTNAME"].HeaderCell.Style.ForeColor = Color.SaddleBrown;
@@ -1210,7 +1210,7 @@ namespace QUADEDOR.SPA06
                     generalGrid1.Columns["nprice"].HeaderCell.Style.ForeColor = Color.SaddleBrown;
                     generalGrid1.Columns["namt"].HeaderCell.Style.ForeColor = Color.SaddleBrown;
                     generalGrid1.Columns["nexecqty"].HeaderCell.Style.ForeColor = Color.SaddleBrown;
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.GARBENEX)
                     {
                         generalGrid1.Columns["nexecqtyno"].HeaderCell.Style.ForeColor = Color.SaddleBrown;
                         generalGrid1.Columns["vsalcontract"].HeaderCell.Style.ForeColor = Color.SaddleBrown;

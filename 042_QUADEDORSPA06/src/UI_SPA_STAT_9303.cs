@@ -193,7 +193,7 @@ namespace QUADEDOR.SPA06
             SetEvent();
             //位置设定
             setLoaction();
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.LanmeNex)
             {
                 //改为配件分类，去掉是否未对账
                 ckDis.Visible = false;
@@ -366,7 +366,7 @@ namespace QUADEDOR.SPA06
             //参照工单
             this.tbCkzyd.Location = new System.Drawing.Point(540, 123);
             //售后服务商
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.LanmeNex)
             {
                 // The service area combo is placed in both branches, but outside LanmeNex it is
                 // also hidden and SetParameters2 ignores its value.
@@ -435,7 +435,7 @@ namespace QUADEDOR.SPA06
                 this.qsDlr.Enabled = false;
             }
             //分类
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.LanmeNex)
             {
                 // The category tree comes from a different root in each customer group:
                 // SPAMAINCLASS for LanmeNex, SPASTATCLASS otherwise.
@@ -455,7 +455,7 @@ namespace QUADEDOR.SPA06
             cobFinishState.BindingSource("SPAREQSTAT", true);
 
             //售后服务商
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.LanmeNex)
             {
                 cobVspaaera.BindingSource("25483", new string[] { QUADEDOR.Global.RunTimeInformation.Language, QUADEDOR.Global.RunTimeInformation.CompanyId.ToString() }, "vspaareaname", "vspaarea", false);
             }
@@ -675,7 +675,7 @@ namespace QUADEDOR.SPA06
             this.parameters2 = new string[] {strdtBegin, strdtEnd, strqsDis, strqsDlr, strSpaCode, strSpaName, strqsType,   
                     strqsBranch,  strSpaBillNo, ckbShowDetail.ControlValueString,this.TransCode,QUADEDOR.Global.RunTimeInformation.Language   
                     , QUADEDOR.Global.RunTimeInformation.CompanyId.ToString(),strBsnstype,strFinishState
-                    ,QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown?this.cobVspaaera.ControlValueString:"%",strtbCkzyd
+                    ,QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.LanmeNex?this.cobVspaaera.ControlValueString:"%",strtbCkzyd
                     };
         }
         #endregion

@@ -96,7 +96,7 @@ namespace QUADEDOR.SPA06
 
             // The DordeRel group never filters by distributor; its grid columns are hidden after
             // each refresh as well.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.DordeRel)
             {
                 qsDis.Visible = false;
                 ckDis.Visible = false;
@@ -224,7 +224,7 @@ namespace QUADEDOR.SPA06
                 {
                     this.qsDlr.ControlValue = new string[] { dDlrID.ToString(), strDlrName, strDlrCode };
 
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.QuavoTraGL)
                     {
                         this.qsDlr.Enabled = false;
                     }
@@ -243,7 +243,7 @@ namespace QUADEDOR.SPA06
             this.qsSpaName.BindingSource("25058", new string[] { QUADEDOR.Global.RunTimeInformation.Language, QUADEDOR.Global.RunTimeInformation.CompanyId + "" }, "id", "vspa", "vspaname");
             
             //绑定仓库：根据当前登录人仓库权限        
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.QuavoTraGL)
             {
                 this.qsWH.BindingSource("103968", new string[] { QUADEDOR.Global.RunTimeInformation.CompanyId + "", QUADEDOR.Global.RunTimeInformation.Language, QUADEDOR.Global.RunTimeInformation.Userid + "" }, "ID", "VWHNAME", "VWH");
             }
@@ -436,7 +436,7 @@ namespace QUADEDOR.SPA06
             //行合并
             this.dgvTop1.DoMergeColumns("vbillno", "vbsnstype", "vDlr", "vDlrName", "VBRANCH", "VBRANCHNAME", "vstatDesc", "dcnfm", "vDis", "vDisNmame","vwh","vwhname");
 
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.DordeRel)
             {
                 this.dgvTop1.Columns["vDis"].Visible = false;
                 this.dgvTop1.Columns["vDisNmame"].Visible = false;
@@ -502,7 +502,7 @@ namespace QUADEDOR.SPA06
             };
 
             // The LorraVan group gets no print-picking-list button.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.LorraVan)
             {
                 SelfDefineButtons =new string[][]{
                 new string[]{"Reset"},
@@ -588,11 +588,11 @@ namespace QUADEDOR.SPA06
                 print = new PrintReport();
                 // Each customer group has its own picking-list layout, and all other groups share
                 // the default one.
-                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.DrameRix)
                 {
                     print.PrintPickBill_SY(bindingPrintLabel, cList, dList);
                 }
-                else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+                else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.QuavoTraGL)
                 {
                     print.PrintPickBill_XY(bindingPrintLabel, cList, dList);
                 }

@@ -230,7 +230,7 @@ namespace QUADEDOR.SPA06
                 {
                     // Only this first tab picks a different lookup for the SYVONIX customer
                     // group. The other tabs always use 26271 in the same situation.
-                    if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.SYVONIX)
                     {
                         tp.TipId = 105605;
                     }

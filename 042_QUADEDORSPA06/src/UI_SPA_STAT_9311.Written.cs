@@ -187,7 +187,7 @@ namespace QUADEDOR.SPA06
                 tab2_cobstac.BindingSource("SPASTATCLASS", true);
                 // Group _11 users replace the statistic-class combo with the part-class tree. The
                 // tree is moved to the spot the hidden controls leave free.
-                if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                if (RunTimeInformation.CustGroupFlag == CustGroup._11)
                 {
                     tab2_bs.Visible = false;
                     tab2_fxs.Visible = false;
@@ -221,7 +221,7 @@ namespace QUADEDOR.SPA06
                 tab3_gys.BindingSource("20726", new String[]{
                                     loginkey.LanguageCode,
                                     loginkey.CompanyId.ToString()}, "nunit", "vunitname", "vunit");
-                if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                if (RunTimeInformation.CustGroupFlag == CustGroup._11)
                 {
                     tab3_bs.Visible = false;
                     tab3_fxs.Visible = false;
@@ -254,7 +254,7 @@ namespace QUADEDOR.SPA06
                 tab4_cobstac.BindingSource("SPASTATCLASS", true);
                 // Group _11 users get the part-class tree in place of the statistic-class combo,
                 // as on tab 2.
-                if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                if (RunTimeInformation.CustGroupFlag == CustGroup._11)
                 {
                     tab4_bs.Visible = false;
                     tab4_fxs.Visible = false;
@@ -288,7 +288,7 @@ namespace QUADEDOR.SPA06
                 tab5_gys.BindingSource("20726", new String[]{
                                        loginkey.LanguageCode,
                                        loginkey.CompanyId.ToString()}, "nunit", "vunitname", "vunit");
-                if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                if (RunTimeInformation.CustGroupFlag == CustGroup._11)
                 {
                     tab5_bs.Visible = false;
                     tab5_fxs.Visible = false;
@@ -315,7 +315,7 @@ namespace QUADEDOR.SPA06
                     loginkey.CompanyId.ToString()}, "ndisdlr", "vdisdlrname", "vdisdlr");
                 }
 
-                if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                if (RunTimeInformation.CustGroupFlag == CustGroup._11)
                 {
                     tab6_bs.Visible = false;
                     tab6_fxs.Visible = false;
@@ -440,7 +440,7 @@ namespace QUADEDOR.SPA06
                 }
                 // For group _11 the part-class tree value replaces the statistic-class combo
                 // value, even when the combo has something selected.
-                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup._11)
                 {
                     cSPAClass = qsVSPACLASS.ControlValue.ToString();
                 }
@@ -578,7 +578,7 @@ namespace QUADEDOR.SPA06
                 }
                 // As on tab 2, the part-class tree value replaces the combo value for group _11
                 // users.
-                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup._11)
                 {
                     cSPAClass = tb4_qscspaclass.ControlValue.ToString();
                 }

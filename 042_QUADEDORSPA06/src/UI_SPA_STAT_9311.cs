@@ -185,7 +185,7 @@ namespace QUADEDOR.SPA06
             SetEvent();
 
             //个性化 去掉 快捷查询"总经销商"和"保税仓"
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.yuan)
             {
                 // Hiding the fxs selector would leave a gap, so the warehouse filter on tab 1 is
                 // moved into its place. The other tabs keep their layout and only lose the
@@ -205,7 +205,7 @@ namespace QUADEDOR.SPA06
                 this.tab6_fxs.Visible = false;
             }
             // This does the same as the block above, for the second customer group.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.yu)
             {
                 this.tab1_ckdm.Location = this.tab1_fxs.Location;
                 this.tab1_bs.Visible = false;

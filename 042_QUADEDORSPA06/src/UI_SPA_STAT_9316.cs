@@ -71,7 +71,7 @@ namespace QUADEDOR.SPA06
 
             // In this customer group the dealer filter is hidden. It still takes part in the query
             // parameters.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == Global.CustGroup.Unknown)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == Global.CustGroup.配件工贸一体化)
             {
                 //如果系统为配件工贸一体化，则隐藏经销商选择
                 this.vDlr.Visible = false;

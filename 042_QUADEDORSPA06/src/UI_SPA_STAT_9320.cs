@@ -42,7 +42,7 @@ namespace QUADEDOR.SPA06
 
             // The part code label text comes from a different language column in this customer
             // group.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.上海大众服务备件模式)
             {
                 txtOrderSpa.LanguageTable = this.Name;
                 txtOrderSpa.LanguageColumn = "VSpa";
@@ -92,7 +92,7 @@ namespace QUADEDOR.SPA06
 
             // In this customer group, flags "1" and "2" both lock the dealer to the user's own
             // organisation. Only "0" opens the full dealer list.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.上海大众服务备件模式)
             {
                 if (vFlag == "1" || vFlag == "2")
                 {

@@ -154,7 +154,7 @@ namespace QUADEDOR.SPA06
                         listQuaCom.Add(new CellExpCommon("NIMPQTY", CellExpCommon.eExpression.Sum));
                         // NENDQTY is totalled only for this customer group. For other groups it
                         // gets no sum.
-                        if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                        if (RunTimeInformation.CustGroupFlag == CustGroup.RALBENO)
                         {
                             listQuaCom.Add(new CellExpCommon("NENDQTY", CellExpCommon.eExpression.Sum));
                         }

@@ -36,7 +36,7 @@ namespace QUADEDOR.SPA06
 
             // The customer group selects which server-side query template runs; both templates
             // take the same parameter list.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.obrazo)
             {
                 dQueryId = 21439009;
             }

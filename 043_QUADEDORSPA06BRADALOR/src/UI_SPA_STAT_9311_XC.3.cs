@@ -31,7 +31,7 @@ namespace QUADEDOR.SPA06.BRADALOR
             // tab's pickers and shows or hides the distributor filter for customer group _11.
             if (tabControl1.SelectedIndex == 0)//仓库库存
             {
-                if (bFxs == true || RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                if (bFxs == true || RunTimeInformation.CustGroupFlag == CustGroup._11)
                 {
                 }
             }
@@ -70,7 +70,7 @@ namespace QUADEDOR.SPA06.BRADALOR
                 tab2_cobstac.BindingSource("SPASTATCLASS", true);
                 // Group _11 users replace the statistic-class combo with the part-class tree. The
                 // tree is moved to the spot the hidden controls leave free.
-                if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                if (RunTimeInformation.CustGroupFlag == CustGroup._11)
                 {
                     tab2_bs.Visible = false;
                     tab2_fxs.Visible = false;
@@ -104,7 +104,7 @@ namespace QUADEDOR.SPA06.BRADALOR
                 tab3_gys.BindingSource("20726", new String[]{
                                     loginkey.LanguageCode,
                                     loginkey.CompanyId.ToString()}, "nunit", "vunitname", "vunit");
-                if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                if (RunTimeInformation.CustGroupFlag == CustGroup._11)
                 {
                     tab3_bs.Visible = false;
                     tab3_fxs.Visible = false;
@@ -137,7 +137,7 @@ namespace QUADEDOR.SPA06.BRADALOR
                 tab4_cobstac.BindingSource("SPASTATCLASS", true);
                 // Group _11 users get the part-class tree in place of the statistic-class combo,
                 // as on tab 2.
-                if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                if (RunTimeInformation.CustGroupFlag == CustGroup._11)
                 {
                     tab4_bs.Visible = false;
                     tab4_fxs.Visible = false;
@@ -171,7 +171,7 @@ namespace QUADEDOR.SPA06.BRADALOR
                 tab5_fwz.BindingSource("20962", new String[]{
                                        loginkey.LanguageCode,
                                        loginkey.CompanyId.ToString()}, "NDLRId", "VDLRName", "VDLR");
-                if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                if (RunTimeInformation.CustGroupFlag == CustGroup._11)
                 {
                     tab5_bs.Visible = false;
                     tab5_fxs.Visible = false;
@@ -198,7 +198,7 @@ namespace QUADEDOR.SPA06.BRADALOR
                     loginkey.CompanyId.ToString()}, "ndisdlr", "vdisdlrname", "vdisdlr");
                 }
 
-                if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                if (RunTimeInformation.CustGroupFlag == CustGroup._11)
                 {
                     tab6_bs.Visible = false;
                     tab6_fxs.Visible = false;
@@ -288,7 +288,7 @@ namespace QUADEDOR.SPA06.BRADALOR
                 }
                 // For group _11 the part-class tree value replaces the statistic-class combo
                 // value, even when the combo has something selected.
-                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup._11)
                 {
                     cSPAClass = qsVSPACLASS.ControlValue.ToString();
                 }
@@ -426,7 +426,7 @@ namespace QUADEDOR.SPA06.BRADALOR
                 }
                 // As on tab 2, the part-class tree value replaces the combo value for group _11
                 // users.
-                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup._11)
                 {
                     cSPAClass = tb4_qscspaclass.ControlValue.ToString();
                 }

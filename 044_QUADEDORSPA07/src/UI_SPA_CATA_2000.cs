@@ -561,7 +561,7 @@ namespace QUADEDOR.SPA07
                     temp.Nsl5 = q;
                     temp.Vbz5 = row[29].ToString();
 
-                    if (RunTimeInformation.CustGroupFlag.ToString() != "CYVELIN")
+                    if (RunTimeInformation.CustGroupFlag != CustGroup.CYVELIN)
                     {
                         temp.VSysj5 = row[30].ToString();
                     }
@@ -685,7 +685,7 @@ namespace QUADEDOR.SPA07
             {
                 try { 
                     bindingList = proxy.GetCataSubAssembleList(mainid, loginKey);
-                    if (RunTimeInformation.CustGroupFlag.ToString() == "CYVELIN")
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.CYVELIN)
                     {
                         this.dgvSub.SetDataSource("DO_SubAssembly_CYVELIN", bindingList);
                         return;
@@ -812,7 +812,7 @@ namespace QUADEDOR.SPA07
                     else if (this.rbName.Checked)
                     {
                         bindingList = proxy.GetCataeditListByQuery(base.TransCode, txt, "2", loginKey);
-                        if (RunTimeInformation.CustGroupFlag.ToString() == "CYVELIN")
+                        if (RunTimeInformation.CustGroupFlag == CustGroup.CYVELIN)
                         {
                             this.dgvBrowse.SetDataSource(this.DataObjectName[5], bindingList);
                         }
@@ -1148,7 +1148,7 @@ namespace QUADEDOR.SPA07
         /// </summary>
         private void Do_ExportExcelByCarCode()
         {            
-            if (RunTimeInformation.CustGroupFlag.ToString() == "CYVELIN" && this.rbVIN.Checked)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.CYVELIN && this.rbVIN.Checked)
             {                
                 DataGridViewRow row = dgvBrowse.CurrentRow;
                 if (row == null)
@@ -1190,7 +1190,7 @@ namespace QUADEDOR.SPA07
             base.ChangeToolStripButtonVisible("AddIntoCar", false);
             base.ChangeToolStripButtonVisible("CheckCar", false);
             base.ChangeToolStripButtonVisible("CONFIRM", false);
-            if (RunTimeInformation.CustGroupFlag.ToString() != "CYVELIN")
+            if (RunTimeInformation.CustGroupFlag != CustGroup.CYVELIN)
             {
                 base.ChangeToolStripButtonVisible("ExportExcelByCarCode", false);
             }

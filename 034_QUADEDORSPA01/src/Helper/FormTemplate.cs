@@ -30,10 +30,10 @@ using CommonServiceProxy = QUADEDOR.Proxy.CommonServiceProxy;
 
             switch (userType)
             {
-                case BusinessOrganization.Company:
+                case BusinessOrganization.TDS:
                     loginAuth = GlobalClassTDS.GetPersonRelatingOrg(nUserId, "B00");
                     break;
-                case BusinessOrganization.CompanyDealer:
+                case BusinessOrganization.Dealer:
                     loginAuth = GlobalClassTDS.GetPersonRelatingOrg(nUserId, "B10");
                     // If no org relation is found, both dealer auth values stay 0.
                     if (loginAuth != null)
@@ -48,7 +48,7 @@ using CommonServiceProxy = QUADEDOR.Proxy.CommonServiceProxy;
                         }
                     }
                     break;
-                case BusinessOrganization.Organization:// A20奖励机构员工登录
+                case BusinessOrganization.EncouragementOrg:// A20奖励机构员工登录
                     loginAuth = GlobalClassTDS.GetPersonRelatingOrg(nUserId, "A20");
                     break;
                 // Supplier logins get no org lookup, so loginAuth stays null for them.
