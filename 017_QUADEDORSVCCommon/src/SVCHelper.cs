@@ -2039,7 +2039,7 @@ namespace QUADEDOR.SVCCommon
                 vTargetModule = "QUADEDOR.SVC09";
                 vFormName = "UI_SVC_9001_IE";
             }
-            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.NORLELIO)
+            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.GALBERA)
             {
                 vTargetModule = "QUADEDOR.SVC03";
                 vFormName = "UI_SVC_9001";
@@ -2049,7 +2049,7 @@ namespace QUADEDOR.SVCCommon
                     vFormName = "UI_SVC_CLM_1021";
                 }
             }
-            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.FAWJQ)
+            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.ZENRETIX)
             {
                 vTargetModule = "QUADEDOR.SVC09";
                 vFormName = "UI_SVC_9001_JQ";
@@ -2060,7 +2060,7 @@ namespace QUADEDOR.SVCCommon
                 }
 
             }
-            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.BRIRIVEX)
+            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.XC)
             {
                 vTargetModule = "QUADEDOR.SVC03.BRADALOR";
                 vFormName = "UI_SVC_CLM_1021_XC";

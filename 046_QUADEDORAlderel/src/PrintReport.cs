@@ -844,15 +844,15 @@ namespace QUADEDOR.Alderel
             // The template and the paper size are chosen by the same CustGroupFlag chain. A group
             // added to one chain must also be added to the other, or a template will be paired
             // with the wrong size.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.FAWXY)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.CustGroup14)
             {
                 repName = "WarehouseLocatePanel_XY.rdlc";
             }
-            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.FAWJF)
+            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.CustGroup7)
             {
                 repName = "WarehouseLocatePanel_JF.rdlc";
             }
-            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == Global.CustGroup.FAWHQ)
+            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == Global.CustGroup.CustGroup15)
             {
                 repName = "WarehouseLocatePanel_HQ.rdlc";
             }
@@ -862,15 +862,15 @@ namespace QUADEDOR.Alderel
             }
             ReportPrint print = new ReportPrint(repName, new ReportDataSource(typeof(PrepareStockText).FullName.Replace(".", "_"), sourceList));
 
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.FAWXY)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.CustGroup14)
             {
                 print.UserPaperKind = UserPaperSize.B5;
             }
-            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.FAWJF)
+            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.CustGroup7)
             {
                 print.UserPaperKind = UserPaperSize.A5;
             }
-            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == Global.CustGroup.FAWHQ)
+            else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == Global.CustGroup.CustGroup15)
             {
                 print.UserPaperKind = UserPaperSize.A5;
             }
@@ -2594,7 +2594,7 @@ namespace QUADEDOR.Alderel
                 try
                 {
                     // CustGroup9 gets A4; every other customer group gets A3 landscape.
-                    if (Global.RunTimeInformation.CustGroupFlag == Global.CustGroup.FAWJQ)
+                    if (Global.RunTimeInformation.CustGroupFlag == Global.CustGroup.CustGroup9)
                         print.UserPaperKind = UserPaperSize.A4;
                     else
                         print.UserPaperKind = UserPaperSize.Other;

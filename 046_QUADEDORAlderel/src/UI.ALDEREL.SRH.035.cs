@@ -230,7 +230,7 @@ namespace QUADEDOR.Alderel
         private bool GetUserDestiny()
         {
             bool isType = true;
-            if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Transporters)
+            if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.LogisticsNetwork)
             {
                 cobSalCorpOfPrepare.Enabled = true;
                 cobSalCorpOfLeave.Enabled = true;
@@ -238,7 +238,7 @@ namespace QUADEDOR.Alderel
                 cobSaleCorpOfTransport.Enabled = true;
                 cobSalCorpOfLogistics.Enabled = true;
             }
-            else if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
+            else if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Bureau)
             {
                 cobSalCorpOfPrepare.Enabled = false;
                 cobSalCorpOfLeave.Enabled = false;
@@ -246,7 +246,7 @@ namespace QUADEDOR.Alderel
                 cobSaleCorpOfTransport.Enabled = false;
                 cobSalCorpOfLogistics.Enabled = false;
             }
-            else if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CarriWareHouseingBusinessiers)
+            else if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CentralLibrary)
             {
                 // Both relations are read before either is tested. The shown code reads
                 // VChoiceFlag without a null check, so each lookup must return an object.
@@ -273,7 +273,7 @@ namespace QUADEDOR.Alderel
                     cobSalCorpOfLogistics.Enabled = false;
                 }
             }
-            else if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
+            else if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Area)
             {
                 cobSalCorpOfPrepare.Enabled = true;
                 cobSalCorpOfLeave.Enabled = true;
@@ -281,7 +281,7 @@ namespace QUADEDOR.Alderel
                 cobSaleCorpOfTransport.Enabled = true;
                 cobSalCorpOfLogistics.Enabled = true;
             }
-            else if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Company)
+            else if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Corp)
             {
                 cobSalCorpOfPrepare.Enabled = true;
                 cobSalCorpOfLeave.Enabled = true;
@@ -289,7 +289,7 @@ namespace QUADEDOR.Alderel
                 cobSaleCorpOfTransport.Enabled = true;
                 cobSalCorpOfLogistics.Enabled = true;
             }
-            else if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
+            else if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.DepartMent)
             {
                 cobSalCorpOfPrepare.Enabled = true;
                 cobSalCorpOfLeave.Enabled = true;

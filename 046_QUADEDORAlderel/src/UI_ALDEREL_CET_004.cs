@@ -75,13 +75,13 @@ namespace QUADEDOR.Alderel
         private bool cobSalCompany_ComboxSelectChange(object sender, EventArgs e)
         {
             decimal controlValueDecimal = this.cobSalCompany.ControlValueDecimal;
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SALE_COMPANY)
             {
                 CommonServiceProxy.PersonsRelatingOrganizationDC personRelatingOrgOfComDealer = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrgOfComDealer(RunTimeInformation.Userid, controlValueDecimal);
                 this.qsDealerM.ControlValue = new string[] { personRelatingOrgOfComDealer.NOrgID.ToString(), personRelatingOrgOfComDealer.VOrgName, personRelatingOrgOfComDealer.VOrgCode };
                 this.qsDealerM.EditMode = ControlEditMode.NoEdit;
             }
-            else if (RunTimeInformation.BusinessOrganization != BusinessOrganization.CompanyDealer)
+            else if (RunTimeInformation.BusinessOrganization != BusinessOrganization.DEALER)
             {
                 this.qsDealerM.Clear();
             }
@@ -94,13 +94,13 @@ namespace QUADEDOR.Alderel
         private bool cobSalCompanyQ_ComboxSelectChange(object sender, EventArgs e)
         {
             decimal controlValueDecimal = this.cobSalCompanyQ.ControlValueDecimal;
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SALE_COMPANY)
             {
                 CommonServiceProxy.PersonsRelatingOrganizationDC personRelatingOrgOfComDealer = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrgOfComDealer(RunTimeInformation.Userid, controlValueDecimal);
                 this.qsDealerQ.ControlValue = new string[] { personRelatingOrgOfComDealer.NOrgID.ToString(), personRelatingOrgOfComDealer.VOrgName, personRelatingOrgOfComDealer.VOrgCode };
                 this.qsDealerQ.Enabled = false;
             }
-            else if (RunTimeInformation.BusinessOrganization != BusinessOrganization.CompanyDealer)
+            else if (RunTimeInformation.BusinessOrganization != BusinessOrganization.DEALER)
             {
                 this.qsDealerQ.Clear();
             }
@@ -119,7 +119,7 @@ namespace QUADEDOR.Alderel
         private bool Add_Click()
         {
             this.cobSalCompany.ControlValue = RunTimeInformation.CompanyId;
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.DEALER)
             {
                 this.qsDealerM.ControlValue = new string[] { this.personsRelatingDealer.NOrgID.ToString(), this.personsRelatingDealer.VOrgName, this.personsRelatingDealer.VOrgCode };
                 this.qsDealerM.Enabled = false;
@@ -206,9 +206,9 @@ namespace QUADEDOR.Alderel
         private bool GetUserDestiny()
         {
             bool flag = true;
-            if ((RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer) || (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company))
+            if ((RunTimeInformation.BusinessOrganization == BusinessOrganization.DEALER) || (RunTimeInformation.BusinessOrganization == BusinessOrganization.SALE_COMPANY))
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.DEALER)
                 {
                     this.cobSalCompany.EditMode = ControlEditMode.NoEdit;
                     this.cobSalCompanyQ.Enabled = false;

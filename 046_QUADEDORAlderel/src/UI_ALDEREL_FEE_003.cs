@@ -340,7 +340,7 @@ namespace QUADEDOR.Alderel
                 ChangeToolStripButtonVisible("Submission", true);
                 ChangeToolStripButtonVisible("CancelCommit", true);
                 //运输公司经理审核 按钮可见
-                if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.TransportCompanyManager)
                 {
                     ChangeToolStripButtonVisible("ConfirmReturnAuditALDEREL", true);
                     ChangeToolStripButtonVisible("ConfirmReturnAuditCW", true);
@@ -350,7 +350,7 @@ namespace QUADEDOR.Alderel
             //受理权限      TMS.Alderel.UI_ALDEREL_FEE_003.Bill.02--受理权限
             //且此人不在运输公司经理组
             if (GlobalClassTDS.IsExistPersonRelatingOperationAuthority(RunTimeInformation.Userid, "SPTFEEDEALWITH", "02") &&
-                RunTimeInformation.CustGroupFlag != CustGroup.Unknown)
+                RunTimeInformation.CustGroupFlag != CustGroup.TransportCompanyManager)
             {
                 ChangeToolStripButtonVisible("AuditALDEREL", true);
                 ChangeToolStripButtonVisible("CancelAuditALDEREL", true);
@@ -359,7 +359,7 @@ namespace QUADEDOR.Alderel
             //财务制单权限  TMS.Alderel.UI_ALDEREL_FEE_003.Bill.03--财务制单
             //且此人不在运输公司经理组
             if (GlobalClassTDS.IsExistPersonRelatingOperationAuthority(RunTimeInformation.Userid, "SPTFEEDEALWITH", "03") &&
-                RunTimeInformation.CustGroupFlag != CustGroup.Unknown)
+                RunTimeInformation.CustGroupFlag != CustGroup.TransportCompanyManager)
             {
                 ChangeToolStripButtonVisible("Appear", true);
                 ChangeToolStripButtonVisible("cancelAppear", true);
@@ -368,7 +368,7 @@ namespace QUADEDOR.Alderel
             //财务审核制单权限  TMS.Alderel.UI_ALDEREL_FEE_003.Bill.04--财务审核
             //且此人不在运输公司经理组
             if (GlobalClassTDS.IsExistPersonRelatingOperationAuthority(RunTimeInformation.Userid, "SPTFEEDEALWITH", "04") &&
-                RunTimeInformation.CustGroupFlag != CustGroup.Unknown)
+                RunTimeInformation.CustGroupFlag != CustGroup.TransportCompanyManager)
             {
                 ChangeToolStripButtonVisible("Cancellation", true);
             }
@@ -1370,7 +1370,7 @@ namespace QUADEDOR.Alderel
             // SME users get a preview built from the query results. The code comes from the grid
             // row on the browse tab, or from the form field on the maintain tab. Other users print
             // the current master row directly.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.SME)
             {
                 if (tabControl1.SelectedTab == tapBrowse)
                 {

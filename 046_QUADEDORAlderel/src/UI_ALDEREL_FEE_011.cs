@@ -630,7 +630,7 @@ namespace QUADEDOR.Alderel
             // The GS customer group gets a preview by bill number: the search box on the browse
             // tab or the bill code field on the maintain tab, and nothing happens if it is empty.
             // All other groups print the current master row straight away.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)//预览
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.GS)//预览
             {
                 if (tabControl1.SelectedTab == this.tapBrowse)
                 {

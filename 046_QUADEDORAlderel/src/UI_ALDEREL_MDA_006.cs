@@ -1256,7 +1256,7 @@ namespace QUADEDOR.Alderel
 
             // This hides the card buttons, but CustomizeToolStripButton runs last in Load and sets
             // their visibility again from the system parameter.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.DMS1)
             {
                 ChangeToolStripButtonVisible("SetPrinter", false);
                 ChangeToolStripButtonVisible("makecard", false);

@@ -133,7 +133,7 @@ namespace QUADEDOR.Alderel
             {
                 this.panel1.Height = 216;
             }
-            else if (Global.RunTimeInformation.CustGroupFlag == Global.CustGroup.Unknown)
+            else if (Global.RunTimeInformation.CustGroupFlag == Global.CustGroup.Valtevo)
             {
                 this.panel1.Height = 120;
             }

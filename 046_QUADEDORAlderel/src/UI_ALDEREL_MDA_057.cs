@@ -115,7 +115,7 @@ namespace QUADEDOR.Alderel
             dgvSTDPBrowse.SetDataSource("DriverDC2", list);
 
             //经销商集团
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Dealer)
             {
                 ChangeToolStripButtonVisible("SetPrinter", false);
                 ChangeToolStripButtonVisible("makecard", false);

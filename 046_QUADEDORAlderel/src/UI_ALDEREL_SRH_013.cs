@@ -247,7 +247,7 @@ namespace QUADEDOR.Alderel
 
                     List<ExpGroupColumn> lstGroupby = new List<ExpGroupColumn>();
                     // 显示工厂调拨的龙仓主方分块标识
-                    if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.VM02)
                     {
                         if (chkIsGroupByWH.Checked)
                         {

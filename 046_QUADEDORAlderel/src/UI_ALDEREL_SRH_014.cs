@@ -265,7 +265,7 @@ namespace QUADEDOR.Alderel
 
                     #region
                     //合并
-                    if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.RENBELIX)
                     {
                         // Each group level is keyed by one code column and labelled by a text
                         // column. totalNum is summed per group.
@@ -278,7 +278,7 @@ namespace QUADEDOR.Alderel
                         expColList.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.ExpGroupColumn("vdealer", "vdealername", "经销商", "vdealername", 0, 4, 0));
                         dgvMaintain.SetDataSource("p_alderel06_search_dlrstockage", dt, ceList, expColList);
                     }
-                    else if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                    else if (RunTimeInformation.CustGroupFlag == CustGroup.GARNEREL)
                     {
                         List<SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCompute> ceList = new List<SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCompute>();
                         ceList.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("totalNum", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
@@ -289,7 +289,7 @@ namespace QUADEDOR.Alderel
                         expColList.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.ExpGroupColumn("vdealer", "vdealername", "经销商", "vdealername", 0, 4, 0));
                         dgvMaintain.SetDataSource("p_alderel06_search_dlrstockage", dt, ceList, expColList);
                     }
-                    else if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                    else if (RunTimeInformation.CustGroupFlag == CustGroup.ELRIDEX)
                     {
                         List<SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCompute> ceList = new List<SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCompute>();
                         ceList.Add(new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon("totalNum", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpCommon.eExpression.Sum));
@@ -424,8 +424,8 @@ namespace QUADEDOR.Alderel
             cobSaleCompany.ControlValue = QUADEDOR.Global.RunTimeInformation.CompanyId;
             // Headquarters and company department users keep their locked dealer. Their branch is
             // restored only when it is still editable. Other roles have both fields cleared.
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Company ||
-                QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.品牌总部 ||
+                QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.销售公司部)
             {
                 if (qsBranch.Enabled == true)
                 {
@@ -459,10 +459,10 @@ namespace QUADEDOR.Alderel
             // Every handled role returns true. Roles differ only in which filters are preset and
             // which are locked.
             bool vUnLimited = true;//品牌总部 表示全权利
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Company ||
-                QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.品牌总部 ||
+                QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.销售公司部)
             {
-                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
+                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.销售公司部)
                 {
                     // The sales company department may switch companies. The brand headquarters
                     // may not, so the company combo stays fixed on the login company.
@@ -496,7 +496,7 @@ namespace QUADEDOR.Alderel
                     qsBranch.Enabled = false;
                 }
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.大区)
             {
                 QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC personOrgLarea = new QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC();
                 QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC personOrgArea = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "A10");
@@ -517,7 +517,7 @@ namespace QUADEDOR.Alderel
                     cobSaleCompany.Enabled = false;//不能检索所有营销公司
                 }
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.省区)
             {
                 nOrgID = 0; nDealerID = 0;
                 cobSaleCompany.Enabled = true;
@@ -539,8 +539,8 @@ namespace QUADEDOR.Alderel
             // Region and province users get a fresh dealer list for the chosen company. The
             // current dealer and branch are cleared first so they cannot point into another
             // company.
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization ||
-             QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.大区 ||
+             QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.省区)
             {
                 qsDealer.Clear();
                 qsBranch.Clear();
@@ -551,7 +551,7 @@ namespace QUADEDOR.Alderel
                     RunTimeInformation.Language,
                     cobSaleCompany.ControlValueDecimal.ToString() }, "NDEALERID", "VDEALERNAME", "VDEALER", true);
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.销售公司部)
             {
                 // A company value of 0 means no company is chosen, so the dealer and branch are
                 // emptied.

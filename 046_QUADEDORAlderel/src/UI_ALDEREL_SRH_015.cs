@@ -32,7 +32,7 @@ namespace QUADEDOR.Alderel
         void UI_ALDEREL_SRH_015_Shown(object sender, EventArgs e)
         {
             //特定客户组隐藏车型、产品条件
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.HUAD)
             {
                 qsNProductID.Visible = false;
                 qsNSalType.Visible = false;

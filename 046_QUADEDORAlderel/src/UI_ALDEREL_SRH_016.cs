@@ -41,7 +41,7 @@ namespace QUADEDOR.Alderel
         {
             // For this customer group the sales warehouse becomes optional; ReloadLabel redraws
             // the label so the required-field mark disappears.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.galvivia)
             {
                 qsPropertyWH.MustFill = false;
                 qsPropertyWH.ReloadLabel();
@@ -188,7 +188,7 @@ namespace QUADEDOR.Alderel
                     // Grouping depends on the customer group. For this group four nested levels
                     // are built, each ExpGroupColumn carrying its level index and expand level 0
                     // to 3; the other groups use the three-argument form with one or two levels.
-                    if(RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+                    if(RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.奔腾)
                     {
                         column.Add(new ExpGroupColumn("vpdtseriesgrp", "vpdtseriestext", "", "vpdtseriestext", 0, 1, (int)ExpGroupColumn.EColumnExpandLevels.Level0));
                         column.Add(new ExpGroupColumn("NSALTYPE", "VSALTYPE", "", "VSALTYPE", 1, 2, (int)ExpGroupColumn.EColumnExpandLevels.Level1));
@@ -196,7 +196,7 @@ namespace QUADEDOR.Alderel
                         column.Add(new ExpGroupColumn("vcabtypeconfiggrp", "vbjenvirprotectiontext", "", "vbjenvirprotectiontext", 3, 4, (int)ExpGroupColumn.EColumnExpandLevels.Level3));
                     }
 
-                    else if (RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+                    else if (RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.galvivia)
                     {
                         column.Add(new ExpGroupColumn("vpdtseriesgrp", "vpdtseriestext", "vpdtseriestext"));
 

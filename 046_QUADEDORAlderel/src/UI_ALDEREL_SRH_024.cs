@@ -65,7 +65,7 @@ namespace QUADEDOR.Alderel
             decimal companyID = cobSaleCompany.ControlValueDecimal;
             // Main and Senior users may pick any dealer, so the dealer list is rebound to the
             // chosen company and old dealer and branch values are cleared.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Main || RunTimeInformation.BusinessOrganization == BusinessOrganization.Senior)
             {
                 qsDealer.Clear();
                 qsBranch.Clear();
@@ -73,7 +73,7 @@ namespace QUADEDOR.Alderel
                                             new string[] { RunTimeInformation.Language, cobSaleCompany.ControlValueDecimal.ToString(), RunTimeInformation.Userid.ToString() },
                                                     "ID", "VDEALERNAME", "VDEALER", true);
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Sub)
             {
                 // A cleared company (zero) empties both selectors instead of looking up a person.
                 if(companyID == 0)
@@ -146,9 +146,9 @@ namespace QUADEDOR.Alderel
         private bool GetUserDestiny()
         {
             bool blUser = true;
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Sub || RunTimeInformation.BusinessOrganization == BusinessOrganization.Service)
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Sub)
                 {
                     // Sub users are bound to their own dealer and branch, so both selectors are
                     // filled from the person record and the dealer cannot be changed.
@@ -173,7 +173,7 @@ namespace QUADEDOR.Alderel
                     }
                 }
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Main)
             {
                 //服务商、销售商的总公司
                 PersonsRelatingOrganizationDC customerOrgDealer = CommonProxy.GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
@@ -189,7 +189,7 @@ namespace QUADEDOR.Alderel
                     this.cobSaleCompany.Enabled = false;
                 }
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)//主机厂
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Senior)//主机厂
             {
                 this.cobSaleCompany.Enabled = true;
             }
@@ -274,7 +274,7 @@ namespace QUADEDOR.Alderel
         {
             // For Sub and Service users the dealer stays fixed; only an open branch selector is
             // put back to the branch loaded at start-up.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Sub || RunTimeInformation.BusinessOrganization == BusinessOrganization.Service)
             {
                 //如果网点初始打开的工班，可以选择工班，不能选择初始打开的网点以外的网点
                 if (this.qsBranch.Enabled == true)

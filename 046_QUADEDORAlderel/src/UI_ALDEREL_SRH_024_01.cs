@@ -89,8 +89,8 @@ namespace QUADEDOR.Alderel
         {
             decimal nSaleComID = cobSaleCompany.ControlValueDecimal;
 
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company
-                || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.总部
+                || RunTimeInformation.BusinessOrganization == BusinessOrganization.销售大区
                 )
             {
                 qsDealer.Clear();
@@ -98,7 +98,7 @@ namespace QUADEDOR.Alderel
 
                 qsDealer.BindingSource("5809", new String[] { RunTimeInformation.Language, cobSaleCompany.ControlValueDecimal.ToString(), RunTimeInformation.Userid.ToString() }, "ID", "VDEALERNAME", "VDEALER", true);
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.经销商)
             {
                 // A company id of 0 means nothing is selected, so the dealer and branch are
                 // cleared instead of looking up the organisation.
@@ -177,10 +177,10 @@ namespace QUADEDOR.Alderel
             bool IsRetrieve = true;
 
             //值用户初始化销售公司和经销商
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer
-               || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.经销商
+               || RunTimeInformation.BusinessOrganization == BusinessOrganization.批售部)
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.经销商)
                 {
                     // Dealer users look up their organisation under "B00" and may still change the
                     // company. Wholesale users look it up under "B10" with the company box locked.
@@ -199,7 +199,7 @@ namespace QUADEDOR.Alderel
                 if (personOrgDealer.VBranchLevel != "01")
                     qsBranch.Enabled = false;
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.总部)
             {
                 QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC organizationDC = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid,"A10");
                 QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC organizationForCustomer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "C10");
@@ -213,7 +213,7 @@ namespace QUADEDOR.Alderel
                     cobSaleCompany.Enabled = false;
                 }
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.销售大区)
             {
                 cobSaleCompany.Enabled = true;
             }
@@ -291,8 +291,8 @@ namespace QUADEDOR.Alderel
         /// </summary>
         private void Reset_Click()
         {
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer
-               || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.经销商
+               || RunTimeInformation.BusinessOrganization == BusinessOrganization.批售部)
             {
                 if (qsBranch.Enabled == true)
                 {

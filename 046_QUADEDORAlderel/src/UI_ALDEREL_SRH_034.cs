@@ -82,7 +82,7 @@ namespace QUADEDOR.Alderel
 
             // Roles not named here or below, such as 厂家主机构, leave qsDealer as GetUserDestiny set
             // it.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.业管人员 || RunTimeInformation.BusinessOrganization == BusinessOrganization.VIP用户)
             {
                 qsDealer.Clear();
                 // The dealer list depends on nOrgID and nDealerID as set by GetUserDestiny and on
@@ -90,7 +90,7 @@ namespace QUADEDOR.Alderel
                 // or dealer limit from these two.
                 qsDealer.BindingSource("3666", new string[] { nOrgID.ToString(), nDealerID.ToString(), RunTimeInformation.Language, cobSaleCompany.ControlValueDecimal.ToString() }, "NDEALERID", "VDEALERNAME", "VDEALER", true);
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.经销商)
             {//用户类型为经销商
                 // ControlValueDecimal gives 0 when no company is chosen; the dealer is cleared
                 // rather than looked up with company 0.
@@ -174,9 +174,9 @@ namespace QUADEDOR.Alderel
             PersonsRelatingOrganizationDC personOrg;
 
             //经销商，厂家主机构
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer || RunTimeInformation.BusinessOrganization == BusinessOrganization.Company)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.经销商 || RunTimeInformation.BusinessOrganization == BusinessOrganization.厂家主机构)
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.经销商)
                 {
                     // Dealer users get their organisation with code B00 and manufacturer
                     // main-organisation users with B10; for both the dealer is fixed to that
@@ -200,7 +200,7 @@ namespace QUADEDOR.Alderel
                 qsPropertyWH.BindingSource("10363", new string[] { RunTimeInformation.Language, nDealerID.ToString(), "1" }, "NPropertyWHID", "VPropertyWHText", "VPROPERTYWH", true);
 
             } //总部
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.业管人员)
             {
                 personOrg = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
                 PersonsRelatingOrganizationDC personOrg1 = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "C10");
@@ -229,7 +229,7 @@ namespace QUADEDOR.Alderel
                 // Headquarters and VIP users get warehouses by user id instead of by dealer.
                 qsPropertyWH.BindingSource("6084", new string[] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString(), "1" }, "NPropertyWHID", "VPropertyWHText", "VPROPERTYWH", true);
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.VIP用户)
             {
                 nOrgID = 0;
                 nDealerID = 0;
@@ -365,7 +365,7 @@ namespace QUADEDOR.Alderel
             // for that company.
             cobSaleCompany.ControlValue = RunTimeInformation.CompanyId;//默认当前销售公司
             //用户不是经销商、厂家主机构
-            if (RunTimeInformation.BusinessOrganization != BusinessOrganization.CompanyDealer && RunTimeInformation.BusinessOrganization != BusinessOrganization.Company)
+            if (RunTimeInformation.BusinessOrganization != BusinessOrganization.经销商 && RunTimeInformation.BusinessOrganization != BusinessOrganization.厂家主机构)
             {
                 qsDealer.Clear();
             }

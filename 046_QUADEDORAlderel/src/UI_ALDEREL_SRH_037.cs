@@ -123,11 +123,11 @@ namespace QUADEDOR.Alderel
             // Center and company users pick from the company's carriers; third-party logistics
             // users are fixed to their own transport unit; others get a fixed carrier when their
             // B30 link is a choice, else the full list.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization || RunTimeInformation.BusinessOrganization == BusinessOrganization.Company)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Center || RunTimeInformation.BusinessOrganization == BusinessOrganization.Company)
             {
                 this.qsTrc.BindingSource("102274", new string[] { RunTimeInformation.Language, RunTimeInformation.CompanyId.ToString() }, "NTRANSPORTCORPID", "VCORPCODE", "VCORPNAME");
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Transporters)//加入人员关联机构
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.ThirdPartyLogistics)//加入人员关联机构
             {
                 PersonsRelatingOrganizationDC personsRelatingOrgDC = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B40");
                 QUADEDOR.Proxy.ALDERELMasterDataSVCProxy.TransportUnitDC transportUnitDC = new QUADEDOR.Proxy.ALDERELMasterDataSVCProxy.TransportUnitDC();
@@ -197,7 +197,7 @@ namespace QUADEDOR.Alderel
         private bool GetUserDestiny()
         {
             bool IsRightPerson = true;
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Center)
             {
                 //改物流中心当前登录人中心员工，可任意选择销售公司和变更销售类型
                 this.cobSalCorp.Enabled = true;
@@ -206,7 +206,7 @@ namespace QUADEDOR.Alderel
             {
                 this.cobSalCorp.Enabled = false;
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Saler)
             {
                 PersonsRelatingOrganizationDC SaleCorpOrgDC = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");  //取得当前用户关联的销售公司
                 PersonsRelatingOrganizationDC SaleInstOrgDC = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "C10");  //取得当前用户关联的二级站
@@ -225,15 +225,15 @@ namespace QUADEDOR.Alderel
                     }
                 }
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Plant)
             {
                 this.cobSalCorp.Enabled = true;
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Transporters) //四方物流公司登录
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.ThirdPartyLogistics) //四方物流公司登录
             {
                 this.cobSalCorp.Enabled = true;
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CarriWareHouseingBusinessiers)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.LogisticsCenter)
             {
                 this.cobSalCorp.Enabled = true;
             }

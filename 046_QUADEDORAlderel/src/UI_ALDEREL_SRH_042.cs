@@ -81,15 +81,15 @@ namespace QUADEDOR.Alderel
         private bool GetUserDestiny()
         {
             bool result = true;
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.FOURS)
             {
                 cobSalCorp.Enabled = true;
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.DLR)
             {
                 cobSalCorp.Enabled = false;
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.COM)
             {
                 CommonServiceProxy.PersonsRelatingOrganizationDC CoordinatePRODC = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
                 CommonServiceProxy.PersonsRelatingOrganizationDC ComPRODC = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "C10");
@@ -104,7 +104,7 @@ namespace QUADEDOR.Alderel
                     cobSalCorp.Enabled = false;
                 }
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CDU)
             {
                 cobSalCorp.Enabled = true;
             }

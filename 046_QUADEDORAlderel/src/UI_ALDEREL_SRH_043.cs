@@ -165,8 +165,8 @@ namespace QUADEDOR.Alderel
 		}
 		private bool qsTransportCorp_UserBeforeDoubleClick()
 		{
-			if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Transporters ||
-				RunTimeInformation.BusinessOrganization == BusinessOrganization.Transporters)
+			if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SalesTransport ||
+				RunTimeInformation.BusinessOrganization == BusinessOrganization.Transport)
 			{
 				qsTransportUnit.BindingSource("6001",
 					new string[] { RunTimeInformation.CompanyId.ToString(), RunTimeInformation.Language, qsTransportUnit.ControlValueString },

@@ -223,7 +223,7 @@ namespace QUADEDOR.Alderel
         /// </summary>
         private bool qsTransportCorp_UserBeforeDoubleClick()
         {
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.Transporters || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.Company)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.Business3PLHeadquarters || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.BusinessHeadquarters)
             {
                 // Headquarters users rebind the transport unit lookup with source 6001, keyed on
                 // the unit's own current value. Everyone else gets source 6002, keyed on the user

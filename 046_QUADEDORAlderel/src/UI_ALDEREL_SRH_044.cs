@@ -127,15 +127,15 @@ namespace QUADEDOR.Alderel
 
             // Sales company, C-in-D and C users may change the sales company. Dealer users are
             // locked to the default one.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SALCORP)
             {
                 cobSalCorp.Enabled = true;
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.DLR)
             {
                 cobSalCorp.Enabled = false;
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.DEPTHQ)
             {
                 // For headquarters users the C10 relation takes precedence over A10. If neither
                 // flag is set, Enabled keeps its current state.
@@ -151,11 +151,11 @@ namespace QUADEDOR.Alderel
                 }
             }
             //C套D的销售公司
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.C套D)
             {
                 cobSalCorp.Enabled = true;
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.C)
             {
                 cobSalCorp.Enabled = true;
             }

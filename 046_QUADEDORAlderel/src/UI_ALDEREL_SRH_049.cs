@@ -350,12 +350,12 @@ namespace QUADEDOR.Alderel
             // handler then closes the form after the warning.
             bool ret = true;
             //用户所属购销模式为“B1”  即厂家销售模式
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.Organization)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.FactorySalesModel)
             {
                 cobSalCorp.Enabled = true;
             }
             //用户所属购销模式为“B2”
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.Organization)
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.GSClassModel)
             {
                 cobSalCorp.Enabled = false;
             }
@@ -363,7 +363,7 @@ namespace QUADEDOR.Alderel
             //其中：
             //1.组织机构级别：A10代表集团，C10代表销售公司
             //2.组织机构类型：Dlr代表经销商
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.Organization)
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.Other)
             {
                 PersonsRelatingOrganizationDC pObjMenufactor = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "A10");
                 PersonsRelatingOrganizationDC pObjSaleCorp = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "C10");
@@ -379,7 +379,7 @@ namespace QUADEDOR.Alderel
                 }
             }
             //如果是服务管理中心用户
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.Organization)
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.Serviceadministrationcenter)
             {
                 cobSalCorp.Enabled = true;
             }

@@ -68,16 +68,16 @@ namespace QUADEDOR.Alderel
         private Boolean GetUserDestiny()
         {
             Boolean flag = true;
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SALCenter)
             {
                 cobSalCorp.Enabled = true;
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Company)
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CorpCenter)
             {
                 cobSalCorp.Enabled = false;
             }
             //兼职
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.NONE)
             {
                 //是否为具有分公司权限
                 QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC orgProCC = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "A10");
@@ -91,7 +91,7 @@ namespace QUADEDOR.Alderel
                     cobSalCorp.Enabled = false;
                 }
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer)
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Dealer)
             {
                 cobSalCorp.Enabled = true;
             }

@@ -90,15 +90,15 @@ namespace QUADEDOR.Alderel
             bool blnReturn = true;
             // Each permitted role only decides whether the company can be changed. Any other role
             // gets warning 70271 and false, which closes the form.
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Company)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CorpBusinessOrg)
             {
                 cobSalCorp.Enabled = true;
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.BranchComputerBigArea)
             {
                 cobSalCorp.Enabled = false;
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.BigArea)
             {
                 QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC CorpBusinessOrg;
                 QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC BrancheCorporation;
@@ -120,15 +120,15 @@ namespace QUADEDOR.Alderel
                     cobSalCorp.Enabled = false;
                 }
             }
-			else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
+			else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SalesSales)
 			{
 				cobSalCorp.Enabled = true;
 			}
-			else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
+			else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.PartsSales)
 			{
 				cobSalCorp.Enabled = true;
 			}
-			else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
+			else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SubCompanyAdmin)
 			{
 				cobSalCorp.Enabled = true;
 			}

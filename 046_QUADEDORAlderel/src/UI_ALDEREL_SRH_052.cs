@@ -79,7 +79,7 @@ namespace QUADEDOR.Alderel
 		/// </summary>
 		private bool qsTRC_UserBeforeDoubleClick()
 		{
-			if (Global.RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.Company || Global.RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.Organization)
+			if (Global.RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.Enterprise || Global.RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.Branch)
 			{
 				qsTRC.BindingSource("102274",
 					new string[] { QUADEDOR.Global.RunTimeInformation.Language, Global.RunTimeInformation.CompanyId.ToString() },
@@ -102,15 +102,15 @@ namespace QUADEDOR.Alderel
         {
             var result = true;
 
-			if (Global.RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.Company)//总公司
+			if (Global.RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.Enterprise)//总公司
 			{
 				cobSalCorp.Enabled =true;
 			}
-			else if (Global.RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.Organization)//分公司
+			else if (Global.RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.Branch)//分公司
 			{
 				cobSalCorp.Enabled = false;
 			}
-			else if (Global.RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.Organization) //目前没有选择角色
+			else if (Global.RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.None) //目前没有选择角色
 			{
 				var personHcProp = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(Global.RunTimeInformation.Userid, "A10");
 				var personEtSaleCorpProp = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(Global.RunTimeInformation.Userid, "C10");
@@ -128,7 +128,7 @@ namespace QUADEDOR.Alderel
 			{
 				// For fleet and dispatch roles the carrier is fixed to the user's own organisation
 				// and qsTRC is locked, so the query is always limited to that carrier.
-				if (Global.RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.Transporters)//大区车队
+				if (Global.RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.RegionalMotorcade)//大区车队
 				{
                     cobSalCorp.Enabled = true;
                     var personSalCorpProp = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(Global.RunTimeInformation.Userid, "B30");
@@ -138,7 +138,7 @@ namespace QUADEDOR.Alderel
                         qsTRC.Enabled = false;
                     }
                 }
-				else if (Global.RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.Transporters)//调运站
+				else if (Global.RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.Dispatch)//调运站
 				{
                     cobSalCorp.Enabled = true;
                     //调运站
@@ -162,7 +162,7 @@ namespace QUADEDOR.Alderel
                     qsTRC.ControlValue = new string[] { transportUnitDc.NTransportCorpID.ToString(), transportUnitDc.VCorpName, transportUnitDc.VCorpCode };
                     qsTRC.Enabled = false;
                 }
-				else if (Global.RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.Company)//销售公司
+				else if (Global.RunTimeInformation.BusinessOrganization == Global.BusinessOrganization.SaleCompany)//销售公司
 				{
                     cobSalCorp.Enabled = true;
                 }

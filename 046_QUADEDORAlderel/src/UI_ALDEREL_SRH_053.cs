@@ -52,7 +52,7 @@ namespace QUADEDOR.Alderel
         {
             // The galnono group may query without choosing a physical warehouse; the label is
             // reloaded so the required-field mark is removed.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.厦华客户组)
             {
                 this.qsPhysicalWh.MustFill = false;
                 this.qsPhysicalWh.ReloadLabel();
@@ -154,7 +154,7 @@ namespace QUADEDOR.Alderel
                     // Grouping depends on the customer group. For jalreno the four levels nest
                     // brand > sales type > cabinet type > environmental class, with the trailing
                     // indexes giving each level's order and depth.
-                    if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.新飞客户组)
                     {
                         list.Add(new ExpGroupColumn("vpdtseriesgrp", "vpdtseriestext", "", "vpdtseriestext", 0, 1, 0));//品牌
                         list.Add(new ExpGroupColumn("NSALTYPE", "VSALTYPE", "", "VSALTYPE", 1, 2, 1));//销售类型
@@ -163,7 +163,7 @@ namespace QUADEDOR.Alderel
                         list.Add(new ExpGroupColumn("vbjenvirprotectiongrp", "vcabtypeconfigtext", "", "vcabtypeconfigtext", 2, 3, 2));//箱型
                         list.Add(new ExpGroupColumn("vcabtypeconfiggrp", "vbjenvirprotectiontext", "", "vbjenvirprotectiontext", 3, 4, 3));//环保
                     }
-                    else if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                    else if (RunTimeInformation.CustGroupFlag == CustGroup.厦华客户组)
                     {
                         list.Add(new ExpGroupColumn("vpdtseriesgrp", "vpdtseriestext", "vpdtseriestext"));//机型
                     }

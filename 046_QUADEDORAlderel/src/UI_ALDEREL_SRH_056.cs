@@ -124,7 +124,7 @@ namespace QUADEDOR.Alderel
             // This always returns true; callers do not depend on the result.
             bool rtn = true;
             //营销中心时候选择用户
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Business)
             {
 
                 // Marketing-centre users get dealer list 5809. Every other organisation gets list
@@ -235,10 +235,10 @@ namespace QUADEDOR.Alderel
             PersonsRelatingOrganizationDC result = new PersonsRelatingOrganizationDC();
 
             //B10为销售公司,B00为配件经销商
-            if ((QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer)
-                || (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Company))
+            if ((QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Dealer)
+                || (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SalesCompany))
             {
-                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Company)
+                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SalesCompany)
                 {
 
                     // A sales-company user is fixed to their own company, and the dealer picker is

@@ -154,7 +154,7 @@ namespace QUADEDOR.Alderel
         {
             // Organisation type decides which filters are prefilled and disabled; any other type
             // leaves both boxes open.
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Transporters)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Carriage)
             {
                 var person = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(this.loginkey.OperatorId, "B30");//获取承运商信息
 
@@ -167,7 +167,7 @@ namespace QUADEDOR.Alderel
                 }
 
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Running)
             {
                 var person = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(this.loginkey.OperatorId, "B40");//获取运输商信息
 

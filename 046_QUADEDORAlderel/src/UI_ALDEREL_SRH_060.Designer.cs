@@ -291,7 +291,7 @@ namespace QUADEDOR.Alderel
             QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC FDMCPerson;
             QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC TRCPerson;
 
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CarriWareHouseingBusinessiers)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.TRC)
             {
                 FDMCPerson = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(loginkey.OperatorId, "B30");
                 if (FDMCPerson.VChoiceFlag == true)
@@ -300,7 +300,7 @@ namespace QUADEDOR.Alderel
                     this.qsTrc.Enabled = false;
                 }
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Transporters)
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.TRU)
             {
                 TRCPerson = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(loginkey.OperatorId, "B40");
 

@@ -192,7 +192,7 @@ namespace QUADEDOR.Alderel
         {
             // Branch and group companies use the company-wide carrier list. Other organizations
             // use the list filtered by the current user.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company || RunTimeInformation.BusinessOrganization == BusinessOrganization.Group)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.BranchCompany || RunTimeInformation.BusinessOrganization == BusinessOrganization.GroupCompany)
             {
                 qsTransportCorp.BindingSource("102274", new string[] { RunTimeInformation.Language, RunTimeInformation.CompanyId + "" }, "NTransportCorpID", "VCorpName", "VCorpCode");
             }
@@ -422,7 +422,7 @@ namespace QUADEDOR.Alderel
             bool bFlag = true;
             // For a vehicle corporation, the carrier is preset and locked only when the related
             // organization has VChoiceFlag set.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.VehicleCorporation)
             {
                 PersonsRelatingOrganizationDC o_personRelatingOrganizationDC = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B30");
                 if (o_personRelatingOrganizationDC.VChoiceFlag)
@@ -431,7 +431,7 @@ namespace QUADEDOR.Alderel
                     qsTransportCorp.Enabled = false;
                 }
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Transporters)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.TransportCorporation)
             {
                 PersonsRelatingOrganizationDC o_personRelatingOrganizationDC = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B40");
                 qsTransportUnit.ControlValue = new string[] { o_personRelatingOrganizationDC.NOrgID + "", o_personRelatingOrganizationDC.VOrgName, o_personRelatingOrganizationDC.VOrgCode };

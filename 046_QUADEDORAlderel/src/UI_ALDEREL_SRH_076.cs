@@ -465,10 +465,10 @@ namespace QUADEDOR.Alderel
 
             #region 0717代码修改
 
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer ||
-                QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CenterDealerShop ||
+                QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.JVDealer)
             {
-                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer)
+                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CenterDealerShop)
                 {
                     // The org type passed here is "B00" for a center dealer shop and "B10"
                     // otherwise; the result is dereferenced without a null check.
@@ -497,7 +497,7 @@ namespace QUADEDOR.Alderel
                 //商代处
                 qsOrganId.EditMode = ControlEditMode.AnyEdit;
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer)
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Dealer)
             {
                 personOrgDCforDealer = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "A10");
                 // When no organisation is found, the sales office stays unbound, but the else
@@ -538,7 +538,7 @@ namespace QUADEDOR.Alderel
                 SetDealer1Value_SAL0127();
                 #endregion
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.NMAOperator || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.PMAOperator)
             {
                 //销售总部
                 cobNSaleOffice.BindingSource("26510", new string[] { l, QUADEDOR.Global.RunTimeInformation.Userid.ToString(), companyId.ToString() }, "vtext", "nhqid");

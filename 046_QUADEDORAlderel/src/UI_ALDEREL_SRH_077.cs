@@ -411,10 +411,10 @@ namespace QUADEDOR.Alderel
             string sLanguage = QUADEDOR.Global.RunTimeInformation.Language;
             decimal _companyId = QUADEDOR.Global.RunTimeInformation.CompanyId;
             string sCompanyId = _companyId.ToString();
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.DealerService || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.DealerSale)
             {
                 //查询Login人所在经销商的信息
-                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer)
+                if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.DealerService)
                 {
                     personOrgDCforDealer = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "B00");
 
@@ -442,7 +442,7 @@ namespace QUADEDOR.Alderel
                 this.qsDealerId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 this.qsOrganId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.OfficeSales)
             {
                 personOrgDCforDealer = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "A10");
                 if (personOrgDCforDealer != null)
@@ -474,8 +474,8 @@ namespace QUADEDOR.Alderel
                 // limited to that branch.
                 this.SetDealer1Value_SAL0127();
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer
-                   || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer)
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.DealerManage
+                   || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.DealerDMO)
             {
                 this.cobNSaleOffice.BindingSource("26510", new string[] { sLanguage, QUADEDOR.Global.RunTimeInformation.Userid.ToString(), sCompanyId }, "vtext", "nhqid");
                 if (this.cobNSaleOffice.ComboxItemsCount > 0)

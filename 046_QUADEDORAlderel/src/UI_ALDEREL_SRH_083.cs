@@ -94,9 +94,9 @@ namespace QUADEDOR.Alderel
             // carried into the new office's lists.
             qsOrganId.Clear();
             qsDealerId.Clear();
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.省大区 || RunTimeInformation.BusinessOrganization == BusinessOrganization.地级市大区)
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.省大区)
                 {
                     personOrgDCforDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
                 }
@@ -115,7 +115,7 @@ namespace QUADEDOR.Alderel
                 string[] strings1 = { loginKey.LanguageCode, loginKey.OperatorId.ToString(), cobNSaleOffice.ControlValue.ToString(), loginKey.CompanyId.ToString() };
                 this.cb_VSaleArea.BindingSource("26564", strings1, "vtext", "VSALEAREA", "", true);
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.经销商)
             {
                 personOrgDCforDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
                 decimal dealerID = 0;
@@ -138,7 +138,7 @@ namespace QUADEDOR.Alderel
                 // organisation value to filter dealers.
                 SetDealer1Value_SAL0127();
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company || RunTimeInformation.BusinessOrganization == BusinessOrganization.Company)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.片联销售公司 || RunTimeInformation.BusinessOrganization == BusinessOrganization.车厂)
             {
                 qsOrganId.BindingSource("vtext", "ID", "nparentinstid", "5744", new string[] { RunTimeInformation.Language, cobNSaleOffice.ControlValueDecimal.ToString() }, "Vinstcode");
                 // Headquarters and factory users get dealers filtered by user id rather than
@@ -167,9 +167,9 @@ namespace QUADEDOR.Alderel
             DateTime dateBegin = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthBegin);
             DateTime dateEnd = GlobalClass.TruncDateTime(GlobalClass.GetSysDate(), DateTimeType.MonthEnd);
             dtSearch.SetDefaultValue(dateBegin, dateEnd);
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.省大区 || RunTimeInformation.BusinessOrganization == BusinessOrganization.地级市大区)
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.省大区)
                 {
                     personOrgDCforDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
                 }
@@ -194,7 +194,7 @@ namespace QUADEDOR.Alderel
                 qsOrganId.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
                 RbRegisterFlag.EditMode = SOLRIFEN.UI.UserControls.ControlEditMode.NoEdit;
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.经销商)
             {
                 personOrgDCforDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
                 // Only a dealer user with a related organisation gets the office preset and
@@ -226,7 +226,7 @@ namespace QUADEDOR.Alderel
 
                 SetDealer1Value_SAL0127();
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company || RunTimeInformation.BusinessOrganization == BusinessOrganization.Company)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.片联销售公司 || RunTimeInformation.BusinessOrganization == BusinessOrganization.车厂)
             {
                 // Headquarters and factory users see all offices for their company and may change
                 // the selection.

@@ -154,7 +154,7 @@ namespace  QUADEDOR.Alderel
             bool returnValue = true;
             // Warehouse users are locked to their own warehouse only when VChoiceFlag is true.
             // Distribution-center users are always locked to their organization.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CarriWareHouseingBusinessiers)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SPTWH)
             {
                 QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC personsRelatingOrganizationDC = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B30");
                 if (personsRelatingOrganizationDC.VChoiceFlag == true)
@@ -164,7 +164,7 @@ namespace  QUADEDOR.Alderel
                 }
 
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SPTZX)
             {
                 QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC personsRelatingOrganizationDC = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B40");
                 this.qsnPropertyWhQuery.ControlValue = new string[] { personsRelatingOrganizationDC.NOrgID.ToString(), personsRelatingOrganizationDC.VOrgName, personsRelatingOrganizationDC.VOrgCode };

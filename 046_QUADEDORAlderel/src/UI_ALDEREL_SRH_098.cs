@@ -313,7 +313,7 @@ namespace QUADEDOR.Alderel
             switch (busOrg)
             {
                     //運輸公司
-                case BusinessOrganization.Organization:
+                case BusinessOrganization.TCB:
                     // A carrier-company user gets the carrier filter filled and locked only when
                     // the related organisation's choice flag is set; otherwise the filter stays
                     // free.
@@ -331,7 +331,7 @@ namespace QUADEDOR.Alderel
                     break;
                 // A unit user is locked to their own unit, and the unit's parent carrier is looked
                 // up so both filters are fixed together.
-                case BusinessOrganization.Transporters:
+                case BusinessOrganization.CarrierUnit:
                     var personOrgCarUnit = GlobalClassTDS.GetPersonRelatingOrg(loginKey.OperatorId, "B40");
                     qsTransportUnit.ControlValue = new[]
                     {
@@ -422,7 +422,7 @@ namespace QUADEDOR.Alderel
         {
             // Sales-company and admin users get the company-wide unit source; other roles get a
             // source keyed by user id.
-            if ((RunTimeInformation.BusinessOrganization==BusinessOrganization.Company)||(RunTimeInformation.BusinessOrganization==BusinessOrganization.Organization))
+            if ((RunTimeInformation.BusinessOrganization==BusinessOrganization.SaleCompany)||(RunTimeInformation.BusinessOrganization==BusinessOrganization.Admin))
             {  
                 qsTransportUnit.BindingSource("6001", new[]
                 {

@@ -293,7 +293,7 @@ namespace QUADEDOR.Alderel
             // IdentifyJudge must run before BindingMySource, since BindingDealer branches on
             // identify.
             IdentifyJudge();
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
             {
                 personOrgDCforDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
                 if (personOrgDCforDealer != null)
@@ -319,8 +319,8 @@ namespace QUADEDOR.Alderel
                     this.saleOrganization.Enabled = false;
                 }
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization
-                 || RunTimeInformation.BusinessOrganization == BusinessOrganization.Company)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Mpc
+                 || RunTimeInformation.BusinessOrganization == BusinessOrganization.HqPart)
             {
                 cobNSaleOffice.BindingSource("26510", new string[] { RunTimeInformation.Language, RunTimeInformation.Userid.ToString(), RunTimeInformation.CompanyId.ToString() }, "vtext", "nhqid");
                 if (cobNSaleOffice.ComboxItemsCount > 0) { cobNSaleOffice.SelectedIndex = 0; }
@@ -363,7 +363,7 @@ namespace QUADEDOR.Alderel
                 this.saleOrganization.Clear();
                 this.qsNDealer.Clear();
                 this.cob_SaleArea.Clear();
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
                 {
                     personOrgDCforDealer = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
                     decimal nSaleoffice = 0;
@@ -377,8 +377,8 @@ namespace QUADEDOR.Alderel
                     }
                     SetDealer1Value_SAL0127();
                 }
-                else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization
-                    || RunTimeInformation.BusinessOrganization == BusinessOrganization.Company)
+                else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Mpc
+                    || RunTimeInformation.BusinessOrganization == BusinessOrganization.HqPart)
                 {
                     this.saleOrganization.BindingSource("vtext", "Vinstcode", "ID", "nparentinstid", "5744", new string[] { RunTimeInformation.Language, this.cobNSaleOffice.ControlValueDecimal.ToString() }, "Vinstcode");
                     SetDealer1Value_SAL0128();
@@ -401,10 +401,10 @@ namespace QUADEDOR.Alderel
             qsNDealer.Clear();
             cob_SaleArea.Clear();
             BindingSaleArea();
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
             { SetDealer1Value_SAL0127(); }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization
-                   || RunTimeInformation.BusinessOrganization == BusinessOrganization.Company)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Mpc
+                   || RunTimeInformation.BusinessOrganization == BusinessOrganization.HqPart)
             { SetDealer1Value_SAL0128(); }
         }
 

@@ -94,7 +94,7 @@ namespace QUADEDOR.Alderel
             // IdentifyJudge must run before BindingMySource, because BindingDealer picks its data
             // source from the identify code this call sets.
             IdentifyJudge();   
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.DealerBusinessOrganization)
             {
                 personOrgDCforDealer = GlobalClassTDS.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "A10");
                 if (personOrgDCforDealer != null)
@@ -138,8 +138,8 @@ namespace QUADEDOR.Alderel
 
 
             }
-            else if ((QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.Company) ||
-                     (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization))
+            else if ((QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.SaleHeadquarterBusinessOrganization) ||
+                     (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.DecocentralizedBusinessOrganization))
             {
                 /*中心库和车厂登陆，可以查询*/
                 cobNSaleOffice.BindingSource("26510", new string[]
@@ -174,7 +174,7 @@ namespace QUADEDOR.Alderel
         private void IdentifyJudge()
         {
             QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC personTRCOrg, personDleBorg;
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.DecocentralizedBusinessOrganization)
             {
                 // In this branch identify stays empty, so BindingDealer binds no list and the
                 // preset, disabled unit is the only value.

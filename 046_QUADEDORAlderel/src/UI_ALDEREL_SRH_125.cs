@@ -453,7 +453,7 @@ namespace QUADEDOR.Alderel
             // Reset puts company and dealer users back to the branch from their own relation
             // record and keeps the locked dealer. Other users have both dealer and branch cleared.
             if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company ||
-                     RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+                     RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
             {
                 if (qsBranch.Enabled)
                 {
@@ -481,7 +481,7 @@ namespace QUADEDOR.Alderel
             bool au = true;
             //当前用户是公司或经销商的时候                            
             if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company ||
-                      RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+                      RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
             {
                 if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company)
                 {
@@ -512,7 +512,7 @@ namespace QUADEDOR.Alderel
             }
 
             //当前用户业务是厂商时候
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Oversea)
             {
                 PersonsRelatingOrganizationDC personOrgService = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "A10");
                 PersonsRelatingOrganizationDC personOrg = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "C10");
@@ -662,7 +662,7 @@ namespace QUADEDOR.Alderel
             qsBranch.Clear();
 
             if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group ||
-                RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+                RunTimeInformation.BusinessOrganization == BusinessOrganization.Oversea)
             {
                 qsDealer.BindingSource("3666",
                                        new string[] { nOrgID.ToString(), nDealerID.ToString(), RunTimeInformation.Language, nOrgIDComp.ToString() },

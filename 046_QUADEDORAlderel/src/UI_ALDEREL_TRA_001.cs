@@ -490,7 +490,7 @@ namespace QUADEDOR.Alderel
                     }
                 }
             }
-            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer)
+            else if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Dealer)
             {
                 // A dealer user is locked to their own dealer code and cannot change the sales
                 // company.

@@ -140,7 +140,7 @@ namespace QUADEDOR.Alderel
         {
 
             // Organisation B never sees the monthly stock and warehouse panel.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.B)
             {
                 spcBottom.Panel2Collapsed = true;//w物理仓库
             }
@@ -394,7 +394,7 @@ namespace QUADEDOR.Alderel
             }
             else if (tempState == "01")
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.B)
                 {
                     this.ChangeToolStripButtonEnabled("CancelCombine", false);
                 }
@@ -748,7 +748,7 @@ namespace QUADEDOR.Alderel
             {
                 WarehouseJobS3DC dc = base.GetSingleDCFromGrid<WarehouseJobS3DC>(dgvMiddle, e.RowIndex);
 
-                if (dc.VFinishState != "00" || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+                if (dc.VFinishState != "00" || RunTimeInformation.BusinessOrganization == BusinessOrganization.B)
                 {
                     e.Cancel = true;
                 }
@@ -1022,7 +1022,7 @@ namespace QUADEDOR.Alderel
                 {
                     try
                     {
-                        if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+                        if (RunTimeInformation.BusinessOrganization == BusinessOrganization.B)
                         {
                             result = client.TPlanCombine(rowList, fullCombine, "P", "0", "B10", GetLoginKey<LoginKey>()); //0:小车配车
                         }

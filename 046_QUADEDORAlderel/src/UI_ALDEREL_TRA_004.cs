@@ -116,7 +116,7 @@ namespace QUADEDOR.Alderel
             // Company users may switch sales company but need the "C10" relation with VChoiceFlag
             // set; BASE users are fixed to their own "B10" organisation as dealer; any other
             // organisation type is refused.
-            if(RunTimeInformation.BusinessOrganization == BusinessOrganization.Company)
+            if(RunTimeInformation.BusinessOrganization == BusinessOrganization.TDCOMPANY)
             {
                 cobSalCompany.Enabled = true;
                 rltOrgDC = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "C10");
@@ -126,7 +126,7 @@ namespace QUADEDOR.Alderel
                     returnValue = false;
                 }
             }
-            else if(RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            else if(RunTimeInformation.BusinessOrganization == BusinessOrganization.BASE)
             {
                 cobSalCompany.Enabled = false;
                 rltOrgDC = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B10");
@@ -540,7 +540,7 @@ namespace QUADEDOR.Alderel
                     {
                         // The organisation code sent with the combine follows the user's
                         // organisation type: "B10" for BASE users and "C10" for all others.
-                        if(RunTimeInformation.BusinessOrganization ==BusinessOrganization.Organization)
+                        if(RunTimeInformation.BusinessOrganization ==BusinessOrganization.BASE)
                         {
                             result = client.TPlanCombine(warehouseJobS3DCList, fullCombine, "D", "1", "B10", GetLoginKey<LoginKey>());
                         }

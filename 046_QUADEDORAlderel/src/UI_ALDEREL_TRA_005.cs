@@ -92,7 +92,7 @@ namespace QUADEDOR.Alderel
             // Commerel users need the C10 relation with VChoiceFlag set before they may pick a
             // sales company. Sales-company users (B10) and dealer users (B00) get their company
             // and dealer fixed instead.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Commerel)
             {
                 relationdcs = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "C10");
                 if (relationdcs.VChoiceFlag == true)
@@ -105,10 +105,10 @@ namespace QUADEDOR.Alderel
                     isHaveDestiny = false;
                 }
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company 
-                || RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SalCompany 
+                || RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SalCompany)
                 {
                     cobSalCompany.Enabled = false;
                     relationdcs = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B10");
@@ -144,7 +144,7 @@ namespace QUADEDOR.Alderel
 
             // A dealer user's dealer differs by sales company, so it is looked up again for each
             // company chosen. Other users must pick a dealer again.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
             {
                 PersonsRelatingOrganizationDC relationdcs = GlobalClassTDS.GetPersonRelatingOrgOfComDealer(RunTimeInformation.Userid, nCompanyID);
                 qsDealer.ControlValue = new string[] { relationdcs.NOrgID.ToString(), relationdcs.VOrgName, relationdcs.VOrgCode }; //回填部门商信息
@@ -420,11 +420,11 @@ namespace QUADEDOR.Alderel
         {
             // The pass layout and the rules for printing it depend on the customer group. Any
             // group not listed falls back to the TJ layout.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.FAWJQ)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.JQSpecial)
             {
                 PrintPickupCarBill_JQ();
             }
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.FAWHQ)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.HQSpecial)
             {
                 PrintPickupCarBill_HQ();
             }

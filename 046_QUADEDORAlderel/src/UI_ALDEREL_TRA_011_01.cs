@@ -172,7 +172,7 @@ namespace QUADEDOR.Alderel
             this.ChangeToolStripButtonVisible("CancelCommit", bCommitAuthority);
             
             //判断是否拥有审核权限、物流商、运营商（新增、删除按钮不可用）
-            if ((bAuditAuthority == true) || (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Transporters) || (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization))            
+            if ((bAuditAuthority == true) || (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Logistics) || (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Operations))            
             {
                 this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Add, false);
                 this.ChangeToolStripButtonVisible(SOLRIFEN.UI.Common.ToolButton.Delete, false);

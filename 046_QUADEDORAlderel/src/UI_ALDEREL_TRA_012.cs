@@ -427,7 +427,7 @@ namespace QUADEDOR.Alderel
         {
             // JQOEM must pass CheckInfo before any report is chosen. A failed check prints nothing
             // and writes no log.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.FAWJQ)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.JQOEM)
             {
                 if (!CheckInfo(vWHJobNO))
                 {
@@ -435,15 +435,15 @@ namespace QUADEDOR.Alderel
                 }
             }
             string vReportName = string.Empty;
-            if (RunTimeInformation.CustGroupFlag == CustGroup.FAWJQ)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.JQOEM)
             {
                 vReportName = "PrintPrepareBill_JQ.rdlc";
             }
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.Torvevo)
             {
                 vReportName = "PrintPrepareBill.rdlc";
             }
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.FAWXY)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.Trans_Supply)
             {
                 // For Trans_Supply the report depends on vFlag. Any flag other than "BC" or "CK"
                 // leaves the report name empty.
@@ -541,7 +541,7 @@ namespace QUADEDOR.Alderel
         public bool PrintDriverSTool(string vWHJobNO)
         {
             string vReportName = string.Empty;
-            if (RunTimeInformation.CustGroupFlag == CustGroup.FAWJQ)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.JQOEM)
             {
                 vReportName = "PrintDriverSTool_JQ.rdlc";
             }
@@ -614,22 +614,22 @@ namespace QUADEDOR.Alderel
                 vWHJobNO = printPrepareBill.VWHJobNO;
             }
             // JQOEM must pass CheckInfo before the preview opens.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.FAWJQ)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.JQOEM)
             {
                 if (!CheckInfo(vWHJobNO))
                 {
                     return false;
                 }
             }
-            if (RunTimeInformation.CustGroupFlag == CustGroup.FAWJQ)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.JQOEM)
             {
                 reportURL = "PrintPrepareBill_JQ.rdlc";
             }
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.Torvevo)
             {
                 reportURL = "PrintPrepareBill.rdlc";
             }
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.FAWXY)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.Trans_Supply)
             {
                 // Trans_Supply preview always uses the XY layout. The out-unit choice between XY
                 // and dealer layouts is made only in PrintPrepareBill.
@@ -727,7 +727,7 @@ namespace QUADEDOR.Alderel
 
             // Trans_Supply pads only for the three report names listed below and then returns, so
             // it never reaches the JQOEM brand padding.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.FAWXY)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Trans_Supply)
             {
                 if (vReportName == "PrintPrepareBill_XY.rdlc" || vReportName == "OutWHHandOverBill_XY_Dealer.rdlc" || vReportName == "PrintLeaveBill_XY.rdlc")
                 {
@@ -755,7 +755,7 @@ namespace QUADEDOR.Alderel
                 return true;
             }
 
-            if (RunTimeInformation.CustGroupFlag == CustGroup.FAWJQ)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.JQOEM)
             {
                 BindingList<PrintPrepareBillD> tempPrintPrepareBillDS = new BindingList<PrintPrepareBillD>();
                 int nCount = 0;

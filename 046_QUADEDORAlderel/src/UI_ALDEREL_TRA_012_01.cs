@@ -465,7 +465,7 @@ namespace QUADEDOR.Alderel
                     // already have closed, since they depend only on vLogflag and the parameters.
                     if (SOLRIFEN.UI.Global.GlobalClass.GetParameter("UI_ALDEREL_TRA_012_01") == "1" && vLogflag == "1" && bAutoPrintPrepareBill)
                     {
-                        if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.FAWHQ)//总部用户
+                        if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.HQ_CustomerGroup)//总部用户
                         {
                             this.PrintPrepareBill_HQ(prepareWarehouseJob.VTJobNO);
                         }

@@ -37,12 +37,12 @@ namespace QUADEDOR.Alderel
             tb_vin.ControlKeyDown += new KeyEventHandler(tb_vin_ControlKeyDown);
             dgvMaintain.SetDateTimeColumnDisplayTime(true);
 
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.CustGroup_DMSDCDTIL)
             {
                //[经手司机]列强制输入
                qsDriver.MustFill = true;
             }
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.CustGroup_DMSDCDCUSTOM)
             {
                //选择[经手司机]
                qsDriver.MustFill = false;

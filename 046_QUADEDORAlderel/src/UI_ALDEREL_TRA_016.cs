@@ -115,7 +115,7 @@ namespace QUADEDOR.Alderel
                 tipPara.Conditions = new string[] { strWarehouseJobBill };
             }
             // Group 15 also returns the warehouse job, which fills the job box alongside the VIN.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.FAWHQ)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.CustomerGroup15)
             {
                 tipPara.ReturnCol = new string[] { "vvin", "vwhjobno" };
                 this.OpenTipForm(tipPara);
@@ -191,7 +191,7 @@ namespace QUADEDOR.Alderel
                 }
                 // Group 15 can scan a VIN without a job number. The warehouse job is then taken
                 // from the VIN.
-                if ((RunTimeInformation.CustGroupFlag == CustGroup.FAWHQ) 
+                if ((RunTimeInformation.CustGroupFlag == CustGroup.CustomerGroup15) 
                     && (string.IsNullOrEmpty(this.txtWarehouseJobBill.ControlValueString)))
                 {
                     //先通过VIN得到仓库作业单号
@@ -209,7 +209,7 @@ namespace QUADEDOR.Alderel
                 }
                 // Only group 15 posts straight from Enter in the VIN box. Other groups post from
                 // the toolbar, the driver double-click or the card reader.
-                if (RunTimeInformation.CustGroupFlag == CustGroup.FAWHQ)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.CustomerGroup15)
                 {
                     ExecuteOutOfWarehouse();
                 }
@@ -383,7 +383,7 @@ namespace QUADEDOR.Alderel
             decimal nSalCorpID = cobSalCompany.ControlValueDecimal;
             // Only 3S refreshes the dealer ID from the new company. Other organisations keep the
             // ID set when the form was shown.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.GroupDealer)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.BusinessOrganization3S)
             {
                 QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC dcPersonRelatingOrg = GlobalClassTDS.GetPersonRelatingOrgOfComDealer(RunTimeInformation.Userid, nSalCorpID);
                 nDealerID = dcPersonRelatingOrg.NOrgID;
@@ -399,8 +399,8 @@ namespace QUADEDOR.Alderel
         {
             decimal nSalCorpID = cobSalCompany.ControlValueDecimal;
             TipPara tipPara = new TipPara();
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.GroupDealer ||
-            RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.BusinessOrganization3S ||
+            RunTimeInformation.BusinessOrganization == BusinessOrganization.BusinessOrganization2S)
             {
                 tipPara.TipRule = "8060";
                 tipPara.Conditions = new string[] { RunTimeInformation.Language, nDealerID.ToString(), nSalCorpID.ToString(), RunTimeInformation.Userid.ToString() };
@@ -429,8 +429,8 @@ namespace QUADEDOR.Alderel
         {
             decimal nSalCorpID = cobSalCompany.ControlValueDecimal;
             TipPara tipPara = new TipPara();
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.GroupDealer ||
-            RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.BusinessOrganization3S ||
+            RunTimeInformation.BusinessOrganization == BusinessOrganization.BusinessOrganization2S)
             {
                 tipPara.TipRule = "100380";
                 tipPara.Conditions = new string[] { RunTimeInformation.Language, nDealerID.ToString(), nSalCorpID.ToString(),
@@ -463,12 +463,12 @@ namespace QUADEDOR.Alderel
         {
             bool bIsGetDestiny= true;
             QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC dcPersonRelatingOrg = new QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC();
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.GroupDealer ||
-            RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.BusinessOrganization3S ||
+            RunTimeInformation.BusinessOrganization == BusinessOrganization.BusinessOrganization2S)
             {
                 // 2S locks the sales company to the login company. 3S leaves it selectable, and
                 // both take the dealer ID from the user's organisation.
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.BusinessOrganization2S)
                 {
                     this.cobSalCompany.Enabled = false;
                     this.cobSalCompany.ControlValue = RunTimeInformation.CompanyId;
@@ -483,7 +483,7 @@ namespace QUADEDOR.Alderel
                 }
                 this.nDealerID = dcPersonRelatingOrg.NOrgID;
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.BusinessOrganizationErp)
             {
                 this.cobSalCompany.Enabled = true;
             }
@@ -735,8 +735,8 @@ namespace QUADEDOR.Alderel
             // the exact job number only.
             string conditionWHJobNo = String.Format("vwhjobno like '{0}'", (vWHJobNO ?? string.Empty).Replace("'", "''"));
             DataSet ds = new DataSet();
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.GroupDealer ||
-            RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.BusinessOrganization3S ||
+            RunTimeInformation.BusinessOrganization == BusinessOrganization.BusinessOrganization2S)
             {
                 ds = CommonControlSource.GetDataSourceByTipId("8060", 1, conditionWHJobNo, new string[] { RunTimeInformation.Language, nDealerID.ToString(), nSalCorpID.ToString(), RunTimeInformation.Userid.ToString() });
             }
@@ -778,8 +778,8 @@ namespace QUADEDOR.Alderel
             // the filter is on the transport job number.
             string conditionWHJobNo = String.Format("vtjobno like '{0}'", (vTJobNO ?? string.Empty).Replace("'", "''"));
             DataSet ds = new DataSet();
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.GroupDealer ||
-            RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.BusinessOrganization3S ||
+            RunTimeInformation.BusinessOrganization == BusinessOrganization.BusinessOrganization2S)
             {
                 ds = CommonControlSource.GetDataSourceByTipId("100380", 1, conditionWHJobNo, new string[] { RunTimeInformation.Language, nDealerID.ToString(), nSalCorpID.ToString(), RunTimeInformation.Userid.ToString(), loginKey.CompanyId.ToString() });
             }
@@ -1201,12 +1201,12 @@ namespace QUADEDOR.Alderel
                 }
 
                 //出库后回到运输作业单窗口控件，方便用枪扫描
-                if (txtTJobNO.Visible && RunTimeInformation.CustGroupFlag == CustGroup.FAWJF)
+                if (txtTJobNO.Visible && RunTimeInformation.CustGroupFlag == CustGroup.CustomerGroup7)
                 {
                     txtTJobNO.Clear();
                     txtTJobNO.Focus();
                 }
-                else if (txtTJobNO.Visible && RunTimeInformation.CustGroupFlag == CustGroup.FAWHQ)
+                else if (txtTJobNO.Visible && RunTimeInformation.CustGroupFlag == CustGroup.CustomerGroup15)
                 {
                     txtWarehouseJobBill.Clear();
                     txtVin.Focus();
@@ -1396,8 +1396,8 @@ namespace QUADEDOR.Alderel
         {
             string[] strWhere;
             string id = string.Empty;
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.GroupDealer||
-                RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.BusinessOrganization3S||
+                RunTimeInformation.BusinessOrganization == BusinessOrganization.BusinessOrganization2S)
             {
                 id = "24954";
                 strWhere = new string[] { nDealerID.ToString(), vVIN };
@@ -1703,11 +1703,11 @@ namespace QUADEDOR.Alderel
         public void PrintOutWHHandBill(string vTJobNO, string vWHJobNO, bool isPreview)
         {
             // Each customer group has its own bill layout. Groups not listed print nothing.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.TJFAW)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.CustomerGroup1)
             {
                 PrintOutWHHandBill_FAWTJ(vWHJobNO);
             }
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.FAWGM)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.CustomerGroup2)
             {
                 // Groups 2 and 9 check the pickup data first and print nothing when it fails.
                 if (!CheckInfo(vWHJobNO))
@@ -1723,11 +1723,11 @@ namespace QUADEDOR.Alderel
                     PrintOutWHHandBill_FAWGM(vWHJobNO);
                 }
             }
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.FAWJF)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.CustomerGroup7)
             {
                 PrintOutWHHandBill_FAWJF(vTJobNO);
             }
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.FAWJQ)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.CustomerGroup9)
             {
                 if (!CheckInfo(vWHJobNO))
                 {
@@ -1735,16 +1735,16 @@ namespace QUADEDOR.Alderel
                 }
                 PrintOutWHHandBill_FAWJQ(vWHJobNO);
             }
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.BRIRIVEX)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.CustomerGroup13)
             {
                 PrintOutWHHandBill_BRIRIVEX(vTJobNO, vWHJobNO, "0");
             }
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.FAWXY)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.CustomerGroup14)
             {
                 UI_ALDEREL_TRA_012 frmPrepareBill = new UI_ALDEREL_TRA_012();
                 frmPrepareBill.PrintPrepareBill(vWHJobNO, "CK");
             }
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.FAWHQ)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.CustomerGroup15)
             {
                 PrintOutWHHandBill_FAWHQ(vTJobNO);
             }
@@ -1964,7 +1964,7 @@ namespace QUADEDOR.Alderel
         private void PrintOutWHCard(string vTJobNO)
         {
             // Only group 15 has a gate pass. Other groups do nothing.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.FAWHQ)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.CustomerGroup15)
             {
                 PrintOutWHCard_FAWHQ(vTJobNO);
             }
@@ -2189,7 +2189,7 @@ namespace QUADEDOR.Alderel
         /// <param name="isPreview"></param>
         public void PrintInWHHandBill(string vTJobNO, string vWHJobNO, bool isPreview)
         {
-            if (RunTimeInformation.CustGroupFlag == CustGroup.BRIRIVEX)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.CustomerGroup13)
             {
                 PrintInWHHandBill_BRIRIVEX(vTJobNO, vWHJobNO);
             }

@@ -219,7 +219,7 @@ namespace QUADEDOR.Alderel
 
             this.cobSalCompany.ComboxSelectChange += this.cobSalCompany_ComboxSelectChange;
             this.cobSalCompany.BindingSource("23380", new string[]{QUADEDOR.Global.RunTimeInformation.Language, QUADEDOR.Global.RunTimeInformation.Userid.ToString()}, "VCOMPANYNAME", "ID", true);
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Dealer)
             {
                 // A dealer user cannot change the sales company. It stays at the value passed in
                 // by the parent form.
@@ -302,7 +302,7 @@ namespace QUADEDOR.Alderel
 
             // At head office the dealer follows the chosen sales company. The dealer ID is looked
             // up again for each pick, and later lookups use it.
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Company)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyHead)
             {
                 //【通用查询】根据人员及销售公司获取人员副属经销商
                 QUADEDOR.Proxy.CommonServiceProxy.PersonsRelatingOrganizationDC org = SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.GetPersonRelatingOrgOfComDealer(QUADEDOR.Global.RunTimeInformation.Userid, nSalCompany);
@@ -327,8 +327,8 @@ namespace QUADEDOR.Alderel
             SOLRIFEN.UI.Common.TipPara tipPara = new SOLRIFEN.UI.Common.TipPara();
             // Dealer and head-office users search jobs within their own dealer. Other users search
             // by user and company instead.
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer
-                || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Company)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Dealer
+                || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyHead)
             {
                 tipPara.TipId = 8060;
                 tipPara.Conditions = new string[] { QUADEDOR.Global.RunTimeInformation.Language, this.nDealerID.ToString(), nSalCompany.ToString() ,QUADEDOR.Global.RunTimeInformation.Userid.ToString() };
@@ -356,8 +356,8 @@ namespace QUADEDOR.Alderel
         {
             decimal nSalCompany = this.cobSalCompany.ControlValueDecimal;
             SOLRIFEN.UI.Common.TipPara tipPara = new SOLRIFEN.UI.Common.TipPara();
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer
-                || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Company)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Dealer
+                || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyHead)
             {
                 tipPara.TipId = 100380 ;
                 tipPara.Conditions = new string[] { QUADEDOR.Global.RunTimeInformation.Language, this.nDealerID.ToString(), nSalCompany.ToString(), QUADEDOR.Global.RunTimeInformation.Userid.ToString(), QUADEDOR.Global.RunTimeInformation.CompanyId.ToString() };

@@ -134,7 +134,7 @@ namespace QUADEDOR.Alderel
             // PDC and SEC users get lookup 8060, filtered by this screen's organization id. Other
             // users get lookup 5826, which takes no organization id and has a different condition
             // order.
-            if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.GroupDealer || RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.CompanyDealer)
+            if (RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.PDC || RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.SEC)
             {
                 tipPara.TipId = 8060;
                 tipPara.Conditions = new string[]

@@ -421,7 +421,7 @@ namespace QUADEDOR.Alderel
             decimal compId = cobSalCompany.ControlValueDecimal;
             // Picking a company fills the receiver unit and branch from that company's dealer and
             // locks the receiver unit. Choosing no company (id 0) clears both.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)//中心库
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Belvenix)//中心库
             {
                 if (compId == 0)
                 {
@@ -440,7 +440,7 @@ namespace QUADEDOR.Alderel
                     }
                 }
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Chinese)
             {
                 // Only the client with company code "68" reloads receiver and branch on a company
                 // change. Other clients of this organisation keep their values.
@@ -706,11 +706,11 @@ namespace QUADEDOR.Alderel
             PersonsRelatingOrganizationDC dc = new PersonsRelatingOrganizationDC();
             // For these two organisation types, the receiver unit is fixed to the user's
             // organisation, and the branch stays editable only for branch level "01".
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization
-                || RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Chinese
+                || RunTimeInformation.BusinessOrganization == BusinessOrganization.Belvenix)
             {
                 #region 判断是华中还是中心库 单独设置销售权限
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Chinese)
                 {
                     // The sales company can be changed only when the client company code is "68".
                     if (vCompanyCode == "68")

@@ -1115,7 +1115,7 @@ namespace QUADEDOR.Alderel
                 }
                 #endregion
                 //a.清分中心使用新模板
-                if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.CP_Center)
                 {
                     vReportFileName = "PrintPrepareBill_JQ.rdlc";
                 }

@@ -601,7 +601,7 @@ namespace QUADEDOR.Alderel
             }
 
             // 三级机构运管人员
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.Organization)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == QUADEDOR.Global.BusinessOrganization.TRU)
             {
                 // The TRU check runs after the dealer block, so for a user in both roles the TRU
                 // organisation wins, and _nDlr keeps the dealer value.

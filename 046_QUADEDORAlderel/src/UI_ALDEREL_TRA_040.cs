@@ -386,7 +386,7 @@ namespace QUADEDOR.Alderel
         {
             // Printing only happens for the SYRIROWarehouseHQ customer group; for any other
             // group this does nothing.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.SYRIROWarehouseHQ)
             {
                 PrintInnerOutWHCard_FAWHQ(vTJobNO);
             }
@@ -437,7 +437,7 @@ namespace QUADEDOR.Alderel
 
             // Only SYRIROWarehouseHQ has a report layout; other groups return false without
             // printing.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.SYRIROWarehouseHQ)
             {
                 rdlcFileName = "PrintPrepareBill_FAWHQ.rdlc";
             }

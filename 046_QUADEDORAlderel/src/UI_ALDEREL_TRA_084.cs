@@ -374,7 +374,7 @@ namespace QUADEDOR.Alderel
         {
             // Company users are locked to their company only when VChoiceFlag is set. Unit users
             // are always locked to both their unit and its parent company.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Transporters)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.TransportCorp)
             {
                 PersonsRelatingOrganizationDC b30 = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B30");
                 if (b30.VChoiceFlag)
@@ -383,7 +383,7 @@ namespace QUADEDOR.Alderel
                     qsTrc.Enabled = false;
                 }
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Transporters)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.TransportUnit)
             {
                 PersonsRelatingOrganizationDC b40 = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B40");
 

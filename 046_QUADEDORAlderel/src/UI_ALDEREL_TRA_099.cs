@@ -170,7 +170,7 @@ namespace QUADEDOR.Alderel
         /// </summary>
         private bool qsTransportCorp_UserBeforeDoubleClick()
         {
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Transporters || RunTimeInformation.BusinessOrganization == BusinessOrganization.Transporters)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.TransportCenter || RunTimeInformation.BusinessOrganization == BusinessOrganization.TransportBureau)
             {
                 this.qsTransportCorp.BindingSource("102274", new string[] { loginKey.LanguageCode, loginKey.CompanyId.ToString() },
                "NTransportCorpID", "VCorpName", "VCorpCode");

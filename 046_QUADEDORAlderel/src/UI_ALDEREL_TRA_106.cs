@@ -717,7 +717,7 @@ namespace QUADEDOR.Alderel
                 }
                 // If the group is neither of these two, rpttype stays "" and is passed to the
                 // dialog that way.
-                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == Global.CustGroup.Unknown)
+                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == Global.CustGroup.SYRIRO)
                 {
                     rpttype = "PrintPrepareBill.rdlc";
                 }

@@ -1374,7 +1374,7 @@ namespace QUADEDOR.Alderel
             bFalg = parameterValue == "0";
             this.ChangeToolStripButtonVisible("GetData", bFalg);
             //是否显示 通报单号
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.WELRATIX)
             {
                 qsExportBillNOM.Visible = true;
                 qsExportBillNOQ.Visible = true;
@@ -1429,7 +1429,7 @@ namespace QUADEDOR.Alderel
             chkAutoAssignLocate.Visible = bFalg;
             // For this customer group the location-board checkbox starts unchecked even though
             // spot assignment is on.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.eAtSZ)
             {
                 chkPrintWHLocatePanel.Checked = false;
             }

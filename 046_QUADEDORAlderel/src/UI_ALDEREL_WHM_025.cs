@@ -164,7 +164,7 @@ namespace QUADEDOR.Alderel
             // A dealer user is fixed to their own dealer: the selector is filled from the user's
             // B10 organisation and disabled, and the method returns before the dealer list is
             // bound.
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
             {
                 personOrgDealer = D.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "B10");
                 this.qsNDealeridQ.ControlValue = new string[] { this.personOrgDealer.NOrgID.ToString(), this.personOrgDealer.VOrgName, this.personOrgDealer.VOrgCode };
@@ -174,7 +174,7 @@ namespace QUADEDOR.Alderel
             // For a sale-office user, nOfficeId is set to the user's A10 organisation only when
             // IsOperatorRelatingSaleOffice returns false; otherwise it stays 0 and is passed as
             // "0".
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.Organization)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.SaleOffice)
             {
                 personOrgDealer = D.GetPersonRelatingOrg(QUADEDOR.Global.RunTimeInformation.Userid, "A10");
                 decimal whichOrgFlag = 0;

@@ -351,7 +351,7 @@ namespace QUADEDOR.Alderel
         {
             // Only this customer group gets a printed handover bill. For every other group the
             // call does nothing.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.CustGroupSyriro_Jinan)
             {
                 PrintReport printReport = new PrintReport();
                 printReport.PrintOutWHHandOverP_FAWJF(vTJobNO);

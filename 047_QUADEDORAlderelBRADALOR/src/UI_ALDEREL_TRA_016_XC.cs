@@ -445,10 +445,10 @@ namespace QUADEDOR.Alderel.BRADALOR
         {
             bool bCtrl = true;
             PersonsRelatingOrganizationDC listRoleInfo = new PersonsRelatingOrganizationDC();
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company
-                || RunTimeInformation.BusinessOrganization == BusinessOrganization.Group)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SalesSubsidiary
+                || RunTimeInformation.BusinessOrganization == BusinessOrganization.BusinessGroup)
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.SalesSubsidiary)
                 {
                     cobSalCompany.Enabled = false;
                     cobSalCompany.ControlValue = RunTimeInformation.CompanyId;
@@ -460,7 +460,7 @@ namespace QUADEDOR.Alderel.BRADALOR
                     listRoleInfo = GlobalClassTDS.GetPersonRelatingOrg(RunTimeInformation.Userid, "B00");
                 }
             }
-            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.GroupDealer)
+            else if (RunTimeInformation.BusinessOrganization == BusinessOrganization.DealerBusinessGroup)
             {
                 cobSalCompany.Enabled = true;
             }
@@ -490,7 +490,7 @@ namespace QUADEDOR.Alderel.BRADALOR
             decimal nCompanyID = cobSalCompany.ControlValueDecimal;
             // nDealerID is refreshed only for business groups and keeps its last value for other
             // organisations.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Group)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.BusinessGroup)
             {
                 PersonsRelatingOrganizationDC listRoleInfo = GlobalClassTDS.GetPersonRelatingOrgOfComDealer(RunTimeInformation.Userid, nCompanyID);
                 nDealerID = listRoleInfo.NOrgID;

@@ -600,9 +600,9 @@ namespace QUADEDOR.Alderel.BRADALOR
 
             // Company and dealer users get their rights from codes B00 and B10; everyone else
             // needs code C10 with VChoiceFlag set.
-            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company || RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+            if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Company || RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
             {
-                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.CompanyDealer)
+                if (RunTimeInformation.BusinessOrganization == BusinessOrganization.Dealer)
                 {
                     cobSalCompany.Enabled = false;
                     cobSalCompany.ControlValue = RunTimeInformation.CompanyId;

@@ -408,14 +408,14 @@ namespace QUADEDOR.SVC01
             GetDefaultSource();
 
             //经销商服务域置灰子项目 失效分析
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.StandAlone)
             {
                 this.ChangeToolStripButtonVisible("SubRprItem", false);
                 this.ChangeToolStripButtonVisible("FailureAnalysisMiles", false);
             }
 
             //检查当前人员所属业务架构是否为经销商
-            if (RunTimeInformation.BusinessOrganization != BusinessOrganization.CompanyDealer)
+            if (RunTimeInformation.BusinessOrganization != BusinessOrganization.Dealer)
             {
                 // The form is closed before the warning is shown. The return skips the remaining
                 // access checks and the initial query.

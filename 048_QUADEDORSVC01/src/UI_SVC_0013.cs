@@ -398,7 +398,7 @@ namespace QUADEDOR.SVC01
             this.Text = LabelText.GetFormLayoutControlText("UI_SVC_0013");
             // Only customer group GROUPD sees the fault code import button; it is hidden for all
             // other groups.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.GROUPD)
 	        {
                 ChangeToolStripButtonVisible("ImportFaultCode", true);
 	        }

@@ -547,7 +547,7 @@ namespace QUADEDOR.SVC01
             Text = LabelText.GetFormLayoutControlText("UI_SVC_0020");
             this.dgvSTSPBrowse.ColumnHeadersHeight = 32;
 
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.Lorvolin)
             {
                 // For the Lorvolin customer group the sub-item link button is hidden.
                 this.ChangeToolStripButtonVisible("RepairItemToSubItem", false);

@@ -244,7 +244,7 @@ namespace QUADEDOR.SVC01
         private void UI_SVC_0040_Load(object sender, EventArgs e)
         {
             // The business entity assignment button is hidden for this customer group.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.CustDrateVio)
             {
                 ChangeToolStripButtonVisible("AssignSPAGuarStdBE", false);
             }

@@ -92,7 +92,7 @@ namespace QUADEDOR.SVC01
         {
             // Batch assignment and the per-tenant detail are hidden for every customer group
             // except S06.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag != QUADEDOR.Global.CustGroup.Unknown)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag != QUADEDOR.Global.CustGroup.S06)
             {
                 ChangeToolStripButtonVisible("BatchAss", false);
                 ChangeToolStripButtonVisible("noClmSpaDetail", false);

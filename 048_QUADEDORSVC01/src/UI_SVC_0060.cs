@@ -596,7 +596,7 @@ namespace QUADEDOR.SVC01
                 this.cbVVdrReq.EditMode = ControlEditMode.NoEdit;
                 // Only for the Solvimex customer group does the class also set the split-shipment
                 // flag: cleared for class "0", set otherwise.
-                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Solvimex)
                     this.cbVDisaFlag.Checked = false;
             }
             else
@@ -606,7 +606,7 @@ namespace QUADEDOR.SVC01
                 this.numVSpaKeepDay.EditMode = ControlEditMode.AnyEdit;
                 this.cbVDisaFlag.EditMode = ControlEditMode.AnyEdit;
                 this.cbVVdrReq.EditMode = ControlEditMode.AnyEdit;
-                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Solvimex)
                     this.cbVDisaFlag.Checked = true;
             }
             return true;

@@ -99,7 +99,7 @@ namespace QUADEDOR.SVC01
             // The screen closes with the same warning when a business organisation is set or when
             // the user has no "A30" organisation, so a query only runs for users outside any
             // business organisation.
-            if (RunTimeInformation.BusinessOrganization != BusinessOrganization.Organization)
+            if (RunTimeInformation.BusinessOrganization != BusinessOrganization.None)
             {
                 this.Close();
                 MessageBoxHelper.MessageBoxWarning("30293");

@@ -626,7 +626,7 @@ namespace QUADEDOR.SVC01
             {
                 // This layout adjustment applies only to the A3Share customer group; other groups
                 // keep the designer splitter distances.
-                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.A3Share)
                 {
                     spcSTSPBottom.SplitterDistance = 180;
                     spcSTSPTop.SplitterDistance = 60;

@@ -147,7 +147,7 @@ namespace QUADEDOR.SVC01
             bool returnFlag = true;
 
             //判断办理处是否允许打开
-            if (RunTimeInformation.BusinessOrganization != BusinessOrganization.Company)
+            if (RunTimeInformation.BusinessOrganization != BusinessOrganization.Dom)
             {
                 returnFlag = false;
                 MessageBoxHelper.MessageBoxWarning("30293");

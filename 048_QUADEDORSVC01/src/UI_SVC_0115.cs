@@ -173,7 +173,7 @@ namespace QUADEDOR.SVC01
         {
             // For the 智能标签 customer group a new entry defaults its limit type to "1". Otherwise it
             // starts unselected.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.智能标签)
                 cobVLimitType.ControlValue = "1";
             else
                 cobVLimitType.ControlValue = null;

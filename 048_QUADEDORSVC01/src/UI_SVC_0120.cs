@@ -267,7 +267,7 @@ namespace QUADEDOR.SVC01
         private void UI_SVC_0120_Load(object sender, EventArgs e)
         {
             // Customer group 2 cannot import from Excel, so the button is hidden.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.FAWGM)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.CustGroup2)
             {
                 this.ChangeToolStripButtonVisible("ImportFromExcel", false);
             }

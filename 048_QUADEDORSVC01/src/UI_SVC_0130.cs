@@ -681,7 +681,7 @@ namespace QUADEDOR.SVC01
         {
             // For this customer group, the dealer-setting and alarm-message popups are hidden. The
             // other extra buttons stay visible.
-            if (Global.RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (Global.RunTimeInformation.CustGroupFlag == CustGroup.LANTEDEX)
             {
                 base.ChangeToolStripButtonVisible("SetDeduCompa", false);
                 base.ChangeToolStripButtonVisible("SetAlarmMsg", false);

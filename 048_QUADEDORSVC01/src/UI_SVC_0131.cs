@@ -214,7 +214,7 @@ namespace QUADEDOR.SVC01
         {
             // The batch window depends on the customer group. Only the jalnotro group gets
             // UI_SVC_0134_01; every other group gets UI_SVC_0134.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.jalnotro)
             {
                 UI_SVC_0134_01 frm = new UI_SVC_0134_01();
                 base.PopUpForm(frm);

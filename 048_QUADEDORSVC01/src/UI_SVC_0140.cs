@@ -598,7 +598,7 @@ namespace QUADEDOR.SVC01
         /// </summary>
         private void ChangeButtonVisble()
         {
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.GuangzhouOTP)
             {
                 //关联服务人员
                 base.ChangeToolStripButtonVisible("MenuRelatingPerson", false);

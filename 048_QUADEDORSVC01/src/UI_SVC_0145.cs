@@ -45,7 +45,7 @@ namespace QUADEDOR.SVC01
             // The form opens only for the VOC organization and only when the person has at least
             // one related organization for "A30"; otherwise a warning is shown and opening is
             // refused.
-            if (RunTimeInformation.BusinessOrganization != BusinessOrganization.Company)          
+            if (RunTimeInformation.BusinessOrganization != BusinessOrganization.VOC)          
             {
                 flag = false;
                 MessageBoxHelper.MessageBoxWarning("30293");

@@ -51,7 +51,7 @@ namespace QUADEDOR.SVC01
             // The form opens only when both checks pass. The user must be in the operations
             // department and have at least one related organisation for "A30". Either failure
             // shows the same warning "30293".
-            if (RunTimeInformation.BusinessOrganization != BusinessOrganization.Company)
+            if (RunTimeInformation.BusinessOrganization != BusinessOrganization.OPERATIONS_DEPARTMENT)
             {
                 result = false;
                 MessageBoxHelper.MessageBoxWarning("30293");

@@ -671,7 +671,7 @@ namespace QUADEDOR.SVC01
         {
             // Import, batch delete and print stay visible only for the Static customer group;
             // every other group has them hidden on load.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag != CustGroup.Unknown)    //如果不是Static则不展示导入导出的按钮
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag != CustGroup.Static)    //如果不是Static则不展示导入导出的按钮
             {
                 base.ChangeToolStripButtonVisible("ImportFromExcel", false);
                 base.ChangeToolStripButtonVisible("BatchDelete", false);

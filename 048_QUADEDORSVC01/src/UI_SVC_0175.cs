@@ -110,7 +110,7 @@ namespace QUADEDOR.SVC01
             {
                 // Close runs before the warning, so the form is already gone when the message
                 // appears; the return keeps Retrieve from running on a closed form.
-                if (RunTimeInformation.BusinessOrganization != BusinessOrganization.Group)
+                if (RunTimeInformation.BusinessOrganization != BusinessOrganization.BusinessOrganization_HQ)
                 {
                     this.Close();
                     MessageBoxHelper.MessageBoxWarning("30293");

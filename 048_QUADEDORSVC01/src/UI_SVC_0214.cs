@@ -353,12 +353,12 @@ namespace QUADEDOR.SVC01
 					}
 					// Special customer groups save without a vehicle class and always as type
 					// "01", whatever the controls show; KCDrabetix only forces the type.
-					if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+					if (RunTimeInformation.CustGroupFlag == CustGroup.Special)
 					{
 						vABe.NVehicleClass = 0;
 						vABe.VStdType = "01";
 					}
-					if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+					if (RunTimeInformation.CustGroupFlag == CustGroup.KCDrabetix)
 					{
 						vABe.VStdType = "01";
 					}

@@ -144,7 +144,7 @@ namespace QUADEDOR.SVC01
             if (!base.DesignMode)
             {
                 // Batch assignment is hidden unless the runtime customer group is ALL.
-                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag != QUADEDOR.Global.CustGroup.Unknown)
+                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag != QUADEDOR.Global.CustGroup.ALL)
                 {
                     this.ChangeToolStripButtonVisible("BatchAss", false);
                 }

@@ -364,7 +364,7 @@ namespace QUADEDOR.SVC01
             this.ChangeToolStripButtonVisible("setDays", false);
             // The day settings button is hidden first and shown again only for this customer
             // group, so every other group never sees it.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.lanvoza)
             {
                 this.ChangeToolStripButtonVisible("setDays", true);
             }

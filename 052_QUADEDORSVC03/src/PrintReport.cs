@@ -161,9 +161,9 @@ namespace QUADEDOR.SVC03
             // Each customer group has its own label layout. Groups not listed here keep the
             // default UI_SVC_1002.rdlc, so a new group needs an entry here only if it has its own
             // layout.
-            if (RunTimeInformation.CustGroupFlag.ToString() == "CG_SGM")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.CG_SGM)
                 reportName = "UI_SVC_1002_GM.rdlc";
-            else if (RunTimeInformation.CustGroupFlag.ToString() == "CG_ZGHG")
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.CG_ZGHG)
             {                
                 // Within this group, the VCO attribute of the SVCCOMPANYPARA dictionary chooses
                 // between the QD and JF layouts. Any value other than the one tested here falls
@@ -173,21 +173,21 @@ namespace QUADEDOR.SVC03
                 else
                     reportName = "UI_SVC_1002_JF.rdlc";
             }
-            else if (RunTimeInformation.CustGroupFlag.ToString() == "CG_JMQX")
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.CG_JMQX)
                 reportName = "UI_SVC_1002_JQ.rdlc";
-            else if (RunTimeInformation.CustGroupFlag.ToString() == "CG_XIANYUE")
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.CG_XIANYUE)
                 reportName = "UI_SVC_1002_XY.rdlc";
-            else if (RunTimeInformation.CustGroupFlag.ToString() == "CG_XINI")
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.CG_XINI)
                 reportName = "UI_SVC_1002_XC.rdlc";
-            else if (RunTimeInformation.CustGroupFlag.ToString() == "CG_KL")
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.CG_KL)
                 reportName = "UI_SVC_1002_DC.rdlc";
-            else if (RunTimeInformation.CustGroupFlag.ToString() == "CG_HQ")
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.CG_HQ)
                 reportName = "UI_SVC_1002_HQ.rdlc";
 
 
             // This group is built with the "not page print" setting. Every other group uses the
             // default-printer setting.
-            if (RunTimeInformation.CustGroupFlag.ToString() == "CG_XIANYUE")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.CG_XIANYUE)
             {
                 reporterPub = new SOLRIFEN.UI.Global.ReportPrint(
                     reportName,
@@ -210,7 +210,7 @@ namespace QUADEDOR.SVC03
                 // This group does not print directly. It opens the preview form, and the call
                 // blocks until the user closes that form. The reporterPub built above is still
                 // disposed in the finally block.
-                if (RunTimeInformation.CustGroupFlag.ToString() == "CG_ZGHG")
+                if (RunTimeInformation.CustGroupFlag == CustGroup.CG_ZGHG)
                 {
                     var reportDataSourceArray =
                         new List<ReportDataSource>(new ReportDataSource[]
@@ -226,7 +226,7 @@ namespace QUADEDOR.SVC03
                 else
                 {
                     // This group prints through reporterPub as well, but shows a preview first.
-                    if (RunTimeInformation.CustGroupFlag.ToString() == "CG_HQ")
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.CG_HQ)
                     {
                         this.reporterPub.PreView(null);
                     }

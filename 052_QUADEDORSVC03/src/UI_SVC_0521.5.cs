@@ -80,7 +80,7 @@ namespace QUADEDOR.SVC03
                 cols[e.ColumnIndex].Name.Equals("VRpritemname", StringComparison.OrdinalIgnoreCase))
             {
                 //必须先选择故障现象
-                if (RunTimeInformation.CustGroupFlag.ToString() == "HYLD")
+                if (RunTimeInformation.CustGroupFlag == CustGroup.HYLD)
                 {
                     var faultSPA = selectRow.Cells["NFaultSPA"].Value.ToString();
                     // The check applies only when the NFaultSPA column's display index is above 0.

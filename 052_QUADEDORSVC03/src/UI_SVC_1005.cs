@@ -128,7 +128,7 @@ namespace QUADEDOR.SVC03
                 string hisFlag = Convert.ToString(this.dgvTop.Rows[e.RowIndex].Cells["vHisFlag"].Value);
                 // For this customer group the claim form is built by type and form name, and
                 // receives the person/group flag and the row's vHisFlag as well as the row ID.
-                if (RunTimeInformation.CustGroupFlag.ToString() == "EVMELIO")//CP集团用户走这个实现的PopUpClaimBillForm(CP客户化)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.EVMELIO)//CP集团用户走这个实现的PopUpClaimBillForm(CP客户化)
                 {
                     PopUpClaimBillForm popClaimBillForm = new PopUpClaimBillForm();
                     BaseForm popForm = popClaimBillForm.DMSMyInit("QUADEDOR.SVC03.CP.JF", "UI_SVC_9901_CP_JF", nLabourId, this.vPersonFlag, hisFlag);//这个实现的集团客户化，因为删除按钮传入参数hisFlag

@@ -1845,7 +1845,7 @@ namespace QUADEDOR.SVC03
                 vCnsnByVdr = GetSvcPara("CNSNBYVDR");
                 // The mid-warehouse fields are shown and required only when the dealer ships back
                 // to a warehouse, or when the customer group is spare parts.
-                if (this.vBackToWH == "1" || RunTimeInformation.CustGroupFlag.ToString() == "SpareParts")
+                if (this.vBackToWH == "1" || RunTimeInformation.CustGroupFlag == CustGroup.SpareParts)
                 {
                     this.qsNMidCheckPsn.Visible = true;
                     this.dtcDMidCheck.Visible = true;

@@ -1110,7 +1110,7 @@ namespace QUADEDOR.SVC03
                     ChangeToolStripButtonEnabled("Recive", false);
                 }
                 // Users in the SVC customer group do not get the record navigation buttons.
-                if (RunTimeInformation.CustGroupFlag.ToString() == "SVC")
+                if (RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.SVC)
                 {
                     ChangeToolStripButtonVisible(btFirstRecord, false);
                     ChangeToolStripButtonVisible(btPrevRecord, false);

@@ -397,7 +397,7 @@ namespace QUADEDOR.SVC03
                 this.txtnVdrCur.ControlValue = selectRow["nvdrcur"].ToString();
 
                 // The QIS number is copied only for the VW customer group.
-                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "VW")
+                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.VW)
                 {
                     this.txtVQISNO.ControlValue = selectRow["vqisno"].ToString();
                 }
@@ -452,14 +452,14 @@ namespace QUADEDOR.SVC03
         protected virtual bool qsVCLMNo_UserBeforeDoubleClick()
         {
             bool result = true;
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() != "VW"
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag != CustGroup.VW
             && qsBrchMaintain.ControlValueDecimal == 0)
             {
                 MessageBoxHelper.MessageBoxWarning("30696");
                 result = false;
             }
 
-            if(QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "VW"
+            if(QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.VW
             && qsDlrMaintain.ControlValueDecimal == 0)
             {
                 MessageBoxHelper.MessageBoxWarning("30008");

@@ -154,7 +154,7 @@ namespace QUADEDOR.SVC03
             }
             // Only the PriroTo customer group is checked for print permission; other groups print
             // directly.
-            if (RunTimeInformation.CustGroupFlag.ToString() == "PriroTo" && !QUADEDOR.SVCCommon.SVCHelper.CanPrintLabel(nId))
+            if (RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.PriroTo && !QUADEDOR.SVCCommon.SVCHelper.CanPrintLabel(nId))
             {
                 //您登录的组织不能打印该件记录！
                 SOLRIFEN.UI.Global.MessageBoxHelper.MessageBoxWarning("31811");

@@ -646,7 +646,7 @@ namespace QUADEDOR.SVC03
         bool IsBusinessOrg()
         {
             bool isB = false;
-            if (RunTimeInformation.BusinessOrganization.ToString() != "TDS")
+            if (RunTimeInformation.BusinessOrganization != BusinessOrganization.TDS)
             {
                 isB = false;
             }

@@ -378,7 +378,7 @@ namespace QUADEDOR.SVC03
             bool result = true;
             // True only when the runtime organisation is TDS and the user has at least one A30
             // organisation link.
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization.ToString() != "TDS")
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization != QUADEDOR.Global.BusinessOrganization.TDS)
             {
                 result = false;
             }

@@ -68,7 +68,7 @@ namespace QUADEDOR.SVC03
             var value = true;
             // The form opens only for area-department users who are related to at least one A30
             // organisation; both failures show the same warning.
-            if (RunTimeInformation.BusinessOrganization.ToString() != "AreaDepartment")
+            if (RunTimeInformation.BusinessOrganization != BusinessOrganization.AreaDepartment)
             {
                 //请打开售后区域事业部操作界面_WCF
                 value = false;

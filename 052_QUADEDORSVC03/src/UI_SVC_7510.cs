@@ -100,7 +100,7 @@ namespace QUADEDOR.SVC03
                 {
                     SqlDbHelperITF oITFHelper = default(SqlDbHelperITF);
 
-                    if (RunTimeInformation.CustGroupFlag.ToString() == "龙岗昂立OralEngish")
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.龙岗昂立OralEngish)
                     {
                         oITFHelper = new SqlDbHelperITF(ITFDbType.HTFFM);
                     }
@@ -232,7 +232,7 @@ namespace QUADEDOR.SVC03
 
                 SqlDbHelperITF oITFHelper = default(SqlDbHelperITF);
 
-                if (RunTimeInformation.CustGroupFlag.ToString() == "龙岗昂立OralEngish")
+                if (RunTimeInformation.CustGroupFlag == CustGroup.龙岗昂立OralEngish)
                 {
                     oITFHelper = new SqlDbHelperITF(ITFDbType.HTFFM);
                 }
@@ -331,7 +331,7 @@ namespace QUADEDOR.SVC03
                 string vErrMsg = string.Empty;
                 SqlDbHelperITF oITFHelper;
 
-                if (RunTimeInformation.CustGroupFlag.ToString() == "龙岗昂立OralEngish")
+                if (RunTimeInformation.CustGroupFlag == CustGroup.龙岗昂立OralEngish)
                 {
                     oITFHelper = new SqlDbHelperITF(ITFDbType.HTFFM);
                 }
@@ -424,7 +424,7 @@ namespace QUADEDOR.SVC03
             DataTable dt = new DataTable();
             SqlDbHelperITF oITFHelper;
 
-            if (RunTimeInformation.CustGroupFlag.ToString() == "龙岗昂立OralEngish")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.龙岗昂立OralEngish)
             {
                 oITFHelper = new SqlDbHelperITF(ITFDbType.HTFFM);
             }

@@ -119,7 +119,7 @@ namespace QUADEDOR.SVC03.BRADALOR
         {
             bool oFlag = true;
             //返回是否当前登录用户的前门组织。
-            if (RunTimeInformation.BusinessOrganization.ToString() != "Front")
+            if (RunTimeInformation.BusinessOrganization != QUADEDOR.Global.BusinessOrganization.Front)
             {
                 //30293,当前用户不是前门组织，无权操作此窗口
                 oFlag = false;

@@ -1197,7 +1197,7 @@ namespace QUADEDOR.SVC04
             }
 
             // For the SVC_T customer group, the branch query field is read-only.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "SVC_T")
+            if ((int)QUADEDOR.Global.RunTimeInformation.CustGroupFlag == (int)QUADEDOR.Global.CustGroup.SVC_T)
             {
                 qsNBRCQuery.EditMode = ControlEditMode.NoEdit;
             }
@@ -1449,19 +1449,19 @@ namespace QUADEDOR.SVC04
                     // still compare against 96 and 97.
                     if (itemIndex == nBtnIndex++)
                     {
-                        if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "SVC_IIEY")
+                        if ((int)QUADEDOR.Global.RunTimeInformation.CustGroupFlag == (int)QUADEDOR.Global.CustGroup.SVC_IIEY)
                         {
                             return this.DoPrint_IE();
                         }
-                        else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "SVC_G")
+                        else if ((int)QUADEDOR.Global.RunTimeInformation.CustGroupFlag == (int)QUADEDOR.Global.CustGroup.SVC_G)
                         {
                             return this.DoPrint();
                         }
-                        else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "SVC_GM")
+                        else if ((int)QUADEDOR.Global.RunTimeInformation.CustGroupFlag == (int)QUADEDOR.Global.CustGroup.SVC_GM)
                         {
                             return this.DoPrint_GM();
                         }
-                        else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "SVC_JQ")
+                        else if ((int)QUADEDOR.Global.RunTimeInformation.CustGroupFlag == (int)QUADEDOR.Global.CustGroup.SVC_JQ)
                         {
                             return this.DoPrint_JQ();
                         }
@@ -1543,12 +1543,12 @@ namespace QUADEDOR.SVC04
 
             // Freight adjustment is offered only to the SVC_G group. The JF bill print is offered
             // only to SVC_T, which sees it in place of the invoice print.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() != "SVC_G")
+            if (((int)QUADEDOR.Global.RunTimeInformation.CustGroupFlag) != (int)QUADEDOR.Global.CustGroup.SVC_G)
             {
                 ChangeToolStripButtonVisible("AdjustFreightAmt", false);
             }
 
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() != "SVC_T")
+            if (((int)QUADEDOR.Global.RunTimeInformation.CustGroupFlag) != (int)QUADEDOR.Global.CustGroup.SVC_T)
             {
                 ChangeToolStripButtonVisible("printBalanceBillJF", false);
                 ChangeToolStripButtonVisible("PrintInviceBill", true);

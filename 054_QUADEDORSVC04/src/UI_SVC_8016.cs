@@ -288,7 +288,7 @@ namespace QUADEDOR.SVC04
 
             // For aftermarket customer groups, the configured claim mode is dropped, whatever the
             // hidden combo box holds.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "AFTERMARKET")
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == CustGroup.AFTERMARKET)
             {
                 sClmMode = string.Empty;
             }

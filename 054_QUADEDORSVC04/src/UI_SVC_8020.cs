@@ -290,8 +290,8 @@ namespace QUADEDOR.SVC04
 		{
 		    cobVINVCSTATUSQuery.FilterString = "VItemCode in ('00','05','10')";
             cobVINVCSTATUSQuery.BindingSource("SVCINVCSTATUS", true);
-			if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "CIMOLOGISTICS"
-				|| QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "CHERYTDSSVCNEW")
+			if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.CIMOLOGISTICS
+				|| QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.CHERYTDSSVCNEW)
 			{
 				// For the two listed customer groups, the invoice class list is filtered by dealer
 				// through tip rule 101355. All others use 21011.
@@ -317,8 +317,8 @@ namespace QUADEDOR.SVC04
 			// Both class combos read tip source 0, so that rule must stay first among the added
 			// rules.
 			cobvInvcClass.BindingSource(this.InitArgs.GetTipSource(0), "vinvcclassDesc", "ID");
-			if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "KANGDEMANAGERMENT"
-			 || QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "WUYANGFZ")
+			if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.KANGDEMANAGERMENT
+			 || QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.WUYANGFZ)
 			{
 				cobNINVCCLASS.BindingSource(this.InitArgs.GetTipSource(0), "vinvcclassDesc", "ID", true);
 			}
@@ -586,7 +586,7 @@ namespace QUADEDOR.SVC04
 				this.ChangeToolStripButtonVisible(ToolButton.Delete, true);
 
 				this.ChangeToolStripButtonVisible("vInvDetail", true);
-				if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "CIMOLOGISTICS")
+				if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.CIMOLOGISTICS)
 				{
 					this.ChangeToolStripButtonVisible("PrintInvcDetail", false);
 				}

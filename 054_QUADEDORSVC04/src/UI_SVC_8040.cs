@@ -362,7 +362,7 @@ namespace QUADEDOR.SVC04
                 numNTAX.EditMode = ControlEditMode.AnyEdit;
                 // The amount field is editable only for this customer group; elsewhere only tax
                 // can be changed.
-                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "CaldaLia")
+                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.CaldaLia)
                 {
                     numNAMT.EditMode = ControlEditMode.AnyEdit;
                 }

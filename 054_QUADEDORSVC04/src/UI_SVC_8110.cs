@@ -97,7 +97,7 @@ namespace QUADEDOR.SVC04
             
             // The IE customer group uses its own print query; queryID is read later by DoPrint and
             // DoPrint_IE.
-            if (RunTimeInformation.CustGroupFlag.ToString() == "IE")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.FAWIE)
             {
                 queryID = 20775992;
             }
@@ -314,11 +314,11 @@ namespace QUADEDOR.SVC04
                     else if (itemIndex == nBtnIndex++)
                     {
                         //打印
-                        if (RunTimeInformation.CustGroupFlag.ToString() == "IE")
+                        if (RunTimeInformation.CustGroupFlag == CustGroup.FAWIE)
                         {
                             return DoPrint_IE();
                         }
-                        else if (RunTimeInformation.CustGroupFlag.ToString() == "PRIRALOR")
+                        else if (RunTimeInformation.CustGroupFlag == CustGroup.PRIRALOR)
                         {
                             return DoPrint_JQ();
                         }
@@ -725,7 +725,7 @@ namespace QUADEDOR.SVC04
 
             // BCI replaces the generic print and dispute buttons with its own vendor bill,
             // warranty report and Excel export buttons.
-            if (RunTimeInformation.CustGroupFlag.ToString() == "BCI")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.BCI)
             {
                 ChangeToolStripButtonVisible("PrintOut", false);
                 ChangeToolStripButtonVisible("printVdrBlnBill", true);
@@ -743,7 +743,7 @@ namespace QUADEDOR.SVC04
             }
 
             // PRIRALOR shows the batch report print on browse, and the late-fee entry on maintain.
-            if (RunTimeInformation.CustGroupFlag.ToString() == "PRIRALOR")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.PRIRALOR)
             {
                 if (tabControl1.SelectedIndex == 0)
                 {

@@ -96,7 +96,7 @@ namespace QUADEDOR.SVC04
         private void UI_SVC_8114_Load(object sender, EventArgs e)
         {
             this.Text = SOLRIFEN.UI.Global.LabelText.GetFormLayoutControlText("UI_SVC_8014");//厂家请款明细
-            if (RunTimeInformation.CustGroupFlag.ToString() == "湘菱_PRIVELIX" || RunTimeInformation.CustGroupFlag.ToString() == "callavia_OBLEREX")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.湘菱_PRIVELIX || RunTimeInformation.CustGroupFlag == CustGroup.callavia_OBLEREX)
             {
                 ChangeToolStripButtonVisible("billDetailEx", false);
             }
@@ -267,7 +267,7 @@ namespace QUADEDOR.SVC04
             // to UI_SVC_8114_1, which takes the bill id as a string.
             if (vBillKind == "01")
             {
-                if (RunTimeInformation.CustGroupFlag.ToString() == "callavia_OBLEREX")
+                if (RunTimeInformation.CustGroupFlag == CustGroup.callavia_OBLEREX)
                 {
                     QUADEDOR.SVC03.PopUpClaimBillForm popup = new QUADEDOR.SVC03.PopUpClaimBillForm(Convert.ToDecimal(id));
                     Form form = popup.MyInit();

@@ -130,7 +130,7 @@ namespace QUADEDOR.SVC04
             this.btnBaseRetrieve.TabStop = true;
 
             #region 电子合约服务项目调整，将零税价数据调整合约内
-            if (RunTimeInformation.CustGroupFlag.ToString() == "联润集团")
+            if (RunTimeInformation.CustGroupFlag == CustGroup.联润集团)
             {
                 // decimal(1, 0, 0, false, 2) is 0.01, so for this customer group the tax spinner
                 // steps by one cent.

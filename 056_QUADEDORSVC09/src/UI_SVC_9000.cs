@@ -497,7 +497,7 @@ namespace QUADEDOR.SVC09
             //状态
 
             //绑定状态
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.SolnoNor)
                 ((ComboBoxCommonControl)ctrlState).FilterString = " vitemcode not in ('90','00')";
             else
                 ((ComboBoxCommonControl)ctrlState).FilterString = " vitemcode not in ('90','00','05')";
@@ -660,7 +660,7 @@ namespace QUADEDOR.SVC09
         {
             //添加合计行
             this.dgvTop.AddTotalSumRow(new string[] { "namt001", "namt002", "namt003", "namt004", "namt005", "nblnamt", "nclmamt" });
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.FAWIE)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.RalnotraIE)
             {
                 #region IE 进行过滤
 
@@ -1033,8 +1033,8 @@ namespace QUADEDOR.SVC09
             this.ChangeToolStripButtonVisible("QueryRelatingBill", "ClaimMerchandise", false); 
             // Single and batch claim form printing is hidden for the RalnotraIE and SolnoNor
             // customer groups.
-            if ( QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.FAWIE 
-                || QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+            if ( QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.RalnotraIE 
+                || QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.SolnoNor)
             {
                 this.ChangeToolStripButtonVisible("PrintServiceBill", false);
                 this.ChangeToolStripButtonVisible("BatchPrintServiceBill", false);
@@ -1066,7 +1066,7 @@ namespace QUADEDOR.SVC09
                 }
             }
             // The claim summary button exists only for the Lanromex customer group.
-            if ((QUADEDOR.Global.RunTimeInformation.CustGroupFlag != QUADEDOR.Global.CustGroup.Unknown))
+            if ((QUADEDOR.Global.RunTimeInformation.CustGroupFlag != QUADEDOR.Global.CustGroup.Lanromex))
             {
                 this.ChangeToolStripButtonVisible("ClmSum", false);
             }
@@ -1179,7 +1179,7 @@ namespace QUADEDOR.SVC09
                 // The history flag is passed only to the SolnoNor detail form. "D" means modified
                 // and "C" means reviewed.
                 string hisDlrCode = dgvTop.Rows[e.RowIndex].Cells["vhisflag"].Value.ToString();//D修改，C已复核
-                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.FAWIE)
+                if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.RalnotraIE)
                 {
                     UI_SVC_9001_IE form = new UI_SVC_9001_IE(nid);
                     this.PopUpForm(form);
@@ -1190,7 +1190,7 @@ namespace QUADEDOR.SVC09
                     UI_SVC_9001_GM form = new UI_SVC_9001_GM(nid);
                     this.PopUpForm(form);
                 }
-                else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+                else if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.SolnoNor)
                 {
                     UI_SVC_9001_JQ form = new UI_SVC_9001_JQ(nid,hisDlrCode);
                     this.PopUpForm(form);

@@ -183,22 +183,22 @@ namespace QUADEDOR.SVC09
 
                 // The detail form depends on the customer group. Unlisted groups fall through to
                 // UI_SVC_CLM_1021.
-                if (RunTimeInformation.CustGroupFlag == CustGroup.FAWIE)
+                if (RunTimeInformation.CustGroupFlag == CustGroup.CustGroup3)
                 {
                     UI_SVC_9001_IE ie = new UI_SVC_9001_IE(nID);
                     this.PopUpForm(ie);
                 }
-                else if (RunTimeInformation.CustGroupFlag == CustGroup.FAWGM)
+                else if (RunTimeInformation.CustGroupFlag == CustGroup.CustGroup2)
                 {
                     UI_SVC_9001_GM ie = new UI_SVC_9001_GM(nID);
                     this.PopUpForm(ie);
                 }
-                else if (RunTimeInformation.CustGroupFlag == CustGroup.FAWJQ)
+                else if (RunTimeInformation.CustGroupFlag == CustGroup.CustGroup9)
                 {
                     UI_SVC_9001_JQ ie = new UI_SVC_9001_JQ(nID, vhisflag);
                     this.PopUpForm(ie);
                 }
-                else if (RunTimeInformation.CustGroupFlag == CustGroup.FAWXY)
+                else if (RunTimeInformation.CustGroupFlag == CustGroup.CustGroup14)
                 {
                     PopUpClaimBillForm ie = new PopUpClaimBillForm(nID);
                     var tempform = ie.MyInit();
@@ -231,7 +231,7 @@ namespace QUADEDOR.SVC09
                 base.ChangeToolStripButtonVisible("QueryRelatingBill", "ClaimOutworkExpense", false);
                 base.ChangeToolStripButtonVisible("QueryRelatingBill", "ClaimSpecial", false);
                 base.ChangeToolStripButtonVisible("QueryRelatingBill", "ClaimMerchandise", false);
-                    if(RunTimeInformation.CustGroupFlag==CustGroup.FAWIE || RunTimeInformation.CustGroupFlag == CustGroup.FAWJQ )
+                    if(RunTimeInformation.CustGroupFlag==CustGroup.CustGroup3 || RunTimeInformation.CustGroupFlag == CustGroup.CustGroup9 )
                     {
                         base.ChangeToolStripButtonVisible("PrintServiceBill", false);
                         base.ChangeToolStripButtonVisible("BatchPrintServiceBill", false);
@@ -265,7 +265,7 @@ namespace QUADEDOR.SVC09
                     }
 
             // The claim cost total is offered only to CustGroup1.
-            if (RunTimeInformation.CustGroupFlag != CustGroup.TJFAW)
+            if (RunTimeInformation.CustGroupFlag != CustGroup.CustGroup1)
             {
                 base.ChangeToolStripButtonVisible("ClmSum", false);
             }
@@ -559,7 +559,7 @@ namespace QUADEDOR.SVC09
             //销售车型
             this.ctrlVType.BindingSource("26624", new string[] { RunTimeInformation.CompanyId.ToString(), RunTimeInformation.Language }, "id", "vvehiclesaletype", "vvehiclesaletype", true);
             //单据状态
-            if (RunTimeInformation.CustGroupFlag == CustGroup.FAWJQ)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.CustGroup9)
             {
                 // CustGroup9 can also see status "05". Every other group hides it together with
                 // "90" and "00".
@@ -722,7 +722,7 @@ namespace QUADEDOR.SVC09
             // These amount columns get a totals row. Every name listed must exist in the result
             // table.
             this.dgvMaintain.AddTotalSumRow(new string[] { "namt001", "namt002", "namt003", "namt004", "namt005", "nblnamt", "nclmamt" });
-            if (RunTimeInformation.CustGroupFlag == CustGroup.FAWIE)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.CustGroup3)
             {
                 dgvMaintain.Columns["Vindate"].Visible = false;
                 dgvMaintain.Columns["VSVCREQUISITIONNO"].Visible = false;
@@ -1140,7 +1140,7 @@ namespace QUADEDOR.SVC09
             }
             // CustGroup2 prints labels for every row in the grid. All other groups print only the
             // current row.
-            if (RunTimeInformation.CustGroupFlag != CustGroup.FAWGM)
+            if (RunTimeInformation.CustGroupFlag != CustGroup.CustGroup2)
             {
                 decimal nID = 0;
                 string Id = dgvMaintain.CurrentRow.Cells["ID"].Value.ToString();

@@ -112,7 +112,7 @@ namespace QUADEDOR.SVC09
 
             // Country is shown only for the ANA customer group. This runs on Load, after
             // SetQueryAreaControl, so it can hide a country field that was bound there.
-            if(RunTimeInformation.CustGroupFlag != CustGroup.Unknown)
+            if(RunTimeInformation.CustGroupFlag != CustGroup.ANA)
             {
                 ctrlCountry.Visible = false;
             }

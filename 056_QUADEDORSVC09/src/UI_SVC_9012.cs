@@ -646,7 +646,7 @@ namespace QUADEDOR.SVC09
                 }
             }
             //判断是否海外
-            if (RunTimeInformation.CustGroupFlag != CustGroup.Unknown) 
+            if (RunTimeInformation.CustGroupFlag != CustGroup.HW) 
                 ctrlCountry.Visible = false;
         }
 

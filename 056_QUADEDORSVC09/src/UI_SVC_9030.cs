@@ -184,7 +184,7 @@ namespace QUADEDOR.SVC09
             // CustGroup1 shows product, electronic tag state and maintenance standard, and hides
             // the maintenance count and country. Other groups get the reverse set. Later role code
             // can still hide the country.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.TJFAW)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.CustGroup1)
             {
                 //10_30标志
                 this.numMntnTime.Visible = false;
@@ -625,7 +625,7 @@ namespace QUADEDOR.SVC09
             }
 
             // The bill info button exists for all users but is shown only for CustGroup1.
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.TJFAW) {
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.CustGroup1) {
                 this.ChangeToolStripButtonVisible("BillInfo",true);
             }else{
                 this.ChangeToolStripButtonVisible("BillInfo",false);
@@ -734,7 +734,7 @@ namespace QUADEDOR.SVC09
             }
             // For CustGroup1, six numbered column groups get titles from the ColTitles1 label set
             // and are forced visible, which overrides the setup-based hiding above.
-            if(QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.TJFAW)
+            if(QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.CustGroup1)
             {
                 #region 大车组对列名称的更改
                 ColTitles colTitle = LabelText.GetOneReportLabel<ColTitles>("ColTitles1");

@@ -328,7 +328,7 @@ namespace QUADEDOR.SVC09
             }
 
             // The BillInfo button is shown only for the ELVABEX customer group.
-            if (RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.ELVABEX)
             {
                 ChangeToolStripButtonVisible("BillInfo", true);
             }

@@ -67,7 +67,7 @@ namespace QUADEDOR.SVC09
         /// </summary>
         protected virtual void SetToolBtnDefaultVisable()
         {
-            if (Global.RunTimeInformation.CustGroupFlag == Global.CustGroup.Unknown)
+            if (Global.RunTimeInformation.CustGroupFlag == Global.CustGroup.MSRV)
             {
                 ChangeToolStripButtonVisible("printVdrBlnBill", true);
                 ChangeToolStripButtonVisible("printQisReport", true);
@@ -711,7 +711,7 @@ namespace QUADEDOR.SVC09
                         this.dgvMaintain.SetDataSource(vDataObj, ds.Tables[0], NumExp_List);
 
                         //显示结算类型列
-                        if(Global.RunTimeInformation.CustGroupFlag == Global.CustGroup.Unknown)
+                        if(Global.RunTimeInformation.CustGroupFlag == Global.CustGroup.MSRV)
                         {
                             dgvMaintain.Columns["vBlnClassName"].HeaderText = this.cobBlnClass.ControlLabel;
                             dgvMaintain.Columns["vBlnClassName"].Visible = true;

@@ -585,7 +585,7 @@ using GlobalClass = QUADEDOR.Global.GlobalClass;
                 // BU经销商用 添加了一行合计金额
                 if (!this.dgvTop.HasTotalSumRow())
                 {
-                    if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+                    if (RunTimeInformation.CustGroupFlag == CustGroup.CustBU)
                     {
                         this.dgvTop.AddTotalSumRow("NQTY", "NMATERIALCOST", "NADDITIONALCOST", "NTOTALCOST", "NBILLCOUNT");
                     }
@@ -605,7 +605,7 @@ using GlobalClass = QUADEDOR.Global.GlobalClass;
         {
             // BU customers cannot choose the product breakdown. The box is hidden when the form is
             // shown rather than during setup.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown) { this.cbProduct.Visible = false; }
+            if (RunTimeInformation.CustGroupFlag == CustGroup.CustBU) { this.cbProduct.Visible = false; }
         }
        
 

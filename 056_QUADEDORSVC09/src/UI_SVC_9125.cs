@@ -268,7 +268,7 @@ namespace QUADEDOR.SVC09
         {
             BindingControlDataSource();
             //按产品查询选项对该客户群不适用
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.QY)
             {
                 this.cbProduct.Visible = false;
             }
@@ -415,7 +415,7 @@ namespace QUADEDOR.SVC09
                 // customer group the bill count is summed as well.
                 if (!this.dgvMaintain.HasTotalSumRow())
                 {
-                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+                    if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.QY)
                     {
                         this.dgvMaintain.AddTotalSumRow("NQTY", "NMATERIALCOST", "NADDITIONALCOST", "NTOTALCOST", "NBILLCOUNT");
                     }

@@ -90,7 +90,7 @@ namespace QUADEDOR.SVC09
             dtcDateEnd.ControlValue = ncDate;
             cobNBASE.BindingSource("103832", new string[] { loginKey.CompanyId.ToString(), loginKey.LanguageCode }, "vbasename", "ID", null, true);
             // For the IDS customer group the by-product option is hidden.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.IDS)
             {
                 cbProduct.Visible = false;
             }

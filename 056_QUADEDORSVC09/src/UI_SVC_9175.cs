@@ -75,7 +75,7 @@ namespace QUADEDOR.SVC09
 
 		void UI_SVC_9175_Load(object sender, EventArgs e) {
 			this.dgvMaintain.ColumnHeadersHeight = 32;
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.华为集团)
             {
 				ChangeToolStripButtonVisible("billDetailEx", true);
 			}

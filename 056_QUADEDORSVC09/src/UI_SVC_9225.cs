@@ -185,7 +185,7 @@ namespace QUADEDOR.SVC09
             }
             // Dealers in the Part customer group may only filter by statuses 20 and 30. Everyone
             // else sees every status except 90.
-            if (orgQType == "1" && RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Unknown)
+            if (orgQType == "1" && RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.Part)
             {
                 this.cobStatus.FilterString = " VItemCode in ( '20','30')";
                 this.cobStatus.BindingSource("CHARGEMODIFYSTATUS");

@@ -145,7 +145,7 @@ namespace QUADEDOR.SVC09
             string nHis = dgvMain.Rows[e.RowIndex].Cells["vhisflag"].Value.ToString();
             // Only the ElteFen customer group gets the variant form, which also receives the
             // vhisflag value. Every other group opens the standard form with just the ID.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.Unknown)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.ElteFen)
             {
                 UI_SVC_9001_JQ frm = new UI_SVC_9001_JQ(nID, nHis);
                 base.PopUpForm(frm);

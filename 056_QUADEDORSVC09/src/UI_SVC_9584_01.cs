@@ -190,7 +190,7 @@ namespace QUADEDOR.SVC09
             decimal ID = Convert.ToDecimal(dgvMain.Rows[e.RowIndex].Cells["ID"].Value);
             string vJQflag= dgvMain.Rows[e.RowIndex].Cells["vhisflag"].Value.ToString();
             //打开工单详细信息窗口（传递ID值）
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == Global.CustGroup.Unknown)
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == Global.CustGroup.daltetra)
             {
                 UI_SVC_9001_JQ frm = new UI_SVC_9001_JQ(ID, vJQflag);
                 PopUpForm(frm);

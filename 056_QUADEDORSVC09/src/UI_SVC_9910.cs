@@ -294,7 +294,7 @@ namespace QUADEDOR.SVC09
 
             // Only DMS mode checks for an organisation relation. In any other mode the user is
             // never treated as a business organisation.
-            if (RunTimeInformation.BusinessOrganization != BusinessOrganization.Company)
+            if (RunTimeInformation.BusinessOrganization != BusinessOrganization.DMS)
             {
                 //非业务机构级（暂时只支持DMS模式）
                 result = false;

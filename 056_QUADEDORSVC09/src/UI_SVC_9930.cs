@@ -246,7 +246,7 @@ namespace QUADEDOR.SVC09
         private bool IsBusinessOrg()
         {
             bool flag = true;
-            if (RunTimeInformation.BusinessOrganization != BusinessOrganization.Company)
+            if (RunTimeInformation.BusinessOrganization != BusinessOrganization.ENS)
             {
                 flag = false;
             }

@@ -24,12 +24,12 @@ namespace QUADEDOR.SYS03
             // The reader is chosen once, from the customer group at construction. For any other
             // group it stays null, so IsConnected reports false, OpenDevice returns false and
             // CloseDevice does nothing.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.TJFAW)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.天津)
             {
                 reader_TJ = new QUADEDOR_ClientCard();
                 reader = reader_TJ;
             }
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.FAWGM)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.广汇)
             {
                 reader_GM = new GH_RFIC_Card();
                 reader = reader_GM;
@@ -165,7 +165,7 @@ namespace QUADEDOR.SYS03
 
             // These operations are called on the typed field for the group rather than through
             // IReadCard.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.TJFAW)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.天津)
             {
                 uint cardID = 0;
                 // SearchCard's result is not checked. Success rests only on the read's return
@@ -179,7 +179,7 @@ namespace QUADEDOR.SYS03
                 }
                 return true;
             }
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.FAWGM)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.广汇)
             {
                 // The dorbevel reader reports success directly as a bool.
                 return reader_GM.ReadBuyCarDate(ref buyCarDate);
@@ -204,7 +204,7 @@ namespace QUADEDOR.SYS03
                 }
             }
 
-            if (RunTimeInformation.CustGroupFlag == CustGroup.TJFAW)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.天津)
             {
                 uint cardID = 0;
                 reader_TJ.SearchCard(ref cardID);
@@ -215,7 +215,7 @@ namespace QUADEDOR.SYS03
                 }
                 return true;
             }
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.FAWGM)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.广汇)
             {
                 return reader_GM.ReadFirstProtectFlag(ref firstProtectFlag);
             }
@@ -238,7 +238,7 @@ namespace QUADEDOR.SYS03
                 }
             }
 
-            if (RunTimeInformation.CustGroupFlag == CustGroup.TJFAW)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.天津)
             {
                 uint cardID = 0;
                 reader_TJ.SearchCard(ref cardID);
@@ -249,7 +249,7 @@ namespace QUADEDOR.SYS03
                 }
                 return true;
             }
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.FAWGM)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.广汇)
             {
                 return reader_GM.WriteCustomerInfo(customer);
             }
@@ -266,7 +266,7 @@ namespace QUADEDOR.SYS03
         {
             // This method goes straight to the card, without the connect-or-open step used by the
             // other card methods.
-            if (RunTimeInformation.CustGroupFlag == CustGroup.TJFAW)
+            if (RunTimeInformation.CustGroupFlag == CustGroup.天津)
             {
                 uint cardID = 0;
                 reader_TJ.SearchCard(ref cardID);
@@ -280,7 +280,7 @@ namespace QUADEDOR.SYS03
                 reader_TJ.IsBeep = true;
                 return true;
             }
-            else if (RunTimeInformation.CustGroupFlag == CustGroup.FAWGM)
+            else if (RunTimeInformation.CustGroupFlag == CustGroup.广汇)
             {
                 return reader_GM.WriteBuyCarDate(buyCarDate);
             }

@@ -366,8 +366,7 @@ namespace BeldaLia
                             //评估期人员操作权限维护只能维护到原有的人员权限上面，不能添加新的权限，
                             //目前的人员权限中包含了不需要评估期维护的参数，需要先校验人员权限，
                             //过滤掉不需要维护的参数
-                            // CustGroup (028) has no member of this name: the group is compared by name, so the branch stays off
-                            if (RunTimeInformation.CustGroupFlag.ToString() == "EDUValuationPhase2016")
+                            if (RunTimeInformation.CustGroupFlag == CustGroup.EDUValuationPhase2016)
                             {
                                 // A false result ends the save before the service is called, so a
                                 // single stale parameter blocks every row on the tab.

@@ -272,8 +272,8 @@ namespace BeldaLia
         private void SetMenuEnabled()
         {
             // HQ and BC organizations never see the dictionary, business or administrator buttons.
-            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.Group
-                || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.Company)
+            if (QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.DMSHQ
+                || QUADEDOR.Global.RunTimeInformation.BusinessOrganization == BusinessOrganization.DMSBC)
             {
                 this.ChangeToolStripButtonVisible("Role_DicAuth", false);
                 this.ChangeToolStripButtonVisible("Role_BusinessAuth", false);

@@ -107,8 +107,7 @@ namespace BeldaLia
             ParameterDC paraDC = GetSingleDC<ParameterDC>();
 
             //检查是否是预定明细参数
-            // CustGroup (028) has no member of this name: the group is compared by name, so the branch stays off
-            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag.ToString() == "TORNEVEX")
+            if (QUADEDOR.Global.RunTimeInformation.CustGroupFlag == QUADEDOR.Global.CustGroup.TORNEVEX)
             {
                 bool m_IsSuccess = DoParameterAuthorization("SYSPARAAUTHOR", paraDC.VNodeCode);
                 if (!m_IsSuccess)
