@@ -266,6 +266,30 @@ namespace QUADEDOR.Tests
             }
         }
 
+        /// <summary>
+        /// The parts catalogue (UI_SPA_CATA_1100, 034) opened for the stand-in's user, who has no customer
+        /// group: its Load hides the export by vehicle code, which only the Japan group gets, and keeps
+        /// the import from Excel.
+        /// </summary>
+        [Fact]
+        public void CatalogueHidesTheJapanExportForAUserOfNoGroup()
+        {
+            DataObject("DO_Assembly", "ID", "VCODE", "VDEC", "VATTR", "NPIC");
+            DataObject("DO_SubAssembly", "ID", "VCODE", "VDEC", "VSPA", "NQTY");
+            StartTests.Login();
+            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
+            Assert.Equal(0m, QUADEDOR.Global.RunTimeInformation.CustomerGroupID);
+            using (MainForm main = new MainForm())
+            {
+                main.Show();
+                DockContent screen = Open(main, "QUADEDOR.SPA01", "UI_SPA_CATA_1100");
+                ToolStripControl strip = screen.Controls.Find("tscBase", true).OfType<ToolStripControl>().Single();
+                Assert.True(strip.Items.Find("ImportFromExcel", true).Single().Available);
+                Assert.False(strip.Items.Find("ExportExcelByCarCode", true).Single().Available);
+                StartTests.CloseMain(main);
+            }
+        }
+
         // ---- helpers ----
 
         private void DataObject(string code, params string[] columns)
