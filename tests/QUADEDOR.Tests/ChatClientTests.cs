@@ -82,7 +82,8 @@ namespace QUADEDOR.Tests
             }
             finally
             {
-                AppDomain.Unload(domain);
+                // the domain stays loaded: under Mono, unloading it aborts the threads the business system
+                // started there, and creating that abort in the unloading domain can crash the runtime
                 RemoveDealers(dealerA, dealerB);
             }
         }
