@@ -10,9 +10,19 @@
 // serializer (DataContractSerializer or XmlSerializer, message contracts included):
 // - items a call sends (data contracts, lists of them, DataSets) are kept in memory by type while it
 //   runs; an operation that returns a list, an array or a DataSet of that type returns them;
+// - a call whose operation name begins with Get, Is, Check, Find, Query or Select keeps nothing of
+//   what it sends; its answers are as for any other call;
+// - a call whose name begins with Delete or Del removes the kept items of the type and ID it sends,
+//   and keeps nothing;
+// - a data contract with an ID member, kept with its default ID, gets the next ID of its type (one
+//   more than the highest kept); the object the call sent, and so a ref parameter that returns it,
+//   carries that ID back;
+// - a person's organisations (PersonsRelatingOrganizationDC, a list or one) are those of the person
+//   the call names (its parameter personID, nPersonID or userid), where it names one;
 // - sample master data, kept at start as if a call had sent it: the data contracts of StandInData/*.xml
 //   in the bin folder (an Item per contract, its type named, in the contract's own serializer's XML;
-//   StandInData/Dealer.xml: the dealer D001 and its service branch B001 that every user works at);
+//   StandInData/Dealer.xml: the dealer D001 and its service branch B001 that every user works at,
+//   and the dealer user's relation to D001);
 // - ref parameters come back as sent (a ref bool as true, a ref list sent empty or null with the items
 //   kept), bool is true, a DateTime is the current time, other values are their defaults (lists and
 //   DataSets are empty, never missing);
@@ -59,6 +69,9 @@ namespace ServerStandIn
         static SqlTables sqlTables;
         static Menu menu;
         static Users users;
+        // the person the call being answered names (its personID/userid parameter), on that call's thread
+        [ThreadStatic]
+        static decimal? person;
 
         static int Main(string[] args)
         {
@@ -271,6 +284,13 @@ namespace ServerStandIn
         static object Reply(Operation op, object[] parameters)
         {
             string key = op.Contract.Name + "." + op.Name;
+            bool reads = new[] { "Get", "Is", "Check", "Find", "Query", "Select" }.Any(p => op.Name.StartsWith(p, StringComparison.OrdinalIgnoreCase));
+            bool deletes = op.Name.StartsWith("Del", StringComparison.OrdinalIgnoreCase);
+            ParameterInfo named = op.Method.GetParameters().FirstOrDefault(p => !p.IsOut
+                && (p.Name.EndsWith("personID", StringComparison.OrdinalIgnoreCase) || p.Name.Equals("userid", StringComparison.OrdinalIgnoreCase)));
+            decimal id;
+            person = op.RequestType == null && named != null && decimal.TryParse(Convert.ToString(parameters[named.Position],
+                System.Globalization.CultureInfo.InvariantCulture), System.Globalization.NumberStyles.Any, System.Globalization.CultureInfo.InvariantCulture, out id) ? id : (decimal?)null;
             var sent = new List<object>();
             if (op.RequestType != null)
             {
@@ -286,6 +306,10 @@ namespace ServerStandIn
             }
             foreach (object value in sent)
             {
+                if (deletes)
+                    store.Remove(value);
+                if (reads || deletes)
+                    continue;
                 store.Keep(op.Contract, value);
                 if (value != null && value.GetType() == typeof(DataSet))
                     sqlTables.Keep((DataSet)value);
@@ -416,7 +440,7 @@ namespace ServerStandIn
             }
             // a data contract that none of the calls sent: a new one with default values, as screens
             // read its members right away (GetSaleOfficeByPerson(...).ID)
-            object last = store.Last(type);
+            object last = OfThePerson(type, store.All(type)).Cast<object>().LastOrDefault();
             if (last == null && type.IsDefined(typeof(DataContractAttribute), false) && type.GetConstructor(Type.EmptyTypes) != null)
                 return Activator.CreateInstance(type);
             return last;
@@ -426,7 +450,15 @@ namespace ServerStandIn
         {
             if (itemType.Name == "SystemTreeNodeDC")
                 return menu.AsNodes(itemType);
-            return store.All(itemType);
+            return OfThePerson(itemType, store.All(itemType));
+        }
+
+        // a person's organisations: those of the person the call names, where it names one
+        static IList OfThePerson(Type type, IList items)
+        {
+            if (type.Name != "PersonsRelatingOrganizationDC" || person == null)
+                return items;
+            return items.Cast<object>().Where(dc => Convert.ToDecimal(GetByName(dc, "NPersonID")) == person.Value).ToList();
         }
 
         internal static Type ListItemType(Type type)
@@ -464,7 +496,7 @@ namespace ServerStandIn
         }
 
         // the most derived public property of that name (a class may hide one of its base)
-        static PropertyInfo PropertyOf(Type type, string name)
+        internal static PropertyInfo PropertyOf(Type type, string name)
         {
             return type.GetProperties().Where(p => p.Name == name && p.GetIndexParameters().Length == 0)
                 .OrderBy(p => Depth(p.DeclaringType)).LastOrDefault();
@@ -547,16 +579,39 @@ namespace ServerStandIn
             }
         }
 
-        // An item saved again (same type, same ID) takes the place of the one kept before.
+        // An item saved again (same type, same ID) takes the place of the one kept before; a data
+        // contract kept with its default ID gets the next ID of its type.
         void Add(object item)
         {
             List<object> list;
             if (!items.TryGetValue(item.GetType(), out list))
                 items.Add(item.GetType(), list = new List<object>());
             object id = Program.GetByName(item, "ID");
+            PropertyInfo member = Program.PropertyOf(item.GetType(), "ID");
+            Type idType = member == null ? null : Nullable.GetUnderlyingType(member.PropertyType) ?? member.PropertyType;
             if (id != null && !id.Equals(Activator.CreateInstance(id.GetType())))
                 list.RemoveAll(kept => id.Equals(Program.GetByName(kept, "ID")));
+            else if (idType != null && Type.GetTypeCode(idType) >= TypeCode.SByte && Type.GetTypeCode(idType) <= TypeCode.Decimal
+                && item.GetType().IsDefined(typeof(DataContractAttribute), false))
+                Program.SetByName(item, "ID", Convert.ChangeType(list.Select(kept => Convert.ToDecimal(Program.GetByName(kept, "ID"))).DefaultIfEmpty(0m).Max() + 1, idType));
             list.Add(item);
+        }
+
+        /// <summary>What a delete sends: the kept items of each item's type and ID go.</summary>
+        public void Remove(object value)
+        {
+            if (value == null || value is string || value is DataSet)
+                return;
+            lock (this)
+            {
+                foreach (object item in value is IEnumerable ? ((IEnumerable)value).Cast<object>() : new[] { value })
+                {
+                    List<object> list;
+                    object id = item == null ? null : Program.GetByName(item, "ID");
+                    if (id != null && items.TryGetValue(item.GetType(), out list))
+                        list.RemoveAll(kept => id.Equals(Program.GetByName(kept, "ID")));
+                }
+            }
         }
 
         public IList All(Type type)

@@ -98,7 +98,9 @@ namespace QUADEDOR.Tests
         /// The dealer's vehicle order (UI_SAL_ORD_0001): it opens with its master grid on the order
         /// list's data object; Add and Save send the order header typed into the maintain panel
         /// (SaveMaster through OrderSVC.SaveDealerOrder, after the branch and address check); the
-        /// screen's Refresh (RetrieveMasterList, GetDealerOrderList) then lists it in the master grid.
+        /// screen's Refresh (RetrieveMasterList, GetDealerOrderList) then lists each saved order once,
+        /// and not the one the check refused. An order shown again, changed and saved keeps its row;
+        /// one deleted from the screen (Delete, answered Yes) is gone.
         /// </summary>
         [Fact]
         public void DealerOrderSavedOnTheScreenIsFoundByItsQuery()
@@ -112,16 +114,45 @@ namespace QUADEDOR.Tests
                 main.Show();
                 DockContent screen = Open(main, "QUADEDOR.Sal", "UI_SAL_ORD_0001");
                 MethodInfo toolClick = typeof(SOLRIFEN.UI.TemplateForms.MTMF).GetMethod("tscBase_ToolStripButtonClick", BindingFlags.NonPublic | BindingFlags.Instance);
-                List<string> boxes = StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { (int)ToolButton.Add }));
-                string address = "ADDR" + DateTime.Now.Ticks % 100000;
-                Field<TextBoxControl>(screen, "vreceiveaddr").ControlValue = address;
-                Field<TextBoxControl>(screen, "vdlrremark").ControlValue = "URGENT ORDER";
-                boxes.AddRange(StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { (int)ToolButton.Save })));
+                GeneralGrid master = Field<GeneralGrid>(screen, "dgvMaster");
+                List<string> boxes = new List<string>();
+                Action<int> click = button => boxes.AddRange(StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { button })));
+                string tag = "T" + DateTime.Now.Ticks % 100000;
+                Action<string, string> addAndSave = (address, remark) =>
+                {
+                    click((int)ToolButton.Add);
+                    Field<TextBoxControl>(screen, "vreceiveaddr").ControlValue = address;
+                    Field<TextBoxControl>(screen, "vdlrremark").ControlValue = remark;
+                    click((int)ToolButton.Save);
+                };
+                Func<List<QUADEDOR.Proxy.OrderSVC.DealerOrderDC>> shown = () =>
+                {
+                    click((int)ToolButton.Refresh);
+                    return master.GetAllRows2<QUADEDOR.Proxy.OrderSVC.DealerOrderDC>().Where(o => o.VDLRRemark != null && o.VDLRRemark.EndsWith(tag)).ToList();
+                };
+                addAndSave("12 Chang'an Avenue, Beijing " + tag, "urgent, two trucks " + tag);
+                Assert.Single(shown());
+                // the second, saved, then changed in the maintain panel and saved again: its save
+                // wrote the order with its new ID back to the grid's current row
+                addAndSave("8 Nanjing Road, Shanghai " + tag, "second " + tag);
+                Field<TextBoxControl>(screen, "vdlrremark").ControlValue = "one truck " + tag;
+                click((int)ToolButton.Save);
+                // refused: no address
+                addAndSave("", "refused " + tag);
                 Assert.True(threadExceptions.Count == 0, string.Join(" | ", boxes.Concat(threadExceptions.Select(e => e.Message))));
 
-                boxes.AddRange(StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { (int)ToolButton.Refresh })));
-                var shown = Field<GeneralGrid>(screen, "dgvMaster").GetAllRows2<QUADEDOR.Proxy.OrderSVC.DealerOrderDC>();
-                Assert.True(shown.Any(o => o.VReceiveAddr == address && o.VDLRRemark == "URGENT ORDER"), "shown " + shown.Count + ": " + string.Join(" | ", boxes));
+                List<QUADEDOR.Proxy.OrderSVC.DealerOrderDC> orders = shown();
+                Assert.True(orders.Count == 2, "shown " + orders.Count + ": " + string.Join(" | ", boxes));
+                Assert.Single(orders, o => o.VReceiveAddr == "12 Chang'an Avenue, Beijing " + tag && o.VDLRRemark == "urgent, two trucks " + tag);
+                Assert.Single(orders, o => o.VReceiveAddr == "8 Nanjing Road, Shanghai " + tag && o.VDLRRemark == "one truck " + tag);
+
+                // the first, deleted from the screen
+                int first = master.GetAllRows2<QUADEDOR.Proxy.OrderSVC.DealerOrderDC>().ToList().FindIndex(o => o.VReceiveAddr == "12 Chang'an Avenue, Beijing " + tag);
+                master.CurrentCell = master.Rows[first].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                boxes.AddRange(StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { (int)ToolButton.Delete }), null, DialogResult.Yes));
+                orders = shown();
+                Assert.True(orders.Count == 1 && orders[0].VDLRRemark == "one truck " + tag, "shown " + orders.Count + ": " + string.Join(" | ", boxes));
+                Assert.True(threadExceptions.Count == 0, string.Join(" | ", boxes.Concat(threadExceptions.Select(e => e.Message))));
                 StartTests.CloseMain(main);
             }
         }

@@ -38,7 +38,14 @@ namespace QUADEDOR.Tests
             private Process process;
             public string Host { get; private set; }
 
-            public Server()
+            public Server() : this(null)
+            {
+            }
+
+            /// <summary>
+            /// The stand-in of bin/ with another folder's proxies, menu and sample data (null: bin/).
+            /// </summary>
+            internal Server(string folder)
             {
                 // CodeBase: the runner may shadow-copy the test assembly away from bin/
                 string bin = Path.GetDirectoryName(new Uri(typeof(ServerStandInTests).Assembly.CodeBase).LocalPath);
@@ -52,7 +59,7 @@ namespace QUADEDOR.Tests
                     int port = ((IPEndPoint)probe.LocalEndpoint).Port;
                     probe.Stop();
                     Host = "127.0.0.1:" + port;
-                    process = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(bin, "ServerStandIn.exe") + "\" " + port + " \"" + bin + "\"")
+                    process = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(bin, "ServerStandIn.exe") + "\" " + port + " \"" + (folder ?? bin) + "\"")
                     {
                         UseShellExecute = false,
                         RedirectStandardOutput = true,

@@ -64,6 +64,8 @@ namespace QUADEDOR.Tests
         public void Dispose()
         {
             Application.ThreadException -= recordThreadException;
+            // the organisations of the user signed in last (the portal's dealer user) are not the next test's
+            SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.ClearGlobalVariables();
             Directory.SetCurrentDirectory(oldDir);
             Directory.Delete(dir, true);
         }
@@ -165,22 +167,20 @@ namespace QUADEDOR.Tests
 
         /// <summary>
         /// The portal's way in (Main once IsValidRelease has handed on the portal's parameters): the
-        /// portal's user signs in, and the hidden main window opens a menu node's screen for the
+        /// portal's user signs in and passes Main's dealer check (CheckReceiveDealer: a dealer user,
+        /// of the portal's dealer), and the hidden main window opens a menu node's screen for the
         /// portal's open-form message (its handle in the message's result), closes it for the
         /// close-form message, and opens nothing for a node the menu does not hold. The portal is
-        /// another program: the test hands the window the WM_COPYDATA messages it sends.
+        /// another program: the test hands the window the WM_COPYDATA messages it sends. The same
+        /// user from another dealer, and a user of no dealer, are refused.
         /// </summary>
         [Fact]
         public void PortalsUserSignsInAndTheHiddenWindowOpensAndClosesTheScreenOfAMenuNode()
         {
-            RunTimeInformation.Userid = 0;
             // user$password$system flag$dealer$portal window handle$system sequence
-            PortalMsgReceive.Init("test$test123$BRIRIVEX$1$0$1");
-            using (frmLogin login = new frmLogin(PortalMsgReceive.Instance.Login, PortalMsgReceive.Instance.Pwd))
-            {
-                CloseMessageBoxes(() => Assert.Equal(DialogResult.OK, login.ShowDialog()));
-            }
-            Assert.Equal(2m, RunTimeInformation.Userid);
+            Assert.Equal("上下游经销商信息不一致，请联系管理员核实！", Assert.Single(PortalSignIn("dealer$dealer123$BRIRIVEX$2$0$1", 3m, false)));
+            Assert.Equal("只有经销商用户才可以使用此方式登陆！", Assert.Single(PortalSignIn("test$test123$BRIRIVEX$1$0$1", 2m, false)));
+            Assert.Empty(PortalSignIn("dealer$dealer123$BRIRIVEX$1$0$1", 3m, true));
             using (UI_MainForm_Hidden hidden = new UI_MainForm_Hidden())
             {
                 hidden.Show();
@@ -199,6 +199,28 @@ namespace QUADEDOR.Tests
                 Assert.Equal(IntPtr.Zero, PortalMessage(hidden, APortalMsg.WPARAM_FORM_OPEN, 999999));
                 Assert.Equal(forms, Application.OpenForms.Count);
             }
+        }
+
+        /// <summary>
+        /// Main's portal branch up to its dealer check, for the portal's parameters: the sign-in
+        /// (as the user of that id), then CheckReceiveDealer as Main calls it; returns its boxes.
+        /// </summary>
+        private static List<string> PortalSignIn(string parameters, decimal userId, bool admitted)
+        {
+            RunTimeInformation.Userid = 0;
+            // a new process's cache of the person's organisations
+            SOLRIFEN.UI.Common.TDS.Global.GlobalClassTDS.ClearGlobalVariables();
+            PortalMsgReceive.Init(parameters);
+            using (frmLogin login = new frmLogin(PortalMsgReceive.Instance.Login, PortalMsgReceive.Instance.Pwd))
+            {
+                CloseMessageBoxes(() => Assert.Equal(DialogResult.OK, login.ShowDialog()));
+            }
+            Assert.Equal(userId, RunTimeInformation.Userid);
+            MethodInfo check = typeof(frmLogin).Assembly.GetType("QUADEDOR.BRIRIVEX.Program").GetMethod("CheckReceiveDealer", BindingFlags.NonPublic | BindingFlags.Static);
+            bool passed = false;
+            List<string> boxes = CloseMessageBoxes(() => passed = (bool)check.Invoke(null, null));
+            Assert.Equal(admitted, passed);
+            return boxes;
         }
 
         /// <summary>
@@ -315,9 +337,10 @@ namespace QUADEDOR.Tests
 
         /// <summary>
         /// Runs action while closing every message box that comes up, and returns their texts;
-        /// afterwards (if given) runs once the first message box has been closed.
+        /// afterwards (if given) runs once the first message box has been closed; answer (if given)
+        /// is the button each box is answered with.
         /// </summary>
-        internal static List<string> CloseMessageBoxes(Action action, Action afterwards = null)
+        internal static List<string> CloseMessageBoxes(Action action, Action afterwards = null, DialogResult answer = DialogResult.None)
         {
             List<string> texts = new List<string>();
             bool done = false;
@@ -332,7 +355,10 @@ namespace QUADEDOR.Tests
                         continue;
                     FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                     texts.Add(text == null ? form.Text : (string)text.GetValue(form));
-                    form.Close();
+                    if (answer != DialogResult.None)
+                        form.DialogResult = answer;
+                    else
+                        form.Close();
                     return;
                 }
                 if (texts.Count > 0 && afterwards != null && !done)

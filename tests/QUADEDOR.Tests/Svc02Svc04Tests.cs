@@ -12,7 +12,6 @@ using SOLRIFEN.UI.UserControls;
 using WeifenLuo.WinFormsUI.Docking;
 using Xunit;
 using ColumnInfoDC = QUADEDOR.Proxy.CommonServiceProxy.ColumnInfoDC;
-using Dealer = QUADEDOR.Proxy.DealerSVCProxy;
 using Invoice = QUADEDOR.Proxy.VendorInvoiceSVCProxy;
 using Mntn = QUADEDOR.Proxy.MaintainMasterDataSVCProxy;
 using Tip = QUADEDOR.Proxy.SysTipSourceSvc;
@@ -78,47 +77,51 @@ namespace QUADEDOR.Tests
 
         /// <summary>
         /// Special maintenance applications, brand screen (UI_SVC_2080_BRADALOR of 051): the screen asks the
-        /// server for the signed-in operator's service dealer before it opens; with none for the operator (the
-        /// stand-in answers the dealer it was last sent: here one saved without an ID, in place of its sample
-        /// dealer D001) the menu's double click shows the one warning and docks nothing.
+        /// server for the signed-in operator's service dealer before it opens; with none for the operator (a
+        /// stand-in without its sample data, the dealer D001: a dealer it keeps always has an ID) the menu's
+        /// double click shows the one warning and docks nothing.
         /// </summary>
         [Fact]
         public void SpecialMaintenanceApplicationsRefuseToOpenWithoutAServiceDealer()
         {
-            StartTests.Login();
-            QUADEDOR.Global.RunTimeInformation.ConnetctIp = server.Host;
-            Dealer.DealerDC sample;
-            using (Dealer.DealerClient client = QUADEDOR.Proxy.ProxyInstance.GetDealerSvcClient())
+            // bin/'s files, linked, but its StandInData
+            string bin = Path.GetDirectoryName(new Uri(typeof(ServerStandInTests).Assembly.CodeBase).LocalPath);
+            string bare = Path.Combine(Path.GetTempPath(), "NoSampleData" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(bare);
+            try
             {
-                sample = client.GetDealerByID(1m, new Dealer.LoginKey());
-                SaveDealer(client, new Dealer.DealerDC { VDealerName = "Not registered" });
+                using (System.Diagnostics.Process copy = System.Diagnostics.Process.Start("cp", "-rs \"" + bin + "/.\" \"" + bare + "\""))
+                    copy.WaitForExit();
+                Directory.Delete(Path.Combine(bare, "StandInData"), true);
+                using (ServerStandInTests.Server noDealer = new ServerStandInTests.Server(bare))
+                {
+                    File.WriteAllText(Path.Combine(dir, "ConfigIp.ini"), "[Server]\r\nIP=" + noDealer.Host + "\r\n");
+                    StartTests.Login();
+                    QUADEDOR.Global.RunTimeInformation.ConnetctIp = noDealer.Host;
+                    using (MainForm main = new MainForm())
+                    {
+                        main.Show();
+                        TreeView tree = StartTests.MenuTree(main);
+                        TreeNode node = tree.Nodes.Cast<TreeNode>().Single(n => n.Text == "QUADEDOR.SVC02.BRADALOR")
+                            .Nodes.Cast<TreeNode>().Single(n => n.Name == "UI_SVC_2080_BRADALOR");
+                        DockPanel dockPanel = StartTests.DockPanelOf(main);
+                        int documents = dockPanel.DocumentsCount;
+                        List<string> boxes = StartTests.CloseMessageBoxes(() => StartTests.DoubleClick(main, node), null);
+                        DateTime settled = DateTime.Now.AddSeconds(0.5);
+                        StartTests.Pump(() => DateTime.Now > settled);
+                        Assert.True(boxes.Count == 1, string.Join(" | ", boxes.Concat(threadExceptions.Select(e => e.Message))));
+                        Assert.Equal(documents, dockPanel.DocumentsCount);
+                        Assert.DoesNotContain(dockPanel.Documents.OfType<DockContent>(), d => d.Name == "UI_SVC_2080_BRADALOR" && !d.IsDisposed);
+                        StartTests.CloseMain(main);
+                    }
+                }
             }
-            using (MainForm main = new MainForm())
+            finally
             {
-                main.Show();
-                TreeView tree = StartTests.MenuTree(main);
-                TreeNode node = tree.Nodes.Cast<TreeNode>().Single(n => n.Text == "QUADEDOR.SVC02.BRADALOR")
-                    .Nodes.Cast<TreeNode>().Single(n => n.Name == "UI_SVC_2080_BRADALOR");
-                DockPanel dockPanel = StartTests.DockPanelOf(main);
-                int documents = dockPanel.DocumentsCount;
-                List<string> boxes = StartTests.CloseMessageBoxes(() => StartTests.DoubleClick(main, node), null);
-                DateTime settled = DateTime.Now.AddSeconds(0.5);
-                StartTests.Pump(() => DateTime.Now > settled);
-                Assert.True(boxes.Count == 1, string.Join(" | ", boxes.Concat(threadExceptions.Select(e => e.Message))));
-                Assert.Equal(documents, dockPanel.DocumentsCount);
-                Assert.DoesNotContain(dockPanel.Documents.OfType<DockContent>(), d => d.Name == "UI_SVC_2080_BRADALOR" && !d.IsDisposed);
-                StartTests.CloseMain(main);
+                // rm, not Directory.Delete: the links go, never what they point at
+                using (System.Diagnostics.Process remove = System.Diagnostics.Process.Start("rm", "-rf \"" + bare + "\""))
+                    remove.WaitForExit();
             }
-            using (Dealer.DealerClient client = QUADEDOR.Proxy.ProxyInstance.GetDealerSvcClient())
-                SaveDealer(client, sample);
-        }
-
-        private static void SaveDealer(Dealer.DealerClient client, Dealer.DealerDC dealer)
-        {
-            decimal id;
-            string code;
-            DateTime stamp;
-            Assert.True(client.SaveDealer(out id, out code, out stamp, dealer, new Dealer.LoginKey()));
         }
 
         /// <summary>

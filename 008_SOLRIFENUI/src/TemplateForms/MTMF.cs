@@ -331,6 +331,8 @@ namespace SOLRIFEN.UI.TemplateForms
                 LoadInitArgs();
                 InitToolStrip(tscBase, new ToolStripControl.ToolStripButtonClickEventHander(tscBase_ToolStripButtonClick));
                 dgvMaster.RowEnter += new DataGridViewCellEventHandler(dgvMaster_RowEnter);
+                // 维护区取记录（GetNeededSaveRecord）时，控件没有的列取自主表当前行
+                gpbMaintain.GeneralGrid = dgvMaster;
                 dgvMaster.CellDoubleClick += new DataGridViewCellEventHandler(dgvMaster_CellDoubleClick);
                 dgvChildMaintain.CellDoubleClick += delegate(object s, DataGridViewCellEventArgs args) { OpenGridCellTip(dgvChildMaintain, args.ColumnIndex, args.RowIndex); };
                 workFlowBar.BeforeToolBarButtonClick += new WorkFlowToolBar.BeforeToolBarButtonClickEventHander(workFlowBar_BeforeToolBarButtonClick);
@@ -350,6 +352,7 @@ namespace SOLRIFEN.UI.TemplateForms
             if (e.RowIndex < 0)
                 return;
             enterRowIndex = e.RowIndex;
+            gpbMaintain.CurrentRowIndex = e.RowIndex;
             ShowDetail(e.RowIndex);
         }
 
@@ -405,6 +408,7 @@ namespace SOLRIFEN.UI.TemplateForms
             else if (item != null)
                 gpbMaintain.SetValueToUserControl<object>(item);
             currentRowState = ContainerState.NotModify;
+            gpbMaintain.Reset();
             AfterSetValueToDgvMaintain();
             if (bHasMaintainPage)
                 tabControl1.SelectedTab = tapMaintain;
@@ -646,6 +650,7 @@ namespace SOLRIFEN.UI.TemplateForms
                         {
                             currentRowState = ContainerState.Add;
                             gpbMaintain.Reset();
+                            gpbMaintain.Insert();
                             if (bHasMaintainPage)
                                 tabControl1.SelectedTab = tapMaintain;
                             if (ToolStripItemClick(toolIndex))
@@ -661,10 +666,14 @@ namespace SOLRIFEN.UI.TemplateForms
                         }
                         break;
                     case (int)ToolButton.Save:
+                        // 维护区的控件改过的已有主表记录（GroupBoxControl.RecordState）算作修改
+                        if (currentRowState == ContainerState.NotModify && gpbMaintain.RecordState == ContainerState.Modify)
+                            currentRowState = ContainerState.Modify;
                         if (BeforeSave() && ToolStripItemClick(toolIndex))
                         {
                             currentRowState = ContainerState.NotModify;
                             slaveryRowState = ContainerState.NotModify;
+                            gpbMaintain.Reset();
                             bool tip = IsUseTemplateSavetip;
                             IsUseTemplateSavetip = tip && bShowSuccess;
                             AfterSave();
