@@ -100,7 +100,8 @@ namespace QUADEDOR.Tests
         /// (SaveMaster through OrderSVC.SaveDealerOrder, after the branch and address check); the
         /// screen's Refresh (RetrieveMasterList, GetDealerOrderList) then lists each saved order once,
         /// and not the one the check refused. An order shown again, changed and saved keeps its row;
-        /// one deleted from the screen (Delete, answered Yes) is gone.
+        /// one chosen in a row other than the grid's first, as a click chooses it, and deleted from
+        /// the screen (Delete, answered Yes) is gone, and the other stays.
         /// </summary>
         [Fact]
         public void DealerOrderSavedOnTheScreenIsFoundByItsQuery()
@@ -146,12 +147,17 @@ namespace QUADEDOR.Tests
                 Assert.Single(orders, o => o.VReceiveAddr == "12 Chang'an Avenue, Beijing " + tag && o.VDLRRemark == "urgent, two trucks " + tag);
                 Assert.Single(orders, o => o.VReceiveAddr == "8 Nanjing Road, Shanghai " + tag && o.VDLRRemark == "one truck " + tag);
 
-                // the first, deleted from the screen
-                int first = master.GetAllRows2<QUADEDOR.Proxy.OrderSVC.DealerOrderDC>().ToList().FindIndex(o => o.VReceiveAddr == "12 Chang'an Avenue, Beijing " + tag);
-                master.CurrentCell = master.Rows[first].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                // the order in the later of the two rows (not the grid's first row), chosen as a click
+                // does, then deleted from the screen: the other stays
+                List<QUADEDOR.Proxy.OrderSVC.DealerOrderDC> rows = master.GetAllRows2<QUADEDOR.Proxy.OrderSVC.DealerOrderDC>().ToList();
+                int chosen = rows.FindLastIndex(o => o.VDLRRemark != null && o.VDLRRemark.EndsWith(tag));
+                string kept = orders.Single(o => o.VReceiveAddr != rows[chosen].VReceiveAddr).VReceiveAddr;
+                Assert.True(chosen > 0);
+                master.CurrentCell = master.Rows[chosen].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                Assert.Equal(chosen, master.CurrentCell.RowIndex);
                 boxes.AddRange(StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { (int)ToolButton.Delete }), null, DialogResult.Yes));
                 orders = shown();
-                Assert.True(orders.Count == 1 && orders[0].VDLRRemark == "one truck " + tag, "shown " + orders.Count + ": " + string.Join(" | ", boxes));
+                Assert.True(orders.Count == 1 && orders[0].VReceiveAddr == kept, "shown " + orders.Count + ": " + string.Join(" | ", boxes));
                 Assert.True(threadExceptions.Count == 0, string.Join(" | ", boxes.Concat(threadExceptions.Select(e => e.Message))));
                 StartTests.CloseMain(main);
             }

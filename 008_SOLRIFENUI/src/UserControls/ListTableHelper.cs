@@ -11,12 +11,12 @@ namespace SOLRIFEN.UI.UserControls
     internal static class ListTableHelper
     {
         /// <summary>
-        /// 把对象列表转成表：每个公共属性一列
+        /// 把对象列表转成表：每个公共属性一列（ExtensionData 除外，同 PublicClass.ConvertToTable）
         /// </summary>
         public static DataTable ToTable<T>(IList<T> source)
         {
             DataTable table = new DataTable(typeof(T).Name);
-            PropertyInfo[] props = typeof(T).GetProperties(BindingFlags.Public | BindingFlags.Instance);
+            PropertyInfo[] props = Array.FindAll(typeof(T).GetProperties(BindingFlags.Public | BindingFlags.Instance), p => p.Name != "ExtensionData");
             foreach (PropertyInfo p in props)
             {
                 Type t = Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType;
