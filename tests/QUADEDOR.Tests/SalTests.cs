@@ -100,8 +100,8 @@ namespace QUADEDOR.Tests
         /// (SaveMaster through OrderSVC.SaveDealerOrder, after the branch and address check); the
         /// screen's Refresh (RetrieveMasterList, GetDealerOrderList) then lists each saved order once,
         /// and not the one the check refused. An order shown again, changed and saved keeps its row;
-        /// one chosen in a row other than the grid's first, as a click chooses it, and deleted from
-        /// the screen (Delete, answered Yes) is gone, and the other stays.
+        /// one chosen in a row other than the grid's first, as a click chooses it, is shown by a double
+        /// click, and deleted from the screen (Delete, answered Yes) is gone; the other stays.
         /// </summary>
         [Fact]
         public void DealerOrderSavedOnTheScreenIsFoundByItsQuery()
@@ -155,6 +155,27 @@ namespace QUADEDOR.Tests
                 Assert.True(chosen > 0);
                 master.CurrentCell = master.Rows[chosen].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
                 Assert.Equal(chosen, master.CurrentCell.RowIndex);
+                // a double click on it shows it in the maintain panel, which binds the panel's tip lists
+                // first: the stand-in answers every tip with the table the tip service was last sent,
+                // so it is sent one with their columns
+                DataTable tip = new DataTable("Table");
+                foreach (string column in new[] { "nhqid", "nfathinstid", "id", "ndealerid" })
+                    tip.Columns.Add(column, typeof(decimal));
+                foreach (string column in new[] { "vtext", "vitemcode", "vitemdesc", "VSaleAreaName", "VSaleArea", "VSaleAreaDesc", "VPlanAttrDesc", "VPlanAttr", "VWHName", "VWHCode", "VDealerShortName", "VDealerCode" })
+                    tip.Columns.Add(column, typeof(string));
+                tip.Rows.Add(0m, 0m, 1m, 1m, "Office 0", "01", "Code 01", "Area 1", "A1", "Area 1", "Plan 1", "P1", "Warehouse 1", "W1", "Sample Dealer", "D001");
+                DataSet tips = new DataSet();
+                tips.Tables.Add(tip);
+                using (QUADEDOR.Proxy.SysTipSourceSvc.SysTipSourceClient client = QUADEDOR.Proxy.ProxyInstance.SysTipSvc())
+                {
+                    DataSet result;
+                    decimal code;
+                    client.IMP_ExcelAuto("UI_SAL_ORD_0001", "26554", tips, new QUADEDOR.Proxy.SysTipSourceSvc.LoginKey(), out result, out code);
+                }
+                DataGridView inner = Field<DataGridView>(master, "grid");
+                MethodInfo doubleClick = typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                boxes.AddRange(StartTests.CloseMessageBoxes(() => doubleClick.Invoke(inner, new object[] { new DataGridViewCellEventArgs(master.CurrentCell.ColumnIndex, chosen) })));
+                Assert.Equal(rows[chosen].VReceiveAddr, Field<TextBoxControl>(screen, "vreceiveaddr").ControlValue);
                 boxes.AddRange(StartTests.CloseMessageBoxes(() => toolClick.Invoke(screen, new object[] { (int)ToolButton.Delete }), null, DialogResult.Yes));
                 orders = shown();
                 Assert.True(orders.Count == 1 && orders[0].VReceiveAddr == kept, "shown " + orders.Count + ": " + string.Join(" | ", boxes));
