@@ -1007,6 +1007,10 @@ namespace SOLRIFEN.P2P.Client
                             session.ActiveMessage += new CommunDialogForm.ActiveMessageHandler(session_ActiveMessage);
                             RuntimeConfig.SessionForm.Add(id, session);
                         }
+                        else
+                        {
+                            RuntimeConfig.SessionForm.TryGetValue(id, out session);
+                        }
                         int iCount = msgs.Count;
                         for (int i = 0; i < iCount; i++)
                         {
@@ -1402,7 +1406,7 @@ namespace SOLRIFEN.P2P.Client
                     if (tns.Length > 0)
                     {
                         tns[0].Name = User.UserID;
-                        tns[0].ToolTipText = User.UserID + "  " + User.NatIpEndPoint.ToString();
+                        tns[0].ToolTipText = User.UserID + "  " + (User.NatIpEndPoint == null ? "" : User.NatIpEndPoint.ToString());
                         
                         if (User.State == UserState.OffLine)
                         {
@@ -1420,7 +1424,7 @@ namespace SOLRIFEN.P2P.Client
                         TreeNode tn = new TreeNode();
                         tn.Text = User.DisplayName;
                         tn.Tag = User.UserID; tn.Name = User.UserID;
-                        tn.ToolTipText = User.UserID + "  " + User.NatIpEndPoint.ToString();
+                        tn.ToolTipText = User.UserID + "  " + (User.NatIpEndPoint == null ? "" : User.NatIpEndPoint.ToString());
                         tn.Tag = "LEAF";
                         tn.ImageIndex = 2;
                         tn.SelectedImageIndex = 2;
