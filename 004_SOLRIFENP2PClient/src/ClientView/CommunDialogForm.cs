@@ -121,6 +121,7 @@ namespace SOLRIFEN.P2P.Client.ClientView
 
         private Dictionary<string, Thread> SendPictThreads = new Dictionary<string, Thread>();
         private static Dictionary<string, List<byte>> msgPartsContainer = new Dictionary<string, List<byte>>();
+        private Queue<string> pendingImgIds = new Queue<string>();
 
         FileProcess file;
         MsgProgress RecFileTellavex;
@@ -339,6 +340,7 @@ namespace SOLRIFEN.P2P.Client.ClientView
                 return;
             }
             this.SendInfoBtn.Enabled = false;
+            this.SendInfoRtb.ReadOnly = true;
 
             this.bgWorker.RunWorkerAsync();
         }
@@ -346,6 +348,7 @@ namespace SOLRIFEN.P2P.Client.ClientView
         void bgWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             this.SendInfoBtn.Enabled = true;
+            this.SendInfoRtb.ReadOnly = false;
             if (this.IsDisposed)
                 return;
             if (e.Result == null)
@@ -635,6 +638,8 @@ namespace SOLRIFEN.P2P.Client.ClientView
                 msgserver.Content = datas[j];
                 msgserver.MsgType = MessageType.ConnectServerRelayPort;
                 msgserver.Dtstamp = stime;
+                msgserver.BlockIndex = (j + 1);
+                msgserver.BlockCount = datas.Count;
                 
                 byte[] serverBuffer = FormatterHelper.serialize(msgserver);
 
@@ -781,7 +786,8 @@ namespace SOLRIFEN.P2P.Client.ClientView
 
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-
+            if (pendingImgIds.Count > 0 && !this.IsDisposed && !backgroundWorker1.IsBusy)
+                backgroundWorker1.RunWorkerAsync(pendingImgIds.Dequeue());
         }
 
         private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
@@ -992,7 +998,7 @@ namespace SOLRIFEN.P2P.Client.ClientView
             MemoryStream ms = new MemoryStream(tmp.ToArray());
 
             Image img = Image.FromStream(ms);
-            img.Save(System.Windows.Forms.Application.StartupPath + "\\RecImages\\" + ImgId + ".gif");
+            img.Save(System.Windows.Forms.Application.StartupPath + "\\RecImages\\" + Path.GetFileName(ImgId) + ".gif");
         }
 
         /// <summary>
@@ -1076,6 +1082,9 @@ namespace SOLRIFEN.P2P.Client.ClientView
 
                         string stime = string.Format("{0:s}", DateTime.Now);
                         stime = stime.Replace("T", " ");
+                        string baseTime = stime;
+                        for (int k = 1; this.msgHash.ContainsKey(stime); k++)
+                            stime = baseTime + "." + k.ToString();
                         this.msgHash.Add(stime, recieveMsg);
 
                         string id = recieveMsg.ID;
@@ -1116,6 +1125,8 @@ namespace SOLRIFEN.P2P.Client.ClientView
                         {
                             if (!backgroundWorker1.IsBusy)
                                 backgroundWorker1.RunWorkerAsync(ImgId);
+                            else
+                                pendingImgIds.Enqueue(ImgId);
                         }
                         //接收包回馈
                         recieveMsg.MsgType = MessageType.ResSendFile;
