@@ -78,6 +78,10 @@ namespace SOLRIFEN.P2P.Client.ClientView.PopForm
             int width = 0, height = 0;
             Brush squar_brush = new SolidBrush(Color.Blue);
             
+            if (this.DrawImg != null && this.DrawImg != this.BackgroundImage)
+            {
+                this.DrawImg.Dispose();
+            }
             this.DrawImg = this.curImg.Clone() as Bitmap;
             Graphics deskImg = Graphics.FromImage(this.DrawImg);
             Pen deskImgPen = new Pen(new SolidBrush(Color.Blue));
@@ -106,7 +110,12 @@ namespace SOLRIFEN.P2P.Client.ClientView.PopForm
                     deskImg.FillRectangle(squar_brush, rlRectangle);
                     deskImg.FillRectangle(squar_brush, ruRectangle);
 
+                    Image oldBack = this.BackgroundImage;
                     this.BackgroundImage = DrawImg;
+                    if (oldBack != null && oldBack != curImg && oldBack != DrawImg)
+                    {
+                        oldBack.Dispose();
+                    }
 
                     this.Refresh();
                     this.preMousePost = this.CurMousePost;
@@ -130,7 +139,12 @@ namespace SOLRIFEN.P2P.Client.ClientView.PopForm
                         deskImg.FillRectangle(squar_brush, rlRectangle);
                         deskImg.FillRectangle(squar_brush, ruRectangle);
 
+                        Image oldBack = this.BackgroundImage;
                         this.BackgroundImage = DrawImg;
+                        if (oldBack != null && oldBack != curImg && oldBack != DrawImg)
+                        {
+                            oldBack.Dispose();
+                        }
 
                         this.Refresh();
                     }
@@ -161,7 +175,7 @@ namespace SOLRIFEN.P2P.Client.ClientView.PopForm
         {
             if (flag == true)
             {
-                RightDownPos = new Point(e.X, e.Y);
+                RightDownPos = IsInRect ? new Point(myRectangle.Right, myRectangle.Bottom) : new Point(e.X, e.Y);
                 flag = false;
             }
         }
@@ -169,7 +183,11 @@ namespace SOLRIFEN.P2P.Client.ClientView.PopForm
         private void CopySceenPop_MouseDown(object sender, MouseEventArgs e)
         {
             flag = true;
-            this.preMousePost = this.LeftUpPos = new Point(e.X, e.Y);
+            if (!IsInRect)
+            {
+                this.LeftUpPos = new Point(e.X, e.Y);
+            }
+            this.preMousePost = new Point(e.X, e.Y);
             
         }
 
