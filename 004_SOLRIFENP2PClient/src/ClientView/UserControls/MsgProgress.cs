@@ -323,6 +323,7 @@ namespace SOLRIFEN.P2P.Client.ClientView.UserControls
                         else if (msg.BlockIndex == this.BlockIndex)
                         {
                             key = this.BlockIndex;
+                            this.BlockIndex++;
                         }
                         else
                         {
