@@ -121,7 +121,10 @@ namespace SOLRIFEN.P2P.Client.ClientView.UserControls
             {
                 this.AppendTreeNode(table, dr, TextColumn, ValueColumn, ParentColumn, SortColumn, CodeColumn);
             }
-            this.Nodes[0].ContextMenu = this.contextMenu;//由于构建树的算法调整，所以右键菜单遂添加到根节点上
+            if (this.Nodes.Count > 0)
+            {
+                this.Nodes[0].ContextMenu = this.contextMenu;//由于构建树的算法调整，所以右键菜单遂添加到根节点上
+            }
             this.EndUpdate();
         }
         private ContextMenu contextMenu;
