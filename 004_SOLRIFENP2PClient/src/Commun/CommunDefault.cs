@@ -100,8 +100,8 @@ namespace SOLRIFEN.P2P.Client.Commun
         }
 
         /// <summary>
-        /// Same sequence as Login(userId), but it binds to Loopback when scanning and to the
-        /// configured address otherwise, so peers on other hosts cannot reach a scanned port.
+        /// Same sequence as Login(userId), but it binds to the configured address when a port
+        /// is configured.
         /// </summary>
         public override bool Login(string loginUser, string loginPwd)
         {
@@ -128,7 +128,7 @@ namespace SOLRIFEN.P2P.Client.Commun
                 {
                     try
                     {
-                        IPEndPoint xLoc = new IPEndPoint(IPAddress.Loopback, port);
+                        IPEndPoint xLoc = new IPEndPoint(IPAddress.Any, port);
                         toAnotherSocket.Bind(xLoc);
                         break;
                     }
