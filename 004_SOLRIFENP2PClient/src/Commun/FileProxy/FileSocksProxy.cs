@@ -72,8 +72,17 @@ namespace SOLRIFEN.P2P.Client.Commun.FileProxy
         private Socket ConnectToProxy()
         {
             Socket dataSocket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
-            dataSocket.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, 1);
-            dataSocket.Connect(RuntimeConfig.ProxyEndPoint);
+            try
+            {
+                dataSocket.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, 1);
+                dataSocket.Connect(RuntimeConfig.ProxyEndPoint);
+            }
+            catch (SocketException sex)
+            {
+                SendToLocalClient(sex.Message);
+                dataSocket.Close();
+                return null;
+            }
             return dataSocket;
         }
         /// <summary>
@@ -100,6 +109,12 @@ namespace SOLRIFEN.P2P.Client.Commun.FileProxy
                 if (length != 2)
                 {
                     SendToLocalClient("从 proxy server 返回错误的应答.");
+                    return false;
+                }
+
+                if (readbuf[1] != 0)
+                {
+                    SendToLocalClient(readbuf[1] + "error");
                     return false;
                 }
 
