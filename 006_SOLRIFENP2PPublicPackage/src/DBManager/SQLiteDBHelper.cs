@@ -93,6 +93,8 @@ namespace SOLRIFEN.P2P.PublicPackage.DBManager
         public void Commit()
         {
             this._Tran.Commit();
+            this._Tran.Dispose();
+            this._Tran = null;
         }
 
         /// <summary>
