@@ -19,9 +19,10 @@ namespace SOLRIFEN.P2P.ServerDBFactory
 
 
         /// <summary>
-        /// This field is static, so all instances and all calls share it. Each method assigns a new
-        /// helper before using it.
+        /// This field is per thread, so calls on different threads each get their own. Each method
+        /// assigns a new helper before using it.
         /// </summary>
+        [ThreadStatic]
         static IDbHelperITF dbHelper = null;
 
         /// <summary>
