@@ -181,7 +181,7 @@ namespace SOLRIFEN.P2P.ServerDBFactory.DBTransfer
                     columnParaList.Append(",");
                 }
                 columnNameList.Append(dc.ColumnName);
-                columnParaList.Append(_PrepareChar).Append(dc.ColumnName);
+                columnParaList.Append(GetPlaceholder(dc.ColumnName));
             }
 
             StringBuilder insertSql = new StringBuilder("insert into ");
@@ -221,7 +221,7 @@ namespace SOLRIFEN.P2P.ServerDBFactory.DBTransfer
                     {
                         wherePara.Append(" AND ");
                     }
-                    wherePara.Append(dc.ColumnName).Append(" = ").Append(_PrepareChar).Append(dc.ColumnName);
+                    wherePara.Append(dc.ColumnName).Append(" = ").Append(GetPlaceholder(dc.ColumnName));
                 }
                 else
                 {
@@ -229,7 +229,7 @@ namespace SOLRIFEN.P2P.ServerDBFactory.DBTransfer
                     {
                         columnNameAndPara.Append(",");
                     }
-                    columnNameAndPara.Append(dc.ColumnName).Append(" = ").Append(_PrepareChar).Append(dc.ColumnName);
+                    columnNameAndPara.Append(dc.ColumnName).Append(" = ").Append(GetPlaceholder(dc.ColumnName));
                 }
             }
 
@@ -443,8 +443,9 @@ namespace SOLRIFEN.P2P.ServerDBFactory.DBTransfer
             DbCommand command = CreateCommandSql(updateSql);
 
             // Parameters are created for every column, key columns included, so each row binds
-            // both the set values and the where values.
-            CreateInsertSqlParaList(command, clList);
+            // both the set values and the where values; they follow the SQL's order (set columns,
+            // then key columns) for providers that bind by position.
+            CreateSqlParaList(command, clList.Cast<DataColumn>().OrderBy(dc => primaryKey.Contains(dc)).ToArray());
 
             foreach (DataRow dr in table.Rows)
             {
@@ -461,6 +462,15 @@ namespace SOLRIFEN.P2P.ServerDBFactory.DBTransfer
         }
 
         protected abstract string GetPrepareParaName(string columnName);
+
+        /// <summary>
+        /// The placeholder written into generated SQL for a column: the prefix and the column name,
+        /// e.g. ":Id".
+        /// </summary>
+        protected virtual string GetPlaceholder(string columnName)
+        {
+            return _PrepareChar + columnName;
+        }
 
         public virtual int DeleteDbById(string sql)
         {
@@ -521,10 +531,11 @@ namespace SOLRIFEN.P2P.ServerDBFactory.DBTransfer
                 {
                     wherePara.Append(" and ");
                 }
-                wherePara.Append(dc.ColumnName).Append(" = ").Append(this.PrepareChar).Append(dc.ColumnName);
+                wherePara.Append(dc.ColumnName).Append(" = ").Append(GetPlaceholder(dc.ColumnName));
             }
             tempSql += wherePara.ToString();
             DbCommand command = CreateCommandSql(tempSql);
+            CreateSqlParaList(command, inTable.PrimaryKey);
 
             foreach (DataRow dr in inTable.Rows)
             {
@@ -539,9 +550,13 @@ namespace SOLRIFEN.P2P.ServerDBFactory.DBTransfer
                     }
                 }
 
-                // The connection is opened and closed around each row's count.
-                _Conn.Open();
-                dbRecord = (Int32)command.ExecuteScalar();
+                // A closed connection is opened and closed around each row's count.
+                bool openedHere = _Conn.State != ConnectionState.Open;
+                if (openedHere)
+                {
+                    _Conn.Open();
+                }
+                dbRecord = Convert.ToInt32(command.ExecuteScalar());
                 if (dbRecord > 0)
                 {
                     existData.ImportRow(dr);
@@ -550,7 +565,10 @@ namespace SOLRIFEN.P2P.ServerDBFactory.DBTransfer
                 {
                     notExistData.ImportRow(dr);
                 }
-                _Conn.Close();
+                if (openedHere)
+                {
+                    _Conn.Close();
+                }
             }
 
             return result;
@@ -567,7 +585,7 @@ namespace SOLRIFEN.P2P.ServerDBFactory.DBTransfer
             bool isFind = false;
             string countSql = CreateCountSql(sql);
             DbCommand command = CreateCommandSql(countSql);
-            int recordNum = (Int32)command.ExecuteScalar();
+            int recordNum = Convert.ToInt32(command.ExecuteScalar());
 
             isFind = (recordNum > 0);
 
@@ -584,9 +602,12 @@ namespace SOLRIFEN.P2P.ServerDBFactory.DBTransfer
 
             command.ExecuteNonQuery();
 
-            foreach (string key in outParaList.Keys)
+            if (outParaList != null)
             {
-                 outParaList[key] = ((DbParameter)command.Parameters[key]).Value;
+                foreach (string key in outParaList.Keys.ToList())
+                {
+                     outParaList[key] = ((DbParameter)command.Parameters[key]).Value;
+                }
             }
             return result;
         }
