@@ -6,8 +6,8 @@ using System.Data.Common;
 namespace SOLRIFEN.P2P.ServerDBFactory.DBTransfer
 {
     /// <summary>
-    /// ODBC variant. It uses an ODBC connection and adapter, and its parameter names are the column
-    /// name with the ':' prefix.
+    /// ODBC variant. It uses an ODBC connection and adapter; its generated SQL uses the positional
+    /// '?' marker, and its parameter names are the column name with the ':' prefix.
     /// </summary>
     public class OdbcDbHelperITF : DbHelperITF
     {
@@ -29,7 +29,7 @@ namespace SOLRIFEN.P2P.ServerDBFactory.DBTransfer
         public OdbcDbHelperITF(string connStr)
             : base(connStr)
         {
-            // Placeholders in generated SQL and parameter names both use ':'.
+            // Parameter names use ':'; generated placeholders use the positional '?' marker.
             _PrepareChar = ':';
         }
 
@@ -68,12 +68,20 @@ namespace SOLRIFEN.P2P.ServerDBFactory.DBTransfer
    
 
         /// <summary>
-        /// Returns prefix plus column name. For example, UserId gives ":UserId", which matches the
-        /// placeholder written into the SQL.
+        /// Returns prefix plus column name. For example, UserId gives ":UserId"; ODBC binds the
+        /// parameters by position, so the name only finds the parameter for a column.
         /// </summary>
         protected override string GetPrepareParaName(string columnName)
         {
             return this.PrepareChar + columnName;
+        }
+
+        /// <summary>
+        /// Returns the positional ODBC marker "?" for any column, the only placeholder ODBC takes.
+        /// </summary>
+        protected override string GetPlaceholder(string columnName)
+        {
+            return "?";
         }
     }
 }
