@@ -136,9 +136,9 @@ namespace SOLRIFEN.P2P.ServerDBFactory.DBTransfer
             for (int i = 0; i < columns.Count; i++)
             {
                 column = columns[i];
-                // Each column type is the .NET type name, e.g. Int32 or String, written as given
-                // into the DDL.
-                sb.AppendLine(column.ColumnName + " " + column.DataType.Name);
+                // Each column's .NET type, e.g. Int32 or String, is mapped to an Oracle column type
+                // for the DDL.
+                sb.AppendLine(column.ColumnName + " " + GetOracleTypeName(column));
                 // A separator follows every column except the last, so three columns yield two
                 // commas.
                 if (i != columns.Count - 1)
@@ -152,6 +152,24 @@ namespace SOLRIFEN.P2P.ServerDBFactory.DBTransfer
             cmd.CommandType = CommandType.Text;
             cmd.ExecuteNonQuery();
             return true;
+        }
+
+        private static string GetOracleTypeName(DataColumn column)
+        {
+            Type t = column.DataType;
+            if (t == typeof(string))
+                return column.MaxLength > 0 ? "NVARCHAR2(" + column.MaxLength + ")" : "NCLOB";
+            if (t == typeof(char))
+                return "NCHAR(1)";
+            if (t == typeof(DateTime))
+                return "DATE";
+            if (t == typeof(byte[]))
+                return "BLOB";
+            if (t == typeof(bool) || t == typeof(byte) || t == typeof(sbyte) || t == typeof(short)
+                || t == typeof(ushort) || t == typeof(int) || t == typeof(uint) || t == typeof(long)
+                || t == typeof(ulong) || t == typeof(decimal) || t == typeof(double) || t == typeof(float))
+                return "NUMBER";
+            return "NCLOB";
         }
     }
 
