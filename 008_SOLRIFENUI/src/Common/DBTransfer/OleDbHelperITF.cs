@@ -160,7 +160,7 @@ namespace SOLRIFEN.UI.Common.DBTransfer
             }
             else if (objectType == typeof(DateTime))
             {
-                return OleDbType.DBDate;
+                return OleDbType.Date;
             }
             else if (objectType == typeof(int))
             {
