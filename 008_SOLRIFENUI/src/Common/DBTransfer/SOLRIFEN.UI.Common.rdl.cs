@@ -594,6 +594,11 @@ namespace SOLRIFEN.UI.Common.DBTransfer {
             bool result = true;
             DataTable existData;
             DataTable notExistData;
+            bool wasClosed = _Conn.State == ConnectionState.Closed;
+            if (wasClosed)
+            {
+                _Conn.Open();
+            }
 
             SplitDataTable(table, out existData, out notExistData);
 
@@ -603,6 +608,10 @@ namespace SOLRIFEN.UI.Common.DBTransfer {
             UpdateDataTableToDb(existData);
 
             InsertDataTableToDb(notExistData);
+            if (wasClosed)
+            {
+                _Conn.Close();
+            }
 
             return result;
         }
@@ -647,6 +656,7 @@ namespace SOLRIFEN.UI.Common.DBTransfer {
 
             DbCommand command = CreateCommandSql(sql);
             CreateSqlParaList(command, inTable.PrimaryKey);
+            bool wasClosed = _Conn.State == ConnectionState.Closed;
             foreach (DataRow row in inTable.Rows)
             {
 
@@ -665,9 +675,12 @@ namespace SOLRIFEN.UI.Common.DBTransfer {
                     }
                 }
 
-                // Opens and closes the connection around each row, so this must run while the
-                // connection is closed and outside any transaction from Begin.
-                _Conn.Open();
+                // Opens and closes the connection around each row when it was closed; an open
+                // connection is used as it is.
+                if (wasClosed)
+                {
+                    _Conn.Open();
+                }
                 // The cast to Int32 needs a provider that returns count(1) as an int.
                 count = (Int32)command.ExecuteScalar();
                 if (count > 0)
@@ -678,7 +691,10 @@ namespace SOLRIFEN.UI.Common.DBTransfer {
                 {
                     notExistData.ImportRow(row);
                 }
-                _Conn.Close();
+                if (wasClosed)
+                {
+                    _Conn.Close();
+                }
             }
 
             return result;
@@ -727,11 +743,13 @@ namespace SOLRIFEN.UI.Common.DBTransfer {
             CreateProcParaList(command, outParaList, ParameterDirection.Output);
             command.ExecuteNonQuery();
 
-            // outParaList is read here without a null check, although CreateProcParaList allows
-            // null.
-            foreach (string key in outParaList.Keys)
+            // outParaList may be null, as CreateProcParaList allows.
+            if (outParaList != null)
             {
-                outParaList[key] = command.Parameters[key].Value;
+                foreach (string key in new List<string>(outParaList.Keys))
+                {
+                    outParaList[key] = command.Parameters[key].Value;
+                }
             }
 
             return result;
@@ -746,6 +764,7 @@ namespace SOLRIFEN.UI.Common.DBTransfer {
         {
             // Throws NullReferenceException if Begin was not called first.
             _Tran.Commit();
+            _Tran = null;
         }
 
 
@@ -757,6 +776,7 @@ namespace SOLRIFEN.UI.Common.DBTransfer {
             if (_Tran != null)
             {
                 _Tran.Rollback();
+                _Tran = null;
             }
         }
         /// <summary>
