@@ -41,9 +41,8 @@ namespace SOLRIFEN.UI.Common.DBTransfer
             }
             catch (Exception ex)
             {
-                // The connection string is prepended to the error text, so the message shows every
-                // part of it, password included.
-                MessageBoxHelper.MessageBoxError("9273", new string[] { _ConnStr+ex.Message });
+                // Only the error text is shown; the connection string is left out of the message.
+                MessageBoxHelper.MessageBoxError("9273", new string[] { ex.Message });
             }
             finally
             {
