@@ -137,7 +137,10 @@ namespace SOLRIFEN.UI.Common.UserControls.EventAndDelegate.GeneralGridController
                         { }
                     }
                     else
-                    { }
+                    {
+                        // The server list could not be read, so an upload would replace the shared file.
+                        this.uploadB.Enabled = false;
+                    }
                 }
                 else
                 { }
