@@ -541,7 +541,7 @@ namespace SOLRIFEN.UI.Common.UserControls.GeneralGridController.Common
                     int count = 0;
                     // The section name is operatorId_transCode_gridName, so every user, screen and
                     // grid keeps its own list of setups.
-                    r = GetPrivateProfileSection(UserAndParentTransCode, buffer, NAMEMAX, userDefaultConfigFilePath);
+                    r = GetPrivateProfileSection(UserAndParentTransCode, buffer, NAMEMAX / 2, userDefaultConfigFilePath);
                     if (r == 0) return;
                     string theString = "";
 
@@ -750,7 +750,7 @@ namespace SOLRIFEN.UI.Common.UserControls.GeneralGridController.Common
             // Returns true only for a value that is not null and not already in cols. Blank picker
             // rows and repeated columns are therefore skipped, and each column is used at most
             // once.
-            if (value == null) return false;
+            if (value == null || value.ToString() == "") return false;
             foreach (string curCol in cols)
             {
                 if (curCol != "" && curCol == value.ToString())
@@ -952,9 +952,9 @@ namespace SOLRIFEN.UI.Common.UserControls.GeneralGridController.Common
                         {
                             strFilter.Append(" AND ");
                         }
-                        // Builds a filter such as Dept='A' AND Item='B'. The values are put inside
-                        // quotes as they are.
-                        strFilter.Append(curField + "='" + dtGroup.Rows[k][curField] + "'");
+                        // Builds a filter such as Dept='A' AND Item='B'. Quotes inside the values
+                        // are doubled.
+                        strFilter.Append(curField + "='" + dtGroup.Rows[k][curField].ToString().Replace("'", "''") + "'");
                     }
 
                     for (int i = 0; i < computeCols.Count; i++)
@@ -999,7 +999,7 @@ namespace SOLRIFEN.UI.Common.UserControls.GeneralGridController.Common
                         {
                             strFilter.Append(" AND ");
                         }
-                        strFilter.Append(groupCols[i] + "='" + dtTemp.Rows[k][curField].ToString() + "'");
+                        strFilter.Append(groupCols[i] + "='" + dtTemp.Rows[k][curField].ToString().Replace("'", "''") + "'");
                         curGroup.Add(dtTemp.Rows[k][curField].ToString());
                         drNew[curField] = dtTemp.Rows[k][curField].ToString();
                     }
@@ -1125,7 +1125,7 @@ namespace SOLRIFEN.UI.Common.UserControls.GeneralGridController.Common
                         }
                         // dtTemp holds exactly the group columns in the order chosen, so
                         // Columns[m] is the column of level m.
-                        strFilter.Append(dtTemp.Columns[m].ColumnName + "='" + curGroups[m] + "'");
+                        strFilter.Append(dtTemp.Columns[m].ColumnName + "='" + curGroups[m].Replace("'", "''") + "'");
                     }
 
                     for (int j = 0; j < computeCols.Count; j++)
@@ -1165,7 +1165,7 @@ namespace SOLRIFEN.UI.Common.UserControls.GeneralGridController.Common
                         {
                             strFilter.Append(" AND ");
                         }
-                        strFilter.Append(dtTemp.Columns[m].ColumnName + "='" + curGroups[m] + "'");
+                        strFilter.Append(dtTemp.Columns[m].ColumnName + "='" + curGroups[m].Replace("'", "''") + "'");
                     }
 
                     for (int j = 0; j < computeCols.Count; j++)
@@ -1620,6 +1620,8 @@ namespace SOLRIFEN.UI.Common.UserControls.GeneralGridController.Common
             endChar = nCollectInfo.Substring(nCollectInfo.Length - 1, 1);
             // Accepts the three shapes "g^", "^c" and "g^c". Each side is a comma-separated list
             // of column names.
+            groupCols.Clear();
+            computeCols.Clear();
             if (!firstChar.Equals("^") && endChar.Equals("^"))
             {
                 //只存在分组字段
