@@ -60,6 +60,7 @@ namespace SOLRIFEN.UI.Common.UserControls.GeneralGridController.Common
             this.OkBtn.TabIndex = 104;
             this.OkBtn.Text = "确定";
             this.OkBtn.UseVisualStyleBackColor = true;
+            this.OkBtn.Click += new System.EventHandler(this.OkBtn_Click);
             // 
             // ConfigureNameLbl
             // 
