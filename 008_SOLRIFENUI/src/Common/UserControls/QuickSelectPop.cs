@@ -709,7 +709,13 @@ namespace SOLRIFEN.UI.Common.UserControls
         {
             if (!String.IsNullOrEmpty(BindTextBox.Text))
             {
-                if (backgroundWorker1 == null || backgroundWorker1.IsBusy)
+                if (backgroundWorker1 != null && backgroundWorker1.IsBusy)
+                {
+                    backgroundWorker1.CancelAsync();
+                    time.Start();
+                    return;
+                }
+                if (backgroundWorker1 == null)
                 {
                     InitBackWorker();
                 }
@@ -1100,7 +1106,7 @@ namespace SOLRIFEN.UI.Common.UserControls
 
         public void BindingSource(DataTable Source, string bindTextBoxToColumnName)
         {
-            source = Source;
+            this.Source = Source;
             this.columnName = bindTextBoxToColumnName;
         }
 
