@@ -229,7 +229,7 @@ namespace SOLRIFEN.UI.Common
             Image.GetThumbnailImageAbort aborts = new Image.GetThumbnailImageAbort(ThumbnailCallback);
             // Every zoom scales from lbmp, not from the previous result, so repeated steps do not
             // stack resampling loss. The sizes are rounded to whole pixels.
-            Image bmp1 = image.GetThumbnailImage(Convert.ToInt32(new_width), Convert.ToInt32(new_height), aborts, new IntPtr());
+            Image bmp1 = image.GetThumbnailImage(Math.Max(1, Convert.ToInt32(new_width)), Math.Max(1, Convert.ToInt32(new_height)), aborts, new IntPtr());
 
             pbLargeImage.Image = bmp1;
 
@@ -263,13 +263,13 @@ namespace SOLRIFEN.UI.Common
                 {
 
                     Image image = Image.FromStream(stream);
-                    
-                    stream.Close();
 
-                    pbLargeImage.Image = image;
+                    pbLargeImage.Image = new Bitmap(image);
 
                     //生成缩小时的图片
                     lbmp = new Bitmap(image, new Size(image.Width, image.Height));                  
+
+                    stream.Close();
                     //保存原始大小
                     lrawWidth = lbmp.Width;
                     lrawHight = lbmp.Height;
