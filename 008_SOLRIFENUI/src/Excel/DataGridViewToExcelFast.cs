@@ -535,13 +535,16 @@ namespace SOLRIFEN.UI.Excel
                         }
                         if (this._ExportType == ExcelExportType.FastAtPaging)
                         {
-                            DialogResult r = Global.MessageBoxHelper.MessageBoxYesNo(Global.ModuleMessageCode.ExportExcelSuccess,
-                            new string[] { savePath });
-                            if (r == DialogResult.Yes)
+                            if (SaveExportLog(savePath))
                             {
-                                Process.Start(savePath);
+                                DialogResult r = Global.MessageBoxHelper.MessageBoxYesNo(Global.ModuleMessageCode.ExportExcelSuccess,
+                                new string[] { savePath });
+                                if (r == DialogResult.Yes)
+                                {
+                                    Process.Start(savePath);
+                                }
+                                specialSavePath = savePath;
                             }
-                            specialSavePath = savePath;
                         }
                         else
                         {
@@ -653,7 +656,8 @@ namespace SOLRIFEN.UI.Excel
                     {
                         if (row[CancelDateFormatColumnName] != null && row[CancelDateFormatColumnName] != System.DBNull.Value)
                         {
-                            row[CancelDateFormatColumnName] = "'" + row[CancelDateFormatColumnName].ToString();
+                            // 分页导出时所有值写入前统一加单引号，此处不再重复添加
+                            row[CancelDateFormatColumnName] = row[CancelDateFormatColumnName].ToString();
                         }
                     }
                     this.dataTable.AcceptChanges();
@@ -684,10 +688,9 @@ namespace SOLRIFEN.UI.Excel
             try
             {
                 #region 根据datatable的排数和存储的排数，分页，创建worksheet，并按照模版的样式更新内容(单页审核合格)
-                // With SheetRows <= 0 (parameter missing or unparsable gives 0), any non-empty
-                // table takes the paging branch and the division below divides by zero. An empty
-                // table with SheetRows 0 takes the single-sheet branch instead.
-                if (ReplaceTotalBookMarks > SheetRows)
+                // With SheetRows <= 0 (parameter missing or unparsable gives 0), all rows are
+                // saved on a single sheet.
+                if (SheetRows > 0 && ReplaceTotalBookMarks > SheetRows)
                 {
                     //设置每张Sheet保存的数据的排数
                     Int64 singlpage = SheetRows;
@@ -860,11 +863,11 @@ namespace SOLRIFEN.UI.Excel
             catch (Exception ex)
             {
                 System.Windows.Forms.MessageBox.Show("导出异常" + ex.Message, "导出异常", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Warning);
-                return;
+                throw;
             }
             finally
             {
-                // Runs after both success and the early return from catch, so the COM objects are
+                // Runs after both success and the rethrow from catch, so the COM objects are
                 // released and Excel is closed in all cases.
                 ExportExcel.Workbooks.Close();
                 ExportExcel.Quit();
@@ -1150,11 +1153,13 @@ namespace SOLRIFEN.UI.Excel
         {
             // 取得cellStyle
             DataGridViewCellStyle gridCellStyle = new DataGridViewCellStyle();
-            gridCellStyle.ForeColor = System.Drawing.Color.Black;
-            gridCellStyle.BackColor = System.Drawing.SystemColors.Window;
-            gridCellStyle.Font = new System.Drawing.Font("宋体", 10.0f, System.Drawing.FontStyle.Regular);
+            System.Drawing.Font defaultFont = new System.Drawing.Font("宋体", 10.0f, System.Drawing.FontStyle.Regular);
             for (int i = 0; i < rowView.Cells.Count; i++)
             {
+                // Reset for each cell, so a cell without its own style does not keep the previous cell's.
+                gridCellStyle.ForeColor = System.Drawing.Color.Black;
+                gridCellStyle.BackColor = System.Drawing.SystemColors.Window;
+                gridCellStyle.Font = defaultFont;
                 // 取得单元格样式
                 string colName = this.visibleColumns[i].Name;
                 DataGridViewCellStyle cellStyle = rowGrid.Cells[colName].Style;
