@@ -217,7 +217,7 @@ namespace SOLRIFEN.UI.Excel
         {
             // Characters that Excel does not allow in sheet names (: / ? * [ ] \) are removed
             // before the sheet is created.
-            ISheet sheet = workbook.CreateSheet(System.Text.RegularExpressions.Regex.Replace(sheetName, @"[:\/\?\*\[\]\\]", ""));
+            ISheet sheet = workbook.CreateSheet(WorkbookUtil.CreateSafeSheetName(System.Text.RegularExpressions.Regex.Replace(sheetName ?? "", @"[:\/\?\*\[\]\\]", "")));
             // visibleColumns must not be empty. Row height and all merge ranges depend on it, and
             // an empty list would give a merge ending at column -1.
             sheet.DefaultRowHeightInPoints = visibleColumns[0].DataGridView.RowTemplate.Height * rowRate;
@@ -571,6 +571,7 @@ namespace SOLRIFEN.UI.Excel
                     cell.SetCellValue(value.ToString());
                     break;
                 case "Date":
+                case "DateTime":
                     // Text that parses as a date is stored as a date value. Anything else is kept
                     // as text.
                     DateTime time = DateTime.Now;
@@ -590,6 +591,9 @@ namespace SOLRIFEN.UI.Excel
                 case "Int":
                 case "Float":
                 case "Int32":
+                case "Double":
+                case "Single":
+                case "Int64":
                     double input = 0;
                     if (Double.TryParse(value.ToString(), out input))
                     {
