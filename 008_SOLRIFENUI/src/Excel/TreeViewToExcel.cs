@@ -73,8 +73,19 @@ namespace SOLRIFEN.UI.Excel
                 //实现表格格式设置功能。
                 SetFormat(worksheet);
 
-                // Every optional SaveAs argument is left as Missing so Excel's defaults apply.
-                worksheet.SaveAs(filePath, System.Reflection.Missing.Value, System.Reflection.Missing.Value,
+                // The file format follows the chosen extension; the other optional SaveAs arguments
+                // are left as Missing so Excel's defaults apply.
+                object fileFormat = System.Reflection.Missing.Value;
+                string extension = (System.IO.Path.GetExtension(filePath) ?? string.Empty).ToLowerInvariant();
+                if (extension == ".html" || extension == ".htm")
+                {
+                    fileFormat = XlFileFormat.xlHtml;
+                }
+                else if (extension == ".xls")
+                {
+                    fileFormat = XlFileFormat.xlWorkbookNormal;
+                }
+                worksheet.SaveAs(filePath, fileFormat, System.Reflection.Missing.Value,
                     System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value,
                     System.Reflection.Missing.Value, System.Reflection.Missing.Value, System.Reflection.Missing.Value,
                     System.Reflection.Missing.Value);
