@@ -528,7 +528,7 @@ namespace SOLRIFEN.UI.Global
         /// <param name="a_direction"></param>
         public static void ListOrder<T>(List<T> a_from, string a_compareCol, ListSortDirection a_direction) where T : new()
         {
-            string name = "";
+            object name = null;
             T t = new T();
             Type type;
 
@@ -540,18 +540,17 @@ namespace SOLRIFEN.UI.Global
 
             for (int i = 0; i < a_from.Count; i++)
             {
-                object value = type.GetProperty(a_compareCol).GetValue(a_from[0], null).ToString();
+                object value = type.GetProperty(a_compareCol).GetValue(a_from[0], null);
                 if (value != null)
-                    name = value.ToString();
+                    name = value;
 
                 for (int j = 1; j < a_from.Count - i; j++)
                 {
                     if (a_direction == ListSortDirection.Ascending)  //升序
                     {
-                        // String.CompareTo(object) accepts only a string, so the compared property
-                        // must be a non-null string on every element. The ordering is
-                        // culture-sensitive.
-                        if (name.CompareTo(type.GetProperty(a_compareCol).GetValue(a_from[j], null)) > 0)
+                        // Comparer.Default compares the property values as they are, so a numeric
+                        // property orders numerically; a string property orders culture-sensitively.
+                        if (System.Collections.Comparer.Default.Compare(name, type.GetProperty(a_compareCol).GetValue(a_from[j], null)) > 0)
                         {
                             // Elements are moved in place with Remove and Insert rather than
                             // swapped.
@@ -561,10 +560,10 @@ namespace SOLRIFEN.UI.Global
                         }
                         else
                         {
-                            name = type.GetProperty(a_compareCol).GetValue(a_from[j], null).ToString();
+                            name = type.GetProperty(a_compareCol).GetValue(a_from[j], null);
                         }
                     }
-                    else if (name.CompareTo(type.GetProperty(a_compareCol).GetValue(a_from[j], null)) < 0)
+                    else if (System.Collections.Comparer.Default.Compare(name, type.GetProperty(a_compareCol).GetValue(a_from[j], null)) < 0)
                     {
                         t = a_from[j];
                         a_from.Remove(t);
@@ -572,7 +571,7 @@ namespace SOLRIFEN.UI.Global
                     }
                     else
                     {
-                        name = type.GetProperty(a_compareCol).GetValue(a_from[j], null).ToString();
+                        name = type.GetProperty(a_compareCol).GetValue(a_from[j], null);
                     }
                 } //for
             }    //for
@@ -748,6 +747,7 @@ namespace SOLRIFEN.UI.Global
             // Reading DataRowVersion.Proposed needs the row to be in edit mode, and without
             // BeginEdit the indexer throws VersionNotFoundException. Edits the row is holding are
             // therefore included in the values read.
+            bool wasEditing = drowSave.HasVersion(DataRowVersion.Proposed);
             drowSave.BeginEdit();
             for (int j = 0; j < count; j++)
             {
@@ -767,6 +767,10 @@ namespace SOLRIFEN.UI.Global
                         ps[j].SetValue(obj, setValue, null); //对属性赋值
                     }
                 }
+            }
+            if (!wasEditing)
+            {
+                drowSave.CancelEdit();
             }
             return obj;
         }
@@ -935,7 +939,7 @@ namespace SOLRIFEN.UI.Global
 
             GetDefaultPrinter(pointer, ref size);
 
-            name = Marshal.PtrToStringAnsi(pointer, size);
+            name = Marshal.PtrToStringAnsi(pointer);
 
             return name;
         }
@@ -1043,6 +1047,10 @@ namespace SOLRIFEN.UI.Global
             string fetchStr = str;
 
             int fetchStrLength = GetTextBoxLength(str);
+            if (fetchStrLength <= controlLimitLength)
+            {
+                return fetchStr;
+            }
             for (int i = fetchStr.Length - 1; i >= 0; i--)
             {
                 int k = GetTextBoxLength(fetchStr[i].ToString());
@@ -1300,7 +1308,7 @@ namespace SOLRIFEN.UI.Global
         {
             if (d < 0)
             {
-                return Math.Round(d + 5 / Convert.ToDecimal(Math.Pow(10.0, decimals + 1)), decimals, MidpointRounding.AwayFromZero);
+                return Math.Floor(d * Convert.ToDecimal(Math.Pow(10.0, decimals)) + 0.5m) / Convert.ToDecimal(Math.Pow(10.0, decimals));
             }
             else
             {
