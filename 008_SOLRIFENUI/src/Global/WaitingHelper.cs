@@ -58,7 +58,10 @@ namespace SOLRIFEN.UI.Global
                 MySplashForm = null;
                 return;
             }
-            Application.Run(MySplashForm);
+            // A Close() that runs before the handle exists cannot Invoke, so it is checked again on Load.
+            WaitingWindows form = MySplashForm;
+            form.Load += (s, e) => { if (!isShowSplashForm) form.Close(); };
+            Application.Run(form);
         }
 
         public static void Show()
