@@ -59,11 +59,11 @@ namespace SOLRIFEN.UI.TemplateForms
         }
 
         /// <summary>
-        /// A true value collapses the query grids' panel, so true hides the grids.
+        /// A true value expands the query grids' panel, so true shows the grids.
         /// </summary>
         protected void ShowQueryGrid(bool isShow)
         {
-            this.spcTopDown.Panel2Collapsed = isShow;
+            this.spcTopDown.Panel2Collapsed = !isShow;
         }
 
         #region ToolStripButton Event
