@@ -1378,7 +1378,7 @@ namespace SOLRIFEN.UI.TemplateForms
 
             foreach (DataColumn d1 in tList)
             {
-                d1.ColumnName = d1.ColumnName.Substring(5);
+                d1.ColumnName = d1.ColumnName.Substring(i_Name.Length);
             }
 
             // Marks the rewritten values as unchanged, so the conversion does not appear as user
@@ -1604,7 +1604,7 @@ namespace SOLRIFEN.UI.TemplateForms
             DataGridViewRow NextRow = GetNextVisibleRow(dgv, e.RowIndex);
 
 
-            if (NextRow == null || NextRow.Cells[e.ColumnIndex].Value.ToString() != e.Value.ToString() ||
+            if (NextRow == null || Convert.ToString(NextRow.Cells[e.ColumnIndex].Value) != Convert.ToString(e.Value) ||
                 LastRow.DefaultCellStyle.BackColor != NextRow.DefaultCellStyle.BackColor)
             {
                 //画出横线
@@ -1621,14 +1621,14 @@ namespace SOLRIFEN.UI.TemplateForms
 
             //画出重复的值
 
-            if (!string.IsNullOrEmpty(e.Value.ToString()) && e.Value != null)
+            if (e.Value != null && !string.IsNullOrEmpty(e.Value.ToString()))
             {
                 DataGridViewRow DownRow = GetLastVisibileRow(dgv, e.RowIndex);
 
-                if (DownRow == null || DownRow.Cells[e.ColumnIndex].Value.ToString() != e.Value.ToString() ||
+                if (DownRow == null || Convert.ToString(DownRow.Cells[e.ColumnIndex].Value) != e.Value.ToString() ||
                     DownRow.DefaultCellStyle.BackColor != LastRow.DefaultCellStyle.BackColor)
                 {
-                    e.Graphics.DrawString((string)e.Value, e.CellStyle.Font,
+                    e.Graphics.DrawString(e.Value.ToString(), e.CellStyle.Font,
                         foreColorBrush, e.CellBounds.X + 2,
                         e.CellBounds.Y + 5, StringFormat.GenericDefault);
                 }
