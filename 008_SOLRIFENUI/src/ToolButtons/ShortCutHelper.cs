@@ -51,8 +51,11 @@ namespace SOLRIFEN.UI.ToolButtons
             }
             else
             {
-                // Net effect is index - 25: index 91 passes 66 to GetAvailableKey.
-                itemIndex += 10;
+                // Index 91 to 99 are Ctrl digits 1 to 9; above that, index - 35 goes to GetAvailableKey.
+                if (itemIndex <= 99)
+                {
+                    return strToolTipText + "Ctrl + " + Convert.ToChar(itemIndex - 42) + "】";
+                }
                 int ascii = itemIndex - 35;
 
                 return strToolTipText + "Ctrl + " + Convert.ToChar(GetAvailableKey(ascii)) + "】";
@@ -172,40 +175,46 @@ namespace SOLRIFEN.UI.ToolButtons
         /// <returns></returns>
         public static int GetAvailableKey(int originalKey)
         {
-            // A reserved code v becomes v + its position + 1, so 65 gives 66 and 67 gives 68. Any
-            // other code moves up by the position of the first reserved code above it: 70 gives
-            // 72, 75 gives 77.
+            // Reverses GetAvailableAscii: the code moves up once for each reserved code it reaches,
+            // so 65 gives 66, 70 gives 72 and 81 gives 85.
             List<int> reservedKeyList = new List<int>();
             reservedKeyList.AddRange(new int[]{65,67,79,83,86,88,90});
             if (reservedKeyList.Contains(originalKey))
             {
                 //关键在要考虑的是A--A--A不同的处理方法
-                int intFirIndex = reservedKeyList.IndexOf(originalKey);
-                intFirIndex = intFirIndex + 1;
+                int intFirIndex = CountReservedPassed(reservedKeyList, originalKey);
                 return originalKey + intFirIndex;              
             }
 
             //1.判断大小位置
             int sizeOffset = 0;
-            // Codes above the last reserved value find no larger entry and keep an offset of 0.
-            for (int i = 0; i < reservedKeyList.Count; i++)
-            {
-                if (originalKey < reservedKeyList[i])
-                {
-                    sizeOffset = i;
-                    break;
-                }
-            }
+            sizeOffset = CountReservedPassed(reservedKeyList, originalKey);
             //2.计算位置
             int cmpKey = originalKey + sizeOffset;
-            // If the shifted code lands on a reserved one, step one past it: 84 shifts to 88,
-            // which is reserved, so 89 is returned.
+            // If the shifted code lands on a reserved one, step one past it.
             if (reservedKeyList.Contains(cmpKey))
             {
                 return cmpKey + 1;
             }            
 
             return cmpKey;            
+        }
+
+        /// <summary>
+        /// Steps the code up once for each reserved code at or below it, in ascending order, and
+        /// returns how far it moved.
+        /// </summary>
+        private static int CountReservedPassed(List<int> reservedKeyList, int originalKey)
+        {
+            int cmpKey = originalKey;
+            for (int i = 0; i < reservedKeyList.Count; i++)
+            {
+                if (reservedKeyList[i] <= cmpKey)
+                {
+                    cmpKey++;
+                }
+            }
+            return cmpKey - originalKey;
         }
 
         /// <summary>
