@@ -741,7 +741,7 @@ namespace SOLRIFEN.UI.UserControls
             MapObjects2.Recordset mrs;
             MapObjects2.MapLayer ml = null;
             mrs = GetSelectedAreaRec(out ml);
-            if (mrs.Count > 0)
+            if (mrs != null && mrs.Count > 0)
             {
                 mrs.MoveFirst();
                 MapObjects2.Fields mfs = mrs.Fields;
@@ -818,7 +818,7 @@ namespace SOLRIFEN.UI.UserControls
             MapObjects2.Recordset mrs;
             MapObjects2.MapLayer ml = null;
             mrs = GetSelectedAreaRec(out ml, p);
-            if (mrs.Count > 0)
+            if (mrs != null && mrs.Count > 0)
             {
                 mrs.MoveFirst();
                 MapObjects2.Fields mfs = mrs.Fields;
@@ -900,6 +900,7 @@ namespace SOLRIFEN.UI.UserControls
                                 {
                                     ChangeZoomEnable(true);
                                 }
+                                return;
                             }
                         }
                     }
@@ -1039,7 +1040,7 @@ namespace SOLRIFEN.UI.UserControls
             MapObjects2.MapLayer ml = null;
             MapObjects2.Recordset mrs;
             mrs = GetSelectedAreaRec(out ml);
-            if (mrs.Count > 0)
+            if (mrs != null && mrs.Count > 0)
             {
                 mrs.MoveFirst();
                 MapObjects2.Fields mfs = mrs.Fields;
