@@ -90,7 +90,7 @@ namespace SOLRIFEN.UI.UserControls
             else if (comboBox is DropDownCommonEditor) { (comboBox as DropDownCommonEditor).CodeValueType = null; }
             comboBox.Items.Clear();
             // Select("1=1") returns every row as an array.
-            foreach (DataRow row in table.Select("1=1"))
+            foreach (DataRow row in table == null ? new DataRow[0] : table.Select("1=1"))
             {
                 ComboBoxItem m_CBI = new ComboBoxItem(row[displayCol].ToString(), row[valueCol].ToString(), row);
 
@@ -126,7 +126,7 @@ namespace SOLRIFEN.UI.UserControls
                 selectedValue = "";
             }
             // Falls back to the first item when no item's value matches.
-            if (table.Rows.Count > 0)
+            if (table != null && table.Rows.Count > 0)
             {
                 comboBox.SelectedIndex = 0;
             }
@@ -156,7 +156,7 @@ namespace SOLRIFEN.UI.UserControls
             }
             else if (comboBox is DropDownEditor) { (comboBox as DropDownEditor).CodeValueType = null; }
             comboBox.Items.Clear();
-            foreach (DataRow row in table.Rows)
+            foreach (DataRow row in (table ?? new DataTable()).Rows)
             {
                 ComboBoxItem m_CBI = new ComboBoxItem(row[displayCol].ToString(), row[valueCol].ToString(), row[codeCol].ToString(), row);
                 comboBox.Items.Add(m_CBI);
@@ -197,7 +197,7 @@ namespace SOLRIFEN.UI.UserControls
             }
             else if (comboBox is DropDownCommonEditor) { (comboBox as DropDownCommonEditor).CodeValueType = null; }
             comboBox.Items.Clear();
-            foreach (DataRow row in table.Select("1=1"))
+            foreach (DataRow row in table == null ? new DataRow[0] : table.Select("1=1"))
             {
                 ComboBoxItem m_CBI = new ComboBoxItem(row[displayCol].ToString(), row[valueCol].ToString(), row);
 
@@ -222,7 +222,7 @@ namespace SOLRIFEN.UI.UserControls
             {
                 selectedValue = "";
             }
-            if (table.Rows.Count > 0)
+            if (table != null && table.Rows.Count > 0)
             {
                 comboBox.SelectedIndex = 0;
             }
@@ -244,7 +244,7 @@ namespace SOLRIFEN.UI.UserControls
             }
             else if (comboBox is DropDownCommonEditor) { (comboBox as DropDownCommonEditor).CodeValueType = null; }
             comboBox.Items.Clear();
-            foreach (DataRow row in table.Rows)
+            foreach (DataRow row in (table ?? new DataTable()).Rows)
             {
                 ComboBoxItem m_CBI = new ComboBoxItem(row[displayCol].ToString(), row[valueCol].ToString(), row[codeCol].ToString(), row);
                 comboBox.Items.Add(m_CBI);
