@@ -1068,7 +1068,7 @@ namespace SOLRIFEN.UI.UserControls
             if (source.ContainsKey(strStopDateColName))
             {
                 object dateObj = source[strStopDateColName];
-                if (dateObj != null)
+                if (dateObj != null && dateObj != DBNull.Value)
                 {
                     // A failed TryParse leaves dDateValue at DateTime.MinValue rather than the
                     // initial stop date, because out parameters are always assigned.
