@@ -406,13 +406,13 @@ namespace SOLRIFEN.UI.UserControls.Design.Common
                         // right edge. Start Left 50, Width 100: Left never passes 140.
                         _newL = _startl + e.X < _startl + _startw - MIN_SIZE ? _startl + e.X : _startl + _startw - MIN_SIZE;
                         _newT = _startt + e.Y < _startt + _starth - MIN_SIZE ? _startt + e.Y : _startt + _starth - MIN_SIZE;
-                        _newW = _startl + _startw - _MControl.Left;
-                        _newH = _startt + _starth - _MControl.Top;
+                        _newW = _startl + _startw - _newL;
+                        _newH = _startt + _starth - _newT;
                         break;
 
                     case 1:
                         _newT = _startt + e.Y < _startt + _starth - MIN_SIZE ? _startt + e.Y : _startt + _starth - MIN_SIZE;
-                        _newH = _startt + _starth - _MControl.Top;
+                        _newH = _startt + _starth - _newT;
                         break;
 
                     case 2:
@@ -420,7 +420,7 @@ namespace SOLRIFEN.UI.UserControls.Design.Common
                         // width 100 and e.X -95 gives 10, not 5.
                         _newW = _startw + e.X > MIN_SIZE ? _startw + e.X : MIN_SIZE;
                         _newT = _startt + e.Y < _startt + _starth - MIN_SIZE ? _startt + e.Y : _startt + _starth - MIN_SIZE;
-                        _newH = _startt + _starth - _MControl.Top;
+                        _newH = _startt + _starth - _newT;
                         break;
 
                     case 3:
@@ -438,13 +438,13 @@ namespace SOLRIFEN.UI.UserControls.Design.Common
 
                     case 6:
                         _newL = _startl + e.X < _startl + _startw - MIN_SIZE ? _startl + e.X : _startl + _startw - MIN_SIZE;
-                        _newW = _startl + _startw - _MControl.Left;
+                        _newW = _startl + _startw - _newL;
                         _newH = _starth + e.Y > MIN_SIZE ? _starth + e.Y : MIN_SIZE;
                         break;
 
                     case 7:
                         _newL = _startl + e.X < _startl + _startw - MIN_SIZE ? _startl + e.X : _startl + _startw - MIN_SIZE;
-                        _newW = _startl + _startw - _MControl.Left;
+                        _newW = _startl + _startw - _newL;
                         break;
 
                     default:
