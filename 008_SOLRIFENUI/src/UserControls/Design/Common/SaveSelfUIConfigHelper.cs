@@ -136,9 +136,9 @@ namespace SOLRIFEN.UI.UserControls.Design.Common
                         xmlItem = doc.CreateElement("Visiable");
                         objcontrolUI.AppendChild(xmlItem);
                         // The visibility value comes from Tag, not from Visible, because Visible
-                        // is already known to be true here. A control whose Tag is null throws,
-                        // and the whole save fails.
-                        itemText = doc.CreateTextNode(control.Tag.ToString());
+                        // is already known to be true here. A control whose Tag is null falls
+                        // back to its Visible value.
+                        itemText = doc.CreateTextNode(control.Tag != null ? control.Tag.ToString() : control.Visible.ToString());
                         xmlItem.AppendChild(itemText);
 
                         //编辑方式
@@ -445,10 +445,10 @@ namespace SOLRIFEN.UI.UserControls.Design.Common
                 {
                     for (int i = 0; i < dgvToolbar.Rows.Count; i++)
                     {
-                        // Reads the Name and Visible cells before the empty-name check. A row with
-                        // a null cell, such as the grid's new row, throws and aborts the save.
-                        string name = dgvToolbar.Rows[i].Cells["Name"].Value.ToString();
-                        string visible = dgvToolbar.Rows[i].Cells["Visible"].Value.ToString();
+                        // Reads the Name and Visible cells before the empty-name check. A null
+                        // cell, such as in the grid's new row, is read as an empty string.
+                        string name = Convert.ToString(dgvToolbar.Rows[i].Cells["Name"].Value);
+                        string visible = Convert.ToString(dgvToolbar.Rows[i].Cells["Visible"].Value);
                         if (!string.IsNullOrEmpty(name))
                         {
                             //单一控件外观
