@@ -764,7 +764,7 @@ namespace SOLRIFEN.UI.UserControls.Design.SubForm
                                 ldt.Rows.Add(new[]
                                          {
                                              selectGrid.Rows[i].Cells[1].Value.ToString(),
-                                             "False", "", ""
+                                             "False"
                                          });
                             }
                         }
