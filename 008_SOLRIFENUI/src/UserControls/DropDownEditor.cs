@@ -116,7 +116,7 @@ namespace SOLRIFEN.UI.UserControls
                         // matched.
                         desc = values[1];
                     }
-                    else if (value != null && values != null)
+                    else if (value != null)
                     {
                         code = value.ToString();
                     }
