@@ -730,10 +730,10 @@ namespace SOLRIFEN.UI.UserControls
                 // This keeps cbColumn_SelectedIndexChanged from rebinding while the row is reset.
                 this.isLoading = true;
                 this.txtBracketL.Text = "";
-                this.cbColumn.SelectedItem = "";
+                this.cbColumn.SelectedIndex = -1;
                 this.cbCondition.Items.Clear();
                 this.cbValue.Items.Clear();
-                this.cbJoinType.SelectedItem = "";
+                this.cbJoinType.SelectedIndex = -1;
                 this.txtBracketR.Text = "";
             }
             catch (Exception ex)
