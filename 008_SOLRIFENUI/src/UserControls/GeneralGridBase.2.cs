@@ -729,19 +729,16 @@ namespace SOLRIFEN.UI.UserControls
                     this.columnsWidthChangedTable[e.Column.Name] = e.Column.Width;
                 }
 
-                // The FormClosing handler is attached once, on the first tracked resize. The flag
-                // is set before the form lookup, so if no parent form exists yet it is never
-                // attached later.
+                // The FormClosing handler is attached once, on the first tracked resize that finds
+                // a parent form. If no parent form exists yet, a later resize tries again.
                 if (!this.isRegistParentFormClosingEvent)
                 {
-                    this.isRegistParentFormClosingEvent = true;
                     Form form = this.GetParentForm();
-                    if (form == null)
+                    if (form != null)
                     {
-                        // Returning here skips base.OnColumnWidthChanged for this event.
-                        return;
+                        this.isRegistParentFormClosingEvent = true;
+                        form.FormClosing += this.GeneralGrid_FormClosing;
                     }
-                    form.FormClosing += this.GeneralGrid_FormClosing;
                 }
             }
             base.OnColumnWidthChanged(e);
