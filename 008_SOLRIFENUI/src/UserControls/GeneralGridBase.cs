@@ -250,7 +250,7 @@ namespace SOLRIFEN.UI.UserControls
             // Group columns are sorted first, and any user sort applies only inside a group, so
             // subtotal rows stay next to their own detail rows. With Foxmail groups, "Flag2 desc"
             // keeps a group's subtotal and detail rows apart under the same group key.
-            if (this._OrderColumns.Count == 0 || this.HasGroupFoxmailRow())
+            if (this._OrderColumns.Count == 0 || this._CustomGroupColumns.Count > 0 || this.HasGroupFoxmailRow())
             {
                 foreach (ExpGroupColumn col in _CustomGroupColumns)
                 {
@@ -269,6 +269,10 @@ namespace SOLRIFEN.UI.UserControls
                 {
                     //注意：这里没有包括Group子项的顺序列和显示值列，只是判断Flag2是否为空
                     orderString += " , Flag2 desc ";
+                }
+                else if (this._OrderColumns.Count > 0)
+                {
+                    orderString += " , Flag2 ";
                 }
             }
             else
@@ -622,11 +626,11 @@ namespace SOLRIFEN.UI.UserControls
                 }
                 else if (this.filterString.ToUpper().IndexOf("OR FLAG = 'TOTAL'") > 0)
                 {
-                    dataRowSelectStr = this.filterString.Substring(0, this.filterString.IndexOf("or Flag")) + " and Flag2 is null and Flag is null";
+                    dataRowSelectStr = "(" + this.filterString.Substring(0, this.filterString.IndexOf("or Flag")) + ") and Flag2 is null and Flag is null";
                 }
                 else
                 {
-                    dataRowSelectStr = this.filterString + " and Flag2 is null and Flag is null";
+                    dataRowSelectStr = "(" + this.filterString + ") and Flag2 is null and Flag is null";
                 }
                 List<DataRow> sourceRows = new List<DataRow>(sourceTable.Select(dataRowSelectStr));
                 List<List<DataRow>> linqRowsList;
@@ -677,7 +681,7 @@ namespace SOLRIFEN.UI.UserControls
                     {
                         // "and" binds tighter than "or", so this selects filtered subtotal rows
                         // plus every total row.
-                        dataRowSelectStr1 = this.filterString.Substring(0, this.filterString.IndexOf("or Flag")) + " and Flag2 like 'Total%' or Flag like 'Total%'";
+                        dataRowSelectStr1 = "(" + this.filterString.Substring(0, this.filterString.IndexOf("or Flag")) + ") and Flag2 like 'Total%' or Flag like 'Total%'";
                     }
                     else if (string.IsNullOrEmpty(this.filterString))
                     {
@@ -685,7 +689,7 @@ namespace SOLRIFEN.UI.UserControls
                     }
                     else
                     {
-                        dataRowSelectStr1 = this.filterString + " and Flag2 like 'Total%' or Flag like 'Total%'";
+                        dataRowSelectStr1 = "(" + this.filterString + ") and Flag2 like 'Total%' or Flag like 'Total%'";
                     }
                     foreach (DataRow gridRow in sourceTable.Select(dataRowSelectStr1))
                     {
@@ -746,7 +750,7 @@ namespace SOLRIFEN.UI.UserControls
                             string newFilterString = filterString.Replace(" or Flag = 'Total' ", "");
                             if (!string.IsNullOrEmpty(newFilterString))
                             {
-                                filter += " and " + newFilterString;
+                                filter += " and (" + newFilterString + ")";
                             }
 
                             foreach (DataGridViewColumn col in _GroupColumns)
