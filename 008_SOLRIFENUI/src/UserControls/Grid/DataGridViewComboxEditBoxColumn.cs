@@ -40,6 +40,16 @@ namespace SOLRIFEN.UI.UserControls.Grid
             }
         }
 
+        public override void DetachEditingControl()
+        {
+            ComboBox comboBox = this.DataGridView == null ? null : this.DataGridView.EditingControl as ComboBox;
+            if (comboBox != null)
+            {
+                comboBox.KeyUp -= new KeyEventHandler(comboBox_KeyUp);
+            }
+            base.DetachEditingControl();
+        }
+
         /// <summary>
         /// 获取单元格格式化后值（主要用于显示的格式）
         /// </summary>
@@ -50,8 +60,8 @@ namespace SOLRIFEN.UI.UserControls.Grid
 
         /// <summary>
         /// On Enter, finds the first item whose display text equals the typed text, ignoring case.
-        /// Blank text does nothing. The display value found, not a ValueMember value, is what gets
-        /// written to SelectedValue and the current cell.
+        /// Blank text does nothing. The ValueMember value of the item found (or its display value when
+        /// no ValueMember is set) is what gets written to SelectedValue and the current cell.
         /// </summary>
         private void comboBox_KeyUp(object sender, KeyEventArgs e)
         {
@@ -78,7 +88,7 @@ namespace SOLRIFEN.UI.UserControls.Grid
                         object rowValue = row[displayMemeber];
                         if (rowValue != null && rowValue.ToString().Equals(selectText, StringComparison.InvariantCultureIgnoreCase))
                         {
-                            newValue = rowValue;
+                            newValue = string.IsNullOrEmpty(comboEditingControl.ValueMember) ? rowValue : row[comboEditingControl.ValueMember];
                             break;
                         }
                     }
@@ -96,7 +106,8 @@ namespace SOLRIFEN.UI.UserControls.Grid
                             object objValue = proInfo.GetValue(obj, null);
                             if (objValue != null && objValue.ToString().Equals(selectText, StringComparison.InvariantCultureIgnoreCase))
                             {
-                                newValue = objValue;
+                                System.Reflection.PropertyInfo valInfo = string.IsNullOrEmpty(comboEditingControl.ValueMember) ? null : objType.GetProperty(comboEditingControl.ValueMember);
+                                newValue = valInfo == null ? objValue : valInfo.GetValue(obj, null);
                                 break;
                             }
                         }
