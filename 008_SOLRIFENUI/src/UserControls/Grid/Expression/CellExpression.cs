@@ -410,9 +410,9 @@ namespace SOLRIFEN.UI.UserControls.Grid.Expression
             // one row. For example, two rows with A=1 and Qty=5 count once, so Sum(Qty) adds 5
             // rather than 10.
             DataTable dtTmp = view.ToTable(true, _DistinctCols.ToArray()); //源列->不重复的源列
-            // The same filter is evaluated again against the reduced table, which holds only the
-            // distinct columns.
-            return dtTmp.Compute(_ExpressionStr, filter);//计算
+            // The reduced table already holds only filtered rows, so no filter is applied again;
+            // it holds only the distinct columns.
+            return dtTmp.Compute(_ExpressionStr, "");//计算
         }
         /// <summary>
         /// 快速计算
