@@ -137,7 +137,7 @@ namespace SOLRIFEN.UI.UserControls.Grid
                 string strvalue = this.tbxColumnValue.Text;
                 if (KeyCode != Keys.Escape)
                 {
-                    if (this.CustomControl is ComboBox)
+                    if (this.CustomControl is ComboBox && ((ComboBox)this.CustomControl).SelectedValue != null)
                     {
                         // For decimal columns a combo box's SelectedValue replaces the typed text.
                         strvalue = ((ComboBox)this.CustomControl).SelectedValue.ToString();
@@ -154,11 +154,21 @@ namespace SOLRIFEN.UI.UserControls.Grid
             }
             else  // other
             {
+                Type valueType = Nullable.GetUnderlyingType(this.column.ValueType) ?? this.column.ValueType;
+                try
+                {
+                    Convert.ChangeType(this.tbxColumnValue.Text, valueType);
+                }
+                catch (Exception)
+                {
+                    filterString = "1=1";
+                    return;
+                }
                 sb.Append(" " + this.column.Name + " ");
                 sb.Append("=");
-                // Non-string, non-date, non-decimal values are appended unquoted, exactly as
-                // typed.
-                sb.Append(this.tbxColumnValue.Text);
+                // Non-string, non-date, non-decimal values are appended as a quoted literal of
+                // the typed text.
+                sb.Append("'" + this.tbxColumnValue.Text.Replace("'", "''") + "'");
             }
 
             // Rows whose Flag column is 'Total' are OR-ed back in so they stay visible under any
