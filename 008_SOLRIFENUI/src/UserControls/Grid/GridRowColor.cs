@@ -146,7 +146,7 @@ namespace SOLRIFEN.UI.UserControls.Grid
             // Custom leaves every colour as it is. The default branch does not set RowHeaders,
             // Column or ColumnHover, so they keep what an earlier style set, or Color.Empty if
             // none has run.
-            switch (SOLRIFEN.UI.Common.Global.RunTimeDefaultValue.GridFlatStyle)
+            switch (eStyle)
             {
                 case SOLRIFEN.UI.Common.Global.GridFlatStyleEnum.Bule:
                     Row1 = Color.FromArgb(239, 250, 252);
