@@ -234,6 +234,18 @@ namespace SOLRIFEN.UI.UserControls.Grid
         }
 
 
+        public override void DetachEditingControl()
+        {
+            MaskedTextBoxEditingControl mtbec = this.DataGridView == null ? null : this.DataGridView.EditingControl as MaskedTextBoxEditingControl;
+            if (mtbec != null)
+            {
+                mtbec.KeyDown -= new KeyEventHandler(mtbec_KeyDown);
+                mtbec.KeyUp -= new KeyEventHandler(mtbec_KeyUp);
+            }
+            base.DetachEditingControl();
+        }
+
+
         //属性
         public override System.Type EditType
         {
