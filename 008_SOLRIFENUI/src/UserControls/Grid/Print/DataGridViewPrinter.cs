@@ -309,7 +309,7 @@ namespace SOLRIFEN.UI.UserControls.Grid.Print
                         DataGridViewCell[] dgvRow = dataToPrint[dataForWhichRow];
                         // The cell is looked up by name on the owning grid row, so a column hidden
                         // from print can still feed a subtitle.
-                        string cellContent = dgvRow[0].OwningRow.Cells[ds.SubContent].Value.ToString();
+                        string cellContent = Convert.ToString(dgvRow[0].OwningRow.Cells[ds.SubContent].Value);
                         subTitle = ds.SubTitle + ":" + cellContent;
                     }
                     else
@@ -1368,9 +1368,9 @@ namespace SOLRIFEN.UI.UserControls.Grid.Print
                     List<int> subCol = new List<int>();
                     for (int j = accumulator; j < colsWidths.Count; j++)
                     {
-                        // A single column wider than printWidth does not fit even alone, so the
-                        // group gets no columns and accumulator still advances by one.
-                        if (subTotalWidth + (float)colsWidths[j] > printWidth)
+                        // A single column wider than printWidth does not fit even alone, so it
+                        // forms a group of its own.
+                        if (subTotalWidth + (float)colsWidths[j] > printWidth && subCol.Count > 0)
                             break;
                         else
                         {
@@ -1394,7 +1394,8 @@ namespace SOLRIFEN.UI.UserControls.Grid.Print
                 for (int i = accumulator; i < colsWidths.Count; i++)
                     grp.ColumnNums.Add(i);
                 grp.Width = totalWidth;
-                columnGroups.Add(grp);
+                if (grp.ColumnNums.Count > 0)
+                    columnGroups.Add(grp);
             }
         }
 
@@ -1428,7 +1429,7 @@ namespace SOLRIFEN.UI.UserControls.Grid.Print
             }
 
             // The total counts every column group, matching the print order in printDoc_PrintPage.
-            totalPageNumber = pageCount * columnGroups.Count;
+            totalPageNumber = Math.Max(pageCount, 1) * columnGroups.Count;
         }
 
         private List<int> paginationRowIndex;
@@ -1441,10 +1442,10 @@ namespace SOLRIFEN.UI.UserControls.Grid.Print
             paginationRowIndexBackup = new List<int>();
             int pageCount = 0;
             int rowNumber = 0;
-            DataGridViewCell[] dgvRow = dataToPrint[rowNumber];
-            // The first row's pagination value is the starting key. This assumes at least one row
-            // and a non-null value in the pagination column.
-            string aBarcode = dgvRow[0].OwningRow.Cells[paginationColumn].Value.ToString();
+            DataGridViewCell[] dgvRow = dataToPrint.Length > 0 ? dataToPrint[rowNumber] : null;
+            // The first row's pagination value is the starting key; with no rows the key is empty.
+            // This assumes a non-null value in the pagination column.
+            string aBarcode = dgvRow == null ? string.Empty : dgvRow[0].OwningRow.Cells[paginationColumn].Value.ToString();
 
             while (rowNumber < rowsHeights.Count)
             {
@@ -1457,7 +1458,7 @@ namespace SOLRIFEN.UI.UserControls.Grid.Print
                     paginationRowIndexBackup.Add(rowNumber);
                 }
 
-                float totalHeight = titleHeight + subTitleHeight + footHeight;
+                float totalHeight = titleHeight + subTitleHeight + footHeight + dynamicFooterHeight;
                 if (dgvPrintInfo.DynamicSubTitleList != null)
                 {
                     foreach (DynamicSubTitle dt in dgvPrintInfo.DynamicSubTitleList)
@@ -1498,7 +1499,7 @@ namespace SOLRIFEN.UI.UserControls.Grid.Print
 
             // Each row page is printed once per column group, so 4 row pages and 2 groups give 8
             // pages.
-            totalPageNumber = pageCount * columnGroups.Count;
+            totalPageNumber = Math.Max(pageCount, 1) * columnGroups.Count;
         }
         private void SetupPrintRange()
         {
@@ -1583,6 +1584,7 @@ namespace SOLRIFEN.UI.UserControls.Grid.Print
                     if (currentCopies >= printDoc.PrinterSettings.Copies)
                     {
                         e.HasMorePages = false;
+                        currentCopies = 0;
                     }
                     else
                     {
@@ -1637,11 +1639,14 @@ namespace SOLRIFEN.UI.UserControls.Grid.Print
                         currentPage = 0;
                         lastRowPrinted = -1;
                         currentGroup = 0;
-                        currentCopies += 1;
                         if (currentCopies >= printDoc.PrinterSettings.Copies)
+                        {
                             e.HasMorePages = false;
+                            currentCopies = 0;
+                        }
                         else
                             e.HasMorePages = true;
+                        currentCopies += 1;
                         return;
                     }
                 }
@@ -1692,7 +1697,7 @@ namespace SOLRIFEN.UI.UserControls.Grid.Print
                 printCurrentPage = false;
             while (!printCurrentPage)
             {
-                float totalHeight = titleHeight + subTitleHeight + footHeight;
+                float totalHeight = titleHeight + subTitleHeight + footHeight + dynamicSubTitleHeight + dynamicFooterHeight;
                 foreach (float h in headerHeights)
                 {
                     float height = (float)h;
@@ -1704,6 +1709,12 @@ namespace SOLRIFEN.UI.UserControls.Grid.Print
                 while (totalHeight < printHeight)
                 {
                     lastRowPrinted += 1;
+                    if (totalHeight + rowsHeights[lastRowPrinted] >= printHeight)
+                    {
+                        paginationRowIndex.Remove(lastRowPrinted);
+                        lastRowPrinted -= 1;
+                        break;
+                    }
                     totalHeight += rowsHeights[lastRowPrinted];
                     if (lastRowPrinted == rowsHeights.Count - 1)
                     {
@@ -1736,6 +1747,7 @@ namespace SOLRIFEN.UI.UserControls.Grid.Print
                     if (currentCopies >= printDoc.PrinterSettings.Copies)
                     {
                         e.HasMorePages = false;
+                        currentCopies = 0;
                     }
                     else
                     {
@@ -1760,7 +1772,7 @@ namespace SOLRIFEN.UI.UserControls.Grid.Print
 
             PrintHeaders(g, posX, ref posY, columnGroups[currentGroup]);
 
-            while (posY < pageHeight - paperMargins.Bottom - footHeight)
+            while (posY < pageHeight - paperMargins.Bottom - footHeight - dynamicFooterHeight)
             {
                 lastRowPrinted += 1;
                 if (lastRowPrinted > totalRowNumber - 1)
@@ -1787,16 +1799,19 @@ namespace SOLRIFEN.UI.UserControls.Grid.Print
                         currentPage = 0;
                         lastRowPrinted = -1;
                         currentGroup = 0;
-                        currentCopies += 1;
                         if (currentCopies >= printDoc.PrinterSettings.Copies)
+                        {
                             e.HasMorePages = false;
+                            currentCopies = 0;
+                        }
                         else
                             e.HasMorePages = true;
+                        currentCopies += 1;
                         return;
                     }
                 }
 
-                if (posY + rowsHeights[lastRowPrinted] > pageHeight - paperMargins.Bottom - footHeight)
+                if (posY + rowsHeights[lastRowPrinted] > pageHeight - paperMargins.Bottom - footHeight - dynamicFooterHeight)
                 {
                     // When a row does not fit, its break entry is dropped as well. Otherwise the
                     // next page would break again on its own first row.
