@@ -516,7 +516,7 @@ namespace SOLRIFEN.UI.UserControls.Grid.Print
             _cellTextColor = Color.Black;
             this.CellFont = new System.Drawing.Font("Times New Roman", 8, FontStyle.Regular, GraphicsUnit.Pixel);
             // Field initializers run before the constructor body, so _cellStringFormat already
-            // holds its GenericDefault object when these lines configure it.
+            // holds its copy of GenericDefault when these lines configure it.
             this.CellStringFormat.Alignment = StringAlignment.Near;
             this.CellStringFormat.LineAlignment = StringAlignment.Center;
             // LineLimit shows only whole lines and drops a last line that would be cut off.
@@ -524,7 +524,7 @@ namespace SOLRIFEN.UI.UserControls.Grid.Print
             this.CellStringFormat.FormatFlags = StringFormatFlags.FitBlackBox | StringFormatFlags.LineLimit;
         }
 
-        private StringFormat _cellStringFormat = StringFormat.GenericDefault;
+        private StringFormat _cellStringFormat = new StringFormat(StringFormat.GenericDefault);
 
         public StringFormat CellStringFormat
         {
