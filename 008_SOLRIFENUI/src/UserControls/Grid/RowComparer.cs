@@ -38,16 +38,16 @@ namespace SOLRIFEN.UI.UserControls.Grid
 
             // The first group column is compared unconditionally, so groupColumns must contain at
             // least one name. Cell values are compared as strings, so "10" sorts before "9".
-            compareResult = String.Compare(DataGridViewRow1.Cells[this.columnsGroup[0]].Value.ToString(), 
-                                                DataGridViewRow2.Cells[this.columnsGroup[0]].Value.ToString());
+            compareResult = String.Compare(Convert.ToString(DataGridViewRow1.Cells[this.columnsGroup[0]].Value), 
+                                                Convert.ToString(DataGridViewRow2.Cells[this.columnsGroup[0]].Value));
             for (int i = 1; i < amountOfColumns; i++)//First column will not sort if equal
             {
                 // Later columns only break ties in earlier ones.
                 if (compareResult != 0)
                     break;
 
-                compareResult = String.Compare(DataGridViewRow1.Cells[this.columnsGroup[i]].Value.ToString(),
-                                                    DataGridViewRow2.Cells[this.columnsGroup[i]].Value.ToString());
+                compareResult = String.Compare(Convert.ToString(DataGridViewRow1.Cells[this.columnsGroup[i]].Value),
+                                                    Convert.ToString(DataGridViewRow2.Cells[this.columnsGroup[i]].Value));
             }
 
             // Negating the final result reverses the order of every column together. Rows equal on
