@@ -127,9 +127,8 @@ namespace SOLRIFEN.UI.UserControls.Grid
         private void PageSetup()
         {
             PageSetupDialog pageSetupDialog = new PageSetupDialog();
-            // The dialog starts from a new document with default settings. Only its printer
-            // settings and margins are copied back.
-            pageSetupDialog.Document = new PrintDocument();
+            // The dialog starts from the current print document, so its page settings are kept.
+            pageSetupDialog.Document = this.dgvPrinter.PrintDoc;
             pageSetupDialog.EnableMetric = true;
             if (pageSetupDialog.ShowDialog(this) == DialogResult.OK)
             {
@@ -138,10 +137,13 @@ namespace SOLRIFEN.UI.UserControls.Grid
                 this.dgvPrinter.SetupPageSettings();
                 this.ppcPreview.InvalidatePreview();
                 this.tsbPageNum.Text = string.Format(this.pageNumberFormatString, this.dgvPrinter.TotalPageNumber);
-                this.numPage.Maximum = Convert.ToDecimal(this.dgvPrinter.TotalPageNumber);
-                // The page count can shrink after repagination, so the view returns to the first
-                // page.
-                this.numPage.Value = 1;
+                if (this.dgvPrinter.TotalPageNumber > 0)
+                {
+                    this.numPage.Maximum = Convert.ToDecimal(this.dgvPrinter.TotalPageNumber);
+                    // The page count can shrink after repagination, so the view returns to the first
+                    // page.
+                    this.numPage.Value = 1;
+                }
             }
         }
 
