@@ -61,11 +61,13 @@ namespace SOLRIFEN.UI.UserControls
 
         void NumericEditor_KeyUp(object sender, KeyEventArgs e)
         {
-            // An emptied box falls back to Minimum when it is positive, otherwise to zero.
+            // An emptied box falls back to Minimum when it is positive, to Maximum when it is negative, otherwise to zero.
             if (string.IsNullOrEmpty(this.Text))
             {
                 if (this.Minimum > 0)
                     this.Value = this.Minimum;
+                else if (this.Maximum < 0)
+                    this.Value = this.Maximum;
                 else
                     this.Value = 0;
             }
