@@ -118,6 +118,9 @@ namespace SOLRIFEN.UI.UserControls
 
             if (ds != null && ds.Tables.Count > 0)
             {
+                _PageNumber = tPageNumber;
+                // The DataSetName is the report file name inside the ReportFile folder.
+                LocalReport.ReportPath = Path.Combine("ReportFile", ds.DataSetName);
                 // Turns the relative report path into an absolute one under the application
                 // directory.
                 LocalReport.ReportPath = Path.Combine(PublicClass.CurrentDirectory, LocalReport.ReportPath);
