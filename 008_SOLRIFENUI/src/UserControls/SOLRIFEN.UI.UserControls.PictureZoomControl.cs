@@ -162,7 +162,12 @@ namespace SOLRIFEN.UI.UserControls
             {
                 // A Guid, string or decimal is taken as the record key and the thumbnail is loaded
                 // from the service; a byte[] is shown directly as a full image. Any other type is
-                // ignored, and null throws here because GetType is called on it.
+                // ignored, and null clears the control.
+                if (value == null)
+                {
+                    Clear();
+                    return;
+                }
                 if (value.GetType() == typeof(Guid) || value.GetType() == typeof(string) || value.GetType() == typeof(decimal))
                 {
                     //有附件
@@ -783,10 +788,14 @@ namespace SOLRIFEN.UI.UserControls
                 }
                 using (MemoryStream ms = new MemoryStream(data))
                 {
-                    // The MemoryStream is closed right after FromStream, while GDI+ may still read
-                    // from the stream behind the returned Image; the empty catch swallows any
+                    // The decoded picture is copied into a new Bitmap so it does not depend on the
+                    // MemoryStream after it is closed; the empty catch swallows any
                     // failure here, so bad bytes leave the previous picture shown.
-                    Image image = Image.FromStream(ms);
+                    Image image;
+                    using (Image source = Image.FromStream(ms))
+                    {
+                        image = new Bitmap(source);
+                    }
                     ms.Close();
 
                     this.pbxImageZoom.Image = image;
@@ -865,6 +874,13 @@ namespace SOLRIFEN.UI.UserControls
                     // A new value replaces any pending load; a thread left running could marshal
                     // ShowImage later and overwrite the newer picture, caption and file name.
                     thdShowThumbnailImage.Abort();
+                }
+                if (!this.IsHandleCreated)
+                {
+                    // Without a window handle there is nothing to marshal to, so the picture is
+                    // loaded on the calling thread.
+                    ShowImage();
+                    return;
                 }
                 thdShowThumbnailImage = new Thread(new ThreadStart(ShowThumbnailImage));
                 thdShowThumbnailImage.Start();
