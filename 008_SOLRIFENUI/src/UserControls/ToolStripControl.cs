@@ -133,6 +133,7 @@ namespace SOLRIFEN.UI.UserControls
             // The tag counter goes back to 90 and the image rotation goes back to Cus1, so a
             // rebuilt strip numbers its custom buttons the same way again.
             this.selfImageIndex = 1;
+            this.listDisplayAfterSelfButton.Clear();
             this.Items.Clear();
 
         }
@@ -235,8 +236,8 @@ namespace SOLRIFEN.UI.UserControls
 
             #region 模板后的按扭
             // Buttons that CheckToDisplayAfterSelfButton set aside while the standard buttons were
-            // being added are placed here, after the custom buttons. This list is a field that
-            // ClearToolStripButton does not empty, so earlier calls can still contribute entries.
+            // being added are placed here, after the custom buttons. ClearToolStripButton empties
+            // this list, so set-aside buttons from earlier builds do not carry into a rebuilt strip.
             if (this.listDisplayAfterSelfButton.Count > 0)
             {
                 List<ToolButton> listLast = new List<ToolButton>();
