@@ -198,15 +198,18 @@ namespace SOLRIFEN.UI.UserControls
         }
         bool btnConfirm_ButtonClick(object sender, EventArgs e)
         {
-            paras[0] = cobPrinterName.Text;
-            // The caller gets the list position as text (the first entry gives "0"), while the
-            // settings file gets the item's VItemCode. The two are only interchangeable while the
-            // dictionary keeps its order.
-            paras[1] = cobPrinterCOM.SelectedIndex.ToString();
-            paras[2] = cobCardReaderCOM.SelectedIndex.ToString();
+            if (paras != null)
+            {
+                paras[0] = cobPrinterName.Text;
+                // The caller gets the list position as text (the first entry gives "0"), while the
+                // settings file gets the item's VItemCode. The two are only interchangeable while the
+                // dictionary keeps its order.
+                paras[1] = cobPrinterCOM.SelectedIndex.ToString();
+                paras[2] = cobCardReaderCOM.SelectedIndex.ToString();
+            }
             string iniFilePath = PublicClass.CurrentDirectory + "\\PrinterSetting.ini";
-            PublicClass.SetStringToini(iniFilePath, "PrinterSetting", "cobCardReaderCOM", cobCardReaderCOM.SelectedValue.ToString());
-            PublicClass.SetStringToini(iniFilePath, "PrinterSetting", "cobPrinterCOM", cobPrinterCOM.SelectedValue.ToString());
+            PublicClass.SetStringToini(iniFilePath, "PrinterSetting", "cobCardReaderCOM", Convert.ToString(cobCardReaderCOM.SelectedValue));
+            PublicClass.SetStringToini(iniFilePath, "PrinterSetting", "cobPrinterCOM", Convert.ToString(cobPrinterCOM.SelectedValue));
             PublicClass.SetStringToini(iniFilePath, "PrinterSetting", "cobPrinterName",cobPrinterName.Text);
             this.DialogResult = System.Windows.Forms.DialogResult.Yes;
             this.Close();
