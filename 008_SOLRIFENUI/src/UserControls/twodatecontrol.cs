@@ -542,6 +542,12 @@ namespace SOLRIFEN.UI.UserControls
         private void BeginWink()
         {
             string blink = "";
+            Color colorTemp = Color.Empty;
+            ShowDirectionCallback showDirectionCallback = new ShowDirectionCallback(this.ShowMessage);
+            try
+            {
+            this.Invoke((MethodInvoker)delegate
+            {
             // If either format is empty, the direction is judged by whole days. Otherwise it is
             // judged by the formatted text, as in ValidateDate2. Equal values show the right
             // arrow.
@@ -568,11 +574,9 @@ namespace SOLRIFEN.UI.UserControls
                 }
             }
 
-            Color colorTemp = dt_end.LabelForeColor;
+            colorTemp = dt_end.LabelForeColor;
             dt_end.LabelForeColor = Color.Red;
-            ShowDirectionCallback showDirectionCallback = new ShowDirectionCallback(this.ShowMessage);
-            try
-            {
+            });
                 // Each pass shows the arrow, then blanks it, for winkInterval ms each. Eight
                 // passes at 400 ms give 8 × 800 = 6.4 s of blinking.
                 for (int i = 0; i < 8; i++)
@@ -595,9 +599,9 @@ namespace SOLRIFEN.UI.UserControls
             {
                 // The finally block runs even after an abort, so the label colour and the "--"
                 // marker (the designer's initial dt_end label) are put back.
-                dt_end.LabelForeColor = colorTemp;
                 try
                 {
+                    this.Invoke((MethodInvoker)delegate { dt_end.LabelForeColor = colorTemp; });
                     // The marker is restored only while the control still sits on a form. Failures
                     // here are ignored because the control may already be gone.
                     if (this.ParentForm != null)
