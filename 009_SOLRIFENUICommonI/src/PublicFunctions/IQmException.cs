@@ -35,10 +35,28 @@ namespace SOLRIFEN.UI.Common.I.PublicFunctions
 
         /// <summary>
         /// Required so the serializable exception can be rebuilt; the severity and rule code fields
-        /// are not restored here, so a deserialized instance keeps the field defaults.
+        /// are restored when present, otherwise a deserialized instance keeps the field defaults.
         /// </summary>
         protected IQmException(SerializationInfo info, StreamingContext context) : base(info, context)
         {
+            foreach (SerializationEntry entry in info)
+            {
+                if (entry.Name == "IQmMessageType")
+                {
+                    this._MessageType = (MessageTypeEnum)info.GetInt32(entry.Name);
+                }
+                else if (entry.Name == "IQmRuleCode")
+                {
+                    this._RuleCode = info.GetString(entry.Name);
+                }
+            }
+        }
+
+        public override void GetObjectData(SerializationInfo info, StreamingContext context)
+        {
+            base.GetObjectData(info, context);
+            info.AddValue("IQmMessageType", (int)this._MessageType);
+            info.AddValue("IQmRuleCode", this._RuleCode);
         }
 
         public MessageTypeEnum MessageType
