@@ -321,7 +321,12 @@ namespace SOLRIFEN.UI.Common.TDS.Global
                             DirectoryInfo currentdir = stack.Pop();
                             string vCurDirName = currentdir.Name;
                             //排除搜索CNB、DataGridViewColumnsSetupInfo、HistoryForms、UserCollection文件夹下的文件
-                            if (lstExclude.Contains(vCurDirName))
+                            bool vExcluded = lstExclude.Contains(vCurDirName);
+                            for (DirectoryInfo p = currentdir.Parent; !vExcluded && p != null && p.FullName.Length > root.FullName.Length; p = p.Parent)
+                            {
+                                vExcluded = lstExclude.Contains(p.Name);
+                            }
+                            if (vExcluded)
                             {
                                 continue;
                             }
@@ -845,10 +850,10 @@ namespace SOLRIFEN.UI.Common.TDS.Global
         /// <returns>员工与服务机构关系表DataTable</returns>
         public static PersonsRelatingOrganizationDC GetPersonRelatingOrg(decimal personID, string orgType)
         {
-            // The list sits in a static field shared with GetPersonRelatingOrgList. Once filled,
-            // personID is not used again until ClearGlobalVariables resets it. Later calls for
-            // another person therefore read the list fetched first.
-            if (personRelatingOrgList == null)
+            // The list in the static field shared with GetPersonRelatingOrgList is read only for
+            // the current user; another person's list is fetched each time and not kept there.
+            BindingList<PersonsRelatingOrganizationDC> orgList = personID == RunTimeInformation.Userid ? personRelatingOrgList : null;
+            if (orgList == null)
             {
                 using (CommonServiceClient client = ProxyInstance.GetCommonServiceClient())
                 {
@@ -856,7 +861,7 @@ namespace SOLRIFEN.UI.Common.TDS.Global
                     {
                         QUADEDOR.Proxy.CommonServiceProxy.LoginKey loginKey = new QUADEDOR.Proxy.CommonServiceProxy.LoginKey();
                         SetLoginKey(loginKey);
-                        personRelatingOrgList = client.PersonRelatingOrgList(loginKey, personID);
+                        orgList = client.PersonRelatingOrgList(loginKey, personID);
                     }
                     catch (Exception ex)
                     {
@@ -869,13 +874,13 @@ namespace SOLRIFEN.UI.Common.TDS.Global
                 }
             }
             //Check机构是否配置
-            if (personRelatingOrgList != null)
+            if (orgList != null)
             {
                 // Returns a copy of the first entry whose VOrgType matches case-insensitively,
                 // with an empty VSubSaleFlag turned into "0". If nothing matches, the result is an
                 // empty object, not null.
                 PersonsRelatingOrganizationDC item = new PersonsRelatingOrganizationDC();
-                foreach (PersonsRelatingOrganizationDC dc in personRelatingOrgList)
+                foreach (PersonsRelatingOrganizationDC dc in orgList)
                 {
                     if (dc.VOrgType.Equals(orgType, StringComparison.InvariantCultureIgnoreCase))
                     {
@@ -1204,7 +1209,6 @@ namespace SOLRIFEN.UI.Common.TDS.Global
                         client.Close();
                     }
                 }
-                return personRelatingOrgList;
             }
 
             //Check机构是否配置
