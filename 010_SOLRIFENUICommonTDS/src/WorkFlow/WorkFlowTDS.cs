@@ -63,13 +63,14 @@ namespace SOLRIFEN.UI.Common.TDS.WorkFlow
         public bool Freeze(decimal nWorkflowId, object id, string _Type, string _TableName, string stepid, string _remark, DateTime _Dtstamps,
       ref DateTime dtstamp, ref string vfinishstate, Dictionary<object, object> para, out Dictionary<object, object> result)
         {
-            // Unlike the other actions, Freeze never sends stepid.
+            // Like the other actions, Freeze sends stepid.
             bool bl = false;
             WorkFlowDriveDC vWFDrive = new WorkFlowDriveDC();
             vWFDrive.NWorkflowId = nWorkflowId;
             // Convert.ToDecimal throws on a null id or one that is not numeric, before any service
             // call is made.
             vWFDrive.docid = Convert.ToDecimal(id);
+            vWFDrive.stepid = stepid;
             vWFDrive.opetype = _Type;
             vWFDrive.tablename = _TableName;
             vWFDrive.remark = _remark;
