@@ -18,7 +18,7 @@ namespace SOLRIFEN.UI.Skin.Hooks
             int oldStyleBitmap = NativeMethods.GetWindowLong(hWnd, (int)WindowLongFlags.GWL_STYLE);
             if ((oldStyleBitmap & 0x7) == 0x7) //groupbox
                 return false;
-            if ((oldStyleBitmap & 0x4) == 0x4) //radiobutton
+            if ((oldStyleBitmap & 0x4) == 0x4 || (oldStyleBitmap & 0xF) == 0x9) //radiobutton
                 return false;
             if ((oldStyleBitmap & 0x2) == 0x2) //checkbox
                 return false;
