@@ -67,9 +67,9 @@ namespace SOLRIFEN.UI.Skin.Hooks.Inner
             {
                 IntPtr parentHWnd = NativeMethods.GetParent(Handle);
                 ParentCtrl = Control.FromHandle(parentHWnd);
-                // This is decided only once, at construction. A parent that is enabled at that
-                // time never gets bNeedReDraw, even if it is disabled later.
-                if (ParentCtrl != null && !ParentCtrl.Enabled)
+                // This is decided only once, at construction. The enabled state of the parent is
+                // checked at paint time.
+                if (ParentCtrl != null)
                 {
                     //修改下拉列表框风格后的文本框ComboBox
                     if (ParentCtrl is ComboBox)
