@@ -344,10 +344,13 @@ namespace SOLRIFEN.UI.Skin.Hooks
 
                     }
                     //draw pen
-                    g.DrawLines(pen, lpCurrent.ToArray());
-                    // If no tab is selected these lists are empty, and DrawLines throws on them;
-                    // the outer catch then logs it.
-                    g.DrawLines(pen, rpCurrent.ToArray());
+                    // If no tab is selected these lists are empty, and the border segments are
+                    // skipped.
+                    if (lpCurrent.Count > 1)
+                    {
+                        g.DrawLines(pen, lpCurrent.ToArray());
+                        g.DrawLines(pen, rpCurrent.ToArray());
+                    }
 
                     gb.Render(gg);
                     gb.Dispose();
