@@ -57,7 +57,7 @@ namespace SOLRIFEN.UI.TaxTool.Common
                 }
                 else if (value is decimal)
                 {
-                    if ("0".Equals(value.ToString()))
+                    if ((decimal)value == 0m)
                     {
                         result = false;
                         sbErrMsg.Append("值不能为空；");
