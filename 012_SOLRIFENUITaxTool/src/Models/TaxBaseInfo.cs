@@ -87,7 +87,8 @@ namespace SOLRIFEN.UI.TaxTool.Models
             sb.AppendFormat("<dqsz>{0}</dqsz>", dqsz).AppendLine();
             sb.AppendFormat("<qysj>{0}</qysj>", qysj).AppendLine();
             sb.AppendFormat("<bbh>{0}</bbh>", bbh).AppendLine();
-            // qylx comes right after bbh because kpjh is never written.
+            sb.AppendFormat("<kpjh>{0}</kpjh>", kpjh).AppendLine();
+            // qylx comes right after kpjh.
             sb.AppendFormat("<qylx>{0}</qylx>", qylx).AppendLine();
             sb.AppendFormat("<blxx>{0}</blxx>", blxx).AppendLine();
             sb.AppendFormat("<qtkzxx>{0}</qtkzxx>", qtkzxx).AppendLine();
