@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Security;
 using System.Text;
 using SOLRIFEN.UI.TaxTool.Common;
 
@@ -229,25 +230,25 @@ namespace SOLRIFEN.UI.TaxTool.Models
         /// </summary>
         public StringBuilder ToXml()
         {
-            // At 8 or more items, the item block is written as a list ("qdxm") and qdbz is set to
-            // "1". Below 8 it is "fyxm" with qdbz "0". For example, 3 items give <fyxm count="3">
-            // and qdbz 0, while 8 items give <qdxm count="8"> and qdbz 1. An empty list gives
+            // Above 8 items, the item block is written as a list ("qdxm") and qdbz is set to
+            // "1". Up to 8 it is "fyxm" with qdbz "0". For example, 8 items give <fyxm count="8">
+            // and qdbz 0, while 9 items give <qdxm count="9"> and qdbz 1. An empty list gives
             // <fyxm count="0"> with no groups. Change this threshold and qdbz together, or the
             // flag will no longer match the element name.
-            var fyxm = qdxm.Count >= 8 ? "qdxm" : "fyxm";
-            var qdbz = qdxm.Count >= 8 ? "1" : "0";
+            var fyxm = qdxm.Count > 8 ? "qdxm" : "fyxm";
+            var qdbz = qdxm.Count > 8 ? "1" : "0";
             StringBuilder sb = new StringBuilder();
             sb.AppendFormat("<kplx>{0}</kplx>", kplx).AppendLine();
             sb.AppendFormat("<tspz>{0}</tspz>", tspz).AppendLine();
-            sb.AppendFormat("<xhdwsbh>{0}</xhdwsbh>", xhdwsbh).AppendLine();
-            sb.AppendFormat("<xhdwmc>{0}</xhdwmc>", xhdwmc).AppendLine();
-            sb.AppendFormat("<xhdwdzdh>{0}</xhdwdzdh>", xhdwdzdh).AppendLine();
-            sb.AppendFormat("<xhdwyhzh>{0}</xhdwyhzh>", xhdwyhzh).AppendLine();
-            sb.AppendFormat("<ghdwsbh>{0}</ghdwsbh>", ghdwsbh).AppendLine();
-            sb.AppendFormat("<ghdwmc>{0}</ghdwmc>", ghdwmc).AppendLine();
-            sb.AppendFormat("<ghdwdzdh>{0}</ghdwdzdh>", ghdwdzdh).AppendLine();
-            sb.AppendFormat("<ghdwyhzh>{0}</ghdwyhzh>", ghdwyhzh).AppendLine();
-            sb.AppendFormat("<bmbbbh>{0}</bmbbbh>", bmbbbh).AppendLine();
+            sb.AppendFormat("<xhdwsbh>{0}</xhdwsbh>", SecurityElement.Escape(xhdwsbh)).AppendLine();
+            sb.AppendFormat("<xhdwmc>{0}</xhdwmc>", SecurityElement.Escape(xhdwmc)).AppendLine();
+            sb.AppendFormat("<xhdwdzdh>{0}</xhdwdzdh>", SecurityElement.Escape(xhdwdzdh)).AppendLine();
+            sb.AppendFormat("<xhdwyhzh>{0}</xhdwyhzh>", SecurityElement.Escape(xhdwyhzh)).AppendLine();
+            sb.AppendFormat("<ghdwsbh>{0}</ghdwsbh>", SecurityElement.Escape(ghdwsbh)).AppendLine();
+            sb.AppendFormat("<ghdwmc>{0}</ghdwmc>", SecurityElement.Escape(ghdwmc)).AppendLine();
+            sb.AppendFormat("<ghdwdzdh>{0}</ghdwdzdh>", SecurityElement.Escape(ghdwdzdh)).AppendLine();
+            sb.AppendFormat("<ghdwyhzh>{0}</ghdwyhzh>", SecurityElement.Escape(ghdwyhzh)).AppendLine();
+            sb.AppendFormat("<bmbbbh>{0}</bmbbbh>", SecurityElement.Escape(bmbbbh)).AppendLine();
             sb.AppendFormat("<hsslbs>{0}</hsslbs>", hsslbs).AppendLine();
             // Argument {0} is the item count and {1} is the element name. The closing tag below
             // must use the same fyxm value, or the fragment will not be balanced.
@@ -266,25 +267,25 @@ namespace SOLRIFEN.UI.TaxTool.Models
             // The totals follow the item block in the same order as the properties: hjje, hjse,
             // then jshj. The values are strings, written exactly as they were set, with no
             // formatting or rounding here.
-            sb.AppendFormat("<zhsl>{0}</zhsl>", zhsl).AppendLine();
+            sb.AppendFormat("<zhsl>{0}</zhsl>", SecurityElement.Escape(zhsl)).AppendLine();
             sb.AppendFormat("<hjje>{0}</hjje>", hjje).AppendLine();
             sb.AppendFormat("<hjse>{0}</hjse>", hjse).AppendLine();
             sb.AppendFormat("<jshj>{0}</jshj>", jshj).AppendLine();
-            sb.AppendFormat("<bz>{0}</bz>", bz).AppendLine();
-            sb.AppendFormat("<skr>{0}</skr>", skr).AppendLine();
-            sb.AppendFormat("<fhr>{0}</fhr>", fhr).AppendLine();
-            sb.AppendFormat("<kpr>{0}</kpr>", kpr).AppendLine();
-            sb.AppendFormat("<jmbbh>{0}</jmbbh>", jmbbh).AppendLine();
-            sb.AppendFormat("<zyspmc>{0}</zyspmc>", zyspmc).AppendLine();
-            sb.AppendFormat("<spsm>{0}</spsm>", spsm).AppendLine();
+            sb.AppendFormat("<bz>{0}</bz>", SecurityElement.Escape(bz)).AppendLine();
+            sb.AppendFormat("<skr>{0}</skr>", SecurityElement.Escape(skr)).AppendLine();
+            sb.AppendFormat("<fhr>{0}</fhr>", SecurityElement.Escape(fhr)).AppendLine();
+            sb.AppendFormat("<kpr>{0}</kpr>", SecurityElement.Escape(kpr)).AppendLine();
+            sb.AppendFormat("<jmbbh>{0}</jmbbh>", SecurityElement.Escape(jmbbh)).AppendLine();
+            sb.AppendFormat("<zyspmc>{0}</zyspmc>", SecurityElement.Escape(zyspmc)).AppendLine();
+            sb.AppendFormat("<spsm>{0}</spsm>", SecurityElement.Escape(spsm)).AppendLine();
             // qdbz is not a property. It is always derived from the item count above, so it cannot
             // disagree with the element name.
             sb.AppendFormat("<qdbz>{0}</qdbz>", qdbz).AppendLine();
-            sb.AppendFormat("<ssyf>{0}</ssyf>", ssyf).AppendLine();
-            sb.AppendFormat("<kpjh>{0}</kpjh>", kpjh).AppendLine();
-            sb.AppendFormat("<tzdbh>{0}</tzdbh>", tzdbh).AppendLine();
-            sb.AppendFormat("<yfpdm>{0}</yfpdm>", yfpdm).AppendLine();
-            sb.AppendFormat("<yfphm >{0}</yfphm >", yfphm).AppendLine();
+            sb.AppendFormat("<ssyf>{0}</ssyf>", SecurityElement.Escape(ssyf)).AppendLine();
+            sb.AppendFormat("<kpjh>{0}</kpjh>", SecurityElement.Escape(kpjh)).AppendLine();
+            sb.AppendFormat("<tzdbh>{0}</tzdbh>", SecurityElement.Escape(tzdbh)).AppendLine();
+            sb.AppendFormat("<yfpdm>{0}</yfpdm>", SecurityElement.Escape(yfpdm)).AppendLine();
+            sb.AppendFormat("<yfphm >{0}</yfphm >", SecurityElement.Escape(yfphm)).AppendLine();
 
             return sb;
         }
