@@ -131,10 +131,10 @@ namespace SOLRIFEN.UI.TaxTool.Models
             // the group element and its xh number. A null property becomes an empty element.
             StringBuilder sb = new StringBuilder();
             sb.AppendFormat("<fphxz>{0}</fphxz>", this.fphxz).AppendLine();
-            sb.AppendFormat("<spmc>{0}</spmc>", this.spmc).AppendLine();
-            sb.AppendFormat("<spsm>{0}</spsm>", this.spsm).AppendLine();
-            sb.AppendFormat("<ggxh>{0}</ggxh>", this.ggxh).AppendLine();
-            sb.AppendFormat("<dw>{0}</dw>", this.dw).AppendLine();
+            sb.AppendFormat("<spmc>{0}</spmc>", System.Security.SecurityElement.Escape(this.spmc)).AppendLine();
+            sb.AppendFormat("<spsm>{0}</spsm>", System.Security.SecurityElement.Escape(this.spsm)).AppendLine();
+            sb.AppendFormat("<ggxh>{0}</ggxh>", System.Security.SecurityElement.Escape(this.ggxh)).AppendLine();
+            sb.AppendFormat("<dw>{0}</dw>", System.Security.SecurityElement.Escape(this.dw)).AppendLine();
             sb.AppendFormat("<spsl>{0}</spsl>", this.spsl).AppendLine();
             sb.AppendFormat("<dj>{0}</dj>", this.dj).AppendLine();
             // je, sl and se are copied as given. se is never derived from je and sl here. For
@@ -149,11 +149,11 @@ namespace SOLRIFEN.UI.TaxTool.Models
             // 13% stands for a net amount of 100.00.
             sb.AppendFormat("<hsbz>{0}</hsbz>", this.hsbz).AppendLine();
             sb.AppendFormat("<spbm>{0}</spbm>", this.spbm).AppendLine();
-            sb.AppendFormat("<zxbm>{0}</zxbm>", this.zxbm).AppendLine();
+            sb.AppendFormat("<zxbm>{0}</zxbm>", System.Security.SecurityElement.Escape(this.zxbm)).AppendLine();
             sb.AppendFormat("<yhzcbs>{0}</yhzcbs>", this.yhzcbs).AppendLine();
             // slbs applies only to zero-rate lines and is written even when empty.
             sb.AppendFormat("<slbs>{0}</slbs>", this.slbs).AppendLine();
-            sb.AppendFormat("<zzstsgl>{0}</zzstsgl>", this.zzstsgl).AppendLine();
+            sb.AppendFormat("<zzstsgl>{0}</zzstsgl>", System.Security.SecurityElement.Escape(this.zzstsgl)).AppendLine();
             sb.AppendFormat("<zhsl>{0}</zhsl>", this.zhsl).AppendLine();
             return sb;
         }
