@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
+using System.Security;
 using SOLRIFEN.UI.TaxTool.Common;
 
 namespace SOLRIFEN.UI.TaxTool.Models
@@ -192,14 +193,14 @@ namespace SOLRIFEN.UI.TaxTool.Models
             StringBuilder sb = new StringBuilder();
             sb.AppendFormat("<kplx>{0}</kplx>", this.kplx).AppendLine();
             sb.AppendFormat("<tspz>{0}</tspz>", this.tspz).AppendLine();
-            sb.AppendFormat("<xhdwsbh>{0}</xhdwsbh>", this.xhdwsbh).AppendLine();
-            sb.AppendFormat("<xhdwmc>{0}</xhdwmc>", this.xhdwmc).AppendLine();
-            sb.AppendFormat("<xhdwdzdh>{0}</xhdwdzdh>", this.xhdwdzdh).AppendLine();
-            sb.AppendFormat("<xhdwyhzh>{0}</xhdwyhzh>", this.xhdwyhzh).AppendLine();
-            sb.AppendFormat("<ghdwsbh>{0}</ghdwsbh>", this.ghdwsbh).AppendLine();
-            sb.AppendFormat("<ghdwmc>{0}</ghdwmc>", this.ghdwmc).AppendLine();
-            sb.AppendFormat("<ghdwdzdh>{0}</ghdwdzdh>", this.ghdwdzdh).AppendLine();
-            sb.AppendFormat("<ghdwyhzh>{0}</ghdwyhzh>", this.ghdwyhzh).AppendLine();
+            sb.AppendFormat("<xhdwsbh>{0}</xhdwsbh>", SecurityElement.Escape(this.xhdwsbh)).AppendLine();
+            sb.AppendFormat("<xhdwmc>{0}</xhdwmc>", SecurityElement.Escape(this.xhdwmc)).AppendLine();
+            sb.AppendFormat("<xhdwdzdh>{0}</xhdwdzdh>", SecurityElement.Escape(this.xhdwdzdh)).AppendLine();
+            sb.AppendFormat("<xhdwyhzh>{0}</xhdwyhzh>", SecurityElement.Escape(this.xhdwyhzh)).AppendLine();
+            sb.AppendFormat("<ghdwsbh>{0}</ghdwsbh>", SecurityElement.Escape(this.ghdwsbh)).AppendLine();
+            sb.AppendFormat("<ghdwmc>{0}</ghdwmc>", SecurityElement.Escape(this.ghdwmc)).AppendLine();
+            sb.AppendFormat("<ghdwdzdh>{0}</ghdwdzdh>", SecurityElement.Escape(this.ghdwdzdh)).AppendLine();
+            sb.AppendFormat("<ghdwyhzh>{0}</ghdwyhzh>", SecurityElement.Escape(this.ghdwyhzh)).AppendLine();
             // The count attribute is taken from the same list the loop walks, so it always equals
             // the number of group elements. An empty list gives count="0" and no groups. A null
             // list throws before anything further is appended.
@@ -222,12 +223,12 @@ namespace SOLRIFEN.UI.TaxTool.Models
             sb.AppendFormat("<hjje>{0}</hjje>", this.hjje).AppendLine();
             sb.AppendFormat("<hjse>{0}</hjse>", this.hjse).AppendLine();
             sb.AppendFormat("<jshj>{0}</jshj>", this.jshj).AppendLine();
-            sb.AppendFormat("<bz>{0}</bz>", this.bz).AppendLine();
-            sb.AppendFormat("<skr>{0}</skr>", this.skr).AppendLine();
-            sb.AppendFormat("<fhr>{0}</fhr>", this.fhr).AppendLine();
-            sb.AppendFormat("<kpr>{0}</kpr>", this.kpr).AppendLine();
+            sb.AppendFormat("<bz>{0}</bz>", SecurityElement.Escape(this.bz)).AppendLine();
+            sb.AppendFormat("<skr>{0}</skr>", SecurityElement.Escape(this.skr)).AppendLine();
+            sb.AppendFormat("<fhr>{0}</fhr>", SecurityElement.Escape(this.fhr)).AppendLine();
+            sb.AppendFormat("<kpr>{0}</kpr>", SecurityElement.Escape(this.kpr)).AppendLine();
             sb.AppendFormat("<jmbbh>{0}</jmbbh>", this.jmbbh).AppendLine();
-            sb.AppendFormat("<zyspmc>{0}</zyspmc>", this.zyspmc).AppendLine();
+            sb.AppendFormat("<zyspmc>{0}</zyspmc>", SecurityElement.Escape(this.zyspmc)).AppendLine();
             sb.AppendFormat("<spsm>{0}</spsm>", this.spsm).AppendLine();
             // The list flag is written as supplied. Nothing here ties it to how many items are in
             // qdxm.
