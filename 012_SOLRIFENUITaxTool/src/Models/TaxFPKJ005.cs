@@ -1,3 +1,4 @@
+using System.Security;
 using System.Text;
 using SOLRIFEN.UI.TaxTool.Common;
 
@@ -264,136 +265,141 @@ namespace SOLRIFEN.UI.TaxTool.Models
             StringBuilder sb = new StringBuilder();
 
             //开票类型
-            sb.AppendFormat("<kplx>{0}</kplx>", kplx)
+            sb.AppendFormat("<kplx>{0}</kplx>", Esc(kplx))
                 .AppendLine();
 
             //购方名称
-            sb.AppendFormat("<ghdwmc>{0}</ghdwmc>", ghdwmc)
+            sb.AppendFormat("<ghdwmc>{0}</ghdwmc>", Esc(ghdwmc))
                .AppendLine();
 
             //身份证号码
-            sb.AppendFormat("<sfzhm>{0}</sfzhm>", sfzhm)
+            sb.AppendFormat("<sfzhm>{0}</sfzhm>", Esc(sfzhm))
               .AppendLine();
 
             //购货方识别号
-            sb.AppendFormat("<ghfsbh>{0}</ghfsbh>", ghfsbh)
+            sb.AppendFormat("<ghfsbh>{0}</ghfsbh>", Esc(ghfsbh))
               .AppendLine();
 
             //生产企业名称
-            sb.AppendFormat("<scqymc>{0}</scqymc>", scqymc)
+            sb.AppendFormat("<scqymc>{0}</scqymc>", Esc(scqymc))
               .AppendLine();
 
             //车辆类型
-            sb.AppendFormat("<cllx>{0}</cllx>", cllx)
+            sb.AppendFormat("<cllx>{0}</cllx>", Esc(cllx))
               .AppendLine();
 
             //厂牌型号
-            sb.AppendFormat("<cpxh>{0}</cpxh>", cpxh)
+            sb.AppendFormat("<cpxh>{0}</cpxh>", Esc(cpxh))
              .AppendLine();
 
             //产地
-            sb.AppendFormat("<cd>{0}</cd>", cd)
+            sb.AppendFormat("<cd>{0}</cd>", Esc(cd))
               .AppendLine();
 
             //合格证号
-            sb.AppendFormat("<hgzh>{0}</hgzh>", hgzh)
+            sb.AppendFormat("<hgzh>{0}</hgzh>", Esc(hgzh))
              .AppendLine();
 
             //进口证明书号
-            sb.AppendFormat("<jkzmsh>{0}</jkzmsh>", jkzmsh).AppendLine();
+            sb.AppendFormat("<jkzmsh>{0}</jkzmsh>", Esc(jkzmsh)).AppendLine();
 
 
             //商检单号
-            sb.AppendFormat("<sjdh>{0}</sjdh>", sjdh)
+            sb.AppendFormat("<sjdh>{0}</sjdh>", Esc(sjdh))
                .AppendLine();
 
             //发动机号
-            sb.AppendFormat("<fdjhm>{0}</fdjhm>", fdjhm)
+            sb.AppendFormat("<fdjhm>{0}</fdjhm>", Esc(fdjhm))
               .AppendLine();
 
 
             //车架号码/车辆识别代号
-            sb.AppendFormat("<cjhm>{0}</cjhm>", cjhm)
+            sb.AppendFormat("<cjhm>{0}</cjhm>", Esc(cjhm))
               .AppendLine();
 
 
             //价税合计
-            sb.AppendFormat("<jshj>{0}</jshj>", jshj)
+            sb.AppendFormat("<jshj>{0}</jshj>", Esc(jshj))
                 .AppendLine();
 
             //电话
-            sb.AppendFormat("<dh>{0}</dh>", dh)
+            sb.AppendFormat("<dh>{0}</dh>", Esc(dh))
                .AppendLine();
 
             //帐号
-            sb.AppendFormat("<zh>{0}</zh>", zh)
+            sb.AppendFormat("<zh>{0}</zh>", Esc(zh))
                .AppendLine();
 
             //地址
-            sb.AppendFormat("<dz>{0}</dz>", dz)
+            sb.AppendFormat("<dz>{0}</dz>", Esc(dz))
               .AppendLine();
 
             //开户银行
-            sb.AppendFormat("<khyh>{0}</khyh>", khyh).AppendLine();
+            sb.AppendFormat("<khyh>{0}</khyh>", Esc(khyh)).AppendLine();
 
             //增值税税率或征收率
-            sb.AppendFormat("<zzssl>{0}</zzssl>", zzssl)
+            sb.AppendFormat("<zzssl>{0}</zzssl>", Esc(zzssl))
               .AppendLine();
 
 
             //增值税税额
-            sb.AppendFormat("<zzsse>{0}</zzsse>", zzsse)
+            sb.AppendFormat("<zzsse>{0}</zzsse>", Esc(zzsse))
               .AppendLine();
 
 
             //不含税价
-            sb.AppendFormat("<bhsj>{0}</bhsj>", bhsj)
+            sb.AppendFormat("<bhsj>{0}</bhsj>", Esc(bhsj))
               .AppendLine();
 
 
             //完税凭证号码
-            sb.AppendFormat("<wspzhm>{0}</wspzhm>", wspzhm)
+            sb.AppendFormat("<wspzhm>{0}</wspzhm>", Esc(wspzhm))
                 .AppendLine();
 
 
             //吨位
-            sb.AppendFormat("<dw>{0}</dw>", dw).AppendLine();
+            sb.AppendFormat("<dw>{0}</dw>", Esc(dw)).AppendLine();
 
             //限乘人数
-            sb.AppendFormat("<xcrs>{0}</xcrs>", xcrs).AppendLine();
+            sb.AppendFormat("<xcrs>{0}</xcrs>", Esc(xcrs)).AppendLine();
 
             //编码表版本号
-            sb.AppendFormat("<bmbbbh>{0}</bmbbbh>", bmbbbh).AppendLine();
+            sb.AppendFormat("<bmbbbh>{0}</bmbbbh>", Esc(bmbbbh)).AppendLine();
 
 
             //商品编码
-            sb.AppendFormat("<spbm>{0}</spbm>", spbm)
+            sb.AppendFormat("<spbm>{0}</spbm>", Esc(spbm))
               .AppendLine();
 
 
             //纳税人自行编码
-            sb.AppendFormat("<zxbm>{0}</zxbm>", zxbm).AppendLine();
+            sb.AppendFormat("<zxbm>{0}</zxbm>", Esc(zxbm)).AppendLine();
 
             //优惠政策标识
-            sb.AppendFormat("<yhzcbs>{0}</yhzcbs>", yhzcbs)
+            sb.AppendFormat("<yhzcbs>{0}</yhzcbs>", Esc(yhzcbs))
               .AppendLine();
 
 
             //0税率标识
-            sb.AppendFormat("<slbs>{0}</slbs>", slbs).AppendLine();
+            sb.AppendFormat("<slbs>{0}</slbs>", Esc(slbs)).AppendLine();
 
             //增值税特殊管理
-            sb.AppendFormat("<zzstsgl>{0}</zzstsgl>", zzstsgl).AppendLine();
+            sb.AppendFormat("<zzstsgl>{0}</zzstsgl>", Esc(zzstsgl)).AppendLine();
 
             //备注
-            sb.AppendFormat("<bz>{0}</bz>", bz).AppendLine();
+            sb.AppendFormat("<bz>{0}</bz>", Esc(bz)).AppendLine();
 
             //开票人
-            sb.AppendFormat("<kpr>{0}</kpr>", kpr).AppendLine();
+            sb.AppendFormat("<kpr>{0}</kpr>", Esc(kpr)).AppendLine();
 
 
 
             return sb;
+        }
+
+        private static string Esc(string value)
+        {
+            return SecurityElement.Escape(value);
         }
 
         #endregion
