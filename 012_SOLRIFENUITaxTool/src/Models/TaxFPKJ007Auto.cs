@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
+using System.Security;
 using SOLRIFEN.UI.TaxTool.Common;
 
 namespace SOLRIFEN.UI.TaxTool.Models
@@ -228,8 +229,8 @@ namespace SOLRIFEN.UI.TaxTool.Models
         /// <returns></returns>
         public StringBuilder ToXml()
         {
-            string rootName = qdxm.Count >= 8 ? "qdxm" : "fyxm";
-            string qdbz = qdxm.Count >= 8 ? Convert.ToInt32(true).ToString() : Convert.ToInt32(false).ToString();
+            string rootName = qdxm.Count > 8 ? "qdxm" : "fyxm";
+            string qdbz = qdxm.Count > 8 ? Convert.ToInt32(true).ToString() : Convert.ToInt32(false).ToString();
 
             StringBuilder sb = new StringBuilder();
 
@@ -247,15 +248,15 @@ namespace SOLRIFEN.UI.TaxTool.Models
                .AppendLine();
 
             //销货单位名称
-            sb.AppendFormat("<xhdwmc>{0}</xhdwmc>", xhdwmc)
+            sb.AppendFormat("<xhdwmc>{0}</xhdwmc>", SecurityElement.Escape(xhdwmc))
               .AppendLine();
 
             //销货单位地址电话
-            sb.AppendFormat("<xhdwdzdh>{0}</xhdwdzdh>", xhdwdzdh)
+            sb.AppendFormat("<xhdwdzdh>{0}</xhdwdzdh>", SecurityElement.Escape(xhdwdzdh))
               .AppendLine();
 
             //销货单位银行帐号
-            sb.AppendFormat("<xhdwyhzh>{0}</xhdwyhzh>", xhdwyhzh)
+            sb.AppendFormat("<xhdwyhzh>{0}</xhdwyhzh>", SecurityElement.Escape(xhdwyhzh))
               .AppendLine();
 
             //购货单位识别号
@@ -263,15 +264,15 @@ namespace SOLRIFEN.UI.TaxTool.Models
               .AppendLine();
 
             //购货单位名称
-            sb.AppendFormat("<ghdwmc>{0}</ghdwmc>", ghdwmc)
+            sb.AppendFormat("<ghdwmc>{0}</ghdwmc>", SecurityElement.Escape(ghdwmc))
               .AppendLine();
 
             //购货单位地址电话
-            sb.AppendFormat("<ghdwdzdh>{0}</ghdwdzdh>", ghdwdzdh)
+            sb.AppendFormat("<ghdwdzdh>{0}</ghdwdzdh>", SecurityElement.Escape(ghdwdzdh))
               .AppendLine();
 
             //购货单位银行帐号
-            sb.AppendFormat("<ghdwyhzh>{0}</ghdwyhzh>", ghdwyhzh)
+            sb.AppendFormat("<ghdwyhzh>{0}</ghdwyhzh>", SecurityElement.Escape(ghdwyhzh))
               .AppendLine();
 
             //编码表版本号
@@ -310,7 +311,7 @@ namespace SOLRIFEN.UI.TaxTool.Models
               .AppendLine();
 
             //备注
-            sb.AppendFormat("<bz>{0}</bz>", bz)
+            sb.AppendFormat("<bz>{0}</bz>", SecurityElement.Escape(bz))
               .AppendLine();
 
             //收款人
