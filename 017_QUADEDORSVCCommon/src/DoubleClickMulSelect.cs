@@ -30,7 +30,7 @@ namespace QUADEDOR.SVCCommon
         {
             // Without a previous pick there is nothing to reconcile, and the typed text is left
             // untouched.
-            if (dsReturn == null || dsReturn.Tables == null || dsReturn.Tables[0] == null || dsReturn.Tables[0].Rows.Count == 0)
+            if (dsReturn == null || dsReturn.Tables == null || dsReturn.Tables.Count == 0 || dsReturn.Tables[0] == null || dsReturn.Tables[0].Rows.Count == 0)
             {
                 return;
             }
@@ -40,6 +40,7 @@ namespace QUADEDOR.SVCCommon
             List<string> values = new List<string>(vArray);
             if (values.Count == 0)
             {
+                dicText.Clear();
                 ControlValues = "";
                 dsReturn = new System.Data.DataSet();
             }
