@@ -24,8 +24,8 @@ namespace QUADEDOR.SVCCommon
         /// </summary>
         public Dictionary<string, string> vReturnDicValue = new Dictionary<string, string>();
         /// <summary>
-        /// Cleared on each close but never filled here, so readers of it receive an empty
-        /// dictionary.
+        /// Cleared on each close and refilled with the text-to-value pairs of the ticked
+        /// rows.
         /// </summary>
         public Dictionary<string, string> vReturnRefDicValue = new Dictionary<string, string>();
 
@@ -177,6 +177,7 @@ namespace QUADEDOR.SVCCommon
                         // Add throws on a duplicate value, and this dictionary is never cleared,
                         // so a second close on the same form with a repeated value fails.
                         vReturnDicValue.Add(dr[vValueColName].ToString(), dr[vTextColName].ToString());
+                        vReturnRefDicValue[dr[vTextColName].ToString()] = dr[vValueColName].ToString();
                     }
                     // Drops the leading comma; safe because at least one row was appended, e.g.
                     // ",A,B" becomes "A,B".
