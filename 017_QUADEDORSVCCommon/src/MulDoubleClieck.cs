@@ -72,10 +72,11 @@ namespace QUADEDOR.SVCCommon
             string[] vArray = this.ControlValueString.Split(new string[] { ",", }, StringSplitOptions.RemoveEmptyEntries);
             List<string> values = new List<string>(vArray);
 
-            // A cleared box resets both strings and the result set, but dicText is kept, so the
-            // rebuild below reuses its entries.
+            // A cleared box resets both strings, the result set and dicText, so the rebuild below
+            // leaves the box empty.
             if (values.Count == 0)
             {
+                dicText.Clear();
                 ControlValues = "";
                 ControlTexts = "";
                 dsReturn = new System.Data.DataSet();
