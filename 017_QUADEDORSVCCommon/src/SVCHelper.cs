@@ -627,9 +627,13 @@ namespace QUADEDOR.SVCCommon
                 if (ds != null && ds.Tables[0].Rows.Count > 0)
                 {
                     string dSaleForSvc = ds.Tables[0].Rows[0]["DSALEFORSVC"].ToString();
-                    // A DSALEFORSVC value that does not parse sets dtRet to DateTime.MinValue, not
-                    // the placeholder, so DSaleForSvcIsNullOrEmpty then reports it as set.
-                    DateTime.TryParse(dSaleForSvc, out dtRet);
+                    // A DSALEFORSVC value that does not parse keeps the placeholder date, so
+                    // DSaleForSvcIsNullOrEmpty then reports it as empty.
+                    DateTime dtParsed;
+                    if (DateTime.TryParse(dSaleForSvc, out dtParsed))
+                    {
+                        dtRet = dtParsed;
+                    }
                 }
             }
             catch (Exception ex)
@@ -2208,9 +2212,9 @@ namespace QUADEDOR.SVCCommon
         public static bool IsNumberOrChar(string vstr)
         {
             bool bRet = false;
-            // True when at least one letter or digit appears anywhere, so "a-!" passes; a null
+            // True only when every character is a letter or digit, so "a-!" fails; a null
             // input throws ArgumentNullException.
-            bRet = System.Text.RegularExpressions.Regex.Matches(vstr, "[a-zA-Z0-9]").Count > 0;
+            bRet = System.Text.RegularExpressions.Regex.IsMatch(vstr, "^[a-zA-Z0-9]+$");
             return bRet;
         }
         #endregion
@@ -2376,11 +2380,11 @@ namespace QUADEDOR.SVCCommon
             }
             catch (Exception ex)
             {
+                bRet = false;
                 MessageBoxHelper.MessageBoxWarning(ex.Message);
             }
-            // bRet is the service result only; the early IE return and a caught exception report
-            // failure by other means (false, or true with a warning), so callers cannot tell a
-            // caught exception from success.
+            // bRet is the service result; the early IE return and a caught exception both report
+            // failure as false.
             return bRet;
         }
 
