@@ -84,11 +84,11 @@ namespace MapObjects2
 
 	#region Interface: IMoStrings
 	/// <summary>
-	/// Declared IUnknown-only, so calls bind purely by vtable position and DispIds are not used to
-	/// dispatch. Member order must match the native interface exactly.
+	/// Declared dual, so vtable calls bind by position after the IDispatch slots. Member order must
+	/// match the native interface exactly.
 	/// </summary>
 	[Guid("9BD6A674-CE75-11D1-AF04-204C4F4F5020")]
-	[InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
+	[InterfaceType(ComInterfaceType.InterfaceIsDual)]
 	[DefaultMember("_Item")]
 	public partial interface IMoStrings
 	{ 
