@@ -542,9 +542,9 @@ namespace SydeMex.RadarCube.Common.Excel
         
         internal void FillXMLAttribute(System.Xml.XmlElement node)
         {
-            // Color is set without a namespace argument here, unlike the other attributes in this
+            // Color is set in the spreadsheet namespace, like the other attributes in this
             // file.
-            if (this.FColor != "") node.SetAttribute("Color", this.FColor);
+            if (this.FColor != "") node.SetAttribute("Color", "urn:schemas-microsoft-com:office:spreadsheet", this.FColor);
 
             string LStr = "";
             switch (this.FLineStyle)
