@@ -143,7 +143,7 @@ namespace QUADEDOR.BI
             else
             {
                 MessageBoxHelper.MessageBoxWarning(3002);
-                return true;
+                return false;
             }
         }
 
@@ -186,6 +186,7 @@ namespace QUADEDOR.BI
             catch (Exception ex)
             {
                 MessageBoxHelper.MessageBoxError(ex.Message);
+                return false;
             }
             finally
             {
