@@ -154,12 +154,12 @@ namespace QUADEDOR.BI
             catch (Exception ex)
             {
                 MessageBoxHelper.MessageBoxError(ex.Message);
-                erro = true;
+                erro = false;
             }
             finally { bc.Close(); }
             #endregion
-            // Only a thrown exception shows an error; the flag is true on both paths, so a failed
-            // delete still reports success to the toolbar caller.
+            // Only a thrown exception shows an error; the flag is then false, so a failed
+            // delete reports failure to the toolbar caller.
             return erro;
         }
 
