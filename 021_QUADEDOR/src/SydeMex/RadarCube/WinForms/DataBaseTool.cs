@@ -86,7 +86,7 @@ namespace SydeMex.RadarCube.WinForms
                     m = 0;
                 };
                 if (dr["VDim"] is DBNull)
-                    break;
+                    continue;
                 string[] v = ((string)dr["VDim"]).Split('|');
                 string v0, Vx;
                 if (!v[0].Contains("@"))
@@ -118,7 +118,7 @@ namespace SydeMex.RadarCube.WinForms
                 }
                 dimLevels[dimName].Add(levelName);
                 if (dr["vlevel"] is DBNull)
-                    break;
+                    continue;
                 string l = dr["vlevel"].ToString();
                 levels[levelName].Add(l);
                 if (!levelDims[dimName].ContainsKey(l))
@@ -439,9 +439,9 @@ namespace SydeMex.RadarCube.WinForms
                         else if (i == 3 + selColumnList.Count)
                             item[i] = max2;
                         else if (i > 1 + selColumnList.Count)
-                            item[i] = getstraftdot(selColumnList[i - 2]);
-                        else
                             item[i] = selColumnList[i - selColumnList.Count - 4];
+                        else
+                            item[i] = getstraftdot(selColumnList[i - 2]);
                     }
                     sql = string.Format(formatSql, item);
                 }
