@@ -322,7 +322,7 @@ namespace SydeMex.RadarCube.WinForms
         }
         /// <summary>
         /// Builds a single level that reuses the hierarchy's unique name, then loads all its
-        /// members (count -1) through the first engine's grid. This needs at least one engine.
+        /// members through Settings.Tool.
         /// </summary>
         public void addLevel(TCubeHierarchy H)
         {
@@ -332,8 +332,16 @@ namespace SydeMex.RadarCube.WinForms
                 TCubeLevel cLevel = new TCubeLevel(H, null, H.DisplayName, H.Description, H.FUniqueName);
                 H.Levels.Add(cLevel);
                 RegisterLevel(cLevel);
-                bool hasNewMembers;
-                RetrieveMembersPartial(FEngineList[0].FGrid, cLevel, 0, -1, null, out hasNewMembers);
+                int rank = 0;
+                foreach (string row in Settings.Tool.getMembers(cLevel))
+                {
+                    string uniqueName = cLevel.FUniqueName + ".&[" + row + "]";
+                    if (cLevel.FUniqueNamesArray.ContainsKey(uniqueName))
+                        continue;
+                    TCubeMember cMember = new TCubeMember(H, cLevel, row, "", uniqueName, row, false, cLevel.FUniqueName);
+                    cMember.FRank = rank++;
+                    cLevel.Members.Add(cMember);
+                }
                 cLevel.FMembersCount = cLevel.Members.Count;
             }
         }
