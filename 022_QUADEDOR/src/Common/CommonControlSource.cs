@@ -43,19 +43,19 @@ namespace QUADEDOR.Common
                     lock (_GetTipMaxLimitLock)
                     {
                         // The first call fills the cache from a single request. Every id the
-                        // service returns is stored with limit 0, and only the requested id gets
-                        // the default limit from the out parameter.
+                        // service returns is stored with the default limit from the out
+                        // parameter, and the requested id is stored as well.
                         if (_TipMaxLimitDefaultLimit == null)
                         {
                             int[] allTipIds = proxy.GetTipMaxLimitWithDefault(key, nTipId, out defaultlimit);
                             _TipMaxLimitDefaultLimit = new Dictionary<int, int>();
                             foreach (int nid in allTipIds)
                             {
-                                _TipMaxLimitDefaultLimit.Add(nid, 0);
+                                _TipMaxLimitDefaultLimit.Add(nid, defaultlimit);
                             }
                             // Skips the add when the returned ids already include the requested
                             // one. Without this, Add would throw on the duplicate key, and that id
-                            // keeps 0.
+                            // already holds the default limit.
                             if (!_TipMaxLimitDefaultLimit.ContainsKey(nTipId))
                             {
                                 _TipMaxLimitDefaultLimit.Add(nTipId, defaultlimit);
@@ -665,8 +665,9 @@ namespace QUADEDOR.Common
                 }
             }
 
-            // Falls through with the enum default, Dealer, and IdentityValue 0 when no check
-            // matched. Callers cannot tell this apart from a real dealer by role alone.
+            // Falls through with PersonIdentity.None and IdentityValue 0 when no check
+            // matched.
+            pResult.PersonIdentity = PersonIdentity.None;
             return pResult;
         }
         #endregion
@@ -693,7 +694,11 @@ namespace QUADEDOR.Common
         /// <summary>
         /// 公司
         /// </summary>
-        Company
+        Company,
+        /// <summary>
+        /// No role matched.
+        /// </summary>
+        None
     }
     /// <summary>
     /// Holds a role together with the id of the organisation it refers to, such as a dealer, area,
