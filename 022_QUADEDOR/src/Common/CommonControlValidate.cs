@@ -207,9 +207,9 @@ namespace QUADEDOR.Common
         /// <returns></returns>
         public static bool IsValidURL(string s)
         {
-            // The pattern has no anchors and the final alternative is empty, so any string that
-            // contains "http:/" anywhere passes. Only "http" is matched, not "https".
-            Regex reg = new Regex("http://?((([\\w-]+\\.)+[\\w-]+(/[\\w-./?%&=]*)?)|)", RegexOptions.Compiled);
+            // The pattern is anchored and requires a host after the scheme; both "http" and
+            // "https" are matched.
+            Regex reg = new Regex("^https?://?(([\\w-]+\\.)+[\\w-]+(/[\\w-./?%&=]*)?)$", RegexOptions.Compiled);
             if (IsValidString(s) && reg.IsMatch(s.ToLower()))
             {
                 return true;
@@ -224,9 +224,9 @@ namespace QUADEDOR.Common
         /// <returns></returns>
         public static bool IsValidID(string s)
         {
-            // Accepts 18 characters where the last may be a digit or a lowercase 'x', or 15
+            // Accepts 18 characters where the last may be a digit or an 'x' or 'X', or 15
             // digits; no checksum is calculated.
-            Regex reg = new Regex("^(\\d{17}[\\dx])$|^\\d{15}$", RegexOptions.Compiled);
+            Regex reg = new Regex("^(\\d{17}[\\dxX])$|^\\d{15}$", RegexOptions.Compiled);
             if (IsValidString(s) && reg.IsMatch(s))
             {
                 return true;
