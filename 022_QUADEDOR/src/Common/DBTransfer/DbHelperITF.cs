@@ -288,14 +288,13 @@ namespace QUADEDOR.Common.DBTransfer
         {
             foreach (ITFDbParameter paraItem in parameterList)
             {
-                // The struct copy is normalised, but the parameter below is filled from the
-                // unchanged item, so the bool and DBNull conversions have no effect on it.
+                // The struct copy is normalised, and the parameter below is filled from it.
                 ITFDbParameter paraItem2 = paraItem;
                 DbParameter para = command.CreateParameter();
                 SetParameterValueByType(ref paraItem2);
                 para.ParameterName = paraItem.ParameterName;
-                para.DbType = GetDbTypeByObjectType(paraItem.ParameterType);
-                para.Value = paraItem.ParameterValue;
+                para.DbType = GetDbTypeByObjectType(paraItem2.ParameterType);
+                para.Value = paraItem2.ParameterValue;
                 command.Parameters.Add(para);
             }
         }
@@ -487,9 +486,24 @@ namespace QUADEDOR.Common.DBTransfer
             bool result = true;
             DataTable existTable = new DataTable();
             DataTable notExistTable = new DataTable();
-            SplitDataTable(table, out existTable, out notExistTable);
-            UpdateDataTableToDb(existTable);
-            InsertDataTableToDb(notExistTable);
+            bool wasOpen = _Conn.State == ConnectionState.Open;
+            if (!wasOpen)
+            {
+                _Conn.Open();
+            }
+            try
+            {
+                SplitDataTable(table, out existTable, out notExistTable);
+                UpdateDataTableToDb(existTable);
+                InsertDataTableToDb(notExistTable);
+            }
+            finally
+            {
+                if (!wasOpen)
+                {
+                    _Conn.Close();
+                }
+            }
             return result;
         }
 
@@ -529,6 +543,7 @@ namespace QUADEDOR.Common.DBTransfer
                 para.DbType = GetDbTypeByObjectType(c.DataType);
                 command.Parameters.Add(para);
             }
+            bool wasOpen = _Conn.State == ConnectionState.Open;
             foreach (DataRow r in inTable.Rows)
             {
                 foreach (DataColumn dc in inTable.PrimaryKey)
@@ -544,12 +559,14 @@ namespace QUADEDOR.Common.DBTransfer
                         MessageBoxHelper.MessageBoxError(e.ToString());
                     }
                 }
-                // Opens and closes the connection per row, so this must run with the connection
-                // closed and outside a transaction started by Begin.
-                _Conn.Open();
-                // The (int) cast assumes the provider returns count(1) as Int32; another numeric
-                // type throws InvalidCastException.
-                existNum = (int)command.ExecuteScalar();
+                // Opens and closes the connection per row only when it was not already open.
+                if (!wasOpen)
+                {
+                    _Conn.Open();
+                }
+                // Converted rather than cast, so a provider returning count(1) as another numeric
+                // type still works.
+                existNum = Convert.ToInt32(command.ExecuteScalar());
                 if (existNum > 0)
                 {
                     existData.ImportRow(r);
@@ -558,7 +575,10 @@ namespace QUADEDOR.Common.DBTransfer
                 {
                     notExistData.ImportRow(r);
                 }
-                _Conn.Close();
+                if (!wasOpen)
+                {
+                    _Conn.Close();
+                }
             }
             return result;
         }
@@ -584,8 +604,8 @@ namespace QUADEDOR.Common.DBTransfer
             bool result = false;
             string existSql = CreateCountSql(sql);
             DbCommand command = CreateCommandSql(existSql);
-            // Same Int32 assumption as SplitDataTable; the connection must already be open.
-            int count = (int)command.ExecuteScalar();
+            // Converted as in SplitDataTable; the connection must already be open.
+            int count = Convert.ToInt32(command.ExecuteScalar());
             result = count > 0;
             return result;
         }
@@ -597,12 +617,15 @@ namespace QUADEDOR.Common.DBTransfer
             CreateProcParaList(command, inParaList, ParameterDirection.Input);
             CreateProcParaList(command, outParaList, ParameterDirection.Output);
             command.ExecuteNonQuery();
-            // outParaList must be non-null here even though CreateProcParaList tolerates null;
-            // keys must equal the parameter names.
-            foreach (string outPara in outParaList.Keys)
+            // outParaList may be null, as CreateProcParaList allows; keys must equal the parameter
+            // names.
+            if (outParaList != null)
             {
-                outParaList[outPara] = command.Parameters[outPara].Value;
+                foreach (string outPara in new List<string>(outParaList.Keys))
+                {
+                    outParaList[outPara] = command.Parameters[outPara].Value;
 
+                }
             }
             return result;
         }
@@ -613,6 +636,7 @@ namespace QUADEDOR.Common.DBTransfer
         {
             // Throws if Begin was not called, since _Tran is then null.
             _Tran.Commit();
+            _Tran = null;
         }
 
         /// <summary>
@@ -623,6 +647,7 @@ namespace QUADEDOR.Common.DBTransfer
             if (_Tran != null)
             {
                 _Tran.Rollback();
+                _Tran = null;
             }
         }
 
