@@ -4,6 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Data.Common;
+using System.ServiceModel;
 using QUADEDOR.Global;
 using SOLRIFEN.UI.Common.DBTransfer;
 using QUADEDOR.Proxy;
@@ -107,8 +108,8 @@ namespace QUADEDOR.Common.DBTransfer
         /// <returns></returns>
         public bool ConnectTest()
         {
-            // Tests whatever connection the constructor or an init routine left; the connection
-            // string is put in front of the error text to show which server failed.
+            // Tests whatever connection the constructor or an init routine left; only the error
+            // text is shown, the connection string is left out of the message.
             try
             {
                 Open();
@@ -116,7 +117,7 @@ namespace QUADEDOR.Common.DBTransfer
             }
             catch (Exception ex)
             {
-                MessageBoxHelper.MessageBoxError(9273, _ConnStr + ex.Message);
+                MessageBoxHelper.MessageBoxError(9273, ex.Message);
             }
             finally
             {
@@ -205,9 +206,12 @@ namespace QUADEDOR.Common.DBTransfer
                 }
                 finally
                 {
-                    // The proxy is closed explicitly in finally as well as disposed by the using
-                    // block.
-                    commonService.Close();
+                    // The proxy is closed (or aborted when faulted) explicitly in finally as well as
+                    // disposed by the using block.
+                    if (commonService.State == CommunicationState.Faulted)
+                        commonService.Abort();
+                    else
+                        commonService.Close();
                 }
             }
             
@@ -428,11 +432,14 @@ namespace QUADEDOR.Common.DBTransfer
             // nothing here opens or closes it.
             cmd.ExecuteNonQuery();
             
-            // Output values are copied back only for keys the caller passed in; each key must
-            // match a parameter name added above.
-            foreach (string key in outParaList.Keys)
+            // Output values are copied back only for keys the caller passed in (none when null);
+            // each key must match a parameter name added above.
+            if (outParaList != null)
             {
-                outParaList[key] = cmd.Parameters[key].Value;
+                foreach (string key in new List<string>(outParaList.Keys))
+                {
+                    outParaList[key] = cmd.Parameters[key].Value;
+                }
             }
 
             // A null or non-numeric return value leaves returnValue at 0 because TryParse fails
