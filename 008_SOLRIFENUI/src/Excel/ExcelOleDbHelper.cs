@@ -301,7 +301,11 @@ namespace SOLRIFEN.UI.Excel
             {
                 foreach (DataColumn col in bCols)
                 {
-                    // Convert.ToBoolean throws on DBNull, so bool columns must hold no nulls.
+                    // A DBNull value stays null in the string column.
+                    if (row[col.ColumnName] == DBNull.Value)
+                    {
+                        continue;
+                    }
                     temp = Convert.ToBoolean(row[col.ColumnName]);
 
                     t = temp ? "1" : "0";
