@@ -1384,7 +1384,14 @@ namespace QUADEDOR.Common.General
                     }
                     finally
                     {
-                        p.Close();
+                        try
+                        {
+                            p.Close();
+                        }
+                        catch
+                        {
+                            p.Abort();
+                        }
                     }
                 }
                 return true;
@@ -1442,7 +1449,14 @@ namespace QUADEDOR.Common.General
                 }
                 finally
                 {
-                    p.Close();
+                    try
+                    {
+                        p.Close();
+                    }
+                    catch
+                    {
+                        p.Abort();
+                    }
                 }
             }
             lastSerialNum = serialNum;
