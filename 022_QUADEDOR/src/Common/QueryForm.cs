@@ -1421,7 +1421,7 @@ namespace QUADEDOR.Common
             // visible row, where the value changes, or where the row colour changes. Cells in the
             // middle of a run therefore look merged vertically.
             if (nextVisibleRow == null
-                || nextVisibleRow.Cells[e.ColumnIndex].Value.ToString() != e.Value.ToString()
+                || Convert.ToString(nextVisibleRow.Cells[e.ColumnIndex].Value) != Convert.ToString(e.Value)
                 || currRow.DefaultCellStyle.BackColor != nextVisibleRow.DefaultCellStyle.BackColor)
             {
                 e.Graphics.DrawLine(gridLinePen, e.CellBounds.Left,
@@ -1432,17 +1432,16 @@ namespace QUADEDOR.Common
                 e.CellBounds.Top, e.CellBounds.Right - 1,
                 e.CellBounds.Bottom);
             //当前单元格内容与上面单元格内容相同时不显示任何内容,不相同时显示内容
-            if (!String.IsNullOrEmpty(e.Value.ToString()) && e.Value != null)
+            if (e.Value != null && !String.IsNullOrEmpty(e.Value.ToString()))
             {
                 DataGridViewRow lastVisibleRow = GetLastVisibileRow(dgv, e.RowIndex);
 
                 if (lastVisibleRow == null
-                    || lastVisibleRow.Cells[e.ColumnIndex].Value.ToString() != e.Value.ToString()
+                    || Convert.ToString(lastVisibleRow.Cells[e.ColumnIndex].Value) != e.Value.ToString()
                     || lastVisibleRow.DefaultCellStyle.BackColor != currRow.DefaultCellStyle.BackColor)
                 {
-                    // The value is cast to String here, so merge columns are expected to hold text
-                    // values.
-                    e.Graphics.DrawString((String)e.Value, e.CellStyle.Font,
+                    // The value is drawn as its text, so merge columns may hold non-text values.
+                    e.Graphics.DrawString(e.Value.ToString(), e.CellStyle.Font,
                         colspanFontColorBrush, e.CellBounds.X + 2,
                         e.CellBounds.Y + 5, StringFormat.GenericDefault);
                 }
@@ -1968,20 +1967,31 @@ namespace QUADEDOR.Common
                 // The row's position inside its page is rowIndex modulo the page size, because
                 // every cached page starts on a multiple of rowsPerPage. For example, with 100
                 // rows per page, row 257 sits in the page starting at 200, at offset 57.
-                element = cachePages[0].table.Rows[rowIndex % rowsPerPage][columnIndex].ToString();
+                element = ReadCachedElement(0, rowIndex, columnIndex);
                 return true;
             }
             else if (IsRowCachedInPage(1, rowIndex))
             {
-                element = cachePages[1].table.Rows[rowIndex % rowsPerPage][columnIndex].ToString();
+                element = ReadCachedElement(1, rowIndex, columnIndex);
                 return true;
             }
             else if (IsRowCachedInPage(2, rowIndex))
             {
-                element = cachePages[2].table.Rows[rowIndex % rowsPerPage][columnIndex].ToString();
+                element = ReadCachedElement(2, rowIndex, columnIndex);
                 return true;
             }
             return false;
+        }
+
+        private string ReadCachedElement(int pageNumber, int rowIndex, int columnIndex)
+        {
+            DataTable table = cachePages[pageNumber].table;
+            int offset = rowIndex % rowsPerPage;
+            if (offset >= table.Rows.Count || columnIndex >= table.Columns.Count)
+            {
+                return "";
+            }
+            return table.Rows[offset][columnIndex].ToString();
         }
 
         private string RetrieveData_CacheIt_ThenReturnElement(int rowIndex,
