@@ -9,10 +9,12 @@ namespace QUADEDOR.Common
     public class SetReport
     {
         /// <summary>
-        /// rootNodeName and columnNodes are static and shared by every call, so concurrent calls to
-        /// ChangeReportColumnLabel can overwrite each other's search path and result.
+        /// rootNodeName and columnNodes are held per thread, so concurrent calls to
+        /// ChangeReportColumnLabel each use their own search path and result.
         /// </summary>
+        [ThreadStatic]
         private static System.Collections.Generic.List<string> rootNodeName = new System.Collections.Generic.List<string>();
+        [ThreadStatic]
         private static XmlNodeList columnNodes = null;
 
         /// <summary>
@@ -72,19 +74,26 @@ namespace QUADEDOR.Common
             // LastChild is taken as the report root, which assumes the root element comes after
             // any declaration or comment nodes.
             XmlNode lastChild = document.LastChild;
-            // AddRange appends without clearing, so each call grows the list with the same names
-            // again; the search still works because Contains only needs one match.
-            rootNodeName.AddRange(new string[] { "Body", "ReportItems", "Table", "Header", "TableRows", "TableRow" });
+            // The path list is rebuilt on each call with the table path names.
+            rootNodeName = new List<string>(new string[] { "Body", "ReportItems", "Table", "Header", "TableRows", "TableRow" });
+            columnNodes = null;
             GetColumnNodes(lastChild);
-            ChangeLabel(columnNodes, fieldsName);
+            if (columnNodes != null)
+            {
+                ChangeLabel(columnNodes, fieldsName);
+            }
             if (textsName != null)
             {
                 // The path is reset to Body alone so the second walk finds the text boxes under
                 // Body rather than table cells.
                 rootNodeName.Clear();
                 rootNodeName.AddRange(new string[] { "Body" });
+                columnNodes = null;
                 GetTextBoxColumnNodes(lastChild);
-                ChangeTextBoxLabel(columnNodes, textsName);
+                if (columnNodes != null)
+                {
+                    ChangeTextBoxLabel(columnNodes, textsName);
+                }
             }
             MemoryStream stream = new MemoryStream();
             // The document is written through XmlSerializer into memory; the position is rewound
