@@ -136,27 +136,13 @@ namespace QUADEDOR.Common
             //the system preserve letter: A, C, O, S, V, X and Z
             unAvailableKeys.AddRange(new int[] { 65, 67, 79, 83, 86, 88, 90 });
 
-            if (unAvailableKeys.Contains(originalKey))
-            {
-                int order = unAvailableKeys.IndexOf(originalKey) + 1;
-                return originalKey + order;
-            }
-
-            int order2 = 0;
+            int returnKeyValue = originalKey;
             for (int i = 0; i < unAvailableKeys.Count; i++)
             {
-                if (originalKey < unAvailableKeys[i])
+                if (unAvailableKeys[i] <= returnKeyValue)
                 {
-                    order2 = i;
-                    break;
+                    returnKeyValue++;
                 }
-            }
-
-            int returnKeyValue = originalKey + order2;
-
-            if (unAvailableKeys.Contains(returnKeyValue))
-            {
-                return returnKeyValue + 1;
             }
 
             return returnKeyValue;
@@ -205,7 +191,7 @@ namespace QUADEDOR.Common.UserControls
     /// </summary>
     public class CellFormat
     {
-        private StringFormat _cellStringFormat = StringFormat.GenericDefault;
+        private StringFormat _cellStringFormat = new StringFormat(StringFormat.GenericDefault);
         private Font _cellFont;
         private Color _cellTextColor = Color.Black;
 
