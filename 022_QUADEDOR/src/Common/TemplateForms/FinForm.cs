@@ -602,6 +602,7 @@ namespace QUADEDOR.SYS03.TemplateForms
                             }
                         }
                         //先将删除数据行加入到delete数据队列
+                        if (key == this.mainData)
                         foreach (FinDataItem itemData in this.itemDataListDel)
                         {
                             deleteItemRows.Add(itemData);
@@ -773,6 +774,19 @@ namespace QUADEDOR.SYS03.TemplateForms
         }
         private void Cancel_Click()
         {
+            Dictionary<FinDataMain, List<FinDataItem>> newCache = new Dictionary<FinDataMain, List<FinDataItem>>();
+            foreach (FinDataMain mData in _PageDataCache.Keys)
+            {
+                if (mData == mainData)
+                {
+                    newCache.Add(mainDataOld, itemDataListOld);
+                }
+                else
+                {
+                    newCache.Add(mData, _PageDataCache[mData]);
+                }
+            }
+            _PageDataCache = newCache;
             LoadData(mainDataOld, itemDataListOld);
         }
         protected virtual bool LoadFormTemplete()
@@ -829,6 +843,7 @@ namespace QUADEDOR.SYS03.TemplateForms
             {
                 LoadDataLastFromDBReal();
             }
+            pageHelper = new PageHelper(this.tscBase, _PageDataCache.Count, 1);
             return result;
         }
         protected virtual bool SetCheck(string state)
