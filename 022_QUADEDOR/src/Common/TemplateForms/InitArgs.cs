@@ -284,9 +284,11 @@ namespace QUADEDOR.Common.TemplateForms
         {
             if (sysParaTable == null)
                 return string.Empty;
-            // Once any parameter is loaded, asking for an unknown code throws KeyNotFoundException
-            // instead of returning empty.
-            return sysParaTable[code];
+            // An unknown code returns empty, as when no parameters are loaded.
+            string paraValue;
+            if (sysParaTable.TryGetValue(code, out paraValue))
+                return paraValue;
+            return string.Empty;
         }
 
         internal void AddTipSourceValue(DataSet dset)
@@ -351,12 +353,12 @@ namespace QUADEDOR.Common.TemplateForms
                         {
                             string key = pair.Key.ToString();
                             object value = pair.Value;
-                            // Null values become empty strings, so a non-string property with a
-                            // null result fails in SetValue.
-                            if (value == null)
-                                value = string.Empty;
                             // Keys with no matching public property are skipped quietly.
                             PropertyInfo propertyInfo = t.GetProperty(key);
+                            // Null values become empty strings for string properties; other
+                            // properties receive null.
+                            if (value == null && propertyInfo != null && propertyInfo.PropertyType == typeof(string))
+                                value = string.Empty;
                             if (propertyInfo != null)
                                 propertyInfo.SetValue(rtnT, value, null);
                         }
@@ -477,9 +479,9 @@ namespace QUADEDOR.Common.TemplateForms
                                 {
                                     string key = pair.Key.ToString();
                                     object value = pair.Value;
-                                    if (value == null)
-                                        value = string.Empty;
                                     PropertyInfo propertyInfo = t.GetProperty(key);
+                                    if (value == null && propertyInfo != null && propertyInfo.PropertyType == typeof(string))
+                                        value = string.Empty;
                                     if (propertyInfo != null)
                                         propertyInfo.SetValue(subT, value, null);
                                 }
