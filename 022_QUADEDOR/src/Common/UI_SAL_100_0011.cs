@@ -52,11 +52,12 @@ namespace QUADEDOR.Common
                 if (imageArray == null || imageArray.Length == 0) return;
                 MemoryStream ms = new MemoryStream(imageArray);
                 Image image = Image.FromStream(ms);
-                // GDI+ images decoded from a stream normally need that stream kept open. The
-                // full-size Bitmap copy made below is used for zoom and export.
-                ms.Close();
-                pictureZoomControl1.PicImage = image;
+                // GDI+ images decoded from a stream need that stream kept open, so copies are shown
+                // and kept, and the stream is closed after they are made. The full-size Bitmap
+                // copy is used for zoom and export.
+                pictureZoomControl1.PicImage = new Bitmap(image);
                 lbmp = new Bitmap(image, new Size(image.Width, image.Height));
+                ms.Close();
                 lrawWidth = lbmp.Width;
                 lrawHight = lbmp.Height;
                 new_width = lrawWidth;
@@ -158,7 +159,14 @@ namespace QUADEDOR.Common
                 }
                 finally
                 {
-                    client.Close();
+                    try
+                    {
+                        client.Close();
+                    }
+                    catch (Exception)
+                    {
+                        client.Abort();
+                    }
                 }
             }
             return result;
@@ -223,7 +231,7 @@ namespace QUADEDOR.Common
             Image.GetThumbnailImageAbort myCallBack = new Image.GetThumbnailImageAbort(ThumbnailCallback);
             // Every zoom starts from lbmp, not from the previous thumbnail, so repeated zooming
             // does not lose detail.
-            Image new_image = i_bmp.GetThumbnailImage(Convert.ToInt32(new_width), Convert.ToInt32(new_height), myCallBack, new IntPtr());
+            Image new_image = i_bmp.GetThumbnailImage(Math.Max(1, Convert.ToInt32(new_width)), Math.Max(1, Convert.ToInt32(new_height)), myCallBack, new IntPtr());
             pictureZoomControl1.PicImage = new_image;
         }
 
