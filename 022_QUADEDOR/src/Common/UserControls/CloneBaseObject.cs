@@ -43,7 +43,7 @@ namespace QUADEDOR.Common.UserControls
                 // through, since string is neither IList nor IDictionary.
                 Type ienuminterface = fieldInfo.FieldType.GetInterface("IEnumerable", true);
 
-                if (ienuminterface != null)
+                if (ienuminterface != null && fieldInfo.GetValue(this) != null)
                 {
                     IEnumerable clone = (IEnumerable)fieldInfo.GetValue(this);
                     Type ilistinterface = newInstanceFields[index].FieldType.GetInterface("IList", true);
@@ -54,9 +54,16 @@ namespace QUADEDOR.Common.UserControls
                         // Writes by index into the list already assigned to the new instance
                         // above, so that list must hold at least as many elements as the source.
                         IList list = (IList)newInstanceFields[index].GetValue(NewInstance);
+                        if (ReferenceEquals(list, clone))
+                        {
+                            list = (IList)Activator.CreateInstance(list.GetType());
+                            foreach (object item in clone)
+                                list.Add(item);
+                            newInstanceFields[index].SetValue(NewInstance, list);
+                        }
                         foreach (object item in clone)
                         {
-                            cloneinterface = item.GetType().GetInterface("ICloneable", true);
+                            cloneinterface = item == null ? null : item.GetType().GetInterface("ICloneable", true);
                             if (cloneinterface != null)
                             {
                                 ICloneable clone2 = (ICloneable)item;
@@ -75,10 +82,15 @@ namespace QUADEDOR.Common.UserControls
                         // Writes by key into the dictionary already assigned to the new instance,
                         // replacing any value stored under the same key.
                         IDictionary dic = (IDictionary)newInstanceFields[index].GetValue(NewInstance);
-                        i = 0;
-                        foreach (DictionaryEntry item in clone)
+                        if (ReferenceEquals(dic, clone))
                         {
-                            cloneinterface = item.Value.GetType().GetInterface("ICloneable", true);
+                            dic = (IDictionary)Activator.CreateInstance(dic.GetType());
+                            newInstanceFields[index].SetValue(NewInstance, dic);
+                        }
+                        i = 0;
+                        foreach (DictionaryEntry item in (IDictionary)clone)
+                        {
+                            cloneinterface = item.Value == null ? null : item.Value.GetType().GetInterface("ICloneable", true);
                             if (cloneinterface != null)
                             {
                                 ICloneable clone2 = (ICloneable)item.Value;
