@@ -28,14 +28,26 @@ namespace QUADEDOR.Common.UserControls
                     // allows picking from the list.
                     comboBox.DropDownStyle = ComboBoxStyle.DropDown;
                     comboBox.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
-                    // The grid reuses one editing control, so this handler is attached again each
-                    // time a cell of this kind begins editing.
+                    // The grid reuses one editing control, so this handler is attached each time a
+                    // cell of this kind begins editing and detached when editing ends.
+                    comboBox.KeyUp -= new KeyEventHandler(comboBox_KeyUp);
                     comboBox.KeyUp += new KeyEventHandler(comboBox_KeyUp);
                 } 
             }
             catch
             {
             }
+        }
+
+
+        public override void DetachEditingControl()
+        {
+            ComboBox comboBox = DataGridView != null ? DataGridView.EditingControl as ComboBox : null;
+            if (comboBox != null)
+            {
+                comboBox.KeyUp -= new KeyEventHandler(comboBox_KeyUp);
+            }
+            base.DetachEditingControl();
         }
 
 
@@ -65,7 +77,7 @@ namespace QUADEDOR.Common.UserControls
 
                 // The match rule depends on the bound source type: DataTable, BindingList of
                 // dictionary items, or any other list.
-                var bindingTypeObject = comboboxForEdit.DataSource.GetType();
+                var bindingTypeObject = comboboxForEdit.DataSource == null ? null : comboboxForEdit.DataSource.GetType();
 
                 object selectedValue = null;
                 //数据源为Datatable
@@ -80,9 +92,10 @@ namespace QUADEDOR.Common.UserControls
                         if (tempValue != null
                             && tempValue.ToString().Equals(strSelectText, StringComparison.InvariantCultureIgnoreCase))
                         {
-                            // The matched display text is stored as the value, not a separate
-                            // value-member column.
-                            selectedValue = tempValue;
+                            // The value-member column is stored when set; otherwise the matched
+                            // display text is stored.
+                            selectedValue = string.IsNullOrEmpty(comboboxForEdit.ValueMember)
+                                ? tempValue : row[comboboxForEdit.ValueMember];
                             break;
                         }
                     }
@@ -119,7 +132,9 @@ namespace QUADEDOR.Common.UserControls
                         if (tempValue != null
                             && tempValue.ToString().Equals(strSelectText, StringComparison.InvariantCultureIgnoreCase))
                         {
-                            selectedValue = tempValue;
+                            var valuePropertyInfo = string.IsNullOrEmpty(comboboxForEdit.ValueMember)
+                                ? null : cType.GetProperty(comboboxForEdit.ValueMember);
+                            selectedValue = valuePropertyInfo == null ? tempValue : valuePropertyInfo.GetValue(item, null);
                             break;
                         }
                     }
