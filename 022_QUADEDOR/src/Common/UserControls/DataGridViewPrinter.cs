@@ -1342,7 +1342,7 @@ namespace QUADEDOR.Common.UserControls
                 List<int> colNums = new List<int>();
                 for (int i = index; i < colsWidths.Count; i++)
                 {
-                    if (width + colsWidths[i] > printWidth)
+                    if (width + colsWidths[i] > printWidth && colNums.Count > 0)
                         break;
                     width = width + colsWidths[i];
                     colNums.Add(i);
@@ -1410,8 +1410,12 @@ namespace QUADEDOR.Common.UserControls
 
             // This reads row 0 of the pagination column before the loop. Value.ToString() needs a
             // non-null value in the pagination column for every row it reaches.
-            DataGridViewCell[] dr1 = dataToPrint[row];
-            string strContentCell1 = dr1[0].OwningRow.Cells[paginationColumn].Value.ToString();
+            string strContentCell1 = string.Empty;
+            if (dataToPrint.Length > 0)
+            {
+                DataGridViewCell[] dr1 = dataToPrint[row];
+                strContentCell1 = dr1[0].OwningRow.Cells[paginationColumn].Value.ToString();
+            }
 
             while (row < rowsHeights.Count)//行移动
             {
@@ -1424,11 +1428,10 @@ namespace QUADEDOR.Common.UserControls
                     paginationRowIndexBackup.Add(row);
                 }
 
-                // This layout differs from ComputeTotalPageNumber: it leaves out
-                // dynamicFooterHeight and adds each dynamic sub-title height from the list.
-                // printDoc_PrintPage2 ends pages at the same bottom, without the dynamic footer,
-                // and the two must stay in step.
-                float currY = titleHeight + subTitleHeight + footHeight;
+                // This layout differs from ComputeTotalPageNumber: it adds each dynamic sub-title
+                // height from the list. printDoc_PrintPage2 ends pages at the same bottom, above
+                // the dynamic footer, and the two must stay in step.
+                float currY = titleHeight + subTitleHeight + footHeight + dynamicFooterHeight;
 
                 //动态子标题高度也要计算在内
                 if (dgvPrintInfo.DynamicSubTitleList != null)
@@ -1537,7 +1540,7 @@ namespace QUADEDOR.Common.UserControls
                     currY = currY + h;
                 }
                 //跳过不在打印范围内的页面所包含的行
-                while (currY + rowsHeights[lastRowPrinted + 1] < printHeight)
+                while (lastRowPrinted + 1 < rowsHeights.Count && currY + rowsHeights[lastRowPrinted + 1] < printHeight)
                 {
                     lastRowPrinted++;
                     currY = currY + rowsHeights[lastRowPrinted];
@@ -1566,13 +1569,18 @@ namespace QUADEDOR.Common.UserControls
                     currentPage = 0;
                     lastRowPrinted = -1;
                     currentGroup = 0;
-                    // In this branch the copy check runs before currentCopies is increased. The
-                    // normal end of printing increases it first and then checks.
+                    // The copy check runs before currentCopies is increased, as at the normal end
+                    // of printing.
                     if (currentCopies >= printDoc.PrinterSettings.Copies)
+                    {
                         e.HasMorePages = false;
+                        currentCopies = 1;
+                    }
                     else
+                    {
                         e.HasMorePages = true;
-                    currentCopies++;
+                        currentCopies++;
+                    }
                     return;
                 }
                 #endregion
@@ -1620,11 +1628,16 @@ namespace QUADEDOR.Common.UserControls
                         currentPage = 0;
                         lastRowPrinted = -1;
                         currentGroup = 0;
-                        currentCopies++;
                         if (currentCopies >= printDoc.PrinterSettings.Copies)
+                        {
                             e.HasMorePages = false;
+                            currentCopies = 1;
+                        }
                         else
+                        {
                             e.HasMorePages = true;
+                            currentCopies++;
+                        }
                         return;
                     }
                 }
@@ -1677,7 +1690,7 @@ namespace QUADEDOR.Common.UserControls
 
             while (!drawing)
             {
-                float currY = titleHeight + subTitleHeight + footHeight;
+                float currY = titleHeight + subTitleHeight + footHeight + dynamicSubTitleHeight + dynamicFooterHeight;
 
                 foreach (float headerHeight in this.headerHeights)
                 {
@@ -1685,12 +1698,19 @@ namespace QUADEDOR.Common.UserControls
                     currY = currY + h;
                 }
 
-                // This skip loop uses its own rule: it adds rows until the height reaches
-                // printHeight and stops at a recorded break row. The break row is removed from the
-                // list and put back so it starts the next page.
-                while (currY < printHeight)
+                // This skip loop follows the page count rule: it adds rows while the next row fits
+                // below printHeight and stops at a recorded break row. The break row is removed from
+                // the list and put back so it starts the next page; a row that does not fit is
+                // removed from the list as well, since it starts the next page too.
+                while (lastRowPrinted + 1 < rowsHeights.Count && currY + rowsHeights[lastRowPrinted + 1] < printHeight)
                 {
                     lastRowPrinted++;
+                    if (paginationRowIndex.Contains(lastRowPrinted))
+                    {
+                        paginationRowIndex.Remove(lastRowPrinted);
+                        lastRowPrinted--;
+                        break;
+                    }
                     currY = currY + rowsHeights[lastRowPrinted];
 
                     if (lastRowPrinted == rowsHeights.Count - 1)
@@ -1705,17 +1725,8 @@ namespace QUADEDOR.Common.UserControls
                         paginationRowIndex.AddRange(paginationRowIndexBackup.ToArray());
                         break;
                     }
-
-                    if (paginationRowIndex.Contains(lastRowPrinted))
-                    {
-                        paginationRowIndex.Remove(lastRowPrinted);
-                        lastRowPrinted--;
-                        break;
-                    }
-
-
-
                 }
+                paginationRowIndex.Remove(lastRowPrinted + 1);
                 currentPage++;
                 if (currentPage >= fromPage && currentPage <= toPage)
                     drawing = true;
@@ -1728,10 +1739,15 @@ namespace QUADEDOR.Common.UserControls
                     lastRowPrinted = -1;
                     currentGroup = 0;
                     if (currentCopies >= printDoc.PrinterSettings.Copies)
+                    {
                         e.HasMorePages = false;
+                        currentCopies = 1;
+                    }
                     else
+                    {
                         e.HasMorePages = true;
-                    currentCopies++;
+                        currentCopies++;
+                    }
                     return;
                 }
                 #endregion
@@ -1747,7 +1763,7 @@ namespace QUADEDOR.Common.UserControls
             float startX = posX;//用于计算表格的边框
             float startY = posY;
             PrintHeaders(g, posX, ref posY, columnGroups[currentGroup]);
-            while (posY < pageHeight - paperMargins.Bottom - footHeight)//除去页脚的位置
+            while (posY < pageHeight - paperMargins.Bottom - footHeight - dynamicFooterHeight)//除去页脚的位置
             {
 
                 lastRowPrinted++;
@@ -1775,17 +1791,22 @@ namespace QUADEDOR.Common.UserControls
                         currentPage = 0;
                         lastRowPrinted = -1;
                         currentGroup = 0;
-                        currentCopies++;
                         if (currentCopies >= printDoc.PrinterSettings.Copies)
+                        {
                             e.HasMorePages = false;
+                            currentCopies = 1;
+                        }
                         else
+                        {
                             e.HasMorePages = true;
+                            currentCopies++;
+                        }
                         return;
                     }
                 }
                 // A row that overflows may itself be a recorded break row. It is removed here so
                 // the break check below does not push it to yet another page.
-                if (posY + rowsHeights[lastRowPrinted] > pageHeight - paperMargins.Bottom - footHeight)
+                if (posY + rowsHeights[lastRowPrinted] > pageHeight - paperMargins.Bottom - footHeight - dynamicFooterHeight)
                 {
                     if (paginationRowIndex.Contains(lastRowPrinted))
                     {
