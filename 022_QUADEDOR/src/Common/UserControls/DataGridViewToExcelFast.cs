@@ -225,7 +225,7 @@ namespace QUADEDOR.Common.UserControls
                     // When display text differs from the stored value, the column is typed string
                     // so the formatted text can be stored; for example a value 1234.5 shown as
                     // "1,234.50".
-                    if (sampleCell.Value.ToString() != sampleCell.FormattedValue.ToString())
+                    if (Convert.ToString(sampleCell.Value) != Convert.ToString(sampleCell.FormattedValue))
                     {
                         column.DataType = typeof(string);
                     }
@@ -587,14 +587,15 @@ namespace QUADEDOR.Common.UserControls
 
         private void FormatGridViewRow(GridViewRow rowView, DataGridViewRow rowGrid)
         {
-            // The style object is created once per row, so a cell without its own style takes the
-            // values left by the cell before it.
+            // The style object is reset to the defaults for each cell, so a cell without its own
+            // style does not take the values left by the cell before it.
             DataGridViewCellStyle styleInfo = new DataGridViewCellStyle();
-            styleInfo.ForeColor = Color.Black;
-            styleInfo.BackColor = SystemColors.Window;
-            styleInfo.Font = new Font("宋体",10,FontStyle.Regular);
+            Font defaultFont = new Font("宋体",10,FontStyle.Regular);
             for (int j = 0; j < rowView.Cells.Count; j++)
             {
+                styleInfo.ForeColor = Color.Black;
+                styleInfo.BackColor = SystemColors.Window;
+                styleInfo.Font = defaultFont;
                 string columnName = visibleColumns[j].Name;
                 DataGridViewCellStyle styleCell = rowGrid.Cells[columnName].Style;
                 DataGridViewCellStyle styleRow = rowGrid.DefaultCellStyle;
