@@ -196,14 +196,14 @@ namespace QUADEDOR.Common.UserControls
                 if (tbxColumnValue.Text.StartsWith("~"))
                 {
                     sb.Append("NOT LIKE");
-                    // A leading ~ negates the match and is dropped before escaping. % is bracketed
-                    // so it matches literally, and quotes are doubled to stay inside the literal.
-                    sb.Append(" '%" + tbxColumnValue.Text.Remove(0, 1).Replace("%", "[%]").Replace("'", "''"));
+                    // A leading ~ negates the match and is dropped before escaping. %, * and brackets
+                    // are bracketed so they match literally, and quotes are doubled to stay inside the literal.
+                    sb.Append(" '%" + EscapeLikeValue(tbxColumnValue.Text.Remove(0, 1)));
                 }
                 else
                 {
                     sb.Append("LIKE");
-                    sb.Append(" '%" + tbxColumnValue.Text.Replace("%", "[%]").Replace("'", "''"));
+                    sb.Append(" '%" + EscapeLikeValue(tbxColumnValue.Text));
                 }
 
                 // The value is wrapped in % on both sides, so it matches anywhere in the text.
@@ -213,7 +213,7 @@ namespace QUADEDOR.Common.UserControls
             {
                 sb.Append(DateBuildOperation(column.Name, tbxColumnValue.Text));
             }
-            else if (column.ValueType.ToString() == "System.Decimal")
+            else if (column.ValueType.ToString() == "System.Decimal" || IsNumericValueType(column.ValueType))
             {
                 sb.Append(DecimalBuildOperation(column.Name, tbxColumnValue.Text));
             }
@@ -240,6 +240,47 @@ namespace QUADEDOR.Common.UserControls
         }
 
         #region Build filter String
+        private static string EscapeLikeValue(string value)
+        {
+            StringBuilder sb = new StringBuilder();
+            foreach (char c in value)
+            {
+                if (c == '[' || c == ']' || c == '%' || c == '*')
+                {
+                    sb.Append('[').Append(c).Append(']');
+                }
+                else if (c == '\'')
+                {
+                    sb.Append("''");
+                }
+                else
+                {
+                    sb.Append(c);
+                }
+            }
+            return sb.ToString();
+        }
+
+        private static bool IsNumericValueType(Type type)
+        {
+            switch (Type.GetTypeCode(type))
+            {
+                case TypeCode.Byte:
+                case TypeCode.SByte:
+                case TypeCode.Int16:
+                case TypeCode.UInt16:
+                case TypeCode.Int32:
+                case TypeCode.UInt32:
+                case TypeCode.Int64:
+                case TypeCode.UInt64:
+                case TypeCode.Single:
+                case TypeCode.Double:
+                    return true;
+                default:
+                    return false;
+            }
+        }
+
         private string DecimalBuildOperation(string _ColName, string _Value)
         {
             string strOperation = string.Empty, strVal = string.Empty;
