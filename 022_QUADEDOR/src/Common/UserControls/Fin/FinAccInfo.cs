@@ -90,8 +90,7 @@ namespace QUADEDOR.Common.UserControls.Fin
         {
             bool ret = base.Equals(data);
 
-            // The side checks only ever set true, so the result is the same as base.Equals and the
-            // debit/credit side does not affect it.
+            // A nonzero line on the opposite debit/credit side does not belong to this group.
             if (ret)
             {
                 if (NDc == 0 && data.NDramt != 0)
@@ -101,6 +100,10 @@ namespace QUADEDOR.Common.UserControls.Fin
                 else if (NDc == 1 && data.NCramt != 0)
                 {
                     ret = true;
+                }
+                else if (data.NDramt != 0 || data.NCramt != 0)
+                {
+                    ret = false;
                 }
             }
 
