@@ -241,7 +241,14 @@ namespace QUADEDOR.Common.UserControls.Fin
                 }
                 finally
                 {
-                    creditClient.Close();
+                    if (creditClient.State == CommunicationState.Faulted)
+                    {
+                        creditClient.Abort();
+                    }
+                    else
+                    {
+                        creditClient.Close();
+                    }
                 }
             }
             return retCashOrBank;
@@ -271,7 +278,14 @@ namespace QUADEDOR.Common.UserControls.Fin
                 }
                 finally
                 {
-                    creditClient.Close();
+                    if (creditClient.State == CommunicationState.Faulted)
+                    {
+                        creditClient.Abort();
+                    }
+                    else
+                    {
+                        creditClient.Close();
+                    }
                 }
             }
             return ds;
