@@ -27,8 +27,8 @@ namespace QUADEDOR.Common.UserControls.Fin
         private BGTControlType controlType = BGTControlType.Error;
         public FinSpecialControlBGT(FinForm finFormObj):base(finFormObj)
         {
-            // 此处调用 CheckBeforeSave() 方法是为了获取预算控制级别。
-            this.CheckBeforeSave();
+            // 此处调用 GetControlType() 方法是为了获取预算控制级别。
+            controlType = GetControlType();
         }
         private BGTControlType GetControlType()
         {
