@@ -1232,9 +1232,9 @@ namespace SOLRIFEN.UI.UserControls
                 {
                     return;
                 }
-                // DBNull copies as empty text. Empty text is not put on the clipboard, so the
+                // Null and DBNull copy as empty text. Empty text is not put on the clipboard, so the
                 // previous clipboard content stays.
-                string copyContent = this.CurrentCell.Value == DBNull.Value ? "" : this.CurrentCell.Value.ToString();
+                string copyContent = (this.CurrentCell.Value == null || this.CurrentCell.Value == DBNull.Value) ? "" : this.CurrentCell.Value.ToString();
                 // Clipboard.SetText can fail when another process holds the clipboard; the failure
                 // is swallowed so a copy never breaks the grid.
                 try
