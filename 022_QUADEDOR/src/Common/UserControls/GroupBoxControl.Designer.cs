@@ -417,13 +417,17 @@ namespace QUADEDOR.Common.UserControls
                                                 {
                                                     commonControl.ControlValue = "";
                                                 }
-                                                if (commonControl is CheckBoxControl)
+                                                else if (commonControl is CheckBoxControl)
                                                 {
                                                     commonControl.ControlValue = "0";
                                                 }
-                                                if (commonControl is DateTimeControl)
+                                                else if (commonControl is DateTimeControl)
                                                 {
                                                     commonControl.ControlValue = new DateTime(1900, 1, 1);
+                                                }
+                                                else
+                                                {
+                                                    commonControl.ControlValue = null;
                                                 }
                                             }
                                         }
