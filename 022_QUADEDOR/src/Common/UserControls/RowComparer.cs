@@ -47,7 +47,7 @@ namespace QUADEDOR.Common.UserControls
             //列个数
             int length_cols = columnsGroup.Length;
             //循环决定其最终的大小
-            int result = String.Compare(xrow.Cells[columnsGroup[0]].Value.ToString(), yrow.Cells[columnsGroup[0]].Value.ToString());
+            int result = String.Compare(Convert.ToString(xrow.Cells[columnsGroup[0]].Value), Convert.ToString(yrow.Cells[columnsGroup[0]].Value));
             // Later columns only break ties: the loop stops at the first column whose values
             // differ.
             for (int k = 1; k < length_cols; k++)
@@ -56,7 +56,7 @@ namespace QUADEDOR.Common.UserControls
                 {
                     break;
                 }
-                result = String.Compare(xrow.Cells[columnsGroup[k]].Value.ToString(), yrow.Cells[columnsGroup[k]].Value.ToString());
+                result = String.Compare(Convert.ToString(xrow.Cells[columnsGroup[k]].Value), Convert.ToString(yrow.Cells[columnsGroup[k]].Value));
             }
             // Negating the result reverses the whole multi-column order for descending sorts.
             return result * sortOrderModifier;
