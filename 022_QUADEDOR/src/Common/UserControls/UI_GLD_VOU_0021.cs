@@ -278,7 +278,8 @@ namespace QUADEDOR.Common.UserControls
                     // This is a prefix match sorted by number, and the first row wins. Typing 123
                     // with 12300 and 12345 registered selects 12300 and writes the full number
                     // back into the box.
-                    DataRow[] foundRow = TableCheck.Select("vchecknum like '" + EscapeLikeValue(txtCheckNo.Text) + "%' ", "vchecknum");
+                    DataTable tableCheck = TableCheck;
+                    DataRow[] foundRow = tableCheck == null ? null : tableCheck.Select("vchecknum like '" + EscapeLikeValue(txtCheckNo.Text) + "%' ", "vchecknum");
 
                     if (foundRow != null && foundRow.Length > 0)
                     {
@@ -296,7 +297,8 @@ namespace QUADEDOR.Common.UserControls
                 }
                 else if (_SelectedBillType == FinBillType.Debt)
                 {
-                    DataRow[] foundRow = TableDebt.Select("vchecknum like '" + EscapeLikeValue(txtCheckNo.Text) + "%' ", "vchecknum");
+                    DataTable tableDebt = TableDebt;
+                    DataRow[] foundRow = tableDebt == null ? null : tableDebt.Select("vchecknum like '" + EscapeLikeValue(txtCheckNo.Text) + "%' ", "vchecknum");
 
                     if (foundRow != null && foundRow.Length > 0)
                     {
