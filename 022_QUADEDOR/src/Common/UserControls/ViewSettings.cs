@@ -395,6 +395,7 @@ namespace QUADEDOR.Common.UserControls {
                     for (int j = 0; j < dgvDisplayed.SumColumns.Length; j++) {
                         dgvDisplayed.Rows[i].Cells[dgvDisplayed.SumColumns[j]].Value = sumRows[j];
                     }
+                    addCount++;
                     SumRowsCirculatorOld(i, columnNames, green);
                     return;
                 } else {
@@ -452,10 +453,28 @@ namespace QUADEDOR.Common.UserControls {
                             addCount++;
                             return;
                         }
-                        break;
+                        return;
                     }
                 }
             }
+            int last = rowsCount + addCount;
+            for (int j = 0; j < sumRows.Length; j++) {
+                string sumStr = dgvDisplayed.Rows[last - 1].Cells[dgvDisplayed.SumColumns[j]].Value.ToString();
+                if (CommonControlValidate.IsAllNumber(sumStr))
+                    sumRows[j] += Convert.ToInt64(sumStr);
+            }
+            DataGridViewRow lastSumRow = new DataGridViewRow();
+            lastSumRow.Tag = "sum";
+            lastSumRow.HeaderCell = new DataGridViewRowHeaderCell();
+            lastSumRow.HeaderCell.Value = "合计(" + (last + 1 - pointIndex) + ")";
+            lastSumRow.CreateCells(dgvDisplayed);
+            lastSumRow.DefaultCellStyle = sumRowStyle;
+            lastSumRow.DefaultCellStyle.BackColor = Color.FromArgb(41, green, 251);
+            dgvDisplayed.Rows.Insert(last, lastSumRow);
+            for (int j = 0; j < dgvDisplayed.SumColumns.Length; j++) {
+                dgvDisplayed.Rows[last].Cells[dgvDisplayed.SumColumns[j]].Value = sumRows[j];
+            }
+            addCount++;
         }
 
         private void SumRowsCirculatorOld(int pointIndex, string[] columnNames, int green) {
