@@ -37,8 +37,9 @@ namespace QUADEDOR.Common
 
         private bool AgeValidate(object objval)
         {
-            // Integers 0-99 only; a digit string too long for Int32 throws OverflowException.
-            if (CommonControlValidate.IsValidString(objval) && CommonControlValidate.IsAllNumber(objval.ToString()) && Convert.ToInt32(objval) < 100)
+            // Integers 0-99 only; a digit string too long for Int32 is rejected.
+            int age;
+            if (CommonControlValidate.IsValidString(objval) && CommonControlValidate.IsAllNumber(objval.ToString()) && int.TryParse(objval.ToString(), out age) && age < 100)
             {
                 return true;
             }
