@@ -287,7 +287,14 @@ namespace QUADEDOR.Common
                 }
                 finally
                 {
-                    serviceClient.Close();
+                    try
+                    {
+                        serviceClient.Close();
+                    }
+                    catch (System.Exception)
+                    {
+                        serviceClient.Abort();
+                    }
                 }
             }
 
