@@ -220,6 +220,7 @@ namespace QUADEDOR.Common
                 }
                 catch (Exception ex)
                 {
+                    client.Abort();
                     WaitingHelper.Close();
                     MessageBoxHelper.MessageBoxWarning(ex.Message);
                     return;
@@ -329,7 +330,8 @@ namespace QUADEDOR.Common
             }
             lblFile.Text = accessoryLabel;
             WaitingHelper.Close();
-            MessageBoxHelper.MessageBoxOKTime(9207,2);//发送成功
+            if (messageID >= 0)
+                MessageBoxHelper.MessageBoxOKTime(9207,2);//发送成功
         }
         /// <summary>
         /// 消息接受者
