@@ -170,7 +170,14 @@ namespace QUADEDOR.Common
                 {
                     // The client is closed here whether or not the call failed, before the using
                     // block disposes it.
-                    proxyClient.Close();
+                    try
+                    {
+                        proxyClient.Close();
+                    }
+                    catch (Exception)
+                    {
+                        proxyClient.Abort();
+                    }
                 }
             }
             // Only a result with exactly one table is bound. Otherwise, including after a failed
