@@ -1128,9 +1128,9 @@ namespace QUADEDOR.Common
 
                     ds_ret = proxy.GetQueryResultsByQueryID(ul_QueryId, avst_Param, GlobalClass.GetLoginKey<QUADEDOR.Proxy.QueryTemplate.LoginKey>());
 
-                    // Dealers are refetched on every call, and the grid is rebound only when at
-                    // least one row comes back.
-                    if (ds_ret.Tables[0].Rows.Count > 0)
+                    // Dealers are refetched on every call, and the grid is rebound even when no
+                    // rows come back.
+                    if (ds_ret.Tables.Count > 0)
                     {
                         // The tick column is added before binding, because
                         // AddDealerPersonToListProduct reads a tick from every row.
