@@ -77,14 +77,16 @@ namespace QUADEDOR.Common
         {
             if (MySplashThread == null)
                 return;
-            if (MySplashForm == null)
-                return;
+            // Wait until the splash thread has created the form and its handle.
+            while (MySplashThread.IsAlive && (MySplashForm == null || !MySplashForm.IsHandleCreated))
+                Thread.Sleep(10);
 
             try
             {
                 // Close must be invoked on the splash thread because it owns the form; an
-                // exception is ignored if the form's handle is not yet created.
-                MySplashForm.Invoke(new MethodInvoker(MySplashForm.Close));
+                // exception is ignored if the form has already gone.
+                if (MySplashForm != null)
+                    MySplashForm.Invoke(new MethodInvoker(MySplashForm.Close));
             }
             catch (Exception)
             {
