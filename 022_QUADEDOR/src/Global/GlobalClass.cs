@@ -794,7 +794,8 @@ namespace QUADEDOR.Global
         //根据类型从BindingList<PersonsRelatingOrganizationDC>取出Organization
         public static PersonsRelatingOrganizationDC GetPersonRelatingOrg(decimal personID, string orgType)
         {
-            if (personRelatingOrgList == null)
+            System.ComponentModel.BindingList<PersonsRelatingOrganizationDC> orgList = personID == RunTimeInformation.Userid ? personRelatingOrgList : null;
+            if (orgList == null)
             {
                 using (CommonServiceProxy.CommonServiceClient commonServiceClient = ProxyInstance.GetCommonServiceClient())
                 {
@@ -802,7 +803,7 @@ namespace QUADEDOR.Global
                     {
                         CommonServiceProxy.LoginKey loginKey = new CommonServiceProxy.LoginKey();
                         SetLoginKey(loginKey);
-                        personRelatingOrgList = commonServiceClient.PersonRelatingOrgList(loginKey, personID);
+                        orgList = commonServiceClient.PersonRelatingOrgList(loginKey, personID);
                     }
                     catch (Exception ex)
                     {
@@ -817,10 +818,10 @@ namespace QUADEDOR.Global
 
             #region 串行化List
 
-            if (personRelatingOrgList != null)
+            if (orgList != null)
             {
                 PersonsRelatingOrganizationDC roomDC = new PersonsRelatingOrganizationDC();
-                foreach (PersonsRelatingOrganizationDC pdc in personRelatingOrgList)
+                foreach (PersonsRelatingOrganizationDC pdc in orgList)
                 {
                     if (pdc.VOrgType.Equals(orgType, StringComparison.InvariantCultureIgnoreCase))
                     {
@@ -1462,7 +1463,7 @@ namespace QUADEDOR.Global
         /// <param name="a_direction">升降序</param>
         public static void ListOrder<T>(BindingList<T> a_from, string a_compareCol, ListSortDirection a_direction) where T : new()
         {
-            string _firstCom = "";
+            object _firstCom = null;
             T _tempObj = new T();
             Type _typeT = typeof(T);
 
@@ -1475,13 +1476,13 @@ namespace QUADEDOR.Global
                 object keyValue = _typeT.GetProperty(a_compareCol).GetValue(a_from[0], null);
                 if (keyValue != null)
                 {
-                    _firstCom = keyValue.ToString();
+                    _firstCom = keyValue;
                 }
                 for (int k = 1; k < (a_from.Count - i); k++)
                 {
                     if (a_direction == ListSortDirection.Ascending)
                     {
-                        if (_firstCom.CompareTo(_typeT.GetProperty(a_compareCol).GetValue(a_from[k], null)) > 0)
+                        if (System.Collections.Comparer.Default.Compare(_firstCom, _typeT.GetProperty(a_compareCol).GetValue(a_from[k], null)) > 0)
                         {
                             _tempObj = a_from[k];
                             a_from.Remove(_tempObj);
@@ -1489,13 +1490,13 @@ namespace QUADEDOR.Global
                         }
                         else
                         {
-                            _firstCom = _typeT.GetProperty(a_compareCol).GetValue(a_from[k], null).ToString();
+                            _firstCom = _typeT.GetProperty(a_compareCol).GetValue(a_from[k], null);
                         }
                     }
                     else
                     {
 
-                        if (_firstCom.CompareTo(_typeT.GetProperty(a_compareCol).GetValue(a_from[k], null)) < 0)
+                        if (System.Collections.Comparer.Default.Compare(_firstCom, _typeT.GetProperty(a_compareCol).GetValue(a_from[k], null)) < 0)
                         {
                             _tempObj = a_from[k];
                             a_from.Remove(_tempObj);
@@ -1503,7 +1504,7 @@ namespace QUADEDOR.Global
                         }
                         else
                         {
-                            _firstCom = _typeT.GetProperty(a_compareCol).GetValue(a_from[k], null).ToString();
+                            _firstCom = _typeT.GetProperty(a_compareCol).GetValue(a_from[k], null);
                         }
                     }
                 }
@@ -2043,7 +2044,7 @@ namespace QUADEDOR.Global
             GetDefaultPrinter(IntPtr.Zero, ref count);
             IntPtr ptr = Marshal.AllocHGlobal(count);
             GetDefaultPrinter(ptr, ref count);
-            string lpDefaultPrinterName = Marshal.PtrToStringAnsi(ptr, count);
+            string lpDefaultPrinterName = Marshal.PtrToStringAnsi(ptr, count).TrimEnd('\0');
             Marshal.FreeHGlobal(ptr);
             return lpDefaultPrinterName;
         }
@@ -2386,7 +2387,12 @@ namespace QUADEDOR.Global
                     {
                         DirectoryInfo currentDir = dStack.Pop();
                         string currentDirName = currentDir.Name;
-                        if (!notCheckFileDir.Contains(currentDirName))
+                        bool excluded = notCheckFileDir.Contains(currentDirName);
+                        for (DirectoryInfo p = currentDir.Parent; !excluded && p != null && p.FullName.Length > dInfo.FullName.Length; p = p.Parent)
+                        {
+                            excluded = notCheckFileDir.Contains(p.Name);
+                        }
+                        if (!excluded)
                         {
                             FileInfo[] files = currentDir.GetFiles();
                             foreach (FileInfo tempFile in files)
@@ -2777,6 +2783,8 @@ namespace QUADEDOR.Global
         {
             string retStr = str;
             int tmpLength = GetTextBoxLength(str);
+            if (tmpLength <= controlLimitLength)
+                return retStr;
             for (int index = retStr.Length - 1; index >= 0; index--)
             {
                 int tmpCharLength = GetTextBoxLength(retStr[index].ToString());
