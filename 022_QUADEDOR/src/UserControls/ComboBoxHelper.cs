@@ -241,9 +241,12 @@ namespace QUADEDOR.UserControls
         /// <param name="name"></param>
         public static void BindComboBox(ComboBox comboBox, DataTable table, string displayCol, string valueCol, object selectedValue, bool addEmpty,string name)
         {
-            // The inner call has the same argument types as this method, so it calls itself until
-            // the stack overflows.
-            BindComboBox(comboBox, table, displayCol, valueCol, addEmpty, name);
+            // Binds the rows in table order, then puts the blank item first when requested.
+            BindComboBox(comboBox, table, displayCol, valueCol, name);
+            if (addEmpty)
+            {
+                comboBox.Items.Insert(0, new ComboBoxItem("", ""));
+            }
             if (selectedValue == null)
             {
                 selectedValue = "";
