@@ -19,6 +19,7 @@ namespace QUADEDOR.UserControls
             this.UpdateStyles();
             this.dateCombox.Enter += dateCombobox_Enter;
             this.dateCombox.Leave += dateCombobox_Leave;
+            this.Load += ComboBoxControl_Load;
         }
 
         private void dateCombobox_Leave(object sender, EventArgs e)
