@@ -123,10 +123,10 @@ namespace QUADEDOR.UserControls.Design.Common
                 XmlElement nodeEle;
                 foreach (XmlNode node in nodeList)
                 {
-                    // Every child of UIConfig is assumed to be an element. A comment or text node
-                    // would make nodeEle null here.
+                    // A comment or text node among the children of UIConfig gives null here and is
+                    // skipped.
                     nodeEle = node as XmlElement;
-                    if (nodeEle.GetAttribute("Name") == configName)
+                    if (nodeEle != null && nodeEle.GetAttribute("Name") == configName)
                     {
                         if (typeof(T) == typeof(SelfUIConfig))
                         {
@@ -179,6 +179,10 @@ namespace QUADEDOR.UserControls.Design.Common
                 {
                     SelfUIConfig config = new SelfUIConfig();
                     nodeEle = groupNode as XmlElement;
+                    if (nodeEle == null)
+                    {
+                        continue;
+                    }
                     config.Name = nodeEle.GetAttribute("Name");
                     foreach (XmlNode n in groupNode.ChildNodes)
                     {
@@ -316,6 +320,10 @@ namespace QUADEDOR.UserControls.Design.Common
                 {
                     SelfUIToolBarConfig config = new SelfUIToolBarConfig();
                     nodeEle = groupNode as XmlElement;
+                    if (nodeEle == null)
+                    {
+                        continue;
+                    }
                     config.Name = nodeEle.GetAttribute("Name");
                     foreach (XmlNode n in groupNode.ChildNodes)
                     {
