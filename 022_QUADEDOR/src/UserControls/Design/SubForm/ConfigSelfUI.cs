@@ -705,7 +705,7 @@ namespace QUADEDOR.UserControls.Design.SubForm
                             //不存在则写入数据源
                             if (!bExist)
                             {
-                                dt.Rows.Add(new string[] { result.Rows[i].Cells[1].Value.ToString(), "False", "", "" });
+                                dt.Rows.Add(new string[] { result.Rows[i].Cells[1].Value.ToString(), "False" });
                             }
                         }
                     }
@@ -756,6 +756,7 @@ namespace QUADEDOR.UserControls.Design.SubForm
                 if (xmlfilepath.IndexOf(pathContains) < 0)
                 {
                     GroupBoxControlActionList.projectPath = "";
+                    ToolStripControlActionList.projectPath = "";
                     xmlfilepath = "";
                 }
                 if (GroupBoxControlActionList.projectPath == "" && configType == UIConfigType.GroupBoxControl)
