@@ -59,7 +59,7 @@ namespace QUADEDOR.UserControls
                 int strlen = 0;
                 if (!string.IsNullOrEmpty(this.mtbMaskedTextBox.Text))
                 {
-                    strlen = this.mtbMaskedTextBox.Text.Length;
+                    strlen = this.mtbMaskedTextBox.TextLength;
                 }
                 // Selects all existing text so typing replaces it. An empty box selects nothing.
                 this.mtbMaskedTextBox.Select(0, strlen);
