@@ -363,8 +363,8 @@ namespace QUADEDOR.UserControls
         {
             get
             {
-                // The displayed image, not the stored bytes, decides emptiness. After Clear or a
-                // failed decode this returns null while BPic may still hold data.
+                // The displayed image, not the stored bytes, decides emptiness. After a failed
+                // decode this returns null while BPic may still hold data.
                 if (pbxImageZoom.Image == null)
                     return null;
                 return _controlvalue.BPic;
@@ -482,8 +482,9 @@ namespace QUADEDOR.UserControls
             //清空图片和文本框
             
             pbxImageZoom.Image = null;
-            // BPic is left untouched. ControlValue still reads null afterwards because its getter
-            // checks the image first.
+            // The stored bytes are dropped as well, so ControlValue and the editor dialog see an
+            // empty picture.
+            _controlvalue.BPic = null;
             rtbxDesc.Text = string.Empty;
         }
 
