@@ -297,9 +297,10 @@ namespace QUADEDOR.UserControls
         [Description("模板使用该方法清空控件的值")]
         public void Clear()
         {
-            // Only the stored original is reset. The editor's current value and its Changed flag
-            // are left as they are.
+            // The stored original, the editor's current value and its Changed flag are reset.
             _original = string.Empty;
+            rdoRadioButton.EditorValue = string.Empty;
+            this.IsChanged = false;
         }
         /// <summary>
         /// 对于QuickSelect 控件和ComboBoxControl控件设置的数据源来源的id ；既在双击提示中设置的数据；
