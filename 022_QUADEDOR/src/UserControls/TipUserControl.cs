@@ -283,7 +283,7 @@ namespace QUADEDOR.UserControls
         {
             get
             {
-                return this.Width;
+                return this.txtBox1.MaxLength;
             }
             set
             {
