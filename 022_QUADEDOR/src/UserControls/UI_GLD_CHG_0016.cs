@@ -299,18 +299,18 @@ namespace QUADEDOR.UserControls
             if (!this.DesignMode)
             {
                 int fYear = 0, cYear = 0, cMonth = 0;
-                // A missing or non-numeric parameter leaves the value at 0, so the system-date
-                // branch above is not taken.
+                // A missing or non-numeric parameter leaves the value at 0, in which case the
+                // system date is used.
                 int.TryParse(GlobalClass.GetParameter("GLDCURRYEAR"), out cYear);
                 int.TryParse(GlobalClass.GetParameter("GLDCURRMONTH"), out cMonth);
                 DateTime sysYear = GlobalClass.GetSysDate();
                 int.TryParse(RunTimeInformation.FinLoginYear, out fYear);
 
-                // The system date is used only when the login finance year, the current period
-                // year and the system date's year all match, and the system month is the current
-                // period month; otherwise the date falls back to the last day of the current
-                // period month.
-                if (fYear == cYear && cYear == sysYear.Year && cMonth == sysYear.Month)
+                // The system date is used when the current period year or month is missing, or
+                // when the login finance year, the current period year and the system date's year
+                // all match, and the system month is the current period month; otherwise the date
+                // falls back to the last day of the current period month.
+                if ((fYear == cYear && cYear == sysYear.Year && cMonth == sysYear.Month) || cYear <= 0 || cMonth <= 0)
                 {
                     this.dt_VoucherDate.ControlValue = sysYear;
                 }
