@@ -61,6 +61,14 @@ namespace QUADEDOR.WorkFLow
             }
         }
 
+        private static void CloseProxy(ICommunicationObject proxy)
+        {
+            if (proxy.State == CommunicationState.Faulted)
+                proxy.Abort();
+            else
+                proxy.Close();
+        }
+
         /// <summary>
         /// 取得和传入状态机相同的状态列表
         /// </summary>
@@ -114,7 +122,7 @@ namespace QUADEDOR.WorkFLow
                 }
                 finally
                 {
-                    proxy.Close();
+                    CloseProxy(proxy);
                 }
                 return ret;
             }
@@ -145,7 +153,7 @@ namespace QUADEDOR.WorkFLow
                 }
                 finally
                 {
-                    proxy.Close();
+                    CloseProxy(proxy);
                 }
                 return ret;
             }
@@ -171,7 +179,7 @@ namespace QUADEDOR.WorkFLow
                 }
                 finally
                 {
-                    proxy.Close();
+                    CloseProxy(proxy);
                 }
             }
 
@@ -220,7 +228,7 @@ namespace QUADEDOR.WorkFLow
                 }
                 finally
                 {
-                    proxy.Close();
+                    CloseProxy(proxy);
                 }
             }
             return ret;
@@ -263,7 +271,7 @@ namespace QUADEDOR.WorkFLow
                 }
                 finally
                 {
-                    proxy.Close();
+                    CloseProxy(proxy);
                 }
                 return true;
             }
@@ -299,7 +307,7 @@ namespace QUADEDOR.WorkFLow
                 }
                 finally
                 {
-                    proxy.Close();
+                    CloseProxy(proxy);
                 }
                 return true;
             }
@@ -335,7 +343,7 @@ namespace QUADEDOR.WorkFLow
                 }
                 finally
                 {
-                    proxy.Close();
+                    CloseProxy(proxy);
                 }
                 return true;
             }
@@ -370,7 +378,7 @@ namespace QUADEDOR.WorkFLow
                 }
                 finally
                 {
-                    proxy.Close();
+                    CloseProxy(proxy);
                 }
                 return true;
             }
@@ -406,7 +414,7 @@ namespace QUADEDOR.WorkFLow
                 }
                 finally
                 {
-                    proxy.Close();
+                    CloseProxy(proxy);
                 }
                 return true;
             }
@@ -450,7 +458,7 @@ namespace QUADEDOR.WorkFLow
                 }
                 finally
                 {
-                    proxy.Close();
+                    CloseProxy(proxy);
                 }
                 return para.hashs;
             }
@@ -484,7 +492,7 @@ namespace QUADEDOR.WorkFLow
                 }
                 finally
                 {
-                    proxy.Close();
+                    CloseProxy(proxy);
                 }
                 return ret;
             }
@@ -515,7 +523,7 @@ namespace QUADEDOR.WorkFLow
                 }
                 finally
                 {
-                    proxy.Close();
+                    CloseProxy(proxy);
                 }
             }
         }
