@@ -152,7 +152,7 @@ namespace QUADEDOR.CRM01
         {
             bool flag = true;
             string t_LimitTime = "";
-            DateTime nowdate = new DateTime();
+            DateTime nowdate = GlobalClass.GetSysDate();
 
             BindingList<DirectoryAttributeConfigR> bindinglist = new BindingList<DirectoryAttributeConfigR>();
             using (SystemCRMSVCClient client = ProxyInstance.GetSystemCRMSVCClient())
@@ -181,7 +181,7 @@ namespace QUADEDOR.CRM01
                     t_LimitTime = ds.Tables[0].Rows[0][0].ToString();
                     // This setting picks the start of the handling term. "VOPERATEDATE" means the
                     // activity's own stored date. Any other value means the current system date.
-                    // If the setting has no row, nowdate stays DateTime.MinValue.
+                    // If the setting has no row, nowdate stays the current system date.
                     if (t_LimitTime == "VOPERATEDATE")
                     {
                         string[] strp = new string[] { this.n_activityId.ToString() };
@@ -204,8 +204,8 @@ namespace QUADEDOR.CRM01
                             if (dsType.Tables[0].Rows.Count!=0)
                             {
            // Only the first row is read. If the query failed or returned no rows, nowdate stays
-           // DateTime.MinValue (0001-01-01) and the due date is counted from that. The value goes
-           // through a string and TryParse, so a parse failure also leaves MinValue.
+           // the current system date and the due date is counted from that. The value goes
+           // through a string and TryParse, so a parse failure sets MinValue.
            DateTime.TryParse(Convert.ToDateTime( dsType.Tables[0].Rows[0][0]).ToString("yyyy-MM-dd HH:mm:ss"), out nowdate);	
                             }
                         }
