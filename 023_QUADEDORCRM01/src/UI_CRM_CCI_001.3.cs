@@ -89,7 +89,7 @@ namespace QUADEDOR.CRM01
                                 resuceipc = infoPanel;
                                 // The activity panel opens in add mode when the loaded record has
                                 // no id. An empty string, null or "0" all count as no record.
-                                var idvalue = infoPanel.GetUserControl("id").ControlValue.ToString();
+                                var idvalue = Convert.ToString(infoPanel.GetUserControl("id").ControlValue);
                                 if (idvalue == "" || idvalue == null || idvalue == "0")
                                 {
                                     infoPanel.DoAdd();
@@ -234,7 +234,7 @@ namespace QUADEDOR.CRM01
                                 // incoming phone number is filled in ahead, so the agent does not
                                 // retype it.
                                 infoPanel.SetUserControlDefaultValue("noperatorid", RunTimeInformation.Userid.ToString() + "|" + RunTimeInformation.UserName + "|" + RunTimeInformation.UserCode);
-                                infoPanel.SetUserControlDefaultValue("dcreateDate", System.DateTime.Now.ToString("yyyy-MM-dd hh:mm:ss"));
+                                infoPanel.SetUserControlDefaultValue("dcreateDate", System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
                                 infoPanel.SetUserControlDefaultValue("vtel", TelNo);
                                 infoPanel.DoAdd();
                                 break;
