@@ -17,6 +17,7 @@ using SOLRIFEN.P2P.Client.ClientView.UserControls;
 using SOLRIFEN.P2P.Client.Global;
 using SOLRIFEN.P2P.PublicPackage.CommunEntity;
 using SOLRIFEN.P2P.PublicPackage.GlobalBusiness;
+using SOLRIFEN.P2P.ServerDBFactory.DBTransfer;
 using Xunit;
 
 namespace QUADEDOR.Tests
@@ -138,6 +139,49 @@ namespace QUADEDOR.Tests
                     client.Stop();
                 server.Kill();
                 RemoveDealers(dealer, otherDealer);
+            }
+        }
+
+        /// <summary>
+        /// The business system's ODBC helper merges a user's state row into P2PB03: the first merge
+        /// inserts it, the second, on the same key, updates it (generated SQL through PostgreSQL's
+        /// ODBC driver, the connection opened by Begin as the business system's reads do).
+        /// </summary>
+        [Fact]
+        public void OdbcHelperMergeInsertsARowAndThenUpdatesItByItsKey()
+        {
+            string user = Guid.NewGuid().ToString();
+            DataTable table = new DataTable("P2PB03");
+            table.Columns.Add("UserId", typeof(string));
+            table.Columns.Add("UserState", typeof(string));
+            table.PrimaryKey = new[] { table.Columns[0] };
+            table.Rows.Add(user, "1");
+            try
+            {
+                Merge(table);
+                Assert.Equal("1", Read("select UserState from P2PB03 where UserId = ?", user));
+                table.Rows[0]["UserState"] = "0";
+                Merge(table);
+                Assert.Equal("0", Read("select UserState from P2PB03 where UserId = ?", user));
+            }
+            finally
+            {
+                Execute("delete from P2PB03 where UserId = ?", user);
+            }
+        }
+
+        private static void Merge(DataTable table)
+        {
+            OdbcDbHelperITF helper = new OdbcDbHelperITF(ConnectionString());
+            try
+            {
+                helper.Begin();
+                helper.MegerDataTableToDb(table);
+                helper.Commit();
+            }
+            finally
+            {
+                helper.Close();
             }
         }
 
@@ -278,10 +322,7 @@ namespace QUADEDOR.Tests
 
         private static void Execute(string sql, params string[] values)
         {
-            XmlDocument config = new XmlDocument();
-            config.Load(ClientConfig);
-            string connectionString = ((XmlElement)config.SelectSingleNode("/configuration/connectionStrings/add[@name='RtxDBServer']")).GetAttribute("connectionString");
-            using (OdbcConnection connection = new OdbcConnection(connectionString))
+            using (OdbcConnection connection = new OdbcConnection(ConnectionString()))
             using (OdbcCommand command = new OdbcCommand(sql, connection))
             {
                 foreach (string value in values)
@@ -289,6 +330,24 @@ namespace QUADEDOR.Tests
                 connection.Open();
                 command.ExecuteNonQuery();
             }
+        }
+
+        private static object Read(string sql, string value)
+        {
+            using (OdbcConnection connection = new OdbcConnection(ConnectionString()))
+            using (OdbcCommand command = new OdbcCommand(sql, connection))
+            {
+                command.Parameters.AddWithValue("p0", value);
+                connection.Open();
+                return command.ExecuteScalar();
+            }
+        }
+
+        private static string ConnectionString()
+        {
+            XmlDocument config = new XmlDocument();
+            config.Load(ClientConfig);
+            return ((XmlElement)config.SelectSingleNode("/configuration/connectionStrings/add[@name='RtxDBServer']")).GetAttribute("connectionString");
         }
     }
 }
