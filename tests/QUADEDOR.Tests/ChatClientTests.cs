@@ -170,6 +170,20 @@ namespace QUADEDOR.Tests
             }
         }
 
+        /// <summary>An organisation table without root rows builds an empty address tree.</summary>
+        [Fact]
+        public void AddressTreeOfAnOrganisationTableWithoutRootRowsIsEmpty()
+        {
+            DataTable org = new DataTable();
+            foreach (string column in new[] { "id", "vorg", "vorgname", "nparentid" })
+                org.Columns.Add(column);
+            using (UserListTreeView tree = new UserListTreeView())
+            {
+                tree.CreateUserTree(org);
+                Assert.Empty(tree.Nodes);
+            }
+        }
+
         private static void Merge(DataTable table)
         {
             OdbcDbHelperITF helper = new OdbcDbHelperITF(ConnectionString());
