@@ -85,7 +85,7 @@ namespace QUADEDOR.Common.TemplateForms
 
         protected void ShowQueryGrid(Boolean isShow)
         {
-            spcTopDown.Panel2Collapsed = isShow;
+            spcTopDown.Panel2Collapsed = !isShow;
         }
         #endregion
 
