@@ -70,7 +70,10 @@ namespace QUADEDOR.Common.UserControls
                 sheet.Name = "Tree" + exportInformation.SheetName;
                 ExportDataToExcel(sheet);
                 SetFormat(sheet);
-                sheet.SaveAs(filePath, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+                // The file format follows the chosen extension.
+                string extension = System.IO.Path.GetExtension(filePath).ToLowerInvariant();
+                object fileFormat = extension == ".html" || extension == ".htm" ? (object)XlFileFormat.xlHtml : extension == ".xls" ? (object)XlFileFormat.xlWorkbookNormal : Type.Missing;
+                sheet.SaveAs(filePath, fileFormat, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
             }
             catch (Exception ex)
             {
