@@ -139,10 +139,9 @@ namespace QUADEDOR.UserControls.Design.Common
 
                     elementtemp = doc.CreateElement("Visiable");
                     controlNode.AppendChild(elementtemp);
-                    // The Visiable value is taken from Tag, not from the Visible property. Every
-                    // control that reaches this point must carry a non-null Tag, or ToString
-                    // throws and the whole save is abandoned.
-                    textNodetemp = doc.CreateTextNode(control.Tag.ToString());
+                    // The Visiable value is taken from Tag, not from the Visible property. A
+                    // control whose Tag is null falls back to its Visible value.
+                    textNodetemp = doc.CreateTextNode(control.Tag != null ? control.Tag.ToString() : control.Visible.ToString());
                     elementtemp.AppendChild(textNodetemp);
 
                     // Every control gets every element below, even ones that don't apply to its
@@ -448,15 +447,13 @@ namespace QUADEDOR.UserControls.Design.Common
 
                 for (int i = 0; i < dgvToolbar.Rows.Count; i++)
                 {
-                    // Every row must have non-null Name and Visible cells. A null Value throws
-                    // here and aborts the whole save.
-                    string controlname = dgvToolbar.Rows[i].Cells["Name"].Value.ToString();
+                    // A null Name or Visible cell, such as in the grid's new row, is read as an
+                    // empty string.
+                    string controlname = Convert.ToString(dgvToolbar.Rows[i].Cells["Name"].Value);
                     // Visible is written as the cell's text. For a boolean cell that is "True" or
                     // "False".
-                    string visible = dgvToolbar.Rows[i].Cells["Visible"].Value.ToString();
+                    string visible = Convert.ToString(dgvToolbar.Rows[i].Cells["Visible"].Value);
 
-                    // The check comes after the cell reads, so a row with an empty name still
-                    // needs a non-null Visible cell.
                     if (string.IsNullOrEmpty(controlname))
                         continue;
 
