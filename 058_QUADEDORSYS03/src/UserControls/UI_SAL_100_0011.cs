@@ -44,13 +44,12 @@ namespace QUADEDOR.SYS03.UserControls
                 }
                 System.IO.MemoryStream ms = new System.IO.MemoryStream(imageArray);
                 System.Drawing.Image i = System.Drawing.Image.FromStream(ms);
-                // The stream is closed right after Image.FromStream, which GDI+ normally expects
-                // to stay open for the life of the image; the copy into lbmp below gives a bitmap
-                // that does not depend on the stream.
-                ms.Close();
-                this.pictureZoomControl1.PicImage = i;
+                // GDI+ expects the stream to stay open for the life of the image, so copies are
+                // shown and kept, and the stream is closed after they are made.
+                this.pictureZoomControl1.PicImage = new System.Drawing.Bitmap(i);
                 //原始图片大小
                 lbmp = new System.Drawing.Bitmap(i, new System.Drawing.Size(i.Width, i.Height));
+                ms.Close();
                 lrawWidth = lbmp.Width;
                 lrawHight = lbmp.Height;
                 // The zoom buttons multiply new_width and new_height, so they are reset to the raw
@@ -169,7 +168,14 @@ namespace QUADEDOR.SYS03.UserControls
                 }
                 finally
                 {
-                    aClient.Close();
+                    try
+                    {
+                        aClient.Close();
+                    }
+                    catch (Exception)
+                    {
+                        aClient.Abort();
+                    }
                 }
             }
             return success;
@@ -242,7 +248,7 @@ namespace QUADEDOR.SYS03.UserControls
             // GetThumbnailImage requires this callback, and it is never called.
             System.Drawing.Image.GetThumbnailImageAbort myCallback = new System.Drawing.Image.GetThumbnailImageAbort(ThumbnailCallback);
 
-            System.Drawing.Image imgOutPut = imgInput.GetThumbnailImage(Convert.ToInt32(new_width), Convert.ToInt32(new_height), myCallback, System.IntPtr.Zero);
+            System.Drawing.Image imgOutPut = imgInput.GetThumbnailImage(Math.Max(1, Convert.ToInt32(new_width)), Math.Max(1, Convert.ToInt32(new_height)), myCallback, System.IntPtr.Zero);
             this.pictureZoomControl1.PicImage = imgOutPut;
         }
 
