@@ -46,5 +46,35 @@ namespace QUADEDOR.Tests
             Assert.Equal("伍分", convert.ToCapMoneyNum(0.05m));
             Assert.Equal("负壹佰元整", convert.ToCapMoneyNum(-100m));
         }
+
+        [Fact]
+        public void RoundTakesNegativesToTheNearestAndGetMaxLengthKeepsAFittingText()
+        {
+            Assert.Equal(-3m, GlobalClass.Round(-2.6m, 0));
+            Assert.Equal(-2m, GlobalClass.Round(-2.4m, 0));
+            Assert.Equal(3m, GlobalClass.Round(2.5m, 0));
+            Assert.Equal("abc", GlobalClass.GetMaxLength("abc", 5));
+            Assert.Equal("abcd", GlobalClass.GetMaxLength("abcdef", 4));
+        }
+
+        public class PartDC
+        {
+            public string Code { get; set; }
+        }
+
+        [Fact]
+        public void ReConvertWithTypeLeavesTheRowOutOfEditMode()
+        {
+            System.Data.DataTable table = new System.Data.DataTable();
+            table.Columns.Add("Code");
+            table.Rows.Add("P-1");
+            table.AcceptChanges();
+            System.Data.DataRow row = table.Rows[0];
+
+            PartDC part = (PartDC)GlobalClass.ReConvertWithType(row, typeof(PartDC));
+            Assert.Equal("P-1", part.Code);
+            row["Code"] = "P-2";
+            Assert.Equal(System.Data.DataRowState.Modified, row.RowState);
+        }
     }
 }
