@@ -593,11 +593,12 @@ namespace SOLRIFEN.UI.Global
         {
             decimal nPageNumber = 0;
             IGlobalClass _Global = CacheClass.GetFactoryClass<IGlobalClass>();
-            // The print count comes back through the out argument but is not stored, so
-            // _PageNumber stays 1 for these constructors.
+            // The print count comes back through the out argument and is kept when data came
+            // back, so Print2() without a count uses it.
             DataSet _TableArray = _Global.GetPrintDataSrouce(vBillType, vUserType, nBillId, out nPageNumber);
             if (_TableArray != null && _TableArray.Tables.Count > 0)
             {
+                _PageNumber = nPageNumber;
                 // The DataSet name selects the template file under ReportFile. With no data the
                 // report keeps no sources and Print returns UnPrint.
                 report.ReportPath = GetReportFullPath(_TableArray.DataSetName);
