@@ -82,18 +82,21 @@ namespace QUADEDOR.Common
         private bool btnConfirm_ButtonClick(object sender, EventArgs e)
         {
 
-            this.paras[0] = this.cobPrinterName.Text;
-            // The caller gets list positions, while the file below stores item codes; loading
-            // reads those codes back through SelectedValue.
-            this.paras[1] = this.cobPrinterCOM.SelectedIndex.ToString();
-            this.paras[2] = this.cobCardReaderCOM.SelectedIndex.ToString();
+            if (this.paras != null)
+            {
+                this.paras[0] = this.cobPrinterName.Text;
+                // The caller gets list positions, while the file below stores item codes; loading
+                // reads those codes back through SelectedValue.
+                this.paras[1] = this.cobPrinterCOM.SelectedIndex.ToString();
+                this.paras[2] = this.cobCardReaderCOM.SelectedIndex.ToString();
+            }
 
             // This resolves against the working directory, which can differ from the program
             // folder. Loading uses the same path and keys.
             string strPath = System.IO.Directory.GetCurrentDirectory() + "\\PrinterSetting.ini";
 
-            GlobalClass.SetStringToini(strPath, "PrinterSetting", "cobCardReaderCOM", cobCardReaderCOM.SelectedValue.ToString());
-            GlobalClass.SetStringToini(strPath, "PrinterSetting", "cobPrinterCOM", cobPrinterCOM.SelectedValue.ToString());
+            GlobalClass.SetStringToini(strPath, "PrinterSetting", "cobCardReaderCOM", Convert.ToString(cobCardReaderCOM.SelectedValue));
+            GlobalClass.SetStringToini(strPath, "PrinterSetting", "cobPrinterCOM", Convert.ToString(cobPrinterCOM.SelectedValue));
             GlobalClass.SetStringToini(strPath, "PrinterSetting", "cobPrinterName", cobPrinterName.Text);
 
 
