@@ -159,6 +159,25 @@ namespace QUADEDOR.Tests
         }
 
         [Fact]
+        public void ComboBoxControlKeepsACodeThatIsNoLongerInTheList()
+        {
+            DataTable list = new DataTable();
+            list.Columns.Add("ID", typeof(decimal));
+            list.Columns.Add("VNAME");
+            list.Rows.Add(10m, "Ten");
+            using (Form form = new Form())
+            {
+                ComboBoxControl combo = new ComboBoxControl();
+                form.Controls.Add(combo);
+                combo.BindingSource(list, "VNAME", "ID", "", false);
+                form.Show();
+
+                combo.ControlValue = "30";
+                Assert.Equal("30", combo.ControlValueString);
+            }
+        }
+
+        [Fact]
         public void NoEditBlocksTypingAndNewEditOpensWhenTheFormIsClearedForANewRecord()
         {
             using (Form form = new Form())
