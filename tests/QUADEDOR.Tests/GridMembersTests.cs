@@ -45,6 +45,22 @@ namespace QUADEDOR.Tests
         }
 
         [Fact]
+        public void DistinctSumTakesAFilterOnAColumnOutsideTheDistinctOnes()
+        {
+            DataTable data = new DataTable();
+            data.Columns.Add("VCODE", typeof(string));
+            data.Columns.Add("NQTY", typeof(decimal));
+            data.Columns.Add("VKIND", typeof(string));
+            data.Rows.Add("A", 5m, "X");
+            data.Rows.Add("A", 5m, "X");
+            data.Rows.Add("B", 7m, "Y");
+            SOLRIFEN.UI.UserControls.Grid.Expression.CellExpDistinct sum = new SOLRIFEN.UI.UserControls.Grid.Expression.CellExpDistinct(
+                "NQTY", SOLRIFEN.UI.UserControls.Grid.Expression.CellExpDistinct.eExpression.Sum, "VCODE", "NQTY");
+
+            Assert.Equal(5m, System.Convert.ToDecimal(sum.Compute(data, "VKIND = 'X'")));
+        }
+
+        [Fact]
         public void NewAndDeletedRowsAreReturnedApart()
         {
             using (Form host = new Form())
