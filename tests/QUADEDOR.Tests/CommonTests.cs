@@ -48,6 +48,34 @@ namespace QUADEDOR.Tests
         }
 
         [Fact]
+        public void ExcelExportLeavesAnEmptyBoolCellEmpty()
+        {
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xls");
+            DataTable log = new DataTable("Log");
+            log.Columns.Add("Code", typeof(string));
+            log.Columns.Add("Valid", typeof(bool));
+            log.Rows.Add("A", true);
+            log.Rows.Add("B", DBNull.Value);
+            try
+            {
+                ExcelLoader loader = new ExcelLoader();
+                loader.SaveExcel(file);
+                using (ExcelOleDbHelper helper = loader.LoadExcelAsOleDB())
+                    Assert.True(helper.InsertDataTable(log));
+                loader.OpenExcel(file);
+                using (ExcelOleDbHelper helper = loader.LoadExcelAsOleDB())
+                {
+                    DataTable table = helper.GetSheetByName("Log");
+                    Assert.Equal(new object[] { "1", DBNull.Value }, new[] { table.Rows[0]["Valid"], table.Rows[1]["Valid"] });
+                }
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
         public void ExcelExportWritesBoolsAsDigitsAndDtstampReadsBackAsDateTime()
         {
             string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xls");
