@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text;
+using System.Security;
 using SOLRIFEN.UI.TaxTool.Common;
 
 namespace SOLRIFEN.UI.TaxTool.Models
@@ -204,22 +205,22 @@ namespace SOLRIFEN.UI.TaxTool.Models
         /// </summary>
         public StringBuilder ToXml()
         {
-            // Values are inserted as they are, with no XML escaping, so a name or remark
-            // containing < or & ends up in the output unchanged.
+            // Names, addresses, remarks and signers are XML-escaped, so a name or remark
+            // containing < or & is written as &lt; or &amp;.
             StringBuilder sb = new StringBuilder();
             // A null property yields an empty element, for example <kplx></kplx>, because
             // AppendFormat writes null arguments as empty text. Validation via the attributes is
             // separate and is not run here.
             sb.AppendFormat("<kplx>{0}</kplx>", kplx).AppendLine();
             sb.AppendFormat("<tspz>{0}</tspz>", tspz).AppendLine();
-            sb.AppendFormat("<xhdwsbh>{0}</xhdwsbh>", xhdwsbh).AppendLine();
-            sb.AppendFormat("<xhdwmc>{0}</xhdwmc>", xhdwmc).AppendLine();
-            sb.AppendFormat("<xhdwdzdh>{0}</xhdwdzdh>", xhdwdzdh).AppendLine();
-            sb.AppendFormat("<xhdwyhzh>{0}</xhdwyhzh>", xhdwyhzh).AppendLine();
-            sb.AppendFormat("<ghdwsbh>{0}</ghdwsbh>", ghdwsbh).AppendLine();
-            sb.AppendFormat("<ghdwmc>{0}</ghdwmc>", ghdwmc).AppendLine();
-            sb.AppendFormat("<ghdwdzdh>{0}</ghdwdzdh>", ghdwdzdh).AppendLine();
-            sb.AppendFormat("<ghdwyhzh>{0}</ghdwyhzh>", ghdwyhzh).AppendLine();
+            sb.AppendFormat("<xhdwsbh>{0}</xhdwsbh>", SecurityElement.Escape(xhdwsbh)).AppendLine();
+            sb.AppendFormat("<xhdwmc>{0}</xhdwmc>", SecurityElement.Escape(xhdwmc)).AppendLine();
+            sb.AppendFormat("<xhdwdzdh>{0}</xhdwdzdh>", SecurityElement.Escape(xhdwdzdh)).AppendLine();
+            sb.AppendFormat("<xhdwyhzh>{0}</xhdwyhzh>", SecurityElement.Escape(xhdwyhzh)).AppendLine();
+            sb.AppendFormat("<ghdwsbh>{0}</ghdwsbh>", SecurityElement.Escape(ghdwsbh)).AppendLine();
+            sb.AppendFormat("<ghdwmc>{0}</ghdwmc>", SecurityElement.Escape(ghdwmc)).AppendLine();
+            sb.AppendFormat("<ghdwdzdh>{0}</ghdwdzdh>", SecurityElement.Escape(ghdwdzdh)).AppendLine();
+            sb.AppendFormat("<ghdwyhzh>{0}</ghdwyhzh>", SecurityElement.Escape(ghdwyhzh)).AppendLine();
             sb.AppendFormat("<bmbbbh>{0}</bmbbbh>", bmbbbh).AppendLine();
             sb.AppendFormat("<hsslbs>{0}</hsslbs>", hsslbs).AppendLine();
             // fyxm must not be null, because Count is read here and in the loop. An empty list
@@ -245,12 +246,12 @@ namespace SOLRIFEN.UI.TaxTool.Models
             sb.AppendFormat("<hjje>{0}</hjje>", hjje).AppendLine();
             sb.AppendFormat("<hjse>{0}</hjse>", hjse).AppendLine();
             sb.AppendFormat("<jshj>{0}</jshj>", jshj).AppendLine();
-            sb.AppendFormat("<bz>{0}</bz>", bz).AppendLine();
-            sb.AppendFormat("<skr>{0}</skr>", skr).AppendLine();
-            sb.AppendFormat("<fhr>{0}</fhr>", fhr).AppendLine();
-            sb.AppendFormat("<kpr>{0}</kpr>", kpr).AppendLine();
+            sb.AppendFormat("<bz>{0}</bz>", SecurityElement.Escape(bz)).AppendLine();
+            sb.AppendFormat("<skr>{0}</skr>", SecurityElement.Escape(skr)).AppendLine();
+            sb.AppendFormat("<fhr>{0}</fhr>", SecurityElement.Escape(fhr)).AppendLine();
+            sb.AppendFormat("<kpr>{0}</kpr>", SecurityElement.Escape(kpr)).AppendLine();
             sb.AppendFormat("<jmbbh>{0}</jmbbh>", jmbbh).AppendLine();
-            sb.AppendFormat("<zyspmc>{0}</zyspmc>", zyspmc).AppendLine();
+            sb.AppendFormat("<zyspmc>{0}</zyspmc>", SecurityElement.Escape(zyspmc)).AppendLine();
             sb.AppendFormat("<spsm>{0}</spsm>", spsm).AppendLine();
             sb.AppendFormat("<qdbz>{0}</qdbz>", qdbz).AppendLine();
             sb.AppendFormat("<ssyf>{0}</ssyf>", ssyf).AppendLine();
