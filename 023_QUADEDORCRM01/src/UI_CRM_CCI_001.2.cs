@@ -211,7 +211,7 @@ namespace QUADEDOR.CRM01
             // type cancels the contact panel's edit.
             if (((ComboBoxControl)parentTellavex).ControlValue.ToString() == "12")
             {
-                string id = contact.GetUserControl("id").ControlValue.ToString();
+                string id = Convert.ToString(contact.GetUserControl("id").ControlValue);
                 if (CustomerID == 0 || id == "" || id == null || id == "0")
                     if (isNewCustomer)
                         contact.DoAdd();
