@@ -75,6 +75,28 @@ namespace QUADEDOR.Tests
         }
 
         /// <summary>
+        /// The multi-select list closed with nothing ticked hands back a data set without tables; leaving
+        /// the box then keeps the typed text instead of failing on the missing first table.
+        /// </summary>
+        [Fact]
+        public void MultiSelectBoxLeftAfterAnEmptyPickDoesNotFail()
+        {
+            using (var box = new DoubleClickMulSelect())
+            {
+                DoubleClickMulSelect.dsReturn = new DataSet();
+                try
+                {
+                    typeof(DoubleClickMulSelect).GetMethod("txtValues_Leave", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Invoke(box, new object[] { box, EventArgs.Empty });
+                }
+                finally
+                {
+                    DoubleClickMulSelect.dsReturn = null;
+                }
+            }
+        }
+
+        /// <summary>
         /// The server parameter MACCONTROL is on, the code UI_LIMITED is MAC-controlled and allowed only on
         /// AA-BB-CC-DD-EE-FF; this machine's adapter (set in place of the WMI query, which Mono does not
         /// implement: ManagementClass.GetInstances throws NotImplementedException, and TdsSecureInfo offers no
