@@ -416,9 +416,10 @@ namespace SOLRIFEN.UI.TemplateForms
         public string GetSysParaValue(string code)
         {
             if (sysParaTable == null) { return string.Empty; }
-            // An empty string is returned only when no parameter was loaded. Once any exists, an
-            // unknown code throws KeyNotFoundException.
-            return sysParaTable[code];
+            // An unknown code returns empty, as when no parameters are loaded.
+            string paraValue;
+            if (sysParaTable.TryGetValue(code, out paraValue)) { return paraValue; }
+            return string.Empty;
         }
         /// <summary>
         /// 根据系统参数编码查找系统参数的值(TDS)
@@ -520,12 +521,12 @@ namespace SOLRIFEN.UI.TemplateForms
                         {
                             string field = de.Key.ToString();
                             object value = de.Value;
-                            // Null field values are turned into an empty string before they are
-                            // set.
-                            if (value == null) { value = string.Empty; }
                             // The lookup by field name is case sensitive. Fields with no matching
                             // public property on T are skipped without error.
                             PropertyInfo pro = type.GetProperty(field);
+                            // Null field values become an empty string for string properties;
+                            // other properties receive null.
+                            if (value == null && pro != null && pro.PropertyType == typeof(string)) { value = string.Empty; }
                             if (pro != null)
                             {
                                 pro.SetValue(result, value, null);
@@ -685,8 +686,8 @@ namespace SOLRIFEN.UI.TemplateForms
                                 {
                                     string field = de.Key.ToString();
                                     object value = de.Value;
-                                    if (value == null) { value = string.Empty; }
                                     PropertyInfo pro = type.GetProperty(field);
+                                    if (value == null && pro != null && pro.PropertyType == typeof(string)) { value = string.Empty; }
                                     if (pro != null)
                                     {
                                         pro.SetValue(obj, value, null);
