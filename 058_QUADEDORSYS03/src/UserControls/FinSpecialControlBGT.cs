@@ -19,13 +19,12 @@ namespace QUADEDOR.SYS03.UserControls
         private BGTControlType controlType = BGTControlType.Error;
 
         /// <summary>
-        /// Runs the full checks, including any message boxes, as soon as the object is built. The
-        /// boolean result is not kept here.
+        /// Reads the budget control level as soon as the object is built; the checks run at save.
         /// </summary>
         public FinSpecialControlBGT(FinForm finFormObj)
             : base(finFormObj)
         {
-            CheckBeforeSave();
+            controlType = GetControlType();
         }
 
         private BGTControlType GetControlType()
