@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.IO;
+using System.Reflection;
 using NPOI.SS.UserModel;
 using NPOI.XSSF.UserModel;
 using SOLRIFEN.UI.Excel;
@@ -104,6 +106,36 @@ namespace QUADEDOR.Tests
             {
                 File.Delete(file);
             }
+        }
+
+        public class ClonedLines : QUADEDOR.Common.UserControls.CloneBaseObject<ClonedLines>
+        {
+            public List<string> Lines = new List<string>();
+            public Dictionary<string, string> Codes = new Dictionary<string, string>();
+        }
+
+        [Fact]
+        public void CloneCopiesListAndDictionaryFieldsIntoNewCollections()
+        {
+            ClonedLines source = new ClonedLines();
+            source.Lines.AddRange(new[] { "A", "B", "C" });
+            source.Codes.Add("1", "One");
+            source.Codes.Add("2", "Two");
+            ClonedLines copy = source.Clone();
+            Assert.Equal(new[] { "A", "B", "C" }, copy.Lines.ToArray());
+            Assert.Equal("Two", copy.Codes["2"]);
+            Assert.NotSame(source.Lines, copy.Lines);
+            Assert.NotSame(source.Codes, copy.Codes);
+        }
+
+        [Fact]
+        public void UnknownSysParaCodeGivesEmptyOnceParametersAreLoaded()
+        {
+            QUADEDOR.Common.TemplateForms.InitArgs args = new QUADEDOR.Common.TemplateForms.InitArgs();
+            typeof(QUADEDOR.Common.TemplateForms.InitArgs).GetMethod("AddSysParaValue", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(args, new object[] { "P1", "1" });
+            Assert.Equal("1", args.GetSysParaValue("P1"));
+            Assert.Equal(string.Empty, args.GetSysParaValue("P2"));
         }
     }
 }
