@@ -86,9 +86,10 @@ namespace SOLRIFEN.UI.UserControls
         /// <param name="objval"></param>
         /// <returns></returns>
         private bool AgeValidate(object objval) {
-            // The && order means Convert.ToInt32 only runs after the all-digit check has passed,
-            // so accepted ages are 0 to 99.
-            if (GetValidateInstance().IsValidString(objval) && GetValidateInstance().IsAllNumber(objval.ToString()) && Convert.ToInt32(objval) < 100) {
+            // The && order means the parse only runs after the all-digit check has passed, so
+            // accepted ages are 0 to 99; a digit string too long for Int32 is rejected.
+            int age;
+            if (GetValidateInstance().IsValidString(objval) && GetValidateInstance().IsAllNumber(objval.ToString()) && int.TryParse(objval.ToString(), out age) && age < 100) {
                 return true;
             }
             else {
