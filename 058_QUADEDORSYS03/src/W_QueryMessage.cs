@@ -189,7 +189,14 @@ namespace QUADEDOR.SYS03
                 }
                 finally
                 {
-                    client.Close();
+                    try
+                    {
+                        client.Close();
+                    }
+                    catch (Exception)
+                    {
+                        client.Abort();
+                    }
                 }
             }
 
