@@ -1341,9 +1341,9 @@ namespace QUADEDOR.SYS03
                 try
                 {
                     ds = proxy.GetQueryResultsByQueryID(queryID, strTobeSearch, GlobalClassTDS.GetLoginKey<QUADEDOR.Proxy.QueryTemplate.LoginKey>());
-                    // The grid is rebound only when rows come back. An empty result leaves the
-                    // earlier rows in dgvDealer.
-                    if (ds.Tables[0].Rows.Count > 0)
+                    // The grid is rebound even when no rows come back, so an empty result clears
+                    // the earlier rows from dgvDealer.
+                    if (ds.Tables.Count > 0)
                     {
                         this.dgvDealer.AddSelectField("CHOICEFLAG", false);
                         string tableName = "DOSelectDealer1";
