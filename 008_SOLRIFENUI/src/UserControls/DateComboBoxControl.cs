@@ -41,6 +41,7 @@ namespace SOLRIFEN.UI.UserControls
             {
                 this.dateCombox.Enter += new EventHandler(dateCombobox_Enter);
                 this.dateCombox.Leave += new EventHandler(dateCombobox_Leave);
+                this.Load += new EventHandler(ComboBoxControl_Load);
             }
         }
 
