@@ -97,11 +97,11 @@ namespace SOLRIFEN.UI.UserControls.Design.Common
                 XmlElement xmlEle;
                 foreach (XmlNode xmlNode in xmlNodelist)
                 {
-                    xmlEle = (XmlElement)xmlNode;
+                    xmlEle = xmlNode as XmlElement;
                     // Only the first element whose Name attribute equals the requested name is
                     // used; later duplicates are ignored because each supported branch breaks out
-                    // of the loop.
-                    if (xmlEle.GetAttribute("Name") == configName)
+                    // of the loop. A comment or text node gives null here and is skipped.
+                    if (xmlEle != null && xmlEle.GetAttribute("Name") == configName)
                     {
                         //Panel的配置
                         if (typeof(T) == typeof(SelfUIConfig))
@@ -167,9 +167,12 @@ namespace SOLRIFEN.UI.UserControls.Design.Common
                 {
                     superUIConfig = new SelfUIConfig();
 
-                    // Every child of the container must be an element; a comment or text node here
-                    // makes this cast throw and aborts the whole list.
-                    xmlEle = (XmlElement)switchNode;
+                    // A comment or text node among the children of the container is skipped.
+                    xmlEle = switchNode as XmlElement;
+                    if (xmlEle == null)
+                    {
+                        continue;
+                    }
                     superUIConfig.Name = xmlEle.GetAttribute("Name");
 
                     foreach (XmlNode cfgNode in switchNode.ChildNodes)
@@ -318,7 +321,11 @@ namespace SOLRIFEN.UI.UserControls.Design.Common
                 {
                     superUIConfig = new SelfUIToolBarConfig();
 
-                    xmlEle = (XmlElement)switchNode;
+                    xmlEle = switchNode as XmlElement;
+                    if (xmlEle == null)
+                    {
+                        continue;
+                    }
                     superUIConfig.Name = xmlEle.GetAttribute("Name");
 
                     foreach (XmlNode cfgNode in switchNode.ChildNodes)
