@@ -67,7 +67,7 @@ namespace SOLRIFEN.UI.UserControls
                     int length = 0;
                     if (!string.IsNullOrEmpty(mtbMaskedTextBox.Text))
                     {
-                        length = mtbMaskedTextBox.Text.Length;
+                        length = mtbMaskedTextBox.TextLength;
                     }
                     mtbMaskedTextBox.Select(0, length);
                 });
