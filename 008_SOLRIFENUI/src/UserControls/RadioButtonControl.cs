@@ -394,9 +394,11 @@ namespace SOLRIFEN.UI.UserControls
         [Description("模板使用该方法清空控件的值")]
         public void Clear()
         {
-            // This resets only the recorded original value. The current selection in the editor is
-            // left as it is.
+            // This resets the recorded original value, the editor's current selection and its
+            // Changed flag.
             this._original = string.Empty;
+            this.rdoRadioButton.EditorValue = string.Empty;
+            this.IsChanged = false;
         }
         #endregion
         #region  QuickSelect 控件 独有属性
