@@ -151,7 +151,8 @@ namespace QUADEDOR.SYS03.UserControls
                 Int32.TryParse(QUADEDOR.Global.RunTimeInformation.FinLoginYear, out year);
 
                 //当前期间，默认系统日期
-                if (year == currYear && currYear == currentTime.Year && currMonth == currentTime.Month)
+                // A missing or non-numeric period year or month (0) also takes the system date.
+                if ((year == currYear && currYear == currentTime.Year && currMonth == currentTime.Month) || currYear <= 0 || currMonth <= 0)
                 {
                     this.dt_VoucherDate.ControlValue = currentTime;
                     return;
@@ -165,9 +166,7 @@ namespace QUADEDOR.SYS03.UserControls
 
                 // Last day of the fiscal month: first day of the next month minus one day, e.g.
                 // currYear 2023, currMonth 2 gives 2023-03-01 minus one day, which is 2023-02-28.
-                // December is handled above because currMonth + 1 = 13 would throw. If the
-                // GLDCURRMONTH parameter fails to parse, currMonth stays 0 and this constructor
-                // throws.
+                // December is handled above because currMonth + 1 = 13 would throw.
                 dt_VoucherDate.ControlValue = new DateTime(currYear, currMonth + 1, 1).AddDays(-1);
             }
         }
