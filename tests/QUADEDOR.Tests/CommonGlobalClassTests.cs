@@ -43,5 +43,16 @@ namespace QUADEDOR.Tests
             Assert.Equal(12.5m, table.Rows[0]["Price"]);
             Assert.Equal(DBNull.Value, table.Rows[1]["Code"]);
         }
+
+        [Fact]
+        public void ListOrderSortsByANumericProperty()
+        {
+            BindingList<PartDC> list = new BindingList<PartDC>();
+            list.Add(new PartDC { Code = "B", Price = 12.5m });
+            list.Add(new PartDC { Code = "A", Price = 3m });
+            list.Add(new PartDC { Code = "C", Price = 20m });
+            GlobalClass.ListOrder(list, "Price", ListSortDirection.Ascending);
+            Assert.Equal(new[] { 3m, 12.5m, 20m }, new[] { list[0].Price, list[1].Price, list[2].Price });
+        }
     }
 }

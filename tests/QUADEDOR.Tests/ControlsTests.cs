@@ -81,6 +81,9 @@ namespace QUADEDOR.Tests
             Assert.True(CommonControlValidate.IsValidate(ValidType.NumberValidate, "12.5"));
             Assert.False(CommonControlValidate.IsValidate(ValidType.NotNullValidate, ""));
             Assert.True(CommonControlValidate.IsValidate(ValidType.NoCheck, null));
+            Assert.True(CommonControlValidate.IsValidate(ValidType.AgeValidate, "42"));
+            Assert.False(CommonControlValidate.IsValidate(ValidType.AgeValidate, "12345678901"));
+            Assert.False(QUADEDOR.Common.CommonControlValidate.IsValidate(ValidType.AgeValidate, "12345678901"));
         }
 
         /// <summary>The inner control a user types into or picks from.</summary>
