@@ -76,5 +76,16 @@ namespace QUADEDOR.Tests
             row["Code"] = "P-2";
             Assert.Equal(System.Data.DataRowState.Modified, row.RowState);
         }
+
+        [Fact]
+        public void ListOrderSortsByANumericProperty()
+        {
+            System.Collections.Generic.List<System.Drawing.Point> list = new System.Collections.Generic.List<System.Drawing.Point>
+            {
+                new System.Drawing.Point(12, 0), new System.Drawing.Point(3, 0), new System.Drawing.Point(20, 0)
+            };
+            GlobalClass.ListOrder(list, "X", System.ComponentModel.ListSortDirection.Ascending);
+            Assert.Equal(new[] { 3, 12, 20 }, new[] { list[0].X, list[1].X, list[2].X });
+        }
     }
 }
