@@ -193,9 +193,10 @@ namespace SOLRIFEN.UI.Common.TDS.Global
                     }
                 }
             }
-            // If no check matches, the result keeps its default PersonIdentity and an
-            // IdentityValue of 0. Callers that only test named identities then get no data;
-            // SetSalAreaSource returns null in that case.
+            // If no check matches, the result is PersonIdentity.None with an IdentityValue of 0.
+            // Callers that only test named identities then get no data; SetSalAreaSource returns
+            // null in that case.
+            vReturnValue.PersonIdentity = PersonIdentity.None;
             return vReturnValue;
         }
 

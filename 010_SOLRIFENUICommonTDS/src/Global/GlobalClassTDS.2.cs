@@ -83,6 +83,10 @@ namespace SOLRIFEN.UI.Common.TDS.Global
         Dealer = 0,
         Area = 1,
         SaleOffice = 2,
-        Company = 3
+        Company = 3,
+        /// <summary>
+        /// No role matched; not one of the stored values 0 to 3.
+        /// </summary>
+        None = 4
     }
 }
