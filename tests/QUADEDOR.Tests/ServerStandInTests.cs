@@ -49,9 +49,10 @@ namespace QUADEDOR.Tests
             {
                 // CodeBase: the runner may shadow-copy the test assembly away from bin/
                 string bin = Path.GetDirectoryName(new Uri(typeof(ServerStandInTests).Assembly.CodeBase).LocalPath);
-                var errors = new System.Collections.Concurrent.ConcurrentQueue<string>();
+                var output = new System.Collections.Concurrent.ConcurrentQueue<string>();
                 // a free port can be taken by another connection before the stand-in binds it: then it
-                // exits, and it is started again on another port
+                // exits, and it is started again on another port; one that does not listen in time is stopped
+                // and started again too (a clean-clone run once lost a class's fixture to a start that hung)
                 for (int attempt = 1; ; attempt++)
                 {
                     var probe = new TcpListener(IPAddress.Loopback, 0);
@@ -65,14 +66,16 @@ namespace QUADEDOR.Tests
                         RedirectStandardOutput = true,
                         RedirectStandardError = true,
                     });
-                    process.OutputDataReceived += (s, e) => { };
-                    process.ErrorDataReceived += (s, e) => { if (e.Data != null) errors.Enqueue(e.Data); };
+                    process.OutputDataReceived += (s, e) => { if (e.Data != null) output.Enqueue(e.Data); };
+                    process.ErrorDataReceived += (s, e) => { if (e.Data != null) output.Enqueue(e.Data); };
                     process.BeginOutputReadLine();
                     process.BeginErrorReadLine();
                     if (Started(port))
                         return;
-                    if (attempt == 3 || !process.HasExited)
-                        throw new InvalidOperationException("the server stand-in did not start: " + string.Join(" / ", errors));
+                    if (!process.HasExited)
+                        process.Kill();
+                    if (attempt == 3)
+                        throw new InvalidOperationException("the server stand-in did not start: " + string.Join(" / ", output));
                     process.Dispose();
                 }
             }
