@@ -49,7 +49,7 @@ namespace BeldaLia
 [HKEY_LOCAL_MACHINE\SOFTWARE\Classes\QUADEDOR\Shell\open]
 
 [HKEY_LOCAL_MACHINE\SOFTWARE\Classes\QUADEDOR\Shell\open\command]
-@=""{0} %l""";
+@=""\""{0}\"" \""%l\""""";
             string filePath = Application.ExecutablePath;
             // Backslashes are doubled because strings in a .reg file escape them; a single
             // backslash would corrupt the stored path.
@@ -68,15 +68,25 @@ namespace BeldaLia
             {
                 // Starting the .reg file hands it to its registered handler, which imports it; the
                 // keys are under HKEY_LOCAL_MACHINE, so the import needs administrative rights.
-                Process regproc = Process.Start(regFileName);
-                regproc.WaitForExit();
-                if (!regproc.HasExited)
+                try
                 {
-                    regproc.Kill();
+                    Process regproc = Process.Start(regFileName);
+                    regproc.WaitForExit();
+                    if (!regproc.HasExited)
+                    {
+                        regproc.Kill();
+                    }
                 }
-                // The file is deleted only after the import process has exited, so the handler is
-                // never left without its input.
-                File.Delete(regFileName);
+                catch (Win32Exception ex)
+                {
+                    MessageBox.Show(ex.Message);
+                }
+                finally
+                {
+                    // The file is deleted only after the import process has exited, so the handler is
+                    // never left without its input.
+                    File.Delete(regFileName);
+                }
             }
 
 
