@@ -232,6 +232,10 @@ namespace BeldaLia
                 //根据列属性取出左侧设置面板中对应的行
                 string colAttr = sRow["NATTRIBUTEID"].ToString();
                 DataGridViewColumn showCol = this.dataGridView2.Columns[colAttr];
+                if (showCol == null)
+                {
+                    continue;
+                }
                 // The column's display position becomes its saved order number.
                 sRow["NORDERNUMBER"] = showCol.DisplayIndex;
                 //求出左侧列对应的显示面板中的列的能够被除以6.6的最大短型整数
@@ -345,7 +349,7 @@ namespace BeldaLia
             // Rebuilds the settings rows in the preview grid's display order.
             List<object[]> items = new List<object[]>(this.dataGridView2.Columns.Count);
             int i = 0;
-            // i advances only when a column at display index i has a matching settings row.
+            // i advances once per display position, whether or not a settings row matches.
             while (i<this.dataGridView2.Columns.Count)
             {
                 foreach (DataGridViewColumn column in dataGridView2.Columns)
@@ -376,13 +380,13 @@ namespace BeldaLia
                                 item[5] = colWidth;
                                 items.Add(item);
 
-                                i++;
                                 break;
                             }
                         }
                         break;
                     }
                 }
+                i++;
             }
             // Clearing and re-adding is how rows are reordered; cell values are carried over
             // through the collected items.
