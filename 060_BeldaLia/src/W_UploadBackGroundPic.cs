@@ -174,11 +174,11 @@ namespace BeldaLia
                 System.IO.MemoryStream medemoryStream = new System.IO.MemoryStream(imageArray);
                 //读出流里面的图片信息
                 System.Drawing.Image img = Image.FromStream(medemoryStream);
-                medemoryStream.Close();
 
                 // Copying into a new Bitmap lets the picture outlive the memory stream, which is
-                // closed above.
+                // closed below.
                 lbmp = new Bitmap(img, img.Width, img.Height);
+                medemoryStream.Close();
                 //显示图象
                 this.pictureBox1.BackgroundImage = lbmp;
 
@@ -253,9 +253,12 @@ namespace BeldaLia
                 {
                     if (proxy.DeleteBackGroupdPic(be, loginKey))
                     {
-                        // A fresh template has Id 0, so a second Delete returns early; ID and
-                        // dtStamp keep their old values.
+                        // A fresh template has Id 0, so a second Delete returns early; ID,
+                        // dtStamp and the file info are cleared with it.
                         be = new ExcelImportTemplate();
+                        ID = 0;
+                        dtStamp = default(DateTime);
+                        tdsFileInfo = new TdsFileInfo();
                         pictureBox1.BackgroundImage = null;
                     }
                     // flag is true even when the service returns false, as long as no exception
@@ -281,6 +284,10 @@ namespace BeldaLia
         /// </summary>
         private void ExportImage()
         { 
+            if (lbmp == null)
+            {
+                return;
+            }
             //也是创建一个恢复文件目录文件对话框
             SaveFileDialog aryDlg = new SaveFileDialog();
             // 定义标题
