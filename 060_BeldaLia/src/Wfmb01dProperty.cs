@@ -149,8 +149,9 @@ namespace BeldaLia {
             string newStepId=tb_stepid.ControlValueString;
             if (newStepId!=wfmb01d.Stepid) {
                 // A new step number may only be numerically smaller than the original one. Both
-                // values go through Convert.ToInt32, so they must be integers.
-                if (Convert.ToInt32(newStepId) > Convert.ToInt32(wfmb01d.Stepid)) {
+                // values must parse as integers, otherwise the change is rejected.
+                int newStepNo, oldStepNo;
+                if (!int.TryParse(newStepId, out newStepNo) || !int.TryParse(wfmb01d.Stepid, out oldStepNo) || newStepNo > oldStepNo) {
                     MessageBoxHelper.MessageBoxWarningText("修改的步骤号必须小于原步骤号");
                     tb_stepid.Focus();
                     return;
