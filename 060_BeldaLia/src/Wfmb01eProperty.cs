@@ -172,7 +172,7 @@ namespace BeldaLia
                                         wfmb01eR.jumpid = wfmb01e.jumpid;
                                         wfmb01eR.voldstate = item.vnewstate;
                                         wfmb01eR.Vflag = "1";
-                                        wfmb01e.Vloop = "0";
+                                        wfmb01eR.Vloop = "0";
                                         wfmb01es.Add(wfmb01eR);
                                         count++;
 
