@@ -191,6 +191,7 @@ namespace BeldaLia
                     }
                     catch (Exception ex)
                     {
+                        actionResult = false;
                         MessageBoxHelper.MessageBoxError(this,ex);
                     }
                     finally
