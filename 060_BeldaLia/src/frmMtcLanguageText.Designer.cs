@@ -193,7 +193,7 @@ namespace BeldaLia
             // 
             // txtText
             // 
-            this.txtText.CharacterCase = System.Windows.Forms.CharacterCasing.Upper;
+            this.txtText.CharacterCase = System.Windows.Forms.CharacterCasing.Normal;
             this.txtText.ControlDataCol = "VTEXT";
             this.txtText.ControlImeMode = System.Windows.Forms.ImeMode.Hangul;
             this.txtText.ControlLabel = "Text";
