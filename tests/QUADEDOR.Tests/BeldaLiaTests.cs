@@ -138,6 +138,61 @@ namespace QUADEDOR.Tests
             Assert.Equal(8, Wfmb01dTypeConfig.GetComboxItems().Count);
         }
 
+        /// <summary>
+        /// Column order and width (W_SetColumnOrderAndWidth, opened from the data-object screens): a
+        /// settings row that the preview leaves out (attribute 0, or no header text) is passed over
+        /// on Confirm, and the dialog still confirms.
+        /// </summary>
+        [Fact]
+        public void ConfirmingColumnOrderPassesOverASettingsRowThePreviewLeavesOut()
+        {
+            StartTests.Login();
+            DataTable table = new DataTable();
+            foreach (string column in new[] { "NATTRIBUTEID", "NORDERNUMBER", "NCOLUMNWIDTH" })
+                table.Columns.Add(column, typeof(decimal));
+            foreach (string column in new[] { "VCOLUMNNAME", "VISDISPLAY", "VISEDIT" })
+                table.Columns.Add(column);
+            table.Rows.Add(0m, 3m, 15m, "VCODE", "1", "1");
+            table.AcceptChanges();
+            using (Form owner = new Form())
+            using (DataGridView grid = new DataGridView())
+            {
+                owner.Controls.Add(grid);
+                grid.DataSource = new DataView(table);
+                owner.Show();
+                using (W_SetColumnOrderAndWidth dialog = new W_SetColumnOrderAndWidth(grid))
+                {
+                    dialog.Show();
+                    Field<Button>(dialog, "btnConfirm").PerformClick();
+                    Assert.Equal(DialogResult.OK, dialog.DialogResult);
+                }
+                Assert.Equal(3m, table.Rows[0]["NORDERNUMBER"]);
+            }
+        }
+
+        /// <summary>
+        /// A workflow action of a step that several steps lead into (Wfmb01eProperty.AllRecord, run
+        /// when the action's dialog opens): the extra record for the second way in is added, and the
+        /// action being edited keeps its loop flag, so cancelling the dialog leaves it as it was.
+        /// </summary>
+        [Fact]
+        public void MultiEntryStepsActionGetsItsExtraRecordAndKeepsItsLoopFlag()
+        {
+            Wfmb01e edited = new Wfmb01e { flowid = 5, stepid = "3", jumpid = "4", Vflag = "1", Vloop = "1" };
+            System.Collections.Hashtable actions = new System.Collections.Hashtable();
+            actions.Add("534", edited);
+            actions.Add("513", new Wfmb01e { flowid = 5, stepid = "1", jumpid = "3", vnewstate = "A", Vnewstatusdesc = "A" });
+            actions.Add("523", new Wfmb01e { flowid = 5, stepid = "2", jumpid = "3", vnewstate = "B", Vnewstatusdesc = "B" });
+            using (Wfmb01eProperty dialog = new Wfmb01eProperty())
+            {
+                dialog.AllRecord(edited, actions);
+            }
+            Assert.Equal("1", edited.Vloop);
+            Wfmb01e extra = Assert.IsType<Wfmb01e>(actions["5340"]);
+            Assert.Equal("1", extra.Vflag);
+            Assert.Equal("0", extra.Vloop);
+        }
+
         // ---- helpers ----
 
         /// <summary>
