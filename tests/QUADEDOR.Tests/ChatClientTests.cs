@@ -243,12 +243,27 @@ namespace QUADEDOR.Tests
             /// <summary>Closes the client: its window, its message loops (a message box's as well) and its connection.</summary>
             public void Stop()
             {
+                // a message box the client shows is answered OK first, and so is the one (SYS03) that a window
+                // with dialogs open asks on closing, as a user ending the client does
+                Func<int> answer = delegate
+                {
+                    List<Form> boxes = Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList();
+                    foreach (Form box in boxes)
+                        box.DialogResult = DialogResult.OK;
+                    return boxes.Count;
+                };
+                for (int i = 0; i < 100 && OnUi(answer) > 0; i++)
+                    Thread.Sleep(100);
                 form.BeginInvoke((MethodInvoker)delegate
                 {
                     form.Close();
                     Application.Exit();
                 });
-                ui.Join(10000);
+                for (int i = 0; i < 100 && !ui.Join(100); i++)
+                {
+                    try { form.BeginInvoke(answer); }
+                    catch (InvalidOperationException) { }
+                }
                 // the receive thread ends with the client's connection, as when its window closes
                 // (a window under a message box may not close)
                 if (RuntimeConfig.client != null)

@@ -56,10 +56,12 @@ namespace QUADEDOR.Tests
                 DateTime painted = DateTime.Now.AddSeconds(2);
                 StartTests.Pump(() => DateTime.Now > painted);
 
-                // what X shows where the menu's first node and the screen's first control lie
+                // what X shows where the menu's first node and the screen's first control lie (a slow
+                // machine may paint them later)
                 Rectangle node = tree.RectangleToScreen(tree.Nodes[0].Bounds);
                 Control control = screen.Controls.Cast<Control>().First(c => c.Visible && c.Width > 20 && c.Height > 10);
                 Rectangle controlArea = control.RectangleToScreen(new Rectangle(0, 0, Math.Min(control.Width, 300), Math.Min(control.Height, 60)));
+                StartTests.Pump(() => Colours(node) > 1 && Colours(controlArea) > 1);
                 Assert.True(Colours(node) > 1, "the menu's nodes are not painted");
                 Assert.True(Colours(controlArea) > 1, "the screen's controls are not painted");
                 StartTests.CloseMain(main);

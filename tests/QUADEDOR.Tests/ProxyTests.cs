@@ -48,7 +48,8 @@ namespace QUADEDOR.Tests
             }
             finally
             {
-                AppDomain.Unload(domain);
+                // the domain stays loaded: under Mono, unloading it aborts the threads the client factory
+                // started there, and creating that abort in the unloading domain can crash the runtime
                 File.Delete(file);
             }
         }
