@@ -224,6 +224,8 @@ namespace QUADEDOR.CRM01
                         catch (Exception ex)
                         {
                             MessageBoxHelper.MessageBoxError(this, ex);
+                            workFlowToolBar1.NeedContinue = false;
+                            return;
                         }
                     }
                     // The ticket is loaded again from the server before its state is checked, so a
