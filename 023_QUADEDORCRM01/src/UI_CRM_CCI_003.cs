@@ -209,13 +209,19 @@ namespace QUADEDOR.CRM01
             {
                 try 
                 {
-                    client.SaveBillByAdtDiliver(ref bill, true, loginKeyCall);
+                    if (!client.SaveBillByAdtDiliver(ref bill, true, loginKeyCall))
+                    {
+                        this.workFlowBar.NeedContinue = false;
+                        return;
+                    }
                     this.SetValueToGrid<Bill>(bill);
                     this.gpbSTDPMaintain.Reset();
                 }
                 catch (Exception ex)
                 {
                     MessageBoxHelper.MessageBoxError(this, ex);
+                    this.workFlowBar.NeedContinue = false;
+                    return;
                 }
             }
 
