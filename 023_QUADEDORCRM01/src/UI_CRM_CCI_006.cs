@@ -1132,11 +1132,11 @@ namespace QUADEDOR.CRM01
 
             string[] param = { loginKey.CompanyId.ToString(), "AUTBILLTERM" };
             DataSet ds = CommonControlSource.GetDataSourceByTipId(22879, param);
-            if (ds.Tables.Count > 0)
+            if (ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
             {
                 // The term is the first cell of the first row returned for the company's
-                // "AUTBILLTERM" setting. If the query returns no table, nTerm stays 0 and a ticket
-                // is overdue from the day after its feedback date.
+                // "AUTBILLTERM" setting. If the query returns no table or no row, nTerm stays 0 and
+                // a ticket is overdue from the day after its feedback date.
                 nTerm = Convert.ToDouble(ds.Tables[0].Rows[0][0].ToString());
             }
 
