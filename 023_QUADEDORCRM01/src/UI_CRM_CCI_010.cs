@@ -397,7 +397,7 @@ namespace QUADEDOR.CRM01
                 // The stop check runs before the already-assigned check, so once every slot is
                 // used up the loop ends, even if assigned rows follow. With a count of zero there
                 // is no cap, and the operators are reused in turn.
-                if (qty > 0 && k >= lstDis.Count) { break; }
+                if (lstDis.Count == 0 || (qty > 0 && k >= lstDis.Count)) { break; }
                 //判断原先分配给谁了
                 if (Convert.ToDecimal(dgr.Cells["NAccessUser"].Value) != 0)      //表示为之前已经分配
                 {
