@@ -114,7 +114,10 @@ namespace QUADEDOR.CRM01
             {
                 string value = row.Cells["VORIGINALBILL1"].Value.ToString();
 
-                UI_CRM_CCI_014_1 detailForm = new UI_CRM_CCI_014_1(value);
+                using (UI_CRM_CCI_014_1 detailForm = new UI_CRM_CCI_014_1(value))
+                {
+                    this.PopUpForm(detailForm);
+                }
             }
         }
 
