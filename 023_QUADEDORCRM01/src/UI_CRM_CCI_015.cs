@@ -490,7 +490,7 @@ namespace QUADEDOR.CRM01
             // These are the load-time defaults, in the same slot order as DoRetrieve. Text filters
             // are empty and the dealer, province, city and county ids are "0", so all customers
             // are listed.
-            string[] strConditionValue = new string[] { "", "0", "", "", "", "", "0", "0", "0", "CN", "0" };//参数值
+            string[] strConditionValue = new string[] { "", "0", "", "", "", "", "0", "0", "0", loginKey.LanguageCode, loginKey.CompanyId.ToString() };//参数值
 
 
             using (QueryTemplateClient clientData = ProxyInstance.GetQueryTemplateClient())
