@@ -62,10 +62,10 @@ namespace QUADEDOR.CRM01
             DataSet dsRetipPar = CommonControlSource.GetDataSourceByTipId(22890, ReTipPar);
             // If the permission lookup returns no table, neither branch runs. The operator picker
             // then stays enabled but unbound.
-            if (dsRetipPar.Tables.Count > 0)
+            if (dsRetipPar.Tables.Count > 0 && dsRetipPar.Tables[0].Rows.Count > 0)
             {
-                // Only the first cell of the first row is read. A result table with no rows would
-                // throw here, because only the table count is checked. "0" locks the operator
+                // Only the first cell of the first row is read. A result table with no rows is
+                // treated like a missing table, so neither branch runs. "0" locks the operator
                 // filter to the signed-in user; any other value lets the user pick from the full
                 // operator list.
                 string isManagerOp = dsRetipPar.Tables[0].Rows[0][0].ToString();
