@@ -731,10 +731,10 @@ namespace QUADEDOR.CRM01
             DataSet vipInfo = new DataSet();
             string[] parmDic = new string[] { }, parmValue;
             // Empty filter set with the same seventeen positions as DoRetrieve, so the grid lists
-            // every dealer on opening. Text filters are "" and the decimal filters (company,
-            // province, city, county, brand, model, colour) are "0", matching what DoReset leaves
-            // behind.
-            parmValue = new string[] {"0","","","","","0","0","0","","","","","","","0","0","0"
+            // every dealer on opening. Company and language come from the login; text filters are ""
+            // and the decimal filters (province, city, county, brand, model, colour) are "0",
+            // matching what DoReset leaves behind.
+            parmValue = new string[] {loginKey.CompanyId.ToString(),loginKey.LanguageCode,"","","","0","0","0","","","","","","","0","0","0"
                                      };
             using (QueryTemplateClient proxy = ProxyInstance.GetQueryTemplateClient())
             {
