@@ -289,7 +289,7 @@ namespace QUADEDOR.CRM01
                     string vser1 = gridRow.Cells["VSERVICE1"].Value.ToString(); //部门名称
                     // Every column not skipped above must hold numeric values; a null converts to
                     // 0, but text that is not a number throws here.
-                    double dCol = Convert.ToDouble(gridRow.Cells[gridCol.Name].Value);  //坐标数字
+                    double dCol = gridRow.Cells[gridCol.Name].Value is DBNull ? 0 : Convert.ToDouble(gridRow.Cells[gridCol.Name].Value);  //坐标数字
 
                     DataPoint barDataPoint = new DataPoint();
 
