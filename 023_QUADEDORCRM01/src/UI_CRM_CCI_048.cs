@@ -250,7 +250,7 @@ namespace QUADEDOR.CRM01
                     string axisLabel = row.Cells["VSERVICE1"].Value.ToString();
                     // A null or DBNull cell converts to 0; a non-numeric value throws
                     // FormatException.
-                    double value = Convert.ToDouble(row.Cells[col.Name].Value);
+                    double value = row.Cells[col.Name].Value is DBNull ? 0 : Convert.ToDouble(row.Cells[col.Name].Value);
                     Dundas.Charting.WinControl.DataPoint dataPoint = new Dundas.Charting.WinControl.DataPoint();
                     // A null label is stored as an empty string so the point gets a blank axis
                     // label rather than a null one.
