@@ -187,7 +187,7 @@ namespace QUADEDOR.CRM01
             int index = e.RowIndex; int index2 = e.ColumnIndex;
             if (index < 0 || index2 < 0) return;
 
-            String fileName = this.dgvMaintain.Rows[index].Cells["VFileName"].Value.ToString();
+            String fileName = Convert.ToString(this.dgvMaintain.Rows[index].Cells["VFileName"].Value);
             this.telToolBar1.RecordFileName1 = fileName;
         }
 
