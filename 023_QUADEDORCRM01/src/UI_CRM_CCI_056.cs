@@ -413,10 +413,10 @@ namespace QUADEDOR.CRM01
                     }
                     else
                     {
-                        dp1.SetValueXY(col1.HeaderText, new object[] { "0%" });
-                        dp2.SetValueXY(col2.HeaderText, new object[] { "0%" });
-                        dp3.SetValueXY(col3.HeaderText, new object[] { "0%" });
-                        dp4.SetValueXY(col4.HeaderText, new object[] { "0%" });
+                        dp1.SetValueXY(col1.HeaderText, new object[] { "0" });
+                        dp2.SetValueXY(col2.HeaderText, new object[] { "0" });
+                        dp3.SetValueXY(col3.HeaderText, new object[] { "0" });
+                        dp4.SetValueXY(col4.HeaderText, new object[] { "0" });
                     }
                     // Four points are always added, one per column, whichever branch set their
                     // values.
