@@ -306,7 +306,7 @@ namespace QUADEDOR.ITF
                 finally
                 {
                     client.Close();
-                    if (result)//只有在成功時才關閉數據庫
+                    if (dbHelper != null)//只有在已建立時才關閉數據庫
                     {
                         dbHelper.Close();//關閉向ITF系統數據庫請求的連結
                     }
